@@ -1,0 +1,636 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Windows.Forms;
+using RenraNia.Common;
+using RenraNia.Writer.Commands;
+using RenraNia.Writer.Dom;
+
+
+namespace RenraNia.Writer.Controls
+{
+    /// <summary>
+    /// Writer编辑器控件
+    /// </summary>
+    public partial class WriterControl : UserControl
+    {
+        /// <summary>
+        /// 控件鼠标按下时触发的事件
+        /// </summary>
+        [DCPublishAPI]
+        public event ElementMouseEventHandler EventElementMouseDown
+        {
+            add { z0ouk += value; }
+            remove { z0ouk -= value; }
+        }
+
+
+        /// <summary>
+        /// 获得创建控件的参数
+        /// </summary>
+        protected override System.Windows.Forms.CreateParams CreateParams
+        {
+            get
+            {
+                // The caption bytes come from a Base64 string, and each of the first 37 bytes is
+                // XORed with 216 plus its index: byte 0 with 216, byte 36 with 252. The decoded
+                // array must hold at least 37 bytes, or the loop throws IndexOutOfRangeException.
+                byte[] bs = Convert.FromBase64String(zzz.z0ZzZzrkf.z0vak);
+                for (int iCount = 0; iCount < 37; iCount++)
+                {
+                    bs[iCount] = (byte)(bs[iCount] ^ (216 + iCount));
+                }
+                System.Windows.Forms.CreateParams cp = base.CreateParams;
+                cp.Caption = Encoding.UTF8.GetString(bs);
+                return cp;
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void SetInternalStateValue(int value)
+        {
+            z0hrk = value;
+        }
+
+        [ComVisible(true)]
+        [DCPublishAPI]
+        public int WriteDataFromDataSourceToDocument()
+        {
+            return WriteDataFromDataSourceToDocumentSpecifyParameterNames(null);
+        }
+
+        [Browsable(false)]
+        [Obsolete("★★★★★仅限于DorriTra内部使用。不保障对外兼容性,请合作伙伴不要使用。谢谢。！！！")]
+        public float RateOfDocumentUnitToPixel
+        {
+            get
+            {
+                // Without a view the ratio falls back to 1, so document units are treated as
+                // pixels.
+                if (z0pek == null)
+                {
+                    return 1f;
+                }
+                return z0pek.z0mqk();
+            }
+        }
+
+        [ComVisible(true)]
+        [DCPublishAPI]
+        public bool SetCommandEnabled(string commandName, bool enable)
+        {
+            return z0dak().z0zfk(commandName, enable);
+        }
+
+        [DCPublishAPI]
+        [ComVisible(true)]
+        public XTextInputFieldElement GetInputFieldElementById(string id)
+        {
+            return GetElementById(id) as XTextInputFieldElement;
+        }
+
+        private static string GetDialogTitle(CommonDialog dlg)
+        {
+            // FolderBrowserDialog has no Title, so its Description is used instead. Any other
+            // dialog type yields null.
+            if (dlg is OpenFileDialog)
+            {
+                return ((OpenFileDialog)dlg).Title;
+            }
+            if (dlg is SaveFileDialog)
+            {
+                return ((SaveFileDialog)dlg).Title;
+            }
+            if (dlg is FolderBrowserDialog)
+            {
+                return ((FolderBrowserDialog)dlg).Description;
+            }
+            return null;
+        }
+
+        [DCPublishAPI]
+        [ComVisible(true)]
+        public int ExecuteScriptMethodReturnInt32(string methodName)
+        {
+            // A null script result maps to 0. Any other result goes through Convert.ToInt32, which
+            // throws for values that cannot be converted, such as a non-numeric string.
+            object result = XTextDocument.z0ddk(this, z0xak(), methodName, 0, null, null, null, null, null, null);
+            if (result == null)
+            {
+                return 0;
+            }
+            return Convert.ToInt32(result);
+        }
+
+        [DCPublishAPI]
+        [ComVisible(true)]
+        public virtual XTextElement GetElementByIdExt(string id, bool idAttributeOnly)
+        {
+            // With no document the element is null, and z0kdk still receives that null.
+            XTextElement element = z0xak()?.GetElementByIdExt(id, idAttributeOnly);
+            this.z0kdk((object)element);
+            return element;
+        }
+
+        [DefaultValue(true)]
+        [Category("Behavior")]
+        [DCPublishAPI]
+        public bool AcceptsTab
+        {
+            get
+            {
+                return ((zzz.z0ZzZzvrj)z0dak()).z0kdk();
+            }
+            set
+            {
+                ((zzz.z0ZzZzvrj)z0dak()).z0jdk(value);
+            }
+        }
+
+        [DCPublishAPI]
+        public void DeleteSelection(bool showUI)
+        {
+            if (z0pek != null)
+            {
+                z0pek.z0wdk(showUI);
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public virtual void OnCommandEvent(WriterCommandEventArgs args)
+        {
+            z0adk().z0ldk(args);
+        }
+
+        public event ComVoidHandler VOIDCOMDocumentContentChanged
+        {
+            add { z0aik += value; }
+            remove { z0aik -= value; }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool IsViewDisposed()
+        {
+            if (this.IsDisposed)
+            {
+                return true;
+            }
+            // A missing view counts as disposed, so callers can use this single check before
+            // touching the view.
+            if (z0pek == null || z0pek.IsDisposed)
+            {
+                return true;
+            }
+            return false;
+        }
+
+        [ComVisible(true)]
+        public int COMLoadImageFromFile(string fileName, int transparetColorARGB)
+        {
+            return z0xak().COMLoadImageFromFile(fileName, transparetColorARGB);
+        }
+
+        [DCPublishAPI]
+        [Description("未知编辑器命令事件")]
+        public event WriterCommandEventHandler EventUnknowCommand
+        {
+            add { z0irk += value; }
+            remove { z0irk -= value; }
+        }
+
+        [Description("数据过滤事件")]
+        [DCPublishAPI]
+        public event FilterValueEventHandler FilterValue
+        {
+            add { z0quk += value; }
+            remove { z0quk -= value; }
+        }
+
+        [DCPublishAPI]
+        public void Redo()
+        {
+            if (z0pek != null)
+            {
+                z0pek.z0gtk();
+            }
+        }
+
+        internal void InvokeBaseDragOver(DragEventArgs args)
+        {
+            // The flag stays set only while base.OnDragOver runs. The finally block clears it even
+            // if a DragOver handler throws.
+            z0iek = true;
+            try
+            {
+                base.OnDragOver(args);
+            }
+            finally
+            {
+                z0iek = false;
+            }
+        }
+
+        [ComVisible(true)]
+        [DCPublishAPI]
+        public DataSourceBindingDescriptionList GetDataSourceBindingDescriptions()
+        {
+            // z0kdk runs only for a non-null list. A missing document returns null.
+            DataSourceBindingDescriptionList list = z0xak()?.GetDataSourceBindingDescriptions();
+            if (list != null)
+            {
+                this.z0kdk((IList)list);
+            }
+            return list;
+        }
+
+        [Browsable(false)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [Obsolete("请使用LoadDocumentFromFile()方法。")]
+        public bool LoadDocument(string strUrl, string format)
+        {
+            // When z0iak() is true, the z0fak() state is saved and z0hdk(false) is applied for the
+            // load. The finally block restores that state on every exit. Any load exception is
+            // reported through z0kdk and the method returns false. In the other branch, exceptions
+            // reach the caller.
+            if (z0iak())
+            {
+                bool back = z0fak();
+                this.z0hdk(false);
+                try
+                {
+                    try
+                    {
+                        return z0dak().z0kdk(strUrl, format);
+                    }
+                    catch (Exception ext)
+                    {
+                        this.z0kdk(zzz.z0ZzZzbzg.z0kdk, ext);
+                    }
+                }
+                finally
+                {
+                    this.z0hdk(back);
+                }
+                return false;
+            }
+            else
+            {
+                return z0dak().z0kdk(strUrl, format);
+            }
+        }
+
+        [ComVisible(true)]
+        [DCPublishAPI]
+        public bool RejectUserTrace()
+        {
+            // Refresh and events run only when something was actually rejected. The view is
+            // refreshed before the content-changed notifications are raised.
+            bool result = z0xak().RejectUserTrace();
+            if (result)
+            {
+                RefreshDocumentExt(false, true);
+                OnDocumentContentChanged(null);
+                this.z0hdk((EventArgs)null);
+            }
+            return result;
+        }
+
+        [ComVisible(false)]
+        public void AttachElementMouseLeaveEvent(string idList, ElementEventHandler handler)
+        {
+            z0sqk().z0kdk(idList, handler);
+        }
+
+        internal void RaiseKeyEvent(KeyEventArgs args)
+        {
+            z0adk().z0ldk(args);
+        }
+
+        [Description("在关闭对话框之后触发的事件")]
+        [DCPublishAPI]
+        public event WriterAfterShowDialogEventHandler EventAfterShowDialog
+        {
+            add { z0zuk += value; }
+            remove { z0zuk -= value; }
+        }
+
+        [DCPublishAPI]
+        public event WriterButtonClickEventHandler EventButtonClick
+        {
+            add { z0cwk += value; }
+            remove { z0cwk -= value; }
+        }
+
+        [ComVisible(true)]
+        [DCPublishAPI]
+        public void SetResourceStringValue(string name, string Value)
+        {
+            // Values are applied only when z0zfk(152) is true. Names other than the two recognised
+            // ones are ignored.
+            if (zzz.z0ZzZzzaj.z0zfk(152))
+            {
+                if (name == zzz.z0ZzZzkff.z0jdk)
+                {
+                    zzz.z0ZzZzvdj.z0ndk = Value;
+                }
+                else if (name == zzz.z0ZzZzxzg.z0yqk)
+                {
+                    zzz.z0ZzZzvdj.z0pek = Value;
+                }
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void ExecuteInternalAction()
+        {
+            z0dak().z0ddk();
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public virtual void RaiseWriterEvent(WriterEventArgs args)
+        {
+            z0adk().z0sdk(args);
+        }
+
+        [DCPublishAPI]
+        public bool Cut(bool showUI)
+        {
+            // Returns false when there is no view, without attempting the cut.
+            if (z0pek == null)
+            {
+                return false;
+            }
+            return z0pek.z0bdk(showUI);
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DCPublishAPI]
+        [Browsable(false)]
+        [ComVisible(true)]
+        public DocumentBehaviorOptions DocumentBehaviorOptions
+        {
+            get
+            {
+                // Null when no view has been created yet.
+                if (z0pek == null)
+                {
+                    return null;
+                }
+                return z0pek.z0ysk().z0gdk();
+            }
+        }
+
+        internal virtual void RaiseReportError(WriterReportErrorEventArgs args)
+        {
+            z0adk().z0zfk(args);
+        }
+
+        [ComVisible(true)]
+        [DCPublishAPI]
+        public virtual string GetInputFieldInnerValue(string id)
+        {
+            return z0xak()?.GetInputFieldInnerValue(id);
+        }
+
+        [ComVisible(true)]
+        [DCPublishAPI]
+        public XTextElementList GetElementsByTypeName(string elementTypeName)
+        {
+            XTextElementList list = z0xak()?.GetElementsByTypeName(elementTypeName);
+            // Unlike GetDataSourceBindingDescriptions, this passes the list to z0kdk even when it
+            // is null.
+            this.z0kdk((IList)list);
+            return list;
+        }
+
+        protected override void OnResize(EventArgs e)
+        {
+            // Before the window handle exists, neither base.OnResize nor z0qdk runs, so no Resize
+            // event is raised during early layout.
+            if (this.IsHandleCreated)
+            {
+                base.OnResize(e);
+                z0qdk(this, e);
+            }
+        }
+
+        [DCPublishAPI]
+        [DefaultValue(-1)]
+        [Category("Appearance")]
+        public int StartPageIndex
+        {
+            get
+            {
+                // The cast and call assume z0pek is set. There is no null fallback as in
+                // DocumentViewOptions.
+                return ((zzz.z0ZzZzgzj)z0pek).z0tdk();
+            }
+            set
+            {
+                ((zzz.z0ZzZzgzj)z0pek).z0hdk(value);
+            }
+        }
+
+        [DCPublishAPI]
+        [DCDescription(typeof(WriterControl), "EventPromptProtectedContent")]
+        public event PromptProtectedContentEventHandler EventPromptProtectedContent
+        {
+            add { z0wrk += value; }
+            remove { z0wrk -= value; }
+        }
+
+        [DCDescription(typeof(WriterControl), "EventContentChanging")]
+        [DCPublishAPI]
+        public event ContentChangingEventHandler EventContentChanging
+        {
+            add { z0wyk += value; }
+            remove { z0wyk -= value; }
+        }
+
+        [DCPublishAPI]
+        [Description("查询用户历史记录显示文本事件")]
+        public event QueryUserHistoryDisplayTextEventHandler QueryUserHistoryDisplayText
+        {
+            add { z0vik += value; }
+            remove { z0vik -= value; }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DCPublishAPI]
+        [Browsable(false)]
+        public bool EnableJumpPrint
+        {
+            get
+            {
+                return z0dak().z0lqk();
+            }
+            set
+            {
+                z0dak().z0ldk(value);
+            }
+        }
+
+        [ComVisible(false)]
+        [DCPublishAPI]
+        public void AddExtInfoControl(Control ctl)
+        {
+            if (this.IsDisposed)
+            {
+                throw new ObjectDisposedException(zzz.z0ZzZzyhf.z0hdk);
+            }
+            if (ctl == null)
+            {
+                throw new ArgumentNullException(zzz.z0ZzZzmgf.z0eak);
+            }
+            // The container is created once, on first use, and is added to the parent of z0pek.
+            // This requires z0pek and its Parent to be set by the time of the first call.
+            if (z0npk == null)
+            {
+                z0npk = new WriterControl.z0wxk(this);
+                z0npk.Dock = DockStyle.None;
+                z0pek.Parent.Controls.Add(z0npk);
+            }
+            z0npk.AddExtInfoControl(ctl);
+        }
+
+        public static Size PopupFormSizeFix
+        {
+            get
+            {
+                return z0ptk;
+            }
+            set
+            {
+                z0ptk = value;
+            }
+        }
+
+        public string AnalyseContentText_Begin()
+        {
+            // The flag is reset first. The three sources are then appended into one builder in a
+            // fixed order, all using the current z0qik list.
+            z0bmk_jiejie20250110151206 = false;
+            StringBuilder str = new StringBuilder();
+            z0zfk_jiejie20250110151206(z0xak().z0rtk(), z0qik, str);
+            z0zfk_jiejie20250110151206(z0xak().z0vqk(), z0qik, str);
+            z0zfk_jiejie20250110151206(z0xak().z0grk(), z0qik, str);
+            z0ldk(str, z0qik);
+            // z0qik is replaced only after z0ldk has used it, so the next call starts with an
+            // empty list.
+            z0qik = new List<XTextElement>();
+            return str.ToString();
+        }
+
+        internal bool IsRestrictedMode()
+        {
+            if (z0iak())
+            {
+                return true;
+            }
+            // Restricted when z0iak() is true, or when the option value is exactly 1.
+            return z0gsk().z0gdk().z0xdk() == 1;
+        }
+
+        [DefaultValue(false)]
+        [DCPublishAPI]
+        public bool ReadViewMode
+        {
+            get
+            {
+                // Same assumption as StartPageIndex: z0pek must be set.
+                return ((zzz.z0ZzZzgzj)z0pek).z0sdk();
+            }
+            set
+            {
+                ((zzz.z0ZzZzgzj)z0pek).z0ldk(value);
+            }
+        }
+
+        [DCPublishAPI]
+        public event WriterPrintQueryPageSettingsEventHandler EventPrintQueryPageSettings
+        {
+            add { z0uwk += value; }
+            remove { z0uwk -= value; }
+        }
+
+        [ComVisible(false)]
+        public void AttachElementExpressionEvent(string idList, ElementExpressionEventHandler handler)
+        {
+            z0sqk().z0zfk(idList, handler);
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static Cursor GetCustomCursor()
+        {
+            // A single cursor is created lazily and then shared by every instance through the
+            // static field.
+            if (z0ook == null)
+            {
+                z0ook = zzz.z0ZzZzsmh.z0kdk();
+            }
+            return z0ook;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void RaiseQueryAssistInputItems(WriterQueryAssistInputItemsEventArgs args)
+        {
+            z0adk().z0zfk(args);
+        }
+
+        [ComVisible(true)]
+        [DCPublishAPI]
+        public string ReflectionGetElementPropertyValue(string id, string path)
+        {
+            // Returns null rather than throwing when there is no document.
+            if (z0xak() == null)
+            {
+                return null;
+            }
+            return z0xak().ReflectionGetElementPropertyValue(id, path);
+        }
+
+        [DefaultValue((string)null)]
+        [DCPublishAPI]
+        [Category("Behavior")]
+        public ElementEventTemplate GlobalEventTemplate_Field
+        {
+            get
+            {
+                return this.z0kdk(zzz.z0ZzZzsxg.z0zfk(zzz.z0ZzZzmvg.z0ufh));
+            }
+            set
+            {
+                this.z0kdk(zzz.z0ZzZzsxg.z0zfk(zzz.z0ZzZzmvg.z0ufh), value);
+            }
+        }
+
+        [DCPublishAPI]
+        [ComVisible(true)]
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public DocumentViewOptions DocumentViewOptions
+        {
+            get
+            {
+                // Null when no view has been created yet.
+                if (z0pek == null)
+                {
+                    return null;
+                }
+                return z0pek.z0ysk().z0fdk();
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public XTextDocument GetInnerDocument()
+        {
+            // Null when there is no view.
+            return z0pek?.z0vrk();
+        }
+    }
+}

@@ -1,0 +1,6 @@
+using RenraNia.Writer.Dom.Undo;
+using RenraNia.Common;
+
+namespace RenraNia.Writer.Dom
+{
+}

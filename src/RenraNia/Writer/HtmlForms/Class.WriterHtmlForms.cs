@@ -1,0 +1,102 @@
+namespace RenraNia.Writer.HtmlForms
+{
+    /// <summary>
+    /// 按钮对象
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    [System.Serializable()]
+    public sealed class DCFormButtonElement : DCFormElement
+    {
+        /// <summary>
+        /// 按钮文字
+        /// </summary>
+        [System.Xml.Serialization.XmlElement()]
+        [System.ComponentModel.DefaultValue((string)null)]
+        public string Text
+        {
+            get { return _Text; }
+            set { _Text = value; }
+        }
+        /// <summary>
+        /// Null is the declared default, so XmlSerializer omits Text when it is unset.
+        /// </summary>
+        private string _Text = null;
+
+        /// <summary>
+        /// 点击按钮执行的脚本
+        /// </summary>
+        [System.Xml.Serialization.XmlElement()]
+        [System.ComponentModel.DefaultValue((string)null)]
+        public string ScriptTextForClick
+        {
+            get { return _ScriptTextForClick; }
+            set { _ScriptTextForClick = value; }
+        }
+        private string _ScriptTextForClick=null;
+        
+        /// <summary>
+        /// 按钮宽度
+        /// </summary>
+        [System.Xml.Serialization.XmlElement()]
+        [System.ComponentModel.DefaultValue((float)0)]
+        public float PixelWidth
+        {
+            get { return _PixelWidth; }
+            set { _PixelWidth = value; }
+        }
+        /// <summary>
+        /// 0 is the declared default, so XmlSerializer omits a zero width. The same applies to the
+        /// height.
+        /// </summary>
+        private float _PixelWidth=0;
+
+        /// <summary>
+        /// 按钮高度
+        /// </summary>
+        [System.Xml.Serialization.XmlElement()]
+        [System.ComponentModel.DefaultValue((float)0)]
+        public float PixelHeight
+        {
+            get { return _PixelHeight; }
+            set { _PixelHeight = value; }
+        }
+        private float _PixelHeight=0;
+
+        /// <summary>
+        /// 转换为XML内容
+        /// </summary>
+        /// <param name="writer"></param>
+        /// <param name="enableAttribute"></param>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public override void WriteToXmlObject(
+            RenraNia.Writer.Serialization.WriterXmlWriter writer,
+            bool enableAttribute = false)
+        {
+            // The base is always called with false, so the tag name attribute is written at most
+            // once, here, after the button values.
+            base.WriteToXmlObject(writer, false);
+
+            writer.SetValue(RenraNia.Writer.Serialization.WriterConstants.TAG_Text, this.Text);
+            writer.SetValue(RenraNia.Writer.Serialization.WriterConstants.TAG_ScriptTextForClick, this.ScriptTextForClick);
+            writer.SetValue(RenraNia.Writer.Serialization.WriterConstants.TAG_PixelWidth, this.PixelWidth.ToString());
+            writer.SetValue(RenraNia.Writer.Serialization.WriterConstants.TAG_PixelHeight, this.PixelHeight.ToString());
+
+            if (enableAttribute)
+            {
+                // The tag name is written only when the caller asks for attributes.
+                writer.SetValue(RenraNia.Writer.Serialization.WriterConstants.ATTR_TagName,
+                    this.GetTagString());
+            }
+        }
+        /// <summary>
+        /// 返回表示对象的字符串
+        /// </summary>
+        /// <returns>字符串</returns>
+        public override string ToString()
+        {
+            // The result is the type-name prefix from the string resources followed by the element
+            // type.
+            return RenraNia.Writer.WriterStrings.Element_Sign_TypeName + this.ElementType;
+        }
+    }
+}

@@ -1,0 +1,850 @@
+#define DEBUG
+
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.IO.Compression;
+using System.Runtime.CompilerServices;
+
+namespace zzz
+{
+	internal class z0ZzZzjhh : z0ZzZzzjh
+	{
+		private readonly byte[] lookupTable;
+
+		private readonly int highValue;
+
+		private readonly z0ZzZzxjh baseColorSpace;
+
+		[SpecialName]
+		internal override int z0sa()
+		{
+			return 1;
+		}
+
+		protected internal override z0ZzZzudh z0da(z0ZzZzbhh image, z0ZzZzgsh source, z0ZzZzydh target)
+		{
+			// First the raw index samples are read, then they are expanded through the lookup
+			// table into base components, and only then are they converted by the base space.
+			z0ZzZzgsh samples = z0zfk(source, image, image.z0gdk());
+			samples = z0ZzZzxdh.z0zfk(samples, image.z0gdk(), image.z0fdk(), image.z0jdk(), lookupTable, baseColorSpace.z0sa());
+			samples = image.z0ldk(samples, target);
+			return baseColorSpace.z0qa(samples, target.z0zfk());
+		}
+
+		internal z0ZzZzjhh(z0ZzZzkhh baseSpace, int hival, byte[] lookup)
+		{
+			baseColorSpace = baseSpace;
+			highValue = hival;
+			lookupTable = lookup;
+		}
+
+		protected internal override z0ZzZzgfh[] z0fa(int bitsPerComponent)
+		{
+			// An index can take any value that fits in the sample bits. For example, 8 bits give
+			// the range 0 to 255.
+			return new z0ZzZzgfh[1] { new z0ZzZzgfh(0.0, (1 << bitsPerComponent) - 1) };
+		}
+
+		protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh writer)
+		{
+			return new object[4]
+			{
+				new z0ZzZzofh(z0ZzZzzhf.z0vdk),
+				baseColorSpace.z0aa(writer),
+				highValue,
+				lookupTable
+			};
+		}
+
+		protected internal override z0ZzZzcjh z0ga(z0ZzZzcjh color)
+		{
+			double[] components = color.z0kdk();
+			// A colour that does not have exactly one component is passed back unchanged.
+			if (components.Length != 1)
+			{
+				return color;
+			}
+			int count = baseColorSpace.z0sa();
+			double[] values = new double[count];
+			// The index picks a run of base-space bytes in the lookup table. For example, index 3
+			// with a three-component base reads bytes 9, 10 and 11, each divided by 255.
+			int offset = z0ZzZzqwh.z0ldk(components[0]) * count;
+			for (int i = 0; i < count; i++, offset++)
+			{
+				values[i] = lookupTable[offset] / 255.0;
+			}
+			return baseColorSpace.z0ga(new z0ZzZzcjh(color.z0zfk(), values));
+		}
+	}
+	internal class z0ZzZzhhh : z0ZzZzzjh
+	{
+		private readonly z0ZzZzxjh baseColorSpace;
+
+		[SpecialName]
+		internal override int z0sa()
+		{
+			return baseColorSpace.z0sa();
+		}
+
+		protected internal override z0ZzZzcjh z0ga(z0ZzZzcjh color)
+		{
+			return baseColorSpace.z0ga(color);
+		}
+
+		internal z0ZzZzhhh(z0ZzZzxjh baseSpace)
+		{
+			baseColorSpace = baseSpace;
+		}
+
+		protected internal override object z0aa(z0ZzZzmeh writer)
+		{
+			z0ZzZzkhh obj = baseColorSpace as z0ZzZzkhh;
+			// When the base is the default z0ZzZzkhh, only the name is written instead of the
+			// two-element array. The parameterless constructor uses that same base.
+			return (obj != null && obj.z0zfk() == z0ZzZzlhh.z0ldk) ? new z0ZzZzofh(z0ZzZznxg.z0vsk) : base.z0aa(writer);
+		}
+
+		protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh writer)
+		{
+			z0ZzZzofh child = new z0ZzZzofh(z0ZzZznxg.z0vsk);
+			return new object[2]
+			{
+				child,
+				baseColorSpace.z0aa(writer)
+			};
+		}
+
+		internal z0ZzZzhhh()
+			: this(new z0ZzZzkhh(z0ZzZzlhh.z0ldk))
+		{
+		}
+	}
+	internal class z0ZzZzghh : z0ZzZzifh
+	{
+		private sealed class ContentStreamWriter
+		{
+			public z0ZzZzmeh Context;
+
+			internal object WriteStream(z0ZzZzaqh stream)
+			{
+				return Context.z0hdk((z0ZzZzjrh)stream.z0zfk(new z0ZzZzueh(Context)));
+			}
+
+			public ContentStreamWriter()
+			{
+			}
+		}
+
+		private readonly double userUnit;
+
+		private z0ZzZzzeh contentsReference;
+
+		private z0ZzZzrfh bleedBox;
+
+		private z0ZzZzrfh trimBox;
+
+		private IList<z0ZzZzaqh> contentStreams;
+
+		private z0ZzZzrfh artBox;
+
+		private double duration;
+
+		[SpecialName]
+		internal void z0zfk(z0ZzZzrfh box)
+		{
+			z0zfk(box, z0ZzZzkdf.z0rak);
+			trimBox = box;
+		}
+
+		[SpecialName]
+		internal z0ZzZzrfh z0zfk()
+		{
+			return artBox ?? base.z0kdk();
+		}
+
+		protected override void z0ha()
+		{
+			// The base class adjusts the crop box first, because the art, bleed and trim getters
+			// fall back to it when they are unset.
+			base.z0ha();
+			z0ZzZzrfh bounds = base.z0zfk();
+			if (bounds == null)
+			{
+				return;
+			}
+			z0ZzZzrfh box = z0zfk();
+			if (!bounds.z0ldk(box))
+			{
+				z0ldk(bounds.z0zfk(box));
+			}
+			box = z0kdk();
+			if (!bounds.z0ldk(box))
+			{
+				z0kdk(bounds.z0zfk(box));
+			}
+			box = z0ldk();
+			if (!bounds.z0ldk(box))
+			{
+				z0zfk(bounds.z0zfk(box));
+			}
+		}
+
+		[SpecialName]
+		internal void z0ldk(z0ZzZzrfh box)
+		{
+			z0zfk(box, z0ZzZzvkf.z0xdk_caldavel20250110151206);
+			artBox = box;
+		}
+
+		[SpecialName]
+		internal z0ZzZzrfh z0ldk()
+		{
+			return trimBox ?? base.z0kdk();
+		}
+
+		private z0ZzZzmwh<z0ZzZzaqh> CreateContentsArray(z0ZzZzmeh writer)
+		{
+			ContentStreamWriter streamWriter = new ContentStreamWriter();
+			streamWriter.Context = writer;
+			return new z0ZzZzmwh<z0ZzZzaqh>(contentStreams, streamWriter.WriteStream);
+		}
+
+		protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh writer)
+		{
+			PrepareContentStreams();
+			object result = base.z0rg_caldavel20250110151206(writer);
+			z0ZzZzueh dictionary = result as z0ZzZzueh;
+			if (dictionary != null)
+			{
+				dictionary.Add(z0ZzZzelf.z0uak, (object)new z0ZzZzofh(z0ZzZzckf.z0vsk));
+				z0ZzZzrfh defaultBox = base.z0kdk();
+				dictionary.z0jdk(z0ZzZzwkf.z0isk, z0zfk(), defaultBox);
+				dictionary.z0jdk(z0ZzZzvhf.z0jsk, z0kdk(), defaultBox);
+				dictionary.z0jdk(z0ZzZzfjf.z0tsk, z0ldk(), defaultBox);
+				// When contentStreams is still present, a single stream is written directly
+				// instead of being wrapped in an array, and an empty list writes no contents
+				// entry.
+				if (contentStreams != null)
+				{
+					int count = contentStreams.Count;
+					if (count > 1)
+					{
+						dictionary.Add(z0ZzZztjf.z0gdk, (object)CreateContentsArray(writer));
+					}
+					else if (count == 1)
+					{
+						dictionary.z0jdk(z0ZzZztjf.z0gdk, contentStreams[0].z0zfk(new z0ZzZzueh(writer)));
+					}
+				}
+				else
+				{
+					dictionary.Add(z0ZzZztjf.z0gdk, (object)contentsReference);
+				}
+				dictionary.z0jdk(z0ZzZznjf.z0eak, (object)duration, (object)(-1.0));
+				dictionary.z0jdk(z0ZzZztff.z0rsk, (object)userUnit, (object)1.0);
+			}
+			return result;
+		}
+
+		internal void z0zfk(byte[] data)
+		{
+			PrepareContentStreams();
+			Debug.Assert(contentStreams != null);
+			contentStreams.Clear();
+			InsertContentStream(data, 0);
+		}
+
+		internal override void z0ja(z0ZzZzmeh writer)
+		{
+			base.z0ja(writer);
+			// This must run at most once, because contentStreams is set to null at the end and a
+			// second call would fail on Count.
+			int count = contentStreams.Count;
+			if (count > 1)
+			{
+				// For more than one stream, an object number is reserved and the array is written
+				// as its own object so that the page can refer to it.
+				int objectNumber = writer.z0gdk();
+				writer.z0hdk((z0ZzZzywh)new z0ZzZzxeh(objectNumber, 0, (object)CreateContentsArray(writer)), false);
+				contentsReference = new z0ZzZzzeh(objectNumber);
+			}
+			else if (count == 1)
+			{
+				contentsReference = writer.z0hdk((z0ZzZzjrh)contentStreams[0].z0zfk(new z0ZzZzueh(writer)));
+			}
+			// With the streams dropped, serialization takes the else branch and writes
+			// contentsReference. With zero streams, contentsReference stays unset.
+			contentStreams = null;
+		}
+
+		[SpecialName]
+		internal z0ZzZzrfh z0kdk()
+		{
+			return bleedBox ?? base.z0kdk();
+		}
+
+		private void InsertContentStream(byte[] data, int index)
+		{
+			contentStreams.Insert(index, new z0ZzZzaqh(data));
+		}
+
+		private void PrepareContentStreams()
+		{
+		}
+
+		[SpecialName]
+		internal void z0kdk(z0ZzZzrfh box)
+		{
+			z0zfk(box, z0ZzZzmzg.z0osk);
+			bleedBox = box;
+		}
+	}
+	internal abstract class z0ZzZzifh : z0ZzZzceh
+	{
+		private readonly z0ZzZzneh document;
+
+		private z0ZzZzzeh resourcesReference;
+
+		private int rotation;
+
+		private z0ZzZzkrh parentNode;
+
+		private z0ZzZzrfh mediaBox;
+
+		private z0ZzZzieh resources;
+
+		private z0ZzZzrfh cropBox;
+
+		[SpecialName]
+		internal z0ZzZzrfh z0zfk()
+		{
+			return mediaBox;
+		}
+
+		internal static int z0zfk(int angle)
+		{
+			int step = -360;
+			if (angle < 0)
+			{
+				step = 360;
+			}
+			// Negative angles are raised by 360 and angles above 270 are lowered by 360. For
+			// example, -90 gives 270, 450 gives 90 and 360 gives 0. A value such as 300 ends at
+			// -60, which z0ldk then rejects.
+			while ((angle < 0 && step > 0) || (angle > 270 && step < 0))
+			{
+				angle += step;
+			}
+			return angle;
+		}
+
+		protected virtual void z0ha()
+		{
+			z0ZzZzrfh box = z0kdk();
+			if (mediaBox != null && box != null && !mediaBox.z0ldk(box))
+			{
+				cropBox = mediaBox.z0zfk(box);
+			}
+		}
+
+		internal static bool z0ldk(int angle)
+		{
+			// Only the quarter turns 0, 90, 180 and 270 are accepted, and only after normalizing
+			// with z0zfk.
+			switch (angle)
+			{
+			case 0:
+			case 90:
+			case 180:
+				return true;
+			default:
+				return angle == 270;
+			}
+		}
+
+		[SpecialName]
+		internal void z0zfk(z0ZzZzkrh parent)
+		{
+			parentNode = parent;
+		}
+
+		protected void z0zfk(z0ZzZzrfh box, string parameterName)
+		{
+			// Every box is checked against the media box, so the media box must be set before any
+			// other box is checked.
+			if (box != null && !mediaBox.z0ldk(box))
+			{
+				throw new ArgumentOutOfRangeException(parameterName);
+			}
+		}
+
+		protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh writer)
+		{
+			z0ZzZzueh dictionary = new z0ZzZzueh(writer);
+			if (parentNode != null)
+			{
+				// The parent's media box, crop box and rotation are passed with each entry so that
+				// values matching the parent can rely on page-tree inheritance.
+				z0ZzZzkrh parent = writer.z0fdk().z0hdk().z0zfk(writer, false);
+				dictionary.Add(z0ZzZzohf.z0gdk, (object)new z0ZzZzzeh(((z0ZzZzywh)parent).z0ldk()));
+				dictionary.z0jdk(z0ZzZzvgf.z0fqk, mediaBox, parent.mediaBox);
+				dictionary.z0jdk(z0ZzZzyhf.z0osk, z0kdk(), parent.z0kdk());
+				dictionary.z0jdk(z0ZzZzeff.z0rak, (object)rotation, (object)((z0ZzZzifh)parent).z0ldk());
+			}
+			else
+			{
+				dictionary.z0jdk(z0ZzZzvgf.z0fqk, mediaBox);
+				dictionary.z0jdk(z0ZzZzyhf.z0osk, cropBox, mediaBox);
+				dictionary.z0jdk(z0ZzZzeff.z0rak, (object)rotation, (object)0);
+			}
+			if (resourcesReference == null)
+			{
+				dictionary.z0jdk(z0ZzZzakf.z0lqk, (z0ZzZzceh)resources);
+			}
+			else
+			{
+				dictionary.Add(z0ZzZzakf.z0lqk, (object)resourcesReference);
+			}
+			return dictionary;
+		}
+
+		[SpecialName]
+		internal int z0ldk()
+		{
+			return rotation;
+		}
+
+		internal virtual void z0ja(z0ZzZzmeh writer)
+		{
+			// Resources are written once and kept only as a reference. After this, a new
+			// dictionary returned by z0jdk is not serialized, because the reference is used
+			// instead.
+			resourcesReference = writer.z0fdk((z0ZzZzceh)resources);
+			resources = null;
+		}
+
+		internal z0ZzZzrfh z0kdk()
+		{
+			return cropBox ?? mediaBox;
+		}
+
+		[SpecialName]
+		internal z0ZzZzieh z0jdk()
+		{
+			if (resources == null)
+			{
+				resources = new z0ZzZzieh(document, false);
+			}
+			return resources;
+		}
+
+		protected z0ZzZzifh(z0ZzZzneh owner, z0ZzZzrfh media, z0ZzZzrfh crop, int angle)
+		{
+			document = owner;
+			mediaBox = media;
+			cropBox = crop;
+			// Rotation is validated first, and then the crop box must pass the media box check.
+			// Either failure throws ArgumentOutOfRangeException.
+			z0kdk(angle);
+			z0zfk(crop, z0ZzZzqzg.z0mdk);
+			resources = new z0ZzZzieh(owner, true);
+		}
+
+		[SpecialName]
+		internal void z0kdk(int angle)
+		{
+			angle = z0zfk(angle);
+			if (!z0ldk(angle))
+			{
+				throw new ArgumentOutOfRangeException(z0ZzZzeff.z0rak, z0ZzZzujf.z0usk);
+			}
+			rotation = angle;
+		}
+
+		[SpecialName]
+		internal z0ZzZzkrh z0hdk()
+		{
+			return parentNode;
+		}
+
+		[SpecialName]
+		internal z0ZzZzrfh z0gdk()
+		{
+			return cropBox ?? mediaBox;
+		}
+	}
+	internal class z0ZzZzfhh : z0ZzZzshh
+	{
+		protected override byte[] z0ka(byte[] data)
+		{
+			int length = data.Length;
+			if (length == 0)
+			{
+				return data;
+			}
+			if (length < 2)
+			{
+				z0ZzZzalh.z0kdk();
+			}
+			byte header = data[0];
+			byte flags = data[1];
+			// The first two bytes form a zlib header. The low nibble of the first byte must be 8,
+			// the upper nibble plus 8 gives the window size (at most 15), and the two bytes read
+			// as a big-endian number must be a multiple of 31. Flag bit 0x20 marks a preset
+			// dictionary, and that is rejected. For example, 0x78 0x9C gives window 15, and 0x789C
+			// = 30876 = 31 × 996.
+			int windowBits = ((header & 0xF0) >> 4) + 8;
+			if ((header & 0xF) != 8 || windowBits > 15 || (header * 256 + flags) % 31 > 0 || (flags & 0x20) > 0)
+			{
+				z0ZzZzalh.z0kdk();
+			}
+			// Data that holds only a valid header decodes to an empty array.
+			if (length == 2)
+			{
+				return new byte[0];
+			}
+			MemoryStream input = new MemoryStream(data);
+			try
+			{
+				List<byte> list = new List<byte>();
+				// DeflateStream reads raw deflate data, so the two header bytes are skipped. The
+				// trailing Adler-32 checksum is never read or verified here.
+				input.Position = 2L;
+				// The stream is opened with leaveOpen set to true because the MemoryStream is
+				// disposed separately in the outer finally block.
+				DeflateStream inflater = new DeflateStream(input, CompressionMode.Decompress, true);
+				try
+				{
+					byte[] buffer;
+					int read;
+					while (true)
+					{
+						buffer = new byte[256];
+						read = inflater.Read(buffer, 0, 256);
+						// The loop stops at the first read that returns fewer than 256 bytes, and
+						// that partial tail is appended below.
+						if (read != 256)
+						{
+							break;
+						}
+						list.AddRange(buffer);
+					}
+					if (read != 0)
+					{
+						Array.Resize(ref buffer, read);
+						list.AddRange(buffer);
+					}
+				}
+				finally
+				{
+					if (inflater != null)
+					{
+						z0ZzZzpvg.z0zfk(inflater);
+					}
+				}
+				return list.ToArray();
+			}
+			finally
+			{
+				if (input != null)
+				{
+					z0ZzZzpvg.z0zfk(input);
+				}
+			}
+		}
+
+		internal z0ZzZzfhh(z0ZzZzdhh predictor, int colors, int bitsPerComponent, int columns)
+			: base(predictor, colors, bitsPerComponent, columns)
+		{
+		}
+
+		protected internal override z0ZzZzudh z0la(z0ZzZzbhh image, int index, byte[] data)
+		{
+			z0ZzZzvfh source = new z0ZzZzcfh(data);
+			z0ZzZzdhh predictor = z0kdk();
+			if (predictor == z0ZzZzdhh.z0zfk)
+			{
+				source = new z0ZzZzfdh(this, source);
+			}
+			else if ((int)predictor >= 10 && (int)predictor <= 15)
+			{
+				source = new z0ZzZzhdh(this, source);
+			}
+			return new z0ZzZzudh((z0ZzZzgsh)new z0ZzZzxfh(source, z0ZzZzqsh.z0zfk(image, index)));
+		}
+
+		[SpecialName]
+		protected internal override string z0zs()
+		{
+			return z0ZzZzshf.z0hsk;
+		}
+
+		internal z0ZzZzfhh(object parameters)
+			: base(parameters)
+		{
+		}
+	}
+	internal abstract class z0ZzZzshh : z0ZzZzqhh
+	{
+		private readonly int columns;
+
+		private readonly z0ZzZzdhh predictor;
+
+		private readonly int colors;
+
+		private readonly int bitsPerComponent;
+
+		protected abstract byte[] z0ka(byte[] data);
+
+		[SpecialName]
+		internal int z0zfk()
+		{
+			return bitsPerComponent;
+		}
+
+		[SpecialName]
+		internal int z0ldk()
+		{
+			return columns;
+		}
+
+		[SpecialName]
+		internal z0ZzZzdhh z0kdk()
+		{
+			return predictor;
+		}
+
+		protected z0ZzZzshh(z0ZzZzdhh predictorKind, int colorCount, int bits, int columnCount)
+		{
+			predictor = predictorKind;
+			colors = colorCount;
+			bitsPerComponent = bits;
+			columns = columnCount;
+		}
+
+		internal z0ZzZzshh(object parameters)
+		{
+			predictor = z0ZzZzdhh.z0ldk;
+			colors = 1;
+			bitsPerComponent = 8;
+			columns = 1;
+		}
+
+		protected internal override z0ZzZzueh z0xs(z0ZzZzmeh writer)
+		{
+			z0ZzZzueh dictionary = new z0ZzZzueh(writer);
+			dictionary.z0jdk(z0ZzZzclf.z0bak, (object)(int)predictor, (object)1);
+			dictionary.z0jdk(z0ZzZzajf.z0wsk, (object)colors, (object)1);
+			dictionary.z0jdk(z0ZzZzvjf.z0nsk, (object)bitsPerComponent, (object)8);
+			dictionary.z0jdk(z0ZzZznlf.z0bak, (object)columns, (object)1);
+			// When no entry was added, null is returned so that no parameters dictionary is
+			// written.
+			return (dictionary.Count == 0) ? null : dictionary;
+		}
+
+		protected internal override byte[] z0cs(byte[] data)
+		{
+			byte[] decoded = z0ka(data);
+			// The predictor is undone only after decompression. When the predictor is
+			// z0ZzZzdhh.z0ldk, the decompressed bytes are returned as they are.
+			return (predictor == z0ZzZzdhh.z0ldk) ? decoded : z0ZzZzzfh.z0zfk(decoded, this);
+		}
+
+		[SpecialName]
+		internal int z0jdk()
+		{
+			return colors;
+		}
+	}
+	internal abstract class z0ZzZzqhh
+	{
+		protected internal abstract byte[] z0cs(byte[] data);
+
+		[SpecialName]
+		protected internal abstract string z0zs();
+
+		protected internal virtual z0ZzZzudh z0la(z0ZzZzbhh image, int index, byte[] data)
+		{
+			return new z0ZzZzudh(z0ZzZzssh.z0zfk(z0cs(data), image, index));
+		}
+
+		protected internal virtual z0ZzZzueh z0xs(z0ZzZzmeh writer)
+		{
+			return null;
+		}
+
+		protected z0ZzZzqhh()
+		{
+		}
+	}
+	internal class z0ZzZzahh : z0ZzZzqhh
+	{
+		private readonly bool writesParameters;
+
+		private static byte[] TrimLeadingWhitespace(byte[] data)
+		{
+			int length = data.Length;
+			int start = 0;
+			while (start < length && z0ZzZzalh.z0kdk(data[start]))
+			{
+				start++;
+			}
+			// Input that is entirely whitespace, or that has no leading whitespace, is returned as
+			// the same array without copying.
+			if (start >= length || start == 0)
+			{
+				return data;
+			}
+			byte[] array = new byte[length - start];
+			Array.Copy(data, start, array, 0, array.Length);
+			return array;
+		}
+
+		protected internal override z0ZzZzueh z0xs(z0ZzZzmeh writer)
+		{
+			if (!writesParameters)
+			{
+				return null;
+			}
+			z0ZzZzueh dictionary = new z0ZzZzueh(writer);
+			dictionary.Add(z0ZzZzrgf.z0osk, (object)1);
+			return dictionary;
+		}
+
+		[SpecialName]
+		protected internal override string z0zs()
+		{
+			return z0ZzZzhff.z0uak;
+		}
+
+		protected internal override z0ZzZzudh z0la(z0ZzZzbhh image, int index, byte[] data)
+		{
+			return new z0ZzZzudh(z0ZzZzgah.z0zfk(TrimLeadingWhitespace(data), image, index));
+		}
+
+		protected internal override byte[] z0cs(byte[] data)
+		{
+			z0ZzZzalh.z0kdk();
+			return null;
+		}
+
+		internal z0ZzZzahh(object parameters)
+		{
+		}
+	}
+	internal class z0ZzZzwhh : z0ZzZzrhh
+	{
+		private readonly z0ZzZzqfh secondControlPoint;
+
+		private readonly z0ZzZzqfh firstControlPoint;
+
+		internal z0ZzZzwhh(z0ZzZzqfh control1, z0ZzZzqfh control2, z0ZzZzqfh end)
+			: base(end)
+		{
+			firstControlPoint = control1;
+			secondControlPoint = control2;
+		}
+
+		[SpecialName]
+		protected internal override bool z0vs()
+		{
+			return false;
+		}
+
+		protected internal override void z0bs(IList<z0ZzZzqfh> points)
+		{
+			// The end point is added first, followed by the two control points in order.
+			base.z0bs(points);
+			points.Add(firstControlPoint);
+			points.Add(secondControlPoint);
+		}
+
+		[SpecialName]
+		internal z0ZzZzqfh z0zfk()
+		{
+			return firstControlPoint;
+		}
+
+		[SpecialName]
+		internal z0ZzZzqfh z0ldk()
+		{
+			return secondControlPoint;
+		}
+	}
+	internal abstract class z0ZzZzrhh
+	{
+		private readonly z0ZzZzqfh endPoint;
+
+		[SpecialName]
+		protected internal abstract bool z0vs();
+
+		protected internal virtual void z0bs(IList<z0ZzZzqfh> points)
+		{
+			points.Add(endPoint);
+		}
+
+		protected z0ZzZzrhh(z0ZzZzqfh end)
+		{
+			endPoint = end;
+		}
+
+		[SpecialName]
+		internal z0ZzZzqfh z0zfk()
+		{
+			return endPoint;
+		}
+	}
+	internal class z0ZzZzehh
+	{
+		/// <summary>
+		/// A path starts at startPoint and adds line or cubic segments. The closed flag is set
+		/// separately.
+		/// </summary>
+		private bool closed;
+
+		private readonly z0ZzZzqfh startPoint;
+
+		private readonly List<z0ZzZzrhh> segments = new List<z0ZzZzrhh>();
+
+		[SpecialName]
+		internal IList<z0ZzZzrhh> z0zfk()
+		{
+			return segments;
+		}
+
+		[SpecialName]
+		internal bool z0ldk()
+		{
+			return closed;
+		}
+
+		[SpecialName]
+		internal z0ZzZzqfh z0kdk()
+		{
+			return startPoint;
+		}
+
+		[SpecialName]
+		internal void z0zfk(bool value)
+		{
+			closed = value;
+		}
+
+		internal void z0zfk(z0ZzZzqfh end)
+		{
+			segments.Add(new z0ZzZzthh(end));
+		}
+
+		internal void z0zfk(z0ZzZzqfh control1, z0ZzZzqfh control2, z0ZzZzqfh end)
+		{
+			segments.Add(new z0ZzZzwhh(control1, control2, end));
+		}
+
+		internal z0ZzZzehh(z0ZzZzqfh start)
+		{
+			startPoint = start;
+		}
+	}
+}

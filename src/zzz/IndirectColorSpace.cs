@@ -1,0 +1,17 @@
+namespace zzz
+{
+    internal abstract class IndirectColorSpace : ColorSpace
+    {
+        protected IndirectColorSpace()
+        {
+        }
+
+        /// <summary>
+        /// The name object comes from the document rather than a fixed name.
+        /// </summary>
+        protected internal override object CreateNameObject(z0ZzZzmeh document)
+        {
+            return document.z0fdk(this);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace zzz
+{
+    internal abstract class LineVisitor
+    {
+        /// <summary>
+        /// The owner is set once here and is visible to every subclass.
+        /// </summary>
+        internal LineVisitor(z0ZzZzukh owner)
+        {
+            this.owner = owner;
+        }
+
+        protected z0ZzZzukh owner;
+
+        internal abstract void Enter(IndentedText line);
+
+        internal abstract void Leave(IndentedText line);
+
+        internal abstract bool CanProcess(z0ZzZzrkh item);
+
+        internal abstract bool Process(IndentedText line);
+    }
+}

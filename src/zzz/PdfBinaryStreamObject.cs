@@ -1,0 +1,62 @@
+namespace zzz;
+
+internal class PdfBinaryStreamObject : z0ZzZzjfh
+{
+	private byte[] data;
+
+	private byte[] alternateData;
+
+	private byte[] presetData;
+
+	internal byte[] PresetData()
+	{
+		return presetData;
+	}
+
+	protected PdfBinaryStreamObject(string name, z0ZzZzxhh owner)
+		: base(name, owner)
+	{
+	}
+
+	internal void SetPresetData(byte[] value)
+	{
+		presetData = value;
+	}
+
+	protected internal override void z0bd(z0ZzZzueh dictionary)
+	{
+		z0ZzZzmeh writer = dictionary.z0jdk();
+		// Preset data takes priority. Alternate data is used only when data is null, written as
+		// its own stream with one entry. Otherwise data is written as it is.
+		if (presetData != null)
+		{
+			z0ZzZzkfh.z0zfk(dictionary, presetData);
+		}
+		else if (data == null && alternateData != null)
+		{
+			z0ZzZzueh streamDictionary = new z0ZzZzueh(writer);
+			streamDictionary.Add(z0ZzZzwhf.z0zak, new z0ZzZzofh(z0ZzZzvhf.z0esk));
+			dictionary.Add(z0ZzZzojf.z0ysk, writer.z0hdk(streamDictionary, alternateData));
+		}
+		else
+		{
+			z0zfk(dictionary, data);
+		}
+	}
+
+	protected override z0ZzZzueh z0hs(z0ZzZzmeh writer)
+	{
+		z0ZzZzueh dictionary = base.z0hs(writer);
+		// This entry is added only when z0kdk returns null.
+		if (z0kdk() == null)
+		{
+			dictionary.Add(z0ZzZzixg.z0qsk, new z0ZzZzofh(z0ZzZzkdf.z0gsk));
+		}
+		return dictionary;
+	}
+
+	protected override string z0js()
+	{
+		return z0ZzZzlgf.z0wdk_caldavel20250110151206;
+	}
+}

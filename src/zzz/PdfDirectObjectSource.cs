@@ -1,0 +1,21 @@
+namespace zzz
+{
+ /// <summary>
+ /// IsDirect is false for every subclass, and the entry point forwards to CreatePdfObject.
+ /// </summary>
+ internal abstract class PdfDirectObjectSource : PdfObjectSource
+ {
+  internal abstract bool IsEmpty { get; }
+  protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh p0)
+  {
+   return this.CreatePdfObject ( p0 ) ;
+  }
+  protected internal override bool IsDirect
+  {
+   get
+   {
+    return false ;
+   }
+  }
+ }
+}

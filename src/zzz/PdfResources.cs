@@ -1,0 +1,343 @@
+using System;
+using System.Collections.Generic;
+using zzz;
+
+namespace zzz
+{
+    /// <summary>
+    /// Resource tables, with lookups falling back to the parent resources
+    /// </summary>
+    internal partial class PdfResources : z0ZzZzceh
+    {
+        private readonly z0ZzZzneh owner;
+        /// <summary>
+        /// Get the owner of the resources.
+        /// </summary>
+        internal z0ZzZzneh GetOwner()
+        {
+            return this.owner;
+        }
+
+        private readonly z0ZzZzxah graphicsStates;
+        private readonly z0ZzZzxah patterns;
+        internal z0ZzZzofh GetFontName(z0ZzZzffh font)
+        {
+            return this.GetResourceName<z0ZzZzffh>(font, this.fonts, z0ZzZzjgf.z0tak);
+        }
+
+        private readonly z0ZzZzxah xObjects;
+        private readonly bool includeParentResources;
+        internal z0ZzZzxjh GetColorSpace(string name)
+        {
+            z0ZzZzxjh result = this.FindResource<z0ZzZzxjh>(name,
+                delegate ( PdfResources resources ) { return resources.colorSpaces ; },
+                z0ZzZzdzg.z0ask ,
+                delegate(z0ZzZzmeh writer, object source)
+                {
+                    // A null source gives null, so the fallback above can apply.
+                    return source == null ? null : z0ZzZzxjh.z0zfk(writer , source);
+                }
+                );
+            // A name that no level holds still yields a color space built from the name itself.
+            if (result == null)
+            {
+                result = z0ZzZzxjh.z0zfk(name);
+            }
+            return result;
+        }
+
+
+        private Dictionary<string, Dictionary<string, string>> nameAliases;
+        private readonly PdfResources parent;
+        internal PdfResources GetParent()
+        {
+            return this.parent;
+        }
+
+        private readonly z0ZzZzxah otherResources;
+        internal z0ZzZzzgh GetShading(string name)
+        {
+            z0ZzZzzgh result = this.FindResource<z0ZzZzzgh>(name,
+                delegate(PdfResources resources) { return resources.shadings; },
+                z0ZzZzpkf.z0zsk,
+                delegate(z0ZzZzmeh writer, object source)
+                {
+                    // If the table calls this factory, the lookup throws NotSupportedException
+                    // instead of returning null.
+                    throw new NotSupportedException();
+                }
+            );
+            return result;
+        }
+
+        internal z0ZzZzffh GetFont(string name)
+        {
+            z0ZzZzffh result = this.FindResource<z0ZzZzffh>(name,
+                delegate ( PdfResources resources ) { return resources.fonts ; },
+                z0ZzZzjgf.z0tak,
+                delegate(z0ZzZzmeh writer, object source)
+                {
+                    // If the table calls this factory, the lookup throws NotSupportedException
+                    // instead of returning null.
+                    throw new NotSupportedException();
+                }
+            );
+            return result;
+        }
+
+        private readonly bool alwaysWrite;
+
+        /// <summary>
+        /// Patterns are created with these resources passed as their context.
+        /// </summary>
+        private z0ZzZzvhh CreatePattern(z0ZzZzmeh writer, object source)
+        {
+            return writer.z0hdk(source, this, null);
+        }
+        internal string RegisterColorSpace(z0ZzZzxjh colorSpace)
+        {
+            return this.colorSpaces.z0jdk<z0ZzZzxjh>(colorSpace, false);
+        }
+
+        private readonly z0ZzZzxah colorSpaces;
+        private readonly z0ZzZzxah shadings;
+        private readonly z0ZzZzxah fonts;
+        internal z0ZzZzyhh GetGraphicsState(string name)
+        {
+            return this.FindResource<z0ZzZzyhh >(name,
+                delegate(PdfResources resources) { return resources.graphicsStates; },
+                z0ZzZznxg.z0vsk,
+                delegate(z0ZzZzmeh writer, object source)
+                {
+                    return z0ZzZzyhh.z0zfk(source);
+                }
+            );
+        }
+
+        /// <summary>
+        /// This level's table is added first, then the parent's, but only when
+        /// includeParentResources is set.
+        /// </summary>
+        private void CollectResources<T>( PdfDictionary target , RenraNia.DCFunc<PdfResources, z0ZzZzxah > selector , RenraNia.DCFunc<string, T > factory ) where T : z0ZzZzceh
+        {
+            z0ZzZzxah table = selector( this ) ;
+            if (table != null)
+            {
+                table.z0hdk<T >(target, factory);
+            }
+            if (this.includeParentResources  && this.parent != null)
+            {
+                this.parent.CollectResources<T >(target, selector, factory);
+            }
+        }
+
+        internal string GetPatternName(int index)
+        {
+            return this.patterns.z0gdk(index);
+        }
+        internal string RegisterShading(z0ZzZzzgh shading)
+        {
+            return this.shadings.z0jdk<z0ZzZzzgh>(shading, true);
+        }
+        internal ICollection<string> GetResourceNames(string category)
+        {
+            ICollection<string> result;
+            // Case labels must be compile-time constants, so these fields are constants. Unknown
+            // categories read otherResources and do not throw.
+            switch (category)
+            {
+                case z0ZzZzjgf.z0tak :
+                    result = this.fonts.z0ddk();
+                    break;
+                case z0ZzZzdhf.z0lsk:
+                    result = this.xObjects.z0ddk();
+                    break;
+                case z0ZzZzdzg.z0ask :
+                    result = this.colorSpaces.z0ddk();
+                    break;
+                case z0ZzZznxg.z0vsk :
+                    result = this.graphicsStates.z0ddk();
+                    break;
+                case z0ZzZztkf.z0pdk :
+                    result = this.patterns.z0ddk();
+                    break;
+                case z0ZzZzpkf.z0zsk:
+                    result = this.shadings.z0ddk();
+                    break;
+                default :
+                    result = this.otherResources.z0ddk();
+                    break;
+            }
+            return result;
+        }
+
+        internal z0ZzZznhh GetXObject(string name)
+        {
+            return this.FindResource<z0ZzZznhh>(name,
+                delegate ( PdfResources resources ) { return resources.xObjects ; },
+                z0ZzZzdhf.z0lsk,
+                delegate(z0ZzZzmeh writer, object source)
+                {
+                    return writer.z0hdk(source);
+                }
+            );
+        }
+        internal string RegisterGraphicsState(z0ZzZzyhh graphicsState)
+        {
+            return this.graphicsStates.z0jdk<z0ZzZzyhh>(graphicsState, false);
+        }
+
+        /// <summary>
+        /// Registers on every level up the chain, so lookups that reach a parent table find its
+        /// factories. Writing calls this first.
+        /// </summary>
+        private void RegisterFactories()
+        {
+            this.fonts.z0kdk<z0ZzZzffh >(z0ZzZzjgf.z0tak, 
+                new RenraNia.DCFunc<string, z0ZzZzffh >(this.GetFont ));
+            this.colorSpaces.z0kdk<z0ZzZzxjh>(z0ZzZzdzg.z0ask, 
+                new RenraNia.DCFunc<string, z0ZzZzxjh>(this.GetColorSpace));
+            this.graphicsStates.z0kdk<z0ZzZzyhh>(z0ZzZznxg.z0vsk, 
+                new RenraNia.DCFunc<string, z0ZzZzyhh>(this.GetGraphicsState ));
+            this.xObjects.z0kdk<z0ZzZznhh>(z0ZzZzdhf.z0lsk , 
+                new RenraNia.DCFunc<string, z0ZzZznhh>(this.GetXObject )) ;
+            this.patterns.z0kdk<z0ZzZzvhh>(z0ZzZztkf.z0pdk, 
+                new RenraNia.DCFunc<string, z0ZzZzvhh>(this.GetPattern )) ;
+            this.shadings.z0kdk<z0ZzZzzgh>(z0ZzZzpkf.z0zsk, 
+                new RenraNia.DCFunc<string, z0ZzZzzgh>(this.GetShading )) ;
+            if (this.parent  != null)
+            {
+                this.parent.RegisterFactories() ;
+            }
+        }
+
+        /// <summary>
+        /// Searches this level, then the parents. A result found higher up is also stored here
+        /// under the same name, so later lookups end at this level.
+        /// </summary>
+        private T FindResource<T>( string name , RenraNia.DCFunc<PdfResources , z0ZzZzxah > selector , string category , RenraNia.DCFunc < z0ZzZzmeh , object , T > factory ) where T : z0ZzZzceh 
+        {
+            z0ZzZzxah table = selector( this ) ;
+            T result = table.z0ldk<T>(name, factory);
+            if (result == null && this.parent != null)
+            {
+                result = this.parent.FindResource<T >(name , selector , category , factory ) ;
+                if (result != null)
+                {
+                    table.z0gdk(name, result.z0ldk());
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// No parent, so lookups and names never fall back, and parent resources are not included.
+        /// </summary>
+        internal PdfResources(z0ZzZzneh owner, bool alwaysWrite)
+            : this(owner, null, false, alwaysWrite)
+        {
+        }
+
+        internal string RegisterXObject(z0ZzZznhh xObject)
+        {
+            return this.xObjects.z0jdk<z0ZzZznhh>(xObject, false);
+        }
+
+        /// <summary>
+        /// A null item has no name and gives null.
+        /// </summary>
+        private z0ZzZzofh GetResourceName<T>(T item, z0ZzZzxah table, string category) where T : z0ZzZzceh
+        {
+            if (item == null)
+            {
+                return null;
+            }
+            string name = table.z0fdk(item.z0ldk());
+            if (string.IsNullOrEmpty(name))
+            {
+                // The same table goes up unchanged. A name still missing there gives null once the
+                // chain ends.
+                return this.parent == null ? null : this.parent.GetResourceName<T>(item, table, category);
+            }
+            Dictionary<string, string> aliases;
+            // Aliases are kept per category. A missing map or an empty alias keeps the table name.
+            if (this.nameAliases != null && this.nameAliases.TryGetValue(category, out aliases) && aliases != null)
+            {
+                string alias;
+                if (aliases.TryGetValue(name, out alias) && !string.IsNullOrEmpty(alias))
+                {
+                    return new z0ZzZzofh(alias);
+                }
+            }
+            return new z0ZzZzofh(name);
+        }
+
+        private PdfDictionary CreateResourceDictionary<T>( z0ZzZzmeh writer , RenraNia.DCFunc<PdfResources , z0ZzZzxah > selector , RenraNia.DCFunc<string, T > factory ) where T : z0ZzZzceh
+        {
+            PdfDictionary result = new PdfDictionary(writer);
+            this.CollectResources<T>(result, selector, factory);
+            // An empty table gives null, so SetIfChanged with a null default leaves the key out.
+            return result.Count > 0 ? result : null;
+        }
+
+        internal z0ZzZzvhh GetPattern(string name)
+        {
+            return this.FindResource<z0ZzZzvhh>(name,
+                delegate ( PdfResources resources ) { return resources.patterns ; },
+                z0ZzZztkf.z0pdk,
+                new RenraNia.DCFunc<z0ZzZzmeh, object, z0ZzZzvhh>(this.CreatePattern));
+        }
+
+        /// <summary>
+        /// Each category gets an entry only when it or an included parent holds something.
+        /// </summary>
+        protected internal override object z0rg_jiejie20250110151206(z0ZzZzmeh writer)
+        {
+            this.RegisterFactories();
+            PdfDictionary result = new PdfDictionary(writer);
+            result.SetIfChanged(z0ZzZzjgf.z0tak,
+                this.CreateResourceDictionary<z0ZzZzffh>(writer, delegate ( PdfResources resources ) { return resources.fonts ;} ,
+                new RenraNia.DCFunc<string,z0ZzZzffh >( this.GetFont ))  , null );
+
+            result.SetIfChanged(z0ZzZzdzg.z0ask , this.CreateResourceDictionary<z0ZzZzxjh>(writer,
+                delegate ( PdfResources resources ) { return resources.colorSpaces ;} ,
+                new RenraNia.DCFunc<string,z0ZzZzxjh >( this.GetColorSpace ))  , null );
+            result.SetIfChanged(z0ZzZznxg.z0vsk , this.CreateResourceDictionary<z0ZzZzyhh>(writer ,
+                delegate ( PdfResources resources ){ return resources.graphicsStates ;} ,
+                new RenraNia.DCFunc<string,z0ZzZzyhh >( this.GetGraphicsState ))  , null );
+
+            result.SetIfChanged( z0ZzZzdhf.z0lsk , this.CreateResourceDictionary<z0ZzZznhh>(writer,
+                delegate ( PdfResources resources ) { return resources.xObjects ; },
+                new RenraNia.DCFunc<string,z0ZzZznhh >( this.GetXObject ))  , null );
+            result.SetIfChanged(z0ZzZztkf.z0pdk , this.CreateResourceDictionary<z0ZzZzvhh>(writer,
+                delegate ( PdfResources resources ){ return resources.patterns ;} ,
+                new RenraNia.DCFunc<string ,z0ZzZzvhh >( this.GetPattern ))  , null );
+
+            result.SetIfChanged(z0ZzZzpkf.z0zsk,
+                this.CreateResourceDictionary<z0ZzZzzgh>(writer, delegate(PdfResources resources) { return resources.shadings; } ,
+                new RenraNia.DCFunc<string,z0ZzZzzgh >(this.GetShading  ) )  , null );
+            // Unless alwaysWrite is set, a dictionary with no categories is not written at all.
+            if (this.alwaysWrite == false && result.Count == 0)
+            {
+                return null;
+            }
+            // Added after the empty check, so this array alone never makes the dictionary count as
+            // non-empty.
+            result.Add(z0ZzZzzhf.z0ksk,
+                new z0ZzZzrwh(new object[]
+				{
+					new z0ZzZzofh(z0ZzZzzjf.z0ydk),
+					new z0ZzZzofh(z0ZzZzthf.z0zsk),
+					new z0ZzZzofh(z0ZzZzgff.z0cdk),
+					new z0ZzZzofh(z0ZzZzvxg.z0jdk),
+					new z0ZzZzofh(z0ZzZzthf.z0rsk)
+				}));
+            return result;
+        }
+
+        internal string RegisterFont(z0ZzZzffh font)
+        {
+            return this.fonts.z0jdk<z0ZzZzffh>(font, false);
+        }
+    }
+}

@@ -1,0 +1,31 @@
+namespace zzz;
+
+/// <summary>
+/// Holds two strings and a number and builds a new three-entry dictionary from them each time it is
+/// written.
+/// </summary>
+internal class PdfSimpleEntryObject : z0ZzZzceh
+{
+	private readonly string firstText;
+
+	private readonly string secondText;
+
+	private readonly int number;
+
+	protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh writer)
+	{
+		z0ZzZzueh dictionary = new z0ZzZzueh(writer);
+		dictionary.z0jdk(z0ZzZzekf.z0ldk, firstText);
+		dictionary.z0jdk(z0ZzZzskf.z0mak, secondText);
+		dictionary.Add(z0ZzZzbkf.z0wsk, number);
+		return dictionary;
+	}
+
+	internal PdfSimpleEntryObject(string firstText, string secondText, int number)
+		: base(-1)
+	{
+		this.firstText = firstText;
+		this.secondText = secondText;
+		this.number = number;
+	}
+}

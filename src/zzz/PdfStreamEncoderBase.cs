@@ -1,0 +1,46 @@
+namespace zzz
+{
+    internal abstract class PdfStreamEncoderBase
+    {
+        private readonly System.Collections.Generic.IList<z0ZzZzqhh> filters;
+        internal abstract z0ZzZzwwh CreateStream(z0ZzZzueh dictionary);
+
+        internal abstract byte[] Data();
+
+        /// <summary>
+        /// With no filters, the dictionary is left unchanged. A single filter is written as one
+        /// name plus its parameters. Several filters are written as two arrays in list order, so
+        /// parameters[i] belongs to names[i].
+        /// </summary>
+        internal void AddFilterEntries(z0ZzZzueh dictionary)
+        {
+            z0ZzZzmeh objects = dictionary.z0jdk();
+            int count = filters.Count;
+            switch (count)
+            {
+                case 0:
+                    return;
+                case 1:
+                    z0ZzZzqhh filter = filters[0];
+                    dictionary.Add(z0ZzZzvhf.z0jdk, new z0ZzZzofh(filter.z0zs()));
+                    dictionary.z0jdk(z0ZzZzkjf.z0ksk, filter.z0xs(objects));
+                    return;
+            }
+            object[] names = new object[count];
+            object[] parameters = new object[count];
+            for (int index = 0; index < count; index++)
+            {
+                z0ZzZzqhh filter = filters[index];
+                names[index] = new z0ZzZzofh(filter.z0zs());
+                parameters[index] = filter.z0xs(objects);
+            }
+            dictionary.Add(z0ZzZzvhf.z0jdk, new z0ZzZzrwh(names));
+            dictionary.Add(z0ZzZzkjf.z0ksk, new z0ZzZzrwh(parameters));
+        }
+
+        protected PdfStreamEncoderBase(System.Collections.Generic.IList<z0ZzZzqhh> filters)
+        {
+            this.filters = filters;
+        }
+    }
+}

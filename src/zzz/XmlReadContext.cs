@@ -1,0 +1,69 @@
+namespace zzz;
+
+using System;
+using System.Collections.Generic;
+using System.Xml;
+
+[ System.Runtime.InteropServices.ComVisible(false) ]
+internal class XmlReadContext : System.IDisposable{
+private string name = null;
+private Dictionary<string,string> stringTable = new Dictionary<string,string>() ;
+private bool flag=false;
+private XmlReader reader= null;
+protected XmlReadContext (){
+}
+
+internal XmlReader GetReader()
+{
+return reader;}
+public string GetName()
+{
+return name;}
+/// <summary>
+/// owner and elementName are not used; the reader skips the current node together with its subtree.
+/// </summary>
+public void SkipElement(
+object owner
+,string elementName)
+{
+reader.Skip() ;}
+public void ClearStringTable(){
+if( stringTable != null)
+{
+stringTable.Clear() ;
+stringTable= null;}}
+
+/// <summary>
+/// Returns one shared instance per distinct text, so repeated values share memory; null and empty
+/// come back as null and string.Empty.
+/// </summary>
+public string Intern(
+string text
+)
+{
+if( text  == null)
+return null ;
+else if(text .Length == 0)
+return string.Empty;
+else
+{
+string result=text ;
+if( ! stringTable.TryGetValue( text ,out result ))
+{
+stringTable[ text ]=text ;
+result=text ;}
+return result ;}}
+public bool GetFlag()
+{
+return flag;}
+public void Dispose()
+{
+reader=null;
+name=null;
+if( stringTable != null)
+{
+stringTable.Clear() ;
+stringTable= null;}}
+public XmlReader CurrentReader()
+{
+return reader;}}

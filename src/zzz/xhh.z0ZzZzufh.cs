@@ -1,0 +1,23 @@
+namespace zzz { 
+/// <summary>
+/// Holds the metadata XML as a stream.
+/// </summary>
+internal class PdfMetadataStream : z0ZzZzceh
+{
+	private readonly string xml;
+
+	protected internal override object z0rg_jiejie20250110151206(z0ZzZzmeh writer)
+	{
+		z0ZzZzueh dictionary = new z0ZzZzueh(writer);
+		dictionary.Add(z0ZzZzelf.z0uak, new PdfName(z0ZzZzuff.z0yak));
+		dictionary.Add(z0ZzZzwhf.z0zak, new PdfName(z0ZzZznlf.z0usk));
+		// The XML is written as UTF-8 bytes with no byte order mark.
+		return new z0ZzZzqqh(dictionary, System.Text.Encoding.UTF8.GetBytes(xml));
+	}
+
+	internal PdfMetadataStream(string xml)
+	{
+		this.xml = xml;
+	}
+}
+}

@@ -1,0 +1,169 @@
+namespace zzz
+{
+
+internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
+{
+	private void z0kdk(RenraNia.Writer.Dom.XTextImageElement image)
+	{
+		System.Collections.Generic.Dictionary<string, string> attributes = new System.Collections.Generic.Dictionary<string, string>();
+		string cssClass = base.z0bdk();
+		if (cssClass != null && cssClass.Length > 0)
+		{
+			attributes[z0ZzZzbzg.z0ydk] = cssClass;
+		}
+		// Alignments other than these three add no attribute.
+		switch ((RenraNia.Drawing.VerticalAlignStyle)image.z0pdk())
+		{
+		case RenraNia.Drawing.VerticalAlignStyle.Top:
+			attributes[z0ZzZzhdf.z0odk] = z0ZzZzegf.z0rdk;
+			break;
+		case RenraNia.Drawing.VerticalAlignStyle.Middle:
+			attributes[z0ZzZzhdf.z0odk] = z0ZzZzuxg.z0pdk;
+			break;
+		case RenraNia.Drawing.VerticalAlignStyle.Bottom:
+			attributes[z0ZzZzhdf.z0odk] = z0ZzZzpxg.z0nsk;
+			break;
+		}
+		// The source comes from the element's own value unless z0edk is set. Otherwise, for an
+		// image with no content, it is Options.z0jsk followed by the width and height in pixels.
+		// Failing both, the attributes are written without a source and the native-image step is
+		// skipped.
+		if (!image.z0edk() && image.z0kdk() != null && image.z0kdk().Length > 0)
+		{
+			attributes[z0ZzZzszg.z0ssk] = image.z0kdk();
+		}
+		else if (image.InnerHasNoImage && this.Options.z0jsk() != null && this.Options.z0jsk().Length > 0)
+		{
+			attributes[z0ZzZzszg.z0ssk] = this.Options.z0jsk() + z0ZzZzhkf.z0jsk + image.OwnerDocument.ToPixel(image.Width).ToString() + z0ZzZzcjf.z0vdk + image.OwnerDocument.ToPixel(image.Height).ToString();
+		}
+		else
+		{
+			this.z0ldk(image, attributes);
+			return;
+		}
+		bool useNativeImage = false;
+		// The native source is used only when z0rdk is set, image data exists and Options.z0edk is
+		// off.
+		if (image.z0rdk() && image.Image != null && image.Image.Value != null)
+		{
+			useNativeImage = !this.Options.z0edk();
+		}
+		if (useNativeImage && image.Image.Value != null)
+		{
+			z0ZzZzjbk imageInfo = this.z0jdk(image.Image.Value, null);
+			image.InnerNativeImageSource = imageInfo.z0kdk();
+		}
+		else
+		{
+			bool noImage = image.Image == null || !image.Image.HasContent;
+			// This reduces to: no content, and either z0qdk is false or the owner document's z0gek
+			// collection is empty.
+			image.InnerHasNoImage = !(!noImage || image.z0qdk()) || (noImage && image.z0qdk() && image.OwnerDocument.z0gek().Count == 0);
+		}
+		this.z0ldk(image, attributes);
+	}
+	private string z0hdk_jiejie20250110151206(RenraNia.Writer.Dom.XTextCheckBoxElementBase checkBox)
+	{
+		string result;
+		// With no history the result is null, not an empty Base64 string.
+		if (checkBox.z0fdk() == null || checkBox.z0fdk().Count == 0)
+		{
+			result = null;
+		}
+		else
+		{
+			System.Text.StringBuilder text = new System.Text.StringBuilder();
+			foreach (RenraNia.Writer.Security.UserHistoryInfo history in checkBox.z0fdk())
+			{
+				text.Append(history.z0sdk());
+				text.Append(z0ZzZzcjf.z0vdk);
+				text.Append(history.z0ddk());
+				text.Append(z0ZzZzcjf.z0vdk);
+				text.Append(history.z0fdk());
+				text.Append(z0ZzZzcjf.z0vdk);
+				text.Append(history.z0ldk());
+				text.Append(z0ZzZzcjf.z0vdk);
+				text.Append(history.z0qdk());
+				text.Append(z0ZzZzcjf.z0vdk);
+				text.Append(history.z0kdk().ToString(z0ZzZzqlf.z0oak));
+				text.Append(z0ZzZzcjf.z0vdk);
+				text.Append(history.z0hdk());
+				text.Append(z0ZzZzcjf.z0vdk);
+				text.Append(history.z0adk());
+				text.Append(z0ZzZzcjf.z0vdk);
+				text.Append(history.z0zfk());
+				text.Append(z0ZzZzcjf.z0vdk);
+				text.Append(history.z0jdk());
+				text.Append(z0ZzZzyff.z0ldk);
+			}
+			// Every entry ends with the terminator, so this drops the trailing character after the
+			// last one. Empty history already returned null, so at least one entry was appended.
+			text.Remove(text.Length - 1, 1);
+			string plainText = text.ToString();
+			// UTF-8 then Base64 gives only ASCII letters, digits, '+', '/' and '=', so the
+			// separators and any non-ASCII text travel as one attribute value.
+			byte[] bytes = System.Text.Encoding.UTF8.GetBytes(plainText);
+			string encoded = System.Convert.ToBase64String(bytes);
+			result = encoded;
+		}
+		return result;
+	}
+	private void z0jdk(RenraNia.Writer.Dom.XTextNewMedicalExpressionElement expression)
+	{
+		System.Collections.Generic.Dictionary<string, string> attributes = new System.Collections.Generic.Dictionary<string, string>();
+		// With Options.z0fak set, neither the editable marker nor the font size is written.
+		if (!this.Options.z0fak())
+		{
+			if (!expression.RuntimeContentReadonly)
+			{
+				attributes[z0ZzZzhdf.z0tak] = z0ZzZzbnk.z0ask;
+			}
+			attributes[z0ZzZzggf.z0vdk] = expression.RuntimeStyle.FontSize.ToString();
+		}
+		attributes[z0ZzZztkf.z0xak] = expression.z0kdk().DCWriteString();
+		attributes[z0ZzZzhdf.z0odk] = z0ZzZzuxg.z0pdk;
+		attributes[z0ZzZzgjf.z0dqk] = expression.z0ldk().ToString().ToLower();
+		this.z0ldk(expression, attributes);
+	}
+	private static RenraNia.Writer.Dom.XTextElement z0sdk(RenraNia.Writer.Dom.XTextElement element)
+	{
+		RenraNia.Writer.Dom.XTextElement result;
+		// A cell holding a check box resolves to that check box. Any other element comes back
+		// unchanged.
+		if (element is RenraNia.Writer.Dom.XTextTableCellElement)
+		{
+			RenraNia.Writer.Dom.XTextTableCellElement cell = (RenraNia.Writer.Dom.XTextTableCellElement)element;
+			RenraNia.Writer.Dom.XTextCheckBoxElementBase checkBox = cell.Elements.z0fdk<RenraNia.Writer.Dom.XTextCheckBoxElementBase>();
+			if (checkBox != null)
+			{
+				result = checkBox;
+				return result;
+			}
+		}
+		result = element;
+		return result;
+	}
+	private void z0jdk(RenraNia.Writer.Dom.XTextSignImageElement signImage)
+	{
+		System.Collections.Generic.Dictionary<string, string> attributes = new System.Collections.Generic.Dictionary<string, string>();
+		string cssClass = base.z0bdk();
+		if (cssClass != null && cssClass.Length > 0)
+		{
+			attributes[z0ZzZzbzg.z0ydk] = cssClass;
+		}
+		attributes[z0ZzZzizg.z0ydk] = signImage.SignErrorMessage;
+		attributes[z0ZzZzlzg.z0dsk] = signImage.SignMessage;
+		attributes[z0ZzZznjf.z0mak] = ((RenraNia.Writer.Security.DCSignValidateState)signImage.z0udk()).ToString();
+		// A z0adk() value of 2 selects one value and every other value selects the other.
+		attributes[z0ZzZzigf.z0jdk] = ((RenraNia.Writer.Dom.XTextObjectElement)signImage).z0adk() == 2 ? z0ZzZzlgf.z0xdk : z0ZzZzpzg.z0sak;
+		attributes[z0ZzZzhkf.z0ndk] = signImage.z0ldk().ToString();
+		// Null or empty data adds no attribute.
+		if (signImage.z0tdk() != null && signImage.z0tdk().Length != 0)
+		{
+			attributes[z0ZzZzszg.z0csk] = System.Convert.ToBase64String(signImage.z0tdk());
+		}
+		this.z0ldk(signImage, attributes);
+	}
+}
+
+}

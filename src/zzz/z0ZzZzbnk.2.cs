@@ -1,0 +1,18 @@
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using RenraNia.Writer;
+using RenraNia.Writer.Dom;
+
+namespace zzz
+{
+    internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
+    {
+        [SpecialName]
+        public RectangleF z0jdk()
+        {
+            // RectangleF is a struct, so callers receive a copy; edits don't reach the stored
+            // field.
+            return this.z0wsk;
+        }
+    }
+}

@@ -1,0 +1,79 @@
+using RenraNia.CSharpWriter;
+using RenraNia.Drawing;
+using RenraNia.Writer;
+using RenraNia.Writer.Appearance;
+using RenraNia.Writer.Controls;
+using RenraNia.Writer.Dom;
+using RenraNia.Writer.Dom.OpenOffice.Undo;
+using RenraNia.Writer.Dom.Undo;
+using RenraNia.Writer.Dom.Xml;
+using RenraNia.Writer.Dom.Xml.Reader;
+using RenraNia.Writer.Kernel;
+using RenraNia.Writer.Layout;
+using RenraNia.Writer.Security;
+using RenraNia.Writer.Text;
+using RenraNia.Writer.Verify;
+using RenraNia.Writer.Verify.Xml;
+using RenraNia.Writer.WebFile;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO.Compression;
+using System.Runtime.CompilerServices;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.Design;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Windows.Forms;
+using System.Windows.Forms.Design;
+using System.Xml.Serialization;
+
+namespace zzz
+{
+    internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
+    {
+        [SpecialName]
+        public override bool z0ob()
+        {
+            bool result;
+            // Reads the backing field, not Options, so nothing is created here and the options
+            // must already exist before this is called.
+            if (this.z0nak.z0vdk())
+            {
+                result = true;
+            }
+            else
+            {
+                result = false;
+            }
+            return result;
+        }
+
+        public WebWriterControlOptions Options
+        {
+            get
+            {
+                WebWriterControlOptions webWriterControlOptions = this.z0nak;
+                // Created on first read, so callers never get null from this getter.
+                if (webWriterControlOptions == null)
+                {
+                    webWriterControlOptions = new WebWriterControlOptions();
+                    this.z0nak = webWriterControlOptions;
+                }
+                return webWriterControlOptions;
+            }
+            set
+            {
+                // A null stored here is replaced by fresh default options on the next read.
+                this.z0nak = value;
+            }
+        }
+
+        internal void z0kdk(Rectangle p0)
+        {
+            // Rectangle is a struct, so later changes to the caller's value do not reach this
+            // field.
+            this.z0eak = p0;
+        }
+    }
+}

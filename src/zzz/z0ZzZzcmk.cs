@@ -1,0 +1,301 @@
+namespace zzz;
+
+using System;
+using System.Xml;
+using RenraNia.Common;
+using RenraNia.Drawing;
+using RenraNia.Writer.Dom;
+using RenraNia.TemperatureChart;
+
+/// <summary>
+/// Parsing here returns 0 for null or empty text instead of throwing; only ParseInt32 and
+/// ParseDateTime throw on malformed text.
+/// </summary>
+internal static class SerializationHelper{
+public static readonly string TrueText = z0ZzZzlgf.z0xdk;
+public static readonly string FalseText = z0ZzZzpzg.z0sak;
+private static readonly string NaNText = System.Double.NaN.ToString();
+public static int ParseIndex(
+string text
+,string[] names)
+{
+if( ! (text != null && text.Length > 0))
+{
+return 0;}
+int lastIndex = names.Length - 1;
+int index =lastIndex;
+// The search runs from the last name down, so with duplicate names the highest index wins.
+while(index > - 1)
+{
+if(names[index] == text)
+{
+return index;}
+index--;}
+// Text that matches no name is read as a number only if it starts with a digit: "3" gives 3, while
+// "-3", "3x" and "abc" give 0.
+bool startsWithDigit=text[0] >= '0' && text[0] <= '9';
+if(startsWithDigit)
+{
+int value = 0;
+if(int.TryParse(text,out value))
+{
+return value;}}
+return 0;}
+public static void PrepareForSave(
+RenraNia.Writer.Dom.XTextDocument document
+)
+{
+document.z0fek();
+document.EditorVersionString = RenraNia.Writer.Dom.XTextDocument.CurrentEditorVersionString;
+if (!document.Options.z0gdk().z0ydk() ) document.z0msk();
+
+document.ContentStyles.Styles.UpdateStyleIndex();
+// Both branches set the static z0isk and call z0jdk, so nothing from a previous save carries into
+// this one.
+if(document.z0xtk())
+{
+RenraNia.Writer.Dom.XTextImageElement.z0isk = new System.Object();
+document.z0jdk( document.z0jak() );
+
+}else
+{
+RenraNia.Writer.Dom.XTextImageElement.z0isk = null;
+document.z0jdk( null);
+
+}}
+
+public static double ParseDouble(
+string text
+)
+{
+// Null, empty or unparsable text reads as 0; the text double.NaN.ToString() produces reads back as
+// NaN.
+if( text == null ||text.Length == 0)
+return 0;
+else if(text == z0ZzZzqzg.z0jak || text == NaNText)
+return double.NaN;
+else
+{
+double value = 0;
+if(double.TryParse(text,out value))
+return value;
+else
+return 0;}}
+public static void ReadImageData(
+System.Xml.XmlReader reader
+,RenraNia.Drawing.XImageValue image
+)
+{
+
+image.ImageDataBase64String = reader.ReadElementString();}
+
+public static float ParseSingle(
+string text
+)
+{
+// Same rules as ParseDouble, with float values.
+if( text == null ||text.Length == 0)
+return 0f;
+else if(text == z0ZzZzqzg.z0jak || text == NaNText)
+return float.NaN;
+else
+{
+float value = 0f;
+if(float.TryParse(text,out value))
+return value;
+else
+return 0f;}}
+
+public static System.DateTime ParseDateTime(
+string text
+)
+{
+// Text of exactly 19 characters is parsed by z0ZzZzeoj.z0zfk; any other text goes to XmlConvert,
+// which throws when it cannot parse it.
+if(text != null && text.Length == 19)
+return z0ZzZzeoj.z0zfk(text,System.DateTime.MinValue);
+return System.Xml.XmlConvert.ToDateTime(text);}
+
+public static void RestoreImagesAfterLoad(
+RenraNia.Writer.Dom.XTextDocument document
+)
+{
+// The static flags are reset first, so they hold even when the document has no shared image list.
+RenraNia.Writer.Dom.XTextElementList.z0odk=false;
+RenraNia.Writer.Dom.XTextImageElement.z0isk = null;
+if(document.z0xtk() && document.z0rdk() != null && document.z0rdk().Count > 0)
+{
+var imageDatas=document.z0rdk();
+RenraNia.Writer.Dom.XTextElementList elementList=document.GetElementsBySpecifyType< RenraNia.Writer.Dom.XTextImageElement >() ;
+if(elementList != null)
+{
+foreach(RenraNia.Writer.Dom.XTextElement element in elementList.z0xsk())
+{
+RenraNia.Writer.Dom.XTextImageElement image=(RenraNia.Writer.Dom.XTextImageElement)element;
+// An index outside the list leaves that image's data unchanged; the index is set to -1 on every
+// image either way.
+if(image.z0lsk() >= 0 && image.z0lsk() < imageDatas.Count)
+{
+image.ImageData=imageDatas[image.z0lsk()];
+}
+image.z0zfk(-1);
+}}}
+// The shared list is dropped after linking, also when there was nothing to link.
+document.z0jdk(null);
+}
+
+public static int ParseInt32(
+string text
+)
+{
+if( text == null ||text.Length == 0)
+return 0;
+// Single-digit shortcut: "7" gives 7 without calling int.Parse.
+if(text.Length == 1)
+{
+char c = text[0];
+if(c >= '0' && c <= '9')
+return c - '0';
+}
+// Longer text is parsed with the invariant culture and throws on bad input; "1,000" throws because
+// thousands separators are not allowed.
+return int.Parse(text, System.Globalization.NumberStyles.Integer, System.Globalization.NumberFormatInfo.InvariantInfo);}
+}
+
+public static partial class z0ZzZzvmk{
+internal static void WriteDocumentDataList(
+XmlWriteContext writer
+,RenraNia.TemperatureChart.DocumentDataList list
+)
+{
+
+// Each entry goes in its own z0hsk element; an empty list writes nothing.
+int count=list.Count;
+for(int index=0 ;index < count;index++){
+writer.WriteStartElement( z0hsk ) ;
+z0qdk( writer ,list[index] ) ;
+writer.WriteEndElement();}}
+internal static void WriteWhiteSpaces(
+XmlWriteContext writer
+,RenraNia.Writer.Dom.XTextWhiteSpacesElement element
+)
+{
+writer.WriteAttribute( z0cgj,element.z0mdk() ) ;
+// A zero z0kdk(), a zero Length and a StyleIndex of -1 are not written, keeping default values out
+// of the XML.
+if(element.z0kdk() != 0)
+writer.WriteAttribute( z0ptk,element.z0kdk() ) ;
+bool hasLength=element.Length != 0;
+if(hasLength)
+writer.WriteAttribute( z0xbk,element.Length ) ;
+if(element.StyleIndex !=-1 )
+writer.WriteAttribute( z0agj,element.StyleIndex ) ;
+RenraNia.Writer.Dom.XAttributeList attributes=element.Attributes ;
+// The attribute list gets a z0uuk child only when it has entries.
+if(attributes != null && attributes.z0isk() > 0)
+{
+writer.WriteStartElement( z0uuk );
+z0qdk( writer ,attributes );
+writer.WriteEndElement();}}
+internal static RenraNia.Writer.Dom.XTextLineBreakElement ReadLineBreak(
+XmlReadContext context
+,RenraNia.Writer.Dom.XTextLineBreakElement element
+)
+{
+XmlReader reader=context.GetReader();
+while(reader.MoveToNextAttribute())
+{
+string name=reader.LocalName;
+if(name==z0ptk)
+element.z0kdk( SerializationHelper.ParseInt32( reader.Value ));
+else if(name==z0cgj)
+element.z0hdk(context.Intern( reader.Value ));
+else if(name == z0agj)
+element.StyleIndex=SerializationHelper.ParseInt32( reader.Value );}
+// MoveToElement returns from the attributes to the element node, which IsEmptyElement needs.
+reader.MoveToElement();
+if(reader.IsEmptyElement)
+{
+reader.Skip();
+return element;}
+reader.ReadStartElement();
+reader.MoveToContent();
+System.Xml.XmlNodeType nodeType=reader.NodeType;
+// Stopping at None keeps truncated input from looping forever; children other than z0uuk are
+// skipped.
+while(nodeType != System.Xml.XmlNodeType.EndElement && nodeType != System.Xml.XmlNodeType.None)
+{
+if(nodeType == System.Xml.XmlNodeType.Element && reader.LocalName == z0uuk)
+{
+if(reader.IsEmptyElement)
+reader.Skip();
+else
+{
+element.Attributes= z0qdk( context ,new RenraNia.Writer.Dom.XAttributeList() ) ;
+// Reading stops after the first non-empty z0uuk child.
+break;}}
+else
+{
+reader.Skip();}
+reader.MoveToContent();
+nodeType=reader.NodeType;}
+reader.ReadEndElement();
+return element;}
+internal static string GetSymbolStyleName(
+RenraNia.TemperatureChart.ValuePointSymbolStyle style
+)
+{
+// Values 0 to 18 index z0bmk; any other value is written as its number, in the same text
+// WriteAttribute(int) produces.
+if((int)style >= 0 && (int)style < 19)
+return z0bmk[ (int)style ];
+else
+return z0ZzZzkbj.z0hdk( (int)style );}
+
+/// <summary>
+/// Collects consecutive characters into one z0xsk element.
+/// </summary>
+private class TextBuffer : RenraNia.Common.DCList<char>{
+public int StyleIndex = -1;
+private bool whiteSpaceOnly = true;
+public TextBuffer(){
+}
+public void AppendChar(char c)
+{
+bool isWhiteSpace = c == ' ' || c == '\t' || c == '\r' || c == '\n';
+if(!isWhiteSpace)
+{
+whiteSpaceOnly = false;}
+Add(c);}
+public void WriteTo(XmlWriteContext writer)
+{
+if(z0isk() > 0)
+{
+writer.WriteStartElement( z0ZzZzvmk.z0xsk );
+if(StyleIndex >= 0)
+{
+writer.WriteAttribute( z0ZzZzvmk.z0agj ,StyleIndex );}
+if(whiteSpaceOnly)
+{
+// A run made only of space, tab, CR or LF also records its length in z0iok: " \n " gives 3.
+writer.WriteAttribute( z0ZzZzvmk.z0iok ,z0isk() );}
+writer.WriteString( new string( ar ,0 ,z0isk() ) );
+writer.WriteEndElement();
+at = 0;
+// The whitespace flag is reset for the next run, but StyleIndex is kept.
+whiteSpaceOnly = true;}}
+public void AppendElement(RenraNia.Writer.Dom.XTextCharElement element)
+{
+char c = element.z0jsk;
+bool isWhiteSpace = c == ' ' || c == '\t' || c == '\r' || c == '\n';
+if(!isWhiteSpace)
+{
+whiteSpaceOnly = false;}
+Add(element.z0jsk);
+// When z0jdk accepts the character, z0kdk() is stored as a second char right after it.
+if(RenraNia.Writer.Dom.XTextCharElement.z0jdk((int)element.z0jsk))
+{
+Add((char)element.z0kdk());}
+// The buffer takes the style of the last element appended.
+StyleIndex = element.z0msk;}}
+}

@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+
+using System.ComponentModel;
+
+namespace zzz
+{
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    [System.Diagnostics.DebuggerNonUserCode()]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public abstract class z0ZzZzelg
+    {
+        /// <summary>
+        /// Per-class cache keyed by Type. Only hits are stored, so a type without a matching field
+        /// is rescanned on every call.
+        /// </summary>
+        static Dictionary<System.Object, System.Object> fieldCache;
+
+        [System.Diagnostics.DebuggerHidden()]
+        public static void z0zfk(System.Object p0, System.Object p1)
+        {
+            FieldInfo FI = (FieldInfo)z0zfk(p0);
+            if (FI != null)
+            {
+                FI.SetValue(p0 is Type ? null : p0, p1);
+            }
+        }
+
+        protected z0ZzZzelg()
+        {
+        }
+
+        [System.Diagnostics.DebuggerHidden()]
+        public static System.Object z0zfk(System.Object p0)
+        {
+            int ME = 136016;
+            if (fieldCache == null)
+            {
+                fieldCache = new Dictionary<System.Object, System.Object>();
+            }
+            if (!(p0 is Type))
+            {
+                // p0 must not be null. All instances of one runtime type share a cache entry.
+                p0 = p0.GetType();
+            }
+            System.Object O;
+            if (fieldCache.ContainsKey(p0))
+            {
+                O = fieldCache[p0];
+            }
+            else
+            {
+                System.Int32 ME0 = 75593;
+                System.String AF4;
+                // Key sought: (136016 - 75593) / 3 = 20141. ME's later arithmetic never affects
+                // what is returned.
+                ME = (ME - ME0) / 3;
+                AF4 = ME.ToString();
+                ME0 = ME * ME + ME0;
+                System.Reflection.FieldInfo[] AF0 = ((Type)p0).GetFields((BindingFlags)z0ZzZzmvg.z0iak);
+                int I0;
+                for (I0 = 0; I0 < AF0.Length; I0++)
+                {
+                    System.Reflection.FieldInfo FI = AF0[I0];
+                    System.Attribute[] AT = Attribute.GetCustomAttributes(FI);
+                    for (int MC0 = 0; MC0 < AT.Length; MC0++)
+                    {
+                        System.Attribute AT0 = AT[MC0];
+                        System.String AF2 = AT0.GetType().Name;
+                        // Only attributes whose type name has a digit as its second character are
+                        // compared by their ToString.
+                        if (AF2 != null && AF2.Length > 1)
+                        {
+                            ME *= ME0;
+                            if (Char.IsDigit(AF2[1]))
+                            {
+                                ME = ME * ME + ME0;
+                                if (AT0.ToString() == AF4)
+                                {
+                                    // The first match wins. With several marked fields, the order
+                                    // from GetFields decides which one.
+                                    fieldCache[p0] = FI;
+                                    System.Object bs = FI;
+                                    return bs;
+                                }
+                            }
+                        }
+                    }
+                }
+                O = null;
+            }
+            return O;
+        }
+
+        [System.Diagnostics.DebuggerHidden()]
+        public static System.Object z0ldk(System.Object p0)
+        {
+            FieldInfo FI = (FieldInfo)z0zfk(p0);
+            if (FI != null)
+            {
+                // Null comes back both when no field matches and when the field holds null.
+                return FI.GetValue(p0 is Type ? null : p0);
+            }
+            return default(System.Object);
+        }
+    }
+}

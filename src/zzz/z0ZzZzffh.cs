@@ -1,0 +1,132 @@
+using System.Collections.Generic;
+using zzz;
+using RenraNia;
+
+namespace zzz
+{
+    /// <summary>
+    /// Graphics state dictionary. Settings checked with HasValue or against null are left out when
+    /// unset.
+    /// </summary>
+    internal class z0ZzZzffh : z0ZzZzceh
+    {
+        private double? lineWidth;
+
+        private z0ZzZzyfh undercolorRemoval;
+        private z0ZzZzzgh font;
+        private z0ZzZzafh? lineJoin;
+        private double? smoothness;
+        private double? miterLimit;
+        private double? strokeAlpha;
+        private z0ZzZzyfh blackGeneration;
+        private z0ZzZzyfh[] transferFunctions;
+        private z0ZzZzsfh? lineCap;
+        private double? fontSize;
+        private bool? overprintFill;
+        private z0ZzZzdfh dashPattern;
+        private z0ZzZzwfh? renderingIntent;
+        private double? flatness;
+        private bool? strokeAdjustment;
+        private double? fillAlpha;
+        private bool? overprintStroke;
+
+        protected internal override object z0rg(z0ZzZzmeh context)
+        {
+            z0ZzZzueh dict = new z0ZzZzueh(context);
+            dict.Add(z0ZzZzelf.z0uak, (object)new z0ZzZzofh(z0ZzZzjgf.z0tak));
+            dict.z0ldk<double>(z0ZzZzbxg.z0hsk, lineWidth);
+
+            bool hasLineCap = lineCap.HasValue;
+
+            // Enum settings are written as their integer values.
+            if (hasLineCap)
+                dict.Add(z0ZzZzwhf.z0csk, (object)(int)lineCap.Value);
+            if (lineJoin.HasValue)
+                dict.Add(z0ZzZzfkf.z0psk, (object)(int)lineJoin.Value);
+            dict.z0ldk<double>(z0ZzZzvkf.z0sdk, miterLimit);
+            if (dashPattern != null)
+                dict.Add(z0ZzZzwxg.z0uak, (object)dashPattern.z0kdk());
+
+            bool hasRenderingIntent = renderingIntent.HasValue;
+
+            // A value not listed in the switch writes no entry.
+            if (hasRenderingIntent)
+            {
+                switch (renderingIntent.Value)
+                {
+                    case z0ZzZzwfh.z0tak:
+                        dict.z0hdk(z0ZzZzelf.z0mak, z0ZzZzrxg.z0ldk);
+                        break;
+                    case z0ZzZzwfh.z0pak:
+                        dict.z0hdk(z0ZzZzelf.z0mak, z0ZzZznjf.z0isk);
+                        break;
+                    case z0ZzZzwfh.z0qak:
+                        dict.z0hdk(z0ZzZzelf.z0mak, z0ZzZzmkf.z0csk);
+                        break;
+                    case z0ZzZzwfh.z0rak:
+                        dict.z0hdk(z0ZzZzelf.z0mak, z0ZzZzmff.z0cdk);
+                        break;
+                }
+            }
+            dict.z0ldk<bool>(z0ZzZzcff.z0mdk, overprintStroke);
+            dict.z0ldk<bool>(z0ZzZzsjf.z0qsk, overprintFill);
+
+            // Written as a two-element array of font and size. fontSize must be set whenever font
+            // is, or Value throws InvalidOperationException.
+            if (font != null)
+            {
+                dict.Add(z0ZzZzpkf.z0zsk, (object)new List<object>()
+                                {
+                                    context.z0fdk(font),
+                                    fontSize.Value
+                                });
+            }
+            if (blackGeneration != null)
+                dict.Add(z0ZzZznff.z0xsk, blackGeneration.z0ws(context));
+
+            if (undercolorRemoval != null)
+            {
+                dict.Add(z0ZzZzwjf.z0jdk, undercolorRemoval.z0ws(context));
+            }
+            if (transferFunctions != null)
+            {
+                // A single function is written on its own. Any other count, including an empty
+                // array, is written as an array, with each function converted in the same context.
+                bool single = transferFunctions.Length == 1;
+                if (single)
+                {
+                    dict.Add(z0ZzZzlff.z0jsk, transferFunctions[0].z0ws(context));
+                }
+                else
+                    dict.z0zfk<z0ZzZzyfh>(z0ZzZzlff.z0jsk, transferFunctions, (DCFunc<z0ZzZzyfh, object>)
+                        delegate(z0ZzZzyfh function) { return function.z0ws(context); });
+            }
+            dict.z0ldk<double>(z0ZzZzelf.z0zak, flatness);
+            dict.z0ldk<double>(z0ZzZzgff.z0rdk, smoothness);
+            dict.z0ldk<bool>(z0ZzZzoxg.z0lak, strokeAdjustment);
+            // The two alpha values are changed only through the setters below.
+            dict.z0ldk<double>(z0ZzZzvff.z0ask, strokeAlpha);
+            dict.z0ldk<double>(z0ZzZzixg.z0xsk, fillAlpha);
+            return dict;
+        }
+
+        internal z0ZzZzffh()
+        {
+        }
+
+        /// <summary>
+        /// Passing null clears the fill alpha.
+        /// </summary>
+        [System.Runtime.CompilerServices.SpecialName]
+        internal void z0zfk(double? value)
+        {
+            fillAlpha = value;
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        internal void z0ldk(double? value)
+        {
+            strokeAlpha = value;
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.InteropServices;
+
+namespace zzz;
+
+[ComVisible(false)]
+[DebuggerNonUserCode]
+[EditorBrowsable(EditorBrowsableState.Never)]
+public class z0ZzZzgdg : Attribute
+{
+    [DebuggerHidden]
+    public override string ToString()
+    {
+        int num = 584369;
+        string text = num.ToString();
+        int num2 = 559017;
+        num2 += 9;
+        num2 -= num;
+        int num3 = num2 - num;
+        num2 += num;
+        num2 -= 9;
+        // The +9/-num and +num/-9 steps cancel, leaving num2 at 559017, so the tag is (584369 −
+        // 559017) / 2 = "12676".
+        num = (num - num2) / 2;
+        num2 = num2 - num + num3;
+        num3++;
+        text = num.ToString();
+        if (num3.ToString() == text)
+        {
+            num = num3;
+        }
+        return text;
+    }
+}

@@ -1,0 +1,37 @@
+using zzz;
+
+namespace zzz
+{
+    internal class z0ZzZzhfh : z0ZzZzlfh
+    {
+        private readonly byte[] fallbackFontData;
+        private readonly byte[] primaryFontData;
+
+        protected internal override void z0bd(z0ZzZzueh descriptorDict)
+        {
+            z0ZzZzmeh ctx;
+            z0ZzZzueh streamDict;
+            // Primary data is tried first. The fallback is embedded under a different subtype only
+            // when the primary is null. When both are null, nothing is embedded.
+            if (!z0zfk(descriptorDict, primaryFontData))
+                if (fallbackFontData != null)
+                {
+                    ctx = descriptorDict.z0jdk();
+                    streamDict = new z0ZzZzueh(ctx);
+                    streamDict.z0hdk(z0ZzZzwhf.z0zak, z0ZzZzvhf.z0esk);
+                    descriptorDict.Add(z0ZzZzlff.z0jdk, (object)ctx.z0hdk(streamDict, fallbackFontData));
+                }
+        }
+
+        internal z0ZzZzhfh(string name, z0ZzZzdgh fontEncoding, z0ZzZzjgh descriptor, int first, double[] charWidths)
+            : base(name, fontEncoding, descriptor, first, charWidths)
+        {
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        protected internal override string z0nd()
+        {
+            return z0ZzZzvjf.z0udk;
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+
+using System.ComponentModel;
+
+namespace zzz
+{
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    [System.Diagnostics.DebuggerNonUserCode()]
+    public class z0ZzZzhlg : System.Attribute
+    {
+        /// <summary>
+        /// ToString yields the key the lookup helpers match: (135797 - 107451) / 2 = 14173. I0 ends
+        /// at -164133, so the branch below never changes the returned "14173".
+        /// </summary>
+        [System.Diagnostics.DebuggerHidden()]
+        public override System.String ToString()
+        {
+            System.Int32 ME;
+            int MC0 = 135797;
+            System.String MT = MC0.ToString();
+            ME = 107451;
+            ME += 9;
+            ME -= MC0;
+            System.Int32 I0 = ME - MC0;
+            ME += MC0;
+            ME -= 9;
+            MC0 = (MC0 - ME) / 2;
+            ME = ME - MC0 + I0;
+            I0++;
+            MT = MC0.ToString();
+            System.String AF6 = I0.ToString();
+            if (AF6 == MT)
+            {
+                MC0 = I0;
+            }
+            System.String AF7 = MT;
+            return AF7;
+        }
+
+        public z0ZzZzhlg()
+        {
+        }
+    }
+}

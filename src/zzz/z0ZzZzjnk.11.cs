@@ -1,0 +1,770 @@
+namespace zzz
+{
+    using System;
+    using RenraNia.Barcode;
+    using RenraNia.Drawing;
+    using System.Xml;
+    using RenraNia.Data;
+    using System.Xml.Serialization;
+    using RenraNia.Writer;
+    using RenraNia.Writer.Expression;
+    using RenraNia.Writer.Script;
+    using System.Drawing;
+    using RenraNia.Writer.Dom;
+    using RenraNia.TemperatureChart;
+    public partial class z0ZzZzjnk : XmlSerializationWriter
+    {
+        /// <summary>
+        /// Writes an XTextDirectoryField element as XML. Most values are written only when they
+        /// differ from their default, so reading the output back relies on the element's own
+        /// defaults for anything left out. When needType is true, the element carries an xsi:type
+        /// of XTextDirectoryField.
+        /// </summary>
+        protected internal void z0zfk(string name, string ns, XTextDirectoryFieldElement element, bool isNullable, bool needType)
+        {
+            // The field is assigned before the null check, so it holds the current writer even
+            // when nothing is written.
+            this.z0kdk = this.Writer;
+            XmlWriter writer = this.Writer;
+            // A null element writes nothing at all, not even an empty or nil element. isNullable
+            // is never consulted.
+            if (element == null)
+            {
+                return;
+            }
+            // With needType false, the runtime type must be exactly XTextDirectoryFieldElement. A
+            // subclass would need an xsi:type to round-trip, so it is rejected through
+            // CreateUnknownTypeException instead of being written as the base type.
+            if (!needType)
+            {
+                Type type = element.GetType();
+                if (type != typeof(XTextDirectoryFieldElement))
+                {
+                    throw base.CreateUnknownTypeException(element);
+                }
+            }
+            base.WriteStartElement(name, ns, element, false, null);
+            if (needType)
+            {
+                base.WriteXsiType("XTextDirectoryField", "");
+            }
+            // StyleIndex and ContentReadonlyState are attributes, so they must be written before
+            // the first child element. XmlWriter throws InvalidOperationException if an attribute
+            // follows element content.
+            if (element.StyleIndex != -1)
+            {
+                writer.WriteAttributeString("StyleIndex", null, XmlConvert.ToString(element.StyleIndex));
+            }
+            if (((XTextContainerElement)element).z0edk() != 0)
+            {
+                writer.WriteAttributeString("ContentReadonlyState", null, XmlConvert.ToString(((XTextContainerElement)element).z0edk()));
+            }
+            XAttributeList attributes = element.Attributes;
+            // Collections are wrapped only when non-null and non-empty. An empty list produces the
+            // same output as a null one, with no wrapper element.
+            if ((attributes != null) && (attributes.z0isk() > 0))
+            {
+                int attributeCount = attributes.z0isk();
+                writer.WriteStartElement(null, "Attributes", null);
+                for (int i = 0; i < attributeCount; i++)
+                {
+                    // Items are written with needType true, so each one carries its xsi:type and
+                    // the matching overload is chosen by the item's static type.
+                    this.z0zfk("Item", "", attributes[i], true, false);
+                }
+                writer.WriteEndElement();
+            }
+            if (((XTextElement)element).z0kdk() != 0)
+            {
+                this.z0ldk("AcceptChildElementTypes", XmlConvert.ToString(((XTextElement)element).z0kdk()));
+            }
+            this.z0zfk("Deleteable", ((XTextElement)element).z0mdk());
+            this.z0zfk("CanSplit", ((XTextContainerElement)element).z0cdk());
+            if (element.TransparentEncryptMode != DCTransparentEncryptType.None)
+            {
+                writer.WriteElementString("TransparentEncryptMode", null, this.z0zfk(element.TransparentEncryptMode));
+            }
+            this.z0zfk("EmitDataFieldName", element.EmitDataFieldName);
+            // Nested objects are passed with needType false. Each must therefore be exactly its
+            // declared type, or its writer throws.
+            this.z0zfk("EmitDataSource", string.Empty, element.EmitDataSource, false, false);
+            if (element.AutoFixTextMode != DCValueFixedMode.None)
+            {
+                writer.WriteElementString("AutoFixTextMode", null, this.z0zfk(element.AutoFixTextMode));
+            }
+            this.z0zfk("LimitedInputChars", element.LimitedInputChars);
+            // Booleans that default to false are written only when true. The ones tested with "!"
+            // further down (Visible, Deleteable, FastInputAcceptNumberInput, CanBeViewEncryedText,
+            // EnableSpellCheck) default to true and are written only when false.
+            if (element.HiddenPrintWhenEmpty)
+            {
+                this.z0ldk("HiddenPrintWhenEmpty", XmlConvert.ToString(element.HiddenPrintWhenEmpty));
+            }
+            this.z0zfk("DataFeedback", string.Empty, element.DataFeedback, false, false);
+            if (element.MaxInputLength != 0)
+            {
+                this.z0ldk("MaxInputLength", XmlConvert.ToString(element.MaxInputLength));
+            }
+            this.z0zfk("DataName", element.DataName);
+            if (element.CanBeReferenced)
+            {
+                this.z0ldk("CanBeReferenced", XmlConvert.ToString(element.CanBeReferenced));
+            }
+            if (element.BringoutToSave)
+            {
+                this.z0ldk("BringoutToSave", XmlConvert.ToString(element.BringoutToSave));
+            }
+            this.z0zfk("ReferencedDataName", element.ReferencedDataName);
+            this.z0zfk("ToolTip", element.ToolTip);
+            if (element.AcceptTab)
+            {
+                this.z0ldk("AcceptTab", XmlConvert.ToString(element.AcceptTab));
+            }
+            this.z0zfk("JavaScriptForClick", element.JavaScriptForClick);
+            this.z0zfk("JavaScriptForDoubleClick", element.JavaScriptForDoubleClick);
+            PropertyExpressionInfoList propertyExpressions = element.PropertyExpressions;
+            if ((propertyExpressions != null) && (propertyExpressions.Count > 0))
+            {
+                int propertyExpressionCount = propertyExpressions.Count;
+                writer.WriteStartElement(null, "PropertyExpressions", null);
+                for (int j = 0; j < propertyExpressionCount; j++)
+                {
+                    this.z0zfk("Item", string.Empty, propertyExpressions[j], true, false);
+                }
+                writer.WriteEndElement();
+            }
+            if (element.EnableValueValidate)
+            {
+                this.z0ldk("EnableValueValidate", XmlConvert.ToString(element.EnableValueValidate));
+            }
+            this.z0zfk("ValidateStyle", string.Empty, element.ValidateStyle, false, false);
+            if (element.AutoHideMode != DCAutoHideFieldMode.None)
+            {
+                writer.WriteElementString("AutoHideMode", null, this.z0zfk(element.AutoHideMode));
+            }
+            this.z0zfk("ValueBinding", string.Empty, element.ValueBinding, false, false);
+            this.z0zfk("DefaultValueForValueBinding", element.DefaultValueForValueBinding);
+            this.z0zfk("ElementIDForEditableDependent", element.ElementIDForEditableDependent);
+            this.z0zfk("ContentReadonlyExpression", element.ContentReadonlyExpression);
+            this.z0zfk("VisibleExpression", element.VisibleExpression);
+            this.z0zfk("PrintVisibilityExpression", element.PrintVisibilityExpression);
+            this.z0zfk("ValueExpression", element.ValueExpression);
+            if (element.UserFlags != 0)
+            {
+                this.z0ldk("UserFlags", XmlConvert.ToString(element.UserFlags));
+            }
+            // Inherit is the default for EnablePermission. Explicit True and False are both
+            // written.
+            if (element.EnablePermission != DCBooleanValue.Inherit)
+            {
+                writer.WriteElementString("EnablePermission", null, this.z0zfk(element.EnablePermission));
+            }
+            this.z0zfk("Tag", string.Empty, ((XTextContainerElement)element).z0ksk(), false, false);
+            if (((XTextContainerElement)element).z0tdk() != ContentReadonlyState.Inherit)
+            {
+                writer.WriteElementString("ContentReadonly", null, this.z0zfk(((XTextContainerElement)element).z0tdk()));
+            }
+            DomExpressionList expressions = element.Expressions;
+            if ((expressions != null) && (expressions.Count > 0))
+            {
+                int expressionCount = expressions.Count;
+                writer.WriteStartElement(null, "Expressions", null);
+                for (int k = 0; k < expressionCount; k++)
+                {
+                    this.z0zfk("Item", string.Empty, expressions[k], true, false);
+                }
+                writer.WriteEndElement();
+            }
+            VBScriptItemList scriptItems = element.ScriptItems;
+            if ((scriptItems != null) && (scriptItems.Count > 0))
+            {
+                int scriptItemCount = scriptItems.Count;
+                writer.WriteStartElement(null, "ScriptItems", null);
+                for (int m = 0; m < scriptItemCount; m++)
+                {
+                    this.z0zfk("Item", string.Empty, scriptItems[m], true, false);
+                }
+                writer.WriteEndElement();
+            }
+            this.z0zfk("CopySource", string.Empty, element.CopySource, false, false);
+            this.z0zfk("CopyTo", ((XTextContainerElement)element).z0idk());
+            XTextElementList elementsForSerialize = element.ElementsForSerialize;
+            if ((elementsForSerialize != null) && (elementsForSerialize.z0isk() > 0))
+            {
+                int childCount = elementsForSerialize.z0isk();
+                writer.WriteStartElement(null, "ElementsForSerialize", null);
+                for (int n = 0; n < childCount; n++)
+                {
+                    // Child elements are written under the name "Element", each with its xsi:type.
+                    // This is what lets mixed element kinds share one wrapper.
+                    this.z0zfk("Element", string.Empty, elementsForSerialize[n], true, false);
+                }
+                writer.WriteEndElement();
+            }
+            if (element.AcceptChildElementTypes2 != ElementType.All)
+            {
+                base.WriteElementString("AcceptChildElementTypes2", string.Empty, this.z0zfk(element.AcceptChildElementTypes2));
+            }
+            if (element.PrintVisibility != DCVisibility.Visible)
+            {
+                writer.WriteElementString("PrintVisibility", null, this.z0zfk(element.PrintVisibility));
+            }
+            if (!element.Visible)
+            {
+                this.z0ldk("Visible", XmlConvert.ToString(element.Visible));
+            }
+            if (!element.Deleteable)
+            {
+                this.z0ldk("Deleteable", XmlConvert.ToString(element.Deleteable));
+            }
+            if (((XTextFieldElementBase)element).z0edk())
+            {
+                this.z0ldk("Enabled", XmlConvert.ToString(((XTextFieldElementBase)element).z0edk()));
+            }
+            this.z0zfk("Name", ((XTextFieldElementBase)element).z0jdk());
+            this.z0zfk("ToolTip", ((XTextFieldElementBase)element).z0zfk());
+            this.z0zfk("FixedStyles", string.Empty, element.z0qdk(), false);
+            this.z0zfk("BorderColor", element.BorderElementColorValue);
+            this.z0zfk("TextColor", element.TextColorString);
+            if (((XTextFieldElementBase)element).z0udk() != DCBooleanValueHasDefault.Default)
+            {
+                writer.WriteElementString("BorderVisible", null, this.z0zfk(((XTextFieldElementBase)element).z0udk()));
+            }
+            if (((XTextFieldElementBase)element).z0idk() != DCBooleanValueHasDefault.Default)
+            {
+                writer.WriteElementString("Bold", null, this.z0zfk(((XTextFieldElementBase)element).z0idk()));
+            }
+            this.z0zfk("BackgroundText", element.BackgroundTextColorString);
+            // The default border text position is Right, not Left. Right is omitted from the
+            // output.
+            if (((XTextInputFieldElementBase)element).z0ldk() != DCBorderTextPosition.Right)
+            {
+                writer.WriteElementString("BorderTextPosition", null, this.z0zfk(((XTextInputFieldElementBase)element).z0ldk()));
+            }
+            if (element.z0dsk() != DCFastInputMode.Default)
+            {
+                writer.WriteElementString("FastInputMode", null, this.z0zfk(element.z0dsk()));
+            }
+            if (!element.z0hsk())
+            {
+                this.z0ldk("FastInputAcceptNumberInput", XmlConvert.ToString(element.z0hsk()));
+            }
+            if (element.z0udk() != MoveFocusHotKeys.Default)
+            {
+                base.WriteElementString("MoveFocusHotKeys", string.Empty, this.z0zfk(element.z0udk()));
+            }
+            if (element.z0bdk() != 0)
+            {
+                this.z0ldk("MinInputLength", XmlConvert.ToString(element.z0bdk()));
+            }
+            if (element.z0vdk() != 0f)
+            {
+                this.z0ldk("NextElementID", XmlConvert.ToString(element.z0vdk()));
+            }
+            // TopLeft is the default line alignment and is never written.
+            if (element.z0zfk() != DCContentAlignment.TopLeft)
+            {
+                writer.WriteElementString("TextAlignInLine", null, this.z0zfk(element.z0zfk()));
+            }
+            if (element.z0tdk())
+            {
+                this.z0ldk("WordWrap", XmlConvert.ToString(element.z0tdk()));
+            }
+            this.z0zfk("WishWidth", element.z0zdk());
+            EventExpressionInfoList eventExpressions = element.EventExpressions;
+            if ((eventExpressions != null) && (eventExpressions.Count > 0))
+            {
+                int eventExpressionCount = eventExpressions.Count;
+                writer.WriteStartElement(null, "EventExpressions", null);
+                for (int index = 0; index < eventExpressionCount; index++)
+                {
+                    this.z0zfk("Item", string.Empty, eventExpressions[index], true, false);
+                }
+                writer.WriteEndElement();
+            }
+            this.z0zfk("PreValue", element.z0ask());
+            this.z0zfk("PostValue", element.z0cdk());
+            if (!element.z0rdk())
+            {
+                this.z0ldk("CanBeViewEncryedText", XmlConvert.ToString(element.z0rdk()));
+            }
+            this.z0zfk("InputHint", element.z0fsk());
+            this.z0zfk("DisplayFormat", string.Empty, element.DisplayFormat, false, false);
+            this.z0zfk("ValueListItems", element.z0ydk());
+            this.z0zfk("DefaultText", element.z0hdk());
+            // EnableListItem defaults to False. Both True and Inherit are written.
+            if (element.z0ndk() != DCBooleanValue.False)
+            {
+                writer.WriteElementString("EnableListItem", null, this.z0zfk(element.z0ndk()));
+            }
+            this.z0zfk("CharFilter", element.z0jdk());
+            if (element.z0qsk() != ContentViewEncryptType.None)
+            {
+                writer.WriteElementString("ContentViewEncrypt", null, this.z0zfk(element.z0qsk()));
+            }
+            if (element.z0xdk() != DCVisibleState.Default)
+            {
+                writer.WriteElementString("PermissionVisibleState", null, this.z0zfk(element.z0xdk()));
+            }
+            if (element.EnableHighlight != EnableState.Enabled)
+            {
+                writer.WriteElementString("EnableHighlight", null, this.z0zfk(element.EnableHighlight));
+            }
+            // The default DisplayLevel is 3. A level of 0 is still written, because only 3 is
+            // skipped.
+            if (element.DisplayLevel != 3)
+            {
+                this.z0ldk("DisplayLevel", XmlConvert.ToString(element.DisplayLevel));
+            }
+            if (!element.z0kdk())
+            {
+                this.z0ldk("EnableSpellCheck", XmlConvert.ToString(element.z0kdk()));
+            }
+            base.WriteEndElement(element);
+        }
+
+        /// <summary>
+        /// Turns a BarcodeStyle into its XML text. The strings are literals, so renaming an enum
+        /// member leaves saved documents unchanged, while editing a string here changes the format.
+        /// Any value outside the listed members, including combined or cast integers, ends in the
+        /// throw, with the value widened to long.
+        /// </summary>
+        private string z0zfk(RenraNia.Barcode.BarcodeStyle value)
+        {
+            string str = null;
+            switch (value)
+            {
+                case RenraNia.Barcode.BarcodeStyle.UNSPECIFIED:
+                    str = "UNSPECIFIED";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.UPCA:
+                    str = "UPCA";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.UPCE:
+                    str = "UPCE";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.SUPP2:
+                    str = "SUPP2";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.SUPP5:
+                    str = "SUPP5";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.EAN13:
+                    str = "EAN13";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.EAN8:
+                    str = "EAN8";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.Interleaved2of5:
+                    str = "Interleaved2of5";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.Standard2of5:
+                    str = "Standard2of5";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.I2of5:
+                    str = "I2of5";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.Code39:
+                    str = "Code39";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.Code39Extended:
+                    str = "Code39Extended";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.Code93:
+                    str = "Code93";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.Codabar:
+                    str = "Codabar";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.PostNet:
+                    str = "PostNet";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.BOOKLAND:
+                    str = "BOOKLAND";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.ISBN:
+                    str = "ISBN";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.JAN13:
+                    str = "JAN13";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.MSI_Mod10:
+                    str = "MSI_Mod10";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.MSI_2Mod10:
+                    str = "MSI_2Mod10";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.MSI_Mod11:
+                    str = "MSI_Mod11";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.MSI_Mod11_Mod10:
+                    str = "MSI_Mod11_Mod10";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.Modified_Plessey:
+                    str = "Modified_Plessey";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.CODE11:
+                    str = "CODE11";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.USD8:
+                    str = "USD8";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.UCC12:
+                    str = "UCC12";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.UCC13:
+                    str = "UCC13";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.LOGMARS:
+                    str = "LOGMARS";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.Code128Auto:
+                    str = "Code128Auto";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.Code128A:
+                    str = "Code128A";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.Code128B:
+                    str = "Code128B";
+                    break;
+
+                case RenraNia.Barcode.BarcodeStyle.Code128C:
+                    str = "Code128C";
+                    break;
+
+                default:
+                    // The value is widened to long so that one helper can report any enum's
+                    // underlying value together with its type.
+                    throw z0ZzZzknk.z0ldk((long) value, typeof(RenraNia.Barcode.BarcodeStyle));
+            }
+            return str;
+        }
+
+        /// <summary>
+        /// Turns a DCContentAlignment into its XML name. Only the nine single members map to text.
+        /// Any other numeric value, including a combination, reaches the throw.
+        /// </summary>
+        private string z0zfk(RenraNia.Drawing.DCContentAlignment value)
+        {
+            string str = null;
+            switch (value)
+            {
+                case RenraNia.Drawing.DCContentAlignment.TopLeft:
+                    str = "TopLeft";
+                    break;
+
+                case RenraNia.Drawing.DCContentAlignment.TopCenter:
+                    str = "TopCenter";
+                    break;
+
+                case RenraNia.Drawing.DCContentAlignment.TopRight:
+                    str = "TopRight";
+                    break;
+
+                case RenraNia.Drawing.DCContentAlignment.MiddleLeft:
+                    str = "MiddleLeft";
+                    break;
+
+                case RenraNia.Drawing.DCContentAlignment.MiddleCenter:
+                    str = "MiddleCenter";
+                    break;
+
+                case RenraNia.Drawing.DCContentAlignment.MiddleRight:
+                    str = "MiddleRight";
+                    break;
+
+                case RenraNia.Drawing.DCContentAlignment.BottomLeft:
+                    str = "BottomLeft";
+                    break;
+
+                case RenraNia.Drawing.DCContentAlignment.BottomCenter:
+                    str = "BottomCenter";
+                    break;
+
+                case RenraNia.Drawing.DCContentAlignment.BottomRight:
+                    str = "BottomRight";
+                    break;
+
+                default:
+                    throw z0ZzZzknk.z0ldk((long) value, typeof(RenraNia.Drawing.DCContentAlignment));
+            }
+            return str;
+        }
+
+        /// <summary>
+        /// Turns a ValueFormatStyle into its XML name. A value not listed here throws instead of
+        /// being written as a number, so a new member needs a case added here before it can be
+        /// saved.
+        /// </summary>
+        private string z0zfk(RenraNia.Data.ValueFormatStyle value)
+        {
+            string str = null;
+            switch (value)
+            {
+                case RenraNia.Data.ValueFormatStyle.None:
+                    str = "None";
+                    break;
+
+                case RenraNia.Data.ValueFormatStyle.Numeric:
+                    str = "Numeric";
+                    break;
+
+                case RenraNia.Data.ValueFormatStyle.Currency:
+                    str = "Currency";
+                    break;
+
+                case RenraNia.Data.ValueFormatStyle.DateTime:
+                    str = "DateTime";
+                    break;
+
+                case RenraNia.Data.ValueFormatStyle.String:
+                    str = "String";
+                    break;
+
+                case RenraNia.Data.ValueFormatStyle.SpecifyLength:
+                    str = "SpecifyLength";
+                    break;
+
+                case RenraNia.Data.ValueFormatStyle.Boolean:
+                    str = "Boolean";
+                    break;
+
+                case RenraNia.Data.ValueFormatStyle.Percent:
+                    str = "Percent";
+                    break;
+
+                default:
+                    throw z0ZzZzknk.z0ldk((long) value, typeof(ValueFormatStyle));
+            }
+            return str;
+        }
+
+        /// <summary>
+        /// Writes a temperature-chart title line. Plain settings go out as attributes, and nested
+        /// objects and scales follow as child elements. When needType is true, the element carries
+        /// an xsi:type of TitleLine.
+        /// </summary>
+        protected internal void z0zfk(string name, string ns, TitleLineInfo titleLine, bool isNullable, bool needType)
+        {
+            this.z0kdk = this.Writer;
+            XmlWriter writer = this.Writer;
+            // A null title line writes nothing. isNullable is ignored here too.
+            if (titleLine == null)
+            {
+                return;
+            }
+            // With needType false, only an exact TitleLineInfo is accepted. A derived instance
+            // throws rather than being written without its xsi:type.
+            if (!needType)
+            {
+                Type type = titleLine.GetType();
+                if (type != typeof(TitleLineInfo))
+                {
+                    throw base.CreateUnknownTypeException(titleLine);
+                }
+            }
+            base.WriteStartElement(name, ns, titleLine, false, null);
+            if (needType)
+            {
+                base.WriteXsiType("TitleLine", "");
+            }
+            // Minute is the default precision and is left out. Every other precision is written
+            // through its own enum-to-text converter.
+            if (titleLine.InputTimePrecision != DateTimePrecisionMode.Minute)
+            {
+                writer.WriteAttributeString("InputTimePrecision", null, this.z0zfk(titleLine.InputTimePrecision));
+            }
+            // String attributes written through base.WriteAttribute are skipped when the value is
+            // null.
+            base.WriteAttribute("Name", string.Empty, titleLine.z0wsk());
+            if (titleLine.z0qsk())
+            {
+                writer.WriteAttributeString("VisibleOnPageView", null, XmlConvert.ToString(titleLine.z0qsk()));
+            }
+            if (!titleLine.z0ask())
+            {
+                writer.WriteAttributeString("VisibleOnPrintPage", null, XmlConvert.ToString(titleLine.z0ask()));
+            }
+            if (!titleLine.z0esk())
+            {
+                writer.WriteAttributeString("Enabled", null, XmlConvert.ToString(titleLine.z0esk()));
+            }
+            if (titleLine.z0ndk())
+            {
+                writer.WriteAttributeString("HiddenOnValueEditor", null, XmlConvert.ToString(titleLine.z0ndk()));
+            }
+            if (titleLine.HiddenOnPageViewWhenNoValuePoints)
+            {
+                writer.WriteAttributeString("HiddenOnPageViewWhenNoValuePoints", null, XmlConvert.ToString(titleLine.HiddenOnPageViewWhenNoValuePoints));
+            }
+            base.WriteAttribute("ValueBinding", string.Empty, titleLine.z0gdk());
+            if (!titleLine.z0fdk())
+            {
+                writer.WriteAttributeString("Visible", null, XmlConvert.ToString(titleLine.z0fdk()));
+            }
+            if (titleLine.z0ssk())
+            {
+                writer.WriteAttributeString("ReadonlyOnInputEditor", null, XmlConvert.ToString(titleLine.z0ssk()));
+            }
+            base.WriteAttribute("OutofNormalRangeTextColor", string.Empty, titleLine.OutofNormalRangeTextColorValue);
+            // Min and Max share the default -10000. A Max set to exactly -10000 is omitted and
+            // comes back as the default.
+            if (titleLine.z0idk() != -10000f)
+            {
+                writer.WriteAttributeString("Min", null, XmlConvert.ToString(titleLine.z0idk()));
+            }
+            if (titleLine.z0edk() != -10000f)
+            {
+                writer.WriteAttributeString("Max", null, XmlConvert.ToString(titleLine.z0edk()));
+            }
+            if (titleLine.z0vdk() != DCExtendGridLineType.Solid)
+            {
+                writer.WriteAttributeString("ScalePenSyle", null, this.z0zfk(titleLine.z0vdk()));
+            }
+            if (!titleLine.z0wdk())
+            {
+                writer.WriteAttributeString("ExtendGridLineVisible", null, XmlConvert.ToString(titleLine.z0wdk()));
+            }
+            // BlockWidth defaults to 15. For example, 15.5 is written as "15.5", while 15 is left
+            // out.
+            if (titleLine.BlockWidth != 15f)
+            {
+                writer.WriteAttributeString("BlockWidth", null, XmlConvert.ToString(titleLine.BlockWidth));
+            }
+            base.WriteAttribute("ValueDisplayFormat", string.Empty, titleLine.ValueDisplayFormat);
+            base.WriteAttribute("LoopTextList", string.Empty, titleLine.LoopTextList);
+            // ValueAdjust and MiniMoveWidth default to 0f. Only a nonzero float is written.
+            if (titleLine.z0ddk() != 0f)
+            {
+                writer.WriteAttributeString("ValueAdjust", null, XmlConvert.ToString(titleLine.z0ddk()));
+            }
+            base.WriteAttribute("FriendlyName", string.Empty, titleLine.z0ksk());
+            base.WriteAttribute("TextValueListBinding", string.Empty, titleLine.z0fsk());
+            base.WriteAttribute("TitleColor", string.Empty, titleLine.TitleColorValue);
+            base.WriteAttribute("TextColor", string.Empty, titleLine.TextColorValue);
+            // Both title and value alignment default to Center. Near and Far are written.
+            if (titleLine.z0adk() != StringAlignment.Center)
+            {
+                writer.WriteAttributeString("TitleAlignment", null, this.z0zfk(titleLine.z0adk()));
+            }
+            if (titleLine.z0xdk() != StringAlignment.Center)
+            {
+                writer.WriteAttributeString("ValueAlignment", null, this.z0zfk(titleLine.z0xdk()));
+            }
+            // FontSizeRatio defaults to 13 and DrawInPercent to 1. Any other value, including 0,
+            // is written.
+            if (titleLine.z0zfk() != 13)
+            {
+                writer.WriteAttributeString("FontSizeRatio", null, XmlConvert.ToString(titleLine.z0zfk()));
+            }
+            base.WriteAttribute("CircleText", string.Empty, titleLine.CircleText);
+            if (titleLine.z0qdk() != 0f)
+            {
+                writer.WriteAttributeString("MiniMoveWidth", null, XmlConvert.ToString(titleLine.z0qdk()));
+            }
+            base.WriteAttribute("EndDateKeyword", string.Empty, titleLine.EndDateKeyword);
+            // EndDateTime is compared by raw tick count against a fixed sentinel, not by date.
+            // Only a value with a different Ticks count is written. If the property's default
+            // changes, this constant must change with it, or the default will start showing up in
+            // every saved title line.
+            if (titleLine.z0kdk().Ticks != 599266080000000000L)
+            {
+                writer.WriteAttributeString("EndDateTime", null, XmlSerializationWriter.FromDateTime(titleLine.z0kdk()));
+            }
+            base.WriteAttribute("Description", string.Empty, titleLine.z0rsk());
+            if (titleLine.z0mdk())
+            {
+                writer.WriteAttributeString("ShowLegend", null, XmlConvert.ToString(titleLine.z0mdk()));
+            }
+            if (!titleLine.ShowBackColor)
+            {
+                writer.WriteAttributeString("ShowBackColor", null, XmlConvert.ToString(titleLine.ShowBackColor));
+            }
+            if (titleLine.z0cdk() != TitleLineLayoutType.Normal)
+            {
+                writer.WriteAttributeString("LayoutType", null, this.z0zfk(titleLine.z0cdk()));
+            }
+            if (titleLine.z0udk() != 1)
+            {
+                writer.WriteAttributeString("DrawInPercent", null, XmlConvert.ToString(titleLine.z0udk()));
+            }
+            if (!titleLine.z0jdk())
+            {
+                writer.WriteAttributeString("DateTimeDisplay", null, XmlConvert.ToString(titleLine.z0jdk()));
+            }
+            if (titleLine.z0dsk())
+            {
+                writer.WriteAttributeString("AutoValidateValueRange", null, XmlConvert.ToString(titleLine.z0dsk()));
+            }
+            if (titleLine.z0pdk() != UpAndDownTextType.None)
+            {
+                writer.WriteAttributeString("UpDownTextType", null, this.z0zfk(titleLine.z0pdk()));
+            }
+            // Value is the default value type. Other types are written by name.
+            if (titleLine.z0rdk() != TitleLineValueType.Value)
+            {
+                writer.WriteAttributeString("ValueType", null, this.z0zfk(titleLine.z0rdk()));
+            }
+            base.WriteAttribute("UpLegendTextListBinding", string.Empty, titleLine.z0ydk());
+            base.WriteAttribute("ValueFieldName", string.Empty, titleLine.ValueFieldName);
+            base.WriteAttribute("TimeFieldName", string.Empty, titleLine.TimeFieldName);
+            if (titleLine.z0zdk())
+            {
+                // ObviouslyStep goes through z0ldk rather than an attribute call. It sits after
+                // the last attribute write, and moving any attribute below it would make XmlWriter
+                // throw.
+                this.z0ldk("ObviouslyStep", XmlConvert.ToString(titleLine.z0zdk()));
+            }
+            // Nested objects follow every attribute, since XmlWriter allows no attributes after
+            // child content. Each one is written with needType false, so it must be exactly its
+            // declared type.
+            this.z0zfk("BaseLineInfo", string.Empty, titleLine.z0odk(), false, false);
+            this.z0zfk("ValueFont", string.Empty, titleLine.ValueFont, false, false);
+            this.z0zfk("ChartColors", string.Empty, titleLine.z0jsk(), false, false);
+            // Scales are wrapped only when the list has at least one entry. Each item is written
+            // with needType true.
+            YAxisScaleInfoList scales = titleLine.Scales;
+            if ((scales != null) && (scales.Count > 0))
+            {
+                int scaleCount = scales.Count;
+                writer.WriteStartElement(null, "Scales", null);
+                for (int i = 0; i < scaleCount; i++)
+                {
+                    this.z0zfk("Item", string.Empty, scales[i], true, false);
+                }
+                writer.WriteEndElement();
+            }
+            base.WriteEndElement(titleLine);
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using zzz;
+
+namespace zzz
+{
+    internal class z0ZzZzkfh : z0ZzZzlfh
+    {
+        private readonly byte[] trueTypeData;
+        private readonly byte[] compactFontData;
+        private readonly z0ZzZzufh descriptorEntry;
+
+        internal z0ZzZzkfh(string name, z0ZzZzdgh fontEncoding, z0ZzZzjgh descriptor, int first, double[] charWidths)
+            : base(name, fontEncoding, descriptor, first, charWidths)
+        {
+        }
+
+        /// <summary>
+        /// fontData must be non-null, since its length is written into the stream dictionary.
+        /// </summary>
+        internal static void z0zfk(z0ZzZzueh descriptorDict, byte[] fontData)
+        {
+            z0ZzZzmeh ctx = descriptorDict.z0jdk();
+            z0ZzZzueh streamDict = new z0ZzZzueh(ctx);
+            streamDict.Add(z0ZzZzmxg.z0hdk, (object)fontData.Length);
+            descriptorDict.Add(z0ZzZzojf.z0ysk, (object)ctx.z0hdk(streamDict, fontData));
+        }
+
+        protected internal override void z0bd(z0ZzZzueh descriptorDict)
+        {
+            base.z0bd(descriptorDict);
+            // TrueType data takes precedence. Otherwise the compact data goes through the base
+            // helper, which writes nothing when that data is null.
+            if (trueTypeData != null)
+            {
+                z0zfk(descriptorDict, trueTypeData);
+            }
+            else
+            {
+                base.z0zfk(descriptorDict, compactFontData);
+            }
+            // Set whether or not any font data was embedded.
+            descriptorDict.z0jdk(z0ZzZzuff.z0yak, (z0ZzZzceh)descriptorEntry);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        protected internal override string z0nd()
+        {
+            return z0ZzZzfff.z0hsk;
+        }
+    }
+}

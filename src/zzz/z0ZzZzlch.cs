@@ -1,0 +1,37 @@
+namespace zzz {
+    [global::System.Diagnostics.DebuggerNonUserCode()]
+    [global::System.Runtime.InteropServices.ComVisible(false)]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public class z0ZzZzlch : global::System.Attribute {
+        
+        [global::System.Diagnostics.DebuggerHidden()]
+        public override string ToString() {
+            int value;
+            value = 119012;
+            string text;
+            text = value.ToString();
+            int counter;
+            counter = 40714;
+            counter = (counter + 9);
+            counter = (counter - value);
+            int step;
+            step = (counter - value);
+            counter = (counter + value);
+            counter = (counter - 9);
+            // counter is back at its start value here, so the text is (start value - start
+            // counter) / 2, truncated. For example, 90 and 30 give "30".
+            value = ((value - counter) 
+                        / 2);
+            counter = counter - value + step;
+            step = (step + 1);
+            text = value.ToString();
+            string stepText = step.ToString();
+            if ((stepText == text)) {
+                value = step;
+            }
+            string copy = text;
+            string result = copy;
+            return result;
+        }
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+
+namespace zzz
+{
+
+	/// <summary>
+	/// Looks up, per type, the one field tagged with a marker attribute whose text equals this
+	/// class's key, then reads or writes that field.
+	/// </summary>
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+	[System.Runtime.InteropServices.ComVisible(false)]
+	[System.Diagnostics.DebuggerNonUserCode]
+	public abstract class z0ZzZzlrg
+	{
+		private static global::System.Collections.Generic.Dictionary<object, object> fieldCache;
+
+		[System.Diagnostics.DebuggerHidden]
+		public static void z0zfk(object p0, object p1)
+		{
+            // A Type argument writes with a null target, which suits only a static field. If no
+            // field matches, nothing is written.
+            System.Reflection.FieldInfo fieldInfo = (System.Reflection.FieldInfo)z0zfk(p0);
+            fieldInfo?.SetValue(p0 is Type ? (object)null : p0, p1);
+        }
+
+		protected z0ZzZzlrg()
+		{
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public static object z0zfk(object p0)
+		{
+			int seed = 111670;
+			bool flag = fieldCache == null;
+			if (flag)
+			{
+				fieldCache = new System.Collections.Generic.Dictionary<object, object>();
+			}
+			// Instances become their Type before the cache check, so an object and its Type share
+			// one entry. A null argument throws here.
+			bool flag2 = !(p0 is Type);
+			if (flag2)
+			{
+				p0 = p0.GetType();
+			}
+			int step = 33172;
+			if (fieldCache.ContainsKey(p0))
+			{
+				return fieldCache[p0];
+			}
+			// The key is (111670 - 33172) / 3 = 26166, compared as the text "26166".
+			seed = (seed - step) / 3;
+			string key = seed.ToString();
+			step = seed * seed + step;
+			System.Reflection.FieldInfo[] fields = ((Type)p0).GetFields((System.Reflection.BindingFlags)z0ZzZzmvg.z0iak);
+			for (int fieldIndex = 0; fieldIndex < fields.Length; fieldIndex++)
+			{
+				System.Reflection.FieldInfo field = fields[fieldIndex];
+				System.Attribute[] attributes = System.Attribute.GetCustomAttributes(field);
+				for (int attributeIndex = 0; attributeIndex < attributes.Length; attributeIndex++)
+				{
+					System.Attribute attribute = attributes[attributeIndex];
+					string typeName = attribute.GetType().Name;
+					if (typeName != null && typeName.Length > 1)
+					{
+						seed *= step;
+						// Only attribute types whose name has a digit as its second character are
+						// compared. The length check keeps this index in range.
+						if (char.IsDigit(typeName[1]))
+						{
+							seed = seed * seed + step;
+							if (attribute.ToString() == key)
+							{
+								// Only matches are cached, so a type without a match is scanned
+								// again on every call.
+								fieldCache[p0] = field;
+								return field;
+							}
+						}
+					}
+				}
+			}
+			return null;
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public static object z0ldk(object p0)
+		{
+			global::System.Reflection.FieldInfo fieldInfo = (global::System.Reflection.FieldInfo)z0zfk(p0);
+			return fieldInfo?.GetValue(p0 is global::System.Type ? null : p0);
+		}
+	}
+}

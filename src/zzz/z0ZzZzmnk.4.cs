@@ -1,0 +1,8 @@
+using System;
+
+namespace zzz
+{
+    internal partial class z0ZzZzmnk : IDisposable
+    {
+    }
+}

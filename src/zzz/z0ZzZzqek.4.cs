@@ -1,0 +1,6 @@
+namespace zzz
+{
+	public partial class z0ZzZzqek
+	{
+	}
+}

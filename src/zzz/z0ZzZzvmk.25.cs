@@ -1,0 +1,16 @@
+#pragma warning disable 618, 612, 168, 169
+namespace zzz
+{
+	public static partial class z0ZzZzvmk
+	{
+		/// <summary>
+		/// Writes three hyperlink values, each under its own key, target last.
+		/// </summary>
+		internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Common.HyperlinkInfo info)
+		{
+			writer.z0ldk(z0ssj, info.z0zfk());
+			writer.z0ldk(z0tbj, info.z0ldk());
+			writer.z0ldk(z0gaj, info.Target);
+		}
+	}
+}

@@ -1,0 +1,4 @@
+namespace zzz {
+    public static partial class z0ZzZzvmk {
+    }
+}

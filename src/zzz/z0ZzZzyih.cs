@@ -1,0 +1,72 @@
+using System.IO;
+using System.Drawing;
+using System.Drawing.Imaging;
+
+namespace zzz
+{
+    internal class z0ZzZzyih : z0ZzZztih
+    {
+        private readonly z0ZzZzlhh colorSpace;
+        private readonly int paletteSize;
+        private readonly int bitsPerComponent;
+        private readonly byte[] data;
+        private readonly z0ZzZzgfh[] decode;
+        private readonly byte[] palette;
+        /// <summary>
+        /// BMP stores rows bottom-up, each padded to a multiple of 4 bytes. Reading from the end of
+        /// the stream backwards therefore yields the top row first.
+        /// </summary>
+        private byte[] ReadPixels(Bitmap bitmap)
+        {
+            using (MemoryStream stream = new MemoryStream())
+            {
+                bitmap.Save(stream, ImageFormat.Bmp);
+                int rowBits = bitsPerComponent * this.z0ldk();
+                // Rounds up to whole bytes. For example, 1 bit and width 10 give 10 bits, so 2
+                // bytes per row with a stride of 4.
+                int rowBytes = rowBits / 8;
+                bool partialByte = rowBits % 8 != 0;
+                if (partialByte) rowBytes++;
+                int rowCount = z0kdk();
+                byte[] pixels = new byte[rowBytes * rowCount];
+                int remainder = rowBytes % 4;
+                int stride = remainder == 0 ? rowBytes : rowBytes + 4 - remainder;
+                long position = stream.Length - stride;
+                int offset = 0;
+                for (int row = 0; row < rowCount; row++)
+                {
+                    stream.Position = position;
+                    // Only rowBytes are copied, so the padding is dropped and the output rows are
+                    // packed.
+                    stream.Read(pixels, offset, rowBytes);
+                    offset += rowBytes;
+                    position -= stride;
+                }
+                byte[] result = z0ZzZzwqh.z0zfk(pixels);
+                return result;
+            }
+        }
+        private z0ZzZzgfh[] CreateDecode(int value)
+        {
+            return new z0ZzZzgfh[]
+                {
+                    new z0ZzZzgfh(value, value)
+                };
+        }
+        internal override z0ZzZzvhh z0dh()
+        {
+            // Passes paletteSize - 1 as the highest index. For example, 256 entries give 255.
+            z0ZzZzjhh indexedColorSpace = new z0ZzZzjhh(new z0ZzZzkhh(this.colorSpace), this.paletteSize - 1, this.palette);
+            z0ZzZzbhh image = new z0ZzZzbhh(this.z0ldk(), this.z0kdk(), indexedColorSpace, this.bitsPerComponent, indexedColorSpace.z0fa(this.bitsPerComponent), new z0ZzZzaqh(new z0ZzZzqhh[]
+                {
+                    new z0ZzZzfhh(null)
+                }, this.data), null);
+            image.z0zfk(this.decode);
+            return image;
+        }
+        internal override int z0gh()
+        {
+            return this.data.Length;
+        }
+    }
+}
