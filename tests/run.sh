@@ -1,0 +1,12 @@
+#!/usr/bin/env bash
+# Builds the library and its tests, then runs the tests under Mono with xunit's console runner.
+set -eu
+cd "$(dirname "$0")"
+dotnet build RenraNia.Writer.Tests.csproj -nologo -v q -c Debug
+runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+rc=0
+MONO_IOMAP=all mono "$runner" bin/Debug/net48/RenraNia.Writer.Tests.dll -noappdomain -xml /tmp/renrania-tests.xml "$@" || rc=$?
+total=$(grep -o 'total="[0-9]*"' /tmp/renrania-tests.xml | head -1 | tr -dc 0-9)
+failed=$(grep -o 'failed="[0-9]*"' /tmp/renrania-tests.xml | head -1 | tr -dc 0-9)
+echo "$((total - failed)) passed, $failed failed"
+exit $rc
