@@ -75,6 +75,14 @@ namespace RenraNia.Writer.Dom
         public float __PromptTextWidth = 0;
         private readonly BorderElementPosition _Position;
         /// <summary>
+        /// Initialize a border element at the given end of its field
+        /// </summary>
+        /// <param name="position">Start or end of the field</param>
+        public XTextFieldBorderElement(BorderElementPosition position)
+        {
+            this._Position = position;
+        }
+        /// <summary>
         /// 宽度是否由外部设置
         /// </summary>
         [NonSerialized]

@@ -1,0 +1,404 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+using System.Xml.Serialization;
+using RenraNia.Common;
+
+namespace RenraNia.Writer.Dom
+{
+    /// <summary>
+    /// Base of the fields the user types into (input fields, directory fields, barcode fields ...)
+    /// </summary>
+    [DCPublishAPI]
+    [Serializable]
+    [ComVisible(false)]
+    [XmlType("XInputFieldBase")]
+    public abstract class XTextInputFieldElementBase : XTextFieldElementBase
+    {
+        /// <summary>
+        /// Initialize object
+        /// </summary>
+        protected XTextInputFieldElementBase()
+        {
+        }
+
+        private string _BeginText = null;
+        /// <summary>
+        /// Text of the start border when no border text is set
+        /// </summary>
+        [DefaultValue(null)]
+        public string BeginText
+        {
+            get
+            {
+                return this._BeginText;
+            }
+            set
+            {
+                this._BeginText = value;
+            }
+        }
+
+        private string _EndText = null;
+        /// <summary>
+        /// Text of the end border when no border text is set
+        /// </summary>
+        [DefaultValue(null)]
+        public string EndText
+        {
+            get
+            {
+                return this._EndText;
+            }
+            set
+            {
+                this._EndText = value;
+            }
+        }
+
+        private DCBorderTextPosition _BorderTextPosition = DCBorderTextPosition.Top;
+        /// <summary>
+        /// Where the border texts stand beside the field
+        /// </summary>
+        [DefaultValue(DCBorderTextPosition.Top)]
+        public DCBorderTextPosition BorderTextPosition
+        {
+            get
+            {
+                return this._BorderTextPosition;
+            }
+            set
+            {
+                this._BorderTextPosition = value;
+            }
+        }
+
+        private int _BorderVisibleStyle = 0;
+        /// <summary>
+        /// How the border elements show: 0 follows the view options, 1 always hidden, 2 hidden while the field has content, 3 shown as a frame
+        /// </summary>
+        [DefaultValue(0)]
+        public int BorderVisibleStyle
+        {
+            get
+            {
+                return this._BorderVisibleStyle;
+            }
+            set
+            {
+                this._BorderVisibleStyle = value;
+            }
+        }
+
+        private string _DisplayName = null;
+        /// <summary>
+        /// Name shown to the user for the field
+        /// </summary>
+        [DefaultValue(null)]
+        public string DisplayName
+        {
+            get
+            {
+                return this._DisplayName;
+            }
+            set
+            {
+                this._DisplayName = value;
+            }
+        }
+
+        private int _TabIndex = 0;
+        /// <summary>
+        /// Order of the field when the user moves the focus with the Tab key
+        /// </summary>
+        [DefaultValue(0)]
+        public int TabIndex
+        {
+            get
+            {
+                return this._TabIndex;
+            }
+            set
+            {
+                this._TabIndex = value;
+            }
+        }
+
+        private string _Name = null;
+        /// <summary>
+        /// Name of the field
+        /// </summary>
+        [DefaultValue(null)]
+        public string Name
+        {
+            get
+            {
+                return this._Name;
+            }
+            set
+            {
+                this._Name = value;
+            }
+        }
+
+        private string _BackgroundText = null;
+        /// <summary>
+        /// Prompt text shown while the field is empty
+        /// </summary>
+        [DefaultValue(null)]
+        public string BackgroundText
+        {
+            get
+            {
+                return this._BackgroundText;
+            }
+            set
+            {
+                this._BackgroundText = value;
+            }
+        }
+
+        private EnableState _EnableHighlight = EnableState.Enabled;
+        /// <summary>
+        /// Whether the field is highlighted
+        /// </summary>
+        [DefaultValue(EnableState.Enabled)]
+        public EnableState EnableHighlight
+        {
+            get
+            {
+                return this._EnableHighlight;
+            }
+            set
+            {
+                this._EnableHighlight = value;
+            }
+        }
+
+        private DCFastInputMode _FastInputMode = DCFastInputMode.Default;
+        /// <summary>
+        /// How the editor moves on after the user entered a value
+        /// </summary>
+        [DefaultValue(DCFastInputMode.Default)]
+        public DCFastInputMode FastInputMode
+        {
+            get
+            {
+                return this._FastInputMode;
+            }
+            set
+            {
+                this._FastInputMode = value;
+            }
+        }
+
+        private DocumentContentLayoutMode _LayoutMode = DocumentContentLayoutMode.Inline;
+        /// <summary>
+        /// How the field's content is laid out
+        /// </summary>
+        [DefaultValue(DocumentContentLayoutMode.Inline)]
+        public DocumentContentLayoutMode LayoutMode
+        {
+            get
+            {
+                return this._LayoutMode;
+            }
+            set
+            {
+                this._LayoutMode = value;
+            }
+        }
+
+        private bool _UniqueChild = false;
+        /// <summary>
+        /// Whether the field holds a single child element only
+        /// </summary>
+        [DefaultValue(false)]
+        public bool UniqueChild
+        {
+            get
+            {
+                return this._UniqueChild;
+            }
+            set
+            {
+                this._UniqueChild = value;
+            }
+        }
+
+        private bool _UserEditable = true;
+        /// <summary>
+        /// Whether the user may edit the field's content
+        /// </summary>
+        [DefaultValue(true)]
+        public bool UserEditable
+        {
+            get
+            {
+                return this._UserEditable;
+            }
+            set
+            {
+                this._UserEditable = value;
+            }
+        }
+
+        private string _StartBorderText = null;
+        /// <summary>
+        /// Text of the start border element
+        /// </summary>
+        [DefaultValue(null)]
+        public string StartBorderText
+        {
+            get
+            {
+                return this._StartBorderText;
+            }
+            set
+            {
+                this._StartBorderText = value;
+            }
+        }
+
+        private string _EndBorderText = null;
+        /// <summary>
+        /// Text of the end border element
+        /// </summary>
+        [DefaultValue(null)]
+        public string EndBorderText
+        {
+            get
+            {
+                return this._EndBorderText;
+            }
+            set
+            {
+                this._EndBorderText = value;
+            }
+        }
+
+        /// <summary>
+        /// Prompt text shown while the field is empty
+        /// </summary>
+        [Browsable(false)]
+        [XmlIgnore]
+        public virtual string RuntimeBackgroundText
+        {
+            get
+            {
+                return this.BackgroundText;
+            }
+        }
+
+        /// <summary>
+        /// Text of the start border element: the start border text, else the begin text.
+        /// </summary>
+        public override string GetStartText()
+        {
+            return this.StartBorderText != null ? this.StartBorderText : this.BeginText;
+        }
+
+        /// <summary>
+        /// Text of the end border element: the end border text, else the end text.
+        /// </summary>
+        public override string GetEndText()
+        {
+            return this.EndBorderText != null ? this.EndBorderText : this.EndText;
+        }
+
+        /// <summary>
+        /// Called before the field's content is loaded. The base does nothing.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public virtual void BeforeLoad(ElementLoadEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Fast input mode as its integer value
+        /// </summary>
+        public int GetFastInputMode()
+        {
+            return (int)this.FastInputMode;
+        }
+
+        /// <summary>
+        /// Whether the element is shown encrypted inside this field. The base encrypts nothing.
+        /// </summary>
+        public virtual bool IsEncrypt(XTextElement element)
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Describe the field's value for a form: its ID, name, binding and text.
+        /// </summary>
+        public virtual FieldValueDescriptor GetFieldValueDescriptor()
+        {
+            FieldValueDescriptor desc = new FieldValueDescriptor();
+            desc.ID = this.ID;
+            desc.Name = this.Name;
+            desc.Element = this;
+            desc.Value = this.Text;
+            desc.Readonly = this.RuntimeContentReadonly;
+            if (this.ValueBinding != null)
+            {
+                desc.DataSource = this.ValueBinding.DataSource;
+                desc.BindingPath = this.ValueBinding.BindingPath;
+            }
+            return desc;
+        }
+
+        /// <summary>
+        /// Put a form value into the field. Returns true when the field's text changed.
+        /// </summary>
+        /// <param name="desc">The value</param>
+        /// <param name="logUndo">Whether the change can be undone</param>
+        public virtual bool Edit_SetFormFieldValue(FieldValueDescriptor desc, bool logUndo)
+        {
+            if (desc == null)
+            {
+                return false;
+            }
+            string text = desc.Value;
+            if (text == this.Text)
+            {
+                return false;
+            }
+            this.SetInnerText(text);
+            return true;
+        }
+
+        /// <summary>
+        /// The next field, in document order, that takes the focus: the next one with the same
+        /// tab index, else the first with the next larger tab index.
+        /// </summary>
+        public XTextInputFieldElementBase GetNextFocusFieldElement()
+        {
+            XTextDocument document = this.OwnerDocument;
+            if (document == null)
+            {
+                return null;
+            }
+            XTextElementList fields = document.GetElementsByType(typeof(XTextInputFieldElementBase));
+            int index = fields.IndexOf(this);
+            for (int i = index + 1; i < fields.Count; i++)
+            {
+                XTextInputFieldElementBase f = (XTextInputFieldElementBase)fields[i];
+                if (f.TabIndex == this.TabIndex)
+                {
+                    return f;
+                }
+            }
+            XTextInputFieldElementBase result = null;
+            foreach (XTextInputFieldElementBase f in fields)
+            {
+                if (f.TabIndex > this.TabIndex && (result == null || f.TabIndex < result.TabIndex))
+                {
+                    result = f;
+                }
+            }
+            return result;
+        }
+    }
+}

@@ -1,0 +1,636 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Runtime.InteropServices;
+using System.Xml.Serialization;
+using RenraNia.Common;
+using RenraNia.Drawing;
+using RenraNia.WinForms;
+
+namespace RenraNia.Writer.Dom
+{
+    /// <summary>
+    /// Base of the embedded object elements (images, check boxes, labels, barcodes, charts ...):
+    /// an element of its own size that sits in a line like one character.
+    /// </summary>
+    [DCPublishAPI]
+    [Serializable]
+    [ComVisible(false)]
+    [XmlType("XObject")]
+    public class XTextObjectElement : XTextElement
+    {
+        /// <summary>
+        /// Initialize object
+        /// </summary>
+        public XTextObjectElement()
+        {
+        }
+
+        private string _Name = null;
+        /// <summary>
+        /// Name of the object
+        /// </summary>
+        [DefaultValue(null)]
+        [HtmlAttribute]
+        public virtual string Name
+        {
+            get
+            {
+                return this._Name;
+            }
+            set
+            {
+                this._Name = value;
+            }
+        }
+
+        private HyperlinkInfo _LinkInfo = null;
+        /// <summary>
+        /// Hyperlink of the object. Reading it creates an empty link, so callers may set its
+        /// members at once.
+        /// </summary>
+        public virtual HyperlinkInfo LinkInfo
+        {
+            get
+            {
+                if (this._LinkInfo == null)
+                {
+                    this._LinkInfo = new HyperlinkInfo();
+                }
+                return this._LinkInfo;
+            }
+            set
+            {
+                this._LinkInfo = value;
+            }
+        }
+
+        private ContentReadonlyState _ContentReadonly = ContentReadonlyState.Inherit;
+        /// <summary>
+        /// Whether the user may change the object
+        /// </summary>
+        [DefaultValue(ContentReadonlyState.Inherit)]
+        public virtual ContentReadonlyState ContentReadonly
+        {
+            get
+            {
+                return this._ContentReadonly;
+            }
+            set
+            {
+                this._ContentReadonly = value;
+            }
+        }
+
+        /// <summary>
+        /// Read-only state at run time: the object's own state, else the state of its container.
+        /// </summary>
+        [Browsable(false)]
+        [XmlIgnore]
+        public virtual bool RuntimeContentReadonly
+        {
+            get
+            {
+                if (this.ContentReadonly == ContentReadonlyState.True)
+                {
+                    return true;
+                }
+                if (this.ContentReadonly == ContentReadonlyState.False)
+                {
+                    return false;
+                }
+                XTextContainerElement p = this.Parent as XTextContainerElement;
+                while (p != null)
+                {
+                    if (p is XTextInputFieldElementBase)
+                    {
+                        return ((XTextInputFieldElementBase)p).RuntimeContentReadonly;
+                    }
+                    p = p.Parent as XTextContainerElement;
+                }
+                return false;
+            }
+        }
+
+        private ResizeableType _Resizeable = ResizeableType.WidthAndHeight;
+        /// <summary>
+        /// In which directions the user may resize the object
+        /// </summary>
+        [DefaultValue(ResizeableType.WidthAndHeight)]
+        public virtual ResizeableType Resizeable
+        {
+            get
+            {
+                return this._Resizeable;
+            }
+            set
+            {
+                this._Resizeable = value;
+            }
+        }
+
+        private bool _Modified = false;
+        /// <summary>
+        /// Whether the object's content changed since it was loaded
+        /// </summary>
+        [Browsable(false)]
+        [XmlIgnore]
+        public virtual bool Modified
+        {
+            get
+            {
+                return this._Modified;
+            }
+            set
+            {
+                this._Modified = value;
+            }
+        }
+
+        private SizeF _EditorSize = SizeF.Empty;
+        /// <summary>
+        /// Size the editor gave the object the last time the user resized it
+        /// </summary>
+        [Browsable(false)]
+        [XmlIgnore]
+        public SizeF EditorSize
+        {
+            get
+            {
+                return this._EditorSize;
+            }
+            set
+            {
+                this._EditorSize = value;
+                this.Width = value.Width;
+                this.Height = value.Height;
+            }
+        }
+
+        /// <summary>
+        /// Size of the object
+        /// </summary>
+        [Browsable(false)]
+        [XmlIgnore]
+        public SizeF Size
+        {
+            get
+            {
+                return new SizeF(this.Width, this.Height);
+            }
+        }
+
+        private float _MarginRight = 0;
+        /// <summary>
+        /// Space kept free right of the object
+        /// </summary>
+        [DefaultValue(0f)]
+        public float MarginRight
+        {
+            get
+            {
+                return this._MarginRight;
+            }
+            set
+            {
+                this._MarginRight = value;
+            }
+        }
+
+        private float _OffsetY = 0;
+        /// <summary>
+        /// Vertical offset of the object from the base line
+        /// </summary>
+        [DefaultValue(0f)]
+        public float OffsetY
+        {
+            get
+            {
+                return this._OffsetY;
+            }
+            set
+            {
+                this._OffsetY = value;
+            }
+        }
+
+        /// <summary>
+        /// Set the vertical offset (deserializers call this)
+        /// </summary>
+        public void SetOffsetY(float value)
+        {
+            this._OffsetY = value;
+        }
+
+        private float _PaddingLeft = 0;
+        /// <summary>
+        /// Inner space at the left side
+        /// </summary>
+        [DefaultValue(0f)]
+        public float PaddingLeft
+        {
+            get
+            {
+                return this._PaddingLeft;
+            }
+            set
+            {
+                this._PaddingLeft = value;
+            }
+        }
+
+        /// <summary>
+        /// Set the left padding (deserializers call this)
+        /// </summary>
+        public void SetPaddingLeft(float value)
+        {
+            this._PaddingLeft = value;
+        }
+
+        private int _TabIndex = 0;
+        /// <summary>
+        /// Order of the object when the user moves the focus with the Tab key
+        /// </summary>
+        [DefaultValue(0)]
+        public virtual int TabIndex
+        {
+            get
+            {
+                return this._TabIndex;
+            }
+            set
+            {
+                this._TabIndex = value;
+            }
+        }
+
+        /// <summary>
+        /// Set the tab index (deserializers call this)
+        /// </summary>
+        public void SetTabIndex(int value)
+        {
+            this._TabIndex = value;
+        }
+
+        /// <summary>
+        /// Set the user flags (deserializers call this)
+        /// </summary>
+        public void SetUserFlags(int value)
+        {
+            this.UserFlags = value;
+        }
+
+        /// <summary>
+        /// Set whether the user may delete the object (deserializers call this)
+        /// </summary>
+        public void SetDeleteable(bool value)
+        {
+            this.Deleteable = value;
+        }
+
+        #region values a derived element keeps under one common name
+
+        private bool _ObjectBooleanState = false;
+        /// <summary>
+        /// The element's main true/false state (a check box's Checked, ...)
+        /// </summary>
+        [Browsable(false)]
+        [XmlIgnore]
+        public virtual bool ObjectBooleanState
+        {
+            get
+            {
+                return this._ObjectBooleanState;
+            }
+            set
+            {
+                this._ObjectBooleanState = value;
+            }
+        }
+
+        /// <summary>
+        /// Set the main true/false state (the JSON reader calls this)
+        /// </summary>
+        public void SetObjectBooleanState(bool value)
+        {
+            this.ObjectBooleanState = value;
+        }
+
+        private bool _ObjectBooleanOption = false;
+        /// <summary>
+        /// The element's true/false option
+        /// </summary>
+        [Browsable(false)]
+        [XmlIgnore]
+        public virtual bool ObjectBooleanOption
+        {
+            get
+            {
+                return this._ObjectBooleanOption;
+            }
+            set
+            {
+                this._ObjectBooleanOption = value;
+            }
+        }
+
+        /// <summary>
+        /// Set the true/false option (the JSON reader calls this)
+        /// </summary>
+        public void SetObjectBooleanOption(bool value)
+        {
+            this.ObjectBooleanOption = value;
+        }
+
+        private object _ObjectEnumValue = null;
+        /// <summary>
+        /// The element's enumerated value
+        /// </summary>
+        [Browsable(false)]
+        [XmlIgnore]
+        public virtual object ObjectEnumValue
+        {
+            get
+            {
+                return this._ObjectEnumValue;
+            }
+            set
+            {
+                this._ObjectEnumValue = value;
+            }
+        }
+
+        /// <summary>
+        /// Set the enumerated value (the JSON reader calls this)
+        /// </summary>
+        public void SetObjectEnumValue(object value)
+        {
+            this.ObjectEnumValue = value;
+        }
+
+        private int _ObjectIntegerValue = 0;
+        /// <summary>
+        /// The element's integer value
+        /// </summary>
+        [Browsable(false)]
+        [XmlIgnore]
+        public virtual int ObjectIntegerValue
+        {
+            get
+            {
+                return this._ObjectIntegerValue;
+            }
+            set
+            {
+                this._ObjectIntegerValue = value;
+            }
+        }
+
+        /// <summary>
+        /// Set the integer value (the JSON reader calls this)
+        /// </summary>
+        public void SetObjectIntegerValue(int value)
+        {
+            this.ObjectIntegerValue = value;
+        }
+
+        private float _ObjectSingleValue = 0;
+        /// <summary>
+        /// The element's number value
+        /// </summary>
+        [Browsable(false)]
+        [XmlIgnore]
+        public virtual float ObjectSingleValue
+        {
+            get
+            {
+                return this._ObjectSingleValue;
+            }
+            set
+            {
+                this._ObjectSingleValue = value;
+            }
+        }
+
+        /// <summary>
+        /// Set the number value (the JSON reader calls this)
+        /// </summary>
+        public void SetObjectSingleValue(float value)
+        {
+            this.ObjectSingleValue = value;
+        }
+
+        private float _ObjectSingleOption = 0;
+        /// <summary>
+        /// The element's number option
+        /// </summary>
+        [Browsable(false)]
+        [XmlIgnore]
+        public virtual float ObjectSingleOption
+        {
+            get
+            {
+                return this._ObjectSingleOption;
+            }
+            set
+            {
+                this._ObjectSingleOption = value;
+            }
+        }
+
+        /// <summary>
+        /// Set the number option (the JSON reader calls this)
+        /// </summary>
+        public void SetObjectSingleOption(float value)
+        {
+            this.ObjectSingleOption = value;
+        }
+
+        private string _ObjectStringValue = null;
+        /// <summary>
+        /// The element's string value
+        /// </summary>
+        [Browsable(false)]
+        [XmlIgnore]
+        public virtual string ObjectStringValue
+        {
+            get
+            {
+                return this._ObjectStringValue;
+            }
+            set
+            {
+                this._ObjectStringValue = value;
+            }
+        }
+
+        /// <summary>
+        /// Set the string value (the JSON reader calls this)
+        /// </summary>
+        public void SetObjectStringValue(string value)
+        {
+            this.ObjectStringValue = value;
+        }
+
+        /// <summary>
+        /// Set the element's text (the JSON reader calls this)
+        /// </summary>
+        public void SetObjectTextValue(string value)
+        {
+            this.Text = value;
+        }
+
+        private string _ObjectTextOption = null;
+        /// <summary>
+        /// The element's text option
+        /// </summary>
+        [Browsable(false)]
+        [XmlIgnore]
+        public virtual string ObjectTextOption
+        {
+            get
+            {
+                return this._ObjectTextOption;
+            }
+            set
+            {
+                this._ObjectTextOption = value;
+            }
+        }
+
+        /// <summary>
+        /// Set the text option (the JSON reader calls this)
+        /// </summary>
+        public void SetObjectTextOption(string value)
+        {
+            this.ObjectTextOption = value;
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Script run in the browser when the user clicks the object
+        /// </summary>
+        public string GetJavaScriptForClick()
+        {
+            return this.JavaScriptForClick;
+        }
+
+        /// <summary>
+        /// Script run in the browser when the user double-clicks the object
+        /// </summary>
+        public string GetJavaScriptForDoubleClick()
+        {
+            return this.JavaScriptForDoubleClick;
+        }
+
+        /// <summary>
+        /// Name of the data field the object takes its value from, or null when it is not bound.
+        /// </summary>
+        public string GetDataFieldName()
+        {
+            if (this.ValueBinding == null || this.ValueBinding.IsEmpty)
+            {
+                return null;
+            }
+            return this.ValueBinding.BindingPath;
+        }
+
+        /// <summary>
+        /// Reference name of the nearest container that has an ID or a name, for scripts that
+        /// address the object through its container.
+        /// </summary>
+        public string GetParentReferenceName()
+        {
+            XTextElement p = this.Parent;
+            while (p != null)
+            {
+                string name = p.GetReferenceName();
+                if (!string.IsNullOrEmpty(name))
+                {
+                    return name;
+                }
+                p = p.Parent;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Plain text of the object (no text unless a derived element has some)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public virtual string GetPlainText()
+        {
+            return this.Text;
+        }
+
+        /// <summary>
+        /// Vertical alignment of the object in its line
+        /// </summary>
+        public virtual VerticalAlignStyle GetVAlign()
+        {
+            return VerticalAlignStyle.Bottom;
+        }
+
+        /// <summary>
+        /// Measure the object. Its size is its own, so the base only marks the size valid.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public virtual void RefreshSize(XTextElementPaintEventArgs e)
+        {
+            this.SizeInvalid = false;
+        }
+
+        /// <summary>
+        /// Draw the object's content. The base draws nothing.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public virtual void DrawContent(XTextElementPaintEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Draw the object on a paint context. The base draws nothing.
+        /// </summary>
+        public virtual void z0rt(zzz.z0ZzZzbaj p0)
+        {
+        }
+
+        /// <summary>
+        /// Called after the object was loaded. The base clears the modified flag.
+        /// </summary>
+        public virtual void z0zr(ElementLoadEventArgs args)
+        {
+            this.Modified = false;
+        }
+
+        /// <summary>
+        /// Called when the object is loaded from HTML. The base keeps what the loader set.
+        /// </summary>
+        public virtual void LoadHtml(ElementLoadEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Write the object's data for saving. The base has none.
+        /// </summary>
+        public virtual void GetData(XTextElement.SaveDataEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Read the object's data when loading. The base has none.
+        /// </summary>
+        public virtual void SetData(ElementLoadEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Context in which the object's expressions are evaluated
+        /// </summary>
+        public virtual ExpressionContext CreateExpressionContext()
+        {
+            return null;
+        }
+    }
+}
