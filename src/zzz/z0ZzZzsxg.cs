@@ -109,6 +109,20 @@ namespace zzz
                     return Find("ReleaseDateAttribute");
                 case z0ZzZzmvg.z0idj:
                     return Find("SelectionHighlightMode");
+                case z0ZzZzmvg.z0xfj:
+                    return Find("ShapeDocument");
+                case z0ZzZzmvg.z0xtj:
+                    return Find("ShapeElement");
+                case z0ZzZzmvg.z0qqh:
+                    return Find("ShapeEllipseElement");
+                case z0ZzZzmvg.z0czk:
+                    return Find("ShapeLineElement");
+                case z0ZzZzmvg.z0dkh:
+                    return Find("ShapeLinesElement");
+                case z0ZzZzmvg.z0nnk:
+                    return Find("ShapePolygonElement");
+                case z0ZzZzmvg.z0ygh:
+                    return Find("ShapeRectangleElement");
                 case z0ZzZzmvg.z0xuk:
                     return Find("TextRenderStyle");
                 case z0ZzZzmvg.z0upj:
@@ -141,15 +155,11 @@ namespace zzz
                     return Find("XTextDocument");
                 case z0ZzZzmvg.z0kij:
                     return Find("XTextDocument");
-                case z0ZzZzmvg.z0xfj:
-                    return Find("XTextDocument");
                 case z0ZzZzmvg.z0bwj:
                     return Find("XTextElement");
                 case z0ZzZzmvg.z0izj:
                     return Find("XTextElement");
                 case z0ZzZzmvg.z0lbj:
-                    return Find("XTextElement");
-                case z0ZzZzmvg.z0xtj:
                     return Find("XTextElement");
                 case z0ZzZzmvg.z0swk:
                     return Find("XTextFieldElementBase");
@@ -167,16 +177,14 @@ namespace zzz
                     return Find("XTextInputFieldElementBase");
                 case z0ZzZzmvg.z0kwk:
                     return Find("XTextMedicalExpressionFieldElement");
-                case z0ZzZzmvg.z0ygh:
-                    return Find("XTextShapeElement");
                 case z0ZzZzmvg.z0rmj:
                     return Find("XTextSubDocumentElement");
                 case z0ZzZzmvg.z0hok:
                     return Find("XTextTableElement");
-                case z0ZzZzmvg.z0atj:
-                    return Find("z0ZzZzcek");
                 case z0ZzZzmvg.z0vuj:
                     return Find("z0ZzZzlph");
+                case z0ZzZzmvg.z0atj:
+                    return Find("z0ZzZzvek");
                 case z0ZzZzmvg.z0fsh:
                     return Find("z0ZzZzvyk");
                 case z0ZzZzmvg.z0gsk:
