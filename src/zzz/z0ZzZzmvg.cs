@@ -356,7 +356,7 @@ namespace zzz
         public const int z0gpk = 326;
         public const int z0gqh = 33554522;
         public const int z0gqj = 228;
-        public const int z0grh = 1900;
+        public const int z0grh = 2000;
         public const int z0grj = 330;
         public const int z0grk = 491;
         public const int z0gsk = 1;
@@ -996,7 +996,7 @@ namespace zzz
         public const int z0tlj = 352;
         public const int z0tnj = 761;
         public const int z0tnk = 16;
-        public const int z0toh = 2100;
+        public const int z0toh = 1900;
         public const int z0toj = 33554684;
         public const int z0tok = 49;
         public const int z0tph = 2200;
