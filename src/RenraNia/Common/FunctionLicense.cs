@@ -1,0 +1,21 @@
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+
+namespace RenraNia.Common
+{
+    /// <summary>
+    /// Licence gate asked by number; answers through the shared feature gate zzz.z0ZzZzzaj.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    [ComVisible(false)]
+    public static class FunctionLicense
+    {
+        /// <summary>
+        /// Whether the licence enables function number code.
+        /// </summary>
+        public static bool IsFunctionEnabled(int code)
+        {
+            return zzz.z0ZzZzzaj.z0zfk(code);
+        }
+    }
+}
