@@ -2,7 +2,7 @@ using System.Web;
 
 namespace zzz
 {
-    internal class EncodedStrings
+    internal partial class EncodedStrings
     {
         /// <summary>
         /// Fetched once when the class is first used, then shared by all nine accessors.

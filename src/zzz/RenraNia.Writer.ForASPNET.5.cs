@@ -376,7 +376,7 @@ namespace zzz
     /// <summary>
     /// 字节数组及其索引位置。
     /// </summary>
-    internal struct ByteSegment
+    internal partial struct ByteSegment
     {
         /// <summary>
         /// 字节数组。

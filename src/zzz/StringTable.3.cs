@@ -4,7 +4,7 @@ namespace zzz;
 /// Each getter passes an offset, a length and a number describing a slice of _data. The slices run
 /// back to back from 0 to 398 without overlap, so a new entry must use bytes outside that range.
 /// </summary>
-internal class StringTable
+internal partial class StringTable
 {
 	/// <summary>
 	/// Read once, when the type is first used.

@@ -4,7 +4,7 @@ namespace zzz
     /// Each method reads its own byte range of data, given as offset and length. Together the
     /// ranges cover bytes 0 to 487 with no gap or overlap, so a new entry has to start at 488.
     /// </summary>
-    internal class StringTable
+    internal partial class StringTable
     {
         internal static string String01()
         {

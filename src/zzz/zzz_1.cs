@@ -9,7 +9,7 @@ namespace zzz
     /// <summary>
     /// A view of Count bytes starting at Offset in Data. The array is shared, not copied.
     /// </summary>
-    internal struct ByteSegment
+    internal partial struct ByteSegment
     {
         public byte[] Data;
 

@@ -892,7 +892,7 @@ namespace zzz
     /// Each getter reads a fixed offset and length from one shared byte array. Unlike the bitmaps,
     /// nothing is cached, so every call decodes again and returns a new string.
     /// </summary>
-    internal class EncodedStrings
+    internal partial class EncodedStrings
     {
 
 
