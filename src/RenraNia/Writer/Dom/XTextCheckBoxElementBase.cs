@@ -1,0 +1,661 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Xml.Serialization;
+using RenraNia.Common;
+using RenraNia.Writer.Security;
+
+namespace RenraNia.Writer.Dom
+{
+    /// <summary>
+    /// Base of the check box and radio box elements
+    /// </summary>
+    [DCPublishAPI]
+    [Serializable]
+    [ComVisible(false)]
+    [XmlType("XCheckBoxBase")]
+    public abstract class XTextCheckBoxElementBase : XTextObjectElement
+    {
+        /// <summary>
+        /// Type of the element kind, for searching the document
+        /// </summary>
+        public static readonly Type ELEMENT_TYPE = typeof(XTextCheckBoxElementBase);
+
+        /// <summary>
+        /// Initialize object
+        /// </summary>
+        protected XTextCheckBoxElementBase()
+        {
+        }
+
+        /// <summary>
+        /// Kind of the element
+        /// </summary>
+        public override ElementType _ElementType
+        {
+            get
+            {
+                return ElementType.CheckRadioBox;
+            }
+        }
+
+        private bool _AutoHeightForMultiline = false;
+        /// <summary>
+        /// Whether a multi-line caption makes the element taller
+        /// </summary>
+        [DefaultValue(false)]
+        public bool AutoHeightForMultiline
+        {
+            get
+            {
+                return this._AutoHeightForMultiline;
+            }
+            set
+            {
+                this._AutoHeightForMultiline = value;
+            }
+        }
+
+        private System.Drawing.StringAlignment _CaptionAlign = System.Drawing.StringAlignment.Near;
+        /// <summary>
+        /// Alignment of the caption
+        /// </summary>
+        [DefaultValue(System.Drawing.StringAlignment.Near)]
+        public System.Drawing.StringAlignment CaptionAlign
+        {
+            get
+            {
+                return this._CaptionAlign;
+            }
+            set
+            {
+                this._CaptionAlign = value;
+            }
+        }
+
+        private bool _CheckAlignLeft = true;
+        /// <summary>
+        /// Whether the box stands left of the caption
+        /// </summary>
+        [DefaultValue(true)]
+        public bool CheckAlignLeft
+        {
+            get
+            {
+                return this._CheckAlignLeft;
+            }
+            set
+            {
+                this._CheckAlignLeft = value;
+            }
+        }
+
+        private RenderVisibility _CheckboxVisibility = RenderVisibility.All;
+        /// <summary>
+        /// Where the box itself is drawn
+        /// </summary>
+        [DefaultValue(RenderVisibility.All)]
+        public RenderVisibility CheckboxVisibility
+        {
+            get
+            {
+                return this._CheckboxVisibility;
+            }
+            set
+            {
+                this._CheckboxVisibility = value;
+            }
+        }
+
+        private CheckBoxControlStyle _ControlStyle = CheckBoxControlStyle.CheckBox;
+        /// <summary>
+        /// Whether the element looks like a check box or a radio box
+        /// </summary>
+        [DefaultValue(CheckBoxControlStyle.CheckBox)]
+        public CheckBoxControlStyle ControlStyle
+        {
+            get
+            {
+                return this._ControlStyle;
+            }
+            set
+            {
+                this._ControlStyle = value;
+            }
+        }
+
+        private object _DataBoundNode = null;
+        /// <summary>
+        /// Data source node the element was bound to
+        /// </summary>
+        [Browsable(false)]
+        public object DataBoundNode
+        {
+            get
+            {
+                return this._DataBoundNode;
+            }
+            set
+            {
+                this._DataBoundNode = value;
+            }
+        }
+
+        private bool _DataBoundNodeValueUsed = false;
+        /// <summary>
+        /// Whether the bound node's value was used
+        /// </summary>
+        [Browsable(false)]
+        public bool DataBoundNodeValueUsed
+        {
+            get
+            {
+                return this._DataBoundNodeValueUsed;
+            }
+            set
+            {
+                this._DataBoundNodeValueUsed = value;
+            }
+        }
+
+        private EnableState _EnableHighlight = EnableState.Enabled;
+        /// <summary>
+        /// Whether the element is highlighted
+        /// </summary>
+        [DefaultValue(EnableState.Enabled)]
+        public EnableState EnableHighlight
+        {
+            get
+            {
+                return this._EnableHighlight;
+            }
+            set
+            {
+                this._EnableHighlight = value;
+            }
+        }
+
+        private RenraNia.Writer.Expression.EventExpressionInfoList _EventExpressions = null;
+        /// <summary>
+        /// Expressions run on the element's events
+        /// </summary>
+        [DefaultValue(null)]
+        public RenraNia.Writer.Expression.EventExpressionInfoList EventExpressions
+        {
+            get
+            {
+                return this._EventExpressions;
+            }
+            set
+            {
+                this._EventExpressions = value;
+            }
+        }
+
+        private string _PrintTextForChecked = null;
+        /// <summary>
+        /// Text printed in place of a checked box
+        /// </summary>
+        [DefaultValue(null)]
+        public string PrintTextForChecked
+        {
+            get
+            {
+                return this._PrintTextForChecked;
+            }
+            set
+            {
+                this._PrintTextForChecked = value;
+            }
+        }
+
+        private string _PrintTextForUnChecked = null;
+        /// <summary>
+        /// Text printed in place of an unchecked box
+        /// </summary>
+        [DefaultValue(null)]
+        public string PrintTextForUnChecked
+        {
+            get
+            {
+                return this._PrintTextForUnChecked;
+            }
+            set
+            {
+                this._PrintTextForUnChecked = value;
+            }
+        }
+
+        private bool _Readonly = false;
+        /// <summary>
+        /// Whether the user may not change the state
+        /// </summary>
+        [DefaultValue(false)]
+        public bool Readonly
+        {
+            get
+            {
+                return this._Readonly;
+            }
+            set
+            {
+                this._Readonly = value;
+            }
+        }
+
+        private bool _Requried = false;
+        /// <summary>
+        /// Whether the user must check the element (or one of its group)
+        /// </summary>
+        [DefaultValue(false)]
+        public bool Requried
+        {
+            get
+            {
+                return this._Requried;
+            }
+            set
+            {
+                this._Requried = value;
+            }
+        }
+
+        private string _CheckValue = null;
+        /// <summary>
+        /// Value the element stands for when it is checked
+        /// </summary>
+        [DefaultValue(null)]
+        public string CheckValue
+        {
+            get
+            {
+                return this._CheckValue;
+            }
+            set
+            {
+                this._CheckValue = value;
+            }
+        }
+
+        private string _GroupName = null;
+        /// <summary>
+        /// Name of the group; radio boxes of one group exclude each other
+        /// </summary>
+        [DefaultValue(null)]
+        public string GroupName
+        {
+            get
+            {
+                return this._GroupName;
+            }
+            set
+            {
+                this._GroupName = value;
+            }
+        }
+
+        private bool _CheckBoxVisible = true;
+        /// <summary>
+        /// Whether the box is drawn
+        /// </summary>
+        [DefaultValue(true)]
+        public bool CheckBoxVisible
+        {
+            get
+            {
+                return this._CheckBoxVisible;
+            }
+            set
+            {
+                this._CheckBoxVisible = value;
+            }
+        }
+
+        private bool _DefaultCheckedForValueBinding = false;
+        /// <summary>
+        /// State used when the bound value is missing
+        /// </summary>
+        [DefaultValue(false)]
+        public bool DefaultCheckedForValueBinding
+        {
+            get
+            {
+                return this._DefaultCheckedForValueBinding;
+            }
+            set
+            {
+                this._DefaultCheckedForValueBinding = value;
+            }
+        }
+
+        private bool _WebClientSelected = false;
+        /// <summary>
+        /// Whether the element is selected in the web client
+        /// </summary>
+        [Browsable(false)]
+        public bool WebClientSelected
+        {
+            get
+            {
+                return this._WebClientSelected;
+            }
+            set
+            {
+                this._WebClientSelected = value;
+            }
+        }
+
+        private string _Caption = null;
+        /// <summary>
+        /// Caption shown beside the box
+        /// </summary>
+        [DefaultValue(null)]
+        public string Caption
+        {
+            get
+            {
+                return this._Caption;
+            }
+            set
+            {
+                this._Caption = value;
+            }
+        }
+
+        private bool _Checked = false;
+        /// <summary>
+        /// Whether the element is checked. Checking a radio box unchecks the others of its group.
+        /// </summary>
+        [DefaultValue(false)]
+        public bool Checked
+        {
+            get
+            {
+                return this._Checked;
+            }
+            set
+            {
+                if (this._Checked != value)
+                {
+                    this._Checked = value;
+                    this._StateVersion++;
+                    if (value && this.ControlStyle == CheckBoxControlStyle.RadioBox)
+                    {
+                        foreach (XTextCheckBoxElementBase e in this.GetElementsInSameGroup())
+                        {
+                            if (e != this && e._Checked)
+                            {
+                                e._Checked = false;
+                                e._StateVersion++;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// The element's main true/false state is its checked state
+        /// </summary>
+        public override bool ObjectBooleanState
+        {
+            get
+            {
+                return this.Checked;
+            }
+            set
+            {
+                this.Checked = value;
+            }
+        }
+
+        /// <summary>
+        /// Whether the element is checked
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public bool isChecked
+        {
+            get
+            {
+                return this._Checked;
+            }
+        }
+
+        /// <summary>
+        /// Set the checked state as the user does: the change marks the element modified.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public bool EditorChecked
+        {
+            get
+            {
+                return this.Checked;
+            }
+            set
+            {
+                if (this.Checked != value)
+                {
+                    this.Checked = value;
+                    this.Modified = true;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Set the checked state without touching the group or the modified flag
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public bool InnerEditorChecked
+        {
+            get
+            {
+                return this._Checked;
+            }
+            set
+            {
+                this._Checked = value;
+            }
+        }
+
+        /// <summary>
+        /// Whether the element is checked
+        /// </summary>
+        public bool GetChecked()
+        {
+            return this._Checked;
+        }
+
+        /// <summary>
+        /// The checked state, for copying to another element
+        /// </summary>
+        public bool GetCheckedValue()
+        {
+            return this._Checked;
+        }
+
+        /// <summary>
+        /// Set the checked state copied from another element
+        /// </summary>
+        public void SetCheckedValue(bool value)
+        {
+            this.Checked = value;
+        }
+
+        /// <summary>
+        /// Whether the state changed since the element was loaded
+        /// </summary>
+        public bool IsModified()
+        {
+            return this.Modified;
+        }
+
+        private int _StateVersion = 0;
+        /// <summary>
+        /// Counter raised at each change of the checked state
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public int StateVersion
+        {
+            get
+            {
+                return this._StateVersion;
+            }
+        }
+
+        private UserHistoryInfoList _UserTrace = null;
+        /// <summary>
+        /// Who changed the element's state, oldest first
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public UserHistoryInfoList UserTrace
+        {
+            get
+            {
+                return this._UserTrace;
+            }
+        }
+
+        /// <summary>
+        /// Replace the list of who changed the element's state
+        /// </summary>
+        public void SetUserTrace(UserHistoryInfoList list)
+        {
+            this._UserTrace = list;
+        }
+
+        private string _ModifierUserID = null;
+        private string _ModifierUserName = null;
+        /// <summary>
+        /// Record who changed the element last
+        /// </summary>
+        public void SetModifier(string userID, string userName)
+        {
+            this._ModifierUserID = userID;
+            this._ModifierUserName = userName;
+        }
+
+        /// <summary>
+        /// Name under which the browser client knows the element: its name, else its ID
+        /// </summary>
+        public string GetClientName()
+        {
+            return string.IsNullOrEmpty(this.Name) ? this.ID : this.Name;
+        }
+
+        /// <summary>
+        /// Value of the element as a script literal: its check value, or its ID when it has none
+        /// </summary>
+        public string GetValueForScript()
+        {
+            string v = this.CheckValue == null ? this.ID : this.CheckValue;
+            return v == null ? string.Empty : v.Replace("\\", "\\\\").Replace("'", "\\'");
+        }
+
+        /// <summary>
+        /// Elements of the document that share this element's group name (or its name when it
+        /// has no group), this one included.
+        /// </summary>
+        public XTextElementList GetElementsInSameGroup()
+        {
+            XTextElementList list = new XTextElementList();
+            XTextDocument document = this.OwnerDocument;
+            string group = string.IsNullOrEmpty(this.GroupName) ? this.Name : this.GroupName;
+            if (document == null || string.IsNullOrEmpty(group))
+            {
+                list.Add(this);
+                return list;
+            }
+            foreach (XTextCheckBoxElementBase e in document.GetElementsByType(ELEMENT_TYPE))
+            {
+                string g = string.IsNullOrEmpty(e.GroupName) ? e.Name : e.GroupName;
+                if (g == group)
+                {
+                    list.Add(e);
+                }
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// Check values of the checked elements of the document with this element's name,
+        /// joined by the separator.
+        /// </summary>
+        public string GetAllValueInDocument(char separator)
+        {
+            XTextDocument document = this.OwnerDocument;
+            if (document == null)
+            {
+                return this._Checked ? this.CheckValue : null;
+            }
+            StringBuilder str = new StringBuilder();
+            foreach (XTextCheckBoxElementBase e in document.GetElementsByType(ELEMENT_TYPE))
+            {
+                if (e.Name == this.Name && e._Checked)
+                {
+                    if (str.Length > 0)
+                    {
+                        str.Append(separator);
+                    }
+                    str.Append(e.CheckValue);
+                }
+            }
+            return str.ToString();
+        }
+
+        /// <summary>
+        /// Describe the element's value for a form: its check value when checked, else null.
+        /// </summary>
+        public FieldValueDescriptor GetFieldValueDescriptor()
+        {
+            FieldValueDescriptor desc = new FieldValueDescriptor();
+            desc.ID = this.ID;
+            desc.Name = this.GetClientName();
+            desc.Element = this;
+            desc.Value = this._Checked ? (this.CheckValue == null ? "true" : this.CheckValue) : null;
+            if (this.ValueBinding != null)
+            {
+                desc.DataSource = this.ValueBinding.DataSource;
+                desc.BindingPath = this.ValueBinding.BindingPath;
+            }
+            return desc;
+        }
+
+        /// <summary>
+        /// Put a form value into the element: it is checked when the value equals its check
+        /// value (or "true" when it has none). Returns true when the state changed.
+        /// </summary>
+        public bool Edit_SetFormFieldValue(FieldValueDescriptor desc, bool logUndo)
+        {
+            if (desc == null)
+            {
+                return false;
+            }
+            string v = this.CheckValue == null ? "true" : this.CheckValue;
+            bool check = string.Equals(desc.Value, v, StringComparison.OrdinalIgnoreCase);
+            if (check == this._Checked)
+            {
+                return false;
+            }
+            this.EditorChecked = check;
+            return true;
+        }
+
+        /// <summary>
+        /// Tell the containers holding the element that its content changed
+        /// </summary>
+        public void RaiseDocumentContentChanged(object sender, ContentChangedEventArgs args)
+        {
+            XTextContainerElement p = this.Parent as XTextContainerElement;
+            if (p != null)
+            {
+                p.DocumentContentChanged(args);
+            }
+        }
+    }
+}

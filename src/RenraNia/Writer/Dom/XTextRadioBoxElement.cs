@@ -1,0 +1,25 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Xml.Serialization;
+using RenraNia.Common;
+
+namespace RenraNia.Writer.Dom
+{
+    /// <summary>
+    /// Radio box element: checking it unchecks the other radio boxes of its group
+    /// </summary>
+    [DCPublishAPI]
+    [Serializable]
+    [ComVisible(false)]
+    [XmlType("XRadioBox")]
+    public class XTextRadioBoxElement : XTextCheckBoxElementBase
+    {
+        /// <summary>
+        /// Initialize object
+        /// </summary>
+        public XTextRadioBoxElement()
+        {
+            this.ControlStyle = CheckBoxControlStyle.RadioBox;
+        }
+    }
+}
