@@ -556,6 +556,30 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Set attributes from text of the form "name1=value1;name2=value2". Parts without "="
+        /// are skipped.
+        /// </summary>
+        public void SetAttributesString(string text)
+        {
+            if (string.IsNullOrEmpty(text))
+            {
+                return;
+            }
+            if (this.Attributes == null)
+            {
+                this.Attributes = new XAttributeList();
+            }
+            foreach (string part in text.Split(';'))
+            {
+                int index = part.IndexOf('=');
+                if (index > 0)
+                {
+                    this.Attributes.SetValue(part.Substring(0, index).Trim(), part.Substring(index + 1));
+                }
+            }
+        }
+
+        /// <summary>
         /// Plain text of the object (no text unless a derived element has some)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -1,0 +1,223 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Runtime.InteropServices;
+using System.Xml.Serialization;
+using RenraNia.Common;
+
+namespace RenraNia.Writer.Dom
+{
+    /// <summary>
+    /// Horizontal line element: a line across the text width
+    /// </summary>
+    [DCPublishAPI]
+    [Serializable]
+    [ComVisible(false)]
+    [XmlType("XHorizontalLine")]
+    public class XTextHorizontalLineElement : XTextObjectElement
+    {
+        /// <summary>
+        /// Initialize object
+        /// </summary>
+        public XTextHorizontalLineElement()
+        {
+        }
+
+        private float _LineLengthInCM = 0;
+        /// <summary>
+        /// Length of the line in centimetres; 0 spans the whole width
+        /// </summary>
+        [DefaultValue(0f)]
+        public float LineLengthInCM
+        {
+            get
+            {
+                return this._LineLengthInCM;
+            }
+            set
+            {
+                this._LineLengthInCM = value;
+            }
+        }
+
+        private System.Drawing.Drawing2D.DashStyle _LineStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+        /// <summary>
+        /// Dash style of the line
+        /// </summary>
+        [DefaultValue(System.Drawing.Drawing2D.DashStyle.Solid)]
+        public System.Drawing.Drawing2D.DashStyle LineStyle
+        {
+            get
+            {
+                return this._LineStyle;
+            }
+            set
+            {
+                this._LineStyle = value;
+            }
+        }
+
+        private float _Angle = 0;
+        /// <summary>
+        /// Angle of the line
+        /// </summary>
+        [DefaultValue(0f)]
+        public float Angle
+        {
+            get
+            {
+                return this._Angle;
+            }
+            set
+            {
+                this._Angle = value;
+            }
+        }
+
+        private bool _Editable = true;
+        /// <summary>
+        /// Whether the user may edit the line
+        /// </summary>
+        [DefaultValue(true)]
+        public bool Editable
+        {
+            get
+            {
+                return this._Editable;
+            }
+            set
+            {
+                this._Editable = value;
+            }
+        }
+
+        private string _Field = null;
+        /// <summary>
+        /// Name of the data field
+        /// </summary>
+        [DefaultValue(null)]
+        public string Field
+        {
+            get
+            {
+                return this._Field;
+            }
+            set
+            {
+                this._Field = value;
+            }
+        }
+
+        private string _GUID = null;
+        /// <summary>
+        /// Global identifier of the line
+        /// </summary>
+        [DefaultValue(null)]
+        public string GUID
+        {
+            get
+            {
+                return this._GUID;
+            }
+            set
+            {
+                this._GUID = value;
+            }
+        }
+
+        private string _Key = null;
+        /// <summary>
+        /// Key of the line
+        /// </summary>
+        [DefaultValue(null)]
+        public string Key
+        {
+            get
+            {
+                return this._Key;
+            }
+            set
+            {
+                this._Key = value;
+            }
+        }
+
+        private float _Opacity = 1;
+        /// <summary>
+        /// Opacity of the line, from 0 to 1
+        /// </summary>
+        [DefaultValue(1f)]
+        public float Opacity
+        {
+            get
+            {
+                return this._Opacity;
+            }
+            set
+            {
+                this._Opacity = value;
+            }
+        }
+
+        private string _Source = null;
+        /// <summary>
+        /// Source of the line
+        /// </summary>
+        [DefaultValue(null)]
+        public string Source
+        {
+            get
+            {
+                return this._Source;
+            }
+            set
+            {
+                this._Source = value;
+            }
+        }
+
+        private RenraNia.Drawing.VerticalAlignStyle _VerticalAlign = RenraNia.Drawing.VerticalAlignStyle.Middle;
+        /// <summary>
+        /// Vertical alignment of the line
+        /// </summary>
+        [DefaultValue(RenraNia.Drawing.VerticalAlignStyle.Middle)]
+        public RenraNia.Drawing.VerticalAlignStyle VerticalAlign
+        {
+            get
+            {
+                return this._VerticalAlign;
+            }
+            set
+            {
+                this._VerticalAlign = value;
+            }
+        }
+
+        /// <summary>Set the angle (the reader calls this)</summary>
+        public void SetAngle(float value) { this.Angle = value; }
+        /// <summary>Set whether the user may edit the line (the reader calls this)</summary>
+        public void SetEditable(bool value) { this.Editable = value; }
+        /// <summary>Set the data field (the reader calls this)</summary>
+        public void SetField(string value) { this.Field = value; }
+        /// <summary>Set the global identifier (the reader calls this)</summary>
+        public void SetGUID(string value) { this.GUID = value; }
+        /// <summary>Set the key (the reader calls this)</summary>
+        public void SetKey(string value) { this.Key = value; }
+        /// <summary>Set the opacity (the reader calls this)</summary>
+        public void SetOpacity(float value) { this.Opacity = value; }
+        /// <summary>Set the source (the reader calls this)</summary>
+        public void SetSource(string value) { this.Source = value; }
+        /// <summary>Set the vertical alignment (the reader calls this with the parsed enum value)</summary>
+        public void SetVerticalAlign(object value) { this.VerticalAlign = (RenraNia.Drawing.VerticalAlignStyle)value; }
+        /// <summary>Set the description (the reader calls this)</summary>
+        public void SetDescription(string value) { this.Description = value; }
+        /// <summary>Set the data to emit (the reader calls this)</summary>
+        public void SetDataSource(RenraNia.Writer.Data.DCEmitDataSource value) { this.EmitDataSource = value; }
+        /// <summary>Set the property expressions (the reader calls this)</summary>
+        public void SetPropertyExpressions(PropertyExpressionInfoList value) { this.PropertyExpressions = value; }
+        /// <summary>Set the scripts (the reader calls this)</summary>
+        public void SetScripts(RenraNia.Writer.Script.VBScriptItemList value) { this.ScriptItems = value; }
+        /// <summary>Set the tag (the reader calls this)</summary>
+        public void SetTag(string value) { this.Tag = value; }
+    }
+}
