@@ -75,6 +75,114 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        private Color _TextColor = Color.Transparent;
+        /// <summary>
+        /// Colour of the field's text; transparent leaves the style's colour
+        /// </summary>
+        [XmlIgnore]
+        public Color TextColor
+        {
+            get
+            {
+                return this._TextColor;
+            }
+            set
+            {
+                this._TextColor = value;
+            }
+        }
+
+        /// <summary>
+        /// Text colour as text (#RRGGBB), for serialization; null when transparent
+        /// </summary>
+        [DefaultValue(null)]
+        public string TextColorString
+        {
+            get
+            {
+                return ColorToString(this._TextColor);
+            }
+            set
+            {
+                this._TextColor = StringToColor(value);
+            }
+        }
+
+        /// <summary>
+        /// Border colour as text (#RRGGBB), for serialization; null when transparent
+        /// </summary>
+        [DefaultValue(null)]
+        public string BorderElementColorValue
+        {
+            get
+            {
+                return ColorToString(this._BorderColor);
+            }
+            set
+            {
+                this._BorderColor = StringToColor(value);
+            }
+        }
+
+        /// <summary>
+        /// Background text colour as text (#RRGGBB), for serialization; null when transparent
+        /// </summary>
+        [DefaultValue(null)]
+        public string BackgroundTextColorString
+        {
+            get
+            {
+                return ColorToString(this._BackgroundTextColor);
+            }
+            set
+            {
+                this._BackgroundTextColor = StringToColor(value);
+            }
+        }
+
+        private static string ColorToString(Color c)
+        {
+            if (c.A == 0)
+            {
+                return null;
+            }
+            if (c.A == 255)
+            {
+                return ColorTranslator.ToHtml(Color.FromArgb(c.R, c.G, c.B));
+            }
+            return "#" + c.ToArgb().ToString("X8");
+        }
+
+        private static Color StringToColor(string text)
+        {
+            if (string.IsNullOrEmpty(text))
+            {
+                return Color.Transparent;
+            }
+            if (text.Length == 9 && text[0] == '#')
+            {
+                return Color.FromArgb(int.Parse(text.Substring(1), System.Globalization.NumberStyles.HexNumber));
+            }
+            return ColorTranslator.FromHtml(text);
+        }
+
+        private RenraNia.Writer.Expression.EventExpressionInfoList _EventExpressions = null;
+        /// <summary>
+        /// Expressions run on the field's events
+        /// </summary>
+        [DefaultValue(null)]
+        public RenraNia.Writer.Expression.EventExpressionInfoList EventExpressions
+        {
+            get
+            {
+                return this._EventExpressions;
+            }
+            set
+            {
+                this._EventExpressions = value;
+            }
+        }
+
         private int _BorderTextDirection = 2;
         /// <summary>
         /// Direction of the border texts: 0 vertical, 1 horizontal, other values follow the font.

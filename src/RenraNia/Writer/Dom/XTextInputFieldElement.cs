@@ -211,23 +211,6 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        private RenraNia.Data.ValueFormater _DisplayFormat = null;
-        /// <summary>
-        /// Format in which the value is shown
-        /// </summary>
-        [DefaultValue(null)]
-        public RenraNia.Data.ValueFormater DisplayFormat
-        {
-            get
-            {
-                return this._DisplayFormat;
-            }
-            set
-            {
-                this._DisplayFormat = value;
-            }
-        }
-
         private string _DisplayText = null;
         /// <summary>
         /// Text shown in place of the value
@@ -432,40 +415,6 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        private string _InnerValue = null;
-        /// <summary>
-        /// Value of the field (the text is what is shown)
-        /// </summary>
-        [DefaultValue(null)]
-        public string InnerValue
-        {
-            get
-            {
-                return this._InnerValue;
-            }
-            set
-            {
-                this._InnerValue = value;
-            }
-        }
-
-        private DCBooleanValueHasDefault _LabelVisible = DCBooleanValueHasDefault.Default;
-        /// <summary>
-        /// Whether the field's label is shown
-        /// </summary>
-        [DefaultValue(DCBooleanValueHasDefault.Default)]
-        public DCBooleanValueHasDefault LabelVisible
-        {
-            get
-            {
-                return this._LabelVisible;
-            }
-            set
-            {
-                this._LabelVisible = value;
-            }
-        }
-
         private RenraNia.Writer.Data.ListItemCollection _LastSelectedListItems = null;
         /// <summary>
         /// List items the user selected last
@@ -653,23 +602,6 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        private float _SpecifyWidth = 0;
-        /// <summary>
-        /// Fixed width of the field; 0 lets the content decide
-        /// </summary>
-        [DefaultValue(0f)]
-        public float SpecifyWidth
-        {
-            get
-            {
-                return this._SpecifyWidth;
-            }
-            set
-            {
-                this._SpecifyWidth = value;
-            }
-        }
-
         private DCVisibleState _StateTagVisible = DCVisibleState.Default;
         /// <summary>
         /// Whether the state tag is visible
@@ -769,57 +701,6 @@ namespace RenraNia.Writer.Dom
             set
             {
                 this._ViewEncryptType = value;
-            }
-        }
-
-        private string _BackgroundTextColorString = null;
-        /// <summary>
-        /// Colour of the background text, as text
-        /// </summary>
-        [DefaultValue(null)]
-        public string BackgroundTextColorString
-        {
-            get
-            {
-                return this._BackgroundTextColorString;
-            }
-            set
-            {
-                this._BackgroundTextColorString = value;
-            }
-        }
-
-        private string _BorderElementColorValue = null;
-        /// <summary>
-        /// Colour of the border elements, as text
-        /// </summary>
-        [DefaultValue(null)]
-        public string BorderElementColorValue
-        {
-            get
-            {
-                return this._BorderElementColorValue;
-            }
-            set
-            {
-                this._BorderElementColorValue = value;
-            }
-        }
-
-        private string _TextColorString = null;
-        /// <summary>
-        /// Colour of the text, as text
-        /// </summary>
-        [DefaultValue(null)]
-        public string TextColorString
-        {
-            get
-            {
-                return this._TextColorString;
-            }
-            set
-            {
-                this._TextColorString = value;
             }
         }
 
@@ -1040,23 +921,6 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        private ContentReadonlyState _ContentReadonly = ContentReadonlyState.Inherit;
-        /// <summary>
-        /// Whether the field's content is read-only
-        /// </summary>
-        [DefaultValue(ContentReadonlyState.Inherit)]
-        public ContentReadonlyState ContentReadonly
-        {
-            get
-            {
-                return this._ContentReadonly;
-            }
-            set
-            {
-                this._ContentReadonly = value;
-            }
-        }
-
         private Color _BackColor = Color.Transparent;
         /// <summary>
         /// Background colour of the field
@@ -1071,40 +935,6 @@ namespace RenraNia.Writer.Dom
             set
             {
                 this._BackColor = value;
-            }
-        }
-
-        private Color _TextColor = Color.Transparent;
-        /// <summary>
-        /// Colour of the field's text; transparent leaves the style's colour
-        /// </summary>
-        [XmlIgnore]
-        public Color TextColor
-        {
-            get
-            {
-                return this._TextColor;
-            }
-            set
-            {
-                this._TextColor = value;
-            }
-        }
-
-        private EventExpressionInfoList _EventExpressions = null;
-        /// <summary>
-        /// Expressions run on the field's events
-        /// </summary>
-        [DefaultValue(null)]
-        public EventExpressionInfoList EventExpressions
-        {
-            get
-            {
-                return this._EventExpressions;
-            }
-            set
-            {
-                this._EventExpressions = value;
             }
         }
 
@@ -1208,9 +1038,9 @@ namespace RenraNia.Writer.Dom
         /// <param name="viewOptions">View options</param>
         public Color GetTextColor(Color color, RuntimeDocumentContentStyle style, bool forPrint, DocumentViewOptions viewOptions)
         {
-            if (this.EnableFieldTextColor && this._TextColor.A != 0)
+            if (this.EnableFieldTextColor && this.TextColor.A != 0)
             {
-                return this._TextColor;
+                return this.TextColor;
             }
             return color;
         }

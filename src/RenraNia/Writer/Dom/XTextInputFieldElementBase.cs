@@ -277,6 +277,92 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        private RenraNia.Data.ValueFormater _DisplayFormat = null;
+        /// <summary>
+        /// Format in which the value is shown
+        /// </summary>
+        [DefaultValue(null)]
+        public RenraNia.Data.ValueFormater DisplayFormat
+        {
+            get
+            {
+                return this._DisplayFormat;
+            }
+            set
+            {
+                this._DisplayFormat = value;
+            }
+        }
+
+        private ContentReadonlyState _ContentReadonly = ContentReadonlyState.Inherit;
+        /// <summary>
+        /// Whether the field's content is read-only
+        /// </summary>
+        [DefaultValue(ContentReadonlyState.Inherit)]
+        public ContentReadonlyState ContentReadonly
+        {
+            get
+            {
+                return this._ContentReadonly;
+            }
+            set
+            {
+                this._ContentReadonly = value;
+            }
+        }
+
+        private string _InnerValue = null;
+        /// <summary>
+        /// Value of the field (the text is what is shown)
+        /// </summary>
+        [DefaultValue(null)]
+        public string InnerValue
+        {
+            get
+            {
+                return this._InnerValue;
+            }
+            set
+            {
+                this._InnerValue = value;
+            }
+        }
+
+        private float _SpecifyWidth = 0;
+        /// <summary>
+        /// Fixed width of the field; 0 lets the content decide
+        /// </summary>
+        [DefaultValue(0f)]
+        public float SpecifyWidth
+        {
+            get
+            {
+                return this._SpecifyWidth;
+            }
+            set
+            {
+                this._SpecifyWidth = value;
+            }
+        }
+
+        private DCBooleanValueHasDefault _LabelVisible = DCBooleanValueHasDefault.Default;
+        /// <summary>
+        /// Whether the field's label is shown
+        /// </summary>
+        [DefaultValue(DCBooleanValueHasDefault.Default)]
+        public DCBooleanValueHasDefault LabelVisible
+        {
+            get
+            {
+                return this._LabelVisible;
+            }
+            set
+            {
+                this._LabelVisible = value;
+            }
+        }
+
+
         /// <summary>
         /// Prompt text shown while the field is empty
         /// </summary>

@@ -1,0 +1,94 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+using System.Xml.Serialization;
+using RenraNia.Common;
+using RenraNia.Writer.Dom;
+
+namespace RenraNia.Writer.Extension.Medical
+{
+    /// <summary>
+    /// Medical expression field: a field whose values are laid out as a medical formula
+    /// </summary>
+    [DCPublishAPI]
+    [Serializable]
+    [ComVisible(false)]
+    [XmlType("XMedicalExpressionField")]
+    public class XTextMedicalExpressionFieldElement : XTextInputFieldElementBase
+    {
+        /// <summary>
+        /// Initialize object
+        /// </summary>
+        public XTextMedicalExpressionFieldElement()
+        {
+        }
+
+        private bool _EditValueInDialog = true;
+        /// <summary>
+        /// Whether the value is edited in a dialog
+        /// </summary>
+        [DefaultValue(true)]
+        public bool EditValueInDialog
+        {
+            get
+            {
+                return this._EditValueInDialog;
+            }
+            set
+            {
+                this._EditValueInDialog = value;
+            }
+        }
+
+        private MedicalExpressionStyle _ExpressionStyle = MedicalExpressionStyle.FourValues;
+        /// <summary>
+        /// Layout of the expression's values
+        /// </summary>
+        [DefaultValue(MedicalExpressionStyle.FourValues)]
+        public MedicalExpressionStyle ExpressionStyle
+        {
+            get
+            {
+                return this._ExpressionStyle;
+            }
+            set
+            {
+                this._ExpressionStyle = value;
+            }
+        }
+
+        private RenraNia.Drawing.VerticalAlignStyle _VAlign = RenraNia.Drawing.VerticalAlignStyle.Middle;
+        /// <summary>
+        /// Vertical alignment of the expression in its line
+        /// </summary>
+        [DefaultValue(RenraNia.Drawing.VerticalAlignStyle.Middle)]
+        public RenraNia.Drawing.VerticalAlignStyle VAlign
+        {
+            get
+            {
+                return this._VAlign;
+            }
+            set
+            {
+                this._VAlign = value;
+            }
+        }
+
+        private string _InnerSerializeText = null;
+        /// <summary>
+        /// Text of the expression as it is saved
+        /// </summary>
+        [Browsable(false)]
+        public string InnerSerializeText
+        {
+            get
+            {
+                return this._InnerSerializeText;
+            }
+            set
+            {
+                this._InnerSerializeText = value;
+            }
+        }
+    }
+}
