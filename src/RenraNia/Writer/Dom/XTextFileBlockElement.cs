@@ -23,6 +23,23 @@ namespace RenraNia.Writer.Dom
         {
         }
 
+        private string _EventTemplateName = null;
+        /// <summary>
+        /// Name of the event template the block uses
+        /// </summary>
+        [DefaultValue(null)]
+        public string EventTemplateName
+        {
+            get
+            {
+                return this._EventTemplateName;
+            }
+            set
+            {
+                this._EventTemplateName = value;
+            }
+        }
+
         private FileContentSource _ContentSource = null;
         /// <summary>
         /// The file's content and where it came from

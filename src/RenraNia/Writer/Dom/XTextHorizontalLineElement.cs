@@ -23,6 +23,23 @@ namespace RenraNia.Writer.Dom
         {
         }
 
+        private string _Description = null;
+        /// <summary>
+        /// Description of the line
+        /// </summary>
+        [DefaultValue(null)]
+        public string Description
+        {
+            get
+            {
+                return this._Description;
+            }
+            set
+            {
+                this._Description = value;
+            }
+        }
+
         private float _LineLengthInCM = 0;
         /// <summary>
         /// Length of the line in centimetres; 0 spans the whole width

@@ -409,13 +409,13 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        private DCList<XImageValue> _ImageList = null;
+        private XImageValueList _ImageList = null;
         /// <summary>
         /// Several images, one of them shown by index
         /// </summary>
         [XmlIgnore]
         [Browsable(false)]
-        public DCList<XImageValue> ImageList
+        public XImageValueList ImageList
         {
             get
             {
@@ -566,6 +566,22 @@ namespace RenraNia.Writer.Dom
                 img._Image = this._Image.Clone();
             }
             return img;
+        }
+    }
+
+    /// <summary>
+    /// List of images of which an element shows one by index
+    /// </summary>
+    [Serializable]
+    [ComVisible(false)]
+    public class XImageValueList : DCList<XImageValue>
+    {
+        /// <summary>
+        /// Image at the index, or null when the index is out of range
+        /// </summary>
+        public XImageValue GetItem(int index)
+        {
+            return this.SafeGet(index);
         }
     }
 }

@@ -393,14 +393,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Called before the field's content is loaded. The base does nothing.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual void BeforeLoad(ElementLoadEventArgs e)
-        {
-        }
-
-        /// <summary>
         /// Fast input mode as its integer value
         /// </summary>
         public int GetFastInputMode()

@@ -31,7 +31,6 @@ namespace RenraNia.Writer.Dom
         /// Name of the object
         /// </summary>
         [DefaultValue(null)]
-        [HtmlAttribute]
         public virtual string Name
         {
             get
@@ -62,6 +61,42 @@ namespace RenraNia.Writer.Dom
             set
             {
                 this._LinkInfo = value;
+            }
+        }
+
+        private RenraNia.Writer.Script.VBScriptItemList _ScriptItems = null;
+        /// <summary>
+        /// Scripts of the object
+        /// </summary>
+        [DefaultValue(null)]
+        public RenraNia.Writer.Script.VBScriptItemList ScriptItems
+        {
+            get
+            {
+                return this._ScriptItems;
+            }
+            set
+            {
+                this._ScriptItems = value;
+            }
+        }
+
+        [NonSerialized]
+        private object _Tag = null;
+        /// <summary>
+        /// Free value kept for the host application
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public object Tag
+        {
+            get
+            {
+                return this._Tag;
+            }
+            set
+            {
+                this._Tag = value;
             }
         }
 
@@ -126,24 +161,6 @@ namespace RenraNia.Writer.Dom
             set
             {
                 this._Resizeable = value;
-            }
-        }
-
-        private bool _Modified = false;
-        /// <summary>
-        /// Whether the object's content changed since it was loaded
-        /// </summary>
-        [Browsable(false)]
-        [XmlIgnore]
-        public virtual bool Modified
-        {
-            get
-            {
-                return this._Modified;
-            }
-            set
-            {
-                this._Modified = value;
             }
         }
 
@@ -597,23 +614,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Measure the object. Its size is its own, so the base only marks the size valid.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual void RefreshSize(XTextElementPaintEventArgs e)
-        {
-            this.SizeInvalid = false;
-        }
-
-        /// <summary>
-        /// Draw the object's content. The base draws nothing.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual void DrawContent(XTextElementPaintEventArgs e)
-        {
-        }
-
-        /// <summary>
         /// Draw the object on a paint context. The base draws nothing.
         /// </summary>
         public virtual void z0rt(zzz.z0ZzZzbaj p0)
@@ -626,27 +626,6 @@ namespace RenraNia.Writer.Dom
         public virtual void z0zr(ElementLoadEventArgs args)
         {
             this.Modified = false;
-        }
-
-        /// <summary>
-        /// Called when the object is loaded from HTML. The base keeps what the loader set.
-        /// </summary>
-        public virtual void LoadHtml(ElementLoadEventArgs e)
-        {
-        }
-
-        /// <summary>
-        /// Write the object's data for saving. The base has none.
-        /// </summary>
-        public virtual void GetData(XTextElement.SaveDataEventArgs e)
-        {
-        }
-
-        /// <summary>
-        /// Read the object's data when loading. The base has none.
-        /// </summary>
-        public virtual void SetData(ElementLoadEventArgs e)
-        {
         }
 
         /// <summary>

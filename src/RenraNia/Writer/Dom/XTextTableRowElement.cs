@@ -409,7 +409,7 @@ namespace RenraNia.Writer.Dom
         /// <summary>
         /// Set the document and parent of the row and of all elements under it
         /// </summary>
-        public void InitializeElement(XTextDocument document, XTextElement parent)
+        public void InitializeElement(XTextDocument document, XTextContainerElement parent)
         {
             this.OwnerDocument = document;
             this.Parent = parent;
