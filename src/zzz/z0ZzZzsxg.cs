@@ -161,13 +161,13 @@ namespace zzz
                     return Find("XTextElement");
                 case z0ZzZzmvg.z0lbj:
                     return Find("XTextElement");
-                case z0ZzZzmvg.z0swk:
-                    return Find("XTextFieldElementBase");
                 case z0ZzZzmvg.z0cvj:
                     return Find("XTextInputFieldElement");
                 case z0ZzZzmvg.z0pnj:
                     return Find("XTextInputFieldElement");
                 case z0ZzZzmvg.z0qmj:
+                    return Find("XTextInputFieldElement");
+                case z0ZzZzmvg.z0swk:
                     return Find("XTextInputFieldElement");
                 case z0ZzZzmvg.z0ufh:
                     return Find("XTextInputFieldElement");
@@ -183,14 +183,76 @@ namespace zzz
                     return Find("XTextTableElement");
                 case z0ZzZzmvg.z0vuj:
                     return Find("z0ZzZzlph");
+                case z0ZzZzmvg.z0swj:
+                    return Find("z0ZzZznmg");
                 case z0ZzZzmvg.z0atj:
                     return Find("z0ZzZzvek");
                 case z0ZzZzmvg.z0fsh:
                     return Find("z0ZzZzvyk");
                 case z0ZzZzmvg.z0gsk:
                     return Find("z0ZzZzwgj");
+                case z0ZzZzmvg.z0dwj:
+                    return Find("z0ZzZzyyk");
                 case z0ZzZzmvg.z0unj_jiejie20250110151206:
                     return Find("z0ZzZzzek");
+                case z0ZzZzmvg.z0vik:
+                    return FindOrObject("XTextButtonElement");
+                case z0ZzZzmvg.z0qkh:
+                    return FindOrObject("XTextChartElement");
+                case z0ZzZzmvg.z0umj:
+                    return FindOrObject("XTextCheckBoxElement");
+                case z0ZzZzmvg.z0vcj:
+                    return FindOrObject("XTextControlHostElement");
+                case z0ZzZzmvg.z0ppj:
+                    return FindOrObject("XTextDocumentBodyElement");
+                case z0ZzZzmvg.z0djh:
+                    return FindOrObject("XTextDocumentFooterElement");
+                case z0ZzZzmvg.z0usj:
+                    return FindOrObject("XTextDocumentFooterForFirstPageElement");
+                case z0ZzZzmvg.z0sah:
+                    return FindOrObject("XTextDocumentHeaderElement");
+                case z0ZzZzmvg.z0xgh:
+                    return FindOrObject("XTextDocumentHeaderForFirstPageElement");
+                case z0ZzZzmvg.z0xdh:
+                    return FindOrObject("XTextHorizontalLineElement");
+                case z0ZzZzmvg.z0xlj:
+                    return FindOrObject("XTextImageElement");
+                case z0ZzZzmvg.z0huj:
+                    return FindOrObject("XTextLabelElement");
+                case z0ZzZzmvg.z0uok:
+                    return FindOrObject("XTextLineBreakElement");
+                case z0ZzZzmvg.z0jzj:
+                    return FindOrObject("XTextMediaElement");
+                case z0ZzZzmvg.z0mqh:
+                    return FindOrObject("XTextNewBarcodeElement");
+                case z0ZzZzmvg.z0cqk:
+                    return FindOrObject("XTextNewMedicalExpressionElement");
+                case z0ZzZzmvg.z0nsk:
+                    return FindOrObject("XTextPageBreakElement");
+                case z0ZzZzmvg.z0fpj:
+                    return FindOrObject("XTextPageInfoElement");
+                case z0ZzZzmvg.z0sbj:
+                    return FindOrObject("XTextParagraphFlagElement");
+                case z0ZzZzmvg.z0vjj:
+                    return FindOrObject("XTextRadioBoxElement");
+                case z0ZzZzmvg.z0lah:
+                    return FindOrObject("XTextSectionElement");
+                case z0ZzZzmvg.z0rah:
+                    return FindOrObject("XTextSignImageElement");
+                case z0ZzZzmvg.z0dqk:
+                    return FindOrObject("XTextStringElement");
+                case z0ZzZzmvg.z0glj:
+                    return FindOrObject("XTextSubDocumentElement");
+                case z0ZzZzmvg.z0ymj_jiejie20250110151206:
+                    return FindOrObject("XTextTDBarcodeElement");
+                case z0ZzZzmvg.z0jyj:
+                    return FindOrObject("XTextTableCellElement");
+                case z0ZzZzmvg.z0fsk:
+                    return FindOrObject("XTextTableColumnElement");
+                case z0ZzZzmvg.z0szk:
+                    return FindOrObject("XTextTableElement");
+                case z0ZzZzmvg.z0zfh:
+                    return FindOrObject("XTextTableRowElement");
                 case z0ZzZzmvg.z0nzj:
                     return typeof(System.Collections.Generic.IList<>);
                 case z0ZzZzmvg.z0bqh:
@@ -336,6 +398,15 @@ namespace zzz
                 default:
                     return typeof(object);
             }
+        }
+
+        /// <summary>
+        /// Finds a type of this assembly by name, or gives <see cref="object"/> when there is
+        /// none, for lists that take every entry as a type.
+        /// </summary>
+        private static Type FindOrObject(string name)
+        {
+            return Find(name) ?? typeof(object);
         }
 
         /// <summary>
