@@ -269,6 +269,8 @@ namespace zzz
                     return typeof(System.ComponentModel.IComponent);
                 case z0ZzZzmvg.z0clh:
                     return typeof(System.DateTime);
+                case z0ZzZzmvg.z0gbj:
+                    return typeof(System.Delegate);
                 case z0ZzZzmvg.z0erj:
                     return typeof(System.Drawing.Color);
                 case z0ZzZzmvg.z0fbj:
