@@ -596,6 +596,37 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        private int _ContentVersion = 0;
+        /// <summary>
+        /// Counter raised each time the object's content changes
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public int ContentVersion
+        {
+            get
+            {
+                return this._ContentVersion;
+            }
+        }
+
+        /// <summary>
+        /// Raise the content version of the object and of its containers
+        /// </summary>
+        public override void UpdateContentVersion()
+        {
+            this._ContentVersion++;
+            base.UpdateContentVersion();
+        }
+
+        /// <summary>
+        /// Colour in which the object draws its text or lines: the style's colour
+        /// </summary>
+        public Color GetDisplayColor(Color color)
+        {
+            return color;
+        }
+
         /// <summary>
         /// Plain text of the object (no text unless a derived element has some)
         /// </summary>
