@@ -204,5 +204,43 @@ namespace RenraNia.Writer.Dom
         {
             return this.Clone();
         }
+        #region accessors the serializers use
+        /// <summary>
+        /// RepulsionForGroup (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0adk()
+        {
+            return this.RepulsionForGroup;
+        }
+
+        /// <summary>
+        /// GetValueOrderByTime (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0hdk()
+        {
+            return this.GetValueOrderByTime;
+        }
+
+        /// <summary>
+        /// ListValueSeparatorChar (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0sdk()
+        {
+            return this.ListValueSeparatorChar;
+        }
+
+        /// <summary>
+        /// DynamicListItems (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0wdk()
+        {
+            return this.DynamicListItems;
+        }
+        #endregion accessors the serializers use
+
     }
 }

@@ -90,5 +90,70 @@ namespace RenraNia.Writer.Dom
                 this._UnitMode = value;
             }
         }
+        #region accessors the serializers use
+        /// <summary>
+        /// Set ContentReadonly (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0ddk(RenraNia.Writer.ContentReadonlyState value)
+        {
+            this.ContentReadonly = value;
+        }
+
+        /// <summary>
+        /// Name (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0fsk()
+        {
+            return this.Name;
+        }
+
+        /// <summary>
+        /// Set Name (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0gdk(string value)
+        {
+            this.Name = value;
+        }
+
+        /// <summary>
+        /// Set AutoFixFontSize (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0jdk(bool value)
+        {
+            this.AutoFixFontSize = value;
+        }
+
+        /// <summary>
+        /// AutoFixFontSize (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0tdk()
+        {
+            return this.AutoFixFontSize;
+        }
+
+        /// <summary>
+        /// MoveFocusHotKey (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.MoveFocusHotKeys z0udk()
+        {
+            return this.MoveFocusHotKey;
+        }
+
+        /// <summary>
+        /// Set EventExpressions (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(RenraNia.Writer.Expression.EventExpressionInfoList value)
+        {
+            this.EventExpressions = value;
+        }
+        #endregion accessors the serializers use
+
     }
 }

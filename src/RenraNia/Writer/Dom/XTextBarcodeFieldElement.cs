@@ -477,5 +477,115 @@ namespace RenraNia.Writer.Dom
                 this._TextBackColor = value;
             }
         }
+        #region accessors the serializers use
+        /// <summary>
+        /// Set ContentReadonly (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0ddk(RenraNia.Writer.ContentReadonlyState value)
+        {
+            this.ContentReadonly = value;
+        }
+
+        /// <summary>
+        /// Name (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0fsk()
+        {
+            return this.Name;
+        }
+
+        /// <summary>
+        /// Set Name (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0gdk(string value)
+        {
+            this.Name = value;
+        }
+
+        /// <summary>
+        /// TabStop (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0hsk()
+        {
+            return this.TabStop;
+        }
+
+        /// <summary>
+        /// ShowText (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0jdk()
+        {
+            return this.ShowText;
+        }
+
+        /// <summary>
+        /// Set AutoFixFontSize (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0jdk(bool value)
+        {
+            this.AutoFixFontSize = value;
+        }
+
+        /// <summary>
+        /// TextAlignment (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public System.Drawing.StringAlignment z0ldk()
+        {
+            return this.TextAlignment;
+        }
+
+        /// <summary>
+        /// AutoFixFontSize (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0tdk()
+        {
+            return this.AutoFixFontSize;
+        }
+
+        /// <summary>
+        /// MoveFocusHotKey (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.MoveFocusHotKeys z0udk()
+        {
+            return this.MoveFocusHotKey;
+        }
+
+        /// <summary>
+        /// BarcodeStyle (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Barcode.BarcodeStyle z0zfk()
+        {
+            return this.BarcodeStyle;
+        }
+
+        /// <summary>
+        /// Set ContentReadonly (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(RenraNia.Writer.ContentReadonlyState value)
+        {
+            this.ContentReadonly = value;
+        }
+
+        /// <summary>
+        /// Set EventExpressions (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(RenraNia.Writer.Expression.EventExpressionInfoList value)
+        {
+            this.EventExpressions = value;
+        }
+        #endregion accessors the serializers use
+
     }
 }

@@ -34,6 +34,23 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        private RenraNia.Drawing.XImageValue _Image = null;
+        /// <summary>
+        /// Image shown on the button
+        /// </summary>
+        [XmlIgnore]
+        public RenraNia.Drawing.XImageValue Image
+        {
+            get
+            {
+                return this._Image;
+            }
+            set
+            {
+                this._Image = value;
+            }
+        }
+
         private bool _AutoSize = false;
         /// <summary>
         /// Whether the button takes the size of its text
@@ -102,23 +119,6 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        private bool _WebClientSelected = false;
-        /// <summary>
-        /// Whether the button is selected in the web client
-        /// </summary>
-        [Browsable(false)]
-        public bool WebClientSelected
-        {
-            get
-            {
-                return this._WebClientSelected;
-            }
-            set
-            {
-                this._WebClientSelected = value;
-            }
-        }
-
         private string _Text = null;
         /// <summary>
         /// Text on the button
@@ -135,5 +135,160 @@ namespace RenraNia.Writer.Dom
                 this._Text = value;
             }
         }
+        #region accessors the serializers use
+        /// <summary>
+        /// PropertyExpressions (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.Dom.PropertyExpressionInfoList z0edk()
+        {
+            return this.PropertyExpressions;
+        }
+
+        /// <summary>
+        /// Set JavaScriptForClick (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0fdk(string value)
+        {
+            this.JavaScriptForClick = value;
+        }
+
+        /// <summary>
+        /// AutoSize (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0gdk()
+        {
+            return this.AutoSize;
+        }
+
+        /// <summary>
+        /// Set EmitDataFieldName (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0gdk(string value)
+        {
+            this.EmitDataFieldName = value;
+        }
+
+        /// <summary>
+        /// Set ToolTip (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0jdk(string value)
+        {
+            this.ToolTip = value;
+        }
+
+        /// <summary>
+        /// AutoSize (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0ldk()
+        {
+            return this.AutoSize;
+        }
+
+        /// <summary>
+        /// Set JavaScriptForDoubleClick (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0ldk(string value)
+        {
+            this.JavaScriptForDoubleClick = value;
+        }
+
+        /// <summary>
+        /// Name (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0pdk()
+        {
+            return this.Name;
+        }
+
+        /// <summary>
+        /// UserFlags (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0rdk()
+        {
+            return this.UserFlags;
+        }
+
+        /// <summary>
+        /// JavaScriptForClick (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0sdk()
+        {
+            return this.JavaScriptForClick;
+        }
+
+        /// <summary>
+        /// ValueExpression (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0udk()
+        {
+            return this.ValueExpression;
+        }
+
+        /// <summary>
+        /// EmitDataSource (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.Data.DCEmitDataSource z0wdk()
+        {
+            return this.EmitDataSource;
+        }
+
+        /// <summary>
+        /// CommandName (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0zfk()
+        {
+            return this.CommandName;
+        }
+
+        /// <summary>
+        /// Set Image (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(RenraNia.Drawing.XImageValue value)
+        {
+            this.Image = value;
+        }
+
+        /// <summary>
+        /// Set EmitDataSource (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(RenraNia.Writer.Data.DCEmitDataSource value)
+        {
+            this.EmitDataSource = value;
+        }
+
+        /// <summary>
+        /// Set PropertyExpressions (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(RenraNia.Writer.Dom.PropertyExpressionInfoList value)
+        {
+            this.PropertyExpressions = value;
+        }
+
+        /// <summary>
+        /// Set Deleteable (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(bool value)
+        {
+            this.Deleteable = value;
+        }
+        #endregion accessors the serializers use
+
     }
 }

@@ -40,6 +40,23 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        private bool _Multiline = false;
+        /// <summary>
+        /// Whether the caption may wrap
+        /// </summary>
+        [DefaultValue(false)]
+        public bool Multiline
+        {
+            get
+            {
+                return this._Multiline;
+            }
+            set
+            {
+                this._Multiline = value;
+            }
+        }
+
         private bool _AutoHeightForMultiline = false;
         /// <summary>
         /// Whether a multi-line caption makes the element taller
@@ -326,23 +343,6 @@ namespace RenraNia.Writer.Dom
             set
             {
                 this._DefaultCheckedForValueBinding = value;
-            }
-        }
-
-        private bool _WebClientSelected = false;
-        /// <summary>
-        /// Whether the element is selected in the web client
-        /// </summary>
-        [Browsable(false)]
-        public bool WebClientSelected
-        {
-            get
-            {
-                return this._WebClientSelected;
-            }
-            set
-            {
-                this._WebClientSelected = value;
             }
         }
 
@@ -657,5 +657,79 @@ namespace RenraNia.Writer.Dom
                 p.DocumentContentChanged(args);
             }
         }
+        #region accessors the serializers use
+        /// <summary>
+        /// Set JavaScriptForClick (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0fdk(string value)
+        {
+            this.JavaScriptForClick = value;
+        }
+
+        /// <summary>
+        /// Set EmitDataFieldName (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0gdk(string value)
+        {
+            this.EmitDataFieldName = value;
+        }
+
+        /// <summary>
+        /// Set ToolTip (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0jdk(string value)
+        {
+            this.ToolTip = value;
+        }
+
+        /// <summary>
+        /// Text (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0kdk()
+        {
+            return this.Text;
+        }
+
+        /// <summary>
+        /// Set Multiline (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0ldk(bool value)
+        {
+            this.Multiline = value;
+        }
+
+        /// <summary>
+        /// Name (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0pdk()
+        {
+            return this.Name;
+        }
+
+        /// <summary>
+        /// Set EmitDataSource (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(RenraNia.Writer.Data.DCEmitDataSource value)
+        {
+            this.EmitDataSource = value;
+        }
+
+        /// <summary>
+        /// Set PropertyExpressions (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(RenraNia.Writer.Dom.PropertyExpressionInfoList value)
+        {
+            this.PropertyExpressions = value;
+        }
+        #endregion accessors the serializers use
+
     }
 }

@@ -107,5 +107,16 @@ namespace RenraNia.Writer.Dom
                 this._UpdateState = value;
             }
         }
+        #region accessors the serializers use
+        /// <summary>
+        /// Set ContentReadonly (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0ddk(RenraNia.Writer.ContentReadonlyState value)
+        {
+            this.ContentReadonly = value;
+        }
+        #endregion accessors the serializers use
+
     }
 }

@@ -236,5 +236,133 @@ namespace RenraNia.Writer.Dom
         public void SetScripts(RenraNia.Writer.Script.VBScriptItemList value) { this.ScriptItems = value; }
         /// <summary>Set the tag (the reader calls this)</summary>
         public void SetTag(string value) { this.Tag = value; }
+        #region accessors the serializers use
+        /// <summary>
+        /// JavaScriptForDoubleClick (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0fdk()
+        {
+            return this.JavaScriptForDoubleClick;
+        }
+
+        /// <summary>
+        /// Set JavaScriptForClick (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0fdk(string value)
+        {
+            this.JavaScriptForClick = value;
+        }
+
+        /// <summary>
+        /// Deleteable (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0gdk()
+        {
+            return this.Deleteable;
+        }
+
+        /// <summary>
+        /// Set EmitDataFieldName (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0gdk(string value)
+        {
+            this.EmitDataFieldName = value;
+        }
+
+        /// <summary>
+        /// Set ToolTip (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0jdk(string value)
+        {
+            this.ToolTip = value;
+        }
+
+        /// <summary>
+        /// LineLengthInCM (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public float z0ldk()
+        {
+            return this.LineLengthInCM;
+        }
+
+        /// <summary>
+        /// Set JavaScriptForDoubleClick (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0ldk(string value)
+        {
+            this.JavaScriptForDoubleClick = value;
+        }
+
+        /// <summary>
+        /// Name (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0pdk()
+        {
+            return this.Name;
+        }
+
+        /// <summary>
+        /// UserFlags (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0rdk()
+        {
+            return this.UserFlags;
+        }
+
+        /// <summary>
+        /// JavaScriptForClick (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0sdk()
+        {
+            return this.JavaScriptForClick;
+        }
+
+        /// <summary>
+        /// ValueExpression (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0udk()
+        {
+            return this.ValueExpression;
+        }
+
+        /// <summary>
+        /// LineStyle (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public System.Drawing.Drawing2D.DashStyle z0zfk()
+        {
+            return this.LineStyle;
+        }
+
+        /// <summary>
+        /// Set EmitDataSource (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(RenraNia.Writer.Data.DCEmitDataSource value)
+        {
+            this.EmitDataSource = value;
+        }
+
+        /// <summary>
+        /// Set PropertyExpressions (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(RenraNia.Writer.Dom.PropertyExpressionInfoList value)
+        {
+            this.PropertyExpressions = value;
+        }
+        #endregion accessors the serializers use
+
     }
 }

@@ -358,23 +358,6 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        private bool _WebClientSelected = false;
-        /// <summary>
-        /// Whether the image is selected in the web client
-        /// </summary>
-        [Browsable(false)]
-        public bool WebClientSelected
-        {
-            get
-            {
-                return this._WebClientSelected;
-            }
-            set
-            {
-                this._WebClientSelected = value;
-            }
-        }
-
         private XImageValue _Image = null;
         /// <summary>
         /// The image shown
@@ -567,6 +550,117 @@ namespace RenraNia.Writer.Dom
             }
             return img;
         }
+
+        #region accessors the serializers use
+        /// <summary>
+        /// EnableEditImageAdditionShape (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0bdk()
+        {
+            return this.EnableEditImageAdditionShape;
+        }
+
+        /// <summary>
+        /// SaveContentInFile (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0edk()
+        {
+            return this.SaveContentInFile;
+        }
+
+        /// <summary>
+        /// Set EmitDataFieldName (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0gdk(string value)
+        {
+            this.EmitDataFieldName = value;
+        }
+
+        /// <summary>
+        /// SmoothZoom (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0jdk()
+        {
+            return this.SmoothZoom;
+        }
+
+        /// <summary>
+        /// Set ToolTip (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0jdk(string value)
+        {
+            this.ToolTip = value;
+        }
+
+        /// <summary>
+        /// Source (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0kdk()
+        {
+            return this.Source;
+        }
+
+        /// <summary>
+        /// Set Deleteable (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0kdk(bool value)
+        {
+            this.Deleteable = value;
+        }
+
+        /// <summary>
+        /// Set JavaScriptForDoubleClick (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0ldk(string value)
+        {
+            this.JavaScriptForDoubleClick = value;
+        }
+
+        /// <summary>
+        /// Alt (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0sdk()
+        {
+            return this.Alt;
+        }
+
+        /// <summary>
+        /// AdditionShapeFixSize (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0vdk()
+        {
+            return this.AdditionShapeFixSize;
+        }
+
+        /// <summary>
+        /// ValueIndexOfRepeatedImage (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0zdk()
+        {
+            return this.ValueIndexOfRepeatedImage;
+        }
+
+        /// <summary>
+        /// TransparentColor (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public System.Drawing.Color z0zfk()
+        {
+            return this.TransparentColor;
+        }
+        #endregion accessors the serializers use
+
     }
 
     /// <summary>

@@ -75,23 +75,6 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        private bool _AutoFixFontSize = false;
-        /// <summary>
-        /// Whether the font shrinks so that the text fits the field's width
-        /// </summary>
-        [DefaultValue(false)]
-        public bool AutoFixFontSize
-        {
-            get
-            {
-                return this._AutoFixFontSize;
-            }
-            set
-            {
-                this._AutoFixFontSize = value;
-            }
-        }
-
         private bool _AutoSize = false;
         /// <summary>
         /// Whether the field takes the size of its content
@@ -463,23 +446,6 @@ namespace RenraNia.Writer.Dom
             set
             {
                 this._MinLength = value;
-            }
-        }
-
-        private MoveFocusHotKeys _MoveFocusHotKey = MoveFocusHotKeys.Default;
-        /// <summary>
-        /// Key that moves the focus to the next field
-        /// </summary>
-        [DefaultValue(MoveFocusHotKeys.Default)]
-        public MoveFocusHotKeys MoveFocusHotKey
-        {
-            get
-            {
-                return this._MoveFocusHotKey;
-            }
-            set
-            {
-                this._MoveFocusHotKey = value;
             }
         }
 
@@ -1095,5 +1061,142 @@ namespace RenraNia.Writer.Dom
         {
             this.InnerValue = text;
         }
+        #region accessors the serializers use
+        /// <summary>
+        /// ShowFormButton (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.DCBooleanValue z0ddk()
+        {
+            return this.ShowFormButton;
+        }
+
+        /// <summary>
+        /// Set ContentReadonly (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0ddk(RenraNia.Writer.ContentReadonlyState value)
+        {
+            this.ContentReadonly = value;
+        }
+
+        /// <summary>
+        /// AutoSetSpellCodeInDropdownList (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0fdk()
+        {
+            return this.AutoSetSpellCodeInDropdownList;
+        }
+
+        /// <summary>
+        /// Name (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0fsk()
+        {
+            return this.Name;
+        }
+
+        /// <summary>
+        /// ShowInputFieldStateTag (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.DCBooleanValue z0gdk()
+        {
+            return this.ShowInputFieldStateTag;
+        }
+
+        /// <summary>
+        /// Set Name (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0gdk(string value)
+        {
+            this.Name = value;
+        }
+
+        /// <summary>
+        /// Set AutoFixFontSize (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0jdk(bool value)
+        {
+            this.AutoFixFontSize = value;
+        }
+
+        /// <summary>
+        /// EnabledTransprentEncrypt (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0ldk()
+        {
+            return this.EnabledTransprentEncrypt;
+        }
+
+        /// <summary>
+        /// AdornTextType (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.Dom.InputFieldAdornTextType z0qdk()
+        {
+            return this.AdornTextType;
+        }
+
+        /// <summary>
+        /// DefaultValueType (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public DCDefaultValueType z0rdk()
+        {
+            return this.DefaultValueType;
+        }
+
+        /// <summary>
+        /// EnableFieldTextColor (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0tdk()
+        {
+            return this.EnableFieldTextColor;
+        }
+
+        /// <summary>
+        /// Width (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public float z0vdk()
+        {
+            return this.Width;
+        }
+
+        /// <summary>
+        /// FormButtonStyle (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Drawing.FormButtonStyle z0ydk()
+        {
+            return this.FormButtonStyle;
+        }
+
+        /// <summary>
+        /// EnableUserEditInnerValue (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0zfk()
+        {
+            return this.EnableUserEditInnerValue;
+        }
+
+        /// <summary>
+        /// Set EventExpressions (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(RenraNia.Writer.Expression.EventExpressionInfoList value)
+        {
+            this.EventExpressions = value;
+        }
+        #endregion accessors the serializers use
+
     }
 }

@@ -22,6 +22,40 @@ namespace RenraNia.Writer.Dom
         {
         }
 
+        private bool _AutoFixFontSize = false;
+        /// <summary>
+        /// Whether the font shrinks so that the text fits the field
+        /// </summary>
+        [DefaultValue(false)]
+        public bool AutoFixFontSize
+        {
+            get
+            {
+                return this._AutoFixFontSize;
+            }
+            set
+            {
+                this._AutoFixFontSize = value;
+            }
+        }
+
+        private MoveFocusHotKeys _MoveFocusHotKey = RenraNia.Writer.MoveFocusHotKeys.Default;
+        /// <summary>
+        /// Key that moves the focus to the next field
+        /// </summary>
+        [DefaultValue(RenraNia.Writer.MoveFocusHotKeys.Default)]
+        public MoveFocusHotKeys MoveFocusHotKey
+        {
+            get
+            {
+                return this._MoveFocusHotKey;
+            }
+            set
+            {
+                this._MoveFocusHotKey = value;
+            }
+        }
+
         private string _BeginText = null;
         /// <summary>
         /// Text of the start border when no border text is set
@@ -478,5 +512,25 @@ namespace RenraNia.Writer.Dom
             }
             return result;
         }
+        #region accessors the serializers use
+        /// <summary>
+        /// AutoFixFontSize (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0tdk()
+        {
+            return this.AutoFixFontSize;
+        }
+
+        /// <summary>
+        /// MoveFocusHotKey (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.MoveFocusHotKeys z0udk()
+        {
+            return this.MoveFocusHotKey;
+        }
+        #endregion accessors the serializers use
+
     }
 }

@@ -192,23 +192,6 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        private bool _WebClientSelected = false;
-        /// <summary>
-        /// Whether the label is selected in the web client
-        /// </summary>
-        [Browsable(false)]
-        public bool WebClientSelected
-        {
-            get
-            {
-                return this._WebClientSelected;
-            }
-            set
-            {
-                this._WebClientSelected = value;
-            }
-        }
-
         private string _AttachedText = null;
         /// <summary>
         /// Text attached after the label's text
@@ -519,5 +502,196 @@ namespace RenraNia.Writer.Dom
         public string GetToolTip() { return this.ToolTip; }
         /// <summary>Expression computing the label's value</summary>
         public string GetValueExpression() { return this.ValueExpression; }
+        #region accessors the serializers use
+        /// <summary>
+        /// Alignment (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Drawing.DCContentAlignment z0ddk()
+        {
+            return this.Alignment;
+        }
+
+        /// <summary>
+        /// PropertyExpressions (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.Dom.PropertyExpressionInfoList z0edk()
+        {
+            return this.PropertyExpressions;
+        }
+
+        /// <summary>
+        /// ContactAction (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.Dom.LabelTextContactActionMode z0fdk()
+        {
+            return this.ContactAction;
+        }
+
+        /// <summary>
+        /// Set JavaScriptForClick (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0fdk(string value)
+        {
+            this.JavaScriptForClick = value;
+        }
+
+        /// <summary>
+        /// Set EmitDataFieldName (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0gdk(string value)
+        {
+            this.EmitDataFieldName = value;
+        }
+
+        /// <summary>
+        /// AttributeNameForContactAction (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0hdk()
+        {
+            return this.AttributeNameForContactAction;
+        }
+
+        /// <summary>
+        /// Set ToolTip (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0jdk(string value)
+        {
+            this.ToolTip = value;
+        }
+
+        /// <summary>
+        /// LinkTextForContactAction (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0kdk()
+        {
+            return this.LinkTextForContactAction;
+        }
+
+        /// <summary>
+        /// Set WebClientSelected (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0kdk(bool value)
+        {
+            this.WebClientSelected = value;
+        }
+
+        /// <summary>
+        /// Multiline (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0ldk()
+        {
+            return this.Multiline;
+        }
+
+        /// <summary>
+        /// Set JavaScriptForDoubleClick (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0ldk(string value)
+        {
+            this.JavaScriptForDoubleClick = value;
+        }
+
+        /// <summary>
+        /// Name (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0pdk()
+        {
+            return this.Name;
+        }
+
+        /// <summary>
+        /// UserFlags (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0rdk()
+        {
+            return this.UserFlags;
+        }
+
+        /// <summary>
+        /// AutoSize (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0sdk()
+        {
+            return this.AutoSize;
+        }
+
+        /// <summary>
+        /// ValueExpression (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0udk()
+        {
+            return this.ValueExpression;
+        }
+
+        /// <summary>
+        /// EmitDataSource (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.Data.DCEmitDataSource z0wdk()
+        {
+            return this.EmitDataSource;
+        }
+
+        /// <summary>
+        /// AllowUserEditCurrentPageLabelText (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0zfk()
+        {
+            return this.AllowUserEditCurrentPageLabelText;
+        }
+
+        /// <summary>
+        /// Set EmitDataSource (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(RenraNia.Writer.Data.DCEmitDataSource value)
+        {
+            this.EmitDataSource = value;
+        }
+
+        /// <summary>
+        /// Set PropertyExpressions (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(RenraNia.Writer.Dom.PropertyExpressionInfoList value)
+        {
+            this.PropertyExpressions = value;
+        }
+
+        /// <summary>
+        /// Set ValueBinding (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(XDataBinding value)
+        {
+            this.ValueBinding = value;
+        }
+
+        /// <summary>
+        /// Set StyleIndex (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(int value)
+        {
+            this.StyleIndex = value;
+        }
+        #endregion accessors the serializers use
+
     }
 }

@@ -74,5 +74,16 @@ namespace RenraNia.Writer.Dom
                 this._DataBoundNodeValueUsed = value;
             }
         }
+        #region accessors the serializers use
+        /// <summary>
+        /// Set ValueBinding (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(XDataBinding value)
+        {
+            this.ValueBinding = value;
+        }
+        #endregion accessors the serializers use
+
     }
 }

@@ -23,6 +23,23 @@ namespace RenraNia.Writer.Dom
         {
         }
 
+        private bool _ShowText = true;
+        /// <summary>
+        /// Whether the text is shown under the bars
+        /// </summary>
+        [DefaultValue(true)]
+        public bool ShowText
+        {
+            get
+            {
+                return this._ShowText;
+            }
+            set
+            {
+                this._ShowText = value;
+            }
+        }
+
         private int _BarcodeStyle = 0;
         /// <summary>
         /// Kind of the barcode, as the value of the barcode style enumeration
@@ -74,23 +91,6 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        private bool _WebClientSelected = false;
-        /// <summary>
-        /// Whether the barcode is selected in the web client
-        /// </summary>
-        [Browsable(false)]
-        public bool WebClientSelected
-        {
-            get
-            {
-                return this._WebClientSelected;
-            }
-            set
-            {
-                this._WebClientSelected = value;
-            }
-        }
-
         private string _Text = null;
         /// <summary>
         /// Text the barcode encodes
@@ -123,5 +123,169 @@ namespace RenraNia.Writer.Dom
         {
             return this.BarcodeStyle;
         }
+        #region accessors the serializers use
+        /// <summary>
+        /// PropertyExpressions (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.Dom.PropertyExpressionInfoList z0edk()
+        {
+            return this.PropertyExpressions;
+        }
+
+        /// <summary>
+        /// JavaScriptForDoubleClick (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0fdk()
+        {
+            return this.JavaScriptForDoubleClick;
+        }
+
+        /// <summary>
+        /// Set JavaScriptForClick (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0fdk(string value)
+        {
+            this.JavaScriptForClick = value;
+        }
+
+        /// <summary>
+        /// Deleteable (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0gdk()
+        {
+            return this.Deleteable;
+        }
+
+        /// <summary>
+        /// Set EmitDataFieldName (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0gdk(string value)
+        {
+            this.EmitDataFieldName = value;
+        }
+
+        /// <summary>
+        /// Set ToolTip (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0jdk(string value)
+        {
+            this.ToolTip = value;
+        }
+
+        /// <summary>
+        /// ShowText (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0ldk()
+        {
+            return this.ShowText;
+        }
+
+        /// <summary>
+        /// Set JavaScriptForDoubleClick (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0ldk(string value)
+        {
+            this.JavaScriptForDoubleClick = value;
+        }
+
+        /// <summary>
+        /// Name (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0pdk()
+        {
+            return this.Name;
+        }
+
+        /// <summary>
+        /// UserFlags (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0rdk()
+        {
+            return this.UserFlags;
+        }
+
+        /// <summary>
+        /// JavaScriptForClick (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0sdk()
+        {
+            return this.JavaScriptForClick;
+        }
+
+        /// <summary>
+        /// ValueExpression (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0udk()
+        {
+            return this.ValueExpression;
+        }
+
+        /// <summary>
+        /// EmitDataSource (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.Data.DCEmitDataSource z0wdk()
+        {
+            return this.EmitDataSource;
+        }
+
+        /// <summary>
+        /// TextAlignment (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public System.Drawing.StringAlignment z0zfk()
+        {
+            return this.TextAlignment;
+        }
+
+        /// <summary>
+        /// Set EmitDataSource (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(RenraNia.Writer.Data.DCEmitDataSource value)
+        {
+            this.EmitDataSource = value;
+        }
+
+        /// <summary>
+        /// Set PropertyExpressions (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(RenraNia.Writer.Dom.PropertyExpressionInfoList value)
+        {
+            this.PropertyExpressions = value;
+        }
+
+        /// <summary>
+        /// Set ValueBinding (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(XDataBinding value)
+        {
+            this.ValueBinding = value;
+        }
+
+        /// <summary>
+        /// Set ShowText (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(bool value)
+        {
+            this.ShowText = value;
+        }
+        #endregion accessors the serializers use
+
     }
 }

@@ -26,6 +26,23 @@ namespace RenraNia.Writer.Dom
         {
         }
 
+        private bool _WebClientSelected = false;
+        /// <summary>
+        /// Whether the object is selected in the web client
+        /// </summary>
+        [Browsable(false)]
+        public bool WebClientSelected
+        {
+            get
+            {
+                return this._WebClientSelected;
+            }
+            set
+            {
+                this._WebClientSelected = value;
+            }
+        }
+
         private string _Name = null;
         /// <summary>
         /// Name of the object
@@ -666,5 +683,151 @@ namespace RenraNia.Writer.Dom
         {
             return null;
         }
+        #region accessors the serializers use
+        /// <summary>
+        /// PropertyExpressions (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.Dom.PropertyExpressionInfoList z0edk()
+        {
+            return this.PropertyExpressions;
+        }
+
+        /// <summary>
+        /// JavaScriptForDoubleClick (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0fdk()
+        {
+            return this.JavaScriptForDoubleClick;
+        }
+
+        /// <summary>
+        /// Deleteable (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0gdk()
+        {
+            return this.Deleteable;
+        }
+
+        /// <summary>
+        /// EmitDataFieldName (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0kdk()
+        {
+            return this.EmitDataFieldName;
+        }
+
+        /// <summary>
+        /// Set WebClientSelected (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0kdk(bool value)
+        {
+            this.WebClientSelected = value;
+        }
+
+        /// <summary>
+        /// ToolTip (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0ldk()
+        {
+            return this.ToolTip;
+        }
+
+        /// <summary>
+        /// Set JavaScriptForDoubleClick (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0ldk(string value)
+        {
+            this.JavaScriptForDoubleClick = value;
+        }
+
+        /// <summary>
+        /// Name (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0pdk()
+        {
+            return this.Name;
+        }
+
+        /// <summary>
+        /// UserFlags (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0rdk()
+        {
+            return this.UserFlags;
+        }
+
+        /// <summary>
+        /// JavaScriptForClick (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0sdk()
+        {
+            return this.JavaScriptForClick;
+        }
+
+        /// <summary>
+        /// ValueExpression (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0udk()
+        {
+            return this.ValueExpression;
+        }
+
+        /// <summary>
+        /// EmitDataSource (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.Data.DCEmitDataSource z0wdk()
+        {
+            return this.EmitDataSource;
+        }
+
+        /// <summary>
+        /// Set EmitDataSource (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(RenraNia.Writer.Data.DCEmitDataSource value)
+        {
+            this.EmitDataSource = value;
+        }
+
+        /// <summary>
+        /// Set PropertyExpressions (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(RenraNia.Writer.Dom.PropertyExpressionInfoList value)
+        {
+            this.PropertyExpressions = value;
+        }
+
+        /// <summary>
+        /// Set Deleteable (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(bool value)
+        {
+            this.Deleteable = value;
+        }
+
+        /// <summary>
+        /// Set UserFlags (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(int value)
+        {
+            this.UserFlags = value;
+        }
+        #endregion accessors the serializers use
+
     }
 }

@@ -330,5 +330,16 @@ namespace RenraNia.Writer.Dom
                 return string.Concat(parts.ToArray());
             }
         }
+        #region accessors the serializers use
+        /// <summary>
+        /// ResetListIndexFlag (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0jdk()
+        {
+            return this.ResetListIndexFlag;
+        }
+        #endregion accessors the serializers use
+
     }
 }

@@ -46,5 +46,25 @@ namespace RenraNia.Writer.Dom
         {
             return this._ElementFlags;
         }
+        #region accessors the serializers use
+        /// <summary>
+        /// StyleIndex (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0kdk()
+        {
+            return this.StyleIndex;
+        }
+
+        /// <summary>
+        /// Set StyleIndex (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0kdk(int value)
+        {
+            this.StyleIndex = value;
+        }
+        #endregion accessors the serializers use
+
     }
 }

@@ -345,5 +345,34 @@ namespace RenraNia.Writer.Dom
             this.ImportDocument(document);
             this.ContentFormat = format;
         }
+        #region accessors the serializers use
+        /// <summary>
+        /// Set ContentReadonly (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0ddk(RenraNia.Writer.ContentReadonlyState value)
+        {
+            this.ContentReadonly = value;
+        }
+
+        /// <summary>
+        /// Set NewPage (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0ldk(bool value)
+        {
+            this.NewPage = value;
+        }
+
+        /// <summary>
+        /// Set Title (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(string value)
+        {
+            this.Title = value;
+        }
+        #endregion accessors the serializers use
+
     }
 }

@@ -36,6 +36,23 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        private DCTableAlignment _Alignment = DCTableAlignment.Default;
+        /// <summary>
+        /// Horizontal alignment of the table in its container
+        /// </summary>
+        [DefaultValue(DCTableAlignment.Default)]
+        public DCTableAlignment Alignment
+        {
+            get
+            {
+                return this._Alignment;
+            }
+            set
+            {
+                this._Alignment = value;
+            }
+        }
+
         private bool _AllowReBindingDataSource = false;
         /// <summary>
         /// Whether the table may be bound to its data source again
@@ -616,5 +633,124 @@ namespace RenraNia.Writer.Dom
             }
             return table;
         }
+        #region accessors the serializers use
+        /// <summary>
+        /// SubfieldMode (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.Dom.TableSubfieldMode z0ask()
+        {
+            return this.SubfieldMode;
+        }
+
+        /// <summary>
+        /// AllowUserDeleteRow (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0ddk()
+        {
+            return this.AllowUserDeleteRow;
+        }
+
+        /// <summary>
+        /// AllowReBindingDataSource (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0edk()
+        {
+            return this.AllowReBindingDataSource;
+        }
+
+        /// <summary>
+        /// ShowCellNoneBorder (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.DCBooleanValue z0gsk()
+        {
+            return this.ShowCellNoneBorder;
+        }
+
+        /// <summary>
+        /// AllowUserToResizeRows (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0hsk()
+        {
+            return this.AllowUserToResizeRows;
+        }
+
+        /// <summary>
+        /// AllowUserToResizeColumns (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0idk()
+        {
+            return this.AllowUserToResizeColumns;
+        }
+
+        /// <summary>
+        /// StyleIndex (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0kdk()
+        {
+            return this.StyleIndex;
+        }
+
+        /// <summary>
+        /// Set StyleIndex (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0kdk(int value)
+        {
+            this.StyleIndex = value;
+        }
+
+        /// <summary>
+        /// SubfieldNumber (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0lsk()
+        {
+            return this.SubfieldNumber;
+        }
+
+        /// <summary>
+        /// HoldWholeLine (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0mdk()
+        {
+            return this.HoldWholeLine;
+        }
+
+        /// <summary>
+        /// AllowUserToResizeEvenInFormViewMode (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0qdk()
+        {
+            return this.AllowUserToResizeEvenInFormViewMode;
+        }
+
+        /// <summary>
+        /// CompressOwnerLineSpacing (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0sdk()
+        {
+            return this.CompressOwnerLineSpacing;
+        }
+
+        /// <summary>
+        /// AllowUserInsertRow (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0tdk()
+        {
+            return this.AllowUserInsertRow;
+        }
+        #endregion accessors the serializers use
+
     }
 }
