@@ -36,6 +36,31 @@ namespace RenraNia.Writer.Dom
             this._OwnerContentElement = owner;
         }
 
+        #region layout switches
+
+        /// <summary>
+        /// Whether content is laid out by the new layout method
+        /// </summary>
+        public static bool NewLayoutMode = false;
+
+        /// <summary>
+        /// Whether the caret moves in the logical order of the elements rather than in their
+        /// visual order
+        /// </summary>
+        public static bool UseLogicOrder = false;
+
+        /// <summary>
+        /// Whether content keeps a separate list of view elements for lines split at a base line
+        /// </summary>
+        public static bool UseViewElementEnabled = false;
+
+        /// <summary>
+        /// Whether caret positions are fixed up through the element before a line start
+        /// </summary>
+        public static bool z0fak = false;
+
+        #endregion
+
         #region owner
 
         private XTextContentElement _OwnerContentElement = null;
@@ -43,6 +68,17 @@ namespace RenraNia.Writer.Dom
         /// Content element the line belongs to
         /// </summary>
         public XTextContentElement OwnerContentElement
+        {
+            get
+            {
+                return this._OwnerContentElement;
+            }
+        }
+
+        /// <summary>
+        /// Content element the line belongs to
+        /// </summary>
+        public XTextContentElement Owner
         {
             get
             {
@@ -440,6 +476,17 @@ namespace RenraNia.Writer.Dom
         /// <summary>
         /// Absolute bottom of the line
         /// </summary>
+        public float AbsBottom
+        {
+            get
+            {
+                return this.AbsTop + this.ViewHeight;
+            }
+        }
+
+        /// <summary>
+        /// Absolute bottom of the line
+        /// </summary>
         public float GetAbsoluteBottom()
         {
             return this.AbsTop + this.ViewHeight;
@@ -474,6 +521,14 @@ namespace RenraNia.Writer.Dom
         public void SetContentBottom(float bottom)
         {
             this._ContentBottom = bottom;
+        }
+
+        /// <summary>
+        /// Whether the content bottom still has to be set to the line's bottom edge
+        /// </summary>
+        public bool NeedFixBottom()
+        {
+            return this._ContentBottom != this._Top + this.ViewHeight;
         }
 
         private float _DesignWidth = 0;
@@ -1203,6 +1258,15 @@ namespace RenraNia.Writer.Dom
         #endregion
 
         #region table and section lines
+
+        /// <summary>
+        /// Whether the line's layout stays as it is when the lines around it are laid out again:
+        /// a table or section line
+        /// </summary>
+        public bool IsFixedLine()
+        {
+            return this.IsTable || this.IsSection;
+        }
 
         /// <summary>
         /// Whether the line holds a table

@@ -389,6 +389,15 @@ namespace RenraNia.Writer.Dom
                 }
             }
         }
+        /// <summary>
+        /// Whether the section lays out its content page by page on its own (it does, as a
+        /// content element)
+        /// </summary>
+        public bool SupportsPageLayout()
+        {
+            return true;
+        }
+
         #region accessors the serializers use
         /// <summary>
         /// ExpendForDataBinding (the serializers read it under this name)

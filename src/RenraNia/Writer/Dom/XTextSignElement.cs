@@ -46,6 +46,11 @@ namespace RenraNia.Writer.Dom
         {
             return this._ElementFlags;
         }
+        /// <summary>
+        /// Whether documents look for sign elements at all
+        /// </summary>
+        public static bool Enabled = true;
+
         #region accessors the serializers use
         /// <summary>
         /// StyleIndex (the serializers read it under this name)

@@ -632,6 +632,32 @@ namespace RenraNia.Writer.Dom
             column.z0zfk(width, true, true);
             return true;
         }
+        /// <summary>
+        /// Laid-out lines of the cell's content
+        /// </summary>
+        public XTextLineList GetContentLines()
+        {
+            return this.PrivateLines;
+        }
+
+        private bool _IsSelected = false;
+        /// <summary>
+        /// Whether the cell is selected
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public bool IsSelected
+        {
+            get
+            {
+                return this._IsSelected;
+            }
+            set
+            {
+                this._IsSelected = value;
+            }
+        }
+
         #region accessors the serializers use
         /// <summary>
         /// Set ContentReadonly (the serializers write it under this name)

@@ -633,6 +633,56 @@ namespace RenraNia.Writer.Dom
             }
             return table;
         }
+        /// <summary>
+        /// Set when a table still has layout work to do; the web service clears it before each
+        /// request.
+        /// </summary>
+        public static bool HasPendingLayout = false;
+
+        /// <summary>
+        /// Nesting depth of the table: 1 for a table in the document's content, 2 for a table in
+        /// a cell of that table, and so on.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public int NeastLevel
+        {
+            get
+            {
+                int level = 1;
+                XTextElement p = this.Parent;
+                while (p != null)
+                {
+                    if (p is XTextTableElement)
+                    {
+                        level++;
+                    }
+                    p = p.Parent;
+                }
+                return level;
+            }
+        }
+
+        /// <summary>
+        /// Whether the table lays out its content page by page on its own. It does not: its rows
+        /// are laid out with the lines of its container.
+        /// </summary>
+        public bool SupportsPageLayout()
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Lay out the content of each shown cell for the page being loaded
+        /// </summary>
+        public void LoadContentForPage(LoadElementPaintContext context)
+        {
+            foreach (XTextTableCellElement cell in this.VisibleCells)
+            {
+                cell.LoadContent(context);
+            }
+        }
+
         #region accessors the serializers use
         /// <summary>
         /// SubfieldMode (the serializers read it under this name)

@@ -428,6 +428,34 @@ namespace RenraNia.Writer.Dom
                 }
             }
         }
+        /// <summary>
+        /// Index of the last page the row's cells reach, or the row's own page when no cell has
+        /// been laid out on a page
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public int OwnerLastPageIndex
+        {
+            get
+            {
+                int index = this.OwnerPageIndex;
+                foreach (XTextElement e in this.Cells)
+                {
+                    XTextTableCellElement cell = e as XTextTableCellElement;
+                    if (cell == null || cell.PrivateLines == null || cell.PrivateLines.Count == 0)
+                    {
+                        continue;
+                    }
+                    XTextLine line = cell.PrivateLines.LastLine;
+                    if (line != null && line.LastOwnerPage != null && line.LastOwnerPage.PageIndex > index)
+                    {
+                        index = line.LastOwnerPage.PageIndex;
+                    }
+                }
+                return index;
+            }
+        }
+
         #region accessors the serializers use
         /// <summary>
         /// PrintCellBorder (the serializers read it under this name)
