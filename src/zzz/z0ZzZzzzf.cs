@@ -1,15 +1,19 @@
 namespace zzz
 {
 	/// <summary>
-	/// String pool whose encoded data is not in the code base. Each field holds its own
-	/// qualified name, an opaque key that stays distinct and stable; no text is decoded.
+	/// Console colours of the log output: plain text, the two kinds of marked parts, and the colour
+	/// restored at the end.
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 	internal static class z0ZzZzzzf
 	{
-		public const string z0eak = "z0ZzZzzzf.z0eak";
-		public const string z0odk = "z0ZzZzzzf.z0odk";
-		public const string z0rak = "z0ZzZzzzf.z0rak";
-		public const string z0wbk = "z0ZzZzzzf.z0wbk";
+		/// <summary>Colour of the closing line.</summary>
+		public const System.ConsoleColor z0odk = System.ConsoleColor.Gray;
+		/// <summary>Colour of plain text.</summary>
+		public const System.ConsoleColor z0rak = System.ConsoleColor.White;
+		/// <summary>Colour of the first kind of marked part.</summary>
+		public const System.ConsoleColor z0wbk = System.ConsoleColor.Yellow;
+		/// <summary>Colour of the second kind of marked part.</summary>
+		public const System.ConsoleColor z0eak = System.ConsoleColor.Green;
 	}
 }
