@@ -33,6 +33,40 @@ namespace zzz
 		}
 
 		/// <summary>
+		/// Writes an empty line.
+		/// </summary>
+		public void z0ldk()
+		{
+			Trace.WriteLine(string.Empty);
+		}
+
+		/// <summary>
+		/// Whether the listener receives the log.
+		/// </summary>
+		public bool z0zfk(TraceListener p0)
+		{
+			return Trace.Listeners.Contains(p0);
+		}
+
+		/// <summary>
+		/// Adds the listener to the log (p1 true) or removes it (p1 false).
+		/// </summary>
+		public void z0zfk(TraceListener p0, bool p1)
+		{
+			if (p1)
+			{
+				if (!Trace.Listeners.Contains(p0))
+				{
+					Trace.Listeners.Add(p0);
+				}
+			}
+			else
+			{
+				Trace.Listeners.Remove(p0);
+			}
+		}
+
+		/// <summary>
 		/// Writes one line reporting an error.
 		/// </summary>
 		public void z0kdk(string p0)
