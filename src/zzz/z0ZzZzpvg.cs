@@ -34,6 +34,15 @@ namespace zzz
 		}
 
 		/// <summary>
+		/// Takes the monitor on the object and sets p1 once it is held. Callers release it with
+		/// Monitor.Exit in a finally block when p1 is set.
+		/// </summary>
+		public static void z0zfk(object p0, ref bool p1)
+		{
+			Monitor.Enter(p0, ref p1);
+		}
+
+		/// <summary>
 		/// Names of every manifest resource of the assembly.
 		/// </summary>
 		public static string[] z0zfk(Assembly p0)
