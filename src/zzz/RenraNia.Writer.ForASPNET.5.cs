@@ -282,7 +282,7 @@ namespace zzz
 	        {(byte)z0ZzZzmvg.z0irj, z0ZzZzmgf.z0wdk},
 	        {(byte)z0ZzZzmvg.z0rbk, z0ZzZzcxg.z0usk},
 	        {(byte)z0ZzZzmvg.z0wck, z0ZzZzkzg.z0msk},
-	        {(byte)z0ZzZzmvg.z0wyk, z0ZzZzljf.z0csk_jiejie20250110151206},
+	        {(byte)z0ZzZzmvg.z0wyk, z0ZzZzljf.z0csk_caldavel20250110151206},
 	        {(byte)z0ZzZzmvg.z0xbk, z0ZzZzakf.z0uqk},
 	        {(byte)z0ZzZzmvg.z0hbk_jiejie20250110151206, z0ZzZzthf.z0ksk},
 	        {(byte)z0ZzZzmvg.z0pek, z0ZzZzvgf.z0kak},

@@ -2,7 +2,7 @@
 #pragma warning disable 1701,1702
 namespace zzz {
 	[global::System.Runtime.InteropServices.ComVisible(false),global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]public sealed  class z0ZzZzabg: z0ZzZzdbg {
-		static readonly string s_prefixText =z0ZzZzblf.z0ndk;static readonly global::System.Collections.Generic.Dictionary<global::System.Type,string>s_typeFormats;static readonly string s_leadingText =z0ZzZzbkf.z0psk_jiejie20250110151206;public z0ZzZzabg(global::System.Type[]p0,string p1=null):base(){z0qdk.AddRange(p0);z0edk=p1;}
+		static readonly string s_prefixText =z0ZzZzblf.z0ndk;static readonly global::System.Collections.Generic.Dictionary<global::System.Type,string>s_typeFormats;static readonly string s_leadingText =z0ZzZzbkf.z0psk_caldavel20250110151206;public z0ZzZzabg(global::System.Type[]p0,string p1=null):base(){z0qdk.AddRange(p0);z0edk=p1;}
 		/// <summary>
 		/// Lookup matches the exact Type key only, so a type derived from a listed type has no
 		/// entry and returns false.

@@ -55,7 +55,7 @@ namespace zzz
                 switch (renderingIntent.Value)
                 {
                     case z0ZzZzwfh.z0tak:
-                        dict.z0hdk(z0ZzZzelf.z0mak, z0ZzZzrxg.z0ldk);
+                        dict.z0hdk(z0ZzZzelf.z0mak, z0ZzZzrxg.z0ldk_jiejie20250110151206);
                         break;
                     case z0ZzZzwfh.z0pak:
                         dict.z0hdk(z0ZzZzelf.z0mak, z0ZzZznjf.z0isk);
