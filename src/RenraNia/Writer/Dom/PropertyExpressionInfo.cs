@@ -17,7 +17,7 @@ namespace RenraNia.Writer.Dom
     [ComDefaultInterface(typeof(IPropertyExpressionInfo))]
     [Microsoft.VisualBasic.ComClass("10B4CBFE-618D-470D-9ED0-883CE63F6F90", "BD628F91-A17B-4DBF-9519-DA77C9A252D0")]
     [ClassInterface(ClassInterfaceType.None)]
-    [zzz.ZzClassAlias("PropertyExpression")]
+    [zzz.z0ZzZzgmj("PropertyExpression")]
     public class PropertyExpressionInfo : IPropertyExpressionInfo
     {
         /// <summary>

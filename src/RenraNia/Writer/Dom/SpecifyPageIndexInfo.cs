@@ -17,7 +17,7 @@ namespace RenraNia.Writer.Dom
     [ComDefaultInterface(typeof(RenraNia.ComInterfaces.ISpecifyPageIndexInfo))]
     [Microsoft.VisualBasic.ComClass("691BF3F0-0A7F-4612-978D-5C6E8CA0EAD7", "B552FEBF-3035-42DF-8FA5-FEC99E4EF75B")]
     [ClassInterface(ClassInterfaceType.None)]
-    [ZzClassAlias("SpecifyPageIndex")]        
+    [z0ZzZzgmj("SpecifyPageIndex")]        
     public class SpecifyPageIndexInfo 
         : RenraNia.ComInterfaces.ISpecifyPageIndexInfo
     {

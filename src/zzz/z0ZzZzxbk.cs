@@ -14,7 +14,7 @@ namespace zzz
 	// 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	[ComVisible(false)]
-	public class XAttributeList : List<z0ZzZzcbk>
+	public class z0ZzZzxbk : List<z0ZzZzcbk>
 	{
 		// Summary
 		// 设置样式项
@@ -37,7 +37,7 @@ namespace zzz
 			// The item list is created lazily, even on an existing style attribute.
 			if (styleAttribute.z0ldk() == null)
 			{
-				styleAttribute.z0zfk(new XAttributeList());
+				styleAttribute.z0zfk(new z0ZzZzxbk());
 			}
 			styleAttribute.z0ldk().SetValue(name, value);
 		}
@@ -63,7 +63,7 @@ namespace zzz
 			}
 			return result;
 		}
-		public XAttributeList()
+		public z0ZzZzxbk()
 		{
 		}
 		public void SetValue(string name, string value, bool htmlEncode)

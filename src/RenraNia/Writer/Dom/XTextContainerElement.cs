@@ -1,0 +1,1124 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Xml.Serialization;
+using RenraNia.Common;
+using RenraNia.Writer.Data;
+using zzz;
+
+namespace RenraNia.Writer.Dom
+{
+    /// <summary>
+    /// 容器元素
+    /// Element that holds child elements. The children's Parent is this container and their
+    /// owner document is the container's.
+    /// </summary>
+    [Serializable]
+    [ComVisible(false)]
+    [XmlType("XContainer")]
+    public abstract partial class XTextContainerElement : XTextElement
+    {
+        /// <summary>
+        /// 初始化对象
+        /// </summary>
+        protected XTextContainerElement()
+        {
+        }
+
+        /// <summary>
+        /// Creates the container with room for capacity children.
+        /// </summary>
+        protected XTextContainerElement(int capacity)
+        {
+            if (capacity > 0)
+            {
+                _Elements = new XTextElementList(capacity);
+            }
+        }
+
+        #region Children
+
+        private XTextElementList _Elements = null;
+
+        /// <summary>
+        /// 子元素列表
+        /// The child elements; created on first use.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public override XTextElementList Elements
+        {
+            get
+            {
+                if (_Elements == null)
+                {
+                    _Elements = new XTextElementList();
+                }
+                return _Elements;
+            }
+            set
+            {
+                _Elements = value;
+                OnElementCollectionChanged();
+            }
+        }
+
+        /// <summary>
+        /// The child elements as the XML serializer writes them.
+        /// </summary>
+        [XmlArrayItem("Element", typeof(XTextElement))]
+        [Browsable(false)]
+        public virtual XTextElementList ElementsForSerialize
+        {
+            get { return _Elements != null && _Elements.Count > 0 ? _Elements : null; }
+            set { Elements = value; }
+        }
+
+        /// <summary>
+        /// The child elements as the second serializer writes them.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public virtual XTextElementList __ElementsForSerialize2
+        {
+            get { return ElementsForSerialize; }
+            set { ElementsForSerialize = value; }
+        }
+
+        /// <summary>
+        /// Number of children.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public int ElementsCount
+        {
+            get { return _Elements == null ? 0 : _Elements.Count; }
+        }
+
+        /// <summary>
+        /// Whether the container has children.
+        /// </summary>
+        public bool HasElements()
+        {
+            return _Elements != null && _Elements.Count > 0;
+        }
+
+        /// <summary>
+        /// 第一个子元素
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public XTextElement FirstChild
+        {
+            get { return HasElements() ? _Elements[0] : null; }
+        }
+
+        /// <summary>
+        /// 最后一个子元素
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public XTextElement LastChild
+        {
+            get { return HasElements() ? _Elements.LastElement : null; }
+        }
+
+        /// <summary>
+        /// First content element inside the container, or null when it holds none.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public override XTextElement FirstContentElement
+        {
+            get
+            {
+                if (HasElements())
+                {
+                    foreach (XTextElement element in _Elements)
+                    {
+                        XTextElement first = element == null ? null : element.FirstContentElement;
+                        if (first != null)
+                        {
+                            return first;
+                        }
+                    }
+                }
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Last content element inside the container, or null when it holds none.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public override XTextElement LastContentElement
+        {
+            get
+            {
+                if (HasElements())
+                {
+                    for (int index = _Elements.Count - 1; index >= 0; index--)
+                    {
+                        XTextElement element = _Elements[index];
+                        XTextElement last = element == null ? null : element.LastContentElement;
+                        if (last != null)
+                        {
+                            return last;
+                        }
+                    }
+                }
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Called when the list of children was replaced or changed.
+        /// </summary>
+        public virtual void OnElementCollectionChanged()
+        {
+            UpdateContentVersion();
+        }
+
+        /// <summary>
+        /// 添加子元素
+        /// Appends the element as the last child; false when it is null.
+        /// </summary>
+        public virtual bool AppendChildElement(XTextElement element)
+        {
+            if (element == null)
+            {
+                return false;
+            }
+            element.Parent = this;
+            if (OwnerDocument != null)
+            {
+                element.OwnerDocument = OwnerDocument;
+            }
+            Elements.Add(element);
+            OnElementCollectionChanged();
+            return true;
+        }
+
+        /// <summary>
+        /// 插入子元素
+        /// Inserts the element at the index among the children.
+        /// </summary>
+        public virtual bool InsertChildElement(int index, XTextElement element)
+        {
+            if (element == null)
+            {
+                return false;
+            }
+            XTextElementList elements = Elements;
+            if (index < 0 || index > elements.Count)
+            {
+                index = elements.Count;
+            }
+            element.Parent = this;
+            if (OwnerDocument != null)
+            {
+                element.OwnerDocument = OwnerDocument;
+            }
+            elements.Insert(index, element);
+            OnElementCollectionChanged();
+            return true;
+        }
+
+        /// <summary>
+        /// Inserts the new element before the reference child; at the end when the reference is
+        /// not a child.
+        /// </summary>
+        public bool InsertBefore(XTextElement newElement, XTextElement refElement)
+        {
+            int index = refElement == null ? -1 : Elements.IndexOf(refElement);
+            return InsertChildElement(index < 0 ? Elements.Count : index, newElement);
+        }
+
+        /// <summary>
+        /// Inserts the new element after the reference child; at the end when the reference is
+        /// not a child.
+        /// </summary>
+        public bool InsertAfter(XTextElement newElement, XTextElement refElement)
+        {
+            int index = refElement == null ? -1 : Elements.IndexOf(refElement);
+            return InsertChildElement(index < 0 ? Elements.Count : index + 1, newElement);
+        }
+
+        /// <summary>
+        /// 删除子元素
+        /// Removes the child; false when it is not a child.
+        /// </summary>
+        public virtual bool RemoveChild(XTextElement element)
+        {
+            if (element == null || _Elements == null)
+            {
+                return false;
+            }
+            int index = _Elements.IndexOf(element);
+            if (index < 0)
+            {
+                return false;
+            }
+            _Elements.RemoveAt(index);
+            if (object.ReferenceEquals(element.Parent, this))
+            {
+                element.Parent = null;
+            }
+            OnElementCollectionChanged();
+            return true;
+        }
+
+        /// <summary>
+        /// Sets Parent and the owner document of every child; with deeply, of every descendant.
+        /// </summary>
+        public void UpdateOwnerForChildElements(bool deeply)
+        {
+            if (_Elements == null)
+            {
+                return;
+            }
+            XTextDocument document = OwnerDocument;
+            foreach (XTextElement element in _Elements)
+            {
+                if (element == null)
+                {
+                    continue;
+                }
+                element.Parent = this;
+                element.OwnerDocument = document;
+                if (deeply && element is XTextContainerElement)
+                {
+                    ((XTextContainerElement)element).UpdateOwnerForChildElements(true);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Puts the tree below the container in order after it was built or loaded: every
+        /// descendant gets its parent and owner document.
+        /// </summary>
+        public virtual void FixDomState()
+        {
+            if (_Elements == null)
+            {
+                return;
+            }
+            XTextDocument document = OwnerDocument;
+            foreach (XTextElement element in _Elements)
+            {
+                if (element == null)
+                {
+                    continue;
+                }
+                element.Parent = this;
+                element.OwnerDocument = document;
+                if (element is XTextContainerElement)
+                {
+                    ((XTextContainerElement)element).FixDomState();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Replaces the children by their fixed form (see XTextElement.FixElements): runs of
+        /// characters kept as strings become character elements again.
+        /// </summary>
+        public virtual void FixElements()
+        {
+            if (_Elements == null || _Elements.Count == 0)
+            {
+                return;
+            }
+            XTextElementList fixedList = FixElements(_Elements, false, this);
+            _Elements.Clear();
+            _Elements.AddRange(fixedList);
+        }
+
+        /// <summary>
+        /// Whether the element is this container or lies inside it.
+        /// </summary>
+        public bool IsInTree(XTextElement element)
+        {
+            return element != null && element.z0qi(this);
+        }
+
+        /// <summary>
+        /// Collects the content elements of the container into the list of the arguments:
+        /// children that are containers (but not content elements, which lay out their own
+        /// content) give their own content elements, all others give themselves.
+        /// </summary>
+        public virtual void z0at(z0vbk args)
+        {
+            if (_Elements == null)
+            {
+                return;
+            }
+            foreach (XTextElement element in _Elements)
+            {
+                if (element == null)
+                {
+                    continue;
+                }
+                if (args.z0fdk && element.RuntimeVisible == false)
+                {
+                    // Hidden elements are left out of the layout.
+                    args.z0udk = true;
+                    continue;
+                }
+                if (args.z0hdk != null && element is XTextInputFieldElementBase)
+                {
+                    args.z0hdk.Add((XTextInputFieldElementBase)element);
+                }
+                XTextContainerElement container = element as XTextContainerElement;
+                if (container != null && !(element is XTextContentElement))
+                {
+                    container.z0at(args);
+                }
+                else
+                {
+                    args.z0ldk.Add(element);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Clears the layout state of every descendant.
+        /// </summary>
+        internal override void z0kt(XTextElementList list)
+        {
+            base.z0kt(list);
+            if (_Elements != null)
+            {
+                foreach (XTextElement element in _Elements)
+                {
+                    if (element != null)
+                    {
+                        element.z0kt(list);
+                    }
+                }
+            }
+        }
+
+        #endregion
+
+        #region Search
+
+        /// <summary>
+        /// 根据编号查找元素
+        /// The first descendant (depth first) with the ID, compared without regard to case; null
+        /// when there is none.
+        /// </summary>
+        public XTextElement GetElementById(string id)
+        {
+            if (string.IsNullOrEmpty(id) || _Elements == null)
+            {
+                return null;
+            }
+            foreach (XTextElement element in _Elements)
+            {
+                if (element == null)
+                {
+                    continue;
+                }
+                if (string.Compare(element.ID, id, true) == 0)
+                {
+                    return element;
+                }
+                XTextContainerElement container = element as XTextContainerElement;
+                if (container != null)
+                {
+                    XTextElement result = container.GetElementById(id);
+                    if (result != null)
+                    {
+                        return result;
+                    }
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// 获得指定类型的元素
+        /// Every descendant of the type (or a type derived from it), depth first.
+        /// </summary>
+        public XTextElementList GetElementsByType(Type elementType)
+        {
+            if (_Elements == null)
+            {
+                return new XTextElementList();
+            }
+            return _Elements.GetElementsByTypeDeeply(elementType);
+        }
+
+        /// <summary>
+        /// Every descendant whose name (its Name property, or its ID) equals the name given,
+        /// compared without regard to case.
+        /// </summary>
+        public XTextElementList GetElementsByName(string name)
+        {
+            XTextElementList result = new XTextElementList();
+            if (string.IsNullOrEmpty(name) || _Elements == null)
+            {
+                return result;
+            }
+            foreach (XTextElement element in _Elements.GetElementsByTypeDeeply(typeof(XTextElement)))
+            {
+                string elementName = element.ID;
+                System.Reflection.PropertyInfo nameProperty = element.GetType().GetProperty("Name", typeof(string));
+                if (nameProperty != null && nameProperty.CanRead && nameProperty.GetIndexParameters().Length == 0)
+                {
+                    string value = (string)nameProperty.GetValue(element, null);
+                    if (!string.IsNullOrEmpty(value))
+                    {
+                        elementName = value;
+                    }
+                }
+                if (string.Compare(elementName, name, true) == 0)
+                {
+                    result.Add(element);
+                }
+            }
+            return result;
+        }
+
+        #endregion
+
+        #region Text
+
+        /// <summary>
+        /// 文本内容
+        /// Getting gives the text of the children; setting replaces the children by the text.
+        /// </summary>
+        [XmlIgnore]
+        public override string Text
+        {
+            get
+            {
+                z0qvk writer = new z0qvk(OwnerDocument, false, false);
+                z0jt(writer);
+                return writer.ToString();
+            }
+            set
+            {
+                SetInnerText(value);
+            }
+        }
+
+        /// <summary>
+        /// Writes the text of the visible children.
+        /// </summary>
+        public override void z0jt(z0qvk writer)
+        {
+            if (_Elements == null)
+            {
+                return;
+            }
+            foreach (XTextElement element in _Elements.z0xsk())
+            {
+                if (element == null)
+                {
+                    continue;
+                }
+                if (writer.z0fdk == false && element.RuntimeVisible == false)
+                {
+                    continue;
+                }
+                element.z0jt(writer);
+            }
+        }
+
+        /// <summary>
+        /// Writes the text of the children, when the arguments let the container be seen.
+        /// </summary>
+        public override void GetText(GetTextArgs args)
+        {
+            if (args.IncludeHiddenText == false && RuntimeVisible == false)
+            {
+                return;
+            }
+            if (_Elements == null)
+            {
+                return;
+            }
+            foreach (XTextElement element in _Elements.z0xsk())
+            {
+                if (element != null)
+                {
+                    element.GetText(args);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes the text of the children.
+        /// </summary>
+        public override void WriteText(GetTextArgs args)
+        {
+            GetText(args);
+        }
+
+        /// <summary>
+        /// Replaces the children by character elements for the text, in the container's style;
+        /// line breaks in the text become paragraph flags.
+        /// </summary>
+        public virtual void SetInnerText(string text)
+        {
+            XTextElementList elements = Elements;
+            foreach (XTextElement element in elements)
+            {
+                if (element != null && object.ReferenceEquals(element.Parent, this))
+                {
+                    element.Parent = null;
+                }
+            }
+            elements.Clear();
+            if (!string.IsNullOrEmpty(text))
+            {
+                XTextDocument document = OwnerDocument;
+                int length = text.Length;
+                for (int index = 0; index < length; index++)
+                {
+                    char c = text[index];
+                    if (c == '\r')
+                    {
+                        if (index + 1 < length && text[index + 1] == '\n')
+                        {
+                            index++;
+                        }
+                        AddParagraphFlag(elements, document);
+                    }
+                    else if (c == '\n')
+                    {
+                        AddParagraphFlag(elements, document);
+                    }
+                    else
+                    {
+                        elements.Add(new XTextCharElement(c, this, document, StyleIndex));
+                    }
+                }
+            }
+            OnElementCollectionChanged();
+        }
+
+        private void AddParagraphFlag(XTextElementList elements, XTextDocument document)
+        {
+            XTextParagraphFlagElement flag = new XTextParagraphFlagElement();
+            flag.OwnerDocument = document;
+            flag.Parent = this;
+            flag.StyleIndex = StyleIndex;
+            elements.Add(flag);
+        }
+
+        /// <summary>
+        /// Sets the text without raising events; same as SetInnerText.
+        /// </summary>
+        public void SetInnerTextFast(string text)
+        {
+            SetInnerText(text);
+        }
+
+        /// <summary>
+        /// Sets the text; with updateContent the content is laid out again and repainted.
+        /// </summary>
+        public virtual bool SetText(string text, bool updateContent)
+        {
+            SetInnerText(text);
+            if (updateContent)
+            {
+                EditorRefreshView();
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Sets the text through the editor: the text replaces the children, the content
+        /// version changes, and with updateContent the view is refreshed; with raiseEvent the
+        /// content-changed event goes up the tree.
+        /// </summary>
+        public bool SetEditorTextExt(string text, DomAccessFlags flags, bool raiseEvent, bool updateContent)
+        {
+            if (text == null)
+            {
+                text = string.Empty;
+            }
+            if (text == Text)
+            {
+                return false;
+            }
+            SetText(text, updateContent);
+            Modified = true;
+            if (raiseEvent)
+            {
+                ContentChangedEventArgs args = new ContentChangedEventArgs();
+                args.Document = OwnerDocument;
+                args.Element = this;
+                args.LoadingDocument = false;
+                RaiseBubbleOnContentChanged(args);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Sets the text as a string value.
+        /// </summary>
+        public void SetStringValue(string value)
+        {
+            SetText(value, true);
+        }
+
+        #endregion
+
+        #region Versions, state
+
+        private int _ContentVersion = 0;
+
+        /// <summary>
+        /// 内容版本号
+        /// Changes whenever the content of the container changes.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public int ContentVersion
+        {
+            get { return _ContentVersion; }
+        }
+
+        /// <summary>
+        /// Counts a change of the content here and in every container above.
+        /// </summary>
+        public override void UpdateContentVersion()
+        {
+            UpdateContentVersion(true);
+        }
+
+        /// <summary>
+        /// Counts a change of the content; with bubble the containers above count it too.
+        /// </summary>
+        public void UpdateContentVersion(bool bubble)
+        {
+            _ContentVersion++;
+            if (bubble)
+            {
+                XTextContainerElement parent = Parent;
+                if (parent != null)
+                {
+                    parent.UpdateContentVersion(true);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Content version at the last data binding.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public int DataBindingContentVersion { get; set; }
+
+        /// <summary>
+        /// Whether the value of the data node bound to the container was used.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public bool DataBoundNodeValueUsed { get; set; }
+
+        /// <summary>
+        /// Counts layouts of the container's content.
+        /// </summary>
+        [NonSerialized]
+        internal new int z0msk = 0;
+
+        /// <summary>
+        /// Object the host program keeps on the container.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public object Tag { get; set; }
+
+        /// <summary>
+        /// The Tag.
+        /// </summary>
+        public object z0odk()
+        {
+            return Tag;
+        }
+
+        /// <summary>
+        /// Sets the Tag.
+        /// </summary>
+        public void z0sdk(object value)
+        {
+            Tag = value;
+        }
+
+        /// <summary>
+        /// Content read-only state as stored: 0 read-only, 1 editable, 2 as the parent.
+        /// </summary>
+        private int _ContentReadonly = 2;
+
+        /// <summary>
+        /// Content read-only state as stored: 0 read-only, 1 editable, 2 as the parent.
+        /// </summary>
+        public int z0tdk()
+        {
+            return _ContentReadonly;
+        }
+
+        /// <summary>
+        /// Sets the stored content read-only state.
+        /// </summary>
+        public void z0tdk(int value)
+        {
+            _ContentReadonly = value;
+        }
+
+        /// <summary>
+        /// 运行时内容只读
+        /// Whether the content may not be edited: the stored state, or the parent's when it is
+        /// "as the parent".
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public virtual bool RuntimeContentReadonly
+        {
+            get
+            {
+                if (_ContentReadonly == 0)
+                {
+                    return true;
+                }
+                if (_ContentReadonly == 1)
+                {
+                    return false;
+                }
+                XTextContainerElement parent = Parent;
+                return parent != null && parent.RuntimeContentReadonly;
+            }
+        }
+
+        /// <summary>
+        /// Whether the container has the input focus: the document's current element lies
+        /// inside it.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public bool Focused
+        {
+            get
+            {
+                XTextDocument document = OwnerDocument;
+                if (document == null)
+                {
+                    return false;
+                }
+                XTextElement current = document.CurrentElement;
+                return current != null && current.z0qi(this);
+            }
+        }
+
+        /// <summary>
+        /// Lays the content out again and repaints the container.
+        /// </summary>
+        public void EditorInvalidateContent()
+        {
+            z0idk();
+            XTextContentElement content = this as XTextContentElement ?? ContentElement;
+            if (content != null)
+            {
+                content.z0ldk(true);
+            }
+            InvalidateView();
+        }
+
+        #endregion
+
+        #region Events
+
+        /// <summary>
+        /// Handles a change of the container's content: counts it and marks the container
+        /// changed.
+        /// </summary>
+        public virtual void AcceptContentChanged(ContentChangedEventArgs args)
+        {
+            UpdateContentVersion(false);
+            if (args.LoadingDocument == false)
+            {
+                Modified = true;
+            }
+        }
+
+        /// <summary>
+        /// Lets the container and every container above it handle a content change; the
+        /// document, at the top, raises its content-changed event.
+        /// </summary>
+        public void RaiseBubbleOnContentChanged(ContentChangedEventArgs args)
+        {
+            XTextContainerElement container = this;
+            while (container != null)
+            {
+                container.AcceptContentChanged(args);
+                container = container.Parent;
+            }
+            XTextDocument document = args.Document ?? OwnerDocument;
+            if (document != null)
+            {
+                document.OnDocumentContentChanged(args);
+            }
+        }
+
+        /// <summary>
+        /// Lets the container and every container above it know a change is about to happen;
+        /// a read-only container cancels it.
+        /// </summary>
+        public void RaiseBubbleOnContentChanging(ContentChangingEventArgs args)
+        {
+            XTextContainerElement container = this;
+            while (container != null)
+            {
+                if (container.RuntimeContentReadonly)
+                {
+                    args.Cancel = true;
+                    return;
+                }
+                container = container.Parent;
+            }
+        }
+
+        /// <summary>
+        /// Raises the content-changed event for the container.
+        /// </summary>
+        public void z0tr(ContentChangedEventArgs args)
+        {
+            RaiseBubbleOnContentChanged(args);
+        }
+
+        /// <summary>
+        /// Raises the content-changed event for the container.
+        /// </summary>
+        public void z0vy(ContentChangedEventArgs args)
+        {
+            RaiseBubbleOnContentChanged(args);
+        }
+
+        /// <summary>
+        /// Raises the content-changed event for the container.
+        /// </summary>
+        public void DocumentContentChanged(ContentChangedEventArgs args)
+        {
+            RaiseBubbleOnContentChanged(args);
+        }
+
+        /// <summary>
+        /// Raises the content-changed event for the container.
+        /// </summary>
+        public void AddContentChangedEvent(ContentChangedEventArgs args)
+        {
+            RaiseBubbleOnContentChanged(args);
+        }
+
+        /// <summary>
+        /// Whether the container is shown now: its own Visible, and for a container that hides
+        /// when empty, whether it has content.
+        /// </summary>
+        public bool z0hu(z0bbk args)
+        {
+            if (Visible == false)
+            {
+                return false;
+            }
+            if (AutoHideMode == ContainerAutoHideMode.HideWhenEmpty && HasElements() == false)
+            {
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Brings the runtime visibility of every container below this one up to date (see
+        /// z0hu).
+        /// </summary>
+        public void z0uy_caldavel20250110151206(z0bbk args)
+        {
+            if (_Elements == null)
+            {
+                return;
+            }
+            foreach (XTextElement element in _Elements)
+            {
+                XTextContainerElement container = element as XTextContainerElement;
+                if (container != null)
+                {
+                    container.RuntimeVisible = container.z0hu(args);
+                    container.z0uy_caldavel20250110151206(args);
+                }
+            }
+        }
+
+        #endregion
+
+        #region Clone, dispose
+
+        /// <summary>
+        /// A copy of the container; with Deeply the children are copied too.
+        /// </summary>
+        public override XTextElement Clone(bool Deeply)
+        {
+            XTextContainerElement container = (XTextContainerElement)base.Clone(Deeply);
+            container._Elements = null;
+            container._ContentVersion = 0;
+            container.Tag = null;
+            if (Deeply && _Elements != null)
+            {
+                XTextElementList elements = new XTextElementList(_Elements.Count);
+                foreach (XTextElement element in _Elements)
+                {
+                    if (element == null)
+                    {
+                        continue;
+                    }
+                    XTextElement copy = element.Clone(true);
+                    copy.Parent = container;
+                    elements.Add(copy);
+                }
+                container._Elements = elements;
+            }
+            return container;
+        }
+
+        /// <summary>
+        /// Disposes the children and empties the list.
+        /// </summary>
+        public override void Dispose()
+        {
+            base.Dispose();
+            if (_Elements != null)
+            {
+                foreach (XTextElement element in _Elements.z0xsk())
+                {
+                    if (element != null)
+                    {
+                        element.Dispose();
+                    }
+                }
+                _Elements.Clear();
+                _Elements = null;
+            }
+        }
+
+        #endregion
+
+        #region Nested types
+
+        /// <summary>
+        /// Arguments for z0at: the document, the list that receives the content elements, and
+        /// whether hidden elements are left out.
+        /// </summary>
+        public class z0vbk
+        {
+            /// <summary>
+            /// The document.
+            /// </summary>
+            public readonly XTextDocument z0kdk;
+
+            /// <summary>
+            /// The list that receives the content elements.
+            /// </summary>
+            public readonly XTextElementList z0ldk;
+
+            /// <summary>
+            /// Whether hidden elements are left out.
+            /// </summary>
+            public readonly bool z0fdk;
+
+            /// <summary>
+            /// Set when an element was left out.
+            /// </summary>
+            public bool z0udk;
+
+            /// <summary>
+            /// When not null, receives the input fields met on the way.
+            /// </summary>
+            public List<XTextInputFieldElementBase> z0hdk;
+
+            public z0vbk(XTextDocument document, XTextElementList list, bool skipHidden)
+            {
+                z0kdk = document;
+                z0ldk = list;
+                z0fdk = skipHidden;
+            }
+        }
+
+        /// <summary>
+        /// Arguments for z0hu: the container whose visibility is asked for, and whether its
+        /// expressions may be evaluated.
+        /// </summary>
+        public class z0bbk
+        {
+            /// <summary>
+            /// The container.
+            /// </summary>
+            public readonly XTextElement z0kdk;
+
+            /// <summary>
+            /// Whether expressions may be evaluated.
+            /// </summary>
+            public readonly bool z0fdk;
+
+            public z0bbk(XTextElement element, bool evaluate)
+            {
+                z0kdk = element;
+                z0fdk = evaluate;
+            }
+        }
+
+        /// <summary>
+        /// 对象克隆备份类
+        /// Keeps the children of a container so that an undo can put them back.
+        /// </summary>
+        internal class XTextContainerElementMemento
+        {
+            /// <summary>
+            /// The container.
+            /// </summary>
+            public XTextContainerElement m_Host;
+
+            /// <summary>
+            /// The children when the memento was made, or null.
+            /// </summary>
+            public XTextElement[] m_Elements;
+
+            public XTextContainerElementMemento(XTextContainerElement host)
+            {
+                m_Host = host;
+                m_Elements = host._Elements == null ? null : host._Elements.ToArray();
+            }
+
+            /// <summary>
+            /// Puts the children back.
+            /// </summary>
+            public virtual void Restore()
+            {
+                if (m_Elements == null)
+                {
+                    m_Host._Elements = null;
+                }
+                else
+                {
+                    m_Host.Elements.SetElements(m_Elements);
+                    foreach (XTextElement element in m_Elements)
+                    {
+                        if (element != null)
+                        {
+                            element.Parent = m_Host;
+                        }
+                    }
+                }
+                m_Host.UpdateContentVersion();
+            }
+        }
+
+        #endregion
+    }
+}
