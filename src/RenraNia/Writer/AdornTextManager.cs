@@ -50,7 +50,7 @@ namespace RenraNia.Writer
                     element = element.Parent;
                 }
             }
-            using (DCList<XTextElement>.DCListEnumerator enumertor = elements.GetEnumerator())
+            using (DCList<XTextElement>.Enumerator enumertor = elements.GetEnumerator())
             {
                 XTextElement currentElement = null;
                 while (enumertor.MoveNext())

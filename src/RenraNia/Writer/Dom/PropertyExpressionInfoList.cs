@@ -58,6 +58,38 @@ namespace RenraNia.Writer.Dom
             return text.ToString();
         }
 
+        /// <summary>
+        /// Replaces the items with those of the text written by DCWriteString: items joined by
+        /// ';', each "name=expression".
+        /// </summary>
+        public void DCReadString(string text)
+        {
+            Clear();
+            if (string.IsNullOrEmpty(text))
+            {
+                return;
+            }
+            foreach (string part in text.Split(';'))
+            {
+                if (part.Trim().Length == 0)
+                {
+                    continue;
+                }
+                PropertyExpressionInfo item = new PropertyExpressionInfo();
+                int index = part.IndexOf('=');
+                if (index < 0)
+                {
+                    item.Name = part.Trim();
+                }
+                else
+                {
+                    item.Name = part.Substring(0, index).Trim();
+                    item.Expression = part.Substring(index + 1);
+                }
+                Add(item);
+            }
+        }
+
         public override string ToString()
         {
             return DCWriteString();

@@ -66,6 +66,24 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Removes every attribute of the name; false when there was none.
+        /// </summary>
+        public bool RemoveByName(string name)
+        {
+            bool removed = false;
+            for (int index = Count - 1; index >= 0; index--)
+            {
+                XAttribute item = this[index];
+                if (item != null && string.Compare(item.Name, name, true) == 0)
+                {
+                    RemoveAt(index);
+                    removed = true;
+                }
+            }
+            return removed;
+        }
+
+        /// <summary>
         /// A new list holding copies of the attributes.
         /// </summary>
         public XAttributeList Clone()

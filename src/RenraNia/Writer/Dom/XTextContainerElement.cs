@@ -6,6 +6,7 @@ using System.Text;
 using System.Xml.Serialization;
 using RenraNia.Common;
 using RenraNia.Writer.Data;
+using RenraNia.Writer.Script;
 using zzz;
 
 namespace RenraNia.Writer.Dom
@@ -34,13 +35,16 @@ namespace RenraNia.Writer.Dom
         {
             if (capacity > 0)
             {
-                _Elements = new XTextElementList(capacity);
+                z0kak = new XTextElementList(capacity);
             }
         }
 
         #region Children
 
-        private XTextElementList _Elements = null;
+        /// <summary>
+        /// The list of children; null until the first child comes.
+        /// </summary>
+        internal XTextElementList z0kak = null;
 
         /// <summary>
         /// 子元素列表
@@ -52,15 +56,15 @@ namespace RenraNia.Writer.Dom
         {
             get
             {
-                if (_Elements == null)
+                if (z0kak == null)
                 {
-                    _Elements = new XTextElementList();
+                    z0kak = new XTextElementList();
                 }
-                return _Elements;
+                return z0kak;
             }
             set
             {
-                _Elements = value;
+                z0kak = value;
                 OnElementCollectionChanged();
             }
         }
@@ -72,7 +76,7 @@ namespace RenraNia.Writer.Dom
         [Browsable(false)]
         public virtual XTextElementList ElementsForSerialize
         {
-            get { return _Elements != null && _Elements.Count > 0 ? _Elements : null; }
+            get { return z0kak != null && z0kak.Count > 0 ? z0kak : null; }
             set { Elements = value; }
         }
 
@@ -87,6 +91,24 @@ namespace RenraNia.Writer.Dom
             set { ElementsForSerialize = value; }
         }
 
+        private DomExpressionList _Expressions = null;
+
+        /// <summary>
+        /// 表达式列表
+        /// </summary>
+        [DefaultValue(null)]
+        public virtual DomExpressionList Expressions
+        {
+            get { return _Expressions; }
+            set { _Expressions = value; }
+        }
+
+        /// <summary>
+        /// 脚本列表
+        /// </summary>
+        [DefaultValue(null)]
+        public VBScriptItemList ScriptItems { get; set; }
+
         /// <summary>
         /// Number of children.
         /// </summary>
@@ -94,7 +116,7 @@ namespace RenraNia.Writer.Dom
         [Browsable(false)]
         public int ElementsCount
         {
-            get { return _Elements == null ? 0 : _Elements.Count; }
+            get { return z0kak == null ? 0 : z0kak.Count; }
         }
 
         /// <summary>
@@ -102,7 +124,7 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public bool HasElements()
         {
-            return _Elements != null && _Elements.Count > 0;
+            return z0kak != null && z0kak.Count > 0;
         }
 
         /// <summary>
@@ -112,7 +134,7 @@ namespace RenraNia.Writer.Dom
         [Browsable(false)]
         public XTextElement FirstChild
         {
-            get { return HasElements() ? _Elements[0] : null; }
+            get { return HasElements() ? z0kak[0] : null; }
         }
 
         /// <summary>
@@ -122,7 +144,7 @@ namespace RenraNia.Writer.Dom
         [Browsable(false)]
         public XTextElement LastChild
         {
-            get { return HasElements() ? _Elements.LastElement : null; }
+            get { return HasElements() ? z0kak.LastElement : null; }
         }
 
         /// <summary>
@@ -136,7 +158,7 @@ namespace RenraNia.Writer.Dom
             {
                 if (HasElements())
                 {
-                    foreach (XTextElement element in _Elements)
+                    foreach (XTextElement element in z0kak)
                     {
                         XTextElement first = element == null ? null : element.FirstContentElement;
                         if (first != null)
@@ -160,9 +182,9 @@ namespace RenraNia.Writer.Dom
             {
                 if (HasElements())
                 {
-                    for (int index = _Elements.Count - 1; index >= 0; index--)
+                    for (int index = z0kak.Count - 1; index >= 0; index--)
                     {
-                        XTextElement element = _Elements[index];
+                        XTextElement element = z0kak[index];
                         XTextElement last = element == null ? null : element.LastContentElement;
                         if (last != null)
                         {
@@ -253,16 +275,16 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public virtual bool RemoveChild(XTextElement element)
         {
-            if (element == null || _Elements == null)
+            if (element == null || z0kak == null)
             {
                 return false;
             }
-            int index = _Elements.IndexOf(element);
+            int index = z0kak.IndexOf(element);
             if (index < 0)
             {
                 return false;
             }
-            _Elements.RemoveAt(index);
+            z0kak.RemoveAt(index);
             if (object.ReferenceEquals(element.Parent, this))
             {
                 element.Parent = null;
@@ -276,12 +298,12 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public void UpdateOwnerForChildElements(bool deeply)
         {
-            if (_Elements == null)
+            if (z0kak == null)
             {
                 return;
             }
             XTextDocument document = OwnerDocument;
-            foreach (XTextElement element in _Elements)
+            foreach (XTextElement element in z0kak)
             {
                 if (element == null)
                 {
@@ -302,12 +324,12 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public virtual void FixDomState()
         {
-            if (_Elements == null)
+            if (z0kak == null)
             {
                 return;
             }
             XTextDocument document = OwnerDocument;
-            foreach (XTextElement element in _Elements)
+            foreach (XTextElement element in z0kak)
             {
                 if (element == null)
                 {
@@ -328,13 +350,13 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public virtual void FixElements()
         {
-            if (_Elements == null || _Elements.Count == 0)
+            if (z0kak == null || z0kak.Count == 0)
             {
                 return;
             }
-            XTextElementList fixedList = FixElements(_Elements, false, this);
-            _Elements.Clear();
-            _Elements.AddRange(fixedList);
+            XTextElementList fixedList = FixElements(z0kak, false, this);
+            z0kak.Clear();
+            z0kak.AddRange(fixedList);
         }
 
         /// <summary>
@@ -352,11 +374,11 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public virtual void z0at(z0vbk args)
         {
-            if (_Elements == null)
+            if (z0kak == null)
             {
                 return;
             }
-            foreach (XTextElement element in _Elements)
+            foreach (XTextElement element in z0kak)
             {
                 if (element == null)
                 {
@@ -390,9 +412,9 @@ namespace RenraNia.Writer.Dom
         internal override void z0kt(XTextElementList list)
         {
             base.z0kt(list);
-            if (_Elements != null)
+            if (z0kak != null)
             {
-                foreach (XTextElement element in _Elements)
+                foreach (XTextElement element in z0kak)
                 {
                     if (element != null)
                     {
@@ -413,11 +435,11 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public XTextElement GetElementById(string id)
         {
-            if (string.IsNullOrEmpty(id) || _Elements == null)
+            if (string.IsNullOrEmpty(id) || z0kak == null)
             {
                 return null;
             }
-            foreach (XTextElement element in _Elements)
+            foreach (XTextElement element in z0kak)
             {
                 if (element == null)
                 {
@@ -446,11 +468,11 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public XTextElementList GetElementsByType(Type elementType)
         {
-            if (_Elements == null)
+            if (z0kak == null)
             {
                 return new XTextElementList();
             }
-            return _Elements.GetElementsByTypeDeeply(elementType);
+            return z0kak.GetElementsByTypeDeeply(elementType);
         }
 
         /// <summary>
@@ -460,11 +482,11 @@ namespace RenraNia.Writer.Dom
         public XTextElementList GetElementsByName(string name)
         {
             XTextElementList result = new XTextElementList();
-            if (string.IsNullOrEmpty(name) || _Elements == null)
+            if (string.IsNullOrEmpty(name) || z0kak == null)
             {
                 return result;
             }
-            foreach (XTextElement element in _Elements.GetElementsByTypeDeeply(typeof(XTextElement)))
+            foreach (XTextElement element in z0kak.GetElementsByTypeDeeply(typeof(XTextElement)))
             {
                 string elementName = element.ID;
                 System.Reflection.PropertyInfo nameProperty = element.GetType().GetProperty("Name", typeof(string));
@@ -512,11 +534,11 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public override void z0jt(z0qvk writer)
         {
-            if (_Elements == null)
+            if (z0kak == null)
             {
                 return;
             }
-            foreach (XTextElement element in _Elements.z0xsk())
+            foreach (XTextElement element in z0kak.z0xsk())
             {
                 if (element == null)
                 {
@@ -539,11 +561,11 @@ namespace RenraNia.Writer.Dom
             {
                 return;
             }
-            if (_Elements == null)
+            if (z0kak == null)
             {
                 return;
             }
-            foreach (XTextElement element in _Elements.z0xsk())
+            foreach (XTextElement element in z0kak.z0xsk())
             {
                 if (element != null)
                 {
@@ -754,12 +776,12 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Content read-only state as stored: 0 read-only, 1 editable, 2 as the parent.
+        /// Content read-only state as stored (a ContentReadonlyState value).
         /// </summary>
-        private int _ContentReadonly = 2;
+        private int _ContentReadonly = (int)ContentReadonlyState.Inherit;
 
         /// <summary>
-        /// Content read-only state as stored: 0 read-only, 1 editable, 2 as the parent.
+        /// The stored content read-only state (a ContentReadonlyState value).
         /// </summary>
         public int z0tdk()
         {
@@ -767,11 +789,97 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Sets the stored content read-only state.
+        /// Sets the stored content read-only state (a ContentReadonlyState value).
         /// </summary>
-        public void z0tdk(int value)
+        public void z0ddk(int value)
         {
             _ContentReadonly = value;
+        }
+
+        /// <summary>
+        /// Sets the stored content read-only state (a ContentReadonlyState value).
+        /// </summary>
+        public void SetContentReadonly(int value)
+        {
+            _ContentReadonly = value;
+        }
+
+        /// <summary>
+        /// 内容只读状态
+        /// </summary>
+        [DefaultValue(ContentReadonlyState.Inherit)]
+        public ContentReadonlyState ContentReadonly
+        {
+            get { return (ContentReadonlyState)_ContentReadonly; }
+            set { _ContentReadonly = (int)value; }
+        }
+
+        /// <summary>
+        /// Editable state found by the editable-dependency check.
+        /// </summary>
+        [NonSerialized]
+        internal z0ZzZzdrj z0fak = z0ZzZzdrj.None;
+
+        private DCContentLockInfo _ContentLock = null;
+
+        /// <summary>
+        /// The content lock, or null.
+        /// </summary>
+        public DCContentLockInfo z0ksk()
+        {
+            return _ContentLock;
+        }
+
+        /// <summary>
+        /// Sets the content lock.
+        /// </summary>
+        public void z0ddk(DCContentLockInfo value)
+        {
+            _ContentLock = value;
+        }
+
+        /// <summary>
+        /// Sets the content lock.
+        /// </summary>
+        public void SetContentLock(DCContentLockInfo value)
+        {
+            _ContentLock = value;
+        }
+
+        [NonSerialized]
+        private ValueValidateResult _LastValidateResult = null;
+
+        /// <summary>
+        /// Result of the last failed value check, or null.
+        /// </summary>
+        public ValueValidateResult z0qdk()
+        {
+            return _LastValidateResult;
+        }
+
+        /// <summary>
+        /// Keeps the result of a value check (null when the value passed).
+        /// </summary>
+        public void z0ddk(ValueValidateResult result)
+        {
+            _LastValidateResult = result;
+        }
+
+        /// <summary>
+        /// The style the value is checked against.
+        /// </summary>
+        public ValueValidateStyle z0ku()
+        {
+            return ValidateStyle;
+        }
+
+        /// <summary>
+        /// Whether the container takes part in data binding: it has a binding that is not empty.
+        /// </summary>
+        public bool z0ju()
+        {
+            XDataBinding binding = ValueBinding;
+            return binding != null && binding.IsEmptyBinding == false;
         }
 
         /// <summary>
@@ -785,11 +893,11 @@ namespace RenraNia.Writer.Dom
         {
             get
             {
-                if (_ContentReadonly == 0)
+                if (_ContentReadonly == (int)ContentReadonlyState.True)
                 {
                     return true;
                 }
-                if (_ContentReadonly == 1)
+                if (_ContentReadonly == (int)ContentReadonlyState.False)
                 {
                     return false;
                 }
@@ -887,6 +995,14 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Asks the container and those above it whether a change may happen.
+        /// </summary>
+        public void z0ddk(ContentChangingEventArgs args)
+        {
+            RaiseBubbleOnContentChanging(args);
+        }
+
+        /// <summary>
         /// Raises the content-changed event for the container.
         /// </summary>
         public void z0tr(ContentChangedEventArgs args)
@@ -941,11 +1057,11 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public void z0uy_caldavel20250110151206(z0bbk args)
         {
-            if (_Elements == null)
+            if (z0kak == null)
             {
                 return;
             }
-            foreach (XTextElement element in _Elements)
+            foreach (XTextElement element in z0kak)
             {
                 XTextContainerElement container = element as XTextContainerElement;
                 if (container != null)
@@ -966,13 +1082,13 @@ namespace RenraNia.Writer.Dom
         public override XTextElement Clone(bool Deeply)
         {
             XTextContainerElement container = (XTextContainerElement)base.Clone(Deeply);
-            container._Elements = null;
+            container.z0kak = null;
             container._ContentVersion = 0;
             container.Tag = null;
-            if (Deeply && _Elements != null)
+            if (Deeply && z0kak != null)
             {
-                XTextElementList elements = new XTextElementList(_Elements.Count);
-                foreach (XTextElement element in _Elements)
+                XTextElementList elements = new XTextElementList(z0kak.Count);
+                foreach (XTextElement element in z0kak)
                 {
                     if (element == null)
                     {
@@ -982,7 +1098,7 @@ namespace RenraNia.Writer.Dom
                     copy.Parent = container;
                     elements.Add(copy);
                 }
-                container._Elements = elements;
+                container.z0kak = elements;
             }
             return container;
         }
@@ -993,17 +1109,17 @@ namespace RenraNia.Writer.Dom
         public override void Dispose()
         {
             base.Dispose();
-            if (_Elements != null)
+            if (z0kak != null)
             {
-                foreach (XTextElement element in _Elements.z0xsk())
+                foreach (XTextElement element in z0kak.z0xsk())
                 {
                     if (element != null)
                     {
                         element.Dispose();
                     }
                 }
-                _Elements.Clear();
-                _Elements = null;
+                z0kak.Clear();
+                z0kak = null;
             }
         }
 
@@ -1087,12 +1203,12 @@ namespace RenraNia.Writer.Dom
             /// <summary>
             /// The children when the memento was made, or null.
             /// </summary>
-            public XTextElement[] m_Elements;
+            public XTextElement[] mz0kak;
 
             public XTextContainerElementMemento(XTextContainerElement host)
             {
                 m_Host = host;
-                m_Elements = host._Elements == null ? null : host._Elements.ToArray();
+                mz0kak = host.z0kak == null ? null : host.z0kak.ToArray();
             }
 
             /// <summary>
@@ -1100,14 +1216,14 @@ namespace RenraNia.Writer.Dom
             /// </summary>
             public virtual void Restore()
             {
-                if (m_Elements == null)
+                if (mz0kak == null)
                 {
-                    m_Host._Elements = null;
+                    m_Host.z0kak = null;
                 }
                 else
                 {
-                    m_Host.Elements.SetElements(m_Elements);
-                    foreach (XTextElement element in m_Elements)
+                    m_Host.Elements.SetElements(mz0kak);
+                    foreach (XTextElement element in mz0kak)
                     {
                         if (element != null)
                         {

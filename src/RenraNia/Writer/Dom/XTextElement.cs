@@ -9,6 +9,7 @@ using System.Xml.Serialization;
 using RenraNia.Common;
 using RenraNia.Drawing;
 using RenraNia.Writer.Controls;
+using RenraNia.Writer.Data;
 using zzz;
 
 namespace RenraNia.Writer.Dom
@@ -51,7 +52,16 @@ namespace RenraNia.Writer.Dom
         #region Tree
 
         [NonSerialized]
-        private XTextContainerElement _Parent = null;
+        internal XTextContainerElement _Parent = null;
+
+        /// <summary>
+        /// The parent field under the name character elements use.
+        /// </summary>
+        internal XTextContainerElement m_Parent
+        {
+            get { return _Parent; }
+            set { _Parent = value; }
+        }
 
         /// <summary>
         /// 父元素
@@ -78,6 +88,15 @@ namespace RenraNia.Writer.Dom
         internal XTextDocument bx
         {
             get { return m_OwnerDocument; }
+        }
+
+        /// <summary>
+        /// The owner document field under the name field borders use.
+        /// </summary>
+        internal XTextDocument _OwnerDocument
+        {
+            get { return m_OwnerDocument; }
+            set { m_OwnerDocument = value; }
         }
 
         /// <summary>
@@ -360,7 +379,65 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public virtual XTextDocumentContentElement GetDocumentContentElement()
         {
+            if (m_OwnerDocumentContentElement != null)
+            {
+                return m_OwnerDocumentContentElement;
+            }
             return (XTextDocumentContentElement)GetOwnerParent(typeof(XTextDocumentContentElement), true);
+        }
+
+        /// <summary>
+        /// The body, header or footer this element is in, or null.
+        /// </summary>
+        public XTextDocumentContentElement GetOwnerDocumentContentElement()
+        {
+            return GetDocumentContentElement();
+        }
+
+        /// <summary>
+        /// The content element the element was taken from, kept when the element stands for
+        /// another one (a string for the characters it joins); null otherwise.
+        /// </summary>
+        [NonSerialized]
+        internal XTextDocumentContentElement m_OwnerDocumentContentElement = null;
+
+        /// <summary>
+        /// The paragraph the element was taken from when characters are joined into strings.
+        /// </summary>
+        [NonSerialized]
+        internal XTextParagraphElement _RefParagraph = null;
+
+        /// <summary>
+        /// The paragraph the element was taken from when characters are joined into strings.
+        /// </summary>
+        internal XTextParagraphElement RefParagraph
+        {
+            get { return _RefParagraph; }
+            set { _RefParagraph = value; }
+        }
+
+        /// <summary>
+        /// Position of the element among the top-level elements of its body, header or footer:
+        /// the index of its ancestor (or itself) that lies directly in it; -1 when it lies in
+        /// none.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public int Level1Index
+        {
+            get
+            {
+                XTextElement element = this;
+                while (element.Parent != null)
+                {
+                    if (element.Parent is XTextDocumentContentElement)
+                    {
+                        return element.Parent.Elements.IndexOf(element);
+                    }
+                    element = element.Parent;
+                }
+                return -1;
+            }
         }
 
         /// <summary>
@@ -748,6 +825,33 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// 元素类型
+        /// The kind of the element, as ElementType flags filter it.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public virtual ElementType _ElementType
+        {
+            get { return ElementType.None; }
+        }
+
+        /// <summary>
+        /// The kind of the element.
+        /// </summary>
+        public virtual ElementType GetElementType()
+        {
+            return _ElementType;
+        }
+
+        /// <summary>
+        /// Layout helper of the element; plain elements have none.
+        /// </summary>
+        internal virtual z0ZzZzraj z0lt()
+        {
+            return null;
+        }
+
+        /// <summary>
         /// Display name of the element's type.
         /// </summary>
         public string DispalyTypeName()
@@ -937,6 +1041,57 @@ namespace RenraNia.Writer.Dom
                     StyleIndex = document.ContentStyles.GetStyleIndex(value);
                 }
             }
+        }
+
+        /// <summary>
+        /// A style the element holds itself, not yet stored in the document's style list; null
+        /// for most elements.
+        /// </summary>
+        [NonSerialized]
+        internal DocumentContentStyle m_DocumentContentStyle = null;
+
+        /// <summary>
+        /// The style the element holds itself, or null.
+        /// </summary>
+        public DocumentContentStyle z0zdk()
+        {
+            return m_DocumentContentStyle;
+        }
+
+        /// <summary>
+        /// The style the element holds itself, or null.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public DocumentContentStyle z0psk
+        {
+            get { return m_DocumentContentStyle; }
+        }
+
+        /// <summary>
+        /// View options of the owner document, whose flags (paragraph marks, page breaks ...)
+        /// decide how the element is shown.
+        /// </summary>
+        public DocumentViewOptions GetCurrentStyle()
+        {
+            return GetDocumentViewOptions();
+        }
+
+        /// <summary>
+        /// View options of the owner document.
+        /// </summary>
+        public DocumentViewOptions GetDocumentViewOptions()
+        {
+            XTextDocument document = OwnerDocument;
+            return document == null || document.Options == null ? null : document.Options.ViewOptions;
+        }
+
+        /// <summary>
+        /// Behaviour options of the owner document.
+        /// </summary>
+        public DocumentBehaviorOptions GetDocumentBehaviorOptions()
+        {
+            return z0ai();
         }
 
         /// <summary>
@@ -1250,7 +1405,16 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        private bool _SizeInvalid = true;
+        internal bool _SizeInvalid = true;
+
+        /// <summary>
+        /// The size-invalid flag under the name character elements use.
+        /// </summary>
+        internal bool m_SizeInvalid
+        {
+            get { return _SizeInvalid; }
+            set { _SizeInvalid = value; }
+        }
 
         /// <summary>
         /// Whether the size must be measured again.
@@ -1315,7 +1479,16 @@ namespace RenraNia.Writer.Dom
             set { _Top = value; }
         }
 
-        private float _Width = 0f;
+        internal float _Width = 0f;
+
+        /// <summary>
+        /// The width field under the name character elements use.
+        /// </summary>
+        internal float m_Width
+        {
+            get { return _Width; }
+            set { _Width = value; }
+        }
 
         /// <summary>
         /// 宽度
@@ -1328,7 +1501,16 @@ namespace RenraNia.Writer.Dom
             set { _Width = value; }
         }
 
-        private float _Height = 0f;
+        internal float _Height = 0f;
+
+        /// <summary>
+        /// The height field under the name character elements use.
+        /// </summary>
+        internal float m_Height
+        {
+            get { return _Height; }
+            set { _Height = value; }
+        }
 
         /// <summary>
         /// 高度
@@ -1444,7 +1626,7 @@ namespace RenraNia.Writer.Dom
         }
 
         [NonSerialized]
-        private XTextLine _OwnerLine = null;
+        internal XTextLine _OwnerLine = null;
 
         /// <summary>
         /// 所在的文本行
@@ -1511,6 +1693,15 @@ namespace RenraNia.Writer.Dom
                 XTextLine line = _OwnerLine;
                 return line != null && object.ReferenceEquals(line.LastElement, this);
             }
+        }
+
+        /// <summary>
+        /// Whether the other element lies in the same container as this one, so that the two
+        /// can be taken as one run.
+        /// </summary>
+        public bool z0hdk(XTextElement other)
+        {
+            return other != null && object.ReferenceEquals(other.Parent, Parent);
         }
 
         /// <summary>
@@ -1642,6 +1833,47 @@ namespace RenraNia.Writer.Dom
         {
             PointF p = __GetAbsPosition();
             return new RectangleF(p.X, p.Y, Width, Height);
+        }
+
+        /// <summary>
+        /// Absolute bounds.
+        /// </summary>
+        public RectangleF GetAbsBounds()
+        {
+            return z0cdk();
+        }
+
+        /// <summary>
+        /// Bounds inside the element's line.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public RectangleF Bounds
+        {
+            get { return new RectangleF(Left, Top, Width, Height); }
+        }
+
+        /// <summary>
+        /// How the element lies against the text; plain elements lie in the text.
+        /// </summary>
+        public virtual ElementZOrderStyle z0rr()
+        {
+            return ElementZOrderStyle.Normal;
+        }
+
+        /// <summary>
+        /// Position of the element in the list of elements being painted.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public int ViewIndex { get; set; }
+
+        /// <summary>
+        /// Position of the element in the document's content list.
+        /// </summary>
+        public int GetAbsIndex()
+        {
+            return AbsoluteIndex;
         }
 
         /// <summary>
@@ -2109,6 +2341,52 @@ namespace RenraNia.Writer.Dom
         public virtual bool z0bi()
         {
             return true;
+        }
+
+        /// <summary>
+        /// The handler of the element's events, or null; elements with a behaviour of their
+        /// own (buttons, check boxes ...) give one.
+        /// </summary>
+        public virtual z0ZzZzuaj z0ru()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Whether the element has a handler of its own events.
+        /// </summary>
+        public bool z0tu()
+        {
+            return z0ru() != null;
+        }
+
+        /// <summary>
+        /// The tooltip of the element, or null when it has no ToolTip.
+        /// </summary>
+        public z0ZzZzprj z0au()
+        {
+            string text = ToolTip;
+            if (string.IsNullOrEmpty(text))
+            {
+                return null;
+            }
+            return new z0ZzZzprj(this, text);
+        }
+
+        /// <summary>
+        /// Repaints the element after its state (a check result, a value) changed.
+        /// </summary>
+        public virtual void z0qt()
+        {
+            InvalidateView();
+        }
+
+        /// <summary>
+        /// Whether the element has no ID of its own, so z0tdk() gives a generated one.
+        /// </summary>
+        public bool z0adk()
+        {
+            return string.IsNullOrEmpty(ID);
         }
 
         /// <summary>

@@ -171,6 +171,101 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Inserts the new element after the reference element; at the end when the reference
+        /// is not in the list.
+        /// </summary>
+        public void InsertAfter(XTextElement refElement, XTextElement newElement)
+        {
+            int index = FastIndexOf(refElement);
+            Insert(index < 0 ? Count : index + 1, newElement);
+        }
+
+        /// <summary>
+        /// Inserts the new element before the reference element; at the end when the reference
+        /// is not in the list.
+        /// </summary>
+        public void InsertBefore(XTextElement refElement, XTextElement newElement)
+        {
+            int index = FastIndexOf(refElement);
+            Insert(index < 0 ? Count : index, newElement);
+        }
+
+        /// <summary>
+        /// A new list with count elements from the index on.
+        /// </summary>
+        public XTextElementList GetRange(int index, int count)
+        {
+            if (index < 0 || count < 0 || index + count > Count)
+            {
+                throw new ArgumentOutOfRangeException("index");
+            }
+            XTextElementList list = new XTextElementList(count);
+            for (int i = 0; i < count; i++)
+            {
+                list.Add(this[index + i]);
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// Removes count elements from the index on.
+        /// </summary>
+        public void z0usk(int index, int count)
+        {
+            RemoveRange(index, count);
+            z0qdk();
+        }
+
+        /// <summary>
+        /// First element, or null.
+        /// </summary>
+        public XTextElement z0ddk()
+        {
+            return Count > 0 ? this[0] : null;
+        }
+
+        /// <summary>
+        /// Element at the index, or null when the index is out of range.
+        /// </summary>
+        public XTextElement z0hsk(int index)
+        {
+            return SafeGet(index);
+        }
+
+        /// <summary>
+        /// Empties the list.
+        /// </summary>
+        public void z0msk()
+        {
+            Clear();
+            z0qdk();
+        }
+
+        /// <summary>
+        /// Adds the element.
+        /// </summary>
+        public void z0ndk(XTextElement element)
+        {
+            Add(element);
+        }
+
+        /// <summary>
+        /// First element of the type T, or null.
+        /// </summary>
+        public T z0fdk<T>() where T : XTextElement
+        {
+            foreach (XTextElement element in this)
+            {
+                T result = element as T;
+                if (result != null)
+                {
+                    return result;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
         /// Adds the element without any check.
         /// </summary>
         public void z0lsk(XTextElement element)
