@@ -675,7 +675,7 @@ namespace RenraNia.Writer.Dom
 
         #region Identity
 
-        private readonly int _InstanceIndex;
+        private int _InstanceIndex;
 
         /// <summary>
         /// Number given to the element when it was created; unique while the program runs.
@@ -2111,12 +2111,29 @@ namespace RenraNia.Writer.Dom
         {
             get
             {
-                z0qvk writer = new z0qvk(OwnerDocument, false, false);
-                z0jt(writer);
-                return writer.ToString();
+                // Leaf elements give their text through ToString (a character, a line break);
+                // an element that keeps the default ToString has no text.
+                return TextFromToString(GetType()) ? ToString() : string.Empty;
             }
             set
             {
+            }
+        }
+
+        private static readonly Dictionary<Type, bool> _TextFromToString = new Dictionary<Type, bool>();
+
+        private static bool TextFromToString(Type type)
+        {
+            lock (_TextFromToString)
+            {
+                bool result;
+                if (_TextFromToString.TryGetValue(type, out result) == false)
+                {
+                    System.Reflection.MethodInfo method = type.GetMethod("ToString", Type.EmptyTypes);
+                    result = method != null && method.DeclaringType != typeof(object);
+                    _TextFromToString[type] = result;
+                }
+                return result;
             }
         }
 
@@ -2187,7 +2204,7 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public virtual void z0jt(z0qvk writer)
         {
-            writer.z0zfk(ToString());
+            writer.z0zfk(Text);
         }
 
         /// <summary>
@@ -2213,11 +2230,6 @@ namespace RenraNia.Writer.Dom
                 }
                 return document.GetXMLTextForSave(new XTextElementList(this));
             }
-        }
-
-        public override string ToString()
-        {
-            return GetType().Name;
         }
 
         #endregion
@@ -2835,6 +2847,7 @@ namespace RenraNia.Writer.Dom
             element._Parent = null;
             element._OwnerLine = null;
             element.z0vsk = -1;
+            element._InstanceIndex = System.Threading.Interlocked.Increment(ref _InstanceCounter);
             element._SizeInvalid = true;
             element._ViewInvalid = true;
             return element;
