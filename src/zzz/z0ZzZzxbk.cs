@@ -147,6 +147,18 @@ namespace zzz
 			// Values set through this overload are encoded on output.
 			SetValue(name, value, true);
 		}
+		// Summary
+		// 设置标记值
+		public void z0zfk(string name, string value)
+		{
+			SetValue(name, value);
+		}
+		// Summary
+		// 输出标记
+		public void z0zfk(XmlWriter writer)
+		{
+			WriteTo(writer);
+		}
 		public Dictionary<string, string> ToDictionary()
 		{
 			Dictionary<string, string> dictionary = new Dictionary<string, string>();

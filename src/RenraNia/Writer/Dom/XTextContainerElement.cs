@@ -104,10 +104,47 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// The scripts of the container, or null.
+        /// </summary>
+        internal VBScriptItemList z0dqk = null;
+
+        /// <summary>
         /// 脚本列表
         /// </summary>
         [DefaultValue(null)]
-        public VBScriptItemList ScriptItems { get; set; }
+        public VBScriptItemList ScriptItems
+        {
+            get { return z0dqk; }
+            set { z0dqk = value; }
+        }
+
+        /// <summary>
+        /// Whether the container is a body, header or footer: the root of a content tree.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public bool IsRootContent
+        {
+            get { return this is XTextDocumentContentElement; }
+        }
+
+        /// <summary>
+        /// Whether permissions are checked for the content: the container's own
+        /// EnablePermission, or its parent's when it inherits; checked at the top.
+        /// </summary>
+        public bool z0jsk()
+        {
+            switch (EnablePermission)
+            {
+                case DCBooleanValue.True:
+                    return true;
+                case DCBooleanValue.False:
+                    return false;
+                default:
+                    XTextContainerElement parent = Parent;
+                    return parent == null || parent.z0jsk();
+            }
+        }
 
         /// <summary>
         /// Number of children.
