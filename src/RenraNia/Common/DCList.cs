@@ -567,6 +567,22 @@ namespace RenraNia.Common
             {
                 return this;
             }
+
+            /// <summary>
+            /// Whether an item of the list matches; the whole list is searched, whatever the
+            /// position of the enumerator.
+            /// </summary>
+            public bool Exists(Predicate<T> match)
+            {
+                for (int index = 0; index < _list._size; index++)
+                {
+                    if (match(_list._items[index]))
+                    {
+                        return true;
+                    }
+                }
+                return false;
+            }
         }
 
         #region IList, ICollection

@@ -208,6 +208,26 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Removes each of the elements given from this list.
+        /// </summary>
+        public void RemoveRange(IEnumerable<XTextElement> elements)
+        {
+            if (elements == null)
+            {
+                return;
+            }
+            foreach (XTextElement element in new List<XTextElement>(elements))
+            {
+                int index = FastIndexOf(element);
+                if (index >= 0)
+                {
+                    RemoveAt(index);
+                }
+            }
+            z0qdk();
+        }
+
+        /// <summary>
         /// Removes count elements from the index on.
         /// </summary>
         public void z0usk(int index, int count)
