@@ -248,7 +248,7 @@ namespace zzz
             {
                 return;
             }
-            z0ZzZzksj undoItem = new z0ZzZzksj();
+            XUndoEventArgs undoItem = new XUndoEventArgs();
             // z0vrk runs before the item is added and z0wqk after it; keep the two calls around
             // the add.
             document.z0vrk();

@@ -23,7 +23,7 @@ namespace zzz
         /// 撤销
         /// </summary>
         /// <param name="args"></param>
-        public override void Undo(z0ZzZzksj args)
+        public override void Undo(XUndoEventArgs args)
         {
             // Undo puts every recorded element back to its old style index.
             Apply(true);
@@ -32,7 +32,7 @@ namespace zzz
         /// 重做
         /// </summary>
         /// <param name="args"></param>
-        public override void Redo(z0ZzZzksj args)
+        public override void Redo(XUndoEventArgs args)
         {
             // Redo applies the same records with the new style index instead.
             Apply(false);
@@ -142,7 +142,7 @@ namespace zzz
         /// 撤销
         /// </summary>
         /// <param name="args"></param>
-        public override void Undo(z0ZzZzksj args)
+        public override void Undo(XUndoEventArgs args)
         {
             // The type is OR-ed into the current flags, so bits already set stay set and a
             // repeated call adds nothing.
@@ -153,7 +153,7 @@ namespace zzz
         /// 重做
         /// </summary>
         /// <param name="args"></param>
-        public override void Redo(z0ZzZzksj args)
+        public override void Redo(XUndoEventArgs args)
         {
             // Same as Undo: redoing sets the same flag rather than clearing it.
             this.z0zfk().z0zfk(
@@ -172,7 +172,7 @@ namespace zzz
         /// 撤销
         /// </summary>
         /// <param name="args"></param>
-        public override void Undo(z0ZzZzksj args)
+        public override void Undo(XUndoEventArgs args)
         {
             // True selects the undo direction, false the redo direction.
             this.z0zfk(args, true);
@@ -181,7 +181,7 @@ namespace zzz
         /// 重做
         /// </summary>
         /// <param name="args"></param>
-        public override void Redo(z0ZzZzksj args)
+        public override void Redo(XUndoEventArgs args)
         {
             this.z0zfk(args, false);
         }

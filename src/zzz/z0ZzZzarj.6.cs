@@ -562,7 +562,7 @@ namespace zzz
 				}
 				else
 				{
-					z0ZzZzksj item = new z0ZzZzksj();
+					XUndoEventArgs item = new XUndoEventArgs();
 					xTextDocument.z0vrk();
 					xTextDocument.z0kek().z0ldk(item);
 					xTextDocument.z0wqk();

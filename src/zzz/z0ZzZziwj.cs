@@ -65,7 +65,7 @@ internal class z0ZzZziwj : z0ZzZzmwj
         content.z0kdk(startLine, endLine);
     }
 
-    public override void Undo(z0ZzZzksj args)
+    public override void Undo(XUndoEventArgs args)
     {
         if (this.container == null)
         {
@@ -269,7 +269,7 @@ internal class z0ZzZziwj : z0ZzZzmwj
         return text;
     }
 
-    public override void Redo(z0ZzZzksj args)
+    public override void Redo(XUndoEventArgs args)
     {
         if (this.container == null)
         {

@@ -46,7 +46,7 @@ internal class z0ZzZzowj : z0ZzZzmwj
         this.simpleMode = p0;
     }
 
-    public override void Undo(z0ZzZzksj args)
+    public override void Undo(XUndoEventArgs args)
     {
         if (this.undoValues.Count > 0)
         {
@@ -71,7 +71,7 @@ internal class z0ZzZzowj : z0ZzZzmwj
         this.redoValues[p0] = p2;
     }
 
-    public override void Redo(z0ZzZzksj args)
+    public override void Redo(XUndoEventArgs args)
     {
         if (this.redoValues.Count > 0)
         {

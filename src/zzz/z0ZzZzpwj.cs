@@ -12,12 +12,12 @@ internal class z0ZzZzpwj : z0ZzZzmwj
     private bool widthOption;
     private RenraNia.Writer.Dom.XTextTableColumnElement column;
 
-    public override void Redo(z0ZzZzksj args)
+    public override void Redo(XUndoEventArgs args)
     {
         this.column.z0zfk(this.newWidth, false, this.widthOption);
     }
 
-    public override void Undo(z0ZzZzksj args)
+    public override void Undo(XUndoEventArgs args)
     {
         this.column.z0zfk(this.oldWidth, false, this.widthOption);
     }

@@ -27,11 +27,11 @@ namespace zzz
         {
             newState = p0;
         }
-        public override void Redo(z0ZzZzksj args)
+        public override void Redo(XUndoEventArgs args)
         {
             newState.z0zfk().z0gdk(z0ldk());
         }
-        public override void Undo(z0ZzZzksj args)
+        public override void Undo(XUndoEventArgs args)
         {
             // Undo restores through the table held in the old state, Redo through the one held in
             // the new state.

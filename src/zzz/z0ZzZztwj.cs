@@ -18,11 +18,11 @@ namespace zzz
         /// Redo reapplies the new font and colour, and Undo the earlier ones. Font and colour are
         /// always restored together.
         /// </summary>
-        public override void Redo(z0ZzZzksj args)
+        public override void Redo(XUndoEventArgs args)
         {
             control.EditorSetDefaultFont(newFont, newColor, true);
         }
-        public override void Undo(z0ZzZzksj args)
+        public override void Undo(XUndoEventArgs args)
         {
             control.EditorSetDefaultFont(oldFont, oldColor, true);
         }

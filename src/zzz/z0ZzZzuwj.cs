@@ -14,7 +14,7 @@ namespace zzz
             oldValue = p2;
             newValue = p3;
         }
-        public override void Redo(z0ZzZzksj args)
+        public override void Redo(XUndoEventArgs args)
         {
             string text = propertyName;
             string text2 = text;
@@ -28,7 +28,7 @@ namespace zzz
             // throw.
             document.EditorSetDefaultStyle((DocumentContentStyle)newValue, false);
         }
-        public override void Undo(z0ZzZzksj args)
+        public override void Undo(XUndoEventArgs args)
         {
             string text = propertyName;
             string text2 = text;

@@ -54,12 +54,12 @@ namespace zzz
         /// Undo only stores a boxed true in z0adk, which z0hdk returns, and Redo stores false.
         /// Neither touches the element in z0fdk.
         /// </summary>
-        public override void Undo(z0ZzZzksj args)
+        public override void Undo(XUndoEventArgs args)
         {
             z0ldk(true);
         }
 
-        public override void Redo(z0ZzZzksj args)
+        public override void Redo(XUndoEventArgs args)
         {
             z0ldk(false);
         }

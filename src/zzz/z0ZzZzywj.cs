@@ -13,11 +13,11 @@ namespace zzz
         /// <summary>
         /// Undo applies the old map and Redo the new one to the same table.
         /// </summary>
-        public override void Undo(z0ZzZzksj args)
+        public override void Undo(XUndoEventArgs args)
         {
             z0kdk().EditorSetHeaderRow(z0zfk(), false);
         }
-        public override void Redo(z0ZzZzksj args)
+        public override void Redo(XUndoEventArgs args)
         {
             z0kdk().EditorSetHeaderRow(z0ldk(), false);
         }

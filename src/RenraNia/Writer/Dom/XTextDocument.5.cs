@@ -475,5 +475,46 @@ namespace RenraNia.Writer.Dom
         }
 
         #endregion
+
+        #region style indexes set back by undo
+
+        /// <summary>
+        /// Gives each element the style index stored for it and has it measured again.
+        /// </summary>
+        internal void z0zfk(System.Collections.Generic.Dictionary<XTextElement, int> styleIndexes, bool logUndo)
+        {
+            if (styleIndexes == null)
+            {
+                return;
+            }
+            foreach (System.Collections.Generic.KeyValuePair<XTextElement, int> item in styleIndexes)
+            {
+                XTextElement element = item.Key;
+                if (logUndo && this.CanLogUndo)
+                {
+                    this.UndoList.z0zfk(element, element.StyleIndex, item.Value);
+                }
+                element.StyleIndex = item.Value;
+                element.SizeInvalid = true;
+                element.InvalidateView();
+            }
+            this.Modified = true;
+            this.UpdateContentVersion();
+        }
+
+        /// <summary>
+        /// As z0zfk(styleIndexes, logUndo), for a change made by an editor command: the command
+        /// text names the change in the content-changed notice when raising is on.
+        /// </summary>
+        internal void z0fdk(System.Collections.Generic.Dictionary<XTextElement, int> styleIndexes, bool logUndo, bool raiseEvent, string commandText)
+        {
+            this.z0zfk(styleIndexes, logUndo);
+            if (raiseEvent)
+            {
+                this.OnDocumentContentChanged();
+            }
+        }
+
+        #endregion
     }
 }

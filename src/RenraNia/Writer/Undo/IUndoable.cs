@@ -19,11 +19,11 @@ namespace RenraNia.Writer.Undo
         /// <summary>
         /// 取消执行操作
         /// </summary>
-        void Undo( zzz.z0ZzZzksj args );
+        void Undo( zzz.XUndoEventArgs args );
 
         /// <summary>
         /// 重复执行操作
         /// </summary>
-        void Redo( zzz.z0ZzZzksj args );
+        void Redo( zzz.XUndoEventArgs args );
     }
 }
