@@ -11,7 +11,7 @@ namespace zzz
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never), global::System.Runtime.InteropServices.ComVisible(false)]
 	[Serializable]
-	public class TextFormat : IDisposable
+	public partial class z0ZzZzyvj : IDisposable
 	{
 		/// <summary>
 		/// Custom means the StringFormat is built from a new, empty StringFormat rather than from a
@@ -24,7 +24,7 @@ namespace zzz
 			GenericTypographic
 		}
 
-		private static TextFormat _genericDefault;
+		private static z0ZzZzyvj _genericDefault;
 		private FormatKind _kind;
 
 		/// <summary>
@@ -36,7 +36,7 @@ namespace zzz
 
 		private bool _userFlag;
 		private Color _backColor;
-		private static TextFormat _genericTypographic;
+		private static z0ZzZzyvj _genericTypographic;
 		private float _top;
 		private StringAlignment _lineAlignment;
 		private float _left;
@@ -96,11 +96,11 @@ namespace zzz
 			this._customized = false;
 		}
 
-		public TextFormat Clone()
+		public z0ZzZzyvj Clone()
 		{
 			// MemberwiseClone copies the _cachedFormat reference. It is cleared so that disposing
 			// the clone cannot dispose this instance's StringFormat.
-			TextFormat textFormat = (TextFormat)base.MemberwiseClone();
+			z0ZzZzyvj textFormat = (z0ZzZzyvj)base.MemberwiseClone();
 			if (this.GetFont() != null)
 			{
 				textFormat.SetFont(this.GetFont().Clone());
@@ -111,17 +111,17 @@ namespace zzz
 			return textFormat;
 		}
 
-		public static TextFormat GetGenericDefault()
+		public static z0ZzZzyvj GetGenericDefault()
 		{
-			if (TextFormat._genericDefault == null)
+			if (z0ZzZzyvj._genericDefault == null)
 			{
 				// Configured before being marked read-only, because CopyFrom returns without
 				// change on a read-only instance.
-				TextFormat._genericDefault = new TextFormat();
-				TextFormat._genericDefault.SetGenericDefault();
-				TextFormat._genericDefault._readOnly = true;
+				z0ZzZzyvj._genericDefault = new z0ZzZzyvj();
+				z0ZzZzyvj._genericDefault.SetGenericDefault();
+				z0ZzZzyvj._genericDefault._readOnly = true;
 			}
-			return TextFormat._genericDefault;
+			return z0ZzZzyvj._genericDefault;
 		}
 
 		/// <summary>
@@ -410,15 +410,15 @@ namespace zzz
 			this.SetFormatFlagsInternal(this.GetFormatFlagsInternal() | StringFormatFlags.NoWrap);
 		}
 
-		public static TextFormat GetGenericTypographic()
+		public static z0ZzZzyvj GetGenericTypographic()
 		{
-			if (TextFormat._genericTypographic == null)
+			if (z0ZzZzyvj._genericTypographic == null)
 			{
-				TextFormat._genericTypographic = new TextFormat();
-				TextFormat._genericTypographic.SetGenericTypographic();
-				TextFormat._genericTypographic._readOnly = true;
+				z0ZzZzyvj._genericTypographic = new z0ZzZzyvj();
+				z0ZzZzyvj._genericTypographic.SetGenericTypographic();
+				z0ZzZzyvj._genericTypographic._readOnly = true;
 			}
-			return TextFormat._genericTypographic;
+			return z0ZzZzyvj._genericTypographic;
 		}
 
 		/// <summary>
