@@ -22,7 +22,7 @@ namespace RenraNia.Drawing
     [ComDefaultInterface(typeof(IWatermarkInfo))]
     [TypeConverter(typeof(TypeConverterSupportProperties))]
     [Serializable]
-    [SerializationName("Watermark")]
+    [zzz.z0ZzZzgmj("Watermark")]
     [Microsoft.VisualBasic.ComClass("E57DF5C8-D3E1-405D-AACA-D41DB9590E17", "818EF2BB-F82D-4843-9809-AE2A7DB69250")]
     public class WatermarkInfo  : IWatermarkInfo , IDisposable
     {

@@ -1,0 +1,13 @@
+using System.Runtime.InteropServices;
+
+namespace RenraNia.Drawing
+{
+	/// <summary>
+	/// 文档终止文字设置的 COM 接口；成员通过实现类的 IDispatch 访问。
+	/// </summary>
+	[ComVisible(true)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface IDocumentTerminalTextInfo
+	{
+	}
+}
