@@ -660,10 +660,10 @@ namespace RenraNia.Drawing
         {
             // Color is XmlIgnore, so XML carries the color through this text form. Black is the
             // fallback on both read and write.
-            get { return RenraNia.Common.ColorConvertUtility.Color2XMLText(this.GetColor(), Color.Black); }
+            get { return zzz.XmlSerializeHelper.ColorToString(this.GetColor(), Color.Black); }
             set
             {
-                this.SetColor( RenraNia.Common.ColorConvertUtility.Color2XMLObject(value, Color.Black));
+                this.SetColor( zzz.XmlSerializeHelper.StringToColor(value, Color.Black));
                 this.pen = null;
             }
         }
