@@ -5,19 +5,19 @@ namespace zzz
 {
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisible(false)]
-    public class ArrayExpressionElement : z0ZzZzafj
+    public class ArrayExpressionElement : DCExpressionNode
     {
         private ExpressionElementList _Items = new ExpressionElementList();
 
         /// <summary>
-        /// Every item is disposed before the list is cleared. Afterwards Items is null until z0ip
+        /// Every item is disposed before the list is cleared. Afterwards Items is null until AddNode
         /// adds again.
         /// </summary>
         public override void Dispose()
         {
             if (this._Items != null)
             {
-                foreach (z0ZzZzafj n in this._Items)
+                foreach (DCExpressionNode n in this._Items)
                 {
                     n.Dispose();
                 }
@@ -29,7 +29,7 @@ namespace zzz
         /// <summary>
         /// MemberwiseClone alone would share the list, so the items are deep-copied.
         /// </summary>
-        public override z0ZzZzafj z0op()
+        public override DCExpressionNode z0op()
         {
             ArrayExpressionElement result = (ArrayExpressionElement)this.MemberwiseClone();
             if (this._Items != null)
@@ -52,11 +52,11 @@ namespace zzz
         /// Only the first item is evaluated and later items are ignored. A null or empty item list
         /// gives null.
         /// </summary>
-        public override object z0up(IDCExpressionContext context)
+        public override object Eval(IDCExpressionContext context)
         {
             if (this.GetItems() != null && this.GetItems().Count > 0)
             {
-                return this.GetItems()[0].z0up(context);
+                return this.GetItems()[0].Eval(context);
             }
             return null;
         }
@@ -65,15 +65,15 @@ namespace zzz
         /// Non-empty arrays print an opening line, the items one level deeper, and a closing line.
         /// Empty arrays print one line.
         /// </summary>
-        public override void z0yp(int level, StringBuilder builder)
+        public override void WriteDebugText(int level, StringBuilder builder)
         {
             string str = new string(' ', level * 3);
             if (this._Items != null && this._Items.Count > 0)
             {
                 builder.AppendLine(str + zzz.z0ZzZzozg.z0bsk);
-                foreach (z0ZzZzafj n in this._Items)
+                foreach (DCExpressionNode n in this._Items)
                 {
-                    n.z0yp(level + 1, builder);
+                    n.WriteDebugText(level + 1, builder);
                 }
                 builder.AppendLine(str + zzz.z0ZzZzuhf.z0wsk);
             }
@@ -91,7 +91,7 @@ namespace zzz
         /// <summary>
         /// Adds in order and recreates the list if Dispose has set it to null.
         /// </summary>
-        internal override void z0ip(z0ZzZzafj element)
+        internal override void AddNode(DCExpressionNode element)
         {
             if (this._Items == null)
             {

@@ -6,16 +6,16 @@ namespace zzz
 {
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisible(false)]
-    public class ExpressionElementList : List<z0ZzZzafj>
+    public class ExpressionElementList : List<DCExpressionNode>
     {
         /// <summary>
         /// Writes each element at the same level. Each element indents its own children.
         /// </summary>
         internal void WriteDebugText(int level, StringBuilder builder)
         {
-            foreach (z0ZzZzafj temp in this)
+            foreach (DCExpressionNode temp in this)
             {
-                temp.z0yp(level, builder);
+                temp.WriteDebugText(level, builder);
             }
         }
 
@@ -30,7 +30,7 @@ namespace zzz
         public ExpressionElementList CloneDeep()
         {
             ExpressionElementList ret = new ExpressionElementList();
-            foreach (z0ZzZzafj n in this)
+            foreach (DCExpressionNode n in this)
             {
                 ret.Add(n.z0op());
             }

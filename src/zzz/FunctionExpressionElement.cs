@@ -5,7 +5,7 @@ namespace zzz
 {
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisible(false)]
-    public class FunctionExpressionElement : z0ZzZzafj
+    public class FunctionExpressionElement : DCExpressionNode
     {
         private ExpressionElementList _Parameters = new ExpressionElementList();
 
@@ -15,7 +15,7 @@ namespace zzz
         /// Parameters are evaluated left to right before the call. With no parameters the context
         /// receives null, not an empty array.
         /// </summary>
-        public override object z0up(IDCExpressionContext context)
+        public override object Eval(IDCExpressionContext context)
         {
             object[] values = null;
             if (this._Parameters != null && this._Parameters.Count > 0)
@@ -23,7 +23,7 @@ namespace zzz
                 values = new object[this._Parameters.Count];
                 for (int i = 0; i < this._Parameters.Count; i++)
                 {
-                    values[i] = this._Parameters[i].z0up(context);
+                    values[i] = this._Parameters[i].Eval(context);
                 }
             }
             return context.ExecuteFunction(this.GetFunctionName(), values);
@@ -61,7 +61,7 @@ namespace zzz
         /// Appends in call order, so the first element added becomes the first argument. The list
         /// is recreated if Dispose or the setter left it null.
         /// </summary>
-        internal override void z0ip(z0ZzZzafj element)
+        internal override void AddNode(DCExpressionNode element)
         {
             if (this._Parameters == null)
             {
@@ -75,7 +75,7 @@ namespace zzz
         /// deeper, and a closing line. Without parameters it is a single line holding the name and
         /// a suffix. The indent is three spaces per level, so level 2 gives six spaces.
         /// </summary>
-        public override void z0yp(int level, StringBuilder builder)
+        public override void WriteDebugText(int level, StringBuilder builder)
         {
             string str = new string(' ', level * 3);
             if (this.GetParameters() != null && this.GetParameters().Count > 0)
@@ -84,7 +84,7 @@ namespace zzz
                 builder.AppendLine(str + zzz.z0ZzZzozg.z0bsk);
                 for (int i = 0; i < this.GetParameters().Count; i++)
                 {
-                    this.GetParameters()[i].z0yp(level + 1, builder);
+                    this.GetParameters()[i].WriteDebugText(level + 1, builder);
                 }
                 builder.AppendLine(str + zzz.z0ZzZzuhf.z0wsk);
             }
@@ -115,7 +115,7 @@ namespace zzz
         /// MemberwiseClone copies the name. The parameter list is replaced by a deep copy, so
         /// changes to the clone's parameters never reach this element.
         /// </summary>
-        public override z0ZzZzafj z0op()
+        public override DCExpressionNode z0op()
         {
             FunctionExpressionElement result = (FunctionExpressionElement)this.MemberwiseClone();
             if (this._Parameters != null)

@@ -11,9 +11,9 @@ namespace zzz
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisible(false)]
-    public class OperatorExpressionElement : z0ZzZzafj
+    public class OperatorExpressionElement : DCExpressionNode
     {
-        private z0ZzZzafj _Left = null;
+        private DCExpressionNode _Left = null;
 
         private bool _Flag = false;
 
@@ -21,7 +21,7 @@ namespace zzz
 
         private z0ZzZzyfj _Operator = z0ZzZzyfj.None;
 
-        private z0ZzZzafj _Right = null;
+        private DCExpressionNode _Right = null;
 
         public bool Flag
         {
@@ -41,14 +41,14 @@ namespace zzz
 
         /// <summary>
         /// The cast does not check that the value is a defined member. An undefined value reaches
-        /// the default case of z0up and throws there.
+        /// the default case of Eval and throws there.
         /// </summary>
         internal void SetOperatorValue(int value)
         {
             this._Operator = (z0ZzZzyfj)value;
         }
 
-        public z0ZzZzafj Right
+        public DCExpressionNode Right
         {
             get
             {
@@ -60,7 +60,7 @@ namespace zzz
             }
         }
 
-        internal z0ZzZzafj GetLeft()
+        internal DCExpressionNode GetLeft()
         {
             return this._Left;
         }
@@ -69,7 +69,7 @@ namespace zzz
         /// The first element fills Left and the second fills Right. A third throws. If Left was
         /// already set, the first element added goes to Right.
         /// </summary>
-        internal override void z0ip(z0ZzZzafj element)
+        internal override void AddNode(DCExpressionNode element)
         {
             if (this._Left == null)
             {
@@ -89,7 +89,7 @@ namespace zzz
         /// Numeric operands fall back to z0ZzZzxij.z0ldk when a side is null or cannot be
         /// converted. Values for which z0ZzZzxij.z0zfk is true are treated as having no number.
         /// </summary>
-        public override object z0up(IDCExpressionContext context)
+        public override object Eval(IDCExpressionContext context)
         {
             switch (this._Operator)
             {
@@ -256,12 +256,12 @@ namespace zzz
         /// A null element yields defaultValue directly. Otherwise its result is converted by
         /// DCExpression.z0ldk with defaultValue as the fallback.
         /// </summary>
-        private double EvalDouble(z0ZzZzafj element, IDCExpressionContext context, double defaultValue = 0.0)
+        private double EvalDouble(DCExpressionNode element, IDCExpressionContext context, double defaultValue = 0.0)
         {
-            return (element != null) ? DCExpression.z0ldk(element.z0up(context), defaultValue) : defaultValue;
+            return (element != null) ? DCExpression.z0ldk(element.Eval(context), defaultValue) : defaultValue;
         }
 
-        internal z0ZzZzafj GetRight()
+        internal DCExpressionNode GetRight()
         {
             return this._Right;
         }
@@ -272,8 +272,8 @@ namespace zzz
         /// </summary>
         private int CompareOperands(IDCExpressionContext context)
         {
-            object value1 = this.GetLeft() == null ? null : this.GetLeft().z0up(context);
-            object value2 = this.GetRight() == null ? null : this.GetRight().z0up(context);
+            object value1 = this.GetLeft() == null ? null : this.GetLeft().Eval(context);
+            object value2 = this.GetRight() == null ? null : this.GetRight().Eval(context);
             // Reference test: two nulls or the same boxed instance give 0. Two separately boxed
             // equal ints are different references and go on to the numeric check.
             if (value1 == value2)
@@ -386,7 +386,7 @@ namespace zzz
         /// MemberwiseClone keeps operator, text and flag. The operands are deep-copied, so
         /// disposing one tree leaves the other intact.
         /// </summary>
-        public override z0ZzZzafj z0op()
+        public override DCExpressionNode z0op()
         {
             OperatorExpressionElement result = (OperatorExpressionElement)this.MemberwiseClone();
             if (this._Left != null)
@@ -400,9 +400,9 @@ namespace zzz
             return result;
         }
 
-        private bool EvalBoolean(z0ZzZzafj element, IDCExpressionContext context, bool defaultValue = false)
+        private bool EvalBoolean(DCExpressionNode element, IDCExpressionContext context, bool defaultValue = false)
         {
-            return (element != null) ? DCExpression.z0ldk(element.z0up(context), false) : defaultValue;
+            return (element != null) ? DCExpression.z0ldk(element.Eval(context), false) : defaultValue;
         }
 
         private z0ZzZzmfj GetValueCategory(Type type)
@@ -451,19 +451,19 @@ namespace zzz
         /// extra marker when Flag is set. Left and Right follow, each under its own label one level
         /// deeper.
         /// </summary>
-        public override void z0yp(int level, StringBuilder builder)
+        public override void WriteDebugText(int level, StringBuilder builder)
         {
             string str = new string(' ', level * 3);
             builder.AppendLine(str + this._Operator.ToString() + zzz.z0ZzZzozg.z0bsk + this.Text + zzz.z0ZzZzuhf.z0wsk + (this.Flag ? zzz.z0ZzZzvgf.z0eak : string.Empty));
             if (this.GetLeft() != null)
             {
                 builder.AppendLine(str + zzz.z0ZzZzckf.z0adk);
-                this.GetLeft().z0yp(level + 1, builder);
+                this.GetLeft().WriteDebugText(level + 1, builder);
             }
             if (this.GetRight() != null)
             {
                 builder.AppendLine(str + zzz.z0ZzZzzzg.z0vak);
-                this.GetRight().z0yp(level + 1, builder);
+                this.GetRight().WriteDebugText(level + 1, builder);
             }
         }
 
@@ -489,7 +489,7 @@ namespace zzz
             return (int)this._Operator;
         }
 
-        public z0ZzZzafj Left
+        public DCExpressionNode Left
         {
             get
             {

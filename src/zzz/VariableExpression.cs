@@ -1,12 +1,7 @@
 using RenraNia.Expression;
 using System.Text;
-using RenraNia.Writer.Expression;
-using RenraNia.CSharpWriter.Expression;
-using RenraNia.Writer.Dom;
 namespace zzz
 {
-    using RenraNia.Writer;
-    using RenraNia.Writer.Data;
 
     using RenraNia.Common;
 
@@ -16,7 +11,7 @@ namespace zzz
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     [System.ComponentModel.EditorBrowsable( System.ComponentModel.EditorBrowsableState.Never )]
-    public class VariableExpression : z0ZzZzafj
+    public class VariableExpression : DCExpressionNode
     {
 		/// <summary>
 		/// 变量名称
@@ -47,7 +42,7 @@ namespace zzz
 		/// Writes the name on its own line, indented three spaces per level: level 2 gives six
 		/// spaces.
 		/// </summary>
-		public override void z0yp( int l, StringBuilder b )
+		public override void WriteDebugText( int l, StringBuilder b )
 		{
 			b.AppendLine( new string(' ' , l * 3 ) + z0ZzZzskf.z0zak +  this.VariableName );
 		}
@@ -57,7 +52,7 @@ namespace zzz
 		/// </summary>
 		/// <param name="context">执行上下文对象</param>
 		/// <returns>得到的结果</returns>
-		public override object z0up( RenraNia.Expression.IDCExpressionContext context )
+		public override object Eval( RenraNia.Expression.IDCExpressionContext context )
 		{
 			// The lookup is left entirely to the context; this node does not check the name.
 			return context.GetVariableValue( this.VariableName );

@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
+using zzz;
 namespace RenraNia.Expression
 {
     /// <summary>
@@ -366,6 +367,22 @@ namespace RenraNia.Expression
                 }
                 return num2;
             }
+        }
+
+        /// <summary>
+        /// ToDoubleValue under the name the node classes call it by.
+        /// </summary>
+        internal static double z0ldk(object value, double defaultValue)
+        {
+            return ToDoubleValue(value, defaultValue);
+        }
+
+        /// <summary>
+        /// ConvertToBoolean under the name the node classes call it by.
+        /// </summary>
+        internal static bool z0ldk(object value, bool arrayContentValue)
+        {
+            return ConvertToBoolean(value, arrayContentValue);
         }
 
         /// <summary>
