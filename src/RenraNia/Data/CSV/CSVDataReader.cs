@@ -26,6 +26,25 @@ namespace RenraNia.Data.CSV
         private int _IgnoreFieldRowCount;
         private TextReader _Reader;
 
+        /// <summary>
+        /// 构造函数：逗号分隔，系统默认编码
+        /// </summary>
+        public CSVDataReader()
+        {
+            this._Delimiter = ',';
+            this._Encoding = Encoding.Default;
+        }
+
+        /// <summary>
+        /// 构造函数：从文本输入流装载数据
+        /// </summary>
+        /// <param name="reader">文本输入流</param>
+        public CSVDataReader(TextReader reader)
+            : this()
+        {
+            this.LoadCSVFile(reader);
+        }
+
         public override System.Collections.IEnumerator GetEnumerator()
         {
             throw new Exception("The method or operation is not implemented.");
@@ -546,10 +565,10 @@ namespace RenraNia.Data.CSV
         public static CSVDataReader LoadTextString(string text)
         {
             // This differs from LoadString only in using a tab delimiter.
-            CSVDataReader rp = new CSVDataReader(
-                new StringReader(text)
-                );
+            // The delimiter is set before loading, which reads the first row at once.
+            CSVDataReader rp = new CSVDataReader();
             rp.SetDelimiter('\t');
+            rp.LoadCSVFile(new StringReader(text));
             return rp;
         }
 
