@@ -1,0 +1,174 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Text;
+using RenraNia.TemperatureChart;
+using Xunit;
+
+namespace RenraNia.Writer.Tests
+{
+    public class TemperatureChartTests
+    {
+        private static readonly DateTime Day1 = new DateTime(2024, 3, 4);
+
+        /// <summary>
+        /// A document with a temperature axis (34..42) and a pulse axis (40..180), one week a page.
+        /// </summary>
+        private static TemperatureDocument NewDocument()
+        {
+            TemperatureDocument doc = new TemperatureDocument();
+            doc.Config.Title = "T";
+            doc.Config.NumOfDaysInOnePage = 7;
+            doc.Config.SpecifyStartDate = Day1.ToString("yyyy-MM-dd");
+            YAxisInfo temp = new YAxisInfo();
+            temp.Name = "temp";
+            temp.MinValue = 34;
+            temp.MaxValue = 42;
+            temp.SymbolColor = Color.Blue;
+            temp.SymbolSize = 12;
+            doc.Config.YAxisInfos.Add(temp);
+            YAxisInfo pulse = new YAxisInfo();
+            pulse.Name = "pulse";
+            pulse.MinValue = 40;
+            pulse.MaxValue = 180;
+            pulse.SymbolColor = Color.Red;
+            pulse.SymbolSize = 12;
+            doc.Config.YAxisInfos.Add(pulse);
+            TitleLineInfo dates = new TitleLineInfo();
+            dates.Name = "date";
+            dates.Title = "Date";
+            dates.ValueType = TitleLineValueType.SerialDate;
+            doc.Config.HeaderLines.Add(dates);
+            TimeLineZoneInfo zone = new TimeLineZoneInfo();
+            zone.Name = "surgery";
+            doc.Config.Zones.Add(zone);
+            return doc;
+        }
+
+        private static int CountPixels(Bitmap bmp, Color color)
+        {
+            int n = 0;
+            for (int y = 0; y < bmp.Height; y++)
+            {
+                for (int x = 0; x < bmp.Width; x++)
+                {
+                    Color c = bmp.GetPixel(x, y);
+                    if (Math.Abs(c.R - color.R) < 40 && Math.Abs(c.G - color.G) < 40 && Math.Abs(c.B - color.B) < 40)
+                    {
+                        n++;
+                    }
+                }
+            }
+            return n;
+        }
+
+        [Fact]
+        public void FillChartFromCodeAndDrawItsPoints()
+        {
+            TemperatureDocument doc = NewDocument();
+            Bitmap empty = doc.CreatePageBmp(0);
+            int emptyBlue = CountPixels(empty, Color.Blue);
+
+            doc.AddPointByTimeValue("temp", Day1.AddHours(6), 37.5f);
+            doc.AddPointByTimeValue("temp", Day1.AddHours(10), 39.2f);
+            doc.AddPointByTimeTextValue("temp", Day1.AddDays(1).AddHours(6), "x", 38f);
+            doc.AddPointByTimeValueLandernValue("pulse", Day1.AddHours(6), 80f, 100f);
+            doc.AddPointByTimeText("event", Day1.AddHours(14), "in");
+            doc.AddPointByTimeTextColor("event", Day1.AddDays(2), "out", "#00FF00");
+            ValuePoint linked = new ValuePoint();
+            linked.Date = Day1.AddDays(3);
+            linked.Value = 36.8f;
+            linked.Link = "http://host/p";
+            doc.AddPoint("temp", linked, true);
+            doc.SetParameterValue("bed", "12");
+            doc.SetParameterValue("bed", "13");
+
+            Assert.Equal(4, doc.z0zfk("temp").Count);
+            Assert.Equal(100f, doc.z0zfk("pulse")[0].LanternValue);
+            Assert.Equal(Color.FromArgb(0, 255, 0).ToArgb(), doc.z0zfk("event")[1].TextColor.ToArgb());
+            Assert.Equal("13", doc.Parameters.GetValue("bed"));
+            Assert.Single(doc.Parameters);
+            Assert.Equal(1, doc.GetPageCount());
+
+            // Zone and symbol style: only the points inside the zone change.
+            Assert.True(doc.SetTimeLineZoneRange("surgery", Day1, Day1.AddDays(1)));
+            Assert.False(doc.SetTimeLineZoneRange("none", Day1, Day1.AddDays(1)));
+            Assert.Equal(2, doc.SetSymbolStyleByTimeZone("surgery", "temp", ValuePointSymbolStyle.HollowSquare));
+            Assert.Equal(ValuePointSymbolStyle.HollowSquare, doc.z0zfk("temp")[0].SpecifySymbolStyle);
+            Assert.Equal(ValuePointSymbolStyle.Default, doc.z0zfk("temp")[2].SpecifySymbolStyle);
+
+            doc.z0nqk = new System.Collections.Generic.Dictionary<ValuePoint, RectangleF>();
+            using (Bitmap page = doc.CreatePageBmp(0))
+            {
+                Assert.True(CountPixels(page, Color.Blue) > emptyBlue + 50);
+                Assert.True(CountPixels(page, Color.Red) > CountPixels(empty, Color.Red) + 20);
+                // The linked point's area lies where its blue symbol was drawn.
+                RectangleF r = doc.z0nqk[linked];
+                Color c = page.GetPixel((int)(r.Left + r.Width / 2), (int)(r.Top + r.Height / 2));
+                Assert.True(c.B > 150 && c.R < 100, c.ToString());
+                // A higher temperature is drawn higher on the page.
+                Assert.True(doc.z0nqk[doc.z0zfk("temp")[1]].Top < doc.z0nqk[doc.z0zfk("temp")[0]].Top);
+            }
+
+            // Points past the first week open a second page.
+            doc.AddPointByTimeValue("temp", Day1.AddDays(9), 37f);
+            doc.UpdateNumOfPage();
+            Assert.Equal(2, doc.GetPageCount());
+
+            doc.ClearData();
+            Assert.Null(doc.z0zfk("temp"));
+            Assert.Equal(1, doc.GetPageCount());
+        }
+
+        [Fact]
+        public void SaveAndLoadKeepConfigDataAndParameters()
+        {
+            TemperatureDocument doc = NewDocument();
+            ValuePoint p = doc.AddPointByTimeValue("temp", Day1.AddHours(6), 37.5f);
+            p.Link = "l";
+            p.SpecifySymbolStyle = ValuePointSymbolStyle.Cross;
+            p.CharacterForCharSymbolStyle = 'Z';
+            doc.AddPointByTimeText("event", Day1.AddHours(14), "in");
+            doc.SetParameterValue("bed", "12");
+            doc.SetTimeLineZoneRange("surgery", Day1, Day1.AddDays(2));
+
+            MemoryStream ms = new MemoryStream();
+            doc.Save(ms);
+            TemperatureDocument copy = new TemperatureDocument();
+            copy.Load(new MemoryStream(ms.ToArray()));
+            Assert.Equal(doc.SaveToString(), copy.SaveToString());
+            ValuePoint q = copy.z0zfk("temp")[0];
+            Assert.Equal(Day1.AddHours(6), q.Date);
+            Assert.Equal(37.5f, q.Value);
+            Assert.Equal(ValuePointSymbolStyle.Cross, q.SpecifySymbolStyle);
+            Assert.Equal('Z', q.CharacterForCharSymbolStyle);
+            Assert.True(TemperatureDocument.IsNullValue(copy.z0zfk("event")[0].Value));
+            Assert.Equal("12", copy.Parameters.GetValue("bed"));
+            Assert.Equal(Color.Red.ToArgb(), copy.Config.YAxisInfos.GetItemByName("pulse").SymbolColor.ToArgb());
+            Assert.Equal(Day1.AddDays(2), copy.Config.Zones.GetItemByName("surgery").EndTime);
+
+            TemperatureDocument fromText = new TemperatureDocument();
+            Assert.True(fromText.LoadFromString(doc.SaveToString()));
+            Assert.False(fromText.LoadFromString("<nothing/>"));
+
+            TemperatureDocument configOnly = new TemperatureDocument();
+            configOnly.ConfigXml = doc.ConfigXml;
+            Assert.Equal(2, configOnly.Config.YAxisInfos.Count);
+        }
+
+        [Fact]
+        public void PdfHoldsOnePageImagePerChartPage()
+        {
+            TemperatureDocument doc = NewDocument();
+            doc.AddPointByTimeValue("temp", Day1.AddDays(8), 37f);
+            byte[] pdf = Convert.FromBase64String(doc.SaveToPDFBase64String());
+            string text = Encoding.ASCII.GetString(pdf);
+            Assert.StartsWith("%PDF-1.4", text);
+            Assert.Contains("/Count 2", text);
+            Assert.EndsWith("%%EOF\n", text);
+            // startxref points at the cross-reference table.
+            int start = int.Parse(text.Substring(text.LastIndexOf("startxref") + 10).Split('\n')[0]);
+            Assert.StartsWith("xref", text.Substring(start));
+        }
+    }
+}
