@@ -156,6 +156,41 @@ namespace zzz
             None, Array, Object, Property
         }
 
+        /// <summary>
+        /// Appends a string as a JSON string literal: quoted, with quotes, backslashes and control
+        /// characters escaped; null gives the null literal.
+        /// </summary>
+        public static void z0zfk(string p0, System.Text.StringBuilder p1)
+        {
+            if (p0 == null)
+            {
+                p1.Append("null");
+                return;
+            }
+            p1.Append('"');
+            foreach (char c in p0)
+            {
+                switch (c)
+                {
+                    case '"': p1.Append("\\\""); break;
+                    case '\\': p1.Append("\\\\"); break;
+                    case '\n': p1.Append("\\n"); break;
+                    case '\r': p1.Append("\\r"); break;
+                    case '\t': p1.Append("\\t"); break;
+                    default:
+                        if (c < ' ')
+                        {
+                            p1.Append("\\u").Append(((int)c).ToString("x4"));
+                        }
+                        else
+                        {
+                            p1.Append(c);
+                        }
+                        break;
+                }
+            }
+            p1.Append('"');
+        }
         /**@method
         输出一个数组
         @param p0

@@ -22,6 +22,17 @@ namespace RenraNia.Common
             {
                 return null;
             }
+            return ToXmlString(color);
+        }
+
+        /// <summary>
+        /// Colour as HTML text: a known name or #RRGGBB, #AARRGGBB when half transparent, empty
+        /// text for Color.Empty.
+        /// </summary>
+        /// <param name="color">颜色</param>
+        /// <returns>文本</returns>
+        public static string ToXmlString(Color color)
+        {
             if (color.A != 255 && color.A != 0)
             {
                 // HTML colour text has no alpha, so a half-transparent colour keeps its ARGB value.

@@ -8,6 +8,18 @@ namespace RenraNia.TemperatureChart
 	[System.ComponentModel.TypeConverter( typeof( RenraNia.Common.TypeConverterSupportProperties))]
 	public class DocumentPageSettings
 	{
+		/// <summary>
+		/// Starts from the values the DefaultValue attributes name (A4 portrait, one-inch margins),
+		/// so a value equal to its default, which XML serialization leaves out, reads back the same.
+		/// </summary>
+		public DocumentPageSettings()
+		{
+			topMargin = bottomMargin = leftMargin = rightMargin = 100 ;
+			paperSizeName = "A4" ;
+			paperWidth = 827 ;
+			paperHeight = 1169 ;
+		}
+
 		
 
 		/// <summary>

@@ -29,10 +29,23 @@ namespace RenraNia.TemperatureChart
         #region 页面
 
         /// <summary>
-        /// The page settings part fills these in hundredths of an inch; without page settings an
-        /// A4 portrait page with half-inch margins is used.
+        /// Paper size and margins of the config's page settings, in hundredths of an inch; a paper
+        /// size of 0 keeps the A4 size passed in.
         /// </summary>
-        partial void GetPageSettings(ref int paperWidth, ref int paperHeight, ref int leftMargin, ref int topMargin, ref int rightMargin, ref int bottomMargin, ref bool landscape);
+        private void GetPageSettings(ref int paperWidth, ref int paperHeight, ref int leftMargin, ref int topMargin, ref int rightMargin, ref int bottomMargin, ref bool landscape)
+        {
+            DocumentPageSettings ps = GetConfig().PageSettings;
+            if (ps.PaperWidth > 0 && ps.PaperHeight > 0)
+            {
+                paperWidth = ps.PaperWidth;
+                paperHeight = ps.PaperHeight;
+            }
+            leftMargin = Math.Max(0, ps.LeftMargin);
+            topMargin = Math.Max(0, ps.TopMargin);
+            rightMargin = Math.Max(0, ps.RightMargin);
+            bottomMargin = Math.Max(0, ps.BottomMargin);
+            landscape = ps.Landscape;
+        }
 
         /// <summary>
         /// 页面的像素大小
@@ -46,7 +59,7 @@ namespace RenraNia.TemperatureChart
         private SizeF GetPageSize(out RectangleF content)
         {
             int paperWidth = 827, paperHeight = 1169;
-            int left = 50, top = 50, right = 50, bottom = 50;
+            int left = 100, top = 100, right = 100, bottom = 100;
             bool landscape = false;
             GetPageSettings(ref paperWidth, ref paperHeight, ref left, ref top, ref right, ref bottom, ref landscape);
             if (landscape)

@@ -721,6 +721,23 @@ namespace RenraNia.TemperatureChart
             set { _Zones = value; }
         }
 
+        private DocumentPageSettings _PageSettings = new DocumentPageSettings();
+        /// <summary>
+        /// 页面设置
+        /// </summary>
+        public DocumentPageSettings PageSettings
+        {
+            get
+            {
+                if (_PageSettings == null)
+                {
+                    _PageSettings = new DocumentPageSettings();
+                }
+                return _PageSettings;
+            }
+            set { _PageSettings = value; }
+        }
+
         private int _GridYSplitNum = 0;
         /// <summary>
         /// 网格的横线数量，为0时使用 GridYSplitInfo 的设置
@@ -766,8 +783,25 @@ namespace RenraNia.TemperatureChart
                 c._Zones.Add(zone.Clone());
             }
             c._GridYSplitInfo = this.GridYSplitInfo.Clone();
+            c._PageSettings = ClonePageSettings(this.PageSettings);
             c.CloneReferences(this);
             return c;
+        }
+
+        private static DocumentPageSettings ClonePageSettings(DocumentPageSettings settings)
+        {
+            DocumentPageSettings result = new DocumentPageSettings();
+            result.PaperSizeName = settings.PaperSizeName;
+            result.PaperWidth = settings.PaperWidth;
+            result.PaperHeight = settings.PaperHeight;
+            result.Landscape = settings.Landscape;
+            result.LeftMargin = settings.LeftMargin;
+            result.TopMargin = settings.TopMargin;
+            result.RightMargin = settings.RightMargin;
+            result.BottomMargin = settings.BottomMargin;
+            result.RawKind = settings.RawKind;
+            result.AutoFitPageSize = settings.AutoFitPageSize;
+            return result;
         }
 
         private static TitleLineInfoList CloneLines(TitleLineInfoList lines)

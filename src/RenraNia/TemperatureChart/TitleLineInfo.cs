@@ -654,6 +654,16 @@ namespace RenraNia.TemperatureChart
         }
 
         /// <summary>
+        /// 数据序列的名称，即本对象的名称
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public string SerialName
+        {
+            get { return _Name; }
+        }
+
+        /// <summary>
         /// 复制对象
         /// </summary>
         public TitleLineInfo Clone()

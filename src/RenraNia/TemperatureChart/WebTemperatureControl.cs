@@ -622,7 +622,7 @@ public class WebTemperatureControl : WebControl
         // reading the page index below.
         doc.z0zfk(ViewMode);
         doc.UpdateNumOfPage();
-        bool containsForm = doc.z0xdk() == 2;
+        bool containsForm = doc.z0xdk() == DocumentSizeMode.AutoSize;
         if (containsForm)
         {
             // The 1x1 bitmap is only there to get a Graphics object for measuring the content
@@ -652,8 +652,8 @@ public class WebTemperatureControl : WebControl
         // It changes on every render.
         Random rnd = new Random();
         int number = rnd.Next(1, 999988);
-        // The image style is empty when doc.z0vdk() returns 2.
-        string imageStyle = doc.z0vdk() == 2 ? string.Empty : zzz.z0ZzZzrxg.z0sdk;
+        // The image style is empty in XHTML mode.
+        string imageStyle = doc.z0vdk() == RenderMode.XHTML ? string.Empty : zzz.z0ZzZzrxg.z0sdk;
         // Only this one page index is rendered and put into the image URLs.
         int pageIndex = doc.z0idk();
 
@@ -841,11 +841,11 @@ public class WebTemperatureControl : WebControl
                 using (Bitmap targetImage = doc.CreatePageBmp(intPageIndex))
                 {
                     // Clipping happens only when all three query values are present and
-                    // doc.z0vdk() returns 2. Otherwise the whole page image is sent.
+                    // doc.z0vdk() is XHTML. Otherwise the whole page image is sent.
                     bool clipImage = string.IsNullOrEmpty(request.QueryString[zzz.z0ZzZztjf.z0tak]) == false &&
                         string.IsNullOrEmpty(request.QueryString[zzz.z0ZzZzpff.z0idk]) == false &&
                         string.IsNullOrEmpty(request.QueryString[zzz.z0ZzZzqhf.z0ddk]) == false &&
-                        doc.z0vdk() == 2;
+                        doc.z0vdk() == RenderMode.XHTML;
                     if (clipImage)
                     {
                         string strWidth = request.QueryString[zzz.z0ZzZzqhf.z0ddk].ToString();

@@ -1,0 +1,33 @@
+using System.Xml.Serialization;
+
+namespace RenraNia.TemperatureChart
+{
+    /// <summary>
+    /// The header labels of the config (their drawing needs DCGraphics).
+    /// </summary>
+    public partial class TemperatureDocumentConfig
+    {
+        private HeaderLabelInfoList _HeaderLabels = new HeaderLabelInfoList();
+        /// <summary>
+        /// 表头标签列表
+        /// </summary>
+        [XmlArrayItem("Label", typeof(HeaderLabelInfo))]
+        public HeaderLabelInfoList HeaderLabels
+        {
+            get
+            {
+                if (_HeaderLabels == null)
+                {
+                    _HeaderLabels = new HeaderLabelInfoList();
+                }
+                return _HeaderLabels;
+            }
+            set { _HeaderLabels = value; }
+        }
+
+        partial void CloneReferences(TemperatureDocumentConfig source)
+        {
+            _HeaderLabels = source.HeaderLabels.Clone();
+        }
+    }
+}
