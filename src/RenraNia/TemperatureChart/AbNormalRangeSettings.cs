@@ -143,6 +143,97 @@ namespace RenraNia.TemperatureChart
             set { _OutofNormalRangeBackColor = GeneralValueUtil.Parse(value, Color.Transparent); }
         }
 
+        private float _HighTemperatureValue = TemperatureDocument.NullValue;
+        /// <summary>
+        /// 高温的界限
+        /// </summary>
+        [XmlAttribute]
+        [DefaultValue(TemperatureDocument.NullValue)]
+        public float HighTemperatureValue
+        {
+            get { return _HighTemperatureValue; }
+            set { _HighTemperatureValue = value; }
+        }
+
+        private float _LowTemperatureValue = TemperatureDocument.NullValue;
+        /// <summary>
+        /// 低温的界限
+        /// </summary>
+        [XmlAttribute]
+        [DefaultValue(TemperatureDocument.NullValue)]
+        public float LowTemperatureValue
+        {
+            get { return _LowTemperatureValue; }
+            set { _LowTemperatureValue = value; }
+        }
+
+        private Color _HighTemperatureColor = Color.Transparent;
+        /// <summary>
+        /// 高温的颜色
+        /// </summary>
+        [XmlIgnore]
+        public Color HighTemperatureColor
+        {
+            get { return _HighTemperatureColor; }
+            set { _HighTemperatureColor = value; }
+        }
+
+        /// <summary>
+        /// 高温的颜色文本
+        /// </summary>
+        [XmlAttribute]
+        [DefaultValue(null)]
+        public string HighTemperatureColorValue
+        {
+            get { return GeneralValueUtil.ToXmlString(_HighTemperatureColor, Color.Transparent); }
+            set { _HighTemperatureColor = GeneralValueUtil.Parse(value, Color.Transparent); }
+        }
+
+        private Color _LowTemperatureColor = Color.Transparent;
+        /// <summary>
+        /// 低温的颜色
+        /// </summary>
+        [XmlIgnore]
+        public Color LowTemperatureColor
+        {
+            get { return _LowTemperatureColor; }
+            set { _LowTemperatureColor = value; }
+        }
+
+        /// <summary>
+        /// 低温的颜色文本
+        /// </summary>
+        [XmlAttribute]
+        [DefaultValue(null)]
+        public string LowTemperatureColorValue
+        {
+            get { return GeneralValueUtil.ToXmlString(_LowTemperatureColor, Color.Transparent); }
+            set { _LowTemperatureColor = GeneralValueUtil.Parse(value, Color.Transparent); }
+        }
+
+        internal float GetNormalMaxValue()
+        {
+            return _NormalMaxValue;
+        }
+
+        internal float GetNormalMinValue()
+        {
+            return _NormalMinValue;
+        }
+
+        internal Color GetNormalRangeBackColor()
+        {
+            return _NormalRangeBackColor;
+        }
+
+        /// <summary>
+        /// 超出正常范围的背景色
+        /// </summary>
+        internal Color GetAbNormalBackColor()
+        {
+            return _OutofNormalRangeBackColor;
+        }
+
         /// <summary>
         /// 判断数值是否超出正常范围；没有设置的界限不参与判断
         /// </summary>
