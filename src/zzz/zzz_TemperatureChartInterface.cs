@@ -1105,6 +1105,22 @@ namespace RenraNia.TemperatureChart
         }
 
         /// <summary>
+        /// 名称(同 GetName)
+        /// </summary>
+        internal string z0ldk()
+        {
+            return this._name;
+        }
+
+        /// <summary>
+        /// 数值点列表(同 GetValues)
+        /// </summary>
+        internal ValuePointList z0zfk()
+        {
+            return this.GetValues();
+        }
+
+        /// <summary>
         /// 获得字符串描述
         /// </summary>
         public override string ToString()

@@ -76,6 +76,14 @@ namespace RenraNia.TemperatureChart
         }
 
         /// <summary>
+        /// 设置是否需要排序(同 NeedSort)
+        /// </summary>
+        internal void z0zfk(bool needSort)
+        {
+            this._NeedSort = needSort;
+        }
+
+        /// <summary>
         /// 排序列表
         /// </summary>
         [ EditorBrowsable(EditorBrowsableState.Never)]
