@@ -131,6 +131,11 @@ namespace RenraNia.Writer.Tests
             doc.AddPointByTimeText("event", Day1.AddHours(14), "in");
             doc.SetParameterValue("bed", "12");
             doc.SetTimeLineZoneRange("surgery", Day1, Day1.AddDays(2));
+            DCTimeLineLabel label = new DCTimeLineLabel();
+            label.Text = "note";
+            label.Color = Color.Green;
+            label.Font = new RenraNia.Drawing.XFontValue("Arial", 14f);
+            doc.Config.Labels.Add(label);
 
             MemoryStream ms = new MemoryStream();
             doc.Save(ms);
@@ -146,6 +151,9 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("12", copy.Parameters.GetValue("bed"));
             Assert.Equal(Color.Red.ToArgb(), copy.Config.YAxisInfos.GetItemByName("pulse").SymbolColor.ToArgb());
             Assert.Equal(Day1.AddDays(2), copy.Config.Zones.GetItemByName("surgery").EndTime);
+            Assert.Equal("note", copy.Config.Labels[0].Text);
+            Assert.Equal(Color.Green.ToArgb(), copy.Config.Labels[0].Color.ToArgb());
+            Assert.Equal(14f, copy.Config.Labels[0].Font.Size);
 
             TemperatureDocument fromText = new TemperatureDocument();
             Assert.True(fromText.LoadFromString(doc.SaveToString()));

@@ -354,6 +354,19 @@ namespace RenraNia.TemperatureChart
     public class DCTimeLineLabel
     {
         /// <summary>
+        /// Starts from the values the DefaultValue attributes name (black text on a transparent
+        /// back, centred), so a value equal to its default, which XML serialization leaves out,
+        /// reads back the same.
+        /// </summary>
+        public DCTimeLineLabel()
+        {
+            this._color = System.Drawing.Color.Black;
+            this._backColor = System.Drawing.Color.Transparent;
+            this._alignment = System.Drawing.StringAlignment.Center;
+            this._lineAlignment = System.Drawing.StringAlignment.Center;
+        }
+
+        /// <summary>
         /// 颜色字符串
         /// </summary>
         [System.ComponentModel.Browsable(false)]

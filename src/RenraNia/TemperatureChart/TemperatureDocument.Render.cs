@@ -476,6 +476,7 @@ namespace RenraNia.TemperatureChart
                         DrawTitleLine(g, line, rect, yAxisWidth, layout, font, center, borderPen);
                         y += line.RuntimeHeight;
                     }
+                    DrawLabelsAndImages(g, content, font);
                     // 页码
                     string pageText = (pageIndex + 1).ToString();
                     if (string.IsNullOrEmpty(cfg.PageIndexText) == false)
@@ -487,6 +488,68 @@ namespace RenraNia.TemperatureChart
                         g.DrawString(pageText, font, b, new RectangleF(content.Left, content.Bottom - pageTextHeight, content.Width, pageTextHeight), center);
                     }
                 }
+            }
+        }
+
+        /// <summary>
+        /// 绘制自由放置的标签和图片；坐标相对于页面内容区域的左上角
+        /// </summary>
+        private void DrawLabelsAndImages(Graphics g, RectangleF content, Font font)
+        {
+            TemperatureDocumentConfig cfg = GetConfig();
+            foreach (DCTimeLineImage image in cfg.Images)
+            {
+                if (image.Image != null && image.Image.Value != null)
+                {
+                    Image img = image.Image.Value;
+                    g.DrawImage(img, content.Left + image.Left, content.Top + image.Top, img.Width, img.Height);
+                }
+            }
+            foreach (DCTimeLineLabel label in cfg.Labels)
+            {
+                RectangleF rect = new RectangleF(content.Left + label.Left, content.Top + label.Top, label.Width, label.Height);
+                Font f = label.Font != null && label.Font.Value != null ? label.Font.Value : font;
+                if (rect.Width <= 0 || rect.Height <= 0)
+                {
+                    SizeF size = g.MeasureString(label.Text ?? string.Empty, f);
+                    rect.Width = rect.Width > 0 ? rect.Width : size.Width + 2;
+                    rect.Height = rect.Height > 0 ? rect.Height : size.Height;
+                }
+                if (label.BackColor.A != 0)
+                {
+                    using (SolidBrush b = new SolidBrush(label.BackColor))
+                    {
+                        g.FillRectangle(b, rect);
+                    }
+                }
+                if (label.Image != null && label.Image.Value != null)
+                {
+                    g.DrawImage(label.Image.Value, rect);
+                }
+                using (SolidBrush b = new SolidBrush(label.Color))
+                using (StringFormat format = new StringFormat())
+                {
+                    format.Alignment = label.Alignment;
+                    format.LineAlignment = label.LineAlignment;
+                    if (label.MultiLine == false)
+                    {
+                        format.FormatFlags = StringFormatFlags.NoWrap;
+                    }
+                    string text = label.Text;
+                    if (string.IsNullOrEmpty(label.ParameterName) == false)
+                    {
+                        text = z0jsk().z0zfk(label.ParameterName, text);
+                    }
+                    g.DrawString(z0kdk(text) ?? string.Empty, f, b, rect, format);
+                }
+                if (label.ShowBorder)
+                {
+                    using (Pen pen = new Pen(label.Color))
+                    {
+                        g.DrawRectangle(pen, rect.Left, rect.Top, rect.Width, rect.Height);
+                    }
+                }
+                label.bounds = rect;
             }
         }
 
@@ -707,7 +770,17 @@ namespace RenraNia.TemperatureChart
                         }
                         ValuePointSymbolStyle style = p.SpecifySymbolStyle == ValuePointSymbolStyle.Default ? info.SymbolStyle : p.SpecifySymbolStyle;
                         char c = p.CharacterForCharSymbolStyle;
-                        RectangleF bounds = DrawSymbol(g, style, x, y, size, color, c, font);
+                        RectangleF bounds;
+                        if (style == ValuePointSymbolStyle.Custom && p.Image != null && p.Image.Value != null)
+                        {
+                            // A custom symbol is the point's own image, centred on the point.
+                            bounds = new RectangleF(x - size / 2, y - size / 2, size, size);
+                            g.DrawImage(p.Image.Value, bounds);
+                        }
+                        else
+                        {
+                            bounds = DrawSymbol(g, style, x, y, size, color, c, font);
+                        }
                         if (GetBoolean(p.ShowPointValue, info.ShowPointValue))
                         {
                             string text = string.IsNullOrEmpty(info.ValueFormatString) ? p.Value.ToString() : p.Value.ToString(info.ValueFormatString);
@@ -737,8 +810,9 @@ namespace RenraNia.TemperatureChart
             using (StringFormat format = new StringFormat(StringFormatFlags.DirectionVertical))
             {
                 format.Alignment = StringAlignment.Near;
-                RectangleF rect = new RectangleF(x, grid.Top + 2, Math.Max(width, font.GetHeight(g)), grid.Height / 2);
-                g.DrawString(z0kdk(p.Text), font, b, rect, format);
+                Font f = p.Font != null && p.Font.Value != null ? p.Font.Value : font;
+                RectangleF rect = new RectangleF(x, grid.Top + 2, Math.Max(width, f.GetHeight(g)), grid.Height / 2);
+                g.DrawString(z0kdk(p.Text), f, b, rect, format);
                 if (z0nqk != null)
                 {
                     z0nqk[p] = rect;

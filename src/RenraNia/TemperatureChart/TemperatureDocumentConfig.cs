@@ -721,6 +721,42 @@ namespace RenraNia.TemperatureChart
             set { _Zones = value; }
         }
 
+        private DCTimeLineLabelList _Labels = new DCTimeLineLabelList();
+        /// <summary>
+        /// 自由放置的文本标签列表
+        /// </summary>
+        [XmlArrayItem("Label", typeof(DCTimeLineLabel))]
+        public DCTimeLineLabelList Labels
+        {
+            get
+            {
+                if (_Labels == null)
+                {
+                    _Labels = new DCTimeLineLabelList();
+                }
+                return _Labels;
+            }
+            set { _Labels = value; }
+        }
+
+        private DCTimeLineImageList _Images = new DCTimeLineImageList();
+        /// <summary>
+        /// 自由放置的图片列表
+        /// </summary>
+        [XmlArrayItem("Image", typeof(DCTimeLineImage))]
+        public DCTimeLineImageList Images
+        {
+            get
+            {
+                if (_Images == null)
+                {
+                    _Images = new DCTimeLineImageList();
+                }
+                return _Images;
+            }
+            set { _Images = value; }
+        }
+
         private DocumentPageSettings _PageSettings = new DocumentPageSettings();
         /// <summary>
         /// 页面设置
@@ -783,6 +819,12 @@ namespace RenraNia.TemperatureChart
                 c._Zones.Add(zone.Clone());
             }
             c._GridYSplitInfo = this.GridYSplitInfo.Clone();
+            c._Labels = this.Labels.Clone();
+            c._Images = new DCTimeLineImageList();
+            foreach (DCTimeLineImage image in this.Images)
+            {
+                c._Images.Add(image.Clone());
+            }
             c._PageSettings = ClonePageSettings(this.PageSettings);
             c.CloneReferences(this);
             return c;

@@ -410,6 +410,28 @@ namespace RenraNia.TemperatureChart
             set { _VerifiedColor = GeneralValueUtil.Parse(value, Color.Red); }
         }
 
+        private RenraNia.Drawing.XFontValue _Font = null;
+        /// <summary>
+        /// 文本字体，为空时使用文档的字体
+        /// </summary>
+        [DefaultValue(null)]
+        public RenraNia.Drawing.XFontValue Font
+        {
+            get { return _Font; }
+            set { _Font = value; }
+        }
+
+        private RenraNia.Drawing.XImageValue _Image = null;
+        /// <summary>
+        /// 自定义符号使用的图片
+        /// </summary>
+        [DefaultValue(null)]
+        public RenraNia.Drawing.XImageValue Image
+        {
+            get { return _Image; }
+            set { _Image = value; }
+        }
+
         private int _SortIndex = 0;
         /// <summary>
         /// 排序序号
@@ -494,9 +516,19 @@ namespace RenraNia.TemperatureChart
         }
 
         /// <summary>
-        /// Parts of this class that hold reference values copy them here.
+        /// The font and image are copied, so editing the copy leaves this point unchanged.
         /// </summary>
-        partial void CloneReferences();
+        private void CloneReferences()
+        {
+            if (_Font != null)
+            {
+                _Font = _Font.Clone();
+            }
+            if (_Image != null)
+            {
+                _Image = _Image.Clone();
+            }
+        }
 
         /// <summary>
         /// 返回表示对象的文本
