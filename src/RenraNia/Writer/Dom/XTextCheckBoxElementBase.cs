@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Xml.Serialization;
 using RenraNia.Common;
+using RenraNia.Drawing;
 using RenraNia.Writer.Security;
 
 namespace RenraNia.Writer.Dom
@@ -113,7 +114,7 @@ namespace RenraNia.Writer.Dom
         /// Where the box itself is drawn
         /// </summary>
         [DefaultValue(RenderVisibility.All)]
-        public RenderVisibility CheckboxVisibility
+        public RenraNia.Drawing.RenderVisibility CheckboxVisibility
         {
             get
             {

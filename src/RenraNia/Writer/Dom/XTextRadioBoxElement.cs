@@ -189,7 +189,7 @@ namespace RenraNia.Writer.Dom
         /// CheckboxVisibility (the serializers read it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public RenderVisibility z0udk()
+        public RenraNia.Drawing.RenderVisibility z0udk()
         {
             return this.CheckboxVisibility;
         }
