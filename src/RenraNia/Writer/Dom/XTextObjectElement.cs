@@ -683,6 +683,67 @@ namespace RenraNia.Writer.Dom
         {
             return null;
         }
+        // Three values of every object element appear in the code only under hidden accessor
+        // names; the writers and readers pair each getter with its setter through the one
+        // attribute key they share, and each value is kept in a field named after that key.
+
+        private float _z0sdj = 0;
+        /// <summary>
+        /// Number value the serializers keep under the attribute key z0sdj; 0 is not written
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public float z0zfk()
+        {
+            return this._z0sdj;
+        }
+
+        /// <summary>
+        /// Set the number value kept under the attribute key z0sdj
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0ldk(float value)
+        {
+            this._z0sdj = value;
+        }
+
+        private bool _z0mqk = false;
+        /// <summary>
+        /// True/false value the serializers keep under the attribute key z0mqk
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0adk()
+        {
+            return this._z0mqk;
+        }
+
+        /// <summary>
+        /// Set the true/false value kept under the attribute key z0mqk
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0ldk(bool value)
+        {
+            this._z0mqk = value;
+        }
+
+        private string _z0gbk = null;
+        /// <summary>
+        /// Text value the serializers keep under the attribute key z0gbk
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0ddk()
+        {
+            return this._z0gbk;
+        }
+
+        /// <summary>
+        /// Set the text value kept under the attribute key z0gbk
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0hdk(string value)
+        {
+            this._z0gbk = value;
+        }
+
         #region accessors the serializers use
         /// <summary>
         /// PropertyExpressions (the serializers read it under this name)
