@@ -330,6 +330,30 @@ namespace RenraNia.Writer.Dom
                 return string.Concat(parts.ToArray());
             }
         }
+        [NonSerialized]
+        private XTextContentElement _OwnerContentElement = null;
+        /// <summary>
+        /// Set the content element whose content the flag closes
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0jdk(XTextContentElement owner)
+        {
+            this._OwnerContentElement = owner;
+        }
+
+        /// <summary>
+        /// Content element whose content the flag closes, when the flag was added to close it
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public XTextContentElement OwnerContentElement
+        {
+            get
+            {
+                return this._OwnerContentElement;
+            }
+        }
+
         #region accessors the serializers use
         /// <summary>
         /// ResetListIndexFlag (the serializers read it under this name)

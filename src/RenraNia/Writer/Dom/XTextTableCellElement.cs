@@ -658,6 +658,24 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        /// <summary>
+        /// Whether another cell's span covers this cell
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0rdk()
+        {
+            return this._OverrideCell != null;
+        }
+
+        /// <summary>
+        /// Cell whose span covers this cell, or null
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new XTextTableCellElement z0jdk()
+        {
+            return this._OverrideCell;
+        }
+
         #region accessors the serializers use
         /// <summary>
         /// Set ContentReadonly (the serializers write it under this name)
