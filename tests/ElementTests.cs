@@ -101,6 +101,39 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void TableLayoutPlacesCellsAndGrowsLastRowOfATallSpan()
+        {
+            XTextDocument doc = new XTextDocument();
+            XTextTableElement table = AddTable(doc, 2, 2);
+            ((XTextTableColumnElement)table.Columns[0]).Width = 100;
+            ((XTextTableColumnElement)table.Columns[1]).Width = 200;
+            XTextTableCellElement tall = table.GetCell(0, 0, true);
+            tall.RowSpan = 2;
+            table.UpdateCellSpanState();
+            foreach (XTextTableCellElement cell in table.Cells)
+            {
+                cell.PrivateLines.Clear();
+                cell.Height = 30;
+            }
+            tall.Height = 100;
+
+            table.z0by();
+
+            Assert.Equal(300, table.Width);
+            Assert.Equal(100, table.Height);
+            XTextTableRowElement second = (XTextTableRowElement)table.Rows[1];
+            Assert.Equal(30, second.Top);
+            Assert.Equal(70, second.Height);
+            XTextTableCellElement right = table.GetCell(1, 1, true);
+            Assert.Equal(100, right.Left);
+            Assert.Equal(200, right.Width);
+            Assert.Equal(70, right.Height);
+            Assert.Equal(100, tall.Height);
+            Assert.Equal(0, table.GetCell(1, 0, true).Width);
+            Assert.False(table.z0nsk);
+        }
+
+        [Fact]
         public void GetCellOutOfRangeThrowsOnlyWhenAsked()
         {
             XTextDocument doc = new XTextDocument();

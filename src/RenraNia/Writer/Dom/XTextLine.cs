@@ -1028,11 +1028,12 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Drop the line's hold on its elements and empty it
+        /// Forget the measured height before the line is measured again
         /// </summary>
         public void z0dsk()
         {
-            this.ReleaseElements();
+            this._Height = 0;
+            this._ViewHeight = 0;
         }
 
         #endregion

@@ -676,6 +676,24 @@ namespace RenraNia.Writer.Dom
             return this._OverrideCell;
         }
 
+        /// <summary>
+        /// Number of rows the cell spans
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0udk()
+        {
+            return this._RowSpan;
+        }
+
+        /// <summary>
+        /// Row holding the cell
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new XTextTableRowElement z0kdk()
+        {
+            return this.OwnerRow;
+        }
+
         #region accessors the serializers use
         /// <summary>
         /// Set ContentReadonly (the serializers write it under this name)

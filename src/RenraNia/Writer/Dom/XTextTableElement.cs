@@ -683,6 +683,190 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        /// <summary>
+        /// Rows of the table
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public XTextElementList z0fdk()
+        {
+            return this.Rows;
+        }
+
+        /// <summary>
+        /// Columns of the table
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new XTextElementList z0wdk()
+        {
+            return this._Columns;
+        }
+
+        /// <summary>
+        /// Number of rows
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0dsk()
+        {
+            return this.NumOfRows;
+        }
+
+        /// <summary>
+        /// Number of columns
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0gdk()
+        {
+            return this.NumOfColumns;
+        }
+
+        /// <summary>
+        /// Number of row elements the table holds
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0ssk()
+        {
+            return this.Rows.Count;
+        }
+
+        [NonSerialized]
+        private bool _LayoutInvalid = true;
+        /// <summary>
+        /// Whether the positions of rows and cells must be worked out again
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public bool z0nsk
+        {
+            get
+            {
+                return this._LayoutInvalid;
+            }
+            set
+            {
+                this._LayoutInvalid = value;
+            }
+        }
+
+        /// <summary>
+        /// Height of a cell's content: its laid-out lines, or its height before it has lines
+        /// </summary>
+        private static float GetCellContentHeight(XTextTableCellElement cell)
+        {
+            XTextLineList lines = cell.PrivateLines;
+            if (lines == null || lines.Count == 0)
+            {
+                return cell.Height;
+            }
+            return lines.Height;
+        }
+
+        /// <summary>
+        /// Work out the positions and sizes of rows and cells from the column widths and the
+        /// heights of the cells' content. A row is as tall as its fixed height or its tallest
+        /// cell of one row; a cell spanning rows that is taller than them makes the last of them
+        /// taller. Covered cells get no size.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0by()
+        {
+            if (this.UpdateSpanRequired)
+            {
+                this.UpdateCellSpanState();
+            }
+            XTextElementList columns = this._Columns;
+            int colCount = columns.Count;
+            float[] lefts = new float[colCount + 1];
+            for (int i = 0; i < colCount; i++)
+            {
+                lefts[i + 1] = lefts[i] + (columns[i].Visible ? columns[i].Width : 0);
+            }
+            XTextElementList rows = this.Rows;
+            float[] heights = new float[rows.Count];
+            for (int r = 0; r < rows.Count; r++)
+            {
+                XTextTableRowElement row = (XTextTableRowElement)rows[r];
+                if (row.Visible == false)
+                {
+                    continue;
+                }
+                float h = row.SpecifyHeight;
+                foreach (XTextTableCellElement cell in row.Cells)
+                {
+                    if (cell.IsOverrided == false && cell.RowSpan <= 1)
+                    {
+                        h = Math.Max(h, GetCellContentHeight(cell));
+                    }
+                }
+                heights[r] = h;
+            }
+            for (int r = 0; r < rows.Count; r++)
+            {
+                XTextTableRowElement row = (XTextTableRowElement)rows[r];
+                foreach (XTextTableCellElement cell in row.Cells)
+                {
+                    if (cell.IsOverrided || cell.RowSpan <= 1)
+                    {
+                        continue;
+                    }
+                    int last = Math.Min(r + cell.RowSpan, rows.Count) - 1;
+                    float sum = 0;
+                    for (int i = r; i <= last; i++)
+                    {
+                        sum += heights[i];
+                    }
+                    float need = GetCellContentHeight(cell);
+                    if (need > sum)
+                    {
+                        heights[last] += need - sum;
+                    }
+                }
+            }
+            float top = 0;
+            for (int r = 0; r < rows.Count; r++)
+            {
+                XTextTableRowElement row = (XTextTableRowElement)rows[r];
+                row.Left = 0;
+                row.Top = top;
+                row.Width = lefts[colCount];
+                row.Height = heights[r];
+                for (int c = 0; c < row.Cells.Count; c++)
+                {
+                    XTextTableCellElement cell = (XTextTableCellElement)row.Cells[c];
+                    int start = Math.Min(c, colCount);
+                    cell.Left = lefts[start];
+                    cell.Top = 0;
+                    if (cell.IsOverrided)
+                    {
+                        cell.Width = 0;
+                        cell.Height = 0;
+                        continue;
+                    }
+                    int end = Math.Min(c + cell.ColSpan, colCount);
+                    cell.Width = lefts[end] - lefts[start];
+                    float h = 0;
+                    int lastRow = Math.Min(r + cell.RowSpan, rows.Count);
+                    for (int i = r; i < lastRow; i++)
+                    {
+                        h += heights[i];
+                    }
+                    cell.Height = h;
+                }
+                top += heights[r];
+            }
+            this.Width = lefts[colCount];
+            this.Height = top;
+            this._LayoutInvalid = false;
+        }
+
+        /// <summary>
+        /// Work out the positions and sizes of rows and cells again
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0xdk()
+        {
+            this.z0by();
+        }
+
         #region accessors the serializers use
         /// <summary>
         /// SubfieldMode (the serializers read it under this name)

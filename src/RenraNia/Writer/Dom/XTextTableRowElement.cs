@@ -456,6 +456,24 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        /// <summary>
+        /// Cells of the row
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public XTextElementList z0ddk()
+        {
+            return this.Cells;
+        }
+
+        /// <summary>
+        /// Fixed height of the row
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public float z0zfk()
+        {
+            return this.SpecifyHeight;
+        }
+
         #region accessors the serializers use
         /// <summary>
         /// PrintCellBorder (the serializers read it under this name)
