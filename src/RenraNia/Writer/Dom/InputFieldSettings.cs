@@ -204,6 +204,33 @@ namespace RenraNia.Writer.Dom
         {
             return this.Clone();
         }
+        /// <summary>
+        /// Edit style as its integer value
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0ddk()
+        {
+            return (int)this.EditStyle;
+        }
+
+        /// <summary>
+        /// Set the edit style from its integer value
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(int editStyle)
+        {
+            this.EditStyle = (InputFieldEditStyle)editStyle;
+        }
+
+        /// <summary>
+        /// Set where the list items come from
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(RenraNia.Writer.Data.ListSourceInfo listSource)
+        {
+            this.ListSource = listSource;
+        }
+
         #region accessors the serializers use
         /// <summary>
         /// RepulsionForGroup (the serializers read it under this name)
