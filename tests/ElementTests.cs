@@ -1,7 +1,3 @@
-// The element kinds build once the element tree (XTextElement, XTextContainerElement,
-// XTextElementList) and the document (XTextDocument and its content parts) build; until then
-// src/LeftOut.props leaves them out and these tests are compiled only with DOMELEM_READY.
-#if DOMELEM_READY
 using System;
 using RenraNia.Writer.Dom;
 using Xunit;
@@ -166,4 +162,3 @@ namespace RenraNia.Writer.Tests
         }
     }
 }
-#endif
