@@ -90,6 +90,92 @@ namespace RenraNia.Writer.Dom
                 this._Text = value;
             }
         }
+        /// <summary>
+        /// Encode text as a two-dimensional barcode. The result is the module matrix, one sbyte
+        /// array per row, 1 for a dark module and 0 for a light one, with the quiet zone of
+        /// margin modules around it. width and height receive the matrix's size in modules.
+        /// Returns null for empty text.
+        /// </summary>
+        /// <param name="type">Kind of the barcode</param>
+        /// <param name="level">Error correction level</param>
+        /// <param name="text">Text to encode</param>
+        /// <param name="width">Gets the number of modules across</param>
+        /// <param name="height">Gets the number of modules down</param>
+        /// <param name="margin">Width of the quiet zone in modules</param>
+        public static object CreateBarcode2DAsBytes(
+            DCTDBarcodeType type,
+            DCTBErroeCorrectionLevelType level,
+            string text,
+            ref int width,
+            ref int height,
+            int margin)
+        {
+            if (string.IsNullOrEmpty(text))
+            {
+                return null;
+            }
+            ZXing.QrCode.Internal.ErrorCorrectionLevel ec = ZXing.QrCode.Internal.ErrorCorrectionLevel.M;
+            switch (level)
+            {
+                case DCTBErroeCorrectionLevelType.L:
+                    ec = ZXing.QrCode.Internal.ErrorCorrectionLevel.L;
+                    break;
+                case DCTBErroeCorrectionLevelType.Q:
+                    ec = ZXing.QrCode.Internal.ErrorCorrectionLevel.Q;
+                    break;
+                case DCTBErroeCorrectionLevelType.H:
+                    ec = ZXing.QrCode.Internal.ErrorCorrectionLevel.H;
+                    break;
+            }
+            System.Collections.Generic.Dictionary<ZXing.EncodeHintType, object> hints = new System.Collections.Generic.Dictionary<ZXing.EncodeHintType, object>();
+            hints[ZXing.EncodeHintType.CHARACTER_SET] = "UTF-8";
+            ZXing.QrCode.Internal.QRCode code = ZXing.QrCode.Internal.Encoder.encode(text, ec, hints);
+            ZXing.QrCode.Internal.ByteMatrix matrix = code.Matrix;
+            if (margin < 0)
+            {
+                margin = 0;
+            }
+            width = matrix.Width + margin * 2;
+            height = matrix.Height + margin * 2;
+            sbyte[][] result = new sbyte[height][];
+            for (int y = 0; y < height; y++)
+            {
+                result[y] = new sbyte[width];
+                int my = y - margin;
+                if (my < 0 || my >= matrix.Height)
+                {
+                    continue;
+                }
+                for (int x = 0; x < matrix.Width; x++)
+                {
+                    result[y][x + margin] = (sbyte)(matrix[x, my] == 1 ? 1 : 0);
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Turn a module matrix into colours: a dark module becomes 0 (black) and a light one
+        /// 0xFFFFFF (white).
+        /// </summary>
+        public static int[][] ConvertByteMatrixToIntger(sbyte[][] matrix)
+        {
+            if (matrix == null)
+            {
+                return null;
+            }
+            int[][] result = new int[matrix.Length][];
+            for (int y = 0; y < matrix.Length; y++)
+            {
+                result[y] = new int[matrix[y].Length];
+                for (int x = 0; x < matrix[y].Length; x++)
+                {
+                    result[y][x] = matrix[y][x] == 1 ? 0 : 0xFFFFFF;
+                }
+            }
+            return result;
+        }
+
         #region accessors the serializers use
         /// <summary>
         /// PropertyExpressions (the serializers read it under this name)
