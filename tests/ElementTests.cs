@@ -154,6 +154,24 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void QrMatrixHasQuietZoneAndDarkFinderCorner()
+        {
+            int w = 0, h = 0;
+            sbyte[][] modules = (sbyte[][])XTextTDBarcodeElement.CreateBarcode2DAsBytes(
+                DCTDBarcodeType.QR, DCTBErroeCorrectionLevelType.H, "hello", ref w, ref h, 2);
+            // Version 1 is 21 modules across; two quiet modules on each side give 25.
+            Assert.Equal(25, w);
+            Assert.Equal(25, modules.Length);
+            Assert.Equal(0, modules[0][0]);
+            Assert.Equal(1, modules[2][2]);
+            int[][] colors = XTextTDBarcodeElement.ConvertByteMatrixToIntger(modules);
+            Assert.Equal(0, colors[2][2]);
+            Assert.Equal(0xFFFFFF, colors[0][0]);
+            Assert.Null(XTextTDBarcodeElement.CreateBarcode2DAsBytes(
+                DCTDBarcodeType.QR, DCTBErroeCorrectionLevelType.M, "", ref w, ref h, 0));
+        }
+
+        [Fact]
         public void LoadImageFromBase64RejectsText()
         {
             XTextImageElement image = new XTextImageElement();
