@@ -2215,7 +2215,7 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// The element as XML, as the document writes it.
+        /// The element as XML, written by the XML serializer of its type.
         /// </summary>
         [XmlIgnore]
         [Browsable(false)]
@@ -2223,12 +2223,13 @@ namespace RenraNia.Writer.Dom
         {
             get
             {
-                XTextDocument document = OwnerDocument;
-                if (document == null)
+                System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(GetType());
+                System.IO.StringWriter writer = new System.IO.StringWriter();
+                using (System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(writer, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = true }))
                 {
-                    return null;
+                    serializer.Serialize(xmlWriter, this);
                 }
-                return document.GetXMLTextForSave(new XTextElementList(this));
+                return writer.ToString();
             }
         }
 
@@ -2284,7 +2285,11 @@ namespace RenraNia.Writer.Dom
         public z0ZzZzarj z0rdk()
         {
             XTextDocument document = OwnerDocument;
-            return document == null ? null : document.EditorControl;
+            if (document == null || document.EditorControl == null)
+            {
+                return null;
+            }
+            return document.EditorControl.InnerViewControl;
         }
 
         /// <summary>
@@ -2449,7 +2454,10 @@ namespace RenraNia.Writer.Dom
                 {
                     return false;
                 }
-                return document.Selection.Contains(this);
+                int index = AbsoluteIndex;
+                return index >= 0
+                    && index >= document.Selection.AbsStartIndex
+                    && index < document.Selection.AbsEndIndex;
             }
         }
 
@@ -2854,16 +2862,29 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Creates a document holding a copy of the element.
+        /// Creates a document holding a copy of the element (includeThis) or copies of its
+        /// children.
         /// </summary>
         public virtual XTextDocument CreateContentDocument(bool includeThis)
         {
-            XTextDocument document = OwnerDocument;
-            if (document == null)
+            XTextElementList elements = new XTextElementList();
+            if (includeThis)
             {
-                return null;
+                elements.Add(Clone(true));
             }
-            return document.CreateContentDocument(new XTextElementList(this), includeThis);
+            else if (Elements != null)
+            {
+                foreach (XTextElement element in Elements)
+                {
+                    if (element != null)
+                    {
+                        elements.Add(element.Clone(true));
+                    }
+                }
+            }
+            XTextDocument result = new XTextDocument();
+            result.ImportElements(elements);
+            return result;
         }
 
         /// <summary>
