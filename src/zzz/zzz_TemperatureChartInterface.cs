@@ -354,6 +354,19 @@ namespace RenraNia.TemperatureChart
     public class DCTimeLineLabel
     {
         /// <summary>
+        /// Starts from the values the DefaultValue attributes name (black text on a transparent
+        /// back, centred), so a value equal to its default, which XML serialization leaves out,
+        /// reads back the same.
+        /// </summary>
+        public DCTimeLineLabel()
+        {
+            this._color = System.Drawing.Color.Black;
+            this._backColor = System.Drawing.Color.Transparent;
+            this._alignment = System.Drawing.StringAlignment.Center;
+            this._lineAlignment = System.Drawing.StringAlignment.Center;
+        }
+
+        /// <summary>
         /// 颜色字符串
         /// </summary>
         [System.ComponentModel.Browsable(false)]
@@ -1102,6 +1115,22 @@ namespace RenraNia.TemperatureChart
         internal void SetName(string name)
         {
             this._name = name;
+        }
+
+        /// <summary>
+        /// 名称(同 GetName)
+        /// </summary>
+        internal string z0ldk()
+        {
+            return this._name;
+        }
+
+        /// <summary>
+        /// 数值点列表(同 GetValues)
+        /// </summary>
+        internal ValuePointList z0zfk()
+        {
+            return this.GetValues();
         }
 
         /// <summary>

@@ -22,6 +22,40 @@ namespace RenraNia.Writer.Dom
         {
         }
 
+        private bool _AutoFixFontSize = false;
+        /// <summary>
+        /// Whether the font shrinks so that the text fits the field
+        /// </summary>
+        [DefaultValue(false)]
+        public bool AutoFixFontSize
+        {
+            get
+            {
+                return this._AutoFixFontSize;
+            }
+            set
+            {
+                this._AutoFixFontSize = value;
+            }
+        }
+
+        private MoveFocusHotKeys _MoveFocusHotKey = RenraNia.Writer.MoveFocusHotKeys.Default;
+        /// <summary>
+        /// Key that moves the focus to the next field
+        /// </summary>
+        [DefaultValue(RenraNia.Writer.MoveFocusHotKeys.Default)]
+        public MoveFocusHotKeys MoveFocusHotKey
+        {
+            get
+            {
+                return this._MoveFocusHotKey;
+            }
+            set
+            {
+                this._MoveFocusHotKey = value;
+            }
+        }
+
         private string _BeginText = null;
         /// <summary>
         /// Text of the start border when no border text is set
@@ -277,6 +311,92 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        private RenraNia.Data.ValueFormater _DisplayFormat = null;
+        /// <summary>
+        /// Format in which the value is shown
+        /// </summary>
+        [DefaultValue(null)]
+        public RenraNia.Data.ValueFormater DisplayFormat
+        {
+            get
+            {
+                return this._DisplayFormat;
+            }
+            set
+            {
+                this._DisplayFormat = value;
+            }
+        }
+
+        private ContentReadonlyState _ContentReadonly = ContentReadonlyState.Inherit;
+        /// <summary>
+        /// Whether the field's content is read-only
+        /// </summary>
+        [DefaultValue(ContentReadonlyState.Inherit)]
+        public ContentReadonlyState ContentReadonly
+        {
+            get
+            {
+                return this._ContentReadonly;
+            }
+            set
+            {
+                this._ContentReadonly = value;
+            }
+        }
+
+        private string _InnerValue = null;
+        /// <summary>
+        /// Value of the field (the text is what is shown)
+        /// </summary>
+        [DefaultValue(null)]
+        public string InnerValue
+        {
+            get
+            {
+                return this._InnerValue;
+            }
+            set
+            {
+                this._InnerValue = value;
+            }
+        }
+
+        private float _SpecifyWidth = 0;
+        /// <summary>
+        /// Fixed width of the field; 0 lets the content decide
+        /// </summary>
+        [DefaultValue(0f)]
+        public float SpecifyWidth
+        {
+            get
+            {
+                return this._SpecifyWidth;
+            }
+            set
+            {
+                this._SpecifyWidth = value;
+            }
+        }
+
+        private DCBooleanValueHasDefault _LabelVisible = DCBooleanValueHasDefault.Default;
+        /// <summary>
+        /// Whether the field's label is shown
+        /// </summary>
+        [DefaultValue(DCBooleanValueHasDefault.Default)]
+        public DCBooleanValueHasDefault LabelVisible
+        {
+            get
+            {
+                return this._LabelVisible;
+            }
+            set
+            {
+                this._LabelVisible = value;
+            }
+        }
+
+
         /// <summary>
         /// Prompt text shown while the field is empty
         /// </summary>
@@ -304,14 +424,6 @@ namespace RenraNia.Writer.Dom
         public override string GetEndText()
         {
             return this.EndBorderText != null ? this.EndBorderText : this.EndText;
-        }
-
-        /// <summary>
-        /// Called before the field's content is loaded. The base does nothing.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual void BeforeLoad(ElementLoadEventArgs e)
-        {
         }
 
         /// <summary>
@@ -400,5 +512,25 @@ namespace RenraNia.Writer.Dom
             }
             return result;
         }
+        #region accessors the serializers use
+        /// <summary>
+        /// AutoFixFontSize (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0tdk()
+        {
+            return this.AutoFixFontSize;
+        }
+
+        /// <summary>
+        /// MoveFocusHotKey (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.MoveFocusHotKeys z0udk()
+        {
+            return this.MoveFocusHotKey;
+        }
+        #endregion accessors the serializers use
+
     }
 }
