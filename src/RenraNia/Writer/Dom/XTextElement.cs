@@ -782,6 +782,18 @@ namespace RenraNia.Writer.Dom
         private int _InnerID = 0;
 
         /// <summary>
+        /// 内部编号
+        /// Number the document gives the element at run time; 0 when not set.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public int InnerID
+        {
+            get { return _InnerID; }
+            set { _InnerID = value; }
+        }
+
+        /// <summary>
         /// Number kept by the serializers; 0 when not set.
         /// </summary>
         public int z0kdk()
