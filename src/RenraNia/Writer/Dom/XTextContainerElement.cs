@@ -805,11 +805,92 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Sets the Tag.
+        /// Sets the Tag to an attribute list (extended attributes kept by the host).
         /// </summary>
-        public void z0sdk(object value)
+        public void z0sdk(XAttributeList value)
         {
             Tag = value;
+        }
+
+        [NonSerialized]
+        private object _DataNode = null;
+
+        /// <summary>
+        /// The data source node the container is bound to, or null.
+        /// </summary>
+        public object z0ydk()
+        {
+            return _DataNode;
+        }
+
+        /// <summary>
+        /// Sets the data source node the container is bound to.
+        /// </summary>
+        public void z0ddk(object dataNode)
+        {
+            _DataNode = dataNode;
+        }
+
+        /// <summary>
+        /// Sets the text of the container (the children become the text) and refreshes its view.
+        /// </summary>
+        public void z0ddk(string text)
+        {
+            SetText(text, true);
+        }
+
+        private bool _CanSplit = false;
+
+        /// <summary>
+        /// Whether the container may be split over two pages.
+        /// </summary>
+        public bool z0cdk()
+        {
+            return _CanSplit;
+        }
+
+        /// <summary>
+        /// Sets whether the container may be split over two pages.
+        /// </summary>
+        public void z0cdk(bool value)
+        {
+            _CanSplit = value;
+        }
+
+        private string _CopyTo = null;
+
+        /// <summary>
+        /// ID of the element the content of this container is copied to, or null.
+        /// </summary>
+        public string z0idk()
+        {
+            return _CopyTo;
+        }
+
+        /// <summary>
+        /// Sets the ID of the element the content is copied to.
+        /// </summary>
+        public void z0idk(string value)
+        {
+            _CopyTo = value;
+        }
+
+        private int _ElementIndex = 0;
+
+        /// <summary>
+        /// Index the serializers keep for the container; 0 when not set.
+        /// </summary>
+        public int z0edk()
+        {
+            return _ElementIndex;
+        }
+
+        /// <summary>
+        /// Sets the index the serializers keep.
+        /// </summary>
+        public void z0edk(int value)
+        {
+            _ElementIndex = value;
         }
 
         /// <summary>

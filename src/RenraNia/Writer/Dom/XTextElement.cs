@@ -1607,6 +1607,11 @@ namespace RenraNia.Writer.Dom
                 RuntimeDocumentContentStyle style = RuntimeStyle;
                 return style == null ? Width : Width - style.PaddingLeft - style.PaddingRight;
             }
+            set
+            {
+                RuntimeDocumentContentStyle style = RuntimeStyle;
+                Width = style == null ? value : value + style.PaddingLeft + style.PaddingRight;
+            }
         }
 
         /// <summary>
@@ -1620,6 +1625,11 @@ namespace RenraNia.Writer.Dom
             {
                 RuntimeDocumentContentStyle style = RuntimeStyle;
                 return style == null ? Height : Height - style.PaddingTop - style.PaddingBottom;
+            }
+            set
+            {
+                RuntimeDocumentContentStyle style = RuntimeStyle;
+                Height = style == null ? value : value + style.PaddingTop + style.PaddingBottom;
             }
         }
 
@@ -2301,7 +2311,7 @@ namespace RenraNia.Writer.Dom
             {
                 return null;
             }
-            return document.EditorControl.InnerViewControl;
+            return document.EditorControl.GetInnerViewControl();
         }
 
         /// <summary>
