@@ -1999,22 +1999,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Measures the element for a command; subclasses set Width and Height.
-        /// </summary>
-        public virtual void RefreshSize(XCommandArgs args)
-        {
-            SizeInvalid = false;
-        }
-
-        /// <summary>
-        /// Measures the element; subclasses set Width and Height.
-        /// </summary>
-        public virtual void RefreshSize(XTextElementPaintEventArgs e)
-        {
-            SizeInvalid = false;
-        }
-
-        /// <summary>
         /// Computes the layout data that does not depend on the line.
         /// </summary>
         public virtual void InnerCalculateLayoutInfo(DocumentPaintEventArgs args)
@@ -2032,13 +2016,6 @@ namespace RenraNia.Writer.Dom
         /// Computes the bounds of the element's parts.
         /// </summary>
         public virtual void CalculateItemBounds(XDrawDocumentEventArgs e)
-        {
-        }
-
-        /// <summary>
-        /// Called when the caret cannot move past the element.
-        /// </summary>
-        public virtual void onLocateCaretNextFailed(XCommandArgs args)
         {
         }
 
@@ -2073,13 +2050,6 @@ namespace RenraNia.Writer.Dom
         /// Paints the element's content.
         /// </summary>
         public virtual void DrawContent(XDrawingContext context)
-        {
-        }
-
-        /// <summary>
-        /// Paints the element's content.
-        /// </summary>
-        public virtual void DrawContent(XTextElementPaintEventArgs e)
         {
         }
 
