@@ -570,7 +570,7 @@ namespace RenraNia.Writer.Dom
         {
             foreach (XTextElement element in this.GetAllElements())
             {
-                if (element.InnerID == innerID)
+                if (element.z0kdk() == innerID)
                 {
                     return element;
                 }

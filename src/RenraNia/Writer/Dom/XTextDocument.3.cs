@@ -625,7 +625,12 @@ namespace RenraNia.Writer.Dom
         public XTextDocument CreateContentDocument(XTextElementList elements, bool includeThis)
         {
             XTextDocument document = new XTextDocument();
-            document.z0ddk((DocumentContentStyleContainer)this.ContentStyles.Clone());
+            DocumentContentStyleContainer styles = document.ContentStyles;
+            styles.Default = (DocumentContentStyle)this.ContentStyles.Default.Clone();
+            foreach (DocumentContentStyle style in this.ContentStyles.Styles)
+            {
+                styles.Styles.Add(style.Clone());
+            }
             document.PageSettings = this.PageSettings == null ? null : this.PageSettings.Clone();
             if (elements != null)
             {

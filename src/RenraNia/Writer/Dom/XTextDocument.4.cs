@@ -343,7 +343,7 @@ namespace RenraNia.Writer.Dom
                 XTextDocumentContentElement part = element as XTextDocumentContentElement;
                 if (part != null)
                 {
-                    part.SetNeedLayout(true);
+                    part.RefreshContentLayout();
                     part.UpdateWholeContent(true);
                 }
             }
@@ -360,7 +360,7 @@ namespace RenraNia.Writer.Dom
                 XTextDocumentContentElement part = element as XTextDocumentContentElement;
                 if (part != null)
                 {
-                    part.SetNeedLayout(true);
+                    part.InvalidBlockLayout();
                 }
             }
             this._PagesLayoutVersion = -1;
@@ -811,7 +811,7 @@ namespace RenraNia.Writer.Dom
         [DefaultValue(null)] public MotherTemplateInfo MotherTemplate { get; set; }
         [DefaultValue(false)] public bool DetectRepeatImageForSave { get; set; }
         [DefaultValue(0f)] public float BodyGridLineOffset { get; set; }
-        [DefaultValue(DCMeasureMode.None)] public DCMeasureMode MeasureMode { get; set; }
+        public DCMeasureMode MeasureMode { get; set; }
 
         #endregion
     }

@@ -98,7 +98,7 @@ namespace RenraNia.Writer.Dom
 
         internal static z0ZzZzqmg z0edk()
         {
-            return s_RegisterInfo == null ? z0ZzZzqmg.Unauthorized : z0ZzZzqmg.Authorized;
+            return s_RegisterInfo == null ? z0ZzZzqmg.Unauthorized : z0ZzZzqmg.Success;
         }
 
         /// <summary>

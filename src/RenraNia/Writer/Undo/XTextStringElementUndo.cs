@@ -1,5 +1,6 @@
 using RenraNia.Common;
 using RenraNia.Writer.Dom;
+using zzz;
 
 namespace RenraNia.Writer.Undo
 {

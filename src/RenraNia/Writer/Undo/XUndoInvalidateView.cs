@@ -3,6 +3,7 @@ namespace RenraNia.Writer.Undo
     using RenraNia.Writer;
     using RenraNia.Writer.Dom;
     using RenraNia.Writer.Dom.Undo;
+    using zzz;
     /// <summary>
     /// This undo step changes no data. Both directions only invalidate the views of its elements,
     /// so placing it in a group forces a repaint either way.

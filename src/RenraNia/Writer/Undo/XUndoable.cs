@@ -4,6 +4,7 @@ namespace RenraNia.Writer.Undo
     using RenraNia.Writer.Dom;
     using RenraNia.Writer.Dom.Undo;
     using RenraNia.Writer.Undo;
+    using zzz;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;

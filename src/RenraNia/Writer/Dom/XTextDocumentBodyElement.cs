@@ -1,0 +1,41 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+using System.Xml.Serialization;
+using RenraNia.Drawing;
+
+namespace RenraNia.Writer.Dom
+{
+    /// <summary>
+    /// 文档正文
+    /// </summary>
+    [Serializable]
+    [ComVisible(false)]
+    public class XTextDocumentBodyElement : XTextDocumentContentElement
+    {
+        public XTextDocumentBodyElement()
+        {
+        }
+
+        /// <summary>
+        /// Fills the Body part of the page.
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public override PageContentPartyStyle PagePartyStyle
+        {
+            get { return PageContentPartyStyle.Body; }
+        }
+
+        /// <summary>
+        /// Before the body is laid out: a content list that is empty while the body has
+        /// elements is built first.
+        /// </summary>
+        public void PrepareBodyLayout()
+        {
+            if (this.Content.Count == 0 && this.Elements != null && this.Elements.Count > 0)
+            {
+                this.RefreshContentLayout();
+            }
+        }
+    }
+}

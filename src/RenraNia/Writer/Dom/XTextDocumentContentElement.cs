@@ -1,0 +1,249 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+using System.Xml.Serialization;
+using RenraNia.Drawing;
+
+namespace RenraNia.Writer.Dom
+{
+    /// <summary>
+    /// 文档内容部分（正文、页眉、页脚）的基础类。A part keeps the flat list of its content
+    /// elements (Content), the selection in that list and the element at the caret.
+    /// </summary>
+    [Serializable]
+    [ComVisible(false)]
+    public abstract class XTextDocumentContentElement : XTextContentElement
+    {
+        protected XTextDocumentContentElement()
+        {
+        }
+
+        /// <summary>
+        /// The part of the page this part fills.
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public abstract PageContentPartyStyle PagePartyStyle { get; }
+
+        /// <summary>
+        /// The part of the page this part fills.
+        /// </summary>
+        public override PageContentPartyStyle ContentPartyStyle
+        {
+            get { return this.PagePartyStyle; }
+        }
+
+        [NonSerialized]
+        private XTextContent _Content = null;
+
+        /// <summary>
+        /// 内容元素列表：the content elements of the part in document order, rebuilt by
+        /// RefreshContentLayout.
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public XTextContent Content
+        {
+            get
+            {
+                if (this._Content == null)
+                {
+                    this._Content = new XTextContent(this);
+                    this.FillContent();
+                }
+                return this._Content;
+            }
+        }
+
+        /// <summary>
+        /// Collects the content elements of the part into Content. Hidden elements stay out.
+        /// </summary>
+        private void FillContent()
+        {
+            XTextContent content = this._Content;
+            content.Clear();
+            z0vbk args = new z0vbk(this.OwnerDocument, content, true);
+            this.z0at(args);
+        }
+
+        /// <summary>
+        /// 重新生成内容元素列表。The selection is kept inside the new list.
+        /// </summary>
+        public void RefreshContentLayout()
+        {
+            if (this._Content == null)
+            {
+                this._Content = new XTextContent(this);
+            }
+            this.FillContent();
+            this.SelectionRange.z0zfk(this._Content.Count);
+        }
+
+        public override void FixElements()
+        {
+            base.FixElements();
+            if (this._Content != null)
+            {
+                this.RefreshContentLayout();
+            }
+        }
+
+        [NonSerialized]
+        private XTextSelection _SelectionRange = null;
+
+        /// <summary>
+        /// 选择区域
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public XTextSelection SelectionRange
+        {
+            get
+            {
+                if (this._SelectionRange == null)
+                {
+                    this._SelectionRange = new XTextSelection(this);
+                }
+                return this._SelectionRange;
+            }
+        }
+
+        [XmlIgnore, Browsable(false)]
+        public XTextSelection Selection
+        {
+            get { return this.SelectionRange; }
+        }
+
+        internal XTextSelection z0bdk()
+        {
+            return this.SelectionRange;
+        }
+
+        /// <summary>
+        /// 设置选择区域：length elements from startIndex; a negative length selects backwards
+        /// from startIndex. Indexes out of the content are moved to its ends. Returns whether
+        /// the selection changed.
+        /// </summary>
+        public bool SetSelection(int startIndex, int length)
+        {
+            XTextContent content = this.Content;
+            int count = content.Count;
+            if (startIndex < 0)
+            {
+                startIndex = 0;
+            }
+            if (startIndex > count)
+            {
+                startIndex = count;
+            }
+            int end = startIndex + length;
+            if (end < 0)
+            {
+                end = 0;
+            }
+            if (end > count)
+            {
+                end = count;
+            }
+            length = end - startIndex;
+            XTextSelection selection = this.SelectionRange;
+            if (selection.StartIndex == startIndex && selection.Length == length)
+            {
+                return false;
+            }
+            selection.z0zfk(startIndex, length);
+            XTextDocument document = this.OwnerDocument;
+            if (document != null)
+            {
+                if (!object.ReferenceEquals(document.CurrentContentElement, this))
+                {
+                    document.CurrentContentElement = this;
+                }
+                document.OnSelectionChanged();
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Whether the element is inside the selection.
+        /// </summary>
+        public bool IsSelected(XTextElement element)
+        {
+            return element != null && this.SelectionRange.Contains(element);
+        }
+
+        /// <summary>
+        /// 插入点所在的元素：the element after the caret, or the last element when the caret
+        /// is at the end.
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public XTextElement CurrentElement
+        {
+            get
+            {
+                XTextContent content = this.Content;
+                if (content.Count == 0)
+                {
+                    return null;
+                }
+                int index = this.SelectionRange.StartIndex;
+                if (index >= content.Count)
+                {
+                    index = content.Count - 1;
+                }
+                if (index < 0)
+                {
+                    index = 0;
+                }
+                return content[index];
+            }
+        }
+
+        /// <summary>
+        /// 文本行
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public XTextLineList Lines
+        {
+            get { return this.PrivateLines; }
+        }
+
+        /// <summary>
+        /// Drops the laid-out lines of the part, so the next layout builds them again.
+        /// </summary>
+        public void InvalidBlockLayout()
+        {
+            this.z0kt(null);
+        }
+
+        /// <summary>
+        /// Rebuilds the content list and the paragraph numbering state.
+        /// </summary>
+        public void UpdateParagraphListState(bool refreshView)
+        {
+            this.RefreshContentLayout();
+            if (refreshView)
+            {
+                this.InvalidateView();
+            }
+        }
+
+        /// <summary>
+        /// Sets the owner document and parent of every element under the part; with
+        /// refreshContent the content list is built again.
+        /// </summary>
+        public void InitializeElements(bool setOwner, bool refreshContent)
+        {
+            if (setOwner)
+            {
+                XTextDocument document = this.OwnerDocument;
+                foreach (XTextElement element in this.Elements)
+                {
+                    element.OwnerDocument = document;
+                    element.Parent = this;
+                }
+            }
+            if (refreshContent)
+            {
+                this.RefreshContentLayout();
+            }
+        }
+    }
+}
