@@ -1,0 +1,446 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Runtime.InteropServices;
+using RenraNia.Drawing;
+
+namespace RenraNia.Writer.Dom
+{
+    /// <summary>
+    /// 运行时的文档内容样式：the style an element is drawn and laid out with. It reads through
+    /// to a document content style; font name, font size and colour can be given in its place
+    /// (a font scaled down to fit, a colour of the view).
+    /// </summary>
+    [ComVisible(false)]
+    public class RuntimeDocumentContentStyle
+    {
+        private readonly DocumentContentStyle _Style;
+        private readonly string _FontName;
+        private readonly float _FontSize;
+        private readonly Color _Color;
+        private readonly bool _Overridden;
+        private XFontValue _Font;
+
+        /// <summary>
+        /// The runtime form of a style.
+        /// </summary>
+        public RuntimeDocumentContentStyle(DocumentContentStyle style)
+        {
+            if (style == null)
+            {
+                throw new ArgumentNullException("style");
+            }
+            this._Style = style;
+        }
+
+        /// <summary>
+        /// A runtime style like the given one but with its own font name, size and colour.
+        /// </summary>
+        public RuntimeDocumentContentStyle(RuntimeDocumentContentStyle style, string fontName, float fontSize, Color color)
+        {
+            if (style == null)
+            {
+                throw new ArgumentNullException("style");
+            }
+            this._Style = style._Style;
+            this._FontName = fontName;
+            this._FontSize = fontSize;
+            this._Color = color;
+            this._Overridden = true;
+        }
+
+        /// <summary>
+        /// The document content style read through.
+        /// </summary>
+        public DocumentContentStyle Style
+        {
+            get { return this._Style; }
+        }
+
+        public string FontName
+        {
+            get { return this._Overridden ? this._FontName : this._Style.FontName; }
+        }
+
+        public float FontSize
+        {
+            get { return this._Overridden ? this._FontSize : this._Style.FontSize; }
+        }
+
+        public Color Color
+        {
+            get { return this._Overridden ? this._Color : this._Style.Color; }
+        }
+
+        public FontStyle FontStyle
+        {
+            get { return this._Style.FontStyle; }
+        }
+
+        /// <summary>
+        /// 字体, made from the name, size and style and kept.
+        /// </summary>
+        public XFontValue Font
+        {
+            get
+            {
+                if (!this._Overridden)
+                {
+                    return this._Style.Font;
+                }
+                if (this._Font == null)
+                {
+                    this._Font = new XFontValue(this._FontName, this._FontSize, this.FontStyle);
+                }
+                return this._Font;
+            }
+        }
+
+        /// <summary>
+        /// The font at the size times the scale.
+        /// </summary>
+        public XFontValue GetScaledFont(float scale)
+        {
+            return new XFontValue(this.FontName, this.FontSize * scale, this.FontStyle);
+        }
+
+        public Color PrintColor
+        {
+            get { return this._Style.PrintColor; }
+        }
+
+        /// <summary>
+        /// The text colour for printing: the print colour when one is set, else the colour.
+        /// </summary>
+        public Color RuntimePrintColor
+        {
+            get
+            {
+                Color color = this._Style.PrintColor;
+                return color.A == 0 ? this.Color : color;
+            }
+        }
+
+        public ContentProtectType ProtectType
+        {
+            get { return this._Style.ContentProtectType; }
+        }
+
+        public bool HasBackgroundColorValue
+        {
+            get { return this._Style.BackgroundColor.A != 0; }
+        }
+
+        public float LetterSpacing
+        {
+            get { return this._Style.Spacing; }
+        }
+
+        public float BorderWidth
+        {
+            get { return this._Style.BorderWidth; }
+        }
+
+        public DashStyle BorderStyle
+        {
+            get { return this._Style.BorderStyle; }
+        }
+
+        public int DeleterIndex
+        {
+            get { return this._Style.DeleterIndex; }
+        }
+
+        public bool Strikeout
+        {
+            get { return this._Style.Strikeout; }
+        }
+
+        public DocumentContentAlignment Align
+        {
+            get { return this._Style.Align; }
+        }
+
+        public int CreatorIndex
+        {
+            get { return this._Style.CreatorIndex; }
+        }
+
+        public Color BorderLeftColor
+        {
+            get { return this._Style.BorderLeftColor; }
+        }
+
+        public bool BorderLeft
+        {
+            get { return this._Style.BorderLeft; }
+        }
+
+        public float LeftIndent
+        {
+            get { return this._Style.LeftIndent; }
+        }
+
+        public bool BorderBottom
+        {
+            get { return this._Style.BorderBottom; }
+        }
+
+        public bool BorderRight
+        {
+            get { return this._Style.BorderRight; }
+        }
+
+        public Color BorderColor
+        {
+            get { return this._Style.BorderColor; }
+        }
+
+        public bool Underline
+        {
+            get { return this._Style.Underline; }
+        }
+
+        public ParagraphListStyle ParagraphListStyle
+        {
+            get { return this._Style.ParagraphListStyle; }
+        }
+
+        public float FirstLineIndent
+        {
+            get { return this._Style.FirstLineIndent; }
+        }
+
+        public float PaddingLeft
+        {
+            get { return this._Style.PaddingLeft; }
+        }
+
+        public Color BorderRightColor
+        {
+            get { return this._Style.BorderRightColor; }
+        }
+
+        public bool Italic
+        {
+            get { return this._Style.Italic; }
+        }
+
+        public Color BorderBottomColor
+        {
+            get { return this._Style.BorderBottomColor; }
+        }
+
+        public bool BorderTop
+        {
+            get { return this._Style.BorderTop; }
+        }
+
+        public Color BackgroundColor
+        {
+            get { return this._Style.BackgroundColor; }
+        }
+
+        public float SpacingBeforeParagraph
+        {
+            get { return this._Style.SpacingBeforeParagraph; }
+        }
+
+        public CharacterCircleStyles CharacterCircle
+        {
+            get { return this._Style.CharacterCircle; }
+        }
+
+        public Color BorderTopColor
+        {
+            get { return this._Style.BorderTopColor; }
+        }
+
+        public int CommentIndex
+        {
+            get { return this._Style.CommentIndex; }
+        }
+
+        public bool Bold
+        {
+            get { return this._Style.Bold; }
+        }
+
+        public float LineSpacing
+        {
+            get { return this._Style.LineSpacing; }
+        }
+
+        public VerticalAlignStyle VerticalAlign
+        {
+            get { return this._Style.VerticalAlign; }
+        }
+
+        public float PaddingRight
+        {
+            get { return this._Style.PaddingRight; }
+        }
+
+        public float PaddingTop
+        {
+            get { return this._Style.PaddingTop; }
+        }
+
+        public LineSpacingStyle LineSpacingStyle
+        {
+            get { return this._Style.LineSpacingStyle; }
+        }
+
+        public float SpacingAfterParagraph
+        {
+            get { return this._Style.SpacingAfterParagraph; }
+        }
+
+        public XImageValue BackgroundImage
+        {
+            get { return this._Style.BackgroundImage; }
+        }
+
+        public float PaddingBottom
+        {
+            get { return this._Style.PaddingBottom; }
+        }
+
+        public bool HasVisibleBorder
+        {
+            get { return this._Style.HasVisibleBorder; }
+        }
+
+        public bool IsBulletedList
+        {
+            get { return this._Style.IsBulletedList; }
+        }
+
+        public float BackgroundPositionY
+        {
+            get { return this._Style.BackgroundPositionY; }
+        }
+
+        public float BackgroundPositionX
+        {
+            get { return this._Style.BackgroundPositionX; }
+        }
+
+        public Color PrintBackColor
+        {
+            get { return this._Style.PrintBackColor; }
+        }
+
+        public float MarginBottom
+        {
+            get { return this._Style.MarginBottom; }
+        }
+
+        public float MarginRight
+        {
+            get { return this._Style.MarginRight; }
+        }
+
+        public float MarginTop
+        {
+            get { return this._Style.MarginTop; }
+        }
+
+        public float MarginLeft
+        {
+            get { return this._Style.MarginLeft; }
+        }
+
+        public float BorderSpacing
+        {
+            get { return this._Style.BorderSpacing; }
+        }
+
+        public bool Visible
+        {
+            get { return this._Style.Visible; }
+        }
+
+        public float Spacing
+        {
+            get { return this._Style.Spacing; }
+        }
+
+        public bool RightToLeft
+        {
+            get { return this._Style.RightToLeft; }
+        }
+
+        public bool BackgroundRepeat
+        {
+            get { return this._Style.BackgroundRepeat; }
+        }
+
+        public ContentAlignment BackgroundPosition
+        {
+            get { return this._Style.BackgroundPosition; }
+        }
+
+        public bool ParagraphMultiLevel
+        {
+            get { return this._Style.ParagraphMultiLevel; }
+        }
+
+        public int ParagraphOutlineLevel
+        {
+            get { return this._Style.ParagraphOutlineLevel; }
+        }
+
+        public ContentLayoutAlign LayoutAlign
+        {
+            get { return this._Style.LayoutAlign; }
+        }
+
+        public DashStyle GridLineStyle
+        {
+            get { return this._Style.GridLineStyle; }
+        }
+
+        public float GridLineOffsetY
+        {
+            get { return this._Style.GridLineOffsetY; }
+        }
+
+        public RenderVisibility Visibility
+        {
+            get { return this._Style.Visibility; }
+        }
+
+        public int TitleLevel
+        {
+            get { return this._Style.TitleLevel; }
+        }
+
+        public string Link
+        {
+            get { return this._Style.Link; }
+        }
+
+        public int ARGB_BorderLeftColor
+        {
+            get { return this._Style.BorderLeftColor.ToArgb(); }
+        }
+
+        /// <summary>
+        /// A document content style with the settings read here.
+        /// </summary>
+        public DocumentContentStyle CloneAsDocumentContentStyle()
+        {
+            DocumentContentStyle style = this._Style.Clone();
+            if (this._Overridden)
+            {
+                style.FontName = this._FontName;
+                style.FontSize = this._FontSize;
+                style.Color = this._Color;
+            }
+            return style;
+        }
+
+    }
+}
