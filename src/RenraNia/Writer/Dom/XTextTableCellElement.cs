@@ -632,6 +632,68 @@ namespace RenraNia.Writer.Dom
             column.z0zfk(width, true, true);
             return true;
         }
+        /// <summary>
+        /// Laid-out lines of the cell's content
+        /// </summary>
+        public XTextLineList GetContentLines()
+        {
+            return this.PrivateLines;
+        }
+
+        private bool _IsSelected = false;
+        /// <summary>
+        /// Whether the cell is selected
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public bool IsSelected
+        {
+            get
+            {
+                return this._IsSelected;
+            }
+            set
+            {
+                this._IsSelected = value;
+            }
+        }
+
+        /// <summary>
+        /// Whether another cell's span covers this cell
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0rdk()
+        {
+            return this._OverrideCell != null;
+        }
+
+        /// <summary>
+        /// Cell whose span covers this cell, or null
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new XTextTableCellElement z0jdk()
+        {
+            return this._OverrideCell;
+        }
+
+        /// <summary>
+        /// Number of rows the cell spans
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0udk()
+        {
+            return this._RowSpan;
+        }
+
+        /// <summary>
+        /// Row holding the cell
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new XTextTableRowElement z0kdk()
+        {
+            return this.OwnerRow;
+        }
+
         #region accessors the serializers use
         /// <summary>
         /// Set ContentReadonly (the serializers write it under this name)

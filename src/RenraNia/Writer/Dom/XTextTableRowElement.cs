@@ -428,6 +428,52 @@ namespace RenraNia.Writer.Dom
                 }
             }
         }
+        /// <summary>
+        /// Index of the last page the row's cells reach, or the row's own page when no cell has
+        /// been laid out on a page
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public int OwnerLastPageIndex
+        {
+            get
+            {
+                int index = this.OwnerPageIndex;
+                foreach (XTextElement e in this.Cells)
+                {
+                    XTextTableCellElement cell = e as XTextTableCellElement;
+                    if (cell == null || cell.PrivateLines == null || cell.PrivateLines.Count == 0)
+                    {
+                        continue;
+                    }
+                    XTextLine line = cell.PrivateLines.LastLine;
+                    if (line != null && line.LastOwnerPage != null && line.LastOwnerPage.PageIndex > index)
+                    {
+                        index = line.LastOwnerPage.PageIndex;
+                    }
+                }
+                return index;
+            }
+        }
+
+        /// <summary>
+        /// Cells of the row
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public XTextElementList z0ddk()
+        {
+            return this.Cells;
+        }
+
+        /// <summary>
+        /// Fixed height of the row
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public float z0zfk()
+        {
+            return this.SpecifyHeight;
+        }
+
         #region accessors the serializers use
         /// <summary>
         /// PrintCellBorder (the serializers read it under this name)
