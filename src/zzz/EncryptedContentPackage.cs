@@ -191,7 +191,7 @@ namespace zzz
 				_Message = args.Message ;
 				if ( _Message == null || _Message .Length == 0 ) 
 				{
-					_Message = WriterStrings.DecryptFailed ;
+					_Message = RenraNia.WriterStrings.DecryptFailed ;
 				}
 				return false ;
 			}
@@ -202,7 +202,7 @@ namespace zzz
 				bool mismatch = ByteArrayHelper.EqualsBytes ( _ContentHash , hash ) == false ;
 				if ( mismatch ) 
 				{
-					_Message = WriterStrings.ContentHashMismatch ;
+					_Message = RenraNia.WriterStrings.ContentHashMismatch ;
 					return false ;
 				}
 			}
