@@ -149,7 +149,7 @@ namespace RenraNia.Printing
 			// with an empty printer list.
 			try
 			{
-				foreach( string sName in PrintUtils.GetInstalledPrinterNames() )
+				foreach( string sName in zzz.PrintUtils.GetPrinterNames() )
 				{
 					cbPrinterName.Items.Add( sName );
 				}
@@ -453,7 +453,7 @@ namespace RenraNia.Printing
 				this.txtPaperHeight.Text = height.ToString();
 				return ;
 			}
-			System.Drawing.Size size = PrintUtils.GetPaperSize( kind );
+			System.Drawing.Size size = zzz.PaperSizeHelper.GetPaperSize( kind );
 			if( size.IsEmpty == false  )
 			{
 				this.txtPaperWidth.Text = WriterUtils.ConvertSizeToCM( size.Width).ToString(WriterStrings.SizeFormatString);
@@ -884,7 +884,7 @@ namespace RenraNia.Printing
 			{
 				// 更新当前所选打印机的纸张来源
                 cboPaperSource.Items.Clear();
-				string[] names = PrintUtils.GetInstalledPrinterNames();
+				string[] names = zzz.PrintUtils.GetPrinterNames();
 				for( int i=0;i<names.Length;i++)
 				{
 					string sName = names[i];
