@@ -24,7 +24,7 @@ namespace RenraNia.Drawing
     [Serializable]
     [zzz.z0ZzZzgmj("Watermark")]
     [Microsoft.VisualBasic.ComClass("E57DF5C8-D3E1-405D-AACA-D41DB9590E17", "818EF2BB-F82D-4843-9809-AE2A7DB69250")]
-    public class WatermarkInfo  : IWatermarkInfo , IDisposable
+    public partial class WatermarkInfo  : IWatermarkInfo , IDisposable
     {
         /// <summary>
         /// 打印水印

@@ -1,0 +1,36 @@
+namespace RenraNia.Drawing
+{
+	/// <summary>
+	/// The accessors the page, print and file code call under their obfuscated names; each
+	/// returns what the readable accessor it names returns.
+	/// </summary>
+	public partial class WatermarkInfo
+	{
+		/// <summary>HasContent(): there is text or a picture to draw.</summary>
+		public bool z0udk() { return this.HasContent(); }
+
+		/// <summary>The watermark type as its integer value.</summary>
+		public int z0wdk() { return this.GetTypeValue(); }
+
+		public string z0sdk_jiejie20250110151206() { return this.GetText(); }
+
+		/// <summary>Whether the watermark repeats over the whole page.</summary>
+		public bool z0ddk() { return this.GetRepeat(); }
+
+		public XImageValue z0qdk() { return this.GetImage(); }
+
+		public float z0zfk() { return this.GetAngle(); }
+
+		public int z0kdk() { return this.GetAlpha(); }
+
+		public float z0edk() { return this.GetDensityForRepeat(); }
+
+		public XFontValue z0gdk() { return this.GetFontValue(); }
+
+		/// <summary>Draw(bounds, g, clip).</summary>
+		public bool z0zfk(System.Drawing.RectangleF bounds, DCGraphics g, System.Drawing.RectangleF clipRectangle)
+		{
+			return this.Draw(bounds, g, clipRectangle);
+		}
+	}
+}
