@@ -98,6 +98,21 @@ public class DCPrintSettings
         }
     }
 
+    public DCPrintSettings()
+    {
+    }
+
+    /// <summary>
+    /// Settings of one print page, from the page's own page settings and runtime margins.
+    /// </summary>
+    /// <param name="printPage">The page.</param>
+    /// <param name="convertUnit">Whether the lengths are scaled from hundredths of an inch to
+    /// document units.</param>
+    public DCPrintSettings(RenraNia.Printing.PrintPage printPage, bool convertUnit)
+    {
+        Initialize(printPage, null, convertUnit, false);
+    }
+
     /// <summary>
     /// Set printing sets
     /// </summary>

@@ -44,15 +44,16 @@ namespace RenraNia.Drawing
 		}
 
 		/// <summary>
-		/// 获得从旧单位换算到新单位的比率：一个旧单位等于多少个新单位
+		/// 获得两种单位的比率：一英寸中第一种单位的个数除以第二种单位的个数。
+		/// 例如 GetRate(Pixel, Document) 为 96/300；以第二种单位表示的数值乘以它得到以第一种单位表示的数值。
 		/// </summary>
-		public static double GetRate(GraphicsUnit oldUnit, GraphicsUnit newUnit)
+		public static double GetRate(GraphicsUnit unit1, GraphicsUnit unit2)
 		{
-			if (oldUnit == newUnit)
+			if (unit1 == unit2)
 			{
 				return 1.0;
 			}
-			return GetUnitsPerInch(newUnit) / GetUnitsPerInch(oldUnit);
+			return GetUnitsPerInch(unit1) / GetUnitsPerInch(unit2);
 		}
 
 		public static double Convert(double value, GraphicsUnit oldUnit, GraphicsUnit newUnit)
@@ -61,7 +62,7 @@ namespace RenraNia.Drawing
 			{
 				return value;
 			}
-			return value * GetRate(oldUnit, newUnit);
+			return value * GetRate(newUnit, oldUnit);
 		}
 
 		public static float Convert(float value, GraphicsUnit oldUnit, GraphicsUnit newUnit)
@@ -76,25 +77,25 @@ namespace RenraNia.Drawing
 
 		public static PointF Convert(PointF p, GraphicsUnit oldUnit, GraphicsUnit newUnit)
 		{
-			double rate = GetRate(oldUnit, newUnit);
+			double rate = GetRate(newUnit, oldUnit);
 			return new PointF((float)(p.X * rate), (float)(p.Y * rate));
 		}
 
 		public static SizeF Convert(SizeF size, GraphicsUnit oldUnit, GraphicsUnit newUnit)
 		{
-			double rate = GetRate(oldUnit, newUnit);
+			double rate = GetRate(newUnit, oldUnit);
 			return new SizeF((float)(size.Width * rate), (float)(size.Height * rate));
 		}
 
 		public static Size Convert(Size size, GraphicsUnit oldUnit, GraphicsUnit newUnit)
 		{
-			double rate = GetRate(oldUnit, newUnit);
+			double rate = GetRate(newUnit, oldUnit);
 			return new Size((int)Math.Round(size.Width * rate), (int)Math.Round(size.Height * rate));
 		}
 
 		public static RectangleF Convert(RectangleF rect, GraphicsUnit oldUnit, GraphicsUnit newUnit)
 		{
-			double rate = GetRate(oldUnit, newUnit);
+			double rate = GetRate(newUnit, oldUnit);
 			return new RectangleF(
 				(float)(rect.X * rate),
 				(float)(rect.Y * rate),
@@ -104,7 +105,7 @@ namespace RenraNia.Drawing
 
 		public static Rectangle Convert(Rectangle rect, GraphicsUnit oldUnit, GraphicsUnit newUnit)
 		{
-			double rate = GetRate(oldUnit, newUnit);
+			double rate = GetRate(newUnit, oldUnit);
 			return new Rectangle(
 				(int)Math.Round(rect.X * rate),
 				(int)Math.Round(rect.Y * rate),
