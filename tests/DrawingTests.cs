@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using RenraNia.Common;
 using TrueTypeFonts;
 using Xunit;
 
@@ -59,6 +60,42 @@ namespace RenraNia.Writer.Tests
             }
             // The minimal subset carries no character map.
             Assert.Null(read.Cmap);
+        }
+            [Fact]
+        public void EncodedTextSubsetsToAFontHoldingItsGlyphs()
+        {
+            byte[] data = File.ReadAllBytes(FontPath);
+            FontFile font = new FontFile(data);
+            using (ShapedTextEncoder encoder = new ShapedTextEncoder(font, new FontStream(data)))
+            {
+                EncodedText text = encoder.Encode("Hi\u200B!", TextEncodeOptions.None);
+
+                IList<Glyph> glyphs = text.GlyphRun.Glyphs;
+                Assert.Equal(3, glyphs.Count);
+                Assert.All(glyphs, g => Assert.NotEqual(0, g.Id));
+                Assert.Equal("H", text.ToUnicode[glyphs[0].Id]);
+                Assert.Equal(font.GetAdvanceWidth(glyphs[2].Id), glyphs[2].Width);
+
+                TrueTypeFont subset = new TrueTypeFont(font.CreateSubset(text.ToUnicode));
+                Assert.All(glyphs, g => Assert.NotEmpty(subset.Glyf.GetGlyph(g.Id)));
+            }
+        }
+
+        [Fact]
+        public void KerningOptionOffsetsTheSecondGlyphOfAKernedPair()
+        {
+            byte[] data = File.ReadAllBytes(FontPath);
+            FontFile font = new FontFile(data);
+            using (ShapedTextEncoder encoder = new ShapedTextEncoder(font, new FontStream(data)))
+            {
+                IList<Glyph> plain = encoder.Encode("AV", TextEncodeOptions.None).GlyphRun.Glyphs;
+                IList<Glyph> kerned = encoder.Encode("AV", TextEncodeOptions.Kerning).GlyphRun.Glyphs;
+
+                short pair = font.GetKerningTable().GetValue(plain[0].Id, plain[1].Id);
+                Assert.True(pair < 0);
+                Assert.Equal(0d, plain[1].Offset);
+                Assert.Equal(-pair * 1000d / font.UnitsPerEm, kerned[1].Offset, 6);
+            }
         }
     }
 }
