@@ -267,6 +267,25 @@ namespace RenraNia.Drawing
 				Math.Max(0f, bounds.Height - this.paddingTop - this.paddingBottom));
 		}
 
+		/// <summary>
+		/// 为指定区域创建背景画刷；没有可见背景时返回空。调用者负责释放。
+		/// </summary>
+		public System.Drawing.Brush z0zfk(RectangleF bounds, GraphicsUnit unit)
+		{
+			if (!this.HasVisibleBackground)
+			{
+				return null;
+			}
+			XBrushStyle brush = new XBrushStyle(this.backgroundColor);
+			brush.Color2 = this.backgroundColor2;
+			brush.Style = this.backgroundStyle;
+			brush.Image = this.backgroundImage;
+			brush.Repeat = this.backgroundRepeat;
+			brush.OffsetX = this.backgroundPositionX;
+			brush.OffsetY = this.backgroundPositionY;
+			return brush.z0zfk(bounds, unit);
+		}
+
 		public ContentStyle Clone()
 		{
 			ContentStyle style = (ContentStyle)this.MemberwiseClone();

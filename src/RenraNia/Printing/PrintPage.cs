@@ -271,6 +271,19 @@ namespace RenraNia.Printing
 			get { return this.z0rsk; }
 		}
 
+		public float z0hdk()
+		{
+			return this.ViewRightMargin;
+		}
+
+		/// <summary>
+		/// 本页是否使用首页专用的页眉页脚：页面设置要求首页不同，且本页是第一页
+		/// </summary>
+		public bool z0fdk()
+		{
+			return this.intPageIndex == 0 && this.pageSettings != null && this.pageSettings.HeaderFooterDifferentFirstPage;
+		}
+
 		/// <summary>
 		/// 正文左端
 		/// </summary>

@@ -951,6 +951,16 @@ namespace RenraNia.Printing
 		public float z0ssk() { return HundredthsToDocument; }
 
 		/// <summary>
+		/// 画装订线的画笔（虚线），调用者负责释放
+		/// </summary>
+		public Pen z0vdk()
+		{
+			Pen pen = new Pen(Color.Black);
+			pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
+			return pen;
+		}
+
+		/// <summary>
 		/// 考虑横向后的纸张大小（文档单位）
 		/// </summary>
 		public SizeF z0bsk()
