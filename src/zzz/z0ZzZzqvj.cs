@@ -137,6 +137,38 @@ namespace zzz
 			}
 		}
 
+		/// <summary>
+		/// Makes the value read-only, as the shared values are.
+		/// </summary>
+		internal void SetReadOnly()
+		{
+			this.readOnly = true;
+		}
+
+		public StringAlignment Alignment
+		{
+			get { return this.alignment; }
+			set { this.SetAlignment(value); }
+		}
+
+		public StringAlignment LineAlignment
+		{
+			get { return this.lineAlignment; }
+			set { this.SetLineAlignment(value); }
+		}
+
+		public StringFormatFlags FormatFlags
+		{
+			get { return this.formatFlags; }
+			set { this.SetFormatFlags(value); }
+		}
+
+		public StringTrimming Trimming
+		{
+			get { return this.trimming; }
+			set { this.SetTrimming(value); }
+		}
+
 		public StringAlignment GetAlignment()
 		{
 			return this.alignment;
