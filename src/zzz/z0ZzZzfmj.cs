@@ -1,17 +1,26 @@
+using System;
+
 namespace zzz
 {
-	/// <summary>
-	/// Storage scope of a value marked with <see cref="z0ZzZzgmj"/>: how the value is stored.
-	/// </summary>
-	public enum z0ZzZzfmj
-	{
-		/// <summary>No particular scope.</summary>
-		None = 0,
-		/// <summary>Stored as a string.</summary>
-		String = 1,
-		/// <summary>Stored as text content.</summary>
-		Text = 2,
-		/// <summary>Stored as a bookmark.</summary>
-		Bookmark = 3
-	}
+    /// <summary>
+    /// Storage scope of a property or class marked with z0ZzZzgmj: how the value is kept when the
+    /// object is stored.
+    /// </summary>
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public enum z0ZzZzfmj
+    {
+        /// <summary>
+        /// Kept as an attribute string.
+        /// </summary>
+        String = 0,
+        /// <summary>
+        /// Kept as element text.
+        /// </summary>
+        Text = 1,
+        /// <summary>
+        /// Kept as a bookmark.
+        /// </summary>
+        Bookmark = 2
+    }
 }

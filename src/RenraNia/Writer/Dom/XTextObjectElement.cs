@@ -26,12 +26,28 @@ namespace RenraNia.Writer.Dom
         {
         }
 
+        private bool _WebClientSelected = false;
+        /// <summary>
+        /// Whether the object is selected in the web client
+        /// </summary>
+        [Browsable(false)]
+        public bool WebClientSelected
+        {
+            get
+            {
+                return this._WebClientSelected;
+            }
+            set
+            {
+                this._WebClientSelected = value;
+            }
+        }
+
         private string _Name = null;
         /// <summary>
         /// Name of the object
         /// </summary>
         [DefaultValue(null)]
-        [HtmlAttribute]
         public virtual string Name
         {
             get
@@ -62,6 +78,42 @@ namespace RenraNia.Writer.Dom
             set
             {
                 this._LinkInfo = value;
+            }
+        }
+
+        private RenraNia.Writer.Script.VBScriptItemList _ScriptItems = null;
+        /// <summary>
+        /// Scripts of the object
+        /// </summary>
+        [DefaultValue(null)]
+        public RenraNia.Writer.Script.VBScriptItemList ScriptItems
+        {
+            get
+            {
+                return this._ScriptItems;
+            }
+            set
+            {
+                this._ScriptItems = value;
+            }
+        }
+
+        [NonSerialized]
+        private object _Tag = null;
+        /// <summary>
+        /// Free value kept for the host application
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public object Tag
+        {
+            get
+            {
+                return this._Tag;
+            }
+            set
+            {
+                this._Tag = value;
             }
         }
 
@@ -126,24 +178,6 @@ namespace RenraNia.Writer.Dom
             set
             {
                 this._Resizeable = value;
-            }
-        }
-
-        private bool _Modified = false;
-        /// <summary>
-        /// Whether the object's content changed since it was loaded
-        /// </summary>
-        [Browsable(false)]
-        [XmlIgnore]
-        public virtual bool Modified
-        {
-            get
-            {
-                return this._Modified;
-            }
-            set
-            {
-                this._Modified = value;
             }
         }
 
@@ -556,6 +590,61 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Set attributes from text of the form "name1=value1;name2=value2". Parts without "="
+        /// are skipped.
+        /// </summary>
+        public void SetAttributesString(string text)
+        {
+            if (string.IsNullOrEmpty(text))
+            {
+                return;
+            }
+            if (this.Attributes == null)
+            {
+                this.Attributes = new XAttributeList();
+            }
+            foreach (string part in text.Split(';'))
+            {
+                int index = part.IndexOf('=');
+                if (index > 0)
+                {
+                    this.Attributes.SetValue(part.Substring(0, index).Trim(), part.Substring(index + 1));
+                }
+            }
+        }
+
+        private int _ContentVersion = 0;
+        /// <summary>
+        /// Counter raised each time the object's content changes
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public int ContentVersion
+        {
+            get
+            {
+                return this._ContentVersion;
+            }
+        }
+
+        /// <summary>
+        /// Raise the content version of the object and of its containers
+        /// </summary>
+        public override void UpdateContentVersion()
+        {
+            this._ContentVersion++;
+            base.UpdateContentVersion();
+        }
+
+        /// <summary>
+        /// Colour in which the object draws its text or lines: the style's colour
+        /// </summary>
+        public Color GetDisplayColor(Color color)
+        {
+            return color;
+        }
+
+        /// <summary>
         /// Plain text of the object (no text unless a derived element has some)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -570,23 +659,6 @@ namespace RenraNia.Writer.Dom
         public virtual VerticalAlignStyle GetVAlign()
         {
             return VerticalAlignStyle.Bottom;
-        }
-
-        /// <summary>
-        /// Measure the object. Its size is its own, so the base only marks the size valid.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual void RefreshSize(XTextElementPaintEventArgs e)
-        {
-            this.SizeInvalid = false;
-        }
-
-        /// <summary>
-        /// Draw the object's content. The base draws nothing.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual void DrawContent(XTextElementPaintEventArgs e)
-        {
         }
 
         /// <summary>
@@ -605,32 +677,157 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Called when the object is loaded from HTML. The base keeps what the loader set.
-        /// </summary>
-        public virtual void LoadHtml(ElementLoadEventArgs e)
-        {
-        }
-
-        /// <summary>
-        /// Write the object's data for saving. The base has none.
-        /// </summary>
-        public virtual void GetData(XTextElement.SaveDataEventArgs e)
-        {
-        }
-
-        /// <summary>
-        /// Read the object's data when loading. The base has none.
-        /// </summary>
-        public virtual void SetData(ElementLoadEventArgs e)
-        {
-        }
-
-        /// <summary>
         /// Context in which the object's expressions are evaluated
         /// </summary>
         public virtual ExpressionContext CreateExpressionContext()
         {
             return null;
         }
+        #region accessors the serializers use
+        /// <summary>
+        /// PropertyExpressions (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.Dom.PropertyExpressionInfoList z0edk()
+        {
+            return this.PropertyExpressions;
+        }
+
+        /// <summary>
+        /// JavaScriptForDoubleClick (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0fdk()
+        {
+            return this.JavaScriptForDoubleClick;
+        }
+
+        /// <summary>
+        /// Deleteable (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0gdk()
+        {
+            return this.Deleteable;
+        }
+
+        /// <summary>
+        /// EmitDataFieldName (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0kdk()
+        {
+            return this.EmitDataFieldName;
+        }
+
+        /// <summary>
+        /// Set WebClientSelected (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0kdk(bool value)
+        {
+            this.WebClientSelected = value;
+        }
+
+        /// <summary>
+        /// ToolTip (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0ldk()
+        {
+            return this.ToolTip;
+        }
+
+        /// <summary>
+        /// Set JavaScriptForDoubleClick (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0ldk(string value)
+        {
+            this.JavaScriptForDoubleClick = value;
+        }
+
+        /// <summary>
+        /// Name (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0pdk()
+        {
+            return this.Name;
+        }
+
+        /// <summary>
+        /// UserFlags (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0rdk()
+        {
+            return this.UserFlags;
+        }
+
+        /// <summary>
+        /// JavaScriptForClick (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0sdk()
+        {
+            return this.JavaScriptForClick;
+        }
+
+        /// <summary>
+        /// ValueExpression (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0udk()
+        {
+            return this.ValueExpression;
+        }
+
+        /// <summary>
+        /// EmitDataSource (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.Data.DCEmitDataSource z0wdk()
+        {
+            return this.EmitDataSource;
+        }
+
+        /// <summary>
+        /// Set EmitDataSource (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(RenraNia.Writer.Data.DCEmitDataSource value)
+        {
+            this.EmitDataSource = value;
+        }
+
+        /// <summary>
+        /// Set PropertyExpressions (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(RenraNia.Writer.Dom.PropertyExpressionInfoList value)
+        {
+            this.PropertyExpressions = value;
+        }
+
+        /// <summary>
+        /// Set Deleteable (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(bool value)
+        {
+            this.Deleteable = value;
+        }
+
+        /// <summary>
+        /// Set UserFlags (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(int value)
+        {
+            this.UserFlags = value;
+        }
+        #endregion accessors the serializers use
+
     }
 }
