@@ -1,21 +1,14 @@
-using System;
 using System.Runtime.InteropServices;
 
 namespace RenraNia.Drawing
 {
-    /// <summary>
-    /// How the digit units of an accounting number are written
-    /// </summary>
-    [ComVisible(true)]
-    public enum AccountingNumberUnitMode
-    {
-        /// <summary>
-        /// CapitalChinese
-        /// </summary>
-        CapitalChinese = 0,
-        /// <summary>
-        /// LowerCaseChinese
-        /// </summary>
-        LowerCaseChinese = 1
-    }
+	/// <summary>
+	/// 会计数字单位的写法
+	/// </summary>
+	[ComVisible(true)]
+	public enum AccountingNumberUnitMode
+	{
+		LowerCaseChinese = 0,
+		CapitalChinese = 1
+	}
 }

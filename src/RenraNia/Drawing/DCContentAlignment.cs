@@ -1,49 +1,21 @@
-using System;
 using System.Runtime.InteropServices;
 
 namespace RenraNia.Drawing
 {
-    /// <summary>
-    /// Where content stands in its box
-    /// </summary>
-    [ComVisible(true)]
-    public enum DCContentAlignment
-    {
-        /// <summary>
-        /// TopLeft
-        /// </summary>
-        TopLeft = 0,
-        /// <summary>
-        /// TopCenter
-        /// </summary>
-        TopCenter = 1,
-        /// <summary>
-        /// TopRight
-        /// </summary>
-        TopRight = 2,
-        /// <summary>
-        /// MiddleLeft
-        /// </summary>
-        MiddleLeft = 3,
-        /// <summary>
-        /// MiddleCenter
-        /// </summary>
-        MiddleCenter = 4,
-        /// <summary>
-        /// MiddleRight
-        /// </summary>
-        MiddleRight = 5,
-        /// <summary>
-        /// BottomLeft
-        /// </summary>
-        BottomLeft = 6,
-        /// <summary>
-        /// BottomCenter
-        /// </summary>
-        BottomCenter = 7,
-        /// <summary>
-        /// BottomRight
-        /// </summary>
-        BottomRight = 8
-    }
+	/// <summary>
+	/// 内容对齐方式
+	/// </summary>
+	[ComVisible(true)]
+	public enum DCContentAlignment
+	{
+		TopLeft = 0,
+		MiddleLeft = 1,
+		BottomLeft = 2,
+		TopCenter = 3,
+		MiddleCenter = 4,
+		BottomCenter = 5,
+		TopRight = 6,
+		MiddleRight = 7,
+		BottomRight = 8
+	}
 }
