@@ -181,6 +181,102 @@ namespace zzz
             // Applies the same truncation as NowWithoutMilliseconds to a given value.
             return new System.DateTime(dtm.Year, dtm.Month, dtm.Day, dtm.Hour, dtm.Minute, dtm.Second);
         }//public DateTime TrimMilliseconds
+        /// <summary>
+        /// True for compact digit date text: only digits, 8 of them (yyyyMMdd) or 10, 12 or 14
+        /// (with HH, mm, ss following).
+        /// </summary>
+        public static bool IsNumberDateText(string text)
+        {
+            if (text == null
+                || (text.Length != 8 && text.Length != 10 && text.Length != 12 && text.Length != 14))
+            {
+                return false;
+            }
+            foreach (char c in text)
+            {
+                if (c < '0' || c > '9')
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Reads the date of compact digit text (yyyyMMdd); defaultValue when it is shorter or
+        /// no date.
+        /// </summary>
+        public static DateTime ParseNumberDate(string text, DateTime defaultValue)
+        {
+            if (text == null || text.Length < 8)
+            {
+                return defaultValue;
+            }
+            try
+            {
+                return new DateTime(ReadNumber(text, 0, 4), ReadNumber(text, 4, 2), ReadNumber(text, 6, 2));
+            }
+            catch (ArgumentOutOfRangeException)
+            {
+                return defaultValue;
+            }
+        }
+
+        /// <summary>
+        /// Reads the date and time of compact digit text (yyyyMMddHHmmss); the hour, minute and
+        /// second are 0 where the text stops before them. defaultValue when no date.
+        /// </summary>
+        public static DateTime ParseNumberDateTime(string text, DateTime defaultValue)
+        {
+            if (text == null || text.Length < 8)
+            {
+                return defaultValue;
+            }
+            try
+            {
+                return new DateTime(
+                    ReadNumber(text, 0, 4),
+                    ReadNumber(text, 4, 2),
+                    ReadNumber(text, 6, 2),
+                    ReadNumber(text, 8, 2),
+                    ReadNumber(text, 10, 2),
+                    ReadNumber(text, 12, 2));
+            }
+            catch (ArgumentOutOfRangeException)
+            {
+                return defaultValue;
+            }
+        }
+
+        /// <summary>
+        /// The number of count digits at start; 0 past the end of the text.
+        /// </summary>
+        private static int ReadNumber(string text, int start, int count)
+        {
+            int result = 0;
+            for (int i = start; i < start + count && i < text.Length; i++)
+            {
+                result = result * 10 + CharToDigit(text[i]);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// The current local time.
+        /// </summary>
+        public static DateTime GetNow()
+        {
+            return System.DateTime.Now;
+        }
+
+        /// <summary>
+        /// The current local time as FormatDateTime writes it.
+        /// </summary>
+        public static string GetNowString()
+        {
+            return FormatDateTime(System.DateTime.Now);
+        }
+
         static DateTimeCommon()
         {
             _StartTime = System.DateTime.Now;

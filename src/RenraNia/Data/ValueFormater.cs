@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using RenraNia.Data.WinForms;
 using RenraNia.Common;
 using System.Drawing.Design;
+using zzz;
 
 namespace RenraNia.Data
 {

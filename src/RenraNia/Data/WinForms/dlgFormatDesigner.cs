@@ -20,7 +20,7 @@ namespace RenraNia.Data.WinForms
         /// </summary>
         private static System.Collections.Hashtable _FormatSammples = null;
 		private System.Windows.Forms.GroupBox grpPreview;
-		private RenraNia.Data.WinForms.ValueFormater _InputFormater = null;
+		private RenraNia.Data.ValueFormater _InputFormater = null;
 		private System.Windows.Forms.Label lblPreview;
 		private bool _UpdateFormat = false;
 		private System.Windows.Forms.Label _Description;
@@ -52,11 +52,11 @@ namespace RenraNia.Data.WinForms
             // kept.
             if (_FormatList.SelectedIndex < 0)
             {
-                _InputFormater.SetStyle((int)ValueFormatStyle.None);
+                _InputFormater.SetFormatStyle((int)ValueFormatStyle.None);
             }
             else
             {
-                _InputFormater.SetStyle(
+                _InputFormater.SetFormatStyle(
                     (int)System.Enum.Parse(typeof(ValueFormatStyle), _FormatList.Text, true));
                 _InputFormater.Format = _InputFormat.Text;
             }
@@ -77,10 +77,10 @@ namespace RenraNia.Data.WinForms
           	// the handler.
           	try
 			{
-                formater.SetStyle( (int)System.Enum.Parse(typeof(ValueFormatStyle), _FormatList.Text, true));
+                formater.SetFormatStyle( (int)System.Enum.Parse(typeof(ValueFormatStyle), _FormatList.Text, true));
                 formater.Format = _InputFormat.Text;
 				string strText = null ;
-                switch( (ValueFormatStyle)formater.GetStyle() )
+                switch( (ValueFormatStyle)formater.GetFormatStyle() )
 		        {
 		            case ValueFormatStyle.Numeric :
 			            // The same sample 123.45 is used for Numeric and Currency; Percent
@@ -257,8 +257,8 @@ namespace RenraNia.Data.WinForms
                 this._InputFormater = new ValueFormater();
             // Setting the list text to an enum name selects that item, which fills the sample
             // patterns; the pattern text is only set afterwards so the samples don't overwrite it.
-            this._FormatList.Text = ((ValueFormatStyle)this._InputFormater.GetStyle()).ToString();
-            this._InputFormat.Text = _InputFormater.GetFormat();
+            this._FormatList.Text = ((ValueFormatStyle)this._InputFormater.GetFormatStyle()).ToString();
+            this._InputFormat.Text = _InputFormater.GetFormatText();
             this._UpdateFormat = false;
         }
 
@@ -266,7 +266,7 @@ namespace RenraNia.Data.WinForms
 		/// <summary>
 		/// The caller sets this before showing the dialog; OK updates that same instance in place.
 		/// </summary>
-		public RenraNia.Data.WinForms.ValueFormater InputFormater
+		public RenraNia.Data.ValueFormater InputFormater
 		{
 			get
 			{
