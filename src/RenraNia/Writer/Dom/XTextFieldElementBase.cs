@@ -1,0 +1,321 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Runtime.InteropServices;
+using System.Xml.Serialization;
+using RenraNia.Common;
+
+namespace RenraNia.Writer.Dom
+{
+    /// <summary>
+    /// Base of the field elements: a container whose content stands between a start border
+    /// element and an end border element.
+    /// </summary>
+    [DCPublishAPI]
+    [Serializable]
+    [ComVisible(false)]
+    [XmlType("XFieldBase")]
+    public abstract class XTextFieldElementBase : XTextContainerElement
+    {
+        /// <summary>
+        /// Initialize object
+        /// </summary>
+        protected XTextFieldElementBase()
+        {
+            this._StartElement = new XTextFieldBorderElement(BorderElementPosition.Begin);
+            this._StartElement.Parent = this;
+            this._EndElement = new XTextFieldBorderElement(BorderElementPosition.End);
+            this._EndElement.Parent = this;
+        }
+
+        [NonSerialized]
+        private XTextFieldBorderElement _StartElement = null;
+        /// <summary>
+        /// Border element that opens the field
+        /// </summary>
+        [Browsable(false)]
+        [XmlIgnore]
+        public XTextFieldBorderElement StartElement
+        {
+            get
+            {
+                return this._StartElement;
+            }
+        }
+
+        [NonSerialized]
+        private XTextFieldBorderElement _EndElement = null;
+        /// <summary>
+        /// Border element that closes the field
+        /// </summary>
+        [Browsable(false)]
+        [XmlIgnore]
+        public XTextFieldBorderElement EndElement
+        {
+            get
+            {
+                return this._EndElement;
+            }
+        }
+
+        private Color _BorderColor = Color.Transparent;
+        /// <summary>
+        /// Colour of the border elements. Transparent leaves the colour to the view options.
+        /// </summary>
+        [XmlIgnore]
+        public Color BorderColor
+        {
+            get
+            {
+                return this._BorderColor;
+            }
+            set
+            {
+                this._BorderColor = value;
+            }
+        }
+
+        private Color _TextColor = Color.Transparent;
+        /// <summary>
+        /// Colour of the field's text; transparent leaves the style's colour
+        /// </summary>
+        [XmlIgnore]
+        public Color TextColor
+        {
+            get
+            {
+                return this._TextColor;
+            }
+            set
+            {
+                this._TextColor = value;
+            }
+        }
+
+        /// <summary>
+        /// Text colour as text (#RRGGBB), for serialization; null when transparent
+        /// </summary>
+        [DefaultValue(null)]
+        public string TextColorString
+        {
+            get
+            {
+                return ColorToString(this._TextColor);
+            }
+            set
+            {
+                this._TextColor = StringToColor(value);
+            }
+        }
+
+        /// <summary>
+        /// Border colour as text (#RRGGBB), for serialization; null when transparent
+        /// </summary>
+        [DefaultValue(null)]
+        public string BorderElementColorValue
+        {
+            get
+            {
+                return ColorToString(this._BorderColor);
+            }
+            set
+            {
+                this._BorderColor = StringToColor(value);
+            }
+        }
+
+        /// <summary>
+        /// Background text colour as text (#RRGGBB), for serialization; null when transparent
+        /// </summary>
+        [DefaultValue(null)]
+        public string BackgroundTextColorString
+        {
+            get
+            {
+                return ColorToString(this._BackgroundTextColor);
+            }
+            set
+            {
+                this._BackgroundTextColor = StringToColor(value);
+            }
+        }
+
+        private static string ColorToString(Color c)
+        {
+            if (c.A == 0)
+            {
+                return null;
+            }
+            if (c.A == 255)
+            {
+                return ColorTranslator.ToHtml(Color.FromArgb(c.R, c.G, c.B));
+            }
+            return "#" + c.ToArgb().ToString("X8");
+        }
+
+        private static Color StringToColor(string text)
+        {
+            if (string.IsNullOrEmpty(text))
+            {
+                return Color.Transparent;
+            }
+            if (text.Length == 9 && text[0] == '#')
+            {
+                return Color.FromArgb(int.Parse(text.Substring(1), System.Globalization.NumberStyles.HexNumber));
+            }
+            return ColorTranslator.FromHtml(text);
+        }
+
+        private RenraNia.Writer.Expression.EventExpressionInfoList _EventExpressions = null;
+        /// <summary>
+        /// Expressions run on the field's events
+        /// </summary>
+        [DefaultValue(null)]
+        public RenraNia.Writer.Expression.EventExpressionInfoList EventExpressions
+        {
+            get
+            {
+                return this._EventExpressions;
+            }
+            set
+            {
+                this._EventExpressions = value;
+            }
+        }
+
+        private RenraNia.Writer.Script.VBScriptItemList _ScriptItems = null;
+        /// <summary>
+        /// Scripts of the field
+        /// </summary>
+        [DefaultValue(null)]
+        public RenraNia.Writer.Script.VBScriptItemList ScriptItems
+        {
+            get
+            {
+                return this._ScriptItems;
+            }
+            set
+            {
+                this._ScriptItems = value;
+            }
+        }
+
+        private int _BorderTextDirection = 2;
+        /// <summary>
+        /// Direction of the border texts: 0 vertical, 1 horizontal, other values follow the font.
+        /// </summary>
+        [DefaultValue(2)]
+        public int BorderTextDirection
+        {
+            get
+            {
+                return this._BorderTextDirection;
+            }
+            set
+            {
+                this._BorderTextDirection = value;
+            }
+        }
+
+        private string _EditorTextExt = null;
+        /// <summary>
+        /// Extra text the editor keeps beside the field's text
+        /// </summary>
+        [DefaultValue(null)]
+        public string EditorTextExt
+        {
+            get
+            {
+                return this._EditorTextExt;
+            }
+            set
+            {
+                this._EditorTextExt = value;
+            }
+        }
+
+        private Color _BackgroundTextColor = Color.Transparent;
+        /// <summary>
+        /// Colour of the background (prompt) text. Transparent leaves it to the view options.
+        /// </summary>
+        [XmlIgnore]
+        public Color BackgroundTextColor
+        {
+            get
+            {
+                return this._BackgroundTextColor;
+            }
+            set
+            {
+                this._BackgroundTextColor = value;
+            }
+        }
+
+        /// <summary>
+        /// Colour in which the background text is drawn: the field's own colour, else the view
+        /// options' colour.
+        /// </summary>
+        public Color GetBackgroundTextColor(DocumentViewOptions viewOptions)
+        {
+            if (this._BackgroundTextColor.A != 0)
+            {
+                return this._BackgroundTextColor;
+            }
+            if (viewOptions != null)
+            {
+                return viewOptions.BackgroundTextColor;
+            }
+            return Color.Gray;
+        }
+
+        private DCBooleanValueHasDefault _BackgroundTextItalic = DCBooleanValueHasDefault.Default;
+        /// <summary>
+        /// Whether the background text is drawn in italics
+        /// </summary>
+        [DefaultValue(DCBooleanValueHasDefault.Default)]
+        public DCBooleanValueHasDefault BackgroundTextItalic
+        {
+            get
+            {
+                return this._BackgroundTextItalic;
+            }
+            set
+            {
+                this._BackgroundTextItalic = value;
+            }
+        }
+
+        /// <summary>
+        /// Whether the background text is drawn in italics, as its integer value
+        /// </summary>
+        public int GetBackgroundTextItalic()
+        {
+            return (int)this._BackgroundTextItalic;
+        }
+
+        /// <summary>
+        /// Text of the start border element
+        /// </summary>
+        public virtual string GetStartText()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Text of the end border element
+        /// </summary>
+        public virtual string GetEndText()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Whether the element is the one that stands for the field's background text: a char
+        /// of an empty field's own content marked as background text.
+        /// </summary>
+        public virtual bool IsBackgroundTextElement(XTextElement element)
+        {
+            return false;
+        }
+    }
+}
