@@ -419,7 +419,7 @@ namespace RenraNia.Data
                         // "25.6%" also gives 25.6. Math.Round rounds midpoints to even.
                         n = Math.Round(n * p, m);
                         if (m > 0)
-                            rValue = n.ToString("###".PadRight(m + 3, '0')) + PERCENT;
+                            rValue = n.ToString("0.".PadRight(m + 2, '0')) + PERCENT;
                         else
                             rValue = n.ToString() + PERCENT;
                     }

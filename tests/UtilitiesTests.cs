@@ -1,0 +1,278 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.IO.Compression;
+using System.Text;
+using RenraNia;
+using RenraNia.Data;
+using RenraNia.Data.CSV;
+using RenraNia.Expression;
+using Xunit;
+using S = RenraNia.Expression.ExpressionStrings;
+
+namespace RenraNia.Writer.Tests
+{
+    public class UtilitiesTests
+    {
+        // ---------- U1: CSV text, DataTableHelper, ValueFormater ----------
+
+        [Fact]
+        public void U1_CsvTextReadThroughDataTableHelper()
+        {
+            var reader = CSVDataReader.LoadString("Ann, 31\r\n\"Lee, Bob\",25\n\"say \"\"hi\"\"\",7");
+            DataTable table = DataTableHelper.CreateDataTable(reader, 0);
+            Assert.Equal(new[] { "Field0", "Field1" }, new[] { table.Columns[0].ColumnName, table.Columns[1].ColumnName });
+            Assert.Equal(3, table.Rows.Count);
+            Assert.Equal("31", table.Rows[0][1]);          // the blank after the comma is skipped
+            Assert.Equal("Lee, Bob", table.Rows[1][0]);    // a quoted field keeps its comma
+            Assert.Equal("say \"hi\"", table.Rows[2][0]);  // a doubled quote gives one quote
+        }
+
+        [Fact]
+        public void TabTextSplitsItsFirstRowOnTabs()
+        {
+            var reader = CSVDataReader.LoadTextString("a\tb,c\n1\t2");
+            Assert.Equal(2, reader.FieldCount);
+            Assert.True(reader.Read());
+            Assert.Equal("b,c", reader.GetString(1));
+            Assert.True(reader.Read());
+            Assert.Equal("2", reader.GetString(1));
+            Assert.False(reader.Read());
+        }
+
+        [Fact]
+        public void HeaderRowGivesNamesWhenIgnoreErrorIsSet()
+        {
+            var reader = new CSVDataReader();
+            reader.SetIgnoreError(true);
+            reader.LoadCSVString("Name , Age\nAnn,31\n");
+            Assert.Equal(1, reader.GetOrdinal("age"));
+            Assert.True(reader.Read());
+            Assert.Equal(0, reader.GetCurrentRow());
+            Assert.Equal("Ann", reader.GetValue(0));
+            Assert.False(reader.Read());
+        }
+
+        [Fact]
+        public void U1_ValueFormaterFormatsByStyle()
+        {
+            Assert.Equal("3.14", ValueFormater.Execute(ValueFormatStyle.Numeric, "0.00", "-", 3.14159));
+            Assert.Equal("-", ValueFormater.Execute(ValueFormatStyle.Numeric, "0.00", "-", "abc"));
+            Assert.Equal("-", ValueFormater.Execute(ValueFormatStyle.Numeric, "0.00", "-", DBNull.Value));
+            var f = new ValueFormater(ValueFormatStyle.DateTime, "yyyy/MM/dd");
+            Assert.Equal("2024/03/15", f.Execute(new DateTime(2024, 3, 15, 8, 0, 0)));
+        }
+
+        [Fact]
+        public void PercentKeepsTheDecimalsItRoundsTo()
+        {
+            Assert.Equal("12.35%", ValueFormater.Execute(ValueFormatStyle.Percent, "2", null, 0.12346));
+            Assert.Equal("12%", ValueFormater.Execute(ValueFormatStyle.Percent, "", null, 0.12345));
+        }
+
+        [Fact]
+        public void CompactDigitDateTextIsReadAsDate()
+        {
+            Assert.Equal("2024/03/15 12:30", ValueFormater.Execute(ValueFormatStyle.DateTime, "yyyy/MM/dd HH:mm", null, "202403151230"));
+            Assert.Equal("2024/03/15", ValueFormater.Execute(ValueFormatStyle.DateTime, "yyyy/MM/dd", null, "20240315"));
+        }
+
+        [Fact]
+        public void ValueFormaterTextRoundTripsThroughInit()
+        {
+            var f = new ValueFormater(ValueFormatStyle.Numeric, "0.0") { NoneText = "n/a" };
+            var g = new ValueFormater();
+            g.Init(f.ToString());
+            Assert.Equal(ValueFormatStyle.Numeric, g.Style);
+            Assert.Equal("0.0", g.Format);
+            Assert.Equal("n/a", g.NoneText);
+            var h = new ValueFormater();
+            h.DCReadString(f.DCWriteString());
+            Assert.Equal(f.ToString(), h.ToString());
+        }
+
+        // ---------- U2: expressions ----------
+
+        private class Context : IDCExpressionContext
+        {
+            public readonly Dictionary<string, object> Values = new Dictionary<string, object>();
+            public readonly List<string> Calls = new List<string>();
+
+            public object GetVariableValue(string name)
+            {
+                object v;
+                return Values.TryGetValue(name, out v) ? v : null;
+            }
+
+            public object ExecuteFunction(string name, object[] parameters)
+            {
+                Calls.Add(name + "/" + (parameters == null ? 0 : parameters.Length));
+                if (name == "Max")
+                {
+                    double max = double.MinValue;
+                    foreach (object p in parameters)
+                    {
+                        max = Math.Max(max, DCExpression.ToDoubleValue(p));
+                    }
+                    return max;
+                }
+                return null;
+            }
+        }
+
+        private static string T(params string[] parts)
+        {
+            return string.Join(" ", parts);
+        }
+
+        [Fact]
+        public void U2_ExpressionWithVariablesAndFunctions()
+        {
+            var ctx = new Context();
+            ctx.Values["a"] = 1;
+            ctx.Values["b"] = "2";
+            ctx.Values["c"] = 10.0;
+            // a + b * Max(c, 4): multiplication binds first
+            var exp = new DCExpression(T("a", S.OperatorAdd, "b", S.OperatorMultiply, "Max(c,", "4)"));
+            Assert.Equal(21.0, exp.Eval(ctx));
+            Assert.Equal(new[] { "Max/2" }, ctx.Calls.ToArray());
+            // (a + b) * 3
+            Assert.Equal(9.0, new DCExpression(T("(a", S.OperatorAdd, "b)", S.OperatorMultiply, "3")).Eval(ctx));
+        }
+
+        [Fact]
+        public void ComparisonsBindBeforeAndOr()
+        {
+            var ctx = new Context();
+            ctx.Values["x"] = 5;
+            string text = T("x", S.OperatorGreater, "3", S.AndWord, "x", S.OperatorLess, "4", S.OrWord, "'b'", S.OperatorEqual, "'b'");
+            Assert.Equal(true, new DCExpression(text).Eval(ctx));
+            Assert.Equal(false, new DCExpression(T("x", S.OperatorGreater, "3", S.AndWord, "x", S.OperatorLess, "4")).Eval(ctx));
+        }
+
+        [Fact]
+        public void LeadingMinusNegatesAndAfterComparisonToo()
+        {
+            var ctx = new Context();
+            ctx.Values["a"] = 4;
+            Assert.Equal(-4.0, new DCExpression(T(S.OperatorSubtract, "a")).Eval(ctx));
+            Assert.Equal(true, new DCExpression(T("a", S.OperatorGreater, S.OperatorSubtract, "1")).Eval(ctx));
+            Assert.Equal(2.0, new DCExpression(T("6", S.OperatorSubtract, "a")).Eval(ctx));
+        }
+
+        [Fact]
+        public void DivisionByZeroGivesNoNumber()
+        {
+            object r = new DCExpression(T("1", S.OperatorDivide, "0")).Eval(new Context());
+            Assert.True(double.IsNaN((double)r));
+        }
+
+        [Fact]
+        public void UnknownSymbolFailsTheParse()
+        {
+            Assert.Throws<NotSupportedException>(() => new DCExpression("a ? b"));
+        }
+
+        [Fact]
+        public void EqualsOtherComparesStructure()
+        {
+            Assert.True(DCExpression.EqualsOther(T("a", S.OperatorAdd, "1"), T("a  ", S.OperatorAdd, " 1")));
+            Assert.False(DCExpression.EqualsOther(T("a", S.OperatorAdd, "1"), T("1", S.OperatorAdd, "a")));
+        }
+
+        [Fact]
+        public void EvalAfterDisposeThrows()
+        {
+            var exp = new DCExpression("1");
+            exp.Dispose();
+            Assert.Throws<NullReferenceException>(() => exp.Eval(new Context()));
+            Assert.Throws<ArgumentNullException>(() => new DCExpression("1").Eval(null));
+        }
+
+        // ---------- U5: zip ----------
+
+        private static byte[] MakeZip(params string[] namesAndTexts)
+        {
+            var ms = new MemoryStream();
+            using (var zip = new ZipArchive(ms, ZipArchiveMode.Create, true))
+            {
+                for (int i = 0; i < namesAndTexts.Length; i += 2)
+                {
+                    var entry = zip.CreateEntry(namesAndTexts[i]);
+                    if (namesAndTexts[i + 1] != null)
+                    {
+                        using (var w = new StreamWriter(entry.Open()))
+                        {
+                            w.Write(namesAndTexts[i + 1]);
+                        }
+                    }
+                }
+            }
+            return ms.ToArray();
+        }
+
+        private static string TempDir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "utils-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        [Fact]
+        public void U5_ZipEntriesReadAndExtracted()
+        {
+            byte[] zip = MakeZip("a.txt", "alpha", "sub/", null, "sub/b.dat", "beta");
+            var entries = DCZipHelper.LoadEntries(new MemoryStream(zip));
+            Assert.Equal(2, entries.Count);   // the folder entry is not a file
+            Assert.Equal("beta", Encoding.UTF8.GetString(entries["sub/b.dat"]));
+
+            string dir = TempDir();
+            try
+            {
+                DCZipHelper.ExtractZip(new MemoryStream(zip), dir, null);
+                Assert.Equal("alpha", File.ReadAllText(Path.Combine(dir, "a.txt")));
+                Assert.Equal("beta", File.ReadAllText(Path.Combine(dir, "sub", "b.dat")));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void ExtractFromFileTakesOnlyFilteredNames()
+        {
+            string dir = TempDir();
+            try
+            {
+                string file = Path.Combine(dir, "x.zip");
+                File.WriteAllBytes(file, MakeZip("a.txt", "alpha", "b.dat", "beta"));
+                string target = Path.Combine(dir, "out");
+                DCZipHelper.ExtractZip(file, target, @"\.txt$");
+                Assert.True(File.Exists(Path.Combine(target, "a.txt")));
+                Assert.False(File.Exists(Path.Combine(target, "b.dat")));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void EntryNamedOutsideTheTargetIsRefused()
+        {
+            string dir = TempDir();
+            try
+            {
+                byte[] zip = MakeZip("../evil.txt", "x");
+                Assert.Throws<InvalidDataException>(() => DCZipHelper.ExtractZip(new MemoryStream(zip), Path.Combine(dir, "out"), null));
+                Assert.False(File.Exists(Path.Combine(dir, "evil.txt")));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+    }
+}
