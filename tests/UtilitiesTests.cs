@@ -92,6 +92,52 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(f.ToString(), h.ToString());
         }
 
+        // ---------- U1: named connections from the configuration file ----------
+
+        public class ConnectionProbe : MarshalByRefObject
+        {
+            public string Run(string name)
+            {
+                string names = string.Join(",", DCConnectionStringManager.Instance.GetConnectionNames());
+                using (IDbConnection c = DCConnectionStringManager.Instance.CreateConnection(name))
+                {
+                    c.Open();
+                    IDbCommand cmd = c.CreateCommand();
+                    cmd.CommandText = "select 6*7";
+                    return names + "|" + c.GetType().Name + "|" + Convert.ToString(cmd.ExecuteScalar());
+                }
+            }
+        }
+
+        [Fact]
+        public void U1_NamedConnectionFromConfigurationOpensAndRuns()
+        {
+            string config = Path.Combine(Path.GetTempPath(), "utils-" + Guid.NewGuid().ToString("N") + ".config");
+            File.WriteAllText(config,
+                "<?xml version=\"1.0\"?><configuration><connectionStrings><clear/>"
+                + "<add name=\"other\" providerName=\"System.Data.Odbc\" connectionString=\"DSN=none\"/>"
+                + "<add name=\"notes\" providerName=\"Mono.Data.Sqlite\" connectionString=\"Data Source=:memory:\"/>"
+                + "</connectionStrings><appSettings><add key=\"@_cds_DefaultConnectionName\" value=\"notes\"/></appSettings></configuration>");
+            AppDomain domain = AppDomain.CreateDomain("config", null, new AppDomainSetup
+            {
+                ApplicationBase = Path.GetDirectoryName(typeof(UtilitiesTests).Assembly.Location),
+                ConfigurationFile = config
+            });
+            try
+            {
+                var probe = (ConnectionProbe)domain.CreateInstanceAndUnwrap(typeof(ConnectionProbe).Assembly.FullName, typeof(ConnectionProbe).FullName);
+                Assert.Equal("other,notes|SqliteConnection|42", probe.Run("NOTES"));
+                // no name, and an unknown name, take the configured default
+                Assert.Equal("other,notes|SqliteConnection|42", probe.Run(null));
+                Assert.Equal("other,notes|SqliteConnection|42", probe.Run("missing"));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+                File.Delete(config);
+            }
+        }
+
         // ---------- U2: expressions ----------
 
         private class Context : IDCExpressionContext
