@@ -100,6 +100,14 @@ namespace RenraNia
                 info.Record.ErrorMessage = p1.Source + "\r\n" + p1.ToString();
             }
         }
+        /// <summary>
+        /// Milliseconds since the system started (Environment.TickCount); the analysis takes two
+        /// readings to time itself.
+        /// </summary>
+        internal static int z0zfk()
+        {
+            return Environment.TickCount;
+        }
         static int _ThreadTimeExceptionCount = 0;
         /// <summary>
         /// 获得当前线程占用CPU的时间，单位毫秒
@@ -466,11 +474,11 @@ namespace RenraNia
             // result.
             if (analyzer.LoadFile(fileName) > 0)
             {
-                RenraNia.Common.DCLogManager.AnalyserResult result = analyzer.Analyse();
+                zzz.WebServerLogFile.AnalysisResult result = analyzer.Analyse();
                 if (result != null)
                 {
                     System.Xml.XmlTextWriter xmlWriter = new System.Xml.XmlTextWriter(writer);
-                    result.WriteXML(xmlWriter, FileName);
+                    result.WriteHtml(xmlWriter, FileName);
                     // The caller's writer is closed after the XML is written and cannot be used
                     // afterwards.
                     writer.Close();
@@ -509,11 +517,11 @@ namespace RenraNia
             RenraNia.Common.DCLogManager analyzer = new RenraNia.Common.DCLogManager();
             if (analyzer.LoadFile(inputFileName) > 0)
             {
-                RenraNia.Common.DCLogManager.AnalyserResult result = analyzer.Analyse();
+                zzz.WebServerLogFile.AnalysisResult result = analyzer.Analyse();
                 if (result != null)
                 {
                     System.Xml.XmlTextWriter writer1 = new System.Xml.XmlTextWriter(writer);
-                    result.WriteXML(writer1, FileName);
+                    result.WriteHtml(writer1, FileName);
                     writer.Close();
                     return true;
                 }
