@@ -8,6 +8,8 @@ using RenraNia;
 using RenraNia.Data;
 using RenraNia.Data.CSV;
 using RenraNia.Expression;
+using RenraNia.Script;
+using RenraNia.Writer.Script;
 using Xunit;
 using S = RenraNia.Expression.ExpressionStrings;
 
@@ -234,6 +236,34 @@ namespace RenraNia.Writer.Tests
             exp.Dispose();
             Assert.Throws<NullReferenceException>(() => exp.Eval(new Context()));
             Assert.Throws<ArgumentNullException>(() => new DCExpression("1").Eval(null));
+        }
+
+        // ---------- U6: script helpers ----------
+
+        [Fact]
+        public void U6_AssemblyFileInfoGlobalsAndErrors()
+        {
+            string file = typeof(DCExpression).Assembly.Location;
+            Assert.True(DotNetAssemblyInfo.CheckIsDotNetFile(file));
+            DotNetAssemblyInfo info = DotNetAssemblyInfo.FromFile(file);
+            Assert.Equal("RenraNia.Writer", info.Name);
+            Assert.Equal(typeof(DCExpression).Assembly.GetName().Version.ToString(), info.VersionString);
+            var copy = (DotNetAssemblyInfo)((ICloneable)info).Clone();
+            Assert.Equal(info.VersionString, copy.VersionString);
+
+            var globals = new XVBAScriptGlobalObjectList();
+            globals.Add("total1", 5, typeof(int));
+            globals.Add("TOTAL1", 7, typeof(int));     // same name in other case: replaced
+            Assert.Equal(1, globals.Count);
+            Assert.Equal(7, globals["Total1"]);
+            Assert.Throws<ArgumentException>(() => globals.Add("1total", 1, typeof(int)));
+
+            var errors = new ScriptErrorList();
+            errors.Add(new ScriptError { Message = "m", Style = DCScriptErrorStyle.Compile });
+            errors.Add(new ScriptError { Message = "m", Style = DCScriptErrorStyle.Runtime });
+            string[] lines = errors.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+            Assert.Equal(2, lines.Length);
+            Assert.NotEqual(lines[0], lines[1]);      // compile and runtime errors use their own formats
         }
 
         // ---------- U5: zip ----------

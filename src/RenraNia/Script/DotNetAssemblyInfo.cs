@@ -729,11 +729,11 @@ namespace RenraNia.Script
                         }
                         catch (BadImageFormatException)
                         {
-                            DebugMessage.GetInstance().WriteLine("Load " + fileName + " Fail");
+                            zzz.z0ZzZzbij.z0wdk().z0ldk("Load " + fileName + " Fail");
                         }
                         catch (Exception err)
                         {
-                            DebugMessage.GetInstance().WriteLine(fileName + "://" + err.Message);
+                            zzz.z0ZzZzbij.z0wdk().z0ldk(fileName + "://" + err.Message);
                         }
                     }
                     list.Sort(new DotNetAssemblyInfoList.DotNetAssemblyInfoSorter());

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using zzz;
+using RenraNia.Writer.Script;
 
 namespace RenraNia.Script;
 
@@ -15,7 +16,7 @@ public class ScriptError
 {
 	private string _methodName = null;
 
-	private ScriptErrorStyle _style = ScriptErrorStyle.Compile;
+	private DCScriptErrorStyle _style = DCScriptErrorStyle.Compile;
 
 	/// <summary>
 	/// Defaults to the moment the error object is created.
@@ -89,7 +90,7 @@ public class ScriptError
 	/// </summary>
 	public override string ToString()
 	{
-		if (Style == ScriptErrorStyle.Compile)
+		if (Style == DCScriptErrorStyle.Compile)
 		{
 			return string.Format(StringTable.GetCompileErrorFormat(), Message);
 		}
@@ -108,7 +109,7 @@ public class ScriptError
 		}
 	}
 
-	public ScriptErrorStyle Style
+	public DCScriptErrorStyle Style
 	{
 		get
 		{
