@@ -96,6 +96,16 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(2, doc.SetSymbolStyleByTimeZone("surgery", "temp", ValuePointSymbolStyle.HollowSquare));
             Assert.Equal(ValuePointSymbolStyle.HollowSquare, doc.z0zfk("temp")[0].SpecifySymbolStyle);
             Assert.Equal(ValuePointSymbolStyle.Default, doc.z0zfk("temp")[2].SpecifySymbolStyle);
+            // Where zones overlap, the later zone owns the points: the 10:00 point leaves "surgery".
+            TimeLineZoneInfo later = new TimeLineZoneInfo();
+            later.Name = "later";
+            later.StartTime = Day1.AddHours(8);
+            later.EndTime = Day1.AddHours(12);
+            doc.Config.Zones.Add(later);
+            Assert.Equal(1, doc.SetSymbolStyleByTimeZone("surgery", "temp", "Green"));
+            Assert.Equal(Color.Green.ToArgb(), doc.z0zfk("temp")[0].Color.ToArgb());
+            Assert.True(doc.z0zfk("temp")[1].Color.IsEmpty);
+            doc.Config.Zones.Remove(later);
 
             doc.z0nqk = new System.Collections.Generic.Dictionary<ValuePoint, RectangleF>();
             using (Bitmap page = doc.CreatePageBmp(0))

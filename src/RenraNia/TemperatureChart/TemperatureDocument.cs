@@ -432,12 +432,13 @@ namespace RenraNia.TemperatureChart
         }
 
         /// <summary>
-        /// 对时间区域内指定曲线的每个数据点执行操作
+        /// 对属于时间区域的指定曲线的每个数据点执行操作
         /// </summary>
         /// <returns>影响的数据点数量，没有该区域或曲线时为0</returns>
         private int ForEachPointInZone(string zoneName, string valueName, Action<ValuePoint> action)
         {
-            TimeLineZoneInfo zone = GetConfig().Zones.GetItemByName(zoneName);
+            TimeLineZoneInfoList zones = GetConfig().Zones;
+            TimeLineZoneInfo zone = zones.GetItemByName(zoneName);
             ValuePointList list = z0zfk(valueName);
             if (zone == null || list == null)
             {
@@ -446,7 +447,8 @@ namespace RenraNia.TemperatureChart
             int count = 0;
             foreach (ValuePoint p in list)
             {
-                if (zone.Contains(p.Date))
+                // Where zones overlap, a point belongs to the one later in the list.
+                if (zones.GetMatchZone(p.Date) == zone)
                 {
                     action(p);
                     count++;
