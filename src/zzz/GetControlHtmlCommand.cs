@@ -28,7 +28,7 @@ namespace zzz
                 WebWriterControlEngine engine = new WebWriterControlEngine(context.GetHost());
                 engine.Options = new WebWriterControlOptions();
                 engine.DocumentOptions = new DocumentOptions();
-                WebWriterControlServicePageExecuter.ClientState state = null;
+                WebWriterControlServicePageExecuter.ServicePageOptions state = null;
                 if (input.Length > 0)
                 {
                     state = ClientDataParser.ParseClientState(input);

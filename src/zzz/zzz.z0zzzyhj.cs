@@ -23,7 +23,7 @@ namespace zzz
     /// Hidden from COM and from editor member lists.
     /// </summary>
     [ComVisible(false), EditorBrowsable(EditorBrowsableState.Never)]
-    public class ServicePageContext
+    public partial class ServicePageContext
     {
         /// <summary>
         /// Host and executer are fixed by the constructor. Documents stays null until assigned.

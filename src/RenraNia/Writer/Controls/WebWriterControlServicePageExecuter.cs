@@ -11,6 +11,7 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Web;
+using zzz;
 
 namespace RenraNia.Writer.Controls
 {
@@ -18,7 +19,7 @@ namespace RenraNia.Writer.Controls
     /// Web文档编辑控件的服务器端服务页面执行器。用于在Web服务器端执行Web文档编辑控件的客户端上传的请求命令
     /// </summary>
     [ComVisible( false)]
-    public class WebWriterControlServicePageExecuter : IDisposable
+    public partial class WebWriterControlServicePageExecuter : IDisposable
     {
         public WriterSaveFileContentEventHandler EventSaveSelectionContent;
         public WebWriterControlBeforeExecuteCommandEventHandler EventBeforeExecuteCommand;
@@ -88,7 +89,7 @@ namespace RenraNia.Writer.Controls
         /// </summary>
         public static string DorriTra5FileDirectory
         {
-            get { return Web.DorriTra5FileDownloadForASPNET.WorkDirectory; }
+            get { return DorriTra5FileDownloadForASPNET.WorkDirectory; }
             set { DorriTra5FileDownloadForASPNET.WorkDirectory = value; }
         }
 
@@ -308,9 +309,9 @@ namespace RenraNia.Writer.Controls
         /// <param name="host">服务器端主机</param>
         /// <param name="optionsText">选项文本</param>
         /// <returns>选项对象</returns>
-        internal ServiceClientOptions GetClientOptions( WebServerHost host , string optionsText = null )
+        internal ServicePageOptions GetClientOptions( WebServerHost host , string optionsText = null )
         {
-            ServiceClientOptions result = null;
+            ServicePageOptions result = null;
             string text = optionsText;
             if( text == null || text.Length == 0 )
             {
@@ -328,7 +329,7 @@ namespace RenraNia.Writer.Controls
                 {
                     options.SetCharset( host.ResponseCharset() );
                 }
-                result = new ServiceClientOptions();
+                result = new ServicePageOptions();
                 result.SetOptions( options );
                 result.SetOptions( options.GetDocumentOptions() );
             }
@@ -338,7 +339,7 @@ namespace RenraNia.Writer.Controls
                 {
                     throw;
                 }
-                result = new ServiceClientOptions();
+                result = new ServicePageOptions();
                 result.SetOptions( new WebWriterControlOptions() );
             }
             return result;
@@ -888,6 +889,16 @@ namespace RenraNia.Writer.Controls
             internal DocumentOptions GetDocumentOptions()
             {
                 return _DocumentOptions;
+            }
+
+            internal void SetOptions( WebWriterControlOptions options )
+            {
+                _ControlOptions = options;
+            }
+
+            internal void SetOptions( DocumentOptions options )
+            {
+                _DocumentOptions = options;
             }
 
             /// <summary>

@@ -19,7 +19,7 @@ namespace RenraNia.Writer.Controls.Web
     /// builds chart documents from posted value trees, and writes responses.
     /// </summary>
     [ComVisible(false)]
-    public class WebServerCommand
+    public partial class WebServerCommand
     {
         /// <summary>
         /// This is a process-wide registry shared by every request. Register keeps at most one

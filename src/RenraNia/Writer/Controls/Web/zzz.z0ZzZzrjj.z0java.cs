@@ -35,7 +35,7 @@ using RenraNia.Writer.Dom.OOXmlStructure;
 internal class SaveFileContentCommand : global::RenraNia.Writer.Controls.Web.WebServerCommand
 {
 
-    public override bool CanHandle(global::RenraNia.Writer.Controls.Web.IWebServerCommandEvent args)
+    public override bool CanHandle(IWebServerCommandEvent args)
     {
         return IsCommandMatch(args.GetWebContext(), GetCommandName());
     }
@@ -80,7 +80,7 @@ internal class SaveFileContentCommand : global::RenraNia.Writer.Controls.Web.Web
     {
     }
 
-    public override void Execute(global::RenraNia.Writer.Controls.Web.IWebServerCommandEvent args)
+    public override void Execute(IWebServerCommandEvent args)
     {
         if (HandleSpecialRequest(args))
         {

@@ -53,12 +53,12 @@ internal class SaveSelectionContentCommand : global::RenraNia.Writer.Controls.We
         return CommandNames.SaveSelectionContent;
     }
 
-    public override bool CanHandle(global::RenraNia.Writer.Controls.Web.IWebServerCommandEvent args)
+    public override bool CanHandle(IWebServerCommandEvent args)
     {
         return this.IsCommandMatch(args.GetWebContext(), this.GetCommandName());
     }
 
-    public override void Execute(global::RenraNia.Writer.Controls.Web.IWebServerCommandEvent args)
+    public override void Execute(IWebServerCommandEvent args)
     {
         if (this.HandleSpecialRequest(args))
         {
