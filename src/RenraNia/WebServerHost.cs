@@ -368,6 +368,52 @@ namespace RenraNia
         }
 
         /// <summary>
+        /// 设置当前线程的服务器主机
+        /// </summary>
+        public static void SetCurrentHost(WebServerHost host)
+        {
+            _LocalInstance = host;
+        }
+
+        /// <summary>
+        /// 当前线程的服务器主机
+        /// </summary>
+        public static WebServerHost GetCurrentHost()
+        {
+            return _LocalInstance;
+        }
+
+        internal static WebServerHost z0jdk()
+        {
+            return _LocalInstance;
+        }
+
+        /// <summary>
+        /// 请求处理完毕，释放当前线程的服务器主机
+        /// </summary>
+        public static void CloseHost()
+        {
+            Disposeclear2023();
+        }
+
+        /// <summary>
+        /// 是否正由服务页面执行器处理请求
+        /// </summary>
+        public bool IsServiceRequest = false;
+
+        /// <summary>
+        /// 执行命令时文档是否被修改
+        /// </summary>
+        public bool Modified = false;
+
+        /// <summary>
+        /// 清空已经输出的响应内容
+        /// </summary>
+        public virtual void ClearResponse()
+        {
+        }
+
+        /// <summary>
         /// 设置
         /// </summary>
         /// <param name="specifyRuntimeSessionID">会话ID</param>
@@ -386,6 +432,22 @@ namespace RenraNia
         #endregion
 
         #region 远程客户端功能
+        internal static void z0zfk(object obj)
+        {
+            SetCurrentObject(obj);
+        }
+
+        internal bool z0fkk()
+        {
+            return IsSessionObjectEnabled();
+        }
+
+        internal object z0sdk
+        {
+            get { return PasteRuntimeSessionID; }
+            set { PasteRuntimeSessionID = value; }
+        }
+
         /// <summary>
         /// 设置当前会话相关的对象
         /// </summary>

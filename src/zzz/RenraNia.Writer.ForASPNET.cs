@@ -19,7 +19,7 @@ using RenraNia.Writer.Controls;
 namespace zzz
 {
     [EditorBrowsable(EditorBrowsableState.Never),ComVisible(false)]
-    public class z0ZzZzoek : RenraNia.WebServerHost
+    public class AspNetWebServerHost : RenraNia.WebServerHost
     {
         private static readonly string _NullText;
         private static readonly string _EdgeKeyword;
@@ -55,7 +55,7 @@ namespace zzz
         private string _ServerName;
         private bool _SessionSateCreated;
 
-        static z0ZzZzoek()
+        static AspNetWebServerHost()
         {
             _FilterKey = "DC.ATW.FILTER";
             _UseAddHeader = false;
@@ -87,6 +87,34 @@ namespace zzz
             z0ZzZzbij.z0wdk().z0ldk(z0ZzZzeoj.z0zfk() + z0ZzZzvkf.z0udk);
             z0ZzZzbij.z0wdk().z0ldk(z0ZzZzdlf.z0fdk + typeof(object).Assembly.Location);
             z0ZzZzbij.z0wdk().z0ldk(z0ZzZzdzg.z0kdk);
+        }
+
+        /// <summary>
+        /// 使用当前 HTTP 上下文的请求、响应、会话和应用程序状态
+        /// </summary>
+        public AspNetWebServerHost()
+            : this(System.Web.HttpContext.Current.Request, System.Web.HttpContext.Current.Response, System.Web.HttpContext.Current.Server, null, null)
+        {
+        }
+
+        /// <summary>
+        /// 初始化对象。会话和应用程序状态为空时取当前 HTTP 上下文的。
+        /// </summary>
+        public AspNetWebServerHost(System.Web.HttpRequest request, System.Web.HttpResponse response, System.Web.HttpServerUtility server,
+            System.Web.SessionState.HttpSessionState session, System.Web.HttpApplicationState application)
+        {
+            System.Web.HttpContext current = System.Web.HttpContext.Current;
+            this.HttpRequest = request;
+            this.HttpResponse = response;
+            this.HttpServerUtility = server;
+            this.HttpSessionState = session ?? (current == null ? null : current.Session);
+            this.HttpApplicationState = application ?? (current == null ? null : current.Application);
+            this._InstantRuntimeSessionID = System.Guid.NewGuid().ToString("N");
+        }
+
+        public override void ClearResponse()
+        {
+            this.HttpResponse.Clear();
         }
 
         #region 请求相关接口
@@ -175,7 +203,7 @@ namespace zzz
         }
         public override string GetRuntimeSessionID()
         {
-            if (base.z0ydk == false)
+            if (base.IsServiceRequest == false)
             {
                 return z0ZzZzmmg.z0idk.z0hdk();
             }
@@ -299,7 +327,7 @@ namespace zzz
             }
         }
 
-        public override bool z0fkk()
+        public override bool IsSessionObjectEnabled()
         {
             return true;
         }
