@@ -10,7 +10,7 @@ namespace RenraNia
     /// Web服务器性能记录
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    public static class DCWebServerLog
+    public static partial class DCWebServerLog
     {
         #region 性能统计参数
         /// <summary>

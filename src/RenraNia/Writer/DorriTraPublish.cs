@@ -175,6 +175,14 @@ namespace RenraNia.Writer
 		}
 
 		/// <summary>
+		/// 执行命令之前确认 WEB 部件运行环境已经启动
+		/// </summary>
+		public static void CheckPublish()
+		{
+			StartForWeb();
+		}
+
+		/// <summary>
 		/// 启用WEB部件运行环境
 		/// </summary>
 		[DCPublishAPI()]
