@@ -75,23 +75,6 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        private bool _AutoFixFontSize = false;
-        /// <summary>
-        /// Whether the font shrinks so that the text fits the field's width
-        /// </summary>
-        [DefaultValue(false)]
-        public bool AutoFixFontSize
-        {
-            get
-            {
-                return this._AutoFixFontSize;
-            }
-            set
-            {
-                this._AutoFixFontSize = value;
-            }
-        }
-
         private bool _AutoSize = false;
         /// <summary>
         /// Whether the field takes the size of its content
@@ -208,23 +191,6 @@ namespace RenraNia.Writer.Dom
             set
             {
                 this._Description = value;
-            }
-        }
-
-        private RenraNia.Data.ValueFormater _DisplayFormat = null;
-        /// <summary>
-        /// Format in which the value is shown
-        /// </summary>
-        [DefaultValue(null)]
-        public RenraNia.Data.ValueFormater DisplayFormat
-        {
-            get
-            {
-                return this._DisplayFormat;
-            }
-            set
-            {
-                this._DisplayFormat = value;
             }
         }
 
@@ -432,40 +398,6 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        private string _InnerValue = null;
-        /// <summary>
-        /// Value of the field (the text is what is shown)
-        /// </summary>
-        [DefaultValue(null)]
-        public string InnerValue
-        {
-            get
-            {
-                return this._InnerValue;
-            }
-            set
-            {
-                this._InnerValue = value;
-            }
-        }
-
-        private DCBooleanValueHasDefault _LabelVisible = DCBooleanValueHasDefault.Default;
-        /// <summary>
-        /// Whether the field's label is shown
-        /// </summary>
-        [DefaultValue(DCBooleanValueHasDefault.Default)]
-        public DCBooleanValueHasDefault LabelVisible
-        {
-            get
-            {
-                return this._LabelVisible;
-            }
-            set
-            {
-                this._LabelVisible = value;
-            }
-        }
-
         private RenraNia.Writer.Data.ListItemCollection _LastSelectedListItems = null;
         /// <summary>
         /// List items the user selected last
@@ -514,23 +446,6 @@ namespace RenraNia.Writer.Dom
             set
             {
                 this._MinLength = value;
-            }
-        }
-
-        private MoveFocusHotKeys _MoveFocusHotKey = MoveFocusHotKeys.Default;
-        /// <summary>
-        /// Key that moves the focus to the next field
-        /// </summary>
-        [DefaultValue(MoveFocusHotKeys.Default)]
-        public MoveFocusHotKeys MoveFocusHotKey
-        {
-            get
-            {
-                return this._MoveFocusHotKey;
-            }
-            set
-            {
-                this._MoveFocusHotKey = value;
             }
         }
 
@@ -653,23 +568,6 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        private float _SpecifyWidth = 0;
-        /// <summary>
-        /// Fixed width of the field; 0 lets the content decide
-        /// </summary>
-        [DefaultValue(0f)]
-        public float SpecifyWidth
-        {
-            get
-            {
-                return this._SpecifyWidth;
-            }
-            set
-            {
-                this._SpecifyWidth = value;
-            }
-        }
-
         private DCVisibleState _StateTagVisible = DCVisibleState.Default;
         /// <summary>
         /// Whether the state tag is visible
@@ -769,57 +667,6 @@ namespace RenraNia.Writer.Dom
             set
             {
                 this._ViewEncryptType = value;
-            }
-        }
-
-        private string _BackgroundTextColorString = null;
-        /// <summary>
-        /// Colour of the background text, as text
-        /// </summary>
-        [DefaultValue(null)]
-        public string BackgroundTextColorString
-        {
-            get
-            {
-                return this._BackgroundTextColorString;
-            }
-            set
-            {
-                this._BackgroundTextColorString = value;
-            }
-        }
-
-        private string _BorderElementColorValue = null;
-        /// <summary>
-        /// Colour of the border elements, as text
-        /// </summary>
-        [DefaultValue(null)]
-        public string BorderElementColorValue
-        {
-            get
-            {
-                return this._BorderElementColorValue;
-            }
-            set
-            {
-                this._BorderElementColorValue = value;
-            }
-        }
-
-        private string _TextColorString = null;
-        /// <summary>
-        /// Colour of the text, as text
-        /// </summary>
-        [DefaultValue(null)]
-        public string TextColorString
-        {
-            get
-            {
-                return this._TextColorString;
-            }
-            set
-            {
-                this._TextColorString = value;
             }
         }
 
@@ -1040,23 +887,6 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        private ContentReadonlyState _ContentReadonly = ContentReadonlyState.Inherit;
-        /// <summary>
-        /// Whether the field's content is read-only
-        /// </summary>
-        [DefaultValue(ContentReadonlyState.Inherit)]
-        public ContentReadonlyState ContentReadonly
-        {
-            get
-            {
-                return this._ContentReadonly;
-            }
-            set
-            {
-                this._ContentReadonly = value;
-            }
-        }
-
         private Color _BackColor = Color.Transparent;
         /// <summary>
         /// Background colour of the field
@@ -1071,40 +901,6 @@ namespace RenraNia.Writer.Dom
             set
             {
                 this._BackColor = value;
-            }
-        }
-
-        private Color _TextColor = Color.Transparent;
-        /// <summary>
-        /// Colour of the field's text; transparent leaves the style's colour
-        /// </summary>
-        [XmlIgnore]
-        public Color TextColor
-        {
-            get
-            {
-                return this._TextColor;
-            }
-            set
-            {
-                this._TextColor = value;
-            }
-        }
-
-        private EventExpressionInfoList _EventExpressions = null;
-        /// <summary>
-        /// Expressions run on the field's events
-        /// </summary>
-        [DefaultValue(null)]
-        public EventExpressionInfoList EventExpressions
-        {
-            get
-            {
-                return this._EventExpressions;
-            }
-            set
-            {
-                this._EventExpressions = value;
             }
         }
 
@@ -1208,9 +1004,9 @@ namespace RenraNia.Writer.Dom
         /// <param name="viewOptions">View options</param>
         public Color GetTextColor(Color color, RuntimeDocumentContentStyle style, bool forPrint, DocumentViewOptions viewOptions)
         {
-            if (this.EnableFieldTextColor && this._TextColor.A != 0)
+            if (this.EnableFieldTextColor && this.TextColor.A != 0)
             {
-                return this._TextColor;
+                return this.TextColor;
             }
             return color;
         }
@@ -1265,5 +1061,142 @@ namespace RenraNia.Writer.Dom
         {
             this.InnerValue = text;
         }
+        #region accessors the serializers use
+        /// <summary>
+        /// ShowFormButton (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.DCBooleanValue z0ddk()
+        {
+            return this.ShowFormButton;
+        }
+
+        /// <summary>
+        /// Set ContentReadonly (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0ddk(RenraNia.Writer.ContentReadonlyState value)
+        {
+            this.ContentReadonly = value;
+        }
+
+        /// <summary>
+        /// AutoSetSpellCodeInDropdownList (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0fdk()
+        {
+            return this.AutoSetSpellCodeInDropdownList;
+        }
+
+        /// <summary>
+        /// Name (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0fsk()
+        {
+            return this.Name;
+        }
+
+        /// <summary>
+        /// ShowInputFieldStateTag (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.DCBooleanValue z0gdk()
+        {
+            return this.ShowInputFieldStateTag;
+        }
+
+        /// <summary>
+        /// Set Name (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0gdk(string value)
+        {
+            this.Name = value;
+        }
+
+        /// <summary>
+        /// Set AutoFixFontSize (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0jdk(bool value)
+        {
+            this.AutoFixFontSize = value;
+        }
+
+        /// <summary>
+        /// EnabledTransprentEncrypt (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0ldk()
+        {
+            return this.EnabledTransprentEncrypt;
+        }
+
+        /// <summary>
+        /// AdornTextType (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.Dom.InputFieldAdornTextType z0qdk()
+        {
+            return this.AdornTextType;
+        }
+
+        /// <summary>
+        /// DefaultValueType (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public DCDefaultValueType z0rdk()
+        {
+            return this.DefaultValueType;
+        }
+
+        /// <summary>
+        /// EnableFieldTextColor (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0tdk()
+        {
+            return this.EnableFieldTextColor;
+        }
+
+        /// <summary>
+        /// Width (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public float z0vdk()
+        {
+            return this.Width;
+        }
+
+        /// <summary>
+        /// FormButtonStyle (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Drawing.FormButtonStyle z0ydk()
+        {
+            return this.FormButtonStyle;
+        }
+
+        /// <summary>
+        /// EnableUserEditInnerValue (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0zfk()
+        {
+            return this.EnableUserEditInnerValue;
+        }
+
+        /// <summary>
+        /// Set EventExpressions (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(RenraNia.Writer.Expression.EventExpressionInfoList value)
+        {
+            this.EventExpressions = value;
+        }
+        #endregion accessors the serializers use
+
     }
 }
