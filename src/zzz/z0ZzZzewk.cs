@@ -12,7 +12,7 @@ namespace zzz
     /// other element, such as a JSON object, as its own ToString).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    public class z0ZzZzewk : IEnumerable
+    public class z0ZzZzewk : z0ZzZznwk, IEnumerable
     {
         private readonly List<object> _items = new List<object>();
 
@@ -77,6 +77,10 @@ namespace zzz
                 else if (item is string || item is Enum || item is DateTime || item is char)
                 {
                     RenraNia.Writer.Controls.Web.DocumentValue.WriteString(sb, item.ToString());
+                }
+                else if (item is z0ZzZznwk)
+                {
+                    ((z0ZzZznwk)item).WriteJson(sb);
                 }
                 else if (item is bool)
                 {
