@@ -5,7 +5,7 @@ set -eu
 site=$(cd "$(dirname "$0")" && pwd)
 run=${RUN_DIR:-/tmp/renrania-site}
 port=${PORT:-8080}; fport=${FCGI_PORT:-9000}
-stop() { [ -f $run/nginx.pid ] && kill "$(cat $run/nginx.pid)" 2>/dev/null || true; pkill -f "fastcgi-mono-server4.exe /applications=/:$site" || true; }
+stop() { for f in $run/nginx.pid $run/fastcgi.pid; do [ -f $f ] && kill "$(cat $f)" 2>/dev/null; rm -f $f; done; true; }
 [ "${1:-}" = stop ] && { stop; exit 0; }
 stop
 mkdir -p $run "$site/bin"
@@ -13,5 +13,6 @@ dotnet build "$site/../src/RenraNia.Writer.csproj" -nologo -v q -o $run/lib
 cp $run/lib/RenraNia.Writer.dll "$site/bin/"
 sed "s#@SITE@#$site#; s#@RUN@#$run#g; s#@PORT@#$port#; s#@FCGI@#$fport#" "$site/nginx.conf" > $run/nginx.conf
 MONO_IOMAP=all nohup fastcgi-mono-server4 /applications=/:"$site" /socket=tcp:127.0.0.1:$fport > $run/fastcgi.log 2>&1 &
+echo $! > $run/fastcgi.pid
 nginx -c $run/nginx.conf
 echo "serving $site on http://127.0.0.1:$port/ServicePage.aspx"
