@@ -8,7 +8,7 @@ namespace zzz
     /// <summary>
     /// Imports OpenDocument text, then moves images whose Tag holds two offsets as "left|top".
     /// </summary>
-    internal class OdtFileSerializer : FileContentSerializer
+    internal class OdtFileSerializer : z0ZzZzfsj
     {
         public override bool Deserialize(Stream stream, XTextDocument document, RenraNia.Writer.Serialization.ContentSerializeOptions options)
         {

@@ -7,14 +7,14 @@ namespace zzz
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	[System.Runtime.InteropServices.ComVisible(false)]
-	public sealed class TextFormatList : System.Collections.Generic.List<z0ZzZzfsj>
+	public sealed class z0ZzZzssj : System.Collections.Generic.List<z0ZzZzfsj>
 	{
 		/// <summary>
 		/// 获得格式信息
 		/// </summary>
 		/// <param name="format">格式对象</param>
 		/// <returns>格式索引号</returns>
-		public int GetFormatIndex(z0ZzZzfsj format)
+		public int z0zfk(z0ZzZzfsj format)
 		{
             // A null format is rejected here rather than being searched for or added to the list.
             if (format == null)
@@ -93,9 +93,9 @@ FormatComparer());
         /// <summary>
         /// This single list is shared by every caller, and GetFormatIndex adds to it.
         /// </summary>
-        private static readonly TextFormatList _instance = new TextFormatList();
+        private static readonly z0ZzZzssj _instance = new z0ZzZzssj();
         [System.Runtime.CompilerServices.SpecialName]
-        public static TextFormatList GetInstance()
+        public static z0ZzZzssj z0ldk()
         {
             return _instance;
         }
@@ -105,7 +105,7 @@ FormatComparer());
         /// </summary>
         /// <param name="formatString">格式名称</param>
         /// <returns>格式对象，没有找到则返回默认的格式对象</returns>
-        public z0ZzZzfsj GetFormat(string formatString)
+        public z0ZzZzfsj z0ldk(string formatString)
         {
             if (!
 string.IsNullOrEmpty(formatString))
@@ -146,7 +146,7 @@ string.IsNullOrEmpty(formatString))
 
         #endregion
     }
-    internal class PlainTextFormat : z0ZzZzfsj
+    internal class z0ZzZzasj : z0ZzZzfsj
     {
         /// <summary>
         /// 序列化写入
@@ -209,7 +209,7 @@ z0ZzZzdsj.z0fsk | z0ZzZzdsj.z0hsk;
         /// <summary>
         /// 创建对象
         /// </summary>
-        public PlainTextFormat()
+        public z0ZzZzasj()
         {
             // The default encoding is the system code page, matching what Serialize and
             // Deserialize use.

@@ -106,6 +106,9 @@ public class z0ZzZzmdj
         z0ZzZzssj.z0ldk().z0zfk(new z0ZzZzesj());
         z0ZzZzssj.z0ldk().z0zfk(new z0ZzZzysj());
         z0ZzZzssj.z0ldk().z0zfk(new z0ZzZzasj());
+        z0ZzZzssj.z0ldk().z0zfk(new z0ZzZzmmk());
+        z0ZzZzssj.z0ldk().z0zfk(new z0ZzZzlnk());
+        z0ZzZzssj.z0ldk().z0zfk(new OdtFileSerializer());
 
         // 准备好安全性相关定义
         DocumentOptions o = new DocumentOptions();

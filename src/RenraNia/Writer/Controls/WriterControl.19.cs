@@ -301,7 +301,7 @@ namespace RenraNia.Writer.Controls
 				// value. It is only derived from the chosen file name when still empty.
 				if (string.IsNullOrEmpty(format))
 				{
-					format = zzz.z0ZzZzssj.z0ldk().z0zfk(dialog.FileName);
+					format = zzz.z0ZzZzssj.z0ldk().GetFormatNameByExtension(dialog.FileName);
 				}
 				return dialog.FileName;
 			}

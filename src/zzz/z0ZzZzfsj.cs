@@ -11,25 +11,25 @@ namespace zzz
     /// subclass overrides it.
     /// </summary>
     [ComVisible(false), EditorBrowsable(EditorBrowsableState.Never)]
-    public abstract class FileContentSerializer
+    public abstract class z0ZzZzfsj
     {
         private Encoding encoding = null;
-        private int priority = 0;
         private bool hidden = false;
 
-        protected FileContentSerializer()
+        protected z0ZzZzfsj()
         {
         }
 
         /// <summary>
-        /// True unless overridden, so this check alone does not show that Serialize is implemented.
+        /// Whether a protected document may be saved. True unless overridden, so this check alone
+        /// does not show that saving is implemented.
         /// </summary>
-        public virtual bool CanSerialize(RenraNia.Writer.Dom.XTextDocument document)
+        public virtual bool z0jc(RenraNia.Writer.Dom.XTextDocument document)
         {
             return true;
         }
 
-        public virtual bool Serialize(TextWriter writer, RenraNia.Writer.Dom.XTextDocument document, RenraNia.Writer.Serialization.ContentSerializeOptions options)
+        public virtual bool z0jo(TextWriter writer, RenraNia.Writer.Dom.XTextDocument document, RenraNia.Writer.Serialization.ContentSerializeOptions options)
         {
             return false;
         }
@@ -40,20 +40,20 @@ namespace zzz
         }
 
         /// <summary>
-        /// True unless overridden, so this check alone does not show that Deserialize is
-        /// implemented.
+        /// Whether a protected document may be loaded. True unless overridden, so this check alone
+        /// does not show that loading is implemented.
         /// </summary>
-        public virtual bool CanDeserialize(RenraNia.Writer.Dom.XTextDocument document)
+        public virtual bool z0kc(RenraNia.Writer.Dom.XTextDocument document)
         {
             return true;
         }
 
-        public virtual bool Deserialize(TextReader reader, RenraNia.Writer.Dom.XTextDocument document, RenraNia.Writer.Serialization.ContentSerializeOptions options)
+        public virtual bool z0ho(TextReader reader, RenraNia.Writer.Dom.XTextDocument document, RenraNia.Writer.Serialization.ContentSerializeOptions options)
         {
             return false;
         }
 
-        public virtual bool Serialize(Stream stream, RenraNia.Writer.Dom.XTextDocument document, RenraNia.Writer.Serialization.ContentSerializeOptions options)
+        public virtual bool z0ko(Stream stream, RenraNia.Writer.Dom.XTextDocument document, RenraNia.Writer.Serialization.ContentSerializeOptions options)
         {
             return false;
         }
@@ -61,7 +61,7 @@ namespace zzz
         /// <summary>
         /// False unless a subclass overrides it.
         /// </summary>
-        public virtual bool CheckDocument(RenraNia.Writer.Dom.XTextDocument document)
+        public virtual bool z0lo(RenraNia.Writer.Dom.XTextDocument document)
         {
             return false;
         }
@@ -69,7 +69,7 @@ namespace zzz
         /// <summary>
         /// Same effect as the Encoding setter. The encoding is null until one of them is used.
         /// </summary>
-        internal void SetEncoding(Encoding value)
+        internal void z0zfk(Encoding value)
         {
             this.encoding = value;
         }
@@ -87,18 +87,32 @@ namespace zzz
         }
 
         /// <summary>
-        /// Starts at 0. The property is virtual, so a subclass may ignore the stored value.
+        /// Sort order in the format list: lower first. Starts at 0; a subclass may return its own
+        /// value.
         /// </summary>
-        public virtual int Priority
+        [System.Runtime.CompilerServices.SpecialName]
+        public virtual int z0lc()
         {
-            get
-            {
-                return this.priority;
-            }
-            set
-            {
-                this.priority = value;
-            }
+            return 0;
+        }
+
+        /// <summary>
+        /// Whether the format list may take this handler as its default: any handler that is not
+        /// hidden.
+        /// </summary>
+        [System.Runtime.CompilerServices.SpecialName]
+        public virtual bool z0zfk()
+        {
+            return !this.hidden;
+        }
+
+        /// <summary>
+        /// The encoding set by z0zfk(Encoding) or Encoding; null until one of them is used.
+        /// </summary>
+        [System.Runtime.CompilerServices.SpecialName]
+        public Encoding z0ldk()
+        {
+            return this.encoding;
         }
 
         public Encoding Encoding
@@ -114,7 +128,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// Null by default, as is Name. OdtFileSerializer supplies both.
+        /// Null by default, as is Name. Every handler supplies both.
         /// </summary>
         public virtual string FileExtension
         {
@@ -141,7 +155,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// OdtFileSerializer returns a different flag value from this default.
+        /// Handlers return their own flags; the default offers nothing.
         /// </summary>
         public virtual z0ZzZzdsj Flags
         {
