@@ -5,15 +5,22 @@ using System.Collections.Generic;
 using System.Xml;
 
 [ System.Runtime.InteropServices.ComVisible(false) ]
-internal class XmlReadContext : System.IDisposable{
+internal class z0ZzZzxmk : System.IDisposable{
 private string name = null;
 private Dictionary<string,string> stringTable = new Dictionary<string,string>() ;
 private bool flag=false;
 private XmlReader reader= null;
-protected XmlReadContext (){
+protected z0ZzZzxmk (){
+}
+/// <summary>
+/// Reads through the given reader; name is the format name the content is read under.
+/// </summary>
+public z0ZzZzxmk(XmlReader reader, string name){
+this.reader = reader;
+this.name = name;
 }
 
-internal XmlReader GetReader()
+internal XmlReader z0jdk()
 {
 return reader;}
 public string GetName()
@@ -22,12 +29,12 @@ return name;}
 /// <summary>
 /// owner and elementName are not used; the reader skips the current node together with its subtree.
 /// </summary>
-public void SkipElement(
+public void z0zfk(
 object owner
 ,string elementName)
 {
 reader.Skip() ;}
-public void ClearStringTable(){
+public void z0ldk(){
 if( stringTable != null)
 {
 stringTable.Clear() ;
@@ -37,7 +44,7 @@ stringTable= null;}}
 /// Returns one shared instance per distinct text, so repeated values share memory; null and empty
 /// come back as null and string.Empty.
 /// </summary>
-public string Intern(
+public string z0zfk(
 string text
 )
 {

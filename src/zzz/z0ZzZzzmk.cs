@@ -6,15 +6,22 @@ using System.Xml.Serialization;
 using TColor = System.Drawing.Color;
 
 [ System.Runtime.InteropServices.ComVisible(false) ]
-internal class XmlWriteContext {
+internal class z0ZzZzzmk {
 private string name = null;
 private string pendingElementName = null;
 private bool flag=false;
 private XmlWriter writer= null;
-protected XmlWriteContext (){
+protected z0ZzZzzmk (){
+}
+/// <summary>
+/// Writes through the given writer; name is the format name the content is written under.
+/// </summary>
+public z0ZzZzzmk(XmlWriter writer, string name){
+this.writer = writer;
+this.name = name;
 }
 
-public virtual void WriteAttribute (
+public virtual void z0ldk (
 string attributeName
 ,string value
 )
@@ -24,7 +31,7 @@ if( value != null && value .Length > 0)
 {
 EnsureStartElement() ;
 writer.WriteAttributeString( attributeName ,value );}}
-public virtual void WriteElement (
+public virtual void z0kdk (
 string elementName
 ,string value
 )
@@ -34,7 +41,7 @@ if( value == null || value .Length == 0)
 return ;}
 EnsureStartElement(); 
 writer.WriteElementString( elementName ,value );}
-public virtual void WriteElement (
+public virtual void z0kdk (
 string elementName
 ,byte[]  value
 )
@@ -44,27 +51,27 @@ return ;
 EnsureStartElement() ;
 // Bytes are stored as Base64; a null or empty array writes nothing.
 writer.WriteElementString( elementName ,System.Convert.ToBase64String( value ) );}
-public virtual void WriteAttribute (
+public virtual void z0ldk (
 string attributeName
 ,DateTime value
 )
 {
 EnsureStartElement() ;
 writer.WriteAttributeString( attributeName ,z0ZzZzeoj.z0zfk(value ));}
-public virtual void WriteElement (
+public virtual void z0kdk (
 string elementName
 ,DateTime value
 )
 {
 EnsureStartElement() ;
 writer.WriteElementString( elementName ,z0ZzZzeoj.z0zfk(value ));}
-public virtual void WriteAttribute (
+public virtual void z0ldk (
 string attributeName
 ,double value
 )
 {
 EnsureStartElement() ;
-// NaN is written as double.NaN.ToString(), the same text ParseDouble reads back as NaN.
+// NaN is written as double.NaN.ToString(), the same text z0ZzZzcmk reads back as NaN.
 writer.WriteAttributeString(attributeName ,value.ToString());}
 private void EnsureStartElement()
 {
@@ -78,27 +85,27 @@ IXmlSerializable value
 {
 EnsureStartElement() ;
 value.WriteXml( writer );}
-public virtual void WriteEnumAttribute< EnumType > (
+public virtual void z0ldk< EnumType > (
 string attributeName
 ,EnumType value
-) where EnumType : System.Enum{
+) where EnumType : struct, System.Enum{
 EnsureStartElement() ;
 writer.WriteAttributeString( attributeName ,z0ZzZzgpj< EnumType >.z0ldk( value ));}
-public virtual void WriteAttribute (
+public virtual void z0ldk (
 string attributeName
 ,char value
 )
 {
 EnsureStartElement() ;
 writer.WriteAttributeString(attributeName , value.ToString());}
-public virtual void WriteAttribute (
+public virtual void z0ldk (
 string attributeName
 ,int value
 )
 {
 EnsureStartElement() ;
 writer .WriteAttributeString( attributeName ,z0ZzZzkbj.z0hdk ( value ));}
-public virtual void WriteElement (
+public virtual void z0kdk (
 string elementName
 ,double value
 )
@@ -108,29 +115,29 @@ writer.WriteElementString(elementName ,value.ToString());}
 public bool GetFlag()
 {
 return flag;}
-public virtual void BeginElement (
+public virtual void z0ldk (
 string elementName
 )
 {
 EnsureStartElement() ;
-// An earlier pending element is opened first, so nested BeginElement calls keep their order.
+// An earlier pending element is opened first, so nested calls keep their order.
 pendingElementName=elementName ;}
-public virtual void WriteElement (
+public virtual void z0kdk (
 string elementName
 ,bool value
 )
 {
 EnsureStartElement(); 
-// Uses the same true and false texts as SerializationHelper.TrueText and FalseText.
+// Uses the same true and false texts as z0ZzZzcmk.TrueText and FalseText.
 writer.WriteElementString( elementName ,value?z0ZzZzlgf.z0xdk : z0ZzZzpzg.z0sak );}
-public virtual void WriteElement (
+public virtual void z0kdk (
 string elementName
 ,int value
 )
 {
 EnsureStartElement() ;
 writer.WriteElementString( elementName ,z0ZzZzkbj.z0hdk(value ));}
-public virtual void WriteAttribute (
+public virtual void z0ldk (
 string attributeName
 ,float value
 )
@@ -144,47 +151,47 @@ return name;}
 /// Closes the element only if its start tag was written; a still-pending element is dropped with no
 /// output.
 /// </summary>
-public virtual void EndElementOrCancel()
+public virtual void z0hdk()
 {
 if(pendingElementName == null)
 writer.WriteEndElement();
 else
 pendingElementName=null;}
-public virtual void WriteEndElement()
+public virtual void z0gdk()
 {
-// This always ends an element on the writer; after a BeginElement that got no content, that is the
-// enclosing element, so EndElementOrCancel is the matching call there.
+// This always ends an element on the writer; after a z0ldk(name) that got no content, that is the
+// enclosing element, so z0hdk is the matching call there.
 pendingElementName=null;
 writer.WriteEndElement() ;}
-public virtual void WriteAttribute (
+public virtual void z0ldk (
 string attributeName
 ,bool value
 )
 {
 EnsureStartElement() ;
 writer.WriteAttributeString( attributeName ,value?z0ZzZzlgf.z0xdk : z0ZzZzpzg.z0sak );}
-public virtual void WriteElement (
+public virtual void z0kdk (
 string elementName
 ,float value
 )
 {
 EnsureStartElement() ;
 writer.WriteElementString( elementName ,value.ToString());}
-public virtual void WriteStartElement(
+public virtual void z0kdk(
 string elementName
 )
 {
 // A pending start tag is written first, so this element nests inside it.
 EnsureStartElement();
 writer.WriteStartElement( elementName );}
-public virtual void WriteAttribute (
+public virtual void z0ldk (
 string attributeName
 ,TColor value
 )
 {
 EnsureStartElement() ;
 writer .WriteAttributeString( attributeName ,z0ZzZzxbj.z0zfk (value));}
-public virtual void WriteString(
+public virtual void z0jdk(
 string text
 )
 {
@@ -192,7 +199,7 @@ if( text == null ||text.Length == 0)
 return;
 EnsureStartElement(); 
 writer.WriteString(text);}
-public virtual void WriteElement (
+public virtual void z0kdk (
 string elementName
 ,TColor value
 )
