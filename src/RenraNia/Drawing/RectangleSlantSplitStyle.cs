@@ -1,49 +1,21 @@
-using System;
 using System.Runtime.InteropServices;
 
 namespace RenraNia.Drawing
 {
-    /// <summary>
-    /// Slant lines drawn across a box
-    /// </summary>
-    [ComVisible(true)]
-    public enum RectangleSlantSplitStyle
-    {
-        /// <summary>
-        /// None
-        /// </summary>
-        None = 0,
-        /// <summary>
-        /// TopLeftOneLine
-        /// </summary>
-        TopLeftOneLine = 1,
-        /// <summary>
-        /// TopLeftTwoLines
-        /// </summary>
-        TopLeftTwoLines = 2,
-        /// <summary>
-        /// TopRightOneLine
-        /// </summary>
-        TopRightOneLine = 3,
-        /// <summary>
-        /// TopRightTwoLines
-        /// </summary>
-        TopRightTwoLines = 4,
-        /// <summary>
-        /// BottomLeftOneLine
-        /// </summary>
-        BottomLeftOneLine = 5,
-        /// <summary>
-        /// BottomLeftTwoLines
-        /// </summary>
-        BottomLeftTwoLines = 6,
-        /// <summary>
-        /// BottomRightOneLine
-        /// </summary>
-        BottomRightOneLine = 7,
-        /// <summary>
-        /// BottomRigthTwoLines
-        /// </summary>
-        BottomRigthTwoLines = 8
-    }
+	/// <summary>
+	/// 矩形斜线分割样式
+	/// </summary>
+	[ComVisible(true)]
+	public enum RectangleSlantSplitStyle
+	{
+		None = 0,
+		TopLeftOneLine = 1,
+		TopLeftTwoLines = 2,
+		TopRightOneLine = 3,
+		TopRightTwoLines = 4,
+		BottomLeftOneLine = 5,
+		BottomLeftTwoLines = 6,
+		BottomRightOneLine = 7,
+		BottomRigthTwoLines = 8
+	}
 }
