@@ -28,6 +28,19 @@ namespace RenraNia.Writer.Dom
             this._EndElement.Parent = this;
         }
 
+        /// <summary>
+        /// Copy the field. The copy gets border elements of its own.
+        /// </summary>
+        public override XTextElement Clone(bool Deeply)
+        {
+            XTextFieldElementBase field = (XTextFieldElementBase)base.Clone(Deeply);
+            field._StartElement = new XTextFieldBorderElement(BorderElementPosition.Begin);
+            field._StartElement.Parent = field;
+            field._EndElement = new XTextFieldBorderElement(BorderElementPosition.End);
+            field._EndElement.Parent = field;
+            return field;
+        }
+
         [NonSerialized]
         private XTextFieldBorderElement _StartElement = null;
         /// <summary>
