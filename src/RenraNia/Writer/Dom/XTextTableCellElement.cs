@@ -349,6 +349,16 @@ namespace RenraNia.Writer.Dom
             this._ColSpan = value < 1 ? 1 : value;
         }
 
+        /// <summary>
+        /// Copy the cell. The copy is covered by no cell until its table works out the spans.
+        /// </summary>
+        public override XTextElement Clone(bool Deeply)
+        {
+            XTextTableCellElement cell = (XTextTableCellElement)base.Clone(Deeply);
+            cell._OverrideCell = null;
+            return cell;
+        }
+
         [NonSerialized]
         private XTextTableCellElement _OverrideCell = null;
         /// <summary>

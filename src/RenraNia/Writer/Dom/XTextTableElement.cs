@@ -630,6 +630,7 @@ namespace RenraNia.Writer.Dom
                     c.Parent = table;
                     table._Columns.Add(c);
                 }
+                table.UpdateCellSpanState();
             }
             return table;
         }
