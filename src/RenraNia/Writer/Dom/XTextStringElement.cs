@@ -527,6 +527,42 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        /// <summary>
+        /// Whether the char can join this run (see IsMySameNextChar).
+        /// </summary>
+        [EditorBrowsable( EditorBrowsableState.Never )]
+        public bool z0kdk( XTextCharElement value )
+        {
+            return IsMySameNextChar( value );
+        }
+
+        /// <summary>
+        /// Appends the text given for the char (see SetPreviousCharText).
+        /// </summary>
+        [EditorBrowsable( EditorBrowsableState.Never )]
+        public void z0zfk( XTextCharElement value , string str )
+        {
+            SetPreviousCharText( value , str );
+        }
+
+        /// <summary>
+        /// Appends the char (see SetPreviousCharText).
+        /// </summary>
+        [EditorBrowsable( EditorBrowsableState.Never )]
+        public void z0zfk( XTextCharElement value )
+        {
+            SetPreviousCharText( value );
+        }
+
+        /// <summary>
+        /// Whether the run holds any text.
+        /// </summary>
+        [EditorBrowsable( EditorBrowsableState.Never )]
+        public bool z0gdk()
+        {
+            return GetTextLength() > 0;
+        }
+
         [EditorBrowsable( EditorBrowsableState.Never )]
         public bool IsMySameNextChar( XTextCharElement value )
         {
