@@ -1207,7 +1207,8 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Permission level of the user who created the element, or -1.
+        /// Permission level of the user who created the element (from the document's user
+        /// histories), or -1 when it names no creator.
         /// </summary>
         [XmlIgnore]
         [Browsable(false)]
@@ -1216,12 +1217,17 @@ namespace RenraNia.Writer.Dom
             get
             {
                 RuntimeDocumentContentStyle style = RuntimeStyle;
-                return style == null ? -1 : style.CreatorPermissionLevel;
+                if (style == null || style.CreatorIndex < 0)
+                {
+                    return -1;
+                }
+                return OwnerDocument.z0nek().GetPermissionLevel(style.CreatorIndex);
             }
         }
 
         /// <summary>
-        /// Permission level of the user who deleted the element, or -1.
+        /// Permission level of the user who deleted the element (from the document's user
+        /// histories), or -1 when it names no deleter.
         /// </summary>
         [XmlIgnore]
         [Browsable(false)]
@@ -1230,7 +1236,11 @@ namespace RenraNia.Writer.Dom
             get
             {
                 RuntimeDocumentContentStyle style = RuntimeStyle;
-                return style == null ? -1 : style.DeleterPermissionLevel;
+                if (style == null || style.DeleterIndex < 0)
+                {
+                    return -1;
+                }
+                return OwnerDocument.z0nek().GetPermissionLevel(style.DeleterIndex);
             }
         }
 
