@@ -110,6 +110,11 @@ namespace RenraNia.Printing
 			set { this.intPageIndex = value; }
 		}
 
+		public int z0zdk()
+		{
+			return this.intPageIndex;
+		}
+
 		private int intGlobalIndex = 0;
 
 		/// <summary>
