@@ -286,6 +286,41 @@ namespace RenraNia.Drawing
 			return brush.z0zfk(bounds, unit);
 		}
 
+		/// <summary>
+		/// 取值与新建样式不同的设置个数；为 0 表示样式全为默认值
+		/// </summary>
+		public int GetChangedValueCount()
+		{
+			ContentStyle defaults = (ContentStyle)System.Activator.CreateInstance(this.GetType());
+			int count = 0;
+			for (System.Type type = this.GetType(); type != null && type != typeof(object); type = type.BaseType)
+			{
+				foreach (System.Reflection.FieldInfo field in type.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
+				{
+					if (!object.Equals(field.GetValue(this), field.GetValue(defaults)))
+					{
+						count++;
+					}
+				}
+			}
+			return count;
+		}
+
+		/// <summary>
+		/// 将本样式的全部设置复制到另一个样式（目标可以是派生类的实例）
+		/// </summary>
+		public void CopyValuesTo(ContentStyle target)
+		{
+			foreach (System.Reflection.FieldInfo field in typeof(ContentStyle).GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
+			{
+				field.SetValue(target, field.GetValue(this));
+			}
+			if (this.backgroundImage != null)
+			{
+				target.backgroundImage = this.backgroundImage.Clone();
+			}
+		}
+
 		public ContentStyle Clone()
 		{
 			ContentStyle style = (ContentStyle)this.MemberwiseClone();
