@@ -9,6 +9,9 @@ using RenraNia.Data;
 using RenraNia.Data.CSV;
 using RenraNia.Expression;
 using RenraNia.Script;
+using RenraNia.Design;
+using System.Reflection;
+using System.Windows.Forms;
 using RenraNia.Writer.Script;
 using Xunit;
 using S = RenraNia.Expression.ExpressionStrings;
@@ -264,6 +267,43 @@ namespace RenraNia.Writer.Tests
             string[] lines = errors.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
             Assert.Equal(2, lines.Length);
             Assert.NotEqual(lines[0], lines[1]);      // compile and runtime errors use their own formats
+        }
+
+        // ---------- U7: reflection tree view ----------
+
+        [Fact]
+        public void U7_TypesFilledIntoNamespaceNodesWithTheirIcons()
+        {
+            var root = new TreeNode("root");
+            var map = DCReflectionTreeViewHelper.FillTypeNodes(root,
+                new[] { typeof(DCExpression), typeof(EnumExpressionToken), typeof(IDCExpressionContext), typeof(DataTableHelper) }, true);
+            Assert.Equal(new[] { "RenraNia.Data", "RenraNia.Expression" }, new[] { root.Nodes[0].Text, root.Nodes[1].Text });
+            Assert.Equal(3, root.Nodes[1].Nodes.Count);
+            Assert.Same(map[typeof(DCExpression)].Parent, root.Nodes[1]);
+            int enumIndex = DCReflectionTreeViewHelper.GetImageIndex(typeof(EnumExpressionToken));
+            Assert.Equal(enumIndex, map[typeof(EnumExpressionToken)].ImageIndex);
+            Assert.NotEqual(enumIndex, map[typeof(DCExpression)].ImageIndex);
+            // every image index given has its icon; an unknown object has none
+            var icon = DCReflectionTreeViewHelper.GetIcon(enumIndex);
+            Assert.Equal(16, icon.Width);
+            Assert.Equal(-1, DCReflectionTreeViewHelper.GetImageIndex("text"));
+            Assert.Throws<ArgumentOutOfRangeException>(() => DCReflectionTreeViewHelper.GetIcon(-1));
+        }
+
+        [Fact]
+        public void MethodComparerOrdersOverloadsByParameterText()
+        {
+            MethodInfo[] methods = typeof(string).GetMethods();
+            var indexOf = Array.FindAll(methods, m => m.Name == "IndexOf");
+            Array.Sort(indexOf, new DCMethodNameComparer());
+            for (int i = 1; i < indexOf.Length; i++)
+            {
+                string a = DesignUtils.GetParameterCSharpString(indexOf[i - 1].GetParameters(), true);
+                string b = DesignUtils.GetParameterCSharpString(indexOf[i].GetParameters(), true);
+                Assert.True(string.Compare(a, b) <= 0, a + " / " + b);
+            }
+            Assert.Equal("char value, int startIndex",
+                DesignUtils.GetParameterCSharpString(typeof(string).GetMethod("IndexOf", new[] { typeof(char), typeof(int) }).GetParameters(), true));
         }
 
         // ---------- U5: zip ----------
