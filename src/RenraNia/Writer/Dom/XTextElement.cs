@@ -782,6 +782,18 @@ namespace RenraNia.Writer.Dom
         private int _InnerID = 0;
 
         /// <summary>
+        /// 内部编号
+        /// Number the document gives the element at run time; 0 when not set.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public int InnerID
+        {
+            get { return _InnerID; }
+            set { _InnerID = value; }
+        }
+
+        /// <summary>
         /// Number kept by the serializers; 0 when not set.
         /// </summary>
         public int z0kdk()
@@ -1595,6 +1607,11 @@ namespace RenraNia.Writer.Dom
                 RuntimeDocumentContentStyle style = RuntimeStyle;
                 return style == null ? Width : Width - style.PaddingLeft - style.PaddingRight;
             }
+            set
+            {
+                RuntimeDocumentContentStyle style = RuntimeStyle;
+                Width = style == null ? value : value + style.PaddingLeft + style.PaddingRight;
+            }
         }
 
         /// <summary>
@@ -1608,6 +1625,11 @@ namespace RenraNia.Writer.Dom
             {
                 RuntimeDocumentContentStyle style = RuntimeStyle;
                 return style == null ? Height : Height - style.PaddingTop - style.PaddingBottom;
+            }
+            set
+            {
+                RuntimeDocumentContentStyle style = RuntimeStyle;
+                Height = style == null ? value : value + style.PaddingTop + style.PaddingBottom;
             }
         }
 
@@ -1977,22 +1999,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Measures the element for a command; subclasses set Width and Height.
-        /// </summary>
-        public virtual void RefreshSize(XCommandArgs args)
-        {
-            SizeInvalid = false;
-        }
-
-        /// <summary>
-        /// Measures the element; subclasses set Width and Height.
-        /// </summary>
-        public virtual void RefreshSize(XTextElementPaintEventArgs e)
-        {
-            SizeInvalid = false;
-        }
-
-        /// <summary>
         /// Computes the layout data that does not depend on the line.
         /// </summary>
         public virtual void InnerCalculateLayoutInfo(DocumentPaintEventArgs args)
@@ -2010,13 +2016,6 @@ namespace RenraNia.Writer.Dom
         /// Computes the bounds of the element's parts.
         /// </summary>
         public virtual void CalculateItemBounds(XDrawDocumentEventArgs e)
-        {
-        }
-
-        /// <summary>
-        /// Called when the caret cannot move past the element.
-        /// </summary>
-        public virtual void onLocateCaretNextFailed(XCommandArgs args)
         {
         }
 
@@ -2051,13 +2050,6 @@ namespace RenraNia.Writer.Dom
         /// Paints the element's content.
         /// </summary>
         public virtual void DrawContent(XDrawingContext context)
-        {
-        }
-
-        /// <summary>
-        /// Paints the element's content.
-        /// </summary>
-        public virtual void DrawContent(XTextElementPaintEventArgs e)
         {
         }
 
@@ -2215,7 +2207,7 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// The element as XML, as the document writes it.
+        /// The element as XML, written by the XML serializer of its type.
         /// </summary>
         [XmlIgnore]
         [Browsable(false)]
@@ -2223,12 +2215,13 @@ namespace RenraNia.Writer.Dom
         {
             get
             {
-                XTextDocument document = OwnerDocument;
-                if (document == null)
+                System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(GetType());
+                System.IO.StringWriter writer = new System.IO.StringWriter();
+                using (System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(writer, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = true }))
                 {
-                    return null;
+                    serializer.Serialize(xmlWriter, this);
                 }
-                return document.GetXMLTextForSave(new XTextElementList(this));
+                return writer.ToString();
             }
         }
 
@@ -2284,7 +2277,11 @@ namespace RenraNia.Writer.Dom
         public z0ZzZzarj z0rdk()
         {
             XTextDocument document = OwnerDocument;
-            return document == null ? null : document.EditorControl;
+            if (document == null || document.EditorControl == null)
+            {
+                return null;
+            }
+            return document.EditorControl.GetInnerViewControl();
         }
 
         /// <summary>
@@ -2449,7 +2446,10 @@ namespace RenraNia.Writer.Dom
                 {
                     return false;
                 }
-                return document.Selection.Contains(this);
+                int index = AbsoluteIndex;
+                return index >= 0
+                    && index >= document.Selection.AbsStartIndex
+                    && index < document.Selection.AbsEndIndex;
             }
         }
 
@@ -2854,16 +2854,29 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Creates a document holding a copy of the element.
+        /// Creates a document holding a copy of the element (includeThis) or copies of its
+        /// children.
         /// </summary>
         public virtual XTextDocument CreateContentDocument(bool includeThis)
         {
-            XTextDocument document = OwnerDocument;
-            if (document == null)
+            XTextElementList elements = new XTextElementList();
+            if (includeThis)
             {
-                return null;
+                elements.Add(Clone(true));
             }
-            return document.CreateContentDocument(new XTextElementList(this), includeThis);
+            else if (Elements != null)
+            {
+                foreach (XTextElement element in Elements)
+                {
+                    if (element != null)
+                    {
+                        elements.Add(element.Clone(true));
+                    }
+                }
+            }
+            XTextDocument result = new XTextDocument();
+            result.ImportElements(elements);
+            return result;
         }
 
         /// <summary>
