@@ -306,6 +306,103 @@ namespace RenraNia.Writer.Tests
                 DesignUtils.GetParameterCSharpString(typeof(string).GetMethod("IndexOf", new[] { typeof(char), typeof(int) }).GetParameters(), true));
         }
 
+        // ---------- U3: HtmlDom nodes written as XML (the node classes are internal) ----------
+
+        private static readonly Assembly Lib = typeof(DCExpression).Assembly;
+
+        private static object Node(string kind)
+        {
+            return Activator.CreateInstance(Lib.GetType("HtmlDom." + kind), true);
+        }
+
+        private static object Call(object target, string method, params object[] args)
+        {
+            foreach (MethodInfo m in target.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+            {
+                if (m.Name == method && m.GetParameters().Length == args.Length)
+                {
+                    return m.Invoke(target, args);
+                }
+            }
+            throw new MissingMethodException(method);
+        }
+
+        private static object Text(string text)
+        {
+            object node = Node("HtmlTextElement");
+            Call(node, "SetText", text);
+            return node;
+        }
+
+        private static string Xml(object node)
+        {
+            var sw = new StringWriter();
+            using (var w = System.Xml.XmlWriter.Create(sw, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = true, ConformanceLevel = System.Xml.ConformanceLevel.Fragment }))
+            {
+                Call(node, "WriteTo", w);
+            }
+            return sw.ToString();
+        }
+
+        private static void Settings(bool convert, bool keep)
+        {
+            object settings = Lib.GetType("HtmlDom.HtmlWriterSettings").GetMethod("GetCurrent").Invoke(null, null);
+            settings.GetType().GetProperty("ConvertComments").SetValue(settings, convert);
+            settings.GetType().GetProperty("KeepConvertedComments").SetValue(settings, keep);
+        }
+
+        [Fact]
+        public void U3_HtmlDomNodesWrittenAsXml()
+        {
+            Lib.GetType("HtmlDom.HtmlAttributeList").GetField("LowerCaseNames").SetValue(null, true);
+            Settings(false, false);
+            object section = Node("HtmlSectionElement");
+            Call(Call(section, "GetAttributes"), "SetValue", "ID", "s1");
+            object pre = Node("HtmlPreElement");
+            Assert.Equal(true, Call(pre, "AcceptChild", Text("  a<b")));
+            object list = Node("HtmlListElement");
+            object item = Node("HtmlListItemElement");
+            Call(item, "SetText", "one");
+            Assert.Equal(true, Call(list, "AcceptChild", item));
+            Assert.Equal(false, Call(list, "AcceptChild", Text("x")));   // a list holds list items only
+            object comment = Node("HtmlCommentElement");
+            Call(comment, "SetValue", "a--b");
+            foreach (object child in new[] { pre, list, comment, Node("HtmlLineBreakElement") })
+            {
+                Assert.Equal(true, Call(section, "AcceptChild", child));
+            }
+            Assert.Equal("<section id=\"s1\"><pre>  a&lt;b</pre><ul><li>one</li></ul><!--EscapedPrefixa- -b--><br /></section>", Xml(section));
+        }
+
+        [Fact]
+        public void ConvertedCommentsAreKeptAsCDataOrDropped()
+        {
+            object comment = Node("HtmlCommentElement");
+            Call(comment, "SetValue", "a--b");
+            try
+            {
+                Settings(true, true);
+                Assert.Equal("<ElementName><![CDATA[a--bSuffix]]></ElementName>", Xml(comment));
+                Settings(true, false);
+                Assert.Equal("", Xml(comment));
+            }
+            finally
+            {
+                Settings(false, false);
+            }
+        }
+
+        [Fact]
+        public void PreRefusesLeadingBlankTextOnlyWhileTold()
+        {
+            object pre = Node("HtmlPreElement");
+            Call(pre, "SetAcceptBlankText", false);
+            Assert.Equal(false, Call(pre, "AcceptChild", Text("   ")));
+            Assert.Equal(true, Call(pre, "AcceptChild", Text("x")));
+            Assert.Equal(true, Call(pre, "AcceptChild", Text("   ")));   // accepting a child turned it back on
+            Assert.Equal("<pre>x   </pre>", Xml(pre));
+        }
+
         // ---------- U5: zip ----------
 
         private static byte[] MakeZip(params string[] namesAndTexts)

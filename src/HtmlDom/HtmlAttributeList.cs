@@ -78,7 +78,7 @@ namespace HtmlDom
 
         public void Dispose()
         {
-            this.ClearItems();
+            this.Clear();
             this.lastFound = null;
         }
 
@@ -151,12 +151,11 @@ namespace HtmlDom
         }
 
         /// <summary>
-        /// Searches only the first count entries of the backing array, so count must not exceed its
-        /// length.
+        /// Searches only the first count entries, so count must not exceed the list's count.
         /// </summary>
         internal int LastIndexOfName(string name, int count)
         {
-            HtmlAttribute[] items = this.GetItems();
+            HtmlAttribute[] items = this.ToArray();
             for (int i = count - 1; i >= 0; i--)
             {
                 if (items[i].KeyName == name)
