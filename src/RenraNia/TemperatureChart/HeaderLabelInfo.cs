@@ -130,7 +130,7 @@ namespace RenraNia.TemperatureChart
 		/// <summary>
 		/// Writes the same field as the Value property.
 		/// </summary>
-		internal void SetValueText( string text )
+		internal void SetValue( string text )
 		{
 			valueText = text ; 
 		}

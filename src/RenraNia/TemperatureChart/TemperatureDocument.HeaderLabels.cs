@@ -42,7 +42,7 @@ namespace RenraNia.TemperatureChart
             {
                 return false;
             }
-            info.SetValueText(text);
+            info.SetValue(text);
             return true;
         }
 
@@ -59,7 +59,7 @@ namespace RenraNia.TemperatureChart
             {
                 return false;
             }
-            labels[index].SetValueText(text);
+            labels[index].SetValue(text);
             return true;
         }
 

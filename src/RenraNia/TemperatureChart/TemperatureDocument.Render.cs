@@ -905,6 +905,10 @@ namespace RenraNia.TemperatureChart
         /// </summary>
         private void DrawTitleLine(Graphics g, TitleLineInfo line, RectangleF rect, float titleWidth, PageLayout layout, Font font, StringFormat format, Pen pen)
         {
+            if (line.Font != null && line.Font.Value != null)
+            {
+                font = line.Font.Value;
+            }
             g.DrawRectangle(pen, rect.Left, rect.Top, rect.Width, rect.Height);
             RectangleF titleRect = new RectangleF(rect.Left, rect.Top, titleWidth, rect.Height);
             using (SolidBrush titleBrush = new SolidBrush(line.TitleColor))

@@ -582,6 +582,41 @@ namespace RenraNia.TemperatureChart
             return _Scales != null && _Scales.Count > 0;
         }
 
+        private UpAndDownTextType _UpAndDownTextType = UpAndDownTextType.None;
+        /// <summary>
+        /// 数值升降的文本显示方式
+        /// </summary>
+        [XmlAttribute]
+        [DefaultValue(UpAndDownTextType.None)]
+        public UpAndDownTextType UpAndDownTextType
+        {
+            get { return _UpAndDownTextType; }
+            set { _UpAndDownTextType = value; }
+        }
+
+        private DCExtendGridLineType _ExtendGridLineType = DCExtendGridLineType.None;
+        /// <summary>
+        /// 网格线的延伸方式
+        /// </summary>
+        [XmlAttribute]
+        [DefaultValue(DCExtendGridLineType.None)]
+        public DCExtendGridLineType ExtendGridLineType
+        {
+            get { return _ExtendGridLineType; }
+            set { _ExtendGridLineType = value; }
+        }
+
+        private RenraNia.Drawing.XFontValue _Font = null;
+        /// <summary>
+        /// 字体，为空时使用文档的字体
+        /// </summary>
+        [DefaultValue(null)]
+        public RenraNia.Drawing.XFontValue Font
+        {
+            get { return _Font; }
+            set { _Font = value; }
+        }
+
         private string _Value = null;
 
         /// <summary>
@@ -669,6 +704,10 @@ namespace RenraNia.TemperatureChart
         public TitleLineInfo Clone()
         {
             TitleLineInfo info = (TitleLineInfo)this.MemberwiseClone();
+            if (_Font != null)
+            {
+                info._Font = _Font.Clone();
+            }
             if (_Scales != null)
             {
                 info._Scales = _Scales.Clone();
