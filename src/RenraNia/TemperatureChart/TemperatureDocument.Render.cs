@@ -771,11 +771,12 @@ namespace RenraNia.TemperatureChart
                         ValuePointSymbolStyle style = p.SpecifySymbolStyle == ValuePointSymbolStyle.Default ? info.SymbolStyle : p.SpecifySymbolStyle;
                         char c = p.CharacterForCharSymbolStyle;
                         RectangleF bounds;
-                        if (style == ValuePointSymbolStyle.Custom && p.Image != null && p.Image.Value != null)
+                        RenraNia.Drawing.XImageValue custom = p.CustomImage != null ? p.CustomImage : p.Image;
+                        if (style == ValuePointSymbolStyle.Custom && custom != null && custom.Value != null)
                         {
                             // A custom symbol is the point's own image, centred on the point.
                             bounds = new RectangleF(x - size / 2, y - size / 2, size, size);
-                            g.DrawImage(p.Image.Value, bounds);
+                            g.DrawImage(custom.Value, bounds);
                         }
                         else
                         {

@@ -757,6 +757,72 @@ namespace RenraNia.TemperatureChart
             set { _Images = value; }
         }
 
+        private EditValuePointEventHandleMode _EditValuePointMode = EditValuePointEventHandleMode.None;
+        /// <summary>
+        /// 编辑数据点时的处理方式
+        /// </summary>
+        [DefaultValue(EditValuePointEventHandleMode.None)]
+        public EditValuePointEventHandleMode EditValuePointMode
+        {
+            get { return _EditValuePointMode; }
+            set { _EditValuePointMode = value; }
+        }
+
+        private DocumentLinkVisualStyle _LinkVisualStyle = DocumentLinkVisualStyle.None;
+        /// <summary>
+        /// 超链接的显示方式
+        /// </summary>
+        [DefaultValue(DocumentLinkVisualStyle.None)]
+        public DocumentLinkVisualStyle LinkVisualStyle
+        {
+            get { return _LinkVisualStyle; }
+            set { _LinkVisualStyle = value; }
+        }
+
+        private RenraNia.Drawing.PageTitlePosition _PageTitlePosition = RenraNia.Drawing.PageTitlePosition.TopLeft;
+        /// <summary>
+        /// 页码的位置
+        /// </summary>
+        [DefaultValue(RenraNia.Drawing.PageTitlePosition.TopLeft)]
+        public RenraNia.Drawing.PageTitlePosition PageTitlePosition
+        {
+            get { return _PageTitlePosition; }
+            set { _PageTitlePosition = value; }
+        }
+
+        private DCTimeLineSelectionMode _SelectionMode = DCTimeLineSelectionMode.ByStep;
+        /// <summary>
+        /// 时间轴上的选择方式
+        /// </summary>
+        [DefaultValue(DCTimeLineSelectionMode.ByStep)]
+        public DCTimeLineSelectionMode SelectionMode
+        {
+            get { return _SelectionMode; }
+            set { _SelectionMode = value; }
+        }
+
+        private DCTimeUnit _TickUnit = DCTimeUnit.Hour;
+        /// <summary>
+        /// 刻度的时间单位
+        /// </summary>
+        [DefaultValue(DCTimeUnit.Hour)]
+        public DCTimeUnit TickUnit
+        {
+            get { return _TickUnit; }
+            set { _TickUnit = value; }
+        }
+
+        private RenraNia.Drawing.XFontValue _PageIndexFont = null;
+        /// <summary>
+        /// 页码的字体，为空时使用文档的字体
+        /// </summary>
+        [DefaultValue(null)]
+        public RenraNia.Drawing.XFontValue PageIndexFont
+        {
+            get { return _PageIndexFont; }
+            set { _PageIndexFont = value; }
+        }
+
         private DocumentPageSettings _PageSettings = new DocumentPageSettings();
         /// <summary>
         /// 页面设置

@@ -214,6 +214,14 @@ namespace RenraNia.TemperatureChart
         [Browsable(false)]
         public TimeLineZoneInfo NextZone = null;
 
+        /// <summary>
+        /// 运行时是否展开
+        /// </summary>
+        internal bool IsRuntimeExpanded()
+        {
+            return _IsExpanded;
+        }
+
         internal DateTime GetStartTime()
         {
             return _StartTime;

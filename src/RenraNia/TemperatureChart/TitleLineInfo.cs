@@ -617,6 +617,40 @@ namespace RenraNia.TemperatureChart
             set { _Font = value; }
         }
 
+        private RenraNia.Drawing.XFontValue _ValueFont = null;
+        /// <summary>
+        /// 数值字体，为空时使用本行的字体
+        /// </summary>
+        [DefaultValue(null)]
+        public RenraNia.Drawing.XFontValue ValueFont
+        {
+            get { return _ValueFont; }
+            set { _ValueFont = value; }
+        }
+
+        private DateTimePrecisionMode _InputTimePrecision = DateTimePrecisionMode.NoLimited;
+        /// <summary>
+        /// 输入时间的精度
+        /// </summary>
+        [XmlAttribute]
+        [DefaultValue(DateTimePrecisionMode.NoLimited)]
+        public DateTimePrecisionMode InputTimePrecision
+        {
+            get { return _InputTimePrecision; }
+            set { _InputTimePrecision = value; }
+        }
+
+        private ValuePointDataSourceInfo _DataSource = null;
+        /// <summary>
+        /// 数据源信息
+        /// </summary>
+        [DefaultValue(null)]
+        public ValuePointDataSourceInfo DataSource
+        {
+            get { return _DataSource; }
+            set { _DataSource = value; }
+        }
+
         private string _Value = null;
 
         /// <summary>

@@ -432,6 +432,65 @@ namespace RenraNia.TemperatureChart
             set { _Image = value; }
         }
 
+        private RenraNia.Drawing.XImageValue _CustomImage = null;
+        /// <summary>
+        /// 自定义的图片
+        /// </summary>
+        [DefaultValue(null)]
+        public RenraNia.Drawing.XImageValue CustomImage
+        {
+            get { return _CustomImage; }
+            set { _CustomImage = value; }
+        }
+
+        private float _SymbolOffsetX = 0f;
+        /// <summary>
+        /// 符号的X偏移量
+        /// </summary>
+        [XmlAttribute]
+        [DefaultValue(0f)]
+        public float SymbolOffsetX
+        {
+            get { return _SymbolOffsetX; }
+            set { _SymbolOffsetX = value; }
+        }
+
+        private float _SymbolOffsetY = 0f;
+        /// <summary>
+        /// 符号的Y偏移量
+        /// </summary>
+        [XmlAttribute]
+        [DefaultValue(0f)]
+        public float SymbolOffsetY
+        {
+            get { return _SymbolOffsetY; }
+            set { _SymbolOffsetY = value; }
+        }
+
+        private StringAlignment _VerifiedAlignment = StringAlignment.Center;
+        /// <summary>
+        /// 核实标记的对齐方式
+        /// </summary>
+        [XmlAttribute]
+        [DefaultValue(StringAlignment.Center)]
+        public StringAlignment VerifiedAlignment
+        {
+            get { return _VerifiedAlignment; }
+            set { _VerifiedAlignment = value; }
+        }
+
+        private DCTimeLineBooleanValue _VerticalLine = DCTimeLineBooleanValue.Inherit;
+        /// <summary>
+        /// 是否绘制竖线
+        /// </summary>
+        [XmlAttribute]
+        [DefaultValue(DCTimeLineBooleanValue.Inherit)]
+        public DCTimeLineBooleanValue VerticalLine
+        {
+            get { return _VerticalLine; }
+            set { _VerticalLine = value; }
+        }
+
         private int _SortIndex = 0;
         /// <summary>
         /// 排序序号
@@ -527,6 +586,10 @@ namespace RenraNia.TemperatureChart
             if (_Image != null)
             {
                 _Image = _Image.Clone();
+            }
+            if (_CustomImage != null)
+            {
+                _CustomImage = _CustomImage.Clone();
             }
         }
 

@@ -365,40 +365,70 @@ namespace RenraNia.TemperatureChart
             set { _LanternValueColorForDownValue = value; }
         }
 
-        private string _ColorValueForUpValue = null;
+        private Color _ColorForUpValue = Color.Empty;
         /// <summary>
         /// 数值向上时的颜色
+        /// </summary>
+        [XmlIgnore]
+        public Color ColorForUpValue
+        {
+            get { return _ColorForUpValue; }
+            set { _ColorForUpValue = value; }
+        }
+
+        /// <summary>
+        /// 数值向上时的颜色文本
         /// </summary>
         [XmlAttribute]
         [DefaultValue(null)]
         public string ColorValueForUpValue
         {
-            get { return _ColorValueForUpValue; }
-            set { _ColorValueForUpValue = value; }
+            get { return GeneralValueUtil.ToXmlString(_ColorForUpValue, Color.Empty); }
+            set { _ColorForUpValue = GeneralValueUtil.Parse(value, Color.Empty); }
         }
 
-        private string _ColorValueForDownValue = null;
+        private Color _ColorForDownValue = Color.Empty;
         /// <summary>
         /// 数值向下时的颜色
+        /// </summary>
+        [XmlIgnore]
+        public Color ColorForDownValue
+        {
+            get { return _ColorForDownValue; }
+            set { _ColorForDownValue = value; }
+        }
+
+        /// <summary>
+        /// 数值向下时的颜色文本
         /// </summary>
         [XmlAttribute]
         [DefaultValue(null)]
         public string ColorValueForDownValue
         {
-            get { return _ColorValueForDownValue; }
-            set { _ColorValueForDownValue = value; }
+            get { return GeneralValueUtil.ToXmlString(_ColorForDownValue, Color.Empty); }
+            set { _ColorForDownValue = GeneralValueUtil.Parse(value, Color.Empty); }
         }
 
-        private string _ColorValueForPointValue = null;
+        private Color _ColorForPointValue = Color.Empty;
         /// <summary>
         /// 数据点数值的颜色
+        /// </summary>
+        [XmlIgnore]
+        public Color ColorForPointValue
+        {
+            get { return _ColorForPointValue; }
+            set { _ColorForPointValue = value; }
+        }
+
+        /// <summary>
+        /// 数据点数值的颜色文本
         /// </summary>
         [XmlAttribute]
         [DefaultValue(null)]
         public string ColorValueForPointValue
         {
-            get { return _ColorValueForPointValue; }
-            set { _ColorValueForPointValue = value; }
+            get { return GeneralValueUtil.ToXmlString(_ColorForPointValue, Color.Empty); }
+            set { _ColorForPointValue = GeneralValueUtil.Parse(value, Color.Empty); }
         }
 
         private float _TopPadding = 0f;
@@ -495,16 +525,26 @@ namespace RenraNia.TemperatureChart
             set { _LineStyleForLanternValue = value; }
         }
 
-        private string _ValueTextBackColorValue = null;
+        private Color _ValueTextBackColor = Color.Transparent;
         /// <summary>
         /// 数值文本的背景色
+        /// </summary>
+        [XmlIgnore]
+        public Color ValueTextBackColor
+        {
+            get { return _ValueTextBackColor; }
+            set { _ValueTextBackColor = value; }
+        }
+
+        /// <summary>
+        /// 数值文本的背景色文本
         /// </summary>
         [XmlAttribute]
         [DefaultValue(null)]
         public string ValueTextBackColorValue
         {
-            get { return _ValueTextBackColorValue; }
-            set { _ValueTextBackColorValue = value; }
+            get { return GeneralValueUtil.ToXmlString(_ValueTextBackColor, Color.Transparent); }
+            set { _ValueTextBackColor = GeneralValueUtil.Parse(value, Color.Transparent); }
         }
 
         private bool _ShowPointValue = false;
@@ -675,28 +715,48 @@ namespace RenraNia.TemperatureChart
             set { _TitleValueDispalyFormat = value; }
         }
 
-        private string _TitleBackColorValue = null;
+        private Color _TitleBackColor = Color.Transparent;
         /// <summary>
         /// 标题背景色
+        /// </summary>
+        [XmlIgnore]
+        public Color TitleBackColor
+        {
+            get { return _TitleBackColor; }
+            set { _TitleBackColor = value; }
+        }
+
+        /// <summary>
+        /// 标题背景色文本
         /// </summary>
         [XmlAttribute]
         [DefaultValue(null)]
         public string TitleBackColorValue
         {
-            get { return _TitleBackColorValue; }
-            set { _TitleBackColorValue = value; }
+            get { return GeneralValueUtil.ToXmlString(_TitleBackColor, Color.Transparent); }
+            set { _TitleBackColor = GeneralValueUtil.Parse(value, Color.Transparent); }
         }
 
-        private string _HiddenValueTitleBackColorValue = null;
+        private Color _HiddenValueTitleBackColor = Color.Transparent;
         /// <summary>
         /// 隐藏数值时标题的背景色
+        /// </summary>
+        [XmlIgnore]
+        public Color HiddenValueTitleBackColor
+        {
+            get { return _HiddenValueTitleBackColor; }
+            set { _HiddenValueTitleBackColor = value; }
+        }
+
+        /// <summary>
+        /// 隐藏数值时标题的背景色文本
         /// </summary>
         [XmlAttribute]
         [DefaultValue(null)]
         public string HiddenValueTitleBackColorValue
         {
-            get { return _HiddenValueTitleBackColorValue; }
-            set { _HiddenValueTitleBackColorValue = value; }
+            get { return GeneralValueUtil.ToXmlString(_HiddenValueTitleBackColor, Color.Transparent); }
+            set { _HiddenValueTitleBackColor = GeneralValueUtil.Parse(value, Color.Transparent); }
         }
 
         private float _MaxTextDisplayLength = 0f;
@@ -804,6 +864,51 @@ namespace RenraNia.TemperatureChart
         {
             get { return (int)_CharacterForCharSymbolStyle; }
             set { _CharacterForCharSymbolStyle = (char)value; }
+        }
+
+        private RenraNia.Drawing.XFontValue _Font = null;
+        /// <summary>
+        /// 标题字体，为空时使用文档的字体
+        /// </summary>
+        [DefaultValue(null)]
+        public RenraNia.Drawing.XFontValue Font
+        {
+            get { return _Font; }
+            set { _Font = value; }
+        }
+
+        private RenraNia.Drawing.XFontValue _ValueFont = null;
+        /// <summary>
+        /// 数值字体，为空时使用文档的字体
+        /// </summary>
+        [DefaultValue(null)]
+        public RenraNia.Drawing.XFontValue ValueFont
+        {
+            get { return _ValueFont; }
+            set { _ValueFont = value; }
+        }
+
+        private DateTimePrecisionMode _InputTimePrecision = DateTimePrecisionMode.NoLimited;
+        /// <summary>
+        /// 输入时间的精度
+        /// </summary>
+        [XmlAttribute]
+        [DefaultValue(DateTimePrecisionMode.NoLimited)]
+        public DateTimePrecisionMode InputTimePrecision
+        {
+            get { return _InputTimePrecision; }
+            set { _InputTimePrecision = value; }
+        }
+
+        private ValuePointDataSourceInfo _DataSource = null;
+        /// <summary>
+        /// 数据源信息
+        /// </summary>
+        [DefaultValue(null)]
+        public ValuePointDataSourceInfo DataSource
+        {
+            get { return _DataSource; }
+            set { _DataSource = value; }
         }
 
         private AbNormalRangeSettings _AbNormalRangeSettings = null;
