@@ -301,7 +301,7 @@ namespace zzz
 			List<Type> ts = new List<Type>() ;
 			ts.AddRange( assem.GetTypes() ) ;
 			// 为了方便阅读把程序集中的类排序一下
-			ts.Sort( new z0ZzZzybj( true ) ) ;
+			ts.Sort( new RenraNia.Design.DCTypeFullNameComparer() ) ;
             foreach( Type t in ts)
             {
                 // 没有标记可序列化就跳过

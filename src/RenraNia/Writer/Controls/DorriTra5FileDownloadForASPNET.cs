@@ -8,7 +8,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Diagnostics;
 using RenraNia.Writer.Dom;
-using RenraNia.Writer.Controls.ASPNET;
 using RenraNia.Design;
 using System.ComponentModel;
 
