@@ -402,6 +402,11 @@ namespace RenraNia
         public bool IsServiceRequest = false;
 
         /// <summary>
+        /// 命令对本次请求所做的标记（内容命令设为 true，资源命令设为 false）
+        /// </summary>
+        internal bool z0tdk = false;
+
+        /// <summary>
         /// 执行命令时文档是否被修改
         /// </summary>
         public bool Modified = false;

@@ -223,6 +223,17 @@ namespace RenraNia.Writer.Controls.Web
         protected bool CheckPassword(WebServerHost host, string password) { return z0zfk(host, password); }
 
         /// <summary>
+        /// 处理跨域的预检请求（OPTIONS）：它只需要执行器写出的跨域响应头，命令不再执行
+        /// </summary>
+        /// <returns>是否为预检请求</returns>
+        protected internal bool z0zfk(WebServerCommandContext context)
+        {
+            return string.Equals(context.GetHost().HttpMethod(), "OPTIONS", StringComparison.OrdinalIgnoreCase);
+        }
+
+        protected bool HandleSpecialRequest(WebServerCommandContext context) { return z0zfk(context); }
+
+        /// <summary>
         /// 异常的说明文本
         /// </summary>
         protected internal string z0zfk(Exception exception)
