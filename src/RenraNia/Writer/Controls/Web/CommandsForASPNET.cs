@@ -150,7 +150,7 @@ namespace RenraNia.Writer.Controls.Web
                     }
                     else
                     {
-                        documents = WebWriterControlEngine.LoadDocuments(context.Request, null, false, null);
+                        documents = WebWriterControlEngine.z0zfk(context.Request, null, false, null);
                         options = WebWriterControlEngine.EngineOptions;
                         if (documents == null || documents.Count <= 0 || (allSubDocuments == false && filenameArray.Length == 0))
                         {
@@ -430,7 +430,7 @@ namespace RenraNia.Writer.Controls.Web
                     for (int index = 0; index < idArray.Count; index++)
                     {
                         string fileName = idArray[index].ToString();
-                        XTextDocumentList documents = WebWriterControlEngine.LoadDocuments(context.Request, fileName, false, null);
+                        XTextDocumentList documents = WebWriterControlEngine.z0zfk(context.Request, fileName, false, null);
                         XTextDocument d2 = null;
                         if (documents != null && documents.Count > 0)
                         {
@@ -478,7 +478,7 @@ namespace RenraNia.Writer.Controls.Web
             }
             else
             {
-                XTextDocumentList documents = WebWriterControlEngine.LoadDocuments(context.Request, null, false, null);
+                XTextDocumentList documents = WebWriterControlEngine.z0zfk(context.Request, null, false, null);
                 XTextDocument document = null;
                 if (documents != null && documents.Count > 0)
                 {

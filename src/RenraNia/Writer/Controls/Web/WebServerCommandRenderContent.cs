@@ -36,7 +36,7 @@ namespace RenraNia.Writer.Controls.Web
                 environmentName = options.RenderEnvironmentName;
             });
             
-            RenraNia.Writer.Dom.XTextDocumentList docList = WebWriterControlEngine.CallCreateDocument(
+            RenraNia.Writer.Dom.XTextDocumentList docList = WebWriterControlEngine.z0zfk(
                 httpUser.GetRequestContext(),
                 null,
                 false,

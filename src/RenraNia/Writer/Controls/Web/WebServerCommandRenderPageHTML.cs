@@ -39,7 +39,7 @@ namespace RenraNia.Writer.Controls.Web
 
             try
             { 
-                RenraNia.Writer.Dom.XTextDocumentList docList = WebWriterControlEngine.CallCreateDocument(
+                RenraNia.Writer.Dom.XTextDocumentList docList = WebWriterControlEngine.z0zfk(
                     httpUser.GetRequestContext(),
                     null,
                     false,

@@ -338,7 +338,7 @@ namespace RenraNia.Writer.Controls.Web
             {
                 string name = property.Name;
                 string source = property.Value.ToString();
-                XTextDocumentList documents = WebWriterControlEngine.LoadDocuments(context.RequestContext, source, false, null);
+                XTextDocumentList documents = WebWriterControlEngine.z0zfk(context.RequestContext, source, false, null);
                 if (documents != null && documents.Count > 0)
                 {
                     string documentText = documents[0].SaveToString(XTextDocument.DefaultKeyString);

@@ -166,7 +166,7 @@ namespace RenraNia.Writer.Controls.Web
                 {
                     documentText = input;
                 }
-                XTextDocumentList documents = RenraNia.Writer.Controls.WebWriterControlEngine.LoadDocumentsFromRequest(
+                XTextDocumentList documents = RenraNia.Writer.Controls.WebWriterControlEngine.z0zfk(
                     e.Page, documentText, true, configOptionsHandler );
                 if ( documents == null
                     || documents.Count == 0

@@ -108,7 +108,7 @@ internal class SaveFileContentCommand : global::RenraNia.Writer.Controls.Web.Web
                 fileName = global::System.Web.HttpUtility.UrlDecode(input.Substring(0, index));
                 input = input.Substring(index + separator.Length);
             }
-            RenraNia.Writer.Dom.XTextDocumentList documents = global::RenraNia.Writer.Controls.WebWriterControlEngine.LoadDocuments(args.GetWebContext(), input, false, null);
+            RenraNia.Writer.Dom.XTextDocumentList documents = global::RenraNia.Writer.Controls.WebWriterControlEngine.z0zfk(args.GetWebContext(), input, false, null);
             if (documents == null || documents.Count == 0)
             {
                 result = false;

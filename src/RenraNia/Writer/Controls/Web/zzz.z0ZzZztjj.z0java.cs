@@ -83,7 +83,7 @@ internal class SaveSelectionContentCommand : global::RenraNia.Writer.Controls.We
             fileName = global::System.Web.HttpUtility.UrlDecode(input.Substring(0, index));
             input = input.Substring(index + separator.Length);
         }
-        RenraNia.Writer.Dom.XTextDocumentList documents = global::RenraNia.Writer.Controls.WebWriterControlEngine.LoadDocuments(args.GetWebContext(), input, false, null);
+        RenraNia.Writer.Dom.XTextDocumentList documents = global::RenraNia.Writer.Controls.WebWriterControlEngine.z0zfk(args.GetWebContext(), input, false, null);
         if (documents == null ? false : documents.Count > 0)
         {
             RenraNia.Writer.WriterSaveFileContentEventHandler handler = default(RenraNia.Writer.WriterSaveFileContentEventHandler);
