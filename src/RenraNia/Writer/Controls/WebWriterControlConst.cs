@@ -5,7 +5,7 @@ namespace RenraNia.Writer.Controls
 {
     /// <summary>
     /// 服务页面执行器使用的常量。HTTP 协议规定的头名称和取值照写；本产品自己的头名称、字段名、
-    /// 命令名和提示文本没有留下，各自取它的字段名为值。
+    /// 命令名和提示文本没有留下，各自取它的限定名（类名.字段名）为值。
     /// </summary>
     [ComVisible(false)]
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -33,26 +33,26 @@ namespace RenraNia.Writer.Controls
         public const string PragmaValue = "no-cache";
         public const string ExpiresValue = "0";
 
-        // 本产品自己的名称和文本（取字段名）
-        public const string HeaderOriginFallback = "HeaderOriginFallback";
-        public const string CrossDomainHeaderFlag = "CrossDomainHeaderFlag";
-        public const string HeaderCacheableCommand = "HeaderCacheableCommand";
-        public const string CacheableCommandValue = "CacheableCommandValue";
-        public const string StatusRequestHeaderName = "StatusRequestHeaderName";
-        public const string StatusRequestHeaderValue = "StatusRequestHeaderValue";
-        public const string ClientOptionsFieldName = "ClientOptionsFieldName";
-        public const string DraftDirectoryName = "DraftDirectoryName";
-        public const string Init = "Init";
-        public const string MessageInvalidRequest = "MessageInvalidRequest";
-        public const string MessageMissingOrigin = "MessageMissingOrigin";
-        public const string MessageOriginForbiddenPrefix = "MessageOriginForbiddenPrefix";
-        public const string MessageCommandForbiddenPrefix = "MessageCommandForbiddenPrefix";
-        public const string MessageSuffix = "MessageSuffix";
-        public const string LogTextNotModified = "LogTextNotModified";
-        public const string LogTextExecute = "LogTextExecute";
-        public const string LogTextSpend = "LogTextSpend";
-        public const string LogTextSent = "LogTextSent";
-        public const string LogActionSeparator = "LogActionSeparator";
+        // 本产品自己的名称和文本（取限定名）
+        public const string HeaderOriginFallback = "WebWriterControlConst.HeaderOriginFallback";
+        public const string CrossDomainHeaderFlag = "WebWriterControlConst.CrossDomainHeaderFlag";
+        public const string HeaderCacheableCommand = "WebWriterControlConst.HeaderCacheableCommand";
+        public const string CacheableCommandValue = "WebWriterControlConst.CacheableCommandValue";
+        public const string StatusRequestHeaderName = "WebWriterControlConst.StatusRequestHeaderName";
+        public const string StatusRequestHeaderValue = "WebWriterControlConst.StatusRequestHeaderValue";
+        public const string ClientOptionsFieldName = "WebWriterControlConst.ClientOptionsFieldName";
+        public const string DraftDirectoryName = "WebWriterControlConst.DraftDirectoryName";
+        public const string Init = "WebWriterControlConst.Init";
+        public const string MessageInvalidRequest = "WebWriterControlConst.MessageInvalidRequest";
+        public const string MessageMissingOrigin = "WebWriterControlConst.MessageMissingOrigin";
+        public const string MessageOriginForbiddenPrefix = "WebWriterControlConst.MessageOriginForbiddenPrefix";
+        public const string MessageCommandForbiddenPrefix = "WebWriterControlConst.MessageCommandForbiddenPrefix";
+        public const string MessageSuffix = "WebWriterControlConst.MessageSuffix";
+        public const string LogTextNotModified = "WebWriterControlConst.LogTextNotModified";
+        public const string LogTextExecute = "WebWriterControlConst.LogTextExecute";
+        public const string LogTextSpend = "WebWriterControlConst.LogTextSpend";
+        public const string LogTextSent = "WebWriterControlConst.LogTextSent";
+        public const string LogActionSeparator = "WebWriterControlConst.LogActionSeparator";
 
         /// <summary>
         /// 执行时间响应头的名称，以 base64 编码的数据块（12 字节）保存；数据没有留下，按读取它的代码所需的大小以零填充
