@@ -6,7 +6,7 @@ namespace RenraNia.Writer.Controls
     /// The engine's constructor for a server host and the register-code check the service page
     /// executer calls.
     /// </summary>
-    public sealed partial class WebWriterControlEngine : IDisposable
+    public sealed partial class WebWriterControlEngine
     {
         /// <summary>
         /// 创建为指定服务器主机工作的引擎（没有宿主页面控件）
