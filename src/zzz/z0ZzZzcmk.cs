@@ -8,14 +8,14 @@ using RenraNia.Writer.Dom;
 using RenraNia.TemperatureChart;
 
 /// <summary>
-/// Parsing here returns 0 for null or empty text instead of throwing; only ParseInt32 and
-/// ParseDateTime throw on malformed text.
+/// Parsing here returns 0 for null or empty text instead of throwing; only z0jdk (int) and
+/// z0kdk (DateTime) throw on malformed text.
 /// </summary>
-internal static class SerializationHelper{
+internal static class z0ZzZzcmk{
 public static readonly string TrueText = z0ZzZzlgf.z0xdk;
 public static readonly string FalseText = z0ZzZzpzg.z0sak;
 private static readonly string NaNText = System.Double.NaN.ToString();
-public static int ParseIndex(
+public static int z0zfk(
 string text
 ,string[] names)
 {
@@ -41,7 +41,7 @@ if(int.TryParse(text,out value))
 {
 return value;}}
 return 0;}
-public static void PrepareForSave(
+public static void z0zfk(
 RenraNia.Writer.Dom.XTextDocument document
 )
 {
@@ -64,7 +64,7 @@ document.z0jdk( null);
 
 }}
 
-public static double ParseDouble(
+public static double z0zfk(
 string text
 )
 {
@@ -81,7 +81,7 @@ if(double.TryParse(text,out value))
 return value;
 else
 return 0;}}
-public static void ReadImageData(
+public static void z0zfk(
 System.Xml.XmlReader reader
 ,RenraNia.Drawing.XImageValue image
 )
@@ -89,11 +89,11 @@ System.Xml.XmlReader reader
 
 image.ImageDataBase64String = reader.ReadElementString();}
 
-public static float ParseSingle(
+public static float z0ldk(
 string text
 )
 {
-// Same rules as ParseDouble, with float values.
+// Same rules as the double reader above, with float values.
 if( text == null ||text.Length == 0)
 return 0f;
 else if(text == z0ZzZzqzg.z0jak || text == NaNText)
@@ -106,7 +106,7 @@ return value;
 else
 return 0f;}}
 
-public static System.DateTime ParseDateTime(
+public static System.DateTime z0kdk(
 string text
 )
 {
@@ -116,7 +116,7 @@ if(text != null && text.Length == 19)
 return z0ZzZzeoj.z0zfk(text,System.DateTime.MinValue);
 return System.Xml.XmlConvert.ToDateTime(text);}
 
-public static void RestoreImagesAfterLoad(
+public static void z0ldk(
 RenraNia.Writer.Dom.XTextDocument document
 )
 {
@@ -144,7 +144,7 @@ image.z0zfk(-1);
 document.z0jdk(null);
 }
 
-public static int ParseInt32(
+public static int z0jdk(
 string text
 )
 {
@@ -164,7 +164,7 @@ return int.Parse(text, System.Globalization.NumberStyles.Integer, System.Globali
 
 public static partial class z0ZzZzvmk{
 internal static void WriteDocumentDataList(
-XmlWriteContext writer
+z0ZzZzzmk writer
 ,RenraNia.TemperatureChart.DocumentDataList list
 )
 {
@@ -172,46 +172,46 @@ XmlWriteContext writer
 // Each entry goes in its own z0hsk element; an empty list writes nothing.
 int count=list.Count;
 for(int index=0 ;index < count;index++){
-writer.WriteStartElement( z0hsk ) ;
+writer.z0kdk( z0hsk ) ;
 z0qdk( writer ,list[index] ) ;
-writer.WriteEndElement();}}
+writer.z0gdk();}}
 internal static void WriteWhiteSpaces(
-XmlWriteContext writer
+z0ZzZzzmk writer
 ,RenraNia.Writer.Dom.XTextWhiteSpacesElement element
 )
 {
-writer.WriteAttribute( z0cgj,element.z0mdk() ) ;
+writer.z0ldk( z0cgj,element.z0mdk() ) ;
 // A zero z0kdk(), a zero Length and a StyleIndex of -1 are not written, keeping default values out
 // of the XML.
 if(element.z0kdk() != 0)
-writer.WriteAttribute( z0ptk,element.z0kdk() ) ;
+writer.z0ldk( z0ptk,element.z0kdk() ) ;
 bool hasLength=element.Length != 0;
 if(hasLength)
-writer.WriteAttribute( z0xbk,element.Length ) ;
+writer.z0ldk( z0xbk,element.Length ) ;
 if(element.StyleIndex !=-1 )
-writer.WriteAttribute( z0agj,element.StyleIndex ) ;
+writer.z0ldk( z0agj,element.StyleIndex ) ;
 RenraNia.Writer.Dom.XAttributeList attributes=element.Attributes ;
 // The attribute list gets a z0uuk child only when it has entries.
 if(attributes != null && attributes.z0isk() > 0)
 {
-writer.WriteStartElement( z0uuk );
+writer.z0kdk( z0uuk );
 z0qdk( writer ,attributes );
-writer.WriteEndElement();}}
+writer.z0gdk();}}
 internal static RenraNia.Writer.Dom.XTextLineBreakElement ReadLineBreak(
-XmlReadContext context
+z0ZzZzxmk context
 ,RenraNia.Writer.Dom.XTextLineBreakElement element
 )
 {
-XmlReader reader=context.GetReader();
+XmlReader reader=context.z0jdk();
 while(reader.MoveToNextAttribute())
 {
 string name=reader.LocalName;
 if(name==z0ptk)
-element.z0kdk( SerializationHelper.ParseInt32( reader.Value ));
+element.z0kdk( z0ZzZzcmk.z0jdk( reader.Value ));
 else if(name==z0cgj)
-element.z0hdk(context.Intern( reader.Value ));
+element.z0hdk(context.z0zfk( reader.Value ));
 else if(name == z0agj)
-element.StyleIndex=SerializationHelper.ParseInt32( reader.Value );}
+element.StyleIndex=z0ZzZzcmk.z0jdk( reader.Value );}
 // MoveToElement returns from the attributes to the element node, which IsEmptyElement needs.
 reader.MoveToElement();
 if(reader.IsEmptyElement)
@@ -246,7 +246,7 @@ RenraNia.TemperatureChart.ValuePointSymbolStyle style
 )
 {
 // Values 0 to 18 index z0bmk; any other value is written as its number, in the same text
-// WriteAttribute(int) produces.
+// z0ldk(name, int) produces.
 if((int)style >= 0 && (int)style < 19)
 return z0bmk[ (int)style ];
 else
@@ -267,20 +267,20 @@ if(!isWhiteSpace)
 {
 whiteSpaceOnly = false;}
 Add(c);}
-public void WriteTo(XmlWriteContext writer)
+public void WriteTo(z0ZzZzzmk writer)
 {
 if(z0isk() > 0)
 {
-writer.WriteStartElement( z0ZzZzvmk.z0xsk );
+writer.z0kdk( z0ZzZzvmk.z0xsk );
 if(StyleIndex >= 0)
 {
-writer.WriteAttribute( z0ZzZzvmk.z0agj ,StyleIndex );}
+writer.z0ldk( z0ZzZzvmk.z0agj ,StyleIndex );}
 if(whiteSpaceOnly)
 {
 // A run made only of space, tab, CR or LF also records its length in z0iok: " \n " gives 3.
-writer.WriteAttribute( z0ZzZzvmk.z0iok ,z0isk() );}
-writer.WriteString( new string( ar ,0 ,z0isk() ) );
-writer.WriteEndElement();
+writer.z0ldk( z0ZzZzvmk.z0iok ,z0isk() );}
+writer.z0jdk( new string( ar ,0 ,z0isk() ) );
+writer.z0gdk();
 at = 0;
 // The whitespace flag is reset for the next run, but StyleIndex is kept.
 whiteSpaceOnly = true;}}

@@ -4,6 +4,7 @@ using System.Collections;
 using System.Text;
 using System.IO;
 using RenraNia.Common;
+using Newtonsoft.Json;
 
 namespace RenraNia.Writer
 {
