@@ -116,8 +116,6 @@ namespace zzz
 
 		private System.Drawing.GraphicsUnit documentGraphicsUnit;
 
-		public RenraNia.Writer.Controls.WebWriterControlOptions Options { get; set; }
-
 		/// <summary>
 		/// Converts a document length to whole screen pixels, reading it in the unit set by
 		/// InitializeRenderState, so that method must run first. Zero and negative lengths give 0.

@@ -7,7 +7,7 @@ namespace zzz {
     ///</summary>
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public class z0ZzZzhnk : System.Xml.Serialization.XmlSerializationReader {
+    public partial class z0ZzZzhnk : System.Xml.Serialization.XmlSerializationReader {
         
         /// <summary>
         /// Name IDs for this reader. They are instance fields with no initializer, so each reader
