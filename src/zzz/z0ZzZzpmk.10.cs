@@ -370,13 +370,13 @@ namespace zzz
             p0.z0ddk();
         }
         /// <summary>
-        /// Reads a data block into p1 until the end token z0adk or the end of input. p1 is filled
+        /// Reads a data block into p1 until the end of the object or the end of input. p1 is filled
         /// in place and also returned.
         /// </summary>
         internal static DocumentData z0qdk(z0ZzZznmk p0, DocumentData p1)
         {
             ValuePointList jh = null;
-            while (p0.z0cfk() && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.z0adk)
+            while (p0.z0cfk() && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.EndObject)
             {
                 // Only name tokens start a property. Every other token is skipped.
                 if (((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.z0ndk)
@@ -395,9 +395,9 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ygj)
                 {
-                    // The point list is read only when the value opens with z0edk. Any other token
+                    // The point list is read only when the value opens a list. Any other token
                     // leaves Values unchanged.
-                    if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.z0edk)
+                    if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray)
                     {
                         jh = new ValuePointList();
                         while (p0.z0cfk() && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.z0sdk)

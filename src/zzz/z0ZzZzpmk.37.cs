@@ -216,7 +216,7 @@ namespace zzz{
         {
             while ( reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.z0cfk )
             {
-                if ( ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.z0tsk )
+                if ( ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName )
                 {
                     continue;
                 }
@@ -258,7 +258,7 @@ namespace zzz{
         {
             while ( reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.z0cfk )
             {
-                if ( ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.z0tsk )
+                if ( ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName )
                 {
                     continue;
                 }

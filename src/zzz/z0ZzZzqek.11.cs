@@ -76,7 +76,7 @@ namespace zzz
             {
                 throw new ArgumentNullException("xmlr");
             }
-            if (xmlr.z0cfk() && (xmlr.z0idk() == z0ZzZzfsk.z0gsk))
+            if (xmlr.z0cfk() && (xmlr.z0idk() == z0ZzZzfsk.StartObject))
             {
                 RenraNia.Writer.DocumentOptions opt = new RenraNia.Writer.DocumentOptions();
                 z0zfk(xmlr, opt);
@@ -177,7 +177,7 @@ namespace zzz
             {
                 throw new ArgumentNullException("xmlr");
             }
-            if (xmlr.z0cfk() && (xmlr.z0idk() == z0ZzZzfsk.z0gsk))
+            if (xmlr.z0cfk() && (xmlr.z0idk() == z0ZzZzfsk.StartObject))
             {
                 RenraNia.Writer.Dom.SubDocumentSettings settings = new RenraNia.Writer.Dom.SubDocumentSettings();
                 z0zfk(xmlr, settings);

@@ -215,7 +215,7 @@ namespace zzz
                 // by their own handler before this loop sees them.
                 if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.EndElement )
                     return;
-                if( ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.StartElement )
+                if( ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName )
                     continue;
 				// The lookup returns null for names it does not know. Names are compared below
 				// with object ==, which is reference equality, so this lookup must return the same
@@ -356,7 +356,7 @@ namespace zzz
 			{
                 if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.EndElement )
                     return;
-                if( ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.StartElement )
+                if( ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName )
                     continue;
 				object name = z0ZzZzaek.z0zfk( (string)reader.z0cdk() );
                 if( reader.z0cfk() == false || name == null )

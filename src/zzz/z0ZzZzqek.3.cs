@@ -44,7 +44,7 @@ namespace zzz
 			}
 			// An object is built only when the reader call succeeds and stops on a start tag.
 			// Otherwise null is returned rather than an empty object.
-			if( p0.z0cfk() && p0.z0idk ()== RenraNia.Writer.Serialize.z0ZzZzfsk.StartTag )
+			if( p0.z0cfk() && p0.z0idk ()== z0ZzZzfsk.StartObject )
 			{
 				DocumentInfo ret = new DocumentInfo();
 				z0zfk( p0 , ret );
@@ -130,7 +130,7 @@ namespace zzz
 			{
 				throw new System.ArgumentNullException( "reader" );
 			}
-			if( p0.z0cfk() && p0.z0idk() == RenraNia.Writer.Serialize.z0ZzZzfsk.StartTag )
+			if( p0.z0cfk() && p0.z0idk() == z0ZzZzfsk.StartObject )
 			{
 				RenraNia.Writer.Serialize.z0ZzZzshj ret = new RenraNia.Writer.Serialize.z0ZzZzshj();
 				z0zfk( p0 , ret );
@@ -177,7 +177,7 @@ namespace zzz
 			{
 				throw new System.ArgumentNullException( "p0" );
 			}
-			if( p0.z0cfk() && p0.z0idk() == RenraNia.Writer.Serialize.z0ZzZzfsk.StartTag )
+			if( p0.z0cfk() && p0.z0idk() == z0ZzZzfsk.StartObject )
 			{
 				RenraNia.Writer.Controls.WebWriterControlServicePageExecuter.z0kuk ret= new RenraNia.Writer.Controls.WebWriterControlServicePageExecuter.z0kuk();
 				z0zfk( p0 , ret );
