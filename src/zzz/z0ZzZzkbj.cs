@@ -19,6 +19,27 @@ namespace zzz
         }
 
         /// <summary>
+        /// A character as text: the character itself.
+        /// </summary>
+        public static string z0hdk(char value)
+        {
+            return value.ToString();
+        }
+
+        /// <summary>
+        /// A float as XML text, invariant, with at most the given number of significant digits;
+        /// nine or more digits give the shortest text that reads back the same value.
+        /// </summary>
+        public static string z0hdk(float value, int digits)
+        {
+            if (digits >= 9)
+            {
+                return value.ToString("R", NumberFormatInfo.InvariantInfo);
+            }
+            return value.ToString("G" + digits.ToString(NumberFormatInfo.InvariantInfo), NumberFormatInfo.InvariantInfo);
+        }
+
+        /// <summary>
         /// The encoding of the given name (for example "utf-8" or "gb2312"); a code page number
         /// given as text is accepted too. An unknown name throws, as Encoding.GetEncoding does.
         /// </summary>

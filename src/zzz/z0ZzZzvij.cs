@@ -34,6 +34,13 @@ namespace zzz
         {
             _builder = new System.Text.StringBuilder();
         }
+        /// <summary>
+        /// Writes into the given builder.
+        /// </summary>
+        public z0ZzZzvij(System.Text.StringBuilder builder)
+        {
+            _builder = builder;
+        }
         public void z0ldk(string p0)
         {
             int level = _level;

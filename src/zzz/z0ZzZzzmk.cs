@@ -128,8 +128,8 @@ string elementName
 )
 {
 EnsureStartElement(); 
-// Uses the same true and false texts as z0ZzZzcmk.TrueText and FalseText.
-writer.WriteElementString( elementName ,value?z0ZzZzlgf.z0xdk : z0ZzZzpzg.z0sak );}
+// XML Schema boolean text, which the readers parse with XmlConvert.ToBoolean.
+writer.WriteElementString( elementName ,XmlConvert.ToString( value ) );}
 public virtual void z0kdk (
 string elementName
 ,int value
@@ -169,7 +169,7 @@ string attributeName
 )
 {
 EnsureStartElement() ;
-writer.WriteAttributeString( attributeName ,value?z0ZzZzlgf.z0xdk : z0ZzZzpzg.z0sak );}
+writer.WriteAttributeString( attributeName ,XmlConvert.ToString( value ) );}
 public virtual void z0kdk (
 string elementName
 ,float value

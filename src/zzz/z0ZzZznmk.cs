@@ -7,15 +7,15 @@ namespace zzz
     using System.Xml;
     using RenraNia.Writer.Dom;
 
-    internal class JsonDocumentReader : z0ZzZzhsk
+    internal class z0ZzZznmk : z0ZzZzhsk
     {
         private Dictionary<string, string> _stringTable = new Dictionary<string, string>();
 
         /// <summary>
-        /// Repeated strings read through ReadStringValue and ReadStringList are pooled here, so
+        /// Repeated strings read through z0wdk and z0ldk(list) are pooled here, so
         /// equal text shares one instance; key and value are the same string.
         /// </summary>
-        public JsonDocumentReader(TextReader tr) : base(tr)
+        public z0ZzZznmk(TextReader tr) : base(tr)
         {
         }
 
@@ -49,7 +49,7 @@ namespace zzz
             return num;
         }
 
-        public DateTime ReadDateTimeValue()
+        public DateTime z0jdk()
         {
             DateTime minValue;
             if (base.z0idk() != z0ZzZzfsk.String)
@@ -89,7 +89,7 @@ namespace zzz
         /// Runs only when positioned on a property name. It moves once onto the value, so a scalar
         /// value is consumed by that single step.
         /// </summary>
-        public void SkipValue(object owner, string tagName)
+        public void z0kdk(object owner, string tagName)
         {
             if (base.z0idk() != z0ZzZzfsk.PropertyName)
             {
@@ -140,7 +140,7 @@ namespace zzz
         /// <summary>
         /// Follows the same token rules as ReadInt64Value, but for int.
         /// </summary>
-        public int ReadInt32Value()
+        public int z0gdk()
         {
             int num;
             if (base.z0idk() == z0ZzZzfsk.Integer)
@@ -170,7 +170,7 @@ namespace zzz
         /// An empty string and a Null token each add a null entry, so list positions stay aligned.
         /// Tokens that are neither strings nor nulls are passed over until EndArray.
         /// </summary>
-        public IList<byte[]> ReadBinaryList(IList<byte[]> p0)
+        public IList<byte[]> z0zfk(IList<byte[]> p0)
         {
             while (base.z0bfk())
             {
@@ -206,7 +206,7 @@ namespace zzz
         /// <summary>
         /// p0 is returned unchanged for non-string tokens and for empty or null text.
         /// </summary>
-        public Color ReadColorValue(Color p0)
+        public Color z0kdk(Color p0)
         {
             if (base.z0idk() == z0ZzZzfsk.String)
             {
@@ -220,7 +220,7 @@ namespace zzz
             return p0;
         }
 
-        public char ReadCharValue()
+        public char z0fdk()
         {
             char ch;
             if (base.z0idk() == z0ZzZzfsk.Integer)
@@ -230,7 +230,7 @@ namespace zzz
             else if (base.z0idk() == z0ZzZzfsk.String)
             {
                 string s = (string) base.z0cdk();
-                if ((s != null) && (s.Length > 1))
+                if ((s != null) && (s.Length > 0))
                 {
                     ch = s[0];
                 }
@@ -265,26 +265,26 @@ namespace zzz
                     {
                         if (base.z0cfk())
                         {
-                            tag = this.ReadInt32Value();
+                            tag = this.z0gdk();
                         }
                     }
                     else if (name == z0ZzZzvmk.z0iok)
                     {
                         if (base.z0cfk())
                         {
-                            count = this.ReadInt32Value();
+                            count = this.z0gdk();
                         }
                     }
                     else if (name == z0ZzZzvmk.z0xsk)
                     {
                         if (base.z0cfk())
                         {
-                            str = this.ReadStringValue();
+                            str = this.z0wdk();
                         }
                     }
                     else
                     {
-                        this.SkipValue(null, name);
+                        this.z0kdk(null, name);
                     }
                 }
                 else if (type == z0ZzZzfsk.EndObject)
@@ -319,7 +319,7 @@ namespace zzz
         /// Gives up on the seventh token after the opening one: num counts 5, 4, …, 0, and the test
         /// fails once it reaches -1. A type name is expected only among the first few properties.
         /// </summary>
-        public string ReadTypeName()
+        public string z0ddk()
         {
             int num = 5;
             while (base.z0cfk())
@@ -351,7 +351,7 @@ namespace zzz
         /// The search runs from the last entry to the first, so when names repeat the highest index
         /// wins. For example, with {"A","B"}, "B" gives 1, "3" gives 3 and "x" gives 0.
         /// </summary>
-        public int ReadEnumIndex(string[] p0)
+        public int z0kdk(string[] p0)
         {
             if (base.z0idk() == z0ZzZzfsk.String)
             {
@@ -389,7 +389,12 @@ namespace zzz
         /// Integer and Float tokens convert directly. A non-empty String is parsed with
         /// double.Parse, which throws on bad text. Anything else gives 0.
         /// </summary>
-        public double ReadDoubleValue()
+        public double z0sdk_jiejie20250110151206()
+        {
+            return this.z0sdk_caldavel20250110151206();
+        }
+
+        public double z0sdk_caldavel20250110151206()
         {
             if (base.z0idk() == z0ZzZzfsk.Integer)
             {
@@ -411,10 +416,10 @@ namespace zzz
         }
 
         /// <summary>
-        /// Unlike ReadStringValue, this does not pool the string, and it returns null for every
+        /// Unlike z0wdk, this does not pool the string, and it returns null for every
         /// non-string token.
         /// </summary>
-        public string ReadRawString()
+        public string z0adk()
         {
             if (base.z0idk() == z0ZzZzfsk.String)
             {
@@ -427,7 +432,7 @@ namespace zzz
         /// A null string value adds nothing, while a Null token adds a null entry. Non-empty
         /// strings are pooled through _stringTable.
         /// </summary>
-        public IList<string> ReadStringList(IList<string> p0)
+        public IList<string> z0ldk(IList<string> p0)
         {
             while (base.z0bfk())
             {
@@ -467,7 +472,7 @@ namespace zzz
             return p0;
         }
 
-        public float ReadSingleValue()
+        public float z0qdk()
         {
             float num;
             if (base.z0idk() == z0ZzZzfsk.Integer)
@@ -500,7 +505,7 @@ namespace zzz
         /// <summary>
         /// An empty string always returns string.Empty instead of the token's own instance.
         /// </summary>
-        public string ReadStringValue()
+        public string z0wdk()
         {
             string s;
             if (base.z0idk() == z0ZzZzfsk.String)
@@ -531,7 +536,7 @@ namespace zzz
             return Convert.ToString(base.z0cdk());
         }
 
-        public bool ReadBooleanValue()
+        public bool z0edk()
         {
             bool flag;
             if (base.z0idk() == z0ZzZzfsk.Boolean)
@@ -556,7 +561,7 @@ namespace zzz
         /// Returns null for non-string tokens and for empty text. Invalid Base64 throws
         /// FormatException.
         /// </summary>
-        public byte[] ReadBinaryValue()
+        public byte[] z0rdk()
         {
             byte[] buffer = null;
             if (base.z0idk() == z0ZzZzfsk.String)

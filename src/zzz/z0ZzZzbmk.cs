@@ -5,7 +5,7 @@ namespace zzz
     using System.Globalization;
     using System.Text;
 
-    internal class JsonDocumentWriter
+    internal class z0ZzZzbmk
     {
         private string _pendingElementName = null;
         private z0ZzZzvij _writer = null;
@@ -13,23 +13,23 @@ namespace zzz
         /// <summary>
         /// p1 is the initial value of Indent.
         /// </summary>
-        public JsonDocumentWriter(StringBuilder sb, bool p1)
+        public z0ZzZzbmk(StringBuilder sb, bool p1)
         {
             this._writer = new z0ZzZzvij(sb);
             this._writer.z0qdk = p1;
         }
 
-        public void CloseElement()
+        public void z0fdk()
         {
             this._writer.z0gw();
         }
 
-        public void Close()
+        public void z0ddk()
         {
             this._writer.z0zq();
         }
 
-        public virtual void WriteEnumProperty<EnumType>(string p0, EnumType p1) where EnumType : Enum
+        public virtual void z0ldk<EnumType>(string p0, EnumType p1) where EnumType : struct, Enum
         {
             this.FlushPendingElement();
             this._writer.z0ldk(p0, z0ZzZzgpj<EnumType>.z0ldk(p1), z0ZzZzvij.z0ylj.z0kdk);
@@ -39,19 +39,19 @@ namespace zzz
         /// Writing of the name is delayed. If the element closes before anything is written inside
         /// it, the element is left out entirely.
         /// </summary>
-        public virtual void WriteStartElement(string p0)
+        public virtual void z0jdk(string p0)
         {
             this.FlushPendingElement();
             this._pendingElementName = p0;
         }
 
-        public void WriteStartArray()
+        public void z0jdk()
         {
             this.FlushPendingElement();
             this._writer.z0hw();
         }
 
-        public void WritePropertyName(string p0)
+        public void z0kdk(string p0)
         {
             this.FlushPendingElement();
             this._writer.z0fw(p0);
@@ -61,7 +61,7 @@ namespace zzz
         /// When something was written inside, this first ends the object, as WriteEndObject does,
         /// and then takes CloseElement's step.
         /// </summary>
-        public virtual void WriteEndElement()
+        public virtual void z0hdk()
         {
             if (this._pendingElementName != null)
             {
@@ -92,7 +92,7 @@ namespace zzz
         {
         }
 
-        public void WriteStartObject()
+        public void z0ldk()
         {
             this.FlushPendingElement();
             this._writer.z0lw(null);
@@ -107,7 +107,7 @@ namespace zzz
         /// Null or empty strings write nothing at all, so a reader falls back to its defaults for
         /// that property.
         /// </summary>
-        public void WriteProperty(string p0, string p1)
+        public void z0ldk(string p0, string p1)
         {
             if ((p1 != null) && (p1.Length > 0))
             {
@@ -116,7 +116,7 @@ namespace zzz
             }
         }
 
-        public void WriteProperty(string p0, string p1, z0ZzZzvij.z0ylj p2)
+        public void z0ldk(string p0, string p1, z0ZzZzvij.z0ylj p2)
         {
             if ((p1 != null) && (p1.Length > 0))
             {
@@ -125,18 +125,18 @@ namespace zzz
             }
         }
 
-        public void WriteTypeName(string p0)
+        public void z0hdk(string p0)
         {
             this._writer.z0lw(null);
             this._writer.z0ldk(z0ZzZzelf.z0uak, p0);
         }
 
-        public void WriteEndObject()
+        public void z0adk()
         {
             this._writer.z0kw();
         }
 
-        public void WriteProperty(string p0, char p1)
+        public void z0ldk(string p0, char p1)
         {
             this.FlushPendingElement();
             this._writer.z0ldk(p0, z0ZzZzkbj.z0hdk(p1), z0ZzZzvij.z0ylj.z0kdk);
@@ -145,19 +145,19 @@ namespace zzz
         /// <summary>
         /// The invariant culture keeps the decimal separator as '.' whatever the thread culture is.
         /// </summary>
-        public void WriteProperty(string p0, double p1)
+        public void z0ldk(string p0, double p1)
         {
             this.FlushPendingElement();
             this._writer.z0ldk(p0, p1.ToString(CultureInfo.InvariantCulture), z0ZzZzvij.z0ylj.z0ldk);
         }
 
-        public void WriteProperty(string p0, float p1)
+        public void z0ldk(string p0, float p1)
         {
             this.FlushPendingElement();
             this._writer.z0ldk(p0, z0ZzZzkbj.z0hdk(p1, 10), z0ZzZzvij.z0ylj.z0ldk);
         }
 
-        public void WriteProperty(string p0, DateTime p1)
+        public void z0ldk(string p0, DateTime p1)
         {
             this.FlushPendingElement();
             this._writer.z0ldk(p0, z0ZzZzeoj.z0zfk(p1), z0ZzZzvij.z0ylj.z0kdk);
@@ -182,7 +182,7 @@ namespace zzz
         /// <summary>
         /// Null or empty arrays write nothing.
         /// </summary>
-        public void WriteProperty(string p0, byte[] p1)
+        public void z0ldk(string p0, byte[] p1)
         {
             if ((p1 != null) && (p1.Length != 0))
             {
@@ -191,36 +191,38 @@ namespace zzz
             }
         }
 
-        public void WriteProperty(string p0, Color p1)
+        public void z0ldk(string p0, Color p1)
         {
             this.FlushPendingElement();
             this._writer.z0ldk(p0, z0ZzZzxbj.z0zfk(p1), z0ZzZzvij.z0ylj.z0kdk);
         }
 
-        public void WriteProperty(string p0, bool p1)
+        public void z0ldk(string p0, bool p1)
         {
             this.FlushPendingElement();
             // Numbers and booleans pass z0ylj.z0ldk, whereas text-like values such as strings,
-            // dates, colours, chars and enums pass z0ylj.z0kdk.
-            this._writer.z0ldk(p0, p1 ? z0ZzZzlgf.z0xdk : z0ZzZzpzg.z0sak, z0ZzZzvij.z0ylj.z0ldk);
+            // dates, colours, chars and enums pass z0ylj.z0kdk. Booleans are JSON's own true and
+            // false, which the reader takes as Boolean tokens.
+            this._writer.z0ldk(p0, System.Xml.XmlConvert.ToString(p1), z0ZzZzvij.z0ylj.z0ldk);
         }
 
-        public void WriteProperty(string p0, int p1)
+        public void z0ldk(string p0, int p1)
         {
             this.FlushPendingElement();
             this._writer.z0ldk(p0, z0ZzZzkbj.z0hdk(p1), z0ZzZzvij.z0ylj.z0ldk);
         }
 
-        public bool Indent
+        /// <summary>
+        /// Whether the output is indented.
+        /// </summary>
+        public bool z0gdk()
         {
-            get
-            {
-                return this._writer.z0qdk;
-            }
-            set
-            {
-                this._writer.z0qdk = value;
-            }
+            return this._writer.z0qdk;
+        }
+
+        public void z0ldk(bool indent)
+        {
+            this._writer.z0qdk = indent;
         }
     }
 }
