@@ -10,7 +10,7 @@ stop() { for f in $run/nginx.pid $run/fastcgi.pid; do [ -f $f ] && kill "$(cat $
 stop
 mkdir -p $run "$site/bin"
 dotnet build "$site/../src/RenraNia.Writer.csproj" -nologo -v q -o $run/lib
-cp $run/lib/RenraNia.Writer.dll "$site/bin/"
+cp $run/lib/*.dll "$site/bin/"
 sed "s#@SITE@#$site#; s#@RUN@#$run#g; s#@PORT@#$port#; s#@FCGI@#$fport#" "$site/nginx.conf" > $run/nginx.conf
 MONO_IOMAP=all nohup fastcgi-mono-server4 /applications=/:"$site" /socket=tcp:127.0.0.1:$fport > $run/fastcgi.log 2>&1 &
 echo $! > $run/fastcgi.pid
