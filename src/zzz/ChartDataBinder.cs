@@ -231,7 +231,7 @@ namespace zzz
                     }
                     // value2 is only set when this row's axis text matched a slot collected in the
                     // first pass. When a series repeats an axis text, the last row wins.
-                    object obj3 = zzz.z0ZzZzbnj.z0zfk(obj2, this.GetValueExpression(), false);
+                    object obj3 = zzz.z0ZzZzibj.z0zfk(obj2, this.GetValueExpression(), false);
                     // Null or DBNull values are stored as 0.
                     if ((obj3 == null) || System.DBNull.Value.Equals(obj3))
                     {

@@ -25,7 +25,7 @@ namespace zzz {
 		{
 			// Returns null when the value read is missing or not a string, so callers must
 			// null-check before comparing.
-			return z0ZzZzbnj.z0zfk( conn , z0ZzZzbgf.z0qak_jiejie20250110151206 , false ) as string;
+			return z0ZzZzibj.z0zfk( conn , z0ZzZzbgf.z0qak_jiejie20250110151206 , false ) as string;
 		}
 		public static bool IsAccessConnection( IDbConnection p0 )
 		{

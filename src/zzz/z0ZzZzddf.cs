@@ -2870,7 +2870,7 @@ namespace zzz
 
         public static string z0prk(object instance, string propertyName, string format)
         {
-            object obj = z0ZzZzbnj.z0zfk(instance, propertyName, false);
+            object obj = z0ZzZzibj.z0zfk(instance, propertyName, false);
             if (obj == null || DBNull.Value.Equals(obj))
             {
                 return null;

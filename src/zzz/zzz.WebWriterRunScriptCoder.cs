@@ -399,7 +399,7 @@ namespace zzz
 			try
 			{
 				z0ZzZzpvg.z0zfk( lockTarget , ref lockTaken );
-				value = z0ZzZzbnj.z0zfk( z0hdk() , memberName.z0hdk() , false );
+				value = z0ZzZzibj.z0zfk( z0hdk() , memberName.z0hdk() , false );
 			}
 			finally
 			{
