@@ -75,12 +75,12 @@ namespace zzz
 		/// <summary>
 		/// GetCommands returns the live list, and Create appends directly into it.
 		/// </summary>
-		private List<z0ZzZzgtj> _Commands = new List<z0ZzZzgtj>();
-		public List<z0ZzZzgtj> GetCommands()
+		private List<WriterCommandDescriptor> _Commands = new List<WriterCommandDescriptor>();
+		public List<WriterCommandDescriptor> GetCommands()
 		{
 			return _Commands;
 		}
-		public void SetCommands(List<z0ZzZzgtj> commands)
+		public void SetCommands(List<WriterCommandDescriptor> commands)
 		{
 			_Commands = commands;
 		}
@@ -174,7 +174,7 @@ namespace zzz
 					continue;
 				if (m.DeclaringType.Equals(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0olh)))
 					continue;
-				z0ZzZzgtj ci = z0ZzZzgtj.z0zfk(type, m, false);
+				WriterCommandDescriptor ci = WriterCommandDescriptor.FromMethod(type, m, false);
 				// Methods the factory rejects are not commands. Command order follows GetMethods,
 				// and reflection does not guarantee that order.
 				if (ci == null)

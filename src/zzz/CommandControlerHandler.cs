@@ -41,7 +41,7 @@ namespace zzz
 		/// <summary>
 		/// 控制器提供的命令容器
 		/// </summary>
-		protected z0ZzZzcrj GetCommandContainer()
+		protected WriterCommandContainer GetCommandContainer()
 		{
 			// Both this method and GetControlerState dereference the controller without a check.
 			// SetControler must be called first, or they throw NullReferenceException.

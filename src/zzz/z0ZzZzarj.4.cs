@@ -231,7 +231,7 @@ namespace zzz
         public string z0eak()
         {
             System.Text.StringBuilder names = new System.Text.StringBuilder();
-            foreach (RenraNia.Writer.Commands.WriterCommand command in z0lak().CommandContainer.z0zfk())
+            foreach (RenraNia.Writer.Commands.WriterCommand command in z0lak().CommandContainer.GetAllCommands())
             {
                 // Names are joined with commas and no spaces, and no commands give an empty
                 // string.

@@ -38,7 +38,7 @@ namespace RenraNia.Writer.Commands
             // A container match is kept against a module match of equal priority. For example,
             // priorities 5 and 5 keep the container command, while 5 and 3 take the module
             // command.
-            if ((command == null) || (command.Priority > commandIgnorecase.Priority))
+            if (commandIgnorecase != null && ((command == null) || (command.Priority > commandIgnorecase.Priority)))
             {
                 command = commandIgnorecase;
             }
@@ -65,7 +65,7 @@ namespace RenraNia.Writer.Commands
             }
             foreach (WriterCommandModule module in this.GetModuleList())
             {
-                foreach (WriterCommand moduleCommand in module.z0kdk())
+                foreach (WriterCommand moduleCommand in module.GetCommands())
                 {
                     if (string.Compare(moduleCommand.Name, name, true) == 0)
                     {
@@ -168,7 +168,7 @@ namespace RenraNia.Writer.Commands
             WriterCommand moduleCommand = null;
             foreach (WriterCommandModule module in this.GetModuleList())
             {
-                moduleCommands = module.z0kdk();
+                moduleCommands = module.GetCommands();
                 index = 0;
                 // An explicit index is used because the list can shrink inside the loop.
                 while (index < moduleCommands.Count)
@@ -230,7 +230,7 @@ namespace RenraNia.Writer.Commands
             {
                 foreach (WriterCommandModule module in this.GetModuleList())
                 {
-                    foreach (WriterCommand moduleCommand in module.z0kdk())
+                    foreach (WriterCommand moduleCommand in module.GetCommands())
                     {
                         result.z0zfk(moduleCommand);
                     }

@@ -163,16 +163,16 @@ namespace RenraNia.Writer.Commands
 			// returns null here.
 			zzz.WriterCommandModuleDescriptor cm = zzz.WriterCommandModuleDescriptor.Create(this.GetType(),false);
 			zzz.z0ZzZzstj c2 = new zzz.z0ZzZzstj();
-			foreach (zzz.z0ZzZzgtj cc in cm.GetCommands())
+			foreach (zzz.WriterCommandDescriptor cc in cm.GetCommands())
 			{
 				zzz.z0ZzZzdtj c3 = new zzz.z0ZzZzdtj();
-				c3.FunctionID = cc.z0edk;
-				c3.Name = cc.z0hdk;
-				c3.ShortcutKey = cc.z0kdk;
-				c3.SetToolbarImage(cc.z0fdk);
-				c3.Description = cc.z0tdk;
+				c3.FunctionID = cc.FunctionID;
+				c3.Name = cc.Name;
+				c3.ShortcutKey = cc.ShortcutKey;
+				c3.SetToolbarImage(cc.Image);
+				c3.Description = cc.Description;
 				c3.Descriptor = cc;
-				c3.Priority = cc.z0adk;
+				c3.Priority = cc.Priority;
 				// The handler is bound to this instance, so each module object gets its own
 				// delegates. A handler whose signature does not match WriterCommandEventHandler
 				// makes CreateDelegate throw.
@@ -180,7 +180,7 @@ namespace RenraNia.Writer.Commands
 					Delegate.CreateDelegate(
 					typeof(WriterCommandEventHandler),
 					this,
-					cc.z0rdk);
+					cc.Method);
 				c3.Module = this;
 				c2.z0zfk(c3);
 			}
