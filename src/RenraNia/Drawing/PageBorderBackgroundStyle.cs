@@ -29,6 +29,14 @@ public class PageBorderBackgroundStyle : ContentStyle, IPageBorderBackgroundStyl
 		return (int)_BorderRange;
 	}
 
+	/// <summary>
+	/// The border range, under the name the serializers read it by; it hides ContentStyle.z0zfk().
+	/// </summary>
+	public new PageBorderRangeTypes z0zfk()
+	{
+		return _BorderRange;
+	}
+
 	[DefaultValue(PageBorderRangeTypes.None)]
 	public PageBorderRangeTypes BorderRange
 	{
