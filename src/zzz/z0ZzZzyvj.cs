@@ -12,8 +12,8 @@ namespace zzz
 		/// <summary>GetStringFormat(): owned by this instance, not to be disposed.</summary>
 		public StringFormat z0wdk() { return this.GetStringFormat(); }
 
-		/// <summary>GetStringFormat(), for measuring.</summary>
-		public StringFormat z0pdk() { return this.GetStringFormat(); }
+		/// <summary>ToFormatValue(): the format value used for measuring.</summary>
+		public z0ZzZzqvj z0pdk() { return this.ToFormatValue(); }
 
 		/// <summary>CreateStringFormat(): a new StringFormat the caller disposes.</summary>
 		public StringFormat z0ldk() { return this.CreateStringFormat(); }

@@ -333,6 +333,14 @@ namespace RenraNia.Drawing
         /// </summary>
         private static readonly Dictionary<string, Pen> _PensCache = new Dictionary<string, Pen>();
         /// <summary>
+        /// A new Pen with these settings; the caller disposes it.
+        /// </summary>
+        public System.Drawing.Pen z0qdk()
+        {
+            return (System.Drawing.Pen)this.Value.Clone();
+        }
+
+        /// <summary>
         /// 绘图笔
         /// </summary>
         [XmlIgnore]
