@@ -53,12 +53,12 @@ internal class SaveSelectionContentCommand : global::RenraNia.Writer.Controls.We
         return CommandNames.SaveSelectionContent;
     }
 
-    public override bool CanHandle(global::RenraNia.Writer.Controls.Web.IWebServerCommandEvent args)
+    public override bool CanHandle(IWebServerCommandEvent args)
     {
         return this.IsCommandMatch(args.GetWebContext(), this.GetCommandName());
     }
 
-    public override void Execute(global::RenraNia.Writer.Controls.Web.IWebServerCommandEvent args)
+    public override void Execute(IWebServerCommandEvent args)
     {
         if (this.HandleSpecialRequest(args))
         {
@@ -83,7 +83,7 @@ internal class SaveSelectionContentCommand : global::RenraNia.Writer.Controls.We
             fileName = global::System.Web.HttpUtility.UrlDecode(input.Substring(0, index));
             input = input.Substring(index + separator.Length);
         }
-        RenraNia.Writer.Dom.XTextDocumentList documents = global::RenraNia.Writer.Controls.WebWriterControlEngine.LoadDocuments(args.GetWebContext(), input, false, null);
+        RenraNia.Writer.Dom.XTextDocumentList documents = global::RenraNia.Writer.Controls.WebWriterControlEngine.z0zfk(args.GetWebContext(), input, false, null);
         if (documents == null ? false : documents.Count > 0)
         {
             RenraNia.Writer.WriterSaveFileContentEventHandler handler = default(RenraNia.Writer.WriterSaveFileContentEventHandler);
