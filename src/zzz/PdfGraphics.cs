@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using RenraNia;
+using PdfMatrix = zzz.z0ZzZztfh;
+using PdfPoint = zzz.z0ZzZzqfh;
+using PdfRectangle = zzz.z0ZzZzrfh;
 
 namespace zzz
 {

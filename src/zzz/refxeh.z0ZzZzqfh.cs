@@ -2,7 +2,7 @@ namespace zzz {
 /// <summary>
 /// Immutable point. GetX and GetXCoordinate return the same field, as do GetY and GetYCoordinate.
 /// </summary>
-internal struct PdfPoint
+internal struct z0ZzZzqfh
 {
 	private readonly double x;
 
@@ -18,7 +18,7 @@ internal struct PdfPoint
 		return y;
 	}
 
-	internal PdfPoint(double x, double y)
+	internal z0ZzZzqfh(double x, double y)
 	{
 		this.x = x;
 		this.y = y;
@@ -30,6 +30,18 @@ internal struct PdfPoint
 	}
 
 	internal double GetYCoordinate()
+	{
+		return y;
+	}
+
+	// Readable name: PdfPoint. The accessors below are the names the page renderer uses.
+
+	internal double z0zfk()
+	{
+		return x;
+	}
+
+	internal double z0ldk()
 	{
 		return y;
 	}

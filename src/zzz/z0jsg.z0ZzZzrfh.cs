@@ -1,7 +1,7 @@
 using System;
 
 namespace zzz { 
-internal partial class PdfRectangle
+internal partial class z0ZzZzrfh
 {
 	private readonly double top;
 
@@ -20,7 +20,7 @@ internal partial class PdfRectangle
 	/// Returns null when the rectangles do not overlap. Touching edges give a zero-width or
 	/// zero-height result. For example, (0,0,10,10) meets (5,5,20,20) in (5,5,10,10).
 	/// </summary>
-	internal PdfRectangle Intersect(PdfRectangle other)
+	internal z0ZzZzrfh Intersect(z0ZzZzrfh other)
 	{
 		double newLeft = Math.Max(left, other.left);
 		double newBottom = Math.Max(bottom, other.bottom);
@@ -30,13 +30,13 @@ internal partial class PdfRectangle
 		{
 			return null;
 		}
-		return new PdfRectangle(newLeft, newBottom, newRight, newTop);
+		return new z0ZzZzrfh(newLeft, newBottom, newRight, newTop);
 	}
 
 	/// <summary>
 	/// Arguments are ordered left, bottom, right, top, not x, y, width, height.
 	/// </summary>
-	internal PdfRectangle(double left, double bottom, double right, double top)
+	internal z0ZzZzrfh(double left, double bottom, double right, double top)
 		: this(left, bottom, right, top, true)
 	{
 	}
@@ -60,19 +60,19 @@ internal partial class PdfRectangle
 		return bottom;
 	}
 
-	internal PdfPoint GetUpperRight()
+	internal z0ZzZzqfh GetUpperRight()
 	{
-		return new PdfPoint(right, top);
+		return new z0ZzZzqfh(right, top);
 	}
 
-	internal PdfPoint GetLowerLeft()
+	internal z0ZzZzqfh GetLowerLeft()
 	{
-		return new PdfPoint(left, bottom);
+		return new z0ZzZzqfh(left, bottom);
 	}
 
-	internal PdfPoint GetLowerRight()
+	internal z0ZzZzqfh GetLowerRight()
 	{
-		return new PdfPoint(right, bottom);
+		return new z0ZzZzqfh(right, bottom);
 	}
 
 	internal double GetRight()
@@ -83,7 +83,7 @@ internal partial class PdfRectangle
 	/// <summary>
 	/// Edges are inclusive, so every rectangle contains itself.
 	/// </summary>
-	internal bool Contains(PdfRectangle other)
+	internal bool Contains(z0ZzZzrfh other)
 	{
 		return left <= other.left && right >= other.right && bottom <= other.bottom && top >= other.top;
 	}
@@ -106,9 +106,9 @@ internal partial class PdfRectangle
 		return top;
 	}
 
-	internal PdfPoint GetUpperLeft()
+	internal z0ZzZzqfh GetUpperLeft()
 	{
-		return new PdfPoint(left, top);
+		return new z0ZzZzqfh(left, top);
 	}
 
 	internal double GetWidth()
@@ -118,7 +118,7 @@ internal partial class PdfRectangle
 
 	public override bool Equals(object obj)
 	{
-		PdfRectangle rectangle = obj as PdfRectangle;
+		z0ZzZzrfh rectangle = obj as z0ZzZzrfh;
 		return rectangle != null && left == rectangle.left && right == rectangle.right && top == rectangle.top && bottom == rectangle.bottom;
 	}
 
@@ -151,5 +151,26 @@ internal partial class PdfRectangle
 	{
 		return right - left;
 	}
+
+	// Readable name: PdfRectangle. The accessors below are the names the page renderer uses.
+
+	/// <summary>
+	/// The rectangle spanned by two corners.
+	/// </summary>
+	internal z0ZzZzrfh(z0ZzZzqfh first, z0ZzZzqfh second)
+		: this(Math.Min(first.GetX(), second.GetX()), Math.Min(first.GetY(), second.GetY()),
+			Math.Max(first.GetX(), second.GetX()), Math.Max(first.GetY(), second.GetY()))
+	{
+	}
+
+	internal double z0zfk() { return this.GetLeft(); }
+	internal double z0jdk() { return this.GetBottom(); }
+	internal double z0ddk() { return this.GetRight(); }
+	internal double z0sdk() { return this.GetTop(); }
+	internal double z0qdk() { return this.GetWidth(); }
+	internal double z0ldk() { return this.GetHeight(); }
+	internal z0ZzZzrfh z0zfk(z0ZzZzrfh other) { return this.Intersect(other); }
+	internal bool z0ldk(z0ZzZzrfh other) { return this.Contains(other); }
+	internal z0ZzZztwh z0kdk() { return this.ToPdfArray(); }
 }
 }

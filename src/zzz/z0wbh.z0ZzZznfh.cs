@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
+using PdfRectangle = zzz.z0ZzZzrfh;
 
 namespace zzz { 
 /// <summary>

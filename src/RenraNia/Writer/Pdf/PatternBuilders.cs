@@ -1,4 +1,5 @@
 using System.Drawing.Drawing2D;
+using PdfMatrix = zzz.z0ZzZztfh;
 
 namespace RenraNia.Writer.Pdf
 {
