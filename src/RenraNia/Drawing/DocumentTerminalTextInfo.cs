@@ -155,7 +155,7 @@ namespace RenraNia.Drawing {
             }
             // If the area is shorter than the minimum height (2 cm by default), nothing is drawn
             // at all.
-            float minHeight = GraphicsUnitConvert.ConvertFromCM(this.GetMinHeightInCMUnit(), graphics.z0po());
+            float minHeight = GraphicsUnitConvert.ConvertFromCM(this.GetMinHeightInCMUnit(), graphics.GetPageUnit());
             if (allBounds.Height < minHeight) {
                 return;
             }
@@ -178,14 +178,14 @@ namespace RenraNia.Drawing {
             if (string.Compare(text, slashMark, true) == 0) {
                 using (System.Drawing.Pen pen = new System.Drawing.Pen(this.GetColor(), penWidth)) {
                     // Runs from the top-right corner to the bottom-left corner.
-                    graphics.z0bo(pen, allBounds.Right, allBounds.Top, allBounds.Left, allBounds.Bottom);
+                    graphics.DrawLine(pen, allBounds.Right, allBounds.Top, allBounds.Left, allBounds.Bottom);
                 }
                 return;
             }
             if (string.Compare(text, backslashMark, true) == 0) {
                 using (System.Drawing.Pen pen = new System.Drawing.Pen(this.GetColor(), penWidth)) {
                     // Runs from the top-left corner to the bottom-right corner.
-                    graphics.z0bo(pen, allBounds.Left, allBounds.Top, allBounds.Right, allBounds.Bottom);
+                    graphics.DrawLine(pen, allBounds.Left, allBounds.Top, allBounds.Right, allBounds.Bottom);
                 }
                 return;
             }
@@ -199,15 +199,15 @@ namespace RenraNia.Drawing {
                         allBounds.Left - allBounds.Width / 2f, allBounds.Top + allBounds.Height / 2f,
                         allBounds.Right + allBounds.Width / 2f, allBounds.Top + allBounds.Height / 2f,
                         allBounds.Left + allBounds.Width / 2f, allBounds.Bottom);
-                    // When z0fdk() is true, the path is turned into a point array and drawn from
+                    // When the graphics records to a PDF writer, the path is turned into a point array and drawn from
                     // those points instead of as a path.
-                    if (!graphics.z0fdk()) {
-                        graphics.z0zfk(pen, path);
+                    if (!graphics.HasRecorder()) {
+                        graphics.DrawPath(pen, path);
                     }
                     else {
                         path.z0jdk();
                         System.Drawing.PointF[] points = path.z0ldk();
-                        graphics.z0zo(pen, points);
+                        graphics.DrawLines(pen, points);
                     }
                     path.Dispose();
                 }
@@ -215,7 +215,7 @@ namespace RenraNia.Drawing {
             }
             // Measured once with a width of 10000. Every character then gets this same cell size;
             // individual glyph widths are not measured.
-            System.Drawing.SizeF charSize = graphics.z0fp(zzz.z0ZzZzphf.z0pdk, font, 10000, zzz.z0ZzZzqvj.z0pdk);
+            System.Drawing.SizeF charSize = graphics.MeasureString(zzz.z0ZzZzphf.z0pdk, font, 10000, zzz.z0ZzZzqvj.z0pdk);
             // With this prefix, the first two characters are dropped and the rest is drawn whole,
             // centred at the top of the area instead of being spread down it.
             if (text.StartsWith(zzz.z0ZzZzlhf.z0zdk)) {
@@ -257,7 +257,7 @@ namespace RenraNia.Drawing {
                 if (!pageBounds.IsEmpty && !charBounds.IntersectsWith(pageBounds)) {
                     continue;
                 }
-                graphics.z0zfk(text[index].ToString(), font, this.GetColor(), charBounds, System.Drawing.StringAlignment.Center, System.Drawing.StringAlignment.Near);
+                graphics.DrawString(text[index].ToString(), font, this.GetColor(), charBounds, System.Drawing.StringAlignment.Center, System.Drawing.StringAlignment.Near);
             }
         }
 

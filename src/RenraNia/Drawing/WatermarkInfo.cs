@@ -350,9 +350,9 @@ namespace RenraNia.Drawing
                 }
                 System.Drawing.Bitmap image = new System.Drawing.Bitmap(Math.Min(width, imageWidth), Math.Min(height, imageHeight));
                 bool flag = false;
-                using (DCGraphics graphics = DCGraphics.GetInstanceFromImage(image))
+                using (DCGraphics graphics = DCGraphics.FromImage(image))
                 {
-                    graphics.GetNativeGraphics().Clear(this.GetBackColor());
+                    graphics.GetGraphics().Clear(this.GetBackColor());
                     System.Drawing.RectangleF rectangle = new System.Drawing.RectangleF(0f, 0f, (float)image.Width, (float)image.Height);
                     flag = this.DrawRepeat(graphics, rectangle, rectangle);
                 }
@@ -367,9 +367,9 @@ namespace RenraNia.Drawing
             {
                 System.Drawing.Bitmap image = new System.Drawing.Bitmap(width, height);
                 bool flag = false;
-                using (DCGraphics graphics = DCGraphics.GetInstanceFromImage(image))
+                using (DCGraphics graphics = DCGraphics.FromImage(image))
                 {
-                    graphics.GetNativeGraphics().Clear(this.GetBackColor());
+                    graphics.GetGraphics().Clear(this.GetBackColor());
                     flag = this.Draw(new System.Drawing.RectangleF(0f, 0f, (float)width, (float)height), graphics, new System.Drawing.RectangleF(0f, 0f, (float)width, (float)height));
                 }
                 if (flag)
