@@ -108,8 +108,10 @@ namespace RenraNia.Writer.Tests
             settings.PageIndexsForHideHeaderFooter = "0,2-3";
             settings.DocumentGridLine = new DCGridLineInfo { Enable = true, GridNumInOnePage = 10 };
 
+            StringWriter text = new StringWriter();
+            new System.Xml.Serialization.XmlSerializer(typeof(XPageSettings)).Serialize(text, settings);
             XPageSettings read = new XPageSettings();
-            read.LoadXml(settings.ToXml());
+            read.LoadXml(text.ToString());
 
             Assert.True(read.Landscape);
             Assert.Equal(55, read.LeftMargin);

@@ -34,13 +34,5 @@ namespace TrueTypeFonts
 				this.FontName = names.GetName(NameTable.PostScriptNameId) ?? names.GetName(NameTable.FullNameId);
 			}
 		}
-
-		/// <summary>
-		/// The sfnt version the font was read with.
-		/// </summary>
-		internal byte[] GetVersion()
-		{
-			return this.version;
-		}
 	}
 }

@@ -43,14 +43,6 @@ namespace RenraNia.Common
 		internal bool IsCached { get; set; }
 
 		/// <summary>
-		/// The PostScript or full name of the font.
-		/// </summary>
-		internal string Name
-		{
-			get { return this.font.FontName; }
-		}
-
-		/// <summary>
 		/// Font design units per em.
 		/// </summary>
 		internal int UnitsPerEm

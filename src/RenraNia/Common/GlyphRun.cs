@@ -11,11 +11,6 @@ namespace RenraNia.Common
 		/// The glyphs in drawing order.
 		/// </summary>
 		IList<Glyph> Glyphs { get; }
-
-		/// <summary>
-		/// The advance of the whole run, in thousandths of the font size.
-		/// </summary>
-		double GetWidth();
 	}
 
 	/// <summary>
@@ -38,16 +33,6 @@ namespace RenraNia.Common
 		public IList<Glyph> Glyphs
 		{
 			get { return this.glyphs; }
-		}
-
-		public double GetWidth()
-		{
-			double width = 0d;
-			foreach (Glyph glyph in this.glyphs)
-			{
-				width += glyph.Width + glyph.Offset;
-			}
-			return width;
 		}
 	}
 }

@@ -43,14 +43,6 @@ namespace RenraNia.Common
 		}
 
 		/// <summary>
-		/// Number of pairs read.
-		/// </summary>
-		internal int Count
-		{
-			get { return this.pairs.Count; }
-		}
-
-		/// <summary>
 		/// The kerning between two glyphs; 0 when the pair is not listed.
 		/// </summary>
 		internal short GetValue(int left, int right)

@@ -450,15 +450,6 @@ namespace RenraNia.Drawing
 			return this.Value.GetHeight(dpi);
 		}
 
-		/// <summary>
-		/// 获得以指定单位表示的字体行高
-		/// </summary>
-		public float GetHeight(GraphicsUnit unit)
-		{
-			float pixels = this.Value.GetHeight(96f);
-			return (float)GraphicsUnitConvert.Convert(pixels, GraphicsUnit.Pixel, unit);
-		}
-
 		public XFontValue Clone()
 		{
 			XFontValue font = (XFontValue)this.MemberwiseClone();
@@ -469,18 +460,6 @@ namespace RenraNia.Drawing
 		object ICloneable.Clone()
 		{
 			return this.Clone();
-		}
-
-		public bool EqualsValue(XFontValue font)
-		{
-			if (font == null)
-			{
-				return false;
-			}
-			return this.strName == font.strName
-				&& this.fSize == font.fSize
-				&& this.intStyle == font.intStyle
-				&& this.intUnit == font.intUnit;
 		}
 
 		public override string ToString()

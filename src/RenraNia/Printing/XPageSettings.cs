@@ -907,16 +907,6 @@ namespace RenraNia.Printing
 			get { return this.z0bsk().Width; }
 		}
 
-		/// <summary>
-		/// 考虑横向后的纸张高度（文档单位）
-		/// </summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public float ViewPaperHeight
-		{
-			get { return this.z0bsk().Height; }
-		}
-
 		/// <summary>纸张高度（文档单位，不考虑横向）</summary>
 		public float z0wak() { return this.myPaperHeight * HundredthsToDocument; }
 
@@ -1076,19 +1066,6 @@ namespace RenraNia.Printing
 			foreach (FieldInfo field in typeof(XPageSettings).GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
 			{
 				field.SetValue(this, field.GetValue(settings));
-			}
-		}
-
-		/// <summary>
-		/// 以 XML 文本表示的设置，可由 LoadXml 读回
-		/// </summary>
-		public string ToXml()
-		{
-			XmlSerializer serializer = new XmlSerializer(typeof(XPageSettings));
-			using (StringWriter writer = new StringWriter())
-			{
-				serializer.Serialize(writer, this);
-				return writer.ToString();
 			}
 		}
 
