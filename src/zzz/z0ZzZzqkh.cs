@@ -6,7 +6,7 @@ namespace zzz
 {
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisible(false)]
-    public abstract class TextMeasurer : IDisposable
+    public abstract class z0ZzZzqkh : IDisposable
     {
         private Graphics graphics;
         /// <summary>
@@ -36,6 +36,16 @@ namespace zzz
                 default:
                     return MeasureWidth(text, font, width, format, unit);
             }
+        }
+        /// <summary>MeasureWidth(text, font, width, format, unit).</summary>
+        public SizeF z0ldk(string text, Font font, float width, StringFormat format, GraphicsUnit unit)
+        {
+            return MeasureWidth(text, font, width, format, unit);
+        }
+        /// <summary>MeasureWidth(text, font, width, format, unit).</summary>
+        public SizeF z0zfk(string text, z0ZzZzxzj font, float width, StringFormat format, GraphicsUnit unit)
+        {
+            return MeasureWidth(text, font, width, format, unit);
         }
         public SizeF MeasureWidth(string text, Font font, float width, StringFormat format, GraphicsUnit unit)
         {
@@ -86,7 +96,7 @@ namespace zzz
         /// The Graphics comes from the per-thread measure bitmap at 96 DPI and is created before
         /// any derived constructor runs.
         /// </summary>
-        protected TextMeasurer() { graphics = GraphicsHelper.CreateMeasureGraphics(); }
+        protected z0ZzZzqkh() { graphics = GraphicsHelper.CreateMeasureGraphics(); }
         protected Graphics GetGraphics() { return graphics; }
         [System.Runtime.CompilerServices.SpecialName]
         protected Graphics GetCurrentGraphics() { return graphics; }
@@ -97,9 +107,9 @@ namespace zzz
     }
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisible(false)]
-    public class GdiTextMeasurer : TextMeasurer
+    public class z0ZzZzwkh : z0ZzZzqkh
     {
-        public GdiTextMeasurer()
+        public z0ZzZzwkh()
         {
         }
         public override SizeF MeasureFromPoint(string text, Font font, PointF origin, StringFormat format, GraphicsUnit unit)
