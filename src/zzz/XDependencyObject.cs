@@ -20,6 +20,14 @@ namespace zzz
         {
         }
 
+        /// <summary>
+        /// Throws ObjectDisposedException for an owner whose table is disposed. Nothing in the
+        /// code base disposes a table, so this never throws.
+        /// </summary>
+        public void ThrowExceptionIfDisposed(object owner)
+        {
+        }
+
         void ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         {
             // Values are flattened into one array of alternating name/value entries, keyed by raw

@@ -138,7 +138,7 @@ namespace RenraNia.Common
 				_tasks.Add(task);
 				if(_log != null)
 				{
-					_log.AppendLine(_tasks.Count.ToString() + zzz.z0ZzZzjjf.z0uak + task.z0kdk());
+					_log.AppendLine(_tasks.Count.ToString() + zzz.z0ZzZzjjf.z0uak + task.GetID());
 				}
 			}
 			if(_paused == false)
@@ -229,14 +229,14 @@ namespace RenraNia.Common
 					_tasks.RemoveAt(0);
 				}
 				// Tasks whose control is disposed are dropped without running or reporting.
-				if (IsDisposedControl(task.z0jdk()))
+				if (IsDisposedControl(task.GetControl()))
 				{
 					task.Worker = null;
 					continue;
 				}
 				_currentTask = task;
-				task.z0zfk();
-				// z0zfk may lead to this task being removed, which clears the current task.
+				task.WaitForStartTime();
+				// Waiting may lead to this task being removed, which clears the current task.
 				if (_currentTask != task)
 				{
 					continue;
@@ -251,7 +251,7 @@ namespace RenraNia.Common
 						{
 							if (_log != null)
 							{
-								_log.AppendLine(zzz.z0ZzZzdlf.z0odk + task.z0kdk());
+								_log.AppendLine(zzz.z0ZzZzdlf.z0odk + task.GetID());
 							}
 						}
 					}
@@ -268,7 +268,7 @@ namespace RenraNia.Common
 						task.Manager = this;
 						ExecuteTask(task);
 					}
-					if (IsDisposedControl(task.z0jdk()))
+					if (IsDisposedControl(task.GetControl()))
 					{
 						continue;
 					}
@@ -281,7 +281,7 @@ namespace RenraNia.Common
 							{
 								if (_log != null)
 								{
-									_log.AppendLine(zzz.z0ZzZzilf.z0ssk + task.z0kdk());
+									_log.AppendLine(zzz.z0ZzZzilf.z0ssk + task.GetID());
 								}
 							}
 						}
@@ -382,10 +382,10 @@ namespace RenraNia.Common
 				{
 					if (num < 0)
 					{
-						flag = _currentTask != null && _currentTask.z0jdk() == control;
+						flag = _currentTask != null && _currentTask.GetControl() == control;
 						break;
 					}
-					if (_tasks[num].z0jdk() == control)
+					if (_tasks[num].GetControl() == control)
 					{
 						_tasks.RemoveAt(num);
 						result++;
@@ -418,7 +418,7 @@ namespace RenraNia.Common
 				// already first or is absent.
 				for (int i = 1; i < _tasks.Count; i++)
 				{
-					if (!(_tasks[i].z0kdk() == id))
+					if (!(_tasks[i].GetID() == id))
 					{
 						continue;
 					}
@@ -444,12 +444,12 @@ namespace RenraNia.Common
 				// is checked only when nothing queued matches.
 				for (int i = _tasks.Count - 1; i >= 0; i--)
 				{
-					if (_tasks[i].z0jdk() == control)
+					if (_tasks[i].GetControl() == control)
 					{
 						return _tasks[i];
 					}
 				}
-				if (_currentTask != null && _currentTask.z0jdk() == control)
+				if (_currentTask != null && _currentTask.GetControl() == control)
 				{
 					return _currentTask;
 				}
@@ -519,7 +519,7 @@ namespace RenraNia.Common
 			{
 				foreach (BackgroundTask task in _tasks)
 				{
-					if (task.z0kdk() == id)
+					if (task.GetID() == id)
 					{
 						return task;
 					}
@@ -545,13 +545,13 @@ namespace RenraNia.Common
 			}
 			lock (this)
 			{
-				if (_currentTask != null && _currentTask.z0kdk() == taskID)
+				if (_currentTask != null && _currentTask.GetID() == taskID)
 				{
 					_currentTask = null;
 				}
 				foreach (BackgroundTask task in _tasks)
 				{
-					if (task.z0kdk() == taskID)
+					if (task.GetID() == taskID)
 					{
 						_tasks.Remove(task);
 						// Only the first match is removed. Stopping here also keeps the foreach

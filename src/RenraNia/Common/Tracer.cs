@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.IO;
 using System.ComponentModel;
+using zzz;
 
 namespace RenraNia.Common
 {

@@ -4,6 +4,9 @@ using System.Text;
 using System.Diagnostics ;
 using System.ComponentModel ;
 using System.Xml.Serialization;
+using PropertyValue = zzz.XDependencyProperty;
+using PropertyCollection = zzz.XDependencyPropertyValueDictionary;
+using PropertyChangedEventArgs1 = zzz.XDependencyPropertyChangedEventArgs;
 
 namespace RenraNia.Common
 {
@@ -91,6 +94,15 @@ namespace RenraNia.Common
 		/// 属性集合
 		/// </summary>
         protected PropertyCollection _Properties;
+
+        /// <summary>
+        /// 构造函数：属性表为空
+        /// </summary>
+        protected XDependencyObject()
+        {
+            _Properties = new PropertyCollection();
+            _Properties.SetOwner(this);
+        }
         
 		/// <summary>
 		/// 属性值集合
@@ -136,7 +148,7 @@ namespace RenraNia.Common
 			// under the current culture, and only the first match is removed.
 			foreach( PropertyValue key in keys )
 			{
-				if( string.Compare( key.Name , name , true ) == 0 )
+				if( string.Compare( key.GetName() , name , true ) == 0 )
 				{
                     obj._Hash = 0 ;
 					obj._Properties.Remove( key ); 
@@ -167,7 +179,7 @@ namespace RenraNia.Common
 				bool found = false;
 				foreach( PropertyValue key in p0.GetProperties().Keys )
 				{
-					if( key.Name.Equals( name , StringComparison.CurrentCultureIgnoreCase ) )
+					if( key.GetName().Equals( name , StringComparison.CurrentCultureIgnoreCase ) )
 					{
 						found = true;
 						break;
@@ -180,7 +192,7 @@ namespace RenraNia.Common
                 }
 				// Names are used exactly as split, with no trimming. Names that no property of
 				// p0's type resolves are skipped.
-				PropertyValue pv = PropertyValue.FindProperty( p0.GetType() , name );
+				PropertyValue pv = PropertyValue.GetProperty( p0.GetType() , name );
 				if( pv == null )
 				{
 					continue;
@@ -224,7 +236,7 @@ namespace RenraNia.Common
                     // 释放属性值资源
                     if (value is IDisposable)
                     {
-                        DisposeHelper.SafeDispose((IDisposable)value);
+                        DisposeUtil.Dispose((IDisposable)value);
                     }
                 }
                 _Properties.Clear();
@@ -478,7 +490,7 @@ namespace RenraNia.Common
                 name = name.Trim();
                 foreach (PropertyValue key in p0._Properties.Keys)
                 {
-                    if (string.Compare(key.Name, name, StringComparison.OrdinalIgnoreCase) == 0)
+                    if (string.Compare(key.GetName(), name, StringComparison.OrdinalIgnoreCase) == 0)
                     {
                         return true;
                     }
@@ -647,7 +659,7 @@ namespace RenraNia.Common
                 {
                     PropertyChangedEventArgs1 args = new PropertyChangedEventArgs1(this, property, oldValue, value);
                     _PropertyValuePreviewChanged(this, args);
-                    if (args.GetCancel())
+                    if (args.GetHandled())
                     {
                         return;
                     }
@@ -717,7 +729,7 @@ namespace RenraNia.Common
             foreach( PropertyValue pv in p0._Properties.Keys )
             {
                 if( sb.Length > 0 ) sb.Append( "," );
-                sb.Append( pv.Name + "=" + p0._Properties[ pv ]?.ToString() );
+                sb.Append( pv.GetName() + "=" + p0._Properties[ pv ]?.ToString() );
             }
             return sb.ToString();
         }

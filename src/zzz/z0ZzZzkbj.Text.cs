@@ -1,0 +1,53 @@
+using System;
+using System.Collections;
+
+namespace zzz
+{
+    internal static partial class z0ZzZzkbj
+    {
+        /// <summary>
+        /// The width of text in a fixed-width layout: a character above U+00FF counts two
+        /// columns, any other one. Null is 0.
+        /// </summary>
+        public static int z0hdk(string text)
+        {
+            int width = 0;
+            if (text != null)
+            {
+                foreach (char c in text)
+                {
+                    width += c > 255 ? 2 : 1;
+                }
+            }
+            return width;
+        }
+
+        /// <summary>
+        /// The widest of the texts (each item's ToString), as z0hdk(string) counts; 0 when there
+        /// are none.
+        /// </summary>
+        public static int z0hdk(IEnumerable items)
+        {
+            int max = 0;
+            if (items != null)
+            {
+                foreach (object item in items)
+                {
+                    if (item != null)
+                    {
+                        max = Math.Max(max, z0hdk(item.ToString()));
+                    }
+                }
+            }
+            return max;
+        }
+
+        /// <summary>
+        /// True when text holds something other than white space.
+        /// </summary>
+        public static bool z0edk(string text)
+        {
+            return !string.IsNullOrWhiteSpace(text);
+        }
+    }
+}
