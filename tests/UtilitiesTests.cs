@@ -9,6 +9,10 @@ using RenraNia.Data;
 using RenraNia.Data.CSV;
 using RenraNia.Expression;
 using RenraNia.Script;
+using RenraNia.Common;
+using System.Drawing;
+using System.Threading;
+using System.Resources;
 using RenraNia.Design;
 using System.Reflection;
 using System.Windows.Forms;
@@ -401,6 +405,198 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(true, Call(pre, "AcceptChild", Text("x")));
             Assert.Equal(true, Call(pre, "AcceptChild", Text("   ")));   // accepting a child turned it back on
             Assert.Equal("<pre>x   </pre>", Xml(pre));
+        }
+
+        // ---------- U8: common services ----------
+
+        [Fact]
+        public void U8_BackgroundTasksRunInOrderOffTheCallingThread()
+        {
+            var manager = new BackgroundTaskManager();
+            var order = new List<string>();
+            var done = new ManualResetEvent(false);
+            int caller = Thread.CurrentThread.ManagedThreadId;
+            int worker = caller;
+            var first = new BackgroundTask(() => { lock (order) { order.Add("a"); worker = Thread.CurrentThread.ManagedThreadId; } }) { ID = "a" };
+            var second = new BackgroundTask(() => { lock (order) { order.Add("b"); } done.Set(); }) { ID = "b" };
+            manager.Pause();
+            manager.AddTask(first);
+            manager.AddTask(second);
+            Assert.Same(second, manager.GetTask("b"));
+            manager.Run();
+            Assert.True(done.WaitOne(10000));
+            Assert.Equal(new[] { "a", "b" }, order.ToArray());
+            Assert.NotEqual(caller, worker);
+        }
+
+        [Fact]
+        public void U8_TracerAppendsToItsLogFileInDebugMode()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "utils-trace-" + Guid.NewGuid().ToString("N") + ".log");
+            try
+            {
+                var tracer = new Tracer { LogFileName = file, DebugMode = true, UseDebugOutput = false };
+                tracer.WriteDebugLine("one");
+                tracer.WriteDebugMessage("two");
+                tracer.WriteLine("not in the file");
+                Assert.Equal("one" + Environment.NewLine + "two", File.ReadAllText(file));
+                tracer.LogFileName = null;
+                Assert.Throws<ArgumentNullException>(() => tracer.WriteDebugLine("x"));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        private class ResourceAssembly : Assembly
+        {
+            private readonly byte[] _Data;
+
+            public ResourceAssembly(byte[] data)
+            {
+                _Data = data;
+            }
+
+            public override string FullName
+            {
+                get { return "ResourceAssembly-" + GetHashCode(); }
+            }
+
+            public override Stream GetManifestResourceStream(string name)
+            {
+                return name == "Names.resources" ? new MemoryStream(_Data) : null;
+            }
+        }
+
+        [Fact]
+        public void U8_LocalizationFindsMemberTextsInAnAssemblyResource()
+        {
+            string separator = (string)Lib.GetType("RenraNia.Common.MemberStrings").GetField("Separator").GetValue(null);
+            string key = LocalizationManager.MakeCompatibilityMemberName(typeof(Token).FullName + separator + "Value");
+            var ms = new MemoryStream();
+            var writer = new ResourceWriter(ms);
+            writer.AddResource(key, "Token text");
+            writer.AddResource(key + LocalizationManager.SuffixString, "Localized token text");
+            writer.Generate();
+            LocalizationManager.RegResource(new ResourceAssembly(ms.ToArray()), "Names");
+            Assert.Equal("Token text", LocalizationManager.GetBaseDisplayText(typeof(Token), "Value"));
+            Assert.Equal("Localized token text", LocalizationManager.GetLoalizedDisplayText(typeof(Token), "Value"));
+            Assert.Equal("Token text", LocalizationManager.FindResourceString(key));
+            Assert.Null(LocalizationManager.GetBaseDisplayText(typeof(Token), "Type"));
+        }
+
+        private class Shape : XDependencyObject
+        {
+            public static readonly zzz.XDependencyProperty WidthProperty =
+                zzz.XDependencyProperty.Register(1, "Width", typeof(int), typeof(Shape), 10);
+
+            public int Width
+            {
+                get { return (int)GetProperty(WidthProperty); }
+                set { SetProperty(WidthProperty, value); }
+            }
+
+            public int StoredCount
+            {
+                get { return XDependencyObject.GetPropertyCount(this); }
+            }
+        }
+
+        [Fact]
+        public void U8_DependencyPropertiesKeepOnlyNonDefaultValues()
+        {
+            var shape = new Shape();
+            var changes = new List<object>();
+            shape.PropertyValueChanged += (sender, e) => changes.Add(e.GetNewValue());
+            Assert.Equal(10, shape.Width);
+            shape.Width = 25;
+            Assert.Equal(25, shape.Width);
+            Assert.Equal(1, shape.StoredCount);
+            shape.Width = 10;                  // back to the default: the stored value goes
+            Assert.Equal(0, shape.StoredCount);
+            shape.Width = 10;                  // already default: no change reported
+            Assert.Equal(new object[] { 25, 10 }, changes.ToArray());
+
+            shape.PropertyValuePreviewChanged += (sender, e) => { if ((int)e.GetNewValue() < 0) e.SetHandled(true); else e.SetNewValue((int)e.GetNewValue() * 2); };
+            shape.Width = -5;                  // cancelled by the preview handler
+            Assert.Equal(10, shape.Width);
+            shape.Width = 7;                   // replaced by the preview handler
+            Assert.Equal(14, shape.Width);
+            Assert.True(XDependencyObject.RemoveProperty(shape, "WIDTH"));
+            Assert.Equal(10, shape.Width);
+        }
+
+        [Fact]
+        public void U8_ClipboardDataMatchesFormatsBySuffix()
+        {
+            var data = new XClipboardData(new System.Windows.Forms.DataObject(System.Windows.Forms.DataFormats.UnicodeText, "abc"));
+            Assert.True(data.GetDataPresent(System.Windows.Forms.DataFormats.UnicodeText));
+            Assert.True(data.GetDataPresent("Text"));   // "UnicodeText" ends with it
+            Assert.False(data.GetDataPresent("Rich Text Format"));
+            Assert.True(data.TextDataAvailable);
+            Assert.Equal("abc", data.TextData);
+        }
+
+        public class JsonSample
+        {
+            public Color Color;
+            public DayOfWeek Day;
+            public DateTime Time;
+        }
+
+        [Fact]
+        public void U8_JsonConverterWritesColoursAndEnumsAsTextAndReadsThemBack()
+        {
+            var converter = (Newtonsoft.Json.JsonConverter)Activator.CreateInstance(Lib.GetType("RenraNia.Common.ColorEnumDateTimeConverter"), true);
+            string json = Newtonsoft.Json.JsonConvert.SerializeObject(new { Color = Color.Red, Day = DayOfWeek.Monday }, converter);
+            Assert.Equal("{\"Color\":\"Red\",\"Day\":\"Monday\"}", json);
+            var back = Newtonsoft.Json.JsonConvert.DeserializeObject<JsonSample>(
+                "{\"Color\":\"#00FF00\",\"Day\":\"friday\",\"Time\":\"2024-03-15 08:30:45\"}", converter);
+            Assert.Equal(Color.FromArgb(0, 255, 0).ToArgb(), back.Color.ToArgb());
+            Assert.Equal(DayOfWeek.Friday, back.Day);
+            Assert.Equal(new DateTime(2024, 3, 15, 8, 30, 45), back.Time);
+            // bad text keeps the value the object already has
+            var kept = Newtonsoft.Json.JsonConvert.DeserializeObject<JsonSample>("{\"Day\":\"someday\"}", converter);
+            Assert.Equal(DayOfWeek.Sunday, kept.Day);
+        }
+
+        [Fact]
+        public void U8_WebClientDownloadsAndPosts()
+        {
+            var listener = new System.Net.HttpListener();
+            int port = 0;
+            for (int attempt = 0; attempt < 20; attempt++)
+            {
+                port = new Random().Next(20000, 60000);
+                listener = new System.Net.HttpListener();
+                listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                try { listener.Start(); break; } catch (System.Net.HttpListenerException) { }
+            }
+            var server = new Thread(() =>
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    var context = listener.GetContext();
+                    string body = new StreamReader(context.Request.InputStream).ReadToEnd();
+                    byte[] reply = Encoding.UTF8.GetBytes(context.Request.HttpMethod + ":" + body);
+                    context.Response.OutputStream.Write(reply, 0, reply.Length);
+                    context.Response.Close();
+                }
+            });
+            server.Start();
+            try
+            {
+                string url = "http://127.0.0.1:" + port + "/x";
+                Assert.Equal("GET:", Encoding.UTF8.GetString(SimpleWebClient.Instance.DownloadData(url)));
+                Assert.Equal("POST:hi", Encoding.UTF8.GetString(SimpleWebClient.Instance.UploadData(url, Encoding.UTF8.GetBytes("hi"))));
+                Assert.Null(SimpleWebClient.Instance.DownloadData(""));
+            }
+            finally
+            {
+                server.Join(5000);
+                listener.Close();
+            }
         }
 
         // ---------- U5: zip ----------

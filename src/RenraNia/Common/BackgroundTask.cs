@@ -8,6 +8,22 @@ namespace RenraNia.Common
 	[ComVisible( false )]
 	public class BackgroundTask
 	{
+		/// <summary>
+		/// 构造函数
+		/// </summary>
+		public BackgroundTask()
+		{
+		}
+
+		/// <summary>
+		/// 构造函数
+		/// </summary>
+		/// <param name="work">工作代码</param>
+		public BackgroundTask( VoidEventHandler work )
+		{
+			this.EventWorkVoid = work;
+		}
+
 		#region PRopertyes
 		private string id = null;
 		private object control = null;

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using Newtonsoft.Json;
 
 namespace RenraNia.Common
 {
@@ -9,7 +10,7 @@ namespace RenraNia.Common
     /// </summary>
     internal class ColorEnumDateTimeConverter : JsonConverter
     {
-        public override void WriteJson( JsonWriter writer , object value , JsonSerializer serializer )
+        public override void WriteJson( Newtonsoft.Json.JsonWriter writer , object value , JsonSerializer serializer )
         {
             if( value == null )
             {
@@ -90,7 +91,7 @@ namespace RenraNia.Common
             }
             catch( Exception ex )
             {
-                Logger.Default.WriteLine( ex.Message );
+                zzz.z0ZzZzbij.z0wdk().z0ldk( ex.Message );
                 return existingValue;
             }
         }
