@@ -771,11 +771,12 @@ namespace RenraNia.TemperatureChart
                         ValuePointSymbolStyle style = p.SpecifySymbolStyle == ValuePointSymbolStyle.Default ? info.SymbolStyle : p.SpecifySymbolStyle;
                         char c = p.CharacterForCharSymbolStyle;
                         RectangleF bounds;
-                        if (style == ValuePointSymbolStyle.Custom && p.Image != null && p.Image.Value != null)
+                        RenraNia.Drawing.XImageValue custom = p.CustomImage != null ? p.CustomImage : p.Image;
+                        if (style == ValuePointSymbolStyle.Custom && custom != null && custom.Value != null)
                         {
                             // A custom symbol is the point's own image, centred on the point.
                             bounds = new RectangleF(x - size / 2, y - size / 2, size, size);
-                            g.DrawImage(p.Image.Value, bounds);
+                            g.DrawImage(custom.Value, bounds);
                         }
                         else
                         {
@@ -905,6 +906,10 @@ namespace RenraNia.TemperatureChart
         /// </summary>
         private void DrawTitleLine(Graphics g, TitleLineInfo line, RectangleF rect, float titleWidth, PageLayout layout, Font font, StringFormat format, Pen pen)
         {
+            if (line.Font != null && line.Font.Value != null)
+            {
+                font = line.Font.Value;
+            }
             g.DrawRectangle(pen, rect.Left, rect.Top, rect.Width, rect.Height);
             RectangleF titleRect = new RectangleF(rect.Left, rect.Top, titleWidth, rect.Height);
             using (SolidBrush titleBrush = new SolidBrush(line.TitleColor))
