@@ -98,9 +98,9 @@ namespace RenraNia.TemperatureChart
         }
 
         /// <summary>
-        /// 文档是否已注册. No register code can be checked here (the code that validated it is
-        /// not part of this library), so every copy runs as an unregistered one, with or without a
-        /// code, and its pages carry the unregistered mark.
+        /// 文档是否已注册. The code that validated a register code is not part of this library,
+        /// so this answers as an unregistered copy does, with or without a code. None of the
+        /// chart's drawing in the code present depends on it.
         /// </summary>
         internal bool IsRegistered()
         {
