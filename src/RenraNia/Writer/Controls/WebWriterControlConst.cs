@@ -5,7 +5,8 @@ namespace RenraNia.Writer.Controls
 {
     /// <summary>
     /// 服务页面执行器使用的常量。HTTP 协议规定的头名称和取值照写；本产品自己的头名称、字段名、
-    /// 命令名和提示文本没有留下，各自取它的限定名（类名.字段名）为值。
+    /// 命令名和提示文本没有留下，各自取它的限定名（类名.字段名）为值，HTTP 头的名称取字段名
+    /// （HTTP 头名称中不能有点号，nginx 会丢弃这样的请求头）。
     /// </summary>
     [ComVisible(false)]
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -34,11 +35,11 @@ namespace RenraNia.Writer.Controls
         public const string ExpiresValue = "0";
 
         // 本产品自己的名称和文本（取限定名）
-        public const string HeaderOriginFallback = "WebWriterControlConst.HeaderOriginFallback";
-        public const string CrossDomainHeaderFlag = "WebWriterControlConst.CrossDomainHeaderFlag";
-        public const string HeaderCacheableCommand = "WebWriterControlConst.HeaderCacheableCommand";
+        public const string HeaderOriginFallback = "HeaderOriginFallback";
+        public const string CrossDomainHeaderFlag = "CrossDomainHeaderFlag";
+        public const string HeaderCacheableCommand = "HeaderCacheableCommand";
         public const string CacheableCommandValue = "WebWriterControlConst.CacheableCommandValue";
-        public const string StatusRequestHeaderName = "WebWriterControlConst.StatusRequestHeaderName";
+        public const string StatusRequestHeaderName = "StatusRequestHeaderName";
         public const string StatusRequestHeaderValue = "WebWriterControlConst.StatusRequestHeaderValue";
         public const string ClientOptionsFieldName = "WebWriterControlConst.ClientOptionsFieldName";
         public const string DraftDirectoryName = "WebWriterControlConst.DraftDirectoryName";
