@@ -498,7 +498,7 @@ namespace RenraNia.Writer.Controls
             {
                 return true;
             }
-            XFontValue.ClearCache();
+            XFontValue.z0zfk( 0 );
             XTextDocument.SetServicePageUrl( host.AbsoluteUri );
             host.IsServiceRequest = true;
             Stopwatch stopwatch = new Stopwatch();
