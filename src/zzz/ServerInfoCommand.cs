@@ -1,13 +1,8 @@
 using RenraNia.Writer;
-using RenraNia.Writer.Commands.Edits;
-using RenraNia.Writer.Commands.Terminals;
 using RenraNia.Writer.Dom;
 using RenraNia.Writer.Dom.Undo;
-using RenraNia.Writer.Rendering;
 using RenraNia.Writer.Security;
 using RenraNia.Writer.Serialization;
-using RenraNia.Writer.Style;
-using RenraNia.Writer.Utility;
 using System;
 using System.Diagnostics;
 using System.Reflection;
