@@ -72,7 +72,7 @@ namespace zzz
                 }
             }
             p0.z0jdk().ResponseWriteBinary(imageData);
-            p0.z0jdk().z0ldk(imageData);
+            p0.z0jdk().BinaryData = imageData;
 
         }// Sub
 
