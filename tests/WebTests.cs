@@ -23,6 +23,19 @@ namespace RenraNia.Writer.Tests
             // An unmatched request answers with the invalid-request message; the empty one does not.
             Assert.DoesNotContain("MessageInvalidRequest", response.Body);
         }
+
+        [Fact]
+        public void W2_ColourSwatchIsAPngOfThatColour()
+        {
+            // The colour swatch command is named by its type name (it gives no other name).
+            WebResponse response = WebSite.Request("ServicePage.aspx", "z0ZzZzehj=%23FF0000", null, null);
+            Assert.Equal(200, response.Status);
+            using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(new MemoryStream(response.Bytes)))
+            {
+                Assert.Equal(3, bmp.Width);
+                Assert.Equal(System.Drawing.Color.FromArgb(255, 0, 0).ToArgb(), bmp.GetPixel(1, 1).ToArgb());
+            }
+        }
     }
 
     /// <summary>
@@ -34,6 +47,7 @@ namespace RenraNia.Writer.Tests
         public int Status;
         public string ContentType;
         public string Body;
+        public byte[] Bytes;
     }
 
     /// <summary>
@@ -80,14 +94,14 @@ namespace RenraNia.Writer.Tests
     {
         public WebResponse Process(string page, string query, byte[] body, string contentType)
         {
-            StringWriter output = new StringWriter();
-            BodyWorkerRequest request = new BodyWorkerRequest(page, query, output, body, contentType);
+            BodyWorkerRequest request = new BodyWorkerRequest(page, query, new StringWriter(), body, contentType);
             HttpRuntime.ProcessRequest(request);
             request.Finished.WaitOne(60000);
             WebResponse response = new WebResponse();
             response.Status = request.Status;
             response.ContentType = request.ResponseContentType;
-            response.Body = output.ToString();
+            response.Bytes = request.Output.ToArray();
+            response.Body = Encoding.UTF8.GetString(response.Bytes);
             return response;
         }
 
@@ -107,6 +121,7 @@ namespace RenraNia.Writer.Tests
         public readonly System.Threading.ManualResetEvent Finished = new System.Threading.ManualResetEvent(false);
         public int Status = 200;
         public string ResponseContentType;
+        public readonly MemoryStream Output = new MemoryStream();
 
         public BodyWorkerRequest(string page, string query, TextWriter output, byte[] body, string contentType)
             : base(page, query, output)
@@ -156,6 +171,18 @@ namespace RenraNia.Writer.Tests
                 ResponseContentType = value;
             }
             base.SendKnownResponseHeader(index, value);
+        }
+
+        public override void SendResponseFromMemory(byte[] data, int length)
+        {
+            Output.Write(data, 0, length);
+        }
+
+        public override void SendResponseFromMemory(IntPtr data, int length)
+        {
+            byte[] bytes = new byte[length];
+            System.Runtime.InteropServices.Marshal.Copy(data, bytes, 0, length);
+            Output.Write(bytes, 0, length);
         }
 
         public override void EndOfRequest()
