@@ -27,8 +27,9 @@ namespace RenraNia.Writer.Tests
         [Fact]
         public void W2_ColourSwatchIsAPngOfThatColour()
         {
-            // The colour swatch command is named by its type name (it gives no other name).
-            WebResponse response = WebSite.Request("ServicePage.aspx", "z0ZzZzehj=%23FF0000", null, null);
+            // The colour swatch command (z0ZzZzehj) is named by the value of z0ZzZzabk.z0rsk.
+            string name = WebSite.StaticString("zzz.z0ZzZzabk", "z0rsk");
+            WebResponse response = WebSite.Request("ServicePage.aspx", HttpUtility.UrlEncode(name) + "=%23FF0000", null, null);
             Assert.Equal(200, response.Status);
             using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(new MemoryStream(response.Bytes)))
             {
@@ -64,6 +65,15 @@ namespace RenraNia.Writer.Tests
                 _Runner = (WebRunner)ApplicationHost.CreateApplicationHost(typeof(WebRunner), "/", CopySite());
             }
             return _Runner.Process(page, query, body == null ? null : Encoding.UTF8.GetBytes(body), contentType);
+        }
+
+        /// <summary>
+        /// The value of a static string field of the library (a command name is such a value).
+        /// </summary>
+        public static string StaticString(string typeName, string fieldName)
+        {
+            Type type = typeof(RenraNia.WebServerHost).Assembly.GetType(typeName, true);
+            return (string)type.GetField(fieldName, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).GetValue(null);
         }
 
         private static string CopySite()

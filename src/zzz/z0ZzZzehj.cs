@@ -10,7 +10,6 @@ using System.Drawing;
 using System.IO;
 using System.Web.SessionState;
 using RenraNia.Writer.Controls.Web;
-using RenraNia.WinForm;
 using System.Drawing.Imaging;
 using System.Security.Cryptography;
 
