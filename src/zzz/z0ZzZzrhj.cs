@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Web;
-using RenraNia.Web;
 using System.IO;
 using System.Resources;
 using RenraNia.Writer;

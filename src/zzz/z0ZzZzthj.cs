@@ -2,6 +2,7 @@ using System.Web;
 using System.Web.SessionState;
 using System.IO;
 using RenraNia.Writer;
+using RenraNia.Writer.Controls.Web;
 
 namespace zzz
 {

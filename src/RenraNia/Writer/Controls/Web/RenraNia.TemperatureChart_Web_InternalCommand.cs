@@ -38,7 +38,6 @@ namespace RenraNia.Writer.Controls.Web
         /// command.
         /// </summary>
         private bool iNeedLoadFormState = false;
-        private string CommandName = null;
         private string ConnectionString = null;
         internal int ExecuteState = 0;
 

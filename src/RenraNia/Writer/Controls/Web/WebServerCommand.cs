@@ -114,7 +114,23 @@ namespace RenraNia.Writer.Controls.Web
         /// </summary>
         public virtual string z0zp()
         {
-            return GetCommandTypeName();
+            return Name;
+        }
+
+        /// <summary>
+        /// 命令名称（没有指定时为类型名称）
+        /// </summary>
+        public virtual string Name
+        {
+            get { return GetCommandTypeName(); }
+        }
+
+        /// <summary>
+        /// 指定的命令名称，没有指定时为空
+        /// </summary>
+        public virtual string CommandName
+        {
+            get { return null; }
         }
 
         /// <summary>
@@ -192,6 +208,15 @@ namespace RenraNia.Writer.Controls.Web
         public virtual bool NeedCheck() { return true; }
         public virtual bool NeedGenerateContentWhenCommandExecuted() { return true; }
         public virtual string DoGetInnerPassword() { return null; }
+        public virtual bool Enabled { get { return false; } }
+        public virtual bool NeedLoadDocument { get { return true; } }
+        public virtual bool NeedLoadDocuments { get { return false; } }
+        public virtual bool NeedCheckLicense { get { return true; } }
+        public virtual bool NoWirteCopyRight { get { return false; } }
+        public virtual bool IsSaveAsFile { get { return false; } }
+        public virtual bool CanRequestSession { get { return false; } }
+        public virtual bool UseOriginalData { get { return false; } }
+        public virtual bool UsePostData { get { return false; } }
 
         #endregion
 
@@ -221,6 +246,16 @@ namespace RenraNia.Writer.Controls.Web
         protected bool IsCommandMatch(WebServerHost host, string name) { return z0zfk(host, name); }
         protected bool TestMyCommand(WebServerHost host, string name) { return z0zfk(host, name); }
         protected bool CheckPassword(WebServerHost host, string password) { return z0zfk(host, password); }
+        protected bool IsAccept(WebServerHost host, string name) { return z0zfk(host, name); }
+        protected bool Contain(WebServerHost host, string name) { return z0zfk(host, name); }
+
+        /// <summary>
+        /// 授权检查：命令要求检查授权而没有设置注册码（未注册的副本）时返回 true，命令不再执行
+        /// </summary>
+        protected bool CheckLicenseContains(WebServerCommandContext context)
+        {
+            return NeedCheckLicense && RenraNia.Writer.Dom.XTextDocument.HasRegisterCode() == false;
+        }
 
         /// <summary>
         /// 处理跨域的预检请求（OPTIONS）：它只需要执行器写出的跨域响应头，命令不再执行
