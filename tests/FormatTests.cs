@@ -1,0 +1,238 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+using RenraNia.RTF;
+using RenraNia.Writer.Dom;
+using RenraNia.Writer.Serialization;
+using Xunit;
+using zzz;
+
+namespace RenraNia.Writer.Tests
+{
+    /// <summary>
+    /// Each format saves a document with a paragraph, a table and an input field, and loads it
+    /// back through the format registry, as XTextDocument.Save/Load do for a host.
+    /// </summary>
+    public class FormatTests
+    {
+        static FormatTests()
+        {
+            // The host handler's type initializer registers the format handlers.
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(z0ZzZzmdj).TypeHandle);
+        }
+
+        private static XTextDocument BuildDocument()
+        {
+            XTextDocument doc = new XTextDocument();
+            doc.Body.Text = "Discharge summary";
+            XTextTableElement table = new XTextTableElement();
+            table.OwnerDocument = doc;
+            for (int c = 0; c < 2; c++)
+            {
+                XTextTableColumnElement column = table.CreateColumnInstance();
+                column.Width = 300;
+                table.Columns.Add(column);
+            }
+            for (int r = 0; r < 2; r++)
+            {
+                XTextTableRowElement row = table.CreateRowInstance();
+                table.Rows.Add(row);
+                for (int c = 0; c < 2; c++)
+                {
+                    XTextTableCellElement cell = table.CreateCellInstance();
+                    cell.Parent = row;
+                    row.Cells.Add(cell);
+                    cell.SetInnerText("R" + r + "C" + c);
+                }
+            }
+            doc.Body.AppendChildElement(table);
+            XTextInputFieldElement field = new XTextInputFieldElement();
+            field.ID = "patientName";
+            field.FieldSettings = new InputFieldSettings();
+            doc.Body.AppendChildElement(field);
+            field.SetInnerText("Ann Lee");
+            return doc;
+        }
+
+        /// <summary>
+        /// The registered handler of a class, found by its type name (the handler classes are
+        /// internal to the library).
+        /// </summary>
+        private static z0ZzZzfsj Handler(string typeName)
+        {
+            z0ZzZzfsj handler = z0ZzZzssj.z0ldk().FirstOrDefault(h => h.GetType().Name == typeName);
+            if (handler == null)
+            {
+                Type type = typeof(z0ZzZzfsj).Assembly.GetType("zzz." + typeName, true);
+                handler = (z0ZzZzfsj)Activator.CreateInstance(type, true);
+            }
+            return handler;
+        }
+
+        private static byte[] Save(XTextDocument doc, z0ZzZzfsj handler)
+        {
+            using (MemoryStream stream = new MemoryStream())
+            {
+                Assert.True(handler.z0ko(stream, doc, new ContentSerializeOptions()));
+                return stream.ToArray();
+            }
+        }
+
+        private static XTextDocument Load(byte[] data, z0ZzZzfsj handler)
+        {
+            XTextDocument doc = new XTextDocument();
+            using (MemoryStream stream = new MemoryStream(data))
+            {
+                Assert.True(doc.Load(stream, handler.Name));
+            }
+            return doc;
+        }
+
+        private static void AssertSameContent(XTextDocument expected, XTextDocument actual)
+        {
+            Assert.Contains("Discharge summary", actual.Text);
+            XTextTableElement table = (XTextTableElement)actual.GetElementsByType(typeof(XTextTableElement))[0];
+            Assert.Equal(2, table.NumOfRows);
+            Assert.Equal(2, table.NumOfColumns);
+            Assert.Equal("R1C1", table.GetCell(1, 1, true).Text);
+            XTextInputFieldElement field = (XTextInputFieldElement)actual.GetElementsByType(typeof(XTextInputFieldElement))[0];
+            Assert.Equal("patientName", field.ID);
+            Assert.Equal("Ann Lee", field.Text);
+            Assert.Equal(expected.Text, actual.Text);
+        }
+
+        private static void RoundTrip(string handlerType)
+        {
+            XTextDocument doc = BuildDocument();
+            z0ZzZzfsj handler = Handler(handlerType);
+            XTextDocument read = Load(Save(doc, handler), handler);
+            AssertSameContent(doc, read);
+        }
+
+        [Fact]
+        public void XmlSerializerFormatRoundTrips()
+        {
+            RoundTrip("z0ZzZzesj");
+        }
+
+        [Fact]
+        public void HandWrittenXmlFormatRoundTrips()
+        {
+            RoundTrip("z0ZzZzlnk");
+        }
+
+        [Fact]
+        public void InternalJsonFormatRoundTrips()
+        {
+            RoundTrip("z0ZzZzmmk");
+        }
+
+        [Fact]
+        public void PlainTextKeepsTheText()
+        {
+            XTextDocument doc = BuildDocument();
+            z0ZzZzfsj handler = Handler("z0ZzZzasj");
+            XTextDocument read = Load(Save(doc, handler), handler);
+            Assert.Equal(doc.Text.Replace("\r\n", "\n"), read.Text.Replace("\r\n", "\n"));
+        }
+
+        [Fact]
+        public void RtfOutputReadsAsRtfAndLoadsBack()
+        {
+            XTextDocument doc = BuildDocument();
+            z0ZzZzfsj handler = Handler("z0ZzZzysj");
+            byte[] data = Save(doc, handler);
+            string rtf = handler.z0ldk().GetString(data);
+            Assert.StartsWith("{\\rtf1", rtf);
+            RtfDomDocument parsed = new RtfDomDocument();
+            parsed.Load(new StringReader(rtf));
+            parsed.FixElements(parsed);
+            Assert.Contains("Discharge summary", parsed.Text);
+            Assert.Contains("Ann Lee", parsed.Text);
+            RtfDomTable table = (RtfDomTable)parsed.Elements.First(e => e is RtfDomTable);
+            Assert.Equal(2, table.Elements.Count);
+            Assert.Equal(2, table.Columns.Count);
+            XTextDocument read = Load(data, handler);
+            Assert.Contains("Discharge summary", read.Text);
+            Assert.Equal("R1C1", ((XTextTableElement)read.GetElementsByType(typeof(XTextTableElement))[0]).GetCell(1, 1, true).Text);
+        }
+
+        [Fact]
+        public void HtmlOutputReadsAsHtml()
+        {
+            XTextDocument doc = BuildDocument();
+            string html = doc.GetHtmlText();
+            Assert.Matches(new Regex("<html", RegexOptions.IgnoreCase), html);
+            Assert.Equal(1, Regex.Matches(html, "<table", RegexOptions.IgnoreCase).Count);
+            Assert.Equal(4, Regex.Matches(html, "<td", RegexOptions.IgnoreCase).Count);
+            Assert.Contains("Discharge summary", html);
+            Assert.Contains("Ann Lee", html);
+        }
+
+        [Fact]
+        public void PdfRendersWithPdftoppm()
+        {
+            XTextDocument doc = BuildDocument();
+            byte[] pdf = Save(doc, Handler("z0ZzZzpsj"));
+            Assert.Equal("%PDF-", Encoding.ASCII.GetString(pdf, 0, 5));
+            string dir = Path.Combine(Path.GetTempPath(), "formats-pdf-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string file = Path.Combine(dir, "doc.pdf");
+            File.WriteAllBytes(file, pdf);
+            ProcessStartInfo start = new ProcessStartInfo("pdftoppm", "-png -r 50 \"" + file + "\" \"" + Path.Combine(dir, "page") + "\"");
+            start.UseShellExecute = false;
+            start.RedirectStandardError = true;
+            using (Process process = Process.Start(start))
+            {
+                string errors = process.StandardError.ReadToEnd();
+                process.WaitForExit();
+                Assert.True(process.ExitCode == 0, errors);
+            }
+            Assert.NotEmpty(Directory.GetFiles(dir, "page*.png"));
+        }
+
+        [Fact]
+        public void OdtImportReadsParagraphAndTable()
+        {
+            const string content =
+                "<?xml version=\"1.0\" encoding=\"UTF-8\"?>" +
+                "<office:document-content xmlns:office=\"urn:oasis:names:tc:opendocument:xmlns:office:1.0\" " +
+                "xmlns:text=\"urn:oasis:names:tc:opendocument:xmlns:text:1.0\" " +
+                "xmlns:table=\"urn:oasis:names:tc:opendocument:xmlns:table:1.0\" office:version=\"1.2\">" +
+                "<office:body><office:text>" +
+                "<text:p>Discharge summary</text:p>" +
+                "<table:table table:name=\"T1\"><table:table-column table:number-columns-repeated=\"2\"/>" +
+                "<table:table-row><table:table-cell><text:p>R0C0</text:p></table:table-cell><table:table-cell><text:p>R0C1</text:p></table:table-cell></table:table-row>" +
+                "<table:table-row><table:table-cell><text:p>R1C0</text:p></table:table-cell><table:table-cell><text:p>R1C1</text:p></table:table-cell></table:table-row>" +
+                "</table:table>" +
+                "</office:text></office:body></office:document-content>";
+            byte[] odt;
+            using (MemoryStream stream = new MemoryStream())
+            {
+                using (ZipArchive zip = new ZipArchive(stream, ZipArchiveMode.Create, true))
+                {
+                    ZipArchiveEntry mimetype = zip.CreateEntry("mimetype", CompressionLevel.NoCompression);
+                    using (StreamWriter writer = new StreamWriter(mimetype.Open(), new UTF8Encoding(false)))
+                    {
+                        writer.Write("application/vnd.oasis.opendocument.text");
+                    }
+                    ZipArchiveEntry entry = zip.CreateEntry("content.xml");
+                    using (StreamWriter writer = new StreamWriter(entry.Open(), new UTF8Encoding(false)))
+                    {
+                        writer.Write(content);
+                    }
+                }
+                odt = stream.ToArray();
+            }
+            XTextDocument read = Load(odt, Handler("OdtFileSerializer"));
+            Assert.Contains("Discharge summary", read.Text);
+            XTextTableElement table = (XTextTableElement)read.GetElementsByType(typeof(XTextTableElement))[0];
+            Assert.Equal(2, table.NumOfRows);
+            Assert.Equal("R1C1", table.GetCell(1, 1, true).Text);
+        }
+    }
+}
