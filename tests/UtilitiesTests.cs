@@ -9,6 +9,9 @@ using RenraNia.Data;
 using RenraNia.Data.CSV;
 using RenraNia.Expression;
 using RenraNia.Script;
+using RenraNia.Design;
+using System.Reflection;
+using System.Windows.Forms;
 using RenraNia.Writer.Script;
 using Xunit;
 using S = RenraNia.Expression.ExpressionStrings;
@@ -264,6 +267,140 @@ namespace RenraNia.Writer.Tests
             string[] lines = errors.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
             Assert.Equal(2, lines.Length);
             Assert.NotEqual(lines[0], lines[1]);      // compile and runtime errors use their own formats
+        }
+
+        // ---------- U7: reflection tree view ----------
+
+        [Fact]
+        public void U7_TypesFilledIntoNamespaceNodesWithTheirIcons()
+        {
+            var root = new TreeNode("root");
+            var map = DCReflectionTreeViewHelper.FillTypeNodes(root,
+                new[] { typeof(DCExpression), typeof(EnumExpressionToken), typeof(IDCExpressionContext), typeof(DataTableHelper) }, true);
+            Assert.Equal(new[] { "RenraNia.Data", "RenraNia.Expression" }, new[] { root.Nodes[0].Text, root.Nodes[1].Text });
+            Assert.Equal(3, root.Nodes[1].Nodes.Count);
+            Assert.Same(map[typeof(DCExpression)].Parent, root.Nodes[1]);
+            int enumIndex = DCReflectionTreeViewHelper.GetImageIndex(typeof(EnumExpressionToken));
+            Assert.Equal(enumIndex, map[typeof(EnumExpressionToken)].ImageIndex);
+            Assert.NotEqual(enumIndex, map[typeof(DCExpression)].ImageIndex);
+            // every image index given has its icon; an unknown object has none
+            var icon = DCReflectionTreeViewHelper.GetIcon(enumIndex);
+            Assert.Equal(16, icon.Width);
+            Assert.Equal(-1, DCReflectionTreeViewHelper.GetImageIndex("text"));
+            Assert.Throws<ArgumentOutOfRangeException>(() => DCReflectionTreeViewHelper.GetIcon(-1));
+        }
+
+        [Fact]
+        public void MethodComparerOrdersOverloadsByParameterText()
+        {
+            MethodInfo[] methods = typeof(string).GetMethods();
+            var indexOf = Array.FindAll(methods, m => m.Name == "IndexOf");
+            Array.Sort(indexOf, new DCMethodNameComparer());
+            for (int i = 1; i < indexOf.Length; i++)
+            {
+                string a = DesignUtils.GetParameterCSharpString(indexOf[i - 1].GetParameters(), true);
+                string b = DesignUtils.GetParameterCSharpString(indexOf[i].GetParameters(), true);
+                Assert.True(string.Compare(a, b) <= 0, a + " / " + b);
+            }
+            Assert.Equal("char value, int startIndex",
+                DesignUtils.GetParameterCSharpString(typeof(string).GetMethod("IndexOf", new[] { typeof(char), typeof(int) }).GetParameters(), true));
+        }
+
+        // ---------- U3: HtmlDom nodes written as XML (the node classes are internal) ----------
+
+        private static readonly Assembly Lib = typeof(DCExpression).Assembly;
+
+        private static object Node(string kind)
+        {
+            return Activator.CreateInstance(Lib.GetType("HtmlDom." + kind), true);
+        }
+
+        private static object Call(object target, string method, params object[] args)
+        {
+            foreach (MethodInfo m in target.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+            {
+                if (m.Name == method && m.GetParameters().Length == args.Length)
+                {
+                    return m.Invoke(target, args);
+                }
+            }
+            throw new MissingMethodException(method);
+        }
+
+        private static object Text(string text)
+        {
+            object node = Node("HtmlTextElement");
+            Call(node, "SetText", text);
+            return node;
+        }
+
+        private static string Xml(object node)
+        {
+            var sw = new StringWriter();
+            using (var w = System.Xml.XmlWriter.Create(sw, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = true, ConformanceLevel = System.Xml.ConformanceLevel.Fragment }))
+            {
+                Call(node, "WriteTo", w);
+            }
+            return sw.ToString();
+        }
+
+        private static void Settings(bool convert, bool keep)
+        {
+            object settings = Lib.GetType("HtmlDom.HtmlWriterSettings").GetMethod("GetCurrent").Invoke(null, null);
+            settings.GetType().GetProperty("ConvertComments").SetValue(settings, convert);
+            settings.GetType().GetProperty("KeepConvertedComments").SetValue(settings, keep);
+        }
+
+        [Fact]
+        public void U3_HtmlDomNodesWrittenAsXml()
+        {
+            Lib.GetType("HtmlDom.HtmlAttributeList").GetField("LowerCaseNames").SetValue(null, true);
+            Settings(false, false);
+            object section = Node("HtmlSectionElement");
+            Call(Call(section, "GetAttributes"), "SetValue", "ID", "s1");
+            object pre = Node("HtmlPreElement");
+            Assert.Equal(true, Call(pre, "AcceptChild", Text("  a<b")));
+            object list = Node("HtmlListElement");
+            object item = Node("HtmlListItemElement");
+            Call(item, "SetText", "one");
+            Assert.Equal(true, Call(list, "AcceptChild", item));
+            Assert.Equal(false, Call(list, "AcceptChild", Text("x")));   // a list holds list items only
+            object comment = Node("HtmlCommentElement");
+            Call(comment, "SetValue", "a--b");
+            foreach (object child in new[] { pre, list, comment, Node("HtmlLineBreakElement") })
+            {
+                Assert.Equal(true, Call(section, "AcceptChild", child));
+            }
+            Assert.Equal("<section id=\"s1\"><pre>  a&lt;b</pre><ul><li>one</li></ul><!--EscapedPrefixa- -b--><br /></section>", Xml(section));
+        }
+
+        [Fact]
+        public void ConvertedCommentsAreKeptAsCDataOrDropped()
+        {
+            object comment = Node("HtmlCommentElement");
+            Call(comment, "SetValue", "a--b");
+            try
+            {
+                Settings(true, true);
+                Assert.Equal("<ElementName><![CDATA[a--bSuffix]]></ElementName>", Xml(comment));
+                Settings(true, false);
+                Assert.Equal("", Xml(comment));
+            }
+            finally
+            {
+                Settings(false, false);
+            }
+        }
+
+        [Fact]
+        public void PreRefusesLeadingBlankTextOnlyWhileTold()
+        {
+            object pre = Node("HtmlPreElement");
+            Call(pre, "SetAcceptBlankText", false);
+            Assert.Equal(false, Call(pre, "AcceptChild", Text("   ")));
+            Assert.Equal(true, Call(pre, "AcceptChild", Text("x")));
+            Assert.Equal(true, Call(pre, "AcceptChild", Text("   ")));   // accepting a child turned it back on
+            Assert.Equal("<pre>x   </pre>", Xml(pre));
         }
 
         // ---------- U5: zip ----------

@@ -582,6 +582,75 @@ namespace RenraNia.TemperatureChart
             return _Scales != null && _Scales.Count > 0;
         }
 
+        private UpAndDownTextType _UpAndDownTextType = UpAndDownTextType.None;
+        /// <summary>
+        /// 数值升降的文本显示方式
+        /// </summary>
+        [XmlAttribute]
+        [DefaultValue(UpAndDownTextType.None)]
+        public UpAndDownTextType UpAndDownTextType
+        {
+            get { return _UpAndDownTextType; }
+            set { _UpAndDownTextType = value; }
+        }
+
+        private DCExtendGridLineType _ExtendGridLineType = DCExtendGridLineType.None;
+        /// <summary>
+        /// 网格线的延伸方式
+        /// </summary>
+        [XmlAttribute]
+        [DefaultValue(DCExtendGridLineType.None)]
+        public DCExtendGridLineType ExtendGridLineType
+        {
+            get { return _ExtendGridLineType; }
+            set { _ExtendGridLineType = value; }
+        }
+
+        private RenraNia.Drawing.XFontValue _Font = null;
+        /// <summary>
+        /// 字体，为空时使用文档的字体
+        /// </summary>
+        [DefaultValue(null)]
+        public RenraNia.Drawing.XFontValue Font
+        {
+            get { return _Font; }
+            set { _Font = value; }
+        }
+
+        private RenraNia.Drawing.XFontValue _ValueFont = null;
+        /// <summary>
+        /// 数值字体，为空时使用本行的字体
+        /// </summary>
+        [DefaultValue(null)]
+        public RenraNia.Drawing.XFontValue ValueFont
+        {
+            get { return _ValueFont; }
+            set { _ValueFont = value; }
+        }
+
+        private DateTimePrecisionMode _InputTimePrecision = DateTimePrecisionMode.NoLimited;
+        /// <summary>
+        /// 输入时间的精度
+        /// </summary>
+        [XmlAttribute]
+        [DefaultValue(DateTimePrecisionMode.NoLimited)]
+        public DateTimePrecisionMode InputTimePrecision
+        {
+            get { return _InputTimePrecision; }
+            set { _InputTimePrecision = value; }
+        }
+
+        private ValuePointDataSourceInfo _DataSource = null;
+        /// <summary>
+        /// 数据源信息
+        /// </summary>
+        [DefaultValue(null)]
+        public ValuePointDataSourceInfo DataSource
+        {
+            get { return _DataSource; }
+            set { _DataSource = value; }
+        }
+
         private string _Value = null;
 
         /// <summary>
@@ -669,6 +738,10 @@ namespace RenraNia.TemperatureChart
         public TitleLineInfo Clone()
         {
             TitleLineInfo info = (TitleLineInfo)this.MemberwiseClone();
+            if (_Font != null)
+            {
+                info._Font = _Font.Clone();
+            }
             if (_Scales != null)
             {
                 info._Scales = _Scales.Clone();
