@@ -57,7 +57,7 @@ namespace RenraNia.Writer.Dom
             }
             if (string.IsNullOrEmpty(format))
             {
-                format = z0ZzZzssj.z0ldk().GetFormatNameByExtension(Path.GetExtension(fileName));
+                format = z0ZzZzssj.z0ldk().z0zfk(fileName);
             }
             using (FileStream stream = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read))
             {
@@ -348,7 +348,7 @@ namespace RenraNia.Writer.Dom
             }
             if (string.IsNullOrEmpty(format))
             {
-                format = z0ZzZzssj.z0ldk().GetFormatNameByExtension(Path.GetExtension(fileName));
+                format = z0ZzZzssj.z0ldk().z0zfk(fileName);
             }
             using (FileStream stream = new FileStream(fileName, FileMode.Create, FileAccess.Write))
             {
@@ -479,11 +479,21 @@ namespace RenraNia.Writer.Dom
         #region texts in a format
 
         /// <summary>
-        /// The format name of the RTF handler.
+        /// The name the RTF handler is registered under.
         /// </summary>
         private static string RTFFormatName
         {
-            get { return z0ZzZzzdj.z0kdk().z0wc() == null ? null : z0ZzZzssj.z0ldk().GetFormatNameByExtension(".rtf"); }
+            get
+            {
+                foreach (z0ZzZzfsj handler in z0ZzZzssj.z0ldk())
+                {
+                    if (handler is z0ZzZzysj)
+                    {
+                        return handler.Name;
+                    }
+                }
+                throw new NotSupportedException(typeof(z0ZzZzysj).Name);
+            }
         }
 
         /// <summary>
