@@ -306,6 +306,7 @@ namespace RenraNia.Writer.Dom
         internal void z0zfk(string description) { this._Description = description; }
         internal void z0ldk_jiejie20250110151206(DateTime lastModifiedTime) { this._LastModifiedTime = lastModifiedTime; }
         internal void z0ldk_jiejie20250110151206(string title) { this._Title = title; }
+        internal void z0ldk_caldavel20250110151206(string title) { this._Title = title; }
 
         public DocumentInfo Clone()
         {

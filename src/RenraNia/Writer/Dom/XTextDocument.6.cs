@@ -614,5 +614,35 @@ namespace RenraNia.Writer.Dom
         }
 
         #endregion
+
+        #region saving helpers
+
+        /// <summary>
+        /// An estimate in characters of the saved content, for sizing the output buffer: a
+        /// fixed part for the document frame and settings plus a share for each element.
+        /// </summary>
+        internal int z0swk()
+        {
+            int count = 0;
+            foreach (XTextElement element in this.GetAllElements())
+            {
+                count++;
+            }
+            return 4096 + count * 64;
+        }
+
+        /// <summary>Repeated images are stored once when saving (DetectRepeatImageForSave).</summary>
+        internal bool z0xtk()
+        {
+            return this.DetectRepeatImageForSave;
+        }
+
+        /// <summary>The base address (BaseUrl).</summary>
+        internal string z0rak()
+        {
+            return this.BaseUrl;
+        }
+
+        #endregion
     }
 }
