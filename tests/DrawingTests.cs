@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using RenraNia.Common;
+using RenraNia.Printing;
 using TrueTypeFonts;
 using Xunit;
 
@@ -59,6 +61,66 @@ namespace RenraNia.Writer.Tests
             }
             // The minimal subset carries no character map.
             Assert.Null(read.Cmap);
+        }
+            [Fact]
+        public void EncodedTextSubsetsToAFontHoldingItsGlyphs()
+        {
+            byte[] data = File.ReadAllBytes(FontPath);
+            FontFile font = new FontFile(data);
+            using (ShapedTextEncoder encoder = new ShapedTextEncoder(font, new FontStream(data)))
+            {
+                EncodedText text = encoder.Encode("Hi\u200B!", TextEncodeOptions.None);
+
+                IList<Glyph> glyphs = text.GlyphRun.Glyphs;
+                Assert.Equal(3, glyphs.Count);
+                Assert.All(glyphs, g => Assert.NotEqual(0, g.Id));
+                Assert.Equal("H", text.ToUnicode[glyphs[0].Id]);
+                Assert.Equal(font.GetAdvanceWidth(glyphs[2].Id), glyphs[2].Width);
+
+                TrueTypeFont subset = new TrueTypeFont(font.CreateSubset(text.ToUnicode));
+                Assert.All(glyphs, g => Assert.NotEmpty(subset.Glyf.GetGlyph(g.Id)));
+            }
+        }
+
+        [Fact]
+        public void KerningOptionOffsetsTheSecondGlyphOfAKernedPair()
+        {
+            byte[] data = File.ReadAllBytes(FontPath);
+            FontFile font = new FontFile(data);
+            using (ShapedTextEncoder encoder = new ShapedTextEncoder(font, new FontStream(data)))
+            {
+                IList<Glyph> plain = encoder.Encode("AV", TextEncodeOptions.None).GlyphRun.Glyphs;
+                IList<Glyph> kerned = encoder.Encode("AV", TextEncodeOptions.Kerning).GlyphRun.Glyphs;
+
+                short pair = font.GetKerningTable().GetValue(plain[0].Id, plain[1].Id);
+                Assert.True(pair < 0);
+                Assert.Equal(0d, plain[1].Offset);
+                Assert.Equal(-pair * 1000d / font.UnitsPerEm, kerned[1].Offset, 6);
+            }
+        }
+            [Fact]
+        public void PageSettingsTextLoadsBackAndHidesHeaderFooterOnListedPages()
+        {
+            XPageSettings settings = new XPageSettings();
+            settings.Landscape = true;
+            settings.LeftMargin = 55;
+            settings.PaperKind = System.Drawing.Printing.PaperKind.A5;
+            settings.PageIndexsForHideHeaderFooter = "0,2-3";
+            settings.DocumentGridLine = new DCGridLineInfo { Enable = true, GridNumInOnePage = 10 };
+
+            XPageSettings read = new XPageSettings();
+            read.LoadXml(settings.ToXml());
+
+            Assert.True(read.Landscape);
+            Assert.Equal(55, read.LeftMargin);
+            Assert.Equal(System.Drawing.Printing.PaperKind.A5, read.PaperKind);
+            Assert.False(read.ShowHeaderFooter(0));
+            Assert.True(read.ShowHeaderFooter(1));
+            Assert.False(read.ShowHeaderFooter(3));
+            // Ten grid lines share the body of the landscape page: paper width less top and
+            // bottom margins, in document units (1/300 inch).
+            read.DocumentGridLine.RefreshRuntimeSettings(read, System.Drawing.GraphicsUnit.Document, null);
+            Assert.Equal((827 - 100 - 100) * 3f / 10f, read.DocumentGridLine.Step, 3);
         }
     }
 }

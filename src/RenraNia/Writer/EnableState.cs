@@ -4,13 +4,22 @@ using System.Runtime.InteropServices;
 namespace RenraNia.Writer
 {
     /// <summary>
-    /// 启用状态
+    /// Whether a feature is on, off or left to its default
     /// </summary>
     [ComVisible(true)]
     public enum EnableState
     {
+        /// <summary>
+        /// Default
+        /// </summary>
         Default = 0,
+        /// <summary>
+        /// Enabled
+        /// </summary>
         Enabled = 1,
-        Disabled = 2,
+        /// <summary>
+        /// Disabled
+        /// </summary>
+        Disabled = 2
     }
 }

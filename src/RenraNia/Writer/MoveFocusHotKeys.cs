@@ -4,14 +4,26 @@ using System.Runtime.InteropServices;
 namespace RenraNia.Writer
 {
     /// <summary>
-    /// 移动焦点的快捷键
+    /// Key that moves the focus from one field or cell to the next
     /// </summary>
     [ComVisible(true)]
     public enum MoveFocusHotKeys
     {
-        None = 0,
-        Default = 1,
+        /// <summary>
+        /// Default
+        /// </summary>
+        Default = 0,
+        /// <summary>
+        /// None
+        /// </summary>
+        None = 1,
+        /// <summary>
+        /// Tab
+        /// </summary>
         Tab = 2,
-        Enter = 3,
+        /// <summary>
+        /// Enter
+        /// </summary>
+        Enter = 3
     }
 }

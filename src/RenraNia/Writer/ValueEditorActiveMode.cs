@@ -4,20 +4,47 @@ using System.Runtime.InteropServices;
 namespace RenraNia.Writer
 {
     /// <summary>
-    /// 数值编辑器的激活方式（可组合）
+    /// When the value editor of a field opens; the modes combine
     /// </summary>
-    [ComVisible(true)]
     [Flags]
+    [ComVisible(true)]
     public enum ValueEditorActiveMode
     {
+        /// <summary>
+        /// Never
+        /// </summary>
         None = 0,
-        F2 = 1,
-        Enter = 2,
-        GotFocus = 4,
-        MouseClick = 8,
-        MouseDblClick = 16,
-        MouseRightClick = 32,
-        Program = 64,
-        Default = 0x51,
+        /// <summary>
+        /// As the document's options say
+        /// </summary>
+        Default = 1,
+        /// <summary>
+        /// When a program asks for it
+        /// </summary>
+        Program = 2,
+        /// <summary>
+        /// On the F2 key
+        /// </summary>
+        F2 = 4,
+        /// <summary>
+        /// On the Enter key
+        /// </summary>
+        Enter = 8,
+        /// <summary>
+        /// When the field gets the focus
+        /// </summary>
+        GotFocus = 16,
+        /// <summary>
+        /// On a mouse click
+        /// </summary>
+        MouseClick = 32,
+        /// <summary>
+        /// On a mouse double click
+        /// </summary>
+        MouseDblClick = 64,
+        /// <summary>
+        /// On a right mouse click
+        /// </summary>
+        MouseRightClick = 128
     }
 }
