@@ -219,7 +219,7 @@ namespace RenraNia.Writer.Commands
 		/// <param name="eargs">事件参数</param>
 		/// <param name="cmdArgs">命令参数</param>
 		public static void ApplyElementPropertiesResult(
-			Commands.ElementPropertiesEditEventArgs eargs,
+			ElementPropertiesEditEventArgs eargs,
 			WriterCommandEventArgs cmdArgs)
 		{
 			if (eargs == null)
