@@ -118,7 +118,7 @@ namespace RenraNia.Writer.Controls
         /// </summary>
         private WebWriterControl PageHost
         {
-            get { return z0hsk; }
+            get { return host; }
         }
 
         /// <summary>

@@ -448,7 +448,7 @@ namespace RenraNia.Writer.Controls
                 z0gsk = null;
             }
             z0uak = null;
-            z0hsk = null;
+            host = null;
         }
     }
 }
