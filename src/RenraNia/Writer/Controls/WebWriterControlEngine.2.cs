@@ -426,7 +426,7 @@ namespace RenraNia.Writer.Controls
             }
             if (isPostBack && this.GetOptions().GetUseViewState() && this.GetDataSource() != null)
             {
-                string Data = this.z0kqk.RqeuestFormString(this.GetSessionDataKey());
+                string Data = this._ServerHost.RqeuestFormString(this.GetSessionDataKey());
                 if (Data != null && this.GetOptions().TransformUseBase64)
                 {
                     byte[] xmlContent = Convert.FromBase64String(Data);
@@ -441,7 +441,7 @@ namespace RenraNia.Writer.Controls
                         {
                             opt |= WebWriterControlLoadDocumentOptions.DoubleCompressWhitespace;
                         }
-                        XTextDocumentList docs = this.CreateDocuments(Data, UrlHelper.GetBaseUrl(this.z0kqk.AbsoluteUri), false, null);
+                        XTextDocumentList docs = this.CreateDocuments(Data, UrlHelper.GetBaseUrl(this._ServerHost.AbsoluteUri), false, null);
                         this.CurrentDocumentIndex = docs.CurrentDocumentIndex;
                         this.Documents = docs;
                     }
@@ -491,7 +491,7 @@ namespace RenraNia.Writer.Controls
         {
             if (z0rsk == null)
             {
-                lock (z0esk)
+                lock (_SyncRoot)
                 {
                     byte[] bs = LogoImageProvider.GetCustomLogoBytes();
                     if (bs != null && bs.Length != 0)

@@ -439,7 +439,7 @@ namespace RenraNia.Writer.Controls
             }
             z0vak = null;
             z0qak = null;
-            z0kqk = null;
+            _ServerHost = null;
             z0usk = null;
             // Nulling after Dispose means a second call skips this member.
             if(z0gsk != null)
@@ -447,7 +447,7 @@ namespace RenraNia.Writer.Controls
                 z0gsk.Dispose();
                 z0gsk = null;
             }
-            z0uak = null;
+            _Options = null;
             host = null;
         }
     }

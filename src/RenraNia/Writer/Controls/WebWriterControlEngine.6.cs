@@ -97,21 +97,21 @@ namespace RenraNia.Writer.Controls
             options.WriterControlWebServiceUrl = this.z0ldk();
             options.z0fdk(z0wdk());
             info.z0ldk(options);
-            // When z0kqk is null, the charset and session timeout keep whatever defaults info
+            // When _ServerHost is null, the charset and session timeout keep whatever defaults info
             // already has.
-            if (z0kqk != null)
+            if (_ServerHost != null)
             {
-                info.z0odk().z0zfk(z0kqk.ResponseCharset());
+                info.z0odk().z0zfk(_ServerHost.ResponseCharset());
             }
             info.z0odk().CommentVisible = z0mdk();
-            if (z0kqk != null)
+            if (_ServerHost != null)
             {
-                info.z0odk().SessionTimeout = z0kqk.SessionTimeout();
+                info.z0odk().SessionTimeout = _ServerHost.SessionTimeout();
             }
             info.CurrentDocumentIndex = CurrentDocumentIndex;
-            if (z0kqk != null)
+            if (_ServerHost != null)
             {
-                z0kqk.z0edk = info;
+                _ServerHost.z0edk = info;
             }
             info.z0ldk(this.DocumentOptions);
             info.z0ldk(this.DocumentOptions);
@@ -279,13 +279,13 @@ namespace RenraNia.Writer.Controls
             {
                 // The getter never returns null. Assigning null makes the next read create fresh
                 // default options.
-                if (z0uak == null)
-                    z0uak = new WebWriterControlOptions();
-                return z0uak;
+                if (_Options == null)
+                    _Options = new WebWriterControlOptions();
+                return _Options;
             }
             set
             {
-                z0uak = value;
+                _Options = value;
             }
         }
 
@@ -315,9 +315,9 @@ namespace RenraNia.Writer.Controls
         private WebWriterControlOptions GetOptions()
         {
             // Uses the same backing field as Options, so both see the same object.
-            if (z0uak == null)
-                z0uak = new WebWriterControlOptions();
-            return z0uak;
+            if (_Options == null)
+                _Options = new WebWriterControlOptions();
+            return _Options;
         }
 
         /// <summary>

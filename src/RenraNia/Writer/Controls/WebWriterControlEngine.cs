@@ -69,7 +69,7 @@ namespace RenraNia.Writer.Controls
         [ThreadStatic]
         internal static bool OutputCompleted;
 
-        private static readonly object _SyncRoot;
+        private static readonly object _SyncRoot = new object();
 
         private static string _ScriptResourceString;
 
