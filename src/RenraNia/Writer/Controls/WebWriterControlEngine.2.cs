@@ -53,7 +53,7 @@ namespace RenraNia.Writer.Controls
                     bool refreshFlag = (value != null && value.Count > 0);
                     if (refreshFlag)
                     {
-                        this.z0tsk = false;
+                        this._DocumentsModified = false;
                     }
                     z0hak = value;
                 }
@@ -368,7 +368,7 @@ namespace RenraNia.Writer.Controls
             {
                 throw new ArgumentNullException(EngineStrings.ReaderArgumentName);
             }
-            this.z0tsk = false;
+            this._DocumentsModified = false;
             if (Document == null)
             {
                 Document = new XTextDocument();
@@ -432,7 +432,7 @@ namespace RenraNia.Writer.Controls
                     byte[] xmlContent = Convert.FromBase64String(Data);
                     Data = System.Text.Encoding.UTF8.GetString(xmlContent);
                 }
-                if (Data != null && Data.Length > 0 && this.z0tsk)
+                if (Data != null && Data.Length > 0 && this._DocumentsModified)
                 {
                     if (this.GetOptions().GetTransformMode() == TransformContentMode.DocumentsXml)
                     {

@@ -80,8 +80,8 @@ namespace RenraNia.Writer.Controls
                 {
                     if (value != null)
                     {
-                        // Loading or assigning a new document always resets z0tsk.
-                        z0tsk = false;
+                        // Loading or assigning a new document always resets _DocumentsModified.
+                        _DocumentsModified = false;
                         this.Documents = new XTextDocumentList(value);
                     }
                     else
@@ -105,7 +105,7 @@ namespace RenraNia.Writer.Controls
             {
                 throw new ArgumentNullException( "stream" );
             }
-            z0tsk = false;
+            _DocumentsModified = false;
             if (this.Document == null)
             {
                 // When z0rdk() is null, the assignment goes through the setter, which wraps the

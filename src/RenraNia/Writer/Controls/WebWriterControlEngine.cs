@@ -78,7 +78,7 @@ namespace RenraNia.Writer.Controls
         private string _ClientID;
 
         [ThreadStatic]
-        internal static WebWriterControlOptions CurrentOptions;
+        internal static WebWriterControlOptions z0isk;
 
         private static readonly string[] EscapeChar;
 
@@ -103,7 +103,7 @@ namespace RenraNia.Writer.Controls
 
         private static bool _ResourcesLoaded;
 
-        private XTextDocumentList _LastDocuments;
+        private XTextDocumentList z0hak;
 
         private static string _CABFileName;
 

@@ -151,7 +151,7 @@ namespace RenraNia.Writer.Controls.Web
                     else
                     {
                         documents = WebWriterControlEngine.z0zfk(context.Request, null, false, null);
-                        options = WebWriterControlEngine.EngineOptions;
+                        options = WebWriterControlEngine.z0isk;
                         if (documents == null || documents.Count <= 0 || (allSubDocuments == false && filenameArray.Length == 0))
                         {
                             message = WebServerMessages.NoDocument;

@@ -170,14 +170,14 @@ namespace RenraNia.Writer.Controls.Web
                     e.Page, documentText, true, configOptionsHandler );
                 if ( documents == null
                     || documents.Count == 0
-                    || RenraNia.Writer.Controls.WebWriterControlEngine.WriterControlOptionsInstance == null )
+                    || RenraNia.Writer.Controls.WebWriterControlEngine.z0isk == null )
                 {
                     e.Page.ResponseWrite( WebConstants.NoDocumentMessage );
                 }
                 else
                 {
-                    RenraNia.Writer.Controls.WebWriterControlOptions options = RenraNia.Writer.Controls.WebWriterControlEngine.WriterControlOptionsInstance;
-                    RenraNia.Writer.Controls.WebWriterControlEngine.WriterControlOptionsInstance = null;
+                    RenraNia.Writer.Controls.WebWriterControlOptions options = RenraNia.Writer.Controls.WebWriterControlEngine.z0isk;
+                    RenraNia.Writer.Controls.WebWriterControlEngine.z0isk = null;
                     options.PrintSpecifyPageIndexsString = e.Page.RequestQueryString( WebParameterNames.PageIndexs );
                     XTextDocument doc = documents[ 0 ];
                     if ( options.DocumentOptions != null )
