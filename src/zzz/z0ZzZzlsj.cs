@@ -1,0 +1,27 @@
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+
+namespace zzz
+{
+    /// <summary>
+    /// Shared helpers. This part holds the URL helper the service commands use.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never), ComVisible(false)]
+    internal static partial class z0ZzZzlsj
+    {
+        /// <summary>
+        /// 去掉地址中的查询字符串和锚点（"?" 或 "#" 及其后的部分）；空地址原样返回
+        /// </summary>
+        /// <param name="url">地址</param>
+        /// <returns>不带查询字符串的地址</returns>
+        internal static string z0sdk(string url)
+        {
+            if (url == null)
+            {
+                return null;
+            }
+            int index = url.IndexOfAny(new char[] { '?', '#' });
+            return index >= 0 ? url.Substring(0, index) : url;
+        }
+    }
+}
