@@ -119,7 +119,7 @@ namespace RenraNia.Writer
 					// finally block still clears Net20InitThread.
 					try
 					{
-						new WriterRuntimeInitForNet20();
+						new WriterRuntimeInit();
 					}
 					catch (System.TypeInitializationException)
 					{
@@ -161,10 +161,10 @@ namespace RenraNia.Writer
 				return;
 			}
 			_Started = true;
-			BackgroundThreadHelper.Start("WriterRuntimeInitForWeb", () =>
+			BackgroundThreadHelper.Start("WriterRuntimeInit", () =>
 			{
-				AppToolkit.InitializingType = typeof(WriterRuntimeInitForWeb);
-				WriterRuntimeInitForWeb.Init();
+				AppToolkit.InitializingType = typeof(WriterRuntimeInit);
+				WriterRuntimeInit.Init();
 				AppToolkit.InitializingType = null;
 			});
 		}
@@ -190,7 +190,7 @@ namespace RenraNia.Writer
 		{
 			if (IsForWeb() == false)
 			{
-				WriterRuntimeInitForWeb.Init();
+				WriterRuntimeInit.Init();
 			}
 		}
 
