@@ -161,7 +161,7 @@ namespace RenraNia.Writer
 				return;
 			}
 			_Started = true;
-			BackgroundThreadHelper.Start("WriterRuntimeInit", () =>
+			BackgroundThreadHelper.Start("WriterRuntimeInitForWeb", () =>
 			{
 				AppToolkit.InitializingType = typeof(WriterRuntimeInit);
 				WriterRuntimeInit.Init();
