@@ -1,0 +1,16 @@
+namespace RenraNia.Writer.Controls.Web
+{
+    /// <summary>
+    /// The strings of the web commands named by their use. Their text is hidden and not in the
+    /// code base, so each holds its own qualified name, an opaque key that stays distinct and
+    /// stable; characters are opaque private-use characters.
+    /// </summary>
+    internal static class WebServerMessages
+    {
+        internal const string BackupFinished = "WebServerMessages.BackupFinished";
+        internal const string NoSubDocumentID = "WebServerMessages.NoSubDocumentID";
+        internal const string NoDocument = "WebServerMessages.NoDocument";
+        internal const string NoDocumentLogName = "WebServerMessages.NoDocumentLogName";
+        internal const string NoSubDocument = "WebServerMessages.NoSubDocument";
+    }
+}

@@ -1,0 +1,13 @@
+namespace RenraNia.Writer.Controls
+{
+    /// <summary>
+    /// The strings of the web commands named by their use. Their text is hidden and not in the
+    /// code base, so each holds its own qualified name, an opaque key that stays distinct and
+    /// stable; characters are opaque private-use characters.
+    /// </summary>
+    internal static class WriterConstValues
+    {
+        internal const char ReplaceSourceChar = '\uE003';
+        internal const char ReplaceTargetChar = '\uE004';
+    }
+}
