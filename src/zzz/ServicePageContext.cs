@@ -67,5 +67,18 @@ namespace zzz
         public void ClearResponse() { this._host.ClearResponse(); }
         public void ClearBodyResponse() { ClearResponse(); }
         public void PrepareResponse() { ClearResponse(); }
+
+        /// <summary>
+        /// 错误信息中的分隔文字（文本是隐藏的，取它的限定名）
+        /// </summary>
+        internal const string C_ErrorSpliter = "WebServerContext.C_ErrorSpliter";
+
+        /// <summary>
+        /// 确认 WEB 部件运行环境已经启动
+        /// </summary>
+        internal static void EnsureInitialized()
+        {
+            RenraNia.Writer.DorriTraPublish.StartForWeb();
+        }
     }
 }
