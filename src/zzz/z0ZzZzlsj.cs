@@ -4,11 +4,20 @@ using System.Runtime.InteropServices;
 namespace zzz
 {
     /// <summary>
-    /// Shared helpers. This part holds the URL helper the service commands use.
+    /// Shared helpers. This part holds the URL helper the service commands use and the operating-system check
+    /// the request-log report uses.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never), ComVisible(false)]
     internal static partial class z0ZzZzlsj
     {
+        /// <summary>
+        /// 是否运行在 Windows 操作系统上（只有在 Windows 上才能取得线程的 CPU 时间）
+        /// </summary>
+        internal static bool z0rdk
+        {
+            get { return RenraNia.DCSystem_OS.IsWin32(); }
+        }
+
         /// <summary>
         /// 去掉地址中的查询字符串和锚点（"?" 或 "#" 及其后的部分）；空地址原样返回
         /// </summary>
