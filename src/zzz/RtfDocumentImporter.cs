@@ -7,7 +7,8 @@ using System.Xml;
 using System.Xml.Serialization;
 using RenraNia.Writer;
 using RenraNia.Writer.Dom;
-using RenraNia.Writer.Serialize;
+using RenraNia.RTF;
+using RenraNia.Writer.Serialization;
 using RenraNia.Drawing;
 
 namespace zzz
@@ -159,7 +160,7 @@ namespace zzz
 							// one is reused and emptied, so a later header of the same kind
 							// replaces an earlier one instead of appending. Headers without
 							// content are skipped.
-							RenraNia.Writer.Dom.XTextDocumentHeaderForFirstPageElement firstPageHeader = (RenraNia.Writer.Dom.XTextDocumentHeaderForFirstPageElement)elements.GetFirstElement( ElementTypeTable.Get( ElementTypeIds.HeaderForFirstPage ) );
+							RenraNia.Writer.Dom.XTextDocumentHeaderForFirstPageElement firstPageHeader = (RenraNia.Writer.Dom.XTextDocumentHeaderForFirstPageElement)elements.GetFirstElement( typeof( RenraNia.Writer.Dom.XTextDocumentHeaderForFirstPageElement ) );
 							if ( firstPageHeader == null )
 							{
 								firstPageHeader = new RenraNia.Writer.Dom.XTextDocumentHeaderForFirstPageElement();
@@ -174,7 +175,7 @@ namespace zzz
 						}
 						else
 						{
-							RenraNia.Writer.Dom.XTextDocumentHeaderElement headerElement = (RenraNia.Writer.Dom.XTextDocumentHeaderElement)elements.GetFirstElement( ElementTypeTable.Get( ElementTypeIds.Header ) );
+							RenraNia.Writer.Dom.XTextDocumentHeaderElement headerElement = (RenraNia.Writer.Dom.XTextDocumentHeaderElement)elements.GetFirstElement( typeof( RenraNia.Writer.Dom.XTextDocumentHeaderElement ) );
 							if ( headerElement == null )
 							{
 								headerElement = new RenraNia.Writer.Dom.XTextDocumentHeaderElement();
@@ -196,7 +197,7 @@ namespace zzz
 					{
 						if ( footer.Style == RtfHeaderFooterStyle.FirstPage )
 						{
-							RenraNia.Writer.Dom.XTextDocumentFooterForFirstPageElement firstPageFooter = (RenraNia.Writer.Dom.XTextDocumentFooterForFirstPageElement)elements.GetFirstElement( ElementTypeTable.Get( ElementTypeIds.FooterForFirstPage ) );
+							RenraNia.Writer.Dom.XTextDocumentFooterForFirstPageElement firstPageFooter = (RenraNia.Writer.Dom.XTextDocumentFooterForFirstPageElement)elements.GetFirstElement( typeof( RenraNia.Writer.Dom.XTextDocumentFooterForFirstPageElement ) );
 							if ( firstPageFooter == null )
 							{
 								firstPageFooter = new XTextDocumentFooterForFirstPageElement();
@@ -210,7 +211,7 @@ namespace zzz
 						}
 						else
 						{
-							RenraNia.Writer.Dom.XTextDocumentFooterElement footerElement = (RenraNia.Writer.Dom.XTextDocumentFooterElement)elements.GetFirstElement( ElementTypeTable.Get( ElementTypeIds.Footer ) );
+							RenraNia.Writer.Dom.XTextDocumentFooterElement footerElement = (RenraNia.Writer.Dom.XTextDocumentFooterElement)elements.GetFirstElement( typeof( RenraNia.Writer.Dom.XTextDocumentFooterElement ) );
 							if ( footerElement == null )
 							{
 								footerElement = new RenraNia.Writer.Dom.XTextDocumentFooterElement();
@@ -353,7 +354,7 @@ namespace zzz
 								// and no resolver is set, so the XML does not load external
 								// entities or documents.
 								System.IO.StringReader reader = new System.IO.StringReader( System.Text.Encoding.UTF8.GetString( rtfObject.Content ) );
-								System.Xml.Serialization.XmlSerializer serializer = XmlSerializerHelper.GetSerializer( elementType );
+								System.Xml.Serialization.XmlSerializer serializer = z0ZzZzwsj.z0ldk( elementType );
 								XmlReaderSettings settings = new XmlReaderSettings();
 								settings.DtdProcessing = DtdProcessing.Ignore;
 								settings.XmlResolver = null;
@@ -576,7 +577,7 @@ namespace zzz
 		{
 			if ( format == null )
 			{
-				throw new ArgumentNullException( ParameterNames.Format );
+				throw new ArgumentNullException( nameof( format ) );
 			}
 			RenraNia.Writer.Dom.DocumentContentStyle style = new RenraNia.Writer.Dom.DocumentContentStyle();
 			// Extended attributes are keyed by NativeStyleIndex. An outline level that is not an
@@ -732,7 +733,7 @@ namespace zzz
 		/// <returns>列表样式</returns>
 		internal static RenraNia.Drawing.ParagraphListStyle ToListStyle ( RtfList list )
 		{
-			System.Collections.Generic.Dictionary<RenraNia.Drawing.ParagraphListStyle , string> m_Style = ListStyleHelper.ListStyleTexts;
+			System.Collections.Generic.Dictionary<RenraNia.Drawing.ParagraphListStyle , string> m_Style = ParagraphListHelper.ListStyleSymbols;
 			// Only level 0 decides the style, whatever level the paragraph is on. Without a level
 			// 0 the list becomes plain numbering.
 			RtfListLevel level = list.GetLevel( 0 );
@@ -780,7 +781,7 @@ namespace zzz
 						// text gives the plain bulleted list.
 						if ( m_Text.Length > 0 )
 						{
-							return ListStyleHelper.GetBulletStyle( m_Text[ 0 ] );
+							return ParagraphListHelper.GetListStyleBySymbol( m_Text[ 0 ] );
 						}
 						return RenraNia.Drawing.ParagraphListStyle.BulletedList;
 					}
