@@ -17,7 +17,7 @@ namespace RenraNia.Writer.Tests
     /// Each format saves a document with a paragraph, a table and an input field, and loads it
     /// back through the format registry, as XTextDocument.Save/Load do for a host.
     /// </summary>
-    public class FormatTests
+    public partial class FormatTests
     {
         static FormatTests()
         {
