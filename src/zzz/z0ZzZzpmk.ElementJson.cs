@@ -1,6 +1,10 @@
-namespace RenraNia.Writer.Json
+using RenraNia;
+using RenraNia.Writer;
+using RenraNia.Writer.Serialization;
+
+namespace zzz
 {
-    public static partial class ElementJsonDeserializer
+    public static partial class z0ZzZzpmk
     {
         /// <summary>
         /// Reads one first-page footer object into the given element. The loop advances before
@@ -10,25 +14,25 @@ namespace RenraNia.Writer.Json
         /// replaces the earlier one. Properties absent from the stream keep the element's existing
         /// values.
         /// </summary>
-        internal static RenraNia.Writer.Dom.XTextDocumentFooterForFirstPageElement Read(ElementJsonReader reader, RenraNia.Writer.Dom.XTextDocumentFooterForFirstPageElement element)
+        internal static RenraNia.Writer.Dom.XTextDocumentFooterForFirstPageElement z0qdk(z0ZzZznmk reader, RenraNia.Writer.Dom.XTextDocumentFooterForFirstPageElement element)
         {
             // The loop ends at the EndObject that closes this object or when the stream runs out.
             // If the stream runs out, the partly filled element is still returned and no error is
             // raised.
-            while (reader.Read() && ((JsonReaderBase)reader).GetTokenType() != JsonTokenType.EndObject)
+            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
             {
                 // Only a property name starts an entry, so any other token at this level is passed
                 // over.
-                if (((JsonReaderBase)reader).GetTokenType() != JsonTokenType.PropertyName)
+                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
                 // Names are matched with string ==, which is ordinal and case-sensitive. A name
                 // that differs only in case falls through to SkipProperty.
-                string name = (string)reader.GetValue();
-                // Moves onto the value. If the stream ends here, the continue makes reader.Read()
+                string name = (string)reader.z0cdk();
+                // Moves onto the value. If the stream ends here, the continue makes reader.z0cfk()
                 // fail in the loop condition, which ends the loop.
-                if (!reader.Read())
+                if (!reader.z0cfk())
                 {
                     continue;
                 }
@@ -36,55 +40,55 @@ namespace RenraNia.Writer.Json
                 {
                     // Only an array is read into a new list. For any other value token, such as
                     // null, Attributes keeps its previous value.
-                    if (((JsonReaderBase)reader).GetTokenType() == JsonTokenType.StartArray)
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
                     {
                         // The nested Read consumes the array through its closing token, so the
                         // loop resumes at the next property of this object.
-                        element.Attributes = Read(reader, new RenraNia.Writer.Dom.XAttributeList());
+                        element.Attributes = z0qdk(reader, new RenraNia.Writer.Dom.XAttributeList());
                     }
                 }
                 else if (name == JsonPropertyNames.Elements)
                 {
-                    if (((JsonReaderBase)reader).GetTokenType() == JsonTokenType.StartArray)
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
                     {
-                        element.Elements = Read(reader, new RenraNia.Writer.Dom.XTextElementList());
+                        element.Elements = z0qdk(reader, new RenraNia.Writer.Dom.XTextElementList());
                     }
                 }
                 else if (name == JsonPropertyNames.ElementIndex)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).SetElementIndex(reader.ReadInt32());
+                    ((RenraNia.Writer.Dom.XTextElement)element).SetElementIndex(reader.z0gdk());
                 }
                 else if (name == JsonPropertyNames.AcceptChildElementTypes2)
                 {
                     // The raw value is handed to EnumListParser unchanged, so the accepted format
                     // is whatever that parser accepts.
-                    element.AcceptChildElementTypes2 = EnumListParser<RenraNia.Writer.Dom.ElementType>.Parse(reader.ReadValue());
+                    element.AcceptChildElementTypes2 = z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0zfk(reader.z0adk());
                 }
                 else if (name == JsonPropertyNames.AutoFixTextMode)
                 {
                     // ReadEnum matches the value against the AutoFixTextModeNames table and
                     // returns an integer, which the cast turns into the enum type.
-                    element.AutoFixTextMode = (RenraNia.Writer.Dom.DCAutoFixTextMode)reader.ReadEnum(JsonPropertyNames.AutoFixTextModeNames);
+                    element.AutoFixTextMode = (RenraNia.Writer.Dom.DCAutoFixTextMode)reader.z0kdk(JsonPropertyNames.AutoFixTextModeNames);
                 }
                 else if (name == JsonPropertyNames.AutoHideMode)
                 {
-                    element.AutoHideMode = (RenraNia.Writer.Dom.ContainerAutoHideMode)reader.ReadEnum(JsonPropertyNames.AutoHideModeNames);
+                    element.AutoHideMode = (RenraNia.Writer.Dom.ContainerAutoHideMode)reader.z0kdk(JsonPropertyNames.AutoHideModeNames);
                 }
                 else if (name == JsonPropertyNames.BringoutToSave)
                 {
-                    element.BringoutToSave = reader.ReadBoolean();
+                    element.BringoutToSave = reader.z0edk();
                 }
                 else if (name == JsonPropertyNames.CanBeReferenced)
                 {
-                    element.CanBeReferenced = reader.ReadBoolean();
+                    element.CanBeReferenced = reader.z0edk();
                 }
                 else if (name == JsonPropertyNames.ContentLock)
                 {
                     // As with the list properties, only an object is read here. The result is
                     // applied through SetContentLock rather than a property setter.
-                    if (((JsonReaderBase)reader).GetTokenType() == JsonTokenType.StartObject)
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
                     {
-                        element.SetContentLock(Read(reader, new RenraNia.Writer.Dom.DCContentLockInfo()));
+                        element.SetContentLock(z0qdk(reader, new RenraNia.Writer.Dom.DCContentLockInfo()));
                     }
                 }
                 else if (name == JsonPropertyNames.ContentReadonly)
@@ -92,179 +96,179 @@ namespace RenraNia.Writer.Json
                     // The integer from ReadEnum goes to SetContentReadonly without a cast. The
                     // file block reader instead casts it to ContentReadonlyState and assigns
                     // ContentReadonly.
-                    element.SetContentReadonly(reader.ReadEnum(JsonPropertyNames.ContentReadonlyStateNames));
+                    element.SetContentReadonly(reader.z0kdk(JsonPropertyNames.ContentReadonlyStateNames));
                 }
                 else if (name == JsonPropertyNames.ContentReadonlyExpression)
                 {
-                    element.ContentReadonlyExpression = reader.ReadString();
+                    element.ContentReadonlyExpression = reader.z0wdk();
                 }
                 else if (name == JsonPropertyNames.CopySource)
                 {
-                    if (((JsonReaderBase)reader).GetTokenType() == JsonTokenType.StartObject)
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
                     {
-                        element.CopySource = Read(reader, new RenraNia.Writer.Dom.CopySourceInfo());
+                        element.CopySource = z0qdk(reader, new RenraNia.Writer.Dom.CopySourceInfo());
                     }
                 }
                 else if (name == JsonPropertyNames.DataFeedback)
                 {
-                    if (((JsonReaderBase)reader).GetTokenType() == JsonTokenType.StartObject)
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
                     {
-                        element.DataFeedback = Read(reader, new RenraNia.Writer.Data.DataFeedbackInfo());
+                        element.DataFeedback = z0qdk(reader, new RenraNia.Writer.Data.DataFeedbackInfo());
                     }
                 }
                 else if (name == JsonPropertyNames.DataName)
                 {
-                    element.DataName = reader.ReadString();
+                    element.DataName = reader.z0wdk();
                 }
                 else if (name == JsonPropertyNames.DefaultValueForValueBinding)
                 {
-                    element.DefaultValueForValueBinding = reader.ReadString();
+                    element.DefaultValueForValueBinding = reader.z0wdk();
                 }
                 else if (name == JsonPropertyNames.Deleteable)
                 {
-                    element.Deleteable = reader.ReadBoolean();
+                    element.Deleteable = reader.z0edk();
                 }
                 else if (name == JsonPropertyNames.ElementIDForEditableDependent)
                 {
-                    element.ElementIDForEditableDependent = reader.ReadString();
+                    element.ElementIDForEditableDependent = reader.z0wdk();
                 }
                 else if (name == JsonPropertyNames.EmitDataFieldName)
                 {
-                    element.EmitDataFieldName = reader.ReadString();
+                    element.EmitDataFieldName = reader.z0wdk();
                 }
                 else if (name == JsonPropertyNames.EmitDataSource)
                 {
-                    if (((JsonReaderBase)reader).GetTokenType() == JsonTokenType.StartObject)
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
                     {
-                        element.EmitDataSource = Read(reader, new RenraNia.Writer.Data.DCEmitDataSource());
+                        element.EmitDataSource = z0qdk(reader, new RenraNia.Writer.Data.DCEmitDataSource());
                     }
                 }
                 else if (name == JsonPropertyNames.EnablePermission)
                 {
-                    element.EnablePermission = (RenraNia.Writer.DCBooleanValue)reader.ReadEnum(JsonPropertyNames.BooleanValueNames);
+                    element.EnablePermission = (RenraNia.Writer.DCBooleanValue)reader.z0kdk(JsonPropertyNames.BooleanValueNames);
                 }
                 else if (name == JsonPropertyNames.EnableValueValidate)
                 {
-                    element.EnableValueValidate = reader.ReadBoolean();
+                    element.EnableValueValidate = reader.z0edk();
                 }
                 else if (name == JsonPropertyNames.EventTemplateName)
                 {
-                    element.SetEventTemplateName(reader.ReadString());
+                    element.SetEventTemplateName(reader.z0wdk());
                 }
                 else if (name == JsonPropertyNames.ExcludeKeywords)
                 {
-                    element.SetExcludeKeywords(reader.ReadString());
+                    element.SetExcludeKeywords(reader.z0wdk());
                 }
                 else if (name == JsonPropertyNames.Expressions)
                 {
-                    if (((JsonReaderBase)reader).GetTokenType() == JsonTokenType.StartArray)
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
                     {
-                        element.Expressions = Read(reader, new RenraNia.Writer.Script.DomExpressionList());
+                        element.Expressions = z0qdk(reader, new RenraNia.Writer.Script.DomExpressionList());
                     }
                 }
                 else if (name == JsonPropertyNames.HiddenPrintWhenEmpty)
                 {
-                    element.HiddenPrintWhenEmpty = reader.ReadBoolean();
+                    element.HiddenPrintWhenEmpty = reader.z0edk();
                 }
                 else if (name == JsonPropertyNames.ID)
                 {
-                    element.SetID(reader.ReadString());
+                    element.SetID(reader.z0wdk());
                 }
                 else if (name == JsonPropertyNames.JavaScriptForClick)
                 {
-                    element.JavaScriptForClick = reader.ReadString();
+                    element.JavaScriptForClick = reader.z0wdk();
                 }
                 else if (name == JsonPropertyNames.JavaScriptForDoubleClick)
                 {
-                    element.JavaScriptForDoubleClick = reader.ReadString();
+                    element.JavaScriptForDoubleClick = reader.z0wdk();
                 }
                 else if (name == JsonPropertyNames.LimitedInputChars)
                 {
-                    element.LimitedInputChars = reader.ReadString();
+                    element.LimitedInputChars = reader.z0wdk();
                 }
                 else if (name == JsonPropertyNames.MaxInputLength)
                 {
                     // MaxInputLength and MinInputLength are each set as they arrive. Neither is
                     // compared with the other here.
-                    element.MaxInputLength = reader.ReadInt32();
+                    element.MaxInputLength = reader.z0gdk();
                 }
                 else if (name == JsonPropertyNames.MinInputLength)
                 {
-                    element.SetMinInputLength(reader.ReadInt32());
+                    element.SetMinInputLength(reader.z0gdk());
                 }
                 else if (name == JsonPropertyNames.PrintVisibility)
                 {
-                    element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.ReadEnum(JsonPropertyNames.ElementVisibilityNames);
+                    element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.z0kdk(JsonPropertyNames.ElementVisibilityNames);
                 }
                 else if (name == JsonPropertyNames.PrintVisibilityExpression)
                 {
-                    element.PrintVisibilityExpression = reader.ReadString();
+                    element.PrintVisibilityExpression = reader.z0wdk();
                 }
                 else if (name == JsonPropertyNames.PropertyExpressions)
                 {
-                    if (((JsonReaderBase)reader).GetTokenType() == JsonTokenType.StartArray)
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
                     {
-                        element.PropertyExpressions = Read(reader, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
+                        element.PropertyExpressions = z0qdk(reader, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
                     }
                 }
                 else if (name == JsonPropertyNames.ReferencedDataName)
                 {
-                    element.ReferencedDataName = reader.ReadString();
+                    element.ReferencedDataName = reader.z0wdk();
                 }
                 else if (name == JsonPropertyNames.ScriptItems)
                 {
-                    if (((JsonReaderBase)reader).GetTokenType() == JsonTokenType.StartArray)
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
                     {
-                        element.SetScriptItems(Read(reader, new RenraNia.Writer.Script.VBScriptItemList()));
+                        element.SetScriptItems(z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList()));
                     }
                 }
                 else if (name == JsonPropertyNames.SpecifyWidth)
                 {
-                    ((RenraNia.Writer.Dom.XTextContentElement)element).SetSpecifyWidth(reader.ReadSingle());
+                    ((RenraNia.Writer.Dom.XTextContentElement)element).SetSpecifyWidth(reader.z0qdk());
                 }
                 else if (name == JsonPropertyNames.ToolTip)
                 {
-                    element.ToolTip = reader.ReadString();
+                    element.ToolTip = reader.z0wdk();
                 }
                 else if (name == JsonPropertyNames.TransparentEncryptMode)
                 {
-                    element.TransparentEncryptMode = (RenraNia.Writer.Dom.DCEncryptMode)reader.ReadEnum(JsonPropertyNames.EncryptModeNames);
+                    element.TransparentEncryptMode = (RenraNia.Writer.Dom.DCEncryptMode)reader.z0kdk(JsonPropertyNames.EncryptModeNames);
                 }
                 else if (name == JsonPropertyNames.UserFlags)
                 {
-                    element.UserFlags = reader.ReadInt32();
+                    element.UserFlags = reader.z0gdk();
                 }
                 else if (name == JsonPropertyNames.ValidateStyle)
                 {
-                    if (((JsonReaderBase)reader).GetTokenType() == JsonTokenType.StartObject)
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
                     {
-                        element.ValidateStyle = Read(reader, new RenraNia.Common.ValueValidateStyle());
+                        element.ValidateStyle = z0qdk(reader, new RenraNia.Common.ValueValidateStyle());
                     }
                 }
                 else if (name == JsonPropertyNames.ValueBinding)
                 {
-                    if (((JsonReaderBase)reader).GetTokenType() == JsonTokenType.StartObject)
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
                     {
-                        element.ValueBinding = Read(reader, new RenraNia.Writer.Data.XDataBinding());
+                        element.ValueBinding = z0qdk(reader, new RenraNia.Writer.Data.XDataBinding());
                     }
                 }
                 else if (name == JsonPropertyNames.ValueExpression)
                 {
-                    element.ValueExpression = reader.ReadString();
+                    element.ValueExpression = reader.z0wdk();
                 }
                 else if (name == JsonPropertyNames.Visible)
                 {
-                    element.Visible = reader.ReadBoolean();
+                    element.Visible = reader.z0edk();
                 }
                 else if (name == JsonPropertyNames.VisibleExpression)
                 {
-                    element.VisibleExpression = reader.ReadString();
+                    element.VisibleExpression = reader.z0wdk();
                 }
                 else
                 {
                     // Every name not matched above goes to SkipProperty along with the element.
                     // This is the only place an unrecognised name is handled.
-                    reader.SkipProperty(element, name);
+                    reader.z0kdk(element, name);
                 }
             }
             // Returns the same instance that was passed in, so a caller can pass a new element and
@@ -277,16 +281,16 @@ namespace RenraNia.Writer.Json
         /// reader. Many values here are applied through Set methods instead of property setters. ID
         /// and ElementIndex are applied through the XTextElement base methods.
         /// </summary>
-        internal static RenraNia.Writer.Dom.XTextFileBlockElement Read(ElementJsonReader reader, RenraNia.Writer.Dom.XTextFileBlockElement element)
+        internal static RenraNia.Writer.Dom.XTextFileBlockElement z0qdk(z0ZzZznmk reader, RenraNia.Writer.Dom.XTextFileBlockElement element)
         {
-            while (reader.Read() && ((JsonReaderBase)reader).GetTokenType() != JsonTokenType.EndObject)
+            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((JsonReaderBase)reader).GetTokenType() != JsonTokenType.PropertyName)
+                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
-                string name = (string)reader.GetValue();
-                if (!reader.Read())
+                string name = (string)reader.z0cdk();
+                if (!reader.z0cfk())
                 {
                     continue;
                 }
@@ -295,143 +299,143 @@ namespace RenraNia.Writer.Json
                 // matching branch wins.
                 if (name == JsonPropertyNames.ID)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).SetID(reader.ReadString());
+                    ((RenraNia.Writer.Dom.XTextElement)element).SetID(reader.z0wdk());
                 }
                 else if (name == JsonPropertyNames.ElementIndex)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).SetElementIndex(reader.ReadInt32());
+                    ((RenraNia.Writer.Dom.XTextElement)element).SetElementIndex(reader.z0gdk());
                 }
                 else if (name == JsonPropertyNames.Attributes)
                 {
-                    if (((JsonReaderBase)reader).GetTokenType() == JsonTokenType.StartArray)
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
                     {
-                        element.Attributes = Read(reader, new RenraNia.Writer.Dom.XAttributeList());
+                        element.Attributes = z0qdk(reader, new RenraNia.Writer.Dom.XAttributeList());
                     }
                 }
                 else if (name == JsonPropertyNames.ContentReadonly)
                 {
-                    element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)reader.ReadEnum(JsonPropertyNames.ContentReadonlyStateNames);
+                    element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)reader.z0kdk(JsonPropertyNames.ContentReadonlyStateNames);
                 }
                 else if (name == JsonPropertyNames.ContentSource)
                 {
-                    if (((JsonReaderBase)reader).GetTokenType() == JsonTokenType.StartObject)
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
                     {
                         // ContentSource is replaced only when the value is an object. A null or
                         // other token leaves the current source in place.
-                        element.ContentSource = Read(reader, new RenraNia.Writer.Dom.FileContentSource());
+                        element.ContentSource = z0qdk(reader, new RenraNia.Writer.Dom.FileContentSource());
                     }
                 }
                 else if (name == JsonPropertyNames.Deleteable)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).SetDeleteable(reader.ReadBoolean());
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).SetDeleteable(reader.z0edk());
                 }
                 else if (name == JsonPropertyNames.EmitDataFieldName)
                 {
-                    element.SetEmitDataFieldName(reader.ReadString());
+                    element.SetEmitDataFieldName(reader.z0wdk());
                 }
                 else if (name == JsonPropertyNames.EmitDataSource)
                 {
-                    if (((JsonReaderBase)reader).GetTokenType() == JsonTokenType.StartObject)
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
                     {
-                        element.SetEmitDataSource(Read(reader, new RenraNia.Writer.Data.DCEmitDataSource()));
+                        element.SetEmitDataSource(z0qdk(reader, new RenraNia.Writer.Data.DCEmitDataSource()));
                     }
                 }
                 else if (name == JsonPropertyNames.EnableEditFile)
                 {
-                    element.SetEnableEditFile(reader.ReadBoolean());
+                    element.SetEnableEditFile(reader.z0edk());
                 }
                 else if (name == JsonPropertyNames.EventTemplateName)
                 {
-                    element.SetEventTemplateName(reader.ReadString());
+                    element.SetEventTemplateName(reader.z0wdk());
                 }
                 else if (name == JsonPropertyNames.ExcludeKeywords)
                 {
-                    element.SetExcludeKeywords(reader.ReadString());
+                    element.SetExcludeKeywords(reader.z0wdk());
                 }
                 else if (name == JsonPropertyNames.JavaScriptForClick)
                 {
-                    element.SetJavaScriptForClick(reader.ReadString());
+                    element.SetJavaScriptForClick(reader.z0wdk());
                 }
                 else if (name == JsonPropertyNames.JavaScriptForDoubleClick)
                 {
-                    element.SetJavaScriptForDoubleClick(reader.ReadString());
+                    element.SetJavaScriptForDoubleClick(reader.z0wdk());
                 }
                 else if (name == JsonPropertyNames.LinkInfo)
                 {
-                    if (((JsonReaderBase)reader).GetTokenType() == JsonTokenType.StartObject)
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
                     {
-                        element.LinkInfo = Read(reader, new RenraNia.Common.HyperlinkInfo());
+                        element.LinkInfo = z0qdk(reader, new RenraNia.Common.HyperlinkInfo());
                     }
                 }
                 else if (name == JsonPropertyNames.Name)
                 {
-                    element.Name = reader.ReadString();
+                    element.Name = reader.z0wdk();
                 }
                 else if (name == JsonPropertyNames.OffsetX)
                 {
                     // OffsetX is set through the element's own method. OffsetY is set through the
                     // XTextObjectElement base method.
-                    element.SetOffsetX(reader.ReadSingle());
+                    element.SetOffsetX(reader.z0qdk());
                 }
                 else if (name == JsonPropertyNames.OffsetY)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).SetOffsetY(reader.ReadSingle());
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).SetOffsetY(reader.z0qdk());
                 }
                 else if (name == JsonPropertyNames.PrintVisibility)
                 {
-                    element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.ReadEnum(JsonPropertyNames.ElementVisibilityNames);
+                    element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.z0kdk(JsonPropertyNames.ElementVisibilityNames);
                 }
                 else if (name == JsonPropertyNames.PropertyExpressions)
                 {
-                    if (((JsonReaderBase)reader).GetTokenType() == JsonTokenType.StartArray)
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
                     {
-                        element.SetPropertyExpressions(Read(reader, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
+                        element.SetPropertyExpressions(z0qdk(reader, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
                     }
                 }
                 else if (name == JsonPropertyNames.ScriptItems)
                 {
-                    if (((JsonReaderBase)reader).GetTokenType() == JsonTokenType.StartArray)
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
                     {
-                        element.SetScriptItems(Read(reader, new RenraNia.Writer.Script.VBScriptItemList()));
+                        element.SetScriptItems(z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList()));
                     }
                 }
                 else if (name == JsonPropertyNames.SourceFileName)
                 {
-                    element.SetSourceFileName(reader.ReadString());
+                    element.SetSourceFileName(reader.z0wdk());
                 }
                 else if (name == JsonPropertyNames.StyleIndex)
                 {
-                    element.StyleIndex = reader.ReadInt32();
+                    element.StyleIndex = reader.z0gdk();
                 }
                 else if (name == JsonPropertyNames.Text)
                 {
-                    element.Text = reader.ReadString();
+                    element.Text = reader.z0wdk();
                 }
                 else if (name == JsonPropertyNames.ToolTip)
                 {
-                    element.SetToolTip(reader.ReadString());
+                    element.SetToolTip(reader.z0wdk());
                 }
                 else if (name == JsonPropertyNames.UserFlags)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).SetUserFlags(reader.ReadInt32());
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).SetUserFlags(reader.z0gdk());
                 }
                 else if (name == JsonPropertyNames.ValueExpression)
                 {
-                    element.ValueExpression = reader.ReadString();
+                    element.ValueExpression = reader.z0wdk();
                 }
                 else if (name == JsonPropertyNames.Visible)
                 {
-                    element.Visible = reader.ReadBoolean();
+                    element.Visible = reader.z0edk();
                 }
                 else if (name == JsonPropertyNames.ZOrderStyle)
                 {
                     // Unlike the other enum reads, the ZOrderStyle number is passed to
                     // SetZOrderStyle without a cast.
-                    element.SetZOrderStyle(reader.ReadEnum(JsonPropertyNames.ZOrderStyleNames));
+                    element.SetZOrderStyle(reader.z0kdk(JsonPropertyNames.ZOrderStyleNames));
                 }
                 else
                 {
-                    reader.SkipProperty(element, name);
+                    reader.z0kdk(element, name);
                 }
             }
             return element;
@@ -441,55 +445,55 @@ namespace RenraNia.Writer.Json
         /// Reads a paragraph mark object. Only the element index, auto-create flag, style index,
         /// list index, ID, attributes and list-reset flag are taken; every other name is skipped.
         /// </summary>
-        internal static RenraNia.Writer.Dom.XTextParagraphFlagElement Read(ElementJsonReader reader, RenraNia.Writer.Dom.XTextParagraphFlagElement element)
+        internal static RenraNia.Writer.Dom.XTextParagraphFlagElement z0qdk(z0ZzZznmk reader, RenraNia.Writer.Dom.XTextParagraphFlagElement element)
         {
-            while (reader.Read() && ((JsonReaderBase)reader).GetTokenType() != JsonTokenType.EndObject)
+            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((JsonReaderBase)reader).GetTokenType() != JsonTokenType.PropertyName)
+                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
-                string name = (string)reader.GetValue();
-                if (!reader.Read())
+                string name = (string)reader.z0cdk();
+                if (!reader.z0cfk())
                 {
                     continue;
                 }
                 if (name == JsonPropertyNames.ElementIndex)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).SetElementIndex(reader.ReadInt32());
+                    ((RenraNia.Writer.Dom.XTextElement)element).SetElementIndex(reader.z0gdk());
                 }
                 else if (name == JsonPropertyNames.AutoCreate)
                 {
-                    element.SetAutoCreate(reader.ReadBoolean());
+                    element.SetAutoCreate(reader.z0edk());
                 }
                 else if (name == JsonPropertyNames.StyleIndex)
                 {
-                    element.StyleIndex = reader.ReadInt32();
+                    element.StyleIndex = reader.z0gdk();
                 }
                 else if (name == JsonPropertyNames.ListIndex)
                 {
                     // ListIndex and ResetListIndexFlag are applied independently in whatever order
                     // they appear in the stream.
-                    element.SetListIndex(reader.ReadInt32());
+                    element.SetListIndex(reader.z0gdk());
                 }
                 else if (name == JsonPropertyNames.ID)
                 {
-                    element.SetID(reader.ReadString());
+                    element.SetID(reader.z0wdk());
                 }
                 else if (name == JsonPropertyNames.Attributes)
                 {
-                    if (((JsonReaderBase)reader).GetTokenType() == JsonTokenType.StartArray)
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
                     {
-                        element.Attributes = Read(reader, new RenraNia.Writer.Dom.XAttributeList());
+                        element.Attributes = z0qdk(reader, new RenraNia.Writer.Dom.XAttributeList());
                     }
                 }
                 else if (name == JsonPropertyNames.ResetListIndexFlag)
                 {
-                    element.ResetListIndexFlag = reader.ReadBoolean();
+                    element.ResetListIndexFlag = reader.z0edk();
                 }
                 else
                 {
-                    reader.SkipProperty(element, name);
+                    reader.z0kdk(element, name);
                 }
             }
             // Returns the instance that was passed in, filled with whatever properties the stream

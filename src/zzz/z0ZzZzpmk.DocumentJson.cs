@@ -1,0 +1,481 @@
+using System;
+using System.Drawing;
+
+using RenraNia.Writer.Data;
+using RenraNia.Writer.Dom;
+using RenraNia.Common;
+using RenraNia.Writer.Controls;
+using RenraNia.Writer.Script;
+using RenraNia.Drawing;
+using RenraNia.Writer.Security;
+using RenraNia.Printing;
+using RenraNia.WebUtils;
+using RenraNia;
+using RenraNia.Writer;
+using RenraNia.Writer.Serialization;
+
+namespace zzz
+{
+	public static partial class z0ZzZzpmk
+	{
+		/// <summary>
+		/// Fills the given radio-box element in place from a JSON object and returns the same
+		/// instance. The reader must sit on the object's opening token, because the loop advances
+		/// before it looks at anything. On return the reader is on the matching EndObject, or at
+		/// the end of the stream.
+		/// </summary>
+		internal static RenraNia.Writer.Dom.XTextRadioBoxElement z0qdk( z0ZzZznmk reader , RenraNia.Writer.Dom.XTextRadioBoxElement element )
+		{
+			// Properties may come in any order. A name that appears twice is applied twice, so the
+			// last value wins.
+			while( reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject )
+			{
+				// Tokens that are not property names are passed over here and are never taken as
+				// values.
+				if( ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName )
+				{
+					continue;
+				}
+				string name = (string)reader.z0cdk();
+				// If the stream ends right after a name, the outer Read then fails too, so the
+				// loop stops and the partly filled element is returned.
+				if( reader.z0cfk() == false )
+				{
+					continue;
+				}
+				if( name == JsonNames.ObjectBooleanState )
+				{
+					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectBooleanState( reader.z0edk() );
+				}
+				else if( name == JsonNames.ElementStringValue )
+				{
+					((RenraNia.Writer.Dom.XTextElement)element).SetElementStringValue( reader.z0wdk() );
+				}
+				else if( name == JsonNames.ElementIntegerValue )
+				{
+					((RenraNia.Writer.Dom.XTextElement)element).SetElementIntegerValue( reader.z0gdk() );
+				}
+				else if( name == JsonNames.Name )
+				{
+					element.Name = reader.z0wdk();
+				}
+				else if( name == JsonNames.Attributes )
+				{
+					// Only an array replaces the attribute list. A value of any other kind leaves
+					// the current list as it is.
+					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray )
+					{
+						element.Attributes = z0qdk( reader , new RenraNia.Writer.Dom.XAttributeList() );
+					}
+				}
+				else if( name == JsonNames.PropertyExpressions )
+				{
+					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray )
+					{
+						element.SetPropertyExpressions( z0qdk( reader , new RenraNia.Writer.Dom.PropertyExpressionInfoList() ) );
+					}
+				}
+				else if( name == JsonNames.AdditionalText )
+				{
+					element.SetAdditionalText( reader.z0wdk() );
+				}
+				else if( name == JsonNames.StyleIndex )
+				{
+					element.StyleIndex = reader.z0gdk();
+				}
+				else if( name == JsonNames.ElementEnumValue )
+				{
+					element.SetElementEnumValue( reader.z0kdk( JsonNames.ElementEnumType ) );
+				}
+				else if( name == JsonNames.ElementTextValue )
+				{
+					element.SetElementTextValue( reader.z0wdk() );
+				}
+				else if( name == JsonNames.ObjectTextValue )
+				{
+					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectTextValue( reader.z0wdk() );
+				}
+				else if( name == JsonNames.AutoHeightForMultiline )
+				{
+					element.AutoHeightForMultiline = reader.z0edk();
+				}
+				else if( name == JsonNames.BringoutToSave )
+				{
+					element.BringoutToSave = reader.z0edk();
+				}
+				else if( name == JsonNames.CanBeReferenced )
+				{
+					element.CanBeReferenced = reader.z0edk();
+				}
+				else if( name == JsonNames.CaptionAlign )
+				{
+					element.CaptionAlign = (System.Drawing.StringAlignment)reader.z0kdk( JsonNames.StringAlignmentType );
+				}
+				else if( name == JsonNames.ElementBooleanState )
+				{
+					element.SetElementBooleanState( reader.z0edk() );
+				}
+				else if( name == JsonNames.CheckAlignLeft )
+				{
+					element.CheckAlignLeft = reader.z0edk();
+				}
+				else if( name == JsonNames.CheckBoxVisible )
+				{
+					element.CheckBoxVisible = reader.z0edk();
+				}
+				else if( name == JsonNames.CheckboxVisibility )
+				{
+					element.CheckboxVisibility = z0ZzZzgpj<RenraNia.Drawing.RenderVisibility>.z0zfk( reader.z0adk() );
+				}
+				else if( name == JsonNames.UserHistories )
+				{
+					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray )
+					{
+						RenraNia.Writer.Security.UserHistoryInfoList histories = new RenraNia.Writer.Security.UserHistoryInfoList();
+						// Entries in the array that are not objects are skipped without being
+						// read.
+						while( reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndArray )
+						{
+							if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject )
+							{
+								histories.Add( z0qdk( reader , new RenraNia.Writer.Security.UserHistoryInfo() ) );
+							}
+						}
+						// An empty array leaves the element's existing histories unchanged instead
+						// of clearing them.
+						if( histories.Count > 0 )
+						{
+							element.SetUserHistories( histories );
+						}
+					}
+				}
+				else if( name == JsonNames.ContentReadonly )
+				{
+					element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)reader.z0kdk( JsonNames.ContentReadonlyStateType );
+				}
+				else if( name == JsonNames.DataFeedback )
+				{
+					// Nested objects are read only when the value starts an object. Otherwise the
+					// current value of the property stays.
+					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject )
+					{
+						element.DataFeedback = z0qdk( reader , new RenraNia.Writer.Data.DataFeedbackInfo() );
+					}
+				}
+				else if( name == JsonNames.DataName )
+				{
+					element.DataName = reader.z0wdk();
+				}
+				else if( name == JsonNames.DefaultCheckedForValueBinding )
+				{
+					element.DefaultCheckedForValueBinding = reader.z0edk();
+				}
+				else if( name == JsonNames.ElementStringOption )
+				{
+					element.SetElementStringOption( reader.z0wdk() );
+				}
+				else if( name == JsonNames.EmitDataSource )
+				{
+					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject )
+					{
+						element.SetEmitDataSource( z0qdk( reader , new RenraNia.Writer.Data.DCEmitDataSource() ) );
+					}
+				}
+				else if( name == JsonNames.EnableHighlight )
+				{
+					element.EnableHighlight = (RenraNia.Writer.EnableState)reader.z0kdk( JsonNames.EnableStateType );
+				}
+				else if( name == JsonNames.ObjectBooleanOption )
+				{
+					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectBooleanOption( reader.z0edk() );
+				}
+				else if( name == JsonNames.ElementTextOption )
+				{
+					element.SetElementTextOption( reader.z0wdk() );
+				}
+				else if( name == JsonNames.EventExpressions )
+				{
+					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray )
+					{
+						element.EventExpressions = z0qdk( reader , new RenraNia.Writer.Expression.EventExpressionInfoList() );
+					}
+				}
+				else if( name == JsonNames.ObjectStringValue )
+				{
+					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectStringValue( reader.z0wdk() );
+				}
+				else if( name == JsonNames.Height )
+				{
+					element.Height = reader.z0qdk();
+				}
+				else if( name == JsonNames.ElementTextSetting )
+				{
+					element.SetElementTextSetting( reader.z0wdk() );
+				}
+				else if( name == JsonNames.ObjectTextOption )
+				{
+					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectTextOption( reader.z0wdk() );
+				}
+				else if( name == JsonNames.LinkInfo )
+				{
+					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject )
+					{
+						element.LinkInfo = z0qdk( reader , new RenraNia.Common.HyperlinkInfo() );
+					}
+				}
+				else if( name == JsonNames.ElementBooleanOption )
+				{
+					element.SetElementBooleanOption( reader.z0edk() );
+				}
+				else if( name == JsonNames.ObjectSingleOption )
+				{
+					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectSingleOption( reader.z0qdk() );
+				}
+				else if( name == JsonNames.ObjectSingleValue )
+				{
+					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectSingleValue( reader.z0qdk() );
+				}
+				else if( name == JsonNames.PrintTextForChecked )
+				{
+					element.PrintTextForChecked = reader.z0wdk();
+				}
+				else if( name == JsonNames.PrintTextForUnChecked )
+				{
+					element.PrintTextForUnChecked = reader.z0wdk();
+				}
+				else if( name == JsonNames.PrintVisibility )
+				{
+					element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.z0kdk( JsonNames.ElementVisibilityType );
+				}
+				else if( name == JsonNames.ElementEnumOption )
+				{
+					element.SetElementEnumOption( reader.z0kdk( JsonNames.ElementEnumOptionType ) );
+				}
+				else if( name == JsonNames.Checked )
+				{
+					element.Checked = reader.z0edk();
+				}
+				else if( name == JsonNames.Readonly )
+				{
+					element.Readonly = reader.z0edk();
+				}
+				else if( name == JsonNames.ReferencedDataName )
+				{
+					element.ReferencedDataName = reader.z0wdk();
+				}
+				else if( name == JsonNames.Requried )
+				{
+					element.Requried = reader.z0edk();
+				}
+				else if( name == JsonNames.ScriptItems )
+				{
+					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray )
+					{
+						element.SetScriptItems( z0qdk( reader , new RenraNia.Writer.Script.VBScriptItemList() ) );
+					}
+				}
+				else if( name == JsonNames.ElementTextAttribute )
+				{
+					element.SetElementTextAttribute( reader.z0wdk() );
+				}
+				else if( name == JsonNames.ObjectIntegerValue )
+				{
+					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectIntegerValue( reader.z0gdk() );
+				}
+				else if( name == JsonNames.ValueBinding )
+				{
+					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject )
+					{
+						element.ValueBinding = z0qdk( reader , new RenraNia.Writer.Data.XDataBinding() );
+					}
+				}
+				else if( name == JsonNames.ValueExpression )
+				{
+					element.ValueExpression = reader.z0wdk();
+				}
+				else if( name == JsonNames.Visible )
+				{
+					element.Visible = reader.z0edk();
+				}
+				else if( name == JsonNames.Width )
+				{
+					element.Width = reader.z0qdk();
+				}
+				else if( name == JsonNames.ObjectEnumValue )
+				{
+					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectEnumValue( reader.z0kdk( JsonNames.ObjectEnumType ) );
+				}
+				else
+				{
+					// Names not matched above are handed to the reader along with the element, so
+					// the element is passed rather than dropped.
+					reader.z0kdk( element , name );
+				}
+			}
+			return element;
+		}
+
+		/// <summary>
+		/// Writes the shapes as a JSON array of objects. Each object is tagged with a name that
+		/// gives the shape's concrete kind, so a reader can tell which type to create.
+		/// </summary>
+		internal static void z0qdk( z0ZzZzbmk writer , RenraNia.ShapeEditor.Dom.ShapeElementList list )
+		{
+			// An empty list produces no output at all, not even an empty array, so a reader must
+			// treat a missing array as no shapes. A null list throws here.
+			if( list.Count <= 0 )
+			{
+				return;
+			}
+			writer.z0jdk();
+			// The count is taken once, so the loop covers exactly the items present when writing
+			// starts.
+			int count = list.Count;
+			for( int index = 0 ; index < count ; index ++ )
+			{
+				RenraNia.ShapeEditor.Dom.ShapeElement item = list[index];
+				// The first matching is-test wins. A type that derives from one tested further
+				// down must be tested before it. Otherwise it is written under the base tag, and
+				// its own fields and kind are lost.
+				if( item is RenraNia.ShapeEditor.Dom.ShapeDocument )
+				{
+					writer.z0hdk( JsonNames.ShapeDocument );
+					z0qdk( writer , (RenraNia.ShapeEditor.Dom.ShapeDocument)item );
+					writer.z0adk();
+				}
+				else if( item is RenraNia.ShapeEditor.Dom.ShapeDocumentImagePage )
+				{
+					writer.z0hdk( JsonNames.ShapeDocumentImagePage );
+					z0qdk( writer , (RenraNia.ShapeEditor.Dom.ShapeDocumentImagePage)item );
+					writer.z0adk();
+				}
+				else if( item is RenraNia.ShapeEditor.Dom.ShapeDocumentPage )
+				{
+					writer.z0hdk( JsonNames.ShapeDocumentPage );
+					z0qdk( writer , (RenraNia.ShapeEditor.Dom.ShapeDocumentPage)item );
+					writer.z0adk();
+				}
+				else if( item is RenraNia.ShapeEditor.Dom.ShapeContainerElement )
+				{
+					writer.z0hdk( JsonNames.ShapeContainerElement );
+					z0qdk( writer , (RenraNia.ShapeEditor.Dom.ShapeContainerElement)item );
+					writer.z0adk();
+				}
+				else if( item is RenraNia.ShapeEditor.Dom.ShapeEllipseElement )
+				{
+					writer.z0hdk( JsonNames.ShapeEllipseElement );
+					z0qdk( writer , (RenraNia.ShapeEditor.Dom.ShapeEllipseElement)item );
+					writer.z0adk();
+				}
+				else if( item is RenraNia.ShapeEditor.Dom.ShapePolygonElement )
+				{
+					writer.z0hdk( JsonNames.ShapePolygonElement );
+					z0qdk( writer , (RenraNia.ShapeEditor.Dom.ShapePolygonElement)item );
+					writer.z0adk();
+				}
+				else if( item is RenraNia.ShapeEditor.Dom.ShapeRectangleElement )
+				{
+					writer.z0hdk( JsonNames.ShapeRectangleElement );
+					z0qdk( writer , (RenraNia.ShapeEditor.Dom.ShapeRectangleElement)item );
+					writer.z0adk();
+				}
+				else if( item is RenraNia.ShapeEditor.Dom.ShapeLinesElement )
+				{
+					writer.z0hdk( JsonNames.ShapeLinesElement );
+					z0qdk( writer , (RenraNia.ShapeEditor.Dom.ShapeLinesElement)item );
+					writer.z0adk();
+				}
+				else if( item is RenraNia.ShapeEditor.Dom.ShapeWireLabelElement )
+				{
+					writer.z0hdk( JsonNames.ShapeWireLabelElement );
+					z0qdk( writer , (RenraNia.ShapeEditor.Dom.ShapeWireLabelElement)item );
+					writer.z0adk();
+				}
+				else if( item is RenraNia.ShapeEditor.Dom.ShapeLineElement )
+				{
+					writer.z0hdk( JsonNames.ShapeLineElement );
+					z0qdk( writer , (RenraNia.ShapeEditor.Dom.ShapeLineElement)item );
+					writer.z0adk();
+				}
+				else if( item is RenraNia.ShapeEditor.Dom.ShapeZoomInElement )
+				{
+					writer.z0hdk( JsonNames.ShapeZoomInElement );
+					z0qdk( writer , (RenraNia.ShapeEditor.Dom.ShapeZoomInElement)item );
+					writer.z0adk();
+				}
+				else if( item != null )
+				{
+					// This is the catch-all for any other shape element, written under the general
+					// tag. Null items match no branch and are skipped, so the array can hold fewer
+					// entries than the list.
+					writer.z0hdk( JsonNames.ShapeElement );
+					z0qdk( writer , item );
+					writer.z0adk();
+				}
+			}
+			writer.z0ddk();
+		}
+
+		/// <summary>
+		/// Fills the field mapping of a chart's value points in place and returns the same
+		/// instance. Each property holds a column name, and SQLText holds the query text. The
+		/// reader must sit on the object's opening token. Properties that are missing keep their
+		/// current values.
+		/// </summary>
+		internal static RenraNia.TemperatureChart.ValuePointDataSourceInfo z0qdk( z0ZzZznmk reader , RenraNia.TemperatureChart.ValuePointDataSourceInfo info )
+		{
+			while( reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject )
+			{
+				if( ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName )
+				{
+					continue;
+				}
+				string name = (string)reader.z0cdk();
+				// A stream that ends after a property name ends the loop on the next Read, and the
+				// mapping is returned partly filled.
+				if( reader.z0cfk() == false )
+				{
+					continue;
+				}
+				if( name == JsonNames.FieldNameForID )
+				{
+					info.FieldNameForID = reader.z0wdk();
+				}
+				else if( name == JsonNames.FieldNameForLanternValue )
+				{
+					info.FieldNameForLanternValue = reader.z0wdk();
+				}
+				else if( name == JsonNames.FieldNameForLink )
+				{
+					info.FieldNameForLink = reader.z0wdk();
+				}
+				else if( name == JsonNames.FieldNameForText )
+				{
+					info.FieldNameForText = reader.z0wdk();
+				}
+				else if( name == JsonNames.FieldNameForTime )
+				{
+					info.FieldNameForTime = reader.z0wdk();
+				}
+				else if( name == JsonNames.FieldNameForTitle )
+				{
+					info.FieldNameForTitle = reader.z0wdk();
+				}
+				else if( name == JsonNames.FieldNameForValue )
+				{
+					info.FieldNameForValue = reader.z0wdk();
+				}
+				else if( name == JsonNames.SQLText )
+				{
+					info.SQLText = reader.z0wdk();
+				}
+				else
+				{
+					// Names not matched above are handed to the reader together with this object.
+					reader.z0kdk( info , name );
+				}
+			}
+			return info;
+		}
+	}
+}
