@@ -68,8 +68,7 @@ namespace zzz
 
         /// <summary>
         /// The first child element of the node with the given name (qualified or local); with
-        /// deep set, the first
-        /// such element anywhere below it. Null when there is none.
+        /// deep set, the first such element anywhere below it. Null when there is none.
         /// </summary>
         public static XmlElement z0zfk(XmlNode parent, string name, bool deep)
         {
