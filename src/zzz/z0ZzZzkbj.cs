@@ -19,6 +19,14 @@ namespace zzz
         }
 
         /// <summary>
+        /// The encoding of a Windows code page number (936 for GBK, 65001 for UTF-8).
+        /// </summary>
+        public static Encoding z0gdk(int codePage)
+        {
+            return Encoding.GetEncoding(codePage);
+        }
+
+        /// <summary>
         /// A character as text: the character itself.
         /// </summary>
         public static string z0hdk(char value)
