@@ -21,7 +21,7 @@ namespace zzz
     /// <summary>
     /// 导入ODT格式文档的管理器
     /// </summary>
-    internal class OdtDocumentImporter
+    internal class z0ZzZzrdk
     {
         private string _masterPageName;
         private Dictionary<string, string> _masterPageNames;
@@ -800,39 +800,39 @@ namespace zzz
                 string value = values[name];
                 if (name == z0ZzZzuhf.z0gdk)
                 {
-                    style.z0cdk(ParseLength(value));
+                    style.z0cdk(z0kdk(value));
                 }
                 else if (name == z0ZzZzzzg.z0qqk)
                 {
-                    style.z0ndk(ParseLength(value));
+                    style.z0ndk(z0kdk(value));
                 }
                 else if (name == z0ZzZzwlf.z0kqk)
                 {
-                    style.z0qdk(ParseLength(value));
+                    style.z0qdk(z0kdk(value));
                 }
                 else if (name == z0ZzZzglf.z0kqk)
                 {
-                    style.z0udk(ParseLength(value));
+                    style.z0udk(z0kdk(value));
                 }
                 else if (name == z0ZzZzvzg.z0bsk)
                 {
-                    style.z0pdk(ParseLength(value));
+                    style.z0pdk(z0kdk(value));
                 }
                 else if (name == z0ZzZzkzg.z0lak)
                 {
-                    ((ContentStyle)style).z0ddk(ParseLength(value));
+                    ((ContentStyle)style).z0ddk(z0kdk(value));
                 }
                 else if (name == z0ZzZztzg.z0esk)
                 {
-                    style.z0wdk(ParseLength(value));
+                    style.z0wdk(z0kdk(value));
                 }
                 else if (name == z0ZzZzogf.z0rdk)
                 {
-                    style.z0odk(ParseLength(value));
+                    style.z0odk(z0kdk(value));
                 }
                 else if (name == z0ZzZzphf.z0xak)
                 {
-                    ((ContentStyle)style).z0hdk(ParseLength(value));
+                    ((ContentStyle)style).z0hdk(z0kdk(value));
                 }
                 else if (name == z0ZzZzzff.z0bdk || name == z0ZzZzmff.z0aqk)
                 {
@@ -905,7 +905,7 @@ namespace zzz
                         else
                         {
                             style.z0zfk(LineSpacingStyle.SpaceSpecify);
-                            style.z0ydk(ParseLength(value));
+                            style.z0ydk(z0kdk(value));
                         }
                     }
                 }
@@ -971,7 +971,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzxff.z0msk)
                 {
-                    ((ContentStyle)style).z0ddk(ParseLength(value));
+                    ((ContentStyle)style).z0ddk(z0kdk(value));
                     style.z0wdk(style.z0uak());
                     style.z0odk(style.z0uak());
                     ((ContentStyle)style).z0hdk(style.z0uak());
@@ -984,7 +984,7 @@ namespace zzz
                     }
                     else
                     {
-                        ((ContentStyle)style).z0gdk(ParseLength(value));
+                        ((ContentStyle)style).z0gdk(z0kdk(value));
                     }
                 }
                 else if (name == z0ZzZzbjf.z0eak)
@@ -1258,7 +1258,7 @@ namespace zzz
                         column.StyleIndex = columnStyle.z0gak();
                         if (columnStyle.z0hdk() != null && columnStyle.z0hdk().ContainsKey(z0ZzZzilf.z0fsk))
                         {
-                            column.Width = ParseLength((string)columnStyle.z0hdk()[z0ZzZzilf.z0fsk]);
+                            column.Width = z0kdk((string)columnStyle.z0hdk()[z0ZzZzilf.z0fsk]);
                         }
                     }
                     table.z0wdk().Add(column);
@@ -1281,7 +1281,7 @@ namespace zzz
                         string minHeight = rowStyle.z0hdk()[z0ZzZzcjf.z0ssk].ToString();
                         if (minHeight != null && minHeight.Length > 0)
                         {
-                            row.z0zfk(-1f * ParseLength(minHeight));
+                            row.z0zfk(-1f * z0kdk(minHeight));
                         }
                     }
                     if (rowStyle.z0hdk() != null && rowStyle.z0hdk().Contains(z0ZzZzuxg.z0ndk))
@@ -1289,7 +1289,7 @@ namespace zzz
                         string rowHeight = rowStyle.z0hdk()[z0ZzZzuxg.z0ndk].ToString();
                         if (rowHeight != null && rowHeight.Length > 0)
                         {
-                            row.z0zfk(ParseLength(rowHeight));
+                            row.z0zfk(z0kdk(rowHeight));
                         }
                     }
                     if (Math.Abs(row.z0edk()) < 1f)
@@ -1482,11 +1482,11 @@ namespace zzz
             float height = float.NaN;
             if (element.HasAttribute(z0ZzZzjhf.z0gdk))
             {
-                width = ParseLength(element.GetAttribute(z0ZzZzjhf.z0gdk));
+                width = z0kdk(element.GetAttribute(z0ZzZzjhf.z0gdk));
             }
             if (element.HasAttribute(z0ZzZzghf.z0hak))
             {
-                height = ParseLength(element.GetAttribute(z0ZzZzghf.z0hak));
+                height = z0kdk(element.GetAttribute(z0ZzZzghf.z0hak));
             }
             XmlElement objectElement = (XmlElement)z0ZzZzcbj.z0zfk(element, z0ZzZzdlf.z0ssk, false);
             if (objectElement != null)
@@ -1568,7 +1568,7 @@ namespace zzz
         /// <summary>
         /// 解析长度字符串
         /// </summary>
-        internal static float ParseLength(string text)
+        internal static float z0kdk(string text)
         {
             GraphicsUnit unit = GraphicsUnit.Document;
             float value = float.NaN;
@@ -2136,27 +2136,27 @@ namespace zzz
                 string attributeName = attribute.LocalName;
                 if (attributeName == z0ZzZzzzg.z0qqk)
                 {
-                    _document.PageSettings.z0ddk((int)(ParseLength(attribute.Value) / 3f));
+                    _document.PageSettings.z0ddk((int)(z0kdk(attribute.Value) / 3f));
                 }
                 else if (attributeName == z0ZzZzuhf.z0gdk)
                 {
-                    _document.PageSettings.z0fdk((int)(ParseLength(attribute.Value) / 3f));
+                    _document.PageSettings.z0fdk((int)(z0kdk(attribute.Value) / 3f));
                 }
                 else if (attributeName == z0ZzZzwlf.z0kqk)
                 {
-                    _document.PageSettings.z0jdk((int)(ParseLength(attribute.Value) / 3f));
+                    _document.PageSettings.z0jdk((int)(z0kdk(attribute.Value) / 3f));
                 }
                 else if (attributeName == z0ZzZzglf.z0kqk)
                 {
-                    _document.PageSettings.z0ldk((int)(ParseLength(attribute.Value) / 3f));
+                    _document.PageSettings.z0ldk((int)(z0kdk(attribute.Value) / 3f));
                 }
                 else if (attributeName == z0ZzZzrxg.z0hdk)
                 {
-                    pageWidth = ParseLength(attribute.Value) / 3f;
+                    pageWidth = z0kdk(attribute.Value) / 3f;
                 }
                 else if (attributeName == z0ZzZzaxg.z0fak)
                 {
-                    pageHeight = ParseLength(attribute.Value) / 3f;
+                    pageHeight = z0kdk(attribute.Value) / 3f;
                 }
                 else if (attributeName == z0ZzZzldf.z0ssk)
                 {
