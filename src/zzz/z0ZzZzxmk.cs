@@ -18,6 +18,9 @@ protected z0ZzZzxmk (){
 public z0ZzZzxmk(XmlReader reader, string name){
 this.reader = reader;
 this.name = name;
+// The readers compare names by reference, so the name fields go into the reader's name table
+// before anything is read.
+z0ZzZzvmk.z0qdk(reader);
 }
 
 internal XmlReader z0jdk()
