@@ -170,8 +170,8 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// 插入点所在的元素：the element after the caret, or the last element when the caret
-        /// is at the end.
+        /// 插入点所在的元素：the element after the caret (the end of the selection), or the
+        /// last element when the caret is at the end.
         /// </summary>
         [XmlIgnore, Browsable(false)]
         public XTextElement CurrentElement
@@ -183,7 +183,7 @@ namespace RenraNia.Writer.Dom
                 {
                     return null;
                 }
-                int index = this.SelectionRange.StartIndex;
+                int index = this.SelectionRange.StartIndex + this.SelectionRange.Length;
                 if (index >= content.Count)
                 {
                     index = content.Count - 1;
