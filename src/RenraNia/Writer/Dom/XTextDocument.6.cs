@@ -644,5 +644,48 @@ namespace RenraNia.Writer.Dom
         }
 
         #endregion
+
+        #region measuring
+
+        /// <summary>
+        /// A canvas for measuring, in the document's unit, over a one-pixel bitmap. The caller
+        /// disposes it.
+        /// </summary>
+        public DCGraphics CreateGraphics()
+        {
+            DCGraphics graphics = DCGraphics.FromImage(new Bitmap(1, 1));
+            graphics.SetPageUnit(this.DocumentGraphicsUnit);
+            return graphics;
+        }
+
+        public DCGraphics GraphicsForCalculate()
+        {
+            return this.CreateGraphics();
+        }
+
+        internal DCGraphics z0fi()
+        {
+            return this.CreateGraphics();
+        }
+
+        /// <summary>
+        /// 默认字体: the font of the default style.
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public XFontValue DefaultFont
+        {
+            get { return this.DefaultStyle.Font; }
+        }
+
+        /// <summary>
+        /// Height of a line in the font at the caret, in the document's unit.
+        /// </summary>
+        public float GetCurFontLineHeight()
+        {
+            XFontValue font = this.CurrentDefaultStyle.Font;
+            return font.GetHeight(this.DocumentGraphicsUnit);
+        }
+
+        #endregion
     }
 }
