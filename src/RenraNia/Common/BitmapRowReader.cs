@@ -23,7 +23,7 @@ namespace RenraNia.Common
         {
             m_Width = info.Width;
             m_Pixels = BitmapPixelLoader.LoadPixels(data, m_Width, info.Height);
-            m_Components = info.ColorSpace.ComponentCount;
+            m_Components = info.ColorSpace.GetComponentCount();
             m_ColorKeyMask = info.ColorKeyMask;
         }
 
