@@ -599,6 +599,14 @@ namespace RenraNia.Writer.Tests
             }
         }
 
+        [Fact]
+        public void FormatExtFillsIndexAndPropertyPlaceholders()
+        {
+            string text = StringFormatHelper.FormatExt("No.%1:000% by %Name%, %9%!", new object[] { new { Name = "Ann" }, 7 });
+            Assert.Equal("No.007 by Ann, !", text);
+            Assert.Equal(new[] { "a", "x", "b{c" }, VariableString.AnalyseVariableString("a{x}b{c", "{", "}"));
+        }
+
         // ---------- U5: zip ----------
 
         private static byte[] MakeZip(params string[] namesAndTexts)

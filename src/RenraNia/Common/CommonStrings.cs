@@ -35,4 +35,10 @@ namespace RenraNia.Common
     {
         public const string ArgumentKey = "ArgumentKey";
     }
+
+    /// <summary>Error strings of NamedDataPackage.</summary>
+    internal static class ErrorStrings
+    {
+        public const string TooManyItems = "TooManyItems";
+    }
 }
