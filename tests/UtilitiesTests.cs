@@ -607,6 +607,31 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(new[] { "a", "x", "b{c" }, VariableString.AnalyseVariableString("a{x}b{c", "{", "}"));
         }
 
+        public class Box
+        {
+            public int Width { get; set; }
+            public int Height { get; set; }
+        }
+
+        [Fact]
+        public void CustomPropertiesShowAndWriteThroughSourceProperties()
+        {
+            var box = new Box { Width = 3, Height = 4 };
+            var list = new CustomPropertyCollection();
+            list.Add(new CustomProperty("Size", new[] { "Width", "Height" }, "Layout", "both sides", box, null));
+            list.Add(new CustomProperty("Height", "Layout", "height only", box));
+            var descriptors = System.ComponentModel.TypeDescriptor.GetProperties(list, new Attribute[] { System.ComponentModel.BrowsableAttribute.Yes });
+            var size = descriptors["Size"];
+            Assert.Equal("Layout", size.Category);
+            Assert.Equal(3, size.GetValue(list));        // read from the first source property
+            size.SetValue(list, 9);                      // written to every source property
+            Assert.Equal(9, box.Width);
+            Assert.Equal(9, box.Height);
+            Assert.True(size.CanResetValue(list));
+            size.ResetValue(list);                       // back to the value first read
+            Assert.Equal(3, box.Height);
+        }
+
         // ---------- U5: zip ----------
 
         private static byte[] MakeZip(params string[] namesAndTexts)
