@@ -10,7 +10,6 @@ using System.Drawing;
 using System.IO;
 using System.Web.SessionState;
 using RenraNia.Writer.Controls.Web;
-using RenraNia.WinForm;
 using System.Drawing.Imaging;
 using System.Security.Cryptography;
 
@@ -72,7 +71,7 @@ namespace zzz
                 }
             }
             p0.z0jdk().ResponseWriteBinary(imageData);
-            p0.z0jdk().z0ldk(imageData);
+            p0.z0jdk().BinaryData = imageData;
 
         }// Sub
 
