@@ -632,6 +632,27 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(3, box.Height);
         }
 
+        [Fact]
+        public void JsonOutputBuildsNestedDictionaries()
+        {
+            var builder = new JsonDictionaryBuilder();
+            var writer = (zzz.z0ZzZztpj)builder;
+            writer.z0lw(null);
+            writer.z0jw("a", "1");
+            writer.z0fw("items");
+            writer.z0hw();
+            writer.z0lw(null);
+            writer.z0jw("x", "y");
+            writer.z0kw();
+            writer.z0zq();
+            writer.z0gw();
+            writer.z0kw();
+            var root = (Dictionary<string, object>)builder.Root;
+            Assert.Equal("1", root["a"]);
+            var items = (List<Dictionary<string, object>>)root["items"];
+            Assert.Equal("y", items[0]["x"]);
+        }
+
         // ---------- U5: zip ----------
 
         private static byte[] MakeZip(params string[] namesAndTexts)

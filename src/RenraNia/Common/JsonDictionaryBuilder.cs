@@ -177,5 +177,14 @@ namespace RenraNia.Common{
 			// and EndDictionary, because a list on top fails the cast.
 			SetValue( key , value );
 		}
+
+		// The JSON output interface, under the names its writers call it by.
+		void z0ZzZztpj.z0lw( string p0 ) { BeginDictionary( p0 ); }
+		void z0ZzZztpj.z0kw() { EndDictionary(); }
+		void z0ZzZztpj.z0jw( string p0 , string p1 ) { SetValue( p0 , p1 ); }
+		void z0ZzZztpj.z0fw( string data ) { BeginProperty( data ); }
+		void z0ZzZztpj.z0gw() { EndProperty(); }
+		void z0ZzZztpj.z0hw() { BeginArray(); }
+		void z0ZzZztpj.z0zq() { EndArray(); }
 	}
 }
