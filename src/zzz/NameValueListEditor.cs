@@ -16,12 +16,12 @@ namespace zzz
 
         public override object EditValue(ITypeDescriptorContext context, IServiceProvider provider, object value)
         {
-            using (z0ZzZzwmj dialog = new z0ZzZzwmj())
+            using (NameValueListEditorDialog dialog = new NameValueListEditorDialog())
             {
                 dialog.InputList = (RenraNia.Common.DCNameValueList)value;
                 if ((((IWindowsFormsEditorService)provider.GetService(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0wsj))).ShowDialog(dialog) == DialogResult.OK))
                 {
-                    return dialog.InputList.z0zfk();
+                    return dialog.InputList.CloneList();
                 }
             }
             return value;

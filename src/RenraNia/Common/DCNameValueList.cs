@@ -10,7 +10,7 @@ namespace RenraNia.Common {
     /// 名值对列表
     /// </summary>
     [Serializable]
-    [Editor(typeof(DCNameValueListEditor), typeof(System.Drawing.Design.UITypeEditor))]
+    [Editor(typeof(zzz.NameValueListEditor), typeof(System.Drawing.Design.UITypeEditor))]
     [DCTypeName("NameValueList")]
     [System.Diagnostics.DebuggerDisplay("Count={ Count }")]
     [global::System.Diagnostics.DebuggerTypeProxy(typeof(ListDebugView))]
