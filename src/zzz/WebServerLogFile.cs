@@ -29,7 +29,7 @@ namespace zzz
                 if (_colors == null)
                 {
                     // 当没有指定颜色的时候，自动采用这里颜色
-                    _colors = new ColorTheme(ColorThemeType.Default).z0jdk();
+                    _colors = new ColorTheme(ColorThemeType.Default).GetColorArray();
                 }
                 return _colors;
             }
