@@ -599,6 +599,60 @@ namespace RenraNia.Writer.Tests
             }
         }
 
+        [Fact]
+        public void FormatExtFillsIndexAndPropertyPlaceholders()
+        {
+            string text = StringFormatHelper.FormatExt("No.%1:000% by %Name%, %9%!", new object[] { new { Name = "Ann" }, 7 });
+            Assert.Equal("No.007 by Ann, !", text);
+            Assert.Equal(new[] { "a", "x", "b{c" }, VariableString.AnalyseVariableString("a{x}b{c", "{", "}"));
+        }
+
+        public class Box
+        {
+            public int Width { get; set; }
+            public int Height { get; set; }
+        }
+
+        [Fact]
+        public void CustomPropertiesShowAndWriteThroughSourceProperties()
+        {
+            var box = new Box { Width = 3, Height = 4 };
+            var list = new CustomPropertyCollection();
+            list.Add(new CustomProperty("Size", new[] { "Width", "Height" }, "Layout", "both sides", box, null));
+            list.Add(new CustomProperty("Height", "Layout", "height only", box));
+            var descriptors = System.ComponentModel.TypeDescriptor.GetProperties(list, new Attribute[] { System.ComponentModel.BrowsableAttribute.Yes });
+            var size = descriptors["Size"];
+            Assert.Equal("Layout", size.Category);
+            Assert.Equal(3, size.GetValue(list));        // read from the first source property
+            size.SetValue(list, 9);                      // written to every source property
+            Assert.Equal(9, box.Width);
+            Assert.Equal(9, box.Height);
+            Assert.True(size.CanResetValue(list));
+            size.ResetValue(list);                       // back to the value first read
+            Assert.Equal(3, box.Height);
+        }
+
+        [Fact]
+        public void JsonOutputBuildsNestedDictionaries()
+        {
+            var builder = new JsonDictionaryBuilder();
+            var writer = (zzz.z0ZzZztpj)builder;
+            writer.z0lw(null);
+            writer.z0jw("a", "1");
+            writer.z0fw("items");
+            writer.z0hw();
+            writer.z0lw(null);
+            writer.z0jw("x", "y");
+            writer.z0kw();
+            writer.z0zq();
+            writer.z0gw();
+            writer.z0kw();
+            var root = (Dictionary<string, object>)builder.Root;
+            Assert.Equal("1", root["a"]);
+            var items = (List<Dictionary<string, object>>)root["items"];
+            Assert.Equal("y", items[0]["x"]);
+        }
+
         // ---------- U5: zip ----------
 
         private static byte[] MakeZip(params string[] namesAndTexts)
