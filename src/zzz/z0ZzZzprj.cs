@@ -6,7 +6,7 @@ namespace zzz
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComVisible(false)]
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public class ToolTipInfo
+	public class z0ZzZzprj
 	{
 		private global::RenraNia.Writer.Dom.XTextElement element = (global::RenraNia.Writer.Dom.XTextElement)null;
 
@@ -22,8 +22,58 @@ namespace zzz
 
 		private z0ZzZzbrj source = default(z0ZzZzbrj);
 
-		public ToolTipInfo()
+		public z0ZzZzprj()
 		{
+		}
+		/// <summary>
+		/// A tooltip of the given text for the element.
+		/// </summary>
+		public z0ZzZzprj(global::RenraNia.Writer.Dom.XTextElement element, string text)
+		{
+			this.element = element;
+			this.text = text;
+		}
+		/// <summary>
+		/// Same as EqualsInfo.
+		/// </summary>
+		public bool z0zfk(z0ZzZzprj obj)
+		{
+			return EqualsInfo(obj);
+		}
+		/// <summary>
+		/// The style (GetStyle).
+		/// </summary>
+		public z0ZzZznrj z0kdk()
+		{
+			return style;
+		}
+		/// <summary>
+		/// The level that picks the icon (GetSource).
+		/// </summary>
+		public z0ZzZzbrj z0ldk()
+		{
+			return source;
+		}
+		/// <summary>
+		/// Sets the text (SetText).
+		/// </summary>
+		public void z0ldk(string value)
+		{
+			text = value;
+		}
+		/// <summary>
+		/// The text (GetText).
+		/// </summary>
+		public string z0gdk()
+		{
+			return text;
+		}
+		/// <summary>
+		/// The title (GetTitle).
+		/// </summary>
+		public string z0fdk()
+		{
+			return title;
 		}
 
 		public void SetStyle(z0ZzZznrj value)
@@ -70,7 +120,7 @@ namespace zzz
 		/// The element is compared by reference, and text and title by string equality. A null
 		/// argument is never equal.
 		/// </summary>
-		public bool EqualsInfo(ToolTipInfo obj)
+		public bool EqualsInfo(z0ZzZzprj obj)
 		{
 			if (obj == null)
 			{

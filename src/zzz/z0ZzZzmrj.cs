@@ -9,17 +9,17 @@ namespace zzz
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComVisible(false)]
 	[DefaultMember("Item")]
-	internal class ToolTipInfoCollection
+	internal class z0ZzZzmrj
 	{
-		private Dictionary<global::RenraNia.Writer.Dom.XTextElement, ToolTipInfo> items = new Dictionary<global::RenraNia.Writer.Dom.XTextElement, ToolTipInfo>();
+		private Dictionary<global::RenraNia.Writer.Dom.XTextElement, z0ZzZzprj> items = new Dictionary<global::RenraNia.Writer.Dom.XTextElement, z0ZzZzprj>();
 
 		private int version = 0;
 
-		public ToolTipInfoCollection()
+		public z0ZzZzmrj()
 		{
 		}
 
-		public ToolTipInfo Add(global::RenraNia.Writer.Dom.XTextElement element, string text, z0ZzZznrj style, z0ZzZzbrj source)
+		public z0ZzZzprj Add(global::RenraNia.Writer.Dom.XTextElement element, string text, z0ZzZznrj style, z0ZzZzbrj source)
 		{
 			if (element == null)
 			{
@@ -36,7 +36,7 @@ namespace zzz
 			{
 				return null;
 			}
-			ToolTipInfo info = new ToolTipInfo();
+			z0ZzZzprj info = new z0ZzZzprj();
 			info.SetElement(element);
 			info.SetTextInternal(text);
 			info.SetStyle(style);
@@ -51,6 +51,20 @@ namespace zzz
 			version = value;
 		}
 
+		/// <summary>
+		/// Sets the version (SetVersion).
+		/// </summary>
+		public void z0zfk(int value)
+		{
+			version = value;
+		}
+		/// <summary>
+		/// The tooltip of the element (GetItem).
+		/// </summary>
+		public z0ZzZzprj z0zfk(global::RenraNia.Writer.Dom.XTextElement element)
+		{
+			return GetItem(element);
+		}
 		public int GetVersion()
 		{
 			return version;
@@ -68,18 +82,18 @@ namespace zzz
 			IncrementVersion();
 		}
 
-		public ToolTipInfo Add(global::RenraNia.Writer.Dom.XTextElement element, string text)
+		public z0ZzZzprj Add(global::RenraNia.Writer.Dom.XTextElement element, string text)
 		{
 			return Add(element, text, default(z0ZzZznrj), default(z0ZzZzbrj));
 		}
 
-		public ToolTipInfo GetItem(global::RenraNia.Writer.Dom.XTextElement element)
+		public z0ZzZzprj GetItem(global::RenraNia.Writer.Dom.XTextElement element)
 		{
 			if (element == null)
 			{
 				return null;
 			}
-			ToolTipInfo outs = null;
+			z0ZzZzprj outs = null;
 			if (!items.TryGetValue(element, out outs))
 			{
 				return null;
