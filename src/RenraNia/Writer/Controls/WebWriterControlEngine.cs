@@ -69,7 +69,7 @@ namespace RenraNia.Writer.Controls
         [ThreadStatic]
         internal static bool OutputCompleted;
 
-        private static readonly object _SyncRoot;
+        private static readonly object _SyncRoot = new object();
 
         private static string _ScriptResourceString;
 
@@ -78,7 +78,7 @@ namespace RenraNia.Writer.Controls
         private string _ClientID;
 
         [ThreadStatic]
-        internal static WebWriterControlOptions CurrentOptions;
+        internal static WebWriterControlOptions z0isk;
 
         private static readonly string[] EscapeChar;
 
@@ -103,7 +103,7 @@ namespace RenraNia.Writer.Controls
 
         private static bool _ResourcesLoaded;
 
-        private XTextDocumentList _LastDocuments;
+        private XTextDocumentList z0hak;
 
         private static string _CABFileName;
 
