@@ -110,5 +110,22 @@ namespace RenraNia.Writer.Tests
                 Assert.Equal("A", Read(conn, "1", "Ward"));
             }
         }
+        [Fact]
+        public void ScriptDatabaseHelperRunsParameterisedCommandsOnANamedConnection()
+        {
+            using (IDbConnection conn = OpenPatients())
+            {
+                RenraNia.Writer.Script.JQueryDB update = new RenraNia.Writer.Script.JQueryDB(
+                    "update Patients set Ward = @ward where ID = @id", "LocalSqliteServer");
+                update.AddParamter("@ward", "E");
+                update.AddParamter("@id", "2");
+                Assert.Equal(1, update.Update());
+                RenraNia.Writer.Script.JQueryDB query = new RenraNia.Writer.Script.JQueryDB(
+                    "select Ward from Patients where ID = @id", "LocalSqliteServer");
+                query.AddParamter("@id", "2");
+                Assert.Equal("E", query.returnValue());
+                Assert.Equal("E", Read(conn, "2", "Ward"));
+            }
+        }
     }
 }

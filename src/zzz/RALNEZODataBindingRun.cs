@@ -321,7 +321,7 @@ namespace zzz
             }
             else
             {
-                ret = ConnectionStringManager.GetParameterStyle( conn );
+                ret = DbConnectionTypeHelper.GetParameterStyle( conn );
                 _ParameterStyles[ conn ] = ret;
             }
             return ret;

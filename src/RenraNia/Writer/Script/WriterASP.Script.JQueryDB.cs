@@ -77,7 +77,7 @@ namespace RenraNia.Writer.Script
             }
             else
             {
-                IDbConnection conn = RenraNia.Writer.Data.ConnectionStringManager.CreateConnection(this.connectionName);
+                IDbConnection conn = RenraNia.Data.DCConnectionStringManager.Instance.CreateConnection(this.connectionName);
                 conn.Open();
                 IDbCommand cmd = this.CreateCommand(conn);
                 // CloseConnection makes the reader close the connection opened here, so the caller
@@ -106,7 +106,7 @@ namespace RenraNia.Writer.Script
             }
             else
             {
-                using (IDbConnection conn = RenraNia.Writer.Data.ConnectionStringManager.CreateConnection(this.connectionName))
+                using (IDbConnection conn = RenraNia.Data.DCConnectionStringManager.Instance.CreateConnection(this.connectionName))
                 {
                     conn.Open();
                     using (IDbCommand cmd = this.CreateCommand(conn))
@@ -135,7 +135,7 @@ namespace RenraNia.Writer.Script
             }
             else
             {
-                using (IDbConnection conn = RenraNia.Writer.Data.ConnectionStringManager.CreateConnection(this.connectionName))
+                using (IDbConnection conn = RenraNia.Data.DCConnectionStringManager.Instance.CreateConnection(this.connectionName))
                 {
                     conn.Open();
                     using (IDbCommand cmd = this.CreateCommand(conn))
