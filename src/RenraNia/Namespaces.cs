@@ -6,6 +6,10 @@ namespace RenraNia.CSTools { }
 namespace RenraNia.CSharpClassWriter.KnblCSharp { }
 namespace RenraNia.CSharpKit { }
 namespace RenraNia.CSharpWriter.Commanding { }
+namespace RenraNia.CSharpWriter.Commands { }
+namespace RenraNia.CSharpWriter.Controls { }
+namespace RenraNia.CSharpWriter.Dom { }
+namespace RenraNia.CSharpWriter.Expression { }
 namespace RenraNia.CSharpWriter.Js { }
 namespace RenraNia.CSharpWriter.WinForm { }
 namespace RenraNia.CSharpWriter.WinFormDesign { }
