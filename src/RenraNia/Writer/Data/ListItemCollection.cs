@@ -1,0 +1,36 @@
+using System;
+using RenraNia.Common;
+
+namespace RenraNia.Writer.Data
+{
+    /// <summary>
+    /// 列表项目集合
+    /// </summary>
+    [Serializable]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    [DCPublishAPI]
+    public class ListItemCollection : DCList<ListItem>
+    {
+        /// <summary>
+        /// 初始化对象
+        /// </summary>
+        public ListItemCollection()
+        {
+        }
+
+        /// <summary>
+        /// 按文本和数值添加一个项目
+        /// </summary>
+        /// <param name="text">文本</param>
+        /// <param name="value">数值</param>
+        /// <returns>新增的项目</returns>
+        public ListItem AddByTextValue(string text, string value)
+        {
+            ListItem item = new ListItem();
+            item.Text = text;
+            item.Value = value;
+            this.Add(item);
+            return item;
+        }
+    }
+}
