@@ -57,7 +57,7 @@ namespace RenraNia.Writer.Dom
             }
             if (string.IsNullOrEmpty(format))
             {
-                format = z0ZzZzssj.z0ldk().z0zfk(fileName);
+                format = z0ZzZzssj.z0ldk().GetFormatNameByExtension(fileName);
             }
             using (FileStream stream = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read))
             {
@@ -348,7 +348,7 @@ namespace RenraNia.Writer.Dom
             }
             if (string.IsNullOrEmpty(format))
             {
-                format = z0ZzZzssj.z0ldk().z0zfk(fileName);
+                format = z0ZzZzssj.z0ldk().GetFormatNameByExtension(fileName);
             }
             using (FileStream stream = new FileStream(fileName, FileMode.Create, FileAccess.Write))
             {

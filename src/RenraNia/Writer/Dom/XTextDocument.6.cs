@@ -683,7 +683,8 @@ namespace RenraNia.Writer.Dom
         public float GetCurFontLineHeight()
         {
             XFontValue font = this.CurrentDefaultStyle.Font;
-            return font.GetHeight(this.DocumentGraphicsUnit);
+            // The height at 96 dots per inch is in pixels.
+            return (float)GraphicsUnitConvert.Convert(font.GetHeight(96f), GraphicsUnit.Pixel, this.DocumentGraphicsUnit);
         }
 
         #endregion
