@@ -39,6 +39,24 @@ namespace RenraNia.Common
         private readonly string memberName = null;
         private readonly System.Type type = null;
         private string realDescription;
+
+        /// <summary>
+        /// A description given as text.
+        /// </summary>
+        public DCDescriptionAttribute(string description)
+            : base(description)
+        {
+            this.inputDescription = description;
+        }
+
+        /// <summary>
+        /// A description looked up for a member of a type.
+        /// </summary>
+        public DCDescriptionAttribute(System.Type type, string memberName)
+        {
+            this.type = type;
+            this.memberName = memberName;
+        }
         /// <summary>
         /// Looks up the culture-based entry once per instance: the resource key ending in
         /// LocalizationManager.SuffixString. A missing entry is stored as empty, so Description

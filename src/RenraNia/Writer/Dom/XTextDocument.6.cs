@@ -8,6 +8,7 @@ using RenraNia.Common;
 using RenraNia.Drawing;
 using RenraNia.Printing;
 using RenraNia.Writer.Controls;
+using RenraNia.Writer.Data;
 using zzz;
 
 namespace RenraNia.Writer.Dom

@@ -5,8 +5,7 @@ using System.Xml.Serialization;
 using RenraNia.Drawing;
 using RenraNia.ComInterfaces;
 using RenraNia.Printing;
-using RenraNia.Xml;
-using static zzz.z0ZzZzcof;
+using RenraNia.Common;
 
 namespace RenraNia.Writer.Dom
 {
