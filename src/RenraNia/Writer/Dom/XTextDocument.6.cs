@@ -689,5 +689,37 @@ namespace RenraNia.Writer.Dom
         }
 
         #endregion
+
+        #region run-time states
+
+        private DocumentStates _States = null;
+
+        /// <summary>
+        /// The run-time states of the document.
+        /// </summary>
+        internal DocumentStates z0qwk()
+        {
+            if (this._States == null)
+            {
+                this._States = new DocumentStates();
+            }
+            return this._States;
+        }
+
+        [XmlIgnore, Browsable(false)]
+        public DocumentStates States
+        {
+            get { return this.z0qwk(); }
+        }
+
+        /// <summary>
+        /// The layout state (Layouted) of the document.
+        /// </summary>
+        public DocumentStates GetLayoutInfo()
+        {
+            return this.z0qwk();
+        }
+
+        #endregion
     }
 }

@@ -170,7 +170,17 @@ namespace RenraNia.Writer.Dom.Undo
         internal bool z0zfk(XUndoEventArgs args)
         {
             this.ResetPending();
-            bool result = this.Undo(args ?? new XUndoEventArgs());
+            DocumentStates states = this._Document.z0qwk();
+            bool result;
+            states.ExecutingUndo = true;
+            try
+            {
+                result = this.Undo(args ?? new XUndoEventArgs());
+            }
+            finally
+            {
+                states.ExecutingUndo = false;
+            }
             if (result)
             {
                 this.ApplyPending();
@@ -184,7 +194,17 @@ namespace RenraNia.Writer.Dom.Undo
         internal bool z0ldk(XUndoEventArgs args)
         {
             this.ResetPending();
-            bool result = this.Redo(args ?? new XUndoEventArgs());
+            DocumentStates states = this._Document.z0qwk();
+            bool result;
+            states.ExecutingRedo = true;
+            try
+            {
+                result = this.Redo(args ?? new XUndoEventArgs());
+            }
+            finally
+            {
+                states.ExecutingRedo = false;
+            }
             if (result)
             {
                 this.ApplyPending();
