@@ -721,5 +721,59 @@ namespace RenraNia.Writer.Dom
         }
 
         #endregion
+
+        #region user track
+
+        /// <summary>
+        /// 提交用户痕迹：content marked as deleted goes for good, and no content keeps its
+        /// creator or deleter mark. Returns true when it ran through.
+        /// </summary>
+        public bool CommitUserTrace()
+        {
+            bool changed = this.RemoveLogicDeleted(this);
+            foreach (ContentStyle item in this.ContentStyles.Styles)
+            {
+                DocumentContentStyle style = item as DocumentContentStyle;
+                if (style != null && (style.CreatorIndex >= 0 || style.DeleterIndex >= 0))
+                {
+                    style.CreatorIndex = -1;
+                    style.DeleterIndex = -1;
+                    changed = true;
+                }
+            }
+            if (changed)
+            {
+                this.ContentStyles.ResetCache();
+                this.FixDomState();
+                this.Modified = true;
+                this.UpdateContentVersion();
+            }
+            return true;
+        }
+
+        private bool RemoveLogicDeleted(XTextContainerElement container)
+        {
+            bool removed = false;
+            XTextElementList elements = container.Elements;
+            for (int index = elements.Count - 1; index >= 0; index--)
+            {
+                XTextElement element = elements[index];
+                DocumentContentStyle style = element.Style;
+                if (style != null && style.DeleterIndex >= 0)
+                {
+                    elements.RemoveAt(index);
+                    removed = true;
+                    continue;
+                }
+                XTextContainerElement child = element as XTextContainerElement;
+                if (child != null && this.RemoveLogicDeleted(child))
+                {
+                    removed = true;
+                }
+            }
+            return removed;
+        }
+
+        #endregion
     }
 }
