@@ -4,7 +4,7 @@ using System.Reflection;
 namespace zzz
 {
     /// <summary>
-    /// Reflection helpers that read object members by name.
+    /// Reflection helpers that read and set object members by name.
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisible(false)]
@@ -33,6 +33,58 @@ namespace zzz
                 return null;
             }
             return property.GetValue(instance, null);
+        }
+
+        /// <summary>
+        /// Sets the instance property (public or not) of that exact name. A text value is
+        /// converted to the property's type by the type's converter, another value by
+        /// Convert.ChangeType. Returns whether the value was set; when throwOnError is false a
+        /// missing or read-only property or a failed conversion gives false.
+        /// </summary>
+        public static bool z0ldk(object instance, string name, object value, bool throwOnError)
+        {
+            if (instance == null || string.IsNullOrEmpty(name))
+            {
+                return false;
+            }
+            PropertyInfo property = instance.GetType().GetProperty(
+                name,
+                BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            if (property == null || property.CanWrite == false || property.GetIndexParameters().Length > 0)
+            {
+                if (throwOnError)
+                {
+                    throw new MissingMemberException(instance.GetType().FullName, name);
+                }
+                return false;
+            }
+            try
+            {
+                object newValue = value;
+                Type type = property.PropertyType;
+                if (value != null && !type.IsInstanceOfType(value))
+                {
+                    string text = value as string;
+                    if (text != null)
+                    {
+                        newValue = System.ComponentModel.TypeDescriptor.GetConverter(type).ConvertFromInvariantString(text);
+                    }
+                    else
+                    {
+                        newValue = Convert.ChangeType(value, type, System.Globalization.CultureInfo.InvariantCulture);
+                    }
+                }
+                property.SetValue(instance, newValue, null);
+                return true;
+            }
+            catch (Exception)
+            {
+                if (throwOnError)
+                {
+                    throw;
+                }
+                return false;
+            }
         }
     }
 }

@@ -70,5 +70,13 @@ namespace zzz
         {
             return ConfigurationManager.AppSettings[key];
         }
+
+        /// <summary>
+        /// The whole appSettings section.
+        /// </summary>
+        public static System.Collections.Specialized.NameValueCollection z0zfk()
+        {
+            return ConfigurationManager.AppSettings;
+        }
     }
 }
