@@ -25,6 +25,15 @@ namespace RenraNia.TemperatureChart
             set { _HeaderLabels = value; }
         }
 
+        /// <summary>
+        /// HeaderLabels as stored (null until set).
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public HeaderLabelInfoList z0wdk()
+        {
+            return _HeaderLabels;
+        }
+
         partial void CloneReferences(TemperatureDocumentConfig source)
         {
             _HeaderLabels = source.HeaderLabels.Clone();

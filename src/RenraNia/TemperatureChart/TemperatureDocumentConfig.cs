@@ -768,11 +768,11 @@ namespace RenraNia.TemperatureChart
             set { _EditValuePointMode = value; }
         }
 
-        private DocumentLinkVisualStyle _LinkVisualStyle = DocumentLinkVisualStyle.None;
+        private DocumentLinkVisualStyle _LinkVisualStyle = DocumentLinkVisualStyle.Hover;
         /// <summary>
         /// 超链接的显示方式
         /// </summary>
-        [DefaultValue(DocumentLinkVisualStyle.None)]
+        [DefaultValue(DocumentLinkVisualStyle.Hover)]
         public DocumentLinkVisualStyle LinkVisualStyle
         {
             get { return _LinkVisualStyle; }
@@ -866,6 +866,87 @@ namespace RenraNia.TemperatureChart
                 return _GridYSplitInfo;
             }
             set { _GridYSplitInfo = value; }
+        }
+
+        /// <summary>
+        /// Ticks as stored (null until set).
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public TickInfoList z0zfk()
+        {
+            return _Ticks;
+        }
+
+        /// <summary>
+        /// YAxisInfos as stored (null until set).
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public YAxisInfoList z0cdk()
+        {
+            return _YAxisInfos;
+        }
+
+        /// <summary>
+        /// HeaderLines as stored (null until set).
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public TitleLineInfoList z0jsk()
+        {
+            return _HeaderLines;
+        }
+
+        /// <summary>
+        /// FooterLines as stored (null until set).
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public TitleLineInfoList z0lsk()
+        {
+            return _FooterLines;
+        }
+
+        /// <summary>
+        /// Zones as stored (null until set).
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public TimeLineZoneInfoList z0kdk()
+        {
+            return _Zones;
+        }
+
+        /// <summary>
+        /// Labels as stored (null until set).
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public DCTimeLineLabelList z0xdk()
+        {
+            return _Labels;
+        }
+
+        /// <summary>
+        /// Images as stored (null until set).
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public DCTimeLineImageList z0ksk()
+        {
+            return _Images;
+        }
+
+        /// <summary>
+        /// LinkVisualStyle as a number.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0ydk()
+        {
+            return (int)_LinkVisualStyle;
+        }
+
+        /// <summary>
+        /// TickUnit as a number.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0hdk()
+        {
+            return (int)_TickUnit;
         }
 
         /// <summary>
