@@ -535,6 +535,60 @@ namespace RenraNia.TemperatureChart
         }
 
         /// <summary>
+        /// 时间
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public DateTime z0cdk()
+        {
+            return _Date;
+        }
+
+        /// <summary>
+        /// 结束时间
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public DateTime z0rdk()
+        {
+            return _EndTime;
+        }
+
+        /// <summary>
+        /// 数值
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public float z0sdk()
+        {
+            return _Value;
+        }
+
+        /// <summary>
+        /// 灯笼值
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public float z0fsk()
+        {
+            return _LanternValue;
+        }
+
+        /// <summary>
+        /// 文本
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0zdk()
+        {
+            return _Text;
+        }
+
+        /// <summary>
+        /// 灯笼值字符的编码
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0wdk()
+        {
+            return (int)_CharacterForLanternSymbolStyle;
+        }
+
+        /// <summary>
         /// 图片热区上显示的提示文本：提示文本，没有提示文本时为点的文本或数值
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
