@@ -23,6 +23,20 @@ namespace RenraNia.Writer.Tests
             // An unmatched request answers with the invalid-request message; the empty one does not.
             Assert.DoesNotContain("MessageInvalidRequest", response.Body);
         }
+
+        [Fact]
+        public void W2_ColourSwatchIsAPngOfThatColour()
+        {
+            // The colour swatch command (z0ZzZzehj) is named by the value of z0ZzZzabk.z0rsk.
+            string name = WebSite.StaticString("zzz.z0ZzZzabk", "z0rsk");
+            WebResponse response = WebSite.Request("ServicePage.aspx", HttpUtility.UrlEncode(name) + "=%23FF0000", null, null);
+            Assert.Equal(200, response.Status);
+            using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(new MemoryStream(response.Bytes)))
+            {
+                Assert.Equal(3, bmp.Width);
+                Assert.Equal(System.Drawing.Color.FromArgb(255, 0, 0).ToArgb(), bmp.GetPixel(1, 1).ToArgb());
+            }
+        }
     }
 
     /// <summary>
@@ -34,6 +48,7 @@ namespace RenraNia.Writer.Tests
         public int Status;
         public string ContentType;
         public string Body;
+        public byte[] Bytes;
     }
 
     /// <summary>
@@ -50,6 +65,15 @@ namespace RenraNia.Writer.Tests
                 _Runner = (WebRunner)ApplicationHost.CreateApplicationHost(typeof(WebRunner), "/", CopySite());
             }
             return _Runner.Process(page, query, body == null ? null : Encoding.UTF8.GetBytes(body), contentType);
+        }
+
+        /// <summary>
+        /// The value of a static string field of the library (a command name is such a value).
+        /// </summary>
+        public static string StaticString(string typeName, string fieldName)
+        {
+            Type type = typeof(RenraNia.WebServerHost).Assembly.GetType(typeName, true);
+            return (string)type.GetField(fieldName, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).GetValue(null);
         }
 
         private static string CopySite()
@@ -80,14 +104,14 @@ namespace RenraNia.Writer.Tests
     {
         public WebResponse Process(string page, string query, byte[] body, string contentType)
         {
-            StringWriter output = new StringWriter();
-            BodyWorkerRequest request = new BodyWorkerRequest(page, query, output, body, contentType);
+            BodyWorkerRequest request = new BodyWorkerRequest(page, query, new StringWriter(), body, contentType);
             HttpRuntime.ProcessRequest(request);
             request.Finished.WaitOne(60000);
             WebResponse response = new WebResponse();
             response.Status = request.Status;
             response.ContentType = request.ResponseContentType;
-            response.Body = output.ToString();
+            response.Bytes = request.Output.ToArray();
+            response.Body = Encoding.UTF8.GetString(response.Bytes);
             return response;
         }
 
@@ -107,6 +131,7 @@ namespace RenraNia.Writer.Tests
         public readonly System.Threading.ManualResetEvent Finished = new System.Threading.ManualResetEvent(false);
         public int Status = 200;
         public string ResponseContentType;
+        public readonly MemoryStream Output = new MemoryStream();
 
         public BodyWorkerRequest(string page, string query, TextWriter output, byte[] body, string contentType)
             : base(page, query, output)
@@ -156,6 +181,18 @@ namespace RenraNia.Writer.Tests
                 ResponseContentType = value;
             }
             base.SendKnownResponseHeader(index, value);
+        }
+
+        public override void SendResponseFromMemory(byte[] data, int length)
+        {
+            Output.Write(data, 0, length);
+        }
+
+        public override void SendResponseFromMemory(IntPtr data, int length)
+        {
+            byte[] bytes = new byte[length];
+            System.Runtime.InteropServices.Marshal.Copy(data, bytes, 0, length);
+            Output.Write(bytes, 0, length);
         }
 
         public override void EndOfRequest()

@@ -439,7 +439,7 @@ namespace RenraNia.Writer.Controls
             }
             z0vak = null;
             z0qak = null;
-            z0kqk = null;
+            _ServerHost = null;
             z0usk = null;
             // Nulling after Dispose means a second call skips this member.
             if(z0gsk != null)
@@ -447,8 +447,8 @@ namespace RenraNia.Writer.Controls
                 z0gsk.Dispose();
                 z0gsk = null;
             }
-            z0uak = null;
-            z0hsk = null;
+            _Options = null;
+            host = null;
         }
     }
 }

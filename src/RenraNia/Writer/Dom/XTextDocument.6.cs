@@ -614,5 +614,78 @@ namespace RenraNia.Writer.Dom
         }
 
         #endregion
+
+        #region saving helpers
+
+        /// <summary>
+        /// An estimate in characters of the saved content, for sizing the output buffer: a
+        /// fixed part for the document frame and settings plus a share for each element.
+        /// </summary>
+        internal int z0swk()
+        {
+            int count = 0;
+            foreach (XTextElement element in this.GetAllElements())
+            {
+                count++;
+            }
+            return 4096 + count * 64;
+        }
+
+        /// <summary>Repeated images are stored once when saving (DetectRepeatImageForSave).</summary>
+        internal bool z0xtk()
+        {
+            return this.DetectRepeatImageForSave;
+        }
+
+        /// <summary>The base address (BaseUrl).</summary>
+        internal string z0rak()
+        {
+            return this.BaseUrl;
+        }
+
+        #endregion
+
+        #region measuring
+
+        /// <summary>
+        /// A canvas for measuring, in the document's unit, over a one-pixel bitmap. The caller
+        /// disposes it.
+        /// </summary>
+        public DCGraphics CreateGraphics()
+        {
+            DCGraphics graphics = DCGraphics.FromImage(new Bitmap(1, 1));
+            graphics.SetPageUnit(this.DocumentGraphicsUnit);
+            return graphics;
+        }
+
+        public DCGraphics GraphicsForCalculate()
+        {
+            return this.CreateGraphics();
+        }
+
+        internal DCGraphics z0fi()
+        {
+            return this.CreateGraphics();
+        }
+
+        /// <summary>
+        /// 默认字体: the font of the default style.
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public XFontValue DefaultFont
+        {
+            get { return this.DefaultStyle.Font; }
+        }
+
+        /// <summary>
+        /// Height of a line in the font at the caret, in the document's unit.
+        /// </summary>
+        public float GetCurFontLineHeight()
+        {
+            XFontValue font = this.CurrentDefaultStyle.Font;
+            return font.GetHeight(this.DocumentGraphicsUnit);
+        }
+
+        #endregion
     }
 }

@@ -1,45 +1,44 @@
 namespace RenraNia.Writer.Controls.Web
 {
     /// <summary>
-    /// Texts and parameter names of the web server commands. The text of this pool is not in the code base:
-    /// each string holds its own qualified name, an opaque key that stays distinct and stable.
+    /// The strings of the web commands named by their use. Their text is hidden and not in the
+    /// code base, so each holds its own qualified name, an opaque key that stays distinct and
+    /// stable; characters are opaque private-use characters.
     /// </summary>
-    [System.Runtime.InteropServices.ComVisible(false)]
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    internal static partial class WebCommandStrings
+    internal static class WebCommandStrings
     {
-        public const string AddCommand = "WebCommandStrings.AddCommand";
-        public const string AllPages = "WebCommandStrings.AllPages";
-        public const string ArrayEnd = "WebCommandStrings.ArrayEnd";
-        public const string ArrayStart = "WebCommandStrings.ArrayStart";
-        public const string ContentParameter = "WebCommandStrings.ContentParameter";
-        public const string CustomAddCommand = "WebCommandStrings.CustomAddCommand";
-        public const string DocumentNotFound = "WebCommandStrings.DocumentNotFound";
-        public const string ExportAllPagePngCommand = "WebCommandStrings.ExportAllPagePngCommand";
-        public const string FileModeParameter = "WebCommandStrings.FileModeParameter";
-        public const string FileModeValue = "WebCommandStrings.FileModeValue";
-        public const string FileNameParameter = "WebCommandStrings.FileNameParameter";
-        public const string FileNotFound = "WebCommandStrings.FileNotFound";
-        public const string GetDocumentModeCommand = "WebCommandStrings.GetDocumentModeCommand";
-        public const string InvalidArguments = "WebCommandStrings.InvalidArguments";
-        public const string InvalidDocumentConfig = "WebCommandStrings.InvalidDocumentConfig";
-        public const string InvalidRequestData = "WebCommandStrings.InvalidRequestData";
-        public const string KeyParameter = "WebCommandStrings.KeyParameter";
-        public const string MessageKey = "WebCommandStrings.MessageKey";
-        public const string NoValidPageIndex = "WebCommandStrings.NoValidPageIndex";
-        public const string PageIndexChangedCommand = "WebCommandStrings.PageIndexChangedCommand";
-        public const string PageIndexParameter = "WebCommandStrings.PageIndexParameter";
-        public const string PageIndexesMissing = "WebCommandStrings.PageIndexesMissing";
-        public const string PageIndexesParameter = "WebCommandStrings.PageIndexesParameter";
-        public const string Quote = "WebCommandStrings.Quote";
-        public const string ResponseContentType = "WebCommandStrings.ResponseContentType";
-        public const string ResponseHeaderName = "WebCommandStrings.ResponseHeaderName";
-        public const string ResponseHeaderValue = "WebCommandStrings.ResponseHeaderValue";
-        public const string ResultDataKey = "WebCommandStrings.ResultDataKey";
-        public const string ReturnValueKey = "WebCommandStrings.ReturnValueKey";
-        public const string Separator = "WebCommandStrings.Separator";
-        public const string SessionKeyParameter = "WebCommandStrings.SessionKeyParameter";
-        public const string ValuePointParameter = "WebCommandStrings.ValuePointParameter";
-        public const string ViewModeParameter = "WebCommandStrings.ViewModeParameter";
+        internal const string FileModeValue = "WebCommandStrings.FileModeValue";
+        internal const string InvalidArguments = "WebCommandStrings.InvalidArguments";
+        internal const string PageIndexesMissing = "WebCommandStrings.PageIndexesMissing";
+        internal const string AllPages = "WebCommandStrings.AllPages";
+        internal const string NoValidPageIndex = "WebCommandStrings.NoValidPageIndex";
+        internal const string InvalidRequestData = "WebCommandStrings.InvalidRequestData";
+        internal const string FileNotFound = "WebCommandStrings.FileNotFound";
+        internal const string DocumentNotFound = "WebCommandStrings.DocumentNotFound";
+        internal const string ArrayStart = "WebCommandStrings.ArrayStart";
+        internal const string Quote = "WebCommandStrings.Quote";
+        internal const string Separator = "WebCommandStrings.Separator";
+        internal const string ArrayEnd = "WebCommandStrings.ArrayEnd";
+        internal const string ResponseContentType = "WebCommandStrings.ResponseContentType";
+        internal const string ResultDataKey = "WebCommandStrings.ResultDataKey";
+        internal const string MessageKey = "WebCommandStrings.MessageKey";
+        internal const string ReturnValueKey = "WebCommandStrings.ReturnValueKey";
+        internal const string ResponseHeaderName = "WebCommandStrings.ResponseHeaderName";
+        internal const string ResponseHeaderValue = "WebCommandStrings.ResponseHeaderValue";
+        internal const string ExportAllPagePngCommand = "WebCommandStrings.ExportAllPagePngCommand";
+        internal const string SessionKeyParameter = "WebCommandStrings.SessionKeyParameter";
+        internal const string FileModeParameter = "WebCommandStrings.FileModeParameter";
+        internal const string FileNameParameter = "WebCommandStrings.FileNameParameter";
+        internal const string PageIndexesParameter = "WebCommandStrings.PageIndexesParameter";
+        internal const string PageIndexChangedCommand = "WebCommandStrings.PageIndexChangedCommand";
+        internal const string PageIndexParameter = "WebCommandStrings.PageIndexParameter";
+        internal const string InvalidDocumentConfig = "WebCommandStrings.InvalidDocumentConfig";
+        internal const string CustomAddCommand = "WebCommandStrings.CustomAddCommand";
+        internal const string ContentParameter = "WebCommandStrings.ContentParameter";
+        internal const string AddCommand = "WebCommandStrings.AddCommand";
+        internal const string KeyParameter = "WebCommandStrings.KeyParameter";
+        internal const string ValuePointParameter = "WebCommandStrings.ValuePointParameter";
+        internal const string GetDocumentModeCommand = "WebCommandStrings.GetDocumentModeCommand";
+        internal const string ViewModeParameter = "WebCommandStrings.ViewModeParameter";
     }
 }
