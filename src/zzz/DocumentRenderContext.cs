@@ -16,6 +16,26 @@ namespace zzz
 	[ComVisible(false), EditorBrowsable(EditorBrowsableState.Never)]
 	public class DocumentRenderContext : ICloneable
 	{
+		/// <summary>
+		/// A context drawing on the canvas for the target, clipped to the rectangle (empty for no
+		/// clip); with a document it takes the document's settings at once.
+		/// </summary>
+		public DocumentRenderContext(XTextDocument document, DCGraphics canvas, RectangleF clipRectangle, z0ZzZznaj target)
+		{
+			this.canvas = canvas;
+			if (canvas != null)
+			{
+				this.graphics = canvas.GetGraphics();
+				this.graphicsUnit = canvas.GetPageUnit();
+			}
+			this.renderTarget = target;
+			this.clipRectangle = clipRectangle;
+			if (document != null)
+			{
+				InitFromDocument(document);
+			}
+		}
+
 		public bool IsInClipRectangle(RectangleF rect)
 		{
 			// An empty clip rectangle means no clipping, so every rectangle counts as inside.
