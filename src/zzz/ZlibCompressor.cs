@@ -17,9 +17,9 @@ namespace zzz
                 // Must come before ToArray, because disposing the deflater writes its final block
                 // into buffer.
                 compressor.Finish();
-                z0ZzZzyjh checksum = new z0ZzZzyjh();
-                checksum.z0zfk(data);
-                checksum.z0zfk(compressor.Buffer());
+                Adler32 checksum = new Adler32();
+                checksum.Update(data);
+                checksum.writeinitials(compressor.Buffer());
                 return compressor.ToArray();
             }
             finally

@@ -16,7 +16,7 @@ using RenraNia.Writer.Dom;
 
 namespace zzz
 {
-    internal static class z0ZzZzddf
+    internal static partial class z0ZzZzddf
     {
         public static void z0xsk(RenraNia.Writer.Controls.WriterControl control, z0ZzZztrj mode, byte[] data)
         {
@@ -46,27 +46,6 @@ namespace zzz
         internal static float z0tqk(z0ZzZzxzj fontInfo)
         {
             return fontInfo.z0ldk(fontInfo.z0tdk) * fontInfo.z0rdk / fontInfo.z0jdk(fontInfo.z0tdk);
-        }
-
-        internal static float z0mrk(Font font)
-        {
-            if (z0ZzZzgkh.z0kdk())
-            {
-                return font.SizeInPoints;
-            }
-            switch (font.Unit)
-            {
-                case GraphicsUnit.Millimeter:
-                    return z0crk(font.Size);
-                case GraphicsUnit.Point:
-                    return font.Size;
-                case GraphicsUnit.Document:
-                    return z0brk(font.Size);
-                case GraphicsUnit.Inch:
-                    return z0vrk(font.Size);
-                default:
-                    return font.Size;
-            }
         }
 
         public static void z0xek(ILGenerator generator)
@@ -219,15 +198,6 @@ namespace zzz
             return new z0ZzZzcjh(z0rek(color));
         }
 
-        internal static float z0lak(float value, float fromDpi, float toDpi)
-        {
-            if (fromDpi == toDpi)
-            {
-                return value;
-            }
-            return z0jak(value, z0hak(fromDpi, toDpi));
-        }
-
         public static bool z0zak(Type type)
         {
             return type.IsInterface;
@@ -342,37 +312,6 @@ namespace zzz
         {
             byte[] bytes = Encoding.Default.GetBytes(value);
             Array.Copy(bytes, 0, buffer, offset, bytes.Length);
-        }
-
-        public static RectangleF z0utk(RectangleF bounds, float width, float height, StringAlignment alignment, StringAlignment lineAlignment)
-        {
-            float x = bounds.Left;
-            float y = bounds.Top;
-            if (alignment == StringAlignment.Near)
-            {
-                x = bounds.Left;
-            }
-            else if (alignment == StringAlignment.Center)
-            {
-                x = bounds.Left + (bounds.Width - width) / 2f;
-            }
-            else if (alignment == StringAlignment.Far)
-            {
-                x = bounds.Right - width;
-            }
-            if (lineAlignment == StringAlignment.Near)
-            {
-                y = bounds.Top;
-            }
-            else if (lineAlignment == StringAlignment.Center)
-            {
-                y = bounds.Top + (bounds.Height - height) / 2f;
-            }
-            else if (lineAlignment == StringAlignment.Far)
-            {
-                y = bounds.Bottom - height;
-            }
-            return new RectangleF(x, y, width, height);
         }
 
         public static bool z0lqk(Type type)
@@ -560,11 +499,6 @@ namespace zzz
                     throw new System.ArgumentException(z0ZzZzijf.z0jsk + maskPattern.ToString());
             }
             return num == 0;
-        }
-
-        internal static float z0vrk(float value)
-        {
-            return value * 72f;
         }
 
         public static int z0jyk(int value, int flag, bool set)
@@ -992,11 +926,6 @@ namespace zzz
             return true;
         }
 
-        internal static float z0jak(float value, double rate)
-        {
-            return (float)(value * rate) + 0f;
-        }
-
         public static double z0ktk(double value)
         {
             return value * 0.0254;
@@ -1021,16 +950,6 @@ namespace zzz
             int num4 = code.z0jdk() * code.z0kdk();
             double num5 = (double)num / (double)num4;
             return Math.Abs((int)(num5 * 100.0 - 50.0)) / 5 * 10;
-        }
-
-        internal static SizeF z0zsk(SizeF size, float fromDpi, float toDpi)
-        {
-            if (fromDpi == toDpi)
-            {
-                return size;
-            }
-            double num = z0hak(fromDpi, toDpi);
-            return new SizeF(z0jak(size.Width, num), z0jak(size.Height, num));
         }
 
         internal static int z0gak(int value, float fromDpi, float toDpi)
@@ -1740,11 +1659,6 @@ namespace zzz
             value = System.BitConverter.ToUInt32(buffer, offset);
         }
 
-        internal static float z0crk(float value)
-        {
-            return 72f * value / 25.4f;
-        }
-
         public static bool z0xak(Type type)
         {
             return type.IsSealed;
@@ -1916,11 +1830,6 @@ namespace zzz
                     break;
             }
             return rect;
-        }
-
-        internal static double z0hak(float fromDpi, float toDpi)
-        {
-            return (double)toDpi / (double)fromDpi;
         }
 
         public static ArgumentOutOfRangeException z0gqk(string paramName, object actualValue, string message)
@@ -2121,42 +2030,6 @@ namespace zzz
             return point;
         }
 
-        /// <summary>
-        /// 处理助记符的字符串赋值问题，其中会去掉该字符与下一个字符之间的其他助记符
-        /// </summary>
-        internal static string z0tek(string text, HotkeyPrefix prefix)
-        {
-            if (prefix == HotkeyPrefix.None || string.IsNullOrEmpty(text))
-            {
-                return text;
-            }
-            StringBuilder builder = new StringBuilder();
-            int length = text.Length;
-            int state = 0;
-            for (int index = 0; index < length; index++)
-            {
-                char c = text[index];
-                switch (state)
-                {
-                    case 0:
-                        if (c == z0ZzZzmvg.z0jbk)
-                        {
-                            state = 1;
-                        }
-                        else
-                        {
-                            builder.Append(c);
-                        }
-                        break;
-                    case 1:
-                        state = 0;
-                        builder.Append(c);
-                        break;
-                }
-            }
-            return builder.ToString();
-        }
-
         public static void z0tak(Type type)
         {
             if (type == null)
@@ -2168,11 +2041,6 @@ namespace zzz
             {
                 throw new ArgumentException(z0ZzZzllf.z0odk + type.FullName);
             }
-        }
-
-        internal static bool z0htk(Color color)
-        {
-            return color.A == 0;
         }
 
         internal static z0ZzZzkth z0irk(byte[] data, string name)
@@ -2376,16 +2244,6 @@ namespace zzz
                 return defaultValue;
             }
             return Enum.Parse(enumType, v);
-        }
-
-        internal static bool z0gtk(Color color)
-        {
-            return color.IsEmpty;
-        }
-
-        internal static float z0brk(float value)
-        {
-            return value * 6f / 25f;
         }
 
         public static void z0gek(ref char[] values, byte[] buffer, int offset, int count, int step)
@@ -2733,17 +2591,6 @@ namespace zzz
             return result;
         }
 
-        public static RectangleF z0ftk(RectangleF bounds, float width, float height, StringFormat format)
-        {
-            float left = bounds.Left;
-            float top = bounds.Top;
-            if (format != null)
-            {
-                return z0utk(bounds, width, height, format.Alignment, format.LineAlignment);
-            }
-            return new RectangleF(left, top, width, height);
-        }
-
         public static bool z0oak(Type type)
         {
             return type.IsEnum;
@@ -2798,23 +2645,6 @@ namespace zzz
                     data[index] = (byte)(value + carry);
                     carry = next;
                 }
-            }
-        }
-
-        internal static float z0nrk(float value, GraphicsUnit unit)
-        {
-            switch (unit)
-            {
-                case GraphicsUnit.Document:
-                    return z0brk(value);
-                case GraphicsUnit.Inch:
-                    return z0vrk(value);
-                case GraphicsUnit.Millimeter:
-                    return z0crk(value);
-                case GraphicsUnit.Point:
-                    return value;
-                default:
-                    return value;
             }
         }
 

@@ -3,5 +3,5 @@ namespace zzz
 	/// <summary>
 	/// Internal parameterless callback with no return value, not visible outside this assembly.
 	/// </summary>
-	internal delegate void CallbackHandler();
+	internal delegate void z0ZzZzzzj();
 }

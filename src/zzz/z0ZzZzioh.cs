@@ -1,0 +1,470 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Globalization;
+using System.Text;
+
+namespace zzz
+{
+    /// <summary>
+    /// Writes the content stream of one PDF page. Coordinates come in the drawing unit with y
+    /// growing downward; the page starts with a flip to PDF's upward y, and every drawing step
+    /// (z0hdk ... z0wdk) scales the unit to points.
+    /// </summary>
+    internal class z0ZzZzioh : IDisposable
+    {
+        /// <summary>
+        /// Control-point distance of a quarter ellipse drawn as one Bezier curve.
+        /// </summary>
+        private const double Kappa = 0.5522847498;
+        private readonly z0ZzZzulh owner;
+        private readonly SizeF pageSize;
+        private readonly StringBuilder content = new StringBuilder();
+        private readonly Dictionary<string, string> fonts = new Dictionary<string, string>();
+        private readonly Dictionary<string, int> images = new Dictionary<string, int>();
+        private readonly Dictionary<string, int> states = new Dictionary<string, int>();
+        private float scaleX;
+        private float scaleY;
+        private bool disposed;
+
+        /// <summary>
+        /// pageSize is in points; unitsPerInch is the resolution of the drawing unit.
+        /// </summary>
+        internal z0ZzZzioh(z0ZzZzulh owner, SizeF pageSize, float unitsPerInch)
+        {
+            this.owner = owner;
+            this.pageSize = pageSize;
+            this.scaleX = 72f / unitsPerInch;
+            this.scaleY = this.scaleX;
+            Append("1 0 0 -1 0 ").Number(pageSize.Height).Line(" cm");
+        }
+
+        /// <summary>
+        /// Page size in points.
+        /// </summary>
+        internal SizeF PageSize
+        {
+            get { return pageSize; }
+        }
+
+        internal string Content
+        {
+            get { return content.ToString(); }
+        }
+
+        internal IDictionary<string, string> Fonts
+        {
+            get { return fonts; }
+        }
+
+        internal IDictionary<string, int> Images
+        {
+            get { return images; }
+        }
+
+        internal IDictionary<string, int> States
+        {
+            get { return states; }
+        }
+
+        /// <summary>
+        /// Sets the resolution of the drawing unit (units per inch) for later steps.
+        /// </summary>
+        internal void z0ldk(float unitsPerInchX, float unitsPerInchY)
+        {
+            scaleX = 72f / unitsPerInchX;
+            scaleY = 72f / unitsPerInchY;
+        }
+
+        /// <summary>
+        /// Begins a drawing step: saves the graphics state and scales the unit to points.
+        /// </summary>
+        internal void z0hdk()
+        {
+            Line("q");
+            Number(scaleX).Append(" 0 0 ").Number(scaleY).Line(" 0 0 cm");
+        }
+
+        /// <summary>
+        /// Ends a drawing step.
+        /// </summary>
+        internal void z0wdk()
+        {
+            Line("Q");
+        }
+
+        /// <summary>
+        /// Multiplies the world transform into the current one.
+        /// </summary>
+        internal void z0ldk(z0ZzZztfh matrix)
+        {
+            Number(matrix.GetM11()).Append(' ').Number(matrix.GetM12()).Append(' ')
+                .Number(matrix.GetM21()).Append(' ').Number(matrix.GetM22()).Append(' ')
+                .Number(matrix.GetOffsetX()).Append(' ').Number(matrix.GetOffsetY()).Line(" cm");
+        }
+
+        /// <summary>
+        /// Clips to a polygon given in the drawing unit.
+        /// </summary>
+        internal void z0ldk(PointF[] points, byte[] texts, bool readOnly)
+        {
+            if (points == null || points.Length < 3)
+            {
+                return;
+            }
+            Path(points, true);
+            Line("W n");
+        }
+
+        /// <summary>
+        /// Stroke colour, width, dashes, caps and joins of a pen.
+        /// </summary>
+        internal void z0ldk(Pen pen)
+        {
+            Color color = BrushColor(pen.Brush);
+            Rgb(color).Line(" RG");
+            Alpha(color.A, true);
+            Number(pen.Width).Line(" w");
+            switch (pen.StartCap)
+            {
+                case LineCap.Round:
+                    Line("1 J");
+                    break;
+                case LineCap.Square:
+                    Line("2 J");
+                    break;
+            }
+            switch (pen.LineJoin)
+            {
+                case LineJoin.Round:
+                    Line("1 j");
+                    break;
+                case LineJoin.Bevel:
+                    Line("2 j");
+                    break;
+            }
+            float[] dashes = Dashes(pen);
+            if (dashes != null)
+            {
+                Append('[');
+                for (int i = 0; i < dashes.Length; i++)
+                {
+                    if (i > 0) Append(' ');
+                    Number(dashes[i] * Math.Max(pen.Width, 1f));
+                }
+                Line("] 0 d");
+            }
+        }
+
+        private static float[] Dashes(Pen pen)
+        {
+            switch (pen.DashStyle)
+            {
+                case DashStyle.Dash:
+                    return new float[] { 3, 1 };
+                case DashStyle.Dot:
+                    return new float[] { 1, 1 };
+                case DashStyle.DashDot:
+                    return new float[] { 3, 1, 1, 1 };
+                case DashStyle.DashDotDot:
+                    return new float[] { 3, 1, 1, 1, 1, 1 };
+                case DashStyle.Custom:
+                    return pen.DashPattern;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Fill colour of a brush.
+        /// </summary>
+        internal void z0ldk(Brush brush)
+        {
+            Color color = BrushColor(brush);
+            Rgb(color).Line(" rg");
+            Alpha(color.A, false);
+        }
+
+        /// <summary>
+        /// Outline colour and width for text drawn bold by stroking.
+        /// </summary>
+        internal void z0ldk(Color color, double width)
+        {
+            Rgb(color).Line(" RG");
+            Number(width).Line(" w");
+        }
+
+        /// <summary>
+        /// The one colour PDF gets for a brush: its colour for a solid brush, the mean of the two
+        /// end colours of a linear gradient, the centre of a path gradient, the fore colour of a
+        /// hatch, black otherwise.
+        /// </summary>
+        internal static Color BrushColor(Brush brush)
+        {
+            SolidBrush solid = brush as SolidBrush;
+            if (solid != null)
+            {
+                return solid.Color;
+            }
+            LinearGradientBrush linear = brush as LinearGradientBrush;
+            if (linear != null)
+            {
+                Color[] colors = linear.LinearColors;
+                return Color.FromArgb((colors[0].A + colors[1].A) / 2, (colors[0].R + colors[1].R) / 2, (colors[0].G + colors[1].G) / 2, (colors[0].B + colors[1].B) / 2);
+            }
+            PathGradientBrush path = brush as PathGradientBrush;
+            if (path != null)
+            {
+                return path.CenterColor;
+            }
+            HatchBrush hatch = brush as HatchBrush;
+            if (hatch != null)
+            {
+                return hatch.ForegroundColor;
+            }
+            return Color.Black;
+        }
+
+        /// <summary>
+        /// Strokes a polyline.
+        /// </summary>
+        internal void z0ldk(PointF[] points)
+        {
+            if (points == null || points.Length < 2)
+            {
+                return;
+            }
+            Path(points, false);
+            Line("S");
+        }
+
+        /// <summary>
+        /// Strokes a line.
+        /// </summary>
+        internal void z0ldk(float x1, float y1, float x2, float y2)
+        {
+            Number(x1).Append(' ').Number(y1).Line(" m");
+            Number(x2).Append(' ').Number(y2).Line(" l S");
+        }
+
+        /// <summary>
+        /// Strokes the outline of a rectangle.
+        /// </summary>
+        internal void z0jdk_jiejie20250110151206(RectangleF rect)
+        {
+            Rect(rect).Line(" re S");
+        }
+
+        /// <summary>
+        /// Fills a rectangle.
+        /// </summary>
+        internal void z0fdk(RectangleF rect)
+        {
+            Rect(rect).Line(" re f");
+        }
+
+        /// <summary>
+        /// Strokes an ellipse.
+        /// </summary>
+        internal void z0hdk(RectangleF rect)
+        {
+            Ellipse(rect);
+            Line("S");
+        }
+
+        /// <summary>
+        /// Fills an ellipse.
+        /// </summary>
+        internal void z0ldk(RectangleF rect)
+        {
+            Ellipse(rect);
+            Line("f");
+        }
+
+        /// <summary>
+        /// Draws an image made by z0ZzZzulh into the rectangle.
+        /// </summary>
+        internal void z0ldk(object image, RectangleF rect)
+        {
+            z0ZzZzulh.PdfImage pdfImage = image as z0ZzZzulh.PdfImage;
+            if (pdfImage == null)
+            {
+                return;
+            }
+            string name = "Im" + pdfImage.ObjectNumber.ToString(CultureInfo.InvariantCulture);
+            images[name] = pdfImage.ObjectNumber;
+            Line("q");
+            Number(rect.Width).Append(" 0 0 ").Number(-rect.Height).Append(' ')
+                .Number(rect.X).Append(' ').Number(rect.Bottom).Line(" cm");
+            Append('/').Append(name).Line(" Do");
+            Line("Q");
+        }
+
+        /// <summary>
+        /// Writes lines of text in the box, aligned as the layout says. The fill colour is set
+        /// before; a bold font drawn by stroking has its outline set by the Color overload.
+        /// </summary>
+        internal void z0ldk(string[] lines, z0ZzZzhqh metrics, RectangleF rect, z0ZzZznjh layout, RectangleF clip)
+        {
+            z0ZzZztqh source = metrics.z0kdk();
+            string fontName = owner.GetFontName(source);
+            fonts[fontName] = source.BaseFont;
+            Font font = source.Font;
+            float sizeInPoints = (float)metrics.z0jdk();
+            float size = sizeInPoints / scaleY;
+            float lineHeight = font.GetHeight(72f) * sizeInPoints / font.SizeInPoints / scaleY;
+            FontFamily family = font.FontFamily;
+            float ascent = size * family.GetCellAscent(font.Style) / family.GetEmHeight(font.Style);
+            float total = lineHeight * lines.Length;
+            float top = rect.Top;
+            switch (layout.z0sdk())
+            {
+                case z0ZzZzmjh.z0mdk:
+                    top = rect.Top + (rect.Height - total) / 2f;
+                    break;
+                case z0ZzZzmjh.z0odk:
+                    top = rect.Bottom - total;
+                    break;
+            }
+            Line("BT");
+            Append('/').Append(fontName).Append(' ').Number(size).Line(" Tf");
+            if (metrics.z0ldk())
+            {
+                Line("2 Tr");
+            }
+            for (int i = 0; i < lines.Length; i++)
+            {
+                string text = lines[i].Replace("\t", "    ");
+                float width = owner.MeasureWidth(text, font) * sizeInPoints / font.SizeInPoints / scaleX;
+                float x = rect.Left;
+                switch (layout.z0hdk())
+                {
+                    case z0ZzZzmjh.z0mdk:
+                        x = rect.Left + (rect.Width - width) / 2f;
+                        break;
+                    case z0ZzZzmjh.z0odk:
+                        x = rect.Right - width;
+                        break;
+                }
+                float baseline = top + lineHeight * i + ascent;
+                Append("1 0 0 -1 ").Number(x).Append(' ').Number(baseline).Line(" Tm");
+                LiteralString(source.Encode(text)).Line(" Tj");
+            }
+            Line("ET");
+        }
+
+        private z0ZzZzioh Ellipse(RectangleF rect)
+        {
+            double rx = rect.Width / 2.0, ry = rect.Height / 2.0;
+            double cx = rect.X + rx, cy = rect.Y + ry;
+            double kx = rx * Kappa, ky = ry * Kappa;
+            Number(cx + rx).Append(' ').Number(cy).Line(" m");
+            Curve(cx + rx, cy + ky, cx + kx, cy + ry, cx, cy + ry);
+            Curve(cx - kx, cy + ry, cx - rx, cy + ky, cx - rx, cy);
+            Curve(cx - rx, cy - ky, cx - kx, cy - ry, cx, cy - ry);
+            Curve(cx + kx, cy - ry, cx + rx, cy - ky, cx + rx, cy);
+            return Line("h");
+        }
+
+        private void Curve(double x1, double y1, double x2, double y2, double x3, double y3)
+        {
+            Number(x1).Append(' ').Number(y1).Append(' ').Number(x2).Append(' ').Number(y2).Append(' ')
+                .Number(x3).Append(' ').Number(y3).Line(" c");
+        }
+
+        private void Path(PointF[] points, bool close)
+        {
+            Number(points[0].X).Append(' ').Number(points[0].Y).Line(" m");
+            for (int i = 1; i < points.Length; i++)
+            {
+                Number(points[i].X).Append(' ').Number(points[i].Y).Line(" l");
+            }
+            if (close)
+            {
+                Line("h");
+            }
+        }
+
+        private z0ZzZzioh Rect(RectangleF rect)
+        {
+            return Number(rect.X).Append(' ').Number(rect.Y).Append(' ').Number(rect.Width).Append(' ').Number(rect.Height);
+        }
+
+        private z0ZzZzioh Rgb(Color color)
+        {
+            return Number(color.R / 255.0).Append(' ').Number(color.G / 255.0).Append(' ').Number(color.B / 255.0);
+        }
+
+        /// <summary>
+        /// A colour with alpha below 255 selects a graphics state with that opacity.
+        /// </summary>
+        private void Alpha(int alpha, bool stroke)
+        {
+            if (alpha >= 255)
+            {
+                return;
+            }
+            string name = (stroke ? "GS" : "Gs") + alpha.ToString(CultureInfo.InvariantCulture);
+            states[name] = stroke ? alpha : -1 - alpha;
+            Append('/').Append(name).Line(" gs");
+        }
+
+        private z0ZzZzioh LiteralString(byte[] bytes)
+        {
+            Append('(');
+            foreach (byte b in bytes)
+            {
+                if (b == '(' || b == ')' || b == '\\')
+                {
+                    Append('\\').Append((char)b);
+                }
+                else if (b < 32 || b > 126)
+                {
+                    Append('\\').Append(Convert.ToString(b, 8).PadLeft(3, '0'));
+                }
+                else
+                {
+                    Append((char)b);
+                }
+            }
+            return Append(')');
+        }
+
+        private z0ZzZzioh Number(double value)
+        {
+            content.Append(z0ZzZztwh.FormatNumber(value));
+            return this;
+        }
+
+        private z0ZzZzioh Append(string text)
+        {
+            content.Append(text);
+            return this;
+        }
+
+        private z0ZzZzioh Append(char c)
+        {
+            content.Append(c);
+            return this;
+        }
+
+        private z0ZzZzioh Line(string text)
+        {
+            content.Append(text).Append('\n');
+            return this;
+        }
+
+        /// <summary>
+        /// The content stays with the page context, which took it when the page was committed.
+        /// </summary>
+        public void Dispose()
+        {
+            disposed = true;
+        }
+
+        internal bool IsDisposed
+        {
+            get { return disposed; }
+        }
+    }
+}

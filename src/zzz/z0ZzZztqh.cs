@@ -1,0 +1,186 @@
+using System;
+using System.Drawing;
+
+namespace zzz
+{
+    /// <summary>
+    /// A font of the PDF writer: one of the standard PDF fonts (Helvetica, Times, Courier with their
+    /// bold and italic faces) chosen from a GDI+ font, written with WinAnsiEncoding. The GDI+ font
+    /// measures the text.
+    /// </summary>
+    internal class z0ZzZztqh : IDisposable
+    {
+        private readonly string baseFont;
+        private Font font;
+
+        internal z0ZzZztqh(string familyName, FontStyle style, float sizeInPoints)
+        {
+            this.baseFont = z0ZzZztqh.GetBaseFont(familyName, style);
+            this.font = new Font(familyName, sizeInPoints, style, GraphicsUnit.Point);
+        }
+
+        /// <summary>
+        /// The standard font that stands for a family: monospaced families are Courier, serif ones
+        /// Times, all others Helvetica.
+        /// </summary>
+        internal static string GetBaseFont(string familyName, FontStyle style)
+        {
+            string name = (familyName ?? string.Empty).ToLowerInvariant();
+            bool bold = (style & FontStyle.Bold) != 0;
+            bool italic = (style & FontStyle.Italic) != 0;
+            if (name.Contains("courier") || name.Contains("mono") || name.Contains("consol"))
+            {
+                return "Courier" + Suffix(bold, italic, "Oblique");
+            }
+            if (name.Contains("times") || name.Contains("serif") && !name.Contains("sans") || name.Contains("georgia") || name.Contains("song") || name.Contains("\u5b8b"))
+            {
+                if (bold && italic) return "Times-BoldItalic";
+                if (bold) return "Times-Bold";
+                if (italic) return "Times-Italic";
+                return "Times-Roman";
+            }
+            return "Helvetica" + Suffix(bold, italic, "Oblique");
+        }
+
+        private static string Suffix(bool bold, bool italic, string slant)
+        {
+            if (bold && italic) return "-Bold" + slant;
+            if (bold) return "-Bold";
+            if (italic) return "-" + slant;
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// PostScript name of the standard font.
+        /// </summary>
+        internal string BaseFont
+        {
+            get { return baseFont; }
+        }
+
+        /// <summary>
+        /// The GDI+ font, in points.
+        /// </summary>
+        internal Font Font
+        {
+            get { return font; }
+        }
+
+        /// <summary>
+        /// WinAnsi code of a character, 0 when the encoding has none. Tab and line feed count as a
+        /// space.
+        /// </summary>
+        internal int z0zfk(char c)
+        {
+            if (c == '\t' || c == '\n')
+            {
+                return 32;
+            }
+            if (c >= 32 && c < 127 || c >= 160 && c <= 255)
+            {
+                return c;
+            }
+            switch (c)
+            {
+                case '\u20ac': return 0x80;
+                case '\u201a': return 0x82;
+                case '\u0192': return 0x83;
+                case '\u201e': return 0x84;
+                case '\u2026': return 0x85;
+                case '\u2020': return 0x86;
+                case '\u2021': return 0x87;
+                case '\u02c6': return 0x88;
+                case '\u2030': return 0x89;
+                case '\u0160': return 0x8a;
+                case '\u2039': return 0x8b;
+                case '\u0152': return 0x8c;
+                case '\u017d': return 0x8e;
+                case '\u2018': return 0x91;
+                case '\u2019': return 0x92;
+                case '\u201c': return 0x93;
+                case '\u201d': return 0x94;
+                case '\u2022': return 0x95;
+                case '\u2013': return 0x96;
+                case '\u2014': return 0x97;
+                case '\u02dc': return 0x98;
+                case '\u2122': return 0x99;
+                case '\u0161': return 0x9a;
+                case '\u203a': return 0x9b;
+                case '\u0153': return 0x9c;
+                case '\u017e': return 0x9e;
+                case '\u0178': return 0x9f;
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// True when some character of the text has no code in the encoding.
+        /// </summary>
+        internal bool z0zfk(string text)
+        {
+            foreach (char c in text)
+            {
+                if (c != '\r' && z0zfk(c) == 0)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// True when the font cannot be used at all. A standard font always can.
+        /// </summary>
+        internal bool z0fdk()
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Bold drawn by stroking the outline. The standard fonts have real bold faces, so never.
+        /// </summary>
+        internal bool z0ldk()
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Italic drawn by slanting. The standard fonts have real italic faces, so never.
+        /// </summary>
+        internal bool z0kdk()
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Underline or strike-out drawn as lines by the writer.
+        /// </summary>
+        internal bool z0sdk()
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// The text in the font's encoding, one byte a character; characters with no code become '?'.
+        /// </summary>
+        internal byte[] Encode(string text)
+        {
+            byte[] bytes = new byte[text.Length];
+            for (int i = 0; i < text.Length; i++)
+            {
+                int code = z0zfk(text[i]);
+                bytes[i] = (byte)(code == 0 ? '?' : code);
+            }
+            return bytes;
+        }
+
+        public void Dispose()
+        {
+            if (font != null)
+            {
+                font.Dispose();
+                font = null;
+            }
+        }
+    }
+}

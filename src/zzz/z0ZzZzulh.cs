@@ -1,0 +1,509 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Globalization;
+using System.IO;
+using System.Text;
+
+namespace zzz
+{
+    /// <summary>
+    /// The PDF document behind a z0ZzZzolh: opens pages, keeps committed page contents, fonts and
+    /// images as PDF objects, and writes the file (header, objects, cross-reference table, trailer)
+    /// to the stream when closed.
+    /// </summary>
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public class z0ZzZzulh : IDisposable
+    {
+        private const int CatalogNumber = 1;
+        private const int PagesNumber = 2;
+        private Stream stream;
+        private readonly z0ZzZzjkh options;
+        private readonly bool opaqueImages;
+        private readonly List<byte[]> objects = new List<byte[]>();
+        private readonly List<int> pageNumbers = new List<int>();
+        private readonly Dictionary<string, int> fontObjects = new Dictionary<string, int>();
+        private readonly Dictionary<string, string> fontNames = new Dictionary<string, string>();
+        private readonly Dictionary<Image, PdfImage> imageCache = new Dictionary<Image, PdfImage>();
+        private Graphics measureGraphics;
+        private bool written;
+
+        /// <summary>
+        /// An image written as an XObject.
+        /// </summary>
+        internal class PdfImage
+        {
+            internal int ObjectNumber;
+        }
+
+        /// <summary>
+        /// opaqueImages: images are written without their transparency.
+        /// </summary>
+        public z0ZzZzulh(Stream stream, z0ZzZzjkh options, bool opaqueImages)
+        {
+            this.stream = stream;
+            this.options = options ?? new z0ZzZzjkh();
+            this.opaqueImages = opaqueImages;
+            objects.Add(null);
+            objects.Add(null);
+        }
+
+        /// <summary>
+        /// Options and document information.
+        /// </summary>
+        public z0ZzZzjkh z0jdk()
+        {
+            return options;
+        }
+
+        /// <summary>
+        /// True when images are written without transparency.
+        /// </summary>
+        internal bool z0kdk()
+        {
+            return opaqueImages;
+        }
+
+        /// <summary>
+        /// True when every image is laid on a background colour first. Only images with an alpha
+        /// channel are, so this is false.
+        /// </summary>
+        internal bool z0zfk()
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Number of pages committed.
+        /// </summary>
+        internal int PageCount
+        {
+            get { return pageNumbers.Count; }
+        }
+
+        /// <summary>
+        /// Opens a page. size is in the unit whose resolution is imageScale (units per inch).
+        /// </summary>
+        internal z0ZzZzioh z0zfk(SizeF size, int level, float imageScale, bool readOnly)
+        {
+            SizeF points = new SizeF(size.Width * 72f / imageScale, size.Height * 72f / imageScale);
+            return new z0ZzZzioh(this, points, imageScale);
+        }
+
+        /// <summary>
+        /// Commits a page: its content stream, resources and page object.
+        /// </summary>
+        internal void z0zfk(z0ZzZzioh renderer)
+        {
+            int contentNumber = AddStream(new StringBuilder(), Encoding.ASCII.GetBytes(renderer.Content), true);
+            StringBuilder resources = new StringBuilder("<< /ProcSet [/PDF /Text /ImageB /ImageC]");
+            if (renderer.Fonts.Count > 0)
+            {
+                resources.Append(" /Font <<");
+                foreach (KeyValuePair<string, string> font in renderer.Fonts)
+                {
+                    resources.Append(" /").Append(font.Key).Append(' ').Append(Reference(GetFontObject(font.Value)));
+                }
+                resources.Append(" >>");
+            }
+            if (renderer.Images.Count > 0)
+            {
+                resources.Append(" /XObject <<");
+                foreach (KeyValuePair<string, int> image in renderer.Images)
+                {
+                    resources.Append(" /").Append(image.Key).Append(' ').Append(Reference(image.Value));
+                }
+                resources.Append(" >>");
+            }
+            if (renderer.States.Count > 0)
+            {
+                resources.Append(" /ExtGState <<");
+                foreach (KeyValuePair<string, int> state in renderer.States)
+                {
+                    bool stroke = state.Value >= 0;
+                    int alpha = stroke ? state.Value : -1 - state.Value;
+                    resources.Append(" /").Append(state.Key).Append(stroke ? " << /CA " : " << /ca ")
+                        .Append(z0ZzZztwh.FormatNumber(alpha / 255.0)).Append(" >>");
+                }
+                resources.Append(" >>");
+            }
+            resources.Append(" >>");
+            SizeF size = renderer.PageSize;
+            string page = "<< /Type /Page /Parent " + Reference(PagesNumber)
+                + " /MediaBox " + new z0ZzZztwh(new double[] { 0, 0, size.Width, size.Height })
+                + " /Resources " + resources + " /Contents " + Reference(contentNumber) + " >>";
+            pageNumbers.Add(AddObject(page));
+        }
+
+        /// <summary>
+        /// Drops the last committed page, so the next page takes its place.
+        /// </summary>
+        internal void z0ldk()
+        {
+            if (pageNumbers.Count > 0)
+            {
+                pageNumbers.RemoveAt(pageNumbers.Count - 1);
+            }
+        }
+
+        /// <summary>
+        /// Finishes the document: writes the file unless cancel is set. Runs once.
+        /// </summary>
+        internal void z0zfk(bool cancel)
+        {
+            if (written)
+            {
+                return;
+            }
+            written = true;
+            if (!cancel && stream != null)
+            {
+                WriteFile(stream);
+                stream.Flush();
+            }
+        }
+
+        /// <summary>
+        /// Metrics of a GDI+ font, for drawing text with it.
+        /// </summary>
+        internal z0ZzZzhqh z0zfk(Font font)
+        {
+            float size = font.SizeInPoints;
+            return new z0ZzZzhqh(new z0ZzZztqh(font.FontFamily.Name, font.Style, size), size);
+        }
+
+        /// <summary>
+        /// Metrics of a font given by name, size (in points) and style.
+        /// </summary>
+        internal z0ZzZzhqh z0zfk(z0ZzZzxzj font)
+        {
+            float size = font.z0ydk == GraphicsUnit.Point ? font.z0rdk : z0ZzZzddf.z0nrk(font.z0rdk, font.z0ydk);
+            return new z0ZzZzhqh(new z0ZzZztqh(font.z0edk, font.z0tdk, size), size);
+        }
+
+        /// <summary>
+        /// Resource name of a font on the pages.
+        /// </summary>
+        internal string GetFontName(z0ZzZztqh font)
+        {
+            string name;
+            if (!fontNames.TryGetValue(font.BaseFont, out name))
+            {
+                name = "F" + (fontNames.Count + 1).ToString(CultureInfo.InvariantCulture);
+                fontNames[font.BaseFont] = name;
+            }
+            return name;
+        }
+
+        /// <summary>
+        /// Width of a line of text in points, measured with the GDI+ font.
+        /// </summary>
+        internal float MeasureWidth(string text, Font font)
+        {
+            if (text.Length == 0)
+            {
+                return 0f;
+            }
+            if (measureGraphics == null)
+            {
+                measureGraphics = Graphics.FromImage(new Bitmap(1, 1));
+                measureGraphics.PageUnit = GraphicsUnit.Point;
+            }
+            using (StringFormat format = (StringFormat)StringFormat.GenericTypographic.Clone())
+            {
+                format.FormatFlags |= StringFormatFlags.MeasureTrailingSpaces;
+                return measureGraphics.MeasureString(text, font, new SizeF(1e6f, 1e6f), format).Width;
+            }
+        }
+
+        private int GetFontObject(string baseFont)
+        {
+            int number;
+            if (!fontObjects.TryGetValue(baseFont, out number))
+            {
+                number = AddObject("<< /Type /Font /Subtype /Type1 /BaseFont /" + baseFont + " /Encoding /WinAnsiEncoding >>");
+                fontObjects[baseFont] = number;
+            }
+            return number;
+        }
+
+        /// <summary>
+        /// An image laid on a background colour, without transparency.
+        /// </summary>
+        internal object z0zfk(Image image, Color background, byte[] data)
+        {
+            return AddImage(image, background, data);
+        }
+
+        /// <summary>
+        /// An image as it is; transparency becomes a soft mask unless the document writes images
+        /// opaque.
+        /// </summary>
+        internal object z0zfk(Image image, byte[] data)
+        {
+            return AddImage(image, opaqueImages ? Color.White : Color.Empty, data);
+        }
+
+        private PdfImage AddImage(Image image, Color background, byte[] data)
+        {
+            PdfImage result;
+            if (options.z0sdk())
+            {
+                imageCache.Clear();
+                options.z0zfk(false);
+            }
+            if (imageCache.TryGetValue(image, out result))
+            {
+                return result;
+            }
+            result = new PdfImage();
+            int components;
+            int jpegWidth, jpegHeight;
+            if (data != null && ReadJpegHeader(data, out jpegWidth, out jpegHeight, out components))
+            {
+                StringBuilder dictionary = new StringBuilder("<< /Type /XObject /Subtype /Image /Width ")
+                    .Append(jpegWidth).Append(" /Height ").Append(jpegHeight)
+                    .Append(" /ColorSpace /").Append(components == 1 ? "DeviceGray" : components == 4 ? "DeviceCMYK" : "DeviceRGB")
+                    .Append(" /BitsPerComponent 8 /Filter /DCTDecode");
+                if (components == 4)
+                {
+                    dictionary.Append(" /Decode [1 0 1 0 1 0 1 0]");
+                }
+                result.ObjectNumber = AddStream(dictionary, data, false);
+            }
+            else
+            {
+                result.ObjectNumber = AddPixels(image, background);
+            }
+            imageCache[image] = result;
+            return result;
+        }
+
+        /// <summary>
+        /// Writes the pixels as 8-bit RGB, with the alpha as a soft mask, or laid on the background
+        /// when one is given.
+        /// </summary>
+        private int AddPixels(Image image, Color background)
+        {
+            using (Bitmap bitmap = new Bitmap(image.Width, image.Height, PixelFormat.Format32bppArgb))
+            {
+                using (Graphics g = Graphics.FromImage(bitmap))
+                {
+                    g.DrawImage(image, 0, 0, image.Width, image.Height);
+                }
+                int width = bitmap.Width, height = bitmap.Height;
+                BitmapData bits = bitmap.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+                byte[] argb = new byte[bits.Stride * height];
+                System.Runtime.InteropServices.Marshal.Copy(bits.Scan0, argb, 0, argb.Length);
+                int stride = bits.Stride;
+                bitmap.UnlockBits(bits);
+                byte[] rgb = new byte[width * height * 3];
+                byte[] alpha = new byte[width * height];
+                bool hasAlpha = false;
+                bool flatten = background != Color.Empty && background.A != 0;
+                for (int y = 0; y < height; y++)
+                {
+                    for (int x = 0; x < width; x++)
+                    {
+                        int source = y * stride + x * 4;
+                        int a = argb[source + 3];
+                        int target = (y * width + x) * 3;
+                        int b = argb[source], gr = argb[source + 1], r = argb[source + 2];
+                        if (flatten)
+                        {
+                            r = (r * a + background.R * (255 - a)) / 255;
+                            gr = (gr * a + background.G * (255 - a)) / 255;
+                            b = (b * a + background.B * (255 - a)) / 255;
+                        }
+                        rgb[target] = (byte)r;
+                        rgb[target + 1] = (byte)gr;
+                        rgb[target + 2] = (byte)b;
+                        alpha[y * width + x] = (byte)a;
+                        hasAlpha |= a != 255;
+                    }
+                }
+                StringBuilder dictionary = new StringBuilder("<< /Type /XObject /Subtype /Image /Width ")
+                    .Append(width).Append(" /Height ").Append(height)
+                    .Append(" /ColorSpace /DeviceRGB /BitsPerComponent 8");
+                if (hasAlpha && !flatten && !opaqueImages)
+                {
+                    StringBuilder mask = new StringBuilder("<< /Type /XObject /Subtype /Image /Width ")
+                        .Append(width).Append(" /Height ").Append(height)
+                        .Append(" /ColorSpace /DeviceGray /BitsPerComponent 8");
+                    int maskNumber = AddStream(mask, alpha, true);
+                    dictionary.Append(" /SMask ").Append(Reference(maskNumber));
+                }
+                return AddStream(dictionary, rgb, true);
+            }
+        }
+
+        /// <summary>
+        /// Reads size and component count from the frame header of JPEG data; false when the data is
+        /// not a JPEG.
+        /// </summary>
+        internal static bool ReadJpegHeader(byte[] data, out int width, out int height, out int components)
+        {
+            width = height = components = 0;
+            if (data.Length < 4 || data[0] != 0xFF || data[1] != 0xD8)
+            {
+                return false;
+            }
+            int index = 2;
+            while (index + 9 < data.Length)
+            {
+                if (data[index] != 0xFF)
+                {
+                    return false;
+                }
+                int marker = data[index + 1];
+                if (marker == 0xFF)
+                {
+                    index++;
+                    continue;
+                }
+                int length = (data[index + 2] << 8) | data[index + 3];
+                if (marker >= 0xC0 && marker <= 0xCF && marker != 0xC4 && marker != 0xC8 && marker != 0xCC)
+                {
+                    height = (data[index + 5] << 8) | data[index + 6];
+                    width = (data[index + 7] << 8) | data[index + 8];
+                    components = data[index + 9];
+                    return width > 0 && height > 0;
+                }
+                index += 2 + length;
+            }
+            return false;
+        }
+
+        private static string Reference(int number)
+        {
+            return number.ToString(CultureInfo.InvariantCulture) + " 0 R";
+        }
+
+        private int AddObject(string text)
+        {
+            objects.Add(Encoding.ASCII.GetBytes(text));
+            return objects.Count;
+        }
+
+        /// <summary>
+        /// A stream object; compress Flate-encodes the data when the options ask for it.
+        /// </summary>
+        private int AddStream(StringBuilder dictionary, byte[] data, bool compress)
+        {
+            if (dictionary.Length == 0)
+            {
+                dictionary.Append("<<");
+            }
+            if (compress && options.z0gdk())
+            {
+                data = Deflate(data);
+                dictionary.Append(" /Filter /FlateDecode");
+            }
+            dictionary.Append(" /Length ").Append(data.Length).Append(" >>\nstream\n");
+            MemoryStream buffer = new MemoryStream();
+            byte[] head = Encoding.ASCII.GetBytes(dictionary.ToString());
+            buffer.Write(head, 0, head.Length);
+            buffer.Write(data, 0, data.Length);
+            byte[] tail = Encoding.ASCII.GetBytes("\nendstream");
+            buffer.Write(tail, 0, tail.Length);
+            objects.Add(buffer.ToArray());
+            return objects.Count;
+        }
+
+        /// <summary>
+        /// zlib data (RFC 1950) as FlateDecode reads it.
+        /// </summary>
+        internal static byte[] Deflate(byte[] data)
+        {
+            return ZlibCompressor.Compress(data);
+        }
+
+        /// <summary>
+        /// A text string of the information dictionary: literal for ASCII, UTF-16BE hex otherwise.
+        /// </summary>
+        private static string TextString(string text)
+        {
+            StringBuilder result = new StringBuilder();
+            bool ascii = true;
+            foreach (char c in text)
+            {
+                ascii &= c >= 32 && c < 127;
+            }
+            if (ascii)
+            {
+                result.Append('(');
+                foreach (char c in text)
+                {
+                    if (c == '(' || c == ')' || c == '\\')
+                    {
+                        result.Append('\\');
+                    }
+                    result.Append(c);
+                }
+                return result.Append(')').ToString();
+            }
+            result.Append("<FEFF");
+            foreach (byte b in Encoding.BigEndianUnicode.GetBytes(text))
+            {
+                result.Append(b.ToString("X2"));
+            }
+            return result.Append('>').ToString();
+        }
+
+        private void WriteFile(Stream output)
+        {
+            StringBuilder kids = new StringBuilder();
+            foreach (int number in pageNumbers)
+            {
+                kids.Append(Reference(number)).Append(' ');
+            }
+            objects[CatalogNumber - 1] = Encoding.ASCII.GetBytes("<< /Type /Catalog /Pages " + Reference(PagesNumber) + " >>");
+            objects[PagesNumber - 1] = Encoding.ASCII.GetBytes("<< /Type /Pages /Kids [" + kids.ToString().TrimEnd() + "] /Count " + pageNumbers.Count + " >>");
+            StringBuilder info = new StringBuilder("<<");
+            if (!string.IsNullOrEmpty(options.z0zfk())) info.Append(" /Title ").Append(TextString(options.z0zfk()));
+            if (!string.IsNullOrEmpty(options.z0jdk())) info.Append(" /Author ").Append(TextString(options.z0jdk()));
+            if (!string.IsNullOrEmpty(options.z0hdk())) info.Append(" /Producer ").Append(TextString(options.z0hdk()));
+            info.Append(" /CreationDate (D:").Append(DateTime.Now.ToString("yyyyMMddHHmmss", CultureInfo.InvariantCulture)).Append(") >>");
+            int infoNumber = AddObject(info.ToString());
+
+            long position = 0;
+            List<long> offsets = new List<long>();
+            Action<byte[]> write = bytes =>
+            {
+                output.Write(bytes, 0, bytes.Length);
+                position += bytes.Length;
+            };
+            write(new byte[] { (byte)'%', (byte)'P', (byte)'D', (byte)'F', (byte)'-', (byte)'1', (byte)'.', (byte)'4', (byte)'\n', (byte)'%', 0xE2, 0xE3, 0xCF, 0xD3, (byte)'\n' });
+            for (int i = 0; i < objects.Count; i++)
+            {
+                offsets.Add(position);
+                write(Encoding.ASCII.GetBytes((i + 1).ToString(CultureInfo.InvariantCulture) + " 0 obj\n"));
+                write(objects[i]);
+                write(Encoding.ASCII.GetBytes("\nendobj\n"));
+            }
+            long xref = position;
+            StringBuilder table = new StringBuilder();
+            table.Append("xref\n0 ").Append(objects.Count + 1).Append('\n');
+            table.Append("0000000000 65535 f\r\n");
+            foreach (long offset in offsets)
+            {
+                table.Append(offset.ToString("D10", CultureInfo.InvariantCulture)).Append(" 00000 n\r\n");
+            }
+            table.Append("trailer\n<< /Size ").Append(objects.Count + 1).Append(" /Root ").Append(Reference(CatalogNumber))
+                .Append(" /Info ").Append(Reference(infoNumber)).Append(" >>\nstartxref\n").Append(xref).Append("\n%%EOF\n");
+            write(Encoding.ASCII.GetBytes(table.ToString()));
+        }
+
+        public void Dispose()
+        {
+            if (measureGraphics != null)
+            {
+                measureGraphics.Dispose();
+                measureGraphics = null;
+            }
+            stream = null;
+        }
+    }
+}
