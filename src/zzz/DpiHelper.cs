@@ -2,10 +2,16 @@ using System;
 
 namespace zzz
 {
-    internal static class DpiHelper
+    internal static class z0ZzZzclh
     {
+        /// <summary>GetUnitsPerInch(unit).</summary>
+        internal static float z0ldk(System.Drawing.GraphicsUnit unit) { return GetUnitsPerInch(unit); }
+        /// <summary>GetDeviceUnitsPerInch(unit).</summary>
+        internal static float z0zfk(System.Drawing.GraphicsUnit unit) { return GetDeviceUnitsPerInch(unit); }
+        /// <summary>GetUnitsPerInch(unitsPerInch).</summary>
+        internal static float z0zfk(float unitsPerInch) { return GetUnitsPerInch(unitsPerInch); }
         internal static readonly float DeviceDpi;
-        static DpiHelper()
+        static z0ZzZzclh()
         {
             DeviceDpi = 96;
             using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(1, 1))

@@ -2,27 +2,27 @@ using System.Drawing;
 
 namespace zzz
 {
-    internal class LineMetrics
+    internal class z0ZzZztkh
     {
         /// <summary>
         /// A null font gives an instance whose fields are all zero.
         /// </summary>
-        internal static LineMetrics Create(Font font, GraphicsUnit unit)
+        internal static z0ZzZztkh Create(Font font, GraphicsUnit unit)
         {
             if (font == null)
-                return new LineMetrics();
+                return new z0ZzZztkh();
             else
-                return new LineMetrics(font, unit);
+                return new z0ZzZztkh(font, unit);
         }
-        internal LineMetrics(z0ZzZzxzj font, GraphicsUnit unit)
+        internal z0ZzZztkh(z0ZzZzxzj font, GraphicsUnit unit)
         {
             this.ascent = z0ZzZzddf.z0uqk(font);
             this.descent = z0ZzZzddf.z0oqk(font);
             this.lineSpacing = z0ZzZzddf.z0tqk(font);
             // Source units per inch come from the font's own unit, and target units per inch from
             // the requested unit.
-            this.sourceUnitsPerInch = DpiHelper.GetUnitsPerInch(font.z0ydk);
-            this.targetUnitsPerInch = DpiHelper.GetUnitsPerInch(unit);
+            this.sourceUnitsPerInch = z0ZzZzclh.GetUnitsPerInch(font.z0ydk);
+            this.targetUnitsPerInch = z0ZzZzclh.GetUnitsPerInch(unit);
         }
 
         private float sourceUnitsPerInch;
@@ -31,20 +31,26 @@ namespace zzz
         private float ascent;
         private float descent;
 
-        internal static LineMetrics Create(z0ZzZzxzj font, GraphicsUnit unit)
+        internal static z0ZzZztkh Create(z0ZzZzxzj font, GraphicsUnit unit)
         {
             if (font == null)
-                return new LineMetrics();
+                return new z0ZzZztkh();
             else
-                return new LineMetrics(font, unit);
+                return new z0ZzZztkh(font, unit);
         }
-        internal LineMetrics(Font font, GraphicsUnit unit)
+        internal z0ZzZztkh(Font font, GraphicsUnit unit)
         {
             this.ascent = z0ZzZzddf.z0iqk(font);
             this.descent = z0ZzZzddf.z0pqk(font);
             this.lineSpacing = z0ZzZzddf.z0yqk(font);
-            sourceUnitsPerInch = DpiHelper.GetUnitsPerInch(font.Unit);
-            targetUnitsPerInch = DpiHelper.GetUnitsPerInch(unit);
+            sourceUnitsPerInch = z0ZzZzclh.GetUnitsPerInch(font.Unit);
+            targetUnitsPerInch = z0ZzZzclh.GetUnitsPerInch(unit);
+        }
+
+        /// <summary>GetHeight(lineCount).</summary>
+        internal float z0zfk(int lineCount)
+        {
+            return GetHeight(lineCount);
         }
 
         internal float GetHeight(int lineCount)
@@ -57,7 +63,7 @@ namespace zzz
             return z0ZzZzddf.z0lak(height, sourceUnitsPerInch, targetUnitsPerInch);
         }
 
-        internal LineMetrics()
+        internal z0ZzZztkh()
         {
         }
     }

@@ -38,7 +38,7 @@ namespace zzz
 
         internal static float z0mrk(Font font)
         {
-            if (z0ZzZzgkh.z0kdk())
+            if (GraphicsHelper.IsFontAvailable())
             {
                 return font.SizeInPoints;
             }
@@ -179,6 +179,36 @@ namespace zzz
         internal static bool z0gtk(Color color)
         {
             return color.IsEmpty;
+        }
+
+        internal static float z0uqk(z0ZzZzxzj fontInfo)
+        {
+            return fontInfo.z0zfk(fontInfo.z0tdk) * fontInfo.z0rdk / fontInfo.z0jdk(fontInfo.z0tdk);
+        }
+
+        internal static float z0oqk(z0ZzZzxzj fontInfo)
+        {
+            return fontInfo.z0kdk(fontInfo.z0tdk) * fontInfo.z0rdk / fontInfo.z0jdk(fontInfo.z0tdk);
+        }
+
+        internal static float z0tqk(z0ZzZzxzj fontInfo)
+        {
+            return fontInfo.z0ldk(fontInfo.z0tdk) * fontInfo.z0rdk / fontInfo.z0jdk(fontInfo.z0tdk);
+        }
+
+        internal static float z0iqk(Font font)
+        {
+            return font.FontFamily.GetCellAscent(font.Style) * font.Size / font.FontFamily.GetEmHeight(font.Style);
+        }
+
+        internal static float z0pqk(Font font)
+        {
+            return font.FontFamily.GetCellDescent(font.Style) * font.Size / font.FontFamily.GetEmHeight(font.Style);
+        }
+
+        internal static float z0yqk(Font font)
+        {
+            return font.FontFamily.GetLineSpacing(font.Style) * font.Size / font.FontFamily.GetEmHeight(font.Style);
         }
     }
 }

@@ -43,11 +43,6 @@ namespace zzz
             value = System.BitConverter.ToInt16(buffer, offset);
         }
 
-        internal static float z0tqk(z0ZzZzxzj fontInfo)
-        {
-            return fontInfo.z0ldk(fontInfo.z0tdk) * fontInfo.z0rdk / fontInfo.z0jdk(fontInfo.z0tdk);
-        }
-
         public static void z0xek(ILGenerator generator)
         {
             generator.Emit(OpCodes.Ret);
@@ -122,16 +117,6 @@ namespace zzz
                 z0bwk(ref values[i], buffer, offset);
                 offset = offset + step;
             }
-        }
-
-        internal static float z0uqk(z0ZzZzxzj fontInfo)
-        {
-            return fontInfo.z0zfk(fontInfo.z0tdk) * fontInfo.z0rdk / fontInfo.z0jdk(fontInfo.z0tdk);
-        }
-
-        internal static float z0iqk(Font font)
-        {
-            return font.FontFamily.GetCellAscent(font.Style) * font.Size / font.FontFamily.GetEmHeight(font.Style);
         }
 
         public static bool z0uek(z0ZzZzyyk element)
@@ -574,11 +559,6 @@ namespace zzz
         public static void z0hwk(ref float value, byte[] buffer, int offset)
         {
             value = (float)System.BitConverter.ToDouble(buffer, offset);
-        }
-
-        internal static float z0oqk(z0ZzZzxzj fontInfo)
-        {
-            return fontInfo.z0kdk(fontInfo.z0tdk) * fontInfo.z0rdk / fontInfo.z0jdk(fontInfo.z0tdk);
         }
 
         /// <summary>
@@ -1461,11 +1441,6 @@ namespace zzz
                 z0jwk(buffer, offset, values[i], step);
                 offset = offset + step;
             }
-        }
-
-        internal static float z0yqk(Font font)
-        {
-            return font.FontFamily.GetLineSpacing(font.Style) * font.Size / font.FontFamily.GetEmHeight(font.Style);
         }
 
         internal static IList<int> z0sqk(IList list, int rank)
@@ -2550,11 +2525,6 @@ namespace zzz
             Array array = Array.CreateInstance(elementType, z0ZzZzoak.z0zfk<int>(lengths));
             z0rqk(list, array, new int[0]);
             return array;
-        }
-
-        internal static float z0pqk(Font font)
-        {
-            return font.FontFamily.GetCellDescent(font.Style) * font.Size / font.FontFamily.GetEmHeight(font.Style);
         }
 
         public static System.Drawing.Rectangle z0wtk(int x1, int y1, int x2, int y2)

@@ -36,7 +36,7 @@ namespace zzz
 		
 		internal z0ZzZzwoh(Font source)
 		{
-			this.graphics = z0ZzZzgkh.z0zfk();
+			this.graphics = GraphicsHelper.CreateGraphics();
 			// A fixed 72-point size; the result is built with 72.0 and the screen dpi to scale it.
 			this.font = new Font(source.FontFamily, 72f, source.Style);
 			this.fontHandle = this.font.ToHfont();

@@ -78,7 +78,7 @@ namespace zzz
         /// <summary>
         /// Cell ascent of the family in design units.
         /// </summary>
-        public float z0ldk(FontStyle fontStyle)
+        public float z0zfk(FontStyle fontStyle)
         {
             return z0gdk().FontFamily.GetCellAscent(fontStyle);
         }
@@ -86,7 +86,7 @@ namespace zzz
         /// <summary>
         /// Cell descent of the family in design units.
         /// </summary>
-        public float z0zfk(FontStyle fontStyle)
+        public float z0kdk(FontStyle fontStyle)
         {
             return z0gdk().FontFamily.GetCellDescent(fontStyle);
         }
@@ -94,7 +94,7 @@ namespace zzz
         /// <summary>
         /// Line spacing of the family in design units.
         /// </summary>
-        public float z0kdk(FontStyle fontStyle)
+        public float z0ldk(FontStyle fontStyle)
         {
             return z0gdk().FontFamily.GetLineSpacing(fontStyle);
         }

@@ -60,10 +60,20 @@ namespace zzz
         }
 
         /// <summary>
-        /// Starts null and is never created in this class, so it has to be assigned before closing
-        /// a renderer, drawing, saving state or changing the unit, since those all use it.
+        /// Created by the constructor as identity; closing a renderer, drawing, saving state and
+        /// changing the unit all use it.
         /// </summary>
         private System.Drawing.Drawing2D.Matrix transform = null;
+
+        /// <summary>
+        /// Drawing graphics on a page context
+        /// <para>在纸张属性上绘图</para>
+        /// </summary>
+        protected z0ZzZzolh(z0ZzZzulh pageContext)
+        {
+            this.pageContext = pageContext;
+            this.transform = new System.Drawing.Drawing2D.Matrix();
+        }
 
         internal System.Drawing.Drawing2D.Matrix z0ldk()
         {
