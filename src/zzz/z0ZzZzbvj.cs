@@ -23,6 +23,15 @@ namespace zzz
             // paths use it, and it is disposed with this object.
             this.textHelper = new z0ZzZzwkh();
         }
+        /// <summary>
+        /// Records into a PDF written to the stream when this object is disposed. opaqueImages
+        /// writes images without their transparency.
+        /// </summary>
+        public z0ZzZzbvj(System.IO.Stream stream, bool opaqueImages)
+        {
+            this.innerGraphics = new z0ZzZzmlh(stream, new z0ZzZzjkh(), opaqueImages);
+            this.textHelper = new z0ZzZzwkh();
+        }
         private bool forceBlackText = false;
         /// <summary>
         /// Only the two text-drawing overloads read this flag.

@@ -6,6 +6,17 @@ namespace zzz
     internal static partial class z0ZzZzkbj
     {
         /// <summary>
+        /// Value of a hexadecimal digit (0-9, a-f, A-F); -1 for any other character.
+        /// </summary>
+        public static int z0fdk(char c)
+        {
+            if (c >= '0' && c <= '9') return c - '0';
+            if (c >= 'a' && c <= 'f') return c - 'a' + 10;
+            if (c >= 'A' && c <= 'F') return c - 'A' + 10;
+            return -1;
+        }
+
+        /// <summary>
         /// The width of text in a fixed-width layout: a character above U+00FF counts two
         /// columns, any other one. Null is 0.
         /// </summary>
