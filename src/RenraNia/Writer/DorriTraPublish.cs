@@ -119,7 +119,7 @@ namespace RenraNia.Writer
 					// finally block still clears Net20InitThread.
 					try
 					{
-						new WriterRuntimeInitForNet20();
+						new WriterRuntimeInit();
 					}
 					catch (System.TypeInitializationException)
 					{
@@ -163,8 +163,8 @@ namespace RenraNia.Writer
 			_Started = true;
 			BackgroundThreadHelper.Start("WriterRuntimeInitForWeb", () =>
 			{
-				AppToolkit.InitializingType = typeof(WriterRuntimeInitForWeb);
-				WriterRuntimeInitForWeb.Init();
+				AppToolkit.InitializingType = typeof(WriterRuntimeInit);
+				WriterRuntimeInit.Init();
 				AppToolkit.InitializingType = null;
 			});
 		}
@@ -190,7 +190,7 @@ namespace RenraNia.Writer
 		{
 			if (IsForWeb() == false)
 			{
-				WriterRuntimeInitForWeb.Init();
+				WriterRuntimeInit.Init();
 			}
 		}
 

@@ -53,7 +53,7 @@ namespace RenraNia.Writer.Controls
                     bool refreshFlag = (value != null && value.Count > 0);
                     if (refreshFlag)
                     {
-                        this.z0tsk = false;
+                        this._DocumentsModified = false;
                     }
                     z0hak = value;
                 }
@@ -118,7 +118,7 @@ namespace RenraNia.Writer.Controls
         /// </summary>
         private WebWriterControl PageHost
         {
-            get { return z0hsk; }
+            get { return host; }
         }
 
         /// <summary>
@@ -368,7 +368,7 @@ namespace RenraNia.Writer.Controls
             {
                 throw new ArgumentNullException(EngineStrings.ReaderArgumentName);
             }
-            this.z0tsk = false;
+            this._DocumentsModified = false;
             if (Document == null)
             {
                 Document = new XTextDocument();
@@ -426,13 +426,13 @@ namespace RenraNia.Writer.Controls
             }
             if (isPostBack && this.GetOptions().GetUseViewState() && this.GetDataSource() != null)
             {
-                string Data = this.z0kqk.RqeuestFormString(this.GetSessionDataKey());
+                string Data = this._ServerHost.RqeuestFormString(this.GetSessionDataKey());
                 if (Data != null && this.GetOptions().TransformUseBase64)
                 {
                     byte[] xmlContent = Convert.FromBase64String(Data);
                     Data = System.Text.Encoding.UTF8.GetString(xmlContent);
                 }
-                if (Data != null && Data.Length > 0 && this.z0tsk)
+                if (Data != null && Data.Length > 0 && this._DocumentsModified)
                 {
                     if (this.GetOptions().GetTransformMode() == TransformContentMode.DocumentsXml)
                     {
@@ -441,7 +441,7 @@ namespace RenraNia.Writer.Controls
                         {
                             opt |= WebWriterControlLoadDocumentOptions.DoubleCompressWhitespace;
                         }
-                        XTextDocumentList docs = this.CreateDocuments(Data, UrlHelper.GetBaseUrl(this.z0kqk.AbsoluteUri), false, null);
+                        XTextDocumentList docs = this.CreateDocuments(Data, UrlHelper.GetBaseUrl(this._ServerHost.AbsoluteUri), false, null);
                         this.CurrentDocumentIndex = docs.CurrentDocumentIndex;
                         this.Documents = docs;
                     }
@@ -491,7 +491,7 @@ namespace RenraNia.Writer.Controls
         {
             if (z0rsk == null)
             {
-                lock (z0esk)
+                lock (_SyncRoot)
                 {
                     byte[] bs = LogoImageProvider.GetCustomLogoBytes();
                     if (bs != null && bs.Length != 0)
