@@ -1,0 +1,128 @@
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using RenraNia.Drawing;
+using Xunit;
+
+namespace RenraNia.Writer.Tests
+{
+    public class PdfTests
+    {
+        private static string Run(string file, string arguments)
+        {
+            ProcessStartInfo info = new ProcessStartInfo(file, arguments);
+            info.UseShellExecute = false;
+            info.RedirectStandardOutput = true;
+            info.RedirectStandardError = true;
+            using (Process process = Process.Start(info))
+            {
+                string output = process.StandardOutput.ReadToEnd() + process.StandardError.ReadToEnd();
+                process.WaitForExit();
+                Assert.True(process.ExitCode == 0, file + " " + arguments + ": " + output);
+                return output;
+            }
+        }
+
+        /// <summary>
+        /// A content style's background and padded text box drawn through DCGraphics on a bitmap.
+        /// </summary>
+        [Fact]
+        public void DCGraphicsDrawsAContentStyleAndItsTextOnABitmap()
+        {
+            ContentStyle style = new ContentStyle();
+            style.BackgroundColor = Color.Yellow;
+            style.Color = Color.Black;
+            style.Font = new XFontValue("DejaVu Sans", 24f);
+            style.PaddingLeft = 10f;
+            style.PaddingTop = 10f;
+            RectangleF bounds = new RectangleF(0, 0, 200, 60);
+            using (Bitmap bitmap = new Bitmap(200, 60))
+            {
+                using (Graphics g = Graphics.FromImage(bitmap))
+                {
+                    g.Clear(Color.White);
+                    g.PageUnit = GraphicsUnit.Pixel;
+                    DCGraphics graphics = new DCGraphics(g);
+                    using (Brush brush = style.z0zfk(bounds, GraphicsUnit.Pixel))
+                    {
+                        graphics.FillRectangle(brush, bounds);
+                    }
+                    graphics.DrawString("HHHH", style.Font, style.Color, style.GetClientRectangle(bounds), StringAlignment.Near, StringAlignment.Near);
+                }
+                Assert.Equal(Color.Yellow.ToArgb(), bitmap.GetPixel(5, 5).ToArgb());
+                Assert.Equal(Color.Yellow.ToArgb(), bitmap.GetPixel(195, 55).ToArgb());
+                int dark = 0;
+                for (int x = 10; x < 120; x++)
+                {
+                    for (int y = 10; y < 50; y++)
+                    {
+                        if (bitmap.GetPixel(x, y).GetBrightness() < 0.3f)
+                        {
+                            dark++;
+                        }
+                    }
+                }
+                Assert.True(dark > 50, "text pixels: " + dark);
+                // Padding keeps the text off the box's left edge.
+                for (int y = 0; y < 60; y++)
+                {
+                    Assert.Equal(Color.Yellow.ToArgb(), bitmap.GetPixel(3, y).ToArgb());
+                }
+            }
+        }
+
+        /// <summary>
+        /// A page drawn through DCGraphics into the PDF recorder opens in qpdf and pdftoppm: its size,
+        /// a filled rectangle and text.
+        /// </summary>
+        [Fact]
+        public void RecorderWritesAPdfThatRendersWithItsRectangleAndText()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "renrania-pdf-" + System.Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string pdfPath = Path.Combine(dir, "page.pdf");
+            using (FileStream stream = File.Create(pdfPath))
+            {
+                using (zzz.z0ZzZzbvj pdf = new zzz.z0ZzZzbvj(stream, false))
+                {
+                    pdf.z0zfk("Test page");
+                    // A4 in document units (1/300 inch): 2480 x 3508, 595 x 842 points.
+                    pdf.z0zfk(2480f, 3508f);
+                    pdf.z0zfk(GraphicsUnit.Document);
+                    DCGraphics graphics = DCGraphics.FromRecorder(pdf);
+                    graphics.FillRectangle(Color.Red, new RectangleF(300, 300, 600, 300));
+                    graphics.DrawString("Hello PDF", new XFontValue("Arial", 36f), Color.Blue, new RectangleF(300, 900, 1800, 300), StringAlignment.Near, StringAlignment.Near);
+                }
+            }
+            string check = Run("qpdf", "--check \"" + pdfPath + "\"");
+            Assert.Contains("No syntax or stream encoding errors", check);
+            Run("pdftoppm", "-png -r 72 -singlefile \"" + pdfPath + "\" \"" + Path.Combine(dir, "page") + "\"");
+            using (Bitmap page = new Bitmap(Path.Combine(dir, "page.png")))
+            {
+                // 595.2 x 841.9 points; pdftoppm rounds the page up to whole pixels.
+                Assert.InRange(page.Width, 595, 596);
+                Assert.InRange(page.Height, 842, 843);
+                // The rectangle spans 72..216 x 72..144 points.
+                Color inside = page.GetPixel(144, 108);
+                Assert.True(inside.R > 200 && inside.G < 50 && inside.B < 50, inside.ToString());
+                Assert.Equal(Color.White.ToArgb(), page.GetPixel(40, 40).ToArgb());
+                // Text in blue below it, from y = 216 points.
+                int blue = 0;
+                for (int x = 72; x < 400; x++)
+                {
+                    for (int y = 216; y < 270; y++)
+                    {
+                        Color c = page.GetPixel(x, y);
+                        if (c.B > 150 && c.R < 120 && c.G < 120)
+                        {
+                            blue++;
+                        }
+                    }
+                }
+                Assert.True(blue > 30, "blue text pixels: " + blue);
+            }
+            string text = Run("pdftotext", "\"" + pdfPath + "\" -");
+            Assert.Contains("Hello PDF", text);
+        }
+    }
+}
