@@ -124,5 +124,43 @@ namespace RenraNia.Writer.Tests
             string text = Run("pdftotext", "\"" + pdfPath + "\" -");
             Assert.Contains("Hello PDF", text);
         }
+
+        /// <summary>
+        /// An image with transparent corners keeps them transparent in the PDF (soft mask): the
+        /// page shows through there, not the colour the graphics last used.
+        /// </summary>
+        [Fact]
+        public void TransparentPartsOfAnImageShowThePage()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "renrania-pdf-" + System.Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string pdfPath = Path.Combine(dir, "image.pdf");
+            using (FileStream stream = File.Create(pdfPath))
+            {
+                using (zzz.z0ZzZzbvj pdf = new zzz.z0ZzZzbvj(stream, false))
+                {
+                    pdf.z0zfk(1200f, 1200f);
+                    pdf.z0zfk(GraphicsUnit.Document);
+                    DCGraphics graphics = DCGraphics.FromRecorder(pdf);
+                    using (Bitmap image = new Bitmap(40, 40))
+                    {
+                        using (Graphics g = Graphics.FromImage(image))
+                        {
+                            g.Clear(Color.Transparent);
+                            g.FillEllipse(Brushes.Lime, 0, 0, 40, 40);
+                        }
+                        graphics.DrawImage(image, new RectangleF(0, 0, 1200, 1200));
+                    }
+                }
+            }
+            Run("qpdf", "--check \"" + pdfPath + "\"");
+            Run("pdftoppm", "-png -r 72 -singlefile \"" + pdfPath + "\" \"" + Path.Combine(dir, "image") + "\"");
+            using (Bitmap page = new Bitmap(Path.Combine(dir, "image.png")))
+            {
+                Assert.Equal(Color.White.ToArgb(), page.GetPixel(3, 3).ToArgb());
+                Color centre = page.GetPixel(page.Width / 2, page.Height / 2);
+                Assert.True(centre.G > 200 && centre.R < 50 && centre.B < 50, centre.ToString());
+            }
+        }
     }
 }

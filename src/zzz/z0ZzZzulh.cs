@@ -230,23 +230,23 @@ namespace zzz
         }
 
         /// <summary>
-        /// An image laid on a background colour, without transparency.
+        /// An image with an alpha channel: its transparency becomes a soft mask (unless the document
+        /// writes images opaque) and transparent pixels take the background colour.
         /// </summary>
         internal object z0zfk(Image image, Color background, byte[] data)
         {
-            return AddImage(image, background, data);
+            return AddImage(image, background.A == 0 ? Color.White : background, !opaqueImages, data);
         }
 
         /// <summary>
-        /// An image as it is; transparency becomes a soft mask unless the document writes images
-        /// opaque.
+        /// An image drawn opaque, laid on white.
         /// </summary>
         internal object z0zfk(Image image, byte[] data)
         {
-            return AddImage(image, opaqueImages ? Color.White : Color.Empty, data);
+            return AddImage(image, Color.White, false, data);
         }
 
-        private PdfImage AddImage(Image image, Color background, byte[] data)
+        private PdfImage AddImage(Image image, Color background, bool keepAlpha, byte[] data)
         {
             PdfImage result;
             if (options.z0sdk())
@@ -275,17 +275,17 @@ namespace zzz
             }
             else
             {
-                result.ObjectNumber = AddPixels(image, background);
+                result.ObjectNumber = AddPixels(image, background, keepAlpha);
             }
             imageCache[image] = result;
             return result;
         }
 
         /// <summary>
-        /// Writes the pixels as 8-bit RGB, with the alpha as a soft mask, or laid on the background
-        /// when one is given.
+        /// Writes the pixels as 8-bit RGB laid on the background colour, and with keepAlpha their
+        /// alpha as a soft mask.
         /// </summary>
-        private int AddPixels(Image image, Color background)
+        private int AddPixels(Image image, Color background, bool keepAlpha)
         {
             using (Bitmap bitmap = new Bitmap(image.Width, image.Height, PixelFormat.Format32bppArgb))
             {
@@ -302,7 +302,6 @@ namespace zzz
                 byte[] rgb = new byte[width * height * 3];
                 byte[] alpha = new byte[width * height];
                 bool hasAlpha = false;
-                bool flatten = background != Color.Empty && background.A != 0;
                 for (int y = 0; y < height; y++)
                 {
                     for (int x = 0; x < width; x++)
@@ -311,12 +310,9 @@ namespace zzz
                         int a = argb[source + 3];
                         int target = (y * width + x) * 3;
                         int b = argb[source], gr = argb[source + 1], r = argb[source + 2];
-                        if (flatten)
-                        {
-                            r = (r * a + background.R * (255 - a)) / 255;
-                            gr = (gr * a + background.G * (255 - a)) / 255;
-                            b = (b * a + background.B * (255 - a)) / 255;
-                        }
+                        r = (r * a + background.R * (255 - a)) / 255;
+                        gr = (gr * a + background.G * (255 - a)) / 255;
+                        b = (b * a + background.B * (255 - a)) / 255;
                         rgb[target] = (byte)r;
                         rgb[target + 1] = (byte)gr;
                         rgb[target + 2] = (byte)b;
@@ -327,7 +323,7 @@ namespace zzz
                 StringBuilder dictionary = new StringBuilder("<< /Type /XObject /Subtype /Image /Width ")
                     .Append(width).Append(" /Height ").Append(height)
                     .Append(" /ColorSpace /DeviceRGB /BitsPerComponent 8");
-                if (hasAlpha && !flatten && !opaqueImages)
+                if (hasAlpha && keepAlpha)
                 {
                     StringBuilder mask = new StringBuilder("<< /Type /XObject /Subtype /Image /Width ")
                         .Append(width).Append(" /Height ").Append(height)
