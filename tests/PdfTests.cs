@@ -73,7 +73,7 @@ namespace RenraNia.Writer.Tests
 
         /// <summary>
         /// A page drawn through DCGraphics into the PDF recorder opens in qpdf and pdftoppm: its size,
-        /// a filled rectangle and text.
+        /// a filled rectangle and text in an embedded font.
         /// </summary>
         [Fact]
         public void RecorderWritesAPdfThatRendersWithItsRectangleAndText()
@@ -91,7 +91,7 @@ namespace RenraNia.Writer.Tests
                     pdf.z0zfk(GraphicsUnit.Document);
                     DCGraphics graphics = DCGraphics.FromRecorder(pdf);
                     graphics.FillRectangle(Color.Red, new RectangleF(300, 300, 600, 300));
-                    graphics.DrawString("Hello PDF", new XFontValue("Arial", 36f), Color.Blue, new RectangleF(300, 900, 1800, 300), StringAlignment.Near, StringAlignment.Near);
+                    graphics.DrawString("Hello PDF \u03a9\u0416", new XFontValue("Arial", 36f), Color.Blue, new RectangleF(300, 900, 1800, 300), StringAlignment.Near, StringAlignment.Near);
                 }
             }
             string check = Run("qpdf", "--check \"" + pdfPath + "\"");
@@ -122,7 +122,9 @@ namespace RenraNia.Writer.Tests
                 Assert.True(blue > 30, "blue text pixels: " + blue);
             }
             string text = Run("pdftotext", "\"" + pdfPath + "\" -");
-            Assert.Contains("Hello PDF", text);
+            // Greek and Cyrillic have no WinAnsi code: the system's TrueType font is embedded.
+            Assert.Contains("Hello PDF \u03a9\u0416", text);
+            Assert.Contains("Identity-H", Run("pdffonts", "\"" + pdfPath + "\""));
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace zzz
         private readonly z0ZzZzulh owner;
         private readonly SizeF pageSize;
         private readonly StringBuilder content = new StringBuilder();
-        private readonly Dictionary<string, string> fonts = new Dictionary<string, string>();
+        private readonly Dictionary<string, z0ZzZztqh> fonts = new Dictionary<string, z0ZzZztqh>();
         private readonly Dictionary<string, int> images = new Dictionary<string, int>();
         private readonly Dictionary<string, int> states = new Dictionary<string, int>();
         private float scaleX;
@@ -53,7 +53,7 @@ namespace zzz
             get { return content.ToString(); }
         }
 
-        internal IDictionary<string, string> Fonts
+        internal IDictionary<string, z0ZzZztqh> Fonts
         {
             get { return fonts; }
         }
@@ -308,7 +308,7 @@ namespace zzz
         {
             z0ZzZztqh source = metrics.z0kdk();
             string fontName = owner.GetFontName(source);
-            fonts[fontName] = source.BaseFont;
+            fonts[fontName] = source;
             Font font = source.Font;
             float sizeInPoints = (float)metrics.z0jdk();
             float size = sizeInPoints / scaleY;
@@ -335,7 +335,10 @@ namespace zzz
             for (int i = 0; i < lines.Length; i++)
             {
                 string text = lines[i].Replace("\t", "    ");
-                float width = owner.MeasureWidth(text, font) * sizeInPoints / font.SizeInPoints / scaleX;
+                float glyphWidth = source.MeasureWidth(text);
+                float width = glyphWidth >= 0f
+                    ? glyphWidth * sizeInPoints / 1000f / scaleX
+                    : owner.MeasureWidth(text, font) * sizeInPoints / font.SizeInPoints / scaleX;
                 float x = rect.Left;
                 switch (layout.z0hdk())
                 {
@@ -348,7 +351,15 @@ namespace zzz
                 }
                 float baseline = top + lineHeight * i + ascent;
                 Append("1 0 0 -1 ").Number(x).Append(' ').Number(baseline).Line(" Tm");
-                LiteralString(source.Encode(text)).Line(" Tj");
+                byte[] codes = source.Encode(text);
+                if (source.FontFile != null)
+                {
+                    HexString(codes).Line(" Tj");
+                }
+                else
+                {
+                    LiteralString(codes).Line(" Tj");
+                }
             }
             Line("ET");
         }
@@ -407,6 +418,16 @@ namespace zzz
             string name = (stroke ? "GS" : "Gs") + alpha.ToString(CultureInfo.InvariantCulture);
             states[name] = stroke ? alpha : -1 - alpha;
             Append('/').Append(name).Line(" gs");
+        }
+
+        private z0ZzZzioh HexString(byte[] bytes)
+        {
+            Append('<');
+            foreach (byte b in bytes)
+            {
+                Append(b.ToString("X2"));
+            }
+            return Append('>');
         }
 
         private z0ZzZzioh LiteralString(byte[] bytes)

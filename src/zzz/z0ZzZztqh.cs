@@ -1,22 +1,140 @@
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
+using System.IO;
+using RenraNia.Common;
 
 namespace zzz
 {
     /// <summary>
-    /// A font of the PDF writer: one of the standard PDF fonts (Helvetica, Times, Courier with their
-    /// bold and italic faces) chosen from a GDI+ font, written with WinAnsiEncoding. The GDI+ font
-    /// measures the text.
+    /// A font of the PDF writer. When the system has the family's TrueType file (found through
+    /// fontconfig), the font is embedded: glyph ids are written as two-byte codes (Identity-H) and
+    /// the file is subset to the glyphs used. Otherwise one of the standard PDF fonts (Helvetica,
+    /// Times, Courier with their bold and italic faces) stands for it, written with
+    /// WinAnsiEncoding and measured with the GDI+ font.
     /// </summary>
     internal class z0ZzZztqh : IDisposable
     {
+        private static readonly Dictionary<string, FontFile> fontFiles = new Dictionary<string, FontFile>();
         private readonly string baseFont;
+        private readonly FontFile fontFile;
+        private readonly Dictionary<int, string> usedGlyphs = new Dictionary<int, string>();
         private Font font;
 
         internal z0ZzZztqh(string familyName, FontStyle style, float sizeInPoints)
         {
             this.baseFont = z0ZzZztqh.GetBaseFont(familyName, style);
             this.font = new Font(familyName, sizeInPoints, style, GraphicsUnit.Point);
+            this.fontFile = z0ZzZztqh.FindFontFile(familyName, style);
+            if (this.fontFile != null)
+            {
+                string name = Path.GetFileNameWithoutExtension(this.fontFile.FileName);
+                this.baseFont = name.Replace(' ', '-');
+            }
+        }
+
+        /// <summary>
+        /// The TrueType file fontconfig picks for the family and style, read once per process; null
+        /// when there is none or it is not a TrueType file.
+        /// </summary>
+        private static FontFile FindFontFile(string familyName, FontStyle style)
+        {
+            string pattern = (familyName ?? string.Empty).Replace("-", "\\-").Replace(":", "\\:");
+            if ((style & FontStyle.Bold) != 0)
+            {
+                pattern += ":bold";
+            }
+            if ((style & FontStyle.Italic) != 0)
+            {
+                pattern += ":italic";
+            }
+            lock (fontFiles)
+            {
+                FontFile file;
+                if (fontFiles.TryGetValue(pattern, out file))
+                {
+                    return file;
+                }
+                try
+                {
+                    ProcessStartInfo info = new ProcessStartInfo("fc-match", "-f \"%{file}\" \"" + pattern.Replace("\"", string.Empty) + "\"");
+                    info.UseShellExecute = false;
+                    info.RedirectStandardOutput = true;
+                    info.RedirectStandardError = true;
+                    using (Process process = Process.Start(info))
+                    {
+                        string path = process.StandardOutput.ReadToEnd().Trim();
+                        process.WaitForExit();
+                        if (path.EndsWith(".ttf", StringComparison.OrdinalIgnoreCase) && File.Exists(path))
+                        {
+                            file = new FontFile(File.ReadAllBytes(path));
+                            file.FileName = path;
+                            if (file.GetGlyphTable() == null || file.GetCmapTables().Count == 0)
+                            {
+                                file = null;
+                            }
+                        }
+                    }
+                }
+                catch (Exception)
+                {
+                    // No fontconfig or an unreadable file: the standard font stands in.
+                    file = null;
+                }
+                fontFiles[pattern] = file;
+                return file;
+            }
+        }
+
+        /// <summary>
+        /// The embedded TrueType file; null for a standard font.
+        /// </summary>
+        internal FontFile FontFile
+        {
+            get { return fontFile; }
+        }
+
+        /// <summary>
+        /// Glyph ids drawn, with the text each stands for.
+        /// </summary>
+        internal IDictionary<int, string> UsedGlyphs
+        {
+            get { return usedGlyphs; }
+        }
+
+        /// <summary>
+        /// Glyph id of a character in the embedded font, 0 when it has none.
+        /// </summary>
+        private int GetGlyphId(char c)
+        {
+            foreach (RenraNia.Common.CmapTable table in fontFile.GetCmapTables())
+            {
+                int glyph = table.GetGlyphId(c);
+                if (glyph != 0)
+                {
+                    return glyph;
+                }
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// Width of a line in thousandths of the font size, from the embedded font's advances; -1
+        /// for a standard font.
+        /// </summary>
+        internal float MeasureWidth(string text)
+        {
+            if (fontFile == null)
+            {
+                return -1f;
+            }
+            float width = 0f;
+            foreach (char c in text)
+            {
+                width += fontFile.GetAdvanceWidth(GetGlyphId(c == '\t' ? ' ' : c));
+            }
+            return width;
         }
 
         /// <summary>
@@ -73,6 +191,14 @@ namespace zzz
         internal int z0zfk(char c)
         {
             if (c == '\t' || c == '\n')
+            {
+                c = ' ';
+            }
+            if (fontFile != null)
+            {
+                return GetGlyphId(c);
+            }
+            if (c == ' ')
             {
                 return 32;
             }
@@ -161,10 +287,28 @@ namespace zzz
         }
 
         /// <summary>
-        /// The text in the font's encoding, one byte a character; characters with no code become '?'.
+        /// The text in the font's encoding: two-byte glyph ids for an embedded font (each glyph is
+        /// recorded as used), one byte a character for a standard font, where characters with no
+        /// code become '?'.
         /// </summary>
         internal byte[] Encode(string text)
         {
+            if (fontFile != null)
+            {
+                byte[] codes = new byte[text.Length * 2];
+                for (int i = 0; i < text.Length; i++)
+                {
+                    char c = text[i] == '\t' ? ' ' : text[i];
+                    int glyph = GetGlyphId(c);
+                    if (!usedGlyphs.ContainsKey(glyph))
+                    {
+                        usedGlyphs[glyph] = c.ToString();
+                    }
+                    codes[i * 2] = (byte)(glyph >> 8);
+                    codes[i * 2 + 1] = (byte)glyph;
+                }
+                return codes;
+            }
             byte[] bytes = new byte[text.Length];
             for (int i = 0; i < text.Length; i++)
             {

@@ -25,6 +25,8 @@ namespace zzz
         private readonly List<byte[]> objects = new List<byte[]>();
         private readonly List<int> pageNumbers = new List<int>();
         private readonly Dictionary<string, int> fontObjects = new Dictionary<string, int>();
+        private readonly Dictionary<string, z0ZzZztqh> fontSources = new Dictionary<string, z0ZzZztqh>();
+        private readonly List<KeyValuePair<int, z0ZzZztqh>> embeddedFonts = new List<KeyValuePair<int, z0ZzZztqh>>();
         private readonly Dictionary<string, string> fontNames = new Dictionary<string, string>();
         private readonly Dictionary<Image, PdfImage> imageCache = new Dictionary<Image, PdfImage>();
         private Graphics measureGraphics;
@@ -102,7 +104,7 @@ namespace zzz
             if (renderer.Fonts.Count > 0)
             {
                 resources.Append(" /Font <<");
-                foreach (KeyValuePair<string, string> font in renderer.Fonts)
+                foreach (KeyValuePair<string, z0ZzZztqh> font in renderer.Fonts)
                 {
                     resources.Append(" /").Append(font.Key).Append(' ').Append(Reference(GetFontObject(font.Value)));
                 }
@@ -171,7 +173,23 @@ namespace zzz
         internal z0ZzZzhqh z0zfk(Font font)
         {
             float size = font.SizeInPoints;
-            return new z0ZzZzhqh(new z0ZzZztqh(font.FontFamily.Name, font.Style, size), size);
+            return new z0ZzZzhqh(GetFontSource(font.FontFamily.Name, font.Style, size), size);
+        }
+
+        /// <summary>
+        /// One font source per family and style for the whole document, so every glyph drawn with
+        /// it goes into one embedded subset.
+        /// </summary>
+        private z0ZzZztqh GetFontSource(string familyName, FontStyle style, float size)
+        {
+            string key = familyName + "|" + (int)style;
+            z0ZzZztqh source;
+            if (!fontSources.TryGetValue(key, out source))
+            {
+                source = new z0ZzZztqh(familyName, style, size);
+                fontSources[key] = source;
+            }
+            return source;
         }
 
         /// <summary>
@@ -180,7 +198,7 @@ namespace zzz
         internal z0ZzZzhqh z0zfk(z0ZzZzxzj font)
         {
             float size = font.z0ydk == GraphicsUnit.Point ? font.z0rdk : z0ZzZzddf.z0nrk(font.z0rdk, font.z0ydk);
-            return new z0ZzZzhqh(new z0ZzZztqh(font.z0edk, font.z0tdk, size), size);
+            return new z0ZzZzhqh(GetFontSource(font.z0edk, font.z0tdk, size), size);
         }
 
         /// <summary>
@@ -218,15 +236,97 @@ namespace zzz
             }
         }
 
-        private int GetFontObject(string baseFont)
+        /// <summary>
+        /// The font object of a source. An embedded font's number is reserved here and its objects
+        /// are written with the file, when every glyph it needs is known.
+        /// </summary>
+        private int GetFontObject(z0ZzZztqh source)
         {
             int number;
-            if (!fontObjects.TryGetValue(baseFont, out number))
+            if (!fontObjects.TryGetValue(source.BaseFont, out number))
             {
-                number = AddObject("<< /Type /Font /Subtype /Type1 /BaseFont /" + baseFont + " /Encoding /WinAnsiEncoding >>");
-                fontObjects[baseFont] = number;
+                if (source.FontFile == null)
+                {
+                    number = AddObject("<< /Type /Font /Subtype /Type1 /BaseFont /" + source.BaseFont + " /Encoding /WinAnsiEncoding >>");
+                }
+                else
+                {
+                    objects.Add(null);
+                    number = objects.Count;
+                    embeddedFonts.Add(new KeyValuePair<int, z0ZzZztqh>(number, source));
+                }
+                fontObjects[source.BaseFont] = number;
             }
             return number;
+        }
+
+        /// <summary>
+        /// Writes an embedded font as a Type0 font with Identity-H encoding over a CIDFontType2
+        /// whose CIDs are the glyph ids: descriptor, subset font file, widths and ToUnicode map.
+        /// </summary>
+        private void WriteEmbeddedFont(int number, z0ZzZztqh source)
+        {
+            RenraNia.Common.FontFile file = source.FontFile;
+            IDictionary<int, string> glyphs = new SortedDictionary<int, string>(source.UsedGlyphs);
+            if (!glyphs.ContainsKey(0))
+            {
+                glyphs[0] = string.Empty;
+            }
+            string name = "AAAAAA+" + source.BaseFont;
+            byte[] subset = file.CreateSubset(glyphs);
+            StringBuilder fileDictionary = new StringBuilder("<< /Length1 ").Append(subset.Length);
+            int fileNumber = AddStream(fileDictionary, subset, true);
+            FontFamily family = source.Font.FontFamily;
+            FontStyle style = source.Font.Style;
+            float em = family.GetEmHeight(style);
+            int ascent = (int)Math.Round(family.GetCellAscent(style) * 1000f / em);
+            int descent = -(int)Math.Round(family.GetCellDescent(style) * 1000f / em);
+            int flags = 32 | ((style & FontStyle.Italic) != 0 ? 64 : 0);
+            int descriptor = AddObject("<< /Type /FontDescriptor /FontName /" + name + " /Flags " + flags
+                + " /FontBBox [-1000 " + descent + " 2000 " + ascent + "] /ItalicAngle " + ((style & FontStyle.Italic) != 0 ? "-12" : "0")
+                + " /Ascent " + ascent + " /Descent " + descent + " /CapHeight " + ascent
+                + " /StemV " + ((style & FontStyle.Bold) != 0 ? "120" : "80") + " /FontFile2 " + Reference(fileNumber) + " >>");
+            StringBuilder widths = new StringBuilder("[");
+            foreach (int glyph in glyphs.Keys)
+            {
+                widths.Append(glyph).Append(" [").Append(z0ZzZztwh.FormatNumber(file.GetAdvanceWidth(glyph))).Append("] ");
+            }
+            widths.Append(']');
+            int cidFont = AddObject("<< /Type /Font /Subtype /CIDFontType2 /BaseFont /" + name
+                + " /CIDSystemInfo << /Registry (Adobe) /Ordering (Identity) /Supplement 0 >> /FontDescriptor " + Reference(descriptor)
+                + " /W " + widths + " /CIDToGIDMap /Identity >>");
+            StringBuilder cmap = new StringBuilder();
+            cmap.Append("/CIDInit /ProcSet findresource begin\n12 dict begin\nbegincmap\n")
+                .Append("/CIDSystemInfo << /Registry (Adobe) /Ordering (UCS) /Supplement 0 >> def\n")
+                .Append("/CMapName /Adobe-Identity-UCS def\n/CMapType 2 def\n")
+                .Append("1 begincodespacerange\n<0000> <FFFF>\nendcodespacerange\n");
+            List<KeyValuePair<int, string>> mapped = new List<KeyValuePair<int, string>>();
+            foreach (KeyValuePair<int, string> glyph in glyphs)
+            {
+                if (glyph.Key != 0 && glyph.Value.Length > 0)
+                {
+                    mapped.Add(glyph);
+                }
+            }
+            for (int start = 0; start < mapped.Count; start += 100)
+            {
+                int count = Math.Min(100, mapped.Count - start);
+                cmap.Append(count).Append(" beginbfchar\n");
+                for (int i = start; i < start + count; i++)
+                {
+                    cmap.Append('<').Append(mapped[i].Key.ToString("X4")).Append("> <");
+                    foreach (char c in mapped[i].Value)
+                    {
+                        cmap.Append(((int)c).ToString("X4"));
+                    }
+                    cmap.Append(">\n");
+                }
+                cmap.Append("endbfchar\n");
+            }
+            cmap.Append("endcmap\nCMapName currentdict /CMap defineresource pop\nend\nend\n");
+            int toUnicode = AddStream(new StringBuilder(), Encoding.ASCII.GetBytes(cmap.ToString()), true);
+            objects[number - 1] = Encoding.ASCII.GetBytes("<< /Type /Font /Subtype /Type0 /BaseFont /" + name
+                + " /Encoding /Identity-H /DescendantFonts [" + Reference(cidFont) + "] /ToUnicode " + Reference(toUnicode) + " >>");
         }
 
         /// <summary>
@@ -450,6 +550,10 @@ namespace zzz
 
         private void WriteFile(Stream output)
         {
+            foreach (KeyValuePair<int, z0ZzZztqh> font in embeddedFonts)
+            {
+                WriteEmbeddedFont(font.Key, font.Value);
+            }
             StringBuilder kids = new StringBuilder();
             foreach (int number in pageNumbers)
             {
@@ -494,6 +598,11 @@ namespace zzz
 
         public void Dispose()
         {
+            foreach (z0ZzZztqh source in fontSources.Values)
+            {
+                source.Dispose();
+            }
+            fontSources.Clear();
             if (measureGraphics != null)
             {
                 measureGraphics.Dispose();
