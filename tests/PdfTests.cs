@@ -8,6 +8,13 @@ namespace RenraNia.Writer.Tests
 {
     public class PdfTests
     {
+        private static string NewDirectory()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "renrania-pdf-" + System.Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
         private static string Run(string file, string arguments)
         {
             ProcessStartInfo info = new ProcessStartInfo(file, arguments);
@@ -78,8 +85,7 @@ namespace RenraNia.Writer.Tests
         [Fact]
         public void RecorderWritesAPdfThatRendersWithItsRectangleAndText()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "renrania-pdf-" + System.Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
+            string dir = NewDirectory();
             string pdfPath = Path.Combine(dir, "page.pdf");
             using (FileStream stream = File.Create(pdfPath))
             {
@@ -134,8 +140,7 @@ namespace RenraNia.Writer.Tests
         [Fact]
         public void TransparentPartsOfAnImageShowThePage()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "renrania-pdf-" + System.Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
+            string dir = NewDirectory();
             string pdfPath = Path.Combine(dir, "image.pdf");
             using (FileStream stream = File.Create(pdfPath))
             {
