@@ -28,10 +28,11 @@ namespace RenraNia.PDF { }
 namespace RenraNia.RTF.Objects { }
 namespace RenraNia.RegularExpressions { }
 namespace RenraNia.Safety { }
-namespace RenraNia.Security { }
+namespace RenraNia.Security.Cryptography { }
 namespace RenraNia.TableML { }
 namespace RenraNia.WXMLDataModel { }
 namespace RenraNia.WebServer.AST { }
+namespace RenraNia.WebServer.Data { }
 namespace RenraNia.WebServer.Users { }
 namespace RenraNia.WebUI { }
 namespace RenraNia.WebUtils { }
@@ -121,8 +122,8 @@ namespace RenraNia.Writer.PrintLayout { }
 namespace RenraNia.Writer.RTF.Objects { }
 namespace RenraNia.Writer.RWXmlCompatibility { }
 namespace RenraNia.Writer.RenderElements { }
-namespace RenraNia.Writer.Rendering { }
 namespace RenraNia.Writer.Rendering.Appends { }
+namespace RenraNia.Writer.Rendering.Html { }
 namespace RenraNia.Writer.RichEditUndo { }
 namespace RenraNia.Writer.RootElements { }
 namespace RenraNia.Writer.Rtf { }
@@ -145,6 +146,7 @@ namespace RenraNia.Writer.StyleNs { }
 namespace RenraNia.Writer.StyleProperty { }
 namespace RenraNia.Writer.StyleTemplate.WriterTemplate { }
 namespace RenraNia.Writer.SymbolNS { }
+namespace RenraNia.Writer.SyntaxParser.Data { }
 namespace RenraNia.Writer.SyntaxParser.DocumentObjectModel { }
 namespace RenraNia.Writer.TemplateFormField { }
 namespace RenraNia.Writer.TemplateSource { }
@@ -161,7 +163,7 @@ namespace RenraNia.Writer.UserHelp { }
 namespace RenraNia.Writer.Utility { }
 namespace RenraNia.Writer.Utils { }
 namespace RenraNia.Writer.Verifier { }
-namespace RenraNia.Writer.Verify { }
+namespace RenraNia.Writer.Verify.Xml { }
 namespace RenraNia.Writer.View { }
 namespace RenraNia.Writer.W2003 { }
 namespace RenraNia.Writer.WXml { }
@@ -176,7 +178,7 @@ namespace RenraNia.Writer.WebUtils { }
 namespace RenraNia.Writer.WinFormDesign { }
 namespace RenraNia.Writer.WindowsForm { }
 namespace RenraNia.Writer.WordProcessing { }
-namespace RenraNia.Writer.WordProcessor { }
+namespace RenraNia.Writer.WordProcessor.Expression { }
 namespace RenraNia.Writer.WordprocessingML { }
 namespace RenraNia.Writer.WordprocessingMLBaseVisitors { }
 namespace RenraNia.Writer.WordprocessingWriter.Uitl.Virtual { }
@@ -188,6 +190,6 @@ namespace RenraNia.XHTML { }
 namespace RenraNia.XMLPackageStructure { }
 namespace RenraNia.XSchema { }
 namespace RenraNia.XTextMLToolkit { }
-namespace RenraNia.ZXing { }
+namespace RenraNia.ZXing.Common { }
 namespace zzz.ZzZzZ.z0Zzzk { }
 namespace zzz.z0hsk { }

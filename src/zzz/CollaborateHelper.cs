@@ -1,6 +1,5 @@
 namespace zzz
 {
-	using RenraNia.Data.Collections;
 	using RenraNia.Writer;
 	using RenraNia.Writer.Data;
 	using RenraNia.Writer.Dom;

@@ -5,7 +5,6 @@ using RenraNia.Writer.Commands;
 using RenraNia.Design;
 using RenraNia.Common;
 using RenraNia.Drawing;
-using RenraNia.Serialization;
 using System.Xml.Serialization;
 using RenraNia.Data;
 using RenraNia.Security;

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices ;
 using RenraNia.Writer.Serialization;
 using RenraNia.Writer.Dom;
 using RenraNia.Writer.Dom.Undo;
-using RenraNia.Writer.Text;
 using RenraNia.Drawing;
 
 

@@ -19,7 +19,6 @@ using RenraNia.Writer.UNDO;
 using RenraNia.Drawing;
 using RenraNia.Script ;
 using RenraNia.Writer.Dom;
-using RenraNia.Writer.Text;
 namespace zzz
 {
     /// <summary>

@@ -16,7 +16,6 @@ using RenraNia.Writer.Core;
 using RenraNia.Writer.Data;
 using RenraNia.Writer.Dom;
 using RenraNia.Writer.Dom.Undo;
-using RenraNia.Writer.Controls.Design;
 using RenraNia.Writer.Commands;
 using RenraNia.Writer.Serialize;
 

@@ -3,7 +3,6 @@ using RenraNia.Writer.Controls.Web;
 using RenraNia.Design;
 using RenraNia.Common;
 using RenraNia.Drawing;
-using RenraNia.Serialization;
 using System.Xml.Serialization;
 using RenraNia.Data;
 using RenraNia.Security;

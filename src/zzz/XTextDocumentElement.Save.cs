@@ -5,7 +5,6 @@ using RenraNia.Printing;
 using RenraNia.Writer.Commands;
 using RenraNia.Writer.Data;
 using RenraNia.Writer.Dom.Undo;
-using RenraNia.Writer.Forms;
 using RenraNia.Writer.Script;
 using RenraNia.Writer.Security;
 using RenraNia.Writer.Serialization;

@@ -31,8 +31,6 @@ using RenraNia.Writer.Data;
 using RenraNia.Writer.Utility;
 using RenraNia.Common;
 using RenraNia.Data;
-using RenraNia.Writer.Controls.Properties;
-using RenraNia.WinForms.Web;
 
 namespace zzz
 {

@@ -1,5 +1,4 @@
 using RenraNia.Writer.Dom;
-using RenraNia.Writer.Properties;
 using RenraNia.Writer.Serialization;
 using System;
 

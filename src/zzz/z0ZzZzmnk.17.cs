@@ -9,7 +9,6 @@ using RenraNia.Writer.Commands;
 using RenraNia.Writer.Undo;
 using RenraNia.Common;
 using RenraNia.Writer.Dom.Undo;
-using RenraNia.Writer.Text;
 using RenraNia.Writer.Utility;
 using RenraNia.Writer.Serialization;
 using RenraNia.RTF;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Runtime.Serialization.Formatters.Binary;
 using zzz;
-using RenraNia.Runtime;
 using RenraNia.RTF;
 using RenraNia.Common;
 using RenraNia.Printing;

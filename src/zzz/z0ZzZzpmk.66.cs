@@ -11,7 +11,6 @@ using RenraNia.Writer.Dom.Tables;
 using RenraNia.Writer.Controls;
 using RenraNia.Writer.Serialization;
 using RenraNia.Drawing;
-using RenraNia.Writer.Dom.Drawing;
 using RenraNia.Chart;
 
 

@@ -10,7 +10,6 @@ using System.Runtime.InteropServices;
 using RenraNia.WXMLDataModel;
 using RenraNia.Common;
 using RenraNia.Drawing;
-using RenraNia.Writer.Properties;
 using RenraNia.RTF;
 namespace zzz
 {

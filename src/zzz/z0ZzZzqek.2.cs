@@ -17,7 +17,6 @@ using RenraNia.Writer.Rendering.Appends;
 using RenraNia.Writer.Rendering;
 using RenraNia.Writer.Script;
 using RenraNia.Writer.Security;
-using RenraNia.Writer.Security.CA;
 using RenraNia.Writer.Serialization;
 using RenraNia.Writer.Serialization.RTF;
 using RenraNia.Writer.SpecialElement;

@@ -21,7 +21,6 @@ using System.Web.UI;
 using RenraNia.Data.ForASPNET;
 using RenraNia.Writer.WebControls;
 using RenraNia.TemperatureChart;
-using RenraNia.WinForms.Commands;
 using RenraNia.WinForms.Native;
 using RenraNia.Printing;
 using RenraNia.PDF;

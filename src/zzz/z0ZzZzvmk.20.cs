@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Schema;
 using RenraNia.Drawing;
 using RenraNia.Common;
-using RenraNia.Writer.Dom.Serialization;
 using RenraNia.Writer.Controls;
 using RenraNia.Writer.Dom;
 using RenraNia.Writer.Serialization;

@@ -9,7 +9,6 @@ using RenraNia.TableML;
 using RenraNia.Writer.Dom.Undo;
 using RenraNia.DrawingML;
 using System.Web;
-using RenraNia.Web;
 using RenraNia.ShapeEditor.Dom;
 using RenraNia.Drawing;
 using RenraNia.TemperatureChart;

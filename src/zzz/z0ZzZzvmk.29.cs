@@ -15,14 +15,10 @@ using System.Windows.Forms;
 using System.Web;
 using RenraNia.Writer.Controls ;
 using RenraNia.Writer.Script;
-using RenraNia.Writer.Script.Controls;
 using RenraNia.TemperatureChart;
-using RenraNia.Writer.Forms;
 using RenraNia.Writer.Rtf;
 using RenraNia.Writer.Data;
-using RenraNia.Writer.Dom.IO;
 using RenraNia.Writer.Dom.OOXML;
-using RenraNia.Writer.Dom.Drawing;
 using RenraNia.Writer.Expression;
 using RenraNia.Writer.Security;
 

@@ -9,7 +9,6 @@ using System.Drawing.Imaging;
 using System.Collections;
 using RenraNia.Security;
 using RenraNia.Security.Cryptography;
-using RenraNia.Net;
 using RenraNia.Design;
 using RenraNia.Writer;
 using RenraNia.Writer.Data;

@@ -1,7 +1,5 @@
 using System;
 
-using RenraNia.TemperatureChart.Dom;
-using RenraNia.TemperatureChart.Printing;
 
 using RenraNia.Writer.Dom.Undo;
 

@@ -12,7 +12,6 @@ namespace RenraNia.Writer
 	using RenraNia.Writer.DocumentWalk ;
 	using RenraNia.Writer.Dom ;
 	using RenraNia.Writer.Dom.Undo ;
-	using RenraNia.Writer.Properties ;
 	using RenraNia.Writer.RenderElements ;
 	using RenraNia.Writer.UIForms ;
 

@@ -2,7 +2,6 @@ using System;
 using RenraNia.Writer.Controls;
 using RenraNia.Writer.Dom;
 using System.Windows.Forms;
-using RenraNia.Writer.Forms;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using RenraNia.Common;

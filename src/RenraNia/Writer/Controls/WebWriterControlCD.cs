@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using RenraNia.Writer.Controls;
 using RenraNia.Writer.Dom;
 using System.Text;
-using RenraNia.Writer.File;
 using RenraNia.Writer.Security;
 using RenraNia.Common;
 using RenraNia.Writer.Commands;
@@ -15,8 +14,6 @@ using RenraNia.Writer.Data;
 using RenraNia.Writer.SymbolNS;
 using RenraNia.Writer.Expression;
 using System.Security.Cryptography;
-using RenraNia.Writer.Dom.Controls;
-using RenraNia.Writer.Dom.Document;
 
 namespace RenraNia.Writer.Controls
 {

@@ -11,7 +11,6 @@ using RenraNia.WinForms;
 using RenraNia.Writer;
 using RenraNia.Writer.Data;
 using RenraNia.Writer.Dom;
-using RenraNia.Writer.Dom.Xml;
 using RenraNia.Writer.Rendering.Html;
 
 namespace RenraNia.Writer.Controls

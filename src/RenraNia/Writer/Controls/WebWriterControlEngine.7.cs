@@ -4,7 +4,6 @@ using RenraNia.Security;
 using RenraNia.Writer.Dom;
 using RenraNia.Writer.Serialization;
 using RenraNia.Writer.SpellChecking;
-using RenraNia.Writer.Xml;
 using RenraNia.Writer.Security;
 using System.Web.UI;
 using RenraNia.Common;

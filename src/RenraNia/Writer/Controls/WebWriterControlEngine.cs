@@ -28,7 +28,6 @@ using RenraNia.Writer.Controls;
 using RenraNia.Writer.WebOffice;
 using RenraNia.Writer.Data;
 using RenraNia.Writer.Dom;
-using RenraNia.Writer.Properties;
 using RenraNia.Writer.Rendering;
 using RenraNia.Writer.Undo;
 using RenraNia.Design;

@@ -16,7 +16,6 @@ using RenraNia.Writer.Controls;
 using RenraNia.Writer.Commands;
 using RenraNia.Writer.Dom.Undo;
 using RenraNia.Printing;
-using RenraNia.Printing.Dom;
 using RenraNia.Writer.Controls.Standard;
 using RenraNia.Writer.Dom;
 using RenraNia.Writer.Security;

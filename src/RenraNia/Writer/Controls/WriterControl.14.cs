@@ -13,12 +13,9 @@ using System.Diagnostics;
 using System.IO;
 using System.Xml;
 
-using RenraNia.Writer.Controls.Forms;
 using RenraNia.Printing;
 using RenraNia.Writer.Commands;
-using RenraNia.Writer.Controls.Design;
 using RenraNia.Writer.UndoAndRedo;
-using RenraNia.Writer.Controls.Data;
 using System.Runtime.CompilerServices;
 
 

@@ -8,7 +8,6 @@ using RenraNia.Writer.Rendering;
 using RenraNia.Writer.Security;
 using RenraNia.Writer.TemplateFormField;
 using RenraNia.Writer.Controls.IME;
-using RenraNia.Writer.Controls.UI;
 using RenraNia.Writer.ObjectModel.DomainObjects.Utilities.ModuleInterface;
 using RenraNia.Writer.AutoCorrect;
 using RenraNia.Common;

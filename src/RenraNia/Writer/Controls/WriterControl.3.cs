@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using RenraNia.Common;
 using RenraNia.Drawing;
 using RenraNia.Printing;
-using RenraNia.Controls;
 
 
 using RenraNia.Writer.Commands;
@@ -22,7 +21,6 @@ using RenraNia.Writer.Dom.Undo;
 using RenraNia.Writer.DataAccess;
 using RenraNia.Writer.Data;
 using RenraNia.Writer.WordProcessing;
-using RenraNia.Writer.Threading;
 using System.Runtime.InteropServices;
 
 namespace RenraNia.Writer.Controls

@@ -9,7 +9,6 @@ namespace RenraNia.Writer.Controls
     using RenraNia.Writer.Data;
     using RenraNia.Writer.Dom;
     using RenraNia.Writer.Dom.Undo;
-    using RenraNia.Writer.Properties;
     using RenraNia.Writer.Script;
     using RenraNia.Writer.Security;
     using RenraNia.Writer.Serialize;

@@ -15,7 +15,6 @@ using RenraNia.Writer.Dom;
 using RenraNia.Writer.Dom.Undo;
 using RenraNia.Writer.Serialization;
 using System.Data.Common;
-using RenraNia.Writer.Dom.Xml;
 using System.Runtime.InteropServices;
 
 namespace RenraNia.Writer.Controls

@@ -24,12 +24,8 @@ using RenraNia.Writer.CorssPlatformPorts;
 using RenraNia.Writer.Controls;
 using RenraNia.Writer;
 using RenraNia.Writer.SpellChecking;
-using RenraNia.Writer.Net.NetTree;
 using RenraNia.Drawing;
-using RenraNia.Writer.Drawing;
-using RenraNia.Common.Net;
 using RenraNia.Writer.Security;
-using RenraNia.Data.Xml;
 namespace RenraNia.Writer.Controls
 {
 	/// <summary>

@@ -22,15 +22,12 @@ using RenraNia.Writer.Dom;
 using RenraNia.Writer.Dom.Undo;
 using RenraNia.Writer.Dom.Tables;
 using RenraNia.Writer.Commands;
-using RenraNia.Writer.Dom.Forms;
 using RenraNia.Printing;
 using RenraNia.Writer.Dom.Kernel;
 using RenraNia.Writer.Dom.DriverCharecters;
 using RenraNia.Writer.Rendering;
-using RenraNia.Drawing.Printing;
 using RenraNia.Common;
 using RenraNia.Writer.Script;
-using RenraNia.Writer.Forms;
 using Microsoft.VisualBasic;
 
 

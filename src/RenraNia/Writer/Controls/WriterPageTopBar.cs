@@ -15,9 +15,7 @@ using RenraNia.Writer.Undo;
 using RenraNia.Writer.Dom.Undo;
 using RenraNia.Writer.Scripting;
 using System.Runtime.InteropServices;
-using RenraNia.Writer.Dom.Serialization;
 using RenraNia.Writer.Rendering.Html;
-using RenraNia.Writer.WinForms;
 using System.Runtime.CompilerServices;
 
 namespace RenraNia.Writer.Controls

@@ -8,7 +8,6 @@ using RenraNia.Common;
 using RenraNia.Writer;
 using RenraNia.Writer.Data;
 using RenraNia.Writer.Controls;
-using RenraNia.WebClientReport.Design;
 
 namespace RenraNia.Writer.Data
 {

@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using RenraNia.Writer.Dom.Serialization;
 using RenraNia.Printing;
 using System.Runtime.InteropServices.ComTypes;
 using Microsoft.VisualBasic;

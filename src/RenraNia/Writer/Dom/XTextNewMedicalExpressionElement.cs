@@ -11,7 +11,6 @@ using RenraNia.Common;
 using RenraNia.Drawing;
 using RenraNia.Writer.Controls;
 using RenraNia.Writer.Dom.Undo;
-using RenraNia.Writer.Controls.Forms.Dialogs;
 using RenraNia.Writer.Dom.Tables;
 using RenraNia.Writer.Dom.Fields;
 using RenraNia.Writer.Rendering;

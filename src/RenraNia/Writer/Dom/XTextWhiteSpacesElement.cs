@@ -1,12 +1,10 @@
 using System;
 using RenraNia.Common;
-using RenraNia.Writer.Dom.Serialization;
 using System.ComponentModel;
 using RenraNia.Writer.Serialization;
 using System.Runtime.InteropServices;
 using RenraNia.Writer.Verify;
 using RenraNia.Writer.Dom.Undo;
-using RenraNia.HtmlDom;
 using System.Xml.Serialization;
 
 namespace RenraNia.Writer.Dom

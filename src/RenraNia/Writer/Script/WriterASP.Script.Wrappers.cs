@@ -6,7 +6,6 @@ using RenraNia.Writer.Script;
 using RenraNia.Writer.Controls;
 using System.Windows.Forms;
 using System.Reflection;
-using RenraNia.Writer.Dom.Script;
 using System.Web.UI;
 using System.Drawing.Printing;
 using RenraNia.Writer;

@@ -15,7 +15,6 @@ using RenraNia.Writer.Serialize;
 using RenraNia.Drawing;
 using RenraNia.Writer.Dom.Undo;
 using RenraNia.Writer.Script;
-using RenraNia.Writer.Controls.Resources;
 
 namespace RenraNia.Writer.Controls.Web
 {
