@@ -15,7 +15,7 @@ namespace RenraNia.Writer.HtmlForms
         [System.ComponentModel.EditorBrowsable(
             System.ComponentModel.EditorBrowsableState.Never)]
         public override void z0fn(
-            RenraNia.Data.XmlObjectValue xmlValue , bool forDocumentation = false )
+            zzz.z0ZzZzvij xmlValue , bool forDocumentation = false )
         {
             // The base call always gets false. The id is added below only when forDocumentation is
             // true.
