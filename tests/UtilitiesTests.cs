@@ -147,6 +147,18 @@ namespace RenraNia.Writer.Tests
             }
         }
 
+        [Fact]
+        public void TextBooleanAndWidthStylesFollowTheirFormats()
+        {
+            Assert.Equal("abc", ValueFormater.Execute(ValueFormatStyle.String, "Left,3", null, "abcdef"));
+            Assert.Equal("ef", ValueFormater.Execute(ValueFormatStyle.String, "right,2", null, "abcdef"));
+            Assert.Equal("&lt;b&gt;", ValueFormater.Execute(ValueFormatStyle.String, " HtmlEncode ", null, "<b>"));
+            Assert.Equal("Yes", ValueFormater.Execute(ValueFormatStyle.Boolean, "Yes,No", null, 5));
+            Assert.Equal("No", ValueFormater.Execute(ValueFormatStyle.Boolean, "Yes,No", null, "maybe"));
+            // a character above U+00FF counts two columns when padding to the width
+            Assert.Equal("\u4e2da   ", ValueFormater.Execute(ValueFormatStyle.SpecifyLength, "6", null, "\u4e2da"));
+        }
+
         // ---------- U2: expressions ----------
 
         private class Context : IDCExpressionContext
