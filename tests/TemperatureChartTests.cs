@@ -82,6 +82,18 @@ namespace RenraNia.Writer.Tests
             doc.AddPoint("temp", linked, true);
             doc.SetParameterValue("bed", "12");
             doc.SetParameterValue("bed", "13");
+            HeaderLabelInfo nameLabel = new HeaderLabelInfo();
+            nameLabel.Title = "Name";
+            nameLabel.SeperatorChar = ':';
+            doc.Config.HeaderLabels.Add(nameLabel);
+            HeaderLabelInfo bedLabel = new HeaderLabelInfo();
+            bedLabel.Title = "Bed";
+            bedLabel.ParameterName = "bed";
+            doc.Config.HeaderLabels.Add(bedLabel);
+            Assert.True(doc.SetHeaderLableValue("Name", "Li"));
+            Assert.False(doc.SetHeaderLableValue("None", "x"));
+            Assert.True(doc.SetHeaderLableValueByIndex(1, "7"));
+            Assert.False(doc.SetHeaderLableValueByIndex(2, "x"));
 
             Assert.Equal(4, doc.z0zfk("temp").Count);
             Assert.Equal(100f, doc.z0zfk("pulse")[0].LanternValue);
@@ -116,6 +128,10 @@ namespace RenraNia.Writer.Tests
                 RectangleF r = doc.z0nqk[linked];
                 Color c = page.GetPixel((int)(r.Left + r.Width / 2), (int)(r.Top + r.Height / 2));
                 Assert.True(c.B > 150 && c.R < 100, c.ToString());
+                // The labels were laid out under the title; the bed label shows its parameter.
+                Assert.True(bedLabel.Left > nameLabel.Left && bedLabel.Width > 0);
+                Assert.Equal("Li", nameLabel.GetDisplayText());
+                Assert.Equal("13", bedLabel.GetDisplayText());
                 // A higher temperature is drawn higher on the page.
                 Assert.True(doc.z0nqk[doc.z0zfk("temp")[1]].Top < doc.z0nqk[doc.z0zfk("temp")[0]].Top);
             }

@@ -226,12 +226,12 @@ namespace RenraNia.TemperatureChart
 				// title width.
 				if( mode == zzz.z0ZzZzckf.z0vsk )
 				{
-					g.z0qo( this.GetTitle() + this.GetSeperatorChar() , font , color , new System.Drawing.RectangleF( 
+					g.DrawString( this.GetTitle() + this.GetSeperatorChar() , font , color , new System.Drawing.RectangleF( 
 						this.GetLeft() , this.GetTop() , this.titleSize.Width , this.GetHeight() ) , format ) ;
 				}
 				else
 				{
-					g.z0qo( this.GetTitle() + this.GetSeperatorChar() + this.GetDisplayText() ,
+					g.DrawString( this.GetTitle() + this.GetSeperatorChar() + this.GetDisplayText() ,
 						font , color , new System.Drawing.RectangleF( 
 						this.GetLeft() , this.GetTop() , this.GetWidth() , this.GetHeight() ) , format ) ;
 					// The format is changed only after the first draw, so that first pass uses the
@@ -246,12 +246,12 @@ namespace RenraNia.TemperatureChart
 					if( this.GetDisplayText().IndexOf( zzz.z0ZzZzhlf.z0edk )
 						> 0 )
 					{
-						g.z0qo( this.GetDisplayText() , font , color , new System.Drawing.RectangleF( 
+						g.DrawString( this.GetDisplayText() , font , color , new System.Drawing.RectangleF( 
 							this.GetLeft() + this.titleSize.Width , this.GetTop() , this.valueSize.Width , this.GetHeight() ) , format ) ;
 					}
 					else
 					{
-						g.z0qo( this.GetTitle() + this.GetSeperatorChar() + this.GetDisplayText() ,
+						g.DrawString( this.GetTitle() + this.GetSeperatorChar() + this.GetDisplayText() ,
 							font , color , new System.Drawing.RectangleF( 
 							this.GetLeft() , this.GetTop() , this.GetWidth() , this.GetHeight() ) , format ) ;
 					}
@@ -265,12 +265,12 @@ namespace RenraNia.TemperatureChart
 				{
 					// The fixed text is measured so that the white box below covers exactly its
 					// width at the label's right edge, using the full HeaderLabelMaxHeight.
-					SizeF s1 = g.z0zfk( zzz.z0ZzZzxhf.z0qdk , font.Value , 10000 , format.z0jdk() ) ;
+					SizeF s1 = g.MeasureString( zzz.z0ZzZzxhf.z0qdk , font.Value , 10000 , format.z0jdk() ) ;
 					System.Drawing.RectangleF r1 = new RectangleF(
 						this.GetLeft() + this.GetWidth() - s1.Width , this.GetTop() ,
 						s1.Width , this.GetDocument().z0ssk().HeaderLabelMaxHeight ) ;
-					g.z0zfk( System.Drawing.Color.White , r1 ) ;
-					g.z0qo( zzz.z0ZzZzhzg.z0ssk , font , System.Drawing.Color.White , r1 , format ) ;
+					g.FillRectangle( System.Drawing.Color.White , r1 ) ;
+					g.DrawString( zzz.z0ZzZzhzg.z0ssk , font , System.Drawing.Color.White , r1 , format ) ;
 				}
 			}
 		}
@@ -288,8 +288,8 @@ namespace RenraNia.TemperatureChart
 			// width limit. For example, a 40-wide title and 30-wide value give Width 70. Heights
 			// of 12 with a HeaderLabelMaxHeight of 20 give Height 20.
 			string s1 = this.GetTitle() + this.GetSeperatorChar() ;
-			this.titleSize = g.z0fp( s1 , font , 10000 , zzz.z0ZzZzqvj.z0idk ) ;
-			this.valueSize = g.z0fp( this.GetDisplayText() , font , 10000 , zzz.z0ZzZzqvj.z0idk ) ;
+			this.titleSize = g.MeasureString( s1 , font , 10000 , zzz.z0ZzZzqvj.z0idk ) ;
+			this.valueSize = g.MeasureString( this.GetDisplayText() , font , 10000 , zzz.z0ZzZzqvj.z0idk ) ;
 
 			this.Width = this.titleSize.Width + this.valueSize.Width ;
 			// A document must be attached first through z0zfk, because the height floor is read
