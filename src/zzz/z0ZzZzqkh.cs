@@ -112,12 +112,49 @@ namespace zzz
         public z0ZzZzwkh()
         {
         }
+
+        /// <summary>
+        /// libgdiplus (Mono) measures in pixels whatever PageUnit says, where GDI+ on Windows
+        /// honours it. Found once by measuring the same text in two units.
+        /// </summary>
+        private static readonly bool measuresInPixels = MeasuresInPixels();
+
+        private static bool MeasuresInPixels()
+        {
+            using (Bitmap bitmap = new Bitmap(1, 1))
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            using (Font font = new Font(FontFamily.GenericSansSerif, 12f, GraphicsUnit.Point))
+            {
+                graphics.PageUnit = GraphicsUnit.Pixel;
+                float pixels = graphics.MeasureString("MMMM", font).Width;
+                graphics.PageUnit = GraphicsUnit.Inch;
+                float inches = graphics.MeasureString("MMMM", font).Width;
+                return Math.Abs(pixels - inches) < 0.01f;
+            }
+        }
+
+        /// <summary>
+        /// Graphics.MeasureString in the given unit: the layout area is in that unit and so is the
+        /// size returned. Where the platform measures in pixels, both are converted here.
+        /// </summary>
+        private SizeF MeasureIn(string text, Font font, SizeF layoutArea, StringFormat format, GraphicsUnit unit)
+        {
+            Graphics graphics = GetGraphics();
+            if (!measuresInPixels || unit == GraphicsUnit.Pixel)
+            {
+                graphics.PageUnit = unit;
+                return graphics.MeasureString(text, font, layoutArea, format);
+            }
+            float unitsPerPixel = z0ZzZzclh.z0ldk(unit) / graphics.DpiX;
+            graphics.PageUnit = GraphicsUnit.Pixel;
+            SizeF size = graphics.MeasureString(text, font, new SizeF(layoutArea.Width / unitsPerPixel, layoutArea.Height / unitsPerPixel), format);
+            return new SizeF(size.Width * unitsPerPixel, size.Height * unitsPerPixel);
+        }
         public override SizeF MeasureFromPoint(string text, Font font, PointF origin, StringFormat format, GraphicsUnit unit)
         {
             // PageUnit is set on every call because one Graphics serves calls that use different
-            // units.
-            GetGraphics().PageUnit = unit;
-            SizeF size = GetGraphics().MeasureString(text, font, origin, format);
+            // units. An empty layout area measures without limits, as a point origin does.
+            SizeF size = MeasureIn(text, font, SizeF.Empty, format, unit);
             // Empty or null text returns the whole-text measurement unchanged, with no per-line
             // pass.
             if (string.IsNullOrEmpty(text))
@@ -128,7 +165,7 @@ namespace zzz
             {
                 // Only the width grows, to the widest single line; the height stays from the
                 // whole-text measurement.
-                size.Width = Math.Max(size.Width, GetGraphics().MeasureString(line, font, origin, format).Width);
+                size.Width = Math.Max(size.Width, MeasureIn(line, font, SizeF.Empty, format, unit).Width);
             }
             return size;
         }
@@ -148,8 +185,7 @@ namespace zzz
                 measuredSize = new SizeF();
             else
             {
-                GetGraphics().PageUnit = unit;
-                measuredSize = font.z0zfk(GetGraphics(), text, layoutArea, format);
+                measuredSize = MeasureIn(text, font.z0gdk(), layoutArea, format, unit);
                 string[] splitStrs = z0ZzZzalh.z0zfk(z0ZzZzokh.z0zfk(text));
                 // With a single piece, the whole-text width is already correct and the per-line
                 // pass is skipped.
@@ -159,7 +195,7 @@ namespace zzz
                     foreach (string line in splitStrs)
                     {
                         var prev = measuredSize.Width;
-                        SizeF lineSize = font.z0zfk(GetGraphics(), line, layoutArea, format);
+                        SizeF lineSize = MeasureIn(line, font.z0gdk(), layoutArea, format, unit);
                         measuredSize.Width = Math.Max(prev, lineSize.Width);
                     }
                 }
@@ -173,9 +209,8 @@ namespace zzz
                 result = new SizeF();
             else
             {
-                GetGraphics().PageUnit = unit;
                 SizeF returnedSize;
-                returnedSize = GetGraphics().MeasureString(text, font, layoutArea, format);
+                returnedSize = MeasureIn(text, font, layoutArea, format, unit);
                 string[] splitStrs = z0ZzZzalh.z0zfk(z0ZzZzokh.z0zfk(text));
                 bool singleStr = splitStrs.Length == 1;
                 // For a single piece, the whole-text measurement returns early without the
@@ -187,7 +222,7 @@ namespace zzz
                     foreach (string line in splitStrs)
                     {
                         var prev = returnedSize.Width;
-                        SizeF measuredSize = GetGraphics().MeasureString(line, font, layoutArea, format);
+                        SizeF measuredSize = MeasureIn(line, font, layoutArea, format, unit);
                         returnedSize.Width = Math.Max(prev, measuredSize.Width);
                     }
                     result = returnedSize;
