@@ -169,5 +169,29 @@ namespace RenraNia.Writer.Tests
                 Assert.True(centre.G > 200 && centre.R < 50 && centre.B < 50, centre.ToString());
             }
         }
+
+        /// <summary>
+        /// Text wider than its box wraps into lines at the box width, in document units (the
+        /// measurer must not take pixels for the page unit).
+        /// </summary>
+        [Fact]
+        public void TextWiderThanItsBoxWrapsIntoLines()
+        {
+            string pdfPath = Path.Combine(NewDirectory(), "wrap.pdf");
+            using (FileStream stream = File.Create(pdfPath))
+            {
+                using (zzz.z0ZzZzbvj pdf = new zzz.z0ZzZzbvj(stream, false))
+                {
+                    pdf.z0zfk(2480f, 3508f);
+                    pdf.z0zfk(GraphicsUnit.Document);
+                    DCGraphics graphics = DCGraphics.FromRecorder(pdf);
+                    // 800 document units are 192 points: about three words of 14-point text a line.
+                    graphics.DrawString("alpha beta gamma delta epsilon zeta eta theta iota kappa", new XFontValue("DejaVu Sans", 14f), Color.Black, new RectangleF(300, 300, 800, 1000), StringAlignment.Near, StringAlignment.Near, false);
+                }
+            }
+            string[] lines = Run("pdftotext", "\"" + pdfPath + "\" -").Trim().Split('\n');
+            Assert.InRange(lines.Length, 3, 6);
+            Assert.StartsWith("alpha beta", lines[0]);
+        }
     }
 }
