@@ -8,6 +8,7 @@ using RenraNia.Common;
 using RenraNia.Drawing;
 using RenraNia.Printing;
 using RenraNia.Writer.Controls;
+using RenraNia.Writer.Data;
 using zzz;
 
 namespace RenraNia.Writer.Dom
@@ -683,7 +684,94 @@ namespace RenraNia.Writer.Dom
         public float GetCurFontLineHeight()
         {
             XFontValue font = this.CurrentDefaultStyle.Font;
-            return font.GetHeight(this.DocumentGraphicsUnit);
+            // The height at 96 dots per inch is in pixels.
+            return (float)GraphicsUnitConvert.Convert(font.GetHeight(96f), GraphicsUnit.Pixel, this.DocumentGraphicsUnit);
+        }
+
+        #endregion
+
+        #region run-time states
+
+        private DocumentStates _States = null;
+
+        /// <summary>
+        /// The run-time states of the document.
+        /// </summary>
+        internal DocumentStates z0qwk()
+        {
+            if (this._States == null)
+            {
+                this._States = new DocumentStates();
+            }
+            return this._States;
+        }
+
+        [XmlIgnore, Browsable(false)]
+        public DocumentStates States
+        {
+            get { return this.z0qwk(); }
+        }
+
+        /// <summary>
+        /// The layout state (Layouted) of the document.
+        /// </summary>
+        public DocumentStates GetLayoutInfo()
+        {
+            return this.z0qwk();
+        }
+
+        #endregion
+
+        #region user track
+
+        /// <summary>
+        /// 提交用户痕迹：content marked as deleted goes for good, and no content keeps its
+        /// creator or deleter mark. Returns true when it ran through.
+        /// </summary>
+        public bool CommitUserTrace()
+        {
+            bool changed = this.RemoveLogicDeleted(this);
+            foreach (ContentStyle item in this.ContentStyles.Styles)
+            {
+                DocumentContentStyle style = item as DocumentContentStyle;
+                if (style != null && (style.CreatorIndex >= 0 || style.DeleterIndex >= 0))
+                {
+                    style.CreatorIndex = -1;
+                    style.DeleterIndex = -1;
+                    changed = true;
+                }
+            }
+            if (changed)
+            {
+                this.ContentStyles.ResetCache();
+                this.FixDomState();
+                this.Modified = true;
+                this.UpdateContentVersion();
+            }
+            return true;
+        }
+
+        private bool RemoveLogicDeleted(XTextContainerElement container)
+        {
+            bool removed = false;
+            XTextElementList elements = container.Elements;
+            for (int index = elements.Count - 1; index >= 0; index--)
+            {
+                XTextElement element = elements[index];
+                DocumentContentStyle style = element.Style;
+                if (style != null && style.DeleterIndex >= 0)
+                {
+                    elements.RemoveAt(index);
+                    removed = true;
+                    continue;
+                }
+                XTextContainerElement child = element as XTextContainerElement;
+                if (child != null && this.RemoveLogicDeleted(child))
+                {
+                    removed = true;
+                }
+            }
+            return removed;
         }
 
         #endregion
