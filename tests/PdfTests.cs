@@ -193,5 +193,37 @@ namespace RenraNia.Writer.Tests
             Assert.InRange(lines.Length, 3, 6);
             Assert.StartsWith("alpha beta", lines[0]);
         }
+
+        /// <summary>
+        /// A linear gradient brush fills as a shading: its two colours at the two ends.
+        /// </summary>
+        [Fact]
+        public void LinearGradientFillsFromItsFirstToItsSecondColour()
+        {
+            string dir = NewDirectory();
+            string pdfPath = Path.Combine(dir, "gradient.pdf");
+            using (FileStream stream = File.Create(pdfPath))
+            {
+                using (zzz.z0ZzZzbvj pdf = new zzz.z0ZzZzbvj(stream, false))
+                {
+                    pdf.z0zfk(1200f, 300f);
+                    pdf.z0zfk(GraphicsUnit.Document);
+                    DCGraphics graphics = DCGraphics.FromRecorder(pdf);
+                    RectangleF rect = new RectangleF(0, 0, 1200, 300);
+                    using (System.Drawing.Drawing2D.LinearGradientBrush brush = new System.Drawing.Drawing2D.LinearGradientBrush(rect, Color.Red, Color.Blue, 0f))
+                    {
+                        graphics.FillRectangle(brush, rect);
+                    }
+                }
+            }
+            Run("pdftoppm", "-png -r 72 -singlefile \"" + pdfPath + "\" \"" + Path.Combine(dir, "gradient") + "\"");
+            using (Bitmap page = new Bitmap(Path.Combine(dir, "gradient.png")))
+            {
+                Color left = page.GetPixel(2, 36);
+                Color right = page.GetPixel(page.Width - 3, 36);
+                Assert.True(left.R > 220 && left.B < 40, left.ToString());
+                Assert.True(right.B > 220 && right.R < 40, right.ToString());
+            }
+        }
     }
 }

@@ -24,6 +24,8 @@ namespace zzz
         private readonly Dictionary<string, z0ZzZztqh> fonts = new Dictionary<string, z0ZzZztqh>();
         private readonly Dictionary<string, int> images = new Dictionary<string, int>();
         private readonly Dictionary<string, int> states = new Dictionary<string, int>();
+        private readonly Dictionary<string, int> shadings = new Dictionary<string, int>();
+        private LinearGradientBrush gradient;
         private float scaleX;
         private float scaleY;
         private bool disposed;
@@ -66,6 +68,11 @@ namespace zzz
         internal IDictionary<string, int> States
         {
             get { return states; }
+        }
+
+        internal IDictionary<string, int> Shadings
+        {
+            get { return shadings; }
         }
 
         /// <summary>
@@ -180,6 +187,7 @@ namespace zzz
         /// </summary>
         internal void z0ldk(Brush brush)
         {
+            gradient = brush as LinearGradientBrush;
             Color color = BrushColor(brush);
             Rgb(color).Line(" rg");
             Alpha(color.A, false);
@@ -196,8 +204,8 @@ namespace zzz
 
         /// <summary>
         /// The one colour PDF gets for a brush: its colour for a solid brush, the mean of the two
-        /// end colours of a linear gradient, the centre of a path gradient, the fore colour of a
-        /// hatch, black otherwise.
+        /// end colours of a linear gradient (which fills as a shading, strokes in this colour), the
+        /// centre of a path gradient, the fore colour of a hatch, black otherwise.
         /// </summary>
         internal static Color BrushColor(Brush brush)
         {
@@ -260,7 +268,26 @@ namespace zzz
         /// </summary>
         internal void z0fdk(RectangleF rect)
         {
-            Rect(rect).Line(" re f");
+            Rect(rect).Append(" re");
+            Fill();
+        }
+
+        /// <summary>
+        /// Fills the path just written: with the fill colour, or with a linear gradient brush as an
+        /// axial shading clipped to the path.
+        /// </summary>
+        private void Fill()
+        {
+            if (gradient == null)
+            {
+                Line(" f");
+                return;
+            }
+            int number = owner.AddShading(gradient);
+            string name = "Sh" + number.ToString(CultureInfo.InvariantCulture);
+            shadings[name] = number;
+            Line(" W n");
+            Append('/').Append(name).Line(" sh");
         }
 
         /// <summary>
@@ -278,7 +305,7 @@ namespace zzz
         internal void z0ldk(RectangleF rect)
         {
             Ellipse(rect);
-            Line("f");
+            Fill();
         }
 
         /// <summary>

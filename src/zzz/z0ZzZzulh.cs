@@ -119,6 +119,15 @@ namespace zzz
                 }
                 resources.Append(" >>");
             }
+            if (renderer.Shadings.Count > 0)
+            {
+                resources.Append(" /Shading <<");
+                foreach (KeyValuePair<string, int> shading in renderer.Shadings)
+                {
+                    resources.Append(" /").Append(shading.Key).Append(' ').Append(Reference(shading.Value));
+                }
+                resources.Append(" >>");
+            }
             if (renderer.States.Count > 0)
             {
                 resources.Append(" /ExtGState <<");
@@ -327,6 +336,32 @@ namespace zzz
             int toUnicode = AddStream(new StringBuilder(), Encoding.ASCII.GetBytes(cmap.ToString()), true);
             objects[number - 1] = Encoding.ASCII.GetBytes("<< /Type /Font /Subtype /Type0 /BaseFont /" + name
                 + " /Encoding /Identity-H /DescendantFonts [" + Reference(cidFont) + "] /ToUnicode " + Reference(toUnicode) + " >>");
+        }
+
+        /// <summary>
+        /// An axial shading for a linear gradient brush, in the coordinates the brush is used in:
+        /// the colour runs from the left to the right edge of the brush rectangle, mapped by the
+        /// brush transform.
+        /// </summary>
+        internal int AddShading(System.Drawing.Drawing2D.LinearGradientBrush brush)
+        {
+            RectangleF rect = brush.Rectangle;
+            PointF[] axis = new PointF[] { new PointF(rect.Left, rect.Top), new PointF(rect.Right, rect.Top) };
+            using (System.Drawing.Drawing2D.Matrix transform = brush.Transform)
+            {
+                transform.TransformPoints(axis);
+            }
+            Color[] colors = brush.LinearColors;
+            string shading = "<< /ShadingType 2 /ColorSpace /DeviceRGB /Coords "
+                + new z0ZzZztwh(new double[] { axis[0].X, axis[0].Y, axis[1].X, axis[1].Y })
+                + " /Function << /FunctionType 2 /Domain [0 1] /C0 " + RgbArray(colors[0]) + " /C1 " + RgbArray(colors[1])
+                + " /N 1 >> /Extend [true true] >>";
+            return AddObject(shading);
+        }
+
+        private static string RgbArray(Color color)
+        {
+            return new z0ZzZztwh(new double[] { color.R / 255.0, color.G / 255.0, color.B / 255.0 }).ToString();
         }
 
         /// <summary>
