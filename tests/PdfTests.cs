@@ -225,5 +225,41 @@ namespace RenraNia.Writer.Tests
                 Assert.True(right.B > 220 && right.R < 40, right.ToString());
             }
         }
+
+        /// <summary>
+        /// A texture brush (a cell's background image) fills with its image, not with black.
+        /// </summary>
+        [Fact]
+        public void TextureBrushFillsWithItsImage()
+        {
+            string dir = NewDirectory();
+            string pdfPath = Path.Combine(dir, "texture.pdf");
+            using (FileStream stream = File.Create(pdfPath))
+            {
+                using (zzz.z0ZzZzbvj pdf = new zzz.z0ZzZzbvj(stream, false))
+                {
+                    pdf.z0zfk(1200f, 1200f);
+                    pdf.z0zfk(GraphicsUnit.Document);
+                    DCGraphics graphics = DCGraphics.FromRecorder(pdf);
+                    using (Bitmap tile = new Bitmap(8, 8))
+                    {
+                        using (Graphics g = Graphics.FromImage(tile))
+                        {
+                            g.Clear(Color.Magenta);
+                        }
+                        using (TextureBrush brush = new TextureBrush(tile, System.Drawing.Drawing2D.WrapMode.Tile))
+                        {
+                            graphics.FillRectangle(brush, new RectangleF(0, 0, 600, 600));
+                        }
+                    }
+                }
+            }
+            Run("pdftoppm", "-png -r 72 -singlefile \"" + pdfPath + "\" \"" + Path.Combine(dir, "texture") + "\"");
+            using (Bitmap page = new Bitmap(Path.Combine(dir, "texture.png")))
+            {
+                Assert.Equal(Color.Magenta.ToArgb(), page.GetPixel(70, 70).ToArgb());
+                Assert.Equal(Color.White.ToArgb(), page.GetPixel(200, 200).ToArgb());
+            }
+        }
     }
 }

@@ -26,6 +26,7 @@ namespace zzz
         private readonly Dictionary<string, int> states = new Dictionary<string, int>();
         private readonly Dictionary<string, int> shadings = new Dictionary<string, int>();
         private LinearGradientBrush gradient;
+        private TextureBrush texture;
         private float scaleX;
         private float scaleY;
         private bool disposed;
@@ -188,6 +189,7 @@ namespace zzz
         internal void z0ldk(Brush brush)
         {
             gradient = brush as LinearGradientBrush;
+            texture = brush as TextureBrush;
             Color color = BrushColor(brush);
             Rgb(color).Line(" rg");
             Alpha(color.A, false);
@@ -205,7 +207,8 @@ namespace zzz
         /// <summary>
         /// The one colour PDF gets for a brush: its colour for a solid brush, the mean of the two
         /// end colours of a linear gradient (which fills as a shading, strokes in this colour), the
-        /// centre of a path gradient, the fore colour of a hatch, black otherwise.
+        /// centre of a path gradient, the fore colour of a hatch, black otherwise (a texture fills
+        /// with its image).
         /// </summary>
         internal static Color BrushColor(Brush brush)
         {
@@ -269,15 +272,22 @@ namespace zzz
         internal void z0fdk(RectangleF rect)
         {
             Rect(rect).Append(" re");
-            Fill();
+            Fill(rect);
         }
 
         /// <summary>
-        /// Fills the path just written: with the fill colour, or with a linear gradient brush as an
-        /// axial shading clipped to the path.
+        /// Fills the path just written, whose bounds are given: with the fill colour, with a linear
+        /// gradient brush as an axial shading clipped to the path, with a texture brush as its image
+        /// clipped to the path.
         /// </summary>
-        private void Fill()
+        private void Fill(RectangleF bounds)
         {
+            if (texture != null)
+            {
+                Line(" W n");
+                FillTexture(bounds);
+                return;
+            }
             if (gradient == null)
             {
                 Line(" f");
@@ -305,7 +315,42 @@ namespace zzz
         internal void z0ldk(RectangleF rect)
         {
             Ellipse(rect);
-            Fill();
+            Fill(rect);
+        }
+
+        /// <summary>
+        /// Paints a texture brush's image over the bounds, at its natural size (96 pixels an inch)
+        /// from the brush's offset: tiled, or once when the brush clamps.
+        /// </summary>
+        private void FillTexture(RectangleF bounds)
+        {
+            Image image = texture.Image;
+            float unitsPerPixel = 72f / scaleX / 96f;
+            float tileWidth = image.Width * unitsPerPixel;
+            float tileHeight = image.Height * unitsPerPixel;
+            float[] elements;
+            using (Matrix transform = texture.Transform)
+            {
+                elements = transform.Elements;
+            }
+            float originX = elements[4], originY = elements[5];
+            object pdfImage = owner.z0zfk(image, (byte[])null);
+            if (texture.WrapMode == WrapMode.Clamp || tileWidth <= 0f || tileHeight <= 0f)
+            {
+                z0ldk(pdfImage, new RectangleF(originX, originY, tileWidth, tileHeight));
+                return;
+            }
+            float startX = originX + (float)Math.Floor((bounds.Left - originX) / tileWidth) * tileWidth;
+            float startY = originY + (float)Math.Floor((bounds.Top - originY) / tileHeight) * tileHeight;
+            int tiles = 0;
+            for (float y = startY; y < bounds.Bottom && tiles < 10000; y += tileHeight)
+            {
+                for (float x = startX; x < bounds.Right && tiles < 10000; x += tileWidth)
+                {
+                    z0ldk(pdfImage, new RectangleF(x, y, tileWidth, tileHeight));
+                    tiles++;
+                }
+            }
         }
 
         /// <summary>

@@ -29,6 +29,7 @@ namespace zzz
         private readonly List<KeyValuePair<int, z0ZzZztqh>> embeddedFonts = new List<KeyValuePair<int, z0ZzZztqh>>();
         private readonly Dictionary<string, string> fontNames = new Dictionary<string, string>();
         private readonly Dictionary<Image, PdfImage> imageCache = new Dictionary<Image, PdfImage>();
+        private readonly Dictionary<string, int> pixelObjects = new Dictionary<string, int>();
         private Graphics measureGraphics;
         private bool written;
 
@@ -458,6 +459,20 @@ namespace zzz
                 StringBuilder dictionary = new StringBuilder("<< /Type /XObject /Subtype /Image /Width ")
                     .Append(width).Append(" /Height ").Append(height)
                     .Append(" /ColorSpace /DeviceRGB /BitsPerComponent 8");
+                // The same pixels (a texture brush hands out a new copy of its image each time) are
+                // written once.
+                string key;
+                using (System.Security.Cryptography.SHA1 sha = System.Security.Cryptography.SHA1.Create())
+                {
+                    sha.TransformBlock(rgb, 0, rgb.Length, null, 0);
+                    sha.TransformFinalBlock(alpha, 0, alpha.Length);
+                    key = width + "x" + height + (keepAlpha ? "a" : "o") + Convert.ToBase64String(sha.Hash);
+                }
+                int number;
+                if (pixelObjects.TryGetValue(key, out number))
+                {
+                    return number;
+                }
                 if (hasAlpha && keepAlpha)
                 {
                     StringBuilder mask = new StringBuilder("<< /Type /XObject /Subtype /Image /Width ")
@@ -466,7 +481,9 @@ namespace zzz
                     int maskNumber = AddStream(mask, alpha, true);
                     dictionary.Append(" /SMask ").Append(Reference(maskNumber));
                 }
-                return AddStream(dictionary, rgb, true);
+                number = AddStream(dictionary, rgb, true);
+                pixelObjects[key] = number;
+                return number;
             }
         }
 
