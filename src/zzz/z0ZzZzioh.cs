@@ -29,7 +29,6 @@ namespace zzz
         private TextureBrush texture;
         private float scaleX;
         private float scaleY;
-        private bool disposed;
 
         /// <summary>
         /// pageSize is in points; unitsPerInch is the resolution of the drawing unit.
@@ -412,7 +411,7 @@ namespace zzz
                     ? glyphWidth * sizeInPoints / 1000f / scaleX
                     : owner.MeasureWidth(text, font) * sizeInPoints / font.SizeInPoints / scaleX;
                 float x = rect.Left;
-                switch (layout.z0hdk())
+                switch (layout.z0fdk())
                 {
                     case z0ZzZzmjh.z0mdk:
                         x = rect.Left + (rect.Width - width) / 2f;
@@ -548,16 +547,10 @@ namespace zzz
         }
 
         /// <summary>
-        /// The content stays with the page context, which took it when the page was committed.
+        /// Nothing to release: the page context took the content when the page was committed.
         /// </summary>
         public void Dispose()
         {
-            disposed = true;
-        }
-
-        internal bool IsDisposed
-        {
-            get { return disposed; }
         }
     }
 }

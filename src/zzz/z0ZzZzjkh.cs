@@ -1,8 +1,8 @@
 namespace zzz
 {
     /// <summary>
-    /// Options and document information of a PDF written by z0ZzZzulh: title, author, producer and
-    /// whether page contents are compressed.
+    /// Options and document information of a PDF written by z0ZzZzulh: title, author, and whether
+    /// the render buffer was cleared.
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisible(false)]
@@ -10,8 +10,6 @@ namespace zzz
     {
         private string title;
         private string author;
-        private string producer;
-        private bool compress = true;
         private bool clearCache;
 
         /// <summary>
@@ -38,32 +36,6 @@ namespace zzz
         public void z0kdk(string value)
         {
             author = value;
-        }
-
-        /// <summary>
-        /// Producer.
-        /// </summary>
-        public string z0hdk()
-        {
-            return producer;
-        }
-
-        public void z0hdk(string value)
-        {
-            producer = value;
-        }
-
-        /// <summary>
-        /// Page contents and images without their own encoding are Flate-compressed.
-        /// </summary>
-        public bool z0gdk()
-        {
-            return compress;
-        }
-
-        public void z0ldk(bool value)
-        {
-            compress = value;
         }
 
         /// <summary>

@@ -48,7 +48,7 @@ namespace zzz
         /// <summary>
         /// Horizontal alignment.
         /// </summary>
-        internal z0ZzZzmjh z0hdk()
+        internal z0ZzZzmjh z0fdk()
         {
             return alignment;
         }
@@ -59,19 +59,6 @@ namespace zzz
         internal z0ZzZzmjh z0sdk()
         {
             return lineAlignment;
-        }
-
-        /// <summary>
-        /// Width of a tab: the first tab stop.
-        /// </summary>
-        internal double z0fdk()
-        {
-            return tabStop;
-        }
-
-        internal bool z0ddk()
-        {
-            return rightToLeft;
         }
     }
 }

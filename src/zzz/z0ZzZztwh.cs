@@ -16,11 +16,6 @@ namespace zzz
             this.values = new List<double>(values);
         }
 
-        internal IList<double> Values
-        {
-            get { return this.values; }
-        }
-
         /// <summary>
         /// PDF syntax of the array: numbers separated by spaces between brackets.
         /// </summary>

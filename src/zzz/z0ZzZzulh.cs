@@ -536,7 +536,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// A stream object; compress Flate-encodes the data when the options ask for it.
+        /// A stream object; compress Flate-encodes the data.
         /// </summary>
         private int AddStream(StringBuilder dictionary, byte[] data, bool compress)
         {
@@ -544,7 +544,7 @@ namespace zzz
             {
                 dictionary.Append("<<");
             }
-            if (compress && options.z0gdk())
+            if (compress)
             {
                 data = Deflate(data);
                 dictionary.Append(" /Filter /FlateDecode");
@@ -616,7 +616,6 @@ namespace zzz
             StringBuilder info = new StringBuilder("<<");
             if (!string.IsNullOrEmpty(options.z0zfk())) info.Append(" /Title ").Append(TextString(options.z0zfk()));
             if (!string.IsNullOrEmpty(options.z0jdk())) info.Append(" /Author ").Append(TextString(options.z0jdk()));
-            if (!string.IsNullOrEmpty(options.z0hdk())) info.Append(" /Producer ").Append(TextString(options.z0hdk()));
             info.Append(" /CreationDate (D:").Append(DateTime.Now.ToString("yyyyMMddHHmmss", CultureInfo.InvariantCulture)).Append(") >>");
             int infoNumber = AddObject(info.ToString());
 
