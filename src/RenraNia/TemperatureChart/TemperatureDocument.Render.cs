@@ -1044,73 +1044,28 @@ namespace RenraNia.TemperatureChart
 
         /// <summary>
         /// 把所有页面保存为PDF: each page is drawn to a bitmap and placed as a JPEG image on a PDF
-        /// page of the same size in points.
+        /// page of the same size in points, through the PDF recorder.
         /// </summary>
         /// <param name="stream">流</param>
         public void SaveToPDF(Stream stream)
         {
             UpdateNumOfPage();
             int count = GetPageCount();
-            List<byte[]> images = new List<byte[]>();
-            List<Size> sizes = new List<Size>();
-            for (int i = 0; i < count; i++)
+            using (zzz.z0ZzZzbvj pdf = new zzz.z0ZzZzbvj(stream, false))
             {
-                using (Bitmap bmp = CreatePageBmp(i))
-                using (MemoryStream ms = new MemoryStream())
+                for (int i = 0; i < count; i++)
                 {
-                    bmp.Save(ms, ImageFormat.Jpeg);
-                    images.Add(ms.ToArray());
-                    sizes.Add(bmp.Size);
+                    using (Bitmap bmp = CreatePageBmp(i))
+                    using (MemoryStream ms = new MemoryStream())
+                    {
+                        bmp.Save(ms, ImageFormat.Jpeg);
+                        // The page size goes in document units (300 an inch); 96 pixels make an inch.
+                        pdf.z0zfk(bmp.Width * 300f / 96f, bmp.Height * 300f / 96f);
+                        pdf.z0zfk(GraphicsUnit.Pixel);
+                        pdf.z0zfk(bmp, new RectangleF(0, 0, bmp.Width, bmp.Height), ms.ToArray());
+                    }
                 }
             }
-            List<long> offsets = new List<long>();
-            long position = 0;
-            Action<byte[]> write = delegate (byte[] bs)
-            {
-                stream.Write(bs, 0, bs.Length);
-                position += bs.Length;
-            };
-            Action<string> writeText = delegate (string s) { write(Encoding.ASCII.GetBytes(s)); };
-            writeText("%PDF-1.4\n");
-            write(new byte[] { (byte)'%', 0xE2, 0xE3, 0xCF, 0xD3, (byte)'\n' });
-            // Objects: 1 catalog, 2 page tree, then per page: page, content, image.
-            int objectCount = 2 + count * 3;
-            offsets.Add(position);
-            writeText("1 0 obj\n<< /Type /Catalog /Pages 2 0 R >>\nendobj\n");
-            offsets.Add(position);
-            StringBuilder kids = new StringBuilder();
-            for (int i = 0; i < count; i++)
-            {
-                kids.Append((3 + i * 3).ToString() + " 0 R ");
-            }
-            writeText("2 0 obj\n<< /Type /Pages /Kids [ " + kids.ToString() + "] /Count " + count.ToString() + " >>\nendobj\n");
-            for (int i = 0; i < count; i++)
-            {
-                int pageObj = 3 + i * 3;
-                // 96 pixels per inch become 72 points per inch.
-                string w = (sizes[i].Width * 0.75f).ToString("0.##", CultureInfo.InvariantCulture);
-                string h = (sizes[i].Height * 0.75f).ToString("0.##", CultureInfo.InvariantCulture);
-                offsets.Add(position);
-                writeText(pageObj.ToString() + " 0 obj\n<< /Type /Page /Parent 2 0 R /MediaBox [0 0 " + w + " " + h + "] /Resources << /XObject << /Im0 "
-                    + (pageObj + 2).ToString() + " 0 R >> >> /Contents " + (pageObj + 1).ToString() + " 0 R >>\nendobj\n");
-                string content = "q " + w + " 0 0 " + h + " 0 0 cm /Im0 Do Q\n";
-                offsets.Add(position);
-                writeText((pageObj + 1).ToString() + " 0 obj\n<< /Length " + content.Length.ToString() + " >>\nstream\n" + content + "endstream\nendobj\n");
-                offsets.Add(position);
-                writeText((pageObj + 2).ToString() + " 0 obj\n<< /Type /XObject /Subtype /Image /Width " + sizes[i].Width.ToString() + " /Height " + sizes[i].Height.ToString()
-                    + " /ColorSpace /DeviceRGB /BitsPerComponent 8 /Filter /DCTDecode /Length " + images[i].Length.ToString() + " >>\nstream\n");
-                write(images[i]);
-                writeText("\nendstream\nendobj\n");
-            }
-            long xref = position;
-            StringBuilder table = new StringBuilder();
-            table.Append("xref\n0 " + (objectCount + 1).ToString() + "\n0000000000 65535 f \n");
-            foreach (long offset in offsets)
-            {
-                table.Append(offset.ToString("0000000000") + " 00000 n \n");
-            }
-            table.Append("trailer\n<< /Size " + (objectCount + 1).ToString() + " /Root 1 0 R >>\nstartxref\n" + xref.ToString() + "\n%%EOF\n");
-            writeText(table.ToString());
             stream.Flush();
         }
 
