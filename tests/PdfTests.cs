@@ -261,5 +261,44 @@ namespace RenraNia.Writer.Tests
                 Assert.Equal(Color.White.ToArgb(), page.GetPixel(200, 200).ToArgb());
             }
         }
+
+        /// <summary>
+        /// An underlined font gets a line under its text, as GDI+ draws one.
+        /// </summary>
+        [Fact]
+        public void UnderlinedTextHasALineUnderIt()
+        {
+            string dir = NewDirectory();
+            string pdfPath = Path.Combine(dir, "underline.pdf");
+            using (FileStream stream = File.Create(pdfPath))
+            {
+                using (zzz.z0ZzZzbvj pdf = new zzz.z0ZzZzbvj(stream, false))
+                {
+                    pdf.z0zfk(2480f, 600f);
+                    pdf.z0zfk(GraphicsUnit.Document);
+                    DCGraphics graphics = DCGraphics.FromRecorder(pdf);
+                    graphics.DrawString("Underlined words", new XFontValue("DejaVu Sans", 20f, FontStyle.Underline), Color.Black, new RectangleF(300, 100, 1800, 300), StringAlignment.Near, StringAlignment.Near);
+                }
+            }
+            Run("pdftoppm", "-png -r 72 -singlefile \"" + pdfPath + "\" \"" + Path.Combine(dir, "underline") + "\"");
+            using (Bitmap page = new Bitmap(Path.Combine(dir, "underline.png")))
+            {
+                // The text starts at 72 points; a row dark over 100 points running is the line.
+                bool line = false;
+                for (int y = 24; y < 100 && !line; y++)
+                {
+                    int dark = 0;
+                    for (int x = 74; x < 174; x++)
+                    {
+                        if (page.GetPixel(x, y).GetBrightness() < 0.5f)
+                        {
+                            dark++;
+                        }
+                    }
+                    line = dark > 95;
+                }
+                Assert.True(line);
+            }
+        }
     }
 }

@@ -200,7 +200,7 @@ namespace zzz
         internal void z0ldk(Color color, double width)
         {
             Rgb(color).Line(" RG");
-            Number(width).Line(" w");
+            Number(width / scaleX).Line(" w");
         }
 
         /// <summary>
@@ -373,7 +373,8 @@ namespace zzz
 
         /// <summary>
         /// Writes lines of text in the box, aligned as the layout says. The fill colour is set
-        /// before; a bold font drawn by stroking has its outline set by the Color overload.
+        /// before; the Color overload sets the outline of a bold font drawn by stroking and of
+        /// underline and strike-out, which are drawn under each line after the text.
         /// </summary>
         internal void z0ldk(string[] lines, z0ZzZzhqh metrics, RectangleF rect, z0ZzZznjh layout, RectangleF clip)
         {
@@ -399,10 +400,11 @@ namespace zzz
             }
             Line("BT");
             Append('/').Append(fontName).Append(' ').Number(size).Line(" Tf");
-            if (metrics.z0ldk())
+            if (source.z0ldk())
             {
                 Line("2 Tr");
             }
+            List<float[]> decorations = source.z0sdk() ? new List<float[]>() : null;
             for (int i = 0; i < lines.Length; i++)
             {
                 string text = lines[i].Replace("\t", "    ");
@@ -421,6 +423,19 @@ namespace zzz
                         break;
                 }
                 float baseline = top + lineHeight * i + ascent;
+                if (decorations != null && width > 0f)
+                {
+                    // Underline a tenth of the size below the baseline, strike-out at about half
+                    // the height of small letters.
+                    if ((source.Style & FontStyle.Underline) != 0)
+                    {
+                        decorations.Add(new float[] { x, baseline + size * 0.1f, x + width });
+                    }
+                    if ((source.Style & FontStyle.Strikeout) != 0)
+                    {
+                        decorations.Add(new float[] { x, baseline - size * 0.28f, x + width });
+                    }
+                }
                 Append("1 0 0 -1 ").Number(x).Append(' ').Number(baseline).Line(" Tm");
                 byte[] codes = source.Encode(text);
                 if (source.FontFile != null)
@@ -433,6 +448,13 @@ namespace zzz
                 }
             }
             Line("ET");
+            if (decorations != null)
+            {
+                foreach (float[] line in decorations)
+                {
+                    Number(line[0]).Append(' ').Number(line[1]).Append(" m ").Number(line[2]).Append(' ').Number(line[1]).Line(" l S");
+                }
+            }
         }
 
         private z0ZzZzioh Ellipse(RectangleF rect)

@@ -19,11 +19,16 @@ namespace zzz
         private static readonly Dictionary<string, FontFile> fontFiles = new Dictionary<string, FontFile>();
         private readonly string baseFont;
         private readonly FontFile fontFile;
-        private readonly Dictionary<int, string> usedGlyphs = new Dictionary<int, string>();
+        private readonly Dictionary<int, string> usedGlyphs;
+        private readonly FontStyle style;
+        private readonly bool ownsFont;
         private Font font;
 
         internal z0ZzZztqh(string familyName, FontStyle style, float sizeInPoints)
         {
+            this.style = style;
+            this.ownsFont = true;
+            this.usedGlyphs = new Dictionary<int, string>();
             this.baseFont = z0ZzZztqh.GetBaseFont(familyName, style);
             this.font = new Font(familyName, sizeInPoints, style, GraphicsUnit.Point);
             this.fontFile = z0ZzZztqh.FindFontFile(familyName, style);
@@ -32,6 +37,19 @@ namespace zzz
                 string name = Path.GetFileNameWithoutExtension(this.fontFile.FileName);
                 this.baseFont = name.Replace(' ', '-');
             }
+        }
+
+        /// <summary>
+        /// The same font with underline or strike-out: it shares the basis font's file, measuring
+        /// font and glyph set, so one font object serves both.
+        /// </summary>
+        internal z0ZzZztqh(z0ZzZztqh basis, FontStyle style)
+        {
+            this.style = style;
+            this.baseFont = basis.baseFont;
+            this.fontFile = basis.fontFile;
+            this.usedGlyphs = basis.usedGlyphs;
+            this.font = basis.font;
         }
 
         /// <summary>
@@ -279,11 +297,16 @@ namespace zzz
         }
 
         /// <summary>
-        /// Underline or strike-out drawn as lines by the writer.
+        /// Underline or strike-out, drawn as lines by the writer.
         /// </summary>
         internal bool z0sdk()
         {
-            return false;
+            return (style & (FontStyle.Underline | FontStyle.Strikeout)) != 0;
+        }
+
+        internal FontStyle Style
+        {
+            get { return style; }
         }
 
         /// <summary>
@@ -318,13 +341,16 @@ namespace zzz
             return bytes;
         }
 
+        /// <summary>
+        /// A font made for a basis font's decorations leaves the measuring font to the basis.
+        /// </summary>
         public void Dispose()
         {
-            if (font != null)
+            if (font != null && ownsFont)
             {
                 font.Dispose();
-                font = null;
             }
+            font = null;
         }
     }
 }

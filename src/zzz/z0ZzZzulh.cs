@@ -187,19 +187,32 @@ namespace zzz
         }
 
         /// <summary>
-        /// One font source per family and style for the whole document, so every glyph drawn with
-        /// it goes into one embedded subset.
+        /// One font source per family and face (bold, italic) for the whole document, so every
+        /// glyph drawn with it goes into one embedded subset; underline and strike-out get a source
+        /// that shares it.
         /// </summary>
         private z0ZzZztqh GetFontSource(string familyName, FontStyle style, float size)
         {
-            string key = familyName + "|" + (int)style;
+            FontStyle face = style & (FontStyle.Bold | FontStyle.Italic);
+            string key = familyName + "|" + (int)face;
             z0ZzZztqh source;
             if (!fontSources.TryGetValue(key, out source))
             {
-                source = new z0ZzZztqh(familyName, style, size);
+                source = new z0ZzZztqh(familyName, face, size);
                 fontSources[key] = source;
             }
-            return source;
+            if (style == face)
+            {
+                return source;
+            }
+            string decoratedKey = familyName + "|" + (int)style;
+            z0ZzZztqh decorated;
+            if (!fontSources.TryGetValue(decoratedKey, out decorated))
+            {
+                decorated = new z0ZzZztqh(source, style);
+                fontSources[decoratedKey] = decorated;
+            }
+            return decorated;
         }
 
         /// <summary>
@@ -277,7 +290,22 @@ namespace zzz
         private void WriteEmbeddedFont(int number, z0ZzZztqh source)
         {
             RenraNia.Common.FontFile file = source.FontFile;
-            IDictionary<int, string> glyphs = new SortedDictionary<int, string>(source.UsedGlyphs);
+            // Families that fontconfig maps to the same file share one font object, so the subset
+            // takes the glyphs drawn through any of them.
+            IDictionary<int, string> glyphs = new SortedDictionary<int, string>();
+            foreach (z0ZzZztqh other in fontSources.Values)
+            {
+                if (other.FontFile != null && other.BaseFont == source.BaseFont)
+                {
+                    foreach (KeyValuePair<int, string> glyph in other.UsedGlyphs)
+                    {
+                        if (!glyphs.ContainsKey(glyph.Key))
+                        {
+                            glyphs[glyph.Key] = glyph.Value;
+                        }
+                    }
+                }
+            }
             if (!glyphs.ContainsKey(0))
             {
                 glyphs[0] = string.Empty;
