@@ -436,7 +436,8 @@ namespace zzz
                         decorations.Add(new float[] { x, baseline - size * 0.28f, x + width });
                     }
                 }
-                Append("1 0 0 -1 ").Number(x).Append(' ').Number(baseline).Line(" Tm");
+                // A slanted italic leans the glyphs' upright by about 12 degrees.
+                Append(source.z0kdk() ? "1 0 0.21 -1 " : "1 0 0 -1 ").Number(x).Append(' ').Number(baseline).Line(" Tm");
                 byte[] codes = source.Encode(text);
                 if (source.FontFile != null)
                 {

@@ -16,7 +16,21 @@ namespace zzz
     /// </summary>
     internal class z0ZzZztqh : IDisposable
     {
-        private static readonly Dictionary<string, FontFile> fontFiles = new Dictionary<string, FontFile>();
+        private static readonly Dictionary<string, FoundFont> fontFiles = new Dictionary<string, FoundFont>();
+        private readonly bool simulateBold;
+        private readonly bool simulateItalic;
+
+        /// <summary>
+        /// A font file found for a family and style, with its PostScript name and whether the file
+        /// itself is bold and italic.
+        /// </summary>
+        private class FoundFont
+        {
+            internal FontFile File;
+            internal string PostScriptName;
+            internal bool Bold;
+            internal bool Italic;
+        }
         private readonly string baseFont;
         private readonly FontFile fontFile;
         private readonly Dictionary<int, string> usedGlyphs;
@@ -31,11 +45,14 @@ namespace zzz
             this.usedGlyphs = new Dictionary<int, string>();
             this.baseFont = z0ZzZztqh.GetBaseFont(familyName, style);
             this.font = new Font(familyName, sizeInPoints, style, GraphicsUnit.Point);
-            this.fontFile = z0ZzZztqh.FindFontFile(familyName, style);
-            if (this.fontFile != null)
+            FoundFont found = z0ZzZztqh.FindFontFile(familyName, style);
+            if (found != null)
             {
-                string name = Path.GetFileNameWithoutExtension(this.fontFile.FileName);
-                this.baseFont = name.Replace(' ', '-');
+                this.fontFile = found.File;
+                this.baseFont = found.PostScriptName;
+                // A family without a bold or italic face gets it drawn: stroked or slanted.
+                this.simulateBold = (style & FontStyle.Bold) != 0 && !found.Bold;
+                this.simulateItalic = (style & FontStyle.Italic) != 0 && !found.Italic;
             }
         }
 
@@ -50,13 +67,15 @@ namespace zzz
             this.fontFile = basis.fontFile;
             this.usedGlyphs = basis.usedGlyphs;
             this.font = basis.font;
+            this.simulateBold = basis.simulateBold;
+            this.simulateItalic = basis.simulateItalic;
         }
 
         /// <summary>
         /// The TrueType file fontconfig picks for the family and style, read once per process; null
         /// when there is none or it is not a TrueType file.
         /// </summary>
-        private static FontFile FindFontFile(string familyName, FontStyle style)
+        private static FoundFont FindFontFile(string familyName, FontStyle style)
         {
             string pattern = (familyName ?? string.Empty).Replace("-", "\\-").Replace(":", "\\:");
             if ((style & FontStyle.Bold) != 0)
@@ -69,7 +88,7 @@ namespace zzz
             }
             lock (fontFiles)
             {
-                FontFile file;
+                FoundFont file;
                 if (fontFiles.TryGetValue(pattern, out file))
                 {
                     return file;
@@ -86,11 +105,29 @@ namespace zzz
                         process.WaitForExit();
                         if (path.EndsWith(".ttf", StringComparison.OrdinalIgnoreCase) && File.Exists(path))
                         {
-                            file = new FontFile(File.ReadAllBytes(path));
-                            file.FileName = path;
-                            if (file.GetGlyphTable() == null || file.GetCmapTables().Count == 0)
+                            byte[] data = File.ReadAllBytes(path);
+                            FontFile fontFile = new FontFile(data);
+                            fontFile.FileName = path;
+                            if (fontFile.GetGlyphTable() != null && fontFile.GetCmapTables().Count > 0)
                             {
-                                file = null;
+                                file = new FoundFont();
+                                file.File = fontFile;
+                                string subfamily = string.Empty;
+                                using (TrueTypeFonts.TrueTypeFont font = new TrueTypeFonts.TrueTypeFont(data))
+                                {
+                                    file.PostScriptName = font.FontName;
+                                    if (font.Names != null)
+                                    {
+                                        subfamily = (font.Names.GetName(2) ?? string.Empty).ToLowerInvariant();
+                                    }
+                                }
+                                if (string.IsNullOrEmpty(file.PostScriptName))
+                                {
+                                    file.PostScriptName = Path.GetFileNameWithoutExtension(path);
+                                }
+                                file.PostScriptName = file.PostScriptName.Replace(' ', '-');
+                                file.Bold = subfamily.Contains("bold") || subfamily.Contains("black") || subfamily.Contains("heavy");
+                                file.Italic = subfamily.Contains("italic") || subfamily.Contains("oblique");
                             }
                         }
                     }
@@ -281,19 +318,20 @@ namespace zzz
         }
 
         /// <summary>
-        /// Bold drawn by stroking the outline. The standard fonts have real bold faces, so never.
+        /// Bold drawn by stroking the outline: an embedded family without a bold face. The standard
+        /// fonts have real bold faces.
         /// </summary>
         internal bool z0ldk()
         {
-            return false;
+            return simulateBold;
         }
 
         /// <summary>
-        /// Italic drawn by slanting. The standard fonts have real italic faces, so never.
+        /// Italic drawn by slanting: an embedded family without an italic face.
         /// </summary>
         internal bool z0kdk()
         {
-            return false;
+            return simulateItalic;
         }
 
         /// <summary>
