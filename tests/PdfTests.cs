@@ -300,5 +300,29 @@ namespace RenraNia.Writer.Tests
                 Assert.True(line);
             }
         }
+
+        /// <summary>
+        /// A character the font lacks is drawn with a fallback font that has it, as GDI+ falls back.
+        /// </summary>
+        [Fact]
+        public void CharactersTheFontLacksComeFromAFallbackFont()
+        {
+            string pdfPath = Path.Combine(NewDirectory(), "fallback.pdf");
+            using (FileStream stream = File.Create(pdfPath))
+            {
+                using (zzz.z0ZzZzbvj pdf = new zzz.z0ZzZzbvj(stream, false))
+                {
+                    pdf.z0zfk(2480f, 600f);
+                    pdf.z0zfk(GraphicsUnit.Document);
+                    DCGraphics graphics = DCGraphics.FromRecorder(pdf);
+                    // This family has Latin letters but no Cyrillic.
+                    graphics.DrawString("abc \u0416", new XFontValue("DejaVu Math TeX Gyre", 20f), Color.Black, new RectangleF(300, 100, 1800, 300), StringAlignment.Near, StringAlignment.Near);
+                }
+            }
+            Assert.Contains("abc \u0416", Run("pdftotext", "\"" + pdfPath + "\" -"));
+            string fonts = Run("pdffonts", "\"" + pdfPath + "\"");
+            Assert.Contains("DejaVuMathTeXGyre", fonts);
+            Assert.Contains("DejaVuSans", fonts);
+        }
     }
 }

@@ -379,8 +379,6 @@ namespace zzz
         internal void z0ldk(string[] lines, z0ZzZzhqh metrics, RectangleF rect, z0ZzZznjh layout, RectangleF clip)
         {
             z0ZzZztqh source = metrics.z0kdk();
-            string fontName = owner.GetFontName(source);
-            fonts[fontName] = source;
             Font font = source.Font;
             float sizeInPoints = (float)metrics.z0jdk();
             float size = sizeInPoints / scaleY;
@@ -399,7 +397,6 @@ namespace zzz
                     break;
             }
             Line("BT");
-            Append('/').Append(fontName).Append(' ').Number(size).Line(" Tf");
             if (source.z0ldk())
             {
                 Line("2 Tr");
@@ -407,11 +404,18 @@ namespace zzz
             List<float[]> decorations = source.z0sdk() ? new List<float[]>() : null;
             for (int i = 0; i < lines.Length; i++)
             {
-                string text = lines[i].Replace("\t", "    ");
-                float glyphWidth = source.MeasureWidth(text);
-                float width = glyphWidth >= 0f
-                    ? glyphWidth * sizeInPoints / 1000f / scaleX
-                    : owner.MeasureWidth(text, font) * sizeInPoints / font.SizeInPoints / scaleX;
+                List<KeyValuePair<z0ZzZztqh, string>> runs = Runs(source, lines[i].Replace("\t", "    "));
+                float[] widths = new float[runs.Count];
+                float width = 0f;
+                for (int r = 0; r < runs.Count; r++)
+                {
+                    z0ZzZztqh runSource = runs[r].Key;
+                    float glyphWidth = runSource.MeasureWidth(runs[r].Value);
+                    widths[r] = glyphWidth >= 0f
+                        ? glyphWidth * sizeInPoints / 1000f / scaleX
+                        : owner.MeasureWidth(runs[r].Value, runSource.Font) * sizeInPoints / runSource.Font.SizeInPoints / scaleX;
+                    width += widths[r];
+                }
                 float x = rect.Left;
                 switch (layout.z0fdk())
                 {
@@ -436,16 +440,24 @@ namespace zzz
                         decorations.Add(new float[] { x, baseline - size * 0.28f, x + width });
                     }
                 }
-                // A slanted italic leans the glyphs' upright by about 12 degrees.
-                Append(source.z0kdk() ? "1 0 0.21 -1 " : "1 0 0 -1 ").Number(x).Append(' ').Number(baseline).Line(" Tm");
-                byte[] codes = source.Encode(text);
-                if (source.FontFile != null)
+                for (int r = 0; r < runs.Count; r++)
                 {
-                    HexString(codes).Line(" Tj");
-                }
-                else
-                {
-                    LiteralString(codes).Line(" Tj");
+                    z0ZzZztqh runSource = runs[r].Key;
+                    string runFont = owner.GetFontName(runSource);
+                    fonts[runFont] = runSource;
+                    Append('/').Append(runFont).Append(' ').Number(size).Line(" Tf");
+                    // A slanted italic leans the glyphs' upright by about 12 degrees.
+                    Append(runSource.z0kdk() ? "1 0 0.21 -1 " : "1 0 0 -1 ").Number(x).Append(' ').Number(baseline).Line(" Tm");
+                    byte[] codes = runSource.Encode(runs[r].Value);
+                    if (runSource.FontFile != null)
+                    {
+                        HexString(codes).Line(" Tj");
+                    }
+                    else
+                    {
+                        LiteralString(codes).Line(" Tj");
+                    }
+                    x += widths[r];
                 }
             }
             Line("ET");
@@ -456,6 +468,37 @@ namespace zzz
                     Number(line[0]).Append(' ').Number(line[1]).Append(" m ").Number(line[2]).Append(' ').Number(line[1]).Line(" l S");
                 }
             }
+        }
+
+        /// <summary>
+        /// The line cut into runs of one font each: characters the font lacks go to the fallback
+        /// font that has them.
+        /// </summary>
+        private List<KeyValuePair<z0ZzZztqh, string>> Runs(z0ZzZztqh source, string text)
+        {
+            List<KeyValuePair<z0ZzZztqh, string>> runs = new List<KeyValuePair<z0ZzZztqh, string>>();
+            StringBuilder run = new StringBuilder();
+            z0ZzZztqh current = source;
+            foreach (char c in text)
+            {
+                z0ZzZztqh font = source;
+                if (source.FontFile != null && c != ' ' && source.z0zfk(c) == 0)
+                {
+                    font = owner.GetFallbackSource(source, c) ?? source;
+                }
+                if (font != current && run.Length > 0)
+                {
+                    runs.Add(new KeyValuePair<z0ZzZztqh, string>(current, run.ToString()));
+                    run.Length = 0;
+                }
+                current = font;
+                run.Append(c);
+            }
+            if (run.Length > 0 || runs.Count == 0)
+            {
+                runs.Add(new KeyValuePair<z0ZzZztqh, string>(current, run.ToString()));
+            }
+            return runs;
         }
 
         private z0ZzZzioh Ellipse(RectangleF rect)

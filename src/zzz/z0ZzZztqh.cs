@@ -17,8 +17,10 @@ namespace zzz
     internal class z0ZzZztqh : IDisposable
     {
         private static readonly Dictionary<string, FoundFont> fontFiles = new Dictionary<string, FoundFont>();
-        private readonly bool simulateBold;
-        private readonly bool simulateItalic;
+        private static readonly Dictionary<string, List<string>> fallbackLists = new Dictionary<string, List<string>>();
+        private readonly string familyName;
+        private bool simulateBold;
+        private bool simulateItalic;
 
         /// <summary>
         /// A font file found for a family and style, with its PostScript name and whether the file
@@ -31,8 +33,8 @@ namespace zzz
             internal bool Bold;
             internal bool Italic;
         }
-        private readonly string baseFont;
-        private readonly FontFile fontFile;
+        private string baseFont;
+        private FontFile fontFile;
         private readonly Dictionary<int, string> usedGlyphs;
         private readonly FontStyle style;
         private readonly bool ownsFont;
@@ -45,7 +47,26 @@ namespace zzz
             this.usedGlyphs = new Dictionary<int, string>();
             this.baseFont = z0ZzZztqh.GetBaseFont(familyName, style);
             this.font = new Font(familyName, sizeInPoints, style, GraphicsUnit.Point);
+            this.familyName = familyName;
             FoundFont found = z0ZzZztqh.FindFontFile(familyName, style);
+            this.SetFound(found, style);
+        }
+
+        /// <summary>
+        /// A fallback font for the family: the found file stands in for it.
+        /// </summary>
+        private z0ZzZztqh(FoundFont found, string familyName, FontStyle style, float sizeInPoints)
+        {
+            this.style = style;
+            this.ownsFont = true;
+            this.usedGlyphs = new Dictionary<int, string>();
+            this.familyName = familyName;
+            this.font = new Font(familyName, sizeInPoints, style, GraphicsUnit.Point);
+            this.SetFound(found, style);
+        }
+
+        private void SetFound(FoundFont found, FontStyle style)
+        {
             if (found != null)
             {
                 this.fontFile = found.File;
@@ -67,17 +88,27 @@ namespace zzz
             this.fontFile = basis.fontFile;
             this.usedGlyphs = basis.usedGlyphs;
             this.font = basis.font;
+            this.familyName = basis.familyName;
             this.simulateBold = basis.simulateBold;
             this.simulateItalic = basis.simulateItalic;
         }
 
         /// <summary>
-        /// The TrueType file fontconfig picks for the family and style, read once per process; null
-        /// when there is none or it is not a TrueType file.
+        /// The TrueType file fontconfig picks for the family and style; null when there is none or
+        /// it is not a TrueType file (or a collection of them).
         /// </summary>
         private static FoundFont FindFontFile(string familyName, FontStyle style)
         {
-            string pattern = (familyName ?? string.Empty).Replace("-", "\\-").Replace(":", "\\:");
+            List<string> files = RunFontConfig(false, Pattern(familyName, style));
+            return files.Count == 0 ? null : LoadFont(files[0]);
+        }
+
+        /// <summary>
+        /// A fontconfig pattern: the family with bold and italic asked for.
+        /// </summary>
+        private static string Pattern(string familyName, FontStyle style)
+        {
+            string pattern = (familyName ?? string.Empty).Replace("-", "\\-").Replace(":", "\\:").Replace("\"", string.Empty);
             if ((style & FontStyle.Bold) != 0)
             {
                 pattern += ":bold";
@@ -86,60 +117,201 @@ namespace zzz
             {
                 pattern += ":italic";
             }
+            return pattern;
+        }
+
+        /// <summary>
+        /// Lines "file|index" that fc-match prints for the pattern: the best match, or with sorted
+        /// the whole fallback list; none when fontconfig is missing.
+        /// </summary>
+        private static List<string> RunFontConfig(bool sorted, string pattern)
+        {
+            List<string> lines = new List<string>();
+            try
+            {
+                ProcessStartInfo info = new ProcessStartInfo("fc-match", (sorted ? "-s " : string.Empty) + "-f \"%{file}|%{index}\\n\" \"" + pattern + "\"");
+                info.UseShellExecute = false;
+                info.RedirectStandardOutput = true;
+                info.RedirectStandardError = true;
+                using (Process process = Process.Start(info))
+                {
+                    foreach (string line in process.StandardOutput.ReadToEnd().Split('\n'))
+                    {
+                        if (line.Trim().Length > 0)
+                        {
+                            lines.Add(line.Trim());
+                        }
+                    }
+                    process.WaitForExit();
+                }
+            }
+            catch (Exception)
+            {
+                // No fontconfig: the standard fonts stand in.
+            }
+            return lines;
+        }
+
+        /// <summary>
+        /// Reads the font "file|index" once per process: a TrueType file, or one font of a
+        /// collection. Null for anything else (such as CFF outlines).
+        /// </summary>
+        private static FoundFont LoadFont(string fileAndIndex)
+        {
             lock (fontFiles)
             {
                 FoundFont file;
-                if (fontFiles.TryGetValue(pattern, out file))
+                if (fontFiles.TryGetValue(fileAndIndex, out file))
                 {
                     return file;
                 }
                 try
                 {
-                    ProcessStartInfo info = new ProcessStartInfo("fc-match", "-f \"%{file}\" \"" + pattern.Replace("\"", string.Empty) + "\"");
-                    info.UseShellExecute = false;
-                    info.RedirectStandardOutput = true;
-                    info.RedirectStandardError = true;
-                    using (Process process = Process.Start(info))
+                    string[] parts = fileAndIndex.Split('|');
+                    string path = parts[0];
+                    int index = 0;
+                    if (parts.Length > 1)
                     {
-                        string path = process.StandardOutput.ReadToEnd().Trim();
-                        process.WaitForExit();
-                        if (path.EndsWith(".ttf", StringComparison.OrdinalIgnoreCase) && File.Exists(path))
+                        int.TryParse(parts[1], out index);
+                    }
+                    byte[] data = null;
+                    if (path.EndsWith(".ttf", StringComparison.OrdinalIgnoreCase) && File.Exists(path))
+                    {
+                        data = File.ReadAllBytes(path);
+                    }
+                    else if (path.EndsWith(".ttc", StringComparison.OrdinalIgnoreCase) && File.Exists(path))
+                    {
+                        data = ExtractFromCollection(File.ReadAllBytes(path), index);
+                    }
+                    if (data != null)
+                    {
+                        FontFile fontFile = new FontFile(data);
+                        fontFile.FileName = path;
+                        if (fontFile.GetGlyphTable() != null && fontFile.GetCmapTables().Count > 0)
                         {
-                            byte[] data = File.ReadAllBytes(path);
-                            FontFile fontFile = new FontFile(data);
-                            fontFile.FileName = path;
-                            if (fontFile.GetGlyphTable() != null && fontFile.GetCmapTables().Count > 0)
+                            file = new FoundFont();
+                            file.File = fontFile;
+                            string subfamily = string.Empty;
+                            using (TrueTypeFonts.TrueTypeFont font = new TrueTypeFonts.TrueTypeFont(data))
                             {
-                                file = new FoundFont();
-                                file.File = fontFile;
-                                string subfamily = string.Empty;
-                                using (TrueTypeFonts.TrueTypeFont font = new TrueTypeFonts.TrueTypeFont(data))
+                                file.PostScriptName = font.FontName;
+                                if (font.Names != null)
                                 {
-                                    file.PostScriptName = font.FontName;
-                                    if (font.Names != null)
-                                    {
-                                        subfamily = (font.Names.GetName(2) ?? string.Empty).ToLowerInvariant();
-                                    }
+                                    subfamily = (font.Names.GetName(2) ?? string.Empty).ToLowerInvariant();
                                 }
-                                if (string.IsNullOrEmpty(file.PostScriptName))
-                                {
-                                    file.PostScriptName = Path.GetFileNameWithoutExtension(path);
-                                }
-                                file.PostScriptName = file.PostScriptName.Replace(' ', '-');
-                                file.Bold = subfamily.Contains("bold") || subfamily.Contains("black") || subfamily.Contains("heavy");
-                                file.Italic = subfamily.Contains("italic") || subfamily.Contains("oblique");
                             }
+                            if (string.IsNullOrEmpty(file.PostScriptName))
+                            {
+                                file.PostScriptName = Path.GetFileNameWithoutExtension(path);
+                            }
+                            file.PostScriptName = file.PostScriptName.Replace(' ', '-');
+                            file.Bold = subfamily.Contains("bold") || subfamily.Contains("black") || subfamily.Contains("heavy");
+                            file.Italic = subfamily.Contains("italic") || subfamily.Contains("oblique");
                         }
                     }
                 }
                 catch (Exception)
                 {
-                    // No fontconfig or an unreadable file: the standard font stands in.
+                    // An unreadable file is passed over.
                     file = null;
                 }
-                fontFiles[pattern] = file;
+                fontFiles[fileAndIndex] = file;
                 return file;
             }
+        }
+
+        /// <summary>
+        /// A font of fontconfig's fallback list for this font's family that has the character, as
+        /// GDI+ falls back for glyphs its font lacks; null when none has it. The list is read once
+        /// per family and face, and its fonts are loaded only as far as needed.
+        /// </summary>
+        internal z0ZzZztqh FindFallback(char c)
+        {
+            if (fontFile == null)
+            {
+                return null;
+            }
+            FontStyle face = style & (FontStyle.Bold | FontStyle.Italic);
+            string pattern = Pattern(familyName, face);
+            List<string> candidates;
+            lock (fallbackLists)
+            {
+                if (!fallbackLists.TryGetValue(pattern, out candidates))
+                {
+                    candidates = RunFontConfig(true, pattern);
+                    fallbackLists[pattern] = candidates;
+                }
+            }
+            foreach (string candidate in candidates)
+            {
+                FoundFont found = LoadFont(candidate);
+                if (found != null && found.File != fontFile && GetGlyphId(found.File, c) != 0)
+                {
+                    return new z0ZzZztqh(found, familyName, face, font.Size);
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// One font of a TrueType collection (.ttc) as a font file of its own: its table directory
+        /// with the tables it points to. Null when the data is not a collection or has no such font.
+        /// </summary>
+        internal static byte[] ExtractFromCollection(byte[] collection, int index)
+        {
+            if (collection.Length < 16 || collection[0] != 't' || collection[1] != 't' || collection[2] != 'c' || collection[3] != 'f')
+            {
+                return null;
+            }
+            int count = (int)ReadUInt32(collection, 8);
+            if (index < 0 || index >= count || 12 + index * 4 + 4 > collection.Length)
+            {
+                return null;
+            }
+            int start = (int)ReadUInt32(collection, 12 + index * 4);
+            if (start + 12 > collection.Length)
+            {
+                return null;
+            }
+            int tables = (collection[start + 4] << 8) | collection[start + 5];
+            int dataOffset = 12 + tables * 16;
+            int size = dataOffset;
+            for (int i = 0; i < tables; i++)
+            {
+                size += ((int)ReadUInt32(collection, start + 12 + i * 16 + 12) + 3) & ~3;
+            }
+            byte[] result = new byte[size];
+            Array.Copy(collection, start, result, 0, 12);
+            int position = dataOffset;
+            for (int i = 0; i < tables; i++)
+            {
+                int record = start + 12 + i * 16;
+                int offset = (int)ReadUInt32(collection, record + 8);
+                int length = (int)ReadUInt32(collection, record + 12);
+                if (offset + length > collection.Length)
+                {
+                    return null;
+                }
+                Array.Copy(collection, record, result, 12 + i * 16, 8);
+                WriteUInt32(result, 12 + i * 16 + 8, (uint)position);
+                WriteUInt32(result, 12 + i * 16 + 12, (uint)length);
+                Array.Copy(collection, offset, result, position, length);
+                position += (length + 3) & ~3;
+            }
+            return result;
+        }
+
+        private static uint ReadUInt32(byte[] data, int offset)
+        {
+            return (uint)(data[offset] << 24 | data[offset + 1] << 16 | data[offset + 2] << 8 | data[offset + 3]);
+        }
+
+        private static void WriteUInt32(byte[] data, int offset, uint value)
+        {
+            data[offset] = (byte)(value >> 24);
+            data[offset + 1] = (byte)(value >> 16);
+            data[offset + 2] = (byte)(value >> 8);
+            data[offset + 3] = (byte)value;
         }
 
         /// <summary>
@@ -162,6 +334,11 @@ namespace zzz
         /// Glyph id of a character in the embedded font, 0 when it has none.
         /// </summary>
         private int GetGlyphId(char c)
+        {
+            return GetGlyphId(fontFile, c);
+        }
+
+        private static int GetGlyphId(FontFile fontFile, char c)
         {
             foreach (RenraNia.Common.CmapTable table in fontFile.GetCmapTables())
             {

@@ -26,6 +26,7 @@ namespace zzz
         private readonly List<int> pageNumbers = new List<int>();
         private readonly Dictionary<string, int> fontObjects = new Dictionary<string, int>();
         private readonly Dictionary<string, z0ZzZztqh> fontSources = new Dictionary<string, z0ZzZztqh>();
+        private readonly Dictionary<string, z0ZzZztqh> fallbacks = new Dictionary<string, z0ZzZztqh>();
         private readonly List<KeyValuePair<int, z0ZzZztqh>> embeddedFonts = new List<KeyValuePair<int, z0ZzZztqh>>();
         private readonly Dictionary<string, string> fontNames = new Dictionary<string, string>();
         private readonly Dictionary<Image, PdfImage> imageCache = new Dictionary<Image, PdfImage>();
@@ -213,6 +214,48 @@ namespace zzz
                 fontSources[decoratedKey] = decorated;
             }
             return decorated;
+        }
+
+        /// <summary>
+        /// The font that draws a character the source font lacks, from fontconfig's fallback list;
+        /// null when no font has it. One source per fallback font and style serves the document.
+        /// </summary>
+        internal z0ZzZztqh GetFallbackSource(z0ZzZztqh source, char c)
+        {
+            string key = source.BaseFont + "|" + (int)source.Style + "|" + (int)c;
+            z0ZzZztqh result;
+            if (fallbacks.TryGetValue(key, out result))
+            {
+                return result;
+            }
+            result = source.FindFallback(c);
+            if (result != null)
+            {
+                FontStyle face = source.Style & (FontStyle.Bold | FontStyle.Italic);
+                string faceKey = "fallback|" + result.BaseFont + "|" + (int)face;
+                z0ZzZztqh existing;
+                if (fontSources.TryGetValue(faceKey, out existing))
+                {
+                    result.Dispose();
+                    result = existing;
+                }
+                else
+                {
+                    fontSources[faceKey] = result;
+                }
+                if (source.Style != face)
+                {
+                    string decoratedKey = "fallback|" + result.BaseFont + "|" + (int)source.Style;
+                    if (!fontSources.TryGetValue(decoratedKey, out existing))
+                    {
+                        existing = new z0ZzZztqh(result, source.Style);
+                        fontSources[decoratedKey] = existing;
+                    }
+                    result = existing;
+                }
+            }
+            fallbacks[key] = result;
+            return result;
         }
 
         /// <summary>
