@@ -315,13 +315,13 @@ namespace RenraNia.Writer.Tests
                     pdf.z0zfk(2480f, 600f);
                     pdf.z0zfk(GraphicsUnit.Document);
                     DCGraphics graphics = DCGraphics.FromRecorder(pdf);
-                    // This family has Latin letters but no Cyrillic.
-                    graphics.DrawString("abc \u0416", new XFontValue("DejaVu Math TeX Gyre", 20f), Color.Black, new RectangleF(300, 100, 1800, 300), StringAlignment.Near, StringAlignment.Near);
+                    // This family has Latin letters but no Hebrew.
+                    graphics.DrawString("abc \u05d0", new XFontValue("DejaVu Serif", 20f), Color.Black, new RectangleF(300, 100, 1800, 300), StringAlignment.Near, StringAlignment.Near);
                 }
             }
-            Assert.Contains("abc \u0416", Run("pdftotext", "\"" + pdfPath + "\" -"));
+            Assert.Contains("\u05d0", Run("pdftotext", "\"" + pdfPath + "\" -"));
             string fonts = Run("pdffonts", "\"" + pdfPath + "\"");
-            Assert.Contains("DejaVuMathTeXGyre", fonts);
+            Assert.Contains("DejaVuSerif", fonts);
             Assert.Contains("DejaVuSans", fonts);
         }
     }
