@@ -24,9 +24,11 @@ namespace zzz
         private readonly Dictionary<string, z0ZzZztqh> fonts = new Dictionary<string, z0ZzZztqh>();
         private readonly Dictionary<string, int> images = new Dictionary<string, int>();
         private readonly Dictionary<string, int> states = new Dictionary<string, int>();
+        private readonly Dictionary<string, int> shadings = new Dictionary<string, int>();
+        private LinearGradientBrush gradient;
+        private TextureBrush texture;
         private float scaleX;
         private float scaleY;
-        private bool disposed;
 
         /// <summary>
         /// pageSize is in points; unitsPerInch is the resolution of the drawing unit.
@@ -66,6 +68,11 @@ namespace zzz
         internal IDictionary<string, int> States
         {
             get { return states; }
+        }
+
+        internal IDictionary<string, int> Shadings
+        {
+            get { return shadings; }
         }
 
         /// <summary>
@@ -180,6 +187,8 @@ namespace zzz
         /// </summary>
         internal void z0ldk(Brush brush)
         {
+            gradient = brush as LinearGradientBrush;
+            texture = brush as TextureBrush;
             Color color = BrushColor(brush);
             Rgb(color).Line(" rg");
             Alpha(color.A, false);
@@ -191,13 +200,14 @@ namespace zzz
         internal void z0ldk(Color color, double width)
         {
             Rgb(color).Line(" RG");
-            Number(width).Line(" w");
+            Number(width / scaleX).Line(" w");
         }
 
         /// <summary>
         /// The one colour PDF gets for a brush: its colour for a solid brush, the mean of the two
-        /// end colours of a linear gradient, the centre of a path gradient, the fore colour of a
-        /// hatch, black otherwise.
+        /// end colours of a linear gradient (which fills as a shading, strokes in this colour), the
+        /// centre of a path gradient, the fore colour of a hatch, black otherwise (a texture fills
+        /// with its image).
         /// </summary>
         internal static Color BrushColor(Brush brush)
         {
@@ -260,7 +270,33 @@ namespace zzz
         /// </summary>
         internal void z0fdk(RectangleF rect)
         {
-            Rect(rect).Line(" re f");
+            Rect(rect).Append(" re");
+            Fill(rect);
+        }
+
+        /// <summary>
+        /// Fills the path just written, whose bounds are given: with the fill colour, with a linear
+        /// gradient brush as an axial shading clipped to the path, with a texture brush as its image
+        /// clipped to the path.
+        /// </summary>
+        private void Fill(RectangleF bounds)
+        {
+            if (texture != null)
+            {
+                Line(" W n");
+                FillTexture(bounds);
+                return;
+            }
+            if (gradient == null)
+            {
+                Line(" f");
+                return;
+            }
+            int number = owner.AddShading(gradient);
+            string name = "Sh" + number.ToString(CultureInfo.InvariantCulture);
+            shadings[name] = number;
+            Line(" W n");
+            Append('/').Append(name).Line(" sh");
         }
 
         /// <summary>
@@ -278,7 +314,42 @@ namespace zzz
         internal void z0ldk(RectangleF rect)
         {
             Ellipse(rect);
-            Line("f");
+            Fill(rect);
+        }
+
+        /// <summary>
+        /// Paints a texture brush's image over the bounds, at its natural size (96 pixels an inch)
+        /// from the brush's offset: tiled, or once when the brush clamps.
+        /// </summary>
+        private void FillTexture(RectangleF bounds)
+        {
+            Image image = texture.Image;
+            float unitsPerPixel = 72f / scaleX / 96f;
+            float tileWidth = image.Width * unitsPerPixel;
+            float tileHeight = image.Height * unitsPerPixel;
+            float[] elements;
+            using (Matrix transform = texture.Transform)
+            {
+                elements = transform.Elements;
+            }
+            float originX = elements[4], originY = elements[5];
+            object pdfImage = owner.z0zfk(image, (byte[])null);
+            if (texture.WrapMode == WrapMode.Clamp || tileWidth <= 0f || tileHeight <= 0f)
+            {
+                z0ldk(pdfImage, new RectangleF(originX, originY, tileWidth, tileHeight));
+                return;
+            }
+            float startX = originX + (float)Math.Floor((bounds.Left - originX) / tileWidth) * tileWidth;
+            float startY = originY + (float)Math.Floor((bounds.Top - originY) / tileHeight) * tileHeight;
+            int tiles = 0;
+            for (float y = startY; y < bounds.Bottom && tiles < 10000; y += tileHeight)
+            {
+                for (float x = startX; x < bounds.Right && tiles < 10000; x += tileWidth)
+                {
+                    z0ldk(pdfImage, new RectangleF(x, y, tileWidth, tileHeight));
+                    tiles++;
+                }
+            }
         }
 
         /// <summary>
@@ -302,13 +373,12 @@ namespace zzz
 
         /// <summary>
         /// Writes lines of text in the box, aligned as the layout says. The fill colour is set
-        /// before; a bold font drawn by stroking has its outline set by the Color overload.
+        /// before; the Color overload sets the outline of a bold font drawn by stroking and of
+        /// underline and strike-out, which are drawn under each line after the text.
         /// </summary>
         internal void z0ldk(string[] lines, z0ZzZzhqh metrics, RectangleF rect, z0ZzZznjh layout, RectangleF clip)
         {
             z0ZzZztqh source = metrics.z0kdk();
-            string fontName = owner.GetFontName(source);
-            fonts[fontName] = source;
             Font font = source.Font;
             float sizeInPoints = (float)metrics.z0jdk();
             float size = sizeInPoints / scaleY;
@@ -327,20 +397,27 @@ namespace zzz
                     break;
             }
             Line("BT");
-            Append('/').Append(fontName).Append(' ').Number(size).Line(" Tf");
-            if (metrics.z0ldk())
+            if (source.z0ldk())
             {
                 Line("2 Tr");
             }
+            List<float[]> decorations = source.z0sdk() ? new List<float[]>() : null;
             for (int i = 0; i < lines.Length; i++)
             {
-                string text = lines[i].Replace("\t", "    ");
-                float glyphWidth = source.MeasureWidth(text);
-                float width = glyphWidth >= 0f
-                    ? glyphWidth * sizeInPoints / 1000f / scaleX
-                    : owner.MeasureWidth(text, font) * sizeInPoints / font.SizeInPoints / scaleX;
+                List<KeyValuePair<z0ZzZztqh, string>> runs = Runs(source, lines[i].Replace("\t", "    "));
+                float[] widths = new float[runs.Count];
+                float width = 0f;
+                for (int r = 0; r < runs.Count; r++)
+                {
+                    z0ZzZztqh runSource = runs[r].Key;
+                    float glyphWidth = runSource.MeasureWidth(runs[r].Value);
+                    widths[r] = glyphWidth >= 0f
+                        ? glyphWidth * sizeInPoints / 1000f / scaleX
+                        : owner.MeasureWidth(runs[r].Value, runSource.Font) * sizeInPoints / runSource.Font.SizeInPoints / scaleX;
+                    width += widths[r];
+                }
                 float x = rect.Left;
-                switch (layout.z0hdk())
+                switch (layout.z0fdk())
                 {
                     case z0ZzZzmjh.z0mdk:
                         x = rect.Left + (rect.Width - width) / 2f;
@@ -350,18 +427,78 @@ namespace zzz
                         break;
                 }
                 float baseline = top + lineHeight * i + ascent;
-                Append("1 0 0 -1 ").Number(x).Append(' ').Number(baseline).Line(" Tm");
-                byte[] codes = source.Encode(text);
-                if (source.FontFile != null)
+                if (decorations != null && width > 0f)
                 {
-                    HexString(codes).Line(" Tj");
+                    // Underline a tenth of the size below the baseline, strike-out at about half
+                    // the height of small letters.
+                    if ((source.Style & FontStyle.Underline) != 0)
+                    {
+                        decorations.Add(new float[] { x, baseline + size * 0.1f, x + width });
+                    }
+                    if ((source.Style & FontStyle.Strikeout) != 0)
+                    {
+                        decorations.Add(new float[] { x, baseline - size * 0.28f, x + width });
+                    }
                 }
-                else
+                for (int r = 0; r < runs.Count; r++)
                 {
-                    LiteralString(codes).Line(" Tj");
+                    z0ZzZztqh runSource = runs[r].Key;
+                    string runFont = owner.GetFontName(runSource);
+                    fonts[runFont] = runSource;
+                    Append('/').Append(runFont).Append(' ').Number(size).Line(" Tf");
+                    // A slanted italic leans the glyphs' upright by about 12 degrees.
+                    Append(runSource.z0kdk() ? "1 0 0.21 -1 " : "1 0 0 -1 ").Number(x).Append(' ').Number(baseline).Line(" Tm");
+                    byte[] codes = runSource.Encode(runs[r].Value);
+                    if (runSource.FontFile != null)
+                    {
+                        HexString(codes).Line(" Tj");
+                    }
+                    else
+                    {
+                        LiteralString(codes).Line(" Tj");
+                    }
+                    x += widths[r];
                 }
             }
             Line("ET");
+            if (decorations != null)
+            {
+                foreach (float[] line in decorations)
+                {
+                    Number(line[0]).Append(' ').Number(line[1]).Append(" m ").Number(line[2]).Append(' ').Number(line[1]).Line(" l S");
+                }
+            }
+        }
+
+        /// <summary>
+        /// The line cut into runs of one font each: characters the font lacks go to the fallback
+        /// font that has them.
+        /// </summary>
+        private List<KeyValuePair<z0ZzZztqh, string>> Runs(z0ZzZztqh source, string text)
+        {
+            List<KeyValuePair<z0ZzZztqh, string>> runs = new List<KeyValuePair<z0ZzZztqh, string>>();
+            StringBuilder run = new StringBuilder();
+            z0ZzZztqh current = source;
+            foreach (char c in text)
+            {
+                z0ZzZztqh font = source;
+                if (source.FontFile != null && c != ' ' && source.z0zfk(c) == 0)
+                {
+                    font = owner.GetFallbackSource(source, c) ?? source;
+                }
+                if (font != current && run.Length > 0)
+                {
+                    runs.Add(new KeyValuePair<z0ZzZztqh, string>(current, run.ToString()));
+                    run.Length = 0;
+                }
+                current = font;
+                run.Append(c);
+            }
+            if (run.Length > 0 || runs.Count == 0)
+            {
+                runs.Add(new KeyValuePair<z0ZzZztqh, string>(current, run.ToString()));
+            }
+            return runs;
         }
 
         private z0ZzZzioh Ellipse(RectangleF rect)
@@ -476,16 +613,10 @@ namespace zzz
         }
 
         /// <summary>
-        /// The content stays with the page context, which took it when the page was committed.
+        /// Nothing to release: the page context took the content when the page was committed.
         /// </summary>
         public void Dispose()
         {
-            disposed = true;
-        }
-
-        internal bool IsDisposed
-        {
-            get { return disposed; }
         }
     }
 }
