@@ -13,7 +13,7 @@ namespace zzz
 	{
 		private Point lastPoint;
 
-		private List<Point> points;
+		private List<Point> points = new List<Point>();
 
 		public override z0ZzZztbg z0fj(KeyEventArgs p0)
 		{

@@ -14,14 +14,14 @@ namespace zzz
 		private Point lastPoint;
 		
 		
-		private List<Point> points;
+		private List<Point> points = new List<Point>();
 		
 		public override z0ZzZztbg z0fj (KeyEventArgs p0)
 		{
 			z0ZzZztbg tbg;
 			if (p0.KeyCode == Keys.Escape)
 			{
-				tbg = z0ZzZztbg.z0hj;
+				tbg = z0ZzZztbg.Cancel;
 			}
 			else if (p0.KeyCode == Keys.Return)
 			{
@@ -134,7 +134,7 @@ namespace zzz
 			// Fewer than two points cannot make a line, so this returns the same result as Escape.
 			if (this.points == null || this.points.Count <= 1)
 			{
-				tbg = z0ZzZztbg.z0hj;
+				tbg = z0ZzZztbg.Cancel;
 			}
 			else
 			{
@@ -155,7 +155,7 @@ namespace zzz
 				}
 				shapeLinesElement.z0zfk (array);
 				this.z0zfk (shapeLinesElement);
-				tbg = z0ZzZztbg.z0gj;
+				tbg = z0ZzZztbg.Complete;
 			}
 			return tbg;
 		}
