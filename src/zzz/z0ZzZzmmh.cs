@@ -169,6 +169,11 @@ namespace zzz
 			return new Size(this.endPoint.X - this.startPoint.X, this.endPoint.Y - this.startPoint.Y);
 		}
 
+		public Size z0ldk()
+		{
+			return this.z0ddk();
+		}
+
 		/// <summary>
 		/// Builds the arguments of one drawing call at the current end point.
 		/// </summary>
