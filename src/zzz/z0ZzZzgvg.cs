@@ -43,7 +43,7 @@ namespace zzz
 				if (shape != null)
 					((System.IDisposable)shape).Dispose();
 			}
-            lock ( typeof( vj ) )
+            lock ( typeof( z0ZzZzgvg ) )
 			{
 				System.Drawing.Brush brush = style.z0zfk(
 					element.z0xk(),

@@ -153,7 +153,7 @@ namespace zzz
 					pointF = this.z0jdk ().z0zfk (pointF, this.z0hdk ());
 					array[i] = pointF;
 				}
-				shapeLinesElement.z0zfk (array);
+				shapeLinesElement.SetPoints (array);
 				this.z0zfk (shapeLinesElement);
 				tbg = z0ZzZztbg.Complete;
 			}

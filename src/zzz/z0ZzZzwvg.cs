@@ -23,7 +23,6 @@ namespace zzz
 	{
 		private ShapeDocument document;
 		private ShapeEditTool tool;
-		private ShapeDocumentViewOptions viewOptions = new ShapeDocumentViewOptions();
 		private ContentStyle currentStyle;
 		private float zoomRate = 1f;
 
@@ -85,9 +84,12 @@ namespace zzz
 			this.currentStyle = value;
 		}
 
+		/// <summary>
+		/// View options of the document shown.
+		/// </summary>
 		public ShapeDocumentViewOptions z0fdk()
 		{
-			return this.viewOptions;
+			return this.document == null ? new ShapeDocumentViewOptions() : this.document.Options.ViewOptions;
 		}
 
 		/// <summary>
@@ -260,7 +262,7 @@ namespace zzz
 				z0ZzZzfvg args = new z0ZzZzfvg();
 				args.z0zfk(this.document);
 				args.z0zfk(g);
-				args.z0zfk(this.viewOptions);
+				args.z0zfk(this.z0fdk());
 				args.z0zfk(new z0ZzZzgvg());
 				args.z0zfk(this.z0zfk(e.ClipRectangle));
 				args.z0zfk(this.zoomRate);
@@ -329,7 +331,7 @@ namespace zzz
 			z0ZzZzmmh tracker = new z0ZzZzmmh(this);
 			tracker.z0ldk(this.ToArgs(e));
 			// A control point of a selected element resizes it.
-			float half = this.viewOptions.RuntimeControlPointSize / 2f;
+			float half = this.z0fdk().RuntimeControlPointSize / 2f;
 			foreach (ShapeElement selected in this.document.SelectedElements)
 			{
 				z0ZzZzavg handles = selected.z0ck();

@@ -83,7 +83,7 @@ namespace RenraNia.ShapeEditor.Dom
                         loc.Location,
                         this
                         );
-                loc.Offset(-this.z0hdk().z0uak(), -this.z0hdk().z0gqk());
+                loc.Offset(-((ShapeElement)this).z0hdk().z0uak(), -((ShapeElement)this).z0hdk().z0gqk());
 
                 ShapeElementList items = new ShapeElementList();
                 foreach (ShapeElement item in this.Elements)
@@ -103,7 +103,7 @@ namespace RenraNia.ShapeEditor.Dom
                 {
                     items.Add(this);
                 }
-                this.OwnerPage.z0zfk(items, true);
+                this.OwnerPage.SelectElements(items, true);
 			}
 			else
 			{
@@ -146,7 +146,7 @@ namespace RenraNia.ShapeEditor.Dom
 				return;
 			}
 			// 计算命中矩形，容器是由外框大小来确定的
-            RectangleF r = this.z0hdk().z0zfk(realHitRect);
+            RectangleF r = ((ShapeElement)this).z0hdk().z0zfk(realHitRect);
 			if (r.Contains(hr.z0hdk(), hr.z0jdk()))
 			{
 				// 点在内部
@@ -191,7 +191,7 @@ namespace RenraNia.ShapeEditor.Dom
             float absY)
 		{
 			// 把绝对坐标变更为相对坐标
-			var pos = this.z0hdk();
+			var pos = ((ShapeElement)this).z0hdk();
 			float x = absX - pos.z0uak();
 			float y = absY - pos.z0gqk();
 

@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using RenraNia.Common;
 using RenraNia.Drawing;
+using RenraNia.ShapeEditor;
 using zzz;
 
 namespace RenraNia.ShapeEditor.Dom
@@ -25,6 +26,7 @@ namespace RenraNia.ShapeEditor.Dom
 		private bool autoZoomFontSize;
 		private bool localElementStyleMode;
 		private Color textBackColor = Color.Transparent;
+		private ShapeDocumentOptions options;
 		[NonSerialized]
 		private bool modified;
 		[NonSerialized]
@@ -43,6 +45,23 @@ namespace RenraNia.ShapeEditor.Dom
 		{
 			get { return this.editMode; }
 			set { this.editMode = value; }
+		}
+
+		/// <summary>
+		/// 文档选项
+		/// </summary>
+		[XmlIgnore]
+		public ShapeDocumentOptions Options
+		{
+			get
+			{
+				if (this.options == null)
+				{
+					this.options = new ShapeDocumentOptions();
+				}
+				return this.options;
+			}
+			set { this.options = value; }
 		}
 
 		/// <summary>

@@ -57,7 +57,7 @@ namespace RenraNia.ShapeEditor.Dom
             ShapeDocumentImagePage page = this.OwnerPage as ShapeDocumentImagePage;
             if( page != null )
             {
-                global::RenraNia.Drawing.XImageValue xvalue = page.z0zfk();
+                global::RenraNia.Drawing.XImageValue xvalue = page.GetImage();
                 bool nullImage = ( xvalue == null ) || ( xvalue.Value == null );
                 if( nullImage == false )
                 {
