@@ -88,7 +88,7 @@ namespace RenraNia.Writer.Dom
 		/// Not serialized. After loading it is recreated lazily and refilled from DataItems.
 		/// </summary>
 		[NonSerialized]
-		private RenraNia.Chart.ChartCreator _ChartCreator = null;
+		private zzz.z0ZzZzphj _ChartCreator = null;
 
 		private RenraNia.Writer.Dom.DCChartDataItemList _DataItems = null;
 
@@ -296,7 +296,7 @@ namespace RenraNia.Writer.Dom
 		[System.ComponentModel.EditorBrowsable( System.ComponentModel.EditorBrowsableState.Never )]
 		public override void z0rt( zzz.z0ZzZzbaj p0 )
 		{
-			ChartCreator c = this.GetChartCreator();
+			zzz.z0ZzZzphj c = this.GetChartCreator();
 			// A change in the drawing bounds marks the layout stale so it is recomputed before
 			// drawing.
 			if( c.z0gdk() != p0.z0edk() )
@@ -367,7 +367,7 @@ namespace RenraNia.Writer.Dom
 				// image.
 				g.Clear( Color.Transparent );
 				LastBounds = new RectangleF( 0 , 0 , this.Width , this.Height );
-				ChartCreator chart = this.GetChartCreator();
+				zzz.z0ZzZzphj chart = this.GetChartCreator();
 				bool boundsChanged = chart.z0gdk() != LastBounds;
 				if (boundsChanged)
 				{
@@ -393,11 +393,11 @@ namespace RenraNia.Writer.Dom
 		/// while StateInvalidate is set, so edits that don't raise the flag keep showing the old
 		/// items until AddDataItem or a caller sets it.
 		/// </summary>
-		private ChartCreator GetChartCreator()
+		private zzz.z0ZzZzphj GetChartCreator()
 		{
 			if( this._ChartCreator == null )
 			{
-				this._ChartCreator = new ChartCreator();
+				this._ChartCreator = new zzz.z0ZzZzphj();
 			}
 			this._ChartCreator.z0zfk( this.z0ldk() );
 			bool changed = this._ChartCreator.z0fdk() == null;
