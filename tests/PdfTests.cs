@@ -169,5 +169,160 @@ namespace RenraNia.Writer.Tests
                 Assert.True(centre.G > 200 && centre.R < 50 && centre.B < 50, centre.ToString());
             }
         }
+
+        /// <summary>
+        /// Text wider than its box wraps into lines at the box width, in document units (the
+        /// measurer must not take pixels for the page unit).
+        /// </summary>
+        [Fact]
+        public void TextWiderThanItsBoxWrapsIntoLines()
+        {
+            string pdfPath = Path.Combine(NewDirectory(), "wrap.pdf");
+            using (FileStream stream = File.Create(pdfPath))
+            {
+                using (zzz.z0ZzZzbvj pdf = new zzz.z0ZzZzbvj(stream, false))
+                {
+                    pdf.z0zfk(2480f, 3508f);
+                    pdf.z0zfk(GraphicsUnit.Document);
+                    DCGraphics graphics = DCGraphics.FromRecorder(pdf);
+                    // 800 document units are 192 points: about three words of 14-point text a line.
+                    graphics.DrawString("alpha beta gamma delta epsilon zeta eta theta iota kappa", new XFontValue("DejaVu Sans", 14f), Color.Black, new RectangleF(300, 300, 800, 1000), StringAlignment.Near, StringAlignment.Near, false);
+                }
+            }
+            string[] lines = Run("pdftotext", "\"" + pdfPath + "\" -").Trim().Split('\n');
+            Assert.InRange(lines.Length, 3, 6);
+            Assert.StartsWith("alpha beta", lines[0]);
+        }
+
+        /// <summary>
+        /// A linear gradient brush fills as a shading: its two colours at the two ends.
+        /// </summary>
+        [Fact]
+        public void LinearGradientFillsFromItsFirstToItsSecondColour()
+        {
+            string dir = NewDirectory();
+            string pdfPath = Path.Combine(dir, "gradient.pdf");
+            using (FileStream stream = File.Create(pdfPath))
+            {
+                using (zzz.z0ZzZzbvj pdf = new zzz.z0ZzZzbvj(stream, false))
+                {
+                    pdf.z0zfk(1200f, 300f);
+                    pdf.z0zfk(GraphicsUnit.Document);
+                    DCGraphics graphics = DCGraphics.FromRecorder(pdf);
+                    RectangleF rect = new RectangleF(0, 0, 1200, 300);
+                    using (System.Drawing.Drawing2D.LinearGradientBrush brush = new System.Drawing.Drawing2D.LinearGradientBrush(rect, Color.Red, Color.Blue, 0f))
+                    {
+                        graphics.FillRectangle(brush, rect);
+                    }
+                }
+            }
+            Run("pdftoppm", "-png -r 72 -singlefile \"" + pdfPath + "\" \"" + Path.Combine(dir, "gradient") + "\"");
+            using (Bitmap page = new Bitmap(Path.Combine(dir, "gradient.png")))
+            {
+                Color left = page.GetPixel(2, 36);
+                Color right = page.GetPixel(page.Width - 3, 36);
+                Assert.True(left.R > 220 && left.B < 40, left.ToString());
+                Assert.True(right.B > 220 && right.R < 40, right.ToString());
+            }
+        }
+
+        /// <summary>
+        /// A texture brush (a cell's background image) fills with its image, not with black.
+        /// </summary>
+        [Fact]
+        public void TextureBrushFillsWithItsImage()
+        {
+            string dir = NewDirectory();
+            string pdfPath = Path.Combine(dir, "texture.pdf");
+            using (FileStream stream = File.Create(pdfPath))
+            {
+                using (zzz.z0ZzZzbvj pdf = new zzz.z0ZzZzbvj(stream, false))
+                {
+                    pdf.z0zfk(1200f, 1200f);
+                    pdf.z0zfk(GraphicsUnit.Document);
+                    DCGraphics graphics = DCGraphics.FromRecorder(pdf);
+                    using (Bitmap tile = new Bitmap(8, 8))
+                    {
+                        using (Graphics g = Graphics.FromImage(tile))
+                        {
+                            g.Clear(Color.Magenta);
+                        }
+                        using (TextureBrush brush = new TextureBrush(tile, System.Drawing.Drawing2D.WrapMode.Tile))
+                        {
+                            graphics.FillRectangle(brush, new RectangleF(0, 0, 600, 600));
+                        }
+                    }
+                }
+            }
+            Run("pdftoppm", "-png -r 72 -singlefile \"" + pdfPath + "\" \"" + Path.Combine(dir, "texture") + "\"");
+            using (Bitmap page = new Bitmap(Path.Combine(dir, "texture.png")))
+            {
+                Assert.Equal(Color.Magenta.ToArgb(), page.GetPixel(70, 70).ToArgb());
+                Assert.Equal(Color.White.ToArgb(), page.GetPixel(200, 200).ToArgb());
+            }
+        }
+
+        /// <summary>
+        /// An underlined font gets a line under its text, as GDI+ draws one.
+        /// </summary>
+        [Fact]
+        public void UnderlinedTextHasALineUnderIt()
+        {
+            string dir = NewDirectory();
+            string pdfPath = Path.Combine(dir, "underline.pdf");
+            using (FileStream stream = File.Create(pdfPath))
+            {
+                using (zzz.z0ZzZzbvj pdf = new zzz.z0ZzZzbvj(stream, false))
+                {
+                    pdf.z0zfk(2480f, 600f);
+                    pdf.z0zfk(GraphicsUnit.Document);
+                    DCGraphics graphics = DCGraphics.FromRecorder(pdf);
+                    graphics.DrawString("Underlined words", new XFontValue("DejaVu Sans", 20f, FontStyle.Underline), Color.Black, new RectangleF(300, 100, 1800, 300), StringAlignment.Near, StringAlignment.Near);
+                }
+            }
+            Run("pdftoppm", "-png -r 72 -singlefile \"" + pdfPath + "\" \"" + Path.Combine(dir, "underline") + "\"");
+            using (Bitmap page = new Bitmap(Path.Combine(dir, "underline.png")))
+            {
+                // The text starts at 72 points; a row dark over 100 points running is the line.
+                bool line = false;
+                for (int y = 24; y < 100 && !line; y++)
+                {
+                    int dark = 0;
+                    for (int x = 74; x < 174; x++)
+                    {
+                        if (page.GetPixel(x, y).GetBrightness() < 0.5f)
+                        {
+                            dark++;
+                        }
+                    }
+                    line = dark > 95;
+                }
+                Assert.True(line);
+            }
+        }
+
+        /// <summary>
+        /// A character the font lacks is drawn with a fallback font that has it, as GDI+ falls back.
+        /// </summary>
+        [Fact]
+        public void CharactersTheFontLacksComeFromAFallbackFont()
+        {
+            string pdfPath = Path.Combine(NewDirectory(), "fallback.pdf");
+            using (FileStream stream = File.Create(pdfPath))
+            {
+                using (zzz.z0ZzZzbvj pdf = new zzz.z0ZzZzbvj(stream, false))
+                {
+                    pdf.z0zfk(2480f, 600f);
+                    pdf.z0zfk(GraphicsUnit.Document);
+                    DCGraphics graphics = DCGraphics.FromRecorder(pdf);
+                    // This family has Latin letters but no Hebrew.
+                    graphics.DrawString("abc \u05d0", new XFontValue("DejaVu Serif", 20f), Color.Black, new RectangleF(300, 100, 1800, 300), StringAlignment.Near, StringAlignment.Near);
+                }
+            }
+            Assert.Contains("\u05d0", Run("pdftotext", "\"" + pdfPath + "\" -"));
+            string fonts = Run("pdffonts", "\"" + pdfPath + "\"");
+            Assert.Contains("DejaVuSerif", fonts);
+            Assert.Contains("DejaVuSans", fonts);
+        }
     }
 }

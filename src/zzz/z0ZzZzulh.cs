@@ -26,9 +26,11 @@ namespace zzz
         private readonly List<int> pageNumbers = new List<int>();
         private readonly Dictionary<string, int> fontObjects = new Dictionary<string, int>();
         private readonly Dictionary<string, z0ZzZztqh> fontSources = new Dictionary<string, z0ZzZztqh>();
+        private readonly Dictionary<string, z0ZzZztqh> fallbacks = new Dictionary<string, z0ZzZztqh>();
         private readonly List<KeyValuePair<int, z0ZzZztqh>> embeddedFonts = new List<KeyValuePair<int, z0ZzZztqh>>();
         private readonly Dictionary<string, string> fontNames = new Dictionary<string, string>();
         private readonly Dictionary<Image, PdfImage> imageCache = new Dictionary<Image, PdfImage>();
+        private readonly Dictionary<string, int> pixelObjects = new Dictionary<string, int>();
         private Graphics measureGraphics;
         private bool written;
 
@@ -119,6 +121,15 @@ namespace zzz
                 }
                 resources.Append(" >>");
             }
+            if (renderer.Shadings.Count > 0)
+            {
+                resources.Append(" /Shading <<");
+                foreach (KeyValuePair<string, int> shading in renderer.Shadings)
+                {
+                    resources.Append(" /").Append(shading.Key).Append(' ').Append(Reference(shading.Value));
+                }
+                resources.Append(" >>");
+            }
             if (renderer.States.Count > 0)
             {
                 resources.Append(" /ExtGState <<");
@@ -177,19 +188,74 @@ namespace zzz
         }
 
         /// <summary>
-        /// One font source per family and style for the whole document, so every glyph drawn with
-        /// it goes into one embedded subset.
+        /// One font source per family and face (bold, italic) for the whole document, so every
+        /// glyph drawn with it goes into one embedded subset; underline and strike-out get a source
+        /// that shares it.
         /// </summary>
         private z0ZzZztqh GetFontSource(string familyName, FontStyle style, float size)
         {
-            string key = familyName + "|" + (int)style;
+            FontStyle face = style & (FontStyle.Bold | FontStyle.Italic);
+            string key = familyName + "|" + (int)face;
             z0ZzZztqh source;
             if (!fontSources.TryGetValue(key, out source))
             {
-                source = new z0ZzZztqh(familyName, style, size);
+                source = new z0ZzZztqh(familyName, face, size);
                 fontSources[key] = source;
             }
-            return source;
+            if (style == face)
+            {
+                return source;
+            }
+            string decoratedKey = familyName + "|" + (int)style;
+            z0ZzZztqh decorated;
+            if (!fontSources.TryGetValue(decoratedKey, out decorated))
+            {
+                decorated = new z0ZzZztqh(source, style);
+                fontSources[decoratedKey] = decorated;
+            }
+            return decorated;
+        }
+
+        /// <summary>
+        /// The font that draws a character the source font lacks, from fontconfig's fallback list;
+        /// null when no font has it. One source per fallback font and style serves the document.
+        /// </summary>
+        internal z0ZzZztqh GetFallbackSource(z0ZzZztqh source, char c)
+        {
+            string key = source.BaseFont + "|" + (int)source.Style + "|" + (int)c;
+            z0ZzZztqh result;
+            if (fallbacks.TryGetValue(key, out result))
+            {
+                return result;
+            }
+            result = source.FindFallback(c);
+            if (result != null)
+            {
+                FontStyle face = source.Style & (FontStyle.Bold | FontStyle.Italic);
+                string faceKey = "fallback|" + result.BaseFont + "|" + (int)face;
+                z0ZzZztqh existing;
+                if (fontSources.TryGetValue(faceKey, out existing))
+                {
+                    result.Dispose();
+                    result = existing;
+                }
+                else
+                {
+                    fontSources[faceKey] = result;
+                }
+                if (source.Style != face)
+                {
+                    string decoratedKey = "fallback|" + result.BaseFont + "|" + (int)source.Style;
+                    if (!fontSources.TryGetValue(decoratedKey, out existing))
+                    {
+                        existing = new z0ZzZztqh(result, source.Style);
+                        fontSources[decoratedKey] = existing;
+                    }
+                    result = existing;
+                }
+            }
+            fallbacks[key] = result;
+            return result;
         }
 
         /// <summary>
@@ -267,7 +333,22 @@ namespace zzz
         private void WriteEmbeddedFont(int number, z0ZzZztqh source)
         {
             RenraNia.Common.FontFile file = source.FontFile;
-            IDictionary<int, string> glyphs = new SortedDictionary<int, string>(source.UsedGlyphs);
+            // Families that fontconfig maps to the same file share one font object, so the subset
+            // takes the glyphs drawn through any of them.
+            IDictionary<int, string> glyphs = new SortedDictionary<int, string>();
+            foreach (z0ZzZztqh other in fontSources.Values)
+            {
+                if (other.FontFile != null && other.BaseFont == source.BaseFont)
+                {
+                    foreach (KeyValuePair<int, string> glyph in other.UsedGlyphs)
+                    {
+                        if (!glyphs.ContainsKey(glyph.Key))
+                        {
+                            glyphs[glyph.Key] = glyph.Value;
+                        }
+                    }
+                }
+            }
             if (!glyphs.ContainsKey(0))
             {
                 glyphs[0] = string.Empty;
@@ -327,6 +408,32 @@ namespace zzz
             int toUnicode = AddStream(new StringBuilder(), Encoding.ASCII.GetBytes(cmap.ToString()), true);
             objects[number - 1] = Encoding.ASCII.GetBytes("<< /Type /Font /Subtype /Type0 /BaseFont /" + name
                 + " /Encoding /Identity-H /DescendantFonts [" + Reference(cidFont) + "] /ToUnicode " + Reference(toUnicode) + " >>");
+        }
+
+        /// <summary>
+        /// An axial shading for a linear gradient brush, in the coordinates the brush is used in:
+        /// the colour runs from the left to the right edge of the brush rectangle, mapped by the
+        /// brush transform.
+        /// </summary>
+        internal int AddShading(System.Drawing.Drawing2D.LinearGradientBrush brush)
+        {
+            RectangleF rect = brush.Rectangle;
+            PointF[] axis = new PointF[] { new PointF(rect.Left, rect.Top), new PointF(rect.Right, rect.Top) };
+            using (System.Drawing.Drawing2D.Matrix transform = brush.Transform)
+            {
+                transform.TransformPoints(axis);
+            }
+            Color[] colors = brush.LinearColors;
+            string shading = "<< /ShadingType 2 /ColorSpace /DeviceRGB /Coords "
+                + new z0ZzZztwh(new double[] { axis[0].X, axis[0].Y, axis[1].X, axis[1].Y })
+                + " /Function << /FunctionType 2 /Domain [0 1] /C0 " + RgbArray(colors[0]) + " /C1 " + RgbArray(colors[1])
+                + " /N 1 >> /Extend [true true] >>";
+            return AddObject(shading);
+        }
+
+        private static string RgbArray(Color color)
+        {
+            return new z0ZzZztwh(new double[] { color.R / 255.0, color.G / 255.0, color.B / 255.0 }).ToString();
         }
 
         /// <summary>
@@ -423,6 +530,20 @@ namespace zzz
                 StringBuilder dictionary = new StringBuilder("<< /Type /XObject /Subtype /Image /Width ")
                     .Append(width).Append(" /Height ").Append(height)
                     .Append(" /ColorSpace /DeviceRGB /BitsPerComponent 8");
+                // The same pixels (a texture brush hands out a new copy of its image each time) are
+                // written once.
+                string key;
+                using (System.Security.Cryptography.SHA1 sha = System.Security.Cryptography.SHA1.Create())
+                {
+                    sha.TransformBlock(rgb, 0, rgb.Length, null, 0);
+                    sha.TransformFinalBlock(alpha, 0, alpha.Length);
+                    key = width + "x" + height + (keepAlpha ? "a" : "o") + Convert.ToBase64String(sha.Hash);
+                }
+                int number;
+                if (pixelObjects.TryGetValue(key, out number))
+                {
+                    return number;
+                }
                 if (hasAlpha && keepAlpha)
                 {
                     StringBuilder mask = new StringBuilder("<< /Type /XObject /Subtype /Image /Width ")
@@ -431,7 +552,9 @@ namespace zzz
                     int maskNumber = AddStream(mask, alpha, true);
                     dictionary.Append(" /SMask ").Append(Reference(maskNumber));
                 }
-                return AddStream(dictionary, rgb, true);
+                number = AddStream(dictionary, rgb, true);
+                pixelObjects[key] = number;
+                return number;
             }
         }
 
@@ -484,7 +607,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// A stream object; compress Flate-encodes the data when the options ask for it.
+        /// A stream object; compress Flate-encodes the data.
         /// </summary>
         private int AddStream(StringBuilder dictionary, byte[] data, bool compress)
         {
@@ -492,7 +615,7 @@ namespace zzz
             {
                 dictionary.Append("<<");
             }
-            if (compress && options.z0gdk())
+            if (compress)
             {
                 data = Deflate(data);
                 dictionary.Append(" /Filter /FlateDecode");
@@ -564,7 +687,6 @@ namespace zzz
             StringBuilder info = new StringBuilder("<<");
             if (!string.IsNullOrEmpty(options.z0zfk())) info.Append(" /Title ").Append(TextString(options.z0zfk()));
             if (!string.IsNullOrEmpty(options.z0jdk())) info.Append(" /Author ").Append(TextString(options.z0jdk()));
-            if (!string.IsNullOrEmpty(options.z0hdk())) info.Append(" /Producer ").Append(TextString(options.z0hdk()));
             info.Append(" /CreationDate (D:").Append(DateTime.Now.ToString("yyyyMMddHHmmss", CultureInfo.InvariantCulture)).Append(") >>");
             int infoNumber = AddObject(info.ToString());
 
