@@ -47,6 +47,16 @@ namespace zzz
         [NonSerialized()]
         private readonly System.Windows.Forms.Control z0jsk;
 
+        /// <summary>
+        /// Holds the content to sign or verify, the signature already made (null when signing) and
+        /// the name/value attributes the signing provider reads and writes.
+        /// </summary>
+        public z0ZzZzuoj(byte[] content, byte[] signData, RenraNia.Common.DCNameValueList attributes) {
+			this.z0xdk = content;
+			this.z0mdk = signData;
+			this.z0lsk = attributes;
+		}
+
         public object z0zfk() {
 			return this.z0vdk;
 		}
@@ -121,7 +131,7 @@ namespace zzz
 			{
 				throw new ArgumentNullException(z0ZzZzklf.z0jak);
 			}
-			return (this.z0lsk == null) ? null : this.z0lsk.z0zfk(name);
+			return (this.z0lsk == null) ? null : this.z0lsk.GetValue(name);
 		}
 
 		public void z0zfk(RenraNia.Common.DCCASignMode value) {
@@ -143,7 +153,7 @@ namespace zzz
 			{
 				this.z0lsk = new RenraNia.Common.DCNameValueList();
 			}
-			this.z0lsk.z0ldk(name,Value);
+			this.z0lsk.SetValue(name,Value);
 		}
 
         public void z0kdk(string value) {
