@@ -3,6 +3,7 @@ using RenraNia.Writer.Dom;
 using RenraNia.Drawing;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
+using RenraNia.Common;
 
 namespace RenraNia.Writer.Dom
 {

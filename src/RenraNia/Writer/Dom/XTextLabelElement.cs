@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using RenraNia.Common;
+using RenraNia.Writer.Data;
 
 namespace RenraNia.Writer.Dom
 {

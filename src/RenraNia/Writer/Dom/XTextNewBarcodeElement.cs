@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using RenraNia.Common;
+using RenraNia.Writer.Data;
 
 namespace RenraNia.Writer.Dom
 {
