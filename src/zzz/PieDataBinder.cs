@@ -110,11 +110,11 @@ namespace zzz
         /// <summary>
         /// 饼图文档
         /// </summary>
-        private z0ZzZzkgj document = new z0ZzZzkgj();
+        private RenraNia.Chart.PieChartEngine document = new RenraNia.Chart.PieChartEngine();
         /// <summary>
         /// 饼图文档
         /// </summary>
-        public z0ZzZzkgj Document
+        public RenraNia.Chart.PieChartEngine Document
         {
             get { return document; }
             set { document = value; }
@@ -146,11 +146,11 @@ namespace zzz
             // blank ValueField therefore leaves an empty document, not stale slices.
             if (document == null)
             {
-                document = new z0ZzZzkgj();
+                document = new RenraNia.Chart.PieChartEngine();
             }
             else
             {
-                document.z0zfk().Clear();
+                document.GetItems().Clear();
             }
             if (rTableData == null)
             {
@@ -202,7 +202,7 @@ namespace zzz
                     }
                     // One item per record, added in enumeration order, including items with value
                     // 0.
-                    document.z0zfk().Add(item);
+                    document.GetItems().Add(item);
                 }
             }
             finally

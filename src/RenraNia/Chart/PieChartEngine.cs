@@ -3,6 +3,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using RenraNia.Drawing;
+using zzz;
 
 namespace RenraNia.Chart
 {
@@ -230,7 +231,7 @@ namespace RenraNia.Chart
 				}
 				if (!labelRect.Contains(linePoint))
 				{
-					Pen linePen = new Pen(ColorHelper.ChangeBrightness(pieItem.GetColor(), -0.3f), (float)this.GetStyleInternal().GetLabelStyle().GetLineWidth());
+					Pen linePen = new Pen(ColorHelper.ChangeBrightness(pieItem.GetColor(), -0.3f), (float)this.GetStyleInternal().GetLabelStyle().GetDownleadWidth());
 					try
 					{
 						g.DrawLine(linePen, linePoint.X, linePoint.Y, (int)lineEnd.X, (int)lineEnd.Y);
@@ -241,7 +242,7 @@ namespace RenraNia.Chart
 					}
 				}
 				g.DrawRectangle(this.GetStyleInternal().GetLabelStyle().BorderColor, labelRect.Left, labelRect.Top, labelRect.Width, labelRect.Height, 0f);
-				g.DrawString(pieItem.GetText(), this.GetStyleInternal().GetLabelStyle().GetFont(), this.GetStyleInternal().GetLabelStyle().GetTextColor(), labelRect, format);
+				g.DrawString(pieItem.GetText(), this.GetStyleInternal().GetLabelStyle().GetFont(), this.GetStyleInternal().GetLabelStyle().GetLabelColor(), labelRect, format);
 			}
 		}
 
@@ -294,7 +295,7 @@ namespace RenraNia.Chart
 					if (pieItem.GetText() != null && pieItem.GetText().Length > 0 && pieItem.GetSweepAngle() > 0f)
 					{
 						PointF pointF = pieItem.GetLabelPosition();
-						g.DrawString(pieItem.GetText(), this.GetStyleInternal().GetLabelStyle().GetFont(), this.GetStyleInternal().GetLabelStyle().GetTextColor(), pointF.X, pointF.Y);
+						g.DrawString(pieItem.GetText(), this.GetStyleInternal().GetLabelStyle().GetFont(), this.GetStyleInternal().GetLabelStyle().GetLabelColor(), pointF.X, pointF.Y);
 					}
 				}
 			}
@@ -343,7 +344,7 @@ namespace RenraNia.Chart
 			{
 				this.GetStyleInternal().GetFrameStyle().Draw(g, clipRectangle);
 			}
-			if (this.GetLegendInternal().GetStyle().IsVisible())
+			if (this.GetLegendInternal().GetStyle().GetVisible())
 			{
 				this.GetLegendInternal().Draw(g, clipRectangle);
 			}
@@ -359,10 +360,10 @@ namespace RenraNia.Chart
 				this.DrawSides(g);
 			}
 			this.DrawSurfaces(g);
-			bool showLabels = this.GetStyleInternal().GetLabelStyle().IsLabelVisible();
+			bool showLabels = this.GetStyleInternal().GetLabelStyle().GetVisible();
 			if (showLabels)
 			{
-				switch ((global::RenraNia.Chart.PieLabelType)this.GetStyleInternal().GetLabelStyle().GetLabelType())
+				switch ((global::RenraNia.Chart.PieLabelType)this.GetStyleInternal().GetLabelStyle().GetLabelTypeValue())
 				{
 				case global::RenraNia.Chart.PieLabelType.InLabel:
 					this.DrawInsideLabels(g);
@@ -403,7 +404,7 @@ namespace RenraNia.Chart
 			TextFormat format = new TextFormat();
 			format.SetAlignment(global::System.Drawing.StringAlignment.Near);
 			format.SetLineAlignment(global::System.Drawing.StringAlignment.Center);
-			global::System.Drawing.Brush brush = new global::System.Drawing.SolidBrush(this.GetStyleInternal().GetLabelStyle().GetTextColor());
+			global::System.Drawing.Brush brush = new global::System.Drawing.SolidBrush(this.GetStyleInternal().GetLabelStyle().GetLabelColor());
 			try
 			{
                 int index = 0;
@@ -456,11 +457,11 @@ namespace RenraNia.Chart
 			bool leftSide = angle > 90.0 && angle < 270.0;
 			if (leftSide)
 			{
-				result.X = (float)((double)centerX - global::System.Math.Sqrt(((double)this.GetStyleInternal().GetLabelStyle().GetLineLength() + distance) * ((double)this.GetStyleInternal().GetLabelStyle().GetLineLength() + distance) / (1.0 + slope * slope)));
+				result.X = (float)((double)centerX - global::System.Math.Sqrt(((double)this.GetStyleInternal().GetLabelStyle().GetDownleadLength() + distance) * ((double)this.GetStyleInternal().GetLabelStyle().GetDownleadLength() + distance) / (1.0 + slope * slope)));
 			}
 			else
 			{
-				result.X = (float)((double)centerX + global::System.Math.Sqrt(((double)this.GetStyleInternal().GetLabelStyle().GetLineLength() + distance) * ((double)this.GetStyleInternal().GetLabelStyle().GetLineLength() + distance) / (1.0 + slope * slope)));
+				result.X = (float)((double)centerX + global::System.Math.Sqrt(((double)this.GetStyleInternal().GetLabelStyle().GetDownleadLength() + distance) * ((double)this.GetStyleInternal().GetLabelStyle().GetDownleadLength() + distance) / (1.0 + slope * slope)));
 			}
 			result.Y = (float)((double)centerY + slope * (double)(result.X - centerX));
 			return result;
@@ -550,7 +551,7 @@ namespace RenraNia.Chart
 				item.SetText(text);
 				item.SetValue(value);
 				item.FillColor = this.GetStyleInternal().GetColorTheme().GetColor(index);
-				item.RelativeDisplacement = this.GetStyleInternal().GetRelativeDisplacement();
+				item.RelativeDisplacement = this.GetStyleInternal().GetSliceRelativeDisplacement();
 				this.GetItemsInternal().Add(item);
 				index++;
 			}
@@ -589,7 +590,7 @@ namespace RenraNia.Chart
 			}
 			this.GetLegendInternal().SetStyle(this.GetStyleInternal().GetLegendStyle());
 			global::System.Drawing.RectangleF rectangleF = this.GetBoundsInternal();
-			if (this.GetLegendInternal().GetStyle().IsVisible())
+			if (this.GetLegendInternal().GetStyle().GetVisible())
 			{
 				this.GetLegendInternal().GetItems().Clear();
 				foreach (global::RenraNia.Chart.PieItem pieItem in this.GetItemsInternal())
@@ -627,10 +628,10 @@ namespace RenraNia.Chart
 					rectangleF.Height = rectangleF.Width;
 				}
 			}
-			if (this.GetStyleInternal().GetLabelStyle().IsLabelVisible() && this.GetStyleInternal().GetLabelStyle().GetLabelType() != 0)
+			if (this.GetStyleInternal().GetLabelStyle().GetVisible() && this.GetStyleInternal().GetLabelStyle().GetLabelTypeValue() != 0)
 			{
 				global::System.Drawing.SizeF sampleSize = g.MeasureString(SampleTexts.MeasureText, this.GetStyleInternal().GetLabelStyle().GetFont());
-				int margin = (int)(sampleSize.Height * 1.5f) + this.GetStyleInternal().GetLabelStyle().GetLineLength();
+				int margin = (int)(sampleSize.Height * 1.5f) + this.GetStyleInternal().GetLabelStyle().GetDownleadLength();
 				rectangleF.Offset(70f, (float)margin);
 				rectangleF.Width -= 140f;
 				rectangleF.Height -= margin * 2;

@@ -12,11 +12,11 @@ namespace RenraNia.Chart
         /// Stays null when built with the public constructor; only the internal constructor sets an
         /// owner, and nothing here changes it later.
         /// </summary>
-        private zzz.z0ZzZzkgj _owner = null;
+        private PieChartEngine _owner = null;
         /// <summary>
         /// 集合所属的对象
         /// </summary>
-        internal zzz.z0ZzZzkgj Owner
+        internal PieChartEngine Owner
         {
             get
             {
@@ -29,9 +29,22 @@ namespace RenraNia.Chart
 
         }
 
-        internal PieItemCollection(zzz.z0ZzZzkgj owner)
+        internal PieItemCollection(PieChartEngine owner)
         {
             this._owner = owner;
+        }
+
+        /// <summary>
+        /// Adds an item; a collection of a pie gives the item that pie, whose bounds and style
+        /// it is laid out and drawn with.
+        /// </summary>
+        public new void Add(PieItem item)
+        {
+            if (this._owner != null && item != null)
+            {
+                item.SetOwner(this._owner);
+            }
+            base.Add(item);
         }
 
     }
