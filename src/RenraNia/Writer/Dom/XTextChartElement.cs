@@ -339,6 +339,12 @@ namespace RenraNia.Writer.Dom
 		}
 		#endregion
 
+		/// <summary>
+		/// The chart type a web chart request names for a bar or line chart; its text is not in
+		/// the code, so the constant holds its own name.
+		/// </summary>
+		internal const string C_ChartType = "XTextChartElement.C_ChartType";
+
 		[System.ComponentModel.EditorBrowsable( System.ComponentModel.EditorBrowsableState.Never )]
 		public static readonly string z0sdk = 
 			zzz.z0ZzZzsxg.z0zfk( zzz.z0ZzZzmvg.z0lcj ).Name;
