@@ -23,7 +23,7 @@ namespace zzz
     System.Runtime.InteropServices.ComVisible(false) , 
     System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)
     ]
-    public static class z0ZzZzmvj
+    public static partial class z0ZzZzmvj
     {
         /// <summary>
         /// Read once when the type initializes; it picks the screen path or the cached-bitmap path

@@ -200,6 +200,57 @@ namespace RenraNia.Drawing
 		}
 
 		/// <summary>
+		/// 是否有可见的边框：边框宽度大于零，且有一边的边框颜色不透明
+		/// </summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public bool HasVisibleBorder
+		{
+			get
+			{
+				if (this.BorderWidth <= 0f)
+				{
+					return false;
+				}
+				return this.BorderLeftColor.A != 0 || this.BorderTopColor.A != 0
+					|| this.BorderRightColor.A != 0 || this.BorderBottomColor.A != 0;
+			}
+		}
+
+		/// <summary>
+		/// 文本格式：水平对齐取自 Align，垂直对齐取自 VerticalAlign。调用者负责释放。
+		/// </summary>
+		public zzz.z0ZzZzqvj z0gdk()
+		{
+			zzz.z0ZzZzqvj format = new zzz.z0ZzZzqvj();
+			switch (this.Align)
+			{
+				case DocumentContentAlignment.Center:
+					format.SetAlignment(StringAlignment.Center);
+					break;
+				case DocumentContentAlignment.Right:
+					format.SetAlignment(StringAlignment.Far);
+					break;
+				default:
+					format.SetAlignment(StringAlignment.Near);
+					break;
+			}
+			switch (this.VerticalAlign)
+			{
+				case VerticalAlignStyle.Top:
+					format.SetLineAlignment(StringAlignment.Near);
+					break;
+				case VerticalAlignStyle.Bottom:
+					format.SetLineAlignment(StringAlignment.Far);
+					break;
+				default:
+					format.SetLineAlignment(StringAlignment.Center);
+					break;
+			}
+			return format;
+		}
+
+		/// <summary>
 		/// 段落列表样式是否是编号列表
 		/// </summary>
 		[XmlIgnore]

@@ -146,7 +146,7 @@ namespace RenraNia.ShapeEditor.Dom
 				return;
 			}
 			// 计算命中矩形，容器是由外框大小来确定的
-            RectangleF r = ((ShapeElement)this).z0hdk().z0zfk(realHitRect);
+            RectangleF r = ((ShapeElement)this).z0hdk().GetClientRectangle(realHitRect);
 			if (r.Contains(hr.z0hdk(), hr.z0jdk()))
 			{
 				// 点在内部

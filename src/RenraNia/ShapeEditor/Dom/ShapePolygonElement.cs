@@ -110,7 +110,7 @@ namespace RenraNia.ShapeEditor.Dom
 					list.Add (new PointF (x, y));
 				}
 				z0ZzZzcij result2 = new z0ZzZzcij ();
-				result2.z0zfk (list.ToArray ());
+				result2.z0ldk (list.ToArray ());
 				result2.z0hdk ();
 				result = result2;
 			}

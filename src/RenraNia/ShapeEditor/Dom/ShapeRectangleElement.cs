@@ -204,7 +204,7 @@ namespace RenraNia.ShapeEditor.Dom
 		{
 			z0ZzZzcij dpc3bg = new z0ZzZzcij ();
 			// The path starts at the local origin, not at Left and Top.
-			dpc3bg.z0ldk (new RectangleF (0f, 0f, this.z0sdk (), this.z0gdk ()));
+			dpc3bg.z0ldk (new PointF[] { new PointF (0f, 0f), new PointF (this.z0sdk (), 0f), new PointF (this.z0sdk (), this.z0gdk ()), new PointF (0f, this.z0gdk ()) });
 			return dpc3bg;
 		}
 
@@ -215,7 +215,7 @@ namespace RenraNia.ShapeEditor.Dom
 			{
 				RectangleF rectangleF = this.AbsBounds;
 				ContentStyle contentStyle = base.z0hdk ();
-				rectangleF = contentStyle.z0zfk (rectangleF);
+				rectangleF = contentStyle.GetClientRectangle (rectangleF);
 				z0ZzZzqvj drfj = contentStyle.z0gdk ();
 				try
 				{
@@ -232,7 +232,7 @@ namespace RenraNia.ShapeEditor.Dom
 					if (this.OwnerDocument.z0qdk ().A != 0)
 					{
 						RectangleF clipBounds;
-						clipBounds = z0ZzZzddf.z0utk (rectangleF, sizeF.Width, sizeF.Height + 10f, drfj.z0zfk_caldavel20250110151206 (), drfj.z0sdk ());
+						clipBounds = z0ZzZzddf.z0utk (rectangleF, sizeF.Width, sizeF.Height + 10f, drfj.z0zfk_jiejie20250110151206 (), drfj.z0sdk ());
 						p0.z0adk ().z0zfk (this.OwnerDocument.z0qdk (), clipBounds);
 					}
 					p0.z0adk ().z0qo (this.z0jdk (), font, contentStyle.z0ksk (), rectangleF, drfj);
