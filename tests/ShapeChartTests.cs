@@ -1,0 +1,271 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Windows.Forms;
+using RenraNia.ShapeEditor;
+using RenraNia.ShapeEditor.Dom;
+using Xunit;
+using zzz;
+
+namespace RenraNia.Writer.Tests
+{
+    /// <summary>
+    /// The shape editor as a user works it: the edit control z0ZzZzwvg in a form on an X
+    /// display, real mouse presses, drags and releases sent through the XTest extension while
+    /// the form runs its message loop. Without a DISPLAY the tests start their own Xvfb.
+    /// </summary>
+    public class ShapeChartTests
+    {
+        private static readonly object DisplayLock = new object();
+        private static Process xvfb;
+
+        private static void EnsureDisplay()
+        {
+            lock (DisplayLock)
+            {
+                if (!string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")))
+                {
+                    return;
+                }
+                const int number = 87;
+                xvfb = Process.Start(new ProcessStartInfo("Xvfb", ":" + number + " -screen 0 1024x768x24 -nolisten tcp")
+                {
+                    UseShellExecute = false,
+                    RedirectStandardError = true,
+                    RedirectStandardOutput = true
+                });
+                string socket = "/tmp/.X11-unix/X" + number;
+                for (int i = 0; i < 100 && !File.Exists(socket); i++)
+                {
+                    Thread.Sleep(50);
+                }
+                Environment.SetEnvironmentVariable("DISPLAY", ":" + number);
+                AppDomain.CurrentDomain.ProcessExit += delegate
+                {
+                    try { xvfb.Kill(); } catch (Exception) { }
+                };
+            }
+        }
+
+        /// <summary>Real input on the X server through XTest.</summary>
+        private sealed class XUser : IDisposable
+        {
+            [DllImport("libX11.so.6")] private static extern IntPtr XOpenDisplay(string name);
+            [DllImport("libX11.so.6")] private static extern int XCloseDisplay(IntPtr display);
+            [DllImport("libX11.so.6")] private static extern int XFlush(IntPtr display);
+            [DllImport("libX11.so.6")] private static extern byte XKeysymToKeycode(IntPtr display, IntPtr keysym);
+            [DllImport("libXtst.so.6")] private static extern int XTestFakeMotionEvent(IntPtr display, int screen, int x, int y, ulong delay);
+            [DllImport("libXtst.so.6")] private static extern int XTestFakeButtonEvent(IntPtr display, uint button, int isPress, ulong delay);
+            [DllImport("libXtst.so.6")] private static extern int XTestFakeKeyEvent(IntPtr display, uint keycode, int isPress, ulong delay);
+
+            private readonly IntPtr display;
+
+            public XUser()
+            {
+                this.display = XOpenDisplay(null);
+                Assert.NotEqual(IntPtr.Zero, this.display);
+            }
+
+            private void Flush(int pause)
+            {
+                XFlush(this.display);
+                Thread.Sleep(pause);
+            }
+
+            public void Move(Point p)
+            {
+                XTestFakeMotionEvent(this.display, -1, p.X, p.Y, 0);
+                this.Flush(40);
+            }
+
+            public void Button(uint button, bool press)
+            {
+                XTestFakeButtonEvent(this.display, button, press ? 1 : 0, 0);
+                this.Flush(80);
+            }
+
+            public void Drag(Point from, Point to)
+            {
+                this.Move(from);
+                this.Button(1, true);
+                for (int i = 1; i <= 10; i++)
+                {
+                    this.Move(new Point(from.X + (to.X - from.X) * i / 10, from.Y + (to.Y - from.Y) * i / 10));
+                }
+                this.Button(1, false);
+            }
+
+            public void Click(Point p, uint button)
+            {
+                this.Move(p);
+                this.Button(button, true);
+                this.Button(button, false);
+                Thread.Sleep(400);
+            }
+
+            public void Key(int keysym)
+            {
+                uint code = XKeysymToKeycode(this.display, new IntPtr(keysym));
+                XTestFakeKeyEvent(this.display, code, 1, 0);
+                this.Flush(40);
+                XTestFakeKeyEvent(this.display, code, 0, 0);
+                this.Flush(80);
+            }
+
+            public void Dispose()
+            {
+                XCloseDisplay(this.display);
+            }
+        }
+
+        /// <summary>
+        /// Shows the edit control with a document in a form at the screen origin, runs the user's
+        /// script on another thread while this thread pumps the form's messages.
+        /// </summary>
+        private static void WithEditor(ShapeDocument document, Action<XUser, z0ZzZzwvg, Func<Point, Point>, Action<Action>> script)
+        {
+            EnsureDisplay();
+            using (Form form = new Form())
+            {
+                form.StartPosition = FormStartPosition.Manual;
+                form.Location = new Point(0, 0);
+                form.Size = new Size(640, 480);
+                z0ZzZzwvg control = new z0ZzZzwvg();
+                control.Dock = DockStyle.Fill;
+                form.Controls.Add(control);
+                control.z0zfk(document);
+                form.Show();
+                for (int i = 0; i < 20; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(10);
+                }
+                Point origin = control.PointToScreen(Point.Empty);
+                Func<Point, Point> screen = p => new Point(origin.X + p.X, origin.Y + p.Y);
+                Exception failure = null;
+                bool done = false;
+                Action<Action> onUi = a => control.Invoke(a);
+                Thread user = new Thread(() =>
+                {
+                    try
+                    {
+                        using (XUser x = new XUser())
+                        {
+                            script(x, control, screen, onUi);
+                        }
+                    }
+                    catch (Exception e)
+                    {
+                        failure = e;
+                    }
+                    finally
+                    {
+                        done = true;
+                    }
+                });
+                user.Start();
+                Stopwatch watch = Stopwatch.StartNew();
+                while (!done && watch.ElapsedMilliseconds < 60000)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(5);
+                }
+                for (int i = 0; i < 10; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(10);
+                }
+                Assert.True(done, "the user script did not finish");
+                if (failure != null)
+                {
+                    throw new Exception("user script failed", failure);
+                }
+            }
+        }
+
+        private static ShapeDocument NewDocument()
+        {
+            ShapeDocument document = new ShapeDocument();
+            document.z0zk(new RectangleF(0, 0, 1800, 1400));
+            return document;
+        }
+
+        /// <summary>Document units (1/300 inch) for a number of screen pixels (96 per inch).</summary>
+        private static float Units(int pixels)
+        {
+            return pixels * 300f / 96f;
+        }
+
+        private static void AssertNear(float expected, float actual)
+        {
+            Assert.True(Math.Abs(expected - actual) <= 8f, "expected " + expected + ", got " + actual);
+        }
+
+        [Fact]
+        public void ToolsDrawShapesAndTheSelectionMovesAndDeletesThem()
+        {
+            ShapeDocument document = NewDocument();
+            WithEditor(document, (user, control, screen, onUi) =>
+            {
+
+                // Rectangle: drag from (40,30) to (140,110).
+                onUi(() => control.z0zfk(new RectangleShapeTool { ElementType = typeof(ShapeRectangleElement) }));
+                user.Drag(screen(new Point(40, 30)), screen(new Point(140, 110)));
+                // Ellipse.
+                onUi(() => control.z0zfk(new EllipseShapeTool { ElementType = typeof(ShapeEllipseElement) }));
+                user.Drag(screen(new Point(200, 40)), screen(new Point(300, 100)));
+                // Line.
+                onUi(() => control.z0zfk(new LineShapeTool { ElementType = typeof(ShapeLineElement) }));
+                user.Drag(screen(new Point(40, 200)), screen(new Point(160, 260)));
+                // Polygon: three clicks, a right click ends it.
+                onUi(() => control.z0zfk(new PolygonCreationTool { ElementType = typeof(ShapePolygonElement) }));
+                user.Click(screen(new Point(350, 200)), 1);
+                user.Click(screen(new Point(450, 200)), 1);
+                user.Click(screen(new Point(400, 280)), 1);
+                user.Click(screen(new Point(400, 280)), 3);
+                // Polyline: two clicks, Enter ends it.
+                onUi(() => control.z0zfk(new z0ZzZzobg { ElementType = typeof(ShapeLinesElement) }));
+                user.Click(screen(new Point(40, 320)), 1);
+                user.Click(screen(new Point(140, 380)), 1);
+                user.Key(0xff0d);
+                onUi(() => control.z0zfk((ShapeEditTool) null));
+            });
+
+            Assert.Equal(5, document.Elements.Count);
+            ShapeElement rectangle = document.Elements[0];
+            Assert.IsType<ShapeRectangleElement>(rectangle);
+            RectangleF r = rectangle.z0xk();
+            AssertNear(Units(40), r.X);
+            AssertNear(Units(30), r.Y);
+            AssertNear(Units(100), r.Width);
+            AssertNear(Units(80), r.Height);
+            Assert.IsType<ShapeEllipseElement>(document.Elements[1]);
+            AssertNear(Units(100), document.Elements[1].z0xk().Width);
+            Assert.IsType<ShapeLineElement>(document.Elements[2]);
+            RectangleF line = document.Elements[2].z0xk();
+            AssertNear(Units(120), line.Width);
+            AssertNear(Units(60), line.Height);
+            ShapePolygonElement polygon = Assert.IsType<ShapePolygonElement>(document.Elements[3]);
+            Assert.Equal(3, polygon.z0ldk().Length);
+            AssertNear(Units(100), polygon.z0xk().Width);
+            Assert.IsType<ShapeLinesElement>(document.Elements[4]);
+            AssertNear(Units(100), document.Elements[4].z0xk().Width);
+
+            // Select the rectangle by pressing inside it, drag it 50 pixels right, then delete it.
+            WithEditor(document, (user, control, screen, onUi) =>
+            {
+                user.Drag(screen(new Point(90, 70)), screen(new Point(140, 70)));
+                Thread.Sleep(200);
+            });
+            Assert.Same(rectangle, document.CurrentElement);
+            AssertNear(Units(90), rectangle.z0xk().X);
+            AssertNear(Units(30), rectangle.z0xk().Y);
+            Assert.True(document.DeleteSelection());
+            Assert.Equal(4, document.Elements.Count);
+            Assert.DoesNotContain(rectangle, document.Elements);
+        }
+    }
+}
