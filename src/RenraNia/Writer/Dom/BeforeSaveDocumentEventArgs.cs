@@ -1,3 +1,4 @@
+using RenraNia.Common;
 using System.Text;
 using RenraNia.Writer.Dom;
 using RenraNia.Drawing;

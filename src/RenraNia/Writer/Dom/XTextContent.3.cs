@@ -1,3 +1,4 @@
+using RenraNia.Writer;
 using System.Drawing;
 using System.Windows.Forms;
 using RenraNia.Writer.Dom.Serialization;

@@ -1,3 +1,4 @@
+using RenraNia.ComInterfaces;
 using RenraNia.Common;
 using RenraNia.Drawing;
 using RenraNia.Printing;

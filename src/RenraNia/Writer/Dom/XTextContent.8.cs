@@ -1,3 +1,4 @@
+using RenraNia.ComInterfaces;
 using System;
 using System.Text;
 using System.ComponentModel ;

@@ -1,3 +1,4 @@
+using RenraNia.Writer;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

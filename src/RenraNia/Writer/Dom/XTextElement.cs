@@ -1,3 +1,4 @@
+using RenraNia.Writer.Security;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

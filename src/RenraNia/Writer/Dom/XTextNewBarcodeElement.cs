@@ -1,3 +1,4 @@
+using RenraNia.Writer.Data;
 using System;
 using System.ComponentModel;
 using System.Drawing;
