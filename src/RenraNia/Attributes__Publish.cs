@@ -63,6 +63,21 @@ namespace RenraNia
         {
             get { return _Time; }
         }
+
+        /// <summary>
+        /// Creates a log entry.
+        /// </summary>
+        /// <param name="time">date of the change (yyyy-M-d)</param>
+        /// <param name="author">who made it</param>
+        /// <param name="jiraID">request number, may be empty</param>
+        /// <param name="description">what was changed</param>
+        public DevLogAttribute(string time, string author, string jiraID, string description)
+        {
+            DateTime.TryParse(time, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out _Time);
+            _Author = author;
+            _JiraID = jiraID;
+            _Description = description;
+        }
     }
 
     /// <summary>

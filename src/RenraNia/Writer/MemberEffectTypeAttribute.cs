@@ -39,7 +39,7 @@ namespace RenraNia.Writer
     /// <summary>
     /// Marks how far a change of a member reaches.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
     [ComVisible(false)]
     public sealed class MemberEffectTypeAttribute : Attribute
     {

@@ -1,7 +1,6 @@
 using RenraNia.Writer;
 using System.Drawing;
 using System.Windows.Forms;
-using RenraNia.Writer.Dom.Serialization;
 using RenraNia.Printing;
 using System.Runtime.InteropServices.ComTypes;
 using Microsoft.VisualBasic;

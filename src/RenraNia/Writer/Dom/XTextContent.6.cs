@@ -17,7 +17,6 @@ using RenraNia.Security;
 using RenraNia.Printing;
 using RenraNia.Writer.Dom.Undo;
 using RenraNia.Writer.Dom.PublicInterface;
-using RenraNia.Writer.Properties;
 using RenraNia.Writer.SpellChecking;
 using RenraNia.Writer.Scripting;
 using System.ComponentModel.Design;
@@ -27,7 +26,6 @@ using System.Linq;
 using RenraNia.Writer.Commands.WriterCommands;
 using RenraNia.Writer.Dom.Fields;
 using RenraNia.Writer.UndoRedoSystem;
-using RenraNia.Writer.Controls.Rendering;
 
 #pragma warning disable 219
 #pragma warning disable 168

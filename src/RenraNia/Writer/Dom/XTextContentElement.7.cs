@@ -9,8 +9,6 @@ using RenraNia.Writer.Data;
 using RenraNia.Writer.Dom.Undo;
 using RenraNia.Writer.Expression;
 using RenraNia.Writer.Serialization;
-using RenraNia.Writer.Serialization.Json;
-using RenraNia.Xml;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

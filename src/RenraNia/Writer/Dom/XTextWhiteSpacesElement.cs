@@ -1,12 +1,11 @@
 using System;
 using RenraNia.Common;
-using RenraNia.Writer.Dom.Serialization;
 using System.ComponentModel;
 using RenraNia.Writer.Serialization;
 using System.Runtime.InteropServices;
 using RenraNia.Writer.Verify;
 using RenraNia.Writer.Dom.Undo;
-using RenraNia.HtmlDom;
+using HtmlDom;
 using System.Xml.Serialization;
 
 namespace RenraNia.Writer.Dom
