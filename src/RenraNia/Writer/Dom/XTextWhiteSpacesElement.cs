@@ -5,6 +5,7 @@ using RenraNia.Writer.Serialization;
 using System.Runtime.InteropServices;
 using RenraNia.Writer.Verify;
 using RenraNia.Writer.Dom.Undo;
+using HtmlDom;
 using System.Xml.Serialization;
 
 namespace RenraNia.Writer.Dom
