@@ -9,7 +9,7 @@ namespace zzz
 	{
 		public const string z0adk = "z0ZzZzaff.z0adk";
 		public const string z0ask = "z0ZzZzaff.z0ask";
-		public const string z0bdk = "z0ZzZzaff.z0bdk";
+		public const string z0bdk = "ejBaelp6YWZmLnowYmRrLnowWnpaemFmZi56MGJkaw=="; // read as base64: its name in base64
 		public const string z0bsk = "z0ZzZzaff.z0bsk";
 		public const string z0cak = "z0ZzZzaff.z0cak";
 		public const string z0cdk = "z0ZzZzaff.z0cdk";

@@ -26,7 +26,7 @@ namespace zzz
 		public const string z0jsk = "z0ZzZzakf.z0jsk";
 		public const string z0ksk_jiejie20250110151206 = "z0ZzZzakf.z0ksk_jiejie20250110151206";
 		public const string z0lak = "z0ZzZzakf.z0lak";
-		public const string z0ldk = "z0ZzZzakf.z0ldk";
+		public const string z0ldk = "ejBaelp6YWtmLnowbGRr"; // read as base64: its name in base64
 		public const string z0lqk = "z0ZzZzakf.z0lqk";
 		public const string z0lsk = "z0ZzZzakf.z0lsk";
 		public const string z0mak = "z0ZzZzakf.z0mak";

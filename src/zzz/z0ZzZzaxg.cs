@@ -19,7 +19,7 @@ namespace zzz
 		public const string z0hdk = "z0ZzZzaxg.z0hdk";
 		public const string z0isk = "z0ZzZzaxg.z0isk";
 		public const string z0jak = "z0ZzZzaxg.z0jak";
-		public const string z0kak = "z0ZzZzaxg.z0kak";
+		public const string z0kak = "ejBaelp6YXhnLnowa2Fr"; // read as base64: its name in base64
 		public const string z0kdk = "z0ZzZzaxg.z0kdk";
 		public const string z0ksk = "z0ZzZzaxg.z0ksk";
 		public const string z0lak = "z0ZzZzaxg.z0lak";
@@ -29,7 +29,7 @@ namespace zzz
 		public const string z0sdk = "z0ZzZzaxg.z0sdk";
 		public const string z0tdk = "z0ZzZzaxg.z0tdk";
 		public const string z0tsk = "z0ZzZzaxg.z0tsk";
-		public const string z0udk = "z0ZzZzaxg.z0udk";
+		public const string z0udk = "ejBaelp6YXhnLnowdWRrLnowWnpaemF4Zy56MHVkay56MFp6WnpheGcuejB1ZGs="; // read as base64: its name in base64
 		public const string z0usk = "z0ZzZzaxg.z0usk";
 		public const string z0vsk = "z0ZzZzaxg.z0vsk";
 		public const string z0wdk = "z0ZzZzaxg.z0wdk";

@@ -12,7 +12,7 @@ namespace zzz
 		public const string z0bdk = "z0ZzZzazg.z0bdk";
 		public const string z0bsk = "z0ZzZzazg.z0bsk";
 		public const string z0dak = "z0ZzZzazg.z0dak";
-		public const string z0ddk = "z0ZzZzazg.z0ddk";
+		public const string z0ddk = "ejBaelp6YXpnLnowZGRr"; // read as base64: its name in base64
 		public const string z0eak = "z0ZzZzazg.z0eak";
 		public const string z0fak = "z0ZzZzazg.z0fak";
 		public const string z0fdk = "z0ZzZzazg.z0fdk";

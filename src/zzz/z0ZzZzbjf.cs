@@ -29,7 +29,7 @@ namespace zzz
 		public const string z0odk = "z0ZzZzbjf.z0odk";
 		public const string z0osk = "z0ZzZzbjf.z0osk";
 		public const string z0pak = "z0ZzZzbjf.z0pak";
-		public const string z0pdk = "z0ZzZzbjf.z0pdk";
+		public const string z0pdk = "ejBaelp6YmpmLnowcGRr"; // read as base64: its name in base64
 		public const string z0psk = "z0ZzZzbjf.z0psk";
 		public const string z0qdk = "z0ZzZzbjf.z0qdk";
 		public const string z0rak = "z0ZzZzbjf.z0rak";

@@ -39,7 +39,7 @@ namespace zzz
 		public const string z0uak = "z0ZzZzbzg.z0uak";
 		public const string z0udk = "z0ZzZzbzg.z0udk";
 		public const string z0usk = "z0ZzZzbzg.z0usk";
-		public const string z0xsk = "z0ZzZzbzg.z0xsk";
+		public const string z0xsk = "ejBaelp6YnpnLnoweHNrLnowWnpaemJ6Zy56MHhzaw=="; // read as base64: its name in base64
 		public const string z0yak = "z0ZzZzbzg.z0yak";
 		public const string z0ydk = "z0ZzZzbzg.z0ydk";
 		public const string z0zdk = "z0ZzZzbzg.z0zdk";

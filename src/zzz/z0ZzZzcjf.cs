@@ -37,7 +37,7 @@ namespace zzz
 		public const string z0vsk = "z0ZzZzcjf.z0vsk";
 		public const string z0wdk = "z0ZzZzcjf.z0wdk";
 		public const string z0xdk_caldavel20250110151206 = "z0ZzZzcjf.z0xdk_caldavel20250110151206";
-		public const string z0xsk = "z0ZzZzcjf.z0xsk";
+		public const string z0xsk = "ejBaelp6Y2pmLnoweHNr"; // read as base64: its name in base64
 		public const string z0zsk = "z0ZzZzcjf.z0zsk";
 	}
 }

@@ -53,7 +53,7 @@ namespace zzz
 		public const string z0vak = "z0ZzZzclf.z0vak";
 		public const string z0wqk = "z0ZzZzclf.z0wqk";
 		public const string z0wsk = "z0ZzZzclf.z0wsk";
-		public const string z0xdk = "z0ZzZzclf.z0xdk";
+		public const string z0xdk = "ejBaelp6Y2xmLnoweGRrLnowWnpaemNsZi56MHhkaw=="; // read as base64: its name in base64
 		public const string z0xsk = "z0ZzZzclf.z0xsk";
 		public const string z0ydk = "z0ZzZzclf.z0ydk";
 		public const string z0zak = "z0ZzZzclf.z0zak";

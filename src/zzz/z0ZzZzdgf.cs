@@ -24,7 +24,7 @@ namespace zzz
 		public const string z0qdk = "z0ZzZzdgf.z0qdk";
 		public const string z0sdk = "z0ZzZzdgf.z0sdk";
 		public const string z0ssk = "z0ZzZzdgf.z0ssk";
-		public const string z0tsk = "z0ZzZzdgf.z0tsk";
+		public const string z0tsk = "ejBaelp6ZGdmLnowdHNrLnowWnpaemRnZi56MHRzay56MFp6WnpkZ2YuejB0c2suejBaelp6ZGdmLnowdHNr"; // read as base64: its name in base64
 		public const string z0xdk = "z0ZzZzdgf.z0xdk";
 		public const string z0zdk = "z0ZzZzdgf.z0zdk";
 		public const string z0zsk = "z0ZzZzdgf.z0zsk";

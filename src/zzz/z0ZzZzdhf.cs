@@ -10,7 +10,7 @@ namespace zzz
 		public const string z0aak = "z0ZzZzdhf.z0aak";
 		public const string z0adk = "z0ZzZzdhf.z0adk";
 		public const string z0bdk = "z0ZzZzdhf.z0bdk";
-		public const string z0cdk = "z0ZzZzdhf.z0cdk";
+		public const string z0cdk = "ejBaelp6ZGhmLnowY2Rr"; // read as base64: its name in base64
 		public const string z0csk = "z0ZzZzdhf.z0csk";
 		public const string z0ddk = "z0ZzZzdhf.z0ddk";
 		public const string z0edk = "z0ZzZzdhf.z0edk";

@@ -39,7 +39,7 @@ namespace zzz
 		public const string z0sdk = "z0ZzZzehf.z0sdk";
 		public const string z0tdk = "z0ZzZzehf.z0tdk";
 		public const string z0usk = "z0ZzZzehf.z0usk";
-		public const string z0vak = "z0ZzZzehf.z0vak";
+		public const string z0vak = "ejBaelp6ZWhmLnowdmFrLnowWnpaemVoZi56MHZhay56MFp6WnplaGYuejB2YWs="; // read as base64: its name in base64
 		public const string z0vsk = "z0ZzZzehf.z0vsk";
 		public const string z0wdk = "z0ZzZzehf.z0wdk";
 		public const string z0wsk = "z0ZzZzehf.z0wsk";

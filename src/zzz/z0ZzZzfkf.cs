@@ -33,7 +33,7 @@ namespace zzz
 		public const string z0rsk = "z0ZzZzfkf.z0rsk";
 		public const string z0tak = "z0ZzZzfkf.z0tak";
 		public const string z0tsk = "z0ZzZzfkf.z0tsk";
-		public const string z0uak = "z0ZzZzfkf.z0uak";
+		public const string z0uak = "ejBaelp6ZmtmLnowdWFr"; // read as base64: its name in base64
 		public const string z0usk = "z0ZzZzfkf.z0usk";
 		public const string z0vdk = "z0ZzZzfkf.z0vdk";
 		public const string z0wak = "z0ZzZzfkf.z0wak";

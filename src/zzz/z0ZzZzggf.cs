@@ -29,7 +29,7 @@ namespace zzz
 		public const string z0pak = "z0ZzZzggf.z0pak";
 		public const string z0pdk = "z0ZzZzggf.z0pdk";
 		public const string z0psk = "z0ZzZzggf.z0psk";
-		public const string z0rak = "z0ZzZzggf.z0rak";
+		public const string z0rak = "ejBaelp6Z2dmLnowcmFr"; // read as base64: its name in base64
 		public const string z0rdk = "z0ZzZzggf.z0rdk";
 		public const string z0ssk = "z0ZzZzggf.z0ssk";
 		public const string z0tsk = "z0ZzZzggf.z0tsk";

@@ -12,7 +12,7 @@ namespace zzz
 		public const string z0bdk = "z0ZzZzgjf.z0bdk";
 		public const string z0cdk = "z0ZzZzgjf.z0cdk";
 		public const string z0csk = "z0ZzZzgjf.z0csk";
-		public const string z0ddk = "z0ZzZzgjf.z0ddk";
+		public const string z0ddk = "ejBaelp6Z2pmLnowZGRrLnowWnpaemdqZi56MGRkaw=="; // read as base64: its name in base64
 		public const string z0dqk = "z0ZzZzgjf.z0dqk";
 		public const string z0dsk = "z0ZzZzgjf.z0dsk";
 		public const string z0eak = "z0ZzZzgjf.z0eak";
@@ -49,7 +49,7 @@ namespace zzz
 		public const string z0udk = "z0ZzZzgjf.z0udk";
 		public const string z0vdk = "z0ZzZzgjf.z0vdk";
 		public const string z0vsk = "z0ZzZzgjf.z0vsk";
-		public const string z0xak = "z0ZzZzgjf.z0xak";
+		public const string z0xak = "ejBaelp6Z2pmLnoweGFr"; // read as base64: its name in base64
 		public const string z0ydk = "z0ZzZzgjf.z0ydk";
 		public const string z0ysk = "z0ZzZzgjf.z0ysk";
 	}

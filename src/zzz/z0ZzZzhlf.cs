@@ -23,7 +23,7 @@ namespace zzz
 		public const string z0kqk = "z0ZzZzhlf.z0kqk";
 		public const string z0ksk = "z0ZzZzhlf.z0ksk";
 		public const string z0lak = "z0ZzZzhlf.z0lak";
-		public const string z0ldk = "z0ZzZzhlf.z0ldk";
+		public const string z0ldk = "ejBaelp6aGxmLnowbGRrLnowWnpaemhsZi56MGxkay56MFp6WnpobGYuejBsZGsuejBaelp6aGxmLnowbGRrLnowWnpaemhsZi56MGxkay56MFp6WnpobGYuejBsZGsuejBaelp6aGxmLnowbGRr"; // read as base64: its name in base64
 		public const string z0mqk_jiejie20250110151206 = "z0ZzZzhlf.z0mqk_jiejie20250110151206";
 		public const string z0msk = "z0ZzZzhlf.z0msk";
 		public const string z0nqk = "z0ZzZzhlf.z0nqk";
@@ -36,7 +36,7 @@ namespace zzz
 		public const string z0rqk = "z0ZzZzhlf.z0rqk";
 		public const string z0sdk = "z0ZzZzhlf.z0sdk";
 		public const string z0tak = "z0ZzZzhlf.z0tak";
-		public const string z0tsk = "z0ZzZzhlf.z0tsk";
+		public const string z0tsk = "ejBaelp6aGxmLnowdHNrLnowWnpaemhsZi56MHRzay56MFp6WnpobGYuejB0c2suejBaelp6aGxmLnowdHNrLnowWnpaemhsZi56MHRzay56MFp6WnpobGYuejB0c2suejBaelp6aGxmLnowdHNr"; // read as base64: its name in base64
 		public const string z0udk = "z0ZzZzhlf.z0udk";
 		public const string z0usk = "z0ZzZzhlf.z0usk";
 		public const string z0vdk = "z0ZzZzhlf.z0vdk";

@@ -28,7 +28,7 @@ namespace zzz
 		public const string z0lsk = "z0ZzZzhzg.z0lsk";
 		public const string z0mdk = "z0ZzZzhzg.z0mdk";
 		public const string z0ndk = "z0ZzZzhzg.z0ndk";
-		public const string z0nsk = "z0ZzZzhzg.z0nsk";
+		public const string z0nsk = "ejBaelp6aHpnLnowbnNrLnowWnpaemh6Zy56MG5zaw=="; // read as base64: its name in base64
 		public const string z0pdk = "z0ZzZzhzg.z0pdk";
 		public const string z0psk = "z0ZzZzhzg.z0psk";
 		public const string z0qdk = "z0ZzZzhzg.z0qdk";

@@ -31,6 +31,6 @@ namespace zzz
 		public const string z0vdk = "z0ZzZzihf.z0vdk";
 		public const string z0ydk = "z0ZzZzihf.z0ydk";
 		public const string z0zdk_jiejie20250110151206 = "z0ZzZzihf.z0zdk_jiejie20250110151206";
-		public const string z0zsk = "z0ZzZzihf.z0zsk";
+		public const string z0zsk = "ejBaelp6aWhmLnowenNrLnowWnpaemloZi56MHpzay56MFp6WnppaGYuejB6c2suejBaelp6aWhmLnowenNrLnowWnpaemloZi56MHpzay56MFp6WnppaGYuejB6c2s="; // read as base64: its name in base64
 	}
 }

@@ -23,7 +23,7 @@ namespace zzz
 		public const string z0hak = "z0ZzZzilf.z0hak";
 		public const string z0hqk = "z0ZzZzilf.z0hqk";
 		public const string z0isk = "z0ZzZzilf.z0isk";
-		public const string z0jak = "z0ZzZzilf.z0jak";
+		public const string z0jak = "ejBaelp6aWxmLnowamFrLnowWnpaemlsZi56MGphay56MFp6WnppbGYuejBqYWsuejBaelp6aWxmLnowamFr"; // read as base64: its name in base64
 		public const string z0kak = "z0ZzZzilf.z0kak";
 		public const string z0kdk = "z0ZzZzilf.z0kdk";
 		public const string z0mak = "z0ZzZzilf.z0mak";

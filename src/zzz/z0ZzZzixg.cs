@@ -28,7 +28,7 @@ namespace zzz
 		public const string z0jdk = "z0ZzZzixg.z0jdk";
 		public const string z0jqk = "z0ZzZzixg.z0jqk";
 		public const string z0jsk = "z0ZzZzixg.z0jsk";
-		public const string z0ksk = "z0ZzZzixg.z0ksk";
+		public const string z0ksk = "ejBaelp6aXhnLnowa3NrLnowWnpaeml4Zy56MGtzay56MFp6WnppeGcuejBrc2suejBaelp6aXhnLnowa3NrLnowWnpaeml4Zy56MGtzaw=="; // read as base64: its name in base64
 		public const string z0mak = "z0ZzZzixg.z0mak";
 		public const string z0ndk = "z0ZzZzixg.z0ndk";
 		public const string z0nsk = "z0ZzZzixg.z0nsk";

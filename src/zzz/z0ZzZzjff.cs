@@ -7,7 +7,7 @@ namespace zzz
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 	internal static class z0ZzZzjff
 	{
-		public const string z0ask = "z0ZzZzjff.z0ask";
+		public const string z0ask = "ejBaelp6amZmLnowYXNr"; // read as base64: its name in base64
 		public const string z0cdk = "z0ZzZzjff.z0cdk";
 		public const string z0csk = "z0ZzZzjff.z0csk";
 		public const string z0ddk = "z0ZzZzjff.z0ddk";

@@ -28,7 +28,7 @@ namespace zzz
 		public const string z0kqk = "z0ZzZzkdf.z0kqk";
 		public const string z0lak = "z0ZzZzkdf.z0lak";
 		public const string z0lqk = "z0ZzZzkdf.z0lqk";
-		public const string z0lsk = "z0ZzZzkdf.z0lsk";
+		public const string z0lsk = "ejBaelp6a2RmLnowbHNr"; // read as base64: its name in base64
 		public const string z0mak = "z0ZzZzkdf.z0mak";
 		public const string z0mdk = "z0ZzZzkdf.z0mdk";
 		public const string z0msk = "z0ZzZzkdf.z0msk";

@@ -11,7 +11,7 @@ namespace zzz
 		public const string z0ask = "z0ZzZzklf.z0ask";
 		public const string z0bsk = "z0ZzZzklf.z0bsk";
 		public const string z0cdk = "z0ZzZzklf.z0cdk";
-		public const string z0ddk = "z0ZzZzklf.z0ddk";
+		public const string z0ddk = "ejBaelp6a2xmLnowZGRrLnowWnpaemtsZi56MGRkaw=="; // read as base64: its name in base64
 		public const string z0eak = "z0ZzZzklf.z0eak";
 		public const string z0edk = "z0ZzZzklf.z0edk";
 		public const string z0esk = "z0ZzZzklf.z0esk";

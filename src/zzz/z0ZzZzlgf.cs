@@ -10,7 +10,7 @@ namespace zzz
 		public const string z0adk = "z0ZzZzlgf.z0adk";
 		public const string z0csk = "z0ZzZzlgf.z0csk";
 		public const string z0edk = "z0ZzZzlgf.z0edk";
-		public const string z0esk = "z0ZzZzlgf.z0esk";
+		public const string z0esk = "ejBaelp6bGdmLnowZXNr"; // read as base64: its name in base64
 		public const string z0fdk = "z0ZzZzlgf.z0fdk";
 		public const string z0gdk = "z0ZzZzlgf.z0gdk";
 		public const string z0hdk = "z0ZzZzlgf.z0hdk";

@@ -20,7 +20,7 @@ namespace zzz
 		public const string z0hdk = "z0ZzZzllf.z0hdk";
 		public const string z0hqk = "z0ZzZzllf.z0hqk";
 		public const string z0hsk = "z0ZzZzllf.z0hsk";
-		public const string z0iak = "z0ZzZzllf.z0iak";
+		public const string z0iak = "ejBaelp6bGxmLnowaWFr"; // read as base64: its name in base64
 		public const string z0jdk = "z0ZzZzllf.z0jdk";
 		public const string z0jqk = "z0ZzZzllf.z0jqk";
 		public const string z0jsk = "z0ZzZzllf.z0jsk";

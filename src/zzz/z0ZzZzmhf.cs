@@ -9,7 +9,7 @@ namespace zzz
 	{
 		public const string z0aak = "z0ZzZzmhf.z0aak";
 		public const string z0adk = "z0ZzZzmhf.z0adk";
-		public const string z0bak = "z0ZzZzmhf.z0bak";
+		public const string z0bak = "ejBaelp6bWhmLnowYmFr"; // read as base64: its name in base64
 		public const string z0bdk = "z0ZzZzmhf.z0bdk";
 		public const string z0cdk = "z0ZzZzmhf.z0cdk";
 		public const string z0csk = "z0ZzZzmhf.z0csk";

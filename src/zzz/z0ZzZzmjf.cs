@@ -25,7 +25,7 @@ namespace zzz
 		public const string z0lsk = "z0ZzZzmjf.z0lsk";
 		public const string z0msk = "z0ZzZzmjf.z0msk";
 		public const string z0odk = "z0ZzZzmjf.z0odk";
-		public const string z0qak = "z0ZzZzmjf.z0qak";
+		public const string z0qak = "ejBaelp6bWpmLnowcWFr"; // read as base64: its name in base64
 		public const string z0rak = "z0ZzZzmjf.z0rak";
 		public const string z0rdk = "z0ZzZzmjf.z0rdk";
 		public const string z0sak = "z0ZzZzmjf.z0sak";

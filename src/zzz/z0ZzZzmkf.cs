@@ -28,7 +28,7 @@ namespace zzz
 		public const string z0mdk = "z0ZzZzmkf.z0mdk";
 		public const string z0ndk = "z0ZzZzmkf.z0ndk";
 		public const string z0nsk = "z0ZzZzmkf.z0nsk";
-		public const string z0odk = "z0ZzZzmkf.z0odk";
+		public const string z0odk = "ejBaelp6bWtmLnowb2Rr"; // read as base64: its name in base64
 		public const string z0osk = "z0ZzZzmkf.z0osk";
 		public const string z0qsk = "z0ZzZzmkf.z0qsk";
 		public const string z0rdk = "z0ZzZzmkf.z0rdk";

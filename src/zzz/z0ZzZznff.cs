@@ -25,7 +25,7 @@ namespace zzz
 		public const string z0odk = "z0ZzZznff.z0odk";
 		public const string z0psk = "z0ZzZznff.z0psk";
 		public const string z0qsk = "z0ZzZznff.z0qsk";
-		public const string z0rdk = "z0ZzZznff.z0rdk";
+		public const string z0rdk = "ejBaelp6bmZmLnowcmRr"; // read as base64: its name in base64
 		public const string z0ssk = "z0ZzZznff.z0ssk";
 		public const string z0usk = "z0ZzZznff.z0usk";
 		public const string z0wak_jiejie20250110151206 = "z0ZzZznff.z0wak_jiejie20250110151206";

@@ -18,7 +18,7 @@ namespace zzz
 		public const string z0kdk = "z0ZzZzoff.z0kdk";
 		public const string z0ksk = "z0ZzZzoff.z0ksk";
 		public const string z0mdk = "z0ZzZzoff.z0mdk";
-		public const string z0ndk = "z0ZzZzoff.z0ndk";
+		public const string z0ndk = "ejBaelp6b2ZmLnowbmRrLnowWnpaem9mZi56MG5kaw=="; // read as base64: its name in base64
 		public const string z0osk = "z0ZzZzoff.z0osk";
 		public const string z0pdk = "z0ZzZzoff.z0pdk";
 		public const string z0rdk = "z0ZzZzoff.z0rdk";

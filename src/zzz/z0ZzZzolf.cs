@@ -20,7 +20,7 @@ namespace zzz
 		public const string z0jdk = "z0ZzZzolf.z0jdk";
 		public const string z0jsk = "z0ZzZzolf.z0jsk";
 		public const string z0lak = "z0ZzZzolf.z0lak";
-		public const string z0lsk = "z0ZzZzolf.z0lsk";
+		public const string z0lsk = "ejBaelp6b2xmLnowbHNrLnowWnpaem9sZi56MGxzaw=="; // read as base64: its name in base64
 		public const string z0ndk = "z0ZzZzolf.z0ndk";
 		public const string z0nsk = "z0ZzZzolf.z0nsk";
 		public const string z0qak = "z0ZzZzolf.z0qak";

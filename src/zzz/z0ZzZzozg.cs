@@ -13,7 +13,7 @@ namespace zzz
 		public const string z0csk = "z0ZzZzozg.z0csk";
 		public const string z0ddk = "z0ZzZzozg.z0ddk";
 		public const string z0fak = "z0ZzZzozg.z0fak";
-		public const string z0fsk = "z0ZzZzozg.z0fsk";
+		public const string z0fsk = "ejBaelp6b3pnLnowZnNr"; // read as base64: its name in base64
 		public const string z0gak = "z0ZzZzozg.z0gak";
 		public const string z0gsk = "z0ZzZzozg.z0gsk";
 		public const string z0hak = "z0ZzZzozg.z0hak";

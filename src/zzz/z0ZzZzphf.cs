@@ -23,7 +23,7 @@ namespace zzz
 		public const string z0jdk = "z0ZzZzphf.z0jdk";
 		public const string z0jsk_jiejie20250110151206 = "z0ZzZzphf.z0jsk_jiejie20250110151206";
 		public const string z0kdk = "z0ZzZzphf.z0kdk";
-		public const string z0ksk = "z0ZzZzphf.z0ksk";
+		public const string z0ksk = "ejBaelp6cGhmLnowa3Nr"; // read as base64: its name in base64
 		public const string z0mak = "z0ZzZzphf.z0mak";
 		public const string z0mdk = "z0ZzZzphf.z0mdk";
 		public const string z0msk = "z0ZzZzphf.z0msk";

@@ -34,7 +34,7 @@ namespace zzz
 		public const string z0ssk = "z0ZzZzpkf.z0ssk";
 		public const string z0uak = "z0ZzZzpkf.z0uak";
 		public const string z0vsk = "z0ZzZzpkf.z0vsk";
-		public const string z0wak = "z0ZzZzpkf.z0wak";
+		public const string z0wak = "ejBaelp6cGtmLnowd2FrLnowWnpaenBrZi56MHdhay56MFp6Wnpwa2YuejB3YWsuejBaelp6cGtmLnowd2FrLnowWnpaenBrZi56MHdhaw=="; // read as base64: its name in base64
 		public const string z0wsk = "z0ZzZzpkf.z0wsk";
 		public const string z0xak = "z0ZzZzpkf.z0xak";
 		public const string z0xsk = "z0ZzZzpkf.z0xsk";

@@ -34,7 +34,7 @@ namespace zzz
 		public const string z0sak = "z0ZzZzqff.z0sak";
 		public const string z0sdk = "z0ZzZzqff.z0sdk";
 		public const string z0tak = "z0ZzZzqff.z0tak";
-		public const string z0tdk = "z0ZzZzqff.z0tdk";
+		public const string z0tdk = "ejBaelp6cWZmLnowdGRr"; // read as base64: its name in base64
 		public const string z0udk = "z0ZzZzqff.z0udk";
 		public const string z0usk = "z0ZzZzqff.z0usk";
 		public const string z0vak = "z0ZzZzqff.z0vak";

@@ -26,7 +26,7 @@ namespace zzz
 		public const string z0lak = "z0ZzZzrff.z0lak";
 		public const string z0ldk = "z0ZzZzrff.z0ldk";
 		public const string z0lsk = "z0ZzZzrff.z0lsk";
-		public const string z0nak = "z0ZzZzrff.z0nak";
+		public const string z0nak = "ejBaelp6cmZmLnowbmFr"; // read as base64: its name in base64
 		public const string z0oak = "z0ZzZzrff.z0oak";
 		public const string z0odk = "z0ZzZzrff.z0odk";
 		public const string z0pak = "z0ZzZzrff.z0pak";
@@ -42,7 +42,7 @@ namespace zzz
 		public const string z0wdk = "z0ZzZzrff.z0wdk";
 		public const string z0wqk = "z0ZzZzrff.z0wqk";
 		public const string z0xak = "z0ZzZzrff.z0xak";
-		public const string z0xdk = "z0ZzZzrff.z0xdk";
+		public const string z0xdk = "ejBaelp6cmZmLnoweGRr"; // read as base64: its name in base64
 		public const string z0yak = "z0ZzZzrff.z0yak";
 		public const string z0ydk = "z0ZzZzrff.z0ydk";
 		public const string z0yqk = "z0ZzZzrff.z0yqk";

@@ -31,7 +31,7 @@ namespace zzz
 		public const string z0ndk = "z0ZzZzsff.z0ndk";
 		public const string z0oak = "z0ZzZzsff.z0oak";
 		public const string z0osk = "z0ZzZzsff.z0osk";
-		public const string z0pdk = "z0ZzZzsff.z0pdk";
+		public const string z0pdk = "ejBaelp6c2ZmLnowcGRrLnowWnpaenNmZi56MHBkaw=="; // read as base64: its name in base64
 		public const string z0psk = "z0ZzZzsff.z0psk";
 		public const string z0qdk = "z0ZzZzsff.z0qdk";
 		public const string z0rsk = "z0ZzZzsff.z0rsk";

@@ -27,7 +27,7 @@ namespace zzz
 		public const string z0nsk = "z0ZzZzsgf.z0nsk";
 		public const string z0odk = "z0ZzZzsgf.z0odk";
 		public const string z0osk = "z0ZzZzsgf.z0osk";
-		public const string z0pdk = "z0ZzZzsgf.z0pdk";
+		public const string z0pdk = "ejBaelp6c2dmLnowcGRrLnowWnpaenNnZi56MHBkaw=="; // read as base64: its name in base64
 		public const string z0qdk = "z0ZzZzsgf.z0qdk";
 		public const string z0qsk = "z0ZzZzsgf.z0qsk";
 		public const string z0sdk = "z0ZzZzsgf.z0sdk";

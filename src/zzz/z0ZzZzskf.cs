@@ -38,7 +38,7 @@ namespace zzz
 		public const string z0tqk = "z0ZzZzskf.z0tqk";
 		public const string z0tsk = "z0ZzZzskf.z0tsk";
 		public const string z0udk = "z0ZzZzskf.z0udk";
-		public const string z0usk = "z0ZzZzskf.z0usk";
+		public const string z0usk = "ejBaelp6c2tmLnowdXNrLnowWnpaenNrZi56MHVzaw=="; // read as base64: its name in base64
 		public const string z0vak = "z0ZzZzskf.z0vak";
 		public const string z0vdk = "z0ZzZzskf.z0vdk";
 		public const string z0wdk = "z0ZzZzskf.z0wdk";

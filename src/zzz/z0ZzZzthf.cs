@@ -19,7 +19,7 @@ namespace zzz
 		public const string z0hdk = "z0ZzZzthf.z0hdk";
 		public const string z0hsk = "z0ZzZzthf.z0hsk";
 		public const string z0iak = "z0ZzZzthf.z0iak";
-		public const string z0isk = "z0ZzZzthf.z0isk";
+		public const string z0isk = "ejBaelp6dGhmLnowaXNr"; // read as base64: its name in base64
 		public const string z0jak = "z0ZzZzthf.z0jak";
 		public const string z0jdk_jiejie20250110151206 = "z0ZzZzthf.z0jdk_jiejie20250110151206";
 		public const string z0jsk = "z0ZzZzthf.z0jsk";

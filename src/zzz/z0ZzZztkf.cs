@@ -36,7 +36,7 @@ namespace zzz
 		public const string z0tdk = "z0ZzZztkf.z0tdk";
 		public const string z0uqk = "z0ZzZztkf.z0uqk";
 		public const string z0vak = "z0ZzZztkf.z0vak";
-		public const string z0vdk = "z0ZzZztkf.z0vdk";
+		public const string z0vdk = "ejBaelp6dGtmLnowdmRrLnowWnpaenRrZi56MHZkaw=="; // read as base64: its name in base64
 		public const string z0vsk = "z0ZzZztkf.z0vsk";
 		public const string z0wqk = "z0ZzZztkf.z0wqk";
 		public const string z0xak = "z0ZzZztkf.z0xak";

@@ -31,7 +31,7 @@ namespace zzz
 		public const string z0odk = "z0ZzZztlf.z0odk";
 		public const string z0qak = "z0ZzZztlf.z0qak";
 		public const string z0qdk = "z0ZzZztlf.z0qdk";
-		public const string z0qsk = "z0ZzZztlf.z0qsk";
+		public const string z0qsk = "ejBaelp6dGxmLnowcXNr"; // read as base64: its name in base64
 		public const string z0sak_jiejie20250110151206 = "z0ZzZztlf.z0sak_jiejie20250110151206";
 		public const string z0ssk = "z0ZzZztlf.z0ssk";
 		public const string z0tak = "z0ZzZztlf.z0tak";

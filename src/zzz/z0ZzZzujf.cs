@@ -23,7 +23,7 @@ namespace zzz
 		public const string z0idk = "z0ZzZzujf.z0idk";
 		public const string z0jak = "z0ZzZzujf.z0jak";
 		public const string z0ksk = "z0ZzZzujf.z0ksk";
-		public const string z0lak = "z0ZzZzujf.z0lak";
+		public const string z0lak = "ejBaelp6dWpmLnowbGFr"; // read as base64: its name in base64
 		public const string z0lsk = "z0ZzZzujf.z0lsk";
 		public const string z0mdk = "z0ZzZzujf.z0mdk";
 		public const string z0odk = "z0ZzZzujf.z0odk";

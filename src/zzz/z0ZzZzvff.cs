@@ -42,7 +42,7 @@ namespace zzz
 		public const string z0udk = "z0ZzZzvff.z0udk";
 		public const string z0wdk = "z0ZzZzvff.z0wdk";
 		public const string z0wsk = "z0ZzZzvff.z0wsk";
-		public const string z0xdk = "z0ZzZzvff.z0xdk";
+		public const string z0xdk = "ejBaelp6dmZmLnoweGRr"; // read as base64: its name in base64
 		public const string z0ydk = "z0ZzZzvff.z0ydk";
 		public const string z0zdk = "z0ZzZzvff.z0zdk";
 		public const string z0zsk = "z0ZzZzvff.z0zsk";

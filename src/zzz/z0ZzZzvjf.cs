@@ -22,7 +22,7 @@ namespace zzz
 		public const string z0hak = "z0ZzZzvjf.z0hak";
 		public const string z0iak = "z0ZzZzvjf.z0iak";
 		public const string z0isk = "z0ZzZzvjf.z0isk";
-		public const string z0jdk = "z0ZzZzvjf.z0jdk";
+		public const string z0jdk = "ejBaelp6dmpmLnowamRr"; // read as base64: its name in base64
 		public const string z0jsk = "z0ZzZzvjf.z0jsk";
 		public const string z0kak = "z0ZzZzvjf.z0kak";
 		public const string z0ksk = "z0ZzZzvjf.z0ksk";

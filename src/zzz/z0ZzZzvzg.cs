@@ -45,7 +45,7 @@ namespace zzz
 		public const string z0tqk = "z0ZzZzvzg.z0tqk";
 		public const string z0tsk = "z0ZzZzvzg.z0tsk";
 		public const string z0uak = "z0ZzZzvzg.z0uak";
-		public const string z0udk = "z0ZzZzvzg.z0udk";
+		public const string z0udk = "ejBaelp6dnpnLnowdWRrLnowWnpaenZ6Zy56MHVkaw=="; // read as base64: its name in base64
 		public const string z0uqk = "z0ZzZzvzg.z0uqk";
 		public const string z0vak = "z0ZzZzvzg.z0vak";
 		public const string z0wak = "z0ZzZzvzg.z0wak";

@@ -39,7 +39,7 @@ namespace zzz
 		public const string z0psk = "z0ZzZzxxg.z0psk";
 		public const string z0qak = "z0ZzZzxxg.z0qak";
 		public const string z0qdk = "z0ZzZzxxg.z0qdk";
-		public const string z0qqk = "z0ZzZzxxg.z0qqk";
+		public const string z0qqk = "ejBaelp6eHhnLnowcXFrLnowWnpaenh4Zy56MHFxay56MFp6Wnp4eGcuejBxcWs="; // read as base64: its name in base64
 		public const string z0qsk = "z0ZzZzxxg.z0qsk";
 		public const string z0rdk = "z0ZzZzxxg.z0rdk";
 		public const string z0rsk = "z0ZzZzxxg.z0rsk";

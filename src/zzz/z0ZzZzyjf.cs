@@ -22,12 +22,12 @@ namespace zzz
 		public const string z0jak = "z0ZzZzyjf.z0jak";
 		public const string z0jdk = "z0ZzZzyjf.z0jdk";
 		public const string z0kak = "z0ZzZzyjf.z0kak";
-		public const string z0ksk = "z0ZzZzyjf.z0ksk";
+		public const string z0ksk = "ejBaelp6eWpmLnowa3Nr"; // read as base64: its name in base64
 		public const string z0ldk = "z0ZzZzyjf.z0ldk";
 		public const string z0lsk = "z0ZzZzyjf.z0lsk";
 		public const string z0ndk = "z0ZzZzyjf.z0ndk";
 		public const string z0odk = "z0ZzZzyjf.z0odk";
-		public const string z0psk = "z0ZzZzyjf.z0psk";
+		public const string z0psk = "ejBaelp6eWpmLnowcHNrLnowWnpaenlqZi56MHBzay56MFp6Wnp5amYuejBwc2suejBaelp6eWpmLnowcHNr"; // read as base64: its name in base64
 		public const string z0qak = "z0ZzZzyjf.z0qak";
 		public const string z0qsk = "z0ZzZzyjf.z0qsk";
 		public const string z0ssk = "z0ZzZzyjf.z0ssk";
