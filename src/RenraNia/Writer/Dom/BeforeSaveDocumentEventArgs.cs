@@ -1,8 +1,10 @@
+using RenraNia.Common;
 using System.Text;
 using RenraNia.Writer.Dom;
 using RenraNia.Drawing;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
+using RenraNia.Common;
 
 namespace RenraNia.Writer.Dom
 {
