@@ -8,7 +8,6 @@ using RenraNia.Writer.Controls;
 using RenraNia.Writer.Security;
 using RenraNia.Writer;
 using RenraNia.Writer.Data;
-using RenraNia.Writer.Controls.WebWriterControlServicePageExecuter;
 namespace zzz
 {
     public partial class z0ZzZzqek
