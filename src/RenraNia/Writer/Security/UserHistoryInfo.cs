@@ -232,83 +232,83 @@ namespace RenraNia.Writer.Security
         /// These internal accessors map one to one onto the public properties. The setters go
         /// through the property, so any logic later added to a setter also applies here.
         /// </summary>
-        internal string GetName()
+        internal string z0zfk()
         {
             return Name;
         }
-        internal string GetName2()
+        internal string z0ldk()
         {
             return Name2;
         }
-        internal System.DateTime GetSavedTime()
+        internal System.DateTime z0kdk()
         {
             return SavedTime;
         }
-        internal void SetName(string value)
+        internal void z0zfk(string value)
         {
             Name = value;
         }
-        internal string GetTag()
+        internal string z0jdk()
         {
             return Tag;
         }
-        internal string GetID()
+        internal string z0hdk()
         {
             return ID ;
         }
-        internal void SetID(string value)
+        internal void z0ldk(string value)
         {
             ID = value;
         }
-        internal void SetClientName(string value)
+        internal void z0kdk(string value)
         {
             ClientName = value;
         }
-        internal void SetIndex(int value)
+        internal void z0zfk(int value)
         {
             Index = value;
         }
-        internal string GetDescription()
+        internal string z0fdk()
         {
             return Description ;
         }
-        internal void SetSavedTime(DateTime value)
+        internal void z0zfk(DateTime value)
         {
             SavedTime = value;
         }
-        internal string GetClientName()
+        internal string z0ddk()
         {
             return ClientName;
         }
-        internal bool GetCheckedValue()
+        internal bool z0sdk()
         {
             return CheckedValue;
         }
-        internal void SetName2(string value)
+        internal void z0jdk(string value)
         {
             Name2 = value;
         }
-        internal void SetCheckedValue(bool value)
+        internal void z0zfk(bool value)
         {
             CheckedValue = value;
         }
-        internal int GetIndex()
+        internal int z0adk()
         {
             return Index;
         }
-        internal void SetTag(string value)
+        internal void z0hdk(string value)
         {
             Tag = value;
         }
-        internal int GetPermissionLevel()
+        internal int z0qdk()
         {
             return PermissionLevel;
         }
-        internal void SetPermissionLevel(int value)
+        internal void z0ldk(int value)
         {
             PermissionLevel = value;
         }
-        internal void SetDescription(string value)
+        internal void z0gdk(string value)
         {
             Description = value;
         }
