@@ -23,7 +23,7 @@ namespace zzz
         {
             writer.z0ldk(JsonPropertyNames.FieldName, dataFeedbackInfo.FieldName);
             writer.z0ldk(JsonPropertyNames.FieldValue, dataFeedbackInfo.FieldValue);
-            writer.z0ldk(JsonPropertyNames.DataSource, dataFeedbackInfo.GetDataSource());
+            writer.z0ldk(JsonPropertyNames.DataSource, dataFeedbackInfo.z0zfk());
             writer.z0ldk(JsonPropertyNames.KeyFieldName, dataFeedbackInfo.KeyFieldName);
             writer.z0ldk(JsonPropertyNames.KeyFieldValue, dataFeedbackInfo.KeyFieldValue);
             writer.z0ldk(JsonPropertyNames.TableName, dataFeedbackInfo.TableName);

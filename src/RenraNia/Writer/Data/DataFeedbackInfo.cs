@@ -49,7 +49,7 @@ namespace RenraNia.Writer.Data
         /// <summary>
         /// 设置数据值
         /// </summary>
-        internal void SetFieldValue( string value )
+        internal void z0zfk( string value )
         {
             // Same effect as the FieldValue setter, for internal callers.
             _FieldValue = value;
@@ -68,14 +68,14 @@ namespace RenraNia.Writer.Data
         /// <summary>
         /// 原始数据源名称
         /// </summary>
-        internal string OldDataSourceName()
+        internal string z0zfk()
         {
             return _KeyFeildDataSourcePath;
         }
         /// <summary>
         /// 设置内容版本
         /// </summary>
-        internal void SetContentVersion( int value )
+        internal void z0zfk( int value )
         {
             _ContentVersion = value;
         }
@@ -116,7 +116,7 @@ namespace RenraNia.Writer.Data
             }// get
         }
 
-        internal bool HasEmptyRequireFields()
+        internal bool z0ldk()
         {
             // Same test as IsEmpty; the two must change together.
             return (string.IsNullOrEmpty(this.TableName) == false
