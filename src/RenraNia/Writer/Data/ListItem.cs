@@ -114,6 +114,26 @@ namespace RenraNia.Writer.Data
             set { _SpellCode3 = value; }
         }
 
+        private string _Text2 = null;
+        /// <summary>
+        /// 第二文本
+        /// </summary>
+        public string Text2
+        {
+            get { return _Text2; }
+            set { _Text2 = value; }
+        }
+
+        private int _ListIndex = 0;
+        /// <summary>
+        /// 在列表中的序号
+        /// </summary>
+        public int ListIndex
+        {
+            get { return _ListIndex; }
+            set { _ListIndex = value; }
+        }
+
         private string _Tag = null;
         /// <summary>
         /// 附加数据
@@ -298,32 +318,32 @@ namespace RenraNia.Writer.Data
 
         internal string z0ldk()
         {
-            return _SpellCode;
+            return _Tag;
         }
 
         internal void z0jdk(string value)
         {
-            _SpellCode = value;
+            _Tag = value;
         }
 
         internal string z0jdk()
         {
-            return _Tag;
+            return _Text2;
         }
 
         internal void z0hdk(string value)
         {
-            _Tag = value;
+            _Text2 = value;
         }
 
         internal string z0ydk()
         {
-            return _Description;
+            return _SpellCode;
         }
 
         internal void z0kdk(string value)
         {
-            _Description = value;
+            _SpellCode = value;
         }
 
         internal string z0hdk()
@@ -343,12 +363,12 @@ namespace RenraNia.Writer.Data
 
         internal int z0sdk()
         {
-            return _Level;
+            return _ListIndex;
         }
 
         internal void z0zfk(int value)
         {
-            _Level = value;
+            _ListIndex = value;
         }
 
         internal bool z0gdk()
