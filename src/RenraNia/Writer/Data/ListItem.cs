@@ -385,6 +385,14 @@ namespace RenraNia.Writer.Data
         }
 
         /// <summary>
+        /// 复制对象
+        /// </summary>
+        public ListItem Clone()
+        {
+            return (ListItem)this.MemberwiseClone();
+        }
+
+        /// <summary>
         /// 返回表示对象的字符串
         /// </summary>
         public override string ToString()

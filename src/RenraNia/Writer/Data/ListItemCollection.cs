@@ -32,5 +32,26 @@ namespace RenraNia.Writer.Data
             this.Add(item);
             return item;
         }
+
+        /// <summary>
+        /// 按比较器排序
+        /// </summary>
+        internal void z0adk(System.Collections.Generic.IComparer<ListItem> comparer)
+        {
+            this.Sort(comparer);
+        }
+
+        /// <summary>
+        /// 复制集合，各项目也复制
+        /// </summary>
+        public ListItemCollection Clone()
+        {
+            ListItemCollection result = new ListItemCollection();
+            foreach (ListItem item in this)
+            {
+                result.Add(item == null ? null : item.Clone());
+            }
+            return result;
+        }
     }
 }
