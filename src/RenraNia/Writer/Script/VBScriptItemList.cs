@@ -140,7 +140,7 @@ namespace RenraNia.Writer.Script
 			VBScriptItemList result = new VBScriptItemList();
 			foreach( VBScriptItem item in this )
 			{
-				result.Add( item.Clone() );
+				result.Add( item.z0zfk() );
 			}
 			return result;
 		}
