@@ -1,0 +1,27 @@
+using System;
+using RenraNia.Writer.Dom;
+
+namespace RenraNia.Writer.Data
+{
+    /// <summary>
+    /// 为文档元素执行数据绑定的对象：从数据源读取数值填入绑定了数据的元素
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public abstract class IDocumentDataBinding : IDisposable
+    {
+        /// <summary>
+        /// 执行数据绑定
+        /// </summary>
+        /// <param name="ownerDocument">文档</param>
+        /// <param name="targetElements">要绑定的元素，为空时绑定整个文档</param>
+        /// <returns>更新了数值的元素个数</returns>
+        public abstract int PerformDataBinding(XTextDocument ownerDocument, XTextElementList targetElements);
+
+        /// <summary>
+        /// 释放资源
+        /// </summary>
+        public virtual void Dispose()
+        {
+        }
+    }
+}
