@@ -86,5 +86,18 @@ namespace zzz
                 return false;
             }
         }
+
+        /// <summary>
+        /// The default value of a type: a new zero instance for a value type (the zero member for
+        /// an enum), null for a reference type or a null type.
+        /// </summary>
+        public static object z0zfk(Type type)
+        {
+            if (type == null || type.IsValueType == false)
+            {
+                return null;
+            }
+            return Activator.CreateInstance(type);
+        }
     }
 }
