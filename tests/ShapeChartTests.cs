@@ -22,6 +22,9 @@ namespace RenraNia.Writer.Tests
         private static readonly object DisplayLock = new object();
         private static Process xvfb;
 
+        [DllImport("libX11.so.6", EntryPoint = "XOpenDisplay")] private static extern IntPtr OpenDisplay(string name);
+        [DllImport("libX11.so.6", EntryPoint = "XCloseDisplay")] private static extern int CloseDisplay(IntPtr display);
+
         private static void EnsureDisplay()
         {
             lock (DisplayLock)
@@ -30,23 +33,45 @@ namespace RenraNia.Writer.Tests
                 {
                     return;
                 }
-                const int number = 87;
+                int number = 87;
+                while (File.Exists("/tmp/.X" + number + "-lock") || File.Exists("/tmp/.X11-unix/X" + number))
+                {
+                    number++;
+                }
                 xvfb = Process.Start(new ProcessStartInfo("Xvfb", ":" + number + " -screen 0 1024x768x24 -nolisten tcp")
                 {
-                    UseShellExecute = false,
-                    RedirectStandardError = true,
-                    RedirectStandardOutput = true
+                    UseShellExecute = false
                 });
-                string socket = "/tmp/.X11-unix/X" + number;
-                for (int i = 0; i < 100 && !File.Exists(socket); i++)
+                // Ready once a client can connect.
+                for (int i = 0; i < 200; i++)
                 {
+                    IntPtr display = OpenDisplay(":" + number);
+                    if (display != IntPtr.Zero)
+                    {
+                        CloseDisplay(display);
+                        break;
+                    }
                     Thread.Sleep(50);
                 }
                 Environment.SetEnvironmentVariable("DISPLAY", ":" + number);
-                AppDomain.CurrentDomain.ProcessExit += delegate
+                AppDomain.CurrentDomain.ProcessExit += delegate { StopDisplay(); };
+                AppDomain.CurrentDomain.DomainUnload += delegate { StopDisplay(); };
+            }
+        }
+
+        /// <summary>
+        /// Ends the Xvfb the tests started, with SIGTERM so that it removes its lock file.
+        /// </summary>
+        private static void StopDisplay()
+        {
+            lock (DisplayLock)
+            {
+                if (xvfb != null && !xvfb.HasExited)
                 {
-                    try { xvfb.Kill(); } catch (Exception) { }
-                };
+                    Process.Start("kill", "-TERM " + xvfb.Id).WaitForExit();
+                    xvfb.WaitForExit(2000);
+                }
+                xvfb = null;
             }
         }
 
@@ -96,11 +121,13 @@ namespace RenraNia.Writer.Tests
                     this.Move(new Point(from.X + (to.X - from.X) * i / 10, from.Y + (to.Y - from.Y) * i / 10));
                 }
                 this.Button(1, false);
+                Thread.Sleep(300);
             }
 
             public void Click(Point p, uint button)
             {
                 this.Move(p);
+                Thread.Sleep(100);
                 this.Button(button, true);
                 this.Button(button, false);
                 Thread.Sleep(400);
@@ -128,6 +155,11 @@ namespace RenraNia.Writer.Tests
         private static void WithEditor(ShapeDocument document, Action<XUser, z0ZzZzwvg, Func<Point, Point>, Action<Action>> script)
         {
             EnsureDisplay();
+            Exception uiFailure = null;
+            ThreadExceptionEventHandler onUiFailure = (sender, e) => { if (uiFailure == null) uiFailure = e.Exception; };
+            Application.ThreadException += onUiFailure;
+            try
+            {
             using (Form form = new Form())
             {
                 form.StartPosition = FormStartPosition.Manual;
@@ -147,7 +179,11 @@ namespace RenraNia.Writer.Tests
                 Func<Point, Point> screen = p => new Point(origin.X + p.X, origin.Y + p.Y);
                 Exception failure = null;
                 bool done = false;
-                Action<Action> onUi = a => control.Invoke(a);
+                Action<Action> onUi = a =>
+                {
+                    control.Invoke(a);
+                    Thread.Sleep(300);
+                };
                 Thread user = new Thread(() =>
                 {
                     try
@@ -183,6 +219,15 @@ namespace RenraNia.Writer.Tests
                 {
                     throw new Exception("user script failed", failure);
                 }
+            }
+            }
+            finally
+            {
+                Application.ThreadException -= onUiFailure;
+            }
+            if (uiFailure != null)
+            {
+                throw new Exception("the edit control failed", uiFailure);
             }
         }
 
@@ -226,15 +271,16 @@ namespace RenraNia.Writer.Tests
                 user.Click(screen(new Point(450, 200)), 1);
                 user.Click(screen(new Point(400, 280)), 1);
                 user.Click(screen(new Point(400, 280)), 3);
-                // Polyline: two clicks, Enter ends it.
+                // Polyline: two clicks, a right click ends it.
                 onUi(() => control.z0zfk(new z0ZzZzobg { ElementType = typeof(ShapeLinesElement) }));
                 user.Click(screen(new Point(40, 320)), 1);
                 user.Click(screen(new Point(140, 380)), 1);
-                user.Key(0xff0d);
+                user.Click(screen(new Point(140, 380)), 3);
                 onUi(() => control.z0zfk((ShapeEditTool) null));
             });
 
-            Assert.Equal(5, document.Elements.Count);
+            Assert.Equal("ShapeRectangleElement ShapeEllipseElement ShapeLineElement ShapePolygonElement ShapeLinesElement",
+                string.Join(" ", document.Elements.ConvertAll(e => e.GetType().Name)));
             ShapeElement rectangle = document.Elements[0];
             Assert.IsType<ShapeRectangleElement>(rectangle);
             RectangleF r = rectangle.z0xk();

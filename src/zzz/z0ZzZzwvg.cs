@@ -283,29 +283,30 @@ namespace zzz
 		}
 
 		/// <summary>
-		/// Acts on a tool result: a completed element joins its container and is selected, a
+		/// Acts on the result of the tool that handled the input (the current tool may have been
+		/// changed while a drag ran): a completed element joins its container and is selected, a
 		/// cancelled tool is reset.
 		/// </summary>
-		private void HandleResult(z0ZzZztbg result)
+		private void HandleResult(ShapeEditTool tool, z0ZzZztbg result)
 		{
 			if (result == z0ZzZztbg.Complete)
 			{
-				ShapeElement element = this.tool.CreatedElement;
-				this.tool.CreatedElement = null;
+				ShapeElement element = tool.CreatedElement;
+				tool.CreatedElement = null;
 				if (element != null)
 				{
-					ShapeContainerElement container = this.tool.Container != null ? this.tool.Container : this.document;
+					ShapeContainerElement container = tool.Container != null ? tool.Container : this.document;
 					element.OwnerDocument = this.document;
 					container.z0zfk(element);
 					this.document.SelectElement(element, true);
 					this.document.z0zfk(true);
 					this.document.z0zfk(EventArgs.Empty);
 				}
-				this.tool.Deactivate();
+				tool.Deactivate();
 			}
 			else if (result == z0ZzZztbg.Cancel)
 			{
-				this.tool.Deactivate();
+				tool.Deactivate();
 			}
 			this.Invalidate();
 		}
@@ -320,7 +321,8 @@ namespace zzz
 			}
 			if (this.tool != null)
 			{
-				this.HandleResult(this.tool.OnMouseDown(this.ToArgs(e)));
+				ShapeEditTool tool = this.tool;
+				this.HandleResult(tool, tool.OnMouseDown(this.ToArgs(e)));
 				return;
 			}
 			if (e.Button != MouseButtons.Left || !this.document.EditMode)
@@ -375,10 +377,11 @@ namespace zzz
 			base.OnMouseMove(e);
 			if (this.tool != null)
 			{
-				z0ZzZztbg result = this.tool.OnMouseMove(this.ToArgs(e));
+				ShapeEditTool tool = this.tool;
+				z0ZzZztbg result = tool.OnMouseMove(this.ToArgs(e));
 				if (result != z0ZzZztbg.None)
 				{
-					this.HandleResult(result);
+					this.HandleResult(tool, result);
 				}
 			}
 		}
@@ -388,10 +391,11 @@ namespace zzz
 			base.OnMouseUp(e);
 			if (this.tool != null)
 			{
-				z0ZzZztbg result = this.tool.OnMouseUp(this.ToArgs(e));
+				ShapeEditTool tool = this.tool;
+				z0ZzZztbg result = tool.OnMouseUp(this.ToArgs(e));
 				if (result != z0ZzZztbg.None)
 				{
-					this.HandleResult(result);
+					this.HandleResult(tool, result);
 				}
 			}
 		}
@@ -406,7 +410,8 @@ namespace zzz
 			base.OnKeyDown(e);
 			if (this.tool != null)
 			{
-				this.HandleResult(this.tool.OnKeyDown(e));
+				ShapeEditTool tool = this.tool;
+				this.HandleResult(tool, tool.OnKeyDown(e));
 				return;
 			}
 			if (e.KeyCode == Keys.Delete && this.document != null && this.document.EditMode)
