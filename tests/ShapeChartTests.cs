@@ -304,12 +304,16 @@ namespace RenraNia.Writer.Tests
             WithEditor(document, (user, control, screen, onUi) =>
             {
                 user.Drag(screen(new Point(90, 70)), screen(new Point(140, 70)));
+                onUi(() =>
+                {
+                    Assert.Same(rectangle, document.CurrentElement);
+                    AssertNear(Units(90), rectangle.z0xk().X);
+                    AssertNear(Units(30), rectangle.z0xk().Y);
+                });
+                // The Delete key removes the selection.
+                user.Key(0xffff);
                 Thread.Sleep(200);
             });
-            Assert.Same(rectangle, document.CurrentElement);
-            AssertNear(Units(90), rectangle.z0xk().X);
-            AssertNear(Units(30), rectangle.z0xk().Y);
-            Assert.True(document.DeleteSelection());
             Assert.Equal(4, document.Elements.Count);
             Assert.DoesNotContain(rectangle, document.Elements);
         }
