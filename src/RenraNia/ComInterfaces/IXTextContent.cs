@@ -1,8 +1,6 @@
 using Microsoft.VisualBasic;
-using RenraNia;
 using RenraNia.ComInterfaces.Office;
 using RenraNia.Common;
-using RenraNia.Data;
 using RenraNia.Drawing;
 using RenraNia.Printing;
 using RenraNia.RegularExpressions;
@@ -12,7 +10,6 @@ using RenraNia.Writer;
 using RenraNia.Writer.Commands;
 using RenraNia.Writer.Commands.WriterCommands;
 using RenraNia.Writer.Controls;
-using RenraNia.Writer.Core;
 using RenraNia.Writer.Data;
 using RenraNia.Writer.Dom;
 using RenraNia.Writer.Dom.Fields;
@@ -20,16 +17,13 @@ using RenraNia.Writer.Dom.PublicInterface;
 using RenraNia.Writer.Dom.Support;
 using RenraNia.Writer.Dom.Tables;
 using RenraNia.Writer.Dom.Undo;
-using RenraNia.Writer.Expression;
 using RenraNia.Writer.Layout;
 using RenraNia.Writer.Rendering;
 using RenraNia.Writer.RichEditUndo;
 using RenraNia.Writer.Scripting;
 using RenraNia.Writer.Security;
-using RenraNia.Writer.Serialization;
 using RenraNia.Writer.Serialize;
 using RenraNia.Writer.SpellChecking;
-using RenraNia.Writer.UIBuilder;
 using RenraNia.Writer.UndoRedoSystem;
 using RenraNia.Writer.Utility;
 using RenraNia.Writer.Verifier;
@@ -40,25 +34,15 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.Design;
-using System.ComponentModel.Design.Serialization;
 using System.Data.Common;
 using System.Diagnostics;
-using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
-using System.Drawing.Design;
-using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
-using System.Runtime.Remoting.Messaging;
-using System.Security.Permissions;
 using System.Text;
 using System.Web;
 using System.Windows.Forms;
-using System.Xml.Serialization;
-using zzz;
 
 namespace RenraNia.ComInterfaces
 {
@@ -73,27 +57,71 @@ namespace RenraNia.ComInterfaces
     public interface IXTextContent
     {
         [DispId(1)]
-        bool SelectFirstLine();
+        XTextElement LastElement { get; }
         [DispId(2)]
-        float SpecifyFixedLineHeight { get; set; }
+        bool MoveToPosition(System.Int32 index);
         [DispId(3)]
-        int DeleteRedundant(bool whiteSpace, bool tabSpace, bool paragraphFlag, bool chineseWhitespace, bool pageBreak, bool lineBreak);
+        bool MoveToElement(XTextElement element);
         [DispId(4)]
-        RenraNia.Drawing.VerticalAlignStyle ContentVertialAlign { get; }
+        XTextDocument OwnerDocument { get; }
         [DispId(5)]
-        XTextElementList ParagraphsFlags { get; }
+        void MoveStep( float Step);
         [DispId(6)]
-        bool z0tdk();
+        bool SelectWord();
         [DispId(7)]
-        DCGridLineInfo GridLine { get; set; }
+        void MoveToTarget(MoveTarget target);
         [DispId(8)]
-        void AppendContentElements(XTextElementList elements);
+        void MoveToPoint(float x , float y);
         [DispId(9)]
-        int ParagraphCount { get; }
+        XTextLine CalculateMouseLine(float x, float y, bool expectStartMove);
         [DispId(10)]
-        void AppendContentElement(XTextElement element);
+        int LastSignElementIndex { get; }
         [DispId(11)]
-        bool IsEmpty { get; set; }
+        XTextLine GetPreviousLine(bool allowSectionTitle);
+        [DispId(12)]
+        void GetCurrentPositionInfo(out XTextContainerElement container, out int elementIndex);
+        [DispId(13)]
+        XTextLine CurrentLine { get; }
+        [DispId(14)]
+        void MoveVerticalPublicContent();
+        [DispId(15)]
+        void MoveLeft();
+        [DispId(16)]
+        bool FixCurrentIndexForStrictFormViewMode();
+        [DispId(17)]
+        bool SelectParagraph();
+        [DispId(18)]
+        XTextElement GetCurrentContainer(Type type);
+        [DispId(19)]
+        XTextElement CurrentSelectElement { get; }
+        [DispId(20)]
+        XTextLine GetNextLine();
+        [DispId(21)]
+        void SelectAll();
+        [DispId(22)]
+        void GetInsertPosition(int atPosition, out XTextContainerElement container, out int containerPosition, bool value);
+        [DispId(23)]
+        XTextSelection Selection { get; }
+        [DispId(24)]
+        void SetNeedReviseForSelectField(bool value);
+        [DispId(25)]
+        int SelectionLength { get; }
+        [DispId(26)]
+        int SelectionStartIndex { get; }
+        [DispId(27)]
+        XTextDocumentContentElement DocumentContentElement { get; }
+        [DispId(28)]
+        bool AutoClearSelection { get; set; }
+        [DispId(29)]
+        bool GetNeedReviseForSelectField();
+        [DispId(30)]
+        bool SetSelection(int startIndex, int length);
+        [DispId(31)]
+        XTextSelection CurrentSelection { get; }
+        [DispId(32)]
+        int CurrentIndex { get; }
+        [DispId(33)]
+        int GetCurrentIndex();
     }
 }
 
