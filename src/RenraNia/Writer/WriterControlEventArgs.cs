@@ -76,52 +76,6 @@ namespace RenraNia.Writer
     }
 
     /// <summary>
-    /// 编辑器鼠标事件的参数
-    /// </summary>
-    [ComVisible(false)]
-    public class WriterMouseEventArgs : WriterEventArgs
-    {
-        /// <summary>
-        /// 建立实例
-        /// </summary>
-        /// <param name="ctl">控件</param>
-        /// <param name="x">客户区X坐标</param>
-        /// <param name="y">客户区Y坐标</param>
-        /// <param name="clicks">点击次数</param>
-        /// <param name="button">鼠标按钮</param>
-        /// <param name="delta">滚轮值</param>
-        public WriterMouseEventArgs(WriterControl ctl, float x, float y, int clicks, MouseButtons button, int delta)
-            : base(ctl, null, null)
-        {
-            this.X = x;
-            this.Y = y;
-            this.Clicks = clicks;
-            this.Button = button;
-            this.Delta = delta;
-        }
-
-        /// <summary>客户区X坐标</summary>
-        public float X { get; }
-
-        /// <summary>客户区Y坐标</summary>
-        public float Y { get; }
-
-        /// <summary>点击次数</summary>
-        public int Clicks { get; }
-
-        /// <summary>鼠标按钮</summary>
-        public MouseButtons Button { get; }
-
-        /// <summary>滚轮值</summary>
-        public int Delta { get; }
-
-        /// <summary>
-        /// 事件已处理，不再传给后面的处理器
-        /// </summary>
-        public bool Handled { get; set; }
-    }
-
-    /// <summary>
     /// 开始编辑内容事件的参数：宿主设置 Readonly 拒绝编辑该容器
     /// </summary>
     [ComVisible(false)]
