@@ -1,9 +1,11 @@
+using RenraNia.Writer.Data;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using RenraNia.Common;
+using RenraNia.Writer.Data;
 
 namespace RenraNia.Writer.Dom
 {
