@@ -28,7 +28,7 @@ namespace zzz
 
 		public AboutForm()
 		{
-			global::RenraNia.WinForms.WinFormUtils.z0jdk((global::System.Windows.Forms.Control)this);
+			global::RenraNia.WinForms.WinFormUtils.InitializeFormStyle((global::System.Windows.Forms.Control)this);
 			InitializeComponent();
 		}
 

@@ -55,7 +55,7 @@ namespace zzz
 
         public ContentStyleDialog()
         {
-            RenraNia.WinForms.WinFormUtils.z0jdk(this);
+            RenraNia.WinForms.WinFormUtils.InitializeFormStyle(this);
             InitializeComponent();
             // Reports Cancel unless another result is set before closing.
             DialogResult = System.Windows.Forms.DialogResult.Cancel;

@@ -21,7 +21,7 @@ namespace zzz
         public ElementTypeForm()
             : base()
         {
-            RenraNia.WinForms.WinFormUtils.z0jdk( this );
+            RenraNia.WinForms.WinFormUtils.InitializeFormStyle( this );
             InitializeComponent();
 
             // Any close other than OK, including the title bar button, reports Cancel, so the

@@ -84,7 +84,7 @@ namespace zzz
 
         public GridLineInfoDialog()
         {
-            RenraNia.WinForms.WinFormUtils.z0jdk(this);
+            RenraNia.WinForms.WinFormUtils.InitializeFormStyle(this);
             InitializeComponent();
             colorSelector.z0ldk(true);
             // Closing by any route other than OK reports Cancel.

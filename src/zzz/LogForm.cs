@@ -10,7 +10,7 @@ namespace zzz
     {
         public LogForm()
         {
-            RenraNia.WinForms.WinFormUtils.z0jdk(this);
+            RenraNia.WinForms.WinFormUtils.InitializeFormStyle(this);
             InitializeComponent();
         }
 

@@ -34,7 +34,7 @@ namespace zzz
         public TypeInfoViewForm()
             : base()
         {
-            RenraNia.WinForms.WinFormUtils.z0jdk(this);
+            RenraNia.WinForms.WinFormUtils.InitializeFormStyle(this);
             InitializeComponent();
         }
 

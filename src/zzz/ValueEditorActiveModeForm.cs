@@ -19,7 +19,7 @@ namespace zzz
 
         public ValueEditorActiveModeForm() : base()
         {
-            RenraNia.WinForms.WinFormUtils.z0jdk( this );
+            RenraNia.WinForms.WinFormUtils.InitializeFormStyle( this );
             InitializeComponent();
 
             // Closing by any path other than OK reports Cancel, so the caller keeps its value.

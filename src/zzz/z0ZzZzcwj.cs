@@ -32,7 +32,7 @@ namespace zzz
 
         public z0ZzZzcwj()
         {
-            RenraNia.WinForms.WinFormUtils.z0jdk(this);
+            RenraNia.WinForms.WinFormUtils.InitializeFormStyle(this);
             InitializeComponent();
             // Cancel is the default result, so closing by any route other than OK reports Cancel.
             this.DialogResult = DialogResult.Cancel;

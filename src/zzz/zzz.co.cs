@@ -25,7 +25,7 @@ namespace zzz
         public z0ZzZzvnh()
             : base()
         {
-            RenraNia.WinForms.WinFormUtils.z0jdk( this );
+            RenraNia.WinForms.WinFormUtils.InitializeFormStyle( this );
             InitializeComponent();
         }
 

@@ -16,7 +16,7 @@ namespace RenraNia.WinForms
     /// 窗体类库
     /// </summary>
     [ComVisible(false)]
-    public static class WinFormUtils
+    public static partial class WinFormUtils
     {
         #region -------------------- 通用 ---------------------
         /// <summary>

@@ -379,7 +379,7 @@ namespace RenraNia.Writer.Controls
             bool result = this.TextContext.Focus();
             if (this.IsFocusDelayed())
             {
-                RenraNia.WinForms.WinFormUtils.InvokeDelayed(new EventHandler(OnDelayFocusTimer), 100);
+                RenraNia.WinForms.WinFormUtils.CallSyn(new EventHandler(OnDelayFocusTimer), 100);
             }
             return result;
         }

@@ -721,7 +721,7 @@ namespace RenraNia.Writer.Controls
 				z0kdk(e);
 				z0rdk();
 				OnResize(null);
-				WinFormUtils.z0ldk(new EventHandler(z0adk), 300);
+				WinFormUtils.CallSyn(new EventHandler(z0adk), 300);
 				// This call is skipped while the control is hosted in a designer.
 				if (!InDesignMode())
 				{

@@ -121,7 +121,7 @@ namespace RenraNia.Writer.Controls
                     // While a value editor is open the move is not run directly. The editor is
                     // cancelled and the same call is queued to run again after 100 ms, and that
                     // retry checks the editing state again before moving.
-                    WinFormUtils.InvokeLater( new EventHandler( delegate( object sender , EventArgs e )
+                    WinFormUtils.CallSyn( new EventHandler( delegate( object sender , EventArgs e )
                     {
                         this.MoveToTableCell( currentCell , isGoToNextCell , activeModeChange , enterNewRow , callFromFuntionKey );
                     } ) , 100 );

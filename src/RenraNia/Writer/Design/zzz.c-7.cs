@@ -31,7 +31,7 @@ namespace RenraNia.Writer.Design
 
         public ListItemCollectionDialog()
         {
-            WinFormUtils.z0jdk(this);
+            WinFormUtils.InitializeFormStyle(this);
             this.InitializeComponent();
             // The result starts as Cancel, so closing the window or pressing button2 counts as
             // cancelling. Only button3 sets OK.

@@ -41,9 +41,9 @@ namespace RenraNia.Writer.Dom.Design
                 mode = (ValueEditorActiveMode)System.Enum.Parse(
                     typeof(ValueEditorActiveMode) , (string)value);
             }
-            using (MouseEmulatorActiveModeForm frmMode = new MouseEmulatorActiveModeForm())
+            using (zzz.ValueEditorActiveModeForm frmMode = new zzz.ValueEditorActiveModeForm())
             {
-                frmMode.SetValue(mode);
+                frmMode.Value = mode;
                 if (frmMode.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     // Needs a non-null context with a PropertyDescriptor; a string-typed property
@@ -51,12 +51,12 @@ namespace RenraNia.Writer.Dom.Design
                     if (context.PropertyDescriptor.PropertyType.Equals(
                         typeof(System.String)))
                     {
-                        ValueEditorActiveMode v = (ValueEditorActiveMode)frmMode.GetValue();
+                        ValueEditorActiveMode v = frmMode.Value;
                         return v.ToString();
                     }
                     else
                     {
-                        return (ValueEditorActiveMode)frmMode.GetValue();
+                        return frmMode.Value;
                     }
                 }
                 else

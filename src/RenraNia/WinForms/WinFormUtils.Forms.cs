@@ -1,0 +1,77 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using RenraNia.Drawing;
+
+namespace RenraNia.WinForms
+{
+    /// <summary>
+    /// 窗体类库：对话框的样式和选择文件
+    /// </summary>
+    public static partial class WinFormUtils
+    {
+        /// <summary>
+        /// 初始化对话框的样式：在父窗体中央打开，不在任务栏上显示
+        /// </summary>
+        /// <param name="ctl">对话框，不是窗体时不做任何事</param>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void InitializeFormStyle(Control ctl)
+        {
+            if (ctl == null)
+            {
+                throw new ArgumentNullException("ctl");
+            }
+            Form form = ctl as Form;
+            if (form == null)
+            {
+                return;
+            }
+            form.StartPosition = FormStartPosition.CenterParent;
+            form.ShowInTaskbar = false;
+        }
+
+        /// <summary>
+        /// 让对话框先收到按键：按下Esc键以Cancel结果关闭对话框
+        /// </summary>
+        /// <param name="form">对话框</param>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void HookKeyDown(Form form)
+        {
+            if (form == null)
+            {
+                throw new ArgumentNullException("form");
+            }
+            form.KeyPreview = true;
+            form.KeyDown += delegate (object sender, KeyEventArgs e)
+            {
+                if (e.KeyCode == Keys.Escape && e.Modifiers == Keys.None)
+                {
+                    e.Handled = true;
+                    form.DialogResult = DialogResult.Cancel;
+                    form.Close();
+                }
+            };
+        }
+
+        /// <summary>
+        /// 用打开文件对话框选择一个背景图片文件
+        /// </summary>
+        /// <returns>读入的图片，取消时返回null</returns>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static XImageValue SelectBackgroudImage()
+        {
+            using (OpenFileDialog dlg = new OpenFileDialog())
+            {
+                dlg.Filter = "*.bmp;*.gif;*.jpg;*.jpeg;*.png;*.tif;*.tiff;*.ico|*.bmp;*.gif;*.jpg;*.jpeg;*.png;*.tif;*.tiff;*.ico|*.*|*.*";
+                dlg.CheckFileExists = true;
+                if (dlg.ShowDialog() == DialogResult.OK)
+                {
+                    XImageValue img = new XImageValue();
+                    img.Load(dlg.FileName);
+                    return img;
+                }
+            }
+            return null;
+        }
+    }
+}
