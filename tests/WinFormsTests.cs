@@ -1,0 +1,145 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using System.Windows.Forms;
+using RenraNia.WinForms;
+using RenraNia.Writer;
+using RenraNia.Writer.Dom;
+using RenraNia.Writer.Dom.Design;
+using Xunit;
+
+namespace RenraNia.Writer.Tests
+{
+    /// <summary>
+    /// WinForms dialogs and property editors (job F2). These open real forms, so they need a display:
+    /// run the tests under xvfb-run.
+    /// </summary>
+    public class WinFormsTests
+    {
+        /// <summary>A property grid's view of one property, as the editors read it.</summary>
+        private sealed class PropertyContext : ITypeDescriptorContext
+        {
+            public PropertyContext(Type componentType, string propertyName)
+            {
+                this.PropertyDescriptor = TypeDescriptor.GetProperties(componentType)[propertyName];
+            }
+            public IContainer Container => null;
+            public object Instance => null;
+            public PropertyDescriptor PropertyDescriptor { get; }
+            public object GetService(Type serviceType) => null;
+            public bool OnComponentChanging() => true;
+            public void OnComponentChanged() { }
+        }
+
+        private sealed class Holder
+        {
+            public ValueEditorActiveMode Mode { get; set; }
+            public string TypesText { get; set; }
+        }
+
+        private static T Field<T>(object obj, string name)
+        {
+            return (T)obj.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(obj);
+        }
+
+        /// <summary>
+        /// Runs <paramref name="user"/> on the first open form of type T once the modal dialog is up,
+        /// the way a user would act on it, while <paramref name="open"/> blocks in ShowDialog.
+        /// </summary>
+        private static object WithDialog<T>(Func<object> open, Action<T> user) where T : Form
+        {
+            Exception failure = null;
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            int ticks = 0;
+            timer.Tick += delegate
+            {
+                ticks++;
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is T && f.Visible)
+                    {
+                        timer.Stop();
+                        try { user((T)f); }
+                        catch (Exception e) { failure = e; f.Close(); }
+                        return;
+                    }
+                }
+                if (ticks > 200)
+                {
+                    timer.Stop();
+                    failure = new TimeoutException("dialog " + typeof(T).Name + " did not open");
+                }
+            };
+            timer.Start();
+            object result;
+            try { result = open(); }
+            finally { timer.Dispose(); }
+            if (failure != null) throw failure;
+            return result;
+        }
+
+        // ---------- F2: each dialog opens from its editor and returns what was chosen ----------
+
+        [Fact]
+        public void F2_ValueEditorActiveModeEditorOpensModeFormAndReturnsTickedModes()
+        {
+            var editor = new ValueEditorActiveModeEditor();
+            var context = new PropertyContext(typeof(Holder), nameof(Holder.Mode));
+            bool f2ShownTicked = false, enterShownTicked = true;
+            object result = WithDialog<zzz.ValueEditorActiveModeForm>(
+                () => editor.EditValue(context, null, ValueEditorActiveMode.Default | ValueEditorActiveMode.F2),
+                form =>
+                {
+                    f2ShownTicked = Field<CheckBox>(form, "checkBoxF2").Checked;
+                    enterShownTicked = Field<CheckBox>(form, "checkBoxEnter").Checked;
+                    Field<CheckBox>(form, "checkBoxDefault").Checked = false;
+                    Field<CheckBox>(form, "checkBoxEnter").Checked = true;
+                    Field<Button>(form, "buttonOK").PerformClick();
+                });
+            Assert.True(f2ShownTicked);       // the dialog shows the modes of the incoming value
+            Assert.False(enterShownTicked);
+            Assert.Equal(ValueEditorActiveMode.F2 | ValueEditorActiveMode.Enter, result);
+        }
+
+        [Fact]
+        public void F2_ElementTypeEditorReturnsNameTextForStringPropertyAndKeepsValueOnCancel()
+        {
+            var editor = new ElementTypeEditor();
+            var context = new PropertyContext(typeof(Holder), nameof(Holder.TypesText));
+            object result = WithDialog<zzz.ElementTypeForm>(
+                () => editor.EditValue(context, null, "Table"),
+                form =>
+                {
+                    Field<CheckBox>(form, "checkBoxText").Checked = true;
+                    Field<Button>(form, "buttonOK").PerformClick();
+                });
+            Assert.IsType<string>(result);
+            Assert.Equal(ElementType.Table | ElementType.Text, (ElementType)Enum.Parse(typeof(ElementType), (string)result));
+
+            object cancelled = WithDialog<zzz.ElementTypeForm>(
+                () => editor.EditValue(context, null, "Table"),
+                form =>
+                {
+                    Field<CheckBox>(form, "checkBoxText").Checked = true;
+                    form.Close();
+                });
+            Assert.Equal("Table", cancelled);
+        }
+
+        [Fact]
+        public void F2_DCUIHelperWithoutInteractiveUserAnswersWithoutDialogs()
+        {
+            // Mono reports every process as not user-interactive; DCUIHelper then never opens a
+            // dialog and gives its fixed answers (OK-like for Confirm, No-like for ConfirmDefaultNo).
+            Assert.False(Environment.UserInteractive);
+            Assert.Null(DCUIHelper.InputBox(null, "name?", "old"));
+            Assert.True(DCUIHelper.Confirm(null, "go on?"));
+            Assert.False(DCUIHelper.ConfirmDefaultNo(null, "delete?"));
+            Assert.Equal(DialogResult.None, DCUIHelper.ShowYesNoCancelMessageBox(null, "save?"));
+            System.Drawing.Color c = System.Drawing.Color.Red;
+            Assert.False(DCUIHelper.PickColor(null, ref c));
+            Assert.Equal(System.Drawing.Color.Red, c);
+        }
+    }
+}
