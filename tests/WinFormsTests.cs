@@ -31,8 +31,23 @@ namespace RenraNia.Writer.Tests
             public void OnComponentChanged() { }
         }
 
+        /// <summary>The property grid's editor service: shows the editor's form as a modal dialog.</summary>
+        private sealed class EditorService : IServiceProvider, System.Windows.Forms.Design.IWindowsFormsEditorService
+        {
+            public object GetService(Type serviceType) => serviceType == typeof(System.Windows.Forms.Design.IWindowsFormsEditorService) ? this : null;
+            public void CloseDropDown() { }
+            public void DropDownControl(Control control) { }
+            public DialogResult ShowDialog(Form dialog) => dialog.ShowDialog();
+        }
+
+        public class Column
+        {
+            public string Name { get; set; }
+        }
+
         private sealed class Holder
         {
+            public System.Collections.Generic.List<Column> Columns { get; set; }
             public ValueEditorActiveMode Mode { get; set; }
             public string TypesText { get; set; }
         }
@@ -75,7 +90,7 @@ namespace RenraNia.Writer.Tests
             object result;
             try { result = open(); }
             finally { timer.Dispose(); }
-            if (failure != null) throw failure;
+            if (failure != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
             return result;
         }
 
@@ -140,6 +155,27 @@ namespace RenraNia.Writer.Tests
             System.Drawing.Color c = System.Drawing.Color.Red;
             Assert.False(DCUIHelper.PickColor(null, ref c));
             Assert.Equal(System.Drawing.Color.Red, c);
+        }
+
+        [Fact]
+        public void F2_CollectionEditorAddsItemToCopyAndLeavesOriginalUntilOK()
+        {
+            var editor = new RenraNia.WinForms.Design.ObjectCollectionEditor();
+            var context = new PropertyContext(typeof(Holder), nameof(Holder.Columns));
+            var original = new System.Collections.Generic.List<Column> { new Column { Name = "a" } };
+            System.Drawing.Rectangle okBounds = System.Drawing.Rectangle.Empty;
+            object result = WithDialog<RenraNia.WinForms.Design.dlgCollectionEditor>(
+                () => editor.EditValue(context, new EditorService(), original),
+                form =>
+                {
+                    okBounds = Field<Button>(form, "buttonOK").Bounds;
+                    Field<Button>(form, "m_buttonNew").PerformClick();
+                    Field<Button>(form, "buttonOK").PerformClick();
+                });
+            Assert.False(okBounds.IsEmpty);                 // the layout came from the form's .resx
+            var edited = Assert.IsType<System.Collections.Generic.List<Column>>(result);
+            Assert.Equal(2, edited.Count);
+            Assert.Single(original);                        // the dialog edited a copy
         }
     }
 }

@@ -10,6 +10,11 @@ namespace RenraNia.WinForms.Design
 	[ComVisible(false)]
 	public partial class dlgCollectionEditor : Form
 	{
+		public dlgCollectionEditor()
+		{
+			InitializeComponent();
+		}
+
 		/// <summary>
 		/// 列表中对象的名称属性
 		/// </summary>
