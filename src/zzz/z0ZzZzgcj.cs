@@ -11,6 +11,12 @@ namespace zzz
 	[System.Runtime.InteropServices.ComVisible(false)]
 	public static class z0ZzZzgcj
 	{
+		/// <summary>
+		/// Storage style (a z0ZzZzfmj value) the bean field element is marked with: kept as an
+		/// attribute string, the style that needs no element text.
+		/// </summary>
+		public const int z0animj = (int)z0ZzZzfmj.String;
+
 		private static readonly Dictionary<int, SolidBrush> brushes = new Dictionary<int, SolidBrush>();
 
 		private static readonly Dictionary<int, Pen> pens = new Dictionary<int, Pen>();

@@ -108,7 +108,7 @@ namespace RenraNia.ComInterfaces
         [DispId(41)]
         void SetCommentRectangleWidth(float value);
         [DispId(42)]
-        string AnchorElementText { get; set; }
+        string AnchorElementText { get; }
         [DispId(43)]
         void Focus();
         [DispId(44)]

@@ -28,8 +28,6 @@ namespace RenraNia.ComInterfaces
         PageLabelText COM_GetItem(int index);
         [DispId(3)]
         string COM_GetPageLabel(int pageIndex , bool themSelf);
-        [DispId(4)]
-        int Compare(PageLabelText x, PageLabelText y);
         [DispId(5)]
         PageLabelTextList COM_Clone();
         [DispId(6)]

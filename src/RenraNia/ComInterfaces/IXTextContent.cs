@@ -72,28 +72,11 @@ namespace RenraNia.ComInterfaces
     [EditorBrowsable(EditorBrowsableState.Never)]
     public interface IXTextContent
     {
+        /// <summary>
+        /// The last element of the content (XTextContent implements it explicitly).
+        /// </summary>
         [DispId(1)]
-        bool SelectFirstLine();
-        [DispId(2)]
-        float SpecifyFixedLineHeight { get; set; }
-        [DispId(3)]
-        int DeleteRedundant(bool whiteSpace, bool tabSpace, bool paragraphFlag, bool chineseWhitespace, bool pageBreak, bool lineBreak);
-        [DispId(4)]
-        RenraNia.Drawing.VerticalAlignStyle ContentVertialAlign { get; }
-        [DispId(5)]
-        XTextElementList ParagraphsFlags { get; }
-        [DispId(6)]
-        bool z0tdk();
-        [DispId(7)]
-        DCGridLineInfo GridLine { get; set; }
-        [DispId(8)]
-        void AppendContentElements(XTextElementList elements);
-        [DispId(9)]
-        int ParagraphCount { get; }
-        [DispId(10)]
-        void AppendContentElement(XTextElement element);
-        [DispId(11)]
-        bool IsEmpty { get; set; }
+        XTextElement LastElement { get; }
     }
 }
 
