@@ -388,6 +388,97 @@ namespace RenraNia.Writer.Dom
         }
         
         /// <summary>
+        /// Options of a content change handed to z0mr and on to the ancestors: whether the element
+        /// changed is a char (the view is then not refreshed), whether the content-changed event
+        /// bubbles (and with which flag), whether FixElements is skipped, whether ancestors are
+        /// told, and whether the final z0ldk(this) step runs.
+        /// </summary>
+        internal class z0nck
+        {
+            private bool _IsCharElement = false;
+            private bool _StopAncestorWalk = false;
+            private bool _SkipFixElements = false;
+            private bool _NotifyAncestors = false;
+
+            /// <summary>
+            /// Whether the content-changed event is raised; a change always raises it.
+            /// </summary>
+            public bool z0kdk()
+            {
+                return true;
+            }
+
+            /// <summary>
+            /// Whether the final step of z0mr runs.
+            /// </summary>
+            public bool z0edk = true;
+
+            /// <summary>
+            /// Whether the element changed is a char.
+            /// </summary>
+            public bool z0ldk()
+            {
+                return this._IsCharElement;
+            }
+
+            /// <summary>
+            /// Sets whether the element changed is a char.
+            /// </summary>
+            public void z0ldk(bool value)
+            {
+                this._IsCharElement = value;
+            }
+
+            /// <summary>
+            /// Whether the ancestors told of the change stop walking further up.
+            /// </summary>
+            public bool z0jdk()
+            {
+                return this._StopAncestorWalk;
+            }
+
+            /// <summary>
+            /// Sets whether the ancestors told of the change stop walking further up.
+            /// </summary>
+            public void z0jdk(bool value)
+            {
+                this._StopAncestorWalk = value;
+            }
+
+            /// <summary>
+            /// Whether FixElements is skipped.
+            /// </summary>
+            public bool z0hdk()
+            {
+                return this._SkipFixElements;
+            }
+
+            /// <summary>
+            /// Sets whether FixElements is skipped.
+            /// </summary>
+            public void z0hdk(bool value)
+            {
+                this._SkipFixElements = value;
+            }
+
+            /// <summary>
+            /// Whether the ancestors are told of the change.
+            /// </summary>
+            public bool z0zfk()
+            {
+                return this._NotifyAncestors;
+            }
+
+            /// <summary>
+            /// Sets whether the ancestors are told of the change.
+            /// </summary>
+            public void z0zfk(bool value)
+            {
+                this._NotifyAncestors = value;
+            }
+        }
+
+        /// <summary>
         /// Order matters. The content version is updated, caches are dropped, FixElements runs
         /// unless z0hdk is set, and then ancestors are notified with the same args object.
         /// </summary>

@@ -612,7 +612,7 @@ namespace RenraNia.Writer.Dom
         [ComVisible(true)]
         [MemberExpressionable(MemberEffectLevel.ElementLayout)]
         [DCPublishAPI]
-        [Editor(typeof(zzz.z0ZzZzyxj), typeof(UITypeEditor))]
+        [Editor("zzz.GridLineInfoUIEditor", typeof(UITypeEditor))]
         [DefaultValue(null)]
         [Browsable(true)]
         [XmlElement()]

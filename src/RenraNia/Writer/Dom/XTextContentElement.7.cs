@@ -321,6 +321,19 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Object the class creates once (static constructor) and releases in DisposeThreadCache.
+        /// </summary>
+        private sealed class z0bck : IDisposable
+        {
+            /// <summary>
+            /// Releases the object; it holds nothing of its own.
+            /// </summary>
+            public void Dispose()
+            {
+            }
+        }
+
+        /// <summary>
         /// 释放线程内缓存的对象
         /// </summary>
         internal static void DisposeThreadCache()
