@@ -117,10 +117,10 @@ namespace RenraNia.Writer.Dom
             float height = Height;
             zzz.z0ZzZzkwj record = new zzz.z0ZzZzkwj(content[p0], endElement, ContentVertialAlign);
             record.z0zfk(keepPosition);
-            // When z0zy returns false, no cell, section or ancestor handling runs. Pages refresh
+            // When InnerLayout returns false, no cell, section or ancestor handling runs. Pages refresh
             // only if p2 is false and document.z0kak() is false, the caret updates only if p3 is
             // set, and the result is still true.
-            if (!z0zy(record))
+            if (!InnerLayout(record))
             {
                 if (!p2 && document != null)
                 {

@@ -25,7 +25,7 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         /// <param name="context">布局上下文信息对象</param>
         /// <returns>行的位置或大小是否发生了改变</returns>
-        internal virtual bool InnerLayout( ContentLayoutContext context )
+        internal virtual bool InnerLayout( zzz.z0ZzZzkwj context )
         {
             // ------------------------初始化
             context.LastLine = null;
@@ -381,7 +381,7 @@ namespace RenraNia.Writer.Dom
                         }
                     }
                 }
-                currentLine = this.CreateLine(context, preLine, reusableLines);
+                currentLine = this.z0zfk(context, preLine, reusableLines);
                 // A fresh line with no capacity is sized to the begin element's old line plus two.
                 if (currentLine.Capacity == 0 && beginElementLine != null)
                 {
@@ -390,7 +390,7 @@ namespace RenraNia.Writer.Dom
             }
             else
             {
-                currentLine = this.CreateLine(context, null, reusableLines);
+                currentLine = this.z0zfk(context, null, reusableLines);
             }
             if (this._ExcludeElements != null)
             {
@@ -816,7 +816,7 @@ namespace RenraNia.Writer.Dom
                             {
                                 SetLayoutMoved(currentLine, context.CreateNewLayout);
                             }
-                            currentLine = this.CreateLine(context, buildLines.LastLine, reusableLines);
+                            currentLine = this.z0zfk(context, buildLines.LastLine, reusableLines);
                             buildLines.Add(currentLine);
                         }
                         else
