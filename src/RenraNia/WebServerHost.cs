@@ -551,6 +551,20 @@ namespace RenraNia
         public virtual void SetResponseBufferOutput(bool bolBuffer)
         {
         }
+
+        private bool _EnableResponseStream = false;
+        /// <summary>
+        /// 是否以流方式输出响应：为true时关闭输出缓冲，内容随写随发
+        /// </summary>
+        public bool EnableResponseStream
+        {
+            get { return this._EnableResponseStream; }
+            set
+            {
+                this._EnableResponseStream = value;
+                SetResponseBufferOutput(!value);
+            }
+        }
         #endregion
         #region Environment functions
 

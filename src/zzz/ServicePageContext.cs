@@ -44,6 +44,8 @@ namespace zzz
         public RenraNia.Writer.Controls.WebWriterControlServicePageExecuter Writer { get { return this._executer; } }
         public RenraNia.Writer.Controls.WebWriterControlServicePageExecuter Workspace { get { return this._executer; } }
         public RenraNia.Writer.Controls.WebWriterControlServicePageExecuter GetWriterControl() { return this._executer; }
+        /// <summary>The document container the session keeps under that name, or null.</summary>
+        public RenraNia.Writer.Controls.Web.DocumentContainer GetDocumentContainer(string name) { return this._host.GetSessionValue(RenraNia.Writer.Controls.Web.DocumentContainer.SessionKey(name)) as RenraNia.Writer.Controls.Web.DocumentContainer; }
 
         /// <summary>
         /// 计时器

@@ -313,7 +313,7 @@ namespace RenraNia.Writer.Controls
             return File.Exists(Path.Combine(dir, CacheFileName));
         }
 
-        private static void ClearCache()
+        internal static void ClearCache()
         {
             lock (_FileCache)
             {

@@ -393,7 +393,7 @@ namespace RenraNia.Writer.Controls.Web
                     // that is not a PaperKind member in exactly that casing, which aborts the
                     // whole settings build.
                     PaperKind kind = (PaperKind) Enum.Parse(typeof(PaperKind), settings.PaperSizeName);
-                    Size size = PageHelper.GetSize(kind);
+                    Size size = zzz.PaperSizeHelper.GetPaperSize(kind);
                     // When the size lookup gives Size.Empty, the paper height and width keep their
                     // defaults.
                     if (size != Size.Empty)
@@ -1043,7 +1043,7 @@ namespace RenraNia.Writer.Controls.Web
 
         internal static void ClearCachedData()
         {
-            WebCacheManager.ClearCachedFiles();
+            DorriTra5FileDownloadForASPNET.ClearCache();
         }
 
         /// <summary>
@@ -1531,7 +1531,7 @@ namespace RenraNia.Writer.Controls.Web
         {
             // The error is logged first, even when the exception is null; a null exception then
             // returns only the error start text.
-            ErrorLogger.Default.WriteError(this.GetCommandTypeName() + ResponseTexts.ErrorLogSeparator + Convert.ToString(exception));
+            WebServerLogger.GetInstance().WriteError(this.GetCommandTypeName() + ResponseTexts.ErrorLogSeparator + Convert.ToString(exception));
             string str = ResponseTexts.ErrorStart;
             if (exception == null)
             {
