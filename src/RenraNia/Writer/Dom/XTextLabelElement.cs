@@ -1,8 +1,10 @@
+using RenraNia.Writer.Data;
 using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using RenraNia.Common;
+using RenraNia.Writer.Data;
 
 namespace RenraNia.Writer.Dom
 {
