@@ -110,12 +110,14 @@ namespace RenraNia.Writer
         }
         internal bool z0ndk() { return this._AutoFocusWhenOpenDocument; }
 
-        private string _LicenseServicePageUrl;
+        /// <summary>
+        /// Backed by the static GlobalLicenseServicePageUrl: one licence service page for the process.
+        /// </summary>
         [DefaultValue(null)]
         public string LicenseServicePageUrl
         {
-            get { return this._LicenseServicePageUrl; }
-            set { this._LicenseServicePageUrl = value; }
+            get { return GlobalLicenseServicePageUrl; }
+            set { GlobalLicenseServicePageUrl = value; }
         }
 
         private bool _LockScrollPositionWhenStrictFormViewMode = false;
@@ -1215,5 +1217,10 @@ namespace RenraNia.Writer
         /// Option text given for every document of the process.
         /// </summary>
         public static string GlobalOptionText = null;
+
+        /// <summary>
+        /// Licence service page address for every document of the process, set by the host.
+        /// </summary>
+        public static string GlobalLicenseServicePageUrl = null;
     }
 }

@@ -14,10 +14,4 @@ namespace RenraNia.Writer
     /// </summary>
     [ComVisible(false)]
     public delegate void WriterReadFileContentEventHandler(object sender, WriterReadFileContentEventArgs args);
-
-    /// <summary>
-    /// 刷新文档页面之前的事件的委托
-    /// </summary>
-    [ComVisible(false)]
-    public delegate void WriterBeforeRefreshPagesEventHandler(object sender, EventArgs args);
 }

@@ -199,7 +199,7 @@ namespace RenraNia.Writer.Controls
         /// <param name="url">地址</param>
         public void SetLicenseServicePageUrl( string url )
         {
-            DocumentBehaviorOptions.LicenseServicePageUrl = url;
+            DocumentBehaviorOptions.GlobalLicenseServicePageUrl = url;
         }
 
         /// <summary>

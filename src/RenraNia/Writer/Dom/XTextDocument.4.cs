@@ -398,7 +398,7 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        public event EventHandler EventBeforeRefreshPages;
+        public WriterBeforeRefreshPagesEventHandler EventBeforeRefreshPages;
 
         #endregion
 
