@@ -47,6 +47,11 @@ namespace RenraNia.Writer.Controls
         private static string _EmptyPageImageString;
 
         /// <summary>
+        /// 是否开启缓冲功能以提高性能，默认是true
+        /// </summary>
+        public static bool EnabledCacheDataForPerformance = true;
+
+        /// <summary>
         /// 宿主页面对象
         /// </summary>
         /// <remarks>

@@ -447,6 +447,18 @@ namespace RenraNia.Writer.Controls
             }
         }
 
+        /// <summary>
+        /// 按字符集名称（如响应的字符集）设置编码系统；空名称不改变设置
+        /// </summary>
+        /// <param name="charset">字符集名称</param>
+        internal void SetCharset( string charset )
+        {
+            if( charset != null && charset.Length > 0 )
+            {
+                this.ContentEncoding = System.Text.Encoding.GetEncoding( charset );
+            }
+        }
+
         #endregion
 
         /// <summary>
@@ -724,7 +736,7 @@ namespace RenraNia.Writer.Controls
                     return false;
                 }
                 {
-                    byte[] data = RenraNia.Common.Hex.FromHexString( strHexs );
+                    byte[] data = zzz.DraftFileManager.HexStringToBytes( strHexs );
                     // A decoded result that is null or has zero length is treated as no data and
                     // returns false.
                     if( data != null && data.Length > 0 )
@@ -770,7 +782,7 @@ namespace RenraNia.Writer.Controls
             // Hex encoding uses two characters per byte, so 1000 bytes of option data become a
             // 2000-character string. If the string is kept in a cookie, browsers commonly cap a
             // cookie near 4096 bytes, which leaves room for roughly 2000 bytes of option data.
-            return RenraNia.Common.Hex.ToHexString( dataBuff );
+            return zzz.DraftFileManager.BytesToHexString( dataBuff );
         }
         #endregion
 
@@ -822,13 +834,13 @@ namespace RenraNia.Writer.Controls
                 // SystemColors.AppWorkspace is passed to DCConvert as the fallback in both
                 // directions. Both properties write _workspaceBackColor, so when XML input carries
                 // both, the one read later decides the color.
-                return RenraNia.Writer.Dom.Utils.DCConvert.ToString(
+                return RenraNia.Common.GeneralValueUtil.ToXmlString(
                     this.GetWorkspaceBackColor(),
                     System.Drawing.SystemColors.AppWorkspace );
             }
             set
             {
-                this.WorkspaceBackColor = RenraNia.Writer.Dom.Utils.DCConvert.ToColor( value , System.Drawing.SystemColors.AppWorkspace );
+                this.WorkspaceBackColor = RenraNia.Common.GeneralValueUtil.Parse( value , System.Drawing.SystemColors.AppWorkspace );
             }
         }
 

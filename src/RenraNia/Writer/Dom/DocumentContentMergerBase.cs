@@ -64,6 +64,22 @@ namespace RenraNia.Writer.Dom
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static string DebugDumpDirectory;
 
+        /// <summary>
+        /// 合并文档的默认选项
+        /// </summary>
+        public static readonly MergeOptions DefaultOptions = new MergeOptions();
+
+        /// <summary>
+        /// 合并文档的选项
+        /// </summary>
+        public class MergeOptions
+        {
+            /// <summary>
+            /// 是否允许小片段
+            /// </summary>
+            public bool AllowSmallPieces { get; set; }
+        }
+
         internal abstract bool IsSameObjectElement(XTextObjectElement element1, XTextObjectElement element2, DocumentContentMergerBase.ElementComparer comparer);
 
         protected abstract byte[] GetElementData(XTextElement element);
