@@ -741,20 +741,20 @@ namespace RenraNia.Writer.Controls
                     // returns false.
                     if( data != null && data.Length > 0 )
                     {
-                        RenraNia.Writer.ByteArrayWriterReader writerX = null;
+                        zzz.z0ZzZzmij writerX = null;
                         bool result = false;
-                        writerX = new RenraNia.Writer.ByteArrayWriterReader( data , (System.Text.Encoding) null );
-                        // Verify runs before any value is read. LoadListData writes into this
-                        // object only when Verify passes. On failure the method returns false with
+                        writerX = new zzz.z0ZzZzmij( data , (System.Text.Encoding) null );
+                        // The block header is checked before any value is read. z0ZzZzhek writes
+                        // into this object only when the check passes. On failure the method returns false with
                         // every field unchanged, so a caller can keep its current settings
                         // whenever false comes back.
-                        result = writerX.Verify();
+                        result = writerX.z0hdk() && writerX.z0ydk();
                         if( result )
                         {
                             // Values are loaded into this same instance rather than into a new
                             // object, so references the caller already holds see the loaded
                             // settings.
-                            RenraNia.Writer.Dom.Utils.CookieDataUtils.LoadListData( writerX , this );
+                            zzz.z0ZzZzhek.z0zfk( writerX , this );
                             return true;
                         }
                         return false;
@@ -774,11 +774,11 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable( EditorBrowsableState.Never )]
         public string GetCookieString( )
         {
-            // The byte layout comes from CookieDataUtils.FormatWebWriterControlOptions, and it is
-            // the same data LoadHexString passes to Verify and LoadListData. A change to either
+            // The byte layout comes from z0ZzZzhek's options writer, and it is the same data
+            // LoadHexString checks and passes to z0ZzZzhek's options reader. A change to either
             // side must be mirrored on the other, or strings produced here will no longer load
             // back.
-            byte[] dataBuff = RenraNia.Writer.Dom.Utils.CookieDataUtils.FormatWebWriterControlOptions( this );
+            byte[] dataBuff = zzz.z0ZzZzhek.z0zfk( this );
             // Hex encoding uses two characters per byte, so 1000 bytes of option data become a
             // 2000-character string. If the string is kept in a cookie, browsers commonly cap a
             // cookie near 4096 bytes, which leaves room for roughly 2000 bytes of option data.
