@@ -84,6 +84,13 @@ namespace RenraNia.Common
         }
 
         /// <summary>
+        /// The item array and the item count, under the names the subclasses use.
+        /// </summary>
+        protected T[] ar { get { return _items; } }
+
+        protected int at { get { return _size; } set { _size = value; _version++; } }
+
+        /// <summary>
         /// Room for items before the array grows.
         /// </summary>
         public int Capacity

@@ -232,6 +232,7 @@ namespace RenraNia.Writer
             }
             return this.behaviorOptions;
         }
+        internal DocumentBehaviorOptions z0gdk() { return this.GetBehaviorOptions(); }
 
         private bool FindProperty(string name, ref PropertyInfo property, ref object instance)
         {
