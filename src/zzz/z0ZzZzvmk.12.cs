@@ -18,7 +18,7 @@ namespace zzz
        /// </summary>
        /// <param name="owner">所属文档对象对象</param>
        /// <param name="collection">元素集合对象</param>
-       internal static RenraNia.Writer.Dom.XTextElementList ReadXTextElementList(
+       internal static RenraNia.Writer.Dom.XTextElementList z0qdk(
            z0ZzZzxmk owner, 
            RenraNia.Writer.Dom.XTextElementList collection )
        {
@@ -280,7 +280,7 @@ namespace zzz
        /// <param name="owner">所属序列化字符串工具对象</param>
        /// <param name="source">列表源对象</param>
        /// <returns></returns>
-       internal static RenraNia.Writer.Data.ListSourceInfo ReadListSourceInfo(
+       internal static RenraNia.Writer.Data.ListSourceInfo z0qdk(
            z0ZzZzxmk owner, 
            RenraNia.Writer.Data.ListSourceInfo source )
        {
@@ -346,7 +346,7 @@ namespace zzz
        /// </summary>
        /// <param name="owner">所属文档驱动对象</param>
        /// <param name="split">网格分割信息对象</param>
-       internal static void WriteGridYSplitInfo(
+       internal static void z0qdk(
            z0ZzZzzmk owner,
            RenraNia.TemperatureChart.GridYSplitInfo split)
        {

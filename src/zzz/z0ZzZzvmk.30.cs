@@ -15,7 +15,7 @@ namespace zzz
         /// element goes to reader.z0zfk along with the list. The reader must start on the list's
         /// start tag, and it ends just past the end tag.
         /// </summary>
-        internal static DocumentDataList ReadDocumentDataList(z0ZzZzxmk reader, DocumentDataList list)
+        internal static DocumentDataList z0qdk(z0ZzZzxmk reader, DocumentDataList list)
         {
             XmlReader xmlReader = reader.z0jdk();
             xmlReader.ReadStartElement();
@@ -52,7 +52,7 @@ namespace zzz
         /// Writes one z0hsk element per item, and an empty list writes nothing. There is no null
         /// check here, so callers must pass a list, and the caller writes the enclosing element.
         /// </summary>
-        internal static void WritePropertyExpressionInfoList(z0ZzZzzmk writer, PropertyExpressionInfoList list)
+        internal static void z0qdk(z0ZzZzzmk writer, PropertyExpressionInfoList list)
         {
             if (list.Count > 0)
             {
@@ -71,7 +71,7 @@ namespace zzz
         /// property unchanged. If a value throws while parsing, the attributes before it are
         /// already set on point.
         /// </summary>
-        internal static ValuePoint ReadValuePoint(z0ZzZzxmk reader, ValuePoint point)
+        internal static ValuePoint z0qdk(z0ZzZzxmk reader, ValuePoint point)
         {
             XmlReader xmlReader = reader.z0jdk();
             while (xmlReader.MoveToNextAttribute())
@@ -259,7 +259,7 @@ namespace zzz
         /// when an attribute is absent. The flags at 246, 251 and 305 are written only when false,
         /// so their absence means true. The flag at 295 is written only when true.
         /// </summary>
-        internal static void WriteSignImageElement(z0ZzZzzmk writer, XTextSignImageElement element)
+        internal static void z0qdk(z0ZzZzzmk writer, XTextSignImageElement element)
         {
             // The casts to XTextElement and XTextObjectElement select base-class members. The same
             // names called on element return other things: element.z0gdk() is an int compared with
@@ -378,11 +378,11 @@ namespace zzz
             }
             PropertyExpressionInfoList expressions = ((XTextObjectElement)element).z0edk();
             // Null and empty expression lists produce no wrapper element. This check is also what
-            // keeps null away from WritePropertyExpressionInfoList.
+            // keeps null away from the list writer.
             if (expressions != null && expressions.Count > 0)
             {
                 writer.z0kdk(z0mnj);
-                WritePropertyExpressionInfoList(writer, expressions);
+                z0qdk(writer, expressions);
                 writer.z0gdk();
             }
             VBScriptItemList scriptItems = element.ScriptItems;

@@ -11,7 +11,7 @@ namespace zzz {
         /// </summary>
         /// <param name="src">对象</param>
         /// <returns>转换后的字符串</returns>
-        internal static string ConvertToString(global::RenraNia.TemperatureChart.UpAndDownTextType src)
+        internal static string z0qdk(global::RenraNia.TemperatureChart.UpAndDownTextType src)
         {
             // The range check keeps the cast value a valid index into the three-entry table;
             // negative or undefined enum values would otherwise throw IndexOutOfRangeException.
@@ -32,7 +32,7 @@ namespace zzz {
         /// </summary>
         /// <param name="src">对象</param>
         /// <returns>转换后的字符串</returns>
-        internal static string ConvertToString(global::RenraNia.TemperatureChart.DocumentLinkVisualStyle src)
+        internal static string z0qdk(global::RenraNia.TemperatureChart.DocumentLinkVisualStyle src)
         {
             // The same 0 to 2 bound protects the index into z0oqj.
             if ((int)src >= 0 && (int)src < 3)
