@@ -128,8 +128,9 @@ string elementName
 )
 {
 EnsureStartElement(); 
-// XML Schema boolean text, which the readers parse with XmlConvert.ToBoolean.
-writer.WriteElementString( elementName ,XmlConvert.ToString( value ) );}
+// XML Schema boolean text in an attribute, where the readers look for it and parse it with
+// XmlConvert.ToBoolean.
+writer.WriteAttributeString( elementName ,XmlConvert.ToString( value ) );}
 public virtual void z0kdk (
 string elementName
 ,int value

@@ -1,0 +1,270 @@
+using RenraNia.Drawing;
+using RenraNia.Writer;
+using RenraNia.Writer.Dom;
+
+namespace zzz
+{
+    public static partial class z0ZzZzvmk
+    {
+        /// <summary>
+        /// Writes a data binding as attributes, under the names its reader looks for. Flags are
+        /// written only when they differ from their defaults (Enabled true, the others false),
+        /// the process state only when it is not Always.
+        /// </summary>
+        internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Writer.Data.XDataBinding binding)
+        {
+            writer.z0ldk(z0ztj, binding.DataSource);
+            writer.z0ldk(z0vhj_caldavel20250110151206, binding.BindingPath);
+            if (binding.AutoUpdate)
+            {
+                writer.z0kdk(z0sfj, binding.AutoUpdate);
+            }
+            writer.z0ldk(z0idk, binding.BindingPathForText);
+            if (!binding.Enabled)
+            {
+                writer.z0kdk(z0unj, binding.Enabled);
+            }
+            writer.z0ldk(z0aak, binding.FormatString);
+            if (binding.ProcessState != DCProcessStates.Always)
+            {
+                writer.z0ldk(z0zok, z0qdk(binding.ProcessState));
+            }
+            if (binding.Readonly)
+            {
+                writer.z0kdk(z0kwj, binding.Readonly);
+            }
+            writer.z0ldk(z0pzk, binding.WriteTextBindingPath);
+        }
+
+        /// <summary>
+        /// Writes a table cell: its values as attributes, then its nested parts, each under the
+        /// name the cell reader looks for. Values equal to their defaults are left out, as in the
+        /// row writer.
+        /// </summary>
+        internal static void z0qdk(z0ZzZzzmk writer, XTextTableCellElement cell)
+        {
+            if (((XTextElement)cell).z0kdk() != 0)
+            {
+                writer.z0ldk(z0ptk, ((XTextElement)cell).z0kdk());
+            }
+            if (cell.StyleIndex != -1)
+            {
+                writer.z0ldk(z0agj, cell.StyleIndex);
+            }
+            if (cell.ColSpan != 1)
+            {
+                writer.z0ldk(z0rwk, cell.ColSpan);
+            }
+            if (((XTextContainerElement)cell).z0tdk() != 2)
+            {
+                writer.z0ldk(z0rzk, z0qdk((ContentReadonlyState)((XTextContainerElement)cell).z0tdk()));
+            }
+            if (cell.StressBorder)
+            {
+                writer.z0kdk(z0esk, cell.StressBorder);
+            }
+            if (cell.RowSpan != 1)
+            {
+                writer.z0ldk(z0jwj, cell.RowSpan);
+            }
+            writer.z0ldk(z0cgj, ((XTextElement)cell).z0mdk());
+            writer.z0ldk(z0vbk, cell.Expression);
+            writer.z0ldk(z0kyj, cell.ValueExpression);
+            if (cell.AutoFixFontSize)
+            {
+                writer.z0kdk(z0tek, cell.AutoFixFontSize);
+            }
+            if (cell.AutoFixFontSizeMode != ContentAutoFixFontSizeMode.None)
+            {
+                writer.z0ldk(z0uyj, z0qdk(cell.AutoFixFontSizeMode));
+            }
+            if (cell.SlantSplitLineStyle != RectangleSlantSplitStyle.None)
+            {
+                writer.z0ldk(z0qaj, z0qdk(cell.SlantSplitLineStyle));
+            }
+            if (cell.AcceptChildElementTypes2 != ElementType.All)
+            {
+                writer.z0ldk(z0oik, z0ZzZzgpj<ElementType>.z0ldk(cell.AcceptChildElementTypes2));
+            }
+            if (cell.AutoFixTextMode != default)
+            {
+                writer.z0ldk(z0dxk, z0qdk(cell.AutoFixTextMode));
+            }
+            if (cell.AutoHideMode != default)
+            {
+                writer.z0ldk(z0xvk, z0qdk(cell.AutoHideMode));
+            }
+            if (cell.BorderPrintedWhenJumpPrint)
+            {
+                writer.z0kdk(z0kmj, cell.BorderPrintedWhenJumpPrint);
+            }
+            if (cell.BringoutToSave)
+            {
+                writer.z0kdk(z0ayk, cell.BringoutToSave);
+            }
+            if (cell.CanBeReferenced)
+            {
+                writer.z0kdk(z0txk, cell.CanBeReferenced);
+            }
+            if (cell.CloneType != TableRowCloneType.Default)
+            {
+                writer.z0ldk(z0hyk, z0qdk(cell.CloneType));
+            }
+            writer.z0ldk(z0gfj, cell.ContentReadonlyExpression);
+            writer.z0ldk(z0dtk, cell.DataName);
+            writer.z0ldk(z0zpj, cell.DefaultValueForValueBinding);
+            if (!cell.Deleteable)
+            {
+                writer.z0kdk(z0yuj, cell.Deleteable);
+            }
+            if (cell.DesignColIndex != -1)
+            {
+                writer.z0ldk(z0iyk, cell.DesignColIndex);
+            }
+            if (cell.DesignRowIndex != -1)
+            {
+                writer.z0ldk(z0qek, cell.DesignRowIndex);
+            }
+            writer.z0ldk(z0uck, cell.ElementIDForEditableDependent);
+            writer.z0ldk(z0cik, cell.EmitDataFieldName);
+            if (cell.EnablePermission != DCBooleanValue.Inherit)
+            {
+                writer.z0ldk(z0itj, z0qdk(cell.EnablePermission));
+            }
+            if (cell.EnableValueValidate)
+            {
+                writer.z0kdk(z0rnj, cell.EnableValueValidate);
+            }
+            if (cell.EnabledTransprentEncrypt)
+            {
+                writer.z0kdk(z0jfj, cell.EnabledTransprentEncrypt);
+            }
+            writer.z0ldk(z0gbk, cell.z0cdk());
+            writer.z0ldk(z0qmk, ((XTextContainerElement)cell).z0idk());
+            if (cell.HiddenPrintWhenEmpty)
+            {
+                writer.z0kdk(z0lwj, cell.HiddenPrintWhenEmpty);
+            }
+            writer.z0ldk(z0xfj, cell.JavaScriptForClick);
+            writer.z0ldk(z0tzk, cell.JavaScriptForDoubleClick);
+            writer.z0ldk(z0fkj, cell.LimitedInputChars);
+            if (cell.MaxInputLength != 0)
+            {
+                writer.z0ldk(z0czk, cell.MaxInputLength);
+            }
+            if (cell.MirrorViewForCrossPage)
+            {
+                writer.z0kdk(z0nik, cell.MirrorViewForCrossPage);
+            }
+            if (cell.MoveFocusHotKey != MoveFocusHotKeys.Default)
+            {
+                writer.z0ldk(z0hej, z0ZzZzgpj<MoveFocusHotKeys>.z0ldk(cell.MoveFocusHotKey));
+            }
+            if (((XTextContainerElement)cell).z0edk() != 0)
+            {
+                writer.z0ldk(z0wrj, ((XTextContainerElement)cell).z0edk());
+            }
+            if (cell.PrintVisibility != default)
+            {
+                writer.z0ldk(z0gbj_caldavel20250110151206, z0qdk(cell.PrintVisibility));
+            }
+            writer.z0ldk(z0rbj, cell.PrintVisibilityExpression);
+            writer.z0ldk(z0ksj, cell.ReferencedDataName);
+            if (((XTextContentElement)cell).z0kdk() != 0f)
+            {
+                writer.z0ldk(z0syk, ((XTextContentElement)cell).z0kdk());
+            }
+            if (!cell.TabStop)
+            {
+                writer.z0kdk(z0bmj, cell.TabStop);
+            }
+            writer.z0ldk(z0xoj, cell.ToolTip);
+            if (cell.TransparentEncryptMode != default)
+            {
+                writer.z0ldk(z0yqk, z0qdk(cell.TransparentEncryptMode));
+            }
+            if (cell.UserFlags != 0)
+            {
+                writer.z0ldk(z0dvk, cell.UserFlags);
+            }
+            writer.z0ldk(z0unk, cell.VisibleExpression);
+            // Nested parts after all single values, each skipped when null or empty.
+            XAttributeList attributes = cell.Attributes;
+            if (attributes != null && attributes.z0isk() > 0)
+            {
+                writer.z0kdk(z0uuk);
+                z0qdk(writer, attributes);
+                writer.z0gdk();
+            }
+            if (XTextElementList.z0gdk(cell.Elements))
+            {
+                writer.z0kdk(z0ysk);
+                z0qdk(writer, cell.Elements);
+                writer.z0gdk();
+            }
+            if (cell.GridLine != null)
+            {
+                writer.z0ldk(z0yaj);
+                z0qdk(writer, cell.GridLine);
+                writer.z0hdk();
+            }
+            PropertyExpressionInfoList propertyExpressions = cell.PropertyExpressions;
+            if (propertyExpressions != null && propertyExpressions.Count > 0)
+            {
+                writer.z0kdk(z0mnj);
+                z0qdk(writer, propertyExpressions);
+                writer.z0gdk();
+            }
+            if (cell.z0ksk() != null)
+            {
+                writer.z0ldk(z0pgj);
+                z0qdk(writer, cell.z0ksk());
+                writer.z0hdk();
+            }
+            if (cell.CopySource != null)
+            {
+                writer.z0ldk(z0ptj);
+                z0qdk(writer, cell.CopySource);
+                writer.z0hdk();
+            }
+            if (cell.DataFeedback != null)
+            {
+                writer.z0ldk(z0vwj);
+                z0qdk(writer, cell.DataFeedback);
+                writer.z0hdk();
+            }
+            if (cell.EmitDataSource != null)
+            {
+                writer.z0ldk(z0ppk);
+                z0qdk(writer, cell.EmitDataSource);
+                writer.z0hdk();
+            }
+            var expressions = cell.Expressions;
+            if (expressions != null && expressions.Count > 0)
+            {
+                writer.z0kdk(z0dvj);
+                z0qdk(writer, expressions);
+                writer.z0gdk();
+            }
+            var scriptItems = cell.ScriptItems;
+            if (scriptItems != null && scriptItems.Count > 0)
+            {
+                writer.z0kdk(z0nej_caldavel20250110151206);
+                z0qdk(writer, scriptItems);
+                writer.z0gdk();
+            }
+            if (cell.ValidateStyle != null)
+            {
+                writer.z0ldk(z0xyk);
+                z0qdk(writer, cell.ValidateStyle);
+                writer.z0hdk();
+            }
+            if (cell.ValueBinding != null)
+            {
+                writer.z0ldk(z0luj);
+                z0qdk(writer, cell.ValueBinding);
+                writer.z0hdk();
+            }
+        }
+    }
+}
