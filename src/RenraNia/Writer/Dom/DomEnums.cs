@@ -547,7 +547,7 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         XTextDocument Document { get; set; }
 
-        void AddLastContentProtectdInfoOnce(zzz.z0ZzZzqqj list);
+        void AddLastContentProtectdInfoOnce(zzz.ContentProtectedInfoList list);
 
         /// <summary>
         /// 插入文本
@@ -584,7 +584,7 @@ namespace RenraNia.Writer.Dom
         /// <returns>能否修改</returns>
         bool CanModify(XTextElement element, DomAccessFlags flags);
 
-        zzz.z0ZzZzsqj GetLastContentProtectedInfoOnce();
+        zzz.ContentProtectedInfoList GetLastContentProtectedInfoOnce();
 
         /// <summary>
         /// CanInsert checks a position inside a container. This form goes by element Type; the

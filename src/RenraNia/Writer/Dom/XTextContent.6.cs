@@ -564,10 +564,10 @@ namespace RenraNia.Writer.Dom
             }
             XTextContentElement content = removeElement.ContentElement;
             XTextDocument document = OwnerDocument;
-            // A protected element records protection info for the current page and returns -1.
+            // A protected element records the document's protection info and returns -1.
             if (document.DocumentControler.CanDelete(removeElement) == false)
             {
-                document.DocumentControler.AddLastContentProtectdInfoOnce(document.GetCurrentPage());
+                document.DocumentControler.AddLastContentProtectdInfoOnce(document.z0idk());
                 return -1;
             }
             // The last element of the content's private list is never removed by this method.
