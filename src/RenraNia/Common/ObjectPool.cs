@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace RenraNia.Common
 {
     /// <summary>
-    /// A pool of reusable objects: Get hands out a pooled object or a new one (OnCreate), Put
+    /// A pool of reusable objects: Get hands out a pooled object or a new one (OnCreate), Set
     /// empties an object (OnClear) and keeps it for the next Get.
     /// </summary>
     /// <typeparam name="T">type of the pooled objects</typeparam>
@@ -44,7 +44,7 @@ namespace RenraNia.Common
         /// <summary>
         /// Empties an object and keeps it for the next Get.
         /// </summary>
-        public void Put(T obj)
+        public void Set(T obj)
         {
             if (obj == null)
             {

@@ -31,10 +31,10 @@ namespace RenraNia.Writer.Dom
 				this.z0rsk.z0kak();
 				this.z0rsk = null;
 			}
-			if (this.da != null)
+			if (this.m_rawElements != null)
 			{
-				this.da.z0kak();
-				this.da = null;
+				this.m_rawElements.z0kak();
+				this.m_rawElements = null;
 			}
 			if (this.cz != null)
 			{
@@ -91,8 +91,8 @@ namespace RenraNia.Writer.Dom
 		internal virtual void PrivateInitColumn()
 		{
 			// z0vak must hold at least one element here.
-			this.da = new XTextElementList(1);
-			this.da.z0lsk(this.z0vak[0]);
+			this.m_rawElements = new XTextElementList(1);
+			this.m_rawElements.z0lsk(this.z0vak[0]);
 		}
 
 		/// <summary>
@@ -425,7 +425,7 @@ namespace RenraNia.Writer.Dom
 				// the last flag map to null.
 				while (i >= 0)
 				{
-					XTextElement ele = this.da[i];
+					XTextElement ele = this.m_rawElements[i];
 					if (ele is XTextParagraphFlagElement)
 					{
 						prevFlag = (XTextParagraphFlagElement)ele;

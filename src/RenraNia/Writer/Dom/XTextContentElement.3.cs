@@ -319,7 +319,7 @@ namespace RenraNia.Writer.Dom
         internal override void z0kt(XTextElementList p0)
         {
             ((XTextElement)this).z0idk();
-            da = null;
+            m_rawElements = null;
             cz = null;
             this.z0nsk = null;
             this.z0jak = null;
@@ -511,10 +511,10 @@ namespace RenraNia.Writer.Dom
             }
             this.z0jak = null;
             this.z0psk = null;
-            bool hasContent = this.da != null;
+            bool hasContent = this.m_rawElements != null;
             if (hasContent)
             {
-                this.da.z0qdk();
+                this.m_rawElements.z0qdk();
             }
             if (!p0.z0hdk())
             {
@@ -648,10 +648,10 @@ namespace RenraNia.Writer.Dom
                 if (this.z0rsk == null)
                 {
                     this.z0rsk = new XTextElementList();
-                    bool hasElements = (this.da != null) && (this.da.z0isk() > 0);
+                    bool hasElements = (this.m_rawElements != null) && (this.m_rawElements.z0isk() > 0);
                     if (hasElements)
                     {
-                        using (DCList<XTextElement>.z0rkj enumerator = this.da.z0vsk())
+                        using (DCList<XTextElement>.z0rkj enumerator = this.m_rawElements.z0vsk())
                         {
                             XTextElement current;
                             while (enumerator.MoveNext())

@@ -293,7 +293,7 @@ namespace RenraNia.Writer.Dom
                         {
                             beginElement.OwnerLine = null;
                             lineList.Clear();
-                            this._ShadowElements = null;
+                            this.z0fsk = null;
                         }
                     }
                 }
@@ -323,7 +323,7 @@ namespace RenraNia.Writer.Dom
             // the list, and Reset clears state left from earlier use.
             if (this.lineListHalper == null)
             {
-                this.lineListHalper = new LineListBuffer();
+                this.lineListHalper = new TextLineListCreation();
             }
             // 行列表
             XTextLineList buildLines = this.lineListHalper.Get();
@@ -1069,17 +1069,17 @@ namespace RenraNia.Writer.Dom
             // Shadow elements whose line was replaced are dropped, and an empty list becomes null.
             if (this.HasShadowElements())
             {
-                for (int iCount = this._ShadowElements.Count - 1; iCount >= 0; iCount--)
+                for (int iCount = this.z0fsk.Count - 1; iCount >= 0; iCount--)
                 {
-                    XTextShadowElement shadow = this._ShadowElements[iCount];
+                    XTextShadowElement shadow = this.z0fsk[iCount];
                     if (lineList.Contains(shadow.OwnerLine) == false)
                     {
-                        this._ShadowElements.RemoveAt(iCount);
+                        this.z0fsk.RemoveAt(iCount);
                     }
                 }
-                if (this._ShadowElements.Count == 0)
+                if (this.z0fsk.Count == 0)
                 {
-                    this._ShadowElements = null;
+                    this.z0fsk = null;
                 }
             }
             PageContentPartyStyle contentPartyStyle = this.ContentPartyStyle;

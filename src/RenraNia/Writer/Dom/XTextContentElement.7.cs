@@ -38,7 +38,7 @@ namespace RenraNia.Writer.Dom
         public virtual void Clear()
         {
             this.z0msk = null;
-            this.da = null;
+            this.m_rawElements = null;
             this.cz = null;
             Elements.Clear();
             // The paragraph flag is only re-added when a document exists. Without one, the
@@ -371,11 +371,11 @@ namespace RenraNia.Writer.Dom
             {
                 this.cz.Clear();
             }
-            // Elements held in da lose their line reference, so no element keeps pointing at a
+            // Elements held in m_rawElements lose their line reference, so no element keeps pointing at a
             // discarded line.
-            if (this.da != null)
+            if (this.m_rawElements != null)
             {
-                foreach (XTextElement e in this.da.InnerList)
+                foreach (XTextElement e in this.m_rawElements.InnerList)
                 {
                     e.SetLine(null);
                 }

@@ -349,7 +349,7 @@ namespace RenraNia.Writer.Dom
             // The fields below are reset so the clone shares no cached state with the source.
             XTextContentElement item = ( XTextContentElement )base.Clone( Deeply );
             item.z0isk = null; // 段落标记表必须要重新建立
-            item.da = null;
+            item.m_rawElements = null;
             item.cz = null;
             item.z0fsk = null;
             item.z0gsk = false;
@@ -377,7 +377,7 @@ namespace RenraNia.Writer.Dom
         private XTextLine z0zfk( zzz.z0ZzZzkwj context, XTextLine lastLine, List<XTextLine> cachedLines )
         {
             // Returns null when there is nothing to lay out.
-            if( this.da == null || this.da.z0isk() == 0 )
+            if( this.m_rawElements == null || this.m_rawElements.z0isk() == 0 )
             {
                 return null;
             }
@@ -410,7 +410,7 @@ namespace RenraNia.Writer.Dom
             {
                 line = new XTextLine( this, ( lastLine == null ) ? 0 : ( ( DCList<XTextElement> )lastLine ).z0isk() );
             }
-            XTextElement element = this.da[ 0 ];
+            XTextElement element = this.m_rawElements[ 0 ];
             int position = 0;
             if( lastLine != null )
             {
@@ -420,7 +420,7 @@ namespace RenraNia.Writer.Dom
                     // context.z0ddk is a search hint. It is moved to one before the found index,
                     // never below 0, so the next search starts near here. Example: found at 7
                     // gives hint 6 and position 8.
-                    position = this.da.z0qsk( element, context.z0ddk );
+                    position = this.m_rawElements.z0qsk( element, context.z0ddk );
                     if( position >= 0 )
                     {
                         context.z0ddk = position - 1;
@@ -429,7 +429,7 @@ namespace RenraNia.Writer.Dom
                             context.z0ddk = 0;
                         }
                         position++;
-                        element = this.da.SafeGet( position );
+                        element = this.m_rawElements.SafeGet( position );
                     }
                 }
             }
@@ -448,14 +448,14 @@ namespace RenraNia.Writer.Dom
             // Reuse the cached paragraph flag only if it is still at its recorded index and lies
             // after position. The reference check catches a cache made stale by edits.
             if( context.z0adk != null
-                && ( object )this.da.SafeGet( context.z0adk.z0vsk ) == ( object )context.z0adk
+                && ( object )this.m_rawElements.SafeGet( context.z0adk.z0vsk ) == ( object )context.z0adk
                 && context.z0adk.z0vsk > position )
             {
                 line.ParagraphFlagElement = context.z0adk;
             }
             else
             {
-                int[] flagIndexes = this.da.z0pdk;
+                int[] flagIndexes = this.m_rawElements.z0pdk;
                 if( flagIndexes != null && flagIndexes.Length != 0 )
                 {
                     for( int index = 0 ; index < flagIndexes.Length ; index++ )
@@ -463,15 +463,15 @@ namespace RenraNia.Writer.Dom
                         if( flagIndexes[ index ] >= position )
                         {
                             int flagIndex = flagIndexes[ index ];
-                            if( this.da.SafeGet( flagIndex ) is XTextParagraphFlagElement )
+                            if( this.m_rawElements.SafeGet( flagIndex ) is XTextParagraphFlagElement )
                             {
-                                line.ParagraphFlagElement = ( XTextParagraphFlagElement )this.da[ flagIndex ];
+                                line.ParagraphFlagElement = ( XTextParagraphFlagElement )this.m_rawElements[ flagIndex ];
                             }
                             else
                             {
                                 // An index that no longer points to a paragraph flag marks the
                                 // index table as stale, so the table is dropped.
-                                this.da.z0pdk = null;
+                                this.m_rawElements.z0pdk = null;
                             }
                             break;
                         }
@@ -479,7 +479,7 @@ namespace RenraNia.Writer.Dom
                 }
                 if( line.z0ndk() == null )
                 {
-                    line.ParagraphFlagElement = this.da.z0hdk( position );
+                    line.ParagraphFlagElement = this.m_rawElements.z0hdk( position );
                 }
                 context.z0adk = line.z0ndk();
             }

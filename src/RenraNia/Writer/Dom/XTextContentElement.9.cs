@@ -111,7 +111,7 @@ namespace RenraNia.Writer.Dom
 		public override void OnLoadCompleted( ElementLoadEventArgs args )
 		{
 			this.cz = null;
-			da = null;
+			m_rawElements = null;
 			z0fsk = null;
 			z0jak = null;
 			z0nsk = null;

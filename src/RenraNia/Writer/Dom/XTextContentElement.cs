@@ -38,7 +38,7 @@ namespace RenraNia.Writer.Dom
         /// <summary>
         /// 文档网格的样式
         /// </summary>
-        private DCGridLineInfo gridLine = null;
+        private DCGridLineInfo z0lsk = null;
         [NonSerialized]
         private bool z0ksk;
         [NonSerialized]
@@ -73,6 +73,60 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         [NonSerialized]
         protected XTextElementList m_rawElements = null;
+
+        /// <summary>
+        /// Shadow elements laid out with the content; null while there are none.
+        /// </summary>
+        [NonSerialized]
+        internal List<XTextShadowElement> z0fsk = null;
+
+        /// <summary>
+        /// Lines of the last layout kept for reuse by the next one, as long as the collector leaves them.
+        /// </summary>
+        [NonSerialized]
+        private WeakReference _RecycledLinesReference = null;
+
+        /// <summary>
+        /// Pool of the line lists a layout works with.
+        /// </summary>
+        [NonSerialized]
+        private TextLineListCreation lineListHalper = null;
+
+        /// <summary>
+        /// Elements whose state this content element controls; null while there are none.
+        /// </summary>
+        [NonSerialized]
+        internal XTextElementList m_ControledElements = null;
+
+        [NonSerialized]
+        private bool _z0udk = false;
+
+        /// <summary>
+        /// Whether the content element gets its background filled and no background lines (set
+        /// while painting in render mode 3 once more than 2 units of its height are visible).
+        /// </summary>
+        internal bool z0udk()
+        {
+            return this._z0udk;
+        }
+
+        /// <summary>
+        /// Sets whether the content element gets its background filled and no background lines.
+        /// </summary>
+        internal void z0udk(bool value)
+        {
+            this._z0udk = value;
+        }
+
+        /// <summary>
+        /// The child elements, kept in the container's own list (XTextContainerElement.z0kak, which
+        /// Elements hands out); null while there are none.
+        /// </summary>
+        internal XTextElementList z0vak
+        {
+            get { return base.z0kak; }
+            set { base.z0kak = value; }
+        }
 
         [NonSerialized]
         private float z0wsk = 0f;
