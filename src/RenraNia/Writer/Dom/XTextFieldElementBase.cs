@@ -196,23 +196,6 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        private RenraNia.Writer.Script.VBScriptItemList _ScriptItems = null;
-        /// <summary>
-        /// Scripts of the field
-        /// </summary>
-        [DefaultValue(null)]
-        public RenraNia.Writer.Script.VBScriptItemList ScriptItems
-        {
-            get
-            {
-                return this._ScriptItems;
-            }
-            set
-            {
-                this._ScriptItems = value;
-            }
-        }
-
         private int _BorderTextDirection = 2;
         /// <summary>
         /// Direction of the border texts: 0 vertical, 1 horizontal, other values follow the font.

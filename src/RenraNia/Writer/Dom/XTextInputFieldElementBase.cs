@@ -328,23 +328,6 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        private ContentReadonlyState _ContentReadonly = ContentReadonlyState.Inherit;
-        /// <summary>
-        /// Whether the field's content is read-only
-        /// </summary>
-        [DefaultValue(ContentReadonlyState.Inherit)]
-        public ContentReadonlyState ContentReadonly
-        {
-            get
-            {
-                return this._ContentReadonly;
-            }
-            set
-            {
-                this._ContentReadonly = value;
-            }
-        }
-
         private string _InnerValue = null;
         /// <summary>
         /// Value of the field (the text is what is shown)

@@ -671,7 +671,7 @@ namespace RenraNia.Writer.Dom
         /// <summary>
         /// Called after the object was loaded. The base clears the modified flag.
         /// </summary>
-        public virtual void z0zr(ElementLoadEventArgs args)
+        public override void z0zr(ElementLoadEventArgs args)
         {
             this.Modified = false;
         }
