@@ -308,18 +308,18 @@ namespace zzz
                             gbmp.FillRectangle(new SolidBrush(Color.White), rect.Left, rect.Bottom - txtHeight, rect.Width, txtHeight);
                             if (DCGraphics.UseMonoGDIPlusNIKEFIXED2)
                             {
-                                SizeF size = DCGraphicsUtils.MeasureString(gbmp, info.Text, style, 10000, DCStringFormat.GenericTypographic);
+                                SizeF size = DCGraphicsUtils.MeasureString(gbmp, info.Text, style, 10000, XStringFormat.GenericTypographic);
                                 gbmp.DrawString(info.Text, style.FontValue, SolidBrushCache.GetBrush(style.Color), rect.Left + ((rect.Width - size.Width) / 2), rect.Bottom - txtHeight);
                             }
                             else
                             {
-                                DCStringFormat format = new DCStringFormat();
+                                XStringFormat format = new XStringFormat();
                                 format.Alignment = ele2.TextAlignment;
                                 format.LineAlignment = StringAlignment.Center;
                                 format.FormatFlags = StringFormatFlags.NoFontFallback;
                                 format.FormatFlags |= StringFormatFlags.NoClip;// 叠加 NoClip 避免两边裁减掉一部份显示出来
 
-                                gbmp.DrawString(info.Text, style.FontValue, SolidBrushCache.GetBrush(style.Color), new RectangleF(rect.Left, rect.Bottom - txtHeight, rect.Width, txtHeight), format.Value);
+                                gbmp.DrawString(info.Text, style.FontValue, SolidBrushCache.GetBrush(style.Color), new RectangleF(rect.Left, rect.Bottom - txtHeight, rect.Width, txtHeight), format.GetValue());
                             }
                         }
                     }

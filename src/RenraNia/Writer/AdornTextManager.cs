@@ -21,7 +21,7 @@ namespace RenraNia.Writer
     {
         private readonly RenraNia.Writer.Dom.XTextDocument _Document;
 
-        private static DCStringFormat _TextMeasureRenderOptions;
+        private static XStringFormat _TextMeasureRenderOptions;
 
         /// <summary>
         /// Last painted label location per element; it is filled only by UpdateALL and emptied only

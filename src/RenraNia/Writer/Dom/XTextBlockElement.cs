@@ -51,7 +51,7 @@ namespace RenraNia.Writer.Dom
 		{
 			if( _stringFormat == null )
 			{
-				_stringFormat = new DCStringFormat( DCStringFormat.GenericTypographic );
+				_stringFormat = new XStringFormat( XStringFormat.GenericTypographic );
 				// Setting FormatFlags replaces the flags copied from GenericTypographic;
 				// MeasureTrailingSpaces makes trailing spaces count in the width.
 				_stringFormat.FormatFlags = StringFormatFlags.MeasureTrailingSpaces;
@@ -76,7 +76,7 @@ namespace RenraNia.Writer.Dom
 		{
 		}
 		//sharedstringformat
-		private static DCStringFormat _stringFormat = null;
+		private static XStringFormat _stringFormat = null;
 		
 		
 				

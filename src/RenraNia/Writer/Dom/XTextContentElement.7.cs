@@ -195,7 +195,7 @@ namespace RenraNia.Writer.Dom
                     // The transform is reset, so the message is drawn at the device origin, sized
                     // to the element.
                     p0.Graphics.ResetTransform();
-                    using (DCStringFormat format = new DCStringFormat())
+                    using (XStringFormat format = new XStringFormat())
                     {
                         format.SetAlignment(StringAlignment.Near);
                         format.SetLineAlignment(StringAlignment.Near);

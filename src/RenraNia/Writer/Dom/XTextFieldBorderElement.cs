@@ -93,7 +93,7 @@ namespace RenraNia.Writer.Dom
         /// <summary>
         /// 绘制元素文本使用的格式
         /// </summary>
-        private static DCStringFormat _BorderTextFormat = null;
+        private static XStringFormat _BorderTextFormat = null;
         /// <summary>
         /// 绘制元素文本时顶端额外的间距
         /// </summary>
@@ -374,7 +374,7 @@ namespace RenraNia.Writer.Dom
                 // e.DrawStringFormat never reach border text drawn here.
                 if (_BorderTextFormat == null)
                 {
-                    _BorderTextFormat = new DCStringFormat(e.DrawStringFormat);
+                    _BorderTextFormat = new XStringFormat(e.DrawStringFormat);
                     _BorderTextFormat.Alignment = StringAlignment.Center;
                     _BorderTextFormat.FormatFlags = _BorderTextFormat.FormatFlags
                         | StringFormatFlags.NoWrap
@@ -465,7 +465,7 @@ namespace RenraNia.Writer.Dom
             string promptText = this.__GetPromptText();
             if (string.IsNullOrEmpty(promptText) == false)
             {
-                using (DCStringFormat format = e.Agent.DefaultStringFormat.Clone())
+                using (XStringFormat format = e.Agent.DefaultStringFormat.Clone())
                 {
                     format.Alignment = StringAlignment.Near;
                     format.LineAlignment = StringAlignment.Near;
