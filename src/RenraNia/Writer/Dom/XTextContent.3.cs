@@ -34,10 +34,10 @@ namespace RenraNia.Writer.Dom
                         XTextTableCellElement cell = element.OwnerCell;
                         if (cell != null)
                         {
-                            int index = this.GetChildElementIndex(cell.FirstContentElement);
-                            MoveToPosition(this.GetElementAtIndex(index,
+                            int index = this.z0adk(cell.FirstContentElement);
+                            MoveToPosition(this.z0kdk(index,
                                 FixIndexDirection.Both, true));
-                            this.UpdateDocumentViewScroll();
+                            this.z0qdk();
                         }
                         break;
                     }
@@ -47,10 +47,10 @@ namespace RenraNia.Writer.Dom
                         XTextTableCellElement cell = element.OwnerCell;
                         if (cell != null)
                         {
-                            int index = this.GetChildElementIndex(cell.LastContentElement);
-                            MoveToPosition(this.GetElementAtIndex(index,
+                            int index = this.z0adk(cell.LastContentElement);
+                            MoveToPosition(this.z0kdk(index,
                                 FixIndexDirection.Both, true));
-                            this.UpdateDocumentViewScroll();
+                            this.z0qdk();
                         }
                         break;
                     }
@@ -60,21 +60,21 @@ namespace RenraNia.Writer.Dom
                         // being used as the raw Count - 1.
                         int index = this.Count - 1;
                         index = this.FixIndex(index);
-                        MoveToPosition(this.GetElementAtIndex(index,
+                        MoveToPosition(this.z0kdk(index,
                             FixIndexDirection.Both, true));
-                        this.UpdateDocumentViewScroll();
+                        this.z0qdk();
                         break;
                     }
                 case MoveTarget.DocumentHome:
                     {
-                        MoveToPosition(this.GetElementAtIndex(0,
+                        MoveToPosition(this.z0kdk(0,
                             FixIndexDirection.Both, true));
-                        this.UpdateDocumentViewScroll();
+                        this.z0qdk();
                         break;
                     }
                 case MoveTarget.End:
                     this.MoveEnd();
-                    this.UpdateDocumentViewScroll();
+                    this.z0qdk();
                     break;
                 case MoveTarget.FieldEnd:
                     {
@@ -84,12 +84,12 @@ namespace RenraNia.Writer.Dom
                         XTextFieldElementBase field = (XTextFieldElementBase)this.GetCurrentFieldElement();
                         if (field != null)
                         {
-                            int index = this.GetChildElementIndex(field.EndElement);
+                            int index = this.z0adk(field.EndElement);
                             if (index >= 0)
                             {
-                                MoveToPosition(this.GetElementAtIndex(index,
+                                MoveToPosition(this.z0kdk(index,
                                     FixIndexDirection.Forward, true));
-                                this.UpdateDocumentViewScroll();
+                                this.z0qdk();
                             }
                         }
                         break;
@@ -99,22 +99,22 @@ namespace RenraNia.Writer.Dom
                         XTextFieldElementBase field = (XTextFieldElementBase)this.GetCurrentFieldElement();
                         if (field != null)
                         {
-                            int index = this.GetChildElementIndex(field.StartElement);
+                            int index = this.z0adk(field.StartElement);
                             if (index >= 0)
                             {
                                 // The +1 places the caret just inside the field, after its start
                                 // element. Forward keeps an index that needs correcting from
                                 // sliding back before the field.
-                                MoveToPosition(this.GetElementAtIndex(index + 1,
+                                MoveToPosition(this.z0kdk(index + 1,
                                     FixIndexDirection.Forward, true));
-                                this.UpdateDocumentViewScroll();
+                                this.z0qdk();
                             }
                         }
                         break;
                     }
                 case MoveTarget.Home:
                     this.MoveHome();
-                    this.UpdateDocumentViewScroll();
+                    this.z0qdk();
                     break;
                 case MoveTarget.NextCell:
                     {
@@ -135,7 +135,7 @@ namespace RenraNia.Writer.Dom
                     }
                 case MoveTarget.NextLine:
                     MoveNext();
-                    this.UpdateDocumentViewScroll();
+                    this.z0qdk();
                     break;
                 case MoveTarget.None:
                     break;
@@ -160,9 +160,9 @@ namespace RenraNia.Writer.Dom
                         // scroll are skipped.
                         if (pageEnd != pageStart)
                         {
-                            MoveToPosition(this.GetElementAtIndex(pageEnd,
+                            MoveToPosition(this.z0kdk(pageEnd,
                                 FixIndexDirection.Forward, true));
-                            this.UpdateDocumentViewScroll();
+                            this.z0qdk();
                         }
                         break;
                     }
@@ -186,9 +186,9 @@ namespace RenraNia.Writer.Dom
                         // made.
                         if (pageStart != current)
                         {
-                            MoveToPosition(this.GetElementAtIndex(pageStart,
+                            MoveToPosition(this.z0kdk(pageStart,
                                 FixIndexDirection.Back , true));
-                            this.UpdateDocumentViewScroll();
+                            this.z0qdk();
                         }
                         break;
                     }
@@ -207,9 +207,9 @@ namespace RenraNia.Writer.Dom
                                 break;
                             }
                         }
-                        MoveToPosition(this.GetElementAtIndex(end,
+                        MoveToPosition(this.z0kdk(end,
                             FixIndexDirection.Both, true));
-                        this.UpdateDocumentViewScroll();
+                        this.z0qdk();
                         break;
                     }
                 case MoveTarget.ParagraphHome:
@@ -226,9 +226,9 @@ namespace RenraNia.Writer.Dom
                                 break;
                             }
                         }
-                        MoveToPosition(this.GetElementAtIndex( start ,
+                        MoveToPosition(this.z0kdk( start ,
                             FixIndexDirection.Both , true ));
-                        this.UpdateDocumentViewScroll();
+                        this.z0qdk();
                         break;
                     }
                 case MoveTarget.PreCell:
@@ -247,24 +247,24 @@ namespace RenraNia.Writer.Dom
                     }
                 case MoveTarget.PreLine:
                     this.MoveBack();
-                    this.UpdateDocumentViewScroll();
+                    this.z0qdk();
                     break;
                 case MoveTarget.AfterField:
                     {
                         XTextFieldElementBase field = (XTextFieldElementBase)this.GetCurrentFieldElement();
                         if (field != null)
                         {
-                            int index = this.GetChildElementIndex(field.EndElement);
+                            int index = this.z0adk(field.EndElement);
                             // When the end element is not a direct child of this list, the field
                             // element itself is used as the anchor. Only then does index + 1 mean
                             // just after the whole field.
                             if (index < 0)
-                                index = this.GetChildElementIndex(field );
+                                index = this.z0adk(field );
                             if (index >= 0)
                             {
-                                MoveToPosition(this.GetElementAtIndex(index + 1,
+                                MoveToPosition(this.z0kdk(index + 1,
                                     FixIndexDirection.Both, true));
-                                this.UpdateDocumentViewScroll();
+                                this.z0qdk();
                             }
                         }
                         break;
@@ -274,16 +274,16 @@ namespace RenraNia.Writer.Dom
                         XTextFieldElementBase field = (XTextFieldElementBase)this.GetCurrentFieldElement();
                         if (field != null)
                         {
-                            int index = this.GetChildElementIndex(field.StartElement);
+                            int index = this.z0adk(field.StartElement);
                             // Same fallback as AfterField: the field element itself stands in for
                             // a start element that is not a direct child of this list.
                             if (index < 0)
-                                index = this.GetChildElementIndex(field );
+                                index = this.z0adk(field );
                             if (index >= 0)
                             {
-                                MoveToPosition(this.GetElementAtIndex(index,
+                                MoveToPosition(this.z0kdk(index,
                                     FixIndexDirection.Both , true));
-                                this.UpdateDocumentViewScroll();
+                                this.z0qdk();
                             }
                         }
                         break;
@@ -295,16 +295,16 @@ namespace RenraNia.Writer.Dom
                         if ( table != null
                             && table.LastVisibleCell != null )
                         {
-                            int index = this.GetChildElementIndex(
+                            int index = this.z0adk(
                                 table.LastVisibleCell.LastContentElement
                                 );
                             // index + 1 is the element following the last visible cell's content,
                             // which means after the table.
                             if (index > 0)
                             {
-                                MoveToPosition(this.GetElementAtIndex(index + 1,
+                                MoveToPosition(this.z0kdk(index + 1,
                                     FixIndexDirection.Both, true));
-                                this.UpdateDocumentViewScroll();
+                                this.z0qdk();
                             }
                         }
                         break;
@@ -316,16 +316,16 @@ namespace RenraNia.Writer.Dom
                         if (table != null
                             && table.FirstCell != null )
                         {
-                            int index = this.GetChildElementIndex(
+                            int index = this.z0adk(
                                 table.FirstCell.FirstContentElement
                                 );
                             // index - 1 is the element just before the table's first content. Only
                             // a positive index is used, so the result is never negative.
                             if (index > 0)
                             {
-                                MoveToPosition(this.GetElementAtIndex(index - 1,
+                                MoveToPosition(this.z0kdk(index - 1,
                                     FixIndexDirection.Both, true));
-                                this.UpdateDocumentViewScroll();
+                                this.z0qdk();
                             }
                         }
                         break;

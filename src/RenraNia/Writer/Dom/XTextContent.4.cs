@@ -242,7 +242,7 @@ namespace RenraNia.Writer.Dom
             }
 
             bool lockScroll = false;
-            int index2 = this.FixIndexForStrictFormView(index, FixIndexDirection.Both, true);
+            int index2 = this.z0kdk(index, FixIndexDirection.Both, true);
             // The strict form view correction replaces the relative move with an absolute index,
             // so the offset is cleared.
             if (index2 != index)

@@ -27,9 +27,20 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        /// <summary>
+        /// Position of the element in the content, or -1.
+        /// </summary>
+        internal int z0adk(XTextElement element)
+        {
+            return FastIndexOf(element);
+        }
+
         internal XTextSelection z0adk_jiejie20250110151206() =>
             this.z0tsk.z0bdk();
 
+        /// <summary>
+        /// Scrolls the document view so that the caret is seen.
+        /// </summary>
         private void z0qdk()
         {
             // Does nothing when the document has no control.
