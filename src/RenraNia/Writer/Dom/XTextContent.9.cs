@@ -42,5 +42,13 @@ namespace RenraNia.Writer.Dom
         {
             return this.CurrentIndex;
         }
+
+        /// <summary>
+        /// Start of the selection: the index MoveToPosition and the scans start from.
+        /// </summary>
+        internal int z0zdk()
+        {
+            return this.z0tsk.SelectionRange.StartIndex;
+        }
     }
 }
