@@ -46,9 +46,9 @@ namespace RenraNia.Writer.Controls
                         XTextCharElement charElement = (XTextCharElement)element;
                         // Only exact matches are changed. Every other character, and every element
                         // that is neither a container nor a character, is left as it is.
-                        if (charElement._CharValue == WriterConstValues.ReplaceSourceChar)
+                        if (charElement.CharValue == WriterConstValues.ReplaceSourceChar)
                         {
-                            charElement._CharValue = (char)WriterConstValues.ReplaceTargetChar;
+                            charElement.CharValue = (char)WriterConstValues.ReplaceTargetChar;
                         }
                     }
                 }

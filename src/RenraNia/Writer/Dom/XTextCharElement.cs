@@ -927,6 +927,15 @@ namespace RenraNia.Writer.Dom
             return this.m_Char;
         }
 
+        /// <summary>
+        /// The character (CharValue under the name the serializers and the editor use).
+        /// </summary>
+        internal char z0jsk
+        {
+            get { return this.CharValue; }
+            set { this.CharValue = value; }
+        }
+
         public override string DomDisplayName
         {
             get

@@ -450,7 +450,7 @@ namespace RenraNia.Writer.Dom
                         if (nextEle is XTextCharElement)
                         {
                             XTextCharElement ch = nextEle as XTextCharElement;
-                            if (ch.Char == '\t')
+                            if (ch.CharValue == '\t')
                             {
                                 ch.ResetWidthForLayout();
                             }
@@ -580,13 +580,13 @@ namespace RenraNia.Writer.Dom
                                 if (wordBreakFlag == DCWordBreakStyle.NoWordBreak && nextCharEle != null )
                                 {
                                     // 如果下一个输出元素为标点符号则必须重叠几个字符
-                                    if (LayoutHelper.IsPunctuation(nextCharEle.Char))
+                                    if (LayoutHelper.IsPunctuation(nextCharEle.CharValue))
                                     {
                                         // 标点符号前推几个字符
                                         aaa = true;
                                     }
                                     // 如果下一个输出元素为后引号则必须重叠几个字符
-                                    if (CharHelper.IsRightQuote(nextCharEle.Char))
+                                    if (CharHelper.IsRightQuote(nextCharEle.CharValue))
                                     {
                                         aaa = true;
                                     }
@@ -601,14 +601,14 @@ namespace RenraNia.Writer.Dom
                                     // Closing quotes are collected backwards from the line end.
                                     // The scan stops at an opening quote, at any other character
                                     // or non-character element, or after the eighth quote.
-                                    if ( CharHelper.IsRightQuote( nextCharEle.Char ))
+                                    if ( CharHelper.IsRightQuote( nextCharEle.CharValue ))
                                     {
                                         for( int index = currentLine.Count - 1 ; index >= 0 ; index -- )
                                         {
                                             // 删除末尾的后引号
                                             if( currentLine[index] is XTextCharElement )
                                             {
-                                                char c1 = (currentLine[index] as XTextCharElement).Char;
+                                                char c1 = (currentLine[index] as XTextCharElement).CharValue;
                                                 bool flag2 = false;
                                                 if( CharHelper.IsLeftQuote(c1))
                                                 {
@@ -649,7 +649,7 @@ namespace RenraNia.Writer.Dom
                                             // 删除末尾的标点符号
                                             if (currentLine[index] is XTextCharElement)
                                             {
-                                                char c1 = (currentLine[index] as XTextCharElement).Char;
+                                                char c1 = (currentLine[index] as XTextCharElement).CharValue;
                                                 bool flag2 = false;
                                                 if(LayoutHelper.IsPunctuation( c1))
                                                 {
@@ -738,7 +738,7 @@ namespace RenraNia.Writer.Dom
                     #endregion
 
                     XTextCharElement charEle = nextEle as XTextCharElement;
-                    if (charEle != null && charEle.Char == '\t')
+                    if (charEle != null && charEle.CharValue == '\t')
                     {
                         charEle.ResetWidthForLayout();
                     }

@@ -490,7 +490,7 @@ namespace RenraNia.Writer.Dom
                 }
                 else if( ele is XTextCharElement )
                 {
-                    char ch = ( (XTextCharElement)ele ).Char;
+                    char ch = ( (XTextCharElement)ele ).CharValue;
                     // 12288 is U+3000, the ideographic space.
                     if( chineseWhitespace && ch == 12288 )
                     {

@@ -125,7 +125,7 @@ namespace RenraNia.Writer.Dom
         {
             if( m_PreviousCharElement != null )
             {
-                return m_PreviousCharElement.InnerChar;
+                return m_PreviousCharElement.CharValue;
             }
             return (char)0;
         }
@@ -244,7 +244,7 @@ namespace RenraNia.Writer.Dom
         internal char GetRefCharText()
         {
             // (char)0 means no reference char has been set.
-            return this.m_RefCharElement == null ? (char)0 : this.m_RefCharElement.InnerChar;
+            return this.m_RefCharElement == null ? (char)0 : this.m_RefCharElement.CharValue;
         }
 
         /// <summary>
