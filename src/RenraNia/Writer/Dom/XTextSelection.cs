@@ -110,6 +110,38 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// The selected content elements (ContentElements).
+        /// </summary>
+        internal XTextElementList z0udk()
+        {
+            return this.ContentElements;
+        }
+
+        /// <summary>
+        /// The caret position: the end of the selection where the caret stands (StartIndex + Length).
+        /// </summary>
+        internal int z0hdk()
+        {
+            return this._StartIndex + this._Length;
+        }
+
+        /// <summary>
+        /// Length of the selection (Length).
+        /// </summary>
+        internal int z0ldk()
+        {
+            return this._Length;
+        }
+
+        /// <summary>
+        /// Whether the element is selected or lies inside a selected element (Contains).
+        /// </summary>
+        internal bool z0ldk(XTextElement element)
+        {
+            return Contains(element);
+        }
+
+        /// <summary>
         /// The paragraph flags of the paragraphs the range touches.
         /// </summary>
         public XTextElementList SelectionParagraphFlags
