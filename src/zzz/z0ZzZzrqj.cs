@@ -5,75 +5,75 @@ using RenraNia.Writer.Dom;
 
 namespace zzz
 {
-	/// <summary>
-	/// One border area of a content element: a run of elements on a line that share a visible
-	/// border style, with the bounds it covers (relative to the content element).
-	/// </summary>
-	[ComVisible(false)]
-	internal class z0ZzZzrqj
-	{
-		private readonly XTextElementList elements = new XTextElementList();
+    /// <summary>
+    /// One bordered area of a text line: a run of elements of the line that share one border
+    /// style, with the bounds the run covers (relative to the content element that owns the line).
+    /// </summary>
+    [ComVisible(false)]
+    public class z0ZzZzrqj
+    {
+        private readonly XTextElementList _Elements = new XTextElementList();
 
-		private XTextLine line;
+        private XTextLine _Line = null;
 
-		private RuntimeDocumentContentStyle style;
+        private RuntimeDocumentContentStyle _Style = null;
 
-		private RectangleF bounds = RectangleF.Empty;
+        private RectangleF _Bounds = RectangleF.Empty;
 
-		/// <summary>
-		/// The elements of the area.
-		/// </summary>
-		public XTextElementList z0ldk()
-		{
-			return elements;
-		}
+        /// <summary>
+        /// The elements of the area, in line order.
+        /// </summary>
+        public XTextElementList z0ldk()
+        {
+            return this._Elements;
+        }
 
-		/// <summary>
-		/// Sets the line the area lies on.
-		/// </summary>
-		public void z0zfk(XTextLine value)
-		{
-			line = value;
-		}
+        /// <summary>
+        /// Sets the line the area lies in.
+        /// </summary>
+        public void z0zfk(XTextLine line)
+        {
+            this._Line = line;
+        }
 
-		/// <summary>
-		/// The line the area lies on.
-		/// </summary>
-		public XTextLine Line
-		{
-			get { return line; }
-		}
+        /// <summary>
+        /// Sets the border style of the area.
+        /// </summary>
+        public void z0zfk(RuntimeDocumentContentStyle style)
+        {
+            this._Style = style;
+        }
 
-		/// <summary>
-		/// Sets the style whose border is drawn.
-		/// </summary>
-		public void z0zfk(RuntimeDocumentContentStyle value)
-		{
-			style = value;
-		}
+        /// <summary>
+        /// The border style of the area.
+        /// </summary>
+        public RuntimeDocumentContentStyle z0zfk()
+        {
+            return this._Style;
+        }
 
-		/// <summary>
-		/// The style whose border is drawn.
-		/// </summary>
-		public RuntimeDocumentContentStyle z0zfk()
-		{
-			return style;
-		}
+        /// <summary>
+        /// Sets the bounds the area covers.
+        /// </summary>
+        public void z0zfk(RectangleF bounds)
+        {
+            this._Bounds = bounds;
+        }
 
-		/// <summary>
-		/// Sets the bounds covered.
-		/// </summary>
-		public void z0zfk(RectangleF value)
-		{
-			bounds = value;
-		}
+        /// <summary>
+        /// The bounds the area covers.
+        /// </summary>
+        public RectangleF GetBounds()
+        {
+            return this._Bounds;
+        }
+    }
 
-		/// <summary>
-		/// The bounds covered.
-		/// </summary>
-		public RectangleF z0kdk()
-		{
-			return bounds;
-		}
-	}
+    /// <summary>
+    /// The bordered areas of the lines of a content element (see z0ZzZzrqj).
+    /// </summary>
+    [ComVisible(false)]
+    public class z0ZzZztqj : System.Collections.Generic.List<z0ZzZzrqj>
+    {
+    }
 }
