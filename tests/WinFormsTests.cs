@@ -177,5 +177,35 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(2, edited.Count);
             Assert.Single(original);                        // the dialog edited a copy
         }
+
+        [Fact]
+        public void F2_PageGridLineEditorOpensSettingFormAndReturnsChosenColorAndStyle()
+        {
+            var editor = new RenraNia.Printing.DCGridLineInfoForPageSettingsUIEditor();
+            var info = new RenraNia.Printing.DCGridLineInfo();
+            info.Enable = true;
+            info.Color = System.Drawing.Color.Red;
+            info.LineStyle = System.Drawing.Drawing2D.DashStyle.Dot;
+            System.Drawing.Color shown = System.Drawing.Color.Empty;
+            object shownStyle = null;
+            object result = WithDialog<zzz.DCGridLineSettingForm>(
+                () => editor.EditValue(null, null, info),
+                form =>
+                {
+                    var colorButton = Field<RenraNia.WinForms.Design.ColorSelectButton>(form, "btnColor");
+                    shown = colorButton.SelectedColor;
+                    var styles = Field<ComboBox>(form, "cboLineStyle");
+                    shownStyle = styles.SelectedItem;
+                    colorButton.SelectedColor = System.Drawing.Color.Blue;
+                    styles.SelectedItem = System.Drawing.Drawing2D.DashStyle.DashDot;
+                    Field<Button>(form, "btnOK").PerformClick();
+                });
+            Assert.Equal(System.Drawing.Color.Red.ToArgb(), shown.ToArgb());
+            Assert.Equal(System.Drawing.Drawing2D.DashStyle.Dot, shownStyle);
+            var edited = Assert.IsType<RenraNia.Printing.DCGridLineInfo>(result);
+            Assert.NotSame(info, edited);
+            Assert.Equal(System.Drawing.Color.Blue.ToArgb(), edited.Color.ToArgb());
+            Assert.Equal(System.Drawing.Drawing2D.DashStyle.DashDot, edited.LineStyle);
+        }
     }
 }

@@ -43,6 +43,11 @@ namespace zzz
 
         private z0ZzZzmnh btnColor;
 
+        public DCGridLineSettingForm()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// The dialog keeps this exact object. OK writes the edited settings into it in place, and
         /// Cancel leaves it unchanged.

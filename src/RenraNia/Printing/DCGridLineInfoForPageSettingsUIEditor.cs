@@ -12,16 +12,16 @@ namespace RenraNia.Printing
 
         public override System.Object EditValue(System.ComponentModel.ITypeDescriptorContext context, System.IServiceProvider provider, System.Object value)
         {
-            zzz.z0ZzZznzj dialog = new zzz.z0ZzZznzj();
+            zzz.DCGridLineSettingForm dialog = new zzz.DCGridLineSettingForm();
             try
             {
                 // Any value that is not a DCGridLineInfo is passed as null.
-                dialog.z0zfk(value as DCGridLineInfo);
+                dialog.SetGridLineInfo(value as DCGridLineInfo);
                 if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     // Only OK returns a new value: the result of z0qdk on the object returned by
-                    // z0ldk.
-                    return dialog.z0ldk().z0qdk();
+                    // GetGridLineInfo.
+                    return dialog.GetGridLineInfo().z0qdk();
                 }
             }
             finally

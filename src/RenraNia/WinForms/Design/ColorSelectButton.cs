@@ -20,6 +20,11 @@ namespace RenraNia.WinForms.Design
 
         public event EventHandler ColorChanged;
 
+        public ColorSelectButton()
+        {
+            this.Paint += new PaintEventHandler(this.ButtonPaint);
+        }
+
         // Methods
         public Color DefaultColor
         {
