@@ -46,7 +46,7 @@ namespace RenraNia.Writer.Dom.Design
 			// A value that is not an XAttributeList becomes null, so the dialog starts from a new
 			// empty list.
 			RenraNia.Writer.Dom.XAttributeList list = value as RenraNia.Writer.Dom.XAttributeList;
-			using( XAttributeListForm frmAttrs = new XAttributeListForm())
+			using( zzz.z0ZzZzcwj frmAttrs = new zzz.z0ZzZzcwj())
 			{
 				// 是否正确编辑
 				bool bolOK = false;
@@ -56,17 +56,17 @@ namespace RenraNia.Writer.Dom.Design
 					// 显示对话框
 					if( list == null )
 					{
-						frmAttrs.SetAttributes( new RenraNia.Writer.Dom.XAttributeList() );
+						frmAttrs.z0zfk_caldavel20250110151206( new RenraNia.Writer.Dom.XAttributeList() );
 					}
 					else
 					{
 						// The dialog works on the result of Clone, not on the list passed in.
-						frmAttrs.SetAttributes( list.Clone());
+						frmAttrs.z0zfk_caldavel20250110151206( list.Clone());
 					}
 					bolOK = frmAttrs.ShowDialog() == System.Windows.Forms.DialogResult.OK;
 					if( bolOK )
 					{
-						list = frmAttrs.GetAttributes();
+						list = frmAttrs.z0zfk_caldavel20250110151206();
 						return list;
 					}
 					else
