@@ -447,6 +447,18 @@ namespace RenraNia.Writer.Controls
             }
         }
 
+        /// <summary>
+        /// 按字符集名称（如响应的字符集）设置编码系统；空名称不改变设置
+        /// </summary>
+        /// <param name="charset">字符集名称</param>
+        internal void SetCharset( string charset )
+        {
+            if( charset != null && charset.Length > 0 )
+            {
+                this.ContentEncoding = System.Text.Encoding.GetEncoding( charset );
+            }
+        }
+
         #endregion
 
         /// <summary>
@@ -724,25 +736,25 @@ namespace RenraNia.Writer.Controls
                     return false;
                 }
                 {
-                    byte[] data = RenraNia.Common.Hex.FromHexString( strHexs );
+                    byte[] data = zzz.DraftFileManager.HexStringToBytes( strHexs );
                     // A decoded result that is null or has zero length is treated as no data and
                     // returns false.
                     if( data != null && data.Length > 0 )
                     {
-                        RenraNia.Writer.ByteArrayWriterReader writerX = null;
+                        zzz.z0ZzZzmij writerX = null;
                         bool result = false;
-                        writerX = new RenraNia.Writer.ByteArrayWriterReader( data , (System.Text.Encoding) null );
-                        // Verify runs before any value is read. LoadListData writes into this
-                        // object only when Verify passes. On failure the method returns false with
+                        writerX = new zzz.z0ZzZzmij( data , (System.Text.Encoding) null );
+                        // The block header is checked before any value is read. z0ZzZzhek writes
+                        // into this object only when the check passes. On failure the method returns false with
                         // every field unchanged, so a caller can keep its current settings
                         // whenever false comes back.
-                        result = writerX.Verify();
+                        result = writerX.z0hdk() && writerX.z0ydk();
                         if( result )
                         {
                             // Values are loaded into this same instance rather than into a new
                             // object, so references the caller already holds see the loaded
                             // settings.
-                            RenraNia.Writer.Dom.Utils.CookieDataUtils.LoadListData( writerX , this );
+                            zzz.z0ZzZzhek.z0zfk( writerX , this );
                             return true;
                         }
                         return false;
@@ -762,15 +774,15 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable( EditorBrowsableState.Never )]
         public string GetCookieString( )
         {
-            // The byte layout comes from CookieDataUtils.FormatWebWriterControlOptions, and it is
-            // the same data LoadHexString passes to Verify and LoadListData. A change to either
+            // The byte layout comes from z0ZzZzhek's options writer, and it is the same data
+            // LoadHexString checks and passes to z0ZzZzhek's options reader. A change to either
             // side must be mirrored on the other, or strings produced here will no longer load
             // back.
-            byte[] dataBuff = RenraNia.Writer.Dom.Utils.CookieDataUtils.FormatWebWriterControlOptions( this );
+            byte[] dataBuff = zzz.z0ZzZzhek.z0zfk( this );
             // Hex encoding uses two characters per byte, so 1000 bytes of option data become a
             // 2000-character string. If the string is kept in a cookie, browsers commonly cap a
             // cookie near 4096 bytes, which leaves room for roughly 2000 bytes of option data.
-            return RenraNia.Common.Hex.ToHexString( dataBuff );
+            return zzz.DraftFileManager.BytesToHexString( dataBuff );
         }
         #endregion
 
@@ -822,13 +834,13 @@ namespace RenraNia.Writer.Controls
                 // SystemColors.AppWorkspace is passed to DCConvert as the fallback in both
                 // directions. Both properties write _workspaceBackColor, so when XML input carries
                 // both, the one read later decides the color.
-                return RenraNia.Writer.Dom.Utils.DCConvert.ToString(
+                return RenraNia.Common.GeneralValueUtil.ToXmlString(
                     this.GetWorkspaceBackColor(),
                     System.Drawing.SystemColors.AppWorkspace );
             }
             set
             {
-                this.WorkspaceBackColor = RenraNia.Writer.Dom.Utils.DCConvert.ToColor( value , System.Drawing.SystemColors.AppWorkspace );
+                this.WorkspaceBackColor = RenraNia.Common.GeneralValueUtil.Parse( value , System.Drawing.SystemColors.AppWorkspace );
             }
         }
 
