@@ -207,5 +207,33 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(System.Drawing.Color.Blue.ToArgb(), edited.Color.ToArgb());
             Assert.Equal(System.Drawing.Drawing2D.DashStyle.DashDot, edited.LineStyle);
         }
+
+        [Fact]
+        public void F2_WatermarkEditorOpensSettingFormOnCloneAndReturnsEditedText()
+        {
+            var editor = new RenraNia.Printing.WatermarkInfoUITypeEditor();
+            var info = new RenraNia.Drawing.WatermarkInfo();
+            info.Type = RenraNia.Drawing.WatermarkType.Text;
+            info.Text = "draft";
+            info.Angle = 30;
+            info.DensityForRepeat = 0.5f;      // the form's density box takes 0.1 .. 1 only
+            string shownText = null;
+            object result = WithDialog<zzz.WatermarkSettingForm>(
+                () => editor.EditValue(null, null, info),
+                form =>
+                {
+                    var txt = Field<TextBox>(form, "txtText");
+                    shownText = txt.Text;
+                    txt.Text = "copy";
+                    Field<Button>(form, "btnOK").PerformClick();
+                });
+            Assert.Equal("draft", shownText);
+            var edited = Assert.IsType<RenraNia.Drawing.WatermarkInfo>(result);
+            Assert.NotSame(info, edited);
+            Assert.Equal("copy", edited.Text);
+            Assert.Equal(RenraNia.Drawing.WatermarkType.Text, edited.Type);
+            Assert.Equal(30f, edited.Angle);
+            Assert.Equal("draft", info.Text);             // the value itself is not touched
+        }
     }
 }

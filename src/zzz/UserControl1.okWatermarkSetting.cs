@@ -37,6 +37,11 @@ namespace zzz
 		private CheckBox chkOption;
 		private XImageValue selectedImage;
 
+		public WatermarkSettingForm()
+		{
+			InitializeComponent();
+		}
+
 		/// <summary>
 		/// Only direct children are toggled; the panel itself stays enabled.
 		/// </summary>
@@ -62,15 +67,15 @@ namespace zzz
 			}
 			// The designer limits numAngle to -90..90, and numDensity to 0.1..1 with a 0.1 step. A
 			// stored value outside these ranges makes the Value setter throw.
-			numAngle.Value = ( decimal ) GetInputInfo().z0edk();
-			switch( ( WatermarkType ) inputInfo.z0wdk() )
+			numAngle.Value = ( decimal ) GetInputInfo().Angle;
+			switch( inputInfo.Type )
 			{
 				case WatermarkType.Text:
 					rdoText.Checked = true;
-					txtText.Text = GetInputInfo().z0sdk_caldavel20250110151206();
-					btnFont.Text = GetInputInfo().z0zfk().ToString();
-					btnFont.Tag = GetInputInfo().z0zfk();
-					colorEditor.z0ldk( GetInputInfo().z0ydk() );
+					txtText.Text = GetInputInfo().Text;
+					btnFont.Text = GetInputInfo().Font.ToString();
+					btnFont.Tag = GetInputInfo().Font;
+					colorEditor.z0ldk( GetInputInfo().Color );
 					break;
 				case WatermarkType.None:
 					rdoNone.Checked = true;
@@ -87,8 +92,8 @@ namespace zzz
 					selectedImage = GetInputInfo().z0qdk();
 					break;
 			}
-			chkRepeat.Checked = GetInputInfo().z0ddk();
-			numDensity.Value = Convert.ToDecimal( GetInputInfo().z0kdk() );
+			chkRepeat.Checked = GetInputInfo().Repeat;
+			numDensity.Value = Convert.ToDecimal( GetInputInfo().DensityForRepeat );
 			// Setting Checked above may not raise CheckedChanged, for instance when the stored
 			// type matches no case, so the panels are synced here directly. The handler ignores
 			// sender and e, so nulls are fine.
@@ -99,26 +104,26 @@ namespace zzz
 		{
 			// Clear runs before every write below; moving it later would wipe what was just set.
 			GetInputInfo().Clear();
-			GetInputInfo().z0zfk( chkRepeat.Checked );
+			GetInputInfo().Repeat = chkRepeat.Checked;
 			if( rdoNone.Checked )
 			{
-				GetInputInfo().z0zfk( WatermarkType.None );
+				GetInputInfo().Type = WatermarkType.None;
 			}
 			else if( rdoImage.Checked )
 			{
-				GetInputInfo().z0zfk( WatermarkType.Image );
+				GetInputInfo().Type = WatermarkType.Image;
 				GetInputInfo().Image = selectedImage;
 			}
 			else if( rdoText.Checked )
 			{
-				GetInputInfo().z0zfk( WatermarkType.Text );
-				GetInputInfo().z0ldk( txtText.Text );
+				GetInputInfo().Type = WatermarkType.Text;
+				GetInputInfo().Text = txtText.Text;
 				// Tag holds the XFontValue set on load or by the font dialog. If neither ran, it
 				// is null.
 				GetInputInfo().Font = ( XFontValue ) btnFont.Tag;
 				GetInputInfo().Color = colorEditor.z0kdk();
 			}
-			GetInputInfo().z0zfk( Convert.ToSingle( numAngle.Value ) );
+			GetInputInfo().Angle = Convert.ToSingle( numAngle.Value );
 			GetInputInfo().DensityForRepeat = Convert.ToSingle( numDensity.Value );
 			this.DialogResult = DialogResult.OK;
 			this.Close();

@@ -21,24 +21,24 @@ namespace RenraNia.Printing
         /// </summary>
         public override object EditValue(ITypeDescriptorContext context, IServiceProvider provider, object value)
         {
-            using (dlgWatermark dlg = new dlgWatermark())
+            using (zzz.WatermarkSettingForm dlg = new zzz.WatermarkSettingForm())
             {
                 while (true)
                 {
                     dlg.InputInfo = value as RenraNia.Drawing.WatermarkInfo;
-                    // The dialog starts from a new watermark when it has no output yet, otherwise
-                    // from a clone of that output.
-                    if (dlg.OutputInfo == null)
+                    // The dialog edits a new watermark when there is no value, otherwise a clone
+                    // of the value, so cancelling leaves the value untouched.
+                    if (dlg.InputInfo == null)
                     {
                         dlg.InputInfo = new RenraNia.Drawing.WatermarkInfo();
                     }
                     else
                     {
-                        dlg.InputInfo = dlg.OutputInfo.Clone();
+                        dlg.InputInfo = dlg.InputInfo.Clone();
                     }
                     if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
-                        return dlg.OutputInfo;
+                        return dlg.InputInfo;
                     }
                     break;
 
