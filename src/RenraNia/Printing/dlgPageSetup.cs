@@ -550,12 +550,12 @@ namespace RenraNia.Printing
 
 		private void btnWatermark_Click(object sender, System.EventArgs e)
 		{
-            using (dlgEditWatermarkInfo dlg = new dlgEditWatermarkInfo())
+            using (zzz.WatermarkSettingForm dlg = new zzz.WatermarkSettingForm())
             {
                 dlg.InputInfo = (RenraNia.Drawing.WatermarkInfo)this.btnWatermark.Tag;
                 if (dlg.ShowDialog(this) == DialogResult.OK)
                 {
-                    this.btnWatermark.Tag = dlg.OutputInfo;
+                    this.btnWatermark.Tag = dlg.InputInfo;
                 }
             }
 		}
@@ -731,14 +731,14 @@ namespace RenraNia.Printing
 
 		private void btnDocumentGridLine_Click(object sender, System.EventArgs e)
 		{
-			using( dlgGridLineInfo dlg = new dlgGridLineInfo())
+			using( zzz.DCGridLineSettingForm dlg = new zzz.DCGridLineSettingForm())
 			{
-				dlg.InputData = this.btnDocumentGridLine.Tag as DCGridLineInfo ;
+				dlg.SetGridLineInfo( this.btnDocumentGridLine.Tag as DCGridLineInfo );
 				if( dlg.ShowDialog( this ) == DialogResult.OK )
 				{
-					this.btnDocumentGridLine.Tag = dlg.OutputData ;
-					// OutputData must be non-null after OK, since ToString is called on it.
-					this.btnDocumentGridLine.Text = dlg.OutputData.ToString();
+					this.btnDocumentGridLine.Tag = dlg.GetGridLineInfo() ;
+					// GetGridLineInfo must be non-null after OK, since ToString is called on it.
+					this.btnDocumentGridLine.Text = dlg.GetGridLineInfo().ToString();
 				}
 			}
 		}
