@@ -249,10 +249,12 @@ namespace RenraNia.Writer.Controls
         [DCDescription( typeof( WriterControl ) , "EventContentChanged" )]
         public event ContentChangedEventHandler EventContentChanged;
 
+#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.14.cs (OnKeyPress override)
         internal void OnKeyPress( System.Windows.Forms.KeyPressEventArgs args )
         {
             this.InnerAppHost.OnKeyPress( args );
         }
+#endif
 
         /// <summary>
         /// 获得元素名值对象列表中对应的值

@@ -351,11 +351,13 @@ namespace RenraNia.Writer.Controls
             z0dak().z0ddk();
         }
 
+#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.17.cs (RaiseWriterEvent through EventRaiser)
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void RaiseWriterEvent(WriterEventArgs args)
         {
             z0adk().z0sdk(args);
         }
+#endif
 
         [DCPublishAPI]
         public bool Cut(bool showUI)
@@ -564,6 +566,7 @@ namespace RenraNia.Writer.Controls
             z0sqk().z0zfk(idList, handler);
         }
 
+#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.5.cs (GetCustomCursor)
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static Cursor GetCustomCursor()
         {
@@ -575,6 +578,7 @@ namespace RenraNia.Writer.Controls
             }
             return z0ook;
         }
+#endif
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void RaiseQueryAssistInputItems(WriterQueryAssistInputItemsEventArgs args)

@@ -97,8 +97,10 @@ namespace RenraNia.Writer.Controls
 				return null;
 			}
 		}
+#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.4.cs (GetCustomContextMenu with its handler field)
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		public event WriterGetCustomContextMenuEventHandler GetCustomContextMenu;
+#endif
 		internal void PublishEvent(WriterControlEventMessage message)
 		{
 			// Messages are dropped silently until the window handle exists and a message sink is

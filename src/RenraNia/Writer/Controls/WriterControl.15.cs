@@ -419,10 +419,12 @@ namespace RenraNia.Writer.Controls
             }
         }
 
+#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.12.cs (RaiseMouseEvent through the inner editor)
         internal void RaiseMouseEvent(System.Windows.Forms.MouseEventArgs args)
         {
             this.GetEventRaiser().RaiseMouseEvent(args);
         }
+#endif
 
         /// <summary>
         /// 重置目录导航节点

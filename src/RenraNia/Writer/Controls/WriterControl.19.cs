@@ -376,10 +376,12 @@ namespace RenraNia.Writer.Controls
 			}
 		}
 
+#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.10.cs (OnElementMouseEvent through InnerAppHost)
 		internal virtual void OnElementMouseEvent(ElementMouseEventArgs args)
 		{
 			z0adk().z0zfk(args);
 		}
+#endif
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void UpdateElementText(XTextElement element, string text)

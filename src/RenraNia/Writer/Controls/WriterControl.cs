@@ -278,10 +278,12 @@ namespace RenraNia.Writer.Controls
                 return this.z0pek.CurrentLineIndex;
             }
         }
+#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.19.cs (OnLoad override)
         protected void OnLoad(EventArgs p0)
         {
             base.OnLoad(p0);
         }
+#endif
         internal void OnPrintEvent(WriterPrintEventEventArgs p0)
         {
             this.EventHandlers.PrintEvent(p0);
