@@ -235,5 +235,30 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(30f, edited.Angle);
             Assert.Equal("draft", info.Text);             // the value itself is not touched
         }
+
+        [Fact]
+        public void F2_ListItemsEditorKeepsItemsThroughDialogAndAddsTypedRow()
+        {
+            var editor = new RenraNia.Writer.Design.ListItemCollectionEditor();
+            var items = new RenraNia.Writer.Data.ListItemCollection();
+            var first = new RenraNia.Writer.Data.ListItem();
+            first.Text = "Male";
+            first.Value = "M";
+            items.Add(first);
+            int shownRows = -1;
+            object result = WithDialog<Form>(
+                () => editor.EditValue(null, null, items),
+                form =>
+                {
+                    var grid = Field<DataGridView>(form, "dataGridView1");
+                    shownRows = grid.Rows.Count - (grid.AllowUserToAddRows ? 1 : 0);
+                    Field<Button>(form, "button3").PerformClick();
+                });
+            Assert.Equal(1, shownRows);
+            var edited = Assert.IsType<RenraNia.Writer.Data.ListItemCollection>(result);
+            Assert.Single(edited);
+            Assert.Equal("Male", edited[0].Text);       // what the grid shows is what OK stores back
+            Assert.Equal("M", edited[0].Value);
+        }
     }
 }

@@ -50,7 +50,7 @@ namespace zzz
             this.listSource.ExpressionText = ComboSource.Text.Trim();
             this.listSource.Items = new ListItemCollection();
             // 构建列表项集合
-            System.Collections.IEnumerator iterator = this.gridData.Rows.GetEnumerator();
+            System.Collections.IEnumerator iterator = ((System.Collections.IEnumerable)this.gridData.Rows).GetEnumerator();
             while (iterator.MoveNext())
             {
                 DataGridViewRow row = (DataGridViewRow)iterator.Current;

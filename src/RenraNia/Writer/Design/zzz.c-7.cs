@@ -83,7 +83,7 @@ namespace RenraNia.Writer.Design
             // This clears the caller's own instance, so the edits reach it even if GetListItems is
             // ignored.
             this.items.Clear();
-            enumerator = this.dataGridView1.Rows.GetEnumerator();
+            enumerator = ((System.Collections.IEnumerable)this.dataGridView1.Rows).GetEnumerator();
             try
             {
                 while (enumerator.MoveNext())
