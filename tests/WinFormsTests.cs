@@ -260,5 +260,26 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("Male", edited[0].Text);       // what the grid shows is what OK stores back
             Assert.Equal("M", edited[0].Value);
         }
+
+        [Fact]
+        public void F2_ColorPickerShowsGivenColorAndReturnsPickedOneOnlyOnOK()
+        {
+            using (var dlg = new RenraNia.WinForms.Forms.frmColorPicker())
+            {
+                dlg.Color = System.Drawing.Color.Red;
+                System.Drawing.Color shown = System.Drawing.Color.Empty;
+                object r = WithDialog<RenraNia.WinForms.Forms.frmColorPicker>(
+                    () => dlg.ShowDialog(),
+                    form =>
+                    {
+                        shown = form.PickerControl.Color;
+                        form.PickerControl.SelectColor(System.Drawing.Color.Blue);
+                        Field<Button>(form, "_OKButton").PerformClick();
+                    });
+                Assert.Equal(DialogResult.OK, r);
+                Assert.Equal(System.Drawing.Color.Red, shown);
+                Assert.Equal(System.Drawing.Color.Blue, dlg.Color);
+            }
+        }
     }
 }

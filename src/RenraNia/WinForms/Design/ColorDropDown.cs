@@ -130,6 +130,44 @@ namespace RenraNia.WinForms.Design
         }
 
         /// <summary>
+        /// 是否显示打开其他颜色的按钮
+        /// </summary>
+        protected bool ShowMoreRow
+        {
+            get { return this._ShowMoreRow; }
+            set { this._ShowMoreRow = value; this.Invalidate(); }
+        }
+        private bool _ShowMoreRow = true;
+
+        /// <summary>
+        /// 面板上画出的全部内容所占的区域
+        /// </summary>
+        protected Rectangle ContentBounds
+        {
+            get
+            {
+                int bottom = this._ShowMoreRow ? this.MoreRow.Bottom : this.TransparentRow.Bottom;
+                return new Rectangle(0, 0, Columns * CellSize + 4, bottom + 2);
+            }
+        }
+
+        /// <summary>
+        /// 点击了“更多”按钮：用系统颜色对话框选择颜色
+        /// </summary>
+        protected virtual void OnMoreClick()
+        {
+            using (ColorDialog dlg = new ColorDialog())
+            {
+                dlg.Color = this._Color;
+                dlg.FullOpen = true;
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                {
+                    SelectColor(dlg.Color);
+                }
+            }
+        }
+
+        /// <summary>
         /// 画出颜色方格和各个按钮，当前颜色加框
         /// </summary>
         protected override void OnPaint(PaintEventArgs e)
@@ -154,8 +192,11 @@ namespace RenraNia.WinForms.Design
             {
                 DrawColorRow(g, this.TransparentRow, Color.Transparent, this._Color.A == 0);
             }
-            ControlPaint.DrawButton(g, this.MoreRow, ButtonState.Normal);
-            TextRenderer.DrawText(g, "...", this.Font, this.MoreRow, SystemColors.ControlText);
+            if (this._ShowMoreRow)
+            {
+                ControlPaint.DrawButton(g, this.MoreRow, ButtonState.Normal);
+                TextRenderer.DrawText(g, "...", this.Font, this.MoreRow, SystemColors.ControlText);
+            }
         }
 
         private void DrawColorRow(Graphics g, Rectangle row, Color color, bool current)
@@ -204,17 +245,9 @@ namespace RenraNia.WinForms.Design
                 SelectColor(Color.Transparent);
                 return;
             }
-            if (this.MoreRow.Contains(e.Location))
+            if (this._ShowMoreRow && this.MoreRow.Contains(e.Location))
             {
-                using (ColorDialog dlg = new ColorDialog())
-                {
-                    dlg.Color = this._Color;
-                    dlg.FullOpen = true;
-                    if (dlg.ShowDialog(this) == DialogResult.OK)
-                    {
-                        SelectColor(dlg.Color);
-                    }
-                }
+                OnMoreClick();
             }
         }
 
