@@ -24,7 +24,7 @@ namespace RenraNia.Writer.Design
         {
             ListSourceInfo info;
             bool flag;
-            z0ZzZzeej eej = new z0ZzZzeej();
+            DataSourceSelectorForm eej = new DataSourceSelectorForm();
             try
             {
                 info = value as ListSourceInfo;
@@ -36,6 +36,7 @@ namespace RenraNia.Writer.Design
                 {
                     info = info.Clone();
                 }
+                eej.ListSource = info;
                 // Only an OK result replaces the value. Cancelling or closing hands back the
                 // caller's argument unchanged.
                 flag = eej.ShowDialog() == DialogResult.OK;
