@@ -19,12 +19,13 @@ namespace RenraNia.Writer.Tests
         /// <summary>A property grid's view of one property, as the editors read it.</summary>
         private sealed class PropertyContext : ITypeDescriptorContext
         {
-            public PropertyContext(Type componentType, string propertyName)
+            public PropertyContext(Type componentType, string propertyName, object instance = null)
             {
                 this.PropertyDescriptor = TypeDescriptor.GetProperties(componentType)[propertyName];
+                this.Instance = instance;
             }
             public IContainer Container => null;
-            public object Instance => null;
+            public object Instance { get; }
             public PropertyDescriptor PropertyDescriptor { get; }
             public object GetService(Type serviceType) => null;
             public bool OnComponentChanging() => true;
@@ -43,6 +44,13 @@ namespace RenraNia.Writer.Tests
         public class Column
         {
             public string Name { get; set; }
+        }
+
+        public class WithEvents
+        {
+            public event EventHandler Alpha;
+            public event EventHandler Beta;
+            public string HandlerName { get; set; }
         }
 
         private sealed class Holder
@@ -280,6 +288,29 @@ namespace RenraNia.Writer.Tests
                 Assert.Equal(System.Drawing.Color.Red, shown);
                 Assert.Equal(System.Drawing.Color.Blue, dlg.Color);
             }
+        }
+
+        [Fact]
+        public void F2_EventNameEditorListsInstanceEventsAndReturnsPickedName()
+        {
+            var editor = new zzz.EventNameEditor();
+            var context = new PropertyContext(typeof(WithEvents), nameof(WithEvents.HandlerName), new WithEvents());
+            object shownSelection = null;
+            int shownCount = 0;
+            object result = WithDialog<Form>(
+                () => editor.EditValue(context, null, "Beta"),
+                form =>
+                {
+                    ListBox list = null;
+                    foreach (Control c in form.Controls) { if (c is ListBox) list = (ListBox)c; }
+                    shownCount = list.Items.Count;
+                    shownSelection = list.SelectedItem;
+                    list.SelectedItem = "Alpha";
+                    ((Button)form.AcceptButton).PerformClick();
+                });
+            Assert.Equal(2, shownCount);
+            Assert.Equal("Beta", shownSelection);
+            Assert.Equal("Alpha", result);
         }
     }
 }
