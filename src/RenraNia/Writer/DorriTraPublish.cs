@@ -1,6 +1,7 @@
 namespace RenraNia.Writer
 {
 	using RenraNia.Common;
+	using RenraNia.Reflection;
 	using RenraNia.Writer.Dom;
 	using System;
 	using System.ComponentModel;
