@@ -109,6 +109,40 @@ namespace RenraNia.Writer.Controls
 
         private XTextDocumentList z0hak;
 
+        // Fields the other pieces of this class use under their short names.
+        /// <summary>Upper-case password text (PasswordUpperString).</summary>
+        private static string z0csk;
+        /// <summary>jQuery source added to the output, UTF-8 (SetSourceCodeForJQuery).</summary>
+        private static byte[] z0fsk;
+        /// <summary>Linux compatible mode has been started.</summary>
+        private static bool z0oak;
+        /// <summary>Count of debug data files written; stops at 101.</summary>
+        private static int z0aak;
+        /// <summary>The last merged and the last cached document as XML (kept for diagnostics).</summary>
+        private static string z0ask;
+        private static string z0kak;
+        /// <summary>Errors met while loading documents, one per line.</summary>
+        private static string z0nsk;
+        /// <summary>The raw posted text, before header stripping or decoding.</summary>
+        private static string z0zak;
+        /// <summary>Logo image data (data URL); empty when there is none.</summary>
+        private string z0rsk;
+        /// <summary>Dispose also disposes the documents.</summary>
+        private bool z0dak;
+        /// <summary>The HTML builder made on first use (GetHtmlBuilder).</summary>
+        private zzz.z0ZzZznbk z0gsk;
+        /// <summary>References dropped on Dispose.</summary>
+        private object z0vak;
+        private object z0qak;
+        private object z0usk;
+        /// <summary>Text written in the header elements when not empty.</summary>
+        private string z0fak;
+        /// <summary>Text written before the control content when not null.</summary>
+        private string z0yak;
+        private bool z0wsk;
+        /// <summary>Index of this control's hidden input and client options.</summary>
+        private int z0vsk;
+
         private static string _CABFileName;
 
         private bool _DocumentsModified;
