@@ -143,6 +143,14 @@ namespace RenraNia.Writer.Controls
         /// <summary>Index of this control's hidden input and client options.</summary>
         private int z0vsk;
 
+        /// <summary>The current document (Document).</summary>
+        private XTextDocument GetCurrentDocument() { return this.Document; }
+        /// <summary>The web server host of the request.</summary>
+        private WebServerHost GetContext() { return this._ServerHost; }
+        internal WebServerHost z0cdk() { return this._ServerHost; }
+        /// <summary>The options as set; null until set or first read through Options.</summary>
+        internal WebWriterControlOptions z0ksk() { return this._Options; }
+
         private static string _CABFileName;
 
         private bool _DocumentsModified;
