@@ -447,18 +447,6 @@ namespace RenraNia.Writer.Controls
             }
         }
 
-        /// <summary>
-        /// 按字符集名称（如响应的字符集）设置编码系统；空名称不改变设置
-        /// </summary>
-        /// <param name="charset">字符集名称</param>
-        internal void SetCharset( string charset )
-        {
-            if( charset != null && charset.Length > 0 )
-            {
-                this.ContentEncoding = System.Text.Encoding.GetEncoding( charset );
-            }
-        }
-
         #endregion
 
         /// <summary>
@@ -3937,5 +3925,84 @@ namespace RenraNia.Writer.Controls
 
         #endregion
 
+            #region Accessors under short names
+        // The short names the other code reads and writes these settings by. Pairs come from the
+        // binary reader and writer of the options (z0ZzZzhek): an entry the reader sets under a
+        // property name and the writer reads under a short name (or the other way round) is that
+        // property; an entry both read and write under short names is a setting whose name the
+        // code does not give, kept in its own field (initial value the writer's default). Enum
+        // settings are read as their numbers, as the code compares them with numbers.
+        internal int z0ndk() { return (int)this.FormView; }
+        internal string z0jak() { return this.WorkspaceBackgroundImage; }
+        internal bool z0lsk() { return this.GeneratePrintPreviewPDF; }
+        internal bool z0gak() { return this.TidyHtmlForPrint; }
+        internal string z0xdk() { return this.RadioBoxUnCheckedImageBase64; }
+        internal bool z0ddk() { return this.SupportFixedWidthInputFieldElement; }
+        internal int z0ldk() { return this.ServerSleepForDebug; }
+        internal bool z0qak() { return this.OutputJavaScript; }
+        internal bool z0wak() { return this.SerializeParameterValue; }
+        internal string z0tsk() { return this.AttachedAJAXHeader; }
+        internal int z0isk() { return (int)this.ContentRenderMode; }
+        internal int z0fsk() { return (int)this.MobileLayoutMode; }
+        internal Color z0usk() { return this.PageBackColor; }
+        internal void z0jdk(bool value) { this.WriteScriptRefence = value; }
+        internal string z0adk() { return this.CurrentUserID; }
+        internal Color z0eak() { return this.WorkspaceBackColor; }
+        internal string z0lak() { return this.CurrentUserName; }
+        internal void z0ldk(bool value) { this.IndentHtmlCode = value; }
+        internal bool z0wsk() { return this.AutoLine; }
+        internal bool z0vsk() { return this.CommentPrintVisible; }
+        internal bool z0dak() { return this.HeaderFooterEditable; }
+        internal string z0jdk() { return this.BaseUrl; }
+        internal string z0xsk() { return this.ClientMachineName; }
+        internal bool z0fdk() { return this.LogUserEditTrack; }
+        internal bool z0hsk() { return this.ExcludeLogicDeleted; }
+        internal bool z0esk() { return this.FixLineWidthUsingLetterSpacingWhenPrint; }
+        internal string z0sdk() { return this.RadioBoxCheckedImageBase64; }
+        internal string z0jsk() { return this.ServicePageURL; }
+        internal int z0osk() { return this.RegisterCodeIndex; }
+        internal int z0ysk() { return (int)this.FieldBorderPrintVisibility; }
+        internal bool z0tdk() { return this.PositiveSpecifyWidthFieldAsInputElement; }
+        internal bool z0nsk() { return this.GenerateFormElement; }
+        internal string z0cdk() { return this.CheckBoxCheckedImageBase64; }
+        internal bool z0gdk() { return this.OutputPercentStyleLineHeight; }
+        internal int z0hak() { return this.PixelPageSpacing; }
+        internal string z0ydk() { return this.PageName; }
+        internal string z0zsk() { return this.CustomCSSString; }
+        internal bool z0bdk() { return this.HeightCompress; }
+        internal bool z0rdk() { return this.OldBrowser; }
+        internal string z0zfk() { return this.CustomizeSpanInputElementBorderCssStyle; }
+        internal int z0gsk_caldavel20250110151206() { return this.CurrentUserPermissionLevel; }
+        internal string z0sak() { return this.ControlName; }
+        internal int z0idk() { return (int)this.IsMobileDevice; }
+        internal int z0pdk() { return (int)this.ViewStyle; }
+        internal bool z0vdk() { return this.UseClassAttribute; }
+        internal string z0ksk() { return this.CheckBoxUnCheckedImageBase64; }
+        internal string z0odk() { return this.AdditionPageTitle; }
+        internal void z0zfk(string value) { this.Chartset = value; }
+        internal bool z0qsk() { return this.AutoPostBack; }
+        private int _z0aak;
+        internal int z0aak() { return this._z0aak; }
+        internal void z0ldk(int value) { this._z0aak = value; }
+        private bool _z0zdk;
+        internal bool z0zdk() { return this._z0zdk; }
+        internal void z0sdk(bool value) { this._z0zdk = value; }
+        private int _z0ask = 2;
+        internal int z0ask() { return this._z0ask; }
+        internal void z0zfk(int value) { this._z0ask = value; }
+        private bool _z0fak;
+        internal bool z0fak() { return this._z0fak; }
+        internal void z0gdk(bool value) { this._z0fak = value; }
+        private bool _z0edk = true;
+        internal bool z0edk() { return this._z0edk; }
+        internal void z0fdk(bool value) { this._z0edk = value; }
+        private bool _z0dsk;
+        internal bool z0dsk() { return this._z0dsk; }
+        internal void z0hdk(bool value) { this._z0dsk = value; }
+        private bool _z0psk;
+        internal bool z0psk() { return this._z0psk; }
+        internal void z0zfk(bool value) { this._z0psk = value; }
+        internal void z0zfk(DocumentOptions value) { this.SetDocumentOptions(value); }
+        #endregion
     }
 }

@@ -327,7 +327,7 @@ namespace RenraNia.Writer.Controls
                 options.LoadHexString( text , host );
                 if( host != null )
                 {
-                    options.SetCharset( host.ResponseCharset() );
+                    options.SetChartset( host.ResponseCharset() );
                 }
                 result = new ServicePageOptions();
                 result.SetOptions( options );
