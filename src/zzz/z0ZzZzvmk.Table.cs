@@ -1,3 +1,4 @@
+using System.Xml;
 using RenraNia.Drawing;
 using RenraNia.Writer;
 using RenraNia.Writer.Dom;
@@ -34,6 +35,426 @@ namespace zzz
                 writer.z0kdk(z0kwj, binding.Readonly);
             }
             writer.z0ldk(z0pzk, binding.WriteTextBindingPath);
+        }
+
+        /// <summary>
+        /// Reads a font from the attributes its writer writes; a missing attribute keeps the
+        /// font's current value. The font has no child elements, so the whole element is then
+        /// skipped.
+        /// </summary>
+        internal static XFontValue z0qdk(z0ZzZzxmk context, XFontValue font)
+        {
+            XmlReader reader = context.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0omj)
+                {
+                    font.Bold = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0jck)
+                {
+                    font.Italic = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0ock)
+                {
+                    font.Name = context.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0cbj)
+                {
+                    font.Size = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0gsk)
+                {
+                    font.Underline = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0ryj)
+                {
+                    font.Strikeout = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0buj)
+                {
+                    font.Unit = (System.Drawing.GraphicsUnit)z0ZzZzcmk.z0zfk(reader.Value, z0huj);
+                }
+            }
+            reader.Skip();
+            return font;
+        }
+
+        /// <summary>
+        /// Reads a table row as its writer writes it: values from the attributes, then the
+        /// attribute list, the cells (each cell element inside the cells element) and the nested
+        /// parts, under the names the writer uses. Unknown children go to the engine.
+        /// </summary>
+        internal static XTextTableRowElement z0qdk(z0ZzZzxmk source, XTextTableRowElement row)
+        {
+            XmlReader reader = source.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0ptk)
+                {
+                    ((XTextElement)row).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0agj)
+                {
+                    row.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0fqk)
+                {
+                    row.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                }
+                else if ((object)name == (object)z0cgj)
+                {
+                    row.z0hdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0qmk)
+                {
+                    row.z0sdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0jpk)
+                {
+                    row.CanSplitByPageLine = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0hyk)
+                {
+                    row.CloneType = (TableRowCloneType)z0ZzZzcmk.z0zfk(reader.Value, z0djj);
+                }
+                else if ((object)name == (object)z0loj)
+                {
+                    row.z0zfk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0rzk)
+                {
+                    row.z0ddk(z0ZzZzcmk.z0zfk(reader.Value, z0gpj));
+                }
+                else if ((object)name == (object)z0itj)
+                {
+                    row.EnablePermission = (DCBooleanValue)z0ZzZzcmk.z0zfk(reader.Value, z0ook);
+                }
+                else if ((object)name == (object)z0oik)
+                {
+                    row.AcceptChildElementTypes2 = z0ZzZzgpj<ElementType>.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0wrk)
+                {
+                    row.AllowInsertRowDownUseHotKey = (DCInsertRowDownUseHotKeys)z0ZzZzcmk.z0zfk(reader.Value, z0cij);
+                }
+                else if ((object)name == (object)z0xuk)
+                {
+                    row.AllowUserPressTabKeyToInsertRowDown = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0oyk)
+                {
+                    row.AllowUserToResizeHeight = (DCBooleanValue)z0ZzZzcmk.z0zfk(reader.Value, z0ook);
+                }
+                else if ((object)name == (object)z0dxk)
+                {
+                    row.AutoFixTextMode = (DCAutoFixTextMode)z0ZzZzcmk.z0zfk(reader.Value, z0wbk);
+                }
+                else if ((object)name == (object)z0xvk)
+                {
+                    row.AutoHideMode = (ContainerAutoHideMode)z0ZzZzcmk.z0zfk(reader.Value, z0ghj);
+                }
+                else if ((object)name == (object)z0ayk)
+                {
+                    row.BringoutToSave = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0txk)
+                {
+                    row.CanBeReferenced = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0vsj)
+                {
+                    row.CloneMultipleBaseForBindingDataSource = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0gfj)
+                {
+                    row.ContentReadonlyExpression = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0dtk)
+                {
+                    row.DataName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0uqk)
+                {
+                    row.DataSourceRowSpan = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0zpj)
+                {
+                    row.DefaultValueForValueBinding = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0yuj)
+                {
+                    row.Deleteable = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0uck)
+                {
+                    row.ElementIDForEditableDependent = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0cik)
+                {
+                    row.EmitDataFieldName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0rnj)
+                {
+                    row.EnableValueValidate = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0gbk)
+                {
+                    row.z0adk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0toj)
+                {
+                    row.ExpendForDataBinding = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0oqk)
+                {
+                    row.z0ldk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0opj)
+                {
+                    row.GroupName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0lwj)
+                {
+                    row.HiddenPrintWhenEmpty = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0xfj)
+                {
+                    row.JavaScriptForClick = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0tzk)
+                {
+                    row.JavaScriptForDoubleClick = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0fkj)
+                {
+                    row.LimitedInputChars = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0czk)
+                {
+                    row.MaxInputLength = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0lgj)
+                {
+                    row.NewPage = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0wrj)
+                {
+                    row.z0sdk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0tak)
+                {
+                    row.PrintCellBackground = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0tck)
+                {
+                    row.PrintCellBorder = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0gbj_caldavel20250110151206)
+                {
+                    row.PrintVisibility = (ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
+                }
+                else if ((object)name == (object)z0rbj)
+                {
+                    row.PrintVisibilityExpression = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0ksj)
+                {
+                    row.ReferencedDataName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0xoj)
+                {
+                    row.ToolTip = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0yqk)
+                {
+                    row.TransparentEncryptMode = (DCEncryptMode)z0ZzZzcmk.z0zfk(reader.Value, z0eij);
+                }
+                else if ((object)name == (object)z0dvk)
+                {
+                    row.UserFlags = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0kyj)
+                {
+                    row.ValueExpression = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0nck)
+                {
+                    row.Visible = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0unk)
+                {
+                    row.VisibleExpression = source.z0zfk(reader.Value);
+                }
+            }
+            reader.MoveToElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Skip();
+                return row;
+            }
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            XmlNodeType nodeType = reader.NodeType;
+            while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
+            {
+                if (nodeType == XmlNodeType.Element)
+                {
+                    string elementName = reader.LocalName;
+                    if ((object)elementName == (object)z0uuk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            row.Attributes = z0qdk(source, new XAttributeList());
+                        }
+                    }
+                    else if ((object)elementName == (object)z0tvk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            XTextElementList cells = new XTextElementList();
+                            row.Cells = cells;
+                            reader.ReadStartElement();
+                            reader.MoveToContent();
+                            XmlNodeType cellNodeType = reader.NodeType;
+                            while (cellNodeType != XmlNodeType.EndElement && cellNodeType != XmlNodeType.None)
+                            {
+                                if (cellNodeType == XmlNodeType.Element)
+                                {
+                                    if ((object)reader.LocalName == (object)z0paj)
+                                    {
+                                        cells.Add(z0qdk(source, new XTextTableCellElement()));
+                                    }
+                                    else
+                                    {
+                                        source.z0zfk((object)cells, reader.LocalName);
+                                    }
+                                }
+                                reader.MoveToContent();
+                                cellNodeType = reader.NodeType;
+                            }
+                            reader.ReadEndElement();
+                        }
+                    }
+                    else if ((object)elementName == (object)z0pgj)
+                    {
+                        if (reader.IsEmptyElement && reader.AttributeCount == 0)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            row.z0ddk(z0qdk(source, new DCContentLockInfo()));
+                        }
+                    }
+                    else if ((object)elementName == (object)z0ptj)
+                    {
+                        if (reader.IsEmptyElement && reader.AttributeCount == 0)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            row.CopySource = z0qdk(source, new CopySourceInfo());
+                        }
+                    }
+                    else if ((object)elementName == (object)z0vwj)
+                    {
+                        if (reader.IsEmptyElement && reader.AttributeCount == 0)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            row.DataFeedback = z0qdk(source, new RenraNia.Writer.Data.DataFeedbackInfo());
+                        }
+                    }
+                    else if ((object)elementName == (object)z0ppk)
+                    {
+                        if (reader.IsEmptyElement && reader.AttributeCount == 0)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            row.EmitDataSource = z0qdk(source, new RenraNia.Writer.Data.DCEmitDataSource());
+                        }
+                    }
+                    else if ((object)elementName == (object)z0dvj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            row.Expressions = z0qdk(source, new RenraNia.Writer.Script.DomExpressionList());
+                        }
+                    }
+                    else if ((object)elementName == (object)z0mnj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            row.PropertyExpressions = z0qdk(source, new PropertyExpressionInfoList());
+                        }
+                    }
+                    else if ((object)elementName == (object)z0nej_caldavel20250110151206)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            row.z0ddk(z0qdk(source, new RenraNia.Writer.Script.VBScriptItemList()));
+                        }
+                    }
+                    else if ((object)elementName == (object)z0xyk)
+                    {
+                        if (reader.IsEmptyElement && reader.AttributeCount == 0)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            row.ValidateStyle = z0qdk(source, new RenraNia.Common.ValueValidateStyle());
+                        }
+                    }
+                    else if ((object)elementName == (object)z0luj)
+                    {
+                        if (reader.IsEmptyElement && reader.AttributeCount == 0)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            row.ValueBinding = z0qdk(source, new RenraNia.Writer.Data.XDataBinding());
+                        }
+                    }
+                    else
+                    {
+                        source.z0zfk(row, elementName);
+                    }
+                }
+                reader.MoveToContent();
+                nodeType = reader.NodeType;
+            }
+            reader.ReadEndElement();
+            return row;
         }
 
         /// <summary>
