@@ -38,6 +38,18 @@ namespace zzz
         }
 
         /// <summary>
+        /// The name of a parameter style, from the table its reader looks values up in.
+        /// </summary>
+        internal static string z0qdk(RenraNia.Data.ParameterStyle style)
+        {
+            if (((int)style < 0) || ((int)style >= 2))
+            {
+                return z0ZzZzkbj.z0hdk((int)style);
+            }
+            return z0uqj[(int)style];
+        }
+
+        /// <summary>
         /// Reads a font from the attributes its writer writes; a missing attribute keeps the
         /// font's current value. The font has no child elements, so the whole element is then
         /// skipped.
