@@ -16,14 +16,14 @@ namespace zzz
         /// Reads an X/Y pair up to the closing EndProperty token. A coordinate that never appears
         /// stays 0, because PointF starts as (0,0).
         /// </summary>
-        internal static PointF z0qdk( ClassReader p0 )
+        internal static PointF z0qdk( z0ZzZznmk p0 )
         {
             PointF ret = new PointF( );
             // Reading ends at EndProperty or when z0cfk returns false. A property is only assigned
             // when z0cfk succeeds after its name is read.
-            while ( p0.z0cfk( ) && p0.z0idk( ) != TokenType.EndProperty )
+            while ( p0.z0cfk( ) && p0.z0idk( ) != z0ZzZzfsk.EndObject )
             {
-                if ( p0.z0idk( ) == TokenType.BeginProperty )
+                if ( p0.z0idk( ) == z0ZzZzfsk.PropertyName )
                 {
                     string name = ( string )p0.z0cdk( );
                     if ( p0.z0cfk( ) )
@@ -49,11 +49,11 @@ namespace zzz
         /// Fills p1 in place and returns the same instance. Properties missing from the stream keep
         /// whatever values p1 already had.
         /// </summary>
-        internal static WatermarkInfo z0qdk( ClassReader p0 , WatermarkInfo p1 )
+        internal static WatermarkInfo z0qdk( z0ZzZznmk p0 , WatermarkInfo p1 )
         {
-            while ( p0.z0cfk( ) && p0.z0idk( ) != TokenType.EndProperty )
+            while ( p0.z0cfk( ) && p0.z0idk( ) != z0ZzZzfsk.EndObject )
             {
-                if ( p0.z0idk( ) == TokenType.BeginProperty )
+                if ( p0.z0idk( ) == z0ZzZzfsk.PropertyName )
                 {
                     string name = ( string )p0.z0cdk( );
                     if ( p0.z0cfk( ) )
@@ -82,14 +82,14 @@ namespace zzz
                         {
                             // Nested values are read only when an object starts here. Otherwise
                             // nothing is assigned for this property.
-                            if ( p0.z0idk( ) == TokenType.StartObject )
+                            if ( p0.z0idk( ) == z0ZzZzfsk.StartObject )
                             {
                                 p1.Font = z0qdk( p0 , new XFontValue( ) );
                             }
                         }
                         else if ( name == "ImageString" )
                         {
-                            if ( p0.z0idk( ) == TokenType.StartObject )
+                            if ( p0.z0idk( ) == z0ZzZzfsk.StartObject )
                             {
                                 p1.Image = z0qdk( p0 , new XImageValue( ) );
                             }
@@ -119,11 +119,11 @@ namespace zzz
         /// Fills the given image value in place and returns it. Resolutions or data missing from
         /// the stream keep their previous values.
         /// </summary>
-        internal static XImageValue z0qdk( ClassReader p0 , XImageValue p1 )
+        internal static XImageValue z0qdk( z0ZzZznmk p0 , XImageValue p1 )
         {
-            while ( p0.z0cfk( ) && p0.z0idk( )  != TokenType.EndProperty )
+            while ( p0.z0cfk( ) && p0.z0idk( )  != z0ZzZzfsk.EndObject )
             {
-                if (p0.z0idk( ) == TokenType.BeginProperty)
+                if (p0.z0idk( ) == z0ZzZzfsk.PropertyName)
                 {
                     string name = ( string )p0.z0cdk( );
                     if ( p0.z0cfk( ) )

@@ -34,5 +34,31 @@ namespace zzz
                 writer.z0fdk();
             }
         }
+
+        /// <summary>
+        /// Appends one script item for each object in the array and returns the same list.
+        /// Entries that are not objects are passed over.
+        /// </summary>
+        internal static RenraNia.Writer.Script.VBScriptItemList z0qdk(z0ZzZznmk reader, RenraNia.Writer.Script.VBScriptItemList list)
+        {
+            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndArray)
+            {
+                if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                {
+                    list.Add(z0qdk(reader, new RenraNia.Writer.Script.VBScriptItem()));
+                }
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// Writes a script item under the names its reader looks for.
+        /// </summary>
+        internal static void z0qdk(z0ZzZzbmk writer, RenraNia.Writer.Script.VBScriptItem item)
+        {
+            writer.z0ldk(z0ZzZzvmk.z0ock, item.Name);
+            writer.z0ldk(z0ZzZzvmk.z0gyj, item.ScriptMethodName);
+            writer.z0ldk(z0ZzZzvmk.z0rqk, item.ScriptText);
+        }
     }
 }
