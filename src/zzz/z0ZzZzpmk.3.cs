@@ -128,15 +128,15 @@ namespace zzz
                     string name = ( string )p0.z0cdk( );
                     if ( p0.z0cfk( ) )
                     {
-                        if ( name == "HorizontalResolution" )
+                        if ( name == z0ZzZzvmk.z0zfj )
                         {
                             p1.HorizontalResolution = p0.z0qdk( );
                         }
-                        else if ( name == "VerticalResolution" )
+                        else if ( name == z0ZzZzvmk.z0oxk )
                         {
                             p1.VerticalResolution = p0.z0qdk( );
                         }
-                        else if ( name == "ImageData" )
+                        else if ( name == z0ZzZzvmk.z0bij )
                         {
                             p1.ImageData = p0.z0rdk( );
                         }
