@@ -2,15 +2,25 @@ namespace zzz
 {
 	[System.Serializable]
 	[System.Runtime.InteropServices.ComVisible(false)]
-	internal class z0ZzZzphj
+	internal class z0ZzZzphj : RenraNia.Chart.Chart
 	{
+		internal override RenraNia.Chart.ChartDocumentStyle RootContext
+		{
+			get { return z0sdk(); }
+		}
+
+		internal override RenraNia.Chart.ChartItemCollection Items
+		{
+			get { return z0fdk(); }
+		}
+
 		private System.Drawing.RectangleF _bounds;
 
 		private RenraNia.Chart.ChartItemCollection _barItems;
 
 		private double _minValue;
 
-		private z0ZzZzbhj _legend;
+		private RenraNia.Chart.ChartLegend _legend;
 
 		private RenraNia.Chart.ChartDocumentStyle _style;
 
@@ -24,7 +34,7 @@ namespace zzz
 
 		private bool _stateInvalidate;
 
-		private z0ZzZzmhj _plotArea;
+		private Chart3DRectangle _plotArea;
 
 		protected int z0vdk;
 
@@ -193,7 +203,7 @@ namespace zzz
 		{
 			if (_plotArea == null)
 			{
-				_plotArea = new z0ZzZzmhj();
+				_plotArea = new Chart3DRectangle();
 			}
 			if (z0sdk() == null)
 			{
@@ -443,7 +453,7 @@ namespace zzz
 							break;
 						}
 					}
-					z0ZzZzhgj range = new z0ZzZzhgj(axis.z0fdk() + margin, axis.z0jdk(), (RenraNia.Chart.RangeCalculateStyle)axis.z0wdk());
+					RangeCalculator range = new RangeCalculator(axis.z0fdk() + margin, axis.z0jdk(), (RenraNia.Chart.RangeCalculateStyle)axis.z0wdk());
 					range.z0hdk();
 					axis.z0ldk(range.z0kdk());
 					axis.z0zfk(range.z0fdk());
@@ -1084,7 +1094,7 @@ namespace zzz
 			return p0.ToString(p1);
 		}
 
-		public void z0zfk(z0ZzZzbhj p0)
+		public void z0zfk(RenraNia.Chart.ChartLegend p0)
 		{
 			_legend = p0;
 		}
@@ -1094,7 +1104,7 @@ namespace zzz
 			_bounds.Y = p0;
 		}
 
-		internal z0ZzZzbhj z0adk()
+		internal RenraNia.Chart.ChartLegend z0adk()
 		{
 			return _legend;
 		}
@@ -1489,7 +1499,7 @@ namespace zzz
 			return _style;
 		}
 
-		public z0ZzZzbhj z0wdk()
+		public RenraNia.Chart.ChartLegend z0wdk()
 		{
 			return _legend;
 		}

@@ -54,6 +54,13 @@ namespace zzz
     [System.Runtime.InteropServices.ComVisible(false)]
     internal partial class RangeCalculator
     {
+        public RangeCalculator(double minValue, double maxValue, RenraNia.Chart.RangeCalculateStyle style)
+        {
+            _minValue = minValue;
+            _maxValue = maxValue;
+            _style = style;
+        }
+
         internal static void Test()
         {
             RangeCalculator calculator = null;

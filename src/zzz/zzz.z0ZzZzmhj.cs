@@ -206,7 +206,7 @@ internal class Chart3DRectangle
             // the fill colour adjusted by -0.3.
             if (brush != null)
             {
-                SolidBrush darkBrush = new SolidBrush(z0ZzZzgvj.z0zfk(brush.Color, -0.3f));
+                SolidBrush darkBrush = new SolidBrush(ColorUtils.ChangeBrightness(brush.Color, -0.3f));
                 try
                 {
                         shape.z0zfk(g, pen, brush, darkBrush);
@@ -289,7 +289,7 @@ internal class Chart3DRectangle
                 XPenStyle borderPenStyle = this.LineStyle.z0adk();
                 if (borderPenStyle.z0kdk() == Color.Transparent)
                 {
-                    borderPenStyle.z0zfk(z0ZzZzgvj.z0zfk(color, -0.3f));
+                    borderPenStyle.z0zfk(ColorUtils.ChangeBrightness(color, -0.3f));
                 }
                 Pen borderPen = borderPenStyle.z0qdk();
                 try
@@ -342,9 +342,9 @@ internal class Chart3DRectangle
             bool transparent = penStyle.z0kdk() == Color.Transparent;
             if (transparent)
             {
-                penStyle.z0zfk(z0ZzZzgvj.z0zfk(color, -0.3f));
+                penStyle.z0zfk(ColorUtils.ChangeBrightness(color, -0.3f));
             }
-            side.z0zfk(g, penStyle, color, z0ZzZzgvj.z0zfk(color, -0.15f));
+            side.z0zfk(g, penStyle, color, ColorUtils.ChangeBrightness(color, -0.15f));
         }
         /// <summary>
         /// Does nothing when pen or g is null.
@@ -509,7 +509,7 @@ internal class Chart3DRectangle
                 {
                     return;
                 }
-                SolidBrush darkBrush = new SolidBrush(z0ZzZzgvj.z0zfk(brush.Color, -0.3f));
+                SolidBrush darkBrush = new SolidBrush(ColorUtils.ChangeBrightness(brush.Color, -0.3f));
                 try
                 {
                         shape.z0zfk(g, pen, brush, darkBrush);
@@ -610,7 +610,7 @@ internal class Chart3DRectangle
                         XPenStyle penStyle = this.LineStyle.z0adk();
                         if (penStyle.z0kdk() == Color.Transparent)
                         {
-                            penStyle.z0zfk(z0ZzZzgvj.z0zfk(color, -0.3f));
+                            penStyle.z0zfk(ColorUtils.ChangeBrightness(color, -0.3f));
                         }
                         Pen pen = penStyle.z0qdk();
                         try
@@ -646,7 +646,7 @@ internal class Chart3DRectangle
                 // leaving the box without an outline.
                 if (penStyle.z0kdk() == Color.Transparent)
                 {
-                    penStyle.z0zfk(z0ZzZzgvj.z0zfk(color, -0.3f));
+                    penStyle.z0zfk(ColorUtils.ChangeBrightness(color, -0.3f));
                 }
                 Pen pen = penStyle.z0qdk();
                 try
@@ -674,7 +674,7 @@ internal class Chart3DRectangle
                 XPenStyle penStyle = this.LineStyle.z0adk();
                 if (penStyle.z0kdk() == Color.Transparent)
                 {
-                    penStyle.z0zfk(z0ZzZzgvj.z0zfk(color, -0.3f));
+                    penStyle.z0zfk(ColorUtils.ChangeBrightness(color, -0.3f));
                 }
                 Pen pen = penStyle.z0qdk();
                 try

@@ -141,7 +141,7 @@ namespace RenraNia.Chart
                 // TextColor is excluded from XML, so this string attribute carries the colour
                 // instead. Black is passed as the fallback value for the conversion, matching the
                 // property default.
-                return DCConvert.ToString(
+                return ARGBValue.GetString(
                     this.TextColor,
                     System.Drawing.Color.Black);
             }
@@ -149,7 +149,7 @@ namespace RenraNia.Chart
             {
                 // Parsing goes through the TextColor setter. Black is passed as the fallback for
                 // the conversion.
-                this.TextColor = DCConvert.ToColor(
+                this.TextColor = ARGBValue.GetColor(
                     value,
                     Color.Black);
             }
@@ -1001,11 +1001,11 @@ namespace RenraNia.Chart
 			ChartDocumentStyle result = (ChartDocumentStyle)this.MemberwiseClone();
 			if (this.customColorTheme != null)
 			{
-				result.customColorTheme = this.customColorTheme.CloneTheme();
+				result.customColorTheme = this.customColorTheme.Clone();
 			}
 			if (this.customColorThemeH != null)
 			{
-				result.customColorThemeH = this.customColorThemeH.CloneTheme();
+				result.customColorThemeH = this.customColorThemeH.Clone();
 			}
 			if (this.caption != null)
 			{
@@ -1023,16 +1023,16 @@ namespace RenraNia.Chart
 			bool hasGridBorderLineStyle = this.gridBorderLineStyle != null;
 			if (hasGridBorderLineStyle)
 			{
-				result.gridBorderLineStyle = this.gridBorderLineStyle.ClonePen();
+				result.gridBorderLineStyle = this.gridBorderLineStyle.Clone();
 			}
 			if (this.gridLineStyle != null)
 			{
-				result.gridLineStyle = this.gridLineStyle.ClonePen();
+				result.gridLineStyle = this.gridLineStyle.Clone();
 			}
 			bool hasGridLineStyleH = this.gridLineStyleH != null;
 			if (hasGridLineStyleH)
 			{
-				result.gridLineStyleH = this.gridLineStyleH.ClonePen();
+				result.gridLineStyleH = this.gridLineStyleH.Clone();
 			}
 			// The split count is already copied by MemberwiseClone whatever its sign.
 			if (this.gridYSplitNum >= 0)

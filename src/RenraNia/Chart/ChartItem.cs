@@ -126,7 +126,7 @@ namespace RenraNia.Chart
             }
         }
 
-        internal Chart _OnwerChartObject = null;
+        internal Chart z0tdk = null;
 
         /// <summary>
         /// 图例的颜色
@@ -155,7 +155,7 @@ namespace RenraNia.Chart
             ChartCaptionStyle style1 = GetCaptionStyle();
             if (style1 != null)
             {
-                return style1.BackColor;
+                return style1.Color;
             }
             // Only a non-zero alpha counts as a chosen colour. The Transparent default, and any
             // other fully transparent colour, falls through to the palette.
@@ -163,11 +163,11 @@ namespace RenraNia.Chart
             {
                 return _Color;
             }
-            if (_OnwerChartObject == null)
+            if (z0tdk == null)
             {
-                return _OnwerChartObject.RootContext.ChartColors.GetDefaultColor(_DefaultColorIndex);
+                return new ChartDocumentStyle().GetRuntimeColorTheme().GetColor(_DefaultColorIndex);
             }
-            return _OnwerChartObject.RootContext.ChartColors.GetDefaultColor(_OnwerChartObject.Items.IndexOf(this));
+            return z0tdk.RootContext.GetRuntimeColorTheme().GetColor(z0tdk.Items.IndexOf(this));
         }
 
         /// <summary>
@@ -248,7 +248,7 @@ namespace RenraNia.Chart
         {
             // The match is on Text, including a null Text against a null Name. The first style in
             // list order wins, so two styles sharing a name never both apply.
-            foreach (ChartCaptionStyle style1 in _OnwerChartObject.RootContext.ChartCaptionStyles)
+            foreach (ChartCaptionStyle style1 in z0tdk.RootContext.GetYAxisCaptions())
             {
                 if (this.LabelText == style1.Name)
                     return  style1;

@@ -24,6 +24,14 @@ namespace RenraNia.Chart
         /// <summary>
         /// 填充图形
         /// </summary>
-        Fill = 4
+        Fill = 4,
+        /// <summary>
+        /// 柱状图
+        /// </summary>
+        Bar = 5,
+        /// <summary>
+        /// 散点图
+        /// </summary>
+        Point = 6
     }
 }

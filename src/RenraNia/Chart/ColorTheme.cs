@@ -236,8 +236,8 @@ namespace RenraNia.Chart
             RenraNia.Drawing.XColorValue xColor = this.GetColors()[index] ;
             // The shade index runs from 0 to ShadeCount - 1 and picks which variant of the base
             // color is returned.
-            Color color = zzz.z0ZzZzgvj.z0zfk(
-                xColor.z0ldk() ,
+            Color color = zzz.ColorUtils.GetGradientColor(
+                xColor.Value ,
                 this.GetLightCorrectionFactor(),
                 this.ShadeCount ,
                 shadeIndex );
@@ -296,7 +296,7 @@ namespace RenraNia.Chart
                     {
                         result.Append(";");
                     }
-                    result.Append( zzz.z0ZzZzxlf.z0rsk + c.z0ldk().ToArgb().ToString("X6"));
+                    result.Append( zzz.z0ZzZzxlf.z0rsk + c.Value.ToArgb().ToString("X6"));
                 }
                 return result.ToString() ;
             }
@@ -340,7 +340,7 @@ namespace RenraNia.Chart
                 colorText = string.Empty ;
                 foreach (RenraNia.Drawing.XColorValue c in colors)
                 {
-                    colorText += c.z0ldk().ToString() + ";";
+                    colorText += c.Value.ToString() + ";";
                 }
                 colorText.Trim(';');
             }

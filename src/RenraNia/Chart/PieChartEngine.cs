@@ -128,7 +128,7 @@ namespace RenraNia.Chart
 				{
 					rectangle.Offset(0, this.GetStyleInternal().GetThickness());
 				}
-				PointF linePoint = GeometryHelper.GetEllipsePoint(rectangle, angle);
+				PointF linePoint = GeometryHelper.GetEllipsePoint(rectangle, (float)angle);
 				PointF lineEnd = this.GetLabelLineEnd(angle, rectangle);
 				if (lineEnd == PointF.Empty)
 				{
@@ -231,7 +231,7 @@ namespace RenraNia.Chart
 				}
 				if (!labelRect.Contains(linePoint))
 				{
-					Pen linePen = new Pen(ColorHelper.ChangeBrightness(pieItem.GetColor(), -0.3f), (float)this.GetStyleInternal().GetLabelStyle().GetDownleadWidth());
+					Pen linePen = new Pen(ColorUtils.ChangeBrightness(pieItem.GetColor(), -0.3f), (float)this.GetStyleInternal().GetLabelStyle().GetDownleadWidth());
 					try
 					{
 						g.DrawLine(linePen, linePoint.X, linePoint.Y, (int)lineEnd.X, (int)lineEnd.Y);
@@ -446,7 +446,7 @@ namespace RenraNia.Chart
 		{
 			float centerX = rect.Left + rect.Width / 2;
 			float centerY = rect.Top + rect.Height / 2;
-			global::System.Drawing.PointF point = GeometryHelper.GetEllipsePoint(rect, angle);
+			global::System.Drawing.PointF point = GeometryHelper.GetEllipsePoint(rect, (float)angle);
 			if (point.Y == centerY)
 			{
 				return global::System.Drawing.PointF.Empty;

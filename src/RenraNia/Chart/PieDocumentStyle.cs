@@ -57,6 +57,16 @@ namespace RenraNia.Chart
         {
             return this._Caption;
         }
+        /// <summary>
+        /// 外框: not stored with the style, so a frame stays off until code enables it.
+        /// </summary>
+        internal ChartFrameStyle GetFrameStyle()
+        {
+            return this._FrameStyle;
+        }
+        [NonSerialized]
+        private ChartFrameStyle _FrameStyle = new ChartFrameStyle();
+
         internal PieLabelStyle GetLabelStyle()
         {
             return _LabelStyle;

@@ -1,0 +1,11 @@
+namespace zzz
+{
+    /// <summary>
+    /// Names of arguments, for argument exceptions. Each text is an opaque value: its own name.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    internal static class ArgumentNames
+    {
+        public const string PropertyName = "ArgumentNames.PropertyName";
+    }
+}
