@@ -102,5 +102,38 @@ namespace RenraNia.Writer.Tests
                 Assert.InRange(rate, 2.7, 3.3);
             }
         }
+            private static void Set(object target, string name, object value)
+        {
+            target.GetType().GetProperty(name).SetValue(target, value, null);
+        }
+
+        [Fact]
+        public void PieDataBinderMakesOneSliceARecordAndKeepsNoNegativeOrEmptyValue()
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add("Name", typeof(string));
+            table.Columns.Add("Amount", typeof(double));
+            table.Columns.Add("Url", typeof(string));
+            table.Rows.Add("A", 2.5d, "a.htm");
+            table.Rows.Add("B", -4d, "b.htm");
+            table.Rows.Add("C", DBNull.Value, DBNull.Value);
+
+            object binder = Create("zzz.PieDataBinder");
+            Set(binder, "ValueField", "Amount");
+            Set(binder, "TextField", "Amount");
+            Set(binder, "TextFormat", "0.00");
+            Set(binder, "LinkField", "Url");
+            Call(binder, "Bind", table.DefaultView);
+
+            object engine = binder.GetType().GetProperty("Document").GetValue(binder, null);
+            PieItemCollection items = (PieItemCollection)Call(engine, "GetItems");
+            Assert.Equal(3, items.Count);
+            Assert.Equal(2.5d, items[0].GetValue());
+            Assert.Equal(0d, items[1].GetValue());
+            Assert.Equal(0d, items[2].GetValue());
+            Assert.Equal((2.5d).ToString("0.00"), items[0].GetText());
+            Assert.Equal("b.htm", items[1].Link);
+            Assert.Null(items[2].Link);
+        }
     }
 }

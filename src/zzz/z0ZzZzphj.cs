@@ -9,11 +9,6 @@ namespace zzz
 			get { return z0sdk(); }
 		}
 
-		internal override RenraNia.Chart.ChartItemCollection Items
-		{
-			get { return z0fdk(); }
-		}
-
 		private System.Drawing.RectangleF _bounds;
 
 		private RenraNia.Chart.ChartItemCollection _barItems;
@@ -1482,7 +1477,7 @@ namespace zzz
 
 		[System.Xml.Serialization.XmlArrayItem("Item", typeof(RenraNia.Chart.ChartItem))]
 		[System.ComponentModel.DefaultValue((string)null)]
-		public RenraNia.Chart.ChartItemCollection Items
+		public override RenraNia.Chart.ChartItemCollection Items
 		{
 			get
 			{

@@ -12,6 +12,6 @@ namespace RenraNia.Chart
 	{
 		internal abstract ChartDocumentStyle RootContext { get; }
 
-		internal abstract ChartItemCollection Items { get; }
+		public abstract ChartItemCollection Items { get; set; }
 	}
 }
