@@ -80,6 +80,14 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// The canvas drawn on (Graphics under the name the elements use).
+        /// </summary>
+        public DCGraphics Device
+        {
+            get { return this._Graphics; }
+        }
+
+        /// <summary>
         /// The graphics used for measuring text.
         /// </summary>
         public Graphics MeasureGraphics

@@ -427,6 +427,46 @@ namespace RenraNia.Writer.Dom
             get { return this._Style.BorderLeftColor.ToArgb(); }
         }
 
+
+        /// <summary>
+        /// The font the style is drawn with (the name the character element reads).
+        /// </summary>
+        public XFontValue FontValue
+        {
+            get { return this.Font; }
+        }
+
+        public bool HasVisibleBackground
+        {
+            get { return this._Style.HasVisibleBackground; }
+        }
+
+        public bool IsListNumberStyle
+        {
+            get { return this._Style.IsListNumberStyle; }
+        }
+
+        public TextUnderlineStyle UnderLineStyle
+        {
+            get { return this._Style.UnderlineStyle; }
+        }
+
+        /// <summary>
+        /// A border on all four sides.
+        /// </summary>
+        public bool HasFullBorder
+        {
+            get { return this.BorderLeft && this.BorderTop && this.BorderRight && this.BorderBottom; }
+        }
+
+        /// <summary>
+        /// A document content style with the settings read here (CloneAsDocumentContentStyle).
+        /// </summary>
+        public DocumentContentStyle z0fdk()
+        {
+            return CloneAsDocumentContentStyle();
+        }
+
         /// <summary>
         /// A document content style with the settings read here.
         /// </summary>

@@ -278,5 +278,60 @@ namespace RenraNia.Writer.Dom
                 }
             }
         }
+            /// <summary>
+        /// The line at the given index.
+        /// </summary>
+        internal XTextLine z0hsk(int index)
+        {
+            return this[index];
+        }
+
+        /// <summary>
+        /// The index of the line in the list, -1 when absent.
+        /// </summary>
+        internal int z0ldk(XTextLine line)
+        {
+            return this.IndexOf(line);
+        }
+
+        /// <summary>
+        /// The index of the line, through its cached index first.
+        /// </summary>
+        internal int FastIndexOf(XTextLine line)
+        {
+            return GetLineIndex(line);
+        }
+
+        /// <summary>
+        /// The line before the given one.
+        /// </summary>
+        internal XTextLine GetPreviousLine(XTextLine line)
+        {
+            return FindPrevLine(line);
+        }
+
+        /// <summary>
+        /// Empties a list taken from the line-list buffer.
+        /// </summary>
+        internal void Reset()
+        {
+            this.Clear();
+        }
+
+        /// <summary>
+        /// Empties the list.
+        /// </summary>
+        internal void z0jdk()
+        {
+            this.Clear();
+        }
+
+        /// <summary>
+        /// The backing array of the lines; only the first Count slots hold lines.
+        /// </summary>
+        internal XTextLine[] InnerArray
+        {
+            get { return this.ar; }
+        }
     }
 }
