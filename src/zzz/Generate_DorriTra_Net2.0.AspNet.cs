@@ -369,6 +369,14 @@ namespace RenraNia.Writer.Dom
             return _entryElement;
         }
 
+        /// <summary>
+        /// The element this shadow stands for (GetEntry under the name the content code uses).
+        /// </summary>
+        internal XTextElement z0zfk()
+        {
+            return GetEntry();
+        }
+
         public override XTextDocument OwnerDocument
         {
             get

@@ -936,6 +936,14 @@ namespace RenraNia.Writer.Dom
             set { this.CharValue = value; }
         }
 
+        /// <summary>
+        /// The character (CharValue under the name the editing and spelling code reads).
+        /// </summary>
+        internal new char z0jdk()
+        {
+            return this.CharValue;
+        }
+
         public override string DomDisplayName
         {
             get

@@ -245,6 +245,14 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// First element, or null.
+        /// </summary>
+        public XTextElement FirstElement
+        {
+            get { return z0ddk(); }
+        }
+
+        /// <summary>
         /// Element at the index, or null when the index is out of range.
         /// </summary>
         public XTextElement z0hsk(int index)

@@ -126,6 +126,26 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Where the selection starts (the anchor, before the length is added).
+        /// </summary>
+        internal int z0wdk()
+        {
+            return this._StartIndex;
+        }
+
+        /// <summary>
+        /// The first selected content element, or null.
+        /// </summary>
+        public XTextElement FirstElement
+        {
+            get
+            {
+                XTextElementList list = this.ContentElements;
+                return list.Count > 0 ? list[0] : null;
+            }
+        }
+
+        /// <summary>
         /// Length of the selection (Length).
         /// </summary>
         internal int z0ldk()
