@@ -2100,6 +2100,31 @@ namespace RenraNia.Drawing
 			}
 		}
 
+		/// <summary>
+		/// The smoothing mode of the canvas (GetSmoothingMode and SetSmoothingMode).
+		/// </summary>
+		public SmoothingMode SmoothingMode
+		{
+			get { return GetSmoothingMode(); }
+			set { SetSmoothingMode(value); }
+		}
+
+		/// <summary>
+		/// The transform of the canvas as a matrix (GetTransformMatrix).
+		/// </summary>
+		public Matrix Transform
+		{
+			get { return GetTransformMatrix(); }
+		}
+
+		/// <summary>
+		/// The GDI+ graphics drawn on (GetGraphics).
+		/// </summary>
+		public Graphics NativeGraphics
+		{
+			get { return GetGraphics(); }
+		}
+
 		public SmoothingMode GetSmoothingMode()
 		{
 			if (this.graphics == null)

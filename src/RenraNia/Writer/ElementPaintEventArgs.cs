@@ -48,7 +48,7 @@ namespace RenraNia.Writer
 		{
             get
             {
-                return _graphics.z0ldk_jiejie20250110151206();
+                return _graphics.GetGraphics();
             }
 		}
 
@@ -210,7 +210,7 @@ namespace RenraNia.Writer
 		public void COMFillEllipse(int colorARGB,  int left , int top , int width, int height)
 		{
 			// Width and height are taken as given. No normalising is done for negative sizes.
-			this._graphics.z0kdk(System.Drawing.Color.FromArgb (colorARGB),new Rectangle(left,top,width, height));
+			this._graphics.FillEllipse(System.Drawing.Color.FromArgb (colorARGB),new Rectangle(left,top,width, height));
 
 		}
         /// <summary>
@@ -231,7 +231,7 @@ namespace RenraNia.Writer
                 lineWidth, ( DashStyle ) lineStyle);
             try
             {
-                this._graphics.z0qp (pen , new Rectangle(left,top,width,height));
+                this._graphics.DrawEllipse(pen , new Rectangle(left,top,width,height));
             }
             finally
             {
@@ -253,7 +253,7 @@ namespace RenraNia.Writer
             System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(colorARGB));
             try
             {
-                this._graphics.z0ry(brush, left, top, width, height);
+                this._graphics.FillRectangle(brush, left, top, width, height);
             }
             finally
             {
@@ -354,7 +354,7 @@ namespace RenraNia.Writer
             System.Drawing.Font font = new System.Drawing.Font(fontName, fontSize, (System.Drawing.FontStyle)fontStyle);                                 
             // maxWidth is the layout width handed to the measurement along with the format. Only
             // the height of the result is used here.
-            System.Drawing.SizeF sz = this._graphics.z0zfk(text , font ,maxWidth ,format.z0jdk() );
+            System.Drawing.SizeF sz = this._graphics.MeasureString(text , font ,maxWidth ,format.z0jdk() );
             format.Dispose();
             font.Dispose();
             return sz.Height;
@@ -384,7 +384,7 @@ namespace RenraNia.Writer
                 format.z0zfk_jiejie20250110151206(StringFormatFlags.NoWrap | format.z0qdk());
             }
             System.Drawing.Font font = new System.Drawing.Font(fontName, fontSize, (System.Drawing.FontStyle)fontStyle);                              
-            System.Drawing.SizeF sz = this._graphics.z0zfk(text, font, maxWidth, format.z0jdk());
+            System.Drawing.SizeF sz = this._graphics.MeasureString(text, font, maxWidth, format.z0jdk());
             format.Dispose();
             font.Dispose();
             return sz.Width;
@@ -404,7 +404,7 @@ namespace RenraNia.Writer
             System.Drawing.Font font = new System.Drawing.Font(fontName, fontSize);
             try
             {
-                return this._graphics.z0zfk(font);
+                return this._graphics.GetFontHeight(font);
             }
             finally
             {
@@ -434,7 +434,7 @@ namespace RenraNia.Writer
             try
             {
                 pen.DashStyle = (System.Drawing.Drawing2D.DashStyle)lineStyle;
-                this._graphics.z0zfk(pen, x1, y1, x2, y2);
+                this._graphics.DrawLine(pen, x1, y1, x2, y2);
             }
             finally
             {
@@ -461,7 +461,7 @@ namespace RenraNia.Writer
             if (img != null)
             {
                 
-                  this._graphics.z0zfk(img, (float)left, (float)top, (float)width, (float)height);
+                  this._graphics.DrawImage(img, (float)left, (float)top, (float)width, (float)height);
             }
         }
 		#endregion
@@ -483,17 +483,17 @@ namespace RenraNia.Writer
 
         public float GraphicsDpiX
         {
-            get { return this._graphics.z0rdk() ;}
+            get { return this._graphics.GetDpiX() ;}
         }
 
         public float GraphicsDpiY
         {
-            get { return this._graphics.z0zfk();}
+            get { return this._graphics.GetDpiY();}
         }
 
         public void GraphicsDrawImage(Image img, RectangleF descRect, RectangleF sourceRect, GraphicsUnit unit)
         {
-            this._graphics .z0zfk(img, descRect, sourceRect, unit);
+            this._graphics .DrawImage(img, descRect, sourceRect, unit);
         }
 
         public bool GraphicsIsPDFMode()
@@ -517,7 +517,7 @@ namespace RenraNia.Writer
         {
             // Passes no native image data. GraphicsDrawPDFImage is the overload that supplies raw
             // bytes and the auto-dispose choice.
-            this._graphics.z0zfk(img, rect, (byte[])null);
+            this._graphics.DrawImage(img, rect, (byte[])null);
         }
 
         public void GraphicsDrawPDFImage(Image img, RectangleF rect, bool autoDisposeImage, byte[] nativeImageData)
@@ -527,30 +527,30 @@ namespace RenraNia.Writer
 
         public void GraphicsDrawImageUnscaled(Image image, int x, int y)
         {
-            this._graphics.z0zfk(image, x, y);
+            this._graphics.DrawImageUnscaled(image, x, y);
         }
 
         public void GraphicsDrawImage(Image img, float x, float y, float width, float height)
         {
-            this._graphics.z0zfk(img, x, y, width, height);
+            this._graphics.DrawImage(img, x, y, width, height);
         }
 
         public void GraphicsDrawImage(Image img, float x, float y)
         {
             // The cast to byte[] picks the overload that takes native image data, with none
             // supplied.
-            this._graphics.z0zfk(img, x, y, (byte[])null);
+            this._graphics.DrawImage(img, x, y, (byte[])null);
         }
 
         public System.Drawing.Text.TextRenderingHint GraphicsTextRenderingHint
         {
             get
             {
-                return this._graphics.z0adk();
+                return this._graphics.GetTextRenderingHint();
             }
             set
             {
-                this._graphics.z0zfk(value);
+                this._graphics.SetTextRenderingHint(value);
             }
         }
         
@@ -559,12 +559,12 @@ namespace RenraNia.Writer
         {
             get
             {
-                return this._graphics.z0qdk() ;
+                return this._graphics.GetSmoothingMode() ;
 
             }
             set
             {
-                this._graphics.z0zfk(value);
+                this._graphics.SetSmoothingMode(value);
             }
         }
 
@@ -596,89 +596,89 @@ namespace RenraNia.Writer
 
         public SizeF GraphicsMeasureString(string text, XFontValue font )
         {
-            return this._graphics.z0zfk(text, font);
+            return this._graphics.MeasureString(text, font);
         }
 
         public SizeF GraphicsMeasureString(string text, XFontValue font, int width, z0ZzZzyvj format)
         {
-            return this._graphics.z0zfk(text ,font ,width ,format );
+            return this._graphics.MeasureString(text ,font ,width ,format );
         }
 
         public SizeF GraphicsMeasureString(string text, Font font)
         {
-            return this._graphics.z0zfk(text, font);
+            return this._graphics.MeasureString(text, font);
         }
 
         public SizeF GraphicsMeasureString(string text, Font font, int width, StringFormat format)
         {
-            return this._graphics.z0zfk(text, font, width, format);
+            return this._graphics.MeasureString(text, font, width, format);
         }
 
         public float GraphicsGetFontHeight(XFontValue font)
         {
-            return this._graphics.z0ey(font) ;
+            return this._graphics.GetFontHeight(font) ;
         }
 
         public SizeF GraphicsMeasureString(string text, XFontValue font, int width)
         {
-            return this._graphics.z0zfk(text, font, width);
+            return this._graphics.MeasureString(text, font, width);
         }
 
         #region Graphics 
 
         public void GraphicsFillEllipse(Color c, RectangleF rect)
         {
-            this._graphics.z0kdk(c, rect) ;
+            this._graphics.FillEllipse(c, rect) ;
         }
         
         public void GraphicsDrawPath(Color lineColor, GraphicsPath path)
         {
-            this._graphics.z0ldk_jiejie20250110151206(lineColor, path);
+            this._graphics.DrawPath(lineColor, path);
         }
 
         public void GraphicsDrawPath(Color lineColor, float lineWidth, GraphicsPath path)
         {
-            this._graphics.z0zfk(lineColor, lineWidth, path);
+            this._graphics.DrawPath(lineColor, lineWidth, path);
         }
 
         public void GraphicsDrawPath(Color lineColor, float lineWidth, DashStyle lineStyle, GraphicsPath path)
         {
-            this._graphics.z0zfk(lineColor, lineWidth, lineStyle, path);
+            this._graphics.DrawPath(lineColor, lineWidth, lineStyle, path);
         }
 
         public void GraphicsFillPath(Color c, GraphicsPath path)
         {
-            this._graphics.z0zfk(c, path);
+            this._graphics.FillPath(c, path);
         }
 
         public void GraphicsDrawPolygon(Color c, PointF[] ps)
         {
-            this._graphics.z0zfk(c, ps);
+            this._graphics.DrawPolygon(c, ps);
         }
 
         public void GraphicsDrawPolygon(Color c, float lineWidth, PointF[] ps)
         {
-            this._graphics.z0zfk(c, lineWidth, ps);
+            this._graphics.DrawPolygon(c, lineWidth, ps);
         }
 
         public void GraphicsDrawPolygon(Color c, float lineWidth, DashStyle lineStyle, PointF[] ps)
         {
-            this._graphics.z0zfk(c, lineWidth, lineStyle, ps);
+            this._graphics.DrawPolygon(c, lineWidth, lineStyle, ps);
         }
 
         public void GraphicsDrawPolygon(Pen p, PointF[] ps)
         {
-            this._graphics.z0zfk(p, ps);
+            this._graphics.DrawPolygon(p, ps);
         }
 
         public void GraphicsDrawString(string s, XFontValue font, Color c, float x, float y)
         {
-            this._graphics.z0zfk(s, font, c, x, y);
+            this._graphics.DrawString(s, font, c, x, y);
         }
 
         public void GraphicsDrawLine(Pen pen, int x1, int y1, int x2, int y2)
         {
-            this._graphics.z0zfk(pen, x1, y1, x2, y2);
+            this._graphics.DrawLine(pen, x1, y1, x2, y2);
         }
 
         public void GraphicsDrawLine(Pen pen, float x1, float y1, float x2, float y2)
@@ -688,22 +688,22 @@ namespace RenraNia.Writer
 
         public void GraphicsDrawLine(Pen pen, PointF pt1, PointF pt2)
         {
-            this._graphics.z0zfk(pen, pt1, pt2);
+            this._graphics.DrawLine(pen, pt1, pt2);
         }
 
         public void GraphicsDrawLine(XPenStyle pen, int x1, int y1, int x2, int y2)
         {
-            this._graphics.z0zfk(pen, x1, y1, x2, y2);
+            this._graphics.DrawLine(pen, x1, y1, x2, y2);
         }
 
         public void GraphicsDrawLine(XPenStyle pen, float x1, float y1, float x2, float y2)
         {
-            this._graphics.z0ldk_jiejie20250110151206(pen, x1, y1, x2, y2);
+            this._graphics.DrawLine(pen, x1, y1, x2, y2);
         }
 
         public void GraphicsDrawLine(XPenStyle pen, PointF pt1, PointF pt2)
         {
-            this._graphics.z0zfk(pen, pt1, pt2);
+            this._graphics.DrawLine(pen, pt1, pt2);
         }
 
         public void GraphicsDrawLines(Pen pen, PointF[] points)
@@ -724,12 +724,12 @@ namespace RenraNia.Writer
 
         public void GraphicsDrawRectangle(XPenStyle pen, RectangleF rect)
         {
-            this._graphics.z0zfk(pen, rect);
+            this._graphics.DrawRectangle(pen, rect);
         }
 
         public void GraphicsDrawRectangle(XPenStyle pen, Rectangle rect)
         {
-            this._graphics.z0zfk(pen, rect);
+            this._graphics.DrawRectangle(pen, rect);
         }
 
 
@@ -741,75 +741,75 @@ namespace RenraNia.Writer
 
         public void GraphicsDrawRectangle(XPenStyle pen, float x, float y, float width, float height)
         {
-            this._graphics.z0zfk(pen, x, y, width, height);
+            this._graphics.DrawRectangle(pen, x, y, width, height);
         }
 
         public void GraphicsDrawPie(Pen p, float x, float y, float width, float height, float startAngle, float sweepAngle)
         {
-            this._graphics.z0zfk(p, x, y, width, height, startAngle, sweepAngle);
+            this._graphics.DrawPie(p, x, y, width, height, startAngle, sweepAngle);
         }
 
         public void GraphicsDrawPie(Pen p, Rectangle rect, float startAngle, float sweepAngle)
         {
-            this._graphics.z0zfk(p, rect, startAngle, sweepAngle);
+            this._graphics.DrawPie(p, rect, startAngle, sweepAngle);
         }
 
         public void GraphicsFillPie(Brush b, float x, float y, float width, float height, float startAngle, float sweepAngle)
         {
-            this._graphics.z0zfk(b, x, y, width, height, startAngle, sweepAngle);
+            this._graphics.FillPie(b, x, y, width, height, startAngle, sweepAngle);
         }
 
         
         public void GraphicsFillRoundRectangle(Color c, float left, float top, float width, float height, float radio)
         {
-            this._graphics.z0zfk(c, left, top, width, height, radio);
+            this._graphics.FillRoundRectangle(c, left, top, width, height, radio);
         }
 
         public void GraphicsDrawRoundRectangle(XPenStyle p, float left, float top, float width, float height, float radio)
         {
-            this._graphics.z0zfk(p, left, top, width, height, radio);
+            this._graphics.DrawRoundRectangle(p, left, top, width, height, radio);
         }
 
         public void GraphicsFillRoundRectangle(Color c, RectangleF bounds, float radio)
         {
-            this._graphics.z0zfk(c, bounds, radio);
+            this._graphics.FillRoundRectangle(c, bounds, radio);
         }
 
         public void GraphicsDrawRoundRectangle(XPenStyle p, RectangleF bounds, float radio)
         {
-            this._graphics.z0zfk(p, bounds, radio);
+            this._graphics.DrawRoundRectangle(p, bounds, radio);
         }
 
 
 
         public void GraphicsDrawString(string s, Font font, Brush brush, float x, float y)
         {
-            this._graphics.z0zfk(s, font, brush, x, y);
+            this._graphics.DrawString(s, font, brush, x, y);
         }
 
         public void GraphicsDrawString(string s, Font font, Brush brush, float x, float y, StringFormat format)
         {
-            this._graphics.z0zfk(s, font, brush, x, y, format);
+            this._graphics.DrawString(s, font, brush, x, y, format);
         }
 
         public void GraphicsDrawString(string s, XFontValue font, Color c, float x, float y, z0ZzZzyvj format)
         {
-            this._graphics.z0zfk(s, font, c, x, y, format);
+            this._graphics.DrawString(s, font, c, x, y, format);
         }
 
         public void GraphicsDrawString(string txt, z0ZzZzyvj format)
         {
-            this._graphics.z0zfk(txt, format);
+            this._graphics.DrawString(txt, format);
         }
 
         public void GraphicsDrawString(string s, XFontValue font, Color color, RectangleF layoutRectangle, StringAlignment alignment, StringAlignment lineAlignment)
         {
-            this._graphics.z0zfk(s, font, color, layoutRectangle, alignment, lineAlignment);
+            this._graphics.DrawString(s, font, color, layoutRectangle, alignment, lineAlignment);
         }
 
         public void GraphicsDrawString(string s, XFontValue font, Color color, RectangleF layoutRectangle, StringAlignment alignment, StringAlignment lineAlignment, bool noWrap)
         {
-            this._graphics.z0zfk(s, font, color, layoutRectangle, alignment, lineAlignment, noWrap);
+            this._graphics.DrawString(s, font, color, layoutRectangle, alignment, lineAlignment, noWrap);
         }
 
         public void GraphicsDrawString(string s, Font font, Brush brush, RectangleF layoutRectangle, StringFormat format)
@@ -820,7 +820,7 @@ namespace RenraNia.Writer
 
         public void GraphicsDrawString(string s, XFontValue font, Color c, RectangleF rect, z0ZzZzyvj format)
         {
-            this._graphics.z0zfk(s, font, c, rect, format);
+            this._graphics.DrawString(s, font, c, rect, format);
         }
 
         public void GraphicsFillRectangle(Brush brush, RectangleF rect)
@@ -835,32 +835,32 @@ namespace RenraNia.Writer
 
         public void GraphicsFillRectangle(XBrushStyle brush, RectangleF rect)
         {
-            this._graphics.z0zfk(brush, rect);
+            this._graphics.FillRectangle(brush, rect);
         }
 
         public void GraphicsFillRectangle(XBrushStyle brush, Rectangle rect)
         {
-            this._graphics.z0zfk(brush, rect);
+            this._graphics.FillRectangle(brush, rect);
         }
 
         public void GraphicsDrawPath(Pen p, GraphicsPath path)
         {
-            this._graphics.z0zfk(p, path);
+            this._graphics.DrawPath(p, path);
         }
 
         public void GraphicsDrawPath(XPenStyle p, GraphicsPath path)
         {
-            this._graphics.z0zfk(p, path);
+            this._graphics.DrawPath(p, path);
         }
 
         public void GraphicsFillRectangle(Brush brush , float x , float y , float width , float height )
         {
-            this._graphics.z0ry(brush, x, y, width, height);
+            this._graphics.FillRectangle(brush, x, y, width, height);
         }
 
         public void GraphicsFillPath(Brush brush, GraphicsPath path)
         {
-            this._graphics.z0zfk(brush, path);
+            this._graphics.FillPath(brush, path);
         }
 
         public void NativeDrawString(string text, XFontValue font , Rectangle rect, Color color, int format )
@@ -1014,7 +1014,7 @@ namespace RenraNia.Writer
         /// </summary>
         public float GraphicsGetFontHeight(Font font)
         {
-            return this._graphics.z0zfk(font);
+            return this._graphics.GetFontHeight(font);
         }
 
     }
