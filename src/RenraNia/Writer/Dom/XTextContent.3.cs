@@ -81,7 +81,7 @@ namespace RenraNia.Writer.Dom
                         // This is a direct cast, so a current field element that is not an
                         // XTextFieldElementBase throws InvalidCastException instead of yielding
                         // null.
-                        XTextFieldElementBase field = (XTextFieldElementBase)this.GetCurrentFieldElement();
+                        XTextFieldElementBase field = (XTextFieldElementBase)this.GetCurrentContainer(typeof(XTextFieldElementBase));
                         if (field != null)
                         {
                             int index = this.z0adk(field.EndElement);
@@ -96,7 +96,7 @@ namespace RenraNia.Writer.Dom
                     }
                 case MoveTarget.FieldHome:
                     {
-                        XTextFieldElementBase field = (XTextFieldElementBase)this.GetCurrentFieldElement();
+                        XTextFieldElementBase field = (XTextFieldElementBase)this.GetCurrentContainer(typeof(XTextFieldElementBase));
                         if (field != null)
                         {
                             int index = this.z0adk(field.StartElement);
@@ -251,7 +251,7 @@ namespace RenraNia.Writer.Dom
                     break;
                 case MoveTarget.AfterField:
                     {
-                        XTextFieldElementBase field = (XTextFieldElementBase)this.GetCurrentFieldElement();
+                        XTextFieldElementBase field = (XTextFieldElementBase)this.GetCurrentContainer(typeof(XTextFieldElementBase));
                         if (field != null)
                         {
                             int index = this.z0adk(field.EndElement);
@@ -271,7 +271,7 @@ namespace RenraNia.Writer.Dom
                     }
                 case MoveTarget.BeforeField:
                     {
-                        XTextFieldElementBase field = (XTextFieldElementBase)this.GetCurrentFieldElement();
+                        XTextFieldElementBase field = (XTextFieldElementBase)this.GetCurrentContainer(typeof(XTextFieldElementBase));
                         if (field != null)
                         {
                             int index = this.z0adk(field.StartElement);
@@ -291,7 +291,7 @@ namespace RenraNia.Writer.Dom
                 case MoveTarget.AfterTable:
                     {
                         XTextTableElement table = (XTextTableElement)
-                            this.GetCurrentTableElement();
+                            this.GetCurrentContainer(typeof(XTextTableElement));
                         if ( table != null
                             && table.LastVisibleCell != null )
                         {
@@ -312,7 +312,7 @@ namespace RenraNia.Writer.Dom
                 case MoveTarget.BeforeTable:
                     {
                         XTextTableElement table = (XTextTableElement)
-                            this.GetCurrentTableElement();
+                            this.GetCurrentContainer(typeof(XTextTableElement));
                         if (table != null
                             && table.FirstCell != null )
                         {

@@ -336,7 +336,7 @@ namespace RenraNia.Writer.Dom
             XTextDocument doc = this.OwnerDocument;
             if (doc == null)
                 return null;
-            XTextContentElement ce = this.RootContentElement;
+            XTextContentElement ce = this.z0rdk();
             // Each pass goes down one level. A table line continues into the hit cell, a section
             // line into the section, and any other line ends the search.
             XTextLine result = null;
@@ -352,7 +352,7 @@ namespace RenraNia.Writer.Dom
                 {
                     if (expectStartMove == false)
                     {
-                        result = ce.GetContentLines().LastLine;
+                        result = ce.PrivateLines.LastLine;
                     }
                     break;
                 }
@@ -438,8 +438,8 @@ namespace RenraNia.Writer.Dom
             // the root's last line is then used.
             if (result == null)
             {
-                ce = this.RootContentElement;
-                result = ce.GetContentLines().LastLine;
+                ce = this.z0rdk();
+                result = ce.PrivateLines.LastLine;
             }
             return result;
         }
@@ -510,7 +510,7 @@ namespace RenraNia.Writer.Dom
             if (currentline[0].OwnerCell != null)
             {
                 cell = currentline[0].OwnerCell;
-                istablecell = cell.GetContentLines()[0] == currentline;
+                istablecell = cell.PrivateLines[0] == currentline;
             }
 
             if (istablecell)
@@ -555,7 +555,7 @@ namespace RenraNia.Writer.Dom
                     {
                         cell2 = cell2.OverrideCell;
                     }
-                    return cell2.GetContentLines().LastLine;
+                    return cell2.PrivateLines.LastLine;
                 }
             }
             // The loop walks back from the caret, skips the current line, and returns the first

@@ -529,8 +529,8 @@ namespace RenraNia.Writer.Dom
             {
                 if (this.z0udk())
                 {
-                    RectangleF clientBounds = this.AbsClientBounds;
-                    RectangleF fillBounds = RectangleF.Intersect(vs.z0gdk_jiejie20250110151206(), this.AbsClientBounds);
+                    RectangleF clientBounds = this.ClientBounds;
+                    RectangleF fillBounds = RectangleF.Intersect(vs.z0gdk_jiejie20250110151206(), this.ClientBounds);
                     fillBounds.X = clientBounds.X;
                     fillBounds.Width = clientBounds.Width;
                     if (fillBounds.Bottom > clientBounds.Bottom)

@@ -391,7 +391,7 @@ namespace RenraNia.Writer.Dom
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void LoadContent(LoadElementPaintContext p0)
         {
-            XTextLineList lines = this.GetLines();
+            XTextLineList lines = this.PrivateLines;
             if (lines.Count == 0)
             {
                 return;
@@ -537,7 +537,7 @@ namespace RenraNia.Writer.Dom
                             p0.SetCurrentElement(pbe);
                             if (lines.LastLine == line)
                             {
-                                float bottom = this.GetAbsoluteBounds().Bottom;
+                                float bottom = this.GetAbsBounds().Bottom;
                                 // On the last line, an element bottom less than 50 units below the
                                 // current top is used as the break instead.
                                 if (bottom - p0.GetCurrentTop() < 50)
@@ -592,7 +592,7 @@ namespace RenraNia.Writer.Dom
                     p0.ElementCompleted = true;
                     return;
                 }
-                RectangleF bounds = this.GetAbsoluteBounds();
+                RectangleF bounds = this.GetAbsBounds();
                 // A top at or past the element bottom is clamped to that bottom, so the next
                 // element starts flush with it.
                 if (p0.GetCurrentTop() >= bounds.Bottom)
@@ -674,7 +674,7 @@ namespace RenraNia.Writer.Dom
                 if (newTop - p0.PageTop > p0.PageHeight)
                 {
                     p0.SetCurrentTop(newTop);
-                    bounds = this.GetAbsoluteBounds();
+                    bounds = this.GetAbsBounds();
                     nearTop = p0.GetCurrentTop() - bounds.Top < this.OwnerDocument.PixelToDocumentUnit(15);
                 }
                 if (nearTop)

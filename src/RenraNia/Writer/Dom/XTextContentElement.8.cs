@@ -76,7 +76,7 @@ namespace RenraNia.Writer.Dom
             }
             this.z0kak = this.z0ai().z0ydk();
             RectangleF clipBounds = args.z0gdk_caldavel20250110151206();
-            RectangleF bounds = this.AbsClientBounds;
+            RectangleF bounds = this.ClientBounds;
             RuntimeDocumentContentStyle style = this.RuntimeStyle;
             // Widen the bounds by the padding so the grid runs across the padding too. Example: X
             // 100, Width 200, PaddingLeft 10, PaddingRight 5 gives X 90, Width 215.
