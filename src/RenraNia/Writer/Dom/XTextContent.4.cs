@@ -322,6 +322,14 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// The line at the point (CalculateMouseLine under the name the caret code calls).
+        /// </summary>
+        internal XTextLine z0kdk(float x, float y, bool expectStartMove)
+        {
+            return CalculateMouseLine(x, y, expectStartMove);
+        }
+
+        /// <summary>
         /// 根据鼠标坐标计算鼠标所在的文档行元素
         /// </summary>
         /// <param name="x">X 坐标</param>

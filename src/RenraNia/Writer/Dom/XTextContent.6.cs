@@ -52,7 +52,7 @@ namespace RenraNia.Writer.Dom
             bool IsHeadOrTail = false;
             int target = 0;
             bool isPublicContent = false;
-            if (this.IsLocked)
+            if (this.z0pdk())
             {
                 return;
             }
@@ -154,7 +154,7 @@ namespace RenraNia.Writer.Dom
             bool skipRefresh,
             XTextSelection selection)
         {
-            if (this.IsLocked)
+            if (this.z0pdk())
             {
                 return -1;
             }
@@ -386,7 +386,7 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public void MoveLeft()
         {
-            if (this.IsLocked)
+            if (this.z0pdk())
             {
                 return;
             }
@@ -549,7 +549,7 @@ namespace RenraNia.Writer.Dom
             bool batchCommand
             )
         {
-            if (this.IsLocked)
+            if (this.z0pdk())
             {
                 return -1;
             }
