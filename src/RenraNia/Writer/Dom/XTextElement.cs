@@ -9,6 +9,7 @@ using System.Text;
 using System.Xml.Serialization;
 using RenraNia.Common;
 using RenraNia.Drawing;
+using RenraNia.Printing;
 using RenraNia.Writer.Controls;
 using RenraNia.Writer.Data;
 using zzz;
