@@ -130,11 +130,11 @@ namespace RenraNia.Writer.Dom
                 element = line.GetNextElement(element);
             }
             // A negative position means there is no public content to enter, so the caret stays.
-            target = GetPosition(element.FirstContentElementInPublicContent);
+            target = z0adk(element.FirstContentElementInPublicContent);
             isPublicContent = target >= 0;
             if (isPublicContent)
             {
-                int newPosition = GetPositionByDirection(target, FixIndexDirection.Forward, true);
+                int newPosition = z0kdk(target, FixIndexDirection.Forward, true);
                 MoveToPosition(newPosition);
             }
         }
@@ -205,7 +205,7 @@ namespace RenraNia.Writer.Dom
             Dictionary<XTextContentElement, int> lostContents = new Dictionary<XTextContentElement, int>();
             // The start position and end element are taken before anything is removed, because
             // removal shifts positions. They are used afterwards to place the caret.
-            int startPosition = GetPosition(selection.ContentElements[0]);
+            int startPosition = z0adk(selection.ContentElements[0]);
             XTextElement endElement = SafeGet(selection.AbsEndIndex);
             XTextTableCellElement singleCell = null;
             if (selection.Mode == ContentRangeMode.Cell
@@ -352,7 +352,7 @@ namespace RenraNia.Writer.Dom
             {
                 if (firstCell != null)
                 {
-                    this.SetSelection(GetPosition(firstCell.FirstContentElementInPublicContent), 0);
+                    this.SetSelection(z0adk(firstCell.FirstContentElementInPublicContent), 0);
                 }
                 else if (singleCell != null && !endElement.HasAncestor(singleCell))
                 {
@@ -360,7 +360,7 @@ namespace RenraNia.Writer.Dom
                 }
                 else if (endElement != null && Contains(endElement))
                 {
-                    this.SetSelection(GetPosition(endElement), 0);
+                    this.SetSelection(z0adk(endElement), 0);
                 }
                 else
                 {
@@ -397,7 +397,7 @@ namespace RenraNia.Writer.Dom
                 XTextSelection.UsePublicContentBound = true;
                 // With a selection, the selection collapses at CurrentIndex instead of stepping
                 // left.
-                if (this.HasSelection)
+                if (this.SelectionLength != 0)
                 {
                     InvalidateState(false);
                     MoveToPosition(CurrentIndex);
@@ -417,7 +417,7 @@ namespace RenraNia.Writer.Dom
                     {
                         newPos = 0;
                     }
-                    newPos = GetPositionByDirection(newPos, FixIndexDirection.Forward, true);
+                    newPos = z0kdk(newPos, FixIndexDirection.Forward, true);
                     MoveToPosition(newPos);
                     return;
                 }
@@ -430,12 +430,12 @@ namespace RenraNia.Writer.Dom
                     {
                         return;
                     }
-                    int newPos = GetPosition(p);
+                    int newPos = z0adk(p);
                     if (newPos < 0)
                     {
                         return;
                     }
-                    newPos = GetPositionByDirection(newPos, FixIndexDirection.Forward, true);
+                    newPos = z0kdk(newPos, FixIndexDirection.Forward, true);
                     // A logic-order move whose adjusted position is at or past Count - 1 is
                     // dropped.
                     if (newPos < this.Count - 1)
@@ -448,7 +448,7 @@ namespace RenraNia.Writer.Dom
                 if (CurrentIndex > 0)
                 {
                     int pos = CurrentIndex - 1;
-                    pos = GetPositionByDirection(pos, FixIndexDirection.Forward, true);
+                    pos = z0kdk(pos, FixIndexDirection.Forward, true);
                     MoveToPosition(pos);
                 }
             }
@@ -491,7 +491,7 @@ namespace RenraNia.Writer.Dom
             {
                 // The caret is searched in both directions. Only a changed position collapses the
                 // selection and returns true.
-                atPosition = GetPositionByDirection(CurrentIndex,
+                atPosition = z0kdk(CurrentIndex,
                      FixIndexDirection.Both, true);
                 if( atPosition != CurrentIndex )
                 {
@@ -667,7 +667,7 @@ namespace RenraNia.Writer.Dom
                 }
                 if (restElement != null && Contains(restElement))
                 {
-                    DocumentContentElement.SetSelection(this.GetPosition(restElement), 0);
+                    DocumentContentElement.SetSelection(this.z0adk(restElement), 0);
                 }
                 else
                 {

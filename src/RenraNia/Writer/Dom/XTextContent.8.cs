@@ -301,7 +301,7 @@ namespace RenraNia.Writer.Dom
             bool strictMode = OwnerDocument.DocumentControler.FormView == FormViewMode.Strict;
             if (strictMode)
             {
-                int index = this.FixElementIndex(GetAbsStartIndex(), FixIndexDirection.Both, true);
+                int index = this.z0kdk(GetAbsStartIndex(), FixIndexDirection.Both, true);
                 XTextElement element = this[index];
                 XTextInputFieldElementBase field = null;
                 // The walk runs to the root, so field ends as the outermost input field. With
