@@ -33,7 +33,7 @@ namespace RenraNia.Writer.Dom
             bool p2,
             bool p3)
         {
-            if (UIIsUpdating)
+            if (this.OwnerDocument != null && this.OwnerDocument.UIIsUpdating)
             {
                 return false;
             }

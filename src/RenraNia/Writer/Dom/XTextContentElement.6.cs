@@ -73,7 +73,7 @@ namespace RenraNia.Writer.Dom
             if (this._RefreshSizeFields != null && this._RefreshSizeFields.Count > 0)
             {
                 // The layout graphics are disposed once every queued field has been resized.
-                using (DCGraphics g = this.CreateLayoutGraphics())
+                using (DCGraphics g = this.OwnerDocument.CreateGraphics())
                 {
                     var args = this.OwnerDocument.CreateRenderContext(g, DocumentRenderMode.Paint);
                     foreach (XTextInputFieldElementBase field in this._RefreshSizeFields)

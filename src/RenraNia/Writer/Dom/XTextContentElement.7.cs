@@ -187,7 +187,7 @@ namespace RenraNia.Writer.Dom
                         this.WriterControl.GetPaintErrorStates().Add(13, ex);
                     }
                 }
-                DocumentViewOptions viewOptions = this.GetViewOptions();
+                DocumentViewOptions viewOptions = this.GetDocumentViewOptions();
                 // With no view options, the red message is shown by default. The exception is
                 // swallowed either way.
                 if (viewOptions == null || viewOptions.ShowRedErrorMessageForPaint)
@@ -436,7 +436,7 @@ namespace RenraNia.Writer.Dom
                 }
             }
 
-            DocumentBehaviorOptions puo = this.GetBehaviorOptions();
+            DocumentBehaviorOptions puo = this.GetDocumentBehaviorOptions();
             XTextLine currentLine = null;
             float blockOffset = this.GetContentAbsoluteTop();
             int startIndex = 0;
@@ -732,7 +732,7 @@ namespace RenraNia.Writer.Dom
                 int start = int.MaxValue;
                 int end = -1;
 
-                using (DCGraphics dc = this.DCGetGraphics())
+                using (DCGraphics dc = this.OwnerDocument.CreateGraphics())
                 {
                     XDrawingContext p0 = this.OwnerDocument.CreateDrawingContext(dc, LayoutTask.Render);
                     foreach (XTextElement element in objects.InnerList)

@@ -403,7 +403,7 @@ namespace RenraNia.Writer.Dom
             }
             // Fallback for points that hit no line: each sub-element's box is offset by its own
             // line's position.
-            if ( retLine == null && this.HasContentElement())
+            if ( retLine == null && this.HasContentElement)
             {
                 XTextElement[] subElements = this.z0mdk();
                 for ( int iCount = 0 ; iCount < subElements.Length ; iCount ++ )
