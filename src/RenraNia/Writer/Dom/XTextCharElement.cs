@@ -137,6 +137,15 @@ namespace RenraNia.Writer.Dom
             return code >= 0xdc00 && code <= 0xdfff;
         }
 
+        /// <summary>
+        /// Whether XML text cannot hold the character as it is (a control character other than
+        /// tab, line feed and carriage return); such a character is written as a character entity.
+        /// </summary>
+        internal static bool IsInvalidXMLChar(char c)
+        {
+            return c < '\u0020' && c != '\t' && c != '\n' && c != '\r';
+        }
+
         internal void AppendString(StringBuilder sb)
         {
             if (IsSurrogateChar(this.m_Char))

@@ -144,7 +144,7 @@ namespace RenraNia.Writer.Dom
             this.m_PreviousCharElement = value;
             // The char element adds its own text to m_Text, so the run's text grows with each char
             // passed in.
-            value.AppendTo( this.m_Text );
+            value.AppendString( this.m_Text );
         }
 
 
@@ -208,7 +208,7 @@ namespace RenraNia.Writer.Dom
                     {
                         if( element.IsSelected( element2 ) )
                         {
-                            builder.Append( element2.GetOutputChar() );
+                            element2.AppendString( builder );
                         }
                     }
                     return builder.ToString();
