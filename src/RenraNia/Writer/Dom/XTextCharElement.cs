@@ -853,6 +853,14 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        /// <summary>
+        /// The low surrogate stored after a high-surrogate character.
+        /// </summary>
+        internal char GetLowSurrogate()
+        {
+            return (char)this.m_FullCode;
+        }
+
         internal string GetUTFChar()
         {
             // Builds the pair from the high surrogate and the stored low surrogate.

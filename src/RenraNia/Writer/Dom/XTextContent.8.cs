@@ -115,7 +115,7 @@ namespace RenraNia.Writer.Dom
                         foundFlag = false;
                         break;
                     }
-                    if (XTextCharElement.IsHighSurrogateChar(charE.CharValue))
+                    if (XTextCharElement.IsSurrogateChar(charE.CharValue))
                     {
                         charIndex++;
                         if (charE.GetLowSurrogate() != query.SearchString[charIndex])
@@ -249,7 +249,7 @@ namespace RenraNia.Writer.Dom
                         }
                     }
                 }
-                XTextElementList content = GetContentElement().Content;
+                XTextElementList content = z0rdk().Content;
                 XTextLine nextLine = content[content.IndexOf(lastCell.PrivateContent.LastElement) + 1].OwnerLine;
                 // If the following line still holds the table, step one more line, but only when
                 // not at either end of the content.
@@ -263,7 +263,7 @@ namespace RenraNia.Writer.Dom
                 }
                 return nextLine;
             }
-            XTextLineList lines = GetContentElement().Lines;
+            XTextLineList lines = z0rdk().Lines;
             // Outside a cell, the first element after the selection start on another visible,
             // non-table line is used. On the last line the current line comes back.
             if (lines.IndexOf(currentLine) < lines.Count - 1)
@@ -356,7 +356,7 @@ namespace RenraNia.Writer.Dom
             // The cache defaults to this list. A separate list is built only if some line has
             // SplitBaseLine, and it then holds every line's view elements.
             z0gsk = this;
-            XTextLineList lines = GetContentElement().Lines;
+            XTextLineList lines = z0rdk().Lines;
             foreach (XTextLine line in lines)
             {
                 if (line.SplitBaseLine == false)
