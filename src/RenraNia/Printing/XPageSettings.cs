@@ -907,6 +907,16 @@ namespace RenraNia.Printing
 			get { return this.z0bsk().Width; }
 		}
 
+		/// <summary>
+		/// 考虑横向后的正文宽度（文档单位）：纸张宽度减去左右页边距
+		/// </summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public float ViewClientWidth
+		{
+			get { return this.ViewPaperWidth - this.z0vsk() - this.z0cdk(); }
+		}
+
 		/// <summary>纸张高度（文档单位，不考虑横向）</summary>
 		public float z0wak() { return this.myPaperHeight * HundredthsToDocument; }
 

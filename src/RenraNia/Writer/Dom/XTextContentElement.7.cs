@@ -201,7 +201,7 @@ namespace RenraNia.Writer.Dom
                         format.SetLineAlignment(StringAlignment.Near);
                         p0.Graphics.DrawString(
                             ex.ToString(),
-                            XFontValue.GetDefaultFont(),
+                            XFontValue.DefaultValue,
                             Color.Red,
                             new RectangleF(0, 0, this.Width, this.Height),
                             format);
