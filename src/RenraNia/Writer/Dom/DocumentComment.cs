@@ -321,7 +321,7 @@ namespace RenraNia.Writer.Dom
         {
             // The colour is only derived when comments are bound to user tracks. Otherwise the
             // current background colour is left unchanged.
-            if (document != null && document.Options.InsertCommentBindingUserTrack)
+            if (document != null && document.Options.BehaviorOptions.InsertCommentBindingUserTrack)
             {
                 int creatorIndex = this.GetCreatorIndex();
                 // CreatorIndex defaults to -1. It is range-checked against UserHistories so that

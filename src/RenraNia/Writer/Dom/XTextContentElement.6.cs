@@ -101,7 +101,7 @@ namespace RenraNia.Writer.Dom
                 if (this._UseGridLine
                     && this.PaddingBottom > 0
                     && this.PaddingTop > 0
-                    && doc.GetDocumentViewOptions().IgnoreTopBottomPaddingWhenGridLineLayout)
+                    && doc.GetDocumentBehaviorOptions().IgnoreTopBottomPaddingWhenGridLineLayout)
                 {
                     this.PaddingBottom = 0;
                     this.PaddingTop = 0;
@@ -416,7 +416,7 @@ namespace RenraNia.Writer.Dom
                         startCellIndex , 
                         elements.Count - startCellIndex );
                 bool isStartLayout = true;
-                DCWordBreakStyle wordBreakFlag = this.GetDocumentViewOptions().WordBreak;
+                DCWordBreakStyle wordBreakFlag = this.GetDocumentBehaviorOptions().WordBreak;
                 while ( enumer.RemainCount > 0 )
                 {
                     bool takeOverElement = false;
