@@ -410,7 +410,7 @@ namespace RenraNia.Writer.Dom
                     {
                         foreach (XTextPageBreakElement pbe in p0.GetPageBreaks())
                         {
-                            if (!pbe.Handled && pbe.BelongsTo(this))
+                            if (!pbe.Processed && this.IsInTree(pbe))
                             {
                                 allPassed = false;
                                 break;
@@ -524,11 +524,11 @@ namespace RenraNia.Writer.Dom
                 if (currentLine[0] is XTextPageBreakElement)
                 {
                     XTextPageBreakElement pbe = (XTextPageBreakElement)currentLine[0];
-                    if (pbe.Handled == false)
+                    if (pbe.Processed == false)
                     {
                         // Marking the element handled first means a later pass through this page
                         // break never forces a second new page.
-                        pbe.Handled = true;
+                        pbe.Processed = true;
                         if (puo.PageLineUnderPageBreak)
                         {
                             // The break goes under the page break line. The int cast truncates, so
