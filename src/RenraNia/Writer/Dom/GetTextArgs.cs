@@ -29,7 +29,7 @@ namespace RenraNia.Writer.Dom
             this.text = new StringBuilder();
             // Style visibility is computed once per run from IncludeLogicDeletedContent, so that
             // option must be set before Start to take effect.
-            this.styleVisibleFlags = document.ContentStyles.z0zfk(this.IncludeLogicDeletedContent);
+            this.styleVisibleFlags = document.ContentStyles.CreateStyleExistsList(this.IncludeLogicDeletedContent);
         }
 
         public bool IncludeBackgroundText

@@ -229,7 +229,7 @@ namespace RenraNia.Writer.Dom
             Dictionary<int, int> styles = null;
             if (excludeStyles)
             {
-                styles = OwnerDocument.ContentStyles.z0kdk();
+                styles = OwnerDocument.ContentStyles.GetRuntimeStyleExsitsList();
                 // An empty style table means no filtering.
                 if (styles.Count == 0)
                 {
