@@ -25,5 +25,35 @@ namespace RenraNia.Writer.Dom
         /// View options of the document drawn.
         /// </summary>
         public DocumentViewOptions ViewOptions { get; set; }
+
+        /// <summary>
+        /// The document drawn.
+        /// </summary>
+        public XTextDocument Document { get; set; }
+
+        /// <summary>
+        /// The canvas drawn on.
+        /// </summary>
+        public RenraNia.Drawing.DCGraphics Graphics { get; set; }
+
+        /// <summary>
+        /// What the drawing is for: the view, printing ...
+        /// </summary>
+        public DocumentRenderMode RenderMode { get; set; }
+
+        /// <summary>
+        /// Vertical offset of the content inside the element drawn.
+        /// </summary>
+        public float ContentTopOffset { get; set; }
+
+        /// <summary>
+        /// The format text is drawn with.
+        /// </summary>
+        public zzz.z0ZzZzqvj DrawStringFormat { get; set; }
+
+        /// <summary>
+        /// Whether field borders are shown for the current field alone.
+        /// </summary>
+        public bool ShowBorderForCurrentFieldOnly { get; set; }
     }
 }
