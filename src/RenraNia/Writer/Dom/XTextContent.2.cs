@@ -166,7 +166,7 @@ namespace RenraNia.Writer.Dom
                     // midpoint is capped at 2 pixels, in document units, past the border's left
                     // edge.
                     if (e2 is XTextFieldBorderElement
-                        && ((XTextFieldBorderElement)e2).z0ddk() == XTextFieldBorderElementMarkType.Begin)
+                        && ((XTextFieldBorderElement)e2).Position == BorderElementPosition.Begin)
                     {
                         float borderRight = e2.Left + GraphicsUnitConvert.Convert(2, GraphicsUnit.Pixel, wd.z0lwk());
                         middle = System.Math.Min(middle, borderRight);
@@ -203,7 +203,7 @@ namespace RenraNia.Writer.Dom
                         if (e2 is XTextFieldBorderElement)
                         {
                             XTextFieldBorderElement border = (XTextFieldBorderElement)e2;
-                            if (border.z0ddk() == XTextFieldBorderElementMarkType.Begin)
+                            if (border.Position == BorderElementPosition.Begin)
                             {
                                 // Inside a begin border, the caret goes to the element after it.
                                 // If there is none, the midpoint test below still applies.

@@ -55,7 +55,7 @@ namespace RenraNia.Writer.Dom
                     if (e is XTextFieldBorderElement)
                     {
                         XTextFieldBorderElement fb = (XTextFieldBorderElement)e;
-                        if (fb.FieldMarkType == XTextFieldMarkType.End)
+                        if (fb.Position == BorderElementPosition.End)
                         {
                             // This mirrors the left-to-right rule. The midpoint moves left to no
                             // more than 2 pixels past the element's left edge, so most clicks on
@@ -99,7 +99,7 @@ namespace RenraNia.Writer.Dom
                         if (e is XTextFieldBorderElement)
                         {
                             XTextFieldBorderElement fb = (XTextFieldBorderElement)e;
-                            if (fb.FieldMarkType == XTextFieldMarkType.End)
+                            if (fb.Position == BorderElementPosition.End)
                             {
                                 // For an end field border, the midpoint moves right to no more
                                 // than 2 pixels (converted to document units) before the element's

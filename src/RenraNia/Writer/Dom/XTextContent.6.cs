@@ -125,7 +125,7 @@ namespace RenraNia.Writer.Dom
             // In strict form view, a field border with BorderType 0 is skipped, so the caret lands
             // on the element after it.
             if (IsHeadOrTail
-                && (element is XTextFieldBorderElement && ((XTextFieldBorderElement)element).BorderType == 0))
+                && (element is XTextFieldBorderElement && ((XTextFieldBorderElement)element).Position == BorderElementPosition.Begin))
             {
                 element = line.GetNextElement(element);
             }
