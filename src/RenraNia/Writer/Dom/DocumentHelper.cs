@@ -56,7 +56,7 @@ namespace RenraNia.Writer.Dom
                 Buffer.BlockCopy(_Buffer, 0, result, 0, _Length);
                 return result;
             }
-            return ArrayHelper.EmptyBytes;
+            return Array.Empty<byte>();
         }
 
         /// <summary>
@@ -124,7 +124,7 @@ namespace RenraNia.Writer.Dom
         {
             get
             {
-                return ArrayHelper.EmptyBytes;
+                return Array.Empty<byte>();
             }
         }
 
@@ -189,7 +189,7 @@ namespace RenraNia.Writer.Dom
             }
             if (text.Length == 0)
             {
-                Write(ArrayHelper.EmptyBytes);
+                Write(Array.Empty<byte>());
                 return;
             }
             // Encoding must be set before a non-empty string is written.
@@ -308,7 +308,7 @@ namespace RenraNia.Writer.Dom
                 return result;
             }
             Clear();
-            return ArrayHelper.EmptyBytes;
+            return Array.Empty<byte>();
         }
 
         public long GetChecksum()

@@ -332,7 +332,7 @@ namespace RenraNia.Writer.Dom
             // Starts from the tick count and increases once per visible item, so each flag gets a
             // distinct value within one call.
             int index = System.Environment.TickCount;
-            using (RenraNia.Drawing.DCGraphics g = base.GetGraphics())
+            using (RenraNia.Drawing.DCGraphics g = this.OwnerDocument.CreateGraphics())
             {
                 #region Initialize
 
