@@ -361,13 +361,13 @@ namespace RenraNia.Writer.Dom
             {
                 // Red is used as the default colour for this element. It matches the field's
                 // initial value and the DefaultValue on BorderColor.
-                return ColorUtil.ToXmlString(this.fBorderColor, System.Drawing.Color.Red);
+                return GeneralValueUtil.ToXmlString(this.fBorderColor, System.Drawing.Color.Red);
             }
             set
             {
                 // The setter assigns the field directly and does not mark the comment for redraw,
                 // unlike the BorderColor setter.
-                fBorderColor = ColorUtil.FromXmlString(value, System.Drawing.Color.Red);
+                fBorderColor = GeneralValueUtil.Parse(value, System.Drawing.Color.Red);
             }
         }
 
@@ -399,13 +399,13 @@ namespace RenraNia.Writer.Dom
         {
             get
             {
-                return ColorUtil.ToXmlString(this.fForeColor, System.Drawing.Color.Black);
+                return GeneralValueUtil.ToXmlString(this.fForeColor, System.Drawing.Color.Black);
             }
             set
             {
                 // The setter assigns the field directly and does not mark the comment for redraw,
                 // unlike the ForeColor setter.
-                this.fForeColor = ColorUtil.FromXmlString(value, System.Drawing.Color.Black);
+                this.fForeColor = GeneralValueUtil.Parse(value, System.Drawing.Color.Black);
             }
         }
 
@@ -685,13 +685,13 @@ namespace RenraNia.Writer.Dom
                 // The default here is the constant background colour that the field starts with,
                 // not SetVisualState's derived colour. A colour derived from the permission level
                 // is therefore written out whenever it differs from that constant.
-                return ColorUtil.ToXmlString(this.fBackColor, CommentBackColorConst);
+                return GeneralValueUtil.ToXmlString(this.fBackColor, CommentBackColorConst);
             }
             set
             {
                 // The setter assigns the field directly, without a change check and without
                 // marking the comment for redraw.
-                fBackColor = ColorUtil.FromXmlString(value, CommentBackColorConst);
+                fBackColor = GeneralValueUtil.Parse(value, CommentBackColorConst);
             }
         }
 
