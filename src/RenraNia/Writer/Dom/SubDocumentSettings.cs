@@ -280,14 +280,14 @@ namespace RenraNia.Writer.Dom
             // returning null for it, because the serializer omits only null here.
             get
             {
-                 return StyleUtils.ColorToHtml(
+                 return GeneralValueUtil.ToXmlString(
                      this.BackColor , Color.Transparent);
             }
             set
             {
                 // The setter goes through the public BackColor property, so any logic added there
                 // also applies to deserialized values.
-                this.BackColor = StyleUtils.HtmlToColor(
+                this.BackColor = GeneralValueUtil.Parse(
                 value ,Color.Transparent );
             }
         }
@@ -302,14 +302,14 @@ namespace RenraNia.Writer.Dom
         {
             get
             {
-                return StyleUtils .ColorToHtml(
+                return GeneralValueUtil.ToXmlString(
                     this .BorderColor , Color .Transparent  );
             }
             set
             {
                 // The text conversion mirrors BackColorValue, with Transparent as the fallback
                 // colour.
-                this.BorderColor = StyleUtils.HtmlToColor(
+                this.BorderColor = GeneralValueUtil.Parse(
                        value , Color.Transparent );
             }
         }
