@@ -268,6 +268,14 @@ namespace RenraNia.Writer.Dom
             return (float)GraphicsUnitConvert.Convert(value, GraphicsUnit.Pixel, this._DocumentGraphicsUnit);
         }
 
+        /// <summary>
+        /// 将像素大小转换为文档单位（取整）
+        /// </summary>
+        public Size PixelToDocumentUnit(Size value)
+        {
+            return new Size((int)PixelToDocumentUnit((float)value.Width), (int)PixelToDocumentUnit((float)value.Height));
+        }
+
         private PrintPageCollection _Pages = new PrintPageCollection();
 
         /// <summary>
