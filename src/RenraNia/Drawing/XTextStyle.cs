@@ -5,7 +5,7 @@ namespace RenraNia.Drawing
 {
 	/// <summary>
 	/// 文本样式: the font, colour and alignment a text is drawn with in a rectangle, across
-	/// (z0ldk) or down (z0zfk).
+	/// (z0ldk, or down when Vertical) or always down (z0zfk), wrapped unless not Multiline.
 	/// </summary>
 	[ComVisible(false)]
 	public class XTextStyle
@@ -13,6 +13,23 @@ namespace RenraNia.Drawing
 		private XFontValue font = new XFontValue();
 		private Color color = Color.Black;
 		private ContentAlignment alignment = ContentAlignment.MiddleCenter;
+		private bool multiline = true;
+		private bool vertical = false;
+
+		public XTextStyle()
+		{
+		}
+
+		public XTextStyle(Font font)
+		{
+			this.font = new XFontValue(font, false);
+		}
+
+		public XTextStyle(Font font, Color color)
+		{
+			this.font = new XFontValue(font, false);
+			this.color = color;
+		}
 
 		public XFontValue Font
 		{
@@ -33,6 +50,24 @@ namespace RenraNia.Drawing
 		}
 
 		/// <summary>
+		/// Whether the text wraps onto more lines.
+		/// </summary>
+		public bool Multiline
+		{
+			get { return this.multiline; }
+			set { this.multiline = value; }
+		}
+
+		/// <summary>
+		/// Whether the text runs down instead of across.
+		/// </summary>
+		public bool Vertical
+		{
+			get { return this.vertical; }
+			set { this.vertical = value; }
+		}
+
+		/// <summary>
 		/// Draws the text down the rectangle (vertical writing).
 		/// </summary>
 		public void z0zfk(DCGraphics g, string text, RectangleF bounds)
@@ -45,7 +80,7 @@ namespace RenraNia.Drawing
 		/// </summary>
 		public void z0ldk(DCGraphics g, string text, RectangleF bounds)
 		{
-			this.Draw(g, text, bounds, (StringFormatFlags)0);
+			this.Draw(g, text, bounds, this.vertical ? StringFormatFlags.DirectionVertical : (StringFormatFlags)0);
 		}
 
 		private void Draw(DCGraphics g, string text, RectangleF bounds, StringFormatFlags flags)
@@ -53,6 +88,10 @@ namespace RenraNia.Drawing
 			if (string.IsNullOrEmpty(text) || bounds.Width <= 0f || bounds.Height <= 0f)
 			{
 				return;
+			}
+			if (!this.multiline)
+			{
+				flags |= StringFormatFlags.NoWrap;
 			}
 			using (StringFormat format = new StringFormat(flags))
 			using (SolidBrush brush = new SolidBrush(this.color))
