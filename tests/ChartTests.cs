@@ -135,5 +135,19 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("b.htm", items[1].Link);
             Assert.Null(items[2].Link);
         }
+            [Fact]
+        public void ColorThemeGivesEachColourThenItsShadesThenWrapsAround()
+        {
+            ColorTheme theme = new ColorTheme();
+            theme.ColorStringList = "#404040;#800000";
+            theme.ShadeCount = 2;
+            theme.LightCorrectionFactor = 0.5f;
+            Assert.Equal(Color.FromArgb(0x40, 0x40, 0x40).ToArgb(), theme.GetColor(0).ToArgb());
+            Assert.Equal(Color.FromArgb(0x80, 0, 0).ToArgb(), theme.GetColor(1).ToArgb());
+            // The second shade of each colour is the colour lightened halfway to white.
+            Assert.Equal(Color.FromArgb(0x9F, 0x9F, 0x9F).ToArgb(), theme.GetColor(2).ToArgb());
+            Assert.Equal(Color.FromArgb(0xBF, 0x7F, 0x7F).ToArgb(), theme.GetColor(3).ToArgb());
+            Assert.Equal(theme.GetColor(1).ToArgb(), theme.GetColor(5).ToArgb());
+        }
     }
 }
