@@ -19,12 +19,13 @@ namespace RenraNia.Writer.Tests
         /// <summary>A property grid's view of one property, as the editors read it.</summary>
         private sealed class PropertyContext : ITypeDescriptorContext
         {
-            public PropertyContext(Type componentType, string propertyName)
+            public PropertyContext(Type componentType, string propertyName, object instance = null)
             {
                 this.PropertyDescriptor = TypeDescriptor.GetProperties(componentType)[propertyName];
+                this.Instance = instance;
             }
             public IContainer Container => null;
-            public object Instance => null;
+            public object Instance { get; }
             public PropertyDescriptor PropertyDescriptor { get; }
             public object GetService(Type serviceType) => null;
             public bool OnComponentChanging() => true;
@@ -43,6 +44,13 @@ namespace RenraNia.Writer.Tests
         public class Column
         {
             public string Name { get; set; }
+        }
+
+        public class WithEvents
+        {
+            public event EventHandler Alpha;
+            public event EventHandler Beta;
+            public string HandlerName { get; set; }
         }
 
         private sealed class Holder
@@ -176,6 +184,133 @@ namespace RenraNia.Writer.Tests
             var edited = Assert.IsType<System.Collections.Generic.List<Column>>(result);
             Assert.Equal(2, edited.Count);
             Assert.Single(original);                        // the dialog edited a copy
+        }
+
+        [Fact]
+        public void F2_PageGridLineEditorOpensSettingFormAndReturnsChosenColorAndStyle()
+        {
+            var editor = new RenraNia.Printing.DCGridLineInfoForPageSettingsUIEditor();
+            var info = new RenraNia.Printing.DCGridLineInfo();
+            info.Enable = true;
+            info.Color = System.Drawing.Color.Red;
+            info.LineStyle = System.Drawing.Drawing2D.DashStyle.Dot;
+            System.Drawing.Color shown = System.Drawing.Color.Empty;
+            object shownStyle = null;
+            object result = WithDialog<zzz.DCGridLineSettingForm>(
+                () => editor.EditValue(null, null, info),
+                form =>
+                {
+                    var colorButton = Field<RenraNia.WinForms.Design.ColorSelectButton>(form, "btnColor");
+                    shown = colorButton.SelectedColor;
+                    var styles = Field<ComboBox>(form, "cboLineStyle");
+                    shownStyle = styles.SelectedItem;
+                    colorButton.SelectedColor = System.Drawing.Color.Blue;
+                    styles.SelectedItem = System.Drawing.Drawing2D.DashStyle.DashDot;
+                    Field<Button>(form, "btnOK").PerformClick();
+                });
+            Assert.Equal(System.Drawing.Color.Red.ToArgb(), shown.ToArgb());
+            Assert.Equal(System.Drawing.Drawing2D.DashStyle.Dot, shownStyle);
+            var edited = Assert.IsType<RenraNia.Printing.DCGridLineInfo>(result);
+            Assert.NotSame(info, edited);
+            Assert.Equal(System.Drawing.Color.Blue.ToArgb(), edited.Color.ToArgb());
+            Assert.Equal(System.Drawing.Drawing2D.DashStyle.DashDot, edited.LineStyle);
+        }
+
+        [Fact]
+        public void F2_WatermarkEditorOpensSettingFormOnCloneAndReturnsEditedText()
+        {
+            var editor = new RenraNia.Printing.WatermarkInfoUITypeEditor();
+            var info = new RenraNia.Drawing.WatermarkInfo();
+            info.Type = RenraNia.Drawing.WatermarkType.Text;
+            info.Text = "draft";
+            info.Angle = 30;
+            info.DensityForRepeat = 0.5f;      // the form's density box takes 0.1 .. 1 only
+            string shownText = null;
+            object result = WithDialog<zzz.WatermarkSettingForm>(
+                () => editor.EditValue(null, null, info),
+                form =>
+                {
+                    var txt = Field<TextBox>(form, "txtText");
+                    shownText = txt.Text;
+                    txt.Text = "copy";
+                    Field<Button>(form, "btnOK").PerformClick();
+                });
+            Assert.Equal("draft", shownText);
+            var edited = Assert.IsType<RenraNia.Drawing.WatermarkInfo>(result);
+            Assert.NotSame(info, edited);
+            Assert.Equal("copy", edited.Text);
+            Assert.Equal(RenraNia.Drawing.WatermarkType.Text, edited.Type);
+            Assert.Equal(30f, edited.Angle);
+            Assert.Equal("draft", info.Text);             // the value itself is not touched
+        }
+
+        [Fact]
+        public void F2_ListItemsEditorKeepsItemsThroughDialogAndAddsTypedRow()
+        {
+            var editor = new RenraNia.Writer.Design.ListItemCollectionEditor();
+            var items = new RenraNia.Writer.Data.ListItemCollection();
+            var first = new RenraNia.Writer.Data.ListItem();
+            first.Text = "Male";
+            first.Value = "M";
+            items.Add(first);
+            int shownRows = -1;
+            object result = WithDialog<Form>(
+                () => editor.EditValue(null, null, items),
+                form =>
+                {
+                    var grid = Field<DataGridView>(form, "dataGridView1");
+                    shownRows = grid.Rows.Count - (grid.AllowUserToAddRows ? 1 : 0);
+                    Field<Button>(form, "button3").PerformClick();
+                });
+            Assert.Equal(1, shownRows);
+            var edited = Assert.IsType<RenraNia.Writer.Data.ListItemCollection>(result);
+            Assert.Single(edited);
+            Assert.Equal("Male", edited[0].Text);       // what the grid shows is what OK stores back
+            Assert.Equal("M", edited[0].Value);
+        }
+
+        [Fact]
+        public void F2_ColorPickerShowsGivenColorAndReturnsPickedOneOnlyOnOK()
+        {
+            using (var dlg = new RenraNia.WinForms.Forms.frmColorPicker())
+            {
+                dlg.Color = System.Drawing.Color.Red;
+                System.Drawing.Color shown = System.Drawing.Color.Empty;
+                object r = WithDialog<RenraNia.WinForms.Forms.frmColorPicker>(
+                    () => dlg.ShowDialog(),
+                    form =>
+                    {
+                        shown = form.PickerControl.Color;
+                        form.PickerControl.SelectColor(System.Drawing.Color.Blue);
+                        Field<Button>(form, "_OKButton").PerformClick();
+                    });
+                Assert.Equal(DialogResult.OK, r);
+                Assert.Equal(System.Drawing.Color.Red, shown);
+                Assert.Equal(System.Drawing.Color.Blue, dlg.Color);
+            }
+        }
+
+        [Fact]
+        public void F2_EventNameEditorListsInstanceEventsAndReturnsPickedName()
+        {
+            var editor = new zzz.EventNameEditor();
+            var context = new PropertyContext(typeof(WithEvents), nameof(WithEvents.HandlerName), new WithEvents());
+            object shownSelection = null;
+            int shownCount = 0;
+            object result = WithDialog<Form>(
+                () => editor.EditValue(context, null, "Beta"),
+                form =>
+                {
+                    ListBox list = null;
+                    foreach (Control c in form.Controls) { if (c is ListBox) list = (ListBox)c; }
+                    shownCount = list.Items.Count;
+                    shownSelection = list.SelectedItem;
+                    list.SelectedItem = "Alpha";
+                    ((Button)form.AcceptButton).PerformClick();
+                });
+            Assert.Equal(2, shownCount);
+            Assert.Equal("Beta", shownSelection);
+            Assert.Equal("Alpha", result);
         }
     }
 }

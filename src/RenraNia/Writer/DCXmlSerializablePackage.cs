@@ -1,6 +1,7 @@
 using System;
+using System.ComponentModel;
 using System.Globalization;
-using System.IO;
+using System.Runtime.InteropServices;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
@@ -8,133 +9,94 @@ using System.Xml.Serialization;
 namespace RenraNia.Writer
 {
     /// <summary>
-    /// 将任意类型的数值包装成可以XML序列化的对象：数值连同类型名称写入XML，读取时按类型名称还原
+    /// Carries a value of any type through XML serialization: the element gets the value's type
+    /// name in the attribute ValueType and the value as text (simple values and types with a
+    /// converter), as its own XML node (XmlNode values) or, with AutoConvertToXMLElement, as the
+    /// element XmlSerializer writes for its type. Reading turns the content back into a value of
+    /// the named type where that type can be found, else the text or XML element as it stands.
     /// </summary>
-    [System.Runtime.InteropServices.ComVisible(false)]
+    [ComVisible(false)]
     public class DCXmlSerializablePackage : IXmlSerializable
     {
         private const string TypeAttributeName = "ValueType";
 
         /// <summary>
-        /// 初始化对象
+        /// Creates an empty package.
         /// </summary>
         public DCXmlSerializablePackage()
         {
         }
 
         /// <summary>
-        /// 初始化对象
+        /// Creates a package holding a value.
         /// </summary>
-        /// <param name="value">数值</param>
+        /// <param name="value">the value</param>
         public DCXmlSerializablePackage(object value)
         {
             this.Value = value;
         }
 
         /// <summary>
-        /// 数值
+        /// The value carried.
         /// </summary>
-        [XmlIgnore]
         public object Value { get; set; }
 
-        private string _ValueTypeName = null;
         /// <summary>
-        /// 数值类型的全名，未设置时取数值本身的类型
+        /// Full name of the value's type; when not set, the name of the value's own type is written.
         /// </summary>
-        public string ValueTypeName
-        {
-            get
-            {
-                if (_ValueTypeName == null && this.Value != null)
-                {
-                    return this.Value.GetType().FullName;
-                }
-                return _ValueTypeName;
-            }
-            set { _ValueTypeName = value; }
-        }
+        public string ValueTypeName { get; set; }
 
         /// <summary>
-        /// 数值为XML节点或XML文本时是否以XML元素的形式写出
+        /// Whether a value that is neither simple nor convertible to text is written as the XML
+        /// element XmlSerializer makes of it.
         /// </summary>
         public bool AutoConvertToXMLElement { get; set; }
 
         /// <summary>
-        /// 获得数值
+        /// The value carried.
         /// </summary>
         public object GetValue()
         {
             return this.Value;
         }
 
-        internal object z0zfk()
+        /// <summary>
+        /// The value carried.
+        /// </summary>
+        public object z0zfk()
         {
             return this.Value;
         }
 
         /// <summary>
-        /// 复制对象，数值本身共用
+        /// A copy of the package holding the same value.
         /// </summary>
         public DCXmlSerializablePackage Clone()
         {
             return (DCXmlSerializablePackage)this.MemberwiseClone();
         }
 
-        XmlSchema IXmlSerializable.GetSchema()
+        /// <summary>
+        /// No schema.
+        /// </summary>
+        public XmlSchema GetSchema()
         {
             return null;
         }
 
-        void IXmlSerializable.WriteXml(XmlWriter writer)
+        /// <summary>
+        /// Reads the package from its element and leaves the reader after it.
+        /// </summary>
+        public void ReadXml(XmlReader reader)
         {
-            object value = this.Value;
-            if (value == null)
-            {
-                return;
-            }
-            writer.WriteAttributeString(TypeAttributeName, this.ValueTypeName);
-            if (value is XmlNode)
-            {
-                if (this.AutoConvertToXMLElement)
-                {
-                    ((XmlNode)value).WriteTo(writer);
-                }
-                else
-                {
-                    writer.WriteString(((XmlNode)value).OuterXml);
-                }
-            }
-            else if (value is byte[])
-            {
-                byte[] bs = (byte[])value;
-                writer.WriteBase64(bs, 0, bs.Length);
-            }
-            else if (value is DateTime)
-            {
-                writer.WriteString(XmlConvert.ToString((DateTime)value, XmlDateTimeSerializationMode.RoundtripKind));
-            }
-            else if (value is string || value.GetType().IsPrimitive || value is decimal || value.GetType().IsEnum)
-            {
-                writer.WriteString(Convert.ToString(value, CultureInfo.InvariantCulture));
-            }
-            else
-            {
-                XmlSerializer serializer = new XmlSerializer(value.GetType());
-                serializer.Serialize(writer, value);
-            }
-        }
-
-        void IXmlSerializable.ReadXml(XmlReader reader)
-        {
+            this.ValueTypeName = reader.GetAttribute(TypeAttributeName);
             this.Value = null;
-            string typeName = reader.GetAttribute(TypeAttributeName);
-            this._ValueTypeName = typeName;
+            Type type = FindType(this.ValueTypeName);
             if (reader.IsEmptyElement)
             {
-                reader.Skip();
+                reader.Read();
                 return;
             }
-            Type type = string.IsNullOrEmpty(typeName) ? null : ResolveType(typeName);
             reader.ReadStartElement();
             reader.MoveToContent();
             if (reader.NodeType == XmlNodeType.Element)
@@ -145,57 +107,111 @@ namespace RenraNia.Writer
                 }
                 else
                 {
-                    XmlDocument doc = new XmlDocument();
-                    this.Value = doc.ReadNode(reader);
+                    this.Value = new XmlDocument().ReadNode(reader);
                 }
                 reader.MoveToContent();
             }
-            else
+            else if (reader.NodeType != XmlNodeType.EndElement)
             {
-                string text = reader.ReadContentAsString();
-                this.Value = ConvertText(text, type);
+                this.Value = FromText(reader.ReadContentAsString(), type);
             }
             reader.ReadEndElement();
         }
 
-        private static object ConvertText(string text, Type type)
+        /// <summary>
+        /// Writes the type name and the value into the package's element.
+        /// </summary>
+        public void WriteXml(XmlWriter writer)
+        {
+            object value = this.Value;
+            string typeName = this.ValueTypeName;
+            if (string.IsNullOrEmpty(typeName) && value != null)
+            {
+                typeName = value.GetType().FullName;
+            }
+            if (string.IsNullOrEmpty(typeName) == false)
+            {
+                writer.WriteAttributeString(TypeAttributeName, typeName);
+            }
+            if (value == null)
+            {
+                return;
+            }
+            if (value is XmlNode)
+            {
+                ((XmlNode)value).WriteTo(writer);
+                return;
+            }
+            Type type = value.GetType();
+            if (value is IConvertible)
+            {
+                writer.WriteString(Convert.ToString(value, CultureInfo.InvariantCulture));
+                return;
+            }
+            if (this.AutoConvertToXMLElement)
+            {
+                XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+                ns.Add(string.Empty, string.Empty);
+                new XmlSerializer(type).Serialize(writer, value, ns);
+                return;
+            }
+            TypeConverter converter = TypeDescriptor.GetConverter(type);
+            writer.WriteString(converter.CanConvertTo(typeof(string))
+                ? converter.ConvertToInvariantString(value)
+                : value.ToString());
+        }
+
+        /// <summary>
+        /// Turns text back into a value of the type, or keeps the text where that cannot be done.
+        /// </summary>
+        private static object FromText(string text, Type type)
         {
             if (type == null || type == typeof(string))
             {
                 return text;
             }
-            if (type == typeof(byte[]))
+            try
             {
-                return Convert.FromBase64String(text);
+                if (type.IsEnum)
+                {
+                    return Enum.Parse(type, text);
+                }
+                if (typeof(IConvertible).IsAssignableFrom(type))
+                {
+                    return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
+                }
+                TypeConverter converter = TypeDescriptor.GetConverter(type);
+                if (converter.CanConvertFrom(typeof(string)))
+                {
+                    return converter.ConvertFromInvariantString(text);
+                }
             }
-            if (type == typeof(DateTime))
+            catch (FormatException)
             {
-                return XmlConvert.ToDateTime(text, XmlDateTimeSerializationMode.RoundtripKind);
             }
-            if (type.IsEnum)
+            catch (NotSupportedException)
             {
-                return Enum.Parse(type, text);
             }
-            if (typeof(XmlNode).IsAssignableFrom(type))
-            {
-                XmlDocument doc = new XmlDocument();
-                doc.XmlResolver = null;
-                doc.LoadXml(text);
-                return doc.DocumentElement;
-            }
-            return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
+            return text;
         }
 
-        private static Type ResolveType(string typeName)
+        /// <summary>
+        /// The type of the full name, searched in the loaded assemblies; null when not found.
+        /// </summary>
+        private static Type FindType(string typeName)
         {
+            if (string.IsNullOrEmpty(typeName))
+            {
+                return null;
+            }
             Type type = Type.GetType(typeName, false);
             if (type != null)
             {
                 return type;
             }
-            foreach (System.Reflection.Assembly asm in AppDomain.CurrentDomain.GetAssemblies())
+            foreach (System.Reflection.Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
             {
-                type = asm.GetType(typeName, false);
+                type = assembly.GetType(typeName, false);
                 if (type != null)
                 {
                     return type;

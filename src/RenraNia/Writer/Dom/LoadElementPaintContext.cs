@@ -1,94 +1,110 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace RenraNia.Writer.Dom
 {
     /// <summary>
-    /// State of the page split while content elements place their content on a page
-    /// (XTextContentElement.LoadContent, XTextTableElement.LoadContentForPage): the page's top and
-    /// bottom, the position reached so far, the element reached and the page breaks met, and what
-    /// the elements report back (a new page is needed, an element is complete).
+    /// The state of filling pages with content (XTextContentElement.LoadContent,
+    /// XTextTableElement.LoadContentForPage): the page's extent, how far the filling got, and
+    /// where the next page starts.
     /// </summary>
-    [ComVisible(false)]
+    [System.Runtime.InteropServices.ComVisible(false)]
     public class LoadElementPaintContext
     {
-        private float _CurrentTop = 0;
-
-        private XTextElement _CurrentElement = null;
-
-        private readonly List<XTextPageBreakElement> _PageBreaks = new List<XTextPageBreakElement>();
-
         /// <summary>
-        /// Top of the page.
+        /// The top of the page being filled.
         /// </summary>
         public float PageTop { get; set; }
 
         /// <summary>
-        /// Bottom of the page.
+        /// The height of the page being filled.
         /// </summary>
-        public float PageBottom { get; set; }
+        public float PageHeight { get; set; }
 
         /// <summary>
-        /// Whether lines are placed without looking for page breaks inside them.
+        /// The bottom of the page being filled.
+        /// </summary>
+        public float PageBottom
+        {
+            get { return PageTop + PageHeight; }
+        }
+
+        /// <summary>
+        /// Whether lines are taken whole without looking for page breaks inside them.
         /// </summary>
         public bool QuickMode { get; set; }
 
         /// <summary>
-        /// Set by an element that needs the rest of its content on a new page.
+        /// How deep in nested content elements the filling is.
         /// </summary>
-        public bool NeedNewPage { get; set; }
+        public int NestLevel { get; set; }
+
+        private float _CurrentTop;
+        /// <summary>
+        /// Where the filling got to.
+        /// </summary>
+        public float GetCurrentTop()
+        {
+            return _CurrentTop;
+        }
 
         /// <summary>
-        /// Set by a page break that restarts the page numbering.
+        /// Sets where the filling got to.
         /// </summary>
-        public bool RestartPageIndex { get; set; }
+        public void SetCurrentTop(float value)
+        {
+            _CurrentTop = value;
+        }
+
+        private XTextElement _CurrentElement;
+        /// <summary>
+        /// The element the filling stopped at.
+        /// </summary>
+        public XTextElement CurrentElement
+        {
+            get { return _CurrentElement; }
+        }
 
         /// <summary>
-        /// Set when the next page starts from the beginning of an element.
+        /// Sets the element the filling stopped at.
         /// </summary>
-        public bool StartFromBeginning { get; set; }
+        public void SetCurrentElement(XTextElement element)
+        {
+            _CurrentElement = element;
+        }
 
         /// <summary>
-        /// Set by an element whose content is placed completely.
+        /// Set when an element was filled in completely.
         /// </summary>
         public bool ElementCompleted { get; set; }
 
         /// <summary>
-        /// The element whose content was placed completely.
+        /// The element filled in completely.
         /// </summary>
         public XTextElement CompletedElement { get; set; }
 
         /// <summary>
-        /// The position reached so far.
+        /// Set when the content that follows starts on a new page.
         /// </summary>
-        public float GetCurrentTop()
-        {
-            return this._CurrentTop;
-        }
+        public bool NeedNewPage { get; set; }
 
         /// <summary>
-        /// Sets the position reached so far.
+        /// Set when the page numbers start again at the new page.
         /// </summary>
-        public void SetCurrentTop(float top)
-        {
-            this._CurrentTop = top;
-        }
+        public bool RestartPageIndex { get; set; }
 
         /// <summary>
-        /// Sets the element reached so far.
+        /// Set when the filling starts from the beginning of the content.
         /// </summary>
-        public void SetCurrentElement(XTextElement element)
-        {
-            this._CurrentElement = element;
-        }
+        public bool StartFromBeginning { get; set; }
 
+        private readonly List<XTextPageBreakElement> _PageBreaks = new List<XTextPageBreakElement>();
         /// <summary>
-        /// The page breaks met on the page that are not handled yet.
+        /// The page breaks met so far.
         /// </summary>
         public List<XTextPageBreakElement> GetPageBreaks()
         {
-            return this._PageBreaks;
+            return _PageBreaks;
         }
     }
 }
