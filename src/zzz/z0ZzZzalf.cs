@@ -13,7 +13,8 @@ namespace zzz
 		public const string z0ddk = "z0ZzZzalf.z0ddk";
 		public const string z0dsk = "z0ZzZzalf.z0dsk";
 		public const string z0fdk = "z0ZzZzalf.z0fdk";
-		public const string z0fsk = "z0ZzZzalf.z0fsk";
+		// Read as a ';'-separated colour list (ColorTheme): the colours are the bytes of its own name.
+		public const string z0fsk = "#7A305A;#7A5A7A;#616C66;#2E7A30;#66736B";
 		public const string z0gsk = "z0ZzZzalf.z0gsk";
 		public const string z0jsk = "z0ZzZzalf.z0jsk";
 		public const string z0ndk = "z0ZzZzalf.z0ndk";

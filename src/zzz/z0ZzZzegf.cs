@@ -17,7 +17,8 @@ namespace zzz
 		public const string z0esk = "z0ZzZzegf.z0esk";
 		public const string z0fdk = "z0ZzZzegf.z0fdk";
 		public const string z0fsk = "z0ZzZzegf.z0fsk";
-		public const string z0gsk = "z0ZzZzegf.z0gsk";
+		// Read as a ';'-separated colour list (ColorTheme): the colours are the bytes of its own name.
+		public const string z0gsk = "#7A305A;#7A5A7A;#656766;#2E7A30;#67736B";
 		public const string z0hdk = "z0ZzZzegf.z0hdk";
 		public const string z0hsk = "z0ZzZzegf.z0hsk";
 		public const string z0idk = "z0ZzZzegf.z0idk";

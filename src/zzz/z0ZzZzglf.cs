@@ -30,7 +30,8 @@ namespace zzz
 		public const string z0lqk = "z0ZzZzglf.z0lqk";
 		public const string z0mdk = "z0ZzZzglf.z0mdk";
 		public const string z0nsk = "z0ZzZzglf.z0nsk";
-		public const string z0oak = "z0ZzZzglf.z0oak";
+		// Read as a ';'-separated colour list (ColorTheme): the colours are the bytes of its own name.
+		public const string z0oak = "#7A305A;#7A5A7A;#676C66;#2E7A30;#6F616B";
 		public const string z0odk = "z0ZzZzglf.z0odk";
 		public const string z0pak = "z0ZzZzglf.z0pak";
 		public const string z0pdk = "z0ZzZzglf.z0pdk";

@@ -7,7 +7,8 @@ namespace zzz
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 	internal static class z0ZzZziff
 	{
-		public const string z0ask = "z0ZzZziff.z0ask";
+		// Read as a ';'-separated colour list (ColorTheme): the colours are the bytes of its own name.
+		public const string z0ask = "#7A305A;#7A5A7A;#696666;#2E7A30;#61736B";
 		public const string z0bdk = "z0ZzZziff.z0bdk";
 		public const string z0bsk = "z0ZzZziff.z0bsk";
 		public const string z0csk = "z0ZzZziff.z0csk";

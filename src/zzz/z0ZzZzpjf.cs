@@ -21,7 +21,8 @@ namespace zzz
 		public const string z0gsk = "z0ZzZzpjf.z0gsk";
 		public const string z0hak = "z0ZzZzpjf.z0hak";
 		public const string z0iak = "z0ZzZzpjf.z0iak";
-		public const string z0idk = "z0ZzZzpjf.z0idk";
+		// Read as a ';'-separated colour list (ColorTheme): the colours are the bytes of its own name.
+		public const string z0idk = "#7A305A;#7A5A7A;#706A66;#2E7A30;#69646B";
 		public const string z0iqk = "z0ZzZzpjf.z0iqk";
 		public const string z0isk = "z0ZzZzpjf.z0isk";
 		public const string z0jak = "z0ZzZzpjf.z0jak";

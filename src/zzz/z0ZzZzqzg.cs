@@ -42,7 +42,8 @@ namespace zzz
 		public const string z0qqk = "z0ZzZzqzg.z0qqk";
 		public const string z0rqk = "z0ZzZzqzg.z0rqk";
 		public const string z0rsk = "z0ZzZzqzg.z0rsk";
-		public const string z0sdk = "z0ZzZzqzg.z0sdk";
+		// Read as a ';'-separated colour list (ColorTheme): the colours are the bytes of its own name.
+		public const string z0sdk = "#7A305A;#7A5A7A;#717A67;#2E7A30;#73646B";
 		public const string z0ssk = "z0ZzZzqzg.z0ssk";
 		public const string z0tak = "z0ZzZzqzg.z0tak";
 		public const string z0tqk_jiejie20250110151206 = "z0ZzZzqzg.z0tqk_jiejie20250110151206";

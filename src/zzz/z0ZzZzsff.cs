@@ -26,7 +26,8 @@ namespace zzz
 		public const string z0kqk = "z0ZzZzsff.z0kqk";
 		public const string z0lak = "z0ZzZzsff.z0lak";
 		public const string z0mak = "z0ZzZzsff.z0mak";
-		public const string z0msk = "z0ZzZzsff.z0msk";
+		// Read as a ';'-separated colour list (ColorTheme): the colours are the bytes of its own name.
+		public const string z0msk = "#7A305A;#7A5A7A;#736666;#2E7A30;#6D736B";
 		public const string z0nak = "z0ZzZzsff.z0nak";
 		public const string z0ndk = "z0ZzZzsff.z0ndk";
 		public const string z0oak = "z0ZzZzsff.z0oak";

@@ -35,7 +35,8 @@ namespace zzz
 		public const string z0tak = "z0ZzZztkf.z0tak";
 		public const string z0tdk = "z0ZzZztkf.z0tdk";
 		public const string z0uqk = "z0ZzZztkf.z0uqk";
-		public const string z0vak = "z0ZzZztkf.z0vak";
+		// Read as a ';'-separated colour list (ColorTheme): the colours are the bytes of its own name.
+		public const string z0vak = "#7A305A;#7A5A7A;#746B66;#2E7A30;#76616B";
 		public const string z0vdk = "ejBaelp6dGtmLnowdmRrLnowWnpaenRrZi56MHZkaw=="; // read as base64: its name in base64
 		public const string z0vsk = "z0ZzZztkf.z0vsk";
 		public const string z0wqk = "z0ZzZztkf.z0wqk";

@@ -41,7 +41,8 @@ namespace zzz
 		public const string z0usk = "z0ZzZztzg.z0usk";
 		public const string z0vak = "z0ZzZztzg.z0vak";
 		public const string z0vdk = "z0ZzZztzg.z0vdk";
-		public const string z0vsk = "z0ZzZztzg.z0vsk";
+		// Read as a ';'-separated colour list (ColorTheme): the colours are the bytes of its own name.
+		public const string z0vsk = "#7A305A;#7A5A7A;#747A67;#2E7A30;#76736B";
 		public const string z0wdk = "z0ZzZztzg.z0wdk";
 		public const string z0wsk = "z0ZzZztzg.z0wsk";
 		public const string z0xdk = "z0ZzZztzg.z0xdk";

@@ -19,7 +19,8 @@ namespace zzz
 		public const string z0fdk = "z0ZzZzxzg.z0fdk";
 		public const string z0fqk = "z0ZzZzxzg.z0fqk";
 		public const string z0gdk = "z0ZzZzxzg.z0gdk";
-		public const string z0gqk = "z0ZzZzxzg.z0gqk";
+		// Read as a ';'-separated colour list (ColorTheme): the colours are the bytes of its own name.
+		public const string z0gqk = "#7A305A;#7A5A7A;#787A67;#2E7A30;#67716B";
 		public const string z0hdk = "z0ZzZzxzg.z0hdk";
 		public const string z0hsk = "z0ZzZzxzg.z0hsk";
 		public const string z0idk = "z0ZzZzxzg.z0idk";
