@@ -35,6 +35,14 @@ namespace RenraNia.Data.WinForms
 		private System.Windows.Forms.Label lblInputFormat;
 		private System.Windows.Forms.ListBox _FormatList;
 
+		/// <summary>
+		/// Builds the dialog's controls.
+		/// </summary>
+		public dlgFormatDesigner()
+		{
+			InitializeComponent();
+		}
+
         void cmdCancel_Click(object sender, EventArgs e)
         {
             Close();

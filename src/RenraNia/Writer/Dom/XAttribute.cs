@@ -67,11 +67,11 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Sets the name.
+        /// Sets the value (the attribute dialog writes the second column through this).
         /// </summary>
-        internal void z0ldk(string name)
+        internal void z0ldk(string value)
         {
-            _Name = name;
+            _Value = value;
         }
 
         /// <summary>
@@ -83,11 +83,11 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Sets the value.
+        /// Sets the name (the attribute dialog writes the first column through this).
         /// </summary>
-        internal void z0zfk(string value)
+        internal void z0zfk(string name)
         {
-            _Value = value;
+            _Name = name;
         }
 
         /// <summary>
