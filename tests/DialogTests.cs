@@ -132,5 +132,32 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("title", edited[1].Name);
             Assert.Equal("7", list[0].Value);
         }
+
+        [Fact]
+        public void F2_GridLineEditorShowsInfoAndReturnsEditedCopy()
+        {
+            var info = new RenraNia.Printing.DCGridLineInfo();
+            info.Enable = true;
+            info.GridSpanInCM = 1;
+            info.LineStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+            var editor = new zzz.GridLineInfoUIEditor();
+            bool shownEnabled = false;
+            object result = WithDialog<zzz.GridLineInfoDialog>(
+                () => editor.EditValue(null, null, info),
+                form =>
+                {
+                    shownEnabled = Field<CheckBox>(form, "chkEnabled").Checked;
+                    Field<NumericUpDown>(form, "txtGridSpan").Value = 2;
+                    Field<ComboBox>(form, "cboLineStyle").SelectedItem = System.Drawing.Drawing2D.DashStyle.Dash;
+                    Field<CheckBox>(form, "chkPrintGridLine").Checked = true;
+                    Field<Button>(form, "btnOK").PerformClick();
+                });
+            Assert.True(shownEnabled);
+            var edited = Assert.IsType<RenraNia.Printing.DCGridLineInfo>(result);
+            Assert.Equal(2f, edited.GridSpanInCM);
+            Assert.Equal(System.Drawing.Drawing2D.DashStyle.Dash, edited.LineStyle);
+            Assert.True(edited.Printable);
+            Assert.True(edited.Enable);
+        }
     }
 }
