@@ -159,5 +159,26 @@ namespace RenraNia.Writer.Tests
             Assert.True(edited.Printable);
             Assert.True(edited.Enable);
         }
+
+        [Fact]
+        public void F2_ContentStyleDialogShowsTheStyleColour()
+        {
+            var style = new RenraNia.Drawing.ContentStyle();
+            style.Color = System.Drawing.Color.Red;
+            using (var dialog = new zzz.ContentStyleDialog())
+            {
+                dialog.ContentStyle = style;
+                object shown = null;
+                WithDialog<zzz.ContentStyleDialog>(
+                    () => dialog.ShowDialog(),
+                    form =>
+                    {
+                        object selector = Field<object>(form, "colorSelector1");
+                        shown = selector.GetType().GetMethod("z0kdk", BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null).Invoke(selector, null);
+                        form.Close();
+                    });
+                Assert.Equal(System.Drawing.Color.Red.ToArgb(), ((System.Drawing.Color)shown).ToArgb());
+            }
+        }
     }
 }
