@@ -180,5 +180,37 @@ namespace RenraNia.Writer.Tests
                 Assert.Equal(System.Drawing.Color.Red.ToArgb(), ((System.Drawing.Color)shown).ToArgb());
             }
         }
+
+        private static TreeNode FindTagged(TreeNodeCollection nodes, object tag)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                if (Equals(node.Tag, tag)) return node;
+                node.Expand();
+                TreeNode found = FindTagged(node.Nodes, tag);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        [Fact]
+        public void F2_SelectTypeDialogReturnsTheTypePickedInTheAssemblyTree()
+        {
+            using (var dialog = new zzz.SelectTypeDialog())
+            {
+                dialog.SearchAssemblies.Add(typeof(DialogTests).Assembly);
+                dialog.ListAssemblyTypes = true;
+                object result = WithDialog<zzz.SelectTypeDialog>(
+                    () => dialog.ShowDialog(),
+                    form =>
+                    {
+                        var tree = Field<TreeView>(form, "m_tree");
+                        tree.SelectedNode = FindTagged(tree.Nodes, typeof(DialogTests));
+                        Field<Button>(form, "m_btnOK").PerformClick();
+                    });
+                Assert.Equal(DialogResult.OK, result);
+                Assert.Equal(typeof(DialogTests), dialog.SelectedType);
+            }
+        }
     }
 }

@@ -39,7 +39,7 @@ namespace zzz
             object sender,
             System.EventArgs e)
         {
-            RenraNia.Design.DCReflectionTreeViewHelper.z0awj filter1 = null;
+            RenraNia.Design.DCReflectionTreeViewHelper.GetTypesHandler filter1 = null;
             // This is read only while the form loads, so changing ListAssemblyTypes after the
             // dialog is shown has no effect.
             if (this.ListAssemblyTypes == true)
