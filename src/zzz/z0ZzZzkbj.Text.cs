@@ -17,6 +17,15 @@ namespace zzz
         }
 
         /// <summary>
+        /// Value of an octal digit (0-7); -1 for any other character.
+        /// </summary>
+        public static int z0gdk(char c)
+        {
+            if (c >= '0' && c <= '7') return c - '0';
+            return -1;
+        }
+
+        /// <summary>
         /// The width of text in a fixed-width layout: a character above U+00FF counts two
         /// columns, any other one. Null is 0.
         /// </summary>
