@@ -131,7 +131,7 @@ namespace zzz
 		}
 		private void ListStyleForm_Load(object sender, EventArgs e)
 		{
-			foreach (object obj in System.Enum.GetValues(z0ZzZzsxg.z0zfk(typeof(RenraNia.Drawing.ParagraphListStyle))))
+			foreach (object obj in System.Enum.GetValues(typeof(RenraNia.Drawing.ParagraphListStyle)))
 			{
 				RenraNia.Drawing.ParagraphListStyle paragraphListStyle = (RenraNia.Drawing.ParagraphListStyle)obj;
 				// With ShowAllListStyles false, styles whose enum name starts with the

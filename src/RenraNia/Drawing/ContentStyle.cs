@@ -1695,6 +1695,14 @@ namespace RenraNia.Drawing
 			this.paragraphListStyle = value;
 		}
 
+		/// <summary>
+		/// The list label of item number <paramref name="index"/> in this style's numbering.
+		/// </summary>
+		public string z0kdk(int index)
+		{
+			return zzz.ParagraphListHelper.GetListItemText(index, this.paragraphListStyle);
+		}
+
 		private string textAC = null;
 
 		public string z0fqk()
