@@ -212,5 +212,37 @@ namespace RenraNia.Writer.Tests
                 Assert.Equal(typeof(DialogTests), dialog.SelectedType);
             }
         }
+
+        [Fact]
+        public void F2_ParagraphStyleDialogWritesIndentAndListStylePickedInListStyleForm()
+        {
+            var style = new RenraNia.Drawing.ContentStyle();
+            using (var dialog = new zzz.ParagraphStyleDialog())
+            {
+                dialog.ContentStyle = style;
+                dialog.GraphicsUnit = System.Drawing.GraphicsUnit.Millimeter;
+                bool listFormShowedCurrent = false;
+                object result = WithDialog<zzz.ParagraphStyleDialog>(
+                    () => dialog.ShowDialog(),
+                    form =>
+                    {
+                        Field<NumericUpDown>(form, "numLeftIndent").Value = 2;
+                        WithDialog<zzz.ListStyleForm>(
+                            () => { Field<Button>(form, "btnListStyle").PerformClick(); return null; },
+                            listForm =>
+                            {
+                                var list = Field<ListBox>(listForm, "lstStyle");
+                                listFormShowedCurrent = Equals(list.SelectedItem, RenraNia.Drawing.ParagraphListStyle.None);
+                                list.SelectedItem = RenraNia.Drawing.ParagraphListStyle.ListNumberStyleArabic1;
+                                Field<Button>(listForm, "btnOK").PerformClick();
+                            });
+                        Field<Button>(form, "btnOK").PerformClick();
+                    });
+                Assert.Equal(DialogResult.OK, result);
+                Assert.True(listFormShowedCurrent);
+                Assert.Equal(20f, style.LeftIndent, 3);
+                Assert.Equal(RenraNia.Drawing.ParagraphListStyle.ListNumberStyleArabic1, style.ParagraphListStyle);
+            }
+        }
     }
 }

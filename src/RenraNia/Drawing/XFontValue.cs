@@ -450,6 +450,15 @@ namespace RenraNia.Drawing
 			return this.Value.GetHeight(dpi);
 		}
 
+		/// <summary>
+		/// 获得以指定单位表示的字体行高
+		/// </summary>
+		public float GetHeight(GraphicsUnit unit)
+		{
+			float pixels = this.Value.GetHeight(96f);
+			return (float)GraphicsUnitConvert.Convert(pixels, GraphicsUnit.Pixel, unit);
+		}
+
 		public XFontValue Clone()
 		{
 			XFontValue font = (XFontValue)this.MemberwiseClone();
