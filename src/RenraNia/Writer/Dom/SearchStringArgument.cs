@@ -1,48 +1,47 @@
 using System;
+using System.Runtime.InteropServices;
 
 namespace RenraNia.Writer.Dom
 {
     /// <summary>
-    /// What to search the content for and where the hits go (XTextContent._SerachString).
+    /// A text search in a content list (XTextContent): the text looked for, whether case is
+    /// ignored, which styles a match may start in, how many results are wanted, and the results.
     /// </summary>
-    [System.Runtime.InteropServices.ComVisible(false)]
+    [ComVisible(false)]
     public class SearchStringArgument
     {
         /// <summary>
-        /// The text searched for.
+        /// The text looked for.
         /// </summary>
         public string SearchString { get; set; }
 
         /// <summary>
-        /// Whether case is ignored.
+        /// Whether upper and lower case count as equal.
         /// </summary>
         public bool IgnoreCase { get; set; }
 
         /// <summary>
-        /// The most hits wanted; 0 for all.
+        /// Largest number of results; 0 or less for all.
         /// </summary>
         public int MaxResultCount { get; set; }
 
         /// <summary>
-        /// The style the text must have; -1 for any style.
+        /// Style indexes a match may start in; null for any style.
         /// </summary>
-        public int StyleIndex { get; set; } = -1;
-
-        private readonly SearchStringResultList _ResultList = new SearchStringResultList();
-        /// <summary>
-        /// The hits.
-        /// </summary>
-        public SearchStringResultList ResultList
-        {
-            get { return _ResultList; }
-        }
+        public int[] StyleIndexes { get; set; }
 
         /// <summary>
-        /// Whether text of the given style counts.
+        /// The matches found.
         /// </summary>
+        public SearchStringResultList ResultList { get; } = new SearchStringResultList();
+
+        /// <summary>
+        /// Whether a match may start in the given style.
+        /// </summary>
+        /// <param name="styleIndex">style index of the first char of a candidate match</param>
         public bool MatchStyle(int styleIndex)
         {
-            return StyleIndex < 0 || styleIndex == StyleIndex;
+            return this.StyleIndexes == null || Array.IndexOf(this.StyleIndexes, styleIndex) >= 0;
         }
     }
 }
