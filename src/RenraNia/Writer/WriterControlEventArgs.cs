@@ -230,6 +230,93 @@ namespace RenraNia.Writer
         {
         }
     }
+    /// <summary>查询知识库条目事件的参数</summary>
+    [ComVisible(false)]
+    public class QueryKBEntriesEventArgs : WriterEventArgs
+    {
+        /// <summary>建立实例</summary>
+        public QueryKBEntriesEventArgs(WriterControl ctl, XTextDocument document, XTextElement element)
+            : base(ctl, document, element)
+        {
+        }
+    }
+
+    /// <summary>文档中按钮点击事件的参数</summary>
+    [ComVisible(false)]
+    public class WriterButtonClickEventArgs : WriterEventArgs
+    {
+        /// <summary>建立实例</summary>
+        public WriterButtonClickEventArgs(WriterControl ctl, XTextDocument document, XTextElement element)
+            : base(ctl, document, element)
+        {
+        }
+    }
+
+    /// <summary>绘制图形内容事件的参数</summary>
+    [ComVisible(false)]
+    public class WriterDrawShapeContentEventArgs : WriterEventArgs
+    {
+        /// <summary>建立实例</summary>
+        public WriterDrawShapeContentEventArgs(WriterControl ctl, XTextDocument document, XTextElement element)
+            : base(ctl, document, element)
+        {
+        }
+    }
+
+    /// <summary>元素勾选状态改变事件的参数</summary>
+    [ComVisible(false)]
+    public class WriterElementCheckedChangedEventArgs : WriterEventArgs
+    {
+        /// <summary>建立实例</summary>
+        public WriterElementCheckedChangedEventArgs(WriterControl ctl, XTextDocument document, XTextElement element)
+            : base(ctl, document, element)
+        {
+        }
+    }
+
+    /// <summary>获取签名提示文本事件的参数</summary>
+    [ComVisible(false)]
+    public class WriterGetSignToolTipEventArgs : WriterEventArgs
+    {
+        /// <summary>建立实例</summary>
+        public WriterGetSignToolTipEventArgs(WriterControl ctl, XTextDocument document, XTextElement element)
+            : base(ctl, document, element)
+        {
+        }
+    }
+
+    /// <summary>打印时查询页面设置事件的参数</summary>
+    [ComVisible(false)]
+    public class WriterPrintQueryPageSettingsEventArgs : WriterEventArgs
+    {
+        /// <summary>建立实例</summary>
+        public WriterPrintQueryPageSettingsEventArgs(WriterControl ctl, XTextDocument document, XTextElement element)
+            : base(ctl, document, element)
+        {
+        }
+    }
+
+    /// <summary>查询辅助录入项目事件的参数</summary>
+    [ComVisible(false)]
+    public class WriterQueryAssistInputItemsEventArgs : WriterEventArgs
+    {
+        /// <summary>建立实例</summary>
+        public WriterQueryAssistInputItemsEventArgs(WriterControl ctl, XTextDocument document, XTextElement element)
+            : base(ctl, document, element)
+        {
+        }
+    }
+
+    /// <summary>创建对象实例事件的参数</summary>
+    [ComVisible(false)]
+    public class CreateInstanceEventArgs : WriterEventArgs
+    {
+        /// <summary>建立实例</summary>
+        public CreateInstanceEventArgs(WriterControl ctl, XTextDocument document, XTextElement element)
+            : base(ctl, document, element)
+        {
+        }
+    }
 }
 
 namespace RenraNia.Writer.Controls
