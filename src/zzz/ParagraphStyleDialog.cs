@@ -298,13 +298,13 @@ namespace zzz
 
         private void btnListStyle_Click(object sender, EventArgs e)
         {
-            using (z0ZzZzrxj dlg = new z0ZzZzrxj())
+            using (ListStyleForm dlg = new ListStyleForm())
             {
-                dlg.z0zfk(!chkListOption.Checked);
-                dlg.z0zfk((ParagraphListStyle)Enum.Parse(typeof(ParagraphListStyle), btnListStyle.Text));
+                dlg.ShowAllListStyles = !chkListOption.Checked;
+                dlg.ListStyle = (ParagraphListStyle)Enum.Parse(typeof(ParagraphListStyle), btnListStyle.Text);
                 if (dlg.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
                 {
-                    btnListStyle.Text = dlg.z0kdk().ToString();
+                    btnListStyle.Text = dlg.ListStyle.ToString();
                 }
             }
         }
