@@ -529,7 +529,7 @@ namespace RenraNia.Writer.Controls
         /// </summary>
         private string GetSessionDataKey()
         {
-            return this.GetOptions().GetClientID() + EngineStrings.SessionDataKeySuffix;
+            return this.GetOptions().ClientID + EngineStrings.SessionDataKeySuffix;
         }
 
         /// <summary>

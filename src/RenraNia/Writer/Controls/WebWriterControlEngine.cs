@@ -688,7 +688,7 @@ namespace RenraNia.Writer.Controls
                 GetContext().SetSessionValue(this.GetBufferName(), DocsTosave);
             }
             tw.WriteStartElement("div");
-            tw.WriteAttributeString("style", "height:" + Options.GetPageSpacing().ToString() + "px");
+            tw.WriteAttributeString("style", "height:" + Options.GetPixelPageSpacing().ToString() + "px");
             tw.WriteFullEndElement();
             tw.WriteString(Environment.NewLine);
 
@@ -808,7 +808,7 @@ namespace RenraNia.Writer.Controls
                         doc.LinkElementPoints = null;
                     }
                     tw.WriteStartElement("div");
-                    tw.WriteAttributeString("style", "height:" + Options.GetPageSpacing().ToString() + "px");
+                    tw.WriteAttributeString("style", "height:" + Options.GetPixelPageSpacing().ToString() + "px");
                     tw.WriteFullEndElement();
                 }
             }

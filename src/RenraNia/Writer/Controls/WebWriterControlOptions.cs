@@ -4003,6 +4003,7 @@ namespace RenraNia.Writer.Controls
         internal bool z0psk() { return this._z0psk; }
         internal void z0zfk(bool value) { this._z0psk = value; }
         internal void z0zfk(DocumentOptions value) { this.SetDocumentOptions(value); }
+        internal DocumentOptions z0wdk() { return this.GetDocumentOptions(); }
         #endregion
     }
 }
