@@ -20,8 +20,8 @@ namespace zzz
 			// give 510 document units.
 			z0msk.z0hdk(z0ZzZztgf.z0qdk, z0msk.z0kdk(documentCommentSettings.z0hdk() + 20f - documentCommentSettings.z0jdk()).ToString() + z0ZzZzvhf.z0mak);
 			((z0ZzZzxnk)z0msk).z0qdk();
-			z0msk.z0gdk_caldavel20250110151206(z0ZzZzngf.z0ndk, ((z0ZzZzxnk)z0msk).z0jdk(documentCommentSettings.AreaBackColor));
-			z0msk.z0gdk_caldavel20250110151206(z0ZzZzkzg.z0lak, z0msk.z0kdk(documentCommentSettings.z0jdk()).ToString() + z0ZzZzvhf.z0mak);
+			z0msk.z0gdk_jiejie20250110151206(z0ZzZzngf.z0ndk, ((z0ZzZzxnk)z0msk).z0jdk(documentCommentSettings.AreaBackColor));
+			z0msk.z0gdk_jiejie20250110151206(z0ZzZzkzg.z0lak, z0msk.z0kdk(documentCommentSettings.z0jdk()).ToString() + z0ZzZzvhf.z0mak);
 			z0msk.z0pb();
 			for (int num = 0; num < p0.Count; num++)
 			{
@@ -41,12 +41,12 @@ namespace zzz
 					z0msk.z0hdk(z0ZzZzgkf.z0lsk, ((z0ZzZzxnk)z0msk).z0jdk(documentComment.z0ydk()));
 					z0msk.z0hdk(z0ZzZzixg.z0wdk, ((z0ZzZzxnk)z0msk).z0jdk(z0ZzZzybk.z0zfk(documentComment.z0ydk())));
 					((z0ZzZzxnk)z0msk).z0qdk();
-					z0msk.z0gdk_caldavel20250110151206(z0ZzZzglf.z0odk, z0msk.z0kdk(documentComment.BorderColor));
-					z0msk.z0gdk_caldavel20250110151206(z0ZzZzngf.z0ndk, ((z0ZzZzxnk)z0msk).z0jdk(documentComment.z0ydk()));
-					z0msk.z0gdk_caldavel20250110151206(z0ZzZzxff.z0msk, z0msk.z0kdk(documentCommentSettings.z0jdk()).ToString() + z0ZzZzvhf.z0mak);
-					z0msk.z0gdk_caldavel20250110151206(z0ZzZzfgf.z0msk, z0ZzZzlzg.z0vsk);
-					z0msk.z0gdk_caldavel20250110151206(z0ZzZzfzg.z0mdk, z0ZzZznxg.z0zsk);
-					z0msk.z0gdk_caldavel20250110151206(z0ZzZztgf.z0qdk, z0msk.z0kdk(documentCommentSettings.CommentContentViewWidth).ToString() + z0ZzZzvhf.z0mak);
+					z0msk.z0gdk_jiejie20250110151206(z0ZzZzglf.z0odk, z0msk.z0kdk(documentComment.BorderColor));
+					z0msk.z0gdk_jiejie20250110151206(z0ZzZzngf.z0ndk, ((z0ZzZzxnk)z0msk).z0jdk(documentComment.z0ydk()));
+					z0msk.z0gdk_jiejie20250110151206(z0ZzZzxff.z0msk, z0msk.z0kdk(documentCommentSettings.z0jdk()).ToString() + z0ZzZzvhf.z0mak);
+					z0msk.z0gdk_jiejie20250110151206(z0ZzZzfgf.z0msk, z0ZzZzlzg.z0vsk);
+					z0msk.z0gdk_jiejie20250110151206(z0ZzZzfzg.z0mdk, z0ZzZznxg.z0zsk);
+					z0msk.z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, z0msk.z0kdk(documentCommentSettings.CommentContentViewWidth).ToString() + z0ZzZzvhf.z0mak);
 					z0msk.z0pb();
 					z0msk.z0rdk(z0ZzZzigf.z0jqk);
 					z0msk.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzsff.z0dqk);
@@ -54,32 +54,32 @@ namespace zzz
 					// default format.
 					if (!string.IsNullOrEmpty(documentViewOptions.z0ldk()))
 					{
-						z0msk.z0gdk_caldavel20250110151206(documentComment.z0mdk() + z0ZzZzcjf.z0vdk + documentComment.z0ndk().ToString(documentViewOptions.z0ldk()));
+						z0msk.z0gdk_jiejie20250110151206(documentComment.z0mdk() + z0ZzZzcjf.z0vdk + documentComment.z0ndk().ToString(documentViewOptions.z0ldk()));
 					}
 					else
 					{
-						z0msk.z0gdk_caldavel20250110151206(documentComment.z0mdk() + z0ZzZzcjf.z0vdk + documentComment.z0ndk().ToString(z0ZzZzvdj.z0lsk));
+						z0msk.z0gdk_jiejie20250110151206(documentComment.z0mdk() + z0ZzZzcjf.z0vdk + documentComment.z0ndk().ToString(z0ZzZzvdj.z0lsk));
 					}
 					((z0ZzZzxnk)z0msk).z0mdk();
 					z0msk.z0rdk(z0ZzZzigf.z0jqk);
 					z0msk.z0hdk(z0ZzZzcxg.z0ask, z0ZzZzxff.z0ydk + documentComment.z0gdk().ToString());
-					z0msk.z0gdk_caldavel20250110151206(z0ZzZzfkf.z0nsk, z0ZzZzjdf.z0ksk);
+					z0msk.z0gdk_jiejie20250110151206(z0ZzZzfkf.z0nsk, z0ZzZzjdf.z0ksk);
 					float commentFontSize = documentViewOptions.CommentFontSize;
-					z0msk.z0gdk_caldavel20250110151206(z0ZzZzzjf.z0esk, commentFontSize.ToString() + z0ZzZzyff.z0gsk);
+					z0msk.z0gdk_jiejie20250110151206(z0ZzZzzjf.z0esk, commentFontSize.ToString() + z0ZzZzyff.z0gsk);
 					// An empty font name falls back to the default font.
 					bool useDefaultFont = string.IsNullOrEmpty(documentViewOptions.z0ddk());
 					if (useDefaultFont)
 					{
-						z0msk.z0gdk_caldavel20250110151206(z0ZzZzzff.z0bdk, XFontValue.DefaultFontName);
+						z0msk.z0gdk_jiejie20250110151206(z0ZzZzzff.z0bdk, XFontValue.DefaultFontName);
 					}
 					else
 					{
-						z0msk.z0gdk_caldavel20250110151206(z0ZzZzzff.z0bdk, documentViewOptions.z0ddk());
+						z0msk.z0gdk_jiejie20250110151206(z0ZzZzzff.z0bdk, documentViewOptions.z0ddk());
 					}
-					z0msk.z0gdk_caldavel20250110151206(z0ZzZzcgf.z0lak, z0ZzZzvxg.z0msk);
+					z0msk.z0gdk_jiejie20250110151206(z0ZzZzcgf.z0lak, z0ZzZzvxg.z0msk);
 					z0msk.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzkff.z0sak);
 					z0msk.z0kdk(!z0hdk().z0psk());
-					z0msk.z0gdk_caldavel20250110151206(documentComment.z0rdk());
+					z0msk.z0gdk_jiejie20250110151206(documentComment.z0rdk());
 					((z0ZzZzxnk)z0msk).z0mdk();
 					((z0ZzZzxnk)z0msk).z0mdk();
 				}
@@ -96,8 +96,8 @@ namespace zzz
 				return;
 			}
 			z0msk.z0jdk(text, z0msk.Options.z0fak());
-			z0msk.z0gdk_caldavel20250110151206(z0ZzZzphf.z0nsk, z0ZzZzvff.z0aak);
-			z0msk.z0gdk_caldavel20250110151206(z0ZzZzmlf.z0gsk, z0ZzZzgff.z0zdk);
+			z0msk.z0gdk_jiejie20250110151206(z0ZzZzphf.z0nsk, z0ZzZzvff.z0aak);
+			z0msk.z0gdk_jiejie20250110151206(z0ZzZzmlf.z0gsk, z0ZzZzgff.z0zdk);
 		}
 
 		public void Dispose()
@@ -188,7 +188,7 @@ namespace zzz
 			// Fixed width is written only when z0rdk() is set and the layout is not mobile.
 			if (webWriterControlOptions.z0rdk() && !webWriterControlOptions.IsMobileLayout)
 			{
-				z0msk.z0gdk_caldavel20250110151206(z0ZzZztgf.z0qdk, num.ToString() + z0ZzZzvhf.z0mak);
+				z0msk.z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, num.ToString() + z0ZzZzvhf.z0mak);
 			}
 			if (webWriterControlOptions.z0bsk())
 			{

@@ -46,10 +46,10 @@ namespace zzz
             z0rdk(z0ZzZzhdf.z0wsk);
             this.z0hdk(z0ZzZzglf.z0odk, z0ZzZzsgf.z0sdk);
             base.z0qdk();
-            z0gdk_caldavel20250110151206(z0ZzZzklf.z0pdk, base.z0jdk(info.z0ddk()));
-            z0gdk_caldavel20250110151206(z0ZzZzbkf.z0gdk, z0ZzZzplf.z0gdk);
-            z0gdk_caldavel20250110151206(z0ZzZztgf.z0qdk, z0ZzZzldf.z0gsk);
-            z0gdk_caldavel20250110151206(z0ZzZzklf.z0cdk, z0ZzZzuxg.z0pdk);
+            z0gdk_jiejie20250110151206(z0ZzZzklf.z0pdk, base.z0jdk(info.z0ddk()));
+            z0gdk_jiejie20250110151206(z0ZzZzbkf.z0gdk, z0ZzZzplf.z0gdk);
+            z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, z0ZzZzldf.z0gsk);
+            z0gdk_jiejie20250110151206(z0ZzZzklf.z0cdk, z0ZzZzuxg.z0pdk);
             RenraNia.Drawing.XFontValue font = info.z0zfk();
             this.z0jdk(font, info.z0adk(), false);
             z0pb();
@@ -69,7 +69,7 @@ namespace zzz
                 // pass close them. Keep the counts equal.
                 z0rdk(z0ZzZzggf.z0gsk);
                 base.z0qdk();
-                z0gdk_caldavel20250110151206(z0ZzZznlf.z0lak, itemHeight.ToString() + z0ZzZzvhf.z0mak);
+                z0gdk_jiejie20250110151206(z0ZzZznlf.z0lak, itemHeight.ToString() + z0ZzZzvhf.z0mak);
                 z0pb();
                 z0rdk(z0ZzZzbxg.z0csk);
                 z0rdk(z0ZzZzigf.z0jqk);
@@ -105,7 +105,7 @@ namespace zzz
                 }
                 else
                 {
-                    z0gdk_caldavel20250110151206(info.z0adk()[index].ToString());
+                    z0gdk_jiejie20250110151206(info.z0adk()[index].ToString());
                 }
                 ((z0ZzZzxnk)this).z0mdk();
                 ((z0ZzZzxnk)this).z0mdk();
@@ -204,7 +204,7 @@ namespace zzz
                 if (!element.Visible)
                 {
                     base.z0qdk();
-                    z0gdk_caldavel20250110151206(z0ZzZzplf.z0nsk, z0ZzZzelf.z0bsk);
+                    z0gdk_jiejie20250110151206(z0ZzZzplf.z0nsk, z0ZzZzelf.z0bsk);
                     z0pb();
                 }
                 if (element.RuntimeVisible)
@@ -343,11 +343,11 @@ namespace zzz
             this.z0kdk(runtimeStyle, (RenraNia.Writer.Dom.XTextElement)element, false, false);
             if (!checkedRadio)
             {
-                z0gdk_caldavel20250110151206(z0ZzZzplf.z0nsk, z0ZzZzelf.z0bsk);
+                z0gdk_jiejie20250110151206(z0ZzZzplf.z0nsk, z0ZzZzelf.z0bsk);
             }
             if (element.Style.z0vdk() >= 0)
             {
-                z0gdk_caldavel20250110151206(z0ZzZzrxg.z0pdk, z0ZzZzcxg.z0sdk);
+                z0gdk_jiejie20250110151206(z0ZzZzrxg.z0pdk, z0ZzZzcxg.z0sdk);
             }
             z0pb();
             ((z0ZzZzxnk)this).z0cdk();
@@ -398,7 +398,7 @@ namespace zzz
                 bytes[index] = (byte)(bytes[index] ^ 172 + index);
             }
             format = System.Text.Encoding.UTF8.GetString(bytes);
-            z0gdk_caldavel20250110151206(System.Environment.NewLine + string.Format(format, length, count));
+            z0gdk_jiejie20250110151206(System.Environment.NewLine + string.Format(format, length, count));
             bool hasStartTime = z0wak != System.DateTime.MinValue;
             if (hasStartTime)
             {
@@ -410,10 +410,10 @@ namespace zzz
                     timeBytes[index] = (byte)(timeBytes[index] ^ 235 + index);
                 }
                 timeFormat = System.Text.Encoding.UTF8.GetString(timeBytes);
-                z0gdk_caldavel20250110151206(System.Environment.NewLine + string.Format(timeFormat, System.Convert.ToInt32(span.TotalMilliseconds)));
+                z0gdk_jiejie20250110151206(System.Environment.NewLine + string.Format(timeFormat, System.Convert.ToInt32(span.TotalMilliseconds)));
             }
-            z0gdk_caldavel20250110151206(System.Environment.NewLine + z0tdk());
-            z0gdk_caldavel20250110151206(System.Environment.NewLine);
+            z0gdk_jiejie20250110151206(System.Environment.NewLine + z0tdk());
+            z0gdk_jiejie20250110151206(System.Environment.NewLine);
             ((z0ZzZzxnk)this).z0mdk();
         }
 

@@ -271,15 +271,15 @@ namespace zzz
 				this.z0hdk(zzz.z0ZzZzlkf.z0bak, zzz.z0ZzZzpzg.z0sak);
 			}
 			base.z0qdk();
-			this.z0gdk_caldavel20250110151206(zzz.z0ZzZzplf.z0nsk, zzz.z0ZzZzlzg.z0jdk);
+			this.z0gdk_jiejie20250110151206(zzz.z0ZzZzplf.z0nsk, zzz.z0ZzZzlzg.z0jdk);
 			if (writeExtraStyle)
 			{
-				this.z0gdk_caldavel20250110151206(zzz.z0ZzZzrxg.z0pdk, zzz.z0ZzZzcxg.z0sdk);
+				this.z0gdk_jiejie20250110151206(zzz.z0ZzZzrxg.z0pdk, zzz.z0ZzZzcxg.z0sdk);
 			}
-			this.z0gdk_caldavel20250110151206(zzz.z0ZzZzmff.z0aqk, element.Style.z0nsk());
+			this.z0gdk_jiejie20250110151206(zzz.z0ZzZzmff.z0aqk, element.Style.z0nsk());
 			// The suffix is appended directly to the number, with no separator.
-			this.z0gdk_caldavel20250110151206(zzz.z0ZzZzzjf.z0esk, ((RenraNia.Drawing.ContentStyle)element.Style).z0qdk().ToString() + zzz.z0ZzZzyff.z0gsk);
-			this.z0gdk_caldavel20250110151206(zzz.z0ZzZzklf.z0cdk, verticalAlign);
+			this.z0gdk_jiejie20250110151206(zzz.z0ZzZzzjf.z0esk, ((RenraNia.Drawing.ContentStyle)element.Style).z0qdk().ToString() + zzz.z0ZzZzyff.z0gsk);
+			this.z0gdk_jiejie20250110151206(zzz.z0ZzZzklf.z0cdk, verticalAlign);
 			this.z0pb();
 		}
 

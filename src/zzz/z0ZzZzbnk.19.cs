@@ -96,7 +96,7 @@ namespace zzz
                                 this.z0hdk( z0ZzZzbxg.z0usk, z0ZzZzvff.z0hsk );
                                 this.z0hdk( z0ZzZzezg.z0vak, z0ZzZzikf.z0csk );
                                 base.z0qdk();
-                                this.z0gdk_caldavel20250110151206( z0ZzZznlf.z0lak, z0ZzZzdjf.z0cdk );
+                                this.z0gdk_jiejie20250110151206( z0ZzZznlf.z0lak, z0ZzZzdjf.z0cdk );
                                 this.z0pb();
                                 this.z0jdk( (XTextContainerElement)cell );
                                 ( (z0ZzZzxnk)this ).z0mdk();

@@ -74,20 +74,20 @@ namespace zzz
 			p0.z0zfk ( string.Empty );
 			this.z0rdk ( z0ZzZzhdf.z0wsk );
 			base.z0qdk ();
-			this.z0gdk_caldavel20250110151206 ( z0ZzZztgf.z0qdk , z0ZzZzldf.z0gsk );
+			this.z0gdk_jiejie20250110151206 ( z0ZzZztgf.z0qdk , z0ZzZzldf.z0gsk );
 			z0pb ();
 			this.z0rdk ( z0ZzZzwkf.z0gak );
 			this.z0rdk ( z0ZzZzggf.z0gsk );
 			this.z0rdk ( z0ZzZzbxg.z0csk );
 			base.z0qdk ();
-			this.z0gdk_caldavel20250110151206 ( z0ZzZztgf.z0qdk , z0ZzZzeff.z0rsk );
+			this.z0gdk_jiejie20250110151206 ( z0ZzZztgf.z0qdk , z0ZzZzeff.z0rsk );
 			z0pb ();
-			this.z0gdk_caldavel20250110151206 ( text );
+			this.z0gdk_jiejie20250110151206 ( text );
 			( ( z0ZzZzxnk ) this ).z0cdk ();
 			this.z0rdk ( z0ZzZzbxg.z0csk );
 			this.z0hdk ( z0ZzZzhdf.z0odk , z0ZzZzakf.z0vdk );
 			base.z0qdk ();
-			this.z0gdk_caldavel20250110151206 ( z0ZzZztgf.z0qdk , z0ZzZzeff.z0rsk );
+			this.z0gdk_jiejie20250110151206 ( z0ZzZztgf.z0qdk , z0ZzZzeff.z0rsk );
 			z0pb ();
 			// Opens and closes must stay balanced: the tag opened just before the caption is
 			// closed after it, and the remaining four are closed after the element body.

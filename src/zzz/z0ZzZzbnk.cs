@@ -218,7 +218,7 @@ namespace zzz
 			}
 			this.z0pb();
 			this.z0hdk(z0ZzZzhgf.z0cdk, title);
-			this.z0gdk_caldavel20250110151206(text);
+			this.z0gdk_jiejie20250110151206(text);
 			((z0ZzZzxnk)this).z0cdk();
 		}
 
@@ -323,20 +323,20 @@ namespace zzz
 			// The width is written only when it converts to at least one pixel.
 			if (lineWidth > 0)
 			{
-				z0gdk_caldavel20250110151206(z0ZzZzmzg.z0udk, lineWidth.ToString() + z0ZzZzvhf.z0mak);
+				z0gdk_jiejie20250110151206(z0ZzZzmzg.z0udk, lineWidth.ToString() + z0ZzZzvhf.z0mak);
 			}
-			z0gdk_caldavel20250110151206(z0ZzZzljf.z0jdk, colorText);
-			z0gdk_caldavel20250110151206(z0ZzZzjzg.z0kdk, dashText);
-			z0gdk_caldavel20250110151206(z0ZzZzvhf.z0cdk, z0ZzZzelf.z0bsk);
-			z0gdk_caldavel20250110151206(z0ZzZzpgf.z0dsk, z0ZzZzelf.z0bsk);
-			z0gdk_caldavel20250110151206(z0ZzZzglf.z0usk, z0ZzZzelf.z0bsk);
+			z0gdk_jiejie20250110151206(z0ZzZzljf.z0jdk, colorText);
+			z0gdk_jiejie20250110151206(z0ZzZzjzg.z0kdk, dashText);
+			z0gdk_jiejie20250110151206(z0ZzZzvhf.z0cdk, z0ZzZzelf.z0bsk);
+			z0gdk_jiejie20250110151206(z0ZzZzpgf.z0dsk, z0ZzZzelf.z0bsk);
+			z0gdk_jiejie20250110151206(z0ZzZzglf.z0usk, z0ZzZzelf.z0bsk);
 			// Also skipped when z0jdk() is null, so its z0pdk() is never read in that case.
 			if (Options.z0fak() && ((RenraNia.Writer.Dom.XTextElement)element).z0jdk() != null)
 			{
 				int pixelWidth = this.ToPixels(((RenraNia.Writer.Dom.XTextElement)element).z0jdk().z0pdk());
-				z0gdk_caldavel20250110151206(z0ZzZznlf.z0lak, pixelWidth.ToString() + z0ZzZzvhf.z0mak);
-				z0gdk_caldavel20250110151206(z0ZzZzzzg.z0qqk, z0ZzZzggf.z0mak);
-				z0gdk_caldavel20250110151206(z0ZzZzglf.z0kqk, z0ZzZzflf.z0qak);
+				z0gdk_jiejie20250110151206(z0ZzZznlf.z0lak, pixelWidth.ToString() + z0ZzZzvhf.z0mak);
+				z0gdk_jiejie20250110151206(z0ZzZzzzg.z0qqk, z0ZzZzggf.z0mak);
+				z0gdk_jiejie20250110151206(z0ZzZzglf.z0kqk, z0ZzZzflf.z0qak);
 			}
 			this.z0pb();
 			((z0ZzZzxnk)this).z0cdk();
