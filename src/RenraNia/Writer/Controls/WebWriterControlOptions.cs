@@ -3973,6 +3973,7 @@ namespace RenraNia.Writer.Controls
         internal bool z0rdk() { return this.OldBrowser; }
         internal string z0zfk() { return this.CustomizeSpanInputElementBorderCssStyle; }
         internal int z0gsk_caldavel20250110151206() { return this.CurrentUserPermissionLevel; }
+        internal int z0gsk_jiejie20250110151206() { return this.CurrentUserPermissionLevel; }
         internal string z0sak() { return this.ControlName; }
         internal int z0idk() { return (int)this.IsMobileDevice; }
         internal int z0pdk() { return (int)this.ViewStyle; }
