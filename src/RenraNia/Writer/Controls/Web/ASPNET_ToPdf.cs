@@ -75,27 +75,27 @@ namespace RenraNia.Writer.Controls.Web
                         : requestJson[DCStringsPDF.JPKey_Options].ToString();
                     WebWriterControlOptions options = new WebWriterControlOptions();
                     options.LoadHexString(optionsString, param.Context);
-                    if (options.CheckBoxCheckedImage != null && options.CheckBoxCheckedImage.Length > 0)
+                    if (options.CheckBoxCheckedImageBase64 != null && options.CheckBoxCheckedImageBase64.Length > 0)
                     {
-                        byte[] bs = Convert.FromBase64String(options.CheckBoxCheckedImage);
+                        byte[] bs = Convert.FromBase64String(options.CheckBoxCheckedImageBase64);
                         // The stream is left open on purpose, because Image.FromStream needs its
                         // source stream for as long as the Bitmap is alive; the bitmap itself is
                         // disposed at the end of Execute.
                         BmpCheckBoxChecked = (Bitmap)Image.FromStream(new MemoryStream(bs));
                     }
-                    if (options.CheckBoxUncheckedImage != null && options.CheckBoxUncheckedImage.Length > 0)
+                    if (options.CheckBoxUnCheckedImageBase64 != null && options.CheckBoxUnCheckedImageBase64.Length > 0)
                     {
-                        byte[] bs = Convert.FromBase64String(options.CheckBoxUncheckedImage);
+                        byte[] bs = Convert.FromBase64String(options.CheckBoxUnCheckedImageBase64);
                         BmpCheckBoxUnchecked = (Bitmap)Image.FromStream(new MemoryStream(bs));
                     }
-                    if (options.RadioBoxCheckedImage != null && options.RadioBoxCheckedImage.Length > 0)
+                    if (options.RadioBoxCheckedImageBase64 != null && options.RadioBoxCheckedImageBase64.Length > 0)
                     {
-                        byte[] bs = Convert.FromBase64String(options.RadioBoxCheckedImage);
+                        byte[] bs = Convert.FromBase64String(options.RadioBoxCheckedImageBase64);
                         BmpRadioBoxChecked = (Bitmap)Image.FromStream(new MemoryStream(bs));
                     }
-                    if (options.RadioBoxUncheckedImage != null && options.RadioBoxUncheckedImage.Length > 0)
+                    if (options.RadioBoxUnCheckedImageBase64 != null && options.RadioBoxUnCheckedImageBase64.Length > 0)
                     {
-                        byte[] bs = Convert.FromBase64String(options.RadioBoxUncheckedImage);
+                        byte[] bs = Convert.FromBase64String(options.RadioBoxUnCheckedImageBase64);
                         BmpRadioBoxUnchecked = (Bitmap)Image.FromStream(new MemoryStream(bs));
                     }
                     // The field lives on the instance, so it is reset on each call and set true
