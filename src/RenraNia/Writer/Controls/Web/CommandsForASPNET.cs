@@ -91,7 +91,7 @@ namespace RenraNia.Writer.Controls.Web
             bool readFromInputValue = readFromInput == DorriTraBooleanString.TRUE;
 
             WebWriterControlOptions options = new WebWriterControlOptions();
-            JsonObject result = new JsonObject();
+            zzz.z0ZzZzuwk result = new zzz.z0ZzZzuwk();
             string[] filenameArray = null;
             Dictionary<string, string> dataDocuments = new Dictionary<string, string>();
 
@@ -120,10 +120,10 @@ namespace RenraNia.Writer.Controls.Web
                     if (readFromInputValue)
                     {
                         string inputText = HttpUtility.UrlDecode(context.Request.ReadAllInputString());
-                        JsonObject input = (JsonObject)JSON.Decode(inputText);
-                        foreach (JsonProperty item in input.Items)
+                        zzz.z0ZzZzuwk input = (zzz.z0ZzZzuwk)zzz.z0ZzZzodk.z0jdk(inputText);
+                        foreach (KeyValuePair<string, zzz.z0ZzZznwk> item in input)
                         {
-                            if (item.Name == WebClientCommand.Options_PropertyName)
+                            if (item.Key == WebClientCommand.Options_PropertyName)
                             {
                                 if (options.LoadHexString(item.Value.ToString(), context.Request) == false)
                                 {
@@ -137,7 +137,7 @@ namespace RenraNia.Writer.Controls.Web
                                 DCXmlDocument xmlDoc = new DCXmlDocument();
                                 DCXmlDocument.IgnoreInvalidChars = true;
                                 xmlDoc.LoadXml(xml);
-                                DCXmlElement node = xmlDoc.GetElementByName(item.Name);
+                                DCXmlElement node = xmlDoc.GetElementByName(item.Key);
                                 XTextDocument ownerDocument = new XTextDocument();
                                 ElementReadContext readContext = new ElementReadContext(null, node, ownerDocument, null);
                                 ElementXmlReader reader = new ElementXmlReader(ownerDocument, xmlDoc, new WebWriterControlOptions());
@@ -302,7 +302,7 @@ namespace RenraNia.Writer.Controls.Web
                     }
                     foreach (string key in dataDocuments.Keys)
                     {
-                        result[key] = JsonValue.FromString(dataDocuments[key]);
+                        result[key] = zzz.z0ZzZznwk.z0udk(dataDocuments[key]);
                     }
                 }
             }
@@ -421,13 +421,13 @@ namespace RenraNia.Writer.Controls.Web
             string innerXmlOnly = context.Request.RequestQueryString(WebClientCommand.InnerXmlOnly_ParameterName);
             if (multiple == DorriTraBooleanString.TRUE)
             {
-                JsonObject data = new JsonObject();
+                zzz.z0ZzZzuwk data = new zzz.z0ZzZzuwk();
                 string inputText = context.Request.ReadAllInputString();
                 inputText = HttpUtility.UrlDecode(inputText);
-                JsonArray idArray = (JsonArray)JSON.Decode(inputText);
-                if (idArray != null && idArray.Count > 0)
+                zzz.z0ZzZzewk idArray = (zzz.z0ZzZzewk)zzz.z0ZzZzodk.z0jdk(inputText);
+                if (idArray != null && idArray.z0zfk() > 0)
                 {
-                    for (int index = 0; index < idArray.Count; index++)
+                    for (int index = 0; index < idArray.z0zfk(); index++)
                     {
                         string fileName = idArray[index].ToString();
                         XTextDocumentList documents = WebWriterControlEngine.z0zfk(context.Request, fileName, false, null);
@@ -470,7 +470,7 @@ namespace RenraNia.Writer.Controls.Web
                             {
                                 la = d2.SaveToString(DocumentFormats.XmlForWeb);
                             }
-                            data[key] = JsonValue.FromString(la);
+                            data[key] = zzz.z0ZzZznwk.z0udk(la);
                         }
                     }
                 }
