@@ -57,10 +57,10 @@ namespace zzz
            StringWriter buffer = new StringWriter();
            if (filePath != null && filePath.Length > 0
                && Path.IsPathRooted(filePath) == false
-               && RenraNia.DCWebServerLog.LogDir != null)
+               && RenraNia.DCWebServerLog.Saver != null)
            {
                // 相对路径的文件位于日志目录中
-               filePath = Path.Combine(RenraNia.DCWebServerLog.LogDir.FileDir, filePath);
+               filePath = Path.Combine(RenraNia.DCWebServerLog.Saver.LogDirectory, filePath);
            }
            if (filePath != null && filePath.Length > 0 && File.Exists(filePath))
            {
@@ -104,12 +104,12 @@ namespace zzz
            else if (act == _CommandResource.DownloadLogAct)
            {
                // 提示下载调用日志文件
-               if (RenraNia.DCWebServerLog.LogDir != null
-                   && File.Exists(Path.Combine(channelDir, RenraNia.DCWebServerLog.LogDir.GetCurrentFileName())))
+               if (RenraNia.DCWebServerLog.Saver != null
+                   && File.Exists(Path.Combine(channelDir, RenraNia.DCWebServerLog.Saver.GetCurrentFileName())))
                {
-                   server.CurrentWebServer.SetResponseDownloadFileName(HttpUtility.UrlEncode(RenraNia.DCWebServerLog.LogDir.GetCurrentFileName()));
+                   server.CurrentWebServer.SetResponseDownloadFileName(HttpUtility.UrlEncode(RenraNia.DCWebServerLog.Saver.GetCurrentFileName()));
                    server.CurrentWebServer.SetResponseContentType("application/unknown");
-                   string textFilePath = Path.Combine(channelDir, RenraNia.DCWebServerLog.LogDir.GetCurrentFileName());
+                   string textFilePath = Path.Combine(channelDir, RenraNia.DCWebServerLog.Saver.GetCurrentFileName());
                    server.CurrentWebServer.ResponseWriteBinary(File.ReadAllBytes(textFilePath));
                }
                return;
@@ -143,12 +143,12 @@ namespace zzz
 
        private void InnerShowLogDir(WebDocumentCommunicationHandler server )
        {
-           if (RenraNia.DCWebServerLog.LogDir == null)
+           if (RenraNia.DCWebServerLog.Saver == null)
            {
                server.CurrentWebServer.ResponseWriteBinary(LogResources.GetEmptyImageBytes());
                return;
            }
-           string dir = RenraNia.DCWebServerLog.LogDir.FileDir;
+           string dir = RenraNia.DCWebServerLog.Saver.LogDirectory;
            string[] fileNames = Directory.GetFiles(dir, "*.txt");
            if (fileNames.Length == 0)
            {

@@ -309,9 +309,9 @@ namespace RenraNia.Writer.Controls.Web
 
             WriteResult(context, success, message, result.ToString(), string.Empty);
 
-            if (hasError && DCWebServerLog.Instance != null && Directory.Exists(DCWebServerLog.Instance.LogDirectory))
+            if (hasError && DCWebServerLog.Saver != null && Directory.Exists(DCWebServerLog.Saver.LogDirectory))
             {
-                string logDirectory = DCWebServerLog.Instance.LogDirectory;
+                string logDirectory = DCWebServerLog.Saver.LogDirectory;
                 string logName = string.Concat(timeText, WebServerConstants.LogFileNameSeparator, errorText);
                 string queryFileName = Path.Combine(logDirectory, string.Concat(logName, WebServerConstants.QueryStringLogExtension));
                 WriteLogFile(queryFileName, WebWriterControlEngine.LastRequestQueryString);

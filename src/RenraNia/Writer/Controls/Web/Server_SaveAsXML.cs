@@ -455,9 +455,9 @@ namespace RenraNia.Writer.Controls.Web
             context.Context.ResponseWrite( result );
             // Log files are written only for flagged errors, including the empty-document case,
             // and only when the log folder exists. The error detail is part of each file name.
-            if( isErrorMessage && DCWebServerLog.DefaultInstance != null && Directory.Exists( DCWebServerLog.DefaultInstance.LogFolder ) )
+            if( isErrorMessage && DCWebServerLog.Saver != null && Directory.Exists( DCWebServerLog.Saver.LogDirectory ) )
             {
-                string folderName = DCWebServerLog.DefaultInstance.LogFolder;
+                string folderName = DCWebServerLog.Saver.LogDirectory;
                 string filenameBase = now + CommandConstants.C_Spliter + errorMessageDetail;
                 string requestFilename = System.IO.Path.Combine( folderName , filenameBase + CommandConstants.C_RequestFilenameExt );
                 SaveAsFile( requestFilename , WebWriterControlEngine.LastRequestText );

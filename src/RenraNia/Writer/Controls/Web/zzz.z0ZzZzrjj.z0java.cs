@@ -187,9 +187,9 @@ internal class SaveFileContentCommand : global::RenraNia.Writer.Controls.Web.Web
         args.GetWebContext().SetResponseContentEncoding(System.Text.Encoding.UTF8);
         args.ClearResponse();
         args.GetWebContext().ResponseWrite(responseText);
-        if (writeLog && global::RenraNia.DCWebServerLog.Instance != null && System.IO.Directory.Exists(global::RenraNia.DCWebServerLog.Instance.LogDirectory))
+        if (writeLog && global::RenraNia.DCWebServerLog.Saver != null && System.IO.Directory.Exists(global::RenraNia.DCWebServerLog.Saver.LogDirectory))
         {
-            string logDirectory = global::RenraNia.DCWebServerLog.Instance.LogDirectory;
+            string logDirectory = global::RenraNia.DCWebServerLog.Saver.LogDirectory;
             string logName = timeText + LogFileNames.Separator + logTitle;
             string inputFileName = global::System.IO.Path.Combine(logDirectory, logName + LogFileNames.InputSuffix);
             WriteTextFile(inputFileName, RenraNia.Writer.Controls.WebWriterControlEngine.LastInputText);
