@@ -312,5 +312,24 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("Beta", shownSelection);
             Assert.Equal("Alpha", result);
         }
+
+        [Fact]
+        public void F2_ValueFormatDesignerShowsStyleAndReturnsEditedFormat()
+        {
+            var formater = new RenraNia.Data.ValueFormater(RenraNia.Data.ValueFormatStyle.Numeric, "0.00");
+            object shownStyle = null;
+            object ok = WithDialog<RenraNia.Data.WinForms.dlgFormatDesigner>(
+                () => RenraNia.Data.ValueFormater.ShowEditorDialog(null, ref formater),
+                form =>
+                {
+                    shownStyle = Field<ListBox>(form, "_FormatList").SelectedItem;
+                    Field<ComboBox>(form, "_InputFormat").Text = "0.0";
+                    Field<Button>(form, "cmdOK").PerformClick();
+                });
+            Assert.Equal(true, ok);
+            Assert.Equal("Numeric", shownStyle);
+            Assert.Equal(RenraNia.Data.ValueFormatStyle.Numeric, formater.Style);
+            Assert.Equal("0.0", formater.Format);
+        }
     }
 }

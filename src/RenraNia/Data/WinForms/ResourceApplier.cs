@@ -1,20 +1,21 @@
 using System;
+using System.ComponentModel;
 using System.Runtime.InteropServices;
 
 namespace RenraNia.Data.WinForms
 {
     /// <summary>
-    /// Applies a form's designer resources (text, size, location of each control) by object
-    /// name. The designer resource files of the forms are not in the code base, so there is
-    /// nothing to apply: every control keeps the values InitializeComponent gives it.
+    /// Applies the format designer's resources (text, size, location of each control) by object
+    /// name from dlgFormatDesigner.resx.
     /// </summary>
     [ComVisible(false)]
-    internal class ResourceApplier
+    internal class ResourceApplier : ComponentResourceManager
     {
         /// <summary>
-        /// Applies the resources stored for objectName to value; none are stored.
+        /// Reads the resources of dlgFormatDesigner.
         /// </summary>
-        public void ApplyResources(object value, string objectName)
+        public ResourceApplier()
+            : base(typeof(dlgFormatDesigner))
         {
         }
     }

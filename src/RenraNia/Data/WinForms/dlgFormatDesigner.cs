@@ -35,6 +35,11 @@ namespace RenraNia.Data.WinForms
 		private System.Windows.Forms.Label lblInputFormat;
 		private System.Windows.Forms.ListBox _FormatList;
 
+        public dlgFormatDesigner()
+        {
+            InitializeComponent();
+        }
+
         void cmdCancel_Click(object sender, EventArgs e)
         {
             Close();
