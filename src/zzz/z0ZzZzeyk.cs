@@ -80,6 +80,12 @@ namespace zzz
         /// <summary>The list table.</summary>
         public z0ZzZziuk z0idk() { return this.GetListTable(); }
 
+        /// <summary>Replaces the list table.</summary>
+        public void z0zfk(z0ZzZziuk table) { this.ListTable = table; }
+
+        /// <summary>Replaces the list override table.</summary>
+        public void z0zfk(z0ZzZzyuk table) { this.ListOverrideTable = table; }
+
         /// <summary>The list override table.</summary>
         public z0ZzZzyuk z0ddk() { return this.GetListOverrideTable(); }
     }
