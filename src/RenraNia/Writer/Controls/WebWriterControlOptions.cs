@@ -724,25 +724,25 @@ namespace RenraNia.Writer.Controls
                     return false;
                 }
                 {
-                    byte[] data = RenraNia.Common.Hex.FromHexString( strHexs );
+                    byte[] data = zzz.DraftFileManager.HexStringToBytes( strHexs );
                     // A decoded result that is null or has zero length is treated as no data and
                     // returns false.
                     if( data != null && data.Length > 0 )
                     {
-                        RenraNia.Writer.ByteArrayWriterReader writerX = null;
+                        zzz.z0ZzZzmij writerX = null;
                         bool result = false;
-                        writerX = new RenraNia.Writer.ByteArrayWriterReader( data , (System.Text.Encoding) null );
-                        // Verify runs before any value is read. LoadListData writes into this
-                        // object only when Verify passes. On failure the method returns false with
+                        writerX = new zzz.z0ZzZzmij( data , (System.Text.Encoding) null );
+                        // The block header is checked before any value is read. z0ZzZzhek writes
+                        // into this object only when the check passes. On failure the method returns false with
                         // every field unchanged, so a caller can keep its current settings
                         // whenever false comes back.
-                        result = writerX.Verify();
+                        result = writerX.z0hdk() && writerX.z0ydk();
                         if( result )
                         {
                             // Values are loaded into this same instance rather than into a new
                             // object, so references the caller already holds see the loaded
                             // settings.
-                            RenraNia.Writer.Dom.Utils.CookieDataUtils.LoadListData( writerX , this );
+                            zzz.z0ZzZzhek.z0zfk( writerX , this );
                             return true;
                         }
                         return false;
@@ -762,15 +762,15 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable( EditorBrowsableState.Never )]
         public string GetCookieString( )
         {
-            // The byte layout comes from CookieDataUtils.FormatWebWriterControlOptions, and it is
-            // the same data LoadHexString passes to Verify and LoadListData. A change to either
+            // The byte layout comes from z0ZzZzhek's options writer, and it is the same data
+            // LoadHexString checks and passes to z0ZzZzhek's options reader. A change to either
             // side must be mirrored on the other, or strings produced here will no longer load
             // back.
-            byte[] dataBuff = RenraNia.Writer.Dom.Utils.CookieDataUtils.FormatWebWriterControlOptions( this );
+            byte[] dataBuff = zzz.z0ZzZzhek.z0zfk( this );
             // Hex encoding uses two characters per byte, so 1000 bytes of option data become a
             // 2000-character string. If the string is kept in a cookie, browsers commonly cap a
             // cookie near 4096 bytes, which leaves room for roughly 2000 bytes of option data.
-            return RenraNia.Common.Hex.ToHexString( dataBuff );
+            return zzz.DraftFileManager.BytesToHexString( dataBuff );
         }
         #endregion
 
@@ -822,13 +822,13 @@ namespace RenraNia.Writer.Controls
                 // SystemColors.AppWorkspace is passed to DCConvert as the fallback in both
                 // directions. Both properties write _workspaceBackColor, so when XML input carries
                 // both, the one read later decides the color.
-                return RenraNia.Writer.Dom.Utils.DCConvert.ToString(
+                return RenraNia.Common.GeneralValueUtil.ToXmlString(
                     this.GetWorkspaceBackColor(),
                     System.Drawing.SystemColors.AppWorkspace );
             }
             set
             {
-                this.WorkspaceBackColor = RenraNia.Writer.Dom.Utils.DCConvert.ToColor( value , System.Drawing.SystemColors.AppWorkspace );
+                this.WorkspaceBackColor = RenraNia.Common.GeneralValueUtil.Parse( value , System.Drawing.SystemColors.AppWorkspace );
             }
         }
 
@@ -3925,5 +3925,86 @@ namespace RenraNia.Writer.Controls
 
         #endregion
 
+            #region Accessors under short names
+        // The short names the other code reads and writes these settings by. Pairs come from the
+        // binary reader and writer of the options (z0ZzZzhek): an entry the reader sets under a
+        // property name and the writer reads under a short name (or the other way round) is that
+        // property; an entry both read and write under short names is a setting whose name the
+        // code does not give, kept in its own field (initial value the writer's default). Enum
+        // settings are read as their numbers, as the code compares them with numbers.
+        internal int z0ndk() { return (int)this.FormView; }
+        internal string z0jak() { return this.WorkspaceBackgroundImage; }
+        internal bool z0lsk() { return this.GeneratePrintPreviewPDF; }
+        internal bool z0gak() { return this.TidyHtmlForPrint; }
+        internal string z0xdk() { return this.RadioBoxUnCheckedImageBase64; }
+        internal bool z0ddk() { return this.SupportFixedWidthInputFieldElement; }
+        internal int z0ldk() { return this.ServerSleepForDebug; }
+        internal bool z0qak() { return this.OutputJavaScript; }
+        internal bool z0wak() { return this.SerializeParameterValue; }
+        internal string z0tsk() { return this.AttachedAJAXHeader; }
+        internal int z0isk() { return (int)this.ContentRenderMode; }
+        internal int z0fsk() { return (int)this.MobileLayoutMode; }
+        internal Color z0usk() { return this.PageBackColor; }
+        internal void z0jdk(bool value) { this.WriteScriptRefence = value; }
+        internal string z0adk() { return this.CurrentUserID; }
+        internal Color z0eak() { return this.WorkspaceBackColor; }
+        internal string z0lak() { return this.CurrentUserName; }
+        internal void z0ldk(bool value) { this.IndentHtmlCode = value; }
+        internal bool z0wsk() { return this.AutoLine; }
+        internal bool z0vsk() { return this.CommentPrintVisible; }
+        internal bool z0dak() { return this.HeaderFooterEditable; }
+        internal string z0jdk() { return this.BaseUrl; }
+        internal string z0xsk() { return this.ClientMachineName; }
+        internal bool z0fdk() { return this.LogUserEditTrack; }
+        internal bool z0hsk() { return this.ExcludeLogicDeleted; }
+        internal bool z0esk() { return this.FixLineWidthUsingLetterSpacingWhenPrint; }
+        internal string z0sdk() { return this.RadioBoxCheckedImageBase64; }
+        internal string z0jsk() { return this.ServicePageURL; }
+        internal int z0osk() { return this.RegisterCodeIndex; }
+        internal int z0ysk() { return (int)this.FieldBorderPrintVisibility; }
+        internal bool z0tdk() { return this.PositiveSpecifyWidthFieldAsInputElement; }
+        internal bool z0nsk() { return this.GenerateFormElement; }
+        internal string z0cdk() { return this.CheckBoxCheckedImageBase64; }
+        internal bool z0gdk() { return this.OutputPercentStyleLineHeight; }
+        internal int z0hak() { return this.PixelPageSpacing; }
+        internal string z0ydk() { return this.PageName; }
+        internal string z0zsk() { return this.CustomCSSString; }
+        internal bool z0bdk() { return this.HeightCompress; }
+        internal bool z0rdk() { return this.OldBrowser; }
+        internal string z0zfk() { return this.CustomizeSpanInputElementBorderCssStyle; }
+        internal int z0gsk_caldavel20250110151206() { return this.CurrentUserPermissionLevel; }
+        internal int z0gsk_jiejie20250110151206() { return this.CurrentUserPermissionLevel; }
+        internal string z0sak() { return this.ControlName; }
+        internal int z0idk() { return (int)this.IsMobileDevice; }
+        internal int z0pdk() { return (int)this.ViewStyle; }
+        internal bool z0vdk() { return this.UseClassAttribute; }
+        internal string z0ksk() { return this.CheckBoxUnCheckedImageBase64; }
+        internal string z0odk() { return this.AdditionPageTitle; }
+        internal void z0zfk(string value) { this.Chartset = value; }
+        internal bool z0qsk() { return this.AutoPostBack; }
+        private int _z0aak;
+        internal int z0aak() { return this._z0aak; }
+        internal void z0ldk(int value) { this._z0aak = value; }
+        private bool _z0zdk;
+        internal bool z0zdk() { return this._z0zdk; }
+        internal void z0sdk(bool value) { this._z0zdk = value; }
+        private int _z0ask = 2;
+        internal int z0ask() { return this._z0ask; }
+        internal void z0zfk(int value) { this._z0ask = value; }
+        private bool _z0fak;
+        internal bool z0fak() { return this._z0fak; }
+        internal void z0gdk(bool value) { this._z0fak = value; }
+        private bool _z0edk = true;
+        internal bool z0edk() { return this._z0edk; }
+        internal void z0fdk(bool value) { this._z0edk = value; }
+        private bool _z0dsk;
+        internal bool z0dsk() { return this._z0dsk; }
+        internal void z0hdk(bool value) { this._z0dsk = value; }
+        private bool _z0psk;
+        internal bool z0psk() { return this._z0psk; }
+        internal void z0zfk(bool value) { this._z0psk = value; }
+        internal void z0zfk(DocumentOptions value) { this.SetDocumentOptions(value); }
+        internal DocumentOptions z0wdk() { return this.GetDocumentOptions(); }
+        #endregion
     }
 }

@@ -199,7 +199,7 @@ namespace RenraNia.Writer.Controls
         /// <param name="url">地址</param>
         public void SetLicenseServicePageUrl( string url )
         {
-            DocumentBehaviorOptions.LicenseServicePageUrl = url;
+            DocumentBehaviorOptions.GlobalLicenseServicePageUrl = url;
         }
 
         /// <summary>
@@ -327,7 +327,7 @@ namespace RenraNia.Writer.Controls
                 options.LoadHexString( text , host );
                 if( host != null )
                 {
-                    options.SetCharset( host.ResponseCharset() );
+                    options.SetChartset( host.ResponseCharset() );
                 }
                 result = new ServicePageOptions();
                 result.SetOptions( options );

@@ -376,10 +376,12 @@ namespace RenraNia.Writer.Controls
 			}
 		}
 
+#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.10.cs (OnElementMouseEvent through InnerAppHost)
 		internal virtual void OnElementMouseEvent(ElementMouseEventArgs args)
 		{
 			z0adk().z0zfk(args);
 		}
+#endif
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void UpdateElementText(XTextElement element, string text)
@@ -721,7 +723,7 @@ namespace RenraNia.Writer.Controls
 				z0kdk(e);
 				z0rdk();
 				OnResize(null);
-				WinFormUtils.z0ldk(new EventHandler(z0adk), 300);
+				WinFormUtils.CallSyn(new EventHandler(z0adk), 300);
 				// This call is skipped while the control is hosted in a designer.
 				if (!InDesignMode())
 				{

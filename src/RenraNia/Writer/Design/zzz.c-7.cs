@@ -31,7 +31,7 @@ namespace RenraNia.Writer.Design
 
         public ListItemCollectionDialog()
         {
-            WinFormUtils.z0jdk(this);
+            WinFormUtils.InitializeFormStyle(this);
             this.InitializeComponent();
             // The result starts as Cancel, so closing the window or pressing button2 counts as
             // cancelling. Only button3 sets OK.
@@ -83,7 +83,7 @@ namespace RenraNia.Writer.Design
             // This clears the caller's own instance, so the edits reach it even if GetListItems is
             // ignored.
             this.items.Clear();
-            enumerator = this.dataGridView1.Rows.GetEnumerator();
+            enumerator = ((System.Collections.IEnumerable)this.dataGridView1.Rows).GetEnumerator();
             try
             {
                 while (enumerator.MoveNext())
