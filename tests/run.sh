@@ -12,5 +12,6 @@ MONO_IOMAP=all $x mono "$runner" bin/Debug/net48/RenraNia.Writer.Tests.dll -noap
 total=$(grep -o 'total="[0-9]*"' $xml | head -1 | tr -dc 0-9)
 failed=$(grep -o 'failed="[0-9]*"' $xml | head -1 | tr -dc 0-9)
 rm -f $xml
+[ -n "$total" ] || { echo "no test results"; exit 1; }
 echo "$((total - failed)) passed, $failed failed"
 exit $rc
