@@ -35,13 +35,10 @@ namespace RenraNia.Data.WinForms
 		private System.Windows.Forms.Label lblInputFormat;
 		private System.Windows.Forms.ListBox _FormatList;
 
-		/// <summary>
-		/// Builds the dialog's controls.
-		/// </summary>
-		public dlgFormatDesigner()
-		{
-			InitializeComponent();
-		}
+        public dlgFormatDesigner()
+        {
+            InitializeComponent();
+        }
 
         void cmdCancel_Click(object sender, EventArgs e)
         {
