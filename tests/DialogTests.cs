@@ -244,5 +244,22 @@ namespace RenraNia.Writer.Tests
                 Assert.Equal(RenraNia.Drawing.ParagraphListStyle.ListNumberStyleArabic1, style.ParagraphListStyle);
             }
         }
+
+        [Fact]
+        public void F2_PasswordPromptReturnsTypedTextWithOKThoughItsButtonSaysCancel()
+        {
+            using (var dialog = new RenraNia.WinForms.Dialogs.FrmPasswordVerifySimple())
+            {
+                object result = WithDialog<RenraNia.WinForms.Dialogs.FrmPasswordVerifySimple>(
+                    () => dialog.ShowDialog(),
+                    form =>
+                    {
+                        Field<TextBox>(form, "txtInput").Text = "secret";
+                        Field<Button>(form, "button1").PerformClick();
+                    });
+                Assert.Equal(DialogResult.OK, result);
+                Assert.Equal("secret", dialog.InputValue);
+            }
+        }
     }
 }
