@@ -699,5 +699,176 @@ namespace zzz
                 writer.z0hdk();
             }
         }
+
+        /// <summary>
+        /// Writes a table: its values as attributes first, then the attribute list, the columns
+        /// (one column element each inside the columns element), the rows likewise, and the
+        /// nested parts, under the names the table reader looks for. Values equal to their
+        /// defaults are left out, as in the internal format's table writer.
+        /// </summary>
+        internal static void z0qdk(z0ZzZzzmk writer, XTextTableElement element)
+        {
+            if (element.z0kdk() != 0) { writer.z0ldk(z0ptk, element.z0kdk()); }
+            if (element.NumOfColumns != 0) { writer.z0ldk(z0ink, element.NumOfColumns); }
+            if (element.NumOfRows != 0) { writer.z0ldk(z0wjj, element.NumOfRows); }
+            writer.z0ldk(z0cgj, ((XTextElement)element).z0mdk());
+            if (element.StyleIndex != -1) { writer.z0ldk(z0agj, element.StyleIndex); }
+            writer.z0ldk(z0qmk, ((XTextContainerElement)element).z0idk());
+            if (element.z0sdk()) { writer.z0kdk(z0hmk, element.z0sdk()); }
+            if (!element.Deleteable) { writer.z0kdk(z0yuj, element.Deleteable); }
+            if (!element.z0idk()) { writer.z0kdk(z0jhj, element.z0idk()); }
+            if (!element.z0hsk()) { writer.z0kdk(z0rkj, element.z0hsk()); }
+            if (element.LeftIndent != 0f) { writer.z0ldk(z0ndk, element.LeftIndent); }
+            if (element.AcceptChildElementTypes2 != ElementType.All)
+            {
+                writer.z0ldk(z0oik, z0ZzZzgpj<ElementType>.z0ldk(element.AcceptChildElementTypes2));
+            }
+            if (element.EnablePermission != DCBooleanValue.Inherit)
+            {
+                writer.z0ldk(z0itj, z0qdk(element.EnablePermission));
+            }
+            if (element.z0cdk() != 0)
+            {
+                writer.z0ldk(z0zej, z0qdk((DCTableAlignment)element.z0cdk()));
+            }
+            if (element.z0edk()) { writer.z0kdk(z0hbj, element.z0edk()); }
+            if (!element.z0ddk()) { writer.z0kdk(z0mdk, element.z0ddk()); }
+            if (!element.z0tdk()) { writer.z0kdk(z0cwj, element.z0tdk()); }
+            if (element.z0qdk()) { writer.z0kdk(z0jij, element.z0qdk()); }
+            if (element.AutoFixTextMode != 0) { writer.z0ldk(z0dxk, z0qdk(element.AutoFixTextMode)); }
+            if (element.AutoHideMode != 0) { writer.z0ldk(z0xvk, z0qdk(element.AutoHideMode)); }
+            if (element.BringoutToSave) { writer.z0kdk(z0ayk, element.BringoutToSave); }
+            if (element.CanBeReferenced) { writer.z0kdk(z0txk, element.CanBeReferenced); }
+            if (((XTextContainerElement)element).z0tdk() != 2)
+            {
+                writer.z0ldk(z0rzk, z0qdk((ContentReadonlyState)((XTextContainerElement)element).z0tdk()));
+            }
+            writer.z0ldk(z0gfj, element.ContentReadonlyExpression);
+            writer.z0ldk(z0vyk, element.z0qsk());
+            writer.z0ldk(z0dtk, element.DataName);
+            writer.z0ldk(z0zpj, element.DefaultValueForValueBinding);
+            writer.z0ldk(z0uck, element.ElementIDForEditableDependent);
+            writer.z0ldk(z0cik, element.EmitDataFieldName);
+            if (element.EnableValueValidate) { writer.z0kdk(z0rnj, element.EnableValueValidate); }
+            writer.z0ldk(z0gbk, ((XTextContainerElement)element).z0cdk());
+            if (element.HiddenPrintWhenEmpty) { writer.z0kdk(z0lwj, element.HiddenPrintWhenEmpty); }
+            if (!element.z0mdk()) { writer.z0kdk(z0egj, element.z0mdk()); }
+            writer.z0ldk(z0xfj, element.JavaScriptForClick);
+            writer.z0ldk(z0tzk, element.JavaScriptForDoubleClick);
+            writer.z0ldk(z0fkj, element.LimitedInputChars);
+            if (element.MaxInputLength != 0) { writer.z0ldk(z0czk, element.MaxInputLength); }
+            if (((XTextContainerElement)element).z0edk() != 0) { writer.z0ldk(z0wrj, ((XTextContainerElement)element).z0edk()); }
+            if (element.PrintBothBorderWhenJumpPrint) { writer.z0kdk(z0pjj, element.PrintBothBorderWhenJumpPrint); }
+            if (element.PrintVisibility != 0)
+            {
+                writer.z0ldk(z0gbj_caldavel20250110151206, z0qdk(element.PrintVisibility));
+            }
+            writer.z0ldk(z0rbj, element.PrintVisibilityExpression);
+            writer.z0ldk(z0ksj, element.ReferencedDataName);
+            if ((int)element.z0gsk() != 2)
+            {
+                writer.z0ldk(z0cwk, z0qdk((DCBooleanValue)element.z0gsk()));
+            }
+            if (element.z0ask() != 0)
+            {
+                writer.z0ldk(z0fpj, z0qdk((TableSubfieldMode)element.z0ask()));
+            }
+            if (element.z0lsk() != 1) { writer.z0ldk(z0oek, element.z0lsk()); }
+            writer.z0ldk(z0xoj, element.ToolTip);
+            if (element.TransparentEncryptMode != 0) { writer.z0ldk(z0yqk, z0qdk(element.TransparentEncryptMode)); }
+            if (element.UserFlags != 0) { writer.z0ldk(z0dvk, element.UserFlags); }
+            writer.z0ldk(z0kyj, element.ValueExpression);
+            if (!element.Visible) { writer.z0kdk(z0nck, element.Visible); }
+            writer.z0ldk(z0unk, element.VisibleExpression);
+            // Nested parts after all values, each skipped when null or empty.
+            XAttributeList attributes = element.Attributes;
+            if (attributes != null && attributes.z0isk() > 0)
+            {
+                writer.z0kdk(z0uuk);
+                z0qdk(writer, attributes);
+                writer.z0gdk();
+            }
+            XTextElementList columns = element.z0wdk();
+            if (columns != null && columns.z0isk() > 0)
+            {
+                writer.z0kdk(z0rek);
+                for (int index = 0; index < columns.z0isk(); index++)
+                {
+                    writer.z0kdk(z0aqj);
+                    z0qdk(writer, (XTextTableColumnElement)columns[index]);
+                    writer.z0gdk();
+                }
+                writer.z0gdk();
+            }
+            if (((XTextContainerElement)element).z0ksk() != null)
+            {
+                writer.z0ldk(z0pgj);
+                z0qdk(writer, ((XTextContainerElement)element).z0ksk());
+                writer.z0hdk();
+            }
+            if (element.CopySource != null)
+            {
+                writer.z0ldk(z0ptj);
+                z0qdk(writer, element.CopySource);
+                writer.z0hdk();
+            }
+            if (element.DataFeedback != null)
+            {
+                writer.z0ldk(z0vwj);
+                z0qdk(writer, element.DataFeedback);
+                writer.z0hdk();
+            }
+            if (element.EmitDataSource != null)
+            {
+                writer.z0ldk(z0ppk);
+                z0qdk(writer, element.EmitDataSource);
+                writer.z0hdk();
+            }
+            var expressions = element.Expressions;
+            if (expressions != null && expressions.Count > 0)
+            {
+                writer.z0kdk(z0dvj);
+                z0qdk(writer, expressions);
+                writer.z0gdk();
+            }
+            PropertyExpressionInfoList propertyExpressions = element.PropertyExpressions;
+            if (propertyExpressions != null && propertyExpressions.Count > 0)
+            {
+                writer.z0kdk(z0mnj);
+                z0qdk(writer, propertyExpressions);
+                writer.z0gdk();
+            }
+            XTextElementList rows = element.z0fdk();
+            if (rows != null && rows.z0isk() > 0)
+            {
+                writer.z0kdk(z0daj);
+                for (int index = 0; index < rows.z0isk(); index++)
+                {
+                    writer.z0kdk(z0ydj);
+                    z0qdk(writer, (XTextTableRowElement)rows[index]);
+                    writer.z0gdk();
+                }
+                writer.z0gdk();
+            }
+            var scriptItems = element.ScriptItems;
+            if (scriptItems != null && scriptItems.Count > 0)
+            {
+                writer.z0kdk(z0nej_caldavel20250110151206);
+                z0qdk(writer, scriptItems);
+                writer.z0gdk();
+            }
+            if (element.ValidateStyle != null)
+            {
+                writer.z0ldk(z0xyk);
+                z0qdk(writer, element.ValidateStyle);
+                writer.z0hdk();
+            }
+            if (element.ValueBinding != null)
+            {
+                writer.z0ldk(z0luj);
+                z0qdk(writer, element.ValueBinding);
+                writer.z0hdk();
+            }
+        }
     }
 }
