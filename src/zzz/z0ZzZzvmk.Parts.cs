@@ -158,5 +158,113 @@ namespace zzz
             if (pen.z0jdk() != LineCap.Flat)
                 target.z0ldk(z0bck, z0ZzZzgpj<LineCap>.z0ldk(pen.z0jdk()));
         }
+
+        /// <summary>
+        /// Reads a script item from the attributes its writer writes.
+        /// </summary>
+        internal static RenraNia.Writer.Script.VBScriptItem z0qdk(z0ZzZzxmk context, RenraNia.Writer.Script.VBScriptItem item)
+        {
+            System.Xml.XmlReader reader = context.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0ock)
+                {
+                    item.Name = context.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0gyj)
+                {
+                    item.ScriptMethodName = context.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0rqk)
+                {
+                    item.ScriptText = context.z0zfk(reader.Value);
+                }
+            }
+            reader.Skip();
+            return item;
+        }
+
+        /// <summary>
+        /// Reads a time-line parameter from the attributes its writer writes.
+        /// </summary>
+        internal static RenraNia.TemperatureChart.DCTimeLineParameter z0qdk(z0ZzZzxmk context, RenraNia.TemperatureChart.DCTimeLineParameter parameter)
+        {
+            System.Xml.XmlReader reader = context.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0ock)
+                {
+                    parameter.Name = context.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0uoj)
+                {
+                    parameter.Value = context.z0zfk(reader.Value);
+                }
+            }
+            reader.Skip();
+            return parameter;
+        }
+
+        /// <summary>
+        /// Reads a terminal text from the attributes its writer writes, then its font element.
+        /// </summary>
+        internal static DocumentTerminalTextInfo z0qdk(z0ZzZzxmk context, DocumentTerminalTextInfo info)
+        {
+            System.Xml.XmlReader reader = context.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0rck)
+                {
+                    info.Color = z0ZzZzxbj.z0zfk(reader.Value, Color.Black);
+                }
+                else if ((object)name == (object)z0sok)
+                {
+                    info.MinHeightInCMUnit = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0xsk)
+                {
+                    info.Text = context.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0vmj)
+                {
+                    info.TextInMiddlePage = context.z0zfk(reader.Value);
+                }
+            }
+            reader.MoveToElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Skip();
+                return info;
+            }
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            while (reader.NodeType != System.Xml.XmlNodeType.EndElement && reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+                if (reader.NodeType == System.Xml.XmlNodeType.Element)
+                {
+                    if ((object)reader.LocalName == (object)z0rxk)
+                    {
+                        if (reader.IsEmptyElement && reader.AttributeCount == 0)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            info.Font = z0qdk(context, new XFontValue());
+                        }
+                    }
+                    else
+                    {
+                        context.z0zfk(info, reader.LocalName);
+                    }
+                }
+                reader.MoveToContent();
+            }
+            reader.ReadEndElement();
+            return info;
+        }
     }
 }
