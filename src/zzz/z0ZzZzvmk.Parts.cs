@@ -266,5 +266,388 @@ namespace zzz
             reader.ReadEndElement();
             return info;
         }
+
+        /// <summary>
+        /// Writes an input field as the internal format's writer does, under the same names: its
+        /// values as attributes first, then its nested parts, where the input field reader looks
+        /// for them.
+        /// </summary>
+        internal static void z0qdk(z0ZzZzzmk p0, RenraNia.Writer.Dom.XTextInputFieldElement p1)
+        {
+            // The casts in this method pick a base-class member. p1 has its own members with the
+            // same names, so dropping a cast changes which value is saved. For example, p1.z0tdk()
+            // further down is a different call from the container's z0tdk().
+            if (((RenraNia.Writer.Dom.XTextElement)p1).z0kdk() != 0)
+            {
+                p0.z0ldk(z0ptk, ((RenraNia.Writer.Dom.XTextElement)p1).z0kdk());
+            }
+            // This value is written on every call, with no default check.
+            p0.z0ldk(z0cgj, ((RenraNia.Writer.Dom.XTextElement)p1).z0mdk());
+            // A StyleIndex of -1 is left out.
+            if (p1.StyleIndex != -1)
+            {
+                p0.z0ldk(z0agj, p1.StyleIndex);
+            }
+            p0.z0ldk(z0lvk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0hdk());
+            p0.z0ldk(z0iwk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0jdk());
+            p0.z0ldk(z0ock, p1.z0fsk());
+            // Enum values here are compared by their integer value, and 22 is the one left out. If
+            // the enum's numbering changes, this constant must change with it. The same applies to
+            // the other integer comparisons below.
+            if ((int)p1.z0idk() != 22)
+            {
+                p0.z0ldk(z0eek, z0ZzZzgpj<RenraNia.Writer.ValueEditorActiveMode>.z0ldk((RenraNia.Writer.ValueEditorActiveMode)p1.z0idk()));
+            }
+            // Only false is ever written here, so an absent entry stands for true. The other
+            // negated boolean checks in this method follow the same rule.
+            if (!p1.Deleteable)
+            {
+                p0.z0ldk(z0yuj, p1.Deleteable);
+            }
+            if (p1.EnableHighlight != RenraNia.Writer.EnableState.Enabled)
+            {
+                p0.z0ldk(z0qkj, z0qdk(p1.EnableHighlight));
+            }
+            p0.z0ldk(z0xoj, p1.ToolTip);
+            // This is an exact float comparison, so only exactly 0 is skipped. A NaN fails the
+            // test and is written.
+            if (p1.z0vdk() != 0f)
+            {
+                p0.z0ldk(z0lvj, p1.z0vdk());
+            }
+            if (p1.AcceptChildElementTypes2 != RenraNia.Writer.Dom.ElementType.All)
+            {
+                p0.z0ldk(z0oik, z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0ldk(p1.AcceptChildElementTypes2));
+            }
+            if (!((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0rdk())
+            {
+                p0.z0ldk(z0ibk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0rdk());
+            }
+            if ((int)((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0udk() != 1)
+            {
+                p0.z0ldk(z0hej, z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0ldk((RenraNia.Writer.MoveFocusHotKeys)((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0udk()));
+            }
+            // This reads the container base's z0tdk(), not p1's own z0tdk(). The value 2 is left
+            // out.
+            if ((int)((RenraNia.Writer.Dom.XTextContainerElement)p1).z0tdk() != 2)
+            {
+                p0.z0ldk(z0rzk, z0qdk((RenraNia.Writer.ContentReadonlyState)((RenraNia.Writer.Dom.XTextContainerElement)p1).z0tdk()));
+            }
+            // A SelectedIndex of -1 is left out.
+            if (p1.SelectedIndex != -1)
+            {
+                p0.z0ldk(z0dfj, p1.SelectedIndex);
+            }
+            if ((int)p1.z0xdk() != 2)
+            {
+                p0.z0ldk(z0jbj, z0qdk((RenraNia.Writer.DCVisibleState)p1.z0xdk()));
+            }
+            // This is p1's own z0tdk(), a boolean, unlike the container read above.
+            if (!p1.z0tdk())
+            {
+                p0.z0ldk(z0mlj, p1.z0tdk());
+            }
+            if (!p1.z0hsk())
+            {
+                p0.z0ldk(z0bmj, p1.z0hsk());
+            }
+            if (!p1.Visible)
+            {
+                p0.z0ldk(z0nck, p1.Visible);
+            }
+            p0.z0ldk(z0imk, p1.z0zdk());
+            System.Drawing.Color color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0ddk();
+            // 16777215 is 0x00FFFFFF: alpha 0 with R, G and B at 255, the ARGB of
+            // Color.Transparent. Opaque white has a ToArgb() of -1, so it is still written. The
+            // same test applies to the next colour.
+            if (color.ToArgb() != 16777215)
+            {
+                p0.z0ldk(z0kvk, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0ddk());
+            }
+            color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0rdk();
+            if (color.ToArgb() != 16777215)
+            {
+                p0.z0ldk(z0waj, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0rdk());
+            }
+            p0.z0ldk(z0qmk, ((RenraNia.Writer.Dom.XTextContainerElement)p1).z0idk());
+            if (p1.z0qsk() != 0)
+            {
+                p0.z0ldk(z0fgj, z0qdk((RenraNia.Writer.ContentViewEncryptType)p1.z0qsk()));
+            }
+            p0.z0ldk(z0kyj, p1.ValueExpression);
+            p0.z0ldk(z0rtj, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0zfk());
+            p0.z0ldk(z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0jdk());
+            // Unlike the negated checks, only true is written here, so an absent entry stands for
+            // false. BringoutToSave, CanBeReferenced and the other positive checks follow this
+            // rule.
+            if (p1.AcceptTab)
+            {
+                p0.z0ldk(z0dyk, p1.AcceptTab);
+            }
+            if (p1.z0qdk() != 0)
+            {
+                p0.z0ldk(z0gqk, z0qdk((RenraNia.Writer.Dom.InputFieldAdornTextType)p1.z0qdk()));
+            }
+            if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0zfk() != 0)
+            {
+                p0.z0ldk(z0zej, z0qdk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0zfk()));
+            }
+            if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0tdk())
+            {
+                p0.z0ldk(z0tek, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0tdk());
+            }
+            if (p1.AutoFixTextMode != 0)
+            {
+                p0.z0ldk(z0dxk, z0qdk(p1.AutoFixTextMode));
+            }
+            if (p1.AutoHideMode != 0)
+            {
+                p0.z0ldk(z0xvk, z0qdk(p1.AutoHideMode));
+            }
+            if (p1.z0fdk())
+            {
+                p0.z0ldk(z0awk, p1.z0fdk());
+            }
+            if ((int)((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0udk() != 2)
+            {
+                p0.z0ldk(z0eok, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0udk()));
+            }
+            color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0qdk();
+            // This colour uses a different test from the two above: it is skipped only when
+            // ToArgb() is 0. So Color.Empty and fully transparent black are left out, but
+            // Color.Transparent (0x00FFFFFF) is written.
+            if (color.ToArgb() != 0)
+            {
+                p0.z0ldk(z0tmk_caldavel20250110151206, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0qdk());
+            }
+            if ((int)((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0ldk() != 1)
+            {
+                p0.z0ldk(z0qak, z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0ldk()));
+            }
+            if (p1.BringoutToSave)
+            {
+                p0.z0ldk(z0ayk, p1.BringoutToSave);
+            }
+            if (p1.CanBeReferenced)
+            {
+                p0.z0ldk(z0txk, p1.CanBeReferenced);
+            }
+            p0.z0ldk(z0gfj, p1.ContentReadonlyExpression);
+            p0.z0ldk(z0qpj, p1.CustomAdornText);
+            p0.z0ldk(z0qrj, p1.CustomValueEditorTypeName);
+
+            p0.z0ldk(z0rok, p1.DefaultSelectedIndexs);
+            p0.z0ldk(z0zpj, p1.DefaultValueForValueBinding);
+            if (p1.z0rdk() != 0)
+            {
+                p0.z0ldk(z0abj, z0qdk((RenraNia.Writer.DCDefaultValueType)p1.z0rdk()));
+            }
+            p0.z0ldk(z0vtj, p1.EditorControlTypeName);
+            p0.z0ldk(z0uck, p1.ElementIDForEditableDependent);
+            p0.z0ldk(z0cik, p1.EmitDataFieldName);
+            if (p1.EnableLastSelectedListItems)
+            {
+                p0.z0ldk(z0pmk, p1.EnableLastSelectedListItems);
+            }
+            // Inherit is the value left out. Explicit Enabled and Disabled are both written.
+            if (p1.EnablePermission != RenraNia.Writer.DCBooleanValue.Inherit)
+            {
+                p0.z0ldk(z0itj, z0qdk(p1.EnablePermission));
+            }
+            if (!p1.z0zfk())
+            {
+                p0.z0ldk(z0uwk, p1.z0zfk());
+            }
+            if (!p1.EnableValueValidate)
+            {
+                p0.z0ldk(z0rnj, p1.EnableValueValidate);
+            }
+            if (p1.z0ldk())
+            {
+                p0.z0ldk(z0jfj, p1.z0ldk());
+            }
+            p0.z0ldk(z0gbk, ((RenraNia.Writer.Dom.XTextContainerElement)p1).z0cdk());
+            if (((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0edk())
+            {
+                p0.z0ldk(z0rsj, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0edk());
+            }
+            if ((int)p1.z0dsk() != 1)
+            {
+                p0.z0ldk(z0nvk, z0qdk((RenraNia.Writer.DCFastInputMode)p1.z0dsk()));
+            }
+            if ((int)p1.z0ydk() != 1)
+            {
+                p0.z0ldk(z0nhj, z0qdk((RenraNia.Drawing.FormButtonStyle)p1.z0ydk()));
+            }
+            if (p1.HiddenPrintWhenEmpty)
+            {
+                p0.z0ldk(z0lwj, p1.HiddenPrintWhenEmpty);
+            }
+            p0.z0ldk(z0xfj, p1.JavaScriptForClick);
+            p0.z0ldk(z0tzk, p1.JavaScriptForDoubleClick);
+
+            if ((int)((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0idk() != 2)
+            {
+                p0.z0ldk(z0bvk, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0idk()));
+            }
+            p0.z0ldk(z0fkj, p1.LimitedInputChars);
+            // A MaxInputLength of 0 is left out.
+            if (p1.MaxInputLength != 0)
+            {
+                p0.z0ldk(z0czk, p1.MaxInputLength);
+            }
+            if (((RenraNia.Writer.Dom.XTextContainerElement)p1).z0edk() != 0)
+            {
+                p0.z0ldk(z0wrj, ((RenraNia.Writer.Dom.XTextContainerElement)p1).z0edk());
+            }
+            if ((int)p1.z0ndk() != 2)
+            {
+                p0.z0ldk(z0kdj, z0qdk((RenraNia.Writer.DCBooleanValue)p1.z0ndk()));
+            }
+            if (p1.PrintVisibility != 0)
+            {
+                p0.z0ldk(z0gbj_caldavel20250110151206, z0qdk(p1.PrintVisibility));
+            }
+            p0.z0ldk(z0rbj, p1.PrintVisibilityExpression);
+            p0.z0ldk(z0dtk, p1.DataName);
+            p0.z0ldk(z0ksj, p1.ReferencedDataName);
+            p0.z0ldk(z0jik, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0ydk());
+            if ((int)p1.z0ddk() != 2)
+            {
+                p0.z0ldk(z0snk, z0qdk((RenraNia.Writer.DCBooleanValue)p1.z0ddk()));
+            }
+            if ((int)p1.z0gdk() != 2)
+            {
+                p0.z0ldk(z0lsj, z0qdk((RenraNia.Writer.DCBooleanValue)p1.z0gdk()));
+            }
+            if (p1.z0bdk() != 0)
+            {
+                p0.z0ldk(z0gjj, p1.z0bdk());
+            }
+            if (p1.TransparentEncryptMode != 0)
+            {
+                p0.z0ldk(z0yqk, z0qdk(p1.TransparentEncryptMode));
+            }
+            // UserFlags is written as a number only when some bit is set. A value of 0 leaves no
+            // entry.
+            if (p1.UserFlags != 0)
+            {
+                p0.z0ldk(z0dvk, p1.UserFlags);
+            }
+            p0.z0ldk(z0unk, p1.VisibleExpression);
+            if (p1.EnableValueEditor)
+            {
+                p0.z0kdk(z0gok, p1.EnableValueEditor);
+            }
+            // Nested parts after all values.
+            RenraNia.Writer.Dom.XAttributeList attributes = p1.Attributes;
+            // A null list and an empty list are both skipped, so the two save the same way.
+            if (attributes != null && attributes.z0isk() > 0)
+            {
+                p0.z0kdk(z0uuk);
+                z0qdk(p0, attributes);
+                p0.z0gdk();
+            }
+            RenraNia.Writer.Dom.XTextElementList elements = p1.Elements;
+            if (elements != null && elements.z0isk() > 0)
+            {
+                p0.z0kdk(z0ysk);
+                z0qdk(p0, elements);
+                p0.z0gdk();
+            }
+            // Nested objects are written only when non-null, so a null setting leaves no entry.
+            if (p1.FieldSettings != null)
+            {
+                p0.z0ldk(z0huk);
+                z0qdk(p0, p1.FieldSettings);
+                p0.z0hdk();
+            }
+            if (p1.ValidateStyle != null)
+            {
+                p0.z0ldk(z0xyk);
+                z0qdk(p0, p1.ValidateStyle);
+                p0.z0hdk();
+            }
+            if (p1.ValueBinding != null)
+            {
+                p0.z0ldk(z0luj);
+                z0qdk(p0, p1.ValueBinding);
+                p0.z0hdk();
+            }
+            if (p1.DisplayFormat != null)
+            {
+                p0.z0ldk(z0wgj);
+                z0qdk(p0, p1.DisplayFormat);
+                p0.z0hdk();
+            }
+
+            if (p1.CopySource != null)
+            {
+                p0.z0ldk(z0ptj);
+                z0qdk(p0, p1.CopySource);
+                p0.z0hdk();
+            }
+            RenraNia.Writer.Dom.PropertyExpressionInfoList propertyExpressions = p1.PropertyExpressions;
+            if (propertyExpressions != null && propertyExpressions.Count > 0)
+            {
+                p0.z0kdk(z0mnj);
+                z0qdk(p0, propertyExpressions);
+                p0.z0gdk();
+            }
+            RenraNia.Writer.Expression.EventExpressionInfoList eventExpressions = p1.EventExpressions;
+            if (eventExpressions != null && eventExpressions.Count > 0)
+            {
+                p0.z0kdk(z0tbk);
+                z0qdk(p0, eventExpressions);
+                p0.z0gdk();
+            }
+            if (((RenraNia.Writer.Dom.XTextContainerElement)p1).z0ksk() != null)
+            {
+                p0.z0ldk(z0pgj);
+                z0qdk(p0, ((RenraNia.Writer.Dom.XTextContainerElement)p1).z0ksk());
+                p0.z0hdk();
+            }
+            if (p1.EmitDataSource != null)
+            {
+                p0.z0ldk(z0ppk);
+                z0qdk(p0, p1.EmitDataSource);
+                p0.z0hdk();
+            }
+            RenraNia.Writer.Script.DomExpressionList expressions = p1.Expressions;
+            if (expressions != null && expressions.Count > 0)
+            {
+                p0.z0kdk(z0dvj);
+                z0qdk(p0, expressions);
+                p0.z0gdk();
+            }
+            RenraNia.Writer.Data.ListItemCollection lastSelectedListItems = p1.LastSelectedListItems;
+            if (lastSelectedListItems != null && lastSelectedListItems.z0isk() > 0)
+            {
+                p0.z0kdk(z0nwj);
+                z0qdk(p0, lastSelectedListItems);
+                p0.z0gdk();
+            }
+            if (p1.z0jdk() != null)
+            {
+                p0.z0ldk(z0tvj);
+                z0qdk(p0, p1.z0jdk());
+                p0.z0hdk();
+            }
+
+            if (p1.DataFeedback != null)
+            {
+                p0.z0ldk(z0vwj);
+                z0qdk(p0, p1.DataFeedback);
+                p0.z0hdk();
+            }
+            RenraNia.Writer.Script.VBScriptItemList scriptItems = p1.ScriptItems;
+            if (scriptItems != null && scriptItems.Count > 0)
+            {
+                p0.z0kdk(z0nej_caldavel20250110151206);
+                z0qdk(p0, scriptItems);
+                p0.z0gdk();
+            }
+        }
+
     }
 }
