@@ -663,5 +663,222 @@ namespace zzz
                 target.z0gdk();
             }
         }
+
+        /// <summary>
+        /// Writes a XTextMediaElement as the internal format's writer (z0ZzZzpmk.50.cs) does, under the same names:
+        /// values as attributes first, then nested parts (the preview image as a base64 element),
+        /// where its reader (z0ZzZzvmk.33.cs) looks for them.
+        /// </summary>
+        internal static void z0qdk( z0ZzZzzmk writer , RenraNia.Writer.Dom.XTextMediaElement mediaElement )
+        {
+            // Three views of one media element. Calls through each static type bind to that type's
+            // members, which matters where names such as z0kdk or z0fdk exist on more than one
+            // level.
+            RenraNia.Writer.Dom.XTextElement element = mediaElement;
+            RenraNia.Writer.Dom.XTextObjectElement objectElement = mediaElement;
+            RenraNia.Writer.Dom.XTextControlHostElement hostElement = mediaElement;
+
+            // Written unconditionally, while z0ptk below is written only when nonzero.
+            writer.z0ldk( z0cgj , element.z0mdk() );
+            if ( element.z0kdk() != 0 )
+            {
+                writer.z0ldk( z0ptk , element.z0kdk() );
+            }
+            // WidthAndHeight is treated as the default and is not written. Only other resize modes
+            // are stored.
+            bool allowUserResize = mediaElement.AllowUserResize != RenraNia.WinForms.ResizeableType.WidthAndHeight;
+            if ( allowUserResize )
+            {
+                writer.z0ldk( z0lkj , z0qdk( mediaElement.AllowUserResize ) );
+            }
+            if ( mediaElement.ContentReadonly != RenraNia.Writer.ContentReadonlyState.Inherit )
+            {
+                writer.z0ldk( z0rzk , z0qdk( mediaElement.ContentReadonly ) );
+            }
+            // These flags are written only when false, which makes true the assumed default on
+            // reading.
+            if ( ! mediaElement.z0fdk() )
+            {
+                writer.z0ldk( z0xbj , mediaElement.z0fdk() );
+            }
+            if ( ! mediaElement.DelayLoadControl )
+            {
+                writer.z0ldk( z0ehj , mediaElement.DelayLoadControl );
+            }
+            if ( ! objectElement.z0gdk() )
+            {
+                writer.z0ldk( z0yuj , objectElement.z0gdk() );
+            }
+            writer.z0ldk( z0cik , objectElement.z0kdk() );
+            if ( ! mediaElement.z0ydk() )
+            {
+                writer.z0ldk( z0unj , mediaElement.z0ydk() );
+            }
+            if ( ! mediaElement.z0kdk() )
+            {
+                writer.z0ldk( z0twk , mediaElement.z0kdk() );
+            }
+            if ( ! hostElement.z0sdk() )
+            {
+                writer.z0ldk( z0bdj , hostElement.z0sdk() );
+            }
+            writer.z0ldk( z0gbk , objectElement.z0ddk() );
+            writer.z0ldk( z0qmk , mediaElement.z0odk() );
+            writer.z0ldk( z0ikj , mediaElement.z0hdk() );
+            writer.z0ldk( z0pek , mediaElement.z0jdk() );
+            writer.z0ldk( z0iij , mediaElement.z0adk() );
+            writer.z0ldk( z0zwj , mediaElement.Height );
+            // Dynamic is the default host mode and is skipped.
+            bool showHost = mediaElement.HostMode != RenraNia.Writer.Dom.ObjectHostMode.Dynamic;
+            if ( showHost )
+            {
+                writer.z0ldk( z0ktk , z0qdk( mediaElement.HostMode ) );
+            }
+            writer.z0ldk( z0xfj , objectElement.z0sdk() );
+            writer.z0ldk( z0tzk , objectElement.z0fdk() );
+            // Unlike the flags above, this one is written only when true.
+            bool showPara = mediaElement.z0ddk();
+            if ( showPara )
+            {
+                writer.z0ldk( z0yik , mediaElement.z0ddk() );
+            }
+            writer.z0ldk( z0ock , mediaElement.z0pdk() );
+            // A zero value is treated as unset and is not written.
+            if ( objectElement.z0zfk() != 0f )
+            {
+                writer.z0ldk( z0sdj , objectElement.z0zfk() );
+            }
+            if ( mediaElement.z0mdk() != 0f )
+            {
+                writer.z0ldk( z0iak , mediaElement.z0mdk() );
+            }
+            writer.z0ldk( z0okj , mediaElement.z0edk() );
+            // The stored int is cast to WindowsMediaPlayerUIMode for writing. The value 2 is
+            // treated as the default and is skipped.
+            if ( mediaElement.z0gdk() != 2 )
+            {
+                writer.z0ldk( z0qlj , z0qdk( ( RenraNia.Writer.Dom.WindowsMediaPlayerUIMode )mediaElement.z0gdk() ) );
+            }
+            // default of the enum is its zero value, so only nonzero visibilities are written.
+            if ( mediaElement.PrintVisibility != default( RenraNia.Writer.ElementVisibility ) )
+            {
+                writer.z0ldk( z0gbj_jiejie20250110151206 , z0qdk( mediaElement.PrintVisibility ) );
+            }
+            // Written only when true, the opposite of the Visible check below.
+            if ( mediaElement.SavePreviewImage )
+            {
+                writer.z0ldk( z0hjj , mediaElement.SavePreviewImage );
+            }
+            writer.z0ldk( z0hyj , objectElement.z0qdk() );
+            // A StyleIndex of -1 means no style and is not written.
+            if ( mediaElement.StyleIndex != -1 )
+            {
+                writer.z0ldk( z0agj , mediaElement.StyleIndex );
+            }
+            writer.z0ldk( z0xsk , mediaElement.Text );
+            writer.z0ldk( z0xoj , objectElement.z0ldk() );
+            if ( objectElement.z0rdk() != 0 )
+            {
+                writer.z0ldk( z0dvk , objectElement.z0rdk() );
+            }
+            // The int is cast to VerticalAlignStyle. The value 2 is skipped as the default.
+            if ( mediaElement.z0ldk() != 2 )
+            {
+                writer.z0ldk( z0gnj_jiejie20250110151206 , z0qdk( ( RenraNia.Drawing.VerticalAlignStyle )mediaElement.z0ldk() ) );
+            }
+            writer.z0ldk( z0kyj , objectElement.z0udk() );
+            writer.z0ldk( z0erj , hostElement.z0ddk() );
+            if ( ! mediaElement.Visible )
+            {
+                writer.z0ldk( z0nck , mediaElement.Visible );
+            }
+            writer.z0ldk( z0pok , mediaElement.Width );
+            // Zero is the default z-order and is skipped. Other values are written as their
+            // ElementZOrderStyle name.
+            if ( objectElement.z0adk() != 0 )
+            {
+                writer.z0ldk( z0mqk , z0qdk( ( RenraNia.Writer.Dom.ElementZOrderStyle )objectElement.z0adk() ) );
+            }
+            // Nested parts after all values.
+            writer.z0kdk( z0wkj , mediaElement.PreviewImageData );
+            RenraNia.Writer.Dom.XAttributeList attributes = mediaElement.Attributes;
+            // A null list and an empty list are both omitted, so a reader sees no attributes
+            // either way.
+            bool hasAttributes = attributes != null && attributes.z0isk() > 0;
+            if ( hasAttributes )
+            {
+                // The name call and z0fdk are paired around the nested write. Every nested list
+                // below follows the same pattern.
+                writer.z0kdk(z0uuk);
+                z0qdk( writer , attributes );
+                writer.z0gdk();
+            }
+            if ( objectElement.z0wdk() != null )
+            {
+                writer.z0ldk(z0ppk);
+                z0qdk( writer , objectElement.z0wdk() );
+                writer.z0hdk();
+            }
+            if ( mediaElement.LinkInfo != null )
+            {
+                writer.z0ldk(z0lqk);
+                z0qdk( writer , mediaElement.LinkInfo );
+                writer.z0hdk();
+            }
+            if ( mediaElement.Parameters != null )
+            {
+                RenraNia.Writer.Dom.ObjectParameterList parameters = mediaElement.Parameters;
+                // With zero parameters nothing is written, not even an empty array.
+                int c = parameters.Count;
+                if ( c > 0 )
+                {
+                    writer.z0kdk(z0pvk);
+                    for ( int i = 0 ; i < c ; i++ )
+                    {
+                        writer.z0kdk(z0kej);
+                        z0qdk( writer , parameters[i] );
+                        writer.z0gdk();
+                    }
+                    writer.z0gdk();
+                }
+            }
+            RenraNia.Writer.Dom.PropertyExpressionInfoList expressions = objectElement.z0edk();
+            if ( expressions != null && expressions.Count > 0 )
+            {
+                writer.z0kdk(z0mnj);
+                z0qdk( writer , expressions );
+                writer.z0gdk();
+            }
+            RenraNia.Writer.Script.VBScriptItemList scriptItems = mediaElement.ScriptItems;
+            if ( scriptItems != null && scriptItems.Count > 0 )
+            {
+                writer.z0kdk(z0nej_jiejie20250110151206);
+                z0qdk( writer , scriptItems );
+                writer.z0gdk();
+            }
+            if ( mediaElement.z0sdk() != null )
+            {
+                writer.z0ldk(z0anj);
+                z0qdk( writer , mediaElement.z0sdk() );
+                writer.z0hdk();
+            }
+            if ( hostElement.z0adk() != null )
+            {
+                RenraNia.Writer.Data.XMLViewStateBag map = hostElement.z0adk();
+                int count = map.Count;
+                // An empty view-state bag writes nothing, the same as a null one.
+                if ( count > 0 )
+                {
+                    writer.z0kdk(z0otj);
+                    for ( int i = 0 ; i < count ; i++ )
+                    {
+                        writer.z0kdk(z0hsk);
+                        z0qdk( writer , map[i] );
+                        writer.z0gdk();
+                    }
+                    writer.z0gdk();
+                }
+            }
+        }
     }
 }
