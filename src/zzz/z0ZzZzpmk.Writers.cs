@@ -294,5 +294,473 @@ namespace zzz
                 writer.z0hdk();
             }
         }
+
+        /// <summary>
+        /// Reads an input field in the internal format: every property the hand-written XML's
+        /// input field reader reads, under the same names; nested objects and lists only when
+        /// their value starts as one. Other names go to the reader's generic handler.
+        /// </summary>
+        internal static RenraNia.Writer.Dom.XTextInputFieldElement z0qdk(z0ZzZznmk reader, RenraNia.Writer.Dom.XTextInputFieldElement element)
+        {
+            z0ZzZzcdk tokenReader = reader;
+            while (reader.z0cfk() && tokenReader.z0idk() != z0ZzZzfsk.EndObject)
+            {
+                if (tokenReader.z0idk() != z0ZzZzfsk.PropertyName)
+                {
+                    continue;
+                }
+                string name = (string)reader.z0cdk();
+                if (!reader.z0cfk())
+                {
+                    continue;
+                }
+                if (name == z0ZzZzvmk.z0ptk)
+                {
+                    ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(reader.z0gdk());
+                }
+                else if (name == z0ZzZzvmk.z0cgj)
+                {
+                    ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(reader.z0wdk());
+                }
+                else if (name == z0ZzZzvmk.z0agj)
+                {
+                    element.StyleIndex = reader.z0gdk();
+                }
+                else if (name == z0ZzZzvmk.z0lvk)
+                {
+                    // This call goes through the field's own type, not the XTextElement cast used
+					// two branches above. The two same-named calls are not interchangeable.
+					element.z0kdk(reader.z0wdk());
+                }
+                else if (name == z0ZzZzvmk.z0iwk)
+                {
+                    element.z0ddk(reader.z0wdk());
+                }
+                else if (name == z0ZzZzvmk.z0ock)
+                {
+                    element.z0gdk(reader.z0wdk());
+                }
+                else if (name == z0ZzZzvmk.z0eek)
+                {
+                    // The enum is parsed as ValueEditorActiveMode and then passed on as its int
+					// value.
+					element.z0zfk((int)z0ZzZzgpj<RenraNia.Writer.ValueEditorActiveMode>.z0zfk(reader.z0adk()));
+                }
+                else if (name == z0ZzZzvmk.z0yuj)
+                {
+                    // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
+					// surrounding whitespace allowed. Any other text throws FormatException and
+					// aborts the whole load.
+					element.Deleteable = reader.z0edk();
+                }
+                else if (name == z0ZzZzvmk.z0qkj)
+                {
+                    element.EnableHighlight = (RenraNia.Writer.EnableState)reader.z0kdk(z0ZzZzvmk.z0gxk);
+                }
+                else if (name == z0ZzZzvmk.z0xoj)
+                {
+                    element.ToolTip = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0lvj)
+                {
+                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk(reader.z0qdk());
+                }
+                else if (name == z0ZzZzvmk.z0oik)
+                {
+                    element.AcceptChildElementTypes2 = z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0zfk(reader.z0adk());
+                }
+                else if (name == z0ZzZzvmk.z0ibk)
+                {
+                    element.z0ldk(reader.z0edk());
+                }
+                else if (name == z0ZzZzvmk.z0hej)
+                {
+                    element.z0hdk((int)z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.z0adk()));
+                }
+                else if (name == z0ZzZzvmk.z0rzk)
+                {
+                    element.z0ddk(reader.z0kdk(z0ZzZzvmk.z0gpj));
+                }
+                else if (name == z0ZzZzvmk.z0dfj)
+                {
+                    element.SelectedIndex = reader.z0gdk();
+                }
+                else if (name == z0ZzZzvmk.z0jbj)
+                {
+                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk(reader.z0kdk(z0ZzZzvmk.z0ssk));
+                }
+                else if (name == z0ZzZzvmk.z0mlj)
+                {
+                    element.EnableFieldTextColor = reader.z0edk();
+                }
+                else if (name == z0ZzZzvmk.z0bmj)
+                {
+                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk(reader.z0edk());
+                }
+                else if (name == z0ZzZzvmk.z0nck)
+                {
+                    element.Visible = reader.z0edk();
+                }
+                else if (name == z0ZzZzvmk.z0imk)
+                {
+                    element.z0fdk(reader.z0wdk());
+                }
+                else if (name == z0ZzZzvmk.z0kvk)
+                {
+                    ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk(reader.z0kdk(System.Drawing.Color.Empty));
+                }
+                else if (name == z0ZzZzvmk.z0waj)
+                {
+                    ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk(reader.z0kdk(System.Drawing.Color.Empty));
+                }
+                else if (name == z0ZzZzvmk.z0qmk)
+                {
+                    element.z0sdk(reader.z0wdk());
+                }
+                else if (name == z0ZzZzvmk.z0oij)
+                {
+                    element.z0ldk(reader.z0wdk());
+                }
+                else if (name == z0ZzZzvmk.z0gok)
+                {
+                    element.EnableValueEditor = reader.z0edk();
+                }
+                else if (name == z0ZzZzvmk.z0ivk)
+                {
+                    element.z0hdk(reader.z0wdk());
+                }
+                else if (name == z0ZzZzvmk.z0fgj)
+                {
+                    element.z0jdk(reader.z0kdk(z0ZzZzvmk.z0wpk));
+                }
+                else if (name == z0ZzZzvmk.z0kyj)
+                {
+                    element.ValueExpression = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0rtj)
+                {
+                    ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk(reader.z0wdk());
+                }
+                else if (name == z0ZzZzvmk.z0thj)
+                {
+                    ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk(reader.z0wdk());
+                }
+                else if (name == z0ZzZzvmk.z0dyk)
+                {
+                    element.AcceptTab = reader.z0edk();
+                }
+                else if (name == z0ZzZzvmk.z0gqk)
+                {
+                    element.AdornTextType = (RenraNia.Writer.Dom.InputFieldAdornTextType)reader.z0kdk(z0ZzZzvmk.z0gwk);
+                }
+                else if (name == z0ZzZzvmk.z0zej)
+                {
+                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk((System.Drawing.StringAlignment)reader.z0kdk(z0ZzZzvmk.z0xok));
+                }
+                else if (name == z0ZzZzvmk.z0tek)
+                {
+                    element.z0jdk(reader.z0edk());
+                }
+                else if (name == z0ZzZzvmk.z0dxk)
+                {
+                    element.AutoFixTextMode = (RenraNia.Writer.Dom.DCAutoFixTextMode)reader.z0kdk(z0ZzZzvmk.z0wbk);
+                }
+                else if (name == z0ZzZzvmk.z0xvk)
+                {
+                    element.AutoHideMode = (RenraNia.Writer.Dom.ContainerAutoHideMode)reader.z0kdk(z0ZzZzvmk.z0ghj);
+                }
+                else if (name == z0ZzZzvmk.z0awk)
+                {
+                    element.AutoSetSpellCodeInDropdownList = reader.z0edk();
+                }
+                else if (name == z0ZzZzvmk.z0eok)
+                {
+                    ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk(reader.z0kdk(z0ZzZzvmk.z0wuj));
+                }
+                else if (name == z0ZzZzvmk.z0tmk_jiejie20250110151206)
+                {
+                    ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0kdk(reader.z0kdk(System.Drawing.Color.Empty));
+                }
+                else if (name == z0ZzZzvmk.z0qak)
+                {
+                    element.z0kdk(reader.z0kdk(z0ZzZzvmk.z0vjj));
+                }
+                else if (name == z0ZzZzvmk.z0ayk)
+                {
+                    element.BringoutToSave = reader.z0edk();
+                }
+                else if (name == z0ZzZzvmk.z0txk)
+                {
+                    element.CanBeReferenced = reader.z0edk();
+                }
+                else if (name == z0ZzZzvmk.z0gfj)
+                {
+                    element.ContentReadonlyExpression = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0qpj)
+                {
+                    element.CustomAdornText = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0qrj)
+                {
+                    element.CustomValueEditorTypeName = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0dtk)
+                {
+                    element.DataName = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0rok)
+                {
+                    element.DefaultSelectedIndexs = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0zpj)
+                {
+                    element.DefaultValueForValueBinding = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0abj)
+                {
+                    element.DefaultValueType = (RenraNia.Writer.DCDefaultValueType)reader.z0kdk(z0ZzZzvmk.z0axk);
+                }
+                else if (name == z0ZzZzvmk.z0vtj)
+                {
+                    element.EditorControlTypeName = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0uck)
+                {
+                    element.ElementIDForEditableDependent = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0cik)
+                {
+                    element.EmitDataFieldName = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0pmk)
+                {
+                    element.EnableLastSelectedListItems = reader.z0edk();
+                }
+                else if (name == z0ZzZzvmk.z0itj)
+                {
+                    element.EnablePermission = (RenraNia.Writer.DCBooleanValue)reader.z0kdk(z0ZzZzvmk.z0ook);
+                }
+                else if (name == z0ZzZzvmk.z0uwk)
+                {
+                    element.EnableUserEditInnerValue = reader.z0edk();
+                }
+                else if (name == z0ZzZzvmk.z0rnj)
+                {
+                    element.EnableValueValidate = reader.z0edk();
+                }
+                else if (name == z0ZzZzvmk.z0jfj)
+                {
+                    element.EnabledTransprentEncrypt = reader.z0edk();
+                }
+                else if (name == z0ZzZzvmk.z0gbk)
+                {
+                    element.z0adk(reader.z0wdk());
+                }
+                else if (name == z0ZzZzvmk.z0rsj)
+                {
+                    ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk(reader.z0edk());
+                }
+                else if (name == z0ZzZzvmk.z0nvk)
+                {
+                    element.z0gdk(reader.z0kdk(z0ZzZzvmk.z0ttj));
+                }
+                else if (name == z0ZzZzvmk.z0nhj)
+                {
+                    element.FormButtonStyle = (RenraNia.Drawing.FormButtonStyle)reader.z0kdk(z0ZzZzvmk.z0cnk);
+                }
+                else if (name == z0ZzZzvmk.z0lwj)
+                {
+                    element.HiddenPrintWhenEmpty = reader.z0edk();
+                }
+                else if (name == z0ZzZzvmk.z0xfj)
+                {
+                    element.JavaScriptForClick = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0tzk)
+                {
+                    element.JavaScriptForDoubleClick = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0bvk)
+                {
+                    ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk(reader.z0kdk(z0ZzZzvmk.z0wuj));
+                }
+                else if (name == z0ZzZzvmk.z0fkj)
+                {
+                    element.LimitedInputChars = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0czk)
+                {
+                    // Parsed with the same helper as StyleIndex and SelectedIndex, so all three
+					// share its handling of text that is not a number.
+					element.MaxInputLength = reader.z0gdk();
+                }
+                else if (name == z0ZzZzvmk.z0wrj)
+                {
+                    element.z0sdk(reader.z0gdk());
+                }
+                else if (name == z0ZzZzvmk.z0kdj)
+                {
+                    element.z0ldk(reader.z0kdk(z0ZzZzvmk.z0ook));
+                }
+                else if (name == z0ZzZzvmk.z0gbj_jiejie20250110151206)
+                {
+                    element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.z0kdk(z0ZzZzvmk.z0fej);
+                }
+                else if (name == z0ZzZzvmk.z0rbj)
+                {
+                    element.PrintVisibilityExpression = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0ksj)
+                {
+                    element.ReferencedDataName = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0jik)
+                {
+                    element.z0jdk(reader.z0wdk());
+                }
+                else if (name == z0ZzZzvmk.z0snk)
+                {
+                    element.ShowFormButton = (RenraNia.Writer.DCBooleanValue)reader.z0kdk(z0ZzZzvmk.z0ook);
+                }
+                else if (name == z0ZzZzvmk.z0lsj)
+                {
+                    element.ShowInputFieldStateTag = (RenraNia.Writer.DCBooleanValue)reader.z0kdk(z0ZzZzvmk.z0ook);
+                }
+                else if (name == z0ZzZzvmk.z0gjj)
+                {
+                    element.z0fdk(reader.z0gdk());
+                }
+                else if (name == z0ZzZzvmk.z0yqk)
+                {
+                    element.TransparentEncryptMode = (RenraNia.Writer.Dom.DCEncryptMode)reader.z0kdk(z0ZzZzvmk.z0eij);
+                }
+                else if (name == z0ZzZzvmk.z0dvk)
+                {
+                    element.UserFlags = reader.z0gdk();
+                }
+                else if (name == z0ZzZzvmk.z0unk)
+                {
+                    element.VisibleExpression = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0uuk)
+                {
+                    if (tokenReader.z0idk() == z0ZzZzfsk.StartArray)
+                    {
+                        element.Attributes = z0qdk(reader, new RenraNia.Writer.Dom.XAttributeList());
+                    }
+                }
+                else if (name == z0ZzZzvmk.z0ysk)
+                {
+                    if (tokenReader.z0idk() == z0ZzZzfsk.StartArray)
+                    {
+                        element.Elements = z0qdk(reader, new RenraNia.Writer.Dom.XTextElementList());
+                    }
+                }
+                else if (name == z0ZzZzvmk.z0huk)
+                {
+                    if (tokenReader.z0idk() == z0ZzZzfsk.StartObject)
+                    {
+                        element.z0zfk(z0qdk(reader, new RenraNia.Writer.Dom.InputFieldSettings()));
+                    }
+                }
+                else if (name == z0ZzZzvmk.z0xyk)
+                {
+                    if (tokenReader.z0idk() == z0ZzZzfsk.StartObject)
+                    {
+                        element.ValidateStyle = z0qdk(reader, new RenraNia.Common.ValueValidateStyle());
+                    }
+                }
+                else if (name == z0ZzZzvmk.z0luj)
+                {
+                    if (tokenReader.z0idk() == z0ZzZzfsk.StartObject)
+                    {
+                        element.ValueBinding = z0qdk(reader, new RenraNia.Writer.Data.XDataBinding());
+                    }
+                }
+                else if (name == z0ZzZzvmk.z0wgj)
+                {
+                    if (tokenReader.z0idk() == z0ZzZzfsk.StartObject)
+                    {
+                        element.z0zfk(z0qdk(reader, new RenraNia.Data.ValueFormater()));
+                    }
+                }
+                else if (name == z0ZzZzvmk.z0ptj)
+                {
+                    if (tokenReader.z0idk() == z0ZzZzfsk.StartObject)
+                    {
+                        element.CopySource = z0qdk(reader, new RenraNia.Writer.Dom.CopySourceInfo());
+                    }
+                }
+                else if (name == z0ZzZzvmk.z0mnj)
+                {
+                    if (tokenReader.z0idk() == z0ZzZzfsk.StartArray)
+                    {
+                        element.PropertyExpressions = z0qdk(reader, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
+                    }
+                }
+                else if (name == z0ZzZzvmk.z0tbk)
+                {
+                    if (tokenReader.z0idk() == z0ZzZzfsk.StartArray)
+                    {
+                        element.z0zfk(z0qdk(reader, new RenraNia.Writer.Expression.EventExpressionInfoList()));
+                    }
+                }
+                else if (name == z0ZzZzvmk.z0pgj)
+                {
+                    if (tokenReader.z0idk() == z0ZzZzfsk.StartObject)
+                    {
+                        element.z0ddk(z0qdk(reader, new RenraNia.Writer.Dom.DCContentLockInfo()));
+                    }
+                }
+                else if (name == z0ZzZzvmk.z0vwj)
+                {
+                    if (tokenReader.z0idk() == z0ZzZzfsk.StartObject)
+                    {
+                        element.DataFeedback = z0qdk(reader, new RenraNia.Writer.Data.DataFeedbackInfo());
+                    }
+                }
+                else if (name == z0ZzZzvmk.z0ppk)
+                {
+                    if (tokenReader.z0idk() == z0ZzZzfsk.StartObject)
+                    {
+                        element.EmitDataSource = z0qdk(reader, new RenraNia.Writer.Data.DCEmitDataSource());
+                    }
+                }
+                else if (name == z0ZzZzvmk.z0dvj)
+                {
+                    if (tokenReader.z0idk() == z0ZzZzfsk.StartArray)
+                    {
+                        element.Expressions = z0qdk(reader, new RenraNia.Writer.Script.DomExpressionList());
+                    }
+                }
+                else if (name == z0ZzZzvmk.z0nwj)
+                {
+                    if (tokenReader.z0idk() == z0ZzZzfsk.StartArray)
+                    {
+                        element.LastSelectedListItems = z0qdk(reader, new RenraNia.Writer.Data.ListItemCollection());
+                    }
+                }
+                else if (name == z0ZzZzvmk.z0tvj)
+                {
+                    if (tokenReader.z0idk() == z0ZzZzfsk.StartObject)
+                    {
+                        element.LinkListBinding = z0qdk(reader, new RenraNia.Writer.Data.LinkListBindingInfo());
+                    }
+                }
+                else if (name == z0ZzZzvmk.z0nej_jiejie20250110151206)
+                {
+                    if (tokenReader.z0idk() == z0ZzZzfsk.StartArray)
+                    {
+                        element.z0ddk(z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList()));
+                    }
+                }
+                else
+                {
+                    reader.z0kdk(element, name);
+                }
+            }
+            return element;
+        }
     }
 }
