@@ -187,7 +187,7 @@ namespace RenraNia.Writer.Dom
                         this.WriterControl.GetPaintErrorStates().Add(13, ex);
                     }
                 }
-                DocumentViewOptions viewOptions = this.GetViewOptions();
+                DocumentViewOptions viewOptions = this.GetDocumentViewOptions();
                 // With no view options, the red message is shown by default. The exception is
                 // swallowed either way.
                 if (viewOptions == null || viewOptions.ShowRedErrorMessageForPaint)
@@ -201,7 +201,7 @@ namespace RenraNia.Writer.Dom
                         format.SetLineAlignment(StringAlignment.Near);
                         p0.Graphics.DrawString(
                             ex.ToString(),
-                            XFontValue.GetDefaultFont(),
+                            XFontValue.DefaultValue,
                             Color.Red,
                             new RectangleF(0, 0, this.Width, this.Height),
                             format);
@@ -391,7 +391,7 @@ namespace RenraNia.Writer.Dom
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void LoadContent(LoadElementPaintContext p0)
         {
-            XTextLineList lines = this.GetLines();
+            XTextLineList lines = this.PrivateLines;
             if (lines.Count == 0)
             {
                 return;
@@ -436,7 +436,7 @@ namespace RenraNia.Writer.Dom
                 }
             }
 
-            DocumentBehaviorOptions puo = this.GetBehaviorOptions();
+            DocumentBehaviorOptions puo = this.GetDocumentBehaviorOptions();
             XTextLine currentLine = null;
             float blockOffset = this.GetContentAbsoluteTop();
             int startIndex = 0;
@@ -537,7 +537,7 @@ namespace RenraNia.Writer.Dom
                             p0.SetCurrentElement(pbe);
                             if (lines.LastLine == line)
                             {
-                                float bottom = this.GetAbsoluteBounds().Bottom;
+                                float bottom = this.GetAbsBounds().Bottom;
                                 // On the last line, an element bottom less than 50 units below the
                                 // current top is used as the break instead.
                                 if (bottom - p0.GetCurrentTop() < 50)
@@ -592,7 +592,7 @@ namespace RenraNia.Writer.Dom
                     p0.ElementCompleted = true;
                     return;
                 }
-                RectangleF bounds = this.GetAbsoluteBounds();
+                RectangleF bounds = this.GetAbsBounds();
                 // A top at or past the element bottom is clamped to that bottom, so the next
                 // element starts flush with it.
                 if (p0.GetCurrentTop() >= bounds.Bottom)
@@ -674,7 +674,7 @@ namespace RenraNia.Writer.Dom
                 if (newTop - p0.PageTop > p0.PageHeight)
                 {
                     p0.SetCurrentTop(newTop);
-                    bounds = this.GetAbsoluteBounds();
+                    bounds = this.GetAbsBounds();
                     nearTop = p0.GetCurrentTop() - bounds.Top < this.OwnerDocument.PixelToDocumentUnit(15);
                 }
                 if (nearTop)
@@ -732,7 +732,7 @@ namespace RenraNia.Writer.Dom
                 int start = int.MaxValue;
                 int end = -1;
 
-                using (DCGraphics dc = this.DCGetGraphics())
+                using (DCGraphics dc = this.OwnerDocument.CreateGraphics())
                 {
                     XDrawingContext p0 = this.OwnerDocument.CreateDrawingContext(dc, LayoutTask.Render);
                     foreach (XTextElement element in objects.InnerList)
