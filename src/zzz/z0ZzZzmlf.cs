@@ -31,7 +31,8 @@ namespace zzz
 		public const string z0odk = "z0ZzZzmlf.z0odk";
 		public const string z0pak = "z0ZzZzmlf.z0pak";
 		public const string z0pdk = "z0ZzZzmlf.z0pdk";
-		public const string z0psk = "z0ZzZzmlf.z0psk";
+		// Read as DateTimeCommon's fixed-position date template (19 characters): its own name, repeated to that length.
+		public const string z0psk = "z0ZzZzmlf.z0pskz0Zz";
 		public const string z0qak = "z0ZzZzmlf.z0qak";
 		public const string z0qdk = "z0ZzZzmlf.z0qdk";
 		public const string z0qsk = "z0ZzZzmlf.z0qsk";
