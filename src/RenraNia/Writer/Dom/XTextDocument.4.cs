@@ -276,6 +276,16 @@ namespace RenraNia.Writer.Dom
             return new Size((int)PixelToDocumentUnit((float)value.Width), (int)PixelToDocumentUnit((float)value.Height));
         }
 
+        private readonly zzz.ContentProtectedInfoList _ContentProtectedInfos = new zzz.ContentProtectedInfoList();
+
+        /// <summary>
+        /// 删除内容时收集的受保护内容信息，检查完毕后交给文档控制器并清空
+        /// </summary>
+        internal new zzz.ContentProtectedInfoList z0idk()
+        {
+            return this._ContentProtectedInfos;
+        }
+
         private PrintPageCollection _Pages = new PrintPageCollection();
 
         /// <summary>

@@ -734,17 +734,17 @@ namespace RenraNia.Writer.Dom
                 if (this._Text == null)
                 {
 
-                    XTextInputFieldElementBase field =
+                    XTextInputFieldElementBase inputField =
                         this._Parent as XTextInputFieldElementBase;
-                    if (field != null)
+                    if (inputField != null)
                     {
-                        if (field.StartElement == this)
+                        if (inputField.StartElement == this)
                         {
-                            return field.BeginText;
+                            return inputField.BeginText;
                         }
-                        else if (field.EndElement == this)
+                        else if (inputField.EndElement == this)
                         {
-                            return field.EndText;
+                            return inputField.EndText;
                         }
                     }
                 }
