@@ -75,7 +75,7 @@ namespace RenraNia.Writer.Dom
             // 元素数量
             int count = this.Count;
             // 元素列表
-            XTextElement[] pp = this._Array ;
+            XTextElement[] pp = this.ar ;
             // SearchString must be non-empty, since index 0 throws on an empty string. The first
             // character is a cheap filter before the full compare.
             char first = query.SearchString[0];
