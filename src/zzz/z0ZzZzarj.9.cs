@@ -449,12 +449,12 @@ namespace zzz
                     {
                         tempLibrary.BaseURL = z0ZzZzddf.z0uak(z0gak());
                     }
-                    z0wek().z0hdk().AddService(
+                    z0wek().GetService().AddService(
                         z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0vyk),
                         tempLibrary);
                 }
             }
-            return (KBLibrary)this.z0wek().z0hdk().GetService(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0vyk));
+            return (KBLibrary)this.z0wek().GetService().GetService(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0vyk));
         }
 
         #endregion

@@ -213,11 +213,11 @@ namespace RenraNia.Writer.Controls
 		{
 			if (!string.IsNullOrEmpty(fileSystemName))
 			{
-				IFileSystem fileSystem = appHost.FileSystems.z0zfk(fileSystemName, true);
+				IFileSystem fileSystem = appHost.FileSystems.GetFileSystem(fileSystemName, true);
 				// An unknown file system name falls through to the ordinary open dialog below.
 				if (fileSystem != null)
 				{
-					VFileSystemEventArgs eventArgs = new VFileSystemEventArgs(appHost, owner, appHost.z0hdk(), fileName);
+					VFileSystemEventArgs eventArgs = new VFileSystemEventArgs(appHost, owner, appHost.GetCurrentDirectory(), fileName);
 					eventArgs.z0zfk(format);
 					VFileInfo fileInfo = fileSystem.BrowseForRead(eventArgs);
 					// A null file info from the file system is treated as a cancel, and format is

@@ -385,7 +385,7 @@ namespace RenraNia.Writer.Data
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual System.Byte[] GetDocumentContent(
 			CreateElementsByKBEntryEventArgs args,
-			RenraNia.Writer.Controls.WriterAppHost host,
+			RenraNia.Writer.WriterAppHost host,
 			System.String sourceURL,
 			ref System.String format,
 			System.String baseURL,

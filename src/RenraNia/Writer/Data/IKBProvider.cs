@@ -17,7 +17,7 @@ namespace RenraNia.Writer.Data
 
         byte[] GetDocumentContent(
             CreateElementsByKBEntryEventArgs args,
-            RenraNia.Writer.Controls.WriterAppHost host,
+            RenraNia.Writer.WriterAppHost host,
             string sourceURL,
             ref string format,
             string baseURL,
