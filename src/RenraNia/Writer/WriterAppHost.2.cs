@@ -77,28 +77,6 @@ namespace RenraNia.Writer
         }
 
         /// <summary>
-        /// 调试器: the one registered in the services, or null.
-        /// </summary>
-        public zzz.z0ZzZzbdj Debuger
-        {
-            get
-            {
-                return _Services.GetService(typeof(zzz.z0ZzZzbdj)) as zzz.z0ZzZzbdj;
-            }
-        }
-
-        /// <summary>
-        /// 用户交互服务: the one registered in the services under DCUITools.ServiceName, or null.
-        /// </summary>
-        public RenraNia.WinForms.DCUITools UITools
-        {
-            get
-            {
-                return _Services.GetService(RenraNia.WinForms.DCUITools.ServiceName) as RenraNia.WinForms.DCUITools;
-            }
-        }
-
-        /// <summary>
         /// 知识库: the library registered in the services, or null.
         /// </summary>
         public KBLibrary GetKBLibrary()
