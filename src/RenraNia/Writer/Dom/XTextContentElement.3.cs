@@ -185,7 +185,7 @@ namespace RenraNia.Writer.Dom
                                 height = sectionContent.Height;
                             }
                             sectionContent.z0ldk(RenraNia.Drawing.VerticalAlignStyle.Top, true, false, false);
-                            sectionContent.z0eu();
+                            sectionContent.OnContentHeightChanged();
                             if (sectionContent.Height != height)
                             {
                                 invalidate = true;

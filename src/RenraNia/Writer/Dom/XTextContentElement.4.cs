@@ -89,7 +89,7 @@ namespace RenraNia.Writer.Dom
                     {
                         XTextSectionElement se = line.z0ldk();
                         se.z0ldk(VerticalAlignStyle.Top , dataAlgin , lockAlgin , growBottomOnly);
-                        se.z0eu();
+                        se.OnContentHeightChanged();
                         line.z0vdk_jiejie20250110151206();
                     }
                 }
@@ -267,10 +267,10 @@ namespace RenraNia.Writer.Dom
                     }
                 }
             }
-            // z0eu also runs when the z0ksk flag is set, even if no line moved.
+            // OnContentHeightChanged also runs when the z0ksk flag is set, even if no line moved.
             if (bo || this.z0edk())
             {
-                this.z0eu();
+                this.OnContentHeightChanged();
             }
             return bo;
         }

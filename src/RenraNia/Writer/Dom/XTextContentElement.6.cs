@@ -33,8 +33,8 @@ namespace RenraNia.Writer.Dom
             // Grid line use and paddings are reset from the style on every layout, because the
             // grid line step below may zero the paddings for this layout only.
             this._UseGridLine = false;
-            this.PaddingTop = (float)this.RuntimeStyle.PaddingTop;
-            this.PaddingBottom = (float)this.RuntimeStyle.PaddingBottom;
+            this.z0ysk = (float)this.RuntimeStyle.PaddingTop;
+            this.z0dsk = (float)this.RuntimeStyle.PaddingBottom;
             XTextDocument doc = this.OwnerDocument;
             // Without an owning document, while the UI is updating, or while layout is suspended,
             // nothing is laid out and false is returned.
@@ -48,7 +48,7 @@ namespace RenraNia.Writer.Dom
                 context.Layouted = false;
                 return false;
             }
-            if (this.IsLayoutSuspended())
+            if (this.IsSuppressedSection())
             {
                 context.Layouted = false;
                 return false;
@@ -62,7 +62,7 @@ namespace RenraNia.Writer.Dom
             {
                 onlyEmptyParagraph = bodyElements[0].GlobalIndex < 0;
             }
-            this._LastClientWidth = this.ClientWidth;
+            this.z0wsk = this.ClientWidth;
             XTextDocumentContentElement doccontentele = this.DocumentContentElement;
             doccontentele.Content.RefreshElementIndex();
             if (doccontentele is XTextDocumentBodyElement)
@@ -70,20 +70,20 @@ namespace RenraNia.Writer.Dom
                 ((XTextDocumentBodyElement)doccontentele).PrepareBodyLayout();
             }
             // 刷新需要重新计算大小的输入域
-            if (this._RefreshSizeFields != null && this._RefreshSizeFields.Count > 0)
+            if (this.z0msk != null && this.z0msk.Count > 0)
             {
                 // The layout graphics are disposed once every queued field has been resized.
                 using (DCGraphics g = this.OwnerDocument.CreateGraphics())
                 {
                     var args = this.OwnerDocument.CreateRenderContext(g, DocumentRenderMode.Paint);
-                    foreach (XTextInputFieldElementBase field in this._RefreshSizeFields)
+                    foreach (XTextInputFieldElementBase field in this.z0msk)
                     {
                         field.RefreshSize(args);
                     }
                 }
             }
             // 处理网格线
-            DCGridLineInfo gridLine = this.GetRuntimeGridLine();
+            DCGridLineInfo gridLine = this.z0li();
             if (gridLine != null)
             {
                 // Only a grid line other than the document default is refreshed from page
@@ -93,26 +93,25 @@ namespace RenraNia.Writer.Dom
                     gridLine.RefreshRuntimeSettings(
                         doc.GetRuntimePageSettings(doc.PageSettings),
                         doc.GetGraphicsUnit(),
-                        this._GridLineOwner);
+                        this);
                 }
                 this._UseGridLine = gridLine.Visible;
                 // Paddings are dropped only when both are positive and the view option asks for
                 // it. A single positive padding keeps both.
                 if (this._UseGridLine
-                    && this.PaddingBottom > 0
-                    && this.PaddingTop > 0
+                    && this.z0dsk > 0
+                    && this.z0ysk > 0
                     && doc.GetDocumentBehaviorOptions().IgnoreTopBottomPaddingWhenGridLineLayout)
                 {
-                    this.PaddingBottom = 0;
-                    this.PaddingTop = 0;
+                    this.z0dsk = 0;
+                    this.z0ysk = 0;
                 }
             }
             XTextElement beginElement = context.BeginElement;
             XTextElement endElement = context.EndElement;
             VerticalAlignStyle contentVerticalAlign = context.ContentVerticalAlign;
             context.LayoutedLineCount = 0;
-            this._LayoutInfoCache = null;
-            this._LayoutInfoCacheValid = false;
+            this.z0psk = null;
             bool result = true;
             // A zero width is filled in only for document content elements. Any negative width is
             // always replaced by the view client width.
@@ -318,7 +317,7 @@ namespace RenraNia.Writer.Dom
             // -----------切分元素
             List<XTextElement> elementCutter = null;
             XTextLine matchedLine = null;
-            XTextElement[] excludeElements = this._ExcludeElements;
+            XTextElement[] excludeElements = this.z0jak;
             // Line lists come from a reusable buffer. Each Get is paired with a Set that returns
             // the list, and Reset clears state left from earlier use.
             if (this.lineListHalper == null)
@@ -392,11 +391,11 @@ namespace RenraNia.Writer.Dom
             {
                 currentLine = this.z0zfk(context, null, reusableLines);
             }
-            if (this._ExcludeElements != null)
+            if (this.z0jak != null)
             {
                 // The exception map exists only while exclude elements are set, and it is cleared
                 // after layout.
-                LayoutExceptionInfos = new Dictionary<XTextElement, XTextLine>();
+                this.z0nsk = new Dictionary<XTextElement, XTextLine>();
             }
             buildLines.Add(currentLine);
 
@@ -405,11 +404,11 @@ namespace RenraNia.Writer.Dom
             {
                 // A single new element is placed without any width check.
                 currentLine.AddElementDirect(singleElement);
-                this._IsEmptyParagraphContent = singleElement is XTextParagraphFlagElement;
+                this.z0xsk = singleElement is XTextParagraphFlagElement;
             }
             else
             {
-                this._IsEmptyParagraphContent = false;
+                this.z0xsk = false;
                 XTextElementEnumerator enumer 
                     = new XTextElementEnumerator( 
                         elements , 
@@ -463,7 +462,7 @@ namespace RenraNia.Writer.Dom
                             takeOverElement = true;
                             if (enumer.RemainCount > 0)
                             {
-                                if (this.IsFollowLineEnd(enumer.PeekNext()))
+                                if (z0kdk(enumer.PeekNext()))
                                 {
                                     takeOverElement = false;
                                 }
@@ -719,9 +718,9 @@ namespace RenraNia.Writer.Dom
                         foreach (XTextElement excludeEle in excludeElements)
                         {
                             XTextLine relatedLine = excludeEle.OwnerLine;
-                            if (relatedLine == null && LayoutExceptionInfos.ContainsKey(excludeEle))
+                            if (relatedLine == null && this.z0nsk.ContainsKey(excludeEle))
                             {
-                                relatedLine = LayoutExceptionInfos[excludeEle];
+                                relatedLine = this.z0nsk[excludeEle];
                             }
                             if (relatedLine != null)
                             {
@@ -776,10 +775,10 @@ namespace RenraNia.Writer.Dom
                                             break;
                                         }
                                         if (context.Layouted
-                                            && IsLinesEqual(lastBuildLine, lineList.SafeGet(oldLineIndex)))
+                                            && LineElementEquals(lastBuildLine, lineList.SafeGet(oldLineIndex)))
                                         {
                                             matchedLine = lineList[oldLineIndex];
-                                            SetLayoutMoved(lastBuildLine, context.CreateNewLayout);
+                                            this.z0ldk(lastBuildLine, context.CreateNewLayout);
                                             foundSameLine = true;
                                             break;
                                         }
@@ -792,10 +791,10 @@ namespace RenraNia.Writer.Dom
                                             {
                                                 break;
                                             }
-                                            if (IsLinesEqual(lastBuildLine, lineList[oldLineIndex]))
+                                            if (LineElementEquals(lastBuildLine, lineList[oldLineIndex]))
                                             {
                                                 matchedLine = lineList[oldLineIndex];
-                                                SetLayoutMoved(lastBuildLine, context.CreateNewLayout);
+                                                this.z0ldk(lastBuildLine, context.CreateNewLayout);
                                                 foundSameLine = true;
                                                 break;
                                             }
@@ -814,7 +813,7 @@ namespace RenraNia.Writer.Dom
                         {
                             if (currentLine != null && currentLine.Count > 0)
                             {
-                                SetLayoutMoved(currentLine, context.CreateNewLayout);
+                                this.z0ldk(currentLine, context.CreateNewLayout);
                             }
                             currentLine = this.z0zfk(context, buildLines.LastLine, reusableLines);
                             buildLines.Add(currentLine);
@@ -823,7 +822,7 @@ namespace RenraNia.Writer.Dom
                         {
                             if (currentLine != null && currentLine.Count > 0)
                             {
-                                SetLayoutMoved(currentLine, context.CreateNewLayout);
+                                this.z0ldk(currentLine, context.CreateNewLayout);
                             }
                             break;
                         }
@@ -895,12 +894,12 @@ namespace RenraNia.Writer.Dom
                         buildLines.RemoveAt(buildLines.Count - 1);
                         if (buildLines.Count > 0)
                         {
-                            this.CommitLine(buildLines.LastElement);
+                            this.UpdateLineLayout(buildLines.LastElement);
                         }
                     }
                     else
                     {
-                        this.CommitLine(lastBuildLine);
+                        this.UpdateLineLayout(lastBuildLine);
                     }
                 }
                 int startIndex = 0;
@@ -922,7 +921,7 @@ namespace RenraNia.Writer.Dom
                     XTextLine lastBuildLine = buildLines.LastElement;
                     for (int iCount = lineList.Count - 1; iCount >= 0; iCount--)
                     {
-                        if (this.IsLinesEqual(lastBuildLine, lineList[iCount]))
+                        if (this.LineElementEquals(lastBuildLine, lineList[iCount]))
                         {
                             matchedLine = lineList[iCount];
                             break;
@@ -1063,11 +1062,11 @@ namespace RenraNia.Writer.Dom
             {
                 if (this.Height > 0)
                 {
-                    this.ApplyVerticalAlign(contentVerticalAlign, false, false, false);
+                    this.z0ldk(contentVerticalAlign, false, false, false);
                 }
             }
             // Shadow elements whose line was replaced are dropped, and an empty list becomes null.
-            if (this.HasShadowElements())
+            if (this.z0ndk())
             {
                 for (int iCount = this.z0fsk.Count - 1; iCount >= 0; iCount--)
                 {
@@ -1144,11 +1143,11 @@ namespace RenraNia.Writer.Dom
                             continue;
                         }
                         cutLine.SetSpacing(0f);
-                        SetLayoutMoved(cutLine, context.CreateNewLayout);
+                        this.z0ldk(cutLine, context.CreateNewLayout);
                     }
                 }
             }
-            LayoutExceptionInfos = null;
+            this.z0nsk = null;
 
             // 判断行的位置和大小是否发生改变，没有改变则恢复原有的行序号
             linesChanged = false;
@@ -1204,18 +1203,6 @@ namespace RenraNia.Writer.Dom
                 lineList[0].SetLayoutInvalidate(false);
                 lineList[0].IndexInParagraph = 0;
             }
-            if (context.NoRefreshView == false)
-            {
-                var containerInfo = this.GetContainerInfo();
-                if (containerInfo != null)
-                {
-                    var renderInfo = containerInfo.GetRenderInfo();
-                    if (renderInfo != null)
-                    {
-                        renderInfo.Refresh();
-                    }
-                }
-            }
             // When geometry is unchanged, hosted Windows Forms controls are repositioned.
             if (linesChanged == false && context.NoRefreshView == false)
             {
@@ -1251,20 +1238,14 @@ namespace RenraNia.Writer.Dom
                 }
                 if (result)
                 {
-                    this.UpdateHeightByContent();
+                    this.OnContentHeightChanged();
                 }
                 context.Layouted = true;
                 return result;
             }
             if (result)
             {
-                // A pending height reset is applied only on the unchanged path, before the height
-                // is fitted to the content.
-                if (this._NeedResetHeight)
-                {
-                    this.SetSpecifyHeight(-1f);
-                }
-                this.UpdateHeightByContent();
+                this.OnContentHeightChanged();
             }
             context.Layouted = true;
             return false;

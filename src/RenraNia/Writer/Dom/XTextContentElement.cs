@@ -186,6 +186,26 @@ namespace RenraNia.Writer.Dom
         internal bool z0vsk = false;
 
         /// <summary>
+        /// Number of layout runs of content elements (InnerLayout counts each run).
+        /// </summary>
+        internal static int LayoutCounter = 0;
+
+        /// <summary>
+        /// Whether the last layout ran on a visible grid line (the paddings may then be dropped).
+        /// </summary>
+        [NonSerialized]
+        private bool _UseGridLine = false;
+
+        /// <summary>
+        /// Drops the cached border areas of the lines (z0hdk builds them again), because the lines
+        /// they were measured on have changed.
+        /// </summary>
+        internal void InvalidBlockLayout()
+        {
+            this.z0psk = null;
+        }
+
+        /// <summary>
         /// 绘制文本边框
         /// </summary>
         /// <param name="args">绘制参数</param>

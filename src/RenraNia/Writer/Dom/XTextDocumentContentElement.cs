@@ -206,11 +206,13 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Drops the laid-out lines of the part, so the next layout builds them again.
+        /// Marks the part for a whole new layout: the next layout (z0br) empties its lines and
+        /// lays it out from its first element; the cached border areas are dropped at once.
         /// </summary>
-        public void InvalidBlockLayout()
+        public new void InvalidBlockLayout()
         {
-            this.z0kt(null);
+            base.InvalidBlockLayout();
+            this.z0ssk = true;
         }
 
         /// <summary>
