@@ -58,32 +58,11 @@ namespace RenraNia.Writer.Dom
 		}
 
 		/// <summary>
-		/// When bl is null or empty, this only moves or re-parents the first element and returns
-		/// early, skipping base.FixDomState and FixElements.
+		/// Sets the owner document and parent of every child (the container does it), then makes
+		/// sure the content ends with a paragraph flag.
 		/// </summary>
 		public override void FixDomState()
 		{
-			if (this.bl == null || this.bl.Length == 0)
-			{
-				if (base.z0kak != null && base.z0kak.z0ddk() != null)
-				{
-					XTextElement flag = base.z0kak.z0hsk(0);
-					base.z0kak.z0msk();
-					base.z0kak = null;
-					if (this.z0vak == null)
-					{
-						this.z0vak = new XTextElementList((XTextElement)this);
-					}
-					this.z0vak.z0ndk(flag);
-					flag.z0ldk(this.bx, (XTextContainerElement)this);
-					return;
-				}
-				if (base.z0kak == null && this.z0vak != null && this.z0vak.z0ddk() != null)
-				{
-					this.z0vak[0].z0ldk(this.bx, (XTextContainerElement)this);
-					return;
-				}
-			}
 			base.FixDomState();
 			this.FixElements();
 		}
@@ -108,7 +87,7 @@ namespace RenraNia.Writer.Dom
 		/// <param name="lineOffset">线条的垂直偏移量</param>
 		/// <param name="LineType">线条样式</param>
 		/// <param name="measureOnly">只计算不绘制</param>
-		internal void PrivateInitBackgroundLine(zzz.z0ZzZzbaj g, System.Drawing.Color lineColor, bool extendAbove, bool extendBelow, bool limitByContentArea, float lineSpan, float fixedLineSpan, float lineOffset, System.Drawing.Drawing2D.DashStyle LineType, bool measureOnly)
+		internal void z0ldk(zzz.z0ZzZzbaj g, System.Drawing.Color lineColor, bool extendAbove, bool extendBelow, bool limitByContentArea, float lineSpan, float fixedLineSpan, float lineOffset, System.Drawing.Drawing2D.DashStyle LineType, bool measureOnly)
 		{
 			if (this.z0udk())
 			{

@@ -515,6 +515,19 @@ namespace RenraNia.Writer.Dom
         {
             return new z0mck(this);
         }
+
+        /// <summary>
+        /// Layout helper of a content element: the element it was made for.
+        /// </summary>
+        internal class z0mck : zzz.z0ZzZzraj
+        {
+            internal readonly XTextContentElement z0kdk;
+
+            public z0mck(XTextContentElement element)
+            {
+                this.z0kdk = element;
+            }
+        }
     }
 
     #endregion 具有内容的元素类型

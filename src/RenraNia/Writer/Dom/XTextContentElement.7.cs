@@ -85,7 +85,7 @@ namespace RenraNia.Writer.Dom
         /// <returns></returns>
         protected internal bool CanRenderGridLine()
         {
-            DCGridLineInfo gridLineInfo = this.GetGridLineInfo();
+            DCGridLineInfo gridLineInfo = this.z0li();
             if (gridLineInfo != null)
             {
                 // A grid is drawn only when enabled with a positive step. Null info means no grid.
@@ -139,10 +139,11 @@ namespace RenraNia.Writer.Dom
 
 
         /// <summary>
-        /// 计算窗体的行网格步长
+        /// 计算窗体的行网格步长: the fixed line height of the content (SpecifyFixedLineHeight, else
+        /// the style's grid line step); 0 for none.
         /// </summary>
         /// <returns></returns>
-        internal float GetGridLineStep()
+        internal new float z0idk()
         {
             // A positive z0esk wins over the style. Zero or negative values in both give 0,
             // meaning no step.

@@ -337,7 +337,7 @@ namespace RenraNia.Writer.Dom
         /// <param name="needFind">是否精确查找</param>
         /// <param name="recurse">未找到时是否返回最后一行</param>
         /// <returns>找到的行对象</returns>
-        internal XTextLine GetElement(
+        internal XTextLine FindElementInPoint(
             float imageX , 
             float imageY , 
             bool needFind , 

@@ -244,7 +244,7 @@ namespace RenraNia.Writer.Dom
                 if ( aTableLayouts.Count == 0 )
                     return;
             }
-            RectangleF ownerBounds = z0cdk();
+            RectangleF ownerBounds = ( ( XTextElement ) this ).z0cdk();
             foreach ( z0ZzZzrqj aTableLayout in aTableLayouts )
             {
                 RectangleF areaBounds = aTableLayout.z0kdk();
@@ -677,7 +677,7 @@ namespace RenraNia.Writer.Dom
             }
             if ( z0psk.Count > 0 )
             {
-                RectangleF ownerBounds = z0cdk();
+                RectangleF ownerBounds = ( ( XTextElement ) this ).z0cdk();
                 foreach ( z0ZzZzrqj item in z0psk )
                 {
                     RectangleF bounds = RectangleF.Empty;
