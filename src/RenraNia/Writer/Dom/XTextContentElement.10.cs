@@ -165,6 +165,198 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        #region 删除元素
+
+        /// <summary>
+        /// Tells the content and its ancestors that the elements changed (z0ldk(bool)): caches
+        /// are dropped, the content ends with a paragraph flag again and the change bubbles up;
+        /// with stopAncestorWalk the ancestors reached do not walk further up.
+        /// </summary>
+        /// <param name="stopAncestorWalk">whether the ancestors told stop walking up</param>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void DestroyLinesBelow(bool stopAncestorWalk)
+        {
+            this.z0ldk(stopAncestorWalk);
+        }
+
+        /// <summary>
+        /// Lays the lines out again from the element at startIndex of the content (PrivateContent)
+        /// to the element at endIndex (-1: to the end), see z0ldk(int, int, bool).
+        /// </summary>
+        /// <param name="startIndex">index of the first element laid out again</param>
+        /// <param name="endIndex">index of the last element laid out again, or -1</param>
+        /// <param name="noRefreshView">whether the pages, the caret and the view are left as they are</param>
+        /// <returns>whether a layout ran</returns>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool DestroyLinesBelow(int startIndex, int endIndex, bool noRefreshView)
+        {
+            return this.z0ldk(startIndex, endIndex, noRefreshView);
+        }
+
+        /// <summary>
+        /// Whether the last layout (z0br) changed the size of the content, so that the pages
+        /// and the view need a whole refresh (z0zsk).
+        /// </summary>
+        [Browsable(false)]
+        [XmlIgnore]
+        public bool PublicContentDataLost
+        {
+            get
+            {
+                return this.z0zsk;
+            }
+        }
+
+        /// <summary>
+        /// Options of the next RemoveElementAt.
+        /// </summary>
+        [NonSerialized]
+        private DeleteOptions _DeleteOptions = null;
+
+        /// <summary>
+        /// Sets the options the next RemoveElementAt works with (it uses them once).
+        /// </summary>
+        /// <param name="options">the options; null for the defaults</param>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void SetDeleteOptions(DeleteOptions options)
+        {
+            this._DeleteOptions = options;
+        }
+
+        /// <summary>
+        /// Removes the element at the index of the content (PrivateContent) from the container
+        /// holding it, with the options SetDeleteOptions gave: the change is told to the content
+        /// and its ancestors (FixElements only with CheckEmpty), the content-changed event is
+        /// raised with RaiseEvents, and the lines are laid out again from the index with
+        /// RefreshLayout.
+        /// </summary>
+        /// <param name="index">index of the element in the content</param>
+        /// <returns>whether an element was removed</returns>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool RemoveElementAt(int index)
+        {
+            DeleteOptions options = this._DeleteOptions;
+            this._DeleteOptions = null;
+            if (options == null)
+            {
+                options = new DeleteOptions();
+            }
+            XTextElement element = this.PrivateContent.SafeGet(index);
+            if (element == null)
+            {
+                return false;
+            }
+            XTextContainerElement container = element.Parent;
+            if (container == null)
+            {
+                return false;
+            }
+            int childIndex = container.Elements.IndexOf(element);
+            if (childIndex < 0)
+            {
+                return false;
+            }
+            container.Elements.RemoveAt(childIndex);
+            z0nck args = new z0nck();
+            args.z0ldk(options.IsCharElement);
+            args.z0hdk(!options.CheckEmpty);
+            args.z0zfk(true);
+            this.z0mr(args);
+            if (options.RaiseEvents)
+            {
+                ContentChangedEventArgs e = new ContentChangedEventArgs(
+                    this.OwnerDocument,
+                    container,
+                    ContentChangedEventSource.Default);
+                e.ElementIndex = childIndex;
+                e.DeletedElements = new XTextElementList(element);
+                container.RaiseBubbleOnContentChanged(e);
+            }
+            if (options.RefreshLayout)
+            {
+                this.z0ldk(index, -1, false);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 删除元素的选项 (RemoveElementAt): a new instance refreshes the layout, raises the
+        /// events and keeps the content ending with a paragraph flag.
+        /// </summary>
+        public class DeleteOptions
+        {
+            private bool _RefreshLayout = true;
+            private bool _RaiseEvents = true;
+            private bool _CheckEmpty = true;
+            private bool _IsCharElement = false;
+
+            /// <summary>
+            /// Whether the lines are laid out again after the removal.
+            /// </summary>
+            public bool RefreshLayout
+            {
+                get { return this._RefreshLayout; }
+            }
+
+            /// <summary>
+            /// Sets whether the lines are laid out again after the removal.
+            /// </summary>
+            public void SetRefreshLayout(bool value)
+            {
+                this._RefreshLayout = value;
+            }
+
+            /// <summary>
+            /// Whether the content-changed event is raised.
+            /// </summary>
+            public bool RaiseEvents
+            {
+                get { return this._RaiseEvents; }
+            }
+
+            /// <summary>
+            /// Sets whether the content-changed event is raised.
+            /// </summary>
+            public void SetRaiseEvents(bool value)
+            {
+                this._RaiseEvents = value;
+            }
+
+            /// <summary>
+            /// Whether the content is made to end with a paragraph flag again (FixElements).
+            /// </summary>
+            public bool CheckEmpty
+            {
+                get { return this._CheckEmpty; }
+            }
+
+            /// <summary>
+            /// Sets whether the content is made to end with a paragraph flag again.
+            /// </summary>
+            public void SetCheckEmpty(bool value)
+            {
+                this._CheckEmpty = value;
+            }
+
+            /// <summary>
+            /// Whether the element removed is a character (the view is then not refreshed).
+            /// </summary>
+            public bool IsCharElement
+            {
+                get { return this._IsCharElement; }
+            }
+
+            /// <summary>
+            /// Sets whether the element removed is a character.
+            /// </summary>
+            public void SetIsCharElement(bool value)
+            {
+                this._IsCharElement = value;
+            }
+        }
+
+        #endregion
+
         /// <summary>
         /// 对象克隆备份类
         /// </summary>

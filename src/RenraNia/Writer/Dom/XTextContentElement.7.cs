@@ -48,9 +48,9 @@ namespace RenraNia.Writer.Dom
                 this.UpdateContentVersion();
                 Elements.Add(this.OwnerDocument.CreateElementByType(typeof(XTextParagraphFlagElement)));
             }
-            // Content elements are refreshed before re-layout, so PrepareLines sees the new
+            // Content elements are refreshed before re-layout, so InnerLayout sees the new
             // collection.
-            this.UpdateContentElements(true);
+            this.z0ldk(true);
             this.OnElementCollectionChanged();
         }
 
@@ -210,6 +210,26 @@ namespace RenraNia.Writer.Dom
                     XDebugOutput.Default.WriteLine(ex.ToString());
                 }
             }
+        }
+
+        /// <summary>
+        /// Paints the lines, the floating elements and the background of the content on the
+        /// canvas of the context (PaintElement), clipped to the element's bounds.
+        /// </summary>
+        /// <param name="p0">绘图上下文</param>
+        private void DrawContentCore(XDrawingContext p0)
+        {
+            XTextDocument document = this.OwnerDocument;
+            if (document == null)
+            {
+                return;
+            }
+            zzz.z0ZzZzbaj args = new zzz.z0ZzZzbaj(
+                document,
+                p0.Graphics,
+                ( ( XTextElement ) this ).z0cdk(),
+                zzz.z0ZzZznaj.Paint);
+            this.PaintElement(args);
         }
 
         /// <summary>
@@ -381,8 +401,8 @@ namespace RenraNia.Writer.Dom
                     e.SetLine(null);
                 }
             }
-            XTextContentLoadInfo info = new XTextContentLoadInfo(null, null, this.ContentVertialAlign);
-            this.PrepareLines(info);
+            zzz.z0ZzZzkwj info = new zzz.z0ZzZzkwj(null, null, this.ContentVertialAlign);
+            this.InnerLayout(info);
         }
 
         /// <summary>
@@ -439,7 +459,7 @@ namespace RenraNia.Writer.Dom
 
             DocumentBehaviorOptions puo = this.GetDocumentBehaviorOptions();
             XTextLine currentLine = null;
-            float blockOffset = this.GetContentAbsoluteTop();
+            float blockOffset = ( ( XTextElement ) this ).z0hsk();
             int startIndex = 0;
             if (p0.QuickMode == false)
             {
@@ -774,7 +794,8 @@ namespace RenraNia.Writer.Dom
                     OwnerDocument.ContentStyles.RemoveUnusedStyle(dc);
                 }
                 // Only the span from the lowest index to the highest is updated.
-                UpdateContent(start, end, updateEnd);
+                // Without updateEnd the pages, the caret and the view are left as they are.
+                this.z0ldk(start, end, !updateEnd);
                 if (skipMoveCaret == false)
                 {
                     this.DocumentContentElement.Content.SetAutoClearSelection(true);

@@ -140,7 +140,7 @@ namespace RenraNia.Writer.Dom
             }
             float lastY = innerY + this.z0sdk().LastLine.z0ask();
             bool generateLongBmp = this.OwnerDocument.z0qwk().GenerateLongBmp;
-            bool drawInnerLines = args.z0tsk == zzz.z0ZzZznaj.Paint && this.z0ji().z0pdk();
+            bool drawInnerLines = args.z0tsk == zzz.z0ZzZznaj.Paint && this.GetDocumentViewOptions().z0pdk();
             Color lineColor = gridLine.z0kdk_caldavel20250110151206();
             // Inner lines use one fifth of the grid colour's alpha. Example: alpha 255 gives 51.
             Color innerColor = Color.FromArgb( lineColor.A / 5, gridLine.z0kdk_caldavel20250110151206() );

@@ -197,6 +197,30 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// 移动插入点到指定的元素上 (through Content).
+        /// </summary>
+        /// <param name="element">文档元素</param>
+        /// <returns>是否移动成功</returns>
+        public bool MoveToElement(XTextElement element)
+        {
+            return this.Content.MoveToElement(element);
+        }
+
+        /// <summary>
+        /// 内容的排版方向: the layout direction the document's view options give (left to right
+        /// without a document).
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public ContentLayoutDirectionStyle LayoutDirection
+        {
+            get
+            {
+                DocumentViewOptions options = this.GetDocumentViewOptions();
+                return options == null ? ContentLayoutDirectionStyle.LeftToRight : options.LayoutDirection;
+            }
+        }
+
+        /// <summary>
         /// 文本行
         /// </summary>
         [XmlIgnore, Browsable(false)]
