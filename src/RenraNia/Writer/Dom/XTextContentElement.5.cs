@@ -545,6 +545,32 @@ namespace RenraNia.Writer.Dom
             this.z0sdk(vs);
         }
 
+        /// <summary>
+        /// 绘制内容网格线: the ruled lines the content style asks for (GridLineType): under the
+        /// text lines with Display, and on down to the bottom of the element with ExtentToBottom,
+        /// in the style's grid line colour, dash style and vertical offset.
+        /// </summary>
+        /// <param name="args">绘图参数</param>
+        internal void z0sdk(zzz.z0ZzZzbaj args)
+        {
+            RuntimeDocumentContentStyle style = this.RuntimeStyle;
+            if (style == null || style.GridLineType == ContentGridLineType.None)
+            {
+                return;
+            }
+            this.z0ldk(
+                args,
+                style.GridLineColor,
+                false,
+                style.GridLineType == ContentGridLineType.ExtentToBottom,
+                true,
+                0f,
+                this.z0idk(),
+                style.GridLineOffsetY,
+                style.GridLineStyle,
+                false);
+        }
+
         #region 代码洁癖
 
         /// <summary>
@@ -576,8 +602,8 @@ namespace RenraNia.Writer.Dom
         {
             if (base.AppendChildElement(element))
             {
-                // Only a successful append clears z0gsk. A failed append leaves it unchanged.
-                this.z0gsk = false;
+                // Only a successful append clears IsEmpty. A failed append leaves it unchanged.
+                this.isEmpty = false;
                 return true;
             }
             else
@@ -604,7 +630,7 @@ namespace RenraNia.Writer.Dom
             XTextParagraphFlagElement newFlag = new XTextParagraphFlagElement();
             newFlag.z0zfk(true);
             newFlag.z0jdk(this);
-            this.z0gsk = false;
+            this.isEmpty = false;
             this.z0vak.z0lsk(newFlag);
             ((XTextElement)this).z0idk();
         }

@@ -352,7 +352,7 @@ namespace RenraNia.Writer.Dom
             item.m_rawElements = null;
             item.cz = null;
             item.z0fsk = null;
-            item.z0gsk = false;
+            item.isEmpty = false;
             item.z0nsk = null;
             item.z0jak = null;
             item.z0psk = null;
