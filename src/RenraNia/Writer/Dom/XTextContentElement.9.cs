@@ -105,6 +105,42 @@ namespace RenraNia.Writer.Dom
 		}
 
 		/// <summary>
+		/// 内容结束以前是否有一定数量的字符
+		/// </summary>
+		/// <param name="count">需要的字符数量</param>
+		/// <param name="startIndex">开始计数的元素在内容 (PrivateContent) 中的序号，小于0则从头开始</param>
+		/// <param name="ignoreWhitespace">是否不计空白字符</param>
+		/// <returns>检查结果</returns>
+		[EditorBrowsable( EditorBrowsableState.Never )]
+		public bool AheadHasCharacters( int count , int startIndex , bool ignoreWhitespace )
+		{
+			if( count <= 0 )
+			{
+				return true;
+			}
+			XTextElementList content = this.PrivateContent;
+			int found = 0;
+			for( int index = Math.Max( startIndex , 0 ) ; index < content.Count ; index ++ )
+			{
+				XTextCharElement c = content[ index ] as XTextCharElement;
+				if( c == null )
+				{
+					continue;
+				}
+				if( ignoreWhitespace && char.IsWhiteSpace( c.CharValue ) )
+				{
+					continue;
+				}
+				found ++;
+				if( found >= count )
+				{
+					return true;
+				}
+			}
+			return false;
+		}
+
+		/// <summary>
 		/// 加载完毕后清空内部缓存数据
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]

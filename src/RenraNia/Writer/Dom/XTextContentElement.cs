@@ -289,6 +289,15 @@ namespace RenraNia.Writer.Dom
         }
 
 		/// <summary>
+		/// Whether the content has no child element, so PrivateContent has nothing to gather
+		/// (it hides the container's z0qdk, the last value check).
+		/// </summary>
+		internal new bool z0qdk()
+		{
+			return base.z0kak == null || base.z0kak.Count == 0;
+		}
+
+		/// <summary>
 		/// The elements that contain the real content of the document.
 		/// 文档的内容元素集合
 		/// </summary>
