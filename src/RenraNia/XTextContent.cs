@@ -198,7 +198,7 @@ namespace RenraNia
                 [EditorBrowsable ( EditorBrowsableState . Never ) ]
                 public int z0kdk ( bool p0 , bool p1 , bool p2 )
                 {
-                    return this . z0kdk ( p0 , p1 , p2 , ( XTextSelection ) null ) ;
+                    return this . DeleteSelection ( p0 , p1 , p2 , ( XTextSelection ) null ) ;
                 }
 
                 [EditorBrowsable ( EditorBrowsableState . Never ) ]
@@ -438,7 +438,7 @@ namespace RenraNia
                             XTextElement element = enumerator . Current ;
                             if ( element is XTextParagraphFlagElement && element . RuntimeStyle . IsListNumberStyle )
                             {
-                                z0rdk ( ) . z0jdk ( true ) ;
+                                z0rdk ( ) . UpdateParagraphListState ( true ) ;
                                 if ( document . CanLogUndo )
                                 {
                                     document . z0kek ( ) . AddMethod ( UndoMethodTypes . RefreshParagraphTree ) ;

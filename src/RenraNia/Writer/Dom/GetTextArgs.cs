@@ -181,6 +181,22 @@ namespace RenraNia.Writer.Dom
                 return this.text.Length;
             }
         }
+
+        /// <summary>
+        /// Whether text of the style is read (IsStyleVisible).
+        /// </summary>
+        internal bool CheckStyleLimit(int styleIndex)
+        {
+            return IsStyleVisible(styleIndex);
+        }
+
+        /// <summary>
+        /// Adds a line break (AppendLine).
+        /// </summary>
+        internal void AppendNewLine()
+        {
+            AppendLine();
+        }
     }
 
 }

@@ -369,7 +369,7 @@ namespace RenraNia.Writer.Dom
                 // 严格表单模式下光标不能越出输入域
                 XTextContainerElement  field1 = null;
                 int i2 = 0;
-                this.z0kdk(index, out field1, out i2, false);
+                this.GetInsertPosition(index, out field1, out i2, false);
                 XTextElement  ff = field1;
                 while (ff != null)
                 {
@@ -381,7 +381,7 @@ namespace RenraNia.Writer.Dom
                 }
                 XTextContainerElement  field2 = null;
                 int i3 = 0;
-                this.z0kdk(index + step, out field2, out i3, false);
+                this.GetInsertPosition(index + step, out field2, out i3, false);
                 ff = field2;
                 while (ff != null)
                 {

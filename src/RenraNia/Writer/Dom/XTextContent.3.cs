@@ -409,5 +409,13 @@ namespace RenraNia.Writer.Dom
             }
             return result;
         }
+
+        /// <summary>
+        /// Whether deleting the element only marks it deleted (IsOwnerSelfContent).
+        /// </summary>
+        private bool z0jdk(XTextElement element)
+        {
+            return IsOwnerSelfContent(element);
+        }
     }
 }

@@ -227,7 +227,7 @@ namespace RenraNia.Writer.Dom
                 XTextContentElement ce2 = line.OwnerContentElement;
                 // Unless IsThreeKing() is true, the target becomes an offset from the current
                 // selection start, and MoveToIndex moves relative to that start.
-                SetLastInputPositionMode(false);
+                this.z0gdk(false);
                 off2 = index - this.Selection.StartIndex;
                 index = this.Selection.StartIndex;
                 // When the caret and the clicked line belong to different content elements and
@@ -261,7 +261,7 @@ namespace RenraNia.Writer.Dom
                     // 获取插入点所在的最外层输入域
                     XTextContainerElement inputfield = null;
                     int fieldoff = 0;
-                    this.CalculateStartElementIndex(index, out inputfield, out fieldoff, false);
+                    this.GetInsertPosition(index, out inputfield, out fieldoff, false);
                     // Each input field ancestor overwrites the variable, so after the loop it
                     // holds the outermost input field.
                     for (XTextElement p = inputfield; p != null; p = p.Parent)
@@ -274,7 +274,7 @@ namespace RenraNia.Writer.Dom
                     // 获取目标位置所在的最外层输入域
                     XTextContainerElement inputfield2 = null;
                     int fieldoff2 = 0;
-                    this.CalculateStartElementIndex(index + off2, out inputfield2, out fieldoff2, false);
+                    this.GetInsertPosition(index + off2, out inputfield2, out fieldoff2, false);
                     for (XTextElement p = inputfield2; p != null; p = p.Parent)
                     {
                         if (p is XTextInputFieldElementBase)
@@ -313,12 +313,12 @@ namespace RenraNia.Writer.Dom
                     isLast = false;
                 }
             }
-            SetLineEndFlag(isLast);
+            this.z0jdk(isLast);
             if (lockScroll)
             {
                 doc.EditorControl.SetLockScrollPosition(true);
             }
-            this.MoveToIndex(index, off2);
+            this.z0kdk(index, off2);
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace RenraNia.Writer.Dom
             }
             else
             {
-                this.z0kdk(this.z0adk_jiejie20250110151206().z0hdk(), out container, out elementIndex, this.z0wdk());
+                this.GetInsertPosition(this.z0adk_jiejie20250110151206().z0hdk(), out container, out elementIndex, this.z0wdk());
             }
         }
 
@@ -58,6 +58,14 @@ namespace RenraNia.Writer.Dom
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void z0edk()
         {
+            this.z0edk(true);
+        }
+
+        /// <summary>
+        /// Moves the caret to the line below (next) or above, at the remembered column.
+        /// </summary>
+        private void z0edk(bool next)
+        {
             if (this.z0pdk())
             {
                 return;
@@ -68,7 +76,7 @@ namespace RenraNia.Writer.Dom
             {
                 return;
             }
-            XTextLine targetLine = this.z0vdk();
+            XTextLine targetLine = this.GetAdjacentLine(next);
             bool strictMode = this.OwnerDocument.WriterControl.FormView == FormViewMode.Strict;
             if (targetLine == null)
             {
@@ -144,15 +152,15 @@ namespace RenraNia.Writer.Dom
             {
                 return;
             }
-            // Fixing forward can land back at or before the current index, or still on the current
+            // Moving down, fixing forward can land back at or before the current index, or still on the current
             // line. The caret would then not move, so the fix is retried from the next index in
             // the Back direction.
             int newIndex = this.z0kdk(elementIndex, direction, true);
-            if ((newIndex <= this.z0zdk()) && (direction == FixIndexDirection.Forward))
+            if (next && (newIndex <= this.z0zdk()) && (direction == FixIndexDirection.Forward))
             {
                 newIndex = this.z0kdk(newIndex + 1, FixIndexDirection.Back, true);
             }
-            else if ((this.SafeGet(newIndex).z0jdk() == currentLine) && (direction == FixIndexDirection.Forward))
+            else if (next && (this.SafeGet(newIndex).z0jdk() == currentLine) && (direction == FixIndexDirection.Forward))
             {
                 newIndex = this.z0kdk(newIndex + 1, FixIndexDirection.Back, true);
             }

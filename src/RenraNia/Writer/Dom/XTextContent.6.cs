@@ -69,7 +69,7 @@ namespace RenraNia.Writer.Dom
             // it is always read again.
             if (z0esk <= 0 || IsHeadOrTail)
             {
-                XTextElement tempElement = this[GetPublicElementPosition(CurrentIndex)];
+                XTextElement tempElement = this[base.z0sdk(CurrentIndex)];
                 z0esk = tempElement.X;
             }
             XTextElement result = null;
@@ -197,7 +197,7 @@ namespace RenraNia.Writer.Dom
             // widened again, so the container itself is removed.
             if (!(container is XTextContentElement) && container.Parent != null)
             {
-                if (this.GetContainerSelectState(container, selection) == XTextContent.ContainerSelectState.Whole)
+                if (this.z0kdk(container, selection) == z0cbk.z0zfk)
                 {
                     container = container.Parent;
                 }
@@ -237,13 +237,13 @@ namespace RenraNia.Writer.Dom
                         {
                             firstCell = cell;
                         }
-                        result += RemoveContainerContent(cell, lostContents, fastMode, selection, events);
+                        result += z0zfk(cell, lostContents, fastMode, selection, events);
                     }
                 }
             }
             else
             {
-                result = RemoveContainerContent(container, lostContents, fastMode, selection, events);
+                result = z0zfk(container, lostContents, fastMode, selection, events);
             }
             // Fast mode returns straight after removal, with no layout, events, caret placement or
             // hosted-control cleanup.
@@ -514,7 +514,7 @@ namespace RenraNia.Writer.Dom
             bool searchParagraphHead,
             bool searchTableCellHead)
         {
-            int i = GetPrevLetterElementIndex(
+            int i = z0jdk(
                 element, searchParagraphHead, searchTableCellHead);
             System.Text.StringBuilder sb = new StringBuilder();
             XTextCharElement charElement = null;
@@ -583,7 +583,7 @@ namespace RenraNia.Writer.Dom
             XTextElement restElement = removeElement.OwnerLine.GetNextElement(removeElement);
             if (XTextLine.UseLogicOrder)
             {
-                restElement = GetNextLogicElement(removeElement);
+                restElement = z0ddk(removeElement);
             }
             bool restIsNull = restElement == null;
             if (restIsNull)
@@ -615,7 +615,7 @@ namespace RenraNia.Writer.Dom
                 }
             }
             // PrepareRemoveElement can refuse the removal. It fills e for batch commands.
-            bool canRemove = PrepareRemoveElement(element, removeElement, batchCommand, ref e, ref changed);
+            bool canRemove = z0kdk(element, removeElement, batchCommand, ref e, ref changed);
             if (canRemove == false)
             {
                 return -1;
@@ -639,7 +639,7 @@ namespace RenraNia.Writer.Dom
                 {
                     // Paragraph flags are merged before the removal, while both paragraphs are
                     // still present.
-                    MergeParagraphFlags(ownerParagraph, nextElement.OwnerParagraphEOF, true);
+                    z0kdk(ownerParagraph, nextElement.OwnerParagraphEOF, true);
                 }
                 document.Modified = true;
                 // The content refreshes layout but raises no events itself. In a batch command the

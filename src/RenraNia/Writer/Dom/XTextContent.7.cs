@@ -162,7 +162,7 @@ namespace RenraNia.Writer.Dom
 			// a matching refresh step so undoing renumbers too.
 			if (element is XTextParagraphFlagElement && element.RuntimeStyle.IsListNumberStyle)
 			{
-				container.DocumentContentElement.z0jdk(true);
+				container.DocumentContentElement.UpdateParagraphListState(true);
 				if (document.CanLogUndo)
 				{
 					document.z0kek().AddMethod(RenraNia.Writer.Dom.Undo.UndoMethodTypes.RefreshParagraphTree);
@@ -600,7 +600,7 @@ namespace RenraNia.Writer.Dom
 				CurrentElement = lineElements.LastElement;
 				// A line-end element keeps the caret before it; otherwise the caret goes after the
 				// last element, and the flag is set only when that index needed no fixing.
-				bool isLineEnd = zzz.z0ZzZzlqj.z0zfk(lineElements.LastElement);
+				bool isLineEnd = line.HasLineEndElement;
 				if (isLineEnd)
 				{
 					int index = z0adk(lineElements.LastElement);

@@ -89,7 +89,7 @@ namespace RenraNia.Writer.Dom
                 // Style is tested only on the first character of a candidate match.
                 if (query.MatchStyle(currChar.StyleIndex) == false)
                     continue;
-                if (CharEquals(currChar.CharValue, first, query.IgnoreCase) == false)
+                if (z0kdk(currChar.CharValue, first, query.IgnoreCase) == false)
                     continue;
 
                 bool foundFlag = true;
@@ -110,7 +110,7 @@ namespace RenraNia.Writer.Dom
                         foundFlag = false;
                         break;
                     }
-                    if (CharEquals(charE.CharValue, query.SearchString[charIndex], query.IgnoreCase) == false)
+                    if (z0kdk(charE.CharValue, query.SearchString[charIndex], query.IgnoreCase) == false)
                     {
                         foundFlag = false;
                         break;

@@ -1,3 +1,5 @@
+using System;
+
 namespace RenraNia.Writer.Dom
 {
     public partial class XTextContent
@@ -36,6 +38,247 @@ namespace RenraNia.Writer.Dom
                 XTextSelection selection = this.z0tsk.SelectionRange;
                 return selection.StartIndex + selection.Length;
             }
+        }
+
+        private bool _IsDisposed = false;
+
+        /// <summary>
+        /// Whether the list was disposed (Dispose).
+        /// </summary>
+        public bool IsDisposed
+        {
+            get { return this._IsDisposed; }
+        }
+
+        /// <summary>
+        /// Empties the list for good.
+        /// </summary>
+        public override void Dispose()
+        {
+            base.Dispose();
+            this._IsDisposed = true;
+        }
+
+        /// <summary>
+        /// Whether the list has no element.
+        /// </summary>
+        public bool IsEmpty()
+        {
+            return this.Count == 0;
+        }
+
+        /// <summary>
+        /// Whether a move collapses the selection (AutoClearSelection).
+        /// </summary>
+        internal bool z0fdk()
+        {
+            return this.z0jsk;
+        }
+
+        /// <summary>
+        /// Sets AutoClearSelection.
+        /// </summary>
+        internal void SetAutoClearSelection(bool value)
+        {
+            this.z0jsk = value;
+        }
+
+        /// <summary>
+        /// The elements were selected as one ordered range (a whole line or all the content).
+        /// </summary>
+        internal bool OrderedElements
+        {
+            get { return this.z0hsk; }
+            set { this.z0hsk = value; }
+        }
+
+        /// <summary>
+        /// Whether the caret commands do nothing now (while the UI is updating).
+        /// </summary>
+        internal bool IsMoveDisabled()
+        {
+            return this.z0pdk();
+        }
+
+        /// <summary>
+        /// Whether the document's control shows it in strict form view.
+        /// </summary>
+        internal bool IsStrictFormView
+        {
+            get
+            {
+                XTextDocument document = this.OwnerDocument;
+                return document != null
+                    && document.DocumentControler != null
+                    && document.DocumentControler.FormView == RenraNia.Writer.Controls.FormViewMode.Strict;
+            }
+        }
+
+        /// <summary>
+        /// Number of positions that lie in public content (isPublicContent): the positions up to
+        /// and including the last valid sign element, none when there is none.
+        /// </summary>
+        internal int PublicContentCount
+        {
+            get
+            {
+                int index = this.LastSignElementIndex;
+                return index >= 0 ? index + 1 : 0;
+            }
+        }
+
+        /// <summary>
+        /// The nearest position before the caret that lies in public content, or -1.
+        /// </summary>
+        /// <param name="fixForStrictFormView">fix the position for strict form view</param>
+        internal int GetPreviousPublicContentIndex(bool fixForStrictFormView)
+        {
+            for (int index = Math.Min(this.CurrentIndex, this.Count) - 1; index >= 0; index--)
+            {
+                if (this.isPublicContent(index))
+                {
+                    return fixForStrictFormView ? this.z0kdk(index, FixIndexDirection.Back, false) : index;
+                }
+            }
+            return -1;
+        }
+
+        /// <summary>
+        /// Keeps the caret inside the list: a caret past the last element goes to the last one.
+        /// </summary>
+        internal void CheckCurrentIndex()
+        {
+            if (this.Count == 0)
+            {
+                return;
+            }
+            int index = this.FixIndex(this.CurrentIndex);
+            if (index != this.CurrentIndex)
+            {
+                this.SetSelection(index, 0);
+            }
+        }
+
+        /// <summary>
+        /// The line below (next) or above the caret's line.
+        /// </summary>
+        internal XTextLine GetAdjacentLine(bool next)
+        {
+            return next ? this.GetNextLine() : this.GetPreviousLine(false);
+        }
+
+        /// <summary>
+        /// Forgets what was worked out from the content: the last sign element, the view list and
+        /// the list version; with refreshElementIndex each element also learns its index again.
+        /// </summary>
+        internal void InvalidateState(bool refreshElementIndex)
+        {
+            this.z0sdk();
+            this.z0dsk = int.MinValue;
+            this.z0gsk = null;
+            if (refreshElementIndex)
+            {
+                this.RefreshElementIndex();
+            }
+        }
+
+        /// <summary>
+        /// Each element records its index in the list (ContentIndex).
+        /// </summary>
+        internal void RefreshElementIndex()
+        {
+            for (int index = 0; index < this.Count; index++)
+            {
+                this[index].SetElementIndex(index);
+            }
+        }
+
+        /// <summary>
+        /// Element before the given one in logical order: the previous one on its line (the
+        /// line's first element included), else the entry before it in the view list.
+        /// </summary>
+        internal XTextElement GetPreviousLogicElementIncludingLineFirstElement(XTextElement element)
+        {
+            if (!this.z0wsk && element.z0jdk() != null && this.z0gsk == null)
+            {
+                XTextElement previous = element.z0jdk().z0ydk().GetPreElement(element);
+                if (previous != null)
+                {
+                    return previous;
+                }
+            }
+            XTextElementList list = this.z0lsk();
+            int index = this.z0kdk(element);
+            if (index > 0 && index < list.Count)
+            {
+                return list[index - 1];
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The list the caret walks: the view elements (GetViewElementList).
+        /// </summary>
+        internal XTextElementList z0lsk()
+        {
+            return this.GetViewElementList();
+        }
+
+        /// <summary>
+        /// The first element of type T at or after the index, or null.
+        /// </summary>
+        internal T z0vdk<T>(int index) where T : XTextElement
+        {
+            for (int i = Math.Max(0, index); i < this.Count; i++)
+            {
+                T item = this[i] as T;
+                if (item != null)
+                {
+                    return item;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Moves the caret one line down (z0edk).
+        /// </summary>
+        public void MoveNext()
+        {
+            this.z0edk(true);
+        }
+
+        /// <summary>
+        /// Moves the caret one line up.
+        /// </summary>
+        public void MoveBack()
+        {
+            this.z0edk(false);
+        }
+
+        /// <summary>
+        /// Moves the caret to the start of its line (z0odk).
+        /// </summary>
+        public void MoveHome()
+        {
+            this.z0odk();
+        }
+
+        /// <summary>
+        /// Moves the caret to the end of its line (z0bdk).
+        /// </summary>
+        public void MoveEnd()
+        {
+            this.z0bdk();
+        }
+
+        /// <summary>
+        /// Moves the caret to a point for the line layout that places elements by logical order
+        /// (z0kdk(float, float), which finds the element on the line by its left edge).
+        /// </summary>
+        internal void MoveToPointForNewLayout(float x, float y)
+        {
+            this.z0kdk(x, y);
         }
 
         public int GetCurrentIndex()

@@ -653,5 +653,34 @@ namespace RenraNia.Writer.Dom
             list.AddRange(this);
             return list;
         }
+
+        /// <summary>
+        /// Position of the element, searched from the hint index onwards first, then in the
+        /// whole list; -1 when absent.
+        /// </summary>
+        public int z0qsk(XTextElement element, int startIndex)
+        {
+            for (int index = Math.Max(0, startIndex); index < Count; index++)
+            {
+                if (object.ReferenceEquals(this[index], element))
+                {
+                    return index;
+                }
+            }
+            return IndexOf(element);
+        }
+
+        /// <summary>
+        /// The element the given number of places after the one given, or null.
+        /// </summary>
+        public XTextElement GetNextElement(XTextElement element, int step)
+        {
+            int index = FastIndexOf(element);
+            if (index >= 0 && index + step < Count)
+            {
+                return this[index + step];
+            }
+            return null;
+        }
     }
 }

@@ -333,5 +333,32 @@ namespace RenraNia.Writer.Dom
         {
             get { return this.ar; }
         }
+
+        /// <summary>
+        /// The first line (FirstLine), or null.
+        /// </summary>
+        internal XTextLine z0zfk()
+        {
+            return this.FirstLine;
+        }
+
+        /// <summary>
+        /// Whether the line is in the list.
+        /// </summary>
+        internal bool z0kdk(XTextLine line)
+        {
+            return this.Contains(line);
+        }
+
+        /// <summary>
+        /// Clears the layout state of every line.
+        /// </summary>
+        internal void ClearAfterLayout()
+        {
+            foreach (XTextLine line in this)
+            {
+                line.ClearAfterLayout();
+            }
+        }
     }
 }

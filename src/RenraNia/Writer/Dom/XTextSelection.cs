@@ -215,5 +215,111 @@ namespace RenraNia.Writer.Dom
             }
             return false;
         }
+
+        /// <summary>
+        /// Set while a caret move keeps inside public (editable) content; MoveLeft turns it on
+        /// for its own run only.
+        /// </summary>
+        public static bool UsePublicContentBound = false;
+
+        /// <summary>
+        /// 选择区域模式：Cell when the range starts and ends in different cells of one table,
+        /// else Content.
+        /// </summary>
+        public ContentRangeMode Mode
+        {
+            get { return this.Cells.Count > 0 ? ContentRangeMode.Cell : ContentRangeMode.Content; }
+        }
+
+        /// <summary>
+        /// The selection mode as its number (Mode).
+        /// </summary>
+        internal int z0sdk()
+        {
+            return (int)this.Mode;
+        }
+
+        /// <summary>
+        /// 被选中的单元格：when the range starts and ends in different cells of one table, the
+        /// visible cells of that table inside the block of rows and columns the two cells span;
+        /// else an empty list.
+        /// </summary>
+        public XTextElementList Cells
+        {
+            get
+            {
+                XTextElementList result = new XTextElementList();
+                XTextContent content = this._Owner.Content;
+                if (this._Length == 0 || content.Count == 0)
+                {
+                    return result;
+                }
+                XTextElement first = content.SafeGet(Math.Max(0, this.AbsStartIndex));
+                XTextElement last = content.SafeGet(Math.Min(this.AbsEndIndex, content.Count) - 1);
+                XTextTableCellElement cell1 = first == null ? null : first.OwnerCell;
+                XTextTableCellElement cell2 = last == null ? null : last.OwnerCell;
+                // Cells of nested tables are walked up until both ends are in one table.
+                while (cell1 != null && cell2 != null && cell1.OwnerTable != cell2.OwnerTable)
+                {
+                    XTextTableCellElement up1 = cell1.OwnerTable.OwnerCell;
+                    XTextTableCellElement up2 = cell2.OwnerTable.OwnerCell;
+                    if (up1 != null && up1.OwnerTable == cell2.OwnerTable)
+                    {
+                        cell1 = up1;
+                    }
+                    else if (up2 != null && up2.OwnerTable == cell1.OwnerTable)
+                    {
+                        cell2 = up2;
+                    }
+                    else
+                    {
+                        cell1 = up1;
+                        cell2 = up2;
+                    }
+                }
+                if (cell1 == null || cell2 == null || cell1 == cell2)
+                {
+                    return result;
+                }
+                int row1 = Math.Min(cell1.RowIndex, cell2.RowIndex);
+                int row2 = Math.Max(cell1.RowIndex, cell2.RowIndex);
+                int col1 = Math.Min(cell1.ColIndex, cell2.ColIndex);
+                int col2 = Math.Max(cell1.ColIndex, cell2.ColIndex);
+                foreach (XTextTableCellElement cell in cell1.OwnerTable.VisibleCells)
+                {
+                    if (cell.RowIndex >= row1 && cell.RowIndex <= row2
+                        && cell.ColIndex >= col1 && cell.ColIndex <= col2)
+                    {
+                        result.Add(cell);
+                    }
+                }
+                return result;
+            }
+        }
+
+        /// <summary>
+        /// The last selected content element, or null.
+        /// </summary>
+        public XTextElement LastElement
+        {
+            get
+            {
+                XTextElementList list = this.ContentElements;
+                return list.Count > 0 ? list[list.Count - 1] : null;
+            }
+        }
+
+        /// <summary>
+        /// Whether the content element is inside the range (by its place in the content list).
+        /// </summary>
+        internal bool z0kdk(XTextElement element)
+        {
+            if (element == null || this._Length == 0)
+            {
+                return false;
+            }
+            int index = this._Owner.Content.FastIndexOf(element);
+            return index >= this.AbsStartIndex && index < this.AbsEndIndex;
+        }
     }
 }
