@@ -394,7 +394,7 @@ namespace RenraNia.Writer.Dom
                 // Both ends of the move were widened to their outermost enclosing input field by
                 // the loops above. When the common parent has no owner of the given kind, the step
                 // is cut so the caret stays inside field1. With index at 0 the move is dropped.
-                XTextElement  commonParent = zzz.z0ZzZzlsj.z0fdk(field1, field2);
+                XTextElement  commonParent = XTextDocument.CalculateCommonContainer(field1, field2);
                 if (commonParent.GetOwnerParent(zzz.z0ZzZzsxg.z0zfk(zzz.z0ZzZzmvg.z0gqh), true) == null)
                 {
                     if (step > 0)

@@ -55,7 +55,7 @@ namespace RenraNia.Writer.Dom
 			XTextContainerElement container = null;
 			int index = 0;
 			this.z0kdk(element, out container, out index, flag);
-			XTextInputFieldElementBase field = zzz.z0ZzZzlsj.z0hdk((XTextElement)container);
+			XTextInputFieldElementBase field = container == null ? null : container.GetParentByType<XTextInputFieldElementBase>(true);
 			return field;
 		}
 

@@ -682,5 +682,13 @@ namespace RenraNia.Writer.Dom
             }
             return null;
         }
+
+        /// <summary>
+        /// Inserts the elements at the index (InsertRange).
+        /// </summary>
+        public void z0ldk(int index, XTextElementList elements)
+        {
+            InsertRange(index, elements);
+        }
     }
 }
