@@ -281,6 +281,55 @@ namespace RenraNia.Writer.Dom
             this.z0kdk(x, y);
         }
 
+        /// <summary>
+        /// Whether the caret stands at the end of its line, after the line's last element.
+        /// </summary>
+        public bool IsAtLineEnd()
+        {
+            return this.z0rsk;
+        }
+
+        /// <summary>
+        /// The element before the given one in the list, or null.
+        /// </summary>
+        public XTextElement GetPreviousElement(XTextElement element)
+        {
+            return this.GetPreElement(element);
+        }
+
+        /// <summary>
+        /// Every element of the content other than characters: the content elements and the
+        /// containers holding them (up to the document part), each once, in document order.
+        /// </summary>
+        public XTextElementList GetAllElementsWithoutCharElement()
+        {
+            XTextElementList result = new XTextElementList();
+            System.Collections.Generic.HashSet<XTextElement> added = new System.Collections.Generic.HashSet<XTextElement>();
+            System.Collections.Generic.List<XTextElement> parents = new System.Collections.Generic.List<XTextElement>();
+            foreach (XTextElement element in this)
+            {
+                parents.Clear();
+                for (XTextElement parent = element.Parent; parent != null && parent != this.z0tsk; parent = parent.Parent)
+                {
+                    if (added.Contains(parent))
+                    {
+                        break;
+                    }
+                    parents.Add(parent);
+                }
+                for (int index = parents.Count - 1; index >= 0; index--)
+                {
+                    added.Add(parents[index]);
+                    result.Add(parents[index]);
+                }
+                if (!(element is XTextCharElement) && added.Add(element))
+                {
+                    result.Add(element);
+                }
+            }
+            return result;
+        }
+
         public int GetCurrentIndex()
         {
             return this.CurrentIndex;

@@ -493,6 +493,14 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Absolute bottom of the line (AbsBottom).
+        /// </summary>
+        internal float z0osk()
+        {
+            return this.AbsBottom;
+        }
+
+        /// <summary>
         /// Offset of the content's top within the line: the space before the paragraph
         /// </summary>
         public float z0eqk

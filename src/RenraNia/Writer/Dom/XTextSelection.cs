@@ -298,6 +298,25 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// The selected cells that no spanning cell covers.
+        /// </summary>
+        public XTextElementList CellsWithoutOverried
+        {
+            get
+            {
+                XTextElementList result = new XTextElementList();
+                foreach (XTextTableCellElement cell in this.Cells)
+                {
+                    if (!cell.IsOverrided)
+                    {
+                        result.Add(cell);
+                    }
+                }
+                return result;
+            }
+        }
+
+        /// <summary>
         /// The last selected content element, or null.
         /// </summary>
         public XTextElement LastElement
