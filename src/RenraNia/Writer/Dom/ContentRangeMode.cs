@@ -1,16 +1,20 @@
+using System;
+using System.Runtime.InteropServices;
+
 namespace RenraNia.Writer.Dom
 {
     /// <summary>
-    /// 选择区域模式：what a selection (XTextSelection.Mode) holds.
+    /// 选择区域的模式: whether a selection runs through the content or covers table cells.
     /// </summary>
+    [ComVisible(false)]
     public enum ContentRangeMode
     {
         /// <summary>
-        /// A run of content elements.
+        /// 普通内容
         /// </summary>
         Content = 0,
         /// <summary>
-        /// A block of table cells: the range starts and ends in different cells of one table.
+        /// 单元格
         /// </summary>
         Cell = 1
     }
