@@ -690,5 +690,13 @@ namespace RenraNia.Writer.Dom
         {
             InsertRange(index, elements);
         }
+
+        /// <summary>
+        /// Number of elements in the list (a body holding only its paragraph flag gives 1).
+        /// </summary>
+        public int GetContentCount()
+        {
+            return Count;
+        }
     }
 }
