@@ -83,10 +83,10 @@ namespace RenraNia.Writer.Dom
                 return;
             }
             // The remembered horizontal position z0esk is reused across repeated moves only when
-            // it is positive and form view is not strict. In strict mode it is always re-read from
-            // the current element, so a column carried over from an earlier move never overrides
-            // where the caret now sits.
-            if ((this.z0esk <= 0f) || (this.OwnerDocument.WriterControl.FormView == FormViewMode.Strict))
+            // it is positive, fixed caret mode is on and form view is not strict. Otherwise it is
+            // re-read from the current element, so a column carried over from an earlier move
+            // never overrides where the caret now sits.
+            if ((this.z0esk <= 0f) || !this._FixedCaretMode || (this.OwnerDocument.WriterControl.FormView == FormViewMode.Strict))
             {
                 XTextElement currentElement = this[base.z0sdk(this.z0zdk())];
                 this.z0esk = currentElement.z0wdk();

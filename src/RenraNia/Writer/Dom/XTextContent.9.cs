@@ -330,6 +330,115 @@ namespace RenraNia.Writer.Dom
             return result;
         }
 
+        private bool _FixedCaretMode = true;
+
+        /// <summary>
+        /// Whether vertical moves keep the remembered column (on by default); off, each move
+        /// reads the column again from the caret element.
+        /// </summary>
+        public void SetFixedCaretMode(bool value)
+        {
+            this._FixedCaretMode = value;
+        }
+
+        /// <summary>
+        /// Moves the caret one line up.
+        /// </summary>
+        public void MoveUpOneLine()
+        {
+            this.z0edk(false);
+        }
+
+        /// <summary>
+        /// Moves the caret one line down; fixedCaret keeps the remembered column.
+        /// </summary>
+        public void MoveDownOneLine(bool fixedCaret)
+        {
+            this.SetFixedCaretMode(fixedCaret);
+            this.z0edk(true);
+        }
+
+        /// <summary>
+        /// Scrolls the view so that the caret is seen.
+        /// </summary>
+        public void ScrollToCaret()
+        {
+            this.z0qdk();
+        }
+
+        /// <summary>
+        /// The caret position (CurrentIndex).
+        /// </summary>
+        public int CaretIndex
+        {
+            get { return this.CurrentIndex; }
+        }
+
+        /// <summary>
+        /// The list's own array of elements (its length may pass Count).
+        /// </summary>
+        public XTextElement[] ElementsRaw
+        {
+            get { return this.ar; }
+        }
+
+        /// <summary>
+        /// The current selection.
+        /// </summary>
+        internal XTextSelection z0adk_caldavel20250110151206()
+        {
+            return this.z0tsk.z0bdk();
+        }
+
+        /// <summary>
+        /// With the selection's caret at its left side, the caret belongs to the element after it
+        /// (not to the end of the line before).
+        /// </summary>
+        public void SetSelectionToLeftSide(bool value)
+        {
+            this.z0rsk = !value;
+        }
+
+        /// <summary>
+        /// Set by the control before MoveLeft: the move follows the cursor-move style.
+        /// </summary>
+        public bool UseCursorMoveStyleMoveLeft { get; set; }
+
+        /// <summary>
+        /// Puts the caret at the end of the selection: with keepSelection the range is kept and
+        /// runs forward to its end, else it collapses there.
+        /// </summary>
+        public void EndSelect(bool keepSelection)
+        {
+            XTextSelection selection = this.z0tsk.z0bdk();
+            if (selection == null || this.Count == 0)
+            {
+                return;
+            }
+            int start = selection.AbsStartIndex;
+            int end = selection.AbsEndIndex;
+            if (keepSelection)
+            {
+                this.SetSelection(start, end - start);
+            }
+            else
+            {
+                this.SetSelection(end, 0);
+            }
+        }
+
+        /// <summary>
+        /// Repaints the document's control so the selection shows as it is now.
+        /// </summary>
+        public void UpdateSelectionView()
+        {
+            RenraNia.Writer.Controls.WriterControl control = this.OwnerDocument == null ? null : this.OwnerDocument.z0srk_jiejie20250110151206();
+            if (control != null)
+            {
+                control.Invalidate();
+            }
+        }
+
         public int GetCurrentIndex()
         {
             return this.CurrentIndex;
