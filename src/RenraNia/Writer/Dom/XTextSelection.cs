@@ -50,6 +50,15 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Refreshes the range after it was set or the content changed: keeps it inside the
+        /// content list.
+        /// </summary>
+        internal void z0gdk()
+        {
+            this.z0zfk(this._Owner.Content.Count);
+        }
+
+        /// <summary>
         /// 选择区域开始位置
         /// </summary>
         public int StartIndex
