@@ -226,7 +226,7 @@ namespace RenraNia.Writer.Dom
                 XTextContentElement ce1 = this[this.Selection.StartIndex].ContentElement;
                 XTextContentElement ce2 = line.OwnerContentElement;
                 // Unless IsThreeKing() is true, the target becomes an offset from the current
-                // selection start, and MoveToIndex moves relative to that start.
+                // selection start, and z0kdk(index, off2) moves relative to that start.
                 this.z0gdk(false);
                 off2 = index - this.Selection.StartIndex;
                 index = this.Selection.StartIndex;

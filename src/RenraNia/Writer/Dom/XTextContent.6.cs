@@ -614,7 +614,7 @@ namespace RenraNia.Writer.Dom
                 loopIndex1 += 1;
                 }
             }
-            // PrepareRemoveElement can refuse the removal. It fills e for batch commands.
+            // The removal step (z0kdk) can refuse the removal. It fills e for batch commands.
             bool canRemove = z0kdk(element, removeElement, batchCommand, ref e, ref changed);
             if (canRemove == false)
             {
