@@ -26,5 +26,13 @@ namespace zzz
 		{
 			return null;
 		}
+
+		/// <summary>
+		/// The highlight of the element (z0ldk under the name the painting code uses).
+		/// </summary>
+		public HighlightInfo GetHighlightInfo(XTextElement element)
+		{
+			return this.z0ldk(element);
+		}
 	}
 }

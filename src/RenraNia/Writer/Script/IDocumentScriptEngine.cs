@@ -45,5 +45,15 @@ namespace RenraNia.Writer.Script
         /// <param name="methodName">过程名</param>
         /// <returns>是否执行了该过程</returns>
         bool ExecuteSub(XTextElement element, string methodName);
+
+        /// <summary>
+        /// 所有脚本方法的名称
+        /// </summary>
+        string[] GetAllScriptMethodNames();
+
+        /// <summary>
+        /// 脚本运行时发生的错误
+        /// </summary>
+        DCScriptErrorList ScriptErrors { get; }
     }
 }

@@ -1,0 +1,432 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Xml.Serialization;
+using RenraNia.Drawing;
+using RenraNia.Printing;
+using RenraNia.Writer.Controls;
+using RenraNia.Writer.Script;
+using RenraNia.Writer.Security;
+using zzz;
+
+namespace RenraNia.Writer.Dom
+{
+    /// <summary>
+    /// The document's subsystems that elements, commands and the renderer ask of it: the renderer,
+    /// the script engine, the expression executer, the value watcher and highlights, the user
+    /// history, the render and drawing contexts, and the host links.
+    /// </summary>
+    public partial class XTextDocument
+    {
+        #region renderer
+
+        private z0ZzZzjwj _Render = null;
+
+        /// <summary>
+        /// 文档绘制对象: the renderer that draws the elements of this document; created on first use.
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public new z0ZzZzjwj Render
+        {
+            get
+            {
+                if (this._Render == null)
+                {
+                    this._Render = new z0ZzZzjwj(this);
+                }
+                return this._Render;
+            }
+        }
+
+        /// <summary>
+        /// A render context over the canvas for the render mode, wrapped in paint arguments.
+        /// </summary>
+        public DocumentPaintEventArgs CreateRenderContext(DCGraphics g, DocumentRenderMode mode)
+        {
+            z0ZzZznaj target = z0ZzZznaj.Paint;
+            ContentRenderMode renderMode = ContentRenderMode.Paint;
+            switch (mode)
+            {
+                case DocumentRenderMode.Print:
+                    target = z0ZzZznaj.Print;
+                    renderMode = ContentRenderMode.Print;
+                    break;
+                case DocumentRenderMode.PDF:
+                    target = z0ZzZznaj.PDF;
+                    renderMode = ContentRenderMode.Export;
+                    break;
+                case DocumentRenderMode.Html:
+                case DocumentRenderMode.RTF:
+                    renderMode = ContentRenderMode.Export;
+                    break;
+            }
+            DocumentRenderContext context = new DocumentRenderContext(this, g, RectangleF.Empty, target);
+            DocumentPaintEventArgs args = new DocumentPaintEventArgs(context);
+            args.RenderMode = renderMode;
+            return args;
+        }
+
+        /// <summary>
+        /// A drawing context over the canvas for the layout task.
+        /// </summary>
+        public XDrawingContext CreateDrawingContext(DCGraphics g, LayoutTask task)
+        {
+            return new XDrawingContext(g, task);
+        }
+
+        /// <summary>
+        /// The pages the content is drawn on.
+        /// </summary>
+        public PrintPageCollection GetRenderPageList()
+        {
+            return this.Pages;
+        }
+
+        /// <summary>
+        /// Whether the document has comments whose background the renderer paints.
+        /// </summary>
+        internal bool z0xek()
+        {
+            DocumentCommentList comments = this.Comments;
+            return comments != null && comments.Count > 0;
+        }
+
+        /// <summary>
+        /// Whether the document was written by another editor version than this one; only such a
+        /// document keeps the old whitespace width of the view options.
+        /// </summary>
+        internal bool z0twk()
+        {
+            string version = this.EditorVersionString;
+            return string.IsNullOrEmpty(version) == false
+                && string.Equals(version, CurrentEditorVersionString, StringComparison.Ordinal) == false;
+        }
+
+        private float _DefaultLineSpan = 0f;
+
+        /// <summary>
+        /// The line span the document sets for new lines; 0 leaves it to the default style.
+        /// </summary>
+        internal float z0wtk()
+        {
+            return this._DefaultLineSpan;
+        }
+
+        #endregion
+
+        #region script engine and expressions
+
+        private IDocumentScriptEngine _ScriptEngine = null;
+
+        /// <summary>
+        /// 脚本引擎: created through the API extension on first use; null when the script host is
+        /// off or no extension gives one.
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public IDocumentScriptEngine ScriptEngine
+        {
+            get
+            {
+                if (EnableScriptHost == false)
+                {
+                    return null;
+                }
+                if (this._ScriptEngine == null)
+                {
+                    DocumentEditorAPIExt ext = GetEditorAPIExt();
+                    if (ext != null)
+                    {
+                        this._ScriptEngine = ext.CreateScriptEngine(this);
+                    }
+                }
+                return this._ScriptEngine;
+            }
+        }
+
+        private XTextDocumentExpressionExecuter _ExpressionExecuter = null;
+
+        /// <summary>
+        /// The executer of the value expressions of the elements.
+        /// </summary>
+        public XTextDocumentExpressionExecuter GetExpressionExecuter()
+        {
+            if (this._ExpressionExecuter == null)
+            {
+                this._ExpressionExecuter = new XTextDocumentExpressionExecuter(this);
+            }
+            return this._ExpressionExecuter;
+        }
+
+        internal XTextDocumentExpressionExecuter z0eqk_jiejie20250110151206()
+        {
+            return this.GetExpressionExecuter();
+        }
+
+        /// <summary>
+        /// Runs a link of an element: a script link runs the script method it names, any other
+        /// link goes to the editor control's link event.
+        /// </summary>
+        public void NavigateLink(XTextElement element, string link)
+        {
+            if (string.IsNullOrEmpty(link))
+            {
+                return;
+            }
+            if (link.StartsWith(WriterStrings.ScriptLinkPrefix))
+            {
+                IDocumentScriptEngine engine = this.ScriptEngine;
+                if (engine != null)
+                {
+                    engine.ExecuteSub(element, link.Substring(WriterStrings.ScriptLinkPrefix.Length));
+                }
+                return;
+            }
+            WriterControl ctl = this.WriterControl;
+            if (ctl != null)
+            {
+                ctl.PerformLinkClick(new WriterLinkEventArgs(ctl, this, element, link, null));
+            }
+        }
+
+        /// <summary>
+        /// The application host of the document.
+        /// </summary>
+        internal WriterAppHost z0vtk()
+        {
+            return WriterAppHost.Default;
+        }
+
+        /// <summary>
+        /// Run-time environment of the process.
+        /// </summary>
+        public static object GetRuntimeEnvironment()
+        {
+            return s_RuntimeEnvironment;
+        }
+
+        private static readonly RuntimeEnvironmentInfo s_RuntimeEnvironment = new RuntimeEnvironmentInfo();
+
+        #endregion
+
+        #region value watcher and highlights
+
+        private bool _ValueWatcherCreated = false;
+        private z0ZzZzbqj _ValueWatcher = null;
+
+        /// <summary>
+        /// The value watcher of the document, given by the API extension; it also gives the
+        /// highlights of the elements. Null without an extension.
+        /// </summary>
+        internal z0ZzZzbqj z0qrk()
+        {
+            if (this._ValueWatcherCreated == false)
+            {
+                this._ValueWatcherCreated = true;
+                DocumentEditorAPIExt ext = GetEditorAPIExt();
+                if (ext != null)
+                {
+                    this._ValueWatcher = ext.CreateValueWatcher(this);
+                }
+            }
+            return this._ValueWatcher;
+        }
+
+        /// <summary>
+        /// The highlight manager: the value watcher under the name the elements use.
+        /// </summary>
+        public z0ZzZzbqj GetHighlightManager()
+        {
+            return this.z0qrk();
+        }
+
+        /// <summary>
+        /// Highlight of one character: colours and where it shows.
+        /// </summary>
+        public class CharHighlightInfo
+        {
+            /// <summary>Text colour; transparent keeps the character's own.</summary>
+            public Color TextColor = Color.Transparent;
+            /// <summary>Background colour; transparent paints none.</summary>
+            public Color BackColor = Color.Transparent;
+            /// <summary>Whether the highlight shows when exporting.</summary>
+            public bool VisibleInExport = true;
+            /// <summary>Whether the highlight shows in print preview.</summary>
+            public bool VisibleInPreview = true;
+        }
+
+        /// <summary>
+        /// Highlights of single characters; null when none is set.
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public Dictionary<XTextCharElement, CharHighlightInfo> CharHighlightInfos { get; set; }
+
+        #endregion
+
+        #region security
+
+        /// <summary>
+        /// The user history that decides who owns content (the user histories under the name
+        /// the permission code uses).
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public UserHistoryInfoList SecurityManager
+        {
+            get { return this.UserHistories; }
+        }
+
+        /// <summary>
+        /// The user history that signatures are checked against.
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public UserHistoryInfoList SignManager
+        {
+            get { return this.UserHistories; }
+        }
+
+        private bool _CommentManagerCreated = false;
+        private IDocumentCommentManager _CommentManager = null;
+
+        /// <summary>
+        /// Comment manager that draws the comment area, given by the host's services on first use;
+        /// null when they give none.
+        /// </summary>
+        internal IDocumentCommentManager z0nsk()
+        {
+            if (this._CommentManagerCreated == false)
+            {
+                this._CommentManagerCreated = true;
+                this._CommentManager = z0ZzZzzdj.z0kdk().z0ldk(this);
+            }
+            return this._CommentManager;
+        }
+
+        #endregion
+
+        #region editing state
+
+        /// <summary>
+        /// Whether the document is loading; content changes then raise no change handling.
+        /// </summary>
+        internal bool z0cek()
+        {
+            return this.IsLoadingDocument();
+        }
+
+        /// <summary>
+        /// Content changed outside loading: the pages no longer fit the content, so the next
+        /// page check lays them out again.
+        /// </summary>
+        internal void z0oak()
+        {
+            this._PagesLayoutVersion = -1;
+        }
+
+        /// <summary>
+        /// Told before a content element rebuilds its content list from its elements. The
+        /// document keeps nothing that depends on that list, so it has nothing to drop.
+        /// </summary>
+        internal void z0aqk()
+        {
+        }
+
+        /// <summary>
+        /// Before a batch of element properties is changed.
+        /// </summary>
+        internal new void z0usk()
+        {
+            this.UpdateContentVersion();
+        }
+
+        /// <summary>
+        /// Before the document is saved: the document information takes the page count and the
+        /// time of this save.
+        /// </summary>
+        internal void z0fek()
+        {
+            DocumentInfo info = this.Info;
+            if (info != null)
+            {
+                info.NumOfPage = this.Pages.Count;
+                info.LastModifiedTime = DateTime.Now;
+            }
+        }
+
+        /// <summary>
+        /// A new list the images of the document put their bytes in while it is written.
+        /// </summary>
+        internal List<byte[]> z0jak()
+        {
+            return new List<byte[]>();
+        }
+
+        /// <summary>
+        /// Nothing to do before layout beyond refreshing the pages' settings: the layout reads the
+        /// runtime page settings, so they are brought up to date here.
+        /// </summary>
+        public void PrepareLayout()
+        {
+            this.GetRuntimePageSettings(this.PageSettings);
+        }
+
+        /// <summary>
+        /// Before an element is selected: the selection ends any pending single-element selection.
+        /// </summary>
+        public void PrepareSelectElement(XTextElement element)
+        {
+            if (element == null)
+            {
+                throw new ArgumentNullException("element");
+            }
+        }
+
+        /// <summary>
+        /// Whether the element is the one the caret is in.
+        /// </summary>
+        public bool IsActiveElement(XTextElement element)
+        {
+            if (element == null)
+            {
+                return false;
+            }
+            XTextElement current = this.CurrentElement;
+            while (current != null)
+            {
+                if (current == element)
+                {
+                    return true;
+                }
+                current = current.Parent;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// What invalidates parts of the view: the editor control; null without one.
+        /// </summary>
+        public WriterControl GetInvalidateHost()
+        {
+            return this.WriterControl;
+        }
+
+        #endregion
+
+        private TextElementFactory _TextElementFactory = null;
+
+        /// <summary>
+        /// Settings for text the document creates (the date format of comment titles ...).
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public TextElementFactory TextElementFactory
+        {
+            get
+            {
+                if (this._TextElementFactory == null)
+                {
+                    this._TextElementFactory = new TextElementFactory();
+                }
+                return this._TextElementFactory;
+            }
+        }
+    }
+}
