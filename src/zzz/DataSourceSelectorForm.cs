@@ -22,7 +22,7 @@ namespace zzz
 	/// </summary>
 	[System.Runtime.InteropServices.ComVisible(false)]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class DataSourceSelectorForm : System.Windows.Forms.Form
+    public partial class DataSourceSelectorForm : System.Windows.Forms.Form
     {
         private System.Windows.Forms.DataGridViewTextBoxColumn FormatColumn;
         private System.Windows.Forms.ComboBox ComboSource;
@@ -130,13 +130,7 @@ namespace zzz
         /// </summary>
         private void DataSourceSelectorForm_Load(object sender, System.EventArgs e)
         {
-            if (this.element != null
-                && this.element.OwnerDocument != null
-                && this.element.OwnerDocument.EditorControl != null)
-            {
-                WriterControl ctl = this.element.OwnerDocument.EditorControl;
-                this.ComboSource.Items.AddRange(ctl.ListItemsBuffer.GetItemsName());
-            }
+            AddEditorSourceNames();
             if (ListSourceInfo.GetSourceNames() != null)
             {
                 this.ComboSource.Items.AddRange(ListSourceInfo.GetSourceNames());
@@ -309,14 +303,10 @@ namespace zzz
             }// if 
         }
 
-        private RenraNia.Writer.Dom.XTextElement element = null;
         /// <summary>
-        /// 当前编辑的成员
+        /// Adds the shared list names of the editor that holds Element (DataSourceSelectorForm.2.cs,
+        /// built with the document model).
         /// </summary>
-        public RenraNia.Writer.Dom.XTextElement Element
-        {
-            get { return this.element; }
-            set { this.element = value; }
-        }
+        partial void AddEditorSourceNames();
     }
 }

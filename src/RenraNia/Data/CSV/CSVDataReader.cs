@@ -50,6 +50,29 @@ namespace RenraNia.Data.CSV
             throw new Exception("The method or operation is not implemented.");
         }
 
+        /// <summary>
+        /// Whether the first row gives the field names instead of data; read when the text is
+        /// loaded (the flag SetIgnoreError sets).
+        /// </summary>
+        public bool FirstLineIsFieldName
+        {
+            get { return this._IgnoreError; }
+            set { this._IgnoreError = value; }
+        }
+
+        /// <summary>
+        /// Reader over pasted text: tab-separated when the first line holds a tab (text copied
+        /// from a grid), comma-separated otherwise.
+        /// </summary>
+        /// <param name="text">CSV text</param>
+        /// <returns>the reader, its first row already read</returns>
+        public static CSVDataReader Create(string text)
+        {
+            int end = text.IndexOfAny(new char[] { '\r', '\n' });
+            string firstLine = end < 0 ? text : text.Substring(0, end);
+            return firstLine.IndexOf('\t') >= 0 ? LoadTextString(text) : LoadString(text);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void SetIgnoreError(bool v)
         {

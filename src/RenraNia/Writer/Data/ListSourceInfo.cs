@@ -123,6 +123,15 @@ namespace RenraNia.Writer.Data
         }
 
         /// <summary>
+        /// Names of the option lists shared by every editor in the AppDomain (the global table of
+        /// ListItemsRegistry), offered as list sources by the data source selector.
+        /// </summary>
+        internal static string[] GetSourceNames()
+        {
+            return new ListItemsRegistry().GetItemsName();
+        }
+
+        /// <summary>
         /// 复制对象；项目列表复制为新的列表，列表中的项目对象共用
         /// </summary>
         public ListSourceInfo Clone()

@@ -1,0 +1,82 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using RenraNia.Writer.Data;
+using Xunit;
+
+namespace RenraNia.Writer.Tests
+{
+    /// <summary>
+    /// Dialogs of job F2 opened from their callers (property editors, static Show methods), set the
+    /// way a user sets them and closed with OK. They show real forms: tests/run.sh runs them under
+    /// xvfb-run.
+    /// </summary>
+    public class Dialogs2Tests
+    {
+        private static T Field<T>(object obj, string name)
+        {
+            return (T)obj.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(obj);
+        }
+
+        /// <summary>
+        /// Runs <paramref name="user"/> on the open form of type T once the modal dialog is up,
+        /// while <paramref name="open"/> blocks in ShowDialog.
+        /// </summary>
+        private static object WithDialog<T>(Func<object> open, Action<T> user) where T : Form
+        {
+            Exception failure = null;
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            int ticks = 0;
+            timer.Tick += delegate
+            {
+                ticks++;
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is T && f.Visible)
+                    {
+                        timer.Stop();
+                        try { user((T)f); }
+                        catch (Exception e) { failure = e; f.Close(); }
+                        return;
+                    }
+                }
+                if (ticks > 200)
+                {
+                    timer.Stop();
+                    failure = new TimeoutException("dialog " + typeof(T).Name + " did not open");
+                }
+            };
+            timer.Start();
+            object result;
+            try { result = open(); }
+            finally { timer.Dispose(); }
+            if (failure != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
+            return result;
+        }
+
+        [Fact]
+        public void F2_ListSourceEditorReturnsTypedSourceAndItemsOnACopy()
+        {
+            var info = new ListSourceInfo();
+            info.ExpressionText = "old";
+            var editor = new RenraNia.Writer.Design.ListSourceInfoEditor();
+            object result = WithDialog<zzz.DataSourceSelectorForm>(
+                () => editor.EditValue(null, null, info),
+                form =>
+                {
+                    Assert.Equal("old", Field<ComboBox>(form, "ComboSource").Text);
+                    Field<ComboBox>(form, "ComboSource").Text = " colours ";
+                    Field<DataGridView>(form, "gridData").Rows.Add("r", "Red", "1", "");
+                    Field<Button>(form, "ButtonOK").PerformClick();
+                });
+            var edited = Assert.IsType<ListSourceInfo>(result);
+            Assert.NotSame(info, edited);
+            Assert.Equal("colours", edited.ExpressionText);
+            Assert.Single(edited.Items);
+            Assert.Equal("r", edited.Items[0].DataValue);
+            Assert.Equal("Red", edited.Items[0].DisplayValue);
+            Assert.Equal("old", info.ExpressionText);
+        }
+    }
+}
