@@ -78,5 +78,25 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("Red", edited.Items[0].DisplayValue);
             Assert.Equal("old", info.ExpressionText);
         }
+        [Fact]
+        public void F2_WatermarkEditorOpensOnANewWatermarkAndReturnsTheTypedText()
+        {
+            var editor = new RenraNia.Printing.WatermarkInfoUITypeEditor();
+            object result = WithDialog<zzz.WatermarkSettingForm>(
+                () => editor.EditValue(null, null, null),
+                form =>
+                {
+                    Field<RadioButton>(form, "rdoText").Checked = true;
+                    Field<TextBox>(form, "txtText").Text = "DRAFT";
+                    Field<CheckBox>(form, "chkRepeat").Checked = true;
+                    Field<NumericUpDown>(form, "numDensity").Value = 0.5m;
+                    Field<Button>(form, "btnOK").PerformClick();
+                });
+            var info = Assert.IsType<RenraNia.Drawing.WatermarkInfo>(result);
+            Assert.Equal(RenraNia.Drawing.WatermarkType.Text, info.Type);
+            Assert.Equal("DRAFT", info.Text);
+            Assert.True(info.Repeat);
+            Assert.Equal(0.5f, info.DensityForRepeat);
+        }
     }
 }

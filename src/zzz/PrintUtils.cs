@@ -382,7 +382,7 @@ namespace zzz
             // half of the matching value from pm. The size is pm.z0kdk() by pm.z0jdk() minus the
             // margins. For example, with z0kdk 800, a left margin falling back from z0zfk 100 to
             // 50, and a right margin of 30, the width is 720.
-            if (pbbs.z0zfk() == RenraNia.Drawing.z0bgk.z0dgk)
+            if (pbbs.z0zfk() == RenraNia.Drawing.PageBorderRangeTypes.Page)
             {
                 float leftMargin = pbbs.z0uak();
                 if (leftMargin <= 0)
@@ -411,7 +411,7 @@ namespace zzz
                     pm.z0jdk() - topMargin - bottomMargin);
                 return r;
             }
-            else if (pbbs.z0zfk() == RenraNia.Drawing.z0bgk.z0fgk)
+            else if (pbbs.z0zfk() == RenraNia.Drawing.PageBorderRangeTypes.Body)
             {
                 // This rectangle is inset by the four values from pm. A non-empty region replaces
                 // it entirely.

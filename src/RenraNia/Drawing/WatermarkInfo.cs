@@ -49,7 +49,7 @@ namespace RenraNia.Drawing
         /// <summary>
         /// 重复水印时的缩放系数
         /// </summary>
-        private float _DensityForRepeat;
+        private float _DensityForRepeat = 1f;
         private XImageValue _Image;
         private System.Drawing.Color _BackColor = System.Drawing.Color.White;
 
