@@ -25,6 +25,7 @@ namespace RenraNia.Writer.Tests
         private static object WithDialog<T>(Func<object> open, Action<T> user) where T : Form
         {
             Exception failure = null;
+            bool shown = false;
             Timer timer = new Timer();
             timer.Interval = 50;
             int ticks = 0;
@@ -36,6 +37,7 @@ namespace RenraNia.Writer.Tests
                     if (f is T && f.Visible)
                     {
                         timer.Stop();
+                        shown = true;
                         try { user((T)f); }
                         catch (Exception e) { failure = e; f.Close(); }
                         return;
@@ -52,6 +54,7 @@ namespace RenraNia.Writer.Tests
             try { result = open(); }
             finally { timer.Dispose(); }
             if (failure != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
+            Assert.True(shown, "dialog " + typeof(T).Name + " was not shown");
             return result;
         }
 
@@ -97,6 +100,42 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("DRAFT", info.Text);
             Assert.True(info.Repeat);
             Assert.Equal(0.5f, info.DensityForRepeat);
+        }
+        [Fact]
+        public void F2_PageSetupEditorReturnsEditedCopyWithTerminalTextFromItsSubDialog()
+        {
+            var settings = new RenraNia.Printing.XPageSettings();
+            var editor = new RenraNia.Printing.XPageSettingsUITypeEditor();
+            string shownLeft = null;
+            object result = WithDialog<RenraNia.Printing.dlgPageSetup>(
+                () => editor.EditValue(null, null, settings),
+                form =>
+                {
+                    shownLeft = Field<TextBox>(form, "txtMarginLeft").Text;
+                    Field<RadioButton>(form, "radioLandscape").Checked = true;
+                    Field<TextBox>(form, "txtMarginLeft").Text = "5.08";
+                    Field<NumericUpDown>(form, "nudCopies").Value = 3;
+                    var tabs = Field<TabControl>(form, "tabControl1");
+                    tabs.SelectedTab = Field<TabPage>(form, "tabOtherThings");
+                    WithDialog<RenraNia.Printing.dlgEditDocumentTerminalText>(
+                        () => { Field<Button>(form, "btnTerminalText").PerformClick(); return null; },
+                        sub =>
+                        {
+                            Field<TextBox>(sub, "txtText").Text = "END";
+                            Field<Button>(sub, "btnOK").PerformClick();
+                        });
+                    Field<Button>(form, "btnOK").PerformClick();
+                });
+            Assert.Equal((100 * 2.54 / 100).ToString("0.00"), shownLeft);
+            var edited = Assert.IsType<RenraNia.Printing.XPageSettings>(result);
+            Assert.NotSame(settings, edited);
+            Assert.True(edited.Landscape);
+            Assert.Equal(200, edited.LeftMargin);
+            Assert.Equal(3, edited.Copies);
+            Assert.NotNull(edited.TerminalText);
+            Assert.Equal("END", edited.TerminalText.Text);
+            Assert.False(settings.Landscape);
+            Assert.Equal(100, settings.LeftMargin);
         }
     }
 }

@@ -140,7 +140,10 @@ namespace RenraNia
 
 		public const string ScriptLinkPrefix = "ScriptLinkPrefix";
 
-		public const string SizeFormatString = "SizeFormatString";
+		/// <summary>
+		/// Number format of sizes shown in centimetres (a format, not a text).
+		/// </summary>
+		public const string SizeFormatString = "0.00";
 
 		public const string StreamParameterName = "StreamParameterName";
 

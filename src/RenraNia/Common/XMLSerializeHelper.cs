@@ -36,6 +36,35 @@ namespace RenraNia.Common
         }
 
         /// <summary>
+        /// 从XML文件读取指定类型的对象（XmlSerializer）
+        /// </summary>
+        /// <param name="type">对象类型</param>
+        /// <param name="fileName">文件名</param>
+        /// <returns>读取的对象</returns>
+        public static object LoadFromFile(Type type, string fileName)
+        {
+            System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(type);
+            using (System.IO.FileStream stream = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
+            {
+                return serializer.Deserialize(stream);
+            }
+        }
+
+        /// <summary>
+        /// 将对象保存为XML文件（XmlSerializer），已有的文件被覆盖
+        /// </summary>
+        /// <param name="instance">对象</param>
+        /// <param name="fileName">文件名</param>
+        public static void SaveToFile(object instance, string fileName)
+        {
+            System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(instance.GetType());
+            using (System.IO.FileStream stream = new System.IO.FileStream(fileName, System.IO.FileMode.Create, System.IO.FileAccess.Write))
+            {
+                serializer.Serialize(stream, instance);
+            }
+        }
+
+        /// <summary>
         /// 整数的XML文本
         /// </summary>
         public static string ToXMLValue(int value)

@@ -395,6 +395,23 @@ namespace RenraNia.Drawing
 		}
 
 		/// <summary>
+		/// 将图像数据改存为指定格式；没有图像或已是该格式时不变
+		/// </summary>
+		public void ChangeImageFormat(ImageFormat format)
+		{
+			Image img = this.Value;
+			if (img == null || img.RawFormat.Equals(format))
+			{
+				return;
+			}
+			using (MemoryStream ms = new MemoryStream())
+			{
+				img.Save(ms, format);
+				this.ImageData = ms.ToArray();
+			}
+		}
+
+		/// <summary>
 		/// 保存图像
 		/// </summary>
 		public void Save(Stream stream, ImageFormat format)

@@ -1079,6 +1079,38 @@ namespace RenraNia.Printing
 			}
 		}
 
+		/// <summary>
+		/// The built-in default settings (a new object each time).
+		/// </summary>
+		public static XPageSettings SystemDefault
+		{
+			get { return new XPageSettings(); }
+		}
+
+		private static XPageSettings _UserDefault = new XPageSettings();
+		/// <summary>
+		/// The settings a program keeps as its user's default; the built-in defaults until it sets
+		/// them. Setting null restores the built-in defaults.
+		/// </summary>
+		public static XPageSettings UserDefault
+		{
+			get { return _UserDefault; }
+			set { _UserDefault = value ?? new XPageSettings(); }
+		}
+
+		/// <summary>
+		/// Copies every setting into <paramref name="target"/>; the images, grid line, border and
+		/// the parts kept in other files of this class are copied, not shared.
+		/// </summary>
+		public void CopyTo(XPageSettings target)
+		{
+			XPageSettings copy = this.Clone();
+			foreach (FieldInfo field in typeof(XPageSettings).GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+			{
+				field.SetValue(target, field.GetValue(copy));
+			}
+		}
+
 		public XPageSettings Clone()
 		{
 			XPageSettings settings = (XPageSettings)this.MemberwiseClone();

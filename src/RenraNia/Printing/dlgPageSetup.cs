@@ -134,6 +134,12 @@ namespace RenraNia.Printing
 		private System.Windows.Forms.CheckBox chkHeaderFooterDifferentFirstPage;
 
         #endregion
+
+		public dlgPageSetup()
+		{
+			InitializeComponent();
+		}
+
         #region Load方法
         private void dlgPageSetup_Load(object sender, EventArgs e)
 		{
