@@ -137,5 +137,24 @@ namespace RenraNia.Writer.Tests
             Assert.False(settings.Landscape);
             Assert.Equal(100, settings.LeftMargin);
         }
+        [Fact]
+        public void F2_LogViewerShowsTheLogAndItsClearButtonEmptiesIt()
+        {
+            var log = new zzz.LogDocument(null);
+            log.Log("first message");
+            string shown = null;
+            WithDialog<zzz.LogForm>(
+                () => { log.ShowLogDialog(null); return null; },
+                form =>
+                {
+                    shown = Field<TextBox>(form, "logTextBox").Text;
+                    Field<ToolStripButton>(form, "clearButton").PerformClick();
+                    Assert.True(form.Cleared);
+                    Assert.Equal("", Field<TextBox>(form, "logTextBox").Text);
+                    form.Close();
+                });
+            Assert.Contains("first message", shown);
+            Assert.True(log.IsEmpty);
+        }
     }
 }

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace zzz
 {
     [System.Runtime.InteropServices.ComVisible(false), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class LogDocument : IDisposable
+    public partial class LogDocument : IDisposable
     {
         public LogDocument(RenraNia.Writer.Controls.WriterControl control)
         {
@@ -81,15 +81,16 @@ namespace zzz
             if (_isEmptyState != isEmpty)
             {
                 _isEmptyState = isEmpty;
-                // The flag is pushed to the target and the control repainted only when both are
-                // set and the target has this type; otherwise only the cached state moves.
-                if (_writerControl != null && _target is z0ZzZzlcj)
-                {
-                    ((z0ZzZzlcj)_target).z0ydk = !IsEmpty ; 
-                    _writerControl.Invalidate();
-                }
+                ShowStateOnTarget();
             }
         }
+
+
+        /// <summary>
+        /// Pushes the state to the target drawn on the control (LogDocument.2.cs, built with the
+        /// editor view).
+        /// </summary>
+        partial void ShowStateOnTarget();
 
 
         public void AppendLine(string text)
