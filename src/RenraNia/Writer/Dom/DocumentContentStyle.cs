@@ -140,6 +140,81 @@ namespace RenraNia.Writer.Dom
 
         #endregion
 
+        #region character effects
+
+        /// <summary>
+        /// 上标
+        /// </summary>
+        [DefaultValue(false)]
+        public bool Superscript { get; set; }
+
+        /// <summary>
+        /// 下标
+        /// </summary>
+        [DefaultValue(false)]
+        public bool Subscript { get; set; }
+
+        /// <summary>
+        /// 着重号：字符下方的圆点
+        /// </summary>
+        [DefaultValue(false)]
+        public bool EmphasisMark { get; set; }
+
+        /// <summary>
+        /// 下划线颜色文本
+        /// </summary>
+        [DefaultValue(null)]
+        public string UnderlineColorString { get; set; }
+
+        /// <summary>
+        /// 下划线颜色；未设置时为透明，下划线使用文本颜色
+        /// </summary>
+        [XmlIgnore]
+        public Color UnderlineColor
+        {
+            get { return StringToColor(this.UnderlineColorString, Color.Transparent); }
+            set { this.UnderlineColorString = value.A == 0 ? null : ColorToString(value); }
+        }
+
+        private bool _VisibleInDirectory = true;
+
+        /// <summary>
+        /// 标题段落是否出现在目录中
+        /// </summary>
+        [DefaultValue(true)]
+        public bool VisibleInDirectory
+        {
+            get { return this._VisibleInDirectory; }
+            set { this._VisibleInDirectory = value; }
+        }
+
+        /// <summary>
+        /// 指定的网格线间距，0 表示按行高
+        /// </summary>
+        [DefaultValue(0f)]
+        public float SpecifyGridLineStep { get; set; }
+
+        /// <summary>
+        /// 日期时间的默认显示格式
+        /// </summary>
+        public const string DefaultDateTimeFormat = "yyyy-MM-dd HH:mm:ss";
+
+        /// <summary>
+        /// 指定个数的空格组成的文本
+        /// </summary>
+        public static string GetWhiteSpaceString(int length)
+        {
+            return length > 0 ? new string(' ', length) : string.Empty;
+        }
+
+        /// <summary>
+        /// 样式还需应用到元素上
+        /// </summary>
+        [NonSerialized]
+        internal bool m_RequireApply;
+
+        #endregion
+
         #region colours
 
         /// <summary>
@@ -334,6 +409,14 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         [XmlIgnore, Browsable(false)]
         public bool IsModified { get; set; }
+
+        /// <summary>
+        /// Sets IsModified (the name the content's restyling code calls).
+        /// </summary>
+        public void z0zfk_jiejie20250110151206(bool value)
+        {
+            this.IsModified = value;
+        }
 
         /// <summary>
         /// Default values are not taken for settings left unset.

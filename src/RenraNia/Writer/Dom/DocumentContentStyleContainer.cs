@@ -109,11 +109,11 @@ namespace RenraNia.Writer.Dom
         [EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int GetStyleIndex( DocumentContentStyle style )
         {
-            // Null, the Default style and a style whose GetStyleDependencyObjectCount is zero
+            // Null, the Default style and a style with no changed value
             // always map to -1 and are never cached.
             if( style == null
                 || object.ReferenceEquals( style, this.Default )
-                || XDependencyObject.GetStyleDependencyObjectCount( style ) == 0 )
+                || style.GetChangedValueCount() == 0 )
             {
                 return -1;
             }
@@ -174,7 +174,7 @@ namespace RenraNia.Writer.Dom
                 if( value != null && value.GetType().Equals( typeof( ContentStyle )))
                 {
                     DocumentContentStyle style = new DocumentContentStyle();
-                    XDependencyObject.CopyValues( value , style );
+                    value.CopyValuesTo( style );
                     base.Default = style;
                 }
                 else
@@ -391,6 +391,57 @@ namespace RenraNia.Writer.Dom
             else
                 vRet = null;
             return vRet;
+        }
+
+        /// <summary>
+        /// The style an element of the index is drawn with: the style its runtime style reads
+        /// through, else the list entry (Default for an index out of range).
+        /// </summary>
+        [EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public ContentStyle GetRuntimeStyle( int styleIndex )
+        {
+            DocumentContentStyle style = (DocumentContentStyle) this.Styles.SafeGet( styleIndex , this.Default );
+            RuntimeDocumentContentStyle runtimeStyle = style == null ? null : style.GetRuntimeStyle();
+            return runtimeStyle == null ? style : runtimeStyle.Style;
+        }
+
+        /// <summary>
+        /// Drops the cached runtime styles of the styles no element of the owner document uses.
+        /// The list keeps its entries, so the style indexes of the elements stay valid.
+        /// </summary>
+        [EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public void RemoveUnusedStyle( RenraNia.Drawing.DCGraphics g )
+        {
+            if( this.mvarOwner == null || this.Styles == null || this.Styles.Count == 0 )
+            {
+                return;
+            }
+            bool[] used = new bool[ this.Styles.Count ];
+            MarkUsedStyles( this.mvarOwner , used );
+            for( int iCount = 0 ; iCount < used.Length ; iCount++ )
+            {
+                if( used[ iCount ] == false )
+                {
+                    ((DocumentContentStyle) this.Styles[ iCount ]).ClearRuntimeStyles( g );
+                }
+            }
+        }
+
+        private static void MarkUsedStyles( XTextElement element , bool[] used )
+        {
+            int index = element.StyleIndex;
+            if( index >= 0 && index < used.Length )
+            {
+                used[ index ] = true;
+            }
+            XTextContainerElement container = element as XTextContainerElement;
+            if( container != null && container.Elements != null )
+            {
+                foreach( XTextElement child in container.Elements )
+                {
+                    MarkUsedStyles( child , used );
+                }
+            }
         }
 
         [EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

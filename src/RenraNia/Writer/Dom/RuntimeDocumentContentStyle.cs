@@ -459,6 +459,165 @@ namespace RenraNia.Writer.Dom
             get { return this.BorderLeft && this.BorderTop && this.BorderRight && this.BorderBottom; }
         }
 
+        public bool Superscript
+        {
+            get { return this._Style.Superscript; }
+        }
+
+        public bool Subscript
+        {
+            get { return this._Style.Subscript; }
+        }
+
+        public bool EmphasisMark
+        {
+            get { return this._Style.EmphasisMark; }
+        }
+
+        /// <summary>
+        /// 下划线颜色；透明时下划线使用文本颜色
+        /// </summary>
+        public Color UnderlineColor
+        {
+            get { return this._Style.UnderlineColor; }
+        }
+
+        public bool VisibleInDirectory
+        {
+            get { return this._Style.VisibleInDirectory; }
+        }
+
+        public float SpecifyGridLineStep
+        {
+            get { return this._Style.SpecifyGridLineStep; }
+        }
+
+        public ContentGridLineType GridLineType
+        {
+            get { return this._Style.GridLineType; }
+        }
+
+        public Color GridLineColor
+        {
+            get { return this._Style.GridLineColor; }
+        }
+
+        /// <summary>
+        /// 是否设置了打印背景色
+        /// </summary>
+        public bool z0qdk
+        {
+            get { return this._Style.PrintBackColor.A != 0; }
+        }
+
+        /// <summary>
+        /// 默认行高：字体高度（文档单位）
+        /// </summary>
+        public float DefaultLineHeight
+        {
+            get { return this.Font.GetHeight(GraphicsUnit.Document); }
+        }
+
+        /// <summary>
+        /// 字体在画布上的高度
+        /// </summary>
+        public float z0zfk(RenraNia.Drawing.DCGraphics g)
+        {
+            return this.Font.GetHeight(g.GetPageUnit());
+        }
+
+        /// <summary>
+        /// 行高：按行间距方式由行内容高度和字体高度算出，单位为 unit。指定的行距以磅为单位。
+        /// </summary>
+        public float z0zfk(float contentHeight, float fontHeight, GraphicsUnit unit)
+        {
+            float spacing = this._Style.LineSpacing;
+            switch (this.LineSpacingStyle)
+            {
+                case LineSpacingStyle.Space1pt5:
+                    return contentHeight + fontHeight * 0.5f;
+                case LineSpacingStyle.SpaceDouble:
+                    return contentHeight + fontHeight;
+                case LineSpacingStyle.SpaceExactly:
+                    return GraphicsUnitConvert.Convert(spacing, GraphicsUnit.Point, unit);
+                case LineSpacingStyle.SpaceSpecify:
+                    return Math.Max(contentHeight, GraphicsUnitConvert.Convert(spacing, GraphicsUnit.Point, unit));
+                case LineSpacingStyle.SpaceMultiple:
+                    return spacing > 0 ? contentHeight + fontHeight * (spacing - 1f) : contentHeight;
+                default:
+                    return contentHeight;
+            }
+        }
+
+        /// <summary>
+        /// 从外框中扣除内边距后的客户区
+        /// </summary>
+        public RectangleF z0zfk(RectangleF bounds)
+        {
+            return this._Style.GetClientRectangle(bounds);
+        }
+
+        /// <summary>
+        /// 边框画笔（以左边框颜色、边框宽度和线型）。调用者负责释放。
+        /// </summary>
+        public Pen z0adk()
+        {
+            Pen pen = new Pen(this.BorderLeftColor, Math.Max(1f, this.BorderWidth));
+            pen.DashStyle = this.BorderStyle;
+            return pen;
+        }
+
+        /// <summary>
+        /// 在区域四周绘制样式要求的边框
+        /// </summary>
+        public void z0zfk(RenraNia.Drawing.DCGraphics g, RectangleF bounds)
+        {
+            if (g == null || !this.HasVisibleBorder)
+            {
+                return;
+            }
+            float width = this.BorderWidth;
+            DashStyle dash = this.BorderStyle;
+            if (this.BorderLeft)
+            {
+                g.DrawLine(this.BorderLeftColor, width, dash, bounds.Left, bounds.Top, bounds.Left, bounds.Bottom);
+            }
+            if (this.BorderTop)
+            {
+                g.DrawLine(this.BorderTopColor, width, dash, bounds.Left, bounds.Top, bounds.Right, bounds.Top);
+            }
+            if (this.BorderRight)
+            {
+                g.DrawLine(this.BorderRightColor, width, dash, bounds.Right, bounds.Top, bounds.Right, bounds.Bottom);
+            }
+            if (this.BorderBottom)
+            {
+                g.DrawLine(this.BorderBottomColor, width, dash, bounds.Left, bounds.Bottom, bounds.Right, bounds.Bottom);
+            }
+        }
+
+        /// <summary>
+        /// 两个样式的边框设置是否相同，相同时相邻元素共用一个边框区域
+        /// </summary>
+        public bool z0zfk(RuntimeDocumentContentStyle other)
+        {
+            if (other == null)
+            {
+                return false;
+            }
+            return this.BorderLeft == other.BorderLeft
+                && this.BorderTop == other.BorderTop
+                && this.BorderRight == other.BorderRight
+                && this.BorderBottom == other.BorderBottom
+                && this.BorderWidth == other.BorderWidth
+                && this.BorderStyle == other.BorderStyle
+                && this.BorderLeftColor.ToArgb() == other.BorderLeftColor.ToArgb()
+                && this.BorderTopColor.ToArgb() == other.BorderTopColor.ToArgb()
+                && this.BorderRightColor.ToArgb() == other.BorderRightColor.ToArgb()
+                && this.BorderBottomColor.ToArgb() == other.BorderBottomColor.ToArgb()
+                && this.BorderSpacing == other.BorderSpacing;
+        }
+
         /// <summary>
         /// A document content style with the settings read here (CloneAsDocumentContentStyle).
         /// </summary>
