@@ -44,6 +44,23 @@ public sealed class RuntimeEnvironmentInfo
     public object Value2;
 
     /// <summary>
+    /// Whether the process runs in a restricted environment: Flag, which only the licence engine
+    /// sets; an unregistered copy leaves it false.
+    /// </summary>
+    public bool IsRestricted
+    {
+        get { return this.Flag; }
+    }
+
+    /// <summary>
+    /// Whether composite characters are drawn in a restricted environment: they are not.
+    /// </summary>
+    public bool AllowCompositeChars()
+    {
+        return false;
+    }
+
+    /// <summary>
     /// Runs once, before the first use of this type; the shared texts always start out null.
     /// </summary>
     static RuntimeEnvironmentInfo()

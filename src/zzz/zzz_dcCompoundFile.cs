@@ -359,12 +359,6 @@ namespace zzz
     /// </summary>
     internal static class CommonStrings
     {
-        /// <summary>
-        /// Separator between a name and its value. Its text is not in this library: the value is
-        /// its own name.
-        /// </summary>
-        public const string ValueSeparator = "ValueSeparator";
-
         public static readonly string Text0;
 
         public static readonly string Text1;

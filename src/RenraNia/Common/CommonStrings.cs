@@ -41,4 +41,10 @@ namespace RenraNia.Common
     {
         public const string TooManyItems = "TooManyItems";
     }
+
+    /// <summary>Common strings of the data classes.</summary>
+    internal static class CommonStrings
+    {
+        public const string ValueSeparator = "ValueSeparator";
+    }
 }

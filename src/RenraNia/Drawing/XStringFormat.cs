@@ -56,5 +56,13 @@ namespace RenraNia.Drawing
 			: base(source)
 		{
 		}
+
+		/// <summary>
+		/// 可修改的副本
+		/// </summary>
+		public XStringFormat Clone()
+		{
+			return new XStringFormat(this);
+		}
 	}
 }

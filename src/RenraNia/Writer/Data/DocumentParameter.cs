@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Data;
 using RenraNia.Common;
 using RenraNia.Writer.Dom;
-using zzz;
 namespace RenraNia.Writer.Data
 {
     /// <summary>

@@ -195,6 +195,11 @@ namespace RenraNia.Writer.Dom
         public float SpecifyGridLineStep { get; set; }
 
         /// <summary>
+        /// 文档内容样式类型的完整名称
+        /// </summary>
+        internal const string DCDocumentContentStyleWordBase = "RenraNia.Writer.Dom.DocumentContentStyle";
+
+        /// <summary>
         /// 日期时间的默认显示格式
         /// </summary>
         public const string DefaultDateTimeFormat = "yyyy-MM-dd HH:mm:ss";

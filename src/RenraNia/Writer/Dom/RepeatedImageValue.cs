@@ -12,6 +12,52 @@ namespace RenraNia.Writer.Dom
     public class RepeatedImageValue : RenraNia.Drawing.XImageValue
     {
         /// <summary>
+        /// 初始化对象
+        /// </summary>
+        public RepeatedImageValue()
+        {
+        }
+
+        /// <summary>
+        /// 以图片的数据初始化对象
+        /// </summary>
+        /// <param name="image">图片值</param>
+        public RepeatedImageValue(RenraNia.Drawing.XImageValue image)
+        {
+            if (image != null)
+            {
+                this.ImageData = image.ImageData;
+            }
+        }
+
+        /// <summary>
+        /// 图片的数据是否与本对象的相同（逐字节比较）
+        /// </summary>
+        /// <param name="image">图片值</param>
+        /// <returns>是否相同</returns>
+        public bool CompareImage(RenraNia.Drawing.XImageValue image)
+        {
+            if (image == null)
+            {
+                return false;
+            }
+            byte[] data1 = this.ImageData;
+            byte[] data2 = image.ImageData;
+            if (data1 == null || data2 == null || data1.Length != data2.Length)
+            {
+                return false;
+            }
+            for (int iCount = 0; iCount < data1.Length; iCount++)
+            {
+                if (data1[iCount] != data2[iCount])
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
         /// 索引位置
         /// </summary>
         internal int GetValueIndex()

@@ -43,11 +43,11 @@ namespace RenraNia.Writer.Dom
 		{
 			get
 			{
-				return RenraNia.Common.DataConverter.ColorToString(Color , System.Drawing.Color.Transparent);
+				return zzz.XmlSerializeHelper.ColorToString(Color , System.Drawing.Color.Transparent);
 			}
 			set
 			{
-				Color = RenraNia.Common.DataConverter.ColorFromString(value , System.Drawing.Color.Transparent);
+				Color = zzz.XmlSerializeHelper.StringToColor(value , System.Drawing.Color.Transparent);
 			}
 		}
 		internal int GetValue()

@@ -225,8 +225,7 @@ namespace RenraNia.Writer.Dom
             if (args.DebugMode)
             {
                 XFontValue nativeFont = style.GetScaledFont(this.m_WidthScale);
-                SizeF nativeSize = TextMeasurer.MeasureString(
-                    args.Graphics,
+                SizeF nativeSize = args.Graphics.z0fp(
                     this.m_Char.ToString(),
                     nativeFont,
                     10000,
@@ -875,7 +874,7 @@ namespace RenraNia.Writer.Dom
         {
             if (_CompositeCharsState == 0)
             {
-                RuntimeEnvironmentInfo info = (RuntimeEnvironmentInfo)XTextDocument.GetRuntimeEnvironment();
+                zzz.RuntimeEnvironmentInfo info = (zzz.RuntimeEnvironmentInfo)XTextDocument.GetRuntimeEnvironment();
                 if (info.IsRestricted && info.AllowCompositeChars() == false)
                 {
                     _CompositeCharsState = -1;

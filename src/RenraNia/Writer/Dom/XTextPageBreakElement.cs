@@ -42,8 +42,8 @@ namespace RenraNia.Writer.Dom
             }
             // The rule spans args.ViewBounds, not the element's own Bounds.
             RectangleF drawingBounds = args.ViewBounds ;
-            DrawStringFormatExt sf
-                = new DrawStringFormatExt();
+            XStringFormat sf
+                = new XStringFormat();
             try
             {
                 // The caption is measured with a default font and a 10000 width limit, so it
