@@ -17,6 +17,25 @@ namespace RenraNia.Writer
 		public static bool EnableCompositeChars = false;
 
 		/// <summary>
+		/// 制表符的宽度：从它的位置到下一个制表位的距离。位置正好在制表位上时宽度为一个制表位间距。
+		/// </summary>
+		/// <param name="offset">制表符距离文档左边的位置</param>
+		/// <param name="tabWidth">制表位间距</param>
+		public static float GetTabWidth(float offset, float tabWidth)
+		{
+			if (tabWidth <= 0)
+			{
+				return 0;
+			}
+			float rest = offset % tabWidth;
+			if (rest < 0)
+			{
+				rest += tabWidth;
+			}
+			return tabWidth - rest;
+		}
+
+		/// <summary>
 		/// 将百分之一英寸换算为厘米
 		/// </summary>
 		public static double ConvertSizeToCM(double hundredthsOfInch)

@@ -225,6 +225,63 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Collect the headings of the content: the paragraph flags with an outline level, each
+        /// under the nearest heading before it with a lower level.
+        /// </summary>
+        /// <param name="content">Document content</param>
+        /// <param name="array">Paragraph flag list</param>
+        /// <param name="Level">Level</param>
+        private void LoadSource(
+            XTextContent content,
+            List<DirectoryItem> array,
+            int Level)
+        {
+            XTextParagraphFlagElement root = new XTextParagraphFlagElement();
+            List<XTextParagraphFlagElement> path = new List<XTextParagraphFlagElement>();
+            List<int> levels = new List<int>();
+            if (content != null)
+            {
+                foreach (XTextElement element in content)
+                {
+                    XTextParagraphFlagElement flag = element as XTextParagraphFlagElement;
+                    if (flag == null || flag.RuntimeStyle == null)
+                    {
+                        continue;
+                    }
+                    int outlineLevel = flag.RuntimeStyle.ParagraphOutlineLevel;
+                    if (outlineLevel < 0)
+                    {
+                        continue;
+                    }
+                    flag.Children.Clear();
+                    while (levels.Count > 0 && levels[levels.Count - 1] >= outlineLevel)
+                    {
+                        levels.RemoveAt(levels.Count - 1);
+                        path.RemoveAt(path.Count - 1);
+                    }
+                    XTextParagraphFlagElement parent = path.Count > 0 ? path[path.Count - 1] : root;
+                    parent.Children.Add(flag);
+                    path.Add(flag);
+                    levels.Add(outlineLevel);
+                }
+            }
+            LoadSource(root, array, Level);
+        }
+
+        /// <summary>
+        /// The leader unit between a heading and its page number, followed by the page number
+        /// (one-based, padded to the width of the page count) when it is shown.
+        /// </summary>
+        private static string GetIndexString(int pageIndex, int pageCount, bool showPageNumber)
+        {
+            if (showPageNumber == false)
+            {
+                return ".";
+            }
+            return "." + (pageIndex + 1).ToString().PadLeft(pageCount.ToString().Length);
+        }
+
+        /// <summary>
         /// Move source node to Paragraph flag list
         /// </summary>
         /// <param name="Node">Current document node</param>

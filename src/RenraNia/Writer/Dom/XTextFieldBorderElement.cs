@@ -103,6 +103,23 @@ namespace RenraNia.Writer.Dom
         [EditorBrowsable(EditorBrowsableState.Never)]
         public float __ExtraLineHeight = 0;
 
+        /// <summary>
+        /// The line that holds the border; its Left and Top are relative to that line. Null
+        /// before the border is laid out.
+        /// </summary>
+        internal XTextLine BelongToDocumentRuntimeDom
+        {
+            get { return this.OwnerLine; }
+        }
+
+        /// <summary>
+        /// The spacing after the border, painted with its background and border.
+        /// </summary>
+        private float __GetBorderOffset()
+        {
+            return this.GetCharSpacing();
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)] 
         public override System.Drawing.PointF __GetAbsPosition()
         {
@@ -116,7 +133,7 @@ namespace RenraNia.Writer.Dom
             }
             else
             {
-                PointF pos = BelongToDocumentRuntimeDom.AbsPosition;
+                PointF pos = new PointF(BelongToDocumentRuntimeDom.AbsLeft, BelongToDocumentRuntimeDom.AbsTop);
                 x = Left + pos.X;
                 y = Top + pos.Y;
             }
