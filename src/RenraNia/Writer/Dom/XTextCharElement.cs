@@ -813,6 +813,36 @@ namespace RenraNia.Writer.Dom
             return this.m_IsBackgroundText;
         }
 
+        /// <summary>
+        /// Whether the char is background text of its field (IsBackgroundText under the name the
+        /// painting code reads).
+        /// </summary>
+        internal new bool z0hsk
+        {
+            get { return this.m_IsBackgroundText; }
+        }
+
+        /// <summary>
+        /// Whether the char is left out of the text a search matches: background text of a field
+        /// is not content.
+        /// </summary>
+        internal bool IsExcluded()
+        {
+            return this.m_IsBackgroundText;
+        }
+
+        /// <summary>
+        /// Before a tab is placed on a line, it takes the width of a whole tab stop; RefreshTabWidth
+        /// fits it to its position afterwards.
+        /// </summary>
+        internal void ResetWidthForLayout()
+        {
+            if (this.m_Char == TextConsts.Tab && this.OwnerDocument != null)
+            {
+                this.Width = WriterUtils.GetTabWidth(0, this.OwnerDocument.GetViewOptions().TabWidth);
+            }
+        }
+
         internal XTextCharElement(char c, XTextContainerElement parent, XTextDocument document, int styleIndex)
         {
             this.m_Char = c;

@@ -19,6 +19,33 @@ namespace RenraNia.Writer.Dom
     public abstract class XTextCheckBoxElementBase : XTextObjectElement
     {
         /// <summary>
+        /// A container that holds content inside a check box; the caret leaves it through the
+        /// slot before its owner check box.
+        /// </summary>
+        [ComVisible(false)]
+        public class InnerContainer : XTextContainerElement
+        {
+            private readonly XTextCheckBoxElementBase _OwnerElement;
+
+            /// <summary>
+            /// Initialize object
+            /// </summary>
+            /// <param name="owner">Check box that holds the container</param>
+            public InnerContainer(XTextCheckBoxElementBase owner)
+            {
+                this._OwnerElement = owner;
+            }
+
+            /// <summary>
+            /// Check box that holds the container
+            /// </summary>
+            public XTextCheckBoxElementBase OwnerElement
+            {
+                get { return this._OwnerElement; }
+            }
+        }
+
+        /// <summary>
         /// Type of the element kind, for searching the document
         /// </summary>
         public static readonly Type ELEMENT_TYPE = typeof(XTextCheckBoxElementBase);

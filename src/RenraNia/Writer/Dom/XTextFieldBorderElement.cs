@@ -113,6 +113,20 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Text of the owner field's end border, shown at the end of the field.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public string EndFieldText
+        {
+            get
+            {
+                XTextFieldElementBase ownerField = this._Parent as XTextFieldElementBase;
+                return ownerField == null ? null : ownerField.GetEndText();
+            }
+        }
+
+        /// <summary>
         /// The spacing after the border, painted with its background and border.
         /// </summary>
         private float __GetBorderOffset()

@@ -313,5 +313,69 @@ namespace RenraNia.Writer.Dom
         {
             return false;
         }
+    
+        #region settings the serializers read and write
+        private string _SerializedText = null;
+
+        /// <summary>
+        /// A text setting of the field that the XML format writes under this name and reads back
+        /// through z0zfk(string); kept as it was read.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0zfk()
+        {
+            return this._SerializedText;
+        }
+
+        /// <summary>
+        /// Set the text setting read by z0zfk() (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(string value)
+        {
+            this._SerializedText = value;
+        }
+
+        private bool _SerializedFlag = false;
+
+        /// <summary>
+        /// A flag of the field that the XML format writes under this name (only when set) and
+        /// reads back through z0zfk(bool); kept as it was read.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0edk()
+        {
+            return this._SerializedFlag;
+        }
+
+        /// <summary>
+        /// Set the flag read by z0edk() (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(bool value)
+        {
+            this._SerializedFlag = value;
+        }
+
+        /// <summary>
+        /// Set BackgroundTextItalic from its DCBooleanValueHasDefault number (the serializers
+        /// write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(int value)
+        {
+            this.BackgroundTextItalic = (DCBooleanValueHasDefault)value;
+        }
+
+        /// <summary>
+        /// BackgroundTextItalic (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0idk()
+        {
+            return (int)this.BackgroundTextItalic;
+        }
+        #endregion settings the serializers read and write
     }
+
 }

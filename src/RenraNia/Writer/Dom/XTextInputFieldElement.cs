@@ -1090,15 +1090,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Name (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0fsk()
-        {
-            return this.Name;
-        }
-
-        /// <summary>
         /// ShowInputFieldStateTag (the serializers read it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1162,12 +1153,13 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Width (the serializers read it under this name)
+        /// SpecifyWidth (the serializers read it under this name; its reader sets it through
+        /// z0zfk(float))
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public float z0vdk()
         {
-            return this.Width;
+            return this.SpecifyWidth;
         }
 
         /// <summary>

@@ -497,6 +497,92 @@ namespace RenraNia.Writer.Dom
         }
         #region accessors the serializers use
         /// <summary>
+        /// Name (the serializers and the protected-content message read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0fsk()
+        {
+            return this.Name;
+        }
+
+        /// <summary>
+        /// Set SpecifyWidth (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(float value)
+        {
+            this.SpecifyWidth = value;
+        }
+
+        /// <summary>
+        /// Set StateTagVisible of an input field from its DCVisibleState number (the serializers
+        /// write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new void z0zfk(int value)
+        {
+            XTextInputFieldElement field = this as XTextInputFieldElement;
+            if (field != null)
+            {
+                field.StateTagVisible = (DCVisibleState)value;
+            }
+        }
+
+        /// <summary>
+        /// Set TabStop of an input field (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new void z0zfk(bool value)
+        {
+            XTextInputFieldElement field = this as XTextInputFieldElement;
+            if (field != null)
+            {
+                field.TabStop = value ? DCBooleanValue.True : DCBooleanValue.False;
+            }
+        }
+
+        /// <summary>
+        /// Set TextAlignment of an input field (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(System.Drawing.StringAlignment value)
+        {
+            XTextInputFieldElement field = this as XTextInputFieldElement;
+            if (field != null)
+            {
+                field.TextAlignment = value;
+            }
+        }
+
+        /// <summary>
+        /// Refresh the field after its content changed: p0 repaints it, p1 refreshes its view in
+        /// the editor.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(bool p0, bool p1)
+        {
+            if (p0)
+            {
+                this.InvalidateView();
+            }
+            if (p1)
+            {
+                this.EditorRefreshView();
+            }
+        }
+
+        /// <summary>
+        /// Whether the background text of the field is printed: only an input field that asks
+        /// for it (PrintBackgroundText True).
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0ur()
+        {
+            XTextInputFieldElement field = this as XTextInputFieldElement;
+            return field != null && field.PrintBackgroundText == DCBooleanValue.True;
+        }
+
+        /// <summary>
         /// AutoFixFontSize (the serializers read it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]

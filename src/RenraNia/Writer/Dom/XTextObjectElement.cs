@@ -82,6 +82,15 @@ namespace RenraNia.Writer.Dom
         }
 
         private RenraNia.Writer.Script.VBScriptItemList _ScriptItems = null;
+
+        /// <summary>
+        /// Scripts of the object (ScriptItems under the name the script runner reads)
+        /// </summary>
+        internal RenraNia.Writer.Script.VBScriptItemList z0csk
+        {
+            get { return this._ScriptItems; }
+            set { this._ScriptItems = value; }
+        }
         /// <summary>
         /// Scripts of the object
         /// </summary>

@@ -17,6 +17,20 @@ namespace RenraNia.Writer.Dom
     public class XTextSectionElement : XTextContentElement
     {
         /// <summary>
+        /// Lay out the content again and take the height of its lines (at least the specified
+        /// height); the layout is then no longer invalid.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0by()
+        {
+            this.OnElementCollectionChanged();
+            XTextLineList lines = this.PrivateLines;
+            float height = lines == null ? 0 : lines.Height;
+            this.Height = Math.Max(this.SpecifyHeight, height);
+            this.z0osk = false;
+        }
+
+        /// <summary>
         /// Initialize object
         /// </summary>
         public XTextSectionElement()

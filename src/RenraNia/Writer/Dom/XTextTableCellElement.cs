@@ -17,6 +17,16 @@ namespace RenraNia.Writer.Dom
     public class XTextTableCellElement : XTextContentElement
     {
         /// <summary>
+        /// Lay out the content of the cell again; the table then sizes the cell from its lines.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0by()
+        {
+            this.OnElementCollectionChanged();
+            this.z0osk = false;
+        }
+
+        /// <summary>
         /// Initialize object
         /// </summary>
         public XTextTableCellElement()

@@ -869,6 +869,27 @@ namespace RenraNia.Writer.Dom
         }
 
         #region accessors the serializers use
+        private string _SerializedText = null;
+
+        /// <summary>
+        /// A text setting of the table that the XML format writes under this name and reads back
+        /// through z0gdk(string); kept as it was read.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0qsk()
+        {
+            return this._SerializedText;
+        }
+
+        /// <summary>
+        /// Set the text setting read by z0qsk() (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0gdk(string value)
+        {
+            this._SerializedText = value;
+        }
+
         /// <summary>
         /// SubfieldMode (the serializers read it under this name)
         /// </summary>
