@@ -37,6 +37,11 @@ namespace RenraNia.Drawing
 		/// <summary>
 		/// 获得指定序号的样式，序号超出范围时返回默认样式
 		/// </summary>
+		public ContentStyle[] z0xsk()
+		{
+			return this.ToArray();
+		}
+
 		public ContentStyle SafeGet(int index, ContentStyle defaultStyle)
 		{
 			if (index >= 0 && index < this.Count)

@@ -200,6 +200,14 @@ namespace RenraNia.Writer.Dom
         internal const string DCDocumentContentStyleWordBase = "RenraNia.Writer.Dom.DocumentContentStyle";
 
         /// <summary>
+        /// SpecifyGridLineStep (the name the content layout reads for the default line span)
+        /// </summary>
+        public new float z0ksk()
+        {
+            return this.SpecifyGridLineStep;
+        }
+
+        /// <summary>
         /// 日期时间的默认显示格式
         /// </summary>
         public const string DefaultDateTimeFormat = "yyyy-MM-dd HH:mm:ss";
@@ -450,6 +458,14 @@ namespace RenraNia.Writer.Dom
         public RuntimeDocumentContentStyle GetRuntimeStyle()
         {
             return this._RuntimeStyle;
+        }
+
+        /// <summary>
+        /// The cached runtime style (the name the render context reads to clear its caches).
+        /// </summary>
+        internal new RuntimeDocumentContentStyle z0dak
+        {
+            get { return this._RuntimeStyle; }
         }
 
         public void SetRuntimeStyle(RuntimeDocumentContentStyle style)

@@ -503,6 +503,15 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// The font made for overridden settings, cached; set to null so it is made again.
+        /// </summary>
+        internal XFontValue z0bdk
+        {
+            get { return this._Font; }
+            set { this._Font = value; }
+        }
+
+        /// <summary>
         /// 是否设置了打印背景色
         /// </summary>
         public bool z0qdk
