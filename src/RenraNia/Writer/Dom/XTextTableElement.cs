@@ -869,6 +869,16 @@ namespace RenraNia.Writer.Dom
         }
 
         #region accessors the serializers use
+        /// <summary>
+        /// Alignment as its DCTableAlignment number (the serializers read it under this name;
+        /// the container's z0cdk is CanSplit)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new int z0cdk()
+        {
+            return (int)this.Alignment;
+        }
+
         private string _SerializedText = null;
 
         /// <summary>
