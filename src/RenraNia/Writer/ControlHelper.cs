@@ -46,6 +46,15 @@ namespace RenraNia.Writer
             return DesignUtils.GetTypeFullName(type);
         }
 
+        /// <summary>
+        /// GetTypeFullName under the name the view state bag calls.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static string z0zfk(Type type)
+        {
+            return GetTypeFullName(type);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static SizeF FitControlSize(XTextControlHostElement element, Control ctl, float width, float height)
         {
