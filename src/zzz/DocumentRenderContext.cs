@@ -197,9 +197,9 @@ namespace zzz
 				this.forceBlackText = document.z0ji().z0idk();
 			}
 			this.viewOptionValue = document.z0ji().z0qdk();
-			this.renderFormat = document.Render.z0gdk_caldavel20250110151206();
-			this.stringFormat = document.Render.z0adk();
-			this.renderEngine = document.Render.z0sdk();
+			this.renderFormat = document.Render.z0gdk_jiejie20250110151206();
+			this.stringFormat = document.Render.z0adk;
+			this.renderEngine = document.Render.z0sdk;
 			this.measureValue = this.renderEngine.z0jdk();
 			DocumentBehaviorOptions behaviorOptions = document.z0ai();
 			this.behaviorOption = behaviorOptions.z0ydk();

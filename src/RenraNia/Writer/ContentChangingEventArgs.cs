@@ -247,7 +247,7 @@ namespace RenraNia.Writer
         public string ElementName
         {
             [System.Diagnostics.DebuggerHidden]
-            get { return RenraNia.Common.DCUtils.GetCODClassName(_SourceElement); }
+            get { return _SourceElement == null ? null : _SourceElement.GetType().Name; }
         }
 
         /// <summary>

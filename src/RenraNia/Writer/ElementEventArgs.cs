@@ -118,6 +118,14 @@ namespace RenraNia.Writer
 		#endregion
 
         /// <summary>
+        /// Arguments for the element, with its document and the document's editor control.
+        /// </summary>
+        public ElementEventArgs(XTextElement element)
+            : this(element == null ? null : element.WriterControl, element == null ? null : element.OwnerDocument, element)
+        {
+        }
+
+        /// <summary>
         /// Leaves the element, document and control null and every flag false until they are
         /// assigned through the properties or SetElement.
         /// </summary>

@@ -95,6 +95,14 @@ namespace RenraNia.Writer
 		}
 
 		/// <summary>
+		/// The document painted, which keeps the images loaded through these arguments.
+		/// </summary>
+		internal RenraNia.Writer.Dom.XTextDocument z0ldk()
+		{
+			return this.Document;
+		}
+
+		/// <summary>
 		/// May return null. COMDrawImage then draws nothing rather than failing.
 		/// </summary>
 		private System.Drawing.Image GetImage(int index)
@@ -960,7 +968,7 @@ namespace RenraNia.Writer
         /// <summary>
         /// render mode
         /// </summary>
-        private DocumentRenderMode _renderMode = DocumentRenderMode.View;
+        private DocumentRenderMode _renderMode = DocumentRenderMode.Paint;
 
 
         /// <summary>

@@ -77,7 +77,7 @@ namespace RenraNia.Writer
             get
             {
                 // Passes _Element even when it is null.
-                return StringUtil.GetElementName(_Element);
+                return XTextElement.GetElementName(_Element);
             }
         }
 

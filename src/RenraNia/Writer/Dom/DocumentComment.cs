@@ -1168,7 +1168,7 @@ namespace RenraNia.Writer.Dom
                     // After a failed format the content becomes empty. If an author is set, the
                     // result is then the author followed by a single trailing space.
                     content = string.Empty;
-                    DCConsole.Default.WriteLine(e.Message);
+                    ConsoleEx.Instance.WriteDebugMessage(e.Message);
                 }
             }
             // The author is prefixed with one space. For example, author "X" and title "Note" give
@@ -1207,7 +1207,7 @@ namespace RenraNia.Writer.Dom
                 {
                     if (this.fAnchorElement.OwnerLine != null)
                     {
-                        return this.fAnchorElement.OwnerLine.Owner;
+                        return this.fAnchorElement.OwnerLine.GetOwnerPage();
                     }
                 }
                 return null;

@@ -25,6 +25,36 @@ namespace RenraNia.Writer.Dom
         private Encoding _Encoding;
 
         /// <summary>
+        /// A writer with an empty buffer, writing strings as UTF-8.
+        /// </summary>
+        /// <param name="encrypt">whether the written bytes are scrambled (see BeginWrite)</param>
+        public BinaryDataWriter(bool encrypt)
+        {
+            _Encrypt = encrypt;
+            _Encoding = Encoding.UTF8;
+            EnsureCapacity(2);
+        }
+
+        /// <summary>
+        /// Adler-32 checksum of the bytes.
+        /// </summary>
+        private static long ComputeChecksum(byte[] buffer, int offset, int count)
+        {
+            const uint mod = 65521;
+            uint a = 1;
+            uint b = 0;
+            if (buffer != null)
+            {
+                for (int index = offset; index < offset + count; index++)
+                {
+                    a = (a + buffer[index]) % mod;
+                    b = (b + a) % mod;
+                }
+            }
+            return (long)((b << 16) | a);
+        }
+
+        /// <summary>
         /// 将已写入的内容转换为BASE64字符串
         /// </summary>
         public string ToBase64String()

@@ -824,6 +824,26 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Whether this container holds the current element of the content part, that is
+        /// whether it has the focus there.
+        /// </summary>
+        internal bool z0ddk(XTextDocumentContentElement contentElement, XTextElement currentElement)
+        {
+            if (contentElement == null)
+            {
+                return false;
+            }
+            for (XTextElement element = currentElement; element != null; element = element.Parent)
+            {
+                if (element == this)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
         /// Sets the data source node the container is bound to.
         /// </summary>
         public void z0ddk(object dataNode)

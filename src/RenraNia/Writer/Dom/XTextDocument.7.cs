@@ -314,6 +314,21 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// The content changed (raised by the containers up to the document): outside loading
+        /// the document is modified and raises its content-changed event; while loading only
+        /// its content version moves on.
+        /// </summary>
+        public void OnDocumentContentChanged(ContentChangedEventArgs args)
+        {
+            if (args != null && args.LoadingDocument)
+            {
+                this.UpdateContentVersion();
+                return;
+            }
+            this.OnDocumentContentChanged();
+        }
+
+        /// <summary>
         /// Content changed outside loading: the pages no longer fit the content, so the next
         /// page check lays them out again.
         /// </summary>
@@ -402,11 +417,124 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Whether the content part is the one the caret is in.
+        /// </summary>
+        internal bool z0sdk(XTextDocumentContentElement element)
+        {
+            return element != null && element == this.CurrentContentElement;
+        }
+
+        /// <summary>
+        /// Whether the body carries the notice of an unregistered copy when painted.
+        /// </summary>
+        internal bool z0edk(bool forPrint)
+        {
+            return z0xrk();
+        }
+
+        /// <summary>
         /// What invalidates parts of the view: the editor control; null without one.
         /// </summary>
         public WriterControl GetInvalidateHost()
         {
             return this.WriterControl;
+        }
+
+        #endregion
+
+        #region images loaded for painting scripts
+
+        /// <summary>
+        /// 最后一次打印的结果; null before the document is printed.
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public PrintResult LastPrintResult { get; set; }
+
+        private readonly List<Image> _COMImages = new List<Image>();
+
+        private int AddCOMImage(Image image, int transparetColorARGB)
+        {
+            if (image == null)
+            {
+                return -1;
+            }
+            if (transparetColorARGB != 0 && image is Bitmap)
+            {
+                ((Bitmap)image).MakeTransparent(Color.FromArgb(transparetColorARGB));
+            }
+            this._COMImages.Add(image);
+            return this._COMImages.Count - 1;
+        }
+
+        /// <summary>
+        /// Loads an image from the bytes of an image file; returns its index, -1 when the bytes
+        /// hold no image. A colour other than 0 becomes transparent.
+        /// </summary>
+        public int COMLoadImageFromBinary(byte[] content, int transparetColorARGB)
+        {
+            if (content == null || content.Length == 0)
+            {
+                return -1;
+            }
+            try
+            {
+                using (System.IO.MemoryStream stream = new System.IO.MemoryStream(content))
+                {
+                    return this.AddCOMImage(new Bitmap(stream), transparetColorARGB);
+                }
+            }
+            catch (ArgumentException)
+            {
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Loads an image from a file; returns its index, -1 when there is none.
+        /// </summary>
+        public int COMLoadImageFromFile(string fileName, int transparetColorARGB)
+        {
+            if (string.IsNullOrEmpty(fileName) || System.IO.File.Exists(fileName) == false)
+            {
+                return -1;
+            }
+            return this.COMLoadImageFromBinary(System.IO.File.ReadAllBytes(fileName), transparetColorARGB);
+        }
+
+        /// <summary>
+        /// Loads an image from its bytes in base64; returns its index, -1 when there is none.
+        /// </summary>
+        public int COMLoadImageFromBase64String(string base64String, int transparetColorARGB)
+        {
+            if (string.IsNullOrEmpty(base64String))
+            {
+                return -1;
+            }
+            return this.COMLoadImageFromBinary(Convert.FromBase64String(base64String), transparetColorARGB);
+        }
+
+        /// <summary>
+        /// Releases the image with the index; the other indexes stay as they are.
+        /// </summary>
+        public void COMDisposeImage(int imageIndex)
+        {
+            if (imageIndex >= 0 && imageIndex < this._COMImages.Count && this._COMImages[imageIndex] != null)
+            {
+                this._COMImages[imageIndex].Dispose();
+                this._COMImages[imageIndex] = null;
+            }
+        }
+
+        /// <summary>
+        /// The loaded image with the index; null when there is none.
+        /// </summary>
+        internal Image z0rdk(int imageIndex)
+        {
+            if (imageIndex >= 0 && imageIndex < this._COMImages.Count)
+            {
+                return this._COMImages[imageIndex];
+            }
+            return null;
         }
 
         #endregion
