@@ -187,6 +187,29 @@ namespace zzz
         }
 
         /// <summary>
+        /// Puts the caret back: undoing goes to the undo position (the position before the change
+        /// when none is set), redoing to the redo position with the selection the change left. A
+        /// position below 0 leaves the caret where it is.
+        /// </summary>
+        private void z0zfk(XUndoEventArgs args, bool undo)
+        {
+            RenraNia.Writer.Dom.XTextDocument document = this._Document ?? this.z0ldk();
+            if (document == null)
+            {
+                return;
+            }
+            int position = undo ? this._UndoSelectionStart : this._RedoSelectionStart;
+            if (undo && position < 0)
+            {
+                position = this._OldSelectionStart;
+            }
+            if (position >= 0)
+            {
+                document.Content.SetSelection(position, undo ? 0 : this._SelectionLength);
+            }
+        }
+
+        /// <summary>
         /// 文档对象
         /// </summary>
         protected readonly RenraNia.Writer.Dom.XTextDocument _Document;

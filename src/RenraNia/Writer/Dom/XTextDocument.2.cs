@@ -212,7 +212,7 @@ namespace RenraNia.Writer.Dom
         }
 
         internal XTextDocumentContentElement z0jtk() { return this.CurrentContentElement; }
-        internal XTextDocumentContentElement z0bwk() { return this.CurrentContentElement; }
+        internal XTextContent z0bwk() { return this.CurrentContent; }
         public XTextDocumentContentElement GetCurrentContentElement() { return this.CurrentContentElement; }
 
         /// <summary>

@@ -433,6 +433,15 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Whether the element counts when content is copied out: a visible element that no
+        /// user has deleted.
+        /// </summary>
+        internal bool z0wdk(XTextElement element)
+        {
+            return element != null && element.Visible && element.IsLogicDeleted == false;
+        }
+
+        /// <summary>
         /// What invalidates parts of the view: the editor control; null without one.
         /// </summary>
         public WriterControl GetInvalidateHost()
