@@ -19,6 +19,14 @@ namespace zzz
             return this.parameters;
         }
 
+        /// <summary>
+        /// The parameters of the run (GetParameters under the name the undo steps use).
+        /// </summary>
+        internal Dictionary<string, object> z0ldk()
+        {
+            return this.parameters;
+        }
+
         public bool GetInGroup()
         {
             return this.inGroup;

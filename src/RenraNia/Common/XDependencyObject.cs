@@ -500,6 +500,24 @@ namespace RenraNia.Common
         }
 
         /// <summary>
+        /// 获得样式设置的属性个数 (GetPropertyCount under the name the style container uses)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static int GetStyleDependencyObjectCount(XDependencyObject p0)
+        {
+            return GetPropertyCount(p0);
+        }
+
+        /// <summary>
+        /// 复制所有的属性值 (CopyAllProperties under the name the style container uses)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void CopyValues(XDependencyObject p0, XDependencyObject p1)
+        {
+            CopyAllProperties(p0, p1);
+        }
+
+        /// <summary>
         /// 获得设置的属性个数
         /// </summary>
         /// <param name="p0"></param>

@@ -222,6 +222,22 @@ namespace RenraNia.Writer
         }
 
         /// <summary>
+        /// Sets the document (SetDocument under the name the content code uses).
+        /// </summary>
+        internal void z0zfk(XTextDocument document)
+        {
+            this._Document = document;
+        }
+
+        /// <summary>
+        /// Whether a handler cancelled the change.
+        /// </summary>
+        internal bool z0zfk()
+        {
+            return this._Cancel;
+        }
+
+        /// <summary>
         /// 元素对象ID
         /// </summary>
         public string ElementID 

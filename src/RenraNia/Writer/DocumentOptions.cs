@@ -233,6 +233,7 @@ namespace RenraNia.Writer
             return this.behaviorOptions;
         }
         internal DocumentBehaviorOptions z0gdk() { return this.GetBehaviorOptions(); }
+        internal DocumentViewOptions z0fdk() { return this.GetViewOptions(); }
 
         private bool FindProperty(string name, ref PropertyInfo property, ref object instance)
         {

@@ -17,6 +17,23 @@ namespace RenraNia.Writer
 		public static bool EnableCompositeChars = false;
 
 		/// <summary>
+		/// 制表符宽度: the distance from the position to the next tab stop, stops standing every
+		/// tabWidth from 0. A position on a stop goes to the next one; a tab width of 0 or less
+		/// gives no width.
+		/// </summary>
+		/// <param name="position">position of the tab from the left of the content</param>
+		/// <param name="tabWidth">distance between tab stops</param>
+		public static float GetTabWidth(float position, float tabWidth)
+		{
+			if (tabWidth <= 0)
+			{
+				return 0;
+			}
+			float next = ((float)Math.Floor(position / tabWidth) + 1) * tabWidth;
+			return next - position;
+		}
+
+		/// <summary>
 		/// 将百分之一英寸换算为厘米
 		/// </summary>
 		public static double ConvertSizeToCM(double hundredthsOfInch)

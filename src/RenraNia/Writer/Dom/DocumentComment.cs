@@ -1127,6 +1127,30 @@ namespace RenraNia.Writer.Dom
             return this.fVisible;
         }
 
+        /// <summary>Whether the comment is visible (GetVisible under the renderer's name).</summary>
+        internal bool z0idk()
+        {
+            return this.fVisible;
+        }
+
+        /// <summary>The element the comment belongs to (GetAnchorElement under the renderer's name).</summary>
+        internal XTextElement z0zfk()
+        {
+            return this.GetAnchorElement();
+        }
+
+        /// <summary>Whether the element index lies in the comment's range (ContainsElementIndex).</summary>
+        internal bool z0zfk(int index)
+        {
+            return this.ContainsElementIndex(index);
+        }
+
+        /// <summary>The background colour (GetBackColor under the renderer's name).</summary>
+        internal System.Drawing.Color z0ydk()
+        {
+            return this.fBackColor;
+        }
+
         /// <summary>
         /// 是否需要重新布局
         /// </summary>

@@ -55,5 +55,36 @@ namespace RenraNia.Writer.Dom
         /// Whether field borders are shown for the current field alone.
         /// </summary>
         public bool ShowBorderForCurrentFieldOnly { get; set; }
+
+        /// <summary>
+        /// Height of a line of text in the style, measured on the canvas.
+        /// </summary>
+        public float GetContentHeight(RuntimeDocumentContentStyle style)
+        {
+            if (style == null)
+            {
+                throw new ArgumentNullException("style");
+            }
+            return this.Graphics.GetFontHeight(style.Font);
+        }
+
+        /// <summary>
+        /// Whether the container holds the element the caret is in.
+        /// </summary>
+        public bool IsCurrentContainer(XTextElement container)
+        {
+            if (container == null || this.Document == null)
+            {
+                return false;
+            }
+            for (XTextElement element = this.Document.CurrentElement; element != null; element = element.Parent)
+            {
+                if (element == container)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
     }
 }

@@ -824,6 +824,39 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Whether the container holds content that may not be deleted: a child the document's
+        /// controller refuses to delete, or such content inside a child container. The search
+        /// stops once the protection list holds maxCount entries.
+        /// </summary>
+        internal bool z0ir(zzz.ContentProtectedInfoList infos, int maxCount)
+        {
+            XTextDocument document = this.OwnerDocument;
+            IDocumentControler controler = document == null ? null : document.DocumentControler;
+            if (controler == null)
+            {
+                return false;
+            }
+            bool result = false;
+            foreach (XTextElement child in this.Elements)
+            {
+                if (controler.CanDelete(child) == false)
+                {
+                    result = true;
+                }
+                else if (child is XTextContainerElement
+                    && ((XTextContainerElement)child).z0ir(infos, maxCount))
+                {
+                    result = true;
+                }
+                if (result && (infos == null || infos.Count >= maxCount))
+                {
+                    break;
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
         /// Whether this container holds the current element of the content part, that is
         /// whether it has the focus there.
         /// </summary>

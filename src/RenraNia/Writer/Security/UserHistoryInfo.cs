@@ -76,6 +76,24 @@ namespace RenraNia.Writer.Security
                 _Index = value ;
             }
         }
+        private int _OwnerIndex = -1;
+        /// <summary>
+        /// Index of the first record of the same user (same ID) in the history; the record's own
+        /// index until the list sets it (UserHistoryInfoList.RefreshIndex).
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        [System.ComponentModel.Browsable(false)]
+        public int OwnerIndex
+        {
+            get
+            {
+                return _OwnerIndex >= 0 ? _OwnerIndex : _Index;
+            }
+            set
+            {
+                _OwnerIndex = value;
+            }
+        }
         string _Name = null;
         /// <summary>
         /// 名称

@@ -79,13 +79,26 @@ namespace RenraNia.Writer.Security
         }
 
         /// <summary>
-        /// Gives each entry its position as its index.
+        /// Gives each entry its position as its index, and as its owner index the index of the
+        /// first entry with the same user ID.
         /// </summary>
         public void RefreshIndex()
         {
+            Dictionary<string, int> owners = new Dictionary<string, int>(StringComparer.Ordinal);
             for (int index = 0; index < this.Count; index++)
             {
-                this[index].Index = index;
+                UserHistoryInfo info = this[index];
+                info.Index = index;
+                int owner = index;
+                if (info.ID != null)
+                {
+                    if (owners.TryGetValue(info.ID, out owner) == false)
+                    {
+                        owner = index;
+                        owners[info.ID] = index;
+                    }
+                }
+                info.OwnerIndex = owner;
             }
         }
     }

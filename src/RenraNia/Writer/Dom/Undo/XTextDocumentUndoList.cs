@@ -284,6 +284,19 @@ namespace RenraNia.Writer.Dom.Undo
         }
 
         /// <summary>
+        /// Records the removal of the elements from the container at the index, so undoing puts
+        /// them back there.
+        /// </summary>
+        public void AddRemoveElements(XTextContainerElement container, int index, XTextElementList elements)
+        {
+            if (container == null || elements == null || elements.Count == 0)
+            {
+                return;
+            }
+            this.AddUndo(new zzz.z0ZzZziwj(container, index, elements, null));
+        }
+
+        /// <summary>
         /// Adds a step made by the editor.
         /// </summary>
         internal void z0zfk(IUndoable undo)
