@@ -88,6 +88,35 @@ namespace zzz
 		}
 
 		/// <summary>
+		/// The size of one character in the style's font, its width scaled by widthScale (1 or 0
+		/// for none). Without a graphics it is measured in the unit given.
+		/// </summary>
+		public SizeF GetCharSize(char c, Graphics graphics, GraphicsUnit unit, RuntimeDocumentContentStyle style, float widthScale)
+		{
+			if (style == null)
+			{
+				throw new ArgumentNullException("style");
+			}
+			SizeF size = graphics == null
+				? z0ldk(unit, c.ToString(), style.FontName, style.FontSize, style.FontStyle, 100000, null)
+				: z0ldk(graphics, c.ToString(), style, 100000, null);
+			if (widthScale > 0 && widthScale != 1)
+			{
+				size.Width = size.Width * widthScale;
+			}
+			return size;
+		}
+
+		/// <summary>
+		/// The name of the font a character is measured and drawn with: the font itself, since
+		/// the measurer keeps no substitute fonts.
+		/// </summary>
+		public string GetMeasureFontName(string fontName, char c)
+		{
+			return fontName;
+		}
+
+		/// <summary>
 		/// The line height of the font on the graphics.
 		/// </summary>
 		public static float z0ldk(Graphics graphics, XFontValue font)

@@ -25,6 +25,37 @@ namespace RenraNia.Writer
     Guid("419A6B74-14E4-42F4-9EF7-1CE1B01A75CA")]
     public class WriterAfterShowDialogEventArgs : WriterEventArgs, IWriterAfterShowDialogEventArgs
     {
+        /// <summary>
+        /// Dialog type name of the event raised for a form document, which has no dialog object.
+        /// </summary>
+        public const string FormDialogName = "FormDialogName";
+
+        /// <summary>
+        /// 构造方法
+        /// </summary>
+        /// <param name="ctl">控件</param>
+        /// <param name="document">文档</param>
+        /// <param name="element">元素</param>
+        /// <param name="dialog">呼叫的对话框</param>
+        /// <param name="dialogTypeName">对话框的类型名称</param>
+        /// <param name="message">传递给对话框的字符串</param>
+        /// <param name="result">对话框的返回值</param>
+        public WriterAfterShowDialogEventArgs(
+            WriterControl ctl,
+            XTextDocument document,
+            XTextElement element,
+            object dialog,
+            string dialogTypeName,
+            string message,
+            DialogResult result)
+            : base(ctl, document, element)
+        {
+            this._Dialog = dialog;
+            this._DialogTypeName = dialogTypeName;
+            this._Message = message;
+            this._Result = result;
+        }
+
         private string _Message = null;
         /// <summary>
         /// 传递给对话框的字符串

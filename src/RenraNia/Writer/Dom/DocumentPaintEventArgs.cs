@@ -192,6 +192,39 @@ namespace RenraNia.Writer.Dom
             get { return this.ViewOptions.EmphasisMarkSize; }
         }
 
+        /// <summary>
+        /// The text measurer of the pass (the renderer's measuring settings).
+        /// </summary>
+        public z0ZzZzyqj ViewContext
+        {
+            get { return this._Context.renderEngine ?? z0ZzZzyqj.z0eck; }
+        }
+
+        /// <summary>
+        /// The highlight manager of the pass (the document's value watcher); null without one.
+        /// </summary>
+        public z0ZzZzbqj HighlightManager
+        {
+            get { return this._Context.documentHelper; }
+        }
+
+        private DocumentContentRender _ContentRender = null;
+
+        /// <summary>
+        /// Draws element backgrounds and underlines through the document's renderer.
+        /// </summary>
+        public DocumentContentRender ContentRender
+        {
+            get
+            {
+                if (this._ContentRender == null)
+                {
+                    this._ContentRender = new DocumentContentRender(this._Context.render);
+                }
+                return this._ContentRender;
+            }
+        }
+
         /// <summary>Offset of the text baseline within the line.</summary>
         public float BaselineOffset { get; set; }
 

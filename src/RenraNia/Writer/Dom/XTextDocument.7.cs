@@ -61,7 +61,7 @@ namespace RenraNia.Writer.Dom
                     renderMode = ContentRenderMode.Export;
                     break;
             }
-            DocumentRenderContext context = new DocumentRenderContext(this, g, RectangleF.Empty, target);
+            DocumentRenderContext context = new z0ZzZzbaj(this, g, RectangleF.Empty, target);
             DocumentPaintEventArgs args = new DocumentPaintEventArgs(context);
             args.RenderMode = renderMode;
             return args;
