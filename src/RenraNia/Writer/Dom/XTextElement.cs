@@ -1125,8 +1125,11 @@ namespace RenraNia.Writer.Dom
             return GetCharSpacing();
         }
 
+        private float _PaddingTop = float.NaN;
+        private float _PaddingBottom = float.NaN;
+
         /// <summary>
-        /// 上内边距
+        /// 上内边距: the value set for the element's layout, else the style's.
         /// </summary>
         [XmlIgnore]
         [Browsable(false)]
@@ -1134,8 +1137,38 @@ namespace RenraNia.Writer.Dom
         {
             get
             {
+                if (float.IsNaN(_PaddingTop) == false)
+                {
+                    return _PaddingTop;
+                }
                 RuntimeDocumentContentStyle style = RuntimeStyle;
                 return style == null ? 0f : style.PaddingTop;
+            }
+            set
+            {
+                _PaddingTop = value;
+            }
+        }
+
+        /// <summary>
+        /// 下内边距: the value set for the element's layout, else the style's.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public float PaddingBottom
+        {
+            get
+            {
+                if (float.IsNaN(_PaddingBottom) == false)
+                {
+                    return _PaddingBottom;
+                }
+                RuntimeDocumentContentStyle style = RuntimeStyle;
+                return style == null ? 0f : style.PaddingBottom;
+            }
+            set
+            {
+                _PaddingBottom = value;
             }
         }
 
@@ -1645,8 +1678,10 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        private float _LeftIndent = float.NaN;
+
         /// <summary>
-        /// Left indent from the style.
+        /// Left indent: the value set on the element, else the style's.
         /// </summary>
         [XmlIgnore]
         [Browsable(false)]
@@ -1654,8 +1689,16 @@ namespace RenraNia.Writer.Dom
         {
             get
             {
+                if (float.IsNaN(_LeftIndent) == false)
+                {
+                    return _LeftIndent;
+                }
                 RuntimeDocumentContentStyle style = RuntimeStyle;
                 return style == null ? 0f : style.LeftIndent;
+            }
+            set
+            {
+                _LeftIndent = value;
             }
         }
 
