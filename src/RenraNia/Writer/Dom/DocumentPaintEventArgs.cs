@@ -280,6 +280,15 @@ namespace RenraNia.Writer.Dom
             this._Context.DrawString(text, style, font, color, bounds, format);
         }
 
+        /// <summary>
+        /// Draws the text in the font within the rectangle in device units, with the text format
+        /// flags given (the GDI way of drawing used for scaled views).
+        /// </summary>
+        public void DrawText(string text, XFontValue font, Rectangle bounds, Color color, int flags)
+        {
+            this._Context.DrawString(text, font, bounds, color, flags);
+        }
+
         public void SetInterpolationMode(InterpolationMode mode)
         {
             this._Context.SetInterpolationMode(mode);
