@@ -21,7 +21,6 @@ using RenraNia.Writer.Security;
 using RenraNia.Writer.Serialization;
 using RenraNia.Writer.Verify;
 using zzz;
-using i32rmbns5dfiy2xweqrynv3sgamvevqi7xefdsruhlxnt70kn1d6;
 
 namespace zzz
 {

@@ -1,0 +1,24 @@
+using System;
+
+namespace zzz
+{
+    /// <summary>
+    /// An extra step run on a document the web service side reads or writes (made by
+    /// z0ZzZzzdj.z0xc(); the base service makes none). It is used once and then disposed.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public abstract class z0ZzZzkej : IDisposable
+    {
+        /// <summary>
+        /// Runs the step on the document; the text is the type name the caller was given, or null.
+        /// </summary>
+        public abstract void z0qn(RenraNia.Writer.Dom.XTextDocument document, string typeName);
+
+        /// <summary>
+        /// Releases what the step holds; the base holds nothing.
+        /// </summary>
+        public virtual void Dispose()
+        {
+        }
+    }
+}
