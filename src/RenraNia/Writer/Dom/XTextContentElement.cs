@@ -186,6 +186,26 @@ namespace RenraNia.Writer.Dom
         internal bool z0vsk = false;
 
         /// <summary>
+        /// Number of layout runs of content elements (InnerLayout counts each run).
+        /// </summary>
+        internal static int LayoutCounter = 0;
+
+        /// <summary>
+        /// Whether the last layout ran on a visible grid line (the paddings may then be dropped).
+        /// </summary>
+        [NonSerialized]
+        private bool _UseGridLine = false;
+
+        /// <summary>
+        /// Drops the cached border areas of the lines (z0hdk builds them again), because the lines
+        /// they were measured on have changed.
+        /// </summary>
+        internal void InvalidBlockLayout()
+        {
+            this.z0psk = null;
+        }
+
+        /// <summary>
         /// 绘制文本边框
         /// </summary>
         /// <param name="args">绘制参数</param>
@@ -224,7 +244,7 @@ namespace RenraNia.Writer.Dom
                 if ( aTableLayouts.Count == 0 )
                     return;
             }
-            RectangleF ownerBounds = z0cdk();
+            RectangleF ownerBounds = ( ( XTextElement ) this ).z0cdk();
             foreach ( z0ZzZzrqj aTableLayout in aTableLayouts )
             {
                 RectangleF areaBounds = aTableLayout.z0kdk();
@@ -267,6 +287,15 @@ namespace RenraNia.Writer.Dom
                 }
             }
         }
+
+		/// <summary>
+		/// Whether the content has no child element, so PrivateContent has nothing to gather
+		/// (it hides the container's z0qdk, the last value check).
+		/// </summary>
+		internal new bool z0qdk()
+		{
+			return base.z0kak == null || base.z0kak.Count == 0;
+		}
 
 		/// <summary>
 		/// The elements that contain the real content of the document.
@@ -657,7 +686,7 @@ namespace RenraNia.Writer.Dom
             }
             if ( z0psk.Count > 0 )
             {
-                RectangleF ownerBounds = z0cdk();
+                RectangleF ownerBounds = ( ( XTextElement ) this ).z0cdk();
                 foreach ( z0ZzZzrqj item in z0psk )
                 {
                     RectangleF bounds = RectangleF.Empty;
