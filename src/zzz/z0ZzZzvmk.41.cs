@@ -8,7 +8,6 @@ namespace zzz
     using System.Drawing.Drawing2D;
     using System.Runtime.InteropServices;
 
-    [EditorBrowsable(EditorBrowsableState.Never), ComVisible(false)]
     public static partial class z0ZzZzvmk
     {
         ///<promising>

@@ -20,7 +20,6 @@ namespace zzz
     using System.Runtime.InteropServices;
     using System.Xml;
 
-    [EditorBrowsable(EditorBrowsableState.Never), ComVisible(false)]
     public static partial class z0ZzZzvmk
     {
         /// <summary>

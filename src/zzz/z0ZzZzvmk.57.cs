@@ -1,7 +1,5 @@
 namespace zzz
 {
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    [System.Runtime.InteropServices.ComVisible(false)]
     public static partial class z0ZzZzvmk
     {
         internal static string z0qdk(RenraNia.Writer.DCFastInputMode mode)

@@ -17,8 +17,6 @@ using RenraNia.Common;
 
 namespace zzz
 {
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [ComVisible(false)]
     public static partial class z0ZzZzvmk
     {
         /// <summary>

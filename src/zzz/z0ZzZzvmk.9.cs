@@ -6,7 +6,6 @@ namespace zzz
 	using System.Xml;
 	using RenraNia.TemperatureChart;
 
-	[EditorBrowsable( EditorBrowsableState.Never ) , ComVisible( false )]
 	static public partial class z0ZzZzvmk
 	{
 		/// <summary>

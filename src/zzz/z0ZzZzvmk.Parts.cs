@@ -650,24 +650,6 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes an event expression list: one item element per expression, nothing when empty.
-        /// </summary>
-        internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Writer.Expression.EventExpressionInfoList list)
-        {
-            if (list.Count <= 0)
-            {
-                return;
-            }
-            int count = list.Count;
-            for (int index = 0; index < count; index++)
-            {
-                writer.z0kdk(z0hsk);
-                z0qdk(writer, list[index]);
-                writer.z0gdk();
-            }
-        }
-
-        /// <summary>
         /// Writes a scale property as the internal format's writer (z0ZzZzpmk.45.cs) does, under the same names.
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Writer.Dom.ScaleProperty scale)
