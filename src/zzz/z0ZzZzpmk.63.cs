@@ -2,6 +2,11 @@ namespace zzz
 {
 	public static partial class z0ZzZzpmk
 	{
+		/// <summary>
+		/// Default colours the readers fall back to when a colour value is empty or cannot be read.
+		/// </summary>
+		internal static readonly System.Drawing.Color z0lsk, z0cdk, z0rdk, z0hsk, z0odk, z0bdk, z0tdk, z0ydk;
+
 		static z0ZzZzpmk()
 		{
 			// Empty compares unequal to Transparent, though both have zero alpha.

@@ -55,6 +55,26 @@ namespace zzz
         }
 
         /// <summary>
+        /// Writes a script item list as an array of objects, as the other list writers do; an
+        /// empty list writes nothing.
+        /// </summary>
+        internal static void z0qdk(z0ZzZzbmk writer, RenraNia.Writer.Script.VBScriptItemList list)
+        {
+            if (list.Count > 0)
+            {
+                writer.z0jdk();
+                int count = list.Count;
+                for (int i = 0; i < count; i++)
+                {
+                    writer.z0ldk();
+                    z0qdk(writer, list[i]);
+                    writer.z0adk();
+                }
+                writer.z0ddk();
+            }
+        }
+
+        /// <summary>
         /// Writes a script item under the names its reader looks for.
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk writer, RenraNia.Writer.Script.VBScriptItem item)

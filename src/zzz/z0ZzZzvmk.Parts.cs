@@ -663,5 +663,59 @@ namespace zzz
                 writer.z0ldk(z0uoj, scale.z0ldk());
             }
         }
+
+        /// <summary>
+        /// Reads a property expression list: one new item for every child named z0hsk, in document
+        /// order; other children go to the reader together with the list and their name. The
+        /// reader ends past the list's end tag.
+        /// </summary>
+        internal static PropertyExpressionInfoList z0qdk(z0ZzZzxmk reader, PropertyExpressionInfoList list)
+        {
+            System.Xml.XmlReader xmlReader = reader.z0jdk();
+            xmlReader.ReadStartElement();
+            xmlReader.MoveToContent();
+            System.Xml.XmlNodeType nodeType = xmlReader.NodeType;
+            while (nodeType != System.Xml.XmlNodeType.EndElement && nodeType != System.Xml.XmlNodeType.None)
+            {
+                if (nodeType == System.Xml.XmlNodeType.Element)
+                {
+                    if ((object)xmlReader.LocalName == (object)z0hsk)
+                    {
+                        list.Add(z0qdk(reader, new PropertyExpressionInfo()));
+                    }
+                    else
+                    {
+                        reader.z0zfk((object)list, xmlReader.LocalName);
+                    }
+                }
+                xmlReader.MoveToContent();
+                nodeType = xmlReader.NodeType;
+            }
+            xmlReader.ReadEndElement();
+            return list;
+        }
+
+        /// <summary>
+        /// Writes a content lock as attributes, under the names its reader (z0ZzZzvmk.40.cs) looks
+        /// for, in the order the internal format's writer uses.
+        /// </summary>
+        internal static void z0qdk(z0ZzZzzmk writer, DCContentLockInfo info)
+        {
+            writer.z0ldk(z0xdk, info.AuthorisedUserIDList);
+            writer.z0ldk(z0snj, info.CreationTime);
+            writer.z0ldk(z0ubj, info.OwnerUserID);
+        }
+
+        /// <summary>
+        /// The name of a table subfield mode, from the table its reader looks values up in.
+        /// </summary>
+        internal static string z0qdk(TableSubfieldMode mode)
+        {
+            if (((int)mode < 0) || ((int)mode >= 3))
+            {
+                return z0ZzZzkbj.z0hdk((int)mode);
+            }
+            return z0gsj[(int)mode];
+        }
     }
 }
