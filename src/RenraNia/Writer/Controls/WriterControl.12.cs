@@ -9,6 +9,8 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.IO;
 
+using WriterViewControl = zzz.z0ZzZzarj;
+
 namespace RenraNia.Writer.Controls
 {
     /// <summary>

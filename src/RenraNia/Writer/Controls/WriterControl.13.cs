@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Xml.Serialization;
+using WriterViewControl = zzz.z0ZzZzarj;
 namespace RenraNia.Writer.Controls
 {
 	public partial class WriterControl : UserControl

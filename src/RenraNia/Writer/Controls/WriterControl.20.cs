@@ -15,6 +15,8 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 
+using DCViewControl = zzz.z0ZzZzarj;
+
 namespace RenraNia.Writer.Controls
 {
     /// <summary>

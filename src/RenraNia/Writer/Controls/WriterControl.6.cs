@@ -16,7 +16,6 @@ namespace RenraNia.Writer.Controls
     using RenraNia.Writer.Dom;
     using System.Runtime.Remoting;
     using RenraNia.Common;
-    using _StyleElement = RenraNia.Writer.Dom.ICanApplyStyle;
     using RenraNia.Printing;
     using System.Windows.Forms;
     using System.Drawing;

@@ -567,7 +567,7 @@ namespace RenraNia.Writer.Controls
         /// <summary>
         /// 列表项目缓存
         /// </summary>
-        public ListItemsDictionary ListItemsBuffer
+        public RenraNia.Writer.Data.ListItemsDictionary ListItemsBuffer
         {
             get
             {

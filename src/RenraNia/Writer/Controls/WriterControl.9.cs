@@ -16,7 +16,6 @@ using RenraNia.Printing;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Web;
-using DCWebHelper;
 using Microsoft.VisualBasic;
 using System.Reflection;
 using System.Security.Cryptography.X509Certificates;
@@ -31,13 +30,6 @@ namespace RenraNia.Writer.Controls
 	/// <summary>
 	///写字板控件
 	///</summary>
-	[DefaultEvent("DocumentContentChanged")]
-	[Guid("00012345-6789-ABCD-EF01-234567890000")]//★★★★★这个Guid编号非常重要必须提交给VB界
-	[ComClass("00012345-6789-ABCD-EF01-234567890000")]
-	[ToolboxBitmap(typeof(WriterControl))]
-	[ComVisible(false)]
-	[DCPublishAPI()]
-	[ToolboxItem(true)]
 	public partial class WriterControl : UserControl
 	{
 

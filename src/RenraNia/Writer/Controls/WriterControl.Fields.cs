@@ -3,11 +3,11 @@ namespace RenraNia.Writer.Controls
     using RenraNia.Common;
     using RenraNia.Writer;
     using RenraNia.Writer.Commands;
-    using RenraNia.Writer.Controls.Drawing;
     using RenraNia.Writer.Data;
     using RenraNia.Writer.Dom;
     using System;
     using System.ComponentModel;
+    using System.Runtime.InteropServices;
     using System.Windows.Forms;
 
     /// <summary>
@@ -16,7 +16,7 @@ namespace RenraNia.Writer.Controls
     public partial class WriterControl : UserControl
     {
         /// <summary>
-        /// 建立控件：InitializeComponent 建立视图和标尺
+        /// 建立控件：InitializeComponent 建立内部编辑视图
         /// </summary>
         public WriterControl()
         {
@@ -24,32 +24,21 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
-        /// 分隔容器上部改变大小时排列标尺和视图：水平标尺在上，垂直标尺在左，视图占其余部分
+        /// 建立内部编辑视图，占满整个控件
         /// </summary>
-        private void split_Panel1_Resize(object sender, EventArgs e)
+        private void InitializeComponent()
         {
-            Control panel = this.split.Panel1;
-            int left = this.pnlLeftSide.Visible ? this.pnlLeftSide.Width : 0;
-            int top = this.panel3.Visible ? this.panel3.Height : 0;
-            this.panel3.SetBounds(left, 0, Math.Max(0, panel.ClientSize.Width - left), this.panel3.Height);
-            this.pnlLeftSide.SetBounds(0, top, this.pnlLeftSide.Width, Math.Max(0, panel.ClientSize.Height - top));
-            this.viewPane.SetBounds(left, top, Math.Max(0, panel.ClientSize.Width - left), Math.Max(0, panel.ClientSize.Height - top));
+            this.SuspendLayout();
+            this.z0pek = new zzz.z0ZzZzarj();
+            this.z0pek.Dock = DockStyle.Fill;
+            this.z0pek.TabIndex = 0;
+            this.Controls.Add(this.z0pek);
+            this.Size = new System.Drawing.Size(623, 441);
+            this.ResumeLayout(false);
         }
 
         /// <summary>内部编辑视图</summary>
-        private WriterViewControl z0pek = null;
-
-        /// <summary>显示文档的视图面板，InitializeComponent 建立</summary>
-        private ViewerControl viewPane = null;
-
-        /// <summary>左侧垂直标尺</summary>
-        private RulerControl pnlLeftSide = null;
-
-        /// <summary>上方水平标尺</summary>
-        private RulerControl panel3 = null;
-
-        /// <summary>容纳视图和标尺的分隔容器</summary>
-        private SplitContainer split = null;
+        private zzz.z0ZzZzarj z0pek = null;
 
         /// <summary>接收焦点的面板</summary>
         private Panel focusPanel = null;
@@ -194,5 +183,41 @@ namespace RenraNia.Writer.Controls
         private WriterStartEditEventHandler z0gtk = null;
         /// <summary>EventTableRowHeightChanging 事件的处理器列表</summary>
         private WriterTableRowHeightChangingEventHandler z0jek = null;
+
+        /// <summary>
+        /// 光标前的单词信息
+        /// </summary>
+        [ComVisible(false)]
+        public class CurrentWordInfo
+        {
+            /// <summary>单词文本</summary>
+            public string Text { get; set; }
+
+            /// <summary>单词的第一个元素</summary>
+            public XTextElement StartElement { get; set; }
+
+            /// <summary>单词的最后一个元素</summary>
+            public XTextElement EndElement { get; set; }
+
+            /// <summary>包含单词的容器元素</summary>
+            public XTextContainerElement Container { get; set; }
+        }
+
+        /// <summary>
+        /// 为用户创建的对象提供编辑操作的控制器，属于一个编辑器控件
+        /// </summary>
+        internal class InnerEditorControler
+        {
+            private readonly WriterControl _Control;
+
+            /// <summary>
+            /// 初始化对象
+            /// </summary>
+            /// <param name="control">所属的编辑器控件</param>
+            internal InnerEditorControler(WriterControl control)
+            {
+                this._Control = control;
+            }
+        }
     }
 }

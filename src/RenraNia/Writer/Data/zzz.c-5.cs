@@ -11,7 +11,7 @@ namespace RenraNia.Writer.Data
     /// AppDomain and one per instance. A global entry hides a local entry of the same name.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never), ComVisible(false)]
-    public class ListItemsRegistry
+    public class ListItemsDictionary
     {
         private Dictionary<string, RenraNia.Writer.Data.ListItemCollection> localTable = new Dictionary<string, RenraNia.Writer.Data.ListItemCollection>();
 
@@ -54,7 +54,7 @@ namespace RenraNia.Writer.Data
             }
             if (globalItems)
             {
-                // This entry is visible to every ListItemsRegistry instance.
+                // This entry is visible to every ListItemsDictionary instance.
                 globalTable[name] = items;
             }
             else
