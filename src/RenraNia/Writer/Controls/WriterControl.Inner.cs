@@ -1,0 +1,215 @@
+namespace RenraNia.Writer.Controls
+{
+    using System;
+    using System.Collections;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Windows.Forms;
+    using RenraNia.Drawing;
+    using RenraNia.WinForms;
+    using RenraNia.Writer.Dom;
+
+    /// <summary>
+    /// 编辑器控件的内部编辑视图和文档：各部分代码以不同的名称访问同一个内部视图(z0pek)和它的文档，这里把这些名称都指向它们
+    /// </summary>
+    public partial class WriterControl : UserControl
+    {
+        /// <summary>内部编辑视图</summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public zzz.z0ZzZzarj GetInnerViewControl() { return this.z0pek; }
+
+        /// <summary>内部编辑视图</summary>
+        internal zzz.z0ZzZzarj z0dak() { return this.z0pek; }
+
+        /// <summary>内部编辑视图</summary>
+        internal zzz.z0ZzZzarj GetInnerView() { return this.z0pek; }
+
+        /// <summary>内部编辑视图</summary>
+        internal zzz.z0ZzZzarj GetViewControl() { return this.z0pek; }
+
+        /// <summary>内部编辑视图</summary>
+        internal zzz.z0ZzZzarj GetAdapterControl() { return this.z0pek; }
+
+        /// <summary>内部编辑视图</summary>
+        internal zzz.z0ZzZzarj GetInnerController() { return this.z0pek; }
+
+        /// <summary>内部编辑视图</summary>
+        internal zzz.z0ZzZzarj GetCommandExecutor() { return this.z0pek; }
+
+        /// <summary>内部编辑视图</summary>
+        internal zzz.z0ZzZzarj innerViewControl { get { return this.z0pek; } }
+
+        /// <summary>内部编辑视图</summary>
+        internal zzz.z0ZzZzarj _ViewControl { get { return this.z0pek; } }
+
+        /// <summary>内部编辑视图</summary>
+        internal zzz.z0ZzZzarj ContentPanelControl { get { return this.z0pek; } }
+
+        /// <summary>内部编辑视图</summary>
+        internal zzz.z0ZzZzarj HostImplement { get { return this.z0pek; } }
+
+        /// <summary>内部编辑视图</summary>
+        internal zzz.z0ZzZzarj TextContext { get { return this.z0pek; } }
+
+        /// <summary>内部编辑视图</summary>
+        internal zzz.z0ZzZzarj EditorControl { get { return this.z0pek; } }
+
+        /// <summary>当前文档</summary>
+        internal XTextDocument z0xak() { return this.Document; }
+
+        /// <summary>当前文档</summary>
+        internal XTextDocument GetCurrentDocument() { return this.Document; }
+
+        /// <summary>当前文档</summary>
+        internal XTextDocument GetTextDocument() { return this.Document; }
+
+        /// <summary>当前文档</summary>
+        internal XTextDocument GetActiveDocument() { return this.Document; }
+
+        /// <summary>当前文档</summary>
+        internal XTextDocument GetRuntimeDocument() { return this.Document; }
+
+        /// <summary>当前文档</summary>
+        internal XTextDocument ActiveEditor { get { return this.Document; } }
+
+        /// <summary>
+        /// 控件是否位于宿主容器(ActiveX宿主)中
+        /// </summary>
+        internal bool z0iak()
+        {
+            return this.IsInsideHostContainer();
+        }
+
+        /// <summary>
+        /// 是否正在批量更新，此时不刷新分页和光标
+        /// </summary>
+        internal bool z0qak()
+        {
+            return this.IsUpdating;
+        }
+
+        /// <summary>
+        /// 文档中承载的Windows控件的管理器
+        /// </summary>
+        internal zzz.z0ZzZzerj z0tsk()
+        {
+            return this.z0pek?.z0lrk();
+        }
+
+        /// <summary>
+        /// 文档中承载的Windows控件的管理器
+        /// </summary>
+        internal zzz.z0ZzZzerj GetHostedControlManager()
+        {
+            return this.z0tsk();
+        }
+
+        /// <summary>
+        /// 锁定或解除锁定视图的滚动位置
+        /// </summary>
+        internal void SetLockScrollPosition(bool value)
+        {
+            this.LockScrollPosition = value;
+        }
+
+        /// <summary>
+        /// 重绘一个文本行所在的视图区域
+        /// </summary>
+        internal void InvalidateView(XTextLine line, PageContentPartyStyle style)
+        {
+            if (line != null)
+            {
+                this.InvalidateView(line.z0lsk(), style);
+            }
+        }
+
+        /// <summary>
+        /// 重绘文档坐标中的一个区域
+        /// </summary>
+        internal void InvalidateView(RectangleF bounds, PageContentPartyStyle style)
+        {
+            if (this.z0pek != null && this.z0pek.IsHandleCreated)
+            {
+                this.z0pek.InvalidateView(bounds, style);
+            }
+        }
+
+        /// <summary>
+        /// 移动光标到批注处并滚动到视图中
+        /// </summary>
+        /// <param name="comment">批注</param>
+        /// <param name="style">滚动方式</param>
+        internal void GotoComment(DocumentComment comment, ScrollToViewStyle style)
+        {
+            if (comment != null && this.z0pek != null)
+            {
+                this.z0pek.GotoComment(comment, style);
+            }
+        }
+
+        private Hashtable _PaintErrorStates;
+
+        /// <summary>
+        /// 绘图时出现的错误，按错误编号记录第一次出现的异常
+        /// </summary>
+        internal Hashtable GetPaintErrorStates()
+        {
+            if (this._PaintErrorStates == null)
+            {
+                this._PaintErrorStates = new Hashtable();
+            }
+            return this._PaintErrorStates;
+        }
+
+        private ErrorReporter _ErrorReporter;
+
+        /// <summary>
+        /// 报告错误的对象
+        /// </summary>
+        internal ErrorReporter GetErrorReporter()
+        {
+            if (this._ErrorReporter == null)
+            {
+                this._ErrorReporter = new ErrorReporter(this);
+            }
+            return this._ErrorReporter;
+        }
+
+        /// <summary>
+        /// 把异常交给应用程序宿主注册的错误报告服务(IErrorReporter)；没有注册服务则写入调试输出
+        /// </summary>
+        internal class ErrorReporter
+        {
+            private readonly WriterControl _Control;
+
+            internal ErrorReporter(WriterControl control)
+            {
+                this._Control = control;
+            }
+
+            /// <summary>
+            /// 报告异常
+            /// </summary>
+            internal void Report(Exception ex)
+            {
+                if (ex == null)
+                {
+                    return;
+                }
+                IErrorReporter reporter = null;
+                if (this._Control.AppHost != null && this._Control.AppHost.GetService() != null)
+                {
+                    reporter = this._Control.AppHost.GetService().GetService(typeof(IErrorReporter)) as IErrorReporter;
+                }
+                if (reporter != null)
+                {
+                    reporter.ReportError(this._Control, ex.Message, ex.ToString());
+                }
+                else
+                {
+                    System.Diagnostics.Debug.WriteLine(ex.ToString());
+                }
+            }
+        }
+    }
+}
