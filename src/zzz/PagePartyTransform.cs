@@ -383,7 +383,7 @@ namespace zzz
         /// <summary>
         /// 判断点是否在页面区域中
         /// </summary>
-        public override bool z0qq(int x, int y)
+        public override bool ContainsPoint(int x, int y)
         {
             // Only Offset is removed here. The client origin and scaling are not applied, so x and
             // y are compared against the page bounds shifted by Offset.
@@ -393,7 +393,7 @@ namespace zzz
         /// <summary>
         /// 将呈现区域中的坐标转换为页面坐标
         /// </summary>
-        public override PointF z0aq(float x, float y)
+        public override PointF UnTransformPointF(float x, float y)
         {
             // Client to page: remove the client origin, scale each axis by page size over client
             // size, then add the page origin and Offset. With client (10,20,400,300), page
@@ -414,7 +414,7 @@ namespace zzz
             return new PointF(x + _pageBounds.Left + _offset.X, y + _pageBounds.Top + _offset.Y);
         }
 
-        public override Point z0sq(int x, int y)
+        public override Point UnTransformPoint(int x, int y)
         {
             PointF p = z0aq(x, y);
             // Casting truncates toward zero rather than rounding, so 12.9 becomes 12 and -0.4
@@ -422,7 +422,7 @@ namespace zzz
             return new Point((int)p.X, (int)p.Y);
         }
 
-        public override Point z0dq(Point point)
+        public override Point UnTransformPoint(Point point)
         {
             PointF p = z0aq(point.X, point.Y);
             return new Point((int)p.X, (int)p.Y);
@@ -431,7 +431,7 @@ namespace zzz
         /// <summary>
         /// 将页面坐标转换为呈现区域中的坐标
         /// </summary>
-        public override PointF z0fq(float x, float y)
+        public override PointF TransformPointF(float x, float y)
         {
             // This is the inverse of z0aq. Offset and the page origin come off first, scaling by
             // client over page follows, and the client origin is added last. A change of order
@@ -451,7 +451,7 @@ namespace zzz
             return new PointF(x + _clientBounds.Left, y + _clientBounds.Top);
         }
 
-        public override Point z0gq(int x, int y)
+        public override Point TransformPoint(int x, int y)
         {
             PointF p = z0fq(x, y);
             return new Point((int)p.X, (int)p.Y);
@@ -460,7 +460,7 @@ namespace zzz
         /// <summary>
         /// 将页面中的大小转换为呈现区域中的大小
         /// </summary>
-        public override SizeF z0eq(float width, float height)
+        public override SizeF TransformSizeF(float width, float height)
         {
             // Sizes ignore both origins and Offset; only the width and height ratios apply.
             if (_pageBounds.Width != _clientBounds.Width && _pageBounds.Width != 0f)
@@ -477,7 +477,7 @@ namespace zzz
         /// <summary>
         /// 将呈现区域中的大小转换为页面中的大小
         /// </summary>
-        public override SizeF z0tq(float width, float height)
+        public override SizeF UnTransformSizeF(float width, float height)
         {
             if (_pageBounds.Width != _clientBounds.Width && _clientBounds.Width != 0f)
             {
@@ -493,7 +493,7 @@ namespace zzz
         /// <summary>
         /// 将页面中的大小转换为呈现区域中的大小（整数）
         /// </summary>
-        public override Size z0iq(int width, int height)
+        public override Size TransformSize(int width, int height)
         {
             if (_pageBounds.Width != _clientBounds.Width && _pageBounds.Width != 0f)
             {
@@ -512,7 +512,7 @@ namespace zzz
         /// <summary>
         /// 将呈现区域中的大小转换为页面中的大小（整数）
         /// </summary>
-        public override Size z0wq(int width, int height)
+        public override Size UnTransformSize(int width, int height)
         {
             if (_pageBounds.Width != _clientBounds.Width && _clientBounds.Width != 0f)
             {

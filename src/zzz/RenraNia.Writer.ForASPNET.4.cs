@@ -8,7 +8,7 @@ namespace zzz
     /// Page view layout that stacks header, repeated header rows, body and footer for each page,
     /// trimming the side margins in the compact layout.
     /// </summary>
-    internal class WriterPageViewContainer : PrintPageViewContainer
+    internal class WriterPageViewContainer : z0ZzZzlzj
     {
         private static readonly bool compactSideMargin = true;
 
@@ -497,7 +497,7 @@ namespace zzz
             return ((z0ZzZzmcj)target).z0zfk(point);
         }
 
-        public override System.Drawing.PointF z0aq(float p0, float p1)
+        public override System.Drawing.PointF UnTransformPointF(float p0, float p1)
         {
             if (_PageViewMode)
             {
@@ -505,7 +505,7 @@ namespace zzz
             }
             else
             {
-                return base.z0aq(p0, p1);
+                return base.UnTransformPointF(p0, p1);
             }
         }
 
@@ -596,7 +596,7 @@ namespace zzz
             }
         }
 
-        public override System.Drawing.PointF z0fq(float p0, float p1)
+        public override System.Drawing.PointF TransformPointF(float p0, float p1)
         {
             if (_PageViewMode)
             {
@@ -604,15 +604,15 @@ namespace zzz
             }
             else
             {
-                return base.z0fq(p0, p1);
+                return base.TransformPointF(p0, p1);
             }
         }
 
-        public override bool z0qq(int p0, int p1)
+        public override bool ContainsPoint(int p0, int p1)
         {
             // In page view mode every point is accepted.
             if (_PageViewMode) return true;
-            else return base.z0qq(p0, p1);
+            else return base.ContainsPoint(p0, p1);
         }
 
         public bool PageViewMode
@@ -712,18 +712,18 @@ namespace zzz
             }
         }
 
-        public override System.Drawing.Point z0gq(int p0, int p1)
+        public override System.Drawing.Point TransformPoint(int p0, int p1)
         {
             if (!_PageViewMode)
             {
-                return base.z0gq(p0, p1);
+                return base.TransformPoint(p0, p1);
             }
 
             System.Drawing.PointF point = ViewPointToClientInPageMode(p0, p1);
             return new System.Drawing.Point((int)point.X, (int)point.Y);
         }
 
-        public override System.Drawing.Point z0sq(int p0, int p1)
+        public override System.Drawing.Point UnTransformPoint(int p0, int p1)
         {
             if (_PageViewMode)
             {

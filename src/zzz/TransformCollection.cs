@@ -11,7 +11,7 @@ namespace zzz
     /// 元素子对象的集合
     /// </summary>
     [ComVisible(false), DebuggerDisplay("Count={ Count }"), EditorBrowsable(EditorBrowsableState.Never), DebuggerTypeProxy(typeof(RenraNia.Common.ListDebugView))]
-    public class TransformCollection : TransformBase, ICollection, IEnumerable
+    public class TransformCollection : z0ZzZzmcj, ICollection, IEnumerable
     {
         protected z0ZzZzocj currentItem;
         protected Point offsetPosition;

@@ -242,7 +242,7 @@ namespace zzz
         }
 
         [Browsable(false)]
-        public override float z0te()
+        public override float GetContentHeight()
         {
             return this.z0vrk().z0vqk().Height;
         }
@@ -338,11 +338,11 @@ namespace zzz
             }
         }
 
-        protected override void z0re(object p0, DCGraphics p1, Rectangle p2, bool p3)
+        protected override void DrawPage(object p0, DCGraphics p1, Rectangle p2, bool p3)
         {
             if ((p0 != null) && (p1 != null))
             {
-                base.z0re(p0, p1, p2, p3);
+                base.DrawPage(p0, p1, p2, p3);
                 // p0 must be a PrintPage, otherwise this cast throws.
                 RenraNia.Printing.PrintPage page = (RenraNia.Printing.PrintPage) p0;
                 z0ZzZzxvj pageInfo = (z0ZzZzxvj) this.z0jdk(page.PageIndex);
@@ -490,7 +490,7 @@ namespace zzz
             this.z0hok = p0;
         }
 
-        public override bool z0ee()
+        public override bool UpdateCurrentPageFromView()
         {
             if (this.z0ttk == null)
             {
@@ -502,7 +502,7 @@ namespace zzz
                 RenraNia.Printing.PrintPage page = currentLine.z0kdk_jiejie20250110151206();
                 return base.z0ldk(page);
             }
-            return base.z0ee();
+            return base.UpdateCurrentPageFromView();
         }
 
         private void SetWaitingMessage(z0ZzZzncj p0, string p1)

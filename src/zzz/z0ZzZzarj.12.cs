@@ -122,7 +122,7 @@ namespace zzz
             {
                 return;
             }
-            if (this.z0ttk == null || ((z0ZzZzuph)this).z0zfk())
+            if (this.z0ttk == null || this.UseSnapshot())
             {
                 return;
             }
@@ -291,7 +291,7 @@ namespace zzz
                 this.z0pyk.z0gdk();
             }
             // Document-level blur work runs only when z0fak() reports false.
-            if (!((z0ZzZzuph)this).z0zfk() && this.z0ttk != null && !this.z0fak())
+            if (!this.UseSnapshot() && this.z0ttk != null && !this.z0fak())
             {
                 if (this.z0fyk)
                 {
@@ -526,9 +526,9 @@ namespace zzz
         /// 获得编辑区域总宽度
         /// </summary>
         /// <returns>编辑区域总宽度</returns>
-        public override float z0qe_caldavel20250110151206()
+        public override float GetContentWidth()
         {
-            float w = base.z0qe_caldavel20250110151206();
+            float w = base.GetContentWidth();
             // In the default and NormalCenter page modes the base width is replaced by the
             // document view width plus one. For example, ViewWidth 794 gives 795.
             if (((z0ZzZzgzj)this).z0rdk() == default(PageViewMode) || ((z0ZzZzgzj)this).z0rdk() == PageViewMode.NormalCenter)

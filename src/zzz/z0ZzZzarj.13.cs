@@ -187,7 +187,7 @@ namespace zzz
         /// Sets the document text and then repaints. Steps run in a fixed order before and after
         /// the assignment.
         /// </summary>
-        protected override void z0ae(string p0)
+        protected override void SetControlText(string p0)
         {
             this.z0ldk();
             z0crk();
@@ -358,7 +358,7 @@ namespace zzz
                 return;
             }
             // The caret is fixed only after layout, since positions before that are not final.
-            if (((z0ZzZzuph)this).z0zfk() || !this.z0ttk.z0qwk().Layouted)
+            if (this.UseSnapshot() || !this.z0ttk.z0qwk().Layouted)
             {
                 return;
             }
@@ -380,7 +380,7 @@ namespace zzz
             return this.z0lak().IsCommandSupported(p0);
         }
 
-        protected override void z0se(z0ZzZzzxj p0, z0ZzZzcxj p1, z0ZzZzpvj p2)
+        protected override void RenderDocument(z0ZzZzzxj p0, z0ZzZzcxj p1, z0ZzZzpvj p2)
         {
             if (p0 == null)
             {
@@ -424,7 +424,7 @@ namespace zzz
                 }
             }
             // Base painting runs after the watermark, so page content draws over it.
-            base.z0se(p0, p1, p2);
+            base.RenderDocument(p0, p1, p2);
         }
     }
 }

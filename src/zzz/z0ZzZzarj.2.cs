@@ -734,7 +734,7 @@ namespace zzz
         /// Generate Content text
         /// </summary>
         /// <returns></returns>
-        protected override string z0ce()
+        protected override string GetControlText()
         {
             if (this.z0vrk() != null)
             {

@@ -80,7 +80,7 @@ namespace zzz
                 }
                 // This is read before the page settings and header/footer flags below are applied.
                 // The base painting at the later return therefore sees those settings.
-                bool paintByBase = ((z0ZzZzuph)this).z0zfk();
+                bool paintByBase = this.UseSnapshot();
                 if (((z0ZzZzgzj)this).z0rdk() == RenraNia.Printing.PageViewMode.Page
                     && z0wsk() != null)
                 {
@@ -121,7 +121,7 @@ namespace zzz
                     ;
                 if (paintByBase)
                 {
-                    ((z0ZzZzuph)this).z0zfk(paintArgs);
+                    this.DrawSnapshot(paintArgs);
                     return;
                 }
                 if (((z0ZzZzvph)this).z0ddk())

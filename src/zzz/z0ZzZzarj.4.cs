@@ -786,43 +786,50 @@ namespace zzz
             }
         }
 
-        [System.Runtime.CompilerServices.SpecialName]
-        public override RenraNia.Drawing.DocumentCommentSettings z0ve()
+        public RenraNia.Drawing.DocumentCommentSettings z0ve()
         {
-            RenraNia.Writer.Controls.FunctionControlVisibility visibility = z0gdk();
-            if (visibility == RenraNia.Writer.Controls.FunctionControlVisibility.Hide)
+            return this.CommentSettings;
+        }
+
+        public override RenraNia.Drawing.DocumentCommentSettings CommentSettings
+        {
+            get
             {
-                return null;
-            }
-            // In Auto mode the panel shows only when at least one comment passes z0idk(). A null
-            // or empty list hides it. Any value other than Hide or Auto always shows it.
-            if (visibility == RenraNia.Writer.Controls.FunctionControlVisibility.Auto)
-            {
-                RenraNia.Writer.Dom.DocumentCommentList comments = z0vrk().z0mdk();
-                if (comments == null || comments.Count == 0)
+                RenraNia.Writer.Controls.FunctionControlVisibility visibility = z0gdk();
+                if (visibility == RenraNia.Writer.Controls.FunctionControlVisibility.Hide)
                 {
                     return null;
                 }
-                bool hasComment = false;
-                foreach (RenraNia.Writer.Dom.DocumentComment comment in comments)
+                // In Auto mode the panel shows only when at least one comment passes z0idk(). A null
+                // or empty list hides it. Any value other than Hide or Auto always shows it.
+                if (visibility == RenraNia.Writer.Controls.FunctionControlVisibility.Auto)
                 {
-                    if (comment.z0idk())
+                    RenraNia.Writer.Dom.DocumentCommentList comments = z0vrk().z0mdk();
+                    if (comments == null || comments.Count == 0)
                     {
-                        hasComment = true;
-                        break;
+                        return null;
+                    }
+                    bool hasComment = false;
+                    foreach (RenraNia.Writer.Dom.DocumentComment comment in comments)
+                    {
+                        if (comment.z0idk())
+                        {
+                            hasComment = true;
+                            break;
+                        }
+                    }
+                    if (!hasComment)
+                    {
+                        return null;
                     }
                 }
-                if (!hasComment)
-                {
-                    return null;
-                }
+                RenraNia.Drawing.DocumentCommentSettings settings = new RenraNia.Drawing.DocumentCommentSettings();
+                settings.Visible = true;
+                // The value from z0jdk() is truncated to an int, then converted from the unit returned
+                // by z0oe() into pixels.
+                settings.z0zfk((float)RenraNia.Drawing.GraphicsUnitConvert.Convert((int)settings.z0jdk(), z0oe(), System.Drawing.GraphicsUnit.Pixel));
+                return settings;
             }
-            RenraNia.Drawing.DocumentCommentSettings settings = new RenraNia.Drawing.DocumentCommentSettings();
-            settings.Visible = true;
-            // The value from z0jdk() is truncated to an int, then converted from the unit returned
-            // by z0oe() into pixels.
-            settings.z0zfk((float)RenraNia.Drawing.GraphicsUnitConvert.Convert((int)settings.z0jdk(), z0oe(), System.Drawing.GraphicsUnit.Pixel));
-            return settings;
         }
     }
 }

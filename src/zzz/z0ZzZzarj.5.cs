@@ -24,7 +24,7 @@ public sealed partial class z0ZzZzarj : z0ZzZzvrj
 			return;
 		}
 		z0yrk();
-		((z0ZzZzuph)this).z0ldk();
+		this.ClearSnapshot();
 		((z0ZzZzvph)this).z0gdk();
 		XTextDocument document = z0vrk();
 		z0hqk();
@@ -170,7 +170,7 @@ public sealed partial class z0ZzZzarj : z0ZzZzvrj
 					}
 				}
 				z0ysk().LoadFromAppSettings();
-				ej = new z0ZzZzzqj();
+				ej = new WriterPageViewContainer();
 				XTextDocument xTextDocument = z0vrk();
 				xTextDocument.z0ddk(z0mak());
 				base.z0zfk(xTextDocument.z0rrk_jiejie20250110151206());
@@ -390,7 +390,7 @@ public sealed partial class z0ZzZzarj : z0ZzZzvrj
 
 	public void z0zfk(RectangleF p0, RenraNia.Drawing.PageContentPartyStyle p1)
 	{
-		if (((z0ZzZzvph)this).z0ddk() || ((z0ZzZzuph)this).z0zfk())
+		if (((z0ZzZzvph)this).z0ddk() || this.UseSnapshot())
 		{
 			return;
 		}

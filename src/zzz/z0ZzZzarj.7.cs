@@ -188,7 +188,7 @@ namespace zzz
                     }
                 }
                 z0ysk().LoadFromAppSettings() ;
-                this.ej = new z0ZzZzzqj();
+                this.ej = new WriterPageViewContainer();
                 RenraNia.Writer.Dom.XTextDocument document = z0vrk();
                 base.z0zfk( document.z0rrk_jiejie20250110151206() );
                 ((z0ZzZzvph)this).z0jdk( false );
@@ -552,7 +552,7 @@ namespace zzz
             }
         }
 
-        protected override int z0ue()
+        protected override int GetPagesTopOffset()
         {
             return 0 ;
         }

@@ -802,7 +802,7 @@ namespace zzz
 			return this.z0ayk;
 		}
 
-		protected override bool z0ze()
+		protected override bool ShowPageMargin()
 		{
 			return this.z0ysk().z0gdk().z0fdk();
 		}

@@ -42,6 +42,20 @@ namespace zzz
 
         public event EventHandler CurrentPageChanged;
 
+        /// <summary>
+        /// Starts with an empty area list and no page range limit (both bounds open).
+        /// </summary>
+        public z0ZzZzgzj()
+        {
+            this.ej = new z0ZzZzlzj();
+            this.startPageIndex = -1;
+            this.endPageIndex = -1;
+            this.pageSpacing = 20;
+            this.pageBackColor = Color.White;
+            this.pageBorderColor = Color.Black;
+            this.currentPageBorderColor = Color.Black;
+        }
+
         public virtual RenraNia.Printing.PrintPage CurrentPage
         {
             get
@@ -234,7 +248,7 @@ namespace zzz
         /// In Page view, the current page is re-chosen after each view update. Area positions are
         /// refreshed first, so the choice uses the current AutoScrollPosition.
         /// </summary>
-        protected override void z0hq_jiejie20250110151206()
+        protected override void OnScrolled()
         {
             if (this.GetPages() != null && this.EffectiveViewMode == RenraNia.Printing.PageViewMode.Page)
             {
@@ -254,7 +268,7 @@ namespace zzz
                     this.OnViewUpdated();
                 }
             }
-            base.z0hq_jiejie20250110151206();
+            base.OnScrolled();
         }
 
         public virtual RenraNia.Drawing.DocumentCommentSettings CommentSettings

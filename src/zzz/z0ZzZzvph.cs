@@ -11,7 +11,7 @@ namespace zzz
     using zzz;
 
     [ToolboxItem(false), ComVisible(false), Guid("00012345-6789-ABCD-EF01-234567890006"), EditorBrowsable(EditorBrowsableState.Never)]
-    public class z0ZzZzvph : z0ZzZzuph
+    public class z0ZzZzvph : RenraNia.Writer.Controls.SnapshotUserControl
     {
         private int scrollVersion;
         protected Rectangle dv;
@@ -51,6 +51,19 @@ namespace zzz
         private PointF viewOffset;
         [DllImport("User32.dll")]
         private static extern bool LockWindowUpdate(IntPtr hWnd);
+
+        /// <summary>
+        /// Starts at zoom 1 in pixels, with no update open and one area mapping the whole client.
+        /// </summary>
+        public z0ZzZzvph()
+        {
+            this.dx = 1f;
+            this.ee = 1f;
+            this.graphicsUnit = GraphicsUnit.Pixel;
+            this.updateState = new z0ZzZzfmh();
+            this.ej = new z0ZzZzocj();
+            base.AutoScroll = true;
+        }
 
         /// <summary>
         /// The timer is disposed first so no tick can run against a control that is being torn
@@ -811,10 +824,10 @@ namespace zzz
         /// The version bump lets z0jdk readers notice scrolls made by the base. The mapping is
         /// refreshed after the base call so it reflects the new position.
         /// </summary>
-        protected override void z0hq_caldavel20250110151206()
+        protected override void OnScrolled()
         {
             this.scrollVersion++;
-            base.z0hq_caldavel20250110151206();
+            base.OnScrolled();
             this.z0kq(96f);
         }
 
@@ -1098,7 +1111,7 @@ namespace zzz
                         // event.
                         this.ef = new Point(e.X, e.Y);
                         this.z0kdk(new Point(-moveX - this.z0xdk(), -moveY - this.z0jsk()));
-                        this.z0hq_caldavel20250110151206();
+                        this.OnScrolled();
                         // While dragging, moves are used for panning only and are not forwarded.
                         return;
                     }
@@ -1364,7 +1377,7 @@ namespace zzz
             this.eg = false;
             // This runs after the new position is set so that the version and the document mapping
             // reflect it.
-            this.z0hq_caldavel20250110151206();
+            this.OnScrolled();
         }
 
         internal float z0hsk()
@@ -1508,7 +1521,7 @@ namespace zzz
             public int z0zfk = 0;
             public Rectangle z0ldk = Rectangle.Empty;
             public Rectangle[] z0kdk = null;
-            public z0ZzZzuph z0jdk = null;
+            public RenraNia.Writer.Controls.SnapshotUserControl z0jdk = null;
             public z0jaj(System.Windows.Forms.Control p0)
                 : base(p0)
             {
