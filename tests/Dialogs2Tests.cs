@@ -1,0 +1,160 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using RenraNia.Writer.Data;
+using Xunit;
+
+namespace RenraNia.Writer.Tests
+{
+    /// <summary>
+    /// Dialogs of job F2 opened from their callers (property editors, static Show methods), set the
+    /// way a user sets them and closed with OK. They show real forms: tests/run.sh runs them under
+    /// xvfb-run.
+    /// </summary>
+    public class Dialogs2Tests
+    {
+        private static T Field<T>(object obj, string name)
+        {
+            return (T)obj.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(obj);
+        }
+
+        /// <summary>
+        /// Runs <paramref name="user"/> on the open form of type T once the modal dialog is up,
+        /// while <paramref name="open"/> blocks in ShowDialog.
+        /// </summary>
+        private static object WithDialog<T>(Func<object> open, Action<T> user) where T : Form
+        {
+            Exception failure = null;
+            bool shown = false;
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            int ticks = 0;
+            timer.Tick += delegate
+            {
+                ticks++;
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is T && f.Visible)
+                    {
+                        timer.Stop();
+                        shown = true;
+                        try { user((T)f); }
+                        catch (Exception e) { failure = e; f.Close(); }
+                        return;
+                    }
+                }
+                if (ticks > 200)
+                {
+                    timer.Stop();
+                    failure = new TimeoutException("dialog " + typeof(T).Name + " did not open");
+                }
+            };
+            timer.Start();
+            object result;
+            try { result = open(); }
+            finally { timer.Dispose(); }
+            if (failure != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
+            Assert.True(shown, "dialog " + typeof(T).Name + " was not shown");
+            return result;
+        }
+
+        [Fact]
+        public void F2_ListSourceEditorReturnsTypedSourceAndItemsOnACopy()
+        {
+            var info = new ListSourceInfo();
+            info.ExpressionText = "old";
+            var editor = new RenraNia.Writer.Design.ListSourceInfoEditor();
+            object result = WithDialog<zzz.DataSourceSelectorForm>(
+                () => editor.EditValue(null, null, info),
+                form =>
+                {
+                    Assert.Equal("old", Field<ComboBox>(form, "ComboSource").Text);
+                    Field<ComboBox>(form, "ComboSource").Text = " colours ";
+                    Field<DataGridView>(form, "gridData").Rows.Add("r", "Red", "1", "");
+                    Field<Button>(form, "ButtonOK").PerformClick();
+                });
+            var edited = Assert.IsType<ListSourceInfo>(result);
+            Assert.NotSame(info, edited);
+            Assert.Equal("colours", edited.ExpressionText);
+            Assert.Single(edited.Items);
+            Assert.Equal("r", edited.Items[0].DataValue);
+            Assert.Equal("Red", edited.Items[0].DisplayValue);
+            Assert.Equal("old", info.ExpressionText);
+        }
+        [Fact]
+        public void F2_WatermarkEditorOpensOnANewWatermarkAndReturnsTheTypedText()
+        {
+            var editor = new RenraNia.Printing.WatermarkInfoUITypeEditor();
+            object result = WithDialog<zzz.WatermarkSettingForm>(
+                () => editor.EditValue(null, null, null),
+                form =>
+                {
+                    Field<RadioButton>(form, "rdoText").Checked = true;
+                    Field<TextBox>(form, "txtText").Text = "DRAFT";
+                    Field<CheckBox>(form, "chkRepeat").Checked = true;
+                    Field<NumericUpDown>(form, "numDensity").Value = 0.5m;
+                    Field<Button>(form, "btnOK").PerformClick();
+                });
+            var info = Assert.IsType<RenraNia.Drawing.WatermarkInfo>(result);
+            Assert.Equal(RenraNia.Drawing.WatermarkType.Text, info.Type);
+            Assert.Equal("DRAFT", info.Text);
+            Assert.True(info.Repeat);
+            Assert.Equal(0.5f, info.DensityForRepeat);
+        }
+        [Fact]
+        public void F2_PageSetupEditorReturnsEditedCopyWithTerminalTextFromItsSubDialog()
+        {
+            var settings = new RenraNia.Printing.XPageSettings();
+            var editor = new RenraNia.Printing.XPageSettingsUITypeEditor();
+            string shownLeft = null;
+            object result = WithDialog<RenraNia.Printing.dlgPageSetup>(
+                () => editor.EditValue(null, null, settings),
+                form =>
+                {
+                    shownLeft = Field<TextBox>(form, "txtMarginLeft").Text;
+                    Field<RadioButton>(form, "radioLandscape").Checked = true;
+                    Field<TextBox>(form, "txtMarginLeft").Text = "5.08";
+                    Field<NumericUpDown>(form, "nudCopies").Value = 3;
+                    var tabs = Field<TabControl>(form, "tabControl1");
+                    tabs.SelectedTab = Field<TabPage>(form, "tabOtherThings");
+                    WithDialog<RenraNia.Printing.dlgEditDocumentTerminalText>(
+                        () => { Field<Button>(form, "btnTerminalText").PerformClick(); return null; },
+                        sub =>
+                        {
+                            Field<TextBox>(sub, "txtText").Text = "END";
+                            Field<Button>(sub, "btnOK").PerformClick();
+                        });
+                    Field<Button>(form, "btnOK").PerformClick();
+                });
+            Assert.Equal((100 * 2.54 / 100).ToString("0.00"), shownLeft);
+            var edited = Assert.IsType<RenraNia.Printing.XPageSettings>(result);
+            Assert.NotSame(settings, edited);
+            Assert.True(edited.Landscape);
+            Assert.Equal(200, edited.LeftMargin);
+            Assert.Equal(3, edited.Copies);
+            Assert.NotNull(edited.TerminalText);
+            Assert.Equal("END", edited.TerminalText.Text);
+            Assert.False(settings.Landscape);
+            Assert.Equal(100, settings.LeftMargin);
+        }
+        [Fact]
+        public void F2_LogViewerShowsTheLogAndItsClearButtonEmptiesIt()
+        {
+            var log = new zzz.LogDocument(null);
+            log.Log("first message");
+            string shown = null;
+            WithDialog<zzz.LogForm>(
+                () => { log.ShowLogDialog(null); return null; },
+                form =>
+                {
+                    shown = Field<TextBox>(form, "logTextBox").Text;
+                    Field<ToolStripButton>(form, "clearButton").PerformClick();
+                    Assert.True(form.Cleared);
+                    Assert.Equal("", Field<TextBox>(form, "logTextBox").Text);
+                    form.Close();
+                });
+            Assert.Contains("first message", shown);
+            Assert.True(log.IsEmpty);
+        }
+    }
+}
