@@ -56,5 +56,13 @@ namespace RenraNia.Drawing
 			: base(source)
 		{
 		}
+
+		/// <summary>
+		/// A copy that can be changed without touching this format.
+		/// </summary>
+		public XStringFormat Clone()
+		{
+			return new XStringFormat(this);
+		}
 	}
 }

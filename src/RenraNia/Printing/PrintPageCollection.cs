@@ -61,6 +61,56 @@ namespace RenraNia.Printing
         /// <summary>
         /// Returns null instead of throwing when index is outside 0 to Count - 1.
         /// </summary>
+        /// <summary>
+        /// 页面的度量单位
+        /// </summary>
+        public GraphicsUnit z0zfk()
+        {
+            return this.GraphicsUnit;
+        }
+
+        /// <summary>
+        /// 从 startIndex 到 endIndex 的页面（负数表示不限）
+        /// </summary>
+        public PrintPageCollection z0zfk(int startIndex, int endIndex)
+        {
+            return this.SubPages(startIndex, endIndex);
+        }
+
+        /// <summary>
+        /// 文档位置 vTop 所在页面的序号
+        /// </summary>
+        public int z0zfk(float vTop, int defaultValue)
+        {
+            return this.GetIndexAt(vTop, defaultValue);
+        }
+
+        /// <summary>
+        /// 所有页面的高度之和
+        /// </summary>
+        public float z0gdk()
+        {
+            return this.PageSizeSumHeight;
+        }
+
+        /// <summary>
+        /// 最宽页面的宽度
+        /// </summary>
+        public float z0jdk()
+        {
+            return this.GetMaxPageWidth();
+        }
+
+        public PrintPage z0fdk()
+        {
+            return this.GetFirstPage();
+        }
+
+        public PrintPage z0kdk()
+        {
+            return this.LastPage;
+        }
+
         public PrintPage SafeGet( int index )
         {
             if( index >= 0 && index < this.Count )

@@ -1,0 +1,71 @@
+using System.Drawing;
+
+namespace RenraNia.Drawing
+{
+	/// <summary>
+	/// The drawing calls of the editor views and the document renderers under the names they
+	/// use; each one is the readable DCGraphics call of the same work.
+	/// </summary>
+	public partial class DCGraphics
+	{
+		/// <summary>The page unit.</summary>
+		public GraphicsUnit z0po() { return this.GetPageUnit(); }
+
+		/// <summary>The page unit.</summary>
+		public GraphicsUnit z0tdk() { return this.GetPageUnit(); }
+
+		/// <summary>Saves the graphics state; z0co restores it.</summary>
+		public object z0wo() { return this.SaveState(); }
+
+		/// <summary>Restores a state saved by z0wo.</summary>
+		public void z0co(object state) { this.RestoreState(state); }
+
+		/// <summary>Horizontal resolution, dots per inch.</summary>
+		public float z0rdk() { return this.GetDpiX(); }
+
+		/// <summary>Line height of the font in the page unit.</summary>
+		public float z0ey(XFontValue font) { return this.GetFontHeight(font); }
+
+		/// <summary>Fills a rectangle.</summary>
+		public void z0ry(Brush brush, float x, float y, float width, float height) { this.FillRectangle(brush, x, y, width, height); }
+
+		/// <summary>Fills a rectangle with a colour.</summary>
+		public void z0ldk_jiejie20250110151206(Color color, float x, float y, float width, float height) { this.FillRectangle(color, x, y, width, height); }
+
+		/// <summary>Scales the transform.</summary>
+		public void z0io(float sx, float sy) { this.ScaleTransform(sx, sy); }
+
+		/// <summary>Sets the clip.</summary>
+		public void z0xo(Rectangle rect) { this.SetClip(rect); }
+
+		/// <summary>The GDI+ surface drawn on.</summary>
+		public Graphics z0ldk_caldavel20250110151206() { return this.GetGraphics(); }
+
+		/// <summary>Whether disposing this also disposes the GDI+ surface.</summary>
+		public void z0zfk(bool autoDisposeGraphics) { this.SetAutoDisposeGraphics(autoDisposeGraphics); }
+
+		/// <summary>Counts clip changes, so a caller can tell whether the clip moved.</summary>
+		public int z0udk() { return this.GetClipVersion(); }
+
+		/// <summary>Whether this draws into a recorder (PDF) rather than a screen.</summary>
+		public bool z0fdk() { return this.recorder != null; }
+
+		/// <summary>The recorder drawn into, or null.</summary>
+		public zzz.z0ZzZzbvj z0ddk() { return this.recorder; }
+
+		/// <summary>The image flag the recorder receives with every image.</summary>
+		public bool z0pdk() { return this.GetImageFlag(); }
+
+		public void z0ldk_jiejie20250110151206(bool value) { this.SetImageFlag(value); }
+
+		/// <summary>Draws a line.</summary>
+		public void z0zfk(Pen pen, int x1, int y1, int x2, int y2) { this.DrawLine(pen, x1, y1, x2, y2); }
+
+		/// <summary>Measures text in one line.</summary>
+		public SizeF z0zfk(string text, XFontValue font) { return this.MeasureString(text, font); }
+
+		/// <summary>Draws text at a point.</summary>
+		public void z0zfk(string text, XFontValue font, Color color, float x, float y) { this.DrawString(text, font, color, x, y); }
+
+	}
+}
