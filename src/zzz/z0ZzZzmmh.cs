@@ -27,6 +27,7 @@ namespace zzz
 		private bool drawn;
 		private bool running;
 		private bool cancelled;
+		private z0ZzZzimh bandStyle;
 
 		/// <summary>
 		/// Raised when a drag ends with the mouse released.
@@ -190,6 +191,25 @@ namespace zzz
 				this.lastDrawnPoint = this.endPoint;
 				this.drawHandlers(this, args);
 			}
+			else if (this.bandStyle == z0ZzZzimh.Rectangle && this.control != null && this.control.IsHandleCreated)
+			{
+				// Reversible drawing: drawing the same frame again erases it.
+				this.lastDrawnPoint = this.endPoint;
+				Rectangle frame = Rectangle.FromLTRB(
+					Math.Min(this.startPoint.X, this.endPoint.X),
+					Math.Min(this.startPoint.Y, this.endPoint.Y),
+					Math.Max(this.startPoint.X, this.endPoint.X),
+					Math.Max(this.startPoint.Y, this.endPoint.Y));
+				this.z0bdk().z0ldk(frame);
+			}
+		}
+
+		/// <summary>
+		/// The rubber band drawn when no drawing handler is given.
+		/// </summary>
+		public void z0zfk(z0ZzZzimh p0)
+		{
+			this.bandStyle = p0;
 		}
 
 		private void Erase()

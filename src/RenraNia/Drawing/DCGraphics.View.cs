@@ -67,5 +67,16 @@ namespace RenraNia.Drawing
 		/// <summary>Draws text at a point.</summary>
 		public void z0zfk(string text, XFontValue font, Color color, float x, float y) { this.DrawString(text, font, color, x, y); }
 
+		/// <summary>Vertical resolution, dots per inch.</summary>
+		public float z0zfk() { return this.GetDpiY(); }
+
+		/// <summary>Draws an image at its own size.</summary>
+		public void z0zfk(Image image, int x, int y) { this.DrawImageUnscaled(image, x, y); }
+
+		/// <summary>Draws part of an image into a rectangle.</summary>
+		public void z0zfk(Image image, RectangleF destRect, RectangleF srcRect, GraphicsUnit srcUnit) { this.DrawImage(image, destRect, srcRect, srcUnit); }
+
+		/// <summary>Maps points through the current transform, in place.</summary>
+		public void z0zfk(PointF[] points) { this.TransformPoints(points); }
 	}
 }
