@@ -104,6 +104,48 @@ namespace RenraNia.Drawing
         /// </summary>
         private float commentSidePaddingRight = 9;
          float commentContentViewWidth = 625;
+        /// <summary>
+        /// Visible, under the name the views use.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0ldk()
+        {
+            return this.visible;
+        }
+
+        /// <summary>
+        /// CommentAreaViewWidth, under the name the views use.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public float z0hdk()
+        {
+            return this.commentEditorWidth;
+        }
+
+        /// <summary>
+        /// CommentContentViewWidth, under the names the editor view uses.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public float z0jdk()
+        {
+            return this.commentContentViewWidth;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(float value)
+        {
+            this.commentContentViewWidth = value;
+        }
+
+        /// <summary>
+        /// Clone, under the name the page layout uses.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public DocumentCommentSettings z0zfk()
+        {
+            return this.Clone();
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         public float GetCommentSidePaddingRight()
         {

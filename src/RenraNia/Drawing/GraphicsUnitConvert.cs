@@ -20,6 +20,20 @@ namespace RenraNia.Drawing
 		public const double PixelsPerInch = 96.0;
 
 		/// <summary>
+		/// The resolution pixels are counted at; the views set it from the device they paint on.
+		/// </summary>
+		private static double pixelDpi = PixelsPerInch;
+
+		/// <summary>
+		/// Sets the resolution pixels are counted at (96 for a value of zero or less). It is
+		/// shared by every caller.
+		/// </summary>
+		public static void SetDPI(float dpi)
+		{
+			pixelDpi = dpi > 0f ? dpi : PixelsPerInch;
+		}
+
+		/// <summary>
 		/// 获得一英寸中包含的指定单位的个数
 		/// </summary>
 		public static double GetUnitsPerInch(GraphicsUnit unit)
@@ -37,7 +51,7 @@ namespace RenraNia.Drawing
 				case GraphicsUnit.Pixel:
 				case GraphicsUnit.Display:
 				case GraphicsUnit.World:
-					return PixelsPerInch;
+					return pixelDpi;
 				default:
 					throw new ArgumentOutOfRangeException("unit", unit, null);
 			}
