@@ -52,11 +52,11 @@ namespace zzz
 		}
 
 		/// <summary>
-		/// The document drawn.
+		/// Index of the page drawn.
 		/// </summary>
-		public z0ZzZzzxj z0gdk()
+		public int z0gdk()
 		{
-			return this.document;
+			return this.pageIndex;
 		}
 
 		/// <summary>
