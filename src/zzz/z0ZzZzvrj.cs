@@ -64,6 +64,15 @@ namespace zzz
 		}
 
 		/// <summary>
+		/// Starts a wait state: the wait cursor (when asked) and, after the delay, the message
+		/// painted over the view. Disposing the result ends it.
+		/// </summary>
+		protected z0ZzZzncj z0zfk(bool waitCursor, string message, int delay)
+		{
+			return new z0ZzZzncj(this, waitCursor, message, delay);
+		}
+
+		/// <summary>
 		/// The area list of the pages.
 		/// </summary>
 		protected new z0ZzZzlzj z0vdk()
