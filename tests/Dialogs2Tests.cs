@@ -156,5 +156,38 @@ namespace RenraNia.Writer.Tests
             Assert.Contains("first message", shown);
             Assert.True(log.IsEmpty);
         }
+        [Fact]
+        public void F2_EventExpressionDialogShowsTheListAndWritesTheEditedRowsBackIntoIt()
+        {
+            var list = new RenraNia.Writer.Expression.EventExpressionInfoList();
+            var first = new RenraNia.Writer.Expression.EventExpressionInfo();
+            first.Expression = "a > 1";
+            list.Add(first);
+            Type formType = typeof(zzz.LogForm).Assembly.GetType("zzz.EventExpressionEditorForm");
+            using (var form = (Form)Activator.CreateInstance(formType))
+            {
+                formType.GetProperty("EventExpression").SetValue(form, list);
+                object shownExpression = null;
+                object result = WithDialog<Form>(
+                    () => form.ShowDialog(),
+                    dialog =>
+                    {
+                        var grid = Field<DataGridView>(dialog, "dgvEvents");
+                        shownExpression = grid.Rows[0].Cells[1].Value;
+                        var target = Field<DataGridViewComboBoxColumn>(dialog, "colTarget");
+                        grid.Rows[0].Cells[1].Value = "b < 2";
+                        grid.Rows[0].Cells[2].Value = target.Items[1];
+                        grid.Rows[0].Cells[3].Value = "field2";
+                        Field<Button>(dialog, "btnOK").PerformClick();
+                    });
+                Assert.Equal(DialogResult.OK, result);
+                Assert.Equal("a > 1", shownExpression);
+            }
+            Assert.Single(list);
+            Assert.Equal("b < 2", list[0].Expression);
+            Assert.Equal(RenraNia.Writer.Expression.EventExpressionTarget.Custom, list[0].Target);
+            Assert.Equal("field2", list[0].CustomTargetName);
+            Assert.Equal("ContentChanged", list[0].EventName);
+        }
     }
 }

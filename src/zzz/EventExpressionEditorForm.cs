@@ -8,7 +8,7 @@ namespace zzz
     /// 事件表达式编辑对话框。
     /// </summary>
     [System.Runtime.InteropServices.ComVisible( false )]
-    internal class EventExpressionEditorForm : Form
+    internal partial class EventExpressionEditorForm : Form
     {
         public EventExpressionEditorForm()
         {
@@ -31,19 +31,6 @@ namespace zzz
         }
         private RenraNia.Writer.Expression.EventExpressionInfoList _EventExpression = null;
 
-        public RenraNia.Writer.Dom.XTextDocument Document
-        {
-            get
-            {
-                return _Document;
-            }
-            set
-            {
-                _Document = value;
-            }
-        }
-        private RenraNia.Writer.Dom.XTextDocument _Document = null;
-
         /// <summary>
         /// 是否内容发生了变化。
         /// </summary>
@@ -58,7 +45,6 @@ namespace zzz
                 _IsChanged = value;
             }
         }
-        private RenraNia.Writer.Dom.XTextElement _Element;
         private bool _IsChanged = false;
 
         private void EventExpressionEditorForm_Load( object sender, EventArgs args )
@@ -72,9 +58,9 @@ namespace zzz
                     // it must be 0 or 1.
                     this.dgvEvents.Rows.Add( new object[] {
                         info.EventName ,
-                        info.z0zfk() ,
-                        this.colTarget.Items[ info.z0hdk() ] ,
-                        info.z0kdk() ,
+                        info.GetExpression() ,
+                        this.colTarget.Items[ info.GetTargetValue() ] ,
+                        info.GetCustomTargetName() ,
                         info.TargetPropertyName ,
                         z0ZzZzzzg.z0idk
                     });
