@@ -189,5 +189,39 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("field2", list[0].CustomTargetName);
             Assert.Equal("ContentChanged", list[0].EventName);
         }
+        [Fact]
+        public void F2_TitleListExpandsAGroupOnAHeaderClickAndRunsTheClickedItemsHandler()
+        {
+            var control = new RenraNia.WinForms.Controls.DCTitleListControl();
+            var document = new RenraNia.WinForms.Controls.DCTitleListDocument();
+            document.ShowGroup = true;
+            document.AllowUseExpandCollapseGroup = true;
+            control.Document = document;
+            object clicked = null;
+            control.AddItem("g1", "First", "one", null, (sender, e) => clicked = "first");
+            control.AddItem("g1", "Second", "two", null, (sender, e) => clicked = sender);
+            MethodInfo click = typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            Action<float, float> clickAt = (x, y) => click.Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, (int)x, (int)y, 0) });
+            using (var form = new Form())
+            {
+                form.ClientSize = new System.Drawing.Size(300, 400);
+                control.Dock = DockStyle.Fill;
+                form.Controls.Add(control);
+                form.Show();
+                Application.DoEvents();
+                var group = document.Groups[0];
+                Assert.False(group.IsExpended);
+                clickAt(50, group.Top + group.Height / 2);
+                Assert.True(group.IsExpended);
+                var second = document.Items[1];
+                Assert.True(second.Top >= group.Top + group.Height);
+                clickAt(50, second.Top + second.Height / 2);
+                Assert.Same(second, clicked);
+                Assert.True(second.Selected);
+                Assert.False(document.Items[0].Selected);
+                clickAt(50, group.Top + group.Height / 2);
+                Assert.False(group.IsExpended);
+            }
+        }
     }
 }

@@ -2101,6 +2101,39 @@ namespace RenraNia.Drawing
 		}
 
 		/// <summary>
+		/// The text rendering hint of the canvas (GetTextRenderingHint and SetTextRenderingHint).
+		/// </summary>
+		public TextRenderingHint TextRenderingHint
+		{
+			get { return GetTextRenderingHint(); }
+			set { SetTextRenderingHint(value); }
+		}
+
+		/// <summary>
+		/// Draws text in a rectangle laid out by a GDI+ string format.
+		/// </summary>
+		public void DrawString(string text, XFontValue font, Color color, RectangleF bounds, StringFormat format)
+		{
+			using (zzz.z0ZzZzyvj layout = new zzz.z0ZzZzyvj())
+			{
+				layout.CopyFrom(format);
+				this.DrawString(text, font, color, bounds, layout);
+			}
+		}
+
+		/// <summary>
+		/// Measures text laid out by a GDI+ string format within a width.
+		/// </summary>
+		public SizeF MeasureString(string text, XFontValue font, int width, StringFormat format)
+		{
+			using (zzz.z0ZzZzyvj layout = new zzz.z0ZzZzyvj())
+			{
+				layout.CopyFrom(format);
+				return this.MeasureString(text, font, width, layout);
+			}
+		}
+
+		/// <summary>
 		/// The smoothing mode of the canvas (GetSmoothingMode and SetSmoothingMode).
 		/// </summary>
 		public SmoothingMode SmoothingMode

@@ -9,5 +9,13 @@ namespace RenraNia.Drawing
 		{
 			return g.GetFontHeight(this);
 		}
+
+		/// <summary>
+		/// The line height of this font on a drawing surface, in its page unit (z0zfk).
+		/// </summary>
+		public float GetHeight(DCGraphics g)
+		{
+			return this.z0zfk(g);
+		}
 	}
 }

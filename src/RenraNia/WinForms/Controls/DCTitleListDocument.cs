@@ -73,7 +73,7 @@ namespace RenraNia.WinForms.Controls
             {
                 _TitleFont = new XFontValue();
             }
-            XFontValue _DescriptionFont = new XFontValue(_TitleFont.FontFamily,
+            XFontValue _DescriptionFont = new XFontValue(_TitleFont.FontFamily.Name,
                 this.DescriptionFontSize);
             StringFormat format = GetBasicStringFormat();
             try
@@ -520,6 +520,62 @@ namespace RenraNia.WinForms.Controls
         }
 
         /// <summary>
+        /// The group list, created when first asked for.
+        /// </summary>
+        internal TitleListGroupList z0kdk()
+        {
+            if (_Groups == null)
+            {
+                _Groups = new TitleListGroupList();
+            }
+            return _Groups;
+        }
+
+        /// <summary>
+        /// The item list, created when first asked for.
+        /// </summary>
+        internal DCTitleListItemList z0ydk()
+        {
+            if (_Items == null)
+            {
+                _Items = new DCTitleListItemList();
+            }
+            return _Items;
+        }
+
+        /// <summary>
+        /// Marks the layout as out of date (DetectContentSizeOK); ExecuteLayout clears it.
+        /// </summary>
+        internal void z0zfk(bool value)
+        {
+            DetectContentSizeOK = value;
+        }
+
+        /// <summary>
+        /// Whether the layout is out of date (DetectContentSizeOK).
+        /// </summary>
+        internal bool z0gdk()
+        {
+            return DetectContentSizeOK;
+        }
+
+        /// <summary>
+        /// Counts a change of the data (IncDataVersion).
+        /// </summary>
+        internal void z0adk()
+        {
+            IncDataVersion();
+        }
+
+        /// <summary>
+        /// Height of the laid-out content.
+        /// </summary>
+        internal float z0hdk()
+        {
+            return Height;
+        }
+
+        /// <summary>
         /// 列表项集合
         /// </summary>
         public DCTitleListItemList Items
@@ -708,7 +764,7 @@ namespace RenraNia.WinForms.Controls
                     group.Height = itemHeight;
                     // y is advanced by group.Height read after UpdateItemList, so any height that
                     // call sets is the one used.
-                    group.UpdateItemList(this);
+                    group.RecordIsCurrentDocument(this);
                     y += group.Height;
                     // Fast mode skips remeasuring group titles and keeps each group's existing
                     // Items list. Expand and collapse use fast mode, so group membership comes

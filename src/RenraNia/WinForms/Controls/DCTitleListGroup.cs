@@ -90,7 +90,7 @@ namespace RenraNia.WinForms.Controls
             // itself. It does nothing until RecordIsCurrentDocument has set an owner.
             if (_OwnerDocument != null)
             {
-                _OwnerDocument.ExpendGroup(this);
+                _OwnerDocument.ExpendItem(this);
             }
         }
         /// <summary>
@@ -149,7 +149,7 @@ namespace RenraNia.WinForms.Controls
             // Like Expend, this is a no-op while the group has no owner document.
             if (_OwnerDocument != null)
             {
-                _OwnerDocument.RecordCollapseGroup(this);
+                _OwnerDocument.CollapseItem(this);
             }
         }
         /// <summary>
@@ -204,6 +204,28 @@ namespace RenraNia.WinForms.Controls
                 _Items = value;
             }
         }
+        /// <summary>
+        /// Whether the group is expanded; the owning document sets it (IsExpended reads it).
+        /// </summary>
+        [XmlIgnore()]
+        internal bool IsExpanded
+        {
+            get { return _IsExpanded; }
+            set { _IsExpanded = value; }
+        }
+
+        [System.NonSerialized()]
+        private float _ItemsHeight;
+        /// <summary>
+        /// (内部使用)展开时项目占据的高度
+        /// </summary>
+        [XmlIgnore()]
+        internal float ItemsHeight
+        {
+            get { return _ItemsHeight; }
+            set { _ItemsHeight = value; }
+        }
+
         /// <summary>
         /// 是否已经展开
         /// </summary>

@@ -285,5 +285,23 @@ namespace RenraNia.WinForms.Controls
                 _Tag = value;
             }
         }
+
+        [System.NonSerialized()]
+        private EventHandler _Command;
+        /// <summary>
+        /// 单击项目时执行的过程（发送者为项目本身）
+        /// </summary>
+        [XmlIgnore()]
+        public EventHandler Command
+        {
+            get
+            {
+                return _Command;
+            }
+            set
+            {
+                _Command = value;
+            }
+        }
     }
 }

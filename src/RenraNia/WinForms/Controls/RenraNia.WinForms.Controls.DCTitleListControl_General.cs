@@ -170,15 +170,15 @@ namespace RenraNia.WinForms.Controls
             if ( doc == null )
                 return;
             // A missing group is created on the fly, with its name used for both arguments.
-            if ( doc.z0kdk().z0zfk( groupName ) == false )
+            if ( doc.z0kdk().Contains( groupName ) == false )
             {
-                doc.z0kdk().z0zfk( groupName , groupName );
+                doc.z0kdk().Add( groupName , groupName );
             }
             DCTitleListItem item = new DCTitleListItem();
             item.Group = groupName;
             item.Text = title;
             item.Description = description;
-            item.z0qdk = clickEventHandler;
+            item.Command = clickEventHandler;
             // Without an image, item.Image keeps its default value.
             if ( img != null )
             {
