@@ -223,5 +223,25 @@ namespace RenraNia.Writer.Tests
                 Assert.False(group.IsExpended);
             }
         }
+        [Fact]
+        public void F2_DataSourceSelectorPastesTabSeparatedClipboardRowsAsListItems()
+        {
+            Clipboard.SetText("1\tOne\t\t0\r\n2\tTwo\tx\t0.0");
+            var editor = new RenraNia.Writer.Design.ListSourceInfoEditor();
+            object result = WithDialog<zzz.DataSourceSelectorForm>(
+                () => editor.EditValue(null, null, null),
+                form =>
+                {
+                    Field<ToolStripButton>(form, "ToolStripButtonPaste").PerformClick();
+                    Field<Button>(form, "ButtonOK").PerformClick();
+                });
+            var edited = Assert.IsType<ListSourceInfo>(result);
+            Assert.Equal(2, edited.Items.Count);
+            Assert.Equal("1", edited.Items[0].DataValue);
+            Assert.Equal("One", edited.Items[0].DisplayValue);
+            Assert.Equal("Two", edited.Items[1].DisplayValue);
+            Assert.Equal("x", edited.Items[1].DefaultValue);
+            Assert.Equal("0.0", edited.Items[1].Format);
+        }
     }
 }

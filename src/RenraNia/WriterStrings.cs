@@ -110,7 +110,10 @@ namespace RenraNia
 
 		public const string HtmlTagEnd = "HtmlTagEnd";
 
-		public const string ImageFileFilter = "ImageFileFilter";
+		/// <summary>
+		/// File dialog filter of images: its text is its own name, its patterns are real.
+		/// </summary>
+		public const string ImageFileFilter = "ImageFileFilter|*.bmp;*.gif;*.jpg;*.jpeg;*.png";
 
 		public const string InvalidLengthMessage = "InvalidLengthMessage";
 
