@@ -102,7 +102,7 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(0.5f, info.DensityForRepeat);
         }
         [Fact]
-        public void F2_PageSetupEditorReturnsEditedCopyWithTerminalTextFromItsSubDialog()
+        public void F2_PageSetupEditorReturnsEditedCopyWithTerminalTextAndWatermarkFromItsSubDialogs()
         {
             var settings = new RenraNia.Printing.XPageSettings();
             var editor = new RenraNia.Printing.XPageSettingsUITypeEditor();
@@ -124,6 +124,15 @@ namespace RenraNia.Writer.Tests
                             Field<TextBox>(sub, "txtText").Text = "END";
                             Field<Button>(sub, "btnOK").PerformClick();
                         });
+                    tabs.SelectedTab = Field<TabPage>(form, "tabBackground");
+                    WithDialog<zzz.WatermarkSettingForm>(
+                        () => { Field<ToolStripButton>(form, "btnWatermark").PerformClick(); return null; },
+                        sub =>
+                        {
+                            Field<RadioButton>(sub, "rdoText").Checked = true;
+                            Field<TextBox>(sub, "txtText").Text = "COPY";
+                            Field<Button>(sub, "btnOK").PerformClick();
+                        });
                     Field<Button>(form, "btnOK").PerformClick();
                 });
             Assert.Equal((100 * 2.54 / 100).ToString("0.00"), shownLeft);
@@ -134,6 +143,7 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(3, edited.Copies);
             Assert.NotNull(edited.TerminalText);
             Assert.Equal("END", edited.TerminalText.Text);
+            Assert.Equal("COPY", edited.Watermark.Text);
             Assert.False(settings.Landscape);
             Assert.Equal(100, settings.LeftMargin);
         }
