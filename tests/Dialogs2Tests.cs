@@ -253,5 +253,45 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("x", edited.Items[1].DefaultValue);
             Assert.Equal("0.0", edited.Items[1].Format);
         }
+        [Fact]
+        public void F2_PageSetupRefusesSideMarginsWiderThanThePortraitPaperButTakesThemInLandscape()
+        {
+            var editor = new RenraNia.Printing.XPageSettingsUITypeEditor();
+            bool refused = false;
+            object result = WithDialog<RenraNia.Printing.dlgPageSetup>(
+                () => editor.EditValue(null, null, new RenraNia.Printing.XPageSettings()),
+                form =>
+                {
+                    // A4 is 21 cm wide and 29.7 cm high: 12 + 12 cm fits only across the height.
+                    Field<TextBox>(form, "txtMarginLeft").Text = "12";
+                    Field<TextBox>(form, "txtMarginRight").Text = "12";
+                    Timer closer = new Timer();
+                    closer.Interval = 50;
+                    closer.Tick += delegate
+                    {
+                        foreach (Form f in Application.OpenForms)
+                        {
+                            if (f != form && f.Visible)
+                            {
+                                closer.Stop();
+                                refused = form.Visible;
+                                f.Close();
+                                return;
+                            }
+                        }
+                    };
+                    closer.Start();
+                    Field<Button>(form, "btnOK").PerformClick();
+                    closer.Dispose();
+                    Assert.True(form.Visible);
+                    Field<RadioButton>(form, "radioLandscape").Checked = true;
+                    Field<Button>(form, "btnOK").PerformClick();
+                });
+            Assert.True(refused, "no message for margins wider than the paper");
+            var edited = Assert.IsType<RenraNia.Printing.XPageSettings>(result);
+            Assert.True(edited.Landscape);
+            Assert.Equal(472, edited.LeftMargin);
+            Assert.Equal(472, edited.RightMargin);
+        }
     }
 }
