@@ -295,3 +295,45 @@ namespace RenraNia.Writer.Tests
         }
     }
 }
+
+namespace RenraNia.Writer.Tests
+{
+    using RenraNia.ShapeEditor.Dom;
+
+    /// <summary>
+    /// The wire-label tool of the shape editor (job S1), worked with real mouse input through the
+    /// shape editor tests' harness.
+    /// </summary>
+    public class WireLabelToolTests
+    {
+        [Fact]
+        public void S1_WireLabelToolDrawsALabelFromThePressToTheReleasePoint()
+        {
+            ShapeDocument document = ShapeChartTests.NewDocument();
+            ShapeChartTests.WithEditor(document, (user, control, screen, onUi) =>
+            {
+                onUi(() => control.z0zfk(new zzz.z0ZzZzbbg { ElementType = typeof(ShapeWireLabelElement) }));
+                // From (300,200) up and to the left to (200,120).
+                user.Drag(screen(new System.Drawing.Point(300, 200)), screen(new System.Drawing.Point(200, 120)));
+                onUi(() => control.z0zfk((RenraNia.ShapeEditor.ShapeEditTool) null));
+                onUi(() => control.Refresh());
+            });
+            ShapeWireLabelElement label = Assert.IsType<ShapeWireLabelElement>(Assert.Single(document.Elements));
+            ShapeChartTests.AssertNear(ShapeChartTests.Units(300), label.X1);
+            ShapeChartTests.AssertNear(ShapeChartTests.Units(200), label.Y1);
+            ShapeChartTests.AssertNear(ShapeChartTests.Units(200), label.X2);
+            ShapeChartTests.AssertNear(ShapeChartTests.Units(120), label.Y2);
+            // The label sits at the end point, away from the line: left of it and under its leader.
+            Assert.True(label.LabelAtLeft);
+            Assert.False(label.LabelAtUp);
+            Assert.Equal("z0ZzZzebg.z0kdk", label.Text);
+            // Painted: the bounds take in the label left of the end point, and its handle (the
+            // third) sits at the corner of the measured text, not of the 100-unit box it has
+            // before its first paint.
+            Assert.True(label.z0xk().Left < label.X2 - 1);
+            var handles = label.z0ck();
+            Assert.Equal(3, handles.Count);
+            Assert.True(handles[2].z0ldk() < 100f, "label not measured: " + handles[2].z0ldk());
+        }
+    }
+}

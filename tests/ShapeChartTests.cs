@@ -76,7 +76,7 @@ namespace RenraNia.Writer.Tests
         }
 
         /// <summary>Real input on the X server through XTest.</summary>
-        private sealed class XUser : IDisposable
+        internal sealed class XUser : IDisposable
         {
             [DllImport("libX11.so.6")] private static extern IntPtr XOpenDisplay(string name);
             [DllImport("libX11.so.6")] private static extern int XCloseDisplay(IntPtr display);
@@ -152,7 +152,7 @@ namespace RenraNia.Writer.Tests
         /// Shows the edit control with a document in a form at the screen origin, runs the user's
         /// script on another thread while this thread pumps the form's messages.
         /// </summary>
-        private static void WithEditor(ShapeDocument document, Action<XUser, z0ZzZzwvg, Func<Point, Point>, Action<Action>> script)
+        internal static void WithEditor(ShapeDocument document, Action<XUser, z0ZzZzwvg, Func<Point, Point>, Action<Action>> script)
         {
             EnsureDisplay();
             Exception uiFailure = null;
@@ -231,7 +231,7 @@ namespace RenraNia.Writer.Tests
             }
         }
 
-        private static ShapeDocument NewDocument()
+        internal static ShapeDocument NewDocument()
         {
             ShapeDocument document = new ShapeDocument();
             document.z0zk(new RectangleF(0, 0, 1800, 1400));
@@ -239,12 +239,12 @@ namespace RenraNia.Writer.Tests
         }
 
         /// <summary>Document units (1/300 inch) for a number of screen pixels (96 per inch).</summary>
-        private static float Units(int pixels)
+        internal static float Units(int pixels)
         {
             return pixels * 300f / 96f;
         }
 
-        private static void AssertNear(float expected, float actual)
+        internal static void AssertNear(float expected, float actual)
         {
             Assert.True(Math.Abs(expected - actual) <= 8f, "expected " + expected + ", got " + actual);
         }

@@ -9,23 +9,34 @@ using System.Runtime.InteropServices;
 
 using RenraNia.Drawing;
 using RenraNia.Common;
+using zzz;
 
 namespace RenraNia.ShapeEditor.Dom
 {
+	/// <summary>
+	/// A wire label: a dot at the start point (X1,Y1), the line to the end point (X2,Y2), and at
+	/// the end a horizontal leader with the label text over or under it, on the left or right side.
+	/// The label's control point is the third handle (index 2), after the line's start and end.
+	/// </summary>
 	[Serializable]
 	[ComVisible( false)]
     public class ShapeWireLabelElement : ShapeLineElement
     {
         private static StringFormat _labelFormat = null ;
 
+        /// <summary>
+        /// Index of the label's control point in the handle list.
+        /// </summary>
+        private const int LabelPointIndex = 2;
+
         public ShapeWireLabelElement()
         {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public override void SetPageBounds(RectangleF pageBounds)
+        public override void z0zk(RectangleF pageBounds)
         {
-            base.SetPageBounds(pageBounds);
+            base.z0zk(pageBounds);
         }
         internal static StringFormat StringFormat()
         {
@@ -41,36 +52,37 @@ namespace RenraNia.ShapeEditor.Dom
             return _labelFormat;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public override RectangleF GetBounds()
+        public override RectangleF z0xk()
         {
-            RectangleF r = base.GetBounds();
+            RectangleF r = base.z0xk();
             // Includes the label so invalidation and selection cover it.
             r = RectangleF.Union(r, GetLabelBounds());
             return r;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public override void Render(ShapeRenderEventArgs args)
+        public override void z0ok(z0ZzZzfvg args)
         {
-            base.Render(args);
-            PointF tlp = base.GetLocation();
-            ContentStyle style = GetRuntimeStyle();
-            PointF lp = new PointF(base.Left , base.Top);
+            base.z0ok(args);
+            DCGraphics g = args.z0adk();
+            PointF tlp = base.z0jdk();
+            ContentStyle style = ((ShapeElement)this).z0hdk();
+            PointF lp = new PointF(this.X1 , this.Y1);
             lp.X += tlp.X;
             lp.Y += tlp.Y;
             using (SolidBrush brush = new SolidBrush(style.BorderColor))
             {
                 // 10 pixels converted to the current unit, so the dot keeps its screen size.
-                float dia = (float)GraphicsUnitConvert.PixelToUnit(10, args.Graphics.GetUnit());
-                args.Graphics.SmoothingMode = SmoothingMode.HighQuality;
-                args.Graphics.FillEllipse(brush, new RectangleF( (lp.X - dia / 2), (lp.Y - dia / 2), (dia), (dia)));
+                float dia = GraphicsUnitConvert.Convert(10f, GraphicsUnit.Pixel, g.GetPageUnit());
+                g.SmoothingMode = SmoothingMode.HighQuality;
+                g.FillEllipse(brush, new RectangleF( (lp.X - dia / 2), (lp.Y - dia / 2), (dia), (dia)));
             }
             XFontValue f = style.Font;
-            if (OwnerDocument.UseTwipUnit)
+            if (OwnerDocument.z0zfk())
             {
                 // Only a positive ratio is applied, which avoids dividing by zero.
-                if (args.TextScaleRatio > 0 )
+                if (args.z0zfk() > 0 )
                 {
-                    f.Size = (f.Size / args.TextScaleRatio);
+                    f.Size = (f.Size / args.z0zfk());
                 }
             }
             // The label size is cached here, so bounds, hit-testing and the label handle use the
@@ -80,13 +92,13 @@ namespace RenraNia.ShapeEditor.Dom
             // hit and edited.
             if (string.IsNullOrEmpty(text))
             {
-                SizeF size = args.Graphics.MeasureText(ShapeTextConsts.SampleText, f, 10000, StringFormat());
+                SizeF size = g.MeasureString(ShapeTextConsts.SampleText, f, 10000, StringFormat());
                 _labelWidth = size.Width;
                 _labelHeight = size.Height;
             }
             else
             {
-                SizeF size = args.Graphics.MeasureText(text, f, 10000, StringFormat());
+                SizeF size = g.MeasureString(text, f, 10000, StringFormat());
                 _labelWidth = size.Width;
                 _labelHeight = size.Height;
             }
@@ -96,41 +108,41 @@ namespace RenraNia.ShapeEditor.Dom
             {
                 RectangleF rect = style.GetClientRectangle(labelBounds);
                 // A fully transparent background is not painted.
-                if (OwnerDocument.BackColor.A != 0)
+                if (OwnerDocument.z0qdk().A != 0)
                 {
-                    args.Graphics.FillRectangle(OwnerDocument.BackColor, rect);
+                    g.FillRectangle(OwnerDocument.z0qdk(), rect);
                 }
-                args.Graphics.DrawString(text, f, style.Color, rect, StringFormat());
+                g.DrawString(text, f, style.Color, rect, StringFormat());
             }
             // The leader runs horizontally from the anchor for the label's width, toward its side.
-            args.Graphics.DrawLine(style.BorderColor, style.BorderWidth, style.BorderStyle, base.AbsLeft + tlp.X, base.AbsTop + tlp.Y, base.AbsLeft + tlp.X + (IsLabelAtLeft() ? - _labelWidth : _labelWidth), base.AbsTop + tlp.Y );
+            g.DrawLine(style.BorderColor, style.BorderWidth, style.BorderStyle, this.X2 + tlp.X, this.Y2 + tlp.Y, this.X2 + tlp.X + (IsLabelAtLeft() ? - _labelWidth : _labelWidth), this.Y2 + tlp.Y );
          }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public override ShapePointList GetPoints()
+        public override z0ZzZzavg z0ck()
         {
             // Uses points[1], so the base list must hold at least two points. The added handle
             // sits at the label's outer corner.
-            ShapePointList points = base.GetPoints();
-            ShapePoint r = points[1].Clone();
+            z0ZzZzavg points = base.z0ck();
+            float x = points[1].z0gdk();
+            float y = points[1].z0ldk();
             if (IsLabelAtLeft())
             {
-                r.X = r.X - _labelWidth;
+                x = x - _labelWidth;
             }
             else
             {
-                r.X = r.X + _labelWidth;
+                x = x + _labelWidth;
             }
             if (IsLabelAtUp())
             {
-                r.Y = r.Y - _labelHeight;
+                y = y - _labelHeight;
             }
             else
             {
-                r.Y = r.Y + _labelHeight;
+                y = y + _labelHeight;
             }
-            // This style routes a click on the handle to the label drag.
-            r.PointStyle = ShapePointStyle.Label;
-            points.Add(r);
+            // This index routes a press on the handle to the label drag.
+            points.Add(new z0ZzZzdvg(x, y, points[1].z0hdk(), LabelPointIndex));
             return points;
         }
         private bool _labelAtUp = true;
@@ -145,15 +157,15 @@ namespace RenraNia.ShapeEditor.Dom
             set { _labelAtUp =value ; }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public override void EndEditText(InplaceEditEventArgs args)
+        public override void z0vk(z0ZzZzkvg args)
         {
-            Text = args.Text;
-            args.Handled = false;
-            OwnerDocument.IsModified =true ;
-            OwnerDocument.UserIsEditingContent();
+            Text = args.z0kdk();
+            args.z0zfk(false);
+            OwnerDocument.z0zfk(true);
+            OwnerDocument.z0sdk();
             // The new text's size is measured only at the next render.
-            OwnerDocument.NotifyLocationBoundsChanged(EventArgs.Empty);
-            OwnerDocument.NotifyPointsChanged(EventArgs.Empty);
+            OwnerDocument.z0zfk(EventArgs.Empty);
+            OwnerDocument.z0ldk(EventArgs.Empty);
         }
         [Category("Appearance")]
         [DefaultValue((string)null)]
@@ -170,13 +182,13 @@ namespace RenraNia.ShapeEditor.Dom
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public override void BeginEditText(InplaceEditEventArgs args)
+        public override void z0bk(z0ZzZzkvg args)
         {
-            args.Text = Text;
-            args.Handled = false;
+            args.z0ldk(Text);
+            args.z0zfk(false);
             RectangleF r = GetLabelBounds();
-            r.Offset(base.GetLocation());
-            args.EditorBounds = r;
+            r.Offset(base.z0jdk());
+            args.z0zfk(r);
         }
         private bool _labelAtLeft = false;
         [DefaultValue(false)]
@@ -190,70 +202,71 @@ namespace RenraNia.ShapeEditor.Dom
             return _labelAtLeft;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public override void XWireElementStartOrStopEndorResetPointsProcess(ShapeEditEventArgs args)
+        public override void z0nk(z0ZzZzsvg args)
         {
-            // A single click on the label handle only picks the label's side; the dropped point is
-            // not stored.
-            if (args.Clicks == 1 && args.HitPoint.PointStyle == ShapePointStyle.Label)
+            // A press on the label handle only picks the label's side; the dropped point is not
+            // stored.
+            if (args.z0fdk() == 1 && args.z0hdk() != null && args.z0hdk().z0jdk() == LabelPointIndex)
             {
-                args.Tracker.Owner = args;
-                args.Tracker.PointMoved += new VirtualPointEventHandler(this.ZEditPoint);
+                args.z0kdk().z0ldk((object)args);
+                args.z0kdk().z0ldk(new z0ZzZzomh(this.ZEditPoint));
                 // A cancelled drag leaves the label where it was.
-                if (args.Tracker.Track(false) == false)
+                if (args.z0kdk().z0kdk(false) == false)
                 {
                     return;
                 }
-                PointF p = args.Transform.UnTransformPoint(args.Tracker.EndPoint);
+                PointF p = args.z0ldk().z0zfk(args.z0kdk().z0adk());
                 // Takes the dropped point out of the parent's absolute location so it can be
-                // compared with AbsLeft/AbsTop. Example: parent at 100, AbsLeft 30, drop at 120
-                // gives 20, so the label goes left.
-                RectangleF ofs = Parent.GetLocationBounds();
+                // compared with the end point. Example: parent at 100, X2 30, drop at 120 gives
+                // 20, so the label goes left.
+                RectangleF ofs = Parent.z0kdk();
                 ofs.Offset(Parent.AbsLocation);
                 p.X = p.X - ofs.X;
                 p.Y = p.Y - ofs.Y;
                 // Invalidated before and after the change so both the old and the new label areas
                 // repaint.
-                InvalidateView();
-                LabelAtLeft = p.X < base.AbsLeft;
-                LabelAtUp = p.Y < base.AbsTop;
-                InvalidateView();
+                ((ShapeElement)this).z0ldk();
+                LabelAtLeft = p.X < this.X2;
+                LabelAtUp = p.Y < this.Y2;
+                ((ShapeElement)this).z0ldk();
                 return;
             }
-            base.XWireElementStartOrStopEndorResetPointsProcess(args);
+            base.z0nk(args);
         }
-        private void ZEditPoint(object sender, VirtualPointEventArgs e)
+        private void ZEditPoint(object sender, z0ZzZzpmh e)
         {
-            RectangleF ofs = Parent.GetLocationBounds();
+            RectangleF ofs = Parent.z0kdk();
             ofs.Offset(Parent.AbsLocation);
-            PointF point = new PointF(AbsLeft + ofs.X, AbsTop + ofs.Y);
-            // Owner was set to the edit args before tracking started, so this cast holds during
-            // the drag.
-            ShapeEditEventArgs w = (ShapeEditEventArgs)e.VirtualPoint.Owner;
-            Point newp2 = w.Transform.TransformPoint(point);
-            w.PointPreview.SetPoint(newp2 , e.PointIndex);
+            PointF point = new PointF(this.X2 + ofs.X, this.Y2 + ofs.Y);
+            // The tracker's owner was set to the edit args before tracking started, so this cast
+            // holds during the drag.
+            z0ZzZzsvg w = (z0ZzZzsvg)e.z0zfk().z0jdk();
+            Point newp2 = w.z0ldk().z0zfk(point);
+            // Preview from the label's anchor to the pointer.
+            w.z0gdk().z0zfk(newp2 , e.z0jdk());
         }
         private float _labelHeight = 100f;
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public override void HitTest(HotPointArgs args)
+        public override void z0ik(z0ZzZzzbg args)
         {
             RectangleF r = GetLabelBounds();
-            // Shifts the label into the same origin as GetBounds so it matches the hit
+            // Shifts the label into the same origin as the bounds so it matches the hit
             // coordinates.
-            r.Offset(-GetBounds().Left, -GetBounds().Top);
-            if (r.Contains(args.X, args.Y))
+            r.Offset(-z0xk().Left, -z0xk().Top);
+            if (r.Contains(args.z0hdk(), args.z0jdk()))
             {
-                args.HitResult = ShapeHitTestResult.Label;
+                args.z0zfk(z0ZzZzlvg.z0pdk);
                 return;
             }
-            base.HitTest(args);
+            base.z0ik(args);
         }
         /// <summary>
-        /// Anchored at the element's absolute top-left and extended left and/or up by the cached
-        /// size. Example: anchor (50, 80), size 40×12, left and up gives (10, 68, 40, 12).
+        /// Anchored at the end point (X2,Y2) and extended left and/or up by the cached size.
+        /// Example: end (50, 80), size 40×12, left and up gives (10, 68, 40, 12).
         /// </summary>
         private RectangleF GetLabelBounds()
         {
-            RectangleF r = new RectangleF(base.AbsLeft, base.AbsTop , _labelWidth, _labelHeight);
+            RectangleF r = new RectangleF(this.X2, this.Y2 , _labelWidth, _labelHeight);
             if (IsLabelAtLeft())
             {
                 r.X -= r.Width;
