@@ -124,11 +124,11 @@ namespace RenraNia.Writer.Data
 
         /// <summary>
         /// Names of the option lists shared by every editor in the AppDomain (the global table of
-        /// ListItemsRegistry), offered as list sources by the data source selector.
+        /// ListItemsDictionary), offered as list sources by the data source selector.
         /// </summary>
         internal static string[] GetSourceNames()
         {
-            return new ListItemsRegistry().GetItemsName();
+            return new ListItemsDictionary().GetItemsName();
         }
 
         /// <summary>
