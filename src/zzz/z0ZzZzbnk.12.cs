@@ -19,7 +19,6 @@ namespace zzz
     using RenraNia.Writer.RTF;
     using RenraNia.Writer.SpellCheck;
     using RenraNia.Writer.Utils;
-    using RenraNia.Xml;
     using RenraNia.XTextMLToolkit;
     using Microsoft.VisualBasic;
     using System;

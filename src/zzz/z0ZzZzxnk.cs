@@ -346,7 +346,7 @@ namespace zzz
             /// example, 0xFF336699 gives "#336699". The alpha byte is never reached because only
             /// six 4-bit shifts are made.
             /// </summary>
-            protected override string z0gb_jiejie20250110151206(int value)
+            protected override string CreateText(int value)
             {
                 char[] chs = new char[7];
                 chs[0] = '#';

@@ -176,7 +176,7 @@ namespace RenraNia.Writer.Controls
 
         private static readonly string[] EscapeCharAll;
 
-        private WriterControlOptions _WriterControlOptions;
+        private WebWriterControlOptions _WriterControlOptions;
 
         internal static bool EnableDebugMode;
 
