@@ -20,6 +20,16 @@ namespace zzz
 
 		public int z0ddk;
 
+		/// <param name="start">部分在比较结果中的起始位置</param>
+		/// <param name="length">部分的长度</param>
+		/// <param name="kind">部分的类型</param>
+		public z0ZzZzmoj(int start, int length, z0ZzZzpoj kind)
+		{
+			this.z0hdk = start;
+			this.z0jdk = length;
+			this.z0gdk = kind;
+		}
+
         public bool z0zfk() {
 			return this.z0gdk == z0ZzZzpoj.z0fsk;
 		}

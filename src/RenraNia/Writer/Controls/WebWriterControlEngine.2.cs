@@ -486,7 +486,7 @@ namespace RenraNia.Writer.Controls
         /// </summary>
         /// <param name="writer">HTML输出对象</param>
         /// <returns>图片数据</returns>
-        private string GetLogoImageSource(HtmlContentWriter writer)
+        private string GetLogoImageSource(zzz.z0ZzZzxnk writer)
         {
             if (z0rsk == null)
             {
@@ -518,8 +518,8 @@ namespace RenraNia.Writer.Controls
             }
             if (string.IsNullOrEmpty(result))
             {
-                HtmlImageInfo info = writer.SaveImage(this.GetLogoImage(), EngineStrings.LogoImageName);
-                result = info.GetUrl();
+                zzz.z0ZzZzjbk info = writer.z0jdk(this.GetLogoImage(), EngineStrings.LogoImageName);
+                result = info.z0kdk();
             }
             return result;
         }
