@@ -203,6 +203,46 @@ namespace zzz
 			((z0ZzZzxnk)z0msk).z0mdk();
 		}
 
+		/// <summary>
+		/// 生成文档列表的可编辑HTML：第一个文档是主文档，它的设置决定输出对象和根元素，
+		/// 根元素中依次为样式块、各个文档的内容和批注区域。输出对象在返回后保留，
+		/// z0ydk() 可读取它的样式文本，z0adk() 释放它。
+		/// </summary>
+		/// <param name="p0">文档列表</param>
+		/// <returns>HTML文本，列表为空时为空字符串</returns>
+		public string z0kdk(XTextDocumentList p0)
+		{
+			if (p0 == null || p0.Count == 0)
+			{
+				return string.Empty;
+			}
+			XTextDocument mainDocument = p0[0];
+			z0msk = this.z0kdk(mainDocument);
+			// Opens the root element and writes its attributes; it stays open for the parts below.
+			this.z0ldk(mainDocument);
+			this.z0fdk(mainDocument);
+			this.z0ldk(mainDocument, p0);
+			this.z0ldk(p0);
+			((z0ZzZzxnk)z0msk).z0mdk();
+			return z0msk.z0bb();
+		}
+
+		/// <summary>
+		/// 设置输出对象的编号前缀（z0fdk() 读取它）
+		/// </summary>
+		public void z0ldk(string p0)
+		{
+			z0qsk = p0;
+		}
+
+		/// <summary>
+		/// 设置文档选项（同 z0kdk(DocumentOptions)）
+		/// </summary>
+		public void z0ldk(DocumentOptions p0)
+		{
+			z0nsk = p0;
+		}
+
 		public string z0fdk()
 		{
 			return z0qsk;
