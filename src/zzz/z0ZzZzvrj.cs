@@ -1,66 +1,106 @@
 using System;
 using System.ComponentModel;
-using System.Drawing;
 using System.Runtime.InteropServices;
-using System.Windows.Forms;
 
 namespace zzz
 {
 	/// <summary>
-	/// The paged view with text editing: a blinking caret in document coordinates, the area that
-	/// takes the editing, and the short names the editor view z0ZzZzarj calls on its page view.
+	/// The paged view with text editing, BaseControl (caret, Tab acceptance, scrolling to the
+	/// caret, input method), under the short names the editor view z0ZzZzarj calls, with the page
+	/// view members it reaches through base.
 	/// </summary>
 	[ComVisible(false)]
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	[ToolboxItem(false)]
-	public class z0ZzZzvrj : z0ZzZzgzj
+	public class z0ZzZzvrj : BaseControl
 	{
 		/// <summary>
-		/// Caret bounds in document units; empty while no caret is placed.
+		/// The caret of the view; none here, the editor view supplies one.
 		/// </summary>
-		private Rectangle caretBounds = Rectangle.Empty;
-
-		/// <summary>
-		/// Caret bounds in client pixels where it was last drawn (a reversible fill).
-		/// </summary>
-		private Rectangle drawnCaret = Rectangle.Empty;
-
-		private bool caretShown;
-
-		private bool caretUpdates = true;
-
-		private bool caretWithoutFocus;
-
-		private bool acceptsTab = true;
-
-		private Timer caretTimer;
-
-		public z0ZzZzvrj()
+		public virtual z0ZzZzfdj z0lr()
 		{
-			this.caretTimer = new Timer();
-			this.caretTimer.Interval = SystemInformation.CaretBlinkTime > 0 ? SystemInformation.CaretBlinkTime : 500;
-			this.caretTimer.Tick += new EventHandler(this.OnCaretTimerTick);
+			return null;
+		}
+
+		public override z0ZzZzfdj Caret
+		{
+			get { return this.z0lr(); }
 		}
 
 		/// <summary>
-		/// Whether the Tab key is taken as input.
+		/// The input method of the view; none here.
+		/// </summary>
+		public virtual z0ZzZzqdj z0pe()
+		{
+			return null;
+		}
+
+		public override z0ZzZzqdj ImeHelper
+		{
+			get { return this.z0pe(); }
+		}
+
+		/// <summary>
+		/// AcceptsTab.
 		/// </summary>
 		public new bool z0kdk()
 		{
-			return this.acceptsTab;
+			return this.AcceptsTab;
 		}
 
 		public new void z0jdk(bool value)
 		{
-			this.acceptsTab = value;
+			this.AcceptsTab = value;
 		}
 
 		/// <summary>
-		/// The watermark description of the given option (see z0ZzZzzaj).
+		/// ForceShowCaret: the caret shows even while the view has no focus (e.g. during a drag).
 		/// </summary>
-		protected object z0jdk(int index)
+		protected new bool z0zfk()
 		{
-			return z0ZzZzzaj.z0zfk(false, index);
+			return this.ForceShowCaret;
+		}
+
+		protected new void z0zfk(bool value)
+		{
+			this.ForceShowCaret = value;
+		}
+
+		/// <summary>
+		/// AllowScrollToCaret: whether placing the caret scrolls it into view.
+		/// </summary>
+		protected new bool z0fdk()
+		{
+			return this.AllowScrollToCaret;
+		}
+
+		protected new void z0ldk(bool value)
+		{
+			this.SetAllowScrollToCaret(value);
+		}
+
+		/// <summary>
+		/// Shows the caret again where it was (RestoreCaret).
+		/// </summary>
+		protected new void z0ldk()
+		{
+			this.RestoreCaret();
+		}
+
+		/// <summary>
+		/// Hides the caret.
+		/// </summary>
+		protected new void z0hdk()
+		{
+			this.HideCaret();
+		}
+
+		/// <summary>
+		/// Places the caret with its bottom at y (MoveCaret).
+		/// </summary>
+		protected new bool z0zfk(int x, int y, int height, int scrollWidth)
+		{
+			return this.MoveCaret(x, y, height, scrollWidth);
 		}
 
 		/// <summary>
@@ -70,6 +110,14 @@ namespace zzz
 		protected z0ZzZzncj z0zfk(bool waitCursor, string message, int delay)
 		{
 			return new z0ZzZzncj(this, waitCursor, message, delay);
+		}
+
+		/// <summary>
+		/// The watermark description of the given option (see z0ZzZzzaj).
+		/// </summary>
+		protected object z0jdk(int index)
+		{
+			return z0ZzZzzaj.z0zfk(false, index);
 		}
 
 		/// <summary>
@@ -149,137 +197,6 @@ namespace zzz
 		protected new bool z0udk()
 		{
 			return this.Pages == null || this.Pages.Count == 0;
-		}
-
-		/// <summary>
-		/// Whether the caret is shown even while the view has no focus (e.g. during a drag).
-		/// </summary>
-		protected new bool z0zfk()
-		{
-			return this.caretWithoutFocus;
-		}
-
-		protected new void z0zfk(bool value)
-		{
-			this.caretWithoutFocus = value;
-			if (!value && !this.Focused)
-			{
-				this.z0hdk();
-			}
-		}
-
-		/// <summary>
-		/// Whether caret moves are applied.
-		/// </summary>
-		protected new bool z0fdk()
-		{
-			return this.caretUpdates;
-		}
-
-		protected new void z0ldk(bool value)
-		{
-			this.caretUpdates = value;
-		}
-
-		/// <summary>
-		/// Shows the caret and starts it blinking.
-		/// </summary>
-		protected new void z0ldk()
-		{
-			this.caretShown = true;
-			this.DrawCaret(true);
-			this.caretTimer.Start();
-		}
-
-		/// <summary>
-		/// Hides the caret.
-		/// </summary>
-		protected new void z0hdk()
-		{
-			this.caretShown = false;
-			this.caretTimer.Stop();
-			this.DrawCaret(false);
-		}
-
-		/// <summary>
-		/// Places the caret: its bottom at y, height tall, at x (document units), and scrolls it
-		/// into view. Nothing happens while caret moves are off.
-		/// </summary>
-		protected new void z0zfk(int x, int y, int height, int width)
-		{
-			if (!this.caretUpdates)
-			{
-				return;
-			}
-			bool shown = this.caretShown;
-			this.DrawCaret(false);
-			this.caretBounds = new Rectangle(x, y - height, Math.Max(width, 0), height);
-			this.z0ldk(x, y - height, Math.Max(width, 1), height);
-			if (shown)
-			{
-				this.DrawCaret(true);
-			}
-		}
-
-		private void OnCaretTimerTick(object sender, EventArgs e)
-		{
-			if (!this.caretShown || this.IsDisposed || !this.IsHandleCreated)
-			{
-				return;
-			}
-			if (!this.Focused && !this.caretWithoutFocus)
-			{
-				this.DrawCaret(false);
-				return;
-			}
-			this.DrawCaret(this.drawnCaret.IsEmpty);
-		}
-
-		/// <summary>
-		/// Draws (on) or takes away (off) the caret with a reversible fill in screen pixels.
-		/// </summary>
-		private void DrawCaret(bool on)
-		{
-			if (!this.IsHandleCreated || this.IsDisposed)
-			{
-				this.drawnCaret = Rectangle.Empty;
-				return;
-			}
-			if (!this.drawnCaret.IsEmpty)
-			{
-				ControlPaint.FillReversibleRectangle(this.RectangleToScreen(this.drawnCaret), Color.Black);
-				this.drawnCaret = Rectangle.Empty;
-			}
-			if (on && this.caretBounds.Height > 0)
-			{
-				Point top = this.z0xe(this.caretBounds.Left, this.caretBounds.Top);
-				Point bottom = this.z0xe(this.caretBounds.Left, this.caretBounds.Bottom);
-				Rectangle client = new Rectangle(top.X, top.Y, 2, Math.Max(1, bottom.Y - top.Y));
-				if (client.IntersectsWith(this.ClientRectangle))
-				{
-					ControlPaint.FillReversibleRectangle(this.RectangleToScreen(client), Color.Black);
-					this.drawnCaret = client;
-				}
-			}
-		}
-
-		/// <summary>
-		/// A paint covers the reversible caret, so it counts as not drawn until the next tick.
-		/// </summary>
-		protected override void OnPaint(PaintEventArgs e)
-		{
-			this.drawnCaret = Rectangle.Empty;
-			base.OnPaint(e);
-		}
-
-		protected override void Dispose(bool disposing)
-		{
-			if (this.caretTimer != null)
-			{
-				this.caretTimer.Dispose();
-				this.caretTimer = null;
-			}
-			base.Dispose(disposing);
 		}
 	}
 }
