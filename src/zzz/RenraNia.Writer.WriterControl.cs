@@ -272,7 +272,7 @@ namespace zzz
                 else
                 {
                     this.z0gdk(lineIndex);
-                    this.z0ne(0);
+                    this.RefreshLayout(0);
                 }
             }
             else

@@ -304,7 +304,7 @@ namespace zzz
                         // element sees the switch.
                         document1.z0jtk().z0kdk(oldElement.CurrentElement, element.CurrentElement);
                         document1.z0jtk().FixElements();
-                        this.z0ne(0);
+                        this.RefreshLayout(0);
                         this.Invalidate();
                         this.z0zrk();
                         break;
@@ -558,7 +558,7 @@ namespace zzz
                             document1.CurrentContentElement = element2;
                             document1.z0jtk().z0kdk(element3.CurrentElement, element2.CurrentElement);
                             document1.z0jtk().FixElements();
-                            this.z0ne(0);
+                            this.RefreshLayout(0);
                             this.Invalidate();
                             if ((z0ZzZzmvj.z0zfk_jiejie20250110151206(element2.ContentPartyStyle) && this.z0xsk()))
                             {

@@ -121,7 +121,7 @@ public sealed partial class z0ZzZzarj : z0ZzZzvrj
 				((z0ZzZzvph)this).z0sdk();
 			}
 			HorizontalScroll.Visible = true;
-			z0ne(0);
+			RefreshLayout(0);
 			z0kq(96f);
 			// The jump-print view modes skip z0zrk.
 			if (z0jrk() != WriterControlExtViewMode.JumpPrint && z0jrk() != WriterControlExtViewMode.OffsetJumpPrint)
@@ -207,7 +207,7 @@ public sealed partial class z0ZzZzarj : z0ZzZzvrj
 					}
 					xTextDocument.z0nrk();
 				}
-				z0ne(0);
+				RefreshLayout(0);
 				if (IsHandleCreated)
 				{
 					// Deferred until the message loop runs; the two-slot array passes null sender

@@ -421,12 +421,12 @@ namespace zzz
 		/// </summary>
 		internal void z0fqk()
 		{
-			bool flag = this.z0cyk == null;
+			bool flag = z0cyk == null;
 			if (flag)
 			{
-				this.z0cyk = new Timer();
-				this.z0cyk.Interval = 300;
-				this.z0cyk.Tick += delegate(object sender, EventArgs e)
+				z0cyk = new Timer();
+				z0cyk.Interval = 300;
+				z0cyk.Tick += delegate(object sender, EventArgs e)
 				{
 					z0ZzZzkzj instance = z0ZzZzkzj.z0pdk;
 					bool flag2 = instance != null && instance.z0bdk;
@@ -435,9 +435,9 @@ namespace zzz
 						this.ResetBackgroundImage();
 					}
 				};
-				this.z0cyk.Start();
+				z0cyk.Start();
 			}
-			this.z0muk.Add(new WeakReference(this));
+			z0muk.Add(new WeakReference(this));
 			this.z0hek().z0zfk(true);
 		}
 

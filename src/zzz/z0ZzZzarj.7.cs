@@ -154,13 +154,13 @@ namespace zzz
             RenraNia.Printing.PrintPage page = z0ttk?.z0bwk()?.CurrentLine?.z0kdk_jiejie20250110151206();
             int index;
             // Returns 0 both for the first page and when there is no current page or no page list.
-            if( page == null || dj == null )
+            if( page == null || this.pages == null )
             {
                 index = 0;
             }
             else
             {
-                index = dj.IndexOf( page );
+                index = this.pages.IndexOf( page );
             }
             return index ;
         }
@@ -222,7 +222,7 @@ namespace zzz
                     z0ZzZzpdj.z0jdk = oldValue;
                 }
                 document.z0nrk();
-                z0ne( 0 );
+                RefreshLayout(0);
                 // BeginInvoke needs a window handle. The two null arguments fill the sender and e
                 // parameters of EventHandler.
                 if( this.IsHandleCreated)
@@ -284,14 +284,14 @@ namespace zzz
             if( rate != ((z0ZzZzvph)this).z0hsk() || p0 )
             {
                 z0we( rate );
-                // AutoLine view re-lays out through z0uwk(); other views repaginate with z0ne(0).
+                // AutoLine view re-lays out through z0uwk(); other views repaginate with RefreshLayout(0).
                 if( ((z0ZzZzgzj)this).z0rdk() == RenraNia.Printing.PageViewMode.AutoLine )
                 {
                     z0uwk();
                 }
                 else
                 {
-                    z0ne( 0 );
+                    RefreshLayout(0);
                 }
                 z0zrk();
                 z0lrk().UpdateHostWindowsControlPosition();
@@ -505,7 +505,7 @@ namespace zzz
                     if( part.z0wdk() == false )
                     {
                         document.z0jtk().FixElements();
-                        z0ne( 0 );
+                        RefreshLayout(0);
                         this.Invalidate();
                         z0zrk();
                         handled = true ;

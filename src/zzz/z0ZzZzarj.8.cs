@@ -85,12 +85,12 @@ namespace zzz
                     z0fdk();
                     return;
                 }
-                // Leaving bounds selection switches back to Normal view and calls z0ne(0) before
+                // Leaving bounds selection switches back to Normal view and calls RefreshLayout(0) before
                 // z0tdk().
                 if (z0jrk() == RenraNia.Writer.Controls.WriterControlExtViewMode.BoundsSelection)
                 {
                     this.z0zfk(RenraNia.Writer.Controls.WriterControlExtViewMode.Normal);
-                    this.z0ne(0);
+                    this.RefreshLayout(0);
                     z0tdk();
                     return;
                 }

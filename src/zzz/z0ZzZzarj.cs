@@ -51,7 +51,7 @@ namespace zzz
 			else
 			{
 				((z0ZzZzgzj)this).z0hdk( topIndex );
-				this.z0ne( 0 );
+				this.RefreshLayout(0);
 			}
 			return true ;
 		}
