@@ -1525,6 +1525,43 @@ namespace zzz
             }
         }
 
+        /// <summary>
+        /// EffectiveViewMode, under the name the editor view uses.
+        /// </summary>
+        public new RenraNia.Printing.PageViewMode z0rdk()
+        {
+            return this.EffectiveViewMode;
+        }
+
+        /// <summary>
+        /// The pages, under the name the editor view uses.
+        /// </summary>
+        public new RenraNia.Printing.PrintPageCollection z0ldk()
+        {
+            return this.pages;
+        }
+
+        /// <summary>
+        /// CurrentPage, under the name the editor view uses.
+        /// </summary>
+        public new RenraNia.Printing.PrintPage z0zfk()
+        {
+            return this.CurrentPage;
+        }
+
+        public void z0zfk(RenraNia.Printing.HeaderFooterFlagVisible flags)
+        {
+            this.HeaderFooterFlags = flags;
+        }
+
+        /// <summary>
+        /// Moves to the page with the index (MoveToPage).
+        /// </summary>
+        public void z0hdk(int pageIndex)
+        {
+            this.MoveToPage(pageIndex);
+        }
+
         protected z0ZzZzocj ActiveArea
         {
             get
