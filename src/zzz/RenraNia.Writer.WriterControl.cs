@@ -372,7 +372,7 @@ namespace zzz
                     top = System.Math.Max(top, preEle.z0jdk().AbsTop);
                     bottom = System.Math.Min(preEle.z0jdk().AbsTop + preEle.z0jdk().z0pdk(), bottom);
                 }
-                if (this.z0dsk() && this.z0frk_jiejie20250110151206().z0ldk() != 0)
+                if (this.z0dsk() && this.z0frk_caldavel20250110151206().z0ldk() != 0)
                 {
                     base.z0hdk();
                     this.z0ldk((int)preEle.z0wdk(), (int)top, (int)preEle.Width, (int)(bottom - top));
@@ -431,7 +431,7 @@ namespace zzz
             #endregion
 
             #region 最终显示
-            if (this.z0dsk() && this.z0frk_jiejie20250110151206().z0ldk() != 0)
+            if (this.z0dsk() && this.z0frk_caldavel20250110151206().z0ldk() != 0)
             {
                 base.z0hdk();
                 if (base.z0fdk())

@@ -106,7 +106,7 @@ namespace zzz
             if (e.KeyChar == '\t' && Control.ModifierKeys != Keys.Control)
             {
                 if (z0ysk().z0adk_jiejie20250110151206().TabKeyToFirstLineIndent
-                    && this.z0frk_jiejie20250110151206().z0ldk() == 0)
+                    && this.z0frk_caldavel20250110151206().z0ldk() == 0)
                 {
                     if (this.z0mak().UIStartEditContent() == false)
                     {

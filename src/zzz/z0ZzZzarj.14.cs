@@ -35,6 +35,9 @@ namespace zzz
         private static int z0yuk;
         private static bool z0etk;
 
+        [System.Runtime.InteropServices.DllImport("user32.dll")]
+        private static extern int SetFocus(IntPtr hWnd);
+
         // The document and the objects working on it.
         private XTextDocument z0ttk;
         private IDocumentControler z0cik;
@@ -100,6 +103,8 @@ namespace zzz
         private int z0yik;
         private int z0wyk;
         private string z0oik;
+        private string z0ryk;
+        private int z0ptk;
         private string z0ayk;
         private string z0xok;
         private string z0iyk;

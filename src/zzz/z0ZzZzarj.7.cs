@@ -257,7 +257,7 @@ namespace zzz
             // Converts the page width to pixels so it can be divided by the control width in
             // pixels.
             float pageWidth = RenraNia.Drawing.GraphicsUnitConvert.Convert(
-                z0qe_jiejie20250110151206() ,
+                GetContentWidth() ,
                 z0vrk().z0lwk() ,
                 System.Drawing.GraphicsUnit.Pixel ) ;
             int width = ((z0ZzZzvph)this).z0adk();
