@@ -184,7 +184,13 @@ namespace zzz
 		/// </summary>
 		public Rectangle z0edk()
 		{
-			return this.GetClipRectangle();
+			// An unset rectangle that scrolling has moved has a location but no size; it still
+			// counts as unset.
+			if (this._clipRectangle.Size.IsEmpty)
+			{
+				return this.PageRectangle;
+			}
+			return this._clipRectangle;
 		}
 
 		public void z0ldk(Rectangle bounds)

@@ -1,0 +1,139 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using RenraNia.Drawing;
+using Xunit;
+using zzz;
+
+namespace RenraNia.Writer.Tests
+{
+    /// <summary>
+    /// The editor view's page areas (view pixels to document units and back), the page frame it
+    /// draws, and its wait state.
+    /// </summary>
+    public class ViewTests
+    {
+        /// <summary>An area showing document bounds doc at view bounds view.</summary>
+        private static z0ZzZzocj Area(RectangleF view, RectangleF doc, int pageIndex)
+        {
+            z0ZzZzocj area = new z0ZzZzocj();
+            area.z0ldk(pageIndex);
+            area.z0zfk(2);
+            area.z0kdk(view);
+            area.z0jdk(doc);
+            return area;
+        }
+
+        /// <summary>
+        /// Two pages at half size, 20 pixels apart: a view point maps through the page under it,
+        /// and back; a point in the gap between the pages maps to nothing.
+        /// </summary>
+        [Fact]
+        public void AreaListMapsThroughThePageUnderThePoint()
+        {
+            z0ZzZzscj areas = new z0ZzZzscj();
+            areas.z0zfk(Area(new RectangleF(0, 0, 400, 500), new RectangleF(0, 0, 800, 1000), 0));
+            areas.z0zfk(Area(new RectangleF(0, 520, 400, 500), new RectangleF(0, 1000, 800, 1000), 1));
+            Assert.Equal(2, areas.z0kdk());
+
+            Point doc = areas.z0gq(100, 600);
+            Assert.Equal(new Point(200, 1160), doc);
+            Assert.Equal(new Point(100, 600), areas.z0sq(doc.X, doc.Y));
+            Assert.Equal(new Point(50, 40), areas.z0gq(25, 20));
+
+            Assert.Equal(Point.Empty, areas.z0gq(100, 510));
+            Assert.True(areas.z0qq(100, 600));
+            Assert.False(areas.z0qq(100, 510));
+            Assert.Equal(1, areas.z0zfk(300f, 1500f).z0idk());
+        }
+
+        /// <summary>
+        /// Offsetting the list (scrolling) moves every area's view bounds; taking the offset back
+        /// restores them.
+        /// </summary>
+        [Fact]
+        public void ScrollOffsetMovesTheAreasAndComesBack()
+        {
+            z0ZzZzscj areas = new z0ZzZzscj();
+            z0ZzZzocj page = Area(new RectangleF(10, 10, 400, 500), new RectangleF(0, 0, 800, 1000), 0);
+            areas.z0zfk(page);
+            areas.SetOffset(0, -100, true);
+            Assert.Equal(new RectangleF(10, -90, 400, 500), page.z0sdk());
+            Assert.Equal(new Point(0, 0), areas.z0gq(10, -90));
+            areas.z0zfk();
+            Assert.Equal(new RectangleF(10, 10, 400, 500), page.z0sdk());
+        }
+
+        /// <summary>
+        /// The page frame: background, border, and margin marks outside the corners of the
+        /// content area; nothing outside the clip.
+        /// </summary>
+        [Fact]
+        public void PageFrameDrawsBorderAndMarginMarks()
+        {
+            using (Bitmap bmp = new Bitmap(200, 200))
+            {
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(Color.Blue);
+                    z0ZzZzqcj frame = new z0ZzZzqcj();
+                    frame.z0ldk(new Rectangle(20, 20, 150, 150));
+                    frame.z0zfk(new System.Drawing.Printing.Margins(30, 30, 30, 30));
+                    frame.z0kdk(true);
+                    frame.z0kdk(Color.White);
+                    frame.z0ldk(Color.Black);
+                    frame.z0kdk(1);
+                    frame.z0ldk(true);
+                    frame.z0zfk(new DCGraphics(g), Rectangle.Empty);
+                }
+                Assert.Equal(Color.Blue.ToArgb(), bmp.GetPixel(10, 10).ToArgb());
+                Assert.Equal(Color.Black.ToArgb(), bmp.GetPixel(20, 100).ToArgb());
+                Assert.Equal(Color.White.ToArgb(), bmp.GetPixel(100, 100).ToArgb());
+                // The content area starts at (50, 50); its top-left mark runs left and up from there.
+                Assert.Equal(Color.Gray.ToArgb(), bmp.GetPixel(40, 50).ToArgb());
+                Assert.Equal(Color.Gray.ToArgb(), bmp.GetPixel(50, 40).ToArgb());
+                Assert.Equal(Color.White.ToArgb(), bmp.GetPixel(60, 60).ToArgb());
+            }
+            using (Bitmap bmp = new Bitmap(200, 200))
+            {
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(Color.Blue);
+                    z0ZzZzqcj frame = new z0ZzZzqcj();
+                    frame.z0ldk(new Rectangle(20, 20, 50, 50));
+                    frame.z0kdk(true);
+                    frame.z0zfk(new DCGraphics(g), new Rectangle(150, 150, 40, 40));
+                }
+                Assert.Equal(Color.Blue.ToArgb(), bmp.GetPixel(40, 40).ToArgb());
+            }
+        }
+
+        /// <summary>
+        /// A wait state covers the control until disposed; its message is painted only once the
+        /// delay has passed.
+        /// </summary>
+        [Fact]
+        public void WaitStatePaintsItsMessageAfterTheDelay()
+        {
+            using (Control control = new Control())
+            using (Bitmap bmp = new Bitmap(100, 100))
+            using (Graphics g = Graphics.FromImage(bmp))
+            {
+                control.Size = new Size(100, 100);
+                z0ZzZzpvj args = new z0ZzZzpvj(g, new Rectangle(0, 0, 100, 100));
+                using (z0ZzZzncj wait = new z0ZzZzncj(control, false, "loading", 60000))
+                {
+                    Assert.True(z0ZzZzncj.z0zfk(control));
+                    Assert.False(z0ZzZzncj.z0zfk(control, args));
+                }
+                Assert.False(z0ZzZzncj.z0zfk(control));
+                using (z0ZzZzncj wait = new z0ZzZzncj(control, false, "loading", 0))
+                {
+                    Assert.True(z0ZzZzncj.z0zfk(control, args));
+                    wait.z0zfk(null);
+                    Assert.False(z0ZzZzncj.z0zfk(control, args));
+                }
+            }
+        }
+    }
+}
