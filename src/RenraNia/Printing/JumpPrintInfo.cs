@@ -96,6 +96,7 @@ namespace RenraNia.Printing
 		public float z0jdk() { return this.NativePosition; }
 		public void z0kdk(float position) { this.AbsPosition = position; }
 		public bool z0kdk() { return this.HasValidateInfo; }
+		public int z0zfk() { return (int)this.Mode; }
 
 		public JumpPrintInfo Clone()
 		{
