@@ -58,7 +58,7 @@ namespace RenraNia.Drawing
 		}
 
 		/// <summary>
-		/// A copy that can be changed without touching this format.
+		/// 可修改的副本
 		/// </summary>
 		public XStringFormat Clone()
 		{

@@ -192,6 +192,39 @@ namespace RenraNia.Writer.Dom
             get { return this.ViewOptions.EmphasisMarkSize; }
         }
 
+        /// <summary>
+        /// The text measurer of the pass (the renderer's measuring settings).
+        /// </summary>
+        public z0ZzZzyqj ViewContext
+        {
+            get { return this._Context.renderEngine ?? z0ZzZzyqj.z0eck; }
+        }
+
+        /// <summary>
+        /// The highlight manager of the pass (the document's value watcher); null without one.
+        /// </summary>
+        public z0ZzZzbqj HighlightManager
+        {
+            get { return this._Context.documentHelper; }
+        }
+
+        private DocumentContentRender _ContentRender = null;
+
+        /// <summary>
+        /// Draws element backgrounds and underlines through the document's renderer.
+        /// </summary>
+        public DocumentContentRender ContentRender
+        {
+            get
+            {
+                if (this._ContentRender == null)
+                {
+                    this._ContentRender = new DocumentContentRender(this._Context.render);
+                }
+                return this._ContentRender;
+            }
+        }
+
         /// <summary>Offset of the text baseline within the line.</summary>
         public float BaselineOffset { get; set; }
 
@@ -245,6 +278,15 @@ namespace RenraNia.Writer.Dom
         public void DrawText(string text, RuntimeDocumentContentStyle style, XFontValue font, Color color, RectangleF bounds, XStringFormat format)
         {
             this._Context.DrawString(text, style, font, color, bounds, format);
+        }
+
+        /// <summary>
+        /// Draws the text in the font within the rectangle in device units, with the text format
+        /// flags given (the GDI way of drawing used for scaled views).
+        /// </summary>
+        public void DrawText(string text, XFontValue font, Rectangle bounds, Color color, int flags)
+        {
+            this._Context.DrawString(text, font, bounds, color, flags);
         }
 
         public void SetInterpolationMode(InterpolationMode mode)
