@@ -116,7 +116,7 @@ namespace zzz
         private bool z0fyk;
         private bool z0hik;
         private bool z0hyk;
-        private bool z0itk;
+        private bool? z0itk;
         private bool z0iuk;
         private bool z0kik;
         private bool z0kyk;

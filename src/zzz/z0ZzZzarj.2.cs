@@ -278,7 +278,7 @@ namespace zzz
                         }
                         if (this.z0xsk())
                         {
-                            bool skip = z0ZzZzmvj.z0zfk_jiejie20250110151206((RenraNia.Drawing.PageContentPartyStyle)(pageInfo.z0jdk()));
+                            bool skip = z0ZzZzmvj.z0zfk_caldavel20250110151206((RenraNia.Drawing.PageContentPartyStyle)(pageInfo.z0jdk()));
                             if (skip)
                             {
                                 continue;
@@ -560,7 +560,7 @@ namespace zzz
                             document1.z0jtk().FixElements();
                             this.RefreshLayout(0);
                             this.Invalidate();
-                            if ((z0ZzZzmvj.z0zfk_jiejie20250110151206(element2.ContentPartyStyle) && this.z0xsk()))
+                            if ((z0ZzZzmvj.z0zfk_caldavel20250110151206(element2.ContentPartyStyle) && this.z0xsk()))
                             {
                                 this.z0zrk();
                             }

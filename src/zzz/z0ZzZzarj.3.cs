@@ -105,7 +105,7 @@ namespace zzz
                 // previous paint never carries over.
                 base.z0zfk(z0ttk.PageSettings.z0adk());
                 ((z0ZzZzgzj)this).z0zfk(RenraNia.Printing.HeaderFooterFlagVisible.None);
-                if (z0ZzZzmvj.z0zfk_jiejie20250110151206(z0ttk.CurrentContentPartyStyle))
+                if (z0ZzZzmvj.z0zfk_caldavel20250110151206(z0ttk.CurrentContentPartyStyle))
                 {
                     ((z0ZzZzgzj/*Printing.PrintDocument*/)this).z0zfk(
                         RenraNia.Printing.HeaderFooterFlagVisible.HeaderFooter);

@@ -446,7 +446,7 @@ namespace zzz
                     }
                     // When z0xsk() is true, parts whose style matches z0ZzZzmvj are skipped as if
                     // they had not been hit.
-                    if( z0xsk() && z0ZzZzmvj.z0zfk_jiejie20250110151206( (RenraNia.Drawing.PageContentPartyStyle)part.z0jdk() ) )
+                    if( z0xsk() && z0ZzZzmvj.z0zfk_caldavel20250110151206( (RenraNia.Drawing.PageContentPartyStyle)part.z0jdk() ) )
                     {
                         continue ;
                     }

@@ -106,7 +106,7 @@ namespace zzz
                     {
                         foreach (z0ZzZzocj part in z0vdk())
                         {
-                            if (z0ZzZzmvj.z0zfk_jiejie20250110151206(
+                            if (z0ZzZzmvj.z0zfk_caldavel20250110151206(
                                 (RenraNia.Drawing.PageContentPartyStyle)part.z0jdk()))
                             {
                                 continue;

@@ -401,7 +401,7 @@ namespace zzz
             while (current != previous);
         }
 
-        protected DCGraphics z0kdk()
+        protected internal DCGraphics z0kdk()
         {
             DCGraphics graphics = new DCGraphics(this.CreateGraphics());
             graphics.z0zfk(true);
@@ -652,7 +652,7 @@ namespace zzz
             return (rate / ((double)this.ee));
         }
 
-        protected void z0gdk()
+        protected internal void z0gdk()
         {
             this.updateState.z0jdk();
         }
@@ -815,7 +815,7 @@ namespace zzz
             this.Invalidate();
         }
 
-        protected int z0adk()
+        protected internal int z0adk()
         {
             return base.ClientSize.Width;
         }
@@ -892,7 +892,7 @@ namespace zzz
             }
         }
 
-        protected bool z0edk()
+        protected internal bool z0edk()
         {
             return this.dy;
         }
@@ -1244,7 +1244,7 @@ namespace zzz
             return null;
         }
 
-        protected int z0xdk()
+        protected internal int z0xdk()
         {
             return base.AutoScrollPosition.X;
         }
@@ -1301,7 +1301,7 @@ namespace zzz
             return this.viewOffset;
         }
 
-        protected int z0jsk()
+        protected internal int z0jsk()
         {
             return base.AutoScrollPosition.Y;
         }
@@ -1455,7 +1455,7 @@ namespace zzz
             }
         }
 
-        protected int z0gsk()
+        protected internal int z0gsk()
         {
             return base.ClientSize.Height;
         }

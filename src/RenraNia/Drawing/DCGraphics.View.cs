@@ -78,5 +78,22 @@ namespace RenraNia.Drawing
 
 		/// <summary>Maps points through the current transform, in place.</summary>
 		public void z0zfk(PointF[] points) { this.TransformPoints(points); }
+
+		/// <summary>The device context of the GDI+ surface (GetHdc).</summary>
+		public System.IntPtr z0hdk() { return this.GetHdc(); }
+
+		/// <summary>The GDI+ surface, e.g. for measuring.</summary>
+		public Graphics z0ldk_jiejie20250110151206() { return this.GetGraphics(); }
+
+		/// <summary>Replaces the transform: reset, then the matrix applied.</summary>
+		public void z0yo(System.Drawing.Drawing2D.Matrix matrix)
+		{
+			this.ResetTransform();
+			Graphics g = this.GetGraphics();
+			if (matrix != null && !matrix.IsIdentity && g != null)
+			{
+				g.MultiplyTransform(matrix);
+			}
+		}
 	}
 }
