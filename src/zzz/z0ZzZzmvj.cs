@@ -46,7 +46,7 @@ namespace zzz
 	    {
 		    // The image keeps its pixel size, converted into g's unit. Alignment only places it
 		    // inside rect, and the aligned width and height are not used.
-		    System.Drawing.RectangleF dispRect = z0ZzZzddf.z0dtk_caldavel20250110151206(
+		    System.Drawing.RectangleF dispRect = z0ZzZzddf.z0dtk_jiejie20250110151206(
 			    rect , 
 			    RenraNia.Drawing.GraphicsUnitConvert.Convert( image.Width , GraphicsUnit.Pixel , g . z0po () ), 
 			    RenraNia.Drawing.GraphicsUnitConvert.Convert( image.Height , GraphicsUnit.Pixel , g.z0po()) , 
