@@ -4,7 +4,7 @@ using System.Drawing;
 namespace zzz
 {
     /// <summary>
-    /// The alignment helper of z0ZzZzddf that the drawing helpers z0ZzZzmvj use.
+    /// The alignment helpers of z0ZzZzddf that the drawing helpers z0ZzZzmvj and the page views use.
     /// </summary>
     internal static partial class z0ZzZzddf
     {
@@ -58,6 +58,31 @@ namespace zzz
                     break;
             }
             return result;
+        }
+
+        public static PointF z0stk(PointF point, RectangleF bounds)
+        {
+            if (bounds.IsEmpty)
+            {
+                return point;
+            }
+            if (point.X < bounds.Left)
+            {
+                point.X = bounds.Left;
+            }
+            if (point.X >= bounds.Right)
+            {
+                point.X = bounds.Right;
+            }
+            if (point.Y < bounds.Top)
+            {
+                point.Y = bounds.Top;
+            }
+            if (point.Y >= bounds.Bottom)
+            {
+                point.Y = bounds.Bottom;
+            }
+            return point;
         }
     }
 }

@@ -1889,31 +1889,6 @@ namespace zzz
             return (int)(value / step) * step;
         }
 
-        public static PointF z0stk(PointF point, RectangleF bounds)
-        {
-            if (bounds.IsEmpty)
-            {
-                return point;
-            }
-            if (point.X < bounds.Left)
-            {
-                point.X = bounds.Left;
-            }
-            if (point.X >= bounds.Right)
-            {
-                point.X = bounds.Right;
-            }
-            if (point.Y < bounds.Top)
-            {
-                point.Y = bounds.Top;
-            }
-            if (point.Y >= bounds.Bottom)
-            {
-                point.Y = bounds.Bottom;
-            }
-            return point;
-        }
-
         public static void z0tak(Type type)
         {
             if (type == null)
