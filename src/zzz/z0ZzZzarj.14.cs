@@ -19,6 +19,16 @@ namespace zzz
             z0ldk
         }
 
+        /// <summary>
+        /// A call posted to the view's thread with no arguments.
+        /// </summary>
+        private delegate void z0bxk();
+
+        /// <summary>
+        /// A call that shows a form owned by a window, posted to the window's thread.
+        /// </summary>
+        private delegate void z0nxk(Form form, IWin32Window owner);
+
         // Shared by every editor view (set up in the static constructor).
         private static Timer z0cyk;
         private static List<WeakReference> z0muk;
