@@ -155,6 +155,14 @@ namespace zzz
         private bool z0vtk_jiejie20250110151206;
 
         /// <summary>
+        /// How the comment area shows (the getter of the comment visibility that z0zfk sets).
+        /// </summary>
+        internal new RenraNia.Writer.Controls.FunctionControlVisibility z0gdk()
+        {
+            return this.z0ysk().z0gdk().CommentVisibility;
+        }
+
+        /// <summary>
         /// The document's controller.
         /// </summary>
         internal IDocumentControler z0uqk()

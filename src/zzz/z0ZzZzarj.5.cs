@@ -632,7 +632,7 @@ public sealed partial class z0ZzZzarj : z0ZzZzvrj
 		// is put back afterwards.
 		paintArgs.z0ldk().z0yo(new System.Drawing.Drawing2D.Matrix());
 		Point point = AutoScrollPosition;
-		point = RenraNia.Drawing.GraphicsUnitConvert.Convert(point, GraphicsUnit.Pixel, paintArgs.z0ldk().z0po());
+		point = Point.Truncate(RenraNia.Drawing.GraphicsUnitConvert.Convert(point, GraphicsUnit.Pixel, paintArgs.z0ldk().z0po()));
 		float lineHeight = font.z0zfk(paintArgs.z0ldk());
 		for (int index = 0; index < lines; index++)
 		{

@@ -503,7 +503,7 @@ namespace zzz
 
 		public DCGraphics z0dqk()
 		{
-			Graphics value = this.z0qdk();
+			Graphics value = ((z0ZzZzvph)this).z0qdk();
 			DCGraphics dCGraphics = new DCGraphics(value);
 			dCGraphics.z0zfk(true);
 			return dCGraphics;

@@ -143,6 +143,14 @@ namespace zzz
 		}
 
 		/// <summary>
+		/// View rectangle to document rectangle.
+		/// </summary>
+		public RectangleF z0zfk(RectangleF rect)
+		{
+			return this.TransformRectangleF(rect);
+		}
+
+		/// <summary>
 		/// Document rectangle to view rectangle.
 		/// </summary>
 		public RectangleF z0ldk(float x, float y, float width, float height)

@@ -82,6 +82,9 @@ namespace RenraNia.Drawing
 		/// <summary>The device context of the GDI+ surface (GetHdc).</summary>
 		public System.IntPtr z0hdk() { return this.GetHdc(); }
 
+		/// <summary>Gives back a device context from z0hdk (ReleaseHdc).</summary>
+		public void z0zfk(System.IntPtr hdc) { this.ReleaseHdc(hdc); }
+
 		/// <summary>The GDI+ surface, e.g. for measuring.</summary>
 		public Graphics z0ldk_jiejie20250110151206() { return this.GetGraphics(); }
 
