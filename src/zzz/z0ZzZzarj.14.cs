@@ -72,6 +72,7 @@ namespace zzz
         private RenraNia.Writer.Controls.IContextMenuStripManager z0eik;
         private RenraNia.Writer.Controls.TextWindowsFormsEditorHost z0mtk;
         private z0ZzZzerj z0gik;
+        private z0ZzZzjrj z0pyk;
         private z0ZzZzfdj z0juk;
         private z0ZzZziaj z0mok;
         private z0ZzZzfrj z0tyk;
