@@ -47,7 +47,7 @@ namespace RenraNia.Writer.Dom
 		}
 
 				[System.ComponentModel.EditorBrowsable( System.ComponentModel.EditorBrowsableState.Never )]
-		public override void RefreshSize( XTextElementPaintEventArgs e )
+		public override void RefreshSize( DocumentPaintEventArgs e )
 		{
 			if( _stringFormat == null )
 			{
@@ -81,7 +81,7 @@ namespace RenraNia.Writer.Dom
 		
 				
 		[System.ComponentModel.EditorBrowsable( System.ComponentModel.EditorBrowsableState.Never )]
-		public override void DrawContent( XTextElementPaintEventArgs e )
+		public override void DrawContent( DocumentPaintEventArgs e )
 		{
 			if( ( Text == null ) || ( Text.Length == 0 ) )
 			{
@@ -90,7 +90,7 @@ namespace RenraNia.Writer.Dom
 			RuntimeDocumentContentStyle runtimeStyle = this.RuntimeStyle;
 			RectangleF bounds = this.GetAbsBounds();
 			Color textColor = Color.Black;
-			bool flag1 = e.RenderMode == DocumentRenderMode.Paint;
+			bool flag1 = e.RenderMode == ContentRenderMode.Paint;
 			if( flag1 )
 			{
 				HighlightInfo info = this.OwnerDocument.GetHighlightManager( ) == null ? null : this.OwnerDocument.GetHighlightManager().GetHighlightInfo( this );
