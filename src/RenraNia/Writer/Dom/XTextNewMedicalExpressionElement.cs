@@ -37,7 +37,7 @@ namespace RenraNia.Writer.Dom
         /// Not serialized; DoAfterPropertyReset builds it again whenever it is null.
         /// </summary>
         [NonSerialized]
-        private MedicalExpressionPainter currPainter;
+        private zzz.z0ZzZzpnk currPainter;
         private bool m_SynchroDataMode;
         private DCMedicalExpressionStyle m_ExpressionStyle;
         private RenraNia.Writer.MedicalExpression.MedicalExpressionValueList m_Values;
@@ -228,7 +228,7 @@ namespace RenraNia.Writer.Dom
         {
             if( this.currPainter == null )
             {
-                currPainter = new MedicalExpressionPainter();
+                currPainter = new zzz.z0ZzZzpnk();
                 // SmartChartMode is handed to the painter only here, when a new painter is built.
                 currPainter.SetSmartChartMode( InnerGetSmartChartMode() );
                 // Starting one version behind makes the check below always fire for a new painter.
