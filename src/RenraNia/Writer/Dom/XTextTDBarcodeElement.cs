@@ -114,23 +114,23 @@ namespace RenraNia.Writer.Dom
             {
                 return null;
             }
-            ZXing.QrCode.Internal.ErrorCorrectionLevel ec = ZXing.QrCode.Internal.ErrorCorrectionLevel.M;
+            global::ZXing.QrCode.Internal.ErrorCorrectionLevel ec = global::ZXing.QrCode.Internal.ErrorCorrectionLevel.M;
             switch (level)
             {
                 case DCTBErroeCorrectionLevelType.L:
-                    ec = ZXing.QrCode.Internal.ErrorCorrectionLevel.L;
+                    ec = global::ZXing.QrCode.Internal.ErrorCorrectionLevel.L;
                     break;
                 case DCTBErroeCorrectionLevelType.Q:
-                    ec = ZXing.QrCode.Internal.ErrorCorrectionLevel.Q;
+                    ec = global::ZXing.QrCode.Internal.ErrorCorrectionLevel.Q;
                     break;
                 case DCTBErroeCorrectionLevelType.H:
-                    ec = ZXing.QrCode.Internal.ErrorCorrectionLevel.H;
+                    ec = global::ZXing.QrCode.Internal.ErrorCorrectionLevel.H;
                     break;
             }
-            System.Collections.Generic.Dictionary<ZXing.EncodeHintType, object> hints = new System.Collections.Generic.Dictionary<ZXing.EncodeHintType, object>();
-            hints[ZXing.EncodeHintType.CHARACTER_SET] = "UTF-8";
-            ZXing.QrCode.Internal.QRCode code = ZXing.QrCode.Internal.Encoder.encode(text, ec, hints);
-            ZXing.QrCode.Internal.ByteMatrix matrix = code.Matrix;
+            System.Collections.Generic.Dictionary<global::ZXing.EncodeHintType, object> hints = new System.Collections.Generic.Dictionary<global::ZXing.EncodeHintType, object>();
+            hints[global::ZXing.EncodeHintType.CHARACTER_SET] = "UTF-8";
+            global::ZXing.QrCode.Internal.QRCode code = global::ZXing.QrCode.Internal.Encoder.encode(text, ec, hints);
+            global::ZXing.QrCode.Internal.ByteMatrix matrix = code.Matrix;
             if (margin < 0)
             {
                 margin = 0;
