@@ -109,14 +109,6 @@ namespace RenraNia.Writer.Dom
             return this.Name;
         }
 
-        /// <summary>
-        /// Set Name (the serializers write it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0gdk(string value)
-        {
-            this.Name = value;
-        }
 
         /// <summary>
         /// Set AutoFixFontSize (the serializers write it under this name)

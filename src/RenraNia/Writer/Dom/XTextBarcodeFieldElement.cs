@@ -479,6 +479,34 @@ namespace RenraNia.Writer.Dom
         }
         #region accessors the serializers use
         /// <summary>
+        /// ContentViewEncryptType (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override ContentViewEncryptType z0qsk()
+        {
+            return this.ContentViewEncryptType;
+        }
+
+        /// <summary>
+        /// BorderVisible as its DCVisibleState number (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override int z0xdk()
+        {
+            return (int)this.BorderVisible;
+        }
+
+        /// <summary>
+        /// Set BorderVisible from its DCVisibleState number (the serializers write it under this
+        /// name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override void z0zfk(int value)
+        {
+            this.BorderVisible = (DCVisibleState)value;
+        }
+
+        /// <summary>
         /// Set ContentReadonly (the serializers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -496,14 +524,6 @@ namespace RenraNia.Writer.Dom
             return this.Name;
         }
 
-        /// <summary>
-        /// Set Name (the serializers write it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0gdk(string value)
-        {
-            this.Name = value;
-        }
 
         /// <summary>
         /// TabStop (the serializers read it under this name)

@@ -375,6 +375,27 @@ namespace RenraNia.Writer.Dom
         {
             return (int)this.BackgroundTextItalic;
         }
+
+        private DCBooleanValueHasDefault _z0eok = DCBooleanValueHasDefault.Default;
+
+        /// <summary>
+        /// The border state (a DCBooleanValueHasDefault number, Default when not set) that the
+        /// serializers keep under the attribute key z0eok
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0udk()
+        {
+            return (int)this._z0eok;
+        }
+
+        /// <summary>
+        /// Set the border state kept under the attribute key z0eok
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0ldk(int value)
+        {
+            this._z0eok = (DCBooleanValueHasDefault)value;
+        }
         #endregion settings the serializers read and write
     }
 

@@ -551,6 +551,54 @@ namespace RenraNia.Writer.Dom
             return img;
         }
 
+        /// <summary>
+        /// Set while a document is saved with one shared list of image data (null otherwise);
+        /// images then write the index of their data in that list.
+        /// </summary>
+        internal static object z0isk = null;
+
+        private int _SharedImageDataIndex = -1;
+
+        /// <summary>
+        /// Index of this image's data in the document's shared list of image data, -1 for none
+        /// (the serializers keep it under the attribute key z0fuj)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0lsk()
+        {
+            return this._SharedImageDataIndex;
+        }
+
+        /// <summary>
+        /// Set the index of this image's data in the shared list of image data
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new void z0zfk(int value)
+        {
+            this._SharedImageDataIndex = value;
+        }
+
+        private bool _z0zgj = false;
+
+        /// <summary>
+        /// True/false value the serializers keep under the attribute key z0zgj; false is not
+        /// written
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new bool z0qdk()
+        {
+            return this._z0zgj;
+        }
+
+        /// <summary>
+        /// Set the true/false value kept under the attribute key z0zgj
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new void z0zfk(bool value)
+        {
+            this._z0zgj = value;
+        }
+
         #region accessors the serializers use
         /// <summary>
         /// EnableEditImageAdditionShape (the serializers read it under this name)

@@ -143,23 +143,6 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        private string _DefaultValue = null;
-        /// <summary>
-        /// Value the field is reset to
-        /// </summary>
-        [DefaultValue(null)]
-        public string DefaultValue
-        {
-            get
-            {
-                return this._DefaultValue;
-            }
-            set
-            {
-                this._DefaultValue = value;
-            }
-        }
-
         private DCDefaultValueType _DefaultValueType = DCDefaultValueType.None;
         /// <summary>
         /// How the default value is computed
@@ -1063,6 +1046,15 @@ namespace RenraNia.Writer.Dom
         }
         #region accessors the serializers use
         /// <summary>
+        /// ViewEncryptType (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override ContentViewEncryptType z0qsk()
+        {
+            return this.ViewEncryptType;
+        }
+
+        /// <summary>
         /// ShowFormButton (the serializers read it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1096,15 +1088,6 @@ namespace RenraNia.Writer.Dom
         public RenraNia.Writer.DCBooleanValue z0gdk()
         {
             return this.ShowInputFieldStateTag;
-        }
-
-        /// <summary>
-        /// Set Name (the serializers write it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0gdk(string value)
-        {
-            this.Name = value;
         }
 
         /// <summary>
@@ -1150,16 +1133,6 @@ namespace RenraNia.Writer.Dom
         public bool z0tdk()
         {
             return this.EnableFieldTextColor;
-        }
-
-        /// <summary>
-        /// SpecifyWidth (the serializers read it under this name; its reader sets it through
-        /// z0zfk(float))
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public float z0vdk()
-        {
-            return this.SpecifyWidth;
         }
 
         /// <summary>

@@ -345,6 +345,23 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        private string _DefaultValue = null;
+        /// <summary>
+        /// Value the field is reset to
+        /// </summary>
+        [DefaultValue(null)]
+        public string DefaultValue
+        {
+            get
+            {
+                return this._DefaultValue;
+            }
+            set
+            {
+                this._DefaultValue = value;
+            }
+        }
+
         private float _SpecifyWidth = 0;
         /// <summary>
         /// Fixed width of the field; 0 lets the content decide
@@ -506,6 +523,119 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// SpecifyWidth (the serializers read it under this name; z0zfk(float) sets it)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public float z0vdk()
+        {
+            return this.SpecifyWidth;
+        }
+
+        /// <summary>
+        /// Set Name (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0gdk(string value)
+        {
+            this.Name = value;
+        }
+
+        /// <summary>
+        /// Set FastInputMode from its number (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0gdk(int value)
+        {
+            this.FastInputMode = (DCFastInputMode)value;
+        }
+
+        /// <summary>
+        /// FastInputMode (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public DCFastInputMode z0dsk()
+        {
+            return this.FastInputMode;
+        }
+
+        /// <summary>
+        /// DefaultValue (the serializers read it under this name; z0fdk(string) sets it)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0zdk()
+        {
+            return this.DefaultValue;
+        }
+
+        /// <summary>
+        /// Set DefaultValue (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0fdk(string value)
+        {
+            this.DefaultValue = value;
+        }
+
+        /// <summary>
+        /// TabIndex (the serializers read it under this name; z0fdk(int) sets it)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0bdk()
+        {
+            return this.TabIndex;
+        }
+
+        /// <summary>
+        /// Set TabIndex (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0fdk(int value)
+        {
+            this.TabIndex = value;
+        }
+
+        /// <summary>
+        /// BorderVisibleStyle, a DCVisibleState number (the serializers read it under this name;
+        /// z0zfk(int) sets it)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public virtual int z0xdk()
+        {
+            return this.BorderVisibleStyle;
+        }
+
+        /// <summary>
+        /// How the content is hidden when viewed (the serializers read it under this name); a
+        /// field kind without that setting answers None
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public virtual ContentViewEncryptType z0qsk()
+        {
+            return ContentViewEncryptType.None;
+        }
+
+        private string _z0ivk = null;
+
+        /// <summary>
+        /// Text value the serializers keep under the attribute key z0ivk
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0ask()
+        {
+            return this._z0ivk;
+        }
+
+        /// <summary>
+        /// Set the text value kept under the attribute key z0ivk (the element's ID is set
+        /// through XTextElement.z0hdk)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new void z0hdk(string value)
+        {
+            this._z0ivk = value;
+        }
+
+        /// <summary>
         /// Set SpecifyWidth (the serializers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -515,17 +645,13 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Set StateTagVisible of an input field from its DCVisibleState number (the serializers
-        /// write it under this name)
+        /// Set BorderVisibleStyle from its DCVisibleState number (the serializers write it under
+        /// this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public new void z0zfk(int value)
+        public new virtual void z0zfk(int value)
         {
-            XTextInputFieldElement field = this as XTextInputFieldElement;
-            if (field != null)
-            {
-                field.StateTagVisible = (DCVisibleState)value;
-            }
+            this.BorderVisibleStyle = value;
         }
 
         /// <summary>

@@ -753,6 +753,46 @@ namespace RenraNia.Writer.Dom
             this._z0gbk = value;
         }
 
+        private string _z0qmk = null;
+
+        /// <summary>
+        /// Text value the serializers keep under the attribute key z0qmk
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0odk()
+        {
+            return this._z0qmk;
+        }
+
+        /// <summary>
+        /// Set the text value kept under the attribute key z0qmk
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(string value)
+        {
+            this._z0qmk = value;
+        }
+
+        private string _z0hyj = null;
+
+        /// <summary>
+        /// Text value the serializers keep under the attribute key z0hyj
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0qdk()
+        {
+            return this._z0hyj;
+        }
+
+        /// <summary>
+        /// Set the text value kept under the attribute key z0hyj
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0kdk(string value)
+        {
+            this._z0hyj = value;
+        }
+
         #region accessors the serializers use
         /// <summary>
         /// PropertyExpressions (the serializers read it under this name)
