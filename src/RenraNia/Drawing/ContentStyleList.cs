@@ -37,6 +37,20 @@ namespace RenraNia.Drawing
 		/// <summary>
 		/// 获得指定序号的样式，序号超出范围时返回默认样式
 		/// </summary>
+		/// <summary>
+		/// 将每个样式的编号设为它在列表中的位置
+		/// </summary>
+		public void UpdateStyleIndex()
+		{
+			for (int index = 0; index < this.Count; index++)
+			{
+				if (this[index] != null)
+				{
+					this[index].Index = index;
+				}
+			}
+		}
+
 		public ContentStyle[] z0xsk()
 		{
 			return this.ToArray();

@@ -375,5 +375,14 @@ namespace RenraNia.Writer.Data
             this._SerializeValue = null;
             return ValueConvertHelper.TryConvertTo(strValue, this.ValueDataType, ref this._Value);
         }
+    
+        /// <summary>
+        /// Name (the serializers read it under this name)
+        /// </summary>
+        internal string z0jdk()
+        {
+            return _Name;
+        }
     }
+
 }

@@ -180,5 +180,38 @@ namespace RenraNia.Writer.Dom
 				_Value = value;
 			}
 		}
+	
+		/// <summary>
+		/// RatioToPointFsList (the serializers read it under this name)
+		/// </summary>
+		internal List<System.Drawing.PointF> z0kdk()
+		{
+			return _RatioToPointFsList;
+		}
+
+		/// <summary>
+		/// Text (the serializers read it under this name)
+		/// </summary>
+		internal string z0ldk()
+		{
+			return _Text;
+		}
+
+		/// <summary>
+		/// Value (the serializers read it under this name)
+		/// </summary>
+		internal int z0zfk()
+		{
+			return _Value;
+		}
+
+		/// <summary>
+		/// Set IsSelect (the serializers write it under this name)
+		/// </summary>
+		internal void z0zfk(bool value)
+		{
+			_IsSelect = value;
+		}
 	}
+
 }
