@@ -685,7 +685,42 @@ namespace RenraNia.Writer.Dom
                 p.DocumentContentChanged(args);
             }
         }
+        private CheckBoxVisualStyle _VisualStyle = CheckBoxVisualStyle.Default;
+        /// <summary>
+        /// How the box is drawn (check box, radio box, system look)
+        /// </summary>
+        [DefaultValue(CheckBoxVisualStyle.Default)]
+        public CheckBoxVisualStyle VisualStyle
+        {
+            get
+            {
+                return this._VisualStyle;
+            }
+            set
+            {
+                this._VisualStyle = value;
+            }
+        }
+
         #region accessors the serializers use
+        /// <summary>
+        /// VisualStyle as its number (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0ask()
+        {
+            return (int)this.VisualStyle;
+        }
+
+        /// <summary>
+        /// Set VisualStyle from its number (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0ldk(int value)
+        {
+            this.VisualStyle = (CheckBoxVisualStyle)value;
+        }
+
         /// <summary>
         /// Set JavaScriptForClick (the serializers write it under this name)
         /// </summary>
