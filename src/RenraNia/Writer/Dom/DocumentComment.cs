@@ -1127,6 +1127,30 @@ namespace RenraNia.Writer.Dom
             return this.fVisible;
         }
 
+        /// <summary>Whether the comment is visible (GetVisible under the renderer's name).</summary>
+        internal bool z0idk()
+        {
+            return this.fVisible;
+        }
+
+        /// <summary>The element the comment belongs to (GetAnchorElement under the renderer's name).</summary>
+        internal XTextElement z0zfk()
+        {
+            return this.GetAnchorElement();
+        }
+
+        /// <summary>Whether the element index lies in the comment's range (ContainsElementIndex).</summary>
+        internal bool z0zfk(int index)
+        {
+            return this.ContainsElementIndex(index);
+        }
+
+        /// <summary>The background colour (GetBackColor under the renderer's name).</summary>
+        internal System.Drawing.Color z0ydk()
+        {
+            return this.fBackColor;
+        }
+
         /// <summary>
         /// 是否需要重新布局
         /// </summary>
@@ -1168,7 +1192,7 @@ namespace RenraNia.Writer.Dom
                     // After a failed format the content becomes empty. If an author is set, the
                     // result is then the author followed by a single trailing space.
                     content = string.Empty;
-                    DCConsole.Default.WriteLine(e.Message);
+                    ConsoleEx.Instance.WriteDebugMessage(e.Message);
                 }
             }
             // The author is prefixed with one space. For example, author "X" and title "Note" give
@@ -1207,7 +1231,7 @@ namespace RenraNia.Writer.Dom
                 {
                     if (this.fAnchorElement.OwnerLine != null)
                     {
-                        return this.fAnchorElement.OwnerLine.Owner;
+                        return this.fAnchorElement.OwnerLine.GetOwnerPage();
                     }
                 }
                 return null;
