@@ -1151,6 +1151,62 @@ namespace RenraNia.Writer.Dom
             return this.fBackColor;
         }
 
+        // The names the document readers and writers use for the comment's values.
+
+        /// <summary>ID (GetId).</summary>
+        internal string z0pdk() { return this.GetId(); }
+
+        /// <summary>Index of the user who created the comment, -1 for none (GetCreatorIndex).</summary>
+        internal int z0ddk() { return this.GetCreatorIndex(); }
+
+        /// <summary>ID of the author (GetAuthorID).</summary>
+        internal string z0sdk() { return this.GetAuthorID(); }
+
+        /// <summary>Sets the ID of the author (SetAuthorID).</summary>
+        internal void z0ldk(string authorID) { this.SetAuthorID(authorID); }
+
+        /// <summary>Author (GetAuthor).</summary>
+        internal string z0mdk() { return this.GetAuthor(); }
+
+        /// <summary>Creation time (GetCreationTime).</summary>
+        internal DateTime z0ndk() { return this.GetCreationTime(); }
+
+        /// <summary>Sets the creation time (SetCreationTime).</summary>
+        internal void z0zfk(DateTime creationTime) { this.SetCreationTime(creationTime); }
+
+        /// <summary>Text (GetText).</summary>
+        internal string z0rdk() { return this.GetText(); }
+
+        /// <summary>Index of the comment, which content styles refer to (GetIndex).</summary>
+        internal int z0gdk() { return this.GetIndex(); }
+
+        /// <summary>Sets the index of the comment (SetIndex).</summary>
+        internal void z0ldk(int index) { this.SetIndex(index); }
+
+        /// <summary>Sets the index of the comment (SetIndex under the JSON reader's name).</summary>
+        internal void SetStyleIndex(int index) { this.SetIndex(index); }
+
+        /// <summary>Title (GetTitle).</summary>
+        internal string z0tdk() { return this.GetTitle(); }
+
+        /// <summary>Whether the comment is visible.</summary>
+        internal bool z0odk() { return this.fVisible; }
+
+        /// <summary>Attributes (GetAttributes).</summary>
+        internal XAttributeList z0ldk() { return this.GetAttributes(); }
+
+        /// <summary>Title line with its default value for the document (GetTextWithDefaultValue).</summary>
+        internal string z0ldk(XTextDocument document) { return this.GetTextWithDefaultValue(document); }
+
+        /// <summary>Text colour (GetForeColor).</summary>
+        internal System.Drawing.Color z0qdk() { return this.GetForeColor(); }
+
+        /// <summary>Sets the background colour as read from a document.</summary>
+        internal void z0zfk(System.Drawing.Color backColor) { this.fBackColor = backColor; }
+
+        /// <summary>Sets the background colour as read from a document.</summary>
+        internal void SetBackColor(System.Drawing.Color backColor) { this.fBackColor = backColor; }
+
         /// <summary>
         /// 是否需要重新布局
         /// </summary>
