@@ -500,21 +500,25 @@ namespace RenraNia.Common
         }
 
         /// <summary>
-        /// 获得样式设置的属性个数 (GetPropertyCount under the name the style container uses)
+        /// 获得样式设置的属性个数: how many settings of the style differ from a new style
+        /// (ContentStyle.GetChangedValueCount); 0 for null.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static int GetStyleDependencyObjectCount(XDependencyObject p0)
+        public static int GetStyleDependencyObjectCount(RenraNia.Drawing.ContentStyle style)
         {
-            return GetPropertyCount(p0);
+            return style == null ? 0 : style.GetChangedValueCount();
         }
 
         /// <summary>
-        /// 复制所有的属性值 (CopyAllProperties under the name the style container uses)
+        /// 复制样式的所有设置 (ContentStyle.CopyValuesTo); nothing when either is null.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void CopyValues(XDependencyObject p0, XDependencyObject p1)
+        public static void CopyValues(RenraNia.Drawing.ContentStyle source, RenraNia.Drawing.ContentStyle target)
         {
-            CopyAllProperties(p0, p1);
+            if (source != null && target != null)
+            {
+                source.CopyValuesTo(target);
+            }
         }
 
         /// <summary>

@@ -106,11 +106,57 @@ namespace RenraNia.Writer.Dom
         private float _DefaultLineSpan = 0f;
 
         /// <summary>
-        /// The line span the document sets for new lines; 0 leaves it to the default style.
+        /// The line span last used to lay out empty rows; 0 before any, which leaves it to the
+        /// default style.
         /// </summary>
         internal float z0wtk()
         {
             return this._DefaultLineSpan;
+        }
+
+        /// <summary>
+        /// Records the line span a content element used for its rows.
+        /// </summary>
+        internal void z0qdk(float span)
+        {
+            this._DefaultLineSpan = span;
+        }
+
+        private XTextContentElement _RenderingContentElement = null;
+
+        /// <summary>
+        /// Records the content element whose content is being drawn.
+        /// </summary>
+        internal void z0qdk(XTextContentElement content)
+        {
+            this._RenderingContentElement = content;
+        }
+
+        /// <summary>
+        /// Whether a grid line at the position is drawn: a finite position with a positive step.
+        /// </summary>
+        internal bool z0ddk(float y, float step)
+        {
+            return step > 0 && float.IsNaN(y) == false && float.IsInfinity(y) == false;
+        }
+
+        /// <summary>
+        /// Whether the element shows in the document: it is visible itself.
+        /// </summary>
+        internal bool z0edk(XTextElement element)
+        {
+            return element != null && element.Visible;
+        }
+
+        /// <summary>
+        /// An element whose line moved: its old place on the view is drawn again.
+        /// </summary>
+        internal void z0rdk(XTextElement element)
+        {
+            if (element != null)
+            {
+                element.InvalidateView();
+            }
         }
 
         #endregion
