@@ -829,7 +829,11 @@ namespace RenraNia.Writer.Dom
         [DefaultValue(null)] public MotherTemplateInfo MotherTemplate { get; set; }
         [DefaultValue(false)] public bool DetectRepeatImageForSave { get; set; }
         [DefaultValue(0f)] public float BodyGridLineOffset { get; set; }
-        public DCMeasureMode MeasureMode { get; set; }
+        /// <summary>
+        /// 文档的度量模式: how the document's text is measured, saved with the document (the
+        /// renderer and the document readers and writers use RenraNia.Writer.MeasureMode).
+        /// </summary>
+        public MeasureMode MeasureMode { get; set; }
 
         #endregion
     }
