@@ -17,20 +17,22 @@ namespace RenraNia.Writer
 		public static bool EnableCompositeChars = false;
 
 		/// <summary>
-		/// 制表符宽度: the distance from the position to the next tab stop, stops standing every
-		/// tabWidth from 0. A position on a stop goes to the next one; a tab width of 0 or less
-		/// gives no width.
+		/// 制表符的宽度：从它的位置到下一个制表位的距离。位置正好在制表位上时宽度为一个制表位间距。
 		/// </summary>
-		/// <param name="position">position of the tab from the left of the content</param>
-		/// <param name="tabWidth">distance between tab stops</param>
-		public static float GetTabWidth(float position, float tabWidth)
+		/// <param name="offset">制表符距离文档左边的位置</param>
+		/// <param name="tabWidth">制表位间距</param>
+		public static float GetTabWidth(float offset, float tabWidth)
 		{
 			if (tabWidth <= 0)
 			{
 				return 0;
 			}
-			float next = ((float)Math.Floor(position / tabWidth) + 1) * tabWidth;
-			return next - position;
+			float rest = offset % tabWidth;
+			if (rest < 0)
+			{
+				rest += tabWidth;
+			}
+			return tabWidth - rest;
 		}
 
 		/// <summary>
