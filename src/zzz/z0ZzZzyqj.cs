@@ -117,6 +117,18 @@ namespace zzz
 		}
 
 		/// <summary>
+		/// The line height of the font in the unit.
+		/// </summary>
+		public static float z0ldk(GraphicsUnit unit, XFontValue font)
+		{
+			if (font == null)
+			{
+				throw new ArgumentNullException("font");
+			}
+			return font.GetHeight(unit);
+		}
+
+		/// <summary>
 		/// The line height of the font on the graphics.
 		/// </summary>
 		public static float z0ldk(Graphics graphics, XFontValue font)

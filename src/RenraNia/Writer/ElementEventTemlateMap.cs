@@ -28,8 +28,8 @@ namespace RenraNia.Writer
         /// </summary>
         public void SetEventTemplatesByTypeName(string typeName, ElementEventTemplate eet)
         {
-            // Type names are resolved against the assembly that defines XTextElement.
-            Type controlType = ControlHelper.GetControlType(typeName, typeof(XTextElement).Assembly);
+            // Type names resolve to element types (types deriving from XTextElement) only.
+            Type controlType = ControlHelper.GetControlType(typeName, typeof(XTextElement));
             if (controlType != null)
             {
                 if (eet == null)
@@ -77,7 +77,7 @@ namespace RenraNia.Writer
         /// </summary>
         public bool ContainsByTypeName(string typeName)
         {
-            Type controlType = ControlHelper.GetControlType(typeName, typeof(XTextElement).Assembly);
+            Type controlType = ControlHelper.GetControlType(typeName, typeof(XTextElement));
             if (controlType != null)
             {
                 return this.ContainsKey(controlType);
@@ -90,7 +90,7 @@ namespace RenraNia.Writer
 
         public ElementEventTemplateList GetEventTemplatesByTypeName(string elementTypeName )
         {
-            Type controlType = ControlHelper.GetControlType(elementTypeName, typeof(XTextElement).Assembly);
+            Type controlType = ControlHelper.GetControlType(elementTypeName, typeof(XTextElement));
             if (controlType != null)
             {
                 return this.GetEventTemplates(controlType);
