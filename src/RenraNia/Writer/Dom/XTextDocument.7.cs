@@ -505,6 +505,20 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// The editor host of the editor control, which edits element values in place; null
+        /// without a control.
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public TextWindowsFormsEditorHost EditorHost
+        {
+            get
+            {
+                WriterControl ctl = this.WriterControl;
+                return ctl == null ? null : ctl.EditorHost();
+            }
+        }
+
+        /// <summary>
         /// What invalidates parts of the view: the editor control; null without one.
         /// </summary>
         public WriterControl GetInvalidateHost()
