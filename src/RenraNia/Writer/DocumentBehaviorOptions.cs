@@ -44,6 +44,17 @@ namespace RenraNia.Writer
         }
 
         private bool _AllowDeleteJumpOutOfField = true;
+        private bool _KeepCaretAfterDelete = false;
+        /// <summary>
+        /// 删除内容后是否保持插入点位置
+        /// </summary>
+        [DefaultValue(false)]
+        public bool KeepCaretAfterDelete
+        {
+            get { return this._KeepCaretAfterDelete; }
+            set { this._KeepCaretAfterDelete = value; }
+        }
+
         [DefaultValue(true)]
         public bool AllowDeleteJumpOutOfField
         {

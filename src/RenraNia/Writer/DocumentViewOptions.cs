@@ -191,6 +191,17 @@ namespace RenraNia.Writer
             set { this._NewInputContentUnderlineColorValue = value; }
         }
 
+        private float _TabWidth = 150f;
+        /// <summary>
+        /// 制表位间距, in document units (1/300 inch): tabs stop at every multiple of it.
+        /// </summary>
+        [DefaultValue(150f)]
+        public float TabWidth
+        {
+            get { return this._TabWidth; }
+            set { this._TabWidth = value; }
+        }
+
         private bool _OldWhitespaceWidth = false;
         [DefaultValue(false)]
         public bool OldWhitespaceWidth

@@ -485,6 +485,14 @@ namespace RenraNia.Writer.Dom
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         Color GetCommentColor(
             DocumentComment comment );
+
+        /// <summary>
+        /// Sets the flag the manager keeps for comments whose content changed.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+        [System.Runtime.CompilerServices.SpecialName]
+        void SetCommentFlag(
+            bool value );
         /// <summary>
         /// 当前的批注
         /// </summary>
@@ -515,6 +523,24 @@ namespace RenraNia.Writer.Dom
 		[System.Runtime.CompilerServices.SpecialName]
         void SetDocument( 
             XTextDocument value );
+    }
+
+    /// <summary>
+    /// The comment manager's calls under the names the content and the renderer use.
+    /// </summary>
+    internal static class DocumentCommentManagerCalls
+    {
+        /// <summary>The colour the comment is drawn with (GetCommentColor).</summary>
+        internal static Color z0mm(this IDocumentCommentManager manager, DocumentComment comment)
+        {
+            return manager.GetCommentColor(comment);
+        }
+
+        /// <summary>Sets the comment flag (SetCommentFlag).</summary>
+        internal static void z0pm(this IDocumentCommentManager manager, bool value)
+        {
+            manager.SetCommentFlag(value);
+        }
     }
 
     /// <summary>

@@ -66,6 +66,14 @@ namespace RenraNia.Writer.Dom
         {
             this._OldWhitespaceWidth = value;
         }
+
+        /// <summary>
+        /// Sets OldWhitespaceWidth (SetOldWhitespaceWidth under the name the document reader uses).
+        /// </summary>
+        internal void z0zfk( bool value )
+        {
+            this._OldWhitespaceWidth = value;
+        }
     }
 
     #endregion // LocalConfig

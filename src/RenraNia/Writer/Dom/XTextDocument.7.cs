@@ -103,6 +103,27 @@ namespace RenraNia.Writer.Dom
                 && string.Equals(version, CurrentEditorVersionString, StringComparison.Ordinal) == false;
         }
 
+        /// <summary>
+        /// The local configuration of the document, created on first use.
+        /// </summary>
+        internal LocalConfig z0kqk()
+        {
+            if (this.LocalConfig == null)
+            {
+                this.LocalConfig = new LocalConfig();
+            }
+            return this.LocalConfig;
+        }
+
+        /// <summary>
+        /// Whether the document records the editor version that wrote it; a document without one
+        /// comes from an editor that measured white space the old way.
+        /// </summary>
+        internal bool z0vak()
+        {
+            return string.IsNullOrEmpty(this.EditorVersionString) == false;
+        }
+
         private float _DefaultLineSpan = 0f;
 
         /// <summary>
