@@ -1,0 +1,201 @@
+using System;
+using System.ComponentModel;
+using System.Globalization;
+using System.Reflection;
+
+namespace RenraNia.Writer.Dom
+{
+    /// <summary>
+    /// What the editor control asks of its document: running all value expressions, the caret by
+    /// position, the current time, the auto-save file, and element properties and methods reached
+    /// by reflection.
+    /// </summary>
+    public partial class XTextDocument
+    {
+        /// <summary>
+        /// 执行文档中所有的数值表达式
+        /// </summary>
+        /// <returns>whether any element's text changed</returns>
+        public bool ExecuteAllValueExpression()
+        {
+            return this.GetExpressionExecuter().Execute(true);
+        }
+
+        /// <summary>
+        /// Position of the element in the current content; -1 when it is not there.
+        /// </summary>
+        public int IndexOf(XTextElement element)
+        {
+            return this.Content.IndexOf(element);
+        }
+
+        /// <summary>
+        /// Moves the caret to the position in the current content.
+        /// </summary>
+        public bool MoveToPosition(int index)
+        {
+            return this.Content.MoveToPosition(index);
+        }
+
+        /// <summary>
+        /// 当前时间: the time the document stamps on what it creates.
+        /// </summary>
+        public virtual DateTime GetNowDateTime()
+        {
+            return DateTime.Now;
+        }
+
+        private string _AutoSaveFileID = null;
+
+        /// <summary>
+        /// Sets the ID the document's automatic copies are saved under.
+        /// </summary>
+        public void SetAutoSaveFileID(string fileID)
+        {
+            this._AutoSaveFileID = fileID;
+        }
+
+        /// <summary>
+        /// The name an automatic copy of the document is saved under: the auto-save ID, else the
+        /// file name.
+        /// </summary>
+        public string GetAutoSaveFileSystemName()
+        {
+            return string.IsNullOrEmpty(this._AutoSaveFileID) ? this.FileName : this._AutoSaveFileID;
+        }
+
+        /// <summary>
+        /// Follows the property path ("A.B.C") from the element with the ID; the object holding
+        /// the last property and that property, or null when a step is missing.
+        /// </summary>
+        private object ResolvePropertyPath(string id, string path, out PropertyInfo property)
+        {
+            property = null;
+            object instance = this.GetElementById(id);
+            if (instance == null || string.IsNullOrEmpty(path))
+            {
+                return null;
+            }
+            string[] names = path.Split('.');
+            for (int index = 0; index < names.Length; index++)
+            {
+                PropertyInfo item = GetPublicProperty(instance, names[index].Trim());
+                if (item == null)
+                {
+                    return null;
+                }
+                if (index == names.Length - 1)
+                {
+                    property = item;
+                    return instance;
+                }
+                instance = item.GetValue(instance, null);
+                if (instance == null)
+                {
+                    return null;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// 通过反射设置元素的属性值: the text is converted to the type of the property at the end of
+        /// the path; false when the element, a step of the path or a setter is missing.
+        /// </summary>
+        public bool ReflectionSetElementPropertyValue(string id, string path, string newValue)
+        {
+            PropertyInfo property = null;
+            object instance = this.ResolvePropertyPath(id, path, out property);
+            if (instance == null || property == null || property.CanWrite == false)
+            {
+                return false;
+            }
+            object value = null;
+            if (newValue != null)
+            {
+                TypeConverter converter = TypeDescriptor.GetConverter(property.PropertyType);
+                value = converter.ConvertFromInvariantString(newValue);
+            }
+            property.SetValue(instance, value, null);
+            XTextElement element = this.GetElementById(id);
+            if (element != null)
+            {
+                element.InvalidateView();
+            }
+            this.Modified = true;
+            return true;
+        }
+
+        /// <summary>
+        /// 通过反射调用元素的方法: the public method named by the path (after the last dot; the
+        /// part before it leads to the object) that takes as many parameters as non-null texts are
+        /// given, each text converted to its parameter's type. The result as text; null when there
+        /// is no such element or method, or the method returns nothing.
+        /// </summary>
+        public string ReflectionCallElementMethod(
+            string id,
+            string path,
+            string parameter1,
+            string parameter2,
+            string parameter3,
+            string parameter4,
+            string parameter5,
+            string parameter6)
+        {
+            object instance = this.GetElementById(id);
+            if (instance == null || string.IsNullOrEmpty(path))
+            {
+                return null;
+            }
+            string methodName = path;
+            int dot = path.LastIndexOf('.');
+            if (dot >= 0)
+            {
+                PropertyInfo property = null;
+                object owner = this.ResolvePropertyPath(id, path.Substring(0, dot), out property);
+                if (owner == null || property == null)
+                {
+                    return null;
+                }
+                instance = property.GetValue(owner, null);
+                if (instance == null)
+                {
+                    return null;
+                }
+                methodName = path.Substring(dot + 1);
+            }
+            string[] all = new string[] { parameter1, parameter2, parameter3, parameter4, parameter5, parameter6 };
+            int count = all.Length;
+            while (count > 0 && all[count - 1] == null)
+            {
+                count--;
+            }
+            foreach (MethodInfo method in instance.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (string.Compare(method.Name, methodName, true, CultureInfo.InvariantCulture) != 0)
+                {
+                    continue;
+                }
+                ParameterInfo[] ps = method.GetParameters();
+                if (ps.Length != count)
+                {
+                    continue;
+                }
+                object[] args = new object[count];
+                for (int index = 0; index < count; index++)
+                {
+                    TypeConverter converter = TypeDescriptor.GetConverter(ps[index].ParameterType);
+                    args[index] = converter.ConvertFromInvariantString(all[index]);
+                }
+                object result = method.Invoke(instance, args);
+                if (result == null)
+                {
+                    return null;
+                }
+                TypeConverter resultConverter = TypeDescriptor.GetConverter(result.GetType());
+                return resultConverter.ConvertToInvariantString(result);
+            }
+            return null;
+        }
+    }
+}
