@@ -38,6 +38,41 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// The script engine (ScriptEngine under the name the view uses).
+        /// </summary>
+        internal RenraNia.Writer.Script.IDocumentScriptEngine z0bqk()
+        {
+            return this.ScriptEngine;
+        }
+
+        private DCStdImageList _StdImages = null;
+
+        /// <summary>
+        /// 标准图片: the images of the editing marks (check boxes, line breaks ...) this document
+        /// is drawn with; a list of its own, so images set for one document leave the others.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore, Browsable(false)]
+        public DCStdImageList StdImages
+        {
+            get
+            {
+                if (this._StdImages == null)
+                {
+                    this._StdImages = new DCStdImageList();
+                }
+                return this._StdImages;
+            }
+        }
+
+        /// <summary>
+        /// The images of the editing marks (StdImages under the name the view uses).
+        /// </summary>
+        internal DCStdImageList z0tqk()
+        {
+            return this.StdImages;
+        }
+
+        /// <summary>
         /// 当前时间: the time the document stamps on what it creates.
         /// </summary>
         public virtual DateTime GetNowDateTime()
