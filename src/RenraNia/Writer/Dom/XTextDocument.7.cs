@@ -438,16 +438,15 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Before the document is saved: the document information takes the page count and the
-        /// time of this save.
+        /// Before the document is saved: the document information takes the page count of the
+        /// pages laid out, when there are any.
         /// </summary>
         internal void z0fek()
         {
             DocumentInfo info = this.Info;
-            if (info != null)
+            if (info != null && this.Pages.Count > 0)
             {
                 info.NumOfPage = this.Pages.Count;
-                info.LastModifiedTime = DateTime.Now;
             }
         }
 
@@ -460,22 +459,28 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Nothing to do before layout beyond refreshing the pages' settings: the layout reads the
-        /// runtime page settings, so they are brought up to date here.
+        /// Before a content part is laid out: the document has each of its content parts and its
+        /// styles know their owner (z0wdk).
         /// </summary>
         public void PrepareLayout()
         {
-            this.GetRuntimePageSettings(this.PageSettings);
+            this.z0wdk();
         }
 
         /// <summary>
-        /// Before an element is selected: the selection ends any pending single-element selection.
+        /// Before an element is selected: the content part holding it becomes the current one, so
+        /// the selection is made there.
         /// </summary>
         public void PrepareSelectElement(XTextElement element)
         {
             if (element == null)
             {
                 throw new ArgumentNullException("element");
+            }
+            XTextDocumentContentElement part = element.DocumentContentElement;
+            if (part != null && part != this.CurrentContentElement)
+            {
+                this.CurrentContentElement = part;
             }
         }
 
