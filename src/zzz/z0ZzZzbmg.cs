@@ -65,6 +65,107 @@ namespace zzz
 		public readonly bool z0uak;
 		public int z0oak;
 		public readonly long z0mak;
+		/// <summary>
+		/// A record with every value at its default and the given limit of z0zfk(int).
+		/// </summary>
+		private z0ZzZzbmg(int limit)
+		{
+			this.z0wdk = limit;
+		}
+
+		/// <summary>
+		/// A record read back from the values z0ldk() lays out, each found only by its position
+		/// (z0hdk() stores the text of a z0ZzZzznh value, which is read back as one). A value
+		/// that is missing or of another type leaves its field at the default. The other
+		/// arguments are the fixed values the callers pass; the record has no field for them.
+		/// </summary>
+		private z0ZzZzbmg(object value, int intArg1, int intArg2, bool flag1, string text, float scale, bool flag2)
+		{
+			object[] items = value as object[];
+			if (items == null)
+			{
+				return;
+			}
+			this.z0udk = ItemOf<int>(items, 0);
+			this.z0tdk = ItemOf<bool>(items, 1);
+			this.z0eak = ItemOf<bool>(items, 2);
+			this.z0gsk = ItemOf<string>(items, 3);
+			this.extraData = items.Length > 4 ? items[4] : null;
+			this.z0hsk = TextOf(items, 5);
+			this.z0bdk = ItemOf<bool>(items, 6);
+			this.z0zdk = ItemOf<int>(items, 7);
+			this.z0rak = ItemOf<long>(items, 8);
+			this.z0psk = ItemOf<string>(items, 9);
+			this.z0qsk = ItemOf<bool>(items, 10);
+			this.z0msk = ItemOf<string>(items, 11);
+			this.z0fak = TextOf(items, 12);
+			this.z0usk = ItemOf<bool>(items, 13);
+			this.z0jsk = ItemOf<bool>(items, 14);
+			this.z0hak = ItemOf<bool>(items, 15);
+			this.z0ksk = ItemOf<bool>(items, 16);
+			this.z0sak = ItemOf<long>(items, 17);
+			this.z0ndk = ItemOf<string>(items, 18);
+			this.z0xdk = ItemOf<int>(items, 19);
+			this.z0osk = ItemOf<long>(items, 20);
+			this.z0pdk = ItemOf<bool>(items, 21);
+			this.z0ssk = ItemOf<System.DateTime>(items, 22);
+			this.z0fsk = ItemOf<bool>(items, 23);
+			this.z0yak = ItemOf<bool>(items, 24);
+			this.z0dak = ItemOf<bool>(items, 25);
+			this.z0tak = ItemOf<int>(items, 26);
+			this.z0zsk = ItemOf<bool>(items, 27);
+			this.z0xsk = ItemOf<int>(items, 28);
+			this.z0qdk_jiejie20250110151206 = TextOf(items, 29);
+			this.z0wdk = ItemOf<int>(items, 30);
+			this.z0ydk = ItemOf<long>(items, 31);
+			this.z0gak = ItemOf<int>(items, 32);
+			this.z0isk = ItemOf<bool>(items, 33);
+			this.z0vsk = ItemOf<string>(items, 34);
+			this.z0mdk = ItemOf<int>(items, 35);
+			this.z0uak = ItemOf<bool>(items, 36);
+			this.z0oak = ItemOf<int>(items, 37);
+			this.z0nsk = ItemOf<bool>(items, 38);
+			this.z0tsk = ItemOf<int>(items, 39);
+			this.z0wsk = ItemOf<string>(items, 40);
+			this.z0rsk = ItemOf<bool>(items, 41);
+			this.z0mak = ItemOf<long>(items, 42);
+			this.z0edk = ItemOf<string>(items, 43);
+			this.z0kak = TextOf(items, 44);
+			this.z0cdk = TextOf(items, 45);
+			this.z0lsk = ItemOf<int>(items, 46);
+			this.z0idk = ItemOf<bool>(items, 47);
+			this.z0ysk = ItemOf<bool>(items, 48);
+			this.z0lak = ItemOf<bool>(items, 50);
+			this.z0wak_jiejie20250110151206 = TextOf(items, 51);
+			this.z0vdk = ItemOf<int>(items, 52);
+			this.z0esk = ItemOf<int>(items, 53);
+		}
+
+		private static T ItemOf<T>(object[] items, int index)
+		{
+			if (index < items.Length && items[index] is T)
+			{
+				return (T)items[index];
+			}
+			return default(T);
+		}
+
+		private static z0ZzZzznh TextOf(object[] items, int index)
+		{
+			if (index < items.Length)
+			{
+				if (items[index] is z0ZzZzznh)
+				{
+					return (z0ZzZzznh)items[index];
+				}
+				if (items[index] is string)
+				{
+					return z0ZzZzznh.z0zfk((string)items[index]);
+				}
+			}
+			return null;
+		}
+
 		public z0ZzZzcmg z0zfk()
 		{
 			return new z0ZzZzcmg(this.z0tak);

@@ -987,33 +987,6 @@ namespace zzz
             return z0dak(code, true) + z0dak(code, false);
         }
 
-        internal static Image z0hrk(Assembly assembly, string resourceName)
-        {
-            if (assembly == null)
-            {
-                return null;
-            }
-            if (resourceName == null || resourceName.Trim().Length == 0)
-            {
-                return null;
-            }
-            Stream manifestResourceStream = z0ZzZzpvg.z0zfk(assembly, resourceName);
-            if (manifestResourceStream == null)
-            {
-                return null;
-            }
-            byte[] buffer = new byte[manifestResourceStream.Length];
-            manifestResourceStream.Read(buffer, 0, buffer.Length);
-            MemoryStream stream = new MemoryStream(buffer);
-            Image image = Image.FromStream(stream);
-            if (image is Bitmap)
-            {
-                Bitmap bitmap2 = (Bitmap)image;
-                bitmap2.MakeTransparent(bitmap2.GetPixel(0, bitmap2.Height - 1));
-            }
-            return image;
-        }
-
         internal static int z0dak(z0ZzZzotk code, bool horizontal)
         {
             int penalty = 0;
@@ -1370,22 +1343,6 @@ namespace zzz
                 }
             }
             return penalty;
-        }
-
-        internal static Image z0jrk(byte[] data)
-        {
-            if (data == null || data.Length == 0)
-            {
-                return null;
-            }
-            MemoryStream stream = new MemoryStream(data);
-            Image image = Image.FromStream(stream);
-            if (image is Bitmap)
-            {
-                Bitmap bitmap = (Bitmap)image;
-                bitmap.MakeTransparent(bitmap.GetPixel(0, bitmap.Height - 1));
-            }
-            return image;
         }
 
         public static int z0fyk(int value, int minValue, int maxValue)

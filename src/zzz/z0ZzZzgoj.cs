@@ -4,7 +4,7 @@ using System.Security.Cryptography;
 namespace zzz
 {
     /// <summary>
-    /// Byte-array hashing and comparison. The hash is MD5 (16 bytes).
+    /// Byte-array hashing, comparison and in-place byte transforms. The hash is MD5 (16 bytes).
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisible(false)]
@@ -50,6 +50,40 @@ namespace zzz
                 }
             }
             return true;
+        }
+
+        /// <summary>
+        /// XORs every byte of data with key, in place; applying it twice gives the bytes back.
+        /// </summary>
+        public static void z0zfk(byte[] data, byte key)
+        {
+            for (int i = 0; i < data.Length; i++)
+            {
+                data[i] = (byte)(data[i] ^ key);
+            }
+        }
+
+        /// <summary>
+        /// Adds delta to every byte of data, in place and wrapping; adding -delta gives the bytes
+        /// back.
+        /// </summary>
+        public static void z0zfk(byte[] data, int delta)
+        {
+            for (int i = 0; i < data.Length; i++)
+            {
+                data[i] = unchecked((byte)(data[i] + delta));
+            }
+        }
+
+        /// <summary>
+        /// A new array holding first and then second.
+        /// </summary>
+        public static byte[] z0kdk(byte[] first, byte[] second)
+        {
+            byte[] result = new byte[first.Length + second.Length];
+            Buffer.BlockCopy(first, 0, result, 0, first.Length);
+            Buffer.BlockCopy(second, 0, result, first.Length, second.Length);
+            return result;
         }
     }
 }

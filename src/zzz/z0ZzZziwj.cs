@@ -17,6 +17,18 @@ internal class z0ZzZziwj : z0ZzZzmwj
     private readonly RenraNia.Writer.Dom.XTextContainerElement container ;
 
     /// <summary>
+    /// The step for container: oldElements removed from insertIndex, newElements inserted there,
+    /// or both when one replaced the other (either list may be null).
+    /// </summary>
+    public z0ZzZziwj(XTextContainerElement container, int insertIndex, XTextElementList oldElements, XTextElementList newElements)
+    {
+        this.container = container;
+        this.insertIndex = insertIndex;
+        this.oldElements = oldElements;
+        this.newElements = newElements;
+    }
+
+    /// <summary>
     /// Each endpoint, and its nearest ancestor inside PrivateContent, is added once to the
     /// z0zfk().z0ldk() list. The lines of those ancestors bound the range given to content.z0kdk.
     /// </summary>
@@ -73,7 +85,7 @@ internal class z0ZzZziwj : z0ZzZzmwj
         }
         XTextContentElement content = this.container.ContentElement;
         // Only Undo stores content in args under this key; Redo does not.
-        args.z0ldk()[z0ZzZzajf.z0zsk] = content;
+        args.GetParameters()[z0ZzZzajf.z0zsk] = content;
         if (this.oldElements != null && this.newElements == null)
         {
             // insertIndex must lie between 0 and Elements.z0isk() inclusive. Otherwise nothing is

@@ -160,18 +160,15 @@ namespace zzz
 		/// <summary>
 		/// 测量状态对象
 		/// </summary>
-		public z0ZzZzyqj z0sdk
+		public z0ZzZzyqj z0sdk()
 		{
-			get
+			// Created lazily on first access and then kept until Dispose.
+			if (measureState == null)
 			{
-				// Created lazily on first access and then kept until Dispose.
-				if (measureState == null)
-				{
-					z0ZzZzyqj state = new z0ZzZzyqj();
-					measureState = state;
-				}
-				return measureState;
+				z0ZzZzyqj state = new z0ZzZzyqj();
+				measureState = state;
 			}
+			return measureState;
 		}
 
 		/// <summary>
@@ -179,7 +176,7 @@ namespace zzz
 		/// </summary>
 		public void Dispose()
 		{
-			// Only drops the references; the next z0sdk access builds a new measure state.
+			// Only drops the references; the next z0sdk() call builds a new measure state.
 			measureState = null;
 			charSizeCache = null;
 		}
@@ -191,17 +188,14 @@ namespace zzz
 		/// <summary>
 		/// 临时创建一个标准格式化字符串对象 2010年5月23日
 		/// </summary>
-		public z0ZzZzqvj z0adk
+		public z0ZzZzqvj z0adk()
 		{
-			get
+			if (tempFormat == null)
 			{
-				if (tempFormat == null)
-				{
-					tempFormat = new z0ZzZzqvj(z0ZzZzqvj.z0idk);
-					tempFormat.z0zfk_jiejie20250110151206( (StringFormatFlags)z0ZzZzmvg.z0beh );
-				}
-				return tempFormat;
+				tempFormat = new z0ZzZzqvj(z0ZzZzqvj.z0idk);
+				tempFormat.z0zfk_jiejie20250110151206( (StringFormatFlags)z0ZzZzmvg.z0beh );
 			}
+			return tempFormat;
 		}
 
 		/// <summary>
@@ -244,6 +238,14 @@ namespace zzz
 		/// 获得适合XText对象显示的字符串格式对象
 		/// </summary>
 		public z0ZzZzqvj z0hdk()
+		{
+			return z0wdk();
+		}
+
+		/// <summary>
+		/// 绘制时使用的字符串格式对象，即适合XText对象显示的格式
+		/// </summary>
+		public z0ZzZzqvj z0gdk_caldavel20250110151206()
 		{
 			return z0wdk();
 		}
@@ -676,7 +678,7 @@ namespace zzz
 			}
 
 			// 设置数据有效状态
-			z0ZzZzyqj group1 = z0sdk;
+			z0ZzZzyqj group1 = z0sdk();
 			// The measure state receives the unit, mode and whitespace setting last, after they
 			// are all final.
 			group1.z0ldk( graphicsUnit );

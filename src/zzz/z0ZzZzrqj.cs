@@ -63,7 +63,7 @@ namespace zzz
         /// <summary>
         /// The bounds the area covers.
         /// </summary>
-        public RectangleF GetBounds()
+        public RectangleF z0kdk()
         {
             return this._Bounds;
         }

@@ -1,0 +1,37 @@
+namespace zzz
+{
+    /// <summary>
+    /// Shared helpers. This part holds the text helpers of the document model.
+    /// </summary>
+    internal static partial class z0ZzZzlsj
+    {
+        /// <summary>
+        /// 获得指定个数的空格组成的字符串；个数小于等于0时返回空字符串
+        /// </summary>
+        /// <param name="count">空格个数</param>
+        /// <returns>字符串</returns>
+        internal static string z0hdk(int count)
+        {
+            if (count <= 0)
+            {
+                return string.Empty;
+            }
+            return new string(' ', count);
+        }
+
+        /// <summary>
+        /// 获得文本的前面部分，最多maxLength个字符；空文本原样返回
+        /// </summary>
+        /// <param name="text">文本</param>
+        /// <param name="maxLength">最多的字符数</param>
+        /// <returns>截取后的文本</returns>
+        internal static string z0hdk(string text, int maxLength)
+        {
+            if (text == null || maxLength < 0 || text.Length <= maxLength)
+            {
+                return text;
+            }
+            return text.Substring(0, maxLength);
+        }
+    }
+}
