@@ -225,8 +225,7 @@ namespace RenraNia.Writer.Dom
             if (args.DebugMode)
             {
                 XFontValue nativeFont = style.GetScaledFont(this.m_WidthScale);
-                SizeF nativeSize = TextMeasurer.MeasureString(
-                    args.Graphics,
+                SizeF nativeSize = args.Graphics.z0fp(
                     this.m_Char.ToString(),
                     nativeFont,
                     10000,
@@ -814,6 +813,36 @@ namespace RenraNia.Writer.Dom
             return this.m_IsBackgroundText;
         }
 
+        /// <summary>
+        /// Whether the char is background text of its field (IsBackgroundText under the name the
+        /// painting code reads).
+        /// </summary>
+        internal new bool z0hsk
+        {
+            get { return this.m_IsBackgroundText; }
+        }
+
+        /// <summary>
+        /// Whether the char is left out of the text a search matches: background text of a field
+        /// is not content.
+        /// </summary>
+        internal bool IsExcluded()
+        {
+            return this.m_IsBackgroundText;
+        }
+
+        /// <summary>
+        /// Before a tab is placed on a line, it takes the width of a whole tab stop; RefreshTabWidth
+        /// fits it to its position afterwards.
+        /// </summary>
+        internal void ResetWidthForLayout()
+        {
+            if (this.m_Char == TextConsts.Tab && this.OwnerDocument != null)
+            {
+                this.Width = WriterUtils.GetTabWidth(0, this.OwnerDocument.GetViewOptions().TabWidth);
+            }
+        }
+
         internal XTextCharElement(char c, XTextContainerElement parent, XTextDocument document, int styleIndex)
         {
             this.m_Char = c;
@@ -875,7 +904,7 @@ namespace RenraNia.Writer.Dom
         {
             if (_CompositeCharsState == 0)
             {
-                RuntimeEnvironmentInfo info = (RuntimeEnvironmentInfo)XTextDocument.GetRuntimeEnvironment();
+                zzz.RuntimeEnvironmentInfo info = (zzz.RuntimeEnvironmentInfo)XTextDocument.GetRuntimeEnvironment();
                 if (info.IsRestricted && info.AllowCompositeChars() == false)
                 {
                     _CompositeCharsState = -1;

@@ -870,6 +870,37 @@ namespace RenraNia.Writer.Dom
 
         #region accessors the serializers use
         /// <summary>
+        /// Alignment as its DCTableAlignment number (the serializers read it under this name;
+        /// the container's z0cdk is CanSplit)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new int z0cdk()
+        {
+            return (int)this.Alignment;
+        }
+
+        private string _SerializedText = null;
+
+        /// <summary>
+        /// A text setting of the table that the XML format writes under this name and reads back
+        /// through z0gdk(string); kept as it was read.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0qsk()
+        {
+            return this._SerializedText;
+        }
+
+        /// <summary>
+        /// Set the text setting read by z0qsk() (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0gdk(string value)
+        {
+            this._SerializedText = value;
+        }
+
+        /// <summary>
         /// SubfieldMode (the serializers read it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
