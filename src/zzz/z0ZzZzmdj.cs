@@ -127,9 +127,9 @@ public class z0ZzZzmdj
             z0ZzZzssj.z0ldk().z0zfk(new z0ZzZzpsj());
             z0ZzZzssj.z0ldk().z0zfk(new z0ZzZzosj());
             z0ZzZzssj.z0ldk().z0zfk(new z0ZzZzusj());
-            DorriTraServierContainer.Default.AddService(typeof(IWriterServierParaID), new z0ZzZzidj());
-            DorriTraServierContainer.Default.AddService(typeof(IZipService), new z0ZzZzodj());
-            DorriTraServierContainer.Default.AddService(typeof(IXmlService), new z0ZzZzbdj());
+            DorriTraServierContainer.Default.AddService(typeof(IErrorReporter), new z0ZzZzidj());
+            DorriTraServierContainer.Default.AddService(typeof(z0ZzZzodj), new z0ZzZzodj());
+            DorriTraServierContainer.Default.AddService(typeof(z0ZzZzbdj), new z0ZzZzbdj());
 
             // 注册回调方法
             z0ZzZzncj.z0zfk(bmp);
@@ -193,7 +193,7 @@ public class z0ZzZzmdj
             {
                 // Deferred to the call after the loop, so it is scanned once and after the other
                 // matching assemblies.
-                if (asm == typeof(g5J90pFiO).Assembly)
+                if (asm == typeof(z0ZzZzmdj).Assembly)
                 {
                     loadedthis = true;
                     continue;
@@ -201,11 +201,11 @@ public class z0ZzZzmdj
                 LoadPlugInsFromAssembly(asm, appHost);
             }
         }
-        // The assembly of g5J90pFiO is always scanned, last, even when its full name lacks the
+        // The assembly of z0ZzZzmdj is always scanned, last, even when its full name lacks the
         // prefix.
         if (loadedthis == false)
         {
-            LoadPlugInsFromAssembly(typeof(g5J90pFiO).Assembly, appHost);
+            LoadPlugInsFromAssembly(typeof(z0ZzZzmdj).Assembly, appHost);
         }
 
         _plugInsLoaded = true;
@@ -305,10 +305,10 @@ public class z0ZzZzmdj
                     }
                 }
 
-                // g5J90pFiO itself qualifies when it is concrete; abstract types are never
+                // z0ZzZzmdj itself qualifies when it is concrete; abstract types are never
                 // instantiated.
-                bool isPlugInType = (itype.Equals(typeof(g5J90pFiO))
-                        || itype.IsSubclassOf(typeof(g5J90pFiO))) && !itype.IsAbstract;
+                bool isPlugInType = (itype.Equals(typeof(z0ZzZzmdj))
+                        || itype.IsSubclassOf(typeof(z0ZzZzmdj))) && !itype.IsAbstract;
                 if (isPlugInType)
                 {
                     // Needs a public parameterless constructor. A failure here, or in the cast or
