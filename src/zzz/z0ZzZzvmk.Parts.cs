@@ -717,5 +717,68 @@ namespace zzz
             }
             return z0gsj[(int)mode];
         }
+
+        /// <summary>
+        /// Writes a font as attributes under the names its reader (z0ZzZzvmk.Table.cs) looks for,
+        /// leaving out the values the internal format's writer leaves out: false flags, size 9 and
+        /// the point unit. The name is always written.
+        /// </summary>
+        internal static void z0qdk(z0ZzZzzmk writer, XFontValue font)
+        {
+            if (font.Bold)
+            {
+                writer.z0ldk(z0omj, font.Bold);
+            }
+            if (font.Italic)
+            {
+                writer.z0ldk(z0jck, font.Italic);
+            }
+            writer.z0ldk(z0ock, font.Name);
+            if (font.Size != 9f)
+            {
+                writer.z0ldk(z0cbj, font.Size);
+            }
+            if (font.Underline)
+            {
+                writer.z0ldk(z0gsk, font.Underline);
+            }
+            if (font.Strikeout)
+            {
+                writer.z0ldk(z0ryj, font.Strikeout);
+            }
+            if (font.Unit != GraphicsUnit.Point)
+            {
+                writer.z0ldk(z0buj, z0qdk(font.Unit));
+            }
+        }
+
+        /// <summary>
+        /// Reads a value formatter from the attributes its writer (z0ZzZzvmk.27.cs) writes; the
+        /// style name is looked up in the table the internal format's reader uses. A missing
+        /// attribute keeps the current value. The element has no children, so it is then
+        /// skipped.
+        /// </summary>
+        internal static RenraNia.Data.ValueFormater z0qdk(z0ZzZzxmk source, RenraNia.Data.ValueFormater formater)
+        {
+            System.Xml.XmlReader reader = source.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0dej)
+                {
+                    formater.Format = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0dsj)
+                {
+                    formater.z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0ipj));
+                }
+                else if ((object)name == (object)z0ymk)
+                {
+                    formater.NoneText = source.z0zfk(reader.Value);
+                }
+            }
+            reader.Skip();
+            return formater;
+        }
     }
 }
