@@ -820,5 +820,79 @@ namespace zzz
             }
             return element;
         }
+
+        /// <summary>
+        /// Writes an object parameter under the names its reader (z0ZzZzpmk.37.cs) uses.
+        /// </summary>
+        internal static void z0qdk(z0ZzZzbmk writer, RenraNia.Writer.Dom.ObjectParameter parameter)
+        {
+            writer.z0ldk(z0ZzZzvmk.z0ock, parameter.Name);
+            writer.z0ldk(z0ZzZzvmk.z0uoj, parameter.Value);
+        }
+
+        /// <summary>
+        /// Reads an event expression's properties until the matching EndObject, under the names
+        /// its writer (z0ZzZzpmk.32.cs) uses; the target is read through the same name table as
+        /// the hand-written XML's reader. Other names go to the reader's fallback handler.
+        /// </summary>
+        internal static RenraNia.Writer.Expression.EventExpressionInfo z0qdk(z0ZzZznmk reader, RenraNia.Writer.Expression.EventExpressionInfo info)
+        {
+            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+            {
+                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+                {
+                    continue;
+                }
+                string name = (string)reader.z0cdk();
+                if (!reader.z0cfk())
+                {
+                    continue;
+                }
+                if (name == z0ZzZzvmk.z0vqk)
+                {
+                    info.CustomTargetName = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0vbk)
+                {
+                    info.Expression = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0gaj)
+                {
+                    info.Target = (RenraNia.Writer.Expression.EventExpressionTarget)reader.z0kdk(z0ZzZzvmk.z0wbj);
+                }
+                else if (name == z0ZzZzvmk.z0faj)
+                {
+                    info.EventName = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0urj)
+                {
+                    info.TargetPropertyName = reader.z0wdk();
+                }
+                else
+                {
+                    reader.z0kdk((object)info, name);
+                }
+            }
+            return info;
+        }
+
+        /// <summary>
+        /// Writes an event expression list as an array of objects; an empty list writes nothing.
+        /// </summary>
+        internal static void z0qdk(z0ZzZzbmk writer, RenraNia.Writer.Expression.EventExpressionInfoList list)
+        {
+            if (list.Count > 0)
+            {
+                writer.z0jdk();
+                int count = list.Count;
+                for (int i = 0; i < count; i++)
+                {
+                    writer.z0ldk();
+                    z0qdk(writer, list[i]);
+                    writer.z0adk();
+                }
+                writer.z0ddk();
+            }
+        }
     }
 }

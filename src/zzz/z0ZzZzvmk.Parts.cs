@@ -780,5 +780,89 @@ namespace zzz
             reader.Skip();
             return formater;
         }
+
+        /// <summary>
+        /// Writes an event expression as attributes under the names its reader
+        /// (z0ZzZzvmk.22.cs) looks for; as in the internal format's writer, only the target is
+        /// left out at its default.
+        /// </summary>
+        internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Writer.Expression.EventExpressionInfo info)
+        {
+            writer.z0ldk(z0vqk, info.CustomTargetName);
+            writer.z0ldk(z0vbk, info.Expression);
+            if ((int)info.Target != 0)
+            {
+                writer.z0ldk(z0gaj, z0qdk(info.Target));
+            }
+            writer.z0ldk(z0faj, info.EventName);
+            writer.z0ldk(z0urj, info.TargetPropertyName);
+        }
+
+        /// <summary>
+        /// Reads a page label text from the attributes its writer writes; the element has no
+        /// children, so it is then skipped.
+        /// </summary>
+        internal static PageLabelText z0qdk(z0ZzZzxmk source, PageLabelText label)
+        {
+            System.Xml.XmlReader reader = source.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0xsk)
+                {
+                    label.Text = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0trk)
+                {
+                    label.PageIndex = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+            }
+            reader.Skip();
+            return label;
+        }
+
+        /// <summary>
+        /// Writes a page label text list: one z0hsk element per item, nothing when empty.
+        /// </summary>
+        internal static void z0qdk(z0ZzZzzmk writer, PageLabelTextList list)
+        {
+            int count = list.Count;
+            for (int index = 0; index < count; index++)
+            {
+                writer.z0kdk(z0hsk);
+                z0qdk(writer, list[index]);
+                writer.z0gdk();
+            }
+        }
+
+        /// <summary>
+        /// Reads a page label text list: one new item for every child named z0hsk, in document
+        /// order; other children go to the reader together with the list and their name.
+        /// </summary>
+        internal static PageLabelTextList z0qdk(z0ZzZzxmk source, PageLabelTextList list)
+        {
+            System.Xml.XmlReader reader = source.z0jdk();
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            System.Xml.XmlNodeType nodeType = reader.NodeType;
+            while (nodeType != System.Xml.XmlNodeType.EndElement && nodeType != System.Xml.XmlNodeType.None)
+            {
+                if (nodeType == System.Xml.XmlNodeType.Element)
+                {
+                    if ((object)reader.LocalName == (object)z0hsk)
+                    {
+                        list.Add(z0qdk(source, new PageLabelText()));
+                    }
+                    else
+                    {
+                        source.z0zfk((object)list, reader.LocalName);
+                    }
+                }
+                reader.MoveToContent();
+                nodeType = reader.NodeType;
+            }
+            reader.ReadEndElement();
+            return list;
+        }
     }
 }
