@@ -315,7 +315,7 @@ namespace RenraNia.Writer.Controls
 				throw new ArgumentNullException(ArgumentNames.Dialog);
 			}
 			this.DebugWriteLine(string.Format(DebugMessages.GetShowDialogFormat(), dlg.GetType().FullName, this.GetHelpTagFromCommonDialog(dlg)));
-			if (this._EventShowDialog != null)
+			if (this.z0kpk != null)
 			{
 				global::RenraNia.Writer.Controls.WriterShowDialogEventArgs args = new global::RenraNia.Writer.Controls.WriterShowDialogEventArgs(this, null, this.GetRuntimeDocument(), element);
 				args.Handled = false;
@@ -323,13 +323,13 @@ namespace RenraNia.Writer.Controls
 				// recorded, and the dialog is then shown as though the event were unhandled.
 				if (this.GetActiveDocument().GetOptions().IsDebugMode())
 				{
-					this._EventShowDialog(this, args);
+					this.z0kpk(this, args);
 				}
 				else
 				{
 					try
 					{
-						this._EventShowDialog(this, args);
+						this.z0kpk(this, args);
 					}
 					catch (Exception ex)
 					{

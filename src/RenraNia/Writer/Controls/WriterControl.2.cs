@@ -976,6 +976,14 @@ namespace RenraNia.Writer.Controls
                 }
                 return this.z0pek?.GetDocument()?.CurrentComment;
             }
+            set
+            {
+                XTextDocument document = this.z0pek?.GetDocument();
+                if( document != null )
+                {
+                    document.CurrentComment = value;
+                }
+            }
         }
         #endregion
 

@@ -884,7 +884,7 @@ namespace RenraNia.Writer.Controls
             // A ShowDialog handler gets the first chance to show the form. If it sets Handled, its
             // DialogResult is returned, the form is never shown, and OnAfterShowDialog is not
             // called.
-            if (this.eventShowDialogHandler != null)
+            if (this.z0kpk != null)
             {
                 WriterShowDialogEventArgs ev = new WriterShowDialogEventArgs(this, form, this.GetDocument(), focusElement);
                 ev.Handled = false;
@@ -892,13 +892,13 @@ namespace RenraNia.Writer.Controls
                 // message is shown, and the dialog continues as if unhandled.
                 if (this.GetAppHost().GetHostOptions().IsDebugMode())
                 {
-                    this.eventShowDialogHandler(this, ev);
+                    this.z0kpk(this, ev);
                 }
                 else
                 {
                     try
                     {
-                        this.eventShowDialogHandler(this, ev);
+                        this.z0kpk(this, ev);
                     }
                     catch (Exception ext)
                     {

@@ -183,6 +183,250 @@ namespace RenraNia.Writer.Controls
         private WriterStartEditEventHandler z0gtk = null;
         /// <summary>EventTableRowHeightChanging 事件的处理器列表</summary>
         private WriterTableRowHeightChangingEventHandler z0jek = null;
+        /// <summary>通知 z0kdk 调用的 WriterMouseEventArgs 事件处理器</summary>
+        private WriterMouseEventHandler z0ark = null;
+        /// <summary>通知 z0kdk 调用的 WriterEventArgs 事件处理器</summary>
+        private WriterEventHandler z0atk = null;
+        /// <summary>通知 z0kdk 调用的 CreateInstanceEventArgs 事件处理器</summary>
+        private CreateInstanceEventHandler z0bok = null;
+        /// <summary>通知 z0kdk 调用的 DocumentPaintEventArgs 事件处理器</summary>
+        private RenraNia.Writer.Dom.DocumentPaintEventHandler z0buk = null;
+        /// <summary>通知 z0kdk 调用的 WriterLinkEventArgs 事件处理器</summary>
+        private WriterLinkEventHandler z0byk = null;
+        /// <summary>通知 z0kdk 调用的 ElementMouseEventArgs 事件处理器</summary>
+        private ElementMouseEventHandler z0cok = null;
+        /// <summary>通知 z0kdk 调用的 ElementMouseEventArgs 事件处理器</summary>
+        private ElementMouseEventHandler z0cyk = null;
+        /// <summary>通知 z0kdk 调用的 WriterBeforeFieldContentEditEventArgs 事件处理器</summary>
+        private WriterBeforeFieldContentEditEventHandler z0dek = null;
+        /// <summary>通知 z0kdk 调用的 WriterEventArgs 事件处理器</summary>
+        private WriterEventHandler z0dyk = null;
+        /// <summary>通知 z0kdk 调用的 WriterSectionElementCancelEventArgs 事件处理器</summary>
+        private WriterSectionElementCancelEventHandler z0erk = null;
+        /// <summary>通知 z0kdk 调用的 ContentChangedEventArgs 事件处理器</summary>
+        private ContentChangedEventHandler z0eyk = null;
+        /// <summary>通知 z0kdk 调用的 WriterSaveFileContentEventArgs 事件处理器</summary>
+        private WriterSaveFileContentEventHandler z0fpk = null;
+        /// <summary>通知 z0kdk 调用的 int 事件处理器</summary>
+        private WriterControl.WriterKeyPressEventExtHandler z0hek = null;
+        /// <summary>通知 z0kdk 调用的 无参数 事件处理器</summary>
+        private ComVoidHandler z0htk = null;
+        /// <summary>通知 z0kdk 调用的 CanInsertObjectEventArgs 事件处理器</summary>
+        private CanInsertObjectEventHandler z0hwk = null;
+        /// <summary>通知 z0kdk 调用的 WriterEventArgs 事件处理器</summary>
+        private WriterEventHandler z0ipk = null;
+        /// <summary>通知 z0kdk 调用的 WriterMouseEventArgs 事件处理器</summary>
+        private WriterMouseEventHandler z0iqk = null;
+        /// <summary>通知 z0kdk 调用的 WriterQueryAssistInputItemsEventArgs 事件处理器</summary>
+        private WriterQueryAssistInputItemsEventHandler z0lnk = null;
+        /// <summary>通知 z0kdk 调用的 WriterSectionElementEventArgs 事件处理器</summary>
+        private WriterSectionElementEventHandler z0mtk = null;
+        /// <summary>通知 z0kdk 调用的 WriterSectionElementEventArgs 事件处理器</summary>
+        private WriterSectionElementEventHandler z0myk = null;
+        /// <summary>通知 z0kdk 调用的 SelectionChangingEventArgs 事件处理器</summary>
+        private RenraNia.Writer.Dom.SelectionChangingEventHandler z0nok = null;
+        /// <summary>通知 z0kdk 调用的 QueryListItemsEventArgs 事件处理器</summary>
+        private QueryListItemsEventHandler z0nqk = null;
+        /// <summary>通知 z0kdk 调用的 WriterPrintEventEventArgs 事件处理器</summary>
+        private WriterPrintEventHandler z0ntk = null;
+        /// <summary>通知 z0kdk 调用的 WriterGetAdornTextEventArgs 事件处理器</summary>
+        private WriterGetAdornTextEventHandler z0nyk = null;
+        /// <summary>通知 z0kdk 调用的 WriterGetSignToolTipEventArgs 事件处理器</summary>
+        private WriterGetSignToolTipEventHandler z0oek = null;
+        /// <summary>通知 z0kdk 调用的 无参数 事件处理器</summary>
+        private ComVoidHandler z0opk = null;
+        /// <summary>通知 z0kdk 调用的 WriterEventArgs 事件处理器</summary>
+        private WriterEventHandler z0ork = null;
+        /// <summary>通知 z0kdk 调用的 WriterEventArgs 事件处理器</summary>
+        private WriterEventHandler z0otk = null;
+        /// <summary>通知 z0kdk 调用的 WriterEventArgs 事件处理器</summary>
+        private WriterEventHandler z0owk = null;
+        /// <summary>通知 z0kdk 调用的 无参数 事件处理器</summary>
+        private ComVoidHandler z0qtk = null;
+        /// <summary>通知 z0kdk 调用的 FilterValueEventArgs 事件处理器</summary>
+        private FilterValueEventHandler z0quk = null;
+        /// <summary>通知 z0kdk 调用的 WriterMouseEventArgs 事件处理器</summary>
+        private WriterMouseEventHandler z0rik = null;
+        /// <summary>通知 z0kdk 调用的 WriterEventArgs 事件处理器</summary>
+        private WriterEventHandler z0smk = null;
+        /// <summary>通知 z0kdk 调用的 无参数 事件处理器</summary>
+        private ComVoidHandler z0sok = null;
+        /// <summary>通知 z0kdk 调用的 WriterBeforeUIKeyboardInputStringEventArgs 事件处理器</summary>
+        private WriterBeforeUIKeyboardInputStringEventHandler z0uik = null;
+        /// <summary>通知 z0kdk 调用的 WriterBeforeRefreshPagesEventArgs 事件处理器</summary>
+        private WriterBeforeRefreshPagesEventHandler z0uqk = null;
+        /// <summary>通知 z0kdk 调用的 WriterMouseEventArgs 事件处理器</summary>
+        private WriterMouseEventHandler z0vuk = null;
+        /// <summary>通知 z0kdk 调用的 WriterTableRowHeightChangedEventArgs 事件处理器</summary>
+        private WriterTableRowHeightChangedEventHandler z0vyk = null;
+        /// <summary>通知 z0kdk 调用的 CommandErrorEventArgs 事件处理器</summary>
+        private CommandErrorEventHandler z0wwk = null;
+        /// <summary>通知 z0kdk 调用的 FormatListItemsEventArgs 事件处理器</summary>
+        private FormatListItemsEventHandler z0xek = null;
+        /// <summary>通知 z0kdk 调用的 WriterEventArgs 事件处理器</summary>
+        private WriterEventHandler z0xpk = null;
+        /// <summary>通知 z0kdk 调用的 WriterExpressionFunctionEventArgs 事件处理器</summary>
+        private WriterExpressionFunctionEventHandler z0ywk = null;
+        /// <summary>通知 z0kdk 调用的 ElementEventArgs 事件处理器</summary>
+        private ElementEventHandler z0zwk = null;
+        /// <summary>基类事件处理期间为true</summary>
+        private bool z0iek;
+        /// <summary>底部面板中的最近操作和自动保存面板</summary>
+        private System.Windows.Forms.Control z0yqk;
+        /// <summary>容纳视图和底部面板的分隔容器</summary>
+        private System.Windows.Forms.SplitContainer z0uok;
+        /// <summary>收集的元素列表</summary>
+        private System.Collections.Generic.List<XTextElement> z0qik;
+        /// <summary>EventHandlers 的值</summary>
+        private WriterControlEventHandlers z0pmk;
+        /// <summary>IsInsideHostContainer 的缓存结果</summary>
+        private bool? z0mrk;
+        /// <summary>状态标记</summary>
+        private bool z0mik;
+        /// <summary>透明背景的图片缓存</summary>
+        private System.Drawing.Bitmap z0iik;
+        /// <summary>ScriptError 事件的处理器列表</summary>
+        private WriterEventHandler scriptErrorHandler;
+        /// <summary>查询命令状态的定时器</summary>
+        private System.Windows.Forms.Timer commandQueryTimer;
+        /// <summary>弹出窗体的类型名称</summary>
+        private System.Collections.Generic.List<string> _PopupWindowClassNames;
+        /// <summary>正在触发基类事件</summary>
+        private bool _IsRaisingBaseEvent;
+        /// <summary>浮动工具窗体</summary>
+        private System.Windows.Forms.Form _FloatingToolForm;
+        /// <summary>闪烁定时器</summary>
+        private System.Windows.Forms.Timer _BlinkTimer;
+        /// <summary>ArrowCursor 的值</summary>
+        private System.Windows.Forms.Cursor _ArrowCursor;
+        /// <summary>AppHost 的值</summary>
+        private WriterAppHost _AppHost;
+        /// <summary>名称列表</summary>
+        private System.Collections.Generic.List<string> z0zik;
+        /// <summary>WebServiceUrl 的值</summary>
+        private string z0xwk;
+        /// <summary>DebugConfig 的值</summary>
+        private GlobalDebugConfig z0upk;
+        /// <summary>后台任务管理器</summary>
+        private RenraNia.Common.BackgroundTaskManager z0rtk;
+        /// <summary>状态标记</summary>
+        private bool z0qwk;
+        /// <summary>RuleVisible 的值</summary>
+        private bool z0pok;
+        /// <summary>属性表格</summary>
+        private ZPropertyGrid z0omk;
+        /// <summary>ExtensionHelper 的值</summary>
+        private WriterControlExtension z0lpk;
+        /// <summary>最近的操作内容</summary>
+        private string z0kyk;
+        /// <summary>是否处于设计器模式的缓存结果</summary>
+        private bool? z0kek;
+        /// <summary>InnerViewControl 的值</summary>
+        private WriterViewControlPackage z0jyk;
+        /// <summary>批注需要刷新</summary>
+        private bool z0bmk_jiejie20250110151206;
+        /// <summary>启动画面窗体</summary>
+        private System.Windows.Forms.Form splashForm;
+        /// <summary>EventExtInfoViewItem 的值</summary>
+        private BuildInTextEventViewItem eventExtInfoViewItem;
+        /// <summary>自定义光标</summary>
+        private System.Windows.Forms.Cursor customCursor;
+        /// <summary>EditorControler 的值</summary>
+        private WriterControl.InnerEditorControler _EditorControler;
+        /// <summary>AutoSaveManager 的值</summary>
+        private IAutoSaveManager _AutoSaveManager;
+        /// <summary>Clipboard 的值</summary>
+        private ClipboardProvider z0xyk;
+        /// <summary>ControlEventTemplate 的值</summary>
+        private WriterControlEventTemplate z0vtk;
+        /// <summary>LicenceDisplayMode 的值</summary>
+        private DCLicenceDisplayMode _LicenceDisplayMode = DCLicenceDisplayMode.PageHeader;
+        /// <summary>最近的操作类型</summary>
+        private string z0oqk;
+        /// <summary>状态标记</summary>
+        private bool z0qek;
+        /// <summary>正在重建子控件</summary>
+        private bool rebuildingControls;
+        /// <summary>正在处理基类的鼠标移动事件</summary>
+        private bool inBaseMouseMove;
+        /// <summary>SelectionVersion 的值</summary>
+        private int intSelectionVersion;
+        /// <summary>DefaultPrinterName 的值</summary>
+        private string m_DefaultPrinterName;
+        /// <summary>InnerSPBDCS 的值</summary>
+        private string m_InnerSPBDCS;
+        /// <summary>AllowApplyLocalDocumentOptions 的值</summary>
+        private bool allowApplyLocalDocumentOptions;
+        /// <summary>控件实例编号</summary>
+        private System.Guid _GUID = System.Guid.NewGuid();
+        /// <summary>EnabledControlEvent 的值</summary>
+        private bool _EnabledControlEvent;
+        /// <summary>当前显示的对话框</summary>
+        private System.Windows.Forms.Form currentDialogForm;
+        /// <summary>当前显示的通用对话框</summary>
+        private System.Windows.Forms.CommonDialog _CurrentDialog;
+        /// <summary>CustomLogoImage 的值</summary>
+        private System.Drawing.Image customLogoImage;
+        /// <summary>批量替换窗体的大小</summary>
+        private System.Drawing.Size _Batch_Replace_Size;
+        /// <summary>FormActivateUnstable 的值</summary>
+        private bool z0nrk;
+        /// <summary>Cursor 的值</summary>
+        private System.Windows.Forms.Cursor z0ook;
+        /// <summary>EnableCollectOuterReference 的值</summary>
+        private bool z0xok;
+        /// <summary>EnabledEventReadSaveFileContent 的值</summary>
+        private bool z0cpk;
+        /// <summary>SuppressAppHost 的值</summary>
+        private bool _SuppressAppHost;
+        /// <summary>ExtInfoControlVisible 的值</summary>
+        private bool z0euk;
+        /// <summary>ShowExtInfo 的值</summary>
+        private bool z0kik;
+        /// <summary>ActiveHostImplement 的值</summary>
+        private WriterAppHost z0xmk;
+        /// <summary>ShowWaittingUIForLoadingDocument 的值</summary>
+        private bool z0yok;
+        /// <summary>CommandStateNeedRefreshFlag 的值</summary>
+        private bool z0dpk;
+        /// <summary>左右调整大小的光标</summary>
+        private System.Windows.Forms.Cursor z0grk;
+        /// <summary>PopupFormSizeFix 的值</summary>
+        private static System.Drawing.Size z0ptk;
+        /// <summary>GlobalCursor 的值</summary>
+        private static System.Windows.Forms.Cursor z0lrk;
+        /// <summary>GlobalWebServiceUrl 的值</summary>
+        private static string z0wuk;
+        /// <summary>GlobalDefaultPrinterName 的值</summary>
+        private static string z0xik;
+        /// <summary>DEBUGOPEN 的值</summary>
+        private static int z0puk;
+        /// <summary>显示错误信息的处理器，ReportError 使用</summary>
+        internal static WriterControl.ShowErrorMessageHandler z0cuk;
+        /// <summary>AllowedEventNames 的值</summary>
+        private string m_AllowedEventNames = null;
+        /// <summary>AllowedEventNames 中的事件名称(小写)，为空则不过滤事件</summary>
+        private System.Collections.Generic.Dictionary<string, object> m_EventNameList = null;
+
+        /// <summary>
+        /// 控件是否已经或正在销毁
+        /// </summary>
+        internal bool z0csk()
+        {
+            return this.IsDisposed || this.Disposing;
+        }
+
+        /// <summary>
+        /// 事件名称是否在 AllowedEventNames 允许的范围内；没有设置 AllowedEventNames 则允许所有事件
+        /// </summary>
+        internal bool z0sdk(string eventName)
+        {
+            if (this.m_EventNameList == null)
+            {
+                return true;
+            }
+            return eventName != null && this.m_EventNameList.ContainsKey(eventName.Trim().ToLower());
+        }
 
         /// <summary>
         /// 光标前的单词信息
