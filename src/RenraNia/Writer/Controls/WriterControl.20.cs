@@ -104,6 +104,156 @@ namespace RenraNia.Writer.Controls
                 _ctl.AutoScrollMinSize = value;
             }
         }
+
+        public void Invalidate()
+        {
+            _ctl.Invalidate();
+        }
+
+        public void Invalidate(RenraNia.Writer.Dom.XTextRange range)
+        {
+            _ctl.Invalidate(range);
+        }
+
+        public bool Focus()
+        {
+            return _ctl.Focus();
+        }
+
+        public void Select()
+        {
+            _ctl.Select();
+        }
+
+        public void UpdateTextCaret()
+        {
+            _ctl.UpdateTextCaret();
+        }
+
+        public bool LoadDocument(System.IO.Stream stream, string format)
+        {
+            return _ctl.LoadDocument(stream, format);
+        }
+
+        public bool SaveDocument(System.IO.Stream stream, string format)
+        {
+            return _ctl.SaveDocument(stream, format);
+        }
+
+        public bool SaveDocument(string fileName, string format)
+        {
+            return _ctl.SaveDocument(fileName, format);
+        }
+
+        public NavigateNode GetCurrentNavigateNode()
+        {
+            return _ctl.GetCurrentNavigateNode();
+        }
+
+        public Dictionary<string, object> GetExpressionFunctionDictionary(string range)
+        {
+            return _ctl.GetExpressionFunctionDictionary(range);
+        }
+
+        public bool SetCommandEnableLowLevel(string commandName, bool enable)
+        {
+            return _ctl.SetCommandEnableLowLevel(commandName, enable);
+        }
+
+        public object ExecuteCommand(string commandName, bool showUI, object parameter)
+        {
+            return _ctl.ExecuteCommand(commandName, showUI, parameter);
+        }
+
+        public bool IsCommandSupported(string commandName)
+        {
+            return _ctl.IsCommandSupported(commandName);
+        }
+
+        public void DrawCurrentPageClipBounds(RectangleF clipbounds, PageContentPartyStyle part)
+        {
+            _ctl.DrawCurrentPageClipBounds(clipbounds, part);
+        }
+
+        public Color CurrentPageBorderColor
+        {
+            get { return _ctl.CurrentPageBorderColor; }
+            set { _ctl.CurrentPageBorderColor = value; }
+        }
+
+        public PrintResult LastPrintResult
+        {
+            get { return _ctl.LastPrintResult; }
+            set { _ctl.LastPrintResult = value; }
+        }
+
+        public void AddContextMenuItem(string text, string commandName)
+        {
+            _ctl.AddContextMenuItem(text, commandName);
+        }
+
+        public ToolStripSeparator AddContextMenuSeparator(Type elementType)
+        {
+            return _ctl.AddContextMenuSeparator(elementType);
+        }
+
+        public bool ShowTooltip
+        {
+            get { return _ctl.ShowTooltip; }
+            set { _ctl.ShowTooltip = value; }
+        }
+
+        public MoveFocusHotKeys MoveFocusHotKey
+        {
+            get { return _ctl.MoveFocusHotKey; }
+            set { _ctl.MoveFocusHotKey = value; }
+        }
+
+        public JumpPrintInfo JumpPrintInfo
+        {
+            get { return _ctl.JumpPrintInfo; }
+        }
+
+        public float JumpPrintEndPosition
+        {
+            get { return _ctl.JumpPrintEndPosition; }
+            set { _ctl.JumpPrintEndPosition = value; }
+        }
+
+        public bool SetJumpPrintEndPositionTo(XTextElement element, bool autoSetEndPageIndex, bool useTopPosition)
+        {
+            return _ctl.SetJumpPrintEndPositionTo(element, autoSetEndPageIndex, useTopPosition);
+        }
+
+        public void SetRegisterCode(string registerCode)
+        {
+            _ctl.SetRegisterCode(registerCode);
+        }
+
+        public string GetRegisterCodeFileUrl()
+        {
+            return _ctl.GetRegisterCodeFileUrl();
+        }
+
+        public void SetRegisterCodeFileUrl(string url)
+        {
+            _ctl.SetRegisterCodeFileUrl(url);
+        }
+
+        public void AddBufferedListItems(string name, RenraNia.Writer.Data.ListItemCollection items, bool globalItems)
+        {
+            _ctl.AddBufferedListItems(name, items, globalItems);
+        }
+
+        public DateTime LastUIEventTime
+        {
+            get { return _ctl.LastUIEventTime; }
+        }
+
+        public bool CommitDocumentUserTrace()
+        {
+            return _ctl.CommitDocumentUserTrace();
+        }
     }
 
 
