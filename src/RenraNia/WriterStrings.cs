@@ -110,7 +110,10 @@ namespace RenraNia
 
 		public const string HtmlTagEnd = "HtmlTagEnd";
 
-		public const string ImageFileFilter = "ImageFileFilter";
+		/// <summary>
+		/// File dialog filter of images: its text is its own name, its patterns are real.
+		/// </summary>
+		public const string ImageFileFilter = "ImageFileFilter|*.bmp;*.gif;*.jpg;*.jpeg;*.png";
 
 		public const string InvalidLengthMessage = "InvalidLengthMessage";
 
@@ -140,7 +143,10 @@ namespace RenraNia
 
 		public const string ScriptLinkPrefix = "ScriptLinkPrefix";
 
-		public const string SizeFormatString = "SizeFormatString";
+		/// <summary>
+		/// Number format of sizes shown in centimetres (a format, not a text).
+		/// </summary>
+		public const string SizeFormatString = "0.00";
 
 		public const string StreamParameterName = "StreamParameterName";
 

@@ -3,16 +3,22 @@ using System.Runtime.InteropServices;
 namespace RenraNia.Writer.Controls
 {
     /// <summary>
-    /// 文档元素值编辑器的编辑结果
+    /// 元素值编辑结果
     /// </summary>
-    [ComVisible(false)]
+    [ComVisible(true)]
     public enum ElementValueEditResult
     {
-        /// <summary>没有进行编辑</summary>
-        None = 0,
-        /// <summary>编辑器什么都没有做</summary>
-        Nothing = 1,
-        /// <summary>用户接受了编辑结果</summary>
-        UserAccept = 2,
+        /// <summary>
+        /// 没有编辑
+        /// </summary>
+        None,
+        /// <summary>
+        /// 编辑后没有结果
+        /// </summary>
+        Nothing,
+        /// <summary>
+        /// 用户接受了编辑结果
+        /// </summary>
+        UserAccept
     }
 }

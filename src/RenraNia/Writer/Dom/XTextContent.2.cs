@@ -369,7 +369,7 @@ namespace RenraNia.Writer.Dom
                 // 严格表单模式下光标不能越出输入域
                 XTextContainerElement  field1 = null;
                 int i2 = 0;
-                this.z0kdk(index, out field1, out i2, false);
+                this.GetInsertPosition(index, out field1, out i2, false);
                 XTextElement  ff = field1;
                 while (ff != null)
                 {
@@ -381,7 +381,7 @@ namespace RenraNia.Writer.Dom
                 }
                 XTextContainerElement  field2 = null;
                 int i3 = 0;
-                this.z0kdk(index + step, out field2, out i3, false);
+                this.GetInsertPosition(index + step, out field2, out i3, false);
                 ff = field2;
                 while (ff != null)
                 {
@@ -394,7 +394,7 @@ namespace RenraNia.Writer.Dom
                 // Both ends of the move were widened to their outermost enclosing input field by
                 // the loops above. When the common parent has no owner of the given kind, the step
                 // is cut so the caret stays inside field1. With index at 0 the move is dropped.
-                XTextElement  commonParent = zzz.z0ZzZzlsj.z0fdk(field1, field2);
+                XTextElement  commonParent = XTextDocument.CalculateCommonContainer(field1, field2);
                 if (commonParent.GetOwnerParent(zzz.z0ZzZzsxg.z0zfk(zzz.z0ZzZzmvg.z0gqh), true) == null)
                 {
                     if (step > 0)

@@ -23,7 +23,7 @@ namespace RenraNia.Writer.Dom
             }
             else
             {
-                this.z0kdk(this.z0adk_jiejie20250110151206().z0hdk(), out container, out elementIndex, this.z0wdk());
+                this.GetInsertPosition(this.z0adk_jiejie20250110151206().z0hdk(), out container, out elementIndex, this.z0wdk());
             }
         }
 
@@ -58,6 +58,14 @@ namespace RenraNia.Writer.Dom
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void z0edk()
         {
+            this.z0edk(true);
+        }
+
+        /// <summary>
+        /// Moves the caret to the line below (next) or above, at the remembered column.
+        /// </summary>
+        private void z0edk(bool next)
+        {
             if (this.z0pdk())
             {
                 return;
@@ -68,17 +76,17 @@ namespace RenraNia.Writer.Dom
             {
                 return;
             }
-            XTextLine targetLine = this.z0vdk();
+            XTextLine targetLine = this.GetAdjacentLine(next);
             bool strictMode = this.OwnerDocument.WriterControl.FormView == FormViewMode.Strict;
             if (targetLine == null)
             {
                 return;
             }
             // The remembered horizontal position z0esk is reused across repeated moves only when
-            // it is positive and form view is not strict. In strict mode it is always re-read from
-            // the current element, so a column carried over from an earlier move never overrides
-            // where the caret now sits.
-            if ((this.z0esk <= 0f) || (this.OwnerDocument.WriterControl.FormView == FormViewMode.Strict))
+            // it is positive, fixed caret mode is on and form view is not strict. Otherwise it is
+            // re-read from the current element, so a column carried over from an earlier move
+            // never overrides where the caret now sits.
+            if ((this.z0esk <= 0f) || !this._FixedCaretMode || (this.OwnerDocument.WriterControl.FormView == FormViewMode.Strict))
             {
                 XTextElement currentElement = this[base.z0sdk(this.z0zdk())];
                 this.z0esk = currentElement.z0wdk();
@@ -144,15 +152,15 @@ namespace RenraNia.Writer.Dom
             {
                 return;
             }
-            // Fixing forward can land back at or before the current index, or still on the current
+            // Moving down, fixing forward can land back at or before the current index, or still on the current
             // line. The caret would then not move, so the fix is retried from the next index in
             // the Back direction.
             int newIndex = this.z0kdk(elementIndex, direction, true);
-            if ((newIndex <= this.z0zdk()) && (direction == FixIndexDirection.Forward))
+            if (next && (newIndex <= this.z0zdk()) && (direction == FixIndexDirection.Forward))
             {
                 newIndex = this.z0kdk(newIndex + 1, FixIndexDirection.Back, true);
             }
-            else if ((this.SafeGet(newIndex).z0jdk() == currentLine) && (direction == FixIndexDirection.Forward))
+            else if (next && (this.SafeGet(newIndex).z0jdk() == currentLine) && (direction == FixIndexDirection.Forward))
             {
                 newIndex = this.z0kdk(newIndex + 1, FixIndexDirection.Back, true);
             }

@@ -197,6 +197,30 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// 移动插入点到指定的元素上 (through Content).
+        /// </summary>
+        /// <param name="element">文档元素</param>
+        /// <returns>是否移动成功</returns>
+        public bool MoveToElement(XTextElement element)
+        {
+            return this.Content.MoveToElement(element);
+        }
+
+        /// <summary>
+        /// 内容的排版方向: the layout direction the document's view options give (left to right
+        /// without a document).
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public ContentLayoutDirectionStyle LayoutDirection
+        {
+            get
+            {
+                DocumentViewOptions options = this.GetDocumentViewOptions();
+                return options == null ? ContentLayoutDirectionStyle.LeftToRight : options.LayoutDirection;
+            }
+        }
+
+        /// <summary>
         /// 文本行
         /// </summary>
         [XmlIgnore, Browsable(false)]
@@ -206,11 +230,13 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Drops the laid-out lines of the part, so the next layout builds them again.
+        /// Marks the part for a whole new layout: the next layout (z0br) empties its lines and
+        /// lays it out from its first element; the cached border areas are dropped at once.
         /// </summary>
-        public void InvalidBlockLayout()
+        public new void InvalidBlockLayout()
         {
-            this.z0kt(null);
+            base.InvalidBlockLayout();
+            this.z0ssk = true;
         }
 
         /// <summary>
