@@ -771,7 +771,7 @@ namespace RenraNia.Writer.Controls
         /// 获得文档控制器
         /// </summary>
         [EditorBrowsable( EditorBrowsableState.Never )]
-        public DocumentControler GetDocumentControler()
+        public IDocumentControler GetDocumentControler()
         {
             return this.GetInnerViewControl().GetDocumentControler();
         }
