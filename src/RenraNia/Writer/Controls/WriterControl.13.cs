@@ -91,9 +91,9 @@ namespace RenraNia.Writer.Controls
 		{
 			get
 			{
-				if (this._LastEventMessage != null)
+				if (this.eventMessages != null)
 				{
-					return this._LastEventMessage.LastEventMessage;
+					return this.eventMessages.LastEventMessage;
 				}
 				return null;
 			}
@@ -106,9 +106,9 @@ namespace RenraNia.Writer.Controls
 		{
 			// Messages are dropped silently until the window handle exists and a message sink is
 			// attached.
-			if (this.IsHandleCreated && this._LastEventMessage != null)
+			if (this.IsHandleCreated && this.eventMessages != null)
 			{
-				this._LastEventMessage.PublishEvent(message);
+				this.eventMessages.Enqueue(message);
 			}
 		}
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), Obsolete("★★★★★仅限于COM公开的接口，在.NET中不要调用！！！")]

@@ -215,9 +215,9 @@ namespace RenraNia.Writer.Controls
             }
             // Cached message data is cleared on every call, even when the control turns out to be
             // disposed, so a stale message is never handed out later.
-            if (this._MessageTools != null)
+            if (this.eventMessages != null)
             {
-                this._MessageTools.ClearCachedData();
+                this.eventMessages.ClearLastMessage();
             }
             if (this.IsControlDisposed())
             {
@@ -225,9 +225,9 @@ namespace RenraNia.Writer.Controls
             }
             // A message is built only once the window handle exists and the message tools are
             // present. Otherwise the caller gets null.
-            if (this.IsHandleCreated && this._MessageTools != null)
+            if (this.IsHandleCreated && this.eventMessages != null)
             {
-                WriterControlEventMessage msg = this._MessageTools.GetEventMessageProperties();
+                WriterControlEventMessage msg = this.eventMessages.DequeueMessage();
                 // The hook runs only for a real message, but the result is returned either way, so
                 // callers must handle null.
                 if (msg != null)

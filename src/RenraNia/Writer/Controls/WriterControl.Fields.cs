@@ -403,6 +403,10 @@ namespace RenraNia.Writer.Controls
         private static int z0puk;
         /// <summary>显示错误信息的处理器，ReportError 使用</summary>
         internal static WriterControl.ShowErrorMessageHandler z0cuk;
+        /// <summary>ControlHelper 的值</summary>
+        private WriterControlHelper z0mek;
+        /// <summary>发布给宿主的事件消息队列</summary>
+        private readonly zzz.EventMessageQueue eventMessages = new zzz.EventMessageQueue();
         /// <summary>AllowedEventNames 的值</summary>
         private string m_AllowedEventNames = null;
         /// <summary>AllowedEventNames 中的事件名称(小写)，为空则不过滤事件</summary>

@@ -54,6 +54,36 @@ namespace RenraNia.Writer.Controls
         /// <summary>内部编辑视图</summary>
         internal zzz.z0ZzZzarj EditorControl { get { return this.z0pek; } }
 
+        /// <summary>内部编辑视图</summary>
+        internal zzz.z0ZzZzarj View { get { return this.z0pek; } }
+
+        /// <summary>文档选项</summary>
+        internal DocumentOptions GetDocumentOptions() { return this.DocumentOptions; }
+
+        /// <summary>应用程序宿主</summary>
+        internal WriterAppHost GetAppHost() { return this.AppHost; }
+
+        /// <summary>控件是否已经或正在销毁</summary>
+        internal bool IsControlDisposed() { return this.z0csk(); }
+
+        /// <summary>
+        /// 控件是否处于设计器中
+        /// </summary>
+        internal bool IsUnderDesignerMode()
+        {
+            return this.DesignMode
+                || LicenseManager.UsageMode == LicenseUsageMode.Designtime
+                || (this.Site != null && this.Site.DesignMode);
+        }
+
+        /// <summary>
+        /// 控件是否处于设计器中
+        /// </summary>
+        public bool InDesignMode()
+        {
+            return this.IsUnderDesignerMode();
+        }
+
         /// <summary>当前文档</summary>
         internal XTextDocument z0xak() { return this.Document; }
 
