@@ -520,10 +520,10 @@ namespace RenraNia.Writer.Controls
 
         public void TestFireComEventSelectionChanged()
         {
-            if (this.selectionChangedProxy != null)
+            if (this.z0sok != null)
             {
                 System.Windows.Forms.MessageBox.Show("SelectionChangedProxy存在");
-                this.selectionChangedProxy();
+                this.z0sok();
             }
             else
             {

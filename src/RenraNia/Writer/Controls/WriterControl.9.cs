@@ -216,8 +216,7 @@ namespace RenraNia.Writer.Controls
 		[EditorBrowsable( EditorBrowsableState.Never )]
 		public void OnQueryKBEntries( QueryKBEntriesEventArgs parameter )
 		{
-			this.RaiseEvent(
-				Event_QueryKBEntries , parameter );
+			this.z0sik?.Invoke( this , parameter );
 		}
 
 		/// <summary>
@@ -263,7 +262,7 @@ namespace RenraNia.Writer.Controls
 		/// <param name="eventArgs">事件参数</param>
 		internal virtual void OnReadFileContent( WriterReadFileContentEventArgs eventArgs )
 		{
-			this.RaiseEvent( Event_ReadFileContent , eventArgs );
+			this.z0ypk?.Invoke( this , eventArgs );
 		}
 
 	
@@ -386,7 +385,7 @@ namespace RenraNia.Writer.Controls
 		[EditorBrowsable( EditorBrowsableState.Never )]
 		public virtual void OnEndPrint( WriterEventArgs eventArgs )
 		{
-			this.RaiseEvent( Event_EndPrint , eventArgs );
+			this.m_EventEndPrint?.Invoke( this , eventArgs as WriterPrintEventEventArgs );
 		}
 		/// <summary>
 		/// 设置滚动条是否可见
@@ -793,7 +792,7 @@ namespace RenraNia.Writer.Controls
 		/// <param name="eventArgs">事件附加数据</param>
 		internal void OnMouseDoubleClick( MouseEventArgs eventArgs )
 		{
-			this.RaiseEvent( Event_DoubleClick , eventArgs );
+			base.OnMouseDoubleClick( eventArgs );
 		}
 		/// <summary>
 		/// 根据类型查找元素列表
@@ -831,7 +830,7 @@ namespace RenraNia.Writer.Controls
 
 		internal void OnPrintPage( WriterPrintPageEventEventArgs e )
 		{
-			this.RaiseEvent( Event_PrintPage , e );
+			this.z0tpk?.Invoke( this , e );
 		}
 		/// <summary>
 		/// 获得所有选中的备选项目的值，包括文档中XCheckBox的选中状态和XRadioBox的选中状态

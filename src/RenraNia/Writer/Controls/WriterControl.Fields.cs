@@ -407,6 +407,46 @@ namespace RenraNia.Writer.Controls
         private WriterControlHelper z0mek;
         /// <summary>发布给宿主的事件消息队列</summary>
         private readonly zzz.EventMessageQueue eventMessages = new zzz.EventMessageQueue();
+        /// <summary>和标尺一起销毁的控件</summary>
+        private System.Windows.Forms.Control z0tyk;
+        /// <summary>设置定时器</summary>
+        private System.Windows.Forms.Timer _SettingsTimer;
+        /// <summary>记录的子控件</summary>
+        private System.Collections.Generic.List<System.Windows.Forms.Control> _MemoryControls;
+        /// <summary>需要刷新的附属控件</summary>
+        private System.Windows.Forms.Control z0yek;
+        /// <summary>设置给脚本引擎的脚本文本</summary>
+        private string z0wmk;
+        /// <summary>允许的命令名称(小写)，为空则允许所有命令</summary>
+        private System.Collections.Generic.Dictionary<string, object> z0stk;
+        /// <summary>是否允许触发事件</summary>
+        private bool z0iwk;
+        /// <summary>内部状态值</summary>
+        private int z0hrk;
+        /// <summary>通知 z0kdk 调用的按键事件处理器</summary>
+        private WriterControl.WriterKeyEventExtHandler z0guk;
+        /// <summary>状态标记</summary>
+        private bool z0bmk_caldavel20250110151206;
+        /// <summary>自定义属性</summary>
+        private System.Collections.Generic.Dictionary<string, string> _CustomAttributes = new System.Collections.Generic.Dictionary<string, string>();
+        /// <summary>最近一次改变焦点的时刻(Environment.TickCount)</summary>
+        private int lastFocusTick;
+        /// <summary>控件是否处于休眠状态</summary>
+        private bool isSleeping;
+        /// <summary>是否限制焦点的频繁变化</summary>
+        private bool focusFixEnabled;
+        /// <summary>滚动面板</summary>
+        private System.Windows.Forms.SplitContainer _ScrollPanel;
+        /// <summary>重置次数</summary>
+        private int _ResetCount;
+        /// <summary>全局的忙碌光标</summary>
+        private static System.Windows.Forms.Cursor m_GlobalBusyCursor;
+        /// <summary>当前的控件实例</summary>
+        private static WriterControl m_CurrentInstance;
+        /// <summary>全局标记</summary>
+        private static string globalTag;
+        /// <summary>默认光标</summary>
+        private static System.Windows.Forms.Cursor defaultCursor;
         /// <summary>AllowedEventNames 的值</summary>
         private string m_AllowedEventNames = null;
         /// <summary>AllowedEventNames 中的事件名称(小写)，为空则不过滤事件</summary>
