@@ -145,7 +145,7 @@ namespace RenraNia.Writer.Dom
 					undoElements.Add(element);
 					undo = new zzz.z0ZzZziwj(container, index, undoElements, null);
 					((zzz.z0ZzZzmwj)undo).z0zfk(document);
-					undo.z0zfk(true);
+					undo.InGroup = true;
 				}
 				deleted = container.RemoveChild(element);
 				if (deleted)
