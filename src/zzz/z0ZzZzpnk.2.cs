@@ -154,16 +154,16 @@ namespace zzz
             int index = 0;
             foreach (string letter in letters)
             {
-                // Even-indexed runs are measured with the two-argument MeasureDateString and odd
-                // ones with GetStringSize; only the widths are summed.
+                // Even-indexed runs are measured as main text and odd ones as sub text, as in
+                // MeasureTextWidth; only the widths are summed.
                 if ((index % 2) == 0)
                 {
-                    System.Drawing.SizeF sizetemp = MeasureDateString(letter, g);
+                    System.Drawing.SizeF sizetemp = MeasureMainText(letter, g);
                     totalWidth += sizetemp.Width;
                 }
                 else
                 {
-                    System.Drawing.SizeF sizef = GetStringSize(letter, g);
+                    System.Drawing.SizeF sizef = MeasureSubText(letter, g);
                     totalWidth += sizef.Width;
                 }
                 index++;

@@ -50,6 +50,22 @@ namespace RenraNia.Common
         /// 创建对象的副本
         /// </summary>
         /// <returns>对象的副本</returns>
+        /// <summary>
+        /// Value (under the name the medical expression painter reads)
+        /// </summary>
+        public string z0zfk()
+        {
+            return this.Value;
+        }
+
+        /// <summary>
+        /// Set Value (under the name the medical expression painter writes)
+        /// </summary>
+        public void z0zfk(string value)
+        {
+            this.Value = value;
+        }
+
         public DCNameValueItem Clone()
         {
             return (DCNameValueItem) base.MemberwiseClone();
