@@ -200,6 +200,23 @@ namespace RenraNia.Writer.Dom
         internal const string DCDocumentContentStyleWordBase = "RenraNia.Writer.Dom.DocumentContentStyle";
 
         /// <summary>
+        /// BorderColor (the name the style writer reads; ContentStyle's z0mdk is a size)
+        /// </summary>
+        public new Color z0mdk()
+        {
+            return this.BorderColor;
+        }
+
+        /// <summary>
+        /// The flag ContentStyle reads as z0sqk_caldavel20250110151206 and sets with z0kdk(bool)
+        /// (the name the style writer reads)
+        /// </summary>
+        public new bool z0sqk_jiejie20250110151206()
+        {
+            return this.z0sqk_caldavel20250110151206();
+        }
+
+        /// <summary>
         /// SpecifyGridLineStep (the name the content layout reads for the default line span)
         /// </summary>
         public new float z0ksk()
