@@ -753,6 +753,12 @@ namespace RenraNia.Writer.Dom
             this._z0gbk = value;
         }
 
+        /// <summary>
+        /// Space between the frame of an object and the content it hosts, on each side: one
+        /// screen pixel, 3 of the document's 1/300-inch units
+        /// </summary>
+        internal const float z0xdk = 3f;
+
         private string _z0qmk = null;
 
         /// <summary>
