@@ -860,6 +860,24 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Bring the table up to date after its rows, cells or columns were replaced: the cell
+        /// spans are worked out again; p1 also lays out rows and cells, p0 also repaints.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0gdk(bool p0, bool p1)
+        {
+            this.UpdateCellSpanState();
+            if (p1)
+            {
+                this.z0by();
+            }
+            if (p0)
+            {
+                this.InvalidateView();
+            }
+        }
+
+        /// <summary>
         /// Work out the positions and sizes of rows and cells again
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
