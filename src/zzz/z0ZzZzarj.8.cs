@@ -85,12 +85,12 @@ namespace zzz
                     z0fdk();
                     return;
                 }
-                // Leaving bounds selection switches back to Normal view and calls z0ne(0) before
+                // Leaving bounds selection switches back to Normal view and calls RefreshLayout(0) before
                 // z0tdk().
                 if (z0jrk() == RenraNia.Writer.Controls.WriterControlExtViewMode.BoundsSelection)
                 {
                     this.z0zfk(RenraNia.Writer.Controls.WriterControlExtViewMode.Normal);
-                    this.z0ne(0);
+                    this.RefreshLayout(0);
                     z0tdk();
                     return;
                 }
@@ -355,7 +355,7 @@ namespace zzz
             if (((z0ZzZzgzj)this).z0rdk() == RenraNia.Printing.PageViewMode.AutoLine)
             {
                 document.z0rrk_jiejie20250110151206().Clear();
-                document.z0rrk_jiejie20250110151206().Add(new RenraNia.Printing.PrintPage((z0ZzZzzxj)document, document.PageSettings, ((z0ZzZzgzj)this).z0ldk(), 0f, 0f));
+                document.z0rrk_jiejie20250110151206().Add(new RenraNia.Printing.PrintPage((z0ZzZzzxj)document, document.PageSettings, this.z0oe(), 0f, 0f));
             }
             else
             {

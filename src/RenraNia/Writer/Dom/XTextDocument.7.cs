@@ -103,14 +103,81 @@ namespace RenraNia.Writer.Dom
                 && string.Equals(version, CurrentEditorVersionString, StringComparison.Ordinal) == false;
         }
 
+        /// <summary>
+        /// The local configuration of the document, created on first use.
+        /// </summary>
+        internal LocalConfig z0kqk()
+        {
+            if (this.LocalConfig == null)
+            {
+                this.LocalConfig = new LocalConfig();
+            }
+            return this.LocalConfig;
+        }
+
+        /// <summary>
+        /// Whether the document records the editor version that wrote it; a document without one
+        /// comes from an editor that measured white space the old way.
+        /// </summary>
+        internal bool z0vak()
+        {
+            return string.IsNullOrEmpty(this.EditorVersionString) == false;
+        }
+
         private float _DefaultLineSpan = 0f;
 
         /// <summary>
-        /// The line span the document sets for new lines; 0 leaves it to the default style.
+        /// The line span last used to lay out empty rows; 0 before any, which leaves it to the
+        /// default style.
         /// </summary>
         internal float z0wtk()
         {
             return this._DefaultLineSpan;
+        }
+
+        /// <summary>
+        /// Records the line span a content element used for its rows.
+        /// </summary>
+        internal void z0qdk(float span)
+        {
+            this._DefaultLineSpan = span;
+        }
+
+        private XTextContentElement _RenderingContentElement = null;
+
+        /// <summary>
+        /// Records the content element whose content is being drawn.
+        /// </summary>
+        internal void z0qdk(XTextContentElement content)
+        {
+            this._RenderingContentElement = content;
+        }
+
+        /// <summary>
+        /// Whether a grid line at the position is drawn: a finite position with a positive step.
+        /// </summary>
+        internal bool z0ddk(float y, float step)
+        {
+            return step > 0 && float.IsNaN(y) == false && float.IsInfinity(y) == false;
+        }
+
+        /// <summary>
+        /// Whether the element shows in the document: it is visible itself.
+        /// </summary>
+        internal bool z0edk(XTextElement element)
+        {
+            return element != null && element.Visible;
+        }
+
+        /// <summary>
+        /// An element whose line moved: its old place on the view is drawn again.
+        /// </summary>
+        internal void z0rdk(XTextElement element)
+        {
+            if (element != null)
+            {
+                element.InvalidateView();
+            }
         }
 
         #endregion
@@ -371,16 +438,15 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Before the document is saved: the document information takes the page count and the
-        /// time of this save.
+        /// Before the document is saved: the document information takes the page count of the
+        /// pages laid out, when there are any.
         /// </summary>
         internal void z0fek()
         {
             DocumentInfo info = this.Info;
-            if (info != null)
+            if (info != null && this.Pages.Count > 0)
             {
                 info.NumOfPage = this.Pages.Count;
-                info.LastModifiedTime = DateTime.Now;
             }
         }
 
@@ -393,22 +459,28 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Nothing to do before layout beyond refreshing the pages' settings: the layout reads the
-        /// runtime page settings, so they are brought up to date here.
+        /// Before a content part is laid out: the document has each of its content parts and its
+        /// styles know their owner (z0wdk).
         /// </summary>
         public void PrepareLayout()
         {
-            this.GetRuntimePageSettings(this.PageSettings);
+            this.z0wdk();
         }
 
         /// <summary>
-        /// Before an element is selected: the selection ends any pending single-element selection.
+        /// Before an element is selected: the content part holding it becomes the current one, so
+        /// the selection is made there.
         /// </summary>
         public void PrepareSelectElement(XTextElement element)
         {
             if (element == null)
             {
                 throw new ArgumentNullException("element");
+            }
+            XTextDocumentContentElement part = element.DocumentContentElement;
+            if (part != null && part != this.CurrentContentElement)
+            {
+                this.CurrentContentElement = part;
             }
         }
 
@@ -456,6 +528,20 @@ namespace RenraNia.Writer.Dom
         internal bool z0wdk(XTextElement element)
         {
             return element != null && element.Visible && element.IsLogicDeleted == false;
+        }
+
+        /// <summary>
+        /// The editor host of the editor control, which edits element values in place; null
+        /// without a control.
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public TextWindowsFormsEditorHost EditorHost
+        {
+            get
+            {
+                WriterControl ctl = this.WriterControl;
+                return ctl == null ? null : ctl.EditorHost();
+            }
         }
 
         /// <summary>
