@@ -26,9 +26,10 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
+        /// 按控件选项为打印（分页视图）准备文档。
         /// When fixEmptyInputFieldWhenPrint is false, empty input fields get no added space.
         /// </summary>
-        internal static void PrepareDocumentForPrint(XTextDocument doc , WebWriterControlOptions option , bool fixEmptyInputFieldWhenPrint = true)
+        internal static void z0zfk(XTextDocument doc , WebWriterControlOptions option , bool fixEmptyInputFieldWhenPrint = true)
         {
             if(option != null && option.PrintENSPasWhitespace)
             {

@@ -293,7 +293,7 @@ namespace RenraNia.Writer.Controls
         /// 为文档绑定事件
         /// </summary>
         /// <param name="document">文档对象</param>
-        internal void BindDocumentEvents( XTextDocument document )
+        internal void z0zfk( XTextDocument document )
         {
             if( EventBeforeRefreshPages != null
                 && document != null

@@ -123,7 +123,7 @@ namespace RenraNia.Writer.Controls.Web
                     }
                     foreach ( XTextDocument doc in e.Documents )
                     {
-                        RenraNia.Writer.Controls.WebWriterControlEngine.ConfigDocumentForPrint( doc, writer.Options, true );
+                        RenraNia.Writer.Controls.WebWriterControlEngine.z0zfk( doc, writer.Options, true );
                         doc.RefreshDocument();
                     }
                     html = writer.GenerateHtml( e.Documents, false );
@@ -197,7 +197,7 @@ namespace RenraNia.Writer.Controls.Web
                     }
                     doc.RenderState.IsPrinting = true;
                     doc.RenderState.RenderMode = 3;
-                    RenraNia.Writer.Controls.WebWriterControlEngine.ConfigDocumentForPrint( doc, options, true );
+                    RenraNia.Writer.Controls.WebWriterControlEngine.z0zfk( doc, options, true );
                     if ( cleanPrintAll != null && cleanPrintAll.ToLower() == WebConstants.TrueValue )
                     {
                         DocumentCleanHelper.CleanDocument( doc );
