@@ -19,6 +19,7 @@ using System.Web;
 using System.IO;
 
 using RenraNia.Common;
+using zzz;
 
 using RenraNia.Writer.Data;
 
