@@ -360,13 +360,13 @@ namespace RenraNia.Writer.Controls
         /// </summary>
         /// <param name="index"></param>
         /// <returns></returns>
-        internal static Controls.WebServerEngine GetEngine(int index)
+        internal static WebWriterControlEngine GetEngine(int index)
         {
             if (WebServerHost.GetCurrentView() != null)
             {
                 // Null is returned both when there is no current view and when its engine is not a
-                // WebServerEngine.
-                return WebServerHost.GetCurrentView().Engine as Controls.WebServerEngine;
+                // WebWriterControlEngine.
+                return WebServerHost.GetCurrentView().Engine as WebWriterControlEngine;
             }
             else
             {
