@@ -45,6 +45,12 @@ namespace zzz
             return result;
         }
 
+        /// <summary>
+        /// Backing field of Options. It hides the base writer's resource event z0nak inside this
+        /// class; callers outside (z0ZzZzabk) still reach the base event under that name.
+        /// </summary>
+        private new WebWriterControlOptions z0nak = null;
+
         public WebWriterControlOptions Options
         {
             get

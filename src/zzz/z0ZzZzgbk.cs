@@ -32,11 +32,4 @@ namespace zzz
     [ComVisible(false)]
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void z0ZzZzgnj();
-
-    /// <summary>
-    /// Writes extra content into the HTML writer's output (the engine's client option script).
-    /// </summary>
-    [ComVisible(false)]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void z0ZzZzznk(System.Xml.XmlWriter writer);
 }

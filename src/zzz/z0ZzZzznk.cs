@@ -4,9 +4,10 @@ using System.Runtime.InteropServices;
 namespace zzz
 {
 	/// <summary>
-	/// Public, but hidden from COM interop and from editor completion lists.
+	/// Raised by the HTML writer after it adds a resource (z0ZzZzxnk.z0jdk(image, ...), its field
+	/// z0nak). Public, but hidden from COM interop and from editor completion lists.
 	/// </summary>
 	[ComVisible(false)]
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void CustomEventHandler(object eventSender, z0ZzZzlbk args);
+	public delegate void z0ZzZzznk(object eventSender, z0ZzZzlbk args);
 }
