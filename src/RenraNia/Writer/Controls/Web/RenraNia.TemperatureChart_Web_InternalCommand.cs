@@ -956,7 +956,7 @@ namespace RenraNia.Writer.Controls.Web
             context.Host.ResponseWrite(builder.ToString());
         }
 
-        internal Dictionary<string, string> ParseQueryParameters(string query)
+        internal Dictionary<string, string> ParseParameters(string query)
         {
             // A null or empty query returns null rather than an empty dictionary.
             if (string.IsNullOrEmpty(query))
