@@ -52,7 +52,7 @@ namespace zzz
 						{
 							if (CheckDirectory(value))
 							{
-								RenraNia.DCWebServerLog.z0adk.z0mdk = value;
+								RenraNia.DCWebServerLog.StartSpecifyWorkDirectory(value);
 							}
 						}
 						else if (name == z0ZzZzolf.z0zsk)
@@ -130,8 +130,9 @@ namespace zzz
 				}
 			}
 
-			WriteSettingItem(writer, z0ZzZzogf.z0kdk, z0ZzZzzhf.z0jak, RenraNia.DCWebServerLog.z0adk.z0mdk);
-			string logPath = RenraNia.DCWebServerLog.z0adk.z0mdk;
+			// The log directory is the log manager's; there is none while logging is off.
+			string logPath = RenraNia.DCWebServerLog.Saver == null ? null : RenraNia.DCWebServerLog.Saver.LogDirectory;
+			WriteSettingItem(writer, z0ZzZzogf.z0kdk, z0ZzZzzhf.z0jak, logPath);
 			if (logPath != null && logPath.Length > 0 && Directory.Exists(logPath))
 			{
 				List<string> logFiles = new List<string>();
