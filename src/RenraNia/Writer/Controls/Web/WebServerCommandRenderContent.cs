@@ -59,8 +59,8 @@ namespace RenraNia.Writer.Controls.Web
                 if (env == null)
                 {
                     env = new WebWriterRenderEnvironment();
-                    env.SetControlOptions(WebWriterControlEngine.CurrentWebControlOptions);
-                    env.SetDocumentOptions(WebWriterControlEngine.CurrentWebControlOptions.DefaultDocumentOptions);
+                    env.SetControlOptions(WebWriterControlEngine.z0isk);
+                    env.SetDocumentOptions(WebWriterControlEngine.z0isk.DefaultDocumentOptions);
                 }
                 env.ForWebPage = true;
                 env.RenderOptions.EnableServerRender = true;

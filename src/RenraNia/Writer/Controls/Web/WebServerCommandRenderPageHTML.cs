@@ -44,7 +44,7 @@ namespace RenraNia.Writer.Controls.Web
                     null,
                     false,
                     null);
-                WebWriterControlOptions webControlOptions = WebWriterControlEngine.CurrentWebControlOptions;
+                WebWriterControlOptions webControlOptions = WebWriterControlEngine.z0isk;
 
                 if (docList != null && docList.Count > 0)
                 {
