@@ -51,5 +51,101 @@ namespace zzz
         /// The margin between characters.
         /// </summary>
         private int z0odk = 0;
+    
+        /// <summary>
+        /// Whether the owner draws in smart chart mode (the element hands it over when it builds
+        /// the painter).
+        /// </summary>
+        private bool smartChartMode = false;
+
+        /// <summary>
+        /// The content version of the owner the painter was last set up for.
+        /// </summary>
+        private int contentVersion = 0;
+
+        /// <summary>
+        /// The unit the owner's view measures in (SetFormatSettings).
+        /// </summary>
+        private GraphicsUnit viewUnit = GraphicsUnit.Document;
+
+        internal void SetSmartChartMode(bool value)
+        {
+            this.smartChartMode = value;
+        }
+
+        internal bool GetSmartChartMode()
+        {
+            return this.smartChartMode;
+        }
+
+        internal void SetContentVersion(int version)
+        {
+            this.contentVersion = version;
+        }
+
+        internal int GetContentVersion()
+        {
+            return this.contentVersion;
+        }
+
+        internal void SetExpressionStyle(DCMedicalExpressionStyle style)
+        {
+            this.z0rdk = style;
+        }
+
+        internal void SetValues(MedicalExpressionValueList values)
+        {
+            this.z0tdk = values;
+        }
+
+        internal void SetFont(XFontValue font)
+        {
+            this.z0udk = font;
+        }
+
+        /// <summary>
+        /// The colour of the text and the lines.
+        /// </summary>
+        internal void SetColor(Color color)
+        {
+            this.z0pdk = color;
+        }
+
+        /// <summary>
+        /// Takes the values saved by the owner (the "name=value" pairs separated by commas that
+        /// MedicalExpressionValueList.SaveToStream writes, UTF-8) from the stream, and the unit
+        /// of the owner's view. A null or empty stream leaves the values as they are.
+        /// </summary>
+        internal void SetFormatSettings(System.IO.Stream stream, GraphicsUnit unit)
+        {
+            this.viewUnit = unit;
+            if (stream == null || stream.CanRead == false)
+            {
+                return;
+            }
+            string text = null;
+            using (System.IO.StreamReader reader = new System.IO.StreamReader(stream, System.Text.Encoding.UTF8, true, 1024, true))
+            {
+                text = reader.ReadToEnd();
+            }
+            if (string.IsNullOrEmpty(text))
+            {
+                return;
+            }
+            MedicalExpressionValueList values = this.GetValues();
+            foreach (string pair in text.Split(','))
+            {
+                int index = pair.IndexOf('=');
+                if (index > 0)
+                {
+                    values.SetValue(pair.Substring(0, index), pair.Substring(index + 1));
+                }
+            }
+        }
+
+        internal GraphicsUnit GetViewUnit()
+        {
+            return this.viewUnit;
+        }
     }
 }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Drawing;
 using RenraNia.Drawing;
+using RenraNia.Writer.MedicalExpression;
 
 namespace zzz
 {
@@ -532,5 +533,484 @@ namespace zzz
             }
             return result;
         }
+    
+        #region Layout and drawing
+
+        /// <summary>
+        /// How a place of the expression measures and draws its text.
+        /// </summary>
+        private enum PartKind
+        {
+            /// <summary>The text in the main font.</summary>
+            Main,
+            /// <summary>Alternating runs (SplitText): even runs main size, odd runs smaller.</summary>
+            Runs,
+            /// <summary>Number and letter runs (ParseNumberAndLetters) with the default symbols.</summary>
+            Letters,
+            /// <summary>Number and letter runs with the built-in number symbols.</summary>
+            NumberLetters,
+            /// <summary>The text in the small fixed font (CreateSmallFont(true)).</summary>
+            Small
+        }
+
+        /// <summary>
+        /// One text place of the expression, placed relative to its block.
+        /// </summary>
+        private sealed class ExpressionPart
+        {
+            internal string Text;
+            internal PartKind Kind;
+            internal RectangleF Bounds;
+        }
+
+        /// <summary>
+        /// A laid out piece of the expression: its size, its text places and its lines (pairs of
+        /// points), all relative to the block's top left corner.
+        /// </summary>
+        private sealed class ExpressionBlock
+        {
+            internal SizeF Size;
+            internal readonly List<ExpressionPart> Parts = new List<ExpressionPart>();
+            internal readonly List<PointF[]> Lines = new List<PointF[]>();
+
+            internal void AddLine(float x1, float y1, float x2, float y2)
+            {
+                this.Lines.Add(new PointF[] { new PointF(x1, y1), new PointF(x2, y2) });
+            }
+
+            /// <summary>
+            /// Copies another block's places and lines in, moved by the offset.
+            /// </summary>
+            internal void Append(ExpressionBlock block, float dx, float dy)
+            {
+                foreach (ExpressionPart part in block.Parts)
+                {
+                    RectangleF rect = part.Bounds;
+                    rect.Offset(dx, dy);
+                    this.Parts.Add(new ExpressionPart() { Text = part.Text, Kind = part.Kind, Bounds = rect });
+                }
+                foreach (PointF[] line in block.Lines)
+                {
+                    this.AddLine(line[0].X + dx, line[0].Y + dy, line[1].X + dx, line[1].Y + dy);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Measures the expression in its style and, unless measureOnly is set, draws it centred in
+        /// bounds. Returns the size the expression needs, in the unit of the graphics.
+        /// </summary>
+        private SizeF z0zfk(RenraNia.Drawing.DCGraphics g, RectangleF bounds, bool measureOnly)
+        {
+            ExpressionBlock block = this.BuildLayout(g);
+            if (measureOnly)
+            {
+                return block.Size;
+            }
+            float left = bounds.Left + (bounds.Width - block.Size.Width) / 2f;
+            float top = bounds.Top + (bounds.Height - block.Size.Height) / 2f;
+            Color color = this.GetLineColor();
+            float zoomRate = 1f;
+            System.Drawing.Drawing2D.Matrix matrix = g.GetTransformMatrix();
+            if (matrix != null)
+            {
+                zoomRate = matrix.Elements[0];
+            }
+            foreach (PointF[] line in block.Lines)
+            {
+                this.DrawLine(g, zoomRate, color, left + line[0].X, top + line[0].Y, left + line[1].X, top + line[1].Y);
+            }
+            foreach (ExpressionPart part in block.Parts)
+            {
+                RectangleF rect = part.Bounds;
+                rect.Offset(left, top);
+                this.DrawPart(g, part, rect, color);
+            }
+            return block.Size;
+        }
+
+        /// <summary>
+        /// The value stored under the 1-based index, or an empty string.
+        /// </summary>
+        private string GetValueText(int index)
+        {
+            string text = this.GetValues().z0zfk(z0ZzZzvjf.z0gak + index.ToString());
+            return text == null ? string.Empty : text;
+        }
+
+        private float PixelToUnit(RenraNia.Drawing.DCGraphics g, float pixels)
+        {
+            return (float)RenraNia.Drawing.GraphicsUnitConvert.Convert(pixels, System.Drawing.GraphicsUnit.Pixel, g.z0po());
+        }
+
+        /// <summary>
+        /// The runs a Runs, Letters or NumberLetters place is drawn in.
+        /// </summary>
+        private List<string> GetRuns(string text, PartKind kind)
+        {
+            if (kind == PartKind.Runs)
+            {
+                return this.SplitText(text);
+            }
+            if (kind == PartKind.NumberLetters)
+            {
+                return this.ParseNumberAndLetters(text, "零,一,二,三,四");
+            }
+            return this.ParseNumberAndLetters(text);
+        }
+
+        private SizeF MeasurePart(RenraNia.Drawing.DCGraphics g, string text, PartKind kind)
+        {
+            float mainHeight = this.GetFontHeight(g, this.GetFont()) + this.PixelToUnit(g, 4);
+            switch (kind)
+            {
+                case PartKind.Runs:
+                    return new SizeF(this.MeasureTextWidth(text, g), mainHeight);
+                case PartKind.Letters:
+                    return new SizeF(this.MeasureDateString(text, g), mainHeight);
+                case PartKind.NumberLetters:
+                    return new SizeF(this.MeasureDateString(text, g, true), mainHeight);
+                case PartKind.Small:
+                    {
+                        RenraNia.Drawing.XFontValue font = this.CreateSmallFont(true);
+                        float height = this.GetFontHeight(g, font) + this.PixelToUnit(g, 2);
+                        if (text.Length == 0)
+                        {
+                            return new SizeF(this.PixelToUnit(g, 10), height);
+                        }
+                        SizeF size = this.MeasureString(g, text, font, 100000, z0ZzZzpnk.DefaultFormat);
+                        return new SizeF(size.Width, height);
+                    }
+                default:
+                    return this.MeasureMainText(text, g);
+            }
+        }
+
+        private void DrawPart(RenraNia.Drawing.DCGraphics g, ExpressionPart part, RectangleF rect, Color color)
+        {
+            if (string.IsNullOrEmpty(part.Text))
+            {
+                return;
+            }
+            bool chinese = this.z0rdk == DCMedicalExpressionStyle.Chinese_Character_Mony || this.z0rdk == DCMedicalExpressionStyle.Chinese_Character_Number;
+            z0ZzZzqvj format = chinese ? z0ZzZzpnk.ChineseFormat : z0ZzZzpnk.DefaultFormat;
+            switch (part.Kind)
+            {
+                case PartKind.Main:
+                    g.DrawString(part.Text, this.GetFont(), color, rect, format);
+                    break;
+                case PartKind.Small:
+                    g.DrawString(part.Text, this.CreateSmallFont(true), color, rect, format);
+                    break;
+                default:
+                    {
+                        // The runs are laid out as MeasureTextWidth and MeasureDateString add them
+                        // up: even runs in the main font, odd runs two-thirds of its size.
+                        RenraNia.Drawing.XFontValue mainFont = this.GetFont();
+                        RenraNia.Drawing.XFontValue subFont = new RenraNia.Drawing.XFontValue(mainFont.z0edk(), mainFont.z0tdk() * 2f / 3f);
+                        List<string> runs = this.GetRuns(part.Text, part.Kind);
+                        float x = rect.Left;
+                        for (int index = 0; index < runs.Count; index++)
+                        {
+                            string run = runs[index];
+                            bool main = index % 2 == 0;
+                            SizeF size = main ? this.MeasureMainText(run, g) : this.MeasureSubText(run, g);
+                            if (run.Length > 0)
+                            {
+                                g.DrawString(run, main ? mainFont : subFont, color, new RectangleF(x, rect.Top, size.Width, rect.Height), format);
+                            }
+                            x += size.Width;
+                        }
+                        break;
+                    }
+            }
+        }
+
+        /// <summary>
+        /// A block holding one text place with a small padding on the left and right.
+        /// </summary>
+        private ExpressionBlock Cell(RenraNia.Drawing.DCGraphics g, string text, PartKind kind)
+        {
+            if (text == null)
+            {
+                text = string.Empty;
+            }
+            float pad = this.PixelToUnit(g, 2);
+            SizeF size = this.MeasurePart(g, text, kind);
+            ExpressionBlock block = new ExpressionBlock();
+            block.Size = new SizeF(size.Width + pad * 2, size.Height);
+            block.Parts.Add(new ExpressionPart() { Text = text, Kind = kind, Bounds = new RectangleF(pad, 0, size.Width, size.Height) });
+            return block;
+        }
+
+        /// <summary>
+        /// Blocks side by side, centred on one another vertically, MarginBetweenChars pixels apart.
+        /// </summary>
+        private ExpressionBlock Row(RenraNia.Drawing.DCGraphics g, params ExpressionBlock[] blocks)
+        {
+            float margin = this.PixelToUnit(g, this.z0odk);
+            float width = 0;
+            float height = 0;
+            foreach (ExpressionBlock item in blocks)
+            {
+                height = System.Math.Max(height, item.Size.Height);
+            }
+            ExpressionBlock block = new ExpressionBlock();
+            for (int index = 0; index < blocks.Length; index++)
+            {
+                if (index > 0)
+                {
+                    width += margin;
+                }
+                block.Append(blocks[index], width, (height - blocks[index].Size.Height) / 2f);
+                width += blocks[index].Size.Width;
+            }
+            block.Size = new SizeF(width, height);
+            return block;
+        }
+
+        /// <summary>
+        /// Blocks one under another, centred on one another horizontally.
+        /// </summary>
+        private ExpressionBlock Column(params ExpressionBlock[] blocks)
+        {
+            float width = 0;
+            float height = 0;
+            foreach (ExpressionBlock item in blocks)
+            {
+                width = System.Math.Max(width, item.Size.Width);
+            }
+            ExpressionBlock block = new ExpressionBlock();
+            foreach (ExpressionBlock item in blocks)
+            {
+                block.Append(item, (width - item.Size.Width) / 2f, height);
+                height += item.Size.Height;
+            }
+            block.Size = new SizeF(width, height);
+            return block;
+        }
+
+        /// <summary>
+        /// Cells in rows and columns, every column as wide as its widest cell, with lines between
+        /// the rows and between the columns. Missing cells stay empty.
+        /// </summary>
+        private ExpressionBlock Grid(ExpressionBlock[,] cells)
+        {
+            int rows = cells.GetLength(0);
+            int columns = cells.GetLength(1);
+            float[] widths = new float[columns];
+            float[] heights = new float[rows];
+            for (int row = 0; row < rows; row++)
+            {
+                for (int column = 0; column < columns; column++)
+                {
+                    ExpressionBlock cell = cells[row, column];
+                    if (cell != null)
+                    {
+                        widths[column] = System.Math.Max(widths[column], cell.Size.Width);
+                        heights[row] = System.Math.Max(heights[row], cell.Size.Height);
+                    }
+                }
+            }
+            float totalWidth = 0;
+            foreach (float width in widths)
+            {
+                totalWidth += width;
+            }
+            float totalHeight = 0;
+            foreach (float height in heights)
+            {
+                totalHeight += height;
+            }
+            ExpressionBlock block = new ExpressionBlock();
+            block.Size = new SizeF(totalWidth, totalHeight);
+            float y = 0;
+            for (int row = 0; row < rows; row++)
+            {
+                float x = 0;
+                for (int column = 0; column < columns; column++)
+                {
+                    ExpressionBlock cell = cells[row, column];
+                    if (cell != null)
+                    {
+                        block.Append(cell, x + (widths[column] - cell.Size.Width) / 2f, y + (heights[row] - cell.Size.Height) / 2f);
+                    }
+                    x += widths[column];
+                    if (column < columns - 1)
+                    {
+                        block.AddLine(x, 0, x, totalHeight);
+                    }
+                }
+                y += heights[row];
+                if (row < rows - 1)
+                {
+                    block.AddLine(0, y, totalWidth, y);
+                }
+            }
+            return block;
+        }
+
+        /// <summary>
+        /// The top text over a line over the bottom text.
+        /// </summary>
+        private ExpressionBlock Fraction(RenraNia.Drawing.DCGraphics g, string top, string bottom, PartKind kind)
+        {
+            return this.Grid(new ExpressionBlock[,] { { this.Cell(g, top, kind) }, { this.Cell(g, bottom, kind) } });
+        }
+
+        /// <summary>
+        /// Four texts in the quarters of a cross.
+        /// </summary>
+        private ExpressionBlock Cross(RenraNia.Drawing.DCGraphics g, string topLeft, string topRight, string bottomLeft, string bottomRight, PartKind kind)
+        {
+            return this.Grid(new ExpressionBlock[,] {
+                { this.Cell(g, topLeft, kind), this.Cell(g, topRight, kind) },
+                { this.Cell(g, bottomLeft, kind), this.Cell(g, bottomRight, kind) } });
+        }
+
+        /// <summary>
+        /// The values 1 to count laid out in rows of the given number of columns.
+        /// </summary>
+        private ExpressionBlock ValueGrid(RenraNia.Drawing.DCGraphics g, int rows, int columns)
+        {
+            ExpressionBlock[,] cells = new ExpressionBlock[rows, columns];
+            for (int row = 0; row < rows; row++)
+            {
+                for (int column = 0; column < columns; column++)
+                {
+                    cells[row, column] = this.Cell(g, this.GetValueText(row * columns + column + 1), PartKind.Main);
+                }
+            }
+            return this.Grid(cells);
+        }
+
+        /// <summary>
+        /// Two halves of a tooth row side by side with a line between them, the line across on the
+        /// side of the other jaw.
+        /// </summary>
+        private ExpressionBlock HalfCross(RenraNia.Drawing.DCGraphics g, string left, string right, bool lineBelow)
+        {
+            ExpressionBlock row = this.Grid(new ExpressionBlock[,] { { this.Cell(g, left, PartKind.Main), this.Cell(g, right, PartKind.Main) } });
+            float y = lineBelow ? row.Size.Height : 0;
+            row.AddLine(0, y, row.Size.Width, y);
+            return row;
+        }
+
+        /// <summary>
+        /// The pain index: a scale from 0 to 10, the value over its mark.
+        /// </summary>
+        private ExpressionBlock PainScale(RenraNia.Drawing.DCGraphics g)
+        {
+            const int marks = 11;
+            ExpressionBlock[] labels = new ExpressionBlock[marks];
+            float step = 0;
+            float labelHeight = 0;
+            for (int index = 0; index < marks; index++)
+            {
+                labels[index] = this.Cell(g, index.ToString(), PartKind.Small);
+                step = System.Math.Max(step, labels[index].Size.Width);
+                labelHeight = System.Math.Max(labelHeight, labels[index].Size.Height);
+            }
+            string text = this.GetValueText(1);
+            ExpressionBlock value = this.Cell(g, text, PartKind.Main);
+            float tick = this.PixelToUnit(g, 3);
+            float width = step * marks;
+            float valueX = (width - value.Size.Width) / 2f;
+            int number = 0;
+            if (int.TryParse(text.Trim(), out number) && number >= 0 && number < marks)
+            {
+                valueX = step * number + step / 2f - value.Size.Width / 2f;
+            }
+            float left = System.Math.Min(0, valueX);
+            float right = System.Math.Max(width, valueX + value.Size.Width);
+            ExpressionBlock block = new ExpressionBlock();
+            block.Append(value, valueX - left, 0);
+            float lineY = value.Size.Height + tick;
+            block.AddLine(step / 2f - left, lineY, width - step / 2f - left, lineY);
+            for (int index = 0; index < marks; index++)
+            {
+                float x = step * index + step / 2f - left;
+                block.AddLine(x, lineY - tick, x, lineY);
+                block.Append(labels[index], step * index + (step - labels[index].Size.Width) / 2f - left, lineY);
+            }
+            block.Size = new SizeF(right - left, lineY + labelHeight);
+            return block;
+        }
+
+        /// <summary>
+        /// Lays the values out in the expression's style.
+        /// </summary>
+        private ExpressionBlock BuildLayout(RenraNia.Drawing.DCGraphics g)
+        {
+            // The four quarters of the teeth, in the order they are drawn: top left, top right,
+            // bottom left, bottom right.
+            string[] quarters = new string[] { z0ZzZzvff.z0hsk, z0ZzZzchf.z0msk, z0ZzZzdkf.z0kqk, z0ZzZzgzg.z0qsk };
+            switch (this.z0rdk)
+            {
+                case DCMedicalExpressionStyle.FourValuesGeneral:
+                    return this.Row(g, this.Cell(g, this.GetValueText(1), PartKind.Runs), this.Fraction(g, this.GetValueText(2), this.GetValueText(3), PartKind.Runs), this.Cell(g, this.GetValueText(4), PartKind.Runs));
+                case DCMedicalExpressionStyle.FourValues1:
+                    return this.Cross(g, this.GetValueText(1), this.GetValueText(2), this.GetValueText(3), this.GetValueText(4), PartKind.Main);
+                case DCMedicalExpressionStyle.FourValues2:
+                    return this.Row(g, this.Fraction(g, this.GetValueText(1), this.GetValueText(2), PartKind.Main), this.Fraction(g, this.GetValueText(3), this.GetValueText(4), PartKind.Main));
+                case DCMedicalExpressionStyle.ThreeValues:
+                    return this.Row(g, this.Cell(g, this.GetValueText(1), PartKind.Main), this.Fraction(g, this.GetValueText(2), this.GetValueText(3), PartKind.Main));
+                case DCMedicalExpressionStyle.ThreeValues2:
+                    return this.Row(g, this.Fraction(g, this.GetValueText(1), this.GetValueText(2), PartKind.Main), this.Cell(g, this.GetValueText(3), PartKind.Main));
+                case DCMedicalExpressionStyle.Fraction:
+                    return this.Fraction(g, this.GetValueText(1), this.GetValueText(2), PartKind.Main);
+                case DCMedicalExpressionStyle.Pupil:
+                    return this.Column(
+                        this.Row(g, this.Cell(g, this.GetValueText(5), PartKind.Main), this.Cross(g, this.GetValueText(1), this.GetValueText(2), this.GetValueText(3), this.GetValueText(4), PartKind.Main), this.Cell(g, this.GetValueText(6), PartKind.Main)),
+                        this.Cell(g, this.GetValueText(7), PartKind.Main));
+                case DCMedicalExpressionStyle.LightPositioning:
+                    return this.ValueGrid(g, 3, 3);
+                case DCMedicalExpressionStyle.FetalHeart:
+                    return this.ValueGrid(g, 2, 3);
+                case DCMedicalExpressionStyle.ManyValues:
+                    {
+                        int columns = System.Math.Max(1, (this.GetValues().Count + 1) / 2);
+                        ExpressionBlock[,] cells = new ExpressionBlock[2, columns];
+                        for (int column = 0; column < columns; column++)
+                        {
+                            cells[0, column] = this.Cell(g, this.GetValueText(column * 2 + 1), PartKind.Main);
+                            cells[1, column] = this.Cell(g, this.GetValueText(column * 2 + 2), PartKind.Main);
+                        }
+                        return this.Grid(cells);
+                    }
+                case DCMedicalExpressionStyle.PermanentTeethBitmap:
+                    return this.Cross(g, this.BuildToothText("1"), this.BuildToothText("2"), this.BuildToothText("4"), this.BuildToothText("3"), PartKind.Runs);
+                case DCMedicalExpressionStyle.DeciduousTeech:
+                    return this.Cross(g, this.BuildToothText("5"), this.BuildToothText("6"), this.BuildToothText("8"), this.BuildToothText("7"), PartKind.Runs);
+                case DCMedicalExpressionStyle.AdvancedTeech:
+                    {
+                        string text = this.GetValueText(1);
+                        return this.Cross(g, this.BuildGroupedText(text, quarters[0]), this.BuildGroupedText(text, quarters[1]), this.BuildGroupedText(text, quarters[2]), this.BuildGroupedText(text, quarters[3]), PartKind.Runs);
+                    }
+                case DCMedicalExpressionStyle.PDTeech:
+                    return this.Cross(g, this.GetValueText(1), this.GetValueText(2), this.GetValueText(3), this.GetValueText(4), PartKind.Runs);
+                case DCMedicalExpressionStyle.ElectricPulpTestingTeeth:
+                case DCMedicalExpressionStyle.StationaryBridgeTeeth:
+                    return this.Cross(g, this.GetPositionText(quarters[0]), this.GetPositionText(quarters[1]), this.GetPositionText(quarters[2]), this.GetPositionText(quarters[3]), PartKind.Main);
+                case DCMedicalExpressionStyle.DiseasedTeethTop:
+                    return this.HalfCross(g, this.GetPositionText(quarters[0]), this.GetPositionText(quarters[1]), true);
+                case DCMedicalExpressionStyle.DiseasedTeethBotton:
+                    return this.HalfCross(g, this.GetPositionText(quarters[2]), this.GetPositionText(quarters[3]), false);
+                case DCMedicalExpressionStyle.PainIndex:
+                    return this.PainScale(g);
+                case DCMedicalExpressionStyle.StrabismusSymbol:
+                    return this.Row(g, this.Cell(g, this.GetValueText(1), PartKind.Main), this.Column(this.Cell(g, this.GetValueText(2), PartKind.Small), this.Cell(g, this.GetValueText(3), PartKind.Small)));
+                case DCMedicalExpressionStyle.Chinese_Character_Mony:
+                    return this.Cell(g, this.GetValueText(1), PartKind.Letters);
+                case DCMedicalExpressionStyle.Chinese_Character_Number:
+                    return this.Cell(g, this.GetValueText(1), PartKind.NumberLetters);
+                default:
+                    // FourValues, FourValues4, FourValues5: the first value, the second over the
+                    // third, the fourth.
+                    return this.Row(g, this.Cell(g, this.GetValueText(1), PartKind.Main), this.Fraction(g, this.GetValueText(2), this.GetValueText(3), PartKind.Main), this.Cell(g, this.GetValueText(4), PartKind.Main));
+            }
+        }
+
+        #endregion
     }
 }

@@ -432,6 +432,69 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// 视图环境: the unit the owner document measures in (Document without an owner).
+        /// </summary>
+        private GraphicsUnit GetViewEnv()
+        {
+            XTextDocument document = this.OwnerDocument;
+            return document == null ? GraphicsUnit.Document : document.DocumentGraphicsUnit;
+        }
+
+        /// <summary>
+        /// A canvas to measure on, in the unit of the view. The caller disposes it.
+        /// </summary>
+        private DCGraphics InnerCreateDCGraphics()
+        {
+            XTextDocument document = this.OwnerDocument;
+            if (document != null)
+            {
+                return document.CreateGraphics();
+            }
+            DCGraphics g = DCGraphics.FromImage(new Bitmap(1, 1));
+            g.SetPageUnit(GetViewEnv());
+            return g;
+        }
+
+        /// <summary>
+        /// After loaded data: the values the painter read become the element's own when it had
+        /// none, the load is given the style's code as its format when it names none, and the
+        /// size is measured again.
+        /// </summary>
+        private void ApplyExpressionStyleCode(ElementLoadEventArgs e, int styleCode)
+        {
+            MedicalExpressionValueList values = currPainter.GetValues();
+            if (m_Values == null && values.Count > 0)
+            {
+                m_Values = values;
+            }
+            if (e.Format == null)
+            {
+                e.Format = styleCode.ToString(System.Globalization.CultureInfo.InvariantCulture);
+            }
+            SizeInvalid = true;
+            DoAfterPropertyReset(true);
+        }
+
+        /// <summary>
+        /// 计算大小: the painter measures the expression when the size is out of date.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override void RefreshSize(DocumentPaintEventArgs args)
+        {
+            DoAfterPropertyReset(true);
+        }
+
+        /// <summary>
+        /// 绘制内容: the painter draws the expression in the element's bounds.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override void DrawContent(DocumentPaintEventArgs args)
+        {
+            DoAfterPropertyReset(true);
+            currPainter.Draw(args.Graphics, this.GetAbsBounds());
+        }
+
+        /// <summary>
         /// Clone Element
         /// </summary>
         public override XTextElement Clone(bool Deeply)

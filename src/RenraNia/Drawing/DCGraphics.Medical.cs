@@ -1,0 +1,25 @@
+using System.Drawing;
+
+namespace RenraNia.Drawing
+{
+	/// <summary>
+	/// The calls of the medical expression painter (zzz.z0ZzZzpnk) under the names it uses.
+	/// </summary>
+	public partial class DCGraphics
+	{
+		/// <summary>
+		/// Set while the stored values of medical expressions are to be marked before drawing.
+		/// Off unless a host sets it.
+		/// </summary>
+		public static bool z0fsk = false;
+
+		/// <summary>The Graphics text is measured with.</summary>
+		public Graphics z0edk() { return this.GetMeasureGraphics(); }
+
+		/// <summary>Draws a line in the colour and pen width.</summary>
+		public void z0ldk_jiejie20250110151206(Color color, float width, float x1, float y1, float x2, float y2) { this.DrawLine(color, width, x1, y1, x2, y2); }
+
+		/// <summary>Draws a thin line in the colour.</summary>
+		public void z0zfk(Color color, float x1, float y1, float x2, float y2) { this.DrawLine(color, x1, y1, x2, y2); }
+	}
+}
