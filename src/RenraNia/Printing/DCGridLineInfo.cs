@@ -246,6 +246,21 @@ namespace RenraNia.Printing
 				+ ";Printable:" + this.bolPrintable;
 		}
 
+		/// <summary>
+		/// 是否所有设置都是默认值（这样的设置不必保留）
+		/// </summary>
+		public bool z0gdk()
+		{
+			return this.bolEnable == false
+				&& this.bolAlignToGridLine == true
+				&& this.myColor == Color.Black
+				&& this.fLineWidth == 1f
+				&& this.intGridNumInOnePage == 0
+				&& this.fGridSpanInCM == 0f
+				&& this.intLineStyle == DashStyle.Solid
+				&& this.bolPrintable == true;
+		}
+
 		public DCGridLineInfo z0qdk()
 		{
 			return this.Clone();

@@ -923,6 +923,14 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Set whether the line is shown (the control helper hides a line with false)
+        /// </summary>
+        public void z0zfk(bool visible)
+        {
+            this._RuntimeVisible = visible;
+        }
+
+        /// <summary>
         /// Whether the line is hidden
         /// </summary>
         public bool IsHiddenLine

@@ -3,7 +3,8 @@ using System.Drawing;
 namespace RenraNia.Drawing
 {
 	/// <summary>
-	/// The calls of the medical expression painter (zzz.z0ZzZzpnk) under the names it uses.
+	/// The calls of the medical expression painter (zzz.z0ZzZzpnk) under the names it uses, and
+	/// the measuring call of the directory field.
 	/// </summary>
 	public partial class DCGraphics
 	{
@@ -21,5 +22,22 @@ namespace RenraNia.Drawing
 
 		/// <summary>Draws a thin line in the colour.</summary>
 		public void z0zfk(Color color, float x1, float y1, float x2, float y2) { this.DrawLine(color, x1, y1, x2, y2); }
+
+		/// <summary>
+		/// Measures text within a width; measureTrailingSpaces counts spaces at the end of the text
+		/// in the width (a typographic layout), otherwise the default layout is used.
+		/// </summary>
+		public SizeF MeasureString(string text, XFontValue font, int width, bool measureTrailingSpaces)
+		{
+			if (measureTrailingSpaces == false)
+			{
+				return this.MeasureString(text, font, width);
+			}
+			using (StringFormat format = new StringFormat(StringFormat.GenericTypographic))
+			{
+				format.FormatFlags |= StringFormatFlags.MeasureTrailingSpaces;
+				return this.MeasureString(text, font, width, format);
+			}
+		}
 	}
 }
