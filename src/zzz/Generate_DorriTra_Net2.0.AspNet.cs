@@ -16,6 +16,12 @@ namespace zzz
         private int _documentStamp;
         private XTextTableElement _table;
 
+        public TableLayoutSnapshot()
+        {
+            this._columns = new List<TableColumnSnapshot>();
+            this._rows = new List<TableRowSnapshot>();
+        }
+
         public void SetHeight(float value)
         {
             _height = value;
@@ -217,6 +223,19 @@ namespace zzz
         private readonly float _rowMetric;
         private readonly XTextTableRowElement _row;
 
+        /// <summary>
+        /// Holds the live row with copies of its top, height and fixed height taken at save time;
+        /// the cells are added by the table snapshot.
+        /// </summary>
+        public TableRowSnapshot(XTextTableRowElement row)
+        {
+            this._row = row;
+            this._top = row.Top;
+            this._height = row.Height;
+            this._rowMetric = row.z0zfk();
+            this._cells = new List<TableCellSnapshot>();
+        }
+
         public float GetTop()
         {
             return _top;
@@ -290,6 +309,28 @@ namespace zzz
         /// therefore be attached or removed with SetElements before Restore.
         /// </summary>
         private XTextElement[] _elements;
+
+        /// <summary>
+        /// Holds the live cell with copies of its place, size, spans, the cell covering it and its
+        /// value expression. With includeContent its child elements are kept too, so Restore puts
+        /// them back.
+        /// </summary>
+        public TableCellSnapshot(XTextTableCellElement cell, bool includeContent)
+        {
+            this._cell = cell;
+            this._left = cell.Left;
+            this._top = cell.Top;
+            this._width = cell.Width;
+            this._height = cell.Height;
+            this._rowSpan = cell.RowSpan;
+            this._colSpan = cell.ColSpan;
+            this._linkedCell = cell.OverrideCell;
+            this._valueExpression = cell.ValueExpression;
+            if (includeContent)
+            {
+                this._elements = cell.Elements.ToArray();
+            }
+        }
 
         public float GetTop()
         {
