@@ -638,6 +638,19 @@ namespace zzz
             return text == null ? string.Empty : text;
         }
 
+        /// <summary>
+        /// The marked positions of a quarter (GetPositionText), or an empty string when the
+        /// quarter has no value.
+        /// </summary>
+        private string GetQuarterPositions(string key)
+        {
+            if (this.GetValues().z0zfk(z0ZzZzvjf.z0gak + key) == null)
+            {
+                return string.Empty;
+            }
+            return this.GetPositionText(key);
+        }
+
         private float PixelToUnit(RenraNia.Drawing.DCGraphics g, float pixels)
         {
             return (float)RenraNia.Drawing.GraphicsUnitConvert.Convert(pixels, System.Drawing.GraphicsUnit.Pixel, g.z0po());
@@ -991,11 +1004,11 @@ namespace zzz
                     return this.Cross(g, this.GetValueText(1), this.GetValueText(2), this.GetValueText(3), this.GetValueText(4), PartKind.Runs);
                 case DCMedicalExpressionStyle.ElectricPulpTestingTeeth:
                 case DCMedicalExpressionStyle.StationaryBridgeTeeth:
-                    return this.Cross(g, this.GetPositionText(quarters[0]), this.GetPositionText(quarters[1]), this.GetPositionText(quarters[2]), this.GetPositionText(quarters[3]), PartKind.Main);
+                    return this.Cross(g, this.GetQuarterPositions(quarters[0]), this.GetQuarterPositions(quarters[1]), this.GetQuarterPositions(quarters[2]), this.GetQuarterPositions(quarters[3]), PartKind.Main);
                 case DCMedicalExpressionStyle.DiseasedTeethTop:
-                    return this.HalfCross(g, this.GetPositionText(quarters[0]), this.GetPositionText(quarters[1]), true);
+                    return this.HalfCross(g, this.GetQuarterPositions(quarters[0]), this.GetQuarterPositions(quarters[1]), true);
                 case DCMedicalExpressionStyle.DiseasedTeethBotton:
-                    return this.HalfCross(g, this.GetPositionText(quarters[2]), this.GetPositionText(quarters[3]), false);
+                    return this.HalfCross(g, this.GetQuarterPositions(quarters[2]), this.GetQuarterPositions(quarters[3]), false);
                 case DCMedicalExpressionStyle.PainIndex:
                     return this.PainScale(g);
                 case DCMedicalExpressionStyle.StrabismusSymbol:
