@@ -111,7 +111,7 @@ namespace RenraNia.Writer.Dom
 				// Other render modes never use the search highlight.
 				textColor = this.GetDisplayColor(runtimeStyle.Color);
 			}
-			e.OwnerRenderer.DrawString( Text , runtimeStyle.Font , textColor , bounds , _stringFormat );
+			e.Graphics.DrawString( Text , runtimeStyle.Font , textColor , bounds , _stringFormat );
 		}
 	}
 }
