@@ -625,6 +625,8 @@ namespace RenraNia.Writer.Dom
 
         public void OnSelectionChanged()
         {
+            // A new selection ends the search session that started at the old one.
+            this._SearchStartIndex = -1;
             if (this.SelectionChanged != null)
             {
                 this.SelectionChanged(this, EventArgs.Empty);

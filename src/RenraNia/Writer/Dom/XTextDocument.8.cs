@@ -72,6 +72,75 @@ namespace RenraNia.Writer.Dom
             return this.StdImages;
         }
 
+        private int _SearchStartIndex = -1;
+
+        /// <summary>
+        /// Where the current search session started; -1 outside a session (a new selection ends
+        /// it).
+        /// </summary>
+        internal int z0uqk()
+        {
+            return this._SearchStartIndex;
+        }
+
+        /// <summary>
+        /// Sets where the search session started.
+        /// </summary>
+        internal void z0sdk(int startIndex)
+        {
+            this._SearchStartIndex = startIndex;
+        }
+
+        /// <summary>
+        /// Runs the document's script handler with the name for an event with the arguments;
+        /// whether a handler ran. Without showError a failing handler counts as not run (its
+        /// error stays in the engine's ScriptErrors).
+        /// </summary>
+        internal bool z0hi(string methodName, object eventArgs, bool showError)
+        {
+            RenraNia.Writer.Script.IDocumentScriptEngine engine = this.ScriptEngine;
+            if (engine == null || string.IsNullOrEmpty(methodName))
+            {
+                return false;
+            }
+            engine.EventArgs = eventArgs;
+            try
+            {
+                return engine.ExecuteSub(this, methodName);
+            }
+            catch (Exception) when (showError == false)
+            {
+                return false;
+            }
+            finally
+            {
+                engine.EventArgs = null;
+            }
+        }
+
+        /// <summary>
+        /// Calls the document's script method with the name and parameters; its result, null
+        /// without a script engine.
+        /// </summary>
+        internal object z0ddk(string methodName, object[] parameters)
+        {
+            RenraNia.Writer.Script.IDocumentScriptEngine engine = this.ScriptEngine;
+            if (engine == null || string.IsNullOrEmpty(methodName))
+            {
+                return null;
+            }
+            return engine.Execute(methodName, parameters, false);
+        }
+
+        /// <summary>
+        /// Whether the content changed after the pages were laid out, so they need laying out
+        /// again.
+        /// </summary>
+        internal bool z0qtk()
+        {
+            return this._PagesLayoutVersion != this._ContentVersion;
+        }
+
         /// <summary>
         /// 当前时间: the time the document stamps on what it creates.
         /// </summary>
