@@ -65,6 +65,15 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// The images the layout draws editing marks with (StdImages under the name the web
+        /// pages use).
+        /// </summary>
+        public DCStdImageList GetLayoutOptions()
+        {
+            return this.StdImages;
+        }
+
+        /// <summary>
         /// The images of the editing marks (StdImages under the name the view uses).
         /// </summary>
         internal DCStdImageList z0tqk()
