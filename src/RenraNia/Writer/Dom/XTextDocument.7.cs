@@ -93,14 +93,13 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Whether the document was written by another editor version than this one; only such a
-        /// document keeps the old whitespace width of the view options.
+        /// Whether the document's local configuration keeps the old white-space width (set when
+        /// a document of an older editor is loaded); only then does the view option for it apply.
         /// </summary>
         internal bool z0twk()
         {
-            string version = this.EditorVersionString;
-            return string.IsNullOrEmpty(version) == false
-                && string.Equals(version, CurrentEditorVersionString, StringComparison.Ordinal) == false;
+            LocalConfig config = this.LocalConfig;
+            return config != null && config.OldWhitespaceWidth;
         }
 
         /// <summary>
