@@ -1,8 +1,7 @@
 namespace RenraNia.Writer
 {
     /// <summary>
-    /// The members of the host whose types the code base does not have yet (z0ZzZzbdj,
-    /// RenraNia.WinForms.DCUITools).
+    /// The host's debugger and user interaction tools, both found in its services.
     /// </summary>
     public partial class WriterAppHost
     {

@@ -264,6 +264,15 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// 应用程序宿主 of the document (the default host).
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public WriterAppHost AppHost
+        {
+            get { return this.z0vtk(); }
+        }
+
+        /// <summary>
         /// Run-time environment of the process.
         /// </summary>
         public static object GetRuntimeEnvironment()
