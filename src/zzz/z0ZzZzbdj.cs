@@ -1,46 +1,49 @@
 using System.Diagnostics;
-using System.Globalization;
-using System.Runtime.InteropServices;
 
 namespace zzz
 {
     /// <summary>
-    /// Debug output of the application host (WriterAppHost.Debuger, registered in its services):
-    /// every message goes to the trace listeners as one line.
+    /// The debugger service of the host (WriterAppHost.Debuger): writes trace lines of scripts,
+    /// file loads and errors to the trace listeners.
     /// </summary>
-    [ComVisible(false)]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public class z0ZzZzbdj
     {
+        public z0ZzZzbdj()
+        {
+        }
+
         /// <summary>
-        /// Writes the message as one line.
+        /// Writes a trace message.
         /// </summary>
-        public void WriteLine(string message)
+        public void z0ldk(string message)
         {
             Trace.WriteLine(message);
         }
 
         /// <summary>
-        /// Writes an information message.
+        /// Writes a line.
         /// </summary>
-        public void WriteInfo(string message)
+        public void WriteLine(string text)
         {
-            this.WriteLine(message);
+            Trace.WriteLine(text);
         }
 
         /// <summary>
-        /// Writes the message (WriteLine under the name the script and data code use).
+        /// Writes an information line.
         /// </summary>
-        public void z0ldk(string message)
+        public void WriteInfo(string text)
         {
-            this.WriteLine(message);
+            Trace.WriteLine(text);
         }
 
         /// <summary>
-        /// Writes the length of a file that finished loading.
+        /// Writes the length in bytes of a file whose content was loaded.
         /// </summary>
         public void DebugLoadFileComplete(int length)
         {
-            this.WriteLine(length.ToString(CultureInfo.InvariantCulture));
+            Trace.WriteLine(length);
         }
     }
 }

@@ -987,33 +987,6 @@ namespace zzz
             return z0dak(code, true) + z0dak(code, false);
         }
 
-        internal static Image z0hrk(Assembly assembly, string resourceName)
-        {
-            if (assembly == null)
-            {
-                return null;
-            }
-            if (resourceName == null || resourceName.Trim().Length == 0)
-            {
-                return null;
-            }
-            Stream manifestResourceStream = z0ZzZzpvg.z0zfk(assembly, resourceName);
-            if (manifestResourceStream == null)
-            {
-                return null;
-            }
-            byte[] buffer = new byte[manifestResourceStream.Length];
-            manifestResourceStream.Read(buffer, 0, buffer.Length);
-            MemoryStream stream = new MemoryStream(buffer);
-            Image image = Image.FromStream(stream);
-            if (image is Bitmap)
-            {
-                Bitmap bitmap2 = (Bitmap)image;
-                bitmap2.MakeTransparent(bitmap2.GetPixel(0, bitmap2.Height - 1));
-            }
-            return image;
-        }
-
         internal static int z0dak(z0ZzZzotk code, bool horizontal)
         {
             int penalty = 0;
@@ -1370,22 +1343,6 @@ namespace zzz
                 }
             }
             return penalty;
-        }
-
-        internal static Image z0jrk(byte[] data)
-        {
-            if (data == null || data.Length == 0)
-            {
-                return null;
-            }
-            MemoryStream stream = new MemoryStream(data);
-            Image image = Image.FromStream(stream);
-            if (image is Bitmap)
-            {
-                Bitmap bitmap = (Bitmap)image;
-                bitmap.MakeTransparent(bitmap.GetPixel(0, bitmap.Height - 1));
-            }
-            return image;
         }
 
         public static int z0fyk(int value, int minValue, int maxValue)
@@ -1889,31 +1846,6 @@ namespace zzz
             return (int)(value / step) * step;
         }
 
-        public static PointF z0stk(PointF point, RectangleF bounds)
-        {
-            if (bounds.IsEmpty)
-            {
-                return point;
-            }
-            if (point.X < bounds.Left)
-            {
-                point.X = bounds.Left;
-            }
-            if (point.X >= bounds.Right)
-            {
-                point.X = bounds.Right;
-            }
-            if (point.Y < bounds.Top)
-            {
-                point.Y = bounds.Top;
-            }
-            if (point.Y >= bounds.Bottom)
-            {
-                point.Y = bounds.Bottom;
-            }
-            return point;
-        }
-
         public static void z0tak(Type type)
         {
             if (type == null)
@@ -2251,58 +2183,6 @@ namespace zzz
             if (value < 1000000000000000000ul) return 18;
             if (value < 10000000000000000000ul) return 19;
             return 20;
-        }
-
-        /// <summary>
-        /// 根据元素的位置和元素的大小，计算元素几何图形的外包矩形
-        /// </summary>
-        public static RectangleF z0dtk_jiejie20250110151206(RectangleF bounds, float width, float height, global::System.Drawing.ContentAlignment alignment)
-        {
-            RectangleF result = new RectangleF(0f, 0f, width, height);
-            switch (alignment)
-            {
-                case global::System.Drawing.ContentAlignment.TopLeft:
-                    result.X = bounds.Left;
-                    result.Y = bounds.Top;
-                    break;
-                case global::System.Drawing.ContentAlignment.TopCenter:
-                    result.X = bounds.Left + (bounds.Width - result.Width) / 2f;
-                    result.Y = bounds.Top;
-                    break;
-                case global::System.Drawing.ContentAlignment.TopRight:
-                    result.X = bounds.Right - result.Width;
-                    result.Y = bounds.Top;
-                    break;
-                case global::System.Drawing.ContentAlignment.MiddleLeft:
-                    result.X = bounds.Left;
-                    result.Y = bounds.Top + (bounds.Height - result.Height) / 2f;
-                    break;
-                case global::System.Drawing.ContentAlignment.MiddleCenter:
-                    result.X = bounds.Left + (bounds.Width - result.Width) / 2f;
-                    result.Y = bounds.Top + (bounds.Height - result.Height) / 2f;
-                    break;
-                case global::System.Drawing.ContentAlignment.MiddleRight:
-                    result.X = bounds.Right - result.Width;
-                    result.Y = bounds.Top + (bounds.Height - result.Height) / 2f;
-                    break;
-                case global::System.Drawing.ContentAlignment.BottomLeft:
-                    result.X = bounds.Left;
-                    result.Y = bounds.Bottom - result.Height;
-                    break;
-                case global::System.Drawing.ContentAlignment.BottomCenter:
-                    result.X = bounds.Left + (bounds.Width - result.Width) / 2f;
-                    result.Y = bounds.Bottom - result.Height;
-                    break;
-                case global::System.Drawing.ContentAlignment.BottomRight:
-                    result.X = bounds.Right - result.Width;
-                    result.Y = bounds.Bottom - result.Height;
-                    break;
-                default:
-                    result.X = bounds.Left;
-                    result.Y = bounds.Top;
-                    break;
-            }
-            return result;
         }
 
         public static void z0fwk(ref byte value, byte[] buffer, int offset)
