@@ -275,6 +275,23 @@ namespace RenraNia.Writer.Dom
             return this._Context.MeasureString(text, font, width, format);
         }
 
+        /// <summary>
+        /// Size of the text in the style's font, wrapped at the width.
+        /// </summary>
+        public SizeF MeasureString(string text, RuntimeDocumentContentStyle style, int width, XStringFormat format)
+        {
+            return this._Context.MeasureString(text, style, width, format);
+        }
+
+        /// <summary>
+        /// Height of a line of text in the style (GetFontHeight under the name the block
+        /// elements use).
+        /// </summary>
+        public float GetStringHeight(RuntimeDocumentContentStyle style)
+        {
+            return this.GetFontHeight(style);
+        }
+
         public void DrawText(string text, RuntimeDocumentContentStyle style, XFontValue font, Color color, RectangleF bounds, XStringFormat format)
         {
             this._Context.DrawString(text, style, font, color, bounds, format);

@@ -2046,6 +2046,20 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Refreshes the size on the canvas of the drawing context, through paint arguments of
+        /// the document over that canvas; nothing outside a document.
+        /// </summary>
+        public void RefreshSize(XDrawingContext context)
+        {
+            XTextDocument document = this.OwnerDocument;
+            if (context == null || document == null)
+            {
+                return;
+            }
+            this.RefreshSize(document.CreateRenderContext(context.Graphics, DocumentRenderMode.Paint));
+        }
+
+        /// <summary>
         /// Measures the element; subclasses set Width and Height.
         /// </summary>
         public virtual void RefreshSize(DocumentPaintEventArgs args)
