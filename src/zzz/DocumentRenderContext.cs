@@ -198,8 +198,8 @@ namespace zzz
 			}
 			this.viewOptionValue = document.z0ji().z0qdk();
 			this.renderFormat = document.Render.z0gdk_jiejie20250110151206();
-			this.stringFormat = document.Render.z0adk;
-			this.renderEngine = document.Render.z0sdk;
+			this.stringFormat = document.Render.z0adk();
+			this.renderEngine = document.Render.z0sdk();
 			this.measureValue = this.renderEngine.z0jdk();
 			DocumentBehaviorOptions behaviorOptions = document.z0ai();
 			this.behaviorOption = behaviorOptions.z0ydk();
