@@ -197,7 +197,7 @@ namespace zzz
 				this.forceBlackText = document.z0ji().z0idk();
 			}
 			this.viewOptionValue = document.z0ji().z0qdk();
-			this.renderFormat = document.Render.z0gdk_jiejie20250110151206();
+			this.renderFormat = document.Render.z0gdk_caldavel20250110151206();
 			this.stringFormat = document.Render.z0adk();
 			this.renderEngine = document.Render.z0sdk();
 			this.measureValue = this.renderEngine.z0jdk();
