@@ -151,6 +151,23 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// 设置输入域的内部值: the value of the input field with the ID (its text stays); false
+        /// when there is no such field.
+        /// </summary>
+        public bool SetInputFieldInnerValue(string id, string newValue)
+        {
+            XTextInputFieldElementBase field = this.GetElementById(id) as XTextInputFieldElementBase;
+            if (field == null)
+            {
+                return false;
+            }
+            field.InnerValue = newValue;
+            field.InvalidateView();
+            this.Modified = true;
+            return true;
+        }
+
+        /// <summary>
         /// 当前时间: the time the document stamps on what it creates.
         /// </summary>
         public virtual DateTime GetNowDateTime()
