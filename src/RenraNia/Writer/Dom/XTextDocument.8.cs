@@ -167,6 +167,79 @@ namespace RenraNia.Writer.Dom
             return true;
         }
 
+        private DocumentOutlineNodeList _OutlineNodes = null;
+
+        /// <summary>
+        /// 文档大纲: the headings of the body (paragraphs whose style has an outline level), built
+        /// on first use and again by ResetOutlineNodes.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore, Browsable(false)]
+        public DocumentOutlineNodeList OutlineNodes
+        {
+            get
+            {
+                if (this._OutlineNodes == null)
+                {
+                    this.ResetOutlineNodes();
+                }
+                return this._OutlineNodes;
+            }
+        }
+
+        /// <summary>
+        /// Builds the outline again from the body: each heading goes under the nearest heading
+        /// before it with a lower outline level.
+        /// </summary>
+        public void ResetOutlineNodes()
+        {
+            XTextParagraphFlagElement root = new XTextParagraphFlagElement();
+            System.Collections.Generic.List<XTextParagraphFlagElement> path = new System.Collections.Generic.List<XTextParagraphFlagElement>();
+            System.Collections.Generic.List<int> levels = new System.Collections.Generic.List<int>();
+            XTextDocumentBodyElement body = this.Body;
+            if (body != null && body.Content != null)
+            {
+                foreach (XTextElement element in body.Content)
+                {
+                    XTextParagraphFlagElement flag = element as XTextParagraphFlagElement;
+                    if (flag == null || flag.RuntimeStyle == null)
+                    {
+                        continue;
+                    }
+                    int outlineLevel = flag.RuntimeStyle.ParagraphOutlineLevel;
+                    if (outlineLevel < 0)
+                    {
+                        continue;
+                    }
+                    flag.Children.Clear();
+                    while (levels.Count > 0 && levels[levels.Count - 1] >= outlineLevel)
+                    {
+                        levels.RemoveAt(levels.Count - 1);
+                        path.RemoveAt(path.Count - 1);
+                    }
+                    XTextParagraphFlagElement parent = path.Count > 0 ? path[path.Count - 1] : root;
+                    parent.Children.Add(flag);
+                    path.Add(flag);
+                    levels.Add(outlineLevel);
+                }
+            }
+            DocumentOutlineNodeList nodes = new DocumentOutlineNodeList();
+            nodes.Fill(root, string.Empty);
+            this._OutlineNodes = nodes;
+        }
+
+        /// <summary>
+        /// The outline node of the heading the caret is under; null before the first heading.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore, Browsable(false)]
+        public DocumentOutlineNode CurrentOutlineNode
+        {
+            get
+            {
+                XTextElement current = this.CurrentElement;
+                return current == null ? null : this.OutlineNodes.Search(current.ViewIndex);
+            }
+        }
+
         /// <summary>
         /// 当前时间: the time the document stamps on what it creates.
         /// </summary>
