@@ -662,6 +662,41 @@ namespace zzz
 			this.targetElement = element;
 		}
 
+		/// <summary>
+		/// Sets the element being drawn (SetTargetElement under the name the paint code uses).
+		/// </summary>
+		public void z0zfk(XTextElement element)
+		{
+			this.targetElement = element;
+		}
+
+		/// <summary>
+		/// Whether content with the visibility shows on this context's target: printing and its
+		/// preview use the print flag, PDF the PDF flag, every other target the paint flag.
+		/// </summary>
+		public bool z0zfk(RenderVisibility visibility)
+		{
+			RenderVisibility flag = RenderVisibility.Paint;
+			if (this.renderTarget == z0ZzZznaj.Print || this.renderTarget == z0ZzZznaj.PrintPreview)
+			{
+				flag = RenderVisibility.Print;
+			}
+			else if (this.renderTarget == z0ZzZznaj.PDF)
+			{
+				flag = RenderVisibility.PDF;
+			}
+			return (visibility & flag) == flag;
+		}
+
+		/// <summary>
+		/// Line height of the font on this context (GetFontHeight under the name the paint code
+		/// uses).
+		/// </summary>
+		public float z0zfk(XFontValue font)
+		{
+			return this.GetFontHeight(font);
+		}
+
 		public RuntimeDocumentContentStyle GetContentStyle()
 		{
 			return this.contentStyle;
