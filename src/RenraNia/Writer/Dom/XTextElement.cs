@@ -1735,6 +1735,14 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Puts the element on a line (z0jdk under the name the undo steps use).
+        /// </summary>
+        public void z0ldk(XTextLine line)
+        {
+            this.z0jdk(line);
+        }
+
+        /// <summary>
         /// Puts the element on a line.
         /// </summary>
         public void z0jdk(XTextLine line)
