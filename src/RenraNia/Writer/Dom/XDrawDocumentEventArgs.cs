@@ -56,6 +56,24 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public bool ShowBorderForCurrentFieldOnly { get; set; }
 
+        private XDrawDocumentAgent _Agent = null;
+
+        /// <summary>
+        /// What the elements draw their backgrounds and borders through, with the text format and
+        /// the target text is measured for.
+        /// </summary>
+        public XDrawDocumentAgent Agent
+        {
+            get
+            {
+                if (this._Agent == null)
+                {
+                    this._Agent = new XDrawDocumentAgent(this.RenderMode);
+                }
+                return this._Agent;
+            }
+        }
+
         /// <summary>
         /// Height of a line of text in the style, measured on the canvas.
         /// </summary>
@@ -85,6 +103,64 @@ namespace RenraNia.Writer.Dom
                 }
             }
             return false;
+        }
+    }
+
+    /// <summary>
+    /// Draws for the layout-mode drawing of elements (XDrawDocumentEventArgs.Agent): the
+    /// background and border of an element from its style, the default text format and the
+    /// render target text is measured for.
+    /// </summary>
+    [ComVisible(false)]
+    public class XDrawDocumentAgent
+    {
+        public XDrawDocumentAgent(DocumentRenderMode renderTarget)
+        {
+            this._RenderTextTarget = renderTarget;
+        }
+
+        private readonly DocumentRenderMode _RenderTextTarget;
+
+        /// <summary>
+        /// The render target text is measured for.
+        /// </summary>
+        public object RenderTextTarget
+        {
+            get { return this._RenderTextTarget; }
+        }
+
+        /// <summary>
+        /// The format text is drawn and measured with (GDI+'s typographic format).
+        /// </summary>
+        public RenraNia.Drawing.XStringFormat DefaultStringFormat
+        {
+            get { return RenraNia.Drawing.XStringFormat.GenericTypographic; }
+        }
+
+        /// <summary>
+        /// Fills the bounds with the background colour of the element's style and draws the
+        /// border the style asks for around them.
+        /// </summary>
+        public void DrawElementBackgroundAndBorder(XTextElement element, XDrawDocumentEventArgs e, RectangleF bounds)
+        {
+            if (element == null || e == null || e.Graphics == null)
+            {
+                return;
+            }
+            RuntimeDocumentContentStyle style = element.RuntimeStyle;
+            if (style == null)
+            {
+                return;
+            }
+            Color back = style.BackgroundColor;
+            if (back.A != 0)
+            {
+                using (SolidBrush brush = new SolidBrush(back))
+                {
+                    e.Graphics.FillRectangle(brush, bounds);
+                }
+            }
+            style.z0zfk(e.Graphics, bounds);
         }
     }
 }
