@@ -60,13 +60,13 @@ namespace RenraNia.Writer.Dom
 
         /// <summary>
         /// What the elements draw their backgrounds and borders through, with the text format and
-        /// the target text is measured for.
+        /// the target text is measured for (the current RenderMode).
         /// </summary>
         public XDrawDocumentAgent Agent
         {
             get
             {
-                if (this._Agent == null)
+                if (this._Agent == null || (DocumentRenderMode)this._Agent.RenderTextTarget != this.RenderMode)
                 {
                     this._Agent = new XDrawDocumentAgent(this.RenderMode);
                 }
