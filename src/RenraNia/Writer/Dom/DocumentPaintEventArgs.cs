@@ -208,6 +208,14 @@ namespace RenraNia.Writer.Dom
             get { return this._Context.documentHelper; }
         }
 
+        /// <summary>
+        /// The document renderer of the pass (XTextDocument.Render).
+        /// </summary>
+        public z0ZzZzjwj OwnerRenderer
+        {
+            get { return this._Context.render; }
+        }
+
         private DocumentContentRender _ContentRender = null;
 
         /// <summary>
