@@ -31,6 +31,14 @@ namespace zzz
 		
 		#endregion
 
+		/// <summary>
+		/// The archive is written to this writer.
+		/// </summary>
+		public MhtDocumentWriter(TextWriter writer)
+		{
+			this.writer = writer;
+		}
+
 		[
 			EditorBrowsable(EditorBrowsableState.Never)
 		]

@@ -459,7 +459,7 @@ namespace zzz
             {
                 extName = extName.Substring( iLastIndex + 1 );
             }
-            extName = extName.Trim().ToLower();
+            extName = "." + extName.Trim().ToLower();
             if( _Formats.ContainsKey( extName ) )
             {
                 return _Formats[ extName ];

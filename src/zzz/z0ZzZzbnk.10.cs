@@ -18,7 +18,7 @@ namespace zzz {
 
         [System.Runtime.CompilerServices.SpecialName]
         public void z0kdk(System.Drawing.RectangleF value) {
-            this.z0wsk = value;
+            this.clipRectangle = value;
         }
 
         private static string z0kdk(RenraNia.Writer.Dom.XTextCheckBoxElementBase element, bool isChecked, string elementID = null) {
@@ -44,7 +44,7 @@ namespace zzz {
 
         public bool z0kdk(RenraNia.Writer.Dom.XTextElement element, string eventName) {
             System.Text.StringBuilder script = new System.Text.StringBuilder();
-            foreach (z0ZzZzbnk.z0qyk handler in z0gak) {
+            foreach (z0ZzZzbnk.z0qyk handler in this.styleEntries) {
                 // Elements match by reference, not by Equals, and the event name must match
                 // exactly. Every matching handler is appended in list order.
                 if (!(object.ReferenceEquals(handler.z0kdk(), element) && handler.z0jdk() == eventName)) continue;
@@ -65,7 +65,7 @@ namespace zzz {
             // remaining attributes are always written.
             if( Options.z0fak() == false ) {
                 if( element.RuntimeContentReadonly == false ) {
-                    attributes[z0ZzZzhdf.z0tak] = z0ask;
+                    attributes[z0ZzZzhdf.z0tak] = barcodeEditHandler;
                 }
                 attributes[z0ZzZzggf.z0vdk] = element.Style.z0qdk().ToString();
             }
@@ -95,13 +95,13 @@ namespace zzz {
                 return;
             }
             // The group list is created on first use.
-            if (z0tsk == null) {
-                z0tsk = new System.Collections.Generic.List<z0ZzZzbnk.z0ayk>();
+            if (this.pageEntries == null) {
+                this.pageEntries = new System.Collections.Generic.List<z0ZzZzbnk.z0ayk>();
             }
             bool found = false;
             // An element joins only the first group whose data matches by z0ZzZzgoj.z0zfk. The
             // array is stored by reference, so later changes to it show in the group.
-            foreach (z0ZzZzbnk.z0ayk group in z0tsk) {
+            foreach (z0ZzZzbnk.z0ayk group in this.pageEntries) {
                 if (z0ZzZzgoj.z0zfk(group.z0zfk, imageData)) {
                     group.z0ldk.Add(imageElement);
                     found = true;
@@ -112,7 +112,7 @@ namespace zzz {
                 z0ZzZzbnk.z0ayk newGroup = new z0ZzZzbnk.z0ayk();
                 newGroup.z0zfk = imageData;
                 newGroup.z0ldk.Add(imageElement);
-                z0tsk.Add(newGroup);
+                this.pageEntries.Add(newGroup);
             }
         }
 
@@ -121,17 +121,17 @@ namespace zzz {
         }
 
         static z0ZzZzbnk() {
-            z0xak = System.Drawing.Color.Black.ToArgb();
-            z0hak = 0;
-            z0ask = z0ZzZzbjf.z0lqk;
-            z0csk_jiejie20250110151206 = z0ZzZzigf.z0hak;
+            idCounter = System.Drawing.Color.Black.ToArgb();
+            scriptCounter = 0;
+            barcodeEditHandler = z0ZzZzbjf.z0lqk;
+            emptyImageSource = z0ZzZzigf.z0hak;
             // Random.Next excludes its upper bound, so the value lies in 1 to z0ZzZzmvg.z0czk
             // minus one.
-            z0vak = new System.Random().Next(1, z0ZzZzmvg.z0czk);
-            z0xsk = z0ZzZzllf.z0fdk;
-            z0osk = new RenraNia.Writer.Dom.XTextElementList();
+            defaultLimit = new System.Random().Next(1, z0ZzZzmvg.z0czk);
+            defaultFontName = z0ZzZzllf.z0fdk;
+            emptyElementList = new RenraNia.Writer.Dom.XTextElementList();
             // The first two entries are Undefined.
-            z0fak = new System.Drawing.Imaging.PixelFormat[] {
+            supportedPixelFormats = new System.Drawing.Imaging.PixelFormat[] {
                 System.Drawing.Imaging.PixelFormat.Undefined,
                 System.Drawing.Imaging.PixelFormat.Undefined,
                 (System.Drawing.Imaging.PixelFormat)z0ZzZzmvg.z0srh,
@@ -140,16 +140,16 @@ namespace zzz {
                 (System.Drawing.Imaging.PixelFormat)z0ZzZzmvg.z0krh,
             };
             // Whole seconds since midnight, in the range 0 to 86399. At 01:00:30 this gives 3630.
-            z0zsk = (int)(System.DateTime.Now - System.DateTime.Today).TotalSeconds;
-            z0nsk = 0;
-            z0bsk = System.Drawing.Color.Transparent;
-            z0zak = new z0ZzZznnj(null, true);
-            z0tak = new z0ZzZznnj(z0ZzZzxjf.z0mdk, false);
-            z0kak = new z0ZzZznnj(z0ZzZzbgf.z0bdk, false);
-            z0dsk = new z0ZzZznnj(z0ZzZzwlf.z0adk, false);
-            z0pak = new z0ZzZznnj(z0ZzZztzg.z0vdk, false);
-            z0esk = new z0ZzZznnj(z0ZzZzezg.z0jdk, false);
-            z0jsk = new z0ZzZzgnj(z0ZzZzbnk.z0gyk.z0zfk);
+            styleCounter = (int)(System.DateTime.Now - System.DateTime.Today).TotalSeconds;
+            instanceCounter = 0;
+            defaultBorderColor = System.Drawing.Color.Transparent;
+            headerFormat = new z0ZzZznnj(null, true);
+            footerFormat = new z0ZzZznnj(z0ZzZzxjf.z0mdk, false);
+            bodyFormat = new z0ZzZznnj(z0ZzZzbgf.z0bdk, false);
+            tableFormat = new z0ZzZznnj(z0ZzZzwlf.z0adk, false);
+            cellFormat = new z0ZzZznnj(z0ZzZztzg.z0vdk, false);
+            fieldFormat = new z0ZzZznnj(z0ZzZzezg.z0jdk, false);
+            Shared = new z0ZzZzgnj(z0ZzZzbnk.z0gyk.z0zfk);
         }
 
         private void z0kdk(RenraNia.Writer.Dom.XTextParagraphListItemElement element) {
@@ -232,7 +232,7 @@ namespace zzz {
                     color = fieldColor;
                     styleChanged = true;
                 }
-                if( z0uak == true && element.z0qdk()) {
+                if( this.outputFlag == true && element.z0qdk()) {
                     fontName = field.RuntimeStyle.FontName;
                     fontSize = field.RuntimeStyle.FontSize;
                     styleChanged = true;
@@ -257,7 +257,7 @@ namespace zzz {
             }
             // The scale only ever shrinks the font: 12 × 0.75 gives 9. Factors of 1 or more leave
             // the size unchanged.
-            if( z0uak == true && content != null && content.z0fdk() < 1.0f ) {
+            if( this.outputFlag == true && content != null && content.z0fdk() < 1.0f ) {
                 fontSize = style.FontSize * content.z0fdk();
                 styleChanged = true;
             }
@@ -307,7 +307,7 @@ namespace zzz {
                             z0gdk_jiejie20250110151206(z0ZzZzhzg.z0tsk, z0ZzZzelf.z0bsk);
                             z0pb();
                         }
-                        base.z0jdk(z0xsk);
+                        base.z0jdk(defaultFontName);
                         // The item opened for an empty list paragraph is closed right away, so
                         // nothing else lands inside it.
                         if (openTags.Count > 0) {
@@ -373,7 +373,7 @@ namespace zzz {
                                 z0gdk_jiejie20250110151206(z0ZzZzhzg.z0tsk, z0ZzZzelf.z0bsk);
                                 z0pb();
                             }
-                            base.z0jdk(z0xsk);
+                            base.z0jdk(defaultFontName);
                             z0gdk(element);
                         }
                     }

@@ -138,7 +138,7 @@ namespace zzz
             writer.WriteString(System.Environment.NewLine + string.Format(format, length, count));
             // z0wak at MinValue means no start time, so the elapsed line is left out.
             // Convert.ToInt32 rounds the milliseconds to the nearest whole number.
-            if (z0wak != System.DateTime.MinValue)
+            if (this.startTime != System.DateTime.MinValue)
             {
                 string timeFormat = z0ZzZzkzg.z0gak;
                 byte[] timeBytes = System.Convert.FromBase64String(timeFormat);
@@ -149,7 +149,7 @@ namespace zzz
                     timeBytes[index] = (byte)(timeBytes[index] ^ 132 + index);
                 }
                 timeFormat = System.Text.Encoding.UTF8.GetString(timeBytes);
-                System.TimeSpan span = System.DateTime.Now - z0wak;
+                System.TimeSpan span = System.DateTime.Now - this.startTime;
                 writer.WriteString(System.Environment.NewLine + string.Format(timeFormat, System.Convert.ToInt32(span.TotalMilliseconds)));
             }
             writer.WriteString(System.Environment.NewLine + z0tdk());
@@ -158,7 +158,7 @@ namespace zzz
         }
         internal RenraNia.Writer.Dom.XTextDocumentList z0adk()
         {
-            return z0dak;
+            return this.documents;
         }
         /// <summary>
         /// Writes a check box or radio button. z0bsk is reset so that a previous element's comment
@@ -166,7 +166,7 @@ namespace zzz
         /// </summary>
         private void z0jdk(RenraNia.Writer.Dom.XTextCheckBoxElementBase element)
         {
-            z0bsk = System.Drawing.Color.Transparent;
+            defaultBorderColor = System.Drawing.Color.Transparent;
             RenraNia.Writer.Dom.RuntimeDocumentContentStyle runtimeStyle = element.RuntimeStyle;
             // Unless one of these options is set, z0gdk writes the element and nothing below runs.
             if (!(Options.z0nsk() || Options.z0zdk()))
@@ -281,14 +281,14 @@ namespace zzz
                         }
                         string backColorText = comment.z0ldk().GetValue(z0ZzZzvgf.z0psk);
                         string foreColorText = comment.z0ldk().GetValue(z0ZzZzilf.z0usk_caldavel20250110151206);
-                        z0bsk = comment.z0ydk();
+                        defaultBorderColor = comment.z0ydk();
                         System.Drawing.Color foreColor = z0ZzZztmk.z0kdk(comment.z0ydk());
                         // Attribute colours override comment.z0ydk(). FromHtml throws on text it
                         // cannot parse. Each attribute is removed only after z0kdk above has
                         // written the list.
                         if (!string.IsNullOrEmpty(backColorText))
                         {
-                            z0bsk = System.Drawing.ColorTranslator.FromHtml(backColorText);
+                            defaultBorderColor = System.Drawing.ColorTranslator.FromHtml(backColorText);
                             comment.z0ldk().RemoveByName(z0ZzZzvgf.z0psk);
                         }
                         if (!string.IsNullOrEmpty(foreColorText))
@@ -296,7 +296,7 @@ namespace zzz
                             foreColor = System.Drawing.ColorTranslator.FromHtml(foreColorText);
                             comment.z0ldk().RemoveByName(z0ZzZzilf.z0usk_caldavel20250110151206);
                         }
-                        this.z0hdk(z0ZzZzvxg.z0udk, base.z0jdk(z0bsk));
+                        this.z0hdk(z0ZzZzvxg.z0udk, base.z0jdk(defaultBorderColor));
                         this.z0hdk(z0ZzZzkdf.z0rdk, base.z0jdk(foreColor));
                     }
                 }
@@ -399,10 +399,10 @@ namespace zzz
             }
             format = System.Text.Encoding.UTF8.GetString(bytes);
             z0gdk_jiejie20250110151206(System.Environment.NewLine + string.Format(format, length, count));
-            bool hasStartTime = z0wak != System.DateTime.MinValue;
+            bool hasStartTime = this.startTime != System.DateTime.MinValue;
             if (hasStartTime)
             {
-                System.TimeSpan span = System.DateTime.Now - z0wak;
+                System.TimeSpan span = System.DateTime.Now - this.startTime;
                 string timeFormat = z0ZzZzilf.z0jak;
                 byte[] timeBytes = System.Convert.FromBase64String(timeFormat);
                 for (int index = 0; index < 49; index++)

@@ -55,7 +55,7 @@ namespace zzz
             {
                 if (p0.RuntimeContentReadonly == false)
                 {
-                    argValues[z0ZzZzhdf.z0tak] = z0ask;
+                    argValues[z0ZzZzhdf.z0tak] = barcodeEditHandler;
                 }
                 argValues[z0ZzZzggf.z0vdk] = p0.RuntimeStyle.FontSize.ToString();
             }

@@ -251,7 +251,7 @@ namespace zzz
 			if (!Options.z0fak())
 			{
 				this.z0hdk(zzz.z0ZzZzihf.z0msk, expressionText);
-				this.z0hdk(zzz.z0ZzZzhdf.z0tak, this.z0ask);
+				this.z0hdk(zzz.z0ZzZzhdf.z0tak, barcodeEditHandler);
 				if (sizeFirst)
 				{
 					this.z0hdk(zzz.z0ZzZzjgf.z0dsk, element.Width.ToString());

@@ -131,15 +131,15 @@ namespace zzz
                 && p0.z0isk() > 0)
             {
                 string xml = null;
-                if (z0nak.z0fak() == false)
+                if (this.controlOptions.z0fak() == false)
                 {
-                    if (z0nak.z0zdk())
+                    if (this.controlOptions.z0zdk())
                     {
-                        xml = z0ZzZzmnk.z0jdk(p0, z0nak.TidyHtmlForEdit);
+                        xml = z0ZzZzmnk.z0jdk(p0, this.controlOptions.TidyHtmlForEdit);
                         this.z0hdk(z0ZzZzthf.z0qak, xml);
                     }
                 }
-                else if (z0nak.z0gak() == false)
+                else if (this.controlOptions.z0gak() == false)
                 {
                     xml = z0ZzZzmnk.z0jdk(p0, false);
                     this.z0hdk(z0ZzZzthf.z0qak, xml);

@@ -56,7 +56,7 @@ namespace zzz
             {
                 cellContext.z0ldk.SlantSplitLineStyle = Options.BlankCellPrintSlantStyle;
             }
-            if (z0usk == false)
+            if (this.isWritingPage == false)
             {
                 // An empty identifier falls back to z0tdk().
                 bool hasElementID = ((XTextElement)cellContext.z0ldk).z0mdk() != null && ((XTextElement)cellContext.z0ldk).z0mdk().Length > 0;
@@ -109,7 +109,7 @@ namespace zzz
                     }
                     this.z0kdk(cellContext.z0ldk.Attributes);
                 }
-                if (z0usk == false)
+                if (this.isWritingPage == false)
                 {
                     // The padding text is built once and cached on the runtime style in left, top,
                     // right, bottom order. For example, padding 5, 2, 5, 2 gives "5", "2", "5",
@@ -281,7 +281,7 @@ namespace zzz
             // z0kdk(false) is written only when the cell's z0tdk() is 0 and z0ksk() returns null
             // for the cell, its row, its table and its section. A cell without a section counts as
             // having none.
-            if (z0nak.z0zdk())
+            if (this.controlOptions.z0zdk())
             {
                 bool noReadonlySource;
                 if (((XTextContainerElement)cellContext.z0ldk).z0tdk() != 0
@@ -304,7 +304,7 @@ namespace zzz
                     this.z0kdk(false);
                 }
             }
-            if (z0usk == false)
+            if (this.isWritingPage == false)
             {
                 this.z0kdk(cellContext.z0ldk.ValueBinding);
             }
@@ -349,7 +349,7 @@ namespace zzz
             z0hdk_jiejie20250110151206(true);
             // Border sides are worked out only when both options hold and the cell is visible at
             // run time.
-            cellInfo.z0qdk = z0nak.z0zdk() && z0mak.z0pdk() && cellContext.z0ldk.RuntimeVisible;
+            cellInfo.z0qdk = this.controlOptions.z0zdk() && this.viewOptions.z0pdk() && cellContext.z0ldk.RuntimeVisible;
             if (cellInfo.z0qdk)
             {
                 cellInfo.z0jdk = cellStyle.z0ydk;
@@ -491,7 +491,7 @@ namespace zzz
                 }
                 // Bit 1 enables borders for view and bit 2 for print. For example, 3 enables both
                 // and 2 enables print only.
-                int borderVisibility = (int)z0mak.TableCellBorderVisibility;
+                int borderVisibility = (int)this.viewOptions.TableCellBorderVisibility;
                 bool borderForView = (borderVisibility & 1) == 1;
                 bool borderForPrint = (borderVisibility & 2) == 2;
                 // & binds tighter than ||, so this reads (view and bit 1) or (print and bit 2).
@@ -504,7 +504,7 @@ namespace zzz
                 {
                     // Widths below one pixel are raised to 1. The later (int) casts truncate, so
                     // 1.8 pixels is written as 1.
-                    float borderWidth = GraphicsUnitConvert.Convert(cellStyle.BorderWidth, z0cak, System.Drawing.GraphicsUnit.Pixel);
+                    float borderWidth = GraphicsUnitConvert.Convert(cellStyle.BorderWidth, this.documentGraphicsUnit, System.Drawing.GraphicsUnit.Pixel);
                     if (borderWidth <= 1f)
                     {
                         borderWidth = 1f;
@@ -518,7 +518,7 @@ namespace zzz
                     }
                     else
                     {
-                        System.Drawing.Color noneBorderColor = z0mak.NoneBorderColor;
+                        System.Drawing.Color noneBorderColor = this.viewOptions.NoneBorderColor;
                         // With no side marked, a single declaration using NoneBorderColor covers
                         // the whole cell.
                         if (!cellInfo.z0gdk && !cellInfo.z0hdk && !cellInfo.z0sdk && !cellInfo.z0ldk)
@@ -620,9 +620,9 @@ namespace zzz
                 // height, the content gets only the visible height minus top and bottom padding.
                 // Smaller differences are ignored. For example, a visible height of 60 with
                 // padding 4 and 3 gives 53, and the offset becomes 1*2.5 + 0.625 = 3.125.
-                if ( !z0eak.IsEmpty )
+                if ( !this.pageBounds.IsEmpty )
                 {
-                    System.Drawing.Rectangle visibleBounds = System.Drawing.Rectangle.Intersect(z0eak, cellBounds);
+                    System.Drawing.Rectangle visibleBounds = System.Drawing.Rectangle.Intersect(this.pageBounds, cellBounds);
                     if (Math.Abs(visibleBounds.Height - cellBounds.Height) >= 2)
                     {
                         availableHeight = visibleBounds.Height - cellStyle.PaddingTop - cellInfo.z0ddk;
@@ -644,7 +644,7 @@ namespace zzz
                         bool handled = false;
                         // When the handler returns false or is not tried, the content is written
                         // directly.
-                        if (z0nak.z0fak() && cellContext.z0ldk.z0sdk())
+                        if (this.controlOptions.z0fak() && cellContext.z0ldk.z0sdk())
                         {
                             handled = cellContext.z0ldk.z0ldk(z0cdk(),
                                 new RenraNia.Common.VoidEventHandler(cellContext.z0zfk));
@@ -683,7 +683,7 @@ namespace zzz
             {
                 // ForOutlook and NormalCenter write the cell through the container overload; every
                 // other view style uses the content overload.
-                RenraNia.Writer.Serialization.Html.WriterHtmlViewStyle viewStyle = (RenraNia.Writer.Serialization.Html.WriterHtmlViewStyle)this.z0nak.z0pdk();
+                RenraNia.Writer.Serialization.Html.WriterHtmlViewStyle viewStyle = (RenraNia.Writer.Serialization.Html.WriterHtmlViewStyle)this.controlOptions.z0pdk();
                 if ((viewStyle == RenraNia.Writer.Serialization.Html.WriterHtmlViewStyle.ForOutlook) ||
                     viewStyle == RenraNia.Writer.Serialization.Html.WriterHtmlViewStyle.NormalCenter)
                 {

@@ -14,12 +14,12 @@ namespace zzz
 		public Rectangle z0ydk()
 		{
 			// Rectangle is a value type, so callers get a copy.
-			return z0eak;
+			return this.pageBounds;
 		}
 
 		internal bool z0udk()
 		{
-			return z0lak;
+			return this.isInitialized;
 		}
 	}
 }

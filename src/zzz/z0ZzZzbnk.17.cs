@@ -165,7 +165,7 @@ namespace zzz
             // The object value is written only while attributes are written (z0usk false) and only
             // when it is non-empty.
             string objectValue = ((XTextObjectElement)element).z0qdk();
-            if (!z0usk && objectValue != null && objectValue.Length > 0)
+            if (!this.isWritingPage && objectValue != null && objectValue.Length > 0)
             {
                 this.z0hdk(z0ZzZzylf.z0idk, objectValue);
             }
@@ -206,7 +206,7 @@ namespace zzz
                 }
             }
             z0pb();
-            if (!z0usk)
+            if (!this.isWritingPage)
             {
                 this.WriteToolTip(element.z0au());
             }
@@ -289,7 +289,7 @@ namespace zzz
             #region 输出控件样式
             RuntimeDocumentContentStyle styleTag = fobj.RuntimeStyle;
             z0rdk(z0ZzZzqjf.z0lsk);
-            bool writeAttributes = !z0usk;
+            bool writeAttributes = !this.isWritingPage;
             if (writeAttributes)
             {
                 z0fdk((XTextElement)fobj);

@@ -321,7 +321,7 @@ namespace zzz
             {
                 return z0ZzZzpkf.z0csk;
             }
-            float pixels = GraphicsUnitConvert.Convert( length, this.z0cak, GraphicsUnit.Pixel );
+            float pixels = GraphicsUnitConvert.Convert( length, this.documentGraphicsUnit, GraphicsUnit.Pixel );
             // A conversion that gives exactly 0 becomes 1 pixel.
             if ( pixels == 0f )
             {
@@ -334,7 +334,7 @@ namespace zzz
         [System.Runtime.CompilerServices.SpecialName]
         public void z0jdk( bool value )
         {
-            this.z0yak = value;
+            this.isLastPage = value;
         }
     }
 }

@@ -12,7 +12,7 @@ namespace zzz
         {
             // RectangleF is a struct, so callers receive a copy; edits don't reach the stored
             // field.
-            return this.z0wsk;
+            return this.clipRectangle;
         }
     }
 }

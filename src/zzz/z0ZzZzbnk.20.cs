@@ -61,7 +61,7 @@ namespace zzz
             // other content elements.
             if (element is XTextParagraphFlagElement || element is XTextParagraphElement)
             {
-                if (z0uak)
+                if (this.outputFlag)
                 {
                     switch (style.Align)
                     {
@@ -145,7 +145,7 @@ namespace zzz
                 }
                 // Horizontal padding is dropped whenever z0uak is set. z0uak follows
                 // Options.z0fak() as read in z0ub.
-                if (z0uak)
+                if (this.outputFlag)
                 {
                     paddingLeft = 0f;
                     paddingRight = 0f;
@@ -205,7 +205,7 @@ namespace zzz
                 Color backColor = style.BackgroundColor;
                 if (backColor.A > 0)
                 {
-                    if (z0uak)
+                    if (this.outputFlag)
                     {
                         z0gdk_jiejie20250110151206(z0ZzZzngf.z0ndk, base.z0jdk(backColor) + z0ZzZzuzg.z0odk);
                     }
@@ -217,7 +217,7 @@ namespace zzz
             }
             // This writes the same property as the background colour above. When both apply, this
             // call comes later.
-            if (z0uak && style.z0qdk)
+            if (this.outputFlag && style.z0qdk)
             {
                 z0gdk_jiejie20250110151206(z0ZzZzngf.z0ndk, base.z0jdk(style.PrintBackColor) + z0ZzZzuzg.z0odk);
             }
@@ -265,11 +265,11 @@ namespace zzz
             }
             if (style.BackgroundPositionX != 0f)
             {
-                z0gdk_jiejie20250110151206(z0ZzZzwxg.z0ydk, GraphicsUnitConvert.ToCSSLength(this.z0kdk(style.BackgroundPositionX), z0cak, z0ZzZzfcj.Float));
+                z0gdk_jiejie20250110151206(z0ZzZzwxg.z0ydk, GraphicsUnitConvert.ToCSSLength(this.z0kdk(style.BackgroundPositionX), this.documentGraphicsUnit, z0ZzZzfcj.Float));
             }
             if (style.BackgroundPositionY != 0f)
             {
-                z0gdk_jiejie20250110151206(z0ZzZzixg.z0iqk, GraphicsUnitConvert.ToCSSLength(this.z0kdk(style.BackgroundPositionY), z0cak, z0ZzZzfcj.Float));
+                z0gdk_jiejie20250110151206(z0ZzZzixg.z0iqk, GraphicsUnitConvert.ToCSSLength(this.z0kdk(style.BackgroundPositionY), this.documentGraphicsUnit, z0ZzZzfcj.Float));
             }
             if (style.BackgroundRepeat)
             {
@@ -286,7 +286,7 @@ namespace zzz
             {
                 textColor = style.Color;
             }
-            if (z0hsk)
+            if (this.hasContent)
             {
                 textColor = Color.Black;
             }
@@ -300,7 +300,7 @@ namespace zzz
                 // When ignoreColor is false, colour is written only if its alpha is nonzero and it
                 // is not black. z0hsk always forces it, and in that case the colour was already
                 // set to black above.
-                bool writeColor = !((textColor.A != 0 || !ignoreColor) && (textColor.A == 0 || !(textColor != Color.Black) || ignoreColor)) || z0hsk;
+                bool writeColor = !((textColor.A != 0 || !ignoreColor) && (textColor.A == 0 || !(textColor != Color.Black) || ignoreColor)) || this.hasContent;
                 if (writeColor)
                 {
                     z0gdk_jiejie20250110151206(z0ZzZzklf.z0pdk, base.z0jdk(textColor));
@@ -318,7 +318,7 @@ namespace zzz
                     {
                         indent += style.LeftIndent;
                     }
-                    z0gdk_jiejie20250110151206(z0ZzZzvzg.z0bsk, GraphicsUnitConvert.ToCSSLength(indent, z0cak, z0ZzZzfcj.Float));
+                    z0gdk_jiejie20250110151206(z0ZzZzvzg.z0bsk, GraphicsUnitConvert.ToCSSLength(indent, this.documentGraphicsUnit, z0ZzZzfcj.Float));
                 }
             }
             if (style.PageBreakAfter)
@@ -343,7 +343,7 @@ namespace zzz
             }
             if (Math.Abs(style.Spacing) > 0.05)
             {
-                z0gdk_jiejie20250110151206(z0ZzZzxff.z0osk, GraphicsUnitConvert.ToCSSLength(style.LetterSpacing, z0cak, z0ZzZzfcj.Float));
+                z0gdk_jiejie20250110151206(z0ZzZzxff.z0osk, GraphicsUnitConvert.ToCSSLength(style.LetterSpacing, this.documentGraphicsUnit, z0ZzZzfcj.Float));
             }
             if (element is XTextTableCellElement)
             {
@@ -390,12 +390,12 @@ namespace zzz
 
         public void z0kdk(PrintPage page)
         {
-            z0isk_jiejie20250110151206 = page;
+            this.currentPrintPage = page;
         }
 
         public string z0idk()
         {
-            return z0ssk;
+            return this.currentCssClass;
         }
 
         public string z0fdk(float value)
@@ -412,9 +412,9 @@ namespace zzz
         {
             this.z0kdk();
             base.z0ub();
-            z0usk = Options.z0fak() && Options.z0gak();
-            z0hsk = Options.z0fak() && Options.z0wdk() != null && Options.z0wdk().z0fdk().z0idk();
-            z0uak = Options.z0fak();
+            this.isWritingPage = Options.z0fak() && Options.z0gak();
+            this.hasContent = Options.z0fak() && Options.z0wdk() != null && Options.z0wdk().z0fdk().z0idk();
+            this.outputFlag = Options.z0fak();
         }
     }
 }

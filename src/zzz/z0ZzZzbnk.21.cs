@@ -177,7 +177,7 @@ namespace zzz
         [System.Runtime.CompilerServices.SpecialName]
         private void z0hdk_jiejie20250110151206( bool value )
         {
-            z0bak = value;
+            this.isFirstPage = value;
         }
 
         /// <summary>
@@ -186,7 +186,7 @@ namespace zzz
         private static bool z0kdk( System.Drawing.Imaging.PixelFormat pixel )
         {
             System.Drawing.Imaging.PixelFormat[] list
-                = z0fak ;
+                = supportedPixelFormats ;
             for (int iCount = 0; iCount < list.Length; iCount++)
             {
                 System.Drawing.Imaging.PixelFormat p = list[iCount];
@@ -208,14 +208,14 @@ namespace zzz
                 = null;
             // Returns null rather than an empty list when nothing was collected. It also clears
             // z0tsk, so a second call always returns null.
-            if (z0tsk == null || z0tsk.Count == 0)
+            if (this.pageEntries == null || this.pageEntries.Count == 0)
             {
-                z0tsk = null;
+                this.pageEntries = null;
                 return null;
             }
             list = new List<byte[]>();
             int index = 0;
-            foreach (z0ayk item in z0tsk)
+            foreach (z0ayk item in this.pageEntries)
             {
                 // 如果有若干个网页使用到同一个文件，那么只在第一个网页文件中输出文件，后续的网页文件中只输出引用标记
                 if (item.z0ldk.Count > 1 
@@ -245,7 +245,7 @@ namespace zzz
                 item.z0ldk.Clear();
                 item.z0ldk = null;
             }
-            z0tsk = null;
+            this.pageEntries = null;
             return list;
         }
 
@@ -322,7 +322,7 @@ namespace zzz
         public void z0adk( RenraNia.Writer.Dom.XTextElement ele )
         {
             // When z0usk is set, no border style is written at all.
-            if( z0usk)
+            if( this.isWritingPage)
             {
                 return;
             }
@@ -348,7 +348,7 @@ namespace zzz
             // This case matches a left colour equal to z0xak with no left border, solid style and
             // zero width. It is stored as the fixed value z0ZzZzxhf.z0esk.
             if (rds.z0odk
-                && rds.ARGB_BorderLeftColor == z0xak
+                && rds.ARGB_BorderLeftColor == idCounter
                 && rds.BorderLeft == false
                 && rds.BorderStyle == System.Drawing.Drawing2D.DashStyle.Solid
                 && rds.BorderWidth == 0)
@@ -378,7 +378,7 @@ namespace zzz
                 z0lsk[4] = rds.BorderBottom ? '1' : '0';
                 jsb.Append( z0lsk );
                 // The width is converted from the z0cak unit to pixels before writing.
-                float fWidth = RenraNia.Drawing.GraphicsUnitConvert.Convert(rds.BorderWidth, z0cak, System.Drawing.GraphicsUnit.Pixel);
+                float fWidth = RenraNia.Drawing.GraphicsUnitConvert.Convert(rds.BorderWidth, this.documentGraphicsUnit, System.Drawing.GraphicsUnit.Pixel);
                 jsb.Append(fWidth.ToString());
                 jsb.Append('|');
                 // The dash style name is appended only when it is not Solid. An empty tail after

@@ -255,12 +255,12 @@ namespace zzz
 			// fourth call. With p1 of zero or less, a tag is written every time.
 			if ( p1 > 0 )
 			{
-				z0oak += p1 ;
-				if ( z0oak < 100 )
+				this.elementCounter += p1 ;
+				if ( this.elementCounter < 100 )
 				{
 					return ;
 				}
-				z0oak = 0 ;
+				this.elementCounter = 0 ;
 			}
 			int pageIndex = p0.OwnerPageIndex ;
 			// A negative page index writes no tag.

@@ -30,7 +30,7 @@ namespace zzz
             this.z0hdk(z0ZzZznlf.z0kdk, z0ZzZzpzg.z0sak);
             // True only on the first write of this element. On repeat writes the type name is left
             // out.
-            bool flag = !this.z0fsk.Contains(p0);
+            bool flag = !this.pendingElements.Contains(p0);
 			if (flag)
 			{
 				this.z0hdk(z0ZzZzbzg.z0sak, p0.GetType().Name);
@@ -267,7 +267,7 @@ namespace zzz
 			}
 			// The title level is written only when it is zero or more, and only on the first write
 			// of this element.
-			if (p0.RuntimeStyle.TitleLevel >= 0 && this.z0fsk.Contains(p0) == false)
+			if (p0.RuntimeStyle.TitleLevel >= 0 && this.pendingElements.Contains(p0) == false)
 			{
 				int titleLevel2 = p0.RuntimeStyle.TitleLevel;
                 this.z0hdk(z0ZzZzxhf.z0bak, titleLevel2.ToString());
@@ -297,22 +297,22 @@ namespace zzz
 			((z0ZzZzxnk)this).z0mdk();
 			// Recording the element here is what makes the first-write-only steps above skip it
 			// next time.
-			if (this.z0fsk.Contains(p0) == false)
+			if (this.pendingElements.Contains(p0) == false)
 			{
-				this.z0fsk.Add(p0);
+				this.pendingElements.Add(p0);
 			}
 		}
 
         [SpecialName]
         private bool z0ndk()
         {
-            return z0bak;
+            return this.isFirstPage;
         }
 	    
 		[SpecialName]
         public void z0hdk_jiejie20250110151206(XTextDocument p0)
 		{
-			this.z0msk = p0;
+			this.currentDocument = p0;
 			this.z0kdk();
 		}
 
@@ -367,7 +367,7 @@ namespace zzz
         [SpecialName]
         public int z0bdk()
         {
-            return z0ksk;
+            return this.columnCounter;
         }
 		
         /// <summary>
@@ -384,7 +384,7 @@ namespace zzz
             }
             else
             {
-                float num = GraphicsUnitConvert.Convert(p0, this.z0cak, GraphicsUnit.Pixel);
+                float num = GraphicsUnitConvert.Convert(p0, this.documentGraphicsUnit, GraphicsUnit.Pixel);
                 if (num == 0f)
                 {
                     num = 1f;
@@ -397,7 +397,7 @@ namespace zzz
         [SpecialName]
         public int z0vdk()
         {
-            return z0rak;
+            return this.pageCount;
         }
 
         #endregion IMPLEMENT

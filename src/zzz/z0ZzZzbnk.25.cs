@@ -24,9 +24,9 @@ namespace zzz
                 throw new ArgumentNullException(z0ZzZzhlf.z0udk);
             }
             // A null element never reaches this lookup; it throws above.
-            if (z0aak.ContainsKey(element))
+            if (this.elementClassNames.ContainsKey(element))
             {
-                list = z0aak[element];
+                list = this.elementClassNames[element];
                 stringBuilder = new StringBuilder();
                 enumerator = list.GetEnumerator();
                 try
@@ -60,7 +60,7 @@ namespace zzz
             {
                 return;
             }
-            foreach (z0qyk item in z0gak)
+            foreach (z0qyk item in this.styleEntries)
             {
                 // The casts to object force a reference comparison, so an overloaded == on the
                 // returned type can't match a different but equal element.
@@ -74,7 +74,7 @@ namespace zzz
         [global::System.Runtime.CompilerServices.SpecialName]
         public RenraNia.Printing.PrintPage z0cdk()
         {
-            return z0isk_jiejie20250110151206;
+            return this.currentPrintPage;
         }
 
         private void z0kdk(RenraNia.Writer.Dom.XTextShapeInputFieldElement element)
@@ -187,7 +187,7 @@ namespace zzz
             {
                 // Every empty input gets the z0osk field itself, the same instance each time, not
                 // a new list.
-                return z0osk;
+                return emptyElementList;
             }
             // A single non-character element is returned as the caller's own list, not a copy.
             if (count == 1 && !(elements[0] is RenraNia.Writer.Dom.XTextCharElement))
@@ -479,16 +479,16 @@ namespace zzz
             // When z0uak is set and z0gdk() is false, a line whose top lies only 3 px to under 40%
             // of its height above the view bottom counts as hidden. For a 30 px line that is an
             // overlap of 3..11 px.
-            if (z0uak && !line.z0gdk())
+            if (this.outputFlag && !line.z0gdk())
             {
-                int overlap = z0eak.Bottom - bounds.Top;
+                int overlap = this.pageBounds.Bottom - bounds.Top;
                 if (overlap > 2 && overlap < line.z0pdk() * 0.4f)
                 {
                     return false;
                 }
             }
             // A 4 px margin applies at the top and bottom edges of the view.
-            if (bounds.Top >= z0eak.Bottom - 4 || bounds.Bottom < z0eak.Top + 4)
+            if (bounds.Top >= this.pageBounds.Bottom - 4 || bounds.Bottom < this.pageBounds.Top + 4)
             {
                 return false;
             }
@@ -496,7 +496,7 @@ namespace zzz
             {
                 return true;
             }
-            if (bounds.Left > z0eak.Right || bounds.Right < z0eak.Left)
+            if (bounds.Left > this.pageBounds.Right || bounds.Right < this.pageBounds.Left)
             {
                 return false;
             }
@@ -537,13 +537,13 @@ namespace zzz
         public void z0tb(RenraNia.Writer.Dom.XTextDocumentList documents)
         {
             // The list is stored by reference.
-            z0dak = documents;
+            this.documents = documents;
         }
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public bool z0rb()
         {
-            return z0lak;
+            return this.isInitialized;
         }
     }
 }

@@ -16,12 +16,12 @@ namespace zzz
 	{
 		public void z0jdk(Rectangle p0)
 		{
-			this.z0eak = p0;
+			this.pageBounds = p0;
 		}
 
 		public XTextDocumentList z0eb()
 		{
-			return this.z0dak;
+			return this.documents;
 		}
 
 		internal static class z0gyk

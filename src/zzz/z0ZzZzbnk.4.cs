@@ -28,7 +28,7 @@ namespace zzz
 				return 1 ;
 			}
 			// Exactly 1 is returned as 1 pixel without conversion.
-			int num = ( int ) Math.Round ( GraphicsUnitConvert.Convert ( p0 , z0cak , GraphicsUnit.Pixel ) );
+			int num = ( int ) Math.Round ( GraphicsUnitConvert.Convert ( p0 , this.documentGraphicsUnit , GraphicsUnit.Pixel ) );
 			// A positive measurement never renders as zero pixels: if conversion yields 0.3,
 			// rounding gives 0, which is raised to 1.
 			if ( num < 1 )
@@ -172,9 +172,9 @@ namespace zzz
 			{
 				this.z0hdk ( z0ZzZzxff.z0esk , z0ZzZzvff.z0hsk );
 			}
-			this.z0hdk ( z0ZzZzhdf.z0rsk , z0zak.z0zfk ( p0.z0isk () ) );
+			this.z0hdk ( z0ZzZzhdf.z0rsk , headerFormat.z0zfk ( p0.z0isk () ) );
 			int maxTextLength = 0;
-			if ( z0nak.TidyHtmlForEdit )
+			if ( this.controlOptions.TidyHtmlForEdit )
 			{
 				bool needItemAttributes = false;
 				string textKeyword = z0ZzZzphf.z0osk;
@@ -226,11 +226,11 @@ namespace zzz
 				while ( enumerator.MoveNext () )
 				{
 					ListItem item = enumerator.Current;
-					this.z0hdk ( z0tak.z0zfk ( index ) , item.z0wdk () );
-					this.z0hdk ( z0kak.z0zfk ( index ) , item.z0rdk () );
-					this.z0hdk ( z0dsk.z0zfk ( index ) , item.z0jdk () );
-					base.z0jdk ( z0pak.z0zfk ( index ) , item.z0adk () );
-					base.z0jdk ( z0esk.z0zfk ( index ) , item.z0zfk () );
+					this.z0hdk ( footerFormat.z0zfk ( index ) , item.z0wdk () );
+					this.z0hdk ( bodyFormat.z0zfk ( index ) , item.z0rdk () );
+					this.z0hdk ( tableFormat.z0zfk ( index ) , item.z0jdk () );
+					base.z0jdk ( cellFormat.z0zfk ( index ) , item.z0adk () );
+					base.z0jdk ( fieldFormat.z0zfk ( index ) , item.z0zfk () );
 					// z0adk takes precedence over z0wdk when measuring the widest item.
 					string text = !string.IsNullOrEmpty ( item.z0adk () ) ? item.z0adk () : item.z0wdk ();
 					if ( text != null && text.Length > 0 )
@@ -250,7 +250,7 @@ namespace zzz
 			}
 			if ( maxTextLength > 0 )
 			{
-				this.z0hdk ( z0ZzZzchf.z0mdk , z0zak.z0zfk ( maxTextLength ) );
+				this.z0hdk ( z0ZzZzchf.z0mdk , headerFormat.z0zfk ( maxTextLength ) );
 			}
 		}
 
@@ -259,46 +259,46 @@ namespace zzz
 			// The null checks let this run more than once. z0aak, z0gak and z0vsk are only
 			// cleared, so those instances stay; the others are dropped.
 			base.z0vb ();
-			if ( this.z0psk != null )
+			if ( this.fontSizeCache != null )
 			{
-				this.z0psk.Clear ();
-				this.z0psk = null;
+				this.fontSizeCache.Clear ();
+				this.fontSizeCache = null;
 			}
-			if ( this.z0iak != null )
+			if ( this.lineHeightCache != null )
 			{
-				this.z0iak.Clear ();
-				this.z0iak = null;
+				this.lineHeightCache.Clear ();
+				this.lineHeightCache = null;
 			}
-			if ( this.z0sak != null )
+			if ( this.attributeValues != null )
 			{
-				this.z0sak.Clear ();
-				this.z0sak = null;
+				this.attributeValues.Clear ();
+				this.attributeValues = null;
 			}
-			this.z0isk_caldavel20250110151206 = null;
-			this.z0dak = null;
-			if ( this.z0aak != null )
+			this.currentPrintPage = null;
+			this.documents = null;
+			if ( this.elementClassNames != null )
 			{
-				this.z0aak.Clear ();
+				this.elementClassNames.Clear ();
 			}
-			if ( this.z0tsk != null )
+			if ( this.pageEntries != null )
 			{
-				this.z0tsk.Clear ();
-				this.z0tsk = null;
+				this.pageEntries.Clear ();
+				this.pageEntries = null;
 			}
-			if ( this.z0gak != null )
+			if ( this.styleEntries != null )
 			{
-				this.z0gak.Clear ();
+				this.styleEntries.Clear ();
 			}
-			if ( this.z0qak != null )
+			if ( this.contentElementStates != null )
 			{
-				this.z0qak.Clear ();
-				this.z0qak = null;
+				this.contentElementStates.Clear ();
+				this.contentElementStates = null;
 			}
-			this.z0msk = null;
-			this.z0nak = null;
-			if ( this.z0vsk != null )
+			this.currentDocument = null;
+			this.controlOptions = null;
+			if ( this.deferredElements != null )
 			{
-				this.z0vsk.Clear ();
+				this.deferredElements.Clear ();
 			}
 		}
 	}

@@ -208,7 +208,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
 				{
 					return z0ZzZzpkf.z0csk ;
 				}
-				float c = GraphicsUnitConvert.Convert( p0 , z0cak , GraphicsUnit.Pixel ) ;
+				float c = GraphicsUnitConvert.Convert( p0 , this.documentGraphicsUnit , GraphicsUnit.Pixel ) ;
 				// The cast truncates; 47.9 pixels becomes 47.
 				return this.z0hdk( (int) c ) ;
 			}
@@ -238,15 +238,15 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
 			public XTextDocument z0fdk()
 			{
 				// Returns null only when z0msk and z0dak are both null.
-				if( z0msk != null )
+				if( this.currentDocument != null )
 				{
-					return z0msk;
+					return this.currentDocument;
 				}
-				else if( this.z0dak != null )
+				else if( this.documents != null )
 				{
-					return this.z0dak.z0zfk() ;
+					return this.documents.z0zfk() ;
 				}
-				return z0msk;
+				return this.currentDocument;
 			}
 		
 			private z0ZzZzzek z0gdk()

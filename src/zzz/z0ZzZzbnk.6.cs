@@ -84,7 +84,7 @@ namespace zzz
 					resultImageData = this.z0mdk();
 					// Post-increment gives each emitted script its own index, and the same index
 					// is reused in every line of that script.
-					scriptIndex = System.Convert.ToString(z0hak++);
+					scriptIndex = System.Convert.ToString(scriptCounter++);
 					// A null or empty image list adds no script element at all.
 					bool hasImageData = (resultImageData != null && resultImageData.Count > 0);
 					if (hasImageData)

@@ -7,7 +7,7 @@ namespace zzz
         [System.Runtime.CompilerServices.SpecialName]
         public void z0mb(bool p0)
         {
-            z0lak = p0;
+            this.isInitialized = p0;
         }
 
         public void z0hdk_jiejie20250110151206(RenraNia.Writer.Dom.XTextElement p0)

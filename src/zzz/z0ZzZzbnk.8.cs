@@ -34,7 +34,7 @@ namespace zzz
             bool result;
             // Reads the backing field, not Options, so nothing is created here and the options
             // must already exist before this is called.
-            if (this.z0nak.z0vdk())
+            if (this.controlOptions.z0vdk())
             {
                 result = true;
             }
@@ -45,29 +45,23 @@ namespace zzz
             return result;
         }
 
-        /// <summary>
-        /// Backing field of Options. It hides the base writer's resource event z0nak inside this
-        /// class; callers outside (z0ZzZzabk) still reach the base event under that name.
-        /// </summary>
-        private new WebWriterControlOptions z0nak = null;
-
         public WebWriterControlOptions Options
         {
             get
             {
-                WebWriterControlOptions webWriterControlOptions = this.z0nak;
+                WebWriterControlOptions webWriterControlOptions = this.controlOptions;
                 // Created on first read, so callers never get null from this getter.
                 if (webWriterControlOptions == null)
                 {
                     webWriterControlOptions = new WebWriterControlOptions();
-                    this.z0nak = webWriterControlOptions;
+                    this.controlOptions = webWriterControlOptions;
                 }
                 return webWriterControlOptions;
             }
             set
             {
                 // A null stored here is replaced by fresh default options on the next read.
-                this.z0nak = value;
+                this.controlOptions = value;
             }
         }
 
@@ -75,7 +69,7 @@ namespace zzz
         {
             // Rectangle is a struct, so later changes to the caller's value do not reach this
             // field.
-            this.z0eak = p0;
+            this.pageBounds = p0;
         }
     }
 }

@@ -14,7 +14,7 @@ namespace zzz
         {
             // With z0uak set, the overload that takes the client ID writes the whole field and
             // nothing below runs.
-            if (z0uak)
+            if (this.outputFlag)
             {
                 this.z0kdk(element, element.GetClientID());
                 return;
@@ -344,7 +344,7 @@ namespace zzz
                     this.z0kdk(element.ValueBinding);
                     if (Options.IsMobileLayout)
                     {
-                        this.z0hdk(z0ZzZzwxg.z0oak, z0zak.z0zfk(((RenraNia.Writer.Dom.XTextElement)element).z0gsk()));
+                        this.z0hdk(z0ZzZzwxg.z0oak, headerFormat.z0zfk(((RenraNia.Writer.Dom.XTextElement)element).z0gsk()));
                     }
                     base.z0jdk(z0ZzZzklf.z0jak, element.z0fsk());
                     if ((this.Options.z0fak() == false))
@@ -923,7 +923,7 @@ namespace zzz
                     && outputMode == z0eyk.z0zfk)
                 {
                     System.Drawing.Color rc = leftBorder.z0ldk();
-                    System.Drawing.Color outputColor = z0mak.FieldBorderColor;
+                    System.Drawing.Color outputColor = this.viewOptions.FieldBorderColor;
                     // z0mak.FieldBorderColor wins when its name is not z0ZzZzsgf.z0sdk and its
                     // ARGB differs from DocumentViewOptions.z0uqk. Otherwise the left border color
                     // is used unless it equals that value, and if it does, no attribute is
@@ -1002,7 +1002,7 @@ namespace zzz
                                 }
                                 if (item4.z0tdk() > 0 && !forView)
                                 {
-                                    this.z0hdk(z0ZzZzmgf.z0rsk, z0zak.z0zfk(this.z0kdk(item4.z0tdk())));
+                                    this.z0hdk(z0ZzZzmgf.z0rsk, headerFormat.z0zfk(this.z0kdk(item4.z0tdk())));
                                 }
                                 this.z0hdk(z0ZzZzjdf.z0qsk, z0ZzZzjgf.z0zdk);
                                 z0gdk_jiejie20250110151206(item4.z0wdk());

@@ -387,21 +387,21 @@ namespace zzz
         {
             using ( System.IO.StreamWriter writer = new System.IO.StreamWriter( stream, this.z0odk() ) )
             {
-                z0ZzZzrnj archive = new z0ZzZzrnj( writer );
-                archive.z0hdk( this.z0edk() );
-                archive.z0jdk( this.z0bdk() );
-                archive.z0ldk( this.z0odk() );
+                MhtDocumentWriter archive = new MhtDocumentWriter( writer );
+                archive.HtmlText = this.z0edk();
+                archive.Title = this.z0bdk();
+                archive.Encoding = this.z0odk();
                 foreach ( z0ZzZzjbk item in this.z0qsk() )
                 {
-                    z0ZzZztnj part = new z0ZzZztnj();
-                    part.z0zfk( item.z0kdk() );
-                    part.z0zfk( item.z0zfk() );
-                    part.z0zfk( true );
-                    part.z0kdk( item.z0gdk() );
-                    part.z0zfk( item.z0fdk() );
-                    archive.z0kdk().Add( part );
+                    MhtDocumentPart part = new MhtDocumentPart();
+                    part.ContentLocation = item.z0ldk();
+                    part.Content = item.z0sdk();
+                    part.IsBinary = true;
+                    part.ContentType = item.z0gdk();
+                    part.Encoding = item.z0fdk();
+                    archive.Parts.Add( part );
                 }
-                archive.z0adk();
+                archive.Write();
             }
         }
 
@@ -1259,13 +1259,13 @@ namespace zzz
         /// <summary>
         /// 输出不等于默认值的枚举属性
         /// </summary>
-        public void z0kdk<ET>(string name, ET val, ET dfValue) where ET : Enum
+        public void z0kdk<ET>(string name, ET val, ET dfValue) where ET : struct, Enum
         {
              // The attribute is written only when the value differs from its default.
              if ( val.CompareTo( dfValue )!= 0)
                 this.bj.WriteAttributeString( name, z0ZzZzgpj<ET>.z0ldk(val) );
         }
-        public void z0zfk<ET>(string name, ET val) where ET : Enum
+        public void z0zfk<ET>(string name, ET val) where ET : struct, Enum
         {
             this.bj.WriteAttributeString(name, z0ZzZzgpj<ET>.z0ldk(val));
             
@@ -1767,8 +1767,8 @@ namespace zzz
             resource.z0zfk( fileName );
             System.Drawing.Imaging.ImageFormat imageFormat = format;
             if ( imageFormat == null )
-                imageFormat = z0ZzZzknj.z0kdk( fileName );
-            resource.z0ldk( z0ZzZzknj.z0ldk( fileName ) );
+                imageFormat = ImageHelper.GetImageFormat( fileName );
+            resource.z0ldk( ImageHelper.GetMimeTypeByExtension( System.IO.Path.GetExtension( fileName ) ) );
             // Supplied bytes take priority. Otherwise the image is saved in the given format or
             // the one derived from the file name, and if neither is known, both PNG and JPEG are
             // tried.
@@ -1783,7 +1783,7 @@ namespace zzz
                 ms.Close();
                 resource = new z0ZzZzjbk();
                 if ( fileName == null || fileName.Length == 0 )
-                    fileName = z0ZzZzdlf.z0gsk + this.z0qsk().Count.ToString() + z0ZzZzxhf.z0qdk + z0ZzZzknj.z0ldk( imageFormat );
+                    fileName = z0ZzZzdlf.z0gsk + this.z0qsk().Count.ToString() + z0ZzZzxhf.z0qdk + ImageHelper.GetExtension( imageFormat );
                 resource.z0zfk( fileName );
                 resource.z0zfk( ms.ToArray() );
             }

@@ -249,7 +249,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
  {
   // In this mode no attribute dictionary is passed. Otherwise the element's Text is sent under its
   // key.
-  if ( this.z0usk )
+  if ( this.isWritingPage )
   {
    this.z0ldk ( p0 , null ); 
   }
@@ -265,7 +265,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
  [System.Runtime.CompilerServices.SpecialName]
  public int z0wdk ( )
  {
-  return z0jak;
+  return this.pageIndex;
  }
 
  [System.Runtime.CompilerServices.SpecialName]
@@ -393,7 +393,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
  [System.Runtime.CompilerServices.SpecialName]
  public void z0hdk_jiejie20250110151206 (int pam0 )
  {
-  z0rak = pam0;
+  this.pageCount = pam0;
  }
 }
 }
