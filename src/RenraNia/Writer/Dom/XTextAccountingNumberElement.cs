@@ -14,7 +14,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XAccountingNumber")]
-    public class XTextAccountingNumberElement : XTextInputFieldElementBase
+    public class XTextAccountingNumberElement : XTextShapeInputFieldElement
     {
         /// <summary>
         /// Initialize object

@@ -14,7 +14,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XBarcodeField")]
-    public class XTextBarcodeFieldElement : XTextInputFieldElementBase
+    public class XTextBarcodeFieldElement : XTextShapeInputFieldElement
     {
         /// <summary>
         /// Initialize object

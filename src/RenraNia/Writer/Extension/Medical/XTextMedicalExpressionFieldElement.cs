@@ -14,7 +14,7 @@ namespace RenraNia.Writer.Extension.Medical
     [Serializable]
     [ComVisible(false)]
     [XmlType("XMedicalExpressionField")]
-    public class XTextMedicalExpressionFieldElement : XTextInputFieldElementBase
+    public class XTextMedicalExpressionFieldElement : XTextShapeInputFieldElement
     {
         /// <summary>
         /// Initialize object
