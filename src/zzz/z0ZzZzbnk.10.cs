@@ -168,7 +168,7 @@ namespace zzz {
             z0gdk_jiejie20250110151206(z0ZzZzklf.z0pdk, base.z0jdk(listInfo.z0jdk));
             z0gdk_jiejie20250110151206(z0ZzZzplf.z0nsk, z0ZzZzlzg.z0jdk);
             // The width is converted by z0kdk before the unit suffix is appended.
-            z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, this.z0kdk(element.Width).ToString() + z0ZzZzvhf.z0mak);
+            z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, this.ToPixels(element.Width).ToString() + z0ZzZzvhf.z0mak);
             z0gdk_jiejie20250110151206(z0ZzZzbkf.z0gdk, z0ZzZzalf.z0odk);
             z0pb();
             z0gdk_jiejie20250110151206(listInfo.z0hdk);

@@ -32,7 +32,7 @@ namespace zzz
             {
                 return;
             }
-            int remainHeight = this.z0kdk(page.StandartPapeBodyHeight - page.z0ddk());
+            int remainHeight = this.ToPixels(page.StandartPapeBodyHeight - page.z0ddk());
             float textHeight = info.z0zfk().GetHeight() * info.z0adk().Length;
             // Each character is counted as one font line. With 10 characters at height 20,
             // textHeight is 200, so remainHeight must exceed 160.
@@ -53,8 +53,8 @@ namespace zzz
             RenraNia.Drawing.XFontValue font = info.z0zfk();
             this.z0jdk(font, info.z0adk(), false);
             z0pb();
-            int clientWidth = this.z0kdk(document.PageSettings.ViewClientWidth);
-            int pageWidth = this.z0kdk(page.z0bdk());
+            int clientWidth = this.ToPixels(document.PageSettings.ViewClientWidth);
+            int pageWidth = this.ToPixels(page.z0bdk());
             int left = (pageWidth - clientWidth) / 2;
             // Only these two texts use the rotated layout, which is drawn once as one block. Any
             // other text is stacked one character per row.
@@ -200,7 +200,7 @@ namespace zzz
             if (writeContainer)
             {
                 z0rdk(z0ZzZzqjf.z0lsk);
-                this.z0kdk(false);
+                this.WriteBooleanState(false);
                 if (!element.Visible)
                 {
                     base.z0qdk();
@@ -228,7 +228,7 @@ namespace zzz
             }
             if (Options.z0zdk())
             {
-                this.z0kdk(false);
+                this.WriteBooleanState(false);
                 z0gdk(true);
             }
             if (element.z0bdk_caldavel20250110151206() || Options.z0psk())
@@ -304,7 +304,7 @@ namespace zzz
             bool hasTip = element.z0fsk();
             if (hasTip)
             {
-                this.z0hdk(z0ZzZzezg.z0kqk, z0hdk_caldavel20250110151206(element));
+                this.z0hdk(z0ZzZzezg.z0kqk, z0hdk_jiejie20250110151206(element));
             }
             if (element.ControlStyle == RenraNia.Writer.Dom.CheckBoxControlStyle.CheckBox)
             {
@@ -327,7 +327,7 @@ namespace zzz
             }
             this.z0hdk(z0ZzZzoxg.z0dsk, element.z0kdk());
             this.z0kdk((object)element);
-            z0hdk_caldavel20250110151206((RenraNia.Writer.Dom.XTextElement)element);
+            z0hdk_jiejie20250110151206((RenraNia.Writer.Dom.XTextElement)element);
             z0edk((RenraNia.Writer.Dom.XTextElement)element);
             this.z0hdk(z0ZzZztjf.z0pdk, z0ZzZzvff.z0hsk);
             // This is the inverse of the test that adds the z0ZzZzpgf.z0fak attribute, so exactly
@@ -367,8 +367,8 @@ namespace zzz
         private void z0kdk(RenraNia.Writer.Dom.XTextNewMedicalExpressionElement element)
         {
             z0rdk(z0ZzZzvlf.z0rdk);
-            int width = this.z0kdk(element.Width);
-            int height = this.z0kdk(element.Height);
+            int width = this.ToPixels(element.Width);
+            int height = this.ToPixels(element.Height);
             this.z0hdk(z0ZzZztgf.z0qdk, width.ToString() + z0ZzZzvhf.z0mak);
             this.z0hdk(z0ZzZznlf.z0lak, height.ToString() + z0ZzZzvhf.z0mak);
             this.z0kdk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0kwk));

@@ -301,7 +301,7 @@ namespace zzz
                 }
                 if (noReadonlySource)
                 {
-                    this.z0kdk(false);
+                    this.WriteBooleanState(false);
                 }
             }
             if (this.isWritingPage == false)

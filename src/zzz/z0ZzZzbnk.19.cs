@@ -59,7 +59,7 @@ namespace zzz
                         this.z0hdk( z0ZzZzbxg.z0usk, z0ZzZzvff.z0hsk );
                         this.z0hdk( z0ZzZzxhf.z0ddk, z0ZzZzzzg.z0osk );
                         this.z0hdk( z0ZzZzcxg.z0ask, element.z0tdk() );
-                        this.z0kdk( false );
+                        this.WriteBooleanState( false );
                         this.z0hdk( z0ZzZzjdf.z0qsk, z0ZzZzfff.z0gsk );
                         this.z0hdk( z0ZzZzchf.z0vsk, z0ZzZzxhf.z0udk );
                         string indent = string.Empty;
@@ -113,7 +113,7 @@ namespace zzz
                         if ( imageOnly )
                         {
                             string imageText = this.z0kdk( field.FirstChild );
-                            this.z0hdk_caldavel20250110151206( imageText );
+                            this.z0hdk_jiejie20250110151206( imageText );
                             this.z0gdk( field.FirstChild );
                             ( (z0ZzZzxnk)this ).z0mdk();
                         }
@@ -146,7 +146,7 @@ namespace zzz
                             {
                                 fieldName = string.Empty;
                             }
-                            this.z0hdk_caldavel20250110151206( fieldName );
+                            this.z0hdk_jiejie20250110151206( fieldName );
                             for ( int index = 0; index < sameNameFields.z0isk(); index++ )
                             {
                                 XTextInputFieldElement item = sameNameFields[ index ] as XTextInputFieldElement;
@@ -162,7 +162,7 @@ namespace zzz
                         else
                         {
                             string fieldText = this.z0kdk( (XTextElement)field );
-                            this.z0hdk_caldavel20250110151206( fieldText );
+                            this.z0hdk_jiejie20250110151206( fieldText );
                             this.z0gdk( (XTextElement)field );
                             ( (z0ZzZzxnk)this ).z0mdk();
                             // The field's own content has just been written, so its children are
@@ -173,7 +173,7 @@ namespace zzz
                     else if ( element is XTextImageElement )
                     {
                         string imageText = this.z0kdk( element );
-                        this.z0hdk_caldavel20250110151206( imageText );
+                        this.z0hdk_jiejie20250110151206( imageText );
                         this.z0gdk( element );
                         ( (z0ZzZzxnk)this ).z0mdk();
                     }
@@ -221,7 +221,7 @@ namespace zzz
                         {
                             groupName = string.Empty;
                         }
-                        this.z0hdk_caldavel20250110151206( groupName );
+                        this.z0hdk_jiejie20250110151206( groupName );
                         for ( int index = 0; index < group.z0isk(); index++ )
                         {
                             XTextCheckBoxElementBase checkBox = (XTextCheckBoxElementBase)group[ index ];
@@ -287,7 +287,7 @@ namespace zzz
                         || element is XTextTDBarcodeElement )
                     {
                         string elementText = this.z0kdk( element );
-                        this.z0hdk_caldavel20250110151206( elementText );
+                        this.z0hdk_jiejie20250110151206( elementText );
                         this.z0gdk( element );
                         ( (z0ZzZzxnk)this ).z0mdk();
                     }

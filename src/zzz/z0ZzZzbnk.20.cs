@@ -34,19 +34,19 @@ namespace zzz
                     // nonzero alpha.
                     if (style.BorderLeft && style.BorderLeftColor.A != 0)
                     {
-                        this.z0hdk(z0ZzZzalf.z0odk, style.BorderLeftColor, this.z0kdk(style.BorderWidth), style.BorderStyle);
+                        this.z0hdk(z0ZzZzalf.z0odk, style.BorderLeftColor, this.ToPixels(style.BorderWidth), style.BorderStyle);
                     }
                     if (style.BorderTop && style.BorderTopColor.A != 0)
                     {
-                        this.z0hdk(z0ZzZzegf.z0rdk, style.BorderTopColor, this.z0kdk(style.BorderWidth), style.BorderStyle);
+                        this.z0hdk(z0ZzZzegf.z0rdk, style.BorderTopColor, this.ToPixels(style.BorderWidth), style.BorderStyle);
                     }
                     if (style.BorderRight && style.BorderRightColor.A != 0)
                     {
-                        this.z0hdk(z0ZzZzakf.z0vdk, style.BorderRightColor, this.z0kdk(style.BorderWidth), style.BorderStyle);
+                        this.z0hdk(z0ZzZzakf.z0vdk, style.BorderRightColor, this.ToPixels(style.BorderWidth), style.BorderStyle);
                     }
                     if (style.BorderBottom && style.BorderBottomColor.A != 0)
                     {
-                        this.z0hdk(z0ZzZzpxg.z0nsk, style.BorderBottomColor, this.z0kdk(style.BorderWidth), style.BorderStyle);
+                        this.z0hdk(z0ZzZzpxg.z0nsk, style.BorderBottomColor, this.ToPixels(style.BorderWidth), style.BorderStyle);
                     }
                 }
                 if (style.CharacterCircle == CharacterCircleStyles.Rectangle)
@@ -410,7 +410,7 @@ namespace zzz
         /// </summary>
         public override void z0ub()
         {
-            this.z0kdk();
+            this.InitializeRenderState();
             base.z0ub();
             this.isWritingPage = Options.z0fak() && Options.z0gak();
             this.hasContent = Options.z0fak() && Options.z0wdk() != null && Options.z0wdk().z0fdk().z0idk();

@@ -26,7 +26,7 @@ namespace zzz
 				}
 				z0rdk ( z0ZzZzqjf.z0lsk );
 				z0fdk ( ( XTextElement ) p0 );
-				z0kdk ( false );
+				WriteBooleanState ( false );
 				// Each attribute below is written only when its value differs from the one it is
 				// tested against, so default settings add nothing to the markup.
 				if ( !Options.z0fak ( ) && Options.z0qsk ( ) )

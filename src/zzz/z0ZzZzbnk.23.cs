@@ -250,11 +250,11 @@ namespace zzz
 				// Only states 0 and 1 set the readonly flag. Any other value leaves it as it is.
 				if (readonlyState == 0)
 				{
-					this.z0kdk(false);
+					this.WriteBooleanState(false);
 				}
 				else if (readonlyState == 1)
 				{
-					this.z0kdk(true);
+					this.WriteBooleanState(true);
 				}
 				if (((XTextContainerElement)p0).z0odk() != null)
 				{
@@ -313,7 +313,7 @@ namespace zzz
         public void z0hdk_jiejie20250110151206(XTextDocument p0)
 		{
 			this.currentDocument = p0;
-			this.z0kdk();
+			this.InitializeRenderState();
 		}
 
         /// <summary>
@@ -332,7 +332,7 @@ namespace zzz
             this.z0rdk(z0ZzZzzhf.z0vsk);
             this.z0hdk(z0ZzZzxhf.z0ddk, z0ZzZzzzg.z0osk);
             this.z0kdk(p0.GetType());
-            this.z0kdk(false);
+            this.WriteBooleanState(false);
             this.z0hdk(z0ZzZzjdf.z0qsk, z0ZzZzwff.z0vsk);
             this.z0kdk((XTextElement)p0, p0.OwnerDocument);
             this.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzpjf.z0xsk);

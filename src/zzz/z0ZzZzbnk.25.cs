@@ -162,16 +162,16 @@ namespace zzz
                     // With no current host the ?. operator passes a null request to the log call.
                     RenraNia.DCWebServerLog.z0zfk(RenraNia.WebServerHost.z0jdk()?.BaseHttpRequest, text);
                 }
-                z0kdk(string.Format(z0ZzZzemk.z0tak(), RenraNia.Writer.Dom.XTextDocument.z0irk()), (string)null);
+                WriteEmbeddedObject(string.Format(z0ZzZzemk.z0tak(), RenraNia.Writer.Dom.XTextDocument.z0irk()), (string)null);
                 System.Threading.Thread.Sleep(1000);
             }
             else if (z0ZzZzlsj.z0jdk(xTextDocumentAuthorizeState, z0ZzZzqmg.FileVerifyFail))
             {
-                z0kdk(z0ZzZzemk.z0esk(), (string)null);
+                WriteEmbeddedObject(z0ZzZzemk.z0esk(), (string)null);
             }
             else if (xTextDocumentAuthorizeState == z0ZzZzqmg.Null || xTextDocumentAuthorizeState == z0ZzZzqmg.DeadlineForTestUse)
             {
-                z0kdk(z0ZzZzemk.z0rdk(), z0ZzZznlf.z0xak);
+                WriteEmbeddedObject(z0ZzZzemk.z0rdk(), z0ZzZznlf.z0xak);
                 System.Threading.Thread.Sleep(500);
             }
         }

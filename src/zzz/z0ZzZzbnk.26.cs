@@ -344,7 +344,7 @@ namespace zzz
 					this.z0wdk = this.z0gdk;
 				}
 				this.z0kdk += p0.z0ddk(p1);
-				this.z0gdk = p0.z0kdk(p1);
+				this.z0gdk = p0.ToPixels(p1);
 				this.z0wdk += this.z0gdk;
 				// Nudges this result by one toward the float total, e.g. float 10.6 against
 				// integer 10 gives +1 and an integer total of 11.

@@ -104,8 +104,8 @@ namespace zzz
 			Dictionary<string, string> dictionary = new Dictionary<string, string> ();
 			dictionary [ z0ZzZzcxg.z0ask ] = ( ( XTextElement ) p0 ).z0mdk ();
 			dictionary [ z0ZzZzklf.z0jak ] = p0.z0pdk ();
-			dictionary [ z0ZzZznlf.z0lak ] = this.z0hdk_caldavel20250110151206 ( p0.Height );
-			dictionary [ z0ZzZztgf.z0qdk ] = this.z0hdk_caldavel20250110151206 ( p0.Width );
+			dictionary [ z0ZzZznlf.z0lak ] = this.z0gdk ( p0.Height );
+			dictionary [ z0ZzZztgf.z0qdk ] = this.z0gdk ( p0.Width );
 			XTextChartData xTextChartData = new XTextChartData ();
 			// Without a chart style, grid splits default to 0 and each padding to 30.
 			xTextChartData.GridYSplitNum = p0.z0ldk ( ) != null ? p0.z0ldk ( ).z0mdk ( ) : 0;

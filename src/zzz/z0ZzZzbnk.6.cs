@@ -418,7 +418,7 @@ namespace zzz
 			{
 				((z0ZzZzxek)base.z0udk()).z0zfk(true);
 			}
-			this.z0kdk();
+			this.InitializeRenderState();
 			bool useMobileLayout = this.Options.IsMobileLayout || this.Options.z0bsk();
 			if (useMobileLayout)
 			{
@@ -440,7 +440,7 @@ namespace zzz
 			this.z0kdk(p0.GetType());
 			this.z0kdk((object)p0);
 			this.z0gdk(true);
-			this.z0kdk(false);
+			this.WriteBooleanState(false);
 			// The visibility attribute is written only for hidden elements. Visible ones rely on
 			// the default.
 			hidden = !p0.Visible;

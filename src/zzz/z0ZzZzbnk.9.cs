@@ -245,7 +245,7 @@ namespace zzz
                         z0rdk(z0ZzZzexg.z0wdk);
                         z0pdk();
                         z0gdk(true);
-                        this.z0kdk(false);
+                        this.WriteBooleanState(false);
                         this.z0hdk(z0ZzZzhgf.z0cdk, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
                         base.z0qdk();
                         this.z0jdk(style.Font, element.z0cdk(), false);
@@ -313,7 +313,7 @@ namespace zzz
                     // fs != null test.
                     if (fs.z0fdk())
                         this.z0hdk(z0ZzZzglf.z0hdk, z0ZzZzglf.z0hdk);
-                    this.z0kdk(false);
+                    this.WriteBooleanState(false);
                     if (b4 == true)
                     {
                         this.z0hdk(z0ZzZzqff.z0osk, z0ZzZzlgf.z0xdk);
@@ -430,7 +430,7 @@ namespace zzz
                     }
                     else if (outputMode != z0eyk.z0ldk)
                     {
-                        this.z0kdk(false);
+                        this.WriteBooleanState(false);
                     }
                 }
                 else
@@ -453,7 +453,7 @@ namespace zzz
                         }
                         if (b2)
                         {
-                            this.z0kdk(true);
+                            this.WriteBooleanState(true);
                             IsHiddenClickButton = true;
                         }
                     }
@@ -553,7 +553,7 @@ namespace zzz
                             w = 0;
                         }
                     }
-                    w = this.z0kdk(w);
+                    w = this.ToPixels(w);
                     // The 4 is added after z0kdk(w) converts the value, so it is in the converted
                     // units.
                     w += 4;
@@ -1091,7 +1091,7 @@ namespace zzz
                         z0rdk(z0ZzZzexg.z0wdk);
                         z0pdk();
                         z0gdk(true);
-                        this.z0kdk(false);
+                        this.WriteBooleanState(false);
                         this.z0hdk(z0ZzZzhgf.z0cdk, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
                         base.z0qdk();
                         this.z0kdk((RenraNia.Writer.Dom.XTextElement)element, element.OwnerDocument);
@@ -1247,7 +1247,7 @@ namespace zzz
                             // the cell width is used.
                             if (element.z0vdk() != 0)
                             {
-                                z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, string.Concat(this.z0kdk(System.Math.Abs(element.z0vdk())).ToString(), z0ZzZzvhf.z0mak));
+                                z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, string.Concat(this.ToPixels(System.Math.Abs(element.z0vdk())).ToString(), z0ZzZzvhf.z0mak));
                             }
                             else
                             {

@@ -205,7 +205,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
   z0fdk ( (XTextElement)p0 ); 
   z0kdk ( p0.GetType ( ) ); 
   z0kdk ( (System.Object)p0 ); 
-  this.z0kdk ( false ); 
+  this.WriteBooleanState ( false ); 
   z0gdk ( true ); 
   base.z0qdk ( ); 
   z0pb ( ); 
