@@ -93,12 +93,12 @@ namespace zzz
             }
             if (p1.ValueBinding != null)
             {
-                p0.z0hdk(z0ZzZzmff.z0vak, ((z0ZzZzjnj)(p1.ValueBinding)).DCWriteString());
+                p0.z0hdk(z0ZzZzmff.z0vak, ((RenraNia.Common.IVirtualObjectSerialize)(p1.ValueBinding)).DCWriteString());
             }
             if (p1.z0edk() != null
                 && p1.z0edk().Count > 0)
             {
-                p0.z0hdk(z0ZzZzulf.z0psk, ((z0ZzZzjnj)(p1.z0edk())).DCWriteString() );
+                p0.z0hdk(z0ZzZzulf.z0psk, ((RenraNia.Common.IVirtualObjectSerialize)(p1.z0edk())).DCWriteString() );
             }
             // The cast reaches the base class's flag; the element's own member of this name
             // returns the vertical alignment number checked above.

@@ -152,7 +152,7 @@ namespace zzz
             }
             if (cellContext.z0ldk.z0ksk() != null)
             {
-                this.z0hdk(z0ZzZzwff.z0nsk, ((z0ZzZzjnj)cellContext.z0ldk.z0ksk()).DCWriteString());
+                this.z0hdk(z0ZzZzwff.z0nsk, ((RenraNia.Common.IVirtualObjectSerialize)cellContext.z0ldk.z0ksk()).DCWriteString());
             }
             if ((int)((XTextContainerElement)cellContext.z0ldk).z0tdk() != 2)
             {
@@ -164,7 +164,7 @@ namespace zzz
             }
             if (cellContext.z0ldk.CopySource != null)
             {
-                this.z0hdk(z0ZzZzagf.z0gdk, ((z0ZzZzjnj)cellContext.z0ldk.CopySource).DCWriteString());
+                this.z0hdk(z0ZzZzagf.z0gdk, ((RenraNia.Common.IVirtualObjectSerialize)cellContext.z0ldk.CopySource).DCWriteString());
             }
             if (cellContext.z0ldk.DataName != null && cellContext.z0ldk.DataName.Length > 0)
             {
@@ -245,13 +245,13 @@ namespace zzz
             }
             if (cellContext.z0ldk.ValidateStyle != null && !cellContext.z0ldk.ValidateStyle.IsEmpty)
             {
-                string validateText = ((z0ZzZzjnj)cellContext.z0ldk.ValidateStyle).DCWriteString();
+                string validateText = ((RenraNia.Common.IVirtualObjectSerialize)cellContext.z0ldk.ValidateStyle).DCWriteString();
                 validateText = validateText.Replace(z0ZzZzuzg.z0psk, z0ZzZztxg.z0bsk);
                 this.z0hdk(z0ZzZzekf.z0osk, validateText);
             }
             if (cellContext.z0ldk.ValueBinding != null)
             {
-                this.z0hdk(z0ZzZzmff.z0vak, ((z0ZzZzjnj)cellContext.z0ldk.ValueBinding).DCWriteString());
+                this.z0hdk(z0ZzZzmff.z0vak, ((RenraNia.Common.IVirtualObjectSerialize)cellContext.z0ldk.ValueBinding).DCWriteString());
                 this.z0hdk(z0ZzZznxg.z0fsk, cellContext.z0ldk.ValueBinding.z0ldk());
             }
             if (cellContext.z0ldk.Visible == false)

@@ -141,7 +141,7 @@ namespace zzz
 				&& ((RenraNia.Writer.Dom.XTextObjectElement)ele).z0edk().Count > 0 )
             {
                 codeBuilder.z0hdk( z0ZzZzulf.z0psk , 
-                    ((z0ZzZzjnj)((RenraNia.Writer.Dom.XTextObjectElement)ele).z0edk()).DCWriteString() );
+                    ((RenraNia.Common.IVirtualObjectSerialize)((RenraNia.Writer.Dom.XTextObjectElement)ele).z0edk()).DCWriteString() );
             }
 			if( ele.z0edk() == false )
 			{

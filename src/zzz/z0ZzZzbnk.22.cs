@@ -131,7 +131,7 @@ namespace zzz
 					}
 					if ( p0.z0edk ( ) != null && p0.z0edk ( ).Count > 0 )
 					{
-						z0hdk ( z0ZzZzulf.z0psk , ( ( z0ZzZzjnj ) p0.z0edk ( ) ).DCWriteString ( ) ) ;
+						z0hdk ( z0ZzZzulf.z0psk , ( ( RenraNia.Common.IVirtualObjectSerialize ) p0.z0edk ( ) ).DCWriteString ( ) ) ;
 					}
 					// A value of -1 leaves this attribute out.
 					if ( p0.z0jdk ( ) != -1 )
@@ -152,7 +152,7 @@ namespace zzz
 					}
 					if ( p0.ValueBinding != null )
 					{
-						z0hdk ( z0ZzZzmff.z0vak , ( ( z0ZzZzjnj ) p0.ValueBinding ).DCWriteString ( ) ) ;
+						z0hdk ( z0ZzZzmff.z0vak , ( ( RenraNia.Common.IVirtualObjectSerialize ) p0.ValueBinding ).DCWriteString ( ) ) ;
 					}
 					if ( p0.z0udk ( ) != null && p0.z0udk ( ).Length > 0 )
 					{

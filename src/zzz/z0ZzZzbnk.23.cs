@@ -112,7 +112,7 @@ namespace zzz
 					}
 					if (p0.z0ksk() != null)
 					{
-						this.z0hdk(z0ZzZzwff.z0nsk, ((z0ZzZzjnj)p0.z0ksk()).DCWriteString());
+						this.z0hdk(z0ZzZzwff.z0nsk, ((RenraNia.Common.IVirtualObjectSerialize)p0.z0ksk()).DCWriteString());
 					}
 					int contentReadonly = (int)((XTextContainerElement)p0).z0tdk();
 					// Every readonly state except 2 is written by enum name.
@@ -126,7 +126,7 @@ namespace zzz
 					}
 					if (p0.CopySource != null)
 					{
-						this.z0hdk(z0ZzZzagf.z0gdk, ((z0ZzZzjnj)p0.CopySource).DCWriteString());
+						this.z0hdk(z0ZzZzagf.z0gdk, ((RenraNia.Common.IVirtualObjectSerialize)p0.CopySource).DCWriteString());
 					}
 					if (p0.DataName != null && p0.DataName.Length > 0)
 					{
@@ -202,7 +202,7 @@ namespace zzz
 					}
 					if (p0.PropertyExpressions != null && p0.PropertyExpressions.Count > 0)
 					{
-						this.z0hdk(z0ZzZzulf.z0psk, ((z0ZzZzjnj)p0.PropertyExpressions).DCWriteString());
+						this.z0hdk(z0ZzZzulf.z0psk, ((RenraNia.Common.IVirtualObjectSerialize)p0.PropertyExpressions).DCWriteString());
 					}
 					if (p0.ReferencedDataName != null && p0.ReferencedDataName.Length > 0)
 					{
@@ -228,13 +228,13 @@ namespace zzz
 					string text2 = null;
 					if (p0.ValidateStyle != null && p0.ValidateStyle.IsEmpty == false)
 					{
-						text2 = ((z0ZzZzjnj)p0.ValidateStyle).DCWriteString();
+						text2 = ((RenraNia.Common.IVirtualObjectSerialize)p0.ValidateStyle).DCWriteString();
 						text2 = text2.Replace(z0ZzZzuzg.z0psk, z0ZzZztxg.z0bsk);
 						this.z0hdk(z0ZzZzekf.z0osk, text2);
 					}
 					if (p0.ValueBinding != null)
 					{
-						this.z0hdk(z0ZzZzmff.z0vak, ((z0ZzZzjnj)p0.ValueBinding).DCWriteString());
+						this.z0hdk(z0ZzZzmff.z0vak, ((RenraNia.Common.IVirtualObjectSerialize)p0.ValueBinding).DCWriteString());
 					}
 					if (!p0.Visible)
 					{

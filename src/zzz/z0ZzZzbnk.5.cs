@@ -371,7 +371,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
 				}
 				if( objele.z0edk() != null && objele.z0edk().Count > 0 )
 				{
-					p0.z0hdk( z0ZzZzulf.z0psk , ( ( z0ZzZzjnj ) objele.z0edk() ).DCWriteString() ) ;
+					p0.z0hdk( z0ZzZzulf.z0psk , ( ( RenraNia.Common.IVirtualObjectSerialize ) objele.z0edk() ).DCWriteString() ) ;
 				}
 				if( p1.z0odk() != null && p1.z0odk().Length > 0 )
 				{
@@ -396,7 +396,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
 				}
 				if( p1.ValueBinding != null )
 				{
-					p0.z0hdk( z0ZzZzmff.z0vak , ( ( z0ZzZzjnj ) p1.ValueBinding ).DCWriteString() ) ;
+					p0.z0hdk( z0ZzZzmff.z0vak , ( ( RenraNia.Common.IVirtualObjectSerialize ) p1.ValueBinding ).DCWriteString() ) ;
 				}
 				if( objele.z0udk() != null && objele.z0udk().Length > 0 )
 				{

@@ -641,14 +641,14 @@ namespace zzz
                         }
                         if (((RenraNia.Writer.Dom.XTextContainerElement)element).z0ksk() != null)
                         {
-                            this.z0hdk(z0ZzZzwff.z0nsk, ((z0ZzZzjnj)((RenraNia.Writer.Dom.XTextContainerElement)element).z0ksk()).DCWriteString());
+                            this.z0hdk(z0ZzZzwff.z0nsk, ((RenraNia.Common.IVirtualObjectSerialize)((RenraNia.Writer.Dom.XTextContainerElement)element).z0ksk()).DCWriteString());
                         }
                         if (((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk() != 2)
                         {
                             this.z0hdk(z0ZzZzjlf.z0ysk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qlj), (object)(RenraNia.Writer.ContentReadonlyState)((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk()));
                         }
                         base.z0jdk(z0ZzZzplf.z0bdk, element.ContentReadonlyExpression);
-                        if (element.CopySource != null) { this.z0hdk(z0ZzZzagf.z0gdk, ((z0ZzZzjnj)element.CopySource).DCWriteString()); }
+                        if (element.CopySource != null) { this.z0hdk(z0ZzZzagf.z0gdk, ((RenraNia.Common.IVirtualObjectSerialize)element.CopySource).DCWriteString()); }
                         base.z0jdk(z0ZzZzmgf.z0vsk, element.CustomAdornText);
                         base.z0jdk(z0ZzZzgkf.z0dak, element.DataName);
                         base.z0jdk(z0ZzZzqff.z0tak, element.z0zdk());
@@ -659,7 +659,7 @@ namespace zzz
                         // The token z0ZzZzuzg.z0psk is removed from the display format. In the
                         // validate style below, the same token is replaced by z0ZzZztxg.z0bsk
                         // instead.
-                        if (element.DisplayFormat != null) { string df4e = ((z0ZzZzjnj)element.DisplayFormat).DCWriteString(); this.z0hdk(z0ZzZzgdf.z0isk, df4e.Replace(z0ZzZzuzg.z0psk, string.Empty)); }
+                        if (element.DisplayFormat != null) { string df4e = ((RenraNia.Common.IVirtualObjectSerialize)element.DisplayFormat).DCWriteString(); this.z0hdk(z0ZzZzgdf.z0isk, df4e.Replace(z0ZzZzuzg.z0psk, string.Empty)); }
                         if (element.z0idk() != 22) this.z0hdk(z0ZzZzehf.z0rqk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0hqj), (object)(RenraNia.Writer.ValueEditorActiveMode)element.z0idk()));
                         base.z0jdk(z0ZzZzmhf.z0gdk, element.EditorControlTypeName);
                         base.z0jdk(z0ZzZzvgf.z0oak, element.ElementIDForEditableDependent);
@@ -687,12 +687,12 @@ namespace zzz
                         base.z0jdk(z0ZzZzkzg.z0kdk, element.JavaScriptForDoubleClick);
                         base.z0jdk(z0ZzZzbff.z0adk, element.z0cdk());
                         base.z0jdk(z0ZzZzigf.z0zdk, element.LimitedInputChars);
-                        if (element.z0jdk() != null) { this.z0hdk(z0ZzZzfhf.z0rsk, ((z0ZzZzjnj)element.z0jdk()).DCWriteString()); }
+                        if (element.z0jdk() != null) { this.z0hdk(z0ZzZzfhf.z0rsk, ((RenraNia.Common.IVirtualObjectSerialize)element.z0jdk()).DCWriteString()); }
                         if (element.MaxInputLength != 0) this.z0jdk(z0ZzZzmzg.z0zdk, element.MaxInputLength);
                         if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0udk() != 1) this.z0hdk(z0ZzZztlf.z0lqk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0dyj), (object)(RenraNia.Writer.MoveFocusHotKeys)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0udk()));
                         base.z0jdk(z0ZzZzgjf.z0hsk, element.z0fsk());
                         if (element.z0ndk() != 2) this.z0hdk(z0ZzZzphf.z0pak, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), (object)(RenraNia.Writer.DCBooleanValue)element.z0ndk()));
-                        if (element.PropertyExpressions != null && element.PropertyExpressions.Count > 0) { this.z0hdk(z0ZzZzulf.z0psk, ((z0ZzZzjnj)element.PropertyExpressions).DCWriteString()); }
+                        if (element.PropertyExpressions != null && element.PropertyExpressions.Count > 0) { this.z0hdk(z0ZzZzulf.z0psk, ((RenraNia.Common.IVirtualObjectSerialize)element.PropertyExpressions).DCWriteString()); }
                         base.z0jdk(z0ZzZzizg.z0edk, element.ReferencedDataName);
                         this.z0hdk(z0ZzZzkjf.z0odk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qrk), (object)element.z0ssk()));
                         if ((int)element.RuntimeMoveFocusHotKey != 0) this.z0hdk(z0ZzZzqzg.z0rsk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0dyj), (object)element.RuntimeMoveFocusHotKey));
@@ -708,11 +708,11 @@ namespace zzz
                         if (element.UserFlags != 0) { this.z0jdk(z0ZzZzmzg.z0jdk, element.UserFlags); }
                         if (element.ValidateStyle != null && element.ValidateStyle.IsEmpty == false)
                         {
-                            string validateStyleText = ((z0ZzZzjnj)element.ValidateStyle).DCWriteString();
+                            string validateStyleText = ((RenraNia.Common.IVirtualObjectSerialize)element.ValidateStyle).DCWriteString();
                             validateStyleText = validateStyleText.Replace(z0ZzZzuzg.z0psk, z0ZzZztxg.z0bsk);
                             this.z0hdk(z0ZzZzekf.z0osk, validateStyleText);
                         }
-                        if (element.ValueBinding != null) { this.z0hdk(z0ZzZzmff.z0vak, ((z0ZzZzjnj)element.ValueBinding).DCWriteString()); }
+                        if (element.ValueBinding != null) { this.z0hdk(z0ZzZzmff.z0vak, ((RenraNia.Common.IVirtualObjectSerialize)element.ValueBinding).DCWriteString()); }
                         if (element.z0qsk() != 0) this.z0hdk(z0ZzZzlhf.z0mdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0npj), (object)(RenraNia.Writer.ContentViewEncryptType)element.z0qsk()));
                         if (element.Visible != true) this.z0hdk(z0ZzZzfgf.z0ksk, element.Visible);
                         base.z0jdk(z0ZzZzolf.z0dak, element.VisibleExpression);

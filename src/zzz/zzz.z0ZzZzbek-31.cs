@@ -352,7 +352,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
   bool hasItems = p1.z0edk() != null && p1.z0edk().Count > 0;
   if ( hasItems )
   {
-   p0.z0hdk ( z0ZzZzulf.z0psk , ((z0ZzZzjnj)p1.z0edk()).DCWriteString() ); 
+   p0.z0hdk ( z0ZzZzulf.z0psk , ((RenraNia.Common.IVirtualObjectSerialize)p1.z0edk()).DCWriteString() ); 
   }
   if ( p1.z0ldk () == false )
   {
@@ -377,7 +377,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
   }
   if ( p1.ValueBinding != null )
   {
-   p0.z0hdk ( z0ZzZzmff.z0vak , ((z0ZzZzjnj)p1.ValueBinding).DCWriteString() ); 
+   p0.z0hdk ( z0ZzZzmff.z0vak , ((RenraNia.Common.IVirtualObjectSerialize)p1.ValueBinding).DCWriteString() ); 
   }
   if ( p1.z0udk () != null && p1.z0udk().Length > 0 )
   {

@@ -12,7 +12,7 @@ namespace RenraNia.Common
     /// </summary>
     [Serializable]
     [System.Runtime.InteropServices.ComVisible(false)]
-    public class ValueValidateStyle
+    public class ValueValidateStyle : IVirtualObjectSerialize
     {
         /// <summary>
         /// The date that stands for "no date" (1980-01-01).

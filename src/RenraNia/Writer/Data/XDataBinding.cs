@@ -10,7 +10,7 @@ namespace RenraNia.Writer.Data
     /// </summary>
     [Serializable]
     [System.Runtime.InteropServices.ComVisible(false)]
-    public class XDataBinding
+    public class XDataBinding : IVirtualObjectSerialize
     {
         /// <summary>
         /// Creates an enabled binding to nothing.

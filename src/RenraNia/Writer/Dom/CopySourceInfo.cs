@@ -15,7 +15,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [DCPublishAPI]
-    public class CopySourceInfo
+    public class CopySourceInfo : IVirtualObjectSerialize
     {
         /// <summary>
         /// Creates an empty source.

@@ -15,7 +15,7 @@ namespace RenraNia.Writer.Dom
     [ComVisible(false)]
     [DebuggerDisplay("Count={ Count }")]
     [DCPublishAPI]
-    public class PropertyExpressionInfoList : DCList<PropertyExpressionInfo>
+    public class PropertyExpressionInfoList : DCList<PropertyExpressionInfo>, IVirtualObjectSerialize
     {
         /// <summary>
         /// Creates an empty list.

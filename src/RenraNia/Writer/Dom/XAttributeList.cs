@@ -16,7 +16,7 @@ namespace RenraNia.Writer.Dom
     [ComVisible(false)]
     [DebuggerDisplay("Count={ Count }")]
     [DCPublishAPI]
-    public class XAttributeList : DCList<XAttribute>
+    public class XAttributeList : DCList<XAttribute>, IVirtualObjectSerialize
     {
         /// <summary>
         /// Creates an empty list.
