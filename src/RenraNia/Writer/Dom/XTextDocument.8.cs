@@ -241,6 +241,56 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// All elements whose type name (short or full) is the given name, in document order.
+        /// </summary>
+        public XTextElementList GetElementsByTypeName(string typeName)
+        {
+            XTextElementList result = new XTextElementList();
+            if (string.IsNullOrEmpty(typeName))
+            {
+                return result;
+            }
+            foreach (XTextElement element in this.GetAllElements())
+            {
+                Type type = element.GetType();
+                if (string.Equals(type.Name, typeName, StringComparison.OrdinalIgnoreCase)
+                    || string.Equals(type.FullName, typeName, StringComparison.OrdinalIgnoreCase))
+                {
+                    result.Add(element);
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// 数据源绑定描述信息: the bound elements as the API extension lists them; null without an
+        /// extension or when it lists none.
+        /// </summary>
+        public DataSourceBindingDescriptionList GetDataSourceBindingDescriptions()
+        {
+            zzz.DocumentEditorAPIExt ext = GetEditorAPIExt();
+            return ext == null ? null : ext.GetDataSourceBindingList(this);
+        }
+
+        /// <summary>
+        /// The data source binding descriptions as XML text; null when there are none.
+        /// </summary>
+        public string GetDataSourceBindingDescriptionsXML()
+        {
+            DataSourceBindingDescriptionList list = this.GetDataSourceBindingDescriptions();
+            if (list == null)
+            {
+                return null;
+            }
+            System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(DataSourceBindingDescriptionList));
+            using (System.IO.StringWriter writer = new System.IO.StringWriter(CultureInfo.InvariantCulture))
+            {
+                serializer.Serialize(writer, list);
+                return writer.ToString();
+            }
+        }
+
+        /// <summary>
         /// 当前时间: the time the document stamps on what it creates.
         /// </summary>
         public virtual DateTime GetNowDateTime()
