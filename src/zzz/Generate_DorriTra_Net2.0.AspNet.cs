@@ -217,6 +217,20 @@ namespace zzz
         private readonly float _rowMetric;
         private readonly XTextTableRowElement _row;
 
+        /// <summary>
+        /// Holds a reference to the live row plus copies of its top, height and the value
+        /// Restore gives back through z0zfk(float), taken at save time; the cells are added by
+        /// the table snapshot.
+        /// </summary>
+        public TableRowSnapshot(XTextTableRowElement row)
+        {
+            this._row = row;
+            this._top = row.Top;
+            this._height = row.Height;
+            this._rowMetric = row.z0edk();
+            this._cells = new List<TableCellSnapshot>();
+        }
+
         public float GetTop()
         {
             return _top;
@@ -290,6 +304,28 @@ namespace zzz
         /// therefore be attached or removed with SetElements before Restore.
         /// </summary>
         private XTextElement[] _elements;
+
+        /// <summary>
+        /// Holds a reference to the live cell plus copies of its place, size, spans, the cell
+        /// that covers it and its value expression, taken at save time; with includeContent the
+        /// cell's child elements are kept too, for Restore to put back.
+        /// </summary>
+        public TableCellSnapshot(XTextTableCellElement cell, bool includeContent)
+        {
+            this._cell = cell;
+            this._left = cell.Left;
+            this._top = cell.Top;
+            this._width = cell.Width;
+            this._height = cell.Height;
+            this._rowSpan = cell.RowSpan;
+            this._colSpan = cell.ColSpan;
+            this._linkedCell = cell.z0jdk();
+            this._valueExpression = cell.ValueExpression;
+            if (includeContent && cell.Elements != null)
+            {
+                this._elements = cell.Elements.ToArray();
+            }
+        }
 
         public float GetTop()
         {
