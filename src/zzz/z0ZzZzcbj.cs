@@ -67,6 +67,33 @@ namespace zzz
         }
 
         /// <summary>
+        /// Gives the element the attributes and child nodes of the element whose XML text
+        /// z0zfk(XmlElement, bool) made; its own attributes and children are replaced. Null or
+        /// empty text changes nothing.
+        /// </summary>
+        public static void z0zfk(XmlElement element, string xml)
+        {
+            if (element == null || string.IsNullOrEmpty(xml))
+            {
+                return;
+            }
+            XmlDocument source = new XmlDocument();
+            source.XmlResolver = null;
+            source.PreserveWhitespace = true;
+            source.LoadXml(xml);
+            XmlDocument owner = element.OwnerDocument;
+            element.RemoveAll();
+            foreach (XmlAttribute attribute in source.DocumentElement.Attributes)
+            {
+                element.Attributes.Append((XmlAttribute)owner.ImportNode(attribute, true));
+            }
+            foreach (XmlNode child in source.DocumentElement.ChildNodes)
+            {
+                element.AppendChild(owner.ImportNode(child, true));
+            }
+        }
+
+        /// <summary>
         /// The first child element of the node with the given name (qualified or local); with
         /// deep set, the first such element anywhere below it. Null when there is none.
         /// </summary>
