@@ -79,7 +79,8 @@ namespace zzz
             }
             XmlDocument source = new XmlDocument();
             source.XmlResolver = null;
-            source.PreserveWhitespace = true;
+            // The indenting z0zfk(XmlElement, true) may add is not content, so white space
+            // between elements is not kept.
             source.LoadXml(xml);
             XmlDocument owner = element.OwnerDocument;
             element.RemoveAll();
