@@ -591,7 +591,7 @@ namespace zzz
 			else
 			{
 				// The last argument is minus 3 pixels, converted into the graphics unit.
-				z0ZzZzmvj.z0zfk_jiejie20250110151206( context.z0yqk , s.UnderLineStyle , clrLine , (float)( bounds.Left ) , y , (float)( bounds.Left + element.Width + element.z0edk()) , y , (float)(-GraphicsUnitConvert.Convert( 3 , GraphicsUnit.Pixel , context.z0yqk.z0tdk())) );
+				z0ZzZzmvj.z0zfk_caldavel20250110151206( context.z0yqk , s.UnderLineStyle , clrLine , (float)( bounds.Left ) , y , (float)( bounds.Left + element.Width + element.z0edk()) , y , (float)(-GraphicsUnitConvert.Convert( 3 , GraphicsUnit.Pixel , context.z0yqk.z0tdk())) );
 			}
 		}
 		
@@ -629,7 +629,7 @@ namespace zzz
 				}
 				else
 				{
-					z0ZzZzmvj.z0zfk_jiejie20250110151206( context.z0yqk , s.UnderLineStyle , clrLine , (float)( bounds.Left ) , (float)( bounds.Top + y ) , (float)( bounds.Left + element.Width + element.z0edk()) , (float)( bounds.Top + y ) , (float)(-GraphicsUnitConvert.Convert( 3 , GraphicsUnit.Pixel , context.z0yqk.z0tdk())) );
+					z0ZzZzmvj.z0zfk_caldavel20250110151206( context.z0yqk , s.UnderLineStyle , clrLine , (float)( bounds.Left ) , (float)( bounds.Top + y ) , (float)( bounds.Left + element.Width + element.z0edk()) , (float)( bounds.Top + y ) , (float)(-GraphicsUnitConvert.Convert( 3 , GraphicsUnit.Pixel , context.z0yqk.z0tdk())) );
 				}
 			}
 		}
