@@ -41,6 +41,16 @@ if( value == null || value .Length == 0)
 return ;}
 EnsureStartElement(); 
 writer.WriteElementString( elementName ,value );}
+/// <summary>
+/// Binary data is written as a base64 child element, as z0kdk(string, byte[]) does; the readers
+/// read it back from that element.
+/// </summary>
+public virtual void z0ldk (
+string elementName
+,byte[] value
+)
+{
+z0kdk( elementName ,value );}
 public virtual void z0kdk (
 string elementName
 ,byte[]  value

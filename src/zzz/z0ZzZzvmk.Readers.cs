@@ -1,0 +1,2894 @@
+using System.Drawing;
+using System.Xml;
+using RenraNia.Common;
+using RenraNia.Data;
+using RenraNia.Drawing;
+using RenraNia.Writer;
+using RenraNia.Writer.Data;
+using RenraNia.Writer.Dom;
+using RenraNia.Writer.Expression;
+using RenraNia.Writer.Script;
+using RenraNia.Writer.Security;
+
+namespace zzz
+{
+    /// <summary>
+    /// Hand-written XML readers of element kinds, converted from the internal format's readers of
+    /// them (same names, same setters); the writers of this format write single values as
+    /// attributes and nested parts and lists as child elements.
+    /// </summary>
+    public static partial class z0ZzZzvmk
+    {
+        /// <summary>
+        /// Reads a XTextParagraphElement written under the names the internal format's reader of it
+        /// (z0ZzZzpmk.54.cs) uses: single values from the attributes, nested parts and lists from the
+        /// child elements of those names. Other children go to the reader with the element.
+        /// </summary>
+        internal static RenraNia.Writer.Dom.XTextParagraphElement z0qdk(z0ZzZzxmk source, RenraNia.Writer.Dom.XTextParagraphElement p1)
+        {
+            XmlReader reader = source.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0cgj)
+                {
+                    p1.z0hdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0ptk)
+                {
+                    p1.z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0oik)
+                {
+                    p1.AcceptChildElementTypes2 = z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0dyk)
+                {
+                    p1.AcceptTab = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0dxk)
+                {
+                    p1.AutoFixTextMode =(RenraNia.Writer.Dom.DCAutoFixTextMode)z0ZzZzcmk.z0zfk(reader.Value, z0wbk);
+                }
+                else if ((object)name == (object)z0xvk)
+                {
+                    p1.AutoHideMode =(RenraNia.Writer.Dom.ContainerAutoHideMode)z0ZzZzcmk.z0zfk(reader.Value, z0ghj);
+                }
+                else if ((object)name == (object)z0ayk)
+                {
+                    p1.BringoutToSave = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0txk)
+                {
+                    p1.CanBeReferenced = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0rzk)
+                {
+                    p1.z0ddk(z0ZzZzcmk.z0zfk(reader.Value, z0gpj));
+                }
+                else if ((object)name == (object)z0gfj)
+                {
+                    p1.ContentReadonlyExpression = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0dtk)
+                {
+                    p1.DataName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0zpj)
+                {
+                    p1.DefaultValueForValueBinding = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0yuj)
+                {
+                    p1.Deleteable = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0uck)
+                {
+                    p1.ElementIDForEditableDependent = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0cik)
+                {
+                    p1.EmitDataFieldName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0itj)
+                {
+                    p1.EnablePermission =(RenraNia.Writer.DCBooleanValue)z0ZzZzcmk.z0zfk(reader.Value, z0ook);
+                }
+                else if ((object)name == (object)z0rnj)
+                {
+                    p1.EnableValueValidate = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0gbk)
+                {
+                    p1.z0adk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0qmk)
+                {
+                    p1.z0sdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0lwj)
+                {
+                    p1.HiddenPrintWhenEmpty = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0xfj)
+                {
+                    p1.JavaScriptForClick = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0tzk)
+                {
+                    p1.JavaScriptForDoubleClick = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0fkj)
+                {
+                    p1.LimitedInputChars = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0czk)
+                {
+                    p1.MaxInputLength = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0wrj)
+                {
+                    p1.z0sdk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0gbj_caldavel20250110151206)
+                {
+                    p1.PrintVisibility =(RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
+                }
+                else if ((object)name == (object)z0rbj)
+                {
+                    p1.PrintVisibilityExpression = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0ksj)
+                {
+                    p1.ReferencedDataName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0agj)
+                {
+                    p1.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0xoj)
+                {
+                    p1.ToolTip = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0yqk)
+                {
+                    p1.TransparentEncryptMode =(RenraNia.Writer.Dom.DCEncryptMode)z0ZzZzcmk.z0zfk(reader.Value, z0eij);
+                }
+                else if ((object)name == (object)z0dvk)
+                {
+                    p1.UserFlags = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0kyj)
+                {
+                    p1.ValueExpression = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0nck)
+                {
+                    p1.Visible = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0unk)
+                {
+                    p1.VisibleExpression = source.z0zfk(reader.Value);
+                }
+            }
+            reader.MoveToElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Skip();
+                return p1;
+            }
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            XmlNodeType nodeType = reader.NodeType;
+            while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
+            {
+                if (nodeType == XmlNodeType.Element)
+                {
+                    string name = reader.LocalName;
+                    if ((object)name == (object)z0ysk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            p1.Elements = z0qdk(source, new RenraNia.Writer.Dom.XTextElementList());
+                        }
+                    }
+                    else if ((object)name == (object)z0uuk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            p1.Attributes = z0qdk(source, new RenraNia.Writer.Dom.XAttributeList());
+                        }
+                    }
+                    else if ((object)name == (object)z0pgj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            p1.z0ddk(z0qdk(source, new RenraNia.Writer.Dom.DCContentLockInfo()));
+                        }
+                    }
+                    else if ((object)name == (object)z0ptj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            p1.CopySource = z0qdk(source, new RenraNia.Writer.Dom.CopySourceInfo());
+                        }
+                    }
+                    else if ((object)name == (object)z0vwj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            p1.DataFeedback = z0qdk(source, new RenraNia.Writer.Data.DataFeedbackInfo());
+                        }
+                    }
+                    else if ((object)name == (object)z0ppk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            p1.EmitDataSource = z0qdk(source, new RenraNia.Writer.Data.DCEmitDataSource());
+                        }
+                    }
+                    else if ((object)name == (object)z0dvj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            p1.Expressions = z0qdk(source, new RenraNia.Writer.Script.DomExpressionList());
+                        }
+                    }
+                    else if ((object)name == (object)z0mnj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            p1.PropertyExpressions = z0qdk(source, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
+                        }
+                    }
+                    else if ((object)name == (object)z0nej_caldavel20250110151206)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            p1.z0ddk(z0qdk(source, new RenraNia.Writer.Script.VBScriptItemList()));
+                        }
+                    }
+                    else if ((object)name == (object)z0xyk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            p1.ValidateStyle = z0qdk(source, new RenraNia.Common.ValueValidateStyle());
+                        }
+                    }
+                    else if ((object)name == (object)z0luj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            p1.ValueBinding = z0qdk(source, new RenraNia.Writer.Data.XDataBinding());
+                        }
+                    }
+                    else
+                    {
+                        source.z0zfk((object)p1, name);
+                    }
+                }
+                else
+                {
+                    reader.Skip();
+                }
+                reader.MoveToContent();
+                nodeType = reader.NodeType;
+            }
+            reader.ReadEndElement();
+            return p1;
+        }
+
+        /// <summary>
+        /// Reads a XTextBeanFieldElement written under the names the internal format's reader of it
+        /// (z0ZzZzpmk.61.cs) uses: single values from the attributes, nested parts and lists from the
+        /// child elements of those names. Other children go to the reader with the element.
+        /// </summary>
+        internal static RenraNia.Writer.Dom.XTextBeanFieldElement z0qdk(z0ZzZzxmk source, RenraNia.Writer.Dom.XTextBeanFieldElement element)
+        {
+            XmlReader reader = source.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0cgj)
+                {
+                    element.z0hdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0ptk)
+                {
+                    ((RenraNia.Writer.Dom.XTextElement) element).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0oik)
+                {
+                    element.AcceptChildElementTypes2 = z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0dyk)
+                {
+                    element.AcceptTab = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0dxk)
+                {
+                    element.AutoFixTextMode =(RenraNia.Writer.Dom.DCAutoFixTextMode) z0ZzZzcmk.z0zfk(reader.Value, z0wbk);
+                }
+                else if ((object)name == (object)z0xvk)
+                {
+                    element.AutoHideMode =(RenraNia.Writer.Dom.ContainerAutoHideMode) z0ZzZzcmk.z0zfk(reader.Value, z0ghj);
+                }
+                else if ((object)name == (object)z0kvk)
+                {
+                    element.z0ldk(z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0tdk));
+                }
+                else if ((object)name == (object)z0eok)
+                {
+                    element.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0wuj));
+                }
+                else if ((object)name == (object)z0tmk_jiejie20250110151206)
+                {
+                    element.z0kdk(z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0lsk));
+                }
+                else if ((object)name == (object)z0ayk)
+                {
+                    element.BringoutToSave = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0txk)
+                {
+                    element.CanBeReferenced = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0rzk)
+                {
+                    element.z0ddk(z0ZzZzcmk.z0zfk(reader.Value, z0gpj));
+                }
+                else if ((object)name == (object)z0gfj)
+                {
+                    element.ContentReadonlyExpression = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0dtk)
+                {
+                    element.DataName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0zpj)
+                {
+                    element.DefaultValueForValueBinding = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0yuj)
+                {
+                    element.Deleteable = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0uck)
+                {
+                    element.ElementIDForEditableDependent = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0cik)
+                {
+                    element.EmitDataFieldName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0itj)
+                {
+                    element.EnablePermission =(RenraNia.Writer.DCBooleanValue) z0ZzZzcmk.z0zfk(reader.Value, z0ook);
+                }
+                else if ((object)name == (object)z0rnj)
+                {
+                    element.EnableValueValidate = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0gbk)
+                {
+                    element.z0adk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0rtj)
+                {
+                    element.z0zfk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0rsj)
+                {
+                    element.z0zfk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0qmk)
+                {
+                    element.z0sdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0lwj)
+                {
+                    element.HiddenPrintWhenEmpty = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0xfj)
+                {
+                    element.JavaScriptForClick = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0tzk)
+                {
+                    element.JavaScriptForDoubleClick = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0bvk)
+                {
+                    element.z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0wuj));
+                }
+                else if ((object)name == (object)z0fkj)
+                {
+                    element.LimitedInputChars = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0czk)
+                {
+                    element.MaxInputLength = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0wrj)
+                {
+                    element.z0sdk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0gbj_jiejie20250110151206)
+                {
+                    element.PrintVisibility =(RenraNia.Writer.ElementVisibility) z0ZzZzcmk.z0zfk(reader.Value, z0fej);
+                }
+                else if ((object)name == (object)z0rbj)
+                {
+                    element.PrintVisibilityExpression = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0ksj)
+                {
+                    element.ReferencedDataName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0thj)
+                {
+                    element.z0ldk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0agj)
+                {
+                    element.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0waj)
+                {
+                    element.z0jdk(z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0tdk));
+                }
+                else if ((object)name == (object)z0xoj)
+                {
+                    element.ToolTip = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0yqk)
+                {
+                    element.TransparentEncryptMode =(RenraNia.Writer.Dom.DCEncryptMode) z0ZzZzcmk.z0zfk(reader.Value, z0eij);
+                }
+                else if ((object)name == (object)z0dvk)
+                {
+                    element.UserFlags = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0kyj)
+                {
+                    element.ValueExpression = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0nck)
+                {
+                    element.Visible = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0unk)
+                {
+                    element.VisibleExpression = source.z0zfk(reader.Value);
+                }
+            }
+            reader.MoveToElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Skip();
+                return element;
+            }
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            XmlNodeType nodeType = reader.NodeType;
+            while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
+            {
+                if (nodeType == XmlNodeType.Element)
+                {
+                    string name = reader.LocalName;
+                    if ((object)name == (object)z0ysk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.Elements = z0qdk(source, new RenraNia.Writer.Dom.XTextElementList());
+                        }
+                    }
+                    else if ((object)name == (object)z0uuk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.Attributes = z0qdk(source, new RenraNia.Writer.Dom.XAttributeList());
+                        }
+                    }
+                    else if ((object)name == (object)z0pgj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.z0ddk(z0qdk(source, new RenraNia.Writer.Dom.DCContentLockInfo()));
+                        }
+                    }
+                    else if ((object)name == (object)z0ptj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.CopySource = z0qdk(source, new RenraNia.Writer.Dom.CopySourceInfo());
+                        }
+                    }
+                    else if ((object)name == (object)z0vwj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.DataFeedback = z0qdk(source, new RenraNia.Writer.Data.DataFeedbackInfo());
+                        }
+                    }
+                    else if ((object)name == (object)z0ppk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.EmitDataSource = z0qdk(source, new RenraNia.Writer.Data.DCEmitDataSource());
+                        }
+                    }
+                    else if ((object)name == (object)z0dvj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.Expressions = z0qdk(source, new RenraNia.Writer.Script.DomExpressionList());
+                        }
+                    }
+                    else if ((object)name == (object)z0mnj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.PropertyExpressions = z0qdk(source, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
+                        }
+                    }
+                    else if ((object)name == (object)z0nej_jiejie20250110151206)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.z0ddk(z0qdk(source, new RenraNia.Writer.Script.VBScriptItemList()));
+                        }
+                    }
+                    else if ((object)name == (object)z0xyk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.ValidateStyle = z0qdk(source, new RenraNia.Common.ValueValidateStyle());
+                        }
+                    }
+                    else if ((object)name == (object)z0luj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.ValueBinding = z0qdk(source, new RenraNia.Writer.Data.XDataBinding());
+                        }
+                    }
+                    else
+                    {
+                        source.z0zfk((object)element, name);
+                    }
+                }
+                else
+                {
+                    reader.Skip();
+                }
+                reader.MoveToContent();
+                nodeType = reader.NodeType;
+            }
+            reader.ReadEndElement();
+            return element;
+        }
+
+        /// <summary>
+        /// Reads a XTextButtonElement written under the names the internal format's reader of it
+        /// (z0ZzZzpmk.27.cs) uses: single values from the attributes, nested parts and lists from the
+        /// child elements of those names. Other children go to the reader with the element.
+        /// </summary>
+        internal static XTextButtonElement z0qdk(z0ZzZzxmk source, XTextButtonElement element)
+        {
+            XmlReader reader = source.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0cgj)
+                {
+                    ((XTextElement)element).z0hdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0ptk)
+                {
+                    ((XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0krk)
+                {
+                    element.ScriptTextForClick = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0idj)
+                {
+                    element.CommandName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0rzk)
+                {
+                    element.ContentReadonly =(RenraNia.Writer.ContentReadonlyState)z0ZzZzcmk.z0zfk(reader.Value, z0gpj);
+                }
+                else if ((object)name == (object)z0yuj)
+                {
+                    element.z0zfk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0cik)
+                {
+                    element.z0gdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0unj)
+                {
+                    element.z0ldk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0gbk)
+                {
+                    element.z0hdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0qmk)
+                {
+                    element.z0zfk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0zwj)
+                {
+                    element.Height = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0xfj)
+                {
+                    element.z0fdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0tzk)
+                {
+                    element.z0ldk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0ock)
+                {
+                    element.Name = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0sdj)
+                {
+                    element.z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
+                }
+                else if ((object)name == (object)z0iak)
+                {
+                    element.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                }
+                else if ((object)name == (object)z0jpj)
+                {
+                    element.PrintAsText = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0gbj_caldavel20250110151206)
+                {
+                    element.PrintVisibility =(RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
+                }
+                else if ((object)name == (object)z0nbk)
+                {
+                    element.AutoSize = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0hyj)
+                {
+                    element.z0kdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0agj)
+                {
+                    element.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0xsk)
+                {
+                    element.Text = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0xoj)
+                {
+                    element.z0jdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0dvk)
+                {
+                    element.z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0kyj)
+                {
+                    element.ValueExpression = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0nck)
+                {
+                    element.Visible = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0pok)
+                {
+                    element.Width = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0mqk)
+                {
+                    element.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0vek));
+                }
+            }
+            reader.MoveToElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Skip();
+                return element;
+            }
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            XmlNodeType nodeType = reader.NodeType;
+            while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
+            {
+                if (nodeType == XmlNodeType.Element)
+                {
+                    string name = reader.LocalName;
+                    if ((object)name == (object)z0uuk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.Attributes = z0qdk(source, new RenraNia.Writer.Dom.XAttributeList());
+                        }
+                    }
+                    else if ((object)name == (object)z0ppk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.z0zfk(z0qdk(source, new RenraNia.Writer.Data.DCEmitDataSource()));
+                        }
+                    }
+                    else if ((object)name == (object)z0rdk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.z0zfk(z0qdk(source, new RenraNia.Drawing.XImageValue()));
+                        }
+                    }
+                    else if ((object)name == (object)z0mok)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.z0ldk(z0qdk(source, new RenraNia.Drawing.XImageValue()));
+                        }
+                    }
+                    else if ((object)name == (object)z0ayj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.z0kdk(z0qdk(source, new RenraNia.Drawing.XImageValue()));
+                        }
+                    }
+                    else if ((object)name == (object)z0lqk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.LinkInfo = z0qdk(source, new RenraNia.Common.HyperlinkInfo());
+                        }
+                    }
+                    else if ((object)name == (object)z0mnj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.z0zfk(z0qdk(source, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
+                        }
+                    }
+                    else if ((object)name == (object)z0nej_caldavel20250110151206)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.z0zfk(z0qdk(source, new RenraNia.Writer.Script.VBScriptItemList()));
+                        }
+                    }
+                    else
+                    {
+                        source.z0zfk((object)element, name);
+                    }
+                }
+                else
+                {
+                    reader.Skip();
+                }
+                reader.MoveToContent();
+                nodeType = reader.NodeType;
+            }
+            reader.ReadEndElement();
+            return element;
+        }
+
+        /// <summary>
+        /// Reads a XTextCheckBoxElement written under the names the internal format's reader of it
+        /// (z0ZzZzpmk.44.cs) uses: single values from the attributes, nested parts and lists from the
+        /// child elements of those names. Other children go to the reader with the element.
+        /// </summary>
+        internal static XTextCheckBoxElement z0qdk(z0ZzZzxmk source, XTextCheckBoxElement obj)
+        {
+            XmlReader reader = source.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0cgj)
+                {
+                    ((XTextElement)obj).z0hdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0ptk)
+                {
+                    ((XTextElement)obj).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0agj)
+                {
+                    obj.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0ftk)
+                {
+                    obj.z0zfk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0opj)
+                {
+                    obj.GroupName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0ock)
+                {
+                    obj.Name = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0yuj)
+                {
+                    ((XTextObjectElement)obj).z0zfk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0qtk)
+                {
+                    obj.CheckAlignLeft = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0ctj)
+                {
+                    obj.z0ldk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0jek)
+                {
+                    obj.Checked = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0lhj)
+                {
+                    obj.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0aij));
+                }
+                else if ((object)name == (object)z0syj)
+                {
+                    obj.AutoHeightForMultiline = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0ayk)
+                {
+                    obj.BringoutToSave = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0txk)
+                {
+                    obj.CanBeReferenced = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0vaj)
+                {
+                    obj.CaptionAlign =(StringAlignment)z0ZzZzcmk.z0zfk(reader.Value, z0xok);
+                }
+                else if ((object)name == (object)z0ztk)
+                {
+                    obj.z0zfk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0qtj)
+                {
+                    obj.CheckBoxVisible = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0epk)
+                {
+                    obj.CheckboxVisibility = z0ZzZzgpj<RenderVisibility>.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0rzk)
+                {
+                    obj.ContentReadonly =(ContentReadonlyState)z0ZzZzcmk.z0zfk(reader.Value, z0gpj);
+                }
+                else if ((object)name == (object)z0cvk)
+                {
+                    obj.ControlStyle =(CheckBoxControlStyle)z0ZzZzcmk.z0zfk(reader.Value, z0edj);
+                }
+                else if ((object)name == (object)z0dtk)
+                {
+                    obj.DataName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0vrk)
+                {
+                    obj.DefaultCheckedForValueBinding = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0cik)
+                {
+                    obj.z0gdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0qkj)
+                {
+                    obj.EnableHighlight =(EnableState)z0ZzZzcmk.z0zfk(reader.Value, z0gxk);
+                }
+                else if ((object)name == (object)z0unj)
+                {
+                    ((XTextObjectElement)obj).z0ldk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0gbk)
+                {
+                    obj.z0hdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0qmk)
+                {
+                    ((XTextObjectElement)obj).z0zfk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0zwj)
+                {
+                    obj.Height = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0xfj)
+                {
+                    obj.z0fdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0tzk)
+                {
+                    ((XTextObjectElement)obj).z0ldk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0vej)
+                {
+                    obj.z0ldk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0sdj)
+                {
+                    ((XTextObjectElement)obj).z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
+                }
+                else if ((object)name == (object)z0iak)
+                {
+                    ((XTextObjectElement)obj).z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                }
+                else if ((object)name == (object)z0jvk)
+                {
+                    obj.PrintTextForChecked = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0qsk)
+                {
+                    obj.PrintTextForUnChecked = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0gbj_jiejie20250110151206)
+                {
+                    obj.PrintVisibility =(ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
+                }
+                else if ((object)name == (object)z0dwj)
+                {
+                    obj.z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0sij));
+                }
+                else if ((object)name == (object)z0kwj)
+                {
+                    obj.Readonly = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0ksj)
+                {
+                    obj.ReferencedDataName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0fnk)
+                {
+                    obj.Requried = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0hyj)
+                {
+                    ((XTextObjectElement)obj).z0kdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0xoj)
+                {
+                    obj.z0jdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0dvk)
+                {
+                    ((XTextObjectElement)obj).z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0kyj)
+                {
+                    obj.ValueExpression = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0nck)
+                {
+                    obj.Visible = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0pok)
+                {
+                    obj.Width = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0mqk)
+                {
+                    ((XTextObjectElement)obj).z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0vek));
+                }
+            }
+            reader.MoveToElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Skip();
+                return obj;
+            }
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            XmlNodeType nodeType = reader.NodeType;
+            while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
+            {
+                if (nodeType == XmlNodeType.Element)
+                {
+                    string name = reader.LocalName;
+                    if ((object)name == (object)z0uuk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            obj.Attributes = z0qdk(source, new XAttributeList());
+                        }
+                    }
+                    else if ((object)name == (object)z0luj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            obj.ValueBinding = z0qdk(source, new XDataBinding());
+                        }
+                    }
+                    else if ((object)name == (object)z0tbk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            obj.EventExpressions = z0qdk(source, new EventExpressionInfoList());
+                        }
+                    }
+                    else if ((object)name == (object)z0vwj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            obj.DataFeedback = z0qdk(source, new DataFeedbackInfo());
+                        }
+                    }
+                    else if ((object)name == (object)z0ppk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            obj.z0zfk(z0qdk(source, new DCEmitDataSource()));
+                        }
+                    }
+                    else if ((object)name == (object)z0lqk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            obj.LinkInfo = z0qdk(source, new HyperlinkInfo());
+                        }
+                    }
+                    else if ((object)name == (object)z0mnj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            obj.z0zfk(z0qdk(source, new PropertyExpressionInfoList()));
+                        }
+                    }
+                    else if ((object)name == (object)z0nej_jiejie20250110151206)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            obj.z0zfk(z0qdk(source, new VBScriptItemList()));
+                        }
+                    }
+                    else if ((object)name == (object)z0xxk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            UserHistoryInfoList histories = z0qdk(source, new UserHistoryInfoList());
+                            if (histories.Count > 0)
+                            {
+                                obj.z0zfk(histories);
+                            }
+                        }
+                    }
+                    else
+                    {
+                        source.z0zfk((object)obj, name);
+                    }
+                }
+                else
+                {
+                    reader.Skip();
+                }
+                reader.MoveToContent();
+                nodeType = reader.NodeType;
+            }
+            reader.ReadEndElement();
+            return obj;
+        }
+
+        /// <summary>
+        /// Reads a XTextControlHostElement written under the names the internal format's reader of it
+        /// (z0ZzZzpmk.47.cs) uses: single values from the attributes, nested parts and lists from the
+        /// child elements of those names. Other children go to the reader with the element.
+        /// </summary>
+        internal static RenraNia.Writer.Dom.XTextControlHostElement z0qdk(z0ZzZzxmk source, RenraNia.Writer.Dom.XTextControlHostElement element)
+        {
+            XmlReader reader = source.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0cgj)
+                {
+                    ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0ptk)
+                {
+                    ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0lkj)
+                {
+                    element.AllowUserResize =(RenraNia.WinForms.ResizeableType)z0ZzZzcmk.z0zfk(reader.Value, z0eoj);
+                }
+                else if ((object)name == (object)z0rzk)
+                {
+                    element.ContentReadonly =(RenraNia.Writer.ContentReadonlyState)z0ZzZzcmk.z0zfk(reader.Value, z0gpj);
+                }
+                else if ((object)name == (object)z0lrj)
+                {
+                    element.ControlType =(RenraNia.Writer.Dom.HostedControlType)z0ZzZzcmk.z0zfk(reader.Value, z0azk);
+                }
+                else if ((object)name == (object)z0ehj)
+                {
+                    element.DelayLoadControl = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0yuj)
+                {
+                    element.EnableViewState = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0cik)
+                {
+                    element.z0gdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0unj)
+                {
+                    element.z0ldk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0bdj)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0gbk)
+                {
+                    element.z0hdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0qmk)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0zwj)
+                {
+                    element.Height = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0ktk)
+                {
+                    element.HostMode =(RenraNia.Writer.Dom.ObjectHostMode)z0ZzZzcmk.z0zfk(reader.Value, z0etj);
+                }
+                else if ((object)name == (object)z0xfj)
+                {
+                    element.z0fdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0tzk)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0ock)
+                {
+                    element.Name = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0sdj)
+                {
+                    element.z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
+                }
+                else if ((object)name == (object)z0iak)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                }
+                else if ((object)name == (object)z0okj)
+                {
+                    element.OptionsPropertyName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0gbj_caldavel20250110151206)
+                {
+                    element.PrintVisibility =(RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
+                }
+                else if ((object)name == (object)z0hjj)
+                {
+                    element.SavePreviewImage = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0hyj)
+                {
+                    element.z0kdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0agj)
+                {
+                    element.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0xsk)
+                {
+                    element.Text = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0xoj)
+                {
+                    element.z0jdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0tjj)
+                {
+                    element.TypeFullName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0dvk)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0gnj_caldavel20250110151206)
+                {
+                    element.VAlign =(RenraNia.Drawing.VerticalAlignStyle)z0ZzZzcmk.z0zfk(reader.Value, z0srj);
+                }
+                else if ((object)name == (object)z0kyj)
+                {
+                    element.ValueExpression = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0erj)
+                {
+                    element.ValuePropertyName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0nck)
+                {
+                    element.Visible = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0pok)
+                {
+                    element.Width = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0mqk)
+                {
+                    element.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0vek));
+                }
+            }
+            reader.MoveToElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Skip();
+                return element;
+            }
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            XmlNodeType nodeType = reader.NodeType;
+            while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
+            {
+                if (nodeType == XmlNodeType.Element)
+                {
+                    string name = reader.LocalName;
+                    if ((object)name == (object)z0uuk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.Attributes = z0qdk(source, new RenraNia.Writer.Dom.XAttributeList());
+                        }
+                    }
+                    else if ((object)name == (object)z0ppk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0qdk(source, new RenraNia.Writer.Data.DCEmitDataSource()));
+                        }
+                    }
+                    else if ((object)name == (object)z0lqk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.LinkInfo = z0qdk(source, new RenraNia.Common.HyperlinkInfo());
+                        }
+                    }
+                    else if ((object)name == (object)z0mnj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0qdk(source, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
+                        }
+                    }
+                    else if ((object)name == (object)z0nej_caldavel20250110151206)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0qdk(source, new RenraNia.Writer.Script.VBScriptItemList()));
+                        }
+                    }
+                    else if ((object)name == (object)z0pvk)
+                    {
+                        // Each parameter stands in its own z0kej element, as the writer
+                        // (z0ZzZzvmk.26.cs) writes them.
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            RenraNia.Writer.Dom.ObjectParameterList parameters = new RenraNia.Writer.Dom.ObjectParameterList();
+                            reader.ReadStartElement();
+                            reader.MoveToContent();
+                            XmlNodeType itemType = reader.NodeType;
+                            while (itemType != XmlNodeType.EndElement && itemType != XmlNodeType.None)
+                            {
+                                if (itemType == XmlNodeType.Element && (object)reader.LocalName == (object)z0kej)
+                                {
+                                    parameters.Add(z0qdk(source, new RenraNia.Writer.Dom.ObjectParameter()));
+                                }
+                                else
+                                {
+                                    reader.Skip();
+                                }
+                                reader.MoveToContent();
+                                itemType = reader.NodeType;
+                            }
+                            reader.ReadEndElement();
+                            element.Parameters = parameters;
+                        }
+                    }
+                    else if ((object)name == (object)z0wkj)
+                    {
+                        // The preview image is base64 text in its own element.
+                        string text = reader.ReadElementString();
+                        element.PreviewImageData = text.Length == 0 ? null : System.Convert.FromBase64String(text);
+                    }
+                    else if ((object)name == (object)z0otj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.z0zfk(z0qdk(source, new RenraNia.Writer.Data.XMLViewStateBag()));
+                        }
+                    }
+                    else
+                    {
+                        source.z0zfk((object)element, name);
+                    }
+                }
+                else
+                {
+                    reader.Skip();
+                }
+                reader.MoveToContent();
+                nodeType = reader.NodeType;
+            }
+            reader.ReadEndElement();
+            return element;
+        }
+
+        /// <summary>
+        /// Reads a XTextDirectoryFieldElement written under the names the internal format's reader of it
+        /// (z0ZzZzpmk.16.cs) uses: single values from the attributes, nested parts and lists from the
+        /// child elements of those names. Other children go to the reader with the element.
+        /// </summary>
+        internal static XTextDirectoryFieldElement z0qdk(z0ZzZzxmk source, XTextDirectoryFieldElement element)
+        {
+            XmlReader reader = source.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0jbj)
+                {
+                    element.z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0ssk));
+                }
+                else if ((object)name == (object)z0rzk)
+                {
+                    element.z0ddk(z0ZzZzcmk.z0zfk(reader.Value, z0gpj));
+                }
+                else if ((object)name == (object)z0taj)
+                {
+                    element.DisplayLevel = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0qkj)
+                {
+                    element.EnableHighlight =(EnableState)z0ZzZzcmk.z0zfk(reader.Value, z0gxk);
+                }
+                else if ((object)name == (object)z0cgj)
+                {
+                    ((XTextElement)element).z0hdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0ptk)
+                {
+                    ((XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0oik)
+                {
+                    element.AcceptChildElementTypes2 = z0ZzZzgpj<ElementType>.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0dyk)
+                {
+                    element.AcceptTab = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0zej)
+                {
+                    element.z0zfk((StringAlignment)z0ZzZzcmk.z0zfk(reader.Value, z0xok));
+                }
+                else if ((object)name == (object)z0tek)
+                {
+                    element.z0jdk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0dxk)
+                {
+                    element.AutoFixTextMode =(DCAutoFixTextMode)z0ZzZzcmk.z0zfk(reader.Value, z0wbk);
+                }
+                else if ((object)name == (object)z0xvk)
+                {
+                    element.AutoHideMode =(ContainerAutoHideMode)z0ZzZzcmk.z0zfk(reader.Value, z0ghj);
+                }
+                else if ((object)name == (object)z0iwk)
+                {
+                    element.z0ddk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0kvk)
+                {
+                    ((XTextFieldElementBase)element).z0ldk(z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0tdk));
+                }
+                else if ((object)name == (object)z0eok)
+                {
+                    ((XTextFieldElementBase)element).z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0wuj));
+                }
+                else if ((object)name == (object)z0tmk_caldavel20250110151206)
+                {
+                    ((XTextFieldElementBase)element).z0kdk(z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0lsk));
+                }
+                else if ((object)name == (object)z0qak)
+                {
+                    element.z0kdk(z0ZzZzcmk.z0zfk(reader.Value, z0vjj));
+                }
+                else if ((object)name == (object)z0ayk)
+                {
+                    element.BringoutToSave = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0txk)
+                {
+                    element.CanBeReferenced = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0gfj)
+                {
+                    element.ContentReadonlyExpression = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0dtk)
+                {
+                    element.DataName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0imk)
+                {
+                    element.z0fdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0zpj)
+                {
+                    element.DefaultValueForValueBinding = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0yuj)
+                {
+                    element.Deleteable = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0uck)
+                {
+                    element.ElementIDForEditableDependent = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0cik)
+                {
+                    element.EmitDataFieldName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0itj)
+                {
+                    element.EnablePermission =(DCBooleanValue)z0ZzZzcmk.z0zfk(reader.Value, z0ook);
+                }
+                else if ((object)name == (object)z0rnj)
+                {
+                    element.EnableValueValidate = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0gbk)
+                {
+                    element.z0adk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0rtj)
+                {
+                    ((XTextFieldElementBase)element).z0zfk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0rsj)
+                {
+                    ((XTextFieldElementBase)element).z0zfk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0qmk)
+                {
+                    element.z0sdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0nvk)
+                {
+                    element.z0gdk(z0ZzZzcmk.z0zfk(reader.Value, z0ttj));
+                }
+                else if ((object)name == (object)z0lwj)
+                {
+                    element.HiddenPrintWhenEmpty = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0lvk)
+                {
+                    element.z0kdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0xfj)
+                {
+                    element.JavaScriptForClick = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0tzk)
+                {
+                    element.JavaScriptForDoubleClick = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0oij)
+                {
+                    element.z0ldk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0bvk)
+                {
+                    ((XTextFieldElementBase)element).z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0wuj));
+                }
+                else if ((object)name == (object)z0fkj)
+                {
+                    element.LimitedInputChars = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0czk)
+                {
+                    element.MaxInputLength = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0hej)
+                {
+                    element.z0hdk((int)z0ZzZzgpj<MoveFocusHotKeys>.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0ock)
+                {
+                    element.z0gdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0wrj)
+                {
+                    element.z0sdk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0kdj)
+                {
+                    ((XTextInputFieldElementBase)element).z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0ook));
+                }
+                else if ((object)name == (object)z0gbj_caldavel20250110151206)
+                {
+                    element.PrintVisibility =(ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
+                }
+                else if ((object)name == (object)z0rbj)
+                {
+                    element.PrintVisibilityExpression = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0ksj)
+                {
+                    element.ReferencedDataName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0jik)
+                {
+                    element.z0jdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0dnk)
+                {
+                    element.ShowPageIndex = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0lvj)
+                {
+                    element.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                }
+                else if ((object)name == (object)z0thj)
+                {
+                    ((XTextFieldElementBase)element).z0ldk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0agj)
+                {
+                    element.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0gjj)
+                {
+                    element.z0fdk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0bmj)
+                {
+                    element.z0zfk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0waj)
+                {
+                    ((XTextFieldElementBase)element).z0jdk(z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0tdk));
+                }
+                else if ((object)name == (object)z0xoj)
+                {
+                    element.ToolTip = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0yqk)
+                {
+                    element.TransparentEncryptMode =(DCEncryptMode)z0ZzZzcmk.z0zfk(reader.Value, z0eij);
+                }
+                else if ((object)name == (object)z0ivk)
+                {
+                    element.z0hdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0ibk)
+                {
+                    ((XTextInputFieldElementBase)element).z0ldk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0dvk)
+                {
+                    element.UserFlags = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0kyj)
+                {
+                    element.ValueExpression = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0fgj)
+                {
+                    element.z0jdk(z0ZzZzcmk.z0zfk(reader.Value, z0wpk));
+                }
+                else if ((object)name == (object)z0nck)
+                {
+                    element.Visible = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0unk)
+                {
+                    element.VisibleExpression = source.z0zfk(reader.Value);
+                }
+            }
+            reader.MoveToElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Skip();
+                return element;
+            }
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            XmlNodeType nodeType = reader.NodeType;
+            while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
+            {
+                if (nodeType == XmlNodeType.Element)
+                {
+                    string name = reader.LocalName;
+                    if ((object)name == (object)z0uuk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.Attributes = z0qdk(source, new XAttributeList());
+                        }
+                    }
+                    else if ((object)name == (object)z0ysk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.Elements = z0qdk(source, new XTextElementList());
+                        }
+                    }
+                    else if ((object)name == (object)z0pgj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.z0ddk(z0qdk(source, new DCContentLockInfo()));
+                        }
+                    }
+                    else if ((object)name == (object)z0ptj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.CopySource = z0qdk(source, new CopySourceInfo());
+                        }
+                    }
+                    else if ((object)name == (object)z0vwj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.DataFeedback = z0qdk(source, new DataFeedbackInfo());
+                        }
+                    }
+                    else if ((object)name == (object)z0wgj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.z0zfk(z0qdk(source, new ValueFormater()));
+                        }
+                    }
+                    else if ((object)name == (object)z0ppk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.EmitDataSource = z0qdk(source, new DCEmitDataSource());
+                        }
+                    }
+                    else if ((object)name == (object)z0tbk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.z0zfk(z0qdk(source, new EventExpressionInfoList()));
+                        }
+                    }
+                    else if ((object)name == (object)z0dvj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.Expressions = z0qdk(source, new DomExpressionList());
+                        }
+                    }
+                    else if ((object)name == (object)z0mnj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.PropertyExpressions = z0qdk(source, new PropertyExpressionInfoList());
+                        }
+                    }
+                    else if ((object)name == (object)z0nej_caldavel20250110151206)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.z0ddk(z0qdk(source, new VBScriptItemList()));
+                        }
+                    }
+                    else if ((object)name == (object)z0xyk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.ValidateStyle = z0qdk(source, new ValueValidateStyle());
+                        }
+                    }
+                    else if ((object)name == (object)z0luj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.ValueBinding = z0qdk(source, new XDataBinding());
+                        }
+                    }
+                    else
+                    {
+                        source.z0zfk((object)element, name);
+                    }
+                }
+                else
+                {
+                    reader.Skip();
+                }
+                reader.MoveToContent();
+                nodeType = reader.NodeType;
+            }
+            reader.ReadEndElement();
+            return element;
+        }
+
+        /// <summary>
+        /// Reads a XTextNewBarcodeElement written under the names the internal format's reader of it
+        /// (z0ZzZzpmk.49.cs) uses: single values from the attributes, nested parts and lists from the
+        /// child elements of those names. Other children go to the reader with the element.
+        /// </summary>
+        internal static XTextNewBarcodeElement z0qdk(z0ZzZzxmk source, XTextNewBarcodeElement element)
+        {
+            XmlReader reader = source.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0cgj)
+                {
+                    ((XTextElement)element).z0hdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0ptk)
+                {
+                    ((XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0vnj)
+                {
+                    element.z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0pxk));
+                }
+                else if ((object)name == (object)z0rzk)
+                {
+                    element.ContentReadonly =(ContentReadonlyState)z0ZzZzcmk.z0zfk(reader.Value, z0gpj);
+                }
+                else if ((object)name == (object)z0yuj)
+                {
+                    ((XTextObjectElement)element).z0zfk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0cik)
+                {
+                    element.z0gdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0unj)
+                {
+                    element.z0ldk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0gbk)
+                {
+                    element.z0hdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0qmk)
+                {
+                    element.z0zfk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0zwj)
+                {
+                    element.Height = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0xfj)
+                {
+                    element.z0fdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0tzk)
+                {
+                    element.z0ldk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0ock)
+                {
+                    element.Name = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0sdj)
+                {
+                    element.z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
+                }
+                else if ((object)name == (object)z0iak)
+                {
+                    ((XTextObjectElement)element).z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                }
+                else if ((object)name == (object)z0gbj_caldavel20250110151206)
+                {
+                    element.PrintVisibility =(RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
+                }
+                else if ((object)name == (object)z0fik)
+                {
+                    element.z0zfk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0fbj)
+                {
+                    ((XTextLabelElementBase)element).z0zfk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0hyj)
+                {
+                    element.z0kdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0agj)
+                {
+                    element.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0xsk)
+                {
+                    element.Text = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0ckj)
+                {
+                    element.TextAlignment =(StringAlignment)z0ZzZzcmk.z0zfk(reader.Value, z0xok);
+                }
+                else if ((object)name == (object)z0xoj)
+                {
+                    element.z0jdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0dvk)
+                {
+                    ((XTextObjectElement)element).z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0kyj)
+                {
+                    element.ValueExpression = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0nck)
+                {
+                    element.Visible = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0pok)
+                {
+                    element.Width = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0mqk)
+                {
+                    element.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0vek));
+                }
+            }
+            reader.MoveToElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Skip();
+                return element;
+            }
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            XmlNodeType nodeType = reader.NodeType;
+            while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
+            {
+                if (nodeType == XmlNodeType.Element)
+                {
+                    string name = reader.LocalName;
+                    if ((object)name == (object)z0uuk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.Attributes = z0qdk(source, new XAttributeList());
+                        }
+                    }
+                    else if ((object)name == (object)z0ppk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.z0zfk(z0qdk(source, new DCEmitDataSource()));
+                        }
+                    }
+                    else if ((object)name == (object)z0lqk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.LinkInfo = z0qdk(source, new RenraNia.Common.HyperlinkInfo());
+                        }
+                    }
+                    else if ((object)name == (object)z0cdk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.z0zfk(z0qdk(source, new RenraNia.Writer.Dom.PageLabelTextList()));
+                        }
+                    }
+                    else if ((object)name == (object)z0mnj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.z0zfk(z0qdk(source, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
+                        }
+                    }
+                    else if ((object)name == (object)z0nej_caldavel20250110151206)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.z0zfk(z0qdk(source, new RenraNia.Writer.Script.VBScriptItemList()));
+                        }
+                    }
+                    else if ((object)name == (object)z0luj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.z0zfk(z0qdk(source, new RenraNia.Writer.Data.XDataBinding()));
+                        }
+                    }
+                    else
+                    {
+                        source.z0zfk((object)element, name);
+                    }
+                }
+                else
+                {
+                    reader.Skip();
+                }
+                reader.MoveToContent();
+                nodeType = reader.NodeType;
+            }
+            reader.ReadEndElement();
+            return element;
+        }
+
+        /// <summary>
+        /// Reads a XTextSectionElement written under the names the internal format's reader of it
+        /// (z0ZzZzpmk.57.cs) uses: single values from the attributes, nested parts and lists from the
+        /// child elements of those names. Other children go to the reader with the element.
+        /// </summary>
+        internal static RenraNia.Writer.Dom.XTextSectionElement z0qdk(z0ZzZzxmk source, RenraNia.Writer.Dom.XTextSectionElement p1)
+        {
+            XmlReader reader = source.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0hmk)
+                {
+                    p1.CompressOwnerLineSpacing = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0cgj)
+                {
+                    p1.z0hdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0ptk)
+                {
+                    ((RenraNia.Writer.Dom.XTextElement)p1).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0ock)
+                {
+                    p1.Name = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0agj)
+                {
+                    p1.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0oik)
+                {
+                    p1.AcceptChildElementTypes2 = z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0dyk)
+                {
+                    p1.AcceptTab = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0dxk)
+                {
+                    p1.AutoFixTextMode =(RenraNia.Writer.Dom.DCAutoFixTextMode)z0ZzZzcmk.z0zfk(reader.Value, z0wbk);
+                }
+                else if ((object)name == (object)z0xvk)
+                {
+                    p1.AutoHideMode =(RenraNia.Writer.Dom.ContainerAutoHideMode)z0ZzZzcmk.z0zfk(reader.Value, z0ghj);
+                }
+                else if ((object)name == (object)z0ayk)
+                {
+                    p1.BringoutToSave = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0txk)
+                {
+                    p1.CanBeReferenced = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0rzk)
+                {
+                    p1.z0ddk(z0ZzZzcmk.z0zfk(reader.Value, z0gpj));
+                }
+                else if ((object)name == (object)z0gfj)
+                {
+                    p1.ContentReadonlyExpression = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0dtk)
+                {
+                    p1.DataName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0zpj)
+                {
+                    p1.DefaultValueForValueBinding = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0yuj)
+                {
+                    p1.Deleteable = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0uck)
+                {
+                    p1.ElementIDForEditableDependent = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0cik)
+                {
+                    p1.EmitDataFieldName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0jak)
+                {
+                    p1.EnableCollapse = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0itj)
+                {
+                    p1.EnablePermission =(RenraNia.Writer.DCBooleanValue)z0ZzZzcmk.z0zfk(reader.Value, z0ook);
+                }
+                else if ((object)name == (object)z0rnj)
+                {
+                    p1.EnableValueValidate = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0jfj)
+                {
+                    p1.EnabledTransprentEncrypt = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0gbk)
+                {
+                    p1.z0adk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0qmk)
+                {
+                    p1.z0sdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0toj)
+                {
+                    p1.ExpendForDataBinding = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0baj)
+                {
+                    p1.ForeColorForCollapsed = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0rdk);
+                }
+                else if ((object)name == (object)z0lwj)
+                {
+                    p1.HiddenPrintWhenEmpty = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0ngj)
+                {
+                    p1.InsertEmptyPageForNewPage = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0shj)
+                {
+                    p1.z0zfk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0xfj)
+                {
+                    p1.JavaScriptForClick = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0tzk)
+                {
+                    p1.JavaScriptForDoubleClick = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0fkj)
+                {
+                    p1.LimitedInputChars = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0czk)
+                {
+                    p1.MaxInputLength = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0lgj)
+                {
+                    p1.z0ldk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0wrj)
+                {
+                    p1.z0sdk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0gbj_jiejie20250110151206)
+                {
+                    p1.PrintVisibility =(RenraNia.Writer.ElementVisibility) z0ZzZzcmk.z0zfk(reader.Value, z0fej);
+                }
+                else if ((object)name == (object)z0rbj)
+                {
+                    p1.PrintVisibilityExpression = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0ksj)
+                {
+                    p1.ReferencedDataName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0syk)
+                {
+                    p1.z0kdk(z0ZzZzcmk.z0ldk(reader.Value));
+                }
+                else if ((object)name == (object)z0fqk)
+                {
+                    p1.SpecifyHeight = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0tbj)
+                {
+                    p1.z0zfk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0xoj)
+                {
+                    p1.ToolTip = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0yqk)
+                {
+                    p1.TransparentEncryptMode =(RenraNia.Writer.Dom.DCEncryptMode)z0ZzZzcmk.z0zfk(reader.Value, z0eij);
+                }
+                else if ((object)name == (object)z0dvk)
+                {
+                    p1.UserFlags = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0kyj)
+                {
+                    p1.ValueExpression = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0nck)
+                {
+                    p1.Visible = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0unk)
+                {
+                    p1.VisibleExpression = source.z0zfk(reader.Value);
+                }
+            }
+            reader.MoveToElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Skip();
+                return p1;
+            }
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            XmlNodeType nodeType = reader.NodeType;
+            while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
+            {
+                if (nodeType == XmlNodeType.Element)
+                {
+                    string name = reader.LocalName;
+                    if ((object)name == (object)z0uuk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            p1.Attributes = z0qdk(source, new RenraNia.Writer.Dom.XAttributeList());
+                        }
+                    }
+                    else if ((object)name == (object)z0ysk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            p1.Elements = z0qdk(source, new RenraNia.Writer.Dom.XTextElementList());
+                        }
+                    }
+                    else if ((object)name == (object)z0pgj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            p1.z0ddk(z0qdk(source, new RenraNia.Writer.Dom.DCContentLockInfo()));
+                        }
+                    }
+                    else if ((object)name == (object)z0ptj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            p1.CopySource = z0qdk(source, new RenraNia.Writer.Dom.CopySourceInfo());
+                        }
+                    }
+                    else if ((object)name == (object)z0vwj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            p1.DataFeedback = z0qdk(source, new RenraNia.Writer.Data.DataFeedbackInfo());
+                        }
+                    }
+                    else if ((object)name == (object)z0ppk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            p1.EmitDataSource = z0qdk(source, new RenraNia.Writer.Data.DCEmitDataSource());
+                        }
+                    }
+                    else if ((object)name == (object)z0dvj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            p1.Expressions = z0qdk(source, new RenraNia.Writer.Script.DomExpressionList());
+                        }
+                    }
+                    else if ((object)name == (object)z0yaj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            p1.GridLine = z0qdk(source, new RenraNia.Printing.DCGridLineInfo());
+                        }
+                    }
+                    else if ((object)name == (object)z0mnj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            p1.PropertyExpressions = z0qdk(source, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
+                        }
+                    }
+                    else if ((object)name == (object)z0nej_jiejie20250110151206)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            p1.z0ddk(z0qdk(source, new RenraNia.Writer.Script.VBScriptItemList()));
+                        }
+                    }
+                    else if ((object)name == (object)z0xyk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            p1.ValidateStyle = z0qdk(source, new RenraNia.Common.ValueValidateStyle());
+                        }
+                    }
+                    else if ((object)name == (object)z0luj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            p1.ValueBinding = z0qdk(source, new RenraNia.Writer.Data.XDataBinding());
+                        }
+                    }
+                    else
+                    {
+                        source.z0zfk((object)p1, name);
+                    }
+                }
+                else
+                {
+                    reader.Skip();
+                }
+                reader.MoveToContent();
+                nodeType = reader.NodeType;
+            }
+            reader.ReadEndElement();
+            return p1;
+        }
+
+        /// <summary>
+        /// Reads a XTextSubDocumentElement written under the names the internal format's reader of it
+        /// (z0ZzZzpmk.17.cs) uses: single values from the attributes, nested parts and lists from the
+        /// child elements of those names. Other children go to the reader with the element.
+        /// </summary>
+        internal static XTextSubDocumentElement z0qdk(z0ZzZzxmk source, XTextSubDocumentElement subDocElement)
+        {
+            XmlReader reader = source.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0ngj)
+                {
+                    subDocElement.InsertEmptyPageForNewPage = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0shj)
+                {
+                    subDocElement.z0zfk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0ptk)
+                {
+                    ((XTextElement)subDocElement).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0wrj)
+                {
+                    subDocElement.z0sdk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0tbj)
+                {
+                    subDocElement.z0zfk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0syk)
+                {
+                    subDocElement.z0kdk(z0ZzZzcmk.z0ldk(reader.Value));
+                }
+                else if ((object)name == (object)z0lgj)
+                {
+                    subDocElement.z0ldk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0gbk)
+                {
+                    subDocElement.z0adk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0qmk)
+                {
+                    subDocElement.z0sdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0cgj)
+                {
+                    subDocElement.z0hdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0rzk)
+                {
+                    subDocElement.z0ddk(z0ZzZzcmk.z0zfk(reader.Value, z0gpj));
+                }
+                else if ((object)name == (object)z0ayk)
+                {
+                    subDocElement.BringoutToSave = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0txk)
+                {
+                    subDocElement.CanBeReferenced = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0toj)
+                {
+                    subDocElement.ExpendForDataBinding = XmlConvert.ToBoolean(reader.Value);
+                }
+            }
+            reader.MoveToElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Skip();
+                return subDocElement;
+            }
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            XmlNodeType nodeType = reader.NodeType;
+            while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
+            {
+                if (nodeType == XmlNodeType.Element)
+                {
+                    string name = reader.LocalName;
+                    if ((object)name == (object)z0pgj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            subDocElement.z0ddk(z0qdk(source, new DCContentLockInfo()));
+                        }
+                    }
+                    else
+                    {
+                        source.z0zfk((object)subDocElement, name);
+                    }
+                }
+                else
+                {
+                    reader.Skip();
+                }
+                reader.MoveToContent();
+                nodeType = reader.NodeType;
+            }
+            reader.ReadEndElement();
+            return subDocElement;
+        }
+
+        /// <summary>
+        /// Reads a XTextTDBarcodeElement written under the names the internal format's reader of it
+        /// (z0ZzZzpmk.46.cs) uses: single values from the attributes, nested parts and lists from the
+        /// child elements of those names. Other children go to the reader with the element.
+        /// </summary>
+        internal static XTextTDBarcodeElement z0qdk(z0ZzZzxmk source, XTextTDBarcodeElement e)
+        {
+            XmlReader reader = source.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0cgj)
+                {
+                    ((XTextElement)e).z0hdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0ptk)
+                {
+                    ((XTextElement)e).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0zoj)
+                {
+                    e.BarcodeType =(DCTDBarcodeType)z0ZzZzcmk.z0zfk(reader.Value, z0jlj);
+                }
+                else if ((object)name == (object)z0rzk)
+                {
+                    e.ContentReadonly =(ContentReadonlyState)z0ZzZzcmk.z0zfk(reader.Value, z0gpj);
+                }
+                else if ((object)name == (object)z0yuj)
+                {
+                    ((XTextObjectElement)e).z0zfk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0cik)
+                {
+                    e.z0gdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0unj)
+                {
+                    e.z0ldk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0gbk)
+                {
+                    e.z0hdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0jej)
+                {
+                    e.ErroeCorrectionLevel =(DCTBErroeCorrectionLevelType)z0ZzZzcmk.z0zfk(reader.Value, z0eyj);
+                }
+                else if ((object)name == (object)z0qmk)
+                {
+                    ((XTextObjectElement)e).z0zfk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0zwj)
+                {
+                    e.Height = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0xfj)
+                {
+                    e.z0fdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0tzk)
+                {
+                    e.z0ldk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0ock)
+                {
+                    e.Name = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0sdj)
+                {
+                    e.z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
+                }
+                else if ((object)name == (object)z0iak)
+                {
+                    ((XTextObjectElement)e).z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                }
+                else if ((object)name == (object)z0gbj_jiejie20250110151206)
+                {
+                    e.PrintVisibility =(ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
+                }
+                else if ((object)name == (object)z0fbj)
+                {
+                    ((XTextLabelElementBase)e).z0zfk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0hyj)
+                {
+                    e.z0kdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0agj)
+                {
+                    e.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0xsk)
+                {
+                    e.Text = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0xoj)
+                {
+                    e.z0jdk(source.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0dvk)
+                {
+                    ((XTextObjectElement)e).z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0gnj_jiejie20250110151206)
+                {
+                    e.VAlign =(VerticalAlignStyle)z0ZzZzcmk.z0zfk(reader.Value, z0srj);
+                }
+                else if ((object)name == (object)z0kyj)
+                {
+                    e.ValueExpression = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0nck)
+                {
+                    e.Visible = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0pok)
+                {
+                    e.Width = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0mqk)
+                {
+                    e.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0vek));
+                }
+            }
+            reader.MoveToElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Skip();
+                return e;
+            }
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            XmlNodeType nodeType = reader.NodeType;
+            while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
+            {
+                if (nodeType == XmlNodeType.Element)
+                {
+                    string name = reader.LocalName;
+                    if ((object)name == (object)z0uuk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            e.Attributes = z0qdk(source, new XAttributeList());
+                        }
+                    }
+                    else if ((object)name == (object)z0ppk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            ((XTextObjectElement)e).z0zfk(z0qdk(source, new DCEmitDataSource()));
+                        }
+                    }
+                    else if ((object)name == (object)z0lqk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            e.LinkInfo = z0qdk(source, new HyperlinkInfo());
+                        }
+                    }
+                    else if ((object)name == (object)z0cdk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            ((XTextLabelElementBase)e).z0zfk(z0qdk(source, new PageLabelTextList()));
+                        }
+                    }
+                    else if ((object)name == (object)z0mnj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            ((XTextObjectElement)e).z0zfk(z0qdk(source, new PropertyExpressionInfoList()));
+                        }
+                    }
+                    else if ((object)name == (object)z0nej_jiejie20250110151206)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            ((XTextObjectElement)e).z0zfk(z0qdk(source, new VBScriptItemList()));
+                        }
+                    }
+                    else if ((object)name == (object)z0luj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            ((XTextLabelElementBase)e).z0zfk(z0qdk(source, new XDataBinding()));
+                        }
+                    }
+                    else
+                    {
+                        source.z0zfk((object)e, name);
+                    }
+                }
+                else
+                {
+                    reader.Skip();
+                }
+                reader.MoveToContent();
+                nodeType = reader.NodeType;
+            }
+            reader.ReadEndElement();
+            return e;
+        }
+    }
+}
