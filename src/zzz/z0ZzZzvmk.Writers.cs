@@ -1,0 +1,690 @@
+using System.Drawing;
+using System.Xml;
+using RenraNia.Common;
+using RenraNia.Data;
+using RenraNia.Drawing;
+using RenraNia.Writer;
+using RenraNia.Writer.Data;
+using RenraNia.Writer.Dom;
+using RenraNia.Writer.Expression;
+using RenraNia.Writer.Script;
+using RenraNia.Writer.Security;
+
+namespace zzz
+{
+    /// <summary>
+    /// Hand-written XML writers converted from the internal format's writers of the same parts
+    /// (same names); single values go out as attributes before any nested part or list.
+    /// </summary>
+    public static partial class z0ZzZzvmk
+    {
+        /// <summary>
+        /// Writes under the names the internal format's writer (z0ZzZzpmk.15.cs) uses, attributes first and then the nested parts; converted from that writer.
+        /// </summary>
+        internal static void z0qdk(z0ZzZzzmk writer, KBTemplateDocument document)
+        {
+            // Only Content and KBID are written, both unconditionally.
+            writer.z0ldk(z0vfj, document.Content);
+            writer.z0ldk(z0yij, document.KBID);
+        }
+
+        /// <summary>
+        /// Writes under the names the internal format's writer (z0ZzZzpmk.26.cs) uses, attributes first and then the nested parts; converted from that writer.
+        /// </summary>
+        internal static void z0qdk(z0ZzZzzmk writer,RenraNia.Writer.Dom.XTextSectionElement element)
+        {
+            RenraNia.Writer.Dom.XAttributeList attributes=element.Attributes ;
+            if (element.CompressOwnerLineSpacing )
+            {
+                writer.z0ldk (z0hmk,element.CompressOwnerLineSpacing );
+            }
+            writer.z0ldk (z0cgj,((RenraNia.Writer.Dom.XTextElement)element).z0mdk ());
+            if (((RenraNia.Writer.Dom.XTextElement)element).z0kdk ()!=0)
+            {
+                writer.z0ldk (z0ptk,((RenraNia.Writer.Dom.XTextElement)element).z0kdk ());
+            }
+            writer.z0ldk (z0ock,element.z0zfk ());
+            if (element.StyleIndex !=-1)
+            {
+                writer.z0ldk (z0agj,element.StyleIndex );
+            }
+            if (element.AcceptChildElementTypes2 != RenraNia.Writer.Dom.ElementType.All)
+            {
+                writer.z0ldk (z0oik,z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0ldk(element.AcceptChildElementTypes2 ));
+            }
+            if (!element.AcceptTab)
+            {
+                writer.z0ldk (z0dyk,element.AcceptTab );
+            }
+            bool hasAutoFixTextMode = element.AutoFixTextMode != 0;
+            if (hasAutoFixTextMode)
+            {
+                writer.z0ldk (z0dxk,z0qdk (element.AutoFixTextMode ));
+            }
+            if (element.AutoHideMode!=0)
+            {
+                writer.z0ldk (z0xvk,z0qdk (element.AutoHideMode ));
+            }
+            if (element.BringoutToSave )
+            {
+                writer.z0ldk (z0ayk,element.BringoutToSave );
+            }
+            if (element.CanBeReferenced )
+            {
+                writer.z0ldk (z0txk,element.CanBeReferenced );
+            }
+            // Here the raw value 2 is the default that is left out. The value is only cast to
+            // ContentReadonlyState for writing, so this number and the enum have to stay in step.
+            bool hasContentReadonly = ((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk ()!=2;
+            if (hasContentReadonly)
+            {
+                writer.z0ldk (z0rzk,z0qdk ((RenraNia.Writer.ContentReadonlyState)((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk ()));
+            }
+            writer.z0ldk (z0gfj,element.ContentReadonlyExpression );
+            writer.z0ldk (z0dtk,element.DataName );
+            writer.z0ldk (z0zpj,element.DefaultValueForValueBinding );
+            if (!element.Deleteable )
+            {
+                writer.z0ldk (z0yuj,element.Deleteable );
+            }
+            writer.z0ldk (z0uck,element.ElementIDForEditableDependent );
+            writer.z0ldk (z0cik,element.EmitDataFieldName );
+            if (element.z0qdk ())
+            {
+                writer.z0ldk (z0jak,element.z0qdk ());
+            }
+            if (element.EnablePermission != RenraNia.Writer.DCBooleanValue.Inherit)
+            {
+                writer.z0ldk (z0itj,z0qdk (element.EnablePermission ));
+            }
+            if (element.EnableValueValidate )
+            {
+                writer.z0ldk (z0rnj,element.EnableValueValidate );
+            }
+            if (element.z0gdk ())
+            {
+                writer.z0ldk (z0jfj,element.z0gdk ());
+            }
+            writer.z0ldk (z0gbk,element.z0cdk ());
+            writer.z0ldk (z0qmk,((RenraNia.Writer.Dom.XTextContainerElement)element).z0idk ());
+            if (!element.z0ddk ())
+            {
+                writer.z0ldk (z0toj,element.z0ddk ());
+            }
+            RenraNia.Writer.Script.DomExpressionList expressions=element.Expressions ;
+            System.Drawing.Color color = element.z0jdk ();
+            // Compared as packed ARGB, so a color whose components equal the default but which
+            // carries a name or known-color identity still counts as the default and is left out.
+            if (color.ToArgb() != -8355712)
+            {
+                writer.z0ldk (z0baj,element.z0jdk ());
+            }
+            if (element.HiddenPrintWhenEmpty )
+            {
+                writer.z0ldk (z0lwj,element.HiddenPrintWhenEmpty );
+            }
+            if (element.z0kdk ())
+            {
+                writer.z0ldk (z0ngj,element.z0kdk ());
+            }
+            if (element.z0wdk ())
+            {
+                writer.z0ldk (z0shj,element.z0wdk ());
+            }
+            writer.z0ldk (z0xfj,element.JavaScriptForClick );
+            writer.z0ldk (z0tzk,element.JavaScriptForDoubleClick );
+            writer.z0ldk (z0fkj,element.LimitedInputChars );
+            bool hasMaxInputLength = element.MaxInputLength != 0;
+            if (hasMaxInputLength)
+            {
+                writer.z0ldk (z0czk,element.MaxInputLength );
+            }
+            if (element.z0rdk ())
+            {
+                writer.z0ldk (z0lgj,element.z0rdk ());
+            }
+            bool hasContainerValue = ((RenraNia.Writer.Dom.XTextContainerElement)element).z0edk ()!=0;
+            if (hasContainerValue)
+            {
+                writer.z0ldk (z0wrj,((RenraNia.Writer.Dom.XTextContainerElement)element).z0edk ());
+            }
+            if (element.PrintVisibility!=0)
+            {
+                writer.z0ldk (z0gbj_caldavel20250110151206,z0qdk (element.PrintVisibility));
+            }
+            writer.z0ldk (z0rbj,element.PrintVisibilityExpression );
+            RenraNia.Writer.Dom.PropertyExpressionInfoList propertyExpressions = element.PropertyExpressions ;
+            writer.z0ldk (z0ksj,element.ReferencedDataName );
+            RenraNia.Writer.Script.VBScriptItemList vbscriptItems = element.ScriptItems ;
+            if (((RenraNia.Writer.Dom.XTextContentElement)element).z0kdk ()!=0f)
+            {
+                writer.z0ldk (z0syk,((RenraNia.Writer.Dom.XTextContentElement)element).z0kdk ());
+            }
+            bool hasSpacing = element.z0sdk ()!=0f;
+            if (hasSpacing)
+            {
+                writer.z0ldk (z0fqk,element.z0sdk ());
+            }
+            writer.z0ldk (z0tbj,element.z0edk ());
+            writer.z0ldk (z0xoj,element.ToolTip );
+            bool hasEncryptMode = element.TransparentEncryptMode != 0;
+            if (hasEncryptMode)
+            {
+                writer.z0ldk (z0yqk,z0qdk (element.TransparentEncryptMode ));
+            }
+            if (element.UserFlags != 0)
+            {
+                writer.z0ldk (z0dvk,element.UserFlags );
+            }
+            writer.z0ldk (z0kyj,element.ValueExpression );
+            if (!element.Visible)
+            {
+                writer.z0ldk (z0nck,element.Visible );
+            }
+            writer.z0ldk (z0unk,element.VisibleExpression );
+            // Nested parts and lists come after every attribute.
+            if (attributes!=null && attributes.z0isk()>0)
+            {
+                writer.z0kdk(z0uuk);
+                z0qdk(writer,attributes);
+                writer.z0gdk();
+            }
+            if (RenraNia.Writer.Dom.XTextElementList.z0gdk(element.Elements))
+            {
+                writer.z0kdk(z0ysk);
+                z0qdk(writer,element.Elements);
+                writer.z0gdk();
+            }
+            if (element.z0ksk ()!=null)
+            {
+                writer.z0ldk(z0pgj);
+                z0qdk(writer,element.z0ksk ());
+                writer.z0hdk();
+            }
+            if (element.CopySource!=null)
+            {
+                writer.z0ldk(z0ptj);
+                z0qdk(writer,element.CopySource );
+                writer.z0hdk();
+            }
+            if (element.DataFeedback!=null)
+            {
+                writer.z0ldk(z0vwj);
+                z0qdk(writer,element.DataFeedback  );
+                writer.z0hdk();
+            }
+            if (element.EmitDataSource!=null)
+            {
+                writer.z0ldk(z0ppk);
+                z0qdk(writer,element.EmitDataSource );
+                writer.z0hdk();
+            }
+            if (expressions!=null && expressions.Count > 0)
+            {
+                writer.z0kdk(z0dvj);
+                z0qdk(writer,expressions);
+                writer.z0gdk();
+            }
+            if (element.GridLine!=null)
+            {
+                writer.z0ldk(z0yaj);
+                z0qdk(writer,element.GridLine );
+                writer.z0hdk();
+            }
+            if (propertyExpressions != null && propertyExpressions.Count > 0)
+            {
+                writer.z0kdk(z0mnj);
+                z0qdk(writer,propertyExpressions);
+                writer.z0gdk();
+            }
+            if (vbscriptItems != null && vbscriptItems.Count > 0)
+            {
+                writer.z0kdk(z0nej_caldavel20250110151206);
+                z0qdk(writer,vbscriptItems);
+                writer.z0gdk();
+            }
+            if (element.ValidateStyle!=null)
+            {
+                writer.z0ldk(z0xyk);
+                z0qdk(writer,element.ValidateStyle );
+                writer.z0hdk();
+            }
+            if (element.ValueBinding!=null)
+            {
+                writer.z0ldk(z0luj);
+                z0qdk(writer,element.ValueBinding );
+                writer.z0hdk();
+            }
+        }
+
+        /// <summary>
+        /// Writes under the names the internal format's writer (z0ZzZzpmk.36.cs) uses, attributes first and then the nested parts; converted from that writer.
+        /// </summary>
+        internal static void z0qdk( z0ZzZzzmk writer , RenraNia.Writer.Dom.XTextCustomShapeElement element )
+		{
+            // The cast to XTextElement calls the base-class member even if the derived type
+            // declares one with the same name.
+            writer .z0ldk ( z0cgj , ((RenraNia.Writer.Dom.XTextElement) element) .z0mdk ());
+            if ( ((RenraNia.Writer.Dom.XTextElement) element) .z0kdk () != 0 )
+			{
+				writer .z0ldk ( z0ptk , ((RenraNia.Writer.Dom.XTextElement) element) .z0kdk ());
+			}
+            RenraNia.Writer.Dom.XAttributeList attributes = element .Attributes;
+            if ( element .ChartPageIndex != 0 )
+			{
+				writer .z0ldk ( z0ooj , element .ChartPageIndex );
+			}
+            if ( element .ContentReadonly != RenraNia.Writer.ContentReadonlyState.Inherit )
+			{
+				// ContentReadonly is turned into a value by z0qdk and written with the
+				// option z0ZzZzvij.z0ylj.z0kdk. PrintVisibility and the z-order use the same form.
+				writer .z0ldk ( z0rzk , z0qdk ( element .ContentReadonly ));
+			}
+            if ( ! element .z0gdk ())
+			{
+				writer .z0ldk ( z0yuj , element .z0gdk ());
+			}
+            writer .z0ldk ( z0bbj , element .DrawContentHandlerName );
+            writer .z0ldk ( z0cik , element .z0kdk ());
+            if ( ! element .z0ydk ())
+			{
+				writer .z0ldk ( z0unj , element .z0ydk ());
+			}
+            writer .z0ldk ( z0gbk , element .z0ddk ());
+            writer .z0ldk ( z0qmk , element .z0odk ());
+            writer .z0ldk ( z0zwj , element .Height );
+            writer .z0ldk ( z0xfj , element .z0sdk ());
+            writer .z0ldk ( z0tzk , element .z0fdk ());
+            writer .z0ldk ( z0ock , element .z0pdk ());
+            if ( element .z0zfk () != 0f)
+			{
+				writer .z0ldk ( z0sdj , element .z0zfk ());
+			}
+            if ( element .z0mdk () != 0f)
+			{
+				writer .z0ldk ( z0iak , element .z0mdk ());
+			}
+            if ( element .PrintVisibility != 0 )
+			{
+				writer .z0ldk ( z0gbj_jiejie20250110151206 , z0qdk ( element .PrintVisibility ));
+			}
+            RenraNia.Writer.Dom.PropertyExpressionInfoList expressions = element .z0edk ();
+            RenraNia.Writer.Script.VBScriptItemList scripts = element .ScriptItems;
+            writer .z0ldk ( z0hyj , element .z0qdk ());
+            if ( element .StyleIndex != -1)
+			{
+				writer .z0ldk ( z0agj , element .StyleIndex );
+			}
+            writer .z0ldk ( z0xoj , element .z0ldk ());
+            if ( element .z0rdk () != 0 )
+			{
+				writer .z0ldk ( z0dvk , element .z0rdk ());
+			}
+            writer .z0ldk ( z0kyj , element .z0udk ());
+            if ( ! element .Visible )
+			{
+				writer .z0ldk ( z0nck , element .Visible );
+			}
+            writer .z0ldk ( z0pok , element .Width );
+            if ( element .z0adk () != 0 )
+			{
+				// z0adk() is cast to ElementZOrderStyle so that the enum overload of the
+				// conversion is chosen.
+				writer .z0ldk ( z0mqk , z0qdk ( (RenraNia.Writer.Dom.ElementZOrderStyle) element .z0adk ()));
+			}
+            // Nested parts and lists come after every attribute.
+            if ( attributes != null && attributes.z0isk () > 0 )
+			{
+				writer .z0kdk ( z0uuk );
+				z0qdk ( writer , attributes );
+				writer.z0gdk();
+			}
+            if ( element .z0wdk () != null )
+			{
+				writer.z0ldk(z0ppk);
+				z0qdk ( writer , element .z0wdk ());
+				writer .z0hdk ();
+			}
+            if ( element .LinkInfo != null)
+			{
+				writer.z0ldk(z0lqk);
+				z0qdk ( writer , element .LinkInfo );
+				writer .z0hdk ();
+			}
+            if ( expressions != null && expressions .Count > 0)
+			{
+				writer .z0kdk ( z0mnj );
+				z0qdk ( writer , expressions );
+				writer.z0gdk();
+			}
+            if (( scripts != null && scripts.Count > 0))
+			{
+				writer .z0kdk ( z0nej_jiejie20250110151206 );
+				z0qdk ( writer , scripts );
+				writer.z0gdk();
+			}
+        }
+
+        /// <summary>
+        /// Writes under the names the internal format's writer (z0ZzZzpmk.31.cs) uses, attributes first and then the nested parts; converted from that writer.
+        /// </summary>
+        internal static void z0qdk( z0ZzZzzmk p0,  XTextPieElement p1)
+        {
+            XAttributeList Attributes = null;
+            bool HasAttr = false;
+            bool HasPies = false;
+            DCPieDataItemList Pies = null ;
+            int PieCount = 0 ;
+            int PieIndex = 0;
+            PropertyExpressionInfoList Expressions = null;
+            RenraNia.Writer.Script.VBScriptItemList Scripts = null;
+            p0.z0ldk( z0cgj , ((XTextElement)p1).z0mdk() );
+            // Zero is the default and is not written.
+            if( ((XTextElement)p1).z0kdk() != 0 )
+            {
+                p0.z0ldk( z0ptk , ((XTextElement)p1).z0kdk() );
+            }
+            Attributes = p1.Attributes;
+            // A null or empty attribute list writes no key at all.
+            HasAttr = Attributes != null && Attributes.z0isk() > 0;
+            if( p1 . ContentReadonly != ContentReadonlyState.Inherit)
+            {
+                p0.z0ldk( z0rzk , z0qdk( p1.ContentReadonly ));
+            }
+            p0 . z0ldk ( z0ywk , p1 . DataFieldNameForFillColorString  );
+            p0 . z0ldk ( z0uej , p1 . DataFieldNameForGroupName  );
+            p0 . z0ldk ( z0jdj , p1 . DataFieldNameForLink  );
+            p0 . z0ldk ( z0rej , p1 . DataFieldNameForSeriesName  );
+            p0 . z0ldk ( z0ekj , p1 . DataFieldNameForText  );
+            p0 . z0ldk ( z0fak , p1 . DataFieldNameForTipText  );
+            p0 . z0ldk ( z0exk , p1 . DataFieldNameForValue );
+            p0 . z0ldk ( z0cqk , p1 . DataSourceName  );
+            // This flag defaults to true, so it is written only when false.
+            if( p1 . z0gdk () == false )
+            {
+                p0.z0ldk( z0yuj , p1 . z0gdk ()  );
+            }
+            p0.z0ldk( z0cik , ((XTextObjectElement)p1).z0kdk() );
+            if( p1 . z0ydk () == false )
+            {
+                p0.z0ldk( z0unj , p1 . z0ydk () );
+            }
+            p0 . z0ldk ( z0gbk , p1 . z0ddk () );
+            p0 . z0ldk ( z0qmk , p1 . z0odk () );
+            p0 . z0ldk ( z0zwj , p1 . Height );
+            p0 . z0ldk ( z0xfj , p1 . z0sdk () );
+            p0 . z0ldk ( z0tzk , p1 . z0fdk () );
+            p0 . z0ldk ( z0ock , p1 . z0pdk () );
+            // Zero-valued sizes are omitted.
+            if( ((XTextObjectElement)p1).z0zfk() != 0f )
+            {
+                p0.z0ldk( z0sdj , ((XTextObjectElement)p1).z0zfk() );
+            }
+            if( p1 . z0mdk () != 0f )
+            {
+                p0.z0ldk( z0iak , p1 . z0mdk () );
+            }
+            if( p1 . PrintVisibility!=ElementVisibility.Visible)
+            {
+                // PrintVisibility is written as text, and only when it is not Visible.
+                p0.z0ldk( z0gbj_jiejie20250110151206 , z0qdk( p1.PrintVisibility ));
+            }
+            Expressions = p1 . z0edk ();
+            Scripts = p1 . ScriptItems;
+            p0 . z0ldk ( z0hyj , p1 . z0qdk () );
+            // -1 is the default style index and is not written.
+            if( p1.StyleIndex != -1 )
+            {
+                p0.z0ldk( z0agj , p1 . StyleIndex  );
+            }
+            p0.z0ldk( z0xoj , ((XTextObjectElement)p1).z0ldk() );
+            if( p1 . z0rdk () != 0 )
+            {
+                p0.z0ldk( z0dvk , p1 . z0rdk ()  );
+            }
+            p0 . z0ldk ( z0kyj , p1 . z0udk () );
+            // Visible is written only when false.
+            if( p1 . Visible == false )
+            {
+                p0 . z0ldk ( z0nck , p1 . Visible );
+            }
+            p0 . z0ldk ( z0pok , p1 . Width );
+            // The stored integer is cast to ElementZOrderStyle and written as text. Zero is not
+            // written.
+            if( p1 . z0adk () != 0 )
+            {
+                p0.z0ldk( z0mqk , z0qdk( ( ElementZOrderStyle )p1.z0adk() ));
+            }
+            // Nested parts and lists come after every attribute.
+            if( HasAttr )
+            {
+                p0.z0kdk( z0uuk );
+                z0qdk( p0 , Attributes );
+                p0.z0gdk();
+            }
+            if( p1 . z0ldk () != null )
+            {
+                Pies = p1 . z0ldk ();
+                PieCount = Pies.Count ;
+                HasPies = PieCount > 0;
+                if( HasPies )
+                {
+                    // The array calls must stay paired in this order: key, array open, then one
+                    // open and close per item, then array close and key close.
+                    p0 . z0kdk ( z0tmj );
+                    
+                    for( PieIndex = 0 ; PieIndex < PieCount ; PieIndex ++ )
+                    {
+                        p0.z0kdk(z0hsk);
+                        z0qdk( p0 , Pies[ PieIndex ] );
+                        p0.z0gdk();
+                    }
+                    
+                    p0.z0gdk();
+                }
+            }
+            if( p1 . z0wdk () != null )
+            {
+                p0.z0ldk(z0ppk);
+                z0qdk( p0 , p1 . z0wdk () );
+                p0.z0hdk();
+            }
+            if( p1 . LinkInfo != null )
+            {
+                p0.z0ldk(z0lqk);
+                z0qdk( p0 , p1 . LinkInfo );
+                p0.z0hdk();
+            }
+            if( p1 . z0kdk () != null )
+            {
+                p0.z0ldk(z0uhj);
+                z0qdk( p0 , p1 . z0kdk () );
+                p0.z0hdk();
+            }
+            // Null and empty expression lists are treated alike and write nothing.
+            if( Expressions != null && Expressions.Count > 0 )
+            {
+                p0.z0kdk( z0mnj );
+                z0qdk( p0 , Expressions );
+                p0.z0gdk();
+            }
+            if( Scripts != null && Scripts . Count  > 0 )
+            {
+                p0 . z0kdk ( z0nej_jiejie20250110151206 );
+                z0qdk ( p0 , Scripts );
+                p0.z0gdk();
+            }
+        }
+
+        /// <summary>
+        /// Writes under the names the internal format's writer (z0ZzZzpmk.65.cs) uses, attributes first and then the nested parts; converted from that writer.
+        /// </summary>
+        internal static void z0qdk(z0ZzZzzmk writer, XTextRulerElement element)
+		{
+            writer.z0ldk(z0cgj, ((XTextElement)element).z0mdk());
+            if (((XTextElement)element).z0kdk() != 0)
+			{
+				writer.z0ldk(z0ptk, ((XTextElement)element).z0kdk());
+			}
+            XAttributeList attributes = element.Attributes;
+            if (element.ContentReadonly != ContentReadonlyState.Inherit)
+			{
+				writer.z0ldk(z0rzk, z0qdk(element.ContentReadonly));
+			}
+            if (!element.z0gdk())
+			{
+				writer.z0ldk(z0yuj, element.z0gdk());
+			}
+            writer.z0ldk(z0cik, ((XTextObjectElement)element).z0kdk());
+            if (!element.z0ydk())
+			{
+				writer.z0ldk(z0unj, element.z0ydk());
+			}
+            writer.z0ldk(z0gbk, element.z0ddk());
+            writer.z0ldk(z0qmk, element.z0odk());
+            if (element.Height != 0f)
+			{
+				writer.z0ldk(z0zwj, element.Height);
+			}
+            writer.z0ldk(z0xfj, element.z0sdk());
+            writer.z0ldk(z0tzk, element.z0fdk());
+            Color lineColor = element.LineColor;
+            // The default is checked by ARGB value. Any color whose ToArgb() equals 16777215 is
+            // left out, whatever its alpha or name.
+            if (lineColor.ToArgb() != 16777215)
+			{
+				writer.z0ldk(z0quk, element.LineColor);
+			}
+            if (element.z0jdk() != 0)
+			{
+				writer.z0ldk(z0vlj, element.z0jdk());
+			}
+            if (element.z0zfk() != 0)
+			{
+				writer.z0ldk(z0ijj, element.z0zfk());
+			}
+            writer.z0ldk(z0ock, element.z0pdk());
+            if (((XTextObjectElement)element).z0zfk() != 0f)
+			{
+				writer.z0ldk(z0sdj, ((XTextObjectElement)element).z0zfk());
+			}
+            if (element.z0mdk() != 0f)
+			{
+				writer.z0ldk(z0iak, element.z0mdk());
+			}
+            writer.z0ldk(z0nyj, element.Precision);
+            if (element.PrintVisibility != 0)
+			{
+				writer.z0ldk(z0gbj_jiejie20250110151206, z0qdk(element.PrintVisibility));
+			}
+            PropertyExpressionInfoList expressions = element.z0edk();
+            if (element.z0hdk() != 0f)
+			{
+				writer.z0ldk(z0zik, element.z0hdk());
+			}
+            VBScriptItemList scriptItems = element.ScriptItems;
+            writer.z0ldk(z0hyj, element.z0qdk());
+            if (element.StyleIndex != -1)
+			{
+				writer.z0ldk(z0agj, element.StyleIndex);
+			}
+            writer.z0ldk(z0xoj, ((XTextObjectElement)element).z0ldk());
+            if (element.z0rdk() != 0)
+			{
+				writer.z0ldk(z0dvk, element.z0rdk());
+			}
+            writer.z0ldk(z0kyj, element.z0udk());
+            if (!element.Visible)
+			{
+				writer.z0ldk(z0nck, element.Visible);
+			}
+            if (element.Width != 0f)
+			{
+				writer.z0ldk(z0pok, element.Width);
+			}
+            if (element.z0adk() != 0)
+			{
+				writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)element.z0adk()));
+			}
+            // Nested parts and lists come after every attribute.
+            if (attributes != null && attributes.z0isk() > 0)
+			{
+				writer.z0kdk(z0uuk);
+				z0qdk(writer, attributes);
+				writer.z0gdk();
+			}
+            if (element.z0wdk() != null)
+			{
+				writer.z0ldk(z0ppk);
+				z0qdk(writer, element.z0wdk());
+				writer.z0hdk();
+			}
+            if (element.Font != null)
+			{
+				writer.z0ldk(z0rxk);
+				z0qdk(writer, element.Font);
+				writer.z0hdk();
+			}
+            if (element.LinkInfo != null)
+			{
+				writer.z0ldk(z0lqk);
+				z0qdk(writer, element.LinkInfo);
+				writer.z0hdk();
+			}
+            if (expressions != null && expressions.Count > 0)
+			{
+				writer.z0kdk(z0mnj);
+				z0qdk(writer, expressions);
+				writer.z0gdk();
+			}
+            // The scale list is written as an array, and each item gets its own object inside it.
+            // An empty or null list writes nothing, not even the property name.
+            if (element.z0ldk() != null)
+			{
+				ScalePropertyList mainScale = element.z0ldk();
+				int count = mainScale.Count;
+				if (count > 0)
+				{
+					writer.z0kdk(z0zwk);
+					
+					for (int index = 0; index < count; index++)
+					{
+						writer.z0kdk(z0hsk);
+						z0qdk(writer, mainScale[index]);
+						writer.z0gdk();
+					}
+					
+					writer.z0gdk();
+				}
+			}
+            if (scriptItems != null && scriptItems.Count > 0)
+			{
+				writer.z0kdk(z0nej_jiejie20250110151206);
+				z0qdk(writer, scriptItems);
+				writer.z0gdk();
+			}
+        }
+
+        /// <summary>
+        /// Writes under the names the internal format's writer (z0ZzZzpmk.8.cs) uses, attributes first and then the nested parts; converted from that writer.
+        /// </summary>
+        internal static void z0qdk(z0ZzZzzmk p0, RenraNia.Writer.Data.ListSourceInfo p1)
+		{
+            p0.z0ldk(z0uyk, p1.z0ldk());
+            p0.z0ldk(z0iej, p1.DisplayPath);
+            p0.z0ldk(z0auj, p1.ValuePath);
+            if (!p1.z0hdk())
+			{
+				p0.z0ldk(z0xek, p1.z0hdk());
+			}
+            RenraNia.Writer.Data.ListItemCollection items = p1.Items;
+            // Nested parts and lists come after every attribute.
+            if (items != null && items.z0isk() > 0)
+			{
+				p0.z0kdk(z0zhj);
+				z0qdk(p0, items);
+				p0.z0gdk();
+			}
+        }
+    }
+}
