@@ -16,12 +16,6 @@ namespace zzz
         private int _documentStamp;
         private XTextTableElement _table;
 
-        public TableLayoutSnapshot()
-        {
-            this._columns = new List<TableColumnSnapshot>();
-            this._rows = new List<TableRowSnapshot>();
-        }
-
         public void SetHeight(float value)
         {
             _height = value;
@@ -224,15 +218,16 @@ namespace zzz
         private readonly XTextTableRowElement _row;
 
         /// <summary>
-        /// Holds the live row with copies of its top, height and fixed height taken at save time;
-        /// the cells are added by the table snapshot.
+        /// Holds a reference to the live row plus copies of its top, height and the value
+        /// Restore gives back through z0zfk(float), taken at save time; the cells are added by
+        /// the table snapshot.
         /// </summary>
         public TableRowSnapshot(XTextTableRowElement row)
         {
             this._row = row;
             this._top = row.Top;
             this._height = row.Height;
-            this._rowMetric = row.z0zfk();
+            this._rowMetric = row.z0edk();
             this._cells = new List<TableCellSnapshot>();
         }
 
@@ -311,9 +306,9 @@ namespace zzz
         private XTextElement[] _elements;
 
         /// <summary>
-        /// Holds the live cell with copies of its place, size, spans, the cell covering it and its
-        /// value expression. With includeContent its child elements are kept too, so Restore puts
-        /// them back.
+        /// Holds a reference to the live cell plus copies of its place, size, spans, the cell
+        /// that covers it and its value expression, taken at save time; with includeContent the
+        /// cell's child elements are kept too, for Restore to put back.
         /// </summary>
         public TableCellSnapshot(XTextTableCellElement cell, bool includeContent)
         {
@@ -324,9 +319,9 @@ namespace zzz
             this._height = cell.Height;
             this._rowSpan = cell.RowSpan;
             this._colSpan = cell.ColSpan;
-            this._linkedCell = cell.OverrideCell;
+            this._linkedCell = cell.z0jdk();
             this._valueExpression = cell.ValueExpression;
-            if (includeContent)
+            if (includeContent && cell.Elements != null)
             {
                 this._elements = cell.Elements.ToArray();
             }
