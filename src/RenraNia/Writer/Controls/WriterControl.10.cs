@@ -392,21 +392,21 @@ namespace RenraNia.Writer.Controls
             }
             if( value == PageViewMode.AutoLine )
             {
-                if( WriterFunctionSwitches.IsEnabled( 115 ) == false )
+                if( zzz.z0ZzZzzaj.z0zfk( 115 ) == false )
                 {
                     return;
                 }
             }
             else if( value == PageViewMode.Page )
             {
-                if( WriterFunctionSwitches.IsEnabled( 116 ) == false )
+                if( zzz.z0ZzZzzaj.z0zfk( 116 ) == false )
                 {
                     return;
                 }
             }
             else if( value == default( PageViewMode ) || value == PageViewMode.NormalCenter )
             {
-                if( WriterFunctionSwitches.IsEnabled( 117 ) == false )
+                if( zzz.z0ZzZzzaj.z0zfk( 117 ) == false )
                 {
                     return;
                 }

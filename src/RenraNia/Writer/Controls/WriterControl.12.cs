@@ -1132,7 +1132,7 @@ namespace RenraNia.Writer.Controls
         {
             // While feature 152 is off, the call is silently ignored, so callers cannot tell
             // whether the string was changed.
-            if (WriterFeatures.IsEnabled(152))
+            if (zzz.z0ZzZzzaj.z0zfk(152))
             {
                 WriterResourceStrings.SetValue(name, Value);
             }

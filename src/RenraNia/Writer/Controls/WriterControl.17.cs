@@ -809,7 +809,7 @@ namespace RenraNia.Writer.Controls
         {
             // Auto-save loading returns false when this feature is disabled or no AutoSaveManager
             // exists. Nothing is read in either case.
-            if (WriterFeatures.IsEnabled(14) == false)
+            if (zzz.z0ZzZzzaj.z0zfk(14) == false)
             {
                 return false;
             }

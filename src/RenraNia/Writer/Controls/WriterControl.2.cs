@@ -607,7 +607,7 @@ namespace RenraNia.Writer.Controls
         {
             // The time is passed on only when function 159 is enabled. Otherwise the call does
             // nothing and reports nothing.
-            if( FunctionLicense.IsFunctionEnabled( 159 ) )
+            if( zzz.z0ZzZzzaj.z0zfk( 159 ) )
             {
                 ServerTimeUtils.SynchroServerTime( serverTime );
             }

@@ -520,7 +520,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (value != null && value.GetType().FullName == KnownTypeNames.DefaultAutoSaveManager)
                 {
-                    if (!LicenseChecker.CheckFeature(15))
+                    if (!zzz.z0ZzZzzaj.z0zfk(15))
                     {
                         return;
                     }

@@ -209,7 +209,7 @@ namespace RenraNia.Writer.Controls
         public WriterControlEventMessage GetEventMessage()
         {
             // When feature 158 is off, no message is built and the cached data is left as it is.
-            if (DCFeatureManager.IsEnabled(158) == false)
+            if (zzz.z0ZzZzzaj.z0zfk(158) == false)
             {
                 return null;
             }
@@ -388,7 +388,7 @@ namespace RenraNia.Writer.Controls
             // Any earlier timer is disposed first, so repeated calls never leave two timers
             // running. If feature 14 is off, the control ends up with no blink timer at all.
             this.DisposeBlinkTimer();
-            if (DCFeatureManager.IsEnabled(14) == false)
+            if (zzz.z0ZzZzzaj.z0zfk(14) == false)
             {
                 return;
             }

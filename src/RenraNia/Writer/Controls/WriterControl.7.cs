@@ -280,7 +280,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible( true )]
         public void SynchroServerTimeByParameters(int year, int month, int day, int hour, int minute, int second)
         {
-            if ( FeatureSwitch.IsEnabled( 159 ) )
+            if ( zzz.z0ZzZzzaj.z0zfk( 159 ) )
             {
                 // Only with feature 159 on is the time used; otherwise the call does nothing. The
                 // DateTime constructor throws ArgumentOutOfRangeException for invalid parts such
@@ -795,7 +795,7 @@ namespace RenraNia.Writer.Controls
         {
             // With feature 158 off the result is null. With it on and no recorded names, the
             // result is an empty string.
-            if( FeatureSwitch.IsEnabled( 158 ) == false )
+            if( zzz.z0ZzZzzaj.z0zfk( 158 ) == false )
             {
                 return null;
             }

@@ -1048,7 +1048,7 @@ namespace RenraNia.Writer.Controls
 			if( map != null && map.ContainsKey( elementType ) )
 			{
 				ElementEventTemplate template = map[ elementType ];
-				if( template != null && LicenseFeatures.IsEnabled( 160 ) == false )
+				if( template != null && zzz.z0ZzZzzaj.z0zfk( 160 ) == false )
 				{
 					return null;
 				}

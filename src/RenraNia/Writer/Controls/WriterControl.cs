@@ -1066,7 +1066,7 @@ namespace RenraNia.Writer.Controls
         {
             ElementEventTemlateMap map = null;
             // When this feature is off, the call does nothing, including removals.
-            if( Lib.IsFeatureEnabled(160) == false)
+            if( zzz.z0ZzZzzaj.z0zfk(160) == false)
             {
                 return;
             }
