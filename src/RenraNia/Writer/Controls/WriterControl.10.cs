@@ -74,7 +74,7 @@ namespace RenraNia.Writer.Controls
         {
             // Returns null when the name resolves to no type. Activator.CreateInstance needs a
             // public parameterless constructor and throws otherwise.
-            Type type = ControlHelper.GetControlType( typeName , null );
+            Type type = RenraNia.Writer.ControlHelper.GetControlType( typeName , null );
             if( type != null )
             {
                 return Activator.CreateInstance( type );

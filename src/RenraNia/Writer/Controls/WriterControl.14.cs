@@ -243,7 +243,7 @@ namespace RenraNia.Writer.Controls
         /// <param name="args">参数</param>
         public virtual void OnQueryListItems(QueryListItemsEventArgs args)
         {
-            this.GetEventHelper().Raise(args);
+            this.z0nqk?.Invoke(this, args);
         }
 
         #endregion
@@ -507,7 +507,7 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void PerformLinkClick(WriterLinkEventArgs args)
         {
-            this.GetEventHelper().Raise(args);
+            this.EventLinkClick?.Invoke(this, args);
         }
 
         /// <summary>
@@ -771,7 +771,7 @@ namespace RenraNia.Writer.Controls
             // set while handlers run and remain after them.
             this.z0kyk = args.CommandName;
             this.z0oqk = args.Text;
-            this.GetEventHelper().Raise(args);
+            this.z0oik?.Invoke(this, args);
         }
 
         /// <summary>
@@ -989,7 +989,7 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void PerformFormatListItems(FormatListItemsEventArgs args)
         {
-            this.GetEventHelper().Raise(args);
+            this.m_EventFormatListItems?.Invoke(this, args);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

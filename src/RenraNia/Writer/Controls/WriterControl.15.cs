@@ -190,7 +190,7 @@ namespace RenraNia.Writer.Controls
         /// <param name="args">事件参数</param>
         public virtual void OnEventInsertObject(InsertObjectEventArgs args)
         {
-            this.GetEventRaiser().RaiseEvent(args);
+            this.z0hnk?.Invoke(this, args);
         }
         
 		/// <summary>
@@ -386,7 +386,7 @@ namespace RenraNia.Writer.Controls
 
         internal virtual void OnEventPrintDocument(WriterDocumentPrintedEventArgs args)
         {
-            this.GetEventRaiser().RaiseEvent(args);
+            this.z0xqk?.Invoke(this, args);
         }
 
         /// <summary>
@@ -441,7 +441,9 @@ namespace RenraNia.Writer.Controls
         /// <param name="args">事件参数</param>
         public virtual void OnDocumentContentChanged(System.EventArgs args)
         {
-            this.GetEventRaiser().RaiseDocumentContentChanged(args);
+            this.z0wik?.Invoke(this, args as WriterEventArgs);
+            this.z0hik?.Invoke();
+            this.z0aik?.Invoke();
         }
 
         /// <summary>

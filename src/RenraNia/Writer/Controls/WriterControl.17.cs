@@ -30,7 +30,7 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void OnGetSignToolTip(WriterGetSignToolTipEventArgs e)
         {
-            this.EventRaiser.InvokeGetSignToolTip(e);
+            this.EventGetSignToolTip?.Invoke(this, e);
         }
 
         /// <summary>
@@ -745,7 +745,8 @@ namespace RenraNia.Writer.Controls
         {
             // Handlers of the load event run first. Script errors are listed and the load message
             // is shown only afterwards.
-            this.EventRaiser.RaiseDocumentLoad(e);
+            this.DocumentLoad?.Invoke(this, e);
+            this.z0ctk?.Invoke();
             // ScriptEngine may be null. In that case no script errors are listed.
             DCScriptErrorList errors = e.Document.ScriptEngine?.ScriptErrors;
             if (errors != null && errors.Count > 0)

@@ -153,7 +153,7 @@ namespace RenraNia.Writer.Controls
             // name.
             WriterAfterShowDialogEventArgs e = new WriterAfterShowDialogEventArgs( this ,
                 this.Document , null , form , form.GetType().Name , action , result );
-            this.GetEventHelper().InvokeFormEvent( e );
+            this.z0zuk?.Invoke( this , e );
         }
 
         /// <summary>
@@ -730,7 +730,7 @@ namespace RenraNia.Writer.Controls
         /// <param name="p0">校验参数</param>
         internal virtual void InvokeElementValidatingEvent( ElementValidatingEventArgs p0)
         {
-            this.GetEventHelper().InvokeEventElementValidating(p0);
+            this.z0umk?.Invoke(this, p0);
         }
 
         /// <summary>

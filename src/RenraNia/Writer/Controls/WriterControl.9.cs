@@ -805,7 +805,7 @@ namespace RenraNia.Writer.Controls
 		{
 			XTextElementList result = null;
 			// 获取类型
-			Type type = ControlHelper.GetControlType( typeName , this.GetType() );
+			Type type = RenraNia.Writer.ControlHelper.GetControlType( typeName , this.GetType() );
 			// An unknown type name throws ArgumentException rather than returning null or an empty
 			// list.
 			if( type == null )

@@ -284,7 +284,7 @@ namespace RenraNia.Writer.Controls
         /// <summary>状态标记</summary>
         private bool z0mik;
         /// <summary>透明背景的图片缓存</summary>
-        private System.Drawing.Bitmap z0iik;
+        private static System.Drawing.Bitmap z0iik;
         /// <summary>ScriptError 事件的处理器列表</summary>
         private WriterEventHandler scriptErrorHandler;
         /// <summary>查询命令状态的定时器</summary>
@@ -298,7 +298,7 @@ namespace RenraNia.Writer.Controls
         /// <summary>闪烁定时器</summary>
         private System.Windows.Forms.Timer _BlinkTimer;
         /// <summary>ArrowCursor 的值</summary>
-        private System.Windows.Forms.Cursor _ArrowCursor;
+        private static System.Windows.Forms.Cursor _ArrowCursor;
         /// <summary>AppHost 的值</summary>
         private WriterAppHost _AppHost;
         /// <summary>名称列表</summary>
@@ -330,7 +330,7 @@ namespace RenraNia.Writer.Controls
         /// <summary>EventExtInfoViewItem 的值</summary>
         private BuildInTextEventViewItem eventExtInfoViewItem;
         /// <summary>自定义光标</summary>
-        private System.Windows.Forms.Cursor customCursor;
+        private static System.Windows.Forms.Cursor customCursor;
         /// <summary>EditorControler 的值</summary>
         private WriterControl.InnerEditorControler _EditorControler;
         /// <summary>AutoSaveManager 的值</summary>
@@ -368,11 +368,11 @@ namespace RenraNia.Writer.Controls
         /// <summary>CustomLogoImage 的值</summary>
         private System.Drawing.Image customLogoImage;
         /// <summary>批量替换窗体的大小</summary>
-        private System.Drawing.Size _Batch_Replace_Size;
+        private static System.Drawing.Size _Batch_Replace_Size;
         /// <summary>FormActivateUnstable 的值</summary>
-        private bool z0nrk;
+        private static bool z0nrk;
         /// <summary>Cursor 的值</summary>
-        private System.Windows.Forms.Cursor z0ook;
+        private static System.Windows.Forms.Cursor z0ook;
         /// <summary>EnableCollectOuterReference 的值</summary>
         private bool z0xok;
         /// <summary>EnabledEventReadSaveFileContent 的值</summary>
@@ -390,7 +390,7 @@ namespace RenraNia.Writer.Controls
         /// <summary>CommandStateNeedRefreshFlag 的值</summary>
         private bool z0dpk;
         /// <summary>左右调整大小的光标</summary>
-        private System.Windows.Forms.Cursor z0grk;
+        private static System.Windows.Forms.Cursor z0grk;
         /// <summary>PopupFormSizeFix 的值</summary>
         private static System.Drawing.Size z0ptk;
         /// <summary>GlobalCursor 的值</summary>
