@@ -117,7 +117,7 @@ namespace RenraNia.Writer.Controls
         }
         internal virtual void OnEventRowHeightChanging( WriterTableRowHeightChangingEventArgs e )
         {
-            this.InnerAppHost.OnRowHeightChanging( e );
+            this.z0jek?.Invoke( this , e );
         }
         /// <summary>
         /// 控件类型名称
@@ -315,7 +315,7 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void OnFilterValue( FilterValueEventArgs e )
         {
-            this.InnerAppHost.OnFilterValue( e );
+            this.z0quk?.Invoke( this , e );
         }
 
         /// <summary>
@@ -503,11 +503,11 @@ namespace RenraNia.Writer.Controls
         public void OnExpressionFunction(
             WriterExpressionFunctionEventArgs e)
         {
-            this.InnerAppHost.OnExpressionFunction( e );
+            this.EventExpressionFunction?.Invoke( this , e );
         }
         internal virtual void OnEventPromptProtectedContent( PromptProtectedContentEventArgs ee )
         {
-            this.InnerAppHost.OnEventPromptProtectedContent( ee );
+            this.z0wrk?.Invoke( this , ee );
         }
         /// <summary>
         /// 文档页背景绘制的颜色
@@ -690,7 +690,25 @@ namespace RenraNia.Writer.Controls
         /// <param name="e">参数</param>
         internal virtual void OnElementMouseEvent(ElementMouseEventArgs e)
         {
-            this.InnerAppHost.OnElementMouseEvent( e );
+            // The document event style of the arguments picks the element mouse event to raise.
+            switch( e.DocumentEventArgs == null ? (DocumentEventStyles)(-1) : e.DocumentEventArgs.Style )
+            {
+                case DocumentEventStyles.MouseDown:
+                    this.z0ouk?.Invoke( this , e );
+                    break;
+                case DocumentEventStyles.MouseUp:
+                    this.z0cik?.Invoke( this , e );
+                    break;
+                case DocumentEventStyles.MouseMove:
+                    this.EventElementMouseMove?.Invoke( this , e );
+                    break;
+                case DocumentEventStyles.MouseClick:
+                    this.EventElementMouseClick?.Invoke( this , e );
+                    break;
+                case DocumentEventStyles.MouseDblClick:
+                    this.z0apk?.Invoke( this , e );
+                    break;
+            }
         }
 
         /// <summary>
@@ -825,7 +843,7 @@ namespace RenraNia.Writer.Controls
         /// <param name="e">事件参数</param>
         internal virtual void OnDocumentContentChanged(ContentChangedEventArgs e)
         {
-            this.InnerAppHost.OnDocumentContentChanged( e );
+            this.EventContentChanged?.Invoke( this , e );
         }
 
         /// <summary>

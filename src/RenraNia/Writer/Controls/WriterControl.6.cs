@@ -463,7 +463,7 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable( EditorBrowsableState.Never)]
         public virtual void OnEventElementEvent(RenraNia.Writer.Data.CreateElementsByKBEntryEventArgs data)
         {
-            this.EventHelper.RaiseEvent(data);
+            this.z0crk?.Invoke(this, data);
         }
         #region 标签转换功能相关
 
@@ -931,7 +931,7 @@ ComVisible(false),Browsable( false), DCPublishAPI()]
         [EditorBrowsable(EditorBrowsableState.Never), ComVisible(false)]
         public virtual void OnEventCollectProtectedElements(CollectProtectedElementsEventArgs data)
         {
-            this.EventHelper.RaiseEvent(data);
+            this.z0ryk?.Invoke(this, data);
         }
 
         /// <summary>
@@ -957,7 +957,7 @@ ComVisible(false),Browsable( false), DCPublishAPI()]
         /// <param name="data"></param>
         internal virtual void OnEventContentChanging(ContentChangingEventArgs data)
         {
-            this.EventHelper.RaiseEvent(data);
+            this.z0wyk?.Invoke(this, data);
         }
 
         /// <summary>
@@ -1144,7 +1144,7 @@ ComVisible(false),Browsable( false), DCPublishAPI()]
         /// <param name="args">事件参数</param>
         protected virtual void OnEventSaveFileContentForAutoSave(WriterSaveFileContentEventArgs args)
         {
-            this.EventHelper.FireEvent(args);
+            this.eventSaveFileContentForAutoSaveHandler?.Invoke(this, args);
         }
 
         /// <summary>
