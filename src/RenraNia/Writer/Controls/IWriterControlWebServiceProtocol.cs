@@ -13,5 +13,15 @@ namespace RenraNia.Writer.Controls
         /// </summary>
         /// <returns>支持的方法的组合</returns>
         WriterControlWebMethodTypes GetSupportedMethods();
+
+        /// <summary>
+        /// 服务地址
+        /// </summary>
+        string Url { get; set; }
+
+        /// <summary>
+        /// 是否输出调试信息
+        /// </summary>
+        bool DebugMode { get; set; }
     }
 }

@@ -493,7 +493,7 @@ namespace RenraNia.Writer.Controls
             // This requires z0pek and its Parent to be set by the time of the first call.
             if (z0npk == null)
             {
-                z0npk = new WriterControl.z0wxk(this);
+                z0npk = new WriterControl.ExtInfoPanel(this);
                 z0npk.Dock = DockStyle.None;
                 z0pek.Parent.Controls.Add(z0npk);
             }

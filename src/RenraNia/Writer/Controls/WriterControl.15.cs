@@ -625,7 +625,7 @@ namespace RenraNia.Writer.Controls
         {
             // Refreshing does nothing while no autosave timer exists.
             if (z0npk != null)
-                z0npk.Refresh(settings);
+                z0npk.UpdateLayoutState(settings);
         }
 
         /// <summary>

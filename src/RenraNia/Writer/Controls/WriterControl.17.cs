@@ -760,7 +760,7 @@ namespace RenraNia.Writer.Controls
             // The load message is shown only when it is non-null and non-empty.
             if (this.Document.LoadMessage != null && this.Document.LoadMessage.Length > 0)
             {
-                this.MessagePanel.AddMessage(
+                this.MessagePanel.Add(
                     -1,
                     this.Document.LoadMessage,
                     null,

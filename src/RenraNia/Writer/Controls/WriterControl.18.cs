@@ -555,7 +555,7 @@ namespace RenraNia.Writer.Controls
 			if (z0npk != null)
 			{
 				// The scroll position is reset to 0 before the bounds are recomputed.
-				z0npk.SetPosition(0);
+				z0npk.AutoScrollPosition = new Point(0, 0);
 			}
 			var bounds = new Rectangle(0, 0, z0qok.Parent.ClientSize.Width, z0qok.Parent.ClientSize.Height);
 			bool scrollVisible = z0npk != null && z0npk.Visible;

@@ -404,7 +404,13 @@ namespace RenraNia.Writer.Controls
         /// <summary>显示错误信息的处理器，ReportError 使用</summary>
         internal static WriterControl.ShowErrorMessageHandler z0cuk;
         /// <summary>视图右侧的附加信息面板</summary>
-        private WriterControl.z0wxk z0npk;
+        private WriterControl.ExtInfoPanel z0npk;
+        /// <summary>显示错误信息的控件</summary>
+        private System.Windows.Forms.Control _ErrorInfoControl;
+        /// <summary>是否显示错误信息</summary>
+        private bool _ErrorInfoVisible = true;
+        /// <summary>WebService 的值</summary>
+        private IWriterControlWebServiceProtocol z0sek;
         /// <summary>ControlHelper 的值</summary>
         private WriterControlHelper z0mek;
         /// <summary>发布给宿主的事件消息队列</summary>
@@ -507,52 +513,6 @@ namespace RenraNia.Writer.Controls
             internal InnerEditorControler(WriterControl control)
             {
                 this._Control = control;
-            }
-        }
-
-        /// <summary>
-        /// 视图右侧放置附加信息控件的面板，可以滚动
-        /// </summary>
-        internal class z0wxk : Panel
-        {
-            private readonly WriterControl _Owner;
-
-            /// <summary>
-            /// 初始化对象
-            /// </summary>
-            /// <param name="owner">所属的编辑器控件</param>
-            internal z0wxk(WriterControl owner)
-            {
-                this._Owner = owner;
-                this.AutoScroll = true;
-                this.Width = 200;
-            }
-
-            /// <summary>
-            /// 添加一个附加信息控件，排在已有控件的下面
-            /// </summary>
-            internal void AddExtInfoControl(Control ctl)
-            {
-                ctl.Dock = DockStyle.Top;
-                this.Controls.Add(ctl);
-                ctl.BringToFront();
-                this.Visible = true;
-            }
-
-            /// <summary>
-            /// 设置垂直滚动位置
-            /// </summary>
-            internal void SetPosition(int position)
-            {
-                this.AutoScrollPosition = new System.Drawing.Point(0, position);
-            }
-
-            /// <summary>
-            /// 重新绘制面板和其中的附加信息控件
-            /// </summary>
-            internal void Refresh(int settings)
-            {
-                this.Refresh();
             }
         }
     }

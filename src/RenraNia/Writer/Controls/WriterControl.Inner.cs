@@ -84,6 +84,109 @@ namespace RenraNia.Writer.Controls
             return this.IsUnderDesignerMode();
         }
 
+        /// <summary>内部编辑视图</summary>
+        internal zzz.z0ZzZzarj DisplayControl { get { return this.z0pek; } }
+
+        private ErrorInfoManager _MessagePanel;
+
+        /// <summary>
+        /// 显示错误和提示信息的列表，第一次使用时创建
+        /// </summary>
+        internal ErrorInfoManager MessagePanel
+        {
+            get
+            {
+                if (this._MessagePanel == null)
+                {
+                    this._MessagePanel = new ErrorInfoManager(this);
+                }
+                return this._MessagePanel;
+            }
+        }
+
+        /// <summary>
+        /// 点击文档加载信息时显示完整的信息
+        /// </summary>
+        private void LoadMessage_Click(object sender, EventArgs e)
+        {
+            XTextDocument document = this.Document;
+            if (document != null && !string.IsNullOrEmpty(document.LoadMessage))
+            {
+                MessageBox.Show(this, document.LoadMessage);
+            }
+        }
+
+        /// <summary>
+        /// 显示警告信息和异常
+        /// </summary>
+        internal void ShowWarningMessage(string message, Exception ex)
+        {
+            this.ShowException(message, ex);
+        }
+
+        /// <summary>
+        /// 设置是否允许触发事件
+        /// </summary>
+        internal void SetEventEnabled(bool value)
+        {
+            this.z0iwk = value;
+        }
+
+        /// <summary>
+        /// 是否允许触发事件
+        /// </summary>
+        internal bool EventRaised()
+        {
+            return this.z0iwk;
+        }
+
+        /// <summary>
+        /// 设置是否允许触发事件
+        /// </summary>
+        internal void EventRaised(bool value)
+        {
+            this.z0iwk = value;
+        }
+
+        private bool _ContentAnalyzeMode;
+
+        /// <summary>
+        /// 是否处于内容分析状态
+        /// </summary>
+        internal bool IsContentAnalyzeMode()
+        {
+            return this._ContentAnalyzeMode;
+        }
+
+        /// <summary>
+        /// 进入或退出内容分析状态
+        /// </summary>
+        internal void SetContentAnalyzeModeStatus(bool value)
+        {
+            this._ContentAnalyzeMode = value;
+        }
+
+        /// <summary>
+        /// 释放错误信息闪烁定时器
+        /// </summary>
+        internal void DisposeBlinkTimer()
+        {
+            if (_BlinkTimer != null)
+            {
+                _BlinkTimer.Stop();
+                _BlinkTimer.Dispose();
+                _BlinkTimer = null;
+            }
+        }
+
+        /// <summary>
+        /// 访问的WEB服务
+        /// </summary>
+        internal IWriterControlWebServiceProtocol GetIWriterControlWebServiceProtocol()
+        {
+            return this.WebService;
+        }
+
         /// <summary>当前文档</summary>
         internal XTextDocument z0xak() { return this.Document; }
 
