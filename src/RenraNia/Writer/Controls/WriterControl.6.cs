@@ -1017,7 +1017,7 @@ ComVisible(false),Browsable( false), DCPublishAPI()]
             _HiddenTextBrush = null;
             SizeWECursor = Cursors.SizeWE;
             SizeNSCursor = Cursors.SizeNS;
-            DefaultCursor = null;
+            defaultCursor = null;
             HelpCursor = null;
             IBeamCursor = null;
             _ArrowCursor = Cursors.Arrow;

@@ -411,6 +411,62 @@ namespace RenraNia.Writer.Controls
         private bool _ErrorInfoVisible = true;
         /// <summary>WebService 的值</summary>
         private IWriterControlWebServiceProtocol z0sek;
+        /// <summary>状态信息显示的界面元素</summary>
+        private object z0huk;
+        /// <summary>状态信息的格式字符串</summary>
+        private string z0vqk;
+        /// <summary>鼠标悬浮提示文本</summary>
+        private string _MouseFloatingTooltip;
+        /// <summary>附加的宿主对象</summary>
+        private object m_AttachedHost;
+        /// <summary>最后一次执行的自定义命令</summary>
+        private string _LastCustomCommandText;
+        /// <summary>最近一次操作的时刻(Environment.TickCount)</summary>
+        private int z0vmk;
+        /// <summary>状态标记</summary>
+        private bool z0rqk;
+        /// <summary>是否显示附加信息面板</summary>
+        private bool _ExtInfoPanelEnabled;
+        /// <summary>绘制隐藏文本的画刷</summary>
+        private static System.Drawing.Brush _HiddenTextBrush;
+        /// <summary>左右调整大小的光标</summary>
+        private static System.Windows.Forms.Cursor SizeWECursor;
+        /// <summary>上下调整大小的光标</summary>
+        private static System.Windows.Forms.Cursor SizeNSCursor;
+        /// <summary>帮助光标</summary>
+        private static System.Windows.Forms.Cursor HelpCursor;
+        /// <summary>文本光标</summary>
+        private static System.Windows.Forms.Cursor IBeamCursor;
+        /// <summary>初始化字体属性的次数</summary>
+        private static int _Init_ApplyFontAttributes;
+        /// <summary>输入法的最后一个事件</summary>
+        private static object _IME_LastEvent;
+        /// <summary>输入法正在输入的控件</summary>
+        private static System.Windows.Forms.Control _IME_EditorControl;
+        /// <summary>输入法完成的文本数</summary>
+        private static int _IME_Completed_Text;
+        /// <summary>输入法正在输入的文本</summary>
+        private static string _IME_Inputing_Text;
+        /// <summary>最近一次初始化的界面样式</summary>
+        private static object _LastNetInitializeSkinMode;
+        /// <summary>最近的事件来源</summary>
+        private static object _LastEventSource;
+        /// <summary>最近的活动控件</summary>
+        private static System.Windows.Forms.Control _LastActiveControl;
+        /// <summary>正在批量替换</summary>
+        private static bool _Batch_Replacing;
+        /// <summary>批量替换的文本</summary>
+        private static string _Batch_Replace_Text;
+        /// <summary>Office 支持页面地址</summary>
+        private static string z0tek;
+        /// <summary>画笔光标</summary>
+        private static System.Windows.Forms.Cursor z0pik;
+        /// <summary>最近获得焦点的编辑器控件</summary>
+        private static WriterControl _LastFocusedWriterControl;
+        /// <summary>自定义光标的缓存</summary>
+        internal static System.Windows.Forms.Cursor z0epk;
+        /// <summary>是否创建标尺控件</summary>
+        private bool _CreateRulerControls = true;
         /// <summary>ControlHelper 的值</summary>
         private WriterControlHelper z0mek;
         /// <summary>发布给宿主的事件消息队列</summary>
