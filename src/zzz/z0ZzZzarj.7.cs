@@ -154,13 +154,13 @@ namespace zzz
             RenraNia.Printing.PrintPage page = z0ttk?.z0bwk()?.CurrentLine?.z0kdk_jiejie20250110151206();
             int index;
             // Returns 0 both for the first page and when there is no current page or no page list.
-            if( page == null || dj == null )
+            if( page == null || this.pages == null )
             {
                 index = 0;
             }
             else
             {
-                index = dj.IndexOf( page );
+                index = this.pages.IndexOf( page );
             }
             return index ;
         }
@@ -222,7 +222,7 @@ namespace zzz
                     z0ZzZzpdj.z0jdk = oldValue;
                 }
                 document.z0nrk();
-                z0ne( 0 );
+                RefreshLayout(0);
                 // BeginInvoke needs a window handle. The two null arguments fill the sender and e
                 // parameters of EventHandler.
                 if( this.IsHandleCreated)
@@ -257,7 +257,7 @@ namespace zzz
             // Converts the page width to pixels so it can be divided by the control width in
             // pixels.
             float pageWidth = RenraNia.Drawing.GraphicsUnitConvert.Convert(
-                z0qe_jiejie20250110151206() ,
+                GetContentWidth() ,
                 z0vrk().z0lwk() ,
                 System.Drawing.GraphicsUnit.Pixel ) ;
             int width = ((z0ZzZzvph)this).z0adk();
@@ -284,14 +284,14 @@ namespace zzz
             if( rate != ((z0ZzZzvph)this).z0hsk() || p0 )
             {
                 z0we( rate );
-                // AutoLine view re-lays out through z0uwk(); other views repaginate with z0ne(0).
+                // AutoLine view re-lays out through z0uwk(); other views repaginate with RefreshLayout(0).
                 if( ((z0ZzZzgzj)this).z0rdk() == RenraNia.Printing.PageViewMode.AutoLine )
                 {
                     z0uwk();
                 }
                 else
                 {
-                    z0ne( 0 );
+                    RefreshLayout(0);
                 }
                 z0zrk();
                 z0lrk().UpdateHostWindowsControlPosition();
@@ -446,7 +446,7 @@ namespace zzz
                     }
                     // When z0xsk() is true, parts whose style matches z0ZzZzmvj are skipped as if
                     // they had not been hit.
-                    if( z0xsk() && z0ZzZzmvj.z0zfk_jiejie20250110151206( (RenraNia.Drawing.PageContentPartyStyle)part.z0jdk() ) )
+                    if( z0xsk() && z0ZzZzmvj.z0zfk_caldavel20250110151206( (RenraNia.Drawing.PageContentPartyStyle)part.z0jdk() ) )
                     {
                         continue ;
                     }
@@ -505,7 +505,7 @@ namespace zzz
                     if( part.z0wdk() == false )
                     {
                         document.z0jtk().FixElements();
-                        z0ne( 0 );
+                        RefreshLayout(0);
                         this.Invalidate();
                         z0zrk();
                         handled = true ;

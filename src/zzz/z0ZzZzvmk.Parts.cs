@@ -717,5 +717,152 @@ namespace zzz
             }
             return z0gsj[(int)mode];
         }
+
+        /// <summary>
+        /// Writes a font as attributes under the names its reader (z0ZzZzvmk.Table.cs) looks for,
+        /// leaving out the values the internal format's writer leaves out: false flags, size 9 and
+        /// the point unit. The name is always written.
+        /// </summary>
+        internal static void z0qdk(z0ZzZzzmk writer, XFontValue font)
+        {
+            if (font.Bold)
+            {
+                writer.z0ldk(z0omj, font.Bold);
+            }
+            if (font.Italic)
+            {
+                writer.z0ldk(z0jck, font.Italic);
+            }
+            writer.z0ldk(z0ock, font.Name);
+            if (font.Size != 9f)
+            {
+                writer.z0ldk(z0cbj, font.Size);
+            }
+            if (font.Underline)
+            {
+                writer.z0ldk(z0gsk, font.Underline);
+            }
+            if (font.Strikeout)
+            {
+                writer.z0ldk(z0ryj, font.Strikeout);
+            }
+            if (font.Unit != GraphicsUnit.Point)
+            {
+                writer.z0ldk(z0buj, z0qdk(font.Unit));
+            }
+        }
+
+        /// <summary>
+        /// Reads a value formatter from the attributes its writer (z0ZzZzvmk.27.cs) writes; the
+        /// style name is looked up in the table the internal format's reader uses. A missing
+        /// attribute keeps the current value. The element has no children, so it is then
+        /// skipped.
+        /// </summary>
+        internal static RenraNia.Data.ValueFormater z0qdk(z0ZzZzxmk source, RenraNia.Data.ValueFormater formater)
+        {
+            System.Xml.XmlReader reader = source.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0dej)
+                {
+                    formater.Format = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0dsj)
+                {
+                    formater.z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0ipj));
+                }
+                else if ((object)name == (object)z0ymk)
+                {
+                    formater.NoneText = source.z0zfk(reader.Value);
+                }
+            }
+            reader.Skip();
+            return formater;
+        }
+
+        /// <summary>
+        /// Writes an event expression as attributes under the names its reader
+        /// (z0ZzZzvmk.22.cs) looks for; as in the internal format's writer, only the target is
+        /// left out at its default.
+        /// </summary>
+        internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Writer.Expression.EventExpressionInfo info)
+        {
+            writer.z0ldk(z0vqk, info.CustomTargetName);
+            writer.z0ldk(z0vbk, info.Expression);
+            if ((int)info.Target != 0)
+            {
+                writer.z0ldk(z0gaj, z0qdk(info.Target));
+            }
+            writer.z0ldk(z0faj, info.EventName);
+            writer.z0ldk(z0urj, info.TargetPropertyName);
+        }
+
+        /// <summary>
+        /// Reads a page label text from the attributes its writer writes; the element has no
+        /// children, so it is then skipped.
+        /// </summary>
+        internal static PageLabelText z0qdk(z0ZzZzxmk source, PageLabelText label)
+        {
+            System.Xml.XmlReader reader = source.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0xsk)
+                {
+                    label.Text = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0trk)
+                {
+                    label.PageIndex = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+            }
+            reader.Skip();
+            return label;
+        }
+
+        /// <summary>
+        /// Writes a page label text list: one z0hsk element per item, nothing when empty.
+        /// </summary>
+        internal static void z0qdk(z0ZzZzzmk writer, PageLabelTextList list)
+        {
+            int count = list.Count;
+            for (int index = 0; index < count; index++)
+            {
+                writer.z0kdk(z0hsk);
+                z0qdk(writer, list[index]);
+                writer.z0gdk();
+            }
+        }
+
+        /// <summary>
+        /// Reads a page label text list: one new item for every child named z0hsk, in document
+        /// order; other children go to the reader together with the list and their name.
+        /// </summary>
+        internal static PageLabelTextList z0qdk(z0ZzZzxmk source, PageLabelTextList list)
+        {
+            System.Xml.XmlReader reader = source.z0jdk();
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            System.Xml.XmlNodeType nodeType = reader.NodeType;
+            while (nodeType != System.Xml.XmlNodeType.EndElement && nodeType != System.Xml.XmlNodeType.None)
+            {
+                if (nodeType == System.Xml.XmlNodeType.Element)
+                {
+                    if ((object)reader.LocalName == (object)z0hsk)
+                    {
+                        list.Add(z0qdk(source, new PageLabelText()));
+                    }
+                    else
+                    {
+                        source.z0zfk((object)list, reader.LocalName);
+                    }
+                }
+                reader.MoveToContent();
+                nodeType = reader.NodeType;
+            }
+            reader.ReadEndElement();
+            return list;
+        }
     }
 }
