@@ -29,12 +29,74 @@ namespace RenraNia.Writer.Controls
         private void InitializeComponent()
         {
             this.SuspendLayout();
+            this.RecreateInnerControls();
+            this.Size = new System.Drawing.Size(623, 441);
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 重新建立内部编辑视图，旧的视图被销毁
+        /// </summary>
+        internal void RecreateInnerControls()
+        {
+            if (this.z0pek != null)
+            {
+                this.Controls.Remove(this.z0pek);
+                this.z0pek.Dispose();
+                this.z0pek = null;
+                this.z0jyk = null;
+            }
             this.z0pek = new zzz.z0ZzZzarj();
             this.z0pek.Dock = DockStyle.Fill;
             this.z0pek.TabIndex = 0;
             this.Controls.Add(this.z0pek);
-            this.Size = new System.Drawing.Size(623, 441);
-            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 重新排列视图和它周围的控件
+        /// </summary>
+        internal void UpdateControlsLayout()
+        {
+            this.ProcessLayoutEvent(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// 重新排列视图和它周围的控件
+        /// </summary>
+        internal void RefreshLayout()
+        {
+            this.ProcessLayoutEvent(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// 是否可以排列控件：重建内部控件期间不排列
+        /// </summary>
+        internal bool IsLayoutEnabled()
+        {
+            return !this.rebuildingControls && !this.z0csk();
+        }
+
+        /// <summary>
+        /// 关闭登记过类型的弹出窗体(见 RegistryPopupWindowType)
+        /// </summary>
+        internal void ClosePopupWindows()
+        {
+            if (this._PopupWindowClassNames == null || this._PopupWindowClassNames.Count == 0)
+            {
+                return;
+            }
+            System.Collections.Generic.List<Form> forms = new System.Collections.Generic.List<Form>();
+            foreach (Form form in Application.OpenForms)
+            {
+                if (this._PopupWindowClassNames.Contains(form.GetType().FullName))
+                {
+                    forms.Add(form);
+                }
+            }
+            foreach (Form form in forms)
+            {
+                form.Close();
+            }
         }
 
         /// <summary>内部编辑视图</summary>

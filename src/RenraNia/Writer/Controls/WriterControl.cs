@@ -917,7 +917,7 @@ namespace RenraNia.Writer.Controls
                 {
                     // Without the GetKBLibrary permission nothing is fetched and null is returned.
                     // Because nothing is stored, the permission is checked again on the next read.
-                    if( this.CheckGetPermission(WriterControlWebMethodTypes.GetKBLibrary))
+                    if( this.isWebMethodSupport(WriterControlWebMethodTypes.GetKBLibrary))
                     {
                         kBLibrary = this.AppHost.GetKBLibrary();
                         // This assigns through the host's KBLibrary property, not its backing
