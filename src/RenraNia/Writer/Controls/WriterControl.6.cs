@@ -209,7 +209,7 @@ namespace RenraNia.Writer.Controls
         public WriterControlEventMessage GetEventMessage()
         {
             // When feature 158 is off, no message is built and the cached data is left as it is.
-            if (DCFeatureManager.IsEnabled(158) == false)
+            if (zzz.z0ZzZzzaj.z0zfk(158) == false)
             {
                 return null;
             }
@@ -388,7 +388,7 @@ namespace RenraNia.Writer.Controls
             // Any earlier timer is disposed first, so repeated calls never leave two timers
             // running. If feature 14 is off, the control ends up with no blink timer at all.
             this.DisposeBlinkTimer();
-            if (DCFeatureManager.IsEnabled(14) == false)
+            if (zzz.z0ZzZzzaj.z0zfk(14) == false)
             {
                 return;
             }
@@ -463,7 +463,7 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable( EditorBrowsableState.Never)]
         public virtual void OnEventElementEvent(RenraNia.Writer.Data.CreateElementsByKBEntryEventArgs data)
         {
-            this.EventHelper.RaiseEvent(data);
+            this.z0crk?.Invoke(this, data);
         }
         #region 标签转换功能相关
 
@@ -931,7 +931,7 @@ ComVisible(false),Browsable( false), DCPublishAPI()]
         [EditorBrowsable(EditorBrowsableState.Never), ComVisible(false)]
         public virtual void OnEventCollectProtectedElements(CollectProtectedElementsEventArgs data)
         {
-            this.EventHelper.RaiseEvent(data);
+            this.z0ryk?.Invoke(this, data);
         }
 
         /// <summary>
@@ -957,7 +957,7 @@ ComVisible(false),Browsable( false), DCPublishAPI()]
         /// <param name="data"></param>
         internal virtual void OnEventContentChanging(ContentChangingEventArgs data)
         {
-            this.EventHelper.RaiseEvent(data);
+            this.z0wyk?.Invoke(this, data);
         }
 
         /// <summary>
@@ -1017,7 +1017,7 @@ ComVisible(false),Browsable( false), DCPublishAPI()]
             _HiddenTextBrush = null;
             SizeWECursor = Cursors.SizeWE;
             SizeNSCursor = Cursors.SizeNS;
-            DefaultCursor = null;
+            defaultCursor = null;
             HelpCursor = null;
             IBeamCursor = null;
             _ArrowCursor = Cursors.Arrow;
@@ -1144,7 +1144,7 @@ ComVisible(false),Browsable( false), DCPublishAPI()]
         /// <param name="args">事件参数</param>
         protected virtual void OnEventSaveFileContentForAutoSave(WriterSaveFileContentEventArgs args)
         {
-            this.EventHelper.FireEvent(args);
+            this.eventSaveFileContentForAutoSaveHandler?.Invoke(this, args);
         }
 
         /// <summary>
