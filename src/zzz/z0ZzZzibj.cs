@@ -88,6 +88,18 @@ namespace zzz
         }
 
         /// <summary>
+        /// The converter of a type (TypeDescriptor's, which falls back to a plain TypeConverter).
+        /// </summary>
+        public static System.ComponentModel.TypeConverter z0ldk(Type type)
+        {
+            if (type == null)
+            {
+                throw new ArgumentNullException("type");
+            }
+            return System.ComponentModel.TypeDescriptor.GetConverter(type);
+        }
+
+        /// <summary>
         /// The default value of a type: a new zero instance for a value type (the zero member for
         /// an enum), null for a reference type or a null type.
         /// </summary>

@@ -17,6 +17,14 @@ namespace zzz
         }
 
         /// <summary>
+        /// Whether the character is white space.
+        /// </summary>
+        public static bool z0sdk_caldavel20250110151206(char c)
+        {
+            return char.IsWhiteSpace(c);
+        }
+
+        /// <summary>
         /// Value of an octal digit (0-7); -1 for any other character.
         /// </summary>
         public static int z0gdk(char c)

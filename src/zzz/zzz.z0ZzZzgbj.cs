@@ -7,15 +7,15 @@ namespace zzz
     /// 用于分解字符串的类
     /// </summary>
     [ComVisible(false), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class StringTokenizer
+    public class z0ZzZzgbj
     {
         /// <summary>
         /// 创建解析器实例
         /// </summary>
         /// <param name="text"></param>
-        public StringTokenizer(System.String text)
+        public z0ZzZzgbj(System.String text)
         {
-            // A null text leaves endPosition at -1, so ReadTo returns null straight away.
+            // A null text leaves endPosition at -1, so z0zfk(char) returns null straight away.
             this.text = text;
             position = 0;
             if (text != null)
@@ -29,7 +29,7 @@ namespace zzz
         /// </summary>
         /// <param name="separator"></param>
         /// <returns></returns>
-        public System.String ReadTo(System.Char separator)
+        public System.String z0zfk(System.Char separator)
         {
             if (position < endPosition)
             {
@@ -53,7 +53,7 @@ namespace zzz
         /// 提取剩余的文字
         /// </summary>
         /// <returns></returns>
-        public System.String ReadToEnd()
+        public System.String z0zfk()
         {
             if (position < text.Length)
             {
@@ -67,7 +67,7 @@ namespace zzz
         /// 分析出下一个字符串，跳过所有空白字符
         /// </summary>
         /// <returns></returns>
-        public System.String ReadToken()
+        public System.String z0ldk()
         {
             // Collects the run of characters, starting at position, for which
             // z0ZzZzkbj.z0sdk_caldavel20250110151206 returns true. If the first character fails,

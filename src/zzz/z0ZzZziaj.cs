@@ -14,7 +14,7 @@ using RenraNia.Writer.Dom.Undo;
 /// made from them. Refresh rebuilds both lazily.
 /// </summary>
 [ComVisible(false)]
-internal class ElementHandlerManager
+internal class z0ZzZziaj
 {
 	private XTextElementList elements = null;
 
@@ -26,7 +26,7 @@ internal class ElementHandlerManager
 
 	private z0ZzZzarj owner = null;
 
-	public ElementHandlerManager(z0ZzZzarj owner)
+	public z0ZzZziaj(z0ZzZzarj owner)
 	{
 		if (owner == null)
 		{
@@ -129,7 +129,7 @@ internal class ElementHandlerManager
 		}
 	}
 
-	public void Clear()
+	public void z0hdk()
 	{
 		if (elements != null)
 		{
@@ -141,7 +141,7 @@ internal class ElementHandlerManager
 		}
 	}
 
-	public void InvalidateViews()
+	public void z0ldk()
 	{
 		viewsInvalid = true;
 	}
@@ -217,7 +217,7 @@ internal class ElementHandlerManager
 		}
 	}
 
-	public void Invalidate()
+	public void z0zfk()
 	{
 		needsRefresh = true;
 		viewsInvalid = true;
@@ -279,10 +279,10 @@ internal class ElementHandlerManager
 		handlers = null;
 	}
 
-	public void Close()
+	public void z0kdk()
 	{
 		owner = null;
-		Clear();
+		z0hdk();
 	}
 
 	private class HandlerComparer : IComparer<z0ZzZzuaj>

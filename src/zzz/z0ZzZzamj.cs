@@ -7,14 +7,14 @@ namespace zzz
   /// 超时对象
   /// </summary>
   [ ComVisible( false ) , EditorBrowsable( EditorBrowsableState.Never ) ]
-  public class TimeoutObject
+  public class z0ZzZzamj
   {
     /// <summary>
     /// 构造器
     /// </summary>
     /// <param name="obj">对象</param>
     /// <param name="timeOut">毫秒为单位的超时时间</param>
-    public TimeoutObject(object obj, int timeOut )
+    public z0ZzZzamj(object obj, int timeOut )
     {
       SetValue( obj , timeOut );
     }
@@ -47,23 +47,20 @@ namespace zzz
     /// <summary>
     /// 获得对象
     /// </summary>
-    public object Value
+    public object z0ldk()
     {
-      get
+      if( _OldValue == null )
+        return null;
+      // The int subtraction wraps, so elapsed time stays correct across a TickCount rollover
+      // while it is under about 24.8 days. The test is strictly greater: with 500 set at tick
+      // 1000, tick 1500 still returns the value and 1501 does not.
+      if( Environment.TickCount - _StartTime > _Timeout )
       {
-        if( _OldValue == null )
-          return null;
-        // The int subtraction wraps, so elapsed time stays correct across a TickCount rollover
-        // while it is under about 24.8 days. The test is strictly greater: with 500 set at tick
-        // 1000, tick 1500 still returns the value and 1501 does not.
-        if( Environment.TickCount - _StartTime > _Timeout )
-        {
-          // Once expired, the value is dropped for good. Only SetValue brings one back.
-          _OldValue = null;
-          return null;
-        }
-        return _OldValue;
+        // Once expired, the value is dropped for good. Only SetValue brings one back.
+        _OldValue = null;
+        return null;
       }
+      return _OldValue;
     }
 
     private int _Timeout = 0;

@@ -3,20 +3,13 @@ using System.Text;
 
 namespace zzz
 {
-    internal class TextOutputBuffer
+    internal class z0ZzZzfrj
     {
-        public bool Enabled
+        public void z0zfk(bool value)
         {
-            get
-            {
-                return this._enabled;
-            }
-            set
-            {
-                this._enabled = value;
-            }
+            this._enabled = value;
         }
-        public void Flush()
+        public void z0zfk()
         {
             this.Flush(true);
         }
@@ -28,14 +21,14 @@ namespace zzz
         private int _lastFlushTick = 0;
 
         private z0ZzZzarj _owner = null;
-        public TextOutputBuffer(z0ZzZzarj owner)
+        public z0ZzZzfrj(z0ZzZzarj owner)
         {
             this._owner = owner;
         }
         /// <summary>
-        /// Flush must not be called after Close, because _buffer is then null.
+        /// z0zfk() must not be called after z0ldk(), because _buffer is then null.
         /// </summary>
-        public void Close()
+        public void z0ldk()
         {
             this._owner = null;
             this._buffer = null;

@@ -11,36 +11,36 @@ namespace zzz
     [global::System.ComponentModel.EditorBrowsable(
         global::System.ComponentModel.EditorBrowsableState.Never)]
     [global::System.Runtime.InteropServices.ComVisible( false )]
-    public class WatermarkContentInfo
+    public class z0ZzZzxvj
     {
-        public bool Clip;
-        public Color TextColor;
-        public object Value;
+        public bool z0wdk;
+        public Color z0jdk;
+        public object z0hdk;
         public object Tag;
-        public bool Bold;
+        public bool z0fdk;
         public object Data;
-        public int Density;
-        public string FontName;
-        public bool AlignByPosition;
-        public bool Visible;
-        public bool EnableWatermarkInfo;
+        public int z0sdk;
+        public string z0adk;
+        public bool z0mdk;
+        public bool z0qdk;
+        public bool z0tdk;
         /// <summary>
-        /// Positions holds the start-type bits 1, 2, 4, 8, 16 and 32 that HasPosition tests. It is
-        /// used only when AlignByPosition is set.
+        /// z0rdk holds the start-type bits 1, 2, 4, 8, 16 and 32 that z0zfk(int) tests. It is
+        /// used only when z0mdk is set.
         /// </summary>
-        public int Positions;
-        public bool Locked;
+        public int z0rdk;
+        public bool z0ydk;
         public bool Printable;
         public object Suffix;
-        public float FontSize;
+        public float z0idk;
         public int Layer;
-        public Color BackColor;
+        public Color z0pdk;
         public bool Modified;
-        public z0ZzZzjbj Owner;
+        public z0ZzZzjbj z0ndk;
 
-        public string GetText()
+        public string z0zfk()
         {
-            return ValueToString( Value );
+            return ValueToString( z0hdk );
         }
 
         private static string ValueToString( object p0 )
@@ -80,24 +80,24 @@ namespace zzz
             bool printMode ,
             RectangleF screenClientBounds )
         {
-            string text_0 = this.GetText();
+            string text_0 = this.z0zfk();
             if( text_0 == null || text_0.Length == 0 )
                 return null;
             // A fully transparent text colour means nothing is drawn and no rectangles are
             // returned.
-            if( this.TextColor.A == 0 )
+            if( this.z0jdk.A == 0 )
                 return null;
             List<RectangleF> rects = new List<RectangleF>();
-            // Without position alignment, Positions is ignored. One item is drawn with start type
+            // Without position alignment, z0rdk is ignored. One item is drawn with start type
             // 1 and null is returned instead of its rectangle.
-            if( this.AlignByPosition == false )
+            if( this.z0mdk == false )
             {
                 DrawItem( g , box , printMode , 1 , screenClientBounds );
                 return null;
             }
-            // Positions are visited in ascending bit order, so the returned rectangles follow the
+            // z0rdk are visited in ascending bit order, so the returned rectangles follow the
             // order 1, 2, 4, 8, 16, 32, whatever order the bits were set in.
-            if (HasPosition(1))
+            if (z0zfk(1))
             {
                 RectangleF rect = DrawItem(
                     g, box, printMode, 1,
@@ -108,7 +108,7 @@ namespace zzz
                     return null;
                 rects.Add(rect);
             }
-            if (HasPosition(2))
+            if (z0zfk(2))
             {
                 RectangleF rect = DrawItem(
                     g, box, printMode, 2,
@@ -117,7 +117,7 @@ namespace zzz
                     return null;
                 rects.Add(rect);
             }
-            if (HasPosition(4))
+            if (z0zfk(4))
             {
                 RectangleF rect = DrawItem(
                     g, box, printMode, 4,
@@ -126,7 +126,7 @@ namespace zzz
                     return null;
                 rects.Add(rect);
             }
-            if (HasPosition(8))
+            if (z0zfk(8))
             {
                 RectangleF rect = DrawItem(
                     g, box, printMode, 8,
@@ -135,7 +135,7 @@ namespace zzz
                     return null;
                 rects.Add(rect);
             }
-            if (HasPosition(16))
+            if (z0zfk(16))
             {
                 RectangleF rect = DrawItem(
                     g, box, printMode, 16,
@@ -144,7 +144,7 @@ namespace zzz
                     return null;
                 rects.Add(rect);
             }
-            if (HasPosition(32))
+            if (z0zfk(32))
             {
                 RectangleF rect = DrawItem(
                     g, box, printMode, 32,
@@ -164,7 +164,7 @@ namespace zzz
         /// <param name="box">矩形框，绝对坐标</param>
         /// <param name="printMode">是否打印</param>
         /// <param name="output">输出的对象</param>
-        public void CreateItems(RenraNia.Drawing.DCGraphics g, 
+        public void z0zfk(RenraNia.Drawing.DCGraphics g, 
             RectangleF box, 
             bool printMode,              
             z0ZzZzzvj output)
@@ -173,12 +173,12 @@ namespace zzz
             // text.
             if (output == null)
                 throw new global::System.ArgumentNullException( "output" );
-            string content = this.GetText();
+            string content = this.z0zfk();
             if (content == null || content.Length == 0)
                 return;
-            if (TextColor.A == 0)
+            if (z0jdk.A == 0)
                 return;
-            if (HasPosition(1))
+            if (z0zfk(1))
             {
                 z0ZzZzlcj item = this.CreateItem(g, box, printMode, 1);
                 // Items are added as they are made, so a null item stops the loop but leaves
@@ -187,35 +187,35 @@ namespace zzz
                     return;
                 output.Add(item);
             }
-            if (HasPosition(2))
+            if (z0zfk(2))
             {
                 z0ZzZzlcj cen = this.CreateItem(g, box, printMode, 2);
                 if (cen == null)
                     return;
                 output.Add(cen);
             }
-            if (HasPosition(4))
+            if (z0zfk(4))
             {
                 z0ZzZzlcj item = this.CreateItem(g, box, printMode, 4);
                 if (item == null)
                     return;
                 output.Add(item);
             }
-            if (HasPosition(8))
+            if (z0zfk(8))
             {
                 z0ZzZzlcj me = this.CreateItem(g, box, printMode, 8);
                 if (me == null)
                     return;
                 output.Add(me);
             }
-            if (HasPosition(16))
+            if (z0zfk(16))
             {
                 z0ZzZzlcj i = this.CreateItem(g, box, printMode, 16);
                 if (i == null)
                     return;
                 output.Add(i);
             }
-            if (HasPosition(32))
+            if (z0zfk(32))
             {
                 z0ZzZzlcj i = this.CreateItem(g, box, printMode, 32);
                 if (i == null)
@@ -229,14 +229,14 @@ namespace zzz
         /// 创建一个文本项目
         /// </summary>
         /// <returns>返回的文本项目</returns>
-        public RenraNia.Drawing.WatermarkInfo CreateWatermarkInfo()
+        public RenraNia.Drawing.WatermarkInfo z0ldk()
         {
             string text0 
-                = this.GetText();
-            // A watermark description is made only when both AlignByPosition and
-            // EnableWatermarkInfo are set; otherwise the result is null. The text is passed on
+                = this.z0zfk();
+            // A watermark description is made only when both z0mdk and
+            // z0tdk are set; otherwise the result is null. The text is passed on
             // without checking for null or empty.
-            if( this.AlignByPosition == true && this.EnableWatermarkInfo )
+            if( this.z0mdk == true && this.z0tdk )
             {
                 RenraNia.Drawing.WatermarkInfo item 
                     = new RenraNia.Drawing.WatermarkInfo();
@@ -268,16 +268,16 @@ namespace zzz
             bool printMode ,
             int startType )
         {
-            string text = this.GetText();
+            string text = this.z0zfk();
             if (text == null || text.Length == 0)
                 return null;
-            if( this.TextColor.A == 0 )
+            if( this.z0jdk.A == 0 )
                 return null;
             using( z0ZzZzqvj format = new z0ZzZzqvj() )
             {
-                // NoWrap keeps the text on one line. When Clip is off, NoClip lets glyphs run past
+                // NoWrap keeps the text on one line. When z0wdk is off, NoClip lets glyphs run past
                 // the layout rectangle instead of being cut at its edge.
-                if( this.Clip == false )
+                if( this.z0wdk == false )
                 {
                     format.z0zfk_jiejie20250110151206(
                          StringFormatFlags.NoClip
@@ -291,7 +291,7 @@ namespace zzz
                         | StringFormatFlags.NoWrap
                         | StringFormatFlags.FitBlackBox );
                 }
-                if( this.AlignByPosition )
+                if( this.z0mdk )
                 {
                     // The switch maps each start bit to a pair of alignments: 1 is Near/Near, 4
                     // Far/Near, 8 Near/Far and 32 Far/Far. An unknown start type keeps the
@@ -344,9 +344,9 @@ namespace zzz
                     cellBounds.Inflate(-p, -p);
                 }
                 RenraNia.Drawing.XFontValue font = new RenraNia.Drawing.XFontValue( 
-                    this.FontName,
-                    this.FontSize );
-                font.z0kdk(Bold);
+                    this.z0adk,
+                    this.z0idk );
+                font.z0kdk(z0fdk);
                 SizeF size = g.z0fp(text, font, 
                     (int)box.Width, format );
                 RectangleF itemRect = z0ZzZzddf.z0utk(
@@ -358,14 +358,14 @@ namespace zzz
                 z0ZzZzlcj item = new z0ZzZzlcj();
                 item.z0adk = text + 
                     ValueToString( this.Suffix );
-                item.z0sdk = this.TextColor;
-                item.z0qdk = this.BackColor;
+                item.z0sdk = this.z0jdk;
+                item.z0qdk = this.z0pdk;
 
                 item.z0wdk = itemRect;
                 item.z0gdk = font;
                 item.z0tdk = false;
                 // Only items created without position alignment get z0edk set to Color.Blue.
-                if( this.AlignByPosition == false )
+                if( this.z0mdk == false )
                 {
                     item.z0edk = Color.Blue;
                 }
@@ -378,11 +378,11 @@ namespace zzz
         /// </summary>
         /// <param name="Position">指定的起点位置类型</param>
         /// <returns>是否包括了该起点位置</returns>
-        public bool HasPosition( int Position )
+        public bool z0zfk( int Position )
         {
-            // Positions is a bit set. Each start type is one bit, so Positions = 5 holds 1 and 4
+            // z0rdk is a bit set. Each start type is one bit, so z0rdk = 5 holds 1 and 4
             // but not 2. A Position of 0 always matches, because (x & 0) == 0.
-            return ( Positions & Position ) == Position;
+            return ( z0rdk & Position ) == Position;
         }
 
         /// <summary>
@@ -400,14 +400,14 @@ namespace zzz
             int startType ,
             RectangleF screenClientBounds )
         {
-            string text = this.GetText();
+            string text = this.z0zfk();
             if (text == null || text.Length == 0)
                 return RectangleF.Empty;
-            if (this.TextColor.A == 0)
+            if (this.z0jdk.A == 0)
                 return RectangleF.Empty;
             using( z0ZzZzqvj format = new z0ZzZzqvj() )
             {
-                if( this.Clip == false )
+                if( this.z0wdk == false )
                 {
                     format.z0zfk_jiejie20250110151206(
                           StringFormatFlags.NoClip
@@ -421,7 +421,7 @@ namespace zzz
                         | StringFormatFlags.NoWrap
                         | StringFormatFlags.FitBlackBox );
                 }
-                if( this.AlignByPosition )
+                if( this.z0mdk )
                 {
                     switch( startType )
                     {
@@ -471,9 +471,9 @@ namespace zzz
                     cellBounds.Inflate( -p , -p );
                 }
                 RenraNia.Drawing.XFontValue font = new RenraNia.Drawing.XFontValue( 
-                    this.FontName,
-                    this.FontSize );
-                font.z0kdk( Bold );
+                    this.z0adk,
+                    this.z0idk );
+                font.z0kdk( z0fdk );
                 SizeF size = g.z0fp(
                     text ,
                     font ,
@@ -494,19 +494,19 @@ namespace zzz
                     //本行没有显示在屏幕中
                     return itemRect;
                 }
-                // The background is filled only when BackColor has some opacity, and the fill
+                // The background is filled only when z0pdk has some opacity, and the fill
                 // always comes before the text so the text stays on top.
-                bool drawBack = this.BackColor.A != 0;
+                bool drawBack = this.z0pdk.A != 0;
                 if( drawBack )
                 {
                     g.z0ldk_jiejie20250110151206(
-                        this.BackColor,
+                        this.z0pdk,
                          itemRect.Left ,
                          itemRect.Top,
                           itemRect.Width , 
                           itemRect.Height);
                 }
-                g.z0qo( text, font, this.TextColor , itemRect,
+                g.z0qo( text, font, this.z0jdk , itemRect,
                     z0ZzZzqvj.z0idk );
                 return itemRect;
             }
@@ -520,22 +520,22 @@ namespace zzz
         /// <returns>墨迹占据的矩形范围</returns>
         public SizeF MeasureText(RenraNia.Drawing.DCGraphics g)
         {
-            string text = this.GetText();
+            string text = this.z0zfk();
             if (text == null || text.Length == 0)
                 return SizeF.Empty;
             using( z0ZzZzqvj format = new z0ZzZzqvj() )
             {
                 // MeasureTrailingSpaces makes trailing blanks count, so "ab  " measures wider than
-                // "ab". Clip and TextColor are not consulted here, so invisible text still gets a
+                // "ab". z0wdk and z0jdk are not consulted here, so invisible text still gets a
                 // size.
                 format.z0zfk_jiejie20250110151206(StringFormatFlags.NoClip
                     | StringFormatFlags.NoWrap
                     | StringFormatFlags.FitBlackBox
                     | StringFormatFlags.MeasureTrailingSpaces );
                 RenraNia.Drawing.XFontValue Font
-                    = new RenraNia.Drawing.XFontValue( this.FontName,
-                        this.FontSize );
-                Font.z0kdk( Bold );
+                    = new RenraNia.Drawing.XFontValue( this.z0adk,
+                        this.z0idk );
+                Font.z0kdk( z0fdk );
                 SizeF retsf = g.z0fp(
                     text, Font,10000, format );
                 return retsf;
