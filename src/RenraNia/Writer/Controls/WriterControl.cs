@@ -917,7 +917,7 @@ namespace RenraNia.Writer.Controls
                 {
                     // Without the GetKBLibrary permission nothing is fetched and null is returned.
                     // Because nothing is stored, the permission is checked again on the next read.
-                    if( this.CheckGetPermission(WriterControlWebMethodTypes.GetKBLibrary))
+                    if( this.isWebMethodSupport(WriterControlWebMethodTypes.GetKBLibrary))
                     {
                         kBLibrary = this.AppHost.GetKBLibrary();
                         // This assigns through the host's KBLibrary property, not its backing
@@ -1066,7 +1066,7 @@ namespace RenraNia.Writer.Controls
         {
             ElementEventTemlateMap map = null;
             // When this feature is off, the call does nothing, including removals.
-            if( Lib.IsFeatureEnabled(160) == false)
+            if( zzz.z0ZzZzzaj.z0zfk(160) == false)
             {
                 return;
             }
