@@ -62,6 +62,12 @@ namespace RenraNia.Writer
         /// </summary>
         private bool _UpdateExpression = true;
         private string _Format = null;
+        /// <summary>
+        /// The stream of binary data saved with the element (XTextElement.SaveDataEventArgs.GetStream),
+        /// when the reader has one; null otherwise.
+        /// </summary>
+        public System.IO.Stream Stream { get; set; }
+
         public ElementLoadEventArgs(Dom.XTextElement element, string format)
             : base(element)
         {

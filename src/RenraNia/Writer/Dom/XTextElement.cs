@@ -3097,6 +3097,21 @@ namespace RenraNia.Writer.Dom
             /// Whether a handler dealt with the data.
             /// </summary>
             public bool Handled { get; set; }
+
+            private System.IO.MemoryStream _Stream = null;
+
+            /// <summary>
+            /// The stream an element writes binary data to; created on first use, the same
+            /// stream on every call, so the saver reads what was written afterwards.
+            /// </summary>
+            public System.IO.Stream GetStream()
+            {
+                if (_Stream == null)
+                {
+                    _Stream = new System.IO.MemoryStream();
+                }
+                return _Stream;
+            }
         }
 
         /// <summary>
