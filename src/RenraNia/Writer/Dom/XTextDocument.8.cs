@@ -291,6 +291,84 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Whether the document was modified (Modified).
+        /// </summary>
+        public bool GetModified()
+        {
+            return this.Modified;
+        }
+
+        /// <summary>
+        /// Whether the document's content is read-only.
+        /// </summary>
+        public bool GetReadonly()
+        {
+            return this.RuntimeContentReadonly;
+        }
+
+        /// <summary>
+        /// Whether editing may start from the user interface: not while the content is read-only.
+        /// </summary>
+        public bool UIStartEditContent()
+        {
+            return this.GetReadonly() == false;
+        }
+
+        /// <summary>
+        /// The container at the root of the document's element tree: the document itself.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore, Browsable(false)]
+        public XTextContainerElement RootContainer
+        {
+            get { return this; }
+        }
+
+        /// <summary>
+        /// The document's options (Options under the name the web engine uses).
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore, Browsable(false)]
+        public DocumentOptions DocumentOptions
+        {
+            get { return this.Options; }
+        }
+
+        /// <summary>
+        /// Styles changed from outside: cached style data is dropped (InvalidateCache).
+        /// </summary>
+        internal void z0ri()
+        {
+            this.InvalidateCache();
+        }
+
+        /// <summary>
+        /// The first element after the start element, in document order, whose type name (short
+        /// or full) is the given name; null when there is none.
+        /// </summary>
+        public XTextElement GetNextElementByTypeName(XTextElement startElement, string typeName)
+        {
+            if (string.IsNullOrEmpty(typeName))
+            {
+                return null;
+            }
+            bool passed = startElement == null;
+            foreach (XTextElement element in this.GetAllElements())
+            {
+                if (passed == false)
+                {
+                    passed = element == startElement;
+                    continue;
+                }
+                Type type = element.GetType();
+                if (string.Equals(type.Name, typeName, StringComparison.OrdinalIgnoreCase)
+                    || string.Equals(type.FullName, typeName, StringComparison.OrdinalIgnoreCase))
+                {
+                    return element;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
         /// 当前时间: the time the document stamps on what it creates.
         /// </summary>
         public virtual DateTime GetNowDateTime()
