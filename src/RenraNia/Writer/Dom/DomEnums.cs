@@ -536,6 +536,12 @@ namespace RenraNia.Writer.Dom
             return manager.GetCommentColor(comment);
         }
 
+        /// <summary>Whether the document has comments (HasComments).</summary>
+        internal static bool z0im(this IDocumentCommentManager manager)
+        {
+            return manager.HasComments();
+        }
+
         /// <summary>Sets the comment flag (SetCommentFlag).</summary>
         internal static void z0pm(this IDocumentCommentManager manager, bool value)
         {
