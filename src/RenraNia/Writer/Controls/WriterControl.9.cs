@@ -805,7 +805,7 @@ namespace RenraNia.Writer.Controls
 		{
 			XTextElementList result = null;
 			// 获取类型
-			Type type = ControlHelper.GetControlType( typeName , this.GetType() );
+			Type type = RenraNia.Writer.ControlHelper.GetControlType( typeName , this.GetType() );
 			// An unknown type name throws ArgumentException rather than returning null or an empty
 			// list.
 			if( type == null )
@@ -1048,7 +1048,7 @@ namespace RenraNia.Writer.Controls
 			if( map != null && map.ContainsKey( elementType ) )
 			{
 				ElementEventTemplate template = map[ elementType ];
-				if( template != null && LicenseFeatures.IsEnabled( 160 ) == false )
+				if( template != null && zzz.z0ZzZzzaj.z0zfk( 160 ) == false )
 				{
 					return null;
 				}

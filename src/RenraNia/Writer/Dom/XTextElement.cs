@@ -1735,6 +1735,14 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Puts the element on a line (z0jdk under the name the undo steps use).
+        /// </summary>
+        public void z0ldk(XTextLine line)
+        {
+            this.z0jdk(line);
+        }
+
+        /// <summary>
         /// Puts the element on a line.
         /// </summary>
         public void z0jdk(XTextLine line)
@@ -2043,6 +2051,20 @@ namespace RenraNia.Writer.Dom
                 XTextLine line = _OwnerLine;
                 return line == null ? -1 : line.IndexOf(this);
             }
+        }
+
+        /// <summary>
+        /// Refreshes the size on the canvas of the drawing context, through paint arguments of
+        /// the document over that canvas; nothing outside a document.
+        /// </summary>
+        public void RefreshSize(XDrawingContext context)
+        {
+            XTextDocument document = this.OwnerDocument;
+            if (context == null || document == null)
+            {
+                return;
+            }
+            this.RefreshSize(document.CreateRenderContext(context.Graphics, DocumentRenderMode.Paint));
         }
 
         /// <summary>
