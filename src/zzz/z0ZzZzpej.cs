@@ -8,7 +8,7 @@ namespace zzz
     /// 显示源代码
     /// </summary>
     [ComVisible(false)]
-    internal class z0ZzZzyvg : Form
+    internal class z0ZzZzpej : Form
     {
         /// <summary>
         /// 文本框
@@ -63,7 +63,7 @@ namespace zzz
         /// <summary>
         /// 构造函数
         /// </summary>
-        public z0ZzZzyvg()
+        public z0ZzZzpej()
         {
             this.InitializeComponent();
         }
