@@ -487,12 +487,24 @@ namespace RenraNia.Writer.Dom
             DocumentComment comment );
 
         /// <summary>
+        /// The colour the comment is drawn with (the renderer's name for GetCommentColor).
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+        Color z0mm(
+            DocumentComment comment );
+
+        /// <summary>
         /// Sets the flag the manager keeps for comments whose content changed.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        [System.Runtime.CompilerServices.SpecialName]
-        void SetCommentFlag(
+        void z0pm(
             bool value );
+
+        /// <summary>
+        /// Whether the document has comments (the page writer's name for HasComments).
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+        bool z0im();
         /// <summary>
         /// 当前的批注
         /// </summary>
@@ -523,30 +535,6 @@ namespace RenraNia.Writer.Dom
 		[System.Runtime.CompilerServices.SpecialName]
         void SetDocument( 
             XTextDocument value );
-    }
-
-    /// <summary>
-    /// The comment manager's calls under the names the content and the renderer use.
-    /// </summary>
-    internal static class DocumentCommentManagerCalls
-    {
-        /// <summary>The colour the comment is drawn with (GetCommentColor).</summary>
-        internal static Color z0mm(this IDocumentCommentManager manager, DocumentComment comment)
-        {
-            return manager.GetCommentColor(comment);
-        }
-
-        /// <summary>Whether the document has comments (HasComments).</summary>
-        internal static bool z0im(this IDocumentCommentManager manager)
-        {
-            return manager.HasComments();
-        }
-
-        /// <summary>Sets the comment flag (SetCommentFlag).</summary>
-        internal static void z0pm(this IDocumentCommentManager manager, bool value)
-        {
-            manager.SetCommentFlag(value);
-        }
     }
 
     /// <summary>
