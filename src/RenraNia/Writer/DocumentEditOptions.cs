@@ -27,6 +27,29 @@ namespace RenraNia.Writer
         {
         }
 
+        private bool _EnableUndo = true;
+        /// <summary>
+        /// 是否记录撤销信息: with false the document logs no undo steps, whatever the behaviour
+        /// options say.
+        /// </summary>
+        [DefaultValue(true)]
+        public bool EnableUndo
+        {
+            get { return this._EnableUndo; }
+            set { this._EnableUndo = value; }
+        }
+
+        private bool _AcceptsReturn = true;
+        /// <summary>
+        /// 是否接受回车键
+        /// </summary>
+        [DefaultValue(true)]
+        public bool AcceptsReturn
+        {
+            get { return this._AcceptsReturn; }
+            set { this._AcceptsReturn = value; }
+        }
+
         private bool _CopyWithoutInputFieldStructure = false;
         [DefaultValue(false)]
         public bool CopyWithoutInputFieldStructure

@@ -219,8 +219,17 @@ namespace RenraNia.Writer
         }
         internal int z0edk() { return this._PageMarginLineLength; }
 
-        // A setting stored under key 4568993118052857492; its name is not given by the code.
         private bool _Setting1 = false;
+        /// <summary>
+        /// 保留背景文字的空间: input fields keep the space of their background text where it is not
+        /// drawn (stored under key 4568993118052857492).
+        /// </summary>
+        [DefaultValue(false)]
+        public bool KeepBackgroundTextSpace
+        {
+            get { return this._Setting1; }
+            set { this._Setting1 = value; }
+        }
         internal bool z0hdk() { return this._Setting1; }
         internal void z0ldk(bool value) { this._Setting1 = value; }
 
@@ -658,8 +667,17 @@ namespace RenraNia.Writer
             set { this._NewInputContentUnderlineColor = value; }
         }
 
-        // A setting stored under key -7608177133807874467; its name is not given by the code.
         private bool _Setting2 = false;
+        /// <summary>
+        /// 打印背景文字: the background texts of input fields are drawn when printing and in print
+        /// preview (stored under key -7608177133807874467).
+        /// </summary>
+        [DefaultValue(false)]
+        public bool PrintBackgroundText
+        {
+            get { return this._Setting2; }
+            set { this._Setting2 = value; }
+        }
         internal bool z0gdk() { return this._Setting2; }
         internal void z0zfk(bool value) { this._Setting2 = value; }
 
@@ -850,14 +868,16 @@ namespace RenraNia.Writer
         public bool ShowGridLine { get; set; }
 
         /// <summary>
-        /// 打印网格线：the setting stored under key -7608177133807874467.
+        /// 打印网格线
         /// </summary>
         [DefaultValue(false)]
-        public bool PrintGridLine
-        {
-            get { return this.z0gdk(); }
-            set { this.z0zfk(value); }
-        }
+        public bool PrintGridLine { get; set; }
+
+        /// <summary>
+        /// 为网页输出而绘制
+        /// </summary>
+        [DefaultValue(false)]
+        public bool RenderForWeb { get; set; }
 
         private bool _DebugFlag = false;
         private bool _PageOptionFlag = false;

@@ -448,7 +448,7 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         internal XTextDocumentUndoList z0kek()
         {
-            if (!this.BehaviorOptions.EnableLogUndo)
+            if (!this.BehaviorOptions.EnableLogUndo || !this.EditOptions.EnableUndo)
             {
                 return null;
             }
