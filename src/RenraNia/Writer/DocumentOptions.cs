@@ -234,6 +234,7 @@ namespace RenraNia.Writer
         }
         internal DocumentBehaviorOptions z0gdk() { return this.GetBehaviorOptions(); }
         internal DocumentViewOptions z0fdk() { return this.GetViewOptions(); }
+        internal DocumentSecurityOptions z0jdk() { return this.GetSecurityOptions(); }
         /// <summary>A deep copy of the options (ICloneable.Clone under the name the document copiers use).</summary>
         internal DocumentOptions z0sdk() { return (DocumentOptions)((ICloneable)this).Clone(); }
 
