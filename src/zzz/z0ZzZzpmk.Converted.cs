@@ -83,7 +83,7 @@ namespace zzz
             if (settings.ListSource != null)
             {
                 writer.z0jdk(z0ZzZzvmk.z0nrj);
-                z0ZzZzvmk.z0qdk(writer, settings.ListSource);
+                z0qdk(writer, settings.ListSource);
                 writer.z0hdk();
             }
 
@@ -96,15 +96,15 @@ namespace zzz
                 if (count > 0)
                 {
                     writer.z0kdk(z0ZzZzvmk.z0skj);
+                    writer.z0jdk();
                     for (int iCount = 0; iCount < count; iCount++)
                     {
-                        writer.z0jdk();
-writer.z0ldk();
-                        z0ZzZzvmk.z0qdk(writer, items[iCount]);
+                        writer.z0ldk();
+                        z0qdk(writer, items[iCount]);
                         writer.z0adk();
                     }// foreach (InputFieldListItem item in items)
                     writer.z0ddk();
-writer.z0fdk();
+                    writer.z0fdk();
                 }
             }
         }
@@ -842,5 +842,6 @@ writer.z0fdk();
 				writer.z0hdk();
 			}
 		}
+
     }
 }

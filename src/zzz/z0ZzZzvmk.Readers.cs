@@ -2890,5 +2890,440 @@ namespace zzz
             reader.ReadEndElement();
             return e;
         }
+
+        /// <summary>
+        /// Reads a YAxisInfo written under the names the internal format's reader of it
+        /// (z0ZzZzpmk.38.cs) uses: single values from the attributes, nested parts and lists from the
+        /// child elements of those names. Other children go to the reader with the object.
+        /// </summary>
+        internal static global::RenraNia.TemperatureChart.YAxisInfo z0qdk(z0ZzZzxmk source, global::RenraNia.TemperatureChart.YAxisInfo info)
+        {
+            XmlReader reader = source.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0pbj_jiejie20250110151206)
+                {
+                    info.AlertLineColor = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0cdk);
+                }
+                else if ((object)name == (object)z0ock)
+                {
+                    info.Name = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0tbj)
+                {
+                    info.Title = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0jjj)
+                {
+                    info.MaxValue = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0lik)
+                {
+                    info.MinValue = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0qyj)
+                {
+                    info.SymbolStyle =(global::RenraNia.TemperatureChart.ValuePointSymbolStyle)z0ZzZzcmk.z0zfk(reader.Value, z0bmk);
+                }
+                else if ((object)name == (object)z0saj)
+                {
+                    info.ShadowName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0dsj)
+                {
+                    info.Style =(global::RenraNia.TemperatureChart.YAxisInfoStyle)z0ZzZzcmk.z0zfk(reader.Value, z0nsj);
+                }
+                else if ((object)name == (object)z0rfj)
+                {
+                    info.ValueFormatString = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0chj)
+                {
+                    info.AllowInterrupt = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0vij)
+                {
+                    info.AllowOutofRange = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0haj)
+                {
+                    info.BottomPadding = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)bh)
+                {
+                    info.BottomTitle = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0doj)
+                {
+                    info.ClickToHide = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0xtk)
+                {
+                    info.ColorForDownValue = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0lsk);
+                }
+                else if ((object)name == (object)z0ofj)
+                {
+                    info.ColorForPointValue = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0lsk);
+                }
+                else if ((object)name == (object)z0mqj)
+                {
+                    info.ColorForUpValue = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0lsk);
+                }
+                else if ((object)name == (object)z0cqk)
+                {
+                    info.DataSourceName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0owj)
+                {
+                    info.EnableLanternValue = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0bxk)
+                {
+                    info.HiddenValueTitleBackColor = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0odk);
+                }
+                else if ((object)name == (object)z0apj)
+                {
+                    info.HighlightOutofNormalRange = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0npj)
+                {
+                    info.HollowCovertTargetName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0tnk)
+                {
+                    info.InputTimePrecision =(global::RenraNia.TemperatureChart.DateTimePrecisionMode)z0ZzZzcmk.z0zfk(reader.Value, z0lwk);
+                }
+                else if ((object)name == (object)z0hpk)
+                {
+                    info.z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0jmj)
+                {
+                    info.IntCharSymbol = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0nnk)
+                {
+                    info.LanternValueColorForDownValue = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0tsk)
+                {
+                    info.LanternValueColorForUpValue = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0cxk)
+                {
+                    info.LanternValueFieldName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0nbj)
+                {
+                    info.LanternValueTitle = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0ryk)
+                {
+                    info.LineStyleForLanternValue =(global::System.Drawing.Drawing2D.DashStyle)z0ZzZzcmk.z0zfk(reader.Value, z0caj);
+                }
+                else if ((object)name == (object)z0kaj)
+                {
+                    info.LineWidth = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0ksk)
+                {
+                    info.MaxTextDisplayLength = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0puj)
+                {
+                    info.MergeIntoLeft = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0rnk)
+                {
+                    info.RedLinePrintVisible = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0ogj)
+                {
+                    info.RedLineValue = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0zzk)
+                {
+                    info.RedLineWidth = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0ufj)
+                {
+                    info.SeparatorLineVisible = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0vtk)
+                {
+                    info.ShadowPointVisible = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0ybj)
+                {
+                    info.ShowLegendInRule = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0qck)
+                {
+                    info.ShowPointValue = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0grj)
+                {
+                    info.SpecifyLanternSymbolStyle =(global::RenraNia.TemperatureChart.ValuePointSymbolStyle)z0ZzZzcmk.z0zfk(reader.Value, z0bmk);
+                }
+                else if ((object)name == (object)z0ojj)
+                {
+                    info.SpecifyTitleWidth = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0onk)
+                {
+                    info.SymbolColor = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0lsk);
+                }
+                else if ((object)name == (object)z0hhj)
+                {
+                    info.SymbolOffsetX = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0hpj)
+                {
+                    info.SymbolOffsetY = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0zuk)
+                {
+                    info.SymbolSize = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0muj)
+                {
+                    info.TimeFieldName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0cyj)
+                {
+                    info.TitleBackColor = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0tdk);
+                }
+                else if ((object)name == (object)z0vck)
+                {
+                    info.TitleColor = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0cdk);
+                }
+                else if ((object)name == (object)z0zyj)
+                {
+                    info.TitleValueDispalyFormat = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0noj)
+                {
+                    info.TitleVisible = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0yak)
+                {
+                    info.TopPadding = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0ltj)
+                {
+                    info.ValueFieldName = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0xuj)
+                {
+                    info.ValuePrecision = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0aok)
+                {
+                    info.ValueTextBackColor = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0tdk);
+                }
+                else if ((object)name == (object)z0erk)
+                {
+                    info.ValueVisible = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0jqk)
+                {
+                    info.VerticalLine = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0nck)
+                {
+                    info.Visible = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0hbk)
+                {
+                    info.YSplitNum = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+            }
+            reader.MoveToElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Skip();
+                return info;
+            }
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            XmlNodeType nodeType = reader.NodeType;
+            while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
+            {
+                if (nodeType == XmlNodeType.Element)
+                {
+                    string name = reader.LocalName;
+                    if ((object)name == (object)z0amk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            info.AbNormalRangeSettings = z0qdk(source, new global::RenraNia.TemperatureChart.AbNormalRangeSettings());
+                        }
+                    }
+                    else if ((object)name == (object)z0ztj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            info.DataSource = z0qdk(source, new global::RenraNia.TemperatureChart.ValuePointDataSourceInfo());
+                        }
+                    }
+                    else if ((object)name == (object)z0rxk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            info.Font = z0qdk(source, new global::RenraNia.Drawing.XFontValue());
+                        }
+                    }
+                    else if ((object)name == (object)z0wtj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            info.ValueFont = z0qdk(source, new global::RenraNia.Drawing.XFontValue());
+                        }
+                    }
+                    else if ((object)name == (object)z0zwk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            global::RenraNia.TemperatureChart.YAxisScaleInfoList scales = z0qdk(source, new global::RenraNia.TemperatureChart.YAxisScaleInfoList());
+                            if (scales.Count > 0)
+                            {
+                                info.Scales = scales;
+                            }
+                        }
+                    }
+                    else
+                    {
+                        source.z0zfk((object)info, name);
+                    }
+                }
+                else
+                {
+                    reader.Skip();
+                }
+                reader.MoveToContent();
+                nodeType = reader.NodeType;
+            }
+            reader.ReadEndElement();
+            return info;
+        }
+
+        /// <summary>
+        /// Reads a TimeLineZoneInfo written under the names the internal format's reader of it
+        /// (z0ZzZzpmk.5.cs) uses: single values from the attributes, nested parts and lists from the
+        /// child elements of those names. Other children go to the reader with the object.
+        /// </summary>
+        internal static RenraNia.TemperatureChart.TimeLineZoneInfo z0qdk(z0ZzZzxmk source, RenraNia.TemperatureChart.TimeLineZoneInfo zone)
+        {
+            XmlReader reader = source.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0xdj)
+                {
+                    zone.AlignToGrid = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0hnj)
+                {
+                    zone.AutoTickFormatString = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0qnk)
+                {
+                    zone.AutoTickStepSeconds = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0bwj)
+                {
+                    zone.BackColor = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0tdk);
+                }
+                else if ((object)name == (object)z0lyk)
+                {
+                    zone.EndTime = z0ZzZzcmk.z0kdk(reader.Value);
+                }
+                else if ((object)name == (object)z0vdk)
+                {
+                    zone.GridLineColor = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0tdk);
+                }
+                else if ((object)name == (object)z0wsk)
+                {
+                    zone.GridLineStyle =(System.Drawing.Drawing2D.DashStyle)z0ZzZzcmk.z0zfk(reader.Value, z0caj);
+                }
+                else if ((object)name == (object)z0ock)
+                {
+                    zone.Name = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0tdj)
+                {
+                    zone.SpecifyTickWidth = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0wwj)
+                {
+                    zone.StartTime = z0ZzZzcmk.z0kdk(reader.Value);
+                }
+            }
+            reader.MoveToElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Skip();
+                return zone;
+            }
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            XmlNodeType nodeType = reader.NodeType;
+            while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
+            {
+                if (nodeType == XmlNodeType.Element)
+                {
+                    string name = reader.LocalName;
+                    if ((object)name == (object)z0xmj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            RenraNia.TemperatureChart.TickInfoList ticks = z0qdk(source, new RenraNia.TemperatureChart.TickInfoList());
+                            if (ticks.Count > 0)
+                            {
+                                zone.Ticks = ticks;
+                            }
+                        }
+                    }
+                    else
+                    {
+                        source.z0zfk((object)zone, name);
+                    }
+                }
+                else
+                {
+                    reader.Skip();
+                }
+                reader.MoveToContent();
+                nodeType = reader.NodeType;
+            }
+            reader.ReadEndElement();
+            return zone;
+        }
+
     }
 }

@@ -686,5 +686,6 @@ namespace zzz
 				p0.z0gdk();
 			}
         }
+
     }
 }
