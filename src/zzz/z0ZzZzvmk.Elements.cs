@@ -295,38 +295,6 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes a XTextWhiteSpacesElement as the internal format's writer (z0ZzZzpmk.58.cs) does, under the same names:
-        /// values as attributes first, then nested parts, where its reader (z0ZzZzvmk.40.cs) looks for them.
-        /// </summary>
-        internal static void z0qdk(z0ZzZzzmk writer, XTextWhiteSpacesElement element)
-        {
-            // The first value is written unconditionally. The second is written only when it is
-            // not zero.
-            writer.z0ldk(z0cgj, element.z0mdk());
-            if (element.z0kdk() != 0)
-            {
-                writer.z0ldk(z0ptk, element.z0kdk());
-            }
-            // A length of zero is the default and is left out.
-            if (element.Length != 0)
-            {
-                writer.z0ldk(z0xbk, element.Length);
-            }
-            if (element.StyleIndex != -1)
-            {
-                writer.z0ldk(z0agj, element.StyleIndex);
-            }
-            // Nested parts after all values.
-            XAttributeList attributes = element.Attributes;
-            if (attributes != null && attributes.z0isk() > 0)
-            {
-                writer.z0kdk(z0uuk);
-                z0qdk(writer, attributes);
-                writer.z0gdk();
-            }
-        }
-
-        /// <summary>
         /// Writes a XTextMedicalExpressionFieldElement as the internal format's writer (z0ZzZzpmk.8.cs) does, under the same names:
         /// values as attributes first, then nested parts, where its reader (z0ZzZzvmk.54.cs) looks for them.
         /// </summary>

@@ -882,56 +882,5 @@ namespace zzz
             reader.Skip();
             return value;
         }
-
-        /// <summary>
-        /// Reads a line break as its writer (z0ZzZzvmk.26.cs) writes it: values from the
-        /// attributes, then the attribute list child; other children are skipped.
-        /// </summary>
-        internal static XTextLineBreakElement z0qdk(z0ZzZzxmk source, XTextLineBreakElement element)
-        {
-            System.Xml.XmlReader reader = source.z0jdk();
-            while (reader.MoveToNextAttribute())
-            {
-                string name = reader.LocalName;
-                if ((object)name == (object)z0ptk)
-                {
-                    element.z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
-                }
-                else if ((object)name == (object)z0cgj)
-                {
-                    element.z0hdk(source.z0zfk(reader.Value));
-                }
-                else if ((object)name == (object)z0agj)
-                {
-                    element.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
-                }
-            }
-            reader.MoveToElement();
-            if (reader.IsEmptyElement)
-            {
-                reader.Skip();
-                return element;
-            }
-            reader.ReadStartElement();
-            reader.MoveToContent();
-            System.Xml.XmlNodeType nodeType = reader.NodeType;
-            while (nodeType != System.Xml.XmlNodeType.EndElement && nodeType != System.Xml.XmlNodeType.None)
-            {
-                if (nodeType == System.Xml.XmlNodeType.Element
-                    && (object)reader.LocalName == (object)z0uuk
-                    && !reader.IsEmptyElement)
-                {
-                    element.Attributes = z0qdk(source, new XAttributeList());
-                }
-                else
-                {
-                    reader.Skip();
-                }
-                reader.MoveToContent();
-                nodeType = reader.NodeType;
-            }
-            reader.ReadEndElement();
-            return element;
-        }
     }
 }
