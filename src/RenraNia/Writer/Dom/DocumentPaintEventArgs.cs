@@ -208,6 +208,14 @@ namespace RenraNia.Writer.Dom
             get { return this._Context.documentHelper; }
         }
 
+        /// <summary>
+        /// The document renderer of the pass (XTextDocument.Render).
+        /// </summary>
+        public z0ZzZzjwj OwnerRenderer
+        {
+            get { return this._Context.render; }
+        }
+
         private DocumentContentRender _ContentRender = null;
 
         /// <summary>
@@ -273,6 +281,23 @@ namespace RenraNia.Writer.Dom
         public SizeF MeasureString(string text, XFontValue font, int width, XStringFormat format)
         {
             return this._Context.MeasureString(text, font, width, format);
+        }
+
+        /// <summary>
+        /// Size of the text in the style's font, wrapped at the width.
+        /// </summary>
+        public SizeF MeasureString(string text, RuntimeDocumentContentStyle style, int width, XStringFormat format)
+        {
+            return this._Context.MeasureString(text, style, width, format);
+        }
+
+        /// <summary>
+        /// Height of a line of text in the style (GetFontHeight under the name the block
+        /// elements use).
+        /// </summary>
+        public float GetStringHeight(RuntimeDocumentContentStyle style)
+        {
+            return this.GetFontHeight(style);
         }
 
         public void DrawText(string text, RuntimeDocumentContentStyle style, XFontValue font, Color color, RectangleF bounds, XStringFormat format)

@@ -65,11 +65,179 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// The images the layout draws editing marks with (StdImages under the name the web
+        /// pages use).
+        /// </summary>
+        public DCStdImageList GetLayoutOptions()
+        {
+            return this.StdImages;
+        }
+
+        /// <summary>
         /// The images of the editing marks (StdImages under the name the view uses).
         /// </summary>
         internal DCStdImageList z0tqk()
         {
             return this.StdImages;
+        }
+
+        private int _SearchStartIndex = -1;
+
+        /// <summary>
+        /// Where the current search session started; -1 outside a session (a new selection ends
+        /// it).
+        /// </summary>
+        internal int z0uqk()
+        {
+            return this._SearchStartIndex;
+        }
+
+        /// <summary>
+        /// Sets where the search session started.
+        /// </summary>
+        internal void z0sdk(int startIndex)
+        {
+            this._SearchStartIndex = startIndex;
+        }
+
+        /// <summary>
+        /// Runs the document's script handler with the name for an event with the arguments;
+        /// whether a handler ran. Without showError a failing handler counts as not run (its
+        /// error stays in the engine's ScriptErrors).
+        /// </summary>
+        internal bool z0hi(string methodName, object eventArgs, bool showError)
+        {
+            RenraNia.Writer.Script.IDocumentScriptEngine engine = this.ScriptEngine;
+            if (engine == null || string.IsNullOrEmpty(methodName))
+            {
+                return false;
+            }
+            engine.EventArgs = eventArgs;
+            try
+            {
+                return engine.ExecuteSub(this, methodName);
+            }
+            catch (Exception) when (showError == false)
+            {
+                return false;
+            }
+            finally
+            {
+                engine.EventArgs = null;
+            }
+        }
+
+        /// <summary>
+        /// Calls the document's script method with the name and parameters; its result, null
+        /// without a script engine.
+        /// </summary>
+        internal object z0ddk(string methodName, object[] parameters)
+        {
+            RenraNia.Writer.Script.IDocumentScriptEngine engine = this.ScriptEngine;
+            if (engine == null || string.IsNullOrEmpty(methodName))
+            {
+                return null;
+            }
+            return engine.Execute(methodName, parameters, false);
+        }
+
+        /// <summary>
+        /// Whether the content changed after the pages were laid out, so they need laying out
+        /// again.
+        /// </summary>
+        internal bool z0qtk()
+        {
+            return this._PagesLayoutVersion != this._ContentVersion;
+        }
+
+        /// <summary>
+        /// 设置输入域的内部值: the value of the input field with the ID (its text stays); false
+        /// when there is no such field.
+        /// </summary>
+        public bool SetInputFieldInnerValue(string id, string newValue)
+        {
+            XTextInputFieldElementBase field = this.GetElementById(id) as XTextInputFieldElementBase;
+            if (field == null)
+            {
+                return false;
+            }
+            field.InnerValue = newValue;
+            field.InvalidateView();
+            this.Modified = true;
+            return true;
+        }
+
+        private DocumentOutlineNodeList _OutlineNodes = null;
+
+        /// <summary>
+        /// 文档大纲: the headings of the body (paragraphs whose style has an outline level), built
+        /// on first use and again by ResetOutlineNodes.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore, Browsable(false)]
+        public DocumentOutlineNodeList OutlineNodes
+        {
+            get
+            {
+                if (this._OutlineNodes == null)
+                {
+                    this.ResetOutlineNodes();
+                }
+                return this._OutlineNodes;
+            }
+        }
+
+        /// <summary>
+        /// Builds the outline again from the body: each heading goes under the nearest heading
+        /// before it with a lower outline level.
+        /// </summary>
+        public void ResetOutlineNodes()
+        {
+            XTextParagraphFlagElement root = new XTextParagraphFlagElement();
+            System.Collections.Generic.List<XTextParagraphFlagElement> path = new System.Collections.Generic.List<XTextParagraphFlagElement>();
+            System.Collections.Generic.List<int> levels = new System.Collections.Generic.List<int>();
+            XTextDocumentBodyElement body = this.Body;
+            if (body != null && body.Content != null)
+            {
+                foreach (XTextElement element in body.Content)
+                {
+                    XTextParagraphFlagElement flag = element as XTextParagraphFlagElement;
+                    if (flag == null || flag.RuntimeStyle == null)
+                    {
+                        continue;
+                    }
+                    int outlineLevel = flag.RuntimeStyle.ParagraphOutlineLevel;
+                    if (outlineLevel < 0)
+                    {
+                        continue;
+                    }
+                    flag.Children.Clear();
+                    while (levels.Count > 0 && levels[levels.Count - 1] >= outlineLevel)
+                    {
+                        levels.RemoveAt(levels.Count - 1);
+                        path.RemoveAt(path.Count - 1);
+                    }
+                    XTextParagraphFlagElement parent = path.Count > 0 ? path[path.Count - 1] : root;
+                    parent.Children.Add(flag);
+                    path.Add(flag);
+                    levels.Add(outlineLevel);
+                }
+            }
+            DocumentOutlineNodeList nodes = new DocumentOutlineNodeList();
+            nodes.Fill(root, string.Empty);
+            this._OutlineNodes = nodes;
+        }
+
+        /// <summary>
+        /// The outline node of the heading the caret is under; null before the first heading.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore, Browsable(false)]
+        public DocumentOutlineNode CurrentOutlineNode
+        {
+            get
+            {
+                XTextElement current = this.CurrentElement;
+                return current == null ? null : this.OutlineNodes.Search(current.ViewIndex);
+            }
         }
 
         /// <summary>
