@@ -864,5 +864,23 @@ namespace zzz
             reader.ReadEndElement();
             return list;
         }
+
+        /// <summary>
+        /// Reads a colour value from the attribute its writer (z0ZzZzvmk.40.cs) writes; the
+        /// element has no children, so it is then skipped.
+        /// </summary>
+        internal static XColorValue z0qdk(z0ZzZzxmk source, XColorValue value)
+        {
+            System.Xml.XmlReader reader = source.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                if ((object)reader.LocalName == (object)z0bgj)
+                {
+                    value.StringValue = source.z0zfk(reader.Value);
+                }
+            }
+            reader.Skip();
+            return value;
+        }
     }
 }

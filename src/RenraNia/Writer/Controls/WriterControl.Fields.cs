@@ -29,12 +29,74 @@ namespace RenraNia.Writer.Controls
         private void InitializeComponent()
         {
             this.SuspendLayout();
+            this.RecreateInnerControls();
+            this.Size = new System.Drawing.Size(623, 441);
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 重新建立内部编辑视图，旧的视图被销毁
+        /// </summary>
+        internal void RecreateInnerControls()
+        {
+            if (this.z0pek != null)
+            {
+                this.Controls.Remove(this.z0pek);
+                this.z0pek.Dispose();
+                this.z0pek = null;
+                this.z0jyk = null;
+            }
             this.z0pek = new zzz.z0ZzZzarj();
             this.z0pek.Dock = DockStyle.Fill;
             this.z0pek.TabIndex = 0;
             this.Controls.Add(this.z0pek);
-            this.Size = new System.Drawing.Size(623, 441);
-            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 重新排列视图和它周围的控件
+        /// </summary>
+        internal void UpdateControlsLayout()
+        {
+            this.ProcessLayoutEvent(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// 重新排列视图和它周围的控件
+        /// </summary>
+        internal void RefreshLayout()
+        {
+            this.ProcessLayoutEvent(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// 是否可以排列控件：重建内部控件期间不排列
+        /// </summary>
+        internal bool IsLayoutEnabled()
+        {
+            return !this.rebuildingControls && !this.z0csk();
+        }
+
+        /// <summary>
+        /// 关闭登记过类型的弹出窗体(见 RegistryPopupWindowType)
+        /// </summary>
+        internal void ClosePopupWindows()
+        {
+            if (this._PopupWindowClassNames == null || this._PopupWindowClassNames.Count == 0)
+            {
+                return;
+            }
+            System.Collections.Generic.List<Form> forms = new System.Collections.Generic.List<Form>();
+            foreach (Form form in Application.OpenForms)
+            {
+                if (this._PopupWindowClassNames.Contains(form.GetType().FullName))
+                {
+                    forms.Add(form);
+                }
+            }
+            foreach (Form form in forms)
+            {
+                form.Close();
+            }
         }
 
         /// <summary>内部编辑视图</summary>
@@ -284,7 +346,7 @@ namespace RenraNia.Writer.Controls
         /// <summary>状态标记</summary>
         private bool z0mik;
         /// <summary>透明背景的图片缓存</summary>
-        private System.Drawing.Bitmap z0iik;
+        private static System.Drawing.Bitmap z0iik;
         /// <summary>ScriptError 事件的处理器列表</summary>
         private WriterEventHandler scriptErrorHandler;
         /// <summary>查询命令状态的定时器</summary>
@@ -298,7 +360,7 @@ namespace RenraNia.Writer.Controls
         /// <summary>闪烁定时器</summary>
         private System.Windows.Forms.Timer _BlinkTimer;
         /// <summary>ArrowCursor 的值</summary>
-        private System.Windows.Forms.Cursor _ArrowCursor;
+        private static System.Windows.Forms.Cursor _ArrowCursor;
         /// <summary>AppHost 的值</summary>
         private WriterAppHost _AppHost;
         /// <summary>名称列表</summary>
@@ -330,7 +392,7 @@ namespace RenraNia.Writer.Controls
         /// <summary>EventExtInfoViewItem 的值</summary>
         private BuildInTextEventViewItem eventExtInfoViewItem;
         /// <summary>自定义光标</summary>
-        private System.Windows.Forms.Cursor customCursor;
+        private static System.Windows.Forms.Cursor customCursor;
         /// <summary>EditorControler 的值</summary>
         private WriterControl.InnerEditorControler _EditorControler;
         /// <summary>AutoSaveManager 的值</summary>
@@ -368,11 +430,11 @@ namespace RenraNia.Writer.Controls
         /// <summary>CustomLogoImage 的值</summary>
         private System.Drawing.Image customLogoImage;
         /// <summary>批量替换窗体的大小</summary>
-        private System.Drawing.Size _Batch_Replace_Size;
+        private static System.Drawing.Size _Batch_Replace_Size;
         /// <summary>FormActivateUnstable 的值</summary>
-        private bool z0nrk;
+        private static bool z0nrk;
         /// <summary>Cursor 的值</summary>
-        private System.Windows.Forms.Cursor z0ook;
+        private static System.Windows.Forms.Cursor z0ook;
         /// <summary>EnableCollectOuterReference 的值</summary>
         private bool z0xok;
         /// <summary>EnabledEventReadSaveFileContent 的值</summary>
@@ -390,7 +452,7 @@ namespace RenraNia.Writer.Controls
         /// <summary>CommandStateNeedRefreshFlag 的值</summary>
         private bool z0dpk;
         /// <summary>左右调整大小的光标</summary>
-        private System.Windows.Forms.Cursor z0grk;
+        private static System.Windows.Forms.Cursor z0grk;
         /// <summary>PopupFormSizeFix 的值</summary>
         private static System.Drawing.Size z0ptk;
         /// <summary>GlobalCursor 的值</summary>
@@ -403,6 +465,70 @@ namespace RenraNia.Writer.Controls
         private static int z0puk;
         /// <summary>显示错误信息的处理器，ReportError 使用</summary>
         internal static WriterControl.ShowErrorMessageHandler z0cuk;
+        /// <summary>视图右侧的附加信息面板</summary>
+        private WriterControl.ExtInfoPanel z0npk;
+        /// <summary>显示错误信息的控件</summary>
+        private System.Windows.Forms.Control _ErrorInfoControl;
+        /// <summary>是否显示错误信息</summary>
+        private bool _ErrorInfoVisible = true;
+        /// <summary>WebService 的值</summary>
+        private IWriterControlWebServiceProtocol z0sek;
+        /// <summary>状态信息显示的界面元素</summary>
+        private object z0huk;
+        /// <summary>状态信息的格式字符串</summary>
+        private string z0vqk;
+        /// <summary>鼠标悬浮提示文本</summary>
+        private string _MouseFloatingTooltip;
+        /// <summary>附加的宿主对象</summary>
+        private object m_AttachedHost;
+        /// <summary>最后一次执行的自定义命令</summary>
+        private string _LastCustomCommandText;
+        /// <summary>最近一次操作的时刻(Environment.TickCount)</summary>
+        private int z0vmk;
+        /// <summary>状态标记</summary>
+        private bool z0rqk;
+        /// <summary>是否显示附加信息面板</summary>
+        private bool _ExtInfoPanelEnabled;
+        /// <summary>绘制隐藏文本的画刷</summary>
+        private static System.Drawing.Brush _HiddenTextBrush;
+        /// <summary>左右调整大小的光标</summary>
+        private static System.Windows.Forms.Cursor SizeWECursor;
+        /// <summary>上下调整大小的光标</summary>
+        private static System.Windows.Forms.Cursor SizeNSCursor;
+        /// <summary>帮助光标</summary>
+        private static System.Windows.Forms.Cursor HelpCursor;
+        /// <summary>文本光标</summary>
+        private static System.Windows.Forms.Cursor IBeamCursor;
+        /// <summary>初始化字体属性的次数</summary>
+        private static int _Init_ApplyFontAttributes;
+        /// <summary>输入法的最后一个事件</summary>
+        private static object _IME_LastEvent;
+        /// <summary>输入法正在输入的控件</summary>
+        private static System.Windows.Forms.Control _IME_EditorControl;
+        /// <summary>输入法完成的文本数</summary>
+        private static int _IME_Completed_Text;
+        /// <summary>输入法正在输入的文本</summary>
+        private static string _IME_Inputing_Text;
+        /// <summary>最近一次初始化的界面样式</summary>
+        private static object _LastNetInitializeSkinMode;
+        /// <summary>最近的事件来源</summary>
+        private static object _LastEventSource;
+        /// <summary>最近的活动控件</summary>
+        private static System.Windows.Forms.Control _LastActiveControl;
+        /// <summary>正在批量替换</summary>
+        private static bool _Batch_Replacing;
+        /// <summary>批量替换的文本</summary>
+        private static string _Batch_Replace_Text;
+        /// <summary>Office 支持页面地址</summary>
+        private static string z0tek;
+        /// <summary>画笔光标</summary>
+        private static System.Windows.Forms.Cursor z0pik;
+        /// <summary>最近获得焦点的编辑器控件</summary>
+        private static WriterControl _LastFocusedWriterControl;
+        /// <summary>自定义光标的缓存</summary>
+        internal static System.Windows.Forms.Cursor z0epk;
+        /// <summary>是否创建标尺控件</summary>
+        private bool _CreateRulerControls = true;
         /// <summary>ControlHelper 的值</summary>
         private WriterControlHelper z0mek;
         /// <summary>发布给宿主的事件消息队列</summary>
