@@ -116,7 +116,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
 		{
 			if (!expression.RuntimeContentReadonly)
 			{
-				attributes[z0ZzZzhdf.z0tak] = z0ZzZzbnk.z0ask;
+				attributes[z0ZzZzhdf.z0tak] = z0ZzZzbnk.barcodeEditHandler;
 			}
 			attributes[z0ZzZzggf.z0vdk] = expression.RuntimeStyle.FontSize.ToString();
 		}
@@ -124,6 +124,50 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
 		attributes[z0ZzZzhdf.z0odk] = z0ZzZzuxg.z0pdk;
 		attributes[z0ZzZzgjf.z0dqk] = expression.z0ldk().ToString().ToLower();
 		this.z0ldk(expression, attributes);
+	}
+	/// <summary>
+	/// Writes an object element as one image tag: its id and type, the given attributes (null
+	/// gives none), its width and height in pixels unless the attributes carry them, and, when
+	/// the attributes carry no source, the image of the element's content added to the
+	/// resources, whose address becomes the source (its file name when no address format is
+	/// set). An element with no content image gets no source.
+	/// </summary>
+	private void z0ldk(RenraNia.Writer.Dom.XTextElement element, System.Collections.Generic.Dictionary<string, string> attributes)
+	{
+		this.z0rdk(z0ZzZzlkf.z0ask);
+		this.z0fdk(element);
+		this.z0kdk(element.GetType());
+		if (attributes != null)
+		{
+			foreach (System.Collections.Generic.KeyValuePair<string, string> item in attributes)
+			{
+				this.z0hdk(item.Key, item.Value);
+			}
+		}
+		if (attributes == null || !attributes.ContainsKey(z0ZzZztgf.z0qdk))
+		{
+			this.z0hdk(z0ZzZztgf.z0qdk, this.ToPixels(element.Width).ToString());
+		}
+		if (attributes == null || !attributes.ContainsKey(z0ZzZznlf.z0lak))
+		{
+			this.z0hdk(z0ZzZznlf.z0lak, this.ToPixels(element.Height).ToString());
+		}
+		if (attributes == null || !attributes.ContainsKey(z0ZzZzszg.z0ssk))
+		{
+			RenraNia.Drawing.XImageValue contentImage = element.CreateContentImage();
+			if (contentImage != null && contentImage.Value != null)
+			{
+				// The resource keeps the image object, so it is not disposed here.
+				z0ZzZzjbk resource = this.z0jdk(contentImage.Value, (string)null);
+				string source = resource.z0kdk();
+				if (source == null || source.Length == 0)
+				{
+					source = resource.z0ldk();
+				}
+				this.z0hdk(z0ZzZzszg.z0ssk, source);
+			}
+		}
+		((z0ZzZzxnk)this).z0cdk();
 	}
 	private static RenraNia.Writer.Dom.XTextElement z0sdk(RenraNia.Writer.Dom.XTextElement element)
 	{

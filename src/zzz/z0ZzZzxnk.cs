@@ -394,7 +394,7 @@ namespace zzz
                 foreach ( z0ZzZzjbk item in this.z0qsk() )
                 {
                     MhtDocumentPart part = new MhtDocumentPart();
-                    part.ContentLocation = item.z0ldk();
+                    part.ContentLocation = item.z0kdk();
                     part.Content = item.z0sdk();
                     part.IsBinary = true;
                     part.ContentType = item.z0gdk();

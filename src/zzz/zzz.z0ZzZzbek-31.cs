@@ -162,9 +162,9 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
    }
    finally
    {
-    // Runs even when writing the header or footer throws, so z0zdk cannot stay set for the
+    // Runs even when writing the header or footer throws, so isDesignMode cannot stay set for the
     // elements written afterwards. z0edk reads it.
-    this.z0zdk = false ;
+    this.isDesignMode = false ;
    }
   }
   else if ( p0 is XTextContentElement )
@@ -271,9 +271,9 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
  [System.Runtime.CompilerServices.SpecialName]
  private bool z0edk ( )
  {
-  // While z0zdk is set, this returns true unless Options.z0dak() is on. In every other case
+  // While isDesignMode is set, this returns true unless Options.z0dak() is on. In every other case
   // Options.z0fak() decides.
-  if ( this.z0zdk )
+  if ( this.isDesignMode )
   {
    if ( this.Options.z0dak() == false )
    {
