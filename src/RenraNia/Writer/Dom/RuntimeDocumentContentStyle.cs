@@ -650,5 +650,72 @@ namespace RenraNia.Writer.Dom
             return style;
         }
 
+        /// <summary>
+        /// Border text the HTML writer built for this style, kept so that it is built once.
+        /// </summary>
+        internal string z0edk = null;
+
+        /// <summary>
+        /// Padding text the HTML writer built for this style, kept so that it is built once.
+        /// </summary>
+        internal string z0cdk = null;
+
+        /// <summary>
+        /// Whether the four border sides have the same colour, so one colour stands for all.
+        /// </summary>
+        internal bool z0odk
+        {
+            get
+            {
+                int left = this.BorderLeftColor.ToArgb();
+                return this.BorderTopColor.ToArgb() == left
+                    && this.BorderRightColor.ToArgb() == left
+                    && this.BorderBottomColor.ToArgb() == left;
+            }
+        }
+
+        /// <summary>
+        /// Whether the four border sides have the same colour (z0odk).
+        /// </summary>
+        internal bool z0rdk
+        {
+            get
+            {
+                return this.z0odk;
+            }
+        }
+
+        /// <summary>
+        /// BorderLeft (the HTML writer reads it under this name)
+        /// </summary>
+        internal bool z0ldk_jiejie20250110151206()
+        {
+            return this.BorderLeft;
+        }
+
+        /// <summary>
+        /// BorderTop (the HTML writer reads it under this name)
+        /// </summary>
+        internal bool z0sdk()
+        {
+            return this.BorderTop;
+        }
+
+        /// <summary>
+        /// BorderRight (the HTML writer reads it under this name)
+        /// </summary>
+        internal bool z0ddk()
+        {
+            return this.BorderRight;
+        }
+
+        /// <summary>
+        /// BorderBottom (the HTML writer reads it under this name)
+        /// </summary>
+        internal bool z0kdk()
+        {
+            return this.BorderBottom;
+        }
+
     }
 }
