@@ -86,11 +86,12 @@ namespace zzz {
             if (element == null) {
                 throw new System.ArgumentNullException(z0ZzZzhlf.z0udk);
             }
-            // Nothing is recorded unless both option flags are set and the element is a z0ZzZzxek.
-            if (!Options.z0bdk() || !(element is z0ZzZzxek) || !Options.z0edk()) {
+            // Nothing is recorded unless both option flags are set and the output goes to the
+            // light XML tree (z0ZzZzxek), whose innermost open tag is the element's.
+            if (!Options.z0bdk() || !(this.bj is z0ZzZzxek) || !Options.z0edk()) {
                 return;
             }
-            z0ZzZzzek imageElement = ((z0ZzZzxek)element).z0zfk();
+            z0ZzZzzek imageElement = ((z0ZzZzxek)this.bj).z0zfk();
             if (imageElement == null) {
                 return;
             }

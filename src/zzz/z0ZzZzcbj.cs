@@ -13,6 +13,15 @@ namespace zzz
     internal static partial class z0ZzZzcbj
     {
         /// <summary>
+        /// The text escaped for XML content and attribute values (&amp; &lt; &gt; &quot;
+        /// &apos;). Null gives null.
+        /// </summary>
+        public static string z0zfk(string text)
+        {
+            return System.Security.SecurityElement.Escape(text);
+        }
+
+        /// <summary>
         /// An object of the given type read from XML text, through the given serializer or,
         /// when it is null, the shared serializer of the type. No DTD or external entity is
         /// loaded.

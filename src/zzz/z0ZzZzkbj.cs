@@ -35,6 +35,40 @@ namespace zzz
         }
 
         /// <summary>
+        /// The text with every character from first to last (inclusive) written as a numeric
+        /// character reference, so "\u4E2D" with the range 0x7F..0xFFFF gives "&#20013;". Null
+        /// gives null.
+        /// </summary>
+        public static string z0hdk(string text, char first, char last)
+        {
+            if (text == null)
+            {
+                return null;
+            }
+            StringBuilder builder = null;
+            for (int index = 0; index < text.Length; index++)
+            {
+                char c = text[index];
+                if (c >= first && c <= last)
+                {
+                    if (builder == null)
+                    {
+                        builder = new StringBuilder(text.Length + 16);
+                        builder.Append(text, 0, index);
+                    }
+                    builder.Append("&#");
+                    builder.Append(((int)c).ToString(NumberFormatInfo.InvariantInfo));
+                    builder.Append(';');
+                }
+                else if (builder != null)
+                {
+                    builder.Append(c);
+                }
+            }
+            return builder == null ? text : builder.ToString();
+        }
+
+        /// <summary>
         /// A float as XML text, invariant, with at most the given number of significant digits;
         /// nine or more digits give the shortest text that reads back the same value.
         /// </summary>

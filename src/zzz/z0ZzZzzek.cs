@@ -176,15 +176,11 @@ namespace zzz
 		{
             if( _attributes != null )
             {
-                using( var enumerator = _attributes.z0xsk().GetEnumerator(  ) )
+                foreach( z0ZzZzpek attr in _attributes.z0xsk() )
                 {
-                    while( enumerator.MoveNext(  ) )
+                    if( attr.z0jdk() == name )
                     {
-                        var attr = enumerator.Current;
-                        if( attr.z0jdk() == name )
-                        {
-                            return attr;
-                        }
+                        return attr;
                     }
                 }
             }
