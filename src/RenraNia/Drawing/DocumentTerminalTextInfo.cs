@@ -302,6 +302,27 @@ namespace RenraNia.Drawing {
         }
 
         /// <summary>
+        /// Text (the HTML writer reads it under this name)
+        /// </summary>
+        internal string z0adk() {
+            return this._text;
+        }
+
+        /// <summary>
+        /// The font the text is drawn with, GetRuntimeFont (the HTML writer reads it under this name)
+        /// </summary>
+        internal XFontValue z0zfk() {
+            return this.GetRuntimeFont();
+        }
+
+        /// <summary>
+        /// Color (the HTML writer reads it under this name)
+        /// </summary>
+        internal System.Drawing.Color z0ddk() {
+            return this._color;
+        }
+
+        /// <summary>
         /// 复制页脚显示对象
         /// </summary>
         /// <returns>复制品</returns>

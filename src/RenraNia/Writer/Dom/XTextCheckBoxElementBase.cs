@@ -704,6 +704,15 @@ namespace RenraNia.Writer.Dom
 
         #region accessors the serializers use
         /// <summary>
+        /// Checked (the HTML writer reads it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0hdk()
+        {
+            return this.Checked;
+        }
+
+        /// <summary>
         /// VisualStyle as its number (the serializers read it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
