@@ -167,13 +167,13 @@ namespace zzz
                         // First query for items. It runs only for a drop-down outside the mobile
                         // layout whose list source gave no items. It passes this renderer as
                         // sender, with the page, control and list source names filled in.
-                        if (z0rsk != null)
+                        if (this.QueryListItems != null)
                         {
                             RenraNia.Writer.Controls.QueryListItemsEventArgs fh = new RenraNia.Writer.Controls.QueryListItemsEventArgs();
                             fh.PageName = this.Options.z0ydk();
                             fh.ControlName = this.Options.z0sak();
                             fh.ListSourceName = element.InnerListSourceName;
-                            z0rsk(this, fh);
+                            this.QueryListItems(this, fh);
                             listItems = fh.z0zfk();
                         }
                     }
@@ -948,11 +948,11 @@ namespace zzz
                     // skipped. It passes the element as sender and sets only ListSourceName.
                     if (listItems == null || listItems.z0isk() == 0)
                     {
-                        if (z0rsk != null)
+                        if (this.QueryListItems != null)
                         {
                             RenraNia.Writer.Controls.QueryListItemsEventArgs f16 = new RenraNia.Writer.Controls.QueryListItemsEventArgs();
                             f16.ListSourceName = element.InnerListSourceName;
-                            z0rsk(element, f16);
+                            this.QueryListItems(element, f16);
                             listItems = f16.z0zfk();
                         }
                     }
@@ -1137,7 +1137,7 @@ namespace zzz
                     z0odk().Add(element);
                     if (element.z0cdk() != null && element.z0cdk().Length > 0)
                     {
-                        this.z0kdk((RenraNia.Writer.Dom.XTextElement)element, element.z0cdk(), style, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
+                        this.WriteTextSpan((RenraNia.Writer.Dom.XTextElement)element, element.z0cdk(), style, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
                     }
                     // Edit style code 1 gives a list in which at most the option whose position
                     // equals SelectedIndex is marked, so a negative or too large index marks none.
@@ -1290,7 +1290,7 @@ namespace zzz
                     if (element.z0ask() != null
                         && element.z0ask().Length > 0)
                     {
-                        this.z0kdk((RenraNia.Writer.Dom.XTextElement)element, element.z0ask(), style, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
+                        this.WriteTextSpan((RenraNia.Writer.Dom.XTextElement)element, element.z0ask(), style, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
                     }
                     return;
                 }

@@ -35,6 +35,14 @@ namespace zzz
         }
 
         /// <summary>
+        /// The items joined with the separator between them ("" for no items).
+        /// </summary>
+        public static string z0kdk(System.Collections.Generic.IEnumerable<string> items, string separator)
+        {
+            return string.Join(separator, items);
+        }
+
+        /// <summary>
         /// The text with every character from first to last (inclusive) written as a numeric
         /// character reference, so "\u4E2D" with the range 0x7F..0xFFFF gives "&#20013;". Null
         /// gives null.
