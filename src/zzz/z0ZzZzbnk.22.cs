@@ -164,7 +164,7 @@ namespace zzz
 					}
 				}
 				// These calls run even when the attribute block above was skipped.
-				base.z0kdk ( p0.GetType ( ) );
+				this.z0kdk ( p0.GetType ( ) );
 				z0hdk_jiejie20250110151206 ( ( XTextElement ) p0 ) ;
 				base.z0qdk ( ) ;
 				z0jdk ( p0.RuntimeStyle.Font , text , false ) ;

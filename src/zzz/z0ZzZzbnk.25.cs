@@ -103,7 +103,7 @@ namespace zzz
             RenraNia.Writer.Dom.XTextElement current;
             RenraNia.Writer.Dom.XTextContainerElement childContainer;
             bool hasElements;
-            enumerator = container.Elements.z0xsk().GetEnumerator();
+            enumerator = ((IEnumerable<RenraNia.Writer.Dom.XTextElement>)container.Elements.z0xsk()).GetEnumerator();
             try
             {
                 while (enumerator.MoveNext())

@@ -35,6 +35,19 @@ namespace zzz
         }
 
         /// <summary>
+        /// Whether the text holds the keyword (ordinal comparison); a null or empty text or
+        /// keyword gives false.
+        /// </summary>
+        public static bool z0hdk(string text, string keyword)
+        {
+            if (string.IsNullOrEmpty(text) || string.IsNullOrEmpty(keyword))
+            {
+                return false;
+            }
+            return text.IndexOf(keyword, StringComparison.Ordinal) >= 0;
+        }
+
+        /// <summary>
         /// The items joined with the separator between them ("" for no items).
         /// </summary>
         public static string z0kdk(System.Collections.Generic.IEnumerable<string> items, string separator)
