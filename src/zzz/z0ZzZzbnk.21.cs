@@ -370,14 +370,14 @@ namespace zzz
                     jsb.Append(',');
                     jsb.Append(z0ZzZzxbj.z0zfk(rds.BorderBottomColor));
                 }
-                // z0lsk is a shared buffer. Only slots 1 to 4 are overwritten here, so every other
+                // trimChars is this writer's buffer. Only slots 1 to 4 are overwritten here, so every other
                 // slot keeps its existing content.
-                z0lsk[1] = rds.BorderLeft ? '1' : '0';
-                z0lsk[2] = rds.BorderTop ? '1' : '0';
-                z0lsk[3] = rds.BorderRight ? '1' : '0';
-                z0lsk[4] = rds.BorderBottom ? '1' : '0';
-                jsb.Append( z0lsk );
-                // The width is converted from the z0cak unit to pixels before writing.
+                this.trimChars[1] = rds.BorderLeft ? '1' : '0';
+                this.trimChars[2] = rds.BorderTop ? '1' : '0';
+                this.trimChars[3] = rds.BorderRight ? '1' : '0';
+                this.trimChars[4] = rds.BorderBottom ? '1' : '0';
+                jsb.Append( this.trimChars );
+                // The width is converted from the document unit to pixels before writing.
                 float fWidth = RenraNia.Drawing.GraphicsUnitConvert.Convert(rds.BorderWidth, this.documentGraphicsUnit, System.Drawing.GraphicsUnit.Pixel);
                 jsb.Append(fWidth.ToString());
                 jsb.Append('|');

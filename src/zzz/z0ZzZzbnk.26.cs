@@ -221,7 +221,7 @@ namespace zzz
 
 			public override void z0kkk(XmlWriter p0)
 			{
-				int num = this.z0zfk.z0xdk();
+				int num = ((z0ZzZzxnk)this.z0zfk).z0xdk();
 				// Length is taken before the optional write, so the count excludes it.
 				int length = this.z0ldk.GetStringBuilder().Length;
 				if (this.z0zfk.Options.z0qak())

@@ -117,6 +117,19 @@ namespace zzz
 		private System.Drawing.GraphicsUnit documentGraphicsUnit;
 
 		/// <summary>
+		/// Creates the writer with its per-instance lists empty and the border flag buffer set
+		/// to "|0000|" (the border writer fills the four flags in between).
+		/// </summary>
+		public z0ZzZzbnk()
+		{
+			this.trimChars = new char[] { '|', '0', '0', '0', '0', '|' };
+			this.deferredElements = new RenraNia.Writer.Dom.XTextElementList();
+			this.styleEntries = new System.Collections.Generic.List<z0qyk>();
+			this.elementClassNames = new System.Collections.Generic.Dictionary<RenraNia.Writer.Dom.XTextElement, System.Collections.Generic.List<string>>();
+			this.pendingElements = new System.Collections.Generic.List<RenraNia.Writer.Dom.XTextElement>();
+		}
+
+		/// <summary>
 		/// Converts a document length to whole screen pixels, reading it in the unit set by
 		/// InitializeRenderState, so that method must run first. Zero and negative lengths give 0.
 		/// </summary>

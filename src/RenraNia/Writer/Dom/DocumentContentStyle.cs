@@ -578,6 +578,24 @@ namespace RenraNia.Writer.Dom
             return style;
         }
 
+        /// <summary>
+        /// Sets the four border sides, their colours, the width and the dash style at once (the
+        /// HTML writer's border settings read back from its border text).
+        /// </summary>
+        internal void z0zfk(bool left, bool top, bool right, bool bottom, Color leftColor, Color topColor, Color rightColor, Color bottomColor, float width, DashStyle style)
+        {
+            this.BorderLeft = left;
+            this.BorderTop = top;
+            this.BorderRight = right;
+            this.BorderBottom = bottom;
+            this.BorderLeftColor = leftColor;
+            this.BorderTopColor = topColor;
+            this.BorderRightColor = rightColor;
+            this.BorderBottomColor = bottomColor;
+            this.BorderWidth = width;
+            this.BorderStyle = style;
+        }
+
         #endregion
     }
 }
