@@ -292,7 +292,7 @@ namespace zzz
 			{
 				this.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzrxg.z0sdk);
 			}
-			this.z0kdk(p0.z0au());
+			this.WriteToolTip(p0.z0au());
 			this.z0jdk((XTextContentElement)p0);
 			((z0ZzZzxnk)this).z0mdk();
 			// Recording the element here is what makes the first-write-only steps above skip it
