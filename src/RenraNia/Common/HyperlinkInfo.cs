@@ -48,6 +48,22 @@ namespace RenraNia.Common
         }
 
         /// <summary>
+        /// Reference (the HTML writer reads it under this name)
+        /// </summary>
+        internal string z0zfk()
+        {
+            return _Reference;
+        }
+
+        /// <summary>
+        /// Title (the HTML writer reads it under this name)
+        /// </summary>
+        internal string z0ldk()
+        {
+            return _Title;
+        }
+
+        /// <summary>
         /// Null defaults let the designer treat unset fields as default values and skip writing
         /// them.
         /// </summary>
