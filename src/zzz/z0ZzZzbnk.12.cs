@@ -300,7 +300,7 @@ namespace zzz
                 }
                 return;
             }
-            if (entity.ParagraphListStyle != DocumentListStyle.Empty)
+            if (entity.ParagraphListStyle != RenraNia.Drawing.ParagraphListStyle.None)
             {
                 z0rdk(z0ZzZzilf.z0cdk);
             }
@@ -320,7 +320,7 @@ namespace zzz
             z0gdk_jiejie20250110151206(z0ZzZzglf.z0kqk, p0.OwnerDocument.ToPixel((int)entity.SpacingBeforeParagraph).ToString() + z0ZzZzohf.z0idk);
             // A first-line indent is written only for list paragraphs, and only when it is
             // non-zero.
-            if (entity.ParagraphListStyle != DocumentListStyle.Empty && entity.FirstLineIndent != 0)
+            if (entity.ParagraphListStyle != RenraNia.Drawing.ParagraphListStyle.None && entity.FirstLineIndent != 0)
             {
                 z0gdk_jiejie20250110151206(z0ZzZzuhf.z0gdk, p0.OwnerDocument.ToPixel((int)entity.FirstLineIndent).ToString() + z0ZzZzohf.z0idk);
             }

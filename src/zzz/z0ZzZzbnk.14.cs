@@ -57,10 +57,10 @@ namespace zzz
             {
                 p0.z0hdk(z0ZzZzqlf.z0gqk, z0ZzZzmnk.z0gdk(p1.z0wdk()));
             }
-            if (p1.PrintVisibility != RenraNia.Writer.Dom.SourceElementVisibilityRangePrintMode.Normal)
+            if (p1.PrintVisibility != RenraNia.Writer.ElementVisibility.Visible)
             {
                 p0.z0hdk(z0ZzZzjzg.z0cdk , z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0rlj), 
-                    (RenraNia.Writer.Dom.SourceElementVisibilityRangePrintMode)p1.PrintVisibility));
+                    p1.PrintVisibility));
             }
             p0.z0kdk(p1.Attributes);
             if (p1.z0udk() != null 

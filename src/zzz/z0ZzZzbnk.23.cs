@@ -77,7 +77,7 @@ namespace zzz
 						XAttributeList attributeList = ((XTextContainerElement)p0).z0odk() as XAttributeList;
 						this.z0hdk(z0ZzZzfjf.z0wdk, attributeList.DCWriteString());
 					}
-					if (p0.PrintVisibility != VisibilityMode.Default)
+					if (p0.PrintVisibility != RenraNia.Writer.ElementVisibility.Visible)
 					{
 						this.z0hdk(z0ZzZzjzg.z0cdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0rlj), p0.PrintVisibility));
 					}

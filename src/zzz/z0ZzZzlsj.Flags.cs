@@ -19,5 +19,13 @@ namespace zzz
         {
             return (value & flag) == flag;
         }
+
+        /// <summary>
+        /// 判断两个值是否相等（两个null也相等）
+        /// </summary>
+        internal static bool z0jdk(object value, object other)
+        {
+            return object.Equals(value, other);
+        }
     }
 }
