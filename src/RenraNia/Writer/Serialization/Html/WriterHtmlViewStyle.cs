@@ -27,6 +27,10 @@ namespace RenraNia.Writer.Serialization.Html
         /// <summary>
         /// 打印输出
         /// </summary>
-        Print = 4
+        Print = 4 ,
+        /// <summary>
+        /// 用于邮件客户端（Outlook）的模式：表格单元格按容器输出
+        /// </summary>
+        ForOutlook = 5
     }
 }
