@@ -15,6 +15,44 @@ namespace zzz
     internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
     {
         /// <summary>
+        /// Writes a table: one table tag with the table's id, type and width in pixels, then one
+        /// row tag per visible row with its visible cells that no merged neighbour covers, each
+        /// written by the cell writer with its column span. The cells of one table share the list
+        /// the cell writer keeps their infos in, so a cell can reuse an earlier equal one.
+        /// </summary>
+        private void z0kdk(XTextTableElement table)
+        {
+            this.z0rdk(z0ZzZzhdf.z0wsk);
+            this.z0fdk((XTextElement)table);
+            this.z0kdk(table.GetType());
+            base.z0qdk();
+            this.z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, this.ToPixels(table.Width).ToString() + z0ZzZzvhf.z0mak);
+            this.z0pb();
+            z0ZzZzbnk.z0tyk context = new z0ZzZzbnk.z0tyk();
+            context.z0kdk = new System.Collections.Generic.List<z0ZzZzbnk.z0ryk>();
+            foreach (XTextElement rowElement in table.Rows)
+            {
+                XTextTableRowElement row = rowElement as XTextTableRowElement;
+                if (row == null || !row.RuntimeVisible)
+                {
+                    continue;
+                }
+                this.z0rdk(z0ZzZzggf.z0gsk);
+                foreach (XTextElement cellElement in row.Cells)
+                {
+                    XTextTableCellElement cell = cellElement as XTextTableCellElement;
+                    if (cell == null || cell.IsOverrided)
+                    {
+                        continue;
+                    }
+                    this.z0kdk(cell, cell.ColSpan, context);
+                }
+                ((z0ZzZzxnk)this).z0mdk();
+            }
+            ((z0ZzZzxnk)this).z0mdk();
+        }
+
+        /// <summary>
         /// Writes one table cell: its attributes, its border and slant style, reused when an
         /// earlier cell in p2 matched, then its content. p1 is written only when greater than 1; p2
         /// supplies the print offsets and the list of stored cell infos.

@@ -61,7 +61,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
   }
   else if ( p0 is XTextNewBarcodeElement )
   {
-   z0kdk ( (XTextNewBarcodeElement)p0 ); 
+   WriteBarcode ( (XTextNewBarcodeElement)p0 ); 
   }
   else if ( p0 is XTextTDBarcodeElement )
   {
@@ -106,7 +106,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
   }
   else if ( p0 is XTextHorizontalLineElement )
   {
-   z0kdk ( (XTextHorizontalLineElement)p0 ); 
+   WriteHorizontalLine ( (XTextHorizontalLineElement)p0 ); 
   }
   else if ( p0 is XTextChartElement )
   {
@@ -138,7 +138,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
   }
   else if ( p0 is XTextLineBreakElement )
   {
-   this.z0kdk ( (XTextLineBreakElement)p0 ); 
+   this.WriteLineBreak ( (XTextLineBreakElement)p0 ); 
   }
   else if ( p0 is XTextShapeInputFieldElement )
   {
