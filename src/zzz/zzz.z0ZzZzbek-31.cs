@@ -114,7 +114,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
   }
   else if ( p0 is XTextPieElement )
   {
-   z0kdk ( (XTextPieElement)p0 ); 
+   z0qdk ( (XTextElement)p0 ); 
   }
   else if ( p0 is XTextLabelElement )
   {
