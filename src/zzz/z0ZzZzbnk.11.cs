@@ -33,7 +33,7 @@ namespace zzz
                 return;
             }
             int remainHeight = this.ToPixels(page.StandartPapeBodyHeight - page.z0ddk());
-            float textHeight = info.z0zfk().GetHeight() * info.z0adk().Length;
+            float textHeight = info.z0zfk().GetHeight(System.Drawing.GraphicsUnit.Pixel) * info.z0adk().Length;
             // Each character is counted as one font line. With 10 characters at height 20,
             // textHeight is 200, so remainHeight must exceed 160.
             if (!(remainHeight > textHeight * 0.8))

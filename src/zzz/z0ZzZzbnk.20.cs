@@ -26,7 +26,7 @@ namespace zzz
                     // All four sides use the left border colour. The width is truncated to int
                     // before conversion and never drops below 1 pixel, so a 0.5 width still gives
                     // a 1-pixel border.
-                    this.z0jdk(style.BorderLeft, style.BorderTop, style.BorderRight, style.BorderBottom, style.BorderLeftColor, Math.Max(1, element.OwnerDocument.ToPixel((int)style.BorderWidth)), style.BorderStyle);
+                    this.z0jdk(style.BorderLeft, style.BorderTop, style.BorderRight, style.BorderBottom, style.BorderLeftColor, Math.Max(1, (int)element.OwnerDocument.ToPixel((int)style.BorderWidth)), style.BorderStyle);
                 }
                 else
                 {

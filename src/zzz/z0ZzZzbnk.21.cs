@@ -31,7 +31,7 @@ namespace zzz
 				{
 					char ch 
 						= ( (RenraNia.Writer.Dom.XTextCharElement) node ).z0jsk;
-					if( z0ZzZzkbj.z0sdk_jiejie20250110151206( ch ) == false )
+					if( z0ZzZzkbj.z0sdk_caldavel20250110151206( ch ) == false )
 					{
 						return false;
                     }
