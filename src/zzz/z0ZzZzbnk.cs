@@ -235,6 +235,40 @@ namespace zzz
 			((z0ZzZzxnk)this).z0cdk();
 		}
 
+		/// <summary>
+		/// Writes a run of text as one span, as WriteTextSpan does but without id and title: the
+		/// run's style and font, a transparent colour when p6 is set (the text keeps its room but
+		/// does not show), the width in pixels when p3 is positive (a run of spaces keeps its
+		/// measured width), then the text. Null or empty text writes nothing. p4, p5 and p7 are
+		/// what the callers pass (field side text, unchanged element style, always false); they
+		/// change nothing in this output.
+		/// </summary>
+		private void z0kdk(string p0, RenraNia.Writer.Dom.RuntimeDocumentContentStyle p1, RenraNia.Writer.Dom.XTextElement p2, float p3, bool p4, bool p5, bool p6, bool p7)
+		{
+			if (p0 == null || p0.Length == 0)
+			{
+				return;
+			}
+			this.z0rdk(z0ZzZzexg.z0wdk);
+			base.z0qdk();
+			if (p1 != null)
+			{
+				this.z0kdk(p1, p2, true, p6);
+				this.z0jdk(p1.Font, p0, false);
+			}
+			if (p6)
+			{
+				this.z0gdk_jiejie20250110151206(z0ZzZzklf.z0pdk, base.z0jdk(System.Drawing.Color.Transparent));
+			}
+			if (p3 > 0f)
+			{
+				this.z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, this.ToPixels(p3).ToString() + z0ZzZzvhf.z0mak);
+			}
+			this.z0pb();
+			this.z0gdk_jiejie20250110151206(p0);
+			((z0ZzZzxnk)this).z0cdk();
+		}
+
 		private void WriteLineBreak(RenraNia.Writer.Dom.XTextLineBreakElement element)
 		{
 			this.z0rdk(z0ZzZzclf.z0hsk);

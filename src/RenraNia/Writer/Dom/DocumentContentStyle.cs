@@ -485,6 +485,20 @@ namespace RenraNia.Writer.Dom
             get { return this._RuntimeStyle; }
         }
 
+        /// <summary>
+        /// The runtime style of this style, made and cached on first use (the HTML writer draws
+        /// the text beside a field with a style it adjusted this way). ContentStyle.z0odk, the
+        /// outline level, is hidden here.
+        /// </summary>
+        public new RuntimeDocumentContentStyle z0odk()
+        {
+            if (this._RuntimeStyle == null)
+            {
+                this._RuntimeStyle = new RuntimeDocumentContentStyle(this);
+            }
+            return this._RuntimeStyle;
+        }
+
         public void SetRuntimeStyle(RuntimeDocumentContentStyle style)
         {
             this._RuntimeStyle = style;
