@@ -111,7 +111,7 @@ namespace zzz
                 p0.z0hdk(z0ZzZzlzg.z0bdk , p1.z0ydk());
             }
             // LevelM is the default error-correction level, so only other levels are written.
-            if (p1.z0zfk() != (int)RenraNia.Writer.Dom.DCTBErroeCorrectionLevelType.M)
+            if (p1.z0zfk() != RenraNia.Writer.Dom.DCTBErroeCorrectionLevelType.M)
             {
                 p0.z0hdk(z0ZzZzqff.z0vak , z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0tzj), (RenraNia.Writer.Dom.DCTBErroeCorrectionLevelType)p1.z0zfk()));
             }

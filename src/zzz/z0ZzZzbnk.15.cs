@@ -16,9 +16,10 @@ namespace zzz
     {
         /// <summary>
         /// Writes a table: one table tag with the table's id, type and width in pixels, then one
-        /// row tag per visible row with its visible cells that no merged neighbour covers, each
-        /// written by the cell writer with its column span. The cells of one table share the list
-        /// the cell writer keeps their infos in, so a cell can reuse an earlier equal one.
+        /// row tag per visible row with its cells that no merged neighbour covers, each written by
+        /// the cell writer with its row span (the cell writer works out the column span itself).
+        /// The cells of one table share the list the cell writer keeps their infos in, so a cell
+        /// can reuse an earlier equal one.
         /// </summary>
         private void z0kdk(XTextTableElement table)
         {
@@ -45,7 +46,7 @@ namespace zzz
                     {
                         continue;
                     }
-                    this.z0kdk(cell, cell.ColSpan, context);
+                    this.z0kdk(cell, cell.RowSpan, context);
                 }
                 ((z0ZzZzxnk)this).z0mdk();
             }

@@ -803,6 +803,15 @@ namespace RenraNia.Writer.Dom
         {
             return this.ColSpan;
         }
+
+        /// <summary>
+        /// ColIndex, the column the cell starts in (the HTML writer reads it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0gdk()
+        {
+            return this.ColIndex;
+        }
         #endregion accessors the serializers use
 
     }
