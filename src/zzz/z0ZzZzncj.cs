@@ -17,6 +17,10 @@ namespace zzz
 	{
 		private static readonly Dictionary<Control, z0ZzZzncj> active = new Dictionary<Control, z0ZzZzncj>();
 
+		private static Image waitImage;
+
+		private static readonly List<CallbackID> callbacks = new List<CallbackID>();
+
 		private Control control;
 
 		private readonly Cursor oldCursor;
@@ -101,6 +105,28 @@ namespace zzz
 		}
 
 		/// <summary>
+		/// Sets the image painted beside every wait message; null paints none.
+		/// </summary>
+		public static void z0zfk(Bitmap image)
+		{
+			waitImage = image;
+		}
+
+		/// <summary>
+		/// Registers a callback the wait states serve; each is registered once.
+		/// </summary>
+		public static void z0kdk(CallbackID id)
+		{
+			lock (callbacks)
+			{
+				if (!callbacks.Contains(id))
+				{
+					callbacks.Add(id);
+				}
+			}
+		}
+
+		/// <summary>
 		/// Whether the control is waiting.
 		/// </summary>
 		public static bool z0zfk(Control control)
@@ -140,15 +166,21 @@ namespace zzz
 			}
 			Rectangle client = control.ClientRectangle;
 			Font font = control.Font;
-			SizeF size = g.MeasureString(state.message, font, Math.Max(client.Width - 40, 50));
+			Image image = waitImage;
+			int imageWidth = image == null ? 0 : image.Width + 6;
+			SizeF size = g.MeasureString(state.message, font, Math.Max(client.Width - 40 - imageWidth, 50));
 			Rectangle box = new Rectangle(
-				client.Left + (client.Width - (int)size.Width) / 2 - 10,
+				client.Left + (client.Width - (int)size.Width - imageWidth) / 2 - 10,
 				client.Top + (client.Height - (int)size.Height) / 2 - 10,
-				(int)size.Width + 20,
+				(int)size.Width + imageWidth + 20,
 				(int)size.Height + 20);
 			g.FillRectangle(SystemBrushes.Info, box);
 			g.DrawRectangle(SystemPens.WindowFrame, box);
-			g.DrawString(state.message, font, SystemBrushes.InfoText, new RectangleF(box.Left + 10, box.Top + 10, size.Width + 1, size.Height + 1));
+			if (image != null)
+			{
+				g.DrawImage(image, box.Left + 10, box.Top + (box.Height - image.Height) / 2, image.Width, image.Height);
+			}
+			g.DrawString(state.message, font, SystemBrushes.InfoText, new RectangleF(box.Left + 10 + imageWidth, box.Top + 10, size.Width + 1, size.Height + 1));
 			return true;
 		}
 	}

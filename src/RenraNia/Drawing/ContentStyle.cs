@@ -25,6 +25,12 @@ namespace RenraNia.Drawing
 		}
 
 		/// <summary>
+		/// A style name the plug-in start-up (z0ZzZzmdj) reads. Its text is not in the code base,
+		/// so the field holds its own name.
+		/// </summary>
+		public static readonly string z0wwk = "z0wwk";
+
+		/// <summary>
 		/// 将颜色转为文本：不透明的颜色为 HTML 颜色，其他为 #AARRGGBB。
 		/// </summary>
 		internal static string ColorToString(Color c)

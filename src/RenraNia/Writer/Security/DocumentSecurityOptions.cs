@@ -196,6 +196,12 @@ namespace RenraNia.Writer.Security
 
         internal int z0kdk() { return (int)this._CAMode; }
 
+        /// <summary>
+        /// The level-0 track display style with every setting at its default, which the
+        /// plug-in start-up (z0ZzZzmdj) prepares.
+        /// </summary>
+        public static readonly TrackVisibleConfig DefaultTrackVisibleLevel0 = new TrackVisibleConfig();
+
         private TrackVisibleConfig _TrackVisibleLevel0 = null;
         private TrackVisibleConfig _TrackVisibleLevel1 = null;
         private TrackVisibleConfig _TrackVisibleLevel2 = null;
