@@ -73,6 +73,56 @@ namespace zzz
         /// <summary>Starts a page of the given size.</summary>
         public abstract void z0kdk(float width, float height);
 
+        /// <summary>Sets the document information (title, author, subject, keywords, times, custom properties).</summary>
+        public abstract void z0zfk(string title, string author, string subject, string keywords, DateTime creationTime, DateTime modificationTime, System.Collections.Generic.Dictionary<string, string> properties);
+
+        /// <summary>Adds a named block of data to the output (e.g. the source document).</summary>
+        public abstract void z0ldk(string name, byte[] data);
+
         public abstract void Dispose();
+
+        /// <summary>
+        /// Reads the data stored under formatName in the stream: the first file entry of that exact
+        /// name (ordinal, case-sensitive) with data. A stream that is not an archive holds no
+        /// entries.
+        /// </summary>
+        /// <returns>the data, or null</returns>
+        public static byte[] z0ldk(System.IO.Stream stream, string formatName)
+        {
+            z0ZzZzqyj reader;
+            try
+            {
+                reader = new z0ZzZzqyj(stream);
+            }
+            catch (System.IO.InvalidDataException)
+            {
+                return null;
+            }
+            using (reader)
+            {
+                foreach (z0ZzZzntj entry in reader)
+                {
+                    if (entry.z0ldk() == formatName && entry.z0fdk() && entry.z0cdk() && entry.z0hdk() > 0L)
+                    {
+                        byte[] data = new byte[entry.z0hdk()];
+                        using (System.IO.Stream input = reader.z0hdk(entry))
+                        {
+                            int offset = 0;
+                            while (offset < data.Length)
+                            {
+                                int count = input.Read(data, offset, data.Length - offset);
+                                if (count <= 0)
+                                {
+                                    break;
+                                }
+                                offset += count;
+                            }
+                        }
+                        return data;
+                    }
+                }
+            }
+            return null;
+        }
     }
 }

@@ -11,6 +11,22 @@ namespace RenraNia.LANMEFEN
         private readonly zzz.z0ZzZzjzj pageSettings;
         private readonly RenraNia.Drawing.DCGraphics graphics;
 
+        public WriterPrintPDFPageEventArgs(RenraNia.Writer.Dom.XTextDocument document, RenraNia.Drawing.DCGraphics graphics, int pageIndex, zzz.z0ZzZzjzj pageSettings)
+        {
+            this.document = document;
+            this.graphics = graphics;
+            this.pageIndex = pageIndex;
+            this.pageSettings = pageSettings;
+        }
+
+        /// <summary>
+        /// The page is drawn into the PDF recorder through a graphics over it.
+        /// </summary>
+        public WriterPrintPDFPageEventArgs(RenraNia.Writer.Dom.XTextDocument document, zzz.z0ZzZzbvj recorder, int pageIndex, zzz.z0ZzZzjzj pageSettings)
+            : this(document, RenraNia.Drawing.DCGraphics.z0zfk(recorder), pageIndex, pageSettings)
+        {
+        }
+
         public int PageIndex { get { return pageIndex; } }
         /// <summary>
         /// The page rectangle always starts at the origin, and the size is truncated to whole
@@ -45,6 +61,34 @@ namespace zzz
         private z0ZzZzjlh writer;
         private System.Drawing.Graphics measureGraphics;
         private z0ZzZzmlh pdfGraphics;
+
+        /// <summary>
+        /// Draws into a PDF written to the stream when this object is disposed. opaqueImages
+        /// writes images without their transparency.
+        /// </summary>
+        public z0ZzZzvfj(System.IO.Stream stream, bool opaqueImages)
+        {
+            this.pdfGraphics = new z0ZzZzmlh(stream, new z0ZzZzjkh(), opaqueImages);
+            this.fontProvider = new z0ZzZzwkh();
+        }
+
+        /// <summary>
+        /// Sends every call to the writer.
+        /// </summary>
+        public z0ZzZzvfj(z0ZzZzjlh writer)
+        {
+            this.writer = writer;
+            this.fontProvider = new z0ZzZzwkh();
+        }
+
+        /// <summary>Sets ForceBlackText.</summary>
+        public new void z0zfk(bool value) { ForceBlackText = value; }
+
+        /// <summary>Sets the title.</summary>
+        public void z0zfk(string value) { Title = value; }
+
+        /// <summary>Sets the author.</summary>
+        public void z0ldk(string value) { Author = value; }
 
         /// <summary>
         /// The title is stored always but forwarded only when pdfGraphics exists. With a writer
