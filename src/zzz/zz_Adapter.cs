@@ -12,7 +12,7 @@ namespace zzz
     using System.Security;
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static class z0ZzZzpoh
+    public static partial class z0ZzZzpoh
     {
 
         [SecuritySafeCritical]
@@ -354,11 +354,6 @@ namespace zzz
         }
 
         private static readonly Dictionary<string, bool> z0jdk;
-
-        /// <summary>
-        /// When set, font lookup failures throw instead of returning null.
-        /// </summary>
-        public static bool z0hdk;
     }
 
     class z0ZzZzmoh : z0ZzZzwih
