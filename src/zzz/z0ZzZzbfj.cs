@@ -538,18 +538,18 @@ namespace zzz
                         // text and the z0zfk call, and other pages use z0jdk and z0ldk.
                         if(pageIndex == pages.Count - 1)
                         {
-                            if(!string.IsNullOrEmpty(terminalText.z0adk()))
+                            if(!string.IsNullOrEmpty(terminalText.GetText()))
                             {
                                 // The box starts at z0xdk, spans z0pdk, and has the standard body
                                 // height less z0ddk as its height.
                                 System.Drawing.RectangleF terminalBounds = new System.Drawing.RectangleF(0f, page.z0xdk(), page.z0pdk(), page.StandartPapeBodyHeight - page.z0ddk());
-                                terminalText.z0zfk(paintArgs.z0yqk, terminalBounds, System.Drawing.RectangleF.Empty);
+                                terminalText.DrawText(paintArgs.z0yqk, terminalBounds, System.Drawing.RectangleF.Empty);
                             }
                         }
-                        else if(!string.IsNullOrEmpty(terminalText.z0jdk()))
+                        else if(!string.IsNullOrEmpty(terminalText.GetTextInMiddlePage()))
                         {
                             System.Drawing.RectangleF terminalBounds = new System.Drawing.RectangleF(0f, page.z0xdk(), page.z0pdk(), page.StandartPapeBodyHeight - page.z0ddk());
-                            terminalText.z0ldk(paintArgs.z0yqk, terminalBounds, System.Drawing.RectangleF.Empty);
+                            terminalText.DrawTextInMiddlePage(paintArgs.z0yqk, terminalBounds, System.Drawing.RectangleF.Empty);
                         }
                     }
                     if(footerElement.HasContentElement && pageSettings.z0rdk())
@@ -579,12 +579,12 @@ namespace zzz
                     }
                     // The border is computed from the page and the body rectangle, which is empty
                     // when the body had no content. An empty result draws nothing.
-                    if((document.PageSettings.z0adk() != null) && document.PageSettings.z0adk().HasVisibleBorder)
+                    if((document.PageSettings.z0wdk() != null) && document.PageSettings.z0wdk().HasVisibleBorder)
                     {
-                        System.Drawing.RectangleF borderBounds = z0ZzZzyzj.z0zfk(document.PageSettings.z0adk(), page, bodyBounds);
+                        System.Drawing.RectangleF borderBounds = PrintUtils.GetBorderBounds(document.PageSettings.z0wdk(), page, bodyBounds);
                         if(!borderBounds.IsEmpty)
                         {
-                            using(System.Drawing.Pen borderPen = document.PageSettings.z0adk().z0yak())
+                            using(System.Drawing.Pen borderPen = document.PageSettings.z0wdk().z0yak())
                             {
                                 if(pdf != null)
                                 {
@@ -1016,16 +1016,16 @@ namespace zzz
                         // The last page here is the last page of the whole document list.
                         if(pageIndex == allPages.Count - 1)
                         {
-                            if(!string.IsNullOrEmpty(terminalText.z0adk()))
+                            if(!string.IsNullOrEmpty(terminalText.GetText()))
                             {
                                 System.Drawing.RectangleF terminalBounds = new System.Drawing.RectangleF(0f, printPage.z0xdk(), printPage.z0pdk(), printPage.StandartPapeBodyHeight - printPage.z0ddk());
-                                terminalText.z0zfk(paintArgs.z0yqk, terminalBounds, System.Drawing.RectangleF.Empty);
+                                terminalText.DrawText(paintArgs.z0yqk, terminalBounds, System.Drawing.RectangleF.Empty);
                             }
                         }
-                        else if(!string.IsNullOrEmpty(terminalText.z0jdk()))
+                        else if(!string.IsNullOrEmpty(terminalText.GetTextInMiddlePage()))
                         {
                             System.Drawing.RectangleF terminalBounds = new System.Drawing.RectangleF(0f, printPage.z0xdk(), printPage.z0pdk(), printPage.StandartPapeBodyHeight - printPage.z0ddk());
-                            terminalText.z0ldk(paintArgs.z0yqk, terminalBounds, System.Drawing.RectangleF.Empty);
+                            terminalText.DrawTextInMiddlePage(paintArgs.z0yqk, terminalBounds, System.Drawing.RectangleF.Empty);
                         }
                     }
                     if(footerElement.HasContentElement && pageSettings.z0rdk())
@@ -1043,13 +1043,13 @@ namespace zzz
                             footerElement.z0rt(paintArgs);
                         }
                     }
-                    if((document.PageSettings.z0adk() != null) && document.PageSettings.z0adk().HasVisibleBorder)
+                    if((document.PageSettings.z0wdk() != null) && document.PageSettings.z0wdk().HasVisibleBorder)
                     {
-                        System.Drawing.RectangleF borderBounds = z0ZzZzyzj.z0zfk(document.PageSettings.z0adk(), printPage, bodyBounds);
+                        System.Drawing.RectangleF borderBounds = PrintUtils.GetBorderBounds(document.PageSettings.z0wdk(), printPage, bodyBounds);
                         if(!borderBounds.IsEmpty)
                         {
                             graphics.z0ap(0f, 0f);
-                            graphics.z0uo(document.PageSettings.z0adk().z0yak(), borderBounds.Left, borderBounds.Top, borderBounds.Width, borderBounds.Height, 0f);
+                            graphics.z0uo(document.PageSettings.z0wdk().z0yak(), borderBounds.Left, borderBounds.Top, borderBounds.Width, borderBounds.Height, 0f);
                         }
                     }
                     if(pageInfo.z0ydk() && pageSettings.z0jsk())

@@ -37,6 +37,17 @@ public class PageBorderBackgroundStyle : ContentStyle, IPageBorderBackgroundStyl
 		return _BorderRange;
 	}
 
+	/// <summary>
+	/// A new pen of the page border: its colour, width and dash style. The caller
+	/// disposes it.
+	/// </summary>
+	public System.Drawing.Pen z0yak()
+	{
+		System.Drawing.Pen pen = new System.Drawing.Pen(this.BorderColor, this.BorderWidth);
+		pen.DashStyle = this.BorderStyle;
+		return pen;
+	}
+
 	[DefaultValue(PageBorderRangeTypes.None)]
 	public PageBorderRangeTypes BorderRange
 	{
