@@ -1044,11 +1044,11 @@ namespace zzz
                 }
                 else
                 {
-                    if (style.z0hdk() == null)
+                    if (style.Tags == null)
                     {
                         style.Tags = new Hashtable();
                     }
-                    style.z0hdk()[name] = value;
+                    style.Tags[name] = value;
                 }
             }
             return style;
@@ -1216,9 +1216,9 @@ namespace zzz
             if (tableStyle != null)
             {
                 table.StyleIndex = tableStyle.z0gak();
-                if (tableStyle.z0hdk() != null && tableStyle.z0hdk().ContainsKey(z0ZzZzwff.z0zdk))
+                if (tableStyle.Tags != null && tableStyle.Tags.ContainsKey(z0ZzZzwff.z0zdk))
                 {
-                    if (ParseBoolean(tableStyle.z0hdk()[z0ZzZzwff.z0zdk].ToString(), false))
+                    if (ParseBoolean(tableStyle.Tags[z0ZzZzwff.z0zdk].ToString(), false))
                     {
                         ((XTextContainerElement)table).z0ddk(0);
                     }
@@ -1256,9 +1256,9 @@ namespace zzz
                     if (columnStyle != null)
                     {
                         column.StyleIndex = columnStyle.z0gak();
-                        if (columnStyle.z0hdk() != null && columnStyle.z0hdk().ContainsKey(z0ZzZzilf.z0fsk))
+                        if (columnStyle.Tags != null && columnStyle.Tags.ContainsKey(z0ZzZzilf.z0fsk))
                         {
-                            column.Width = z0kdk((string)columnStyle.z0hdk()[z0ZzZzilf.z0fsk]);
+                            column.Width = z0kdk((string)columnStyle.Tags[z0ZzZzilf.z0fsk]);
                         }
                     }
                     table.z0wdk().Add(column);
@@ -1276,17 +1276,17 @@ namespace zzz
                 if (rowStyle != null)
                 {
                     row.StyleIndex = rowStyle.z0gak();
-                    if (rowStyle.z0hdk() != null && rowStyle.z0hdk().Contains(z0ZzZzcjf.z0ssk))
+                    if (rowStyle.Tags != null && rowStyle.Tags.Contains(z0ZzZzcjf.z0ssk))
                     {
-                        string minHeight = rowStyle.z0hdk()[z0ZzZzcjf.z0ssk].ToString();
+                        string minHeight = rowStyle.Tags[z0ZzZzcjf.z0ssk].ToString();
                         if (minHeight != null && minHeight.Length > 0)
                         {
                             row.z0zfk(-1f * z0kdk(minHeight));
                         }
                     }
-                    if (rowStyle.z0hdk() != null && rowStyle.z0hdk().Contains(z0ZzZzuxg.z0ndk))
+                    if (rowStyle.Tags != null && rowStyle.Tags.Contains(z0ZzZzuxg.z0ndk))
                     {
-                        string rowHeight = rowStyle.z0hdk()[z0ZzZzuxg.z0ndk].ToString();
+                        string rowHeight = rowStyle.Tags[z0ZzZzuxg.z0ndk].ToString();
                         if (rowHeight != null && rowHeight.Length > 0)
                         {
                             row.z0zfk(z0kdk(rowHeight));
@@ -1313,9 +1313,9 @@ namespace zzz
                         if (cellStyle != null)
                         {
                             cell.StyleIndex = cellStyle.z0gak();
-                            if (cellStyle.z0hdk() != null && cellStyle.z0hdk().ContainsKey(z0ZzZzkkf.z0kak))
+                            if (cellStyle.Tags != null && cellStyle.Tags.ContainsKey(z0ZzZzkkf.z0kak))
                             {
-                                if (ParseBoolean(cellStyle.z0hdk()[z0ZzZzkkf.z0kak].ToString(), false))
+                                if (ParseBoolean(cellStyle.Tags[z0ZzZzkkf.z0kak].ToString(), false))
                                 {
                                     cell.z0ddk(0);
                                 }
@@ -2013,7 +2013,7 @@ namespace zzz
         private bool LoadPackage(byte[] data)
         {
             MemoryStream stream = new MemoryStream(data);
-            _entries = DCZipHelper.z0zfk(stream);
+            _entries = DCZipHelper.LoadEntries(stream);
             if (_document == null)
             {
                 _document = new XTextDocument();
