@@ -343,7 +343,7 @@ namespace zzz
         private DocumentContentStyle FindStyle(string styleName, string kind)
         {
             string fullName = styleName + z0ZzZzxlf.z0rsk + kind;
-            using (DCList<ContentStyle>.z0rkj enumerator = _document.ContentStyles.Styles.z0vsk())
+            using (IEnumerator<ContentStyle> enumerator = _document.ContentStyles.Styles.GetEnumerator())
             {
                 while (enumerator.MoveNext())
                 {
@@ -2172,7 +2172,7 @@ namespace zzz
             }
             if (pageWidth > 0f && pageHeight > 0f)
             {
-                _document.PageSettings.z0zfk((int)pageWidth, (int)pageHeight, false);
+                _document.PageSettings.SetPaperSize((int)pageWidth, (int)pageHeight, false);
             }
         }
 
@@ -2285,7 +2285,7 @@ namespace zzz
                 }
                 else if (localName == z0ZzZzazg.z0wsk)
                 {
-                    _document.z0wsk().z0ldk_caldavel20250110151206(Convert.ToDateTime(node.InnerText));
+                    _document.z0wsk().z0ldk_jiejie20250110151206(Convert.ToDateTime(node.InnerText));
                 }
                 else if (localName == z0ZzZzldf.z0pdk)
                 {
