@@ -253,5 +253,92 @@ namespace zzz
         {
             return this.z0hok;
         }
+
+        /// <summary>
+        /// The element at a point of the view (client coordinates), or null.
+        /// </summary>
+        internal XTextElement z0zfk(int x, int y)
+        {
+            if (z0ttk == null)
+            {
+                return null;
+            }
+            Point point = ((z0ZzZzvph)this).z0ldk(new Point(x, y));
+            return z0ttk.z0bwk().z0jdk(point.X, point.Y, true);
+        }
+
+        /// <summary>
+        /// Scrolls the current element (the caret) into view, placed as the style asks.
+        /// </summary>
+        internal void z0zfk(RenraNia.WinForms.ScrollToViewStyle style)
+        {
+            XTextDocument document = z0vrk();
+            if (document == null || this.IsHandleCreated == false)
+            {
+                return;
+            }
+            XTextElement element = document.CurrentElement;
+            if (element == null)
+            {
+                return;
+            }
+            ((z0ZzZzvph)this).z0zfk(this.z0ldk(element), style);
+        }
+
+        /// <summary>
+        /// The caret rectangle at an element, in client coordinates.
+        /// </summary>
+        internal Rectangle z0ldk(XTextElement element)
+        {
+            RectangleF bounds = element.z0cdk();
+            return this.z0zfk(bounds.Left, bounds.Top, bounds.Height);
+        }
+
+        /// <summary>
+        /// Offers text typed on the keyboard to the control's BeforeUIKeyboardInputString
+        /// handlers; returns the text they leave, or null when one cancels the input.
+        /// </summary>
+        private string z0sdk(string text)
+        {
+            RenraNia.Writer.Controls.WriterControl control = z0mak();
+            if (control == null || z0ttk == null)
+            {
+                return text;
+            }
+            RenraNia.Writer.WriterBeforeUIKeyboardInputStringEventArgs args =
+                new RenraNia.Writer.WriterBeforeUIKeyboardInputStringEventArgs(control, z0ttk, z0ttk.CurrentElement, text, text);
+            control.z0kdk(z0ZzZzalf.z0csk, args, null, null, null);
+            if (args.Cancel)
+            {
+                return null;
+            }
+            return args.OutputString;
+        }
+
+        /// <summary>
+        /// Holds the view's insert flag (z0pwk, set by z0kdk) on for the life of a using block and
+        /// gives the earlier value back on Dispose.
+        /// </summary>
+        private sealed class z0pxk : IDisposable
+        {
+            private readonly z0ZzZzarj control;
+            private readonly bool oldValue;
+
+            public z0pxk(z0ZzZzarj ctl)
+            {
+                if (ctl == null)
+                {
+                    throw new ArgumentNullException("ctl");
+                }
+                control = ctl;
+                oldValue = control.z0pwk();
+                control.z0kdk(true);
+            }
+
+            public void Dispose()
+            {
+                control.z0kdk(oldValue);
+            }
+        }
     }
 }
