@@ -27,6 +27,12 @@ namespace RenraNia.Printing
 			return this.myWatermark;
 		}
 
+		/// <summary>The watermark (the page renderer's name for it).</summary>
+		public WatermarkInfo z0lak()
+		{
+			return this.myWatermark;
+		}
+
 		public WatermarkInfo GetWatermark()
 		{
 			return this.myWatermark;

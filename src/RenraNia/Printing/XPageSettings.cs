@@ -562,6 +562,12 @@ namespace RenraNia.Printing
 			return this.myHeaderFooterDifferentFirstPage;
 		}
 
+		/// <summary>HeaderFooterDifferentFirstPage (the header and footer chooser's name for it).</summary>
+		public bool z0wsk()
+		{
+			return this.myHeaderFooterDifferentFirstPage;
+		}
+
 		public void z0zfk(bool value)
 		{
 			this.myHeaderFooterDifferentFirstPage = value;

@@ -541,6 +541,24 @@ namespace RenraNia.Writer.Dom
         {
             manager.SetCommentFlag(value);
         }
+
+        /// <summary>Whether the document has comments (HasComments).</summary>
+        internal static bool z0im(this IDocumentCommentManager manager)
+        {
+            return manager.HasComments();
+        }
+
+        /// <summary>Sets the comment settings (SetCommentSettings).</summary>
+        internal static void z0cm(this IDocumentCommentManager manager, RenraNia.Drawing.DocumentCommentSettings value)
+        {
+            manager.SetCommentSettings(value);
+        }
+
+        /// <summary>Sets the document (SetDocument).</summary>
+        internal static void z0nm(this IDocumentCommentManager manager, XTextDocument value)
+        {
+            manager.SetDocument(value);
+        }
     }
 
     /// <summary>
