@@ -340,5 +340,19 @@ namespace zzz
                 control.z0kdk(oldValue);
             }
         }
+
+        /// <summary>
+        /// The clipboard store the view copies to and pastes from: the control's provider, or a
+        /// new one when the host set none.
+        /// </summary>
+        internal new RenraNia.Writer.Controls.ClipboardProvider z0cdk()
+        {
+            RenraNia.Writer.Controls.WriterControl control = z0mak();
+            if (control != null && control.Clipboard != null)
+            {
+                return control.Clipboard;
+            }
+            return new RenraNia.Writer.Controls.ClipboardProvider();
+        }
     }
 }

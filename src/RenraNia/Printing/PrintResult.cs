@@ -11,5 +11,14 @@ namespace RenraNia.Printing
 	[ClassInterface(ClassInterfaceType.AutoDispatch)]
 	public class PrintResult
 	{
+		/// <summary>
+		/// 打印进度：正在打印的位置
+		/// </summary>
+		public int Position { get; set; }
+
+		/// <summary>
+		/// 用户取消了打印
+		/// </summary>
+		public bool UserCancel { get; set; }
 	}
 }
