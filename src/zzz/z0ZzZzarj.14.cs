@@ -354,5 +354,20 @@ namespace zzz
             }
             return new RenraNia.Writer.Controls.ClipboardProvider();
         }
+
+        /// <summary>
+        /// Posts a call to the thread of a control (BeginInvoke); nothing is posted to a control
+        /// without a handle or one that is disposed.
+        /// </summary>
+        private static void z0zfk(object control, object method, object[] args)
+        {
+            Control target = control as Control;
+            Delegate call = method as Delegate;
+            if (target == null || call == null || target.IsDisposed || target.IsHandleCreated == false)
+            {
+                return;
+            }
+            target.BeginInvoke(call, args);
+        }
     }
 }

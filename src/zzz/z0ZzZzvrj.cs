@@ -160,6 +160,15 @@ namespace zzz
 		}
 
 		/// <summary>
+		/// Paints the pages into the paint arguments; clipBodyToContent limits body parts to their
+		/// content bounds.
+		/// </summary>
+		protected void z0zfk(z0ZzZzpvj args, bool clipBodyToContent)
+		{
+			this.PaintContent(args, clipBodyToContent);
+		}
+
+		/// <summary>
 		/// The base resize handling without the page layout.
 		/// </summary>
 		protected void z0zfk(EventArgs e)
