@@ -406,7 +406,7 @@ namespace zzz
             if (z0wok == null)
             {
                 z0wok = new System.Windows.Forms.Timer();
-                z0wok.Tick += new System.EventHandler(z0qdk);
+                z0wok.Tick += new System.EventHandler(z0sdk);
             }
             z0wok.Interval = 200;
             z0wok.Stop();
