@@ -369,5 +369,186 @@ namespace zzz
             }
             target.BeginInvoke(call, args);
         }
+
+        // The view's members under the names the editor control (WriterControl) calls them by;
+        // each gives what the view's own member it names gives.
+        /// <summary>The document (z0vrk).</summary>
+        public XTextDocument GetDocument()
+        {
+            return this.z0vrk();
+        }
+
+        /// <summary>
+        /// The document (z0vrk). A document set here is bound to the view's options, control and
+        /// controller, as the view binds its own.
+        /// </summary>
+        public XTextDocument Document
+        {
+            get
+            {
+                return this.z0vrk();
+            }
+            set
+            {
+                this.z0ttk = value;
+                if (value != null)
+                {
+                    value.z0ddk(this.z0ysk());
+                    value.z0ddk(this.z0mak());
+                    if (this.z0cik != null)
+                    {
+                        this.z0cik.Document = value;
+                    }
+                }
+            }
+        }
+
+        /// <summary>The document's controller (z0uqk; set: z0zfk).</summary>
+        public IDocumentControler DocumentControler
+        {
+            get { return this.z0uqk(); }
+            set { this.z0zfk(value); }
+        }
+
+        /// <summary>The options (z0ysk).</summary>
+        public RenraNia.Writer.DocumentOptions DocumentOptions
+        {
+            get { return this.z0ysk(); }
+        }
+
+        /// <summary>The options (z0ysk).</summary>
+        public RenraNia.Writer.DocumentOptions Options
+        {
+            get { return this.z0ysk(); }
+        }
+
+        /// <summary>The command controller (set: z0zfk).</summary>
+        public RenraNia.Writer.Commands.WriterCommandControler CommandControler
+        {
+            get { return this.z0ntk; }
+            set { this.z0zfk(value); }
+        }
+
+        /// <summary>Whether tooltips show (z0uek; set: z0qdk).</summary>
+        public bool ShowTooltip
+        {
+            get { return this.z0uek(); }
+            set { this.z0qdk(value); }
+        }
+
+        /// <summary>Whether content can be dragged (z0sak; set: z0edk).</summary>
+        public bool AllowDragContent
+        {
+            get { return this.z0sak(); }
+            set { this.z0edk(value); }
+        }
+
+        /// <summary>The hot keys that move the focus (z0cek; set: z0zfk).</summary>
+        public RenraNia.Writer.MoveFocusHotKeys MoveFocusHotKey
+        {
+            get { return this.z0cek(); }
+            set { this.z0zfk(value); }
+        }
+
+        /// <summary>The status text (set: z0ydk, which raises the change).</summary>
+        public string StatusText
+        {
+            get { return this.z0xok; }
+            set { this.z0ydk(value); }
+        }
+
+        /// <summary>The extended view mode (z0jrk; set: z0zfk).</summary>
+        public RenraNia.Writer.Controls.WriterControlExtViewMode ExtViewMode
+        {
+            get { return this.z0jrk(); }
+            set { this.z0zfk(value); }
+        }
+
+        /// <summary>Where the additional page title shows (z0esk; set: z0zfk).</summary>
+        public RenraNia.Drawing.PageTitlePosition AdditionPageTitlePosition
+        {
+            get { return this.z0esk(); }
+            set { this.z0zfk(value); }
+        }
+
+        /// <summary>The comment manager (z0odk).</summary>
+        public IDocumentCommentManager CommentManager
+        {
+            get { return this.z0odk(); }
+        }
+
+        /// <summary>The jump-print settings (z0vwk).</summary>
+        public RenraNia.Printing.JumpPrintInfo JumpPrintInfo
+        {
+            get { return this.z0vwk(); }
+        }
+
+        /// <summary>The bounds-selection print settings (z0xrk).</summary>
+        public RenraNia.Printing.BoundsSelectionPrintInfo BoundsSelection
+        {
+            get { return this.z0xrk(); }
+        }
+
+        /// <summary>The zoom (set: z0we).</summary>
+        public float ZoomRate
+        {
+            get { return ((z0ZzZzvph)this).z0hsk(); }
+            set { this.z0we(value); }
+        }
+
+        /// <summary>The graphics unit of the view (z0oe; set: z0ie).</summary>
+        public GraphicsUnit GraphicsUnit
+        {
+            get { return this.z0oe(); }
+            set { this.z0ie(value); }
+        }
+
+        /// <summary>Whether the command is checked (z0wdk).</summary>
+        public bool IsCommandChecked(string commandName)
+        {
+            return this.z0wdk(commandName);
+        }
+
+        /// <summary>Whether the command is enabled (z0cdk).</summary>
+        public bool IsCommandEnabled(string commandName)
+        {
+            return this.z0cdk(commandName);
+        }
+
+        /// <summary>Whether the command is supported (z0fsk).</summary>
+        public bool IsCommandSupported(string commandName)
+        {
+            return this.z0fsk(commandName);
+        }
+
+        /// <summary>Runs a command by name (z0zfk).</summary>
+        public object ExecuteCommand(string commandName, bool showUI, object parameter)
+        {
+            return this.z0zfk(commandName, showUI, parameter);
+        }
+
+        /// <summary>Copies the selection (z0qqk).</summary>
+        public bool Copy()
+        {
+            return this.z0qqk();
+        }
+
+        /// <summary>Pastes from the clipboard (z0qdk).</summary>
+        public void Paste()
+        {
+            this.z0qdk();
+        }
+
+        /// <summary>Prints the whole document (z0gwk).</summary>
+        public void PrintDocument()
+        {
+            this.z0gwk();
+        }
+
+        /// <summary>Scrolls the caret into view (z0adk).</summary>
+        public void ScrollToCaret()
+        {
+            this.z0adk();
+        }
     }
 }
