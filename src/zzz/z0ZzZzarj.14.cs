@@ -550,5 +550,186 @@ namespace zzz
         {
             this.z0adk();
         }
+
+        /// <summary>Whether the user reviews as administrator (z0idk).</summary>
+        public bool IsAdministrator
+        {
+            get
+            {
+                return this.z0idk();
+            }
+            set
+            {
+                this.z0tuk = value;
+                if (this.z0cik != null)
+                {
+                    this.z0cik.IsAdministrator = value;
+                }
+            }
+        }
+
+        /// <summary>Whether the document is modified (z0fek).</summary>
+        public bool GetModified()
+        {
+            return this.z0fek();
+        }
+
+        /// <summary>Sets the document's modified flag (z0sdk).</summary>
+        public void SetModifiedAnyway(bool value)
+        {
+            this.z0sdk(value);
+        }
+
+        /// <summary>Enables or disables a command's hot key (z0ldk).</summary>
+        public bool SetCommandEnableHotKey(string commandName, bool enableHotKey)
+        {
+            return this.z0ldk(commandName, enableHotKey);
+        }
+
+        /// <summary>The document saved to a string of a format (z0edk).</summary>
+        public string SaveDocumentToString(string format)
+        {
+            return this.z0edk(format);
+        }
+
+        /// <summary>Saves the document to a file (z0hdk).</summary>
+        public bool SaveDocument(string fileName, string format)
+        {
+            return this.z0hdk(fileName, format);
+        }
+
+        /// <summary>Loads a document from a stream (z0ldk).</summary>
+        public bool LoadDocument(System.IO.Stream stream, string format)
+        {
+            return this.z0ldk(stream, format);
+        }
+
+        /// <summary>Sets the document's XML text (z0jdk).</summary>
+        public void SetXMLText(string value)
+        {
+            this.z0jdk(value);
+        }
+
+        /// <summary>The document's XML text without formatting (z0iek).</summary>
+        public string GetXMLTextUnFormatted()
+        {
+            return this.z0iek();
+        }
+
+        /// <summary>Whether the view has the focus (z0pek).</summary>
+        public bool IsFocused()
+        {
+            return this.z0pek();
+        }
+
+        /// <summary>The document navigator (z0ewk).</summary>
+        public RenraNia.Writer.DocumentNavigator Navigator
+        {
+            get { return this.z0ewk(); }
+        }
+
+        /// <summary>Moves to the navigator node of an id (z0pdk).</summary>
+        public bool NavigateByNodeID(string id)
+        {
+            return this.z0pdk(id);
+        }
+
+        /// <summary>Moves to a navigator node (z0zfk).</summary>
+        public bool Navigate(RenraNia.Writer.NavigateNode node)
+        {
+            return this.z0zfk(node);
+        }
+
+        /// <summary>The end position of jump printing (z0trk; set: z0kdk).</summary>
+        public float JumpPrintEndPosition
+        {
+            get { return this.z0trk(); }
+            set { this.z0kdk(value); }
+        }
+
+        /// <summary>The highlighted ranges (z0ark).</summary>
+        public HighlightInfoList HighlightRange
+        {
+            get { return this.z0ark(); }
+        }
+
+        /// <summary>Clears the drag-and-drop data (z0grk).</summary>
+        public void ClearInnerDataObject()
+        {
+            this.z0grk();
+        }
+
+        /// <summary>Whether the context menu is disposed with the view.</summary>
+        public bool AutoDisposeContextMenu
+        {
+            get { return this.z0cok; }
+            set { this.z0cok = value; }
+        }
+
+        /// <summary>The user track list (z0cak).</summary>
+        public RenraNia.Writer.UserTrackInfoList GetUserTrackInfos()
+        {
+            return this.z0cak();
+        }
+
+        /// <summary>Adds a context-menu separator for an element type (z0zfk).</summary>
+        public System.Windows.Forms.ToolStripSeparator AddContextMenuSeparator(Type elementType)
+        {
+            return this.z0zfk(elementType);
+        }
+
+        /// <summary>Removes a context-menu item of an element type (z0zfk).</summary>
+        public void RemoveContextMenuItem(Type elementType, string name)
+        {
+            this.z0zfk(elementType, name);
+        }
+
+        /// <summary>Removes a context-menu item of an element type name (z0fdk).</summary>
+        public void RemoveContextMenuItemByTypeName(string typeName, string name)
+        {
+            this.z0fdk(typeName, name);
+        }
+
+        /// <summary>Prints, with or without the dialog, the pages listed (z0zfk).</summary>
+        public void PrintDocumentExt(bool showDialog, string specifyPageIndexs)
+        {
+            this.z0zfk(showDialog, specifyPageIndexs);
+        }
+
+        /// <summary>Commits the document's user trace (z0nek).</summary>
+        public bool CommitDocumentUserTrace()
+        {
+            return this.z0nek();
+        }
+
+        /// <summary>Gives the window the focus through Win32 (z0wdk).</summary>
+        public bool Win32SetFocus()
+        {
+            return this.z0wdk();
+        }
+
+        /// <summary>Sets the zoom (z0we).</summary>
+        public void SetZoomRate(float rate)
+        {
+            this.z0we(rate);
+        }
+
+        /// <summary>Scrolls the caret into view as the style asks (z0zfk).</summary>
+        public void ScrollToCaretExt(RenraNia.WinForms.ScrollToViewStyle style)
+        {
+            this.z0zfk(style);
+        }
+
+        /// <summary>The index of the current line (z0oek).</summary>
+        public int CurrentLineIndex
+        {
+            get { return this.z0oek(); }
+        }
+
+        /// <summary>The index of the current column (z0bek).</summary>
+        public int CurrentColumnIndex
+        {
+            get { return this.z0bek(); }
+        }
     }
 }
