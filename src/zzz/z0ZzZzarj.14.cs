@@ -731,5 +731,103 @@ namespace zzz
         {
             get { return this.z0bek(); }
         }
+
+        /// <summary>Adds a context-menu item for an element type (z0zfk).</summary>
+        public System.Windows.Forms.ToolStripMenuItem AddContextMenuItem(Type elementType, string name, string commandName, string text, string iconBase64String, EventHandler clickHandler)
+        {
+            return this.z0zfk(elementType, name, commandName, text, iconBase64String, clickHandler);
+        }
+
+        /// <summary>Adds a context-menu item running a command (z0adk).</summary>
+        public void AddContextMenuItem(string text, string commandName)
+        {
+            this.z0adk(text, commandName);
+        }
+
+        /// <summary>The navigator node at the current position (z0zwk).</summary>
+        public RenraNia.Writer.NavigateNode GetCurrentNavigateNode()
+        {
+            return this.z0zwk();
+        }
+
+        /// <summary>The knowledge-base library of the document (z0lek; set: z0zfk).</summary>
+        public RenraNia.Writer.Data.KBLibrary KBLibrary
+        {
+            get { return this.z0lek(); }
+            set { this.z0zfk(value); }
+        }
+
+        /// <summary>Creates the view's window handle again (z0jwk).</summary>
+        public void RecreateViewHandle()
+        {
+            this.z0jwk();
+        }
+
+        /// <summary>The index of the page holding the current line (z0nqk).</summary>
+        public int CurrentLineOwnerPageIndex()
+        {
+            return this.z0nqk();
+        }
+
+        /// <summary>Whether an element value is being edited (z0zak).</summary>
+        public bool IsEditingValueState
+        {
+            get { return this.z0zak(); }
+        }
+
+        /// <summary>The standard images (z0jqk).</summary>
+        public DCStdImageList GetImageList()
+        {
+            return this.z0jqk();
+        }
+
+        /// <summary>Handles a key going down as the view does (z0ldk).</summary>
+        public void ProcessKeyDown(KeyEventArgs e)
+        {
+            this.z0ldk(e);
+        }
+
+        /// <summary>Handles a key going up as the view does (z0zfk).</summary>
+        public void ProcessKeyUp(KeyEventArgs e)
+        {
+            this.z0zfk(e);
+        }
+
+        /// <summary>Handles a typed character as the view does (z0zfk).</summary>
+        public void ProcessKeyPress(KeyPressEventArgs e)
+        {
+            this.z0zfk(e);
+        }
+
+        /// <summary>The page view mode.</summary>
+        public RenraNia.Printing.PageViewMode PageViewMode
+        {
+            get { return this.ViewMode; }
+            set { this.ViewMode = value; }
+        }
+
+        /// <summary>Repaints the view.</summary>
+        public void InvalidateView()
+        {
+            this.Invalidate();
+        }
+
+        /// <summary>Repaints a rectangle of a content part (z0zfk).</summary>
+        public void InvalidateView(RectangleF bounds, RenraNia.Drawing.PageContentPartyStyle style)
+        {
+            this.z0zfk(bounds, style);
+        }
+
+        /// <summary>The document's controller (z0uqk).</summary>
+        public IDocumentControler GetDocumentControler()
+        {
+            return this.z0uqk();
+        }
+
+        /// <summary>The bounds-selection print settings (z0xrk).</summary>
+        public RenraNia.Printing.BoundsSelectionPrintInfo GetBoundsSelectionPrintInfo()
+        {
+            return this.z0xrk();
+        }
     }
 }
