@@ -720,10 +720,10 @@ namespace zzz
             this.z0zfk(style);
         }
 
-        /// <summary>The index of the current line (z0oek).</summary>
+        /// <summary>The global index of the current line (z0rdk).</summary>
         public int CurrentLineIndex
         {
-            get { return this.z0oek(); }
+            get { return this.z0rdk(); }
         }
 
         /// <summary>The index of the current column (z0bek).</summary>
@@ -828,6 +828,54 @@ namespace zzz
         public RenraNia.Printing.BoundsSelectionPrintInfo GetBoundsSelectionPrintInfo()
         {
             return this.z0xrk();
+        }
+
+        /// <summary>Saves the document to a stream (z0zfk).</summary>
+        public bool SaveToStream(System.IO.Stream stream, string format)
+        {
+            return this.z0zfk(stream, format);
+        }
+
+        /// <summary>Saves the document to a stream (z0zfk).</summary>
+        public bool SaveDocument(System.IO.Stream stream, string format)
+        {
+            return this.z0zfk(stream, format);
+        }
+
+        /// <summary>Logs a user in (z0zfk).</summary>
+        public bool UserLogin(RenraNia.Writer.Security.UserLoginInfo loginInfo, bool updateUI)
+        {
+            return this.z0zfk(loginInfo, updateUI);
+        }
+
+        /// <summary>Logs a user in (z0zfk).</summary>
+        public bool UserLoginByUserLoginInfo(RenraNia.Writer.Security.UserLoginInfo loginInfo, bool updateUI)
+        {
+            return this.z0zfk(loginInfo, updateUI);
+        }
+
+        /// <summary>Moves the caret to a target (z0zfk).</summary>
+        public void MoveTo(RenraNia.Writer.MoveTarget target)
+        {
+            this.z0zfk(target);
+        }
+
+        /// <summary>Clears the context-menu items (z0pdk).</summary>
+        public void ClearContextMenuItem()
+        {
+            this.z0pdk();
+        }
+
+        /// <summary>Selects the view and updates the caret (z0udk).</summary>
+        public void SelectEditor()
+        {
+            this.z0udk();
+        }
+
+        /// <summary>The object a control-host element hosts (z0zfk).</summary>
+        public object GetHostedObject(XTextControlHostElement element)
+        {
+            return this.z0zfk(element);
         }
     }
 }
