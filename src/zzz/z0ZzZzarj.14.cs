@@ -877,5 +877,59 @@ namespace zzz
         {
             return this.z0zfk(element);
         }
+
+        /// <summary>Whether the horizontal scroll bar shows (z0xqk).</summary>
+        public bool GetViewHScroll()
+        {
+            return this.z0xqk();
+        }
+
+        /// <summary>Whether the vertical scroll bar shows (z0gqk).</summary>
+        public bool GetViewVScroll()
+        {
+            return this.z0gqk();
+        }
+
+        /// <summary>Loads the document from XML text (z0jdk).</summary>
+        public void LoadFromXML(string value)
+        {
+            this.z0jdk(value);
+        }
+
+        /// <summary>Enables and disables the controls bound to commands (z0tdk).</summary>
+        public void UpdateCommandState()
+        {
+            this.z0tdk();
+        }
+
+        /// <summary>The caret rectangle at a view position, in client coordinates (z0zfk).</summary>
+        public Rectangle GetViewRectangle(float x, float y, float height)
+        {
+            return this.z0zfk(x, y, height);
+        }
+
+        /// <summary>A view point in client coordinates (z0xe).</summary>
+        public Point ViewPointToClient(int x, int y)
+        {
+            return this.z0xe(x, y);
+        }
+
+        /// <summary>A client point in view coordinates (z0ye).</summary>
+        public Point ClientPointToView(int x, int y)
+        {
+            return this.z0ye(x, y);
+        }
+
+        /// <summary>Fixes the caret after layout and scrolls the current element into view (z0zrk).</summary>
+        public void UpdateTextCaret()
+        {
+            this.z0zrk();
+        }
+
+        /// <summary>Sets the pages of the view (z0zfk).</summary>
+        public void SetPages(RenraNia.Printing.PrintPageCollection value)
+        {
+            this.z0zfk(value);
+        }
     }
 }
