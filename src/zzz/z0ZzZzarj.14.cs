@@ -931,5 +931,29 @@ namespace zzz
         {
             this.z0zfk(value);
         }
+
+        /// <summary>Sets the document's default font and colour (z0zfk).</summary>
+        public RenraNia.Writer.ContentEffects SetDefaultFont(RenraNia.Drawing.XFontValue font, Color color, bool updateUI)
+        {
+            return this.z0zfk(font, color, updateUI);
+        }
+
+        /// <summary>Updates the tooltip (z0zfk).</summary>
+        public void UpdateToolTip(bool checkVersion, DocumentEventArgs args)
+        {
+            this.z0zfk(checkVersion, args);
+        }
+
+        /// <summary>Adds a selection rectangle, clipped against those recorded (z0zfk).</summary>
+        public void AddSelectionAreaRectangle(Rectangle rect)
+        {
+            this.z0zfk(rect);
+        }
+
+        /// <summary>Repaints a line of a content part (z0zfk).</summary>
+        public void SetLinePartyStyle(XTextLine line, RenraNia.Drawing.PageContentPartyStyle style)
+        {
+            this.z0zfk(line, style);
+        }
     }
 }
