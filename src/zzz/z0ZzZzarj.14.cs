@@ -955,5 +955,21 @@ namespace zzz
         {
             this.z0zfk(line, style);
         }
+
+        /// <summary>
+        /// Gives the document the control's font and fore colour as its default (when
+        /// AutoSetDocumentDefaultFont is on); refreshView repaints or lays out as the change needs.
+        /// </summary>
+        private RenraNia.Writer.ContentEffects z0idk(bool refreshView)
+        {
+            return this.z0zfk(this.z0kqk(), this.ForeColor, refreshView);
+        }
+
+        /// <summary>Whether the document takes the control's font as its default font.</summary>
+        public bool AutoSetDocumentDefaultFont
+        {
+            get { return this.z0vok; }
+            set { this.z0vok = value; }
+        }
     }
 }
