@@ -110,12 +110,12 @@ namespace zzz
         private int z0vik = -1;
         private int z0jik;
         private int z0wik;
-        private int z0nik;
+        private long z0nik;
         private int z0yik;
         private int z0wyk;
         private string z0oik;
         private string z0ryk;
-        private int z0ptk;
+        private long z0ptk;
         private string z0ayk;
         private string z0xok;
         private string z0iyk;
@@ -970,6 +970,76 @@ namespace zzz
         {
             get { return this.z0vok; }
             set { this.z0vok = value; }
+        }
+
+        /// <summary>
+        /// Whether dragged data can be dropped at an element (view position x, y): decided as for
+        /// pasting, by the control's CanInsertObject handling.
+        /// </summary>
+        private bool z0zfk(XTextElement element, DragEventArgs e, float x, float y)
+        {
+            RenraNia.Writer.Controls.WriterControl control = z0mak();
+            if (element == null || e == null || e.Data == null || control == null)
+            {
+                return false;
+            }
+            RenraNia.Writer.CanInsertObjectEventArgs args = new RenraNia.Writer.CanInsertObjectEventArgs(z0vrk());
+            args.DataObject = e.Data;
+            control.OnEventCanInsertObject(args);
+            return args.Result;
+        }
+
+        /// <summary>
+        /// Whether data can be inserted: yes where the controller accepts input at the current
+        /// position; the control's CanInsertObject handlers then decide.
+        /// </summary>
+        public void OnEventCanInsertObject(RenraNia.Writer.CanInsertObjectEventArgs args)
+        {
+            IDocumentControler controler = this.z0uqk();
+            args.Result = args.DataObject != null && (controler == null || controler.CanInsertAtCurrentPosition);
+            this.RaiseControlEvent(z0ZzZzczg.z0ksk, args);
+        }
+
+        /// <summary>Raises the control's table-row-height-changed event.</summary>
+        public void OnTableRowHeightChanged(RenraNia.Writer.WriterTableRowHeightChangedEventArgs args)
+        {
+            this.RaiseControlEvent(z0ZzZznxg.z0ksk, args);
+        }
+
+        /// <summary>Raises the control's get-adorn-text event.</summary>
+        public void OnEventGetAdornText(RenraNia.Writer.WriterGetAdornTextEventArgs args)
+        {
+            this.RaiseControlEvent(z0ZzZzdjf.z0msk, args);
+        }
+
+        /// <summary>Raises the control's get-link-list-items event.</summary>
+        public void OnEventGetLinkListItems(RenraNia.Writer.Data.GetLinkListItemsEventArgs args)
+        {
+            this.RaiseControlEvent(z0ZzZzfhf.z0ddk_jiejie20250110151206, args);
+        }
+
+        /// <summary>Raises the control's parse-selected-items event.</summary>
+        public void OnEventParseSelectedItems(RenraNia.Writer.Controls.ParseSelectedItemsEventArgs args)
+        {
+            this.RaiseControlEvent(z0ZzZzjkf.z0wsk, args);
+        }
+
+        /// <summary>Raises the control's before-field-content-edit event.</summary>
+        public void OnEventBeforeFieldContentEdit(RenraNia.Writer.WriterBeforeFieldContentEditEventArgs args)
+        {
+            this.RaiseControlEvent(z0ZzZznzg.z0pak, args);
+        }
+
+        /// <summary>
+        /// Routes an event of the view to the handlers the control keeps under its name.
+        /// </summary>
+        private void RaiseControlEvent(string eventName, object args)
+        {
+            RenraNia.Writer.Controls.WriterControl control = z0mak();
+            if (control != null)
+            {
+                control.z0kdk(eventName, args, null, null, null);
+            }
         }
     }
 }

@@ -365,8 +365,8 @@ namespace zzz
             if (((z0ZzZzgzj)this).z0rdk() == RenraNia.Printing.PageViewMode.AutoLine)
             {
                 // The view width is z0adk() times z0fdk(). For example, 800 times 1.25 gives 1000.
-                document.z0vqk().Width = ((z0ZzZzvph)this).z0adk() * ((z0ZzZzvph)this).z0fdk();
-                document.Width = ((z0ZzZzvph)this).z0adk() * ((z0ZzZzvph)this).z0fdk();
+                document.z0vqk().Width = (float)(((z0ZzZzvph)this).z0adk() * ((z0ZzZzvph)this).z0fdk());
+                document.Width = (float)(((z0ZzZzvph)this).z0adk() * ((z0ZzZzvph)this).z0fdk());
             }
             else
             {
