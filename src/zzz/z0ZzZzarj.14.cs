@@ -647,10 +647,10 @@ namespace zzz
             set { this.z0kdk(value); }
         }
 
-        /// <summary>The highlighted ranges (z0ark).</summary>
-        public HighlightInfoList HighlightRange
+        /// <summary>The highlighted range (z0bwk).</summary>
+        public HighlightInfo HighlightRange
         {
-            get { return this.z0ark(); }
+            get { return this.z0bwk(); }
         }
 
         /// <summary>Clears the drag-and-drop data (z0grk).</summary>
@@ -1040,6 +1040,61 @@ namespace zzz
             {
                 control.z0kdk(eventName, args, null, null, null);
             }
+        }
+
+        /// <summary>The options as XML text (z0qek; set: z0vdk).</summary>
+        public string DocumentOptionsXML
+        {
+            get { return this.z0qek(); }
+            set { this.z0vdk(value); }
+        }
+
+        /// <summary>When the user last acted on the view (z0xak).</summary>
+        public DateTime LastUIEventTime
+        {
+            get { return this.z0xak(); }
+        }
+
+        /// <summary>The jump-print settings (z0vwk).</summary>
+        public RenraNia.Printing.JumpPrintInfo JumpPrint
+        {
+            get { return this.z0vwk(); }
+        }
+
+        /// <summary>The host of the element value editors (z0qwk).</summary>
+        public RenraNia.Writer.Controls.TextWindowsFormsEditorHost EditorHost
+        {
+            get { return this.z0qwk(); }
+        }
+
+        /// <summary>Whether the key is an input key for the view (IsInputKey).</summary>
+        public bool IsInputKeyExt(Keys keyData)
+        {
+            return this.IsInputKey(keyData);
+        }
+
+        /// <summary>Sets the highlighted range (z0zfk).</summary>
+        public void SetObject(HighlightInfo value)
+        {
+            this.z0zfk(value);
+        }
+
+        /// <summary>Sets the jump-print settings.</summary>
+        public void SetObject(RenraNia.Printing.JumpPrintInfo value)
+        {
+            this.z0gyk = value;
+        }
+
+        /// <summary>Sets the bounds-selection print settings (z0zfk).</summary>
+        public void SetObject(RenraNia.Printing.BoundsSelectionPrintInfo value)
+        {
+            this.z0zfk(value);
+        }
+
+        /// <summary>Sets the options.</summary>
+        public void SetObject(RenraNia.Writer.DocumentOptions value)
+        {
+            this.z0pik = value;
         }
     }
 }
