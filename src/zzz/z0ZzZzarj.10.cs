@@ -247,10 +247,6 @@ namespace zzz
             return this.z0vrk().z0vqk().Height;
         }
 
-        public object z0eek()
-        {
-            return this.z0wtk;
-        }
 
         static z0ZzZzarj()
         {
@@ -585,10 +581,6 @@ namespace zzz
             return ((element == null) ? -1 : element.ColumnIndex);
         }
 
-        internal bool z0vek()
-        {
-            return this.z0nok;
-        }
 
         public MoveFocusHotKeys z0cek()
         {

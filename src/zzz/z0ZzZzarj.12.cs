@@ -582,17 +582,6 @@ namespace zzz
 		{
 			return this.z0gyk.NativeEndPosition;
 		}
-        private void z0yrk()
-        {
-            if (RenraNia.Writer.Dom.XTextDocument.cs)
-            {
-                XTextDocument.z0qdk(true);
-            }
-            else
-            {
-                XTextDocument.z0qdk(false);
-            }
-        }
 
         #region IEditorServerHost 成员
 

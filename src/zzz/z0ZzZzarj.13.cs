@@ -211,49 +211,6 @@ namespace zzz
             return this.z0zfk((XTextElement)z0vrk());
         }
 
-        public XTextDocument z0vrk()
-        {
-            if (base.IsDisposed)
-            {
-                return null;
-            }
-            if (this.z0vtk_jiejie20250110151206)
-            {
-                return this.z0ttk;
-            }
-            if (this.z0ttk == null)
-            {
-                this.z0ttk = XTextDocument.z0crk();
-                this.z0ttk.z0wdk();
-                try
-                {
-                    this.z0ttk.z0ddk(this.z0ysk());
-                    this.z0ttk.z0ddk(this.z0mak());
-                    this.z0ttk.DocumentControler = this.z0uqk();
-                    if (this.z0vok)
-                    {
-                        this.z0idk(false);
-                    }
-                }
-                finally
-                {
-                    this.z0ttk.z0nrk();
-                }
-            }
-            else if (!this.z0ttk.z0qwk().z0zfk() && !this.z0ttk.z0qwk().z0ldk())
-            {
-                this.z0ttk.z0ddk(this.z0ysk());
-                this.z0ttk.z0ddk(this.z0rik);
-                this.z0ttk.DocumentControler = this.z0cik;
-            }
-            // Document and ServerObject are reassigned on every call, not only on creation.
-            if (this.z0cik != null)
-            {
-                this.z0cik.Document = this.z0ttk;
-            }
-            this.z0ttk.ServerObject = this.z0eek();
-            return this.z0ttk;
-        }
 
         private void z0crk()
         {

@@ -1,13 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
+using RenraNia.Drawing;
 using RenraNia.Writer.Dom;
 
 namespace zzz
 {
-    public sealed partial class z0ZzZzarj
+    public sealed partial class z0ZzZzarj : z0ZzZzvrj
     {
         /// <summary>
         /// What input the view is handling: nothing (z0zfk) or a key press (z0ldk). While a key
@@ -171,789 +173,100 @@ namespace zzz
             return this.z0ttk != null ? this.z0ttk.DocumentControler : null;
         }
 
-        /// <summary>
-        /// Sends a mouse event of the view to the document: the pointer becomes the position in
-        /// the view (z0ldk), the document raises the event on its elements (z0st), and on a move
-        /// the cursor and the tooltip the handlers chose are shown.
-        /// </summary>
-        private void z0zfk(MouseEventArgs e, DocumentEventStyles style)
+        internal RenraNia.Writer.Controls.WriterControl z0mak()
         {
-            if (z0ttk == null)
+            return z0rik;
+        }
+
+        internal z0ZzZziaj z0gek()
+        {
+            if (z0mok == null)
             {
+                z0mok = new z0ZzZziaj(this);
+            }
+            return z0mok;
+        }
+
+        public object z0eek()
+        {
+            return this.z0wtk;
+        }
+
+        /// <summary>
+        /// 获得或设置编辑操作参数
+        /// </summary>
+        [System.Runtime.CompilerServices.SpecialName()]
+        public RenraNia.Writer.DocumentOptions z0ysk()
+        {
+            // While this flag is set the field is returned as it is, possibly null, and nothing is
+            // created.
+            if (this.z0vtk_jiejie20250110151206)
+            {
+                return this.z0pik;
+            }
+            if ((this.z0pik == null))
+            {
+                this.z0pik = new RenraNia.Writer.DocumentOptions();
+                this.z0pik.z0zfk(this);
+                return this.z0pik;
+            }
+            return this.z0pik;
+        }
+
+        public void z0idk(string p0)
+        {
+            // A null or empty value clears z0vyk.
+            if (p0 == null || p0.Length == 0)
+            {
+                z0vyk = null;
                 return;
             }
-            DocumentEventArgs args = new DocumentEventArgs(z0ttk, z0ttk, style);
-            args.Button = e.Button;
-            args.MouseClicks = e.Clicks;
-            args.WheelDelta = e.Delta;
-            Point point = ((z0ZzZzvph)this).z0ldk(new Point(e.X, e.Y));
-            args.ViewX = point.X;
-            args.ViewY = point.Y;
-            z0ttk.z0st(args);
-            if (style == DocumentEventStyles.MouseMove)
-            {
-                this.Cursor = args.Cursor != null ? args.Cursor : Cursors.Default;
-                this.z0zfk(true, args);
-            }
+            z0vyk = new z0ZzZzprj();
+            z0vyk.z0ldk(p0);
         }
 
-        /// <summary>
-        /// After new content is set into the document (text, RTF, HTML, XML): values are
-        /// validated and value expressions run as the options ask, and the document counts as
-        /// unmodified, as after loading a file.
-        /// </summary>
-        private void z0aek()
+        public XTextDocument z0vrk()
         {
-            XTextDocument document = z0vrk();
-            if (document == null)
-            {
-                return;
-            }
-            if (this.z0ysk().z0gdk().z0ddk())
-            {
-                document.ValueValidate();
-            }
-            if (this.z0ysk().z0gdk().z0kdk())
-            {
-                document.ExecuteAllValueExpression();
-            }
-            document.Modified = false;
-        }
-
-        /// <summary>
-        /// Closes the drop-down of the element value editor when one is showing.
-        /// </summary>
-        private void z0tqk()
-        {
-            if (this.z0fak())
-            {
-                this.z0mtk.CloseDropDown();
-            }
-        }
-
-        /// <summary>
-        /// Gives the view the input focus (AutoFocusWhenOpenDocument, a click on the frame).
-        /// </summary>
-        private void z0oqk()
-        {
-            if (this.IsDisposed || this.IsHandleCreated == false)
-            {
-                return;
-            }
-            if (this.Focused == false && this.CanFocus)
-            {
-                this.Focus();
-            }
-        }
-
-        /// <summary>
-        /// The progress of the print job running (set by z0zfk(PrintResult)), or null.
-        /// </summary>
-        internal RenraNia.Printing.PrintResult z0iqk()
-        {
-            return this.z0hok;
-        }
-
-        /// <summary>
-        /// The element at a point of the view (client coordinates), or null.
-        /// </summary>
-        internal XTextElement z0zfk(int x, int y)
-        {
-            if (z0ttk == null)
+            if (base.IsDisposed)
             {
                 return null;
             }
-            Point point = ((z0ZzZzvph)this).z0ldk(new Point(x, y));
-            return z0ttk.z0bwk().z0jdk(point.X, point.Y, true);
-        }
-
-        /// <summary>
-        /// Scrolls the current element (the caret) into view, placed as the style asks.
-        /// </summary>
-        internal void z0zfk(RenraNia.WinForms.ScrollToViewStyle style)
-        {
-            XTextDocument document = z0vrk();
-            if (document == null || this.IsHandleCreated == false)
+            if (this.z0vtk_jiejie20250110151206)
             {
-                return;
+                return this.z0ttk;
             }
-            XTextElement element = document.CurrentElement;
-            if (element == null)
+            if (this.z0ttk == null)
             {
-                return;
-            }
-            ((z0ZzZzvph)this).z0zfk(this.z0ldk(element), style);
-        }
-
-        /// <summary>
-        /// The caret rectangle at an element, in client coordinates.
-        /// </summary>
-        internal Rectangle z0ldk(XTextElement element)
-        {
-            RectangleF bounds = element.z0cdk();
-            return this.z0zfk(bounds.Left, bounds.Top, bounds.Height);
-        }
-
-        /// <summary>
-        /// Offers text typed on the keyboard to the control's BeforeUIKeyboardInputString
-        /// handlers; returns the text they leave, or null when one cancels the input.
-        /// </summary>
-        private string z0sdk(string text)
-        {
-            RenraNia.Writer.Controls.WriterControl control = z0mak();
-            if (control == null || z0ttk == null)
-            {
-                return text;
-            }
-            RenraNia.Writer.WriterBeforeUIKeyboardInputStringEventArgs args =
-                new RenraNia.Writer.WriterBeforeUIKeyboardInputStringEventArgs(control, z0ttk, z0ttk.CurrentElement, text, text);
-            control.z0kdk(z0ZzZzalf.z0csk, args, null, null, null);
-            if (args.Cancel)
-            {
-                return null;
-            }
-            return args.OutputString;
-        }
-
-        /// <summary>
-        /// Holds the view's insert flag (z0pwk, set by z0kdk) on for the life of a using block and
-        /// gives the earlier value back on Dispose.
-        /// </summary>
-        private sealed class z0pxk : IDisposable
-        {
-            private readonly z0ZzZzarj control;
-            private readonly bool oldValue;
-
-            public z0pxk(z0ZzZzarj ctl)
-            {
-                if (ctl == null)
+                this.z0ttk = XTextDocument.z0crk();
+                this.z0ttk.z0wdk();
+                try
                 {
-                    throw new ArgumentNullException("ctl");
-                }
-                control = ctl;
-                oldValue = control.z0pwk();
-                control.z0kdk(true);
-            }
-
-            public void Dispose()
-            {
-                control.z0kdk(oldValue);
-            }
-        }
-
-        /// <summary>
-        /// The clipboard store the view copies to and pastes from: the control's provider, or a
-        /// new one when the host set none.
-        /// </summary>
-        internal new RenraNia.Writer.Controls.ClipboardProvider z0cdk()
-        {
-            RenraNia.Writer.Controls.WriterControl control = z0mak();
-            if (control != null && control.Clipboard != null)
-            {
-                return control.Clipboard;
-            }
-            return new RenraNia.Writer.Controls.ClipboardProvider();
-        }
-
-        /// <summary>
-        /// Posts a call to the thread of a control (BeginInvoke); nothing is posted to a control
-        /// without a handle or one that is disposed.
-        /// </summary>
-        private static void z0zfk(object control, object method, object[] args)
-        {
-            Control target = control as Control;
-            Delegate call = method as Delegate;
-            if (target == null || call == null || target.IsDisposed || target.IsHandleCreated == false)
-            {
-                return;
-            }
-            target.BeginInvoke(call, args);
-        }
-
-        // The view's members under the names the editor control (WriterControl) calls them by;
-        // each gives what the view's own member it names gives.
-        /// <summary>The document (z0vrk).</summary>
-        public XTextDocument GetDocument()
-        {
-            return this.z0vrk();
-        }
-
-        /// <summary>
-        /// The document (z0vrk). A document set here is bound to the view's options, control and
-        /// controller, as the view binds its own.
-        /// </summary>
-        public XTextDocument Document
-        {
-            get
-            {
-                return this.z0vrk();
-            }
-            set
-            {
-                this.z0ttk = value;
-                if (value != null)
-                {
-                    value.z0ddk(this.z0ysk());
-                    value.z0ddk(this.z0mak());
-                    if (this.z0cik != null)
+                    this.z0ttk.z0ddk(this.z0ysk());
+                    this.z0ttk.z0ddk(this.z0mak());
+                    this.z0ttk.DocumentControler = this.z0uqk();
+                    if (this.z0vok)
                     {
-                        this.z0cik.Document = value;
+                        this.z0idk(false);
                     }
                 }
-            }
-        }
-
-        /// <summary>The document's controller (z0uqk; set: z0zfk).</summary>
-        public IDocumentControler DocumentControler
-        {
-            get { return this.z0uqk(); }
-            set { this.z0zfk(value); }
-        }
-
-        /// <summary>The options (z0ysk).</summary>
-        public RenraNia.Writer.DocumentOptions DocumentOptions
-        {
-            get { return this.z0ysk(); }
-        }
-
-        /// <summary>The options (z0ysk).</summary>
-        public RenraNia.Writer.DocumentOptions Options
-        {
-            get { return this.z0ysk(); }
-        }
-
-        /// <summary>The command controller (set: z0zfk).</summary>
-        public RenraNia.Writer.Commands.WriterCommandControler CommandControler
-        {
-            get { return this.z0ntk; }
-            set { this.z0zfk(value); }
-        }
-
-        /// <summary>Whether tooltips show (z0uek; set: z0qdk).</summary>
-        public bool ShowTooltip
-        {
-            get { return this.z0uek(); }
-            set { this.z0qdk(value); }
-        }
-
-        /// <summary>Whether content can be dragged (z0sak; set: z0edk).</summary>
-        public bool AllowDragContent
-        {
-            get { return this.z0sak(); }
-            set { this.z0edk(value); }
-        }
-
-        /// <summary>The hot keys that move the focus (z0cek; set: z0zfk).</summary>
-        public RenraNia.Writer.MoveFocusHotKeys MoveFocusHotKey
-        {
-            get { return this.z0cek(); }
-            set { this.z0zfk(value); }
-        }
-
-        /// <summary>The status text (set: z0ydk, which raises the change).</summary>
-        public string StatusText
-        {
-            get { return this.z0xok; }
-            set { this.z0ydk(value); }
-        }
-
-        /// <summary>The extended view mode (z0jrk; set: z0zfk).</summary>
-        public RenraNia.Writer.Controls.WriterControlExtViewMode ExtViewMode
-        {
-            get { return this.z0jrk(); }
-            set { this.z0zfk(value); }
-        }
-
-        /// <summary>Where the additional page title shows (z0esk; set: z0zfk).</summary>
-        public RenraNia.Drawing.PageTitlePosition AdditionPageTitlePosition
-        {
-            get { return this.z0esk(); }
-            set { this.z0zfk(value); }
-        }
-
-        /// <summary>The comment manager (z0odk).</summary>
-        public IDocumentCommentManager CommentManager
-        {
-            get { return this.z0odk(); }
-        }
-
-        /// <summary>The jump-print settings (z0vwk).</summary>
-        public RenraNia.Printing.JumpPrintInfo JumpPrintInfo
-        {
-            get { return this.z0vwk(); }
-        }
-
-        /// <summary>The bounds-selection print settings (z0xrk).</summary>
-        public RenraNia.Printing.BoundsSelectionPrintInfo BoundsSelection
-        {
-            get { return this.z0xrk(); }
-        }
-
-        /// <summary>The zoom (set: z0we).</summary>
-        public float ZoomRate
-        {
-            get { return ((z0ZzZzvph)this).z0hsk(); }
-            set { this.z0we(value); }
-        }
-
-        /// <summary>The graphics unit of the view (z0oe; set: z0ie).</summary>
-        public GraphicsUnit GraphicsUnit
-        {
-            get { return this.z0oe(); }
-            set { this.z0ie(value); }
-        }
-
-        /// <summary>Whether the command is checked (z0wdk).</summary>
-        public bool IsCommandChecked(string commandName)
-        {
-            return this.z0wdk(commandName);
-        }
-
-        /// <summary>Whether the command is enabled (z0cdk).</summary>
-        public bool IsCommandEnabled(string commandName)
-        {
-            return this.z0cdk(commandName);
-        }
-
-        /// <summary>Whether the command is supported (z0fsk).</summary>
-        public bool IsCommandSupported(string commandName)
-        {
-            return this.z0fsk(commandName);
-        }
-
-        /// <summary>Runs a command by name (z0zfk).</summary>
-        public object ExecuteCommand(string commandName, bool showUI, object parameter)
-        {
-            return this.z0zfk(commandName, showUI, parameter);
-        }
-
-        /// <summary>Copies the selection (z0qqk).</summary>
-        public bool Copy()
-        {
-            return this.z0qqk();
-        }
-
-        /// <summary>Pastes from the clipboard (z0qdk).</summary>
-        public void Paste()
-        {
-            this.z0qdk();
-        }
-
-        /// <summary>Prints the whole document (z0gwk).</summary>
-        public void PrintDocument()
-        {
-            this.z0gwk();
-        }
-
-        /// <summary>Scrolls the caret into view (z0adk).</summary>
-        public void ScrollToCaret()
-        {
-            this.z0adk();
-        }
-
-        /// <summary>Whether the user reviews as administrator (z0idk).</summary>
-        public bool IsAdministrator
-        {
-            get
-            {
-                return this.z0idk();
-            }
-            set
-            {
-                this.z0tuk = value;
-                if (this.z0cik != null)
+                finally
                 {
-                    this.z0cik.IsAdministrator = value;
+                    this.z0ttk.z0nrk();
                 }
             }
-        }
-
-        /// <summary>Whether the document is modified (z0fek).</summary>
-        public bool GetModified()
-        {
-            return this.z0fek();
-        }
-
-        /// <summary>Sets the document's modified flag (z0sdk).</summary>
-        public void SetModifiedAnyway(bool value)
-        {
-            this.z0sdk(value);
-        }
-
-        /// <summary>Enables or disables a command's hot key (z0ldk).</summary>
-        public bool SetCommandEnableHotKey(string commandName, bool enableHotKey)
-        {
-            return this.z0ldk(commandName, enableHotKey);
-        }
-
-        /// <summary>The document saved to a string of a format (z0edk).</summary>
-        public string SaveDocumentToString(string format)
-        {
-            return this.z0edk(format);
-        }
-
-        /// <summary>Saves the document to a file (z0hdk).</summary>
-        public bool SaveDocument(string fileName, string format)
-        {
-            return this.z0hdk(fileName, format);
-        }
-
-        /// <summary>Loads a document from a stream (z0ldk).</summary>
-        public bool LoadDocument(System.IO.Stream stream, string format)
-        {
-            return this.z0ldk(stream, format);
-        }
-
-        /// <summary>Sets the document's XML text (z0jdk).</summary>
-        public void SetXMLText(string value)
-        {
-            this.z0jdk(value);
-        }
-
-        /// <summary>The document's XML text without formatting (z0iek).</summary>
-        public string GetXMLTextUnFormatted()
-        {
-            return this.z0iek();
-        }
-
-        /// <summary>Whether the view has the focus (z0pek).</summary>
-        public bool IsFocused()
-        {
-            return this.z0pek();
-        }
-
-        /// <summary>The document navigator (z0ewk).</summary>
-        public RenraNia.Writer.DocumentNavigator Navigator
-        {
-            get { return this.z0ewk(); }
-        }
-
-        /// <summary>Moves to the navigator node of an id (z0pdk).</summary>
-        public bool NavigateByNodeID(string id)
-        {
-            return this.z0pdk(id);
-        }
-
-        /// <summary>Moves to a navigator node (z0zfk).</summary>
-        public bool Navigate(RenraNia.Writer.NavigateNode node)
-        {
-            return this.z0zfk(node);
-        }
-
-        /// <summary>The end position of jump printing (z0trk; set: z0kdk).</summary>
-        public float JumpPrintEndPosition
-        {
-            get { return this.z0trk(); }
-            set { this.z0kdk(value); }
-        }
-
-        /// <summary>The highlighted range (z0bwk).</summary>
-        public HighlightInfo HighlightRange
-        {
-            get { return this.z0bwk(); }
-        }
-
-        /// <summary>Clears the drag-and-drop data (z0grk).</summary>
-        public void ClearInnerDataObject()
-        {
-            this.z0grk();
-        }
-
-        /// <summary>Whether the context menu is disposed with the view.</summary>
-        public bool AutoDisposeContextMenu
-        {
-            get { return this.z0cok; }
-            set { this.z0cok = value; }
-        }
-
-        /// <summary>The user track list (z0cak).</summary>
-        public RenraNia.Writer.UserTrackInfoList GetUserTrackInfos()
-        {
-            return this.z0cak();
-        }
-
-        /// <summary>Adds a context-menu separator for an element type (z0zfk).</summary>
-        public System.Windows.Forms.ToolStripSeparator AddContextMenuSeparator(Type elementType)
-        {
-            return this.z0zfk(elementType);
-        }
-
-        /// <summary>Removes a context-menu item of an element type (z0zfk).</summary>
-        public void RemoveContextMenuItem(Type elementType, string name)
-        {
-            this.z0zfk(elementType, name);
-        }
-
-        /// <summary>Removes a context-menu item of an element type name (z0fdk).</summary>
-        public void RemoveContextMenuItemByTypeName(string typeName, string name)
-        {
-            this.z0fdk(typeName, name);
-        }
-
-        /// <summary>Prints, with or without the dialog, the pages listed (z0zfk).</summary>
-        public void PrintDocumentExt(bool showDialog, string specifyPageIndexs)
-        {
-            this.z0zfk(showDialog, specifyPageIndexs);
-        }
-
-        /// <summary>Commits the document's user trace (z0nek).</summary>
-        public bool CommitDocumentUserTrace()
-        {
-            return this.z0nek();
-        }
-
-        /// <summary>Gives the window the focus through Win32 (z0wdk).</summary>
-        public bool Win32SetFocus()
-        {
-            return this.z0wdk();
-        }
-
-        /// <summary>Sets the zoom (z0we).</summary>
-        public void SetZoomRate(float rate)
-        {
-            this.z0we(rate);
-        }
-
-        /// <summary>Scrolls the caret into view as the style asks (z0zfk).</summary>
-        public void ScrollToCaretExt(RenraNia.WinForms.ScrollToViewStyle style)
-        {
-            this.z0zfk(style);
-        }
-
-        /// <summary>The global index of the current line (z0rdk).</summary>
-        public int CurrentLineIndex
-        {
-            get { return this.z0rdk(); }
-        }
-
-        /// <summary>The index of the current column (z0bek).</summary>
-        public int CurrentColumnIndex
-        {
-            get { return this.z0bek(); }
-        }
-
-        /// <summary>Adds a context-menu item for an element type (z0zfk).</summary>
-        public System.Windows.Forms.ToolStripMenuItem AddContextMenuItem(Type elementType, string name, string commandName, string text, string iconBase64String, EventHandler clickHandler)
-        {
-            return this.z0zfk(elementType, name, commandName, text, iconBase64String, clickHandler);
-        }
-
-        /// <summary>Adds a context-menu item running a command (z0adk).</summary>
-        public void AddContextMenuItem(string text, string commandName)
-        {
-            this.z0adk(text, commandName);
-        }
-
-        /// <summary>The navigator node at the current position (z0zwk).</summary>
-        public RenraNia.Writer.NavigateNode GetCurrentNavigateNode()
-        {
-            return this.z0zwk();
-        }
-
-        /// <summary>The knowledge-base library of the document (z0lek; set: z0zfk).</summary>
-        public RenraNia.Writer.Data.KBLibrary KBLibrary
-        {
-            get { return this.z0lek(); }
-            set { this.z0zfk(value); }
-        }
-
-        /// <summary>Creates the view's window handle again (z0jwk).</summary>
-        public void RecreateViewHandle()
-        {
-            this.z0jwk();
-        }
-
-        /// <summary>The index of the page holding the current line (z0nqk).</summary>
-        public int CurrentLineOwnerPageIndex()
-        {
-            return this.z0nqk();
-        }
-
-        /// <summary>Whether an element value is being edited (z0zak).</summary>
-        public bool IsEditingValueState
-        {
-            get { return this.z0zak(); }
-        }
-
-        /// <summary>The standard images (z0jqk).</summary>
-        public DCStdImageList GetImageList()
-        {
-            return this.z0jqk();
-        }
-
-        /// <summary>Handles a key going down as the view does (z0ldk).</summary>
-        public void ProcessKeyDown(KeyEventArgs e)
-        {
-            this.z0ldk(e);
-        }
-
-        /// <summary>Handles a key going up as the view does (z0zfk).</summary>
-        public void ProcessKeyUp(KeyEventArgs e)
-        {
-            this.z0zfk(e);
-        }
-
-        /// <summary>Handles a typed character as the view does (z0zfk).</summary>
-        public void ProcessKeyPress(KeyPressEventArgs e)
-        {
-            this.z0zfk(e);
-        }
-
-        /// <summary>The page view mode.</summary>
-        public RenraNia.Printing.PageViewMode PageViewMode
-        {
-            get { return this.ViewMode; }
-            set { this.ViewMode = value; }
-        }
-
-        /// <summary>Repaints the view.</summary>
-        public void InvalidateView()
-        {
-            this.Invalidate();
-        }
-
-        /// <summary>Repaints a rectangle of a content part (z0zfk).</summary>
-        public void InvalidateView(RectangleF bounds, RenraNia.Drawing.PageContentPartyStyle style)
-        {
-            this.z0zfk(bounds, style);
-        }
-
-        /// <summary>The document's controller (z0uqk).</summary>
-        public IDocumentControler GetDocumentControler()
-        {
-            return this.z0uqk();
-        }
-
-        /// <summary>The bounds-selection print settings (z0xrk).</summary>
-        public RenraNia.Printing.BoundsSelectionPrintInfo GetBoundsSelectionPrintInfo()
-        {
-            return this.z0xrk();
-        }
-
-        /// <summary>Saves the document to a stream (z0zfk).</summary>
-        public bool SaveToStream(System.IO.Stream stream, string format)
-        {
-            return this.z0zfk(stream, format);
-        }
-
-        /// <summary>Saves the document to a stream (z0zfk).</summary>
-        public bool SaveDocument(System.IO.Stream stream, string format)
-        {
-            return this.z0zfk(stream, format);
-        }
-
-        /// <summary>Logs a user in (z0zfk).</summary>
-        public bool UserLogin(RenraNia.Writer.Security.UserLoginInfo loginInfo, bool updateUI)
-        {
-            return this.z0zfk(loginInfo, updateUI);
-        }
-
-        /// <summary>Logs a user in (z0zfk).</summary>
-        public bool UserLoginByUserLoginInfo(RenraNia.Writer.Security.UserLoginInfo loginInfo, bool updateUI)
-        {
-            return this.z0zfk(loginInfo, updateUI);
-        }
-
-        /// <summary>Moves the caret to a target (z0zfk).</summary>
-        public void MoveTo(RenraNia.Writer.MoveTarget target)
-        {
-            this.z0zfk(target);
-        }
-
-        /// <summary>Clears the context-menu items (z0pdk).</summary>
-        public void ClearContextMenuItem()
-        {
-            this.z0pdk();
-        }
-
-        /// <summary>Selects the view and updates the caret (z0udk).</summary>
-        public void SelectEditor()
-        {
-            this.z0udk();
-        }
-
-        /// <summary>The object a control-host element hosts (z0zfk).</summary>
-        public object GetHostedObject(XTextControlHostElement element)
-        {
-            return this.z0zfk(element);
-        }
-
-        /// <summary>Whether the horizontal scroll bar shows (z0xqk).</summary>
-        public bool GetViewHScroll()
-        {
-            return this.z0xqk();
-        }
-
-        /// <summary>Whether the vertical scroll bar shows (z0gqk).</summary>
-        public bool GetViewVScroll()
-        {
-            return this.z0gqk();
-        }
-
-        /// <summary>Loads the document from XML text (z0jdk).</summary>
-        public void LoadFromXML(string value)
-        {
-            this.z0jdk(value);
-        }
-
-        /// <summary>Enables and disables the controls bound to commands (z0tdk).</summary>
-        public void UpdateCommandState()
-        {
-            this.z0tdk();
-        }
-
-        /// <summary>The caret rectangle at a view position, in client coordinates (z0zfk).</summary>
-        public Rectangle GetViewRectangle(float x, float y, float height)
-        {
-            return this.z0zfk(x, y, height);
-        }
-
-        /// <summary>A view point in client coordinates (z0xe).</summary>
-        public Point ViewPointToClient(int x, int y)
-        {
-            return this.z0xe(x, y);
-        }
-
-        /// <summary>A client point in view coordinates (z0ye).</summary>
-        public Point ClientPointToView(int x, int y)
-        {
-            return this.z0ye(x, y);
-        }
-
-        /// <summary>Fixes the caret after layout and scrolls the current element into view (z0zrk).</summary>
-        public void UpdateTextCaret()
-        {
-            this.z0zrk();
-        }
-
-        /// <summary>Sets the pages of the view (z0zfk).</summary>
-        public void SetPages(RenraNia.Printing.PrintPageCollection value)
-        {
-            this.z0zfk(value);
-        }
-
-        /// <summary>Sets the document's default font and colour (z0zfk).</summary>
-        public RenraNia.Writer.ContentEffects SetDefaultFont(RenraNia.Drawing.XFontValue font, Color color, bool updateUI)
-        {
-            return this.z0zfk(font, color, updateUI);
-        }
-
-        /// <summary>Updates the tooltip (z0zfk).</summary>
-        public void UpdateToolTip(bool checkVersion, DocumentEventArgs args)
-        {
-            this.z0zfk(checkVersion, args);
-        }
-
-        /// <summary>Adds a selection rectangle, clipped against those recorded (z0zfk).</summary>
-        public void AddSelectionAreaRectangle(Rectangle rect)
-        {
-            this.z0zfk(rect);
-        }
-
-        /// <summary>Repaints a line of a content part (z0zfk).</summary>
-        public void SetLinePartyStyle(XTextLine line, RenraNia.Drawing.PageContentPartyStyle style)
-        {
-            this.z0zfk(line, style);
+            else if (!this.z0ttk.z0qwk().z0zfk() && !this.z0ttk.z0qwk().z0ldk())
+            {
+                this.z0ttk.z0ddk(this.z0ysk());
+                this.z0ttk.z0ddk(this.z0rik);
+                this.z0ttk.DocumentControler = this.z0cik;
+            }
+            // Document and ServerObject are reassigned on every call, not only on creation.
+            if (this.z0cik != null)
+            {
+                this.z0cik.Document = this.z0ttk;
+            }
+            this.z0ttk.ServerObject = this.z0eek();
+            return this.z0ttk;
         }
 
         /// <summary>
@@ -965,136 +278,113 @@ namespace zzz
             return this.z0zfk(this.z0kqk(), this.ForeColor, refreshView);
         }
 
-        /// <summary>Whether the document takes the control's font as its default font.</summary>
-        public bool AutoSetDocumentDefaultFont
+        [Browsable(false)]
+        [ EditorBrowsable( EditorBrowsableState.Advanced )]
+        public RenraNia.Writer.ContentEffects z0zfk( RenraNia.Drawing.XFontValue font , System.Drawing.Color color , bool refreshView )
         {
-            get { return this.z0vok; }
-            set { this.z0vok = value; }
-        }
-
-        /// <summary>
-        /// Whether dragged data can be dropped at an element (view position x, y): decided as for
-        /// pasting, by the control's CanInsertObject handling.
-        /// </summary>
-        private bool z0zfk(XTextElement element, DragEventArgs e, float x, float y)
-        {
-            RenraNia.Writer.Controls.WriterControl control = z0mak();
-            if (element == null || e == null || e.Data == null || control == null)
+            if( ! z0ZzZzzaj.z0zfk( 21 ) )
             {
-                return false;
+                return RenraNia.Writer.ContentEffects.None;
             }
-            RenraNia.Writer.CanInsertObjectEventArgs args = new RenraNia.Writer.CanInsertObjectEventArgs(z0vrk());
-            args.DataObject = e.Data;
-            control.OnEventCanInsertObject(args);
-            return args.Result;
-        }
-
-        /// <summary>
-        /// Whether data can be inserted: yes where the controller accepts input at the current
-        /// position; the control's CanInsertObject handlers then decide.
-        /// </summary>
-        public void OnEventCanInsertObject(RenraNia.Writer.CanInsertObjectEventArgs args)
-        {
-            IDocumentControler controler = this.z0uqk();
-            args.Result = args.DataObject != null && (controler == null || controler.CanInsertAtCurrentPosition);
-            this.RaiseControlEvent(z0ZzZzczg.z0ksk, args);
-        }
-
-        /// <summary>Raises the control's table-row-height-changed event.</summary>
-        public void OnTableRowHeightChanged(RenraNia.Writer.WriterTableRowHeightChangedEventArgs args)
-        {
-            this.RaiseControlEvent(z0ZzZznxg.z0ksk, args);
-        }
-
-        /// <summary>Raises the control's get-adorn-text event.</summary>
-        public void OnEventGetAdornText(RenraNia.Writer.WriterGetAdornTextEventArgs args)
-        {
-            this.RaiseControlEvent(z0ZzZzdjf.z0msk, args);
-        }
-
-        /// <summary>Raises the control's get-link-list-items event.</summary>
-        public void OnEventGetLinkListItems(RenraNia.Writer.Data.GetLinkListItemsEventArgs args)
-        {
-            this.RaiseControlEvent(z0ZzZzfhf.z0ddk_jiejie20250110151206, args);
-        }
-
-        /// <summary>Raises the control's parse-selected-items event.</summary>
-        public void OnEventParseSelectedItems(RenraNia.Writer.Controls.ParseSelectedItemsEventArgs args)
-        {
-            this.RaiseControlEvent(z0ZzZzjkf.z0wsk, args);
-        }
-
-        /// <summary>Raises the control's before-field-content-edit event.</summary>
-        public void OnEventBeforeFieldContentEdit(RenraNia.Writer.WriterBeforeFieldContentEditEventArgs args)
-        {
-            this.RaiseControlEvent(z0ZzZznzg.z0pak, args);
-        }
-
-        /// <summary>
-        /// Routes an event of the view to the handlers the control keeps under its name.
-        /// </summary>
-        private void RaiseControlEvent(string eventName, object args)
-        {
-            RenraNia.Writer.Controls.WriterControl control = z0mak();
-            if (control != null)
+            if( this.z0ttk == null )
             {
-                control.z0kdk(eventName, args, null, null, null);
+                return RenraNia.Writer.ContentEffects.None;
+            }
+            RenraNia.Writer.ContentEffects result = this.z0ttk.SetDefaultFont( font , color , ! this.z0vek() );
+            // Without a refresh request or a window handle the font is still applied, but None is
+            // returned and nothing is redrawn.
+            if( ! ( refreshView && this.IsHandleCreated ) )
+            {
+                return RenraNia.Writer.ContentEffects.None;
+            }
+            // Display changes need only a repaint. Layout changes go through z0ndk().
+            if( result == RenraNia.Writer.ContentEffects.Display )
+            {
+                this.Invalidate();
+            }
+            else if( result == RenraNia.Writer.ContentEffects.Layout )
+            {
+                this.z0ndk();
+            }
+            return result;
+        }
+
+        private XFontValue z0kqk()
+        {
+            return new XFontValue(this.Font, true);
+        }
+
+        internal bool z0vek()
+        {
+            return this.z0nok;
+        }
+
+        public void z0ndk()
+        {
+            this.z0hqk();
+            this.z0ldk( true ,true);
+        }
+
+        internal void z0hqk()
+        {
+            bool isDisposed = this.IsDisposed;
+            if (isDisposed)
+            {
+                throw new ObjectDisposedException(z0ZzZzsjf.z0qdk);
             }
         }
 
-        /// <summary>The options as XML text (z0qek; set: z0vdk).</summary>
-        public string DocumentOptionsXML
+        public void z0ldk(bool p0, bool p1)
         {
-            get { return this.z0qek(); }
-            set { this.z0vdk(value); }
+            // Cached values are reset even when no handle exists yet.
+            z0yok = null;
+            z0jok = null;
+            if (!IsHandleCreated)
+            {
+                return;
+            }
+            z0yrk();
+            this.ClearSnapshot();
+            ((z0ZzZzvph)this).z0gdk();
+            XTextDocument document = z0vrk();
+            z0hqk();
+            if (z0mok != null)
+            {
+                z0mok.z0hdk();
+            }
+            if (z0mtk != null)
+            {
+                z0mtk.z0kdk();
+            }
+            if (z0gik != null)
+            {
+                z0gik.z0kdk();
+            }
+            ((z0ZzZzvph)this).z0hdk(false);
+            z0xyk = null;
+            document.z0udk(false);
+            document.z0xsk();
+            if (base.z0sdk())
+            {
+                document.z0qwk().z0zfk(DocumentFocusMode.TextBoxFocused);
+            }
+            else
+            {
+                document.z0qwk().z0zfk(DocumentFocusMode.None);
+            }
+            document.z0ddk(p0, p1, this);
         }
 
-        /// <summary>When the user last acted on the view (z0xak).</summary>
-        public DateTime LastUIEventTime
+        private void z0yrk()
         {
-            get { return this.z0xak(); }
-        }
-
-        /// <summary>The jump-print settings (z0vwk).</summary>
-        public RenraNia.Printing.JumpPrintInfo JumpPrint
-        {
-            get { return this.z0vwk(); }
-        }
-
-        /// <summary>The host of the element value editors (z0qwk).</summary>
-        public RenraNia.Writer.Controls.TextWindowsFormsEditorHost EditorHost
-        {
-            get { return this.z0qwk(); }
-        }
-
-        /// <summary>Whether the key is an input key for the view (IsInputKey).</summary>
-        public bool IsInputKeyExt(Keys keyData)
-        {
-            return this.IsInputKey(keyData);
-        }
-
-        /// <summary>Sets the highlighted range (z0zfk).</summary>
-        public void SetObject(HighlightInfo value)
-        {
-            this.z0zfk(value);
-        }
-
-        /// <summary>Sets the jump-print settings.</summary>
-        public void SetObject(RenraNia.Printing.JumpPrintInfo value)
-        {
-            this.z0gyk = value;
-        }
-
-        /// <summary>Sets the bounds-selection print settings (z0zfk).</summary>
-        public void SetObject(RenraNia.Printing.BoundsSelectionPrintInfo value)
-        {
-            this.z0zfk(value);
-        }
-
-        /// <summary>Sets the options.</summary>
-        public void SetObject(RenraNia.Writer.DocumentOptions value)
-        {
-            this.z0pik = value;
+            if (RenraNia.Writer.Dom.XTextDocument.cs)
+            {
+                XTextDocument.z0qdk(true);
+            }
+            else
+            {
+                XTextDocument.z0qdk(false);
+            }
         }
     }
 }

@@ -639,26 +639,6 @@ namespace zzz
             }
         }
         /// <summary>
-        /// 获得或设置编辑操作参数
-        /// </summary>
-        [SpecialName()]
-        public RenraNia.Writer.DocumentOptions z0ysk()
-        {
-            // While this flag is set the field is returned as it is, possibly null, and nothing is
-            // created.
-            if (this.z0vtk_jiejie20250110151206)
-            {
-                return this.z0pik;
-            }
-            if ((this.z0pik == null))
-            {
-                this.z0pik = new RenraNia.Writer.DocumentOptions();
-                this.z0pik.z0zfk(this);
-                return this.z0pik;
-            }
-            return this.z0pik;
-        }
-        /// <summary>
         /// The method can be called repeatedly. Each field is nulled after release, so each
         /// resource is released only once.
         /// </summary>

@@ -14,46 +14,6 @@ namespace zzz;
 
 public sealed partial class z0ZzZzarj : z0ZzZzvrj
 {
-	public void z0ldk(bool p0, bool p1)
-	{
-		// Cached values are reset even when no handle exists yet.
-		z0yok = null;
-		z0jok = null;
-		if (!IsHandleCreated)
-		{
-			return;
-		}
-		z0yrk();
-		this.ClearSnapshot();
-		((z0ZzZzvph)this).z0gdk();
-		XTextDocument document = z0vrk();
-		z0hqk();
-		if (z0mok != null)
-		{
-			z0mok.z0hdk();
-		}
-		if (z0mtk != null)
-		{
-			z0mtk.z0kdk();
-		}
-		if (z0gik != null)
-		{
-			z0gik.z0kdk();
-		}
-		((z0ZzZzvph)this).z0hdk(false);
-		z0xyk = null;
-		document.z0udk(false);
-		document.z0xsk();
-		if (base.z0sdk())
-		{
-			document.z0qwk().z0zfk(DocumentFocusMode.TextBoxFocused);
-		}
-		else
-		{
-			document.z0qwk().z0zfk(DocumentFocusMode.None);
-		}
-		document.z0ddk(p0, p1, this);
-	}
 
 	protected override void OnResize(EventArgs e)
 	{
@@ -246,17 +206,6 @@ public sealed partial class z0ZzZzarj : z0ZzZzvrj
 		z0zik = false;
 	}
 
-	public void z0idk(string p0)
-	{
-		// A null or empty value clears z0vyk.
-		if (p0 == null || p0.Length == 0)
-		{
-			z0vyk = null;
-			return;
-		}
-		z0vyk = new z0ZzZzprj();
-		z0vyk.z0ldk(p0);
-	}
 
 	internal void z0odk(string p0)
 	{
@@ -483,10 +432,6 @@ public sealed partial class z0ZzZzarj : z0ZzZzvrj
 		}
 	}
 
-	internal WriterControl z0mak()
-	{
-		return z0rik;
-	}
 
 	[System.Security.Permissions.SecurityPermission(System.Security.Permissions.SecurityAction.LinkDemand, Flags = System.Security.Permissions.SecurityPermissionFlag.UnmanagedCode)]
 	protected override void WndProc(ref Message m)

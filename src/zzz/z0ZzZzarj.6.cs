@@ -386,10 +386,6 @@ namespace zzz
 			}
 		}
 
-		private XFontValue z0kqk()
-		{
-			return new XFontValue(this.Font, true);
-		}
 
 		public void z0ldk(KeyEventArgs e)
 		{
@@ -401,14 +397,6 @@ namespace zzz
 			return this.z0vrk().z0tqk();
 		}
 
-		internal void z0hqk()
-		{
-			bool isDisposed = this.IsDisposed;
-			if (isDisposed)
-			{
-				throw new ObjectDisposedException(z0ZzZzsjf.z0qdk);
-			}
-		}
 
 		internal bool z0gqk()
 		{

@@ -530,14 +530,6 @@ namespace zzz
             return z0tyk;
         }
 
-        internal z0ZzZziaj z0gek()
-        {
-            if (z0mok == null)
-            {
-                z0mok = new z0ZzZziaj(this);
-            }
-            return z0mok;
-        }
 
         private void z0adk(object sender, EventArgs e)
         {

@@ -342,36 +342,6 @@ namespace zzz
 			return result ;
 		}
 
-        [Browsable(false)]
-		[ EditorBrowsable( EditorBrowsableState.Advanced )]
-		public RenraNia.Writer.ContentEffects z0zfk( RenraNia.Drawing.XFontValue font , System.Drawing.Color color , bool refreshView )
-		{
-			if( ! z0ZzZzzaj.z0zfk( 21 ) )
-			{
-				return RenraNia.Writer.ContentEffects.None;
-			}
-			if( this.z0ttk == null )
-			{
-				return RenraNia.Writer.ContentEffects.None;
-			}
-			RenraNia.Writer.ContentEffects result = this.z0ttk.SetDefaultFont( font , color , ! this.z0vek() );
-			// Without a refresh request or a window handle the font is still applied, but None is
-			// returned and nothing is redrawn.
-			if( ! ( refreshView && this.IsHandleCreated ) )
-			{
-				return RenraNia.Writer.ContentEffects.None;
-			}
-			// Display changes need only a repaint. Layout changes go through z0ndk().
-			if( result == RenraNia.Writer.ContentEffects.Display )
-			{
-				this.Invalidate();
-			}
-			else if( result == RenraNia.Writer.ContentEffects.Layout )
-			{
-				this.z0ndk();
-			}
-			return result;
-		}
 
 		public void z0zfk( z0ZzZznph p0 )
 		{
@@ -807,11 +777,6 @@ namespace zzz
 			return this.z0ysk().z0gdk().z0fdk();
 		}
 
-		public void z0ndk()
-		{
-			this.z0hqk();
-			this.z0ldk( true ,true);
-		}
 
 		[Browsable(false)]
 		public bool z0bdk()
