@@ -1011,9 +1011,9 @@ namespace RenraNia.Writer.Controls
             // checked.
             if (this.z0qok.Visible)
             {
-                this.z0qok.SetNeedRefresh(true);
+                this.z0qok.RefreshLayout(false);
                 this.z0qok.Invalidate();
-                this.z0tmk.SetNeedRefresh(true);
+                this.z0tmk.RefreshLayout(false);
                 this.z0tmk.Invalidate();
             }
         }

@@ -617,7 +617,7 @@ namespace RenraNia.Writer.Controls
 			{
 				z0tmk.RightToLeft = engineRightToLeft;
 			}
-			int x = z0qok.GetThickness();
+			int x = z0qok.GetRuleBarSize();
 			// Example: thickness x = 20 and bounds 500x400. z0pek gets (20,20,480,380), z0qok gets
 			// (20,0,480,20), and z0tmk gets (0,20,20,380). In right-to-left mode the vertical
 			// strip moves to the right edge at x = 480.

@@ -46,10 +46,33 @@ namespace RenraNia.Writer.Controls
                 this.z0pek = null;
                 this.z0jyk = null;
             }
+            if (this.z0qok != null)
+            {
+                this.z0qok.DisConnectEditor();
+                this.z0tmk.DisConnectEditor();
+            }
             this.z0pek = new zzz.z0ZzZzarj();
-            this.z0pek.Dock = DockStyle.Fill;
             this.z0pek.TabIndex = 0;
             this.Controls.Add(this.z0pek);
+            if (this._CreateRulerControls)
+            {
+                if (this.z0qok == null)
+                {
+                    // 水平标尺在视图上方，垂直标尺在视图左侧；ProcessLayoutEvent 排列它们
+                    this.z0qok = new RulerControl();
+                    this.z0tmk = new RulerControl();
+                    this.z0tmk.Direction = RulerDirection.Vertical;
+                    this.Controls.Add(this.z0qok);
+                    this.Controls.Add(this.z0tmk);
+                    this.Layout += new LayoutEventHandler(this.ProcessLayoutEvent);
+                }
+                this.z0qok.ConnectEditor(this);
+                this.z0tmk.ConnectEditor(this);
+            }
+            else
+            {
+                this.z0pek.Dock = DockStyle.Fill;
+            }
         }
 
         /// <summary>
@@ -529,6 +552,10 @@ namespace RenraNia.Writer.Controls
         internal static System.Windows.Forms.Cursor z0epk;
         /// <summary>是否创建标尺控件</summary>
         private bool _CreateRulerControls = true;
+        /// <summary>水平标尺</summary>
+        private RulerControl z0qok;
+        /// <summary>垂直标尺</summary>
+        private RulerControl z0tmk;
         /// <summary>ControlHelper 的值</summary>
         private WriterControlHelper z0mek;
         /// <summary>发布给宿主的事件消息队列</summary>

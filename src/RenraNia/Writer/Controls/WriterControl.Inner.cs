@@ -187,6 +187,15 @@ namespace RenraNia.Writer.Controls
             return this.WebService;
         }
 
+        /// <summary>左右调整大小的光标</summary>
+        internal static Cursor CursorSizeWE { get { return SizeWECursor ?? Cursors.SizeWE; } }
+
+        /// <summary>上下调整大小的光标</summary>
+        internal static Cursor CursorSizeNS { get { return SizeNSCursor ?? Cursors.SizeNS; } }
+
+        /// <summary>箭头光标</summary>
+        internal static Cursor CursorArrow { get { return ArrowCursor; } }
+
         /// <summary>当前文档</summary>
         internal XTextDocument z0xak() { return this.Document; }
 

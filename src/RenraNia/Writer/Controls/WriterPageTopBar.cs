@@ -17,6 +17,9 @@ using RenraNia.Writer.Scripting;
 using System.Runtime.InteropServices;
 using RenraNia.Writer.Rendering.Html;
 using System.Runtime.CompilerServices;
+using ViewArea = zzz.z0ZzZzarj;
+using PageViewControl = zzz.z0ZzZzarj;
+using WriterViewControl = zzz.z0ZzZzarj;
 
 namespace RenraNia.Writer.Controls
 {
@@ -81,6 +84,21 @@ namespace RenraNia.Writer.Controls
 		public WriterPageTopBar()
 		{
 			InitComponent();
+		}
+
+		/// <summary>
+		/// 设置绘制方式，建立跟随编辑器视图滚动和尺寸变化的事件处理
+		/// </summary>
+		private void InitComponent()
+		{
+			this.SetStyle(
+				ControlStyles.AllPaintingInWmPaint
+				| ControlStyles.OptimizedDoubleBuffer
+				| ControlStyles.UserPaint
+				| ControlStyles.ResizeRedraw,
+				true);
+			this._EditorViewScrollEventHandler = new ScrollEventHandler(this.OnEditorViewScroll);
+			this._EditorHScrollBarPropertyChangedEventHandler = new EventHandler(this.OnParentAdvSizeChanged);
 		}
 		private ToolTip _ToolTip = null;
 		/// <summary>
