@@ -389,7 +389,7 @@ namespace RenraNia.Writer.Controls
 
         internal virtual void RaiseReportError(WriterReportErrorEventArgs args)
         {
-            z0adk().z0zfk(args);
+            this.z0zok?.Invoke(this, args);
         }
 
         [ComVisible(true)]
@@ -583,7 +583,7 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void RaiseQueryAssistInputItems(WriterQueryAssistInputItemsEventArgs args)
         {
-            z0adk().z0zfk(args);
+            this.EventQueryAssistInputItems?.Invoke(this, args);
         }
 
         [ComVisible(true)]

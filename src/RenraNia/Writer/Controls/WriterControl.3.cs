@@ -54,7 +54,7 @@ namespace RenraNia.Writer.Controls
         /// </summary>
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         public void z0kdk(WriterAfterFieldContentEditEventArgs p0) 
-            => this.z0adk().z0zfk(p0);
+            => this.z0yrk?.Invoke(this, p0);
 
         /// <summary>
         /// 保存长图片到文件中，扩展名应当是.png格式
