@@ -907,7 +907,7 @@ namespace RenraNia.Writer.Controls
                         args.GetAppHost().Debuger.WriteInfo(
                             string.Format(Strings.ReadFileCompleted
                             , args.GetFileName()
-                            , (binary == null) ? "0" : StringFormatHelper.FormatByteSize(binary.Length)));
+                            , (binary == null) ? "0" : ByteSizeFormatter.Format(binary.Length)));
                     }
                     // The bytes are written back to args so callers that read ResultBinary see the
                     // same value as the return value.
@@ -942,7 +942,7 @@ namespace RenraNia.Writer.Controls
                                 args.GetAppHost().Debuger.WriteInfo(
                                     string.Format(Strings.ReadLocalFileCompleted
                                     , args.GetFileName()
-                                    , (binary == null) ? "0" : StringFormatHelper.FormatByteSize(binary.Length)));
+                                    , (binary == null) ? "0" : ByteSizeFormatter.Format(binary.Length)));
                             }
                             args.ResultBinary = binary;
                             return binary;
@@ -973,7 +973,7 @@ namespace RenraNia.Writer.Controls
                     Strings.GetBinaryContentFromFileSystem
                     , args.FileSystemName
                     , args.GetFileName()
-                    , (result == null) ? "0" : StringFormatHelper.FormatByteSize(result.Length)));
+                    , (result == null) ? "0" : ByteSizeFormatter.Format(result.Length)));
             }
             args.ResultBinary = result;
             return result;

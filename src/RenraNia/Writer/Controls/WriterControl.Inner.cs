@@ -84,6 +84,9 @@ namespace RenraNia.Writer.Controls
             return this.IsUnderDesignerMode();
         }
 
+        /// <summary>内部编辑视图(内部编辑器)</summary>
+        internal zzz.z0ZzZzarj DocumentContentStyle { get { return this.z0pek; } }
+
         /// <summary>内部编辑视图</summary>
         internal zzz.z0ZzZzarj DisplayControl { get { return this.z0pek; } }
 
