@@ -6,6 +6,7 @@ namespace RenraNia.Writer.Controls
     using System.Drawing;
     using System.Windows.Forms;
     using RenraNia.Drawing;
+    using RenraNia.Printing;
     using RenraNia.WinForms;
     using RenraNia.Writer.Dom;
 
@@ -198,6 +199,29 @@ namespace RenraNia.Writer.Controls
 
         /// <summary>箭头光标</summary>
         internal static Cursor CursorArrow { get { return ArrowCursor; } }
+
+        /// <summary>视图模式</summary>
+        internal PageViewMode GetViewMode() { return this.ViewMode; }
+
+        /// <summary>视图模式</summary>
+        internal PageViewMode GetCurrentViewMode() { return this.ViewMode; }
+
+        /// <summary>
+        /// 设置内部视图的视图模式
+        /// </summary>
+        internal void SetViewMode(PageViewMode value)
+        {
+            if (this.z0pek != null)
+            {
+                this.z0pek.ViewMode = value;
+            }
+        }
+
+        /// <summary>控件是否是 WriterControl 本身而不是派生类的实例</summary>
+        internal bool IsBaseTypeInstance() { return this.GetType() == typeof(WriterControl); }
+
+        /// <summary>控件是否处于设计器中</summary>
+        internal bool Designing { get { return this.IsUnderDesignerMode(); } }
 
         /// <summary>当前文档</summary>
         internal XTextDocument z0xak() { return this.Document; }
