@@ -86,7 +86,7 @@ namespace RenraNia.Writer.Controls
 			{
 				var e = new CollectProtectedElementsEventArgs(this, SelectElement.OwnerDocument, new XTextElementList(SelectElement), firstContent);
 				e.LimitedCount = limitedCount;
-				OnCollectProtectedElements(e);
+				OnEventCollectProtectedElements(e);
 			}
 		}
 
@@ -769,7 +769,7 @@ namespace RenraNia.Writer.Controls
 				}
 				catch (Exception ext)
 				{
-					OnExceptionOccur(WriterStringsService.ERROR_LoadDocumentFromString, ext);
+					this.GetErrorReporter().Report(ext);
 					flag = false;
 				}
 				finally

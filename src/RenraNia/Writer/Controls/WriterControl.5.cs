@@ -929,7 +929,7 @@ namespace RenraNia.Writer.Controls
                 }
                 DialogResult r = form.ShowDialog(this);
                 this.DebugWriteLine("显示 对话框 " + form.GetType().Name + " 结果:" + r.ToString());
-                this.OnAfterShowDialog(form, r, title);
+                this.InvolkShowDialogException(form, r, title);
                 return r;
             }
             finally

@@ -223,6 +223,32 @@ namespace RenraNia.Writer.Controls
         /// <summary>控件是否处于设计器中</summary>
         internal bool Designing { get { return this.IsUnderDesignerMode(); } }
 
+        /// <summary>
+        /// 触发选择区域改变事件
+        /// </summary>
+        internal void OnSelectionChanged(WriterEventArgs args)
+        {
+            this.SelectionChanged?.Invoke(this, args);
+            this.z0uuk?.Invoke();
+            this.z0sok?.Invoke();
+        }
+
+        /// <summary>
+        /// 报告异常：交给错误报告服务
+        /// </summary>
+        internal void ReportException(string message, Exception ex)
+        {
+            this.GetErrorReporter().Report(message, ex);
+        }
+
+        /// <summary>
+        /// 输出调试信息
+        /// </summary>
+        internal void SendDebugString(string title, Exception ex)
+        {
+            this.DebugWriteLine(title + " " + (ex == null ? string.Empty : ex.ToString()));
+        }
+
         /// <summary>当前文档</summary>
         internal XTextDocument z0xak() { return this.Document; }
 
@@ -361,6 +387,17 @@ namespace RenraNia.Writer.Controls
             /// </summary>
             internal void Report(Exception ex)
             {
+                if (ex != null)
+                {
+                    this.Report(ex.Message, ex);
+                }
+            }
+
+            /// <summary>
+            /// 报告异常和说明信息
+            /// </summary>
+            internal void Report(string message, Exception ex)
+            {
                 if (ex == null)
                 {
                     return;
@@ -372,7 +409,7 @@ namespace RenraNia.Writer.Controls
                 }
                 if (reporter != null)
                 {
-                    reporter.ReportError(this._Control, ex.Message, ex.ToString());
+                    reporter.ReportError(this._Control, message, ex.ToString());
                 }
                 else
                 {
