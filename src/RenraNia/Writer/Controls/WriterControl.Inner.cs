@@ -249,6 +249,41 @@ namespace RenraNia.Writer.Controls
             this.DebugWriteLine(title + " " + (ex == null ? string.Empty : ex.ToString()));
         }
 
+        /// <summary>
+        /// 全局事件模板中指定元素类型的模板
+        /// </summary>
+        /// <param name="typeName">元素类型名称</param>
+        /// <returns>模板，没有则返回空</returns>
+        internal ElementEventTemplate GetGlobalEventTemplate(string typeName)
+        {
+            ElementEventTemlateMap map = this.GlobalEventTemplates;
+            if (map == null)
+            {
+                return null;
+            }
+            Type type = RenraNia.Writer.ControlHelper.GetControlType(typeName, typeof(XTextElement));
+            ElementEventTemplate result = null;
+            if (type != null)
+            {
+                map.TryGetValue(type, out result);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// 设置全局事件模板中指定元素类型的模板，为空则删除
+        /// </summary>
+        /// <param name="typeName">元素类型名称</param>
+        /// <param name="value">模板</param>
+        internal void SetGlobalEventTemplate(string typeName, ElementEventTemplate value)
+        {
+            ElementEventTemlateMap map = this.GlobalEventTemplates;
+            if (map != null)
+            {
+                map.SetEventTemplatesByTypeName(typeName, value);
+            }
+        }
+
         /// <summary>当前文档</summary>
         internal XTextDocument z0xak() { return this.Document; }
 
