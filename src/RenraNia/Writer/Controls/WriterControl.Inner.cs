@@ -284,6 +284,33 @@ namespace RenraNia.Writer.Controls
             }
         }
 
+        /// <summary>
+        /// 文档保存成功后：文档处于未修改状态
+        /// </summary>
+        internal void OnDocumentSaved()
+        {
+            this.Modified = false;
+        }
+
+        /// <summary>
+        /// 文档保存成功后：文档处于未修改状态
+        /// </summary>
+        internal void OnSaveDocument()
+        {
+            this.OnDocumentSaved();
+        }
+
+        /// <summary>文档选项</summary>
+        internal DocumentOptions OptionSaveData { get { return this.DocumentOptions; } }
+
+        /// <summary>
+        /// 通用对话框的帮助标记(对话框的 Tag 文本)
+        /// </summary>
+        internal string GetHelpTagFromCommonDialog(CommonDialog dlg)
+        {
+            return dlg == null ? null : dlg.Tag as string;
+        }
+
         /// <summary>当前文档</summary>
         internal XTextDocument z0xak() { return this.Document; }
 
