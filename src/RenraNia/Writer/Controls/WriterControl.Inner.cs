@@ -311,6 +311,15 @@ namespace RenraNia.Writer.Controls
             return dlg == null ? null : dlg.Tag as string;
         }
 
+        /// <summary>文档的脚本引擎，没有则为空</summary>
+        internal RenraNia.Writer.Script.IDocumentScriptEngine Script
+        {
+            get { return this.Document == null ? null : this.Document.ScriptEngine; }
+        }
+
+        /// <summary>是否可以执行文档脚本</summary>
+        internal bool ScriptAvariable { get { return this.Script != null; } }
+
         /// <summary>当前文档</summary>
         internal XTextDocument z0xak() { return this.Document; }
 
