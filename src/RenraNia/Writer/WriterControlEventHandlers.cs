@@ -178,10 +178,10 @@ namespace RenraNia.Writer
     public delegate void WriterEditElementValueEventHandler(object eventSender, WriterEditElementValueEventArgs args);
 
     /// <summary>
-    /// WriterElementCheckedChangedEvent 事件的委托，参数为 WriterElementCheckedChangedEventArgs
+    /// ElementCheckedChanged 事件的委托：元素编号、元素名称、勾选值和元素，由控件的通知分发方法 z0kdk 调用
     /// </summary>
     [ComVisible(false)]
-    public delegate void WriterElementCheckedChangedEventHandler(object eventSender, WriterElementCheckedChangedEventArgs args);
+    public delegate void WriterElementCheckedChangedEventHandler(string elementID, string elementName, string checkedValue, RenraNia.Writer.Dom.XTextElement element);
 
     /// <summary>
     /// WriterExpressionFunctionEvent 事件的委托，参数为 WriterExpressionFunctionEventArgs
