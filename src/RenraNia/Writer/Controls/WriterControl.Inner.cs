@@ -320,6 +320,22 @@ namespace RenraNia.Writer.Controls
         /// <summary>是否可以执行文档脚本</summary>
         internal bool ScriptAvariable { get { return this.Script != null; } }
 
+        /// <summary>
+        /// 文档状态改变后通知宿主更新工具条状态(EventUpdateToolarState 事件)
+        /// </summary>
+        internal void UpdateDocumentState()
+        {
+            this.z0ftk?.Invoke(this, new WriterEventArgs(this, this.Document, null));
+        }
+
+        /// <summary>
+        /// 在处理完挂起的消息后再次更新文档状态
+        /// </summary>
+        private void DelayUpdateDocumentState(object sender, EventArgs e)
+        {
+            this.UpdateDocumentState();
+        }
+
         /// <summary>当前文档</summary>
         internal XTextDocument z0xak() { return this.Document; }
 
