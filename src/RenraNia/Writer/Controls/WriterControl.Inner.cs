@@ -336,6 +336,9 @@ namespace RenraNia.Writer.Controls
             this.UpdateDocumentState();
         }
 
+        /// <summary>文档选项</summary>
+        internal DocumentOptions ViewOptionsManager() { return this.DocumentOptions; }
+
         /// <summary>当前文档</summary>
         internal XTextDocument z0xak() { return this.Document; }
 
