@@ -31,6 +31,14 @@ namespace zzz
         }
 
         /// <summary>
+        /// Writes an information line.
+        /// </summary>
+        public void WriteInfo(string text)
+        {
+            Trace.WriteLine(text);
+        }
+
+        /// <summary>
         /// Writes the length in bytes of a file whose content was loaded.
         /// </summary>
         public void DebugLoadFileComplete(int length)

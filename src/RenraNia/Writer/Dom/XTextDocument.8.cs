@@ -65,11 +65,307 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// The images the layout draws editing marks with (StdImages under the name the web
+        /// pages use).
+        /// </summary>
+        public DCStdImageList GetLayoutOptions()
+        {
+            return this.StdImages;
+        }
+
+        /// <summary>
         /// The images of the editing marks (StdImages under the name the view uses).
         /// </summary>
         internal DCStdImageList z0tqk()
         {
             return this.StdImages;
+        }
+
+        private int _SearchStartIndex = -1;
+
+        /// <summary>
+        /// Where the current search session started; -1 outside a session (a new selection ends
+        /// it).
+        /// </summary>
+        internal int z0uqk()
+        {
+            return this._SearchStartIndex;
+        }
+
+        /// <summary>
+        /// Sets where the search session started.
+        /// </summary>
+        internal void z0sdk(int startIndex)
+        {
+            this._SearchStartIndex = startIndex;
+        }
+
+        /// <summary>
+        /// Runs the document's script handler with the name for an event with the arguments;
+        /// whether a handler ran. Without showError a failing handler counts as not run (its
+        /// error stays in the engine's ScriptErrors).
+        /// </summary>
+        internal bool z0hi(string methodName, object eventArgs, bool showError)
+        {
+            RenraNia.Writer.Script.IDocumentScriptEngine engine = this.ScriptEngine;
+            if (engine == null || string.IsNullOrEmpty(methodName))
+            {
+                return false;
+            }
+            engine.EventArgs = eventArgs;
+            try
+            {
+                return engine.ExecuteSub(this, methodName);
+            }
+            catch (Exception) when (showError == false)
+            {
+                return false;
+            }
+            finally
+            {
+                engine.EventArgs = null;
+            }
+        }
+
+        /// <summary>
+        /// Calls the document's script method with the name and parameters; its result, null
+        /// without a script engine.
+        /// </summary>
+        internal object z0ddk(string methodName, object[] parameters)
+        {
+            RenraNia.Writer.Script.IDocumentScriptEngine engine = this.ScriptEngine;
+            if (engine == null || string.IsNullOrEmpty(methodName))
+            {
+                return null;
+            }
+            return engine.Execute(methodName, parameters, false);
+        }
+
+        /// <summary>
+        /// Whether the content changed after the pages were laid out, so they need laying out
+        /// again.
+        /// </summary>
+        internal bool z0qtk()
+        {
+            return this._PagesLayoutVersion != this._ContentVersion;
+        }
+
+        /// <summary>
+        /// 设置输入域的内部值: the value of the input field with the ID (its text stays); false
+        /// when there is no such field.
+        /// </summary>
+        public bool SetInputFieldInnerValue(string id, string newValue)
+        {
+            XTextInputFieldElementBase field = this.GetElementById(id) as XTextInputFieldElementBase;
+            if (field == null)
+            {
+                return false;
+            }
+            field.InnerValue = newValue;
+            field.InvalidateView();
+            this.Modified = true;
+            return true;
+        }
+
+        private DocumentOutlineNodeList _OutlineNodes = null;
+
+        /// <summary>
+        /// 文档大纲: the headings of the body (paragraphs whose style has an outline level), built
+        /// on first use and again by ResetOutlineNodes.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore, Browsable(false)]
+        public DocumentOutlineNodeList OutlineNodes
+        {
+            get
+            {
+                if (this._OutlineNodes == null)
+                {
+                    this.ResetOutlineNodes();
+                }
+                return this._OutlineNodes;
+            }
+        }
+
+        /// <summary>
+        /// Builds the outline again from the body: each heading goes under the nearest heading
+        /// before it with a lower outline level.
+        /// </summary>
+        public void ResetOutlineNodes()
+        {
+            XTextParagraphFlagElement root = new XTextParagraphFlagElement();
+            System.Collections.Generic.List<XTextParagraphFlagElement> path = new System.Collections.Generic.List<XTextParagraphFlagElement>();
+            System.Collections.Generic.List<int> levels = new System.Collections.Generic.List<int>();
+            XTextDocumentBodyElement body = this.Body;
+            if (body != null && body.Content != null)
+            {
+                foreach (XTextElement element in body.Content)
+                {
+                    XTextParagraphFlagElement flag = element as XTextParagraphFlagElement;
+                    if (flag == null || flag.RuntimeStyle == null)
+                    {
+                        continue;
+                    }
+                    int outlineLevel = flag.RuntimeStyle.ParagraphOutlineLevel;
+                    if (outlineLevel < 0)
+                    {
+                        continue;
+                    }
+                    flag.Children.Clear();
+                    while (levels.Count > 0 && levels[levels.Count - 1] >= outlineLevel)
+                    {
+                        levels.RemoveAt(levels.Count - 1);
+                        path.RemoveAt(path.Count - 1);
+                    }
+                    XTextParagraphFlagElement parent = path.Count > 0 ? path[path.Count - 1] : root;
+                    parent.Children.Add(flag);
+                    path.Add(flag);
+                    levels.Add(outlineLevel);
+                }
+            }
+            DocumentOutlineNodeList nodes = new DocumentOutlineNodeList();
+            nodes.Fill(root, string.Empty);
+            this._OutlineNodes = nodes;
+        }
+
+        /// <summary>
+        /// The outline node of the heading the caret is under; null before the first heading.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore, Browsable(false)]
+        public DocumentOutlineNode CurrentOutlineNode
+        {
+            get
+            {
+                XTextElement current = this.CurrentElement;
+                return current == null ? null : this.OutlineNodes.Search(current.ViewIndex);
+            }
+        }
+
+        /// <summary>
+        /// All elements whose type name (short or full) is the given name, in document order.
+        /// </summary>
+        public XTextElementList GetElementsByTypeName(string typeName)
+        {
+            XTextElementList result = new XTextElementList();
+            if (string.IsNullOrEmpty(typeName))
+            {
+                return result;
+            }
+            foreach (XTextElement element in this.GetAllElements())
+            {
+                Type type = element.GetType();
+                if (string.Equals(type.Name, typeName, StringComparison.OrdinalIgnoreCase)
+                    || string.Equals(type.FullName, typeName, StringComparison.OrdinalIgnoreCase))
+                {
+                    result.Add(element);
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// 数据源绑定描述信息: the bound elements as the API extension lists them; null without an
+        /// extension or when it lists none.
+        /// </summary>
+        public DataSourceBindingDescriptionList GetDataSourceBindingDescriptions()
+        {
+            zzz.DocumentEditorAPIExt ext = GetEditorAPIExt();
+            return ext == null ? null : ext.GetDataSourceBindingList(this);
+        }
+
+        /// <summary>
+        /// The data source binding descriptions as XML text; null when there are none.
+        /// </summary>
+        public string GetDataSourceBindingDescriptionsXML()
+        {
+            DataSourceBindingDescriptionList list = this.GetDataSourceBindingDescriptions();
+            if (list == null)
+            {
+                return null;
+            }
+            System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(DataSourceBindingDescriptionList));
+            using (System.IO.StringWriter writer = new System.IO.StringWriter(CultureInfo.InvariantCulture))
+            {
+                serializer.Serialize(writer, list);
+                return writer.ToString();
+            }
+        }
+
+        /// <summary>
+        /// Whether the document was modified (Modified).
+        /// </summary>
+        public bool GetModified()
+        {
+            return this.Modified;
+        }
+
+        /// <summary>
+        /// Whether the document's content is read-only.
+        /// </summary>
+        public bool GetReadonly()
+        {
+            return this.RuntimeContentReadonly;
+        }
+
+        /// <summary>
+        /// Whether editing may start from the user interface: not while the content is read-only.
+        /// </summary>
+        public bool UIStartEditContent()
+        {
+            return this.GetReadonly() == false;
+        }
+
+        /// <summary>
+        /// The container at the root of the document's element tree: the document itself.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore, Browsable(false)]
+        public XTextContainerElement RootContainer
+        {
+            get { return this; }
+        }
+
+        /// <summary>
+        /// The document's options (Options under the name the web engine uses).
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore, Browsable(false)]
+        public DocumentOptions DocumentOptions
+        {
+            get { return this.Options; }
+        }
+
+        /// <summary>
+        /// Styles changed from outside: cached style data is dropped (InvalidateCache).
+        /// </summary>
+        internal void z0ri()
+        {
+            this.InvalidateCache();
+        }
+
+        /// <summary>
+        /// The first element after the start element, in document order, whose type name (short
+        /// or full) is the given name; null when there is none.
+        /// </summary>
+        public XTextElement GetNextElementByTypeName(XTextElement startElement, string typeName)
+        {
+            if (string.IsNullOrEmpty(typeName))
+            {
+                return null;
+            }
+            bool passed = startElement == null;
+            foreach (XTextElement element in this.GetAllElements())
+            {
+                if (passed == false)
+                {
+                    passed = element == startElement;
+                    continue;
+                }
+                Type type = element.GetType();
+                if (string.Equals(type.Name, typeName, StringComparison.OrdinalIgnoreCase)
+                    || string.Equals(type.FullName, typeName, StringComparison.OrdinalIgnoreCase))
+                {
+                    return element;
+                }
+            }
+            return null;
         }
 
         /// <summary>

@@ -1735,6 +1735,14 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Puts the element on a line (z0jdk under the name the undo steps use).
+        /// </summary>
+        public void z0ldk(XTextLine line)
+        {
+            this.z0jdk(line);
+        }
+
+        /// <summary>
         /// Puts the element on a line.
         /// </summary>
         public void z0jdk(XTextLine line)
@@ -2043,6 +2051,20 @@ namespace RenraNia.Writer.Dom
                 XTextLine line = _OwnerLine;
                 return line == null ? -1 : line.IndexOf(this);
             }
+        }
+
+        /// <summary>
+        /// Refreshes the size on the canvas of the drawing context, through paint arguments of
+        /// the document over that canvas; nothing outside a document.
+        /// </summary>
+        public void RefreshSize(XDrawingContext context)
+        {
+            XTextDocument document = this.OwnerDocument;
+            if (context == null || document == null)
+            {
+                return;
+            }
+            this.RefreshSize(document.CreateRenderContext(context.Graphics, DocumentRenderMode.Paint));
         }
 
         /// <summary>
@@ -3075,6 +3097,21 @@ namespace RenraNia.Writer.Dom
             /// Whether a handler dealt with the data.
             /// </summary>
             public bool Handled { get; set; }
+
+            private System.IO.MemoryStream _Stream = null;
+
+            /// <summary>
+            /// The stream an element writes binary data to; created on first use, the same
+            /// stream on every call, so the saver reads what was written afterwards.
+            /// </summary>
+            public System.IO.Stream GetStream()
+            {
+                if (_Stream == null)
+                {
+                    _Stream = new System.IO.MemoryStream();
+                }
+                return _Stream;
+            }
         }
 
         /// <summary>
