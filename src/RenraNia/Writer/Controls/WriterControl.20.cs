@@ -880,7 +880,7 @@ namespace RenraNia.Writer.Controls
                     using (ScriptErrorDialog dlg = new ScriptErrorDialog())
                     {
                         dlg.Engine = (XVBAEngine)error.Engine;
-                        _control.ShowFormDialog(dlg, null, null);
+                        _control.ShowDialogForm(dlg, null, null);
                     }
                 }, WriterImages.ScriptError);
             }

@@ -652,7 +652,7 @@ namespace RenraNia.Writer.Controls
             // Events and element events are switched off before the document events are released
             // and before the document is disposed, so every later step runs with them off.
             // EnabledElementEvent does nothing when there is no content editor.
-            this.SetEventsEnabled(false);
+            this.SetEventEnabled(false);
             EnabledElementEvent = false;
             this.ReleaseDocumentEvents();
             // Context menus are disposed only when the control is told it owns them. Otherwise

@@ -29,6 +29,7 @@ using RenraNia.Writer.Rendering;
 using RenraNia.Common;
 using RenraNia.Writer.Script;
 using Microsoft.VisualBasic;
+using WriterViewControl = zzz.z0ZzZzarj;
 
 
 namespace RenraNia.Writer.Controls
