@@ -339,6 +339,28 @@ namespace RenraNia.Writer.Controls
         /// <summary>文档选项</summary>
         internal DocumentOptions ViewOptionsManager() { return this.DocumentOptions; }
 
+        /// <summary>内部视图中页面之间的间距(像素)</summary>
+        internal int PageSpacing { get { return this.z0pek == null ? 0 : this.z0pek.PageSpacing; } }
+
+        /// <summary>
+        /// 重新绘制内部视图
+        /// </summary>
+        internal void RefreshView()
+        {
+            if (this.z0pek != null && this.z0pek.IsHandleCreated)
+            {
+                this.z0pek.Invalidate();
+            }
+        }
+
+        /// <summary>
+        /// 视图可见区域改变后重新绘制内部视图
+        /// </summary>
+        internal void RefreshViewPort()
+        {
+            this.RefreshView();
+        }
+
         /// <summary>当前文档</summary>
         internal XTextDocument z0xak() { return this.Document; }
 
