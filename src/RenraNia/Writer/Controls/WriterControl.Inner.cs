@@ -361,6 +361,33 @@ namespace RenraNia.Writer.Controls
             this.RefreshView();
         }
 
+        /// <summary>
+        /// 附加信息面板显示状态改变后重新排列控件
+        /// </summary>
+        private void writerControl_SizeChanged(object sender, EventArgs e)
+        {
+            this.UpdateControlsLayout();
+        }
+
+        /// <summary>
+        /// 控件可见性改变后重新排列控件
+        /// </summary>
+        private void EditorControl_UIVisibleChanged(object sender, EventArgs e)
+        {
+            if (this.Visible)
+            {
+                this.UpdateControlsLayout();
+            }
+        }
+
+        /// <summary>
+        /// 取出事件消息后的处理，派生类可以重写
+        /// </summary>
+        /// <param name="message">事件消息</param>
+        protected virtual void OnEventGetEventMessage(WriterControlEventMessage message)
+        {
+        }
+
         /// <summary>当前文档</summary>
         internal XTextDocument z0xak() { return this.Document; }
 
