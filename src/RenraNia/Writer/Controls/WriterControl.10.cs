@@ -917,10 +917,10 @@ namespace RenraNia.Writer.Controls
             string typeName )
         {
             // 激发外部的事件
-            if( this.z0uek != null )
+            if( this.m_EventCreateControlInstance != null )
             {
                 WriterCreateControlInstanceEventArgs e = new WriterCreateControlInstanceEventArgs( this , this.Document , el , typeName );
-                this.z0uek( this , e );
+                this.m_EventCreateControlInstance( this , e );
                 // The result is read before the args are disposed, so the handler's instance is
                 // still returned after disposal. With no handler attached, nothing is raised and
                 // null is returned.

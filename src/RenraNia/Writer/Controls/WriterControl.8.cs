@@ -108,14 +108,14 @@ namespace RenraNia.Writer.Controls
             }
             else if (name == zzz.z0ZzZzgzg.z0tdk)
             {
-                if (z0eyk != null)
+                if (EventContentChanged != null)
                 {
                     // Like the z0aek branches, z0xak().z0xsk() runs only when a handler is
                     // attached and before the handler is called. Branches without such a call
                     // invoke the handler directly, so keep each pairing as it is when adding or
                     // moving branches.
                     z0xak().z0xsk();
-                    z0eyk(this, (ContentChangedEventArgs)arg1);
+                    EventContentChanged(this, (ContentChangedEventArgs)arg1);
                 }
             }
             else if (name == zzz.z0ZzZzyzg.z0msk)
@@ -135,9 +135,9 @@ namespace RenraNia.Writer.Controls
             }
             else if (name == zzz.z0ZzZzqlf.z0msk)
             {
-                if (z0bok != null)
+                if (EventCreateInstance != null)
                 {
-                    z0bok(this, (CreateInstanceEventArgs)arg1);
+                    EventCreateInstance(this, (CreateInstanceEventArgs)arg1);
                 }
             }
             else if (name == zzz.z0ZzZzwgf.z0wdk)
@@ -156,23 +156,23 @@ namespace RenraNia.Writer.Controls
             }
             else if (name == zzz.z0ZzZzdhf.z0csk)
             {
-                if (z0ywk != null)
+                if (EventExpressionFunction != null)
                 {
-                    z0ywk(this, (WriterExpressionFunctionEventArgs)arg1);
+                    EventExpressionFunction(this, (WriterExpressionFunctionEventArgs)arg1);
                 }
             }
             else if (name == zzz.z0ZzZzyxg.z0ksk)
             {
-                if (z0xek != null)
+                if (m_EventFormatListItems != null)
                 {
-                    z0xek(this, (FormatListItemsEventArgs)arg1);
+                    m_EventFormatListItems(this, (FormatListItemsEventArgs)arg1);
                 }
             }
             else if (name == zzz.z0ZzZzdjf.z0msk)
             {
-                if (z0nyk != null)
+                if (EventGetAdornText != null)
                 {
-                    z0nyk(this, (WriterGetAdornTextEventArgs)arg1);
+                    EventGetAdornText(this, (WriterGetAdornTextEventArgs)arg1);
                 }
             }
             else if (name == zzz.z0ZzZzahf.z0jsk)
@@ -290,9 +290,9 @@ namespace RenraNia.Writer.Controls
             }
             else if (name == zzz.z0ZzZznxg.z0ksk)
             {
-                if (z0vyk != null)
+                if (EventTableRowHeightChanged != null)
                 {
-                    z0vyk(this, (WriterTableRowHeightChangedEventArgs)arg1);
+                    EventTableRowHeightChanged(this, (WriterTableRowHeightChangedEventArgs)arg1);
                 }
             }
             else if (name == zzz.z0ZzZzuhf.z0udk)
@@ -347,9 +347,9 @@ namespace RenraNia.Writer.Controls
             }
             else if (name == zzz.z0ZzZzshf.z0pdk)
             {
-                if (z0uqk != null)
+                if (EventBeforeRefreshPages != null)
                 {
-                    z0uqk(this, (WriterBeforeRefreshPagesEventArgs)arg1);
+                    EventBeforeRefreshPages(this, (WriterBeforeRefreshPagesEventArgs)arg1);
                 }
             }
             else if (name == zzz.z0ZzZzvjf.z0odk)
@@ -375,17 +375,17 @@ namespace RenraNia.Writer.Controls
             }
             else if (name == zzz.z0ZzZzalf.z0csk)
             {
-                if (z0uik != null)
+                if (EventBeforeUIKeyboardInputString != null)
                 {
                     z0xak().z0xsk();
-                    z0uik(this, (WriterBeforeUIKeyboardInputStringEventArgs)arg1);
+                    EventBeforeUIKeyboardInputString(this, (WriterBeforeUIKeyboardInputStringEventArgs)arg1);
                 }
             }
             else if (name == zzz.z0ZzZzczg.z0ksk)
             {
-                if (z0hwk != null)
+                if (EventCanInsertObject != null)
                 {
-                    z0hwk(this, (CanInsertObjectEventArgs)arg1);
+                    EventCanInsertObject(this, (CanInsertObjectEventArgs)arg1);
                 }
             }
             else if (name == zzz.z0ZzZzylf.z0dak)
@@ -568,9 +568,9 @@ namespace RenraNia.Writer.Controls
             }
             else if (name == zzz.z0ZzZzylf.z0jak)
             {
-                if (z0oek != null)
+                if (EventGetSignToolTip != null)
                 {
-                    z0oek(this, (WriterGetSignToolTipEventArgs)arg1);
+                    EventGetSignToolTip(this, (WriterGetSignToolTipEventArgs)arg1);
                 }
             }
             else if (name == zzz.z0ZzZzpff.z0ask)
@@ -589,11 +589,11 @@ namespace RenraNia.Writer.Controls
             }
             else if (name == zzz.z0ZzZzllf.z0osk)
             {
-                if (z0hek != null)
+                if (m_EventKeyPressExt != null)
                 {
                     // Only arg1 is read here, and it must be a boxed Int32. A null or any other
                     // boxed numeric type throws before the handler runs.
-                    z0hek(this, (int)arg1);
+                    m_EventKeyPressExt(this, (int)arg1);
                 }
             }
             else if (name == zzz.z0ZzZzfzg.z0lak)
@@ -636,9 +636,9 @@ namespace RenraNia.Writer.Controls
             }
             else if (name == zzz.z0ZzZzgff.z0rsk)
             {
-                if (z0byk != null)
+                if (EventLinkClick != null)
                 {
-                    z0byk(this, (WriterLinkEventArgs)arg1);
+                    EventLinkClick(this, (WriterLinkEventArgs)arg1);
                 }
             }
             else if (name == zzz.z0ZzZznjf.z0aak)
@@ -674,9 +674,9 @@ namespace RenraNia.Writer.Controls
             }
             else if (name == zzz.z0ZzZzyxg.z0ldk)
             {
-                if (z0lnk != null)
+                if (EventQueryAssistInputItems != null)
                 {
-                    z0lnk(this, (WriterQueryAssistInputItemsEventArgs)arg1);
+                    EventQueryAssistInputItems(this, (WriterQueryAssistInputItemsEventArgs)arg1);
                 }
             }
             else if (name == zzz.z0ZzZzgjf.z0jsk)
@@ -688,10 +688,10 @@ namespace RenraNia.Writer.Controls
             }
             else if (name == zzz.z0ZzZznzg.z0pak)
             {
-                if (z0dek != null)
+                if (eventBeforeFieldContentEditHandler != null)
                 {
                     z0xak().z0xsk();
-                    z0dek(this, (WriterBeforeFieldContentEditEventArgs)arg1);
+                    eventBeforeFieldContentEditHandler(this, (WriterBeforeFieldContentEditEventArgs)arg1);
                 }
             }
             else if (name == zzz.z0ZzZzqxg.z0gdk)
@@ -704,10 +704,10 @@ namespace RenraNia.Writer.Controls
             }
             else if (name == zzz.z0ZzZzikf.z0msk)
             {
-                if (z0buk != null)
+                if (EventDrawPageFrameContent != null)
                 {
                     z0xak().z0aek();
-                    z0buk(this, (RenraNia.Writer.Dom.DocumentPaintEventArgs)arg1);
+                    EventDrawPageFrameContent(this, (RenraNia.Writer.Dom.DocumentPaintEventArgs)arg1);
                 }
             }
             else if (name == zzz.z0ZzZzxzg.z0xsk)
@@ -795,9 +795,9 @@ namespace RenraNia.Writer.Controls
             }
             else if (name == zzz.z0ZzZzqlf.z0tsk)
             {
-                if (z0wwk != null)
+                if (CommandError != null)
                 {
-                    z0wwk(this, (CommandErrorEventArgs)arg1);
+                    CommandError(this, (CommandErrorEventArgs)arg1);
                 }
             }
             else if (name == zzz.z0ZzZzhlf.z0iqk)

@@ -272,38 +272,22 @@ namespace RenraNia.Writer.Controls
         private WriterMouseEventHandler z0ark = null;
         /// <summary>通知 z0kdk 调用的 WriterEventArgs 事件处理器</summary>
         private WriterEventHandler z0atk = null;
-        /// <summary>通知 z0kdk 调用的 CreateInstanceEventArgs 事件处理器</summary>
-        private CreateInstanceEventHandler z0bok = null;
-        /// <summary>通知 z0kdk 调用的 DocumentPaintEventArgs 事件处理器</summary>
-        private RenraNia.Writer.Dom.DocumentPaintEventHandler z0buk = null;
-        /// <summary>通知 z0kdk 调用的 WriterLinkEventArgs 事件处理器</summary>
-        private WriterLinkEventHandler z0byk = null;
         /// <summary>通知 z0kdk 调用的 ElementMouseEventArgs 事件处理器</summary>
         private ElementMouseEventHandler z0cok = null;
         /// <summary>通知 z0kdk 调用的 ElementMouseEventArgs 事件处理器</summary>
         private ElementMouseEventHandler z0cyk = null;
-        /// <summary>通知 z0kdk 调用的 WriterBeforeFieldContentEditEventArgs 事件处理器</summary>
-        private WriterBeforeFieldContentEditEventHandler z0dek = null;
         /// <summary>通知 z0kdk 调用的 WriterEventArgs 事件处理器</summary>
         private WriterEventHandler z0dyk = null;
         /// <summary>通知 z0kdk 调用的 WriterSectionElementCancelEventArgs 事件处理器</summary>
         private WriterSectionElementCancelEventHandler z0erk = null;
-        /// <summary>通知 z0kdk 调用的 ContentChangedEventArgs 事件处理器</summary>
-        private ContentChangedEventHandler z0eyk = null;
         /// <summary>通知 z0kdk 调用的 WriterSaveFileContentEventArgs 事件处理器</summary>
         private WriterSaveFileContentEventHandler z0fpk = null;
-        /// <summary>通知 z0kdk 调用的 int 事件处理器</summary>
-        private WriterControl.WriterKeyPressEventExtHandler z0hek = null;
         /// <summary>通知 z0kdk 调用的 无参数 事件处理器</summary>
         private ComVoidHandler z0htk = null;
-        /// <summary>通知 z0kdk 调用的 CanInsertObjectEventArgs 事件处理器</summary>
-        private CanInsertObjectEventHandler z0hwk = null;
         /// <summary>通知 z0kdk 调用的 WriterEventArgs 事件处理器</summary>
         private WriterEventHandler z0ipk = null;
         /// <summary>通知 z0kdk 调用的 WriterMouseEventArgs 事件处理器</summary>
         private WriterMouseEventHandler z0iqk = null;
-        /// <summary>通知 z0kdk 调用的 WriterQueryAssistInputItemsEventArgs 事件处理器</summary>
-        private WriterQueryAssistInputItemsEventHandler z0lnk = null;
         /// <summary>通知 z0kdk 调用的 WriterSectionElementEventArgs 事件处理器</summary>
         private WriterSectionElementEventHandler z0mtk = null;
         /// <summary>通知 z0kdk 调用的 WriterSectionElementEventArgs 事件处理器</summary>
@@ -314,10 +298,6 @@ namespace RenraNia.Writer.Controls
         private QueryListItemsEventHandler z0nqk = null;
         /// <summary>通知 z0kdk 调用的 WriterPrintEventEventArgs 事件处理器</summary>
         private WriterPrintEventHandler z0ntk = null;
-        /// <summary>通知 z0kdk 调用的 WriterGetAdornTextEventArgs 事件处理器</summary>
-        private WriterGetAdornTextEventHandler z0nyk = null;
-        /// <summary>通知 z0kdk 调用的 WriterGetSignToolTipEventArgs 事件处理器</summary>
-        private WriterGetSignToolTipEventHandler z0oek = null;
         /// <summary>通知 z0kdk 调用的 无参数 事件处理器</summary>
         private ComVoidHandler z0opk = null;
         /// <summary>通知 z0kdk 调用的 WriterEventArgs 事件处理器</summary>
@@ -336,22 +316,10 @@ namespace RenraNia.Writer.Controls
         private WriterEventHandler z0smk = null;
         /// <summary>通知 z0kdk 调用的 无参数 事件处理器</summary>
         private ComVoidHandler z0sok = null;
-        /// <summary>通知 z0kdk 调用的 WriterBeforeUIKeyboardInputStringEventArgs 事件处理器</summary>
-        private WriterBeforeUIKeyboardInputStringEventHandler z0uik = null;
-        /// <summary>通知 z0kdk 调用的 WriterBeforeRefreshPagesEventArgs 事件处理器</summary>
-        private WriterBeforeRefreshPagesEventHandler z0uqk = null;
         /// <summary>通知 z0kdk 调用的 WriterMouseEventArgs 事件处理器</summary>
         private WriterMouseEventHandler z0vuk = null;
-        /// <summary>通知 z0kdk 调用的 WriterTableRowHeightChangedEventArgs 事件处理器</summary>
-        private WriterTableRowHeightChangedEventHandler z0vyk = null;
-        /// <summary>通知 z0kdk 调用的 CommandErrorEventArgs 事件处理器</summary>
-        private CommandErrorEventHandler z0wwk = null;
-        /// <summary>通知 z0kdk 调用的 FormatListItemsEventArgs 事件处理器</summary>
-        private FormatListItemsEventHandler z0xek = null;
         /// <summary>通知 z0kdk 调用的 WriterEventArgs 事件处理器</summary>
         private WriterEventHandler z0xpk = null;
-        /// <summary>通知 z0kdk 调用的 WriterExpressionFunctionEventArgs 事件处理器</summary>
-        private WriterExpressionFunctionEventHandler z0ywk = null;
         /// <summary>通知 z0kdk 调用的 ElementEventArgs 事件处理器</summary>
         private ElementEventHandler z0zwk = null;
         /// <summary>基类事件处理期间为true</summary>
