@@ -343,7 +343,7 @@ namespace RenraNia.Writer.Controls
             // whose window handle exists. Otherwise the dialog is shown directly on the owner.
             if (writer != null && writer.IsHandleCreated)
             {
-                return writer.ShowCommonDialog(dialog, element, null);
+                return writer.ShowDialog(dialog, element, null);
             }
             return dialog.ShowDialog(owner);
         }

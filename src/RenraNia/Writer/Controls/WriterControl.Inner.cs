@@ -388,6 +388,14 @@ namespace RenraNia.Writer.Controls
         {
         }
 
+        /// <summary>
+        /// AllowLoadElementValueSelectSource(bool) 写入的开关的当前值
+        /// </summary>
+        internal bool AllowLoadElementValueSelectSource()
+        {
+            return this.z0iwk;
+        }
+
         /// <summary>当前文档</summary>
         internal XTextDocument z0xak() { return this.Document; }
 
