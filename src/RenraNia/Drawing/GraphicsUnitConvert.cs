@@ -128,6 +128,14 @@ namespace RenraNia.Drawing
 		}
 
 		/// <summary>
+		/// 将像素数换算为打印单位(百分之一英寸，页面边距使用的单位)
+		/// </summary>
+		public static double PixelToPrintUnit(double pixels)
+		{
+			return Convert(pixels, GraphicsUnit.Pixel, GraphicsUnit.Inch) * 100.0;
+		}
+
+		/// <summary>
 		/// 将以指定单位表示的数值换算为指定 DPI 下的像素数
 		/// </summary>
 		public static double ToPixel(double value, GraphicsUnit unit, double dpi)
