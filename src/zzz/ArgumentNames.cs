@@ -7,5 +7,6 @@ namespace zzz
     internal static class ArgumentNames
     {
         public const string PropertyName = "ArgumentNames.PropertyName";
+        public const string Dialog = "ArgumentNames.Dialog";
     }
 }

@@ -312,7 +312,7 @@ namespace RenraNia.Writer.Controls
 		{
 			if (dlg == null)
 			{
-				throw new ArgumentNullException(ArgumentNames.Dialog);
+				throw new ArgumentNullException(zzz.ArgumentNames.Dialog);
 			}
 			this.DebugWriteLine(string.Format(DebugMessages.GetShowDialogFormat(), dlg.GetType().FullName, this.GetHelpTagFromCommonDialog(dlg)));
 			if (this.z0kpk != null)
