@@ -72,15 +72,6 @@ namespace zzz
             this.fontProvider = new z0ZzZzwkh();
         }
 
-        /// <summary>
-        /// Sends every call to the writer.
-        /// </summary>
-        public z0ZzZzvfj(z0ZzZzjlh writer)
-        {
-            this.writer = writer;
-            this.fontProvider = new z0ZzZzwkh();
-        }
-
         /// <summary>Sets ForceBlackText.</summary>
         public new void z0zfk(bool value) { ForceBlackText = value; }
 
