@@ -150,5 +150,23 @@ namespace RenraNia.Writer.Dom
         {
             get { return _AllowChainReaction; }
         }
+
+        /// <summary>Name0, under the name the expression engine (z0ZzZzzsj) calls.</summary>
+        internal string z0kdk()
+        {
+            return this.Name0;
+        }
+
+        /// <summary>Expression0, under the name the expression engine calls.</summary>
+        internal string z0ldk()
+        {
+            return this.Expression0;
+        }
+
+        /// <summary>AllowChainReaction0, under the name the expression engine calls.</summary>
+        internal bool z0jdk()
+        {
+            return this.AllowChainReaction0;
+        }
     }
 }

@@ -136,6 +136,24 @@ namespace RenraNia.Writer.Expression
             return _CustomTargetName;
         }
 
+        /// <summary>The custom target name, under the name the expression engine (z0ZzZzzsj) calls.</summary>
+        internal string z0kdk()
+        {
+            return this.GetCustomTargetName();
+        }
+
+        /// <summary>The target as its integer, under the name the expression engine calls.</summary>
+        internal int z0hdk()
+        {
+            return this.GetTargetValue();
+        }
+
+        /// <summary>The expression text, under the name the expression engine calls.</summary>
+        internal string z0zfk()
+        {
+            return this.GetExpression();
+        }
+
         /// <summary>
         /// 克隆一个新的对象
         /// </summary>
