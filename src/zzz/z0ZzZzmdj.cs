@@ -116,6 +116,8 @@ public class z0ZzZzmdj
         string fontname = XFontValue.DefaultFontName;
         if (z0ZzZzcdj.z0ldk)
         {
+            var to = z0ZzZztnh.z0jdk();
+            var ts = z0ZzZztnh.z0zfk();
             Cursor cursor = z0ZzZzsmh.z0qdk();
             cursor = z0ZzZzsmh.z0rdk();
             Bitmap bmp = XImageValue.z0zfk(z0ZzZzydj.z0dsk());
