@@ -107,6 +107,22 @@ namespace RenraNia.Writer.Dom
         {
             return this._PageIndex;
         }
+
+        /// <summary>
+        /// PageIndex (the HTML writer reads it under this name)
+        /// </summary>
+        internal int z0ldk()
+        {
+            return this.GetPageIndex();
+        }
+
+        /// <summary>
+        /// Text (the HTML writer reads it under this name)
+        /// </summary>
+        internal string z0zfk()
+        {
+            return this.GetText();
+        }
     }
 
     #endregion // PageLabelText 
