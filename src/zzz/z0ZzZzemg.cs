@@ -629,15 +629,15 @@ namespace zzz {
         /// </summary>
         public object z0hdk()
         {
-            if (this.z0fsk is z0ZzZztmg) {
-                z0ZzZztmg provider = (z0ZzZztmg)this.z0fsk;
-                if (provider.z0hdk()) {
-                    z0ZzZztmg.z0qqj request = new z0ZzZztmg.z0qqj();
-                    request.z0qdk = this.z0mdk;
-                    z0ZzZztmg.z0eqj response = provider.z0zfk(request);
+            if (this.z0fsk is SessionLicenseManager) {
+                SessionLicenseManager provider = (SessionLicenseManager)this.z0fsk;
+                if (provider.HasServer()) {
+                    SessionLicenseManager.SessionRequest request = new SessionLicenseManager.SessionRequest();
+                    request.Version = this.z0mdk;
+                    SessionLicenseManager.SessionEntry response = provider.Register(request);
                     z0ZzZzbmg data = null;
                     if (response != null) {
-                        data = response.z0udk as z0ZzZzbmg;
+                        data = response.License as z0ZzZzbmg;
                     }
 
                     if (data == null) {
@@ -1024,6 +1024,15 @@ namespace zzz {
             }
 
             return true;
+        }
+
+        /// <summary>
+        /// The licence context of a type; p0 is the licensed type.
+        /// </summary>
+        public z0ZzZzemg(System.Type p0)
+        {
+            this.z0ysk = p0;
+            this.z0qak = 0;
         }
 
         static z0ZzZzemg()

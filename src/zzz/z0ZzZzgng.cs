@@ -250,6 +250,58 @@ namespace zzz
             return defaultInstance;
         }
 
+        /// <summary>
+        /// A client of the licence server for this process: its id is the process seed z0ssk and
+        /// its device is the local account z0dak.
+        /// </summary>
+        public z0ZzZzgng()
+        {
+            this.instanceId = z0ssk;
+            this.deviceId = z0dak;
+        }
+
+        /// <summary>
+        /// A local session over a policy read from a licence source; it does not talk to the
+        /// server (isLocalMode).
+        /// </summary>
+        public z0ZzZzgng(z0ZzZzbmg newPolicy, int id, string device)
+        {
+            this.isLocalMode = true;
+            this.policy = newPolicy;
+            this.instanceId = id;
+            this.deviceId = device;
+        }
+
+        /// <summary>
+        /// Reads a session in the byte layout z0zfk(BinaryWriter) writes.
+        /// </summary>
+        public z0ZzZzgng(byte[] data)
+        {
+            if (data == null || data.Length == 0)
+            {
+                return;
+            }
+            using (BinaryReader reader = new BinaryReader(new MemoryStream(data)))
+            {
+                this.updateMode = (z0pqj)reader.ReadByte();
+                int length = reader.ReadInt32();
+                this.policy = z0ZzZzbmg.z0zfk(reader.ReadBytes(length));
+                this.invalidMessage = reader.ReadString();
+                this.instanceId = reader.ReadInt32();
+                this.deviceId = reader.ReadString();
+                this.z0gak = reader.ReadInt32();
+                this.z0ask = reader.ReadString();
+                this.z0xsk = reader.ReadString();
+                int count = reader.ReadInt32();
+                for (int index = 0; index < count; index++)
+                {
+                    z0ZzZzdmg item = new z0ZzZzdmg();
+                    item.z0zfk(reader);
+                    this.items.Add(item);
+                }
+            }
+        }
+
         private void UploadSession(z0ZzZzgng session)
         {
             if ((!isLocalMode) && (session != null))
@@ -825,7 +877,7 @@ namespace zzz
                 {
                     if (z0ZzZzsng.z0ldk())
                     {
-                        return z0ZzZzsng.z0zfk().z0zfk(policyUrl, null);
+                        return z0ZzZzsng.z0zfk().z0zfk(policyUrl, (byte[])null);
                     }
                     else
                     {
@@ -985,7 +1037,7 @@ namespace zzz
                     writer.z0jw( z0ZzZzlff.z0bdk, item.z0gdk.ToString( format ) );// 获取时间
                     writer.z0jw( z0ZzZzskf.z0udk, item.z0rdk );
                     writer.z0jw( z0ZzZzrlf.z0oqk, item.z0edk.ToString() ); // 调用计数
-                    writer.z0jw( z0ZzZzolf.z0qak, item.z0jdk() );
+                    writer.z0jw( z0ZzZzolf.z0qak, item.z0jdk );
                     // This hash value is the identifier that z0zfk(int) takes to remove a record.
                     writer.z0jw( z0ZzZzjzg.z0hak, item.GetHashCode().ToString() );
                     writer.z0kw();

@@ -11,6 +11,19 @@ namespace zzz
     public static class z0ZzZzgoj
     {
         /// <summary>
+        /// count random bytes (a fresh buffer for keys and feature flags).
+        /// </summary>
+        public static byte[] z0zfk(int count)
+        {
+            byte[] result = new byte[count];
+            using (RandomNumberGenerator random = RandomNumberGenerator.Create())
+            {
+                random.GetBytes(result);
+            }
+            return result;
+        }
+
+        /// <summary>
         /// The hash of all of data.
         /// </summary>
         public static byte[] z0zfk(byte[] data)

@@ -27,7 +27,23 @@ namespace zzz
 
         private byte[] buffer;
 
-        private int[] decimalBits;
+        private int[] decimalBits = new int[4];
+
+        /// <summary>
+        /// Reads the data z0ZzZzyoj wrote. The bytes are copied, since unscrambling works in place.
+        /// Null or empty data reads as an empty stream.
+        /// </summary>
+        public z0ZzZztoj(byte[] data)
+        {
+            this.buffer = data == null ? new byte[0] : (byte[])data.Clone();
+            this.length = this.buffer.Length;
+            this.position = 0;
+            this.encoding = Encoding.UTF8;
+            if (this.length > 0)
+            {
+                this.ReadHeader();
+            }
+        }
 
         public char z0zfk()
 		{

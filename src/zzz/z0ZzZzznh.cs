@@ -66,6 +66,23 @@ namespace zzz
 		}
 
 		/// <summary>
+		/// The key bytes of a value made from bytes (the base64 text read back); null when there
+		/// is no text.
+		/// </summary>
+		public byte[] z0kdk()
+		{
+			return this.value == null ? null : Convert.FromBase64String(this.value);
+		}
+
+		/// <summary>
+		/// Whether the text held is null or empty.
+		/// </summary>
+		public bool z0jdk()
+		{
+			return string.IsNullOrEmpty(this.value);
+		}
+
+		/// <summary>
 		/// Wraps a string; null stays null.
 		/// </summary>
 		public static z0ZzZzznh z0zfk(string p0)

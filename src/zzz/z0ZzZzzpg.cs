@@ -87,7 +87,7 @@ namespace zzz
             {
                 if( taskManager != null )
                 {
-                    if( taskManager.z0zfk( this ) == null )
+                    if( taskManager.GetTaskByControl( this ) == null )
                     {
                         RenraNia.Common.BackgroundTask task = new RenraNia.Common.BackgroundTask( new RenraNia.Common.VoidEventHandler( this.ExecuteSaveCacheTask ) ); 
                         task.Control = this;
@@ -1101,6 +1101,19 @@ namespace zzz
             this.z0ndk.Add( con2 );
             this.z0gsk = DateTime.MinValue;
             this.z0ldk();
+        }
+
+        /// <summary>
+        /// A cache whose own item is the first of its list; p0 provides the shared setting
+        /// (may be null).
+        /// </summary>
+        public z0ZzZzzpg( z0ZzZzemg p0 )
+        {
+            this.sharedContainer = p0;
+            instanceCount++;
+            this.currentItem = new z0ZzZzlmg();
+            this.z0ndk = new List<z0ZzZzlmg>();
+            this.z0ndk.Add( this.currentItem );
         }
 
         static z0ZzZzzpg()
