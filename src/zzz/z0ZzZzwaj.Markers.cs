@@ -3,8 +3,11 @@ using System.Runtime.InteropServices;
 
 namespace zzz
 {
-    // The marker attributes of z0ZzZzwaj's fields that no file declared. Nothing in this library
-    // gives their lookup keys, so ToString() stays the type name and no field lookup matches them.
+    // The marker attributes of z0ZzZzwaj's fields that no file declared. Two are found by the
+    // licence code: the licence level z0tdk (set through z0ZzZzbbh) and the feature id list z0udk
+    // (set through z0ZzZzlvh), which the feature check z0ZzZzeaj.z0ldk(int) reads; their ToString()
+    // gives that lookup's key. For the others nothing in this library gives a key, so ToString()
+    // stays the type name and no lookup matches them.
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -53,6 +56,11 @@ namespace zzz
     [ComVisible(false)]
     public class z0ZzZzvbh : System.Attribute
     {
+        [System.Diagnostics.DebuggerHidden]
+        public override string ToString()
+        {
+            return "z0ZzZzbbh";
+        }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -67,6 +75,11 @@ namespace zzz
     [ComVisible(false)]
     public class z0ZzZzzbh : System.Attribute
     {
+        [System.Diagnostics.DebuggerHidden]
+        public override string ToString()
+        {
+            return "z0ZzZzlvh";
+        }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
