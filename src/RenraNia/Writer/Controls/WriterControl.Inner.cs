@@ -6,6 +6,7 @@ namespace RenraNia.Writer.Controls
     using System.Drawing;
     using System.Windows.Forms;
     using RenraNia.Drawing;
+    using RenraNia.Printing;
     using RenraNia.WinForms;
     using RenraNia.Writer.Dom;
 
@@ -83,6 +84,9 @@ namespace RenraNia.Writer.Controls
         {
             return this.IsUnderDesignerMode();
         }
+
+        /// <summary>内部编辑视图(内部编辑器)</summary>
+        internal zzz.z0ZzZzarj DocumentContentStyle { get { return this.z0pek; } }
 
         /// <summary>内部编辑视图</summary>
         internal zzz.z0ZzZzarj DisplayControl { get { return this.z0pek; } }
@@ -185,6 +189,211 @@ namespace RenraNia.Writer.Controls
         internal IWriterControlWebServiceProtocol GetIWriterControlWebServiceProtocol()
         {
             return this.WebService;
+        }
+
+        /// <summary>左右调整大小的光标</summary>
+        internal static Cursor CursorSizeWE { get { return SizeWECursor ?? Cursors.SizeWE; } }
+
+        /// <summary>上下调整大小的光标</summary>
+        internal static Cursor CursorSizeNS { get { return SizeNSCursor ?? Cursors.SizeNS; } }
+
+        /// <summary>箭头光标</summary>
+        internal static Cursor CursorArrow { get { return ArrowCursor; } }
+
+        /// <summary>视图模式</summary>
+        internal PageViewMode GetViewMode() { return this.ViewMode; }
+
+        /// <summary>视图模式</summary>
+        internal PageViewMode GetCurrentViewMode() { return this.ViewMode; }
+
+        /// <summary>
+        /// 设置内部视图的视图模式
+        /// </summary>
+        internal void SetViewMode(PageViewMode value)
+        {
+            if (this.z0pek != null)
+            {
+                this.z0pek.ViewMode = value;
+            }
+        }
+
+        /// <summary>控件是否是 WriterControl 本身而不是派生类的实例</summary>
+        internal bool IsBaseTypeInstance() { return this.GetType() == typeof(WriterControl); }
+
+        /// <summary>控件是否处于设计器中</summary>
+        internal bool Designing { get { return this.IsUnderDesignerMode(); } }
+
+        /// <summary>
+        /// 触发选择区域改变事件
+        /// </summary>
+        internal void OnSelectionChanged(WriterEventArgs args)
+        {
+            this.SelectionChanged?.Invoke(this, args);
+            this.z0uuk?.Invoke();
+            this.z0sok?.Invoke();
+        }
+
+        /// <summary>
+        /// 报告异常：交给错误报告服务
+        /// </summary>
+        internal void ReportException(string message, Exception ex)
+        {
+            this.GetErrorReporter().Report(message, ex);
+        }
+
+        /// <summary>
+        /// 输出调试信息
+        /// </summary>
+        internal void SendDebugString(string title, Exception ex)
+        {
+            this.DebugWriteLine(title + " " + (ex == null ? string.Empty : ex.ToString()));
+        }
+
+        /// <summary>
+        /// 全局事件模板中指定元素类型的模板
+        /// </summary>
+        /// <param name="typeName">元素类型名称</param>
+        /// <returns>模板，没有则返回空</returns>
+        internal ElementEventTemplate GetGlobalEventTemplate(string typeName)
+        {
+            ElementEventTemlateMap map = this.GlobalEventTemplates;
+            if (map == null)
+            {
+                return null;
+            }
+            Type type = RenraNia.Writer.ControlHelper.GetControlType(typeName, typeof(XTextElement));
+            ElementEventTemplate result = null;
+            if (type != null)
+            {
+                map.TryGetValue(type, out result);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// 设置全局事件模板中指定元素类型的模板，为空则删除
+        /// </summary>
+        /// <param name="typeName">元素类型名称</param>
+        /// <param name="value">模板</param>
+        internal void SetGlobalEventTemplate(string typeName, ElementEventTemplate value)
+        {
+            ElementEventTemlateMap map = this.GlobalEventTemplates;
+            if (map != null)
+            {
+                map.SetEventTemplatesByTypeName(typeName, value);
+            }
+        }
+
+        /// <summary>
+        /// 文档保存成功后：文档处于未修改状态
+        /// </summary>
+        internal void OnDocumentSaved()
+        {
+            this.Modified = false;
+        }
+
+        /// <summary>
+        /// 文档保存成功后：文档处于未修改状态
+        /// </summary>
+        internal void OnSaveDocument()
+        {
+            this.OnDocumentSaved();
+        }
+
+        /// <summary>文档选项</summary>
+        internal DocumentOptions OptionSaveData { get { return this.DocumentOptions; } }
+
+        /// <summary>
+        /// 通用对话框的帮助标记(对话框的 Tag 文本)
+        /// </summary>
+        internal string GetHelpTagFromCommonDialog(CommonDialog dlg)
+        {
+            return dlg == null ? null : dlg.Tag as string;
+        }
+
+        /// <summary>文档的脚本引擎，没有则为空</summary>
+        internal RenraNia.Writer.Script.IDocumentScriptEngine Script
+        {
+            get { return this.Document == null ? null : this.Document.ScriptEngine; }
+        }
+
+        /// <summary>是否可以执行文档脚本</summary>
+        internal bool ScriptAvariable { get { return this.Script != null; } }
+
+        /// <summary>
+        /// 文档状态改变后通知宿主更新工具条状态(EventUpdateToolarState 事件)
+        /// </summary>
+        internal void UpdateDocumentState()
+        {
+            this.z0ftk?.Invoke(this, new WriterEventArgs(this, this.Document, null));
+        }
+
+        /// <summary>
+        /// 在处理完挂起的消息后再次更新文档状态
+        /// </summary>
+        private void DelayUpdateDocumentState(object sender, EventArgs e)
+        {
+            this.UpdateDocumentState();
+        }
+
+        /// <summary>文档选项</summary>
+        internal DocumentOptions ViewOptionsManager() { return this.DocumentOptions; }
+
+        /// <summary>内部视图中页面之间的间距(像素)</summary>
+        internal int PageSpacing { get { return this.z0pek == null ? 0 : this.z0pek.PageSpacing; } }
+
+        /// <summary>
+        /// 重新绘制内部视图
+        /// </summary>
+        internal void RefreshView()
+        {
+            if (this.z0pek != null && this.z0pek.IsHandleCreated)
+            {
+                this.z0pek.Invalidate();
+            }
+        }
+
+        /// <summary>
+        /// 视图可见区域改变后重新绘制内部视图
+        /// </summary>
+        internal void RefreshViewPort()
+        {
+            this.RefreshView();
+        }
+
+        /// <summary>
+        /// 附加信息面板显示状态改变后重新排列控件
+        /// </summary>
+        private void writerControl_SizeChanged(object sender, EventArgs e)
+        {
+            this.UpdateControlsLayout();
+        }
+
+        /// <summary>
+        /// 控件可见性改变后重新排列控件
+        /// </summary>
+        private void EditorControl_UIVisibleChanged(object sender, EventArgs e)
+        {
+            if (this.Visible)
+            {
+                this.UpdateControlsLayout();
+            }
+        }
+
+        /// <summary>
+        /// 取出事件消息后的处理，派生类可以重写
+        /// </summary>
+        /// <param name="message">事件消息</param>
+        protected virtual void OnEventGetEventMessage(WriterControlEventMessage message)
+        {
+        }
+
+        /// <summary>
+        /// AllowLoadElementValueSelectSource(bool) 写入的开关的当前值
+        /// </summary>
+        internal bool AllowLoadElementValueSelectSource()
+        {
+            return this.z0iwk;
         }
 
         /// <summary>当前文档</summary>
@@ -325,6 +534,17 @@ namespace RenraNia.Writer.Controls
             /// </summary>
             internal void Report(Exception ex)
             {
+                if (ex != null)
+                {
+                    this.Report(ex.Message, ex);
+                }
+            }
+
+            /// <summary>
+            /// 报告异常和说明信息
+            /// </summary>
+            internal void Report(string message, Exception ex)
+            {
                 if (ex == null)
                 {
                     return;
@@ -336,7 +556,7 @@ namespace RenraNia.Writer.Controls
                 }
                 if (reporter != null)
                 {
-                    reporter.ReportError(this._Control, ex.Message, ex.ToString());
+                    reporter.ReportError(this._Control, message, ex.ToString());
                 }
                 else
                 {
