@@ -209,6 +209,15 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        /// <summary>
+        /// EnableHighlight (the HTML writer reads it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        internal EnableState z0ssk()
+        {
+            return this._EnableHighlight;
+        }
+
         private DCFastInputMode _FastInputMode = DCFastInputMode.Default;
         /// <summary>
         /// How the editor moves on after the user entered a value
