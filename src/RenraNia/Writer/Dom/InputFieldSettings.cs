@@ -56,6 +56,15 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        /// <summary>
+        /// MultiSelect (the HTML writer reads it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        internal bool z0fdk()
+        {
+            return this.MultiSelect;
+        }
+
         private RenraNia.Writer.Data.ListSourceInfo _ListSource = null;
         /// <summary>
         /// Where the list items come from
