@@ -1127,14 +1127,14 @@ namespace zzz
             {
                 if (this.Options.z0nsk())
                 {
-                    // Each element is written at most once while it stays in z0odk(). It is added
-                    // before any output, so a repeated or nested request for the same field
-                    // returns at once.
-                    if (z0odk().Contains(element))
+                    // Each element is written at most once while it stays in deferredElements (the
+                    // writer clears it at the end). It is added before any output, so a repeated or
+                    // nested request for the same field returns at once.
+                    if (this.deferredElements.Contains(element))
                     {
                         return;
                     }
-                    z0odk().Add(element);
+                    this.deferredElements.Add(element);
                     if (element.z0cdk() != null && element.z0cdk().Length > 0)
                     {
                         this.WriteTextSpan((RenraNia.Writer.Dom.XTextElement)element, element.z0cdk(), style, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
