@@ -1,0 +1,281 @@
+using System;
+using System.Drawing;
+using RenraNia.Drawing;
+using RenraNia.Writer;
+using RenraNia.Writer.Dom;
+
+namespace zzz
+{
+    /// <summary>
+    /// Helpers shared by the web commands and the HTML writer: value expressions run before a
+    /// render, sub-documents and watermarks built from posted JSON values, safe file names,
+    /// image data, script blocks. (The older generation of these helpers stands in
+    /// RenraNia.Writer.WriterControlUtils, out of the build: it is written against an API this
+    /// code base no longer has.)
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    internal static class z0ZzZztmk
+    {
+        /// <summary>
+        /// 更新文档中的数据（执行数值表达式），在生成HTML之前调用
+        /// </summary>
+        /// <param name="document">文档对象</param>
+        /// <param name="refreshView">有数据修改时是否刷新文档视图</param>
+        /// <param name="state">记录修改的状态对象，可为null</param>
+        /// <returns>有数据修改时为1，否则为0</returns>
+        internal static int z0kdk(XTextDocument document, bool refreshView, object state)
+        {
+            if (document == null)
+            {
+                throw new ArgumentNullException("document");
+            }
+            return document.GetExpressionExecuter().Execute(refreshView) ? 1 : 0;
+        }
+
+        /// <summary>
+        /// 创建某个元素对应的类库引用字符串（类库的名称）
+        /// </summary>
+        /// <param name="element">文档元素</param>
+        /// <param name="checkParent">是否使用父级引用</param>
+        internal static string z0kdk(XTextObjectElement element, bool checkParent)
+        {
+            return checkParent ? element.GetParentReferenceName() : ((XTextElement)element).GetReferenceName();
+        }
+
+        /// <summary>
+        /// 获得一个平衡的颜色版本，用于解决低分辨率系统下的文字阅读问题：
+        /// 色调不变，亮度向白色移动一半
+        /// </summary>
+        internal static Color z0kdk(Color color)
+        {
+            return Color.FromArgb(
+                color.A,
+                color.R + (255 - color.R) / 2,
+                color.G + (255 - color.G) / 2,
+                color.B + (255 - color.B) / 2);
+        }
+
+        /// <summary>
+        /// 根据文档内容和客户端提交的选项创建子文档元素
+        /// </summary>
+        /// <param name="content">文档内容</param>
+        /// <param name="format">文档格式</param>
+        /// <param name="ownerDocument">所属文档</param>
+        /// <param name="options">客户端提交的选项</param>
+        /// <param name="isBase64">文档内容是否为BASE64字符串</param>
+        /// <param name="viewClientWidth">目标视图宽度</param>
+        internal static XTextSubDocumentElement z0kdk(string content, string format, XTextDocument ownerDocument, z0ZzZzuwk options, bool isBase64, float viewClientWidth = 0f)
+        {
+            XTextSubDocumentElement element = new XTextSubDocumentElement();
+            XTextDocument owner = ownerDocument != null ? ownerDocument : new XTextDocument();
+            element.OwnerDocument = owner;
+            if (content != null && content.Length > 0)
+            {
+                XTextDocument document = new XTextDocument();
+                if (isBase64)
+                {
+                    document.LoadFromBase64String(content, format);
+                }
+                else
+                {
+                    document.LoadFromString(content, format);
+                }
+                element.Elements.AddRange(document.Body.Elements);
+            }
+            z0ZzZzuwk values = options != null ? options : new z0ZzZzuwk();
+            element.IsLocked = z0ldk(values, WriterStrings.Locked);
+            element.FileName = z0kdk(values, WriterStrings.FileName);
+            element.Title = z0kdk(values, WriterStrings.Title);
+            string extendText = z0kdk(values, WriterStrings.ExtendData);
+            if (extendText != null)
+            {
+                // Extended data is stored as Base64 of its UTF-8 bytes.
+                element.SetAttribute(WriterStrings.ExtendDataName, Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(extendText)));
+            }
+            return element;
+        }
+
+        /// <summary>
+        /// 获得可以用作文件名的字符串
+        /// </summary>
+        /// <param name="fileName">原始字符串</param>
+        /// <param name="document">文档对象</param>
+        internal static string z0kdk(string fileName, XTextDocument document)
+        {
+            string text = fileName;
+            // Falls back in turn to the document's file name, then its title.
+            if (string.IsNullOrEmpty(text) && document != null)
+            {
+                text = document.FileName;
+                if (string.IsNullOrEmpty(text))
+                {
+                    text = document.Title;
+                }
+            }
+            if (!string.IsNullOrEmpty(text))
+            {
+                int index = text.LastIndexOfAny(new char[] { '/', '\\' });
+                if (index >= 0)
+                {
+                    text = text.Substring(index + 1);
+                }
+                index = text.LastIndexOf('.');
+                if (index > 0)
+                {
+                    text = text.Substring(0, index);
+                }
+                char[] chars = text.ToCharArray();
+                char[] invalid = System.IO.Path.GetInvalidFileNameChars();
+                for (int iCount = 0; iCount < chars.Length; iCount++)
+                {
+                    if (chars[iCount] == ' ' || Array.IndexOf(invalid, chars[iCount]) >= 0)
+                    {
+                        chars[iCount] = '_';
+                    }
+                }
+                text = new string(chars);
+            }
+            if (string.IsNullOrEmpty(text))
+            {
+                text = DateTime.Now.ToString("yyyyMMdd");
+            }
+            return text;
+        }
+
+        /// <summary>
+        /// 解析HTML提交的水印值
+        /// </summary>
+        /// <param name="input">提交的原始水印数据</param>
+        internal static WatermarkInfo z0kdk(z0ZzZzuwk input)
+        {
+            if (input == null)
+            {
+                return null;
+            }
+            WatermarkInfo info = new WatermarkInfo();
+            string typeText = z0kdk(input, WriterStrings.WatermarkType);
+            WatermarkType type;
+            if (typeText != null && Enum.TryParse<WatermarkType>(typeText, true, out type))
+            {
+                info.Type = type;
+            }
+            else
+            {
+                info.Type = WatermarkType.None;
+            }
+            info.ColorValue = z0kdk(input, WriterStrings.WatermarkColor);
+            info.BackColorValue = z0kdk(input, WriterStrings.WatermarkBackColor);
+            info.Text = z0kdk(input, WriterStrings.WatermarkTextValue);
+            int alpha;
+            if (int.TryParse(z0kdk(input, WriterStrings.WatermarkAlpha), out alpha))
+            {
+                info.Alpha = alpha;
+            }
+            float angle;
+            if (float.TryParse(z0kdk(input, WriterStrings.WatermarkTextAngle), out angle))
+            {
+                info.Angle = angle;
+            }
+            float density;
+            if (float.TryParse(z0kdk(input, WriterStrings.WatermarkDensity), out density))
+            {
+                info.DensityForRepeat = density;
+            }
+            string imageData = z0kdk(input, WriterStrings.WatermarkImageData);
+            if (imageData != null)
+            {
+                info.Image = new XImageValue();
+                info.Image.ImageDataBase64String = imageData;
+            }
+            return info;
+        }
+
+        /// <summary>
+        /// 获得图片元素的图片数据；有透明色的图片和链接图片没有数据
+        /// </summary>
+        /// <param name="element">图片元素</param>
+        /// <param name="imageIndex">图片序号</param>
+        internal static byte[] z0kdk(XTextImageElement element, int imageIndex)
+        {
+            if (element.TransparentColor.A != 0 || element.IsLinkImage)
+            {
+                return null;
+            }
+            XImageValue image = null;
+            if (element.ImageList != null && imageIndex >= 0 && imageIndex < element.ImageList.Count)
+            {
+                image = element.ImageList[imageIndex];
+            }
+            if (image == null)
+            {
+                image = element.Image;
+            }
+            if (image != null && image.HasContent)
+            {
+                return image.ImageData;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// 将脚本代码放在一个脚本元素中
+        /// </summary>
+        internal static string z0jdk(string script)
+        {
+            return "<script type=\"text/javascript\">\r\n" + script + "\r\n</script>";
+        }
+
+        /// <summary>
+        /// 将文档对象的内容保存为字符串格式（压缩的二进制内容的BASE64字符串），AxContent 属性也是采用此格式
+        /// </summary>
+        public static string SaveToAxContentBase64String(XTextDocument document)
+        {
+            if (document == null)
+            {
+                throw new ArgumentNullException("document");
+            }
+            byte[] buffer = document.SaveToBinary(null);
+            using (System.IO.MemoryStream ms = new System.IO.MemoryStream())
+            {
+                using (System.IO.Compression.GZipStream zip = new System.IO.Compression.GZipStream(ms, System.IO.Compression.CompressionMode.Compress, true))
+                {
+                    zip.Write(buffer, 0, buffer.Length);
+                }
+                return Convert.ToBase64String(ms.ToArray());
+            }
+        }
+
+        /// <summary>
+        /// 检查运行环境（.NET 2.0 SP2 的 System.Threading.WaitHandle.WaitOne(int) 等）
+        /// </summary>
+        /// <returns>总是返回null</returns>
+        public static string CheckNET20SP2(bool throwException)
+        {
+            RenraNia.Common.EnsureDotNet20SP2.CheckNET20SP2(throwException);
+            return null;
+        }
+
+        /// <summary>
+        /// 提交的值的文本；没有值或为空时为null
+        /// </summary>
+        private static string z0kdk(z0ZzZzuwk values, string name)
+        {
+            object value = values[name];
+            if (value == null)
+            {
+                return null;
+            }
+            string text = value.ToString();
+            return text.Length > 0 ? text : null;
+        }
+
+        /// <summary>
+        /// 提交的标记值是否为真值（小写后等于真值）
+        /// </summary>
+        private static bool z0ldk(z0ZzZzuwk values, string name)
+        {
+            string text = z0kdk(values, name);
+            return text != null && text.ToLower() == WriterStrings.TrueValue;
+        }
+    }
+}
