@@ -30,7 +30,7 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void OnGetSignToolTip(WriterGetSignToolTipEventArgs e)
         {
-            this.EventRaiser.InvokeGetSignToolTip(e);
+            this.EventGetSignToolTip?.Invoke(this, e);
         }
 
         /// <summary>
@@ -745,7 +745,8 @@ namespace RenraNia.Writer.Controls
         {
             // Handlers of the load event run first. Script errors are listed and the load message
             // is shown only afterwards.
-            this.EventRaiser.RaiseDocumentLoad(e);
+            this.DocumentLoad?.Invoke(this, e);
+            this.z0ctk?.Invoke();
             // ScriptEngine may be null. In that case no script errors are listed.
             DCScriptErrorList errors = e.Document.ScriptEngine?.ScriptErrors;
             if (errors != null && errors.Count > 0)
@@ -759,7 +760,7 @@ namespace RenraNia.Writer.Controls
             // The load message is shown only when it is non-null and non-empty.
             if (this.Document.LoadMessage != null && this.Document.LoadMessage.Length > 0)
             {
-                this.MessagePanel.AddMessage(
+                this.MessagePanel.Add(
                     -1,
                     this.Document.LoadMessage,
                     null,
@@ -809,7 +810,7 @@ namespace RenraNia.Writer.Controls
         {
             // Auto-save loading returns false when this feature is disabled or no AutoSaveManager
             // exists. Nothing is read in either case.
-            if (WriterFeatures.IsEnabled(14) == false)
+            if (zzz.z0ZzZzzaj.z0zfk(14) == false)
             {
                 return false;
             }
