@@ -39,7 +39,7 @@ namespace zzz
 					z0msk.z0hdk(z0ZzZzhdf.z0ydk, num.ToString());
 					z0msk.z0hdk(z0ZzZzllf.z0gsk, documentComment.z0gdk().ToString());
 					z0msk.z0hdk(z0ZzZzgkf.z0lsk, ((z0ZzZzxnk)z0msk).z0jdk(documentComment.z0ydk()));
-					z0msk.z0hdk(z0ZzZzixg.z0wdk, ((z0ZzZzxnk)z0msk).z0jdk(z0ZzZzybk.z0zfk(documentComment.z0ydk())));
+					z0msk.z0hdk(z0ZzZzixg.z0wdk, ((z0ZzZzxnk)z0msk).z0jdk(z0ZzZztmk.z0kdk(documentComment.z0ydk())));
 					((z0ZzZzxnk)z0msk).z0qdk();
 					z0msk.z0gdk_jiejie20250110151206(z0ZzZzglf.z0odk, z0msk.z0kdk(documentComment.BorderColor));
 					z0msk.z0gdk_jiejie20250110151206(z0ZzZzngf.z0ndk, ((z0ZzZzxnk)z0msk).z0jdk(documentComment.z0ydk()));
@@ -168,7 +168,7 @@ namespace zzz
 			return z0msk;
 		}
 
-		private bool z0gdk()
+		internal bool z0gdk()
 		{
 			// FixedHeader is ignored whenever z0bsk() is true.
 			if (z0hdk().z0bsk())

@@ -151,6 +151,108 @@ namespace zzz
             z0ask = p0;
         }
 
+        /// <summary>
+        /// 设置要输出的页码列表（z0jdk() 读取它）；为空时输出所有的页
+        /// </summary>
+        public void z0zfk(global::System.Collections.Generic.List<int> p0)
+        {
+            z0mdk = p0;
+        }
+
+        /// <summary>
+        /// 编号（z0ldk(int) 设置它），写在根元素的属性中
+        /// </summary>
+        internal int z0wdk()
+        {
+            return z0ndk;
+        }
+
+        /// <summary>
+        /// ActiveX 控件模式下根元素带的文档内容：AxContent 格式的字符串
+        /// </summary>
+        private string z0jdk(RenraNia.Writer.Dom.XTextDocument p0)
+        {
+            return z0ZzZztmk.SaveToAxContentBase64String(p0);
+        }
+
+        /// <summary>
+        /// 文档的样式文本，写在头部的样式元素中：输出对象按文档的样式生成的样式文本
+        /// </summary>
+        private string z0gdk(RenraNia.Writer.Dom.XTextDocument p0)
+        {
+            z0msk.z0kdk(p0);
+            return z0msk.z0lsk();
+        }
+
+        /// <summary>
+        /// 运行在移动设备上时，页面、内容区域和批注区域的样式中写入与根元素在移动设备上相同的两条规则
+        /// </summary>
+        private void z0rdk()
+        {
+            if (z0hdk().z0bsk())
+            {
+                z0msk.z0gdk_jiejie20250110151206(z0ZzZzaff.z0cak, z0ZzZzpkf.z0csk);
+                z0msk.z0gdk_jiejie20250110151206(z0ZzZzxff.z0msk, z0ZzZzpkf.z0csk);
+            }
+        }
+
+        /// <summary>
+        /// 生成文档列表的分页预览HTML：第一个文档是主文档，它的设置决定输出对象和根元素；
+        /// 根元素中是头部的样式块，然后每个文档的每一页（z0mdk 有页码时只输出这些页）依次是
+        /// 页的标题区域、页眉（首页有首页页眉时用它）、这一页的正文和页脚。
+        /// </summary>
+        /// <param name="p0">文档列表</param>
+        /// <param name="p1">页的标题区域中是否输出会话信息</param>
+        /// <returns>HTML文本，列表为空时为空字符串</returns>
+        public string z0ldk(RenraNia.Writer.Dom.XTextDocumentList p0, bool p1)
+        {
+            if (p0 == null || p0.Count == 0)
+            {
+                return string.Empty;
+            }
+            XTextDocument mainDocument = p0[0];
+            z0msk = this.z0kdk(mainDocument);
+            this.z0ldk(mainDocument);
+            this.z0fdk(mainDocument);
+            for (int documentIndex = 0; documentIndex < p0.Count; documentIndex++)
+            {
+                XTextDocument document = p0[documentIndex];
+                document.CheckPageRefreshed();
+                RenraNia.Printing.PrintPageCollection pages = document.Pages;
+                for (int pageIndex = 0; pageIndex < pages.Count; pageIndex++)
+                {
+                    if (z0mdk != null && z0mdk.Count > 0 && !z0mdk.Contains(pageIndex))
+                    {
+                        continue;
+                    }
+                    RenraNia.Printing.PrintPage page = pages[pageIndex];
+                    this.z0ldk(document, page, p1);
+                    bool firstPage = pageIndex == 0;
+                    XTextDocumentContentElement header = document.Header;
+                    if (firstPage && document.HeaderForFirstPage != null && document.HeaderForFirstPage.HasContentElement)
+                    {
+                        header = document.HeaderForFirstPage;
+                    }
+                    XTextDocumentContentElement footer = document.Footer;
+                    if (firstPage && document.FooterForFirstPage != null && document.FooterForFirstPage.HasContentElement)
+                    {
+                        footer = document.FooterForFirstPage;
+                    }
+                    if (header != null)
+                    {
+                        this.z0ldk(document, header, true, true, pageIndex, page);
+                    }
+                    this.z0ldk(mainDocument, document, documentIndex, page);
+                    if (footer != null)
+                    {
+                        this.z0ldk(document, footer, true, false, pageIndex, page);
+                    }
+                }
+            }
+            ((z0ZzZzxnk)z0msk).z0mdk();
+            return z0msk.z0bb();
+        }
+
         internal enum z0myk
         {
             z0zfk,

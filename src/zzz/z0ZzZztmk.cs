@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using RenraNia;
 using RenraNia.Drawing;
 using RenraNia.Writer;
 using RenraNia.Writer.Dom;

@@ -4005,6 +4005,18 @@ namespace RenraNia.Writer.Controls
         internal void z0zfk(bool value) { this._z0psk = value; }
         internal void z0zfk(DocumentOptions value) { this.SetDocumentOptions(value); }
         internal DocumentOptions z0wdk() { return this.GetDocumentOptions(); }
+        // Read under short names by the page renderer (z0ZzZzabk) and the HTML writer, paired by
+        // what their callers do with them: the options writer of DCWritter.ForAspNet.Internal1
+        // writes EnablePermission under z0hdk (the entry hash z0ZzZzhek's writer gives
+        // EnablePermission); the workspace colour and background image and the fixed page width
+        // are written only in page view (z0kdk); the mobile-only output (simple radios, no font
+        // rules, numeric and date inputs, no fixed header) follows the runtime device (z0bsk,
+        // tested beside IsMobileLayout, which needs that device and a layout mode); the page
+        // spacing is dropped and an auto-zoom mark written under auto zoom (z0kak).
+        internal bool z0hdk() { return this.EnablePermission; }
+        internal bool z0kdk() { return this.IsPageViewMode(); }
+        internal bool z0bsk() { return this.IsRuntimeMobileDevice(); }
+        internal bool z0kak() { return this.IsAutoZoomEnabled(); }
         #endregion
     }
 }
