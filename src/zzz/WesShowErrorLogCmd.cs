@@ -43,7 +43,7 @@ namespace zzz
            // 本次请求不记录日志
            RenraNia.DCWebServerLog.CancelCurrentRecord(server.CurrentWebServer.BaseHttpRequest);
            string fileName = server.CurrentWebServer.AbsoluteUri;
-           fileName = UrlHelper.Normalize(fileName);
+           fileName = z0ZzZzlsj.z0sdk(fileName);
            if (fileName != null)
            {
                int pos = fileName.LastIndexOf(_CommandResource.LogUrlSeparator);
@@ -52,7 +52,7 @@ namespace zzz
                    fileName = fileName.Substring(0, pos + 5);
                }
            }
-           RenraNia.DCWebServerLog.LastLogFileName = fileName + "-cid=" + this.GetCommandName() + ".txt";
+           RenraNia.DCWebServerLog.FileName = fileName + "-cid=" + this.GetCommandName() + ".txt";
 
            StringWriter buffer = new StringWriter();
            if (filePath != null && filePath.Length > 0
@@ -127,7 +127,7 @@ namespace zzz
                }
            }
 
-           RenraNia.DCWebServerLog.LastLogFileName = null;
+           RenraNia.DCWebServerLog.FileName = null;
            bool haveData = buffer.GetStringBuilder().Length > 0;
            if (haveData)
            {
@@ -161,22 +161,15 @@ namespace zzz
            for (int r = 0; r < fileNames.Length; r++)
            {
                string logFile = fileNames[r];
-               LogFileReader reader = new LogFileReader();
-               if (reader.Load(logFile) > 0)
+               RenraNia.Common.DCLogManager reader = new RenraNia.Common.DCLogManager();
+               if (reader.LoadFile(logFile) > 0)
                {
-                   LogFileReader.LogSummary summary = reader.GetSummary();
+                   WebServerLogFile.AnalysisResult summary = reader.Analyse();
                    if (summary != null)
                    {
                        string name = Path.GetFileNameWithoutExtension(logFile);
                        name = name.Replace(_CommandResource.LogFileNameMark, string.Empty);
-                       int maxValue = 0;
-                       foreach (LogFileReader.LogItem item in summary.Items)
-                       {
-                           if (item.Value > maxValue)
-                           {
-                               maxValue = item.Value;
-                           }
-                       }
+                       int maxValue = summary.MaxConcurrentCount;
                        values.Add(name, maxValue.ToString());
                    }
                }

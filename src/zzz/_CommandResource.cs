@@ -25,6 +25,10 @@ namespace zzz
         internal const string LogRowTag = "_CommandResource.LogRowTag";
         internal const string LogTableAttribute = "_CommandResource.LogTableAttribute";
         internal const string LogTableAttributeValue = "_CommandResource.LogTableAttributeValue";
+        internal const string LogTableAttribute1 = "_CommandResource.LogTableAttribute1";
+        internal const string LogTableAttribute2 = "_CommandResource.LogTableAttribute2";
+        internal const string LogTableAttribute3 = "_CommandResource.LogTableAttribute3";
+        internal const string LogTableAttribute3Value = "_CommandResource.LogTableAttribute3Value";
         internal const string LogTableTag = "_CommandResource.LogTableTag";
         internal const string LogUrlSeparator = "_CommandResource.LogUrlSeparator";
         internal const string ResetMessage = "_CommandResource.ResetMessage";
