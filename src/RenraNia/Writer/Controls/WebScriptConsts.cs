@@ -67,6 +67,8 @@ namespace RenraNia.Writer.Controls
         internal const string LinkCallPrefix = "WebScriptConsts.LinkCallPrefix";
         internal const string LinkCallSuffix = "WebScriptConsts.LinkCallSuffix";
         internal const string AfterLoadCommand = "WebScriptConsts.AfterLoadCommand";
+        internal const string AfterLoadCommandAttribute = "WebScriptConsts.AfterLoadCommandAttribute";
+        internal const string TriggerFunctionNamesAttribute = "WebScriptConsts.TriggerFunctionNamesAttribute";
         internal const string ClientAttributeName = "WebScriptConsts.ClientAttributeName";
         internal const string ClientAttributeValue = "WebScriptConsts.ClientAttributeValue";
         internal const string ClientInitializeScript = "WebScriptConsts.ClientInitializeScript";
