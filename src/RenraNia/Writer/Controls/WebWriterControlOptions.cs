@@ -4017,6 +4017,22 @@ namespace RenraNia.Writer.Controls
         internal bool z0kdk() { return this.IsPageViewMode(); }
         internal bool z0bsk() { return this.IsRuntimeMobileDevice(); }
         internal bool z0kak() { return this.IsAutoZoomEnabled(); }
+        /// <summary>
+        /// 是否为试用状态：没有有效的注册码时为试用状态
+        /// </summary>
+        internal bool IsTrialMode() { return !RenraNia.Writer.Dom.XTextDocument.HasRegisterCode(); }
+        /// <summary>
+        /// 注册码（宿主设置的注册码，没有时为null）
+        /// </summary>
+        internal string GetRegisterCode() { return RenraNia.Writer.Dom.XTextDocument.z0cwk(); }
+        /// <summary>
+        /// 是否禁止输出脚本
+        /// </summary>
+        internal bool IsScriptOutputDisabled() { return !this.OutputJavaScript; }
+        /// <summary>
+        /// 控件的标识，即控件名称
+        /// </summary>
+        internal string GetControlKey() { return this.ControlName; }
         #endregion
     }
 }
