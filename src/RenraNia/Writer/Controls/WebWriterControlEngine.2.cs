@@ -435,7 +435,7 @@ namespace RenraNia.Writer.Controls
                 {
                     if (this.GetOptions().GetTransformMode() == TransformContentMode.DocumentsXml)
                     {
-                        WebWriterControlLoadDocumentOptions opt = this.GetLoadDocumentOption();
+                        WebWriterControlLoadDocumentOptions opt = this.GetLoadDocumentOptions();
                         if (this.IsDoubleCompressWhitespace())
                         {
                             opt |= WebWriterControlLoadDocumentOptions.DoubleCompressWhitespace;

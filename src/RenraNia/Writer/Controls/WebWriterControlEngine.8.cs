@@ -29,5 +29,91 @@ namespace RenraNia.Writer.Controls
                 RenraNia.Writer.Dom.XTextDocument.RegisterCode = registerCode;
             }
         }
+
+        /// <summary>
+        /// 控件元素的边框样式（CSS样式文本）
+        /// </summary>
+        public string BorderStyle { get; set; }
+
+        /// <summary>
+        /// 页面宿主控件，没有时为null
+        /// </summary>
+        internal WebWriterControl z0rdk()
+        {
+            return this.host;
+        }
+
+        /// <summary>
+        /// 注册脚本和输出内容的对象
+        /// </summary>
+        internal zzz.z0ZzZznbk z0ndk()
+        {
+            return this.GetHtmlBuilder();
+        }
+
+        /// <summary>
+        /// 编辑器WebService的地址
+        /// </summary>
+        internal string z0ldk()
+        {
+            return this.WebServiceUrl();
+        }
+
+        /// <summary>
+        /// 服务页面的地址
+        /// </summary>
+        internal string z0odk()
+        {
+            return this.CreateUrl(this.GetOptions().ServicePageURL);
+        }
+
+        /// <summary>
+        /// 知识库的地址
+        /// </summary>
+        internal string z0qdk()
+        {
+            return this.CreateUrl(this.GetOptions().KBLibraryUrl);
+        }
+
+        /// <summary>
+        /// 是否自动生成CAB文件
+        /// </summary>
+        internal bool z0hdk()
+        {
+            return this.GetOptions().AutoGenerateCABFile;
+        }
+
+        /// <summary>
+        /// 是否输出调试信息文件
+        /// </summary>
+        private static bool z0bdk()
+        {
+            return EnableDebugMode;
+        }
+
+        /// <summary>
+        /// 将相对地址转换为相对当前请求页面的绝对地址；没有地址或没有当前请求时原样返回
+        /// </summary>
+        /// <param name="url">地址</param>
+        private string CreateUrl(string url)
+        {
+            if (string.IsNullOrEmpty(url))
+            {
+                return url;
+            }
+            WebServerHost host = this.GetContext();
+            if (host == null || string.IsNullOrEmpty(host.AbsoluteUri))
+            {
+                return url;
+            }
+            Uri baseUri = null;
+            Uri result = null;
+            if (Uri.TryCreate(host.AbsoluteUri, UriKind.Absolute, out baseUri)
+                && Uri.TryCreate(baseUri, url, out result))
+            {
+                return result.ToString();
+            }
+            return url;
+        }
     }
 }
