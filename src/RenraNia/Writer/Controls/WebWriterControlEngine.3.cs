@@ -80,7 +80,7 @@ namespace RenraNia.Writer.Controls
             XTextElementList paragraphFlagList = new XTextElementList();
             // Fills the three lists in one pass. The loops below only read them, except that
             // paragraph flags lose elements from their parents.
-            z0zfk((XTextContainerElement)doc , containerList , objectList , paragraphFlagList);
+            CollectElements((XTextContainerElement)doc , containerList , objectList , paragraphFlagList);
 
             foreach(XTextElement item in objectList.z0xsk())
             {
