@@ -10,7 +10,7 @@ namespace RenraNia.Writer.Dom
     [ComVisible(false)]
     public class DocumentContentMerger : DocumentContentMergerBase
     {
-        protected override byte[] SubmitValue(XTextElement e)
+        protected override byte[] GetElementData(XTextElement e)
         {
             return DocumentContentMergerHelper.GetElementContentBytes(e, 2);
         }
@@ -18,7 +18,7 @@ namespace RenraNia.Writer.Dom
         /// Every object must have equal text and a small enough size difference. Medical
         /// expressions must also share an expression style, and barcodes a barcode type.
         /// </summary>
-        internal override bool CanValueMerge(XTextObjectElement tempNewObject, XTextObjectElement child, MergeElementOption SourceTitle)
+        internal override bool IsSameObjectElement(XTextObjectElement tempNewObject, XTextObjectElement child, DocumentContentMergerBase.ElementComparer comparer)
         {
             if (tempNewObject is XTextNewMedicalExpressionElement)
             {
@@ -63,7 +63,7 @@ namespace RenraNia.Writer.Dom
         public DocumentContentMerger()
         {
         }
-        protected override XTextElement MergeStyleTag(XTextElement temp, XTextElement child)
+        protected override XTextElement CreateMergedElement(XTextElement temp, XTextElement child)
         {
             if (temp is DocumentContentMergerBase.FixedContentElement)
             {
