@@ -5,9 +5,7 @@ using RenraNia.Writer;
 
 namespace zzz
 {
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [ComVisible(false)]
-    public class z0ZzZzhek
+    public partial class z0ZzZzhek
     {
         public static void z0zfk(z0ZzZzmij reader, DocumentEditOptions options)
         {

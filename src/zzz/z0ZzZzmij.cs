@@ -41,6 +41,23 @@ namespace zzz
         [DebuggerBrowsable( DebuggerBrowsableState.Never)]
         private Stream InnerStream {get{return this.baseStream ;}}
         private readonly BinaryReader binaryReader;
+
+        /// <summary>
+        /// 读取二进制数据；编码为null时使用UTF-8
+        /// </summary>
+        public z0ZzZzmij(byte[] data, System.Text.Encoding encoding)
+            : this(new MemoryStream(data, false), encoding)
+        {
+        }
+
+        /// <summary>
+        /// 读取流中的数据；编码为null时使用UTF-8
+        /// </summary>
+        public z0ZzZzmij(Stream stream, System.Text.Encoding encoding)
+        {
+            this.baseStream = stream;
+            this.binaryReader = new BinaryReader(stream, encoding == null ? System.Text.Encoding.UTF8 : encoding);
+        }
         public virtual bool z0hdk()
         {
             // Returns false at end of stream and leaves the current type unchanged.
