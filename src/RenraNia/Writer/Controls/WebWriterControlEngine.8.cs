@@ -31,6 +31,14 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
+        /// 是否为了性能缓存数据（颜色图片等），即 EnabledCacheDataForPerformance
+        /// </summary>
+        internal static bool z0cak
+        {
+            get { return EnabledCacheDataForPerformance; }
+        }
+
+        /// <summary>
         /// 控件元素的边框样式（CSS样式文本）
         /// </summary>
         public string BorderStyle { get; set; }
