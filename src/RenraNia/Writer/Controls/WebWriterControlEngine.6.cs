@@ -37,7 +37,7 @@ namespace RenraNia.Writer.Controls
             // Fragment conformance lets the writer accept several top-level elements and bare
             // text.
             XmlWriter writer = XmlWriter.Create(str, settings);
-            this.z0zfk((object)writer);
+            this.RenderControlContent(writer);
             // Flushing and closing before ToString puts all buffered output into the
             // StringBuilder.
             writer.Flush();
