@@ -241,6 +241,134 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// All elements whose type name (short or full) is the given name, in document order.
+        /// </summary>
+        public XTextElementList GetElementsByTypeName(string typeName)
+        {
+            XTextElementList result = new XTextElementList();
+            if (string.IsNullOrEmpty(typeName))
+            {
+                return result;
+            }
+            foreach (XTextElement element in this.GetAllElements())
+            {
+                Type type = element.GetType();
+                if (string.Equals(type.Name, typeName, StringComparison.OrdinalIgnoreCase)
+                    || string.Equals(type.FullName, typeName, StringComparison.OrdinalIgnoreCase))
+                {
+                    result.Add(element);
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// 数据源绑定描述信息: the bound elements as the API extension lists them; null without an
+        /// extension or when it lists none.
+        /// </summary>
+        public DataSourceBindingDescriptionList GetDataSourceBindingDescriptions()
+        {
+            zzz.DocumentEditorAPIExt ext = GetEditorAPIExt();
+            return ext == null ? null : ext.GetDataSourceBindingList(this);
+        }
+
+        /// <summary>
+        /// The data source binding descriptions as XML text; null when there are none.
+        /// </summary>
+        public string GetDataSourceBindingDescriptionsXML()
+        {
+            DataSourceBindingDescriptionList list = this.GetDataSourceBindingDescriptions();
+            if (list == null)
+            {
+                return null;
+            }
+            System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(DataSourceBindingDescriptionList));
+            using (System.IO.StringWriter writer = new System.IO.StringWriter(CultureInfo.InvariantCulture))
+            {
+                serializer.Serialize(writer, list);
+                return writer.ToString();
+            }
+        }
+
+        /// <summary>
+        /// Whether the document was modified (Modified).
+        /// </summary>
+        public bool GetModified()
+        {
+            return this.Modified;
+        }
+
+        /// <summary>
+        /// Whether the document's content is read-only.
+        /// </summary>
+        public bool GetReadonly()
+        {
+            return this.RuntimeContentReadonly;
+        }
+
+        /// <summary>
+        /// Whether editing may start from the user interface: not while the content is read-only.
+        /// </summary>
+        public bool UIStartEditContent()
+        {
+            return this.GetReadonly() == false;
+        }
+
+        /// <summary>
+        /// The container at the root of the document's element tree: the document itself.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore, Browsable(false)]
+        public XTextContainerElement RootContainer
+        {
+            get { return this; }
+        }
+
+        /// <summary>
+        /// The document's options (Options under the name the web engine uses).
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore, Browsable(false)]
+        public DocumentOptions DocumentOptions
+        {
+            get { return this.Options; }
+        }
+
+        /// <summary>
+        /// Styles changed from outside: cached style data is dropped (InvalidateCache).
+        /// </summary>
+        internal void z0ri()
+        {
+            this.InvalidateCache();
+        }
+
+        /// <summary>
+        /// The first element after the start element, in document order, whose type name (short
+        /// or full) is the given name; null when there is none.
+        /// </summary>
+        public XTextElement GetNextElementByTypeName(XTextElement startElement, string typeName)
+        {
+            if (string.IsNullOrEmpty(typeName))
+            {
+                return null;
+            }
+            bool passed = startElement == null;
+            foreach (XTextElement element in this.GetAllElements())
+            {
+                if (passed == false)
+                {
+                    passed = element == startElement;
+                    continue;
+                }
+                Type type = element.GetType();
+                if (string.Equals(type.Name, typeName, StringComparison.OrdinalIgnoreCase)
+                    || string.Equals(type.FullName, typeName, StringComparison.OrdinalIgnoreCase))
+                {
+                    return element;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
         /// 当前时间: the time the document stamps on what it creates.
         /// </summary>
         public virtual DateTime GetNowDateTime()
