@@ -139,6 +139,14 @@ namespace RenraNia.Writer
         {
             return this.t_Elements;
         }
+
+        /// <summary>
+        /// 修改信息对应的元素（同 GetElements，页面输出读取它）
+        /// </summary>
+        internal Dom.XTextElementList z0zfk()
+        {
+            return this.t_Elements;
+        }
         /// <summary>
         /// 批注文本
         /// </summary>
