@@ -44,16 +44,37 @@ namespace zzz
         }
 
         /// <summary>
-        /// 获得一个平衡的颜色版本，用于解决低分辨率系统下的文字阅读问题：
-        /// 色调不变，亮度向白色移动一半
+        /// 获得一个平衡的颜色版本，用于解决低分辨率系统下的文字阅读问题：色调和饱和度不变，
+        /// 亮度向加亮后的亮度移动一半（亮度 L 变为 L + (1 - L) / 4，纯红的亮度 0.5 变为 0.625）
         /// </summary>
         internal static Color z0kdk(Color color)
         {
+            float h = color.GetHue() / 360f;
+            float s = color.GetSaturation();
+            float l = color.GetBrightness();
+            l = l + (1f - l) / 4f;
+            float q = l < 0.5f ? l * (1f + s) : l + s - l * s;
+            float p = 2f * l - q;
             return Color.FromArgb(
                 color.A,
-                color.R + (255 - color.R) / 2,
-                color.G + (255 - color.G) / 2,
-                color.B + (255 - color.B) / 2);
+                z0kdk(p, q, h + 1f / 3f),
+                z0kdk(p, q, h),
+                z0kdk(p, q, h - 1f / 3f));
+        }
+
+        /// <summary>
+        /// HSL 转换为 RGB 时一个颜色分量的值（0 到 255）
+        /// </summary>
+        private static int z0kdk(float p, float q, float t)
+        {
+            if (t < 0f) t += 1f;
+            if (t > 1f) t -= 1f;
+            float value;
+            if (t < 1f / 6f) value = p + (q - p) * 6f * t;
+            else if (t < 0.5f) value = q;
+            else if (t < 2f / 3f) value = p + (q - p) * (2f / 3f - t) * 6f;
+            else value = p;
+            return Math.Max(0, Math.Min(255, (int)Math.Round(value * 255f)));
         }
 
         /// <summary>
