@@ -89,11 +89,14 @@ namespace zzz
         internal static XTextSubDocumentElement z0kdk(string content, string format, XTextDocument ownerDocument, z0ZzZzuwk options, bool isBase64, float viewClientWidth = 0f)
         {
             XTextSubDocumentElement element = new XTextSubDocumentElement();
-            XTextDocument owner = ownerDocument != null ? ownerDocument : new XTextDocument();
-            element.OwnerDocument = owner;
+            // The element always gets an owner document; a new empty document is used when none
+            // is given.
+            element.OwnerDocument = ownerDocument != null ? ownerDocument : new XTextDocument();
+            element.CompressOwnerLineSpacing = true;
+            XTextDocument document = new XTextDocument();
+            XAttributeList attributes = new XAttributeList();
             if (content != null && content.Length > 0)
             {
-                XTextDocument document = new XTextDocument();
                 if (isBase64)
                 {
                     document.LoadFromBase64String(content, format);
@@ -102,17 +105,188 @@ namespace zzz
                 {
                     document.LoadFromString(content, format);
                 }
-                element.Elements.AddRange(document.Body.Elements);
             }
             z0ZzZzuwk values = options != null ? options : new z0ZzZzuwk();
+            // Flag options count as set only when their lower-cased text equals TrueValue.
             element.IsLocked = z0ldk(values, WriterStrings.Locked);
+            if (z0ldk(values, WriterStrings.NoPageBreak))
+            {
+                element.PageBreakType = 0;
+            }
             element.FileName = z0kdk(values, WriterStrings.FileName);
+            element.ToolTip = z0kdk(values, WriterStrings.ToolTip);
             element.Title = z0kdk(values, WriterStrings.Title);
             string extendText = z0kdk(values, WriterStrings.ExtendData);
             if (extendText != null)
             {
+                if (!(((XTextContainerElement)element).Tag is XAttributeList))
+                {
+                    element.Tag = new XAttributeList();
+                }
                 // Extended data is stored as Base64 of its UTF-8 bytes.
-                element.SetAttribute(WriterStrings.ExtendDataName, Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(extendText)));
+                XAttributeList extendAttributes = ((XTextContainerElement)element).Tag as XAttributeList;
+                extendAttributes.SetValue(WriterStrings.ExtendDataName, Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(extendText)));
+            }
+            string permission = z0kdk(values, WriterStrings.EnablePermission);
+            if (permission != null)
+            {
+                permission = permission.ToLower();
+                if (permission == WriterStrings.TrueValue)
+                {
+                    element.EnablePermission = DCBooleanValue.True;
+                }
+                else if (permission == WriterStrings.FalseValue)
+                {
+                    element.EnablePermission = DCBooleanValue.False;
+                }
+            }
+            // 自定义属性
+            z0ZzZzuwk attrValues = values[WriterStrings.Attributes] as z0ZzZzuwk;
+            if (attrValues != null)
+            {
+                foreach (System.Collections.Generic.KeyValuePair<string, z0ZzZznwk> item in attrValues)
+                {
+                    attributes.Add(new XAttribute(item.Key, item.Value == null ? null : item.Value.ToString()));
+                }
+            }
+            // 表单数据
+            z0ZzZzuwk formValues = values[WriterStrings.FormValues] as z0ZzZzuwk;
+            if (formValues != null)
+            {
+                foreach (System.Collections.Generic.KeyValuePair<string, z0ZzZznwk> item in formValues)
+                {
+                    string id = item.Key;
+                    string value = item.Value == null ? string.Empty : item.Value.ToString();
+                    XTextElementList elements = document.GetElementsById(id);
+                    XTextElement firstElement = elements != null && elements.Count > 0 ? elements[0] : null;
+                    XTextElementList namedElements = document.GetElementsByName(id);
+                    // The form value API is used when no element has this id, or when the first
+                    // id match is a check box that is also the first element with that name.
+                    if (firstElement == null
+                        || (firstElement is XTextCheckBoxElementBase
+                            && namedElements != null
+                            && namedElements.Count > 0
+                            && namedElements[0] == firstElement))
+                    {
+                        document.SetFormValue(id, value);
+                    }
+                    else if (firstElement is XTextCheckBoxElementBase)
+                    {
+                        ((XTextCheckBoxElementBase)firstElement).EditorChecked = value.ToLower() == WriterStrings.TrueValue;
+                    }
+                    else
+                    {
+                        foreach (XTextElement e in elements)
+                        {
+                            if (e is XTextContainerElement)
+                            {
+                                ((XTextContainerElement)e).SetInnerText(value);
+                            }
+                            else
+                            {
+                                document.SetElementText(e, value);
+                            }
+                        }
+                    }
+                }
+            }
+            // 文档参数
+            string parametersXml = z0kdk(values, WriterStrings.DocumentParameters);
+            if (parametersXml != null)
+            {
+                System.Xml.XmlDocument xmlDoc = new System.Xml.XmlDocument();
+                // With no resolver, DTDs and external entities in the submitted XML are not fetched.
+                xmlDoc.XmlResolver = null;
+                try
+                {
+                    xmlDoc.LoadXml(WriterStrings.ParametersXmlStart + parametersXml + WriterStrings.ParametersXmlEnd);
+                }
+                catch (System.Xml.XmlException)
+                {
+                    // Malformed parameter XML is dropped; the remaining options still apply.
+                    xmlDoc = null;
+                }
+                if (xmlDoc != null)
+                {
+                    System.Xml.XmlNode rootNode = xmlDoc.FirstChild;
+                    if (!rootNode.HasChildNodes)
+                    {
+                        document.SetDocumentParameterValueXml(rootNode.LocalName, rootNode.InnerText);
+                    }
+                    else
+                    {
+                        foreach (System.Xml.XmlNode node in rootNode.ChildNodes)
+                        {
+                            document.SetDocumentParameterValueXml(node.LocalName, node.OuterXml);
+                        }
+                    }
+                    document.WriteDataFromDataSourceToDocument();
+                }
+            }
+            string styleText = z0kdk(values, WriterStrings.StyleIndex);
+            if (styleText != null)
+            {
+                // Non-numeric text throws FormatException to the caller; numbers outside 0..7 are
+                // ignored.
+                int styleIndex = int.Parse(styleText);
+                if (styleIndex >= 0 && styleIndex <= 7)
+                {
+                    element.Style.SetStyleIndex(styleIndex);
+                }
+            }
+            if (z0ldk(values, WriterStrings.SaveContent))
+            {
+                string contentString = document.SaveToString(element.ContentFormat);
+                if (!(((XTextContainerElement)element).Tag is XAttributeList))
+                {
+                    element.Tag = new XAttributeList();
+                }
+                XAttributeList contentAttributes = ((XTextContainerElement)element).Tag as XAttributeList;
+                contentAttributes.SetValue(WriterStrings.ContentAttributeName, contentString);
+            }
+            if (z0ldk(values, WriterStrings.AutoFitTableWidth))
+            {
+                // The view is refreshed first so tables have measured view widths to compare.
+                document.RefreshInnerView(false);
+                XTextElementList tables = document.GetElementsByType(typeof(XTextTableElement));
+                foreach (XTextTableElement table in tables)
+                {
+                    if (table.ViewWidth > document.PageSettings.ViewClientWidth)
+                    {
+                        // Wide tables shrink to the page client width.
+                        float rate = document.PageSettings.ViewClientWidth / table.ViewWidth;
+                        foreach (XTextTableColumnElement column in table.Columns)
+                        {
+                            column.Width = column.Width * rate;
+                        }
+                        table.EditorRefreshView();
+                    }
+                }
+                if (viewClientWidth > 0f && document.PageSettings.ViewClientWidth != viewClientWidth)
+                {
+                    // All tables are then rescaled to the target view width.
+                    float rate = viewClientWidth / document.PageSettings.ViewClientWidth;
+                    foreach (XTextTableElement table in tables)
+                    {
+                        foreach (XTextTableColumnElement column in table.Columns)
+                        {
+                            column.Width = column.Width * rate;
+                        }
+                    }
+                }
+            }
+            if (z0ldk(values, WriterStrings.CommitUserTrace))
+            {
+                document.CommitUserTrace();
+            }
+            // The file name from the options is kept through the import.
+            string fileName = element.FileName;
+            element.ImportDocument(document);
+            element.FileName = fileName;
+            // Custom attributes are applied last, on the element that holds the imported content.
+            foreach (XAttribute attr in attributes)
+            {
+                element.SetAttribute(attr.Name, attr.Value);
             }
             return element;
         }
@@ -159,7 +333,7 @@ namespace zzz
             }
             if (string.IsNullOrEmpty(text))
             {
-                text = DateTime.Now.ToString("yyyyMMdd");
+                text = DateTime.Now.ToString("yyyy年MM月dd日");
             }
             return text;
         }
