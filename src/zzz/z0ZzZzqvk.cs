@@ -59,7 +59,7 @@ namespace zzz
 						{
 							if (CheckDirectory(value))
 							{
-								DocumentContentMergerBase.z0idk = value;
+								DocumentContentMergerBase.DebugDumpDirectory = value;
 							}
 						}
 						else if (name == z0ZzZzaff.z0wsk)
@@ -169,7 +169,7 @@ namespace zzz
 				}
 			}
 
-			WriteSettingItem(writer, z0ZzZzjhf.z0tdk, z0ZzZzolf.z0zsk, DocumentContentMergerBase.z0idk);
+			WriteSettingItem(writer, z0ZzZzjhf.z0tdk, z0ZzZzolf.z0zsk, DocumentContentMergerBase.DebugDumpDirectory);
 
 			string servicePath = WebWriterControlServicePageExecuter.z0hdk;
 			if (servicePath == null || servicePath.Length == 0)
