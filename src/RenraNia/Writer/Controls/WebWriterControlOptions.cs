@@ -4033,6 +4033,10 @@ namespace RenraNia.Writer.Controls
         /// 控件的标识，即控件名称
         /// </summary>
         internal string GetControlKey() { return this.ControlName; }
+        /// <summary>
+        /// 是否记录用户编辑痕迹的可编辑模式（载入文档的命令据此保留客户端提交的内容）
+        /// </summary>
+        internal bool z0mdk() { return this.IsEditTrackMode(); }
         #endregion
     }
 }
