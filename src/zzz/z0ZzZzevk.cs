@@ -195,7 +195,7 @@ namespace zzz
                         merger.Append( originalDocument , null , null , DateTime.Now , 0 , null );
                         merger.Append( document , options.z0adk() , options.z0lak() , DateTime.Now ,
                             options.z0gsk_caldavel20250110151206() , options.z0xsk() ) ;
-                        resultDocument = merger.z0jdk() ;
+                        resultDocument = merger.GetResultDocument() ;
                     }
                     if( useBase64 )
                     {

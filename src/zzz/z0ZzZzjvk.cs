@@ -100,7 +100,7 @@ namespace zzz
                     newDocument.Dispose();
                     return;
                 }
-                RenraNia.Writer.Dom.XTextDocument mergedDocument = merger.z0jdk();
+                RenraNia.Writer.Dom.XTextDocument mergedDocument = merger.GetResultDocument();
 
                 mergedDocument.Options.z0gdk().z0ldk(false);
                 string result = null;

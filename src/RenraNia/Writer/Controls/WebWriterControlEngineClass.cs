@@ -315,7 +315,7 @@ namespace RenraNia.Writer.Controls
                                                 now,
                                                 userLevel,
                                                 clientName);
-                                            RenraNia.Writer.Dom.XTextDocument mergedDocument = merger.z0jdk();
+                                            RenraNia.Writer.Dom.XTextDocument mergedDocument = merger.GetResultDocument();
                                             sub.z0zfk(mergedDocument);
                                             needMergeSubDocument = true;
                                         }
@@ -355,7 +355,7 @@ namespace RenraNia.Writer.Controls
                                            0,
                                            null);
                                 merger.Append(doc1, userID, userName, now, userLevel, clientName);
-                                rt2 = merger.z0jdk();
+                                rt2 = merger.GetResultDocument();
                                 rt2.z0hdk(z0ZzZziff.z0tdk);
                                 docs.Add(rt2);
                                 rt2.z0vrk();
