@@ -39,6 +39,11 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
+        /// 当前文档的序号（CurrentDocumentIndex）
+        /// </summary>
+        private int z0lqk;
+
+        /// <summary>
         /// 控件元素的边框样式（CSS样式文本）
         /// </summary>
         public string BorderStyle { get; set; }
