@@ -39,6 +39,25 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
+        /// HTML输出对象添加了一个资源（图片等）：把资源的内容以它的名称保存在会话中，
+        /// 会话二进制数据命令按这个名称输出它
+        /// </summary>
+        private void z0zfk(object sender, zzz.z0ZzZzlbk e)
+        {
+            zzz.z0ZzZzjbk resource = e == null ? null : e.z0ldk();
+            if (resource == null || this._ServerHost == null)
+            {
+                return;
+            }
+            byte[] content = resource.z0zfk();
+            string name = resource.z0ldk();
+            if (string.IsNullOrEmpty(name) == false && content != null && content.Length > 0)
+            {
+                this._ServerHost.SetSessionValue(name, content);
+            }
+        }
+
+        /// <summary>
         /// 当前文档的序号（CurrentDocumentIndex）
         /// </summary>
         private int z0lqk;
