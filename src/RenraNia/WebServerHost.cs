@@ -24,6 +24,11 @@ namespace RenraNia
         protected string _SpecifyRuntimeSessionID2023;
         protected string _SpecifyUserAgent2023;
 
+        /// <summary>
+        /// 本次请求中引擎为客户端生成的选项信息（zzz.z0ZzZzabk）
+        /// </summary>
+        internal object z0edk;
+
         #endregion Member Variables
 
         #region Member Variables
