@@ -1,13 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
+using RenraNia.Drawing;
 using RenraNia.Writer.Dom;
 
 namespace zzz
 {
-    public sealed partial class z0ZzZzarj
+    public sealed partial class z0ZzZzarj : z0ZzZzvrj
     {
         /// <summary>
         /// What input the view is handling: nothing (z0zfk) or a key press (z0ldk). While a key
@@ -110,12 +112,12 @@ namespace zzz
         private int z0vik = -1;
         private int z0jik;
         private int z0wik;
-        private int z0nik;
+        private long z0nik;
         private int z0yik;
         private int z0wyk;
         private string z0oik;
         private string z0ryk;
-        private int z0ptk;
+        private long z0ptk;
         private string z0ayk;
         private string z0xok;
         private string z0iyk;
@@ -171,87 +173,218 @@ namespace zzz
             return this.z0ttk != null ? this.z0ttk.DocumentControler : null;
         }
 
-        /// <summary>
-        /// Sends a mouse event of the view to the document: the pointer becomes the position in
-        /// the view (z0ldk), the document raises the event on its elements (z0st), and on a move
-        /// the cursor and the tooltip the handlers chose are shown.
-        /// </summary>
-        private void z0zfk(MouseEventArgs e, DocumentEventStyles style)
+        internal RenraNia.Writer.Controls.WriterControl z0mak()
         {
-            if (z0ttk == null)
+            return z0rik;
+        }
+
+        internal z0ZzZziaj z0gek()
+        {
+            if (z0mok == null)
             {
-                return;
+                z0mok = new z0ZzZziaj(this);
             }
-            DocumentEventArgs args = new DocumentEventArgs(z0ttk, z0ttk, style);
-            args.Button = e.Button;
-            args.MouseClicks = e.Clicks;
-            args.WheelDelta = e.Delta;
-            Point point = ((z0ZzZzvph)this).z0ldk(new Point(e.X, e.Y));
-            args.ViewX = point.X;
-            args.ViewY = point.Y;
-            z0ttk.z0st(args);
-            if (style == DocumentEventStyles.MouseMove)
-            {
-                this.Cursor = args.Cursor != null ? args.Cursor : Cursors.Default;
-                this.z0zfk(true, args);
-            }
+            return z0mok;
+        }
+
+        public object z0eek()
+        {
+            return this.z0wtk;
         }
 
         /// <summary>
-        /// After new content is set into the document (text, RTF, HTML, XML): values are
-        /// validated and value expressions run as the options ask, and the document counts as
-        /// unmodified, as after loading a file.
+        /// 获得或设置编辑操作参数
         /// </summary>
-        private void z0aek()
+        [System.Runtime.CompilerServices.SpecialName()]
+        public RenraNia.Writer.DocumentOptions z0ysk()
         {
+            // While this flag is set the field is returned as it is, possibly null, and nothing is
+            // created.
+            if (this.z0vtk_jiejie20250110151206)
+            {
+                return this.z0pik;
+            }
+            if ((this.z0pik == null))
+            {
+                this.z0pik = new RenraNia.Writer.DocumentOptions();
+                this.z0pik.z0zfk(this);
+                return this.z0pik;
+            }
+            return this.z0pik;
+        }
+
+        public void z0idk(string p0)
+        {
+            // A null or empty value clears z0vyk.
+            if (p0 == null || p0.Length == 0)
+            {
+                z0vyk = null;
+                return;
+            }
+            z0vyk = new z0ZzZzprj();
+            z0vyk.z0ldk(p0);
+        }
+
+        public XTextDocument z0vrk()
+        {
+            if (base.IsDisposed)
+            {
+                return null;
+            }
+            if (this.z0vtk_jiejie20250110151206)
+            {
+                return this.z0ttk;
+            }
+            if (this.z0ttk == null)
+            {
+                this.z0ttk = XTextDocument.z0crk();
+                this.z0ttk.z0wdk();
+                try
+                {
+                    this.z0ttk.z0ddk(this.z0ysk());
+                    this.z0ttk.z0ddk(this.z0mak());
+                    this.z0ttk.DocumentControler = this.z0uqk();
+                    if (this.z0vok)
+                    {
+                        this.z0idk(false);
+                    }
+                }
+                finally
+                {
+                    this.z0ttk.z0nrk();
+                }
+            }
+            else if (!this.z0ttk.z0qwk().z0zfk() && !this.z0ttk.z0qwk().z0ldk())
+            {
+                this.z0ttk.z0ddk(this.z0ysk());
+                this.z0ttk.z0ddk(this.z0rik);
+                this.z0ttk.DocumentControler = this.z0cik;
+            }
+            // Document and ServerObject are reassigned on every call, not only on creation.
+            if (this.z0cik != null)
+            {
+                this.z0cik.Document = this.z0ttk;
+            }
+            this.z0ttk.ServerObject = this.z0eek();
+            return this.z0ttk;
+        }
+
+        /// <summary>
+        /// Gives the document the control's font and fore colour as its default (when
+        /// AutoSetDocumentDefaultFont is on); refreshView repaints or lays out as the change needs.
+        /// </summary>
+        private RenraNia.Writer.ContentEffects z0idk(bool refreshView)
+        {
+            return this.z0zfk(this.z0kqk(), this.ForeColor, refreshView);
+        }
+
+        [Browsable(false)]
+        [ EditorBrowsable( EditorBrowsableState.Advanced )]
+        public RenraNia.Writer.ContentEffects z0zfk( RenraNia.Drawing.XFontValue font , System.Drawing.Color color , bool refreshView )
+        {
+            if( ! z0ZzZzzaj.z0zfk( 21 ) )
+            {
+                return RenraNia.Writer.ContentEffects.None;
+            }
+            if( this.z0ttk == null )
+            {
+                return RenraNia.Writer.ContentEffects.None;
+            }
+            RenraNia.Writer.ContentEffects result = this.z0ttk.SetDefaultFont( font , color , ! this.z0vek() );
+            // Without a refresh request or a window handle the font is still applied, but None is
+            // returned and nothing is redrawn.
+            if( ! ( refreshView && this.IsHandleCreated ) )
+            {
+                return RenraNia.Writer.ContentEffects.None;
+            }
+            // Display changes need only a repaint. Layout changes go through z0ndk().
+            if( result == RenraNia.Writer.ContentEffects.Display )
+            {
+                this.Invalidate();
+            }
+            else if( result == RenraNia.Writer.ContentEffects.Layout )
+            {
+                this.z0ndk();
+            }
+            return result;
+        }
+
+        private XFontValue z0kqk()
+        {
+            return new XFontValue(this.Font, true);
+        }
+
+        internal bool z0vek()
+        {
+            return this.z0nok;
+        }
+
+        public void z0ndk()
+        {
+            this.z0hqk();
+            this.z0ldk( true ,true);
+        }
+
+        internal void z0hqk()
+        {
+            bool isDisposed = this.IsDisposed;
+            if (isDisposed)
+            {
+                throw new ObjectDisposedException(z0ZzZzsjf.z0qdk);
+            }
+        }
+
+        public void z0ldk(bool p0, bool p1)
+        {
+            // Cached values are reset even when no handle exists yet.
+            z0yok = null;
+            z0jok = null;
+            if (!IsHandleCreated)
+            {
+                return;
+            }
+            z0yrk();
+            this.ClearSnapshot();
+            ((z0ZzZzvph)this).z0gdk();
             XTextDocument document = z0vrk();
-            if (document == null)
+            z0hqk();
+            if (z0mok != null)
             {
-                return;
+                z0mok.z0hdk();
             }
-            if (this.z0ysk().z0gdk().z0ddk())
+            if (z0mtk != null)
             {
-                document.ValueValidate();
+                z0mtk.z0kdk();
             }
-            if (this.z0ysk().z0gdk().z0kdk())
+            if (z0gik != null)
             {
-                document.ExecuteAllValueExpression();
+                z0gik.z0kdk();
             }
-            document.Modified = false;
+            ((z0ZzZzvph)this).z0hdk(false);
+            z0xyk = null;
+            document.z0udk(false);
+            document.z0xsk();
+            if (base.z0sdk())
+            {
+                document.z0qwk().z0zfk(DocumentFocusMode.TextBoxFocused);
+            }
+            else
+            {
+                document.z0qwk().z0zfk(DocumentFocusMode.None);
+            }
+            document.z0ddk(p0, p1, this);
         }
 
-        /// <summary>
-        /// Closes the drop-down of the element value editor when one is showing.
-        /// </summary>
-        private void z0tqk()
+        private void z0yrk()
         {
-            if (this.z0fak())
+            if (RenraNia.Writer.Dom.XTextDocument.cs)
             {
-                this.z0mtk.CloseDropDown();
+                XTextDocument.z0qdk(true);
             }
-        }
-
-        /// <summary>
-        /// Gives the view the input focus (AutoFocusWhenOpenDocument, a click on the frame).
-        /// </summary>
-        private void z0oqk()
-        {
-            if (this.IsDisposed || this.IsHandleCreated == false)
+            else
             {
-                return;
+                XTextDocument.z0qdk(false);
             }
-            if (this.Focused == false && this.CanFocus)
-            {
-                this.Focus();
-            }
-        }
-
-        /// <summary>
-        /// The progress of the print job running (set by z0zfk(PrintResult)), or null.
-        /// </summary>
-        internal RenraNia.Printing.PrintResult z0iqk()
-        {
-            return this.z0hok;
         }
     }
 }
