@@ -65,7 +65,7 @@ namespace RenraNia.Writer.Dom
         }
         protected override XTextElement CreateMergedElement(XTextElement temp, XTextElement child)
         {
-            if (temp is DocumentContentMergerBase.FixedContentElement)
+            if (temp is DocumentContentMergerBase.DeletedElementGroup)
             {
                 return temp;
             }
@@ -74,13 +74,13 @@ namespace RenraNia.Writer.Dom
                 XTextCheckBoxElementBase tempCheckBox = (XTextCheckBoxElementBase)temp;
                 // 转换为复选框对象
                 XTextCheckBoxElementBase childCheckBox = (XTextCheckBoxElementBase)child;
-                // With an editor context, a changed check state is copied onto the child and the
+                // With a current user record, a changed check state is copied onto the child and the
                 // current user is recorded as its modifier.
-                if (RuntimeEditorContext != null && !(tempCheckBox.GetChecked() == childCheckBox.GetChecked()))
+                if (_CurrentUserHistory != null && !(tempCheckBox.GetChecked() == childCheckBox.GetChecked()))
                 {
                     // 复制临时对象的选中状态到子元素
                     childCheckBox.SetCheckedValue(tempCheckBox.GetCheckedValue());
-                    childCheckBox.SetModifier(RuntimeEditorContext.GetUserId(), RuntimeEditorContext.GetUserName());
+                    childCheckBox.SetModifier(_CurrentUserHistory.z0hdk(), _CurrentUserHistory.z0zfk());
                     return child;
                 }
                 // A modified temp still passes its value on, but no modifier is set.
