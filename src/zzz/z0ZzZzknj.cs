@@ -6,8 +6,8 @@ using System.IO;
 namespace zzz
 {
     /// <summary>
-    /// Image formats for the HTML output: the format and content type a file name stands for, the
-    /// file extension of a format, and an image written inline as a data URL.
+    /// Images written inline into the HTML output as data URLs (formats and content types by file
+    /// name are ImageHelper's).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     internal static class z0ZzZzknj
@@ -38,7 +38,7 @@ namespace zzz
                 return null;
             }
             ImageFormat format = image.RawFormat;
-            if (z0ldk(format) == null || format.Guid == ImageFormat.MemoryBmp.Guid)
+            if (ImageHelper.GetExtension(format) == null || format.Guid == ImageFormat.MemoryBmp.Guid)
             {
                 format = ImageFormat.Png;
             }
@@ -47,74 +47,6 @@ namespace zzz
                 image.Save(ms, format);
                 return z0zfk(ms.ToArray());
             }
-        }
-
-        /// <summary>
-        /// 文件名对应的图片格式，不认识的扩展名为null
-        /// </summary>
-        public static ImageFormat z0kdk(string fileName)
-        {
-            switch (z0hdk(fileName))
-            {
-                case "png": return ImageFormat.Png;
-                case "jpg":
-                case "jpeg": return ImageFormat.Jpeg;
-                case "gif": return ImageFormat.Gif;
-                case "bmp": return ImageFormat.Bmp;
-                case "ico": return ImageFormat.Icon;
-                case "tif":
-                case "tiff": return ImageFormat.Tiff;
-                case "emf": return ImageFormat.Emf;
-                case "wmf": return ImageFormat.Wmf;
-            }
-            return null;
-        }
-
-        /// <summary>
-        /// 文件名对应的内容类型（MIME），不认识的扩展名为 application/octet-stream
-        /// </summary>
-        public static string z0ldk(string fileName)
-        {
-            ImageFormat format = z0kdk(fileName);
-            if (format == null)
-            {
-                return "application/octet-stream";
-            }
-            return "image/" + (format.Guid == ImageFormat.Icon.Guid ? "x-icon" : z0ldk(format) == "jpg" ? "jpeg" : z0ldk(format));
-        }
-
-        /// <summary>
-        /// 图片格式的文件扩展名（不带点），不认识的格式为null
-        /// </summary>
-        public static string z0ldk(ImageFormat format)
-        {
-            if (format == null)
-            {
-                return null;
-            }
-            Guid id = format.Guid;
-            if (id == ImageFormat.Png.Guid) return "png";
-            if (id == ImageFormat.Jpeg.Guid) return "jpg";
-            if (id == ImageFormat.Gif.Guid) return "gif";
-            if (id == ImageFormat.Bmp.Guid || id == ImageFormat.MemoryBmp.Guid) return "bmp";
-            if (id == ImageFormat.Icon.Guid) return "ico";
-            if (id == ImageFormat.Tiff.Guid) return "tiff";
-            if (id == ImageFormat.Emf.Guid) return "emf";
-            if (id == ImageFormat.Wmf.Guid) return "wmf";
-            return null;
-        }
-
-        /// <summary>
-        /// 文件名的扩展名，小写不带点
-        /// </summary>
-        private static string z0hdk(string fileName)
-        {
-            if (string.IsNullOrEmpty(fileName))
-            {
-                return null;
-            }
-            string ext = Path.GetExtension(fileName);
-            return string.IsNullOrEmpty(ext) ? null : ext.Substring(1).ToLowerInvariant();
         }
 
         /// <summary>
