@@ -34,5 +34,29 @@ namespace TrueTypeFonts
 				this.FontName = names.GetName(NameTable.PostScriptNameId) ?? names.GetName(NameTable.FullNameId);
 			}
 		}
+
+		/// <summary>
+		/// Reads the font whose table directory starts at the stream's current position (one font
+		/// of a TrueType collection); table offsets count from the start of the stream.
+		/// </summary>
+		/// <param name="stream">The whole file, positioned at the font's directory.</param>
+		internal TrueTypeFont(FontDataStream stream)
+		{
+			if (stream == null)
+			{
+				throw new ArgumentNullException("stream");
+			}
+			this.tables = new SortedDictionary<string, FontTable>(StringComparer.Ordinal);
+			long start = stream.GetPosition();
+			this.version = stream.ReadBytes(4);
+			stream.Seek(start);
+			this.Context = new FontContext((int)stream.GetLength());
+			this.Load(stream);
+			NameTable names = this.Names;
+			if (names != null)
+			{
+				this.FontName = names.GetName(NameTable.PostScriptNameId) ?? names.GetName(NameTable.FullNameId);
+			}
+		}
 	}
 }

@@ -6,7 +6,7 @@ namespace zzz
     /// <summary>
     /// Small collection and flag helpers.
     /// </summary>
-    internal static class z0ZzZzalh
+    internal static partial class z0ZzZzalh
     {
         internal static T[] z0zfk<T>(IEnumerable<T> items)
         {

@@ -1859,39 +1859,6 @@ namespace zzz
             }
         }
 
-        internal static z0ZzZzkth z0irk(byte[] data, string name)
-        {
-            z0ZzZzjth reader = new z0ZzZzjth(data);
-            try
-            {
-                reader.z0ldk(8);
-                long count = (uint)reader.z0kdk();
-                long[] offsets = new long[count];
-                for (int i = 0; i < count; i++)
-                {
-                    offsets[i] = (uint)reader.z0kdk();
-                }
-                for (long i = 0L; i < count; i++)
-                {
-                    reader.z0zfk(offsets[i]);
-                    z0ZzZzkth item = new z0ZzZzkth(reader);
-                    if (item.z0gdk() != null && item.z0gdk().z0zfk(name))
-                    {
-                        return item;
-                    }
-                    item.Dispose();
-                }
-                return null;
-            }
-            finally
-            {
-                if (reader != null)
-                {
-                    z0ZzZzpvg.z0zfk(reader);
-                }
-            }
-        }
-
         public static void z0hyk(Matrix matrix, PointF[] points)
         {
             if (matrix == null || points == null)
