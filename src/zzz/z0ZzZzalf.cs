@@ -31,7 +31,7 @@ namespace zzz
 		public const string z0udk = "z0ZzZzalf.z0udk";
 		public const string z0usk = "z0ZzZzalf.z0usk";
 		public const string z0vdk = "z0ZzZzalf.z0vdk";
-		public const string z0vsk = "z0ZzZzalf.z0vsk";
+		public const string z0vsk = "z0ZzZzalf.z0vsk|*.*";
 		public const string z0wsk = "z0ZzZzalf.z0wsk";
 		public const string z0xdk = "z0ZzZzalf.z0xdk";
 		public const string z0ydk = "z0ZzZzalf.z0ydk";

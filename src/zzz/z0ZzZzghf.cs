@@ -25,7 +25,7 @@ namespace zzz
 		public const string z0mdk = "z0ZzZzghf.z0mdk";
 		public const string z0ndk = "z0ZzZzghf.z0ndk";
 		public const string z0nsk = "z0ZzZzghf.z0nsk";
-		public const string z0pdk = "z0ZzZzghf.z0pdk";
+		public const string z0pdk = "z0ZzZzghf.z0pdk|*.*";
 		public const string z0psk = "z0ZzZzghf.z0psk";
 		public const string z0qdk = "z0ZzZzghf.z0qdk";
 		public const string z0qsk = "z0ZzZzghf.z0qsk";
