@@ -160,5 +160,30 @@ namespace RenraNia.Writer.Tests
                 File.Delete(path);
             }
         }
+
+        /// <summary>
+        /// Segments of the cmap that map through the glyph index array (idRangeOffset set): DejaVu
+        /// Sans maps U+0606 and U+0609 there (advances 1305 and 1550 of 2048) and leaves U+0608
+        /// on the missing glyph, which the metrics must not count as covered.
+        /// </summary>
+        [Fact]
+        public void GlyphIndexArraySegmentsGiveTheirGlyphsWidths()
+        {
+            SupplyFontFiles();
+            try
+            {
+                z0ZzZzllh.z0kdk();
+                z0ZzZzllh font = z0ZzZzllh.z0kdk(Family, FontStyle.Regular, GraphicsUnit.Point, false);
+                Assert.NotNull(font);
+                Assert.Equal(1305f, font.z0kdk('\u0606', 2048f, GraphicsUnit.Point), 2);
+                Assert.Equal(1550f, font.z0kdk('\u0609', 2048f, GraphicsUnit.Point), 2);
+                Assert.True(font.z0kdk("\u0606\u0607\u0609"));
+                Assert.False(font.z0kdk("\u0608"));
+            }
+            finally
+            {
+                z0ZzZzalh.z0hdk = null;
+            }
+        }
     }
 }
