@@ -153,11 +153,6 @@ namespace zzz
         }
 
         private static readonly Dictionary<string, bool> z0jdk;
-
-        /// <summary>
-        /// When set, font lookup failures throw instead of returning null.
-        /// </summary>
-        public static bool z0hdk;
     }
 
     class z0ZzZzmoh : z0ZzZzwih
