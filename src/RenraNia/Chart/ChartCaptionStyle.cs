@@ -543,5 +543,45 @@ namespace RenraNia.Chart
                        this._Bounds.Width,
                        this._Bounds.Height);
         }
+
+        /// <summary>
+        /// GridStep (the HTML writer reads it under this name)
+        /// </summary>
+        internal double z0kdk()
+        {
+            return this.GridStep;
+        }
+
+        /// <summary>
+        /// LeftSide (the HTML writer reads it under this name)
+        /// </summary>
+        internal bool z0qdk()
+        {
+            return this.LeftSide;
+        }
+
+        /// <summary>
+        /// MaxValue (the HTML writer reads it under this name)
+        /// </summary>
+        internal double z0gdk()
+        {
+            return this.MaxValue;
+        }
+
+        /// <summary>
+        /// MinValue (the HTML writer reads it under this name)
+        /// </summary>
+        internal double z0ddk()
+        {
+            return this.MinValue;
+        }
+
+        /// <summary>
+        /// Visible (the HTML writer reads it under this name)
+        /// </summary>
+        internal bool z0edk()
+        {
+            return this.Visible;
+        }
     }
 }

@@ -1059,5 +1059,69 @@ namespace RenraNia.Chart
 			}
 			return result;
 		}
+
+		/// <summary>
+		/// GridYSplitNum (the HTML writer reads it under this name)
+		/// </summary>
+		internal int z0mdk()
+		{
+			return this.GridYSplitNum;
+		}
+
+		/// <summary>
+		/// LegendStyle (the HTML writer reads it under this name)
+		/// </summary>
+		internal RenraNia.Chart.ChartLegendStyle z0hdk()
+		{
+			return this.LegendStyle;
+		}
+
+		/// <summary>
+		/// ViewStyle (the HTML writer reads it under this name)
+		/// </summary>
+		internal RenraNia.Chart.ChartViewStyle z0fdk()
+		{
+			return this.ViewStyle;
+		}
+
+		/// <summary>
+		/// PaddingBottom (the HTML writer reads it under this name)
+		/// </summary>
+		internal int z0ldk()
+		{
+			return this.PaddingBottom;
+		}
+
+		/// <summary>
+		/// PaddingLeft (the HTML writer reads it under this name)
+		/// </summary>
+		internal int z0jsk()
+		{
+			return this.PaddingLeft;
+		}
+
+		/// <summary>
+		/// PaddingRight (the HTML writer reads it under this name)
+		/// </summary>
+		internal int z0cdk()
+		{
+			return this.PaddingRight;
+		}
+
+		/// <summary>
+		/// PaddingTop (the HTML writer reads it under this name)
+		/// </summary>
+		internal int z0pdk()
+		{
+			return this.PaddingTop;
+		}
+
+		/// <summary>
+		/// YAxisCaptions (the HTML writer reads it under this name)
+		/// </summary>
+		internal RenraNia.Chart.ChartCaptionStyleList z0tdk()
+		{
+			return this.YAxisCaptions;
+		}
 	}
 }

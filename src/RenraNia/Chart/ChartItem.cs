@@ -1160,6 +1160,14 @@ namespace RenraNia.Chart
         }
 
         /// <summary>
+        /// Visible (the HTML writer reads it under this name)
+        /// </summary>
+        internal bool z0kdk()
+        {
+            return this._Visible;
+        }
+
+        /// <summary>
         /// 克隆对象
         /// </summary>
         /// <returns>新对象</returns>

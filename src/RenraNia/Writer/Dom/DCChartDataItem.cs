@@ -216,5 +216,21 @@ namespace RenraNia.Writer.Dom
                 this._value = value;
             }
         }
+
+        /// <summary>
+        /// SymbolType (the HTML writer reads it under this name)
+        /// </summary>
+        internal RenraNia.Drawing.ShapeTypes z0ldk()
+        {
+            return this.SymbolType;
+        }
+
+        /// <summary>
+        /// Value (the HTML writer reads it under this name)
+        /// </summary>
+        internal double z0zfk()
+        {
+            return this.Value;
+        }
     }
 }

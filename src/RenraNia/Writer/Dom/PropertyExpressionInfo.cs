@@ -150,5 +150,21 @@ namespace RenraNia.Writer.Dom
         {
             get { return _AllowChainReaction; }
         }
+
+        /// <summary>
+        /// Name0 (the HTML writer reads it under this name)
+        /// </summary>
+        internal string z0kdk()
+        {
+            return this.Name0;
+        }
+
+        /// <summary>
+        /// Expression0 (the HTML writer reads it under this name)
+        /// </summary>
+        internal string z0ldk()
+        {
+            return this.Expression0;
+        }
     }
 }
