@@ -19,6 +19,19 @@ namespace zzz
         private float height;
 
         /// <summary>
+        /// A brick whose front face is rect and whose back face lies offsetX to the right and
+        /// offsetUp above it.
+        /// </summary>
+        public Brick3D(RectangleF rect, float offsetX, float offsetUp)
+        {
+            this.location = rect.Location;
+            this.width = rect.Width;
+            this.height = rect.Height;
+            this.depth = (float)Math.Sqrt(offsetX * offsetX + offsetUp * offsetUp);
+            this.angle = (float)(Math.Atan2(offsetUp, offsetX) * 180 / Math.PI);
+        }
+
+        /// <summary>
         /// 填充画刷和边框画笔
         /// </summary>
         /// <param name="g">绘图图面</param>
@@ -98,8 +111,8 @@ namespace zzz
             }
             if (edgePen != null)
             {
-                g.z0zfk(edgePen, shadep1);
-                g.z0zfk(edgePen, shadep2);
+                g.DrawPath(edgePen, shadep1);
+                g.DrawPath(edgePen, shadep2);
                 g.z0uo(
                     edgePen,
                     rect.Left,

@@ -22,11 +22,11 @@ namespace zzz
             {
                 using (SolidBrush brush = new SolidBrush(color2))
                 {
-                    g.z0no(brush, rectangle);
+                    g.FillEllipse(brush, rectangle);
                 }
                 if (penStyle != null)
                 {
-                    g.z0qp(penStyle.z0qdk(), this.rectangle);
+                    g.DrawEllipse(penStyle.z0qdk(), this.rectangle);
                 }
                 // 描绘阴影
                 if (this.HorizontalShade)

@@ -89,7 +89,7 @@ namespace zzz {
             z0ZzZzcij path = new z0ZzZzcij();
             if (radius <= 0)
             {
-                path.z0ldk((RectangleF)rect);
+                path.z0ldk(new PointF[] { new PointF(rect.Left, rect.Top), new PointF(rect.Right, rect.Top), new PointF(rect.Right, rect.Bottom), new PointF(rect.Left, rect.Bottom) });
                 return path;
             }
             // The eight segments run counterclockwise from the top-left corner. Each one starts
@@ -114,7 +114,7 @@ namespace zzz {
             z0ZzZzcij path = new z0ZzZzcij();
             if (radius <= 0f)
             {
-                path.z0ldk(rect);
+                path.z0ldk(new PointF[] { new PointF(rect.Left, rect.Top), new PointF(rect.Right, rect.Top), new PointF(rect.Right, rect.Bottom), new PointF(rect.Left, rect.Bottom) });
                 return path;
             }
             path.z0zfk(rect.Left, rect.Top, radius, radius, 270f, -90f);
@@ -278,7 +278,7 @@ namespace zzz {
                         float centerY = bounds.Top + (bounds.Height / 2f);
                         g.z0bo(borderPen, centerX - offset, centerY - offset, centerX + offset, centerY + offset);
                         g.z0bo(borderPen, centerX + offset, centerY - offset, centerX - offset, centerY + offset);
-                        g.z0qp(borderPen, rect);
+                        g.DrawEllipse(borderPen, rect);
                         return;
                     }
                 case RenraNia.Drawing.ShapeTypes.Cross:
@@ -294,7 +294,7 @@ namespace zzz {
                         RectangleF rect = this.GetSquareBounds();
                         g.z0bo(borderPen, rect.Left, rect.Top + (rect.Height / 2f), rect.Right, rect.Top + (rect.Height / 2f));
                         g.z0bo(borderPen, rect.Left + (rect.Width / 2f), rect.Top, rect.Left + (rect.Width / 2f), rect.Bottom);
-                        g.z0qp(borderPen, rect);
+                        g.DrawEllipse(borderPen, rect);
                         return;
                     }
                 default:
@@ -305,7 +305,7 @@ namespace zzz {
                             System.Drawing.Drawing2D.GraphicsPath path = shapePath.z0zfk();
                             try
                             {
-                                g.z0zfk(borderPen, path);
+                                g.DrawPath(borderPen, path);
                             }
                             finally
                             {
@@ -335,7 +335,7 @@ namespace zzz {
                 case RenraNia.Drawing.ShapeTypes.CircleXCross:
                     {
                         RectangleF rect = this.GetSquareBounds();
-                        g.z0no(fillBrush, rect);
+                        g.FillEllipse(fillBrush, rect);
                         return;
                     }
                 default:
@@ -346,7 +346,7 @@ namespace zzz {
                             System.Drawing.Drawing2D.GraphicsPath path = shapePath.z0zfk();
                             try
                             {
-                                g.z0zfk(fillBrush, path);
+                                g.FillPath(fillBrush, path);
                             }
                             finally
                             {

@@ -39,6 +39,17 @@ namespace zzz
 
 		private double _maxValue;
 
+		/// <summary>
+		/// A chart with no items yet, its legend and the lists the layout fills.
+		/// </summary>
+		public z0ZzZzphj()
+		{
+			z0xdk = new RenraNia.Chart.ChartItemCollection();
+			_barItems = new RenraNia.Chart.ChartItemCollection();
+			_orderedValues = new RenraNia.Chart.ChartItemValueCollection();
+			_legend = new RenraNia.Chart.ChartLegend();
+		}
+
 		public double z0zfk()
 		{
 			return _maxValue;
@@ -167,25 +178,25 @@ namespace zzz
 			p0.z0zfk(new z0ZzZzcij());
 			// The hit bounds are stored before the clip test, so values outside the repaint area
 			// still keep current bounds.
-			p0.z0kdk().z0ldk((System.Drawing.RectangleF)symbolBounds);
+			AddRectangle(p0.z0kdk(), (System.Drawing.RectangleF)symbolBounds);
 			if (!(p2.IsEmpty || p2.IntersectsWith((System.Drawing.RectangleF)symbolBounds)))
 			{
 				return;
 			}
-			z0ZzZzucj shape = new z0ZzZzucj();
-			shape.z0zfk(new System.Drawing.RectangleF(symbolBounds.Left, symbolBounds.Top, symbolBounds.Width, symbolBounds.Height));
-			shape.z0zfk(symbol);
+			ShapeRenderer shape = new ShapeRenderer();
+			shape.Bounds = new System.Drawing.RectangleF(symbolBounds.Left, symbolBounds.Top, symbolBounds.Width, symbolBounds.Height);
+			shape.ShapeType = symbol;
 			// The test uses the item's symbol type, not the resolved one, to choose between the
 			// z0hdk() path and the brush-fill path.
 			if (p0.z0wdk.SymbolType == RenraNia.Drawing.ShapeTypes.Cross || p0.z0wdk.SymbolType == RenraNia.Drawing.ShapeTypes.XCross)
 			{
-				shape.z0zfk(p0.z0wdk.z0hdk());
-				shape.z0zfk(p1);
+				shape.Pen = p0.z0wdk.z0hdk();
+				shape.DrawBorder(p1);
 			}
 			else
 			{
-				shape.z0zfk((System.Drawing.Brush)p0.z0wdk.z0kdk());
-				shape.z0ldk(p1);
+				shape.Brush = (System.Drawing.Brush)p0.z0wdk.z0kdk();
+				shape.FillShape(p1);
 			}
 		}
 
@@ -225,10 +236,10 @@ namespace zzz
 				_clientBounds.Y += z0sdk().z0vdk().z0rdk();
 				_clientBounds.Height -= z0sdk().z0vdk().z0rdk();
 			}
-			_legend.z0zfk(z0sdk().z0hdk());
-			if (z0adk() != null && z0adk().z0ldk().z0kdk())
+			_legend.SetStyle(z0sdk().z0hdk());
+			if (z0adk() != null && z0adk().GetStyle().z0kdk())
 			{
-				z0adk().z0zfk().Clear();
+				z0adk().GetItems().Clear();
 				foreach (RenraNia.Chart.ChartItem item in z0fdk())
 				{
 					item.z0tdk = this;
@@ -261,11 +272,11 @@ namespace zzz
 					}
 					legendItem.Color = item.z0zfk();
 					legendItem.LineWidth = item.LineWidth;
-					z0adk().z0zfk().Add(legendItem);
+					z0adk().GetItems().Add(legendItem);
 				}
 				// The legend reserves its own area and returns what is left for the chart.
-				_clientBounds = z0adk().z0ldk(p0, _clientBounds);
-				z0adk().z0ldk(p0);
+				_clientBounds = z0adk().Layout(p0, _clientBounds);
+				z0adk().Arrange(p0);
 			}
 			foreach (RenraNia.Chart.ChartCaptionStyle axis in z0sdk().z0tdk())
 			{
@@ -449,10 +460,10 @@ namespace zzz
 						}
 					}
 					RangeCalculator range = new RangeCalculator(axis.z0fdk() + margin, axis.z0jdk(), (RenraNia.Chart.RangeCalculateStyle)axis.z0wdk());
-					range.z0hdk();
-					axis.z0ldk(range.z0kdk());
-					axis.z0zfk(range.z0fdk());
-					axis.GridStep = range.z0zfk();
+					range.Calculate();
+					axis.z0ldk(range.MaxValue);
+					axis.z0zfk(range.MinValue);
+					axis.GridStep = range.Step;
 				}
 				// Percent style always overrides the computed range with 0..100 in steps of 10.
 				if (z0sdk().PercentStyle)
@@ -571,7 +582,7 @@ namespace zzz
 						}
 						value.Color = item.Color;
 						value.z0zfk(new z0ZzZzcij());
-						value.z0kdk().z0ldk(value.z0zfk());
+						AddRectangle(value.z0kdk(), value.z0zfk());
 					}
 					else if (item.z0idk == RenraNia.Chart.ChartStyleConsts.Line || item.z0idk == RenraNia.Chart.ChartStyleConsts.Point)
 					{
@@ -722,6 +733,15 @@ namespace zzz
 					lastValue = value;
 				}
 			}
+		}
+
+		/// <summary>
+		/// Adds the rectangle to the path as a closed figure.
+		/// </summary>
+		private static void AddRectangle(z0ZzZzcij p0, System.Drawing.RectangleF p1)
+		{
+			p0.z0ldk(new System.Drawing.PointF[] { new System.Drawing.PointF(p1.Left, p1.Top), new System.Drawing.PointF(p1.Right, p1.Top), new System.Drawing.PointF(p1.Right, p1.Bottom), new System.Drawing.PointF(p1.Left, p1.Bottom) });
+			p0.z0gdk();
 		}
 
 		private bool IsVisiblePosition(System.Drawing.RectangleF p0, int p1, int p2)
@@ -984,11 +1004,11 @@ namespace zzz
 								int colorIndex = index;
 								// Line colours cycle through the z0ksk() list. Index 6 with 4
 								// colours uses colour 2.
-								if (colorIndex >= z0sdk().z0ksk().z0ldk().Count)
+								if (colorIndex >= z0sdk().z0ksk().GetColors().Count)
 								{
-									colorIndex %= z0sdk().z0ksk().z0ldk().Count;
+									colorIndex %= z0sdk().z0ksk().GetColors().Count;
 								}
-								linePen.Color = z0sdk().z0ksk().z0ldk()[colorIndex].z0ldk();
+								linePen.Color = z0sdk().z0ksk().GetColors()[colorIndex].Value;
 							}
 							if (IsVisiblePosition(_plotArea.z0fdk(), int.MinValue, lineY))
 							{
@@ -1002,11 +1022,11 @@ namespace zzz
 							if (z0sdk().z0ksk() != null)
 							{
 								int colorIndex = index;
-								if (colorIndex >= z0sdk().z0ksk().z0ldk().Count)
+								if (colorIndex >= z0sdk().z0ksk().GetColors().Count)
 								{
-									colorIndex %= z0sdk().z0ksk().z0ldk().Count;
+									colorIndex %= z0sdk().z0ksk().GetColors().Count;
 								}
-								linePen.Color = z0sdk().z0ksk().z0ldk()[colorIndex].z0ldk();
+								linePen.Color = z0sdk().z0ksk().GetColors()[colorIndex].Value;
 							}
 							if (IsVisiblePosition(_plotArea.z0fdk(), lineX, int.MinValue))
 							{
@@ -1183,9 +1203,9 @@ namespace zzz
 			{
 				z0sdk().z0ydk().z0ldk(p0, p1);
 			}
-			if (z0adk() != null && z0adk().z0ldk().z0kdk())
+			if (z0adk() != null && z0adk().GetStyle().z0kdk())
 			{
-				z0adk().z0zfk(p0, p1);
+				z0adk().Draw(p0, p1);
 			}
 			System.Collections.Generic.List<LabelInfo> labels = new System.Collections.Generic.List<LabelInfo>();
 			// The label height is the font height times 1.3, so a 10-unit font gives 13.
@@ -1204,7 +1224,7 @@ namespace zzz
 					{
 						_plotArea.z0zfk(valueBounds, p0, GetValueColor(value), clipBounds, z0sdk().z0qdk(), false);
 					}
-					else if (z0sdk().z0fdk() == 0 || z0sdk().z0fdk() == 3)
+					else if (z0sdk().z0fdk() == 0 || z0sdk().z0fdk() == RenraNia.Chart.ChartViewStyle.HorizBar)
 					{
 						_plotArea.z0zfk(valueBounds, p0, GetValueColor(value), clipBounds, z0sdk().z0udk(), (RenraNia.Chart.ChartViewStyle)z0sdk().z0fdk());
 					}
@@ -1244,7 +1264,7 @@ namespace zzz
 					{
 						_plotArea.z0zfk(valueBounds, p0, GetValueColor(value), clipBounds, z0sdk().z0qdk(), true);
 					}
-					else if (z0sdk().z0fdk() == 0 || z0sdk().z0fdk() == 3)
+					else if (z0sdk().z0fdk() == 0 || z0sdk().z0fdk() == RenraNia.Chart.ChartViewStyle.HorizBar)
 					{
 						_plotArea.z0zfk(valueBounds, p0, GetValueColor(value), clipBounds, z0sdk().z0udk(), (RenraNia.Chart.ChartViewStyle)z0sdk().z0fdk());
 					}
@@ -1324,7 +1344,7 @@ namespace zzz
 									}
 									else if (item.z0idk == RenraNia.Chart.ChartStyleConsts.Line)
 									{
-										p0.z0zfk(itemPen, startPoint, endPoint);
+										p0.DrawLine(itemPen, startPoint, endPoint);
 									}
 								}
 								else if (item.z0idk == RenraNia.Chart.ChartStyleConsts.Line)
@@ -1368,7 +1388,7 @@ namespace zzz
 										path.z0ldk(new System.Drawing.PointF[] { new System.Drawing.PointF(areaBounds.Left, startPoint.Y), startPoint, endPoint, new System.Drawing.PointF(areaBounds.Left, endPoint.Y), new System.Drawing.PointF(areaBounds.Left, startPoint.Y) });
 										if (clipBounds.IsEmpty || clipBounds.IntersectsWith(path.z0kdk()))
 										{
-											p0.z0zfk(item.z0zfk(), path);
+											p0.FillPath(item.z0zfk(), path);
 										}
 									}
 									finally
@@ -1378,7 +1398,7 @@ namespace zzz
 								}
 								else if (item.z0idk == RenraNia.Chart.ChartStyleConsts.Line)
 								{
-									p0.z0zfk(itemPen, startPoint, endPoint);
+									p0.DrawLine(itemPen, startPoint, endPoint);
 								}
 							}
 							else if (item.z0idk == RenraNia.Chart.ChartStyleConsts.Line)

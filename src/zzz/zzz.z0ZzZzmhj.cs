@@ -201,7 +201,7 @@ internal class Chart3DRectangle
             }
             // The vertical offset is passed with its sign flipped, so this shape receives a
             // positive value for an upward shift.
-            z0ZzZzxhj shape = new z0ZzZzxhj(rect, this.OffsetX, -this.OffsetY);
+            Brick3D shape = new Brick3D(rect, this.OffsetX, -this.OffsetY);
             // In 3D nothing is drawn when brush is null, not even the outline. The second brush is
             // the fill colour adjusted by -0.3.
             if (brush != null)
@@ -209,7 +209,7 @@ internal class Chart3DRectangle
                 SolidBrush darkBrush = new SolidBrush(ColorUtils.ChangeBrightness(brush.Color, -0.3f));
                 try
                 {
-                        shape.z0zfk(g, pen, brush, darkBrush);
+                        shape.Draw(g, pen, brush, darkBrush);
                 }
                 finally
                 {
@@ -286,10 +286,10 @@ internal class Chart3DRectangle
                 }
                 // A transparent line colour is replaced by the fill colour adjusted by -0.3, so
                 // the face still gets a visible outline.
-                XPenStyle borderPenStyle = this.LineStyle.z0adk();
-                if (borderPenStyle.z0kdk() == Color.Transparent)
+                XPenStyle borderPenStyle = this.LineStyle.Clone();
+                if (borderPenStyle.Color == Color.Transparent)
                 {
-                    borderPenStyle.z0zfk(ColorUtils.ChangeBrightness(color, -0.3f));
+                    borderPenStyle.Color = ColorUtils.ChangeBrightness(color, -0.3f);
                 }
                 Pen borderPen = borderPenStyle.z0qdk();
                 try
@@ -302,7 +302,7 @@ internal class Chart3DRectangle
                 }
                 return;
             }
-            z0ZzZzchj side = null;
+            Cylinder3D side = null;
             if (rightSide)
             {
                 // The face width follows sideAngle but never exceeds the shift of the back face.
@@ -315,8 +315,8 @@ internal class Chart3DRectangle
                     sideWidth = maxWidth;
                 }
                 RectangleF sideRect = new RectangleF(rect.Right, rect.Top, sideWidth, rect.Height);
-                side = new z0ZzZzchj(sideRect, rect.Width);
-                side.z0zfk(true);
+                side = new Cylinder3D(sideRect, rect.Width);
+                side.HorizontalShade = true;
             }
             else
             {
@@ -329,22 +329,22 @@ internal class Chart3DRectangle
                     topHeight = maxHeight;
                 }
                 RectangleF topRect = new RectangleF(rect.Left, rect.Top - topHeight, rect.Width, topHeight);
-                side = new z0ZzZzchj(topRect, rect.Height);
-                side.z0zfk(false);
+                side = new Cylinder3D(topRect, rect.Height);
+                side.HorizontalShade = false;
             }
             // The clip test runs on the face's own bounds, so a face can be drawn even when the
             // bar beside it is off screen.
-            if (!clip.IsEmpty && !clip.IntersectsWith(side.z0jdk()))
+            if (!clip.IsEmpty && !clip.IntersectsWith(side.Bounds))
             {
                 return;
             }
-            XPenStyle penStyle = this.LineStyle.z0adk();
-            bool transparent = penStyle.z0kdk() == Color.Transparent;
+            XPenStyle penStyle = this.LineStyle.Clone();
+            bool transparent = penStyle.Color == Color.Transparent;
             if (transparent)
             {
-                penStyle.z0zfk(ColorUtils.ChangeBrightness(color, -0.3f));
+                penStyle.Color = ColorUtils.ChangeBrightness(color, -0.3f);
             }
-            side.z0zfk(g, penStyle, color, ColorUtils.ChangeBrightness(color, -0.15f));
+            side.Draw(g, penStyle, color, ColorUtils.ChangeBrightness(color, -0.15f));
         }
         /// <summary>
         /// Does nothing when pen or g is null.
@@ -374,9 +374,9 @@ internal class Chart3DRectangle
             float dy = this.OffsetY;
             // The 3D outline is the left wall, then the floor, then the back rectangle.
             z0ZzZzcij path = z0ZzZzjcj.z0zfk(this.bounds.Left, this.bounds.Top, this.bounds.Left, this.bounds.Bottom, dx, dy);
-            g.z0zfk(pen, path);
+            g.DrawPath(pen, path);
             path = z0ZzZzjcj.z0zfk(this.bounds.Left, this.bounds.Bottom, this.bounds.Right, this.bounds.Bottom, dx, dy);
-            g.z0zfk(pen, path);
+            g.DrawPath(pen, path);
             RectangleF back = this.bounds;
             // Truncated like TotalBounds, so the back outline can differ from the faces by under
             // one unit.
@@ -446,7 +446,7 @@ internal class Chart3DRectangle
             if (this.fillStyle.IsSolid)
             {
                 path = z0ZzZzjcj.z0zfk(this.bounds.Left, this.bounds.Bottom, this.bounds.Right, this.bounds.Bottom, dx, dy);
-                SolidBrush bottomBrush = new SolidBrush(z0ZzZzmvj.z0zfk_jiejie20250110151206(this.fillStyle.z0zfk(), 30f));
+                SolidBrush bottomBrush = new SolidBrush(z0ZzZzmvj.z0zfk_caldavel20250110151206(this.fillStyle.z0zfk(), 30f));
                 try
                 {
                         g.z0zfk((Brush)bottomBrush, path);
@@ -504,7 +504,7 @@ internal class Chart3DRectangle
                         return;
                     }
                 }
-                z0ZzZzxhj shape = new z0ZzZzxhj(rect, this.OffsetX, -this.OffsetY);
+                Brick3D shape = new Brick3D(rect, this.OffsetX, -this.OffsetY);
                 if (brush == null)
                 {
                     return;
@@ -512,7 +512,7 @@ internal class Chart3DRectangle
                 SolidBrush darkBrush = new SolidBrush(ColorUtils.ChangeBrightness(brush.Color, -0.3f));
                 try
                 {
-                        shape.z0zfk(g, pen, brush, darkBrush);
+                        shape.Draw(g, pen, brush, darkBrush);
                 }
                 finally
                 {
@@ -584,7 +584,7 @@ internal class Chart3DRectangle
             }
             if (pen != null)
             {
-                g.z0zfk(pen, path);
+                g.DrawPath(pen, path);
             }
         }
         /// <summary>
@@ -607,15 +607,15 @@ internal class Chart3DRectangle
                     g.z0zfk((Brush)brush, path);
                     if (this.borderStyle != null)
                     {
-                        XPenStyle penStyle = this.LineStyle.z0adk();
-                        if (penStyle.z0kdk() == Color.Transparent)
+                        XPenStyle penStyle = this.LineStyle.Clone();
+                        if (penStyle.Color == Color.Transparent)
                         {
-                            penStyle.z0zfk(ColorUtils.ChangeBrightness(color, -0.3f));
+                            penStyle.Color = ColorUtils.ChangeBrightness(color, -0.3f);
                         }
                         Pen pen = penStyle.z0qdk();
                         try
                         {
-                            g.z0zfk(pen, path);
+                            g.DrawPath(pen, path);
                         }
                         finally
                         {
@@ -641,12 +641,12 @@ internal class Chart3DRectangle
             SolidBrush brush = new SolidBrush(color);
             try
             {
-                XPenStyle penStyle = this.LineStyle.z0adk();
+                XPenStyle penStyle = this.LineStyle.Clone();
                 // A transparent line colour becomes the fill colour adjusted by -0.3 instead of
                 // leaving the box without an outline.
-                if (penStyle.z0kdk() == Color.Transparent)
+                if (penStyle.Color == Color.Transparent)
                 {
-                    penStyle.z0zfk(ColorUtils.ChangeBrightness(color, -0.3f));
+                    penStyle.Color = ColorUtils.ChangeBrightness(color, -0.3f);
                 }
                 Pen pen = penStyle.z0qdk();
                 try
@@ -671,10 +671,10 @@ internal class Chart3DRectangle
             SolidBrush brush = new SolidBrush(color);
             try
             {
-                XPenStyle penStyle = this.LineStyle.z0adk();
-                if (penStyle.z0kdk() == Color.Transparent)
+                XPenStyle penStyle = this.LineStyle.Clone();
+                if (penStyle.Color == Color.Transparent)
                 {
-                    penStyle.z0zfk(ColorUtils.ChangeBrightness(color, -0.3f));
+                    penStyle.Color = ColorUtils.ChangeBrightness(color, -0.3f);
                 }
                 Pen pen = penStyle.z0qdk();
                 try
@@ -691,5 +691,42 @@ internal class Chart3DRectangle
                 if (brush != null) z0ZzZzpvg.z0zfk(brush);
             }
         }
+        // The members below are the names the bar and line chart (z0ZzZzphj) calls them by.
+
+        internal void z0zfk(float p0) { this.Depth = p0; }
+
+        internal void z0ldk(float p0) { this.Angle = p0; }
+
+        internal void z0zfk(XBrushStyle p0) { this.FillStyle = p0; }
+
+        internal void z0ldk(XPenStyle p0) { this.LineStyle = p0; }
+
+        internal float z0gdk() { return this.OffsetX; }
+
+        internal float z0jdk() { return this.OffsetY; }
+
+        internal void z0zfk(RectangleF p0) { this.Bounds = p0; }
+
+        internal RectangleF z0fdk() { return this.GetBounds(); }
+
+        internal void z0zfk(DCGraphics p0, RectangleF p1) { this.DrawBackground(p0, p1); }
+
+        internal void z0zfk(DCGraphics p0, RectangleF p1, Pen p2) { this.DrawBorder(p0, p1, p2); }
+
+        internal void z0zfk(RectangleF p0, DCGraphics p1, Color p2, RectangleF p3) { this.DrawBox(p0, p1, p2, p3); }
+
+        internal void z0zfk(RectangleF p0, DCGraphics p1, Color p2, RectangleF p3, float p4, bool p5) { this.DrawBoxSide(p0, p1, p2, p3, p4, p5); }
+
+        internal void z0zfk(RectangleF p0, DCGraphics p1, Color p2, RectangleF p3, float p4, ChartViewStyle p5) { this.DrawRoundBar(p0, p1, p2, p3, p4, p5); }
+
+        internal void z0zfk(PointF p0, PointF p1, DCGraphics p2, Color p3) { this.DrawLine(p0, p1, p2, p3); }
+
+        internal double z0zfk(double p0, double p1) { return this.GetY(p0, p1); }
+
+        internal double z0ldk(double p0, double p1) { return this.GetX(p0, p1); }
+
+        internal void z0zfk(int p0, DCGraphics p1, Pen p2) { this.DrawHorizontalGridLine(p0, p1, p2); }
+
+        internal void z0ldk(int p0, DCGraphics p1, Pen p2) { this.DrawVerticalGridLine(p0, p1, p2); }
 }
 }

@@ -11,7 +11,7 @@ namespace RenraNia.Chart
     /// </summary>
     [System.Serializable]
     [System.ComponentModel.TypeConverter(typeof(zzz.ChartCaptionStyleTypeConverter))]
-    public class ChartCaptionStyle : ICloneable
+    public partial class ChartCaptionStyle : ICloneable
     {
         /// <summary>
         /// Defaults to None. GetMaxMinValueStyle hands this out as its underlying int value.

@@ -15,7 +15,7 @@ namespace RenraNia.Chart
 	[Serializable]
 	[DCPublishAPI]
 	[TypeConverter(typeof(RenraNia.Common.TypeConverterSupportProperties))]
-	public class ChartDocumentStyle : ICloneable
+	public partial class ChartDocumentStyle : ICloneable
 	{
 		/// <summary>
 		/// This field starts as null, unlike most style members. Until a value is assigned, the
@@ -667,11 +667,7 @@ namespace RenraNia.Chart
 		}
 		private RenraNia.Chart.ChartLegendStyle legendStyle = new ChartLegendStyle();
 
-		/// <summary>
-		/// This field starts as null, so LabelStyle and GetLabelStyle return null until the setter
-		/// has run once.
-		/// </summary>
-		private RenraNia.Chart.ChartLabelStyle labelStyle = null;
+		private RenraNia.Chart.ChartLabelStyle labelStyle = new ChartLabelStyle();
 		/// <summary>
 		/// Labelstyle. 标签样式
 		/// </summary>

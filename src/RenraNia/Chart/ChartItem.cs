@@ -17,7 +17,7 @@ namespace RenraNia.Chart
     /// </summary>
     [Serializable]
     [ComVisible( false  )]
-    public class ChartItem 
+    public partial class ChartItem 
     {
         /// <summary>
         /// The default of 10 matches the DefaultValue attribute, so an unchanged size is left out
@@ -345,7 +345,7 @@ namespace RenraNia.Chart
     /// </summary>
     [Serializable()]
     [ComVisible( false  )]
-    public class ChartItemValue
+    public partial class ChartItemValue
     {
         private string _AxisText = null;
         [System.ComponentModel.DefaultValue( null)]
@@ -716,7 +716,7 @@ namespace RenraNia.Chart
     [DCPublishAPI]
     [System.ComponentModel.TypeConverter(typeof(ChartStyleTypeConverter))]
     [ComVisible( false  )]
-    public class ChartLabelStyle 
+    public partial class ChartLabelStyle 
         : ICloneable 
     {
         

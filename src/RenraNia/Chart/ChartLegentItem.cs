@@ -33,6 +33,17 @@ namespace RenraNia.Chart
 			set { this.symbol = value; }
 		}
 
+		private int lineWidth = 1;
+
+		/// <summary>
+		/// Width of the item's line, for a line item.
+		/// </summary>
+		public int LineWidth
+		{
+			get { return this.lineWidth; }
+			set { this.lineWidth = value; }
+		}
+
 		/// <summary>
 		/// Where the legend placed the item.
 		/// </summary>
