@@ -17,11 +17,12 @@ namespace zzz
 		}
 
 		/// <summary>
-		/// The GraphicsPath itself; it stays owned by this object.
+		/// A copy of the path as a GraphicsPath; the caller disposes it (DCGraphics and the
+		/// shape renderer draw with it and dispose it, and the path stays usable).
 		/// </summary>
 		public GraphicsPath z0zfk()
 		{
-			return this.path;
+			return (GraphicsPath)this.path.Clone();
 		}
 
 		/// <summary>Adds a line.</summary>
