@@ -162,5 +162,27 @@ namespace RenraNia.Writer.Tests
                 Assert.False(Is(bmp, 20, 120, ColorA));
             }
         }
+
+        [Fact]
+        public void UnderATitleBarsStillStandOnThePlotBottom()
+        {
+            // The title takes the top 30 of 200, so the plot is 170 high: 80 of 100 tops at
+            // 200 - 136 = 64 and 10 at 183, both standing on the bottom.
+            object chart = BindRows(
+                new string[] { "", "Q1", "Q2" },
+                new string[] { "A", "10", "80" });
+            ChartDocumentStyle style = Style(ChartViewStyle.Bar);
+            style.Caption.Visible = true;
+            style.Caption.Height = 30;
+            style.Caption.Text = "T";
+            using (Bitmap bmp = Draw(chart, style, 300, 200))
+            {
+                // One item: groups of 40, the first bar at 10.
+                Assert.InRange(TopOf(bmp, 20, ColorA), 183, 185);
+                Assert.InRange(TopOf(bmp, 60, ColorA), 64, 66);
+                Assert.True(Is(bmp, 20, 197, ColorA));
+                Assert.True(Is(bmp, 60, 197, ColorA));
+            }
+        }
     }
 }

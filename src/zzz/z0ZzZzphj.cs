@@ -710,20 +710,13 @@ namespace zzz
 					}
 				}
 			}
-			offsetX = 0f;
-			offsetY = -_plotArea.z0jdk();
+			// The plot already lies below the title and the 3-D offset, so the values stand
+			// where they were placed.
 			foreach (RenraNia.Chart.ChartItem item in z0xdk)
 			{
 				RenraNia.Chart.ChartItemValue lastValue = null;
 				foreach (RenraNia.Chart.ChartItemValue value in item.z0ldk())
 				{
-					// The final shift for the plot-area offset and for a title is applied after
-					// zooming, so the zoom origin stays at the unshifted plot.
-					value.z0zfk(offsetX, offsetY);
-					if (z0sdk().z0vdk().z0edk())
-					{
-						value.z0zfk(0f, z0sdk().z0vdk().z0rdk());
-					}
 					if (lastValue != null)
 					{
 						// Each value is handed the point of the value after it in the same item.
