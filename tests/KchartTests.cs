@@ -184,5 +184,30 @@ namespace RenraNia.Writer.Tests
                 Assert.True(Is(bmp, 60, 197, ColorA));
             }
         }
+
+        [Fact]
+        public void StackedBarsStandInTheirGroupsBesideAVisibleAxis()
+        {
+            // The axis takes the left 40, so the plot starts there: a stacked group is one bar of
+            // 20 and a gap of 20, the first bar at 40 + 10. A stacks 10 under B's 50.
+            object chart = BindRows(
+                new string[] { "", "Q1", "Q2" },
+                new string[] { "A", "10", "20" },
+                new string[] { "B", "50", "30" });
+            ChartDocumentStyle style = Style(ChartViewStyle.CascadeBar);
+            style.YAxisCaptions[0].Visible = true;
+            style.YAxisCaptions[0].Height = 40;
+            using (Bitmap bmp = Draw(chart, style, 300, 200))
+            {
+                Assert.True(Is(bmp, 60, 197, ColorA));
+                Assert.InRange(TopOf(bmp, 60, ColorA), 180, 182);
+                Assert.InRange(TopOf(bmp, 60, ColorB), 80, 82);
+                Assert.True(Is(bmp, 100, 197, ColorA));
+                Assert.InRange(TopOf(bmp, 100, ColorB), 100, 102);
+                // Nothing of a bar over the axis.
+                Assert.Equal(-1, TopOf(bmp, 20, ColorA));
+                Assert.Equal(-1, TopOf(bmp, 20, ColorB));
+            }
+        }
     }
 }

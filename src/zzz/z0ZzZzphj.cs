@@ -546,8 +546,9 @@ namespace zzz
 					if (z0sdk().CascadeStyle && item.z0idk == RenraNia.Chart.ChartStyleConsts.Bar)
 					{
 						// Stacked bars take their position from the value index rather than from
-						// the running position, which is why the advance below skips them.
-						position = z0sdk().z0zfk() / 2 + valueIndex * (z0sdk().z0sdk() + z0sdk().z0zfk());
+						// the running position, which is why the advance below skips them. Like
+						// every other position it counts from the plot's edge.
+						position = z0sdk().z0zfk() / 2 + valueIndex * (z0sdk().z0sdk() + z0sdk().z0zfk()) + (z0sdk().VerticalStyle ? plotBounds.Left : plotBounds.Top);
 					}
 					double startRate = GetValueRate(value.z0ydk, value);
 					double lengthRate = GetValueRate(value.z0fdk(), value);
