@@ -151,20 +151,22 @@ namespace RenraNia.Writer.Dom
             get { return _AllowChainReaction; }
         }
 
-        /// <summary>
-        /// Name0 (the HTML writer reads it under this name)
-        /// </summary>
+        /// <summary>Name0, under the name the expression engine (z0ZzZzzsj) calls.</summary>
         internal string z0kdk()
         {
             return this.Name0;
         }
 
-        /// <summary>
-        /// Expression0 (the HTML writer reads it under this name)
-        /// </summary>
+        /// <summary>Expression0, under the name the expression engine calls.</summary>
         internal string z0ldk()
         {
             return this.Expression0;
+        }
+
+        /// <summary>AllowChainReaction0, under the name the expression engine calls.</summary>
+        internal bool z0jdk()
+        {
+            return this.AllowChainReaction0;
         }
     }
 }
