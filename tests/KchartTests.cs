@@ -84,12 +84,16 @@ namespace RenraNia.Writer.Tests
 
         private static Bitmap Draw(object chart, ChartDocumentStyle style, int width, int height)
         {
+            return Draw(chart, style, width, height, new RectangleF(0, 0, width, height));
+        }
+
+        private static Bitmap Draw(object chart, ChartDocumentStyle style, int width, int height, RectangleF bounds)
+        {
             Bitmap bmp = new Bitmap(width, height);
             using (Graphics g = Graphics.FromImage(bmp))
             {
                 g.Clear(Color.White);
                 DCGraphics dc = new DCGraphics(g);
-                RectangleF bounds = new RectangleF(0, 0, width, height);
                 Call(chart, "z0zfk", bounds);
                 Call(chart, "z0zfk", style);
                 Call(chart, "z0zfk", dc);
@@ -207,6 +211,52 @@ namespace RenraNia.Writer.Tests
                 // Nothing of a bar over the axis.
                 Assert.Equal(-1, TopOf(bmp, 20, ColorA));
                 Assert.Equal(-1, TopOf(bmp, 20, ColorB));
+            }
+        }
+
+        [Fact]
+        public void AHorizontalLineJoinsItsSymbolsInAPaddedChart()
+        {
+            // Padding 30 left and 20 on top: the plot is (30, 20, 270, 180); the points stand at
+            // x = 30 + 270 * value% and y = 20 + 10, 20 + 30.
+            object chart = BindRows(
+                new string[] { "", "Q1", "Q2", "Q3" },
+                new string[] { "A", "25", "75", "50" });
+            ChartDocumentStyle style = Style(ChartViewStyle.HorizLine);
+            style.PaddingLeft = 30;
+            style.PaddingTop = 20;
+            using (Bitmap bmp = Draw(chart, style, 300, 200))
+            {
+                Assert.True(Is(bmp, 97, 30, ColorA));
+                Assert.True(Is(bmp, 232, 50, ColorA));
+                // Half way between them, on the line.
+                Assert.True(Is(bmp, 165, 40, ColorA));
+            }
+        }
+
+        [Fact]
+        public void AValueLabelStandsAtItsPointInAChartAwayFromTheOrigin()
+        {
+            // The chart fills (100, 50, 200, 150) of the image: its first point, 50 of 100, is
+            // at (110, 125) (its symbol, 10 across, around it), and its label box (the label style's back colour) stands right above it.
+            object chart = BindRows(
+                new string[] { "", "Q1" },
+                new string[] { "A", "50" });
+            ChartDocumentStyle style = Style(ChartViewStyle.Line);
+            style.LabelStyle.Visible = true;
+            style.LabelStyle.BackColor = Color.Lime;
+            using (Bitmap bmp = Draw(chart, style, 300, 200, new RectangleF(100, 50, 200, 150)))
+            {
+                Assert.True(Is(bmp, 110, 128, ColorA));
+                int lime = 0;
+                for (int x = 110; x < 200; x++)
+                {
+                    for (int y = 100; y < 125; y++)
+                    {
+                        lime += Is(bmp, x, y, Color.Lime) ? 1 : 0;
+                    }
+                }
+                Assert.True(lime > 300, "label pixels above the point: " + lime);
             }
         }
     }

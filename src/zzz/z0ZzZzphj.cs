@@ -1351,7 +1351,7 @@ namespace zzz
 						if (value.z0gdk() && z0sdk().z0ndk().z0jdk() && value.z0hdk() != null && value.z0hdk().Length > 0)
 						{
 							System.Drawing.PointF point = value.z0ldk();
-							labels.Add(new LabelInfo(value.z0hdk(), point.X + _bounds.Left, point.Y + _bounds.Top - labelHeight));
+							labels.Add(new LabelInfo(value.z0hdk(), point.X, point.Y - labelHeight));
 						}
 						lastValue = value;
 					}
@@ -1363,12 +1363,9 @@ namespace zzz
 						RenraNia.Chart.ChartItemValue value = item.z0ldk()[index];
 						if (lastValue != null)
 						{
+							// The points already lie in the plot, as the symbols drawn on them do.
 							System.Drawing.PointF startPoint = lastValue.z0ldk();
-							startPoint.X = startPoint.X + _bounds.Left + z0sdk().z0jsk();
-							startPoint.Y = startPoint.Y + _bounds.Top + z0sdk().z0pdk();
 							System.Drawing.PointF endPoint = value.z0ldk();
-							endPoint.X = endPoint.X + _bounds.Left + z0sdk().z0jsk();
-							endPoint.Y = endPoint.Y + _bounds.Top + z0sdk().z0pdk();
 							if (z0sdk().z0odk() == 0f)
 							{
 								if (z0sdk().FillArea)
@@ -1404,7 +1401,7 @@ namespace zzz
 						if (value.z0gdk() && z0sdk().z0ndk().z0jdk() && value.z0hdk() != null && value.z0hdk().Length > 0)
 						{
 							System.Drawing.PointF point = value.z0ldk();
-							labels.Add(new LabelInfo(value.z0hdk(), point.X + _bounds.Left, point.Y + _bounds.Top - labelHeight / 2f));
+							labels.Add(new LabelInfo(value.z0hdk(), point.X, point.Y - labelHeight / 2f));
 						}
 						lastValue = value;
 					}
