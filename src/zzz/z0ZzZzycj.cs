@@ -83,15 +83,15 @@ namespace zzz
 
         public void Draw( Graphics g , float x , float y )
         {
-            z0ZzZzucj z0ZzZzucj = new z0ZzZzucj();
+            ShapeRenderer shape = new ShapeRenderer();
             // this.size / 2 is integer division done before the float cast, so an odd size is not
             // exactly centred: size 51 gives half 25, and the square spans x-25 to x+26.
-            z0ZzZzucj.z0zfk( new RectangleF( (float)(x - (float)( this.size / 2 )) , (float)(y - (float)( this.size / 2 )) , (float)this.size , (float)this.size ) );
-            z0ZzZzucj.z0zfk( new Pen( this.borderColor ) );
-            z0ZzZzucj.z0zfk( new SolidBrush( this.backColor ) );
+            shape.Bounds = new RectangleF( (float)(x - (float)( this.size / 2 )) , (float)(y - (float)( this.size / 2 )) , (float)this.size , (float)this.size );
+            shape.Pen = new Pen( this.borderColor );
+            shape.Brush = new SolidBrush( this.backColor );
             // The rectangle, pen and brush are all passed in before this draw call.
-            z0ZzZzucj.z0kdk( g );
-            z0ZzZzucj.z0zfk();
+            shape.Draw( g );
+            shape.Dispose();
         }
     }
 }
