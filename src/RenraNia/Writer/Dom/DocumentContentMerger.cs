@@ -10,7 +10,7 @@ namespace RenraNia.Writer.Dom
     [ComVisible(false)]
     public class DocumentContentMerger : DocumentContentMergerBase
     {
-        protected override byte[] SubmitValue(XTextElement e)
+        protected override byte[] GetElementData(XTextElement e)
         {
             return DocumentContentMergerHelper.GetElementContentBytes(e, 2);
         }
@@ -18,7 +18,7 @@ namespace RenraNia.Writer.Dom
         /// Every object must have equal text and a small enough size difference. Medical
         /// expressions must also share an expression style, and barcodes a barcode type.
         /// </summary>
-        internal override bool CanValueMerge(XTextObjectElement tempNewObject, XTextObjectElement child, MergeElementOption SourceTitle)
+        internal override bool IsSameObjectElement(XTextObjectElement tempNewObject, XTextObjectElement child, DocumentContentMergerBase.ElementComparer comparer)
         {
             if (tempNewObject is XTextNewMedicalExpressionElement)
             {
@@ -63,9 +63,9 @@ namespace RenraNia.Writer.Dom
         public DocumentContentMerger()
         {
         }
-        protected override XTextElement MergeStyleTag(XTextElement temp, XTextElement child)
+        protected override XTextElement CreateMergedElement(XTextElement temp, XTextElement child)
         {
-            if (temp is DocumentContentMergerBase.FixedContentElement)
+            if (temp is DocumentContentMergerBase.DeletedElementGroup)
             {
                 return temp;
             }
@@ -74,13 +74,13 @@ namespace RenraNia.Writer.Dom
                 XTextCheckBoxElementBase tempCheckBox = (XTextCheckBoxElementBase)temp;
                 // 转换为复选框对象
                 XTextCheckBoxElementBase childCheckBox = (XTextCheckBoxElementBase)child;
-                // With an editor context, a changed check state is copied onto the child and the
+                // With a current user record, a changed check state is copied onto the child and the
                 // current user is recorded as its modifier.
-                if (RuntimeEditorContext != null && !(tempCheckBox.GetChecked() == childCheckBox.GetChecked()))
+                if (_CurrentUserHistory != null && !(tempCheckBox.GetChecked() == childCheckBox.GetChecked()))
                 {
                     // 复制临时对象的选中状态到子元素
                     childCheckBox.SetCheckedValue(tempCheckBox.GetCheckedValue());
-                    childCheckBox.SetModifier(RuntimeEditorContext.GetUserId(), RuntimeEditorContext.GetUserName());
+                    childCheckBox.SetModifier(_CurrentUserHistory.z0hdk(), _CurrentUserHistory.z0zfk());
                     return child;
                 }
                 // A modified temp still passes its value on, but no modifier is set.
