@@ -569,5 +569,21 @@ namespace RenraNia.Writer.Dom
                 m_SmartChartMode = value;
             }
         }
+
+        /// <summary>
+        /// The expression style as its number (the writers read it under this name)
+        /// </summary>
+        internal new int z0jdk()
+        {
+            return this.InnerGetExpressionStyle();
+        }
+
+        /// <summary>
+        /// The value list (the writers read it under this name)
+        /// </summary>
+        internal new RenraNia.Writer.MedicalExpression.MedicalExpressionValueList z0kdk()
+        {
+            return this.InnerGetValues();
+        }
     }//public class XTextNewMedicalExpressionElement : XTextObjectElement
 }

@@ -59,22 +59,22 @@ namespace RenraNia.Writer.MedicalExpression
 
         internal void z0ydk_caldavel20250110151206(string value)
         {
-            SetValue("Value1", value);
+            SetValue(Key(1), value);
         }
 
         internal void z0pdk(string value)
         {
-            SetValue("Value2", value);
+            SetValue(Key(2), value);
         }
 
         internal void z0rdk(string value)
         {
-            SetValue("Value3", value);
+            SetValue(Key(3), value);
         }
 
         internal void z0kdk(string value)
         {
-            SetValue("Value4", value);
+            SetValue(Key(4), value);
         }
 
         /// <summary>
@@ -82,8 +82,8 @@ namespace RenraNia.Writer.MedicalExpression
         /// </summary>
         public string Value5
         {
-            get { return GetValue("Value5"); }
-            set { SetValue("Value5", value); }
+            get { return GetValue(Key(5)); }
+            set { SetValue(Key(5), value); }
         }
 
         /// <summary>
@@ -91,8 +91,8 @@ namespace RenraNia.Writer.MedicalExpression
         /// </summary>
         public string Value6
         {
-            get { return GetValue("Value6"); }
-            set { SetValue("Value6", value); }
+            get { return GetValue(Key(6)); }
+            set { SetValue(Key(6), value); }
         }
 
         /// <summary>
@@ -100,8 +100,8 @@ namespace RenraNia.Writer.MedicalExpression
         /// </summary>
         public string Value7
         {
-            get { return GetValue("Value7"); }
-            set { SetValue("Value7", value); }
+            get { return GetValue(Key(7)); }
+            set { SetValue(Key(7), value); }
         }
 
         /// <summary>
@@ -109,8 +109,8 @@ namespace RenraNia.Writer.MedicalExpression
         /// </summary>
         public string Value8
         {
-            get { return GetValue("Value8"); }
-            set { SetValue("Value8", value); }
+            get { return GetValue(Key(8)); }
+            set { SetValue(Key(8), value); }
         }
 
         /// <summary>
@@ -118,8 +118,284 @@ namespace RenraNia.Writer.MedicalExpression
         /// </summary>
         public string Value9
         {
-            get { return GetValue("Value9"); }
-            set { SetValue("Value9", value); }
+            get { return GetValue(Key(9)); }
+            set { SetValue(Key(9), value); }
+        }
+            /// <summary>
+        /// The name a value is stored under: the value name prefix (the same one the expression
+        /// painter and the HTML writer use) followed by the 1-based position.
+        /// </summary>
+        private static string Key(int index)
+        {
+            return zzz.z0ZzZzvjf.z0gak + index.ToString();
+        }
+
+        /// <summary>
+        /// Value 1 (the writers read it under this name)
+        /// </summary>
+        internal string z0gdk()
+        {
+            return GetValue(Key(1));
+        }
+
+        /// <summary>
+        /// Value 2 (the writers read it under this name)
+        /// </summary>
+        internal string z0ldk()
+        {
+            return GetValue(Key(2));
+        }
+
+        /// <summary>
+        /// Value 3 (the writers read it under this name)
+        /// </summary>
+        internal string z0fdk()
+        {
+            return GetValue(Key(3));
+        }
+
+        /// <summary>
+        /// Value 4 (the writers read it under this name)
+        /// </summary>
+        internal string z0edk()
+        {
+            return GetValue(Key(4));
+        }
+
+        /// <summary>
+        /// Value 5 (the writers read it under this name)
+        /// </summary>
+        internal string z0bdk()
+        {
+            return GetValue(Key(5));
+        }
+
+        /// <summary>
+        /// Value 6 (the writers read it under this name)
+        /// </summary>
+        internal string z0tdk()
+        {
+            return GetValue(Key(6));
+        }
+
+        /// <summary>
+        /// Value 7 (the writers read it under this name)
+        /// </summary>
+        internal string z0udk()
+        {
+            return GetValue(Key(7));
+        }
+
+        /// <summary>
+        /// Value 8 (the writers read it under this name)
+        /// </summary>
+        internal string z0wdk()
+        {
+            return GetValue(Key(8));
+        }
+
+        /// <summary>
+        /// Value 9 (the writers read it under this name)
+        /// </summary>
+        internal string z0odk()
+        {
+            return GetValue(Key(9));
+        }
+
+        /// <summary>
+        /// Value 10 (the writers read it under this name)
+        /// </summary>
+        internal string z0idk()
+        {
+            return GetValue(Key(10));
+        }
+
+        /// <summary>
+        /// Value 11 (the writers read it under this name)
+        /// </summary>
+        internal string z0jdk()
+        {
+            return GetValue(Key(11));
+        }
+
+        /// <summary>
+        /// Value 12 (the writers read it under this name)
+        /// </summary>
+        internal string z0sdk()
+        {
+            return GetValue(Key(12));
+        }
+
+        /// <summary>
+        /// Value 13 (the writers read it under this name)
+        /// </summary>
+        internal string z0ddk()
+        {
+            return GetValue(Key(13));
+        }
+
+        /// <summary>
+        /// Value 14 (the writers read it under this name)
+        /// </summary>
+        internal string z0hdk()
+        {
+            return GetValue(Key(14));
+        }
+
+        /// <summary>
+        /// Value 15 (the writers read it under this name)
+        /// </summary>
+        internal string z0mdk()
+        {
+            return GetValue(Key(15));
+        }
+
+        /// <summary>
+        /// Value 16 (the writers read it under this name)
+        /// </summary>
+        internal string z0zfk()
+        {
+            return GetValue(Key(16));
+        }
+
+        /// <summary>
+        /// Value 17 (the writers read it under this name)
+        /// </summary>
+        internal string z0adk()
+        {
+            return GetValue(Key(17));
+        }
+
+        /// <summary>
+        /// Value 18 (the writers read it under this name)
+        /// </summary>
+        internal string z0qdk()
+        {
+            return GetValue(Key(18));
+        }
+
+        /// <summary>
+        /// Value 19 (the writers read it under this name)
+        /// </summary>
+        internal string z0vdk()
+        {
+            return GetValue(Key(19));
+        }
+
+        /// <summary>
+        /// Value 20 (the writers read it under this name)
+        /// </summary>
+        internal string z0ndk()
+        {
+            return GetValue(Key(20));
+        }
+
+        /// <summary>
+        /// 第21个数值
+        /// </summary>
+        public string Value21
+        {
+            get { return GetValue(Key(21)); }
+            set { SetValue(Key(21), value); }
+        }
+
+        /// <summary>
+        /// 第22个数值
+        /// </summary>
+        public string Value22
+        {
+            get { return GetValue(Key(22)); }
+            set { SetValue(Key(22), value); }
+        }
+
+        /// <summary>
+        /// 第23个数值
+        /// </summary>
+        public string Value23
+        {
+            get { return GetValue(Key(23)); }
+            set { SetValue(Key(23), value); }
+        }
+
+        /// <summary>
+        /// 第24个数值
+        /// </summary>
+        public string Value24
+        {
+            get { return GetValue(Key(24)); }
+            set { SetValue(Key(24), value); }
+        }
+
+        /// <summary>
+        /// 第25个数值
+        /// </summary>
+        public string Value25
+        {
+            get { return GetValue(Key(25)); }
+            set { SetValue(Key(25), value); }
+        }
+
+        /// <summary>
+        /// 第26个数值
+        /// </summary>
+        public string Value26
+        {
+            get { return GetValue(Key(26)); }
+            set { SetValue(Key(26), value); }
+        }
+
+        /// <summary>
+        /// 第27个数值
+        /// </summary>
+        public string Value27
+        {
+            get { return GetValue(Key(27)); }
+            set { SetValue(Key(27), value); }
+        }
+
+        /// <summary>
+        /// 第28个数值
+        /// </summary>
+        public string Value28
+        {
+            get { return GetValue(Key(28)); }
+            set { SetValue(Key(28), value); }
+        }
+
+        /// <summary>
+        /// 第29个数值
+        /// </summary>
+        public string Value29
+        {
+            get { return GetValue(Key(29)); }
+            set { SetValue(Key(29), value); }
+        }
+
+        /// <summary>
+        /// 第30个数值
+        /// </summary>
+        public string Value30
+        {
+            get { return GetValue(Key(30)); }
+            set { SetValue(Key(30), value); }
+        }
+
+        /// <summary>
+        /// 第31个数值
+        /// </summary>
+        public string Value31
+        {
+            get { return GetValue(Key(31)); }
+            set { SetValue(Key(31), value); }
+        }
+
+        /// <summary>
+        /// 第32个数值
+        /// </summary>
+        public string Value32
+        {
+            get { return GetValue(Key(32)); }
+            set { SetValue(Key(32), value); }
         }
     }
 }
