@@ -41,7 +41,7 @@ namespace zzz
                 }
             }
 
-            Color inputBackColor = fieldBase.z0sdk();
+            Color inputBackColor = fieldBase.BackgroundTextColor;
             // Only R, G and B are compared, so a 254,254,254 back color matches at any alpha. It
             // then gets the same extra style pair as sign mode and the modify state.
             if (inputBackColor.R == 254 && inputBackColor.G == 254 && inputBackColor.B == 254)
@@ -195,7 +195,7 @@ namespace zzz
             {
                 // The red marker is written only when z0kdk returns false, z0fdk() holds at least
                 // one item and the security options enable it.
-                if (element.z0fdk() != null && element.z0fdk().Count > 0)
+                if (element.UserTrace != null && element.UserTrace.Count > 0)
                 {
                     DocumentSecurityOptions securityOptions = element.z0si();
                     if (securityOptions != null && securityOptions.z0gdk())
@@ -220,7 +220,7 @@ namespace zzz
             // The System styles share symbols with their plain counterparts. Any other style falls
             // back on the element type, where anything that is not an XTextCheckBoxElement uses
             // radio symbols.
-            switch (element.z0qdk())
+            switch (element.VisualStyle)
             {
                 case CheckBoxVisualStyle.CheckBox:
                     cd = element.z0hdk() ? checkBoxChecked : checkBoxUnchecked;
@@ -309,7 +309,7 @@ namespace zzz
                 z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, z0gdk(Math.Abs(fobj.z0vdk())));
                 z0gdk_jiejie20250110151206(z0ZzZzplf.z0nsk, z0ZzZzngf.z0gsk);
                 z0gdk_jiejie20250110151206(z0ZzZzqlf.z0hqk, z0ZzZzozg.z0gsk);
-                switch (inputFieldBase.z0zfk())
+                switch (fobj.TextAlignment)
                 {
                     case StringAlignment.Near:
                         z0gdk_jiejie20250110151206(z0ZzZzbkf.z0gdk, z0ZzZzalf.z0odk);
@@ -322,20 +322,20 @@ namespace zzz
                         break;
                 }
             }
-            bool hasBackColor = fieldBase.z0rdk().A > 0;
+            bool hasBackColor = fieldBase.TextColor.A > 0;
             if (hasBackColor)
             {
-                z0gdk_jiejie20250110151206(z0ZzZzklf.z0pdk, base.z0jdk(fieldBase.z0rdk()));
+                z0gdk_jiejie20250110151206(z0ZzZzklf.z0pdk, base.z0jdk(fieldBase.TextColor));
             }
             this.z0kdk(styleTag, (XTextElement)fobj, true, false);
             this.z0jdk(styleTag.Font, (string)null, false);
 
-            DocumentViewOptions viewOptions = fobj.z0ji();
+            DocumentViewOptions viewOptions = fobj.GetDocumentViewOptions();
             // A transparent left border is forced only when the view option is off, there is no
             // left delimiter and the style has no visible left border. Missing flag, zero width or
             // zero alpha each count as no border.
             if (viewOptions.z0tdk() == false
-                && (fieldBase.z0jdk() == null || fieldBase.z0jdk().Length == 0))
+                && (inputFieldBase.StartBorderText == null || inputFieldBase.StartBorderText.Length == 0))
             {
                 if (styleTag.BorderLeft == false
                     || styleTag.BorderWidth == 0f
@@ -348,7 +348,7 @@ namespace zzz
             }
             // This mirrors the left side, using the right delimiter and right border.
             if (viewOptions.z0tdk() == false
-                && (fieldBase.z0zfk() == null || fieldBase.z0zfk().Length == 0))
+                && (inputFieldBase.EndBorderText == null || inputFieldBase.EndBorderText.Length == 0))
             {
                 if (styleTag.BorderRight == false
                     || styleTag.BorderWidth == 0f
@@ -362,13 +362,13 @@ namespace zzz
             z0pb();
 
             // 输出左侧界定符
-            if (fieldBase.z0jdk() != null && fieldBase.z0jdk().Length > 0)
+            if (inputFieldBase.StartBorderText != null && inputFieldBase.StartBorderText.Length > 0)
             {
                 z0rdk(z0ZzZzqjf.z0lsk);
                 // The delimiter carries a style built from the start element's z0ldk() value. The
                 // right delimiter uses the end element.
                 this.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzugf.z0bak + base.z0jdk(fobj.StartElement.z0ldk()));
-                z0gdk_jiejie20250110151206(fieldBase.z0jdk());
+                z0gdk_jiejie20250110151206(inputFieldBase.StartBorderText);
                 ((z0ZzZzxnk)this).z0mdk();
             }
 
@@ -390,7 +390,7 @@ namespace zzz
             else
             {
                 bool placeholderWritten = false;
-                string placeholder = inputFieldBase.z0jdk();
+                string placeholder = inputFieldBase.BackgroundText;
                 if (placeholder != null && placeholder.Length > 0)
                 {
                     // With z0ur() true, the placeholder uses the field's z0sdk() color and z0udk()
@@ -399,7 +399,7 @@ namespace zzz
                     {
                         z0rdk(z0ZzZzqjf.z0lsk);
                         base.z0qdk();
-                        z0gdk_jiejie20250110151206(z0ZzZzklf.z0pdk, base.z0jdk(fieldBase.z0sdk()));
+                        z0gdk_jiejie20250110151206(z0ZzZzklf.z0pdk, base.z0jdk(fieldBase.BackgroundTextColor));
                         if (fieldBase.z0udk() == 0)
                         {
                             z0gdk_jiejie20250110151206(z0ZzZzjzg.z0csk, z0ZzZzqlf.z0rsk);
@@ -440,11 +440,11 @@ namespace zzz
             }
 
             // 输出右侧界定符
-            if (fieldBase.z0zfk() != null && fieldBase.z0zfk().Length > 0)
+            if (inputFieldBase.EndBorderText != null && inputFieldBase.EndBorderText.Length > 0)
             {
                 z0rdk(z0ZzZzqjf.z0lsk);
                 this.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzugf.z0bak + base.z0jdk(fobj.EndElement.z0ldk()));
-                z0gdk_jiejie20250110151206(fieldBase.z0zfk());
+                z0gdk_jiejie20250110151206(inputFieldBase.EndBorderText);
                 ((z0ZzZzxnk)this).z0mdk();
             }
             ((z0ZzZzxnk)this).z0mdk();

@@ -181,7 +181,7 @@ namespace zzz
                     {
                         // The graphics object is released in the finally block even when measuring
                         // throws.
-                        RenraNia.Drawing.DCGraphics g = element.z0fi();
+                        RenraNia.Drawing.DCGraphics g = element.OwnerDocument.z0fi();
                         try
                         {
                             int maxTextLength = 0;
@@ -252,12 +252,12 @@ namespace zzz
                         z0gdk_jiejie20250110151206(z0ZzZzklf.z0pdk, base.z0jdk(style.Color));
                         this.z0kdk((RenraNia.Writer.Dom.XTextElement)element, element.OwnerDocument);
                         z0pb();
-                        if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk() != null
-                            && ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk().Length > 0)
+                        if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText != null
+                            && ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText.Length > 0)
                         {
                             z0rdk(z0ZzZzqjf.z0lsk);
-                            this.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzugf.z0bak + base.z0jdk(leftBorder.z0ldk()));
-                            z0gdk_jiejie20250110151206(((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk());
+                            this.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzugf.z0bak + base.z0jdk(leftBorder.GetColor()));
+                            z0gdk_jiejie20250110151206(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText);
                             ((z0ZzZzxnk)this).z0mdk();
                         }
                         z0gdk_jiejie20250110151206(element.z0cdk());
@@ -294,7 +294,7 @@ namespace zzz
                         }
                     }
                     this.z0hdk(z0ZzZzxhf.z0ddk, fieldStyle);
-                    base.z0jdk(z0ZzZzvhf.z0kdk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
+                    base.z0jdk(z0ZzZzvhf.z0kdk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BackgroundText);
                 }
                 else if (outputMode == z0eyk.z0jdk)
                 {
@@ -338,7 +338,7 @@ namespace zzz
                     }
                 }
 
-                this.z0hdk(z0ZzZzdkf.z0mak, base.z0jdk(((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0sdk()));
+                this.z0hdk(z0ZzZzdkf.z0mak, base.z0jdk(((RenraNia.Writer.Dom.XTextFieldElementBase)element).BackgroundTextColor));
                 if (z0edk() == false)
                 {
                     this.z0kdk(element.ValueBinding);
@@ -409,7 +409,7 @@ namespace zzz
                 // notRedButtonForClick is set when the field is not both z0rdk() and editable, or
                 // when Options.z0psk() is on. It later lets narrow fields drop their start and end
                 // tags.
-                if (!(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0rdk() && element.RuntimeContentReadonly == false)
+                if (!(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).UserEditable && element.RuntimeContentReadonly == false)
                     || this.Options.z0psk())
                 {
                     notRedButtonForClick = true;
@@ -417,7 +417,7 @@ namespace zzz
                 // The else branch requires z0rdk() and Options.z0psk() off. It also requires one
                 // of: editable content, z0ksk() on the field or an ancestor, or z0tdk() equal to
                 // 2.
-                if (!(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0rdk()
+                if (!(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).UserEditable
                     && (element.RuntimeContentReadonly == false
                     || ((RenraNia.Writer.Dom.XTextContainerElement)element).z0ksk() != null
                     || hasTable
@@ -547,7 +547,7 @@ namespace zzz
                     {
                         // Example: |z0vdk()| = 100 with a border z0jdk() of 8 on each side leaves
                         // 84 before conversion. A negative result is clamped to 0.
-                        w = w - leftBorder.z0jdk() - rightBorder.z0jdk();
+                        w = w - leftBorder.Width - rightBorder.Width;
                         if (w < 0)
                         {
                             w = 0;
@@ -566,13 +566,13 @@ namespace zzz
                         || this.Options.z0psk()
                         ))
                     {
-                        if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk() == null
-                           || ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk().Length == 0)
+                        if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText == null
+                           || ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText.Length == 0)
                         {
                             outputStartTag = false;
                         }
-                        if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk() == null
-                            || ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk().Length == 0)
+                        if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).EndBorderText == null
+                            || ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).EndBorderText.Length == 0)
                         {
                             outputEndTag = false;
                         }
@@ -609,23 +609,23 @@ namespace zzz
                             this.z0hdk(z0ZzZzwkf.z0vdk, element.AcceptTab);
                         }
                         this.z0kdk<RenraNia.Writer.Dom.InputFieldAdornTextType>(z0ZzZzwxg.z0jak, (RenraNia.Writer.Dom.InputFieldAdornTextType)element.z0qdk(), RenraNia.Writer.Dom.InputFieldAdornTextType.Default);
-                        this.z0kdk<System.Drawing.StringAlignment>(z0ZzZzcff.z0jak, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk(), System.Drawing.StringAlignment.Near);
+                        this.z0kdk<System.Drawing.StringAlignment>(z0ZzZzcff.z0jak, element.TextAlignment, System.Drawing.StringAlignment.Near);
                         this.z0kdk<RenraNia.Writer.Dom.DCAutoFixTextMode>(z0ZzZzqjf.z0udk_jiejie20250110151206, element.AutoFixTextMode, RenraNia.Writer.Dom.DCAutoFixTextMode.None);
                         if (element.z0fdk())
                         {
                             this.z0hdk(z0ZzZzhjf.z0qqk, element.z0fdk());
                         }
-                        base.z0jdk(z0ZzZzblf.z0gsk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
-                        if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ddk().A > 0)
+                        base.z0jdk(z0ZzZzblf.z0gsk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BackgroundText);
+                        if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).BackgroundTextColor.A > 0)
                         {
-                            this.z0hdk(z0ZzZzmlf.z0edk, base.z0jdk(((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ddk()));
+                            this.z0hdk(z0ZzZzmlf.z0edk, base.z0jdk(((RenraNia.Writer.Dom.XTextFieldElementBase)element).BackgroundTextColor));
                         }
                         this.z0kdk<RenraNia.Writer.DCBooleanValueHasDefault>(z0ZzZzzhf.z0fsk, (RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0udk(), RenraNia.Writer.DCBooleanValueHasDefault.Default);
-                        if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0qdk().A > 0)
+                        if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).BorderColor.A > 0)
                         {
-                            this.z0hdk(z0ZzZzzgf.z0udk, base.z0jdk(((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0qdk()));
+                            this.z0hdk(z0ZzZzzgf.z0udk, base.z0jdk(((RenraNia.Writer.Dom.XTextFieldElementBase)element).BorderColor));
                         }
-                        if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk() != 1) this.z0hdk(z0ZzZzylf.z0xak, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0uoj), (object)(RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk()));
+                        if ((int)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BorderTextPosition != 1) this.z0hdk(z0ZzZzylf.z0xak, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0uoj), (object)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BorderTextPosition));
                         if (element.z0xdk() != 2) this.z0hdk(z0ZzZzbff.z0ask, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0eij), (object)(RenraNia.Writer.DCVisibleState)element.z0xdk()));
                         if ((int)element.AutoHideMode != 0)
                         {
@@ -669,11 +669,11 @@ namespace zzz
                         if (element.EnableHighlight != RenraNia.Writer.EnableState.Enabled) this.z0hdk(z0ZzZzrhf.z0ssk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qrk), (object)element.EnableHighlight));
                         if (element.EnablePermission != RenraNia.Writer.DCBooleanValue.Inherit) this.z0hdk(z0ZzZztgf.z0hdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), (object)element.EnablePermission));
                         if (element.z0zfk() != true) this.z0hdk(z0ZzZzexg.z0cdk, element.z0zfk());
-                        if (element.z0udk() != true) this.z0hdk(z0ZzZzwjf.z0bak, element.z0udk());
+                        if (element.EnableValueEditor != true) this.z0hdk(z0ZzZzwjf.z0bak, element.EnableValueEditor);
                         if (element.EnableValueValidate) this.z0hdk(z0ZzZzehf.z0nak, element.EnableValueValidate);
-                        base.z0jdk(z0ZzZzdzg.z0osk, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk());
-                        if (element.z0dsk() != 1) this.z0hdk(z0ZzZzfzg.z0vdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0fak), (object)(RenraNia.Writer.DCFastInputMode)element.z0dsk()));
-                        if (element.z0ydk() != 1) this.z0hdk(z0ZzZzalf.z0vdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0zdh), (object)(RenraNia.Drawing.FormButtonStyle)element.z0ydk()));
+                        base.z0jdk(z0ZzZzdzg.z0osk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).EndBorderText);
+                        if ((int)element.z0dsk() != 1) this.z0hdk(z0ZzZzfzg.z0vdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0fak), (object)(RenraNia.Writer.DCFastInputMode)element.z0dsk()));
+                        if ((int)element.z0ydk() != 1) this.z0hdk(z0ZzZzalf.z0vdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0zdh), (object)(RenraNia.Drawing.FormButtonStyle)element.z0ydk()));
                         if (element.InnerEditStyle != RenraNia.Writer.Dom.InputFieldEditStyle.Text) this.z0hdk(z0ZzZzahf.z0osk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0oqk), (object)element.InnerEditStyle));
                         if (element.InnerItemSpliter != z0ZzZzcjf.z0vdk) this.z0hdk(z0ZzZzugf.z0sdk, element.InnerItemSpliter);
                         base.z0jdk(z0ZzZzykf.z0xsk, element.InnerListSourceName);
@@ -689,22 +689,22 @@ namespace zzz
                         base.z0jdk(z0ZzZzigf.z0zdk, element.LimitedInputChars);
                         if (element.z0jdk() != null) { this.z0hdk(z0ZzZzfhf.z0rsk, ((RenraNia.Common.IVirtualObjectSerialize)element.z0jdk()).DCWriteString()); }
                         if (element.MaxInputLength != 0) this.z0jdk(z0ZzZzmzg.z0zdk, element.MaxInputLength);
-                        if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0udk() != 1) this.z0hdk(z0ZzZztlf.z0lqk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0dyj), (object)(RenraNia.Writer.MoveFocusHotKeys)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0udk()));
+                        if ((int)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0udk() != 1) this.z0hdk(z0ZzZztlf.z0lqk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0dyj), (object)(RenraNia.Writer.MoveFocusHotKeys)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0udk()));
                         base.z0jdk(z0ZzZzgjf.z0hsk, element.z0fsk());
-                        if (element.z0ndk() != 2) this.z0hdk(z0ZzZzphf.z0pak, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), (object)(RenraNia.Writer.DCBooleanValue)element.z0ndk()));
+                        if ((int)element.PrintBackgroundText != 2) this.z0hdk(z0ZzZzphf.z0pak, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), (object)element.PrintBackgroundText));
                         if (element.PropertyExpressions != null && element.PropertyExpressions.Count > 0) { this.z0hdk(z0ZzZzulf.z0psk, ((RenraNia.Common.IVirtualObjectSerialize)element.PropertyExpressions).DCWriteString()); }
                         base.z0jdk(z0ZzZzizg.z0edk, element.ReferencedDataName);
                         this.z0hdk(z0ZzZzkjf.z0odk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qrk), (object)element.z0ssk()));
                         if ((int)element.RuntimeMoveFocusHotKey != 0) this.z0hdk(z0ZzZzqzg.z0rsk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0dyj), (object)element.RuntimeMoveFocusHotKey));
-                        if (element.z0ddk() != 2) this.z0hdk(z0ZzZzqgf.z0tdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), (object)(RenraNia.Writer.DCBooleanValue)element.z0ddk()));
-                        if (element.z0gdk() != 2) this.z0hdk(z0ZzZzaff.z0adk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), (object)(RenraNia.Writer.DCBooleanValue)element.z0gdk()));
+                        if ((int)element.z0ddk() != 2) this.z0hdk(z0ZzZzqgf.z0tdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), (object)(RenraNia.Writer.DCBooleanValue)element.z0ddk()));
+                        if ((int)element.z0gdk() != 2) this.z0hdk(z0ZzZzaff.z0adk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), (object)(RenraNia.Writer.DCBooleanValue)element.z0gdk()));
                         this.z0jdk(z0ZzZzzhf.z0usk, element.z0vdk(), 0f);
-                        base.z0jdk(z0ZzZzylf.z0ldk, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk());
+                        base.z0jdk(z0ZzZzylf.z0ldk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText);
                         this.z0jdk(z0ZzZzszg.z0rqk, element.z0bdk(), 0);
-                        if (element.z0hsk() == false) this.z0hdk(z0ZzZzggf.z0pdk, element.z0hsk());
-                        if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0rdk() != System.Drawing.Color.Transparent) this.z0hdk(z0ZzZzyhf.z0ddk, base.z0jdk(((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0rdk()));
+                        if (element.TabStop == RenraNia.Writer.DCBooleanValue.False) this.z0hdk(z0ZzZzggf.z0pdk, false);
+                        if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).TextColor != System.Drawing.Color.Transparent) this.z0hdk(z0ZzZzyhf.z0ddk, base.z0jdk(((RenraNia.Writer.Dom.XTextFieldElementBase)element).TextColor));
                         base.z0jdk(z0ZzZzsff.z0xak, element.z0ask());
-                        if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0rdk() != true) this.z0hdk(z0ZzZzmhf.z0nak, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0rdk());
+                        if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).UserEditable != true) this.z0hdk(z0ZzZzmhf.z0nak, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).UserEditable);
                         if (element.UserFlags != 0) { this.z0jdk(z0ZzZzmzg.z0jdk, element.UserFlags); }
                         if (element.ValidateStyle != null && element.ValidateStyle.IsEmpty == false)
                         {
@@ -723,7 +723,7 @@ namespace zzz
                 {
                     // Reached in the default mode only when z0edk() is true, since forView never
                     // leaves this mode in place.
-                    base.z0jdk(z0ZzZzblf.z0gsk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
+                    base.z0jdk(z0ZzZzblf.z0gsk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BackgroundText);
                 }
                 if ((outputMode == z0eyk.z0kdk || this.z0edk())
                     && this.bj is z0ZzZzxek)
@@ -799,7 +799,7 @@ namespace zzz
                                     && !((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0idk()
                                     && this.Options.z0wdk() != null && this.Options.z0wdk().z0fdk().z0sdk())
                                 {
-                                    z0gdk_jiejie20250110151206(z0ZzZzbjf.z0eak, this.z0kdk(element.StartElement.z0ldk()));
+                                    z0gdk_jiejie20250110151206(z0ZzZzbjf.z0eak, this.z0kdk(element.StartElement.GetColor()));
                                 }
                             }
                         }
@@ -824,7 +824,7 @@ namespace zzz
                                     && !element.z0jsk()
                                     && this.Options.z0wdk() != null && this.Options.z0wdk().z0fdk().z0sdk())
                                 {
-                                    z0gdk_jiejie20250110151206(z0ZzZzxlf.z0vsk, this.z0kdk(element.StartElement.z0ldk()));
+                                    z0gdk_jiejie20250110151206(z0ZzZzxlf.z0vsk, this.z0kdk(element.StartElement.GetColor()));
                                 }
                             }
                         }
@@ -859,7 +859,7 @@ namespace zzz
                             if (!(style.BorderLeft && style.BorderWidth != 0)
                                 || style.BorderLeftColor.A == 0)
                             {
-                                z0gdk_jiejie20250110151206(z0ZzZzbjf.z0eak, this.z0kdk(leftBorder.z0ldk()));
+                                z0gdk_jiejie20250110151206(z0ZzZzbjf.z0eak, this.z0kdk(leftBorder.GetColor()));
                                 z0gdk_jiejie20250110151206(z0ZzZzfkf.z0nsk, z0ZzZzqff.z0gdk);
                             }
                         }
@@ -868,7 +868,7 @@ namespace zzz
                             if (!(style.BorderRight && style.BorderWidth != 0)
                                 || style.BorderRightColor.A == 0)
                             {
-                                z0gdk_jiejie20250110151206(z0ZzZzxlf.z0vsk, this.z0kdk(leftBorder.z0ldk()));
+                                z0gdk_jiejie20250110151206(z0ZzZzxlf.z0vsk, this.z0kdk(leftBorder.GetColor()));
                                 z0gdk_jiejie20250110151206(z0ZzZzfkf.z0nsk, z0ZzZzqff.z0gdk);
                             }
                         }
@@ -885,7 +885,7 @@ namespace zzz
                 }
                 if (w > 0)
                 {
-                    switch (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk())
+                    switch (element.TextAlignment)
                     {
                         case System.Drawing.StringAlignment.Near:
                             z0gdk_jiejie20250110151206(z0ZzZzbkf.z0gdk, z0ZzZzalf.z0odk);
@@ -922,7 +922,7 @@ namespace zzz
                 if (this.Options.z0psk() == false
                     && outputMode == z0eyk.z0zfk)
                 {
-                    System.Drawing.Color rc = leftBorder.z0ldk();
+                    System.Drawing.Color rc = leftBorder.GetColor();
                     System.Drawing.Color outputColor = this.viewOptions.FieldBorderColor;
                     // z0mak.FieldBorderColor wins when its name is not z0ZzZzsgf.z0sdk and its
                     // ARGB differs from DocumentViewOptions.z0uqk. Otherwise the left border color
@@ -1099,12 +1099,12 @@ namespace zzz
                         z0gdk_jiejie20250110151206(z0ZzZzklf.z0pdk, base.z0jdk(style.Color));
                         z0pb();
                         z0gdk_jiejie20250110151206(bottompart);
-                        if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk() != null
-                            && ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk().Length > 0)
+                        if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).EndBorderText != null
+                            && ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).EndBorderText.Length > 0)
                         {
                             z0rdk(z0ZzZzqjf.z0lsk);
-                            this.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzugf.z0bak + base.z0jdk(leftBorder.z0ldk()));
-                            z0gdk_jiejie20250110151206(((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk());
+                            this.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzugf.z0bak + base.z0jdk(leftBorder.GetColor()));
+                            z0gdk_jiejie20250110151206(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).EndBorderText);
                             ((z0ZzZzxnk)this).z0mdk();
                         }
                         ((z0ZzZzxnk)this).z0mdk();
@@ -1180,7 +1180,7 @@ namespace zzz
                         z0fdk((RenraNia.Writer.Dom.XTextElement)element);
                         this.z0hdk(z0ZzZzklf.z0jak, element.z0fsk());
                         this.z0hdk(z0ZzZzxhf.z0ddk, z0ZzZzzhf.z0vsk);
-                        base.z0jdk(z0ZzZzvhf.z0kdk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
+                        base.z0jdk(z0ZzZzvhf.z0kdk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BackgroundText);
                         base.z0jdk(z0ZzZzbzg.z0ydk, element.ToolTip);
                         base.z0qdk();
                         this.z0kdk(style, (RenraNia.Writer.Dom.XTextElement)element, true, false);
@@ -1223,7 +1223,7 @@ namespace zzz
                         {
                             z0rdk(z0ZzZzzhf.z0vsk);
                             this.z0hdk(z0ZzZzxhf.z0ddk, z0ZzZzzhf.z0vsk);
-                            base.z0jdk(z0ZzZzvhf.z0kdk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
+                            base.z0jdk(z0ZzZzvhf.z0kdk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BackgroundText);
                         }
                         base.z0jdk(z0ZzZzbzg.z0ydk, element.ToolTip);
 
