@@ -1740,5 +1740,41 @@ namespace RenraNia.Drawing
 		{
 			return this.z0tsk();
 		}
+
+		private bool pageBreakBefore = false;
+
+		/// <summary>
+		/// 在此之前分页
+		/// </summary>
+		[DefaultValue(false)]
+		public bool PageBreakBefore
+		{
+			get { return this.pageBreakBefore; }
+			set { this.pageBreakBefore = value; }
+		}
+
+		private bool pageBreakAfter = false;
+
+		/// <summary>
+		/// 在此之后分页
+		/// </summary>
+		[DefaultValue(false)]
+		public bool PageBreakAfter
+		{
+			get { return this.pageBreakAfter; }
+			set { this.pageBreakAfter = value; }
+		}
+
+		private float zoom = 1f;
+
+		/// <summary>
+		/// 缩放比例
+		/// </summary>
+		[DefaultValue(1f)]
+		public float Zoom
+		{
+			get { return this.zoom; }
+			set { this.zoom = value; }
+		}
 	}
 }

@@ -717,5 +717,52 @@ namespace RenraNia.Writer.Dom
             return this.BorderBottom;
         }
 
+        /// <summary>
+        /// Whether a page break comes before the content
+        /// </summary>
+        public bool PageBreakBefore
+        {
+            get { return this._Style.PageBreakBefore; }
+        }
+
+        /// <summary>
+        /// Whether a page break comes after the content
+        /// </summary>
+        public bool PageBreakAfter
+        {
+            get { return this._Style.PageBreakAfter; }
+        }
+
+        /// <summary>
+        /// The zoom rate
+        /// </summary>
+        public float Zoom
+        {
+            get { return this._Style.Zoom; }
+        }
+
+        /// <summary>
+        /// Whether the zoom rate differs from 1 (its default)
+        /// </summary>
+        public bool HasZoomProperty
+        {
+            get { return this.Zoom != 1f; }
+        }
+
+        /// <summary>
+        /// Whether the colour differs from black (its default)
+        /// </summary>
+        public bool HasColorProperty
+        {
+            get { return this.Color != Color.Black; }
+        }
+
+        /// <summary>
+        /// Whether the background image position differs from top left (its default)
+        /// </summary>
+        public bool HasBackgroundPositionProperty
+        {
+            get { return this._Style.BackgroundPosition != ContentAlignment.TopLeft; }
+        }
     }
 }
