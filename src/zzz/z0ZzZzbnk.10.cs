@@ -121,6 +121,27 @@ namespace zzz {
             this.z0qdk((RenraNia.Writer.Dom.XTextElement)element);
         }
 
+        /// <summary>
+        /// A button is written like any other object element: one image tag of its content.
+        /// </summary>
+        private void z0kdk(RenraNia.Writer.Dom.XTextButtonElement element) {
+            this.z0qdk((RenraNia.Writer.Dom.XTextElement)element);
+        }
+
+        /// <summary>
+        /// A hosted control is written like any other object element: one image tag of its content.
+        /// </summary>
+        private void z0kdk(RenraNia.Writer.Dom.XTextControlHostElement element) {
+            this.z0qdk((RenraNia.Writer.Dom.XTextElement)element);
+        }
+
+        /// <summary>
+        /// A media element is written like any other object element: one image tag of its content.
+        /// </summary>
+        private void z0kdk(RenraNia.Writer.Dom.XTextMediaElement element) {
+            this.z0qdk((RenraNia.Writer.Dom.XTextElement)element);
+        }
+
         static z0ZzZzbnk() {
             idCounter = System.Drawing.Color.Black.ToArgb();
             scriptCounter = 0;

@@ -73,9 +73,9 @@ namespace zzz
                 p0.z0hdk(z0ZzZzrhf.z0wqk_jiejie20250110151206, p1.WebClientSelected);
             }
             // A vertical alignment of 2 is the default and is left out.
-            if (p1.z0ldk() != 2)
+            if ((int)p1.VAlign != 2)
             {
-                p0.z0hdk(z0ZzZzbjf.z0xdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0opj), (RenraNia.Drawing.VerticalAlignStyle)p1.z0ldk()));
+                p0.z0hdk(z0ZzZzbjf.z0xdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0opj), p1.VAlign));
             }
             if (p1.z0fdk() != null
                 && p1.z0fdk().Length > 0)

@@ -12,7 +12,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
 			attributes[z0ZzZzbzg.z0ydk] = cssClass;
 		}
 		// Alignments other than these three add no attribute.
-		switch ((RenraNia.Drawing.VerticalAlignStyle)image.z0pdk())
+		switch (image.VAlign)
 		{
 		case RenraNia.Drawing.VerticalAlignStyle.Top:
 			attributes[z0ZzZzhdf.z0odk] = z0ZzZzegf.z0rdk;

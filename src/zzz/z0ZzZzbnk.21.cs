@@ -69,7 +69,7 @@ namespace zzz
             // Bottom is passed as the default value for vertical alignment.
             codeBuilder.z0kdk< RenraNia.Drawing.VerticalAlignStyle>(
                 z0ZzZzbjf.z0xdk,
-                 (RenraNia.Drawing.VerticalAlignStyle)ele.z0pdk(),
+                 ele.VAlign,
                 RenraNia.Drawing.VerticalAlignStyle.Bottom);
             codeBuilder.z0hdk(z0ZzZzjlf.z0rak, ele.z0ydk()  );
             // z0zdk is written only when z0qdk is set.

@@ -295,7 +295,7 @@ namespace zzz
 			barcodeParameters[zzz.z0ZzZzklf.z0jak] = element.z0pdk();
 			barcodeParameters[zzz.z0ZzZzsgf.z0csk] = element.Text;
 			// Enum.GetName gives the member name, or null when the value matches no named member.
-			barcodeParameters[zzz.z0ZzZzlhf.z0gdk] = System.Enum.GetName(((RenraNia.Writer.Dom.DCBarcodeStyle)element.z0kdk()).GetType(), (RenraNia.Writer.Dom.DCBarcodeStyle)element.z0kdk());
+			barcodeParameters[zzz.z0ZzZzlhf.z0gdk] = System.Enum.GetName(((RenraNia.Writer.Dom.DCBarcodeStyle)element.BarcodeStyle).GetType(), (RenraNia.Writer.Dom.DCBarcodeStyle)element.BarcodeStyle);
 			barcodeParameters[zzz.z0ZzZzgff.z0ksk] = System.Enum.GetName(element.z0zfk().GetType(), element.z0zfk());
 			this.z0ldk(element, barcodeParameters);
 		}

@@ -222,14 +222,14 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
     // Opens this entry's element. The two z0mdk calls at the end of the iteration close the inner
     // link element first, then this one.
     z0rdk ( z0ZzZzigf.z0jqk ); 
-    // Every label that has LinkInfo must carry a z0lvk in Tag. Any other Tag type makes this cast
+    // Every label that has LinkInfo must carry a DirectoryItem in Tag. Any other Tag type makes this cast
     // throw and stops the whole directory write.
-    XTextDirectoryFieldElement.z0lvk info = (XTextDirectoryFieldElement.z0lvk)label.Tag;
+    XTextDirectoryFieldElement.DirectoryItem info = (XTextDirectoryFieldElement.DirectoryItem)label.Tag;
     base.z0qdk ( ); 
     z0gdk_jiejie20250110151206 (z0ZzZzngf.z0ndk , z0ZzZzgdf.z0ask ); 
-    // The indent is z0hdk() times 20, followed by the suffix. For example, 2 gives "40" plus the
+    // The indent is the level times 20, followed by the suffix. For example, 2 gives "40" plus the
     // suffix.
-    z0gdk_jiejie20250110151206 (z0ZzZzuhf.z0gdk , System.Convert.ToString ( info.z0hdk () * 20 ) + z0ZzZzvhf.z0mak ); 
+    z0gdk_jiejie20250110151206 (z0ZzZzuhf.z0gdk , System.Convert.ToString ( info.getLevel () * 20 ) + z0ZzZzvhf.z0mak ); 
     z0pb ( ); 
     z0rdk ( z0ZzZzqkf.z0tdk ); 
     this.z0hdk ( z0ZzZzwff.z0ysk , label.LinkInfo.z0zfk() ); 
@@ -299,7 +299,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
   bool writeStyle = !( p1.z0kdk () == 31 ); 
   if ( writeStyle )
   {
-   p0.z0hdk ( z0ZzZzhjf.z0wsk , z0ZzZzfpj.z0zfk ( z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0vyj) , (DCBarcodeStyle)p1.z0kdk() ) ); 
+   p0.z0hdk ( z0ZzZzhjf.z0wsk , z0ZzZzfpj.z0zfk ( z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0vyj) , (DCBarcodeStyle)p1.BarcodeStyle ) ); 
   }
   if ( p1.ContentReadonly != ContentReadonlyState.Inherit )
   {
