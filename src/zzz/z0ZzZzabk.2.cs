@@ -77,7 +77,7 @@ namespace zzz
                     }
                     // Checkbox history records reuse the tracking record keys for text and time,
                     // so both kinds end up in one serialized list.
-                    foreach (RenraNia.Writer.Security.UserHistoryInfo history in checkBox.z0fdk())
+                    foreach (RenraNia.Writer.Security.UserHistoryInfo history in checkBox.UserTrace)
                     {
                         z0ZzZzuwk item = new z0ZzZzuwk();
                         item[z0ZzZzdkf.z0pdk] = z0ZzZznwk.z0udk(history.z0sdk());
@@ -100,7 +100,7 @@ namespace zzz
         private void z0ldk(XTextDocument document, XTextDocumentContentElement element, bool renderFlag, bool writeHeight, int pageIndex, PrintPage page, bool extraFlag = false, string binaryXMLVariable = null)
         {
             WebWriterControlOptions controlOptions = z0hdk();
-            int documentWidth = z0msk.z0kdk(document.z0vqk().Width);
+            int documentWidth = z0msk.ToPixels(document.z0vqk().Width);
             // This option is forced on for the render when z0dak() is off and restored at the end
             // of the method. Any early exit between these points must restore it too.
             bool oldOptionValue = z0msk.Options.z0psk();
@@ -127,7 +127,7 @@ namespace zzz
             if (wrapDiv)
             {
                 z0msk.z0rdk(z0ZzZzigf.z0jqk);
-                z0msk.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzelf.z0wdk + z0msk.z0kdk(element.Height).ToString() + z0ZzZzvhf.z0mak);
+                z0msk.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzelf.z0wdk + z0msk.ToPixels(element.Height).ToString() + z0ZzZzvhf.z0mak);
             }
             z0msk.z0rdk(z0ZzZzigf.z0jqk);
             z0msk.z0hdk(z0ZzZzcxg.z0ask, tipsKey);
@@ -195,12 +195,12 @@ namespace zzz
                     // difference. For example, a height of 500 against a difference of 300 gives
                     // 500 before conversion.
                     float contentHeight = Math.Max(element.Height, document.PageSettings.z0pdk() - document.PageSettings.z0fak());
-                    float dy = z0msk.z0kdk(contentHeight);
+                    float dy = z0msk.ToPixels(contentHeight);
                     bool useHeaderOffset = document.z0ji().z0ndk();
                     // A z0sdk() value of 2 defers to the view option; any other value decides on
                     // its own, with 0 meaning use the offset. The same rule is applied again for
                     // showHeaderHeight below.
-                    if (document.z0wsk() != null && document.z0wsk().z0sdk() != 2)
+                    if (document.z0wsk() != null && (int)document.z0wsk().z0sdk() != 2)
                     {
                         useHeaderOffset = document.z0wsk().z0sdk() == 0;
                     }
@@ -262,7 +262,7 @@ namespace zzz
             ((z0ZzZzxnk)z0msk).z0qdk();
             DocumentViewOptions docViewOption = document.z0ji();
             bool showHeaderHeight = docViewOption.z0ndk();
-            if (document.z0wsk() != null && document.z0wsk().z0sdk() != 2)
+            if (document.z0wsk() != null && (int)document.z0wsk().z0sdk() != 2)
             {
                 showHeaderHeight = document.z0wsk().z0sdk() == 0;
             }
@@ -273,7 +273,7 @@ namespace zzz
             }
             if (!simpleMode && closeDocumentDiv && writeHeight)
             {
-                z0msk.z0gdk_jiejie20250110151206(z0ZzZznlf.z0lak, z0msk.z0kdk(element.Height).ToString() + z0ZzZzvhf.z0mak);
+                z0msk.z0gdk_jiejie20250110151206(z0ZzZznlf.z0lak, z0msk.ToPixels(element.Height).ToString() + z0ZzZzvhf.z0mak);
             }
             z0msk.z0pb();
             if (simpleMode)

@@ -18,10 +18,10 @@ namespace zzz
 			DocumentCommentSettings documentCommentSettings = new DocumentCommentSettings();
 			// Panel width is z0hdk() + 20 - z0jdk() before conversion. For example, 500 and 10
 			// give 510 document units.
-			z0msk.z0hdk(z0ZzZztgf.z0qdk, z0msk.z0kdk(documentCommentSettings.z0hdk() + 20f - documentCommentSettings.z0jdk()).ToString() + z0ZzZzvhf.z0mak);
+			z0msk.z0hdk(z0ZzZztgf.z0qdk, z0msk.ToPixels(documentCommentSettings.z0hdk() + 20f - documentCommentSettings.z0jdk()).ToString() + z0ZzZzvhf.z0mak);
 			((z0ZzZzxnk)z0msk).z0qdk();
 			z0msk.z0gdk_jiejie20250110151206(z0ZzZzngf.z0ndk, ((z0ZzZzxnk)z0msk).z0jdk(documentCommentSettings.AreaBackColor));
-			z0msk.z0gdk_jiejie20250110151206(z0ZzZzkzg.z0lak, z0msk.z0kdk(documentCommentSettings.z0jdk()).ToString() + z0ZzZzvhf.z0mak);
+			z0msk.z0gdk_jiejie20250110151206(z0ZzZzkzg.z0lak, z0msk.ToPixels(documentCommentSettings.z0jdk()).ToString() + z0ZzZzvhf.z0mak);
 			z0msk.z0pb();
 			for (int num = 0; num < p0.Count; num++)
 			{
@@ -43,10 +43,10 @@ namespace zzz
 					((z0ZzZzxnk)z0msk).z0qdk();
 					z0msk.z0gdk_jiejie20250110151206(z0ZzZzglf.z0odk, z0msk.z0kdk(documentComment.BorderColor));
 					z0msk.z0gdk_jiejie20250110151206(z0ZzZzngf.z0ndk, ((z0ZzZzxnk)z0msk).z0jdk(documentComment.z0ydk()));
-					z0msk.z0gdk_jiejie20250110151206(z0ZzZzxff.z0msk, z0msk.z0kdk(documentCommentSettings.z0jdk()).ToString() + z0ZzZzvhf.z0mak);
+					z0msk.z0gdk_jiejie20250110151206(z0ZzZzxff.z0msk, z0msk.ToPixels(documentCommentSettings.z0jdk()).ToString() + z0ZzZzvhf.z0mak);
 					z0msk.z0gdk_jiejie20250110151206(z0ZzZzfgf.z0msk, z0ZzZzlzg.z0vsk);
 					z0msk.z0gdk_jiejie20250110151206(z0ZzZzfzg.z0mdk, z0ZzZznxg.z0zsk);
-					z0msk.z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, z0msk.z0kdk(documentCommentSettings.CommentContentViewWidth).ToString() + z0ZzZzvhf.z0mak);
+					z0msk.z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, z0msk.ToPixels(documentCommentSettings.CommentContentViewWidth).ToString() + z0ZzZzvhf.z0mak);
 					z0msk.z0pb();
 					z0msk.z0rdk(z0ZzZzigf.z0jqk);
 					z0msk.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzsff.z0dqk);
@@ -181,7 +181,7 @@ namespace zzz
 		private void z0ldk(XTextDocument p0, XTextDocumentList p1)
 		{
 			WebWriterControlOptions webWriterControlOptions = z0hdk();
-			int num = z0msk.z0kdk(p0.z0vqk().Width);
+			int num = z0msk.ToPixels(p0.z0vqk().Width);
 			z0msk.z0rdk(z0ZzZzigf.z0jqk);
 			z0msk.z0hdk(z0ZzZzcxg.z0ask, z0ZzZzdgf.z0ksk);
 			((z0ZzZzxnk)z0msk).z0qdk();

@@ -188,7 +188,7 @@ namespace zzz
         {
             WebWriterControlOptions options = this.z0hdk();
             // The width comes from the main document even when another document is being written.
-            int pageWidth = this.z0msk.z0kdk(mainDocument.z0vqk().Width);
+            int pageWidth = this.z0msk.ToPixels(mainDocument.z0vqk().Width);
             this.z0msk.z0kdk(documentIndex);
             this.z0msk.z0rdk(z0ZzZzigf.z0jqk);
             this.z0msk.z0hdk(z0ZzZzcxg.z0ask, string.Concat(z0ZzZzmjf.z0rdk, documentIndex.ToString()));
@@ -238,33 +238,33 @@ namespace zzz
             bool forceLayout = false;
             if (options.z0dsk() && document.z0wsk().z0kdk() != null)
             {
-                bool hasBackColor = document.z0wsk().z0kdk().z0gdk().A > 0;
+                bool hasBackColor = document.z0wsk().z0kdk().BackColor.A > 0;
                 if (hasBackColor)
-                    this.z0msk.z0gdk_jiejie20250110151206(z0ZzZzglf.z0odk, this.z0msk.z0kdk(document.z0wsk().z0kdk().z0gdk()));
-                bool hasColor = document.z0wsk().z0kdk().z0kdk().A > 0;
+                    this.z0msk.z0gdk_jiejie20250110151206(z0ZzZzglf.z0odk, this.z0msk.z0kdk(document.z0wsk().z0kdk().BackColor));
+                bool hasColor = document.z0wsk().z0kdk().BorderColor.A > 0;
                 if (hasColor)
-                    this.z0msk.z0gdk_jiejie20250110151206(z0ZzZzngf.z0ndk, ((z0ZzZzxnk)this.z0msk).z0jdk(document.z0wsk().z0kdk().z0kdk()));
+                    this.z0msk.z0gdk_jiejie20250110151206(z0ZzZzngf.z0ndk, ((z0ZzZzxnk)this.z0msk).z0jdk(document.z0wsk().z0kdk().BorderColor));
                 // If either of these two flags is set, fixedLayout is forced to true, which then
                 // turns editing off further down.
-                forceLayout = document.z0wsk().z0kdk().z0jdk() || document.z0wsk().z0kdk().z0zfk();
+                forceLayout = document.z0wsk().z0kdk().Readonly || document.z0wsk().z0kdk().Locked;
                 if (forceLayout)
                     fixedLayout = true;
                 // Written only for positive values, after scaling.
-                if (document.z0wsk().z0kdk().z0fdk() > 0f)
+                if (document.z0wsk().z0kdk().SubDocumentSpacing > 0f)
                 {
-                    float scaledValue = this.z0msk.z0ddk(document.z0wsk().z0kdk().z0fdk());
+                    float scaledValue = this.z0msk.z0ddk(document.z0wsk().z0kdk().SubDocumentSpacing);
                     this.z0msk.z0gdk_jiejie20250110151206(z0ZzZzphf.z0xak, string.Concat(scaledValue.ToString(), z0ZzZzvhf.z0mak));
                 }
             }
             this.z0msk.z0ksk();
             if (options.z0dsk() && document.z0wsk().z0kdk() != null)
             {
-                if (document.z0wsk().z0kdk().z0jdk())
+                if (document.z0wsk().z0kdk().Readonly)
                 {
                     this.z0msk.z0hdk(z0ZzZzvkf.z0uak, z0ZzZzlgf.z0xdk);
                     fixedLayout = true;
                 }
-                bool flagValue = document.z0wsk().z0kdk().z0zfk();
+                bool flagValue = document.z0wsk().z0kdk().Locked;
                 if (flagValue)
                     this.z0msk.z0hdk(z0ZzZzyxg.z0bdk, z0ZzZzlgf.z0xdk);
             }

@@ -151,7 +151,7 @@ namespace zzz
             // back to the page settings value.
             if (document.z0rrk_jiejie20250110151206().Count > 0)
             {
-                z0msk.z0hdk(z0ZzZzvhf.z0osk, z0msk.z0kdk(document.z0rrk_jiejie20250110151206()[0].StandartPapeBodyHeight).ToString());
+                z0msk.z0hdk(z0ZzZzvhf.z0osk, z0msk.ToPixels(document.z0rrk_jiejie20250110151206()[0].StandartPapeBodyHeight).ToString());
             }
             else
             {
@@ -400,7 +400,7 @@ namespace zzz
             }
 
             // Converted to whole pixels for the width rule, so the unit suffix follows an integer.
-            int pixelWidth = z0msk.z0kdk(width);
+            int pixelWidth = z0msk.ToPixels(width);
             z0msk.z0gdk_jiejie20250110151206(z0ZzZznlf.z0lak, pixelWidth.ToString() + z0ZzZzvhf.z0mak);
             z0rdk();
             z0msk.z0pb();

@@ -66,14 +66,14 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
 	{
 		string result;
 		// With no history the result is null, not an empty Base64 string.
-		if (checkBox.z0fdk() == null || checkBox.z0fdk().Count == 0)
+		if (checkBox.UserTrace == null || checkBox.UserTrace.Count == 0)
 		{
 			result = null;
 		}
 		else
 		{
 			System.Text.StringBuilder text = new System.Text.StringBuilder();
-			foreach (RenraNia.Writer.Security.UserHistoryInfo history in checkBox.z0fdk())
+			foreach (RenraNia.Writer.Security.UserHistoryInfo history in checkBox.UserTrace)
 			{
 				text.Append(history.z0sdk());
 				text.Append(z0ZzZzcjf.z0vdk);
