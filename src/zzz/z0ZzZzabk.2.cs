@@ -202,7 +202,7 @@ namespace zzz
                     // showHeaderHeight below.
                     if (document.z0wsk() != null && (int)document.z0wsk().z0sdk() != 2)
                     {
-                        useHeaderOffset = document.z0wsk().z0sdk() == 0;
+                        useHeaderOffset = (int)document.z0wsk().z0sdk() == 0;
                     }
                     if (useHeaderOffset && document.z0rtk().ElementsCount >= 2)
                     {
@@ -264,7 +264,7 @@ namespace zzz
             bool showHeaderHeight = docViewOption.z0ndk();
             if (document.z0wsk() != null && (int)document.z0wsk().z0sdk() != 2)
             {
-                showHeaderHeight = document.z0wsk().z0sdk() == 0;
+                showHeaderHeight = (int)document.z0wsk().z0sdk() == 0;
             }
             if (closeDocumentDiv && element.HasContentElement && element.Elements.z0isk() > 2 && showHeaderHeight)
             {

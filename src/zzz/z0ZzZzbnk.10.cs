@@ -267,10 +267,10 @@ namespace zzz {
                 // The width runs from the left of the first element to the right edge of the last.
                 // For example, left 10 and a last element at 40 with width 5 give 35. Negative
                 // results are clamped to 0.
-                System.Boolean isSpaceRun = element.z0kdk() == ' ' && element.z0zfk() == ' ';
+                System.Boolean isSpaceRun = element.GetRefCharText() == ' ' && element.GetPreviousCharText() == ' ';
                 if( isSpaceRun == true ) {
-                    System.Single left = element.z0ldk().Left;
-                    System.Single right = element.z0fdk().Left + element.z0fdk().Width;
+                    System.Single left = element.GetRefCharElement().Left;
+                    System.Single right = element.GetPreviousCharElement().Left + element.GetPreviousCharElement().Width;
                     spaceWidth = right - left;
                     if( spaceWidth < 0.0f ) {
                         spaceWidth = 0.0f;

@@ -255,8 +255,8 @@ namespace zzz
                     }
                     RenraNia.Writer.Dom.XTextStringElement mergedElement = new RenraNia.Writer.Dom.XTextStringElement();
                     mergedElement.Text = new string(chars);
-                    mergedElement.z0jdk((RenraNia.Writer.Dom.XTextCharElement)elements[0]);
-                    mergedElement.z0ldk((RenraNia.Writer.Dom.XTextCharElement)elements[lastCharIndex]);
+                    mergedElement.LeadCharStyleInfo((RenraNia.Writer.Dom.XTextCharElement)elements[0]);
+                    mergedElement.SetPreviousCharElement((RenraNia.Writer.Dom.XTextCharElement)elements[lastCharIndex]);
                     ((RenraNia.Writer.Dom.XTextElement)mergedElement).z0msk = styleIndex;
                     if (webWriterControlOptions.z0fak())
                     {
@@ -275,7 +275,7 @@ namespace zzz
                     }
                     RenraNia.Writer.Dom.XTextElementList contentElements = elements[0].ContentElement.PrivateContent;
                     int contentCount = contentElements.z0isk();
-                    for (int index = contentElements.z0sdk((RenraNia.Writer.Dom.XTextElement)mergedElement.z0fdk()) + 1; index < contentCount; index++)
+                    for (int index = contentElements.z0sdk((RenraNia.Writer.Dom.XTextElement)mergedElement.GetPreviousCharElement()) + 1; index < contentCount; index++)
                     {
                         if (contentElements[index] is RenraNia.Writer.Dom.XTextParagraphFlagElement)
                         {
@@ -448,7 +448,7 @@ namespace zzz
                     }
                     else
                     {
-                        xTextParagraphFlagElement = elements[0].ContentElement.PrivateContent.z0fdk((RenraNia.Writer.Dom.XTextElement)list[list.Count - 1].z0fdk());
+                        xTextParagraphFlagElement = elements[0].ContentElement.PrivateContent.z0fdk((RenraNia.Writer.Dom.XTextElement)list[list.Count - 1].GetPreviousCharElement());
                     }
                 }
                 foreach (RenraNia.Writer.Dom.XTextStringElement item in list)

@@ -92,9 +92,9 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
 						bool m = document.z0ji().z0ndk();
 						// A z0sdk value other than 2 overrides the default: 0 turns the block on
 						// and any other value turns it off.
-						if( document.z0wsk() != null && document.z0wsk().z0sdk() != 2 )
+						if( document.z0wsk() != null && (int)document.z0wsk().z0sdk() != 2 )
 						{
-							m = document.z0wsk().z0sdk() == 0;
+							m = (int)document.z0wsk().z0sdk() == 0;
 						}
 						// The block needs at least two header elements.
 						if( m && document.z0rtk().ElementsCount >= 2 )
@@ -149,9 +149,9 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
 						return input.ToolTip ;
 					}
 					XTextInputFieldElementBase inputBase = input ;
-					if( inputBase.z0jdk() != null && inputBase.z0jdk().Length > 0 )
+					if( inputBase.BackgroundText != null && inputBase.BackgroundText.Length > 0 )
 					{
-						return inputBase.z0jdk() ;
+						return inputBase.BackgroundText ;
 					}
 					return string.Empty ;
 				}

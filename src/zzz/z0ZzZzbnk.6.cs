@@ -458,7 +458,7 @@ namespace zzz
 			text = p0.z0kdk();
 			if (Options.z0fak() && Options.z0dsk())
 			{
-				int valueType = p0.z0ldk();
+				int valueType = (int)p0.ValueType;
 				switch (valueType)
 				{
 					// Other value types keep the text from p0.z0kdk().
@@ -483,7 +483,7 @@ namespace zzz
 					text = p0.z0zfk().Replace(z0ZzZzshf.z0jsk, pageNumber.ToString());
 					text = text.Replace(z0ZzZzphf.z0msk, lastPageIndex.ToString());
 				}
-				else if (p0.z0ldk() == 1)
+				else if ((int)p0.ValueType == 1)
 				{
 					text = lastPageIndex.ToString();
 				}
