@@ -234,19 +234,19 @@ namespace zzz
                     for (int index = lastCharIndex; index >= 0; index--)
                     {
                         chars[index] = ((RenraNia.Writer.Dom.XTextCharElement)elements[index]).z0jsk;
-                        // When z0jdk holds for any character, the whole array is rebuilt from
-                        // z0adk(). An extra z0kdk() value is added wherever z0jdk holds for that
-                        // value, so the result can be longer than lastCharIndex + 1.
-                        if (RenraNia.Writer.Dom.XTextCharElement.z0jdk((int)chars[index]))
+                        // When any character is a high surrogate, the whole array is rebuilt in order
+                        // from the characters, each high surrogate followed by its stored low
+                        // surrogate, so the result can be longer than lastCharIndex + 1.
+                        if (RenraNia.Writer.Dom.XTextCharElement.IsSurrogateChar((int)chars[index]))
                         {
                             List<char> charList = new List<char>();
-                            for (int charIndex = lastCharIndex; charIndex >= 0; charIndex--)
+                            for (int charIndex = 0; charIndex <= lastCharIndex; charIndex++)
                             {
                                 RenraNia.Writer.Dom.XTextCharElement xTextCharElement = (RenraNia.Writer.Dom.XTextCharElement)elements[charIndex];
-                                charList.Add(xTextCharElement.z0adk());
-                                if (RenraNia.Writer.Dom.XTextCharElement.z0jdk((int)xTextCharElement.z0adk()))
+                                charList.Add(xTextCharElement.CharValue);
+                                if (RenraNia.Writer.Dom.XTextCharElement.IsSurrogateChar((int)xTextCharElement.CharValue))
                                 {
-                                    charList.Add((char)xTextCharElement.z0kdk());
+                                    charList.Add(xTextCharElement.GetLowSurrogate());
                                 }
                             }
                             chars = charList.ToArray();
