@@ -20,9 +20,9 @@ namespace zzz
 				string text = p0.Text ;
 				// When Text is null, the first page label entry supplies the text, so the content
 				// written below is not empty only because Text is unset.
-				if ( text == null && ( ( XTextLabelElementBase ) p0 ).z0zfk ( ) != null && ( ( XTextLabelElementBase ) p0 ).z0zfk ( ).Count > 0 )
+				if ( text == null && p0.PageTitleTexts != null && p0.PageTitleTexts.Count > 0 )
 				{
-					text = ( ( XTextLabelElementBase ) p0 ).z0zfk ( ) [ 0 ].z0zfk ( ) ;
+					text = p0.PageTitleTexts [ 0 ].z0zfk ( ) ;
 				}
 				z0rdk ( z0ZzZzqjf.z0lsk );
 				z0fdk ( ( XTextElement ) p0 );
@@ -85,11 +85,11 @@ namespace zzz
 						z0hdk ( z0ZzZzdjf.z0fak , p0.Text ) ;
 					}
 					string pageTexts = string.Empty ;
-					if ( ( ( XTextLabelElementBase ) p0 ).z0zfk ( ) != null && ( ( XTextLabelElementBase ) p0 ).z0zfk ( ).Count > 0 )
+					if ( p0.PageTitleTexts != null && p0.PageTitleTexts.Count > 0 )
 					{
-						for ( int index = 0 ; index < ( ( XTextLabelElementBase ) p0 ).z0zfk ( ).Count ; index ++ )
+						for ( int index = 0 ; index < p0.PageTitleTexts.Count ; index ++ )
 						{
-							PageLabelText pageText = ( ( XTextLabelElementBase ) p0 ).z0zfk ( ) [ index ] ;
+							PageLabelText pageText = p0.PageTitleTexts [ index ] ;
 							// Each entry adds its number, a separator, its text and a terminator.
 							// For example, entries (1, "A") and (2, "B") give "1", separator, "A",
 							// terminator, "2", separator, "B", terminator.
@@ -134,9 +134,9 @@ namespace zzz
 						z0hdk ( z0ZzZzulf.z0psk , ( ( RenraNia.Common.IVirtualObjectSerialize ) p0.z0edk ( ) ).DCWriteString ( ) ) ;
 					}
 					// A value of -1 leaves this attribute out.
-					if ( p0.z0jdk ( ) != -1 )
+					if ( p0.TitleStyleIndex != -1 )
 					{
-						z0jdk ( z0ZzZzglf.z0fqk , p0.z0jdk ( ) ) ;
+						z0jdk ( z0ZzZzglf.z0fqk , p0.TitleStyleIndex ) ;
 					}
 					if ( ( ( XTextLabelElementBase ) p0 ).z0ldk ( ) )
 					{

@@ -352,11 +352,11 @@ namespace zzz
                         z0adk((RenraNia.Writer.Dom.XTextElement)element);
                     }
                     base.z0jdk(z0ZzZzkff.z0pak, element.InnerText);
-                    base.z0jdk(z0ZzZznxg.z0wsk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0hdk());
+                    base.z0jdk(z0ZzZznxg.z0wsk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).InnerValue);
                     if (fs != null
-                        && string.IsNullOrEmpty(fs.z0zfk()) == false)
+                        && string.IsNullOrEmpty(fs.ListValueFormatString) == false)
                     {
-                        this.z0hdk(z0ZzZzoxg.z0vsk, fs.z0zfk());
+                        this.z0hdk(z0ZzZzoxg.z0vsk, fs.ListValueFormatString);
                     }
                 }
                 // Each entry of GetParentList() is cast to XTextContainerElement, so the list must
@@ -958,7 +958,7 @@ namespace zzz
                     }
                     if (listItems != null && listItems.z0isk() > 0)
                     {
-                        string listText = ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0hdk();
+                        string listText = ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).InnerValue;
                         if (listText == null || listText.Length == 0)
                         {
                             listText = element.Text;
