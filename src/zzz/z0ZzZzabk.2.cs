@@ -84,7 +84,7 @@ namespace zzz
                         item[z0ZzZzkjf.z0qdk] = z0ZzZznwk.z0udk(history.z0qdk().ToString());
                         item[z0ZzZznlf.z0dsk] = z0ZzZznwk.z0udk(history.SaveTimeString);
                         item[z0ZzZzgff.z0lak] = z0ZzZznwk.z0udk(history.z0fdk());
-                        item[z0ZzZzthf.z0zsk] = z0ZzZznwk.z0udk(checkBox.z0zdk());
+                        item[z0ZzZzthf.z0zsk] = z0ZzZznwk.z0udk(checkBox.Caption);
                         item[z0ZzZzvzg.z0uqk] = z0ZzZznwk.z0udk(history.z0ddk());
                         item[z0ZzZzpzg.z0odk] = z0ZzZznwk.z0udk(history.z0zfk());
                         item[z0ZzZzjzg.z0hak] = z0ZzZznwk.z0udk(((XTextElement)checkBox).z0kdk().ToString());

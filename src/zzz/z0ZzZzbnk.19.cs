@@ -228,8 +228,8 @@ namespace zzz
                             bool captionSet = false;
                             // With no caption of its own, the caption is taken from the text that
                             // follows the box in its parent.
-                            if ( checkBox.z0zdk() == null
-                                || checkBox.z0zdk().Length == 0 )
+                            if ( checkBox.Caption == null
+                                || checkBox.Caption.Length == 0 )
                             {
                                 XTextElementList siblings = checkBox.Parent.Elements;
                                 int position = siblings.IndexOf( checkBox );
@@ -261,7 +261,7 @@ namespace zzz
                                             break;
                                         }
                                     }
-                                    checkBox.z0zfk( caption.ToString() );
+                                    checkBox.Caption = caption.ToString();
                                     captionSet = true;
                                 }
                             }
@@ -277,7 +277,7 @@ namespace zzz
                             // only holds it while it is written.
                             if ( captionSet )
                             {
-                                checkBox.z0zfk( (string)null );
+                                checkBox.Caption = null;
                             }
                         }
                         ( (z0ZzZzxnk)this ).z0mdk();

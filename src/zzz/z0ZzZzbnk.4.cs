@@ -70,8 +70,8 @@ namespace zzz
 		{
 			// The caption is taken off the element while it renders and written explicitly as
 			// text, then put back at the end so the element is left as it was.
-			string text = p0.z0zdk ();
-			p0.z0zfk ( string.Empty );
+			string text = p0.Caption;
+			p0.Caption = string.Empty;
 			this.z0rdk ( z0ZzZzhdf.z0wsk );
 			base.z0qdk ();
 			this.z0gdk_jiejie20250110151206 ( z0ZzZztgf.z0qdk , z0ZzZzldf.z0gsk );
@@ -96,7 +96,7 @@ namespace zzz
 			( ( z0ZzZzxnk ) this ).z0cdk ();
 			( ( z0ZzZzxnk ) this ).z0cdk ();
 			( ( z0ZzZzxnk ) this ).z0mdk ();
-			p0.z0zfk ( text );
+			p0.Caption = text;
 		}
 
 		private void z0kdk ( XTextChartElement p0 )

@@ -297,9 +297,9 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
 				{
 					p0.z0hdk( z0ZzZzzzg.z0usk , p1.z0ssk() ) ;
 				}
-				if( p1.z0zdk() != null && p1.z0zdk().Length > 0 )
+				if( p1.Caption != null && p1.Caption.Length > 0 )
 				{
-					p0.z0hdk( z0ZzZznhf.z0gsk , p1.z0zdk() ) ;
+					p0.z0hdk( z0ZzZznhf.z0gsk , p1.Caption ) ;
 				}
 				p0.z0kdk( z0ZzZzqzg.z0xak , p1.z0hsk() , StringAlignment.Center );
 				if( p1.z0cdk() == false )
