@@ -926,5 +926,756 @@ namespace zzz
         {
             this.z0pik = value;
         }
+            // ----- Members the editor control asks of the view under readable names -----
+
+        private int z0bbk_updateLevel;
+        private bool z0bbk_autoScrollCaret = true;
+        private bool z0bbk_autoUserLogin;
+        private string z0bbk_debugClientUrl;
+        private bool z0bbk_disposeDocument = true;
+        private bool z0bbk_dragEventHandled;
+        private bool z0bbk_hideCaretWhenHasSelection;
+        private bool z0bbk_showingUI;
+        private bool z0bbk_webRestoring;
+        private string z0bbk_kbLibraryUrl;
+        private bool z0bbk_lockScrollPosition;
+        private ContextMenuStrip z0bbk_commentMenu;
+        private bool z0bbk_enableUIEventStartEditContent = true;
+        private bool z0bbk_forcePreProcessMessage;
+        private bool z0bbk_grayingDisabledHeaderFooter = true;
+        private bool z0bbk_speedLoadContextMenu;
+        private bool z0bbk_backgroundMode;
+        private bool z0bbk_autoZoom;
+        private StringAlignment z0bbk_pageAlignment = StringAlignment.Center;
+        private float z0bbk_yZoomRate = 1f;
+
+        /// <summary>The object the host gives the document (z0eek; set: z0hdk).</summary>
+        public object ServerObject
+        {
+            get { return this.z0eek(); }
+            set { this.z0hdk(value); }
+        }
+
+        /// <summary>The result of the last print (z0iqk; set: z0zfk).</summary>
+        public RenraNia.Printing.PrintResult LastPrintResult
+        {
+            get { return this.z0iqk(); }
+            set { this.z0zfk(value); }
+        }
+
+        /// <summary>The jump-print start position (z0vwk; set: z0kdk).</summary>
+        public float JumpPrintPosition
+        {
+            get { return this.z0vwk().AbsPosition; }
+            set { this.z0kdk(value); }
+        }
+
+        /// <summary>The page settings of the document (z0mrk).</summary>
+        public RenraNia.Printing.XPageSettings UserPageSettings
+        {
+            get { return this.z0mrk(); }
+            set
+            {
+                XTextDocument document = this.z0vrk();
+                if (document != null)
+                {
+                    document.PageSettings = value;
+                }
+            }
+        }
+
+        /// <summary>The additional title printed on each page.</summary>
+        public string AdditionPageTitle
+        {
+            get { return this.z0gak(); }
+            set { this.z0iyk = value; }
+        }
+
+        /// <summary>Whether the view scrolls so that the caret stays visible.</summary>
+        public bool AutoScrollCaretInVisibleRange
+        {
+            get { return this.z0bbk_autoScrollCaret; }
+            set { this.z0bbk_autoScrollCaret = value; }
+        }
+
+        /// <summary>Whether the current user logs in by itself (z0nak) when a document is loaded.</summary>
+        public bool AutoUserLogin
+        {
+            get { return this.z0bbk_autoUserLogin; }
+            set { this.z0bbk_autoUserLogin = value; }
+        }
+
+        /// <summary>The file name used once for the next load.</summary>
+        public string DebugClientUrl
+        {
+            get { return this.z0bbk_debugClientUrl; }
+            set { this.z0bbk_debugClientUrl = value; }
+        }
+
+        /// <summary>Whether the document is disposed with the control.</summary>
+        public bool DisposeDocument
+        {
+            get { return this.z0bbk_disposeDocument; }
+            set { this.z0bbk_disposeDocument = value; }
+        }
+
+        /// <summary>Whether a drag event was handled by the host.</summary>
+        public bool DragEventHandled
+        {
+            get { return this.z0bbk_dragEventHandled; }
+            set { this.z0bbk_dragEventHandled = value; }
+        }
+
+        /// <summary>Whether the caret hides while there is a selection.</summary>
+        public bool HideCaretWhenHasSelection
+        {
+            get { return this.z0bbk_hideCaretWhenHasSelection; }
+            set { this.z0bbk_hideCaretWhenHasSelection = value; }
+        }
+
+        /// <summary>Whether a dialog of the view is showing.</summary>
+        public bool IsShowingUI
+        {
+            get { return this.z0bbk_showingUI; }
+            set { this.z0bbk_showingUI = value; }
+        }
+
+        /// <summary>Whether the control is being restored by a web page.</summary>
+        public bool IsWebRestoring
+        {
+            get { return this.z0bbk_webRestoring; }
+            set { this.z0bbk_webRestoring = value; }
+        }
+
+        /// <summary>Where the knowledge-base library is loaded from.</summary>
+        public string KBLibraryUrl
+        {
+            get { return this.z0bbk_kbLibraryUrl; }
+            set { this.z0bbk_kbLibraryUrl = value; }
+        }
+
+        /// <summary>The knowledge-base library of the document (z0lek).</summary>
+        public RenraNia.Writer.Data.KBLibrary FieldKBLibrary
+        {
+            get { return this.z0lek(); }
+        }
+
+        /// <summary>Whether the scroll position is kept while the document changes.</summary>
+        public bool LockScrollPosition
+        {
+            get { return this.z0bbk_lockScrollPosition; }
+            set { this.z0bbk_lockScrollPosition = value; }
+        }
+
+        /// <summary>The context menu shown over comments.</summary>
+        public ContextMenuStrip CommentContextMenuStrip
+        {
+            get { return this.z0bbk_commentMenu; }
+            set { this.z0bbk_commentMenu = value; }
+        }
+
+        /// <summary>Whether element events are raised (the behaviour option).</summary>
+        public bool EnabledElementEvent
+        {
+            get { return this.z0ysk().z0gdk().EnableElementEvents; }
+            set { this.z0ysk().z0gdk().EnableElementEvents = value; }
+        }
+
+        /// <summary>The element under the mouse.</summary>
+        public XTextElement HoverElement
+        {
+            get { return this.z0yok; }
+        }
+
+        /// <summary>Whether the current document event counts as handled.</summary>
+        public bool Handled { get; set; }
+
+        /// <summary>Whether the host's browser draws extended graphics.</summary>
+        public bool ClientSupportExtGraphics { get; set; }
+
+        /// <summary>Whether BeginUpdate holds the view.</summary>
+        public bool IsUpdating
+        {
+            get { return this.z0bbk_updateLevel > 0; }
+        }
+
+        /// <summary>Holds layout and painting until EndUpdate.</summary>
+        public void BeginUpdate()
+        {
+            this.z0bbk_updateLevel++;
+            this.SuspendLayout();
+        }
+
+        /// <summary>Ends a BeginUpdate; the last one lays the document out again and repaints.</summary>
+        public void EndUpdate()
+        {
+            if (this.z0bbk_updateLevel <= 0)
+            {
+                return;
+            }
+            this.z0bbk_updateLevel--;
+            this.ResumeLayout();
+            if (this.z0bbk_updateLevel == 0 && this.z0ttk != null)
+            {
+                this.z0ndk();
+                this.Invalidate();
+            }
+        }
+
+        /// <summary>The horizontal zoom of the view.</summary>
+        public float XZoomRate
+        {
+            get { return this.ZoomRate; }
+        }
+
+        /// <summary>The vertical zoom of the view.</summary>
+        public float YZoomRate
+        {
+            get { return this.GetYZoomRate(); }
+        }
+
+        /// <summary>The vertical zoom of the view.</summary>
+        public float GetYZoomRate()
+        {
+            return this.z0bbk_yZoomRate;
+        }
+
+        /// <summary>Sets the vertical zoom and repaints.</summary>
+        public void SetYZoomRate(float value)
+        {
+            this.z0bbk_yZoomRate = value;
+            this.Invalidate();
+        }
+
+        /// <summary>The accepted formats of pasted or dropped data (z0erk; set: z0zfk).</summary>
+        public RenraNia.Writer.WriterDataFormats AcceptDataFormats
+        {
+            get { return this.z0erk(); }
+        }
+
+        /// <summary>Sets the accepted formats of pasted or dropped data (z0zfk).</summary>
+        public void SetAcceptDataFormats(RenraNia.Writer.WriterDataFormats value)
+        {
+            this.z0zfk(value);
+        }
+
+        /// <summary>The formats the view writes to the clipboard (z0twk).</summary>
+        public RenraNia.Writer.WriterDataFormats GetCreationDataFormats()
+        {
+            return this.z0twk();
+        }
+
+        /// <summary>Sets the formats the view writes to the clipboard (z0ldk).</summary>
+        public void SetCreationDataFormats(RenraNia.Writer.WriterDataFormats value)
+        {
+            this.z0ldk(value);
+        }
+
+        /// <summary>Whether the view waits (a wait cursor shows) (z0xek).</summary>
+        public bool GetWaittingMode()
+        {
+            return this.z0xek();
+        }
+
+        /// <summary>Whether the UI event of starting to edit content is raised.</summary>
+        public bool GetEnableUIEventStartEditContent()
+        {
+            return this.z0bbk_enableUIEventStartEditContent;
+        }
+
+        /// <summary>Sets whether the UI event of starting to edit content is raised.</summary>
+        public void SetEnableUIEventStartEditContent(bool value)
+        {
+            this.z0bbk_enableUIEventStartEditContent = value;
+        }
+
+        /// <summary>Whether every message goes through PreProcessMessage.</summary>
+        public bool GetForcePreProcessMessage()
+        {
+            return this.z0bbk_forcePreProcessMessage;
+        }
+
+        /// <summary>Sets whether every message goes through PreProcessMessage.</summary>
+        public void SetForcePreProcessMessage(bool value)
+        {
+            this.z0bbk_forcePreProcessMessage = value;
+        }
+
+        /// <summary>Whether headers and footers show grey while the body is edited.</summary>
+        public bool GetGrayingDisabledHeaderFooter()
+        {
+            return this.z0bbk_grayingDisabledHeaderFooter;
+        }
+
+        /// <summary>Sets whether headers and footers show grey while the body is edited.</summary>
+        public void SetGrayingDisabledHeaderFooter(bool value)
+        {
+            this.z0bbk_grayingDisabledHeaderFooter = value;
+            this.Invalidate();
+        }
+
+        /// <summary>Whether the context menu is built on first use.</summary>
+        public void SetSpeedLoadContextMenu(bool value)
+        {
+            this.z0bbk_speedLoadContextMenu = value;
+        }
+
+        /// <summary>Whether the view runs without painting.</summary>
+        public bool GetBackgroundMode()
+        {
+            return this.z0bbk_backgroundMode;
+        }
+
+        /// <summary>Sets whether the view runs without painting.</summary>
+        public void SetBackgroundMode(bool value)
+        {
+            this.z0bbk_backgroundMode = value;
+        }
+
+        /// <summary>Whether the zoom follows the width of the control (z0pdk).</summary>
+        public bool GetAutoZoom()
+        {
+            return this.z0bbk_autoZoom;
+        }
+
+        /// <summary>Sets whether the zoom follows the width of the control (z0pdk).</summary>
+        public void SetAutoZoom(bool value)
+        {
+            this.z0bbk_autoZoom = value;
+            if (value)
+            {
+                this.z0pdk(true);
+            }
+        }
+
+        /// <summary>Where the pages stand across the view.</summary>
+        public StringAlignment GetPageAlignment()
+        {
+            return this.z0bbk_pageAlignment;
+        }
+
+        /// <summary>Sets where the pages stand across the view.</summary>
+        public void SetPageAlignment(StringAlignment value)
+        {
+            this.z0bbk_pageAlignment = value;
+            this.Invalidate();
+        }
+
+        /// <summary>The global element event templates (z0srk).</summary>
+        public RenraNia.Writer.ElementEventTemlateMap GetGlobalEventTemplates()
+        {
+            return this.z0srk();
+        }
+
+        /// <summary>Sets the global element event templates.</summary>
+        public void SetGlobalEventTemplates(RenraNia.Writer.ElementEventTemlateMap value)
+        {
+            this.z0gok = value;
+        }
+
+        /// <summary>The event templates of an element (z0zfk).</summary>
+        public RenraNia.Writer.ElementEventTemplateList GetElementEventTemplates(XTextElement element)
+        {
+            return this.z0zfk(element, false);
+        }
+
+        /// <summary>Whether the document is read only.</summary>
+        public bool GetReadOnly()
+        {
+            XTextDocument document = this.z0vrk();
+            return document != null && document.GetReadonly();
+        }
+
+        /// <summary>The document's XML text.</summary>
+        public string GetXMLText()
+        {
+            XTextDocument document = this.z0vrk();
+            return document == null ? null : document.XMLText;
+        }
+
+        /// <summary>The document's HTML text.</summary>
+        public string GetHtmlText()
+        {
+            XTextDocument document = this.z0vrk();
+            return document == null ? null : document.GetHtmlText();
+        }
+
+        /// <summary>Loads HTML text into the document (z0tdk).</summary>
+        public void LoadFromHtml(string html, string baseUrl)
+        {
+            this.z0tdk(html);
+        }
+
+        /// <summary>
+        /// Loads a document from text of a format, with the same steps as loading HTML text
+        /// (z0tdk): the text is set, the document is laid out, the containers are reset and
+        /// values are validated as the options ask.
+        /// </summary>
+        public bool LoadDocumentFromString(string text, string format)
+        {
+            this.z0ldk();
+            this.z0crk();
+            XTextDocument document = this.z0vrk();
+            bool result = document != null && document.LoadFromString(text, format);
+            this.z0ndk();
+            this.z0ywk();
+            this.z0aek();
+            this.Invalidate();
+            return result;
+        }
+
+        /// <summary>Loads a document from a stream without the load events (z0ldk).</summary>
+        public bool LoadDocumentFast(System.IO.Stream stream, string format)
+        {
+            return this.z0ldk(stream, format);
+        }
+
+        /// <summary>Saves the document to a file (z0hdk).</summary>
+        public bool SaveAs(string url, string format)
+        {
+            return this.z0hdk(url, format);
+        }
+
+        /// <summary>The document saved in a format, as base64 text.</summary>
+        public string SaveToBase64String(string format)
+        {
+            using (System.IO.MemoryStream ms = new System.IO.MemoryStream())
+            {
+                if (this.SaveToStream(ms, format) == false)
+                {
+                    return null;
+                }
+                return Convert.ToBase64String(ms.ToArray());
+            }
+        }
+
+        /// <summary>Undoes the last edit of the document.</summary>
+        public void Undo()
+        {
+            XTextDocument document = this.z0vrk();
+            if (document != null && document.z0kek() != null)
+            {
+                document.z0kek().z0zfk(new XUndoEventArgs());
+                document.z0wqk();
+            }
+        }
+
+        /// <summary>Drops the view's cached values and lays the document out again (z0ndk).</summary>
+        public void ClearCache()
+        {
+            this.z0ndk();
+        }
+
+        /// <summary>Invalidates the view for a COM host.</summary>
+        public void ComInvalidate()
+        {
+            this.Invalidate();
+        }
+
+        /// <summary>Lays the pages out again for the current size of the view.</summary>
+        public void ProcessResizeViewPort(int flags)
+        {
+            this.OnResize(EventArgs.Empty);
+        }
+
+        /// <summary>Moves the caret to an index of the current content.</summary>
+        public void MoveToPosition(int index)
+        {
+            XTextDocument document = this.z0vrk();
+            if (document != null)
+            {
+                document.Content.MoveToPosition(index);
+            }
+        }
+
+        /// <summary>Sets the document of the view (null clears it).</summary>
+        public void SetDocument(XTextDocument document)
+        {
+            this.z0ttk = document;
+            if (document != null)
+            {
+                this.z0ndk();
+            }
+            this.Invalidate();
+        }
+
+        /// <summary>Clears the view's cached view state (z0ldk with no handle reset).</summary>
+        public void ResetView()
+        {
+            this.z0yok = null;
+            this.z0jok = null;
+            this.Invalidate();
+        }
+
+        /// <summary>Scrolls back to the top left.</summary>
+        public void ResetScrollState()
+        {
+            this.AutoScrollPosition = new Point(0, 0);
+        }
+
+        /// <summary>Enables or disables the view.</summary>
+        public void SetEnabledState(bool value)
+        {
+            this.Enabled = value;
+        }
+
+        /// <summary>Shows or hides the scroll bars.</summary>
+        public void SetScrollBarVisible(bool hScrollBar, bool vScrollBar)
+        {
+            this.z0zfk(hScrollBar, vScrollBar);
+        }
+
+        /// <summary>Scrolls the view to a vertical position in the document (z0ldk).</summary>
+        public void ScrollToViewPosition(float viewPosition)
+        {
+            this.z0ldk(viewPosition);
+        }
+
+        /// <summary>The element at a client point (z0zfk).</summary>
+        public XTextElement GetElementByPosition(int x, int y)
+        {
+            return this.z0zfk(x, y);
+        }
+
+        /// <summary>The client bounds of an element (z0ldk).</summary>
+        public Rectangle GetElementClientBounds(XTextElement element)
+        {
+            return this.z0ldk(element);
+        }
+
+        /// <summary>Moves the caret to a client point (z0ldk).</summary>
+        public bool MoveToClientPoint(int clientX, int clientY)
+        {
+            return this.z0ldk(clientX, clientY);
+        }
+
+        /// <summary>The client point where the selection starts (z0kak).</summary>
+        public Point GetSelectionStartPosition()
+        {
+            return this.z0kak();
+        }
+
+        /// <summary>The index of the page of the current line (z0nqk).</summary>
+        public int GetPageIndexByLocation()
+        {
+            return this.z0nqk();
+        }
+
+        /// <summary>The text telling where the caret stands (z0dwk).</summary>
+        public string GetPositionInfoText()
+        {
+            return this.z0dwk();
+        }
+
+        /// <summary>The print position of the last print (z0yek).</summary>
+        public int GetPrintPosition()
+        {
+            return this.z0yek();
+        }
+
+        /// <summary>Sets the print position.</summary>
+        public void SetPrintPosition(int value)
+        {
+            if (this.z0iqk() != null)
+            {
+                this.z0iqk().Position = value;
+            }
+        }
+
+        /// <summary>Which part of the document (header, body, footer) is current.</summary>
+        public RenraNia.Drawing.PageContentPartyStyle CurrentModel
+        {
+            get
+            {
+                XTextDocument document = this.z0vrk();
+                return document == null ? RenraNia.Drawing.PageContentPartyStyle.Body : document.CurrentContentPartyStyle;
+            }
+        }
+
+        /// <summary>Makes a part of the document current (z0zfk).</summary>
+        public void SetCurrentModel(RenraNia.Drawing.PageContentPartyStyle value)
+        {
+            this.z0zfk(value);
+        }
+
+        /// <summary>Simulates the Backspace key (z0rrk).</summary>
+        public bool IntHandleBackspace()
+        {
+            return this.z0rrk();
+        }
+
+        /// <summary>Runs a hot key character as if typed (z0zfk).</summary>
+        public void ExecuteHotkey(char c)
+        {
+            this.z0zfk(c);
+        }
+
+        /// <summary>Commits the user trace of the document (z0nek).</summary>
+        public bool CommitContentUserTraceById(string id)
+        {
+            XTextElement element = this.z0qdk(id);
+            return element is XTextContainerElement && this.CommitContentUserTrace((XTextContainerElement)element);
+        }
+
+        /// <summary>Commits the user trace of the document's content.</summary>
+        public bool CommitContentUserTrace(XTextContainerElement element)
+        {
+            if (element == null)
+            {
+                return false;
+            }
+            return this.z0nek();
+        }
+
+        /// <summary>Sets the content of an element and raises its changed event (z0hdk).</summary>
+        public void RaiseEventElementContentChanged(XTextElement element)
+        {
+            this.z0hdk(element);
+        }
+
+        /// <summary>Scrolls to an element and flashes it.</summary>
+        public void FlashElements(XTextElementList elements, bool autoScroll)
+        {
+            if (elements == null || elements.Count == 0)
+            {
+                return;
+            }
+            if (autoScroll)
+            {
+                this.z0fdk(elements[0]);
+            }
+            this.z0zfk((System.Collections.IEnumerable)elements);
+        }
+
+        /// <summary>The text of the document in XML with its states.</summary>
+        public string GetDocumentStructContent()
+        {
+            return this.GetXMLText();
+        }
+
+        /// <summary>The global name of the additional page title file (z0gak).</summary>
+        public string GetRegisterCodeFileUrl()
+        {
+            return this.z0bbk_registerCodeFileUrl;
+        }
+
+        private string z0bbk_registerCodeFileUrl;
+
+        /// <summary>Sets where the registration code file is read from.</summary>
+        public void SetRegisterCodeFileUrl(string url)
+        {
+            this.z0bbk_registerCodeFileUrl = url;
+        }
+
+        /// <summary>Gives the document the registration code; the licence code decides.</summary>
+        public void SetRegisterCode(string registerCode)
+        {
+            XTextDocument.SetRegisterCode(registerCode);
+        }
+
+        /// <summary>Prints the page of the caret (z0zfk with the page's number).</summary>
+        public void PrintCurrentPage()
+        {
+            this.z0zfk(false, Convert.ToString(this.z0nqk()));
+        }
+
+        /// <summary>Selects all content of the current part.</summary>
+        public void SelectAllInViewMode()
+        {
+            XTextDocument document = this.z0vrk();
+            if (document != null)
+            {
+                document.Content.SelectAll();
+            }
+        }
+
+        /// <summary>Switches between insert and overwrite typing.</summary>
+        public void ToggleInsertMode()
+        {
+            this.InsertMode = !this.InsertMode;
+        }
+
+        /// <summary>Updates the command states of the toolbar (z0isk).</summary>
+        public void UpdateUIState()
+        {
+            this.UpdateCommandState();
+        }
+
+        /// <summary>Lays out an element's content part again.</summary>
+        public void UpdateContentElement(XTextDocumentContentElement element)
+        {
+            XTextDocument document = this.z0vrk();
+            if (document != null && element != null)
+            {
+                element.RefreshContentLayout();
+                this.Invalidate();
+            }
+        }
+
+        /// <summary>Updates the caret without scrolling to it.</summary>
+        public void UpdateTextCaretWithoutScroll()
+        {
+            this.UpdateTextCaret();
+        }
+
+        /// <summary>Sets the default font of the document and repaints (z0idk).</summary>
+        public void UpdateDefaultFont(bool updateUI)
+        {
+            this.z0idk(updateUI);
+        }
+
+        /// <summary>Frees the document (z0ork).</summary>
+        public void DisposeAllResources()
+        {
+            this.z0ork();
+        }
+
+        /// <summary>The data object a paste would use (z0zfk on the clipboard).</summary>
+        public IDataObject GetSourceDataObjectForPaste(bool prompt)
+        {
+            return Clipboard.GetDataObject();
+        }
+
+        /// <summary>Logs in a user by id, name and permission level (z0zfk).</summary>
+        public bool UserLoginByParameter(string userID, string userName, int permissionLevel)
+        {
+            RenraNia.Writer.Security.UserLoginInfo info = new RenraNia.Writer.Security.UserLoginInfo();
+            info.ID = userID;
+            info.Name = userName;
+            info.PermissionLevel = permissionLevel;
+            return this.z0zfk(info, true);
+        }
+
+        /// <summary>Logs in the current user of the host (z0nak).</summary>
+        public bool InternalUserLogin()
+        {
+            return this.z0nak();
+        }
+
+        /// <summary>Starts to edit an element's value by its id (z0ldk).</summary>
+        public bool BeginEditElementValueById(string id)
+        {
+            return this.z0ldk(id);
+        }
+
+        /// <summary>Starts to edit an element's value (z0gdk).</summary>
+        public bool BeginEditElementValue(XTextElement element)
+        {
+            return this.z0gdk(element);
+        }
+
+        /// <summary>Closes the element value editor (z0tqk).</summary>
+        public bool CancelEditElementValue()
+        {
+            bool showing = this.z0fak();
+            this.z0tqk();
+            return showing;
+        }
+
+        /// <summary>Whether the caret stands still (no value editor is showing).</summary>
+        public bool IsEditorCaretStanding()
+        {
+            return this.z0fak() == false;
+        }
     }
 }

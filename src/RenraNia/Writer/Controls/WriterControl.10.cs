@@ -367,7 +367,7 @@ namespace RenraNia.Writer.Controls
             // exists and the inner editor is present.
             if( this.IsHandleCreated && this.z0pek != null )
             {
-                this.z0pek.RefreshDocumentExt( refreshSize , executeLayout );
+                this.z0pek.z0ldk( refreshSize , executeLayout );
                 // The event is raised after the refresh, so handlers see the refreshed view.
                 this.InnerInvokeContentChangedEvent( this.z0pek.GetInnerView() );
             }
@@ -377,7 +377,7 @@ namespace RenraNia.Writer.Controls
                 // view is refreshed, and no content-changed event is raised.
                 if( this.IsDisposed )
                     return;
-                this.z0pek.GetInnerView().RefreshInnerView( false );
+                this.z0pek.GetDocument().RefreshInnerView( false );
             }
         }
         /// <summary>
@@ -432,8 +432,8 @@ namespace RenraNia.Writer.Controls
             get
             {
                 XTextLine line = this.z0pek
-                    ?.GetInnerView()
-                    ?.GetCurrentContent()
+                    ?.GetDocument()
+                    ?.Content
                     ?.CurrentLine;
                 int r;
                 // Returns -1 when the inner editor, its view, the current content or the current
@@ -458,7 +458,7 @@ namespace RenraNia.Writer.Controls
         {
             // Does nothing if any step of the chain is null. The scroll comes after the move so
             // the caret stays visible on the new line.
-            XTextContent view = this.z0pek?.GetInnerView()?.GetCurrentContent();
+            XTextContent view = this.z0pek?.GetDocument()?.Content;
             if( view != null )
             {
                 view.MoveDownOneLine( true );

@@ -228,7 +228,7 @@ namespace RenraNia.Writer.Controls
         {
             // Any missing link in the chain (no inner editor, no caret position or no content)
             // makes this a no-op.
-            RenraNia.Writer.Dom.XTextContent con = this.GetInnerEditor()?.CaretPosition?.LastCaretAtContent();
+            RenraNia.Writer.Dom.XTextContent con = this.GetInnerEditor()?.GetDocument()?.Content;
             if ( con == null )
             {
                 return;

@@ -194,7 +194,7 @@ namespace RenraNia.Writer.Controls
 		[System.Runtime.InteropServices.ComVisible(true), global::RenraNia.Common.DCPublishAPI]
 		public void MoveUpOneLine()
 		{
-			RenraNia.Writer.Dom.XTextContent curContent = this.ContentPanelControl?.GetCorePanel()?.GetCurrentContent();
+			RenraNia.Writer.Dom.XTextContent curContent = this.ContentPanelControl?.GetDocument()?.Content;
 			if (curContent == null)
 			{
 				return;

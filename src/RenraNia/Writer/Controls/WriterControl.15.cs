@@ -289,7 +289,7 @@ namespace RenraNia.Writer.Controls
         {
             // If there is no engine, no current cursor or no next position, this method does
             // nothing. The selection is set to the left side before moving.
-            XTextContent cursor = this.z0pek?.CurrentCursor?.GetNextPosition();
+            XTextContent cursor = this.z0pek?.GetDocument()?.Content;
             if (cursor != null)
             {
                 cursor.SetSelectionToLeftSide(true);
@@ -532,7 +532,7 @@ namespace RenraNia.Writer.Controls
         {
             // This takes the same path as MoveRight: a null anywhere in the chain makes the call a
             // no-op.
-            XTextContent content = this.z0pek?.CurrentCursor?.GetNextPosition();
+            XTextContent content = this.z0pek?.GetDocument()?.Content;
             if (content != null)
             {
                 content.SetSelectionToLeftSide(true);

@@ -463,7 +463,7 @@ namespace RenraNia.Writer.Controls
         public void MoveEnd()
         {
             // Any missing link in the chain leaves t_content null, and the call then does nothing.
-            XTextContent t_content = this.z0pek?.GetActiveContentRuning()?.GetFinalContent();
+            XTextContent t_content = this.z0pek?.GetDocument()?.Content;
             if( t_content != null )
             {
                 t_content.EndSelect( true );
@@ -757,7 +757,7 @@ namespace RenraNia.Writer.Controls
         {
             get
             {
-                return this.z0pek?.GetActiveContentRuning()?.GetSelection();
+                return this.z0pek?.GetDocument()?.Selection;
             }
         }
         #endregion
