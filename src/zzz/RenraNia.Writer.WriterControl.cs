@@ -516,7 +516,7 @@ namespace zzz
             // In this branch base.OnDragLeave is not called, so the DragLeave event is not raised.
             if (z0ZzZzzaj.z0zfk(150))
             {
-                this.z0mak().z0ddk(e);
+                this.z0mak().__OnDragLeave(e);
             }
             else
             {

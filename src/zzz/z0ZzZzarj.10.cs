@@ -638,8 +638,8 @@ namespace zzz
             base.OnKeyUp(e);
             if (!e.Handled || this.z0irk())
             {
-                this.z0mak().z0jdk(e);
-                this.z0mak().z0gdk(e);
+                this.z0mak().BaseOnKeyUp(e);
+                this.z0mak().RaiseKeyEvent(e);
             }
             // The document event is raised only when the key is not handled and z0irk() is false.
             if (e.Handled || this.z0irk())

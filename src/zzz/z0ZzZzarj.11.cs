@@ -54,7 +54,7 @@ namespace zzz
             if ((e.Handled == false) 
                 || this.z0irk())
             {
-                this.z0mak().z0jdk(e);
+                this.z0mak().RaiseBaseKeyPress(e);
                 this.z0mak().z0kdk(e);
             }
             if (e.Handled || this.z0irk())

@@ -203,7 +203,7 @@ namespace zzz
                 return;
             }
             base.OnMouseWheel(e);
-            this.z0mak().z0ddk(e);
+            this.z0mak().HandleMouseWheel(e);
             if (this.z0irk())
             {
                 return;
@@ -779,7 +779,7 @@ namespace zzz
 
             if (this.z0mak() != null)
             {
-                this.z0mak().z0kdk(se);
+                this.z0mak().RaiseScrollEvent(se);
             }
             if (this.z0ttk != null)
             {

@@ -806,7 +806,7 @@ namespace zzz
         /// Whether dragged data can be dropped at an element (view position x, y): decided as for
         /// pasting, by the control's CanInsertObject handling.
         /// </summary>
-        private bool z0zfk(XTextElement element, DragEventArgs e, float x, float y)
+        internal bool z0zfk(XTextElement element, DragEventArgs e, float x, float y)
         {
             RenraNia.Writer.Controls.WriterControl control = z0mak();
             if (element == null || e == null || e.Data == null || control == null)
@@ -1676,6 +1676,65 @@ namespace zzz
         public bool IsEditorCaretStanding()
         {
             return this.z0fak() == false;
+        }
+            private RenraNia.Writer.Data.ListItemsDictionary z0bbk_listItemsBuffer;
+
+        /// <summary>The list items buffered by name for list input fields.</summary>
+        public RenraNia.Writer.Data.ListItemsDictionary GetListItemsBuffer()
+        {
+            if (this.z0bbk_listItemsBuffer == null)
+            {
+                this.z0bbk_listItemsBuffer = new RenraNia.Writer.Data.ListItemsDictionary();
+            }
+            return this.z0bbk_listItemsBuffer;
+        }
+
+        /// <summary>Buffers list items under a name.</summary>
+        public void AddBufferedListItems(string name, RenraNia.Writer.Data.ListItemCollection items, bool globalItems)
+        {
+            this.GetListItemsBuffer().AddItems(name, items, globalItems);
+        }
+
+        /// <summary>Registers a service object with the application host (z0wek) under its type.</summary>
+        public void AddServiceInstance(object instance)
+        {
+            if (instance != null && this.z0wek() != null)
+            {
+                this.z0wek().z0hdk().AddService(instance.GetType(), instance);
+            }
+        }
+
+        /// <summary>Moves the hosted Windows controls to their elements (z0lrk).</summary>
+        public void UpdateHostWindowsControlPosition()
+        {
+            if (this.z0lrk() != null)
+            {
+                this.z0lrk().UpdateHostWindowsControlPosition();
+            }
+        }
+
+        /// <summary>A wait indicator over the view (z0zfk).</summary>
+        public z0ZzZzncj CreateWaittingUI(bool waitCursor, string message, int delayMilliseconds)
+        {
+            return this.z0zfk(waitCursor, message, delayMilliseconds);
+        }
+
+        /// <summary>
+        /// Adds a context-menu item for the element type of a name; an empty type name adds it
+        /// for the whole document.
+        /// </summary>
+        public void AddContextMenuItemByTypeName(string elementTypeName, string name, string commandName, string text)
+        {
+            Type type = null;
+            if (string.IsNullOrEmpty(elementTypeName) == false)
+            {
+                type = RenraNia.Writer.ControlHelper.GetControlType(elementTypeName, z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0izj));
+                if (type == null)
+                {
+                    throw new NotSupportedException(elementTypeName);
+                }
+            }
+            this.AddContextMenuItem(type, name, commandName, text, null, null);
         }
     }
 }

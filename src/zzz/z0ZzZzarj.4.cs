@@ -28,7 +28,7 @@ namespace zzz
                 return;
             }
             base.OnMouseUp(e);
-            z0mak().z0wdk(e);
+            z0mak().MyOnMouseUpInVeiw(e);
             if (z0ttk != null)
             {
                 z0ttk.z0ddk((z0ZzZzgwj)null);
@@ -38,7 +38,7 @@ namespace zzz
                 this.Capture = false;
             }
             z0jsk();
-            z0mak().z0adk(e);
+            z0mak().HandleViewMouseEvent(e);
             if (z0irk())
             {
                 return;
@@ -684,8 +684,8 @@ namespace zzz
                 return;
             }
             base.OnMouseMove(e);
-            z0mak().z0hdk(e);
-            z0mak().z0qdk(e);
+            z0mak().BaseOnMouseMove(e);
+            z0mak().HandleViewMouseEvent(e);
             if (z0irk())
             {
                 return;

@@ -531,7 +531,7 @@ public sealed partial class z0ZzZzarj : z0ZzZzvrj
 		if (!z0rsk())
 		{
 			base.OnClick(e);
-			z0mak().z0gdk(e);
+			z0mak().RaiseBaseClick(e);
 		}
 	}
 

@@ -312,7 +312,7 @@ namespace zzz
 			// the drop stops at the check below.
 			this.z0rok = false;
 			base.OnDragDrop(drgevent);
-			this.z0mak().z0jdk(drgevent);
+			this.z0mak().InvokeBaseDragDrop(drgevent);
 			bool flag3 = this.z0irk();
 			if (flag3)
 			{
@@ -519,7 +519,7 @@ namespace zzz
 			}
 			this.z0rok = false;
 			base.OnDragOver(drgevent);
-			this.z0mak().z0hdk(drgevent);
+			this.z0mak().InvokeBaseDragOver(drgevent);
 			bool flag4 = this.z0irk();
 			if (flag4)
 			{

@@ -409,7 +409,7 @@ namespace zzz
                 return ;
             }
             base.OnMouseDoubleClick( e );
-            z0mak().z0gdk( e );
+            z0mak().InternalOnMouseDoubleClick( e );
             if( z0irk() )
             {
                 return ;
@@ -421,7 +421,7 @@ namespace zzz
             {
                 return ;
             }
-            z0mak().z0edk( e );
+            z0mak().HandleViewMouseEvent( e );
             if( this.IsHandleCreated == false 
                 || this.z0ttk == null)
             {
@@ -611,7 +611,7 @@ namespace zzz
                 return ;
             }
             base.OnMouseLeave(e);
-            z0mak().z0jdk( e );
+            z0mak().InternalOnMouseLeave( e );
             ((z0ZzZzzvj)z0mwk()).z0zfk( (System.Windows.Forms.ScrollableControl)this );
             // The document gets a leave event with no cursor only when z0ktk() is false and a
             // document is loaded. The cursor then goes back to the default.

@@ -47,8 +47,8 @@ namespace zzz
             }
             if (e.Handled == false || z0irk())
             {
-                z0mak().z0hdk(e);
-                z0mak().z0kdk(e);
+                z0mak().InvokeBaseKeyDown(e);
+                z0mak().RaiseKeyEvent(e);
             }
             if (e.Handled || z0irk())
             {

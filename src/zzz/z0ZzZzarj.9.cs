@@ -75,7 +75,7 @@ namespace zzz
 
             // The base event is raised before the z0mak handler and before any selection changes.
             base.OnMouseDown(e);
-            z0mak().z0kdk(e);
+            z0mak().OnMouseDown(e);
 
             if (z0irk())
             {
@@ -326,7 +326,7 @@ namespace zzz
             }
             base.OnMouseClick(e);
 
-            z0mak().z0fdk(e);
+            z0mak().InvokeBaseMouseClick(e);
 
             if (z0irk())
             {
@@ -348,7 +348,7 @@ namespace zzz
             {
                 z0ttk.z0ddk((z0ZzZzgwj)null);
             }
-            z0mak().z0jdk(e);
+            z0mak().HandleViewMouseEvent(e);
 
             RenraNia.WinForms.Controls.DCTitleListDocument titleList = z0wsk();
             // The title list gets the click first. If it handles the click, the document never

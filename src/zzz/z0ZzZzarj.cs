@@ -565,7 +565,7 @@ namespace zzz
 			this.z0uok = System.DateTime.Now ;
 			this.z0rok = false ;
 			base.OnDragEnter( drgevent );
-			this.z0mak().z0kdk( drgevent );
+			this.z0mak().InternalOnDragEnter( drgevent );
 			if( this.z0irk() )
 			{
 				return ;
@@ -668,7 +668,7 @@ namespace zzz
 				return ;
 			}
 			base.OnDoubleClick( e );
-			this.z0mak().z0fdk( e );
+			this.z0mak().__OnDoubleClick( e );
 		}
 
 		/// <summary>

@@ -369,7 +369,7 @@ namespace RenraNia.Writer.Controls
             {
                 this.z0pek.z0ldk( refreshSize , executeLayout );
                 // The event is raised after the refresh, so handlers see the refreshed view.
-                this.InnerInvokeContentChangedEvent( this.z0pek.GetInnerView() );
+                this.OnDocumentContentChanged( new WriterEventArgs( this , this.z0pek.GetDocument() , null ) );
             }
             else
             {

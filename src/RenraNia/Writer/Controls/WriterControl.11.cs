@@ -216,7 +216,7 @@ namespace RenraNia.Writer.Controls
         {
             if (z0pek != null)
             {
-                z0pek.z0gtk();
+                z0pek.z0sqk();
             }
         }
 

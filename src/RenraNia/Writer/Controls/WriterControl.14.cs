@@ -299,7 +299,7 @@ namespace RenraNia.Writer.Controls
             float documentX ,
             float documentY )
         {
-            return this.GetInnerView().ProcessDragDrop(
+            return this.GetInnerView().z0zfk(
                  element ,
                  e ,
                  documentX ,

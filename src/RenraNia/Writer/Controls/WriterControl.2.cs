@@ -1069,7 +1069,7 @@ namespace RenraNia.Writer.Controls
             {
                 return false;
             }
-            return this.z0pek.BeginInsertKBSpecifyText( specifyText );
+            return this.z0pek.z0zfk( specifyText );
         }
         #endregion
 

@@ -152,7 +152,7 @@ namespace RenraNia.Writer.Controls
 
         public Dictionary<string, object> GetExpressionFunctionDictionary(string range)
         {
-            return _ctl.GetExpressionFunctionDictionary(range);
+            return _ctl.z0hdk(range);
         }
 
         public bool SetCommandEnableLowLevel(string commandName, bool enable)
@@ -172,7 +172,7 @@ namespace RenraNia.Writer.Controls
 
         public void DrawCurrentPageClipBounds(RectangleF clipbounds, PageContentPartyStyle part)
         {
-            _ctl.DrawCurrentPageClipBounds(clipbounds, part);
+            _ctl.z0zfk(clipbounds, part);
         }
 
         public Color CurrentPageBorderColor

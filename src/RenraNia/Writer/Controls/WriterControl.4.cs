@@ -53,7 +53,7 @@ namespace RenraNia.Writer.Controls
 
         public bool CheckPropertyValue(object instance, string propertyName, string valueTypeName)
         {
-            return this.GetInnerController().CheckPropertyValue(instance, propertyName, valueTypeName);
+            return this.GetInnerController().z0zfk(instance, propertyName, valueTypeName);
         }
         
 

@@ -164,8 +164,6 @@ namespace RenraNia.Writer.Controls
         {
             // Unlike most members here, z0pek must be non-null; there is no guard.
             this.z0pek.EndUpdate();
-            // The update counter is ended after the view's EndUpdate, with false as its argument.
-            this.z0pek.InstanceWriterTimeCountersObject().EndUpdateCounter( false );
         }
 
         /// <summary>
@@ -692,7 +690,7 @@ namespace RenraNia.Writer.Controls
             string text ,
             string commandName )
         {
-            return this.GetInnerViewControl().AddContextMenuItemByTypeTextCommandName(
+            return this.GetInnerViewControl().AddContextMenuItem(
                 elementType ,
                 null ,
                 commandName ,
@@ -752,10 +750,9 @@ namespace RenraNia.Writer.Controls
             // The indicator waits delayMilliseconds (300 by default) before it appears. The caller
             // owns the returned object and disposes it.
             var ui = this.GetInnerViewControl().CreateWaittingUI( false , null , delayMilliseconds );
-            ui.SetVisible( true );
-            // The message is set before Start, so the indicator has its text from the start.
-            ui.SetMessage( msg );
-            ui.Start();
+            // The message is set before the repaint, so the indicator has its text from the start.
+            ui.z0zfk( msg );
+            ui.z0gdk();
             return ui;
         }
 

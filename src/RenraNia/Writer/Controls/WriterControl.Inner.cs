@@ -58,6 +58,41 @@ namespace RenraNia.Writer.Controls
         /// <summary>内部编辑视图</summary>
         internal zzz.z0ZzZzarj View { get { return this.z0pek; } }
 
+        /// <summary>内部编辑视图（手机适配入口）</summary>
+        internal zzz.z0ZzZzarj AdapterControlForPhone() { return this.z0pek; }
+
+        /// <summary>
+        /// 由内部视图引发控件自身的 MouseClick 事件
+        /// </summary>
+        internal void InvokeBaseMouseClick(MouseEventArgs e)
+        {
+            z0iek = true;
+            try
+            {
+                base.OnMouseClick(e);
+            }
+            finally
+            {
+                z0iek = false;
+            }
+        }
+
+        /// <summary>
+        /// 由内部视图引发控件自身的 DragDrop 事件
+        /// </summary>
+        internal void InvokeBaseDragDrop(DragEventArgs e)
+        {
+            z0iek = true;
+            try
+            {
+                base.OnDragDrop(e);
+            }
+            finally
+            {
+                z0iek = false;
+            }
+        }
+
         /// <summary>文档选项</summary>
         internal DocumentOptions GetDocumentOptions() { return this.DocumentOptions; }
 

@@ -367,7 +367,7 @@ namespace RenraNia.Writer.Controls
             {
                 return false;
             }
-            return z0pek.BeginInsertKB();
+            return z0pek.z0zek();
         }
         /// <summary>
         /// 转入休眠状态，释放内存
@@ -450,7 +450,7 @@ namespace RenraNia.Writer.Controls
             string commandName , 
             RenraNia.Writer.Commands.WriterCommandEventArgs args)
         {
-            return this.HostImplement.ExecuteCommandSpecifyArgs(commandName,args);
+            return this.HostImplement.z0zfk(commandName,args);
         }
 
         [EditorBrowsable( EditorBrowsableState.Never)]
@@ -819,7 +819,7 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable(EditorBrowsableState.Never)]
         public IDisposable BeginViewUpdate()
         {
-            return z0pek.BeginUpdate();
+            return z0pek.z0dek();
         }
 
         /// <summary>
