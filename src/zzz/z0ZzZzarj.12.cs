@@ -203,7 +203,7 @@ namespace zzz
                 return;
             }
             base.OnMouseWheel(e);
-            this.z0mak().HandleMouseWheel(e);
+            this.z0mak().WhenMouseWheelInvoke(e);
             if (this.z0irk())
             {
                 return;

@@ -1736,5 +1736,102 @@ namespace zzz
             }
             this.AddContextMenuItem(type, name, commandName, text, null, null);
         }
+            /// <summary>Pixels per document unit of the view (z0oe).</summary>
+        public float z0mqk()
+        {
+            return (float)RenraNia.Drawing.GraphicsUnitConvert.GetRate(GraphicsUnit.Pixel, this.z0oe());
+        }
+
+        /// <summary>Repaints the view.</summary>
+        public void InvokeOnPaint()
+        {
+            this.Invalidate();
+        }
+
+        /// <summary>Goes to sleep: with clearContent the document is freed (z0ork).</summary>
+        public void Close(bool clearContent)
+        {
+            if (clearContent)
+            {
+                this.z0ork();
+            }
+            this.Invalidate();
+        }
+            /// <summary>Loads a document file of a format (z0kdk).</summary>
+        public bool LoadDocumentFromFile(string url, string format)
+        {
+            return this.z0kdk(url, format);
+        }
+
+        /// <summary>Saves the document to a file of a format (z0hdk).</summary>
+        public bool SaveDocumentToFile(string url, string format)
+        {
+            return this.z0hdk(url, format);
+        }
+
+        /// <summary>Whether the view sits in a designer (z0aqk).</summary>
+        public bool InDesignMode()
+        {
+            return this.z0aqk();
+        }
+
+        /// <summary>The words the view does not mark (z0wqk).</summary>
+        public string ExcludeKeywords
+        {
+            get { return this.z0wqk(); }
+            set { this.z0ysk().z0gdk().ExcludeKeywords = value; }
+        }
+
+        /// <summary>The custom context-menu manager (z0sek; set: z0zfk).</summary>
+        public RenraNia.Writer.Controls.IContextMenuStripManager ContextMenuManager
+        {
+            get { return this.z0sek(); }
+            set { this.z0zfk(value); }
+        }
+
+        /// <summary>Whether comments stay editable in read-only content (z0vsk; set: z0odk).</summary>
+        public bool AllowModifyCommentContentInReadonlyMode
+        {
+            get { return this.z0vsk(); }
+            set { this.z0odk(value); }
+        }
+
+        /// <summary>How comments show (z0gdk; set: z0zfk).</summary>
+        public RenraNia.Writer.Controls.FunctionControlVisibility TrackCommentsVisibility
+        {
+            get { return this.z0gdk(); }
+            set { this.z0zfk(value); }
+        }
+
+        /// <summary>The document of the view (z0vrk).</summary>
+        public XTextDocument ContentDocument
+        {
+            get { return this.z0vrk(); }
+        }
+
+        /// <summary>The list items buffered by name.</summary>
+        public RenraNia.Writer.Data.ListItemsDictionary ListItemsBuffer
+        {
+            get { return this.GetListItemsBuffer(); }
+        }
+
+        /// <summary>The number of pages of the view.</summary>
+        public int PageCount
+        {
+            get { return this.Pages == null ? 0 : this.Pages.Count; }
+        }
+
+        /// <summary>The vertical space between pages.</summary>
+        public int PageVSpacing
+        {
+            get { return this.PageSpacing; }
+            set { this.PageSpacing = value; }
+        }
+
+        /// <summary>A graphics object of the view in its unit (z0qdk of the page view).</summary>
+        public Graphics CreateDCViewGraphics()
+        {
+            return ((z0ZzZzvph)this).z0qdk();
+        }
     }
 }

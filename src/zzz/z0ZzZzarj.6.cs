@@ -312,7 +312,7 @@ namespace zzz
 			// the drop stops at the check below.
 			this.z0rok = false;
 			base.OnDragDrop(drgevent);
-			this.z0mak().InvokeBaseDragDrop(drgevent);
+			this.z0mak().WhenMouseDragDropInvoke(drgevent);
 			bool flag3 = this.z0irk();
 			if (flag3)
 			{

@@ -326,7 +326,7 @@ namespace zzz
             }
             base.OnMouseClick(e);
 
-            z0mak().InvokeBaseMouseClick(e);
+            z0mak().WhenMouseClickInvoke(e);
 
             if (z0irk())
             {

@@ -266,6 +266,7 @@ namespace RenraNia.Writer.Controls
             return flag;
         }
 
+#if UNUSED_MEMBER // uncalled; its type IWriterEvent is absent from the repo
         internal IWriterEvent EventInvoke
         {
             get
@@ -273,6 +274,7 @@ namespace RenraNia.Writer.Controls
                 return this.host.EventInvoke;
             }
         }
+#endif
 
         [ComVisible(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
         public string PageBackColorString
@@ -327,6 +329,7 @@ namespace RenraNia.Writer.Controls
             return this.viewPane.ContentDocument.ValueValidate();
         }
 
+#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.Fields.cs (InitializeComponent building the inner view z0pek)
         /// <summary>
         /// Designer layout. The view and both rulers sit in the top panel of a horizontal split,
         /// and both rulers share the colour (155, 187, 227). The horizontal ruler is at (39, 4),
@@ -374,6 +377,7 @@ namespace RenraNia.Writer.Controls
             this.split.ResumeLayout(false);
             base.ResumeLayout(false);
         }
+#endif
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Obsolete("请使用DocumentOptions.BehaviorOptions.EnableEditElementValue"), Browsable(false)]
         public bool EnableEditElementValue
@@ -556,10 +560,12 @@ namespace RenraNia.Writer.Controls
             }
         }
 
+#if UNUSED_MEMBER // uncalled; its type RenraNia.Drawing.Device is absent from the repo
         internal RenraNia.Drawing.Device GetDevice()
         {
             return this.host?.Device;
         }
+#endif
 
         /// <summary>
         /// Same mark rule as the click path, for drag-drop.

@@ -377,7 +377,7 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable(EditorBrowsableState.Never)]
         public Graphics GetGraphics()
         {
-            return this.EditorControl.Print_GetPrinterGraphics();
+            return ((zzz.z0ZzZzvph)this.EditorControl).z0qdk();
         }
 
         /// <summary>

@@ -125,6 +125,29 @@ namespace RenraNia.Writer.Controls
         /// <summary>内部编辑视图</summary>
         private zzz.z0ZzZzarj z0pek = null;
 
+        /// <summary>控件自身的鼠标事件正由内部视图引发(WhenMouseClickInvoke 等)</summary>
+        private bool m_FireMouseEventMark = false;
+
+        /// <summary>分隔条的缺省光标</summary>
+        private static Cursor m_DefaultSizeSplitterCursor = null;
+
+        /// <summary>编辑器版本文本</summary>
+        private static string m_XTextDocumentEditorVersion = null;
+
+        /// <summary>自定义属性(SetCustomAttribute)</summary>
+        private System.Collections.Generic.Dictionary<string, string> m_Attributes = new System.Collections.Generic.Dictionary<string, string>();
+
+        /// <summary>文档事件脚本文本</summary>
+        private string eventExpText = null;
+
+        /// <summary>是否捕获加载、保存时的异常并提示用户</summary>
+        [DefaultValue(true)]
+        public bool CatchExceptions { get; set; } = true;
+
+        /// <summary>是否使用视图缓冲</summary>
+        [DefaultValue(true)]
+        public bool ViewBufferEnabled { get; set; } = true;
+
         /// <summary>接收焦点的面板</summary>
         private Panel focusPanel = null;
 

@@ -58,40 +58,17 @@ namespace RenraNia.Writer.Controls
         /// <summary>内部编辑视图</summary>
         internal zzz.z0ZzZzarj View { get { return this.z0pek; } }
 
+        /// <summary>内部编辑视图(宿主)</summary>
+        internal zzz.z0ZzZzarj host { get { return this.z0pek; } }
+
+        /// <summary>内部编辑视图(视图面板)</summary>
+        internal zzz.z0ZzZzarj viewPane { get { return this.z0pek; } }
+
+        /// <summary>内部编辑视图的文档</summary>
+        internal XTextDocument HostDocument { get { return this.Document; } }
+
         /// <summary>内部编辑视图（手机适配入口）</summary>
         internal zzz.z0ZzZzarj AdapterControlForPhone() { return this.z0pek; }
-
-        /// <summary>
-        /// 由内部视图引发控件自身的 MouseClick 事件
-        /// </summary>
-        internal void InvokeBaseMouseClick(MouseEventArgs e)
-        {
-            z0iek = true;
-            try
-            {
-                base.OnMouseClick(e);
-            }
-            finally
-            {
-                z0iek = false;
-            }
-        }
-
-        /// <summary>
-        /// 由内部视图引发控件自身的 DragDrop 事件
-        /// </summary>
-        internal void InvokeBaseDragDrop(DragEventArgs e)
-        {
-            z0iek = true;
-            try
-            {
-                base.OnDragDrop(e);
-            }
-            finally
-            {
-                z0iek = false;
-            }
-        }
 
         /// <summary>文档选项</summary>
         internal DocumentOptions GetDocumentOptions() { return this.DocumentOptions; }
@@ -112,13 +89,6 @@ namespace RenraNia.Writer.Controls
                 || (this.Site != null && this.Site.DesignMode);
         }
 
-        /// <summary>
-        /// 控件是否处于设计器中
-        /// </summary>
-        public bool InDesignMode()
-        {
-            return this.IsUnderDesignerMode();
-        }
 
         /// <summary>内部编辑视图(内部编辑器)</summary>
         internal zzz.z0ZzZzarj DocumentContentStyle { get { return this.z0pek; } }
@@ -374,8 +344,6 @@ namespace RenraNia.Writer.Controls
         /// <summary>文档选项</summary>
         internal DocumentOptions ViewOptionsManager() { return this.DocumentOptions; }
 
-        /// <summary>内部视图中页面之间的间距(像素)</summary>
-        internal int PageSpacing { get { return this.z0pek == null ? 0 : this.z0pek.PageSpacing; } }
 
         /// <summary>
         /// 重新绘制内部视图

@@ -1211,7 +1211,7 @@ namespace RenraNia.Writer.Controls
         /// </summary>
         public static void EnableVisualStyles()
         {
-            WriterViewControl.EnableVisualStyles();
+            Application.EnableVisualStyles();
         }
         /// <summary>
         /// 文档保护信息
