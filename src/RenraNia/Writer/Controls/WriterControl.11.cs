@@ -430,7 +430,7 @@ namespace RenraNia.Writer.Controls
             {
                 // The cast and call assume z0pek is set. There is no null fallback as in
                 // DocumentViewOptions.
-                return ((zzz.z0ZzZzgzj)z0pek).z0tdk();
+                return ((zzz.z0ZzZzgzj)z0pek).GetStartPageIndex();
             }
             set
             {

@@ -486,7 +486,7 @@ namespace RenraNia.Writer.Controls
 			{
 				// Requires z0pek to be non-null and of type z0ZzZzgzj. Otherwise the cast or the
 				// call throws.
-				return ((zzz.z0ZzZzgzj)z0pek).z0edk();
+				return ((zzz.z0ZzZzgzj)z0pek).HeaderFooterFlags;
 			}
 			set
 			{

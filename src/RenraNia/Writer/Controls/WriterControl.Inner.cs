@@ -67,6 +67,9 @@ namespace RenraNia.Writer.Controls
         /// <summary>内部编辑视图的文档</summary>
         internal XTextDocument HostDocument { get { return this.Document; } }
 
+        /// <summary>文档选项</summary>
+        internal DocumentOptions Options { get { return this.DocumentOptions; } }
+
         /// <summary>内部编辑视图（手机适配入口）</summary>
         internal zzz.z0ZzZzarj AdapterControlForPhone() { return this.z0pek; }
 
