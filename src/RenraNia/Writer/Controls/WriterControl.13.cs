@@ -321,7 +321,7 @@ namespace RenraNia.Writer.Controls
 				args.Handled = false;
 				// In debug mode, handler exceptions reach the caller. Otherwise they are only
 				// recorded, and the dialog is then shown as though the event were unhandled.
-				if (this.GetActiveDocument().GetOptions().IsDebugMode())
+				if (this.GetActiveDocument().GetEditorOptions().IsDebugMode())
 				{
 					this.z0kpk(this, args);
 				}
@@ -346,7 +346,7 @@ namespace RenraNia.Writer.Controls
 					args.Dispose();
 				}
 			}
-			if (this.GetActiveDocument().GetOptions().AutoActiveSystemTaskbarBeforeShowDialog)
+			if (this.GetActiveDocument().GetEditorOptions().AutoActiveSystemTaskbarBeforeShowDialog)
 			{
 				SystemTaskbarHelper.ActivateTaskbar();
 			}

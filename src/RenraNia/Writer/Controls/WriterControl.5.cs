@@ -181,7 +181,7 @@ namespace RenraNia.Writer.Controls
             get
             {
                 // Returns -1 when there is no document, no page collection or no current line.
-                XTextLine line = this.GetDocument()?.GetPageCollection()?.CurrentLine;
+                XTextLine line = this.GetDocument()?.Content?.CurrentLine;
                 if (line != null)
                 {
                     return line.IndexInPage;

@@ -68,7 +68,7 @@ namespace RenraNia.Writer.Controls
             {
                 // Returns null when there is no active editor or no content style, instead of
                 // throwing.
-                return this.ActiveEditor?.DocumentContentStyle?.CurrentLine;
+                return this.ActiveEditor?.Content?.CurrentLine;
             }
         }
 

@@ -1,0 +1,148 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Xml.Serialization;
+using RenraNia.Drawing;
+
+namespace RenraNia.Writer.Dom
+{
+    /// <summary>
+    /// What the WinForms editor control and its view ask of the document: elements and table
+    /// cells by id, element attributes and visibility, the next element of a type, the input
+    /// fields and images of the document, and the default font.
+    /// </summary>
+    public partial class XTextDocument
+    {
+        /// <summary>
+        /// 文档中所有的输入域
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public XTextElementList InputFields
+        {
+            get { return this.GetElementsByType(typeof(XTextInputFieldElement)); }
+        }
+
+        /// <summary>
+        /// 文档中所有的图片
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public XTextElementList Images
+        {
+            get { return this.GetElementsByType(typeof(XTextImageElement)); }
+        }
+
+        /// <summary>
+        /// 获得表格单元格，表格或单元格不存在时返回空引用。
+        /// </summary>
+        public XTextTableCellElement GetTableCell(string tableID, int rowIndex, int colIndex)
+        {
+            XTextTableElement table = this.GetElementById(tableID) as XTextTableElement;
+            if (table == null)
+            {
+                return null;
+            }
+            return table.GetCell(rowIndex, colIndex, false);
+        }
+
+        /// <summary>
+        /// 设置表格单元格的文本
+        /// </summary>
+        public bool SetTableCellText(string tableID, int rowIndex, int colIndex, string newText)
+        {
+            XTextTableCellElement cell = this.GetTableCell(tableID, rowIndex, colIndex);
+            if (cell == null)
+            {
+                return false;
+            }
+            cell.Text = newText;
+            return true;
+        }
+
+        /// <summary>
+        /// 获得指定编号的元素的属性值，元素不存在时返回空引用。
+        /// </summary>
+        public string GetElementAttribute(string id, string attributeName)
+        {
+            XTextElement element = this.GetElementById(id);
+            return element == null ? null : element.GetAttribute(attributeName);
+        }
+
+        /// <summary>
+        /// 设置指定编号的元素的属性值
+        /// </summary>
+        public bool SetElementAttribute(string id, string attributeName, string attributeValue)
+        {
+            XTextElement element = this.GetElementById(id);
+            if (element == null)
+            {
+                return false;
+            }
+            element.SetAttribute(attributeName, attributeValue);
+            return true;
+        }
+
+        /// <summary>
+        /// 显示或隐藏指定编号的元素，可见性改变时返回 true。
+        /// </summary>
+        public bool SetElementVisible(string id, bool visible)
+        {
+            XTextElement element = this.GetElementById(id);
+            if (element == null)
+            {
+                return false;
+            }
+            return element.EditorSetVisibleExt(visible, true, false);
+        }
+
+        /// <summary>
+        /// 按文档顺序获得指定元素之后的第一个指定类型的可见元素
+        /// </summary>
+        public XTextElement GetNextElement(XTextElement startElement, Type nextElementType)
+        {
+            return this.GetNextElement(startElement, nextElementType, false);
+        }
+
+        /// <summary>
+        /// 按文档顺序获得指定元素之后的第一个指定类型的元素；startElement 为空时从文档开头找。
+        /// </summary>
+        public XTextElement GetNextElement(XTextElement startElement, Type nextElementType, bool includeHiddenElement)
+        {
+            if (nextElementType == null)
+            {
+                throw new ArgumentNullException("nextElementType");
+            }
+            bool started = startElement == null;
+            foreach (XTextElement element in this.GetAllElements())
+            {
+                if (started == false)
+                {
+                    started = element == startElement;
+                    continue;
+                }
+                if (nextElementType.IsInstanceOfType(element)
+                    && (includeHiddenElement || element.Visible))
+                {
+                    return element;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// 设置文档默认字体和文本颜色，返回对文档的影响(需要重新排版)。
+        /// </summary>
+        public ContentEffects SetDefaultFont(XFontValue font, Color color, bool logUndo)
+        {
+            DocumentContentStyle style = this.DefaultStyle.Clone();
+            if (font != null)
+            {
+                style.Font = font;
+            }
+            style.Color = color;
+            this.EditorSetDefaultStyle(style, logUndo);
+            return ContentEffects.Layout;
+        }
+    }
+}
