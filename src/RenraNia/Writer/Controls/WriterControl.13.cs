@@ -321,7 +321,7 @@ namespace RenraNia.Writer.Controls
 				args.Handled = false;
 				// In debug mode, handler exceptions reach the caller. Otherwise they are only
 				// recorded, and the dialog is then shown as though the event were unhandled.
-				if (this.GetActiveDocument().GetEditorOptions().IsDebugMode())
+				if (this.GetActiveDocument().GetDocumentBehaviorOptions().DebugMode)
 				{
 					this.z0kpk(this, args);
 				}
@@ -346,7 +346,7 @@ namespace RenraNia.Writer.Controls
 					args.Dispose();
 				}
 			}
-			if (this.GetActiveDocument().GetEditorOptions().AutoActiveSystemTaskbarBeforeShowDialog)
+			if (this.GetActiveDocument().GetDocumentBehaviorOptions().AutoActiveSystemTaskbarBeforeShowDialog)
 			{
 				SystemTaskbarHelper.ActivateTaskbar();
 			}

@@ -649,7 +649,7 @@ namespace RenraNia.Writer.Controls
                 {
                     return null; 
                 }
-                return doc.CurrentStyleInfo.GetSourceStyle();
+                return doc.CurrentStyleInfo.Content;
             }
         }
 

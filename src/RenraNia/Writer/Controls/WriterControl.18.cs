@@ -732,7 +732,7 @@ namespace RenraNia.Writer.Controls
 			get
 			{
 				// Null when no document is loaded.
-				return Document?.CurrentStyleInfo.GetStyle().GetFontNameValue();
+				return Document?.CurrentStyleInfo.Content.FontName;
 			}
 		}
 

@@ -301,7 +301,7 @@ namespace RenraNia.Writer.Controls
         {
             get
             {
-                return this.GetCurrentDocument().CurrentStyleInfo.CreateStyleInfo().HasUnderline();
+                return this.GetCurrentDocument().CurrentStyleInfo.Content.Underline;
             }
         }
         

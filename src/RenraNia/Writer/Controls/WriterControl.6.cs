@@ -585,7 +585,7 @@ namespace RenraNia.Writer.Controls
         public bool LoadDocument(TextReader reader, string format)
         {
 
-            return this.DocumentContentStyle.LoadDocument(reader, format);
+            return this.DocumentContentStyle.LoadDocumentFromString(reader.ReadToEnd(), format);
         }
 
         /// <summary>
@@ -1003,7 +1003,7 @@ ComVisible(false),Browsable( false), DCPublishAPI()]
         [DCPublishAPI()]
         public bool UserLogin(string userID, string userName, int permissionLevel)
         {
-            return DocumentContentStyle.UserLogin(userID, userName, permissionLevel);
+            return DocumentContentStyle.UserLoginByParameter(userID, userName, permissionLevel);
         }
 
         #region Component Designer generated code
@@ -1071,7 +1071,7 @@ ComVisible(false),Browsable( false), DCPublishAPI()]
         {
             get
             {
-                return this.Document.CurrentStyleInfo.Style.Italic;
+                return this.Document.CurrentStyleInfo.Content.Italic;
             }
         }
 
