@@ -505,7 +505,7 @@ namespace zzz
                         document.z0tdk(true);
                     }
                     z0mak().z0nak();
-                    document.z0ydk(state);
+                    document.FileName = state;
                     z0kek();
                     // FixDomState is called here only while there is no window handle yet.
                     if (!this.IsHandleCreated)

@@ -378,7 +378,7 @@ namespace zzz
 
 		public void z0zfk(Type controlType, string itemName)
 		{
-			WriterControlContextMenuBuilder writerControlContextMenuBuilder = this.z0sek();
+			RenraNia.Writer.Controls.IContextMenuStripManager writerControlContextMenuBuilder = this.z0sek();
 			bool flag = writerControlContextMenuBuilder != null;
 			if (flag)
 			{

@@ -70,6 +70,9 @@ namespace RenraNia.Writer.Controls
         /// <summary>文档选项</summary>
         internal DocumentOptions Options { get { return this.DocumentOptions; } }
 
+        /// <summary>右键菜单管理器</summary>
+        internal IContextMenuStripManager GetContextMenuManager() { return this.z0pek == null ? null : this.z0pek.ContextMenuManager; }
+
         /// <summary>内部编辑视图（手机适配入口）</summary>
         internal zzz.z0ZzZzarj AdapterControlForPhone() { return this.z0pek; }
 
