@@ -476,7 +476,7 @@ namespace zzz
                 this.z0vrk().Modified = true;
                 this.z0ldk(false, true);
                 this.z0mak().OnDocumentContentChanged(null);
-                this.z0mak().z0hdk(null);
+                this.z0mak().OnDocumentContentChanged((EventArgs)null);
             }
             return true;
         }
@@ -492,7 +492,7 @@ namespace zzz
             {
                 return false;
             }
-            XTextLine currentLine = this.z0ttk.z0jtk().CurrentLine;
+            XTextLine currentLine = this.z0ttk.Content.CurrentLine;
             if (currentLine != null)
             {
                 RenraNia.Printing.PrintPage page = currentLine.z0kdk_jiejie20250110151206();

@@ -213,7 +213,7 @@ namespace zzz
             if ((!this.z0rsk() && this.z0swk()))
             {
                 base.OnMouseEnter(e);
-                this.z0mak().z0sdk(e);
+                this.z0mak().InvokeBaseMouseEnter(e);
             }
         }
         private void z0jdk(object sender, EventArgs e)

@@ -512,7 +512,7 @@ namespace zzz
                     {
                         document.FixDomState();
                     }
-                    z0mak().z0hdk(new RenraNia.Writer.WriterEventArgs(z0mak(), document, null));
+                    z0mak().OnDocumentContentChanged(new RenraNia.Writer.WriterEventArgs(z0mak(), document, null));
                     bool executeExpressions = false;
                     z0ndk();
                     if (this.z0ysk().z0gdk().z0ddk())
@@ -528,7 +528,7 @@ namespace zzz
                     // change do not count as user edits.
                     document.Modified = false;
                     this.Invalidate();
-                    z0mak().z0qdk(new RenraNia.Writer.WriterEventArgs(z0mak(), document, null));
+                    z0mak().OnDocumentLoad(new RenraNia.Writer.WriterEventArgs(z0mak(), document, null));
                     z0ywk();
                 }
                 finally

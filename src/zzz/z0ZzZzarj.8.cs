@@ -225,7 +225,7 @@ namespace zzz
         [System.ComponentModel.Browsable(false)]
         public string z0dwk()
         {
-            RenraNia.Writer.Dom.XTextLine line = z0ttk?.z0jtk()?.CurrentLine;
+            RenraNia.Writer.Dom.XTextLine line = z0ttk?.Content?.CurrentLine;
             if (line != null && line.z0kdk_jiejie20250110151206() != null)
             {
                 // PageIndex starts at zero, so one is added. For example, index 0 is shown as page

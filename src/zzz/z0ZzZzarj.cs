@@ -229,7 +229,7 @@ namespace zzz
 						document.z0tdk(true);
 					}
 					this.z0kek();
-					this.z0mak().z0hdk(new RenraNia.Writer.WriterEventArgs(this.z0mak(), document , null));
+					this.z0mak().OnDocumentContentChanged(new RenraNia.Writer.WriterEventArgs(this.z0mak(), document , null));
 					this.z0ndk();
 					// Validation runs before value expressions are executed, each only when its
 					// setting is on.
@@ -243,7 +243,7 @@ namespace zzz
 						document.ExecuteAllValueExpression();
 					}
 					this.Invalidate();
-					this.z0mak().z0qdk(new RenraNia.Writer.WriterEventArgs(this.z0mak(), document , null));
+					this.z0mak().OnDocumentLoad(new RenraNia.Writer.WriterEventArgs(this.z0mak(), document , null));
 					this.z0ywk();
 				}
 				finally
