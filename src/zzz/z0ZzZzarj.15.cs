@@ -1833,5 +1833,34 @@ namespace zzz
         {
             return ((z0ZzZzvph)this).z0qdk();
         }
+            private EventHandler z0bbk_hScrollBarPropertyChanged;
+
+        /// <summary>
+        /// Adds a handler told when the horizontal scroll range may have changed (the rulers
+        /// follow the view's width with it).
+        /// </summary>
+        public void AddHScrollBarPropertyChangedEventHandler(EventHandler handler)
+        {
+            this.z0bbk_hScrollBarPropertyChanged += handler;
+        }
+
+        /// <summary>Removes a handler added with AddHScrollBarPropertyChangedEventHandler.</summary>
+        public void RemoveHScrollBarPropertyChangedEventHandler(EventHandler handler)
+        {
+            this.z0bbk_hScrollBarPropertyChanged -= handler;
+        }
+
+        /// <summary>
+        /// Lays the view out; a new AutoScrollMinSize or size comes through here, so the
+        /// horizontal scroll-bar handlers are told afterwards.
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            if (this.z0bbk_hScrollBarPropertyChanged != null)
+            {
+                this.z0bbk_hScrollBarPropertyChanged(this, EventArgs.Empty);
+            }
+        }
     }
 }

@@ -816,7 +816,7 @@ namespace RenraNia.Writer.Controls
 			if (this._CurrentPage == null)
 			{
 				// Falls back to the first page when the editor has no current page.
-				this._CurrentPage = this._EditorControl.Pages.FirstPage;
+				this._CurrentPage = this._EditorControl.Pages.SafeGet(0);
 			}
 			if (this._CurrentPage == null)
 			{
