@@ -257,7 +257,7 @@ namespace zzz
             else if (p0 == WriterControlExtViewMode.JumpPrint)
             {
                 this.z0gyk = new JumpPrintInfo();
-                this.z0gyk.z0zfk(true);
+                this.z0gyk.EnabledHFBorder = true;
                 this.z0vwk().Mode = JumpPrintMode.Normal;
                 this.z0zfk((BoundsSelectionPrintInfo)null);
                 base.Cursor = Cursors.Arrow;
@@ -265,7 +265,7 @@ namespace zzz
             else if (p0 == WriterControlExtViewMode.OffsetJumpPrint)
             {
                 this.z0gyk = new JumpPrintInfo();
-                this.z0gyk.z0zfk(true);
+                this.z0gyk.EnabledHFBorder = true;
                 this.z0vwk().Mode = JumpPrintMode.Offset;
                 this.z0zfk((BoundsSelectionPrintInfo)null);
                 base.Cursor = Cursors.Arrow;

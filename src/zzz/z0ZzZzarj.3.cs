@@ -45,7 +45,7 @@ namespace zzz
                         }
                         string text = parentControlUsingRectangle.Name + Environment.NewLine
                             + parentControlUsingRectangle.GetType().FullName + Environment.NewLine
-                            + z0ZzZzxdj.z0mqk() + z0ZzZzbkf.z0tsk + z0htk() + Environment.NewLine
+                            + z0ZzZzxdj.z0mqk() + z0ZzZzbkf.z0tsk + z0dak() + Environment.NewLine
                             + z0ZzZzxdj.z0fqk() + z0ZzZzbkf.z0tsk + version;
                         // Each optional line is wrapped on its own so that one failure adds its
                         // message and the rest of the panel is still drawn.
@@ -75,7 +75,7 @@ namespace zzz
                     // content. Scrolled down 50 pixels, messageY is 10 + (-50) = -40.
                     float messageX = 10 + AutoScrollPosition.X;
                     float messageY = 10 + AutoScrollPosition.Y;
-                    paintArgs.z0ldk().z0zfk(z0ZzZzxdj.z0psk(), Font, z0ZzZzdvj.z0adk(), messageX, messageY);
+                    paintArgs.z0ldk().DrawString(z0ZzZzxdj.z0psk(), Font, z0ZzZzdvj.z0adk(), messageX, messageY);
                     return;
                 }
                 // This is read before the page settings and header/footer flags below are applied.
@@ -103,7 +103,7 @@ namespace zzz
                 }
                 // The header/footer flag is reset to None on every paint, so a value from the
                 // previous paint never carries over.
-                base.z0zfk(z0ttk.PageSettings.z0adk());
+                base.z0zfk(z0ttk.PageSettings.PageBorderBackground);
                 ((z0ZzZzgzj)this).z0zfk(RenraNia.Printing.HeaderFooterFlagVisible.None);
                 if (z0ZzZzmvj.z0zfk_caldavel20250110151206(z0ttk.CurrentContentPartyStyle))
                 {
@@ -164,7 +164,7 @@ namespace zzz
                         {
                             // Either value being non-empty is enough.
                             bool hasTerminalText = !string.IsNullOrEmpty(terminalText.z0adk())
-                                || !string.IsNullOrEmpty(terminalText.z0jdk());
+                                || !string.IsNullOrEmpty(terminalText.GetTextInMiddlePage());
                             if (hasTerminalText)
                             {
                                 no0303print = true;
@@ -201,7 +201,7 @@ namespace zzz
                             var oldRop2 = paintArgs.z0ldk().z0hdk();
                             if (oldRop2 != IntPtr.Zero)
                             {
-                                using (var dc2 = z0ZzZzvmh.z0ldk(oldRop2))
+                                using (var dc2 = z0ZzZzvmh.z0zfk(this.Handle))
                                 {
                                     foreach (z0ZzZzocj layout in base.z0vdk())
                                     {
@@ -278,7 +278,7 @@ namespace zzz
                         var handleRect = z0pak();
                         if (!handleRect.IsEmpty)
                         {
-                            paintArgs.z0ldk().z0zfk(z0jqk().GetBitmap(RenraNia.Writer.DCStdImageKey.DragHandle),
+                            paintArgs.z0ldk().DrawImage(z0jqk().GetBitmap(RenraNia.Writer.DCStdImageKey.DragHandle),
                                 handleRect.Left,
                                 handleRect.Top,
                                 null);
@@ -304,7 +304,7 @@ namespace zzz
                             || z0jrk() == RenraNia.Writer.Controls.WriterControlExtViewMode.OffsetJumpPrint;
                         if (needDrawJumpPrint)
                         {
-                            this.z0zfk(paintArgs.z0ldk(), paintArgs.z0zfk(),
+                            this.DrawJumpPrintMask(paintArgs.z0ldk(), paintArgs.z0zfk(),
                                 z0gyk,
                                 printingEnvironment.MaskColorForJumpPrint);
                         }
@@ -356,7 +356,7 @@ namespace zzz
                         // test.
                         if (paintArgs.z0ldk().z0ldk_jiejie20250110151206() != null)
                         {
-                            textBounds = z0ZzZzmvj.z0zfk_jiejie20250110151206(
+                            textBounds = z0ZzZzmvj.z0zfk_caldavel20250110151206(
                                 paintArgs.z0ldk().z0ldk_jiejie20250110151206(),
                                 noticeText,
                                 RenraNia.Drawing.XFontValue.z0isk,
@@ -417,7 +417,7 @@ namespace zzz
             // Checkbox elements get their own handler first, before the container is notified.
             if (element is RenraNia.Writer.Dom.XTextCheckBoxElementBase)
             {
-                ((RenraNia.Writer.Dom.XTextCheckBoxElementBase)(object)element).z0mi(this, args);
+                ((RenraNia.Writer.Dom.XTextCheckBoxElementBase)(object)element).RaiseDocumentContentChanged(this, args);
             }
             // A container element is notified itself. Any other element goes through its parent,
             // and with no parent nothing further happens.

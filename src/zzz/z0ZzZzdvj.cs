@@ -18,6 +18,14 @@ namespace zzz
         }
 
         /// <summary>
+        /// Text brush for a message drawn straight on a control or an image.
+        /// </summary>
+        public static Brush z0adk()
+        {
+            return Brushes.Black;
+        }
+
+        /// <summary>
         /// Text brush for a plain item.
         /// </summary>
         public static Brush z0hdk()

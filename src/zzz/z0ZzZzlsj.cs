@@ -19,6 +19,16 @@ namespace zzz
         }
 
         /// <summary>
+        /// Whether a licence lets an unregistered copy go with the lighter marks (the view's notice
+        /// without its cover, the HTML output's small check-box marks). No such licence is here: an
+        /// unregistered copy answers false.
+        /// </summary>
+        internal static bool z0fdk()
+        {
+            return false;
+        }
+
+        /// <summary>
         /// 去掉地址中的查询字符串和锚点（"?" 或 "#" 及其后的部分）；空地址原样返回
         /// </summary>
         /// <param name="url">地址</param>

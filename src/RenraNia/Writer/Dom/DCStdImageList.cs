@@ -69,6 +69,62 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        private readonly System.Collections.Generic.Dictionary<RenraNia.Writer.DCStdImageKey, Bitmap> _Bitmaps =
+            new System.Collections.Generic.Dictionary<RenraNia.Writer.DCStdImageKey, Bitmap>();
+
+        /// <summary>
+        /// 获得指定编号的标准图片，第一次使用时创建
+        /// </summary>
+        /// <param name="key">图片编号</param>
+        /// <returns>图片</returns>
+        public Bitmap GetBitmap(RenraNia.Writer.DCStdImageKey key)
+        {
+            lock (_Lock)
+            {
+                Bitmap bmp = null;
+                if (this._Bitmaps.TryGetValue(key, out bmp) == false)
+                {
+                    bmp = (Bitmap)CreateBlankImage();
+                    this._Bitmaps[key] = bmp;
+                }
+                return bmp;
+            }
+        }
+
+        /// <summary>
+        /// 设置指定编号的标准图片
+        /// </summary>
+        /// <param name="key">图片编号</param>
+        /// <param name="bmp">新图片</param>
+        public void SetBitmape(RenraNia.Writer.DCStdImageKey key, Bitmap bmp)
+        {
+            lock (_Lock)
+            {
+                this._Bitmaps[key] = bmp;
+            }
+        }
+
+        /// <summary>
+        /// 从图片文件设置指定编号的标准图片
+        /// </summary>
+        /// <param name="key">图片编号</param>
+        /// <param name="fileName">图片文件名</param>
+        public void SetBitmapByFileName(RenraNia.Writer.DCStdImageKey key, string fileName)
+        {
+            this.SetBitmape(key, new Bitmap(fileName));
+        }
+
+        /// <summary>
+        /// 从BASE64字符串表示的图片数据设置指定编号的标准图片
+        /// </summary>
+        /// <param name="key">图片编号</param>
+        /// <param name="base64String">BASE64字符串</param>
+        public void SetBitmapByBase64String(RenraNia.Writer.DCStdImageKey key, string base64String)
+        {
+            byte[] bs = System.Convert.FromBase64String(base64String);
+            this.SetBitmape(key, new Bitmap(new System.IO.MemoryStream(bs)));
+        }
+
         private static Image CreateBlankImage()
         {
             // A new 32-bit ARGB bitmap is zero-filled, that is fully transparent.
