@@ -8,6 +8,17 @@ namespace zzz
     public abstract class z0ZzZzerj
     {
         /// <summary>
+        /// The editor view whose control-host elements this keeper serves (set by the view when it
+        /// takes the keeper).
+        /// </summary>
+        public z0ZzZzarj ViewControl { get; set; }
+
+        /// <summary>
+        /// Releases the kept controls (the view calls it when it is disposed).
+        /// </summary>
+        public abstract void z0kdk();
+
+        /// <summary>
         /// The control shown for the element, or null when none was made yet.
         /// </summary>
         public abstract System.Windows.Forms.Control GetControl(RenraNia.Writer.Dom.XTextControlHostElement element);

@@ -111,6 +111,14 @@ namespace RenraNia.Writer
         }
 
         /// <summary>
+        /// GetAdornTextArea under the name the editor view calls it
+        /// </summary>
+        internal RectangleF z0zfk(XTextElement element)
+        {
+            return this.GetAdornTextArea(element);
+        }
+
+        /// <summary>
         /// 清除附加文本信息
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]

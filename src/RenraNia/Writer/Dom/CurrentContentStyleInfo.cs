@@ -174,6 +174,22 @@ namespace RenraNia.Writer.Dom
         {
             return this._Content;
         }
+        /// <summary>
+        /// 当前文本样式（编辑器视图调用的名称）
+        /// </summary>
+        internal DocumentContentStyle z0zfk()
+        {
+            return this._Content;
+        }
+
+        /// <summary>
+        /// 新字符串样式（编辑器视图调用的名称）
+        /// </summary>
+        internal DocumentContentStyle z0kdk()
+        {
+            return this._ContentStyleForNewString;
+        }
+
         private DocumentContentStyle _Cell = null;
         /// <summary>
         /// 文档当前表格单元格格式

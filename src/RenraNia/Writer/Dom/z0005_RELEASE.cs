@@ -54,6 +54,22 @@ namespace RenraNia.Writer.Dom
             return this._Range;
         }
 
+        /// <summary>
+        /// AreEqual under the name the editor view calls it
+        /// </summary>
+        internal static bool z0zfk(HighlightInfo info1, HighlightInfo info2)
+        {
+            return AreEqual(info1, info2);
+        }
+
+        /// <summary>
+        /// GetRange under the name the editor view calls it
+        /// </summary>
+        internal XTextRange z0zfk()
+        {
+            return this.GetRange();
+        }
+
         public bool HeightClass
         {
             get
