@@ -40,6 +40,14 @@ namespace zzz
 		}
 
 		/// <summary>
+		/// The drag test for the window with this handle (the editor view passes its Handle).
+		/// </summary>
+		public static bool z0zfk(IntPtr hwnd)
+		{
+			return z0zfk(Control.FromHandle(hwnd));
+		}
+
+		/// <summary>
 		/// Waits while the left button stays down until the mouse leaves the system drag box
 		/// around the press point. True when a drag starts, false when the button is released
 		/// first.

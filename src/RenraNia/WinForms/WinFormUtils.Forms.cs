@@ -11,6 +11,27 @@ namespace RenraNia.WinForms
     public static partial class WinFormUtils
     {
         /// <summary>
+        /// 控件的运行模式：控件或它的某个上级控件放在设计器上时为 Design，否则为 Runtime
+        /// </summary>
+        /// <param name="ctl">控件</param>
+        /// <returns>运行模式</returns>
+        internal static zzz.z0ZzZzyph z0kdk(Control ctl)
+        {
+            if (LicenseManager.UsageMode == LicenseUsageMode.Designtime)
+            {
+                return zzz.z0ZzZzyph.Design;
+            }
+            for (Control c = ctl; c != null; c = c.Parent)
+            {
+                if (c.Site != null && c.Site.DesignMode)
+                {
+                    return zzz.z0ZzZzyph.Design;
+                }
+            }
+            return zzz.z0ZzZzyph.Runtime;
+        }
+
+        /// <summary>
         /// 初始化对话框的样式：在父窗体中央打开，不在任务栏上显示
         /// </summary>
         /// <param name="ctl">对话框，不是窗体时不做任何事</param>
