@@ -27,6 +27,42 @@ namespace zzz
 			return null;
 		}
 
+		private HighlightInfoList _Highlights = null;
+
+		/// <summary>
+		/// The highlights the editor view set for the document; null for none.
+		/// </summary>
+		public HighlightInfoList z0jdk()
+		{
+			return this._Highlights;
+		}
+
+		/// <summary>
+		/// Sets the highlights (the editor view repaints the old and the new ranges).
+		/// </summary>
+		public void z0zfk(HighlightInfoList highlights)
+		{
+			this._Highlights = highlights;
+		}
+
+		private HighlightInfo _Highlight = null;
+
+		/// <summary>
+		/// The single highlight the editor view set; null for none.
+		/// </summary>
+		public HighlightInfo z0zfk()
+		{
+			return this._Highlight;
+		}
+
+		/// <summary>
+		/// Sets the single highlight.
+		/// </summary>
+		public void z0zfk(HighlightInfo highlight)
+		{
+			this._Highlight = highlight;
+		}
+
 		/// <summary>
 		/// The highlight of the element (z0ldk under the name the painting code uses).
 		/// </summary>
