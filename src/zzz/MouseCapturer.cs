@@ -1,4 +1,5 @@
 using RenraNia.WinForms;
+using RenraNia.Writer.Controls;
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -55,6 +56,14 @@ namespace zzz
         private CaptureMouseMoveEventHandler customDrawHandlers;
 
         private object userState;
+
+        /// <summary>
+        /// 建立对象，捕获鼠标时的坐标为指定控件的客户区坐标(控件为空时为屏幕坐标)
+        /// </summary>
+        public MouseCapturer(Control control)
+        {
+            this.bindControl = control;
+        }
 
         private struct NativeMessage
         {
@@ -264,7 +273,7 @@ namespace zzz
             {
                 throw new ArgumentException("oc disposed");
             }
-            if (!WinFormUtils.DragDetect(control.Handle))
+            if (!DetectDrag(control.Handle))
             {
                 return Rectangle.Empty;
             }

@@ -31,6 +31,19 @@ namespace RenraNia.Writer.Controls
 
         /// <summary>鼠标当前位置</summary>
         public Point CurrentPosition { get; }
+
+        /// <summary>
+        /// 这次绘制是否用于擦除上一次绘制的图形
+        /// </summary>
+        public bool Erase { get; private set; }
+
+        /// <summary>
+        /// 设置这次绘制是否用于擦除
+        /// </summary>
+        public void SetErase(bool value)
+        {
+            this.Erase = value;
+        }
     }
 
     /// <summary>

@@ -20,6 +20,7 @@ using System.Runtime.CompilerServices;
 using ViewArea = zzz.z0ZzZzarj;
 using PageViewControl = zzz.z0ZzZzarj;
 using WriterViewControl = zzz.z0ZzZzarj;
+using MouseCapturer = zzz.MouseCapturer;
 
 namespace RenraNia.Writer.Controls
 {
@@ -893,11 +894,11 @@ namespace RenraNia.Writer.Controls
 		{
 			ViewArea view = this._EditorControl.View;
 			// The handle is disposed in finally so it is released even if drawing fails.
-			ViewControlHandle h = ViewControlHandle.FromHandle(view.Handle);
+			ReversibleDrawer h = ReversibleDrawer.FromHandle(view.Handle);
 			try
 			{
-                h.SetDashStyle(System.Drawing.Drawing2D.DashStyle.Dash);
-                h.SetPenColor(Color.Red);
+                h.SetLineStyle(System.Drawing.Drawing2D.DashStyle.Dash);
+                h.SetLineColor(Color.Red);
                 if (this.ViewMode == TopBarViewMode.HRule)
                 {
                     Point pos = args.CurrentPosition;
@@ -1174,15 +1175,15 @@ namespace RenraNia.Writer.Controls
             HandlePaintDragRectangle painter)
         {
             MouseCapturer capturer = new MouseCapturer(this);
-            capturer.ReversibleShape = ReversibleShapeStyle.Custom;
-            capturer.Draw += new CaptureMouseMoveEventHandler(this.DrawDragLine);
-            capturer.EventCaptureFinished = delegate(object sender, EventArgs args)
+            capturer.SetShapeStyle(ReversibleShapeStyle.Custom);
+            capturer.AddCustomDraw(new CaptureMouseMoveEventHandler(this.DrawDragLine));
+            capturer.AfterCapture = delegate(object sender, EventArgs args)
             {
                 // The drop is applied only if the editor allows content editing to start. The
                 // points are the capture start and end in this control's coordinates.
                 if (this._EditorControl.UIStartEditContent())
                 {
-                    Point[] pps = new Point[] { capturer.StartPosition, capturer.EndPosition };
+                    Point[] pps = new Point[] { capturer.GetStartPosition(), capturer.GetEndPosition() };
                     painter.Invoke(pps);
                 }
             };
