@@ -1862,5 +1862,30 @@ namespace zzz
                 this.z0bbk_hScrollBarPropertyChanged(this, EventArgs.Empty);
             }
         }
+            /// <summary>
+        /// Loads the document from the element an XML reader stands on (its outer XML, through
+        /// LoadDocumentFromString).
+        /// </summary>
+        public bool OpenXmlReader(System.Xml.XmlReader reader, string format)
+        {
+            if (reader == null)
+            {
+                throw new ArgumentNullException("reader");
+            }
+            reader.MoveToContent();
+            string xml = reader.ReadOuterXml();
+            return this.LoadDocumentFromString(xml, format);
+        }
+
+        /// <summary>Moves the caret to a comment's anchor element and scrolls it into view.</summary>
+        public void GotoComment(DocumentComment comment, RenraNia.WinForms.ScrollToViewStyle style)
+        {
+            if (comment == null || comment.AnchorElement == null)
+            {
+                return;
+            }
+            comment.AnchorElement.Focus();
+            this.ScrollToCaretExt(style);
+        }
     }
 }
