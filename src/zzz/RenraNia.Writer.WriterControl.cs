@@ -61,8 +61,8 @@ namespace zzz
             IDataObject dataObj = this.z0uqk().CreateSelectionDataObject(
                 this.z0twk(),
                 false,
-                this.z0ysk().z0adk_jiejie20250110151206().ClearFieldValueWhenCopy,
-                this.z0ysk().z0adk_jiejie20250110151206().CopyWithoutInputFieldStructure,
+                this.z0ysk().GetEditOptions().ClearFieldValueWhenCopy,
+                this.z0ysk().GetEditOptions().CopyWithoutInputFieldStructure,
                 false);
 
             // A null data object ends the method without dragging; only the cursor has been reset.

@@ -105,7 +105,7 @@ namespace zzz
             // falls through and inserts a tab character.
             if (e.KeyChar == '\t' && Control.ModifierKeys != Keys.Control)
             {
-                if (z0ysk().z0adk_jiejie20250110151206().TabKeyToFirstLineIndent
+                if (z0ysk().GetEditOptions().TabKeyToFirstLineIndent
                     && this.z0frk_caldavel20250110151206().z0ldk() == 0)
                 {
                     if (this.z0mak().UIStartEditContent() == false)

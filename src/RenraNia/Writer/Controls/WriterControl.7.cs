@@ -597,7 +597,7 @@ namespace RenraNia.Writer.Controls
                 this.SetTrackChanges( false );
                 try
                 {
-                    return this.GetInnerViewControl().LoadDocument( bs , format );
+                    return this.GetInnerViewControl().LoadDocument( new System.IO.MemoryStream( bs ) , format );
                 }
                 catch( Exception ex )
                 {
@@ -615,7 +615,7 @@ namespace RenraNia.Writer.Controls
             {
                 // Here tracking is left as it is, and exceptions from LoadDocument reach the
                 // caller instead of being reported.
-                return this.GetInnerViewControl().LoadDocument( bs , format );
+                return this.GetInnerViewControl().LoadDocument( new System.IO.MemoryStream( bs ) , format );
             }
         }
 
