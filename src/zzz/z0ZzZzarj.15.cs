@@ -1887,5 +1887,22 @@ namespace zzz
             comment.AnchorElement.Focus();
             this.ScrollToCaretExt(style);
         }
+            /// <summary>
+        /// Forgets the answers the start-edit event gave for the containers, so the event is
+        /// asked again the next time editing starts in them.
+        /// </summary>
+        public void ResetUIStartEditContentState()
+        {
+            XTextDocument document = this.z0ttk;
+            if (document == null)
+            {
+                return;
+            }
+            document.z0fak = z0ZzZzdrj.None;
+            foreach (XTextElement element in document.GetElementsByType(typeof(XTextContainerElement)))
+            {
+                ((XTextContainerElement)element).z0fak = z0ZzZzdrj.None;
+            }
+        }
     }
 }

@@ -371,7 +371,7 @@ namespace zzz
                 {
                     return false;
                 }
-                return this.z0mtk != null && this.z0mtk.z0gdk() != null;
+                return this.z0mtk != null && this.z0mtk.z0sdk() != null;
             }
         }
 

@@ -60,6 +60,14 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
+        /// 输入焦点是否在下拉框中(编辑器失去焦点时焦点移进下拉框则不关闭它)
+        /// </summary>
+        internal bool z0ldk()
+        {
+            return this._DropDown != null && this._DropDown.ContainsFocus;
+        }
+
+        /// <summary>
         /// 关闭下拉框，放弃编辑
         /// </summary>
         internal void z0hdk()
