@@ -484,7 +484,7 @@ public sealed partial class z0ZzZzarj : z0ZzZzvrj
 				}
 				if (z0rik != null)
 				{
-					z0rik.z0zdk().z0zfk(999, ex);
+					z0rik.MessagePanel.AddException(999, ex);
 				}
 				z0ZzZzbij.z0wdk().z0kdk(ex.ToString());
 			}

@@ -125,6 +125,9 @@ namespace RenraNia.Writer.Controls
         /// <summary>内部编辑视图</summary>
         private zzz.z0ZzZzarj z0pek = null;
 
+        /// <summary>最后获得输入焦点的编辑器控件(内部视图获得焦点时设置，失去焦点时清除)</summary>
+        internal static WriterControl z0pyk = null;
+
         /// <summary>控件自身的鼠标事件正由内部视图引发(WhenMouseClickInvoke 等)</summary>
         private bool m_FireMouseEventMark = false;
 
