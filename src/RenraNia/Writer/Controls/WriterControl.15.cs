@@ -40,18 +40,16 @@ namespace RenraNia.Writer.Controls
         {
             get
             {
-                // This property is 1-based, so 1 is returned when there is no rendering engine.
-                // The cast throws InvalidCastException if the engine is not a
-                // PagedRenderingEngine.
+                // 1 is returned when there is no view.
                 if (z0pek == null)
                     return 1;
-                return ((PagedRenderingEngine)z0pek).CurrentPageIndex;
+                return z0pek.CurrentPageIndex;
             }
             set
             {
                 // Setting the value has no effect while no rendering engine exists.
                 if (z0pek != null)
-                    ((PagedRenderingEngine)z0pek).CurrentPageIndex = value;
+                    z0pek.CurrentPageIndex = value;
             }
         }
 

@@ -541,11 +541,11 @@ namespace RenraNia.Writer.Controls
         {
             get
             {
-                return ((IWriterViewControl)this.InnerViewControl).ForceShowCaret;
+                return this.z0pek.ForceShowCaret;
             }
             set
             {
-                ((IWriterViewControl)this.InnerViewControl).ForceShowCaret = value;
+                this.z0pek.ForceShowCaret = value;
             }
         }
 
@@ -946,7 +946,7 @@ namespace RenraNia.Writer.Controls
             {
                 return PageViewMode.Page;
             }
-            return ((IPageViewModeOwner)z0pek).PageViewMode;
+            return z0pek.ViewMode;
         }
 
         /// <summary>

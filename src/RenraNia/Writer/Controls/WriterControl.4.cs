@@ -402,8 +402,7 @@ namespace RenraNia.Writer.Controls
         {
             get
             {
-                // This relies on z0pek implementing IPageViewHost, and the cast throws otherwise.
-                return ((IPageViewHost)this.z0pek).GetVisiblePages();
+                return this.z0pek.EffectivePages;
             }
         }
 
