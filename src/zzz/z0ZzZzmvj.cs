@@ -423,6 +423,14 @@ namespace zzz
         {
             return System.Windows.Forms.ControlPaint.Dark(color , (float)percentage );
         }
+
+        /// <summary>
+        /// The colour darkened by a percentage (0 to 100) of the way to its darkest shade.
+        /// </summary>
+        public static System.Drawing.Color z0zfk_jiejie20250110151206( System.Drawing.Color color , float percent )
+        {
+            return System.Windows.Forms.ControlPaint.Dark( color , percent / 100f );
+        }
         /// <summary>
         /// Returns a new Graphics on every call, and the caller disposes it. The bitmap itself
         /// stays cached.

@@ -446,7 +446,7 @@ internal class Chart3DRectangle
             if (this.fillStyle.IsSolid)
             {
                 path = z0ZzZzjcj.z0zfk(this.bounds.Left, this.bounds.Bottom, this.bounds.Right, this.bounds.Bottom, dx, dy);
-                SolidBrush bottomBrush = new SolidBrush(z0ZzZzmvj.z0zfk_caldavel20250110151206(this.fillStyle.z0zfk(), 30f));
+                SolidBrush bottomBrush = new SolidBrush(z0ZzZzmvj.z0zfk_jiejie20250110151206(this.fillStyle.z0zfk(), 30f));
                 try
                 {
                         g.z0zfk((Brush)bottomBrush, path);
