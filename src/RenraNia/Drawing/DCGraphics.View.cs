@@ -38,6 +38,18 @@ namespace RenraNia.Drawing
 		/// <summary>Sets the clip.</summary>
 		public void z0xo(Rectangle rect) { this.SetClip(rect); }
 
+		/// <summary>Sets the clip, combined with the current one in the given mode.</summary>
+		public void z0zfk(RectangleF rect, System.Drawing.Drawing2D.CombineMode mode) { this.SetClip(rect, mode); }
+
+		/// <summary>Draws text with GDI in the bounds, TextFormatFlags given as a number.</summary>
+		public void z0zfk(string text, XFontValue font, Rectangle bounds, Color color, int flags) { this.DrawText(text, font, bounds, color, flags); }
+
+		/// <summary>Hands an image with its native data to the recorder (PDF); autoDisposeImage lets the recorder dispose it.</summary>
+		public void z0zfk(Image image, RectangleF rect, bool autoDisposeImage, byte[] nativeImageData) { this.DrawImageToRecorder(image, rect, autoDisposeImage, nativeImageData); }
+
+		/// <summary>Writes text to the content log (only when the log type is Content).</summary>
+		public void z0zfk(string text) { this.WriteLog(text); }
+
 		/// <summary>The GDI+ surface drawn on.</summary>
 		public Graphics z0ldk_caldavel20250110151206() { return this.GetGraphics(); }
 

@@ -1007,6 +1007,15 @@ namespace RenraNia.Writer.Dom
             return code >= 0xd800 && code <= 0xdbff;
         }
 
+        /// <summary>
+        /// Whether the code is a high surrogate, so that a low surrogate follows it (IsSurrogateChar
+        /// under the name the text writers use).
+        /// </summary>
+        internal static bool z0jdk(int code)
+        {
+            return IsSurrogateChar(code);
+        }
+
         [XmlIgnore]
         [DCPublishAPI]
         [Browsable(false)]

@@ -170,16 +170,17 @@ namespace RenraNia.Writer.Dom
                     bool collapsed = thisSection.z0sdk() < 0f;
                     if (!collapsed)
                     {
-                        // A section directly in the body relays its z0adk() content with top
-                        // alignment, and relays the whole document content only on invalidation.
+                        // A section directly in the body relays its content element (the body)
+                        // with top alignment, and relays the whole document content only on
+                        // invalidation.
                         // Sections placed elsewhere walk their ancestors instead.
                         if (thisSection.Parent is XTextDocumentBodyElement)
                         {
-                            XTextContentElement sectionContent = thisSection.z0adk();
+                            XTextContentElement sectionContent = thisSection.ContentElement;
                             base.z0jdk().z0vdk_caldavel20250110151206();
                             base.z0jdk().z0ldk(true);
                             // The baseline is this element's height from before layout, unless
-                            // z0adk() returned a different element, whose height is used instead.
+                            // the content element is a different element, whose height is used instead.
                             if (sectionContent != this)
                             {
                                 height = sectionContent.Height;
@@ -607,7 +608,7 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// A field border qualifies only if z0hdk() is empty and it is the field's end element. Its
+        /// A field border qualifies only if its EndFieldText is empty and it is the field's end element. Its
         /// parent is cast directly, so it must be an XTextFieldElementBase.
         /// </summary>
         internal static bool z0kdk(XTextElement p0)
@@ -615,7 +616,7 @@ namespace RenraNia.Writer.Dom
             if (p0 is XTextFieldBorderElement)
             {
                 XTextFieldBorderElement border = (XTextFieldBorderElement)p0;
-                if (!string.IsNullOrEmpty(border.z0hdk()))
+                if (!string.IsNullOrEmpty(border.EndFieldText))
                 {
                     return false;
                 }

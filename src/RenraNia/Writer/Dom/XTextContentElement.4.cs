@@ -438,6 +438,35 @@ namespace RenraNia.Writer.Dom
             this.z0esk = p0;
         }
 
+        /// <summary>
+        /// Mark the lines from p0 through p1 for layout again. A null start begins at the first
+        /// line, a null end runs to the last; a line not in this content marks nothing.
+        /// </summary>
+        internal void z0kdk(XTextLine p0, XTextLine p1)
+        {
+            XTextLineList lines = this.cz;
+            if (lines == null || lines.Count == 0)
+            {
+                return;
+            }
+            int start = p0 == null ? 0 : lines.FastIndexOf(p0);
+            int end = p1 == null ? lines.Count - 1 : lines.FastIndexOf(p1);
+            if (start < 0 || end < 0)
+            {
+                return;
+            }
+            if (start > end)
+            {
+                int temp = start;
+                start = end;
+                end = temp;
+            }
+            for (int i = start; i <= end; i++)
+            {
+                lines[i].z0ldk(true);
+            }
+        }
+
         #endregion
 
         #region 获得内容实际占用的大小

@@ -263,11 +263,11 @@ namespace RenraNia.Writer.Dom
                     // stretch the area to the origin.
                     if (rect.IsEmpty)
                     {
-                        rect = item.GetBounds();
+                        rect = item.z0kdk();
                     }
                     else
                     {
-                        rect = RectangleF.Union(item.GetBounds(), rect);
+                        rect = RectangleF.Union(item.z0kdk(), rect);
                     }
                 }
                 this.OwnerDocument.GetInvalidateHost().InvalidateView(rect, this.DocumentContentElement.PagePartyStyle);

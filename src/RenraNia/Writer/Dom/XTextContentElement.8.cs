@@ -479,7 +479,7 @@ namespace RenraNia.Writer.Dom
                 }
                 if( line.z0ndk() == null )
                 {
-                    line.ParagraphFlagElement = this.m_rawElements.z0hdk( position );
+                    line.ParagraphFlagElement = this.m_rawElements.GetParagraphFlagElement( position );
                 }
                 context.z0adk = line.z0ndk();
             }

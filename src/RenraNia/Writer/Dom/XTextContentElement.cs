@@ -433,7 +433,7 @@ namespace RenraNia.Writer.Dom
                 // disposed when the method returns.
                 z0ZzZzbaj args = new z0ZzZzbaj( OwnerDocument , graphics , RectangleF.Empty , z0ZzZznaj.Designer );
                 args.z0zfk( page );
-                args.z0kdk( style.z0zfk( z0cdk() ) );
+                args.z0kdk( style.z0zfk( ((XTextElement)this).z0cdk() ) );
                 // The result is read from z0bsk after the call, so it is zeroed first to avoid
                 // returning an older measurement.
                 z0bsk = 0f;

@@ -240,6 +240,40 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Whether the part holds floating elements (those laid out outside the lines, see the
+        /// content element's z0mdk()).
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new bool z0mdk()
+        {
+            XTextElement[] elements = base.z0mdk();
+            return elements != null && elements.Length > 0;
+        }
+
+        /// <summary>
+        /// The floating element of the z-order whose bounds hold the point (x and y in document
+        /// coordinates), the one painted last first; null when there is none.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public XTextElement z0ldk(float x, float y, ElementZOrderStyle zOrder)
+        {
+            XTextElement[] elements = base.z0mdk();
+            if (elements == null)
+            {
+                return null;
+            }
+            for (int index = elements.Length - 1; index >= 0; index--)
+            {
+                XTextElement element = elements[index];
+                if (element.z0rr() == zOrder && element.z0cdk().Contains(x, y))
+                {
+                    return element;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
         /// Rebuilds the content list and the paragraph numbering state.
         /// </summary>
         public void UpdateParagraphListState(bool refreshView)

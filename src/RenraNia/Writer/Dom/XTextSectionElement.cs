@@ -412,6 +412,16 @@ namespace RenraNia.Writer.Dom
             return true;
         }
 
+        /// <summary>
+        /// IsCollapsed (the editing and event code reads it under this name; the content
+        /// element's z0wdk is reached by casting to XTextContentElement)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new bool z0wdk()
+        {
+            return this.IsCollapsed;
+        }
+
         #region accessors the serializers use
         /// <summary>
         /// ExpendForDataBinding (the serializers read it under this name)

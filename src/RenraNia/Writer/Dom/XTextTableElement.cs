@@ -694,6 +694,34 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Align the content of every visible cell again, each in its own vertical alignment,
+        /// growing at the bottom only (the alignment a content element runs on its nested tables
+        /// before it adds their heights); p0 aligns the data area, p1 the locked area. Returns
+        /// whether a cell changed.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0fdk(bool p0, bool p1)
+        {
+            bool changed = false;
+            foreach (XTextTableRowElement row in this.Rows)
+            {
+                if (row.z0rsk == false)
+                {
+                    continue;
+                }
+                foreach (XTextTableCellElement cell in row.Cells)
+                {
+                    if (cell.RuntimeVisible
+                        && cell.z0ldk(cell.RuntimeStyle.VerticalAlign, p0, p1, true))
+                    {
+                        changed = true;
+                    }
+                }
+            }
+            return changed;
+        }
+
+        /// <summary>
         /// Columns of the table
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -875,6 +903,16 @@ namespace RenraNia.Writer.Dom
             {
                 this.InvalidateView();
             }
+        }
+
+        /// <summary>
+        /// Bring the table up to date without repainting: the cell spans are worked out again,
+        /// and with p0 the rows and cells are laid out again too.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0gdk(bool p0)
+        {
+            this.z0gdk(false, p0);
         }
 
         /// <summary>
