@@ -906,6 +906,36 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Remove count rows from startIndex (as many as there are), logging the removal for undo
+        /// when p2 is set and the document logs undo; the table is then brought up to date.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0gdk(int startIndex, int count, bool p2)
+        {
+            XTextElementList rows = this.Rows;
+            if (startIndex < 0 || count <= 0 || startIndex >= rows.Count)
+            {
+                return;
+            }
+            count = Math.Min(count, rows.Count - startIndex);
+            XTextElementList removed = new XTextElementList();
+            for (int index = 0; index < count; index++)
+            {
+                removed.Add(rows[startIndex + index]);
+            }
+            XTextDocument document = this.OwnerDocument;
+            if (p2 && document != null && document.CanLogUndo)
+            {
+                document.z0kek().AddRemoveElements(this, startIndex, removed);
+            }
+            for (int index = startIndex + count - 1; index >= startIndex; index--)
+            {
+                rows.RemoveAt(index);
+            }
+            this.z0gdk(false, true);
+        }
+
+        /// <summary>
         /// Bring the table up to date without repainting: the cell spans are worked out again,
         /// and with p0 the rows and cells are laid out again too.
         /// </summary>
