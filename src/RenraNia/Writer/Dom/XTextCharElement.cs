@@ -107,6 +107,40 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// The low surrogate stored after a high-surrogate character, as a number (GetFullCode
+        /// under the name the text writers use; other elements' z0kdk is their serializer number).
+        /// </summary>
+        internal new int z0kdk()
+        {
+            return this.m_FullCode;
+        }
+
+        /// <summary>
+        /// Store the low surrogate that follows a high-surrogate character (SetFullCode under
+        /// the name the readers use).
+        /// </summary>
+        internal new void z0kdk(int code)
+        {
+            this.m_FullCode = code;
+        }
+
+        /// <summary>
+        /// Set the character (CharValue under the name the readers and converters use).
+        /// </summary>
+        internal void z0kdk(char c)
+        {
+            this.CharValue = c;
+        }
+
+        /// <summary>
+        /// The character (CharValue under the name the text writers use).
+        /// </summary>
+        internal new char z0adk()
+        {
+            return this.CharValue;
+        }
+
+        /// <summary>
         /// 元素的原生高度，未考虑显示缩放
         /// </summary>
         public float NativeHeight
