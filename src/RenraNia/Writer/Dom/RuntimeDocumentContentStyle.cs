@@ -628,6 +628,62 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// A copy of the document content style this runtime style reads, without the settings
+        /// overridden at run time.
+        /// </summary>
+        public DocumentContentStyle CloneParent()
+        {
+            return this._Style.Clone();
+        }
+
+        /// <summary>
+        /// The border text the HTML writer made for this style, kept for its next use (null until
+        /// it is made).
+        /// </summary>
+        internal string z0edk { get; set; }
+
+        /// <summary>
+        /// The padding text the HTML writer made for this style, kept for its next use (null until
+        /// it is made).
+        /// </summary>
+        internal string z0cdk { get; set; }
+
+        /// <summary>
+        /// Whether the four border sides have one colour.
+        /// </summary>
+        internal bool z0odk
+        {
+            get
+            {
+                int left = this.BorderLeftColor.ToArgb();
+                return left == this.BorderTopColor.ToArgb()
+                    && left == this.BorderRightColor.ToArgb()
+                    && left == this.BorderBottomColor.ToArgb();
+            }
+        }
+
+        /// <summary>
+        /// Whether the border is on all four sides in one colour, so that one border setting
+        /// describes it.
+        /// </summary>
+        internal bool z0rdk
+        {
+            get { return this.HasFullBorder && this.z0odk; }
+        }
+
+        /// <summary>BorderLeft (the HTML writer reads it under this name).</summary>
+        internal bool z0ldk_jiejie20250110151206() { return this.BorderLeft; }
+
+        /// <summary>BorderTop (the HTML writer reads it under this name).</summary>
+        internal bool z0sdk() { return this.BorderTop; }
+
+        /// <summary>BorderRight (the HTML writer reads it under this name).</summary>
+        internal bool z0ddk() { return this.BorderRight; }
+
+        /// <summary>BorderBottom (the HTML writer reads it under this name).</summary>
+        internal bool z0kdk() { return this.BorderBottom; }
+
+        /// <summary>
         /// A document content style with the settings read here (CloneAsDocumentContentStyle).
         /// </summary>
         public DocumentContentStyle z0fdk()
