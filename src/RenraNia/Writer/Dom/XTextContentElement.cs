@@ -69,6 +69,16 @@ namespace RenraNia.Writer.Dom
         internal float z0ask = 0f;
 
         /// <summary>
+        /// Absolute bounds inside the padding (the element's ClientBounds)
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        [Browsable( false )]
+        public RectangleF AbsClientBounds
+        {
+            get { return this.ClientBounds; }
+        }
+
+        /// <summary>
         /// 原始数据元素集合
         /// </summary>
         [NonSerialized]

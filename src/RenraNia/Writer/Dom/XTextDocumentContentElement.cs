@@ -240,6 +240,15 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// The line of the caret in this part (the content list's CurrentLine).
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public XTextLine CurrentLine
+        {
+            get { return this.Content.CurrentLine; }
+        }
+
+        /// <summary>
         /// Whether the part holds floating elements (those laid out outside the lines, see the
         /// content element's z0mdk()).
         /// </summary>

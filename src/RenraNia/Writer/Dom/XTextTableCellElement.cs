@@ -466,6 +466,15 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Index of the cell in its row (ColIndex under the name the writers and the merger use)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0gdk()
+        {
+            return this.ColIndex;
+        }
+
+        /// <summary>
         /// Column the cell starts in
         /// </summary>
         [XmlIgnore]
