@@ -31,5 +31,35 @@ namespace RenraNia.Drawing
 
 		/// <summary>Draws a rectangle.</summary>
 		public void z0zfk(Pen pen, RectangleF rect) { this.DrawRectangle(pen, rect); }
+
+		/// <summary>Draws a rectangle outline.</summary>
+		public virtual void z0qp(Pen pen, RectangleF rect) { this.DrawRectangle(pen, rect); }
+
+		/// <summary>The transform matrix.</summary>
+		public virtual System.Drawing.Drawing2D.Matrix z0sp() { return this.GetTransformMatrix(); }
+
+		/// <summary>Moves the transform in the given order.</summary>
+		public virtual void z0gp(float dx, float dy, System.Drawing.Drawing2D.MatrixOrder order) { this.TranslateTransform(dx, dy, order); }
+
+		/// <summary>Rotates the transform.</summary>
+		public virtual void z0hp(float angle) { this.RotateTransform(angle); }
+
+		/// <summary>Draws an image at its size at a point.</summary>
+		public virtual void z0kp(XImageValue image, float x, float y) { this.DrawImage(image, x, y); }
+
+		/// <summary>Draws a rectangle with rounded corners.</summary>
+		public virtual void z0lp(Pen pen, RectangleF rect, float radius) { this.DrawRoundRectangle(pen, rect, radius); }
+
+		/// <summary>Sets the clip.</summary>
+		public virtual void z0xo(RectangleF rect) { this.SetClip(rect); }
+
+		/// <summary>Fills a rectangle.</summary>
+		public virtual void z0no(Brush brush, RectangleF rect) { this.FillRectangle(brush, rect); }
+
+		/// <summary>Draws text at a point.</summary>
+		public virtual void z0mo(string text, XFontValue font, Color color, float x, float y, zzz.z0ZzZzqvj format) { this.DrawString(text, font, color, x, y, format); }
+
+		/// <summary>Draws an image unscaled at a point.</summary>
+		public virtual void z0oo(XImageValue image, int x, int y) { this.DrawImageUnscaled(image, x, y); }
 	}
 }

@@ -50,37 +50,37 @@ namespace RenraNia.Drawing
 		}
 
 		/// <summary>Draws a line.</summary>
-		public void z0bo(Pen pen, float x1, float y1, float x2, float y2)
+		public virtual void z0bo(Pen pen, float x1, float y1, float x2, float y2)
 		{
 			this.DrawLine(pen, new PointF(x1, y1), new PointF(x2, y2));
 		}
 
 		/// <summary>Draws connected lines.</summary>
-		public void z0zo(Pen pen, PointF[] points)
+		public virtual void z0zo(Pen pen, PointF[] points)
 		{
 			this.DrawLines(pen, points);
 		}
 
 		/// <summary>Measures text wrapped at a width.</summary>
-		public SizeF z0fp(string text, XFontValue font, int width, z0ZzZzqvj format)
+		public virtual SizeF z0fp(string text, XFontValue font, int width, z0ZzZzqvj format)
 		{
 			return this.MeasureString(text, font, width, format);
 		}
 
 		/// <summary>Draws text in a rectangle.</summary>
-		public void z0qo(string text, XFontValue font, Color color, RectangleF bounds, z0ZzZzqvj format)
+		public virtual void z0qo(string text, XFontValue font, Color color, RectangleF bounds, z0ZzZzqvj format)
 		{
 			this.DrawString(text, font, color, bounds, format);
 		}
 
 		/// <summary>Draws an image into a rectangle.</summary>
-		public void z0ro(XImageValue image, RectangleF rect)
+		public virtual void z0ro(XImageValue image, RectangleF rect)
 		{
 			this.DrawImage(image, rect);
 		}
 
 		/// <summary>Draws part of an image into a rectangle.</summary>
-		public void z0to(XImageValue image, RectangleF destRect, RectangleF srcRect, GraphicsUnit srcUnit)
+		public virtual void z0to(XImageValue image, RectangleF destRect, RectangleF srcRect, GraphicsUnit srcUnit)
 		{
 			this.DrawImage(image, destRect, srcRect, srcUnit);
 		}

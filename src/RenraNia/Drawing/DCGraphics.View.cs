@@ -9,16 +9,16 @@ namespace RenraNia.Drawing
 	public partial class DCGraphics
 	{
 		/// <summary>The page unit.</summary>
-		public GraphicsUnit z0po() { return this.GetPageUnit(); }
+		public virtual GraphicsUnit z0po() { return this.GetPageUnit(); }
 
 		/// <summary>The page unit.</summary>
 		public GraphicsUnit z0tdk() { return this.GetPageUnit(); }
 
 		/// <summary>Saves the graphics state; z0co restores it.</summary>
-		public object z0wo() { return this.SaveState(); }
+		public virtual object z0wo() { return this.SaveState(); }
 
 		/// <summary>Restores a state saved by z0wo.</summary>
-		public void z0co(object state) { this.RestoreState(state); }
+		public virtual void z0co(object state) { this.RestoreState(state); }
 
 		/// <summary>Horizontal resolution, dots per inch.</summary>
 		public float z0rdk() { return this.GetDpiX(); }
@@ -33,7 +33,7 @@ namespace RenraNia.Drawing
 		public void z0ldk_jiejie20250110151206(Color color, float x, float y, float width, float height) { this.FillRectangle(color, x, y, width, height); }
 
 		/// <summary>Scales the transform.</summary>
-		public void z0io(float sx, float sy) { this.ScaleTransform(sx, sy); }
+		public virtual void z0io(float sx, float sy) { this.ScaleTransform(sx, sy); }
 
 		/// <summary>Sets the clip.</summary>
 		public void z0xo(Rectangle rect) { this.SetClip(rect); }
@@ -101,7 +101,7 @@ namespace RenraNia.Drawing
 		public Graphics z0ldk_jiejie20250110151206() { return this.GetGraphics(); }
 
 		/// <summary>Replaces the transform: reset, then the matrix applied.</summary>
-		public void z0yo(System.Drawing.Drawing2D.Matrix matrix)
+		public virtual void z0yo(System.Drawing.Drawing2D.Matrix matrix)
 		{
 			this.ResetTransform();
 			Graphics g = this.GetGraphics();
