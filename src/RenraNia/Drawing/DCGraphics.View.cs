@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Drawing.Drawing2D;
 
 namespace RenraNia.Drawing
 {
@@ -37,6 +38,27 @@ namespace RenraNia.Drawing
 
 		/// <summary>Sets the clip.</summary>
 		public void z0xo(Rectangle rect) { this.SetClip(rect); }
+
+		/// <summary>The smoothing mode.</summary>
+		public SmoothingMode z0qdk() { return this.GetSmoothingMode(); }
+
+		/// <summary>Fills a rectangle with rounded corners.</summary>
+		public void FillRoundRect(Color color, RectangleF rect, float radius) { this.FillRoundRectangle(color, rect, radius); }
+
+		/// <summary>Draws a rectangle with rounded corners.</summary>
+		public void DrawRoundRect(Pen pen, RectangleF rect, float radius) { this.DrawRoundRectangle(pen, rect, radius); }
+
+		/// <summary>
+		/// Set by a host whose text is drawn by GDI+; the RTF writer then writes UTF-8. Off unless
+		/// a host sets it.
+		/// </summary>
+		public static bool UseGDIPlusTextRender = false;
+
+		/// <summary>
+		/// Set by a host to measure text of merged blocks through DCGraphicsUtils (a workaround for
+		/// a GDI+ build); off unless a host sets it.
+		/// </summary>
+		public static bool UseMonoGDIPlusNIKEFIXED2 = false;
 
 		/// <summary>Sets the clip, combined with the current one in the given mode.</summary>
 		public void z0zfk(RectangleF rect, System.Drawing.Drawing2D.CombineMode mode) { this.SetClip(rect, mode); }
