@@ -411,6 +411,16 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// BackgroundText (the writers and the merger read it under this name; the field base's
+        /// z0jdk is its start border text)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new string z0jdk()
+        {
+            return this.BackgroundText;
+        }
+
+        /// <summary>
         /// Text of the start border element: the start border text, else the begin text.
         /// </summary>
         public override string GetStartText()
