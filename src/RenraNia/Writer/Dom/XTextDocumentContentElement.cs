@@ -240,6 +240,22 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Every element under the part in document order, the chars left out.
+        /// </summary>
+        public XTextElementList GetAllElementsWithoutCharElement()
+        {
+            XTextElementList result = new XTextElementList();
+            foreach (XTextElement element in this.GetElementsByType(typeof(XTextElement)))
+            {
+                if (!(element is XTextCharElement))
+                {
+                    result.Add(element);
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
         /// The line of the caret in this part (the content list's CurrentLine).
         /// </summary>
         [XmlIgnore, Browsable(false)]

@@ -555,6 +555,25 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// The first char of the run (GetRefCharElement under the name the writers use).
+        /// </summary>
+        [EditorBrowsable( EditorBrowsableState.Never )]
+        internal new XTextCharElement z0ldk()
+        {
+            return GetRefCharElement();
+        }
+
+        /// <summary>
+        /// The last char appended to the run (GetPreviousCharElement under the name the writers
+        /// use).
+        /// </summary>
+        [EditorBrowsable( EditorBrowsableState.Never )]
+        internal XTextCharElement z0fdk()
+        {
+            return GetPreviousCharElement();
+        }
+
+        /// <summary>
         /// Whether the run holds any text.
         /// </summary>
         [EditorBrowsable( EditorBrowsableState.Never )]
