@@ -411,6 +411,15 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// EnableHighlight (the HTML writer reads it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public EnableState z0ssk()
+        {
+            return this.EnableHighlight;
+        }
+
+        /// <summary>
         /// BackgroundText (the writers and the merger read it under this name; the field base's
         /// z0jdk is its start border text)
         /// </summary>
