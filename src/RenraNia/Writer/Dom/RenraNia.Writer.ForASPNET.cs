@@ -215,6 +215,24 @@ namespace RenraNia.Writer.Dom
 			return result;
 		}
 
+		/// <summary>
+		/// CreateMergedCopy under the name the HTML writer uses.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public XTextParagraphElement z0zfk(bool filterElements)
+		{
+			return CreateMergedCopy(filterElements);
+		}
+
+		/// <summary>
+		/// GetSpecialFlag under the name the HTML writer uses.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public bool z0ldk_jiejie20250110151206()
+		{
+			return GetSpecialFlag();
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[SpecialName]
 		public void SetSpecialFlag(bool value)
