@@ -110,6 +110,21 @@ namespace RenraNia.Writer.Dom
         public static readonly string HtmlTagName = typeof(XTextNewMedicalExpressionElement).Name;
 
         /// <summary>
+        /// The type name an expression image request names to be drawn as this element (the
+        /// "type" of the web image request).
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static readonly string ExpressionTypeName = typeof(XTextNewMedicalExpressionElement).Name;
+
+        /// <summary>
+        /// ExpressionStyle, as the merger compares it
+        /// </summary>
+        public RenraNia.Writer.MedicalExpression.DCMedicalExpressionStyle GetExpressionStyle()
+        {
+            return this.ExpressionStyle;
+        }
+
+        /// <summary>
         /// 值列表
         /// </summary>
         internal RenraNia.Writer.MedicalExpression.MedicalExpressionValueList InnerGetValues()
