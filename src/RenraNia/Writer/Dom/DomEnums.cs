@@ -538,6 +538,24 @@ namespace RenraNia.Writer.Dom
     }
 
     /// <summary>
+    /// The comment manager's calls under the names the editor view uses.
+    /// </summary>
+    internal static class DocumentCommentManagerCalls
+    {
+        /// <summary>Sets the comment settings (SetCommentSettings).</summary>
+        internal static void z0cm(this IDocumentCommentManager manager, RenraNia.Drawing.DocumentCommentSettings value)
+        {
+            manager.SetCommentSettings(value);
+        }
+
+        /// <summary>Sets the document (SetDocument).</summary>
+        internal static void z0nm(this IDocumentCommentManager manager, XTextDocument value)
+        {
+            manager.SetDocument(value);
+        }
+    }
+
+    /// <summary>
     /// 文档控制器接口
     /// </summary>
     [ComVisible(false)]
