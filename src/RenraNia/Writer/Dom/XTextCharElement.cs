@@ -1002,6 +1002,49 @@ namespace RenraNia.Writer.Dom
             return this.m_HasKashida;
         }
 
+        /// <summary>
+        /// The shaped form drawn in place of the char ('\0' none; (char)1 draws nothing, the char
+        /// being taken into a ligature), as the Arabic shaping sets it.
+        /// </summary>
+        internal char z0fsk
+        {
+            get { return this.m_DisplayChar; }
+            set { this.m_DisplayChar = value; }
+        }
+
+        /// <summary>
+        /// Whether the char joins the one before it (HasKashida, as the Arabic shaping reads it).
+        /// </summary>
+        internal new bool z0sdk()
+        {
+            return this.m_HasKashida;
+        }
+
+        /// <summary>
+        /// Whether the char joins the one before it (HasKashida, as the Arabic shaping hands it to
+        /// the marks that follow).
+        /// </summary>
+        internal new bool z0bdk()
+        {
+            return this.m_HasKashida;
+        }
+
+        /// <summary>
+        /// Set whether the char joins the one before it (HasKashida).
+        /// </summary>
+        internal void z0ldk(bool value)
+        {
+            this.m_HasKashida = value;
+        }
+
+        /// <summary>
+        /// The char as drawn (GetDisplayChar, as the Arabic shaping reads it).
+        /// </summary>
+        internal new char z0wdk()
+        {
+            return this.GetDisplayChar();
+        }
+
         internal char GetCharValue()
         {
             return this.m_Char;
