@@ -46,6 +46,23 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// The element an edit of the given one reaches: an element inside a check box's inner
+        /// container stands for its check box; any other element for itself.
+        /// </summary>
+        public static XTextElement z0zfk(XTextElement element)
+        {
+            for (XTextElement item = element; item != null; item = item.Parent)
+            {
+                InnerContainer container = item as InnerContainer;
+                if (container != null && container.OwnerElement != null)
+                {
+                    return container.OwnerElement;
+                }
+            }
+            return element;
+        }
+
+        /// <summary>
         /// Type of the element kind, for searching the document
         /// </summary>
         public static readonly Type ELEMENT_TYPE = typeof(XTextCheckBoxElementBase);
