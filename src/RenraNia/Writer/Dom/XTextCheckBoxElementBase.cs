@@ -46,6 +46,15 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// DataFeedback (the XML and JSON writers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.Data.DataFeedbackInfo z0ksk()
+        {
+            return this.DataFeedback;
+        }
+
+        /// <summary>
         /// The element an edit of the given one reaches: an element inside a check box's inner
         /// container stands for its check box; any other element for itself.
         /// </summary>
