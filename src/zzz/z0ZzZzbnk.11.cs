@@ -32,8 +32,8 @@ namespace zzz
             {
                 return;
             }
-            int remainHeight = this.z0kdk(page.StandartPapeBodyHeight - page.z0ddk());
-            float textHeight = info.z0zfk().GetHeight() * info.z0adk().Length;
+            int remainHeight = this.ToPixels(page.StandartPapeBodyHeight - page.z0ddk());
+            float textHeight = info.z0zfk().GetHeight(System.Drawing.GraphicsUnit.Pixel) * info.z0adk().Length;
             // Each character is counted as one font line. With 10 characters at height 20,
             // textHeight is 200, so remainHeight must exceed 160.
             if (!(remainHeight > textHeight * 0.8))
@@ -53,8 +53,8 @@ namespace zzz
             RenraNia.Drawing.XFontValue font = info.z0zfk();
             this.z0jdk(font, info.z0adk(), false);
             z0pb();
-            int clientWidth = this.z0kdk(document.PageSettings.ViewClientWidth);
-            int pageWidth = this.z0kdk(page.z0bdk());
+            int clientWidth = this.ToPixels(document.PageSettings.ViewClientWidth);
+            int pageWidth = this.ToPixels(page.z0bdk());
             int left = (pageWidth - clientWidth) / 2;
             // Only these two texts use the rotated layout, which is drawn once as one block. Any
             // other text is stacked one character per row.
@@ -138,7 +138,7 @@ namespace zzz
             writer.WriteString(System.Environment.NewLine + string.Format(format, length, count));
             // z0wak at MinValue means no start time, so the elapsed line is left out.
             // Convert.ToInt32 rounds the milliseconds to the nearest whole number.
-            if (z0wak != System.DateTime.MinValue)
+            if (this.startTime != System.DateTime.MinValue)
             {
                 string timeFormat = z0ZzZzkzg.z0gak;
                 byte[] timeBytes = System.Convert.FromBase64String(timeFormat);
@@ -149,7 +149,7 @@ namespace zzz
                     timeBytes[index] = (byte)(timeBytes[index] ^ 132 + index);
                 }
                 timeFormat = System.Text.Encoding.UTF8.GetString(timeBytes);
-                System.TimeSpan span = System.DateTime.Now - z0wak;
+                System.TimeSpan span = System.DateTime.Now - this.startTime;
                 writer.WriteString(System.Environment.NewLine + string.Format(timeFormat, System.Convert.ToInt32(span.TotalMilliseconds)));
             }
             writer.WriteString(System.Environment.NewLine + z0tdk());
@@ -158,7 +158,7 @@ namespace zzz
         }
         internal RenraNia.Writer.Dom.XTextDocumentList z0adk()
         {
-            return z0dak;
+            return this.documents;
         }
         /// <summary>
         /// Writes a check box or radio button. z0bsk is reset so that a previous element's comment
@@ -166,7 +166,7 @@ namespace zzz
         /// </summary>
         private void z0jdk(RenraNia.Writer.Dom.XTextCheckBoxElementBase element)
         {
-            z0bsk = System.Drawing.Color.Transparent;
+            defaultBorderColor = System.Drawing.Color.Transparent;
             RenraNia.Writer.Dom.RuntimeDocumentContentStyle runtimeStyle = element.RuntimeStyle;
             // Unless one of these options is set, z0gdk writes the element and nothing below runs.
             if (!(Options.z0nsk() || Options.z0zdk()))
@@ -200,7 +200,7 @@ namespace zzz
             if (writeContainer)
             {
                 z0rdk(z0ZzZzqjf.z0lsk);
-                this.z0kdk(false);
+                this.WriteBooleanState(false);
                 if (!element.Visible)
                 {
                     base.z0qdk();
@@ -228,7 +228,7 @@ namespace zzz
             }
             if (Options.z0zdk())
             {
-                this.z0kdk(false);
+                this.WriteBooleanState(false);
                 z0gdk(true);
             }
             if (element.z0bdk_caldavel20250110151206() || Options.z0psk())
@@ -281,14 +281,14 @@ namespace zzz
                         }
                         string backColorText = comment.z0ldk().GetValue(z0ZzZzvgf.z0psk);
                         string foreColorText = comment.z0ldk().GetValue(z0ZzZzilf.z0usk_caldavel20250110151206);
-                        z0bsk = comment.z0ydk();
+                        defaultBorderColor = comment.z0ydk();
                         System.Drawing.Color foreColor = z0ZzZztmk.z0kdk(comment.z0ydk());
                         // Attribute colours override comment.z0ydk(). FromHtml throws on text it
                         // cannot parse. Each attribute is removed only after z0kdk above has
                         // written the list.
                         if (!string.IsNullOrEmpty(backColorText))
                         {
-                            z0bsk = System.Drawing.ColorTranslator.FromHtml(backColorText);
+                            defaultBorderColor = System.Drawing.ColorTranslator.FromHtml(backColorText);
                             comment.z0ldk().RemoveByName(z0ZzZzvgf.z0psk);
                         }
                         if (!string.IsNullOrEmpty(foreColorText))
@@ -296,7 +296,7 @@ namespace zzz
                             foreColor = System.Drawing.ColorTranslator.FromHtml(foreColorText);
                             comment.z0ldk().RemoveByName(z0ZzZzilf.z0usk_caldavel20250110151206);
                         }
-                        this.z0hdk(z0ZzZzvxg.z0udk, base.z0jdk(z0bsk));
+                        this.z0hdk(z0ZzZzvxg.z0udk, base.z0jdk(defaultBorderColor));
                         this.z0hdk(z0ZzZzkdf.z0rdk, base.z0jdk(foreColor));
                     }
                 }
@@ -304,7 +304,7 @@ namespace zzz
             bool hasTip = element.z0fsk();
             if (hasTip)
             {
-                this.z0hdk(z0ZzZzezg.z0kqk, z0hdk_caldavel20250110151206(element));
+                this.z0hdk(z0ZzZzezg.z0kqk, z0hdk_jiejie20250110151206(element));
             }
             if (element.ControlStyle == RenraNia.Writer.Dom.CheckBoxControlStyle.CheckBox)
             {
@@ -327,7 +327,7 @@ namespace zzz
             }
             this.z0hdk(z0ZzZzoxg.z0dsk, element.z0kdk());
             this.z0kdk((object)element);
-            z0hdk_caldavel20250110151206((RenraNia.Writer.Dom.XTextElement)element);
+            z0hdk_jiejie20250110151206((RenraNia.Writer.Dom.XTextElement)element);
             z0edk((RenraNia.Writer.Dom.XTextElement)element);
             this.z0hdk(z0ZzZztjf.z0pdk, z0ZzZzvff.z0hsk);
             // This is the inverse of the test that adds the z0ZzZzpgf.z0fak attribute, so exactly
@@ -367,8 +367,8 @@ namespace zzz
         private void z0kdk(RenraNia.Writer.Dom.XTextNewMedicalExpressionElement element)
         {
             z0rdk(z0ZzZzvlf.z0rdk);
-            int width = this.z0kdk(element.Width);
-            int height = this.z0kdk(element.Height);
+            int width = this.ToPixels(element.Width);
+            int height = this.ToPixels(element.Height);
             this.z0hdk(z0ZzZztgf.z0qdk, width.ToString() + z0ZzZzvhf.z0mak);
             this.z0hdk(z0ZzZznlf.z0lak, height.ToString() + z0ZzZzvhf.z0mak);
             this.z0kdk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0kwk));
@@ -399,10 +399,10 @@ namespace zzz
             }
             format = System.Text.Encoding.UTF8.GetString(bytes);
             z0gdk_jiejie20250110151206(System.Environment.NewLine + string.Format(format, length, count));
-            bool hasStartTime = z0wak != System.DateTime.MinValue;
+            bool hasStartTime = this.startTime != System.DateTime.MinValue;
             if (hasStartTime)
             {
-                System.TimeSpan span = System.DateTime.Now - z0wak;
+                System.TimeSpan span = System.DateTime.Now - this.startTime;
                 string timeFormat = z0ZzZzilf.z0jak;
                 byte[] timeBytes = System.Convert.FromBase64String(timeFormat);
                 for (int index = 0; index < 49; index++)

@@ -15,6 +15,45 @@ namespace zzz
     internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
     {
         /// <summary>
+        /// Writes a table: one table tag with the table's id, type and width in pixels, then one
+        /// row tag per visible row with its cells that no merged neighbour covers, each written by
+        /// the cell writer with its row span (the cell writer works out the column span itself).
+        /// The cells of one table share the list the cell writer keeps their infos in, so a cell
+        /// can reuse an earlier equal one.
+        /// </summary>
+        private void z0kdk(XTextTableElement table)
+        {
+            this.z0rdk(z0ZzZzhdf.z0wsk);
+            this.z0fdk((XTextElement)table);
+            this.z0kdk(table.GetType());
+            base.z0qdk();
+            this.z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, this.ToPixels(table.Width).ToString() + z0ZzZzvhf.z0mak);
+            this.z0pb();
+            z0ZzZzbnk.z0tyk context = new z0ZzZzbnk.z0tyk();
+            context.z0kdk = new System.Collections.Generic.List<z0ZzZzbnk.z0ryk>();
+            foreach (XTextElement rowElement in table.Rows)
+            {
+                XTextTableRowElement row = rowElement as XTextTableRowElement;
+                if (row == null || !row.RuntimeVisible)
+                {
+                    continue;
+                }
+                this.z0rdk(z0ZzZzggf.z0gsk);
+                foreach (XTextElement cellElement in row.Cells)
+                {
+                    XTextTableCellElement cell = cellElement as XTextTableCellElement;
+                    if (cell == null || cell.IsOverrided)
+                    {
+                        continue;
+                    }
+                    this.z0kdk(cell, cell.RowSpan, context);
+                }
+                ((z0ZzZzxnk)this).z0mdk();
+            }
+            ((z0ZzZzxnk)this).z0mdk();
+        }
+
+        /// <summary>
         /// Writes one table cell: its attributes, its border and slant style, reused when an
         /// earlier cell in p2 matched, then its content. p1 is written only when greater than 1; p2
         /// supplies the print offsets and the list of stored cell infos.
@@ -56,7 +95,7 @@ namespace zzz
             {
                 cellContext.z0ldk.SlantSplitLineStyle = Options.BlankCellPrintSlantStyle;
             }
-            if (z0usk == false)
+            if (this.isWritingPage == false)
             {
                 // An empty identifier falls back to z0tdk().
                 bool hasElementID = ((XTextElement)cellContext.z0ldk).z0mdk() != null && ((XTextElement)cellContext.z0ldk).z0mdk().Length > 0;
@@ -109,7 +148,7 @@ namespace zzz
                     }
                     this.z0kdk(cellContext.z0ldk.Attributes);
                 }
-                if (z0usk == false)
+                if (this.isWritingPage == false)
                 {
                     // The padding text is built once and cached on the runtime style in left, top,
                     // right, bottom order. For example, padding 5, 2, 5, 2 gives "5", "2", "5",
@@ -152,7 +191,7 @@ namespace zzz
             }
             if (cellContext.z0ldk.z0ksk() != null)
             {
-                this.z0hdk(z0ZzZzwff.z0nsk, ((z0ZzZzjnj)cellContext.z0ldk.z0ksk()).DCWriteString());
+                this.z0hdk(z0ZzZzwff.z0nsk, ((RenraNia.Common.IVirtualObjectSerialize)cellContext.z0ldk.z0ksk()).DCWriteString());
             }
             if ((int)((XTextContainerElement)cellContext.z0ldk).z0tdk() != 2)
             {
@@ -164,7 +203,7 @@ namespace zzz
             }
             if (cellContext.z0ldk.CopySource != null)
             {
-                this.z0hdk(z0ZzZzagf.z0gdk, ((z0ZzZzjnj)cellContext.z0ldk.CopySource).DCWriteString());
+                this.z0hdk(z0ZzZzagf.z0gdk, ((RenraNia.Common.IVirtualObjectSerialize)cellContext.z0ldk.CopySource).DCWriteString());
             }
             if (cellContext.z0ldk.DataName != null && cellContext.z0ldk.DataName.Length > 0)
             {
@@ -245,13 +284,13 @@ namespace zzz
             }
             if (cellContext.z0ldk.ValidateStyle != null && !cellContext.z0ldk.ValidateStyle.IsEmpty)
             {
-                string validateText = ((z0ZzZzjnj)cellContext.z0ldk.ValidateStyle).DCWriteString();
+                string validateText = ((RenraNia.Common.IVirtualObjectSerialize)cellContext.z0ldk.ValidateStyle).DCWriteString();
                 validateText = validateText.Replace(z0ZzZzuzg.z0psk, z0ZzZztxg.z0bsk);
                 this.z0hdk(z0ZzZzekf.z0osk, validateText);
             }
             if (cellContext.z0ldk.ValueBinding != null)
             {
-                this.z0hdk(z0ZzZzmff.z0vak, ((z0ZzZzjnj)cellContext.z0ldk.ValueBinding).DCWriteString());
+                this.z0hdk(z0ZzZzmff.z0vak, ((RenraNia.Common.IVirtualObjectSerialize)cellContext.z0ldk.ValueBinding).DCWriteString());
                 this.z0hdk(z0ZzZznxg.z0fsk, cellContext.z0ldk.ValueBinding.z0ldk());
             }
             if (cellContext.z0ldk.Visible == false)
@@ -281,7 +320,7 @@ namespace zzz
             // z0kdk(false) is written only when the cell's z0tdk() is 0 and z0ksk() returns null
             // for the cell, its row, its table and its section. A cell without a section counts as
             // having none.
-            if (z0nak.z0zdk())
+            if (this.controlOptions.z0zdk())
             {
                 bool noReadonlySource;
                 if (((XTextContainerElement)cellContext.z0ldk).z0tdk() != 0
@@ -301,10 +340,10 @@ namespace zzz
                 }
                 if (noReadonlySource)
                 {
-                    this.z0kdk(false);
+                    this.WriteBooleanState(false);
                 }
             }
-            if (z0usk == false)
+            if (this.isWritingPage == false)
             {
                 this.z0kdk(cellContext.z0ldk.ValueBinding);
             }
@@ -349,7 +388,7 @@ namespace zzz
             z0hdk_jiejie20250110151206(true);
             // Border sides are worked out only when both options hold and the cell is visible at
             // run time.
-            cellInfo.z0qdk = z0nak.z0zdk() && z0mak.z0pdk() && cellContext.z0ldk.RuntimeVisible;
+            cellInfo.z0qdk = this.controlOptions.z0zdk() && this.viewOptions.z0pdk() && cellContext.z0ldk.RuntimeVisible;
             if (cellInfo.z0qdk)
             {
                 cellInfo.z0jdk = cellStyle.z0ydk;
@@ -491,7 +530,7 @@ namespace zzz
                 }
                 // Bit 1 enables borders for view and bit 2 for print. For example, 3 enables both
                 // and 2 enables print only.
-                int borderVisibility = (int)z0mak.TableCellBorderVisibility;
+                int borderVisibility = (int)this.viewOptions.TableCellBorderVisibility;
                 bool borderForView = (borderVisibility & 1) == 1;
                 bool borderForPrint = (borderVisibility & 2) == 2;
                 // & binds tighter than ||, so this reads (view and bit 1) or (print and bit 2).
@@ -504,7 +543,7 @@ namespace zzz
                 {
                     // Widths below one pixel are raised to 1. The later (int) casts truncate, so
                     // 1.8 pixels is written as 1.
-                    float borderWidth = GraphicsUnitConvert.Convert(cellStyle.BorderWidth, z0cak, System.Drawing.GraphicsUnit.Pixel);
+                    float borderWidth = GraphicsUnitConvert.Convert(cellStyle.BorderWidth, this.documentGraphicsUnit, System.Drawing.GraphicsUnit.Pixel);
                     if (borderWidth <= 1f)
                     {
                         borderWidth = 1f;
@@ -518,7 +557,7 @@ namespace zzz
                     }
                     else
                     {
-                        System.Drawing.Color noneBorderColor = z0mak.NoneBorderColor;
+                        System.Drawing.Color noneBorderColor = this.viewOptions.NoneBorderColor;
                         // With no side marked, a single declaration using NoneBorderColor covers
                         // the whole cell.
                         if (!cellInfo.z0gdk && !cellInfo.z0hdk && !cellInfo.z0sdk && !cellInfo.z0ldk)
@@ -620,9 +659,9 @@ namespace zzz
                 // height, the content gets only the visible height minus top and bottom padding.
                 // Smaller differences are ignored. For example, a visible height of 60 with
                 // padding 4 and 3 gives 53, and the offset becomes 1*2.5 + 0.625 = 3.125.
-                if ( !z0eak.IsEmpty )
+                if ( !this.pageBounds.IsEmpty )
                 {
-                    System.Drawing.Rectangle visibleBounds = System.Drawing.Rectangle.Intersect(z0eak, cellBounds);
+                    System.Drawing.Rectangle visibleBounds = System.Drawing.Rectangle.Intersect(this.pageBounds, cellBounds);
                     if (Math.Abs(visibleBounds.Height - cellBounds.Height) >= 2)
                     {
                         availableHeight = visibleBounds.Height - cellStyle.PaddingTop - cellInfo.z0ddk;
@@ -644,7 +683,7 @@ namespace zzz
                         bool handled = false;
                         // When the handler returns false or is not tried, the content is written
                         // directly.
-                        if (z0nak.z0fak() && cellContext.z0ldk.z0sdk())
+                        if (this.controlOptions.z0fak() && cellContext.z0ldk.z0sdk())
                         {
                             handled = cellContext.z0ldk.z0ldk(z0cdk(),
                                 new RenraNia.Common.VoidEventHandler(cellContext.z0zfk));
@@ -683,7 +722,7 @@ namespace zzz
             {
                 // ForOutlook and NormalCenter write the cell through the container overload; every
                 // other view style uses the content overload.
-                RenraNia.Writer.Serialization.Html.WriterHtmlViewStyle viewStyle = (RenraNia.Writer.Serialization.Html.WriterHtmlViewStyle)this.z0nak.z0pdk();
+                RenraNia.Writer.Serialization.Html.WriterHtmlViewStyle viewStyle = (RenraNia.Writer.Serialization.Html.WriterHtmlViewStyle)this.controlOptions.z0pdk();
                 if ((viewStyle == RenraNia.Writer.Serialization.Html.WriterHtmlViewStyle.ForOutlook) ||
                     viewStyle == RenraNia.Writer.Serialization.Html.WriterHtmlViewStyle.NormalCenter)
                 {

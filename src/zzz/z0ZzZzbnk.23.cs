@@ -30,7 +30,7 @@ namespace zzz
             this.z0hdk(z0ZzZznlf.z0kdk, z0ZzZzpzg.z0sak);
             // True only on the first write of this element. On repeat writes the type name is left
             // out.
-            bool flag = !this.z0fsk.Contains(p0);
+            bool flag = !this.pendingElements.Contains(p0);
 			if (flag)
 			{
 				this.z0hdk(z0ZzZzbzg.z0sak, p0.GetType().Name);
@@ -77,7 +77,7 @@ namespace zzz
 						XAttributeList attributeList = ((XTextContainerElement)p0).z0odk() as XAttributeList;
 						this.z0hdk(z0ZzZzfjf.z0wdk, attributeList.DCWriteString());
 					}
-					if (p0.PrintVisibility != VisibilityMode.Default)
+					if (p0.PrintVisibility != RenraNia.Writer.ElementVisibility.Visible)
 					{
 						this.z0hdk(z0ZzZzjzg.z0cdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0rlj), p0.PrintVisibility));
 					}
@@ -112,7 +112,7 @@ namespace zzz
 					}
 					if (p0.z0ksk() != null)
 					{
-						this.z0hdk(z0ZzZzwff.z0nsk, ((z0ZzZzjnj)p0.z0ksk()).DCWriteString());
+						this.z0hdk(z0ZzZzwff.z0nsk, ((RenraNia.Common.IVirtualObjectSerialize)p0.z0ksk()).DCWriteString());
 					}
 					int contentReadonly = (int)((XTextContainerElement)p0).z0tdk();
 					// Every readonly state except 2 is written by enum name.
@@ -126,7 +126,7 @@ namespace zzz
 					}
 					if (p0.CopySource != null)
 					{
-						this.z0hdk(z0ZzZzagf.z0gdk, ((z0ZzZzjnj)p0.CopySource).DCWriteString());
+						this.z0hdk(z0ZzZzagf.z0gdk, ((RenraNia.Common.IVirtualObjectSerialize)p0.CopySource).DCWriteString());
 					}
 					if (p0.DataName != null && p0.DataName.Length > 0)
 					{
@@ -202,7 +202,7 @@ namespace zzz
 					}
 					if (p0.PropertyExpressions != null && p0.PropertyExpressions.Count > 0)
 					{
-						this.z0hdk(z0ZzZzulf.z0psk, ((z0ZzZzjnj)p0.PropertyExpressions).DCWriteString());
+						this.z0hdk(z0ZzZzulf.z0psk, ((RenraNia.Common.IVirtualObjectSerialize)p0.PropertyExpressions).DCWriteString());
 					}
 					if (p0.ReferencedDataName != null && p0.ReferencedDataName.Length > 0)
 					{
@@ -228,13 +228,13 @@ namespace zzz
 					string text2 = null;
 					if (p0.ValidateStyle != null && p0.ValidateStyle.IsEmpty == false)
 					{
-						text2 = ((z0ZzZzjnj)p0.ValidateStyle).DCWriteString();
+						text2 = ((RenraNia.Common.IVirtualObjectSerialize)p0.ValidateStyle).DCWriteString();
 						text2 = text2.Replace(z0ZzZzuzg.z0psk, z0ZzZztxg.z0bsk);
 						this.z0hdk(z0ZzZzekf.z0osk, text2);
 					}
 					if (p0.ValueBinding != null)
 					{
-						this.z0hdk(z0ZzZzmff.z0vak, ((z0ZzZzjnj)p0.ValueBinding).DCWriteString());
+						this.z0hdk(z0ZzZzmff.z0vak, ((RenraNia.Common.IVirtualObjectSerialize)p0.ValueBinding).DCWriteString());
 					}
 					if (!p0.Visible)
 					{
@@ -250,11 +250,11 @@ namespace zzz
 				// Only states 0 and 1 set the readonly flag. Any other value leaves it as it is.
 				if (readonlyState == 0)
 				{
-					this.z0kdk(false);
+					this.WriteBooleanState(false);
 				}
 				else if (readonlyState == 1)
 				{
-					this.z0kdk(true);
+					this.WriteBooleanState(true);
 				}
 				if (((XTextContainerElement)p0).z0odk() != null)
 				{
@@ -267,7 +267,7 @@ namespace zzz
 			}
 			// The title level is written only when it is zero or more, and only on the first write
 			// of this element.
-			if (p0.RuntimeStyle.TitleLevel >= 0 && this.z0fsk.Contains(p0) == false)
+			if (p0.RuntimeStyle.TitleLevel >= 0 && this.pendingElements.Contains(p0) == false)
 			{
 				int titleLevel2 = p0.RuntimeStyle.TitleLevel;
                 this.z0hdk(z0ZzZzxhf.z0bak, titleLevel2.ToString());
@@ -292,28 +292,28 @@ namespace zzz
 			{
 				this.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzrxg.z0sdk);
 			}
-			this.z0kdk(p0.z0au());
+			this.WriteToolTip(p0.z0au());
 			this.z0jdk((XTextContentElement)p0);
 			((z0ZzZzxnk)this).z0mdk();
 			// Recording the element here is what makes the first-write-only steps above skip it
 			// next time.
-			if (this.z0fsk.Contains(p0) == false)
+			if (this.pendingElements.Contains(p0) == false)
 			{
-				this.z0fsk.Add(p0);
+				this.pendingElements.Add(p0);
 			}
 		}
 
         [SpecialName]
         private bool z0ndk()
         {
-            return z0bak;
+            return this.isFirstPage;
         }
 	    
 		[SpecialName]
         public void z0hdk_jiejie20250110151206(XTextDocument p0)
 		{
-			this.z0msk = p0;
-			this.z0kdk();
+			this.currentDocument = p0;
+			this.InitializeRenderState();
 		}
 
         /// <summary>
@@ -332,7 +332,7 @@ namespace zzz
             this.z0rdk(z0ZzZzzhf.z0vsk);
             this.z0hdk(z0ZzZzxhf.z0ddk, z0ZzZzzzg.z0osk);
             this.z0kdk(p0.GetType());
-            this.z0kdk(false);
+            this.WriteBooleanState(false);
             this.z0hdk(z0ZzZzjdf.z0qsk, z0ZzZzwff.z0vsk);
             this.z0kdk((XTextElement)p0, p0.OwnerDocument);
             this.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzpjf.z0xsk);
@@ -367,7 +367,7 @@ namespace zzz
         [SpecialName]
         public int z0bdk()
         {
-            return z0ksk;
+            return this.columnCounter;
         }
 		
         /// <summary>
@@ -384,7 +384,7 @@ namespace zzz
             }
             else
             {
-                float num = GraphicsUnitConvert.Convert(p0, this.z0cak, GraphicsUnit.Pixel);
+                float num = GraphicsUnitConvert.Convert(p0, this.documentGraphicsUnit, GraphicsUnit.Pixel);
                 if (num == 0f)
                 {
                     num = 1f;
@@ -397,7 +397,7 @@ namespace zzz
         [SpecialName]
         public int z0vdk()
         {
-            return z0rak;
+            return this.pageCount;
         }
 
         #endregion IMPLEMENT

@@ -14,7 +14,7 @@ namespace zzz
         {
             // With z0uak set, the overload that takes the client ID writes the whole field and
             // nothing below runs.
-            if (z0uak)
+            if (this.outputFlag)
             {
                 this.z0kdk(element, element.GetClientID());
                 return;
@@ -167,13 +167,13 @@ namespace zzz
                         // First query for items. It runs only for a drop-down outside the mobile
                         // layout whose list source gave no items. It passes this renderer as
                         // sender, with the page, control and list source names filled in.
-                        if (z0rsk != null)
+                        if (this.QueryListItems != null)
                         {
                             RenraNia.Writer.Controls.QueryListItemsEventArgs fh = new RenraNia.Writer.Controls.QueryListItemsEventArgs();
                             fh.PageName = this.Options.z0ydk();
                             fh.ControlName = this.Options.z0sak();
                             fh.ListSourceName = element.InnerListSourceName;
-                            z0rsk(this, fh);
+                            this.QueryListItems(this, fh);
                             listItems = fh.z0zfk();
                         }
                     }
@@ -245,7 +245,7 @@ namespace zzz
                         z0rdk(z0ZzZzexg.z0wdk);
                         z0pdk();
                         z0gdk(true);
-                        this.z0kdk(false);
+                        this.WriteBooleanState(false);
                         this.z0hdk(z0ZzZzhgf.z0cdk, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
                         base.z0qdk();
                         this.z0jdk(style.Font, element.z0cdk(), false);
@@ -313,7 +313,7 @@ namespace zzz
                     // fs != null test.
                     if (fs.z0fdk())
                         this.z0hdk(z0ZzZzglf.z0hdk, z0ZzZzglf.z0hdk);
-                    this.z0kdk(false);
+                    this.WriteBooleanState(false);
                     if (b4 == true)
                     {
                         this.z0hdk(z0ZzZzqff.z0osk, z0ZzZzlgf.z0xdk);
@@ -344,7 +344,7 @@ namespace zzz
                     this.z0kdk(element.ValueBinding);
                     if (Options.IsMobileLayout)
                     {
-                        this.z0hdk(z0ZzZzwxg.z0oak, z0zak.z0zfk(((RenraNia.Writer.Dom.XTextElement)element).z0gsk()));
+                        this.z0hdk(z0ZzZzwxg.z0oak, headerFormat.z0zfk(((RenraNia.Writer.Dom.XTextElement)element).z0gsk()));
                     }
                     base.z0jdk(z0ZzZzklf.z0jak, element.z0fsk());
                     if ((this.Options.z0fak() == false))
@@ -430,7 +430,7 @@ namespace zzz
                     }
                     else if (outputMode != z0eyk.z0ldk)
                     {
-                        this.z0kdk(false);
+                        this.WriteBooleanState(false);
                     }
                 }
                 else
@@ -453,7 +453,7 @@ namespace zzz
                         }
                         if (b2)
                         {
-                            this.z0kdk(true);
+                            this.WriteBooleanState(true);
                             IsHiddenClickButton = true;
                         }
                     }
@@ -553,7 +553,7 @@ namespace zzz
                             w = 0;
                         }
                     }
-                    w = this.z0kdk(w);
+                    w = this.ToPixels(w);
                     // The 4 is added after z0kdk(w) converts the value, so it is in the converted
                     // units.
                     w += 4;
@@ -641,14 +641,14 @@ namespace zzz
                         }
                         if (((RenraNia.Writer.Dom.XTextContainerElement)element).z0ksk() != null)
                         {
-                            this.z0hdk(z0ZzZzwff.z0nsk, ((z0ZzZzjnj)((RenraNia.Writer.Dom.XTextContainerElement)element).z0ksk()).DCWriteString());
+                            this.z0hdk(z0ZzZzwff.z0nsk, ((RenraNia.Common.IVirtualObjectSerialize)((RenraNia.Writer.Dom.XTextContainerElement)element).z0ksk()).DCWriteString());
                         }
                         if (((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk() != 2)
                         {
                             this.z0hdk(z0ZzZzjlf.z0ysk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qlj), (object)(RenraNia.Writer.ContentReadonlyState)((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk()));
                         }
                         base.z0jdk(z0ZzZzplf.z0bdk, element.ContentReadonlyExpression);
-                        if (element.CopySource != null) { this.z0hdk(z0ZzZzagf.z0gdk, ((z0ZzZzjnj)element.CopySource).DCWriteString()); }
+                        if (element.CopySource != null) { this.z0hdk(z0ZzZzagf.z0gdk, ((RenraNia.Common.IVirtualObjectSerialize)element.CopySource).DCWriteString()); }
                         base.z0jdk(z0ZzZzmgf.z0vsk, element.CustomAdornText);
                         base.z0jdk(z0ZzZzgkf.z0dak, element.DataName);
                         base.z0jdk(z0ZzZzqff.z0tak, element.z0zdk());
@@ -659,7 +659,7 @@ namespace zzz
                         // The token z0ZzZzuzg.z0psk is removed from the display format. In the
                         // validate style below, the same token is replaced by z0ZzZztxg.z0bsk
                         // instead.
-                        if (element.DisplayFormat != null) { string df4e = ((z0ZzZzjnj)element.DisplayFormat).DCWriteString(); this.z0hdk(z0ZzZzgdf.z0isk, df4e.Replace(z0ZzZzuzg.z0psk, string.Empty)); }
+                        if (element.DisplayFormat != null) { string df4e = ((RenraNia.Common.IVirtualObjectSerialize)element.DisplayFormat).DCWriteString(); this.z0hdk(z0ZzZzgdf.z0isk, df4e.Replace(z0ZzZzuzg.z0psk, string.Empty)); }
                         if (element.z0idk() != 22) this.z0hdk(z0ZzZzehf.z0rqk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0hqj), (object)(RenraNia.Writer.ValueEditorActiveMode)element.z0idk()));
                         base.z0jdk(z0ZzZzmhf.z0gdk, element.EditorControlTypeName);
                         base.z0jdk(z0ZzZzvgf.z0oak, element.ElementIDForEditableDependent);
@@ -687,12 +687,12 @@ namespace zzz
                         base.z0jdk(z0ZzZzkzg.z0kdk, element.JavaScriptForDoubleClick);
                         base.z0jdk(z0ZzZzbff.z0adk, element.z0cdk());
                         base.z0jdk(z0ZzZzigf.z0zdk, element.LimitedInputChars);
-                        if (element.z0jdk() != null) { this.z0hdk(z0ZzZzfhf.z0rsk, ((z0ZzZzjnj)element.z0jdk()).DCWriteString()); }
+                        if (element.z0jdk() != null) { this.z0hdk(z0ZzZzfhf.z0rsk, ((RenraNia.Common.IVirtualObjectSerialize)element.z0jdk()).DCWriteString()); }
                         if (element.MaxInputLength != 0) this.z0jdk(z0ZzZzmzg.z0zdk, element.MaxInputLength);
                         if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0udk() != 1) this.z0hdk(z0ZzZztlf.z0lqk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0dyj), (object)(RenraNia.Writer.MoveFocusHotKeys)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0udk()));
                         base.z0jdk(z0ZzZzgjf.z0hsk, element.z0fsk());
                         if (element.z0ndk() != 2) this.z0hdk(z0ZzZzphf.z0pak, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), (object)(RenraNia.Writer.DCBooleanValue)element.z0ndk()));
-                        if (element.PropertyExpressions != null && element.PropertyExpressions.Count > 0) { this.z0hdk(z0ZzZzulf.z0psk, ((z0ZzZzjnj)element.PropertyExpressions).DCWriteString()); }
+                        if (element.PropertyExpressions != null && element.PropertyExpressions.Count > 0) { this.z0hdk(z0ZzZzulf.z0psk, ((RenraNia.Common.IVirtualObjectSerialize)element.PropertyExpressions).DCWriteString()); }
                         base.z0jdk(z0ZzZzizg.z0edk, element.ReferencedDataName);
                         this.z0hdk(z0ZzZzkjf.z0odk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qrk), (object)element.z0ssk()));
                         if ((int)element.RuntimeMoveFocusHotKey != 0) this.z0hdk(z0ZzZzqzg.z0rsk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0dyj), (object)element.RuntimeMoveFocusHotKey));
@@ -708,11 +708,11 @@ namespace zzz
                         if (element.UserFlags != 0) { this.z0jdk(z0ZzZzmzg.z0jdk, element.UserFlags); }
                         if (element.ValidateStyle != null && element.ValidateStyle.IsEmpty == false)
                         {
-                            string validateStyleText = ((z0ZzZzjnj)element.ValidateStyle).DCWriteString();
+                            string validateStyleText = ((RenraNia.Common.IVirtualObjectSerialize)element.ValidateStyle).DCWriteString();
                             validateStyleText = validateStyleText.Replace(z0ZzZzuzg.z0psk, z0ZzZztxg.z0bsk);
                             this.z0hdk(z0ZzZzekf.z0osk, validateStyleText);
                         }
-                        if (element.ValueBinding != null) { this.z0hdk(z0ZzZzmff.z0vak, ((z0ZzZzjnj)element.ValueBinding).DCWriteString()); }
+                        if (element.ValueBinding != null) { this.z0hdk(z0ZzZzmff.z0vak, ((RenraNia.Common.IVirtualObjectSerialize)element.ValueBinding).DCWriteString()); }
                         if (element.z0qsk() != 0) this.z0hdk(z0ZzZzlhf.z0mdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0npj), (object)(RenraNia.Writer.ContentViewEncryptType)element.z0qsk()));
                         if (element.Visible != true) this.z0hdk(z0ZzZzfgf.z0ksk, element.Visible);
                         base.z0jdk(z0ZzZzolf.z0dak, element.VisibleExpression);
@@ -923,7 +923,7 @@ namespace zzz
                     && outputMode == z0eyk.z0zfk)
                 {
                     System.Drawing.Color rc = leftBorder.z0ldk();
-                    System.Drawing.Color outputColor = z0mak.FieldBorderColor;
+                    System.Drawing.Color outputColor = this.viewOptions.FieldBorderColor;
                     // z0mak.FieldBorderColor wins when its name is not z0ZzZzsgf.z0sdk and its
                     // ARGB differs from DocumentViewOptions.z0uqk. Otherwise the left border color
                     // is used unless it equals that value, and if it does, no attribute is
@@ -948,11 +948,11 @@ namespace zzz
                     // skipped. It passes the element as sender and sets only ListSourceName.
                     if (listItems == null || listItems.z0isk() == 0)
                     {
-                        if (z0rsk != null)
+                        if (this.QueryListItems != null)
                         {
                             RenraNia.Writer.Controls.QueryListItemsEventArgs f16 = new RenraNia.Writer.Controls.QueryListItemsEventArgs();
                             f16.ListSourceName = element.InnerListSourceName;
-                            z0rsk(element, f16);
+                            this.QueryListItems(element, f16);
                             listItems = f16.z0zfk();
                         }
                     }
@@ -1002,7 +1002,7 @@ namespace zzz
                                 }
                                 if (item4.z0tdk() > 0 && !forView)
                                 {
-                                    this.z0hdk(z0ZzZzmgf.z0rsk, z0zak.z0zfk(this.z0kdk(item4.z0tdk())));
+                                    this.z0hdk(z0ZzZzmgf.z0rsk, headerFormat.z0zfk(this.z0kdk(item4.z0tdk())));
                                 }
                                 this.z0hdk(z0ZzZzjdf.z0qsk, z0ZzZzjgf.z0zdk);
                                 z0gdk_jiejie20250110151206(item4.z0wdk());
@@ -1091,7 +1091,7 @@ namespace zzz
                         z0rdk(z0ZzZzexg.z0wdk);
                         z0pdk();
                         z0gdk(true);
-                        this.z0kdk(false);
+                        this.WriteBooleanState(false);
                         this.z0hdk(z0ZzZzhgf.z0cdk, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
                         base.z0qdk();
                         this.z0kdk((RenraNia.Writer.Dom.XTextElement)element, element.OwnerDocument);
@@ -1127,17 +1127,17 @@ namespace zzz
             {
                 if (this.Options.z0nsk())
                 {
-                    // Each element is written at most once while it stays in z0odk(). It is added
-                    // before any output, so a repeated or nested request for the same field
-                    // returns at once.
-                    if (z0odk().Contains(element))
+                    // Each element is written at most once while it stays in deferredElements (the
+                    // writer clears it at the end). It is added before any output, so a repeated or
+                    // nested request for the same field returns at once.
+                    if (this.deferredElements.Contains(element))
                     {
                         return;
                     }
-                    z0odk().Add(element);
+                    this.deferredElements.Add(element);
                     if (element.z0cdk() != null && element.z0cdk().Length > 0)
                     {
-                        this.z0kdk((RenraNia.Writer.Dom.XTextElement)element, element.z0cdk(), style, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
+                        this.WriteTextSpan((RenraNia.Writer.Dom.XTextElement)element, element.z0cdk(), style, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
                     }
                     // Edit style code 1 gives a list in which at most the option whose position
                     // equals SelectedIndex is marked, so a negative or too large index marks none.
@@ -1247,7 +1247,7 @@ namespace zzz
                             // the cell width is used.
                             if (element.z0vdk() != 0)
                             {
-                                z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, string.Concat(this.z0kdk(System.Math.Abs(element.z0vdk())).ToString(), z0ZzZzvhf.z0mak));
+                                z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, string.Concat(this.ToPixels(System.Math.Abs(element.z0vdk())).ToString(), z0ZzZzvhf.z0mak));
                             }
                             else
                             {
@@ -1290,7 +1290,7 @@ namespace zzz
                     if (element.z0ask() != null
                         && element.z0ask().Length > 0)
                     {
-                        this.z0kdk((RenraNia.Writer.Dom.XTextElement)element, element.z0ask(), style, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
+                        this.WriteTextSpan((RenraNia.Writer.Dom.XTextElement)element, element.z0ask(), style, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
                     }
                     return;
                 }

@@ -39,6 +39,17 @@ namespace zzz
 
 		private double _maxValue;
 
+		/// <summary>
+		/// A chart with no items yet, its legend and the lists the layout fills.
+		/// </summary>
+		public z0ZzZzphj()
+		{
+			z0xdk = new RenraNia.Chart.ChartItemCollection();
+			_barItems = new RenraNia.Chart.ChartItemCollection();
+			_orderedValues = new RenraNia.Chart.ChartItemValueCollection();
+			_legend = new RenraNia.Chart.ChartLegend();
+		}
+
 		public double z0zfk()
 		{
 			return _maxValue;
@@ -167,25 +178,25 @@ namespace zzz
 			p0.z0zfk(new z0ZzZzcij());
 			// The hit bounds are stored before the clip test, so values outside the repaint area
 			// still keep current bounds.
-			p0.z0kdk().z0ldk((System.Drawing.RectangleF)symbolBounds);
+			AddRectangle(p0.z0kdk(), (System.Drawing.RectangleF)symbolBounds);
 			if (!(p2.IsEmpty || p2.IntersectsWith((System.Drawing.RectangleF)symbolBounds)))
 			{
 				return;
 			}
-			z0ZzZzucj shape = new z0ZzZzucj();
-			shape.z0zfk(new System.Drawing.RectangleF(symbolBounds.Left, symbolBounds.Top, symbolBounds.Width, symbolBounds.Height));
-			shape.z0zfk(symbol);
+			ShapeRenderer shape = new ShapeRenderer();
+			shape.Bounds = new System.Drawing.RectangleF(symbolBounds.Left, symbolBounds.Top, symbolBounds.Width, symbolBounds.Height);
+			shape.ShapeType = symbol;
 			// The test uses the item's symbol type, not the resolved one, to choose between the
 			// z0hdk() path and the brush-fill path.
 			if (p0.z0wdk.SymbolType == RenraNia.Drawing.ShapeTypes.Cross || p0.z0wdk.SymbolType == RenraNia.Drawing.ShapeTypes.XCross)
 			{
-				shape.z0zfk(p0.z0wdk.z0hdk());
-				shape.z0zfk(p1);
+				shape.Pen = p0.z0wdk.z0hdk();
+				shape.DrawBorder(p1);
 			}
 			else
 			{
-				shape.z0zfk((System.Drawing.Brush)p0.z0wdk.z0kdk());
-				shape.z0ldk(p1);
+				shape.Brush = (System.Drawing.Brush)p0.z0wdk.z0kdk();
+				shape.FillShape(p1);
 			}
 		}
 
@@ -225,10 +236,10 @@ namespace zzz
 				_clientBounds.Y += z0sdk().z0vdk().z0rdk();
 				_clientBounds.Height -= z0sdk().z0vdk().z0rdk();
 			}
-			_legend.z0zfk(z0sdk().z0hdk());
-			if (z0adk() != null && z0adk().z0ldk().z0kdk())
+			_legend.SetStyle(z0sdk().z0hdk());
+			if (z0adk() != null && z0adk().GetStyle().z0kdk())
 			{
-				z0adk().z0zfk().Clear();
+				z0adk().GetItems().Clear();
 				foreach (RenraNia.Chart.ChartItem item in z0fdk())
 				{
 					item.z0tdk = this;
@@ -261,11 +272,11 @@ namespace zzz
 					}
 					legendItem.Color = item.z0zfk();
 					legendItem.LineWidth = item.LineWidth;
-					z0adk().z0zfk().Add(legendItem);
+					z0adk().GetItems().Add(legendItem);
 				}
 				// The legend reserves its own area and returns what is left for the chart.
-				_clientBounds = z0adk().z0ldk(p0, _clientBounds);
-				z0adk().z0ldk(p0);
+				_clientBounds = z0adk().Layout(p0, _clientBounds);
+				z0adk().Arrange(p0);
 			}
 			foreach (RenraNia.Chart.ChartCaptionStyle axis in z0sdk().z0tdk())
 			{
@@ -449,10 +460,10 @@ namespace zzz
 						}
 					}
 					RangeCalculator range = new RangeCalculator(axis.z0fdk() + margin, axis.z0jdk(), (RenraNia.Chart.RangeCalculateStyle)axis.z0wdk());
-					range.z0hdk();
-					axis.z0ldk(range.z0kdk());
-					axis.z0zfk(range.z0fdk());
-					axis.GridStep = range.z0zfk();
+					range.Calculate();
+					axis.z0ldk(range.MaxValue);
+					axis.z0zfk(range.MinValue);
+					axis.GridStep = range.Step;
 				}
 				// Percent style always overrides the computed range with 0..100 in steps of 10.
 				if (z0sdk().PercentStyle)
@@ -535,8 +546,9 @@ namespace zzz
 					if (z0sdk().CascadeStyle && item.z0idk == RenraNia.Chart.ChartStyleConsts.Bar)
 					{
 						// Stacked bars take their position from the value index rather than from
-						// the running position, which is why the advance below skips them.
-						position = z0sdk().z0zfk() / 2 + valueIndex * (z0sdk().z0sdk() + z0sdk().z0zfk());
+						// the running position, which is why the advance below skips them. Like
+						// every other position it counts from the plot's edge.
+						position = z0sdk().z0zfk() / 2 + valueIndex * (z0sdk().z0sdk() + z0sdk().z0zfk()) + (z0sdk().VerticalStyle ? plotBounds.Left : plotBounds.Top);
 					}
 					double startRate = GetValueRate(value.z0ydk, value);
 					double lengthRate = GetValueRate(value.z0fdk(), value);
@@ -571,7 +583,7 @@ namespace zzz
 						}
 						value.Color = item.Color;
 						value.z0zfk(new z0ZzZzcij());
-						value.z0kdk().z0ldk(value.z0zfk());
+						AddRectangle(value.z0kdk(), value.z0zfk());
 					}
 					else if (item.z0idk == RenraNia.Chart.ChartStyleConsts.Line || item.z0idk == RenraNia.Chart.ChartStyleConsts.Point)
 					{
@@ -699,20 +711,13 @@ namespace zzz
 					}
 				}
 			}
-			offsetX = 0f;
-			offsetY = -_plotArea.z0jdk();
+			// The plot already lies below the title and the 3-D offset, so the values stand
+			// where they were placed.
 			foreach (RenraNia.Chart.ChartItem item in z0xdk)
 			{
 				RenraNia.Chart.ChartItemValue lastValue = null;
 				foreach (RenraNia.Chart.ChartItemValue value in item.z0ldk())
 				{
-					// The final shift for the plot-area offset and for a title is applied after
-					// zooming, so the zoom origin stays at the unshifted plot.
-					value.z0zfk(offsetX, offsetY);
-					if (z0sdk().z0vdk().z0edk())
-					{
-						value.z0zfk(0f, z0sdk().z0vdk().z0rdk());
-					}
 					if (lastValue != null)
 					{
 						// Each value is handed the point of the value after it in the same item.
@@ -722,6 +727,15 @@ namespace zzz
 					lastValue = value;
 				}
 			}
+		}
+
+		/// <summary>
+		/// Adds the rectangle to the path as a closed figure.
+		/// </summary>
+		private static void AddRectangle(z0ZzZzcij p0, System.Drawing.RectangleF p1)
+		{
+			p0.z0ldk(new System.Drawing.PointF[] { new System.Drawing.PointF(p1.Left, p1.Top), new System.Drawing.PointF(p1.Right, p1.Top), new System.Drawing.PointF(p1.Right, p1.Bottom), new System.Drawing.PointF(p1.Left, p1.Bottom) });
+			p0.z0gdk();
 		}
 
 		private bool IsVisiblePosition(System.Drawing.RectangleF p0, int p1, int p2)
@@ -984,11 +998,11 @@ namespace zzz
 								int colorIndex = index;
 								// Line colours cycle through the z0ksk() list. Index 6 with 4
 								// colours uses colour 2.
-								if (colorIndex >= z0sdk().z0ksk().z0ldk().Count)
+								if (colorIndex >= z0sdk().z0ksk().GetColors().Count)
 								{
-									colorIndex %= z0sdk().z0ksk().z0ldk().Count;
+									colorIndex %= z0sdk().z0ksk().GetColors().Count;
 								}
-								linePen.Color = z0sdk().z0ksk().z0ldk()[colorIndex].z0ldk();
+								linePen.Color = z0sdk().z0ksk().GetColors()[colorIndex].Value;
 							}
 							if (IsVisiblePosition(_plotArea.z0fdk(), int.MinValue, lineY))
 							{
@@ -1002,11 +1016,11 @@ namespace zzz
 							if (z0sdk().z0ksk() != null)
 							{
 								int colorIndex = index;
-								if (colorIndex >= z0sdk().z0ksk().z0ldk().Count)
+								if (colorIndex >= z0sdk().z0ksk().GetColors().Count)
 								{
-									colorIndex %= z0sdk().z0ksk().z0ldk().Count;
+									colorIndex %= z0sdk().z0ksk().GetColors().Count;
 								}
-								linePen.Color = z0sdk().z0ksk().z0ldk()[colorIndex].z0ldk();
+								linePen.Color = z0sdk().z0ksk().GetColors()[colorIndex].Value;
 							}
 							if (IsVisiblePosition(_plotArea.z0fdk(), lineX, int.MinValue))
 							{
@@ -1183,9 +1197,9 @@ namespace zzz
 			{
 				z0sdk().z0ydk().z0ldk(p0, p1);
 			}
-			if (z0adk() != null && z0adk().z0ldk().z0kdk())
+			if (z0adk() != null && z0adk().GetStyle().z0kdk())
 			{
-				z0adk().z0zfk(p0, p1);
+				z0adk().Draw(p0, p1);
 			}
 			System.Collections.Generic.List<LabelInfo> labels = new System.Collections.Generic.List<LabelInfo>();
 			// The label height is the font height times 1.3, so a 10-unit font gives 13.
@@ -1204,7 +1218,7 @@ namespace zzz
 					{
 						_plotArea.z0zfk(valueBounds, p0, GetValueColor(value), clipBounds, z0sdk().z0qdk(), false);
 					}
-					else if (z0sdk().z0fdk() == 0 || z0sdk().z0fdk() == 3)
+					else if (z0sdk().z0fdk() == 0 || z0sdk().z0fdk() == RenraNia.Chart.ChartViewStyle.HorizBar)
 					{
 						_plotArea.z0zfk(valueBounds, p0, GetValueColor(value), clipBounds, z0sdk().z0udk(), (RenraNia.Chart.ChartViewStyle)z0sdk().z0fdk());
 					}
@@ -1244,7 +1258,7 @@ namespace zzz
 					{
 						_plotArea.z0zfk(valueBounds, p0, GetValueColor(value), clipBounds, z0sdk().z0qdk(), true);
 					}
-					else if (z0sdk().z0fdk() == 0 || z0sdk().z0fdk() == 3)
+					else if (z0sdk().z0fdk() == 0 || z0sdk().z0fdk() == RenraNia.Chart.ChartViewStyle.HorizBar)
 					{
 						_plotArea.z0zfk(valueBounds, p0, GetValueColor(value), clipBounds, z0sdk().z0udk(), (RenraNia.Chart.ChartViewStyle)z0sdk().z0fdk());
 					}
@@ -1324,7 +1338,7 @@ namespace zzz
 									}
 									else if (item.z0idk == RenraNia.Chart.ChartStyleConsts.Line)
 									{
-										p0.z0zfk(itemPen, startPoint, endPoint);
+										p0.DrawLine(itemPen, startPoint, endPoint);
 									}
 								}
 								else if (item.z0idk == RenraNia.Chart.ChartStyleConsts.Line)
@@ -1337,7 +1351,7 @@ namespace zzz
 						if (value.z0gdk() && z0sdk().z0ndk().z0jdk() && value.z0hdk() != null && value.z0hdk().Length > 0)
 						{
 							System.Drawing.PointF point = value.z0ldk();
-							labels.Add(new LabelInfo(value.z0hdk(), point.X + _bounds.Left, point.Y + _bounds.Top - labelHeight));
+							labels.Add(new LabelInfo(value.z0hdk(), point.X, point.Y - labelHeight));
 						}
 						lastValue = value;
 					}
@@ -1349,12 +1363,9 @@ namespace zzz
 						RenraNia.Chart.ChartItemValue value = item.z0ldk()[index];
 						if (lastValue != null)
 						{
+							// The points already lie in the plot, as the symbols drawn on them do.
 							System.Drawing.PointF startPoint = lastValue.z0ldk();
-							startPoint.X = startPoint.X + _bounds.Left + z0sdk().z0jsk();
-							startPoint.Y = startPoint.Y + _bounds.Top + z0sdk().z0pdk();
 							System.Drawing.PointF endPoint = value.z0ldk();
-							endPoint.X = endPoint.X + _bounds.Left + z0sdk().z0jsk();
-							endPoint.Y = endPoint.Y + _bounds.Top + z0sdk().z0pdk();
 							if (z0sdk().z0odk() == 0f)
 							{
 								if (z0sdk().FillArea)
@@ -1368,7 +1379,7 @@ namespace zzz
 										path.z0ldk(new System.Drawing.PointF[] { new System.Drawing.PointF(areaBounds.Left, startPoint.Y), startPoint, endPoint, new System.Drawing.PointF(areaBounds.Left, endPoint.Y), new System.Drawing.PointF(areaBounds.Left, startPoint.Y) });
 										if (clipBounds.IsEmpty || clipBounds.IntersectsWith(path.z0kdk()))
 										{
-											p0.z0zfk(item.z0zfk(), path);
+											p0.FillPath(item.z0zfk(), path);
 										}
 									}
 									finally
@@ -1378,7 +1389,7 @@ namespace zzz
 								}
 								else if (item.z0idk == RenraNia.Chart.ChartStyleConsts.Line)
 								{
-									p0.z0zfk(itemPen, startPoint, endPoint);
+									p0.DrawLine(itemPen, startPoint, endPoint);
 								}
 							}
 							else if (item.z0idk == RenraNia.Chart.ChartStyleConsts.Line)
@@ -1390,7 +1401,7 @@ namespace zzz
 						if (value.z0gdk() && z0sdk().z0ndk().z0jdk() && value.z0hdk() != null && value.z0hdk().Length > 0)
 						{
 							System.Drawing.PointF point = value.z0ldk();
-							labels.Add(new LabelInfo(value.z0hdk(), point.X + _bounds.Left, point.Y + _bounds.Top - labelHeight / 2f));
+							labels.Add(new LabelInfo(value.z0hdk(), point.X, point.Y - labelHeight / 2f));
 						}
 						lastValue = value;
 					}

@@ -485,6 +485,20 @@ namespace RenraNia.Writer.Dom
             get { return this._RuntimeStyle; }
         }
 
+        /// <summary>
+        /// The runtime style of this style, made and cached on first use (the HTML writer draws
+        /// the text beside a field with a style it adjusted this way). ContentStyle.z0odk, the
+        /// outline level, is hidden here.
+        /// </summary>
+        public new RuntimeDocumentContentStyle z0odk()
+        {
+            if (this._RuntimeStyle == null)
+            {
+                this._RuntimeStyle = new RuntimeDocumentContentStyle(this);
+            }
+            return this._RuntimeStyle;
+        }
+
         public void SetRuntimeStyle(RuntimeDocumentContentStyle style)
         {
             this._RuntimeStyle = style;
@@ -576,6 +590,24 @@ namespace RenraNia.Writer.Dom
             DocumentContentStyle style = (DocumentContentStyle)base.Clone();
             style._RuntimeStyle = null;
             return style;
+        }
+
+        /// <summary>
+        /// Sets the four border sides, their colours, the width and the dash style at once (the
+        /// HTML writer's border settings read back from its border text).
+        /// </summary>
+        internal void z0zfk(bool left, bool top, bool right, bool bottom, Color leftColor, Color topColor, Color rightColor, Color bottomColor, float width, DashStyle style)
+        {
+            this.BorderLeft = left;
+            this.BorderTop = top;
+            this.BorderRight = right;
+            this.BorderBottom = bottom;
+            this.BorderLeftColor = leftColor;
+            this.BorderTopColor = topColor;
+            this.BorderRightColor = rightColor;
+            this.BorderBottomColor = bottomColor;
+            this.BorderWidth = width;
+            this.BorderStyle = style;
         }
 
         #endregion

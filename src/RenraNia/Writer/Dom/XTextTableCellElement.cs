@@ -466,15 +466,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Index of the cell in its row (ColIndex under the name the writers and the merger use)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public int z0gdk()
-        {
-            return this.ColIndex;
-        }
-
-        /// <summary>
         /// Column the cell starts in
         /// </summary>
         [XmlIgnore]
@@ -811,6 +802,15 @@ namespace RenraNia.Writer.Dom
         public int z0ddk()
         {
             return this.ColSpan;
+        }
+
+        /// <summary>
+        /// ColIndex, the column the cell starts in (the HTML writer reads it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0gdk()
+        {
+            return this.ColIndex;
         }
         #endregion accessors the serializers use
 
