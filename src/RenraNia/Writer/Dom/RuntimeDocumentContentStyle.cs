@@ -628,6 +628,15 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// A copy of the document content style this runtime style reads, without the settings
+        /// overridden at run time.
+        /// </summary>
+        public DocumentContentStyle CloneParent()
+        {
+            return this._Style.Clone();
+        }
+
+        /// <summary>
         /// A document content style with the settings read here (CloneAsDocumentContentStyle).
         /// </summary>
         public DocumentContentStyle z0fdk()
@@ -675,13 +684,14 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Whether the four border sides have the same colour (z0odk).
+        /// Whether the border is on all four sides in the same colour (z0odk), so that one border
+        /// setting describes it.
         /// </summary>
         internal bool z0rdk
         {
             get
             {
-                return this.z0odk;
+                return this.HasFullBorder && this.z0odk;
             }
         }
 
