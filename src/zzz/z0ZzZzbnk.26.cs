@@ -16,12 +16,12 @@ namespace zzz
 	{
 		public void z0jdk(Rectangle p0)
 		{
-			this.z0eak = p0;
+			this.pageBounds = p0;
 		}
 
 		public XTextDocumentList z0eb()
 		{
-			return this.z0dak;
+			return this.documents;
 		}
 
 		internal static class z0gyk
@@ -221,7 +221,7 @@ namespace zzz
 
 			public override void z0kkk(XmlWriter p0)
 			{
-				int num = this.z0zfk.z0xdk();
+				int num = ((z0ZzZzxnk)this.z0zfk).z0xdk();
 				// Length is taken before the optional write, so the count excludes it.
 				int length = this.z0ldk.GetStringBuilder().Length;
 				if (this.z0zfk.Options.z0qak())
@@ -344,7 +344,7 @@ namespace zzz
 					this.z0wdk = this.z0gdk;
 				}
 				this.z0kdk += p0.z0ddk(p1);
-				this.z0gdk = p0.z0kdk(p1);
+				this.z0gdk = p0.ToPixels(p1);
 				this.z0wdk += this.z0gdk;
 				// Nudges this result by one toward the float total, e.g. float 10.6 against
 				// integer 10 gives +1 and an integer total of 11.

@@ -84,7 +84,7 @@ namespace zzz
 					resultImageData = this.z0mdk();
 					// Post-increment gives each emitted script its own index, and the same index
 					// is reused in every line of that script.
-					scriptIndex = System.Convert.ToString(z0hak++);
+					scriptIndex = System.Convert.ToString(scriptCounter++);
 					// A null or empty image list adds no script element at all.
 					bool hasImageData = (resultImageData != null && resultImageData.Count > 0);
 					if (hasImageData)
@@ -418,7 +418,7 @@ namespace zzz
 			{
 				((z0ZzZzxek)base.z0udk()).z0zfk(true);
 			}
-			this.z0kdk();
+			this.InitializeRenderState();
 			bool useMobileLayout = this.Options.IsMobileLayout || this.Options.z0bsk();
 			if (useMobileLayout)
 			{
@@ -440,7 +440,7 @@ namespace zzz
 			this.z0kdk(p0.GetType());
 			this.z0kdk((object)p0);
 			this.z0gdk(true);
-			this.z0kdk(false);
+			this.WriteBooleanState(false);
 			// The visibility attribute is written only for hidden elements. Visible ones rely on
 			// the default.
 			hidden = !p0.Visible;

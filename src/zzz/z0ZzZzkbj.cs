@@ -35,6 +35,61 @@ namespace zzz
         }
 
         /// <summary>
+        /// Whether the text holds the keyword (ordinal comparison); a null or empty text or
+        /// keyword gives false.
+        /// </summary>
+        public static bool z0hdk(string text, string keyword)
+        {
+            if (string.IsNullOrEmpty(text) || string.IsNullOrEmpty(keyword))
+            {
+                return false;
+            }
+            return text.IndexOf(keyword, StringComparison.Ordinal) >= 0;
+        }
+
+        /// <summary>
+        /// The items joined with the separator between them ("" for no items).
+        /// </summary>
+        public static string z0kdk(System.Collections.Generic.IEnumerable<string> items, string separator)
+        {
+            return string.Join(separator, items);
+        }
+
+        /// <summary>
+        /// The text with every character from first to last (inclusive) written as a numeric
+        /// character reference, so "\u4E2D" with the range 0x7F..0xFFFF gives "&#20013;". Null
+        /// gives null.
+        /// </summary>
+        public static string z0hdk(string text, char first, char last)
+        {
+            if (text == null)
+            {
+                return null;
+            }
+            StringBuilder builder = null;
+            for (int index = 0; index < text.Length; index++)
+            {
+                char c = text[index];
+                if (c >= first && c <= last)
+                {
+                    if (builder == null)
+                    {
+                        builder = new StringBuilder(text.Length + 16);
+                        builder.Append(text, 0, index);
+                    }
+                    builder.Append("&#");
+                    builder.Append(((int)c).ToString(NumberFormatInfo.InvariantInfo));
+                    builder.Append(';');
+                }
+                else if (builder != null)
+                {
+                    builder.Append(c);
+                }
+            }
+            return builder == null ? text : builder.ToString();
+        }
+
+        /// <summary>
         /// A float as XML text, invariant, with at most the given number of significant digits;
         /// nine or more digits give the shortest text that reads back the same value.
         /// </summary>

@@ -15,7 +15,7 @@ namespace RenraNia.Chart
 	[Serializable]
 	[DCPublishAPI]
 	[TypeConverter(typeof(RenraNia.Common.TypeConverterSupportProperties))]
-	public class ChartDocumentStyle : ICloneable
+	public partial class ChartDocumentStyle : ICloneable
 	{
 		/// <summary>
 		/// This field starts as null, unlike most style members. Until a value is assigned, the
@@ -667,11 +667,7 @@ namespace RenraNia.Chart
 		}
 		private RenraNia.Chart.ChartLegendStyle legendStyle = new ChartLegendStyle();
 
-		/// <summary>
-		/// This field starts as null, so LabelStyle and GetLabelStyle return null until the setter
-		/// has run once.
-		/// </summary>
-		private RenraNia.Chart.ChartLabelStyle labelStyle = null;
+		private RenraNia.Chart.ChartLabelStyle labelStyle = new ChartLabelStyle();
 		/// <summary>
 		/// Labelstyle. 标签样式
 		/// </summary>
@@ -1058,6 +1054,70 @@ namespace RenraNia.Chart
 				result.yAxisCaptions = this.yAxisCaptions.Clone();
 			}
 			return result;
+		}
+
+		/// <summary>
+		/// GridYSplitNum (the HTML writer reads it under this name)
+		/// </summary>
+		internal int z0mdk()
+		{
+			return this.GridYSplitNum;
+		}
+
+		/// <summary>
+		/// LegendStyle (the HTML writer reads it under this name)
+		/// </summary>
+		internal RenraNia.Chart.ChartLegendStyle z0hdk()
+		{
+			return this.LegendStyle;
+		}
+
+		/// <summary>
+		/// ViewStyle (the HTML writer reads it under this name)
+		/// </summary>
+		internal RenraNia.Chart.ChartViewStyle z0fdk()
+		{
+			return this.ViewStyle;
+		}
+
+		/// <summary>
+		/// PaddingBottom (the HTML writer reads it under this name)
+		/// </summary>
+		internal int z0ldk()
+		{
+			return this.PaddingBottom;
+		}
+
+		/// <summary>
+		/// PaddingLeft (the HTML writer reads it under this name)
+		/// </summary>
+		internal int z0jsk()
+		{
+			return this.PaddingLeft;
+		}
+
+		/// <summary>
+		/// PaddingRight (the HTML writer reads it under this name)
+		/// </summary>
+		internal int z0cdk()
+		{
+			return this.PaddingRight;
+		}
+
+		/// <summary>
+		/// PaddingTop (the HTML writer reads it under this name)
+		/// </summary>
+		internal int z0pdk()
+		{
+			return this.PaddingTop;
+		}
+
+		/// <summary>
+		/// YAxisCaptions (the HTML writer reads it under this name)
+		/// </summary>
+		internal RenraNia.Chart.ChartCaptionStyleList z0tdk()
+		{
+			return this.YAxisCaptions;
 		}
 	}
 }

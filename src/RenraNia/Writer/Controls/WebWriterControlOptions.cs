@@ -4005,6 +4005,38 @@ namespace RenraNia.Writer.Controls
         internal void z0zfk(bool value) { this._z0psk = value; }
         internal void z0zfk(DocumentOptions value) { this.SetDocumentOptions(value); }
         internal DocumentOptions z0wdk() { return this.GetDocumentOptions(); }
+        // Read under short names by the page renderer (z0ZzZzabk) and the HTML writer, paired by
+        // what their callers do with them: the options writer of DCWritter.ForAspNet.Internal1
+        // writes EnablePermission under z0hdk (the entry hash z0ZzZzhek's writer gives
+        // EnablePermission); the workspace colour and background image and the fixed page width
+        // are written only in page view (z0kdk); the mobile-only output (simple radios, no font
+        // rules, numeric and date inputs, no fixed header) follows the runtime device (z0bsk,
+        // tested beside IsMobileLayout, which needs that device and a layout mode); the page
+        // spacing is dropped and an auto-zoom mark written under auto zoom (z0kak).
+        internal bool z0hdk() { return this.EnablePermission; }
+        internal bool z0kdk() { return this.IsPageViewMode(); }
+        internal bool z0bsk() { return this.IsRuntimeMobileDevice(); }
+        internal bool z0kak() { return this.IsAutoZoomEnabled(); }
+        /// <summary>
+        /// 是否为试用状态：没有有效的注册码时为试用状态
+        /// </summary>
+        internal bool IsTrialMode() { return !RenraNia.Writer.Dom.XTextDocument.HasRegisterCode(); }
+        /// <summary>
+        /// 注册码（宿主设置的注册码，没有时为null）
+        /// </summary>
+        internal string GetRegisterCode() { return RenraNia.Writer.Dom.XTextDocument.z0cwk(); }
+        /// <summary>
+        /// 是否禁止输出脚本
+        /// </summary>
+        internal bool IsScriptOutputDisabled() { return !this.OutputJavaScript; }
+        /// <summary>
+        /// 控件的标识，即控件名称
+        /// </summary>
+        internal string GetControlKey() { return this.ControlName; }
+        /// <summary>
+        /// 是否记录用户编辑痕迹的可编辑模式（载入文档的命令据此保留客户端提交的内容）
+        /// </summary>
+        internal bool z0mdk() { return this.IsEditTrackMode(); }
         #endregion
     }
 }
