@@ -34,6 +34,59 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// 文档中所有被修改过的输入域
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public XTextElementList ModifiedInputFields
+        {
+            get
+            {
+                XTextElementList result = new XTextElementList();
+                foreach (XTextElement element in this.GetElementsByType(typeof(XTextInputFieldElementBase)))
+                {
+                    if (element.Modified)
+                    {
+                        result.Add(element);
+                    }
+                }
+                return result;
+            }
+        }
+
+        /// <summary>
+        /// 文档中所有的子文档
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public XTextElementList SubDocuments
+        {
+            get { return this.GetElementsByType(typeof(XTextSubDocumentElement)); }
+        }
+
+        /// <summary>
+        /// 获得指定编号的输入域的内部值，输入域不存在时返回空引用。
+        /// </summary>
+        public string GetInputFieldInnerValue(string id)
+        {
+            XTextInputFieldElementBase field = this.GetElementById(id) as XTextInputFieldElementBase;
+            return field == null ? null : field.InnerValue;
+        }
+
+        /// <summary>
+        /// 获得指定编号的元素的子元素的 XML 文本，元素不存在或不是容器时返回空引用。
+        /// </summary>
+        public string GetElementInnerXmlByID(string id)
+        {
+            XTextContainerElement container = this.GetElementById(id) as XTextContainerElement;
+            if (container == null)
+            {
+                return null;
+            }
+            return this.GetXMLTextForSave(container.Elements);
+        }
+
+        /// <summary>
         /// 获得表格单元格，表格或单元格不存在时返回空引用。
         /// </summary>
         public XTextTableCellElement GetTableCell(string tableID, int rowIndex, int colIndex)
