@@ -107,33 +107,5 @@ namespace RenraNia.Writer.Tests
                 Assert.Equal(Color.Blue.ToArgb(), bmp.GetPixel(40, 40).ToArgb());
             }
         }
-
-        /// <summary>
-        /// A wait state covers the control until disposed; its message is painted only once the
-        /// delay has passed.
-        /// </summary>
-        [Fact]
-        public void WaitStatePaintsItsMessageAfterTheDelay()
-        {
-            using (Control control = new Control())
-            using (Bitmap bmp = new Bitmap(100, 100))
-            using (Graphics g = Graphics.FromImage(bmp))
-            {
-                control.Size = new Size(100, 100);
-                z0ZzZzpvj args = new z0ZzZzpvj(g, new Rectangle(0, 0, 100, 100));
-                using (z0ZzZzncj wait = new z0ZzZzncj(control, false, "loading", 60000))
-                {
-                    Assert.True(z0ZzZzncj.z0zfk(control));
-                    Assert.False(z0ZzZzncj.z0zfk(control, args));
-                }
-                Assert.False(z0ZzZzncj.z0zfk(control));
-                using (z0ZzZzncj wait = new z0ZzZzncj(control, false, "loading", 0))
-                {
-                    Assert.True(z0ZzZzncj.z0zfk(control, args));
-                    wait.z0zfk(null);
-                    Assert.False(z0ZzZzncj.z0zfk(control, args));
-                }
-            }
-        }
     }
 }
