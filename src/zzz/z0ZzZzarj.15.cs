@@ -1862,5 +1862,47 @@ namespace zzz
                 this.z0bbk_hScrollBarPropertyChanged(this, EventArgs.Empty);
             }
         }
+            /// <summary>
+        /// Loads the document from the element an XML reader stands on (its outer XML, through
+        /// LoadDocumentFromString).
+        /// </summary>
+        public bool OpenXmlReader(System.Xml.XmlReader reader, string format)
+        {
+            if (reader == null)
+            {
+                throw new ArgumentNullException("reader");
+            }
+            reader.MoveToContent();
+            string xml = reader.ReadOuterXml();
+            return this.LoadDocumentFromString(xml, format);
+        }
+
+        /// <summary>Moves the caret to a comment's anchor element and scrolls it into view.</summary>
+        public void GotoComment(DocumentComment comment, RenraNia.WinForms.ScrollToViewStyle style)
+        {
+            if (comment == null || comment.AnchorElement == null)
+            {
+                return;
+            }
+            comment.AnchorElement.Focus();
+            this.ScrollToCaretExt(style);
+        }
+            /// <summary>
+        /// Forgets the answers the start-edit event gave for the containers, so the event is
+        /// asked again the next time editing starts in them.
+        /// </summary>
+        public void ResetUIStartEditContentState()
+        {
+            XTextDocument document = this.z0ttk;
+            if (document == null)
+            {
+                return;
+            }
+            document.z0fak = z0ZzZzdrj.None;
+            foreach (XTextElement element in document.GetElementsByType(typeof(XTextContainerElement)))
+            {
+                ((XTextContainerElement)element).z0fak = z0ZzZzdrj.None;
+            }
+        }
     }
 }
