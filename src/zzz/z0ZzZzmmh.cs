@@ -40,6 +40,32 @@ namespace zzz
 		}
 
 		/// <summary>
+		/// Drags a reversible rectangle over the control from the client point (x, y) until the
+		/// mouse is released; the rectangle between the two points, empty when the drag was
+		/// abandoned or ended where it started (the editor view's bounds selection).
+		/// </summary>
+		public static Rectangle z0zfk(Control control, int x, int y)
+		{
+			if (control == null)
+			{
+				return Rectangle.Empty;
+			}
+			z0ZzZzmmh tracker = new z0ZzZzmmh(control);
+			tracker.z0zfk(z0ZzZzimh.Rectangle);
+			tracker.startPoint = new Point(x, y);
+			tracker.endPoint = tracker.startPoint;
+			if (!tracker.z0kdk(false))
+			{
+				return Rectangle.Empty;
+			}
+			return Rectangle.FromLTRB(
+				Math.Min(tracker.startPoint.X, tracker.endPoint.X),
+				Math.Min(tracker.startPoint.Y, tracker.endPoint.Y),
+				Math.Max(tracker.startPoint.X, tracker.endPoint.X),
+				Math.Max(tracker.startPoint.Y, tracker.endPoint.Y));
+		}
+
+		/// <summary>
 		/// The drag test for the window with this handle (the editor view passes its Handle).
 		/// </summary>
 		public static bool z0zfk(IntPtr hwnd)

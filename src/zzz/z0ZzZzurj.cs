@@ -13,8 +13,8 @@ namespace zzz
         public abstract bool z0zfk();
 
         /// <summary>
-        /// Runs the action with the given text and returns its result.
+        /// Runs the action with the given text; true when it ran.
         /// </summary>
-        public abstract object z0zfk(string text);
+        public abstract bool z0zfk(string text);
     }
 }
