@@ -614,7 +614,7 @@ namespace zzz
                 TimeSpan span = (TimeSpan) (DateTime.Now - this.z0vuk);
                 if (span.TotalMilliseconds > 1000.0)
                 {
-                    WriterCommand command = this.z0wek().CommandContainer.z0zfk(this.z0mak(), this.z0ttk, e);
+                    WriterCommand command = this.z0wek().CommandContainer.GetCommandByHotKey(this.z0mak(), this.z0ttk, e);
                     if (command != null)
                     {
                         this.z0zfk(command.Name, true, null);

@@ -36,8 +36,8 @@ namespace zzz
             }
             else if (this.z0gyk != null && this.z0gyk.z0kdk())
             {
-                // ShowEndGeography selects the offset variant of jump print.
-                if (this.z0vwk().z0zfk() == JumpPrintShowMode.ShowEndGeography)
+                // The offset mode (set for OffsetJumpPrint) selects the offset variant.
+                if (this.z0vwk().z0zfk() == (int)RenraNia.Printing.JumpPrintMode.Offset)
                 {
                     return RenraNia.Writer.Controls.WriterControlExtViewMode.OffsetJumpPrint;
                 }

@@ -129,7 +129,7 @@ namespace zzz
                 {
                     // The key is mapped to a command, which is then executed by name. The key
                     // counts as handled only when a command is found.
-                    RenraNia.Writer.Commands.WriterCommand command = z0wek().CommandContainer.z0zfk(z0mak(), z0ttk, e);
+                    RenraNia.Writer.Commands.WriterCommand command = z0wek().CommandContainer.GetCommandByHotKey(z0mak(), z0ttk, e);
                     if (command != null)
                     {
                         this.z0zfk(command.Name, true, null);
