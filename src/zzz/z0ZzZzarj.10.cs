@@ -476,7 +476,7 @@ namespace zzz
                 this.z0vrk().Modified = true;
                 this.z0ldk(false, true);
                 this.z0mak().OnDocumentContentChanged(null);
-                this.z0mak().z0hdk(null);
+                this.z0mak().OnDocumentContentChanged((EventArgs)null);
             }
             return true;
         }
@@ -492,7 +492,7 @@ namespace zzz
             {
                 return false;
             }
-            XTextLine currentLine = this.z0ttk.z0jtk().CurrentLine;
+            XTextLine currentLine = this.z0ttk.Content.CurrentLine;
             if (currentLine != null)
             {
                 RenraNia.Printing.PrintPage page = currentLine.z0kdk_jiejie20250110151206();
@@ -614,7 +614,7 @@ namespace zzz
                 TimeSpan span = (TimeSpan) (DateTime.Now - this.z0vuk);
                 if (span.TotalMilliseconds > 1000.0)
                 {
-                    WriterCommand command = this.z0wek().CommandContainer.z0zfk(this.z0mak(), this.z0ttk, e);
+                    WriterCommand command = this.z0wek().CommandContainer.GetCommandByHotKey(this.z0mak(), this.z0ttk, e);
                     if (command != null)
                     {
                         this.z0zfk(command.Name, true, null);
@@ -638,8 +638,8 @@ namespace zzz
             base.OnKeyUp(e);
             if (!e.Handled || this.z0irk())
             {
-                this.z0mak().z0jdk(e);
-                this.z0mak().z0gdk(e);
+                this.z0mak().BaseOnKeyUp(e);
+                this.z0mak().RaiseKeyEvent(e);
             }
             // The document event is raised only when the key is not handled and z0irk() is false.
             if (e.Handled || this.z0irk())

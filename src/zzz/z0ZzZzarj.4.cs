@@ -28,7 +28,7 @@ namespace zzz
                 return;
             }
             base.OnMouseUp(e);
-            z0mak().z0wdk(e);
+            z0mak().MyOnMouseUpInVeiw(e);
             if (z0ttk != null)
             {
                 z0ttk.z0ddk((z0ZzZzgwj)null);
@@ -38,7 +38,7 @@ namespace zzz
                 this.Capture = false;
             }
             z0jsk();
-            z0mak().z0adk(e);
+            z0mak().HandleViewMouseEvent(e);
             if (z0irk())
             {
                 return;
@@ -371,7 +371,7 @@ namespace zzz
                 {
                     return false;
                 }
-                return this.z0mtk != null && this.z0mtk.z0gdk() != null;
+                return this.z0mtk != null && this.z0mtk.z0sdk() != null;
             }
         }
 
@@ -505,14 +505,14 @@ namespace zzz
                         document.z0tdk(true);
                     }
                     z0mak().z0nak();
-                    document.z0ydk(state);
+                    document.FileName = state;
                     z0kek();
                     // FixDomState is called here only while there is no window handle yet.
                     if (!this.IsHandleCreated)
                     {
                         document.FixDomState();
                     }
-                    z0mak().z0hdk(new RenraNia.Writer.WriterEventArgs(z0mak(), document, null));
+                    z0mak().OnDocumentContentChanged(new RenraNia.Writer.WriterEventArgs(z0mak(), document, null));
                     bool executeExpressions = false;
                     z0ndk();
                     if (this.z0ysk().z0gdk().z0ddk())
@@ -528,7 +528,7 @@ namespace zzz
                     // change do not count as user edits.
                     document.Modified = false;
                     this.Invalidate();
-                    z0mak().z0qdk(new RenraNia.Writer.WriterEventArgs(z0mak(), document, null));
+                    z0mak().OnDocumentLoad(new RenraNia.Writer.WriterEventArgs(z0mak(), document, null));
                     z0ywk();
                 }
                 finally
@@ -684,8 +684,8 @@ namespace zzz
                 return;
             }
             base.OnMouseMove(e);
-            z0mak().z0hdk(e);
-            z0mak().z0qdk(e);
+            z0mak().BaseOnMouseMove(e);
+            z0mak().HandleViewMouseEvent(e);
             if (z0irk())
             {
                 return;

@@ -47,8 +47,8 @@ namespace zzz
             }
             if (e.Handled == false || z0irk())
             {
-                z0mak().z0hdk(e);
-                z0mak().z0kdk(e);
+                z0mak().InvokeBaseKeyDown(e);
+                z0mak().RaiseKeyEvent(e);
             }
             if (e.Handled || z0irk())
             {
@@ -129,7 +129,7 @@ namespace zzz
                 {
                     // The key is mapped to a command, which is then executed by name. The key
                     // counts as handled only when a command is found.
-                    RenraNia.Writer.Commands.WriterCommand command = z0wek().CommandContainer.z0zfk(z0mak(), z0ttk, e);
+                    RenraNia.Writer.Commands.WriterCommand command = z0wek().CommandContainer.GetCommandByHotKey(z0mak(), z0ttk, e);
                     if (command != null)
                     {
                         this.z0zfk(command.Name, true, null);
@@ -225,7 +225,7 @@ namespace zzz
         [System.ComponentModel.Browsable(false)]
         public string z0dwk()
         {
-            RenraNia.Writer.Dom.XTextLine line = z0ttk?.z0jtk()?.CurrentLine;
+            RenraNia.Writer.Dom.XTextLine line = z0ttk?.Content?.CurrentLine;
             if (line != null && line.z0kdk_jiejie20250110151206() != null)
             {
                 // PageIndex starts at zero, so one is added. For example, index 0 is shown as page

@@ -40,18 +40,16 @@ namespace RenraNia.Writer.Controls
         {
             get
             {
-                // This property is 1-based, so 1 is returned when there is no rendering engine.
-                // The cast throws InvalidCastException if the engine is not a
-                // PagedRenderingEngine.
+                // 1 is returned when there is no view.
                 if (z0pek == null)
                     return 1;
-                return ((PagedRenderingEngine)z0pek).CurrentPageIndex;
+                return z0pek.CurrentPageIndex;
             }
             set
             {
                 // Setting the value has no effect while no rendering engine exists.
                 if (z0pek != null)
-                    ((PagedRenderingEngine)z0pek).CurrentPageIndex = value;
+                    z0pek.CurrentPageIndex = value;
             }
         }
 
@@ -289,7 +287,7 @@ namespace RenraNia.Writer.Controls
         {
             // If there is no engine, no current cursor or no next position, this method does
             // nothing. The selection is set to the left side before moving.
-            XTextContent cursor = this.z0pek?.CurrentCursor?.GetNextPosition();
+            XTextContent cursor = this.z0pek?.GetDocument()?.Content;
             if (cursor != null)
             {
                 cursor.SetSelectionToLeftSide(true);
@@ -532,7 +530,7 @@ namespace RenraNia.Writer.Controls
         {
             // This takes the same path as MoveRight: a null anywhere in the chain makes the call a
             // no-op.
-            XTextContent content = this.z0pek?.CurrentCursor?.GetNextPosition();
+            XTextContent content = this.z0pek?.GetDocument()?.Content;
             if (content != null)
             {
                 content.SetSelectionToLeftSide(true);

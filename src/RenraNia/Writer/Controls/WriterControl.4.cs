@@ -53,7 +53,7 @@ namespace RenraNia.Writer.Controls
 
         public bool CheckPropertyValue(object instance, string propertyName, string valueTypeName)
         {
-            return this.GetInnerController().CheckPropertyValue(instance, propertyName, valueTypeName);
+            return this.GetInnerController().z0zfk(instance, propertyName, valueTypeName);
         }
         
 
@@ -301,7 +301,7 @@ namespace RenraNia.Writer.Controls
         {
             get
             {
-                return this.GetCurrentDocument().CurrentStyleInfo.CreateStyleInfo().HasUnderline();
+                return this.GetCurrentDocument().CurrentStyleInfo.Content.Underline;
             }
         }
         
@@ -402,8 +402,7 @@ namespace RenraNia.Writer.Controls
         {
             get
             {
-                // This relies on z0pek implementing IPageViewHost, and the cast throws otherwise.
-                return ((IPageViewHost)this.z0pek).GetVisiblePages();
+                return this.z0pek.EffectivePages;
             }
         }
 

@@ -107,6 +107,40 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// The low surrogate stored after a high-surrogate character, as a number (GetFullCode
+        /// under the name the text writers use; other elements' z0kdk is their serializer number).
+        /// </summary>
+        internal new int z0kdk()
+        {
+            return this.m_FullCode;
+        }
+
+        /// <summary>
+        /// Store the low surrogate that follows a high-surrogate character (SetFullCode under
+        /// the name the readers use).
+        /// </summary>
+        internal new void z0kdk(int code)
+        {
+            this.m_FullCode = code;
+        }
+
+        /// <summary>
+        /// Set the character (CharValue under the name the readers and converters use).
+        /// </summary>
+        internal void z0kdk(char c)
+        {
+            this.CharValue = c;
+        }
+
+        /// <summary>
+        /// The character (CharValue under the name the text writers use).
+        /// </summary>
+        internal new char z0adk()
+        {
+            return this.CharValue;
+        }
+
+        /// <summary>
         /// 元素的原生高度，未考虑显示缩放
         /// </summary>
         public float NativeHeight
@@ -968,6 +1002,49 @@ namespace RenraNia.Writer.Dom
             return this.m_HasKashida;
         }
 
+        /// <summary>
+        /// The shaped form drawn in place of the char ('\0' none; (char)1 draws nothing, the char
+        /// being taken into a ligature), as the Arabic shaping sets it.
+        /// </summary>
+        internal char z0fsk
+        {
+            get { return this.m_DisplayChar; }
+            set { this.m_DisplayChar = value; }
+        }
+
+        /// <summary>
+        /// Whether the char joins the one before it (HasKashida, as the Arabic shaping reads it).
+        /// </summary>
+        internal new bool z0sdk()
+        {
+            return this.m_HasKashida;
+        }
+
+        /// <summary>
+        /// Whether the char joins the one before it (HasKashida, as the Arabic shaping hands it to
+        /// the marks that follow).
+        /// </summary>
+        internal new bool z0bdk()
+        {
+            return this.m_HasKashida;
+        }
+
+        /// <summary>
+        /// Set whether the char joins the one before it (HasKashida).
+        /// </summary>
+        internal void z0ldk(bool value)
+        {
+            this.m_HasKashida = value;
+        }
+
+        /// <summary>
+        /// The char as drawn (GetDisplayChar, as the Arabic shaping reads it).
+        /// </summary>
+        internal new char z0wdk()
+        {
+            return this.GetDisplayChar();
+        }
+
         internal char GetCharValue()
         {
             return this.m_Char;
@@ -1005,6 +1082,15 @@ namespace RenraNia.Writer.Dom
         internal static bool IsSurrogateChar(int code)
         {
             return code >= 0xd800 && code <= 0xdbff;
+        }
+
+        /// <summary>
+        /// Whether the code is a high surrogate, so that a low surrogate follows it (IsSurrogateChar
+        /// under the name the text writers use).
+        /// </summary>
+        internal static bool z0jdk(int code)
+        {
+            return IsSurrogateChar(code);
         }
 
         [XmlIgnore]
