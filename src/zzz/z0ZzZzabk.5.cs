@@ -105,7 +105,7 @@ namespace zzz
                 builder.Append(z0ZzZzxhf.z0qdk + z0vsk + z0ZzZzbzg.z0yak);
                 builder.Append(z0ZzZzmhf.z0aak);
                 builder.Append(z0ZzZzikf.z0aak);
-                builder.Append(this.z0kdk(runtimeConfig.z0kdk()));
+                builder.Append(z0ZzZzxnk.z0hdk(runtimeConfig.z0kdk()));
                 if (runtimeConfig.z0hdk() > 1)
                     builder.Append(z0ZzZzoxg.z0zdk);
                 // The second color is written only when it is not fully transparent (alpha above
@@ -113,7 +113,7 @@ namespace zzz
                 if (runtimeConfig.z0ldk().A != 0)
                 {
                     builder.Append(z0ZzZzdjf.z0sak);
-                    builder.Append(this.z0kdk(runtimeConfig.z0ldk()));
+                    builder.Append(z0ZzZzxnk.z0hdk(runtimeConfig.z0ldk()));
                 }
                 builder.Append(z0ZzZzgkf.z0msk);
                 builder.AppendLine();
@@ -130,26 +130,26 @@ namespace zzz
                 builder.Append(z0ZzZzxhf.z0qdk + z0usk + index.ToString() + z0ZzZzbzg.z0yak);
                 builder.Append(z0ZzZzmhf.z0aak);
                 builder.Append(z0ZzZzikf.z0aak);
-                builder.Append(this.z0kdk(config.z0kdk()));
+                builder.Append(z0ZzZzxnk.z0hdk(config.z0kdk()));
                 if (config.z0hdk() > 1)
                     builder.Append(z0ZzZzoxg.z0zdk);
                 if (config.z0ldk().A != 0)
                 {
                     builder.Append(z0ZzZzdjf.z0sak);
-                    builder.Append(this.z0kdk(config.z0ldk()));
+                    builder.Append(z0ZzZzxnk.z0hdk(config.z0ldk()));
                 }
                 builder.Append('}');
                 builder.AppendLine();
                 builder.Append(z0ZzZzxhf.z0qdk + z0xsk + index.ToString() + z0ZzZzbzg.z0yak);
                 builder.Append(z0ZzZzojf.z0ask);
                 builder.Append(z0ZzZzikf.z0aak);
-                builder.Append(this.z0kdk(config.UnderLineColor));
+                builder.Append(z0ZzZzxnk.z0hdk(config.UnderLineColor));
                 if (config.z0zfk() > 1)
                     builder.Append(z0ZzZzoxg.z0zdk);
                 if (config.z0ldk().A != 0)
                 {
                     builder.Append(z0ZzZzdjf.z0sak);
-                    builder.Append(this.z0kdk(config.z0ldk()));
+                    builder.Append(z0ZzZzxnk.z0hdk(config.z0ldk()));
                 }
                 builder.Append('}');
                 builder.AppendLine();
