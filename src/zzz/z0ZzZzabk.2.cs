@@ -108,7 +108,7 @@ namespace zzz
             {
                 z0msk.Options.z0zfk(true);
             }
-            z0msk.z0kdk(0);
+            z0msk.SetPageIndex(0);
             string tipsKey = z0ZzZzigf.z0jqk + element.GetType().Name;
             bool closeDocumentDiv = element is XTextDocumentHeaderElement || element is XTextDocumentHeaderForFirstPageElement;
 
@@ -135,7 +135,7 @@ namespace zzz
             z0msk.z0kdk(element.GetType());
 
             z0msk.z0gdk(true);
-            z0msk.z0kdk(simpleMode);
+            z0msk.WriteBooleanState(simpleMode);
             if (z0odk().z0dak() && !z0odk().z0fak())
             {
                 z0msk.z0hdk(z0ZzZzclf.z0pdk, z0ZzZzvff.z0hsk);

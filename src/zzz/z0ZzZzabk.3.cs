@@ -26,7 +26,7 @@ namespace zzz
 			for (int num = 0; num < p0.Count; num++)
 			{
 				XTextDocument xTextDocument = p0[num];
-				z0msk.z0kdk(num);
+				z0msk.SetPageIndex(num);
 				DocumentViewOptions documentViewOptions = xTextDocument.z0ji();
 				foreach (DocumentComment documentComment in xTextDocument.z0utk())
 				{
@@ -78,7 +78,7 @@ namespace zzz
 					}
 					z0msk.z0gdk_jiejie20250110151206(z0ZzZzcgf.z0lak, z0ZzZzvxg.z0msk);
 					z0msk.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzkff.z0sak);
-					z0msk.z0kdk(!z0hdk().z0psk());
+					z0msk.WriteBooleanState(!z0hdk().z0psk());
 					z0msk.z0gdk_jiejie20250110151206(documentComment.z0rdk());
 					((z0ZzZzxnk)z0msk).z0mdk();
 					((z0ZzZzxnk)z0msk).z0mdk();
@@ -137,7 +137,7 @@ namespace zzz
 			{
 				z0msk.z0qdk(z0fdk());
 			}
-			z0msk.z0wak = z0ysk;
+			z0msk.startTime = z0ysk;
 			// Works on a clone so the per-document settings below never change the shared control
 			// options.
 			z0msk.Options = webWriterControlOptions.Clone();
@@ -155,7 +155,7 @@ namespace zzz
 			z0msk.Options.KeepLineBreak = false;
 			z0msk.Options.GenerateFormElement = false;
 			z0msk.Options.OutputRowHeight = true;
-			z0msk.z0rsk = z0lsk;
+			z0msk.QueryListItems = z0lsk;
 			// When z0psk() is true, IsMobileDevice is forced to False whatever z0idk() holds.
 			if (webWriterControlOptions.z0psk())
 			{
@@ -251,7 +251,7 @@ namespace zzz
 		public string z0ddk()
 		{
 			// Null when no writer exists or its z0udk() is not a z0ZzZzxek.
-			if (z0msk?.z0udk() is z0ZzZzxek writer)
+			if (((z0ZzZzxnk)z0msk)?.z0udk() is z0ZzZzxek writer)
 			{
 				return writer.z0ldk();
 			}

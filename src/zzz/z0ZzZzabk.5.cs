@@ -189,7 +189,7 @@ namespace zzz
             WebWriterControlOptions options = this.z0hdk();
             // The width comes from the main document even when another document is being written.
             int pageWidth = this.z0msk.ToPixels(mainDocument.z0vqk().Width);
-            this.z0msk.z0kdk(documentIndex);
+            this.z0msk.SetPageIndex(documentIndex);
             this.z0msk.z0rdk(z0ZzZzigf.z0jqk);
             this.z0msk.z0hdk(z0ZzZzcxg.z0ask, string.Concat(z0ZzZzmjf.z0rdk, documentIndex.ToString()));
             string clientHtml = document.WebClientHtmlText;

@@ -21,7 +21,7 @@ namespace zzz
         /// The cells of one table share the list the cell writer keeps their infos in, so a cell
         /// can reuse an earlier equal one.
         /// </summary>
-        private void z0kdk(XTextTableElement table)
+        internal void z0kdk(XTextTableElement table)
         {
             this.z0rdk(z0ZzZzhdf.z0wsk);
             this.z0fdk((XTextElement)table);

@@ -545,5 +545,30 @@ namespace zzz
         {
             return this.isInitialized;
         }
+
+        /// <summary>
+        /// Starts the output for a document: creates the output writer, takes the document and
+        /// its render state, then opens the output (the web result writes into it from here on).
+        /// </summary>
+        public void z0hdk_caldavel20250110151206(RenraNia.Writer.Dom.XTextDocument p0)
+        {
+            z0ib();
+            this.z0hdk_jiejie20250110151206(p0);
+            z0ub();
+        }
+
+        /// <summary>
+        /// Registers a style class for every content style of the document, so z0lsk() lists
+        /// their rules before any content that uses them is written.
+        /// </summary>
+        public void z0kdk(RenraNia.Writer.Dom.XTextDocument p0)
+        {
+            foreach (RenraNia.Writer.Dom.DocumentContentStyle style in p0.ContentStyles.Styles)
+            {
+                base.z0qdk();
+                this.z0kdk(style.z0odk(), p0);
+                base.z0ssk();
+            }
+        }
     }
 }
