@@ -364,5 +364,34 @@ namespace RenraNia.Writer.Dom
         }
         #endregion accessors the serializers use
 
+        private float _LineWidth = 1f;
+        /// <summary>
+        /// Width of the line, in document units (the serializers write it when it is not 1)
+        /// </summary>
+        [DefaultValue(1f)]
+        public float LineWidth
+        {
+            get { return this._LineWidth; }
+            set { this._LineWidth = value; }
+        }
+
+        /// <summary>
+        /// LineWidth (the serializers and the HTML writer read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new float z0kdk()
+        {
+            return this.LineWidth;
+        }
+
+        /// <summary>
+        /// Set LineWidth (the serializers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(float value)
+        {
+            this.LineWidth = value;
+        }
+
     }
 }
