@@ -682,7 +682,7 @@ namespace zzz
                             this.z0hdk(z0ZzZzexg.z0ldk, element.FieldSettings.z0adk());
                         }
                         if (element.InnerMultiSelect == true) this.z0hdk(z0ZzZznzg.z0ssk, element.InnerMultiSelect);
-                        if (((RenraNia.Writer.Dom.XTextContainerElement)element).z0vdk() && ((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk() != 2) this.z0hdk(z0ZzZzkjf.z0ydk, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0vdk());
+                        if (((RenraNia.Writer.Dom.XTextContainerElement)element).RuntimeContentReadonly && ((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk() != 2) this.z0hdk(z0ZzZzkjf.z0ydk, ((RenraNia.Writer.Dom.XTextContainerElement)element).RuntimeContentReadonly);
                         base.z0jdk(z0ZzZzghf.z0fdk, element.JavaScriptForClick);
                         base.z0jdk(z0ZzZzkzg.z0kdk, element.JavaScriptForDoubleClick);
                         base.z0jdk(z0ZzZzbff.z0adk, element.z0cdk());
