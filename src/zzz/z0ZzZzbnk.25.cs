@@ -558,14 +558,6 @@ namespace zzz
         }
 
         /// <summary>
-        /// A document length in whole pixels, truncated: a line thinner than one pixel gives 0.
-        /// </summary>
-        internal int z0jdk(float p0)
-        {
-            return (int)RenraNia.Drawing.GraphicsUnitConvert.Convert(p0, this.documentGraphicsUnit, System.Drawing.GraphicsUnit.Pixel);
-        }
-
-        /// <summary>
         /// Registers a style class for every content style of the document, so z0lsk() lists
         /// their rules before any content that uses them is written.
         /// </summary>
