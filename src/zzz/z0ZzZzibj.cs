@@ -111,5 +111,71 @@ namespace zzz
             }
             return Activator.CreateInstance(type);
         }
+
+        /// <summary>
+        /// The public read-write properties of an object as text, "Name=Value;Name=Value", each
+        /// value in the invariant text of its type's converter and escaped as URI data (so ";"
+        /// and "=" inside a value stay apart); z0zfk(object, string) reads it back. Null values
+        /// are left out, and with skipDefaults so are values equal to the property's
+        /// DefaultValueAttribute. A null instance gives null.
+        /// </summary>
+        public static string z0zfk(object instance, bool skipDefaults)
+        {
+            if (instance == null)
+            {
+                return null;
+            }
+            System.Text.StringBuilder text = new System.Text.StringBuilder();
+            foreach (System.ComponentModel.PropertyDescriptor property in System.ComponentModel.TypeDescriptor.GetProperties(instance))
+            {
+                if (property.IsReadOnly || property.Converter == null
+                    || !property.Converter.CanConvertTo(typeof(string))
+                    || !property.Converter.CanConvertFrom(typeof(string)))
+                {
+                    continue;
+                }
+                object value = property.GetValue(instance);
+                if (value == null)
+                {
+                    continue;
+                }
+                if (skipDefaults)
+                {
+                    System.ComponentModel.DefaultValueAttribute defaultValue = (System.ComponentModel.DefaultValueAttribute)property.Attributes[typeof(System.ComponentModel.DefaultValueAttribute)];
+                    if (defaultValue != null && object.Equals(defaultValue.Value, value))
+                    {
+                        continue;
+                    }
+                }
+                if (text.Length > 0)
+                {
+                    text.Append(';');
+                }
+                text.Append(property.Name);
+                text.Append('=');
+                text.Append(Uri.EscapeDataString(property.Converter.ConvertToInvariantString(value)));
+            }
+            return text.ToString();
+        }
+
+        /// <summary>
+        /// Sets an object's properties from the text z0zfk(object, bool) writes. A name the
+        /// object has no writable property of, or a value its type cannot take, is passed over.
+        /// </summary>
+        public static void z0zfk(object instance, string text)
+        {
+            if (instance == null || string.IsNullOrEmpty(text))
+            {
+                return;
+            }
+            foreach (string item in text.Split(';'))
+            {
+                int index = item.IndexOf('=');
+                if (index > 0)
+                {
+                    z0ldk(instance, item.Substring(0, index), Uri.UnescapeDataString(item.Substring(index + 1)), false);
+                }
+            }
+        }
     }
 }
