@@ -118,7 +118,7 @@ namespace zzz
             {
                 simpleMode = false;
             }
-            z0msk.z0kdk();
+            z0msk.InitializeRenderState();
             bool wrapDiv = false;
             if (!controlOptions.z0rdk() && controlOptions.WriteScriptRefence && controlOptions.z0isk() == 8 && z0gdk())
             {

@@ -829,5 +829,111 @@ namespace RenraNia.Writer.Dom
         }
         #endregion accessors the serializers use
 
+        private PrintVisibilityModeWhenUnchecked _PrintVisibilityWhenUnchecked = PrintVisibilityModeWhenUnchecked.Visible;
+        /// <summary>
+        /// What of an unchecked box shows in print: all of it, its caption without the box, or nothing
+        /// </summary>
+        [DefaultValue(PrintVisibilityModeWhenUnchecked.Visible)]
+        public PrintVisibilityModeWhenUnchecked PrintVisibilityWhenUnchecked
+        {
+            get
+            {
+                return this._PrintVisibilityWhenUnchecked;
+            }
+            set
+            {
+                this._PrintVisibilityWhenUnchecked = value;
+            }
+        }
+
+        /// <summary>
+        /// PrintVisibilityWhenUnchecked (the serializers and the HTML writer read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new PrintVisibilityModeWhenUnchecked z0tdk()
+        {
+            return this.PrintVisibilityWhenUnchecked;
+        }
+
+        /// <summary>
+        /// Readonly (the HTML writer reads it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0bdk_caldavel20250110151206()
+        {
+            return this.Readonly;
+        }
+
+        /// <summary>
+        /// Whether the element holds a history of its user changes (UserTrace not empty)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0fsk()
+        {
+            return this.UserTrace != null && this.UserTrace.Count > 0;
+        }
+
+        /// <summary>
+        /// What the element shows in one kind of output
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public class z0ick
+        {
+            /// <summary>
+            /// Whether anything of the element shows
+            /// </summary>
+            public bool z0zfk;
+            /// <summary>
+            /// Whether the box itself shows
+            /// </summary>
+            public bool z0gdk;
+            /// <summary>
+            /// The caption text shown beside the box
+            /// </summary>
+            public string z0hdk;
+        }
+
+        /// <summary>
+        /// What the element shows in the given kind of output: the box when CheckBoxVisible and
+        /// CheckboxVisibility take that output (print preview counts as print); in print an
+        /// unchecked element follows PrintVisibilityWhenUnchecked, and the caption is
+        /// PrintTextForChecked or PrintTextForUnChecked when that text is set, else Caption.
+        /// </summary>
+        public z0ick z0zfk(zzz.z0ZzZznaj mode)
+        {
+            bool print = mode == zzz.z0ZzZznaj.Print || mode == zzz.z0ZzZznaj.PrintPreview;
+            RenderVisibility need = RenderVisibility.Paint;
+            if (print)
+            {
+                need = RenderVisibility.Print;
+            }
+            else if (mode == zzz.z0ZzZznaj.PDF)
+            {
+                need = RenderVisibility.PDF;
+            }
+            z0ick info = new z0ick();
+            info.z0zfk = true;
+            info.z0gdk = this.CheckBoxVisible && (this.CheckboxVisibility & need) == need;
+            info.z0hdk = this.Caption;
+            if (print || mode == zzz.z0ZzZznaj.PDF)
+            {
+                string printText = this.Checked ? this.PrintTextForChecked : this.PrintTextForUnChecked;
+                if (!string.IsNullOrEmpty(printText))
+                {
+                    info.z0hdk = printText;
+                }
+                if (!this.Checked && this.PrintVisibilityWhenUnchecked == PrintVisibilityModeWhenUnchecked.HiddenCheckBoxOnly)
+                {
+                    info.z0gdk = false;
+                }
+                else if (!this.Checked && this.PrintVisibilityWhenUnchecked == PrintVisibilityModeWhenUnchecked.HiddenAll)
+                {
+                    info.z0zfk = false;
+                    info.z0gdk = false;
+                }
+            }
+            return info;
+        }
+
     }
 }
