@@ -730,6 +730,132 @@ namespace RenraNia.Writer.Dom
 
         #region accessors the serializers use
         /// <summary>
+        /// AutoHeightForMultiline (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0adk()
+        {
+            return this.AutoHeightForMultiline;
+        }
+
+        /// <summary>
+        /// Readonly (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0bdk_caldavel20250110151206()
+        {
+            return this.Readonly;
+        }
+
+        /// <summary>
+        /// CheckAlignLeft (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0cdk()
+        {
+            return this.CheckAlignLeft;
+        }
+
+        /// <summary>
+        /// CheckBoxVisible (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0ddk()
+        {
+            return this.CheckBoxVisible;
+        }
+
+        /// <summary>
+        /// BringoutToSave (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0dsk()
+        {
+            return this.BringoutToSave;
+        }
+
+        /// <summary>
+        /// CaptionAlign (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public System.Drawing.StringAlignment z0hsk()
+        {
+            return this.CaptionAlign;
+        }
+
+        /// <summary>
+        /// Requried (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0idk()
+        {
+            return this.Requried;
+        }
+
+        /// <summary>
+        /// Multiline (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0jdk()
+        {
+            return this.Multiline;
+        }
+
+        /// <summary>
+        /// ReferencedDataName (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0odk()
+        {
+            return this.ReferencedDataName;
+        }
+
+        /// <summary>
+        /// PrintTextForUnChecked (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0rdk()
+        {
+            return this.PrintTextForUnChecked;
+        }
+
+        /// <summary>
+        /// DefaultCheckedForValueBinding (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0sdk()
+        {
+            return this.DefaultCheckedForValueBinding;
+        }
+
+        /// <summary>
+        /// CanBeReferenced (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0ssk()
+        {
+            return this.CanBeReferenced;
+        }
+
+        /// <summary>
+        /// CheckboxVisibility (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Drawing.RenderVisibility z0udk()
+        {
+            return this.CheckboxVisibility;
+        }
+
+        /// <summary>
+        /// PrintTextForChecked (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0ydk()
+        {
+            return this.PrintTextForChecked;
+        }
+
+        /// <summary>
         /// Checked (the HTML writer reads it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -853,15 +979,6 @@ namespace RenraNia.Writer.Dom
         public new PrintVisibilityModeWhenUnchecked z0tdk()
         {
             return this.PrintVisibilityWhenUnchecked;
-        }
-
-        /// <summary>
-        /// Readonly (the HTML writer reads it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0bdk_caldavel20250110151206()
-        {
-            return this.Readonly;
         }
 
         /// <summary>
