@@ -266,7 +266,7 @@ namespace zzz
                     // Result is the merged string followed by the original paragraph flag.
                     if (paragraphFlag != null)
                     {
-                        mergedElement.z0ydk = paragraphFlag;
+                        mergedElement.m_OwnerParagraphEOF = paragraphFlag;
                         return new RenraNia.Writer.Dom.XTextElementList(new RenraNia.Writer.Dom.XTextElement[]
                         {
                             mergedElement,
@@ -279,7 +279,7 @@ namespace zzz
                     {
                         if (contentElements[index] is RenraNia.Writer.Dom.XTextParagraphFlagElement)
                         {
-                            mergedElement.z0ydk = (RenraNia.Writer.Dom.XTextParagraphFlagElement)contentElements[index];
+                            mergedElement.m_OwnerParagraphEOF = (RenraNia.Writer.Dom.XTextParagraphFlagElement)contentElements[index];
                             break;
                         }
                     }
@@ -454,7 +454,7 @@ namespace zzz
                 foreach (RenraNia.Writer.Dom.XTextStringElement item in list)
                 {
                     item.z0adk();
-                    item.z0ydk = xTextParagraphFlagElement;
+                    item.m_OwnerParagraphEOF = xTextParagraphFlagElement;
                 }
             }
             // A trailing paragraph flag marked AutoCreate is removed from the output.

@@ -1293,5 +1293,29 @@ namespace RenraNia.Writer.Dom
         {
             return this.m_PreviousCharElement;
         }
+
+        /// <summary>
+        /// Whether the run is background text of its field (its chars are)
+        /// </summary>
+        [NonSerialized]
+        private bool m_IsBackgroundText = false;
+
+        /// <summary>
+        /// Whether the run is background text of its field (the HTML writer reads it under this name)
+        /// </summary>
+        [EditorBrowsable( EditorBrowsableState.Never )]
+        public new bool z0jdk()
+        {
+            return this.m_IsBackgroundText;
+        }
+
+        /// <summary>
+        /// Set whether the run is background text of its field
+        /// </summary>
+        [EditorBrowsable( EditorBrowsableState.Never )]
+        public void z0ldk( bool value )
+        {
+            this.m_IsBackgroundText = value;
+        }
     }
 }
