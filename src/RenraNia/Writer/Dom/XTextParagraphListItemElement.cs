@@ -21,5 +21,43 @@ namespace RenraNia.Writer.Dom
         public XTextParagraphListItemElement()
         {
         }
+
+        /// <summary>
+        /// The marker text of a list item with the font and colour it is drawn in: the item text
+        /// of its paragraph's list style for the paragraph's ListIndex (1 for the first item), in
+        /// the marker's own runtime font and colour. With no paragraph flag, or a style without
+        /// list text, the text stays null.
+        /// </summary>
+        public class z0ock
+        {
+            /// <summary>
+            /// The marker text
+            /// </summary>
+            public string z0hdk;
+            /// <summary>
+            /// The font the marker is drawn in
+            /// </summary>
+            public RenraNia.Drawing.XFontValue z0kdk;
+            /// <summary>
+            /// The colour the marker is drawn in
+            /// </summary>
+            public System.Drawing.Color z0jdk;
+
+            /// <summary>
+            /// Reads the marker of the element. The two flags are what the HTML writer passes
+            /// (false, false); they change nothing in the text, font or colour.
+            /// </summary>
+            public z0ock(XTextParagraphListItemElement element, bool p1, bool p2)
+            {
+                RuntimeDocumentContentStyle style = element.RuntimeStyle;
+                this.z0kdk = style.Font;
+                this.z0jdk = style.Color;
+                XTextParagraphFlagElement flag = element.OwnerParagraphEOF;
+                if (flag != null)
+                {
+                    this.z0hdk = zzz.ParagraphListHelper.GetListItemText(flag.ListIndex, flag.RuntimeStyle.ParagraphListStyle);
+                }
+            }
+        }
     }
 }
