@@ -1002,7 +1002,7 @@ namespace zzz
                                 }
                                 if (item4.z0tdk() > 0 && !forView)
                                 {
-                                    this.z0hdk(z0ZzZzmgf.z0rsk, headerFormat.z0zfk(this.z0kdk(item4.z0tdk())));
+                                    this.z0hdk(z0ZzZzmgf.z0rsk, headerFormat.z0zfk(this.ToPixels(item4.z0tdk())));
                                 }
                                 this.z0hdk(z0ZzZzjdf.z0qsk, z0ZzZzjgf.z0zdk);
                                 z0gdk_jiejie20250110151206(item4.z0wdk());

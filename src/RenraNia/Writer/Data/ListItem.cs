@@ -399,5 +399,27 @@ namespace RenraNia.Writer.Data
         {
             return _Text;
         }
+
+        /// <summary>
+        /// The width of the item's text as last measured for a drop-down list (0 until measured)
+        /// </summary>
+        [NonSerialized]
+        private float _MeasuredWidth = 0;
+
+        /// <summary>
+        /// The measured width of the item's text (the HTML writer reads it under this name)
+        /// </summary>
+        internal float z0tdk()
+        {
+            return _MeasuredWidth;
+        }
+
+        /// <summary>
+        /// Set the measured width of the item's text
+        /// </summary>
+        internal void z0zfk(float value)
+        {
+            _MeasuredWidth = value;
+        }
     }
 }
