@@ -240,14 +240,14 @@ namespace zzz
                 this.z0hdk(z0ZzZzklf.z0jak, z0ZzZztmk.z0kdk((RenraNia.Writer.Dom.XTextObjectElement)element, true));
             }
             base.z0jdk(z0ZzZzbzg.z0ydk, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk());
-            if (!checkedRadio && element.Style.z0vdk() >= 0)
+            if (!checkedRadio && element.Style.CommentIndex >= 0)
             {
-                RenraNia.Writer.Dom.DocumentComment comment = element.OwnerDocument.z0utk().z0zfk(element.Style.z0vdk());
+                RenraNia.Writer.Dom.DocumentComment comment = element.OwnerDocument.z0utk().z0zfk(element.Style.CommentIndex);
                 bool hasComment = comment != null;
                 if (hasComment)
                 {
                     this.z0hdk(z0ZzZzxkf.z0pqk, z0ZzZzbhf.z0adk);
-                    this.z0hdk(z0ZzZzukf.z0idk, z0ZzZzkbj.z0hdk(element.Style.z0vdk()));
+                    this.z0hdk(z0ZzZzukf.z0idk, z0ZzZzkbj.z0hdk(element.Style.CommentIndex));
                     this.z0hdk(z0ZzZzbzg.z0ydk, comment.z0ldk(element.OwnerDocument) + System.Environment.NewLine + comment.z0rdk());
                     if (!Options.z0fak() || Options.z0vsk())
                     {
@@ -345,7 +345,7 @@ namespace zzz
             {
                 z0gdk_jiejie20250110151206(z0ZzZzplf.z0nsk, z0ZzZzelf.z0bsk);
             }
-            if (element.Style.z0vdk() >= 0)
+            if (element.Style.CommentIndex >= 0)
             {
                 z0gdk_jiejie20250110151206(z0ZzZzrxg.z0pdk, z0ZzZzcxg.z0sdk);
             }
