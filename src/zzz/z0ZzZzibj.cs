@@ -111,5 +111,53 @@ namespace zzz
             }
             return Activator.CreateInstance(type);
         }
+
+        /// <summary>
+        /// A value converted to a type: null gives the type's default, an instance of the type
+        /// stays as it is, text goes through the type's converter, another value through
+        /// Convert.ChangeType. A failed conversion throws.
+        /// </summary>
+        public static object z0zfk(object value, Type type)
+        {
+            if (value == null || value == DBNull.Value)
+            {
+                return z0zfk(type);
+            }
+            if (type == null || type.IsInstanceOfType(value))
+            {
+                return value;
+            }
+            Type targetType = Nullable.GetUnderlyingType(type) ?? type;
+            string text = value as string;
+            if (text != null)
+            {
+                return z0ldk(targetType).ConvertFromInvariantString(text);
+            }
+            if (targetType.IsEnum)
+            {
+                return Enum.ToObject(targetType, value);
+            }
+            return Convert.ChangeType(value, targetType, System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// A value converted to a type as z0zfk(value, type) does, or defaultValue where the value
+        /// is null or cannot be converted.
+        /// </summary>
+        public static object z0zfk(object value, Type type, object defaultValue)
+        {
+            if (value == null || value == DBNull.Value)
+            {
+                return defaultValue;
+            }
+            try
+            {
+                return z0zfk(value, type);
+            }
+            catch (Exception)
+            {
+                return defaultValue;
+            }
+        }
     }
 }

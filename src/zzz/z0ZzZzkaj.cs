@@ -29,6 +29,14 @@ namespace zzz
 		
 		private readonly z0ZzZzzsj _context;
 		
+		/// <summary>
+		/// A value expression of the expression manager (z0ZzZzzsj).
+		/// </summary>
+		internal z0ZzZzkaj(z0ZzZzzsj context)
+		{
+			_context = context;
+		}
+		
 		private string _expression;
 		
 		private bool _evaluated;
@@ -453,7 +461,7 @@ namespace zzz
 									value = value.Trim();
 									if (value.Length > 0 && value.Length < 25)
 									{
-										number = global::RenraNia.Writer.Expression.NewDCExpressionExt.z0odk(value);
+										number = global::RenraNia.Writer.Expression.NewDCExpressionExt.ToNumber(value);
 									}
 								}
 								if (z0ZzZzxij.z0zfk(number))
@@ -490,10 +498,10 @@ namespace zzz
 				if (!string.IsNullOrEmpty(expressionText) && options.UseNewValueExpressionEngine)
 				{
 					global::RenraNia.Writer.Expression.NewDCExpressionExt engine = new global::RenraNia.Writer.Expression.NewDCExpressionExt(expressionText, z0jdk(), this, _context);
-					result = engine.z0ldk();
+					result = engine.Evaluate();
 					if (writeDebug)
 					{
-						debugText = engine.z0hdk();
+						debugText = engine.GetLastScripts();
 					}
 				}
 				if (writeDebug)

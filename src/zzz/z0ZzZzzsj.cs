@@ -32,6 +32,15 @@ namespace zzz
         /// </summary>
         private RenraNia.Writer.Dom.XTextDocument document = null;
 
+        /// <summary>
+        /// 初始化对象
+        /// </summary>
+        /// <param name="document">文档对象</param>
+        internal z0ZzZzzsj(RenraNia.Writer.Dom.XTextDocument document)
+        {
+            this.document = document;
+        }
+
         private bool initialized = false;
         /// <summary>
         /// 等待重绘的元素列表
@@ -1383,8 +1392,8 @@ namespace zzz
         private object EvaluateScript(string expression, RenraNia.Writer.Dom.XTextElement element, ref string debugInfo)
         {
             RenraNia.Writer.Expression.NewDCExpressionExt engine = new RenraNia.Writer.Expression.NewDCExpressionExt(expression, element, null, this);
-            object result = engine.z0ldk();
-            debugInfo = engine.z0hdk();
+            object result = engine.Evaluate();
+            debugInfo = engine.GetLastScripts();
             return result;
         }
 

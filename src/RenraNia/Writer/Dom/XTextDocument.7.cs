@@ -224,11 +224,6 @@ namespace RenraNia.Writer.Dom
             return this._ExpressionExecuter;
         }
 
-        internal XTextDocumentExpressionExecuter z0eqk_jiejie20250110151206()
-        {
-            return this.GetExpressionExecuter();
-        }
-
         /// <summary>
         /// Runs a link of an element: a script link runs the script method it names, any other
         /// link goes to the editor control's link event.

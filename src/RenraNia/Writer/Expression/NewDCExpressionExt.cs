@@ -129,6 +129,32 @@ namespace RenraNia.Writer.Expression
         /// </summary>
         private string m_expressionText = null;
 
+        #region public NewDCExpressionExt(...)
+        /// <summary>
+        /// 初始化对象
+        /// </summary>
+        /// <param name="expressionText">表达式文本</param>
+        /// <param name="contextElement">上下文元素，其所属文档为本对象的文档</param>
+        /// <param name="context">元素的数值表达式，先于其他来源提供变量值，可为空</param>
+        /// <param name="elementFinder">表达式管理器，按编号查找元素，可为空</param>
+        internal NewDCExpressionExt(
+            string expressionText,
+            XTextElement contextElement,
+            zzz.z0ZzZzkaj context,
+            zzz.z0ZzZzzsj elementFinder)
+        {
+            m_expressionText = expressionText;
+            m_contextElement = contextElement;
+            if (contextElement != null)
+            {
+                m_doc = contextElement.OwnerDocument;
+            }
+            m_context = context;
+            m_elementFinder = elementFinder;
+            m_Expressions = new Dictionary<string, DCExpression>();
+        }
+        #endregion
+
         #region internal XTextDocument GetDocument()
 
         internal XTextDocument GetDocument()
