@@ -212,7 +212,7 @@ namespace zzz
             RenraNia.Writer.ElementEventTemplateList events = element.Events;
             // When the element's event templates handle expressions and z0gdk() allows it, the
             // template result is used. The script engine runs only when that result is null and
-            // args.z0kdk() is false, and on this path the token replacements below are not
+            // the handler left it unhandled, and on this path the token replacements below are not
             // applied.
             bool hasExpressionEvent = options.z0gdk() && events != null && events.HasExpression;
             if (hasExpressionEvent)
@@ -221,7 +221,7 @@ namespace zzz
                 RenraNia.Writer.ElementExpressionEventArgs args = new RenraNia.Writer.ElementExpressionEventArgs(element, expression);
                 events.OnExpression(this, args);
                 result = args.Result;
-                if (result == null && args.z0kdk() == false)
+                if (result == null && args.GetHandled() == false)
                 {
                     result = EvaluateScript(expression, element, ref debugInfo);
                 }
