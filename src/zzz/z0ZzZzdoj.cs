@@ -45,8 +45,12 @@ namespace zzz
             return this.IsRange;
         }
 
+        // The number in the reference is its level: the one-based table row that inserting or
+        // deleting rows renumbers. The expression manager reads and writes it under two sets of
+        // names (its cached and its uncached renumbering); both reach the same coordinate.
+
         /// <summary>
-        /// The numeric coordinate (the level a row insertion renumbers).
+        /// The level (the number in the reference, a one-based row).
         /// </summary>
         public int z0zfk()
         {
@@ -54,7 +58,15 @@ namespace zzz
         }
 
         /// <summary>
-        /// Sets the numeric coordinate.
+        /// The level, as the uncached renumbering reads it.
+        /// </summary>
+        public int z0jdk()
+        {
+            return this.Col;
+        }
+
+        /// <summary>
+        /// Sets the level.
         /// </summary>
         public void z0ldk(int value)
         {
@@ -62,7 +74,15 @@ namespace zzz
         }
 
         /// <summary>
-        /// The span of the numeric coordinate.
+        /// Sets the level, as the uncached renumbering writes it.
+        /// </summary>
+        public void z0hdk(int value)
+        {
+            this.Col = value;
+        }
+
+        /// <summary>
+        /// How many levels past the first the range covers (0 for one cell).
         /// </summary>
         public int z0fdk()
         {
@@ -70,7 +90,15 @@ namespace zzz
         }
 
         /// <summary>
-        /// Sets the span of the numeric coordinate.
+        /// How many levels past the first the range covers, as the uncached renumbering reads it.
+        /// </summary>
+        public int z0ldk()
+        {
+            return this.ColSpan;
+        }
+
+        /// <summary>
+        /// Sets how many levels past the first the range covers.
         /// </summary>
         public void z0kdk(int value)
         {
@@ -78,35 +106,12 @@ namespace zzz
         }
 
         /// <summary>
-        /// The letter coordinate.
-        /// </summary>
-        public int z0jdk()
-        {
-            return this.Row;
-        }
-
-        /// <summary>
-        /// Sets the letter coordinate.
-        /// </summary>
-        public void z0hdk(int value)
-        {
-            this.Row = value;
-        }
-
-        /// <summary>
-        /// The span of the letter coordinate.
-        /// </summary>
-        public int z0ldk()
-        {
-            return this.RowSpan;
-        }
-
-        /// <summary>
-        /// Sets the span of the letter coordinate.
+        /// Sets how many levels past the first the range covers, as the uncached renumbering
+        /// writes it.
         /// </summary>
         public void z0zfk(int value)
         {
-            this.RowSpan = value;
+            this.ColSpan = value;
         }
 
         /// <summary>
