@@ -412,6 +412,16 @@ namespace RenraNia
         internal bool z0tdk = false;
 
         /// <summary>
+        /// 本宿主是否已向注册服务发送过首次请求标记
+        /// </summary>
+        internal bool z0odk = false;
+
+        /// <summary>
+        /// 注册服务为本宿主返回的消息
+        /// </summary>
+        internal zzz.z0ZzZzznh z0fdk = null;
+
+        /// <summary>
         /// 执行命令时文档是否被修改
         /// </summary>
         public bool Modified = false;

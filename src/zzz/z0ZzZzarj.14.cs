@@ -207,7 +207,7 @@ namespace zzz
             if ((this.z0pik == null))
             {
                 this.z0pik = new RenraNia.Writer.DocumentOptions();
-                this.z0pik.z0zfk(this);
+                this.z0pik.SetDocumentHost(this);
                 return this.z0pik;
             }
             return this.z0pik;

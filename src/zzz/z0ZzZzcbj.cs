@@ -50,6 +50,22 @@ namespace zzz
         }
 
         /// <summary>
+        /// The XML text of an object, written by the shared serializer of its type. Null gives
+        /// null.
+        /// </summary>
+        public static string z0zfk(object instance)
+        {
+            if (instance == null)
+            {
+                return null;
+            }
+            XmlSerializer serializer = z0ZzZzwsj.z0ldk(instance.GetType());
+            StringWriter text = new StringWriter();
+            serializer.Serialize(text, instance);
+            return text.ToString();
+        }
+
+        /// <summary>
         /// The XML text of an element, indented by three spaces or not indented at all.
         /// </summary>
         public static string z0zfk(XmlElement element, bool indent)

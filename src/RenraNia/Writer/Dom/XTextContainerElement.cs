@@ -877,6 +877,17 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// The style whose background a child element is drawn on: the container's own runtime
+        /// style when it shows a background, otherwise null.
+        /// </summary>
+        /// <param name="element">The child element being drawn.</param>
+        internal RuntimeDocumentContentStyle z0ddk(XTextElement element)
+        {
+            RuntimeDocumentContentStyle style = this.RuntimeStyle;
+            return style != null && style.HasVisibleBackground ? style : null;
+        }
+
+        /// <summary>
         /// Sets the data source node the container is bound to.
         /// </summary>
         public void z0ddk(object dataNode)
