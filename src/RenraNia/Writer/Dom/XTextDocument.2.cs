@@ -62,6 +62,15 @@ namespace RenraNia.Writer.Dom
             this.EnsurePart<XTextDocumentFooterForFirstPageElement>();
         }
 
+        /// <summary>
+        /// Ends the set-up or loading that z0wdk() began: the owner and parent links of every
+        /// element are fixed for the parts and content it now holds.
+        /// </summary>
+        internal void z0nrk()
+        {
+            this.FixDomState();
+        }
+
         private T EnsurePart<T>() where T : XTextDocumentContentElement, new()
         {
             T part = this.GetPart<T>();

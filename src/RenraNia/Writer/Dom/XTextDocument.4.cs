@@ -431,6 +431,32 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Refreshes the document for the editor view showing it: the DOM state is fixed, the
+        /// layout is marked out of date when sizes are to be refreshed, the pages are laid out
+        /// again when layout is to be executed, and the view repaints.
+        /// </summary>
+        /// <param name="refreshSize">Whether element sizes are worked out again.</param>
+        /// <param name="executeLayout">Whether the document is laid out and paged again.</param>
+        /// <param name="view">The editor view showing the document.</param>
+        internal void z0ddk(bool refreshSize, bool executeLayout, z0ZzZzarj view)
+        {
+            this.FixDomState();
+            this.UpdateContentVersion();
+            if (refreshSize)
+            {
+                this.InvalidateLayout();
+            }
+            if (executeLayout)
+            {
+                this.RefreshPages();
+            }
+            if (view != null)
+            {
+                view.Invalidate();
+            }
+        }
+
+        /// <summary>
         /// Tells the editor showing the document to repaint.
         /// </summary>
         public void RefreshInnerView(bool fastMode)

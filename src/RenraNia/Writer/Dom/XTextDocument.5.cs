@@ -305,6 +305,17 @@ namespace RenraNia.Writer.Dom
             s_ServerMode = true;
         }
 
+        private bool _ServerDocument = false;
+
+        /// <summary>
+        /// Marks the document as one a web control shows on the server (true) or one a Windows
+        /// editor view shows (false).
+        /// </summary>
+        internal void z0udk(bool serverDocument)
+        {
+            this._ServerDocument = serverDocument;
+        }
+
         /// <summary>
         /// 禁止临时文档的事件
         /// </summary>
