@@ -36,8 +36,8 @@ namespace zzz
             }
             else if (this.z0gyk != null && this.z0gyk.z0kdk())
             {
-                // ShowEndGeography selects the offset variant of jump print.
-                if (this.z0vwk().z0zfk() == JumpPrintShowMode.ShowEndGeography)
+                // The offset mode (set for OffsetJumpPrint) selects the offset variant.
+                if (this.z0vwk().z0zfk() == (int)RenraNia.Printing.JumpPrintMode.Offset)
                 {
                     return RenraNia.Writer.Controls.WriterControlExtViewMode.OffsetJumpPrint;
                 }
@@ -203,7 +203,7 @@ namespace zzz
                 return;
             }
             base.OnMouseWheel(e);
-            this.z0mak().z0ddk(e);
+            this.z0mak().WhenMouseWheelInvoke(e);
             if (this.z0irk())
             {
                 return;
@@ -779,7 +779,7 @@ namespace zzz
 
             if (this.z0mak() != null)
             {
-                this.z0mak().z0kdk(se);
+                this.z0mak().RaiseScrollEvent(se);
             }
             if (this.z0ttk != null)
             {

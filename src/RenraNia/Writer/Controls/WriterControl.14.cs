@@ -299,7 +299,7 @@ namespace RenraNia.Writer.Controls
             float documentX ,
             float documentY )
         {
-            return this.GetInnerView().ProcessDragDrop(
+            return this.GetInnerView().z0zfk(
                  element ,
                  e ,
                  documentX ,
@@ -649,7 +649,7 @@ namespace RenraNia.Writer.Controls
                 {
                     return null; 
                 }
-                return doc.CurrentStyleInfo.GetSourceStyle();
+                return doc.CurrentStyleInfo.Content;
             }
         }
 
