@@ -354,7 +354,7 @@ namespace zzz
             }
             if (z0mtk != null)
             {
-                z0mtk.z0kdk();
+                z0mtk.CancelValueEditing();
             }
             if (z0gik != null)
             {

@@ -731,7 +731,7 @@ public static class z0ZzZzeaj
                 XTextDocument.z0qdk(true );
                 a.z0kdk(BuildRegisterData() );
                 z0ZzZzpdj.z0ldk();
-                XTextCharElement.z0ldk();
+                XTextCharElement.ClearStatus();
                 
                 a.z0sdk().z0zfk( p0.AbsoluteUri );
                 z0qsk = a;
@@ -849,7 +849,7 @@ public static class z0ZzZzeaj
                     d.z0ldk(XTextDocument.z0abk );
                     c.z0kdk( BuildRegisterData() );
                     z0ZzZzpdj.z0ldk();
-                    XTextCharElement.z0ldk();
+                    XTextCharElement.ClearStatus();
                     z0ZzZzbpg h = new z0ZzZzbpg();
                     h.z0ddk_jiejie20250110151206 = d.z0zfk();
                     if( b != null )
@@ -995,7 +995,7 @@ public static class z0ZzZzeaj
             }
             z0ZzZzhvh.z0zfk(GetAnchorType() , ( object ) z0ZzZzemg.z0ldk() );
             z0ZzZzpdj.z0ldk();
-            XTextCharElement.z0ldk();
+            XTextCharElement.ClearStatus();
             
             string g = null;
             if( a.z0kak != null )

@@ -524,7 +524,7 @@ namespace zzz
                         list.Add(element2);
                         added = true;
                         // Marked joined for now; the pass below sets the final value.
-                        element.z0ldk(true);
+                        element2.z0ldk(true);
                     }
                     else if (ch == z0ZzZzmvg.z0ovk || ch == z0ZzZzmvg.z0qrk)
                     {
@@ -535,7 +535,7 @@ namespace zzz
                             XTextCharElement previous = p0[index - 1] as XTextCharElement;
                             if (previous != null)
                             {
-                                ((XTextElement)element2).z0ldk(previous.z0bdk());
+                                element2.z0ldk(previous.z0bdk());
                             }
                         }
                     }
