@@ -178,35 +178,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Gives the default style the font and fore colour. Layout is returned when the font
-        /// changed, Display when only the colour changed, None when neither did.
-        /// </summary>
-        /// <param name="font">The new default font.</param>
-        /// <param name="color">The new default fore colour.</param>
-        /// <param name="logUndo">Whether the change is recorded for undo.</param>
-        public ContentEffects SetDefaultFont(XFontValue font, System.Drawing.Color color, bool logUndo)
-        {
-            DocumentContentStyle old = this.DefaultStyle;
-            XFontValue oldFont = old.Font;
-            bool fontChanged = font != null && (oldFont == null
-                || oldFont.Name != font.Name || oldFont.Size != font.Size
-                || oldFont.Unit != font.Unit || oldFont.Style != font.Style);
-            bool colorChanged = old.Color.ToArgb() != color.ToArgb();
-            if (!fontChanged && !colorChanged)
-            {
-                return ContentEffects.None;
-            }
-            DocumentContentStyle style = old.Clone();
-            if (fontChanged)
-            {
-                style.Font = font.Clone();
-            }
-            style.Color = color;
-            this.EditorSetDefaultStyle(style, logUndo);
-            return fontChanged ? ContentEffects.Layout : ContentEffects.Display;
-        }
-
-        /// <summary>
         /// The tree over the document's elements that walkers use in place of the element lists
         /// when it is set.
         /// </summary>
