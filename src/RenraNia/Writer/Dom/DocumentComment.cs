@@ -800,6 +800,44 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        private string fToolTip = null;
+
+        /// <summary>
+        /// 批注的提示文本
+        /// </summary>
+        [DefaultValue(null)]
+        [XmlElement()]
+        public string ToolTip
+        {
+            get
+            {
+                return this.fToolTip;
+            }
+            set
+            {
+                this.fToolTip = value;
+            }
+        }
+
+        private string fLink = null;
+
+        /// <summary>
+        /// 批注的超链接地址
+        /// </summary>
+        [DefaultValue(null)]
+        [XmlElement()]
+        public string Link
+        {
+            get
+            {
+                return this.fLink;
+            }
+            set
+            {
+                this.fLink = value;
+            }
+        }
+
         /// <summary>
         /// 批注内容
         /// </summary>

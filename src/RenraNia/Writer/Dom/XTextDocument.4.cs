@@ -716,6 +716,12 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        /// <summary>
+        /// 当前批注: the comment the user selected (DocumentComment.Select makes it current).
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public DocumentComment CurrentComment { get; set; }
+
         internal DocumentCommentList z0utk() { return this._Comments; }
         internal DocumentCommentList z0isk() { return this._Comments; }
         internal DocumentCommentList z0mdk() { return this.Comments; }

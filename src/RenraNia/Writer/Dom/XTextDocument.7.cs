@@ -316,6 +316,27 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// The highlighted ranges the highlight manager keeps; null without one.
+        /// </summary>
+        public HighlightInfoList GetHighlightRanges()
+        {
+            z0ZzZzbqj manager = this.z0qrk();
+            return manager == null ? null : manager.z0jdk();
+        }
+
+        /// <summary>
+        /// Gives the highlight manager the ranges to highlight; nothing happens without one.
+        /// </summary>
+        public void SetHighlightRanges(HighlightInfoList ranges)
+        {
+            z0ZzZzbqj manager = this.z0qrk();
+            if (manager != null)
+            {
+                manager.z0zfk(ranges);
+            }
+        }
+
+        /// <summary>
         /// Highlight of one character: colours and where it shows.
         /// </summary>
         public class CharHighlightInfo
