@@ -237,6 +237,11 @@ namespace RenraNia.Writer
         internal DocumentSecurityOptions z0jdk() { return this.GetSecurityOptions(); }
         /// <summary>A deep copy of the options (ICloneable.Clone under the name the document copiers use).</summary>
         internal DocumentOptions z0sdk() { return (DocumentOptions)((ICloneable)this).Clone(); }
+        internal DocumentEditOptions z0adk_caldavel20250110151206() { return this.GetEditOptions(); }
+        /// <summary>Drops the groups and the host link (ClearReferences, as the editor view calls it when disposed).</summary>
+        internal void z0ddk() { this.ClearReferences(); }
+        /// <summary>Copies the groups into the target (CopyTo, as the editor view calls it for options read from XML).</summary>
+        internal void z0zfk(DocumentOptions target) { this.CopyTo(target); }
 
         private bool FindProperty(string name, ref PropertyInfo property, ref object instance)
         {

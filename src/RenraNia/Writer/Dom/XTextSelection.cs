@@ -119,6 +119,39 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// The smallest elements that together make up the selection: each selected content
+        /// element is replaced by its highest container whose content lies wholly inside the
+        /// selection (content parts are not climbed into). Null when nothing is selected.
+        /// </summary>
+        public XTextElementList GetMinParentElementsBuffer()
+        {
+            XTextElementList elements = this.ContentElements;
+            if (elements.Count == 0)
+            {
+                return null;
+            }
+            System.Collections.Generic.HashSet<XTextElement> selected = new System.Collections.Generic.HashSet<XTextElement>(elements);
+            XTextElementList result = new XTextElementList();
+            foreach (XTextElement element in elements)
+            {
+                XTextElement top = element;
+                XTextContainerElement parent = top.Parent;
+                while (parent != null && !(parent is XTextContentElement) && !(parent is XTextDocument)
+                    && parent.FirstContentElement != null && selected.Contains(parent.FirstContentElement)
+                    && selected.Contains(parent.LastContentElement))
+                {
+                    top = parent;
+                    parent = top.Parent;
+                }
+                if (result.Count == 0 || result[result.Count - 1] != top)
+                {
+                    result.Add(top);
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
         /// The selected content elements (ContentElements).
         /// </summary>
         internal XTextElementList z0udk()
