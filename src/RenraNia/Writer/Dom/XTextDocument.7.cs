@@ -210,6 +210,43 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        /// <summary>
+        /// 执行文档脚本中的方法: the first argCount of p1..p6 are passed to the script method.
+        /// Null when there is no document, no method name or no script engine. Errors are shown
+        /// when an editor control is given.
+        /// </summary>
+        /// <param name="control">The editor control the call comes from, or null.</param>
+        /// <param name="document">The document whose script runs.</param>
+        /// <param name="methodName">The script method.</param>
+        /// <param name="argCount">How many of p1..p6 are passed (0 to 6).</param>
+        /// <returns>The return value of the script method.</returns>
+        public static object ExecuteScriptMethod(
+            WriterControl control,
+            XTextDocument document,
+            string methodName,
+            int argCount,
+            object p1,
+            object p2,
+            object p3,
+            object p4,
+            object p5,
+            object p6)
+        {
+            if (document == null || string.IsNullOrEmpty(methodName))
+            {
+                return null;
+            }
+            IDocumentScriptEngine engine = document.ScriptEngine;
+            if (engine == null)
+            {
+                return null;
+            }
+            object[] values = new object[] { p1, p2, p3, p4, p5, p6 };
+            object[] parameters = new object[Math.Max(0, Math.Min(argCount, values.Length))];
+            Array.Copy(values, parameters, parameters.Length);
+            return engine.Execute(methodName, parameters, control != null);
+        }
+
         private XTextDocumentExpressionExecuter _ExpressionExecuter = null;
 
         /// <summary>
