@@ -18,6 +18,18 @@ namespace zzz
         }
 
         /// <summary>
+        /// 文本最多保留指定个数的字符；空文本为空
+        /// </summary>
+        internal static string z0hdk(string text, int maxLength)
+        {
+            if (text == null)
+            {
+                return string.Empty;
+            }
+            return text.Length > maxLength ? text.Substring(0, maxLength) : text;
+        }
+
+        /// <summary>
         /// 比较两个元素在文档中的先后：前者在前返回负数，在后返回正数，相同返回 0。空元素排在最前。
         /// </summary>
         internal static int z0hdk(XTextElement x, XTextElement y)
