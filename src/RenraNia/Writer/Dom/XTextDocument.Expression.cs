@@ -8,13 +8,6 @@ namespace RenraNia.Writer.Dom
     /// </summary>
     public partial class XTextDocument
     {
-        /// <summary>
-        /// The element tree walkers use in place of the document's element lists (the expression
-        /// manager, the view's element handlers), or null: then they walk the elements.
-        /// </summary>
-        [NonSerialized]
-        internal zzz.z0ZzZzfaj z0tbk = null;
-
         [NonSerialized]
         private zzz.z0ZzZzzsj _ExpressionManager = null;
 
