@@ -1,0 +1,42 @@
+using zzz;
+using Xunit;
+
+namespace RenraNia.Writer.Tests
+{
+    public class ExpressionTests
+    {
+        // Variable references stand between two string-pool marks (opaque values, each its own
+        // field name). A renumbered text writes every cell reference back from its parsed
+        // coordinates (column letters from the letter table, a string-pool value).
+        private static string Variable(string name)
+        {
+            return z0ZzZzoxg.z0eqk + name + z0ZzZzpjf.z0cak;
+        }
+
+        private static string Written(int row)
+        {
+            return Variable(ExcelRange.GetCellName(row, 1));
+        }
+
+        [Fact]
+        public void InsertedRowRenumbersTheCellReferencesBelowIt()
+        {
+            var manager = new z0ZzZzzsj(null);
+            string text = Variable("A2") + "+" + Variable("A5");
+
+            // One row inserted at the zero-based row 3: row 5 moves to 6, row 2 stays.
+            string result = manager.z0ldk(text, 3, 1, null);
+
+            Assert.Equal(Written(2) + "+" + Written(6), result);
+        }
+
+        [Fact]
+        public void TextWithoutReferencesAtOrBelowTheRowComesBackAsItWas()
+        {
+            var manager = new z0ZzZzzsj(null);
+            string text = Variable("A2") + "+1";
+
+            Assert.Same(text, manager.z0ldk(text, 3, 1, null));
+        }
+    }
+}
