@@ -3,7 +3,7 @@ namespace zzz
 	/// <summary>
 	/// A document that is laid out in print pages.
 	/// </summary>
-	public interface z0ZzZzzxj
+	public partial interface z0ZzZzzxj
 	{
 		/// <summary>
 		/// The pages the document is laid out in.

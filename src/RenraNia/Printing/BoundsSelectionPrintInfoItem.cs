@@ -34,11 +34,11 @@ namespace RenraNia.Printing
 		/// <summary>
 		/// Same value as PageIndex, read straight from the field.
 		/// </summary>
-		internal int InnerPageIndex()
+		internal int z0zfk()
 		{
 			return this._PageIndex;
 		}
-		internal RectangleF InnerViewBounds()
+		internal RectangleF z0ldk()
 		{
 			return this._ViewBounds;
 		}
