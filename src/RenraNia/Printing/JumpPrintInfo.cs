@@ -10,9 +10,9 @@ namespace RenraNia.Printing
 	/// <remarks>
 	/// Positions are measured from the top of the page body. Obfuscated accessors as the print
 	/// preview uses them: z0ldk()/z0ldk(int) start page, z0gdk()/z0zfk(float) start position,
-	/// z0fdk()/z0zfk(int) end page, z0hdk()/z0ldk(float) end position, z0jdk() native position,
-	/// z0jdk(float) native end position, z0kdk(float) absolute position, z0kdk() whether the range
-	/// is set.
+	/// z0fdk()/z0zfk(int) end page, z0hdk()/z0ldk(float) end position, z0jdk()/z0jdk(float) native end
+	/// position (the views move the end only to a larger z0jdk()), z0kdk(float) absolute position,
+	/// z0kdk() whether the range is set.
 	/// </remarks>
 	[Serializable]
 	[ComVisible(true)]
@@ -95,7 +95,7 @@ namespace RenraNia.Printing
 		public float z0hdk() { return this.fEndPosition; }
 		public void z0ldk(float position) { this.fEndPosition = position; }
 		public void z0jdk(float position) { this.NativeEndPosition = position; }
-		public float z0jdk() { return this.NativePosition; }
+		public float z0jdk() { return this.NativeEndPosition; }
 		public void z0kdk(float position) { this.AbsPosition = position; }
 		public bool z0kdk() { return this.HasValidateInfo; }
 		public int z0zfk() { return (int)this.Mode; }
