@@ -15,8 +15,8 @@ namespace RenraNia.Printing
     /// </summary>
     /// <remarks>
     /// Each printed sheet holds one page of the page list. A page is drawn part by part (header,
-    /// header rows, body, footer) through its document (z0ZzZzzxj.z0zfk), each part translated to
-    /// its place on the sheet; the same layout as zzz.DCPrintDocument.DoPrintPage. The print
+    /// header rows, body, footer) through its document (z0ZzZzzxj.z0zfk), each part's document
+    /// rectangle translated to its place on the sheet as the page gives it. The print
     /// preview reads back where each page's body landed (z0vdk) and which pages each sheet holds
     /// (z0bdk).
     /// </remarks>
@@ -296,25 +296,29 @@ namespace RenraNia.Printing
             GraphicsUnit unit = page.GraphicsUnit;
             float originX = GraphicsUnitConvert.Convert(origin.X / 100f, GraphicsUnit.Inch, unit);
             float originY = GraphicsUnitConvert.Convert(origin.Y / 100f, GraphicsUnit.Inch, unit);
-            float marginLeft = page.ViewLeftMargin + originX;
-            float marginTop = page.ViewTopMargin + originY;
+            float left = page.ViewLeftMargin + originX;
             g.SetPageUnit(unit);
             JumpPrintInfo jump = this.options.JumpPrint;
             bool jumping = jump != null && jump.HasValidateInfo;
-            if (page.HeaderHeight > 0f && page.Document.ShowHeaderFooter(page.PageIndex))
+            bool headerFooter = page.PageSettings == null || page.PageSettings.ShowHeaderFooter(page.PageIndex);
+            if (page.HeaderHeight > 0f && headerFooter)
             {
+                // The header starts at the header distance from the top of the sheet.
+                float headerTop = page.PageSettings == null ? page.ViewTopMargin
+                    : GraphicsUnitConvert.Convert(page.PageSettings.HeaderDistance / 100f, GraphicsUnit.Inch, unit);
                 RectangleF part = new RectangleF(0f, 0f, page.BodyWidth, page.HeaderHeight);
-                this.DrawPart(g, document, page, PageContentPartyStyle.Header, part, marginLeft, marginTop, null);
+                this.DrawPart(g, document, page, PageContentPartyStyle.Header, part, left, headerTop + originY, null);
             }
+            // BodyTop is the body's top on the sheet; the repeated header rows sit right above it.
             RectangleF headerRows = page.HeaderRowsBounds;
             if (!headerRows.IsEmpty)
             {
                 this.DrawPart(g, document, page, PageContentPartyStyle.HeaderRows, headerRows,
-                    marginLeft, marginTop + page.HeaderHeight - headerRows.Top, null);
+                    left - headerRows.Left, page.BodyTop - headerRows.Height - headerRows.Top + originY, null);
             }
-            // The body follows the header and the header rows.
-            RectangleF body = new RectangleF(0f, page.BodyTop, page.BodyWidth, page.BodyHeight);
-            float bodyOffsetY = marginTop - page.BodyTop + page.HeaderHeight + headerRows.Height;
+            // The body's document rectangle starts at the page's top in the document.
+            RectangleF body = new RectangleF(0f, page.Top, page.BodyWidth, page.BodyHeight);
+            float bodyOffsetY = page.BodyTop - page.Top + originY;
             List<RectangleF> clips = null;
             if (this.options.HasBoundSelection)
             {
@@ -323,7 +327,7 @@ namespace RenraNia.Printing
             else if (jumping)
             {
                 // Jump print: the start page is cut above the start position, the end page below
-                // the end position (both measured from the top of the body).
+                // the end position (both measured from the top of the page's body).
                 float top = body.Top;
                 float bottom = body.Bottom;
                 if (page.PageIndex == jump.z0ldk() && jump.z0gdk() > 0f)
@@ -337,12 +341,13 @@ namespace RenraNia.Printing
                 clips = new List<RectangleF>();
                 clips.Add(new RectangleF(body.Left, top, body.Width, Math.Max(0f, bottom - top)));
             }
-            z0ZzZzocj bodyArea = this.DrawPart(g, document, page, PageContentPartyStyle.Body, body, marginLeft, bodyOffsetY, clips);
-            if (page.FooterHeight > 0f && page.Document.ShowHeaderFooter(page.PageIndex))
+            z0ZzZzocj bodyArea = this.DrawPart(g, document, page, PageContentPartyStyle.Body, body, left, bodyOffsetY, clips);
+            if (page.FooterHeight > 0f && headerFooter)
             {
-                RectangleF part = new RectangleF(0f, page.FooterBottom - page.FooterHeight, page.BodyWidth, page.FooterHeight);
+                // The footer ends at the footer distance from the bottom of the sheet.
+                RectangleF part = new RectangleF(0f, 0f, page.BodyWidth, page.FooterHeight);
                 this.DrawPart(g, document, page, PageContentPartyStyle.Footer, part,
-                    marginLeft, page.Height - page.ViewBottomMargin + originY, null);
+                    left, page.FooterBottom - page.FooterHeight + originY, null);
             }
             // What lies over the whole page comes last, in page coordinates.
             object state = g.z0wo();
