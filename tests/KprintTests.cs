@@ -1,0 +1,104 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Printing;
+using RenraNia.Printing;
+using Xunit;
+using zzz;
+
+namespace RenraNia.Writer.Tests
+{
+    /// <summary>
+    /// Printing (job D3) through XPrintDocument. System.Drawing's Print on Mono needs an installed
+    /// printer (a cups-pdf file printer serves); the sheets go to bitmaps here.
+    /// </summary>
+    public class KprintTests
+    {
+        private class PagedDocument : z0ZzZzzxj
+        {
+            public readonly PrintPageCollection Pages = new PrintPageCollection();
+            public readonly List<RectangleF> BodyClips = new List<RectangleF>();
+            public int Overlays;
+
+            public PagedDocument(int count)
+            {
+                XPageSettings settings = new XPageSettings();
+                for (int index = 0; index < count; index++)
+                {
+                    PrintPage page = new PrintPage(this, settings, GraphicsUnit.Document, index * 2000f, 2000f);
+                    page.PageIndex = index;
+                    this.Pages.Add(page);
+                }
+            }
+
+            public PrintPageCollection z0ldk() { return this.Pages; }
+
+            public void z0zfk(z0ZzZzcxj args) { this.BodyClips.Add(args.z0ldk().GetGraphics().ClipBounds); }
+
+            public void z0ldk(z0ZzZzcxj args) { this.Overlays++; }
+
+            public JumpPrintInfo z0zfk(float position) { return null; }
+        }
+
+        private class BitmapPrintController : PrintController
+        {
+            public readonly List<Bitmap> Sheets = new List<Bitmap>();
+            private Graphics graphics;
+
+            public override Graphics OnStartPage(PrintDocument document, PrintPageEventArgs e)
+            {
+                Bitmap sheet = new Bitmap(850, 1100);
+                this.Sheets.Add(sheet);
+                this.graphics = Graphics.FromImage(sheet);
+                return this.graphics;
+            }
+
+            public override void OnEndPage(PrintDocument document, PrintPageEventArgs e)
+            {
+                this.graphics.Dispose();
+            }
+        }
+
+        [Fact]
+        public void PrintsEveryPageOnItsOwnSheetThroughItsDocument()
+        {
+            PagedDocument document = new PagedDocument(3);
+            XPrintDocument print = new XPrintDocument(document.Pages);
+            BitmapPrintController controller = new BitmapPrintController();
+            print.PrintController = controller;
+            print.Print();
+            Assert.Equal(3, controller.Sheets.Count);
+            Assert.Equal(3, document.Overlays);
+            Assert.Equal(3, print.z0vdk.Count);
+            Assert.Equal(3, print.CurrentPrintResult.Position);
+            Assert.Equal(new float[] { 0f, 2000f, 4000f }, document.BodyClips.ConvertAll(c => c.Top).ToArray());
+        }
+
+        [Fact]
+        public void GivenPagesAndJumpPrintCutWhatIsPrinted()
+        {
+            PagedDocument document = new PagedDocument(3);
+            XPrintDocument print = new XPrintDocument(document.Pages);
+            print.Options.SetSpecifyPageIndexsByString("2-3");
+            JumpPrintInfo jump = new JumpPrintInfo();
+            jump.z0ldk(1);
+            jump.z0zfk(500f);
+            print.Options.JumpPrint = jump;
+            BitmapPrintController controller = new BitmapPrintController();
+            print.PrintController = controller;
+            print.Print();
+            Assert.Equal(2, controller.Sheets.Count);
+            Assert.Equal(1, print.z0bdk[0][0].PageIndex);
+            // The start page is cut above the start position, 500 below the top of its body.
+            Assert.Equal(new RectangleF(0f, 2500f, document.Pages[1].BodyWidth, 1500f), document.BodyClips[0]);
+        }
+
+        [Fact]
+        public void PageListStringGivesZeroBasedPagesAndSomePages()
+        {
+            DCPrintDocumentOptions options = new DCPrintDocumentOptions();
+            options.SetSpecifyPageIndexsByString("4, 1,2-3,x");
+            Assert.Equal(new[] { 0, 1, 2, 3 }, options.SpecifyPageIndexs.ToArray());
+            Assert.Equal(PrintRange.SomePages, options.PrintRange);
+        }
+    }
+}
