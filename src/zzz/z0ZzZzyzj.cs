@@ -17,5 +17,24 @@ namespace zzz
 		/// whole comment area.
 		/// </summary>
 		public static bool z0gdk = false;
+
+		/// <summary>
+		/// Whether a printer is installed, which printing and its preview need; when none is and
+		/// showMessage is set, the printing system's own message is shown over the control.
+		/// </summary>
+		public static bool z0zfk(System.Windows.Forms.Control control, bool showMessage)
+		{
+			if (System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count > 0)
+			{
+				return true;
+			}
+			if (showMessage)
+			{
+				System.Windows.Forms.MessageBox.Show(
+					control,
+					new System.Drawing.Printing.InvalidPrinterException(new System.Drawing.Printing.PrinterSettings()).Message);
+			}
+			return false;
+		}
 	}
 }
