@@ -53,6 +53,25 @@ namespace zzz
         private System.Drawing.Printing.PrintDocument document;
         private bool enableJumpPrint;
 
+        /// <summary>
+        /// One column of pages at physical size, 20 pixels apart on white page backs, scrolling
+        /// by dragging; no drag is in progress and the first paint lays the pages out.
+        /// </summary>
+        public PrintPagePreviewControl()
+        {
+            this.columns = 1;
+            this.zoomRate = 1d;
+            this.pageSpacing = 20;
+            this.pageBackColor = Color.White;
+            this.jumpPrintMaskColor = Color.FromArgb(100, Color.Gray);
+            this.enableMouseBehavior = true;
+            this.lastMousePosition = new Point(-1, -1);
+            this.layoutInvalid = true;
+            this.AutoScroll = true;
+            this.DoubleBuffered = true;
+            this.BackColor = SystemColors.AppWorkspace;
+        }
+
         public void SetDocument(System.Drawing.Printing.PrintDocument value)
         {
             this.document = value;
