@@ -8,8 +8,9 @@ using zzz;
 namespace RenraNia.Writer.Tests
 {
     /// <summary>
-    /// Printing (job D3) through XPrintDocument. System.Drawing's Print on Mono needs an installed
-    /// printer (a cups-pdf file printer serves); the sheets go to bitmaps here.
+    /// Printing (job D3) through XPrintDocument and its preview (F1). System.Drawing's Print on
+    /// Mono needs an installed printer (a cups-pdf file printer serves); the sheets go to bitmaps
+    /// here. The preview test needs a display (Xvfb).
     /// </summary>
     public class KprintTests
     {
@@ -36,7 +37,19 @@ namespace RenraNia.Writer.Tests
 
             public void z0ldk(z0ZzZzcxj args) { this.Overlays++; }
 
-            public JumpPrintInfo z0zfk(float position) { return null; }
+            public JumpPrintInfo z0zfk(float position)
+            {
+                int index = this.Pages.GetIndexAt(position, -1);
+                if (index < 0)
+                {
+                    return null;
+                }
+                JumpPrintInfo info = new JumpPrintInfo();
+                info.Page = this.Pages[index];
+                info.z0ldk(index);
+                info.z0zfk(position - this.Pages[index].Top);
+                return info;
+            }
         }
 
         private class BitmapPrintController : PrintController
@@ -90,6 +103,26 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(1, print.z0bdk[0][0].PageIndex);
             // The start page is cut above the start position, 500 below the top of its body.
             Assert.Equal(new RectangleF(0f, 2500f, document.Pages[1].BodyWidth, 1500f), document.BodyClips[0]);
+        }
+
+        [Fact]
+        public void PreviewShowsEverySheetAndSetsJumpPrintFromAPosition()
+        {
+            PagedDocument document = new PagedDocument(3);
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            {
+                PrintPagePreviewControl preview = new PrintPagePreviewControl();
+                form.Controls.Add(preview);
+                form.Show();
+                preview.SetDocument(new XPrintDocument(document.Pages));
+                preview.InvalidatePreview();
+                Assert.Equal(3, preview.GetPageCount());
+                preview.GetOptions().JumpPrint = new JumpPrintInfo();
+                // 2500 over all the pages is 500 into the body of the second page.
+                preview.JumpPrintPosition = 2500f;
+                Assert.Equal(1, preview.GetOptions().JumpPrint.z0ldk());
+                Assert.Equal(500f, preview.GetOptions().JumpPrint.z0gdk());
+            }
         }
 
         [Fact]
