@@ -177,6 +177,12 @@ namespace RenraNia.Writer.Dom
             this.Modified = true;
         }
 
+        /// <summary>
+        /// The tree over the document's elements that walkers use in place of the element lists
+        /// when it is set.
+        /// </summary>
+        internal z0ZzZzfaj z0tbk = null;
+
         private CurrentContentStyleInfo _CurrentStyleInfo = null;
 
         /// <summary>
@@ -393,6 +399,32 @@ namespace RenraNia.Writer.Dom
             this.UpdateContentVersion();
             this.RefreshPages();
             this.RefreshInnerView(false);
+        }
+
+        /// <summary>
+        /// Refreshes the document for the editor view showing it: the DOM state is fixed, the
+        /// layout is marked out of date when sizes are to be refreshed, the pages are laid out
+        /// again when layout is to be executed, and the view repaints.
+        /// </summary>
+        /// <param name="refreshSize">Whether element sizes are worked out again.</param>
+        /// <param name="executeLayout">Whether the document is laid out and paged again.</param>
+        /// <param name="view">The editor view showing the document.</param>
+        internal void z0ddk(bool refreshSize, bool executeLayout, z0ZzZzarj view)
+        {
+            this.FixDomState();
+            this.UpdateContentVersion();
+            if (refreshSize)
+            {
+                this.InvalidateLayout();
+            }
+            if (executeLayout)
+            {
+                this.RefreshPages();
+            }
+            if (view != null)
+            {
+                view.Invalidate();
+            }
         }
 
         /// <summary>
@@ -683,6 +715,12 @@ namespace RenraNia.Writer.Dom
                 return this._Comments;
             }
         }
+
+        /// <summary>
+        /// 当前批注: the comment the user selected (DocumentComment.Select makes it current).
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public DocumentComment CurrentComment { get; set; }
 
         internal DocumentCommentList z0utk() { return this._Comments; }
         internal DocumentCommentList z0isk() { return this._Comments; }
