@@ -270,7 +270,7 @@ namespace zzz
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk writer, RenraNia.Data.ValueFormater formater)
         {
-            writer.z0ldk(z0ZzZzvmk.z0dej, formater.z0ldk());
+            writer.z0ldk(z0ZzZzvmk.z0dej, formater.Format);
             // A None style is left out. The value written before this and NoneText are written
             // whatever their values.
             if (formater.z0kdk() != RenraNia.Data.ValueFormatStyle.None)

@@ -71,20 +71,20 @@ namespace zzz
                     z0ZzZzvmk.z0qdk( p1.SpecifyLanternSymbolStyle ) ,
                     z0ZzZzvij.z0ylj.z0kdk );
             }
-            if( p1.z0edk() != 1 )
+            if( p1.SpecifySymbolStyle != 1 )
             {
                 // The integer from z0edk() is cast to ValuePointSymbolStyle so it is written as
                 // enum text. The value 1 is the one left out.
                 p0.z0ldk( zzz .z0ZzZzvmk .z0pbk ,
-                    z0ZzZzvmk.z0qdk( ( ValuePointSymbolStyle )p1.z0edk() ) ,
+                    z0ZzZzvmk.z0qdk( ( ValuePointSymbolStyle )p1.SpecifySymbolStyle ) ,
                     z0ZzZzvij.z0ylj.z0kdk );
             }
-            if( p1.z0hdk() != 0 )
+            if( p1.SymbolOffsetX != 0 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0hhj ,
                     p1.z0hdk () );
             }
-            if( p1.z0odk() != 0 )
+            if( p1.SymbolOffsetY != 0 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0hpj ,
                     p1.z0odk () );
@@ -93,10 +93,10 @@ namespace zzz
                 p1.TagValue );
             p0.z0ldk( zzz .z0ZzZzvmk .z0xsk ,
                 p1.z0zdk () );
-            if( p1.z0hsk() != StringAlignment.Center )
+            if( p1.TextAlign != StringAlignment.Center )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0tsj ,
-                    z0ZzZzvmk.z0qdk( p1.z0hsk() ) ,
+                    z0ZzZzvmk.z0qdk( p1.TextAlign ) ,
                     z0ZzZzvij.z0ylj.z0kdk );
             }
             p0.z0ldk( zzz .z0ZzZzvmk .z0waj ,
@@ -113,7 +113,7 @@ namespace zzz
                     z0ZzZzvmk.z0qdk( ( ValuePointUpAndDown )p1.z0adk() ) ,
                     z0ZzZzvij.z0ylj.z0kdk );
             }
-            if( p1.z0xdk() )
+            if( p1.UseAdvVerticalStyle )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0jwk ,
                     p1.z0xdk () );
@@ -133,7 +133,7 @@ namespace zzz
                 p0.z0ldk( zzz .z0ZzZzvmk .z0akj ,
                     p1.ValueTextTopPadding );
             }
-            if( p1.z0mdk() )
+            if( p1.Verified )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0nfj ,
                     p1.z0mdk () );
@@ -141,7 +141,7 @@ namespace zzz
             if( p1.z0tdk () != StringAlignment.Center )
             {
                 p0.z0ldk( zzz.z0ZzZzvmk.z0cak ,
-                    z0ZzZzvmk.z0qdk( p1.z0tdk() ) ,
+                    z0ZzZzvmk.z0qdk( p1.VerifiedAlignment ) ,
                     z0ZzZzvij.z0ylj.z0kdk );
             }
             p0.z0ldk( zzz .z0ZzZzvmk .z0dyj ,
@@ -149,12 +149,12 @@ namespace zzz
             // This check is the last step, so returning early only skips the final property when
             // z0ssk() is zero. Any write added below it would also be skipped in that case, so new
             // properties belong above this check.
-            if( p1.z0ssk() == 0 )
+            if( p1.VerticalLine == 0 )
             {
                 return;
             }
             p0.z0ldk( zzz .z0ZzZzvmk .z0jqk ,
-                z0ZzZzvmk.z0qdk( ( DCTimeLineBooleanValue )p1.z0ssk() ) ,
+                z0ZzZzvmk.z0qdk( ( DCTimeLineBooleanValue )p1.VerticalLine ) ,
                 z0ZzZzvij.z0ylj.z0kdk );
         }
         internal static void z0qdk( zzz.z0ZzZzbmk p0 , RenraNia.TemperatureChart.DCTimeLineLabel p1 )

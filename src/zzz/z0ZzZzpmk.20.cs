@@ -118,9 +118,9 @@ namespace zzz
             p0.z0ldk(z0ZzZzvmk.z0xsk, p1.Text);
             p0.z0ldk(z0ZzZzvmk.z0emj, p1.TipText);
             // A zero value is not written.
-            if (!(p1.z0zfk() == 0d))
+            if (!(p1.Value == 0d))
             {
-                p0.z0ldk(z0ZzZzvmk.z0uoj, p1.z0zfk());
+                p0.z0ldk(z0ZzZzvmk.z0uoj, p1.Value);
             }
         }
 

@@ -351,10 +351,10 @@ namespace zzz
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk writer, PageLabelText label)
         {
-            writer.z0ldk(z0ZzZzvmk.z0xsk, label.z0zfk());
-            if (label.z0ldk() != 0)
+            writer.z0ldk(z0ZzZzvmk.z0xsk, label.Text);
+            if (label.PageIndex != 0)
             {
-                writer.z0ldk(z0ZzZzvmk.z0trk, label.z0ldk());
+                writer.z0ldk(z0ZzZzvmk.z0trk, label.PageIndex);
             }
         }
 

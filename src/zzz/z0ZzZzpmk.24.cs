@@ -76,13 +76,13 @@ namespace zzz
 					writer.z0fdk();
 				}
 			}
-			if (theme.z0kdk() != 0.5f)
+			if (theme.LightCorrectionFactor != 0.5f)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0sik, theme.z0kdk());
+				writer.z0ldk(z0ZzZzvmk.z0sik, theme.LightCorrectionFactor);
 			}
-			if (theme.z0zfk() != 1)
+			if (theme.ShadeCount != 1)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0rvk, theme.z0zfk());
+				writer.z0ldk(z0ZzZzvmk.z0rvk, theme.ShadeCount);
 			}
 			if (theme.ThemeType == RenraNia.Chart.ChartColorThemeType.None)
 			{

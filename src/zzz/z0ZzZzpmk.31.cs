@@ -526,21 +526,21 @@ p0.z0ldk( z0ZzZzvmk.z0zmj , p1 . Version );
         {
             System.Drawing.Color tempColor ;
             bool UseFont ;
-tempColor = p1.z0zfk();
+tempColor = p1.BackColor;
 
 // Only when this first color's ARGB differs from -31 are it and the second color written, and only
 // then is tempColor reloaded from z0ldk() before the test below.
 if( tempColor.ToArgb() != -31 )
 {
 p0.z0ldk( z0ZzZzvmk.z0bwj , p1 . z0zfk () );
-tempColor = p1.z0hdk();
+tempColor = p1.BorderColor;
 
 // Black is the default for this color.
 if( tempColor.ToArgb() != Color.Black.ToArgb())
 {
 p0.z0ldk( z0ZzZzvmk.z0vyj , p1 . z0hdk () );
 }
-tempColor = p1.z0ldk();
+tempColor = p1.Color;
 }
 
 if( tempColor.ToArgb() != Color.Black.ToArgb())

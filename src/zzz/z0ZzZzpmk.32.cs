@@ -231,9 +231,9 @@ namespace zzz
                 target.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzgpj<ContentAlignment>.z0ldk(style.Alignment), z0ZzZzvij.z0ylj.z0kdk);
             // Like the pen color, any opaque black is treated as the default and omitted, whether
             // or not the Color is a named color.
-            bool flag1 = style.z0sdk().ToArgb() != -16777216;
+            bool flag1 = style.Color.ToArgb() != -16777216;
             if (flag1)
-                target.z0ldk(z0ZzZzvmk.z0rck, style.z0sdk());
+                target.z0ldk(z0ZzZzvmk.z0rck, style.Color);
             if (style.Font != null)
             {
                 target.z0jdk(z0ZzZzvmk.z0rxk);
@@ -242,30 +242,30 @@ namespace zzz
             }
             // This is an exact floating-point comparison, so a computed 10.0000001 is written
             // while 10.0 is not.
-            if (style.z0kdk() != 10.0)
-                target.z0ldk(z0ZzZzvmk.z0gij, style.z0kdk());
-            bool flag2 = style.z0rdk() != 100f;
+            if (style.GridStep != 10.0)
+                target.z0ldk(z0ZzZzvmk.z0gij, style.GridStep);
+            bool flag2 = style.Height != 100f;
             if (flag2)
-                target.z0ldk(z0ZzZzvmk.z0zwj, style.z0rdk());
+                target.z0ldk(z0ZzZzvmk.z0zwj, style.Height);
             // This flag is written only when false; a missing key stands for true.
-            if (!style.z0qdk())
-                target.z0ldk(z0ZzZzvmk.z0lok, style.z0qdk());
-            bool flag3 = style.z0wdk() != 0;
+            if (!style.LeftSide)
+                target.z0ldk(z0ZzZzvmk.z0lok, style.LeftSide);
+            bool flag3 = style.MaxMinValueStyle != 0;
             // The stored int is cast to RangeCalculateStyle and written as a name. 0 is the
             // omitted default.
             if (flag3)
-                target.z0ldk(z0ZzZzvmk.z0guk, z0ZzZzvmk.z0qdk((RangeCalculateStyle)style.z0wdk()), z0ZzZzvij.z0ylj.z0kdk);
-            if (style.z0gdk() != 100.0)
-                target.z0ldk(z0ZzZzvmk.z0jjj, style.z0gdk());
-            if (style.z0ddk() != 0.0)
-                target.z0ldk(z0ZzZzvmk.z0lik, style.z0ddk());
+                target.z0ldk(z0ZzZzvmk.z0guk, z0ZzZzvmk.z0qdk((RangeCalculateStyle)style.MaxMinValueStyle), z0ZzZzvij.z0ylj.z0kdk);
+            if (style.MaxValue != 100.0)
+                target.z0ldk(z0ZzZzvmk.z0jjj, style.MaxValue);
+            if (style.MinValue != 0.0)
+                target.z0ldk(z0ZzZzvmk.z0lik, style.MinValue);
             // Name, the text and TickTextList are always written, even when they hold no value.
             target.z0ldk(z0ZzZzvmk.z0ock, style.Name);
-            target.z0ldk(z0ZzZzvmk.z0xsk, style.z0ldk());
+            target.z0ldk(z0ZzZzvmk.z0xsk, style.Text);
             target.z0ldk(z0ZzZzvmk.z0mbk, style.TickTextList);
             // Unlike the flag above, this one is written only when true.
-            if (style.z0edk())
-                target.z0ldk(z0ZzZzvmk.z0nck, style.z0edk());
+            if (style.Visible)
+                target.z0ldk(z0ZzZzvmk.z0nck, style.Visible);
         }
 
         internal static void z0qdk(z0ZzZzbmk target, XColorValue color)
@@ -358,28 +358,28 @@ namespace zzz
             if (color.ToArgb() != -16777216)
                 target.z0ldk(z0ZzZzvmk.z0rck, pen.z0kdk());
             // A width of 1 is the default and is not written.
-            bool flag1 = pen.z0sdk() != 1f;
+            bool flag1 = pen.Width != 1f;
             if (flag1)
-                target.z0ldk(z0ZzZzvmk.z0pok, pen.z0sdk());
-            if (pen.z0gdk() != 0)
-                target.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(pen.z0gdk()), z0ZzZzvij.z0ylj.z0kdk);
-            if (pen.z0fdk() != DashCap.Flat)
-                target.z0ldk(z0ZzZzvmk.z0tuj, z0ZzZzgpj<DashCap>.z0ldk(pen.z0fdk()), z0ZzZzvij.z0ylj.z0kdk);
-            bool flag2 = pen.z0ddk() != 0;
+                target.z0ldk(z0ZzZzvmk.z0pok, pen.Width);
+            if (pen.Alignment != 0)
+                target.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(pen.Alignment), z0ZzZzvij.z0ylj.z0kdk);
+            if (pen.DashCap != DashCap.Flat)
+                target.z0ldk(z0ZzZzvmk.z0tuj, z0ZzZzgpj<DashCap>.z0ldk(pen.DashCap), z0ZzZzvij.z0ylj.z0kdk);
+            bool flag2 = pen.DashStyle != 0;
             if (flag2)
-                target.z0ldk(z0ZzZzvmk.z0sbj, z0ZzZzvmk.z0qdk(pen.z0ddk()), z0ZzZzvij.z0ylj.z0kdk);
-            if (pen.z0hdk() != LineCap.Flat)
-                target.z0ldk(z0ZzZzvmk.z0yvk, z0ZzZzgpj<LineCap>.z0ldk(pen.z0hdk()), z0ZzZzvij.z0ylj.z0kdk);
+                target.z0ldk(z0ZzZzvmk.z0sbj, z0ZzZzvmk.z0qdk(pen.DashStyle), z0ZzZzvij.z0ylj.z0kdk);
+            if (pen.EndCap != LineCap.Flat)
+                target.z0ldk(z0ZzZzvmk.z0yvk, z0ZzZzgpj<LineCap>.z0ldk(pen.EndCap), z0ZzZzvij.z0ylj.z0kdk);
             // Bevel, not GDI+'s Miter, is the join treated as default here. A reader must assume
             // Bevel when this key is absent.
             if (pen.LineJoin != LineJoin.Bevel)
                 target.z0ldk(z0ZzZzvmk.z0goj, z0ZzZzvmk.z0qdk(pen.LineJoin), z0ZzZzvij.z0ylj.z0kdk);
             // A miter limit of 10 is the default and is omitted.
-            bool flag3 = pen.z0zfk() != 10f;
+            bool flag3 = pen.MiterLimit != 10f;
             if (flag3)
-                target.z0ldk(z0ZzZzvmk.z0iqk, pen.z0zfk());
-            if (pen.z0jdk() != LineCap.Flat)
-                target.z0ldk(z0ZzZzvmk.z0bck, z0ZzZzgpj<LineCap>.z0ldk(pen.z0jdk()), z0ZzZzvij.z0ylj.z0kdk);
+                target.z0ldk(z0ZzZzvmk.z0iqk, pen.MiterLimit);
+            if (pen.StartCap != LineCap.Flat)
+                target.z0ldk(z0ZzZzvmk.z0bck, z0ZzZzgpj<LineCap>.z0ldk(pen.StartCap), z0ZzZzvij.z0ylj.z0kdk);
         }
     }
 }

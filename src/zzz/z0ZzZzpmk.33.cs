@@ -361,8 +361,8 @@ namespace zzz
         {
             // All three hyperlink fields are always written. None is left out for being at its
             // default.
-            xmlWriter.z0ldk(z0ZzZzvmk.z0ssj, info.z0zfk());
-            xmlWriter.z0ldk(z0ZzZzvmk.z0tbj, info.z0ldk());
+            xmlWriter.z0ldk(z0ZzZzvmk.z0ssj, info.Reference);
+            xmlWriter.z0ldk(z0ZzZzvmk.z0tbj, info.Title);
             xmlWriter.z0ldk(z0ZzZzvmk.z0gaj, info.Target);
         }
 

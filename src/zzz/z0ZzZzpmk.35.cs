@@ -482,14 +482,14 @@ namespace zzz
                 z0qdk(writer, image.z0kdk());
                 writer.z0hdk();
             }
-            if (image.z0ldk() != 0f)
+            if (image.Left != 0f)
             {
-                writer.z0ldk(z0ZzZzvmk.z0xik, image.z0ldk());
+                writer.z0ldk(z0ZzZzvmk.z0xik, image.Left);
             }
             writer.z0ldk(z0ZzZzvmk.z0ock, image.Name);
-            if (image.z0zfk() != 0f)
+            if (image.Top != 0f)
             {
-                writer.z0ldk(z0ZzZzvmk.z0aik, image.z0zfk());
+                writer.z0ldk(z0ZzZzvmk.z0aik, image.Top);
             }
         }
 

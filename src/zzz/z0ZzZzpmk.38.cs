@@ -47,12 +47,12 @@ namespace zzz
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk writer, global::RenraNia.Drawing.DocumentTerminalTextInfo item)
         {
-            global::System.Drawing.Color color = item.z0ddk();
+            global::System.Drawing.Color color = item.Color;
             // The ARGB integer is compared, not the Color itself, so any color with that ARGB
             // value is skipped, whatever its name.
             if (!(color.ToArgb() == -16777216))
             {
-                writer.z0ldk(z0ZzZzvmk.z0rck, item.z0ddk());
+                writer.z0ldk(z0ZzZzvmk.z0rck, item.Color);
             }
             bool hasFont = item.Font != null;
             if (hasFont)
@@ -63,12 +63,12 @@ namespace zzz
             }
             // This is an exact float comparison, so a value that merely rounds to 2 is still
             // written.
-            if (!(item.z0fdk() == 2f))
+            if (!(item.MinHeightInCMUnit == 2f))
             {
-                writer.z0ldk(z0ZzZzvmk.z0sok, item.z0fdk());
+                writer.z0ldk(z0ZzZzvmk.z0sok, item.MinHeightInCMUnit);
             }
-            writer.z0ldk(z0ZzZzvmk.z0xsk, item.z0adk());
-            writer.z0ldk(z0ZzZzvmk.z0vmj, item.z0jdk());
+            writer.z0ldk(z0ZzZzvmk.z0xsk, item.Text);
+            writer.z0ldk(z0ZzZzvmk.z0vmj, item.TextInMiddlePage);
         }
         /// <summary>
         /// Appends template documents to the given list and returns that same list. Reading stops

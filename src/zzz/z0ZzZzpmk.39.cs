@@ -98,9 +98,9 @@ namespace zzz
 				z0ZzZzpmk.z0qdk(writer, info.z0zfk());
 				writer.z0hdk();
 			}
-			if (info.z0ldk() != 0)
+			if (info.PageIndex != 0)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0trk, info.z0ldk());
+				writer.z0ldk(z0ZzZzvmk.z0trk, info.PageIndex);
 			}
 		}
 

@@ -188,6 +188,6 @@ public static partial class z0ZzZzpmk
   internal static void z0qdk(z0ZzZzbmk writer, RenraNia.TemperatureChart.DCTimeLineParameter parameter)
   {
     writer.z0ldk(z0ZzZzvmk.z0ock, parameter.Name);
-    writer.z0ldk(z0ZzZzvmk.z0uoj, parameter.z0zfk());
+    writer.z0ldk(z0ZzZzvmk.z0uoj, parameter.Value);
   }
 }

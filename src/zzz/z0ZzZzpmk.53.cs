@@ -171,35 +171,35 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0cmj, settings.AutoFitPageSize);
             }
-            if (settings.z0ddk() != 100)
+            if (settings.BottomMargin != 100)
             {
-                writer.z0ldk(z0ZzZzvmk.z0dbj, settings.z0ddk());
+                writer.z0ldk(z0ZzZzvmk.z0dbj, settings.BottomMargin);
             }
             if (settings.z0zfk())
             {
                 writer.z0ldk(z0ZzZzvmk.z0pyk, settings.z0zfk());
             }
-            if (settings.z0gdk() != 100)
+            if (settings.LeftMargin != 100)
             {
-                writer.z0ldk(z0ZzZzvmk.z0hlj, settings.z0gdk());
+                writer.z0ldk(z0ZzZzvmk.z0hlj, settings.LeftMargin);
             }
             if (settings.z0ldk() != 1169)
             {
                 writer.z0ldk(z0ZzZzvmk.z0mjj, settings.z0ldk());
             }
             // Unlike the other values, z0sdk is always written, even when it holds its default.
-            writer.z0ldk(z0ZzZzvmk.z0etk, settings.z0sdk());
-            if (settings.z0jdk() != 827)
+            writer.z0ldk(z0ZzZzvmk.z0etk, settings.PaperSizeName);
+            if (settings.PaperWidth != 827)
             {
-                writer.z0ldk(z0ZzZzvmk.z0pdj, settings.z0jdk());
+                writer.z0ldk(z0ZzZzvmk.z0pdj, settings.PaperWidth);
             }
-            if (settings.z0kdk() != 100)
+            if (settings.RightMargin != 100)
             {
-                writer.z0ldk(z0ZzZzvmk.z0kak, settings.z0kdk());
+                writer.z0ldk(z0ZzZzvmk.z0kak, settings.RightMargin);
             }
-            if (settings.z0hdk() != 100)
+            if (settings.TopMargin != 100)
             {
-                writer.z0ldk(z0ZzZzvmk.z0gik, settings.z0hdk());
+                writer.z0ldk(z0ZzZzvmk.z0gik, settings.TopMargin);
             }
         }
         /// <summary>

@@ -210,20 +210,20 @@ namespace zzz
         {
             // Colors are compared by ARGB value because Color equality also compares names, so a
             // named Black and an unnamed ARGB black both count as the default and are skipped.
-            if (item.z0zfk().ToArgb() != System.Drawing.Color.Black.ToArgb())
+            if (item.Color.ToArgb() != System.Drawing.Color.Black.ToArgb())
             {
                 writer.z0ldk(
                     z0ZzZzvmk.z0rck,
-                    item.z0zfk());
+                    item.Color);
             }
             // Text is always passed to the writer, while color and value are written only when
             // they differ from their defaults.
             writer.z0ldk(z0ZzZzvmk.z0xsk, item.Text);
 
             // Zero is the default value and is left out.
-            if (item.z0ldk() != 0)
+            if (item.Value != 0)
             {
-                writer.z0ldk(z0ZzZzvmk.z0uoj, item.z0ldk());
+                writer.z0ldk(z0ZzZzvmk.z0uoj, item.Value);
             }
 
         }

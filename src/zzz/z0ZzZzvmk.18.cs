@@ -147,10 +147,10 @@ namespace zzz
         }
         internal static void z0qdk(z0ZzZzzmk writer, RenraNia.TemperatureChart.TemperatureDocumentConfig config)
         {
-            System.Drawing.Color color = config.z0hsk();
+            System.Drawing.Color color = config.GridLineColor;
             if (color.ToArgb() != -16777216)
             {
-                writer.z0ldk(z0vdk, config.z0hsk());
+                writer.z0ldk(z0vdk, config.GridLineColor);
             }
             if ( config.z0edk() != 7)
             {
@@ -171,32 +171,32 @@ namespace zzz
             {
                 writer.z0ldk(z0bwj, config.BackColor);
             }
-            if ( config.z0tdk() != 27f)
+            if ( config.BigTitleFontSize != 27f)
             {
-                writer.z0ldk(z0rmk, config.z0tdk());
+                writer.z0ldk(z0rmk, config.BigTitleFontSize);
             }
-            color = config.z0gdk();
+            color = config.BigVerticalGridLineColor;
             if (color.ToArgb() != -65536)
             {
-                writer.z0ldk(z0ykj, config.z0gdk());
+                writer.z0ldk(z0ykj, config.BigVerticalGridLineColor);
             }
-            if ( config.z0bdk() != 2f)
+            if ( config.BigVerticalGridLineWidth != 2f)
             {
-                writer.z0ldk(z0rlj, config.z0bdk());
+                writer.z0ldk(z0rlj, config.BigVerticalGridLineWidth);
             }
             if ( config.BothBlackWhenPrint )
             {
                 writer.z0kdk(z0juj, config.BothBlackWhenPrint );
             }
-            if ( config.z0sdk() != 0f )
+            if ( config.DataGridBottomPadding != 0f )
             {
-                writer.z0ldk(z0zqk, config.z0sdk());
+                writer.z0ldk(z0zqk, config.DataGridBottomPadding);
             }
-            if ( config.z0vdk() != 0f )
+            if ( config.DataGridTopPadding != 0f )
             {
-                writer.z0ldk(z0kij, config.z0vdk());
+                writer.z0ldk(z0kij, config.DataGridTopPadding);
             }
-            writer.z0ldk(z0bhj, config.z0dsk());
+            writer.z0ldk(z0bhj, config.DateFormatString);
             writer.z0ldk(z0uij, config.DateFormatStringForCrossMonth);
             writer.z0ldk(z0cej, config.DateFormatStringForCrossWeek);
             writer.z0ldk(z0qgj, config.DateFormatStringForCrossYear);
@@ -210,37 +210,37 @@ namespace zzz
             {
                 writer.z0ldk(z0dek, z0qdk(config.EditValuePointMode));
             }
-            if (config.z0zdk())
+            if (config.EnableCustomValuePointSymbol)
             {
-                writer.z0kdk(z0cbk, config.z0zdk());
+                writer.z0kdk(z0cbk, config.EnableCustomValuePointSymbol);
             }
-            if (config.z0udk_caldavel20250110151206())
+            if (config.EnableDataGridLinearAxisMode)
             {
-                writer.z0kdk(z0kfj, config.z0udk_caldavel20250110151206());
+                writer.z0kdk(z0kfj, config.EnableDataGridLinearAxisMode);
             }
             if (config.EnableExtMouseMoveEvent)
             {
                 writer.z0kdk(z0bqk, config.EnableExtMouseMoveEvent);
             }
-            if ( config.z0pdk() != 0f)
+            if ( config.ExtendDaysForTimeLine != 0f)
             {
-                writer.z0ldk(z0auk, config.z0pdk());
+                writer.z0ldk(z0auk, config.ExtendDaysForTimeLine);
             }
             writer.z0ldk(z0mnk, config.FontName);
-            if (config.z0ldk() != 9f)
+            if (config.FontSize != 9f)
             {
-                writer.z0ldk(z0qvj, config.z0ldk());
+                writer.z0ldk(z0qvj, config.FontSize);
             }
-            writer.z0ldk(z0frj, config.z0idk());
-            color = config.z0ssk();
+            writer.z0ldk(z0frj, config.FooterDescription);
+            color = config.ForeColor;
             if ( color.ToArgb() != -16777216)
             {
-                writer.z0ldk(z0jok, config.z0ssk());
+                writer.z0ldk(z0jok, config.ForeColor);
             }
-            color = config.z0mdk();
+            color = config.GridBackColor;
             if (color.ToArgb() != 16777215)
             {
-                writer.z0ldk(z0tgj, config.z0mdk());
+                writer.z0ldk(z0tgj, config.GridBackColor);
             }
             if (config.GridYSplitNum != 8)
             {
@@ -250,7 +250,7 @@ namespace zzz
             {
                 writer.z0ldk(z0drj_caldavel20250110151206, z0qdk(config.HeaderLabelLineAlignment));
             }
-            writer.z0ldk(z0ejj, config.z0jdk());
+            writer.z0ldk(z0ejj, config.IllegalTextEndCharForLinux);
             if ( config.ImagePixelHeight != 16)
             {
                 writer.z0ldk(z0apk, config.ImagePixelHeight);
@@ -267,10 +267,10 @@ namespace zzz
             {
                 writer.z0ldk(z0fyj, z0qdk((RenraNia.TemperatureChart.DocumentLinkVisualStyle)config.z0ydk()));
             }
-            color = config.z0ddk();
+            color = config.PageBackColor;
             if (color.ToArgb() != -1)
             {
-                writer.z0ldk(z0fpk, config.z0ddk());
+                writer.z0ldk(z0fpk, config.PageBackColor);
             }
             if ( config.PageTitlePosition != RenraNia.Drawing.PageTitlePosition.TopLeft)
             {
@@ -289,9 +289,9 @@ namespace zzz
             {
                 writer.z0ldk(z0hqj, config.ShadowPointDetectSeconds);
             }
-            if ( config.z0ndk())
+            if ( config.ShowIcon)
             {
-                writer.z0kdk(z0lej, config.z0ndk());
+                writer.z0kdk(z0lej, config.ShowIcon);
             }
             if ( config.ShowTooltip == false)
             {
@@ -303,9 +303,9 @@ namespace zzz
             {
                 writer.z0ldk(z0tdj, config.SpecifyTickWidth);
             }
-            if (config.z0gsk() != 0f)
+            if (config.SpecifyTitleHeight != 0f)
             {
-                writer.z0ldk(z0eik, config.z0gsk());
+                writer.z0ldk(z0eik, config.SpecifyTitleHeight);
             }
             if ( config.z0hdk() != 2)
             {

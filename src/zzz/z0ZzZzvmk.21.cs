@@ -186,7 +186,7 @@ namespace zzz
         internal static void z0qdk(z0ZzZzzmk writer, global::RenraNia.TemperatureChart.ValuePoint value)
         {
             writer.z0ldk(z0cgj, value.ID);
-            writer.z0ldk(z0rck, value.z0jdk());
+            writer.z0ldk(z0rck, value.Color);
             global::System.DateTime time = value.z0rdk();
             // Zero ticks is default(DateTime), so an unset time writes no attribute.
             if (time.Ticks != 0L)
@@ -213,25 +213,25 @@ namespace zzz
             }
             // z0edk returns a number, which is cast to ValuePointSymbolStyle so that it is written
             // by name. The value 1 is omitted.
-            if (value.z0edk() != 1)
+            if (value.SpecifySymbolStyle != 1)
             {
-                writer.z0ldk(z0pbk, z0qdk((global::RenraNia.TemperatureChart.ValuePointSymbolStyle)value.z0edk()));
+                writer.z0ldk(z0pbk, z0qdk((global::RenraNia.TemperatureChart.ValuePointSymbolStyle)value.SpecifySymbolStyle));
             }
-            if (!(value.z0hdk() == 0f))
+            if (!(value.SymbolOffsetX == 0f))
             {
-                writer.z0ldk(z0hhj, value.z0hdk());
+                writer.z0ldk(z0hhj, value.SymbolOffsetX);
             }
-            if (!(value.z0odk() == 0f))
+            if (!(value.SymbolOffsetY == 0f))
             {
-                writer.z0ldk(z0hpj, value.z0odk());
+                writer.z0ldk(z0hpj, value.SymbolOffsetY);
             }
             writer.z0ldk(z0usj, value.TagValue);
             writer.z0ldk(z0xsk, value.z0zdk());
-            if (value.z0hsk() != global::System.Drawing.StringAlignment.Center)
+            if (value.TextAlign != global::System.Drawing.StringAlignment.Center)
             {
-                writer.z0ldk(z0tsj, z0qdk(value.z0hsk()));
+                writer.z0ldk(z0tsj, z0qdk(value.TextAlign));
             }
-            writer.z0ldk(z0waj, value.z0qdk());
+            writer.z0ldk(z0waj, value.TextColor);
             writer.z0ldk(z0glj, value.z0cdk());
             writer.z0ldk(z0tbj, value.z0ksk());
             // The raw value is cast to ValuePointUpAndDown to get its name. Zero is omitted.
@@ -239,9 +239,9 @@ namespace zzz
             {
                 writer.z0ldk(z0mrj, z0qdk((global::RenraNia.TemperatureChart.ValuePointUpAndDown)value.z0adk()));
             }
-            if (value.z0xdk())
+            if (value.UseAdvVerticalStyle)
             {
-                writer.z0kdk(z0jwk, value.z0xdk());
+                writer.z0kdk(z0jwk, value.UseAdvVerticalStyle);
             }
             if (value.z0ldk())
             {
@@ -255,18 +255,18 @@ namespace zzz
             {
                 writer.z0ldk(z0akj, value.ValueTextTopPadding);
             }
-            if (value.z0mdk())
+            if (value.Verified)
             {
-                writer.z0kdk(z0nfj, value.z0mdk());
+                writer.z0kdk(z0nfj, value.Verified);
             }
-            if (value.z0tdk() != global::System.Drawing.StringAlignment.Center)
+            if (value.VerifiedAlignment != global::System.Drawing.StringAlignment.Center)
             {
-                writer.z0ldk(z0cak, z0qdk(value.z0tdk()));
+                writer.z0ldk(z0cak, z0qdk(value.VerifiedAlignment));
             }
             writer.z0ldk(z0dyj, value.VerifiedColor);
-            if (value.z0ssk() != 0)
+            if (value.VerticalLine != 0)
             {
-                writer.z0ldk(z0jqk, z0qdk((global::RenraNia.TemperatureChart.DCTimeLineBooleanValue)value.z0ssk()));
+                writer.z0ldk(z0jqk, z0qdk((global::RenraNia.TemperatureChart.DCTimeLineBooleanValue)value.VerticalLine));
             }
             // Each of the nested objects is written only when it is non-null, inside its own
             // paired element calls.
@@ -381,14 +381,14 @@ namespace zzz
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk writer, global::RenraNia.TemperatureChart.DCTimeLineImage value)
         {
-            if (!(value.z0ldk() == 0f))
+            if (!(value.Left == 0f))
             {
-                writer.z0ldk(z0xik, value.z0ldk());
+                writer.z0ldk(z0xik, value.Left);
             }
             writer.z0ldk(z0ock, value.Name);
-            if (!(value.z0zfk() == 0f))
+            if (!(value.Top == 0f))
             {
-                writer.z0ldk(z0aik, value.z0zfk());
+                writer.z0ldk(z0aik, value.Top);
             }
             if (value.z0kdk() != null)
             {
@@ -519,11 +519,11 @@ namespace zzz
             writer.z0ldk(z0xsk, value.Text);
             writer.z0ldk(z0emj, value.TipText);
             // This attribute comes last, so returning early at 0.0 only skips this one write.
-            if (value.z0zfk() == 0.0)
+            if (value.Value == 0.0)
             {
                 return;
             }
-            writer.z0ldk(z0uoj, value.z0zfk());
+            writer.z0ldk(z0uoj, value.Value);
         }
 
         internal static string z0qdk(global::RenraNia.Writer.Dom.DCTBErroeCorrectionLevelType value)
@@ -564,9 +564,9 @@ namespace zzz
         internal static void z0qdk(z0ZzZzzmk writer, global::RenraNia.Writer.Dom.PageImageInfo value)
         {
             // The value 0 is omitted. The image child is written only when present.
-            if (value.z0ldk() != 0)
+            if (value.PageIndex != 0)
             {
-                writer.z0ldk(z0trk, value.z0ldk());
+                writer.z0ldk(z0trk, value.PageIndex);
             }
             if (value.z0zfk() != null)
             {

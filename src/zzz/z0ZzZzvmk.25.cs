@@ -8,8 +8,8 @@ namespace zzz
 		/// </summary>
 		internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Common.HyperlinkInfo info)
 		{
-			writer.z0ldk(z0ssj, info.z0zfk());
-			writer.z0ldk(z0tbj, info.z0ldk());
+			writer.z0ldk(z0ssj, info.Reference);
+			writer.z0ldk(z0tbj, info.Title);
 			writer.z0ldk(z0gaj, info.Target);
 		}
 	}

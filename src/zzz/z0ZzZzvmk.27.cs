@@ -579,7 +579,7 @@ namespace zzz
 
         internal static void z0qdk( z0ZzZzzmk writer, RenraNia.Data.ValueFormater formater)
         {
-            writer.z0ldk(z0dej, formater.z0ldk());
+            writer.z0ldk(z0dej, formater.Format);
             // The style is written only when nonzero, and as a name, like the other enum values.
             if (formater.z0kdk() != 0)
             {

@@ -23,18 +23,18 @@ namespace zzz
         {
             // The colour is written only when its ARGB value differs from -16777216 (0xFF000000).
             // A reader must treat a missing attribute as that value.
-            if (p1.z0ddk().ToArgb() != -16777216)
+            if (p1.Color.ToArgb() != -16777216)
             {
-                p0.z0ldk(z0rck, p1.z0ddk());
+                p0.z0ldk(z0rck, p1.Color);
             }
             // This value is written only when it is not 2. When reading, a missing attribute has
             // to mean 2.
-            if (p1.z0fdk() != 2f)
+            if (p1.MinHeightInCMUnit != 2f)
             {
-                p0.z0ldk(z0sok, p1.z0fdk());
+                p0.z0ldk(z0sok, p1.MinHeightInCMUnit);
             }
-            p0.z0ldk(z0xsk, p1.z0adk());
-            p0.z0ldk(z0vmj, p1.z0jdk());
+            p0.z0ldk(z0xsk, p1.Text);
+            p0.z0ldk(z0vmj, p1.TextInMiddlePage);
             if (p1.Font != null)
             {
                 // The font is written after this call and before the z0hdk call, so those three

@@ -91,43 +91,43 @@ namespace zzz
 			{
 				writer.z0ldk(z0zej, z0ZzZzgpj<ContentAlignment>.z0ldk(style.Alignment));
 			}
-			Color textColor = style.z0sdk();
+			Color textColor = style.Color;
 			// Comparing ARGB values means a named color and an unnamed color with the same value
 			// count as equal.
 			if (textColor.ToArgb() != -16777216)
 			{
-				writer.z0ldk(z0rck, style.z0sdk());
+				writer.z0ldk(z0rck, style.Color);
 			}
-			if (style.z0kdk() != 10d)
+			if (style.GridStep != 10d)
 			{
-				writer.z0ldk(z0gij, style.z0kdk());
+				writer.z0ldk(z0gij, style.GridStep);
 			}
-			if (style.z0rdk() != 100f)
+			if (style.Height != 100f)
 			{
-				writer.z0ldk(z0zwj, style.z0rdk());
+				writer.z0ldk(z0zwj, style.Height);
 			}
-			if (!style.z0qdk())
+			if (!style.LeftSide)
 			{
-				writer.z0kdk(z0lok, style.z0qdk());
+				writer.z0kdk(z0lok, style.LeftSide);
 			}
-			if (style.z0wdk() != 0)
+			if (style.MaxMinValueStyle != 0)
 			{
-				writer.z0ldk(z0guk, z0qdk((RangeCalculateStyle)style.z0wdk()));
+				writer.z0ldk(z0guk, z0qdk((RangeCalculateStyle)style.MaxMinValueStyle));
 			}
-			if (style.z0gdk() != 100d)
+			if (style.MaxValue != 100d)
 			{
-				writer.z0ldk(z0jjj, style.z0gdk());
+				writer.z0ldk(z0jjj, style.MaxValue);
 			}
-			if (style.z0ddk() != 0d)
+			if (style.MinValue != 0d)
 			{
-				writer.z0ldk(z0lik, style.z0ddk());
+				writer.z0ldk(z0lik, style.MinValue);
 			}
 			writer.z0ldk(z0ock, style.Name);
-			writer.z0ldk(z0xsk, style.z0ldk());
+			writer.z0ldk(z0xsk, style.Text);
 			writer.z0ldk(z0mbk, style.TickTextList);
-			if (style.z0edk())
+			if (style.Visible)
 			{
-				writer.z0kdk(z0nck, style.z0edk());
+				writer.z0kdk(z0nck, style.Visible);
 			}
 			// The font is written last as a nested element, and only when one is set.
 			if (style.Font == null)

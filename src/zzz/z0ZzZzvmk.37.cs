@@ -328,7 +328,7 @@ namespace zzz
 		{
 			// Both values are always written, with no default check.
 			writer.z0ldk(z0ock, parameter.Name);
-			writer.z0ldk(z0uoj, parameter.z0zfk());
+			writer.z0ldk(z0uoj, parameter.Value);
 		}
 
 		/// <summary>

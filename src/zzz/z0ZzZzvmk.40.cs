@@ -178,14 +178,14 @@ namespace zzz
 			// 4278190080u is 0xFF000000, which is opaque black in Color.ToArgb form. That colour
 			// is left out. Text is always written, and the value from z0ldk only when it is not
 			// zero.
-			if (p1.z0zfk().ToArgb() != unchecked((int)4278190080u))
+			if (p1.Color.ToArgb() != unchecked((int)4278190080u))
 			{
-				p0.z0ldk(z0rck, p1.z0zfk());
+				p0.z0ldk(z0rck, p1.Color);
 			}
 			p0.z0ldk(z0xsk, p1.Text);
-			if (p1.z0ldk() != 0f)
+			if (p1.Value != 0f)
 			{
-				p0.z0ldk(z0uoj, p1.z0ldk());
+				p0.z0ldk(z0uoj, p1.Value);
 			}
 		}
 
@@ -521,12 +521,12 @@ namespace zzz
 			{
 				p0.z0kdk(z0hij, p1.AutoClean);
 			}
-			p0.z0ldk(z0vbj, p1.z0zfk());
+			p0.z0ldk(z0vbj, p1.CommandText);
 			p0.z0ldk(z0rij_jiejie20250110151206, p1.ConnectionName);
 			p0.z0ldk(z0wgj, p1.DisplayFormat);
-			if (!p1.z0ldk())
+			if (!p1.Enabled)
 			{
-				p0.z0kdk(z0unj, p1.z0ldk());
+				p0.z0kdk(z0unj, p1.Enabled);
 			}
 			if ((int)p1.ParameterStyle != 0)
 			{

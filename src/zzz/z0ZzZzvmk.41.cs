@@ -269,44 +269,44 @@ namespace zzz
             int i;
             // Writes a temperature-chart Y axis: simple values first, each left out when equal to
             // its compared constant, then the scale list and the nested objects.
-            p0.z0ldk(z0tbj, p1.z0ask());
+            p0.z0ldk(z0tbj, p1.Title);
             // A z0ydk() of 100 is left out. Any other value, including 0, is written.
-            if (p1.z0ydk() != 100f)
+            if (p1.MaxValue != 100f)
             {
-                p0.z0ldk(z0jjj, p1.z0ydk());
+                p0.z0ldk(z0jjj, p1.MaxValue);
             }
-            if (p1.z0vdk() != 0f)
+            if (p1.MinValue != 0f)
             {
-                p0.z0ldk(z0lik, p1.z0vdk());
+                p0.z0ldk(z0lik, p1.MinValue);
             }
             // The symbol style is held as an int. The value 2 is left out, and other values are
             // cast to ValuePointSymbolStyle and written in the form the matching z0qdk overload
             // gives.
-            if (p1.z0dsk() != 2)
+            if (p1.SymbolStyle != 2)
             {
-                p0.z0ldk(z0qyj, z0qdk((ValuePointSymbolStyle) p1.z0dsk()));
+                p0.z0ldk(z0qyj, z0qdk((ValuePointSymbolStyle) p1.SymbolStyle));
             }
             p0.z0ldk(z0saj, p1.ShadowName);
-            if (p1.z0ddk() != 0)
+            if (p1.Style != 0)
             {
-                p0.z0ldk(z0dsj, z0qdk((YAxisInfoStyle) p1.z0ddk()));
+                p0.z0ldk(z0dsj, z0qdk((YAxisInfoStyle) p1.Style));
             }
             p0.z0ldk(z0rfj, p1.ValueFormatString);
-            if (!p1.z0ysk())
+            if (!p1.AllowInterrupt)
             {
-                p0.z0kdk(z0chj, p1.z0ysk());
+                p0.z0kdk(z0chj, p1.AllowInterrupt);
             }
-            if (p1.z0xsk())
+            if (p1.AllowOutofRange)
             {
-                p0.z0kdk(z0vij, p1.z0xsk());
+                p0.z0kdk(z0vij, p1.AllowOutofRange);
             }
             // -10000 is the value left out for z0ldk, z0jak and z0jdk alike. Any other value,
             // including 0, is written.
-            if (p1.z0ldk() != -10000f)
+            if (p1.BottomPadding != -10000f)
             {
-                p0.z0ldk(z0haj, p1.z0ldk());
+                p0.z0ldk(z0haj, p1.BottomPadding);
             }
-            p0.z0ldk(bh, p1.z0kak());
+            p0.z0ldk(bh, p1.BottomTitle);
             if (!p1.ClickToHide)
             {
                 p0.z0kdk(z0doj, p1.ClickToHide);
@@ -315,20 +315,20 @@ namespace zzz
             p0.z0ldk(z0ofj, p1.ColorForPointValue);
             // Colors are compared by ARGB value rather than with ==. A color equal to the default
             // but built another way, named versus from components, is still left out.
-            if (p1.z0kdk().ToArgb() != -16777216)
+            if (p1.AlertLineColor.ToArgb() != -16777216)
             {
-                p0.z0ldk(z0pbj_jiejie20250110151206, p1.z0kdk());
+                p0.z0ldk(z0pbj_jiejie20250110151206, p1.AlertLineColor);
             }
-            p0.z0ldk(z0ock, p1.z0pdk());
+            p0.z0ldk(z0ock, p1.Name);
             p0.z0ldk(z0mqj, p1.ColorForUpValue);
             p0.z0ldk(z0cqk, p1.DataSourceName);
-            if (p1.z0gdk())
+            if (p1.EnableLanternValue)
             {
-                p0.z0kdk(z0owj, p1.z0gdk());
+                p0.z0kdk(z0owj, p1.EnableLanternValue);
             }
-            if (p1.z0udk_jiejie20250110151206().ToArgb() != -2894893)
+            if (p1.HiddenValueTitleBackColor.ToArgb() != -2894893)
             {
-                p0.z0ldk(z0bxk, p1.z0udk_jiejie20250110151206());
+                p0.z0ldk(z0bxk, p1.HiddenValueTitleBackColor);
             }
             if (p1.HighlightOutofNormalRange)
             {
@@ -353,59 +353,59 @@ namespace zzz
             p0.z0ldk(z0tsk, p1.LanternValueColorForUpValue);
             p0.z0ldk(z0cxk, p1.LanternValueFieldName);
             p0.z0ldk(z0nbj, p1.LanternValueTitle);
-            if (p1.z0osk() != DashStyle.Dash)
+            if (p1.LineStyleForLanternValue != DashStyle.Dash)
             {
-                p0.z0ldk(z0ryk, z0qdk(p1.z0osk()));
+                p0.z0ldk(z0ryk, z0qdk(p1.LineStyleForLanternValue));
             }
-            if (p1.z0psk() != 1)
+            if (p1.LineWidth != 1)
             {
-                p0.z0ldk(z0kaj, p1.z0psk());
+                p0.z0ldk(z0kaj, p1.LineWidth);
             }
-            if (p1.z0bsk() != 0f)
+            if (p1.MaxTextDisplayLength != 0f)
             {
-                p0.z0ldk(z0ksk, p1.z0bsk());
+                p0.z0ldk(z0ksk, p1.MaxTextDisplayLength);
             }
-            if (p1.z0hsk())
+            if (p1.MergeIntoLeft)
             {
-                p0.z0kdk(z0puj, p1.z0hsk());
+                p0.z0kdk(z0puj, p1.MergeIntoLeft);
             }
             if (!p1.RedLinePrintVisible)
             {
                 p0.z0kdk(z0rnk, p1.RedLinePrintVisible);
             }
-            if (p1.z0jak() != -10000f)
+            if (p1.RedLineValue != -10000f)
             {
-                p0.z0ldk(z0ogj, p1.z0jak());
+                p0.z0ldk(z0ogj, p1.RedLineValue);
             }
             if (p1.RedLineWidth != 1f)
             {
                 p0.z0ldk(z0zzk, p1.RedLineWidth);
             }
-            if (!p1.z0wsk())
+            if (!p1.SeparatorLineVisible)
             {
-                p0.z0kdk(z0ufj, p1.z0wsk());
+                p0.z0kdk(z0ufj, p1.SeparatorLineVisible);
             }
-            if (!p1.z0edk())
+            if (!p1.ShadowPointVisible)
             {
-                p0.z0kdk(z0vtk, p1.z0edk());
+                p0.z0kdk(z0vtk, p1.ShadowPointVisible);
             }
-            if (!p1.z0msk())
+            if (!p1.ShowLegendInRule)
             {
-                p0.z0kdk(z0ybj, p1.z0msk());
+                p0.z0kdk(z0ybj, p1.ShowLegendInRule);
             }
-            if (p1.z0lsk())
+            if (p1.ShowPointValue)
             {
-                p0.z0kdk(z0qck, p1.z0lsk());
+                p0.z0kdk(z0qck, p1.ShowPointValue);
             }
             if (p1.SpecifyLanternSymbolStyle != ValuePointSymbolStyle.HollowCicle)
             {
                 p0.z0ldk(z0grj, z0qdk(p1.SpecifyLanternSymbolStyle));
             }
-            if (p1.z0bdk() != 0f)
+            if (p1.SpecifyTitleWidth != 0f)
             {
-                p0.z0ldk(z0ojj, p1.z0bdk());
+                p0.z0ldk(z0ojj, p1.SpecifyTitleWidth);
             }
-            p0.z0ldk(z0onk, p1.z0usk());
+            p0.z0ldk(z0onk, p1.SymbolColor);
             if (p1.SymbolOffsetX != 0f)
             {
                 p0.z0ldk(z0hhj, p1.SymbolOffsetX);
@@ -414,54 +414,54 @@ namespace zzz
             {
                 p0.z0ldk(z0hpj, p1.SymbolOffsetY);
             }
-            if (p1.z0hdk() != 20f)
+            if (p1.SymbolSize != 20f)
             {
-                p0.z0ldk(z0zuk, p1.z0hdk());
+                p0.z0ldk(z0zuk, p1.SymbolSize);
             }
             p0.z0ldk(z0muj, p1.TimeFieldName);
-            if (p1.z0wdk().ToArgb() != 16777215)
+            if (p1.TitleBackColor.ToArgb() != 16777215)
             {
-                p0.z0ldk(z0cyj, p1.z0wdk());
+                p0.z0ldk(z0cyj, p1.TitleBackColor);
             }
-            if (p1.z0esk().ToArgb() != -16777216)
+            if (p1.TitleColor.ToArgb() != -16777216)
             {
-                p0.z0ldk(z0vck, p1.z0esk());
+                p0.z0ldk(z0vck, p1.TitleColor);
             }
             p0.z0ldk(z0zyj, p1.TitleValueDispalyFormat);
-            if (!p1.z0ssk())
+            if (!p1.TitleVisible)
             {
-                p0.z0kdk(z0noj, p1.z0ssk());
+                p0.z0kdk(z0noj, p1.TitleVisible);
             }
-            if (p1.z0jdk() != -10000f)
+            if (p1.TopPadding != -10000f)
             {
-                p0.z0ldk(z0yak, p1.z0jdk());
+                p0.z0ldk(z0yak, p1.TopPadding);
             }
             p0.z0ldk(z0ltj, p1.ValueFieldName);
-            if (p1.z0zdk() != 2)
+            if (p1.ValuePrecision != 2)
             {
-                p0.z0ldk(z0xuj, p1.z0zdk());
+                p0.z0ldk(z0xuj, p1.ValuePrecision);
             }
-            if (p1.z0zfk().ToArgb() != 16777215)
+            if (p1.ValueTextBackColor.ToArgb() != 16777215)
             {
-                p0.z0ldk(z0aok, p1.z0zfk());
+                p0.z0ldk(z0aok, p1.ValueTextBackColor);
             }
-            if (!p1.z0isk())
+            if (!p1.ValueVisible)
             {
-                p0.z0kdk(z0erk, p1.z0isk());
+                p0.z0kdk(z0erk, p1.ValueVisible);
             }
-            if (p1.z0qdk())
+            if (p1.VerticalLine)
             {
-                p0.z0kdk(z0jqk, p1.z0qdk());
+                p0.z0kdk(z0jqk, p1.VerticalLine);
             }
             // z0nck is the same name the elements use for Visible. The axis writes it only when
             // z0adk() is false.
-            if (!p1.z0adk())
+            if (!p1.Visible)
             {
-                p0.z0kdk(z0nck, p1.z0adk());
+                p0.z0kdk(z0nck, p1.Visible);
             }
-            if (p1.z0jsk() != 8)
+            if (p1.YSplitNum != 8)
             {
-                p0.z0ldk(z0hbk, p1.z0jsk());
+                p0.z0ldk(z0hbk, p1.YSplitNum);
             }
             // The getter is called again to fill items. The list is written only when it holds at
             // least one entry. Each entry gets its own z0mtk element inside z0zwk, in list order.

@@ -35,13 +35,13 @@ namespace zzz
             // Colors are compared by ToArgb because Color equality also compares names, so
             // Color.Black would not equal the same ARGB value built from numbers. The default back
             // color is 255,255,225 and is not written.
-            if (item.z0zfk().ToArgb() != Color.FromArgb(255, 255, 225).ToArgb()) context.z0ldk(z0bwj, item.z0zfk());
-            if (item.z0hdk().ToArgb() != Color.Black.ToArgb()) context.z0ldk(z0vyj, item.z0hdk());
-            if (item.z0ldk().ToArgb() != Color.Black.ToArgb())
-                context.z0ldk(z0rck, item.z0ldk());
+            if (item.BackColor.ToArgb() != Color.FromArgb(255, 255, 225).ToArgb()) context.z0ldk(z0bwj, item.BackColor);
+            if (item.BorderColor.ToArgb() != Color.Black.ToArgb()) context.z0ldk(z0vyj, item.BorderColor);
+            if (item.Color.ToArgb() != Color.Black.ToArgb())
+                context.z0ldk(z0rck, item.Color);
             // Only true is written; false is the default.
-            if (item.z0jdk())
-                context.z0kdk(z0nck, item.z0jdk());
+            if (item.Visible)
+                context.z0kdk(z0nck, item.Visible);
             if (item.z0kdk () != null)
             {
                 // The start and end calls must stay paired around the nested write, so the label

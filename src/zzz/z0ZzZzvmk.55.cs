@@ -209,10 +209,10 @@ public static partial class z0ZzZzvmk
 		/// </summary>
 		internal static  void z0qdk ( zzz.z0ZzZzzmk context , RenraNia.Chart.ColorTheme theme )
 		{
-			if ( theme.z0kdk() != 0.5f  )
-				context.z0ldk ( z0sik , theme.z0kdk() );
-			if( theme.z0zfk() != 1 )
-				context.z0ldk ( z0rvk , theme.z0zfk() );
+			if ( theme.LightCorrectionFactor != 0.5f  )
+				context.z0ldk ( z0sik , theme.LightCorrectionFactor );
+			if( theme.ShadeCount != 1 )
+				context.z0ldk ( z0rvk , theme.ShadeCount );
 			if( theme.ThemeType != default( RenraNia.Chart.ColorThemeStyle ) )
 				context.z0ldk ( z0ank , z0qdk ( theme.ThemeType ) );
 			// A null or empty colour list writes no element at all. Otherwise each colour gets its

@@ -110,16 +110,16 @@ namespace zzz
         {
             // Zero sizes are left out to keep the XML short, so the reader must default them to 0.
             // Color and the text value are always written.
-            if ( p1.z0zfk() != 0f )
+            if ( p1.ScaleRate != 0f )
             {
-                p0.z0ldk( z0stj , p1.z0zfk() );
+                p0.z0ldk( z0stj , p1.ScaleRate );
             }
-            if ( p1.z0ldk() != 0f )
+            if ( p1.Value != 0f )
             {
-                p0.z0ldk( z0uoj , p1.z0ldk() );
+                p0.z0ldk( z0uoj , p1.Value );
             }
             p0.z0ldk( z0rck , p1.Color );
-            p0.z0ldk( z0xsk , p1.z0kdk() );
+            p0.z0ldk( z0xsk , p1.Text );
         }
 
         #endregion

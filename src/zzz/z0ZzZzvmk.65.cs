@@ -10,8 +10,8 @@ namespace zzz
     {
         internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Writer.Dom.ObjectParameter parameter)
         {
-            writer.z0ldk(z0ock, parameter.z0kdk());
-            writer.z0ldk(z0uoj, parameter.z0zfk());
+            writer.z0ldk(z0ock, parameter.Name);
+            writer.z0ldk(z0uoj, parameter.Value);
         }
 
         /// <summary>

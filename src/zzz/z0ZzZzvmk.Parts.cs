@@ -115,10 +115,10 @@ namespace zzz
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk writer, PageLabelText label)
         {
-            writer.z0ldk(z0xsk, label.z0zfk());
-            if (label.z0ldk() != 0)
+            writer.z0ldk(z0xsk, label.Text);
+            if (label.PageIndex != 0)
             {
-                writer.z0ldk(z0trk, label.z0ldk());
+                writer.z0ldk(z0trk, label.PageIndex);
             }
         }
 
@@ -135,28 +135,28 @@ namespace zzz
             if (color.ToArgb() != -16777216)
                 target.z0ldk(z0rck, pen.z0kdk());
             // A width of 1 is the default and is not written.
-            bool flag1 = pen.z0sdk() != 1f;
+            bool flag1 = pen.Width != 1f;
             if (flag1)
-                target.z0ldk(z0pok, pen.z0sdk());
-            if (pen.z0gdk() != 0)
-                target.z0ldk(z0zej, z0qdk(pen.z0gdk()));
-            if (pen.z0fdk() != DashCap.Flat)
-                target.z0ldk(z0tuj, z0ZzZzgpj<DashCap>.z0ldk(pen.z0fdk()));
-            bool flag2 = pen.z0ddk() != 0;
+                target.z0ldk(z0pok, pen.Width);
+            if (pen.Alignment != 0)
+                target.z0ldk(z0zej, z0qdk(pen.Alignment));
+            if (pen.DashCap != DashCap.Flat)
+                target.z0ldk(z0tuj, z0ZzZzgpj<DashCap>.z0ldk(pen.DashCap));
+            bool flag2 = pen.DashStyle != 0;
             if (flag2)
-                target.z0ldk(z0sbj, z0qdk(pen.z0ddk()));
-            if (pen.z0hdk() != LineCap.Flat)
-                target.z0ldk(z0yvk, z0ZzZzgpj<LineCap>.z0ldk(pen.z0hdk()));
+                target.z0ldk(z0sbj, z0qdk(pen.DashStyle));
+            if (pen.EndCap != LineCap.Flat)
+                target.z0ldk(z0yvk, z0ZzZzgpj<LineCap>.z0ldk(pen.EndCap));
             // Bevel, not GDI+'s Miter, is the join treated as default here. A reader must assume
             // Bevel when this key is absent.
             if (pen.LineJoin != LineJoin.Bevel)
                 target.z0ldk(z0goj, z0qdk(pen.LineJoin));
             // A miter limit of 10 is the default and is omitted.
-            bool flag3 = pen.z0zfk() != 10f;
+            bool flag3 = pen.MiterLimit != 10f;
             if (flag3)
-                target.z0ldk(z0iqk, pen.z0zfk());
-            if (pen.z0jdk() != LineCap.Flat)
-                target.z0ldk(z0bck, z0ZzZzgpj<LineCap>.z0ldk(pen.z0jdk()));
+                target.z0ldk(z0iqk, pen.MiterLimit);
+            if (pen.StartCap != LineCap.Flat)
+                target.z0ldk(z0bck, z0ZzZzgpj<LineCap>.z0ldk(pen.StartCap));
         }
 
         /// <summary>
