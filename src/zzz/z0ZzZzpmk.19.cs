@@ -118,10 +118,10 @@ namespace zzz
                 p0.z0ldk( zzz .z0ZzZzvmk .z0jwk ,
                     p1.z0xdk () );
             }
-            if( p1.z0ldk() )
+            if( p1.UseAdvVerticalStyle2 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0smj_caldavel20250110151206 ,
-                    p1.z0ldk () );
+                    p1.UseAdvVerticalStyle2 );
             }
             if( p1.z0sdk() != -10000 )
             {
@@ -159,27 +159,27 @@ namespace zzz
         }
         internal static void z0qdk( zzz.z0ZzZzbmk p0 , RenraNia.TemperatureChart.DCTimeLineLabel p1 )
         {
-            if( p1.z0ddk() != StringAlignment.Center )
+            if( p1.Alignment != StringAlignment.Center )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0zej ,
-                    z0ZzZzvmk.z0qdk( p1.z0ddk() ) ,
+                    z0ZzZzvmk.z0qdk( p1.Alignment ) ,
                     z0ZzZzvij.z0ylj.z0kdk );
             }
-            Color c = p1.z0kdk();
+            Color c = p1.BackColor;
             // 16777215 is 0x00FFFFFF, which is alpha 0 over white, the value Color.Transparent
             // gives from ToArgb. Only other colors are written.
             if( c.ToArgb() != 16777215 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0bwj ,
-                    p1.z0kdk () );
+                    p1.BackColor );
             }
-            c = p1.z0qdk();
+            c = p1.Color;
             // -16777216 is 0xFF000000, opaque black. This color is written only when it differs
             // from that.
             if( c.ToArgb() != -16777216 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0rck ,
-                    p1.z0qdk () );
+                    p1.Color );
             }
             if( p1.z0gdk() != null )
             {
@@ -188,10 +188,10 @@ namespace zzz
                     p1.z0gdk () );
                 p0.z0hdk();
             }
-            if( p1.z0jdk() != 100 )
+            if( p1.Height != 100 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0zwj ,
-                    p1.z0jdk () );
+                    p1.Height );
             }
             if( p1.z0fdk() != null )
             {
@@ -200,46 +200,46 @@ namespace zzz
                     p1.z0fdk () );
                 p0.z0hdk();
             }
-            if( p1.z0adk() != 0 )
+            if( p1.Left != 0 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0xik ,
-                    p1.z0adk () );
+                    p1.Left );
             }
-            if( p1.z0wdk() != StringAlignment.Center )
+            if( p1.LineAlignment != StringAlignment.Center )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0vwk ,
-                    z0ZzZzvmk.z0qdk( p1.z0wdk() ) ,
+                    z0ZzZzvmk.z0qdk( p1.LineAlignment ) ,
                     z0ZzZzvij.z0ylj.z0kdk );
             }
-            if( p1.z0edk() )
+            if( p1.MultiLine )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0mek ,
-                    p1.z0edk () );
+                    p1.MultiLine );
             }
             p0.z0ldk( zzz .z0ZzZzvmk .z0fbk ,
                 p1.ParameterName );
-            if( p1.z0ldk() != 0 )
+            if( p1.PositionFixModeForAutoHeightLine != 0 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0ipk ,
-                    z0ZzZzvmk.z0qdk( ( LabelPositionFixMode )p1.z0ldk() ) ,
+                    z0ZzZzvmk.z0qdk( ( LabelPositionFixMode )p1.PositionFixModeForAutoHeightLine ) ,
                     z0ZzZzvij.z0ylj.z0kdk );
             }
-            if( p1.z0hdk() )
+            if( p1.ShowBorder )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0inj ,
-                    p1.z0hdk () );
+                    p1.ShowBorder );
             }
             p0.z0ldk( zzz .z0ZzZzvmk .z0xsk ,
                 p1.Text );
-            if( p1.z0zfk() != 0 )
+            if( p1.Top != 0 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0aik ,
-                    p1.z0zfk () );
+                    p1.Top );
             }
-            if( p1.z0sdk() != 100 )
+            if( p1.Width != 100 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0pok ,
-                    p1.z0sdk () );
+                    p1.Width );
             }
         }
         internal static void z0qdk( zzz.z0ZzZzbmk p0 , RenraNia.Writer.Dom.PageImageInfoList p1 )

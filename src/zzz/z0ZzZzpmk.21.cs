@@ -423,36 +423,36 @@ namespace zzz
             }
 
             // Each nested style is written only when present, inside a z0jdk(name) / z0hdk pair.
-            if (style.z0gdk() != null)
+            if (style.Background != null)
             {
                 writer.z0jdk(z0ZzZzvmk.z0kwk);
-                z0qdk(writer, style.z0gdk());
+                z0qdk(writer, style.Background);
                 writer.z0hdk();
             }
 
-            if (style.z0jdk() != null)
+            if (style.Font != null)
             {
                 writer.z0jdk(z0ZzZzvmk.z0rxk);
-                z0qdk(writer, style.z0jdk());
+                z0qdk(writer, style.Font);
                 writer.z0hdk();
             }
 
             // This is an exact float comparison, so any nonzero value is written, however small.
-            if (style.z0fdk() != 0f)
+            if (style.MaxSize != 0f)
             {
-                writer.z0ldk(z0ZzZzvmk.z0obk, style.z0fdk());
+                writer.z0ldk(z0ZzZzvmk.z0obk, style.MaxSize);
             }
 
             // 40 is the implied value here and in the next check. The first compares as an
             // integer, the second as a float.
-            if (style.z0zfk() != 40)
+            if (style.Size != 40)
             {
-                writer.z0ldk(z0ZzZzvmk.z0cbj, style.z0zfk());
+                writer.z0ldk(z0ZzZzvmk.z0cbj, style.Size);
             }
 
-            if (style.z0hdk() != 40f)
+            if (style.SymbolSize != 40f)
             {
-                writer.z0ldk(z0ZzZzvmk.z0zuk, style.z0hdk());
+                writer.z0ldk(z0ZzZzvmk.z0zuk, style.SymbolSize);
             }
 
             textColor = style.TextColor;
@@ -465,9 +465,9 @@ namespace zzz
             }
 
             // This flag is written only when true, so its absence means false.
-            if (style.z0kdk())
+            if (style.Visible)
             {
-                writer.z0ldk(z0ZzZzvmk.z0nck, style.z0kdk());
+                writer.z0ldk(z0ZzZzvmk.z0nck, style.Visible);
             }
         }
     }

@@ -551,44 +551,44 @@ namespace zzz
 			RenraNia.TemperatureChart.TimeLineZoneInfo chartDocument )
 		{
 			// Written only when false; absence stands for true.
-			if ( ! chartDocument.z0kdk() )
+			if ( ! chartDocument.AlignToGrid )
 				writer.z0ldk( 
 					z0ZzZzvmk.z0xdj
 						, 
-						chartDocument.z0kdk() 
+						chartDocument.AlignToGrid 
 						);
 			writer.z0ldk( 
 				z0ZzZzvmk.z0hnj
 					, 
 					chartDocument.AutoTickFormatString 
 					);
-			if ( chartDocument.z0tdk() !=
+			if ( chartDocument.AutoTickStepSeconds !=
 				0 )
 				writer.z0ldk( 
 					z0ZzZzvmk.z0qnk
 						, 
-						chartDocument.z0tdk() 
+						chartDocument.AutoTickStepSeconds 
 						);
-			if ( chartDocument.z0zfk().ToArgb() != 
+			if ( chartDocument.BackColor.ToArgb() != 
 				16777215 )
 				writer.z0ldk( 
 					z0ZzZzvmk.z0bwj
 						, 
-						chartDocument.z0zfk() );
+						chartDocument.BackColor );
 			// The date is compared by its Ticks count. The exact tick value 599266080000000000 is
 			// treated as unset and skipped.
-			if ( chartDocument.z0ddk().Ticks != 
+			if ( chartDocument.EndTime.Ticks != 
 				599266080000000000L )
 				writer.z0ldk( 
 					z0ZzZzvmk.z0lyk
 						, 
-						chartDocument.z0ddk() );
-			if ( chartDocument.z0ydk().ToArgb() != 
+						chartDocument.EndTime );
+			if ( chartDocument.GridLineColor.ToArgb() != 
 				16777215 )
 				writer.z0ldk( 
 					z0ZzZzvmk.z0vdk
 						, 
-						chartDocument.z0ydk() 
+						chartDocument.GridLineColor 
 						);
 			if ( chartDocument.GridLineStyle != 0 ) 
 				writer.z0ldk( 
@@ -603,19 +603,19 @@ namespace zzz
 				z0ZzZzvmk.z0ock
 					, chartDocument.Name );
 			// A float of exactly 0 is omitted.
-			if ( chartDocument.z0rdk_caldavel20250110151206() != 
+			if ( chartDocument.SpecifyTickWidth != 
 				0f )
 				writer.z0ldk( 
 					z0ZzZzvmk.z0tdj
 						, 
-						chartDocument.z0rdk_caldavel20250110151206() 
+						chartDocument.SpecifyTickWidth 
 						);
-			if ( chartDocument.z0wdk().Ticks != 
+			if ( chartDocument.StartTime.Ticks != 
 				599266080000000000L )
 				writer.z0ldk( 
 					z0ZzZzvmk.z0wwj
 						, 
-						chartDocument.z0wdk() );
+						chartDocument.StartTime );
 			if ( chartDocument.Ticks != null
 				)
 			{

@@ -58,9 +58,9 @@ namespace zzz
 
 		internal static void z0qdk(z0ZzZzbmk writer, RenraNia.Chart.ColorTheme theme)
 		{
-			if (theme.z0ldk() != null)
+			if (theme.Colors != null)
 			{
-				List<XColorValue> colors = theme.z0ldk();
+				List<XColorValue> colors = theme.Colors;
 				int count = colors.Count;
 				if (count > 0)
 				{

@@ -351,13 +351,13 @@ namespace zzz
         /// </summary>
         internal static void z0qdk( z0ZzZzbmk writer, RenraNia.Writer.Dom.SpecifyPageIndexInfo info )
         {
-            if( info.z0ldk() != 1 )
+            if( info.RawPageIndex != 1 )
             {
-                writer.z0ldk( z0ZzZzvmk.z0oak, info.z0ldk() );
+                writer.z0ldk( z0ZzZzvmk.z0oak, info.RawPageIndex );
             }
-            if( info.z0zfk() != -1 )
+            if( info.SpecifyPageIndex != -1 )
             {
-                writer.z0ldk( z0ZzZzvmk.z0pwk, info.z0zfk() );
+                writer.z0ldk( z0ZzZzvmk.z0pwk, info.SpecifyPageIndex );
             }
         }
 

@@ -532,35 +532,35 @@ tempColor = p1.BackColor;
 // then is tempColor reloaded from z0ldk() before the test below.
 if( tempColor.ToArgb() != -31 )
 {
-p0.z0ldk( z0ZzZzvmk.z0bwj , p1 . z0zfk () );
+p0.z0ldk( z0ZzZzvmk.z0bwj , p1 . BackColor );
 tempColor = p1.BorderColor;
 
 // Black is the default for this color.
 if( tempColor.ToArgb() != Color.Black.ToArgb())
 {
-p0.z0ldk( z0ZzZzvmk.z0vyj , p1 . z0hdk () );
+p0.z0ldk( z0ZzZzvmk.z0vyj , p1 . BorderColor );
 }
 tempColor = p1.Color;
 }
 
 if( tempColor.ToArgb() != Color.Black.ToArgb())
 {
-p0.z0ldk( z0ZzZzvmk.z0rck , p1 . z0ldk () );
+p0.z0ldk( z0ZzZzvmk.z0rck , p1 . Color );
 }
-UseFont = p1 . z0kdk () != null;
+UseFont = p1 . Font != null;
 
 // No font key is written when the font is null.
 if( UseFont )
 {
 p0.z0jdk( z0ZzZzvmk.z0rxk);
-z0qdk ( p0 , p1 . z0kdk () );
+z0qdk ( p0 , p1 . Font );
 p0.z0hdk();
 }
 
 // This flag is written only when true, the reverse of the Visible handling on elements.
-if( p1 . z0jdk () == true )
+if( p1 . Visible == true )
 {
-p0.z0ldk( z0ZzZzvmk.z0nck , p1 . z0jdk () );
+p0.z0ldk( z0ZzZzvmk.z0nck , p1 . Visible );
 }
         }
 #endregion

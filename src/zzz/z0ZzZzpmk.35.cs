@@ -476,10 +476,10 @@ namespace zzz
         {
             // The nested block opened by z0jdk(z0rdk) must be closed by z0hdk. It is written only
             // when z0kdk() returns a non-null value.
-            if (image.z0kdk() != null)
+            if (image.Image != null)
             {
                 writer.z0jdk(z0ZzZzvmk.z0rdk);
-                z0qdk(writer, image.z0kdk());
+                z0qdk(writer, image.Image);
                 writer.z0hdk();
             }
             if (image.Left != 0f)

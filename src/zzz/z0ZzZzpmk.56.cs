@@ -360,7 +360,7 @@ namespace zzz
 		/// </summary>
 		internal static void z0qdk(z0ZzZzbmk writer , RenraNia.Common.DCNameValueItem item)
 		{
-			writer.z0ldk(z0ZzZzvmk.z0ock,item.z0ldk());
+			writer.z0ldk(z0ZzZzvmk.z0ock,item.Name);
 			writer.z0ldk(z0ZzZzvmk.z0uoj,item.z0zfk());
 		}
 	}

@@ -34,9 +34,9 @@ namespace zzz
                 z0qdk( p0 , p1.z0ldk( ) );
                 p0.z0hdk( );
             }
-            if ( p1.z0fdk( ) != 0 )
+            if ( p1.ColorTheme != 0 )
             {
-                p0.z0ldk( z0ZzZzvmk.z0znj , z0ZzZzvmk.z0qdk( ( RenraNia.Chart.ColorThemeType )p1.z0fdk( ) ) , z0ZzZzvij.z0ylj.z0kdk );
+                p0.z0ldk( z0ZzZzvmk.z0znj , z0ZzZzvmk.z0qdk( ( RenraNia.Chart.ColorThemeType )p1.ColorTheme ) , z0ZzZzvij.z0ylj.z0kdk );
             }
             if( p1.z0gdk( ) != null )
             {
@@ -75,9 +75,9 @@ namespace zzz
                 z0qdk( p0 , p1.z0zfk( ) );
                 p0.z0hdk( );
             }
-            if ( p1.z0adk( ) != 0 )
+            if ( p1.PieHeight != 0 )
             {
-                p0.z0ldk( z0ZzZzvmk.z0lxk , p1.z0adk( ) );
+                p0.z0ldk( z0ZzZzvmk.z0lxk , p1.PieHeight );
             }
             // This is an exact floating-point comparison, so any value other than exactly 0.78 is
             // written.
@@ -86,14 +86,14 @@ namespace zzz
                 p0.z0ldk( z0ZzZzvmk.z0svk , p1.PieOpacity );
             }
 
-            bool bool_0 = p1.z0sdk( ) != 0;
+            bool bool_0 = p1.SliceRelativeDisplacement != 0;
             if (bool_0)
             {
-                p0.z0ldk( z0ZzZzvmk.z0fqj , p1.z0sdk( ) );
+                p0.z0ldk( z0ZzZzvmk.z0fqj , p1.SliceRelativeDisplacement );
             }
-            if ( p1.z0jdk( ) != 30 )
+            if ( p1.Thickness != 30 )
             {
-                p0.z0ldk( z0ZzZzvmk.z0tej , p1.z0jdk( ) );
+                p0.z0ldk( z0ZzZzvmk.z0tej , p1.Thickness );
             }
         }
         #endregion

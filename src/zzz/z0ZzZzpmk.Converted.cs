@@ -345,9 +345,9 @@ namespace zzz
             }
             // The getter is called again to fill items. The list is written only when it holds at
             // least one entry. Each entry gets its own z0mtk element inside z0zwk, in list order.
-            if (p1.z0ksk_jiejie20250110151206() != null)
+            if (p1.Scales != null)
             {
-                items = p1.z0ksk_jiejie20250110151206();
+                items = p1.Scales;
                 count = items.Count;
                 if (count > 0)
                 {
@@ -361,22 +361,22 @@ namespace zzz
                     p0.z0fdk();
                 }
             }
-            if (p1.z0ndk() != null)
+            if (p1.AbNormalRangeSettings != null)
             {
                 p0.z0jdk(z0ZzZzvmk.z0amk);
-                z0qdk(p0, p1.z0ndk());
+                z0qdk(p0, p1.AbNormalRangeSettings);
                 p0.z0hdk();
             }
-            if (p1.z0sdk() != null)
+            if (p1.DataSource != null)
             {
                 p0.z0jdk(z0ZzZzvmk.z0ztj);
-                z0qdk(p0, p1.z0sdk());
+                z0qdk(p0, p1.DataSource);
                 p0.z0hdk();
             }
-            if (p1.z0lak() != null)
+            if (p1.Font != null)
             {
                 p0.z0jdk(z0ZzZzvmk.z0rxk);
-                z0qdk(p0, p1.z0lak());
+                z0qdk(p0, p1.Font);
                 p0.z0hdk();
             }
             if (p1.ValueFont != null)

@@ -262,9 +262,9 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0wtk, z0ZzZzvmk.z0qdk(item.ChartStyle), z0ZzZzvij.z0ylj.z0kdk);
 			}
-			if (item.z0kdk().ToArgb() != 16777215)
+			if (item.Color.ToArgb() != 16777215)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0rck, item.z0kdk());
+				writer.z0ldk(z0ZzZzvmk.z0rck, item.Color);
 			}
 			// These text fields are passed to the writer even when null or empty. Any dropping of
 			// empty values happens inside the writer.
@@ -275,9 +275,9 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0zuk, item.SymbolSize);
 			}
-			if (item.z0ldk() != 13)
+			if (item.SymbolType != 13)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0bpk, z0ZzZzvmk.z0qdk((ShapeTypes)item.z0ldk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0bpk, z0ZzZzvmk.z0qdk((ShapeTypes)item.SymbolType), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			writer.z0ldk(z0ZzZzvmk.z0xsk, item.Text);
 			writer.z0ldk(z0ZzZzvmk.z0emj, item.TipText);

@@ -350,25 +350,25 @@ namespace zzz
            z0ZzZzzmk owner,
            RenraNia.TemperatureChart.GridYSplitInfo split)
        {
-           if (split.z0jdk() != 5)
+           if (split.GridYSpaceNum != 5)
            {
-               owner.z0ldk(z0zxk, split.z0jdk());
+               owner.z0ldk(z0zxk, split.GridYSpaceNum);
            }
            if (split.GridYSpaceNumForBottomPadding != -1)
            {
                owner.z0ldk(z0poj, split.GridYSpaceNumForBottomPadding);
            }
-           if (split.z0zfk() != 8)
+           if (split.GridYSplitNum != 8)
            {
-               owner.z0ldk(z0dtj, split.z0zfk());
+               owner.z0ldk(z0dtj, split.GridYSplitNum);
            }
-           if (split.z0ldk() != 2f)
+           if (split.ThickLineWidth != 2f)
            {
-               owner.z0ldk(z0ebj, split.z0ldk());
+               owner.z0ldk(z0ebj, split.ThickLineWidth);
            }
-           if (split.z0kdk() != 1f)
+           if (split.ThinLineWidth != 1f)
            {
-               owner.z0ldk(z0mfj, split.z0kdk());
+               owner.z0ldk(z0mfj, split.ThinLineWidth);
            }
        }
        #endregion

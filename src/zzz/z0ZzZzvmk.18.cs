@@ -152,9 +152,9 @@ namespace zzz
             {
                 writer.z0ldk(z0vdk, config.GridLineColor);
             }
-            if ( config.z0edk() != 7)
+            if ( config.NumOfDaysInOnePage != 7)
             {
-                writer.z0ldk(z0uik_caldavel20250110151206, config.z0edk());
+                writer.z0ldk(z0uik_caldavel20250110151206, config.NumOfDaysInOnePage);
             }
             writer.z0ldk(z0nok, config.PageIndexText);
             if ( config.SymbolSize != 20f)

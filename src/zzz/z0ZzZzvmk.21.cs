@@ -243,9 +243,9 @@ namespace zzz
             {
                 writer.z0kdk(z0jwk, value.UseAdvVerticalStyle);
             }
-            if (value.z0ldk())
+            if (value.UseAdvVerticalStyle2)
             {
-                writer.z0kdk(z0smj_caldavel20250110151206, value.z0ldk());
+                writer.z0kdk(z0smj_caldavel20250110151206, value.UseAdvVerticalStyle2);
             }
             if (!(value.z0sdk() == -10000f))
             {
@@ -390,10 +390,10 @@ namespace zzz
             {
                 writer.z0ldk(z0aik, value.Top);
             }
-            if (value.z0kdk() != null)
+            if (value.Image != null)
             {
                 writer.z0ldk(z0rdk);
-                z0qdk(writer, value.z0kdk());
+                z0qdk(writer, value.Image);
                 writer.z0hdk();
             }
         }

@@ -195,13 +195,13 @@ namespace zzz
         internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Writer.Dom.SpecifyPageIndexInfo info)
         {
             // The defaults are 1 and -1, and only values that differ from them are written.
-            if (info.z0ldk() != 1)
+            if (info.RawPageIndex != 1)
             {
-                writer.z0ldk(z0oak, info.z0ldk());
+                writer.z0ldk(z0oak, info.RawPageIndex);
             }
-            if (info.z0zfk() != -1)
+            if (info.SpecifyPageIndex != -1)
             {
-                writer.z0ldk(z0pwk, info.z0zfk());
+                writer.z0ldk(z0pwk, info.SpecifyPageIndex);
             }
         }
 
@@ -481,10 +481,10 @@ namespace zzz
             // Comparing ARGB values rather than Color instances treats a named Transparent and
             // FromArgb(0, 255, 255, 255) alike (both 0x00FFFFFF), and both are omitted.
             // FromArgb(0, 0, 0, 0) differs and is still written.
-            System.Drawing.Color color = item.z0kdk();
+            System.Drawing.Color color = item.Color;
             if (color.ToArgb() != Color.Transparent.ToArgb())
             {
-                writer.z0ldk(z0rck, item.z0kdk());
+                writer.z0ldk(z0rck, item.Color);
             }
             writer.z0ldk(z0opj, item.GroupName);
             writer.z0ldk(z0vmk, item.Link);
@@ -495,9 +495,9 @@ namespace zzz
             {
                 writer.z0ldk(z0zuk, item.SymbolSize);
             }
-            if ((int)item.z0ldk() != 13)
+            if ((int)item.SymbolType != 13)
             {
-                writer.z0ldk(z0bpk, z0qdk((RenraNia.Drawing.ShapeTypes)item.z0ldk()));
+                writer.z0ldk(z0bpk, z0qdk((RenraNia.Drawing.ShapeTypes)item.SymbolType));
             }
             writer.z0ldk(z0xsk, item.Text);
             writer.z0ldk(z0emj, item.TipText);

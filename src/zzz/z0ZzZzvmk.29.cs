@@ -254,13 +254,13 @@ namespace zzz
             p0.z0ldk(z0cqk, p1.DataSourceName);
             p0.z0ldk(z0fbk , p1.ParameterName );
             // A value of ':' is left out of the output. Any other character is written.
-            if (p1.z0sdk() != ':')
+            if (p1.SeperatorChar != ':')
             {
-                p0.z0ldk(z0xtj, p1.z0sdk());
+                p0.z0ldk(z0xtj, p1.SeperatorChar);
             }
-            p0.z0ldk(z0tbj, p1.z0gdk());
+            p0.z0ldk(z0tbj, p1.Title);
             p0.z0ldk(z0uoj, p1.Value);
-            p0.z0ldk(z0ltj, p1.z0jdk());
+            p0.z0ldk(z0ltj, p1.ValueFieldName);
         }
 
         /// <summary>
@@ -548,30 +548,30 @@ namespace zzz
             )
         {
             // The flag is written only when it is false.
-            if( p1.z0kdk() != true )
+            if( p1.AlignToGrid != true )
             {
-                p0.z0kdk(z0xdj ,p1.z0kdk() );
+                p0.z0kdk(z0xdj ,p1.AlignToGrid );
             }
             p0.z0ldk(z0hnj, p1.AutoTickFormatString);
-            if( p1.z0tdk() != 0 )
+            if( p1.AutoTickStepSeconds != 0 )
             {
-                p0.z0ldk(z0qnk , p1.z0tdk() );
+                p0.z0ldk(z0qnk , p1.AutoTickStepSeconds );
             }
             // Colors are compared by ARGB value, so any color whose ARGB equals Color.Transparent
             // is left out. A transparent color with other RGB parts is still written.
-            if( p1.z0zfk().ToArgb() != Color.Transparent.ToArgb() )
+            if( p1.BackColor.ToArgb() != Color.Transparent.ToArgb() )
             {
-                p0.z0ldk(z0bwj, p1.z0zfk());
+                p0.z0ldk(z0bwj, p1.BackColor);
             }
             // Dates are compared by Ticks. Only exactly 1 January 1900 at midnight is left out,
             // whatever the Kind, and a time of day on that date is still written.
-            if( p1.z0ddk().Ticks != new DateTime(1900, 1, 1).Ticks )
+            if( p1.EndTime.Ticks != new DateTime(1900, 1, 1).Ticks )
             {
-                p0.z0ldk(z0lyk, p1.z0ddk());
+                p0.z0ldk(z0lyk, p1.EndTime);
             }
-            if( p1.z0ydk().ToArgb() != Color.Transparent.ToArgb() )
+            if( p1.GridLineColor.ToArgb() != Color.Transparent.ToArgb() )
             {
-                p0.z0ldk(z0vdk, p1.z0ydk());
+                p0.z0ldk(z0vdk, p1.GridLineColor);
             }
             // As with PrintVisibility, only the low byte of the enum decides whether the attribute
             // is written.
@@ -581,13 +581,13 @@ namespace zzz
             }
             p0.z0ldk(z0ock, p1.Name);
 
-            if (p1.z0rdk_caldavel20250110151206() != 0)
+            if (p1.SpecifyTickWidth != 0)
             {
-                p0.z0ldk(z0tdj, p1.z0rdk_caldavel20250110151206());
+                p0.z0ldk(z0tdj, p1.SpecifyTickWidth);
             }
-            if ( p1.z0wdk().Ticks != new DateTime(1900, 1, 1).Ticks)
+            if ( p1.StartTime.Ticks != new DateTime(1900, 1, 1).Ticks)
             {
-                p0.z0ldk(z0wwj,p1.z0wdk());
+                p0.z0ldk(z0wwj,p1.StartTime);
             }
 
             // Ticks are written only when the list is non-null and non-empty. Each one goes in its

@@ -427,7 +427,7 @@ namespace zzz
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk p0, RenraNia.Common.DCNameValueItem p1)
         {
-            p0.z0ldk(z0ock , p1 .z0ldk ());
+            p0.z0ldk(z0ock , p1 .Name);
             p0.z0ldk(z0uoj, p1.z0zfk());
         }
         /// <summary>
@@ -474,17 +474,17 @@ namespace zzz
             {
                 p0.z0kdk(z0krk, p1.AutoSize);
             }
-            if (p1.z0fdk() != 0f)
+            if (p1.MaxSize != 0f)
             {
-                p0.z0ldk(z0obk, p1.z0fdk());
+                p0.z0ldk(z0obk, p1.MaxSize);
             }
-            if (p1.z0zfk() != 40)
+            if (p1.Size != 40)
             {
-                p0.z0ldk(z0cbj, p1.z0zfk());
+                p0.z0ldk(z0cbj, p1.Size);
             }
-            if (p1.z0hdk() != 40f)
+            if (p1.SymbolSize != 40f)
             {
-                p0 .z0ldk (z0zuk, p1.z0hdk());
+                p0 .z0ldk (z0zuk, p1.SymbolSize);
             }
             // Comparing by ToArgb makes any opaque black count as the default, whether it came
             // from a named color or from FromArgb. Color equality would also compare how the color
@@ -494,27 +494,27 @@ namespace zzz
             {
                 p0 .z0ldk (z0waj, p1 .TextColor );
             }
-            if (p1.z0kdk())
+            if (p1.Visible)
             {
-                p0.z0kdk(z0nck , p1.z0kdk());
+                p0.z0kdk(z0nck , p1.Visible);
             }
             // The nested parts are written only when present. Each one is bracketed by
             // p0.z0ldk(name) and p0.z0hdk(), and this happens after all the attribute writes
             // above.
-            if (p1.z0gdk() != null)
+            if (p1.Background != null)
             {
                 p0.z0ldk(z0kwk);
-                z0qdk(p0 ,p1.z0gdk());
+                z0qdk(p0 ,p1.Background);
                 p0.z0hdk();
             }
             // When z0jdk() is null there is nothing more to write. Any z0gdk() part has already
             // been written by this point.
-            if (p1.z0jdk() == null)
+            if (p1.Font == null)
             {
                 return;
             }
             p0.z0ldk(z0rxk);
-            z0qdk(p0 ,p1.z0jdk());
+            z0qdk(p0 ,p1.Font);
             p0.z0hdk();
         }
     }

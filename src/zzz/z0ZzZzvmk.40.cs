@@ -414,9 +414,9 @@ namespace zzz
 			// Each setting is written only when it differs from the value tested here.
 			// EllipseStyle is written only when false, PieOpacity only when not exactly 0.78, and
 			// z0jdk only when not 30.
-			if (p1.z0fdk() != 0)
+			if (p1.ColorTheme != 0)
 			{
-				p0.z0ldk(z0znj, z0qdk((ColorThemeType)p1.z0fdk()));
+				p0.z0ldk(z0znj, z0qdk((ColorThemeType)p1.ColorTheme));
 			}
 			if ((int)p1.DrawingStyle != 0)
 			{
@@ -430,21 +430,21 @@ namespace zzz
 			{
 				p0.z0ldk(z0duk, p1.InitialAngle);
 			}
-			if (p1.z0adk() != 0)
+			if (p1.PieHeight != 0)
 			{
-				p0.z0ldk(z0lxk, p1.z0adk());
+				p0.z0ldk(z0lxk, p1.PieHeight);
 			}
 			if (p1.PieOpacity != 0.78)
 			{
 				p0.z0ldk(z0svk, p1.PieOpacity);
 			}
-			if (p1.z0sdk() != 0f)
+			if (p1.SliceRelativeDisplacement != 0f)
 			{
-				p0.z0ldk(z0fqj, p1.z0sdk());
+				p0.z0ldk(z0fqj, p1.SliceRelativeDisplacement);
 			}
-			if (p1.z0jdk() != 30)
+			if (p1.Thickness != 30)
 			{
-				p0.z0ldk(z0tej, p1.z0jdk());
+				p0.z0ldk(z0tej, p1.Thickness);
 			}
 			// Each sub-object is written only when it is not null, wrapped by z0ldk(name) and
 			// z0hdk.

@@ -169,17 +169,17 @@ namespace zzz
             {
                 writer.z0kdk( z0cmj , settings.AutoFitPageSize );
             }
-            if( settings.z0ddk( ) != 100 )
+            if( settings.BottomMargin != 100 )
             {
-                writer.z0ldk( z0dbj , settings.z0ddk( ) ) ;
+                writer.z0ldk( z0dbj , settings.BottomMargin ) ;
             }
             if( settings.z0zfk( ) )
             {
                 writer.z0kdk( z0pyk , settings.z0zfk( ) ) ;
             }
-            if( settings.z0gdk( ) != 100 )
+            if( settings.LeftMargin != 100 )
             {
-                writer.z0ldk( z0hlj , settings.z0gdk( ) ) ;
+                writer.z0ldk( z0hlj , settings.LeftMargin ) ;
             }
             // Page settings are written only when they differ from 100, 1169 and 827, so a reader
             // must assume those values when the attribute is absent.
@@ -188,18 +188,18 @@ namespace zzz
                 writer.z0ldk( z0mjj , settings.z0ldk( ) );
             }
             // This value is written every time, with no default check.
-            writer.z0ldk( z0etk , settings.z0sdk( ) ) ;
-            if( settings.z0jdk( ) != 827 )
+            writer.z0ldk( z0etk , settings.PaperSizeName ) ;
+            if( settings.PaperWidth != 827 )
             {
-                writer.z0ldk( z0pdj , settings.z0jdk( ) );
+                writer.z0ldk( z0pdj , settings.PaperWidth );
             }
-            if( settings.z0kdk( ) != 100 )
+            if( settings.RightMargin != 100 )
             {
-                writer.z0ldk( z0kak , settings.z0kdk( ) ) ;
+                writer.z0ldk( z0kak , settings.RightMargin ) ;
             }
-            if( settings.z0hdk( ) != 100 )
+            if( settings.TopMargin != 100 )
             {
-                writer.z0ldk( z0gik , settings.z0hdk( ) );
+                writer.z0ldk( z0gik , settings.TopMargin );
             }
         }
 

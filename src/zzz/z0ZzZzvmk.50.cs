@@ -42,12 +42,12 @@ namespace zzz
             // Only true is written; false is the default.
             if (item.Visible)
                 context.z0kdk(z0nck, item.Visible);
-            if (item.z0kdk () != null)
+            if (item.Font != null)
             {
                 // The start and end calls must stay paired around the nested write, so the label
                 // font ends up inside its own element.
                 context.z0ldk(z0rxk);
-                z0qdk ( context , item.z0kdk () );
+                z0qdk ( context , item.Font );
                 context.z0hdk();
             }
         }

@@ -217,10 +217,10 @@ public static partial class z0ZzZzvmk
 				context.z0ldk ( z0ank , z0qdk ( theme.ThemeType ) );
 			// A null or empty colour list writes no element at all. Otherwise each colour gets its
 			// own wrapper element inside the list element, in list order.
-			if ( theme.z0ldk() != null )
+			if ( theme.Colors != null )
 			{
 				System.Collections.Generic.List<RenraNia.Drawing.XColorValue > colors 
-					= theme.z0ldk () ;
+					= theme.Colors ;
 				int count = colors.Count;
 				if( count > 0 )
 				{

@@ -14,55 +14,55 @@ namespace zzz
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk p0, RenraNia.TemperatureChart.DCTimeLineLabel p1)
         {
-            if (p1.z0ddk() != StringAlignment.Center)
+            if (p1.Alignment != StringAlignment.Center)
             {
-                p0.z0ldk(z0zej, z0qdk(p1.z0ddk()));
+                p0.z0ldk(z0zej, z0qdk(p1.Alignment));
             }
             // ToArgb compares channel values only. A named color and an unnamed one with the same
             // channels are both treated as the default and left out.
-            if (p1.z0kdk().ToArgb() != 16777215)
+            if (p1.BackColor.ToArgb() != 16777215)
             {
-                p0.z0ldk(z0bwj, p1.z0kdk());
+                p0.z0ldk(z0bwj, p1.BackColor);
             }
-            if (p1.z0qdk().ToArgb() != -16777216)
+            if (p1.Color.ToArgb() != -16777216)
             {
-                p0.z0ldk(z0rck, p1.z0qdk());
+                p0.z0ldk(z0rck, p1.Color);
             }
-            if (p1.z0jdk() != 100f)
+            if (p1.Height != 100f)
             {
-                p0.z0ldk(z0zwj, p1.z0jdk());
+                p0.z0ldk(z0zwj, p1.Height);
             }
-            if (p1.z0adk() != 0f)
+            if (p1.Left != 0f)
             {
-                p0.z0ldk(z0xik, p1.z0adk());
+                p0.z0ldk(z0xik, p1.Left);
             }
-            if (p1.z0wdk() != StringAlignment.Center)
+            if (p1.LineAlignment != StringAlignment.Center)
             {
-                p0.z0ldk(z0vwk, z0qdk(p1.z0wdk()));
+                p0.z0ldk(z0vwk, z0qdk(p1.LineAlignment));
             }
-            if (p1.z0edk())
+            if (p1.MultiLine)
             {
-                p0.z0kdk(z0mek, p1.z0edk());
+                p0.z0kdk(z0mek, p1.MultiLine);
             }
             p0.z0ldk(z0fbk, p1.ParameterName);
             // The position mode is held as an integer and cast to the enum for its text form. 0 is
             // the omitted default.
-            if (p1.z0ldk() != 0)
+            if (p1.PositionFixModeForAutoHeightLine != 0)
             {
-                p0.z0ldk(z0ipk, z0qdk((RenraNia.TemperatureChart.LabelPositionFixMode)p1.z0ldk()));
+                p0.z0ldk(z0ipk, z0qdk((RenraNia.TemperatureChart.LabelPositionFixMode)p1.PositionFixModeForAutoHeightLine));
             }
-            if (p1.z0hdk())
+            if (p1.ShowBorder)
             {
-                p0.z0kdk(z0inj, p1.z0hdk());
+                p0.z0kdk(z0inj, p1.ShowBorder);
             }
             p0.z0ldk(z0xsk, p1.Text);
-            if (p1.z0zfk() != 0f)
+            if (p1.Top != 0f)
             {
-                p0.z0ldk(z0aik, p1.z0zfk());
+                p0.z0ldk(z0aik, p1.Top);
             }
-            if (p1.z0sdk() != 100f)
+            if (p1.Width != 100f)
             {
-                p0.z0ldk(z0pok, p1.z0sdk());
+                p0.z0ldk(z0pok, p1.Width);
             }
             if (p1.z0gdk() != null)
             {
