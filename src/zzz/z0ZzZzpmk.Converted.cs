@@ -33,25 +33,6 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes under the names the hand-written XML's writer (z0ZzZzvmk.60.cs) uses; converted from that writer.
-        /// </summary>
-        internal static void z0qdk( z0ZzZzbmk p0 , RenraNia.TemperatureChart.YAxisScaleInfo p1 )
-        {
-            // Zero sizes are left out to keep the XML short, so the reader must default them to 0.
-            // Color and the text value are always written.
-            if ( p1.ScaleRate != 0f )
-            {
-                p0.z0ldk(z0ZzZzvmk.z0stj, p1.ScaleRate );
-            }
-            if ( p1.Value != 0f )
-            {
-                p0.z0ldk(z0ZzZzvmk.z0uoj, p1.Value );
-            }
-            p0.z0ldk(z0ZzZzvmk.z0rck, p1.Color );
-            p0.z0ldk(z0ZzZzvmk.z0xsk, p1.Text );
-        }
-
-        /// <summary>
         /// Writes under the names the hand-written XML's writer (z0ZzZzvmk.27.cs) uses; converted from that writer.
         /// </summary>
         internal static void z0qdk( z0ZzZzbmk writer, RenraNia.Writer.Dom.InputFieldSettings settings)
@@ -107,36 +88,6 @@ namespace zzz
                     writer.z0fdk();
                 }
             }
-        }
-
-        /// <summary>
-        /// Writes under the names the hand-written XML's writer (z0ZzZzvmk.Parts.cs) uses; converted from that writer.
-        /// </summary>
-        internal static void z0qdk(z0ZzZzbmk writer, RenraNia.Writer.Security.UserHistoryInfo history)
-        {
-            writer.z0ldk(z0ZzZzvmk.z0cgj, history.z0hdk());
-            writer.z0ldk(z0ZzZzvmk.z0ock, history.z0zfk());
-            // A zero here is omitted, so the reading side must treat a missing name as zero.
-            if (history.z0adk() != 0)
-            {
-                writer.z0ldk(z0ZzZzvmk.z0eck, history.z0adk());
-            }
-            writer.z0ldk(z0ZzZzvmk.z0ulj, history.z0ddk());
-            // Like the earlier zero check, this value is written only when nonzero, which keeps
-            // default records shorter.
-            if (history.z0qdk() != 0)
-            {
-                writer.z0ldk(z0ZzZzvmk.z0orj, history.z0qdk());
-            }
-            // A false flag is never written, so absence means false when the record is read back.
-            if (history.z0sdk())
-            {
-                writer.z0ldk(z0ZzZzvmk.z0ctj, history.z0sdk());
-            }
-            writer.z0ldk(z0ZzZzvmk.z0wdj, history.z0fdk());
-            writer.z0ldk(z0ZzZzvmk.z0mpk, history.z0ldk());
-            writer.z0ldk(z0ZzZzvmk.z0rwj, history.z0kdk());
-            writer.z0ldk(z0ZzZzvmk.z0ujj, history.z0jdk());
         }
 
         /// <summary>
@@ -384,144 +335,6 @@ namespace zzz
                 p0.z0jdk(z0ZzZzvmk.z0wtj);
                 z0qdk(p0, p1.ValueFont);
                 p0.z0hdk();
-            }
-        }
-
-        /// <summary>
-        /// Writes under the names the hand-written XML's writer (z0ZzZzvmk.17.cs) uses; converted from that writer.
-        /// </summary>
-        internal static void z0qdk(z0ZzZzbmk writer, RenraNia.Writer.Dom.XTextDocumentHeaderElement element)
-        {
-            RenraNia.Writer.Dom.XAttributeList myAtts;
-            RenraNia.Writer.Script.DomExpressionList myEs;
-            RenraNia.Writer.Dom.PropertyExpressionInfoList myPEs;
-            RenraNia.Writer.Script.VBScriptItemList myVBSL;
-
-            if (((RenraNia.Writer.Dom.XTextElement)element).z0kdk() != 0)
-                writer.z0ldk(z0ZzZzvmk.z0ptk, ((RenraNia.Writer.Dom.XTextElement)element).z0kdk());
-            if (element.AcceptChildElementTypes2 != RenraNia.Writer.Dom.ElementType.All)
-                writer.z0ldk(z0ZzZzvmk.z0oik, z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0ldk(element.AcceptChildElementTypes2), z0ZzZzvij.z0ylj.z0kdk);
-            if (element.AutoFixTextMode != 0)
-                writer.z0ldk(z0ZzZzvmk.z0dxk, z0ZzZzvmk.z0qdk(element.AutoFixTextMode), z0ZzZzvij.z0ylj.z0kdk);
-            if (element.AutoHideMode != 0)
-                writer.z0ldk(z0ZzZzvmk.z0xvk, z0ZzZzvmk.z0qdk(element.AutoHideMode), z0ZzZzvij.z0ylj.z0kdk);
-            if (element.BringoutToSave)
-                writer.z0ldk(z0ZzZzvmk.z0ayk, element.BringoutToSave);
-            if (element.CanBeReferenced)
-                writer.z0ldk(z0ZzZzvmk.z0txk, element.CanBeReferenced);
-            if (((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk() != 2)
-                writer.z0ldk(z0ZzZzvmk.z0rzk, z0ZzZzvmk.z0qdk((RenraNia.Writer.ContentReadonlyState)((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk()), z0ZzZzvij.z0ylj.z0kdk);
-            writer.z0ldk(z0ZzZzvmk.z0gfj, element.ContentReadonlyExpression);
-            writer.z0ldk(z0ZzZzvmk.z0dtk, element.DataName);
-            writer.z0ldk(z0ZzZzvmk.z0zpj, element.DefaultValueForValueBinding);
-            if (element.Deleteable == false)
-                writer.z0ldk(z0ZzZzvmk.z0yuj, element.Deleteable);
-            writer.z0ldk(z0ZzZzvmk.z0uck, element.ElementIDForEditableDependent);
-            writer.z0ldk(z0ZzZzvmk.z0cik, element.EmitDataFieldName);
-            if (element.EnablePermission != RenraNia.Writer.DCBooleanValue.Inherit)
-                writer.z0ldk(z0ZzZzvmk.z0itj, z0ZzZzvmk.z0qdk(element.EnablePermission), z0ZzZzvij.z0ylj.z0kdk);
-            if (element.EnableValueValidate)
-                writer.z0ldk(z0ZzZzvmk.z0rnj, element.EnableValueValidate);
-            writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0cdk());
-            writer.z0ldk(z0ZzZzvmk.z0qmk, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0idk());
-            if (element.HiddenPrintWhenEmpty)
-                writer.z0ldk(z0ZzZzvmk.z0lwj, element.HiddenPrintWhenEmpty);
-            // This is written unconditionally here, while the field writer writes it right after
-            // the style index.
-            writer.z0ldk(z0ZzZzvmk.z0cgj, ((RenraNia.Writer.Dom.XTextElement)element).z0mdk());
-            writer.z0ldk(z0ZzZzvmk.z0xfj, element.JavaScriptForClick);
-            writer.z0ldk(z0ZzZzvmk.z0tzk, element.JavaScriptForDoubleClick);
-            writer.z0ldk(z0ZzZzvmk.z0fkj, element.LimitedInputChars);
-            if (element.MaxInputLength != 0)
-                writer.z0ldk(z0ZzZzvmk.z0czk, element.MaxInputLength);
-            if (((RenraNia.Writer.Dom.XTextContainerElement)element).z0edk() != 0)
-                writer.z0ldk(z0ZzZzvmk.z0wrj, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0edk());
-            if (element.PrintVisibility != 0)
-                writer.z0ldk(z0ZzZzvmk.z0gbj_jiejie20250110151206, z0ZzZzvmk.z0qdk(element.PrintVisibility), z0ZzZzvij.z0ylj.z0kdk);
-            writer.z0ldk(z0ZzZzvmk.z0rbj, element.PrintVisibilityExpression);
-            writer.z0ldk(z0ZzZzvmk.z0ksj, element.ReferencedDataName);
-            if (((RenraNia.Writer.Dom.XTextContentElement)element).z0kdk() != 0f)
-                writer.z0ldk(z0ZzZzvmk.z0syk, ((RenraNia.Writer.Dom.XTextContentElement)element).z0kdk());
-            writer.z0ldk(z0ZzZzvmk.z0xoj, element.ToolTip);
-            if (element.TransparentEncryptMode != 0)
-                writer.z0ldk(z0ZzZzvmk.z0yqk, z0ZzZzvmk.z0qdk(element.TransparentEncryptMode), z0ZzZzvij.z0ylj.z0kdk);
-            if (element.UserFlags != 0)
-                writer.z0ldk(z0ZzZzvmk.z0dvk, element.UserFlags);
-            writer.z0ldk(z0ZzZzvmk.z0kyj, element.ValueExpression);
-            if (element.Visible == false)
-                writer.z0ldk(z0ZzZzvmk.z0nck, element.Visible);
-            writer.z0ldk(z0ZzZzvmk.z0unk, element.VisibleExpression);
-            myAtts = element.Attributes;
-            if (myAtts != null && myAtts.z0isk() > 0)
-            {
-                writer.z0kdk(z0ZzZzvmk.z0uuk);
-                z0qdk(writer, myAtts);
-                writer.z0fdk();
-            }
-            // This uses the list's own static check instead of the null and count test used for
-            // the other lists.
-            if (RenraNia.Writer.Dom.XTextElementList.z0gdk(element.Elements))
-            {
-                writer.z0kdk(z0ZzZzvmk.z0ysk);
-                z0qdk(writer, element.Elements);
-                writer.z0fdk();
-            }
-            if (element.z0ksk() != null)
-            {
-                writer.z0jdk(z0ZzZzvmk.z0pgj);
-                z0qdk(writer, element.z0ksk());
-                writer.z0hdk();
-            }
-            if (element.CopySource != null)
-            {
-                writer.z0jdk(z0ZzZzvmk.z0ptj);
-                z0qdk(writer, element.CopySource);
-                writer.z0hdk();
-            }
-            if (element.DataFeedback != null)
-            {
-                writer.z0jdk(z0ZzZzvmk.z0vwj);
-                z0qdk(writer, element.DataFeedback);
-                writer.z0hdk();
-            }
-            if (element.EmitDataSource != null)
-            {
-                writer.z0jdk(z0ZzZzvmk.z0ppk);
-                z0qdk(writer, element.EmitDataSource);
-                writer.z0hdk();
-            }
-            myEs = element.Expressions;
-            if (myEs != null && myEs.Count > 0)
-            {
-                writer.z0kdk(z0ZzZzvmk.z0dvj);
-                z0qdk(writer, myEs);
-                writer.z0fdk();
-            }
-            myPEs = element.PropertyExpressions;
-            if (myPEs != null && myPEs.Count > 0)
-            {
-                writer.z0kdk(z0ZzZzvmk.z0mnj);
-                z0qdk(writer, myPEs);
-                writer.z0fdk();
-            }
-            myVBSL = element.ScriptItems;
-            if (myVBSL != null && myVBSL.Count > 0)
-            {
-                writer.z0kdk(z0ZzZzvmk.z0nej_jiejie20250110151206);
-                z0qdk(writer, myVBSL);
-                writer.z0fdk();
-            }
-            if (element.ValidateStyle != null)
-            {
-                writer.z0jdk(z0ZzZzvmk.z0xyk);
-                z0qdk(writer, element.ValidateStyle);
-                writer.z0hdk();
-            }
-            if (element.ValueBinding != null)
-            {
-                writer.z0jdk(z0ZzZzvmk.z0luj);
-                z0qdk(writer, element.ValueBinding);
-                writer.z0hdk();
             }
         }
 

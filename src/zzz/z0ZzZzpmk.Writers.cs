@@ -55,64 +55,6 @@ namespace zzz
         }
 
         /// <summary>
-        /// Reads a hyperlink's properties until the matching EndObject, under the names its writer
-        /// (z0ZzZzpmk.33.cs) uses, and returns the same instance. Other names go to the reader's
-        /// fallback handler.
-        /// </summary>
-        internal static RenraNia.Common.HyperlinkInfo z0qdk(z0ZzZznmk reader, RenraNia.Common.HyperlinkInfo info)
-        {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
-            {
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
-                {
-                    continue;
-                }
-                string name = (string)reader.z0cdk();
-                if (!reader.z0cfk())
-                {
-                    continue;
-                }
-                if (name == z0ZzZzvmk.z0ssj)
-                {
-                    info.Reference = reader.z0wdk();
-                }
-                else if (name == z0ZzZzvmk.z0tbj)
-                {
-                    info.Title = reader.z0wdk();
-                }
-                else if (name == z0ZzZzvmk.z0gaj)
-                {
-                    info.Target = reader.z0wdk();
-                }
-                else
-                {
-                    reader.z0kdk((object)info, name);
-                }
-            }
-            return info;
-        }
-
-        /// <summary>
-        /// Writes a script item list as an array of objects, as the other list writers do; an
-        /// empty list writes nothing.
-        /// </summary>
-        internal static void z0qdk(z0ZzZzbmk writer, RenraNia.Writer.Script.VBScriptItemList list)
-        {
-            if (list.Count > 0)
-            {
-                writer.z0jdk();
-                int count = list.Count;
-                for (int i = 0; i < count; i++)
-                {
-                    writer.z0ldk();
-                    z0qdk(writer, list[i]);
-                    writer.z0adk();
-                }
-                writer.z0ddk();
-            }
-        }
-
-        /// <summary>
         /// Writes a script item under the names its reader looks for.
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk writer, RenraNia.Writer.Script.VBScriptItem item)
@@ -876,23 +818,5 @@ namespace zzz
             return info;
         }
 
-        /// <summary>
-        /// Writes an event expression list as an array of objects; an empty list writes nothing.
-        /// </summary>
-        internal static void z0qdk(z0ZzZzbmk writer, RenraNia.Writer.Expression.EventExpressionInfoList list)
-        {
-            if (list.Count > 0)
-            {
-                writer.z0jdk();
-                int count = list.Count;
-                for (int i = 0; i < count; i++)
-                {
-                    writer.z0ldk();
-                    z0qdk(writer, list[i]);
-                    writer.z0adk();
-                }
-                writer.z0ddk();
-            }
-        }
     }
 }
