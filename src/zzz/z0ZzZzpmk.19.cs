@@ -431,10 +431,10 @@ namespace zzz
                 p0.z0ldk( zzz .z0ZzZzvmk .z0agj ,
                     p1.StyleIndex );
             }
-            if( p1.z0hdk() != 0 )
+            if( p1.WhiteSpaceLength != 0 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0koj ,
-                    p1.z0hdk () );
+                    p1.WhiteSpaceLength );
             }
         }
         internal static RenraNia.Writer.Data.ListSourceInfo z0qdk( zzz.z0ZzZznmk p0 , RenraNia.Writer.Data.ListSourceInfo p1 )

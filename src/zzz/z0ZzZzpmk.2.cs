@@ -594,7 +594,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0uoj)
                 {
-                    p1.z0zfk(p0.z0wdk());
+                    p1.Value = p0.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0ltj)
                 {

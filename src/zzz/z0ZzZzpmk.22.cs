@@ -16,7 +16,7 @@ namespace zzz
       /// </summary>
       internal static void z0qdk( z0ZzZzbmk writer , ShapeDocumentImagePage page )
       {
-         if ( page.z0ldk() == false )
+         if ( page.AutoSize == false )
          {
             writer.z0ldk( z0ZzZzvmk.z0krk , page.z0ldk() ) ;
          }
@@ -142,7 +142,7 @@ namespace zzz
          }
          writer.z0ldk( z0ZzZzvmk.z0nak , label.z0hdk() );
          writer.z0ldk( z0ZzZzvmk.z0ntk , label.z0kdk() );
-         if ( label.z0fdk() != RenraNia.Writer.Dom.LabelTextContactActionMode.None )
+         if ( label.ContactAction != RenraNia.Writer.Dom.LabelTextContactActionMode.None )
          {
             writer.z0ldk( z0ZzZzvmk.z0lek , z0ZzZzvmk.z0qdk( label.z0fdk() ) , z0ZzZzvij.z0ylj.z0kdk ) ;
          }

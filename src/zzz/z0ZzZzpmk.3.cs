@@ -210,7 +210,7 @@ namespace zzz
         internal static void z0qdk( XmlTagNode p0 , ObjectParameter p1 )
         {
             p0.SetAttribute( "Name" , p1.z0kdk( ) );
-            p0.SetAttribute( "DataType" , p1.z0zfk( ) );
+            p0.SetAttribute( "DataType" , p1.HorizontalResolution );
         }
     }
 }

@@ -75,7 +75,7 @@ namespace zzz
 			writer.z0ldk(z0ZzZzvmk.z0kpj, style.z0mdk());
 			if (style.z0rdk() != 0)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0tok, z0ZzZzvmk.z0qdk((ValueValidateLevel)style.z0rdk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0tok, z0ZzZzvmk.z0qdk((ValueValidateLevel)style.Level), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			if (style.z0kdk() != 0)
 			{

@@ -327,7 +327,7 @@ public static partial class z0ZzZzpmk
             }
             else if (name == z0ZzZzvmk.z0iak)
             {
-                ((XTextObjectElement)element).z0zfk(reader.z0qdk());
+                ((XTextObjectElement)element).PreviewImageData = reader.z0qdk();
             }
             else if (name == z0ZzZzvmk.z0okj)
             {
@@ -384,7 +384,7 @@ public static partial class z0ZzZzpmk
             {
                 if (tokens.z0idk() == z0ZzZzfsk.StartArray)
                 {
-                    ((XTextObjectElement)element).z0zfk(z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList()));
+                    ((XTextObjectElement)element).PreviewImageData = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList());
                 }
             }
             else if (name == z0ZzZzvmk.z0hyj)
@@ -399,7 +399,7 @@ public static partial class z0ZzZzpmk
             {
                 if (tokens.z0idk() == z0ZzZzfsk.StartObject)
                 {
-                    element.z0zfk(z0qdk(reader, new TempClassForSer20200817()));
+                    element.PreviewImageData = z0qdk(reader, new TempClassForSer20200817());
                 }
             }
             else if (name == z0ZzZzvmk.z0xsk)
@@ -444,7 +444,7 @@ public static partial class z0ZzZzpmk
                     // was read. An empty array changes nothing.
                     if (viewState.Count > 0)
                     {
-                        element.z0zfk(viewState);
+                        element.PreviewImageData = viewState;
                     }
                 }
             }

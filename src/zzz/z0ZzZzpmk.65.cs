@@ -116,7 +116,7 @@ namespace zzz
 			writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
 			// The default level here is 1, not 0. Only other levels are written, after conversion
 			// by z0ZzZzvmk.z0qdk.
-			if (element.z0zfk() != 1)
+			if (element.ErroeCorrectionLevel != 1)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0jej, z0ZzZzvmk.z0qdk((DCTBErroeCorrectionLevelType)element.z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
@@ -141,7 +141,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0iak, element.z0mdk());
 			}
-			PageLabelTextList pageLabelTextList = ((XTextLabelElementBase)element).z0zfk();
+			PageLabelTextList pageLabelTextList = ((XTextLabelElementBase)element).ErroeCorrectionLevel;
 			if (pageLabelTextList != null && pageLabelTextList.Count > 0)
 			{
 				writer.z0kdk(z0ZzZzvmk.z0cdk);
@@ -166,9 +166,9 @@ namespace zzz
 				z0qdk(writer, scriptItems);
 				writer.z0fdk();
 			}
-			if (((XTextLabelElementBase)element).z0ldk())
+			if (((XTextLabelElementBase)element).VAlign)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0fbj, ((XTextLabelElementBase)element).z0ldk());
+				writer.z0ldk(z0ZzZzvmk.z0fbj, ((XTextLabelElementBase)element).VAlign);
 			}
 			writer.z0ldk(z0ZzZzvmk.z0hyj, element.z0qdk());
 			// -1 means no style is set, and then nothing is written.
@@ -183,9 +183,9 @@ namespace zzz
 				writer.z0ldk(z0ZzZzvmk.z0dvk, element.z0rdk());
 			}
 			// The default vertical alignment is 2. Only other values are written.
-			if (element.z0ldk() != 2)
+			if (element.VAlign != 2)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0gnj_jiejie20250110151206, z0ZzZzvmk.z0qdk((VerticalAlignStyle)element.z0ldk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0gnj_jiejie20250110151206, z0ZzZzvmk.z0qdk((VerticalAlignStyle)element.VAlign), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			if (element.ValueBinding != null)
 			{

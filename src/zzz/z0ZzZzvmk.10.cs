@@ -27,9 +27,9 @@ namespace zzz
 			{
 				writer.z0kdk(z0dyk, element.AcceptTab);
 			}
-			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk() != 0)
+			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BarcodeStyle != 0)
 			{
-				writer.z0ldk(z0zej, z0qdk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk()));
+				writer.z0ldk(z0zej, z0qdk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BarcodeStyle));
 			}
 			// Booleans whose default is true are written only when false. Those whose default is
 			// false are written only when true.
@@ -49,7 +49,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0xvk, z0qdk(element.AutoHideMode));
 			}
-			writer.z0ldk(z0iwk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
+			writer.z0ldk(z0iwk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).ShowText);
 			color = ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ddk();
 			// 16777215 is 0x00FFFFFF, which is alpha 0 with white RGB, the ARGB of
 			// Color.Transparent. ToArgb compares only the value, so a named color and an equal
@@ -64,7 +64,7 @@ namespace zzz
 				// cast to the enum so they get its text name.
 				writer.z0ldk(z0eok, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0udk()));
 			}
-			if (element.z0zfk() != 31)
+			if (element.BarcodeStyle != 31)
 			{
 				writer.z0ldk(z0hwk, z0qdk((RenraNia.Barcode.BarcodeStyle)element.z0zfk()));
 			}
@@ -75,9 +75,9 @@ namespace zzz
 			{
 				writer.z0ldk(z0tmk_jiejie20250110151206, element.z0qdk());
 			}
-			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk() != 1)
+			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).TextAlignment != 1)
 			{
-				writer.z0ldk(z0qak, z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk()));
+				writer.z0ldk(z0qak, z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).TextAlignment));
 			}
 			if (element.z0xdk() != 2)
 			{
@@ -187,7 +187,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0lvj, element.z0vdk());
 			}
-			writer.z0ldk(z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk());
+			writer.z0ldk(z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).ShowText);
 			if (element.StyleIndex != -1)
 			{
 				writer.z0ldk(z0agj, element.StyleIndex);
@@ -474,7 +474,7 @@ namespace zzz
 			writer.z0ldk(z0kpj, style.z0mdk());
 			if (style.z0rdk() != 0)
 			{
-				writer.z0ldk(z0tok, z0qdk((RenraNia.Common.ValueValidateLevel)style.z0rdk()));
+				writer.z0ldk(z0tok, z0qdk((RenraNia.Common.ValueValidateLevel)style.Level));
 			}
 			if (style.z0kdk() != 0)
 			{

@@ -364,9 +364,9 @@ namespace zzz
             }
             // This value goes under z0koj, a different attribute name from the other fields
             // written here.
-            if (element.z0hdk() != 0)
+            if (element.WhiteSpaceLength != 0)
             {
-                writer.z0ldk(z0koj, element.z0hdk());
+                writer.z0ldk(z0koj, element.WhiteSpaceLength);
             }
             XTextElementList elements = element.Elements;
             if ((elements != null) && (elements.z0isk() > 0))

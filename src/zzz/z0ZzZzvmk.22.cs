@@ -468,7 +468,7 @@ namespace zzz
                 }
                 else if (name == z0uoj)
                 {
-                    info.z0zfk(serializer.z0zfk(reader.Value));
+                    info.Value = serializer.z0zfk(reader.Value);
                 }
                 else if (name == z0ltj)
                 {

@@ -421,7 +421,7 @@ namespace zzz
             {
                 writer.z0ldk(z0enj, z0qdk((RenraNia.Writer.Dom.InputFieldEditStyle)settings.z0ddk()));
             }
-            writer.z0ldk(z0abk_jiejie20250110151206, settings.z0zfk());
+            writer.z0ldk(z0abk_jiejie20250110151206, settings.ListValueFormatString);
             bool saveWidth = settings.z0fdk();
             // The flag written is the same value that was tested, so this attribute only ever
             // appears as true.
