@@ -326,58 +326,58 @@ namespace zzz
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Chart.ChartDocumentStyle style)
         {
-            if (style.z0qdk() != 45f)
+            if (style.Angle != 45f)
             {
-                writer.z0ldk(z0gck, style.z0qdk());
+                writer.z0ldk(z0gck, style.Angle);
             }
             bool writeAxisCompress = style.AxisCompress != RenraNia.Chart.AxisCompressStyle.AutoSize;
             if (writeAxisCompress)
             {
                 writer.z0ldk(z0rdj, z0qdk(style.AxisCompress));
             }
-            if (style.z0zfk() != 20)
+            if (style.BarGroupSpacing != 20)
             {
-                writer.z0ldk(z0iyj, style.z0zfk());
+                writer.z0ldk(z0iyj, style.BarGroupSpacing);
             }
-            if (style.z0kdk() != 1d)
+            if (style.BarOpacity != 1d)
             {
-                writer.z0ldk(z0qjj, style.z0kdk());
+                writer.z0ldk(z0qjj, style.BarOpacity);
             }
-            if (style.z0ddk() != 0)
+            if (style.BarSpacing != 0)
             {
-                writer.z0ldk(z0oej, style.z0ddk());
+                writer.z0ldk(z0oej, style.BarSpacing);
             }
-            if (style.z0sdk() != 50)
+            if (style.BarWidth != 50)
             {
-                writer.z0ldk(z0mik, style.z0sdk());
+                writer.z0ldk(z0mik, style.BarWidth);
             }
-            if (style.z0edk() != 0)
+            if (style.ColorTheme != 0)
             {
                 // The stored int is cast to the enum so it can be written as text rather than as a
                 // number.
-                writer.z0ldk(z0znj, z0qdk((RenraNia.Chart.ColorThemeType)style.z0edk()));
+                writer.z0ldk(z0znj, z0qdk((RenraNia.Chart.ColorThemeType)style.ColorTheme));
             }
-            if (style.z0jdk() != 0)
+            if (style.GridLineOffsetX != 0)
             {
-                writer.z0ldk(z0ugj, style.z0jdk());
+                writer.z0ldk(z0ugj, style.GridLineOffsetX);
             }
-            if (style.z0zdk() != 0)
+            if (style.GridLineOffsetY != 0)
             {
-                writer.z0ldk(z0iuk, style.z0zdk());
+                writer.z0ldk(z0iuk, style.GridLineOffsetY);
             }
-            if (style.z0xdk() != 60)
+            if (style.GridTextHeight != 60)
             {
-                writer.z0ldk(z0qsj, style.z0xdk());
+                writer.z0ldk(z0qsj, style.GridTextHeight);
             }
-            if (style.z0adk() != 100)
+            if (style.GridTextWidth != 100)
             {
-                writer.z0ldk(z0owk, style.z0adk());
+                writer.z0ldk(z0owk, style.GridTextWidth);
             }
             // GridValueFormat is written on every call, with no default check.
             writer.z0ldk(z0qmj, style.GridValueFormat);
-            if (style.z0mdk() != 10)
+            if (style.GridYSplitNum != 10)
             {
-                writer.z0ldk(z0dtj, style.z0mdk());
+                writer.z0ldk(z0dtj, style.GridYSplitNum);
             }
             // GroupGridLine is written only when false, and VerticalXLabel only when true. Each
             // one writes only its non-default side.
@@ -385,53 +385,53 @@ namespace zzz
             {
                 writer.z0kdk(z0vpk, style.GroupGridLine);
             }
-            if (style.z0gdk() != System.Drawing.StringAlignment.Center)
+            if (style.HorizontalTextAlign != System.Drawing.StringAlignment.Center)
             {
-                writer.z0ldk(z0hxk, z0qdk(style.z0gdk()));
+                writer.z0ldk(z0hxk, z0qdk(style.HorizontalTextAlign));
             }
-            if (style.z0ldk() != 0)
+            if (style.PaddingBottom != 0)
             {
-                writer.z0ldk(z0gek, style.z0ldk());
+                writer.z0ldk(z0gek, style.PaddingBottom);
             }
-            if (style.z0jsk() != 0)
+            if (style.PaddingLeft != 0)
             {
-                writer.z0ldk(z0pqk, style.z0jsk());
+                writer.z0ldk(z0pqk, style.PaddingLeft);
             }
-            if (style.z0cdk() != 0)
+            if (style.PaddingRight != 0)
             {
-                writer.z0ldk(z0uaj, style.z0cdk());
+                writer.z0ldk(z0uaj, style.PaddingRight);
             }
-            if (style.z0pdk() != 0)
+            if (style.PaddingTop != 0)
             {
-                writer.z0ldk(z0dlj, style.z0pdk());
+                writer.z0ldk(z0dlj, style.PaddingTop);
             }
-            if (style.z0udk() != 0f)
+            if (style.RipenessRate != 0f)
             {
-                writer.z0ldk(z0wwk, style.z0udk());
+                writer.z0ldk(z0wwk, style.RipenessRate);
             }
-            System.Drawing.Color color = style.z0rdk();
+            System.Drawing.Color color = style.TextColor;
             // ToArgb compares the packed value, so a named color and an unnamed one with the same
             // value count alike. -16777216 is 0xFF000000: alpha 255 with red, green and blue all
             // zero.
             if (color.ToArgb() != -16777216)
             {
-                writer.z0ldk(z0waj, style.z0rdk());
+                writer.z0ldk(z0waj, style.TextColor);
             }
-            if (style.z0odk() != 0f)
+            if (style.Thickness != 0f)
             {
-                writer.z0ldk(z0tej, style.z0odk());
+                writer.z0ldk(z0tej, style.Thickness);
             }
-            if (style.z0idk() != 0)
+            if (style.VerticalTextAlign != 0)
             {
-                writer.z0ldk(z0yck, z0qdk(style.z0idk()));
+                writer.z0ldk(z0yck, z0qdk(style.VerticalTextAlign));
             }
             if (style.VerticalXLabel)
             {
                 writer.z0kdk(z0tnj, style.VerticalXLabel);
             }
-            if (style.z0fdk() != 0)
+            if (style.ViewStyle != 0)
             {
-                writer.z0ldk(z0pej, z0qdk((RenraNia.Chart.ChartViewStyle)style.z0fdk()));
+                writer.z0ldk(z0pej, z0qdk((RenraNia.Chart.ChartViewStyle)style.ViewStyle));
             }
             // Each non-null nested style becomes a child element: open, write, close. The child
             // elements appear in this fixed order.
@@ -441,28 +441,28 @@ namespace zzz
                 z0qdk(writer, style.BarBorderPen);
                 writer.z0hdk();
             }
-            if (style.z0vdk() != null)
+            if (style.Caption != null)
             {
                 writer.z0ldk(z0ftk);
-                z0qdk(writer, style.z0vdk());
+                z0qdk(writer, style.Caption);
                 writer.z0hdk();
             }
-            if (style.z0lsk_jiejie20250110151206() != null)
+            if (style.CustomColorTheme != null)
             {
                 writer.z0ldk(z0htk);
-                z0qdk(writer, style.z0lsk_jiejie20250110151206());
+                z0qdk(writer, style.CustomColorTheme);
                 writer.z0hdk();
             }
-            if (style.z0ksk() != null)
+            if (style.CustomColorThemeH != null)
             {
                 writer.z0ldk(z0coj);
-                z0qdk(writer, style.z0ksk());
+                z0qdk(writer, style.CustomColorThemeH);
                 writer.z0hdk();
             }
-            if (style.z0wdk() != null)
+            if (style.Font != null)
             {
                 writer.z0ldk(z0rxk);
-                z0qdk(writer, style.z0wdk());
+                z0qdk(writer, style.Font);
                 writer.z0hdk();
             }
             if (style.GridBackground != null)
@@ -489,25 +489,25 @@ namespace zzz
                 z0qdk(writer, style.GridLineStyleH);
                 writer.z0hdk();
             }
-            if (style.z0ndk() != null)
+            if (style.LabelStyle != null)
             {
                 writer.z0ldk(z0alj);
-                z0qdk(writer, style.z0ndk());
+                z0qdk(writer, style.LabelStyle);
                 writer.z0hdk();
             }
-            if (style.z0hdk() != null)
+            if (style.LegendStyle != null)
             {
                 writer.z0ldk(z0blj);
-                z0qdk(writer, style.z0hdk());
+                z0qdk(writer, style.LegendStyle);
                 writer.z0hdk();
             }
-            if (style.z0ydk() != null)
+            if (style.XAxisCaption != null)
             {
                 writer.z0ldk(z0nuj);
-                z0qdk(writer, style.z0ydk());
+                z0qdk(writer, style.XAxisCaption);
                 writer.z0hdk();
             }
-            RenraNia.Chart.ChartCaptionStyleList subCaptions = style.z0tdk();
+            RenraNia.Chart.ChartCaptionStyleList subCaptions = style.YAxisCaptions;
             // A null or empty caption list writes nothing at all, not even an empty container
             // element.
             if (subCaptions != null && subCaptions.Count > 0)

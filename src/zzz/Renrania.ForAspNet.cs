@@ -301,7 +301,7 @@ namespace zzz
                     z0ZzZzvmk.z0qdk(p1.EnableHighlight),
                     z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (!((XTextObjectElement)p1).z0ydk())
+            if (!((XTextObjectElement)p1).PrintTextForChecked)
             {
                 p0.z0ldk(z0ZzZzvmk.z0unj, ((XTextObjectElement)p1).z0ydk());
             }
@@ -440,10 +440,10 @@ namespace zzz
                     z0ZzZzvmk.z0qdk(p1.ControlStyle),
                     z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (p1.z0ksk() != null)
+            if (p1.DataFeedback != null)
             {
                 p0.z0jdk(z0ZzZzvmk.z0vwj);
-                z0qdk(p0, p1.z0ksk());
+                z0qdk(p0, p1.DataFeedback);
                 p0.z0hdk();
             }
             p0.z0ldk(z0ZzZzvmk.z0dtk, p1.DataName);
@@ -513,10 +513,10 @@ namespace zzz
             }
             // Width is written every time, like Height.
             p0.z0ldk(z0ZzZzvmk.z0pok, p1.Width);
-            if (((XTextObjectElement)p1).z0adk() != 0)
+            if (((XTextObjectElement)p1).AutoHeightForMultiline != 0)
             {
                 p0.z0ldk(z0ZzZzvmk.z0mqk,
-                    z0ZzZzvmk.z0qdk((ElementZOrderStyle)((XTextObjectElement)p1).z0adk()),
+                    z0ZzZzvmk.z0qdk((ElementZOrderStyle)((XTextObjectElement)p1).AutoHeightForMultiline),
                     z0ZzZzvij.z0ylj.z0kdk);
             }
         }
@@ -530,21 +530,21 @@ namespace zzz
         {
             // Writes a vertical-axis scale. The two numeric values are omitted when zero, and
             // color and text are written every time.
-            if (p1.z0zfk() != 0)
+            if (p1.ScaleRate != 0)
             {
                 p0.z0ldk(z0ZzZzvmk.z0stj,
-                    p1.z0zfk());
+                    p1.ScaleRate);
             }
-            if (p1.z0ldk() != 0)
+            if (p1.Value != 0)
             {
                 p0.z0ldk(z0ZzZzvmk.z0uoj,
-                    p1.z0ldk());
+                    p1.Value);
             }
             // These keys are the same ones the pie item reader maps to Color and Text.
             p0.z0ldk(z0ZzZzvmk.z0rck,
                 p1.Color);
             p0.z0ldk(z0ZzZzvmk.z0xsk,
-                p1.z0kdk());
+                p1.Text);
         }
     }
 }

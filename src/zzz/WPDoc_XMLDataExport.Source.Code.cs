@@ -67,9 +67,9 @@ namespace zzz
             {
                 p0.z0ldk(z0quk, p1.LineColor);
             }
-            if (p1.z0jdk() != 0)
+            if (p1.MaxScale != 0)
             {
-                p0.z0ldk(z0vlj, p1.z0jdk());
+                p0.z0ldk(z0vlj, p1.MaxScale);
             }
             flag3 = p1.z0zfk() != 0;
             if (flag3)
@@ -91,9 +91,9 @@ namespace zzz
             {
                 p0.z0ldk(z0gbj_caldavel20250110151206, z0qdk(p1.PrintVisibility));
             }
-            if (p1.z0hdk() != 0f)
+            if (p1.RulerValue != 0f)
             {
-                p0.z0ldk(z0zik, p1.z0hdk());
+                p0.z0ldk(z0zik, p1.RulerValue);
             }
             p0.z0ldk(z0hyj, p1.z0qdk());
             // -1 is treated as the default here and is never written.
@@ -159,7 +159,7 @@ namespace zzz
             }
             if (p1.z0ldk() != null)
             {
-                list4 = p1.z0ldk();
+                list4 = p1.Scales;
                 num3 = list4.Count;
                 if (num3 > 0)
                 {

@@ -187,7 +187,7 @@ namespace zzz
             }
             p0.z0ldk(z0ZzZzvmk.z0vqj, p1.z0kdk());
             p0.z0ldk(z0ZzZzvmk.z0hyj, ((XTextObjectElement) p1).z0qdk());
-            p0.z0ldk(z0ZzZzvmk.z0tbj, p1.z0idk());
+            p0.z0ldk(z0ZzZzvmk.z0tbj, p1.Title);
             p0.z0ldk(z0ZzZzvmk.z0xoj, ((XTextObjectElement) p1).z0ldk());
             if (p1.TransparentEncryptMode != 0)
             {

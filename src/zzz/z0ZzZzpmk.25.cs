@@ -317,21 +317,21 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0vyj, style.BorderColor);
             }
-            if (style.z0zfk().ToArgb() != Color.Black.ToArgb())
+            if (style.Color.ToArgb() != Color.Black.ToArgb())
             {
-                writer.z0ldk(z0ZzZzvmk.z0rck, style.z0zfk());
+                writer.z0ldk(z0ZzZzvmk.z0rck, style.Color);
             }
-            if (style.z0kdk() != 20)
+            if (style.DownleadLength != 20)
             {
-                writer.z0ldk(z0ZzZzvmk.z0jnk, style.z0kdk());
+                writer.z0ldk(z0ZzZzvmk.z0jnk, style.DownleadLength);
             }
-            if (style.z0gdk() != 2)
+            if (style.DownleadWidth != 2)
             {
-                writer.z0ldk(z0ZzZzvmk.z0xrk, style.z0gdk());
+                writer.z0ldk(z0ZzZzvmk.z0xrk, style.DownleadWidth);
             }
-            if (style.z0ldk() != 1)
+            if (style.EnumLableType != 1)
             {
-                writer.z0ldk(z0ZzZzvmk.z0zaj, z0ZzZzvmk.z0qdk((RenraNia.Chart.PieLabelType)style.z0ldk()), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0zaj, z0ZzZzvmk.z0qdk((RenraNia.Chart.PieLabelType)style.EnumLableType), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (style.z0jdk() != null)
             {
@@ -339,11 +339,11 @@ namespace zzz
                 z0qdk(writer, style.z0jdk());
                 writer.z0hdk();
             }
-            if (style.z0hdk())
+            if (style.Visible)
             {
                 return;
             }
-            writer.z0ldk(z0ZzZzvmk.z0nck, style.z0hdk());
+            writer.z0ldk(z0ZzZzvmk.z0nck, style.Visible);
         }
          
         /// <summary>

@@ -97,45 +97,45 @@ namespace zzz
             RenraNia.Writer.Dom.SubDocumentSettings value)
         {
             // Only false is written. True is left out as the default.
-            if (value.z0hdk()==false)
+            if (value.AllowSave==false)
             {
-                xmlWriter.z0ldk(z0ZzZzvmk.z0xck, value.z0hdk());
+                xmlWriter.z0ldk(z0ZzZzvmk.z0xck, value.AllowSave);
             }
             // Colours are compared by their ARGB value rather than with ==, because Color equality
             // also compares names. Color.Transparent has ARGB 0x00FFFFFF, so a colour built from
             // ARGB 0x00FFFFFF is treated as Transparent and left out. A colour with ARGB
             // 0x00000000 differs from it and is still written.
-            bool hasCustomColor = !(value.z0kdk().ToArgb() == Color.Transparent.ToArgb());
+            bool hasCustomColor = !(value.BackColor.ToArgb() == Color.Transparent.ToArgb());
             if (hasCustomColor)
             {
-                xmlWriter.z0ldk(z0ZzZzvmk.z0bwj, value.z0kdk());
+                xmlWriter.z0ldk(z0ZzZzvmk.z0bwj, value.BackColor);
             }
             // The same transparent check as above applies to the second colour.
-            if (value.z0gdk().ToArgb() != Color.Transparent.ToArgb())
+            if (value.BorderColor.ToArgb() != Color.Transparent.ToArgb())
             {
-                xmlWriter.z0ldk(z0ZzZzvmk.z0vyj, value.z0gdk());
+                xmlWriter.z0ldk(z0ZzZzvmk.z0vyj, value.BorderColor);
             }
             // These flags are written only when true.
-            if (value.z0ddk())
+            if (value.EnablePermission)
             {
-                xmlWriter.z0ldk(z0ZzZzvmk.z0itj, value.z0ddk());
+                xmlWriter.z0ldk(z0ZzZzvmk.z0itj, value.EnablePermission);
             }
-            if (value.z0zfk())
+            if (value.Locked)
             {
-                xmlWriter.z0ldk(z0ZzZzvmk.z0ahj, value.z0zfk());
+                xmlWriter.z0ldk(z0ZzZzvmk.z0ahj, value.Locked);
             }
-            if (value.z0ldk())
+            if (value.NewPage)
             {
-                xmlWriter.z0ldk(z0ZzZzvmk.z0lgj, value.z0ldk());
+                xmlWriter.z0ldk(z0ZzZzvmk.z0lgj, value.NewPage);
             }
-            if (value.z0jdk())
+            if (value.Readonly)
             {
-                xmlWriter.z0ldk(z0ZzZzvmk.z0kwj, value.z0jdk());
+                xmlWriter.z0ldk(z0ZzZzvmk.z0kwj, value.Readonly);
             }
             // Zero is left out.
-            if (value.z0fdk() != 0)
+            if (value.SubDocumentSpacing != 0)
             {
-                xmlWriter.z0ldk(z0ZzZzvmk.z0umj, value.z0fdk());
+                xmlWriter.z0ldk(z0ZzZzvmk.z0umj, value.SubDocumentSpacing);
             }
         }
 

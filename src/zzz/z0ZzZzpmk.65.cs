@@ -344,9 +344,9 @@ namespace zzz
 				z0qdk(writer, element.LinkInfo);
 				writer.z0hdk();
 			}
-			if (element.z0jdk() != 0)
+			if (element.MaxScale != 0)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0vlj, element.z0jdk());
+				writer.z0ldk(z0ZzZzvmk.z0vlj, element.MaxScale);
 			}
 			if (element.z0zfk() != 0)
 			{
@@ -373,15 +373,15 @@ namespace zzz
 				z0qdk(writer, expressions);
 				writer.z0fdk();
 			}
-			if (element.z0hdk() != 0f)
+			if (element.RulerValue != 0f)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0zik, element.z0hdk());
+				writer.z0ldk(z0ZzZzvmk.z0zik, element.RulerValue);
 			}
 			// The scale list is written as an array, and each item gets its own object inside it.
 			// An empty or null list writes nothing, not even the property name.
 			if (element.z0ldk() != null)
 			{
-				ScalePropertyList mainScale = element.z0ldk();
+				ScalePropertyList mainScale = element.Scales;
 				int count = mainScale.Count;
 				if (count > 0)
 				{

@@ -127,7 +127,7 @@ namespace zzz
             writer.z0ldk(z0vqj, DomImage.z0kdk());
             writer.z0ldk(z0hyj, ((XTextObjectElement)DomImage).z0qdk());
 
-            writer.z0ldk(z0tbj, DomImage.z0idk());
+            writer.z0ldk(z0tbj, DomImage.Title);
             writer.z0ldk(z0xoj, ((XTextObjectElement)DomImage).z0ldk());
             if ((int)DomImage.TransparentEncryptMode != 0)
             {

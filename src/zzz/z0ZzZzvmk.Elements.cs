@@ -827,7 +827,7 @@ namespace zzz
             if ( mediaElement.z0sdk() != null )
             {
                 writer.z0ldk(z0anj);
-                z0qdk( writer , mediaElement.z0sdk() );
+                z0qdk( writer , mediaElement.PreviewImageData );
                 writer.z0hdk();
             }
             if ( hostElement.z0adk() != null )
