@@ -504,5 +504,345 @@ namespace zzz
                 writer.z0gdk();
             }
         }
+
+        /// <summary>
+        /// Reads the document's content styles: the default style and the list of styles, each
+        /// list item in its own element.
+        /// </summary>
+        internal static RenraNia.Writer.Dom.DocumentContentStyleContainer z0qdk(z0ZzZzxmk serializer, RenraNia.Writer.Dom.DocumentContentStyleContainer container)
+        {
+            XmlReader reader = serializer.z0jdk();
+            if (reader.IsEmptyElement)
+            {
+                reader.Skip();
+                return container;
+            }
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            XmlNodeType nodeType = reader.NodeType;
+            while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
+            {
+                if (nodeType == XmlNodeType.Element)
+                {
+                    string name = reader.LocalName;
+                    if (object.ReferenceEquals(name, z0xgj))
+                    {
+                        container.Default = (RenraNia.Writer.Dom.DocumentContentStyle)z0qdk(serializer, new RenraNia.Writer.Dom.DocumentContentStyle());
+                    }
+                    else if (object.ReferenceEquals(name, z0cdj))
+                    {
+                        RenraNia.Drawing.ContentStyleList list = new RenraNia.Drawing.ContentStyleList();
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            reader.ReadStartElement();
+                            reader.MoveToContent();
+                            XmlNodeType itemNodeType = reader.NodeType;
+                            while (itemNodeType != XmlNodeType.EndElement && itemNodeType != XmlNodeType.None)
+                            {
+                                if (itemNodeType == XmlNodeType.Element)
+                                {
+                                    if (object.ReferenceEquals(reader.LocalName, z0hsk))
+                                    {
+                                        list.Add(z0qdk(serializer, new RenraNia.Writer.Dom.DocumentContentStyle()));
+                                    }
+                                    else
+                                    {
+                                        serializer.z0zfk((object)list, reader.LocalName);
+                                    }
+                                }
+                                reader.MoveToContent();
+                                itemNodeType = reader.NodeType;
+                            }
+                            reader.ReadEndElement();
+                        }
+                        // As in the internal format, an empty list leaves the styles as they were.
+                        if (list.z0isk() > 0)
+                        {
+                            container.Styles = list;
+                        }
+                    }
+                    else
+                    {
+                        serializer.z0zfk((object)container, name);
+                    }
+                }
+                reader.MoveToContent();
+                nodeType = reader.NodeType;
+            }
+            reader.ReadEndElement();
+            return container;
+        }
+
+        /// <summary>
+        /// Writes the document's content styles under the names their reader looks for.
+        /// </summary>
+        internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Writer.Dom.DocumentContentStyleContainer container)
+        {
+            if (container.Default != null)
+            {
+                writer.z0ldk(z0xgj);
+                z0qdk(writer, (RenraNia.Drawing.ContentStyle)container.Default);
+                writer.z0hdk();
+            }
+            RenraNia.Drawing.ContentStyleList list = container.Styles;
+            if (list != null && list.z0isk() > 0)
+            {
+                int count = list.z0isk();
+                writer.z0kdk(z0cdj);
+                for (int index = 0; index < count; index++)
+                {
+                    writer.z0kdk(z0hsk);
+                    z0qdk(writer, list[index]);
+                    writer.z0gdk();
+                }
+                writer.z0gdk();
+            }
+        }
+
+        /// <summary>
+        /// Reads the document's parameters, each in its own element, as their writer
+        /// (z0ZzZzvmk.48.cs) writes them.
+        /// </summary>
+        internal static RenraNia.Writer.Data.DocumentParameterCollection z0qdk(z0ZzZzxmk serializer, RenraNia.Writer.Data.DocumentParameterCollection parameters)
+        {
+            XmlReader reader = serializer.z0jdk();
+            if (reader.IsEmptyElement)
+            {
+                reader.Skip();
+                return parameters;
+            }
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            XmlNodeType nodeType = reader.NodeType;
+            while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
+            {
+                if (nodeType == XmlNodeType.Element)
+                {
+                    if (object.ReferenceEquals(reader.LocalName, z0hsk))
+                    {
+                        parameters.Add(z0qdk(serializer, new RenraNia.Writer.Data.DocumentParameter()));
+                    }
+                    else
+                    {
+                        serializer.z0zfk((object)parameters, reader.LocalName);
+                    }
+                }
+                reader.MoveToContent();
+                nodeType = reader.NodeType;
+            }
+            reader.ReadEndElement();
+            return parameters;
+        }
+
+        /// <summary>
+        /// Writes page settings under the names their reader (z0ZzZzvmk.66.cs) looks for;
+        /// converted from the internal format's writer (z0ZzZzpmk.29.cs): the single values as
+        /// attributes first, the nested parts after.
+        /// </summary>
+        internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Printing.XPageSettings settings)
+        {
+			if(settings.z0rsk() != 100)
+			{
+				writer.z0ldk( z0hlj , settings.z0rsk() );
+			}
+			if(settings.z0fsk() != 100)
+			{
+				writer.z0ldk( z0kak , settings.z0fsk() );
+			}
+			// These two values and the three page-index lists below are always written, default or
+			// not.
+			writer.z0ldk( z0xsj , settings.z0nsk() );
+			writer.z0ldk( z0sgj , settings.z0zdk() );
+			if(settings.z0gsk() != 100)
+			{
+				writer.z0ldk( z0gik , settings.z0gsk() );
+			}
+			if(settings.z0ydk() != 100)
+			{
+				writer.z0ldk( z0dbj , settings.z0ydk() );
+			}
+			if(settings.z0ysk() != 50)
+			{
+				writer.z0ldk( z0wxk , settings.z0ysk() );
+			}
+			if(settings.z0tdk() != 50)
+			{
+				writer.z0ldk( z0smk , settings.z0tdk() );
+			}
+			if( settings.DesignerPaperHeight != 0 )
+			{
+				writer.z0ldk( z0drk , settings.DesignerPaperHeight );
+			}
+			if( settings.DesignerPaperWidth != 0 )
+			{
+				writer.z0ldk( z0ltk , settings.DesignerPaperWidth );
+			}
+			if( settings.PaperHeight != 1169)
+			{
+				writer.z0ldk( z0mjj , settings.PaperHeight );
+			}
+			if( settings.z0ask() != System.Drawing.Printing.PaperKind.A4 )
+			{
+				// The paper kind is stored as its enum name through the converter rather than as a
+				// number.
+				writer.z0ldk( z0hvk , z0ZzZzgpj<System.Drawing.Printing.PaperKind>.z0ldk( settings.z0ask() ) );
+			}
+			if(settings.PaperWidth != 827)
+			{
+				writer.z0ldk( z0pdj , settings.PaperWidth );
+			}
+			if(settings.z0udk())
+			{
+				writer.z0ldk( z0pyk , settings.z0udk() );
+			}
+			writer.z0ldk( z0qhj , settings.PageIndexsForHideHeaderFooter );
+			// The default is true, so only false is stored; the same applies to the other "==
+			// false" checks.
+			if( settings.AutoChoosePageSize == false )
+			{
+				writer.z0ldk( z0kvj , settings.AutoChoosePageSize );
+			}
+			if( settings.z0psk()  )
+			{
+				writer.z0ldk( z0cmj , settings.z0psk() );
+			}
+			if(settings.AutoPaperWidth)
+			{
+				writer.z0ldk( z0wok , settings.AutoPaperWidth);
+			}
+			if( settings.z0kdk() != 1)
+			{
+				writer.z0ldk( z0tyj , settings.z0kdk() );
+			}
+			if( settings.z0rdk() == false )
+			{
+				writer.z0ldk( z0jqj , settings.z0rdk() );
+			}
+			if( settings.z0jdk())
+			{
+				writer.z0ldk( z0rak , settings.z0jdk());
+			}
+			if(settings.z0zsk() != 0.0F)
+			{
+				writer.z0ldk( z0vak , settings.z0zsk() );
+			}
+			if( settings.z0idk() != 0 )
+			{
+				// The integer is cast to the gutter enum and stored by name, so values outside
+				// that enum depend on how the converter handles them.
+				writer.z0ldk( z0knj , z0qdk( (RenraNia.Printing.DCGutterStyle)settings.z0idk() ) );
+			}
+			if(settings.z0ndk() != false)
+			{
+				writer.z0ldk( z0wsj , settings.z0ndk() );
+			}
+			if( settings.JointPrintNumber != 1)
+			{
+				writer.z0ldk( z0pdk , settings.JointPrintNumber );
+			}
+			if( settings.z0fdk() != 0.0f )
+			{
+				writer.z0ldk( z0sdj , settings.z0fdk() );
+			}
+			if(settings.z0gdk_caldavel20250110151206() != 0.0F)
+			{
+				writer.z0ldk( z0iak , settings.z0gdk_caldavel20250110151206() );
+			}
+			writer.z0ldk( z0pfj , settings.PageIndexsForPrintBackgroundImage );
+			writer.z0ldk( z0imj , settings.PageIndexsForShowBackgroundImage );
+			if(settings.z0hdk())
+			{
+				writer.z0ldk( z0csk , settings.z0hdk() );
+			}
+			if( settings.z0mdk() != 1.0f )
+			{
+				writer.z0ldk( z0jvj , settings.z0mdk() );
+			}
+			if( settings.z0jsk() )
+			{
+				writer.z0ldk( z0zbj , settings.z0jsk() );
+			}
+			if( settings.z0jak() != 0 )
+			{
+				writer.z0ldk( z0mzk , z0qdk( (RenraNia.Printing.DCDuplexType)settings.z0jak() ) );
+			}
+			if( settings.z0tsk() )
+			{
+				writer.z0ldk( z0lnj , settings.z0tsk() );
+			}
+			if(settings.z0ldk() == false )
+			{
+				writer.z0ldk( z0qik , settings.z0ldk() );
+			}
+			if(settings.SwapLeftRightMargin )
+			{
+				writer.z0ldk( z0crk , settings.SwapLeftRightMargin );
+			}
+			if(settings.z0ksk() != null)
+			{
+				// Every nested block opened here must be closed by the matching call after it, or
+				// later keys land inside the nested block.
+				writer.z0ldk( z0kyk );
+				z0qdk( writer , settings.z0ksk());
+				writer.z0hdk();
+			}
+			if( settings.z0zfk() != null )
+			{
+				writer.z0ldk( z0qwj );
+				z0qdk( writer , settings.z0zfk() );
+				writer.z0hdk();
+			}
+			if( settings.z0wdk() != null )
+			{
+				writer.z0ldk( z0mhj );
+				z0qdk( writer , settings.z0wdk() );
+				writer.z0hdk();
+			}
+			if( settings.TerminalText != null )
+			{
+				writer.z0ldk( z0hoj );
+				z0qdk( writer , settings.TerminalText );
+				writer.z0hdk();
+			}
+			if( settings.z0hak() != null )
+			{
+				writer.z0ldk( z0zij );
+				z0qdk( writer , settings.z0hak() );
+				writer.z0hdk();
+			}
+
+        }
+
+        /// <summary>
+        /// Writes a watermark under the names its reader (z0ZzZzvmk.50.cs) looks for: the single
+        /// values as attributes, then the font and the image.
+        /// </summary>
+        internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Drawing.WatermarkInfo item)
+        {
+            writer.z0ldk(z0swj, item.Alpha);
+            writer.z0ldk(z0gck, item.Angle);
+            writer.z0ldk(z0bwj, item.BackColor);
+            writer.z0ldk(z0rck, item.Color);
+            writer.z0ldk(z0vvk, item.DensityForRepeat);
+            writer.z0ldk(z0lbk, item.Repeat);
+            writer.z0ldk(z0xsk, item.Text);
+            writer.z0ldk(z0sqk, z0qdk(item.Type));
+            if (item.Font != null)
+            {
+                writer.z0ldk(z0rxk);
+                z0qdk(writer, item.Font);
+                writer.z0hdk();
+            }
+            if (item.Image != null)
+            {
+                writer.z0ldk(z0rdk);
+                z0qdk(writer, item.Image);
+                writer.z0hdk();
+            }
+        }
     }
 }
