@@ -301,7 +301,7 @@ namespace zzz
                     z0ZzZzvmk.z0qdk(p1.EnableHighlight),
                     z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (!((XTextObjectElement)p1).PrintTextForChecked)
+            if (!((XTextObjectElement)p1).z0ydk())
             {
                 p0.z0ldk(z0ZzZzvmk.z0unj, ((XTextObjectElement)p1).z0ydk());
             }
@@ -513,10 +513,10 @@ namespace zzz
             }
             // Width is written every time, like Height.
             p0.z0ldk(z0ZzZzvmk.z0pok, p1.Width);
-            if (((XTextObjectElement)p1).AutoHeightForMultiline != 0)
+            if (((XTextObjectElement)p1).z0adk() != 0)
             {
                 p0.z0ldk(z0ZzZzvmk.z0mqk,
-                    z0ZzZzvmk.z0qdk((ElementZOrderStyle)((XTextObjectElement)p1).AutoHeightForMultiline),
+                    z0ZzZzvmk.z0qdk((ElementZOrderStyle)((XTextObjectElement)p1).z0adk()),
                     z0ZzZzvij.z0ylj.z0kdk);
             }
         }

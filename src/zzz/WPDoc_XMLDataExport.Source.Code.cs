@@ -67,9 +67,9 @@ namespace zzz
             {
                 p0.z0ldk(z0quk, p1.LineColor);
             }
-            if (p1.MaxScale != 0)
+            if (p1.z0jdk() != 0)
             {
-                p0.z0ldk(z0vlj, p1.MaxScale);
+                p0.z0ldk(z0vlj, p1.z0jdk());
             }
             flag3 = p1.z0zfk() != 0;
             if (flag3)
@@ -159,7 +159,7 @@ namespace zzz
             }
             if (p1.z0ldk() != null)
             {
-                list4 = p1.Scales;
+                list4 = p1.z0ldk();
                 num3 = list4.Count;
                 if (num3 > 0)
                 {

@@ -15,15 +15,15 @@ namespace zzz
             p0.z0ldk( zzz.z0ZzZzvmk.z0cgj ,
                 p1.ID );
             p0.z0ldk( zzz .z0ZzZzvmk .z0rck ,
-                p1.z0jdk () );
-            if( p1.z0ddk() != null )
+                p1.Color );
+            if( p1.CustomImage != null )
             {
                 // Each nested object opened with z0jdk(name) is closed with z0hdk() before the
                 // next property. An unbalanced pair would place every later property inside the
                 // wrong object.
                 p0.z0jdk( zzz .z0ZzZzvmk .z0clj );
                 z0qdk( p0 ,
-                    p1.z0ddk () );
+                    p1.CustomImage );
                 p0.z0hdk();
             }
             if( p1.z0rdk().Ticks != 0 )
@@ -31,11 +31,11 @@ namespace zzz
                 p0.z0ldk( zzz .z0ZzZzvmk .z0lyk ,
                     p1.z0rdk () );
             }
-            if( p1.z0ndk() != null )
+            if( p1.Font != null )
             {
                 p0.z0jdk( zzz .z0ZzZzvmk .z0rxk );
                 z0qdk( p0 ,
-                    p1.z0ndk () );
+                    p1.Font );
                 p0.z0hdk();
             }
             if( p1.Image != null )
@@ -82,12 +82,12 @@ namespace zzz
             if( p1.SymbolOffsetX != 0 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0hhj ,
-                    p1.z0hdk () );
+                    p1.SymbolOffsetX );
             }
             if( p1.SymbolOffsetY != 0 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0hpj ,
-                    p1.z0odk () );
+                    p1.SymbolOffsetY );
             }
             p0.z0ldk( zzz .z0ZzZzvmk .z0usj ,
                 p1.TagValue );
@@ -100,7 +100,7 @@ namespace zzz
                     z0ZzZzvij.z0ylj.z0kdk );
             }
             p0.z0ldk( zzz .z0ZzZzvmk .z0waj ,
-                p1.z0qdk () );
+                p1.TextColor );
             p0.z0ldk( zzz .z0ZzZzvmk .z0glj ,
                 p1.z0cdk () );
             p0.z0ldk( zzz .z0ZzZzvmk .z0tbj ,
@@ -116,7 +116,7 @@ namespace zzz
             if( p1.UseAdvVerticalStyle )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0jwk ,
-                    p1.z0xdk () );
+                    p1.UseAdvVerticalStyle );
             }
             if( p1.UseAdvVerticalStyle2 )
             {
@@ -136,9 +136,9 @@ namespace zzz
             if( p1.Verified )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0nfj ,
-                    p1.z0mdk () );
+                    p1.Verified );
             }
-            if( p1.z0tdk () != StringAlignment.Center )
+            if( p1.VerifiedAlignment != StringAlignment.Center )
             {
                 p0.z0ldk( zzz.z0ZzZzvmk.z0cak ,
                     z0ZzZzvmk.z0qdk( p1.VerifiedAlignment ) ,
@@ -181,11 +181,11 @@ namespace zzz
                 p0.z0ldk( zzz .z0ZzZzvmk .z0rck ,
                     p1.Color );
             }
-            if( p1.z0gdk() != null )
+            if( p1.Font != null )
             {
                 p0.z0jdk( zzz .z0ZzZzvmk .z0rxk );
                 z0qdk( p0 ,
-                    p1.z0gdk () );
+                    p1.Font );
                 p0.z0hdk();
             }
             if( p1.Height != 100 )
@@ -193,11 +193,11 @@ namespace zzz
                 p0.z0ldk( zzz .z0ZzZzvmk .z0zwj ,
                     p1.Height );
             }
-            if( p1.z0fdk() != null )
+            if( p1.Image != null )
             {
                 p0.z0jdk( zzz .z0ZzZzvmk .z0rdk );
                 z0qdk( p0 ,
-                    p1.z0fdk () );
+                    p1.Image );
                 p0.z0hdk();
             }
             if( p1.Left != 0 )

@@ -16,7 +16,7 @@ namespace zzz
       /// </summary>
       internal static void z0qdk( z0ZzZzbmk writer , ShapeDocumentImagePage page )
       {
-         if ( page.AutoSize == false )
+         if ( page.z0ldk() == false )
          {
             writer.z0ldk( z0ZzZzvmk.z0krk , page.z0ldk() ) ;
          }
@@ -69,7 +69,7 @@ namespace zzz
          if ( flag2 )
          {
             writer.z0jdk( z0ZzZzvmk.z0rdk ) ;
-            z0ZzZzpmk.z0qdk( writer , page.z0zfk() ) ;
+            z0ZzZzpmk.z0qdk( writer , page.Image ) ;
             writer.z0hdk();
          }
          writer.z0ldk( z0ZzZzvmk.z0xsk , page.z0hdk() ) ;
@@ -142,7 +142,7 @@ namespace zzz
          }
          writer.z0ldk( z0ZzZzvmk.z0nak , label.z0hdk() );
          writer.z0ldk( z0ZzZzvmk.z0ntk , label.z0kdk() );
-         if ( label.ContactAction != RenraNia.Writer.Dom.LabelTextContactActionMode.None )
+         if ( label.z0fdk() != RenraNia.Writer.Dom.LabelTextContactActionMode.None )
          {
             writer.z0ldk( z0ZzZzvmk.z0lek , z0ZzZzvmk.z0qdk( label.z0fdk() ) , z0ZzZzvij.z0ylj.z0kdk ) ;
          }

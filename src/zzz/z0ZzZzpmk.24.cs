@@ -269,7 +269,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0tlj, element.z0ldk());
 			}
-			if (element.LineStyle != RenraNia.Writer.Dom.XTextHorizontalLineAlignment.Left)
+			if (element.z0zfk() != RenraNia.Writer.Dom.XTextHorizontalLineAlignment.Left)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0fsj, z0ZzZzvmk.z0qdk(element.z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
 			}

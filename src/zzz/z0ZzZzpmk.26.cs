@@ -63,9 +63,9 @@ namespace zzz{
             {
                 writer.z0ldk (z0ZzZzvmk.z0urk,element.AutoHeight );
             }
-            if (element.z0ldk ()!=0)
+            if (element.ValueType != 0)
             {
-                writer.z0ldk (z0ZzZzvmk.z0opk,z0ZzZzvmk.z0qdk ((RenraNia.Writer.Dom.PageInfoValueType)element.z0ldk ()),z0ZzZzvij.z0ylj.z0kdk );
+                writer.z0ldk (z0ZzZzvmk.z0opk,z0ZzZzvmk.z0qdk (element.ValueType),z0ZzZzvij.z0ylj.z0kdk );
             }
             writer.z0ldk (z0ZzZzvmk.z0jnj,element.SpecifyPageIndexTextList );
             RenraNia.Writer.Dom.XAttributeList attributes=element.Attributes  ;
@@ -93,7 +93,7 @@ namespace zzz{
                 writer.z0ldk (z0ZzZzvmk.z0yuj,((RenraNia.Writer.Dom.XTextObjectElement)element).z0gdk ());
             }
             // The default list style value that is left out is 1, not 0.
-            bool hasListStyle = element.ContentReadonly!=1;
+            bool hasListStyle = element.z0jdk ()!=1;
             if (hasListStyle)
             {
                 writer.z0ldk (z0ZzZzvmk.z0wgj,z0ZzZzgpj<RenraNia.Drawing.ParagraphListStyle>.z0ldk((RenraNia.Drawing.ParagraphListStyle)element.z0jdk ()),z0ZzZzvij.z0ylj.z0kdk );

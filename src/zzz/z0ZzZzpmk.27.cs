@@ -292,11 +292,11 @@ namespace zzz
         {
             writer.z0ldk(z0ZzZzvmk.z0cgj, ((ShapeElement)element).z0zfk());
             // These flags are written only when true, so false is never emitted.
-            if (element.LabelAtLeft)
+            if (element.z0kdk())
             {
                 writer.z0ldk(z0ZzZzvmk.z0ldj, element.z0kdk());
             }
-            bool flag = element.LabelAtUp;
+            bool flag = element.z0ldk();
             if (flag)
             {
                 writer.z0ldk(z0ZzZzvmk.z0amj, element.z0ldk());

@@ -129,7 +129,7 @@ namespace zzz
             if( p1 . z0kdk () != null )
             {
                 p0.z0jdk( z0ZzZzvmk.z0uhj );
-                z0qdk( p0 , p1 . z0kdk () );
+                z0qdk( p0 , p1 . PieDocumentStyle );
                 p0.z0hdk();
             }
 

@@ -46,7 +46,7 @@ namespace zzz
                 }
                 else if (propertyName == z0ZzZzvmk.z0opk)
                 {
-                    element.z0zfk((PageInfoValueType)reader.z0kdk(z0ZzZzvmk.z0qij));
+                    element.ValueType = (PageInfoValueType)reader.z0kdk(z0ZzZzvmk.z0qij);
                 }
                 else if (propertyName == z0ZzZzvmk.z0jnj)
                 {
@@ -145,7 +145,7 @@ namespace zzz
                 else if (propertyName == z0ZzZzvmk.z0nej_jiejie20250110151206)
                 {
                     if (reader.z0idk() == z0ZzZzfsk.StartArray)
-                        element.z0zfk(z0qdk(reader, new VBScriptItemList()));
+                        element.ContentReadonly = z0qdk(reader, new VBScriptItemList());
                 }
                 else if (propertyName == z0ZzZzvmk.z0uzk)
                 {

@@ -75,7 +75,7 @@ namespace zzz
 			writer.z0ldk(z0ZzZzvmk.z0kpj, style.z0mdk());
 			if (style.z0rdk() != 0)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0tok, z0ZzZzvmk.z0qdk((ValueValidateLevel)style.Level), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0tok, z0ZzZzvmk.z0qdk((ValueValidateLevel)style.z0rdk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			if (style.z0kdk() != 0)
 			{
@@ -90,12 +90,12 @@ namespace zzz
 
 		internal static void z0qdk(z0ZzZzbmk writer, PageImageInfo info)
 		{
-			if (info.z0zfk() != null)
+			if (info.Image != null)
 			{
 				// The nested object is opened and closed around the recursive write, so its
 				// properties do not merge with this level.
 				writer.z0jdk(z0ZzZzvmk.z0rdk);
-				z0ZzZzpmk.z0qdk(writer, info.z0zfk());
+				z0ZzZzpmk.z0qdk(writer, info.Image);
 				writer.z0hdk();
 			}
 			if (info.PageIndex != 0)

@@ -90,9 +90,9 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0oik, z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0ldk(p1.AcceptChildElementTypes2), z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (!((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).DefaultValueType)
+            if (!((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0rdk())
             {
-                p0.z0ldk(z0ZzZzvmk.z0ibk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).DefaultValueType);
+                p0.z0ldk(z0ZzZzvmk.z0ibk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0rdk());
             }
             if ((int)((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0udk() != 1)
             {
@@ -133,18 +133,18 @@ namespace zzz
                 p0.z0ldk(z0ZzZzvmk.z0nck, p1.Visible);
             }
             p0.z0ldk(z0ZzZzvmk.z0imk, p1.z0zdk());
-            System.Drawing.Color color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).ShowFormButton;
+            System.Drawing.Color color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0ddk();
             // 16777215 is 0x00FFFFFF: alpha 0 with R, G and B at 255, the ARGB of
             // Color.Transparent. Opaque white has a ToArgb() of -1, so it is still written. The
             // same test applies to the next colour.
             if (color.ToArgb() != 16777215)
             {
-                p0.z0ldk(z0ZzZzvmk.z0kvk, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).ShowFormButton);
+                p0.z0ldk(z0ZzZzvmk.z0kvk, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0ddk());
             }
-            color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).DefaultValueType;
+            color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0rdk();
             if (color.ToArgb() != 16777215)
             {
-                p0.z0ldk(z0ZzZzvmk.z0waj, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).DefaultValueType);
+                p0.z0ldk(z0ZzZzvmk.z0waj, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0rdk());
             }
             p0.z0ldk(z0ZzZzvmk.z0qmk, ((RenraNia.Writer.Dom.XTextContainerElement)p1).z0idk());
 
@@ -184,11 +184,11 @@ namespace zzz
             }
             if (p1.z0qdk() != 0)
             {
-                p0.z0ldk(z0ZzZzvmk.z0gqk, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.InputFieldAdornTextType)p1.AdornTextType), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0gqk, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.InputFieldAdornTextType)p1.z0qdk()), z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).EnableUserEditInnerValue != 0)
+            if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0zfk() != 0)
             {
-                p0.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).EnableUserEditInnerValue), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0tdk())
             {
@@ -210,17 +210,17 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0eok, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0udk()), z0ZzZzvij.z0ylj.z0kdk);
             }
-            color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).AdornTextType;
+            color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0qdk();
             // This colour uses a different test from the two above: it is skipped only when
             // ToArgb() is 0. So Color.Empty and fully transparent black are left out, but
             // Color.Transparent (0x00FFFFFF) is written.
             if (color.ToArgb() != 0)
             {
-                p0.z0ldk(z0ZzZzvmk.z0tmk_jiejie20250110151206, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).AdornTextType);
+                p0.z0ldk(z0ZzZzvmk.z0tmk_jiejie20250110151206, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0qdk());
             }
-            if ((int)((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).EnabledTransprentEncrypt != 1)
+            if ((int)((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0ldk() != 1)
             {
-                p0.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).EnabledTransprentEncrypt), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0ldk()), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (p1.BringoutToSave)
             {
@@ -355,7 +355,7 @@ namespace zzz
                 z0qdk(p0, scriptItems);
                 p0.z0fdk();
             }
-            p0.z0ldk(z0ZzZzvmk.z0jik, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).FormButtonStyle);
+            p0.z0ldk(z0ZzZzvmk.z0jik, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0ydk());
             if ((int)p1.z0ddk() != 2)
             {
                 p0.z0ldk(z0ZzZzvmk.z0snk, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValue)p1.z0ddk()), z0ZzZzvij.z0ylj.z0kdk);

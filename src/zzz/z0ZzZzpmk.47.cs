@@ -90,7 +90,7 @@ namespace zzz
                 else if (name == z0ZzZzvmk.z0sdj)
                     element.z0ldk(reader.z0qdk());
                 else if (name == z0ZzZzvmk.z0iak)
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).PreviewImageData = reader.z0qdk();
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(reader.z0qdk());
                 else if (name == z0ZzZzvmk.z0okj)
                     element.OptionsPropertyName = reader.z0wdk();
                 else if (name == z0ZzZzvmk.z0pvk)
@@ -127,7 +127,7 @@ namespace zzz
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
                     {
-                        ((RenraNia.Writer.Dom.XTextObjectElement)element).PreviewImageData = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList());
+                        ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList()));
                     }
                 }
                 else if (name == z0ZzZzvmk.z0hyj)

@@ -94,7 +94,7 @@ public static partial class z0ZzZzpmk
     writer.z0ldk(z0ZzZzvmk.z0kyj, objectElement.z0udk());
     writer.z0ldk(z0ZzZzvmk.z0erj, element.z0ddk());
 
-    RenraNia.Writer.Data.XMLViewStateBag viewStates = element.PreviewImageData;
+    RenraNia.Writer.Data.XMLViewStateBag viewStates = element.z0adk();
     if (viewStates != null)
     {
       int viewStateCount = viewStates.Count;

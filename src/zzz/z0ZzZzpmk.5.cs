@@ -320,7 +320,7 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0iak, element.z0mdk());
             }
-            RenraNia.Writer.Dom.PageLabelTextList labelTexts = ((RenraNia.Writer.Dom.XTextLabelElementBase)element).TextAlignment;
+            RenraNia.Writer.Dom.PageLabelTextList labelTexts = ((RenraNia.Writer.Dom.XTextLabelElementBase)element).z0zfk();
             if (labelTexts != null && labelTexts.Count > 0)
             {
                 writer.z0kdk(z0ZzZzvmk.z0cdk);

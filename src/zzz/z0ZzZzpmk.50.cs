@@ -373,7 +373,7 @@ namespace zzz
             }
             // The stored int is cast to WindowsMediaPlayerUIMode for writing. The value 2 is
             // treated as the default and is skipped.
-            if ( mediaElement.PlayerUIMode != 2 )
+            if ( mediaElement.z0gdk() != 2 )
             {
                 writer.z0ldk( z0ZzZzvmk.z0qlj , z0ZzZzvmk.z0qdk( ( RenraNia.Writer.Dom.WindowsMediaPlayerUIMode )mediaElement.z0gdk() ) , z0ZzZzvij.z0ylj.z0kdk );
             }
@@ -421,9 +421,9 @@ namespace zzz
                 writer.z0ldk( z0ZzZzvmk.z0dvk , objectElement.z0rdk() );
             }
             // The int is cast to VerticalAlignStyle. The value 2 is skipped as the default.
-            if ( mediaElement.VAlign != 2 )
+            if ( mediaElement.z0ldk() != 2 )
             {
-                writer.z0ldk( z0ZzZzvmk.z0gnj_jiejie20250110151206 , z0ZzZzvmk.z0qdk( ( RenraNia.Drawing.VerticalAlignStyle )mediaElement.VAlign ) , z0ZzZzvij.z0ylj.z0kdk );
+                writer.z0ldk( z0ZzZzvmk.z0gnj_jiejie20250110151206 , z0ZzZzvmk.z0qdk( ( RenraNia.Drawing.VerticalAlignStyle )mediaElement.z0ldk() ) , z0ZzZzvij.z0ylj.z0kdk );
             }
             writer.z0ldk( z0ZzZzvmk.z0kyj , objectElement.z0udk() );
             writer.z0ldk( z0ZzZzvmk.z0erj , hostElement.z0ddk() );

@@ -327,7 +327,7 @@ public static partial class z0ZzZzpmk
             }
             else if (name == z0ZzZzvmk.z0iak)
             {
-                ((XTextObjectElement)element).PreviewImageData = reader.z0qdk();
+                ((XTextObjectElement)element).z0zfk(reader.z0qdk());
             }
             else if (name == z0ZzZzvmk.z0okj)
             {
@@ -384,7 +384,7 @@ public static partial class z0ZzZzpmk
             {
                 if (tokens.z0idk() == z0ZzZzfsk.StartArray)
                 {
-                    ((XTextObjectElement)element).PreviewImageData = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList());
+                    ((XTextObjectElement)element).z0zfk(z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList()));
                 }
             }
             else if (name == z0ZzZzvmk.z0hyj)

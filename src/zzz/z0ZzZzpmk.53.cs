@@ -175,17 +175,17 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0dbj, settings.BottomMargin);
             }
-            if (settings.Landscape)
+            if (settings.z0zfk())
             {
-                writer.z0ldk(z0ZzZzvmk.z0pyk, settings.Landscape);
+                writer.z0ldk(z0ZzZzvmk.z0pyk, settings.z0zfk());
             }
             if (settings.LeftMargin != 100)
             {
                 writer.z0ldk(z0ZzZzvmk.z0hlj, settings.LeftMargin);
             }
-            if (settings.PaperHeight != 1169)
+            if (settings.z0ldk() != 1169)
             {
-                writer.z0ldk(z0ZzZzvmk.z0mjj, settings.PaperHeight);
+                writer.z0ldk(z0ZzZzvmk.z0mjj, settings.z0ldk());
             }
             // Unlike the other values, z0sdk is always written, even when it holds its default.
             writer.z0ldk(z0ZzZzvmk.z0etk, settings.PaperSizeName);

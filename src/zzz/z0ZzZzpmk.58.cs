@@ -143,7 +143,7 @@ namespace zzz
             }
             // 7 is the default here; any other value is cast to RenderVisibility and converted
             // through the enum helper.
-            if (element.CheckboxVisibility != 7)
+            if (element.z0udk() != 7)
             {
                 writer.z0ldk(z0ZzZzvmk.z0epk, z0ZzZzgpj<RenderVisibility>.z0ldk((RenderVisibility) element.z0udk()), z0ZzZzvij.z0ylj.z0kdk);
             }
@@ -197,7 +197,7 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0qkj, z0ZzZzvmk.z0qdk(element.EnableHighlight), z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (!((XTextObjectElement) element).PrintTextForChecked)
+            if (!((XTextObjectElement) element).z0ydk())
             {
                 writer.z0ldk(z0ZzZzvmk.z0unj, ((XTextObjectElement) element).z0ydk());
             }
@@ -286,9 +286,9 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0pok, element.Width);
             // A zero z-order is the default; any other value is cast to ElementZOrderStyle before
             // it is written.
-            if (((XTextObjectElement) element).AutoHeightForMultiline != 0)
+            if (((XTextObjectElement) element).z0adk() != 0)
             {
-                writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle) ((XTextObjectElement) element).AutoHeightForMultiline), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle) ((XTextObjectElement) element).z0adk()), z0ZzZzvij.z0ylj.z0kdk);
             }
         }
 

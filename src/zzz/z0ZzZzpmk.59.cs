@@ -159,9 +159,9 @@ namespace zzz
             // Each value is written only when it differs from 80, 0, white, black, 1 or false, so
             // a reader must fall back to those same values when the property is absent, or a round
             // trip changes the watermark.
-            if( info.z0gdk() != 80 )
+            if( info.Alpha != 80 )
             {
-                writer.z0ldk( z0ZzZzvmk.z0swj , info.z0gdk() ) ;
+                writer.z0ldk( z0ZzZzvmk.z0swj , info.Alpha ) ;
             }
             if( info.z0edk() != 0 )
             {
@@ -169,13 +169,13 @@ namespace zzz
             }
             // Colours are compared by ToArgb because Color equality also compares names, and a
             // named white would otherwise differ from the same ARGB value.
-            if( info.z0fdk().ToArgb() != Color.White.ToArgb() )
+            if( info.BackColor.ToArgb() != Color.White.ToArgb() )
             {
-                writer.z0ldk( z0ZzZzvmk.z0bwj , info.z0fdk() );
+                writer.z0ldk( z0ZzZzvmk.z0bwj , info.BackColor );
             }
-            if( info.z0ydk().ToArgb() != Color.Black.ToArgb() )
+            if( info.Color.ToArgb() != Color.Black.ToArgb() )
             {
-                writer.z0ldk( z0ZzZzvmk.z0rck , info.z0ydk());
+                writer.z0ldk( z0ZzZzvmk.z0rck , info.Color);
             }
             if( info.z0kdk() != 1f )
             {

@@ -116,7 +116,7 @@ namespace zzz
 			writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
 			// The default level here is 1, not 0. Only other levels are written, after conversion
 			// by z0ZzZzvmk.z0qdk.
-			if (element.ErroeCorrectionLevel != 1)
+			if (element.z0zfk() != 1)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0jej, z0ZzZzvmk.z0qdk((DCTBErroeCorrectionLevelType)element.z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
@@ -141,7 +141,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0iak, element.z0mdk());
 			}
-			PageLabelTextList pageLabelTextList = ((XTextLabelElementBase)element).ErroeCorrectionLevel;
+			PageLabelTextList pageLabelTextList = ((XTextLabelElementBase)element).z0zfk();
 			if (pageLabelTextList != null && pageLabelTextList.Count > 0)
 			{
 				writer.z0kdk(z0ZzZzvmk.z0cdk);
@@ -166,9 +166,9 @@ namespace zzz
 				z0qdk(writer, scriptItems);
 				writer.z0fdk();
 			}
-			if (((XTextLabelElementBase)element).VAlign)
+			if (((XTextLabelElementBase)element).z0ldk())
 			{
-				writer.z0ldk(z0ZzZzvmk.z0fbj, ((XTextLabelElementBase)element).VAlign);
+				writer.z0ldk(z0ZzZzvmk.z0fbj, ((XTextLabelElementBase)element).z0ldk());
 			}
 			writer.z0ldk(z0ZzZzvmk.z0hyj, element.z0qdk());
 			// -1 means no style is set, and then nothing is written.
@@ -183,9 +183,9 @@ namespace zzz
 				writer.z0ldk(z0ZzZzvmk.z0dvk, element.z0rdk());
 			}
 			// The default vertical alignment is 2. Only other values are written.
-			if (element.VAlign != 2)
+			if (element.z0ldk() != 2)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0gnj_jiejie20250110151206, z0ZzZzvmk.z0qdk((VerticalAlignStyle)element.VAlign), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0gnj_jiejie20250110151206, z0ZzZzvmk.z0qdk((VerticalAlignStyle)element.z0ldk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			if (element.ValueBinding != null)
 			{
@@ -344,9 +344,9 @@ namespace zzz
 				z0qdk(writer, element.LinkInfo);
 				writer.z0hdk();
 			}
-			if (element.MaxScale != 0)
+			if (element.z0jdk() != 0)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0vlj, element.MaxScale);
+				writer.z0ldk(z0ZzZzvmk.z0vlj, element.z0jdk());
 			}
 			if (element.z0zfk() != 0)
 			{
@@ -381,7 +381,7 @@ namespace zzz
 			// An empty or null list writes nothing, not even the property name.
 			if (element.z0ldk() != null)
 			{
-				ScalePropertyList mainScale = element.Scales;
+				ScalePropertyList mainScale = element.z0ldk();
 				int count = mainScale.Count;
 				if (count > 0)
 				{

@@ -87,9 +87,9 @@ namespace zzz
 			{
 				p0.z0ldk(z0ZzZzvmk.z0dyk, p1.AcceptTab);
 			}
-			if (((XTextInputFieldElementBase)p1).ExpressionStyle != 0)
+			if (((XTextInputFieldElementBase)p1).z0zfk() != 0)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(((XTextInputFieldElementBase)p1).ExpressionStyle), z0ZzZzvij.z0ylj.z0kdk);
+				p0.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(((XTextInputFieldElementBase)p1).z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			// This flag defaults to true, so it is written only when false.
 			if (!p1.z0kdk())
@@ -201,9 +201,9 @@ namespace zzz
 			{
 				p0.z0ldk(z0ZzZzvmk.z0rnj, p1.EnableValueValidate);
 			}
-			if (!p1.z0hdk())
+			if (!p1.ExpressionStyle)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0unj, p1.z0hdk());
+				p0.z0ldk(z0ZzZzvmk.z0unj, p1.ExpressionStyle);
 			}
 			p0.z0ldk(z0ZzZzvmk.z0gbk, ((XTextContainerElement)p1).z0cdk());
 			p0.z0ldk(z0ZzZzvmk.z0rtj, ((XTextFieldElementBase)p1).z0zfk());

@@ -359,9 +359,9 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0dyk, element.AcceptTab);
 			}
-			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BarcodeStyle != 0)
+			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk() != 0)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BarcodeStyle), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			// Booleans whose default is true are written only when false. Those whose default is
 			// false are written only when true.
@@ -381,7 +381,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0xvk, z0ZzZzvmk.z0qdk(element.AutoHideMode), z0ZzZzvij.z0ylj.z0kdk);
 			}
-			writer.z0ldk(z0ZzZzvmk.z0iwk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).ShowText);
+			writer.z0ldk(z0ZzZzvmk.z0iwk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
 			color = ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ddk();
 			// 16777215 is 0x00FFFFFF, which is alpha 0 with white RGB, the ARGB of
 			// Color.Transparent. ToArgb compares only the value, so a named color and an equal
@@ -396,7 +396,7 @@ namespace zzz
 				// cast to the enum so they get its text name.
 				writer.z0ldk(z0ZzZzvmk.z0eok, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0udk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
-			if (element.BarcodeStyle != 31)
+			if (element.z0zfk() != 31)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0hwk, z0ZzZzvmk.z0qdk((RenraNia.Barcode.BarcodeStyle)element.z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
@@ -407,9 +407,9 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0tmk_jiejie20250110151206, element.z0qdk());
 			}
-			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).TextAlignment != 1)
+			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk() != 1)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).TextAlignment), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			if (element.z0xdk() != 2)
 			{
@@ -519,7 +519,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0lvj, element.z0vdk());
 			}
-			writer.z0ldk(z0ZzZzvmk.z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).ShowText);
+			writer.z0ldk(z0ZzZzvmk.z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk());
 			if (element.StyleIndex != -1)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0agj, element.StyleIndex);

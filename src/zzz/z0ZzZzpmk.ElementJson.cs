@@ -224,7 +224,7 @@ namespace zzz
                 }
                 else if (name == JsonPropertyNames.SpecifyWidth)
                 {
-                    ((RenraNia.Writer.Dom.XTextContentElement)element).SetSpecifyWidth(reader.z0qdk());
+                    element.SetSpecifyWidth(reader.z0qdk());
                 }
                 else if (name == JsonPropertyNames.ToolTip)
                 {

@@ -27,9 +27,9 @@ namespace zzz
 			{
 				writer.z0kdk(z0dyk, element.AcceptTab);
 			}
-			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BarcodeStyle != 0)
+			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk() != 0)
 			{
-				writer.z0ldk(z0zej, z0qdk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BarcodeStyle));
+				writer.z0ldk(z0zej, z0qdk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk()));
 			}
 			// Booleans whose default is true are written only when false. Those whose default is
 			// false are written only when true.
@@ -49,7 +49,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0xvk, z0qdk(element.AutoHideMode));
 			}
-			writer.z0ldk(z0iwk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).ShowText);
+			writer.z0ldk(z0iwk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
 			color = ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ddk();
 			// 16777215 is 0x00FFFFFF, which is alpha 0 with white RGB, the ARGB of
 			// Color.Transparent. ToArgb compares only the value, so a named color and an equal
@@ -64,7 +64,7 @@ namespace zzz
 				// cast to the enum so they get its text name.
 				writer.z0ldk(z0eok, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0udk()));
 			}
-			if (element.BarcodeStyle != 31)
+			if (element.z0zfk() != 31)
 			{
 				writer.z0ldk(z0hwk, z0qdk((RenraNia.Barcode.BarcodeStyle)element.z0zfk()));
 			}
@@ -75,9 +75,9 @@ namespace zzz
 			{
 				writer.z0ldk(z0tmk_jiejie20250110151206, element.z0qdk());
 			}
-			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).TextAlignment != 1)
+			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk() != 1)
 			{
-				writer.z0ldk(z0qak, z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).TextAlignment));
+				writer.z0ldk(z0qak, z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk()));
 			}
 			if (element.z0xdk() != 2)
 			{
@@ -187,7 +187,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0lvj, element.z0vdk());
 			}
-			writer.z0ldk(z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).ShowText);
+			writer.z0ldk(z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk());
 			if (element.StyleIndex != -1)
 			{
 				writer.z0ldk(z0agj, element.StyleIndex);
@@ -474,7 +474,7 @@ namespace zzz
 			writer.z0ldk(z0kpj, style.z0mdk());
 			if (style.z0rdk() != 0)
 			{
-				writer.z0ldk(z0tok, z0qdk((RenraNia.Common.ValueValidateLevel)style.Level));
+				writer.z0ldk(z0tok, z0qdk((RenraNia.Common.ValueValidateLevel)style.z0rdk()));
 			}
 			if (style.z0kdk() != 0)
 			{

@@ -313,10 +313,10 @@ namespace zzz
             }
             writer.z0ldk(z0zak, config.TitleForToolTip);
             writer.z0ldk(z0zmj, config.Version);
-            if (config.z0rdk() != null)
+            if (config.PageSettings != null)
             {
                 writer.z0ldk(z0yuk);
-                z0qdk(writer, config.z0rdk());
+                z0qdk(writer, config.PageSettings);
                 writer.z0hdk();
             }
             if (config.z0lsk() != null)
@@ -335,10 +335,10 @@ namespace zzz
                     writer.z0gdk();
                 }
             }
-            if (config.z0adk() != null)
+            if (config.GridYSplitInfo != null)
             {
                 writer.z0ldk(z0stk);
-                z0qdk(writer, config.z0adk());
+                z0qdk(writer, config.GridYSplitInfo);
                 writer.z0hdk();
             }
             if (config.z0wdk() != null)

@@ -270,16 +270,16 @@ namespace zzz
             }
             // Each of the nested objects is written only when it is non-null, inside its own
             // paired element calls.
-            if (value.z0ddk() != null)
+            if (value.CustomImage != null)
             {
                 writer.z0ldk(z0clj);
-                z0qdk(writer, value.z0ddk());
+                z0qdk(writer, value.CustomImage);
                 writer.z0hdk();
             }
-            if (value.z0ndk() != null)
+            if (value.Font != null)
             {
                 writer.z0ldk(z0rxk);
-                z0qdk(writer, value.z0ndk());
+                z0qdk(writer, value.Font);
                 writer.z0hdk();
             }
             if (value.Image != null)
@@ -568,10 +568,10 @@ namespace zzz
             {
                 writer.z0ldk(z0trk, value.PageIndex);
             }
-            if (value.z0zfk() != null)
+            if (value.Image != null)
             {
                 writer.z0ldk(z0rdk);
-                z0qdk(writer, value.z0zfk());
+                z0qdk(writer, value.Image);
                 writer.z0hdk();
             }
         }

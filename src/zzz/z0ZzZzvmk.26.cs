@@ -106,9 +106,9 @@ namespace zzz
             // The casts in this method are needed. element.z0adk() returns an XMLViewStateBag,
             // while the XTextObjectElement member used here gives a value cast to int. Dropping a
             // cast can bind a same-named call to a different member.
-            if ((int)((RenraNia.Writer.Dom.XTextObjectElement)element).PreviewImageData != 0)
+            if ((int)((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk() != 0)
             {
-                writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)((RenraNia.Writer.Dom.XTextObjectElement)element).PreviewImageData));
+                writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk()));
             }
 
             RenraNia.Writer.Dom.XAttributeList attributes = element.Attributes;
@@ -170,7 +170,7 @@ namespace zzz
             }
             if (element.z0adk() != null)
             {
-                RenraNia.Writer.Data.XMLViewStateBag viewState = element.PreviewImageData;
+                RenraNia.Writer.Data.XMLViewStateBag viewState = element.z0adk();
                 int viewStateCount = viewState.Count;
                 if (viewStateCount > 0)
                 {

@@ -274,7 +274,7 @@ namespace zzz
             {
                 writer.z0ldk(z0rzk, z0qdk(element.ContentReadonly));
             }
-            if (element.DefaultSignMode != 1)
+            if (element.z0gdk() != 1)
             {
                 // The stored int is cast to DCCASignMode so z0qdk writes it in enum form. The
                 // value 1 is the one left out.
@@ -285,7 +285,7 @@ namespace zzz
                 writer.z0kdk(z0yuj, ((XTextObjectElement)element).z0gdk());
             }
             writer.z0ldk(z0cik, ((XTextObjectElement)element).z0kdk());
-            if (!((XTextObjectElement)element).LastVerifyResult)
+            if (!((XTextObjectElement)element).z0ydk())
             {
                 writer.z0kdk(z0unj, ((XTextObjectElement)element).z0ydk());
             }

@@ -114,7 +114,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0iak)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).PreviewImageData = z0ZzZzcmk.z0ldk(reader.Value);
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
                 else if ((object)name == (object)z0okj)
                 {
@@ -311,7 +311,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)element).PreviewImageData = z0qdk(context, new RenraNia.Writer.Script.VBScriptItemList());
+                            ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0qdk(context, new RenraNia.Writer.Script.VBScriptItemList()));
                         }
                     }
                     else if ((object)elementName == (object)z0anj)

@@ -363,7 +363,7 @@ namespace zzz
 			writer.z0ldk(z0gbk, element.z0ddk());
 			// The error correction level is omitted when it equals 1, and the vertical alignment
 			// when it equals 2, so readers must treat those as the defaults.
-			if (element.ErroeCorrectionLevel != 1)
+			if (element.z0zfk() != 1)
 			{
 				writer.z0ldk(z0jej, z0qdk((DCTBErroeCorrectionLevelType)element.z0zfk()));
 			}
@@ -384,9 +384,9 @@ namespace zzz
 			{
 				writer.z0ldk(z0gbj_jiejie20250110151206, z0qdk(element.PrintVisibility));
 			}
-			if (((XTextLabelElementBase)element).VAlign)
+			if (((XTextLabelElementBase)element).z0ldk())
 			{
-				writer.z0kdk(z0fbj, ((XTextLabelElementBase)element).VAlign);
+				writer.z0kdk(z0fbj, ((XTextLabelElementBase)element).z0ldk());
 			}
 			writer.z0ldk(z0hyj, element.z0qdk());
 			// A StyleIndex of -1 is left out, so a missing attribute means -1.
@@ -400,9 +400,9 @@ namespace zzz
 			{
 				writer.z0ldk(z0dvk, element.z0rdk());
 			}
-			if (element.VAlign != 2)
+			if (element.z0ldk() != 2)
 			{
-				writer.z0ldk(z0gnj_jiejie20250110151206, z0qdk((RenraNia.Drawing.VerticalAlignStyle)element.VAlign));
+				writer.z0ldk(z0gnj_jiejie20250110151206, z0qdk((RenraNia.Drawing.VerticalAlignStyle)element.z0ldk()));
 			}
 			writer.z0ldk(z0kyj, element.z0udk());
 			if (!element.Visible)
@@ -435,7 +435,7 @@ namespace zzz
 				z0qdk(writer, element.LinkInfo);
 				writer.z0hdk();
 			}
-			PageLabelTextList labelTexts = ((XTextLabelElementBase)element).ErroeCorrectionLevel;
+			PageLabelTextList labelTexts = ((XTextLabelElementBase)element).z0zfk();
 			if (labelTexts != null && labelTexts.Count > 0)
 			{
 				writer.z0kdk(z0cdk);

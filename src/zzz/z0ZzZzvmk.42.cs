@@ -112,11 +112,11 @@ namespace zzz
         internal static void z0qdk( z0ZzZzzmk writer , RenraNia.ShapeEditor.Dom.ShapeWireLabelElement element )
         {
             writer.z0ldk( z0cgj , ( ( RenraNia.ShapeEditor.Dom.ShapeElement )( element ) ).z0zfk( ) ) ;
-            if( element.LabelAtLeft )
+            if( element.z0kdk( ) )
             {
                 writer.z0kdk( z0ldj , element.z0kdk( ) );
             }
-            if( element.LabelAtUp )
+            if( element.z0ldk( ) )
             {
                 writer.z0kdk( z0amj , element.z0ldk( ) );
             }
@@ -173,9 +173,9 @@ namespace zzz
             {
                 writer.z0ldk( z0dbj , settings.BottomMargin ) ;
             }
-            if( settings.Landscape )
+            if( settings.z0zfk( ) )
             {
-                writer.z0kdk( z0pyk , settings.Landscape ) ;
+                writer.z0kdk( z0pyk , settings.z0zfk( ) ) ;
             }
             if( settings.LeftMargin != 100 )
             {
@@ -183,9 +183,9 @@ namespace zzz
             }
             // Page settings are written only when they differ from 100, 1169 and 827, so a reader
             // must assume those values when the attribute is absent.
-            if( settings.PaperHeight != 1169 )
+            if( settings.z0ldk( ) != 1169 )
             {
-                writer.z0ldk( z0mjj , settings.PaperHeight );
+                writer.z0ldk( z0mjj , settings.z0ldk( ) );
             }
             // This value is written every time, with no default check.
             writer.z0ldk( z0etk , settings.PaperSizeName ) ;

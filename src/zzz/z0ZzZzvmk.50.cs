@@ -231,7 +231,7 @@ namespace zzz
         internal static void z0qdk(z0ZzZzzmk context, RenraNia.ShapeEditor.Dom.ShapeDocumentImagePage item)
         {
             RenraNia.ShapeEditor.Dom.ShapeElementList list = null;
-            if (item.AutoSize == false)
+            if (item.z0ldk() == false)
                 context.z0kdk(z0krk, item.z0ldk());
             // Values equal to their defaults (100, 0, -1) are left out and are restored on read.
             if (item.z0gdk() != 100)
@@ -266,7 +266,7 @@ namespace zzz
             if (item.z0zfk() != null)
             {
                 context.z0ldk(z0rdk);
-                z0qdk(context, item.z0zfk());
+                z0qdk(context, item.Image);
                 context.z0hdk();
             }
         }

@@ -174,7 +174,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0unj)
                 {
-                    ((XTextShapeInputFieldElement)element).z0zfk(XmlConvert.ToBoolean(reader.Value));
+                    ((XTextShapeInputFieldElement)element).ExpressionStyle = XmlConvert.ToBoolean(reader.Value);
                 }
                 else if ((object)name == (object)z0gbk)
                 {
@@ -451,7 +451,7 @@ namespace zzz
                         {
                             // Same empty-tag rule: an empty tag that carries attributes is still
                             // read so those attributes are applied.
-                            element.z0zfk(z0qdk(serializer, new RenraNia.Data.ValueFormater()));
+                            element.ExpressionStyle = z0qdk(serializer, new RenraNia.Data.ValueFormater());
                         }
                     }
                     else if ((object)localName == (object)z0ppk)

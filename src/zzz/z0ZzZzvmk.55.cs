@@ -379,7 +379,7 @@ public static partial class z0ZzZzvmk
 				z0qdk ( context , element.LinkInfo );
 				context.z0hdk();
 			}
-			RenraNia.Writer.Dom.PageLabelTextList labels = ((RenraNia.Writer.Dom.XTextLabelElementBase)element).TextAlignment;
+			RenraNia.Writer.Dom.PageLabelTextList labels = ((RenraNia.Writer.Dom.XTextLabelElementBase)element).z0zfk();
 			if ( labels != null && labels.Count > 0 )
 			{
 				context.z0kdk ( z0cdk );

@@ -197,7 +197,7 @@ namespace zzz
 				writer.z0kdk(z0qtj, element.z0ddk());
 			}
 			// 7 is the default render visibility, so that value is omitted.
-			if (element.CheckboxVisibility != 7)
+			if (element.z0udk() != 7)
 			{
 				writer.z0ldk(z0epk, z0ZzZzgpj<RenraNia.Drawing.RenderVisibility>.z0ldk((RenraNia.Drawing.RenderVisibility)element.z0udk()));
 			}
@@ -215,7 +215,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0qkj, z0qdk(element.EnableHighlight));
 			}
-			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).PrintTextForChecked)
+			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
 			{
 				writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk());
 			}
@@ -266,9 +266,9 @@ namespace zzz
 				writer.z0kdk(z0nck, element.Visible);
 			}
 			writer.z0ldk(z0pok, element.Width);
-			if (((RenraNia.Writer.Dom.XTextObjectElement)element).AutoHeightForMultiline != 0)
+			if (((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk() != 0)
 			{
-				writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)((RenraNia.Writer.Dom.XTextObjectElement)element).AutoHeightForMultiline));
+				writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk()));
 			}
 			RenraNia.Writer.Dom.XAttributeList attributes = element.Attributes;
 			if (attributes != null && attributes.z0isk() > 0)

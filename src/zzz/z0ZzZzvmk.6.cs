@@ -64,19 +64,19 @@ namespace zzz
             {
                 p0.z0ldk(z0pok, p1.Width);
             }
-            if (p1.z0gdk() != null)
+            if (p1.Font != null)
             {
                 // All of the label's attributes come before these child elements. An XML writer
                 // cannot add attributes once child content has started, so any new attribute
                 // belongs above this block.
                 p0.z0ldk(z0rxk);
-                z0qdk(p0, p1.z0gdk());
+                z0qdk(p0, p1.Font);
                 p0.z0hdk();
             }
-            if (p1.z0fdk() != null)
+            if (p1.Image != null)
             {
                 p0.z0ldk(z0rdk);
-                z0qdk(p0, p1.z0fdk());
+                z0qdk(p0, p1.Image);
                 p0.z0hdk();
             }
         }
@@ -141,9 +141,9 @@ namespace zzz
             {
                 p0.z0kdk(z0urk, p1.AutoHeight);
             }
-            if (p1.z0ldk() != 0)
+            if (p1.ValueType != 0)
             {
-                p0.z0ldk(z0opk, z0qdk((RenraNia.Writer.Dom.PageInfoValueType)p1.z0ldk()));
+                p0.z0ldk(z0opk, z0qdk(p1.ValueType));
             }
             p0.z0ldk(z0jnj, p1.SpecifyPageIndexTextList);
             // Written only when false, so a reader must treat a missing attribute as true. Lines
@@ -161,7 +161,7 @@ namespace zzz
                 p0.z0kdk(z0yuj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0gdk());
             }
             // The omitted default here is 1, not 0.
-            if (p1.ContentReadonly != 1)
+            if (p1.z0jdk() != 1)
             {
                 p0.z0ldk(z0wgj, z0ZzZzgpj<RenraNia.Drawing.ParagraphListStyle>.z0ldk((RenraNia.Drawing.ParagraphListStyle)p1.z0jdk()));
             }

@@ -50,7 +50,7 @@ namespace zzz
            }
            writer.z0ldk( z0nak , label.z0hdk() );
            writer.z0ldk( z0ntk , label.z0kdk() );
-           if ( label.ContactAction != RenraNia.Writer.Dom.LabelTextContactActionMode.None )
+           if ( label.z0fdk() != RenraNia.Writer.Dom.LabelTextContactActionMode.None )
            {
               writer.z0ldk( z0lek , z0qdk( label.z0fdk() ) ) ;
            }
@@ -338,9 +338,9 @@ namespace zzz
             {
                 p0.z0ldk(z0dyk, p1.AcceptTab);
             }
-            if (((XTextInputFieldElementBase)p1).ExpressionStyle != 0)
+            if (((XTextInputFieldElementBase)p1).z0zfk() != 0)
             {
-                p0.z0ldk(z0zej, z0qdk(((XTextInputFieldElementBase)p1).ExpressionStyle));
+                p0.z0ldk(z0zej, z0qdk(((XTextInputFieldElementBase)p1).z0zfk()));
             }
             // This flag defaults to true, so it is written only when false.
             if (!p1.z0kdk())
@@ -422,9 +422,9 @@ namespace zzz
             {
                 p0.z0ldk(z0rnj, p1.EnableValueValidate);
             }
-            if (!p1.z0hdk())
+            if (!p1.ExpressionStyle)
             {
-                p0.z0ldk(z0unj, p1.z0hdk());
+                p0.z0ldk(z0unj, p1.ExpressionStyle);
             }
             p0.z0ldk(z0gbk, ((XTextContainerElement)p1).z0cdk());
             p0.z0ldk(z0rtj, ((XTextFieldElementBase)p1).z0zfk());
@@ -723,7 +723,7 @@ namespace zzz
             writer.z0ldk( z0okj , mediaElement.z0edk() );
             // The stored int is cast to WindowsMediaPlayerUIMode for writing. The value 2 is
             // treated as the default and is skipped.
-            if ( mediaElement.PlayerUIMode != 2 )
+            if ( mediaElement.z0gdk() != 2 )
             {
                 writer.z0ldk( z0qlj , z0qdk( ( RenraNia.Writer.Dom.WindowsMediaPlayerUIMode )mediaElement.z0gdk() ) );
             }
@@ -750,9 +750,9 @@ namespace zzz
                 writer.z0ldk( z0dvk , objectElement.z0rdk() );
             }
             // The int is cast to VerticalAlignStyle. The value 2 is skipped as the default.
-            if ( mediaElement.VAlign != 2 )
+            if ( mediaElement.z0ldk() != 2 )
             {
-                writer.z0ldk( z0gnj_jiejie20250110151206 , z0qdk( ( RenraNia.Drawing.VerticalAlignStyle )mediaElement.VAlign ) );
+                writer.z0ldk( z0gnj_jiejie20250110151206 , z0qdk( ( RenraNia.Drawing.VerticalAlignStyle )mediaElement.z0ldk() ) );
             }
             writer.z0ldk( z0kyj , objectElement.z0udk() );
             writer.z0ldk( z0erj , hostElement.z0ddk() );

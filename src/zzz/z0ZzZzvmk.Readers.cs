@@ -773,7 +773,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0iak)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).PreviewImageData = z0ZzZzcmk.z0ldk(reader.Value);
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
                 else if ((object)name == (object)z0okj)
                 {
@@ -902,7 +902,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)element).PreviewImageData = z0qdk(source, new RenraNia.Writer.Script.VBScriptItemList());
+                            ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0qdk(source, new RenraNia.Writer.Script.VBScriptItemList()));
                         }
                     }
                     else if ((object)name == (object)z0pvk)

@@ -260,7 +260,7 @@ namespace zzz
             if( p1 . z0kdk () != null )
             {
                 p0.z0ldk(z0uhj);
-                z0qdk( p0 , p1 . z0kdk () );
+                z0qdk( p0 , p1 . PieDocumentStyle );
                 p0.z0hdk();
             }
             // Null and empty expression lists are treated alike and write nothing.
