@@ -333,10 +333,10 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0zaj, z0ZzZzvmk.z0qdk((RenraNia.Chart.PieLabelType)style.EnumLableType), z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (style.z0jdk() != null)
+            if (style.Font != null)
             {
                 writer.z0jdk(z0ZzZzvmk.z0rxk);
-                z0qdk(writer, style.z0jdk());
+                z0qdk(writer, style.Font);
                 writer.z0hdk();
             }
             if (style.Visible)

@@ -28,20 +28,20 @@ namespace zzz
         {
             // Child parts are written only when present, and scalars only when they differ from a
             // default. Changing any default here changes what existing files leave out.
-            if( p1.z0ldk( ) != null )
+            if( p1.Caption != null )
             {
                 p0.z0jdk( z0ZzZzvmk.z0ftk );
-                z0qdk( p0 , p1.z0ldk( ) );
+                z0qdk( p0 , p1.Caption );
                 p0.z0hdk( );
             }
             if ( p1.ColorTheme != 0 )
             {
                 p0.z0ldk( z0ZzZzvmk.z0znj , z0ZzZzvmk.z0qdk( ( RenraNia.Chart.ColorThemeType )p1.ColorTheme ) , z0ZzZzvij.z0ylj.z0kdk );
             }
-            if( p1.z0gdk( ) != null )
+            if( p1.CustomColorTheme != null )
             {
                 p0.z0jdk( z0ZzZzvmk.z0htk );
-                z0qdk( p0 , p1.z0gdk( ) );
+                z0qdk( p0 , p1.CustomColorTheme );
                 p0.z0hdk( );
             }
 
@@ -63,16 +63,16 @@ namespace zzz
                 z0qdk( p0 , p1.z0ddk( ) );
                 p0.z0hdk( );
             }
-            if ( p1.z0kdk( ) != null )
+            if ( p1.LabelStyle != null )
             {
                 p0.z0jdk( z0ZzZzvmk.z0alj );
-                z0qdk( p0 , p1.z0kdk( ) );
+                z0qdk( p0 , p1.LabelStyle );
                 p0.z0hdk( );
             }
-            if ( p1.z0zfk( ) != null )
+            if ( p1.LegendStyle != null )
             {
                 p0.z0jdk( z0ZzZzvmk.z0blj );
-                z0qdk( p0 , p1.z0zfk( ) );
+                z0qdk( p0 , p1.LegendStyle );
                 p0.z0hdk( );
             }
             if ( p1.PieHeight != 0 )

@@ -448,16 +448,16 @@ namespace zzz
 			}
 			// Each sub-object is written only when it is not null, wrapped by z0ldk(name) and
 			// z0hdk.
-			if (p1.z0ldk() != null)
+			if (p1.Caption != null)
 			{
 				p0.z0ldk(z0ftk);
-				z0qdk(p0, p1.z0ldk());
+				z0qdk(p0, p1.Caption);
 				p0.z0hdk();
 			}
-			if (p1.z0gdk() != null)
+			if (p1.CustomColorTheme != null)
 			{
 				p0.z0ldk(z0htk);
-				z0qdk(p0, p1.z0gdk());
+				z0qdk(p0, p1.CustomColorTheme);
 				p0.z0hdk();
 			}
 			if (p1.z0ddk() != null)
@@ -466,16 +466,16 @@ namespace zzz
 				z0qdk(p0, p1.z0ddk());
 				p0.z0hdk();
 			}
-			if (p1.z0kdk() != null)
+			if (p1.LabelStyle != null)
 			{
 				p0.z0ldk(z0alj);
-				z0qdk(p0, p1.z0kdk());
+				z0qdk(p0, p1.LabelStyle);
 				p0.z0hdk();
 			}
-			if (p1.z0zfk() != null)
+			if (p1.LegendStyle != null)
 			{
 				p0.z0ldk(z0blj);
-				z0qdk(p0, p1.z0zfk());
+				z0qdk(p0, p1.LegendStyle);
 				p0.z0hdk();
 			}
 		}

@@ -866,6 +866,23 @@ namespace RenraNia.TemperatureChart
             set { _CharacterForCharSymbolStyle = (char)value; }
         }
 
+        /// <summary>
+        /// Code of the character the lantern value's character symbol uses; the storage formats
+        /// write and read it under this form.
+        /// </summary>
+        public int z0rsk()
+        {
+            return (int)_CharacterForLanternSymbolStyle;
+        }
+
+        /// <summary>
+        /// Sets the lantern value's symbol character from its code.
+        /// </summary>
+        public void z0zfk(int value)
+        {
+            _CharacterForLanternSymbolStyle = (char)value;
+        }
+
         private RenraNia.Drawing.XFontValue _Font = null;
         /// <summary>
         /// 标题字体，为空时使用文档的字体
