@@ -78,7 +78,7 @@ namespace zzz
                 }
                 else if ((object)attributeName == (object)z0cik)
                 {
-                    element.z0gdk(serializer.z0zfk(reader.Value));
+                    element.EmitDataFieldName = serializer.z0zfk(reader.Value);
                 }
                 else if ((object)attributeName == (object)z0unj)
                 {
@@ -98,7 +98,7 @@ namespace zzz
                 }
                 else if ((object)attributeName == (object)z0xfj)
                 {
-                    element.z0fdk(serializer.z0zfk(reader.Value));
+                    element.JavaScriptForClick = serializer.z0zfk(reader.Value);
                 }
                 else if ((object)attributeName == (object)z0tzk)
                 {
@@ -150,7 +150,7 @@ namespace zzz
                 }
                 else if ((object)attributeName == (object)z0xoj)
                 {
-                    element.z0jdk(serializer.z0zfk(reader.Value));
+                    element.ToolTip = serializer.z0zfk(reader.Value);
                 }
                 else if ((object)attributeName == (object)z0dvk)
                 {

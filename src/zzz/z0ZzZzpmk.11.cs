@@ -114,7 +114,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0cik)
                 {
-                    chart.z0gdk(reader.z0wdk());
+                    chart.EmitDataFieldName = reader.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0ppk)
                 {
@@ -141,7 +141,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0xfj)
                 {
-                    chart.z0fdk(reader.z0wdk());
+                    chart.JavaScriptForClick = reader.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0tzk)
                 {
@@ -194,7 +194,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0xoj)
                 {
-                    chart.z0jdk(reader.z0wdk());
+                    chart.ToolTip = reader.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0dvk)
                 {

@@ -245,7 +245,7 @@ namespace zzz
 				}
 				else if(name == (z0ZzZzvmk.z0rck))
 				{
-					value.z0zfk( e.z0kdk( z0cdk ) );
+					value.Color = e.z0kdk( z0cdk );
 				}
 				else if( name == (z0ZzZzvmk.z0pok))
 				{

@@ -229,7 +229,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0dsj)
                 {
-                    formater.z0zfk(reader.z0kdk(z0ZzZzvmk.z0ipj));
+                    formater.Style = reader.z0kdk(z0ZzZzvmk.z0ipj);
                 }
                 else if (text == z0ZzZzvmk.z0ymk)
                 {
@@ -336,7 +336,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0cik)
                 {
-                    element.z0gdk(reader.z0wdk());
+                    element.EmitDataFieldName = reader.z0wdk();
                 }
                 else if (text == z0ZzZzvmk.z0ppk)
                 {
@@ -363,7 +363,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0xfj)
                 {
-                    element.z0fdk(reader.z0wdk());
+                    element.JavaScriptForClick = reader.z0wdk();
                 }
                 else if (text == z0ZzZzvmk.z0tzk)
                 {
@@ -420,7 +420,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0xoj)
                 {
-                    element.z0jdk(reader.z0wdk());
+                    element.ToolTip = reader.z0wdk();
                 }
                 else if (text == z0ZzZzvmk.z0dvk)
                 {

@@ -65,7 +65,7 @@ public static partial class z0ZzZzpmk
             }
             else if (name == global::zzz.z0ZzZzvmk.z0cik)
             {
-                p1.z0gdk(p0.z0wdk());
+                p1.EmitDataFieldName = p0.z0wdk();
             }
             else if (name == global::zzz.z0ZzZzvmk.z0ppk)
             {
@@ -101,7 +101,7 @@ public static partial class z0ZzZzpmk
             }
             else if (name == global::zzz.z0ZzZzvmk.z0xfj)
             {
-                p1.z0fdk(p0.z0wdk());
+                p1.JavaScriptForClick = p0.z0wdk();
             }
             else if (name == global::zzz.z0ZzZzvmk.z0tzk)
             {
@@ -203,7 +203,7 @@ public static partial class z0ZzZzpmk
             }
             else if (name == global::zzz.z0ZzZzvmk.z0xoj)
             {
-                p1.z0jdk(p0.z0wdk());
+                p1.ToolTip = p0.z0wdk();
             }
             else if (name == global::zzz.z0ZzZzvmk.z0dvk)
             {

@@ -114,7 +114,7 @@ public static partial class z0ZzZzpmk
             }
             else if (name == global::zzz.z0ZzZzvmk.z0uoj)
             {
-                item.z0zfk(reader.z0sdk_jiejie20250110151206());
+                item.Value = reader.z0sdk_jiejie20250110151206();
             }
             else
             {

@@ -117,7 +117,7 @@ namespace zzz
                 }
                 else if ( propertyName == z0ZzZzvmk.z0cik )
                 {
-                    currentPie.z0gdk( reader.z0wdk() );
+                    currentPie.EmitDataFieldName = reader.z0wdk();
                 }
                 else if ( propertyName == z0ZzZzvmk.z0ppk )
                 {
@@ -146,7 +146,7 @@ namespace zzz
                 }
                 else if ( propertyName == z0ZzZzvmk.z0xfj )
                 {
-                    currentPie.z0fdk( reader.z0wdk() );
+                    currentPie.JavaScriptForClick = reader.z0wdk();
                 }
                 else if ( propertyName == z0ZzZzvmk.z0tzk )
                 {
@@ -206,7 +206,7 @@ namespace zzz
                 }
                 else if ( propertyName == z0ZzZzvmk.z0xoj )
                 {
-                    currentPie.z0jdk( reader.z0wdk() );
+                    currentPie.ToolTip = reader.z0wdk();
                 }
                 else if ( propertyName == z0ZzZzvmk.z0dvk )
                 {

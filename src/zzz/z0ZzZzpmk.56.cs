@@ -56,7 +56,7 @@ namespace zzz
 						}
 						else if(name==z0ZzZzvmk.z0cik)
 						{
-							element.z0gdk(reader.z0wdk());
+							element.EmitDataFieldName = reader.z0wdk();
 						}
 						else if(name==z0ZzZzvmk.z0ppk)
 						{
@@ -87,7 +87,7 @@ namespace zzz
 						}
 						else if(name==z0ZzZzvmk.z0xfj)
 						{
-							element.z0fdk(reader.z0wdk());
+							element.JavaScriptForClick = reader.z0wdk();
 						}
 						else if(name==z0ZzZzvmk.z0tzk)
 						{
@@ -140,7 +140,7 @@ namespace zzz
 						}
 						else if(name==z0ZzZzvmk.z0xoj)
 						{
-							element.z0jdk(reader.z0wdk());
+							element.ToolTip = reader.z0wdk();
 						}
 						else if(name==z0ZzZzvmk.z0dvk)
 						{

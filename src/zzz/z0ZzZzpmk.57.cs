@@ -432,7 +432,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0cik)
                 {
-                    p1.z0gdk(p0.z0wdk());
+                    p1.EmitDataFieldName = p0.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0ppk)
                 {
@@ -459,7 +459,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0xfj)
                 {
-                    p1.z0fdk(p0.z0wdk());
+                    p1.JavaScriptForClick = p0.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0tzk)
                 {
@@ -523,7 +523,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0xoj)
                 {
-                    p1.z0jdk(p0.z0wdk());
+                    p1.ToolTip = p0.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0dvk)
                 {

@@ -244,7 +244,7 @@ element . StyleIndex = reader . z0gdk (  )  ;
 }
 else if ( name == z0ZzZzvmk.z0waj )
 {
-element . z0jdk ( reader . z0kdk (  z0tdk ) )  ;
+element . TextColor = reader . z0kdk (  z0tdk )  ;
 }
 else if ( name == z0ZzZzvmk.z0xoj )
 {

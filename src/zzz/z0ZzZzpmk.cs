@@ -363,7 +363,7 @@ namespace zzz
                     }
                     else if (name == z0ZzZzvmk.z0waj)
                     {
-                        field.z0jdk(reader.z0kdk(z0tdk));
+                        field.TextColor = reader.z0kdk(z0tdk);
                     }
                     else if (name == z0ZzZzvmk.z0xoj)
                     {

@@ -62,7 +62,7 @@ namespace zzz
                 }
                 else if ((object)AttributeString == (object)z0cik)
                 {
-                    p1.z0gdk(p0.z0zfk(r.Value));
+                    p1.EmitDataFieldName = p0.z0zfk(r.Value);
                 }
                 else if ((object)AttributeString == (object)z0unj)
                 {
@@ -82,7 +82,7 @@ namespace zzz
                 }
                 else if ((object)AttributeString == (object)z0xfj)
                 {
-                    p1.z0fdk(p0.z0zfk(r.Value));
+                    p1.JavaScriptForClick = p0.z0zfk(r.Value);
                 }
                 else if ((object)AttributeString == (object)z0tzk)
                 {
@@ -122,7 +122,7 @@ namespace zzz
                 }
                 else if ((object)AttributeString == (object)z0xoj)
                 {
-                    p1.z0jdk(p0.z0zfk(r.Value));
+                    p1.ToolTip = p0.z0zfk(r.Value);
                 }
                 else if ((object)AttributeString == (object)z0dvk)
                 {

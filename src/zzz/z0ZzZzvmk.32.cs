@@ -238,7 +238,7 @@ namespace zzz
                 }
                 else if((object)attributeName == (object)z0cik)
                 {
-                    p1.z0gdk(p0.z0zfk(reader.Value));
+                    p1.EmitDataFieldName = p0.z0zfk(reader.Value);
                 }
                 else if((object)attributeName == (object)z0unj)
                 {
@@ -258,7 +258,7 @@ namespace zzz
                 }
                 else if((object)attributeName == (object)z0xfj)
                 {
-                    p1.z0fdk(p0.z0zfk(reader.Value));
+                    p1.JavaScriptForClick = p0.z0zfk(reader.Value);
                 }
                 else if((object)attributeName == (object)z0tzk)
                 {
@@ -290,7 +290,7 @@ namespace zzz
                 }
                 else if((object)attributeName == (object)z0xoj)
                 {
-                    p1.z0jdk(p0.z0zfk(reader.Value));
+                    p1.ToolTip = p0.z0zfk(reader.Value);
                 }
                 else if((object)attributeName == (object)z0dvk)
                 {

@@ -67,7 +67,7 @@ namespace zzz
 				}
 				else if (name == z0cik)
 				{
-					element.z0gdk(context.z0zfk(reader.Value));
+					element.EmitDataFieldName = context.z0zfk(reader.Value);
 				}
 				else if (name == z0unj)
 				{
@@ -87,7 +87,7 @@ namespace zzz
 				}
 				else if (name == z0xfj)
 				{
-					element.z0fdk(context.z0zfk(reader.Value));
+					element.JavaScriptForClick = context.z0zfk(reader.Value);
 				}
 				else if (name == z0tzk)
 				{
@@ -119,7 +119,7 @@ namespace zzz
 				}
 				else if (name == z0xoj)
 				{
-					element.z0jdk(context.z0zfk(reader.Value));
+					element.ToolTip = context.z0zfk(reader.Value);
 				}
 				else if (name == z0dvk)
 				{

@@ -30,7 +30,7 @@ namespace zzz
 				// instance the reader reports, so an equal string built separately is ignored.
 				if ((object)name == (object)z0rck)
 				{
-					p1.z0zfk(z0ZzZzxbj.z0zfk(reader.Value, z0wyk));
+					p1.Color = z0ZzZzxbj.z0zfk(reader.Value, z0wyk);
 				}
 				else if ((object)name == (object)z0pok)
 				{

@@ -69,7 +69,7 @@ namespace zzz
                 }
                 else if ((object)attributeName == (object)z0cik)
                 {
-                    element.z0gdk(context.z0zfk(reader.Value));
+                    element.EmitDataFieldName = context.z0zfk(reader.Value);
                 }
                 else if ((object)attributeName == (object)z0unj)
                 {
@@ -89,7 +89,7 @@ namespace zzz
                 }
                 else if ((object)attributeName == (object)z0xfj)
                 {
-                    element.z0fdk(context.z0zfk(reader.Value));
+                    element.JavaScriptForClick = context.z0zfk(reader.Value);
                 }
                 else if ((object)attributeName == (object)z0tzk)
                 {
@@ -121,7 +121,7 @@ namespace zzz
                 }
                 else if ((object)attributeName == (object)z0xoj)
                 {
-                    element.z0jdk(context.z0zfk(reader.Value));
+                    element.ToolTip = context.z0zfk(reader.Value);
                 }
                 else if ((object)attributeName == (object)z0dvk)
                 {

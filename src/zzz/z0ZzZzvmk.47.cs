@@ -184,7 +184,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0waj)
                 {
-                    p1.z0jdk(z0ZzZzxbj.z0zfk(reader.Value, z0tfj));
+                    p1.TextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
                 else if ((object)name == (object)z0xoj)
                 {

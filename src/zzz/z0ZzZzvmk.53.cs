@@ -403,7 +403,7 @@ namespace zzz
                 }
                 else if( (object)localName == (object)z0uoj )
                 {
-                    item . z0zfk ( z0ZzZzcmk . z0zfk ( xmlReader . Value ) ) ;
+                    item . Value = z0ZzZzcmk . z0zfk ( xmlReader . Value ) ;
                 }
             }
             // Only attributes are read here. Skip moves past the whole element, including any

@@ -359,7 +359,7 @@ namespace zzz
                 }
                 else if ((object)attributeName == (object)z0cik)
                 {
-                    element.z0gdk(serializer.z0zfk(xmlReader.Value));
+                    element.EmitDataFieldName = serializer.z0zfk(xmlReader.Value);
                 }
                 else if ((object)attributeName == (object)z0unj)
                 {
@@ -379,7 +379,7 @@ namespace zzz
                 }
                 else if ((object)attributeName == (object)z0xfj)
                 {
-                    element.z0fdk(serializer.z0zfk(xmlReader.Value));
+                    element.JavaScriptForClick = serializer.z0zfk(xmlReader.Value);
                 }
                 else if ((object)attributeName == (object)z0tzk)
                 {
@@ -413,7 +413,7 @@ namespace zzz
                 }
                 else if ((object)attributeName == (object)z0xoj)
                 {
-                    element.z0jdk(serializer.z0zfk(xmlReader.Value));
+                    element.ToolTip = serializer.z0zfk(xmlReader.Value);
                 }
                 else if ((object)attributeName == (object)z0dvk)
                 {

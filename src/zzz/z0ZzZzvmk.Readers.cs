@@ -177,7 +177,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0waj)
                 {
-                    element.z0jdk(z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0tdk));
+                    element.TextColor = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0tdk);
                 }
                 else if ((object)name == (object)z0xoj)
                 {
