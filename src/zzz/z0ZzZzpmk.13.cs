@@ -115,7 +115,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0tmk_caldavel20250110151206)
 				{
-					p1.TextAlignment = p0.z0kdk(z0lsk);
+					((XTextFieldElementBase)p1).z0kdk(p0.z0kdk(z0lsk));
 				}
 				else if (b == z0ZzZzvmk.z0qak)
 				{
@@ -184,7 +184,7 @@ namespace zzz
 				{
 					if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject)
 					{
-						p1.BarcodeStyle = z0qdk(p0, new ValueFormater());
+						p1.z0zfk(z0qdk(p0, new ValueFormater()));
 					}
 				}
 				else if (b == z0ZzZzvmk.z0uck)
@@ -263,7 +263,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0lvk)
 				{
-					p1.TextAlignment = p0.z0wdk();
+					p1.z0kdk(p0.z0wdk());
 				}
 				else if (b == z0ZzZzvmk.z0xfj)
 				{

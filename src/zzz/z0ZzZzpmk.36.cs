@@ -123,7 +123,7 @@ namespace zzz
 				{
 					// The value from reader.z0adk() goes through the XBrushStyleConst conversion
 					// and is then cast to int, because z0zfk is passed an int.
-					instance . Style = (int) z0ZzZzgpj<RenraNia.Drawing.XBrushStyleConst>.z0zfk ( reader .z0adk ());
+					instance . z0zfk ( (int) z0ZzZzgpj<RenraNia.Drawing.XBrushStyleConst>.z0zfk ( reader .z0adk ()));
 				}
 				else
 				{

@@ -162,7 +162,7 @@ namespace zzz
                         }
                         // The bag is handed to the element only when it holds at least one item.
                         if (viewStateBag.Count > 0)
-                            element.PreviewImageData = viewStateBag;
+                            element.z0zfk(viewStateBag);
                     }
                 }
                 else if (name == z0ZzZzvmk.z0nck)

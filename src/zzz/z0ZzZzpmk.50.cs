@@ -411,7 +411,7 @@ namespace zzz
             if ( mediaElement.z0sdk() != null )
             {
                 writer.z0jdk( z0ZzZzvmk.z0anj );
-                z0qdk( writer , mediaElement.PreviewImageData );
+                z0qdk( writer , mediaElement.z0sdk() );
                 writer.z0hdk();
             }
             writer.z0ldk( z0ZzZzvmk.z0xsk , mediaElement.Text );

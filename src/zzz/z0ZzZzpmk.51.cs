@@ -399,7 +399,7 @@ public static partial class z0ZzZzpmk
             {
                 if (tokens.z0idk() == z0ZzZzfsk.StartObject)
                 {
-                    element.PreviewImageData = z0qdk(reader, new TempClassForSer20200817());
+                    element.z0zfk(z0qdk(reader, new TempClassForSer20200817()));
                 }
             }
             else if (name == z0ZzZzvmk.z0xsk)
@@ -444,7 +444,7 @@ public static partial class z0ZzZzpmk
                     // was read. An empty array changes nothing.
                     if (viewState.Count > 0)
                     {
-                        element.PreviewImageData = viewState;
+                        element.z0zfk(viewState);
                     }
                 }
             }

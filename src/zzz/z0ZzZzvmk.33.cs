@@ -322,7 +322,7 @@ namespace zzz
                         }
                         else
                         {
-                            element.PreviewImageData = z0qdk(context, new RenraNia.Writer.Dom.TempClassForSer20200817());
+                            element.z0zfk(z0qdk(context, new RenraNia.Writer.Dom.TempClassForSer20200817()));
                         }
                     }
                     else if ((object)elementName == (object)z0otj)
@@ -337,7 +337,7 @@ namespace zzz
                             // are read in the loop below with the same rules as the parameter
                             // section.
                             RenraNia.Writer.Data.XMLViewStateBag bag = new RenraNia.Writer.Data.XMLViewStateBag();
-                            element.PreviewImageData = bag;
+                            element.z0zfk(bag);
                             reader.ReadStartElement();
                             reader.MoveToContent();
                             XmlNodeType bagNodeType = reader.NodeType;

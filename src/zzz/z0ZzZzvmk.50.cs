@@ -183,7 +183,7 @@ namespace zzz
                 else if (object.ReferenceEquals(name, z0lbk))
                     item.Repeat = XmlConvert.ToBoolean(reader.Value);
                 else if (object.ReferenceEquals(name, z0dsj))
-                    item.Style = (int)z0ZzZzgpj<XBrushStyleConst>.z0zfk(reader.Value);
+                    item.z0zfk((int)z0ZzZzgpj<XBrushStyleConst>.z0zfk(reader.Value));
             }
 
             reader.MoveToElement();

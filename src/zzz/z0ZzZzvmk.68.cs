@@ -33,7 +33,7 @@ namespace zzz
 				{
 					// This call goes through the field's own type, not the XTextElement cast used
 					// two branches above. The two same-named calls are not interchangeable.
-					element.EnabledTransprentEncrypt = context.z0zfk(reader.Value);
+					element.z0kdk(context.z0zfk(reader.Value));
 				}
 				else if ((object)name == (object)z0iwk)
 				{
@@ -114,7 +114,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0waj)
 				{
-					element.FormButtonStyle = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
+					((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk(z0ZzZzxbj.z0zfk(reader.Value, z0tfj));
 				}
 				else if ((object)name == (object)z0qmk)
 				{
@@ -134,7 +134,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0fgj)
 				{
-					element.FormButtonStyle = z0ZzZzcmk.z0zfk(reader.Value, z0wpk);
+					element.z0jdk(z0ZzZzcmk.z0zfk(reader.Value, z0wpk));
 				}
 				else if ((object)name == (object)z0kyj)
 				{
@@ -182,7 +182,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0tmk_caldavel20250110151206)
 				{
-					element.EnabledTransprentEncrypt = z0ZzZzxbj.z0zfk(reader.Value, z0ubk);
+					((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0kdk(z0ZzZzxbj.z0zfk(reader.Value, z0ubk));
 				}
 				else if ((object)name == (object)z0qak)
 				{
@@ -320,7 +320,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0jik)
 				{
-					element.FormButtonStyle = context.z0zfk(reader.Value);
+					element.z0jdk(context.z0zfk(reader.Value));
 				}
 				else if ((object)name == (object)z0snk)
 				{
@@ -400,7 +400,7 @@ namespace zzz
 						}
 						else
 						{
-							element.EnableUserEditInnerValue = z0qdk(context, new RenraNia.Writer.Dom.InputFieldSettings());
+							element.z0zfk(z0qdk(context, new RenraNia.Writer.Dom.InputFieldSettings()));
 						}
 					}
 					else if ((object)localName == (object)z0xyk)
@@ -433,7 +433,7 @@ namespace zzz
 						}
 						else
 						{
-							element.EnableUserEditInnerValue = z0qdk(context, new RenraNia.Data.ValueFormater());
+							element.z0zfk(z0qdk(context, new RenraNia.Data.ValueFormater()));
 						}
 					}
 					else if ((object)localName == (object)z0ptj)

@@ -49,6 +49,30 @@ namespace zzz
         }
 
         /// <summary>
+        /// Writes AbNormalRangeSettings under the names its reader (z0ZzZzvmk.26.cs) looks for: the single
+        /// values as attributes, then the nested parts.
+        /// </summary>
+        internal static void z0qdk(z0ZzZzzmk writer, RenraNia.TemperatureChart.AbNormalRangeSettings settings)
+        {
+            writer.z0ldk(z0bek, settings.NormalMaxValue);
+            writer.z0ldk(z0ifj, settings.NormalMinValue);
+            writer.z0ldk(z0hqk, settings.NormalRangeBackColor);
+            writer.z0ldk(z0tik, settings.OutofNormalRangeBackColor);
+            if (settings.NormalRangeDownLineStyle != null)
+            {
+                writer.z0ldk(z0xyj);
+                z0qdk(writer, settings.NormalRangeDownLineStyle);
+                writer.z0hdk();
+            }
+            if (settings.NormalRangeUpLineStyle != null)
+            {
+                writer.z0ldk(z0nyk);
+                z0qdk(writer, settings.NormalRangeUpLineStyle);
+                writer.z0hdk();
+            }
+        }
+
+        /// <summary>
         /// Writes TitleLineInfo under the names its reader (z0ZzZzvmk.28.cs) looks for: the single
         /// values as attributes, then the nested parts.
         /// </summary>

@@ -827,7 +827,7 @@ namespace zzz
             if ( mediaElement.z0sdk() != null )
             {
                 writer.z0ldk(z0anj);
-                z0qdk( writer , mediaElement.PreviewImageData );
+                z0qdk( writer , mediaElement.z0sdk() );
                 writer.z0hdk();
             }
             if ( hostElement.z0adk() != null )

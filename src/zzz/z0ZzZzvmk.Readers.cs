@@ -950,7 +950,7 @@ namespace zzz
                         }
                         else
                         {
-                            element.PreviewImageData = z0qdk(source, new RenraNia.Writer.Data.XMLViewStateBag());
+                            element.z0zfk(z0qdk(source, new RenraNia.Writer.Data.XMLViewStateBag()));
                         }
                     }
                     else
