@@ -26,11 +26,11 @@ namespace zzz
             InputFieldListItem item )
         {
             while (reader.z0cfk()
-                && reader.z0idk() != DomNodeType.EndElement)
+                && reader.z0idk() != z0ZzZzfsk.EndElement)
             {
                 // Only attribute nodes are applied; any other node before the end element is
                 // passed over.
-                if (reader.z0idk() != DomNodeType.Attribute)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -74,11 +74,11 @@ namespace zzz
             RenraNia.Writer.Dom.XImagePartitionList item)
         {
             while (reader.z0cfk()
-                && reader.z0idk() != DomNodeType.EndArray)
+                && reader.z0idk() != z0ZzZzfsk.EndArray)
             {
                 // Each start element inside the array becomes a new partition, added in read
                 // order; an empty array returns the list unchanged.
-                if (reader.z0idk() == DomNodeType.StartElement)
+                if (reader.z0idk() == z0ZzZzfsk.StartElement)
                 {
                     item.Add(
                         z0ZzZzpmk.z0qdk(
@@ -145,9 +145,9 @@ namespace zzz
             ShapeElement item )
         {
             while (reader.z0cfk()
-                && reader.z0idk() != DomNodeType.EndElement )
+                && reader.z0idk() != z0ZzZzfsk.EndElement )
             {
-                if (reader.z0idk() != DomNodeType.Attribute)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -180,7 +180,7 @@ namespace zzz
                         {
                             // The style is loaded only when the value starts an element; any other
                             // value leaves the item's style unchanged.
-                            if (reader.z0idk() == DomNodeType.StartElement)
+                            if (reader.z0idk() == z0ZzZzfsk.StartElement)
                             {
                                 item.z0zfk(
                                     z0qdk(
