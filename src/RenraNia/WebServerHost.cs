@@ -24,6 +24,11 @@ namespace RenraNia
         protected string _SpecifyRuntimeSessionID2023;
         protected string _SpecifyUserAgent2023;
 
+        /// <summary>
+        /// 本次请求中引擎为客户端生成的选项信息（zzz.z0ZzZzabk）
+        /// </summary>
+        internal object z0edk;
+
         #endregion Member Variables
 
         #region Member Variables
@@ -405,6 +410,16 @@ namespace RenraNia
         /// 命令对本次请求所做的标记（内容命令设为 true，资源命令设为 false）
         /// </summary>
         internal bool z0tdk = false;
+
+        /// <summary>
+        /// 本宿主是否已向注册服务发送过首次请求标记
+        /// </summary>
+        internal bool z0odk = false;
+
+        /// <summary>
+        /// 注册服务为本宿主返回的消息
+        /// </summary>
+        internal zzz.z0ZzZzznh z0fdk = null;
 
         /// <summary>
         /// 执行命令时文档是否被修改

@@ -312,7 +312,7 @@ namespace zzz
 			// the drop stops at the check below.
 			this.z0rok = false;
 			base.OnDragDrop(drgevent);
-			this.z0mak().z0jdk(drgevent);
+			this.z0mak().WhenMouseDragDropInvoke(drgevent);
 			bool flag3 = this.z0irk();
 			if (flag3)
 			{
@@ -378,7 +378,7 @@ namespace zzz
 
 		public void z0zfk(Type controlType, string itemName)
 		{
-			WriterControlContextMenuBuilder writerControlContextMenuBuilder = this.z0sek();
+			RenraNia.Writer.Controls.IContextMenuStripManager writerControlContextMenuBuilder = this.z0sek();
 			bool flag = writerControlContextMenuBuilder != null;
 			if (flag)
 			{
@@ -519,7 +519,7 @@ namespace zzz
 			}
 			this.z0rok = false;
 			base.OnDragOver(drgevent);
-			this.z0mak().z0hdk(drgevent);
+			this.z0mak().InvokeBaseDragOver(drgevent);
 			bool flag4 = this.z0irk();
 			if (flag4)
 			{

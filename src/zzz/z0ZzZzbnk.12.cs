@@ -55,7 +55,7 @@ namespace zzz
             {
                 if (p0.RuntimeContentReadonly == false)
                 {
-                    argValues[z0ZzZzhdf.z0tak] = z0ask;
+                    argValues[z0ZzZzhdf.z0tak] = barcodeEditHandler;
                 }
                 argValues[z0ZzZzggf.z0vdk] = p0.RuntimeStyle.FontSize.ToString();
             }
@@ -122,7 +122,7 @@ namespace zzz
                     // 左侧标签是否应该显示
                     if (widthNumber > 6
                         || (leftText != null && leftText.Length > 0)
-                        || (((XTextFieldElementBase)field).z0jdk() != null && ((XTextFieldElementBase)field).z0jdk().Length > 0))
+                        || (((XTextInputFieldElementBase)field).StartBorderText != null && ((XTextInputFieldElementBase)field).StartBorderText.Length > 0))
                     {
                         leftLabel = string.Empty;
                         readonlyAsLeft = string.Empty;
@@ -130,9 +130,9 @@ namespace zzz
                         {
                             leftLabel = leftText;
                         }
-                        if (((XTextFieldElementBase)field).z0jdk() != null && ((XTextFieldElementBase)field).z0jdk().Length > 0)
+                        if (((XTextInputFieldElementBase)field).StartBorderText != null && ((XTextInputFieldElementBase)field).StartBorderText.Length > 0)
                         {
-                            readonlyAsLeft = ((XTextFieldElementBase)field).z0jdk();
+                            readonlyAsLeft = ((XTextInputFieldElementBase)field).StartBorderText;
                             // The read-only text is dropped when Options.z0wdk() is null or when
                             // its z0fdk().z0tdk() is true.
                             if (Options.z0wdk() == null || Options.z0wdk().z0fdk().z0tdk())
@@ -161,7 +161,7 @@ namespace zzz
                     // 判断右侧标签是否应该显示
                     if (widthNumber > 6
                         || (rightText != null && rightText.Length > 0)
-                        || (((XTextFieldElementBase)field).z0zfk() != null && ((XTextFieldElementBase)field).z0zfk().Length > 0))
+                        || (((XTextInputFieldElementBase)field).EndBorderText != null && ((XTextInputFieldElementBase)field).EndBorderText.Length > 0))
                     {
                         rightLabel = string.Empty;
                         readonlyAsRight = string.Empty;
@@ -169,9 +169,9 @@ namespace zzz
                         {
                             rightLabel = rightText;
                         }
-                        if (((XTextFieldElementBase)field).z0zfk() != null && ((XTextFieldElementBase)field).z0zfk().Length > 0)
+                        if (((XTextInputFieldElementBase)field).EndBorderText != null && ((XTextInputFieldElementBase)field).EndBorderText.Length > 0)
                         {
-                            readonlyAsRight = ((XTextFieldElementBase)field).z0zfk();
+                            readonlyAsRight = ((XTextInputFieldElementBase)field).EndBorderText;
                             if (Options.z0wdk() == null || Options.z0wdk().z0fdk().z0tdk())
                             {
                                 readonlyAsRight = string.Empty;
@@ -212,7 +212,7 @@ namespace zzz
                     // 左侧标签是否应该显示
                     if (labelWidth > 6
                         || leftText.Length > 0
-                        || (((XTextFieldElementBase)field).z0jdk() != null && ((XTextFieldElementBase)field).z0jdk().Length > 0))
+                        || (((XTextInputFieldElementBase)field).StartBorderText != null && ((XTextInputFieldElementBase)field).StartBorderText.Length > 0))
                     {
                         leftLabel = string.Empty;
                         readonlyAsLeft = string.Empty;
@@ -220,9 +220,9 @@ namespace zzz
                         {
                             leftLabel = leftText;
                         }
-                        if (((XTextFieldElementBase)field).z0jdk() != null && ((XTextFieldElementBase)field).z0jdk().Length > 0)
+                        if (((XTextInputFieldElementBase)field).StartBorderText != null && ((XTextInputFieldElementBase)field).StartBorderText.Length > 0)
                         {
-                            readonlyAsLeft = ((XTextFieldElementBase)field).z0jdk();
+                            readonlyAsLeft = ((XTextInputFieldElementBase)field).StartBorderText;
                             if (Options.z0wdk() == null || Options.z0wdk().z0fdk().z0tdk())
                             {
                                 readonlyAsLeft = string.Empty;
@@ -247,7 +247,7 @@ namespace zzz
                     // 判断右侧标签是否应该显示
                     if (labelWidth > 6
                         || rightText.Length > 0
-                        || (((XTextFieldElementBase)field).z0zfk() != null && ((XTextFieldElementBase)field).z0zfk().Length > 0))
+                        || (((XTextInputFieldElementBase)field).EndBorderText != null && ((XTextInputFieldElementBase)field).EndBorderText.Length > 0))
                     {
                         rightLabel = string.Empty;
                         readonlyAsRight = string.Empty;
@@ -255,9 +255,9 @@ namespace zzz
                         {
                             rightLabel = rightText;
                         }
-                        if (((XTextFieldElementBase)field).z0zfk() != null && ((XTextFieldElementBase)field).z0zfk().Length > 0)
+                        if (((XTextInputFieldElementBase)field).EndBorderText != null && ((XTextInputFieldElementBase)field).EndBorderText.Length > 0)
                         {
-                            readonlyAsRight = ((XTextFieldElementBase)field).z0zfk();
+                            readonlyAsRight = ((XTextInputFieldElementBase)field).EndBorderText;
                             if (Options.z0wdk() == null || Options.z0wdk().z0fdk().z0tdk())
                             {
                                 readonlyAsRight = string.Empty;
@@ -300,7 +300,7 @@ namespace zzz
                 }
                 return;
             }
-            if (entity.ParagraphListStyle != DocumentListStyle.Empty)
+            if (entity.ParagraphListStyle != RenraNia.Drawing.ParagraphListStyle.None)
             {
                 z0rdk(z0ZzZzilf.z0cdk);
             }
@@ -320,7 +320,7 @@ namespace zzz
             z0gdk_jiejie20250110151206(z0ZzZzglf.z0kqk, p0.OwnerDocument.ToPixel((int)entity.SpacingBeforeParagraph).ToString() + z0ZzZzohf.z0idk);
             // A first-line indent is written only for list paragraphs, and only when it is
             // non-zero.
-            if (entity.ParagraphListStyle != DocumentListStyle.Empty && entity.FirstLineIndent != 0)
+            if (entity.ParagraphListStyle != RenraNia.Drawing.ParagraphListStyle.None && entity.FirstLineIndent != 0)
             {
                 z0gdk_jiejie20250110151206(z0ZzZzuhf.z0gdk, p0.OwnerDocument.ToPixel((int)entity.FirstLineIndent).ToString() + z0ZzZzohf.z0idk);
             }

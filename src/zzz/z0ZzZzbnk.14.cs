@@ -57,10 +57,10 @@ namespace zzz
             {
                 p0.z0hdk(z0ZzZzqlf.z0gqk, z0ZzZzmnk.z0gdk(p1.z0wdk()));
             }
-            if (p1.PrintVisibility != RenraNia.Writer.Dom.SourceElementVisibilityRangePrintMode.Normal)
+            if (p1.PrintVisibility != RenraNia.Writer.ElementVisibility.Visible)
             {
                 p0.z0hdk(z0ZzZzjzg.z0cdk , z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0rlj), 
-                    (RenraNia.Writer.Dom.SourceElementVisibilityRangePrintMode)p1.PrintVisibility));
+                    p1.PrintVisibility));
             }
             p0.z0kdk(p1.Attributes);
             if (p1.z0udk() != null 
@@ -73,9 +73,9 @@ namespace zzz
                 p0.z0hdk(z0ZzZzrhf.z0wqk_jiejie20250110151206, p1.WebClientSelected);
             }
             // A vertical alignment of 2 is the default and is left out.
-            if (p1.z0ldk() != 2)
+            if ((int)p1.VAlign != 2)
             {
-                p0.z0hdk(z0ZzZzbjf.z0xdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0opj), (RenraNia.Drawing.VerticalAlignStyle)p1.z0ldk()));
+                p0.z0hdk(z0ZzZzbjf.z0xdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0opj), p1.VAlign));
             }
             if (p1.z0fdk() != null
                 && p1.z0fdk().Length > 0)
@@ -93,12 +93,12 @@ namespace zzz
             }
             if (p1.ValueBinding != null)
             {
-                p0.z0hdk(z0ZzZzmff.z0vak, ((z0ZzZzjnj)(p1.ValueBinding)).DCWriteString());
+                p0.z0hdk(z0ZzZzmff.z0vak, ((RenraNia.Common.IVirtualObjectSerialize)(p1.ValueBinding)).DCWriteString());
             }
             if (p1.z0edk() != null
                 && p1.z0edk().Count > 0)
             {
-                p0.z0hdk(z0ZzZzulf.z0psk, ((z0ZzZzjnj)(p1.z0edk())).DCWriteString() );
+                p0.z0hdk(z0ZzZzulf.z0psk, ((RenraNia.Common.IVirtualObjectSerialize)(p1.z0edk())).DCWriteString() );
             }
             // The cast reaches the base class's flag; the element's own member of this name
             // returns the vertical alignment number checked above.
@@ -111,7 +111,7 @@ namespace zzz
                 p0.z0hdk(z0ZzZzlzg.z0bdk , p1.z0ydk());
             }
             // LevelM is the default error-correction level, so only other levels are written.
-            if (p1.z0zfk() != (int)RenraNia.Writer.Dom.DCTBErroeCorrectionLevelType.LevelM)
+            if (p1.z0zfk() != RenraNia.Writer.Dom.DCTBErroeCorrectionLevelType.M)
             {
                 p0.z0hdk(z0ZzZzqff.z0vak , z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0tzj), (RenraNia.Writer.Dom.DCTBErroeCorrectionLevelType)p1.z0zfk()));
             }
@@ -131,15 +131,15 @@ namespace zzz
                 && p0.z0isk() > 0)
             {
                 string xml = null;
-                if (z0nak.z0fak() == false)
+                if (this.controlOptions.z0fak() == false)
                 {
-                    if (z0nak.z0zdk())
+                    if (this.controlOptions.z0zdk())
                     {
-                        xml = z0ZzZzmnk.z0jdk(p0, z0nak.TidyHtmlForEdit);
+                        xml = z0ZzZzmnk.z0jdk(p0, this.controlOptions.TidyHtmlForEdit);
                         this.z0hdk(z0ZzZzthf.z0qak, xml);
                     }
                 }
-                else if (z0nak.z0gak() == false)
+                else if (this.controlOptions.z0gak() == false)
                 {
                     xml = z0ZzZzmnk.z0jdk(p0, false);
                     this.z0hdk(z0ZzZzthf.z0qak, xml);

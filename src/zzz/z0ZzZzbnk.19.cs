@@ -59,7 +59,7 @@ namespace zzz
                         this.z0hdk( z0ZzZzbxg.z0usk, z0ZzZzvff.z0hsk );
                         this.z0hdk( z0ZzZzxhf.z0ddk, z0ZzZzzzg.z0osk );
                         this.z0hdk( z0ZzZzcxg.z0ask, element.z0tdk() );
-                        this.z0kdk( false );
+                        this.WriteBooleanState( false );
                         this.z0hdk( z0ZzZzjdf.z0qsk, z0ZzZzfff.z0gsk );
                         this.z0hdk( z0ZzZzchf.z0vsk, z0ZzZzxhf.z0udk );
                         string indent = string.Empty;
@@ -113,7 +113,7 @@ namespace zzz
                         if ( imageOnly )
                         {
                             string imageText = this.z0kdk( field.FirstChild );
-                            this.z0hdk_caldavel20250110151206( imageText );
+                            this.z0hdk_jiejie20250110151206( imageText );
                             this.z0gdk( field.FirstChild );
                             ( (z0ZzZzxnk)this ).z0mdk();
                         }
@@ -146,7 +146,7 @@ namespace zzz
                             {
                                 fieldName = string.Empty;
                             }
-                            this.z0hdk_caldavel20250110151206( fieldName );
+                            this.z0hdk_jiejie20250110151206( fieldName );
                             for ( int index = 0; index < sameNameFields.z0isk(); index++ )
                             {
                                 XTextInputFieldElement item = sameNameFields[ index ] as XTextInputFieldElement;
@@ -162,7 +162,7 @@ namespace zzz
                         else
                         {
                             string fieldText = this.z0kdk( (XTextElement)field );
-                            this.z0hdk_caldavel20250110151206( fieldText );
+                            this.z0hdk_jiejie20250110151206( fieldText );
                             this.z0gdk( (XTextElement)field );
                             ( (z0ZzZzxnk)this ).z0mdk();
                             // The field's own content has just been written, so its children are
@@ -173,7 +173,7 @@ namespace zzz
                     else if ( element is XTextImageElement )
                     {
                         string imageText = this.z0kdk( element );
-                        this.z0hdk_caldavel20250110151206( imageText );
+                        this.z0hdk_jiejie20250110151206( imageText );
                         this.z0gdk( element );
                         ( (z0ZzZzxnk)this ).z0mdk();
                     }
@@ -221,15 +221,15 @@ namespace zzz
                         {
                             groupName = string.Empty;
                         }
-                        this.z0hdk_caldavel20250110151206( groupName );
+                        this.z0hdk_jiejie20250110151206( groupName );
                         for ( int index = 0; index < group.z0isk(); index++ )
                         {
                             XTextCheckBoxElementBase checkBox = (XTextCheckBoxElementBase)group[ index ];
                             bool captionSet = false;
                             // With no caption of its own, the caption is taken from the text that
                             // follows the box in its parent.
-                            if ( checkBox.z0zdk() == null
-                                || checkBox.z0zdk().Length == 0 )
+                            if ( checkBox.Caption == null
+                                || checkBox.Caption.Length == 0 )
                             {
                                 XTextElementList siblings = checkBox.Parent.Elements;
                                 int position = siblings.IndexOf( checkBox );
@@ -261,7 +261,7 @@ namespace zzz
                                             break;
                                         }
                                     }
-                                    checkBox.z0zfk( caption.ToString() );
+                                    checkBox.Caption = caption.ToString();
                                     captionSet = true;
                                 }
                             }
@@ -277,7 +277,7 @@ namespace zzz
                             // only holds it while it is written.
                             if ( captionSet )
                             {
-                                checkBox.z0zfk( (string)null );
+                                checkBox.Caption = null;
                             }
                         }
                         ( (z0ZzZzxnk)this ).z0mdk();
@@ -287,7 +287,7 @@ namespace zzz
                         || element is XTextTDBarcodeElement )
                     {
                         string elementText = this.z0kdk( element );
-                        this.z0hdk_caldavel20250110151206( elementText );
+                        this.z0hdk_jiejie20250110151206( elementText );
                         this.z0gdk( element );
                         ( (z0ZzZzxnk)this ).z0mdk();
                     }
@@ -321,7 +321,7 @@ namespace zzz
             {
                 return z0ZzZzpkf.z0csk;
             }
-            float pixels = GraphicsUnitConvert.Convert( length, this.z0cak, GraphicsUnit.Pixel );
+            float pixels = GraphicsUnitConvert.Convert( length, this.documentGraphicsUnit, GraphicsUnit.Pixel );
             // A conversion that gives exactly 0 becomes 1 pixel.
             if ( pixels == 0f )
             {
@@ -334,7 +334,7 @@ namespace zzz
         [System.Runtime.CompilerServices.SpecialName]
         public void z0jdk( bool value )
         {
-            this.z0yak = value;
+            this.isLastPage = value;
         }
     }
 }

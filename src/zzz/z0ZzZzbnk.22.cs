@@ -20,13 +20,13 @@ namespace zzz
 				string text = p0.Text ;
 				// When Text is null, the first page label entry supplies the text, so the content
 				// written below is not empty only because Text is unset.
-				if ( text == null && ( ( XTextLabelElementBase ) p0 ).z0zfk ( ) != null && ( ( XTextLabelElementBase ) p0 ).z0zfk ( ).Count > 0 )
+				if ( text == null && p0.PageTitleTexts != null && p0.PageTitleTexts.Count > 0 )
 				{
-					text = ( ( XTextLabelElementBase ) p0 ).z0zfk ( ) [ 0 ].z0zfk ( ) ;
+					text = p0.PageTitleTexts [ 0 ].z0zfk ( ) ;
 				}
 				z0rdk ( z0ZzZzqjf.z0lsk );
 				z0fdk ( ( XTextElement ) p0 );
-				z0kdk ( false );
+				WriteBooleanState ( false );
 				// Each attribute below is written only when its value differs from the one it is
 				// tested against, so default settings add nothing to the markup.
 				if ( !Options.z0fak ( ) && Options.z0qsk ( ) )
@@ -85,11 +85,11 @@ namespace zzz
 						z0hdk ( z0ZzZzdjf.z0fak , p0.Text ) ;
 					}
 					string pageTexts = string.Empty ;
-					if ( ( ( XTextLabelElementBase ) p0 ).z0zfk ( ) != null && ( ( XTextLabelElementBase ) p0 ).z0zfk ( ).Count > 0 )
+					if ( p0.PageTitleTexts != null && p0.PageTitleTexts.Count > 0 )
 					{
-						for ( int index = 0 ; index < ( ( XTextLabelElementBase ) p0 ).z0zfk ( ).Count ; index ++ )
+						for ( int index = 0 ; index < p0.PageTitleTexts.Count ; index ++ )
 						{
-							PageLabelText pageText = ( ( XTextLabelElementBase ) p0 ).z0zfk ( ) [ index ] ;
+							PageLabelText pageText = p0.PageTitleTexts [ index ] ;
 							// Each entry adds its number, a separator, its text and a terminator.
 							// For example, entries (1, "A") and (2, "B") give "1", separator, "A",
 							// terminator, "2", separator, "B", terminator.
@@ -131,12 +131,12 @@ namespace zzz
 					}
 					if ( p0.z0edk ( ) != null && p0.z0edk ( ).Count > 0 )
 					{
-						z0hdk ( z0ZzZzulf.z0psk , ( ( z0ZzZzjnj ) p0.z0edk ( ) ).DCWriteString ( ) ) ;
+						z0hdk ( z0ZzZzulf.z0psk , ( ( RenraNia.Common.IVirtualObjectSerialize ) p0.z0edk ( ) ).DCWriteString ( ) ) ;
 					}
 					// A value of -1 leaves this attribute out.
-					if ( p0.z0jdk ( ) != -1 )
+					if ( p0.TitleStyleIndex != -1 )
 					{
-						z0jdk ( z0ZzZzglf.z0fqk , p0.z0jdk ( ) ) ;
+						z0jdk ( z0ZzZzglf.z0fqk , p0.TitleStyleIndex ) ;
 					}
 					if ( ( ( XTextLabelElementBase ) p0 ).z0ldk ( ) )
 					{
@@ -152,7 +152,7 @@ namespace zzz
 					}
 					if ( p0.ValueBinding != null )
 					{
-						z0hdk ( z0ZzZzmff.z0vak , ( ( z0ZzZzjnj ) p0.ValueBinding ).DCWriteString ( ) ) ;
+						z0hdk ( z0ZzZzmff.z0vak , ( ( RenraNia.Common.IVirtualObjectSerialize ) p0.ValueBinding ).DCWriteString ( ) ) ;
 					}
 					if ( p0.z0udk ( ) != null && p0.z0udk ( ).Length > 0 )
 					{
@@ -164,7 +164,7 @@ namespace zzz
 					}
 				}
 				// These calls run even when the attribute block above was skipped.
-				base.z0kdk ( p0.GetType ( ) );
+				this.z0kdk ( p0.GetType ( ) );
 				z0hdk_jiejie20250110151206 ( ( XTextElement ) p0 ) ;
 				base.z0qdk ( ) ;
 				z0jdk ( p0.RuntimeStyle.Font , text , false ) ;
@@ -255,12 +255,12 @@ namespace zzz
 			// fourth call. With p1 of zero or less, a tag is written every time.
 			if ( p1 > 0 )
 			{
-				z0oak += p1 ;
-				if ( z0oak < 100 )
+				this.elementCounter += p1 ;
+				if ( this.elementCounter < 100 )
 				{
 					return ;
 				}
-				z0oak = 0 ;
+				this.elementCounter = 0 ;
 			}
 			int pageIndex = p0.OwnerPageIndex ;
 			// A negative page index writes no tag.

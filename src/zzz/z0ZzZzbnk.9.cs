@@ -14,7 +14,7 @@ namespace zzz
         {
             // With z0uak set, the overload that takes the client ID writes the whole field and
             // nothing below runs.
-            if (z0uak)
+            if (this.outputFlag)
             {
                 this.z0kdk(element, element.GetClientID());
                 return;
@@ -167,13 +167,13 @@ namespace zzz
                         // First query for items. It runs only for a drop-down outside the mobile
                         // layout whose list source gave no items. It passes this renderer as
                         // sender, with the page, control and list source names filled in.
-                        if (z0rsk != null)
+                        if (this.QueryListItems != null)
                         {
                             RenraNia.Writer.Controls.QueryListItemsEventArgs fh = new RenraNia.Writer.Controls.QueryListItemsEventArgs();
                             fh.PageName = this.Options.z0ydk();
                             fh.ControlName = this.Options.z0sak();
                             fh.ListSourceName = element.InnerListSourceName;
-                            z0rsk(this, fh);
+                            this.QueryListItems(this, fh);
                             listItems = fh.z0zfk();
                         }
                     }
@@ -181,7 +181,7 @@ namespace zzz
                     {
                         // The graphics object is released in the finally block even when measuring
                         // throws.
-                        RenraNia.Drawing.DCGraphics g = element.z0fi();
+                        RenraNia.Drawing.DCGraphics g = element.OwnerDocument.z0fi();
                         try
                         {
                             int maxTextLength = 0;
@@ -245,19 +245,19 @@ namespace zzz
                         z0rdk(z0ZzZzexg.z0wdk);
                         z0pdk();
                         z0gdk(true);
-                        this.z0kdk(false);
+                        this.WriteBooleanState(false);
                         this.z0hdk(z0ZzZzhgf.z0cdk, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
                         base.z0qdk();
                         this.z0jdk(style.Font, element.z0cdk(), false);
                         z0gdk_jiejie20250110151206(z0ZzZzklf.z0pdk, base.z0jdk(style.Color));
                         this.z0kdk((RenraNia.Writer.Dom.XTextElement)element, element.OwnerDocument);
                         z0pb();
-                        if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk() != null
-                            && ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk().Length > 0)
+                        if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText != null
+                            && ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText.Length > 0)
                         {
                             z0rdk(z0ZzZzqjf.z0lsk);
-                            this.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzugf.z0bak + base.z0jdk(leftBorder.z0ldk()));
-                            z0gdk_jiejie20250110151206(((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk());
+                            this.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzugf.z0bak + base.z0jdk(leftBorder.GetColor()));
+                            z0gdk_jiejie20250110151206(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText);
                             ((z0ZzZzxnk)this).z0mdk();
                         }
                         z0gdk_jiejie20250110151206(element.z0cdk());
@@ -294,7 +294,7 @@ namespace zzz
                         }
                     }
                     this.z0hdk(z0ZzZzxhf.z0ddk, fieldStyle);
-                    base.z0jdk(z0ZzZzvhf.z0kdk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
+                    base.z0jdk(z0ZzZzvhf.z0kdk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BackgroundText);
                 }
                 else if (outputMode == z0eyk.z0jdk)
                 {
@@ -313,7 +313,7 @@ namespace zzz
                     // fs != null test.
                     if (fs.z0fdk())
                         this.z0hdk(z0ZzZzglf.z0hdk, z0ZzZzglf.z0hdk);
-                    this.z0kdk(false);
+                    this.WriteBooleanState(false);
                     if (b4 == true)
                     {
                         this.z0hdk(z0ZzZzqff.z0osk, z0ZzZzlgf.z0xdk);
@@ -338,13 +338,13 @@ namespace zzz
                     }
                 }
 
-                this.z0hdk(z0ZzZzdkf.z0mak, base.z0jdk(((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0sdk()));
+                this.z0hdk(z0ZzZzdkf.z0mak, base.z0jdk(((RenraNia.Writer.Dom.XTextFieldElementBase)element).BackgroundTextColor));
                 if (z0edk() == false)
                 {
                     this.z0kdk(element.ValueBinding);
                     if (Options.IsMobileLayout)
                     {
-                        this.z0hdk(z0ZzZzwxg.z0oak, z0zak.z0zfk(((RenraNia.Writer.Dom.XTextElement)element).z0gsk()));
+                        this.z0hdk(z0ZzZzwxg.z0oak, headerFormat.z0zfk(((RenraNia.Writer.Dom.XTextElement)element).z0gsk()));
                     }
                     base.z0jdk(z0ZzZzklf.z0jak, element.z0fsk());
                     if ((this.Options.z0fak() == false))
@@ -352,11 +352,11 @@ namespace zzz
                         z0adk((RenraNia.Writer.Dom.XTextElement)element);
                     }
                     base.z0jdk(z0ZzZzkff.z0pak, element.InnerText);
-                    base.z0jdk(z0ZzZznxg.z0wsk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0hdk());
+                    base.z0jdk(z0ZzZznxg.z0wsk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).InnerValue);
                     if (fs != null
-                        && string.IsNullOrEmpty(fs.z0zfk()) == false)
+                        && string.IsNullOrEmpty(fs.ListValueFormatString) == false)
                     {
-                        this.z0hdk(z0ZzZzoxg.z0vsk, fs.z0zfk());
+                        this.z0hdk(z0ZzZzoxg.z0vsk, fs.ListValueFormatString);
                     }
                 }
                 // Each entry of GetParentList() is cast to XTextContainerElement, so the list must
@@ -409,7 +409,7 @@ namespace zzz
                 // notRedButtonForClick is set when the field is not both z0rdk() and editable, or
                 // when Options.z0psk() is on. It later lets narrow fields drop their start and end
                 // tags.
-                if (!(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0rdk() && element.RuntimeContentReadonly == false)
+                if (!(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).UserEditable && element.RuntimeContentReadonly == false)
                     || this.Options.z0psk())
                 {
                     notRedButtonForClick = true;
@@ -417,7 +417,7 @@ namespace zzz
                 // The else branch requires z0rdk() and Options.z0psk() off. It also requires one
                 // of: editable content, z0ksk() on the field or an ancestor, or z0tdk() equal to
                 // 2.
-                if (!(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0rdk()
+                if (!(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).UserEditable
                     && (element.RuntimeContentReadonly == false
                     || ((RenraNia.Writer.Dom.XTextContainerElement)element).z0ksk() != null
                     || hasTable
@@ -430,7 +430,7 @@ namespace zzz
                     }
                     else if (outputMode != z0eyk.z0ldk)
                     {
-                        this.z0kdk(false);
+                        this.WriteBooleanState(false);
                     }
                 }
                 else
@@ -453,7 +453,7 @@ namespace zzz
                         }
                         if (b2)
                         {
-                            this.z0kdk(true);
+                            this.WriteBooleanState(true);
                             IsHiddenClickButton = true;
                         }
                     }
@@ -547,13 +547,13 @@ namespace zzz
                     {
                         // Example: |z0vdk()| = 100 with a border z0jdk() of 8 on each side leaves
                         // 84 before conversion. A negative result is clamped to 0.
-                        w = w - leftBorder.z0jdk() - rightBorder.z0jdk();
+                        w = w - leftBorder.Width - rightBorder.Width;
                         if (w < 0)
                         {
                             w = 0;
                         }
                     }
-                    w = this.z0kdk(w);
+                    w = this.ToPixels(w);
                     // The 4 is added after z0kdk(w) converts the value, so it is in the converted
                     // units.
                     w += 4;
@@ -566,13 +566,13 @@ namespace zzz
                         || this.Options.z0psk()
                         ))
                     {
-                        if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk() == null
-                           || ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk().Length == 0)
+                        if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText == null
+                           || ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText.Length == 0)
                         {
                             outputStartTag = false;
                         }
-                        if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk() == null
-                            || ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk().Length == 0)
+                        if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).EndBorderText == null
+                            || ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).EndBorderText.Length == 0)
                         {
                             outputEndTag = false;
                         }
@@ -609,23 +609,23 @@ namespace zzz
                             this.z0hdk(z0ZzZzwkf.z0vdk, element.AcceptTab);
                         }
                         this.z0kdk<RenraNia.Writer.Dom.InputFieldAdornTextType>(z0ZzZzwxg.z0jak, (RenraNia.Writer.Dom.InputFieldAdornTextType)element.z0qdk(), RenraNia.Writer.Dom.InputFieldAdornTextType.Default);
-                        this.z0kdk<System.Drawing.StringAlignment>(z0ZzZzcff.z0jak, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk(), System.Drawing.StringAlignment.Near);
+                        this.z0kdk<System.Drawing.StringAlignment>(z0ZzZzcff.z0jak, element.TextAlignment, System.Drawing.StringAlignment.Near);
                         this.z0kdk<RenraNia.Writer.Dom.DCAutoFixTextMode>(z0ZzZzqjf.z0udk_jiejie20250110151206, element.AutoFixTextMode, RenraNia.Writer.Dom.DCAutoFixTextMode.None);
                         if (element.z0fdk())
                         {
                             this.z0hdk(z0ZzZzhjf.z0qqk, element.z0fdk());
                         }
-                        base.z0jdk(z0ZzZzblf.z0gsk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
-                        if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ddk().A > 0)
+                        base.z0jdk(z0ZzZzblf.z0gsk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BackgroundText);
+                        if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).BackgroundTextColor.A > 0)
                         {
-                            this.z0hdk(z0ZzZzmlf.z0edk, base.z0jdk(((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ddk()));
+                            this.z0hdk(z0ZzZzmlf.z0edk, base.z0jdk(((RenraNia.Writer.Dom.XTextFieldElementBase)element).BackgroundTextColor));
                         }
                         this.z0kdk<RenraNia.Writer.DCBooleanValueHasDefault>(z0ZzZzzhf.z0fsk, (RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0udk(), RenraNia.Writer.DCBooleanValueHasDefault.Default);
-                        if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0qdk().A > 0)
+                        if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).BorderColor.A > 0)
                         {
-                            this.z0hdk(z0ZzZzzgf.z0udk, base.z0jdk(((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0qdk()));
+                            this.z0hdk(z0ZzZzzgf.z0udk, base.z0jdk(((RenraNia.Writer.Dom.XTextFieldElementBase)element).BorderColor));
                         }
-                        if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk() != 1) this.z0hdk(z0ZzZzylf.z0xak, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0uoj), (object)(RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk()));
+                        if ((int)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BorderTextPosition != 1) this.z0hdk(z0ZzZzylf.z0xak, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0uoj), (object)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BorderTextPosition));
                         if (element.z0xdk() != 2) this.z0hdk(z0ZzZzbff.z0ask, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0eij), (object)(RenraNia.Writer.DCVisibleState)element.z0xdk()));
                         if ((int)element.AutoHideMode != 0)
                         {
@@ -641,14 +641,14 @@ namespace zzz
                         }
                         if (((RenraNia.Writer.Dom.XTextContainerElement)element).z0ksk() != null)
                         {
-                            this.z0hdk(z0ZzZzwff.z0nsk, ((z0ZzZzjnj)((RenraNia.Writer.Dom.XTextContainerElement)element).z0ksk()).DCWriteString());
+                            this.z0hdk(z0ZzZzwff.z0nsk, ((RenraNia.Common.IVirtualObjectSerialize)((RenraNia.Writer.Dom.XTextContainerElement)element).z0ksk()).DCWriteString());
                         }
                         if (((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk() != 2)
                         {
                             this.z0hdk(z0ZzZzjlf.z0ysk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qlj), (object)(RenraNia.Writer.ContentReadonlyState)((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk()));
                         }
                         base.z0jdk(z0ZzZzplf.z0bdk, element.ContentReadonlyExpression);
-                        if (element.CopySource != null) { this.z0hdk(z0ZzZzagf.z0gdk, ((z0ZzZzjnj)element.CopySource).DCWriteString()); }
+                        if (element.CopySource != null) { this.z0hdk(z0ZzZzagf.z0gdk, ((RenraNia.Common.IVirtualObjectSerialize)element.CopySource).DCWriteString()); }
                         base.z0jdk(z0ZzZzmgf.z0vsk, element.CustomAdornText);
                         base.z0jdk(z0ZzZzgkf.z0dak, element.DataName);
                         base.z0jdk(z0ZzZzqff.z0tak, element.z0zdk());
@@ -659,7 +659,7 @@ namespace zzz
                         // The token z0ZzZzuzg.z0psk is removed from the display format. In the
                         // validate style below, the same token is replaced by z0ZzZztxg.z0bsk
                         // instead.
-                        if (element.DisplayFormat != null) { string df4e = ((z0ZzZzjnj)element.DisplayFormat).DCWriteString(); this.z0hdk(z0ZzZzgdf.z0isk, df4e.Replace(z0ZzZzuzg.z0psk, string.Empty)); }
+                        if (element.DisplayFormat != null) { string df4e = ((RenraNia.Common.IVirtualObjectSerialize)element.DisplayFormat).DCWriteString(); this.z0hdk(z0ZzZzgdf.z0isk, df4e.Replace(z0ZzZzuzg.z0psk, string.Empty)); }
                         if (element.z0idk() != 22) this.z0hdk(z0ZzZzehf.z0rqk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0hqj), (object)(RenraNia.Writer.ValueEditorActiveMode)element.z0idk()));
                         base.z0jdk(z0ZzZzmhf.z0gdk, element.EditorControlTypeName);
                         base.z0jdk(z0ZzZzvgf.z0oak, element.ElementIDForEditableDependent);
@@ -669,11 +669,11 @@ namespace zzz
                         if (element.EnableHighlight != RenraNia.Writer.EnableState.Enabled) this.z0hdk(z0ZzZzrhf.z0ssk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qrk), (object)element.EnableHighlight));
                         if (element.EnablePermission != RenraNia.Writer.DCBooleanValue.Inherit) this.z0hdk(z0ZzZztgf.z0hdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), (object)element.EnablePermission));
                         if (element.z0zfk() != true) this.z0hdk(z0ZzZzexg.z0cdk, element.z0zfk());
-                        if (element.z0udk() != true) this.z0hdk(z0ZzZzwjf.z0bak, element.z0udk());
+                        if (element.EnableValueEditor != true) this.z0hdk(z0ZzZzwjf.z0bak, element.EnableValueEditor);
                         if (element.EnableValueValidate) this.z0hdk(z0ZzZzehf.z0nak, element.EnableValueValidate);
-                        base.z0jdk(z0ZzZzdzg.z0osk, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk());
-                        if (element.z0dsk() != 1) this.z0hdk(z0ZzZzfzg.z0vdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0fak), (object)(RenraNia.Writer.DCFastInputMode)element.z0dsk()));
-                        if (element.z0ydk() != 1) this.z0hdk(z0ZzZzalf.z0vdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0zdh), (object)(RenraNia.Drawing.FormButtonStyle)element.z0ydk()));
+                        base.z0jdk(z0ZzZzdzg.z0osk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).EndBorderText);
+                        if ((int)element.z0dsk() != 1) this.z0hdk(z0ZzZzfzg.z0vdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0fak), (object)(RenraNia.Writer.DCFastInputMode)element.z0dsk()));
+                        if ((int)element.z0ydk() != 1) this.z0hdk(z0ZzZzalf.z0vdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0zdh), (object)(RenraNia.Drawing.FormButtonStyle)element.z0ydk()));
                         if (element.InnerEditStyle != RenraNia.Writer.Dom.InputFieldEditStyle.Text) this.z0hdk(z0ZzZzahf.z0osk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0oqk), (object)element.InnerEditStyle));
                         if (element.InnerItemSpliter != z0ZzZzcjf.z0vdk) this.z0hdk(z0ZzZzugf.z0sdk, element.InnerItemSpliter);
                         base.z0jdk(z0ZzZzykf.z0xsk, element.InnerListSourceName);
@@ -687,32 +687,32 @@ namespace zzz
                         base.z0jdk(z0ZzZzkzg.z0kdk, element.JavaScriptForDoubleClick);
                         base.z0jdk(z0ZzZzbff.z0adk, element.z0cdk());
                         base.z0jdk(z0ZzZzigf.z0zdk, element.LimitedInputChars);
-                        if (element.z0jdk() != null) { this.z0hdk(z0ZzZzfhf.z0rsk, ((z0ZzZzjnj)element.z0jdk()).DCWriteString()); }
+                        if (element.z0jdk() != null) { this.z0hdk(z0ZzZzfhf.z0rsk, ((RenraNia.Common.IVirtualObjectSerialize)element.z0jdk()).DCWriteString()); }
                         if (element.MaxInputLength != 0) this.z0jdk(z0ZzZzmzg.z0zdk, element.MaxInputLength);
-                        if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0udk() != 1) this.z0hdk(z0ZzZztlf.z0lqk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0dyj), (object)(RenraNia.Writer.MoveFocusHotKeys)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0udk()));
+                        if ((int)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0udk() != 1) this.z0hdk(z0ZzZztlf.z0lqk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0dyj), (object)(RenraNia.Writer.MoveFocusHotKeys)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0udk()));
                         base.z0jdk(z0ZzZzgjf.z0hsk, element.z0fsk());
-                        if (element.z0ndk() != 2) this.z0hdk(z0ZzZzphf.z0pak, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), (object)(RenraNia.Writer.DCBooleanValue)element.z0ndk()));
-                        if (element.PropertyExpressions != null && element.PropertyExpressions.Count > 0) { this.z0hdk(z0ZzZzulf.z0psk, ((z0ZzZzjnj)element.PropertyExpressions).DCWriteString()); }
+                        if ((int)element.PrintBackgroundText != 2) this.z0hdk(z0ZzZzphf.z0pak, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), (object)element.PrintBackgroundText));
+                        if (element.PropertyExpressions != null && element.PropertyExpressions.Count > 0) { this.z0hdk(z0ZzZzulf.z0psk, ((RenraNia.Common.IVirtualObjectSerialize)element.PropertyExpressions).DCWriteString()); }
                         base.z0jdk(z0ZzZzizg.z0edk, element.ReferencedDataName);
                         this.z0hdk(z0ZzZzkjf.z0odk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qrk), (object)element.z0ssk()));
                         if ((int)element.RuntimeMoveFocusHotKey != 0) this.z0hdk(z0ZzZzqzg.z0rsk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0dyj), (object)element.RuntimeMoveFocusHotKey));
-                        if (element.z0ddk() != 2) this.z0hdk(z0ZzZzqgf.z0tdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), (object)(RenraNia.Writer.DCBooleanValue)element.z0ddk()));
-                        if (element.z0gdk() != 2) this.z0hdk(z0ZzZzaff.z0adk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), (object)(RenraNia.Writer.DCBooleanValue)element.z0gdk()));
+                        if ((int)element.z0ddk() != 2) this.z0hdk(z0ZzZzqgf.z0tdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), (object)(RenraNia.Writer.DCBooleanValue)element.z0ddk()));
+                        if ((int)element.z0gdk() != 2) this.z0hdk(z0ZzZzaff.z0adk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), (object)(RenraNia.Writer.DCBooleanValue)element.z0gdk()));
                         this.z0jdk(z0ZzZzzhf.z0usk, element.z0vdk(), 0f);
-                        base.z0jdk(z0ZzZzylf.z0ldk, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk());
+                        base.z0jdk(z0ZzZzylf.z0ldk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText);
                         this.z0jdk(z0ZzZzszg.z0rqk, element.z0bdk(), 0);
-                        if (element.z0hsk() == false) this.z0hdk(z0ZzZzggf.z0pdk, element.z0hsk());
-                        if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0rdk() != System.Drawing.Color.Transparent) this.z0hdk(z0ZzZzyhf.z0ddk, base.z0jdk(((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0rdk()));
+                        if (element.TabStop == RenraNia.Writer.DCBooleanValue.False) this.z0hdk(z0ZzZzggf.z0pdk, false);
+                        if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).TextColor != System.Drawing.Color.Transparent) this.z0hdk(z0ZzZzyhf.z0ddk, base.z0jdk(((RenraNia.Writer.Dom.XTextFieldElementBase)element).TextColor));
                         base.z0jdk(z0ZzZzsff.z0xak, element.z0ask());
-                        if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0rdk() != true) this.z0hdk(z0ZzZzmhf.z0nak, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0rdk());
+                        if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).UserEditable != true) this.z0hdk(z0ZzZzmhf.z0nak, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).UserEditable);
                         if (element.UserFlags != 0) { this.z0jdk(z0ZzZzmzg.z0jdk, element.UserFlags); }
                         if (element.ValidateStyle != null && element.ValidateStyle.IsEmpty == false)
                         {
-                            string validateStyleText = ((z0ZzZzjnj)element.ValidateStyle).DCWriteString();
+                            string validateStyleText = ((RenraNia.Common.IVirtualObjectSerialize)element.ValidateStyle).DCWriteString();
                             validateStyleText = validateStyleText.Replace(z0ZzZzuzg.z0psk, z0ZzZztxg.z0bsk);
                             this.z0hdk(z0ZzZzekf.z0osk, validateStyleText);
                         }
-                        if (element.ValueBinding != null) { this.z0hdk(z0ZzZzmff.z0vak, ((z0ZzZzjnj)element.ValueBinding).DCWriteString()); }
+                        if (element.ValueBinding != null) { this.z0hdk(z0ZzZzmff.z0vak, ((RenraNia.Common.IVirtualObjectSerialize)element.ValueBinding).DCWriteString()); }
                         if (element.z0qsk() != 0) this.z0hdk(z0ZzZzlhf.z0mdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0npj), (object)(RenraNia.Writer.ContentViewEncryptType)element.z0qsk()));
                         if (element.Visible != true) this.z0hdk(z0ZzZzfgf.z0ksk, element.Visible);
                         base.z0jdk(z0ZzZzolf.z0dak, element.VisibleExpression);
@@ -723,7 +723,7 @@ namespace zzz
                 {
                     // Reached in the default mode only when z0edk() is true, since forView never
                     // leaves this mode in place.
-                    base.z0jdk(z0ZzZzblf.z0gsk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
+                    base.z0jdk(z0ZzZzblf.z0gsk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BackgroundText);
                 }
                 if ((outputMode == z0eyk.z0kdk || this.z0edk())
                     && this.bj is z0ZzZzxek)
@@ -799,7 +799,7 @@ namespace zzz
                                     && !((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0idk()
                                     && this.Options.z0wdk() != null && this.Options.z0wdk().z0fdk().z0sdk())
                                 {
-                                    z0gdk_jiejie20250110151206(z0ZzZzbjf.z0eak, this.z0kdk(element.StartElement.z0ldk()));
+                                    z0gdk_jiejie20250110151206(z0ZzZzbjf.z0eak, this.z0kdk(element.StartElement.GetColor()));
                                 }
                             }
                         }
@@ -824,7 +824,7 @@ namespace zzz
                                     && !element.z0jsk()
                                     && this.Options.z0wdk() != null && this.Options.z0wdk().z0fdk().z0sdk())
                                 {
-                                    z0gdk_jiejie20250110151206(z0ZzZzxlf.z0vsk, this.z0kdk(element.StartElement.z0ldk()));
+                                    z0gdk_jiejie20250110151206(z0ZzZzxlf.z0vsk, this.z0kdk(element.StartElement.GetColor()));
                                 }
                             }
                         }
@@ -859,7 +859,7 @@ namespace zzz
                             if (!(style.BorderLeft && style.BorderWidth != 0)
                                 || style.BorderLeftColor.A == 0)
                             {
-                                z0gdk_jiejie20250110151206(z0ZzZzbjf.z0eak, this.z0kdk(leftBorder.z0ldk()));
+                                z0gdk_jiejie20250110151206(z0ZzZzbjf.z0eak, this.z0kdk(leftBorder.GetColor()));
                                 z0gdk_jiejie20250110151206(z0ZzZzfkf.z0nsk, z0ZzZzqff.z0gdk);
                             }
                         }
@@ -868,7 +868,7 @@ namespace zzz
                             if (!(style.BorderRight && style.BorderWidth != 0)
                                 || style.BorderRightColor.A == 0)
                             {
-                                z0gdk_jiejie20250110151206(z0ZzZzxlf.z0vsk, this.z0kdk(leftBorder.z0ldk()));
+                                z0gdk_jiejie20250110151206(z0ZzZzxlf.z0vsk, this.z0kdk(leftBorder.GetColor()));
                                 z0gdk_jiejie20250110151206(z0ZzZzfkf.z0nsk, z0ZzZzqff.z0gdk);
                             }
                         }
@@ -885,7 +885,7 @@ namespace zzz
                 }
                 if (w > 0)
                 {
-                    switch (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk())
+                    switch (element.TextAlignment)
                     {
                         case System.Drawing.StringAlignment.Near:
                             z0gdk_jiejie20250110151206(z0ZzZzbkf.z0gdk, z0ZzZzalf.z0odk);
@@ -922,8 +922,8 @@ namespace zzz
                 if (this.Options.z0psk() == false
                     && outputMode == z0eyk.z0zfk)
                 {
-                    System.Drawing.Color rc = leftBorder.z0ldk();
-                    System.Drawing.Color outputColor = z0mak.FieldBorderColor;
+                    System.Drawing.Color rc = leftBorder.GetColor();
+                    System.Drawing.Color outputColor = this.viewOptions.FieldBorderColor;
                     // z0mak.FieldBorderColor wins when its name is not z0ZzZzsgf.z0sdk and its
                     // ARGB differs from DocumentViewOptions.z0uqk. Otherwise the left border color
                     // is used unless it equals that value, and if it does, no attribute is
@@ -948,17 +948,17 @@ namespace zzz
                     // skipped. It passes the element as sender and sets only ListSourceName.
                     if (listItems == null || listItems.z0isk() == 0)
                     {
-                        if (z0rsk != null)
+                        if (this.QueryListItems != null)
                         {
                             RenraNia.Writer.Controls.QueryListItemsEventArgs f16 = new RenraNia.Writer.Controls.QueryListItemsEventArgs();
                             f16.ListSourceName = element.InnerListSourceName;
-                            z0rsk(element, f16);
+                            this.QueryListItems(element, f16);
                             listItems = f16.z0zfk();
                         }
                     }
                     if (listItems != null && listItems.z0isk() > 0)
                     {
-                        string listText = ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0hdk();
+                        string listText = ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).InnerValue;
                         if (listText == null || listText.Length == 0)
                         {
                             listText = element.Text;
@@ -1002,7 +1002,7 @@ namespace zzz
                                 }
                                 if (item4.z0tdk() > 0 && !forView)
                                 {
-                                    this.z0hdk(z0ZzZzmgf.z0rsk, z0zak.z0zfk(this.z0kdk(item4.z0tdk())));
+                                    this.z0hdk(z0ZzZzmgf.z0rsk, headerFormat.z0zfk(this.z0kdk(item4.z0tdk())));
                                 }
                                 this.z0hdk(z0ZzZzjdf.z0qsk, z0ZzZzjgf.z0zdk);
                                 z0gdk_jiejie20250110151206(item4.z0wdk());
@@ -1091,7 +1091,7 @@ namespace zzz
                         z0rdk(z0ZzZzexg.z0wdk);
                         z0pdk();
                         z0gdk(true);
-                        this.z0kdk(false);
+                        this.WriteBooleanState(false);
                         this.z0hdk(z0ZzZzhgf.z0cdk, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
                         base.z0qdk();
                         this.z0kdk((RenraNia.Writer.Dom.XTextElement)element, element.OwnerDocument);
@@ -1099,12 +1099,12 @@ namespace zzz
                         z0gdk_jiejie20250110151206(z0ZzZzklf.z0pdk, base.z0jdk(style.Color));
                         z0pb();
                         z0gdk_jiejie20250110151206(bottompart);
-                        if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk() != null
-                            && ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk().Length > 0)
+                        if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).EndBorderText != null
+                            && ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).EndBorderText.Length > 0)
                         {
                             z0rdk(z0ZzZzqjf.z0lsk);
-                            this.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzugf.z0bak + base.z0jdk(leftBorder.z0ldk()));
-                            z0gdk_jiejie20250110151206(((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk());
+                            this.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzugf.z0bak + base.z0jdk(leftBorder.GetColor()));
+                            z0gdk_jiejie20250110151206(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).EndBorderText);
                             ((z0ZzZzxnk)this).z0mdk();
                         }
                         ((z0ZzZzxnk)this).z0mdk();
@@ -1127,17 +1127,17 @@ namespace zzz
             {
                 if (this.Options.z0nsk())
                 {
-                    // Each element is written at most once while it stays in z0odk(). It is added
-                    // before any output, so a repeated or nested request for the same field
-                    // returns at once.
-                    if (z0odk().Contains(element))
+                    // Each element is written at most once while it stays in deferredElements (the
+                    // writer clears it at the end). It is added before any output, so a repeated or
+                    // nested request for the same field returns at once.
+                    if (this.deferredElements.Contains(element))
                     {
                         return;
                     }
-                    z0odk().Add(element);
+                    this.deferredElements.Add(element);
                     if (element.z0cdk() != null && element.z0cdk().Length > 0)
                     {
-                        this.z0kdk((RenraNia.Writer.Dom.XTextElement)element, element.z0cdk(), style, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
+                        this.WriteTextSpan((RenraNia.Writer.Dom.XTextElement)element, element.z0cdk(), style, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
                     }
                     // Edit style code 1 gives a list in which at most the option whose position
                     // equals SelectedIndex is marked, so a negative or too large index marks none.
@@ -1180,7 +1180,7 @@ namespace zzz
                         z0fdk((RenraNia.Writer.Dom.XTextElement)element);
                         this.z0hdk(z0ZzZzklf.z0jak, element.z0fsk());
                         this.z0hdk(z0ZzZzxhf.z0ddk, z0ZzZzzhf.z0vsk);
-                        base.z0jdk(z0ZzZzvhf.z0kdk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
+                        base.z0jdk(z0ZzZzvhf.z0kdk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BackgroundText);
                         base.z0jdk(z0ZzZzbzg.z0ydk, element.ToolTip);
                         base.z0qdk();
                         this.z0kdk(style, (RenraNia.Writer.Dom.XTextElement)element, true, false);
@@ -1223,7 +1223,7 @@ namespace zzz
                         {
                             z0rdk(z0ZzZzzhf.z0vsk);
                             this.z0hdk(z0ZzZzxhf.z0ddk, z0ZzZzzhf.z0vsk);
-                            base.z0jdk(z0ZzZzvhf.z0kdk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
+                            base.z0jdk(z0ZzZzvhf.z0kdk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BackgroundText);
                         }
                         base.z0jdk(z0ZzZzbzg.z0ydk, element.ToolTip);
 
@@ -1247,7 +1247,7 @@ namespace zzz
                             // the cell width is used.
                             if (element.z0vdk() != 0)
                             {
-                                z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, string.Concat(this.z0kdk(System.Math.Abs(element.z0vdk())).ToString(), z0ZzZzvhf.z0mak));
+                                z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, string.Concat(this.ToPixels(System.Math.Abs(element.z0vdk())).ToString(), z0ZzZzvhf.z0mak));
                             }
                             else
                             {
@@ -1290,7 +1290,7 @@ namespace zzz
                     if (element.z0ask() != null
                         && element.z0ask().Length > 0)
                     {
-                        this.z0kdk((RenraNia.Writer.Dom.XTextElement)element, element.z0ask(), style, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
+                        this.WriteTextSpan((RenraNia.Writer.Dom.XTextElement)element, element.z0ask(), style, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
                     }
                     return;
                 }

@@ -13,6 +13,15 @@ namespace zzz
     internal static partial class z0ZzZzcbj
     {
         /// <summary>
+        /// The text escaped for XML content and attribute values (&amp; &lt; &gt; &quot;
+        /// &apos;). Null gives null.
+        /// </summary>
+        public static string z0zfk(string text)
+        {
+            return System.Security.SecurityElement.Escape(text);
+        }
+
+        /// <summary>
         /// An object of the given type read from XML text, through the given serializer or,
         /// when it is null, the shared serializer of the type. No DTD or external entity is
         /// loaded.
@@ -38,6 +47,22 @@ namespace zzz
             {
                 return serializer.Deserialize(reader);
             }
+        }
+
+        /// <summary>
+        /// The XML text of an object, written by the shared serializer of its type. Null gives
+        /// null.
+        /// </summary>
+        public static string z0zfk(object instance)
+        {
+            if (instance == null)
+            {
+                return null;
+            }
+            XmlSerializer serializer = z0ZzZzwsj.z0ldk(instance.GetType());
+            StringWriter text = new StringWriter();
+            serializer.Serialize(text, instance);
+            return text.ToString();
         }
 
         /// <summary>

@@ -61,7 +61,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
   }
   else if ( p0 is XTextNewBarcodeElement )
   {
-   z0kdk ( (XTextNewBarcodeElement)p0 ); 
+   WriteBarcode ( (XTextNewBarcodeElement)p0 ); 
   }
   else if ( p0 is XTextTDBarcodeElement )
   {
@@ -106,7 +106,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
   }
   else if ( p0 is XTextHorizontalLineElement )
   {
-   z0kdk ( (XTextHorizontalLineElement)p0 ); 
+   WriteHorizontalLine ( (XTextHorizontalLineElement)p0 ); 
   }
   else if ( p0 is XTextChartElement )
   {
@@ -114,7 +114,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
   }
   else if ( p0 is XTextPieElement )
   {
-   z0kdk ( (XTextPieElement)p0 ); 
+   z0qdk ( (XTextElement)p0 ); 
   }
   else if ( p0 is XTextLabelElement )
   {
@@ -138,7 +138,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
   }
   else if ( p0 is XTextLineBreakElement )
   {
-   this.z0kdk ( (XTextLineBreakElement)p0 ); 
+   this.WriteLineBreak ( (XTextLineBreakElement)p0 ); 
   }
   else if ( p0 is XTextShapeInputFieldElement )
   {
@@ -162,9 +162,9 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
    }
    finally
    {
-    // Runs even when writing the header or footer throws, so z0zdk cannot stay set for the
+    // Runs even when writing the header or footer throws, so isDesignMode cannot stay set for the
     // elements written afterwards. z0edk reads it.
-    this.z0zdk = false ;
+    this.isDesignMode = false ;
    }
   }
   else if ( p0 is XTextContentElement )
@@ -205,7 +205,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
   z0fdk ( (XTextElement)p0 ); 
   z0kdk ( p0.GetType ( ) ); 
   z0kdk ( (System.Object)p0 ); 
-  this.z0kdk ( false ); 
+  this.WriteBooleanState ( false ); 
   z0gdk ( true ); 
   base.z0qdk ( ); 
   z0pb ( ); 
@@ -222,14 +222,14 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
     // Opens this entry's element. The two z0mdk calls at the end of the iteration close the inner
     // link element first, then this one.
     z0rdk ( z0ZzZzigf.z0jqk ); 
-    // Every label that has LinkInfo must carry a z0lvk in Tag. Any other Tag type makes this cast
+    // Every label that has LinkInfo must carry a DirectoryItem in Tag. Any other Tag type makes this cast
     // throw and stops the whole directory write.
-    XTextDirectoryFieldElement.z0lvk info = (XTextDirectoryFieldElement.z0lvk)label.Tag;
+    XTextDirectoryFieldElement.DirectoryItem info = (XTextDirectoryFieldElement.DirectoryItem)label.Tag;
     base.z0qdk ( ); 
     z0gdk_jiejie20250110151206 (z0ZzZzngf.z0ndk , z0ZzZzgdf.z0ask ); 
-    // The indent is z0hdk() times 20, followed by the suffix. For example, 2 gives "40" plus the
+    // The indent is the level times 20, followed by the suffix. For example, 2 gives "40" plus the
     // suffix.
-    z0gdk_jiejie20250110151206 (z0ZzZzuhf.z0gdk , System.Convert.ToString ( info.z0hdk () * 20 ) + z0ZzZzvhf.z0mak ); 
+    z0gdk_jiejie20250110151206 (z0ZzZzuhf.z0gdk , System.Convert.ToString ( info.getLevel () * 20 ) + z0ZzZzvhf.z0mak ); 
     z0pb ( ); 
     z0rdk ( z0ZzZzqkf.z0tdk ); 
     this.z0hdk ( z0ZzZzwff.z0ysk , label.LinkInfo.z0zfk() ); 
@@ -249,7 +249,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
  {
   // In this mode no attribute dictionary is passed. Otherwise the element's Text is sent under its
   // key.
-  if ( this.z0usk )
+  if ( this.isWritingPage )
   {
    this.z0ldk ( p0 , null ); 
   }
@@ -265,15 +265,15 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
  [System.Runtime.CompilerServices.SpecialName]
  public int z0wdk ( )
  {
-  return z0jak;
+  return this.pageIndex;
  }
 
  [System.Runtime.CompilerServices.SpecialName]
  private bool z0edk ( )
  {
-  // While z0zdk is set, this returns true unless Options.z0dak() is on. In every other case
+  // While isDesignMode is set, this returns true unless Options.z0dak() is on. In every other case
   // Options.z0fak() decides.
-  if ( this.z0zdk )
+  if ( this.isDesignMode )
   {
    if ( this.Options.z0dak() == false )
    {
@@ -299,7 +299,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
   bool writeStyle = !( p1.z0kdk () == 31 ); 
   if ( writeStyle )
   {
-   p0.z0hdk ( z0ZzZzhjf.z0wsk , z0ZzZzfpj.z0zfk ( z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0vyj) , (DCBarcodeStyle)p1.z0kdk() ) ); 
+   p0.z0hdk ( z0ZzZzhjf.z0wsk , z0ZzZzfpj.z0zfk ( z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0vyj) , (DCBarcodeStyle)p1.BarcodeStyle ) ); 
   }
   if ( p1.ContentReadonly != ContentReadonlyState.Inherit )
   {
@@ -352,7 +352,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
   bool hasItems = p1.z0edk() != null && p1.z0edk().Count > 0;
   if ( hasItems )
   {
-   p0.z0hdk ( z0ZzZzulf.z0psk , ((z0ZzZzjnj)p1.z0edk()).DCWriteString() ); 
+   p0.z0hdk ( z0ZzZzulf.z0psk , ((RenraNia.Common.IVirtualObjectSerialize)p1.z0edk()).DCWriteString() ); 
   }
   if ( p1.z0ldk () == false )
   {
@@ -377,7 +377,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
   }
   if ( p1.ValueBinding != null )
   {
-   p0.z0hdk ( z0ZzZzmff.z0vak , ((z0ZzZzjnj)p1.ValueBinding).DCWriteString() ); 
+   p0.z0hdk ( z0ZzZzmff.z0vak , ((RenraNia.Common.IVirtualObjectSerialize)p1.ValueBinding).DCWriteString() ); 
   }
   if ( p1.z0udk () != null && p1.z0udk().Length > 0 )
   {
@@ -393,7 +393,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
  [System.Runtime.CompilerServices.SpecialName]
  public void z0hdk_jiejie20250110151206 (int pam0 )
  {
-  z0rak = pam0;
+  this.pageCount = pam0;
  }
 }
 }

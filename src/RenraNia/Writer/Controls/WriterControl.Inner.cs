@@ -58,6 +58,24 @@ namespace RenraNia.Writer.Controls
         /// <summary>内部编辑视图</summary>
         internal zzz.z0ZzZzarj View { get { return this.z0pek; } }
 
+        /// <summary>内部编辑视图(宿主)</summary>
+        internal zzz.z0ZzZzarj host { get { return this.z0pek; } }
+
+        /// <summary>内部编辑视图(视图面板)</summary>
+        internal zzz.z0ZzZzarj viewPane { get { return this.z0pek; } }
+
+        /// <summary>内部编辑视图的文档</summary>
+        internal XTextDocument HostDocument { get { return this.Document; } }
+
+        /// <summary>文档选项</summary>
+        internal DocumentOptions Options { get { return this.DocumentOptions; } }
+
+        /// <summary>右键菜单管理器</summary>
+        internal IContextMenuStripManager GetContextMenuManager() { return this.z0pek == null ? null : this.z0pek.ContextMenuManager; }
+
+        /// <summary>内部编辑视图（手机适配入口）</summary>
+        internal zzz.z0ZzZzarj AdapterControlForPhone() { return this.z0pek; }
+
         /// <summary>文档选项</summary>
         internal DocumentOptions GetDocumentOptions() { return this.DocumentOptions; }
 
@@ -77,13 +95,6 @@ namespace RenraNia.Writer.Controls
                 || (this.Site != null && this.Site.DesignMode);
         }
 
-        /// <summary>
-        /// 控件是否处于设计器中
-        /// </summary>
-        public bool InDesignMode()
-        {
-            return this.IsUnderDesignerMode();
-        }
 
         /// <summary>内部编辑视图(内部编辑器)</summary>
         internal zzz.z0ZzZzarj DocumentContentStyle { get { return this.z0pek; } }
@@ -339,8 +350,6 @@ namespace RenraNia.Writer.Controls
         /// <summary>文档选项</summary>
         internal DocumentOptions ViewOptionsManager() { return this.DocumentOptions; }
 
-        /// <summary>内部视图中页面之间的间距(像素)</summary>
-        internal int PageSpacing { get { return this.z0pek == null ? 0 : this.z0pek.PageSpacing; } }
 
         /// <summary>
         /// 重新绘制内部视图

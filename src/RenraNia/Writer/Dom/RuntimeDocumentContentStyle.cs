@@ -628,6 +628,15 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// A copy of the document content style this runtime style reads, without the settings
+        /// overridden at run time.
+        /// </summary>
+        public DocumentContentStyle CloneParent()
+        {
+            return this._Style.Clone();
+        }
+
+        /// <summary>
         /// A document content style with the settings read here (CloneAsDocumentContentStyle).
         /// </summary>
         public DocumentContentStyle z0fdk()
@@ -650,5 +659,120 @@ namespace RenraNia.Writer.Dom
             return style;
         }
 
+        /// <summary>
+        /// Border text the HTML writer built for this style, kept so that it is built once.
+        /// </summary>
+        internal string z0edk = null;
+
+        /// <summary>
+        /// Padding text the HTML writer built for this style, kept so that it is built once.
+        /// </summary>
+        internal string z0cdk = null;
+
+        /// <summary>
+        /// Whether the four border sides have the same colour, so one colour stands for all.
+        /// </summary>
+        internal bool z0odk
+        {
+            get
+            {
+                int left = this.BorderLeftColor.ToArgb();
+                return this.BorderTopColor.ToArgb() == left
+                    && this.BorderRightColor.ToArgb() == left
+                    && this.BorderBottomColor.ToArgb() == left;
+            }
+        }
+
+        /// <summary>
+        /// Whether the border is on all four sides in the same colour (z0odk), so that one border
+        /// setting describes it.
+        /// </summary>
+        internal bool z0rdk
+        {
+            get
+            {
+                return this.HasFullBorder && this.z0odk;
+            }
+        }
+
+        /// <summary>
+        /// BorderLeft (the HTML writer reads it under this name)
+        /// </summary>
+        internal bool z0ldk_jiejie20250110151206()
+        {
+            return this.BorderLeft;
+        }
+
+        /// <summary>
+        /// BorderTop (the HTML writer reads it under this name)
+        /// </summary>
+        internal bool z0sdk()
+        {
+            return this.BorderTop;
+        }
+
+        /// <summary>
+        /// BorderRight (the HTML writer reads it under this name)
+        /// </summary>
+        internal bool z0ddk()
+        {
+            return this.BorderRight;
+        }
+
+        /// <summary>
+        /// BorderBottom (the HTML writer reads it under this name)
+        /// </summary>
+        internal bool z0kdk()
+        {
+            return this.BorderBottom;
+        }
+
+        /// <summary>
+        /// Whether a page break comes before the content
+        /// </summary>
+        public bool PageBreakBefore
+        {
+            get { return this._Style.PageBreakBefore; }
+        }
+
+        /// <summary>
+        /// Whether a page break comes after the content
+        /// </summary>
+        public bool PageBreakAfter
+        {
+            get { return this._Style.PageBreakAfter; }
+        }
+
+        /// <summary>
+        /// The zoom rate
+        /// </summary>
+        public float Zoom
+        {
+            get { return this._Style.Zoom; }
+        }
+
+        /// <summary>
+        /// Whether the zoom rate differs from 1 (its default)
+        /// </summary>
+        public bool HasZoomProperty
+        {
+            get { return this.Zoom != 1f; }
+        }
+
+        /// <summary>
+        /// Whether the colour differs from black (its default)
+        /// </summary>
+        public bool HasColorProperty
+        {
+            get { return this.Color != Color.Black; }
+        }
+
+        /// <summary>
+        /// Whether the background image position differs from top left (its default)
+        /// </summary>
+        public bool HasBackgroundPositionProperty
+        {
+            get { return this._Style.BackgroundPosition != ContentAlignment.TopLeft; }
+        }
     }
 }

@@ -46,6 +46,32 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// DataFeedback (the XML and JSON writers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Writer.Data.DataFeedbackInfo z0ksk()
+        {
+            return this.DataFeedback;
+        }
+
+        /// <summary>
+        /// The element an edit of the given one reaches: an element inside a check box's inner
+        /// container stands for its check box; any other element for itself.
+        /// </summary>
+        public static XTextElement z0zfk(XTextElement element)
+        {
+            for (XTextElement item = element; item != null; item = item.Parent)
+            {
+                InnerContainer container = item as InnerContainer;
+                if (container != null && container.OwnerElement != null)
+                {
+                    return container.OwnerElement;
+                }
+            }
+            return element;
+        }
+
+        /// <summary>
         /// Type of the element kind, for searching the document
         /// </summary>
         public static readonly Type ELEMENT_TYPE = typeof(XTextCheckBoxElementBase);
@@ -703,6 +729,15 @@ namespace RenraNia.Writer.Dom
         }
 
         #region accessors the serializers use
+        /// <summary>
+        /// Checked (the HTML writer reads it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0hdk()
+        {
+            return this.Checked;
+        }
+
         /// <summary>
         /// VisualStyle as its number (the serializers read it under this name)
         /// </summary>

@@ -209,6 +209,15 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        /// <summary>
+        /// EnableHighlight (the HTML writer reads it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        internal EnableState z0ssk()
+        {
+            return this._EnableHighlight;
+        }
+
         private DCFastInputMode _FastInputMode = DCFastInputMode.Default;
         /// <summary>
         /// How the editor moves on after the user entered a value
@@ -408,6 +417,16 @@ namespace RenraNia.Writer.Dom
             {
                 return this.BackgroundText;
             }
+        }
+
+        /// <summary>
+        /// BackgroundText (the writers and the merger read it under this name; the field base's
+        /// z0jdk is its start border text)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new string z0jdk()
+        {
+            return this.BackgroundText;
         }
 
         /// <summary>
