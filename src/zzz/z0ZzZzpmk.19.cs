@@ -71,7 +71,7 @@ namespace zzz
                     z0ZzZzvmk.z0qdk( p1.SpecifyLanternSymbolStyle ) ,
                     z0ZzZzvij.z0ylj.z0kdk );
             }
-            if( p1.SpecifySymbolStyle != 1 )
+            if( (int)p1.SpecifySymbolStyle != 1 )
             {
                 // The integer from z0edk() is cast to ValuePointSymbolStyle so it is written as
                 // enum text. The value 1 is the one left out.

@@ -329,7 +329,7 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0xrk, style.DownleadWidth);
             }
-            if (style.EnumLableType != 1)
+            if ((int)style.EnumLableType != 1)
             {
                 writer.z0ldk(z0ZzZzvmk.z0zaj, z0ZzZzvmk.z0qdk((RenraNia.Chart.PieLabelType)style.EnumLableType), z0ZzZzvij.z0ylj.z0kdk);
             }

@@ -113,7 +113,7 @@ namespace zzz
             // The symbol style is held as an int. The value 2 is left out, and other values are
             // cast to ValuePointSymbolStyle and written in the form the matching z0qdk overload
             // gives.
-            if (p1.SymbolStyle != 2)
+            if ((int)p1.SymbolStyle != 2)
             {
                 p0.z0ldk(z0ZzZzvmk.z0qyj, z0ZzZzvmk.z0qdk((ValuePointSymbolStyle) p1.SymbolStyle), z0ZzZzvij.z0ylj.z0kdk);
             }

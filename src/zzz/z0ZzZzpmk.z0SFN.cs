@@ -275,7 +275,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0zuk, item.SymbolSize);
 			}
-			if (item.SymbolType != 13)
+			if ((int)item.SymbolType != 13)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0bpk, z0ZzZzvmk.z0qdk((ShapeTypes)item.SymbolType), z0ZzZzvij.z0ylj.z0kdk);
 			}

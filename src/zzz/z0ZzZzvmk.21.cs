@@ -213,7 +213,7 @@ namespace zzz
             }
             // z0edk returns a number, which is cast to ValuePointSymbolStyle so that it is written
             // by name. The value 1 is omitted.
-            if (value.SpecifySymbolStyle != 1)
+            if ((int)value.SpecifySymbolStyle != 1)
             {
                 writer.z0ldk(z0pbk, z0qdk((global::RenraNia.TemperatureChart.ValuePointSymbolStyle)value.SpecifySymbolStyle));
             }
