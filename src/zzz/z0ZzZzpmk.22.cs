@@ -69,7 +69,7 @@ namespace zzz
          if ( flag2 )
          {
             writer.z0jdk( z0ZzZzvmk.z0rdk ) ;
-            z0ZzZzpmk.z0qdk( writer , page.z0zfk() ) ;
+            z0ZzZzpmk.z0qdk( writer , page.Image ) ;
             writer.z0hdk();
          }
          writer.z0ldk( z0ZzZzvmk.z0xsk , page.z0hdk() ) ;

@@ -336,7 +336,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0cik)
                 {
-                    element.z0gdk(reader.z0wdk());
+                    element.EmitDataFieldName = reader.z0wdk();
                 }
                 else if (text == z0ZzZzvmk.z0ppk)
                 {
@@ -363,7 +363,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0xfj)
                 {
-                    element.z0fdk(reader.z0wdk());
+                    element.JavaScriptForClick = reader.z0wdk();
                 }
                 else if (text == z0ZzZzvmk.z0tzk)
                 {
@@ -420,7 +420,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0xoj)
                 {
-                    element.z0jdk(reader.z0wdk());
+                    element.ToolTip = reader.z0wdk();
                 }
                 else if (text == z0ZzZzvmk.z0dvk)
                 {
@@ -476,20 +476,20 @@ namespace zzz
         {
             // The nested block opened by z0jdk(z0rdk) must be closed by z0hdk. It is written only
             // when z0kdk() returns a non-null value.
-            if (image.z0kdk() != null)
+            if (image.Image != null)
             {
                 writer.z0jdk(z0ZzZzvmk.z0rdk);
-                z0qdk(writer, image.z0kdk());
+                z0qdk(writer, image.Image);
                 writer.z0hdk();
             }
-            if (image.z0ldk() != 0f)
+            if (image.Left != 0f)
             {
-                writer.z0ldk(z0ZzZzvmk.z0xik, image.z0ldk());
+                writer.z0ldk(z0ZzZzvmk.z0xik, image.Left);
             }
             writer.z0ldk(z0ZzZzvmk.z0ock, image.Name);
-            if (image.z0zfk() != 0f)
+            if (image.Top != 0f)
             {
-                writer.z0ldk(z0ZzZzvmk.z0aik, image.z0zfk());
+                writer.z0ldk(z0ZzZzvmk.z0aik, image.Top);
             }
         }
 

@@ -373,9 +373,9 @@ namespace zzz
 				z0qdk(writer, expressions);
 				writer.z0fdk();
 			}
-			if (element.z0hdk() != 0f)
+			if (element.RulerValue != 0f)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0zik, element.z0hdk());
+				writer.z0ldk(z0ZzZzvmk.z0zik, element.RulerValue);
 			}
 			// The scale list is written as an array, and each item gets its own object inside it.
 			// An empty or null list writes nothing, not even the property name.

@@ -35,19 +35,19 @@ namespace zzz
             // Colors are compared by ToArgb because Color equality also compares names, so
             // Color.Black would not equal the same ARGB value built from numbers. The default back
             // color is 255,255,225 and is not written.
-            if (item.z0zfk().ToArgb() != Color.FromArgb(255, 255, 225).ToArgb()) context.z0ldk(z0bwj, item.z0zfk());
-            if (item.z0hdk().ToArgb() != Color.Black.ToArgb()) context.z0ldk(z0vyj, item.z0hdk());
-            if (item.z0ldk().ToArgb() != Color.Black.ToArgb())
-                context.z0ldk(z0rck, item.z0ldk());
+            if (item.BackColor.ToArgb() != Color.FromArgb(255, 255, 225).ToArgb()) context.z0ldk(z0bwj, item.BackColor);
+            if (item.BorderColor.ToArgb() != Color.Black.ToArgb()) context.z0ldk(z0vyj, item.BorderColor);
+            if (item.Color.ToArgb() != Color.Black.ToArgb())
+                context.z0ldk(z0rck, item.Color);
             // Only true is written; false is the default.
-            if (item.z0jdk())
-                context.z0kdk(z0nck, item.z0jdk());
-            if (item.z0kdk () != null)
+            if (item.Visible)
+                context.z0kdk(z0nck, item.Visible);
+            if (item.Font != null)
             {
                 // The start and end calls must stay paired around the nested write, so the label
                 // font ends up inside its own element.
                 context.z0ldk(z0rxk);
-                z0qdk ( context , item.z0kdk () );
+                z0qdk ( context , item.Font );
                 context.z0hdk();
             }
         }
@@ -266,7 +266,7 @@ namespace zzz
             if (item.z0zfk() != null)
             {
                 context.z0ldk(z0rdk);
-                z0qdk(context, item.z0zfk());
+                z0qdk(context, item.Image);
                 context.z0hdk();
             }
         }

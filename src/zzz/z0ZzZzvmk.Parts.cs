@@ -115,10 +115,10 @@ namespace zzz
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk writer, PageLabelText label)
         {
-            writer.z0ldk(z0xsk, label.z0zfk());
-            if (label.z0ldk() != 0)
+            writer.z0ldk(z0xsk, label.Text);
+            if (label.PageIndex != 0)
             {
-                writer.z0ldk(z0trk, label.z0ldk());
+                writer.z0ldk(z0trk, label.PageIndex);
             }
         }
 
@@ -135,28 +135,28 @@ namespace zzz
             if (color.ToArgb() != -16777216)
                 target.z0ldk(z0rck, pen.z0kdk());
             // A width of 1 is the default and is not written.
-            bool flag1 = pen.z0sdk() != 1f;
+            bool flag1 = pen.Width != 1f;
             if (flag1)
-                target.z0ldk(z0pok, pen.z0sdk());
-            if (pen.z0gdk() != 0)
-                target.z0ldk(z0zej, z0qdk(pen.z0gdk()));
-            if (pen.z0fdk() != DashCap.Flat)
-                target.z0ldk(z0tuj, z0ZzZzgpj<DashCap>.z0ldk(pen.z0fdk()));
-            bool flag2 = pen.z0ddk() != 0;
+                target.z0ldk(z0pok, pen.Width);
+            if (pen.Alignment != 0)
+                target.z0ldk(z0zej, z0qdk(pen.Alignment));
+            if (pen.DashCap != DashCap.Flat)
+                target.z0ldk(z0tuj, z0ZzZzgpj<DashCap>.z0ldk(pen.DashCap));
+            bool flag2 = pen.DashStyle != 0;
             if (flag2)
-                target.z0ldk(z0sbj, z0qdk(pen.z0ddk()));
-            if (pen.z0hdk() != LineCap.Flat)
-                target.z0ldk(z0yvk, z0ZzZzgpj<LineCap>.z0ldk(pen.z0hdk()));
+                target.z0ldk(z0sbj, z0qdk(pen.DashStyle));
+            if (pen.EndCap != LineCap.Flat)
+                target.z0ldk(z0yvk, z0ZzZzgpj<LineCap>.z0ldk(pen.EndCap));
             // Bevel, not GDI+'s Miter, is the join treated as default here. A reader must assume
             // Bevel when this key is absent.
             if (pen.LineJoin != LineJoin.Bevel)
                 target.z0ldk(z0goj, z0qdk(pen.LineJoin));
             // A miter limit of 10 is the default and is omitted.
-            bool flag3 = pen.z0zfk() != 10f;
+            bool flag3 = pen.MiterLimit != 10f;
             if (flag3)
-                target.z0ldk(z0iqk, pen.z0zfk());
-            if (pen.z0jdk() != LineCap.Flat)
-                target.z0ldk(z0bck, z0ZzZzgpj<LineCap>.z0ldk(pen.z0jdk()));
+                target.z0ldk(z0iqk, pen.MiterLimit);
+            if (pen.StartCap != LineCap.Flat)
+                target.z0ldk(z0bck, z0ZzZzgpj<LineCap>.z0ldk(pen.StartCap));
         }
 
         /// <summary>
@@ -665,177 +665,6 @@ namespace zzz
         }
 
         /// <summary>
-        /// Reads a property expression list: one new item for every child named z0hsk, in document
-        /// order; other children go to the reader together with the list and their name. The
-        /// reader ends past the list's end tag.
-        /// </summary>
-        internal static PropertyExpressionInfoList z0qdk(z0ZzZzxmk reader, PropertyExpressionInfoList list)
-        {
-            System.Xml.XmlReader xmlReader = reader.z0jdk();
-            xmlReader.ReadStartElement();
-            xmlReader.MoveToContent();
-            System.Xml.XmlNodeType nodeType = xmlReader.NodeType;
-            while (nodeType != System.Xml.XmlNodeType.EndElement && nodeType != System.Xml.XmlNodeType.None)
-            {
-                if (nodeType == System.Xml.XmlNodeType.Element)
-                {
-                    if ((object)xmlReader.LocalName == (object)z0hsk)
-                    {
-                        list.Add(z0qdk(reader, new PropertyExpressionInfo()));
-                    }
-                    else
-                    {
-                        reader.z0zfk((object)list, xmlReader.LocalName);
-                    }
-                }
-                xmlReader.MoveToContent();
-                nodeType = xmlReader.NodeType;
-            }
-            xmlReader.ReadEndElement();
-            return list;
-        }
-
-        /// <summary>
-        /// Writes a content lock as attributes, under the names its reader (z0ZzZzvmk.40.cs) looks
-        /// for, in the order the internal format's writer uses.
-        /// </summary>
-        internal static void z0qdk(z0ZzZzzmk writer, DCContentLockInfo info)
-        {
-            writer.z0ldk(z0xdk, info.AuthorisedUserIDList);
-            writer.z0ldk(z0snj, info.CreationTime);
-            writer.z0ldk(z0ubj, info.OwnerUserID);
-        }
-
-        /// <summary>
-        /// The name of a table subfield mode, from the table its reader looks values up in.
-        /// </summary>
-        internal static string z0qdk(TableSubfieldMode mode)
-        {
-            if (((int)mode < 0) || ((int)mode >= 3))
-            {
-                return z0ZzZzkbj.z0hdk((int)mode);
-            }
-            return z0gsj[(int)mode];
-        }
-
-        /// <summary>
-        /// Writes a font as attributes under the names its reader (z0ZzZzvmk.Table.cs) looks for,
-        /// leaving out the values the internal format's writer leaves out: false flags, size 9 and
-        /// the point unit. The name is always written.
-        /// </summary>
-        internal static void z0qdk(z0ZzZzzmk writer, XFontValue font)
-        {
-            if (font.Bold)
-            {
-                writer.z0ldk(z0omj, font.Bold);
-            }
-            if (font.Italic)
-            {
-                writer.z0ldk(z0jck, font.Italic);
-            }
-            writer.z0ldk(z0ock, font.Name);
-            if (font.Size != 9f)
-            {
-                writer.z0ldk(z0cbj, font.Size);
-            }
-            if (font.Underline)
-            {
-                writer.z0ldk(z0gsk, font.Underline);
-            }
-            if (font.Strikeout)
-            {
-                writer.z0ldk(z0ryj, font.Strikeout);
-            }
-            if (font.Unit != GraphicsUnit.Point)
-            {
-                writer.z0ldk(z0buj, z0qdk(font.Unit));
-            }
-        }
-
-        /// <summary>
-        /// Reads a value formatter from the attributes its writer (z0ZzZzvmk.27.cs) writes; the
-        /// style name is looked up in the table the internal format's reader uses. A missing
-        /// attribute keeps the current value. The element has no children, so it is then
-        /// skipped.
-        /// </summary>
-        internal static RenraNia.Data.ValueFormater z0qdk(z0ZzZzxmk source, RenraNia.Data.ValueFormater formater)
-        {
-            System.Xml.XmlReader reader = source.z0jdk();
-            while (reader.MoveToNextAttribute())
-            {
-                string name = reader.LocalName;
-                if ((object)name == (object)z0dej)
-                {
-                    formater.Format = source.z0zfk(reader.Value);
-                }
-                else if ((object)name == (object)z0dsj)
-                {
-                    formater.z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0ipj));
-                }
-                else if ((object)name == (object)z0ymk)
-                {
-                    formater.NoneText = source.z0zfk(reader.Value);
-                }
-            }
-            reader.Skip();
-            return formater;
-        }
-
-        /// <summary>
-        /// Writes an event expression as attributes under the names its reader
-        /// (z0ZzZzvmk.22.cs) looks for; as in the internal format's writer, only the target is
-        /// left out at its default.
-        /// </summary>
-        internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Writer.Expression.EventExpressionInfo info)
-        {
-            writer.z0ldk(z0vqk, info.CustomTargetName);
-            writer.z0ldk(z0vbk, info.Expression);
-            if ((int)info.Target != 0)
-            {
-                writer.z0ldk(z0gaj, z0qdk(info.Target));
-            }
-            writer.z0ldk(z0faj, info.EventName);
-            writer.z0ldk(z0urj, info.TargetPropertyName);
-        }
-
-        /// <summary>
-        /// Reads a page label text from the attributes its writer writes; the element has no
-        /// children, so it is then skipped.
-        /// </summary>
-        internal static PageLabelText z0qdk(z0ZzZzxmk source, PageLabelText label)
-        {
-            System.Xml.XmlReader reader = source.z0jdk();
-            while (reader.MoveToNextAttribute())
-            {
-                string name = reader.LocalName;
-                if ((object)name == (object)z0xsk)
-                {
-                    label.Text = source.z0zfk(reader.Value);
-                }
-                else if ((object)name == (object)z0trk)
-                {
-                    label.PageIndex = z0ZzZzcmk.z0jdk(reader.Value);
-                }
-            }
-            reader.Skip();
-            return label;
-        }
-
-        /// <summary>
-        /// Writes a page label text list: one z0hsk element per item, nothing when empty.
-        /// </summary>
-        internal static void z0qdk(z0ZzZzzmk writer, PageLabelTextList list)
-        {
-            int count = list.Count;
-            for (int index = 0; index < count; index++)
-            {
-                writer.z0kdk(z0hsk);
-                z0qdk(writer, list[index]);
-                writer.z0gdk();
-            }
-        }
-
-        /// <summary>
         /// Reads a page label text list: one new item for every child named z0hsk, in document
         /// order; other children go to the reader together with the list and their name.
         /// </summary>
@@ -865,22 +694,5 @@ namespace zzz
             return list;
         }
 
-        /// <summary>
-        /// Reads a colour value from the attribute its writer (z0ZzZzvmk.40.cs) writes; the
-        /// element has no children, so it is then skipped.
-        /// </summary>
-        internal static XColorValue z0qdk(z0ZzZzxmk source, XColorValue value)
-        {
-            System.Xml.XmlReader reader = source.z0jdk();
-            while (reader.MoveToNextAttribute())
-            {
-                if ((object)reader.LocalName == (object)z0bgj)
-                {
-                    value.StringValue = source.z0zfk(reader.Value);
-                }
-            }
-            reader.Skip();
-            return value;
-        }
     }
 }
