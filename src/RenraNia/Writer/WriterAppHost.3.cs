@@ -17,6 +17,11 @@ namespace RenraNia.Writer
         }
 
         /// <summary>
+        /// 调试模式: file reads and saves made without a control log their steps to the Debuger
+        /// </summary>
+        public bool DebugMode { get; set; }
+
+        /// <summary>
         /// 用户交互服务: the one registered in the services under DCUITools.ServiceName, or null.
         /// </summary>
         public RenraNia.WinForms.DCUITools UITools

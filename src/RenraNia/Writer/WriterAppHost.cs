@@ -152,6 +152,14 @@ namespace RenraNia.Writer
         }
 
         /// <summary>
+        /// 服务容器, as GetService
+        /// </summary>
+        internal IServiceContainer z0hdk()
+        {
+            return _Services;
+        }
+
+        /// <summary>
         /// The directory a file browser starts in: the process's current directory.
         /// </summary>
         public string GetCurrentDirectory()

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using RenraNia.Writer.Controls;
+using RenraNia.Writer.Data;
 using RenraNia.Writer.Dom;
 
 namespace RenraNia.Writer
@@ -49,6 +50,20 @@ namespace RenraNia.Writer
         /// 文件系统名称
         /// </summary>
         public string FileSystemName { get; set; }
+
+        /// <summary>
+        /// 文件系统: when set, it is read from instead of the one named by FileSystemName
+        /// </summary>
+        public IFileSystem FileSystem { get; set; }
+
+        /// <summary>
+        /// 应用程序宿主: the control's host, or the default host when there is no control
+        /// </summary>
+        public WriterAppHost GetAppHost()
+        {
+            WriterAppHost host = this.WriterControl == null ? null : this.WriterControl.GetAppHost();
+            return host ?? WriterAppHost.Default;
+        }
 
         /// <summary>
         /// 文件格式

@@ -877,7 +877,7 @@ namespace RenraNia.Writer.Controls
             bool debug = false;
             if (ctl != null)
             {
-                debug = ctl.GetDocumentOptions().GetBehaviorOptions().GetDebugMode();
+                debug = ctl.GetDocumentOptions().GetBehaviorOptions().DebugMode;
             }
             else
             {
@@ -921,7 +921,7 @@ namespace RenraNia.Writer.Controls
             IFileSystem fileSystem = args.FileSystem;
             if (fileSystem == null)
             {
-                fileSystem = args.GetAppHost().FileSystems.GetSystem(args.FileSystemName);
+                fileSystem = args.GetAppHost().FileSystems.GetFileSystem(args.FileSystemName);
             }
             // Only when no virtual file system resolves is the name treated as a local path. Any
             // exception there is written to Debug output and swallowed, so callers get null rather
@@ -959,7 +959,7 @@ namespace RenraNia.Writer.Controls
                 new VFileSystemEventArgs(
                 args.GetAppHost(),
                 null,
-                args.GetAppHost().GetBaseUrl(),
+                args.GetAppHost().GetCurrentDirectory(),
                 args.GetFileName());
             // Acceptable formats are copied into the file system args and back out after Read, so
             // any change the file system makes to them reaches the caller.

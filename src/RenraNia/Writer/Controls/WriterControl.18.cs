@@ -246,7 +246,7 @@ namespace RenraNia.Writer.Controls
 			bool debug = false;
 			if (ctl != null)
 			{
-				debug = ctl.GetEngine().Options.DebugMode;
+				debug = ctl.GetDocumentOptions().BehaviorOptions.DebugMode;
 			}
 			else
 			{
@@ -275,7 +275,7 @@ namespace RenraNia.Writer.Controls
 			IFileSystem fileSystem = args.FileSystem;
 			if (fileSystem == null)
 			{
-				fileSystem = args.Engine.FileSystems.GetValue(args.FileSystemName);
+				fileSystem = args.Engine.FileSystems.GetFileSystem(args.FileSystemName);
 			}
 			if (fileSystem == null)
 			{
@@ -302,7 +302,7 @@ namespace RenraNia.Writer.Controls
 				}
 				return args.Result;
 			}
-			var e = new VFileSystemEventArgs(args.Engine, null, args.Engine.CurrentPath, args.FileName);
+			var e = new VFileSystemEventArgs(args.Engine, null, args.Engine.GetCurrentDirectory(), args.FileName);
 			e.FileFormat = args.FileFormat;
 			bool result = false;
 			// Unlike the local branch, null data here is never written and the save reports false.

@@ -218,7 +218,7 @@ namespace RenraNia.Writer.Controls
 				if (fileSystem != null)
 				{
 					VFileSystemEventArgs eventArgs = new VFileSystemEventArgs(appHost, owner, appHost.GetCurrentDirectory(), fileName);
-					eventArgs.z0zfk(format);
+					eventArgs.SetFileFormat(format);
 					VFileInfo fileInfo = fileSystem.BrowseForRead(eventArgs);
 					// A null file info from the file system is treated as a cancel, and format is
 					// left as the caller passed it.

@@ -694,7 +694,7 @@ namespace RenraNia.Writer.Controls
                 if (fileSystem != null)
                 {
                     VFileSystemEventArgs eventArgs = new VFileSystemEventArgs(host, parent, host.GetCurrentDirectory(), defaultFileName);
-                    eventArgs.SetFormat(format);
+                    eventArgs.SetFileFormat(format);
                     VFileInfo info = fileSystem.BrowseForWrite(eventArgs);
                     // A null result means nothing was chosen. format is then left unchanged.
                     if (info == null)
@@ -890,7 +890,7 @@ namespace RenraNia.Writer.Controls
                 ev.Handled = false;
                 // In debug mode, handler exceptions propagate to the caller. Otherwise only the
                 // message is shown, and the dialog continues as if unhandled.
-                if (this.GetAppHost().GetHostOptions().IsDebugMode())
+                if (this.GetDocumentOptions().BehaviorOptions.DebugMode)
                 {
                     this.z0kpk(this, ev);
                 }
@@ -912,7 +912,7 @@ namespace RenraNia.Writer.Controls
                 }
                 ev.Dispose();
             }
-            if (this.GetAppHost().GetHostOptions().AutoActiveSystemTaskbarBeforeShowDialog)
+            if (this.GetDocumentOptions().BehaviorOptions.AutoActiveSystemTaskbarBeforeShowDialog)
             {
                 SystemTaskbarHelper.ActivateTaskbar();
             }

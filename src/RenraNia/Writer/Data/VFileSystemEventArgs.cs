@@ -26,6 +26,44 @@ namespace RenraNia.Writer.Data
     public class VFileSystemEventArgs
     {
         /// <summary>
+        /// 构造方法
+        /// </summary>
+        /// <param name="appHost">应用宿主</param>
+        /// <param name="parentWindow">父窗口</param>
+        /// <param name="currentDirectory">浏览文件的起始目录</param>
+        /// <param name="fileName">虚拟文件名称</param>
+        public VFileSystemEventArgs(
+            WriterAppHost appHost,
+            System.Windows.Forms.IWin32Window parentWindow,
+            string currentDirectory,
+            string fileName)
+        {
+            this.__AppHost = appHost;
+            this.__ParentWindow = parentWindow;
+            this.CurrentDirectory = currentDirectory;
+            this.__FileName = fileName;
+        }
+
+        /// <summary>
+        /// 浏览文件的起始目录
+        /// </summary>
+        public string CurrentDirectory { get; set; }
+
+        private string _AcceptableFormats;
+        /// <summary>
+        /// 可接受的文件格式: the file system may narrow them while reading
+        /// </summary>
+        public string GetAcceptableFormats()
+        {
+            return this._AcceptableFormats;
+        }
+
+        public void SetAcceptableFormats(string formats)
+        {
+            this._AcceptableFormats = formats;
+        }
+
+        /// <summary>
         /// 虚拟文件名称
         /// </summary>
         public string FileName
