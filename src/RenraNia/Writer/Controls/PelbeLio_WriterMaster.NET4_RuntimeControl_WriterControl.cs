@@ -52,7 +52,7 @@ namespace RenraNia.Writer.Controls
             // There is no dialog object in this case; the fixed form dialog name identifies the
             // event instead.
             WriterAfterShowDialogEventArgs e = new WriterAfterShowDialogEventArgs(this, this.HostDocument, null, null, WriterAfterShowDialogEventArgs.FormDialogName, inputXml, dialogResult);
-            this.AppEventInvoke.OnAfterShowDialog(e);
+            this.z0zuk?.Invoke(this, e);
         }
 
         [ComVisible(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DCPublishAPI, Browsable(false)]
@@ -251,7 +251,7 @@ namespace RenraNia.Writer.Controls
 
         internal virtual void FireElementMouseEvent(ElementMouseEventArgs e)
         {
-            this.AppEventInvoke.OnElementMouseEvent(e);
+            this.OnElementMouseEvent(e);
         }
 
         [DCPublishAPI]
@@ -298,13 +298,13 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void FireBeforeUIKeyboardInputString(WriterBeforeUIKeyboardInputStringEventArgs e)
         {
-            this.AppEventInvoke.OnBeforeUIKeyboardInputString(e);
+            this.EventBeforeUIKeyboardInputString?.Invoke(this, e);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void FireAfterExecuteEventExpression(WriterAfterExecuteEventExpressionEventArgs e)
         {
-            this.AppEventInvoke.OnAfterExecuteEventExpression(e);
+            this.z0drk?.Invoke(this, e);
         }
 
         [ComVisible(true)]
@@ -681,7 +681,7 @@ namespace RenraNia.Writer.Controls
         {
             // The dialog is dereferenced for its type name, so a null dialog throws here.
             WriterAfterShowDialogEventArgs e = new WriterAfterShowDialogEventArgs(this, this.HostDocument, null, dialog, dialog.GetType().Name, inputXml, dialogResult);
-            this.AppEventInvoke.OnAfterShowDialog(e);
+            this.z0zuk?.Invoke(this, e);
         }
 
         [DCPublishAPI]

@@ -673,7 +673,7 @@ namespace RenraNia.Writer.Controls
         /// <param name="e">事件参数</param>
         internal virtual void FireEvent_DrawShape( WriterDrawShapeContentEventArgs e )
         {
-            this.GetWriterEvents().Fire_DrawShapeContent( e );
+            this.z0bpk?.Invoke( this , e );
         }
         #endregion
 

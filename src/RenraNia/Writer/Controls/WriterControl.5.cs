@@ -665,7 +665,7 @@ namespace RenraNia.Writer.Controls
 
         internal virtual void OnSaveFileContent(WriterSaveFileContentEventArgs e)
         {
-            this.GetEventManager().RaiseSaveFileContent(e);
+            this.z0kwk?.Invoke(this, e);
         }
 
 
@@ -814,7 +814,7 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable(EditorBrowsableState.Never )]
         public virtual void OnEditElementValue(RenraNia.Writer.WriterEditElementValueEventArgs e)
         {
-            this.GetEventManager().RaiseEditElementValue(e);
+            this.z0zpk?.Invoke(this, e);
         }
         #endregion
         #region 滚动--------

@@ -360,7 +360,7 @@ namespace RenraNia.Writer.Controls
         }
         internal virtual void InvokeElementMouseEvent( ElementMouseEventArgs e )
         {
-            this.GetEventHelper().InvokeElementMouseEvent( e );
+            this.OnElementMouseEvent( e );
         }
 
         [EditorBrowsable( EditorBrowsableState.Never )]
