@@ -75,11 +75,11 @@ namespace RenraNia.Writer.Controls
 			get
 			{
 				// Unlike FormView, this does not check for a missing document.
-				return this.GetInnerDocument().GetHighlightRanges();
+				return this.z0pek.z0ark();
 			}
 			set
 			{
-				this.GetInnerDocument().SetHighlightRanges(value);
+				this.z0pek.z0zfk(value);
 			}
 		}
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), System.Runtime.InteropServices.ComVisible(false)]
@@ -136,7 +136,7 @@ namespace RenraNia.Writer.Controls
 		}
 		public object ExecuteCommandSpecifyRaiseFromUI(string commandName, bool showUI, object parameter, bool raiseFromUI)
 		{
-			return this.GetInnerDocument().ExecuteCommand(commandName, showUI, parameter, raiseFromUI);
+			return this.CommandControler?.z0zfk(commandName, showUI, parameter, raiseFromUI);
 		}
 		[global::RenraNia.Common.DCPublishAPI]
 		public void Undo()

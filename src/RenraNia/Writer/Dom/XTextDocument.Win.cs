@@ -197,5 +197,64 @@ namespace RenraNia.Writer.Dom
             this.EditorSetDefaultStyle(style, logUndo);
             return ContentEffects.Layout;
         }
+
+        /// <summary>
+        /// 当前批注: the one the comment manager holds; null when the document has no comment manager.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public DocumentComment CurrentComment
+        {
+            get
+            {
+                IDocumentCommentManager manager = this.z0nsk();
+                return manager == null ? null : manager.CurrentComment;
+            }
+            set
+            {
+                IDocumentCommentManager manager = this.z0nsk();
+                if (manager != null)
+                {
+                    manager.CurrentComment = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 当前用户: the last entry of the user histories, null when there is none.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public RenraNia.Writer.Security.UserHistoryInfo CurrentUser
+        {
+            get { return this.UserHistories == null ? null : this.UserHistories.CurrentInfo; }
+        }
+
+        /// <summary>
+        /// 当前子文档: the sub-document holding the caret, or null.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public XTextSubDocumentElement CurrentSubDocument
+        {
+            get { return this.GetCurrentElement(typeof(XTextSubDocumentElement), true) as XTextSubDocumentElement; }
+        }
+
+        /// <summary>
+        /// 取消记录撤销信息: closes every open BeginLogUndo level and drops the open transaction,
+        /// so what was logged in it is not kept as an undo step.
+        /// </summary>
+        public void CancelLogUndo()
+        {
+            if (this._UndoLevel <= 0)
+            {
+                return;
+            }
+            this._UndoLevel = 0;
+            if (this._UndoList != null && this._UndoList.IsInTransaction())
+            {
+                this._UndoList.CancelTransaction();
+            }
+        }
     }
 }
