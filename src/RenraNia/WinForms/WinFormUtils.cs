@@ -819,42 +819,6 @@ namespace RenraNia.WinForms
         }
 
         /// <summary>
-        /// 同步调用某个方法
-        /// </summary>
-        /// <param name="method"></param>
-        [EditorBrowsable( EditorBrowsableState.Never )]
-        public static void CallSyn( EventHandler method , int latence )
-        {
-            if (method == null)
-                throw new ArgumentNullException( "method" );
-            // The call is deferred, not made in place. A Windows Forms timer fires on this
-            // thread's message loop after latence milliseconds, so CallSyn returns first. latence
-            // must be at least 1, or setting Interval throws.
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-            timer.Interval = latence;
-            // Tag carries the delegate so the one static Tick handler can serve any number of
-            // pending calls.
-            timer.Tag = method;
-            timer.Tick += new EventHandler( timer_Tick );
-            timer.Start();
-        }
-
-        private static void timer_Tick( object sender , EventArgs e )
-        {
-            Timer timer = (Timer)sender;
-            // Stopping and disposing before the call makes each timer fire once, even if the
-            // method throws or runs longer than the interval.
-            timer.Stop();
-            timer.Dispose();
-            EventHandler method = timer.Tag as EventHandler;
-            if (method != null)
-            {
-                // The method always receives a null sender and null event args.
-                method( null , null );
-            }
-        }
-
-        /// <summary>
         /// 判断控件的宿主类型
         /// </summary>
         /// <param name="owner"></param>

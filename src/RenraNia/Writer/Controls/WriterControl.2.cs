@@ -355,10 +355,10 @@ namespace RenraNia.Writer.Controls
             // not seen by this method.
             if( this.z0kek.HasValue == false )
             {
-                // True only when the designer mode check passes and the active mode is
-                // EditElementValue.
+                // True only when the designer mode check passes and an element value is being
+                // edited.
                 this.z0kek = this.IsUnderDesignerMode()
-                    && WinFormUtils.GetDocumentActiveMode( this ) == DocumentActiveMode.EditElementValue;
+                    && this.EditorHost().IsInValueEditing();
             }
             return z0kek.Value;
         }
