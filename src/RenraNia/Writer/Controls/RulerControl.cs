@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Drawing;
 
 namespace RenraNia.Writer.Controls
 {
@@ -31,6 +32,11 @@ namespace RenraNia.Writer.Controls
     [ToolboxItem(false)]
     public class RulerControl : WriterPageTopBar
     {
+        /// <summary>
+        /// 标尺的标准背景色，即编辑器控件 RuleBackColor 的默认值
+        /// </summary>
+        public static readonly Color StandardBackColor = Color.FromArgb(155, 187, 227);
+
         /// <summary>
         /// 标尺的方向
         /// </summary>

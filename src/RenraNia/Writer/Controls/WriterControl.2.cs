@@ -197,7 +197,7 @@ namespace RenraNia.Writer.Controls
         [Obsolete( "★★★★★仅限于COM公开的接口，在.NET中不要调用！！！" )]
         public object ComGetProperty( string propertyName )
         {
-            return PropertyUtils.GetPropertyValue( this , propertyName , null , true );
+            return RenraNia.Reflection.ReflectionUtils.GetPropertyValue( this , propertyName , null , true );
         }
 
         /// <summary>
@@ -433,7 +433,7 @@ namespace RenraNia.Writer.Controls
                 }
                 catch ( Exception ext )
                 {
-                    this.WriteDebugMessage( DebugMessageTypes.Error , ext );
+                    this.SendDebugString( ext.Message , ext );
                     result = false;
                 }
                 // Restored after the try because the catch takes every Exception, so the previous
@@ -546,7 +546,8 @@ namespace RenraNia.Writer.Controls
         [Obsolete( "请使用WriterUtils.CheckNET20SP2(bool)" )]
         public static string CheckSystemEnvironment( bool throwException )
         {
-            return WriterUtils.GetProvider().CheckNET20SP2( throwException );
+            EnsureDotNet20SP2.CheckNET20SP2( throwException );
+            return null;
         }
         #endregion
 
@@ -658,7 +659,7 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI]
         public void SetToMSWordVisualStyle()
         {
-            this.RuleBackColor = RuleControl.StandardBackColor;
+            this.RuleBackColor = RulerControl.StandardBackColor;
             this.RuleVisible = true;
             this.BackColor = Color.FromArgb( 177 , 202 , 235 );
             this.RuleEnabled = true;
@@ -888,7 +889,7 @@ namespace RenraNia.Writer.Controls
             }
             catch ( Exception ext )
             {
-                WriteDebugMessageService.CurrentImplementor.WriteDebugMessage( ext.ToString() );
+                System.Diagnostics.Debug.WriteLine( ext.ToString() );
                 form.Show();
             }
         }
@@ -1052,7 +1053,7 @@ namespace RenraNia.Writer.Controls
             // Only attach this handler to events raised by a Form, since any other sender fails
             // the cast.
             Form t_form = ( Form )sender;
-            WriterEditorHost.KeepFormTopMost( t_form );
+            t_form.TopMost = true;
         }
         #endregion
 
@@ -1187,7 +1188,7 @@ namespace RenraNia.Writer.Controls
             set
             {
                 // SystemColors.Control is passed to ParseColor as the fallback color.
-                this.BackColor = RenraNia.Drawing.DrawUtils.ParseColor( value , SystemColors.Control );
+                this.BackColor = zzz.z0ZzZzxbj.z0zfk( value , SystemColors.Control );
             }
 
         }
@@ -1221,10 +1222,10 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI]
         public Color PageBorderColor
         {
-            // z0pek must be non-null and implement IPageViewControl, or the getter and setter
+            // z0pek must be non-null and a page view, or the getter and setter
             // throw.
-            get { return ( ( IPageViewControl )this.z0pek ).GetPageBorderColor(); }
-            set { ( ( IPageViewControl )this.z0pek ).SetPageBorderColor( value ); }
+            get { return ( ( zzz.z0ZzZzgzj )this.z0pek ).PageBorderColor; }
+            set { ( ( zzz.z0ZzZzgzj )this.z0pek ).PageBorderColor = value; }
         }
         #endregion
 
