@@ -105,7 +105,7 @@ namespace RenraNia.Writer.Controls
         {
             get
             {
-                return this.GetDocumentOptions().GetBehaviorOptions().GetDataObjectRange();
+                return this.GetDocumentOptions().GetBehaviorOptions().DataObjectRange;
             }
             set
             {
@@ -192,7 +192,7 @@ namespace RenraNia.Writer.Controls
                 return;
             }
             // 如果禁用则退出
-            if (this.GetDocumentOptions().GetBehaviorOptions().GetAutoSaveIntervalSecond() <= 0)
+            if (this.GetDocumentOptions().GetBehaviorOptions().AutoSaveIntervalInSecond <= 0)
             {
                 return;
             }

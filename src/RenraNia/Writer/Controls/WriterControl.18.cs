@@ -281,7 +281,7 @@ namespace RenraNia.Writer.Controls
 			{
 				// A null stream from Create means the local file could not be opened, so the
 				// method returns with Result still false.
-				var localFile = LocalFileStream.Create(args.FileName);
+				var localFile = FileSafeStream.Create(args.FileName);
 				if (localFile == null)
 				{
 					return args.Result;
