@@ -254,7 +254,7 @@ namespace RenraNia.Writer.Controls
 			}
 			if (debug && args.Engine.Debuger != null)
 			{
-				args.Engine.Debuger.WriteLine(string.Format("APP Save file content:{0} DataLength:{1}", args.FileName, InformationUtilsService.SizeInfo(data == null ? 0 : data.Length)));
+				args.Engine.Debuger.WriteLine(string.Format("APP Save file content:{0} DataLength:{1}", args.FileName, ByteSizeFormatter.Format(data == null ? 0 : data.Length)));
 			}
 			// The order of precedence is the control's SaveFileContent handler, then the file
 			// system named in args, then a local file. A handler that sets Handled or Result stops
@@ -792,7 +792,7 @@ namespace RenraNia.Writer.Controls
 		{
 			get
 			{
-				var table1 = GetCurrentElement(ElementNameConst.TABLE) as XTextTableElement;
+				var table1 = GetCurrentElement(typeof(XTextTableElement)) as XTextTableElement;
 				SaveElement(table1);
 				return table1;
 			}

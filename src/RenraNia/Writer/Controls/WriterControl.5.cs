@@ -716,9 +716,9 @@ namespace RenraNia.Writer.Controls
                 formatNames = new Dictionary<int, String>();
                 StringBuilder filterText = new StringBuilder();
                 int index = 0;
-                foreach (ContentSerializer serializer in ContentSerializerList.GetDefault())
+                foreach (zzz.z0ZzZzfsj serializer in zzz.z0ZzZzssj.z0ldk())
                 {
-                    if ((serializer.Flags & ContentSerializerFlags.SupportWrite) != ContentSerializerFlags.SupportWrite)
+                    if ((serializer.Flags & zzz.z0ZzZzdsj.SupportWrite) != zzz.z0ZzZzdsj.SupportWrite)
                     {
                         continue;
                     }
@@ -775,7 +775,7 @@ namespace RenraNia.Writer.Controls
                     // is then taken from the chosen file name's extension.
                     if (String.IsNullOrEmpty(format))
                     {
-                        format = ContentSerializerList.GetDefault().GetFormatByFileName(sfd.FileName);
+                        format = zzz.z0ZzZzssj.z0ldk().GetFormatNameByExtension(sfd.FileName);
                     }
                     return sfd.FileName;
                 }
