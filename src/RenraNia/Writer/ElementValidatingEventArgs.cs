@@ -13,6 +13,18 @@ namespace RenraNia.Writer
 	public  class ElementValidatingEventArgs 
 		: ElementEventArgs, ComInterfaces.IElementValidatingEventArgs
 	{
+        /// <summary>
+        /// Key of the global event template for list filtering (a missing pool value: the field's
+        /// own name).
+        /// </summary>
+        public const string E_ELEMENT_PICKLIST_FILTER = "E_ELEMENT_PICKLIST_FILTER";
+
+        /// <summary>
+        /// Key of the global event template for check box selection changes (a missing pool value:
+        /// the field's own name).
+        /// </summary>
+        public const string E_CHECKBOX_SELCHANGED = "E_CHECKBOX_SELCHANGED";
+
 		/// <summary>
 		/// Whether to cancel
 		/// </summary>

@@ -299,11 +299,11 @@ namespace RenraNia.Writer.Controls
             {
                 // This property is a fixed-key wrapper over the keyed template store; the getter
                 // and setter share E_ELEMENT_PICKLIST_FILTER.
-                return this.GetGlobalElementEventTemplate( ElementValidatingEventArgs.E_ELEMENT_PICKLIST_FILTER );
+                return this.GetGlobalEventTemplate( ElementValidatingEventArgs.E_ELEMENT_PICKLIST_FILTER );
             }
             set
             {
-                this.SetGlobalElementEventTemplate( ElementValidatingEventArgs.E_ELEMENT_PICKLIST_FILTER , value );
+                this.SetGlobalEventTemplate( ElementValidatingEventArgs.E_ELEMENT_PICKLIST_FILTER , value );
             }
         }
 
@@ -384,7 +384,7 @@ namespace RenraNia.Writer.Controls
             set
             {
                 // Black is passed as the fallback color for text FromHtml cannot use.
-                this.CurrentPageBorderColor = ColorHelper.FromHtml( value , System.Drawing.Color.Black );
+                this.CurrentPageBorderColor = zzz.z0ZzZzxbj.z0zfk( value , System.Drawing.Color.Black );
             }
         }
         /// <summary>
@@ -406,11 +406,11 @@ namespace RenraNia.Writer.Controls
             get
             {
                 // Same pattern keyed by E_CHECKBOX_SELCHANGED.
-                return this.GetGlobalElementEventTemplate( ElementValidatingEventArgs.E_CHECKBOX_SELCHANGED );
+                return this.GetGlobalEventTemplate( ElementValidatingEventArgs.E_CHECKBOX_SELCHANGED );
             }
             set
             {
-                this.SetGlobalElementEventTemplate( ElementValidatingEventArgs.E_CHECKBOX_SELCHANGED , value );
+                this.SetGlobalEventTemplate( ElementValidatingEventArgs.E_CHECKBOX_SELCHANGED , value );
             }
         }
 
