@@ -119,7 +119,7 @@ namespace RenraNia.Writer.Controls
         {
             // A null script result maps to 0. Any other result goes through Convert.ToInt32, which
             // throws for values that cannot be converted, such as a non-numeric string.
-            object result = XTextDocument.z0ddk(this, z0xak(), methodName, 0, null, null, null, null, null, null);
+            object result = XTextDocument.ExecuteScriptMethod(this, z0xak(), methodName, 0, null, null, null, null, null, null);
             if (result == null)
             {
                 return 0;

@@ -636,7 +636,7 @@ namespace RenraNia.Writer.Controls
         {
             // The 6 is the count of the extra arguments that follow. It has to change together
             // with the p1 to p6 list.
-            object value = RenraNia.Writer.Dom.XTextDocument.ExecuteScriptMethodExt(
+            object value = RenraNia.Writer.Dom.XTextDocument.ExecuteScriptMethod(
                 this,
                 this.GetTextDocument(),
                 methodName,
@@ -673,7 +673,7 @@ namespace RenraNia.Writer.Controls
             object p5,
             object p6)
         {
-            object value = RenraNia.Writer.Dom.XTextDocument.ExecuteScriptMethodExt(
+            object value = RenraNia.Writer.Dom.XTextDocument.ExecuteScriptMethod(
                 this,
                 this.GetTextDocument(),
                 methodName,

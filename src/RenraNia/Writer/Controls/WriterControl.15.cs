@@ -68,7 +68,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible(true)]
         public double ExecuteScriptMethodExtReturnDouble(string methodName, object p1, object p2, object p3, object p4, object p5, object p6)
         {
-            object result = XTextDocument.ExecuteScriptMethodExt(this, GetDocument(), methodName, 6, p1, p2, p3, p4, p5, p6);
+            object result = XTextDocument.ExecuteScriptMethod(this, GetDocument(), methodName, 6, p1, p2, p3, p4, p5, p6);
             if (result == null)
                 return 0;
             return Convert.ToDouble(result);
@@ -574,7 +574,7 @@ namespace RenraNia.Writer.Controls
         {
             // An argument count of 0 with six null placeholders calls the method with no
             // arguments. A null result stays null instead of becoming an empty string.
-            object result = XTextDocument.ExecuteScriptMethodExt(this, GetDocument(), methodName, 0, null, null, null, null, null, null);
+            object result = XTextDocument.ExecuteScriptMethod(this, GetDocument(), methodName, 0, null, null, null, null, null, null);
             if (result == null)
                 return null;
             return Convert.ToString(result);

@@ -470,7 +470,7 @@ namespace RenraNia.Writer.Controls
 		[DCPublishAPI]
 		public double ExecuteScriptMethodReturnDouble(string methodName)
 		{
-			object obj = XTextDocument.z0ddk(this, z0xak(), methodName, 0, null, null, null, null, null, null);
+			object obj = XTextDocument.ExecuteScriptMethod(this, z0xak(), methodName, 0, null, null, null, null, null, null);
 			if (obj == null)
 			{
 				return 0.0;

@@ -454,7 +454,7 @@ namespace RenraNia.Writer.Controls
         {
             // The script method is invoked with zero arguments, so all argument slots are passed
             // as null.
-            return XTextDocument.InvokeScriptMethod(this, this.GetCurrentDocument(), methodName, 0, null, null, null, null, null, null);
+            return XTextDocument.ExecuteScriptMethod(this, this.GetCurrentDocument(), methodName, 0, null, null, null, null, null, null);
         }
 
         public event WriterGetCustomContextMenuEventHandler GetCustomContextMenu

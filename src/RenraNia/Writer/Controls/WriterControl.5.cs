@@ -631,7 +631,7 @@ namespace RenraNia.Writer.Controls
             object p6)
         {
             // 6 is the number of arguments passed after the method name.
-            object result = XTextDocument.InvokeScriptMethod(this, this.GetDocument(), methodName, 6, p1, p2, p3, p4, p5, p6);
+            object result = XTextDocument.ExecuteScriptMethod(this, this.GetDocument(), methodName, 6, p1, p2, p3, p4, p5, p6);
             // A null script result is returned as 0, which cannot be told apart from a real 0.
             // Convert.ToInt32 rounds fractional values to even (2.5 gives 2, 3.5 gives 4) and
             // throws for non-numeric strings.
