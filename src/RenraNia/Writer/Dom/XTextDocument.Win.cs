@@ -287,5 +287,43 @@ namespace RenraNia.Writer.Dom
             Array.Copy(all, parameters, parameters.Length);
             return engine.Execute(methodName, parameters, ctl != null);
         }
+
+        /// <summary>
+        /// 按照开始结束位置选择当前文档内容中的内容：从 startContentIndex 到 endContentIndex
+        /// （不含），结束位置在开始位置之前时向前选择。返回选择区域是否改变。
+        /// </summary>
+        public bool SelectContentByStartEndIndex(int startContentIndex, int endContentIndex)
+        {
+            XTextDocumentContentElement content = this.CurrentContentElement;
+            if (content == null)
+            {
+                return false;
+            }
+            return content.SetSelection(startContentIndex, endContentIndex - startContentIndex);
+        }
+
+        /// <summary>
+        /// 选择从开始元素到结束元素（都包含在内）的内容。两个元素须在同一个文档内容中，否则不选择并
+        /// 返回 false。
+        /// </summary>
+        public bool SelectContentByStartEndElement(XTextElement startElement, XTextElement endElement)
+        {
+            if (startElement == null || endElement == null)
+            {
+                return false;
+            }
+            XTextDocumentContentElement content = startElement.DocumentContentElement;
+            if (content == null || content != endElement.DocumentContentElement)
+            {
+                return false;
+            }
+            int start = startElement.ContentIndex;
+            int end = endElement.ContentIndex;
+            if (start <= end)
+            {
+                return content.SetSelection(start, end - start + 1);
+            }
+            return content.SetSelection(start + 1, end - start - 1);
+        }
     }
 }
