@@ -28,7 +28,7 @@ namespace RenraNia.Writer.Controls
         {
             // The as cast yields null both when no panel exists and when the field holds another
             // kind of control; either way nothing is deactivated.
-            LastOpAndAutoSavePanel panel = this.z0yqk as LastOpAndAutoSavePanel;
+            zzz.z0ZzZzgrj panel = this.z0yqk as zzz.z0ZzZzgrj;
             if (panel != null)
             {
                 panel.SetActive(false);

@@ -129,7 +129,7 @@ namespace RenraNia.Writer.Controls
             // Text is discarded while the developer tools are hidden.
             if (this.DeveloperToolsVisible)
             {
-                ((DebugOutputPanel)(object)this.z0yqk).Writeln(txt);
+                ((zzz.z0ZzZzgrj)this.z0yqk).Writeln(txt);
             }
         }
 
