@@ -119,7 +119,7 @@ namespace RenraNia.Writer.Controls
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void ProcessQueryUserHistoryDisplayText(QueryUserHistoryDisplayTextEventArgs e)
 		{
-			this.GetCommandMenuBuilder().ProcessQueryUserHistoryDisplayText(e);
+			this.z0vik?.Invoke(this, e);
 		}
 		internal void RaiseBaseClick(System.EventArgs e)
 		{
@@ -189,7 +189,7 @@ namespace RenraNia.Writer.Controls
 		}
 		internal void RaisePrintPage(WriterPrintPageEventEventArgs e)
 		{
-			this.GetCommandMenuBuilder().OnPrintPage(e);
+			this.z0tpk?.Invoke(this, e);
 		}
 		[System.Runtime.InteropServices.ComVisible(true), global::RenraNia.Common.DCPublishAPI]
 		public void MoveUpOneLine()
@@ -451,7 +451,7 @@ namespace RenraNia.Writer.Controls
 		}
 		internal virtual void OnStatusTextChanged(StatusTextChangedEventArgs e)
 		{
-			this.GetCommandMenuBuilder().OnStatusTextChanged(e);
+			this.z0rok?.Invoke(this, e);
 		}
 		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public System.Drawing.Size AutoScrollMinSize

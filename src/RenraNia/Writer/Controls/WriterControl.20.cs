@@ -742,7 +742,7 @@ namespace RenraNia.Writer.Controls
                     _timer = null;
                 }
                 if (_control.IsHandleCreated
-                    && !_control.IsRenderSuspended()
+                    && !_control.z0qak()
                     && _control._ErrorInfoControl != null
                     && _control._ErrorInfoControl.Visible
                     && _control._ErrorInfoControl.IsHandleCreated
@@ -753,11 +753,11 @@ namespace RenraNia.Writer.Controls
                     // variant, so the icon flips on every tick.
                     if (_blinkCount % 2 == 0)
                     {
-                        image = WriterControl.GetErrorInfoImage();
+                        image = WriterImages.ErrorInfo;
                     }
                     else
                     {
-                        image = XImageValue.ToBitmap(WriterImages.ErrorInfoBlink);
+                        image = WriterImages.ErrorInfoBlink;
                     }
                     using (Graphics g = _control.GetInnerViewControl().CreateGraphics())
                     {
@@ -1062,7 +1062,7 @@ namespace RenraNia.Writer.Controls
                         }
                         // A positive ExtInfoPixelWidth caps the width. Zero or a negative value
                         // means no cap.
-                        int maxPixelWidth = _owner.GetDocumentOptions().View.ExtInfoPixelWidth;
+                        int maxPixelWidth = _owner.GetDocumentOptions().ViewOptions.ExtInfoPixelWidth;
                         if (maxPixelWidth > 0 && width > maxPixelWidth)
                         {
                             width = maxPixelWidth;
