@@ -325,7 +325,7 @@ namespace RenraNia.Writer.Controls
             {
                 str = str.Substring(0, 0x3e8);
             }
-            MessageBox.Show((IWin32Window)this, str, My.Resources.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            MessageBox.Show((IWin32Window)this, str, My.Resources.Resource1.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
 
         private delegate bool ParseTextBoxTagDelegate(
@@ -693,7 +693,7 @@ namespace RenraNia.Writer.Controls
                     // Tag holds the full exception text, which ShowErrorDetails later shows.
                     // Failures while building the entry are swallowed so that reporting an error
                     // never raises a new one.
-                    Add(id, ExceptionHelper.GetMessage(ex), null, new EventHandler(ShowErrorDetails), WriterImages.ErrorInfo).Tag = ex.ToString();
+                    Add(id, ex.Message, null, new EventHandler(ShowErrorDetails), WriterImages.ErrorInfo).Tag = ex.ToString();
                 }
                 catch (Exception)
                 {
@@ -813,7 +813,7 @@ namespace RenraNia.Writer.Controls
                         {
                             menuItem.Image = item.Image;
                         }
-                        string text = ValueFormatter.ToDisplayText(item.Text);
+                        string text = item.Text ?? string.Empty;
                         // Menu captions are cut to 20 characters plus "...". For example, a
                         // 35-character message shows its first 20 characters followed by the dots.
                         // The full text is only reachable through the entry's own handler.
@@ -822,7 +822,7 @@ namespace RenraNia.Writer.Controls
                             text = text.Substring(0, 20) + "...";
                         }
                         menuItem.Text = text;
-                        menuItem.ToolTipText = ValueFormatter.ToDisplayText(item.ToolTip);
+                        menuItem.ToolTipText = item.ToolTip ?? string.Empty;
                         if (item.Handler != null)
                         {
                             // The handler receives the item's Tag as its sender, not the menu
@@ -846,7 +846,7 @@ namespace RenraNia.Writer.Controls
                     if (!GlobalSettings.DisableClearErrorInfo)
                     {
                         ToolStripMenuItem clearItem = new ToolStripMenuItem();
-                        clearItem.Text = My.Resources.ClearErrorInfo;
+                        clearItem.Text = My.Resources.Resource1.ClearErrorInfo;
                         clearItem.Click += new EventHandler(OnClearMenuClick);
                         _menu.Items.Add(clearItem);
                     }

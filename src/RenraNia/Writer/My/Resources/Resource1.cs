@@ -24,5 +24,15 @@ namespace RenraNia.Writer.My.Resources
         {
             get { return "dlgFormatDesigner_YesOrFalse"; }
         }
+
+        internal static string MessageBoxTitle
+        {
+            get { return "MessageBoxTitle"; }
+        }
+
+        internal static string ClearErrorInfo
+        {
+            get { return "ClearErrorInfo"; }
+        }
     }
 }
