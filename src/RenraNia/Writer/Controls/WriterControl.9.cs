@@ -993,7 +993,7 @@ namespace RenraNia.Writer.Controls
 		public virtual string GetSubDoumentContentXmlByID( string id )
 		{
 			// Requires Document to be set; there is no null check here.
-			return this.Document.GetSubDoumentContentXmlByID( id );
+			return this.Document.GetElementInnerXmlByID( id );
 		}
 
 		/// <summary>
