@@ -545,6 +545,18 @@ namespace RenraNia.Writer.Controls
                 return false;
             }
         }
+
+        /// <summary>
+        /// 选中快速输入模式下找到的输入域：SearchElement 通过 BeginInvoke 调用，sender 是该输入域
+        /// </summary>
+        private void InvokeSelectFirstInputField(object sender, EventArgs e)
+        {
+            XTextElement element = sender as XTextElement;
+            if (element != null && this.IsDisposed == false)
+            {
+                element.Select();
+            }
+        }
         #endregion
 
         /// <summary>

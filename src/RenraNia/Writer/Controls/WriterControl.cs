@@ -214,7 +214,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible(true)]
         public string GetDorriTraVersion()
         {
-            return Lib.MyFileVersion(typeof(RenraNia.Writer.Dom.XTextDocument));
+            return System.Diagnostics.FileVersionInfo.GetVersionInfo(typeof(RenraNia.Writer.Dom.XTextDocument).Assembly.Location).FileVersion;
         }
         /// <summary>
         /// 页面打印相关设置。
@@ -557,7 +557,7 @@ namespace RenraNia.Writer.Controls
             }
             else
             {
-                time = DateTimeCommon.GetNow();
+                time = zzz.DateTimeCommon.GetNow();
             }
             return time;
         }
