@@ -285,7 +285,7 @@ namespace RenraNia.Writer.Controls
             {
                 // The getter yields an HTML colour string. A known colour gives its name, e.g.
                 // "Red", and any other colour gives hex, e.g. FromArgb(255, 0, 0) gives "#FF0000".
-                this.PageBackColor = value.ToColor(SystemColors.Window);
+                this.PageBackColor = zzz.z0ZzZzxbj.z0zfk(value, SystemColors.Window);
             }
         }
 

@@ -750,7 +750,7 @@ namespace RenraNia.Writer.Controls
             // events are switched off during the load, a failure is reported and turned into
             // false, and the earlier event state is restored afterwards. Otherwise events stay as
             // they are, and any exception, including a missing file, reaches the caller.
-            if (this.ShouldCatchException())
+            if (this.CatchExceptions)
             {
                 // The previous state is saved instead of assuming events were on, so a call made
                 // while events are already off leaves them off.

@@ -1178,7 +1178,7 @@ namespace RenraNia.Writer.Controls
         {
             // On this path events are switched off for the load and the previous state is restored
             // in finally, even if the load throws. Exceptions are logged and reported as false.
-            if( this.SaveRecordState())
+            if( this.CatchExceptions )
             {
                 bool oldState = this.EventRaised();
                 this.EventRaised( false );

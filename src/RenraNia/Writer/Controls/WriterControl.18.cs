@@ -759,7 +759,7 @@ namespace RenraNia.Writer.Controls
 			// In the safe path, content-analyze mode is switched off during the load and its
 			// earlier state is restored in finally. Load exceptions are reported through
 			// OnExceptionOccur and return false. In the other path, exceptions reach the caller.
-			if (CanSafeLoadDocumentFromDataSource())
+			if (CatchExceptions)
 			{
 				var wasEnabled = IsContentAnalyzeMode();
 				SetContentAnalyzeModeStatus(false);

@@ -71,9 +71,9 @@ namespace RenraNia.Writer.Controls
 
         internal void RaiseScrollEvent(ScrollEventArgs e)
         {
-            // Handlers run only when CanRaiseScrollEvent allows it, and only if at least one is
+            // Handlers run only while the control raises events, and only if at least one is
             // attached.
-            if (!this.CanRaiseScrollEvent())
+            if (!this.EventRaised())
             {
                 return;
             }
@@ -148,7 +148,7 @@ namespace RenraNia.Writer.Controls
             // The existing auto-save task is reset before a new manager is created from the
             // factory.
             this.ResetAutoSaveTask();
-            this.AutoSaveManager = AutoSaveManagerFactory.GetInstance().CreateManager(this);
+            this.AutoSaveManager = zzz.z0ZzZzzdj.z0kdk().z0ddk(this);
             // Returns true only if the factory produced a manager.
             return (this.GetAutoSaveManager() != null);
         }
