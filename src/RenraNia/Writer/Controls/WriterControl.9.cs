@@ -164,7 +164,7 @@ namespace RenraNia.Writer.Controls
 		[ComVisible( true )]
 		public RenraNia.Writer.Commands.IContentSearchReplacer CreateContentSearchReplacer()
 		{
-			RenraNia.Writer.Commands.IContentSearchReplacer result = DocumentContentReplaceManager.Create().CreateInstance();
+			RenraNia.Writer.Commands.IContentSearchReplacer result = zzz.z0ZzZzzdj.z0kdk().z0qc();
 			result.Document = this.Document;
 			return result;
 		}
@@ -420,7 +420,7 @@ namespace RenraNia.Writer.Controls
 			}
 			catch( Exception ext )
 			{
-				ApplicationLog.WriteError( ext.ToString() );
+				System.Diagnostics.Debug.WriteLine( ext.ToString() );
 				return false;
 			}
 		}
