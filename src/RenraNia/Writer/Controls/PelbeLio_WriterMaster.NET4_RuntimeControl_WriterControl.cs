@@ -43,7 +43,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible(true)]
         public bool SignBySignImage(DCSignInputInfo input)
         {
-            return DCSignatureDocument.GetInstance().SignBySignImage(this, input);
+            return zzz.z0ZzZzzdj.z0kdk().z0ldk(this, input);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -311,8 +311,8 @@ namespace RenraNia.Writer.Controls
         public bool ResignCurrentElementSpecifyMode(DCCASignMode mode)
         {
             XTextElement currentElement = this.CurrentElement;
-            // Gives false when nothing is current, without touching the signature document.
-            return ((currentElement != null) && DCSignatureDocument.GetInstance().ResignElementSpecifyMode(currentElement, mode));
+            // Gives false when nothing is current, without touching the signature handler.
+            return ((currentElement != null) && zzz.z0ZzZzzdj.z0kdk().z0yc(currentElement, mode));
         }
 
         [Description("增强型鼠标按键双击事件"), DCPublishAPI]

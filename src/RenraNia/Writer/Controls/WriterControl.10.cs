@@ -155,7 +155,7 @@ namespace RenraNia.Writer.Controls
             RenraNia.Writer.Dom.XTextElement rootElement , 
             RenraNia.Writer.Security.DCSignInputInfo input )
         {
-            return RenraNia.Writer.Security.DigitalSignatureUtilityA.Instance().SignElement( rootElement, input );
+            return zzz.z0ZzZzzdj.z0kdk().z0sc( rootElement, input );
         }
 
         /// <summary>
@@ -907,7 +907,7 @@ namespace RenraNia.Writer.Controls
             XTextElement element = this.GetCurrentElementWork();
             if( element != null )
             {
-                return DigitalSignatureUtilityA.Instance().ReSignElement( element , DCCASignMode.Default );
+                return zzz.z0ZzZzzdj.z0kdk().z0ic( element , DCCASignMode.Default );
             }
             return false;
         }

@@ -117,7 +117,7 @@ namespace RenraNia.Writer.Controls
         {
             // The re-sign call always uses DCCASignMode.Default, whatever mode the element was
             // first signed with.
-            return SecurityDataDeclare.CreateWriterLicenseProvider().doReSignObject(rootElement, RenraNia.Common.DCCASignMode.Default);
+            return zzz.z0ZzZzzdj.z0kdk().z0ic(rootElement, RenraNia.Common.DCCASignMode.Default);
         }
 
         /// <summary>

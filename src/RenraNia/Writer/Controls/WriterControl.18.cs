@@ -843,7 +843,7 @@ namespace RenraNia.Writer.Controls
 		[ComVisible(true)]
 		public bool EditLabelPageText(XTextLabelElement lbl)
 		{
-			return RenraNia.Writer.My.Resources.ResourcesTool.GetResourcesDialogA().OpenEditLabelPageTextDialog(this, lbl);
+			return zzz.z0ZzZzzdj.z0kdk().z0ldk(this, lbl);
 		}
 
 		/// <summary>

@@ -1165,7 +1165,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible( true )]
         public bool ClearCurrentSign()
         {
-            return WriterUtils.GetProvider().ClearCurrentSign( this );
+            return zzz.z0ZzZzzdj.z0kdk().z0ldk( this );
         }
         #endregion
 
