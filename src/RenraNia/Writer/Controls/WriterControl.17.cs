@@ -103,7 +103,7 @@ namespace RenraNia.Writer.Controls
                         || this.OptionSaveData.BehaviorOptions.DebugMode;
                     return z0sek;
                 }
-                z0sek = WriterControlWebServiceDocument.SoapClient.GetInstance(this);
+                z0sek = zzz.z0ZzZzzdj.z0kdk().z0gdk(this);
                 z0sek.Url = url;
                 z0sek.DebugMode = this.DeveloperToolsVisible
                     || this.OptionSaveData.BehaviorOptions.DebugMode;
