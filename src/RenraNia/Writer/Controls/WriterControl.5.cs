@@ -902,7 +902,7 @@ namespace RenraNia.Writer.Controls
                     }
                     catch (Exception ext)
                     {
-                        VMessageAdapter.GetDefault().ShowError(ext.Message);
+                        RenraNia.WinForms.DCUIHelper.ShowErrorMessageBox(this, ext.Message);
                     }
                 }
                 if (ev.Handled)
