@@ -412,12 +412,12 @@ namespace RenraNia.Writer.Controls
 
         protected override void OnResize(EventArgs e)
         {
-            // Before the window handle exists, neither base.OnResize nor z0qdk runs, so no Resize
-            // event is raised during early layout.
+            // Before the window handle exists, neither base.OnResize nor the layout of the view and
+            // rulers runs, so no Resize event is raised during early layout.
             if (this.IsHandleCreated)
             {
                 base.OnResize(e);
-                z0qdk(this, e);
+                ProcessLayoutEvent(this, e);
             }
         }
 
