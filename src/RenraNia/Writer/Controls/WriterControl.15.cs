@@ -306,12 +306,12 @@ namespace RenraNia.Writer.Controls
             get
             {
                 // There is no null check here, so reading or writing this property requires the
-                // rendering engine to exist.
-                return ((PagedRenderingEngine)z0pek).PageIndex;
+                // page view to exist.
+                return ((zzz.z0ZzZzgzj)z0pek).CurrentPageIndex;
             }
             set
             {
-                ((PagedRenderingEngine)z0pek).PageIndex = value;
+                ((zzz.z0ZzZzgzj)z0pek).CurrentPageIndex = value;
             }
         }
 
