@@ -234,19 +234,19 @@ namespace zzz
                     for (int index = lastCharIndex; index >= 0; index--)
                     {
                         chars[index] = ((RenraNia.Writer.Dom.XTextCharElement)elements[index]).z0jsk;
-                        // When z0jdk holds for any character, the whole array is rebuilt from
-                        // z0adk(). An extra z0kdk() value is added wherever z0jdk holds for that
-                        // value, so the result can be longer than lastCharIndex + 1.
-                        if (RenraNia.Writer.Dom.XTextCharElement.z0jdk((int)chars[index]))
+                        // When any character is a high surrogate, the whole array is rebuilt in order
+                        // from the characters, each high surrogate followed by its stored low
+                        // surrogate, so the result can be longer than lastCharIndex + 1.
+                        if (RenraNia.Writer.Dom.XTextCharElement.IsSurrogateChar((int)chars[index]))
                         {
                             List<char> charList = new List<char>();
-                            for (int charIndex = lastCharIndex; charIndex >= 0; charIndex--)
+                            for (int charIndex = 0; charIndex <= lastCharIndex; charIndex++)
                             {
                                 RenraNia.Writer.Dom.XTextCharElement xTextCharElement = (RenraNia.Writer.Dom.XTextCharElement)elements[charIndex];
-                                charList.Add(xTextCharElement.z0adk());
-                                if (RenraNia.Writer.Dom.XTextCharElement.z0jdk((int)xTextCharElement.z0adk()))
+                                charList.Add(xTextCharElement.CharValue);
+                                if (RenraNia.Writer.Dom.XTextCharElement.IsSurrogateChar((int)xTextCharElement.CharValue))
                                 {
-                                    charList.Add((char)xTextCharElement.z0kdk());
+                                    charList.Add(xTextCharElement.GetLowSurrogate());
                                 }
                             }
                             chars = charList.ToArray();
@@ -255,8 +255,8 @@ namespace zzz
                     }
                     RenraNia.Writer.Dom.XTextStringElement mergedElement = new RenraNia.Writer.Dom.XTextStringElement();
                     mergedElement.Text = new string(chars);
-                    mergedElement.z0jdk((RenraNia.Writer.Dom.XTextCharElement)elements[0]);
-                    mergedElement.z0ldk((RenraNia.Writer.Dom.XTextCharElement)elements[lastCharIndex]);
+                    mergedElement.LeadCharStyleInfo((RenraNia.Writer.Dom.XTextCharElement)elements[0]);
+                    mergedElement.SetPreviousCharElement((RenraNia.Writer.Dom.XTextCharElement)elements[lastCharIndex]);
                     ((RenraNia.Writer.Dom.XTextElement)mergedElement).z0msk = styleIndex;
                     if (webWriterControlOptions.z0fak())
                     {
@@ -275,7 +275,7 @@ namespace zzz
                     }
                     RenraNia.Writer.Dom.XTextElementList contentElements = elements[0].ContentElement.PrivateContent;
                     int contentCount = contentElements.z0isk();
-                    for (int index = contentElements.z0sdk((RenraNia.Writer.Dom.XTextElement)mergedElement.z0fdk()) + 1; index < contentCount; index++)
+                    for (int index = contentElements.z0sdk((RenraNia.Writer.Dom.XTextElement)mergedElement.GetPreviousCharElement()) + 1; index < contentCount; index++)
                     {
                         if (contentElements[index] is RenraNia.Writer.Dom.XTextParagraphFlagElement)
                         {
@@ -448,7 +448,7 @@ namespace zzz
                     }
                     else
                     {
-                        xTextParagraphFlagElement = elements[0].ContentElement.PrivateContent.z0fdk((RenraNia.Writer.Dom.XTextElement)list[list.Count - 1].z0fdk());
+                        xTextParagraphFlagElement = elements[0].ContentElement.PrivateContent.z0fdk((RenraNia.Writer.Dom.XTextElement)list[list.Count - 1].GetPreviousCharElement());
                     }
                 }
                 foreach (RenraNia.Writer.Dom.XTextStringElement item in list)

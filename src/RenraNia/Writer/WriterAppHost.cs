@@ -152,11 +152,11 @@ namespace RenraNia.Writer
         }
 
         /// <summary>
-        /// 服务容器, as GetService
+        /// GetService under the name the editor view calls it
         /// </summary>
         internal IServiceContainer z0hdk()
         {
-            return _Services;
+            return this.GetService();
         }
 
         /// <summary>
