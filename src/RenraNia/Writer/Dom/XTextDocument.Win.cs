@@ -199,28 +199,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// 当前批注: the one the comment manager holds; null when the document has no comment manager.
-        /// </summary>
-        [XmlIgnore]
-        [Browsable(false)]
-        public DocumentComment CurrentComment
-        {
-            get
-            {
-                IDocumentCommentManager manager = this.z0nsk();
-                return manager == null ? null : manager.CurrentComment;
-            }
-            set
-            {
-                IDocumentCommentManager manager = this.z0nsk();
-                if (manager != null)
-                {
-                    manager.CurrentComment = value;
-                }
-            }
-        }
-
-        /// <summary>
         /// 当前用户: the last entry of the user histories, null when there is none.
         /// </summary>
         [XmlIgnore]
@@ -255,37 +233,6 @@ namespace RenraNia.Writer.Dom
             {
                 this._UndoList.CancelTransaction();
             }
-        }
-
-        /// <summary>
-        /// 执行文档脚本中的方法：把 p1 到 p6 中的前 paramCount 个参数传给脚本引擎。没有文档、方法名或
-        /// 脚本引擎时返回空引用；给出编辑器控件时出错会显示错误信息。
-        /// </summary>
-        /// <param name="ctl">调用脚本的编辑器控件，可以为空</param>
-        /// <param name="document">文档对象</param>
-        /// <param name="methodName">方法名</param>
-        /// <param name="paramCount">参数个数，0 到 6</param>
-        /// <returns>方法的返回值</returns>
-        public static object ExecuteScriptMethod(
-            RenraNia.Writer.Controls.WriterControl ctl,
-            XTextDocument document,
-            string methodName,
-            int paramCount,
-            object p1, object p2, object p3, object p4, object p5, object p6)
-        {
-            if (document == null || string.IsNullOrEmpty(methodName))
-            {
-                return null;
-            }
-            RenraNia.Writer.Script.IDocumentScriptEngine engine = document.ScriptEngine;
-            if (engine == null)
-            {
-                return null;
-            }
-            object[] all = new object[] { p1, p2, p3, p4, p5, p6 };
-            object[] parameters = new object[Math.Max(0, Math.Min(paramCount, all.Length))];
-            Array.Copy(all, parameters, parameters.Length);
-            return engine.Execute(methodName, parameters, ctl != null);
         }
 
         /// <summary>
