@@ -272,5 +272,27 @@ namespace RenraNia.Writer.Dom
             }
             return content.SetSelection(start + 1, end - start - 1);
         }
+
+        /// <summary>
+        /// 通过反射读取指定编号的元素的属性值：path 是以“.”分隔的属性名称路径，例如“Style.Color”。
+        /// 元素不存在、路径为空、中途遇到空值或属性不存在时返回空引用；属性值转换为字符串返回。
+        /// </summary>
+        public string ReflectionGetElementPropertyValue(string id, string path)
+        {
+            object value = this.GetElementById(id);
+            if (value == null || string.IsNullOrEmpty(path))
+            {
+                return null;
+            }
+            foreach (string name in path.Split('.'))
+            {
+                value = RenraNia.Reflection.ReflectionUtils.GetPropertyValue(value, name.Trim(), null, false);
+                if (value == null)
+                {
+                    return null;
+                }
+            }
+            return Convert.ToString(value);
+        }
     }
 }
