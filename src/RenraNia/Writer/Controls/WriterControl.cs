@@ -1232,7 +1232,7 @@ namespace RenraNia.Writer.Controls
                 }
                 else
                 {
-                    return this.z0pek.Document.DocumentSecurityOptions.Option;
+                    return this.z0pek.Document.SecurityOptions;
                 }
             }
         }
