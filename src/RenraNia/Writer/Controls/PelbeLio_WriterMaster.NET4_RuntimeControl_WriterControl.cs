@@ -213,7 +213,7 @@ namespace RenraNia.Writer.Controls
 
         public Graphics CreateDCViewGraphics()
         {
-            ViewerControl viewPane = this.viewPane;
+            zzz.z0ZzZzarj viewPane = this.viewPane;
             if (viewPane != null)
             {
                 return viewPane.CreateDCViewGraphics();
