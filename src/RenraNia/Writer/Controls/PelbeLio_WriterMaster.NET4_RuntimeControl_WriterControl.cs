@@ -43,7 +43,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible(true)]
         public bool SignBySignImage(DCSignInputInfo input)
         {
-            return DCSignatureDocument.GetInstance().SignBySignImage(this, input);
+            return zzz.z0ZzZzzdj.z0kdk().z0ldk(this, input);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -52,7 +52,7 @@ namespace RenraNia.Writer.Controls
             // There is no dialog object in this case; the fixed form dialog name identifies the
             // event instead.
             WriterAfterShowDialogEventArgs e = new WriterAfterShowDialogEventArgs(this, this.HostDocument, null, null, WriterAfterShowDialogEventArgs.FormDialogName, inputXml, dialogResult);
-            this.AppEventInvoke.OnAfterShowDialog(e);
+            this.z0zuk?.Invoke(this, e);
         }
 
         [ComVisible(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DCPublishAPI, Browsable(false)]
@@ -213,7 +213,7 @@ namespace RenraNia.Writer.Controls
 
         public Graphics CreateDCViewGraphics()
         {
-            ViewerControl viewPane = this.viewPane;
+            zzz.z0ZzZzarj viewPane = this.viewPane;
             if (viewPane != null)
             {
                 return viewPane.CreateDCViewGraphics();
@@ -251,7 +251,7 @@ namespace RenraNia.Writer.Controls
 
         internal virtual void FireElementMouseEvent(ElementMouseEventArgs e)
         {
-            this.AppEventInvoke.OnElementMouseEvent(e);
+            this.OnElementMouseEvent(e);
         }
 
         [DCPublishAPI]
@@ -285,7 +285,7 @@ namespace RenraNia.Writer.Controls
             {
                 // The getter yields an HTML colour string. A known colour gives its name, e.g.
                 // "Red", and any other colour gives hex, e.g. FromArgb(255, 0, 0) gives "#FF0000".
-                this.PageBackColor = value.ToColor(SystemColors.Window);
+                this.PageBackColor = zzz.z0ZzZzxbj.z0zfk(value, SystemColors.Window);
             }
         }
 
@@ -298,21 +298,21 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void FireBeforeUIKeyboardInputString(WriterBeforeUIKeyboardInputStringEventArgs e)
         {
-            this.AppEventInvoke.OnBeforeUIKeyboardInputString(e);
+            this.EventBeforeUIKeyboardInputString?.Invoke(this, e);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void FireAfterExecuteEventExpression(WriterAfterExecuteEventExpressionEventArgs e)
         {
-            this.AppEventInvoke.OnAfterExecuteEventExpression(e);
+            this.z0drk?.Invoke(this, e);
         }
 
         [ComVisible(true)]
         public bool ResignCurrentElementSpecifyMode(DCCASignMode mode)
         {
             XTextElement currentElement = this.CurrentElement;
-            // Gives false when nothing is current, without touching the signature document.
-            return ((currentElement != null) && DCSignatureDocument.GetInstance().ResignElementSpecifyMode(currentElement, mode));
+            // Gives false when nothing is current, without touching the signature handler.
+            return ((currentElement != null) && zzz.z0ZzZzzdj.z0kdk().z0yc(currentElement, mode));
         }
 
         [Description("增强型鼠标按键双击事件"), DCPublishAPI]
@@ -681,7 +681,7 @@ namespace RenraNia.Writer.Controls
         {
             // The dialog is dereferenced for its type name, so a null dialog throws here.
             WriterAfterShowDialogEventArgs e = new WriterAfterShowDialogEventArgs(this, this.HostDocument, null, dialog, dialog.GetType().Name, inputXml, dialogResult);
-            this.AppEventInvoke.OnAfterShowDialog(e);
+            this.z0zuk?.Invoke(this, e);
         }
 
         [DCPublishAPI]

@@ -75,11 +75,11 @@ namespace RenraNia.Writer.Controls
 			get
 			{
 				// Unlike FormView, this does not check for a missing document.
-				return this.GetInnerDocument().GetHighlightRanges();
+				return this.z0pek.z0ark();
 			}
 			set
 			{
-				this.GetInnerDocument().SetHighlightRanges(value);
+				this.z0pek.z0zfk(value);
 			}
 		}
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), System.Runtime.InteropServices.ComVisible(false)]
@@ -119,7 +119,7 @@ namespace RenraNia.Writer.Controls
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void ProcessQueryUserHistoryDisplayText(QueryUserHistoryDisplayTextEventArgs e)
 		{
-			this.GetCommandMenuBuilder().ProcessQueryUserHistoryDisplayText(e);
+			this.z0vik?.Invoke(this, e);
 		}
 		internal void RaiseBaseClick(System.EventArgs e)
 		{
@@ -136,7 +136,7 @@ namespace RenraNia.Writer.Controls
 		}
 		public object ExecuteCommandSpecifyRaiseFromUI(string commandName, bool showUI, object parameter, bool raiseFromUI)
 		{
-			return this.GetInnerDocument().ExecuteCommand(commandName, showUI, parameter, raiseFromUI);
+			return this.CommandControler?.z0zfk(commandName, showUI, parameter, raiseFromUI);
 		}
 		[global::RenraNia.Common.DCPublishAPI]
 		public void Undo()
@@ -189,7 +189,7 @@ namespace RenraNia.Writer.Controls
 		}
 		internal void RaisePrintPage(WriterPrintPageEventEventArgs e)
 		{
-			this.GetCommandMenuBuilder().OnPrintPage(e);
+			this.z0tpk?.Invoke(this, e);
 		}
 		[System.Runtime.InteropServices.ComVisible(true), global::RenraNia.Common.DCPublishAPI]
 		public void MoveUpOneLine()
@@ -451,7 +451,7 @@ namespace RenraNia.Writer.Controls
 		}
 		internal virtual void OnStatusTextChanged(StatusTextChangedEventArgs e)
 		{
-			this.GetCommandMenuBuilder().OnStatusTextChanged(e);
+			this.z0rok?.Invoke(this, e);
 		}
 		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public System.Drawing.Size AutoScrollMinSize
