@@ -15,15 +15,15 @@ namespace zzz
             p0.z0ldk( zzz.z0ZzZzvmk.z0cgj ,
                 p1.ID );
             p0.z0ldk( zzz .z0ZzZzvmk .z0rck ,
-                p1.z0jdk () );
-            if( p1.z0ddk() != null )
+                p1.Color );
+            if( p1.CustomImage != null )
             {
                 // Each nested object opened with z0jdk(name) is closed with z0hdk() before the
                 // next property. An unbalanced pair would place every later property inside the
                 // wrong object.
                 p0.z0jdk( zzz .z0ZzZzvmk .z0clj );
                 z0qdk( p0 ,
-                    p1.z0ddk () );
+                    p1.CustomImage );
                 p0.z0hdk();
             }
             if( p1.z0rdk().Ticks != 0 )
@@ -31,11 +31,11 @@ namespace zzz
                 p0.z0ldk( zzz .z0ZzZzvmk .z0lyk ,
                     p1.z0rdk () );
             }
-            if( p1.z0ndk() != null )
+            if( p1.Font != null )
             {
                 p0.z0jdk( zzz .z0ZzZzvmk .z0rxk );
                 z0qdk( p0 ,
-                    p1.z0ndk () );
+                    p1.Font );
                 p0.z0hdk();
             }
             if( p1.Image != null )
@@ -71,36 +71,36 @@ namespace zzz
                     z0ZzZzvmk.z0qdk( p1.SpecifyLanternSymbolStyle ) ,
                     z0ZzZzvij.z0ylj.z0kdk );
             }
-            if( p1.z0edk() != 1 )
+            if( (int)p1.SpecifySymbolStyle != 1 )
             {
                 // The integer from z0edk() is cast to ValuePointSymbolStyle so it is written as
                 // enum text. The value 1 is the one left out.
                 p0.z0ldk( zzz .z0ZzZzvmk .z0pbk ,
-                    z0ZzZzvmk.z0qdk( ( ValuePointSymbolStyle )p1.z0edk() ) ,
+                    z0ZzZzvmk.z0qdk( ( ValuePointSymbolStyle )p1.SpecifySymbolStyle ) ,
                     z0ZzZzvij.z0ylj.z0kdk );
             }
-            if( p1.z0hdk() != 0 )
+            if( p1.SymbolOffsetX != 0 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0hhj ,
-                    p1.z0hdk () );
+                    p1.SymbolOffsetX );
             }
-            if( p1.z0odk() != 0 )
+            if( p1.SymbolOffsetY != 0 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0hpj ,
-                    p1.z0odk () );
+                    p1.SymbolOffsetY );
             }
             p0.z0ldk( zzz .z0ZzZzvmk .z0usj ,
                 p1.TagValue );
             p0.z0ldk( zzz .z0ZzZzvmk .z0xsk ,
                 p1.z0zdk () );
-            if( p1.z0hsk() != StringAlignment.Center )
+            if( p1.TextAlign != StringAlignment.Center )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0tsj ,
-                    z0ZzZzvmk.z0qdk( p1.z0hsk() ) ,
+                    z0ZzZzvmk.z0qdk( p1.TextAlign ) ,
                     z0ZzZzvij.z0ylj.z0kdk );
             }
             p0.z0ldk( zzz .z0ZzZzvmk .z0waj ,
-                p1.z0qdk () );
+                p1.TextColor );
             p0.z0ldk( zzz .z0ZzZzvmk .z0glj ,
                 p1.z0cdk () );
             p0.z0ldk( zzz .z0ZzZzvmk .z0tbj ,
@@ -113,15 +113,15 @@ namespace zzz
                     z0ZzZzvmk.z0qdk( ( ValuePointUpAndDown )p1.z0adk() ) ,
                     z0ZzZzvij.z0ylj.z0kdk );
             }
-            if( p1.z0xdk() )
+            if( p1.UseAdvVerticalStyle )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0jwk ,
-                    p1.z0xdk () );
+                    p1.UseAdvVerticalStyle );
             }
-            if( p1.z0ldk() )
+            if( p1.UseAdvVerticalStyle2 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0smj_caldavel20250110151206 ,
-                    p1.z0ldk () );
+                    p1.UseAdvVerticalStyle2 );
             }
             if( p1.z0sdk() != -10000 )
             {
@@ -133,15 +133,15 @@ namespace zzz
                 p0.z0ldk( zzz .z0ZzZzvmk .z0akj ,
                     p1.ValueTextTopPadding );
             }
-            if( p1.z0mdk() )
+            if( p1.Verified )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0nfj ,
-                    p1.z0mdk () );
+                    p1.Verified );
             }
-            if( p1.z0tdk () != StringAlignment.Center )
+            if( p1.VerifiedAlignment != StringAlignment.Center )
             {
                 p0.z0ldk( zzz.z0ZzZzvmk.z0cak ,
-                    z0ZzZzvmk.z0qdk( p1.z0tdk() ) ,
+                    z0ZzZzvmk.z0qdk( p1.VerifiedAlignment ) ,
                     z0ZzZzvij.z0ylj.z0kdk );
             }
             p0.z0ldk( zzz .z0ZzZzvmk .z0dyj ,
@@ -149,97 +149,97 @@ namespace zzz
             // This check is the last step, so returning early only skips the final property when
             // z0ssk() is zero. Any write added below it would also be skipped in that case, so new
             // properties belong above this check.
-            if( p1.z0ssk() == 0 )
+            if( p1.VerticalLine == 0 )
             {
                 return;
             }
             p0.z0ldk( zzz .z0ZzZzvmk .z0jqk ,
-                z0ZzZzvmk.z0qdk( ( DCTimeLineBooleanValue )p1.z0ssk() ) ,
+                z0ZzZzvmk.z0qdk( ( DCTimeLineBooleanValue )p1.VerticalLine ) ,
                 z0ZzZzvij.z0ylj.z0kdk );
         }
         internal static void z0qdk( zzz.z0ZzZzbmk p0 , RenraNia.TemperatureChart.DCTimeLineLabel p1 )
         {
-            if( p1.z0ddk() != StringAlignment.Center )
+            if( p1.Alignment != StringAlignment.Center )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0zej ,
-                    z0ZzZzvmk.z0qdk( p1.z0ddk() ) ,
+                    z0ZzZzvmk.z0qdk( p1.Alignment ) ,
                     z0ZzZzvij.z0ylj.z0kdk );
             }
-            Color c = p1.z0kdk();
+            Color c = p1.BackColor;
             // 16777215 is 0x00FFFFFF, which is alpha 0 over white, the value Color.Transparent
             // gives from ToArgb. Only other colors are written.
             if( c.ToArgb() != 16777215 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0bwj ,
-                    p1.z0kdk () );
+                    p1.BackColor );
             }
-            c = p1.z0qdk();
+            c = p1.Color;
             // -16777216 is 0xFF000000, opaque black. This color is written only when it differs
             // from that.
             if( c.ToArgb() != -16777216 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0rck ,
-                    p1.z0qdk () );
+                    p1.Color );
             }
-            if( p1.z0gdk() != null )
+            if( p1.Font != null )
             {
                 p0.z0jdk( zzz .z0ZzZzvmk .z0rxk );
                 z0qdk( p0 ,
-                    p1.z0gdk () );
+                    p1.Font );
                 p0.z0hdk();
             }
-            if( p1.z0jdk() != 100 )
+            if( p1.Height != 100 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0zwj ,
-                    p1.z0jdk () );
+                    p1.Height );
             }
-            if( p1.z0fdk() != null )
+            if( p1.Image != null )
             {
                 p0.z0jdk( zzz .z0ZzZzvmk .z0rdk );
                 z0qdk( p0 ,
-                    p1.z0fdk () );
+                    p1.Image );
                 p0.z0hdk();
             }
-            if( p1.z0adk() != 0 )
+            if( p1.Left != 0 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0xik ,
-                    p1.z0adk () );
+                    p1.Left );
             }
-            if( p1.z0wdk() != StringAlignment.Center )
+            if( p1.LineAlignment != StringAlignment.Center )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0vwk ,
-                    z0ZzZzvmk.z0qdk( p1.z0wdk() ) ,
+                    z0ZzZzvmk.z0qdk( p1.LineAlignment ) ,
                     z0ZzZzvij.z0ylj.z0kdk );
             }
-            if( p1.z0edk() )
+            if( p1.MultiLine )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0mek ,
-                    p1.z0edk () );
+                    p1.MultiLine );
             }
             p0.z0ldk( zzz .z0ZzZzvmk .z0fbk ,
                 p1.ParameterName );
-            if( p1.z0ldk() != 0 )
+            if( p1.PositionFixModeForAutoHeightLine != 0 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0ipk ,
-                    z0ZzZzvmk.z0qdk( ( LabelPositionFixMode )p1.z0ldk() ) ,
+                    z0ZzZzvmk.z0qdk( ( LabelPositionFixMode )p1.PositionFixModeForAutoHeightLine ) ,
                     z0ZzZzvij.z0ylj.z0kdk );
             }
-            if( p1.z0hdk() )
+            if( p1.ShowBorder )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0inj ,
-                    p1.z0hdk () );
+                    p1.ShowBorder );
             }
             p0.z0ldk( zzz .z0ZzZzvmk .z0xsk ,
                 p1.Text );
-            if( p1.z0zfk() != 0 )
+            if( p1.Top != 0 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0aik ,
-                    p1.z0zfk () );
+                    p1.Top );
             }
-            if( p1.z0sdk() != 100 )
+            if( p1.Width != 100 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0pok ,
-                    p1.z0sdk () );
+                    p1.Width );
             }
         }
         internal static void z0qdk( zzz.z0ZzZzbmk p0 , RenraNia.Writer.Dom.PageImageInfoList p1 )
@@ -431,10 +431,10 @@ namespace zzz
                 p0.z0ldk( zzz .z0ZzZzvmk .z0agj ,
                     p1.StyleIndex );
             }
-            if( p1.z0hdk() != 0 )
+            if( p1.WhiteSpaceLength != 0 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0koj ,
-                    p1.z0hdk () );
+                    p1.WhiteSpaceLength );
             }
         }
         internal static RenraNia.Writer.Data.ListSourceInfo z0qdk( zzz.z0ZzZznmk p0 , RenraNia.Writer.Data.ListSourceInfo p1 )

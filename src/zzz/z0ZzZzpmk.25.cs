@@ -317,33 +317,33 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0vyj, style.BorderColor);
             }
-            if (style.z0zfk().ToArgb() != Color.Black.ToArgb())
+            if (style.Color.ToArgb() != Color.Black.ToArgb())
             {
-                writer.z0ldk(z0ZzZzvmk.z0rck, style.z0zfk());
+                writer.z0ldk(z0ZzZzvmk.z0rck, style.Color);
             }
-            if (style.z0kdk() != 20)
+            if (style.DownleadLength != 20)
             {
-                writer.z0ldk(z0ZzZzvmk.z0jnk, style.z0kdk());
+                writer.z0ldk(z0ZzZzvmk.z0jnk, style.DownleadLength);
             }
-            if (style.z0gdk() != 2)
+            if (style.DownleadWidth != 2)
             {
-                writer.z0ldk(z0ZzZzvmk.z0xrk, style.z0gdk());
+                writer.z0ldk(z0ZzZzvmk.z0xrk, style.DownleadWidth);
             }
-            if (style.z0ldk() != 1)
+            if ((int)style.EnumLableType != 1)
             {
-                writer.z0ldk(z0ZzZzvmk.z0zaj, z0ZzZzvmk.z0qdk((RenraNia.Chart.PieLabelType)style.z0ldk()), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0zaj, z0ZzZzvmk.z0qdk((RenraNia.Chart.PieLabelType)style.EnumLableType), z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (style.z0jdk() != null)
+            if (style.Font != null)
             {
                 writer.z0jdk(z0ZzZzvmk.z0rxk);
-                z0qdk(writer, style.z0jdk());
+                z0qdk(writer, style.Font);
                 writer.z0hdk();
             }
-            if (style.z0hdk())
+            if (style.Visible)
             {
                 return;
             }
-            writer.z0ldk(z0ZzZzvmk.z0nck, style.z0hdk());
+            writer.z0ldk(z0ZzZzvmk.z0nck, style.Visible);
         }
          
         /// <summary>
@@ -351,13 +351,13 @@ namespace zzz
         /// </summary>
         internal static void z0qdk( z0ZzZzbmk writer, RenraNia.Writer.Dom.SpecifyPageIndexInfo info )
         {
-            if( info.z0ldk() != 1 )
+            if( info.RawPageIndex != 1 )
             {
-                writer.z0ldk( z0ZzZzvmk.z0oak, info.z0ldk() );
+                writer.z0ldk( z0ZzZzvmk.z0oak, info.RawPageIndex );
             }
-            if( info.z0zfk() != -1 )
+            if( info.SpecifyPageIndex != -1 )
             {
-                writer.z0ldk( z0ZzZzvmk.z0pwk, info.z0zfk() );
+                writer.z0ldk( z0ZzZzvmk.z0pwk, info.SpecifyPageIndex );
             }
         }
 

@@ -63,9 +63,9 @@ namespace zzz{
             {
                 writer.z0ldk (z0ZzZzvmk.z0urk,element.AutoHeight );
             }
-            if (element.z0ldk ()!=0)
+            if (element.ValueType != 0)
             {
-                writer.z0ldk (z0ZzZzvmk.z0opk,z0ZzZzvmk.z0qdk ((RenraNia.Writer.Dom.PageInfoValueType)element.z0ldk ()),z0ZzZzvij.z0ylj.z0kdk );
+                writer.z0ldk (z0ZzZzvmk.z0opk,z0ZzZzvmk.z0qdk (element.ValueType),z0ZzZzvij.z0ylj.z0kdk );
             }
             writer.z0ldk (z0ZzZzvmk.z0jnj,element.SpecifyPageIndexTextList );
             RenraNia.Writer.Dom.XAttributeList attributes=element.Attributes  ;

@@ -90,17 +90,17 @@ namespace zzz
 
 		internal static void z0qdk(z0ZzZzbmk writer, PageImageInfo info)
 		{
-			if (info.z0zfk() != null)
+			if (info.Image != null)
 			{
 				// The nested object is opened and closed around the recursive write, so its
 				// properties do not merge with this level.
 				writer.z0jdk(z0ZzZzvmk.z0rdk);
-				z0ZzZzpmk.z0qdk(writer, info.z0zfk());
+				z0ZzZzpmk.z0qdk(writer, info.Image);
 				writer.z0hdk();
 			}
-			if (info.z0ldk() != 0)
+			if (info.PageIndex != 0)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0trk, info.z0ldk());
+				writer.z0ldk(z0ZzZzvmk.z0trk, info.PageIndex);
 			}
 		}
 

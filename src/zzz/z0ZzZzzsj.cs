@@ -32,6 +32,15 @@ namespace zzz
         /// </summary>
         private RenraNia.Writer.Dom.XTextDocument document = null;
 
+        /// <summary>
+        /// 初始化对象
+        /// </summary>
+        /// <param name="document">文档对象</param>
+        internal z0ZzZzzsj(RenraNia.Writer.Dom.XTextDocument document)
+        {
+            this.document = document;
+        }
+
         private bool initialized = false;
         /// <summary>
         /// 等待重绘的元素列表
@@ -203,7 +212,7 @@ namespace zzz
             RenraNia.Writer.ElementEventTemplateList events = element.Events;
             // When the element's event templates handle expressions and z0gdk() allows it, the
             // template result is used. The script engine runs only when that result is null and
-            // args.z0kdk() is false, and on this path the token replacements below are not
+            // the handler left it unhandled, and on this path the token replacements below are not
             // applied.
             bool hasExpressionEvent = options.z0gdk() && events != null && events.HasExpression;
             if (hasExpressionEvent)
@@ -212,7 +221,7 @@ namespace zzz
                 RenraNia.Writer.ElementExpressionEventArgs args = new RenraNia.Writer.ElementExpressionEventArgs(element, expression);
                 events.OnExpression(this, args);
                 result = args.Result;
-                if (result == null && args.z0kdk() == false)
+                if (result == null && args.GetHandled() == false)
                 {
                     result = EvaluateScript(expression, element, ref debugInfo);
                 }
@@ -1383,8 +1392,8 @@ namespace zzz
         private object EvaluateScript(string expression, RenraNia.Writer.Dom.XTextElement element, ref string debugInfo)
         {
             RenraNia.Writer.Expression.NewDCExpressionExt engine = new RenraNia.Writer.Expression.NewDCExpressionExt(expression, element, null, this);
-            object result = engine.z0ldk();
-            debugInfo = engine.z0hdk();
+            object result = engine.Evaluate();
+            debugInfo = engine.GetLastScripts();
             return result;
         }
 

@@ -28,7 +28,7 @@ namespace RenraNia.Writer.Controls
         {
             // The as cast yields null both when no panel exists and when the field holds another
             // kind of control; either way nothing is deactivated.
-            LastOpAndAutoSavePanel panel = this.z0yqk as LastOpAndAutoSavePanel;
+            zzz.z0ZzZzgrj panel = this.z0yqk as zzz.z0ZzZzgrj;
             if (panel != null)
             {
                 panel.SetActive(false);
@@ -636,7 +636,7 @@ namespace RenraNia.Writer.Controls
         {
             // The 6 is the count of the extra arguments that follow. It has to change together
             // with the p1 to p6 list.
-            object value = RenraNia.Writer.Dom.XTextDocument.ExecuteScriptMethodExt(
+            object value = RenraNia.Writer.Dom.XTextDocument.ExecuteScriptMethod(
                 this,
                 this.GetTextDocument(),
                 methodName,
@@ -673,7 +673,7 @@ namespace RenraNia.Writer.Controls
             object p5,
             object p6)
         {
-            object value = RenraNia.Writer.Dom.XTextDocument.ExecuteScriptMethodExt(
+            object value = RenraNia.Writer.Dom.XTextDocument.ExecuteScriptMethod(
                 this,
                 this.GetTextDocument(),
                 methodName,
@@ -750,7 +750,7 @@ namespace RenraNia.Writer.Controls
             // events are switched off during the load, a failure is reported and turned into
             // false, and the earlier event state is restored afterwards. Otherwise events stay as
             // they are, and any exception, including a missing file, reaches the caller.
-            if (this.ShouldCatchException())
+            if (this.CatchExceptions)
             {
                 // The previous state is saved instead of assuming events were on, so a call made
                 // while events are already off leaves them off.

@@ -68,7 +68,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible(true)]
         public double ExecuteScriptMethodExtReturnDouble(string methodName, object p1, object p2, object p3, object p4, object p5, object p6)
         {
-            object result = XTextDocument.ExecuteScriptMethodExt(this, GetDocument(), methodName, 6, p1, p2, p3, p4, p5, p6);
+            object result = XTextDocument.ExecuteScriptMethod(this, GetDocument(), methodName, 6, p1, p2, p3, p4, p5, p6);
             if (result == null)
                 return 0;
             return Convert.ToDouble(result);
@@ -117,7 +117,7 @@ namespace RenraNia.Writer.Controls
         {
             // The re-sign call always uses DCCASignMode.Default, whatever mode the element was
             // first signed with.
-            return SecurityDataDeclare.CreateWriterLicenseProvider().doReSignObject(rootElement, RenraNia.Common.DCCASignMode.Default);
+            return zzz.z0ZzZzzdj.z0kdk().z0ic(rootElement, RenraNia.Common.DCCASignMode.Default);
         }
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace RenraNia.Writer.Controls
             // Text is discarded while the developer tools are hidden.
             if (this.DeveloperToolsVisible)
             {
-                ((DebugOutputPanel)(object)this.z0yqk).Writeln(txt);
+                ((zzz.z0ZzZzgrj)this.z0yqk).Writeln(txt);
             }
         }
 
@@ -306,12 +306,12 @@ namespace RenraNia.Writer.Controls
             get
             {
                 // There is no null check here, so reading or writing this property requires the
-                // rendering engine to exist.
-                return ((PagedRenderingEngine)z0pek).PageIndex;
+                // page view to exist.
+                return ((zzz.z0ZzZzgzj)z0pek).CurrentPageIndex;
             }
             set
             {
-                ((PagedRenderingEngine)z0pek).PageIndex = value;
+                ((zzz.z0ZzZzgzj)z0pek).CurrentPageIndex = value;
             }
         }
 
@@ -574,7 +574,7 @@ namespace RenraNia.Writer.Controls
         {
             // An argument count of 0 with six null placeholders calls the method with no
             // arguments. A null result stays null instead of becoming an empty string.
-            object result = XTextDocument.ExecuteScriptMethodExt(this, GetDocument(), methodName, 0, null, null, null, null, null, null);
+            object result = XTextDocument.ExecuteScriptMethod(this, GetDocument(), methodName, 0, null, null, null, null, null, null);
             if (result == null)
                 return null;
             return Convert.ToString(result);

@@ -246,7 +246,7 @@ namespace RenraNia.Writer.Controls
 			bool debug = false;
 			if (ctl != null)
 			{
-				debug = ctl.GetEngine().Options.DebugMode;
+				debug = ctl.GetDocumentOptions().BehaviorOptions.DebugMode;
 			}
 			else
 			{
@@ -254,7 +254,7 @@ namespace RenraNia.Writer.Controls
 			}
 			if (debug && args.Engine.Debuger != null)
 			{
-				args.Engine.Debuger.WriteLine(string.Format("APP Save file content:{0} DataLength:{1}", args.FileName, InformationUtilsService.SizeInfo(data == null ? 0 : data.Length)));
+				args.Engine.Debuger.WriteLine(string.Format("APP Save file content:{0} DataLength:{1}", args.FileName, ByteSizeFormatter.Format(data == null ? 0 : data.Length)));
 			}
 			// The order of precedence is the control's SaveFileContent handler, then the file
 			// system named in args, then a local file. A handler that sets Handled or Result stops
@@ -275,13 +275,13 @@ namespace RenraNia.Writer.Controls
 			IFileSystem fileSystem = args.FileSystem;
 			if (fileSystem == null)
 			{
-				fileSystem = args.Engine.FileSystems.GetValue(args.FileSystemName);
+				fileSystem = args.Engine.FileSystems.GetFileSystem(args.FileSystemName);
 			}
 			if (fileSystem == null)
 			{
 				// A null stream from Create means the local file could not be opened, so the
 				// method returns with Result still false.
-				var localFile = LocalFileStream.Create(args.FileName);
+				var localFile = FileSafeStream.Create(args.FileName);
 				if (localFile == null)
 				{
 					return args.Result;
@@ -302,7 +302,7 @@ namespace RenraNia.Writer.Controls
 				}
 				return args.Result;
 			}
-			var e = new VFileSystemEventArgs(args.Engine, null, args.Engine.CurrentPath, args.FileName);
+			var e = new VFileSystemEventArgs(args.Engine, null, args.Engine.GetCurrentDirectory(), args.FileName);
 			e.FileFormat = args.FileFormat;
 			bool result = false;
 			// Unlike the local branch, null data here is never written and the save reports false.
@@ -759,7 +759,7 @@ namespace RenraNia.Writer.Controls
 			// In the safe path, content-analyze mode is switched off during the load and its
 			// earlier state is restored in finally. Load exceptions are reported through
 			// OnExceptionOccur and return false. In the other path, exceptions reach the caller.
-			if (CanSafeLoadDocumentFromDataSource())
+			if (CatchExceptions)
 			{
 				var wasEnabled = IsContentAnalyzeMode();
 				SetContentAnalyzeModeStatus(false);
@@ -792,7 +792,7 @@ namespace RenraNia.Writer.Controls
 		{
 			get
 			{
-				var table1 = GetCurrentElement(ElementNameConst.TABLE) as XTextTableElement;
+				var table1 = GetCurrentElement(typeof(XTextTableElement)) as XTextTableElement;
 				SaveElement(table1);
 				return table1;
 			}
@@ -843,7 +843,7 @@ namespace RenraNia.Writer.Controls
 		[ComVisible(true)]
 		public bool EditLabelPageText(XTextLabelElement lbl)
 		{
-			return RenraNia.Writer.My.Resources.ResourcesTool.GetResourcesDialogA().OpenEditLabelPageTextDialog(this, lbl);
+			return zzz.z0ZzZzzdj.z0kdk().z0ldk(this, lbl);
 		}
 
 		/// <summary>

@@ -197,5 +197,102 @@ namespace RenraNia.Writer.Dom
             this.EditorSetDefaultStyle(style, logUndo);
             return ContentEffects.Layout;
         }
+
+        /// <summary>
+        /// 当前用户: the last entry of the user histories, null when there is none.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public RenraNia.Writer.Security.UserHistoryInfo CurrentUser
+        {
+            get { return this.UserHistories == null ? null : this.UserHistories.CurrentInfo; }
+        }
+
+        /// <summary>
+        /// 当前子文档: the sub-document holding the caret, or null.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public XTextSubDocumentElement CurrentSubDocument
+        {
+            get { return this.GetCurrentElement(typeof(XTextSubDocumentElement), true) as XTextSubDocumentElement; }
+        }
+
+        /// <summary>
+        /// 取消记录撤销信息: closes every open BeginLogUndo level and drops the open transaction,
+        /// so what was logged in it is not kept as an undo step.
+        /// </summary>
+        public void CancelLogUndo()
+        {
+            if (this._UndoLevel <= 0)
+            {
+                return;
+            }
+            this._UndoLevel = 0;
+            if (this._UndoList != null && this._UndoList.IsInTransaction())
+            {
+                this._UndoList.CancelTransaction();
+            }
+        }
+
+        /// <summary>
+        /// 按照开始结束位置选择当前文档内容中的内容：从 startContentIndex 到 endContentIndex
+        /// （不含），结束位置在开始位置之前时向前选择。返回选择区域是否改变。
+        /// </summary>
+        public bool SelectContentByStartEndIndex(int startContentIndex, int endContentIndex)
+        {
+            XTextDocumentContentElement content = this.CurrentContentElement;
+            if (content == null)
+            {
+                return false;
+            }
+            return content.SetSelection(startContentIndex, endContentIndex - startContentIndex);
+        }
+
+        /// <summary>
+        /// 选择从开始元素到结束元素（都包含在内）的内容。两个元素须在同一个文档内容中，否则不选择并
+        /// 返回 false。
+        /// </summary>
+        public bool SelectContentByStartEndElement(XTextElement startElement, XTextElement endElement)
+        {
+            if (startElement == null || endElement == null)
+            {
+                return false;
+            }
+            XTextDocumentContentElement content = startElement.DocumentContentElement;
+            if (content == null || content != endElement.DocumentContentElement)
+            {
+                return false;
+            }
+            int start = startElement.ContentIndex;
+            int end = endElement.ContentIndex;
+            if (start <= end)
+            {
+                return content.SetSelection(start, end - start + 1);
+            }
+            return content.SetSelection(start + 1, end - start - 1);
+        }
+
+        /// <summary>
+        /// 通过反射读取指定编号的元素的属性值：path 是以“.”分隔的属性名称路径，例如“Style.Color”。
+        /// 元素不存在、路径为空、中途遇到空值或属性不存在时返回空引用；属性值转换为字符串返回。
+        /// </summary>
+        public string ReflectionGetElementPropertyValue(string id, string path)
+        {
+            object value = this.GetElementById(id);
+            if (value == null || string.IsNullOrEmpty(path))
+            {
+                return null;
+            }
+            foreach (string name in path.Split('.'))
+            {
+                value = RenraNia.Reflection.ReflectionUtils.GetPropertyValue(value, name.Trim(), null, false);
+                if (value == null)
+                {
+                    return null;
+                }
+            }
+            return Convert.ToString(value);
+        }
     }
 }
