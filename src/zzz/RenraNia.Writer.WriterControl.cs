@@ -231,10 +231,11 @@ namespace zzz
         }
 
         /// <summary>
-        /// scrool elem to view
+        /// Sets the jump-print end position to the element (SetJumpPrintEndPositionTo)
         /// </summary>
-        /// <param name="p0"></param>
-        /// <param name="p1"></param>
+        /// <param name="p0">the element</param>
+        /// <param name="p1">also show the page where jump printing starts</param>
+        /// <param name="p2">use the element's top (true) or bottom (false)</param>
         public bool z0ldk(RenraNia.Writer.Dom.XTextElement p0, bool p1, bool p2)
         {
             if (p0 == null)
@@ -253,7 +254,7 @@ namespace zzz
 
             if (p1)
             {
-                XTextLine line = this.z0vwk();
+                RenraNia.Printing.JumpPrintInfo line = this.z0vwk();
                 int lineIndex = line.z0ldk();
                 bool needPreLine = line.z0gdk() < 300;
                 if (needPreLine)
@@ -265,13 +266,13 @@ namespace zzz
                     lineIndex = 0;
                 }
                 // Already at the target line: only repaint.
-                if (this.z0odk() == lineIndex)
+                if (base.z0tdk() == lineIndex)
                 {
                     this.Invalidate();
                 }
                 else
                 {
-                    this.z0gdk(lineIndex);
+                    ((z0ZzZzgzj)this).z0hdk(lineIndex);
                     this.RefreshLayout(0);
                 }
             }

@@ -478,11 +478,17 @@ namespace zzz
             return this.z0zfk(node);
         }
 
-        /// <summary>The end position of jump printing (z0trk; set: z0kdk).</summary>
+        /// <summary>The end position of jump printing (z0trk; set: z0zfk).</summary>
         public float JumpPrintEndPosition
         {
             get { return this.z0trk(); }
-            set { this.z0kdk(value); }
+            set { this.z0zfk(value); }
+        }
+
+        /// <summary>Sets the jump-print end position to an element (z0ldk).</summary>
+        public bool SetJumpPrintEndPositionTo(XTextElement element, bool autoSetEndPageIndex, bool useTopPosition)
+        {
+            return this.z0ldk(element, autoSetEndPageIndex, useTopPosition);
         }
 
         /// <summary>The highlighted range (z0bwk).</summary>
