@@ -704,7 +704,7 @@ namespace zzz
         [SpecialName()]
         internal void z0rdk(string value)
         {
-            RenraNia.Writer.Dom.XTextDocument.z0ddk(value);
+            RenraNia.Writer.Dom.XTextDocument.SetRegisterCode(value);
             if (this.IsHandleCreated)
             {
                 this.Invalidate();
