@@ -594,7 +594,7 @@ namespace zzz
         /// <returns>文本的宽度</returns>
         public float z0zfk( string p0 , System.Drawing.Font p1 , System.Drawing.Graphics p2 )
 		{
-            return this.z0vrk().Render.z0sdk().z0ldk(p1, p0, p2, GraphicsUnit.Pixel).Width;
+            return z0ZzZzyqj.z0ldk(GraphicsUnit.Pixel, p0, p1.Name, p1.SizeInPoints, p1.Style, int.MaxValue, null).Width;
         }
 
         public void z0adk( RenraNia.Writer.Dom.XTextElement p0 )

@@ -570,7 +570,7 @@ namespace zzz
                 return;
             }
             // No validation runs when this setting is 0 or 3.
-            if (z0ysk().z0adk_caldavel20250110151206().z0kdk() != 0 && z0ysk().z0adk_caldavel20250110151206().z0kdk() != 3)
+            if ((int)z0ysk().z0adk_caldavel20250110151206().z0kdk() != 0 && (int)z0ysk().z0adk_caldavel20250110151206().z0kdk() != 3)
             {
                 RenraNia.Writer.Dom.XTextDocument document = this.z0ttk;
                 RenraNia.Writer.Dom.ValueValidateResultList results;
