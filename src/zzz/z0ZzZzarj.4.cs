@@ -385,7 +385,7 @@ namespace zzz
                 z0mak().z0gdk(z0ZzZzxkf.z0kdk);
                 RenraNia.Writer.Controls.StatusTextChangedEventArgs args =
                     new RenraNia.Writer.Controls.StatusTextChangedEventArgs(z0mak(), this.z0xok);
-                z0mak().z0kdk(args);
+                z0mak().OnStatusTextChanged(args);
             }
         }
 

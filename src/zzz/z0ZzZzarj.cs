@@ -438,7 +438,7 @@ namespace zzz
 				{
 					var args = new RenraNia.Writer.WriterStartEditEventArgs( this.z0mak() , document );
 					args.ContainerElement = container;
-					this.z0mak().OnEventUIStartEditContent( args );
+					this.z0mak().z0kdk( z0ZzZzeff.z0ndk , args , null , null , null );
 					// The answer is cached on the container. With CanDetectAgain the event is
 					// asked again next time; otherwise Readonly sticks and later calls deny
 					// without asking.
