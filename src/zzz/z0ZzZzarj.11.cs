@@ -575,7 +575,7 @@ namespace zzz
             {
                 p0 = 1f;
             }
-            p0 = this.z0mak().z0kdk(p0);
+            p0 = this.z0mak().FixZoomRate(p0);
             this.dx = p0;
             this.ee = p0;
             // AutoLine layout depends on the zoom, so it is recomputed before the repaint.

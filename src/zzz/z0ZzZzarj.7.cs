@@ -276,10 +276,10 @@ namespace zzz
             }
             // Space for the vertical scroll bar is always reserved. For example, Width 800 with
             // FixedSingle gives 798. Minus a 17-pixel scroll bar that is 781, and a 794-pixel page
-            // gives a rate of about 0.984 before z0mak().z0kdk() adjusts it.
+            // gives a rate of about 0.984 before z0mak().FixZoomRate() adjusts it.
             width -= System.Windows.Forms.SystemInformation.VerticalScrollBarWidth;
             float rate = width / pageWidth ;
-            rate = z0mak().z0kdk( rate );
+            rate = z0mak().FixZoomRate( rate );
             // p0 forces the relayout even when the rate is unchanged.
             if( rate != ((z0ZzZzvph)this).z0hsk() || p0 )
             {
@@ -295,7 +295,7 @@ namespace zzz
                 }
                 z0zrk();
                 z0lrk().UpdateHostWindowsControlPosition();
-                z0mak().z0wdk( new RenraNia.Writer.WriterEventArgs( z0mak() , z0vrk() , null ) );
+                z0mak().z0kdk( z0ZzZzoxg.z0bdk , new RenraNia.Writer.WriterEventArgs( z0mak() , z0vrk() , null ) , null , null , null );
             }
         }
 

@@ -558,7 +558,7 @@ namespace zzz
             {
                 z0xuk = value;
                 RenraNia.Writer.WriterEventArgs args = new RenraNia.Writer.WriterEventArgs(z0mak(), z0vrk(), null);
-                z0mak().z0jdk(args);
+                z0mak().z0kdk(z0ZzZztlf.z0kdk, args, null, null, null);
             }
         }
 
