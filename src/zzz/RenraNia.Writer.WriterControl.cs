@@ -185,7 +185,7 @@ namespace zzz
             }
             if (z0ttk != null)
             {
-                if (z0ttk.z0wvk)
+                if (z0ttk.RuntimeContentReadonly)
                 {
                     return true;
                 }

@@ -487,7 +487,7 @@ namespace zzz
                 this.z0zuk.DescriptionTextColor = System.Drawing.Color.FromArgb(110, 112, 114);
                 this.z0zuk.ShowGroup = true;
                 this.z0zuk.Font = new RenraNia.Drawing.XFontValue();
-                this.z0zuk.z0odk().Size = 11f;
+                this.z0zuk.Font.Size = 11f;
                 this.z0zuk.DescriptionFontSize = 9f;
             }
             return this.z0zuk;
