@@ -55,7 +55,7 @@ namespace zzz
                 || this.z0irk())
             {
                 this.z0mak().RaiseBaseKeyPress(e);
-                this.z0mak().z0kdk(e);
+                this.z0mak().z0kdk(z0ZzZzllf.z0osk, (int)e.KeyChar, null, null, null);
             }
             if (e.Handled || this.z0irk())
             {

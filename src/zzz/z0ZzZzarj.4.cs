@@ -623,7 +623,7 @@ namespace zzz
                             // flush the pending line rectangle.
                             if (element.z0sak == null)
                             {
-                                System.Drawing.RectangleF bounds = z0ttk.z0ydk(element);
+                                System.Drawing.RectangleF bounds = element.GetAbsBounds();
                                 this.z0zfk(bounds, party);
                                 continue;
                             }

@@ -301,7 +301,7 @@ namespace zzz
             {
                 Focus();
             }
-            z0mak().z0sdk(e);
+            z0mak().OnMouseDown(e);
             if (!Focused)
             {
                 Focus();
