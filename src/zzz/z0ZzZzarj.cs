@@ -327,9 +327,9 @@ namespace zzz
 			this.z0ldk();
 			this.z0rwk();
 			bool handled = false;
-			// The handler from z0mak() gets the command first. ExecuteCommand runs only when that
-			// handler reports it unhandled.
-			object result = this.z0mak().z0kdk( commandName , showUI , parameter , out handled );
+			// A script method named as the command, taking two parameters, runs first.
+			// ExecuteCommand runs only when there is none.
+			object result = this.z0mak().ExecuteScriptMethod( commandName , showUI , parameter , out handled );
 			if( ! handled )
 			{
 				result = this.z0lak().ExecuteCommand( commandName , showUI , parameter );
