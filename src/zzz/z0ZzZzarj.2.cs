@@ -118,7 +118,7 @@ namespace zzz
                 }
             }
             // The event is raised even when the document has no highlight provider.
-            this.z0mak().z0gdk(new WriterEventArgs(this.z0mak(), document, null));
+            this.z0mak().z0kdk(z0ZzZzqff.z0fsk, new WriterEventArgs(this.z0mak(), document, null), null, null, null);
         }
         [SpecialName()]
         public bool z0fsk()
