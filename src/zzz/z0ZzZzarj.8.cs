@@ -464,7 +464,7 @@ namespace zzz
             {
                 if (z0ZzZzzvj.z0ldk() == null)
                 {
-                    z0ZzZzzvj.z0zfk(RenraNia.Writer.Controls.WriterControl.z0aak());
+                    z0ZzZzzvj.z0zfk(RenraNia.Writer.Controls.WriterControl.GetCustomCursor());
                 }
                 RenraNia.Printing.PrintSnapshot snapshot = new RenraNia.Printing.PrintSnapshot();
                 z0gdk(snapshot);
