@@ -21,7 +21,7 @@ namespace RenraNia.Writer
     [Serializable]
     [ComVisible(false)]
     [TypeConverter(typeof(ExpandableObjectConverter))]
-    public class DocumentViewOptions : ICloneable
+    public partial class DocumentViewOptions : ICloneable
     {
         public DocumentViewOptions()
         {

@@ -12,7 +12,7 @@ namespace RenraNia.Writer.Dom
     /// </summary>
     [Serializable]
     [ComVisible(false)]
-    public abstract class XTextDocumentContentElement : XTextContentElement
+    public abstract partial class XTextDocumentContentElement : XTextContentElement
     {
         protected XTextDocumentContentElement()
         {

@@ -13,7 +13,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XInputFieldBase")]
-    public abstract class XTextInputFieldElementBase : XTextFieldElementBase
+    public abstract partial class XTextInputFieldElementBase : XTextFieldElementBase
     {
         /// <summary>
         /// Initialize object

@@ -14,7 +14,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XTextTableCell")]
-    public class XTextTableCellElement : XTextContentElement
+    public partial class XTextTableCellElement : XTextContentElement
     {
         /// <summary>
         /// Lay out the content of the cell again; the table then sizes the cell from its lines.
