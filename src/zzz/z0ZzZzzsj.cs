@@ -500,7 +500,7 @@ namespace zzz
             }
             catch (System.Exception ex)
             {
-                GetDocument().WriterControl?.z0zdk()?.z0zfk(22, ex);
+                GetDocument().WriterControl?.GetErrorReporter().Report(ex);
                 z0ZzZzbij.z0wdk().z0kdk(ex.ToString());
                 return false;
             }
@@ -1007,7 +1007,7 @@ namespace zzz
                 {
                     if (GetDocument().WriterControl != null)
                     {
-                        GetDocument().WriterControl.z0jdk(true);
+                        GetDocument().WriterControl.EndUpdate();
                         if (GetDocument().WriterControl.z0qak() == false)
                         {
                             // Deferred invalidations are flushed only when z0qak() is false.

@@ -84,6 +84,34 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
+        /// 开始编辑元素的值：交给编辑器控件打开元素的值编辑器
+        /// </summary>
+        /// <param name="element">要编辑值的元素</param>
+        /// <param name="disableConnectValueBinding">是否不连接数据源绑定</param>
+        /// <param name="activeMode">激活值编辑器的方式</param>
+        /// <param name="requireValueEditorVisible">是否要求值编辑器可见</param>
+        /// <param name="requireAutoResizeValueEditor">是否自动调整值编辑器大小</param>
+        /// <returns>是否打开了值编辑器；没有编辑器控件时返回false</returns>
+        public bool EditElementValue(
+            XTextElement element,
+            bool disableConnectValueBinding,
+            ValueEditorActiveMode activeMode,
+            bool requireValueEditorVisible,
+            bool requireAutoResizeValueEditor)
+        {
+            if (this._EditControl == null)
+            {
+                return false;
+            }
+            return this._EditControl.AppendTextElementView(
+                element,
+                disableConnectValueBinding,
+                activeMode,
+                requireValueEditorVisible,
+                requireAutoResizeValueEditor);
+        }
+
+        /// <summary>
         /// 在下拉框中显示控件，直到下拉框关闭才返回
         /// </summary>
         /// <param name="control">值编辑器控件</param>
