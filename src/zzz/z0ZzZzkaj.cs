@@ -1105,11 +1105,12 @@ namespace zzz
 				{
 					return null;
 				}
-				if (string.IsNullOrEmpty(checkBox.z0kdk()))
+				// A checked box gives its CheckValue, or its Caption when it has none.
+				if (string.IsNullOrEmpty(checkBox.CheckValue))
 				{
-					return checkBox.z0zdk();
+					return checkBox.Caption;
 				}
-				return checkBox.z0kdk();
+				return checkBox.CheckValue;
 			}
 			if (element is global::RenraNia.Writer.Dom.XTextInputFieldElement)
 			{

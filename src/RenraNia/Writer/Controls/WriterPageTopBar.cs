@@ -1296,6 +1296,44 @@ namespace RenraNia.Writer.Controls
 		}
 
 		/// <summary>
+		/// 设置选中段落的缩进：each paragraph in the selection takes the left and first-line
+		/// indents of the style, keeping its other settings. Returns the paragraph flags that
+		/// changed; the changes are logged for undo when undo is being logged.
+		/// </summary>
+		private static XTextElementList SetParagraphStyle(XTextDocument document, DocumentContentStyle style)
+		{
+			XTextElementList result = new XTextElementList();
+			XTextSelection selection = document.Selection;
+			if (selection == null)
+			{
+				return result;
+			}
+			System.Collections.Generic.Dictionary<XTextElement, int> indexes = new System.Collections.Generic.Dictionary<XTextElement, int>();
+			foreach (XTextElement flag in selection.SelectionParagraphFlags)
+			{
+				DocumentContentStyle ps = flag.RuntimeStyle.CloneParent();
+				ps.DisableDefaultValue = true;
+				((ContentStyle)ps).LeftIndent = ((ContentStyle)style).LeftIndent;
+				ps.FirstLineIndent = style.FirstLineIndent;
+				int index = document.ContentStyles.GetStyleIndex(ps);
+				if (index != flag.StyleIndex)
+				{
+					indexes[flag] = index;
+					result.Add(flag);
+				}
+			}
+			if (result.Count > 0)
+			{
+				document.z0zfk(indexes, true);
+				foreach (XTextElement flag in result)
+				{
+					flag.EditorRefreshView();
+				}
+			}
+			return result;
+		}
+
+		/// <summary>
 		/// 将段落样式应用到文档
 		/// </summary>
 		/// <param name="document"></param>
@@ -1303,7 +1341,7 @@ namespace RenraNia.Writer.Controls
 		private void ApplyParagraphStyle(XTextDocument document, DocumentContentStyle style)
 		{
 			document.BeginLogUndo();
-			XTextElementList list = document.EditorControler.SetParagraphStyle(style);
+			XTextElementList list = SetParagraphStyle(document, style);
 			// The change is reported and repainted only when some paragraph actually changed. The
 			// undo group is closed on both paths.
 			if (list != null && list.Count > 0)
