@@ -12,5 +12,26 @@ namespace RenraNia.Writer.Dom
         {
             return this.CurrentContentElement;
         }
+
+        [NonSerialized]
+        private bool _ExpressionsRunnable = true;
+
+        /// <summary>
+        /// Lets property expressions run or holds them: the view holds them while it loads a
+        /// file and runs them once the file is in.
+        /// </summary>
+        internal void z0tdk(bool runnable)
+        {
+            this._ExpressionsRunnable = runnable;
+        }
+
+        /// <summary>
+        /// Whether the element's property expressions may be evaluated now: false while the
+        /// document holds them (z0tdk(false)).
+        /// </summary>
+        internal bool z0tdk(XTextElement element)
+        {
+            return this._ExpressionsRunnable;
+        }
     }
 }
