@@ -31,7 +31,7 @@ namespace zzz
                 WebWriterControlServicePageExecuter.ServicePageOptions state = null;
                 if (input.Length > 0)
                 {
-                    state = ClientDataParser.ParseClientState(input);
+                    state = context.Writer.GetClientOptions(context.GetHost(), input);
                     if (state != null && state.GetControlOptions() != null)
                     {
                         engine.Options = state.GetControlOptions();
@@ -59,7 +59,7 @@ namespace zzz
             }
             catch (Exception ex)
             {
-                CommandLog.Instance.WriteError(ex.ToString());
+                WebServerLogger.GetInstance().WriteError(ex.ToString());
                 context.GetHost().ResponseWrite(WebWriterUtils.EscapeResponse(StringTable.ErrorOpenTag + HttpUtility.HtmlAttributeEncode(DesignUtils.FormatText(ex.ToString())) + StringTable.ErrorCloseTag));
             }
         }

@@ -66,7 +66,7 @@ namespace RenraNia.Writer.Controls
             return true;
         }
 
-        private void RenderControlContent(object state)
+        private void RenderControlContent(object state, bool includeScript)
         {
             // This cast is outside the try block, so a state that is not an XmlWriter is not
             // turned into the fallback message.
@@ -76,7 +76,7 @@ namespace RenraNia.Writer.Controls
                 WebWriterControlOptions options = z0ksk();
                 XTextDocument.z0qdk(true);
                 XTextDocument.z0stk();
-                this.z0zfk(true, false, false);
+                this.z0zfk(includeScript, false, false);
                 writer.WriteString(GetHtmlBuilder().z0ldk());
 
                 string tempTitle = zzz.z0ZzZzigf.z0jqk;

@@ -26,6 +26,16 @@ namespace RenraNia.Writer.Controls
         /// <returns>HTML代码</returns>
         public string GetAllContentHtml()
         {
+            return this.GetControlHtml(true);
+        }
+
+        /// <summary>
+        /// 获得控件的HTML代码
+        /// </summary>
+        /// <param name="includeScript">是否输出引用脚本文件的代码；客户端已加载脚本时为false</param>
+        /// <returns>HTML代码</returns>
+        internal string GetControlHtml(bool includeScript)
+        {
             if (WebServerHost.z0jdk() != null)
             {
                 WebServerHost.z0jdk().z0tdk = true;
@@ -37,7 +47,7 @@ namespace RenraNia.Writer.Controls
             // Fragment conformance lets the writer accept several top-level elements and bare
             // text.
             XmlWriter writer = XmlWriter.Create(str, settings);
-            this.RenderControlContent(writer);
+            this.RenderControlContent(writer, includeScript);
             // Flushing and closing before ToString puts all buffered output into the
             // StringBuilder.
             writer.Flush();

@@ -147,5 +147,34 @@ namespace RenraNia.Writer.Controls
             }
             return url;
         }
+
+        /// <summary>
+        /// 页面宿主禁止创建文档时（页面设计状态）不注册脚本，也不创建默认文档
+        /// </summary>
+        internal bool z0udk()
+        {
+            return this.IsDocumentCreationDisabled();
+        }
+
+        /// <summary>
+        /// 提交文档数据的隐藏表单项名称
+        /// </summary>
+        internal string z0tdk()
+        {
+            return this.GetSessionDataKey();
+        }
+
+        /// <summary>
+        /// 控件元素的显示方式，默认为块元素
+        /// </summary>
+        private zzz.z0ZzZzbbk _DisplayMode = zzz.z0ZzZzbbk.Block;
+
+        /// <summary>
+        /// 控件元素的显示方式：Inline时控件输出为行内元素
+        /// </summary>
+        internal zzz.z0ZzZzbbk z0gdk()
+        {
+            return this._DisplayMode;
+        }
     }
 }

@@ -819,6 +819,14 @@ namespace RenraNia.Writer.Dom
             }
 
             /// <summary>
+            /// 缓存的比较器个数
+            /// </summary>
+            public int z0sdk()
+            {
+                return this.Count;
+            }
+
+            /// <summary>
             /// 比较两个容器元素是否相等
             /// </summary>
             protected override bool z0dy(XTextContainerElement oldContainer1, XTextContainerElement newContainer1, XTextContainerElement oldContainer2, XTextContainerElement newContainer2)
