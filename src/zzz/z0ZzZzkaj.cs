@@ -29,6 +29,14 @@ namespace zzz
 		
 		private readonly z0ZzZzzsj _context;
 		
+		/// <summary>
+		/// Creates an expression of the given expression engine, whose name lookups it uses.
+		/// </summary>
+		internal z0ZzZzkaj(z0ZzZzzsj context)
+		{
+			_context = context;
+		}
+		
 		private string _expression;
 		
 		private bool _evaluated;
