@@ -19,6 +19,26 @@ namespace RenraNia.Writer.Controls
         private static int s_FunctionCounter = 0;
 
         /// <summary>
+        /// 渲染文档内容的命令名称
+        /// </summary>
+        internal const string WebServerCommand_RenderContent = "WebWriterControl.WebServerCommand_RenderContent";
+
+        /// <summary>
+        /// 加载多个文档的命令名称
+        /// </summary>
+        internal const string WebServerCommand_LoadDocuments = "WebWriterControl.WebServerCommand_LoadDocuments";
+
+        /// <summary>
+        /// 用字体缓存测量字符串的命令名称
+        /// </summary>
+        internal const string WebServerCommand_FontCacheMeasureString = "WebWriterControl.WebServerCommand_FontCacheMeasureString";
+
+        /// <summary>
+        /// 请求中指明渲染模式的参数名称
+        /// </summary>
+        internal const string FormField_RWRenderMode = "WebWriterControl.FormField_RWRenderMode";
+
+        /// <summary>
         /// 元素的单击、双击脚本
         /// </summary>
         private readonly List<ElementScriptInfo> m_ElementScripts = new List<ElementScriptInfo>();

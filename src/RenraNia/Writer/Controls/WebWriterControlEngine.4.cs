@@ -290,7 +290,7 @@ namespace RenraNia.Writer.Controls
             }
             
             // The raw text is kept before any header stripping or decoding.
-            z0zak = text;
+            LastRequestText = text;
             if (text == null || text.Length == 0)
             {
                 return null;

@@ -149,6 +149,21 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
+        /// 请求中指明是否使用绝对页码的参数名称
+        /// </summary>
+        internal const string RequestParamName_UseAbsolutePageNumber = "WebWriterControlEngine.RequestParamName_UseAbsolutePageNumber";
+
+        /// <summary>
+        /// 请求中携带格式选项的参数名称
+        /// </summary>
+        internal const string RequestParamName_FormatOptions = "WebWriterControlEngine.RequestParamName_FormatOptions";
+
+        /// <summary>
+        /// 请求参数中的逻辑假值
+        /// </summary>
+        internal const string Value_False = "WebWriterControlEngine.Value_False";
+
+        /// <summary>
         /// 页面宿主禁止创建文档时（页面设计状态）不注册脚本，也不创建默认文档
         /// </summary>
         internal bool z0udk()

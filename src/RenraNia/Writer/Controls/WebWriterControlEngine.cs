@@ -121,10 +121,10 @@ namespace RenraNia.Writer.Controls
         /// <summary>The last merged and the last cached document as XML (kept for diagnostics).</summary>
         private static string z0ask;
         private static string z0kak;
-        /// <summary>Errors met while loading documents, one per line.</summary>
-        private static string z0nsk;
+        /// <summary>Errors met while loading documents, one per line; the save command appends them to its error text.</summary>
+        internal static string AppendErrorMessage;
         /// <summary>The raw posted text, before header stripping or decoding.</summary>
-        private static string z0zak;
+        internal static string LastRequestText;
         /// <summary>Logo image data (data URL); empty when there is none.</summary>
         private string z0rsk;
         /// <summary>Dispose also disposes the documents.</summary>

@@ -176,7 +176,7 @@ namespace RenraNia.Writer.Controls
                         }
                         catch (Exception exx1)
                         {
-                            z0nsk += Environment.NewLine + z0ZzZzzgf.z0aak + exx1.Message + Environment.NewLine + exx1.StackTrace;
+                            AppendErrorMessage += Environment.NewLine + z0ZzZzzgf.z0aak + exx1.Message + Environment.NewLine + exx1.StackTrace;
                         }
 
                         if (trackRevisions)

@@ -122,7 +122,7 @@ namespace RenraNia.Writer.Controls.Web
             XTextDocument doc = null;
             try
             {
-                documentList = WebWriterControlEngine.LoadDocumentsFile(
+                documentList = WebWriterControlEngine.z0zfk(
                     context.Context ,
                     null ,
                     false ,
@@ -140,9 +140,9 @@ namespace RenraNia.Writer.Controls.Web
             if( documentList != null && documentList.Count > 0 )
             {
                 doc = documentList[ 0 ];
-                if( WebWriterControlEngine.CurrentCommand != null && WebWriterControlEngine.CurrentCommand.ViewOptions != null )
+                if( WebWriterControlEngine.z0isk != null && WebWriterControlEngine.z0isk.ViewOptions != null )
                 {
-                    doc.SetViewOptions( WebWriterControlEngine.CurrentCommand.ViewOptions );
+                    doc.SetViewOptions( WebWriterControlEngine.z0isk.ViewOptions );
                 }
                 string format = context.Context.RequestQueryString( Name );
                 string commitUserTrace = context.Context.RequestQueryString( CommandConstants.C_Command_CommitUserTrace );
@@ -171,7 +171,7 @@ namespace RenraNia.Writer.Controls.Web
                 }
                 // Runs after the format options are attached, so the initializer sees them.
                 DocumentInitializer.Initialize( doc );
-                if( WebWriterControlEngine.CurrentCommand != null && WebWriterControlEngine.CurrentCommand.ReturnDocumentSummary )
+                if( WebWriterControlEngine.z0isk != null && WebWriterControlEngine.z0isk.ReturnDocumentSummary )
                 {
                     // Built before simplifying and clearing, so the summary describes the document
                     // as loaded.
@@ -307,7 +307,7 @@ namespace RenraNia.Writer.Controls.Web
                     // is encoded from its UTF-8 bytes.
                     if( format == CommandConstants.C_Format_Web && useBase64 )
                     {
-                        WebWriterControlOptions commandOptions = WebWriterControlEngine.CurrentCommand;
+                        WebWriterControlOptions commandOptions = WebWriterControlEngine.z0isk;
                         if( commandOptions != null )
                         {
                             string imageData = commandOptions.ChooseImageCheckBoxCheckedData2;

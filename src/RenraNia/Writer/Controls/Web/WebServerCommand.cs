@@ -310,6 +310,16 @@ namespace RenraNia.Writer.Controls.Web
 
         protected void WriteResult(WebServerCommandContext context, bool succeed, string error, string result, string extra) { z0zfk(context, succeed, error, result, extra); }
 
+        /// <summary>
+        /// 结果文本中消息部分的开始标记
+        /// </summary>
+        protected const string JSON_BEGIN_MARK = "WebServerCommand.JSON_BEGIN_MARK";
+
+        /// <summary>
+        /// 结果文本中消息部分的结束标记
+        /// </summary>
+        protected const string JSON_END_MARK = "WebServerCommand.JSON_END_MARK";
+
         #endregion
     }
 }
