@@ -310,7 +310,7 @@ namespace RenraNia.Writer.Controls.Web
                         WebWriterControlOptions commandOptions = WebWriterControlEngine.z0isk;
                         if( commandOptions != null )
                         {
-                            string imageData = commandOptions.ChooseImageCheckBoxCheckedData2;
+                            string imageData = commandOptions.CheckBoxCheckedImageBase64;
                             if( imageData != null && imageData.Length > 0 )
                             {
                                 Bitmap bmp = ReadImageData( imageData );
@@ -319,7 +319,7 @@ namespace RenraNia.Writer.Controls.Web
                                     doc.GetLayoutOptions().BmpCheckBoxChecked = bmp;
                                 }
                             }
-                            imageData = commandOptions.ChooseImageCheckBoxUncheckedData2;
+                            imageData = commandOptions.CheckBoxUnCheckedImageBase64;
                             if( imageData != null && imageData.Length > 0 )
                             {
                                 Bitmap bmp = ReadImageData( imageData );
@@ -328,7 +328,7 @@ namespace RenraNia.Writer.Controls.Web
                                     doc.GetLayoutOptions().BmpCheckBoxUnchecked = bmp;
                                 }
                             }
-                            imageData = commandOptions.ChooseImagePngData1;
+                            imageData = commandOptions.RadioBoxCheckedImageBase64;
                             if( imageData != null && imageData.Length > 0 )
                             {
                                 Bitmap bmp = ReadImageData( imageData );
@@ -337,7 +337,7 @@ namespace RenraNia.Writer.Controls.Web
                                     doc.GetLayoutOptions().BmpRadioBoxChecked = bmp;
                                 }
                             }
-                            imageData = commandOptions.ChooseImagePngData2;
+                            imageData = commandOptions.RadioBoxUnCheckedImageBase64;
                             if( imageData != null && imageData.Length > 0 )
                             {
                                 Bitmap bmp = ReadImageData( imageData );

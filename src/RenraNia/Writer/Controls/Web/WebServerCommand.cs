@@ -311,6 +311,11 @@ namespace RenraNia.Writer.Controls.Web
         protected void WriteResult(WebServerCommandContext context, bool succeed, string error, string result, string extra) { z0zfk(context, succeed, error, result, extra); }
 
         /// <summary>
+        /// 将提交的"名称=值&amp;..."文本拆为参数表（ParseParameters），空文本返回null
+        /// </summary>
+        internal Dictionary<string, string> z0ldk(string query) { return ParseParameters(query); }
+
+        /// <summary>
         /// 结果文本中消息部分的开始标记
         /// </summary>
         protected const string JSON_BEGIN_MARK = "WebServerCommand.JSON_BEGIN_MARK";
