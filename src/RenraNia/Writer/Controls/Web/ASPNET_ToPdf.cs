@@ -52,18 +52,18 @@ namespace RenraNia.Writer.Controls.Web
                 // The request body arrives URL-encoded and must be decoded before it can be parsed
                 // as JSON.
                 httpjsonstring = HttpUtility.UrlDecode(httpjsonstring);
-                DCJSONObject requestJson = null;
+                zzz.z0ZzZzuwk requestJson = null;
                 try
                 {
                     requestJson
-                        = (DCJSONObject)DCJSONSerializer.DeserializeObject(httpjsonstring);
+                        = (zzz.z0ZzZzuwk)zzz.z0ZzZzodk.z0jdk(httpjsonstring);
                 }
                 catch (Exception ext)
                 {
                     // A parse error stops all further processing, so setDocs stays empty and this
                     // text becomes the response.
                     errorString = DCKernel.TextOperation_Error_MessageBegin + this
-                    .GetExceptionInfo(ext);
+                    .GetExceptionDebugString(ext);
                 }
                 if (errorString == null)
                 {
@@ -104,16 +104,16 @@ namespace RenraNia.Writer.Controls.Web
                     bool keepOwnerUnitStyle = options != null ? options.KeepOwnerUnitStyle : false;
                     if (pdfParameterString != null && pdfParameterString.Length > 0)
                     {
-                        DCJSONObject jp = null;
+                        zzz.z0ZzZzuwk jp = null;
                         try
                         {
                             jp
-                                = (DCJSONObject)DCJSONSerializer.DeserializeObject(pdfParameterString);
+                                = (zzz.z0ZzZzuwk)zzz.z0ZzZzodk.z0jdk(pdfParameterString);
                         }
                         catch (Exception ext)
                         {
                             errorString = DCKernel.TextOperation_Error_MessageBegin + this
-                            .GetExceptionInfo(ext);
+                            .GetExceptionDebugString(ext);
                         }
                         if (errorString == null)
                         {
