@@ -301,7 +301,7 @@ namespace zzz
                     }
                     if (rs != null && rs.Count > 0)
                     {
-                        gbmp.FillRectangles(SolidBrushCache.GetBrush(style.Color), rs.ToArray());
+                        gbmp.FillRectangles(GdiObjectBuffer.GetSolidBrush(style.Color), rs.ToArray());
                         //画文字背景区域白底
                         if (ele2.ShowMergeBlock == true && string.IsNullOrEmpty(info.Text) == false)
                         {
@@ -309,7 +309,7 @@ namespace zzz
                             if (DCGraphics.UseMonoGDIPlusNIKEFIXED2)
                             {
                                 SizeF size = DCGraphicsUtils.MeasureString(gbmp, info.Text, style, 10000, XStringFormat.GenericTypographic);
-                                gbmp.DrawString(info.Text, style.FontValue, SolidBrushCache.GetBrush(style.Color), rect.Left + ((rect.Width - size.Width) / 2), rect.Bottom - txtHeight);
+                                gbmp.DrawString(info.Text, style.FontValue, GdiObjectBuffer.GetSolidBrush(style.Color), rect.Left + ((rect.Width - size.Width) / 2), rect.Bottom - txtHeight);
                             }
                             else
                             {
@@ -319,7 +319,7 @@ namespace zzz
                                 format.FormatFlags = StringFormatFlags.NoFontFallback;
                                 format.FormatFlags |= StringFormatFlags.NoClip;// 叠加 NoClip 避免两边裁减掉一部份显示出来
 
-                                gbmp.DrawString(info.Text, style.FontValue, SolidBrushCache.GetBrush(style.Color), new RectangleF(rect.Left, rect.Bottom - txtHeight, rect.Width, txtHeight), format.GetValue());
+                                gbmp.DrawString(info.Text, style.FontValue, GdiObjectBuffer.GetSolidBrush(style.Color), new RectangleF(rect.Left, rect.Bottom - txtHeight, rect.Width, txtHeight), format.GetValue());
                             }
                         }
                     }
