@@ -71,9 +71,9 @@ namespace zzz
             return result;
         }
 
-        private static z0ZzZzioj GetSignProvider(string providerName)
+        private static SignatureProvider GetSignProvider(string providerName)
         {
-            return z0ZzZzioj.z0zfk(providerName);
+            return SignatureProvider.GetProvider(providerName);
         }
 
         private static void SetSignRange(XTextContainerElement container, XTextSignImageElement sign)
@@ -271,10 +271,10 @@ namespace zzz
             sign.SignMessage = args.GetAttribute(z0ZzZzkgf.z0wak);
             if (!string.IsNullOrEmpty(sign.z0wdk()))
             {
-                z0ZzZzioj provider = GetSignProvider(sign.z0wdk());
+                SignatureProvider provider = GetSignProvider(sign.z0wdk());
                 if (provider != null)
                 {
-                    if (provider.z0mp(args))
+                    if (provider.Verify(args))
                     {
                         sign.z0ldk(3);
                     }
@@ -592,10 +592,10 @@ namespace zzz
             {
                 signMode = (DCCASignMode) sign.z0gdk();
             }
-            z0ZzZzioj provider = GetSignProvider(sign.z0wdk());
+            SignatureProvider provider = GetSignProvider(sign.z0wdk());
             if (provider != null)
             {
-                sign.z0zfk(provider.z0np());
+                sign.z0zfk(provider.Name);
             }
             byte[] content = z0zfk(sign.GetSignContainerElement(), 2);
             byte[] contentHash = z0ZzZzgoj.z0zfk(content);
@@ -628,8 +628,8 @@ namespace zzz
             }
             else
             {
-                result = provider.z0bp(args);
-                sign.z0zfk(provider.z0np());
+                result = provider.Sign(args);
+                sign.z0zfk(provider.Name);
             }
             if (!result)
             {

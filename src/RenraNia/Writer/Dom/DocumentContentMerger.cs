@@ -12,7 +12,7 @@ namespace RenraNia.Writer.Dom
     {
         protected override byte[] GetElementData(XTextElement e)
         {
-            return DocumentContentMergerHelper.GetElementContentBytes(e, 2);
+            return zzz.z0ZzZzagj.z0zfk(e, 2);
         }
         /// <summary>
         /// Every object must have equal text and a small enough size difference. Medical
