@@ -176,7 +176,7 @@ namespace zzz
             {
                 message = GetErrorMessage(ex);
                 succeeded = false;
-                ErrorLog.GetInstance().Write(ex.ToString());
+                WebServerLogger.GetInstance().WriteError(ex.ToString());
             }
             string response = succeeded.ToString().ToLower() + StringTable.ResultSeparator + message + StringTable.MessageSeparator + html;
             context.ClearResponse();

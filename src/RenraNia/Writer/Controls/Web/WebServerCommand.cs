@@ -267,6 +267,7 @@ namespace RenraNia.Writer.Controls.Web
         }
 
         protected bool HandleSpecialRequest(WebServerCommandContext context) { return z0zfk(context); }
+        protected bool CheckRequestRejected(WebServerCommandContext context) { return z0zfk(context); }
 
         /// <summary>
         /// 异常的说明文本
@@ -278,6 +279,9 @@ namespace RenraNia.Writer.Controls.Web
 
         protected string GetWebExceptionResult(Exception exception) { return z0zfk(exception); }
         protected string GetExceptionDebugString(Exception exception) { return z0zfk(exception); }
+        protected string ExceptionToString(Exception exception) { return z0zfk(exception); }
+        protected string GetExceptionMessage(Exception exception) { return z0zfk(exception); }
+        protected string GetErrorMessage(Exception exception) { return z0zfk(exception); }
 
         /// <summary>
         /// 输出 JSON 格式的执行结果 {result, error, succeed}
