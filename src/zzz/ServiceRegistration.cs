@@ -49,6 +49,26 @@ namespace zzz
         private ServiceRegistration()
         {
         }
+        /// <summary>
+        /// Reads a registration from the bytes ToBytes wrote (service URL, file content, content,
+        /// description) and verifies it with its service. Message holds the verification failure;
+        /// data that does not decode fails the same way.
+        /// </summary>
+        /// <param name="data">The registration data</param>
+        public ServiceRegistration( byte[] data )
+        {
+            z0ZzZzcnj c = this.CreateHelper();
+            if( c.z0jdk( data ) < 4 )
+            {
+                this.Message = z0ZzZzjzg.z0ksk;
+                return;
+            }
+            this.ServiceUrl = c.z0ldk<string>( 0 , null );
+            this.FileContent = c.z0ldk<byte[]>( 1 , null );
+            this.Content = c.z0ldk<byte[]>( 2 , null );
+            this.Description = c.z0ldk<string>( 3 , null );
+            this.Message = this.Verify();
+        }
         [ SpecialNameAttribute() ]
         public bool IsEmpty()
         {

@@ -34,5 +34,20 @@ namespace zzz
             string path = Path.Combine(this._directory, Path.GetFileName(fileName));
             File.WriteAllBytes(path, data ?? new byte[0]);
         }
+
+        /// <summary>
+        /// 读取文件内容
+        /// </summary>
+        /// <param name="fileName">文件名，不带目录</param>
+        /// <returns>文件内容，文件不存在时为null</returns>
+        public byte[] z0zfk(string fileName)
+        {
+            string path = Path.Combine(this._directory, Path.GetFileName(fileName));
+            if (File.Exists(path) == false)
+            {
+                return null;
+            }
+            return File.ReadAllBytes(path);
+        }
     }
 }
