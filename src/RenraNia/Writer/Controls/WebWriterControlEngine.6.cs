@@ -247,7 +247,7 @@ namespace RenraNia.Writer.Controls
             {
                 return;
             }
-            int index = args.z0zfk().IndexOf(zzz.z0ZzZznjj.z0zfk + zzz.z0ZzZzwxg.z0ysk);
+            int index = args.z0zfk().IndexOf(zzz.SessionBinaryCommand.CommandName + zzz.z0ZzZzwxg.z0ysk);
             // The marker must be found after position 0. A match at the very start is rejected
             // just like a missing one.
             if (!(index > 0))
@@ -256,7 +256,7 @@ namespace RenraNia.Writer.Controls
             }
             // Skips the first marker part and one more character; the trimmed rest is the session
             // key.
-            string key = args.z0zfk().Substring(index + zzz.z0ZzZznjj.z0zfk.Length + 1).Trim();
+            string key = args.z0zfk().Substring(index + zzz.SessionBinaryCommand.CommandName.Length + 1).Trim();
             int index2 = key.IndexOf(zzz.z0ZzZzxhf.z0cdk);
             // The key is cut at the first occurrence of this text. An occurrence at position 0
             // leaves the key whole.
