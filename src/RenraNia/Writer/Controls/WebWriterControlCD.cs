@@ -168,7 +168,7 @@ namespace RenraNia.Writer.Controls
                         {
                             // Ids that do not resolve to a container in the checkbox's own
                             // document are skipped without error.
-                            XTextContainerElement target = element.OwnerDocument.GetElementById( info.GetTargetID() ) as XTextContainerElement;
+                            XTextContainerElement target = element.OwnerDocument.GetElementById( info.GetCustomTargetName() ) as XTextContainerElement;
                             if( target == null )
                             {
                                 continue;
@@ -187,11 +187,11 @@ namespace RenraNia.Writer.Controls
                             // Event names other than the checked and unchecked ones are ignored.
                             // If several expressions point at one target, the last one processed
                             // sets its VisibleExpression.
-                            if( info.GetEventName() == WebScriptConsts.CheckedEventName )
+                            if( info.EventName == WebScriptConsts.CheckedEventName )
                             {
                                 target.VisibleExpression = string.Concat( new string[] { WebScriptConsts.VisibleExpressionPrefix, name, WebScriptConsts.VisibleExpressionCheckedMiddle, chk.GetValueForScript(), WebScriptConsts.VisibleExpressionSuffix } );
                             }
-                            else if( info.GetEventName() == WebScriptConsts.UncheckedEventName )
+                            else if( info.EventName == WebScriptConsts.UncheckedEventName )
                             {
                                 target.VisibleExpression = string.Concat( new string[] { WebScriptConsts.VisibleExpressionPrefix, name, WebScriptConsts.VisibleExpressionUncheckedMiddle, chk.GetValueForScript(), WebScriptConsts.VisibleExpressionSuffix } );
                             }
