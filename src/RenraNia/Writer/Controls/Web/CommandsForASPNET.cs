@@ -229,7 +229,7 @@ namespace RenraNia.Writer.Controls.Web
 
                                         merger.Append(data, null, null, tempTime, DocumentContentStyle.Normal, null);
                                         merger.Append(recordDocument, options.AppendPrefix, options.AppendSuffix, tempTime, options.DocumentContentStyle, options.RecordExportSettings);
-                                        recordDocument = merger.OutputDocument;
+                                        recordDocument = merger.GetResultDocument();
                                     }
                                     if (replaceWithDataValue)
                                     {

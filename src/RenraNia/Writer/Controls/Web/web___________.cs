@@ -322,7 +322,7 @@ namespace RenraNia.Writer.Controls.Web
                 options.LogUserEditTrack = false;
             }
             options.ContentRenderMode = WebWriterControlRenderMode.PagePreviewHtml;
-            DocumentContentMergerBase.DefaultMergeSettings.AllowSmallPieces = options.AllowSmallPiecesWhenMergeDocument;
+            DocumentContentMergerBase.DefaultOptions.AllowSmallPieces = options.AllowSmallPiecesWhenMergeDocument;
         }
     }
     /// <summary>
