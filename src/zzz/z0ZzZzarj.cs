@@ -229,7 +229,7 @@ namespace zzz
 						document.z0tdk(true);
 					}
 					this.z0kek();
-					this.z0mak().z0hdk(new RenraNia.Writer.WriterEventArgs(this.z0mak(), document , null));
+					this.z0mak().OnDocumentContentChanged(new RenraNia.Writer.WriterEventArgs(this.z0mak(), document , null));
 					this.z0ndk();
 					// Validation runs before value expressions are executed, each only when its
 					// setting is on.
@@ -243,7 +243,7 @@ namespace zzz
 						document.ExecuteAllValueExpression();
 					}
 					this.Invalidate();
-					this.z0mak().z0qdk(new RenraNia.Writer.WriterEventArgs(this.z0mak(), document , null));
+					this.z0mak().OnDocumentLoad(new RenraNia.Writer.WriterEventArgs(this.z0mak(), document , null));
 					this.z0ywk();
 				}
 				finally
@@ -565,7 +565,7 @@ namespace zzz
 			this.z0uok = System.DateTime.Now ;
 			this.z0rok = false ;
 			base.OnDragEnter( drgevent );
-			this.z0mak().z0kdk( drgevent );
+			this.z0mak().InternalOnDragEnter( drgevent );
 			if( this.z0irk() )
 			{
 				return ;
@@ -668,7 +668,7 @@ namespace zzz
 				return ;
 			}
 			base.OnDoubleClick( e );
-			this.z0mak().z0fdk( e );
+			this.z0mak().__OnDoubleClick( e );
 		}
 
 		/// <summary>

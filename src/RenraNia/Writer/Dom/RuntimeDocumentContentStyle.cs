@@ -628,6 +628,15 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// A copy of the document content style this runtime style reads, without the settings
+        /// overridden at run time.
+        /// </summary>
+        public DocumentContentStyle CloneParent()
+        {
+            return this._Style.Clone();
+        }
+
+        /// <summary>
         /// A document content style with the settings read here (CloneAsDocumentContentStyle).
         /// </summary>
         public DocumentContentStyle z0fdk()
@@ -675,13 +684,14 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Whether the four border sides have the same colour (z0odk).
+        /// Whether the border is on all four sides in the same colour (z0odk), so that one border
+        /// setting describes it.
         /// </summary>
         internal bool z0rdk
         {
             get
             {
-                return this.z0odk;
+                return this.HasFullBorder && this.z0odk;
             }
         }
 
@@ -717,5 +727,52 @@ namespace RenraNia.Writer.Dom
             return this.BorderBottom;
         }
 
+        /// <summary>
+        /// Whether a page break comes before the content
+        /// </summary>
+        public bool PageBreakBefore
+        {
+            get { return this._Style.PageBreakBefore; }
+        }
+
+        /// <summary>
+        /// Whether a page break comes after the content
+        /// </summary>
+        public bool PageBreakAfter
+        {
+            get { return this._Style.PageBreakAfter; }
+        }
+
+        /// <summary>
+        /// The zoom rate
+        /// </summary>
+        public float Zoom
+        {
+            get { return this._Style.Zoom; }
+        }
+
+        /// <summary>
+        /// Whether the zoom rate differs from 1 (its default)
+        /// </summary>
+        public bool HasZoomProperty
+        {
+            get { return this.Zoom != 1f; }
+        }
+
+        /// <summary>
+        /// Whether the colour differs from black (its default)
+        /// </summary>
+        public bool HasColorProperty
+        {
+            get { return this.Color != Color.Black; }
+        }
+
+        /// <summary>
+        /// Whether the background image position differs from top left (its default)
+        /// </summary>
+        public bool HasBackgroundPositionProperty
+        {
+            get { return this._Style.BackgroundPosition != ContentAlignment.TopLeft; }
+        }
     }
 }

@@ -694,6 +694,34 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Align the content of every visible cell again, each in its own vertical alignment,
+        /// growing at the bottom only (the alignment a content element runs on its nested tables
+        /// before it adds their heights); p0 aligns the data area, p1 the locked area. Returns
+        /// whether a cell changed.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0fdk(bool p0, bool p1)
+        {
+            bool changed = false;
+            foreach (XTextTableRowElement row in this.Rows)
+            {
+                if (row.z0rsk == false)
+                {
+                    continue;
+                }
+                foreach (XTextTableCellElement cell in row.Cells)
+                {
+                    if (cell.RuntimeVisible
+                        && cell.z0ldk(cell.RuntimeStyle.VerticalAlign, p0, p1, true))
+                    {
+                        changed = true;
+                    }
+                }
+            }
+            return changed;
+        }
+
+        /// <summary>
         /// Columns of the table
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -875,6 +903,46 @@ namespace RenraNia.Writer.Dom
             {
                 this.InvalidateView();
             }
+        }
+
+        /// <summary>
+        /// Remove count rows from startIndex (as many as there are), logging the removal for undo
+        /// when p2 is set and the document logs undo; the table is then brought up to date.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0gdk(int startIndex, int count, bool p2)
+        {
+            XTextElementList rows = this.Rows;
+            if (startIndex < 0 || count <= 0 || startIndex >= rows.Count)
+            {
+                return;
+            }
+            count = Math.Min(count, rows.Count - startIndex);
+            XTextElementList removed = new XTextElementList();
+            for (int index = 0; index < count; index++)
+            {
+                removed.Add(rows[startIndex + index]);
+            }
+            XTextDocument document = this.OwnerDocument;
+            if (p2 && document != null && document.CanLogUndo)
+            {
+                document.z0kek().AddRemoveElements(this, startIndex, removed);
+            }
+            for (int index = startIndex + count - 1; index >= startIndex; index--)
+            {
+                rows.RemoveAt(index);
+            }
+            this.z0gdk(false, true);
+        }
+
+        /// <summary>
+        /// Bring the table up to date without repainting: the cell spans are worked out again,
+        /// and with p0 the rows and cells are laid out again too.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0gdk(bool p0)
+        {
+            this.z0gdk(false, p0);
         }
 
         /// <summary>
