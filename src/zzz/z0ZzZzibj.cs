@@ -111,5 +111,53 @@ namespace zzz
             }
             return Activator.CreateInstance(type);
         }
+
+        /// <summary>
+        /// A value converted to a type: null gives the type's default value, a value of the type
+        /// stays as it is, text goes through the type's converter (invariant culture), anything
+        /// else through Convert.ChangeType. A value that cannot be converted throws.
+        /// </summary>
+        public static object z0zfk(object value, Type type)
+        {
+            if (type == null)
+            {
+                throw new ArgumentNullException("type");
+            }
+            if (value == null || value is DBNull)
+            {
+                return z0zfk(type);
+            }
+            if (type.IsInstanceOfType(value))
+            {
+                return value;
+            }
+            Type targetType = Nullable.GetUnderlyingType(type) ?? type;
+            if (value is string)
+            {
+                return z0ldk(targetType).ConvertFromInvariantString((string)value);
+            }
+            if (targetType.IsEnum)
+            {
+                return Enum.ToObject(targetType, value);
+            }
+            return Convert.ChangeType(value, targetType, System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// A value converted to a type as z0zfk(value, type) does; a value that cannot be converted
+        /// gives defaultValue.
+        /// </summary>
+        public static object z0zfk(object value, Type type, object defaultValue)
+        {
+            try
+            {
+                return z0zfk(value, type);
+            }
+            catch (Exception)
+            {
+                // Type converters wrap a parse failure in a plain Exception.
+                return defaultValue;
+            }
+        }
     }
 }
