@@ -209,6 +209,14 @@ namespace RenraNia.Writer.Controls.Web
     class WebServerCommand_FontCacheMeasureString : WebServerCommand 
     {
         private static readonly Dictionary<string, string> _Cache = new Dictionary<string, string>();
+        /// <summary>请求全部缓存的度量值的参数值</summary>
+        private const string Web_FontCacheMeasureString_All = "WebServerCommand_FontCacheMeasureString.Web_FontCacheMeasureString_All";
+        /// <summary>粗体标记（与小写后的参数比较，故为小写）</summary>
+        private const string Web_FontCacheMeasureString_Bd = "webservercommand_fontcachemeasurestring.web_fontcachemeasurestring_bd";
+        /// <summary>斜体标记（与小写后的参数比较，故为小写）</summary>
+        private const string Web_FontCacheMeasureString_It = "webservercommand_fontcachemeasurestring.web_fontcachemeasurestring_it";
+        /// <summary>没有找到字体时的结果</summary>
+        private const string Web_FontCacheMeasureString_None = "WebServerCommand_FontCacheMeasureString.Web_FontCacheMeasureString_None";
         public override string CommandName
         {
             get
