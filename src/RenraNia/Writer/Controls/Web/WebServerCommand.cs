@@ -284,6 +284,14 @@ namespace RenraNia.Writer.Controls.Web
         protected string GetErrorMessage(Exception exception) { return z0zfk(exception); }
 
         /// <summary>
+        /// 异常的类型名称（结果文本的错误类型部分）
+        /// </summary>
+        protected string GetExceptionErrorTypeName(Exception exception)
+        {
+            return exception == null ? string.Empty : exception.GetType().Name;
+        }
+
+        /// <summary>
         /// 输出 JSON 格式的执行结果 {result, error, succeed}
         /// </summary>
         protected internal void z0zfk(WebServerHost host, string result, string error, bool succeed, bool encodeError)
