@@ -69,13 +69,13 @@ namespace zzz
                         // Without a handler, the document's own serialization replaces the json
                         // query value.
                         json = doc.z0yek();
-                        z0ZzZzajj cache = new z0ZzZzajj();
+                        DraftFileManager cache = new DraftFileManager();
                         RenraNia.Writer.Controls.Web.DCDraftFileInfo fileInfo
                             = new DCDraftFileInfo();
                         // Only the last path segment is kept, so "a/b/c.json" becomes "c.json". A
                         // null hash stays null.
                         fileInfo.FileName = hash == null ? null : Path.GetFileName(hash);
-                        cache.z0zfk(fileInfo, json);
+                        cache.SaveDraftFile(fileInfo, json);
                     }
                     else 
                     {
