@@ -212,7 +212,7 @@ namespace RenraNia.Writer.Controls
                     if (path == XMLTagNames.Document_TextPath || path == XMLTagNames.Document_InputFieldPath)
                     {
                         string fullText = XmlDataNodeHelper.GetElementText(dataNode);
-                        if (CommonMethods.IsEqualsIgnoreNull(textEleement.Text, fullText))
+                        if (zzz.z0ZzZzlsj.z0hdk(textEleement.Text, fullText))
                         {
                             continue;
                         }
@@ -267,7 +267,7 @@ namespace RenraNia.Writer.Controls
                         continue;
                     }
                     string itemText = selectedItem.GetText();
-                    if (CommonMethods.IsEqualsIgnoreNull(itemText, textEleement.Text))
+                    if (zzz.z0ZzZzlsj.z0hdk(itemText, textEleement.Text))
                     {
                         continue;
                     }
