@@ -75,7 +75,7 @@ namespace RenraNia.Writer.Controls.Web
             // 对URL编码的内容进行解码
             pstrResponse = System.Web.HttpUtility.UrlDecode( pstrResponse );
             // 获取请求的内容
-            WebServerRequestContent requestContent = ( WebServerRequestContent )WebServerJSON.DeserializeFromString( pstrResponse ) ;
+            zzz.z0ZzZzuwk requestContent = ( zzz.z0ZzZzuwk )zzz.z0ZzZzodk.z0jdk( pstrResponse ) ;
             // 获取其中的水印信息对象
             RenraNia.Drawing.WatermarkInfo watermarkInfo = WebWriterDocumentHelper.GetTextWatermarkInfo( requestContent ) ;
             return watermarkInfo;
@@ -339,7 +339,7 @@ namespace RenraNia.Writer.Controls.Web
         {
             StringBuilder str = new StringBuilder(jsonText);
             str = str.Replace(ServerInfoStrings.MethodTag, ServerInfoStrings.MethodTagWithStatus, 0, jsonText.IndexOf(ServerInfoStrings.MethodTag) + 6);
-            WebServerRequestContent reqContent = (WebServerRequestContent)WebServerJSON.DeserializeFromString(str.ToString());
+            zzz.z0ZzZzuwk reqContent = (zzz.z0ZzZzuwk)zzz.z0ZzZzodk.z0jdk(str.ToString());
             string memory = string.Empty;
             string disk = string.Empty;
             string cpu = string.Empty;
@@ -382,10 +382,10 @@ namespace RenraNia.Writer.Controls.Web
             processValue = (float)Math.Round((double)processValue, 2);
             processMemory = processValue.ToString() + ServerInfoStrings.ProcessMemoryUnit;
 
-            reqContent[ServerInfoStrings.MemoryKey] = JsonTextHelper.EncodeString(memory);
-            reqContent[ServerInfoStrings.DiskKey] = JsonTextHelper.EncodeString(disk);
-            reqContent[ServerInfoStrings.CpuKey] = JsonTextHelper.EncodeString(cpu);
-            reqContent[ServerInfoStrings.ProcessMemoryKey] = JsonTextHelper.EncodeString(processMemory);
+            reqContent[ServerInfoStrings.MemoryKey] = zzz.z0ZzZznwk.z0udk(memory);
+            reqContent[ServerInfoStrings.DiskKey] = zzz.z0ZzZznwk.z0udk(disk);
+            reqContent[ServerInfoStrings.CpuKey] = zzz.z0ZzZznwk.z0udk(cpu);
+            reqContent[ServerInfoStrings.ProcessMemoryKey] = zzz.z0ZzZznwk.z0udk(processMemory);
             return reqContent.ToString();
         }
 
