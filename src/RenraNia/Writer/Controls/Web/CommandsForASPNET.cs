@@ -376,7 +376,7 @@ namespace RenraNia.Writer.Controls.Web
                 if (resourceName.StartsWith(prefix))
                 {
                     string key = resourceName.Substring(prefix.Length);
-                    byte[] bs = ResourceHelper.GetResourceBytes(GetType(), resourceName);
+                    byte[] bs = zzz.z0ZzZzwbj.z0ldk(GetType(), resourceName);
                     resources[key] = bs == null ? string.Empty : Convert.ToBase64String(bs);
                 }
             }
