@@ -440,7 +440,7 @@ namespace RenraNia.Writer.Controls
                         {
                             opt |= WebWriterControlLoadDocumentOptions.DoubleCompressWhitespace;
                         }
-                        XTextDocumentList docs = this.CreateDocuments(Data, UrlHelper.GetBaseUrl(this._ServerHost.AbsoluteUri), false, null);
+                        XTextDocumentList docs = this.CreateDocuments(Data, zzz.z0ZzZzddf.z0uak(this._ServerHost.AbsoluteUri), false, null);
                         this.CurrentDocumentIndex = docs.CurrentDocumentIndex;
                         this.Documents = docs;
                     }

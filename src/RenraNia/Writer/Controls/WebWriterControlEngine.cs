@@ -512,7 +512,7 @@ namespace RenraNia.Writer.Controls
                 // Each style entry becomes a rule of the form " .className .key{value }", with the
                 // value HTML-encoded.
                 tw.WriteString(" ." + className + " ." + key + "{" +
-                    DesignUtils.HtmlEncode(iValue) + " }");
+                    System.Web.HttpUtility.HtmlEncode(iValue) + " }");
                 tw.WriteString(Environment.NewLine);
             }
             tw.WriteString(Environment.NewLine );
@@ -561,7 +561,7 @@ namespace RenraNia.Writer.Controls
         /// <returns></returns>
         private string ColorValue(Color color)
         {
-            return WebWriterOutputEngineBase.ColorToHtmlValue(color);
+            return zzz.z0ZzZzxnk.z0hdk(color);
         }
 
         /// <summary>
@@ -615,7 +615,7 @@ namespace RenraNia.Writer.Controls
             {
                 XTextDocumentList NewDocs = PreprocessHtml(
                     html,
-                    UrlUtils.GetDirectoryUrl(GetContext().AbsoluteUri),
+                    zzz.z0ZzZzddf.z0uak(GetContext().AbsoluteUri),
                     false,
                     GetContext());
                 // The current index is taken from the parsed list before the list replaces
