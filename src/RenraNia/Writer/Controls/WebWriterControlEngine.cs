@@ -629,7 +629,7 @@ namespace RenraNia.Writer.Controls
                 // The posted text must be Base64 of GZip-compressed document data;
                 // Convert.FromBase64String throws a FormatException on invalid Base64.
                 byte[] bs = Convert.FromBase64String(html);
-                bs = SecurityUtils.GZDecompressBytes(bs);
+                bs = zzz.z0ZzZzwbj.z0jdk(bs);
                 var doc = this.Document;
                 if (doc == null)
                 {
