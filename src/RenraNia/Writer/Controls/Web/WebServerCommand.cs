@@ -268,6 +268,7 @@ namespace RenraNia.Writer.Controls.Web
 
         protected bool HandleSpecialRequest(WebServerCommandContext context) { return z0zfk(context); }
         protected bool CheckRequestRejected(WebServerCommandContext context) { return z0zfk(context); }
+        protected bool CheckRequestInvalid(WebServerCommandContext context) { return z0zfk(context); }
 
         /// <summary>
         /// 异常的说明文本
@@ -321,6 +322,7 @@ namespace RenraNia.Writer.Controls.Web
         }
 
         protected void WriteResult(WebServerCommandContext context, bool succeed, string error, string result, string extra) { z0zfk(context, succeed, error, result, extra); }
+        protected void WriteExecuteResult(WebServerCommandContext context, bool succeed, string error, string result, string extra) { z0zfk(context, succeed, error, result, extra); }
 
         /// <summary>
         /// 将提交的"名称=值&amp;..."文本拆为参数表（ParseParameters），空文本返回null
