@@ -134,7 +134,7 @@ namespace RenraNia.Writer.Controls.Web
                                         continue;
                                     }
                                     doc.PageIndex = sourceIndex;
-                                    string[] imageData = this.CreatePageImages(doc, null);
+                                    string[] imageData = this.SaveJournalPage(doc, null);
                                     string line = WebCommandStrings.Quote + imageData[0] + WebCommandStrings.Quote;
                                     text += line + WebCommandStrings.Separator;
                                     hasImage = true;
