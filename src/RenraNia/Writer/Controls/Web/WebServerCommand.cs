@@ -330,6 +330,30 @@ namespace RenraNia.Writer.Controls.Web
         internal Dictionary<string, string> z0ldk(string query) { return ParseParameters(query); }
 
         /// <summary>
+        /// 由提交的JSON对象创建体温单文档（BuildTemperatureDocument 读取它的JSON文本）；没有对象时为null
+        /// </summary>
+        internal RenraNia.TemperatureChart.TemperatureDocument z0fdk(zzz.z0ZzZzuwk json)
+        {
+            if (json == null)
+            {
+                return null;
+            }
+            return BuildTemperatureDocument(DocumentValue.Parse(json.ToString()) as DocumentValueList);
+        }
+
+        /// <summary>
+        /// 由提交的JSON数组创建体温单数据列表（buildTemperatureData 读取它的JSON文本）；没有数组时为null
+        /// </summary>
+        internal RenraNia.TemperatureChart.DocumentDataList z0zfk(zzz.z0ZzZzewk items)
+        {
+            if (items == null)
+            {
+                return null;
+            }
+            return buildTemperatureData(DocumentValue.Parse(items.ToString()) as DocumentValueArray);
+        }
+
+        /// <summary>
         /// 结果文本中消息部分的开始标记
         /// </summary>
         protected const string JSON_BEGIN_MARK = "WebServerCommand.JSON_BEGIN_MARK";
