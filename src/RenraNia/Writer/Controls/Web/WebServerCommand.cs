@@ -354,6 +354,18 @@ namespace RenraNia.Writer.Controls.Web
         }
 
         /// <summary>
+        /// 由提交的JSON对象创建体温单配置（BuildDocumentConfig 读取它的JSON文本）；没有对象时为null
+        /// </summary>
+        internal RenraNia.TemperatureChart.TemperatureDocumentConfig z0kdk(zzz.z0ZzZzuwk values)
+        {
+            if (values == null)
+            {
+                return null;
+            }
+            return BuildDocumentConfig(DocumentValue.Parse(values.ToString()) as DocumentValueList);
+        }
+
+        /// <summary>
         /// 结果文本中消息部分的开始标记
         /// </summary>
         protected const string JSON_BEGIN_MARK = "WebServerCommand.JSON_BEGIN_MARK";
