@@ -85,7 +85,7 @@ namespace zzz
 					message = args.Message ;
 					if( content != null && content.Length != 0 )
 					{
-						z0ZzZzvbk.z0kdk_caldavel20250110151206 = null ;
+						z0ZzZzvbk.z0kdk_jiejie20250110151206 = null ;
 						z0ZzZzvbk.z0jdk = null ;
 						XTextDocument document = new XTextDocument() ;
 						document.z0ddk( writer.z0udk() ) ;
@@ -97,7 +97,7 @@ namespace zzz
 							{
 								if( sender is XmlDocument )
 								{
-									z0ZzZzvbk.z0kdk_caldavel20250110151206 = ( XmlDocument ) sender ;
+									z0ZzZzvbk.z0kdk_jiejie20250110151206 = ( XmlDocument ) sender ;
 								}
 								else if( sender is string )
 								{
@@ -135,7 +135,7 @@ namespace zzz
 									writer.z0odk().ContentRenderMode = WebWriterControlRenderMode.PagePreviewHtml ;
 									html = writer.z0ldk( new XTextDocumentList( document ) , false ) ;
 								}
-								z0ZzZzvbk.z0kdk_caldavel20250110151206 = null ;
+								z0ZzZzvbk.z0kdk_jiejie20250110151206 = null ;
 								z0ZzZzvbk.z0jdk = null ;
 								success = true ;
 							}
