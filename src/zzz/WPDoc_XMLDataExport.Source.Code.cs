@@ -91,9 +91,9 @@ namespace zzz
             {
                 p0.z0ldk(z0gbj_caldavel20250110151206, z0qdk(p1.PrintVisibility));
             }
-            if (p1.z0hdk() != 0f)
+            if (p1.RulerValue != 0f)
             {
-                p0.z0ldk(z0zik, p1.z0hdk());
+                p0.z0ldk(z0zik, p1.RulerValue);
             }
             p0.z0ldk(z0hyj, p1.z0qdk());
             // -1 is treated as the default here and is never written.

@@ -266,7 +266,7 @@ namespace zzz
                     // Result is the merged string followed by the original paragraph flag.
                     if (paragraphFlag != null)
                     {
-                        mergedElement.z0ydk = paragraphFlag;
+                        mergedElement.m_OwnerParagraphEOF = paragraphFlag;
                         return new RenraNia.Writer.Dom.XTextElementList(new RenraNia.Writer.Dom.XTextElement[]
                         {
                             mergedElement,
@@ -279,7 +279,7 @@ namespace zzz
                     {
                         if (contentElements[index] is RenraNia.Writer.Dom.XTextParagraphFlagElement)
                         {
-                            mergedElement.z0ydk = (RenraNia.Writer.Dom.XTextParagraphFlagElement)contentElements[index];
+                            mergedElement.m_OwnerParagraphEOF = (RenraNia.Writer.Dom.XTextParagraphFlagElement)contentElements[index];
                             break;
                         }
                     }
@@ -454,7 +454,7 @@ namespace zzz
                 foreach (RenraNia.Writer.Dom.XTextStringElement item in list)
                 {
                     item.z0adk();
-                    item.z0ydk = xTextParagraphFlagElement;
+                    item.m_OwnerParagraphEOF = xTextParagraphFlagElement;
                 }
             }
             // A trailing paragraph flag marked AutoCreate is removed from the output.
@@ -544,6 +544,31 @@ namespace zzz
         public bool z0rb()
         {
             return this.isInitialized;
+        }
+
+        /// <summary>
+        /// Starts the output for a document: creates the output writer, takes the document and
+        /// its render state, then opens the output (the web result writes into it from here on).
+        /// </summary>
+        public void z0hdk_caldavel20250110151206(RenraNia.Writer.Dom.XTextDocument p0)
+        {
+            z0ib();
+            this.z0hdk_jiejie20250110151206(p0);
+            z0ub();
+        }
+
+        /// <summary>
+        /// Registers a style class for every content style of the document, so z0lsk() lists
+        /// their rules before any content that uses them is written.
+        /// </summary>
+        public void z0kdk(RenraNia.Writer.Dom.XTextDocument p0)
+        {
+            foreach (RenraNia.Writer.Dom.DocumentContentStyle style in p0.ContentStyles.Styles)
+            {
+                base.z0qdk();
+                this.z0kdk(style.z0odk(), p0);
+                base.z0ssk();
+            }
         }
     }
 }

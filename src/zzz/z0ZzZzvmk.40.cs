@@ -30,7 +30,7 @@ namespace zzz
 				// instance the reader reports, so an equal string built separately is ignored.
 				if ((object)name == (object)z0rck)
 				{
-					p1.z0zfk(z0ZzZzxbj.z0zfk(reader.Value, z0wyk));
+					p1.Color = z0ZzZzxbj.z0zfk(reader.Value, z0wyk);
 				}
 				else if ((object)name == (object)z0pok)
 				{
@@ -178,14 +178,14 @@ namespace zzz
 			// 4278190080u is 0xFF000000, which is opaque black in Color.ToArgb form. That colour
 			// is left out. Text is always written, and the value from z0ldk only when it is not
 			// zero.
-			if (p1.z0zfk().ToArgb() != unchecked((int)4278190080u))
+			if (p1.Color.ToArgb() != unchecked((int)4278190080u))
 			{
-				p0.z0ldk(z0rck, p1.z0zfk());
+				p0.z0ldk(z0rck, p1.Color);
 			}
 			p0.z0ldk(z0xsk, p1.Text);
-			if (p1.z0ldk() != 0f)
+			if (p1.Value != 0f)
 			{
-				p0.z0ldk(z0uoj, p1.z0ldk());
+				p0.z0ldk(z0uoj, p1.Value);
 			}
 		}
 
@@ -414,9 +414,9 @@ namespace zzz
 			// Each setting is written only when it differs from the value tested here.
 			// EllipseStyle is written only when false, PieOpacity only when not exactly 0.78, and
 			// z0jdk only when not 30.
-			if (p1.z0fdk() != 0)
+			if (p1.ColorTheme != 0)
 			{
-				p0.z0ldk(z0znj, z0qdk((ColorThemeType)p1.z0fdk()));
+				p0.z0ldk(z0znj, z0qdk((ColorThemeType)p1.ColorTheme));
 			}
 			if ((int)p1.DrawingStyle != 0)
 			{
@@ -430,34 +430,34 @@ namespace zzz
 			{
 				p0.z0ldk(z0duk, p1.InitialAngle);
 			}
-			if (p1.z0adk() != 0)
+			if (p1.PieHeight != 0)
 			{
-				p0.z0ldk(z0lxk, p1.z0adk());
+				p0.z0ldk(z0lxk, p1.PieHeight);
 			}
 			if (p1.PieOpacity != 0.78)
 			{
 				p0.z0ldk(z0svk, p1.PieOpacity);
 			}
-			if (p1.z0sdk() != 0f)
+			if (p1.SliceRelativeDisplacement != 0f)
 			{
-				p0.z0ldk(z0fqj, p1.z0sdk());
+				p0.z0ldk(z0fqj, p1.SliceRelativeDisplacement);
 			}
-			if (p1.z0jdk() != 30)
+			if (p1.Thickness != 30)
 			{
-				p0.z0ldk(z0tej, p1.z0jdk());
+				p0.z0ldk(z0tej, p1.Thickness);
 			}
 			// Each sub-object is written only when it is not null, wrapped by z0ldk(name) and
 			// z0hdk.
-			if (p1.z0ldk() != null)
+			if (p1.Caption != null)
 			{
 				p0.z0ldk(z0ftk);
-				z0qdk(p0, p1.z0ldk());
+				z0qdk(p0, p1.Caption);
 				p0.z0hdk();
 			}
-			if (p1.z0gdk() != null)
+			if (p1.CustomColorTheme != null)
 			{
 				p0.z0ldk(z0htk);
-				z0qdk(p0, p1.z0gdk());
+				z0qdk(p0, p1.CustomColorTheme);
 				p0.z0hdk();
 			}
 			if (p1.z0ddk() != null)
@@ -466,16 +466,16 @@ namespace zzz
 				z0qdk(p0, p1.z0ddk());
 				p0.z0hdk();
 			}
-			if (p1.z0kdk() != null)
+			if (p1.LabelStyle != null)
 			{
 				p0.z0ldk(z0alj);
-				z0qdk(p0, p1.z0kdk());
+				z0qdk(p0, p1.LabelStyle);
 				p0.z0hdk();
 			}
-			if (p1.z0zfk() != null)
+			if (p1.LegendStyle != null)
 			{
 				p0.z0ldk(z0blj);
-				z0qdk(p0, p1.z0zfk());
+				z0qdk(p0, p1.LegendStyle);
 				p0.z0hdk();
 			}
 		}
@@ -521,12 +521,12 @@ namespace zzz
 			{
 				p0.z0kdk(z0hij, p1.AutoClean);
 			}
-			p0.z0ldk(z0vbj, p1.z0zfk());
+			p0.z0ldk(z0vbj, p1.CommandText);
 			p0.z0ldk(z0rij_jiejie20250110151206, p1.ConnectionName);
 			p0.z0ldk(z0wgj, p1.DisplayFormat);
-			if (!p1.z0ldk())
+			if (!p1.Enabled)
 			{
-				p0.z0kdk(z0unj, p1.z0ldk());
+				p0.z0kdk(z0unj, p1.Enabled);
 			}
 			if ((int)p1.ParameterStyle != 0)
 			{

@@ -119,7 +119,7 @@ namespace RenraNia.Writer.Controls
         {
             // A null script result maps to 0. Any other result goes through Convert.ToInt32, which
             // throws for values that cannot be converted, such as a non-numeric string.
-            object result = XTextDocument.z0ddk(this, z0xak(), methodName, 0, null, null, null, null, null, null);
+            object result = XTextDocument.ExecuteScriptMethod(this, z0xak(), methodName, 0, null, null, null, null, null, null);
             if (result == null)
             {
                 return 0;
@@ -412,12 +412,12 @@ namespace RenraNia.Writer.Controls
 
         protected override void OnResize(EventArgs e)
         {
-            // Before the window handle exists, neither base.OnResize nor z0qdk runs, so no Resize
-            // event is raised during early layout.
+            // Before the window handle exists, neither base.OnResize nor the layout of the view and
+            // rulers runs, so no Resize event is raised during early layout.
             if (this.IsHandleCreated)
             {
                 base.OnResize(e);
-                z0qdk(this, e);
+                ProcessLayoutEvent(this, e);
             }
         }
 

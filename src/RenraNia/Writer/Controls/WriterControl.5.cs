@@ -631,7 +631,7 @@ namespace RenraNia.Writer.Controls
             object p6)
         {
             // 6 is the number of arguments passed after the method name.
-            object result = XTextDocument.InvokeScriptMethod(this, this.GetDocument(), methodName, 6, p1, p2, p3, p4, p5, p6);
+            object result = XTextDocument.ExecuteScriptMethod(this, this.GetDocument(), methodName, 6, p1, p2, p3, p4, p5, p6);
             // A null script result is returned as 0, which cannot be told apart from a real 0.
             // Convert.ToInt32 rounds fractional values to even (2.5 gives 2, 3.5 gives 4) and
             // throws for non-numeric strings.
@@ -665,7 +665,7 @@ namespace RenraNia.Writer.Controls
 
         internal virtual void OnSaveFileContent(WriterSaveFileContentEventArgs e)
         {
-            this.GetEventManager().RaiseSaveFileContent(e);
+            this.z0kwk?.Invoke(this, e);
         }
 
 
@@ -694,7 +694,7 @@ namespace RenraNia.Writer.Controls
                 if (fileSystem != null)
                 {
                     VFileSystemEventArgs eventArgs = new VFileSystemEventArgs(host, parent, host.GetCurrentDirectory(), defaultFileName);
-                    eventArgs.SetFormat(format);
+                    eventArgs.SetFileFormat(format);
                     VFileInfo info = fileSystem.BrowseForWrite(eventArgs);
                     // A null result means nothing was chosen. format is then left unchanged.
                     if (info == null)
@@ -716,9 +716,9 @@ namespace RenraNia.Writer.Controls
                 formatNames = new Dictionary<int, String>();
                 StringBuilder filterText = new StringBuilder();
                 int index = 0;
-                foreach (ContentSerializer serializer in ContentSerializerList.GetDefault())
+                foreach (zzz.z0ZzZzfsj serializer in zzz.z0ZzZzssj.z0ldk())
                 {
-                    if ((serializer.Flags & ContentSerializerFlags.SupportWrite) != ContentSerializerFlags.SupportWrite)
+                    if ((serializer.Flags & zzz.z0ZzZzdsj.SupportWrite) != zzz.z0ZzZzdsj.SupportWrite)
                     {
                         continue;
                     }
@@ -775,7 +775,7 @@ namespace RenraNia.Writer.Controls
                     // is then taken from the chosen file name's extension.
                     if (String.IsNullOrEmpty(format))
                     {
-                        format = ContentSerializerList.GetDefault().GetFormatByFileName(sfd.FileName);
+                        format = zzz.z0ZzZzssj.z0ldk().GetFormatNameByExtension(sfd.FileName);
                     }
                     return sfd.FileName;
                 }
@@ -814,7 +814,7 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable(EditorBrowsableState.Never )]
         public virtual void OnEditElementValue(RenraNia.Writer.WriterEditElementValueEventArgs e)
         {
-            this.GetEventManager().RaiseEditElementValue(e);
+            this.z0zpk?.Invoke(this, e);
         }
         #endregion
         #region 滚动--------
@@ -890,7 +890,7 @@ namespace RenraNia.Writer.Controls
                 ev.Handled = false;
                 // In debug mode, handler exceptions propagate to the caller. Otherwise only the
                 // message is shown, and the dialog continues as if unhandled.
-                if (this.GetAppHost().GetHostOptions().IsDebugMode())
+                if (this.GetDocumentOptions().BehaviorOptions.DebugMode)
                 {
                     this.z0kpk(this, ev);
                 }
@@ -902,7 +902,7 @@ namespace RenraNia.Writer.Controls
                     }
                     catch (Exception ext)
                     {
-                        VMessageAdapter.GetDefault().ShowError(ext.Message);
+                        RenraNia.WinForms.DCUIHelper.ShowErrorMessageBox(this, ext.Message);
                     }
                 }
                 if (ev.Handled)
@@ -912,7 +912,7 @@ namespace RenraNia.Writer.Controls
                 }
                 ev.Dispose();
             }
-            if (this.GetAppHost().GetHostOptions().AutoActiveSystemTaskbarBeforeShowDialog)
+            if (this.GetDocumentOptions().BehaviorOptions.AutoActiveSystemTaskbarBeforeShowDialog)
             {
                 SystemTaskbarHelper.ActivateTaskbar();
             }
