@@ -787,18 +787,18 @@ namespace RenraNia.Writer.Controls
                                     pointstr.Append(",");
                                     pointstr.Append(doc.ToPixel(ps[iPoint].Y));
                                 }//for
-                                string alt = info.GetAlternate();
+                                string alt = info.GetTitle();
                                 // When there is no alternate text, the link URI is used as the alt
                                 // text.
                                 if (string.IsNullOrEmpty(alt))
                                 {
-                                    alt = info.GetURI();
+                                    alt = info.GetReference();
                                 }
                                 tw.WriteStartElement("area");
                                 //   写入链接数据
                                 tw.WriteAttributeString("shape", "poly");
                                 tw.WriteAttributeString("coords", pointstr.ToString());
-                                tw.WriteAttributeString("href", HttpUtility.HtmlAttributeEncode(info.GetURI()));
+                                tw.WriteAttributeString("href", HttpUtility.HtmlAttributeEncode(info.GetReference()));
                                 tw.WriteAttributeString("alt", HttpUtility.HtmlAttributeEncode(alt));
                                 tw.WriteAttributeString("target", info.Target);
                                 tw.WriteFullEndElement();
