@@ -34,7 +34,7 @@ namespace RenraNia.Writer.Controls
 
             htmlDocument.FixDomState();
 
-            z0zfk(
+            ReplaceCharValues(
                 htmlDocument.Elements
                 );
         }
