@@ -326,7 +326,7 @@ namespace RenraNia.Writer.Controls
                         }
                         catch (Exception ex)
                         {
-                            DCWebServerLog.z0zfk(
+                            DCWebServerLog.SetErrorMessage(
                                 host == null ? null : host.BaseHttpRequest ,
                                 ex);
                             z0isk = null;
