@@ -316,7 +316,7 @@ namespace RenraNia.Writer.Controls.Web
                 string queryFileName = Path.Combine(logDirectory, string.Concat(logName, WebServerConstants.QueryStringLogExtension));
                 WriteLogFile(queryFileName, WebWriterControlEngine.LastRequestQueryString);
                 string inputFileName = Path.Combine(logDirectory, string.Concat(logName, WebServerConstants.InputLogExtension));
-                WriteLogFile(inputFileName, WebWriterControlEngine.LastRequestInputString);
+                WriteLogFile(inputFileName, WebWriterControlEngine.LastRequestText);
                 string responseFileName = Path.Combine(logDirectory, string.Concat(logName, WebServerConstants.ResponseLogExtension));
                 WriteLogFile(responseFileName, WebWriterControlEngine.LastResponseString);
             }

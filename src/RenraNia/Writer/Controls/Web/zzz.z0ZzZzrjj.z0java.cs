@@ -193,7 +193,7 @@ internal class SaveFileContentCommand : global::RenraNia.Writer.Controls.Web.Web
             string logDirectory = global::RenraNia.DCWebServerLog.Saver.LogDirectory;
             string logName = timeText + LogFileNames.Separator + logTitle;
             string inputFileName = global::System.IO.Path.Combine(logDirectory, logName + LogFileNames.InputSuffix);
-            WriteTextFile(inputFileName, RenraNia.Writer.Controls.WebWriterControlEngine.LastInputText);
+            WriteTextFile(inputFileName, RenraNia.Writer.Controls.WebWriterControlEngine.LastRequestText);
             string parseFileName = global::System.IO.Path.Combine(logDirectory, logName + LogFileNames.ParseSuffix);
             WriteTextFile(parseFileName, RenraNia.Writer.Controls.WebWriterControlEngine.LastParseText);
             string stateFileName = global::System.IO.Path.Combine(logDirectory, logName + LogFileNames.StateSuffix);
