@@ -21,11 +21,8 @@ namespace RenraNia.Writer.Tests
     {
         static FormatTests()
         {
-            // The host handler's type initializer registers the format handlers. zzz.z0ZzZzmdj waits on
-            // the format handlers themselves, so it is found by name: this file compiles with the
-            // document model alone and its tests fail here until the handlers are in the build.
-            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(
-                typeof(z0ZzZzfsj).Assembly.GetType("zzz.z0ZzZzmdj", true).TypeHandle);
+            // The host handler's type initializer registers the format handlers.
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(z0ZzZzmdj).TypeHandle);
         }
 
         private static XTextDocument BuildDocument()
