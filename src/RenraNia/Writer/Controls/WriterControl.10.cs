@@ -781,7 +781,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible( true )]
         public void AppendSubDocument( RenraNia.Writer.Dom.XTextSubDocumentElement newSubDoc )
         {
-            this.Document.AppendSubDocument( newSubDoc );
+            XTextDocument.GetEditorAPIExt().AppendSubDocument( this.Document , newSubDoc );
         }
 
         /// <summary>
@@ -892,7 +892,7 @@ namespace RenraNia.Writer.Controls
         {
             get
             {
-                return this.Document.CurrentStyleInfo.GetValue().Superscript;
+                return this.Document.CurrentStyleInfo.Content.Superscript;
             }
         }
 
@@ -904,7 +904,7 @@ namespace RenraNia.Writer.Controls
         public bool ResignCurrentElement()
         {
             // Returns false when there is no element at the caret, without trying to sign.
-            XTextElement element = this.GetCurrentElementWork();
+            XTextElement element = this.CurrentElement;
             if( element != null )
             {
                 return zzz.z0ZzZzzdj.z0kdk().z0ic( element , DCCASignMode.Default );

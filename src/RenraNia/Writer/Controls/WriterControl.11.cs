@@ -84,7 +84,7 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI]
         public bool SetCommandEnabled(string commandName, bool enable)
         {
-            return z0dak().z0zfk(commandName, enable);
+            return this.SetCommandEnableLowLevel(commandName, enable);
         }
 
         [DCPublishAPI]
@@ -269,7 +269,7 @@ namespace RenraNia.Writer.Controls
                     }
                     catch (Exception ext)
                     {
-                        this.z0kdk(zzz.z0ZzZzbzg.z0kdk, ext);
+                        this.ReportException(zzz.z0ZzZzbzg.z0kdk, ext);
                     }
                 }
                 finally
@@ -605,11 +605,11 @@ namespace RenraNia.Writer.Controls
         {
             get
             {
-                return this.z0kdk(zzz.z0ZzZzsxg.z0zfk(zzz.z0ZzZzmvg.z0ufh));
+                return this.GetGlobalEventTemplate(zzz.z0ZzZzsxg.z0zfk(zzz.z0ZzZzmvg.z0ufh).Name);
             }
             set
             {
-                this.z0kdk(zzz.z0ZzZzsxg.z0zfk(zzz.z0ZzZzmvg.z0ufh), value);
+                this.SetGlobalEventTemplate(zzz.z0ZzZzsxg.z0zfk(zzz.z0ZzZzmvg.z0ufh).Name, value);
             }
         }
 

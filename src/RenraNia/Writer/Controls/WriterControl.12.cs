@@ -1221,7 +1221,7 @@ namespace RenraNia.Writer.Controls
         [RenraNia.Common.DCPublishAPI()]
         public void SetDocumentParameterValueXml(string name, string xmlText)
         {
-            this.GetTextDocument().DocumentParameters.SetParameterValueXml(name, xmlText);
+            this.GetTextDocument().DocumentParameters.SetValueXml(name, xmlText);
         }
         #endregion
     }

@@ -114,7 +114,7 @@ namespace RenraNia.Writer.Controls
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), Obsolete("★★★★★仅限于COM公开的接口，在.NET中不要调用！！！")]
 		public bool ComSetProperty(string propertyName, string Value)
 		{
-			return RenraNia.Writer.XML.XMLWriter.CommonSetProperty(this, propertyName, Value, true, false);
+			return RenraNia.Reflection.ReflectionUtils.SetPropertyValue(this, propertyName, Value, true);
 		}
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void ProcessQueryUserHistoryDisplayText(QueryUserHistoryDisplayTextEventArgs e)
@@ -333,7 +333,7 @@ namespace RenraNia.Writer.Controls
 					}
 					catch (Exception ex)
 					{
-						ExceptionRecorder.GetInstance().SetLastException(ex.Message);
+						this.ReportException(ex.Message, ex);
 					}
 				}
 				if (args.Handled)

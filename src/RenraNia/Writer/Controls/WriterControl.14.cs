@@ -346,7 +346,7 @@ namespace RenraNia.Writer.Controls
         {
             // Each timer tick puts the control to sleep. Autosave and command validation check
             // IsSleeping and do nothing while it holds.
-            this.Sleep(null, null);
+            this.Sleep(false);
         }
 
         /// <summary>

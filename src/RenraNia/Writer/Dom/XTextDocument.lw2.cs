@@ -1,0 +1,160 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using RenraNia.Drawing;
+using RenraNia.Writer.Security;
+
+namespace RenraNia.Writer.Dom
+{
+    public partial class XTextDocument
+    {
+        #region user track
+
+        /// <summary>
+        /// 拒绝用户痕迹：content a tracked user inserted goes, content marked as deleted comes back,
+        /// and no content keeps its creator or deleter mark. Returns true when anything changed.
+        /// </summary>
+        public bool RejectUserTrace()
+        {
+            bool changed = this.RemoveLogicCreated(this);
+            foreach (ContentStyle item in this.ContentStyles.Styles)
+            {
+                DocumentContentStyle style = item as DocumentContentStyle;
+                if (style != null && (style.CreatorIndex >= 0 || style.DeleterIndex >= 0))
+                {
+                    style.CreatorIndex = -1;
+                    style.DeleterIndex = -1;
+                    changed = true;
+                }
+            }
+            if (changed)
+            {
+                this.ContentStyles.ResetCache();
+                this.FixDomState();
+                this.Modified = true;
+                this.UpdateContentVersion();
+            }
+            return changed;
+        }
+
+        private bool RemoveLogicCreated(XTextContainerElement container)
+        {
+            bool removed = false;
+            XTextElementList elements = container.Elements;
+            for (int index = elements.Count - 1; index >= 0; index--)
+            {
+                XTextElement element = elements[index];
+                DocumentContentStyle style = element.Style;
+                if (style != null && style.CreatorIndex >= 0)
+                {
+                    elements.RemoveAt(index);
+                    removed = true;
+                    continue;
+                }
+                XTextContainerElement child = element as XTextContainerElement;
+                if (child != null && this.RemoveLogicCreated(child))
+                {
+                    removed = true;
+                }
+            }
+            return removed;
+        }
+
+        #endregion
+
+        /// <summary>
+        /// 获得文档中勾选的复选框和单选框的值，以指定的分隔符连接。
+        /// Each checked box gives its CheckValue (its Caption when it has none), prefixed with
+        /// "ID:" and/or "Name:" when asked.
+        /// </summary>
+        public string GetCheckedValueList(
+            string spliter,
+            bool includeCheckbox,
+            bool includeRadio,
+            bool includeElementID,
+            bool includeElementName)
+        {
+            StringBuilder result = new StringBuilder();
+            foreach (XTextElement element in this.GetAllElements())
+            {
+                XTextCheckBoxElementBase box = element as XTextCheckBoxElementBase;
+                if (box == null || box.Checked == false)
+                {
+                    continue;
+                }
+                if (box is XTextRadioBoxElement ? !includeRadio : !includeCheckbox)
+                {
+                    continue;
+                }
+                if (result.Length > 0)
+                {
+                    result.Append(spliter);
+                }
+                if (includeElementID)
+                {
+                    result.Append(box.ID).Append(':');
+                }
+                if (includeElementName)
+                {
+                    result.Append(box.Name).Append(':');
+                }
+                result.Append(string.IsNullOrEmpty(box.CheckValue) ? box.Caption : box.CheckValue);
+            }
+            return result.ToString();
+        }
+
+        #region content lock
+
+        /// <summary>
+        /// 根据指定的元素锁定文档内容：the element gets a content lock owned by userID (the current
+        /// user's ID when empty) that the users in authoriseUserIDList (separated by ';') may edit.
+        /// Returns false without an element or a user.
+        /// </summary>
+        public bool LockContentByElement(XTextContainerElement element, string userID, string authoriseUserIDList, bool logUndo)
+        {
+            if (element == null)
+            {
+                return false;
+            }
+            if (string.IsNullOrEmpty(userID))
+            {
+                UserHistoryInfo user = this.CurrentUser;
+                userID = user == null ? null : user.ID;
+            }
+            if (string.IsNullOrEmpty(userID))
+            {
+                return false;
+            }
+            DCContentLockInfo info = new DCContentLockInfo();
+            info.OwnerUserID = userID;
+            info.CreationTime = DateTime.Now;
+            info.AuthorisedUserIDList = authoriseUserIDList;
+            element.SetContentLock(info);
+            this.Modified = true;
+            return true;
+        }
+
+        /// <summary>
+        /// As LockContentByElement, for the container element with the given ID.
+        /// </summary>
+        public bool LockContentByElementID(string elementID, string userID, string authoriseUserIDList, bool logUndo)
+        {
+            return this.LockContentByElement(this.GetElementById(elementID) as XTextContainerElement, userID, authoriseUserIDList, logUndo);
+        }
+
+        /// <summary>
+        /// As LockContentByElement, for the row at rowIndexBase0 of the table with the given ID.
+        /// </summary>
+        public bool LockContentByTableRow(string tableID, int rowIndexBase0, string userID, string authoriseUserIDList, bool logUndo)
+        {
+            XTextTableElement table = this.GetElementById(tableID) as XTextTableElement;
+            if (table == null || rowIndexBase0 < 0 || rowIndexBase0 >= table.Rows.Count)
+            {
+                return false;
+            }
+            return this.LockContentByElement(table.Rows[rowIndexBase0] as XTextContainerElement, userID, authoriseUserIDList, logUndo);
+        }
+
+        #endregion
+    }
+}
