@@ -330,19 +330,7 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI]
         public void SetResourceStringValue(string name, string Value)
         {
-            // Values are applied only when z0zfk(152) is true. Names other than the two recognised
-            // ones are ignored.
-            if (zzz.z0ZzZzzaj.z0zfk(152))
-            {
-                if (name == zzz.z0ZzZzkff.z0jdk)
-                {
-                    zzz.z0ZzZzvdj.z0ndk = Value;
-                }
-                else if (name == zzz.z0ZzZzxzg.z0yqk)
-                {
-                    zzz.z0ZzZzvdj.z0pek = Value;
-                }
-            }
+            WriterControl.StaticSetResourceStringValue(name, Value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -514,18 +502,52 @@ namespace RenraNia.Writer.Controls
 
         public string AnalyseContentText_Begin()
         {
-            // The flag is reset first. The three sources are then appended into one builder in a
-            // fixed order, all using the current z0qik list.
+            // The flag is reset first. The three sources are then collected into a new z0qik
+            // list in a fixed order, and the text is written from that list, one character per
+            // entry, so that AnalyseContentText_AddDocumentComment finds an element by the index
+            // of its character.
             z0bmk_jiejie20250110151206 = false;
             StringBuilder str = new StringBuilder();
+            z0qik = new List<XTextElement>();
             z0zfk_jiejie20250110151206(z0xak().z0rtk(), z0qik, str);
             z0zfk_jiejie20250110151206(z0xak().z0vqk(), z0qik, str);
             z0zfk_jiejie20250110151206(z0xak().z0grk(), z0qik, str);
             z0ldk(str, z0qik);
-            // z0qik is replaced only after z0ldk has used it, so the next call starts with an
-            // empty list.
-            z0qik = new List<XTextElement>();
             return str.ToString();
+        }
+
+        /// <summary>
+        /// Adds the characters and paragraph ends of a document part's content to list, in
+        /// content order. Other elements (fields' borders, images ...) give no character and are
+        /// left out.
+        /// </summary>
+        private void z0zfk_jiejie20250110151206(XTextElement part, List<XTextElement> list, StringBuilder str)
+        {
+            XTextContentElement content = part as XTextContentElement;
+            if (content == null)
+            {
+                return;
+            }
+            foreach (XTextElement element in content.PrivateContent)
+            {
+                if (element is XTextCharElement || element is XTextParagraphFlagElement)
+                {
+                    list.Add(element);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes the text of the listed elements to str, one character per element: the
+        /// character of a character element, a line feed for a paragraph end.
+        /// </summary>
+        private void z0ldk(StringBuilder str, List<XTextElement> list)
+        {
+            foreach (XTextElement element in list)
+            {
+                XTextCharElement c = element as XTextCharElement;
+                str.Append(c == null ? '\n' : c.CharValue);
+            }
         }
 
         internal bool IsRestrictedMode()

@@ -1131,10 +1131,18 @@ namespace RenraNia.Writer.Controls
         public static void StaticSetResourceStringValue(string name, string Value)
         {
             // While feature 152 is off, the call is silently ignored, so callers cannot tell
-            // whether the string was changed.
+            // whether the string was changed. Names other than the two recognised ones are
+            // ignored.
             if (zzz.z0ZzZzzaj.z0zfk(152))
             {
-                WriterResourceStrings.SetValue(name, Value);
+                if (name == zzz.z0ZzZzkff.z0jdk)
+                {
+                    zzz.z0ZzZzvdj.z0ndk = Value;
+                }
+                else if (name == zzz.z0ZzZzxzg.z0yqk)
+                {
+                    zzz.z0ZzZzvdj.z0pek = Value;
+                }
             }
         }
         #endregion 

@@ -432,6 +432,34 @@ namespace RenraNia.Writer.Controls
 		{
 			this.RaiseEvent( Event_CurrentElementChanged , e );
 		}
+
+		/// <summary>
+		/// CurrentElementChanged事件在控件事件列表中的键
+		/// </summary>
+		private static readonly object Event_CurrentElementChanged = new object();
+
+		/// <summary>
+		/// 当前元素改变事件
+		/// </summary>
+		public event EventHandler CurrentElementChanged
+		{
+			add { this.Events.AddHandler( Event_CurrentElementChanged , value ); }
+			remove { this.Events.RemoveHandler( Event_CurrentElementChanged , value ); }
+		}
+
+		/// <summary>
+		/// 触发控件事件列表中指定键的事件
+		/// </summary>
+		/// <param name="key">事件的键</param>
+		/// <param name="e">事件参数</param>
+		private void RaiseEvent( object key , System.EventArgs e )
+		{
+			EventHandler handler = this.Events[ key ] as EventHandler;
+			if( handler != null )
+			{
+				handler( this , e );
+			}
+		}
 		
 		/// <summary>
 		/// 最后打印位置
