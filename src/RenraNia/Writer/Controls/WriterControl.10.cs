@@ -811,7 +811,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible( false )]
         public void AttachElementLoadEvent( string idList , ElementLoadEventHandler handler )
         {
-            this.Runner.AttachElementLoadEvent( idList , handler );
+            this.AttachElementEvent( "Load" , idList , handler );
         }
 
         /// <summary>

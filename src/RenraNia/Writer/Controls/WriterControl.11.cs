@@ -303,7 +303,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible(false)]
         public void AttachElementMouseLeaveEvent(string idList, ElementEventHandler handler)
         {
-            z0sqk().z0kdk(idList, handler);
+            this.AttachElementEvent("MouseLeave", idList, handler);
         }
 
         internal void RaiseKeyEvent(KeyEventArgs args)
@@ -585,7 +585,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible(false)]
         public void AttachElementExpressionEvent(string idList, ElementExpressionEventHandler handler)
         {
-            z0sqk().z0zfk(idList, handler);
+            this.AttachElementEvent("Expression", idList, handler);
         }
 
 #if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.5.cs (GetCustomCursor)

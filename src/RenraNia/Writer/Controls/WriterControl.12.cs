@@ -212,9 +212,7 @@ namespace RenraNia.Writer.Controls
            string idList,
            RenraNia.Writer.ContentChangedEventHandler handler)
         {
-            this.GetTextDocument().AttachElementContentChangedEvent(
-                idList,
-                handler);
+            this.AttachElementEvent("ContentChanged", idList, handler);
         }
 
         #endregion 
@@ -1024,9 +1022,7 @@ namespace RenraNia.Writer.Controls
             string idList,
             ElementMouseEventHandler handler)
         {
-            this.GetTextDocument().AttachElementMouseDblClickEvent(
-                idList,
-                handler);
+            this.AttachElementEvent("MouseDblClick", idList, handler);
         }
 
         /// <summary>
@@ -1039,9 +1035,7 @@ namespace RenraNia.Writer.Controls
             string idList,
             ElementEventHandler handler)
         {
-            this.GetTextDocument().AttachElementMouseEnterHandler(
-                idList,
-                handler);
+            this.AttachElementEvent("MouseEnter", idList, handler);
         }
 
         #endregion 
@@ -1057,9 +1051,7 @@ namespace RenraNia.Writer.Controls
             string idList,
             ElementEventHandler handler)
         {
-            this.GetTextDocument().AttachElementGotFocusEvent(
-                idList,
-                handler);
+            this.AttachElementEvent("GotFocus", idList, handler);
         }
         #endregion
 
@@ -1181,12 +1173,12 @@ namespace RenraNia.Writer.Controls
 
         internal virtual void OnEventOutlineTreeChanged(WriterEventArgs args)
         {
-            this.GetInnerEditor().OnEventOutlineTreeChanged(args);
+            this.z0kdk(zzz.z0ZzZzjgf.z0nsk, args, null, null, null);
         }
 
         internal virtual void OnEventElementMouseDblClick(ElementMouseEventArgs args)
         {
-            this.GetInnerEditor().OnEventElementMouseDblClick(args);
+            this.z0kdk(zzz.z0ZzZzyff.z0bsk, args, null, null, null);
         }
 
         internal void RaiseMouseEvent(System.Windows.Forms.MouseEventArgs args)

@@ -602,7 +602,7 @@ namespace RenraNia.Writer.Controls
 		[ComVisible( false )]
 		public void AttachElementBeforeDropDownEvent( string idList , ElementCancelEventHandler handler )
 		{
-			this.GetControlSubmit().AttachElementEvent( XFormsEventNames.DropDown , idList , handler );
+			this.AttachElementEvent( XFormsEventNames.DropDown , idList , handler );
 		}
 
 		/// <summary>
@@ -1008,7 +1008,7 @@ namespace RenraNia.Writer.Controls
 		[ComVisible( false )]
 		public void AttachElementKeyUpEvent( string idList , ElementKeyEventHandler handler )
 		{
-			this.GetControlSubmit().AttachElementEvent( XFormsEventNames.KeyUp , idList , handler );
+			this.AttachElementEvent( XFormsEventNames.KeyUp , idList , handler );
 		}
 
 		/// <summary>

@@ -103,6 +103,35 @@ namespace RenraNia.Writer.Dom
             return result.ToString();
         }
 
+        /// <summary>
+        /// 在当前位置插入子文档：the new sub-document goes right before (insertUp) or after the
+        /// sub-document holding the caret. With the caret in no sub-document it is appended as
+        /// AppendSubDocument of the editor API does.
+        /// </summary>
+        public void InsertSubDocuentAtCurrentPosition(XTextSubDocumentElement newSubDoc, bool insertUp)
+        {
+            if (newSubDoc == null)
+            {
+                throw new ArgumentNullException("newSubDoc");
+            }
+            XTextSubDocumentElement current = this.CurrentSubDocument;
+            XTextContainerElement parent = current == null ? null : current.Parent as XTextContainerElement;
+            if (parent == null)
+            {
+                zzz.DocumentEditorAPIExt ext = GetEditorAPIExt();
+                if (ext != null)
+                {
+                    ext.AppendSubDocument(this, newSubDoc);
+                }
+                return;
+            }
+            int index = parent.Elements.IndexOf(current);
+            parent.Elements.Insert(insertUp ? index : index + 1, newSubDoc);
+            newSubDoc.FixDomState();
+            newSubDoc.EditorRefreshView();
+            newSubDoc.SelectFirstLine();
+        }
+
         #region content lock
 
         /// <summary>
