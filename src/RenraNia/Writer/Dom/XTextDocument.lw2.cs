@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.Text;
 using RenraNia.Drawing;
 using RenraNia.Writer.Security;
@@ -131,6 +133,90 @@ namespace RenraNia.Writer.Dom
             newSubDoc.EditorRefreshView();
             newSubDoc.SelectFirstLine();
         }
+
+        #region page images
+
+        // The page images come from CreatePageBmp / CreateLongBmp (XTextDocument.lw1.cs), which
+        // draw the pages through the print document, so they are print-mode images already.
+
+        /// <summary>
+        /// 向图象文件中保存指定页的打印图形（PNG格式）; nothing is written for an index outside
+        /// the pages.
+        /// </summary>
+        public void SavePageImageFileInPrintMode(int pageIndex, string fileName)
+        {
+            using (Bitmap bmp = this.CreatePageBmp(pageIndex, false))
+            {
+                if (bmp != null)
+                {
+                    bmp.Save(fileName, ImageFormat.Png);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 向图象文件中保存长版本的打印图形（PNG格式）
+        /// </summary>
+        public void SaveLongImageFileInPrintMode(string fileName)
+        {
+            this.SaveLongImageFile(fileName);
+        }
+
+        /// <summary>
+        /// 将指定页的打印图形保存为图片并获得其BASE64字符串
+        /// </summary>
+        public string SavePageImageToBase64StringInPrintMode(int pageIndex, string format)
+        {
+            return this.SavePageImageToBase64String(pageIndex, format);
+        }
+
+        /// <summary>
+        /// 按缩放比例保存长图片到文件中（PNG格式）; nothing is written without pages or for a
+        /// rate not above zero.
+        /// </summary>
+        public void SaveLongImageFileZoom(string fileName, float zoomRate)
+        {
+            using (Bitmap bmp = this.CreateLongBmpZoom(zoomRate))
+            {
+                if (bmp != null)
+                {
+                    bmp.Save(fileName, ImageFormat.Png);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 按缩放比例将文档内容保存为长图片并获得其BASE64字符串; null without pages or for a
+        /// rate not above zero.
+        /// </summary>
+        public string SaveLongImageToBase64StringZoom(string format, float zoomRate)
+        {
+            return ImageToBase64String(this.CreateLongBmpZoom(zoomRate), format);
+        }
+
+        /// <summary>
+        /// The long image scaled by zoomRate (1 gives it as it is).
+        /// </summary>
+        private Bitmap CreateLongBmpZoom(float zoomRate)
+        {
+            if (zoomRate <= 0)
+            {
+                return null;
+            }
+            Bitmap bmp = this.CreateLongBmp(false);
+            if (bmp == null || zoomRate == 1f)
+            {
+                return bmp;
+            }
+            using (bmp)
+            {
+                return new Bitmap(bmp, new Size(
+                    Math.Max(1, (int)Math.Ceiling(bmp.Width * zoomRate)),
+                    Math.Max(1, (int)Math.Ceiling(bmp.Height * zoomRate))));
+            }
+        }
+
+        #endregion
 
         #region content lock
 
