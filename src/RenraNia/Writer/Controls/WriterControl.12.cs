@@ -116,7 +116,7 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void RaiseAutoSaveFileMethod()
         {
-            GetInnerEditor().RaiseAutoSaveFileMethod();
+            this.__CallBackAutoSave(this, EventArgs.Empty);
         }
 
         /// <summary>
