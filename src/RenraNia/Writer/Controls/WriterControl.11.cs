@@ -253,14 +253,14 @@ namespace RenraNia.Writer.Controls
         [Obsolete("请使用LoadDocumentFromFile()方法。")]
         public bool LoadDocument(string strUrl, string format)
         {
-            // When z0iak() is true, the z0fak() state is saved and z0hdk(false) is applied for the
+            // When z0iak() is true, the event state is saved and events are switched off for the
             // load. The finally block restores that state on every exit. Any load exception is
-            // reported through z0kdk and the method returns false. In the other branch, exceptions
+            // reported through ReportException and the method returns false. In the other branch, exceptions
             // reach the caller.
             if (z0iak())
             {
-                bool back = z0fak();
-                this.z0hdk(false);
+                bool back = this.IsEventEnabled();
+                this.SetEventEnabled(false);
                 try
                 {
                     try
@@ -274,7 +274,7 @@ namespace RenraNia.Writer.Controls
                 }
                 finally
                 {
-                    this.z0hdk(back);
+                    this.SetEventEnabled(back);
                 }
                 return false;
             }
