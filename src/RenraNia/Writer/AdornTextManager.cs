@@ -213,7 +213,7 @@ namespace RenraNia.Writer
                 return str;
             }
             //取得附加文本的规则
-            switch (Document.ViewOptions.AdornTextType)
+            switch (Document.ViewOptions.DefaultAdornTextType)
             {
                 case InputFieldAdornTextType.DataSource:
                     {
@@ -318,7 +318,7 @@ namespace RenraNia.Writer
                     this._Document ,
                     element ,
                     adornText );
-                this._Document.WriterControl.OnGetAdornText( args );
+                this._Document.WriterControl.OnEventGetAdornText( args );
                 adornText = args.AdornText;
             }
             if( adornText == null || adornText.Length == 0 )
@@ -390,7 +390,7 @@ namespace RenraNia.Writer
             }
             // Corner radius is one fifth of the height, e.g. 4 for a 20-high label. Filling first
             // lets the text and border draw over the background.
-            graphics.FillRoundRect(_Document.ViewOptions.AdornTextBackColor
+            graphics.FillRoundRect(RenraNia.Drawing.ContentStyle.StringToColor(_Document.ViewOptions.AdornTextBackColorValue, Color.Transparent)
                 , point
                 , point.Height / 5);
 

@@ -601,7 +601,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible(true)]
         public bool NavigateByUserTrackInfo(UserTrackInfo info)
         {
-            return this.TextContext.Navigate(info);
+            return this.TextContext.z0zfk(info);
         }
 
 

@@ -813,7 +813,7 @@ namespace RenraNia.Writer.Controls
                         {
                             menuItem.Image = item.Image;
                         }
-                        string text = item.Text ?? string.Empty;
+                        string text = (string)item.Text ?? string.Empty;
                         // Menu captions are cut to 20 characters plus "...". For example, a
                         // 35-character message shows its first 20 characters followed by the dots.
                         // The full text is only reachable through the entry's own handler.
@@ -822,7 +822,7 @@ namespace RenraNia.Writer.Controls
                             text = text.Substring(0, 20) + "...";
                         }
                         menuItem.Text = text;
-                        menuItem.ToolTipText = item.ToolTip ?? string.Empty;
+                        menuItem.ToolTipText = (string)item.ToolTip ?? string.Empty;
                         if (item.Handler != null)
                         {
                             // The handler receives the item's Tag as its sender, not the menu
