@@ -346,10 +346,10 @@ namespace RenraNia.Writer.Controls
         {
             // An interval of zero or less disables the autosave task. Unmodified content is not
             // saved either.
-            if (this.Options.TaskOptions.AutoSaveTaskIntervalSeconds > 0
+            if (this.Options.BehaviorOptions.AutoSaveIntervalInSecond > 0
                 && this.Modified)
             {
-                ExecuteAutoSaveTask();
+                __CallBackAutoSave(this, EventArgs.Empty);
             }
         }
 

@@ -226,7 +226,7 @@ namespace RenraNia.Writer.Controls
 					{
 						return null;
 					}
-					format = fileInfo.z0ldk();
+					format = fileInfo.Format;
 					return fileInfo.FullPath;
 				}
 			}
@@ -286,7 +286,7 @@ namespace RenraNia.Writer.Controls
 				dialog.Filter = filter;
 				dialog.CheckFileExists = true;
 				dialog.FilterIndex = filterIndex;
-				if (z0kdk(owner, dialog, null, null) != DialogResult.OK)
+				if (ShowCommonDialog(owner, dialog, null, null) != DialogResult.OK)
 				{
 					return null;
 				}
@@ -311,9 +311,9 @@ namespace RenraNia.Writer.Controls
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual bool IsCommandAvailable(string commandName)
 		{
-			// Short-circuit evaluation means z0adk(commandName) is only looked up when z0sdk
-			// accepts the name.
-			return z0sdk(commandName) && z0adk(commandName) != null;
+			// Short-circuit evaluation means the command is only looked up when z0sdk accepts
+			// the name.
+			return z0sdk(commandName) && this.CommandControler?.GetCommand(commandName) != null;
 		}
 
 		[DCPublishAPI]
@@ -386,7 +386,7 @@ namespace RenraNia.Writer.Controls
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void UpdateElementText(XTextElement element, string text)
 		{
-			z0qsk().z0zfk(element, text);
+			z0dak().z0zfk(element, text);
 		}
 
 		[DCPublishAPI]
