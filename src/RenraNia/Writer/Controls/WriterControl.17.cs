@@ -568,7 +568,7 @@ namespace RenraNia.Writer.Controls
         {
             get
             {
-                return this.Document.CurrentStyleInfo.ClientStyleInfo.IsSubScript;
+                return this.Document.CurrentStyleInfo.Content.Subscript;
             }
         }
 

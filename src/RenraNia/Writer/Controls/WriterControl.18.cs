@@ -156,7 +156,7 @@ namespace RenraNia.Writer.Controls
 					flag = true;
 				}
 			}
-			var flag2 = OnJQueryEvent(element, eventName, paramter);
+			var flag2 = FireEvent_JqueryEvent(element, eventName, paramter);
 			if (flag2)
 			{
 				flag = true;

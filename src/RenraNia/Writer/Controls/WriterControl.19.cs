@@ -512,7 +512,7 @@ namespace RenraNia.Writer.Controls
 			// Ignored when z0dak() is null.
 			if (z0dak() != null)
 			{
-				z0dak().z0xik = v;
+				z0dak().InnerShowPBDCST = v;
 			}
 		}
 
@@ -651,11 +651,11 @@ namespace RenraNia.Writer.Controls
 		{
 			get
 			{
-				return z0dak().z0buk;
+				return z0dak().AutoUserLoginInfo;
 			}
 			set
 			{
-				z0dak().z0buk = value;
+				z0dak().AutoUserLoginInfo = value;
 			}
 		}
 

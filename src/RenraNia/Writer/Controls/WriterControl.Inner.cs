@@ -573,5 +573,46 @@ namespace RenraNia.Writer.Controls
                 }
             }
         }
+
+        /// <summary>
+        /// ComFocus 之后内部编辑视图仍然没有得到输入焦点，需要稍后再试一次
+        /// </summary>
+        internal bool IsFocusDelayed()
+        {
+            return this.z0pek != null && !this.z0pek.IsDisposed && !this.z0pek.Focused;
+        }
+
+        /// <summary>
+        /// ComFocus 延时再次将焦点定向到内部编辑视图
+        /// </summary>
+        private void OnDelayFocusTimer(object sender, EventArgs e)
+        {
+            if (this.z0pek != null && !this.z0pek.IsDisposed)
+            {
+                this.z0pek.Focus();
+            }
+        }
+
+        /// <summary>最后一次返回给调用者的元素</summary>
+        private XTextElement _LastReturnedElement = null;
+
+        /// <summary>最后一次返回给调用者的元素列表</summary>
+        private XTextElementList _LastReturnedElements = null;
+
+        /// <summary>
+        /// 保存最后一次返回给调用者的元素(可以为空)
+        /// </summary>
+        internal void SaveElement(XTextElement element)
+        {
+            this._LastReturnedElement = element;
+        }
+
+        /// <summary>
+        /// 保存最后一次返回给调用者的元素列表(可以为空)
+        /// </summary>
+        internal void SetBrainBrickObjectModel(XTextElementList elements)
+        {
+            this._LastReturnedElements = elements;
+        }
     }
 }
