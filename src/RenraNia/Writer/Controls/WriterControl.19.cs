@@ -682,7 +682,7 @@ namespace RenraNia.Writer.Controls
 		[DCPublishAPI]
 		public string ExtGetPropertyValue(string name)
 		{
-			object value = zzz.z0ZzZzibj.z0zfk(this, name, null, true);
+			object value = zzz.z0ZzZzibj.z0zfk(this, name, true);
 			if (value == null)
 			{
 				return null;

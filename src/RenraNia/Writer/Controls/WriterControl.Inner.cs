@@ -614,5 +614,21 @@ namespace RenraNia.Writer.Controls
         {
             this._LastReturnedElements = elements;
         }
+
+        /// <summary>
+        /// 错误信息图标所在的区域(内部编辑视图的客户区坐标)；没有显示错误信息图标时为空矩形
+        /// </summary>
+        internal Rectangle GetErrorInfoBounds()
+        {
+            if (this._ErrorInfoControl == null
+                || !this._ErrorInfoControl.Visible
+                || this.z0pek == null
+                || this.z0pek.IsDisposed)
+            {
+                return Rectangle.Empty;
+            }
+            return this.z0pek.RectangleToClient(
+                this._ErrorInfoControl.RectangleToScreen(this._ErrorInfoControl.ClientRectangle));
+        }
     }
 }
