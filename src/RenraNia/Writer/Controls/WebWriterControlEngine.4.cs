@@ -290,7 +290,7 @@ namespace RenraNia.Writer.Controls
             }
             
             // The raw text is kept before any header stripping or decoding.
-            z0zak = text;
+            LastRequestText = text;
             if (text == null || text.Length == 0)
             {
                 return null;
@@ -326,7 +326,7 @@ namespace RenraNia.Writer.Controls
                         }
                         catch (Exception ex)
                         {
-                            DCWebServerLog.z0zfk(
+                            DCWebServerLog.SetErrorMessage(
                                 host == null ? null : host.BaseHttpRequest ,
                                 ex);
                             z0isk = null;

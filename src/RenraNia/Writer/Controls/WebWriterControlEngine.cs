@@ -121,10 +121,10 @@ namespace RenraNia.Writer.Controls
         /// <summary>The last merged and the last cached document as XML (kept for diagnostics).</summary>
         private static string z0ask;
         private static string z0kak;
-        /// <summary>Errors met while loading documents, one per line.</summary>
-        private static string z0nsk;
+        /// <summary>Errors met while loading documents, one per line; the save command appends them to its error text.</summary>
+        internal static string AppendErrorMessage;
         /// <summary>The raw posted text, before header stripping or decoding.</summary>
-        private static string z0zak;
+        internal static string LastRequestText;
         /// <summary>Logo image data (data URL); empty when there is none.</summary>
         private string z0rsk;
         /// <summary>Dispose also disposes the documents.</summary>
@@ -512,7 +512,7 @@ namespace RenraNia.Writer.Controls
                 // Each style entry becomes a rule of the form " .className .key{value }", with the
                 // value HTML-encoded.
                 tw.WriteString(" ." + className + " ." + key + "{" +
-                    DesignUtils.HtmlEncode(iValue) + " }");
+                    System.Web.HttpUtility.HtmlEncode(iValue) + " }");
                 tw.WriteString(Environment.NewLine);
             }
             tw.WriteString(Environment.NewLine );
@@ -561,7 +561,7 @@ namespace RenraNia.Writer.Controls
         /// <returns></returns>
         private string ColorValue(Color color)
         {
-            return WebWriterOutputEngineBase.ColorToHtmlValue(color);
+            return zzz.z0ZzZzxnk.z0hdk(color);
         }
 
         /// <summary>
@@ -615,7 +615,7 @@ namespace RenraNia.Writer.Controls
             {
                 XTextDocumentList NewDocs = PreprocessHtml(
                     html,
-                    UrlUtils.GetDirectoryUrl(GetContext().AbsoluteUri),
+                    zzz.z0ZzZzddf.z0uak(GetContext().AbsoluteUri),
                     false,
                     GetContext());
                 // The current index is taken from the parsed list before the list replaces
@@ -629,7 +629,7 @@ namespace RenraNia.Writer.Controls
                 // The posted text must be Base64 of GZip-compressed document data;
                 // Convert.FromBase64String throws a FormatException on invalid Base64.
                 byte[] bs = Convert.FromBase64String(html);
-                bs = SecurityUtils.GZDecompressBytes(bs);
+                bs = zzz.z0ZzZzwbj.z0jdk(bs);
                 var doc = this.Document;
                 if (doc == null)
                 {
@@ -787,18 +787,18 @@ namespace RenraNia.Writer.Controls
                                     pointstr.Append(",");
                                     pointstr.Append(doc.ToPixel(ps[iPoint].Y));
                                 }//for
-                                string alt = info.GetAlternate();
+                                string alt = info.GetTitle();
                                 // When there is no alternate text, the link URI is used as the alt
                                 // text.
                                 if (string.IsNullOrEmpty(alt))
                                 {
-                                    alt = info.GetURI();
+                                    alt = info.GetReference();
                                 }
                                 tw.WriteStartElement("area");
                                 //   写入链接数据
                                 tw.WriteAttributeString("shape", "poly");
                                 tw.WriteAttributeString("coords", pointstr.ToString());
-                                tw.WriteAttributeString("href", HttpUtility.HtmlAttributeEncode(info.GetURI()));
+                                tw.WriteAttributeString("href", HttpUtility.HtmlAttributeEncode(info.GetReference()));
                                 tw.WriteAttributeString("alt", HttpUtility.HtmlAttributeEncode(alt));
                                 tw.WriteAttributeString("target", info.Target);
                                 tw.WriteFullEndElement();
