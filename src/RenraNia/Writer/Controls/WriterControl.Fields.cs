@@ -364,6 +364,8 @@ namespace RenraNia.Writer.Controls
         private bool z0mik;
         /// <summary>透明背景的图片缓存</summary>
         private static System.Drawing.Bitmap z0iik;
+        /// <summary>控件的文档脚本引擎(DocumentScriptEngine 的值)</summary>
+        private RenraNia.Writer.Script.IDocumentScriptEngine z0lik;
         /// <summary>ScriptError 事件的处理器列表</summary>
         private WriterEventHandler scriptErrorHandler;
         /// <summary>查询命令状态的定时器</summary>

@@ -7,7 +7,7 @@ namespace RenraNia.Writer.Script
     /// 文档脚本引擎，由宿主通过 CreateScriptEngine 提供
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    public interface IDocumentScriptEngine : IDisposable
+    public partial interface IDocumentScriptEngine : IDisposable
     {
         /// <summary>
         /// 脚本代码
