@@ -275,7 +275,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible(false)]
         public void AttachElementMouseDownEvent(string idList, ElementMouseEventHandler handler)
         {
-            this.GetElementEventHost().AttachElementMouseDownEvent(idList, handler);
+            this.AttachElementEvent("MouseDown", idList, handler);
         }
 
         /// <summary>
