@@ -281,7 +281,7 @@ namespace RenraNia.Writer.Controls
 				{
 					// When the owner is a writer control, its text is prefixed to the dialog
 					// title.
-					dialog.Title = writerControl.z0vak() + dialog.Title;
+					dialog.Title = writerControl.GetDialogTitlePrefix() + dialog.Title;
 				}
 				dialog.Filter = filter;
 				dialog.CheckFileExists = true;
