@@ -15,6 +15,15 @@ namespace zzz
         }
 
         /// <summary>
+        /// Sets whether the header and footer are read-only (z0suk, read by z0xsk()); the
+        /// control's HeaderFooterReadonly setter.
+        /// </summary>
+        public void z0ddk(bool value)
+        {
+            this.z0suk = value;
+        }
+
+        /// <summary>
         /// The user login information the control's AutoUserLoginInfo reads and writes (z0buk).
         /// </summary>
         internal UserLoginInfo AutoUserLoginInfo
