@@ -390,7 +390,7 @@ namespace RenraNia.Writer
             }
             // Corner radius is one fifth of the height, e.g. 4 for a 20-high label. Filling first
             // lets the text and border draw over the background.
-            graphics.FillRoundRect(_Document.ViewOptions.AdornTextBackColor
+            graphics.FillRoundRect(RenraNia.Drawing.ContentStyle.StringToColor(_Document.ViewOptions.AdornTextBackColorValue, Color.Transparent)
                 , point
                 , point.Height / 5);
 

@@ -226,7 +226,7 @@ namespace RenraNia.Writer.Controls
 					{
 						return null;
 					}
-					format = fileInfo.z0ldk();
+					format = fileInfo.Format;
 					return fileInfo.FullPath;
 				}
 			}
@@ -281,12 +281,12 @@ namespace RenraNia.Writer.Controls
 				{
 					// When the owner is a writer control, its text is prefixed to the dialog
 					// title.
-					dialog.Title = writerControl.z0vak() + dialog.Title;
+					dialog.Title = writerControl.GetDialogTitlePrefix() + dialog.Title;
 				}
 				dialog.Filter = filter;
 				dialog.CheckFileExists = true;
 				dialog.FilterIndex = filterIndex;
-				if (z0kdk(owner, dialog, null, null) != DialogResult.OK)
+				if (ShowCommonDialog(owner, dialog, null, null) != DialogResult.OK)
 				{
 					return null;
 				}
@@ -311,9 +311,9 @@ namespace RenraNia.Writer.Controls
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual bool IsCommandAvailable(string commandName)
 		{
-			// Short-circuit evaluation means z0adk(commandName) is only looked up when z0sdk
-			// accepts the name.
-			return z0sdk(commandName) && z0adk(commandName) != null;
+			// Short-circuit evaluation means the command is only looked up when z0sdk accepts
+			// the name.
+			return z0sdk(commandName) && this.CommandControler?.GetCommand(commandName) != null;
 		}
 
 		[DCPublishAPI]
@@ -386,7 +386,7 @@ namespace RenraNia.Writer.Controls
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void UpdateElementText(XTextElement element, string text)
 		{
-			z0qsk().z0zfk(element, text);
+			z0dak().z0zfk(element, text);
 		}
 
 		[DCPublishAPI]
@@ -512,7 +512,7 @@ namespace RenraNia.Writer.Controls
 			// Ignored when z0dak() is null.
 			if (z0dak() != null)
 			{
-				z0dak().z0xik = v;
+				z0dak().InnerShowPBDCST = v;
 			}
 		}
 
@@ -651,11 +651,11 @@ namespace RenraNia.Writer.Controls
 		{
 			get
 			{
-				return z0dak().z0buk;
+				return z0dak().AutoUserLoginInfo;
 			}
 			set
 			{
-				z0dak().z0buk = value;
+				z0dak().AutoUserLoginInfo = value;
 			}
 		}
 
@@ -682,7 +682,7 @@ namespace RenraNia.Writer.Controls
 		[DCPublishAPI]
 		public string ExtGetPropertyValue(string name)
 		{
-			object value = zzz.z0ZzZzibj.z0zfk(this, name, null, true);
+			object value = zzz.z0ZzZzibj.z0zfk(this, name, true);
 			if (value == null)
 			{
 				return null;
