@@ -26,6 +26,16 @@ namespace RenraNia.Writer.Controls
         /// <returns>HTML代码</returns>
         public string GetAllContentHtml()
         {
+            return this.GetControlHtml(true);
+        }
+
+        /// <summary>
+        /// 获得控件的HTML代码
+        /// </summary>
+        /// <param name="includeScript">是否输出引用脚本文件的代码；客户端已加载脚本时为false</param>
+        /// <returns>HTML代码</returns>
+        internal string GetControlHtml(bool includeScript)
+        {
             if (WebServerHost.z0jdk() != null)
             {
                 WebServerHost.z0jdk().z0tdk = true;
@@ -37,7 +47,7 @@ namespace RenraNia.Writer.Controls
             // Fragment conformance lets the writer accept several top-level elements and bare
             // text.
             XmlWriter writer = XmlWriter.Create(str, settings);
-            this.RenderControlContent(writer);
+            this.RenderControlContent(writer, includeScript);
             // Flushing and closing before ToString puts all buffered output into the
             // StringBuilder.
             writer.Flush();
@@ -237,7 +247,7 @@ namespace RenraNia.Writer.Controls
             {
                 return;
             }
-            int index = args.z0zfk().IndexOf(zzz.z0ZzZznjj.z0zfk + zzz.z0ZzZzwxg.z0ysk);
+            int index = args.z0zfk().IndexOf(zzz.SessionBinaryCommand.CommandName + zzz.z0ZzZzwxg.z0ysk);
             // The marker must be found after position 0. A match at the very start is rejected
             // just like a missing one.
             if (!(index > 0))
@@ -246,7 +256,7 @@ namespace RenraNia.Writer.Controls
             }
             // Skips the first marker part and one more character; the trimmed rest is the session
             // key.
-            string key = args.z0zfk().Substring(index + zzz.z0ZzZznjj.z0zfk.Length + 1).Trim();
+            string key = args.z0zfk().Substring(index + zzz.SessionBinaryCommand.CommandName.Length + 1).Trim();
             int index2 = key.IndexOf(zzz.z0ZzZzxhf.z0cdk);
             // The key is cut at the first occurrence of this text. An occurrence at position 0
             // leaves the key whole.

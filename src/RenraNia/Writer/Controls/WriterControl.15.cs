@@ -275,7 +275,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible(false)]
         public void AttachElementMouseDownEvent(string idList, ElementMouseEventHandler handler)
         {
-            this.GetElementEventHost().AttachElementMouseDownEvent(idList, handler);
+            this.AttachElementEvent("MouseDown", idList, handler);
         }
 
         /// <summary>
@@ -346,10 +346,10 @@ namespace RenraNia.Writer.Controls
         {
             // An interval of zero or less disables the autosave task. Unmodified content is not
             // saved either.
-            if (this.Options.TaskOptions.AutoSaveTaskIntervalSeconds > 0
+            if (this.Options.BehaviorOptions.AutoSaveIntervalInSecond > 0
                 && this.Modified)
             {
-                ExecuteAutoSaveTask();
+                __CallBackAutoSave(this, EventArgs.Empty);
             }
         }
 
@@ -601,7 +601,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible(true)]
         public bool NavigateByUserTrackInfo(UserTrackInfo info)
         {
-            return this.TextContext.Navigate(info);
+            return this.TextContext.z0zfk(info);
         }
 
 

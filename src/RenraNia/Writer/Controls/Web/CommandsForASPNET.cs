@@ -229,7 +229,7 @@ namespace RenraNia.Writer.Controls.Web
 
                                         merger.Append(data, null, null, tempTime, DocumentContentStyle.Normal, null);
                                         merger.Append(recordDocument, options.AppendPrefix, options.AppendSuffix, tempTime, options.DocumentContentStyle, options.RecordExportSettings);
-                                        recordDocument = merger.OutputDocument;
+                                        recordDocument = merger.GetResultDocument();
                                     }
                                     if (replaceWithDataValue)
                                     {
@@ -316,7 +316,7 @@ namespace RenraNia.Writer.Controls.Web
                 string queryFileName = Path.Combine(logDirectory, string.Concat(logName, WebServerConstants.QueryStringLogExtension));
                 WriteLogFile(queryFileName, WebWriterControlEngine.LastRequestQueryString);
                 string inputFileName = Path.Combine(logDirectory, string.Concat(logName, WebServerConstants.InputLogExtension));
-                WriteLogFile(inputFileName, WebWriterControlEngine.LastRequestInputString);
+                WriteLogFile(inputFileName, WebWriterControlEngine.LastRequestText);
                 string responseFileName = Path.Combine(logDirectory, string.Concat(logName, WebServerConstants.ResponseLogExtension));
                 WriteLogFile(responseFileName, WebWriterControlEngine.LastResponseString);
             }
@@ -376,7 +376,7 @@ namespace RenraNia.Writer.Controls.Web
                 if (resourceName.StartsWith(prefix))
                 {
                     string key = resourceName.Substring(prefix.Length);
-                    byte[] bs = ResourceHelper.GetResourceBytes(GetType(), resourceName);
+                    byte[] bs = zzz.z0ZzZzwbj.z0ldk(GetType(), resourceName);
                     resources[key] = bs == null ? string.Empty : Convert.ToBase64String(bs);
                 }
             }
