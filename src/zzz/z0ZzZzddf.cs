@@ -2169,5 +2169,30 @@ namespace zzz
             return false;
         }
 
+        public static string z0uak(string path)
+        {
+            if (string.IsNullOrEmpty(path))
+            {
+                return null;
+            }
+            int num = path.IndexOf(z0ZzZzwzg.z0edk);
+            string text = null;
+            if (num > 0)
+            {
+                text = path.Substring(0, num + 3);
+                path = path.Substring(num + 3);
+            }
+            num = path.LastIndexOfAny(new char[] { '\\', '/' });
+            string directory;
+            if (num > 0)
+            {
+                directory = path.Substring(0, num);
+            }
+            else
+            {
+                directory = path;
+            }
+            return text + directory;
+        }
     }
 }

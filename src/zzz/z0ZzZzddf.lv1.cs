@@ -7,7 +7,7 @@ namespace zzz
 {
     /// <summary>
     /// The helpers of z0ZzZzddf the editor view calls: the modifiable elements of the selection,
-    /// a point clamped into bounds, joined rectangles and the directory part of a path.
+    /// a point clamped into bounds and joined rectangles.
     /// </summary>
     internal static partial class z0ZzZzddf
     {
@@ -183,32 +183,6 @@ namespace zzz
                 }
             }
             return list.ToArray();
-        }
-
-        public static string z0uak(string path)
-        {
-            if (string.IsNullOrEmpty(path))
-            {
-                return null;
-            }
-            int num = path.IndexOf(z0ZzZzwzg.z0edk);
-            string text = null;
-            if (num > 0)
-            {
-                text = path.Substring(0, num + 3);
-                path = path.Substring(num + 3);
-            }
-            num = path.LastIndexOfAny(new char[] { '\\', '/' });
-            string directory;
-            if (num > 0)
-            {
-                directory = path.Substring(0, num);
-            }
-            else
-            {
-                directory = path;
-            }
-            return text + directory;
         }
     }
 }
