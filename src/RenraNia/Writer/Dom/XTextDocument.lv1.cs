@@ -35,5 +35,23 @@ namespace RenraNia.Writer.Dom
             }
             return useTopPosition ? element.AbsTop : element.AbsTop + element.Height;
         }
+
+        private RenraNia.Printing.BoundsSelectionPrintInfo _BoundsSelectionPrintInfo = null;
+
+        /// <summary>
+        /// The bounds-selection print information the view set (z0ddk); null when none.
+        /// </summary>
+        internal new RenraNia.Printing.BoundsSelectionPrintInfo z0vsk()
+        {
+            return this._BoundsSelectionPrintInfo;
+        }
+
+        /// <summary>
+        /// Sets the bounds-selection print information (read by z0vsk()).
+        /// </summary>
+        internal void z0ddk(RenraNia.Printing.BoundsSelectionPrintInfo info)
+        {
+            this._BoundsSelectionPrintInfo = info;
+        }
     }
 }
