@@ -79,8 +79,7 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual object CallHostEncryptFunction( Type type , object param , string functionName )
         {
-            var handle = this.GetWriterEvents();
-            return handle.DoExtAction( type , param , functionName );
+            return type.InvokeMember( functionName , System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static , null , null , new object[] { param } );
         }
         #endregion
 
@@ -209,7 +208,8 @@ namespace RenraNia.Writer.Controls
         {
             if( this.z0pek != null )
             {
-                this.z0pek.UpdateTextCaret( element );
+                element?.Focus();
+                this.z0pek.UpdateTextCaret();
             }
         }
 
@@ -220,7 +220,7 @@ namespace RenraNia.Writer.Controls
         /// <returns>执行结果</returns>
         public object ExecuteStringCommand( string command )
         {
-            return this.GetCommandExecutor().ExecuteStringCommand( command );
+            return this.ExecuteCommand( command , false , null );
         }
 
         /// <summary>
@@ -297,7 +297,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible( false )]
         public void AttachElementMouseMoveEvent( string idList , ElementMouseEventHandler handler )
         {
-            this.GetElementEventManager().AttachMouseMoveEvent( idList , handler );
+            this.AttachElementEvent( "MouseMove" , idList , handler );
         }
 
         #endregion
@@ -610,7 +610,7 @@ namespace RenraNia.Writer.Controls
             // nothing and reports nothing.
             if( zzz.z0ZzZzzaj.z0zfk( 159 ) )
             {
-                ServerTimeUtils.SynchroServerTime( serverTime );
+                zzz.z0ZzZzroj.z0zfk( serverTime );
             }
         }
         #endregion
@@ -741,7 +741,7 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI]
         public bool ExtSetPropertyValue( string name , string strValue )
         {
-            return PropertyUtils.SetPropertyValue( this , name , strValue , true , false );
+            return RenraNia.Reflection.ReflectionUtils.SetPropertyValue( this , name , strValue , true );
         }
 
         #endregion
@@ -1086,17 +1086,12 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI]
         public XTextElement GetElementByPosition( int x , int y )
         {
-            // When z0pek is missing the method returns null and leaves the last hit element
-            // untouched.
+            // When z0pek is missing the method returns null.
             if( this.z0pek == null )
             {
                 return null;
             }
-            XTextElement t_element = this.z0pek.GetElementByPosition( x , y );
-            // The hit element is stored even when it is null, so a miss clears the previously
-            // recorded hit.
-            this.SetLastHitElement( t_element );
-            return t_element;
+            return this.z0pek.GetElementByPosition( x , y );
         }
         #endregion
 
@@ -1111,11 +1106,11 @@ namespace RenraNia.Writer.Controls
         /// <returns>操作是否成功</returns>
         internal bool FireEvent_JqueryEvent( object sender , string method , object param )
         {
-            if ( this.IsScriptEngineReady() )
+            if ( this.ScriptAvariable )
             {
                 // True only when the script engine is ready and RaiseJQueryEvent reports the event
                 // as handled. Every other case gives false.
-                if ( this.z0lik.RaiseJQueryEvent( this , sender , method , param ) )
+                if ( this.RaiseJQueryEvent( sender , method , param ) )
                 {
                     return true;
                 }

@@ -308,7 +308,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible(false)]
         public void AttachElementContentChangingEvent(string idList, ContentChangingEventHandler handler)
         {
-            this.GetAttachedEventList().AttachContentChanging(idList, handler);
+            this.AttachElementEvent("ContentChanging", idList, handler);
         }
 
         [DCPublishAPI]
@@ -332,7 +332,23 @@ namespace RenraNia.Writer.Controls
             {
                 return string.Empty;
             }
-            return ValueValidateResultSerializer.ToXml(results);
+            System.Text.StringBuilder xml = new System.Text.StringBuilder();
+            using (System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(xml, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = true }))
+            {
+                writer.WriteStartElement("ValueValidateResults");
+                foreach (ValueValidateResult item in results)
+                {
+                    writer.WriteStartElement("Result");
+                    writer.WriteElementString("ElementID", item.Element == null ? null : item.Element.ID);
+                    writer.WriteElementString("Title", item.Title);
+                    writer.WriteElementString("Message", item.Message);
+                    writer.WriteElementString("Level", item.Level.ToString());
+                    writer.WriteElementString("Type", item.Type.ToString());
+                    writer.WriteEndElement();
+                }
+                writer.WriteEndElement();
+            }
+            return xml.ToString();
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -364,9 +380,7 @@ namespace RenraNia.Writer.Controls
                 return null;
             }
             XTextTableCellElement element = this.GetCurrentDocument().GetTableCell(tableID, rowIndex, colIndex);
-            // The cell goes through PrepareComObject before it is returned to COM callers. The
-            // cell is null when the document has no such table or index.
-            this.PrepareComObject(element);
+            // The cell is null when the document has no such table or index.
             return element;
         }
 
@@ -381,7 +395,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible(false)]
         public void AttachElementKeyDownEvent(string idList, ElementKeyEventHandler handler)
         {
-            this.GetAttachedEventList().AttachKeyDown(idList, handler);
+            this.AttachElementEvent("KeyDown", idList, handler);
         }
         
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), ComVisible(true), DCPublishAPI, Browsable(false)]
@@ -389,10 +403,8 @@ namespace RenraNia.Writer.Controls
         {
             get
             {
-                XTextSectionElement element = this.GetCurrentElement(MyConstants.ContentInformationPart) as XTextSectionElement;
-                // The current element is prepared for COM the same way as table cells. The result
-                // is null when it is not a section element.
-                this.PrepareComObject(element);
+                XTextSectionElement element = this.GetCurrentElement(typeof(XTextSectionElement)) as XTextSectionElement;
+                // The result is null when it is not a section element.
                 return element;
             }
         }

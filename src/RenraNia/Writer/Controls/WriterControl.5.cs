@@ -277,7 +277,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible(false)]
         public void AttachElementLostFocusEvent(string idList, ElementEventHandler handler)
         {
-            this.GetElementEventBinder().AttachLostFocus(idList, handler);
+            this.AttachElementEvent("LostFocus", idList, handler);
         }
 
         [ComVisible(true)]
@@ -313,9 +313,7 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI]
         public XTextElement GetElementById(string id)
         {
-            // PrepareReturnObject is called even when the lookup yields null.
             XTextElement ele = this.GetDocument()?.GetElementById(id);
-            this.PrepareReturnObject(ele);
             return ele;
         }
         #region 事件---------------

@@ -45,9 +45,9 @@ namespace RenraNia.Writer.Controls
         }
 
 
-        internal void OnBlinkTimer_Tick( WriterEventArgs e)
+        internal void OnBlinkTimer_Tick( object sender , EventArgs e)
         {
-            this.EventHelper.OnTimer(e);
+            this.DocumentContentStyle?.Invalidate();
         }
 
         /// <summary>
@@ -61,7 +61,7 @@ namespace RenraNia.Writer.Controls
             // After the image is replaced, layout is refreshed before the view is invalidated, so
             // the repaint measures with the new image.
             DomImageList.SetBitmapByFileName(key, fileName);
-                DocumentContentStyle.LayoutEngine.Refresh();
+                this.RefreshDocumentExt(false, true);
                 DocumentContentStyle.Invalidate();
         }
 
@@ -129,7 +129,7 @@ namespace RenraNia.Writer.Controls
         /// <param name="data">事件消息</param>
         internal virtual void OnElementEvent(WriterSectionElementEventArgs data)
         {
-            this.EventHelper.FireEvent(data);
+            this.EventAfterCollapseSection?.Invoke(this, data);
         }
 
         /// <summary>
@@ -179,7 +179,7 @@ namespace RenraNia.Writer.Controls
             DomImageList.SetBitmape(key, bmp);
             // Same order as with a file name: refresh layout first, then invalidate, so the new
             // bitmap's size is taken into account when painting.
-            DocumentContentStyle.LayoutEngine.Refresh();
+            this.RefreshDocumentExt(false, true);
             DocumentContentStyle.Invalidate();
         }
 
@@ -627,28 +627,10 @@ namespace RenraNia.Writer.Controls
             // Stop the blink timer before anything else is released, so that no Tick reaches the
             // event helper while the helpers, menus and document below are being torn down.
             this.DisposeBlinkTimer();
-            if (_AttachedHelper != null)
-            {
-                // Reset the attached helper first, then clear its back-reference to this control,
-                // then drop the field, so the helper keeps no link to a disposed control.
-                _AttachedHelper.Reset();
-                _AttachedHelper.SetWriterControl(null);
-                _AttachedHelper = null;
-            }
             if (_MemoryControls != null)
             {
                 _MemoryControls.Clear();
                 _MemoryControls = null;
-            }
-            if (_AutoCorrectManager != null)
-            {
-                _AutoCorrectManager.Release();
-                _AutoCorrectManager = null;
-            }
-            if (_HtmlMessageJavaScript != null)
-            {
-                _HtmlMessageJavaScript.Release();
-                _HtmlMessageJavaScript = null;
             }
             // This flag is set on the content editor before its events are switched off and before
             // its resources may be disposed further down.
@@ -661,12 +643,11 @@ namespace RenraNia.Writer.Controls
                 _SettingsTimer.Dispose();
                 _SettingsTimer = null;
             }
-            // Events and element events are switched off before the document events are released
-            // and before the document is disposed, so every later step runs with them off.
+            // Events and element events are switched off before the document is disposed, so
+            // every later step runs with them off.
             // EnabledElementEvent does nothing when there is no content editor.
             this.SetEventEnabled(false);
             EnabledElementEvent = false;
-            this.ReleaseDocumentEvents();
             // Context menus are disposed only when the control is told it owns them. Otherwise
             // they stay alive and attached for the code that assigned them.
             if (AutoDisposeContextMenu)
@@ -694,19 +675,12 @@ namespace RenraNia.Writer.Controls
             // With the field cleared, the AppHost getter falls back to WriterAppHost.Default from
             // here on.
             _AppHost = null;
-            // This engine is released only on an explicit Dispose, following the standard dispose
-            // pattern: a finalizer call with disposing false leaves other managed objects alone.
-            if (disposing && (_UIListernDeviceEngine != null))
-            {
-                UIListernDeviceEngine.Dispose(_UIListernDeviceEngine);
-            }
             base.Dispose(disposing);
             // Popup windows are closed only after the base control has been disposed. Keep this
             // call after base.Dispose.
             this.ClosePopupWindows();
             if (DebugConfig.ShowMessageWhenDisposeControl)
             {
-                InstanceRecorder.Remove(this.GetType(), this._GUID, null);
                 string message = "Dispose " + this.GetType().FullName + " InstanceID=" + this._GUID.ToString() + " " + System.Environment.StackTrace;
                 // The stack trace can be very long, so the log line is cut to its first 1000
                 // characters. A 1500-character message is written as characters 0 to 999.
@@ -714,7 +688,7 @@ namespace RenraNia.Writer.Controls
                 {
                     message = message.Substring(0, 1000);
                 }
-                DCConsole.Default.WriteLine(message);
+                Console.WriteLine(message);
             }
         }
 
@@ -811,7 +785,7 @@ DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsab
         [ComVisible(false)]
         public void AttachElementMouseClickEvent(string idList, ElementMouseEventHandler handler)
         {
-            this.ElementEventBinding.AttachMouseEvent(idList, handler);
+            this.AttachElementEvent("MouseClick", idList, handler);
         }
 
         /// <summary>
@@ -990,7 +964,7 @@ ComVisible(false),Browsable( false), DCPublishAPI()]
         [ComVisible(false)]
         public void AttachElementKeyPressEvent(string idList, ElementKeyEventHandler handler)
         {
-            this.ElementEventBinding.AttachKeyEvent(idList, handler);
+            this.AttachElementEvent("KeyPress", idList, handler);
         }
 
         [ComVisible(true)]
@@ -1109,7 +1083,7 @@ ComVisible(false),Browsable( false), DCPublishAPI()]
         {
             // The counter counts every reset and is increased before the timers restart.
             this._ResetCount += 1;
-            this.StartTimers();
+            this.InitBlinkTimer();
         }
 
         /// <summary>

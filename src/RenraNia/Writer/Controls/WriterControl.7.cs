@@ -284,7 +284,7 @@ namespace RenraNia.Writer.Controls
                 // DateTime constructor throws ArgumentOutOfRangeException for invalid parts such
                 // as month 13 or 30 February.
                 DateTime time = new System.DateTime( year , month , day , hour , minute , second );
-                DorriTraServerTime.SynchroServerTimeByParameters( time );
+                zzz.z0ZzZzroj.z0zfk( time );
             }
         }
 
@@ -366,7 +366,7 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable( EditorBrowsableState.Never )]
         public virtual void InvokeEventSectionElementCancel(WriterSectionElementCancelEventArgs p0)
         {
-            this.GetEventHelper().RaiseEventSectionElementCancel( p0);
+            this.OnSectionEvent( p0 );
         }
         /// <summary>
         /// 当前页边框颜色字符串
@@ -557,10 +557,8 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI]
         public XTextElementList GetElementsByName(string name)
         {
-            XTextElementList result = this.Document?.GetElementsByName(name);
-            // result is null when no document is loaded, and it is still passed on.
-            this.LocalGetWriterObjectsRuleInstance((IList)result);
-            return result;
+            // result is null when no document is loaded.
+            return this.Document?.GetElementsByName(name);
         }
         /// <summary>
         /// 列表项目缓存
@@ -588,35 +586,8 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI]
         public bool LoadDocumentFromBinary( byte[] bs , string format )
         {
-            // Only when EnterExitTrack is set is change tracking switched off for the load. Only
-            // this branch catches load errors, reports them as DocumentLoadFailed and returns
-            // false.
-            if( this.EnterExitTrack)
-            {
-                bool oldMode = this.TrackChanges;
-                this.SetTrackChanges( false );
-                try
-                {
-                    return this.GetInnerViewControl().LoadDocument( new System.IO.MemoryStream( bs ) , format );
-                }
-                catch( Exception ex )
-                {
-                    this.InvokeSystemError( ErrorType.DocumentLoadFailed , ex );
-                    return false;
-                }
-                finally
-                {
-                    // The saved tracking mode is restored whether the load succeeds, returns false
-                    // or throws.
-                    this.SetTrackChanges( oldMode );
-                }
-            }
-            else
-            {
-                // Here tracking is left as it is, and exceptions from LoadDocument reach the
-                // caller instead of being reported.
-                return this.GetInnerViewControl().LoadDocument( new System.IO.MemoryStream( bs ) , format );
-            }
+            // Exceptions from LoadDocument reach the caller.
+            return this.GetInnerViewControl().LoadDocument( new System.IO.MemoryStream( bs ) , format );
         }
 
         /// <summary>
@@ -910,6 +881,40 @@ namespace RenraNia.Writer.Controls
 
         internal static void EnsureStaticInit()
         {
+        }
+
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, Delegate>> _ElementEventHandlers;
+
+        /// <summary>
+        /// 为ID列表（逗号分隔）中的每个元素登记指定名称的元素事件处理器，后登记的替换先登记的
+        /// </summary>
+        /// <param name="eventName">事件名称</param>
+        /// <param name="idList">元素ID列表</param>
+        /// <param name="handler">事件处理委托</param>
+        internal void AttachElementEvent(string eventName, string idList, Delegate handler)
+        {
+            if (string.IsNullOrEmpty(idList) || handler == null)
+            {
+                return;
+            }
+            if (_ElementEventHandlers == null)
+            {
+                _ElementEventHandlers = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, Delegate>>();
+            }
+            System.Collections.Generic.Dictionary<string, Delegate> handlers;
+            if (!_ElementEventHandlers.TryGetValue(eventName, out handlers))
+            {
+                handlers = new System.Collections.Generic.Dictionary<string, Delegate>();
+                _ElementEventHandlers[eventName] = handlers;
+            }
+            foreach (string item in idList.Split(','))
+            {
+                string id = item.Trim();
+                if (id.Length > 0)
+                {
+                    handlers[id] = handler;
+                }
+            }
         }
     }
 }

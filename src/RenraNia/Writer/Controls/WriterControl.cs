@@ -201,9 +201,6 @@ namespace RenraNia.Writer.Controls
                 RenraNia.Writer.Dom.XTextTableRowElement node 
                     = this.GetCurrentElement(typeof(RenraNia.Writer.Dom.XTextTableRowElement)) 
                     as RenraNia.Writer.Dom.XTextTableRowElement;
-                // Access is reported even when no row is current, in which case it is reported as
-                // null.
-                this.OnCurrentElementAccess(node);
                 return node;
             }
         }
@@ -315,9 +312,9 @@ namespace RenraNia.Writer.Controls
                 // 未启用脚本宿主功能，则不动态创建脚本控制对象
                 return null;
             }
-            if( IsScriptEngineDisabled )
+            if( this.ScriptAvariable )
             {
-                return z0lik;
+                return this.Script;
             }
             else
             {
@@ -710,18 +707,6 @@ namespace RenraNia.Writer.Controls
         public bool AddDropdownListItem(string id, string text, string Value, bool saveToXml)
         {
             return this.ActiveEditor.AddDropdownListItem(id, text, Value, saveToXml);
-        }
-
-        protected virtual void OnLoad()
-        {
-            // The default handler is registered only when running in a browser.
-            if( BrowserOptions.IsBrowserEnvironment )
-            {
-                Lib.AddDefaultHandler( this , 64 );
-            }
-
-            // This is a no-op when there is no host.
-            this.HostImplement?.InitLazyMode();
         }
 
         /// <summary>
