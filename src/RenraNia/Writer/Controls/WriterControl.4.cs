@@ -548,12 +548,6 @@ namespace RenraNia.Writer.Controls
             try
             {
                 result = document.WriteDataFromDataSourceToDocumentSpecifyParameterNames(parameterNames);
-                // Pending changes are cleared only when at least one value was written, so a call
-                // that writes nothing leaves earlier pending changes untouched.
-                if (result > 0 && document.GetPendingChanges() != null)
-                {
-                    document.GetPendingChanges().Clear();
-                }
             }
             finally
             {

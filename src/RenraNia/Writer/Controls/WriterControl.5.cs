@@ -38,13 +38,6 @@ namespace RenraNia.Writer.Controls
                 this.RecreateInnerControls();
                 // OnResize is called with null EventArgs, so overrides must not dereference e.
                 this.OnResize(null);
-                bool notInDesignMode = !this.InDesignMode();
-                // WriterRuntime.Refresh is skipped at design time, so only the layout is
-                // recomputed there.
-                if (notInDesignMode)
-                {
-                    WriterRuntime.Refresh();
-                }
                 this.UpdateControlsLayout();
             }
             finally
@@ -223,7 +216,7 @@ namespace RenraNia.Writer.Controls
             // The cursor is loaded on the first call and then shared by every instance.
             if (customCursor == null)
             {
-                customCursor = WriterResources.LoadCustomCursor();
+                customCursor = zzz.z0ZzZzsmh.z0kdk();
             }
             return customCursor;
         }
@@ -703,11 +696,8 @@ namespace RenraNia.Writer.Controls
                     return info.FullPath;
                 }
             }
-            // formatNames stays null when GetSaveFileFilter supplies a filter. In that case the
-            // chosen filter index is not mapped back, and format is kept or inferred from the file
-            // name.
             Dictionary<int, String> formatNames = null;
-            String filter = GetSaveFileFilter();
+            String filter = null;
             int filterIndex = 1;
             if (String.IsNullOrEmpty(filter))
             {
@@ -755,10 +745,6 @@ namespace RenraNia.Writer.Controls
                     sfd.FileName = defaultFileName;
                 }
                 sfd.Title = StringMessageTable.GetSaveFileTitle();
-                if (parent is WriterControl)
-                {
-                    sfd.Title = ((WriterControl)parent).GetDialogTitlePrefix() + sfd.Title;
-                }
                 sfd.Filter = filter;
                 sfd.OverwritePrompt = true;
                 sfd.FilterIndex = filterIndex;

@@ -1035,7 +1035,19 @@ ComVisible(false),Browsable( false), DCPublishAPI()]
 
         public string DetectFileFormat(string strData)
         {
-            return FileFormatHelper.DetectFileFormat(strData);
+            // The content's leading syntax picks a file extension (RTF, HTML, XML, else plain
+            // text); the serializer registered for that extension gives the format name.
+            string text = strData == null ? string.Empty : strData.TrimStart();
+            string extension = ".txt";
+            if (text.StartsWith("{\\rtf", StringComparison.Ordinal))
+            {
+                extension = ".rtf";
+            }
+            else if (text.StartsWith("<", StringComparison.Ordinal))
+            {
+                extension = text.IndexOf("<html", StringComparison.OrdinalIgnoreCase) >= 0 ? ".html" : ".xml";
+            }
+            return zzz.z0ZzZzssj.z0ldk().GetFormatNameByExtension(extension);
         }
 
         /// <summary>
