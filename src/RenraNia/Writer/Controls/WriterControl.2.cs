@@ -234,7 +234,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible( true )]
         public object ComCallMethodByName( string name , string paramters )
         {
-            return MethodUtils.CallMethodByName( this , name , paramters , false );
+            return ComInstanceHelper.CallMethodByName( this , name , paramters , false );
         }
         #endregion
 
@@ -646,7 +646,7 @@ namespace RenraNia.Writer.Controls
         /// <param name="e"></param>
         internal virtual void FireEvent_EventCheckDocumentValidity( WriterEventArgs e )
         {
-            this.GetWriterEvents().Fire_CheckDocumentValidity( e );
+            this.OnRaiseDocumentEvent( e );
         }
         #endregion
 
@@ -924,7 +924,7 @@ namespace RenraNia.Writer.Controls
             {
                 throw new ArgumentNullException( "name" );
             }
-            return this.GetSystemWriterOptions().GetOptionProxyByName( name );
+            return this.GetDocumentOptions().GetOptionValue( name );
         }
         #endregion
 

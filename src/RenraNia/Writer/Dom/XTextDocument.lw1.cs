@@ -123,5 +123,77 @@ namespace RenraNia.Writer.Dom
         }
 
         #endregion
+
+        #region comments
+
+        /// <summary>
+        /// 为从起始元素到结束元素（文档内容中的位置，含两端）的内容增加批注: the comment is
+        /// numbered after the existing ones, anchored at the start element, and every element of
+        /// the range gets a style carrying its index. A null end element comments the start element
+        /// alone. Returns false when the comment or start element is null, or the range is not in
+        /// the document's content.
+        /// </summary>
+        public bool AddInnerDocumentComment(XTextElement startElement, XTextElement endElement, DocumentComment comment)
+        {
+            if (comment == null || startElement == null)
+            {
+                return false;
+            }
+            XTextContent content = this.Content;
+            int start = content.IndexOf(startElement);
+            int end = endElement == null ? start : content.IndexOf(endElement);
+            if (start < 0 || end < start)
+            {
+                return false;
+            }
+            comment.Document = this;
+            comment.AnchorElement = startElement;
+            comment.z0ldk(this.Comments.Count);
+            this.Comments.Add(comment);
+            for (int index = start; index <= end; index++)
+            {
+                XTextElement element = content[index];
+                DocumentContentStyle style = element.Style == null ? new DocumentContentStyle() : element.Style.Clone();
+                style.CommentIndex = comment.z0gdk();
+                element.StyleIndex = this.ContentStyles.GetStyleIndex(style);
+            }
+            this.Modified = true;
+            return true;
+        }
+
+        /// <summary>
+        /// 校验文档数据，并为每个未通过校验的元素增加一个批注（标题和内容取自校验结果）。
+        /// Returns the validation results.
+        /// </summary>
+        public ValueValidateResultList ValueValidateWithCreateDocumentComments()
+        {
+            ValueValidateResultList results = this.ValueValidate();
+            if (results != null)
+            {
+                foreach (ValueValidateResult result in results)
+                {
+                    if (result != null && result.Element != null)
+                    {
+                        DocumentComment comment = new DocumentComment();
+                        comment.Title = result.Title;
+                        comment.Text = result.Message;
+                        this.AddInnerDocumentComment(result.Element, null, comment);
+                    }
+                }
+            }
+            return results;
+        }
+
+        #endregion
+
+        /// <summary>
+        /// 取得绑定数据源信息: the text the editor API extension gives for the document's data
+        /// source bindings; null when no extension is registered.
+        /// </summary>
+        public string GetBindingDataSources()
+        {
+            zzz.DocumentEditorAPIExt ext = GetEditorAPIExt();
+            return ext == null ? null : ext.GetDataSourceBindingText(this);
+        }
     }
 }
