@@ -1,5 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using RenraNia.Drawing;
+using RenraNia.Printing;
 using RenraNia.Writer.Data;
 
 namespace RenraNia.Writer.Dom
@@ -182,6 +186,173 @@ namespace RenraNia.Writer.Dom
                 }
             }
             return results;
+        }
+
+        #endregion
+
+        #region images
+
+        /// <summary>
+        /// 创建页面的位图对象 (96 dpi, white paper). With showMarginLine the corners of the body
+        /// area are marked with lines PageMarginLineLength pixels long. Null for an index
+        /// outside the pages.
+        /// </summary>
+        public Bitmap CreatePageBmp(int pageIndex, bool showMarginLine)
+        {
+            return this.CreatePageBmpZoom(pageIndex, showMarginLine, 1f);
+        }
+
+        private Bitmap CreatePageBmpZoom(int pageIndex, bool showMarginLine, float zoomRate)
+        {
+            if (pageIndex < 0 || pageIndex >= this.Pages.Count || zoomRate <= 0)
+            {
+                return null;
+            }
+            PrintPage page = this.Pages[pageIndex];
+            GraphicsUnit unit = page.GraphicsUnit;
+            int width = (int)Math.Ceiling(GraphicsUnitConvert.Convert(page.Width, unit, GraphicsUnit.Pixel) * zoomRate);
+            int height = (int)Math.Ceiling(GraphicsUnitConvert.Convert(page.Height, unit, GraphicsUnit.Pixel) * zoomRate);
+            Bitmap bmp = new Bitmap(Math.Max(width, 1), Math.Max(height, 1));
+            using (Graphics g = Graphics.FromImage(bmp))
+            {
+                g.Clear(Color.White);
+                g.ScaleTransform(zoomRate, zoomRate);
+                if (showMarginLine)
+                {
+                    float left = GraphicsUnitConvert.Convert(page.ViewLeftMargin, unit, GraphicsUnit.Pixel);
+                    float top = GraphicsUnitConvert.Convert(page.ViewTopMargin, unit, GraphicsUnit.Pixel);
+                    float right = GraphicsUnitConvert.Convert(page.Width - page.ViewRightMargin, unit, GraphicsUnit.Pixel);
+                    float bottom = GraphicsUnitConvert.Convert(page.Height - page.ViewBottomMargin, unit, GraphicsUnit.Pixel);
+                    float len = this.ViewOptions.PageMarginLineLength;
+                    g.DrawLine(Pens.Gray, left - len, top, left, top);
+                    g.DrawLine(Pens.Gray, left, top - len, left, top);
+                    g.DrawLine(Pens.Gray, right, top, right + len, top);
+                    g.DrawLine(Pens.Gray, right, top - len, right, top);
+                    g.DrawLine(Pens.Gray, left - len, bottom, left, bottom);
+                    g.DrawLine(Pens.Gray, left, bottom, left, bottom + len);
+                    g.DrawLine(Pens.Gray, right, bottom, right + len, bottom);
+                    g.DrawLine(Pens.Gray, right, bottom, right, bottom + len);
+                }
+                XPrintDocument document = new XPrintDocument(this.Pages);
+                DCGraphics dcg = new DCGraphics(g);
+                document.DrawPrintPage(page, dcg, PointF.Empty, 0);
+            }
+            return bmp;
+        }
+
+        /// <summary>
+        /// 创建包含所有页面的长图片：the page images one under another, as wide as the widest.
+        /// Null when the document has no pages.
+        /// </summary>
+        public Bitmap CreateLongBmp(bool showMarginLine)
+        {
+            List<Bitmap> images = new List<Bitmap>();
+            try
+            {
+                int width = 0;
+                int height = 0;
+                for (int index = 0; index < this.Pages.Count; index++)
+                {
+                    Bitmap image = this.CreatePageBmp(index, showMarginLine);
+                    images.Add(image);
+                    width = Math.Max(width, image.Width);
+                    height += image.Height;
+                }
+                if (images.Count == 0)
+                {
+                    return null;
+                }
+                Bitmap result = new Bitmap(width, height);
+                using (Graphics g = Graphics.FromImage(result))
+                {
+                    g.Clear(Color.White);
+                    int top = 0;
+                    foreach (Bitmap image in images)
+                    {
+                        g.DrawImage(image, 0, top, image.Width, image.Height);
+                        top += image.Height;
+                    }
+                }
+                return result;
+            }
+            finally
+            {
+                foreach (Bitmap image in images)
+                {
+                    image.Dispose();
+                }
+            }
+        }
+
+        /// <summary>
+        /// 保存长图片到文件中（PNG格式）
+        /// </summary>
+        public void SaveLongImageFile(string fileName)
+        {
+            using (Bitmap bmp = this.CreateLongBmp(false))
+            {
+                if (bmp != null)
+                {
+                    bmp.Save(fileName, ImageFormat.Png);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 将文档内容保存为长图片并获得其BASE64字符串; null when there are no pages.
+        /// </summary>
+        public string SaveLongImageToBase64String(string format)
+        {
+            return ImageToBase64String(this.CreateLongBmp(false), format);
+        }
+
+        /// <summary>
+        /// 将页面保存为图片并获得其BASE64字符串; null for an index outside the pages.
+        /// </summary>
+        public string SavePageImageToBase64String(int pageIndex, string format)
+        {
+            return ImageToBase64String(this.CreatePageBmp(pageIndex, false), format);
+        }
+
+        /// <summary>
+        /// 将页面按缩放比例保存为图片并获得其BASE64字符串; null for an index outside the pages
+        /// or a rate not above zero.
+        /// </summary>
+        public string SavePageImageToBase64StringZoom(int pageIndex, string format, float zoomRate)
+        {
+            return ImageToBase64String(this.CreatePageBmpZoom(pageIndex, false, zoomRate), format);
+        }
+
+        /// <summary>
+        /// BASE64 of the image in the named format (png, jpeg/jpg, bmp, gif; PNG for any other
+        /// name); disposes the image. Null for a null image.
+        /// </summary>
+        private static string ImageToBase64String(Bitmap bmp, string format)
+        {
+            if (bmp == null)
+            {
+                return null;
+            }
+            ImageFormat imageFormat = ImageFormat.Png;
+            switch ((format ?? string.Empty).Trim().ToLowerInvariant())
+            {
+                case "jpeg":
+                case "jpg":
+                    imageFormat = ImageFormat.Jpeg;
+                    break;
+                case "bmp":
+                    imageFormat = ImageFormat.Bmp;
+                    break;
+                case "gif":
+                    imageFormat = ImageFormat.Gif;
+                    break;
+            }
+            using (bmp)
+            using (System.IO.MemoryStream stream = new System.IO.MemoryStream())
+            {
+                bmp.Save(stream, imageFormat);
+                return Convert.ToBase64String(stream.ToArray());
+            }
         }
 
         #endregion
