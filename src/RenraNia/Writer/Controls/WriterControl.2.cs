@@ -741,7 +741,7 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI]
         public bool ExtSetPropertyValue( string name , string strValue )
         {
-            return RenraNia.Reflection.ReflectionUtils.SetPropertyValue( this , name , strValue , true );
+            return SetPropertyValueByText( this , name , strValue , false );
         }
 
         #endregion
@@ -991,6 +991,29 @@ namespace RenraNia.Writer.Controls
         #region 家族·GetStyleIndexByString
 
         /// <summary>
+        /// 按文本设置对象的公开属性，文本按属性类型转换（转换失败时引发异常）。Returns false when
+        /// the property is missing or read-only.
+        /// </summary>
+        private static bool SetPropertyValueByText( object instance , string name , string text , bool ignoreCase )
+        {
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance;
+            if( ignoreCase )
+            {
+                flags |= System.Reflection.BindingFlags.IgnoreCase;
+            }
+            System.Reflection.PropertyInfo p = instance.GetType().GetProperty( name , flags );
+            if( p == null || p.CanWrite == false )
+            {
+                return false;
+            }
+            object value = text == null || p.PropertyType.IsInstanceOfType( text )
+                ? text
+                : TypeDescriptor.GetConverter( p.PropertyType ).ConvertFromInvariantString( text );
+            p.SetValue( instance , value , null );
+            return true;
+        }
+
+        /// <summary>
         /// 分析样式字符串获得样式索引值
         /// </summary>
         /// <param name="styleString">样式定义字符串</param>
@@ -1002,7 +1025,16 @@ namespace RenraNia.Writer.Controls
             XTextDocument t_doc = this.GetActiveDocument();
             if ( t_doc != null )
             {
-                return t_doc.ContentStyles.GetStyleIndexByString( styleString );
+                // The string lists style properties as "name:value;" pairs; each value is
+                // converted to its property's type.
+                DocumentContentStyle t_style = new DocumentContentStyle();
+                zzz.StyleItemList t_items = new zzz.StyleItemList();
+                t_items.Parse( styleString );
+                foreach( zzz.StyleItem t_item in t_items )
+                {
+                    SetPropertyValueByText( t_style , t_item.InternalGetName().Trim() , t_item.InternalGetValue() , true );
+                }
+                return t_doc.ContentStyles.GetStyleIndex( t_style );
             }
             // -1 when no document is active.
             return -1;
