@@ -730,6 +730,132 @@ namespace RenraNia.Writer.Dom
 
         #region accessors the serializers use
         /// <summary>
+        /// AutoHeightForMultiline (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0adk()
+        {
+            return this.AutoHeightForMultiline;
+        }
+
+        /// <summary>
+        /// Readonly (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0bdk_caldavel20250110151206()
+        {
+            return this.Readonly;
+        }
+
+        /// <summary>
+        /// CheckAlignLeft (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0cdk()
+        {
+            return this.CheckAlignLeft;
+        }
+
+        /// <summary>
+        /// CheckBoxVisible (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0ddk()
+        {
+            return this.CheckBoxVisible;
+        }
+
+        /// <summary>
+        /// BringoutToSave (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0dsk()
+        {
+            return this.BringoutToSave;
+        }
+
+        /// <summary>
+        /// CaptionAlign (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public System.Drawing.StringAlignment z0hsk()
+        {
+            return this.CaptionAlign;
+        }
+
+        /// <summary>
+        /// Requried (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0idk()
+        {
+            return this.Requried;
+        }
+
+        /// <summary>
+        /// Multiline (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0jdk()
+        {
+            return this.Multiline;
+        }
+
+        /// <summary>
+        /// ReferencedDataName (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0odk()
+        {
+            return this.ReferencedDataName;
+        }
+
+        /// <summary>
+        /// PrintTextForUnChecked (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0rdk()
+        {
+            return this.PrintTextForUnChecked;
+        }
+
+        /// <summary>
+        /// DefaultCheckedForValueBinding (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0sdk()
+        {
+            return this.DefaultCheckedForValueBinding;
+        }
+
+        /// <summary>
+        /// CanBeReferenced (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0ssk()
+        {
+            return this.CanBeReferenced;
+        }
+
+        /// <summary>
+        /// CheckboxVisibility (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public RenraNia.Drawing.RenderVisibility z0udk()
+        {
+            return this.CheckboxVisibility;
+        }
+
+        /// <summary>
+        /// PrintTextForChecked (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0ydk()
+        {
+            return this.PrintTextForChecked;
+        }
+
+        /// <summary>
         /// Checked (the HTML writer reads it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -828,6 +954,103 @@ namespace RenraNia.Writer.Dom
             this.PropertyExpressions = value;
         }
         #endregion accessors the serializers use
+
+        private PrintVisibilityModeWhenUnchecked _PrintVisibilityWhenUnchecked = PrintVisibilityModeWhenUnchecked.Visible;
+        /// <summary>
+        /// What of an unchecked box shows in print: all of it, its caption without the box, or nothing
+        /// </summary>
+        [DefaultValue(PrintVisibilityModeWhenUnchecked.Visible)]
+        public PrintVisibilityModeWhenUnchecked PrintVisibilityWhenUnchecked
+        {
+            get
+            {
+                return this._PrintVisibilityWhenUnchecked;
+            }
+            set
+            {
+                this._PrintVisibilityWhenUnchecked = value;
+            }
+        }
+
+        /// <summary>
+        /// PrintVisibilityWhenUnchecked (the serializers and the HTML writer read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new PrintVisibilityModeWhenUnchecked z0tdk()
+        {
+            return this.PrintVisibilityWhenUnchecked;
+        }
+
+        /// <summary>
+        /// Whether the element holds a history of its user changes (UserTrace not empty)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0fsk()
+        {
+            return this.UserTrace != null && this.UserTrace.Count > 0;
+        }
+
+        /// <summary>
+        /// What the element shows in one kind of output
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public class z0ick
+        {
+            /// <summary>
+            /// Whether anything of the element shows
+            /// </summary>
+            public bool z0zfk;
+            /// <summary>
+            /// Whether the box itself shows
+            /// </summary>
+            public bool z0gdk;
+            /// <summary>
+            /// The caption text shown beside the box
+            /// </summary>
+            public string z0hdk;
+        }
+
+        /// <summary>
+        /// What the element shows in the given kind of output: the box when CheckBoxVisible and
+        /// CheckboxVisibility take that output (print preview counts as print); in print an
+        /// unchecked element follows PrintVisibilityWhenUnchecked, and the caption is
+        /// PrintTextForChecked or PrintTextForUnChecked when that text is set, else Caption.
+        /// </summary>
+        public z0ick z0zfk(zzz.z0ZzZznaj mode)
+        {
+            bool print = mode == zzz.z0ZzZznaj.Print || mode == zzz.z0ZzZznaj.PrintPreview;
+            RenderVisibility need = RenderVisibility.Paint;
+            if (print)
+            {
+                need = RenderVisibility.Print;
+            }
+            else if (mode == zzz.z0ZzZznaj.PDF)
+            {
+                need = RenderVisibility.PDF;
+            }
+            z0ick info = new z0ick();
+            info.z0zfk = true;
+            info.z0gdk = this.CheckBoxVisible && (this.CheckboxVisibility & need) == need;
+            info.z0hdk = this.Caption;
+            if (print || mode == zzz.z0ZzZznaj.PDF)
+            {
+                string printText = this.Checked ? this.PrintTextForChecked : this.PrintTextForUnChecked;
+                if (!string.IsNullOrEmpty(printText))
+                {
+                    info.z0hdk = printText;
+                }
+                if (!this.Checked && this.PrintVisibilityWhenUnchecked == PrintVisibilityModeWhenUnchecked.HiddenCheckBoxOnly)
+                {
+                    info.z0gdk = false;
+                }
+                else if (!this.Checked && this.PrintVisibilityWhenUnchecked == PrintVisibilityModeWhenUnchecked.HiddenAll)
+                {
+                    info.z0zfk = false;
+                    info.z0gdk = false;
+                }
+            }
+            return info;
+        }
 
     }
 }

@@ -267,6 +267,8 @@ namespace RenraNia.Writer.Controls.Web
         }
 
         protected bool HandleSpecialRequest(WebServerCommandContext context) { return z0zfk(context); }
+        protected bool CheckRequestRejected(WebServerCommandContext context) { return z0zfk(context); }
+        protected bool CheckRequestInvalid(WebServerCommandContext context) { return z0zfk(context); }
 
         /// <summary>
         /// 异常的说明文本
@@ -278,6 +280,17 @@ namespace RenraNia.Writer.Controls.Web
 
         protected string GetWebExceptionResult(Exception exception) { return z0zfk(exception); }
         protected string GetExceptionDebugString(Exception exception) { return z0zfk(exception); }
+        protected string ExceptionToString(Exception exception) { return z0zfk(exception); }
+        protected string GetExceptionMessage(Exception exception) { return z0zfk(exception); }
+        protected string GetErrorMessage(Exception exception) { return z0zfk(exception); }
+
+        /// <summary>
+        /// 异常的类型名称（结果文本的错误类型部分）
+        /// </summary>
+        protected string GetExceptionErrorTypeName(Exception exception)
+        {
+            return exception == null ? string.Empty : exception.GetType().Name;
+        }
 
         /// <summary>
         /// 输出 JSON 格式的执行结果 {result, error, succeed}
@@ -309,6 +322,58 @@ namespace RenraNia.Writer.Controls.Web
         }
 
         protected void WriteResult(WebServerCommandContext context, bool succeed, string error, string result, string extra) { z0zfk(context, succeed, error, result, extra); }
+        protected void WriteExecuteResult(WebServerCommandContext context, bool succeed, string error, string result, string extra) { z0zfk(context, succeed, error, result, extra); }
+
+        /// <summary>
+        /// 将提交的"名称=值&amp;..."文本拆为参数表（ParseParameters），空文本返回null
+        /// </summary>
+        internal Dictionary<string, string> z0ldk(string query) { return ParseParameters(query); }
+
+        /// <summary>
+        /// 由提交的JSON对象创建体温单文档（BuildTemperatureDocument 读取它的JSON文本）；没有对象时为null
+        /// </summary>
+        internal RenraNia.TemperatureChart.TemperatureDocument z0fdk(zzz.z0ZzZzuwk json)
+        {
+            if (json == null)
+            {
+                return null;
+            }
+            return BuildTemperatureDocument(DocumentValue.Parse(json.ToString()) as DocumentValueList);
+        }
+
+        /// <summary>
+        /// 由提交的JSON数组创建体温单数据列表（buildTemperatureData 读取它的JSON文本）；没有数组时为null
+        /// </summary>
+        internal RenraNia.TemperatureChart.DocumentDataList z0zfk(zzz.z0ZzZzewk items)
+        {
+            if (items == null)
+            {
+                return null;
+            }
+            return buildTemperatureData(DocumentValue.Parse(items.ToString()) as DocumentValueArray);
+        }
+
+        /// <summary>
+        /// 由提交的JSON对象创建体温单配置（BuildDocumentConfig 读取它的JSON文本）；没有对象时为null
+        /// </summary>
+        internal RenraNia.TemperatureChart.TemperatureDocumentConfig z0kdk(zzz.z0ZzZzuwk values)
+        {
+            if (values == null)
+            {
+                return null;
+            }
+            return BuildDocumentConfig(DocumentValue.Parse(values.ToString()) as DocumentValueList);
+        }
+
+        /// <summary>
+        /// 结果文本中消息部分的开始标记
+        /// </summary>
+        protected const string JSON_BEGIN_MARK = "WebServerCommand.JSON_BEGIN_MARK";
+
+        /// <summary>
+        /// 结果文本中消息部分的结束标记
+        /// </summary>
+        protected const string JSON_END_MARK = "WebServerCommand.JSON_END_MARK";
 
         #endregion
     }
