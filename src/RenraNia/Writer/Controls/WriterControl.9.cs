@@ -432,6 +432,34 @@ namespace RenraNia.Writer.Controls
 		{
 			this.RaiseEvent( Event_CurrentElementChanged , e );
 		}
+
+		/// <summary>
+		/// CurrentElementChanged事件在控件事件列表中的键
+		/// </summary>
+		private static readonly object Event_CurrentElementChanged = new object();
+
+		/// <summary>
+		/// 当前元素改变事件
+		/// </summary>
+		public event EventHandler CurrentElementChanged
+		{
+			add { this.Events.AddHandler( Event_CurrentElementChanged , value ); }
+			remove { this.Events.RemoveHandler( Event_CurrentElementChanged , value ); }
+		}
+
+		/// <summary>
+		/// 触发控件事件列表中指定键的事件
+		/// </summary>
+		/// <param name="key">事件的键</param>
+		/// <param name="e">事件参数</param>
+		private void RaiseEvent( object key , System.EventArgs e )
+		{
+			EventHandler handler = this.Events[ key ] as EventHandler;
+			if( handler != null )
+			{
+				handler( this , e );
+			}
+		}
 		
 		/// <summary>
 		/// 最后打印位置
@@ -574,7 +602,7 @@ namespace RenraNia.Writer.Controls
 		[ComVisible( false )]
 		public void AttachElementBeforeDropDownEvent( string idList , ElementCancelEventHandler handler )
 		{
-			this.GetControlSubmit().AttachElementEvent( XFormsEventNames.DropDown , idList , handler );
+			this.AttachElementEvent( XFormsEventNames.DropDown , idList , handler );
 		}
 
 		/// <summary>
@@ -980,7 +1008,7 @@ namespace RenraNia.Writer.Controls
 		[ComVisible( false )]
 		public void AttachElementKeyUpEvent( string idList , ElementKeyEventHandler handler )
 		{
-			this.GetControlSubmit().AttachElementEvent( XFormsEventNames.KeyUp , idList , handler );
+			this.AttachElementEvent( XFormsEventNames.KeyUp , idList , handler );
 		}
 
 		/// <summary>
