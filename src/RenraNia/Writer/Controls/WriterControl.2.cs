@@ -1118,12 +1118,17 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI]
         public XTextElement GetElementByPosition( int x , int y )
         {
-            // When z0pek is missing the method returns null.
+            // When z0pek is missing the method returns null and leaves the last hit element
+            // untouched.
             if( this.z0pek == null )
             {
                 return null;
             }
-            return this.z0pek.GetElementByPosition( x , y );
+            XTextElement t_element = this.z0pek.GetElementByPosition( x , y );
+            // The hit element is stored even when it is null, so a miss clears the previously
+            // recorded hit.
+            this.SetLastHitElement( t_element );
+            return t_element;
         }
         #endregion
 

@@ -380,7 +380,9 @@ namespace RenraNia.Writer.Controls
                 return null;
             }
             XTextTableCellElement element = this.GetCurrentDocument().GetTableCell(tableID, rowIndex, colIndex);
-            // The cell is null when the document has no such table or index.
+            // The cell goes through PrepareComObject before it is returned to COM callers. The
+            // cell is null when the document has no such table or index.
+            this.PrepareComObject(element);
             return element;
         }
 
@@ -404,7 +406,9 @@ namespace RenraNia.Writer.Controls
             get
             {
                 XTextSectionElement element = this.GetCurrentElement(typeof(XTextSectionElement)) as XTextSectionElement;
-                // The result is null when it is not a section element.
+                // The current element is prepared for COM the same way as table cells. The result
+                // is null when it is not a section element.
+                this.PrepareComObject(element);
                 return element;
             }
         }
@@ -548,6 +552,12 @@ namespace RenraNia.Writer.Controls
             try
             {
                 result = document.WriteDataFromDataSourceToDocumentSpecifyParameterNames(parameterNames);
+                // Pending changes are cleared only when at least one value was written, so a call
+                // that writes nothing leaves earlier pending changes untouched.
+                if (result > 0 && document.GetPendingChanges() != null)
+                {
+                    document.GetPendingChanges().Clear();
+                }
             }
             finally
             {

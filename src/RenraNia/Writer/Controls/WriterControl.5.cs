@@ -38,6 +38,13 @@ namespace RenraNia.Writer.Controls
                 this.RecreateInnerControls();
                 // OnResize is called with null EventArgs, so overrides must not dereference e.
                 this.OnResize(null);
+                bool notInDesignMode = !this.InDesignMode();
+                // WriterRuntime.Refresh is skipped at design time, so only the layout is
+                // recomputed there.
+                if (notInDesignMode)
+                {
+                    WriterRuntime.Refresh();
+                }
                 this.UpdateControlsLayout();
             }
             finally
@@ -306,7 +313,9 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI]
         public XTextElement GetElementById(string id)
         {
+            // PrepareReturnObject is called even when the lookup yields null.
             XTextElement ele = this.GetDocument()?.GetElementById(id);
+            this.PrepareReturnObject(ele);
             return ele;
         }
         #region 事件---------------
@@ -696,8 +705,11 @@ namespace RenraNia.Writer.Controls
                     return info.FullPath;
                 }
             }
+            // formatNames stays null when GetSaveFileFilter supplies a filter. In that case the
+            // chosen filter index is not mapped back, and format is kept or inferred from the file
+            // name.
             Dictionary<int, String> formatNames = null;
-            String filter = null;
+            String filter = GetSaveFileFilter();
             int filterIndex = 1;
             if (String.IsNullOrEmpty(filter))
             {
@@ -745,6 +757,10 @@ namespace RenraNia.Writer.Controls
                     sfd.FileName = defaultFileName;
                 }
                 sfd.Title = StringMessageTable.GetSaveFileTitle();
+                if (parent is WriterControl)
+                {
+                    sfd.Title = ((WriterControl)parent).GetDialogTitlePrefix() + sfd.Title;
+                }
                 sfd.Filter = filter;
                 sfd.OverwritePrompt = true;
                 sfd.FilterIndex = filterIndex;

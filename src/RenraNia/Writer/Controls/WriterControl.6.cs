@@ -627,10 +627,28 @@ namespace RenraNia.Writer.Controls
             // Stop the blink timer before anything else is released, so that no Tick reaches the
             // event helper while the helpers, menus and document below are being torn down.
             this.DisposeBlinkTimer();
+            if (_AttachedHelper != null)
+            {
+                // Reset the attached helper first, then clear its back-reference to this control,
+                // then drop the field, so the helper keeps no link to a disposed control.
+                _AttachedHelper.Reset();
+                _AttachedHelper.SetWriterControl(null);
+                _AttachedHelper = null;
+            }
             if (_MemoryControls != null)
             {
                 _MemoryControls.Clear();
                 _MemoryControls = null;
+            }
+            if (_AutoCorrectManager != null)
+            {
+                _AutoCorrectManager.Release();
+                _AutoCorrectManager = null;
+            }
+            if (_HtmlMessageJavaScript != null)
+            {
+                _HtmlMessageJavaScript.Release();
+                _HtmlMessageJavaScript = null;
             }
             // This flag is set on the content editor before its events are switched off and before
             // its resources may be disposed further down.
@@ -643,11 +661,12 @@ namespace RenraNia.Writer.Controls
                 _SettingsTimer.Dispose();
                 _SettingsTimer = null;
             }
-            // Events and element events are switched off before the document is disposed, so
-            // every later step runs with them off.
+            // Events and element events are switched off before the document events are released
+            // and before the document is disposed, so every later step runs with them off.
             // EnabledElementEvent does nothing when there is no content editor.
             this.SetEventEnabled(false);
             EnabledElementEvent = false;
+            this.ReleaseDocumentEvents();
             // Context menus are disposed only when the control is told it owns them. Otherwise
             // they stay alive and attached for the code that assigned them.
             if (AutoDisposeContextMenu)
@@ -675,12 +694,19 @@ namespace RenraNia.Writer.Controls
             // With the field cleared, the AppHost getter falls back to WriterAppHost.Default from
             // here on.
             _AppHost = null;
+            // This engine is released only on an explicit Dispose, following the standard dispose
+            // pattern: a finalizer call with disposing false leaves other managed objects alone.
+            if (disposing && (_UIListernDeviceEngine != null))
+            {
+                UIListernDeviceEngine.Dispose(_UIListernDeviceEngine);
+            }
             base.Dispose(disposing);
             // Popup windows are closed only after the base control has been disposed. Keep this
             // call after base.Dispose.
             this.ClosePopupWindows();
             if (DebugConfig.ShowMessageWhenDisposeControl)
             {
+                InstanceRecorder.Remove(this.GetType(), this._GUID, null);
                 string message = "Dispose " + this.GetType().FullName + " InstanceID=" + this._GUID.ToString() + " " + System.Environment.StackTrace;
                 // The stack trace can be very long, so the log line is cut to its first 1000
                 // characters. A 1500-character message is written as characters 0 to 999.
@@ -688,7 +714,7 @@ namespace RenraNia.Writer.Controls
                 {
                     message = message.Substring(0, 1000);
                 }
-                Console.WriteLine(message);
+                DCConsole.Default.WriteLine(message);
             }
         }
 

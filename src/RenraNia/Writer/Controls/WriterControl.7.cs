@@ -557,8 +557,10 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI]
         public XTextElementList GetElementsByName(string name)
         {
-            // result is null when no document is loaded.
-            return this.Document?.GetElementsByName(name);
+            XTextElementList result = this.Document?.GetElementsByName(name);
+            // result is null when no document is loaded, and it is still passed on.
+            this.LocalGetWriterObjectsRuleInstance((IList)result);
+            return result;
         }
         /// <summary>
         /// 列表项目缓存
@@ -586,8 +588,35 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI]
         public bool LoadDocumentFromBinary( byte[] bs , string format )
         {
-            // Exceptions from LoadDocument reach the caller.
-            return this.GetInnerViewControl().LoadDocument( new System.IO.MemoryStream( bs ) , format );
+            // Only when EnterExitTrack is set is change tracking switched off for the load. Only
+            // this branch catches load errors, reports them as DocumentLoadFailed and returns
+            // false.
+            if( this.EnterExitTrack)
+            {
+                bool oldMode = this.TrackChanges;
+                this.SetTrackChanges( false );
+                try
+                {
+                    return this.GetInnerViewControl().LoadDocument( new System.IO.MemoryStream( bs ) , format );
+                }
+                catch( Exception ex )
+                {
+                    this.InvokeSystemError( ErrorType.DocumentLoadFailed , ex );
+                    return false;
+                }
+                finally
+                {
+                    // The saved tracking mode is restored whether the load succeeds, returns false
+                    // or throws.
+                    this.SetTrackChanges( oldMode );
+                }
+            }
+            else
+            {
+                // Here tracking is left as it is, and exceptions from LoadDocument reach the
+                // caller instead of being reported.
+                return this.GetInnerViewControl().LoadDocument( new System.IO.MemoryStream( bs ) , format );
+            }
         }
 
         /// <summary>

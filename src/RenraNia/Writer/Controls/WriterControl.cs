@@ -201,6 +201,9 @@ namespace RenraNia.Writer.Controls
                 RenraNia.Writer.Dom.XTextTableRowElement node 
                     = this.GetCurrentElement(typeof(RenraNia.Writer.Dom.XTextTableRowElement)) 
                     as RenraNia.Writer.Dom.XTextTableRowElement;
+                // Access is reported even when no row is current, in which case it is reported as
+                // null.
+                this.OnCurrentElementAccess(node);
                 return node;
             }
         }
@@ -707,6 +710,18 @@ namespace RenraNia.Writer.Controls
         public bool AddDropdownListItem(string id, string text, string Value, bool saveToXml)
         {
             return this.ActiveEditor.AddDropdownListItem(id, text, Value, saveToXml);
+        }
+
+        protected virtual void OnLoad()
+        {
+            // The default handler is registered only when running in a browser.
+            if( BrowserOptions.IsBrowserEnvironment )
+            {
+                Lib.AddDefaultHandler( this , 64 );
+            }
+
+            // This is a no-op when there is no host.
+            this.HostImplement?.InitLazyMode();
         }
 
         /// <summary>
