@@ -714,7 +714,7 @@ namespace RenraNia.Writer.Controls
                 {
                     message = message.Substring(0, 1000);
                 }
-                DCConsole.Default.WriteLine(message);
+                RenraNia.Common.ConsoleEx.Instance.WriteDebugMessage(message);
             }
         }
 
