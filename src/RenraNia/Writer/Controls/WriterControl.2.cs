@@ -79,8 +79,7 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual object CallHostEncryptFunction( Type type , object param , string functionName )
         {
-            var handle = this.GetWriterEvents();
-            return handle.DoExtAction( type , param , functionName );
+            return type.InvokeMember( functionName , System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static , null , null , new object[] { param } );
         }
         #endregion
 
@@ -209,7 +208,8 @@ namespace RenraNia.Writer.Controls
         {
             if( this.z0pek != null )
             {
-                this.z0pek.UpdateTextCaret( element );
+                element?.Focus();
+                this.z0pek.UpdateTextCaret();
             }
         }
 
@@ -220,7 +220,7 @@ namespace RenraNia.Writer.Controls
         /// <returns>执行结果</returns>
         public object ExecuteStringCommand( string command )
         {
-            return this.GetCommandExecutor().ExecuteStringCommand( command );
+            return this.ExecuteCommand( command , false , null );
         }
 
         /// <summary>
@@ -234,7 +234,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible( true )]
         public object ComCallMethodByName( string name , string paramters )
         {
-            return MethodUtils.CallMethodByName( this , name , paramters , false );
+            return ComInstanceHelper.CallMethodByName( this , name , paramters , false );
         }
         #endregion
 
@@ -297,7 +297,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible( false )]
         public void AttachElementMouseMoveEvent( string idList , ElementMouseEventHandler handler )
         {
-            this.GetElementEventManager().AttachMouseMoveEvent( idList , handler );
+            this.AttachElementEvent( "MouseMove" , idList , handler );
         }
 
         #endregion
@@ -610,7 +610,7 @@ namespace RenraNia.Writer.Controls
             // nothing and reports nothing.
             if( zzz.z0ZzZzzaj.z0zfk( 159 ) )
             {
-                ServerTimeUtils.SynchroServerTime( serverTime );
+                zzz.z0ZzZzroj.z0zfk( serverTime );
             }
         }
         #endregion
@@ -646,7 +646,7 @@ namespace RenraNia.Writer.Controls
         /// <param name="e"></param>
         internal virtual void FireEvent_EventCheckDocumentValidity( WriterEventArgs e )
         {
-            this.GetWriterEvents().Fire_CheckDocumentValidity( e );
+            this.OnRaiseDocumentEvent( e );
         }
         #endregion
 
@@ -741,7 +741,7 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI]
         public bool ExtSetPropertyValue( string name , string strValue )
         {
-            return PropertyUtils.SetPropertyValue( this , name , strValue , true , false );
+            return SetPropertyValueByText( this , name , strValue , false );
         }
 
         #endregion
@@ -924,7 +924,7 @@ namespace RenraNia.Writer.Controls
             {
                 throw new ArgumentNullException( "name" );
             }
-            return this.GetSystemWriterOptions().GetOptionProxyByName( name );
+            return this.GetDocumentOptions().GetOptionValue( name );
         }
         #endregion
 
@@ -991,6 +991,29 @@ namespace RenraNia.Writer.Controls
         #region 家族·GetStyleIndexByString
 
         /// <summary>
+        /// 按文本设置对象的公开属性，文本按属性类型转换（转换失败时引发异常）。Returns false when
+        /// the property is missing or read-only.
+        /// </summary>
+        private static bool SetPropertyValueByText( object instance , string name , string text , bool ignoreCase )
+        {
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance;
+            if( ignoreCase )
+            {
+                flags |= System.Reflection.BindingFlags.IgnoreCase;
+            }
+            System.Reflection.PropertyInfo p = instance.GetType().GetProperty( name , flags );
+            if( p == null || p.CanWrite == false )
+            {
+                return false;
+            }
+            object value = text == null || p.PropertyType.IsInstanceOfType( text )
+                ? text
+                : TypeDescriptor.GetConverter( p.PropertyType ).ConvertFromInvariantString( text );
+            p.SetValue( instance , value , null );
+            return true;
+        }
+
+        /// <summary>
         /// 分析样式字符串获得样式索引值
         /// </summary>
         /// <param name="styleString">样式定义字符串</param>
@@ -1002,7 +1025,16 @@ namespace RenraNia.Writer.Controls
             XTextDocument t_doc = this.GetActiveDocument();
             if ( t_doc != null )
             {
-                return t_doc.ContentStyles.GetStyleIndexByString( styleString );
+                // The string lists style properties as "name:value;" pairs; each value is
+                // converted to its property's type.
+                DocumentContentStyle t_style = new DocumentContentStyle();
+                zzz.StyleItemList t_items = new zzz.StyleItemList();
+                t_items.Parse( styleString );
+                foreach( zzz.StyleItem t_item in t_items )
+                {
+                    SetPropertyValueByText( t_style , t_item.InternalGetName().Trim() , t_item.InternalGetValue() , true );
+                }
+                return t_doc.ContentStyles.GetStyleIndex( t_style );
             }
             // -1 when no document is active.
             return -1;
@@ -1111,11 +1143,11 @@ namespace RenraNia.Writer.Controls
         /// <returns>操作是否成功</returns>
         internal bool FireEvent_JqueryEvent( object sender , string method , object param )
         {
-            if ( this.IsScriptEngineReady() )
+            if ( this.ScriptAvariable )
             {
                 // True only when the script engine is ready and RaiseJQueryEvent reports the event
                 // as handled. Every other case gives false.
-                if ( this.z0lik.RaiseJQueryEvent( this , sender , method , param ) )
+                if ( this.RaiseJQueryEvent( sender , method , param ) )
                 {
                     return true;
                 }

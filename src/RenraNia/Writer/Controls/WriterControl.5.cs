@@ -223,7 +223,7 @@ namespace RenraNia.Writer.Controls
             // The cursor is loaded on the first call and then shared by every instance.
             if (customCursor == null)
             {
-                customCursor = WriterResources.LoadCustomCursor();
+                customCursor = zzz.z0ZzZzsmh.z0kdk();
             }
             return customCursor;
         }
@@ -277,7 +277,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible(false)]
         public void AttachElementLostFocusEvent(string idList, ElementEventHandler handler)
         {
-            this.GetElementEventBinder().AttachLostFocus(idList, handler);
+            this.AttachElementEvent("LostFocus", idList, handler);
         }
 
         [ComVisible(true)]

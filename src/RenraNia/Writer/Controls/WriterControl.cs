@@ -315,9 +315,9 @@ namespace RenraNia.Writer.Controls
                 // 未启用脚本宿主功能，则不动态创建脚本控制对象
                 return null;
             }
-            if( IsScriptEngineDisabled )
+            if( this.ScriptAvariable )
             {
-                return z0lik;
+                return this.Script;
             }
             else
             {
