@@ -1,7 +1,5 @@
 namespace zzz
 {
-	[global::System.Runtime.InteropServices.ComVisible(false)]
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public partial class z0ZzZzhnk : global::System.Xml.Serialization.XmlSerializationReader
 	{
 		/// <summary>
