@@ -19,29 +19,29 @@ namespace zzz {
         /// XmlReader's NameTable returns for that name. An equal string from anywhere else would
         /// not match.
         /// </summary>
-        private string id1;
-        private string id2;
-        private string id3;
-        private string id4;
-        private string id5;
-        private string id6;
-        private string id7;
-        private string id8;
-        private string id9;
-        private string id10;
-        private string id11;
-        private string id12;
-        private string id13;
-        private string id14;
-        private string id15;
-        private string id16;
-        private string id17;
-        private string id18;
-        private string id19;
-        private string id20;
-        private string id21;
-        private string id22;
-        private string id23;
+        private string z0ptk_jiejie20250110151206;
+        private string z0wkh;
+        private string z0xbj;
+        private string z0vpk;
+        private string z0srj;
+        private string z0hdj;
+        private string z0ppj;
+        private string z0bmk;
+        private string z0mmk_jiejie20250110151206;
+        private string z0kwj;
+        private string z0lcj;
+        private string z0wxj;
+        private string z0znj;
+        private string z0bxk;
+        private string z0gmj;
+        private string z0ikj;
+        private string z0ycj;
+        private string z0mnj;
+        private string z0cej;
+        private string z0xfj;
+        private string z0ntj;
+        private string z0isj;
+        private string z0ovk;
         
         /// <summary>
         ///	DCContentAlignment 枚举映射器
@@ -54,195 +54,195 @@ namespace zzz {
         /// name must be looked up in the map for the exact target type. A value found in one map
         /// cannot be assigned to a property of the other type without an explicit conversion.
         /// </summary>
-        private string id24;
-        private string id25;
-        private string id26;
-        private string id27;
-        private string id28;
-        private string id29;
-        private string id30;
-        private string id31;
-        private string id32;
-        private string id33;
-        private string id34;
-        private string id35;
-        private string id36;
-        private string id37;
-        private string id38;
-        private string id39;
-        private string id40;
-        private string id41;
-        private string id42;
-        private string id43;
-        private string id44;
-        private string id45;
-        private string id46;
-        private string id47;
-        private string id48;
-        private string id49;
-        private string id50;
-        private string id51;
+        private string z0hjj;
+        private string z0mcj;
+        private string z0chj;
+        private string z0flh;
+        private string z0zkj;
+        private string z0afj;
+        private string z0bnj;
+        private string z0kzj;
+        private string z0xaj_jiejie20250110151206;
+        private string z0prk;
+        private string z0yxk;
+        private string z0srk;
+        private string z0vuk;
+        private string z0cyk;
+        private string z0ubj;
+        private string z0lhj;
+        private string z0bkj;
+        private string z0xok;
+        private string z0wyj;
+        private string z0czj;
+        private string z0dcj;
+        private string z0fpk;
+        private string z0qlh;
+        private string z0soj;
+        private string z0rrk;
+        private string z0vck;
+        private string z0mrj;
+        private string z0ddj;
         
         /// <summary>
         ///	FormButtonStyle 枚举映射器
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Drawing.FormButtonStyle> formButtonStyleValues;
         
-        private string id52;
-        private string id53;
-        private string id54;
-        private string id55;
-        private string id56;
-        private string id57;
-        private string id58;
-        private string id59;
-        private string id60;
-        private string id61;
-        private string id62;
-        private string id63;
+        private string z0gbk;
+        private string z0dwj;
+        private string z0zfj;
+        private string z0huk;
+        private string z0lrk;
+        private string z0tuk;
+        private string z0nmj;
+        private string z0ihj;
+        private string z0nuj_jiejie20250110151206;
+        private string z0cqj;
+        private string z0muj;
+        private string z0bij;
         
         /// <summary>
         ///	PaperKind 枚举映射器
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, System.Drawing.Printing.PaperKind> paperKindValues;
         
-        private string id64;
-        private string id65;
-        private string id66;
-        private string id67;
-        private string id68;
-        private string id69;
-        private string id70;
-        private string id71;
-        private string id72;
-        private string id73;
-        private string id74;
-        private string id75;
-        private string id76;
-        private string id77;
-        private string id78;
-        private string id79;
-        private string id80;
+        private string z0wbk;
+        private string z0puj;
+        private string z0txj;
+        private string z0xgj;
+        private string z0wbj;
+        private string z0dsj;
+        private string z0voj;
+        private string z0gvk;
+        private string z0drk;
+        private string z0hpj;
+        private string z0jyk;
+        private string z0uwj;
+        private string z0jok;
+        private string z0rik;
+        private string z0qbj;
+        private string z0uuk;
+        private string z0vnk;
         
         /// <summary>
         ///	XBrushStyleConst 枚举映射器
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Drawing.XBrushStyleConst> brushStyleValues;
         
-        private string id81;
-        private string id82;
-        private string id83;
-        private string id84;
-        private string id85;
-        private string id86;
-        private string id87;
-        private string id88;
-        private string id89;
-        private string id90;
-        private string id91;
-        private string id92;
-        private string id93;
-        private string id94;
-        private string id95;
-        private string id96;
-        private string id97;
-        private string id98;
-        private string id99;
-        private string id100;
+        private string z0mjj;
+        private string z0odj;
+        private string z0knj;
+        private string z0yfj;
+        private string z0krk;
+        private string z0hlh;
+        private string z0kvk;
+        private string z0pcj;
+        private string z0tpk;
+        private string z0kbk;
+        private string z0yqj;
+        private string z0ogj;
+        private string z0jej;
+        private string z0nfj;
+        private string z0kdj;
+        private string z0cyj;
+        private string z0lpj;
+        private string z0ukh;
+        private string z0sik;
+        private string z0qoj_jiejie20250110151206;
         
         /// <summary>
         ///	LineSpacingStyle 枚举映射器
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Drawing.LineSpacingStyle> lineSpacingStyleValues;
         
-        private string id101;
-        private string id102;
-        private string id103;
-        private string id104;
-        private string id105;
-        private string id106;
-        private string id107;
-        private string id108;
-        private string id109;
-        private string id110;
-        private string id111;
-        private string id112;
-        private string id113;
-        private string id114;
+        private string z0opj;
+        private string z0nzk;
+        private string z0kcj;
+        private string z0zoj;
+        private string z0crk;
+        private string z0wik;
+        private string z0jjj;
+        private string z0qij;
+        private string z0pxj;
+        private string z0mck;
+        private string z0mik;
+        private string z0lwj;
+        private string z0rej;
+        private string z0agj;
         
         /// <summary>
         ///	HostedControlType 枚举映射器
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Dom.HostedControlType> hostedControlTypeValues;
         
-        private string id115;
-        private string id116;
-        private string id117;
-        private string id118;
-        private string id119;
-        private string id120;
-        private string id121;
+        private string z0szj;
+        private string z0rtj;
+        private string z0tbk;
+        private string z0ytk;
+        private string z0sfj;
+        private string z0uoj;
+        private string z0qqj;
         
         /// <summary>
         ///	DCDefaultValueType 枚举映射器
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.DCDefaultValueType> defaultValueTypeValues;
         
-        private string id122;
-        private string id123;
-        private string id124;
-        private string id125;
-        private string id126;
-        private string id127;
-        private string id128;
-        private string id129;
-        private string id130;
+        private string z0cbj;
+        private string z0dnj;
+        private string z0tok;
+        private string z0vhj;
+        private string z0bsj;
+        private string z0moj;
+        private string z0lik;
+        private string z0xbk;
+        private string z0pkj_jiejie20250110151206;
         
         /// <summary>
         ///	ParagraphListStyle 枚举映射器
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Drawing.ParagraphListStyle> paragraphListStyleValues;
         
-        private string id131;
-        private string id132;
-        private string id133;
-        private string id134;
-        private string id135;
-        private string id136;
-        private string id137;
-        private string id138;
-        private string id139;
+        private string z0wtk;
+        private string z0obj;
+        private string z0xdj;
+        private string z0pyk;
+        private string z0dvj;
+        private string z0hij;
+        private string z0zvk;
+        private string z0uqj;
+        private string z0xuk;
         
         /// <summary>
         ///	DCEmitDataSourceFieldInfoValueType 枚举映射器
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Data.DCEmitDataSourceFieldInfoValueType> emitDataSourceFieldInfoValueTypeValues;
         
-        private string id140;
-        private string id141;
-        private string id142;
-        private string id143;
-        private string id144;
-        private string id145;
-        private string id146;
-        private string id147;
-        private string id148;
-        private string id149;
-        private string id150;
-        private string id151;
-        private string id152;
-        private string id153;
-        private string id154;
-        private string id155;
-        private string id156;
-        private string id157;
-        private string id158;
-        private string id159;
-        private string id160;
-        private string id161;
-        private string id162;
-        private string id163;
-        private string id164;
+        private string z0fnk;
+        private string z0pnj;
+        private string z0pbj;
+        private string z0rkj;
+        private string z0ryk;
+        private string z0hmj;
+        private string z0amk;
+        private string z0arj;
+        private string z0vtj;
+        private string z0kck;
+        private string z0xnj;
+        private string z0atj;
+        private string z0tvk;
+        private string z0boj;
+        private string z0zej;
+        private string z0qck;
+        private string z0apj;
+        private string z0dbj;
+        private string z0fxj;
+        private string z0rij;
+        private string z0xjj;
+        private string z0kbj;
+        private string z0shj;
+        private string z0waj;
+        private string z0cvk;
         
         /// <summary>
         /// Unlike the typed maps, this one stores plain long values and names no enum type. Nothing
@@ -255,32 +255,32 @@ namespace zzz {
         /// </summary>
         private static System.Collections.Generic.Dictionary<string, long> flagsValues1;
         
-        private string id165;
-        private string id166;
-        private string id167;
-        private string id168;
-        private string id169;
-        private string id170;
-        private string id171;
-        private string id172;
-        private string id173;
-        private string id174;
-        private string id175;
-        private string id176;
-        private string id177;
-        private string id178;
-        private string id179;
-        private string id180;
-        private string id181;
-        private string id182;
-        private string id183;
-        private string id184;
-        private string id185;
-        private string id186;
-        private string id187;
-        private string id188;
-        private string id189;
-        private string id190;
+        private string z0avk;
+        private string z0pek;
+        private string z0xej;
+        private string z0fnj;
+        private string z0iaj;
+        private string z0aoj;
+        private string z0tlh;
+        private string z0rmj;
+        private string z0ayj;
+        private string z0ngj;
+        private string z0ovj;
+        private string z0dtj;
+        private string z0yxj;
+        private string z0onj;
+        private string z0iij;
+        private string z0gkj;
+        private string z0lxk_jiejie20250110151206;
+        private string z0yij;
+        private string z0ctk;
+        private string z0swj;
+        private string z0fvk;
+        private string z0myk;
+        private string z0ahj;
+        private string z0zck;
+        private string z0jmk;
+        private string z0fsj;
         
         /// <summary>
         /// A second untyped map of long values, with its own set of keys. A name present in
@@ -289,7 +289,7 @@ namespace zzz {
         /// </summary>
         private static System.Collections.Generic.Dictionary<string, long> flagsValues2;
         
-        private string id191;
+        private string z0ock;
         
         /// <summary>
         /// Keyed by name and valued by RenraNia.Chart.ChartViewStyle. Each key appears at most
@@ -299,14 +299,14 @@ namespace zzz {
         /// </summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Chart.ChartViewStyle> chartViewStyleValues;
         
-        private string id192;
+        private string z0iuk;
         
         /// <summary>
         ///	ShapeTypes 枚举映射器
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Drawing.ShapeTypes> shapeTypesValues;
         
-        private string id193;
+        private string z0qyk;
         
         /// <summary>
         ///	DCMedicalExpressionStyle 枚举映射器
@@ -320,261 +320,261 @@ namespace zzz {
         /// separate types in separate namespaces, so each name must be resolved through the map for
         /// the type of the property being filled.
         /// </summary>
-        private string id194;
-        private string id195;
-        private string id196;
-        private string id197;
-        private string id198;
-        private string id199;
-        private string id200;
-        private string id201;
-        private string id202;
-        private string id203;
-        private string id204;
-        private string id205;
-        private string id206;
-        private string id207;
-        private string id208;
-        private string id209;
-        private string id210;
-        private string id211;
-        private string id212;
-        private string id213;
-        private string id214;
-        private string id215;
-        private string id216;
-        private string id217;
-        private string id218;
-        private string id219;
-        private string id220;
-        private string id221;
-        private string id222;
-        private string id223;
-        private string id224;
-        private string id225;
-        private string id226;
-        private string id227;
-        private string id228;
-        private string id229;
-        private string id230;
-        private string id231;
-        private string id232;
-        private string id233;
-        private string id234;
-        private string id235;
-        private string id236;
-        private string id237;
-        private string id238;
-        private string id239;
-        private string id240;
-        private string id241;
-        private string id242;
-        private string id243;
-        private string id244;
-        private string id245;
-        private string id246;
-        private string id247;
-        private string id248;
-        private string id249;
-        private string id250;
-        private string id251;
-        private string id252;
-        private string id253;
-        private string id254;
-        private string id255;
-        private string id256;
-        private string id257;
-        private string id258;
-        private string id259;
-        private string id260;
-        private string id261;
-        private string id262;
-        private string id263;
-        private string id264;
-        private string id265;
-        private string id266;
-        private string id267;
-        private string id268;
-        private string id269;
-        private string id270;
-        private string id271;
-        private string id272;
-        private string id273;
+        private string z0gpk;
+        private string z0qzj_jiejie20250110151206;
+        private string z0ttk;
+        private string z0pfj;
+        private string z0wcj;
+        private string z0csj;
+        private string z0bik;
+        private string z0erj;
+        private string z0grk;
+        private string z0bxj;
+        private string z0wvj;
+        private string z0mxj;
+        private string z0nek;
+        private string z0ccj;
+        private string z0tij;
+        private string z0tyj;
+        private string z0stk;
+        private string z0mek;
+        private string z0kpj;
+        private string z0ibk;
+        private string z0cjj;
+        private string z0glj;
+        private string z0dok;
+        private string z0sij;
+        private string z0lnk;
+        private string z0iyk;
+        private string z0suk;
+        private string z0bvk;
+        private string z0atk;
+        private string z0gvj;
+        private string z0kkh;
+        private string z0ylh;
+        private string z0bok;
+        private string z0gkh;
+        private string z0edj;
+        private string z0fgj;
+        private string z0drj;
+        private string z0mzj;
+        private string z0yck;
+        private string z0slh;
+        private string z0mej;
+        private string z0yuk;
+        private string z0htk;
+        private string z0cpj;
+        private string z0fzj;
+        private string z0hnk;
+        private string z0gxj;
+        private string z0rrj;
+        private string z0zwj;
+        private string z0gnk;
+        private string z0ncj;
+        private string z0qpj;
+        private string z0tck;
+        private string z0dkh;
+        private string z0ztk;
+        private string z0zcj;
+        private string z0eoj;
+        private string z0mbj;
+        private string z0tkh;
+        private string z0ymj;
+        private string z0jzj;
+        private string z0sgj;
+        private string z0qrk;
+        private string z0kfj;
+        private string z0mkh;
+        private string z0gqj;
+        private string z0bmj;
+        private string z0hyk;
+        private string z0aik;
+        private string z0pbk;
+        private string z0ooj;
+        private string z0elj;
+        private string z0cij;
+        private string z0dqj;
+        private string z0eej;
+        private string z0jcj;
+        private string z0llh;
+        private string z0fjj;
+        private string z0qnk;
+        private string z0loj;
         
         /// <summary>
         ///	ValueFormatStyle 枚举映射器
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Data.ValueFormatStyle> valueFormatStyleValues;
         
-        private string id274;
-        private string id275;
-        private string id276;
+        private string z0jck;
+        private string z0gnj;
+        private string z0xvj;
         
         /// <summary>
         ///	KBEntryStyle 枚举映射器
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Data.KBEntryStyle> kbEntryStyleValues;
         
-        private string id277;
-        private string id278;
-        private string id279;
-        private string id280;
-        private string id281;
-        private string id282;
-        private string id283;
-        private string id284;
-        private string id285;
-        private string id286;
-        private string id287;
-        private string id288;
-        private string id289;
-        private string id290;
-        private string id291;
-        private string id292;
-        private string id293;
-        private string id294;
-        private string id295;
-        private string id296;
-        private string id297;
-        private string id298;
-        private string id299;
-        private string id300;
-        private string id301;
-        private string id302;
-        private string id303;
+        private string z0ulj;
+        private string z0adj;
+        private string z0btj_jiejie20250110151206;
+        private string z0euk;
+        private string z0dmk;
+        private string z0gzk;
+        private string z0czk;
+        private string z0ktj;
+        private string z0svk;
+        private string z0axj;
+        private string z0cpk;
+        private string z0bgj;
+        private string z0dbk;
+        private string z0byk;
+        private string z0rtk;
+        private string z0orj;
+        private string z0xtk;
+        private string z0rnj;
+        private string z0vzk;
+        private string z0bpj;
+        private string z0etj;
+        private string z0yoj;
+        private string z0vok;
+        private string z0jlh;
+        private string z0hmk;
+        private string z0iwj;
+        private string z0iej;
         
         /// <summary>
         ///	InputFieldAdornTextType 枚举映射器
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Dom.InputFieldAdornTextType> adornTextTypeValues;
         
-        private string id304;
-        private string id305;
-        private string id306;
-        private string id307;
-        private string id308;
-        private string id309;
-        private string id310;
-        private string id311;
-        private string id312;
-        private string id313;
-        private string id314;
-        private string id315;
-        private string id316;
-        private string id317;
-        private string id318;
-        private string id319;
+        private string z0vlj;
+        private string z0suj;
+        private string z0elh;
+        private string z0yyj;
+        private string z0rvk;
+        private string z0fbk;
+        private string z0frk;
+        private string z0jkh;
+        private string z0stj;
+        private string z0hfj;
+        private string z0pkh;
+        private string z0acj;
+        private string z0raj;
+        private string z0wvk;
+        private string z0jfj;
+        private string z0fck;
         
         /// <summary>
         ///	DateTimePrecisionMode 枚举映射器
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.TemperatureChart.DateTimePrecisionMode> dateTimePrecisionModeValues;
         
-        private string id320;
-        private string id321;
-        private string id322;
-        private string id323;
-        private string id324;
-        private string id325;
-        private string id326;
-        private string id327;
-        private string id328;
-        private string id329;
-        private string id330;
-        private string id331;
+        private string z0usj;
+        private string z0tyk;
+        private string z0pmk;
+        private string z0nxk;
+        private string z0ntk;
+        private string z0nhj;
+        private string z0okj;
+        private string z0lyj;
+        private string z0qpk;
+        private string z0tgj;
+        private string z0guk;
+        private string z0gik;
         
         /// <summary>
         ///	DCSignRange 枚举映射器
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Security.DCSignRange> signRangeValues;
         
-        private string id332;
-        private string id333;
-        private string id334;
-        private string id335;
-        private string id336;
-        private string id337;
-        private string id338;
-        private string id339;
-        private string id340;
-        private string id341;
-        private string id342;
-        private string id343;
-        private string id344;
-        private string id345;
-        private string id346;
-        private string id347;
-        private string id348;
-        private string id349;
-        private string id350;
-        private string id351;
-        private string id352;
+        private string z0nvj;
+        private string z0grj;
+        private string z0fuk;
+        private string z0oyk;
+        private string z0haj;
+        private string z0uzj;
+        private string z0nlh;
+        private string z0xzj;
+        private string z0wuj;
+        private string z0lbj;
+        private string z0rpj;
+        private string z0iok;
+        private string z0rpk;
+        private string z0ndj;
+        private string z0ack;
+        private string z0tzk;
+        private string z0lkh;
+        private string z0epj;
+        private string z0rgj;
+        private string z0ppk_jiejie20250110151206;
+        private string z0otj;
         
         /// <summary>
         ///	DashStyle 枚举映射器
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, System.Drawing.Drawing2D.DashStyle> dashStyleValues;
         
-        private string id353;
-        private string id354;
-        private string id355;
-        private string id356;
-        private string id357;
-        private string id358;
-        private string id359;
-        private string id360;
-        private string id361;
-        private string id362;
+        private string z0qnj;
+        private string z0fkh;
+        private string z0lrj;
+        private string z0yyk;
+        private string z0qrj;
+        private string z0efj;
+        private string z0mnk;
+        private string z0uzk;
+        private string z0wck;
+        private string z0cnk;
         
         /// <summary>
         ///	存储了 TitleLineLayoutType 的枚举映射
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.TemperatureChart.TitleLineLayoutType> titleLineLayoutTypeValues;
         
-        private string id363;
-        private string id364;
-        private string id365;
-        private string id366;
-        private string id367;
-        private string id368;
-        private string id369;
-        private string id370;
-        private string id371;
-        private string id372;
-        private string id373;
-        private string id374;
-        private string id375;
-        private string id376;
-        private string id377;
-        private string id378;
-        private string id379;
-        private string id380;
-        private string id381;
-        private string id382;
-        private string id383;
-        private string id384;
-        private string id385;
+        private string z0oqj;
+        private string z0ijj;
+        private string z0tjj;
+        private string z0evk;
+        private string z0frj;
+        private string z0rxk;
+        private string z0eyj;
+        private string z0qlj;
+        private string z0dlj;
+        private string z0uij;
+        private string z0cvj;
+        private string z0skh;
+        private string z0nij;
+        private string z0zkh;
+        private string z0ydj;
+        private string z0bvj;
+        private string z0pwj;
+        private string z0qwj;
+        private string z0rwj;
+        private string z0bhj;
+        private string z0imj;
+        private string z0nik;
+        private string z0ybk;
         
         /// <summary>
         ///	存储了 DCEncryptMode 枚举映射
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Dom.DCEncryptMode> encryptModeValues;
         
-        private string id386;
-        private string id387;
-        private string id388;
-        private string id389;
-        private string id390;
-        private string id391;
+        private string z0vtk;
+        private string z0brj;
+        private string z0hxj;
+        private string z0ipk;
+        private string z0epk;
+        private string z0ctj;
         
         /// <summary>
         ///	存储了 ValuePointSymbolStyle 枚举映射
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.TemperatureChart.ValuePointSymbolStyle> valuePointSymbolStyleValues;
         
-        private string id392;
-        private string id393;
-        private string id394;
+        private string z0gyj;
+        private string z0xnk;
+        private string z0urk;
         
         /// <summary>
         ///	存储了 BarcodeStyle 枚举映射
@@ -586,194 +586,194 @@ namespace zzz {
         /// dcBarcodeStyleValues below is typed on RenraNia.Writer.Dom.DCBarcodeStyle. The two are
         /// not interchangeable, even where their member names coincide.
         /// </summary>
-        private string id395;
-        private string id396;
-        private string id397;
-        private string id398;
-        private string id399;
-        private string id400;
+        private string z0kej;
+        private string z0tsj;
+        private string z0qvj;
+        private string z0ynk;
+        private string z0djj;
+        private string z0tej;
         
         /// <summary>
         ///	存储了 LineCap 枚举映射
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, System.Drawing.Drawing2D.LineCap> lineCapValues;
         
-        private string id401;
-        private string id402;
-        private string id403;
-        private string id404;
-        private string id405;
-        private string id406;
-        private string id407;
-        private string id408;
-        private string id409;
-        private string id410;
-        private string id411;
-        private string id412;
-        private string id413;
-        private string id414;
-        private string id415;
-        private string id416;
-        private string id417;
-        private string id418;
-        private string id419;
-        private string id420;
-        private string id421;
-        private string id422;
-        private string id423;
-        private string id424;
-        private string id425;
-        private string id426;
-        private string id427;
-        private string id428;
-        private string id429;
-        private string id430;
-        private string id431;
-        private string id432;
-        private string id433;
-        private string id434;
-        private string id435;
-        private string id436;
-        private string id437;
+        private string z0oik;
+        private string z0emj;
+        private string z0brk;
+        private string z0wok;
+        private string z0cuj;
+        private string z0rbj;
+        private string z0xpk;
+        private string z0upj;
+        private string z0fwj;
+        private string z0zzk;
+        private string z0wzk;
+        private string z0jhj;
+        private string z0kik;
+        private string z0vik;
+        private string z0wjj;
+        private string z0unj;
+        private string z0njj_jiejie20250110151206;
+        private string z0sbj;
+        private string z0jij;
+        private string z0wzj;
+        private string z0uvk;
+        private string z0akh;
+        private string z0gtk;
+        private string z0gtj;
+        private string z0ypk;
+        private string z0mpk;
+        private string z0pok;
+        private string z0xxj;
+        private string z0wtj;
+        private string z0hbj;
+        private string z0gwj;
+        private string z0yej;
+        private string z0lok;
+        private string z0nnk;
+        private string z0ibj;
+        private string z0vqj;
+        private string z0vkj;
         
         /// <summary>
         ///	存储了 DCTimeUnit 枚举映射
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.TemperatureChart.DCTimeUnit> timeUnitValues;
         
-        private string id438;
-        private string id439;
-        private string id440;
-        private string id441;
-        private string id442;
-        private string id443;
-        private string id444;
-        private string id445;
-        private string id446;
-        private string id447;
-        private string id448;
-        private string id449;
-        private string id450;
-        private string id451;
-        private string id452;
-        private string id453;
-        private string id454;
-        private string id455;
-        private string id456;
-        private string id457;
-        private string id458;
-        private string id459;
-        private string id460;
-        private string id461;
-        private string id462;
-        private string id463;
-        private string id464;
+        private string z0luk;
+        private string z0fok;
+        private string z0hnj;
+        private string z0oek;
+        private string z0zyk;
+        private string z0msj;
+        private string z0hhj;
+        private string z0gbj;
+        private string z0znk_jiejie20250110151206;
+        private string z0obk;
+        private string z0kyk;
+        private string z0ruk;
+        private string z0hcj;
+        private string z0tqj;
+        private string z0bdj;
+        private string z0roj;
+        private string z0wxk;
+        private string z0hvj;
+        private string z0jmj;
+        private string z0cuk;
+        private string z0ykj;
+        private string z0ffj;
+        private string z0vcj;
+        private string z0khj;
+        private string z0tzj;
+        private string z0hkh;
+        private string z0qjj;
         
         /// <summary>
         ///	存储了 MedicalExpressionStyle 枚举映射
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Extension.Medical.MedicalExpressionStyle> medicalExpressionStyleValues;
         
-        private string id465;
-        private string id466;
-        private string id467;
-        private string id468;
-        private string id469;
-        private string id470;
-        private string id471;
-        private string id472;
-        private string id473;
-        private string id474;
-        private string id475;
-        private string id476;
-        private string id477;
-        private string id478;
-        private string id479;
-        private string id480;
-        private string id481;
-        private string id482;
-        private string id483;
-        private string id484;
-        private string id485;
-        private string id486;
-        private string id487;
-        private string id488;
-        private string id489;
-        private string id490;
-        private string id491;
-        private string id492;
-        private string id493;
-        private string id494;
-        private string id495;
-        private string id496;
-        private string id497;
-        private string id498;
-        private string id499;
-        private string id500;
-        private string id501;
-        private string id502;
-        private string id503;
-        private string id504;
-        private string id505;
-        private string id506;
-        private string id507;
-        private string id508;
-        private string id509;
-        private string id510;
-        private string id511;
-        private string id512;
-        private string id513;
-        private string id514;
-        private string id515;
-        private string id516;
+        private string z0nmk;
+        private string z0fik;
+        private string z0jbj;
+        private string z0uok;
+        private string z0tdj;
+        private string z0xrk;
+        private string z0syj;
+        private string z0smk;
+        private string z0nnj;
+        private string z0ckj;
+        private string z0npj;
+        private string z0axk;
+        private string z0bej;
+        private string z0wnk;
+        private string z0sxj;
+        private string z0vuj;
+        private string z0dyj;
+        private string z0qtj;
+        private string z0lck;
+        private string z0knk;
+        private string z0plj;
+        private string z0woj;
+        private string z0vvj;
+        private string z0qkj;
+        private string z0vmk;
+        private string z0qhj_jiejie20250110151206;
+        private string z0vzj;
+        private string z0qgj;
+        private string z0yuj;
+        private string z0mvk;
+        private string z0tcj;
+        private string z0sej;
+        private string z0lmk;
+        private string z0kkj;
+        private string z0lbk;
+        private string z0ank;
+        private string z0buk;
+        private string z0rsj;
+        private string z0xqj;
+        private string z0evj;
+        private string z0jnj;
+        private string z0xxk;
+        private string z0ekj;
+        private string z0upk;
+        private string z0vlh;
+        private string z0hrj;
+        private string z0wuk;
+        private string z0omk;
+        private string z0pmj;
+        private string z0ozk;
+        private string z0ykh;
+        private string z0qkh;
         
         /// <summary>
         ///	存储了 ParameterStyle 枚举映射
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Data.ParameterStyle> parameterStyleValues;
         
-        private string id517;
-        private string id518;
+        private string z0gsj;
+        private string z0ldj;
         
         /// <summary>
         ///	存储了 ContentAlignment 枚举映射
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, System.Drawing.ContentAlignment> contentAlignmentValues;
         
-        private string id519;
-        private string id520;
-        private string id521;
-        private string id522;
-        private string id523;
-        private string id524;
-        private string id525;
-        private string id526;
+        private string z0mqj;
+        private string z0ylj;
+        private string z0sjj;
+        private string z0jaj;
+        private string z0awj;
+        private string z0rbk_jiejie20250110151206;
+        private string z0ggj;
+        private string z0ofj;
         
         /// <summary>
         ///	存储了 ValueTypeStyle 枚举映射
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Common.ValueTypeStyle> valueTypeStyleValues;
         
-        private string id527;
-        private string id528;
-        private string id529;
-        private string id530;
-        private string id531;
-        private string id532;
+        private string z0xek;
+        private string z0zbj;
+        private string z0dyk;
+        private string z0ozj;
+        private string z0mvj;
+        private string z0ulh;
         
         /// <summary>
         ///	存储了 DCAutoFixTextMode 枚举映射
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Dom.DCAutoFixTextMode> autoFixTextModeValues;
         
-        private string id533;
-        private string id534;
-        private string id535;
-        private string id536;
-        private string id537;
-        private string id538;
-        private string id539;
-        private string id540;
+        private string z0bbk;
+        private string z0nyk;
+        private string z0inj;
+        private string z0bjj;
+        private string z0cxk;
+        private string z0ekh;
+        private string z0klj;
+        private string z0eyk;
         
         /// <summary>
         /// A third untyped map of long values. The same cast rule as flagsValues1 applies, and its
@@ -781,82 +781,82 @@ namespace zzz {
         /// </summary>
         private static System.Collections.Generic.Dictionary<string, long> flagsValues3;
         
-        private string id541;
-        private string id542;
-        private string id543;
-        private string id544;
-        private string id545;
-        private string id546;
-        private string id547;
-        private string id548;
-        private string id549;
-        private string id550;
-        private string id551;
-        private string id552;
-        private string id553;
-        private string id554;
-        private string id555;
-        private string id556;
-        private string id557;
-        private string id558;
-        private string id559;
-        private string id560;
-        private string id561;
-        private string id562;
-        private string id563;
-        private string id564;
-        private string id565;
-        private string id566;
-        private string id567;
-        private string id568;
-        private string id569;
-        private string id570;
-        private string id571;
-        private string id572;
-        private string id573;
-        private string id574;
-        private string id575;
-        private string id576;
-        private string id577;
-        private string id578;
-        private string id579;
-        private string id580;
-        private string id581;
-        private string id582;
-        private string id583;
-        private string id584;
-        private string id585;
-        private string id586;
-        private string id587;
-        private string id588;
-        private string id589;
-        private string id590;
-        private string id591;
-        private string id592;
-        private string id593;
-        private string id594;
+        private string z0alj;
+        private string z0vkh;
+        private string z0nrk;
+        private string z0tmj;
+        private string z0skj;
+        private string z0wlh;
+        private string z0ytj;
+        private string z0onk;
+        private string z0mdj;
+        private string z0fuj;
+        private string z0dej;
+        private string z0oyj;
+        private string z0mhj;
+        private string z0naj;
+        private string z0ikh;
+        private string z0zmk;
+        private string z0bck;
+        private string z0trk;
+        private string z0lej;
+        private string z0qej;
+        private string z0uyk;
+        private string z0lpk;
+        private string z0blh;
+        private string z0mlj;
+        private string z0kij;
+        private string z0zij;
+        private string z0hsj;
+        private string z0kuj;
+        private string z0cek;
+        private string z0vbj;
+        private string z0dxj;
+        private string z0buj;
+        private string z0fvj;
+        private string z0euj;
+        private string z0fxk;
+        private string z0ilj;
+        private string z0cfj;
+        private string z0lgj;
+        private string z0nkj;
+        private string z0olj;
+        private string z0kok;
+        private string z0iik;
+        private string z0zpj;
+        private string z0quj;
+        private string z0ghj;
+        private string z0uvj;
+        private string z0qbk;
+        private string z0nsj;
+        private string z0gej;
+        private string z0irk;
+        private string z0pyj;
+        private string z0rqj;
+        private string z0hkj;
+        private string z0djh;
         
         /// <summary>
         ///	存储了 颜色主题样式绘制模式
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Chart.ColorThemeType> colorThemeTypeValues;
         
-        private string id595;
-        private string id596;
-        private string id597;
-        private string id598;
-        private string id599;
-        private string id600;
-        private string id601;
-        private string id602;
-        private string id603;
-        private string id604;
-        private string id605;
-        private string id606;
-        private string id607;
-        private string id608;
-        private string id609;
-        private string id610;
+        private string z0ixj;
+        private string z0hbk;
+        private string z0xyj;
+        private string z0azk;
+        private string z0ywj;
+        private string z0hok;
+        private string z0jpk;
+        private string z0ouj;
+        private string z0omj;
+        private string z0sck;
+        private string z0qok;
+        private string z0xkj;
+        private string z0paj;
+        private string z0jqj;
+        private string z0blj;
+        private string z0nbk;
         
         /// <summary>
         /// A fourth untyped map of long values. A found value must be cast to the target enum, and
@@ -864,123 +864,123 @@ namespace zzz {
         /// </summary>
         private static System.Collections.Generic.Dictionary<string, long> flagsValues4;
         
-        private string id611;
-        private string id612;
-        private string id613;
-        private string id614;
-        private string id615;
-        private string id616;
-        private string id617;
-        private string id618;
-        private string id619;
-        private string id620;
-        private string id621;
-        private string id622;
-        private string id623;
-        private string id624;
-        private string id625;
-        private string id626;
-        private string id627;
-        private string id628;
-        private string id629;
-        private string id630;
-        private string id631;
-        private string id632;
-        private string id633;
-        private string id634;
-        private string id635;
-        private string id636;
-        private string id637;
-        private string id638;
-        private string id639;
-        private string id640;
-        private string id641;
-        private string id642;
-        private string id643;
-        private string id644;
-        private string id645;
-        private string id646;
-        private string id647;
-        private string id648;
-        private string id649;
-        private string id650;
-        private string id651;
-        private string id652;
-        private string id653;
-        private string id654;
-        private string id655;
-        private string id656;
-        private string id657;
-        private string id658;
-        private string id659;
-        private string id660;
-        private string id661;
-        private string id662;
-        private string id663;
-        private string id664;
-        private string id665;
-        private string id666;
-        private string id667;
-        private string id668;
-        private string id669;
-        private string id670;
-        private string id671;
-        private string id672;
-        private string id673;
-        private string id674;
-        private string id675;
-        private string id676;
-        private string id677;
-        private string id678;
-        private string id679;
-        private string id680;
-        private string id681;
-        private string id682;
-        private string id683;
-        private string id684;
-        private string id685;
-        private string id686;
-        private string id687;
-        private string id688;
-        private string id689;
-        private string id690;
-        private string id691;
-        private string id692;
-        private string id693;
-        private string id694;
-        private string id695;
-        private string id696;
-        private string id697;
-        private string id698;
-        private string id699;
-        private string id700;
-        private string id701;
-        private string id702;
-        private string id703;
-        private string id704;
+        private string z0vwj;
+        private string z0kxk;
+        private string z0rck;
+        private string z0dhj;
+        private string z0rjj;
+        private string z0yrj;
+        private string z0xpj;
+        private string z0ivj;
+        private string z0ugj;
+        private string z0dnk;
+        private string z0pjj;
+        private string z0hpk;
+        private string z0vjj_jiejie20250110151206;
+        private string z0egj;
+        private string z0kzk;
+        private string z0syk;
+        private string z0xyk;
+        private string z0rok;
+        private string z0gfj;
+        private string z0olh;
+        private string z0kjj;
+        private string z0psj_jiejie20250110151206;
+        private string z0uxj;
+        private string z0urj;
+        private string z0daj;
+        private string z0tkj;
+        private string z0mxk;
+        private string z0alh;
+        private string z0nvk;
+        private string z0ckh;
+        private string z0ymk;
+        private string z0kqj;
+        private string z0krj;
+        private string z0hvk;
+        private string z0hik;
+        private string z0wmj;
+        private string z0sqj;
+        private string z0slj;
+        private string z0pik;
+        private string z0lyk;
+        private string z0tpj;
+        private string z0ifj;
+        private string z0kmk;
+        private string z0btk;
+        private string z0mpj;
+        private string z0ryj;
+        private string z0xcj;
+        private string z0opk;
+        private string z0lsj;
+        private string z0fcj;
+        private string z0anj;
+        private string z0abj;
+        private string z0kaj;
+        private string z0dck;
+        private string z0yzk;
+        private string z0wdj;
+        private string z0qsj;
+        private string z0xvk;
+        private string z0vmj;
+        private string z0gjj;
+        private string z0pgj;
+        private string z0mwj;
+        private string z0clj;
+        private string z0qaj;
+        private string z0ark;
+        private string z0jbk;
+        private string z0eck;
+        private string z0ork;
+        private string z0mok;
+        private string z0kxj;
+        private string z0oij;
+        private string z0fij;
+        private string z0lvk;
+        private string z0gpj;
+        private string z0qzk;
+        private string z0gok;
+        private string z0bwj;
+        private string z0ink;
+        private string z0mzk;
+        private string z0rzk;
+        private string z0jrk;
+        private string z0rmk;
+        private string z0vsj;
+        private string z0juk;
+        private string z0qtk;
+        private string z0qik;
+        private string z0myj;
+        private string z0puk;
+        private string z0wpk;
+        private string z0wqj;
+        private string z0fkj;
+        private string z0zyj;
+        private string z0plh;
+        private string z0abk;
         
         /// <summary>
         ///	存储了 长度计量单位枚举
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, System.Drawing.GraphicsUnit> graphicsUnitValues;
         
-        private string id705;
-        private string id706;
+        private string z0dvk;
+        private string z0nuk;
         
         /// <summary>
         ///	存储了 TextUnderlineStyle 枚举映射
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Drawing.TextUnderlineStyle> textUnderlineStyleValues;
         
-        private string id707;
-        private string id708;
-        private string id709;
-        private string id710;
-        private string id711;
-        private string id712;
-        private string id713;
-        private string id714;
-        private string id715;
+        private string z0llj;
+        private string z0xlj;
+        private string z0izj;
+        private string z0irj;
+        private string z0jdj;
+        private string z0nwj;
+        private string z0qxj;
+        private string z0ehj;
+        private string z0ilh;
         
         /// <summary>
         ///	存储了 TitleLineValueType 枚举映射
@@ -992,165 +992,165 @@ namespace zzz {
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Dom.CheckBoxVisualStyle> checkBoxVisualStyleValues;
         
-        private string id716;
-        private string id717;
-        private string id718;
-        private string id719;
-        private string id720;
-        private string id721;
-        private string id722;
-        private string id723;
-        private string id724;
-        private string id725;
-        private string id726;
+        private string z0zqj;
+        private string z0nkh;
+        private string z0ivk;
+        private string z0mij;
+        private string z0scj;
+        private string z0pxk;
+        private string z0qxk;
+        private string z0oxj;
+        private string z0kyj;
+        private string z0ejj;
+        private string z0nrj;
         
         /// <summary>
         ///	条码样式
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Dom.DCBarcodeStyle> dcBarcodeStyleValues;
         
-        private string id727;
-        private string id728;
-        private string id729;
-        private string id730;
-        private string id731;
+        private string z0rnk;
+        private string z0dzj;
+        private string z0ajh;
+        private string z0pzk;
+        private string z0saj;
         
         /// <summary>
         ///	RectangleSlantSplitStyle 枚举映射
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Drawing.RectangleSlantSplitStyle> rectangleSlantSplitStyleValues;
         
-        private string id732;
-        private string id733;
-        private string id734;
-        private string id735;
-        private string id736;
-        private string id737;
-        private string id738;
-        private string id739;
-        private string id740;
-        private string id741;
-        private string id742;
-        private string id743;
-        private string id744;
-        private string id745;
-        private string id746;
-        private string id747;
-        private string id748;
-        private string id749;
-        private string id750;
-        private string id751;
-        private string id752;
-        private string id753;
-        private string id754;
-        private string id755;
-        private string id756;
-        private string id757;
-        private string id758;
-        private string id759;
-        private string id760;
-        private string id761;
-        private string id762;
-        private string id763;
-        private string id764;
-        private string id765;
-        private string id766;
-        private string id767;
-        private string id768;
-        private string id769;
-        private string id770;
-        private string id771;
-        private string id772;
-        private string id773;
-        private string id774;
-        private string id775;
-        private string id776;
-        private string id777;
-        private string id778;
-        private string id779;
-        private string id780;
-        private string id781;
-        private string id782;
-        private string id783;
-        private string id784;
-        private string id785;
-        private string id786;
-        private string id787;
-        private string id788;
-        private string id789;
-        private string id790;
-        private string id791;
-        private string id792;
-        private string id793;
-        private string id794;
-        private string id795;
-        private string id796;
-        private string id797;
-        private string id798;
-        private string id799;
-        private string id800;
-        private string id801;
-        private string id802;
-        private string id803;
-        private string id804;
-        private string id805;
-        private string id806;
-        private string id807;
-        private string id808;
-        private string id809;
-        private string id810;
-        private string id811;
-        private string id812;
-        private string id813;
-        private string id814;
-        private string id815;
-        private string id816;
-        private string id817;
-        private string id818;
-        private string id819;
-        private string id820;
-        private string id821;
-        private string id822;
-        private string id823;
-        private string id824;
-        private string id825;
-        private string id826;
-        private string id827;
-        private string id828;
-        private string id829;
-        private string id830;
-        private string id831;
-        private string id832;
-        private string id833;
-        private string id834;
-        private string id835;
-        private string id836;
-        private string id837;
-        private string id838;
-        private string id839;
-        private string id840;
-        private string id841;
-        private string id842;
-        private string id843;
-        private string id844;
-        private string id845;
-        private string id846;
-        private string id847;
-        private string id848;
-        private string id849;
-        private string id850;
-        private string id851;
-        private string id852;
-        private string id853;
-        private string id854;
-        private string id855;
-        private string id856;
-        private string id857;
-        private string id858;
-        private string id859;
-        private string id860;
-        private string id861;
-        private string id862;
+        private string z0mlh;
+        private string z0tfj;
+        private string z0owj;
+        private string z0toj;
+        private string z0oxk;
+        private string z0hgj;
+        private string z0ook;
+        private string z0uuj;
+        private string z0mtk;
+        private string z0gij;
+        private string z0guj;
+        private string z0utj;
+        private string z0qdj;
+        private string z0sok_jiejie20250110151206;
+        private string z0aij;
+        private string z0lkj;
+        private string z0hoj;
+        private string z0quk;
+        private string z0goj;
+        private string z0fyk;
+        private string z0hej;
+        private string z0wmk;
+        private string z0ybj;
+        private string z0enk;
+        private string z0kjh_jiejie20250110151206;
+        private string z0ttj;
+        private string z0tuj;
+        private string z0nlj;
+        private string z0wrk_jiejie20250110151206;
+        private string z0tnj;
+        private string z0ujj;
+        private string z0mtj;
+        private string z0nxj;
+        private string z0sjh;
+        private string z0yjj;
+        private string z0cck;
+        private string z0zlj;
+        private string z0qcj;
+        private string z0mbk;
+        private string z0zrk;
+        private string z0ucj;
+        private string z0spk;
+        private string z0wij_jiejie20250110151206;
+        private string z0cgj;
+        private string z0dtk;
+        private string z0jtj;
+        private string z0fjh;
+        private string z0lnj;
+        private string z0tvj;
+        private string z0ioj;
+        private string z0bfj;
+        private string z0ysj;
+        private string z0zik;
+        private string z0hck;
+        private string z0fmk;
+        private string z0vfj;
+        private string z0rxj;
+        private string z0fhj;
+        private string z0lmj;
+        private string z0cok;
+        private string z0kuk;
+        private string z0fdj;
+        private string z0vyj;
+        private string z0kmj;
+        private string z0exk;
+        private string z0whj;
+        private string z0faj;
+        private string z0wwj;
+        private string z0doj;
+        private string z0auk;
+        private string z0byj;
+        private string z0dmj;
+        private string z0pck;
+        private string z0rfj;
+        private string z0zbk;
+        private string z0jlj;
+        private string z0zxj;
+        private string z0gxk;
+        private string z0dkj;
+        private string z0yok;
+        private string z0fpj;
+        private string z0jvj;
+        private string z0xwj;
+        private string z0vbk;
+        private string z0dpk;
+        private string z0klh;
+        private string z0ljh;
+        private string z0hxk;
+        private string z0jsj;
+        private string z0nej;
+        private string z0clh;
+        private string z0dfj;
+        private string z0vrj;
+        private string z0xoj;
+        private string z0dpj;
+        private string z0ruj;
+        private string z0mfj;
+        private string z0vnj_jiejie20250110151206;
+        private string z0uaj;
+        private string z0htj;
+        private string z0bnk;
+        private string z0pzj_jiejie20250110151206;
+        private string z0esj_jiejie20250110151206;
+        private string z0ptj;
+        private string z0nok;
+        private string z0ipj;
+        private string z0zmj;
+        private string z0qvk;
+        private string z0ajj;
+        private string z0zlh;
+        private string z0qmj;
+        private string z0wpj;
+        private string z0cik;
+        private string z0twj;
+        private string z0koj;
+        private string z0enj;
+        private string z0bzk;
+        private string z0yaj;
+        private string z0dgj;
+        private string z0rdj;
+        private string z0xhj;
+        private string z0idj;
+        private string z0duj;
+        private string z0ixk;
+        private string z0mmj;
+        private string z0ftj;
+        private string z0jxj;
+        private string z0ecj;
+        private string z0vej;
+        private string z0fej;
+        private string z0lqj;
         
         /// <summary>
         /// One object for the whole type, shared by every reader instance. It is static readonly
@@ -1161,70 +1161,70 @@ namespace zzz {
         /// </summary>
         private static readonly object syncRoot;
         
-        private string id863;
-        private string id864;
-        private string id865;
-        private string id866;
-        private string id867;
-        private string id868;
-        private string id869;
-        private string id870;
-        private string id871;
-        private string id872;
-        private string id873;
-        private string id874;
-        private string id875;
-        private string id876;
-        private string id877;
-        private string id878;
-        private string id879;
-        private string id880;
-        private string id881;
-        private string id882;
-        private string id883;
-        private string id884;
-        private string id885;
-        private string id886;
-        private string id887;
-        private string id888;
-        private string id889;
-        private string id890;
-        private string id891;
-        private string id892;
-        private string id893;
-        private string id894;
-        private string id895;
-        private string id896;
-        private string id897;
-        private string id898;
-        private string id899;
-        private string id900;
-        private string id901;
-        private string id902;
-        private string id903;
-        private string id904;
-        private string id905;
-        private string id906;
-        private string id907;
-        private string id908;
-        private string id909;
-        private string id910;
-        private string id911;
+        private string z0fzk;
+        private string z0duk;
+        private string z0dlh;
+        private string z0xmk;
+        private string z0xij;
+        private string z0vxk;
+        private string z0umj;
+        private string z0utk;
+        private string z0wkj;
+        private string z0nbj;
+        private string z0yzj;
+        private string z0exj;
+        private string z0imk_jiejie20250110151206;
+        private string z0ezk;
+        private string z0cmk;
+        private string z0jik;
+        private string z0bbj;
+        private string z0muk;
+        private string z0vek;
+        private string z0gcj_jiejie20250110151206;
+        private string z0etk;
+        private string z0iqj;
+        private string z0coj;
+        private string z0ltk;
+        private string z0mgj;
+        private string z0npk;
+        private string z0xuj;
+        private string z0pnk;
+        private string z0nck;
+        private string z0zuj;
+        private string z0vaj;
+        private string z0noj;
+        private string z0laj;
+        private string z0fmj;
+        private string z0cmj;
+        private string z0nyj;
+        private string z0xkh;
+        private string z0jrj;
+        private string z0yhj;
+        private string z0rlh;
+        private string z0ocj;
+        private string z0lvj;
+        private string z0zpk;
+        private string z0zhj;
+        private string z0bpk;
+        private string z0tnk;
+        private string z0hyj;
+        private string z0igj_jiejie20250110151206;
+        private string z0gdj;
         
         /// <summary>
         ///	InputFieldEditStyle 枚举映射
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Dom.InputFieldEditStyle> inputFieldEditStyleValues;
         
-        private string id912;
-        private string id913;
-        private string id914;
-        private string id915;
-        private string id916;
-        private string id917;
-        private string id918;
-        private string id919;
-        private string id920;
+        private string z0xrj;
+        private string z0zek;
+        private string z0jtk;
+        private string z0uck;
+        private string z0ssj;
+        private string z0vpj;
+        private string z0oej;
+        private string z0maj;
+        private string z0hwj;
         
         /// <summary>
         /// A fifth untyped map of long values. As with the other flagsValues maps, a found value
@@ -1232,167 +1232,167 @@ namespace zzz {
         /// </summary>
         private static System.Collections.Generic.Dictionary<string, long> flagsValues5;
         
-        private string id921;
-        private string id922;
-        private string id923;
-        private string id924;
-        private string id925;
-        private string id926;
-        private string id927;
-        private string id928;
-        private string id929;
-        private string id930;
-        private string id931;
-        private string id932;
-        private string id933;
-        private string id934;
-        private string id935;
-        private string id936;
-        private string id937;
-        private string id938;
-        private string id939;
-        private string id940;
-        private string id941;
-        private string id942;
-        private string id943;
-        private string id944;
-        private string id945;
-        private string id946;
-        private string id947;
-        private string id948;
-        private string id949;
-        private string id950;
-        private string id951;
-        private string id952;
-        private string id953;
-        private string id954;
-        private string id955;
-        private string id956;
-        private string id957;
-        private string id958;
-        private string id959;
-        private string id960;
-        private string id961;
-        private string id962;
-        private string id963;
-        private string id964;
-        private string id965;
-        private string id966;
-        private string id967;
-        private string id968;
-        private string id969;
-        private string id970;
-        private string id971;
-        private string id972;
-        private string id973;
-        private string id974;
-        private string id975;
-        private string id976;
-        private string id977;
-        private string id978;
-        private string id979;
-        private string id980;
-        private string id981;
-        private string id982;
+        private string z0gck;
+        private string z0ktk;
+        private string z0ynj;
+        private string z0qyj;
+        private string z0eik;
+        private string z0fqj;
+        private string z0bek;
+        private string z0erk;
+        private string z0ezj;
+        private string z0thj;
+        private string z0crj;
+        private string z0xlh;
+        private string z0phj;
+        private string z0unk;
+        private string z0lxj;
+        private string z0nzj;
+        private string z0wfj;
+        private string z0gaj;
+        private string z0glh;
+        private string z0okh;
+        private string z0xmj;
+        private string z0taj;
+        private string z0cbk;
+        private string z0itj;
+        private string z0eok;
+        private string z0gzj;
+        private string z0tlj_jiejie20250110151206;
+        private string z0lij;
+        private string z0ebj;
+        private string z0zxk;
+        private string z0wej;
+        private string z0pej;
+        private string z0cxj;
+        private string z0uhj;
+        private string z0pqj;
+        private string z0rkh;
+        private string z0amj;
+        private string z0vij;
+        private string z0ztj;
+        private string z0ebk;
+        private string z0lzj;
+        private string z0eqj;
+        private string z0spj;
+        private string z0rcj;
+        private string z0bqj;
+        private string z0joj;
+        private string z0aqj;
+        private string z0qfj;
+        private string z0eij;
+        private string z0kpk;
+        private string z0xtj;
+        private string z0ufj;
+        private string z0jkj;
+        private string z0gmk;
+        private string z0cdj;
+        private string z0szk;
+        private string z0uik;
+        private string z0zaj;
+        private string z0zuk;
+        private string z0aaj;
+        private string z0zrj;
+        private string z0sbk;
         
         /// <summary>
         ///	存储了 DocumentParameterValueType 枚举映射
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Data.DocumentParameterValueType> documentParameterValueTypeValues;
         
-        private string id983;
-        private string id984;
-        private string id985;
-        private string id986;
-        private string id987;
-        private string id988;
-        private string id989;
-        private string id990;
-        private string id991;
-        private string id992;
-        private string id993;
-        private string id994;
-        private string id995;
-        private string id996;
-        private string id997;
-        private string id998;
-        private string id999;
-        private string id1000;
-        private string id1001;
-        private string id1002;
-        private string id1003;
+        private string z0jvk;
+        private string z0hqj;
+        private string z0azj;
+        private string z0vrk;
+        private string z0wyk;
+        private string z0mrk;
+        private string z0bzj;
+        private string z0snj;
+        private string z0zsj;
+        private string z0iuj;
+        private string z0wsj;
+        private string z0ubk;
+        private string z0jxk;
+        private string z0svj;
+        private string z0rlj;
+        private string z0hzk;
+        private string z0zok;
+        private string z0zjj;
+        private string z0ypj;
+        private string z0rzj;
+        private string z0vgj;
         
         /// <summary>
         ///	存储了 输入辅助模式枚举映射
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.DCFastInputMode> fastInputModeValues;
         
-        private string id1004;
-        private string id1005;
-        private string id1006;
-        private string id1007;
-        private string id1008;
-        private string id1009;
-        private string id1010;
-        private string id1011;
-        private string id1012;
-        private string id1013;
-        private string id1014;
-        private string id1015;
-        private string id1016;
-        private string id1017;
-        private string id1018;
-        private string id1019;
-        private string id1020;
-        private string id1021;
-        private string id1022;
-        private string id1023;
-        private string id1024;
-        private string id1025;
-        private string id1026;
-        private string id1027;
-        private string id1028;
-        private string id1029;
-        private string id1030;
-        private string id1031;
-        private string id1032;
-        private string id1033;
-        private string id1034;
-        private string id1035;
-        private string id1036;
-        private string id1037;
-        private string id1038;
-        private string id1039;
-        private string id1040;
-        private string id1041;
-        private string id1042;
-        private string id1043;
-        private string id1044;
-        private string id1045;
-        private string id1046;
-        private string id1047;
-        private string id1048;
-        private string id1049;
-        private string id1050;
-        private string id1051;
-        private string id1052;
-        private string id1053;
-        private string id1054;
-        private string id1055;
-        private string id1056;
-        private string id1057;
-        private string id1058;
+        private string z0itk;
+        private string z0cnj;
+        private string z0txk;
+        private string z0ltj;
+        private string z0sxk;
+        private string z0trj;
+        private string z0vdj;
+        private string z0jgj;
+        private string z0bcj;
+        private string z0ayk;
+        private string z0kgj;
+        private string z0zgj;
+        private string z0jwj;
+        private string z0lzk;
+        private string z0dij;
+        private string z0huj;
+        private string z0jjh;
+        private string z0cwj;
+        private string z0foj;
+        private string z0pij;
+        private string z0dzk_jiejie20250110151206;
+        private string z0wrj;
+        private string z0aej;
+        private string z0eaj;
+        private string z0vxj;
+        private string z0lfj;
+        private string z0smj;
+        private string z0icj;
+        private string z0luj;
+        private string z0zvj;
+        private string z0jnk;
+        private string z0jpj;
+        private string z0caj;
+        private string z0tbj;
+        private string z0fbj;
+        private string z0yvj;
+        private string z0wgj;
+        private string z0tik;
+        private string z0dxk_jiejie20250110151206;
+        private string z0kvj;
+        private string z0hlj;
+        private string z0hrk;
+        private string z0izk;
+        private string z0ftk;
+        private string z0xsj;
+        private string z0yvk;
+        private string z0ojj;
+        private string z0ick;
+        private string z0uej;
+        private string z0sdj;
+        private string z0oaj;
+        private string z0baj;
+        private string z0ohj;
+        private string z0zdj;
+        private string z0snk;
         
         /// <summary>
         ///	存储了 LabelTextContactActionMode 枚举映射
         ///</summary>
         private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Dom.LabelTextContactActionMode> labelTextContactActionModeValues;
         
-        private string id1059;
-        private string id1060;
-        private string id1061;
-        private string id1062;
-        private string id1063;
+        private string z0prj;
+        private string z0gjh;
+        private string z0bkh;
+        private string z0poj;
+        private string z0rvj;
     }
 }
 #pragma warning restore 1591
