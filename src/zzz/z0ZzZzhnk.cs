@@ -46,7 +46,7 @@ namespace zzz {
         /// <summary>
         ///	DCContentAlignment 枚举映射器
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Drawing.DCContentAlignment> dcContentAlignmentValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Drawing.DCContentAlignment> z0yrk;
         
         /// <summary>
         /// The map above is typed on RenraNia.Drawing.DCContentAlignment. That is a different enum
@@ -86,7 +86,7 @@ namespace zzz {
         /// <summary>
         ///	FormButtonStyle 枚举映射器
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Drawing.FormButtonStyle> formButtonStyleValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Drawing.FormButtonStyle> z0otk;
         
         private string z0gbk;
         private string z0dwj;
@@ -104,7 +104,7 @@ namespace zzz {
         /// <summary>
         ///	PaperKind 枚举映射器
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, System.Drawing.Printing.PaperKind> paperKindValues;
+        private static System.Collections.Generic.Dictionary<string, System.Drawing.Printing.PaperKind> z0gyk;
         
         private string z0wbk;
         private string z0puj;
@@ -153,7 +153,7 @@ namespace zzz {
         /// <summary>
         ///	LineSpacingStyle 枚举映射器
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Drawing.LineSpacingStyle> lineSpacingStyleValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Drawing.LineSpacingStyle> z0ouk;
         
         private string z0opj;
         private string z0nzk;
@@ -173,7 +173,7 @@ namespace zzz {
         /// <summary>
         ///	HostedControlType 枚举映射器
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Dom.HostedControlType> hostedControlTypeValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Dom.HostedControlType> z0dik;
         
         private string z0szj;
         private string z0rtj;
@@ -186,7 +186,7 @@ namespace zzz {
         /// <summary>
         ///	DCDefaultValueType 枚举映射器
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.DCDefaultValueType> defaultValueTypeValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.DCDefaultValueType> z0yik;
         
         private string z0cbj;
         private string z0dnj;
@@ -297,21 +297,21 @@ namespace zzz {
         /// lookups are ordinal and case-sensitive, so a name that differs only in letter case is a
         /// miss. A null key throws ArgumentNullException instead of simply missing.
         /// </summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Chart.ChartViewStyle> chartViewStyleValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Chart.ChartViewStyle> z0emk;
         
         private string z0iuk;
         
         /// <summary>
         ///	ShapeTypes 枚举映射器
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Drawing.ShapeTypes> shapeTypesValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Drawing.ShapeTypes> z0tmk;
         
         private string z0qyk;
         
         /// <summary>
         ///	DCMedicalExpressionStyle 枚举映射器
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.MedicalExpression.DCMedicalExpressionStyle> dcMedicalExpressionStyleValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.MedicalExpression.DCMedicalExpressionStyle> z0umk;
         
         /// <summary>
         /// dcMedicalExpressionStyleValues above holds
@@ -404,7 +404,7 @@ namespace zzz {
         /// <summary>
         ///	ValueFormatStyle 枚举映射器
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Data.ValueFormatStyle> valueFormatStyleValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Data.ValueFormatStyle> z0pvk;
         
         private string z0jck;
         private string z0gnj;
@@ -413,7 +413,7 @@ namespace zzz {
         /// <summary>
         ///	KBEntryStyle 枚举映射器
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Data.KBEntryStyle> kbEntryStyleValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Data.KBEntryStyle> z0vvk;
         
         private string z0ulj;
         private string z0adj;
@@ -446,7 +446,7 @@ namespace zzz {
         /// <summary>
         ///	InputFieldAdornTextType 枚举映射器
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Dom.InputFieldAdornTextType> adornTextTypeValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Dom.InputFieldAdornTextType> z0xck;
         
         private string z0vlj;
         private string z0suj;
@@ -513,7 +513,7 @@ namespace zzz {
         /// <summary>
         ///	DashStyle 枚举映射器
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, System.Drawing.Drawing2D.DashStyle> dashStyleValues;
+        private static System.Collections.Generic.Dictionary<string, System.Drawing.Drawing2D.DashStyle> z0xzk;
         
         private string z0qnj;
         private string z0fkh;
@@ -570,7 +570,7 @@ namespace zzz {
         /// <summary>
         ///	存储了 ValuePointSymbolStyle 枚举映射
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.TemperatureChart.ValuePointSymbolStyle> valuePointSymbolStyleValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.TemperatureChart.ValuePointSymbolStyle> z0ukj;
         
         private string z0gyj;
         private string z0xnk;
@@ -579,7 +579,7 @@ namespace zzz {
         /// <summary>
         ///	存储了 BarcodeStyle 枚举映射
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Barcode.BarcodeStyle> barcodeStyleValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Barcode.BarcodeStyle> z0mkj;
         
         /// <summary>
         /// barcodeStyleValues above is typed on RenraNia.Barcode.BarcodeStyle, while
@@ -596,7 +596,7 @@ namespace zzz {
         /// <summary>
         ///	存储了 LineCap 枚举映射
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, System.Drawing.Drawing2D.LineCap> lineCapValues;
+        private static System.Collections.Generic.Dictionary<string, System.Drawing.Drawing2D.LineCap> z0ljj;
         
         private string z0oik;
         private string z0emj;
@@ -738,7 +738,7 @@ namespace zzz {
         /// <summary>
         ///	存储了 ContentAlignment 枚举映射
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, System.Drawing.ContentAlignment> contentAlignmentValues;
+        private static System.Collections.Generic.Dictionary<string, System.Drawing.ContentAlignment> z0pdj;
         
         private string z0mqj;
         private string z0ylj;
@@ -752,7 +752,7 @@ namespace zzz {
         /// <summary>
         ///	存储了 ValueTypeStyle 枚举映射
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Common.ValueTypeStyle> valueTypeStyleValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Common.ValueTypeStyle> z0ksj;
         
         private string z0xek;
         private string z0zbj;
@@ -839,7 +839,7 @@ namespace zzz {
         /// <summary>
         ///	存储了 颜色主题样式绘制模式
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Chart.ColorThemeType> colorThemeTypeValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Chart.ColorThemeType> z0nqj;
         
         private string z0ixj;
         private string z0hbk;
@@ -962,7 +962,7 @@ namespace zzz {
         /// <summary>
         ///	存储了 长度计量单位枚举
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, System.Drawing.GraphicsUnit> graphicsUnitValues;
+        private static System.Collections.Generic.Dictionary<string, System.Drawing.GraphicsUnit> z0jyj;
         
         private string z0dvk;
         private string z0nuk;
@@ -985,12 +985,12 @@ namespace zzz {
         /// <summary>
         ///	存储了 TitleLineValueType 枚举映射
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.TemperatureChart.TitleLineValueType> titleLineValueTypeValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.TemperatureChart.TitleLineValueType> z0uyj;
         
         /// <summary>
         ///	存储了 CheckBoxVisualStyle 枚举映射
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Dom.CheckBoxVisualStyle> checkBoxVisualStyleValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Dom.CheckBoxVisualStyle> z0iyj;
         
         private string z0zqj;
         private string z0nkh;
@@ -1007,7 +1007,7 @@ namespace zzz {
         /// <summary>
         ///	条码样式
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Dom.DCBarcodeStyle> dcBarcodeStyleValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Dom.DCBarcodeStyle> z0juj;
         
         private string z0rnk;
         private string z0dzj;
@@ -1018,7 +1018,7 @@ namespace zzz {
         /// <summary>
         ///	RectangleSlantSplitStyle 枚举映射
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Drawing.RectangleSlantSplitStyle> rectangleSlantSplitStyleValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Drawing.RectangleSlantSplitStyle> z0auj;
         
         private string z0mlh;
         private string z0tfj;
@@ -1159,7 +1159,7 @@ namespace zzz {
         /// lock target across instances. A lock taken on a separate object per instance would not
         /// exclude other readers from the shared static maps.
         /// </summary>
-        private static readonly object syncRoot;
+        private static readonly object z0wnj;
         
         private string z0fzk;
         private string z0duk;
@@ -1214,7 +1214,7 @@ namespace zzz {
         /// <summary>
         ///	InputFieldEditStyle 枚举映射
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Dom.InputFieldEditStyle> inputFieldEditStyleValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Dom.InputFieldEditStyle> z0avj;
         
         private string z0xrj;
         private string z0zek;
@@ -1298,7 +1298,7 @@ namespace zzz {
         /// <summary>
         ///	存储了 DocumentParameterValueType 枚举映射
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Data.DocumentParameterValueType> documentParameterValueTypeValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Data.DocumentParameterValueType> z0hzj;
         
         private string z0jvk;
         private string z0hqj;
@@ -1325,7 +1325,7 @@ namespace zzz {
         /// <summary>
         ///	存储了 输入辅助模式枚举映射
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.DCFastInputMode> fastInputModeValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.DCFastInputMode> z0zzj;
         
         private string z0itk;
         private string z0cnj;
@@ -1386,7 +1386,7 @@ namespace zzz {
         /// <summary>
         ///	存储了 LabelTextContactActionMode 枚举映射
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Dom.LabelTextContactActionMode> labelTextContactActionModeValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Dom.LabelTextContactActionMode> z0hjh;
         
         private string z0prj;
         private string z0gjh;
