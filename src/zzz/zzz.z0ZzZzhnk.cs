@@ -799,14 +799,6 @@ namespace zzz {
         }
         
         /// <summary>
-        /// The text of a string-valued element or attribute, as the element classes' string
-        /// properties take it: passed on unchanged (an empty element gives an empty string).
-        /// </summary>
-        protected internal string z0pdk(string p0) {
-            return p0;
-        }
-        
-        /// <summary>
         /// This is the two-flag overload of z0pdk. Every call in z0idk passes a single string and
         /// so reaches a different overload.
         /// </summary>
