@@ -237,7 +237,7 @@ namespace zzz {
         /// <summary>
         /// Unmatched text falls back to Default.
         /// </summary>
-        protected internal RenraNia.Writer.MeasureMode ReadMeasureMode(string text) {
+        protected internal RenraNia.Writer.MeasureMode z0psk(string text) {
             if (text == z0ZzZzfgf.z0cdk) {
                 return RenraNia.Writer.MeasureMode.Default;
             }
@@ -601,7 +601,7 @@ namespace zzz {
         /// <summary>
         /// The word table is built on first use under a lock and kept in z0udj for later calls.
         /// </summary>
-        protected internal RenraNia.Data.ParameterStyle ReadParameterStyle(string text) {
+        protected internal RenraNia.Data.ParameterStyle z0msk(string text) {
             RenraNia.Data.ParameterStyle style;
             if (z0udj == null) {
                 lock (z0wnj) {
@@ -630,7 +630,7 @@ namespace zzz {
         /// <summary>
         /// Unmatched text falls back to L, the same result as the first word.
         /// </summary>
-        protected internal RenraNia.Writer.Dom.DCTBErroeCorrectionLevelType ReadErrorCorrectionLevel(string text) {
+        protected internal RenraNia.Writer.Dom.DCTBErroeCorrectionLevelType z0nsk(string text) {
             if (text == z0ZzZzikf.z0wdk) {
                 return RenraNia.Writer.Dom.DCTBErroeCorrectionLevelType.L;
             }

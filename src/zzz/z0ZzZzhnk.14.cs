@@ -842,7 +842,7 @@ namespace zzz
 			return (RenraNia.Writer.Dom.ElementType)z0ZzZzknk.z0zfk(s, z0hdk(), z0ZzZzwxg.z0rdk, true);
 		}
 		
-		protected internal RenraNia.Drawing.ShapeTypes Read20_ShapeType(string s) {
+		protected internal RenraNia.Drawing.ShapeTypes z0gsk_jiejie20250110151206(string s) {
 			// Builds the text-to-shape table once. Entries go into a local dictionary that is
 			// published only when full, so a lookup never sees a partial table.
 			if (z0tmk == null) {

@@ -641,7 +641,7 @@ namespace zzz
         /// these tests match any equal text, unlike the reference tests in the element readers.
         /// Null or unmatched text gives Top, the same result as the first name.
         /// </summary>
-        protected internal RenraNia.Drawing.VerticalAlignStyle ReadVerticalAlignStyle(string value)
+        protected internal RenraNia.Drawing.VerticalAlignStyle z0wsk(string value)
         {
             if (value == z0ZzZzkkf.z0adk)
             {
@@ -663,7 +663,7 @@ namespace zzz
         /// Maps stored text to a layout direction. Null or unmatched text gives Default, the same
         /// result as the first name. Only an exact match gives Invalidate.
         /// </summary>
-        protected internal RenraNia.Writer.ContentLayoutDirectionStyle ReadContentLayoutDirectionStyle(string value)
+        protected internal RenraNia.Writer.ContentLayoutDirectionStyle z0esk(string value)
         {
             if (value == z0ZzZzfgf.z0cdk)
             {

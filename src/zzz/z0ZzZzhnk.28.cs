@@ -419,7 +419,7 @@ namespace zzz
 			/// An unrecognized or null name falls back to None, the same result as the explicit
 			/// match.
 			/// </summary>
-			protected internal RenraNia.TemperatureChart.DocumentLinkVisualStyle ReadDocumentLinkVisualStyle(string p0) {
+			protected internal RenraNia.TemperatureChart.DocumentLinkVisualStyle z0lqk(string p0) {
 				if (p0 == z0ZzZzoxg.z0tsk)
 					return (RenraNia.TemperatureChart.DocumentLinkVisualStyle.None);
 				else if (p0 == z0ZzZzbgf.z0mdk)
@@ -793,7 +793,7 @@ namespace zzz
 			/// An unrecognized or null name falls back to True, so an unknown value makes the
 			/// content read-only rather than inheriting.
 			/// </summary>
-			protected internal RenraNia.Writer.ContentReadonlyState ReadContentReadonlyState(string p0) {
+			protected internal RenraNia.Writer.ContentReadonlyState z0hqk(string p0) {
 				if (p0 == z0ZzZzdlf.z0ksk)
 					return (RenraNia.Writer.ContentReadonlyState.True);
 				else if (p0 == z0ZzZzslf.z0qak)
@@ -806,7 +806,7 @@ namespace zzz
 			/// <summary>
 			/// Every input, whether recognized or not, yields QR.
 			/// </summary>
-			protected internal RenraNia.Writer.Dom.DCTDBarcodeType ReadDCTDBarcodeType(string p0) {
+			protected internal RenraNia.Writer.Dom.DCTDBarcodeType z0gqk(string p0) {
 				if (p0 == z0ZzZzfff.z0ndk)
 					return (RenraNia.Writer.Dom.DCTDBarcodeType.QR);
 				return (RenraNia.Writer.Dom.DCTDBarcodeType.QR);

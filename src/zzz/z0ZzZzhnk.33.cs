@@ -242,7 +242,7 @@ namespace zzz
         /// <summary>
         /// 根据名称获取媒体播放器界面模式
         /// </summary>
-        protected internal RenraNia.Writer.Dom.WindowsMediaPlayerUIMode ReadWindowsMediaPlayerUIMode(string text)
+        protected internal RenraNia.Writer.Dom.WindowsMediaPlayerUIMode z0rqk(string text)
         {
             // Comparison here is by string value, unlike the reference checks in the element
             // readers. An unrecognised name falls through to invisible, the same result as the
@@ -269,7 +269,7 @@ namespace zzz
         /// <summary>
         /// 根据名称获取复选框样式
         /// </summary>
-        protected internal RenraNia.Writer.Dom.CheckBoxControlStyle ReadCheckBoxControlStyle(string text)
+        protected internal RenraNia.Writer.Dom.CheckBoxControlStyle z0tqk(string text)
         {
             // Unrecognised names fall back to CheckBox, so only the RadioBox name changes the
             // result.
@@ -460,7 +460,7 @@ namespace zzz
         /// <summary>
         /// 根据名称获取图表范围计算方式
         /// </summary>
-        protected internal RenraNia.Chart.RangeCalculateStyle ReadRangeCalculateStyle(string text)
+        protected internal RenraNia.Chart.RangeCalculateStyle z0yqk(string text)
         {
             // Unrecognised names give None, the same result as the None name.
             if (text == z0ZzZzoxg.z0tsk)

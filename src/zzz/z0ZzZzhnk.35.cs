@@ -146,7 +146,7 @@ namespace zzz
         /// Maps stored text to a chart colour theme through a table built once on first use. Lookup
         /// is exact and case-sensitive, and unknown text gives Default.
         /// </summary>
-        protected internal RenraNia.Chart.ColorThemeType ReadColorThemeType(string value)
+        protected internal RenraNia.Chart.ColorThemeType z0xqk(string value)
         {
             // Once the table exists, no lock is taken.
             if (z0nqj == null)
@@ -342,7 +342,7 @@ namespace zzz
         /// Maps stored text to an input field adorn text kind. It uses the same lazy table and
         /// shared lock as ReadColorThemeType, and unknown text gives Default.
         /// </summary>
-        protected internal RenraNia.Writer.Dom.InputFieldAdornTextType ReadInputFieldAdornTextType(string value)
+        protected internal RenraNia.Writer.Dom.InputFieldAdornTextType z0zqk(string value)
         {
             if (z0xck == null)
             {
@@ -452,7 +452,7 @@ namespace zzz
         /// Maps stored text to a barcode kind, and unknown text gives UNSPECIFIED. All 32 key
         /// constants must have distinct text, or the first build throws.
         /// </summary>
-        protected internal RenraNia.Barcode.BarcodeStyle ReadBarcodeStyle(string value)
+        protected internal RenraNia.Barcode.BarcodeStyle z0kwk(string value)
         {
             if (z0mkj == null)
             {
