@@ -158,7 +158,7 @@ namespace zzz {
         /// <summary>
         /// Unmatched text falls back to Near, the same result as the explicit Near word.
         /// </summary>
-        protected internal System.Drawing.StringAlignment ReadStringAlignment(string text) {
+        protected internal System.Drawing.StringAlignment z0isk(string text) {
             if (text == z0ZzZzyjf.z0dak) {
                 return System.Drawing.StringAlignment.Near;
             }

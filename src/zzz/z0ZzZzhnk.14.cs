@@ -432,7 +432,7 @@ namespace zzz
 							r.Skip();
 						}
 						else {
-							o.AcceptChildElementTypes2 = Read25_ElementType(r.ReadElementString());
+							o.AcceptChildElementTypes2 = z0hsk(r.ReadElementString());
 						}
 					}
 					else if ((object)(tmp01) == (object)(z0rrk)) {
@@ -533,7 +533,7 @@ namespace zzz
 							r.Skip();
 						}
 						else {
-							o.z0hdk((int)Read78_MoveFocusHotKeys(r.ReadElementString()));
+							o.z0hdk((int)z0fsk(r.ReadElementString()));
 						}
 					}
 					else if ((object)(tmp01) == (object)(z0hxj)) {
@@ -838,7 +838,7 @@ namespace zzz
 			return o;
 		}
 		
-		protected internal RenraNia.Writer.Dom.ElementType Read25_ElementType(string s) {
+		protected internal RenraNia.Writer.Dom.ElementType z0hsk(string s) {
 			return (RenraNia.Writer.Dom.ElementType)z0ZzZzknk.z0zfk(s, z0hdk(), z0ZzZzwxg.z0rdk, true);
 		}
 		
@@ -883,7 +883,7 @@ namespace zzz
 			}
 		}
 		
-		protected internal RenraNia.Writer.MoveFocusHotKeys Read78_MoveFocusHotKeys(string s) {
+		protected internal RenraNia.Writer.MoveFocusHotKeys z0fsk(string s) {
 			return (RenraNia.Writer.MoveFocusHotKeys)z0ZzZzknk.z0zfk(s, z0fdk(), z0ZzZzbjf.z0pak, true);
 		}
 	}

@@ -1157,7 +1157,7 @@ namespace zzz
         /// Maps stored text to a three-way boolean. Null or unmatched text gives True, not Default,
         /// so an unknown value turns the setting on.
         /// </summary>
-        protected internal RenraNia.Writer.DCBooleanValueHasDefault ReadDCBooleanValueHasDefault(string value)
+        protected internal RenraNia.Writer.DCBooleanValueHasDefault z0ysk(string value)
         {
             if (value == z0ZzZzdlf.z0ksk)
             {

@@ -28,13 +28,5 @@ namespace zzz {
             }
             throw CreateUnknownConstantException(p0, typeof(RenraNia.Writer.Dom.DCEncryptMode));
         }
-
-        /// <summary>
-        /// Maps stored text to element kinds: a space-separated list of the names in z0hdk's
-        /// table, their bits ORed together (the writer writes a combination that way).
-        /// </summary>
-        protected internal RenraNia.Writer.Dom.ElementType z0hsk(string p0) {
-            return (RenraNia.Writer.Dom.ElementType)z0ZzZzknk.z0zfk(p0, this.z0hdk(), z0ZzZzmhf.z0ysk, true);
-        }
     }
 }
