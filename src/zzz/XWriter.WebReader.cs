@@ -666,7 +666,7 @@ namespace zzz {
         /// The string children are read even when empty. The three import flags are set only from
         /// non-empty elements and otherwise keep their defaults.
         /// </summary>
-        protected internal RenraNia.Writer.Dom.MotherTemplateInfo ReadMotherTemplateInfo(bool isNullable, bool checkType) {
+        protected internal RenraNia.Writer.Dom.MotherTemplateInfo z0eak(bool isNullable, bool checkType) {
             System.Xml.XmlReader reader = this.Reader;
             RenraNia.Writer.Dom.MotherTemplateInfo info = new RenraNia.Writer.Dom.MotherTemplateInfo();
             reader.MoveToElement();

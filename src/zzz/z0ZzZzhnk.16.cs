@@ -534,7 +534,7 @@ namespace zzz
         /// Reads a brush fill. No attributes are taken from the start tag; only child elements set
         /// values.
         /// </summary>
-        protected internal RenraNia.Drawing.XBrushStyle ReadXBrushStyle(bool isNullable, bool checkType)
+        protected internal RenraNia.Drawing.XBrushStyle z0jak(bool isNullable, bool checkType)
         {
             System.Xml.XmlReader reader = Reader;
             RenraNia.Drawing.XBrushStyle brush = new RenraNia.Drawing.XBrushStyle();

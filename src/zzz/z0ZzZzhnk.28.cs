@@ -26,7 +26,7 @@ namespace zzz
 					else if ((object) (tmp0) == (object)(z0erj)) {o.LineWidth = System.Xml.XmlConvert.ToInt32(reader.Value);}
 					else if ((object) (tmp0) == (object)(z0kjh_jiejie20250110151206)) {o.LanternValueColorForUpValue = reader.Value;}
 					else if ((object) (tmp0) == (object)(z0roj)) {o.LanternValueColorForDownValue = reader.Value;}
-					else if ((object) (tmp0) == (object)(z0tck)) {o.LineStyleForLanternValue = ReadDashStyle(reader.Value);}
+					else if ((object) (tmp0) == (object)(z0tck)) {o.LineStyleForLanternValue = z0kqk(reader.Value);}
 					else if ((object) (tmp0) == (object)(z0rvk)) {o.SymbolSize = z0ZzZzknk.z0kdk(reader.Value);}
 					else if ((object) (tmp0) == (object)(z0trk)) {o.SpecifyTitleWidth = z0ZzZzknk.z0kdk(reader.Value);}
 					else if ((object) (tmp0) == (object)(z0mnk)) {o.AllowOutofRange = System.Xml.XmlConvert.ToBoolean(reader.Value);}
@@ -236,7 +236,7 @@ namespace zzz
 					else if ((object) (tmp0) == (object)(z0fkh)) {o.StartTime = System.Xml.Serialization.XmlSerializationReader.ToDateTime(reader.Value);}
 					else if ((object) (tmp0) == (object)(z0zwj)) {o.EndTime = System.Xml.Serialization.XmlSerializationReader.ToDateTime(reader.Value);}
 					else if ((object) (tmp0) == (object)(z0qrj)) {o.AlignToGrid = System.Xml.XmlConvert.ToBoolean(reader.Value);}
-					else if ((object) (tmp0) == (object)(z0tzk)) {o.GridLineStyle = ReadDashStyle(reader.Value);}
+					else if ((object) (tmp0) == (object)(z0tzk)) {o.GridLineStyle = z0kqk(reader.Value);}
 					else if ((object) (tmp0) == (object)(z0raj)) {o.GridLineColorValue = reader.Value;}
 					else if ((object) (tmp0) == (object)(z0ptk_jiejie20250110151206)) {o.BackColorValue = reader.Value;}
 					else if ((object) (tmp0) == (object)(z0cjj)) {o.SpecifyTickWidth = z0ZzZzknk.z0kdk(reader.Value);}
@@ -429,7 +429,7 @@ namespace zzz
 				return (RenraNia.TemperatureChart.DocumentLinkVisualStyle.None);
 			}
 
-			protected internal System.Drawing.Drawing2D.DashStyle ReadDashStyle(string p0) {
+			protected internal System.Drawing.Drawing2D.DashStyle z0kqk(string p0) {
 				System.Drawing.Drawing2D.DashStyle result;
 				// The table is built once and then shared. It is filled in a local dictionary and
 				// assigned only when complete, so a caller that sees a non-null table never sees a

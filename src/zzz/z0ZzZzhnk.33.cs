@@ -161,7 +161,7 @@ namespace zzz
         /// <summary>
         /// 读取复制来源信息
         /// </summary>
-        protected internal RenraNia.Writer.Dom.CopySourceInfo ReadCopySourceInfo(bool isNullable, bool checkType)
+        protected internal RenraNia.Writer.Dom.CopySourceInfo z0hek(bool isNullable, bool checkType)
         {
             XmlReader reader = Reader;
             RenraNia.Writer.Dom.CopySourceInfo result = new RenraNia.Writer.Dom.CopySourceInfo();

@@ -381,7 +381,7 @@ namespace zzz
         /// Builds a VBScriptItem from child elements only; any attributes on the element are
         /// ignored.
         /// </summary>
-        protected internal RenraNia.Writer.Script.VBScriptItem ReadVBScriptItem(bool isNullable, bool checkType)
+        protected internal RenraNia.Writer.Script.VBScriptItem z0iek(bool isNullable, bool checkType)
         {
             XmlReader target = base.Reader;
             RenraNia.Writer.Script.VBScriptItem element2 = new RenraNia.Writer.Script.VBScriptItem();
