@@ -1087,7 +1087,7 @@ namespace zzz
         /// Maps stored text to a fast input mode. Unmatched text gives None. The text must not be
         /// null, because Dictionary lookup throws on a null key.
         /// </summary>
-        protected internal RenraNia.Writer.DCFastInputMode ReadDCFastInputMode(string value)
+        protected internal RenraNia.Writer.DCFastInputMode z0rsk(string value)
         {
             RenraNia.Writer.DCFastInputMode result;
             // The table is built on first use and then shared by all instances, since z0zzj is
@@ -1125,7 +1125,7 @@ namespace zzz
         /// Maps stored text to a line spacing style. Unmatched text gives SpaceSingle. Null text
         /// throws, as in the fast input lookup.
         /// </summary>
-        protected internal RenraNia.Drawing.LineSpacingStyle ReadLineSpacingStyle(string value)
+        protected internal RenraNia.Drawing.LineSpacingStyle z0tsk(string value)
         {
             RenraNia.Drawing.LineSpacingStyle result;
             if (z0ouk == null)

@@ -434,7 +434,7 @@ namespace zzz
         /// Only the text of z0ZzZzchf.z0pdk gives Surroundings. The other constant and any unknown
         /// text both give EmbedInText.
         /// </summary>
-        protected internal RenraNia.Drawing.ContentLayoutAlign ReadContentLayoutAlign(string value)
+        protected internal RenraNia.Drawing.ContentLayoutAlign z0lwk(string value)
         {
             string str = value;
             if (str != z0ZzZzwlf.z0tdk)

@@ -28,5 +28,25 @@ namespace zzz {
             }
             throw CreateUnknownConstantException(p0, typeof(RenraNia.Writer.Dom.DCEncryptMode));
         }
+
+        /// <summary>
+        /// Maps stored text to a visible state: the texts the writer's z0zfk gives each state.
+        /// Other text reads as Visible, as in DocumentXmlSerializationReader.ReadVisibleState.
+        /// </summary>
+        protected internal RenraNia.Writer.DCVisibleState z0idk(string p0) {
+            if (p0 == z0ZzZzwxg.z0ksk) {
+                return RenraNia.Writer.DCVisibleState.Visible;
+            }
+            if (p0 == z0ZzZzwkf.z0wak) {
+                return RenraNia.Writer.DCVisibleState.Hidden;
+            }
+            if (p0 == z0ZzZzfgf.z0cdk) {
+                return RenraNia.Writer.DCVisibleState.Default;
+            }
+            if (p0 == z0ZzZzzxg.z0kak) {
+                return RenraNia.Writer.DCVisibleState.AlwaysVisible;
+            }
+            return RenraNia.Writer.DCVisibleState.Visible;
+        }
     }
 }
