@@ -3,14 +3,14 @@ namespace zzz {
     using System.Xml.Serialization;
     using System.Xml.Schema;
 
-    public partial class DocumentXmlSerializationReader : System.Xml.Serialization.XmlSerializationReader {
+    public partial class z0ZzZzhnk : System.Xml.Serialization.XmlSerializationReader {
         
         /// <summary>
         /// Maps the stored text of an encryption mode to DCEncryptMode. Text that matches no key
         /// yields None instead of an error, so an unrecognised mode loads as None. A null value
         /// makes TryGetValue throw, because Dictionary rejects null keys.
         /// </summary>
-        protected internal RenraNia.Writer.Dom.DCEncryptMode ReadEncryptMode(string value) {
+        protected internal RenraNia.Writer.Dom.DCEncryptMode z0tdk(string value) {
             RenraNia.Writer.Dom.DCEncryptMode mode;
             // The table is built once, lazily. The null test is outside the lock and is not
             // repeated inside it, so two racing threads can each build a table. Both tables hold
@@ -366,7 +366,7 @@ namespace zzz {
                         else {
                             // Unrecognised mode text becomes None. An empty element is skipped and
                             // leaves the mode unchanged.
-                            o.TransparentEncryptMode = this.ReadEncryptMode(r.ReadElementString());
+                            o.TransparentEncryptMode = this.z0tdk(r.ReadElementString());
                         }
                     }
                     else if ((object)((object)(state0)) == (object)((object)(z0vtj))) {
@@ -625,7 +625,7 @@ namespace zzz {
         /// Here == compares string values, unlike the element-name tests, so matching does not
         /// depend on interned instances. Null or unrecognised text falls back to None.
         /// </summary>
-        protected internal RenraNia.TemperatureChart.UpAndDownTextType ReadUpAndDownTextType(string value) {
+        protected internal RenraNia.TemperatureChart.UpAndDownTextType z0ydk(string value) {
             string s = value;
             if ((s == z0ZzZzoxg.z0tsk)) {
                 return RenraNia.TemperatureChart.UpAndDownTextType.None;
@@ -643,7 +643,7 @@ namespace zzz {
         /// Null or unrecognised text falls back to Error, the same result as the first case. A
         /// misspelled level therefore loads as Error, not as Info.
         /// </summary>
-        protected internal RenraNia.Common.ValueValidateLevel ReadValueValidateLevel(string value) {
+        protected internal RenraNia.Common.ValueValidateLevel z0udk(string value) {
             string s = value;
             if ((s == z0ZzZzsff.z0gdk)) {
                 return RenraNia.Common.ValueValidateLevel.Error;
@@ -950,7 +950,7 @@ namespace zzz {
         /// <summary>
         /// Null or unrecognised text falls back to Visible, not to Default.
         /// </summary>
-        protected internal RenraNia.Writer.DCVisibleState ReadVisibleState(string value) {
+        protected internal RenraNia.Writer.DCVisibleState z0idk(string value) {
             string s = value;
             if ((s == z0ZzZzwxg.z0ksk)) {
                 return RenraNia.Writer.DCVisibleState.Visible;

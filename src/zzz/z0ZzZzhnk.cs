@@ -558,7 +558,7 @@ namespace zzz {
         /// <summary>
         ///	存储了 DCEncryptMode 枚举映射
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Dom.DCEncryptMode> encryptModeValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Dom.DCEncryptMode> z0akj;
         
         private string z0vtk;
         private string z0brj;
