@@ -127,7 +127,7 @@ namespace zzz {
         /// <summary>
         ///	XBrushStyleConst 枚举映射器
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Drawing.XBrushStyleConst> brushStyleValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Drawing.XBrushStyleConst> z0vyk;
         
         private string z0mjj;
         private string z0odj;
@@ -201,7 +201,7 @@ namespace zzz {
         /// <summary>
         ///	ParagraphListStyle 枚举映射器
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Drawing.ParagraphListStyle> paragraphListStyleValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Drawing.ParagraphListStyle> z0xik;
         
         private string z0wtk;
         private string z0obj;
@@ -216,7 +216,7 @@ namespace zzz {
         /// <summary>
         ///	DCEmitDataSourceFieldInfoValueType 枚举映射器
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Data.DCEmitDataSourceFieldInfoValueType> emitDataSourceFieldInfoValueTypeValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Data.DCEmitDataSourceFieldInfoValueType> z0aok;
         
         private string z0fnk;
         private string z0pnj;
@@ -468,7 +468,7 @@ namespace zzz {
         /// <summary>
         ///	DateTimePrecisionMode 枚举映射器
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.TemperatureChart.DateTimePrecisionMode> dateTimePrecisionModeValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.TemperatureChart.DateTimePrecisionMode> z0uxk;
         
         private string z0usj;
         private string z0tyk;
@@ -639,7 +639,7 @@ namespace zzz {
         /// <summary>
         ///	存储了 DCTimeUnit 枚举映射
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.TemperatureChart.DCTimeUnit> timeUnitValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.TemperatureChart.DCTimeUnit> z0rhj;
         
         private string z0luk;
         private string z0fok;
@@ -672,7 +672,7 @@ namespace zzz {
         /// <summary>
         ///	存储了 MedicalExpressionStyle 枚举映射
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Extension.Medical.MedicalExpressionStyle> medicalExpressionStyleValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Extension.Medical.MedicalExpressionStyle> z0ygj;
         
         private string z0nmk;
         private string z0fik;
@@ -730,7 +730,7 @@ namespace zzz {
         /// <summary>
         ///	存储了 ParameterStyle 枚举映射
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Data.ParameterStyle> parameterStyleValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Data.ParameterStyle> z0udj;
         
         private string z0gsj;
         private string z0ldj;
@@ -970,7 +970,7 @@ namespace zzz {
         /// <summary>
         ///	存储了 TextUnderlineStyle 枚举映射
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Drawing.TextUnderlineStyle> textUnderlineStyleValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Drawing.TextUnderlineStyle> z0fyj;
         
         private string z0llj;
         private string z0xlj;
