@@ -366,7 +366,7 @@ namespace zzz
                             element.z0ldk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)this.z0xaj_caldavel20250110151206)
+                    else if ((object)elementName == (object)this.z0xaj_jiejie20250110151206)
                     {
                         element.z0kdk(this.z0pdk(reader.ReadElementString()));
                     }

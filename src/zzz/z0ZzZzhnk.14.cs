@@ -393,7 +393,7 @@ namespace zzz
 					else if ((object)(tmp01) == (object)(z0kxj)) {
 						o.z0sdk(z0pdk(r.ReadElementString()));
 					}
-					else if ((object)(tmp01) == (object)(z0btj_caldavel20250110151206)) {
+					else if ((object)(tmp01) == (object)(z0btj_jiejie20250110151206)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -467,7 +467,7 @@ namespace zzz
 							((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0zfk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0sok_caldavel20250110151206)) {
+					else if ((object)(tmp01) == (object)(z0sok_jiejie20250110151206)) {
 						((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0ldk(z0pdk(r.ReadElementString()));
 					}
 					else if ((object)(tmp01) == (object)(z0baj)) {
@@ -800,7 +800,7 @@ namespace zzz
 							o.EnableValueEditor = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0esj_caldavel20250110151206)) {
+					else if ((object)(tmp01) == (object)(z0esj_jiejie20250110151206)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}

@@ -361,7 +361,7 @@ namespace zzz
                             element.z0ldk(XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == z0xaj_caldavel20250110151206)
+                    else if ((object)elementName == z0xaj_jiejie20250110151206)
                     {
                         element.z0kdk(z0pdk(reader.ReadElementString()));
                     }
@@ -979,7 +979,7 @@ namespace zzz
                             element.z0ldk(XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == z0xaj_caldavel20250110151206)
+                    else if ((object)elementName == z0xaj_jiejie20250110151206)
                     {
                         element.z0kdk(z0pdk(reader.ReadElementString()));
                     }

@@ -603,7 +603,7 @@ namespace zzz {
                                                                                                                                                                                 // items and are read by the same z0nak. Which list
                                                                                                                                                                                 // an item lands in depends only on the wrapper
                                                                                                                                                                                 // around it.
-                                                                                                                                                                                if ((s == this.z0btj_caldavel20250110151206)) {
+                                                                                                                                                                                if ((s == this.z0btj_jiejie20250110151206)) {
                                                                                                                                                                                     if (r.IsEmptyElement) {
                                                                                                                                                                                         r.Skip();
                                                                                                                                                                                     }
@@ -1259,7 +1259,7 @@ namespace zzz {
                                                                         o.ExtendGridLineType = this.z0pqk(r.Value);
                                                                     }
                                                                     else {
-                                                                        if ((r.LocalName == this.z0vnj_caldavel20250110151206)) {
+                                                                        if ((r.LocalName == this.z0vnj_jiejie20250110151206)) {
                                                                             o.EnableEndTime = System.Xml.XmlConvert.ToBoolean(r.Value);
                                                                         }
                                                                         else {
@@ -1274,7 +1274,7 @@ namespace zzz {
                                                                                     o.ValueDisplayFormat = r.Value;
                                                                                 }
                                                                                 else {
-                                                                                    if ((r.LocalName == this.z0lxk_caldavel20250110151206)) {
+                                                                                    if ((r.LocalName == this.z0lxk_jiejie20250110151206)) {
                                                                                         o.LoopTextList = r.Value;
                                                                                     }
                                                                                     else {
@@ -1461,7 +1461,7 @@ namespace zzz {
             ) {
                 if ((r.NodeType == System.Xml.XmlNodeType.Element)) {
                     string s = r.LocalName;
-                    if ((s == this.z0pzj_caldavel20250110151206)) {
+                    if ((s == this.z0pzj_jiejie20250110151206)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }

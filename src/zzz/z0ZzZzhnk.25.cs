@@ -709,7 +709,7 @@ namespace zzz {
                             b.z0ldk(System.Xml.XmlConvert.ToBoolean(a.ReadElementString()));
                         }
                     }
-                    else if ((object)(p) == (object)(z0xaj_caldavel20250110151206)) {
+                    else if ((object)(p) == (object)(z0xaj_jiejie20250110151206)) {
                         b.z0kdk(this.z0pdk(a.ReadElementString()));
                     }
                     else if ((object)(p) == (object)(z0kkh)) {

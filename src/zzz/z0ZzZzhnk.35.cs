@@ -261,7 +261,7 @@ namespace zzz
                             element2.z0kdk(z0ZzZzknk.z0kdk(target.ReadElementString()));
                         }
                     }
-                    else if ((object)str2 == (object)this.z0dzk_caldavel20250110151206)
+                    else if ((object)str2 == (object)this.z0dzk_jiejie20250110151206)
                     {
                         if (target.IsEmptyElement)
                         {

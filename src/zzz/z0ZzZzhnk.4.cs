@@ -527,7 +527,7 @@ namespace zzz
                     {
                         ((RenraNia.Writer.Dom.XTextContainerElement) document).z0sdk( z0pdk( outerReader.ReadElementString() ) );
                     }
-                    else if ((object) elementName == (object) z0btj_caldavel20250110151206)
+                    else if ((object) elementName == (object) z0btj_jiejie20250110151206)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -1028,7 +1028,7 @@ namespace zzz
                     {
                         document.GlobalJavaScript = z0pdk( outerReader.ReadElementString() );
                     }
-                    else if ((object) elementName == (object) z0dxk_caldavel20250110151206)
+                    else if ((object) elementName == (object) z0dxk_jiejie20250110151206)
                     {
                         document.SpecialTag = z0pdk( outerReader.ReadElementString() );
                     }

@@ -416,7 +416,7 @@ namespace zzz {
                     else if ((((System.Object)(tag) == (System.Object)(z0kxj)))) {
                         o.z0sdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0btj_caldavel20250110151206)))) {
+                    else if ((((System.Object)(tag) == (System.Object)(z0btj_jiejie20250110151206)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -498,7 +498,7 @@ namespace zzz {
                             ((RenraNia.Writer.Dom.XTextFieldElementBase)(o)).z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0sok_caldavel20250110151206)))) {
+                    else if ((((System.Object)(tag) == (System.Object)(z0sok_jiejie20250110151206)))) {
                         ((RenraNia.Writer.Dom.XTextFieldElementBase)(o)).z0ldk(this.z0pdk(reader.ReadElementString()));
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0baj)))) {

@@ -436,7 +436,7 @@ namespace zzz
                         // method for ContentSource.
                         element.z0sdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if(name == z0btj_caldavel20250110151206)
+                    else if(name == z0btj_jiejie20250110151206)
                     {
                         if((reader.IsEmptyElement) == false)
                         {
@@ -519,7 +519,7 @@ namespace zzz
                         else
                             reader.Skip();
                     }
-                    else if(name == z0sok_caldavel20250110151206)
+                    else if(name == z0sok_jiejie20250110151206)
                     {
                         element.z0ldk(this.z0pdk(reader.ReadElementString()));
                     }
