@@ -136,7 +136,7 @@ namespace zzz
             return RenraNia.Writer.Dom.PageInfoValueType.PageIndex;
         }
 
-        private Dictionary<string, string> stringTable = new Dictionary<string, string>();
+        private Dictionary<string, string> z0flj = new Dictionary<string, string>();
 
         public z0ZzZzhnk()
         {

@@ -253,7 +253,7 @@ namespace zzz {
         /// only while nobody writes to it, so filling it must finish before another thread can read
         /// it.
         /// </summary>
-        private static System.Collections.Generic.Dictionary<string, long> flagsValues1;
+        private static System.Collections.Generic.Dictionary<string, long> z0ewj;
         
         private string z0avk;
         private string z0pek;
@@ -284,10 +284,10 @@ namespace zzz {
         
         /// <summary>
         /// A second untyped map of long values, with its own set of keys. A name present in
-        /// flagsValues1 does not carry over here; each map answers only for the names stored in it.
+        /// z0ewj does not carry over here; each map answers only for the names stored in it.
         /// Found values need the same cast to the target enum.
         /// </summary>
-        private static System.Collections.Generic.Dictionary<string, long> flagsValues2;
+        private static System.Collections.Generic.Dictionary<string, long> z0pvj;
         
         private string z0ock;
         
@@ -776,10 +776,10 @@ namespace zzz {
         private string z0eyk;
         
         /// <summary>
-        /// A third untyped map of long values. The same cast rule as flagsValues1 applies, and its
-        /// set of names is independent of the other flagsValues maps.
+        /// A third untyped map of long values. The same cast rule as z0ewj applies, and its
+        /// set of names is independent of the other long maps.
         /// </summary>
-        private static System.Collections.Generic.Dictionary<string, long> flagsValues3;
+        private static System.Collections.Generic.Dictionary<string, long> z0apk;
         
         private string z0alj;
         private string z0vkh;
@@ -862,7 +862,7 @@ namespace zzz {
         /// A fourth untyped map of long values. A found value must be cast to the target enum, and
         /// only names stored in this map resolve through it.
         /// </summary>
-        private static System.Collections.Generic.Dictionary<string, long> flagsValues4;
+        private static System.Collections.Generic.Dictionary<string, long> z0qmk;
         
         private string z0vwj;
         private string z0kxk;
@@ -1227,10 +1227,10 @@ namespace zzz {
         private string z0hwj;
         
         /// <summary>
-        /// A fifth untyped map of long values. As with the other flagsValues maps, a found value
+        /// A fifth untyped map of long values. As with the other long maps, a found value
         /// needs a cast to its enum, and names stored in the other flags maps do not resolve here.
         /// </summary>
-        private static System.Collections.Generic.Dictionary<string, long> flagsValues5;
+        private static System.Collections.Generic.Dictionary<string, long> z0osj;
         
         private string z0gck;
         private string z0ktk;
