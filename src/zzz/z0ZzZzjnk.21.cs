@@ -202,7 +202,7 @@ namespace zzz
                 this.z0ldk(z0ZzZzqxg.z0aak, System.Xml.XmlConvert.ToString(p2.RedLinePrintVisible));
             }
             this.z0zfk(z0ZzZzxkf.z0nak, string.Empty, p2.z0ndk(), false, false);
-            RenraNia.TemperatureChart.YAxisScaleInfoList scales = p2.z0ksk_caldavel20250110151206();
+            RenraNia.TemperatureChart.YAxisScaleInfoList scales = p2.z0ksk_jiejie20250110151206();
             if (((object)(scales)) != null)
             {
                 if (scales.Count > 0)
