@@ -15,7 +15,7 @@ namespace RenraNia.Chart
     [Guid("05F55FE4-DC3F-4FAB-84C2-2FB48A74EAF9")]
     [ComVisible(true)]
     [TypeConverter(typeof(zzz.PieLabelStyleTypeConverter))]
-    public class PieLabelStyle : ICloneable
+    public partial class PieLabelStyle : ICloneable
     {
         /// <summary>
         /// These initial values must match the DefaultValue attributes below (OutLabel, true, 2,

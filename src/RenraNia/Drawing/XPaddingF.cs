@@ -273,7 +273,7 @@ namespace RenraNia.Drawing
     [WritingTip("PenSettings")]
     [Guid("00012345-6789-ABCD-EF01-23456789009A")]
     [ComClass("00012345-6789-ABCD-EF01-23456789009A", "A2F1D3B1-F2B5-4749-96E5-E548D0AAA1F3")]
-    public class XPenStyle : IXPenStyle, ICloneable, System.ComponentModel.IComponent, System.IDisposable
+    public partial class XPenStyle : IXPenStyle, ICloneable, System.ComponentModel.IComponent, System.IDisposable
     {
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace RenraNia.Writer.Dom
     [ComDefaultInterface(typeof(RenraNia.ComInterfaces.ISubDocumentSettings))]
     [Microsoft.VisualBasic.ComClass("3154CB70-68C1-4203-8B4B-92CBEAE92443", "9F6C58B6-5389-4561-A5D9-02DBE019FC07")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class SubDocumentSettings
+    public partial class SubDocumentSettings
         : RenraNia.ComInterfaces.ISubDocumentSettings
     {
         private Color _BackColor;
