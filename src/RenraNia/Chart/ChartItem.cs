@@ -984,7 +984,7 @@ namespace RenraNia.Chart
     [Guid("28072FF1-8085-4B9F-B3ED-490FB1AB1958")]
     [System.ComponentModel.TypeConverter(typeof(RenraNia.Drawing.DCStyleTypeConverter))]
     [ComVisible( true  )]
-    public class ChartLegendStyle : 
+    public partial class ChartLegendStyle : 
         ICloneable 
     {
         /// <summary>

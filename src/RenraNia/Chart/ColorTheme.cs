@@ -15,7 +15,7 @@ namespace RenraNia.Chart
     /// 配色方案
     /// </summary>
     [Serializable()]
-    public class ColorTheme : ICloneable
+    public partial class ColorTheme : ICloneable
     {
         /// <summary>
         /// 复合

@@ -24,7 +24,7 @@ namespace RenraNia.Data
     [TypeConverter(typeof(ValueFormaterTypeConvert))]
     [System.Serializable]
     [Editor(typeof(ValueFormaterEditor), typeof(UITypeEditor))]
-    public class ValueFormater : ICloneable , IVirtualObjectSerialize , IValueFormater
+    public partial class ValueFormater : ICloneable , IVirtualObjectSerialize , IValueFormater
     {
         #region static 数据解析器部分的代码
         private static readonly string PERCENT = "%";

@@ -12,7 +12,7 @@ namespace RenraNia.Drawing {
     [System.Runtime.InteropServices.Guid("2680D7D6-EC07-41DD-995B-2B6B6F56D954")]
     [Microsoft.VisualBasic.ComClass(DocumentTerminalTextInfo.ClassId, "D194EF7D-69BE-4562-B84D-F52C773B378C")]
     [System.Serializable]
-    public class DocumentTerminalTextInfo : IDocumentTerminalTextInfo {
+    public partial class DocumentTerminalTextInfo : IDocumentTerminalTextInfo {
         #region constant
         /// <summary>
         /// COM clients bind to this value, so it must stay identical to the Guid attribute and to

@@ -6,7 +6,7 @@ namespace RenraNia.TemperatureChart
 	/// </summary>
 	[System.Serializable]
 	[System.ComponentModel.TypeConverter( typeof( RenraNia.Common.TypeConverterSupportProperties))]
-	public class DocumentPageSettings
+	public partial class DocumentPageSettings
 	{
 		/// <summary>
 		/// Starts from the values the DefaultValue attributes name (A4 portrait, one-inch margins),

@@ -9,7 +9,7 @@ namespace RenraNia.TemperatureChart
 	/// </summary>
 	[System.Serializable()]
 	[RenraNia.Common.DCPublishAPI()]
-	public class HeaderLabelInfo
+	public partial class HeaderLabelInfo
 	{
 		private 
 		

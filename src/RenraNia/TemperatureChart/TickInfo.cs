@@ -15,7 +15,7 @@ namespace RenraNia.TemperatureChart
     /// </summary>
     [System.Serializable]
     [System.Runtime.InteropServices.ComVisible(false)]
-    public class TickInfo 
+    public partial class TickInfo 
     {
         /// <summary>
         /// 颜色字符串值
