@@ -111,14 +111,14 @@ namespace RenraNia.Writer.HtmlForms
         /// Runs over the top-level children after the document itself. z0qdk is set to null
         /// afterwards, so name generation works only inside this pass.
         /// </summary>
-        internal override void z0an( DCFormDocument p0 )
+        internal override void RefreshRuntimeID( DCFormDocument p0 )
         {
             // 必须提前实例化这个列表，因为群集元素在进行解析的时候也会将节点加入这个列表
             this.z0qdk = new Dictionary<string, string>();
-            base.z0an( this );
+            base.RefreshRuntimeID( this );
             foreach( DCFormElement pcFormElement in this.ChildNodes )
             {
-                pcFormElement.z0an( this );
+                pcFormElement.RefreshRuntimeID( this );
             }
             this.z0qdk = null;
         }
@@ -169,7 +169,7 @@ namespace RenraNia.Writer.HtmlForms
             }
         }
         [EditorBrowsable( EditorBrowsableState.Never)]
-        public override void z0fn( z0ZzZzvij writer , bool outputElementXml = false )
+        public override void WriteXml( z0ZzZzvij writer , bool outputElementXml = false )
         {
             writer.z0lw( null );
             writer.z0ldk( z0ZzZzelf.z0uak , this.GetType().Name );
@@ -189,7 +189,7 @@ namespace RenraNia.Writer.HtmlForms
                 foreach( DCFormElement pcFormElement in this.childNodes )
                 {
                     writer.z0lw( null );
-                    pcFormElement.z0fn(writer , outputElementXml );
+                    pcFormElement.WriteXml(writer , outputElementXml );
                     writer.z0kw();
                 }
                 writer.z0zq();
@@ -288,7 +288,7 @@ namespace RenraNia.Writer.HtmlForms
                         string text2 = null;
                         if( values.TryGetValue( fieldName , out text2 ) )
                         {
-                            num += pcFormElement.z0dn( text2 , document );
+                            num += pcFormElement.ApplyFormValue( text2 , document );
                         }
                     }
                 }
@@ -305,11 +305,11 @@ namespace RenraNia.Writer.HtmlForms
                         string text2 = null;
                         if( values.TryGetValue( fieldName , out text2 ) )
                         {
-                            num += pcFormElement.z0dn( text2 , document );
+                            num += pcFormElement.ApplyFormValue( text2 , document );
                         }
                         else
                         {
-                            num += pcFormElement.z0dn( null , document );
+                            num += pcFormElement.ApplyFormValue( null , document );
                         }
                     }
                 }
@@ -333,7 +333,7 @@ namespace RenraNia.Writer.HtmlForms
                     bool isForm = values.TryGetValue( ( ( DCFormTableElement )pcFormElement ).z0hdk() , out text5 );
                     if( isForm )
                     {
-                        num += pcFormElement.z0dn( text5 , document );
+                        num += pcFormElement.ApplyFormValue( text5 , document );
                     }
                 }
                 else if( pcFormElement is DCFormImageElement )
@@ -344,7 +344,7 @@ namespace RenraNia.Writer.HtmlForms
                         string text4 = null;
                         if( values.TryGetValue( image.z0hdk() , out text4 ) )
                         {
-                            num += pcFormElement.z0dn( text4 , document );
+                            num += pcFormElement.ApplyFormValue( text4 , document );
                         }
                     }
                 }
@@ -368,7 +368,7 @@ namespace RenraNia.Writer.HtmlForms
         {
             z0ZzZzvij ojp = new z0ZzZzvij();
             ojp.z0qdk = true;
-            this.z0fn( ojp , outputelementxml );
+            this.WriteXml( ojp , outputelementxml );
             string qdkStr = ojp.ToString();
             return qdkStr;
         }
@@ -593,7 +593,7 @@ namespace RenraNia.Writer.HtmlForms
             {
                 this.LoadContainerElements( ( XTextContainerElement )document , this.ChildNodes );
             }
-            this.z0an( this );
+            this.RefreshRuntimeID( this );
             checkBoxGroups = null;
             groupElements = null;
         }
@@ -603,7 +603,7 @@ namespace RenraNia.Writer.HtmlForms
         /// first. A taken name is tried with suffixes "_0" to "_99", so a second "ele" becomes
         /// "ele_0" and a third "ele_1". After that it returns the name followed by the current
         /// count of names, so "ele" with 105 names taken gives "ele105". This reads z0qdk, which
-        /// exists only during LoadFromDocument and z0an.
+        /// exists only during LoadFromDocument and RefreshRuntimeID.
         /// </summary>
         internal string z0kdk( string name , bool useDefaultName )
         {

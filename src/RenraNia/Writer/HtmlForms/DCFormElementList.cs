@@ -39,7 +39,7 @@ namespace RenraNia.Writer.HtmlForms
             checked
             {
                 DCFormElementList formElementList;
-                // True clones each element with DeepClone(false), one level only. False returns a
+                // True clones each element with CloneElement(false), one level only. False returns a
                 // new list holding the same element instances.
                 if (cloneChilds)
                 {
@@ -48,7 +48,7 @@ namespace RenraNia.Writer.HtmlForms
                     while (enumerator.MoveNext())
                     {
                         DCFormElement current = enumerator.Current;
-                        tempList.Add(current.DeepClone(false));
+                        tempList.Add(current.CloneElement(false));
                     }
                     formElementList = tempList;
                 }

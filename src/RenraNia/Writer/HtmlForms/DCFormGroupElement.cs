@@ -57,9 +57,9 @@ namespace RenraNia.Writer.HtmlForms
             return "Group:" + this.GroupName;
         }
 
-        internal override void buildFormDocument(DCFormDocument doc)
+        internal override void RefreshRuntimeID(DCFormDocument doc)
         {
-            base.buildFormDocument(doc);
+            base.RefreshRuntimeID(doc);
             if ( (this.m_cache == null ? false : this.m_cache.Count > 0) )
             {
                 // A single set is built straight into the document, with no header copying.
@@ -67,7 +67,7 @@ namespace RenraNia.Writer.HtmlForms
                 {
                     foreach (DCFormElement current in this.m_cache[0].ChildNodes)
                     {
-                        current.buildFormDocument(doc);
+                        current.RefreshRuntimeID(doc);
                     }
                 }
                 else
@@ -82,7 +82,7 @@ namespace RenraNia.Writer.HtmlForms
                         doc.Headers = new Dictionary<string, string>(backupheaders);
                         foreach (DCFormElement current3 in current2.ChildNodes)
                         {
-                            current3.buildFormDocument(doc);
+                            current3.RefreshRuntimeID(doc);
                         }
                         if ( nowHeaders == null )
                         {
@@ -131,9 +131,9 @@ namespace RenraNia.Writer.HtmlForms
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public override DCFormElement DeepClone(bool cloneChilds)
+        public override DCFormElement CloneElement(bool cloneChilds)
         {
-            DCFormGroupElement tempElement = (DCFormGroupElement)base.DeepClone(cloneChilds);
+            DCFormGroupElement tempElement = (DCFormGroupElement)base.CloneElement(cloneChilds);
             // Every set is deep-cloned whatever cloneChilds is, so the clone shares no sets with
             // the original.
             if ( this.m_cache != null )

@@ -39,7 +39,7 @@ namespace RenraNia.Writer.HtmlForms
         /// </summary>
         private RenraNia.Drawing.XImageValue _ImageValue = null;
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public override int z0dn(
+        public override int ApplyFormValue(
             string base64Data ,
             RenraNia.Writer.Dom.XTextDocument document )
         {
@@ -178,12 +178,12 @@ namespace RenraNia.Writer.HtmlForms
         /// <param name="forDocumentation">是否输出成说明文件</param>
         [System.ComponentModel.EditorBrowsable(
             System.ComponentModel.EditorBrowsableState.Never)]
-        public override void z0fn(
+        public override void WriteXml(
             zzz.z0ZzZzvij xmlValue , bool forDocumentation = false )
         {
             // The base call always gets false. The id is added below, and only when
             // forDocumentation is true.
-            base.z0fn(xmlValue, false);
+            base.WriteXml(xmlValue, false);
             // float.ToString() uses the current culture, so 12.5 may be written as "12,5".
             xmlValue.z0ldk(
                 "PixelWidth", 

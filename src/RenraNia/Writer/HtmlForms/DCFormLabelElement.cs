@@ -14,12 +14,12 @@ namespace RenraNia.Writer.HtmlForms
     {
         [System.ComponentModel.EditorBrowsable(
             System.ComponentModel.EditorBrowsableState.Never)]
-        public override void z0fn(
+        public override void WriteXml(
             zzz.z0ZzZzvij xmlValue , bool forDocumentation = false )
         {
             // The base call always gets false. The id is added below only when forDocumentation is
             // true.
-            base.z0fn(xmlValue, false);
+            base.WriteXml(xmlValue, false);
             xmlValue.z0ldk(
                 "Text" ,
                 Text 
