@@ -496,7 +496,7 @@ namespace zzz
                 array[i] = (byte)(array[i] ^ z0ZzZzmvg.z0tjj + i);
             }
             string text = Encoding.UTF8.GetString(array);
-            text = z0ZzZzqpj.z0zfk(text);
+            text = RenraNia.Common.RenraNiaAppSettings.z0zfk(text);
             if (text != null && text.Length > 0)
             {
                 long num = 0L;
@@ -557,8 +557,8 @@ namespace zzz
             string timeStampKey = Encoding.UTF8.GetString(buffer);
             z0ZzZzsoj.s_lastOnlineCheck = DateTime.Now;
             long ticks = z0ZzZzsoj.s_lastOnlineCheck.Ticks;
-            z0ZzZzqpj.z0zfk(timeStampKey, ticks.ToString());
-            z0ZzZzqpj.z0zfk();
+            RenraNia.Common.RenraNiaAppSettings.z0zfk(timeStampKey, ticks.ToString());
+            RenraNia.Common.RenraNiaAppSettings.z0kdk();
             z0ZzZzsoj.s_onlineAttemptCount++;
             if (p0 == null || p0.Length == 0)
             {
