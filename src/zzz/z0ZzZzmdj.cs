@@ -134,7 +134,7 @@ public class z0ZzZzmdj
             // 注册回调方法
             z0ZzZzncj.z0zfk(bmp);
             z0ZzZzncj.z0kdk(CallbackID.LoadWorkbookSelectors);
-            WriterControl.z0ssk();
+            WriterControl.EnsureStaticInit();
             z0ZzZzarj.z0hrk();
             DCStdImageList imageList = DCStdImageList.z0gdk();
         }
