@@ -310,8 +310,8 @@ namespace zzz
                         // converted to pixels, then encoded as JPEG once.
                         if(!backgroundBuffers.ContainsKey(pageSettings))
                         {
-                            int height = document.ToPixel(pageInfo.z0jdk());
-                            System.Drawing.Bitmap tiledImage = new System.Drawing.Bitmap(document.ToPixel(pageInfo.z0kdk()), height);
+                            int height = (int)document.ToPixel(pageInfo.z0jdk());
+                            System.Drawing.Bitmap tiledImage = new System.Drawing.Bitmap((int)document.ToPixel(pageInfo.z0kdk()), height);
                             pageBackground = tiledImage;
                             using(System.Drawing.Graphics imageGraphics = System.Drawing.Graphics.FromImage(tiledImage))
                             {
@@ -638,9 +638,9 @@ namespace zzz
                     // Anti-aliasing is off for the document's closing paint and then restored, so
                     // the setting carries over to the next page.
                     bool antiAlias = paintArgs.z0yqk.z0pdk();
-                    paintArgs.z0yqk.z0ldk_caldavel20250110151206(false);
+                    paintArgs.z0yqk.z0ldk_jiejie20250110151206(false);
                     document.z0qdk(e);
-                    paintArgs.z0yqk.z0ldk_caldavel20250110151206(antiAlias);
+                    paintArgs.z0yqk.z0ldk_jiejie20250110151206(antiAlias);
                     document.z0qwk().z0zfk(0);
                 }
                 // Only the watermark images need disposing. The background cache and document
@@ -806,7 +806,7 @@ namespace zzz
                         string str2 = ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0fdk();
                         if(viewOptions.z0hdk())
                         {
-                            ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk(System.Drawing.Color.Transparent);
+                            ((RenraNia.Writer.Dom.XTextFieldElementBase)element).BackgroundTextColor = System.Drawing.Color.Transparent;
                             // This changes the document-wide view option, not just this field.
                             // When z0gdk was set it alters the loaded document itself.
                             viewOptions.BackgroundTextColor = System.Drawing.Color.Transparent;
@@ -884,8 +884,8 @@ namespace zzz
                         // those settings reuse it.
                         if(!backgroundImages.ContainsKey(pageSettings))
                         {
-                            int dstHeight = document.ToPixel(pageInfo.z0jdk());
-                            RenraNia.Drawing.XImageValue tiledImage = new RenraNia.Drawing.XImageValue(document.ToPixel(pageInfo.z0kdk()), dstHeight);
+                            int dstHeight = (int)document.ToPixel(pageInfo.z0jdk());
+                            RenraNia.Drawing.XImageValue tiledImage = new RenraNia.Drawing.XImageValue((int)document.ToPixel(pageInfo.z0kdk()), dstHeight);
                             pageBackground = tiledImage;
                             using(System.Drawing.Graphics imageGraphics = System.Drawing.Graphics.FromImage(tiledImage.Value))
                             {
@@ -1069,9 +1069,9 @@ namespace zzz
                     e.PageClipRectangle = e.ViewBounds;
                     e.Element = document;
                     bool antiAlias = graphics.z0pdk();
-                    graphics.z0ldk_caldavel20250110151206(false);
+                    graphics.z0ldk_jiejie20250110151206(false);
                     document.z0qdk(e);
-                    graphics.z0ldk_caldavel20250110151206(antiAlias);
+                    graphics.z0ldk_jiejie20250110151206(antiAlias);
                     document.z0qwk().z0zfk(0);
                     // Ends the page only after the document's closing paint, so everything on the
                     // page is included.
