@@ -601,7 +601,7 @@ namespace zzz
                         }
                     }
                     field.FieldSettings.ListSource.Items.z0adk(new IntegerTextComparer());
-                    field.z0kdk(displayText);
+                    field.InnerValue = displayText;
                 }
             }
 
@@ -633,11 +633,11 @@ namespace zzz
                 {
                     if (field.DisplayFormat == null)
                     {
-                        field.z0zfk(new RenraNia.Data.ValueFormater());
+                        field.DisplayFormat = new RenraNia.Data.ValueFormater();
                     }
                     if (displayFormatName == z0ZzZzchf.z0msk)
                     {
-                        field.DisplayFormat.z0zfk(3);
+                        field.DisplayFormat.Style = RenraNia.Data.ValueFormatStyle.DateTime;
                         field.DisplayFormat.Format = z0ZzZzglf.z0bak;
                     }
                 }
@@ -651,11 +651,11 @@ namespace zzz
                 }
                 if (!string.IsNullOrEmpty(startText) & showBorderText)
                 {
-                    ((XTextFieldElementBase)field).z0ldk(startText);
+                    field.StartBorderText = startText;
                 }
                 if (!string.IsNullOrEmpty(endText) & showBorderText)
                 {
-                    ((XTextFieldElementBase)field).z0zfk(endText);
+                    field.EndBorderText = endText;
                 }
             }
             else if (element is XTextCheckBoxElement)
@@ -1110,7 +1110,7 @@ namespace zzz
                     pageIndex.StyleIndex = GetStyleIndex(styleName, z0ZzZzmgf.z0sak);
                     if (element.GetAttribute(z0ZzZzjlf.z0nsk) == z0ZzZzslf.z0kak)
                     {
-                        pageIndex.z0zfk(PageInfoValueType.PageIndex);
+                        pageIndex.ValueType = PageInfoValueType.PageIndex;
                     }
                     container.Elements.Add(pageIndex);
                 }
@@ -1120,7 +1120,7 @@ namespace zzz
                     pageCount.z0ldk(container);
                     pageCount.AutoHeight = true;
                     pageCount.StyleIndex = GetStyleIndex(styleName, z0ZzZzmgf.z0sak);
-                    pageCount.z0zfk(PageInfoValueType.NumOfPages);
+                    pageCount.ValueType = PageInfoValueType.NumOfPages;
                     container.Elements.Add(pageCount);
                 }
                 else if (localName == z0ZzZzegf.z0edk
@@ -1270,7 +1270,7 @@ namespace zzz
             foreach (XmlElement rowElement in rowNodes)
             {
                 XTextTableRowElement row = new XTextTableRowElement();
-                row.z0zfk(rowElement.ParentNode.LocalName == z0ZzZzfff.z0ksk);
+                row.HeaderStyle = rowElement.ParentNode.LocalName == z0ZzZzfff.z0ksk;
                 string rowStyleName = rowElement.GetAttribute(z0ZzZzzff.z0rsk);
                 DocumentContentStyle rowStyle = FindStyle(rowStyleName, z0ZzZzvgf.z0jsk);
                 if (rowStyle != null)
@@ -1460,7 +1460,7 @@ namespace zzz
                                 && item.z0wdk() != null
                                 && item.z0wdk().Length > 0)
                             {
-                                field.z0kdk(item.z0rdk());
+                                field.InnerValue = item.z0rdk();
                             }
                         }
                     }
@@ -1621,9 +1621,9 @@ namespace zzz
                             field.SetInnerTextFast(text);
                         }
                         field.AcceptChildElementTypes2 = ElementType.Text;
-                        field.z0zfk(new InputFieldSettings());
+                        field.FieldSettings = new InputFieldSettings();
                         field.FieldSettings.z0zfk(1);
-                        field.FieldSettings.z0zfk(true);
+                        field.FieldSettings.MultiSelect = true;
                         field.EnableHighlight = _highlightState;
                         return field;
                     }
@@ -1645,8 +1645,8 @@ namespace zzz
                         ((XTextElement)field).z0hdk(name);
                         field.z0ddk(z0ZzZzwhf.z0bak);
                         field.z0ldk(true);
-                        ((XTextFieldElementBase)field).z0ldk(z0ZzZzoxg.z0eqk);
-                        ((XTextFieldElementBase)field).z0zfk(z0ZzZzpjf.z0cak);
+                        field.StartBorderText = z0ZzZzoxg.z0eqk;
+                        field.EndBorderText = z0ZzZzpjf.z0cak;
                         field.z0zfk(z0ZzZzmvg.z0xlj);
                         field.AcceptChildElementTypes2 = ElementType.Text;
                         field.EnableHighlight = _highlightState;
@@ -1654,7 +1654,7 @@ namespace zzz
                         {
                             field.SetInnerTextFast(text);
                         }
-                        field.z0zfk(new InputFieldSettings());
+                        field.FieldSettings = new InputFieldSettings();
                         field.FieldSettings.z0zfk(1);
                         return field;
                     }
@@ -1667,8 +1667,8 @@ namespace zzz
                         ((XTextElement)field).z0hdk(name);
                         field.z0ddk(z0ZzZzwhf.z0bak);
                         field.z0ldk(true);
-                        ((XTextFieldElementBase)field).z0ldk(z0ZzZzoxg.z0eqk);
-                        ((XTextFieldElementBase)field).z0zfk(z0ZzZzpjf.z0cak);
+                        field.StartBorderText = z0ZzZzoxg.z0eqk;
+                        field.EndBorderText = z0ZzZzpjf.z0cak;
                         field.z0zfk(z0ZzZzmvg.z0xlj);
                         field.AcceptChildElementTypes2 = ElementType.Text;
                         field.EnableHighlight = _highlightState;
@@ -1676,7 +1676,7 @@ namespace zzz
                         {
                             field.SetInnerTextFast(text);
                         }
-                        field.z0zfk(new InputFieldSettings());
+                        field.FieldSettings = new InputFieldSettings();
                         field.FieldSettings.z0zfk(1);
                         return field;
                     }
@@ -1685,7 +1685,7 @@ namespace zzz
                         XTextInputFieldElement field = new XTextInputFieldElement();
                         ((XTextElement)field).z0hdk(name);
                         field.z0zfk(z0ZzZzmvg.z0xlj);
-                        field.z0zfk(new InputFieldSettings());
+                        field.FieldSettings = new InputFieldSettings();
                         field.FieldSettings.z0zfk(5);
                         field.EnableHighlight = _highlightState;
                         return field;
@@ -1696,7 +1696,7 @@ namespace zzz
                         field.SetAttribute(z0ZzZzmgf.z0xdk, z0ZzZzgkf.z0esk);
                         field.SetAttribute(z0ZzZzugf.z0bdk, z0ZzZzqlf.z0mdk);
                         field.SetAttribute(z0ZzZzelf.z0uak, ((int)type).ToString());
-                        field.z0zfk(new InputFieldSettings());
+                        field.FieldSettings = new InputFieldSettings();
                         field.FieldSettings.z0zfk(6);
                         ((XTextElement)field).z0hdk(name);
                         field.z0ldk(true);
@@ -1725,9 +1725,9 @@ namespace zzz
                             field.SetInnerTextFast(text);
                         }
                         field.AcceptChildElementTypes2 = ElementType.Text;
-                        field.z0zfk(new InputFieldSettings());
+                        field.FieldSettings = new InputFieldSettings();
                         field.FieldSettings.z0zfk(1);
-                        field.FieldSettings.z0zfk(true);
+                        field.FieldSettings.MultiSelect = true;
                         field.EnableHighlight = _highlightState;
                         return field;
                     }
@@ -1745,7 +1745,7 @@ namespace zzz
                         XTextInputFieldElement field = new XTextInputFieldElement();
                         ((XTextElement)field).z0hdk(name);
                         field.z0zfk(z0ZzZzmvg.z0xlj);
-                        field.z0zfk(new InputFieldSettings());
+                        field.FieldSettings = new InputFieldSettings();
                         field.FieldSettings.z0zfk(4);
                         field.EnableHighlight = _highlightState;
                         return field;
@@ -1755,7 +1755,7 @@ namespace zzz
                         XTextInputFieldElement field = new XTextInputFieldElement();
                         ((XTextElement)field).z0hdk(name);
                         field.z0zfk(z0ZzZzmvg.z0xlj);
-                        field.z0zfk(new InputFieldSettings());
+                        field.FieldSettings = new InputFieldSettings();
                         field.FieldSettings.z0zfk(2);
                         field.EnableHighlight = _highlightState;
                         return field;
@@ -1774,9 +1774,9 @@ namespace zzz
                             field.SetInnerTextFast(text);
                         }
                         field.AcceptChildElementTypes2 = ElementType.Text;
-                        field.z0zfk(new InputFieldSettings());
+                        field.FieldSettings = new InputFieldSettings();
                         field.FieldSettings.z0zfk(1);
-                        field.FieldSettings.z0zfk(true);
+                        field.FieldSettings.MultiSelect = true;
                         field.EnableHighlight = _highlightState;
                         return field;
                     }
