@@ -45,7 +45,7 @@ namespace zzz
                     float top = z0ZzZzrdk.z0kdk(strArray[1]);
                     ((XTextObjectElement) current).z0ldk(2);
                     ((XTextObjectElement) current).z0ldk(document.z0rtk().LeftInOwnerPage - current.LeftInOwnerPage + left);
-                    ((XTextObjectElement) current).z0zfk(current.TopInOwnerPage - document.z0rtk().TopInOwnerPage + top);
+                    ((XTextObjectElement) current).OffsetY = current.TopInOwnerPage - document.z0rtk().TopInOwnerPage + top;
                     current.EditorRefreshView();
                 }
             }
