@@ -1964,11 +1964,11 @@ namespace zzz
                 field.ValidateStyle.ContentVersion = -1;
                 if (field.ValidateStyle.z0gdk())
                 {
-                    ((XTextFieldElementBase)field).z0ldk(Color.Blue);
+                    ((XTextFieldElementBase)field).BorderColor = Color.Blue;
                 }
                 else
                 {
-                    ((XTextFieldElementBase)field).z0ldk(Color.Empty);
+                    ((XTextFieldElementBase)field).BorderColor = Color.Empty;
                 }
                 field.InvalidateView();
             }
@@ -2107,7 +2107,7 @@ namespace zzz
                         field.z0ddk(field.Text);
                         if (field.Elements.z0hdk() is XTextCharElement)
                         {
-                            ((XTextFieldElementBase)field).z0ldk(field.Elements[0].RuntimeStyle.Color);
+                            ((XTextFieldElementBase)field).BorderColor = field.Elements[0].RuntimeStyle.Color;
                         }
                         field.StyleIndex = field.Elements[0].StyleIndex;
                         field.Elements.Clear();
