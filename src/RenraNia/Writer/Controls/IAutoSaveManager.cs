@@ -20,5 +20,13 @@ namespace RenraNia.Writer.Controls
         /// </summary>
         /// <param name="fileID">文件编号</param>
         void Delete(string fileID);
+
+        /// <summary>
+        /// 是否存在自动保存的内容
+        /// </summary>
+        /// <param name="fileID">文件编号</param>
+        /// <param name="confirm">存在时是否请用户确认使用它</param>
+        /// <returns>存在(且在需要确认时用户确认了)返回真</returns>
+        bool Exists(string fileID, bool confirm);
     }
 }

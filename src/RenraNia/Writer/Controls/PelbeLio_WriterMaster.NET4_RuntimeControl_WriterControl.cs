@@ -95,10 +95,10 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void FireElementMessage(WriterSectionElementEventArgs e)
         {
-            this.AppEventInvoke.OnElementMessage(e);
+            this.EventInvoke.OnElementMessage(e);
         }
 
-        internal void WriterControlEvent_ElementMessage(WriterControlEventMessage eventmessage)
+        internal void WriterControlEvent_ElementMessage(WriterSectionElementEventArgs eventmessage)
         {
             this.FireElementMessage(eventmessage);
         }
@@ -106,7 +106,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible(false), DCPublishAPI]
         public ToolStripMenuItem AddContextCustomMenuItem(Type elementType, string text, EventHandler clickHandler)
         {
-            return this.host.AddContextCustomMenuItem(elementType, text, clickHandler);
+            return this.host.AddContextMenuItem(elementType, null, null, text, null, clickHandler);
         }
 
         [DCPublishAPI]
@@ -266,7 +266,6 @@ namespace RenraNia.Writer.Controls
             return flag;
         }
 
-#if UNUSED_MEMBER // uncalled; its type IWriterEvent is absent from the repo
         internal IWriterEvent EventInvoke
         {
             get
@@ -274,7 +273,6 @@ namespace RenraNia.Writer.Controls
                 return this.host.EventInvoke;
             }
         }
-#endif
 
         [ComVisible(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
         public string PageBackColorString
@@ -411,9 +409,9 @@ namespace RenraNia.Writer.Controls
             {
                 return false;
             }
-            if (this.host.StartEditContent())
+            if (this.host.z0zfk((XTextElement)null))
             {
-                this.WhenActiveContentChanged();
+                this.UpdateDocumentState();
                 return true;
             }
             return false;
@@ -459,8 +457,8 @@ namespace RenraNia.Writer.Controls
         [ComVisible(true), DCPublishAPI]
         public bool AutoSaveExists(string fileID, bool confirm)
         {
-            // Gives false when no temporary-save provider is set.
-            return ((this.tempSaveProvider != null) && this.tempSaveProvider.Exists(fileID, confirm));
+            // Gives false when no auto-save manager is set.
+            return ((this.GetAutoSaveManager() != null) && this.GetAutoSaveManager().Exists(fileID, confirm));
         }
 
         [DCPublishAPI, ComVisible(true)]
@@ -560,12 +558,10 @@ namespace RenraNia.Writer.Controls
             }
         }
 
-#if UNUSED_MEMBER // uncalled; its type RenraNia.Drawing.Device is absent from the repo
         internal RenraNia.Drawing.Device GetDevice()
         {
             return this.host?.Device;
         }
-#endif
 
         /// <summary>
         /// Same mark rule as the click path, for drag-drop.
@@ -649,9 +645,9 @@ namespace RenraNia.Writer.Controls
             {
                 return false;
             }
-            if (this.host.EditSpecifyElement(sourceElement))
+            if (this.host.z0zfk(sourceElement))
             {
-                this.WhenActiveContentChanged();
+                this.UpdateDocumentState();
                 return true;
             }
             return false;
@@ -746,7 +742,7 @@ namespace RenraNia.Writer.Controls
 
         internal virtual void FireCommandEvent(WriterCommandEventArgs e)
         {
-            this.AppEventInvoke.OnCommandMessage(e);
+            this.EventInvoke.OnCommandMessage(e);
         }
     }
 }
