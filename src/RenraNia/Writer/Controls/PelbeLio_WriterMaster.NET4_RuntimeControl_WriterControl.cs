@@ -257,11 +257,11 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI]
         public bool SaveDocumentToFileFast(string url, string format)
         {
-            // The modify mark is set only when the save reports success.
+            // The document is marked as saved only when the save reports success.
             bool flag = this.host.SaveDocumentToFile(url, format);
             if (flag)
             {
-                this.SetModifyMark();
+                this.OnDocumentSaved();
             }
             return flag;
         }
@@ -290,7 +290,7 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI, ComVisible(true)]
         public bool LockContentByElementID(string elementID, string userID, string authoriseUserIDList, bool logUndo)
         {
-            return this.HostDocument.LockContentByElementID(elementID, userID, authoriseUserIDList, logUndo);
+            return this.LockContentByElement(this.HostDocument.GetElementById(elementID) as XTextContainerElement, userID, authoriseUserIDList, logUndo);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -393,7 +393,8 @@ namespace RenraNia.Writer.Controls
         {
             // Starts a new document, then lets the view reset its mouse and keyboard state for the
             // new content.
-            this.NewDocument();
+            this.HostDocument?.Clear();
+            this.RefreshDocument();
             if (this.viewPane != null)
             {
                 this.viewPane.HandleMouseKeyStatus();
