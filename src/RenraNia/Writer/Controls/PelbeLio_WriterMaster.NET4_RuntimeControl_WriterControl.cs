@@ -199,9 +199,9 @@ namespace RenraNia.Writer.Controls
                 string text = null;
                 if (this.viewPane != null)
                 {
-                    // Text comes from the movable element, not from a character range. The result
-                    // is null when there is no view or no such element.
-                    XTextElement moveableElement = this.viewPane.ContentDocument?.MoveableElement;
+                    // Text comes from the single selected element, not from a character range. The
+                    // result is null when there is no view or no such element.
+                    XTextElement moveableElement = this.viewPane.ContentDocument?.SingleSelectedElement;
                     if (moveableElement != null)
                     {
                         text = moveableElement.Text;
@@ -421,7 +421,7 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static void __ApplyTheme(Form frm, Control c)
         {
-            ViewerControl.ApplyTheme(0x40, frm, c);
+            zzz.z0ZzZzarj.z0zfk(0x40, frm, c);
         }
 
         [Description("查询下拉列表项目事件"), DCPublishAPI]
