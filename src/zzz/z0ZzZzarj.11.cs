@@ -55,7 +55,7 @@ namespace zzz
                 || this.z0irk())
             {
                 this.z0mak().RaiseBaseKeyPress(e);
-                this.z0mak().z0kdk(e);
+                this.z0mak().z0kdk(z0ZzZzllf.z0osk, (int)e.KeyChar, null, null, null);
             }
             if (e.Handled || this.z0irk())
             {
@@ -575,7 +575,7 @@ namespace zzz
             {
                 p0 = 1f;
             }
-            p0 = this.z0mak().z0kdk(p0);
+            p0 = this.z0mak().FixZoomRate(p0);
             this.dx = p0;
             this.ee = p0;
             // AutoLine layout depends on the zoom, so it is recomputed before the repaint.

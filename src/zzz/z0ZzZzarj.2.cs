@@ -118,7 +118,7 @@ namespace zzz
                 }
             }
             // The event is raised even when the document has no highlight provider.
-            this.z0mak().z0gdk(new WriterEventArgs(this.z0mak(), document, null));
+            this.z0mak().z0kdk(z0ZzZzqff.z0fsk, new WriterEventArgs(this.z0mak(), document, null), null, null, null);
         }
         [SpecialName()]
         public bool z0fsk()
@@ -487,7 +487,7 @@ namespace zzz
                 this.z0zuk.DescriptionTextColor = System.Drawing.Color.FromArgb(110, 112, 114);
                 this.z0zuk.ShowGroup = true;
                 this.z0zuk.Font = new RenraNia.Drawing.XFontValue();
-                this.z0zuk.z0odk().Size = 11f;
+                this.z0zuk.Font.Size = 11f;
                 this.z0zuk.DescriptionFontSize = 9f;
             }
             return this.z0zuk;
@@ -704,7 +704,7 @@ namespace zzz
         [SpecialName()]
         internal void z0rdk(string value)
         {
-            RenraNia.Writer.Dom.XTextDocument.z0ddk(value);
+            RenraNia.Writer.Dom.XTextDocument.SetRegisterCode(value);
             if (this.IsHandleCreated)
             {
                 this.Invalidate();

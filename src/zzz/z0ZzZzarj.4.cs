@@ -385,7 +385,7 @@ namespace zzz
                 z0mak().z0gdk(z0ZzZzxkf.z0kdk);
                 RenraNia.Writer.Controls.StatusTextChangedEventArgs args =
                     new RenraNia.Writer.Controls.StatusTextChangedEventArgs(z0mak(), this.z0xok);
-                z0mak().z0kdk(args);
+                z0mak().OnStatusTextChanged(args);
             }
         }
 
@@ -570,7 +570,7 @@ namespace zzz
                 return;
             }
             // No validation runs when this setting is 0 or 3.
-            if (z0ysk().z0adk_caldavel20250110151206().z0kdk() != 0 && z0ysk().z0adk_caldavel20250110151206().z0kdk() != 3)
+            if ((int)z0ysk().z0adk_caldavel20250110151206().z0kdk() != 0 && (int)z0ysk().z0adk_caldavel20250110151206().z0kdk() != 3)
             {
                 RenraNia.Writer.Dom.XTextDocument document = this.z0ttk;
                 RenraNia.Writer.Dom.ValueValidateResultList results;
@@ -623,7 +623,7 @@ namespace zzz
                             // flush the pending line rectangle.
                             if (element.z0sak == null)
                             {
-                                System.Drawing.RectangleF bounds = z0ttk.z0ydk(element);
+                                System.Drawing.RectangleF bounds = element.GetAbsBounds();
                                 this.z0zfk(bounds, party);
                                 continue;
                             }

@@ -327,9 +327,9 @@ namespace zzz
 			this.z0ldk();
 			this.z0rwk();
 			bool handled = false;
-			// The handler from z0mak() gets the command first. ExecuteCommand runs only when that
-			// handler reports it unhandled.
-			object result = this.z0mak().z0kdk( commandName , showUI , parameter , out handled );
+			// A script method named as the command, taking two parameters, runs first.
+			// ExecuteCommand runs only when there is none.
+			object result = this.z0mak().ExecuteScriptMethod( commandName , showUI , parameter , out handled );
 			if( ! handled )
 			{
 				result = this.z0lak().ExecuteCommand( commandName , showUI , parameter );
@@ -438,7 +438,7 @@ namespace zzz
 				{
 					var args = new RenraNia.Writer.WriterStartEditEventArgs( this.z0mak() , document );
 					args.ContainerElement = container;
-					this.z0mak().OnEventUIStartEditContent( args );
+					this.z0mak().z0kdk( z0ZzZzeff.z0ndk , args , null , null , null );
 					// The answer is cached on the container. With CanDetectAgain the event is
 					// asked again next time; otherwise Readonly sticks and later calls deny
 					// without asking.

@@ -84,7 +84,7 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI]
         public bool SetCommandEnabled(string commandName, bool enable)
         {
-            return z0dak().z0zfk(commandName, enable);
+            return this.SetCommandEnableLowLevel(commandName, enable);
         }
 
         [DCPublishAPI]
@@ -253,14 +253,14 @@ namespace RenraNia.Writer.Controls
         [Obsolete("请使用LoadDocumentFromFile()方法。")]
         public bool LoadDocument(string strUrl, string format)
         {
-            // When z0iak() is true, the z0fak() state is saved and z0hdk(false) is applied for the
+            // When z0iak() is true, the event state is saved and events are switched off for the
             // load. The finally block restores that state on every exit. Any load exception is
-            // reported through z0kdk and the method returns false. In the other branch, exceptions
+            // reported through ReportException and the method returns false. In the other branch, exceptions
             // reach the caller.
             if (z0iak())
             {
-                bool back = z0fak();
-                this.z0hdk(false);
+                bool back = this.IsEventEnabled();
+                this.SetEventEnabled(false);
                 try
                 {
                     try
@@ -269,12 +269,12 @@ namespace RenraNia.Writer.Controls
                     }
                     catch (Exception ext)
                     {
-                        this.z0kdk(zzz.z0ZzZzbzg.z0kdk, ext);
+                        this.ReportException(zzz.z0ZzZzbzg.z0kdk, ext);
                     }
                 }
                 finally
                 {
-                    this.z0hdk(back);
+                    this.SetEventEnabled(back);
                 }
                 return false;
             }
@@ -303,7 +303,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible(false)]
         public void AttachElementMouseLeaveEvent(string idList, ElementEventHandler handler)
         {
-            z0sqk().z0kdk(idList, handler);
+            this.AttachElementEvent("MouseLeave", idList, handler);
         }
 
         internal void RaiseKeyEvent(KeyEventArgs args)
@@ -330,19 +330,7 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI]
         public void SetResourceStringValue(string name, string Value)
         {
-            // Values are applied only when z0zfk(152) is true. Names other than the two recognised
-            // ones are ignored.
-            if (zzz.z0ZzZzzaj.z0zfk(152))
-            {
-                if (name == zzz.z0ZzZzkff.z0jdk)
-                {
-                    zzz.z0ZzZzvdj.z0ndk = Value;
-                }
-                else if (name == zzz.z0ZzZzxzg.z0yqk)
-                {
-                    zzz.z0ZzZzvdj.z0pek = Value;
-                }
-            }
+            WriterControl.StaticSetResourceStringValue(name, Value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -514,18 +502,52 @@ namespace RenraNia.Writer.Controls
 
         public string AnalyseContentText_Begin()
         {
-            // The flag is reset first. The three sources are then appended into one builder in a
-            // fixed order, all using the current z0qik list.
+            // The flag is reset first. The three sources are then collected into a new z0qik
+            // list in a fixed order, and the text is written from that list, one character per
+            // entry, so that AnalyseContentText_AddDocumentComment finds an element by the index
+            // of its character.
             z0bmk_jiejie20250110151206 = false;
             StringBuilder str = new StringBuilder();
+            z0qik = new List<XTextElement>();
             z0zfk_jiejie20250110151206(z0xak().z0rtk(), z0qik, str);
             z0zfk_jiejie20250110151206(z0xak().z0vqk(), z0qik, str);
             z0zfk_jiejie20250110151206(z0xak().z0grk(), z0qik, str);
             z0ldk(str, z0qik);
-            // z0qik is replaced only after z0ldk has used it, so the next call starts with an
-            // empty list.
-            z0qik = new List<XTextElement>();
             return str.ToString();
+        }
+
+        /// <summary>
+        /// Adds the characters and paragraph ends of a document part's content to list, in
+        /// content order. Other elements (fields' borders, images ...) give no character and are
+        /// left out.
+        /// </summary>
+        private void z0zfk_jiejie20250110151206(XTextElement part, List<XTextElement> list, StringBuilder str)
+        {
+            XTextContentElement content = part as XTextContentElement;
+            if (content == null)
+            {
+                return;
+            }
+            foreach (XTextElement element in content.PrivateContent)
+            {
+                if (element is XTextCharElement || element is XTextParagraphFlagElement)
+                {
+                    list.Add(element);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes the text of the listed elements to str, one character per element: the
+        /// character of a character element, a line feed for a paragraph end.
+        /// </summary>
+        private void z0ldk(StringBuilder str, List<XTextElement> list)
+        {
+            foreach (XTextElement element in list)
+            {
+                XTextCharElement c = element as XTextCharElement;
+                str.Append(c == null ? '\n' : c.CharValue);
+            }
         }
 
         internal bool IsRestrictedMode()
@@ -563,7 +585,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible(false)]
         public void AttachElementExpressionEvent(string idList, ElementExpressionEventHandler handler)
         {
-            z0sqk().z0zfk(idList, handler);
+            this.AttachElementEvent("Expression", idList, handler);
         }
 
 #if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.5.cs (GetCustomCursor)
@@ -605,11 +627,11 @@ namespace RenraNia.Writer.Controls
         {
             get
             {
-                return this.z0kdk(zzz.z0ZzZzsxg.z0zfk(zzz.z0ZzZzmvg.z0ufh));
+                return this.GetGlobalEventTemplate(zzz.z0ZzZzsxg.z0zfk(zzz.z0ZzZzmvg.z0ufh).Name);
             }
             set
             {
-                this.z0kdk(zzz.z0ZzZzsxg.z0zfk(zzz.z0ZzZzmvg.z0ufh), value);
+                this.SetGlobalEventTemplate(zzz.z0ZzZzsxg.z0zfk(zzz.z0ZzZzmvg.z0ufh).Name, value);
             }
         }
 

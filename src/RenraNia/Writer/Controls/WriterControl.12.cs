@@ -116,7 +116,7 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void RaiseAutoSaveFileMethod()
         {
-            GetInnerEditor().RaiseAutoSaveFileMethod();
+            this.__CallBackAutoSave(this, EventArgs.Empty);
         }
 
         /// <summary>
@@ -212,9 +212,7 @@ namespace RenraNia.Writer.Controls
            string idList,
            RenraNia.Writer.ContentChangedEventHandler handler)
         {
-            this.GetTextDocument().AttachElementContentChangedEvent(
-                idList,
-                handler);
+            this.AttachElementEvent("ContentChanged", idList, handler);
         }
 
         #endregion 
@@ -1024,9 +1022,7 @@ namespace RenraNia.Writer.Controls
             string idList,
             ElementMouseEventHandler handler)
         {
-            this.GetTextDocument().AttachElementMouseDblClickEvent(
-                idList,
-                handler);
+            this.AttachElementEvent("MouseDblClick", idList, handler);
         }
 
         /// <summary>
@@ -1039,9 +1035,7 @@ namespace RenraNia.Writer.Controls
             string idList,
             ElementEventHandler handler)
         {
-            this.GetTextDocument().AttachElementMouseEnterHandler(
-                idList,
-                handler);
+            this.AttachElementEvent("MouseEnter", idList, handler);
         }
 
         #endregion 
@@ -1057,9 +1051,7 @@ namespace RenraNia.Writer.Controls
             string idList,
             ElementEventHandler handler)
         {
-            this.GetTextDocument().AttachElementGotFocusEvent(
-                idList,
-                handler);
+            this.AttachElementEvent("GotFocus", idList, handler);
         }
         #endregion
 
@@ -1131,10 +1123,18 @@ namespace RenraNia.Writer.Controls
         public static void StaticSetResourceStringValue(string name, string Value)
         {
             // While feature 152 is off, the call is silently ignored, so callers cannot tell
-            // whether the string was changed.
+            // whether the string was changed. Names other than the two recognised ones are
+            // ignored.
             if (zzz.z0ZzZzzaj.z0zfk(152))
             {
-                WriterResourceStrings.SetValue(name, Value);
+                if (name == zzz.z0ZzZzkff.z0jdk)
+                {
+                    zzz.z0ZzZzvdj.z0ndk = Value;
+                }
+                else if (name == zzz.z0ZzZzxzg.z0yqk)
+                {
+                    zzz.z0ZzZzvdj.z0pek = Value;
+                }
             }
         }
         #endregion 
@@ -1173,12 +1173,12 @@ namespace RenraNia.Writer.Controls
 
         internal virtual void OnEventOutlineTreeChanged(WriterEventArgs args)
         {
-            this.GetInnerEditor().OnEventOutlineTreeChanged(args);
+            this.z0kdk(zzz.z0ZzZzjgf.z0nsk, args, null, null, null);
         }
 
         internal virtual void OnEventElementMouseDblClick(ElementMouseEventArgs args)
         {
-            this.GetInnerEditor().OnEventElementMouseDblClick(args);
+            this.z0kdk(zzz.z0ZzZzyff.z0bsk, args, null, null, null);
         }
 
         internal void RaiseMouseEvent(System.Windows.Forms.MouseEventArgs args)
@@ -1221,7 +1221,7 @@ namespace RenraNia.Writer.Controls
         [RenraNia.Common.DCPublishAPI()]
         public void SetDocumentParameterValueXml(string name, string xmlText)
         {
-            this.GetTextDocument().DocumentParameters.SetParameterValueXml(name, xmlText);
+            this.GetTextDocument().DocumentParameters.SetValueXml(name, xmlText);
         }
         #endregion
     }

@@ -45,9 +45,9 @@ namespace RenraNia.Writer.Controls
         }
 
 
-        internal void OnBlinkTimer_Tick( WriterEventArgs e)
+        internal void OnBlinkTimer_Tick( object sender , EventArgs e)
         {
-            this.EventHelper.OnTimer(e);
+            this.DocumentContentStyle?.Invalidate();
         }
 
         /// <summary>
@@ -61,7 +61,7 @@ namespace RenraNia.Writer.Controls
             // After the image is replaced, layout is refreshed before the view is invalidated, so
             // the repaint measures with the new image.
             DomImageList.SetBitmapByFileName(key, fileName);
-                DocumentContentStyle.LayoutEngine.Refresh();
+                this.RefreshDocumentExt(false, true);
                 DocumentContentStyle.Invalidate();
         }
 
@@ -129,7 +129,7 @@ namespace RenraNia.Writer.Controls
         /// <param name="data">事件消息</param>
         internal virtual void OnElementEvent(WriterSectionElementEventArgs data)
         {
-            this.EventHelper.FireEvent(data);
+            this.EventAfterCollapseSection?.Invoke(this, data);
         }
 
         /// <summary>
@@ -179,7 +179,7 @@ namespace RenraNia.Writer.Controls
             DomImageList.SetBitmape(key, bmp);
             // Same order as with a file name: refresh layout first, then invalidate, so the new
             // bitmap's size is taken into account when painting.
-            DocumentContentStyle.LayoutEngine.Refresh();
+            this.RefreshDocumentExt(false, true);
             DocumentContentStyle.Invalidate();
         }
 
@@ -714,7 +714,7 @@ namespace RenraNia.Writer.Controls
                 {
                     message = message.Substring(0, 1000);
                 }
-                DCConsole.Default.WriteLine(message);
+                RenraNia.Common.ConsoleEx.Instance.WriteDebugMessage(message);
             }
         }
 
@@ -811,7 +811,7 @@ DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsab
         [ComVisible(false)]
         public void AttachElementMouseClickEvent(string idList, ElementMouseEventHandler handler)
         {
-            this.ElementEventBinding.AttachMouseEvent(idList, handler);
+            this.AttachElementEvent("MouseClick", idList, handler);
         }
 
         /// <summary>
@@ -990,7 +990,7 @@ ComVisible(false),Browsable( false), DCPublishAPI()]
         [ComVisible(false)]
         public void AttachElementKeyPressEvent(string idList, ElementKeyEventHandler handler)
         {
-            this.ElementEventBinding.AttachKeyEvent(idList, handler);
+            this.AttachElementEvent("KeyPress", idList, handler);
         }
 
         [ComVisible(true)]
@@ -1061,7 +1061,19 @@ ComVisible(false),Browsable( false), DCPublishAPI()]
 
         public string DetectFileFormat(string strData)
         {
-            return FileFormatHelper.DetectFileFormat(strData);
+            // The content's leading syntax picks a file extension (RTF, HTML, XML, else plain
+            // text); the serializer registered for that extension gives the format name.
+            string text = strData == null ? string.Empty : strData.TrimStart();
+            string extension = ".txt";
+            if (text.StartsWith("{\\rtf", StringComparison.Ordinal))
+            {
+                extension = ".rtf";
+            }
+            else if (text.StartsWith("<", StringComparison.Ordinal))
+            {
+                extension = text.IndexOf("<html", StringComparison.OrdinalIgnoreCase) >= 0 ? ".html" : ".xml";
+            }
+            return zzz.z0ZzZzssj.z0ldk().GetFormatNameByExtension(extension);
         }
 
         /// <summary>
@@ -1109,7 +1121,7 @@ ComVisible(false),Browsable( false), DCPublishAPI()]
         {
             // The counter counts every reset and is increased before the timers restart.
             this._ResetCount += 1;
-            this.StartTimers();
+            this.InitBlinkTimer();
         }
 
         /// <summary>

@@ -284,7 +284,7 @@ namespace RenraNia.Writer.Controls
                 // DateTime constructor throws ArgumentOutOfRangeException for invalid parts such
                 // as month 13 or 30 February.
                 DateTime time = new System.DateTime( year , month , day , hour , minute , second );
-                DorriTraServerTime.SynchroServerTimeByParameters( time );
+                zzz.z0ZzZzroj.z0zfk( time );
             }
         }
 
@@ -366,7 +366,7 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable( EditorBrowsableState.Never )]
         public virtual void InvokeEventSectionElementCancel(WriterSectionElementCancelEventArgs p0)
         {
-            this.GetEventHelper().RaiseEventSectionElementCancel( p0);
+            this.OnSectionEvent( p0 );
         }
         /// <summary>
         /// 当前页边框颜色字符串
@@ -910,6 +910,40 @@ namespace RenraNia.Writer.Controls
 
         internal static void EnsureStaticInit()
         {
+        }
+
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, Delegate>> _ElementEventHandlers;
+
+        /// <summary>
+        /// 为ID列表（逗号分隔）中的每个元素登记指定名称的元素事件处理器，后登记的替换先登记的
+        /// </summary>
+        /// <param name="eventName">事件名称</param>
+        /// <param name="idList">元素ID列表</param>
+        /// <param name="handler">事件处理委托</param>
+        internal void AttachElementEvent(string eventName, string idList, Delegate handler)
+        {
+            if (string.IsNullOrEmpty(idList) || handler == null)
+            {
+                return;
+            }
+            if (_ElementEventHandlers == null)
+            {
+                _ElementEventHandlers = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, Delegate>>();
+            }
+            System.Collections.Generic.Dictionary<string, Delegate> handlers;
+            if (!_ElementEventHandlers.TryGetValue(eventName, out handlers))
+            {
+                handlers = new System.Collections.Generic.Dictionary<string, Delegate>();
+                _ElementEventHandlers[eventName] = handlers;
+            }
+            foreach (string item in idList.Split(','))
+            {
+                string id = item.Trim();
+                if (id.Length > 0)
+                {
+                    handlers[id] = handler;
+                }
+            }
         }
     }
 }
