@@ -1,0 +1,35 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+
+namespace RenraNia.Writer.Dom
+{
+    public partial class XTextDocument
+    {
+        // The page images come from CreatePageBmp / CreateLongBmp (XTextDocument.lw1.cs), which
+        // draw the pages through the print document.
+
+        /// <summary>
+        /// 向图象文件中保存指定页的图形（PNG格式）; nothing is written for an index outside the
+        /// pages.
+        /// </summary>
+        public void SavePageImageFile(int pageIndex, string fileName)
+        {
+            using (Bitmap bmp = this.CreatePageBmp(pageIndex, false))
+            {
+                if (bmp != null)
+                {
+                    bmp.Save(fileName, ImageFormat.Png);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 将文档内容的打印图形保存为长图片并获得其BASE64字符串; null when there are no pages.
+        /// </summary>
+        public string SaveLongImageToBase64StringInPrintMode(string format)
+        {
+            return this.SaveLongImageToBase64String(format);
+        }
+    }
+}
