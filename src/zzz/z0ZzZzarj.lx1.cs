@@ -168,6 +168,17 @@ namespace zzz
         }
 
         /// <summary>
+        /// 下拉列表中的项目被接受：结束正在进行的元素值编辑并接受编辑结果；没有在编辑时什么都不做
+        /// </summary>
+        public void OnListAutoCompleteAccept()
+        {
+            if (this.z0mtk != null && this.z0mtk.IsInValueEditing())
+            {
+                this.z0mtk.EndEditValue();
+            }
+        }
+
+        /// <summary>
         /// 把事件消息交给视图所属的编辑器控件触发；视图还没有所属控件时消息被忽略
         /// </summary>
         private sealed class WriterEventInvoke : IWriterEvent

@@ -713,6 +713,11 @@ namespace RenraNia.Writer.Controls
         public event RenraNia.Writer.Dom.SelectionChangingEventHandler SelectionChanging;
 
         /// <summary>
+        /// The script runner of the event expressions (eventExpText), built by CreateExpressRunner.
+        /// </summary>
+        private RenraNia.Writer.Script.IDocumentScriptEngine expRunner;
+
+        /// <summary>
         /// Builds the script runner lazily and reports whether scripted event handlers can run.
         /// With no view, no window handle, or a disposed control, any existing runner is disposed
         /// and cleared, so a later call on a live control starts over. Script text is applied only

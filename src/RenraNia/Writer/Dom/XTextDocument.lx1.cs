@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
+using RenraNia.Writer.Script;
 
 namespace RenraNia.Writer.Dom
 {
@@ -30,6 +31,20 @@ namespace RenraNia.Writer.Dom
         public string SaveLongImageToBase64StringInPrintMode(string format)
         {
             return this.SaveLongImageToBase64String(format);
+        }
+
+        /// <summary>
+        /// 为本文档新建一个脚本运行器(与 ScriptEngine 同样通过 API 扩展创建，但每次都是新的);
+        /// null when the script host is off or no extension gives one.
+        /// </summary>
+        public IDocumentScriptEngine CreateExpressionRunner()
+        {
+            if (EnableScriptHost == false)
+            {
+                return null;
+            }
+            zzz.DocumentEditorAPIExt ext = GetEditorAPIExt();
+            return ext == null ? null : ext.CreateScriptEngine(this);
         }
     }
 }
