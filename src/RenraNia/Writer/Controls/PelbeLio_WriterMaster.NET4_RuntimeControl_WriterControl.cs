@@ -95,10 +95,10 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void FireElementMessage(WriterSectionElementEventArgs e)
         {
-            this.AppEventInvoke.OnElementMessage(e);
+            this.EventInvoke.OnElementMessage(e);
         }
 
-        internal void WriterControlEvent_ElementMessage(WriterControlEventMessage eventmessage)
+        internal void WriterControlEvent_ElementMessage(WriterSectionElementEventArgs eventmessage)
         {
             this.FireElementMessage(eventmessage);
         }
@@ -106,7 +106,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible(false), DCPublishAPI]
         public ToolStripMenuItem AddContextCustomMenuItem(Type elementType, string text, EventHandler clickHandler)
         {
-            return this.host.AddContextCustomMenuItem(elementType, text, clickHandler);
+            return this.host.AddContextMenuItem(elementType, null, null, text, null, clickHandler);
         }
 
         [DCPublishAPI]
@@ -199,9 +199,9 @@ namespace RenraNia.Writer.Controls
                 string text = null;
                 if (this.viewPane != null)
                 {
-                    // Text comes from the movable element, not from a character range. The result
-                    // is null when there is no view or no such element.
-                    XTextElement moveableElement = this.viewPane.ContentDocument?.MoveableElement;
+                    // Text comes from the single selected element, not from a character range. The
+                    // result is null when there is no view or no such element.
+                    XTextElement moveableElement = this.viewPane.ContentDocument?.SingleSelectedElement;
                     if (moveableElement != null)
                     {
                         text = moveableElement.Text;
@@ -257,16 +257,15 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI]
         public bool SaveDocumentToFileFast(string url, string format)
         {
-            // The modify mark is set only when the save reports success.
+            // The document is marked as saved only when the save reports success.
             bool flag = this.host.SaveDocumentToFile(url, format);
             if (flag)
             {
-                this.SetModifyMark();
+                this.OnDocumentSaved();
             }
             return flag;
         }
 
-#if UNUSED_MEMBER // uncalled; its type IWriterEvent is absent from the repo
         internal IWriterEvent EventInvoke
         {
             get
@@ -274,7 +273,6 @@ namespace RenraNia.Writer.Controls
                 return this.host.EventInvoke;
             }
         }
-#endif
 
         [ComVisible(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
         public string PageBackColorString
@@ -292,7 +290,7 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI, ComVisible(true)]
         public bool LockContentByElementID(string elementID, string userID, string authoriseUserIDList, bool logUndo)
         {
-            return this.HostDocument.LockContentByElementID(elementID, userID, authoriseUserIDList, logUndo);
+            return this.LockContentByElement(this.HostDocument.GetElementById(elementID) as XTextContainerElement, userID, authoriseUserIDList, logUndo);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -395,7 +393,8 @@ namespace RenraNia.Writer.Controls
         {
             // Starts a new document, then lets the view reset its mouse and keyboard state for the
             // new content.
-            this.NewDocument();
+            this.HostDocument?.Clear();
+            this.RefreshDocument();
             if (this.viewPane != null)
             {
                 this.viewPane.HandleMouseKeyStatus();
@@ -411,9 +410,9 @@ namespace RenraNia.Writer.Controls
             {
                 return false;
             }
-            if (this.host.StartEditContent())
+            if (this.host.z0zfk((XTextElement)null))
             {
-                this.WhenActiveContentChanged();
+                this.UpdateDocumentState();
                 return true;
             }
             return false;
@@ -422,7 +421,7 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static void __ApplyTheme(Form frm, Control c)
         {
-            ViewerControl.ApplyTheme(0x40, frm, c);
+            zzz.z0ZzZzarj.z0zfk(0x40, frm, c);
         }
 
         [Description("查询下拉列表项目事件"), DCPublishAPI]
@@ -459,8 +458,8 @@ namespace RenraNia.Writer.Controls
         [ComVisible(true), DCPublishAPI]
         public bool AutoSaveExists(string fileID, bool confirm)
         {
-            // Gives false when no temporary-save provider is set.
-            return ((this.tempSaveProvider != null) && this.tempSaveProvider.Exists(fileID, confirm));
+            // Gives false when no auto-save manager is set.
+            return ((this.GetAutoSaveManager() != null) && this.GetAutoSaveManager().Exists(fileID, confirm));
         }
 
         [DCPublishAPI, ComVisible(true)]
@@ -560,12 +559,10 @@ namespace RenraNia.Writer.Controls
             }
         }
 
-#if UNUSED_MEMBER // uncalled; its type RenraNia.Drawing.Device is absent from the repo
         internal RenraNia.Drawing.Device GetDevice()
         {
             return this.host?.Device;
         }
-#endif
 
         /// <summary>
         /// Same mark rule as the click path, for drag-drop.
@@ -649,9 +646,9 @@ namespace RenraNia.Writer.Controls
             {
                 return false;
             }
-            if (this.host.EditSpecifyElement(sourceElement))
+            if (this.host.z0zfk(sourceElement))
             {
-                this.WhenActiveContentChanged();
+                this.UpdateDocumentState();
                 return true;
             }
             return false;
@@ -716,6 +713,11 @@ namespace RenraNia.Writer.Controls
         public event RenraNia.Writer.Dom.SelectionChangingEventHandler SelectionChanging;
 
         /// <summary>
+        /// The script runner of the event expressions (eventExpText), built by CreateExpressRunner.
+        /// </summary>
+        private RenraNia.Writer.Script.IDocumentScriptEngine expRunner;
+
+        /// <summary>
         /// Builds the script runner lazily and reports whether scripted event handlers can run.
         /// With no view, no window handle, or a disposed control, any existing runner is disposed
         /// and cleared, so a later call on a live control starts over. Script text is applied only
@@ -746,7 +748,7 @@ namespace RenraNia.Writer.Controls
 
         internal virtual void FireCommandEvent(WriterCommandEventArgs e)
         {
-            this.AppEventInvoke.OnCommandMessage(e);
+            this.EventInvoke.OnCommandMessage(e);
         }
     }
 }
