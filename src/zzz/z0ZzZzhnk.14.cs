@@ -304,7 +304,7 @@ namespace zzz
 						// z0ddk is overloaded, and the argument type picks the receiving member: a
 						// nested object here, an int at 270, and a list at 312. Changing a
 						// reader's return type changes which member is called.
-						o.z0ddk(z0lak_caldavel20250110151206(false, true));
+						o.z0ddk(z0lak_jiejie20250110151206(false, true));
 					}
 					else if ((object)(tmp01) == (object)(z0vpk)) {
 						if (r.IsEmptyElement) {

@@ -464,13 +464,13 @@ namespace zzz {
                                                                                                                                                         }
                                                                                                                                                     }
                                                                                                                                                     else {
-                                                                                                                                                        // The result of z0lak_caldavel20250110151206 is not
+                                                                                                                                                        // The result of z0lak_jiejie20250110151206 is not
                                                                                                                                                         // stored through a property. It is passed to
                                                                                                                                                         // o.z0ddk, a member that is also called with other
                                                                                                                                                         // argument types below. The argument type decides
                                                                                                                                                         // which overload receives it.
                                                                                                                                                         if ((s == this.z0ykh)) {
-                                                                                                                                                            o.z0ddk(this.z0lak_caldavel20250110151206(false, true));
+                                                                                                                                                            o.z0ddk(this.z0lak_jiejie20250110151206(false, true));
                                                                                                                                                         }
                                                                                                                                                         else {
                                                                                                                                                             // For this child the element text is converted by

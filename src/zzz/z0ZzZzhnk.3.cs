@@ -465,7 +465,7 @@ namespace zzz {
                                                                                                                                                             // The nested object read by
                                                                                                                                                             // z0lak_caldavel20250110151206 is handed to z0ddk
                                                                                                                                                             // rather than assigned to a property.
-                                                                                                                                                            cell.z0ddk(this.z0lak_caldavel20250110151206(false, true));
+                                                                                                                                                            cell.z0ddk(this.z0lak_jiejie20250110151206(false, true));
                                                                                                                                                         }
                                                                                                                                                         else {
                                                                                                                                                             if ((object)elementName == (object)this.z0vpk) {

@@ -313,7 +313,7 @@ namespace zzz {
                         }
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0ykh)))) {
-                        o.z0ddk(this.z0lak_caldavel20250110151206(false, true));
+                        o.z0ddk(this.z0lak_jiejie20250110151206(false, true));
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0vpk)))) {
                         if ((reader.IsEmptyElement == true)) {

@@ -337,7 +337,7 @@ namespace zzz
                         // z0ddk is reached from three branches with different arguments: a nested
                         // object here, an int just below, and the new script list. Each branch
                         // passes its own kind of value.
-                        element.z0ddk(this.z0lak_caldavel20250110151206(false, true));
+                        element.z0ddk(this.z0lak_jiejie20250110151206(false, true));
                     }
                     else if(name == z0vpk)
                     {
