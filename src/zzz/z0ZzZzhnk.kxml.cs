@@ -176,5 +176,49 @@ namespace zzz {
             ReadEndElement();
             return result;
         }
+
+        /// <summary>
+        /// Reads a hyperlink: the reference, target and title child elements the writer's
+        /// z0zfk(string, string, HyperlinkInfo, bool, bool) writes.
+        /// </summary>
+        protected internal RenraNia.Common.HyperlinkInfo z0sak(bool isNullable, bool checkType) {
+            System.Xml.XmlReader reader = this.Reader;
+            RenraNia.Common.HyperlinkInfo result = new RenraNia.Common.HyperlinkInfo();
+            reader.MoveToElement();
+            if (reader.IsEmptyElement) {
+                reader.Skip();
+                return result;
+            }
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            int whileIterations = 0;
+            int readerCount = ReaderCount;
+            System.Xml.XmlNodeType nodeType = reader.NodeType;
+            while (nodeType != System.Xml.XmlNodeType.EndElement && nodeType != System.Xml.XmlNodeType.None) {
+                if (nodeType == System.Xml.XmlNodeType.Element) {
+                    string name = reader.LocalName;
+                    if ((object)name == (object)this.z0qkh) {
+                        result.Reference = this.z0pdk(reader.ReadElementString());
+                    }
+                    else if ((object)name == (object)this.z0hej) {
+                        result.Target = this.z0pdk(reader.ReadElementString());
+                    }
+                    else if ((object)name == (object)this.z0fdj) {
+                        result.Title = this.z0pdk(reader.ReadElementString());
+                    }
+                    else {
+                        UnknownNode(result, name);
+                    }
+                }
+                else {
+                    UnknownNode(result, reader.LocalName);
+                }
+                reader.MoveToContent();
+                CheckReaderCount(ref whileIterations, ref readerCount);
+                nodeType = reader.NodeType;
+            }
+            ReadEndElement();
+            return result;
+        }
     }
 }
