@@ -537,7 +537,7 @@ namespace zzz {
         /// Reads chart document data: one attribute kept as raw text, and a list of value points.
         /// Other attributes are ignored, and other children go to UnknownNode.
         /// </summary>
-        protected internal RenraNia.TemperatureChart.DocumentData ReadDocumentData(bool isNullable, bool checkType) {
+        protected internal RenraNia.TemperatureChart.DocumentData z0ksk(bool isNullable, bool checkType) {
             System.Xml.XmlReader r = this.Reader;
             RenraNia.TemperatureChart.DocumentData o = new
                 RenraNia.TemperatureChart.DocumentData();
@@ -971,7 +971,7 @@ namespace zzz {
         /// Reads an image partition: brush style and color from attributes, then a list of ratio
         /// points and scalar settings as children.
         /// </summary>
-        protected internal RenraNia.Writer.Dom.XImagePartition ReadXImagePartition(
+        protected internal RenraNia.Writer.Dom.XImagePartition z0gsk_jiejie20250110151206(
                 bool isNullable, bool checkType) {
             System.Xml.XmlReader r = this.Reader;
             RenraNia.Writer.Dom.XImagePartition o = new

@@ -22,7 +22,7 @@ namespace zzz {
         /// Text, Value and Tag are optional string children. Any other child element is passed to
         /// UnknownNode.
         /// </summary>
-        protected internal RenraNia.Writer.Dom.InputFieldListItem ReadInputFieldListItem(bool isNullable, bool checkType) {
+        protected internal RenraNia.Writer.Dom.InputFieldListItem z0fak(bool isNullable, bool checkType) {
             System.Xml.XmlReader reader = this.Reader;
             RenraNia.Writer.Dom.InputFieldListItem item = new RenraNia.Writer.Dom.InputFieldListItem();
             // Returns to the element node in case the caller left the reader on an attribute. An
@@ -514,7 +514,7 @@ namespace zzz {
         /// PageIndex is set only from a non-empty element. The image child is read by a nested
         /// reader that consumes the whole element.
         /// </summary>
-        protected internal RenraNia.Writer.Dom.PageImageInfo ReadPageImageInfo(bool isNullable, bool checkType) {
+        protected internal RenraNia.Writer.Dom.PageImageInfo z0qak(bool isNullable, bool checkType) {
             System.Xml.XmlReader reader = this.Reader;
             RenraNia.Writer.Dom.PageImageInfo info = new RenraNia.Writer.Dom.PageImageInfo();
             reader.MoveToElement();

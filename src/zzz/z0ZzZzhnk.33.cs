@@ -485,7 +485,7 @@ namespace zzz
         /// <summary>
         /// 读取列表数据来源信息
         /// </summary>
-        protected internal RenraNia.Writer.Data.ListSourceInfo ReadListSourceInfo(bool isNullable, bool checkType)
+        protected internal RenraNia.Writer.Data.ListSourceInfo z0dek(bool isNullable, bool checkType)
         {
             XmlReader reader = Reader;
             RenraNia.Writer.Data.ListSourceInfo result = new RenraNia.Writer.Data.ListSourceInfo();
