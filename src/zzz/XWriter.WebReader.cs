@@ -175,7 +175,7 @@ namespace zzz {
         /// Unmatched text falls back to Value. The Text word here is the same constant that
         /// ReadWatermarkType uses.
         /// </summary>
-        protected internal RenraNia.TemperatureChart.YAxisInfoStyle ReadYAxisInfoStyle(string text) {
+        protected internal RenraNia.TemperatureChart.YAxisInfoStyle z0osk(string text) {
             if (text == z0ZzZzvjf.z0gak) {
                 return RenraNia.TemperatureChart.YAxisInfoStyle.Value;
             }
@@ -198,7 +198,7 @@ namespace zzz {
         /// The three string children are optional. A missing child leaves the constructor default,
         /// and an empty element returns a link with defaults only.
         /// </summary>
-        protected internal RenraNia.Common.HyperlinkInfo ReadHyperlinkInfo(bool isNullable, bool checkType) {
+        protected internal RenraNia.Common.HyperlinkInfo z0sak(bool isNullable, bool checkType) {
             System.Xml.XmlReader reader = this.Reader;
             RenraNia.Common.HyperlinkInfo link = new RenraNia.Common.HyperlinkInfo();
             reader.MoveToElement();
@@ -449,7 +449,7 @@ namespace zzz {
                     } else if ((object)element == (object)this.z0wpj) {
                         // The hyperlink is read as a nested object and replaces any previous one,
                         // so a repeated element keeps its last occurrence.
-                        sign.LinkInfo = this.ReadHyperlinkInfo(false, true);
+                        sign.LinkInfo = this.z0sak(false, true);
                     } else if ((object)element == (object)this.z0vpk) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();

@@ -519,7 +519,7 @@ namespace zzz
 				return o;
 			}
 
-			protected internal RenraNia.Common.ValueValidateStyle ReadValueValidateStyle(
+			protected internal RenraNia.Common.ValueValidateStyle z0twk(
 						bool p0,
 						bool p1) {
 				System.Xml.XmlReader reader = Reader;
@@ -697,7 +697,7 @@ namespace zzz
 				return o;
 			}
 
-			protected internal RenraNia.Drawing.WatermarkInfo ReadWatermarkInfo(
+			protected internal RenraNia.Drawing.WatermarkInfo z0ywk(
 						bool p0,
 						bool p1) {
 				System.Xml.XmlReader reader = Reader;
