@@ -50,7 +50,7 @@ namespace zzz {
         /// child repeats, a scalar member keeps the last value, while a list child appends to the
         /// same list.
         /// </summary>
-        protected internal RenraNia.Writer.Dom.XTextImageElement ReadXTextImageElement(bool isNullable, bool checkType) {
+        protected internal RenraNia.Writer.Dom.XTextImageElement z0lsk(bool isNullable, bool checkType) {
             System.Xml.XmlReader r = this.Reader;
             RenraNia.Writer.Dom.XTextImageElement o = new RenraNia.Writer.Dom.XTextImageElement();
             // Names are compared by reference, not by text. This works only because LocalName

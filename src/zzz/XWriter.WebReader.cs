@@ -254,7 +254,7 @@ namespace zzz {
         /// Reads a sign image element: first its attributes, then its children, some of which are
         /// nested lists or nested objects.
         /// </summary>
-        protected internal RenraNia.Writer.Dom.XTextSignImageElement ReadSignImageElement(bool isNullable, bool checkType) {
+        protected internal RenraNia.Writer.Dom.XTextSignImageElement z0aak(bool isNullable, bool checkType) {
             System.Xml.XmlReader reader = this.Reader;
             RenraNia.Writer.Dom.XTextSignImageElement sign = new RenraNia.Writer.Dom.XTextSignImageElement();
             // Attributes are read first, while the reader is still on the start tag. Unmatched

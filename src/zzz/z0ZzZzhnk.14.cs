@@ -11,7 +11,7 @@ namespace zzz
 		/// element in any order. The reader must be on the element start, and on return it is past
 		/// the element's end.
 		/// </summary>
-		protected internal RenraNia.Writer.Dom.XTextInputFieldElement Read24_XTextInputFieldElement(bool isNullable, bool checkType) {
+		protected internal RenraNia.Writer.Dom.XTextInputFieldElement z0vsk(bool isNullable, bool checkType) {
 			System.Xml.XmlReader r = Reader;
 			RenraNia.Writer.Dom.XTextInputFieldElement o;
 			o = new RenraNia.Writer.Dom.XTextInputFieldElement();

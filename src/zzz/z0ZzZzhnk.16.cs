@@ -12,7 +12,7 @@ namespace zzz
         /// appears twice overwrites the earlier value, except list children, which append to the
         /// existing list.
         /// </summary>
-        protected internal RenraNia.Writer.Dom.XTextLabelElement ReadXTextLabelElement(bool isNullable, bool checkType)
+        protected internal RenraNia.Writer.Dom.XTextLabelElement z0kak(bool isNullable, bool checkType)
         {
             // The reader is cached once. Every branch below must move it past the node it handles,
             // or the loop stops advancing.
@@ -689,7 +689,7 @@ namespace zzz
         /// child names and handling, followed by data-field names, data items and the pie style.
         /// Only the StyleIndex attribute is read.
         /// </summary>
-        protected internal RenraNia.Writer.Dom.XTextPieElement ReadXTextPieElement(bool isNullable, bool checkType)
+        protected internal RenraNia.Writer.Dom.XTextPieElement z0hak(bool isNullable, bool checkType)
         {
             System.Xml.XmlReader reader = Reader;
             RenraNia.Writer.Dom.XTextPieElement element = new RenraNia.Writer.Dom.XTextPieElement();

@@ -329,7 +329,7 @@ namespace zzz
 			protected override void InitCallbacks() {
 			}
 
-			protected internal RenraNia.Writer.Dom.XTextSignElement ReadXTextSignElement(
+			protected internal RenraNia.Writer.Dom.XTextSignElement z0ewk(
 						bool p0,
 						bool p1) {
 				System.Xml.XmlReader reader = Reader;

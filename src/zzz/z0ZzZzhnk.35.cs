@@ -200,7 +200,7 @@ namespace zzz
         /// Builds a ShapeWireLabelElement. Attribute, empty-element and loop handling match
         /// ReadShapeLinesElement.
         /// </summary>
-        protected internal RenraNia.ShapeEditor.Dom.ShapeWireLabelElement ReadShapeWireLabelElement(bool isNullable, bool checkType)
+        protected internal RenraNia.ShapeEditor.Dom.ShapeWireLabelElement z0uek_jiejie20250110151206(bool isNullable, bool checkType)
         {
             XmlReader target = base.Reader;
             RenraNia.ShapeEditor.Dom.ShapeWireLabelElement element2 = new RenraNia.ShapeEditor.Dom.ShapeWireLabelElement();
