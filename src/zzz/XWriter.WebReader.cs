@@ -556,7 +556,7 @@ namespace zzz {
         /// Name, Left and Top come from attributes and are kept even when the element is empty. The
         /// image is the only child read.
         /// </summary>
-        protected internal RenraNia.TemperatureChart.DCTimeLineImage ReadTimeLineImage(bool isNullable, bool checkType) {
+        protected internal RenraNia.TemperatureChart.DCTimeLineImage z0wak(bool isNullable, bool checkType) {
             System.Xml.XmlReader reader = this.Reader;
             RenraNia.TemperatureChart.DCTimeLineImage image = new RenraNia.TemperatureChart.DCTimeLineImage();
             while (reader.MoveToNextAttribute()) {
@@ -649,7 +649,7 @@ namespace zzz {
         /// <summary>
         /// Unmatched text falls back to Inherit rather than forcing True or False.
         /// </summary>
-        protected internal RenraNia.TemperatureChart.DCTimeLineBooleanValue ReadTimeLineBooleanValue(string text) {
+        protected internal RenraNia.TemperatureChart.DCTimeLineBooleanValue z0bsk(string text) {
             if (text == z0ZzZzpxg.z0tak) {
                 return RenraNia.TemperatureChart.DCTimeLineBooleanValue.Inherit;
             }

@@ -3,7 +3,7 @@ namespace zzz
 	#pragma warning disable 1591
 
 		public partial class z0ZzZzhnk : System.Xml.Serialization.XmlSerializationReader {
-			protected internal RenraNia.TemperatureChart.YAxisInfo ReadYAxisInfo(
+			protected internal RenraNia.TemperatureChart.YAxisInfo z0qwk(
 						bool p0,
 						bool p1) {
 				System.Xml.XmlReader reader = Reader;
@@ -223,7 +223,7 @@ namespace zzz
 				return o;
 			}
 
-			protected internal RenraNia.TemperatureChart.TimeLineZoneInfo ReadTimeLineZoneInfo(
+			protected internal RenraNia.TemperatureChart.TimeLineZoneInfo z0wwk(
 						bool p0,
 						bool p1) {
 				System.Xml.XmlReader reader = Reader;

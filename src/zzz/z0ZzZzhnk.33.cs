@@ -287,7 +287,7 @@ namespace zzz
         /// <summary>
         /// 读取时间轴标签
         /// </summary>
-        protected internal RenraNia.TemperatureChart.DCTimeLineLabel ReadDCTimeLineLabel(bool isNullable, bool checkType)
+        protected internal RenraNia.TemperatureChart.DCTimeLineLabel z0gek(bool isNullable, bool checkType)
         {
             XmlReader reader = Reader;
             RenraNia.TemperatureChart.DCTimeLineLabel result = new RenraNia.TemperatureChart.DCTimeLineLabel();
@@ -407,7 +407,7 @@ namespace zzz
         /// <summary>
         /// 读取本地配置
         /// </summary>
-        protected internal RenraNia.Writer.Dom.LocalConfig ReadLocalConfig(bool isNullable, bool checkType)
+        protected internal RenraNia.Writer.Dom.LocalConfig z0fek(bool isNullable, bool checkType)
         {
             XmlReader reader = Reader;
             RenraNia.Writer.Dom.LocalConfig result = new RenraNia.Writer.Dom.LocalConfig();

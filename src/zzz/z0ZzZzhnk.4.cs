@@ -414,7 +414,7 @@ namespace zzz
                     }
                     else if ((object) elementName == (object) z0ykh)
                     {
-                        ((RenraNia.Writer.Dom.XTextContainerElement) document).z0ddk( z0lak_caldavel20250110151206( false, true ) );
+                        ((RenraNia.Writer.Dom.XTextContainerElement) document).z0ddk( z0lak_jiejie20250110151206( false, true ) );
                     }
                     else if ((object) elementName == (object) z0vpk)
                     {
