@@ -49,5 +49,14 @@ namespace RenraNia.Chart
         {
             return this.Font;
         }
+
+        /// <summary>
+        /// Size (the XML serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0zfk()
+        {
+            return this.Size;
+        }
     }
 }

@@ -21,5 +21,14 @@ namespace RenraNia.Chart
         {
             return this.LightCorrectionFactor;
         }
+
+        /// <summary>
+        /// ShadeCount (the XML serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0zfk()
+        {
+            return this.ShadeCount;
+        }
     }
 }

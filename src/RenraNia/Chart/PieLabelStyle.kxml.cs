@@ -54,5 +54,14 @@ namespace RenraNia.Chart
         {
             return (int)this.EnumLableType;
         }
+
+        /// <summary>
+        /// Color (the XML serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public Color z0zfk()
+        {
+            return this.Color;
+        }
     }
 }

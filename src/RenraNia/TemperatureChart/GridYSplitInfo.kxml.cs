@@ -34,5 +34,14 @@ namespace RenraNia.TemperatureChart
         {
             return this.ThickLineWidth;
         }
+
+        /// <summary>
+        /// GridYSplitNum (the XML serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public int z0zfk()
+        {
+            return this.GridYSplitNum;
+        }
     }
 }

@@ -25,5 +25,14 @@ namespace RenraNia.TemperatureChart
         {
             return this.Value;
         }
+
+        /// <summary>
+        /// ScaleRate (the XML serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public float z0zfk()
+        {
+            return this.ScaleRate;
+        }
     }
 }

@@ -85,7 +85,7 @@ namespace RenraNia.Writer.Data
     [System.Runtime.InteropServices.ComVisible(false)]
     [DCXmlRoot("EmitDataSource")]
     [System.ComponentModel.TypeConverter(typeof(TypeConverterSupportProperties))]
-    public class DCEmitDataSource 
+    public partial class DCEmitDataSource 
     {
         /// <summary>
         /// 是否启用对应的域

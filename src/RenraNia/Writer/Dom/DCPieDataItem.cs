@@ -15,7 +15,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [System.Xml.Serialization.XmlType("PieDataItem")]
     [DCPublishAPI]
-    public class DCPieDataItem
+    public partial class DCPieDataItem
     {
         [ComVisible(false)]
         [System.ComponentModel.DefaultValue(null)]

@@ -23,7 +23,7 @@ namespace RenraNia.Writer.Dom
     [ClassInterface( ClassInterfaceType.None )]
     // 可序列化标记
     [Serializable()]
-    public class PageImageInfo : RenraNia.ComInterfaces.IPageImageInfo
+    public partial class PageImageInfo : RenraNia.ComInterfaces.IPageImageInfo
     {
         #region 成员变量 
 

@@ -54,5 +54,14 @@ namespace RenraNia.Writer.Dom
         {
             return this.NewPage;
         }
+
+        /// <summary>
+        /// Locked (the XML serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0zfk()
+        {
+            return this.Locked;
+        }
     }
 }

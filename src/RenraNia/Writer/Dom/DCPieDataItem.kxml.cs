@@ -1,0 +1,23 @@
+using System.ComponentModel;
+using RenraNia.Common;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Xml;
+using System;
+using zzz;
+
+namespace RenraNia.Writer.Dom
+{
+    public partial class DCPieDataItem
+    {
+        /// <summary>
+        /// Value (the XML serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public double z0zfk()
+        {
+            return this.Value;
+        }
+    }
+}
