@@ -155,7 +155,7 @@ namespace zzz
             }
             else
             {
-                z0msk.z0hdk(z0ZzZzvhf.z0osk, z0msk.z0kdk(document.PageSettings.z0bdk()).ToString());
+                z0msk.z0hdk(z0ZzZzvhf.z0osk, z0msk.ToPixels(document.PageSettings.z0bdk()).ToString());
             }
 
             z0msk.z0hdk(z0ZzZzijf.z0fdk, options.HeaderFooterSelect);

@@ -153,7 +153,7 @@ namespace zzz
 				this.z0ldk ( p0 , dictionary );
 				return;
 			}
-			dictionary [ z0ZzZzolf.z0csk ] = z0ZzZzmnk.z0jdk ( ( object ) xTextChartData );
+			dictionary [ z0ZzZzolf.z0csk ] = RenraNia.Writer.DCJsonHelper.ToJsonString ( ( object ) xTextChartData , false );
 			this.z0rdk ( z0ZzZzlkf.z0ask );
 			this.z0hdk ( z0ZzZzbzg.z0sak , z0ZzZznkf.z0fsk );
 			if ( dictionary != null )

@@ -360,18 +360,18 @@ namespace zzz
 			}
 			securityOptions = p0.z0si();
 			levelIsZero = securityOptions.z0kdk() == 0;
-			if ((p0.z0udk() == 0) && (!levelIsZero))
+			if (((int)p0.SignState == 0) && (!levelIsZero))
 			{
 				return false;
 			}
-			if (p0.z0udk() == 2 && securityOptions.ShowFlagForOnlySoftwareSign)
+			if ((int)p0.SignState == 2 && securityOptions.ShowFlagForOnlySoftwareSign)
 			{
 				return false;
 			}
 			// Reached only when the mark is not a software-only one hidden by
 			// ShowFlagForOnlySoftwareSign. The method returns true only when z0udk() is neither 0
 			// nor 1 and the security level is nonzero.
-			hideFlag = ((p0.z0udk() == 1) || (p0.z0udk() == 0)) | levelIsZero;
+			hideFlag = (((int)p0.SignState == 1) || ((int)p0.SignState == 0)) | levelIsZero;
 			return !hideFlag;
 		}
 		private void z0hdk_jiejie20250110151206(string p0)
