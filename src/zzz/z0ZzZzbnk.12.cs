@@ -103,14 +103,14 @@ namespace zzz
             // The parent of a border element must be an XTextInputFieldElementBase, or this cast
             // throws.
             field = (RenraNia.Writer.Dom.XTextInputFieldElementBase)p0.Parent;
-            leftText = field.z0fdk();
-            rightText = field.z0adk();
+            leftText = field.BeginText;
+            rightText = field.EndText;
             if (Options.z0fak())
             {
                 widthNumber = 0;
-                // A width counts only when it is greater than p0.z0jdk(). Otherwise it stays 0 and
+                // A width counts only when it is greater than the border text's last measured width (__GetContentWidth). Otherwise it stays 0 and
                 // cannot by itself make a label visible.
-                printWidthNumber = p0.Width > p0.z0jdk();
+                printWidthNumber = p0.Width > p0.__GetContentWidth();
                 if (printWidthNumber)
                 {
                     widthNumber = p0.Width;
@@ -200,7 +200,7 @@ namespace zzz
             else
             {
                 labelWidth = 0;
-                if (p0.Width > p0.z0jdk())
+                if (p0.Width > p0.__GetContentWidth())
                 {
                     labelWidth = p0.Width;
                 }

@@ -365,9 +365,9 @@ namespace zzz
             if (inputFieldBase.StartBorderText != null && inputFieldBase.StartBorderText.Length > 0)
             {
                 z0rdk(z0ZzZzqjf.z0lsk);
-                // The delimiter carries a style built from the start element's z0ldk() value. The
+                // The delimiter carries a style built from the start element's border colour (GetColor). The
                 // right delimiter uses the end element.
-                this.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzugf.z0bak + base.z0jdk(fobj.StartElement.z0ldk()));
+                this.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzugf.z0bak + base.z0jdk(fobj.StartElement.GetColor()));
                 z0gdk_jiejie20250110151206(inputFieldBase.StartBorderText);
                 ((z0ZzZzxnk)this).z0mdk();
             }
@@ -443,7 +443,7 @@ namespace zzz
             if (inputFieldBase.EndBorderText != null && inputFieldBase.EndBorderText.Length > 0)
             {
                 z0rdk(z0ZzZzqjf.z0lsk);
-                this.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzugf.z0bak + base.z0jdk(fobj.EndElement.z0ldk()));
+                this.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzugf.z0bak + base.z0jdk(fobj.EndElement.GetColor()));
                 z0gdk_jiejie20250110151206(inputFieldBase.EndBorderText);
                 ((z0ZzZzxnk)this).z0mdk();
             }

@@ -296,7 +296,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
   p0.z0kdk ( p1.Attributes ); 
   // Style value 31 counts as the default and is omitted. The check uses the raw value before the
   // DCBarcodeStyle cast.
-  bool writeStyle = !( p1.z0kdk () == 31 ); 
+  bool writeStyle = !( p1.BarcodeStyle == 31 ); 
   if ( writeStyle )
   {
    p0.z0hdk ( z0ZzZzhjf.z0wsk , z0ZzZzfpj.z0zfk ( z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0vyj) , (DCBarcodeStyle)p1.BarcodeStyle ) ); 
@@ -319,9 +319,9 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
   {
    p0.z0hdk ( z0ZzZzqlf.z0gqk , z0ZzZzmnk.z0gdk(p1.z0wdk()) ); 
   }
-  if ( p1.z0ydk () == false )
+  if ( ((XTextObjectElement)p1).z0adk() == false )
   {
-   p0.z0hdk ( z0ZzZzlzg.z0bdk , p1.z0ydk () ); 
+   p0.z0hdk ( z0ZzZzlzg.z0bdk , ((XTextObjectElement)p1).z0adk() ); 
   }
   // This is an exact float comparison, so a height of 125.0001 is still written.
   if ( p1.Height != 125f )
