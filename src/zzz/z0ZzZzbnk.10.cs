@@ -247,7 +247,7 @@ namespace zzz {
             System.Boolean styleChanged = false;
             if( element.Parent is RenraNia.Writer.Dom.XTextInputFieldElement ) {
                 RenraNia.Writer.Dom.XTextInputFieldElement field = (RenraNia.Writer.Dom.XTextInputFieldElement)element.Parent;
-                System.Drawing.Color fieldColor = field.z0zfk(color, style, true, (RenraNia.Writer.DocumentViewOptions)null);
+                System.Drawing.Color fieldColor = field.GetTextColor(color, style, true, (RenraNia.Writer.DocumentViewOptions)null);
                 // A differing field colour counts as a style change only when it actually differs
                 // from the run's own colour.
                 if( fieldColor != style.Color ) {
