@@ -391,7 +391,7 @@ namespace zzz
             cellInfo.z0qdk = this.controlOptions.z0zdk() && this.viewOptions.z0pdk() && cellContext.z0ldk.RuntimeVisible;
             if (cellInfo.z0qdk)
             {
-                cellInfo.z0jdk = cellStyle.z0ydk;
+                cellInfo.z0jdk = cellStyle.HasFullBorder;
                 if (cellInfo.z0jdk)
                 {
                     cellInfo.z0udk = false;

@@ -330,7 +330,7 @@ namespace zzz
                     RenraNia.Writer.Dom.XTextInputFieldElement xTextInputFieldElement = charElement.Parent as RenraNia.Writer.Dom.XTextInputFieldElement;
                     if (xTextInputFieldElement != null)
                     {
-                        isBackgroundText = xTextInputFieldElement.z0zfk((RenraNia.Writer.Dom.XTextElement)charElement);
+                        isBackgroundText = xTextInputFieldElement.IsBackgroundTextElement((RenraNia.Writer.Dom.XTextElement)charElement);
                         if (isBackgroundText)
                         {
                             // In mode 0, background text is omitted whenever the field's z0ndk()
