@@ -160,7 +160,7 @@ namespace zzz
                     }
                     text = System.Text.Encoding.UTF8.GetString(array);
                     // With no current host the ?. operator passes a null request to the log call.
-                    RenraNia.DCWebServerLog.z0zfk(RenraNia.WebServerHost.z0jdk()?.BaseHttpRequest, text);
+                    RenraNia.DCWebServerLog.SetRecordError(RenraNia.WebServerHost.z0jdk()?.BaseHttpRequest, text);
                 }
                 WriteEmbeddedObject(string.Format(z0ZzZzemk.z0tak(), RenraNia.Writer.Dom.XTextDocument.z0irk()), (string)null);
                 System.Threading.Thread.Sleep(1000);
@@ -300,7 +300,7 @@ namespace zzz
                 RenraNia.Writer.Dom.XTextElement xTextElement = elements[index];
                 if (checkVisible)
                 {
-                    if (xTextElement.z0sak != null && !xTextElement.z0sak.z0psk())
+                    if (xTextElement.z0sak != null && !xTextElement.z0sak.z0odk())
                     {
                         continue;
                     }
