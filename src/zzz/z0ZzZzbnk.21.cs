@@ -56,7 +56,7 @@ namespace zzz
 		/// <param name="ele"></param>
         public static void z0kdk( z0ZzZzbnk codeBuilder , RenraNia.Writer.Dom.XTextImageElement ele )
 		{
-			((z0ZzZzxnk)codeBuilder).z0jdk( z0ZzZzbzg.z0ydk , ele.z0idk() );
+			((z0ZzZzxnk)codeBuilder).z0jdk( z0ZzZzbzg.z0ydk , ele.ToolTip );
             // Transparent means no colour, so nothing is written for it.
             if( ele.z0zfk() != System.Drawing.Color.Transparent )
 			{
