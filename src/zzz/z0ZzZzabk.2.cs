@@ -80,7 +80,7 @@ namespace zzz
                     foreach (RenraNia.Writer.Security.UserHistoryInfo history in checkBox.UserTrace)
                     {
                         z0ZzZzuwk item = new z0ZzZzuwk();
-                        item[z0ZzZzdkf.z0pdk] = z0ZzZznwk.z0udk(history.z0sdk());
+                        item[z0ZzZzdkf.z0pdk] = z0ZzZznwk.z0udk(history.z0sdk().ToString());
                         item[z0ZzZzkjf.z0qdk] = z0ZzZznwk.z0udk(history.z0qdk().ToString());
                         item[z0ZzZznlf.z0dsk] = z0ZzZznwk.z0udk(history.SaveTimeString);
                         item[z0ZzZzgff.z0lak] = z0ZzZznwk.z0udk(history.z0fdk());
