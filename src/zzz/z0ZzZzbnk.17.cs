@@ -372,10 +372,10 @@ namespace zzz
                 ((z0ZzZzxnk)this).z0mdk();
             }
 
-            if (fobj.z0cdk() != null && fobj.z0cdk().Length > 0)
+            if (fobj.BeginText != null && fobj.BeginText.Length > 0)
             {
                 z0rdk(z0ZzZzqjf.z0lsk);
-                z0gdk_jiejie20250110151206(fobj.z0cdk());
+                z0gdk_jiejie20250110151206(fobj.BeginText);
                 ((z0ZzZzxnk)this).z0mdk();
             }
             #endregion

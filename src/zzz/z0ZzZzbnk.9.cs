@@ -238,7 +238,7 @@ namespace zzz
                 {
                     // Writes a separate element ahead of the control. When z0jdk() is non-empty,
                     // it first holds a nested element with that border text in the left border
-                    // color, followed by the text element.z0cdk(). Both are closed before the
+                    // color, followed by the text element.BeginText. Both are closed before the
                     // control tag is opened in the next block.
                     if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0idk())
                     {
@@ -248,7 +248,7 @@ namespace zzz
                         this.WriteBooleanState(false);
                         this.z0hdk(z0ZzZzhgf.z0cdk, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
                         base.z0qdk();
-                        this.z0jdk(style.Font, element.z0cdk(), false);
+                        this.z0jdk(style.Font, element.BeginText, false);
                         z0gdk_jiejie20250110151206(z0ZzZzklf.z0pdk, base.z0jdk(style.Color));
                         this.z0kdk((RenraNia.Writer.Dom.XTextElement)element, element.OwnerDocument);
                         z0pb();
@@ -260,7 +260,7 @@ namespace zzz
                             z0gdk_jiejie20250110151206(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText);
                             ((z0ZzZzxnk)this).z0mdk();
                         }
-                        z0gdk_jiejie20250110151206(element.z0cdk());
+                        z0gdk_jiejie20250110151206(element.BeginText);
                         ((z0ZzZzxnk)this).z0mdk();
                     }
                 }
@@ -1083,11 +1083,11 @@ namespace zzz
                     || outputMode == z0eyk.z0kdk)
                 {
                     // Mirror of the block written before the control. It is gated by z0jsk() and
-                    // carries the text z0adk() and, when non-empty, the end border text z0zfk() in
+                    // carries the text EndText and, when non-empty, the end border text z0zfk() in
                     // the left border color.
                     if (element.z0jsk())
                     {
-                        string bottompart = ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0adk();
+                        string bottompart = ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).EndText;
                         z0rdk(z0ZzZzexg.z0wdk);
                         z0pdk();
                         z0gdk(true);
@@ -1135,9 +1135,9 @@ namespace zzz
                         return;
                     }
                     this.deferredElements.Add(element);
-                    if (element.z0cdk() != null && element.z0cdk().Length > 0)
+                    if (element.BeginText != null && element.BeginText.Length > 0)
                     {
-                        this.WriteTextSpan((RenraNia.Writer.Dom.XTextElement)element, element.z0cdk(), style, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
+                        this.WriteTextSpan((RenraNia.Writer.Dom.XTextElement)element, element.BeginText, style, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
                     }
                     // Edit style code 1 gives a list in which at most the option whose position
                     // equals SelectedIndex is marked, so a negative or too large index marks none.
