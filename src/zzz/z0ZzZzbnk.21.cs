@@ -56,7 +56,7 @@ namespace zzz
 		/// <param name="ele"></param>
         public static void z0kdk( z0ZzZzbnk codeBuilder , RenraNia.Writer.Dom.XTextImageElement ele )
 		{
-			((z0ZzZzxnk)codeBuilder).z0jdk( z0ZzZzbzg.z0ydk , ele.z0idk() );
+			((z0ZzZzxnk)codeBuilder).z0jdk( z0ZzZzbzg.z0ydk , ele.ToolTip );
             // Transparent means no colour, so nothing is written for it.
             if( ele.z0zfk() != System.Drawing.Color.Transparent )
 			{
@@ -106,9 +106,9 @@ namespace zzz
                 codeBuilder.z0hdk( z0ZzZzqlf.z0gqk, 
                     z0ZzZzmnk.z0gdk(((RenraNia.Writer.Dom.XTextObjectElement)ele).z0wdk()));
             }
-			if( ((RenraNia.Writer.Dom.XTextObjectElement)ele).z0ydk() == false )
+			if( ((RenraNia.Writer.Dom.XTextObjectElement)ele).z0adk() == false )
 			{
-				codeBuilder.z0hdk( z0ZzZzlzg.z0bdk , ((RenraNia.Writer.Dom.XTextObjectElement)ele).z0ydk() );
+				codeBuilder.z0hdk( z0ZzZzlzg.z0bdk , ((RenraNia.Writer.Dom.XTextObjectElement)ele).z0adk() );
 			}
             if (ele.z0bdk() == false)
             {
