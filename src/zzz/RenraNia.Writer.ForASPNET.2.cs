@@ -126,7 +126,7 @@ namespace zzz
                 }
                 else if ((object)attributeName == (object)z0iak)
                 {
-                    element.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                    element.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
                 }
                 else if ((object)attributeName == (object)z0nyj)
                 {

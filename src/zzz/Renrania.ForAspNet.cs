@@ -325,7 +325,7 @@ namespace zzz
                 p0.z0ldk(z0ZzZzvmk.z0sdj,
                     ((XTextObjectElement)p1).z0zfk());
             }
-            if (((XTextObjectElement)p1).z0mdk() != 0)
+            if (p1.OffsetY != 0)
             {
                 p0.z0ldk(z0ZzZzvmk.z0iak, ((XTextObjectElement)p1).z0mdk());
             }

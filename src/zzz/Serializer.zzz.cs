@@ -338,7 +338,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0iak)
 				{
-					((RenraNia.Writer.Dom.XTextObjectElement)obj).z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+					obj.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
 				}
 				else if ((object)name == (object)z0gbj_jiejie20250110151206)
 				{

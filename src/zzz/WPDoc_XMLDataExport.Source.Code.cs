@@ -67,9 +67,9 @@ namespace zzz
             {
                 p0.z0ldk(z0quk, p1.LineColor);
             }
-            if (p1.z0jdk() != 0)
+            if (p1.MaxScale != 0)
             {
-                p0.z0ldk(z0vlj, p1.z0jdk());
+                p0.z0ldk(z0vlj, p1.MaxScale);
             }
             flag3 = p1.z0zfk() != 0;
             if (flag3)
@@ -81,7 +81,7 @@ namespace zzz
             {
                 p0.z0ldk(z0sdj, ((XTextObjectElement) p1).z0zfk());
             }
-            if (p1.z0mdk() != 0f)
+            if (p1.OffsetY != 0f)
             {
                 p0.z0ldk(z0iak, p1.z0mdk());
             }

@@ -74,7 +74,7 @@ namespace zzz
             {
                 p0.z0ldk(z0sdj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0zfk());
             }
-            if (p1.z0mdk() != 0f)
+            if (p1.OffsetY != 0f)
             {
                 p0.z0ldk(z0iak, p1.z0mdk());
             }
@@ -239,7 +239,7 @@ namespace zzz
                 }
                 else if ((object)attributeName == (object)z0iak)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                    p1.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
                 }
                 else if ((object)attributeName == (object)z0gbj_jiejie20250110151206)
                 {

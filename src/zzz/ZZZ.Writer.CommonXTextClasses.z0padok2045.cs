@@ -111,7 +111,7 @@ namespace zzz
                 }
                 else if ((object)localName == (object)z0tek)
                 {
-                	element.z0jdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
+                	element.AutoFixFontSize = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
                 else if ((object)localName == (object)z0dxk)
                 {
@@ -297,7 +297,7 @@ namespace zzz
                 }
                 else if ((object)localName == (object)z0waj)
                 {
-                	((XTextFieldElementBase)element).z0jdk(z0ZzZzxbj.z0zfk(reader.Value, z0tfj));
+                	element.TextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
                 else if ((object)localName == (object)z0xoj)
                 {

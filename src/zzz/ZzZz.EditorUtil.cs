@@ -80,7 +80,7 @@ namespace zzz
 				}
 				else if ((object)attributeName == (object)z0iak)
 				{
-					p1.z0zfk(z0ZzZzcmk.z0ldk(xmlReader.Value));
+					p1.OffsetY = z0ZzZzcmk.z0ldk(xmlReader.Value);
 				}
 				else if ((object)attributeName == (object)z0jpj)
 				{

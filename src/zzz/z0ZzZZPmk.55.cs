@@ -106,7 +106,7 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0sdj, ((XTextObjectElement) p1).z0zfk());
             }
-            if (((XTextObjectElement) p1).z0mdk() != 0f)
+            if (p1.OffsetY != 0f)
             {
                 p0.z0ldk(z0ZzZzvmk.z0iak, ((XTextObjectElement) p1).z0mdk());
             }
@@ -200,7 +200,7 @@ namespace zzz
             // The value 2 is left out; any other value is written as a VerticalAlignStyle.
             if (p1.z0pdk() != 2)
             {
-                p0.z0ldk(z0ZzZzvmk.z0gnj_caldavel20250110151206, z0ZzZzvmk.z0qdk((VerticalAlignStyle) p1.z0pdk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0gnj_caldavel20250110151206, z0ZzZzvmk.z0qdk((VerticalAlignStyle) p1.VAlign), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (p1.ValueBinding != null)
             {

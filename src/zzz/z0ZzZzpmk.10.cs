@@ -299,9 +299,9 @@ namespace zzz
                 p0.z0ldk(z0ZzZzvmk.z0bmj, p1.z0hsk());
             }
             p0.z0ldk(z0ZzZzvmk.z0xsk, p1.Text);
-            if (((XTextFieldElementBase)p1).z0rdk().ToArgb() != 16777215)
+            if (p1.TextColor.ToArgb() != 16777215)
             {
-                p0.z0ldk(z0ZzZzvmk.z0waj, ((XTextFieldElementBase)p1).z0rdk());
+                p0.z0ldk(z0ZzZzvmk.z0waj, p1.TextColor);
             }
             p0.z0ldk(z0ZzZzvmk.z0xoj, p1.ToolTip);
             if (p1.TransparentEncryptMode != 0)

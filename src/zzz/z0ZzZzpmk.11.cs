@@ -273,7 +273,7 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0dej, formater.Format);
             // A None style is left out. The value written before this and NoneText are written
             // whatever their values.
-            if (formater.z0kdk() != RenraNia.Data.ValueFormatStyle.None)
+            if (formater.Style != RenraNia.Data.ValueFormatStyle.None)
             {
                 writer.z0ldk(z0ZzZzvmk.z0dsj, z0ZzZzvmk.z0qdk(formater.z0kdk()), z0ZzZzvij.z0ylj.z0kdk);
             }

@@ -16,7 +16,7 @@ namespace zzz
       /// </summary>
       internal static void z0qdk( z0ZzZzbmk writer , ShapeDocumentImagePage page )
       {
-         if ( page.z0ldk() == false )
+         if ( page.AutoSize == false )
          {
             writer.z0ldk( z0ZzZzvmk.z0krk , page.z0ldk() ) ;
          }
@@ -181,7 +181,7 @@ namespace zzz
          {
             writer.z0ldk( z0ZzZzvmk.z0sdj , ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0zfk() ) ;
          }
-         if ( label.z0mdk() != 0f )
+         if ( label.OffsetY != 0f )
          {
             writer.z0ldk( z0ZzZzvmk.z0iak , label.z0mdk() ) ;
          }

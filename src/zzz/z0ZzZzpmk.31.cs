@@ -121,7 +121,7 @@ namespace zzz
                 p0.z0ldk( z0ZzZzvmk.z0sdj , ((XTextObjectElement)p1).z0zfk() );
             }
 
-            if( p1 . z0mdk () != 0f )
+            if( p1.OffsetY != 0f )
             {
                 p0.z0ldk( z0ZzZzvmk.z0iak , p1 . z0mdk () );
             }

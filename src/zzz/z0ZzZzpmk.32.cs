@@ -356,7 +356,7 @@ namespace zzz
             // Color values catches both named Black and FromArgb black, which System.Drawing
             // treats as unequal. Any black pen color is therefore omitted as the default.
             if (color.ToArgb() != -16777216)
-                target.z0ldk(z0ZzZzvmk.z0rck, pen.z0kdk());
+                target.z0ldk(z0ZzZzvmk.z0rck, pen.Color);
             // A width of 1 is the default and is not written.
             bool flag1 = pen.Width != 1f;
             if (flag1)

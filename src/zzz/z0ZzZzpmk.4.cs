@@ -144,7 +144,7 @@ namespace zzz
             color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0rdk();
             if (color.ToArgb() != 16777215)
             {
-                p0.z0ldk(z0ZzZzvmk.z0waj, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0rdk());
+                p0.z0ldk(z0ZzZzvmk.z0waj, p1.TextColor);
             }
             p0.z0ldk(z0ZzZzvmk.z0qmk, ((RenraNia.Writer.Dom.XTextContainerElement)p1).z0idk());
 

@@ -132,7 +132,7 @@ public static partial class z0ZzZzpmk
     bool hasScale = objectElement.z0zfk() != 0f;
     if (hasScale)
       writer.z0ldk(z0ZzZzvmk.z0sdj, objectElement.z0zfk());
-    if (element.z0mdk() != 0f)
+    if (element.OffsetY != 0f)
       writer.z0ldk(z0ZzZzvmk.z0iak, element.z0mdk());
     writer.z0ldk(z0ZzZzvmk.z0okj, element.z0edk());
     if (element.Parameters != null)

@@ -316,7 +316,7 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0sdj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk());
             }
-            if (element.z0mdk() != 0f)
+            if (element.OffsetY != 0f)
             {
                 writer.z0ldk(z0ZzZzvmk.z0iak, element.z0mdk());
             }

@@ -347,7 +347,7 @@ namespace zzz
             {
                 writer.z0ldk( z0ZzZzvmk.z0sdj , objectElement.z0zfk() );
             }
-            if ( mediaElement.z0mdk() != 0f )
+            if ( mediaElement.OffsetY != 0f )
             {
                 writer.z0ldk( z0ZzZzvmk.z0iak , mediaElement.z0mdk() );
             }
@@ -423,7 +423,7 @@ namespace zzz
             // The int is cast to VerticalAlignStyle. The value 2 is skipped as the default.
             if ( mediaElement.z0ldk() != 2 )
             {
-                writer.z0ldk( z0ZzZzvmk.z0gnj_jiejie20250110151206 , z0ZzZzvmk.z0qdk( ( RenraNia.Drawing.VerticalAlignStyle )mediaElement.z0ldk() ) , z0ZzZzvij.z0ylj.z0kdk );
+                writer.z0ldk( z0ZzZzvmk.z0gnj_jiejie20250110151206 , z0ZzZzvmk.z0qdk( ( RenraNia.Drawing.VerticalAlignStyle )mediaElement.VAlign ) , z0ZzZzvij.z0ylj.z0kdk );
             }
             writer.z0ldk( z0ZzZzvmk.z0kyj , objectElement.z0udk() );
             writer.z0ldk( z0ZzZzvmk.z0erj , hostElement.z0ddk() );

@@ -183,9 +183,9 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0hlj, settings.LeftMargin);
             }
-            if (settings.z0ldk() != 1169)
+            if (settings.PaperHeight != 1169)
             {
-                writer.z0ldk(z0ZzZzvmk.z0mjj, settings.z0ldk());
+                writer.z0ldk(z0ZzZzvmk.z0mjj, settings.PaperHeight);
             }
             // Unlike the other values, z0sdk is always written, even when it holds its default.
             writer.z0ldk(z0ZzZzvmk.z0etk, settings.PaperSizeName);

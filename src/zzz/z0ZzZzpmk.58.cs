@@ -228,7 +228,7 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0sdj, ((XTextObjectElement) element).z0zfk());
             }
-            if (((XTextObjectElement) element).z0mdk() != 0f)
+            if (element.OffsetY != 0f)
             {
                 writer.z0ldk(z0ZzZzvmk.z0iak, ((XTextObjectElement) element).z0mdk());
             }

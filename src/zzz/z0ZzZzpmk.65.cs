@@ -137,7 +137,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0sdj, ((XTextObjectElement)element).z0zfk());
 			}
-			if (element.z0mdk() != 0f)
+			if (element.OffsetY != 0f)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0iak, element.z0mdk());
 			}
@@ -185,7 +185,7 @@ namespace zzz
 			// The default vertical alignment is 2. Only other values are written.
 			if (element.z0ldk() != 2)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0gnj_jiejie20250110151206, z0ZzZzvmk.z0qdk((VerticalAlignStyle)element.z0ldk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0gnj_jiejie20250110151206, z0ZzZzvmk.z0qdk((VerticalAlignStyle)element.VAlign), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			if (element.ValueBinding != null)
 			{
@@ -344,9 +344,9 @@ namespace zzz
 				z0qdk(writer, element.LinkInfo);
 				writer.z0hdk();
 			}
-			if (element.z0jdk() != 0)
+			if (element.MaxScale != 0)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0vlj, element.z0jdk());
+				writer.z0ldk(z0ZzZzvmk.z0vlj, element.MaxScale);
 			}
 			if (element.z0zfk() != 0)
 			{
@@ -357,7 +357,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0sdj, ((XTextObjectElement)element).z0zfk());
 			}
-			if (element.z0mdk() != 0f)
+			if (element.OffsetY != 0f)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0iak, element.z0mdk());
 			}

@@ -290,7 +290,7 @@ namespace zzz
 			color = ((XTextFieldElementBase)p1).z0rdk();
 			if (color.ToArgb() != 16777215)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0waj, ((XTextFieldElementBase)p1).z0rdk());
+				p0.z0ldk(z0ZzZzvmk.z0waj, p1.TextColor);
 			}
 			p0.z0ldk(z0ZzZzvmk.z0xoj, p1.ToolTip);
 			if (p1.TransparentEncryptMode != 0)

@@ -539,7 +539,7 @@ namespace zzz
 			color = ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0rdk();
 			if (color.ToArgb() != 16777215)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0waj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0rdk());
+				writer.z0ldk(z0ZzZzvmk.z0waj, element.TextColor);
 			}
 			writer.z0ldk(z0ZzZzvmk.z0xoj, element.ToolTip);
 			if (element.TransparentEncryptMode != 0)

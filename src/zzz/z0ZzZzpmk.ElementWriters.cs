@@ -122,7 +122,7 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0dnk, element.ShowPageIndex);
             writer.z0ldk(z0ZzZzvmk.z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk());
             writer.z0ldk(z0ZzZzvmk.z0agj, element.StyleIndex);
-            writer.z0ldk(z0ZzZzvmk.z0waj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0rdk());
+            writer.z0ldk(z0ZzZzvmk.z0waj, element.TextColor);
             writer.z0ldk(z0ZzZzvmk.z0xoj, element.ToolTip);
             writer.z0ldk(z0ZzZzvmk.z0yqk, z0ZzZzvmk.z0qdk(element.TransparentEncryptMode), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0ibk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0rdk());

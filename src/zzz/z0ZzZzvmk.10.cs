@@ -207,7 +207,7 @@ namespace zzz
 			color = ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0rdk();
 			if (color.ToArgb() != 16777215)
 			{
-				writer.z0ldk(z0waj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0rdk());
+				writer.z0ldk(z0waj, element.TextColor);
 			}
 			writer.z0ldk(z0xoj, element.ToolTip);
 			if (element.TransparentEncryptMode != 0)

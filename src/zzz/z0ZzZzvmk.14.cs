@@ -84,7 +84,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0iak)
                 {
-                    element.z0zfk(z0ZzZzcmk.z0ldk(xml.Value));
+                    element.OffsetY = z0ZzZzcmk.z0ldk(xml.Value);
                 }
                 else if ((object)name == (object)z0gbj_caldavel20250110151206)
                 {

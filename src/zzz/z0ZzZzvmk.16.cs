@@ -88,9 +88,9 @@ namespace zzz
             {
                 writer.z0kdk(z0txk, element.CanBeReferenced);
             }
-            if (((XTextContainerElement) element).z0tdk() != ContentReadonlyState.Inherit)
+            if (element.ContentReadonly != ContentReadonlyState.Inherit)
             {
-                writer.z0ldk(z0rzk, z0qdk(((XTextContainerElement) element).z0tdk()));
+                writer.z0ldk(z0rzk, z0qdk(element.ContentReadonly));
             }
             writer.z0ldk(z0gfj, element.ContentReadonlyExpression);
             writer.z0ldk(z0dtk, element.DataName);
@@ -207,7 +207,7 @@ namespace zzz
             color = ((XTextFieldElementBase) element).z0rdk();
             if (color.ToArgb() != (Color.White.ToArgb() & 0xffffff))
             {
-                writer.z0ldk(z0waj, ((XTextFieldElementBase) element).z0rdk());
+                writer.z0ldk(z0waj, element.TextColor);
             }
             writer.z0ldk(z0xoj, element.ToolTip);
             if (element.TransparentEncryptMode != ContentEncryptType.NoEncrypt)
@@ -347,9 +347,9 @@ namespace zzz
             {
                 writer.z0ldk(z0oik, z0ZzZzgpj<ElementType>.z0ldk(element.AcceptChildElementTypes2));
             }
-            if (element.z0tdk() != ContentReadonlyState.Inherit)
+            if (element.ContentReadonly != ContentReadonlyState.Inherit)
             {
-                writer.z0ldk(z0rzk, z0qdk(element.z0tdk()));
+                writer.z0ldk(z0rzk, z0qdk(element.ContentReadonly));
             }
             writer.z0ldk(z0gbk, element.z0cdk());
             writer.z0ldk(z0qmk, element.z0idk());

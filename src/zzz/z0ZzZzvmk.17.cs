@@ -133,7 +133,7 @@ namespace zzz
             // a different colour.
             if (writeColor)
             {
-                writer.z0ldk(z0waj, element.z0rdk());
+                writer.z0ldk(z0waj, element.TextColor);
             }
             writer.z0ldk(z0xoj, element.ToolTip);
             if (element.TransparentEncryptMode != 0)

@@ -67,7 +67,7 @@ namespace zzz
             {
                 writer.z0ldk(z0sdj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk());
             }
-            if (element.z0mdk() != 0f)
+            if (element.OffsetY != 0f)
             {
                 writer.z0ldk(z0iak, element.z0mdk());
             }

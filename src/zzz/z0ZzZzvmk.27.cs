@@ -581,7 +581,7 @@ namespace zzz
         {
             writer.z0ldk(z0dej, formater.Format);
             // The style is written only when nonzero, and as a name, like the other enum values.
-            if (formater.z0kdk() != 0)
+            if (formater.Style != 0)
             {
                 writer.z0ldk(z0dsj, z0qdk((RenraNia.Data.ValueFormatStyle)formater.z0kdk()));
             }

@@ -98,7 +98,7 @@ namespace zzz
                 }
                 else if ((object)AttributeString == (object)z0iak)
                 {
-                    p1.z0zfk(z0ZzZzcmk.z0ldk(r.Value));
+                    p1.OffsetY = z0ZzZzcmk.z0ldk(r.Value);
                 }
                 else if ((object)AttributeString == (object)z0gbj_caldavel20250110151206)
                 {
@@ -399,7 +399,7 @@ namespace zzz
                 p0.z0ldk(z0sdj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0zfk());
             } 
             
-            if (p1.z0mdk() != 0)
+            if (p1.OffsetY != 0)
             {
                 p0.z0ldk(z0iak , p1.z0mdk());
             }

@@ -131,7 +131,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0xsk)
                 {
-                    point.z0zfk(reader.z0zfk(xmlReader.Value));
+                    point.Text = reader.z0zfk(xmlReader.Value);
                 }
                 else if ((object)name == (object)z0tsj)
                 {
@@ -165,7 +165,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0uoj)
                 {
-                    point.z0ldk(z0ZzZzcmk.z0ldk(xmlReader.Value));
+                    point.Value = z0ZzZzcmk.z0ldk(xmlReader.Value);
                 }
                 else if ((object)name == (object)z0akj)
                 {
@@ -300,7 +300,7 @@ namespace zzz
             {
                 writer.z0ldk(z0sdj, ((XTextObjectElement)element).z0zfk());
             }
-            if (element.z0mdk() != 0f)
+            if (element.OffsetY != 0f)
             {
                 writer.z0ldk(z0iak, element.z0mdk());
             }

@@ -274,7 +274,7 @@ namespace zzz
                 }
                 else if((object)attributeName == (object)z0iak)
                 {
-                    p1.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                    p1.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
                 }
                 else if((object)attributeName == (object)z0gbj_jiejie20250110151206)
                 {

@@ -24,7 +24,7 @@ namespace zzz
 				// instance the reader's name table returns, not just equal text.
 				if ((object)reader.LocalName == (object)z0ock)
 				{
-					document.z0zfk(serializer.z0zfk(reader.Value));
+					document.Name = serializer.z0zfk(reader.Value);
 					break;
 				}
 			}

@@ -376,7 +376,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0sdj, ((XTextObjectElement)element).z0zfk());
 			}
-			if (element.z0mdk() != 0f)
+			if (element.OffsetY != 0f)
 			{
 				writer.z0ldk(z0iak, element.z0mdk());
 			}
@@ -402,7 +402,7 @@ namespace zzz
 			}
 			if (element.z0ldk() != 2)
 			{
-				writer.z0ldk(z0gnj_jiejie20250110151206, z0qdk((RenraNia.Drawing.VerticalAlignStyle)element.z0ldk()));
+				writer.z0ldk(z0gnj_jiejie20250110151206, z0qdk((RenraNia.Drawing.VerticalAlignStyle)element.VAlign));
 			}
 			writer.z0ldk(z0kyj, element.z0udk());
 			if (!element.Visible)

@@ -164,7 +164,7 @@ namespace zzz
                 }
                 else if ((object)attrName == (object)z0iak)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                    p1.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
                 }
                 else if ((object)attrName == (object)z0jvk)
                 {

@@ -183,9 +183,9 @@ namespace zzz
             }
             // Page settings are written only when they differ from 100, 1169 and 827, so a reader
             // must assume those values when the attribute is absent.
-            if( settings.z0ldk( ) != 1169 )
+            if( settings.PaperHeight != 1169 )
             {
-                writer.z0ldk( z0mjj , settings.z0ldk( ) );
+                writer.z0ldk( z0mjj , settings.PaperHeight );
             }
             // This value is written every time, with no default check.
             writer.z0ldk( z0etk , settings.PaperSizeName ) ;

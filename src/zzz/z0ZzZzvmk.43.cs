@@ -73,7 +73,7 @@ public static partial class z0ZzZzvmk
             writer.z0ldk(z0sdj, ((XTextObjectElement)element).z0zfk());
         }
 
-        if (element.z0mdk() != 0F)
+        if (element.OffsetY != 0F)
         {
             writer.z0ldk(z0iak, element.z0mdk());
         }

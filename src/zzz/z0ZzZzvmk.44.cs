@@ -133,7 +133,7 @@ namespace zzz
 				}
 				else if( (object)attributeName == (object)z0iak)
 				{
-					((RenraNia.Writer.Dom.XTextObjectElement)instance).z0zfk( z0ZzZzcmk.z0ldk( xmlReader.Value ) );
+					instance.OffsetY =  z0ZzZzcmk.z0ldk( xmlReader.Value ) ;
 				}
 				else if( (object)attributeName == (object)z0gbj_jiejie20250110151206)
 				{
@@ -428,7 +428,7 @@ namespace zzz
 				}
 				else if( (object)attributeName == (object)z0iak)
 				{
-					((RenraNia.Writer.Dom.XTextObjectElement)instance).z0zfk( z0ZzZzcmk.z0ldk( xmlReader.Value ) );
+					instance.OffsetY =  z0ZzZzcmk.z0ldk( xmlReader.Value ) ;
 				}
 				else if( (object)attributeName == (object)z0gbj_jiejie20250110151206)
 				{

@@ -105,7 +105,7 @@ namespace zzz
                 }
                 else if ((object)attributeName == (object)z0iak)
                 {
-                    element.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                    element.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
                 }
                 else if ((object)attributeName == (object)z0gbj_jiejie20250110151206)
                 {

@@ -231,7 +231,7 @@ namespace zzz
         internal static void z0qdk(z0ZzZzzmk context, RenraNia.ShapeEditor.Dom.ShapeDocumentImagePage item)
         {
             RenraNia.ShapeEditor.Dom.ShapeElementList list = null;
-            if (item.z0ldk() == false)
+            if (item.AutoSize == false)
                 context.z0kdk(z0krk, item.z0ldk());
             // Values equal to their defaults (100, 0, -1) are left out and are restored on read.
             if (item.z0gdk() != 100)

@@ -163,7 +163,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0iak)
 				{
-					((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0ZzZzcmk.z0ldk(xml.Value));
+					element.OffsetY = z0ZzZzcmk.z0ldk(xml.Value);
 				}
 				else if ((object)name == (object)z0gbj_jiejie20250110151206)
 				{

@@ -54,7 +54,7 @@ public static partial class z0ZzZzvmk
 				else if ( (object)name == (object)z0sdj )
 					((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk( z0ZzZzcmk.z0ldk( reader.Value ) );
 				else if ( (object)name == (object)z0iak )
-					((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk( z0ZzZzcmk.z0ldk( reader.Value ) );
+					element.OffsetY =  z0ZzZzcmk.z0ldk( reader.Value ) ;
 				else if ( (object)name == (object)z0gbj_jiejie20250110151206 )
 					element.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk( reader.Value , z0fej );
 				else if ( (object)name == (object)z0rgj )
@@ -317,7 +317,7 @@ public static partial class z0ZzZzvmk
 			{
 				context.z0ldk ( z0sdj , ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk() );
 			}
-			if ( element.z0mdk() != 0f )
+			if ( element.OffsetY != 0f )
 			{
 				context.z0ldk ( z0iak , element.z0mdk());
 			}

@@ -99,7 +99,7 @@ namespace zzz
 				}
 				else if ((object)localName == (object)z0iak)
 				{
-					element.z0zfk(z0ZzZzcmk.z0ldk(xmlReader.Value));
+					element.OffsetY = z0ZzZzcmk.z0ldk(xmlReader.Value);
 				}
 				else if ((object)localName == (object)z0gbj_jiejie20250110151206)
 				{

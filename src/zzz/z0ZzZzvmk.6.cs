@@ -184,7 +184,7 @@ namespace zzz
             {
                 p0.z0ldk(z0sdj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0zfk());
             }
-            if (p1.z0mdk() != 0f)
+            if (p1.OffsetY != 0f)
             {
                 p0.z0ldk(z0iak, p1.z0mdk());
             }

@@ -301,7 +301,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0waj)
                 {
-                    ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0jdk(z0ZzZzxbj.z0zfk(reader.Value, z0tfj));
+                    p1.TextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
                 else if ((object)name == (object)z0xoj)
                 {

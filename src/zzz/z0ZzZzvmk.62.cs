@@ -45,7 +45,7 @@ namespace zzz
             {
                 writer.z0ldk(z0sdj, ((XTextObjectElement)DomImage).z0zfk());
             }
-            if (((XTextObjectElement)DomImage).z0mdk() != 0f)
+            if (DomImage.OffsetY != 0f)
             {
                 writer.z0ldk(z0iak, ((XTextObjectElement)DomImage).z0mdk());
             }
@@ -142,7 +142,7 @@ namespace zzz
             // enum overload formats it.
             if (DomImage.z0pdk() != 2)
             {
-                writer.z0ldk(z0gnj_jiejie20250110151206, z0qdk((RenraNia.Drawing.VerticalAlignStyle)DomImage.z0pdk()));
+                writer.z0ldk(z0gnj_jiejie20250110151206, z0qdk((RenraNia.Drawing.VerticalAlignStyle)DomImage.VAlign));
             }
             writer.z0ldk(z0kyj, ((XTextObjectElement)DomImage).z0udk());
 

@@ -397,7 +397,7 @@ namespace zzz
                 }
                 else if ((object)attributeName == (object)z0iak)
                 {
-                    element.z0zfk(z0ZzZzcmk.z0ldk(xmlReader.Value));
+                    element.OffsetY = z0ZzZzcmk.z0ldk(xmlReader.Value);
                 }
                 else if ((object)attributeName == (object)z0gbj_caldavel20250110151206)
                 {

@@ -114,7 +114,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0waj)
 				{
-					((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk(z0ZzZzxbj.z0zfk(reader.Value, z0tfj));
+					element.TextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
 				}
 				else if ((object)name == (object)z0qmk)
 				{

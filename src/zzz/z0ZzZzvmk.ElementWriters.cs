@@ -341,7 +341,7 @@ namespace zzz
             writer.z0ldk(z0dnk, element.ShowPageIndex);
             writer.z0ldk(z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk());
             writer.z0ldk(z0agj, element.StyleIndex);
-            writer.z0ldk(z0waj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0rdk());
+            writer.z0ldk(z0waj, element.TextColor);
             writer.z0ldk(z0xoj, element.ToolTip);
             writer.z0ldk(z0yqk, z0qdk(element.TransparentEncryptMode));
             writer.z0ldk(z0ibk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0rdk());

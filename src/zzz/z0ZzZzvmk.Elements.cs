@@ -83,7 +83,7 @@ namespace zzz
            {
               writer.z0ldk( z0sdj , ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0zfk() ) ;
            }
-           if ( label.z0mdk() != 0f )
+           if ( label.OffsetY != 0f )
            {
               writer.z0ldk( z0iak , label.z0mdk() ) ;
            }
@@ -201,7 +201,7 @@ namespace zzz
             {
                 writer.z0ldk(z0sdj, element.z0zfk());
             }
-            if (element.z0mdk() != 0f)
+            if (element.OffsetY != 0f)
             {
                 writer.z0ldk(z0iak, element.z0mdk());
             }
@@ -483,7 +483,7 @@ namespace zzz
             color = ((XTextFieldElementBase)p1).z0rdk();
             if (color.ToArgb() != 16777215)
             {
-                p0.z0ldk(z0waj, ((XTextFieldElementBase)p1).z0rdk());
+                p0.z0ldk(z0waj, p1.TextColor);
             }
             p0.z0ldk(z0xoj, p1.ToolTip);
             if (p1.TransparentEncryptMode != 0)
@@ -716,7 +716,7 @@ namespace zzz
             {
                 writer.z0ldk( z0sdj , objectElement.z0zfk() );
             }
-            if ( mediaElement.z0mdk() != 0f )
+            if ( mediaElement.OffsetY != 0f )
             {
                 writer.z0ldk( z0iak , mediaElement.z0mdk() );
             }
@@ -752,7 +752,7 @@ namespace zzz
             // The int is cast to VerticalAlignStyle. The value 2 is skipped as the default.
             if ( mediaElement.z0ldk() != 2 )
             {
-                writer.z0ldk( z0gnj_jiejie20250110151206 , z0qdk( ( RenraNia.Drawing.VerticalAlignStyle )mediaElement.z0ldk() ) );
+                writer.z0ldk( z0gnj_jiejie20250110151206 , z0qdk( ( RenraNia.Drawing.VerticalAlignStyle )mediaElement.VAlign ) );
             }
             writer.z0ldk( z0kyj , objectElement.z0udk() );
             writer.z0ldk( z0erj , hostElement.z0ddk() );

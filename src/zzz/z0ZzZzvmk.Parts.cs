@@ -133,7 +133,7 @@ namespace zzz
             // Color values catches both named Black and FromArgb black, which System.Drawing
             // treats as unequal. Any black pen color is therefore omitted as the default.
             if (color.ToArgb() != -16777216)
-                target.z0ldk(z0rck, pen.z0kdk());
+                target.z0ldk(z0rck, pen.Color);
             // A width of 1 is the default and is not written.
             bool flag1 = pen.Width != 1f;
             if (flag1)
@@ -367,7 +367,7 @@ namespace zzz
             color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0rdk();
             if (color.ToArgb() != 16777215)
             {
-                p0.z0ldk(z0waj, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0rdk());
+                p0.z0ldk(z0waj, p1.TextColor);
             }
             p0.z0ldk(z0qmk, ((RenraNia.Writer.Dom.XTextContainerElement)p1).z0idk());
             if (p1.z0qsk() != 0)

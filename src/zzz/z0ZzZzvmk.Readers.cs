@@ -496,7 +496,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0iak)
                 {
-                    ((XTextObjectElement)obj).z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                    obj.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
                 }
                 else if ((object)name == (object)z0jvk)
                 {
@@ -773,7 +773,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0iak)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                    element.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
                 }
                 else if ((object)name == (object)z0okj)
                 {

@@ -62,7 +62,7 @@ namespace zzz
 			{
 				writer .z0ldk ( z0sdj , element .z0zfk ());
 			}
-            if ( element .z0mdk () != 0f)
+            if ( element.OffsetY != 0f)
 			{
 				writer .z0ldk ( z0iak , element .z0mdk ());
 			}
@@ -182,7 +182,7 @@ namespace zzz
             {
                 p0.z0ldk( z0sdj , ((XTextObjectElement)p1).z0zfk() );
             }
-            if( p1 . z0mdk () != 0f )
+            if( p1.OffsetY != 0f )
             {
                 p0.z0ldk( z0iak , p1 . z0mdk () );
             }
