@@ -192,7 +192,7 @@ namespace zzz
                 z0qdk(writer, scriptItems);
                 writer.z0fdk();
             }
-            if (element.z0gsk() != 2)
+            if ((int)element.z0gsk() != 2)
             {
                 writer.z0ldk(z0ZzZzvmk.z0cwk, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValue)element.z0gsk()), z0ZzZzvij.z0ylj.z0kdk);
             }

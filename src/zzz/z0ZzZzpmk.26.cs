@@ -93,7 +93,7 @@ namespace zzz{
                 writer.z0ldk (z0ZzZzvmk.z0yuj,((RenraNia.Writer.Dom.XTextObjectElement)element).z0gdk ());
             }
             // The default list style value that is left out is 1, not 0.
-            bool hasListStyle = element.z0jdk ()!=1;
+            bool hasListStyle = (int)element.z0jdk ()!=1;
             if (hasListStyle)
             {
                 writer.z0ldk (z0ZzZzvmk.z0wgj,z0ZzZzgpj<RenraNia.Drawing.ParagraphListStyle>.z0ldk((RenraNia.Drawing.ParagraphListStyle)element.z0jdk ()),z0ZzZzvij.z0ylj.z0kdk );

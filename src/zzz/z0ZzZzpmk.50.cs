@@ -373,7 +373,7 @@ namespace zzz
             }
             // The stored int is cast to WindowsMediaPlayerUIMode for writing. The value 2 is
             // treated as the default and is skipped.
-            if ( mediaElement.z0gdk() != 2 )
+            if ( (int)mediaElement.z0gdk() != 2 )
             {
                 writer.z0ldk( z0ZzZzvmk.z0qlj , z0ZzZzvmk.z0qdk( ( RenraNia.Writer.Dom.WindowsMediaPlayerUIMode )mediaElement.z0gdk() ) , z0ZzZzvij.z0ylj.z0kdk );
             }

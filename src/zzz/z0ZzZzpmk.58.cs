@@ -143,7 +143,7 @@ namespace zzz
             }
             // 7 is the default here; any other value is cast to RenderVisibility and converted
             // through the enum helper.
-            if (element.z0udk() != 7)
+            if ((int)element.z0udk() != 7)
             {
                 writer.z0ldk(z0ZzZzvmk.z0epk, z0ZzZzgpj<RenderVisibility>.z0ldk((RenderVisibility) element.z0udk()), z0ZzZzvij.z0ylj.z0kdk);
             }

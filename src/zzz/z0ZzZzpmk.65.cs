@@ -116,7 +116,7 @@ namespace zzz
 			writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
 			// The default level here is 1, not 0. Only other levels are written, after conversion
 			// by z0ZzZzvmk.z0qdk.
-			if (element.z0zfk() != 1)
+			if ((int)element.z0zfk() != 1)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0jej, z0ZzZzvmk.z0qdk((DCTBErroeCorrectionLevelType)element.z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
 			}

@@ -67,7 +67,7 @@ namespace zzz
             {
                 writer.z0ldk(global::zzz.z0ZzZzvmk.z0oik, global::zzz.z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0ldk(row.AcceptChildElementTypes2), global::zzz.z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (row.z0ydk() != 1)
+            if ((int)row.z0ydk() != 1)
             {
                 writer.z0ldk(global::zzz.z0ZzZzvmk.z0wrk, global::zzz.z0ZzZzvmk.z0qdk((RenraNia.Writer.DCInsertRowDownUseHotKeys)row.z0ydk()), global::zzz.z0ZzZzvij.z0ylj.z0kdk);
             }

@@ -226,7 +226,7 @@ namespace zzz
 				z0qdk(p0, expressions);
 				p0.z0fdk();
 			}
-			if (p1.z0dsk() != 1)
+			if ((int)p1.z0dsk() != 1)
 			{
 				p0.z0ldk(z0ZzZzvmk.z0nvk, z0ZzZzvmk.z0qdk((DCFastInputMode)p1.z0dsk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
@@ -241,7 +241,7 @@ namespace zzz
 			{
 				p0.z0ldk(z0ZzZzvmk.z0czk, p1.MaxInputLength);
 			}
-			if (p1.z0udk() != 1)
+			if ((int)p1.z0udk() != 1)
 			{
 				p0.z0ldk(z0ZzZzvmk.z0hej, z0ZzZzgpj<MoveFocusHotKeys>.z0ldk((MoveFocusHotKeys)p1.z0udk()), z0ZzZzvij.z0ylj.z0kdk);
 			}

@@ -396,7 +396,7 @@ namespace zzz
 				// cast to the enum so they get its text name.
 				writer.z0ldk(z0ZzZzvmk.z0eok, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0udk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
-			if (element.z0zfk() != 31)
+			if ((int)element.z0zfk() != 31)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0hwk, z0ZzZzvmk.z0qdk((RenraNia.Barcode.BarcodeStyle)element.z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
@@ -460,7 +460,7 @@ namespace zzz
 				writer.z0ldk(z0ZzZzvmk.z0rsj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0edk());
 			}
 			writer.z0ldk(z0ZzZzvmk.z0qmk, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0idk());
-			if (element.z0dsk() != 1)
+			if ((int)element.z0dsk() != 1)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0nvk, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCFastInputMode)element.z0dsk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
@@ -491,7 +491,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0byk, element.MinBarWidth);
 			}
-			if (element.z0udk() != 1)
+			if ((int)element.z0udk() != 1)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0hej, z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0ldk((RenraNia.Writer.MoveFocusHotKeys)element.z0udk()), z0ZzZzvij.z0ylj.z0kdk);
 			}

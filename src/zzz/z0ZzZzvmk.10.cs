@@ -64,7 +64,7 @@ namespace zzz
 				// cast to the enum so they get its text name.
 				writer.z0ldk(z0eok, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0udk()));
 			}
-			if (element.z0zfk() != 31)
+			if ((int)element.z0zfk() != 31)
 			{
 				writer.z0ldk(z0hwk, z0qdk((RenraNia.Barcode.BarcodeStyle)element.z0zfk()));
 			}
@@ -128,7 +128,7 @@ namespace zzz
 				writer.z0kdk(z0rsj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0edk());
 			}
 			writer.z0ldk(z0qmk, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0idk());
-			if (element.z0dsk() != 1)
+			if ((int)element.z0dsk() != 1)
 			{
 				writer.z0ldk(z0nvk, z0qdk((RenraNia.Writer.DCFastInputMode)element.z0dsk()));
 			}
@@ -159,7 +159,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0byk, element.MinBarWidth);
 			}
-			if (element.z0udk() != 1)
+			if ((int)element.z0udk() != 1)
 			{
 				writer.z0ldk(z0hej, z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0ldk((RenraNia.Writer.MoveFocusHotKeys)element.z0udk()));
 			}

@@ -274,7 +274,7 @@ namespace zzz
             {
                 writer.z0ldk(z0rzk, z0qdk(element.ContentReadonly));
             }
-            if (element.z0gdk() != 1)
+            if ((int)element.z0gdk() != 1)
             {
                 // The stored int is cast to DCCASignMode so z0qdk writes it in enum form. The
                 // value 1 is the one left out.

@@ -363,7 +363,7 @@ namespace zzz
 			writer.z0ldk(z0gbk, element.z0ddk());
 			// The error correction level is omitted when it equals 1, and the vertical alignment
 			// when it equals 2, so readers must treat those as the defaults.
-			if (element.z0zfk() != 1)
+			if ((int)element.z0zfk() != 1)
 			{
 				writer.z0ldk(z0jej, z0qdk((DCTBErroeCorrectionLevelType)element.z0zfk()));
 			}

@@ -249,7 +249,7 @@ public static partial class z0ZzZzvmk
         }
 
         // 1 is the value left out here, as for z0hdk and z0idk below.
-        if (row.z0ydk() != 1)
+        if ((int)row.z0ydk() != 1)
         {
             writer.z0ldk(z0wrk, z0qdk((DCInsertRowDownUseHotKeys)row.z0ydk()));
         }

@@ -197,7 +197,7 @@ namespace zzz
 				writer.z0kdk(z0qtj, element.z0ddk());
 			}
 			// 7 is the default render visibility, so that value is omitted.
-			if (element.z0udk() != 7)
+			if ((int)element.z0udk() != 7)
 			{
 				writer.z0ldk(z0epk, z0ZzZzgpj<RenraNia.Drawing.RenderVisibility>.z0ldk((RenraNia.Drawing.RenderVisibility)element.z0udk()));
 			}

@@ -161,7 +161,7 @@ namespace zzz
                 p0.z0kdk(z0yuj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0gdk());
             }
             // The omitted default here is 1, not 0.
-            if (p1.z0jdk() != 1)
+            if ((int)p1.z0jdk() != 1)
             {
                 p0.z0ldk(z0wgj, z0ZzZzgpj<RenraNia.Drawing.ParagraphListStyle>.z0ldk((RenraNia.Drawing.ParagraphListStyle)p1.z0jdk()));
             }

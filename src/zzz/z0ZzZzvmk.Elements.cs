@@ -433,7 +433,7 @@ namespace zzz
                 p0.z0ldk(z0rsj, ((XTextFieldElementBase)p1).z0edk());
             }
             p0.z0ldk(z0qmk, ((XTextContainerElement)p1).z0idk());
-            if (p1.z0dsk() != 1)
+            if ((int)p1.z0dsk() != 1)
             {
                 p0.z0ldk(z0nvk, z0qdk((DCFastInputMode)p1.z0dsk()));
             }
@@ -448,7 +448,7 @@ namespace zzz
             {
                 p0.z0ldk(z0czk, p1.MaxInputLength);
             }
-            if (p1.z0udk() != 1)
+            if ((int)p1.z0udk() != 1)
             {
                 p0.z0ldk(z0hej, z0ZzZzgpj<MoveFocusHotKeys>.z0ldk((MoveFocusHotKeys)p1.z0udk()));
             }
@@ -723,7 +723,7 @@ namespace zzz
             writer.z0ldk( z0okj , mediaElement.z0edk() );
             // The stored int is cast to WindowsMediaPlayerUIMode for writing. The value 2 is
             // treated as the default and is skipped.
-            if ( mediaElement.z0gdk() != 2 )
+            if ( (int)mediaElement.z0gdk() != 2 )
             {
                 writer.z0ldk( z0qlj , z0qdk( ( RenraNia.Writer.Dom.WindowsMediaPlayerUIMode )mediaElement.z0gdk() ) );
             }
