@@ -181,7 +181,7 @@ namespace zzz
                 {
                     if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
-                        chart.z0zfk(z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList()));
+                        chart.ScriptItems = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0hyj)

@@ -142,7 +142,7 @@ namespace zzz
 				{
 					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
 					{
-						element.z0zfk(z0qdk(reader, new VBScriptItemList()));
+						element.ScriptItems = z0qdk(reader, new VBScriptItemList());
 					}
 				}
 				else if (text == z0ZzZzvmk.z0rgj)

@@ -90,7 +90,7 @@ namespace zzz
          {
             writer.z0ldk( z0ZzZzvmk.z0ptk , ( ( RenraNia.Writer.Dom.XTextElement )label ).z0kdk() ) ;
          }
-         PageLabelTextList list4 = ( ( RenraNia.Writer.Dom.XTextLabelElementBase )label ).z0zfk() ;
+         PageLabelTextList list4 = label.PageTitleTexts ;
          if ( ( ( list4 != null ) && ( list4.Count > 0 ) ) )
          {
             writer.z0kdk( z0ZzZzvmk.z0cdk ) ;
@@ -136,13 +136,13 @@ namespace zzz
             z0ZzZzpmk.z0qdk( writer , label.LinkInfo ) ;
             writer.z0hdk();
          }
-         if ( label.z0jdk() != -1 )
+         if ( label.TitleStyleIndex != -1 )
          {
-            writer.z0ldk( z0ZzZzvmk.z0vuj , label.z0jdk() );
+            writer.z0ldk( z0ZzZzvmk.z0vuj , label.TitleStyleIndex );
          }
          writer.z0ldk( z0ZzZzvmk.z0nak , label.z0hdk() );
          writer.z0ldk( z0ZzZzvmk.z0ntk , label.z0kdk() );
-         if ( label.z0fdk() != RenraNia.Writer.Dom.LabelTextContactActionMode.None )
+         if ( label.z0fdk() != RenraNia.Writer.Dom.LabelTextContactActionMode.Disable )
          {
             writer.z0ldk( z0ZzZzvmk.z0lek , z0ZzZzvmk.z0qdk( label.z0fdk() ) , z0ZzZzvij.z0ylj.z0kdk ) ;
          }
@@ -164,9 +164,9 @@ namespace zzz
             z0ZzZzpmk.z0qdk( writer , label.z0wdk() ) ;
             writer.z0hdk();
          }
-         if ( label.z0ydk() == false )
+         if ( ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0adk() == false )
          {
-            writer.z0ldk( z0ZzZzvmk.z0unj , label.z0ydk() ) ;
+            writer.z0ldk( z0ZzZzvmk.z0unj , ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0adk() ) ;
          }
          if ( label.EnabledTransprentEncrypt == true )
          {
@@ -229,9 +229,9 @@ namespace zzz
             writer.z0ldk( z0ZzZzvmk.z0nck , label.Visible ) ;
          }
          writer.z0ldk( z0ZzZzvmk.z0pok , label.Width ) ;
-         if ( ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0adk() != 0 )
+         if ( label.ZOrderStyle != 0 )
          {
-            writer.z0ldk( z0ZzZzvmk.z0mqk , z0ZzZzvmk.z0qdk( ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0adk() ) , z0ZzZzvij.z0ylj.z0kdk );
+            writer.z0ldk( z0ZzZzvmk.z0mqk , z0ZzZzvmk.z0qdk( label.ZOrderStyle ) , z0ZzZzvij.z0ylj.z0kdk );
          }
       }
 

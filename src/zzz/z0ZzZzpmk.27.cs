@@ -230,7 +230,7 @@ namespace zzz
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0ade)
                     {
-                        element.z0zfk(z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList()));
+                        element.ScriptItems = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0nbk)

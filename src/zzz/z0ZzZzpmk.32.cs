@@ -145,7 +145,7 @@ namespace zzz
                 else if (propertyName == z0ZzZzvmk.z0nej_jiejie20250110151206)
                 {
                     if (reader.z0idk() == z0ZzZzfsk.StartArray)
-                        element.z0zfk(z0qdk(reader, new VBScriptItemList()));
+                        element.ScriptItems = z0qdk(reader, new VBScriptItemList());
                 }
                 else if (propertyName == z0ZzZzvmk.z0uzk)
                 {

@@ -404,7 +404,7 @@ namespace zzz
                 else if (text == z0ZzZzvmk.z0nej_jiejie20250110151206)
                 {
                     if (reader.z0idk() == z0ZzZzfsk.z0pfk)
-                        element.z0zfk(z0qdk(reader, new VBScriptItemList()));
+                        element.ScriptItems = z0qdk(reader, new VBScriptItemList());
                 }
                 else if (text == z0ZzZzvmk.z0hyj)
                 {

@@ -283,7 +283,7 @@ namespace zzz{
                     {
                         // A fresh list is filled and then passed to the label, so earlier content
                         // from the stream is not merged into it.
-                        label.z0zfk(z0qdk(reader, new RenraNia.Writer.Dom.PageLabelTextList( )));
+                        label.PageTitleTexts = z0qdk(reader, new RenraNia.Writer.Dom.PageLabelTextList( ));
                     }
                 }
                 else if ( propertyName == z0ZzZzvmk.z0ock )
@@ -400,7 +400,7 @@ namespace zzz{
                 }
                 else if ( propertyName == z0ZzZzvmk.z0iak )
                 {
-                    ((XTextObjectElement)label).z0zfk( reader.z0qdk() );
+                    label.OffsetY = reader.z0qdk();
                 }
                 else if ( propertyName == z0ZzZzvmk.z0gbj_jiejie20250110151206 )
                 {
@@ -417,7 +417,7 @@ namespace zzz{
                 {
                     if ( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0msk )
                     {
-                        label.z0zfk(z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList( )));
+                        label.ScriptItems = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList( ));
                     }
                 }
                 else if ( propertyName == z0ZzZzvmk.z0fbj )

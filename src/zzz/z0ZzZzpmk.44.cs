@@ -274,7 +274,7 @@ namespace zzz
                 {
                     if (((z0ZzZzcdk)input).z0idk() == z0ZzZzfsk.StartArray)
                     {
-                        obj.z0zfk(z0qdk(input, new VBScriptItemList()));
+                        obj.ScriptItems = z0qdk(input, new VBScriptItemList());
                     }
                 }
                 else if (text == z0ZzZzvmk.z0hyj)

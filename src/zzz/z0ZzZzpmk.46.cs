@@ -154,7 +154,7 @@ namespace zzz
                 {
                     if( rd.z0idk() == z0ZzZzfsk.StartArray )
                     {
-                        ( ( XTextObjectElement )e ).z0zfk( z0qdk( rd , new VBScriptItemList() ) );
+                        e.ScriptItems = z0qdk( rd , new VBScriptItemList() );
                     }
                 }
                 else if( memberName == z0ZzZzvmk.z0fbj )

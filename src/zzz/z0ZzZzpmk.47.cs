@@ -127,7 +127,7 @@ namespace zzz
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
                     {
-                        ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList()));
+                        element.ScriptItems = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0hyj)

@@ -139,7 +139,7 @@ namespace zzz
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
                     {
-                        element.z0zfk(z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList()));
+                        element.ScriptItems = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList());
                     }
                 }
                 else if (propertyName == z0ZzZzvmk.z0fik)

@@ -193,7 +193,7 @@ namespace zzz
                 {
                     if ( ( ( z0ZzZzcdk )reader ).z0idk() == z0ZzZzfsk.StartArray )
                     {
-                        currentPie.z0zfk( z0qdk( reader, new RenraNia.Writer.Script.VBScriptItemList() ) );
+                        currentPie.ScriptItems = z0qdk( reader, new RenraNia.Writer.Script.VBScriptItemList() );
                     }
                 }
                 else if ( propertyName == z0ZzZzvmk.z0hyj )

@@ -384,7 +384,7 @@ public static partial class z0ZzZzpmk
             {
                 if (tokens.z0idk() == z0ZzZzfsk.StartArray)
                 {
-                    ((XTextObjectElement)element).z0zfk(z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList()));
+                    element.ScriptItems = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList());
                 }
             }
             else if (name == z0ZzZzvmk.z0hyj)

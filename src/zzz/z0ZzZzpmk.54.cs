@@ -393,7 +393,7 @@ namespace zzz
                 {
                     if (token == z0ZzZzfsk.StartArray)
                     {
-                        p1.z0zfk(z0qdk(p0, new RenraNia.Writer.Script.VBScriptItemList()));
+                        p1.ScriptItems = z0qdk(p0, new RenraNia.Writer.Script.VBScriptItemList());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0hyj)

@@ -72,7 +72,7 @@ namespace zzz
 				{
 					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray )
 					{
-						element.SetPropertyExpressions( z0qdk( reader , new RenraNia.Writer.Dom.PropertyExpressionInfoList() ) );
+						element.PropertyExpressions = z0qdk( reader , new RenraNia.Writer.Dom.PropertyExpressionInfoList() );
 					}
 				}
 				else if( name == JsonNames.AdditionalText )
@@ -178,7 +178,7 @@ namespace zzz
 				{
 					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject )
 					{
-						element.SetEmitDataSource( z0qdk( reader , new RenraNia.Writer.Data.DCEmitDataSource() ) );
+						element.EmitDataSource = z0qdk( reader , new RenraNia.Writer.Data.DCEmitDataSource() );
 					}
 				}
 				else if( name == JsonNames.EnableHighlight )
@@ -271,7 +271,7 @@ namespace zzz
 				{
 					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray )
 					{
-						element.SetScriptItems( z0qdk( reader , new RenraNia.Writer.Script.VBScriptItemList() ) );
+						element.ScriptItems = z0qdk( reader , new RenraNia.Writer.Script.VBScriptItemList() );
 					}
 				}
 				else if( name == JsonNames.ElementTextAttribute )

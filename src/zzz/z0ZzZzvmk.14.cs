@@ -204,7 +204,7 @@ namespace zzz
                         }
                         else
                         {
-                            element.z0zfk(z0qdk(reader, new VBScriptItemList()));
+                            element.ScriptItems = z0qdk(reader, new VBScriptItemList());
                         }
                     }
                     else

@@ -311,7 +311,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0qdk(context, new RenraNia.Writer.Script.VBScriptItemList()));
+                            element.ScriptItems = z0qdk(context, new RenraNia.Writer.Script.VBScriptItemList());
                         }
                     }
                     else if ((object)elementName == (object)z0anj)

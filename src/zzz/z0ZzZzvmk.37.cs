@@ -267,7 +267,7 @@ namespace zzz
 						}
 						else
 						{
-							element.z0zfk(z0qdk(context, new RenraNia.Writer.Script.VBScriptItemList()));
+							element.ScriptItems = z0qdk(context, new RenraNia.Writer.Script.VBScriptItemList());
 						}
 					}
 					else

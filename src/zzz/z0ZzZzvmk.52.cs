@@ -234,7 +234,7 @@ namespace zzz
 						}
 						else
 						{
-							element.z0zfk(z0qdk(reader, new RenraNia.Writer.Dom.PageLabelTextList()));
+							element.PageTitleTexts = z0qdk(reader, new RenraNia.Writer.Dom.PageLabelTextList());
 						}
 					}
 					else if ((object)elementName == (object)z0uuk)
@@ -287,7 +287,7 @@ namespace zzz
 					{
 						if (!xml.IsEmptyElement)
 						{
-							element.z0zfk(z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList()));
+							element.ScriptItems = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList());
 						}
 						else
 						{

@@ -186,7 +186,7 @@ public static partial class z0ZzZzvmk
 						{
 							reader.Skip();
 						}else
-							element.z0zfk ( z0qdk ( context , new RenraNia.Writer.Script.VBScriptItemList()));
+							element.ScriptItems = z0qdk ( context , new RenraNia.Writer.Script.VBScriptItemList());
 					}
 					else
 						context.z0zfk( element , fieldName );

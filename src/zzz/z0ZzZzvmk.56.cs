@@ -256,7 +256,7 @@ namespace zzz
 						}
 						else
 						{
-							element.z0zfk(z0qdk(reader, new dso.VBScriptItemList()));
+							element.ScriptItems = z0qdk(reader, new dso.VBScriptItemList());
 						}
 					}
 					else if ((object)elementName == (object)z0puk)

@@ -44,13 +44,13 @@ namespace zzz
            {
               writer.z0ldk( z0krk , label.z0sdk() ) ;
            }
-           if ( label.z0jdk() != -1 )
+           if ( label.TitleStyleIndex != -1 )
            {
-              writer.z0ldk( z0vuj , label.z0jdk() );
+              writer.z0ldk( z0vuj , label.TitleStyleIndex );
            }
            writer.z0ldk( z0nak , label.z0hdk() );
            writer.z0ldk( z0ntk , label.z0kdk() );
-           if ( label.z0fdk() != RenraNia.Writer.Dom.LabelTextContactActionMode.None )
+           if ( label.z0fdk() != RenraNia.Writer.Dom.LabelTextContactActionMode.Disable )
            {
               writer.z0ldk( z0lek , z0qdk( label.z0fdk() ) ) ;
            }
@@ -66,9 +66,9 @@ namespace zzz
               writer.z0ldk( z0rzk , z0qdk( label.ContentReadonly ) ) ;
            }
            writer.z0ldk( z0cik , ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0kdk() ) ;
-           if ( label.z0ydk() == false )
+           if ( ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0adk() == false )
            {
-              writer.z0ldk( z0unj , label.z0ydk() ) ;
+              writer.z0ldk( z0unj , ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0adk() ) ;
            }
            if ( label.EnabledTransprentEncrypt == true )
            {
@@ -108,12 +108,12 @@ namespace zzz
               writer.z0ldk( z0nck , label.Visible ) ;
            }
            writer.z0ldk( z0pok , label.Width ) ;
-           if ( ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0adk() != 0 )
+           if ( label.ZOrderStyle != 0 )
            {
-              writer.z0ldk( z0mqk , z0qdk( ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0adk() ) );
+              writer.z0ldk( z0mqk , z0qdk( label.ZOrderStyle ) );
            }
             // Nested parts after all values.
-           PageLabelTextList list4 = ( ( RenraNia.Writer.Dom.XTextLabelElementBase )label ).z0zfk() ;
+           PageLabelTextList list4 = label.PageTitleTexts ;
            if ( ( ( list4 != null ) && ( list4.Count > 0 ) ) )
            {
               writer.z0kdk(z0cdk) ;
@@ -157,7 +157,7 @@ namespace zzz
            }
            // ReferenceEquals tests the reference itself, so no == overload on the binding type is
            // involved.
-           bool flag3 = Object.ReferenceEquals( label.ValueBinding , null ) ;
+           bool flag3 = object.ReferenceEquals( label.ValueBinding , null ) ;
            if ( flag3 == false )
            {
               writer.z0ldk(z0luj) ;

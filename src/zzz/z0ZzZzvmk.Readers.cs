@@ -654,7 +654,7 @@ namespace zzz
                         }
                         else
                         {
-                            obj.z0zfk(z0qdk(source, new VBScriptItemList()));
+                            obj.ScriptItems = z0qdk(source, new VBScriptItemList());
                         }
                     }
                     else if ((object)name == (object)z0xxk)
@@ -902,7 +902,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0qdk(source, new RenraNia.Writer.Script.VBScriptItemList()));
+                            element.ScriptItems = z0qdk(source, new RenraNia.Writer.Script.VBScriptItemList());
                         }
                     }
                     else if ((object)name == (object)z0pvk)
