@@ -109,7 +109,7 @@ namespace zzz
 				}
 				else if( name == JsonNames.CaptionAlign )
 				{
-					element.CaptionAlign = (System.Drawing.StringAlignment)reader.z0kdk( JsonNames.StringAlignmentType );
+					element.CaptionAlign = (System.Drawing.StringAlignment)reader.z0kdk( z0ZzZzvmk.z0xok );
 				}
 				else if( name == JsonNames.ElementBooleanState )
 				{
@@ -151,7 +151,7 @@ namespace zzz
 				}
 				else if( name == JsonNames.ContentReadonly )
 				{
-					element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)reader.z0kdk( JsonNames.ContentReadonlyStateType );
+					element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)reader.z0kdk( z0ZzZzvmk.z0gpj );
 				}
 				else if( name == JsonNames.DataFeedback )
 				{
@@ -183,7 +183,7 @@ namespace zzz
 				}
 				else if( name == JsonNames.EnableHighlight )
 				{
-					element.EnableHighlight = (RenraNia.Writer.EnableState)reader.z0kdk( JsonNames.EnableStateType );
+					element.EnableHighlight = (RenraNia.Writer.EnableState)reader.z0kdk( z0ZzZzvmk.z0gxk );
 				}
 				else if( name == JsonNames.ObjectBooleanOption )
 				{
@@ -245,7 +245,7 @@ namespace zzz
 				}
 				else if( name == JsonNames.PrintVisibility )
 				{
-					element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.z0kdk( JsonNames.ElementVisibilityType );
+					element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.z0kdk( z0ZzZzvmk.z0fej );
 				}
 				else if( name == JsonNames.ElementEnumOption )
 				{

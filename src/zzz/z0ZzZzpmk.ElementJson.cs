@@ -66,13 +66,13 @@ namespace zzz
                 }
                 else if (name == JsonPropertyNames.AutoFixTextMode)
                 {
-                    // ReadEnum matches the value against the AutoFixTextModeNames table and
+                    // z0kdk matches the value against the enum name table the writers use (z0wbk) and
                     // returns an integer, which the cast turns into the enum type.
-                    element.AutoFixTextMode = (RenraNia.Writer.Dom.DCAutoFixTextMode)reader.z0kdk(JsonPropertyNames.AutoFixTextModeNames);
+                    element.AutoFixTextMode = (RenraNia.Writer.Dom.DCAutoFixTextMode)reader.z0kdk(z0ZzZzvmk.z0wbk);
                 }
                 else if (name == JsonPropertyNames.AutoHideMode)
                 {
-                    element.AutoHideMode = (RenraNia.Writer.Dom.ContainerAutoHideMode)reader.z0kdk(JsonPropertyNames.AutoHideModeNames);
+                    element.AutoHideMode = (RenraNia.Writer.Dom.ContainerAutoHideMode)reader.z0kdk(z0ZzZzvmk.z0ghj);
                 }
                 else if (name == JsonPropertyNames.BringoutToSave)
                 {
@@ -145,7 +145,7 @@ namespace zzz
                 }
                 else if (name == JsonPropertyNames.EnablePermission)
                 {
-                    element.EnablePermission = (RenraNia.Writer.DCBooleanValue)reader.z0kdk(JsonPropertyNames.BooleanValueNames);
+                    element.EnablePermission = (RenraNia.Writer.DCBooleanValue)reader.z0kdk(z0ZzZzvmk.z0ook);
                 }
                 else if (name == JsonPropertyNames.EnableValueValidate)
                 {
@@ -198,7 +198,7 @@ namespace zzz
                 }
                 else if (name == JsonPropertyNames.PrintVisibility)
                 {
-                    element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.z0kdk(JsonPropertyNames.ElementVisibilityNames);
+                    element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.z0kdk(z0ZzZzvmk.z0fej);
                 }
                 else if (name == JsonPropertyNames.PrintVisibilityExpression)
                 {
@@ -232,7 +232,7 @@ namespace zzz
                 }
                 else if (name == JsonPropertyNames.TransparentEncryptMode)
                 {
-                    element.TransparentEncryptMode = (RenraNia.Writer.Dom.DCEncryptMode)reader.z0kdk(JsonPropertyNames.EncryptModeNames);
+                    element.TransparentEncryptMode = (RenraNia.Writer.Dom.DCEncryptMode)reader.z0kdk(z0ZzZzvmk.z0eij);
                 }
                 else if (name == JsonPropertyNames.UserFlags)
                 {
@@ -314,7 +314,7 @@ namespace zzz
                 }
                 else if (name == JsonPropertyNames.ContentReadonly)
                 {
-                    element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)reader.z0kdk(JsonPropertyNames.ContentReadonlyStateNames);
+                    element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)reader.z0kdk(z0ZzZzvmk.z0gpj);
                 }
                 else if (name == JsonPropertyNames.ContentSource)
                 {
@@ -383,7 +383,7 @@ namespace zzz
                 }
                 else if (name == JsonPropertyNames.PrintVisibility)
                 {
-                    element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.z0kdk(JsonPropertyNames.ElementVisibilityNames);
+                    element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.z0kdk(z0ZzZzvmk.z0fej);
                 }
                 else if (name == JsonPropertyNames.PropertyExpressions)
                 {

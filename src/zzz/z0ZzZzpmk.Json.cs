@@ -202,7 +202,7 @@ namespace zzz
                 {
                     // PaperKind is matched against the names of System.Drawing.Printing.PaperKind
                     // using the raw text. GutterStyle and SpecifyDuplex are instead read through
-                    // ReadEnum with a type name.
+                    // z0kdk with the enum name tables the internal format uses.
                     settings.SetPaperKind(z0ZzZzgpj<System.Drawing.Printing.PaperKind>.z0zfk(reader.z0adk()));
                 }
                 else if (text == JsonPropertyNames.FooterDistance)
@@ -264,7 +264,7 @@ namespace zzz
                 }
                 else if (text == JsonPropertyNames.GutterStyle)
                 {
-                    settings.GutterStyle = (DCGutterStyle)reader.z0kdk(JsonPropertyNames.GutterStyleTypeName);
+                    settings.GutterStyle = (DCGutterStyle)reader.z0kdk(z0ZzZzvmk.z0kmk);
                 }
                 else if (text == JsonPropertyNames.HeaderFooterDifferentFirstPage)
                 {
@@ -311,7 +311,7 @@ namespace zzz
                 }
                 else if (text == JsonPropertyNames.SpecifyDuplex)
                 {
-                    settings.SpecifyDuplex = (DCDuplexType)reader.z0kdk(JsonPropertyNames.DuplexTypeName);
+                    settings.SpecifyDuplex = (DCDuplexType)reader.z0kdk(z0ZzZzvmk.z0vuk);
                 }
                 else if (text == JsonPropertyNames.StrictUsePageSize)
                 {
