@@ -84,7 +84,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0rvk, theme.ShadeCount);
 			}
-			if (theme.ThemeType == RenraNia.Chart.ChartColorThemeType.None)
+			if (theme.ThemeType == RenraNia.Chart.ColorThemeType.Default)
 			{
 				return;
 			}
@@ -168,7 +168,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0iak, element.z0mdk());
 			}
-			if (element.PrintVisibility != ElementPrintVisibility.Inherit)
+			if (element.PrintVisibility != 0)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0gbj_jiejie20250110151206, z0ZzZzvmk.z0qdk(element.PrintVisibility), z0ZzZzvij.z0ylj.z0kdk);
 			}
@@ -288,7 +288,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0iak, element.z0mdk());
 			}
-			if (element.PrintVisibility != RenraNia.Writer.Dom.ElementPrintVisibility.Inherit)
+			if (element.PrintVisibility != 0)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0gbj_jiejie20250110151206, z0ZzZzvmk.z0qdk(element.PrintVisibility), z0ZzZzvij.z0ylj.z0kdk);
 			}

@@ -12,7 +12,7 @@ namespace zzz
             {
                 writer.z0ldk(global::zzz.z0ZzZzvmk.z0wrj, ((global::RenraNia.Writer.Dom.XTextContainerElement)element).z0edk());
             }
-            if (element.PrintVisibility != global::RenraNia.Writer.Dom.PrintVisibility.Both)
+            if (element.PrintVisibility != 0)
             {
                 writer.z0ldk(global::zzz.z0ZzZzvmk.z0gbj_jiejie20250110151206, global::zzz.z0ZzZzvmk.z0qdk(element.PrintVisibility), global::zzz.z0ZzZzvij.z0ylj.z0kdk);
             }
@@ -37,7 +37,7 @@ namespace zzz
                 writer.z0ldk(global::zzz.z0ZzZzvmk.z0syk, ((global::RenraNia.Writer.Dom.XTextContentElement)element).z0kdk());
             }
             writer.z0ldk(global::zzz.z0ZzZzvmk.z0xoj, element.ToolTip);
-            if (element.TransparentEncryptMode != global::RenraNia.Writer.Dom.TransparentEncryptMode.None)
+            if (element.TransparentEncryptMode != 0)
             {
                 writer.z0ldk(global::zzz.z0ZzZzvmk.z0yqk, global::zzz.z0ZzZzvmk.z0qdk(element.TransparentEncryptMode), global::zzz.z0ZzZzvij.z0ylj.z0kdk);
             }
@@ -79,11 +79,11 @@ namespace zzz
             {
                 writer.z0ldk(global::zzz.z0ZzZzvmk.z0oik, global::zzz.z0ZzZzgpj<global::RenraNia.Writer.Dom.ElementType>.z0ldk(element.AcceptChildElementTypes2), global::zzz.z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (element.AutoFixTextMode != global::RenraNia.Writer.Dom.AutoFixTextMode.Inherit)
+            if (element.AutoFixTextMode != 0)
             {
                 writer.z0ldk(global::zzz.z0ZzZzvmk.z0dxk, global::zzz.z0ZzZzvmk.z0qdk(element.AutoFixTextMode), global::zzz.z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (element.AutoHideMode != global::RenraNia.Writer.Dom.TextAutoHideMode.Inherit)
+            if (element.AutoHideMode != 0)
             {
                 writer.z0ldk(global::zzz.z0ZzZzvmk.z0xvk, global::zzz.z0ZzZzvmk.z0qdk(element.AutoHideMode), global::zzz.z0ZzZzvij.z0ylj.z0kdk);
             }

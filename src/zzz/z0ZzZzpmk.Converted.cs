@@ -184,7 +184,7 @@ namespace zzz
             p0.z0ldk(z0ZzZzvmk.z0tsk, p1.LanternValueColorForUpValue);
             p0.z0ldk(z0ZzZzvmk.z0cxk, p1.LanternValueFieldName);
             p0.z0ldk(z0ZzZzvmk.z0nbj, p1.LanternValueTitle);
-            if (p1.LineStyleForLanternValue != DashStyle.Dash)
+            if (p1.LineStyleForLanternValue != System.Drawing.Drawing2D.DashStyle.Dash)
             {
                 p0.z0ldk(z0ZzZzvmk.z0ryk, z0ZzZzvmk.z0qdk(p1.LineStyleForLanternValue), z0ZzZzvij.z0ylj.z0kdk);
             }

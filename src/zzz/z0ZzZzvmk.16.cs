@@ -174,7 +174,7 @@ namespace zzz
             {
                 writer.z0kdk(z0nwk, element.PrintGrid);
             }
-            if (element.PrintVisibility != DCPrintVisibility.NoSpecial)
+            if (element.PrintVisibility != 0)
             {
                 writer.z0ldk(z0gbj_caldavel20250110151206, z0qdk(element.PrintVisibility));
             }
@@ -210,11 +210,11 @@ namespace zzz
                 writer.z0ldk(z0waj, element.TextColor);
             }
             writer.z0ldk(z0xoj, element.ToolTip);
-            if (element.TransparentEncryptMode != ContentEncryptType.NoEncrypt)
+            if (element.TransparentEncryptMode != 0)
             {
                 writer.z0ldk(z0yqk, z0qdk(element.TransparentEncryptMode));
             }
-            if (element.UnitMode != DCUnitMode.UserModeControlValueOnly)
+            if (element.UnitMode != 0)
             {
                 writer.z0ldk(z0prk, z0qdk(element.UnitMode));
             }

@@ -34,12 +34,12 @@ namespace zzz
                     z0ZzZzgpj<ElementType>.z0ldk(footer.AcceptChildElementTypes2));
             }
 
-            if (footer.AutoFixTextMode != RenraNia.Writer.Dom.AutoFixTextMode.All)
+            if (footer.AutoFixTextMode != 0)
             {
                 context.z0ldk(z0dxk, z0qdk(footer.AutoFixTextMode));
             }
 
-            if (footer.AutoHideMode != RenraNia.Writer.Dom.AutoHideMode.Default)
+            if (footer.AutoHideMode != 0)
             {
                 context.z0ldk(z0xvk, z0qdk(footer.AutoHideMode));
             }
@@ -114,7 +114,7 @@ namespace zzz
                     ((XTextContainerElement) footer).z0edk());
             }
 
-            if (footer.PrintVisibility != PrintVisibility.Inherit)
+            if (footer.PrintVisibility != 0)
             {
                 context.z0ldk(z0gbj_caldavel20250110151206, z0qdk(footer.PrintVisibility));
             }
@@ -134,7 +134,7 @@ namespace zzz
 
             context.z0ldk(z0xoj,
                 footer.ToolTip);
-            if (footer.TransparentEncryptMode != RenraNia.Writer.TransparentEncryptMode.Default)
+            if (footer.TransparentEncryptMode != 0)
             {
                 context.z0ldk(z0yqk,
                     z0qdk(footer.TransparentEncryptMode));
@@ -283,12 +283,12 @@ namespace zzz
                     z0ZzZzgpj<ElementType>.z0ldk(footer.AcceptChildElementTypes2));
             }
 
-            if (footer.AutoFixTextMode != RenraNia.Writer.Dom.AutoFixTextMode.All)
+            if (footer.AutoFixTextMode != 0)
             {
                 context.z0ldk(z0dxk, z0qdk(footer.AutoFixTextMode));
             }
 
-            if (footer.AutoHideMode != RenraNia.Writer.Dom.AutoHideMode.Default)
+            if (footer.AutoHideMode != 0)
             {
                 context.z0ldk(z0xvk, z0qdk(footer.AutoHideMode));
             }
@@ -357,7 +357,7 @@ namespace zzz
                     ((XTextContainerElement) footer).z0edk());
             }
 
-            if (footer.PrintVisibility != PrintVisibility.Inherit)
+            if (footer.PrintVisibility != 0)
             {
                 context.z0ldk(z0gbj_caldavel20250110151206, z0qdk(footer.PrintVisibility));
             }
@@ -375,7 +375,7 @@ namespace zzz
 
             context.z0ldk(z0xoj,
                 footer.ToolTip);
-            if (footer.TransparentEncryptMode != RenraNia.Writer.TransparentEncryptMode.Default)
+            if (footer.TransparentEncryptMode != 0)
             {
                 context.z0ldk(z0yqk,
                     z0qdk(footer.TransparentEncryptMode));

@@ -43,12 +43,12 @@ namespace zzz
                     {
                         p0.z0kdk( z0dyk , p1.AcceptTab );
                     }
-                    bAutoFix = p1.AutoFixTextMode != AutoFixTextModeEnum.None;
+                    bAutoFix = p1.AutoFixTextMode != 0;
                     if ( bAutoFix )
                     {
                         p0.z0ldk( z0dxk , z0qdk( p1.AutoFixTextMode ) );
                     }
-                    if ( p1.AutoHideMode != AutoHideModeEnum.None )
+                    if ( p1.AutoHideMode != 0 )
                     {
                         p0.z0ldk( z0xvk , z0qdk( p1.AutoHideMode ) );
                     }
@@ -104,7 +104,7 @@ namespace zzz
                     {
                         p0.z0ldk( z0wrj , p1.z0edk() );
                     }
-                    if ( p1.PrintVisibility != DCPrintVisibility.Default )
+                    if ( p1.PrintVisibility != 0 )
                     {
                         p0.z0ldk( z0gbj_jiejie20250110151206 , z0qdk( p1.PrintVisibility ) );
                     }
@@ -116,7 +116,7 @@ namespace zzz
                         p0.z0ldk( z0agj , p1.StyleIndex );
                     }
                     p0.z0ldk( z0xoj , p1.ToolTip );
-                    if ( p1.TransparentEncryptMode != DCTransparentEncryptMode.None )
+                    if ( p1.TransparentEncryptMode != 0 )
                     {
                         p0.z0ldk( z0yqk , z0qdk( p1.TransparentEncryptMode ) );
                     }

@@ -69,7 +69,7 @@ namespace zzz
             {
                 p0.z0kdk(z0jpj, p1.PrintAsText);
             }
-            if (p1.PrintVisibility != PrintVisibility.Visible)
+            if (p1.PrintVisibility != 0)
             {
                 p0.z0ldk(z0gbj_jiejie20250110151206, z0qdk(p1.PrintVisibility));
             }
@@ -199,7 +199,7 @@ namespace zzz
             {
                 p0.z0ldk(z0iak, p1.z0mdk());
             }
-            if (p1.PrintVisibility != PrintVisibility.Visible)
+            if (p1.PrintVisibility != 0)
             {
                 p0.z0ldk(z0gbj_jiejie20250110151206, z0qdk(p1.PrintVisibility));
             }

@@ -213,7 +213,7 @@ public static partial class z0ZzZzvmk
 				context.z0ldk ( z0sik , theme.LightCorrectionFactor );
 			if( theme.ShadeCount != 1 )
 				context.z0ldk ( z0rvk , theme.ShadeCount );
-			if( theme.ThemeType != default( RenraNia.Chart.ColorThemeStyle ) )
+			if( theme.ThemeType != default( RenraNia.Chart.ColorThemeType ) )
 				context.z0ldk ( z0ank , z0qdk ( theme.ThemeType ) );
 			// A null or empty colour list writes no element at all. Otherwise each colour gets its
 			// own wrapper element inside the list element, in list order.

@@ -213,7 +213,7 @@ namespace zzz
             writer.z0ldk(z0txk, obj.CanBeReferenced);
             writer.z0ldk(z0vaj, z0qdk(obj.CaptionAlign));
             writer.z0ldk(z0qtj, obj.CheckBoxVisible);
-            writer.z0ldk(z0epk, z0ZzZzgpj<RenderVisibility>.z0ldk((RenderVisibility)obj.CheckboxVisibility));
+            writer.z0ldk(z0epk, z0ZzZzgpj<RenraNia.Drawing.RenderVisibility>.z0ldk((RenraNia.Drawing.RenderVisibility)obj.CheckboxVisibility));
             writer.z0ldk(z0rzk, z0qdk(obj.ContentReadonly));
             writer.z0ldk(z0cvk, z0qdk(obj.ControlStyle));
             writer.z0ldk(z0dtk, obj.DataName);

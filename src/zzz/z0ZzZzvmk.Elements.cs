@@ -205,7 +205,7 @@ namespace zzz
             {
                 writer.z0ldk(z0iak, element.z0mdk());
             }
-            if (element.PrintVisibility != ElementPrintVisibility.Inherit)
+            if (element.PrintVisibility != 0)
             {
                 writer.z0ldk(z0gbj_caldavel20250110151206, z0qdk(element.PrintVisibility));
             }
@@ -576,7 +576,7 @@ namespace zzz
                 z0qdk(p0, p1.EmitDataSource);
                 p0.z0hdk();
             }
-            EventExpressionInfoList eventExpressions = p1.EventExpressions;
+            RenraNia.Writer.Expression.EventExpressionInfoList eventExpressions = p1.EventExpressions;
             if (eventExpressions != null && eventExpressions.Count > 0)
             {
                 p0.z0kdk(z0tbk);
