@@ -77,9 +77,9 @@ namespace zzz
             // A colour is written only when its ARGB integer differs from 16777215, the default
             // tested here. A colour with the same ARGB value but a different name is still
             // skipped.
-            if (((XTextFieldElementBase)p1).z0ddk().ToArgb() != 16777215)
+            if (p1.BackgroundTextColor.ToArgb() != 16777215)
             {
-                p0.z0ldk(z0ZzZzvmk.z0kvk, ((XTextFieldElementBase)p1).z0ddk());
+                p0.z0ldk(z0ZzZzvmk.z0kvk, p1.BackgroundTextColor);
             }
             // State 2 is the default. The stored integer is cast to DCBooleanValueHasDefault only
             // so z0ZzZzvmk.z0qdk can turn it into text.
@@ -88,15 +88,15 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0eok, z0ZzZzvmk.z0qdk((DCBooleanValueHasDefault)((XTextFieldElementBase)p1).z0udk()), z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (p1.z0qdk().ToArgb() != 0)
+            if (p1.BorderColor.ToArgb() != 0)
             {
-                p0.z0ldk(z0ZzZzvmk.z0tmk_jiejie20250110151206, p1.z0qdk());
+                p0.z0ldk(z0ZzZzvmk.z0tmk_jiejie20250110151206, p1.BorderColor);
             }
             // Position 1 is the default that is skipped. Any other value is written as a
             // DCBorderTextPosition name.
-            if (((XTextInputFieldElementBase)p1).z0ldk() != 1)
+            if ((int)p1.BorderTextPosition != 1)
             {
-                p0.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk((DCBorderTextPosition)((XTextInputFieldElementBase)p1).z0ldk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk((DCBorderTextPosition)p1.BorderTextPosition), z0ZzZzvij.z0ylj.z0kdk);
             }
             writeVisibleState = p1.z0xdk() != 2;
             if (writeVisibleState)
@@ -219,7 +219,7 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0lwj, p1.HiddenPrintWhenEmpty);
             }
-            p0.z0ldk(z0ZzZzvmk.z0lvk, ((XTextInputFieldElementBase)p1).z0hdk());
+            p0.z0ldk(z0ZzZzvmk.z0lvk, p1.InnerValue);
 
             p0.z0ldk(z0ZzZzvmk.z0xfj, p1.JavaScriptForClick);
             p0.z0ldk(z0ZzZzvmk.z0tzk, p1.JavaScriptForDoubleClick);
@@ -314,9 +314,9 @@ namespace zzz
             }
             p0.z0ldk(z0ZzZzvmk.z0ivk, p1.z0ask());
 
-            if (!p1.z0rdk())
+            if (!p1.UserEditable)
             {
-                p0.z0ldk(z0ZzZzvmk.z0ibk, p1.z0rdk());
+                p0.z0ldk(z0ZzZzvmk.z0ibk, p1.UserEditable);
             }
             if (p1.UserFlags != 0)
             {

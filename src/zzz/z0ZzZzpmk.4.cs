@@ -40,7 +40,7 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0agj, p1.StyleIndex);
             }
-            p0.z0ldk(z0ZzZzvmk.z0lvk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0hdk());
+            p0.z0ldk(z0ZzZzvmk.z0lvk, p1.InnerValue);
             p0.z0ldk(z0ZzZzvmk.z0iwk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0jdk());
             // Nested objects are written only when non-null, so a null setting leaves no entry.
             if (p1.FieldSettings != null)
@@ -90,9 +90,9 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0oik, z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0ldk(p1.AcceptChildElementTypes2), z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (!((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0rdk())
+            if (!p1.UserEditable)
             {
-                p0.z0ldk(z0ZzZzvmk.z0ibk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0rdk());
+                p0.z0ldk(z0ZzZzvmk.z0ibk, p1.UserEditable);
             }
             if ((int)((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0udk() != 1)
             {
@@ -139,7 +139,7 @@ namespace zzz
             // same test applies to the next colour.
             if (color.ToArgb() != 16777215)
             {
-                p0.z0ldk(z0ZzZzvmk.z0kvk, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0ddk());
+                p0.z0ldk(z0ZzZzvmk.z0kvk, p1.BackgroundTextColor);
             }
             color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0rdk();
             if (color.ToArgb() != 16777215)
@@ -216,11 +216,11 @@ namespace zzz
             // Color.Transparent (0x00FFFFFF) is written.
             if (color.ToArgb() != 0)
             {
-                p0.z0ldk(z0ZzZzvmk.z0tmk_jiejie20250110151206, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0qdk());
+                p0.z0ldk(z0ZzZzvmk.z0tmk_jiejie20250110151206, p1.BorderColor);
             }
-            if ((int)((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0ldk() != 1)
+            if ((int)p1.BorderTextPosition != 1)
             {
-                p0.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0ldk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)p1.BorderTextPosition), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (p1.BringoutToSave)
             {

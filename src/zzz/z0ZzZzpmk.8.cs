@@ -22,7 +22,7 @@ namespace zzz
 			{
 				p0.z0ldk(z0ZzZzvmk.z0lwj, p1.HiddenPrintWhenEmpty);
 			}
-			p0.z0ldk(z0ZzZzvmk.z0lvk, ((XTextInputFieldElementBase)p1).z0hdk());
+			p0.z0ldk(z0ZzZzvmk.z0lvk, p1.InnerValue);
 			p0.z0ldk(z0ZzZzvmk.z0xfj, p1.JavaScriptForClick);
 			p0.z0ldk(z0ZzZzvmk.z0tzk, p1.JavaScriptForDoubleClick);
 			XAttributeList attributes = p1.Attributes;
@@ -109,27 +109,27 @@ namespace zzz
 				p0.z0ldk(z0ZzZzvmk.z0xvk, z0ZzZzvmk.z0qdk(p1.AutoHideMode), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			p0.z0ldk(z0ZzZzvmk.z0iwk, ((XTextInputFieldElementBase)p1).z0jdk());
-			Color color = ((XTextFieldElementBase)p1).z0ddk();
+			Color color = p1.BackgroundTextColor;
 			// ToArgb puts alpha in the top byte, so 16777215 is 0x00FFFFFF, a fully transparent
 			// white. Opaque white gives -1 and is still written.
 			if (color.ToArgb() != 16777215)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0kvk, ((XTextFieldElementBase)p1).z0ddk());
+				p0.z0ldk(z0ZzZzvmk.z0kvk, p1.BackgroundTextColor);
 			}
 			if (((XTextFieldElementBase)p1).z0udk() != 2)
 			{
 				p0.z0ldk(z0ZzZzvmk.z0eok, z0ZzZzvmk.z0qdk((DCBooleanValueHasDefault)((XTextFieldElementBase)p1).z0udk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
-			color = p1.z0qdk();
+			color = p1.BorderColor;
 			// A ToArgb of 0 means transparent black, which is also what Color.Empty gives. Either
 			// one is skipped.
 			if (color.ToArgb() != 0)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0tmk_caldavel20250110151206, p1.z0qdk());
+				p0.z0ldk(z0ZzZzvmk.z0tmk_caldavel20250110151206, p1.BorderColor);
 			}
-			if (((XTextInputFieldElementBase)p1).z0ldk() != 1)
+			if ((int)p1.BorderTextPosition != 1)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk((DCBorderTextPosition)((XTextInputFieldElementBase)p1).z0ldk()), z0ZzZzvij.z0ylj.z0kdk);
+				p0.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk((DCBorderTextPosition)p1.BorderTextPosition), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			if (p1.z0xdk() != 2)
 			{
@@ -298,9 +298,9 @@ namespace zzz
 				p0.z0ldk(z0ZzZzvmk.z0yqk, z0ZzZzvmk.z0qdk(p1.TransparentEncryptMode), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			p0.z0ldk(z0ZzZzvmk.z0ivk, p1.z0ask());
-			if (!p1.z0rdk())
+			if (!p1.UserEditable)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0ibk, p1.z0rdk());
+				p0.z0ldk(z0ZzZzvmk.z0ibk, p1.UserEditable);
 			}
 			if (p1.UserFlags != 0)
 			{

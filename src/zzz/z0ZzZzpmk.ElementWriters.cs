@@ -88,10 +88,10 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0dxk, z0ZzZzvmk.z0qdk(element.AutoFixTextMode), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0xvk, z0ZzZzvmk.z0qdk(element.AutoHideMode), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0iwk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
-            writer.z0ldk(z0ZzZzvmk.z0kvk, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ddk());
+            writer.z0ldk(z0ZzZzvmk.z0kvk, element.BackgroundTextColor);
             writer.z0ldk(z0ZzZzvmk.z0eok, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0udk()), z0ZzZzvij.z0ylj.z0kdk);
-            writer.z0ldk(z0ZzZzvmk.z0tmk_caldavel20250110151206, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0qdk());
-            writer.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk()), z0ZzZzvij.z0ylj.z0kdk);
+            writer.z0ldk(z0ZzZzvmk.z0tmk_caldavel20250110151206, element.BorderColor);
+            writer.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)element.BorderTextPosition), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0ayk, element.BringoutToSave);
             writer.z0ldk(z0ZzZzvmk.z0txk, element.CanBeReferenced);
             writer.z0ldk(z0ZzZzvmk.z0gfj, element.ContentReadonlyExpression);
@@ -107,7 +107,7 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0rsj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0edk());
             writer.z0ldk(z0ZzZzvmk.z0qmk, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0idk());
             writer.z0ldk(z0ZzZzvmk.z0lwj, element.HiddenPrintWhenEmpty);
-            writer.z0ldk(z0ZzZzvmk.z0lvk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0hdk());
+            writer.z0ldk(z0ZzZzvmk.z0lvk, element.InnerValue);
             writer.z0ldk(z0ZzZzvmk.z0xfj, element.JavaScriptForClick);
             writer.z0ldk(z0ZzZzvmk.z0tzk, element.JavaScriptForDoubleClick);
             writer.z0ldk(z0ZzZzvmk.z0bvk, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0idk()), z0ZzZzvij.z0ylj.z0kdk);
@@ -125,7 +125,7 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0waj, element.TextColor);
             writer.z0ldk(z0ZzZzvmk.z0xoj, element.ToolTip);
             writer.z0ldk(z0ZzZzvmk.z0yqk, z0ZzZzvmk.z0qdk(element.TransparentEncryptMode), z0ZzZzvij.z0ylj.z0kdk);
-            writer.z0ldk(z0ZzZzvmk.z0ibk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0rdk());
+            writer.z0ldk(z0ZzZzvmk.z0ibk, element.UserEditable);
             writer.z0ldk(z0ZzZzvmk.z0dvk, element.UserFlags);
             writer.z0ldk(z0ZzZzvmk.z0kyj, element.ValueExpression);
             writer.z0ldk(z0ZzZzvmk.z0nck, element.Visible);
@@ -204,7 +204,7 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0dyk, field.AcceptTab);
             writer.z0ldk(z0ZzZzvmk.z0dxk, z0ZzZzvmk.z0qdk(field.AutoFixTextMode), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0xvk, z0ZzZzvmk.z0qdk(field.AutoHideMode), z0ZzZzvij.z0ylj.z0kdk);
-            writer.z0ldk(z0ZzZzvmk.z0kvk, ((RenraNia.Writer.Dom.XTextFieldElementBase)field).z0ddk());
+            writer.z0ldk(z0ZzZzvmk.z0kvk, field.BackgroundTextColor);
             writer.z0ldk(z0ZzZzvmk.z0eok, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)field).z0udk()), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0ayk, field.BringoutToSave);
             writer.z0ldk(z0ZzZzvmk.z0txk, field.CanBeReferenced);

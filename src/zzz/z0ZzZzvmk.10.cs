@@ -56,7 +56,7 @@ namespace zzz
 			// FromArgb color count as the same default.
 			if (color.ToArgb() != 16777215)
 			{
-				writer.z0ldk(z0kvk, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ddk());
+				writer.z0ldk(z0kvk, element.BackgroundTextColor);
 			}
 			if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0udk() != 2)
 			{
@@ -68,16 +68,16 @@ namespace zzz
 			{
 				writer.z0ldk(z0hwk, z0qdk((RenraNia.Barcode.BarcodeStyle)element.z0zfk()));
 			}
-			color = element.z0qdk();
+			color = element.BorderColor;
 			// ARGB 0 is fully transparent black, the value of Color.Empty. Only other colors are
 			// written.
 			if (color.ToArgb() != 0)
 			{
-				writer.z0ldk(z0tmk_jiejie20250110151206, element.z0qdk());
+				writer.z0ldk(z0tmk_jiejie20250110151206, element.BorderColor);
 			}
-			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk() != 1)
+			if ((int)element.BorderTextPosition != 1)
 			{
-				writer.z0ldk(z0qak, z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk()));
+				writer.z0ldk(z0qak, z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)element.BorderTextPosition));
 			}
 			if (element.z0xdk() != 2)
 			{
@@ -142,7 +142,7 @@ namespace zzz
 			{
 				writer.z0kdk(z0lwj, element.HiddenPrintWhenEmpty);
 			}
-			writer.z0ldk(z0lvk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0hdk());
+			writer.z0ldk(z0lvk, element.InnerValue);
 			writer.z0ldk(z0xfj, element.JavaScriptForClick);
 			writer.z0ldk(z0tzk, element.JavaScriptForDoubleClick);
 			writer.z0ldk(z0oij, element.z0cdk());
@@ -196,9 +196,9 @@ namespace zzz
 			{
 				writer.z0ldk(z0gjj, element.z0bdk());
 			}
-			if (!element.z0hsk())
+			if (!element.TabStop)
 			{
-				writer.z0kdk(z0bmj, element.z0hsk());
+				writer.z0kdk(z0bmj, element.TabStop);
 			}
 			if (element.z0ldk() != System.Drawing.StringAlignment.Center)
 			{
@@ -215,9 +215,9 @@ namespace zzz
 				writer.z0ldk(z0yqk, z0qdk(element.TransparentEncryptMode));
 			}
 			writer.z0ldk(z0ivk, element.z0ask());
-			if (!element.z0rdk())
+			if (!element.UserEditable)
 			{
-				writer.z0kdk(z0ibk, element.z0rdk());
+				writer.z0kdk(z0ibk, element.UserEditable);
 			}
 			if (element.UserFlags != 0)
 			{

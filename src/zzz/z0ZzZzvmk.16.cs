@@ -59,22 +59,22 @@ namespace zzz
             // written.
             if (color.ToArgb() != (Color.White.ToArgb() & 0xffffff))
             {
-                writer.z0ldk(z0kvk, ((XTextFieldElementBase) element).z0ddk());
+                writer.z0ldk(z0kvk, element.BackgroundTextColor);
             }
             if (((XTextFieldElementBase) element).z0udk() != DCBooleanValueHasDefault.Default)
             {
                 writer.z0ldk(z0eok, z0qdk(((XTextFieldElementBase) element).z0udk()));
             }
-            color = element.z0qdk();
+            color = element.BorderColor;
             // ToArgb() is 0 only for transparent black with alpha 0, which is also what
             // Color.Empty gives. Any other color, including opaque black (0xFF000000), is written.
             if (color.ToArgb() != 0)
             {
-                writer.z0ldk(z0tmk_caldavel20250110151206, element.z0qdk());
+                writer.z0ldk(z0tmk_caldavel20250110151206, element.BorderColor);
             }
-            if (((XTextInputFieldElementBase) element).z0ldk() != DCBorderTextPosition.Default)
+            if ((int)element.BorderTextPosition != 1)
             {
-                writer.z0ldk(z0qak, z0qdk(((XTextInputFieldElementBase) element).z0ldk()));
+                writer.z0ldk(z0qak, z0qdk(element.BorderTextPosition));
             }
             if (element.z0xdk() != DCVisibleState.Visible)
             {
@@ -144,7 +144,7 @@ namespace zzz
             {
                 writer.z0kdk(z0lwj, element.HiddenPrintWhenEmpty);
             }
-            writer.z0ldk(z0lvk, ((XTextInputFieldElementBase) element).z0hdk());
+            writer.z0ldk(z0lvk, element.InnerValue);
             writer.z0ldk(z0xfj, element.JavaScriptForClick);
             writer.z0ldk(z0tzk, element.JavaScriptForDoubleClick);
             writer.z0ldk(z0oij, element.z0cdk());
@@ -219,9 +219,9 @@ namespace zzz
                 writer.z0ldk(z0prk, z0qdk(element.UnitMode));
             }
             writer.z0ldk(z0ivk, element.z0ask());
-            if (!element.z0rdk())
+            if (!element.UserEditable)
             {
-                writer.z0kdk(z0ibk, element.z0rdk());
+                writer.z0kdk(z0ibk, element.UserEditable);
             }
             if (element.UserFlags != 0)
             {

@@ -49,10 +49,10 @@ namespace zzz
             {
                 writer.z0ldk(z0xvk, z0qdk(element.AutoHideMode));
             }
-            color = element.z0ddk();
+            color = element.BackgroundTextColor;
             if (color.ToArgb() != 16777215)
             {
-                writer.z0ldk(z0kvk, element.z0ddk());
+                writer.z0ldk(z0kvk, element.BackgroundTextColor);
             }
             if (element.z0udk() != 2)
             {
@@ -60,12 +60,12 @@ namespace zzz
                 // overload is chosen.
                 writer.z0ldk(z0eok, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)element.z0udk()));
             }
-            color = element.z0qdk();
+            color = element.BorderColor;
             // Unlike the two colours checked above, this one is left out when ToArgb() is 0, so it
             // uses a different empty value.
             if (color.ToArgb() != 0)
             {
-                writer.z0ldk(z0tmk_jiejie20250110151206, element.z0qdk());
+                writer.z0ldk(z0tmk_jiejie20250110151206, element.BorderColor);
             }
             if (element.BringoutToSave)
             {

@@ -85,7 +85,7 @@ namespace zzz
             writer.z0ldk(z0dyk, p1.AcceptTab);
             writer.z0ldk(z0dxk, z0qdk(p1.AutoFixTextMode));
             writer.z0ldk(z0xvk, z0qdk(p1.AutoHideMode));
-            writer.z0ldk(z0kvk, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0ddk());
+            writer.z0ldk(z0kvk, p1.BackgroundTextColor);
             writer.z0ldk(z0eok, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0udk()));
             writer.z0ldk(z0ayk, p1.BringoutToSave);
             writer.z0ldk(z0txk, p1.CanBeReferenced);
@@ -307,10 +307,10 @@ namespace zzz
             writer.z0ldk(z0dxk, z0qdk(element.AutoFixTextMode));
             writer.z0ldk(z0xvk, z0qdk(element.AutoHideMode));
             writer.z0ldk(z0iwk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
-            writer.z0ldk(z0kvk, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ddk());
+            writer.z0ldk(z0kvk, element.BackgroundTextColor);
             writer.z0ldk(z0eok, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0udk()));
-            writer.z0ldk(z0tmk_caldavel20250110151206, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0qdk());
-            writer.z0ldk(z0qak, z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk()));
+            writer.z0ldk(z0tmk_caldavel20250110151206, element.BorderColor);
+            writer.z0ldk(z0qak, z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)element.BorderTextPosition));
             writer.z0ldk(z0ayk, element.BringoutToSave);
             writer.z0ldk(z0txk, element.CanBeReferenced);
             writer.z0ldk(z0gfj, element.ContentReadonlyExpression);
@@ -326,7 +326,7 @@ namespace zzz
             writer.z0kdk(z0rsj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0edk());
             writer.z0ldk(z0qmk, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0idk());
             writer.z0ldk(z0lwj, element.HiddenPrintWhenEmpty);
-            writer.z0ldk(z0lvk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0hdk());
+            writer.z0ldk(z0lvk, element.InnerValue);
             writer.z0ldk(z0xfj, element.JavaScriptForClick);
             writer.z0ldk(z0tzk, element.JavaScriptForDoubleClick);
             writer.z0ldk(z0bvk, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0idk()));
@@ -344,7 +344,7 @@ namespace zzz
             writer.z0ldk(z0waj, element.TextColor);
             writer.z0ldk(z0xoj, element.ToolTip);
             writer.z0ldk(z0yqk, z0qdk(element.TransparentEncryptMode));
-            writer.z0ldk(z0ibk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0rdk());
+            writer.z0ldk(z0ibk, element.UserEditable);
             writer.z0ldk(z0dvk, element.UserFlags);
             writer.z0ldk(z0kyj, element.ValueExpression);
             writer.z0ldk(z0nck, element.Visible);

@@ -304,7 +304,7 @@ namespace zzz
             {
                 p0.z0ldk(z0lwj, p1.HiddenPrintWhenEmpty);
             }
-            p0.z0ldk(z0lvk, ((XTextInputFieldElementBase)p1).z0hdk());
+            p0.z0ldk(z0lvk, p1.InnerValue);
             p0.z0ldk(z0xfj, p1.JavaScriptForClick);
             p0.z0ldk(z0tzk, p1.JavaScriptForDoubleClick);
             // The cast matters: p1.z0kdk() resolves to a different, bool-returning member, used
@@ -360,27 +360,27 @@ namespace zzz
                 p0.z0ldk(z0xvk, z0qdk(p1.AutoHideMode));
             }
             p0.z0ldk(z0iwk, ((XTextInputFieldElementBase)p1).z0jdk());
-            Color color = ((XTextFieldElementBase)p1).z0ddk();
+            Color color = p1.BackgroundTextColor;
             // ToArgb puts alpha in the top byte, so 16777215 is 0x00FFFFFF, a fully transparent
             // white. Opaque white gives -1 and is still written.
             if (color.ToArgb() != 16777215)
             {
-                p0.z0ldk(z0kvk, ((XTextFieldElementBase)p1).z0ddk());
+                p0.z0ldk(z0kvk, p1.BackgroundTextColor);
             }
             if (((XTextFieldElementBase)p1).z0udk() != 2)
             {
                 p0.z0ldk(z0eok, z0qdk((DCBooleanValueHasDefault)((XTextFieldElementBase)p1).z0udk()));
             }
-            color = p1.z0qdk();
+            color = p1.BorderColor;
             // A ToArgb of 0 means transparent black, which is also what Color.Empty gives. Either
             // one is skipped.
             if (color.ToArgb() != 0)
             {
-                p0.z0ldk(z0tmk_jiejie20250110151206, p1.z0qdk());
+                p0.z0ldk(z0tmk_jiejie20250110151206, p1.BorderColor);
             }
-            if (((XTextInputFieldElementBase)p1).z0ldk() != 1)
+            if ((int)p1.BorderTextPosition != 1)
             {
-                p0.z0ldk(z0qak, z0qdk((DCBorderTextPosition)((XTextInputFieldElementBase)p1).z0ldk()));
+                p0.z0ldk(z0qak, z0qdk((DCBorderTextPosition)p1.BorderTextPosition));
             }
             if (p1.z0xdk() != 2)
             {
@@ -491,9 +491,9 @@ namespace zzz
                 p0.z0ldk(z0yqk, z0qdk(p1.TransparentEncryptMode));
             }
             p0.z0ldk(z0ivk, p1.z0ask());
-            if (!p1.z0rdk())
+            if (!p1.UserEditable)
             {
-                p0.z0ldk(z0ibk, p1.z0rdk());
+                p0.z0ldk(z0ibk, p1.UserEditable);
             }
             if (p1.UserFlags != 0)
             {

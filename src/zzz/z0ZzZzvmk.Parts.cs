@@ -288,7 +288,7 @@ namespace zzz
             {
                 p0.z0ldk(z0agj, p1.StyleIndex);
             }
-            p0.z0ldk(z0lvk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0hdk());
+            p0.z0ldk(z0lvk, p1.InnerValue);
             p0.z0ldk(z0iwk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0jdk());
             p0.z0ldk(z0ock, p1.z0fsk());
             // Enum values here are compared by their integer value, and 22 is the one left out. If
@@ -319,9 +319,9 @@ namespace zzz
             {
                 p0.z0ldk(z0oik, z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0ldk(p1.AcceptChildElementTypes2));
             }
-            if (!((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0rdk())
+            if (!p1.UserEditable)
             {
-                p0.z0ldk(z0ibk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0rdk());
+                p0.z0ldk(z0ibk, p1.UserEditable);
             }
             if ((int)((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0udk() != 1)
             {
@@ -362,7 +362,7 @@ namespace zzz
             // same test applies to the next colour.
             if (color.ToArgb() != 16777215)
             {
-                p0.z0ldk(z0kvk, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0ddk());
+                p0.z0ldk(z0kvk, p1.BackgroundTextColor);
             }
             color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0rdk();
             if (color.ToArgb() != 16777215)
@@ -418,11 +418,11 @@ namespace zzz
             // Color.Transparent (0x00FFFFFF) is written.
             if (color.ToArgb() != 0)
             {
-                p0.z0ldk(z0tmk_caldavel20250110151206, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0qdk());
+                p0.z0ldk(z0tmk_caldavel20250110151206, p1.BorderColor);
             }
-            if ((int)((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0ldk() != 1)
+            if ((int)p1.BorderTextPosition != 1)
             {
-                p0.z0ldk(z0qak, z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0ldk()));
+                p0.z0ldk(z0qak, z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)p1.BorderTextPosition));
             }
             if (p1.BringoutToSave)
             {
