@@ -103,7 +103,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0kvk)
 				{
-					((XTextFieldElementBase)p1).z0ldk(p0.z0kdk(z0tdk));
+					p1.BackgroundTextColor = p0.z0kdk(z0tdk);
 				}
 				else if (b == z0ZzZzvmk.z0eok)
 				{
@@ -115,11 +115,11 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0tmk_caldavel20250110151206)
 				{
-					((XTextFieldElementBase)p1).z0kdk(p0.z0kdk(z0lsk));
+					p1.BorderColor = p0.z0kdk(z0lsk);
 				}
 				else if (b == z0ZzZzvmk.z0qak)
 				{
-					p1.z0kdk(p0.z0kdk(z0ZzZzvmk.z0vjj));
+					p1.BorderTextPosition = (RenraNia.Writer.Dom.DCBorderTextPosition)p0.z0kdk(z0ZzZzvmk.z0vjj);
 				}
 				else if (b == z0ZzZzvmk.z0jbj)
 				{
@@ -263,7 +263,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0lvk)
 				{
-					p1.z0kdk(p0.z0wdk());
+					p1.InnerValue = p0.z0wdk();
 				}
 				else if (b == z0ZzZzvmk.z0xfj)
 				{
@@ -387,7 +387,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0ibk)
 				{
-					((XTextInputFieldElementBase)p1).z0ldk(p0.z0edk());
+					p1.UserEditable = p0.z0edk();
 				}
 				else if (b == z0ZzZzvmk.z0dvk)
 				{

@@ -92,7 +92,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0kvk)
                 {
-                    ((XTextFieldElementBase)element).z0ldk(reader.z0kdk(z0tdk));
+                    element.BackgroundTextColor = reader.z0kdk(z0tdk);
                 }
                 else if (name == z0ZzZzvmk.z0eok)
                 {
@@ -100,11 +100,11 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0tmk_caldavel20250110151206)
                 {
-                    ((XTextFieldElementBase)element).z0kdk(reader.z0kdk(z0lsk));
+                    element.BorderColor = reader.z0kdk(z0lsk);
                 }
                 else if (name == z0ZzZzvmk.z0qak)
                 {
-                    element.z0kdk(reader.z0kdk(z0ZzZzvmk.z0vjj));
+                    element.BorderTextPosition = (RenraNia.Writer.Dom.DCBorderTextPosition)reader.z0kdk(z0ZzZzvmk.z0vjj);
                 }
                 else if (name == z0ZzZzvmk.z0ayk)
                 {
@@ -225,7 +225,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0lvk)
                 {
-                    element.z0kdk(reader.z0wdk());
+                    element.InnerValue = reader.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0xfj)
                 {
@@ -339,7 +339,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ibk)
                 {
-                    ((XTextInputFieldElementBase)element).z0ldk(reader.z0edk());
+                    element.UserEditable = reader.z0edk();
                 }
                 else if (name == z0ZzZzvmk.z0dvk)
                 {

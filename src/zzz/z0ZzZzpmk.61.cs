@@ -71,7 +71,7 @@ element . AutoHideMode = ( RenraNia.Writer.Dom.ContainerAutoHideMode ) reader . 
 }
 else if ( name == z0ZzZzvmk.z0kvk )
 {
-element . z0ldk ( reader . z0kdk (  z0tdk ) )  ;
+element.BackgroundTextColor = reader . z0kdk (  z0tdk );
 }
 else if ( name == z0ZzZzvmk.z0eok )
 {
@@ -79,7 +79,7 @@ element . z0ldk ( reader . z0kdk (  z0ZzZzvmk.z0wuj ) )  ;
 }
 else if ( name == z0ZzZzvmk.z0tmk_jiejie20250110151206 )
 {
-element . z0kdk ( reader . z0kdk (  z0lsk ) )  ;
+element.BorderColor = reader . z0kdk (  z0lsk );
 }
 else if ( name == z0ZzZzvmk.z0ayk )
 {

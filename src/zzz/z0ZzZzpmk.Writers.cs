@@ -371,7 +371,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ibk)
                 {
-                    element.z0ldk(reader.z0edk());
+                    element.UserEditable = reader.z0edk();
                 }
                 else if (name == z0ZzZzvmk.z0hej)
                 {
@@ -407,7 +407,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0kvk)
                 {
-                    ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk(reader.z0kdk(System.Drawing.Color.Empty));
+                    element.BackgroundTextColor = reader.z0kdk(System.Drawing.Color.Empty);
                 }
                 else if (name == z0ZzZzvmk.z0waj)
                 {
@@ -479,11 +479,11 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0tmk_jiejie20250110151206)
                 {
-                    ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0kdk(reader.z0kdk(System.Drawing.Color.Empty));
+                    element.BorderColor = reader.z0kdk(System.Drawing.Color.Empty);
                 }
                 else if (name == z0ZzZzvmk.z0qak)
                 {
-                    element.z0kdk(reader.z0kdk(z0ZzZzvmk.z0vjj));
+                    element.BorderTextPosition = (RenraNia.Writer.Dom.DCBorderTextPosition)reader.z0kdk(z0ZzZzvmk.z0vjj);
                 }
                 else if (name == z0ZzZzvmk.z0ayk)
                 {

@@ -166,7 +166,7 @@ namespace zzz
                     }
                     else if (name == z0ZzZzvmk.z0kvk)
                     {
-                        field.z0ldk(reader.z0kdk(z0tdk));
+                        field.BackgroundTextColor = reader.z0kdk(z0tdk);
                     }
                     else if (name == z0ZzZzvmk.z0eok)
                     {
@@ -174,7 +174,7 @@ namespace zzz
                     }
                     else if (name == z0ZzZzvmk.z0tmk_jiejie20250110151206)
                     {
-                        field.z0kdk(reader.z0kdk(z0lsk));
+                        field.BorderColor = reader.z0kdk(z0lsk);
                     }
                     else if (name == z0ZzZzvmk.z0ayk)
                     {

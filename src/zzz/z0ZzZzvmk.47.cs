@@ -52,7 +52,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0kvk)
                 {
-                    p1.z0ldk(z0ZzZzxbj.z0zfk(reader.Value, z0tfj));
+                    p1.BackgroundTextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
                 else if ((object)name == (object)z0eok)
                 {
@@ -60,7 +60,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0tmk_jiejie20250110151206)
                 {
-                    p1.z0kdk(z0ZzZzxbj.z0zfk(reader.Value, z0ubk));
+                    p1.BorderColor = z0ZzZzxbj.z0zfk(reader.Value, z0ubk);
                 }
                 else if ((object)name == (object)z0ayk)
                 {

@@ -102,7 +102,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0kvk)
                 {
-                    ((XTextFieldElementBase)element).z0ldk(z0ZzZzxbj.z0zfk(reader.Value, z0tfj));
+                    element.BackgroundTextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
                 else if ((object)name == (object)z0eok)
                 {
@@ -110,11 +110,11 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0tmk_jiejie20250110151206)
                 {
-                    ((XTextFieldElementBase)element).z0kdk(z0ZzZzxbj.z0zfk(reader.Value, z0ubk));
+                    element.BorderColor = z0ZzZzxbj.z0zfk(reader.Value, z0ubk);
                 }
                 else if ((object)name == (object)z0qak)
                 {
-                    element.z0kdk(z0ZzZzcmk.z0zfk(reader.Value, z0vjj));
+                    element.BorderTextPosition = (RenraNia.Writer.Dom.DCBorderTextPosition)z0ZzZzcmk.z0zfk(reader.Value, z0vjj);
                 }
                 else if ((object)name == (object)z0jbj)
                 {
@@ -206,7 +206,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0lvk)
                 {
-                    element.z0kdk(serializer.z0zfk(reader.Value));
+                    element.InnerValue = serializer.z0zfk(reader.Value);
                 }
                 else if ((object)name == (object)z0xfj)
                 {
@@ -295,7 +295,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0ibk)
                 {
-                    ((XTextInputFieldElementBase)element).z0ldk(XmlConvert.ToBoolean(reader.Value));
+                    element.UserEditable = XmlConvert.ToBoolean(reader.Value);
                 }
                 else if ((object)name == (object)z0dvk)
                 {

@@ -92,7 +92,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0kvk)
                 {
-                    ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0ldk(z0ZzZzxbj.z0zfk(reader.Value, z0tfj));
+                    p1.BackgroundTextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
                 else if ((object)name == (object)z0eok)
                 {
@@ -100,11 +100,11 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0tmk_caldavel20250110151206)
                 {
-                    ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0kdk(z0ZzZzxbj.z0zfk(reader.Value, z0ubk));
+                    p1.BorderColor = z0ZzZzxbj.z0zfk(reader.Value, z0ubk);
                 }
                 else if ((object)name == (object)z0qak)
                 {
-                    p1.z0kdk(z0ZzZzcmk.z0zfk(reader.Value, z0vjj));
+                    p1.BorderTextPosition = (RenraNia.Writer.Dom.DCBorderTextPosition)z0ZzZzcmk.z0zfk(reader.Value, z0vjj);
                 }
                 else if ((object)name == (object)z0jbj)
                 {
@@ -204,7 +204,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0lvk)
                 {
-                    p1.z0kdk(p0.z0zfk(reader.Value));
+                    p1.InnerValue = p0.z0zfk(reader.Value);
                 }
                 else if ((object)name == (object)z0xfj)
                 {
@@ -323,7 +323,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0ibk)
                 {
-                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0ldk(System.Xml.XmlConvert.ToBoolean(reader.Value));
+                    p1.UserEditable = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
                 else if ((object)name == (object)z0dvk)
                 {

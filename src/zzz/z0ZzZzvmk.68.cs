@@ -74,7 +74,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0ibk)
 				{
-					element.z0ldk(System.Xml.XmlConvert.ToBoolean(reader.Value));
+					element.UserEditable = System.Xml.XmlConvert.ToBoolean(reader.Value);
 				}
 				else if ((object)name == (object)z0hej)
 				{
@@ -110,7 +110,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0kvk)
 				{
-					((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk(z0ZzZzxbj.z0zfk(reader.Value, z0tfj));
+					element.BackgroundTextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
 				}
 				else if ((object)name == (object)z0waj)
 				{
@@ -182,11 +182,11 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0tmk_caldavel20250110151206)
 				{
-					((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0kdk(z0ZzZzxbj.z0zfk(reader.Value, z0ubk));
+					element.BorderColor = z0ZzZzxbj.z0zfk(reader.Value, z0ubk);
 				}
 				else if ((object)name == (object)z0qak)
 				{
-					element.z0kdk(z0ZzZzcmk.z0zfk(reader.Value, z0vjj));
+					element.BorderTextPosition = (RenraNia.Writer.Dom.DCBorderTextPosition)z0ZzZzcmk.z0zfk(reader.Value, z0vjj);
 				}
 				else if ((object)name == (object)z0ayk)
 				{

@@ -57,7 +57,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0kvk)
                 {
-                    element.z0ldk(z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0tdk));
+                    element.BackgroundTextColor = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0tdk);
                 }
                 else if ((object)name == (object)z0eok)
                 {
@@ -65,7 +65,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0tmk_jiejie20250110151206)
                 {
-                    element.z0kdk(z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0lsk));
+                    element.BorderColor = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0lsk);
                 }
                 else if ((object)name == (object)z0ayk)
                 {
