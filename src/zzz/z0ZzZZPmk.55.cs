@@ -69,9 +69,9 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0zgj, p1.z0qdk());
             }
-            if (!((XTextObjectElement) p1).z0ydk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk())
             {
-                p0.z0ldk(z0ZzZzvmk.z0unj, ((XTextObjectElement) p1).z0ydk());
+                p0.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk());
             }
             if (p1.EnabledTransprentEncrypt)
             {
@@ -116,9 +116,9 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0roj, p1.z0zfk());
             }
-            if (((XTextObjectElement) p1).z0adk() != 0)
+            if (p1.ZOrderStyle != 0)
             {
-                p0.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle) ((XTextObjectElement) p1).z0adk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle) p1.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (p1.z0vdk())
             {

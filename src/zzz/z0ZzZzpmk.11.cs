@@ -214,7 +214,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0mqk)
                 {
-                    chart.z0ldk(reader.z0kdk(z0ZzZzvmk.z0vek));
+                    chart.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)reader.z0kdk(z0ZzZzvmk.z0vek);
                 }
                 else
                 {

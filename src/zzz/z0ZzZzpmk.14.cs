@@ -215,7 +215,7 @@ namespace zzz
 				}
 				else if (text == z0ZzZzvmk.z0mqk)
 				{
-					((XTextObjectElement)element).z0ldk(reader.z0kdk(z0ZzZzvmk.z0vek));
+					element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)reader.z0kdk(z0ZzZzvmk.z0vek);
 				}
 				else
 				{

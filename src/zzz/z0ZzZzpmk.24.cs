@@ -144,9 +144,9 @@ namespace zzz
 				z0qdk(writer, element.z0wdk());
 				writer.z0hdk();
 			}
-			if (!element.z0ydk())
+			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
 			{
-				writer.z0ldk(z0ZzZzvmk.z0unj, element.z0ydk());
+				writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
 			writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
 			writer.z0ldk(z0ZzZzvmk.z0qmk, element.z0odk());
@@ -204,11 +204,11 @@ namespace zzz
 				writer.z0ldk(z0ZzZzvmk.z0nck, element.Visible);
 			}
 			writer.z0ldk(z0ZzZzvmk.z0pok, element.Width);
-			if (element.z0adk() == 0)
+			if (element.ZOrderStyle == 0)
 			{
 				return;
 			}
-			writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle)element.z0adk()), z0ZzZzvij.z0ylj.z0kdk);
+			writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle)element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
 		}
 
 		internal static void z0qdk(z0ZzZzbmk writer, DCContentLockInfo info)
@@ -253,9 +253,9 @@ namespace zzz
 				z0qdk(writer, element.z0wdk());
 				writer.z0hdk();
 			}
-			if (!element.z0ydk())
+			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
 			{
-				writer.z0ldk(z0ZzZzvmk.z0unj, element.z0ydk());
+				writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
 			writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
 			writer.z0ldk(z0ZzZzvmk.z0qmk, element.z0odk());
@@ -321,11 +321,11 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0nck, element.Visible);
 			}
-			if (element.z0adk() == 0)
+			if (element.ZOrderStyle == 0)
 			{
 				return;
 			}
-			writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle)element.z0adk()), z0ZzZzvij.z0ylj.z0kdk);
+			writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle)element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
 		}
 	}
 }

@@ -97,9 +97,9 @@ namespace zzz
                 p0.z0hdk();
             }
 
-            if( p1 . z0ydk () == false )
+            if( ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk() == false )
             {
-                p0.z0ldk( z0ZzZzvmk.z0unj , p1 . z0ydk () );
+                p0.z0ldk( z0ZzZzvmk.z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk() );
             }
             p0 . z0ldk ( z0ZzZzvmk . z0gbk , p1 . z0ddk () );
             p0 . z0ldk ( z0ZzZzvmk . z0qmk , p1 . z0odk () );
@@ -182,7 +182,7 @@ namespace zzz
             // written.
             if( p1 . z0adk () != 0 )
             {
-                p0.z0ldk( z0ZzZzvmk.z0mqk , z0ZzZzvmk.z0qdk( ( ElementZOrderStyle )p1.z0adk() ) , z0ZzZzvij.z0ylj.z0kdk );
+                p0.z0ldk( z0ZzZzvmk.z0mqk , z0ZzZzvmk.z0qdk( ( ElementZOrderStyle )p1.ZOrderStyle ) , z0ZzZzvij.z0ylj.z0kdk );
             }
         }
 
@@ -394,7 +394,7 @@ namespace zzz
                 }
                 else if( DataName == z0ZzZzvmk.z0mqk )
                 {
-                    p1 . z0ldk ( p0 . z0kdk ( z0ZzZzvmk.z0vek ));
+                    p1.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)p0 . z0kdk ( z0ZzZzvmk.z0vek );
                 }
                 else
                 {

@@ -461,7 +461,7 @@ namespace zzz{
                 }
                 else if ( propertyName == z0ZzZzvmk.z0mqk )
                 {
-                    label.z0ldk( reader.z0kdk( z0ZzZzvmk.z0vek ) );
+                    label.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)reader.z0kdk( z0ZzZzvmk.z0vek );
                 }
                 else
                 {

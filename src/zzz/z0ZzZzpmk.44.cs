@@ -303,7 +303,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0mqk)
                 {
-                    ((XTextObjectElement)obj).z0ldk(input.z0kdk(z0ZzZzvmk.z0vek));
+                    obj.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)input.z0kdk(z0ZzZzvmk.z0vek);
                 }
                 else
                 {

@@ -206,7 +206,7 @@ namespace zzz
                 }
                 else if( memberName == z0ZzZzvmk.z0mqk )
                 {
-                    e.z0ldk( rd.z0kdk( z0ZzZzvmk.z0vek ) );
+                    e.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)rd.z0kdk( z0ZzZzvmk.z0vek );
                 }
                 else
                 {

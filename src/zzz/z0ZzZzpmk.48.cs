@@ -77,8 +77,8 @@ public static partial class z0ZzZzpmk
       writer.z0hdk();
     }
     // Written only when false, so a missing entry means true.
-    if (!element.z0ydk())
-      writer.z0ldk(z0ZzZzvmk.z0unj, element.z0ydk());
+    if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
+      writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
     // Same rule as above: only a false value is written.
     bool isFlagCleared = !element.z0sdk();
     if (isFlagCleared)
@@ -181,8 +181,8 @@ public static partial class z0ZzZzpmk
     writer.z0ldk(z0ZzZzvmk.z0tjj, element.TypeFullName);
 
     // The stored number is cast to the z-order enumeration only so that its name can be written.
-    if (objectElement.z0adk() != 0)
-      writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle) objectElement.z0adk()), z0ZzZzvij.z0ylj.z0kdk);
+    if (objectElement.ZOrderStyle != 0)
+      writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle) objectElement.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
   }
 
   internal static void z0qdk(z0ZzZzbmk writer, RenraNia.TemperatureChart.DCTimeLineParameter parameter)

@@ -196,7 +196,7 @@ namespace zzz
                 }
                 else if (propertyName == z0ZzZzvmk.z0mqk)
                 {
-                    element.z0ldk(reader.z0kdk(z0ZzZzvmk.z0vek));
+                    element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)reader.z0kdk(z0ZzZzvmk.z0vek);
                 }
                 else
                 {

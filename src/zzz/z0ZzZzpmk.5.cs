@@ -290,9 +290,9 @@ namespace zzz
                 writer.z0hdk();
             }
             // Like the flag above, this is written only when false.
-            if (!element.z0ydk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
             {
-                writer.z0ldk(z0ZzZzvmk.z0unj, element.z0ydk());
+                writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
             }
             writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
             writer.z0ldk(z0ZzZzvmk.z0qmk, element.z0odk());
@@ -385,9 +385,9 @@ namespace zzz
                 writer.z0ldk(z0ZzZzvmk.z0nck, element.Visible);
             }
             writer.z0ldk(z0ZzZzvmk.z0pok, element.Width);
-            if (element.z0adk() != 0)
+            if (element.ZOrderStyle != 0)
             {
-                writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)element.z0adk()), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
             }
         }
         /// <summary>

@@ -226,7 +226,7 @@ namespace zzz
                 }
                 else if ( propertyName == z0ZzZzvmk.z0mqk )
                 {
-                    currentPie.z0ldk( reader.z0kdk( z0ZzZzvmk.z0vek ) );
+                    currentPie.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)reader.z0kdk( z0ZzZzvmk.z0vek );
                 }
                 else
                 {
@@ -303,9 +303,9 @@ namespace zzz
                 z0qdk( writer , objectElement.z0wdk() );
                 writer.z0hdk();
             }
-            if ( ! mediaElement.z0ydk() )
+            if ( ! ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0adk() )
             {
-                writer.z0ldk( z0ZzZzvmk.z0unj , mediaElement.z0ydk() );
+                writer.z0ldk( z0ZzZzvmk.z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0adk() );
             }
             if ( ! mediaElement.z0kdk() )
             {
@@ -453,9 +453,9 @@ namespace zzz
             writer.z0ldk( z0ZzZzvmk.z0pok , mediaElement.Width );
             // Zero is the default z-order and is skipped. Other values are written as their
             // ElementZOrderStyle name.
-            if ( objectElement.z0adk() != 0 )
+            if ( objectElement.ZOrderStyle != 0 )
             {
-                writer.z0ldk( z0ZzZzvmk.z0mqk , z0ZzZzvmk.z0qdk( ( RenraNia.Writer.Dom.ElementZOrderStyle )objectElement.z0adk() ) , z0ZzZzvij.z0ylj.z0kdk );
+                writer.z0ldk( z0ZzZzvmk.z0mqk , z0ZzZzvmk.z0qdk( ( RenraNia.Writer.Dom.ElementZOrderStyle )objectElement.ZOrderStyle ) , z0ZzZzvij.z0ylj.z0kdk );
             }
         }
 

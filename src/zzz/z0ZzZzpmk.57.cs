@@ -543,7 +543,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0mqk)
                 {
-                    p1.z0ldk(p0.z0kdk(z0ZzZzvmk.z0vek));
+                    p1.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)p0.z0kdk(z0ZzZzvmk.z0vek);
                 }
                 else
                 {

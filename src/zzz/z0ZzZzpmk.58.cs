@@ -197,9 +197,9 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0qkj, z0ZzZzvmk.z0qdk(element.EnableHighlight), z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (!((XTextObjectElement) element).z0ydk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
             {
-                writer.z0ldk(z0ZzZzvmk.z0unj, ((XTextObjectElement) element).z0ydk());
+                writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
             }
             writer.z0ldk(z0ZzZzvmk.z0gbk, ((XTextObjectElement) element).z0ddk());
             EventExpressionInfoList events = element.EventExpressions;
@@ -286,9 +286,9 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0pok, element.Width);
             // A zero z-order is the default; any other value is cast to ElementZOrderStyle before
             // it is written.
-            if (((XTextObjectElement) element).z0adk() != 0)
+            if (element.ZOrderStyle != 0)
             {
-                writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle) ((XTextObjectElement) element).z0adk()), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle) element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
             }
         }
 

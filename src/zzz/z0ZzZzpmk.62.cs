@@ -359,9 +359,9 @@ namespace zzz
                 z0qdk(writer, element.z0wdk());
                 writer.z0hdk();
             }
-            if (element.z0ydk() == false)
+            if (((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk() == false)
             {
-                writer.z0ldk(z0ZzZzvmk.z0unj, element.z0ydk());
+                writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
             }
             writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
             writer.z0ldk(z0ZzZzvmk.z0qmk, element.z0odk());
@@ -427,9 +427,9 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0nck, element.Visible);
             }
-            if (element.z0adk() != 0)
+            if (element.ZOrderStyle != 0)
             {
-                writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk(element.z0adk()), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk(element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
             }
         }
     }

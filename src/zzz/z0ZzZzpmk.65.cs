@@ -109,9 +109,9 @@ namespace zzz
 				z0qdk(writer, element.z0wdk());
 				writer.z0hdk();
 			}
-			if (!element.z0ydk())
+			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
 			{
-				writer.z0ldk(z0ZzZzvmk.z0unj, element.z0ydk());
+				writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
 			writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
 			// The default level here is 1, not 0. Only other levels are written, after conversion
@@ -199,9 +199,9 @@ namespace zzz
 				writer.z0ldk(z0ZzZzvmk.z0nck, element.Visible);
 			}
 			writer.z0ldk(z0ZzZzvmk.z0pok, element.Width);
-			if (element.z0adk() != 0)
+			if (element.ZOrderStyle != 0)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle)element.z0adk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle)element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
 			}
 		}
 
@@ -313,9 +313,9 @@ namespace zzz
 				z0qdk(writer, element.z0wdk());
 				writer.z0hdk();
 			}
-			if (!element.z0ydk())
+			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
 			{
-				writer.z0ldk(z0ZzZzvmk.z0unj, element.z0ydk());
+				writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
 			writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
 			writer.z0ldk(z0ZzZzvmk.z0qmk, element.z0odk());
@@ -423,9 +423,9 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0pok, element.Width);
 			}
-			if (element.z0adk() != 0)
+			if (element.ZOrderStyle != 0)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle)element.z0adk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle)element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
 			}
 		}
 

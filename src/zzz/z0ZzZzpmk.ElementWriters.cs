@@ -31,7 +31,7 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0kyj, p1.ValueExpression);
             writer.z0ldk(z0ZzZzvmk.z0nck, p1.Visible);
             writer.z0ldk(z0ZzZzvmk.z0pok, p1.Width);
-            writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk()), z0ZzZzvij.z0ylj.z0kdk);
+            writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)p1.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
             if (p1.Document != null)
             {
                 writer.z0jdk(z0ZzZzvmk.z0npk);

@@ -120,7 +120,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0mqk)
                 {
-                    element.z0ldk(z0ZzZzcmk.z0zfk(xml.Value, z0vek));
+                    element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(xml.Value, z0vek);
                 }
             }
 

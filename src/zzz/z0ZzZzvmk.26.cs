@@ -45,9 +45,9 @@ namespace zzz
                 writer.z0kdk(z0yuj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0gdk());
             }
             writer.z0ldk(z0cik, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk());
-            if (element.z0ydk() == false)
+            if (((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk() == false)
             {
-                writer.z0kdk(z0unj, element.z0ydk());
+                writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
             }
             if (element.z0sdk() == false)
             {
@@ -106,9 +106,9 @@ namespace zzz
             // The casts in this method are needed. element.z0adk() returns an XMLViewStateBag,
             // while the XTextObjectElement member used here gives a value cast to int. Dropping a
             // cast can bind a same-named call to a different member.
-            if ((int)((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk() != 0)
+            if ((int)element.ZOrderStyle != 0)
             {
-                writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk()));
+                writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)element.ZOrderStyle));
             }
 
             RenraNia.Writer.Dom.XAttributeList attributes = element.Attributes;

@@ -142,7 +142,7 @@ namespace zzz
                 }
                 else if ((object)AttributeString == (object)z0mqk)
                 {
-                    p1.z0ldk(z0ZzZzcmk.z0zfk(r.Value, z0vek));
+                    p1.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(r.Value, z0vek);
                 }
             }
             // Walking the attributes leaves the reader on an attribute node. It has to return to
@@ -381,9 +381,9 @@ namespace zzz
             p0.z0ldk(z0aek , p1.DivCharForMultiMode);
             p0.z0ldk(z0sqj , p1.ElementIDForExporting);
             p0.z0ldk(z0cik, p1.z0kdk());
-            if (!p1.z0ydk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk())
             {
-                p0.z0kdk(z0unj, p1.z0ydk());
+                p0.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk());
             }
             p0.z0ldk(z0gbk, p1.z0ddk());
             p0.z0ldk(z0qmk, p1.z0odk());
@@ -428,9 +428,9 @@ namespace zzz
             p0.z0ldk(z0pok, p1.Width);
 
             // The stored number is cast to ElementZOrderStyle only to get its text form.
-            if (p1.z0adk() != 0)
+            if (p1.ZOrderStyle != 0)
             {
-                p0.z0ldk(z0mqk , z0qdk( (RenraNia.Writer.Dom.ElementZOrderStyle)p1.z0adk()));
+                p0.z0ldk(z0mqk , z0qdk( (RenraNia.Writer.Dom.ElementZOrderStyle)p1.ZOrderStyle));
             }
             RenraNia.Writer.Dom.XAttributeList Attributes = p1.Attributes;
             // Attributes are written only when the list is non-null and z0isk() is above zero.

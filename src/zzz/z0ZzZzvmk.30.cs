@@ -285,9 +285,9 @@ namespace zzz
                 writer.z0kdk(z0yuj, ((XTextObjectElement)element).z0gdk());
             }
             writer.z0ldk(z0cik, ((XTextObjectElement)element).z0kdk());
-            if (!((XTextObjectElement)element).z0ydk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
             {
-                writer.z0kdk(z0unj, ((XTextObjectElement)element).z0ydk());
+                writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
             }
             writer.z0ldk(z0gbk, element.z0ddk());
             writer.z0ldk(z0qmk, element.z0odk());
@@ -345,9 +345,9 @@ namespace zzz
             }
             writer.z0ldk(z0pok, element.Width);
 
-            if (((XTextObjectElement)element).z0adk() != 0)
+            if (element.ZOrderStyle != 0)
             {
-                writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)((XTextObjectElement)element).z0adk()));
+                writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)element.ZOrderStyle));
             }
             XAttributeList attributes = element.Attributes;
             // The attribute list is written only when it exists and z0isk() is positive, so no

@@ -306,7 +306,7 @@ namespace zzz
                 }
                 else if((object)attributeName == (object)z0mqk)
                 {
-                    p1.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0vek));
+                    p1.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vek);
                 }
             }
             // As with the pie style, the reader must return from the attributes to the element

@@ -174,7 +174,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0mqk)
                 {
-                    element.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0vek));
+                    element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vek);
                 }
             }
             // The attribute loop leaves the reader on an attribute node. IsEmptyElement and Skip

@@ -139,7 +139,7 @@ namespace zzz
 				}
 				else if (name == z0mqk)
 				{
-					element.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0vek));
+					element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vek);
 				}
 			}
 			// The attribute loop leaves the reader on the last attribute, and IsEmptyElement is
@@ -356,9 +356,9 @@ namespace zzz
 				writer.z0kdk(z0yuj, element.z0gdk());
 			}
 			writer.z0ldk(z0cik, ((XTextObjectElement)element).z0kdk());
-			if (!element.z0ydk())
+			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
 			{
-				writer.z0kdk(z0unj, element.z0ydk());
+				writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
 			writer.z0ldk(z0gbk, element.z0ddk());
 			// The error correction level is omitted when it equals 1, and the vertical alignment
@@ -410,9 +410,9 @@ namespace zzz
 				writer.z0kdk(z0nck, element.Visible);
 			}
 			writer.z0ldk(z0pok, element.Width);
-			if (element.z0adk() != 0)
+			if (element.ZOrderStyle != 0)
 			{
-				writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)element.z0adk()));
+				writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)element.ZOrderStyle));
 			}
 			XAttributeList attributes = element.Attributes;
 			// Child lists are written only when present and non-empty, so null and empty lists

@@ -216,7 +216,7 @@ namespace zzz
                 }
                 else if ((object)attrName == (object)z0mqk)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0vek));
+                    p1.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vek);
                 }
             }
             // After the attribute loop the reader sits on the last attribute. IsEmptyElement and

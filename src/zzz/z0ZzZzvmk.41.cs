@@ -46,9 +46,9 @@ namespace zzz
                 p0.z0kdk(z0yuj, ((XTextObjectElement) p1).z0gdk());
             }
             p0.z0ldk(z0cik, ((XTextObjectElement) p1).z0kdk());
-            if (p1.z0ydk() != true)
+            if (((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk() != true)
             {
-                p0.z0kdk(z0unj, p1.z0ydk());
+                p0.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk());
             }
             p0.z0ldk(z0gbk, p1.z0ddk());
             p0.z0ldk(z0qmk, p1.z0odk());
@@ -94,9 +94,9 @@ namespace zzz
             p0.z0ldk(z0pok, p1.Width);
             // The z-order is held as an int and cast to ElementZOrderStyle only for writing. A
             // value of 0 is left out.
-            if (p1.z0adk() != 0)
+            if (p1.ZOrderStyle != 0)
             {
-                p0.z0ldk(z0mqk, z0qdk((ElementZOrderStyle) p1.z0adk()));
+                p0.z0ldk(z0mqk, z0qdk((ElementZOrderStyle) p1.ZOrderStyle));
             }
             // Nested blocks follow all simple values, so add new simple values above this point.
             attrs = p1.Attributes;
@@ -177,9 +177,9 @@ namespace zzz
                 p0.z0kdk(z0yuj, p1.z0gdk());
             }
             p0.z0ldk(z0cik, p1.z0kdk());
-            if (p1.z0ydk() != true)
+            if (((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk() != true)
             {
-                p0.z0kdk(z0unj, p1.z0ydk());
+                p0.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk());
             }
             p0.z0ldk(z0gbk, p1.z0ddk());
             p0.z0ldk(z0qmk, p1.z0odk());
@@ -219,9 +219,9 @@ namespace zzz
             {
                 p0.z0kdk(z0nck, p1.Visible);
             }
-            if (p1.z0adk() != 0)
+            if (p1.ZOrderStyle != 0)
             {
-                p0.z0ldk(z0mqk, z0qdk((ElementZOrderStyle) p1.z0adk()));
+                p0.z0ldk(z0mqk, z0qdk((ElementZOrderStyle) p1.ZOrderStyle));
             }
             XAttributeList attrs = p1.Attributes;
             if ((attrs != null) && (attrs.z0isk() > 0))

@@ -43,9 +43,9 @@ public static partial class z0ZzZzvmk
         }
 
         writer.z0ldk(z0cik, ((XTextObjectElement)element).z0kdk());
-        if (!element.z0ydk())
+        if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
         {
-            writer.z0kdk(z0unj, element.z0ydk());
+            writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
         }
 
         writer.z0ldk(z0gbk, element.z0ddk());
@@ -102,10 +102,10 @@ public static partial class z0ZzZzvmk
             writer.z0kdk(z0nck, element.Visible);
         }
 
-        if (element.z0adk() != 0)
+        if (element.ZOrderStyle != 0)
         {
             // The integer is cast to ElementZOrderStyle for its text form; 0 is omitted.
-            writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)element.z0adk()));
+            writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)element.ZOrderStyle));
         }
 
         var attributes = element.Attributes;

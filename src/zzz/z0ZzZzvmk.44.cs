@@ -165,7 +165,7 @@ namespace zzz
 				}
 				else if( (object)attributeName == (object)z0mqk)
 				{
-					instance.z0ldk( z0ZzZzcmk.z0zfk( xmlReader.Value , z0vek ) );
+					instance.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk( xmlReader.Value , z0vek );
 				}
 			}
 			
@@ -464,7 +464,7 @@ namespace zzz
 				}
 				else if( (object)attributeName == (object)z0mqk)
 				{
-					instance.z0ldk( z0ZzZzcmk.z0zfk( xmlReader.Value , z0vek ) );
+					instance.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk( xmlReader.Value , z0vek );
 				}
 			}
 			

@@ -141,7 +141,7 @@ namespace zzz
                 }
                 else if ((object)attributeName == (object)z0mqk)
                 {
-                    element.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0vek));
+                    element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vek);
                 }
             }
             // The attribute loop leaves the reader on the last attribute. It must return to the

@@ -92,7 +92,7 @@ public static partial class z0ZzZzvmk
 				else if ( (object)name == (object)z0pok )
 					element.Width = z0ZzZzcmk.z0ldk( reader.Value );
 				else if ( (object)name == (object)z0mqk )
-					((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk( z0ZzZzcmk.z0zfk( reader.Value , z0vek ) );
+					element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk( reader.Value , z0vek );
 			}
 			// Returns from the last attribute to the element node. IsEmptyElement and Skip below
 			// must act on the element, not on an attribute.
@@ -302,7 +302,7 @@ public static partial class z0ZzZzvmk
 			context.z0ldk ( z0cik , ((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk() );
 			if ( !element.z0ydk ())
 			{
-				context.z0kdk ( z0unj , element.z0ydk());
+				context.z0kdk ( z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
 			context.z0ldk ( z0gbk , element.z0ddk() );
 			context.z0ldk ( z0qmk , element.z0odk() ); 
@@ -354,9 +354,9 @@ public static partial class z0ZzZzvmk
 				context.z0kdk ( z0nck , element.Visible );
 			}
 			context.z0ldk ( z0pok , element.Width );
-			if ( element.z0adk() != 0 )
+			if ( element.ZOrderStyle != 0 )
 			{
-				context.z0ldk ( z0mqk , z0qdk ( (RenraNia.Writer.Dom.ElementZOrderStyle)element.z0adk() ) );
+				context.z0ldk ( z0mqk , z0qdk ( (RenraNia.Writer.Dom.ElementZOrderStyle)element.ZOrderStyle ) );
 			}
 			// Lists and sub-objects are written only when present and non-empty, so null and empty
 			// both produce no element.

@@ -139,7 +139,7 @@ namespace zzz
 				}
 				else if ((object)localName == (object)z0mqk)
 				{
-					element.z0ldk(z0ZzZzcmk.z0zfk(xmlReader.Value, z0vek));
+					element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(xmlReader.Value, z0vek);
 				}
 			}
 			// Returns the reader from the last attribute to the element, so IsEmptyElement

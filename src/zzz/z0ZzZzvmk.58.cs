@@ -29,9 +29,9 @@ namespace zzz
 				writer.z0kdk(z0yuj, element.z0gdk());
 			}
 			writer.z0ldk(z0cik, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk());
-			if (!element.z0ydk())
+			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
 			{
-				writer.z0kdk(z0unj, element.z0ydk());
+				writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
 			writer.z0ldk(z0gbk, element.z0ddk());
 			writer.z0ldk(z0qmk, element.z0odk());
@@ -76,9 +76,9 @@ namespace zzz
 				writer.z0kdk(z0nck, element.Visible);
 			}
 			writer.z0ldk(z0pok, element.Width);
-			if (element.z0adk() != 0)
+			if (element.ZOrderStyle != 0)
 			{
-				writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)element.z0adk()));
+				writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)element.ZOrderStyle));
 			}
 			RenraNia.Writer.Dom.XAttributeList attributes = element.Attributes;
 			if (attributes != null && attributes.z0isk() > 0)
@@ -215,9 +215,9 @@ namespace zzz
 			{
 				writer.z0ldk(z0qkj, z0qdk(element.EnableHighlight));
 			}
-			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
 			{
-				writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk());
+				writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
 			writer.z0ldk(z0gbk, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ddk());
 			writer.z0ldk(z0qmk, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0odk());
@@ -266,9 +266,9 @@ namespace zzz
 				writer.z0kdk(z0nck, element.Visible);
 			}
 			writer.z0ldk(z0pok, element.Width);
-			if (((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk() != 0)
+			if (element.ZOrderStyle != 0)
 			{
-				writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk()));
+				writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)element.ZOrderStyle));
 			}
 			RenraNia.Writer.Dom.XAttributeList attributes = element.Attributes;
 			if (attributes != null && attributes.z0isk() > 0)

@@ -166,9 +166,9 @@ namespace zzz
                 p0.z0ldk(z0wgj, z0ZzZzgpj<RenraNia.Drawing.ParagraphListStyle>.z0ldk((RenraNia.Drawing.ParagraphListStyle)p1.z0jdk()));
             }
             p0.z0ldk(z0cik, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0kdk());
-            if (!p1.z0ydk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk())
             {
-                p0.z0kdk(z0unj, p1.z0ydk());
+                p0.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk());
             }
             p0.z0ldk(z0gbk, p1.z0ddk());
             p0.z0ldk(z0qmk, p1.z0odk());
@@ -208,9 +208,9 @@ namespace zzz
                 p0.z0kdk(z0nck, p1.Visible);
             }
             p0.z0ldk(z0pok, p1.Width);
-            if (p1.z0adk() != 0)
+            if (p1.ZOrderStyle != 0)
             {
-                p0.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)p1.z0adk()));
+                p0.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)p1.ZOrderStyle));
             }
             RenraNia.Writer.Dom.XAttributeList attributes = p1.Attributes;
             // A null list and an empty list produce the same XML, with no element at all, so the

@@ -57,12 +57,12 @@ namespace zzz
             {
                 writer.z0ldk(z0roj, DomImage.z0zfk());
             }
-            bool hasZOrder = ((XTextObjectElement)DomImage).z0adk() != 0;
+            bool hasZOrder = DomImage.ZOrderStyle != 0;
             if (hasZOrder)
             {
                 // The int is cast to ElementZOrderStyle so that the enum overload of z0qdk formats
                 // it.
-                writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)((XTextObjectElement)DomImage).z0adk()));
+                writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)DomImage.ZOrderStyle));
             }
             if (DomImage.z0vdk())
             {
@@ -89,9 +89,9 @@ namespace zzz
             {
                 writer.z0kdk(z0zgj, DomImage.z0qdk());
             }
-            if (!((XTextObjectElement)DomImage).z0ydk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)DomImage).z0adk())
             {
-                writer.z0kdk(z0unj, ((XTextObjectElement)DomImage).z0ydk());
+                writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)DomImage).z0adk());
             }
             if (DomImage.EnabledTransprentEncrypt)
             {

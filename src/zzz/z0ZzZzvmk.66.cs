@@ -433,7 +433,7 @@ namespace zzz
                 }
                 else if ((object)attributeName == (object)z0mqk)
                 {
-                    element.z0ldk(z0ZzZzcmk.z0zfk(xmlReader.Value, z0vek));
+                    element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(xmlReader.Value, z0vek);
                 }
             }
             xmlReader.MoveToElement();

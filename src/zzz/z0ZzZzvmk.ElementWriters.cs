@@ -33,7 +33,7 @@ namespace zzz
             writer.z0ldk(z0kyj, element.ValueExpression);
             writer.z0ldk(z0nck, element.Visible);
             writer.z0ldk(z0pok, element.Width);
-            writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk()));
+            writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)element.ZOrderStyle));
             if (element.Document != null)
             {
                 writer.z0ldk(z0npk);
@@ -238,7 +238,7 @@ namespace zzz
             writer.z0ldk(z0kyj, obj.ValueExpression);
             writer.z0ldk(z0nck, obj.Visible);
             writer.z0ldk(z0pok, obj.Width);
-            writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)((RenraNia.Writer.Dom.XTextObjectElement)obj).z0adk()));
+            writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)obj.ZOrderStyle));
             if (obj.Attributes != null && obj.Attributes.Count > 0)
             {
                 writer.z0kdk(z0uuk);

@@ -187,9 +187,9 @@ namespace zzz
                 writer.z0ldk(z0yuj, element.z0gdk());
             }
             writer.z0ldk(z0cik, element.z0kdk());
-            if (!element.z0ydk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
             {
-                writer.z0ldk(z0unj, element.z0ydk());
+                writer.z0ldk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
             }
             writer.z0ldk(z0gbk, element.z0ddk());
             writer.z0ldk(z0qmk, element.z0odk());
@@ -227,11 +227,11 @@ namespace zzz
                 writer.z0ldk(z0nck, element.Visible);
             }
             writer.z0ldk(z0pok, element.Width);
-            if (element.z0adk() == 0)
+            if (element.ZOrderStyle == 0)
             {
                 return;
             }
-            writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)element.z0adk()));
+            writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)element.ZOrderStyle));
             // Nested parts after all values.
             XAttributeList attributes = element.Attributes;
             if (attributes != null && attributes.z0isk() > 0)
@@ -678,9 +678,9 @@ namespace zzz
                 writer.z0ldk( z0yuj , objectElement.z0gdk() );
             }
             writer.z0ldk( z0cik , objectElement.z0kdk() );
-            if ( ! mediaElement.z0ydk() )
+            if ( ! ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0adk() )
             {
-                writer.z0ldk( z0unj , mediaElement.z0ydk() );
+                writer.z0ldk( z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0adk() );
             }
             if ( ! mediaElement.z0kdk() )
             {
@@ -763,9 +763,9 @@ namespace zzz
             writer.z0ldk( z0pok , mediaElement.Width );
             // Zero is the default z-order and is skipped. Other values are written as their
             // ElementZOrderStyle name.
-            if ( objectElement.z0adk() != 0 )
+            if ( objectElement.ZOrderStyle != 0 )
             {
-                writer.z0ldk( z0mqk , z0qdk( ( RenraNia.Writer.Dom.ElementZOrderStyle )objectElement.z0adk() ) );
+                writer.z0ldk( z0mqk , z0qdk( ( RenraNia.Writer.Dom.ElementZOrderStyle )objectElement.ZOrderStyle ) );
             }
             // Nested parts after all values.
             writer.z0kdk( z0wkj , mediaElement.PreviewImageData );

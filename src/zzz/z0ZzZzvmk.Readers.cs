@@ -552,7 +552,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0mqk)
                 {
-                    ((XTextObjectElement)obj).z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0vek));
+                    obj.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vek);
                 }
             }
             reader.MoveToElement();
@@ -833,7 +833,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0mqk)
                 {
-                    element.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0vek));
+                    element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vek);
                 }
             }
             reader.MoveToElement();

@@ -48,9 +48,9 @@ namespace zzz
 			}
             writer .z0ldk ( z0bbj , element .DrawContentHandlerName );
             writer .z0ldk ( z0cik , element .z0kdk ());
-            if ( ! element .z0ydk ())
+            if ( ! ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
 			{
-				writer .z0ldk ( z0unj , element .z0ydk ());
+				writer .z0ldk ( z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
             writer .z0ldk ( z0gbk , element .z0ddk ());
             writer .z0ldk ( z0qmk , element .z0odk ());
@@ -88,11 +88,11 @@ namespace zzz
 				writer .z0ldk ( z0nck , element .Visible );
 			}
             writer .z0ldk ( z0pok , element .Width );
-            if ( element .z0adk () != 0 )
+            if ( element.ZOrderStyle != 0 )
 			{
 				// z0adk() is cast to ElementZOrderStyle so that the enum overload of the
 				// conversion is chosen.
-				writer .z0ldk ( z0mqk , z0qdk ( (RenraNia.Writer.Dom.ElementZOrderStyle) element .z0adk ()));
+				writer .z0ldk ( z0mqk , z0qdk ( (RenraNia.Writer.Dom.ElementZOrderStyle) element.ZOrderStyle));
 			}
             // Nested parts and lists come after every attribute.
             if ( attributes != null && attributes.z0isk () > 0 )
@@ -167,9 +167,9 @@ namespace zzz
                 p0.z0ldk( z0yuj , p1 . z0gdk ()  );
             }
             p0.z0ldk( z0cik , ((XTextObjectElement)p1).z0kdk() );
-            if( p1 . z0ydk () == false )
+            if( ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk() == false )
             {
-                p0.z0ldk( z0unj , p1 . z0ydk () );
+                p0.z0ldk( z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk() );
             }
             p0 . z0ldk ( z0gbk , p1 . z0ddk () );
             p0 . z0ldk ( z0qmk , p1 . z0odk () );
@@ -215,7 +215,7 @@ namespace zzz
             // written.
             if( p1 . z0adk () != 0 )
             {
-                p0.z0ldk( z0mqk , z0qdk( ( ElementZOrderStyle )p1.z0adk() ));
+                p0.z0ldk( z0mqk , z0qdk( ( ElementZOrderStyle )p1.ZOrderStyle ));
             }
             // Nested parts and lists come after every attribute.
             if( HasAttr )

@@ -17,7 +17,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XObject")]
-    public class XTextObjectElement : XTextElement
+    public partial class XTextObjectElement : XTextElement
     {
         /// <summary>
         /// Initialize object
