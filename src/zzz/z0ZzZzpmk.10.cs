@@ -43,9 +43,9 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0dyk, p1.AcceptTab);
             }
-            if (((XTextInputFieldElementBase)p1).z0zfk() != 0)
+            if (p1.Alignment != 0)
             {
-                p0.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(((XTextInputFieldElementBase)p1).z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(p1.Alignment), z0ZzZzvij.z0ylj.z0kdk);
             }
             XAttributeList attributes = p1.Attributes;
             if (attributes != null && attributes.z0isk() > 0)

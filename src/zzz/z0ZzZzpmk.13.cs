@@ -70,7 +70,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0zej)
 				{
-					((XTextInputFieldElementBase)p1).z0zfk((StringAlignment)p0.z0kdk(z0ZzZzvmk.z0xok));
+					p1.Alignment = (StringAlignment)p0.z0kdk(z0ZzZzvmk.z0xok);
 				}
 				else if (b == z0ZzZzvmk.z0uuk)
 				{

@@ -72,7 +72,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0zej)
                 {
-                    element.z0zfk((StringAlignment)reader.z0kdk(z0ZzZzvmk.z0xok));
+                    element.Alignment = (StringAlignment)reader.z0kdk(z0ZzZzvmk.z0xok);
                 }
                 else if (name == z0ZzZzvmk.z0tek)
                 {

@@ -186,9 +186,9 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0gqk, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.InputFieldAdornTextType)p1.z0qdk()), z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0zfk() != 0)
+            if (p1.Alignment != 0)
             {
-                p0.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(p1.Alignment), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0tdk())
             {

@@ -359,9 +359,9 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0dyk, element.AcceptTab);
 			}
-			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk() != 0)
+			if (element.Alignment != 0)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(element.Alignment), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			// Booleans whose default is true are written only when false. Those whose default is
 			// false are written only when true.

@@ -83,7 +83,7 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0ptk, ((RenraNia.Writer.Dom.XTextElement)element).z0kdk());
             writer.z0ldk(z0ZzZzvmk.z0oik, z0ZzZzgpj<ElementType>.z0ldk((ElementType)element.AcceptChildElementTypes2), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0dyk, element.AcceptTab);
-            writer.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
+            writer.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(element.Alignment), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0tek, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0tdk());
             writer.z0ldk(z0ZzZzvmk.z0dxk, z0ZzZzvmk.z0qdk(element.AutoFixTextMode), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0xvk, z0ZzZzvmk.z0qdk(element.AutoHideMode), z0ZzZzvij.z0ylj.z0kdk);

@@ -455,7 +455,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0zej)
                 {
-                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk((System.Drawing.StringAlignment)reader.z0kdk(z0ZzZzvmk.z0xok));
+                    element.Alignment = (System.Drawing.StringAlignment)reader.z0kdk(z0ZzZzvmk.z0xok);
                 }
                 else if (name == z0ZzZzvmk.z0tek)
                 {

@@ -27,9 +27,9 @@ namespace zzz
 			{
 				writer.z0kdk(z0dyk, element.AcceptTab);
 			}
-			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk() != 0)
+			if (element.Alignment != 0)
 			{
-				writer.z0ldk(z0zej, z0qdk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk()));
+				writer.z0ldk(z0zej, z0qdk(element.Alignment));
 			}
 			// Booleans whose default is true are written only when false. Those whose default is
 			// false are written only when true.

@@ -30,9 +30,9 @@ namespace zzz
             {
                 writer.z0kdk(z0dyk, element.AcceptTab);
             }
-            if (((XTextInputFieldElementBase) element).z0zfk() != 0)
+            if (element.Alignment != 0)
             {
-                writer.z0ldk(z0zej, z0qdk(((XTextInputFieldElementBase) element).z0zfk()));
+                writer.z0ldk(z0zej, z0qdk(element.Alignment));
             }
             // This flag and the other negated booleans are written only when false. A missing
             // attribute therefore means true.

@@ -78,7 +78,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0zej)
                 {
-                    ((XTextInputFieldElementBase)element).z0zfk((StringAlignment)z0ZzZzcmk.z0zfk(reader.Value, z0xok));
+                    element.Alignment = (StringAlignment)z0ZzZzcmk.z0zfk(reader.Value, z0xok);
                 }
                 else if ((object)name == (object)z0lmj)
                 {

@@ -63,7 +63,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0zej)
                 {
-                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0zfk((System.Drawing.StringAlignment)z0ZzZzcmk.z0zfk(reader.Value, z0xok));
+                    p1.Alignment = (System.Drawing.StringAlignment)z0ZzZzcmk.z0zfk(reader.Value, z0xok);
                 }
                 else if ((object)name == (object)z0lmj)
                 {

@@ -158,7 +158,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0zej)
 				{
-					((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk((System.Drawing.StringAlignment)z0ZzZzcmk.z0zfk(reader.Value, z0xok));
+					element.Alignment = (System.Drawing.StringAlignment)z0ZzZzcmk.z0zfk(reader.Value, z0xok);
 				}
 				else if ((object)name == (object)z0tek)
 				{

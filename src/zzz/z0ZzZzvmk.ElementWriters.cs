@@ -302,7 +302,7 @@ namespace zzz
             writer.z0ldk(z0cgj, ((RenraNia.Writer.Dom.XTextElement)element).z0mdk());
             writer.z0ldk(z0ptk, ((RenraNia.Writer.Dom.XTextElement)element).z0kdk());
             writer.z0ldk(z0oik, z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0ldk((RenraNia.Writer.Dom.ElementType)element.AcceptChildElementTypes2));
-            writer.z0ldk(z0zej, z0qdk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk()));
+            writer.z0ldk(z0zej, z0qdk(element.Alignment));
             writer.z0ldk(z0tek, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0tdk());
             writer.z0ldk(z0dxk, z0qdk(element.AutoFixTextMode));
             writer.z0ldk(z0xvk, z0qdk(element.AutoHideMode));

@@ -338,9 +338,9 @@ namespace zzz
             {
                 p0.z0ldk(z0dyk, p1.AcceptTab);
             }
-            if (((XTextInputFieldElementBase)p1).z0zfk() != 0)
+            if (p1.Alignment != 0)
             {
-                p0.z0ldk(z0zej, z0qdk(((XTextInputFieldElementBase)p1).z0zfk()));
+                p0.z0ldk(z0zej, z0qdk(p1.Alignment));
             }
             // This flag defaults to true, so it is written only when false.
             if (!p1.z0kdk())

@@ -388,9 +388,9 @@ namespace zzz
             {
                 p0.z0ldk(z0gqk, z0qdk((RenraNia.Writer.Dom.InputFieldAdornTextType)p1.z0qdk()));
             }
-            if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0zfk() != 0)
+            if (p1.Alignment != 0)
             {
-                p0.z0ldk(z0zej, z0qdk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0zfk()));
+                p0.z0ldk(z0zej, z0qdk(p1.Alignment));
             }
             if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0tdk())
             {
