@@ -305,7 +305,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0wrj)
 				{
-					p1.z0sdk(p0.z0gdk());
+					p1.z0edk(p0.z0gdk());
 				}
 				else if (b == z0ZzZzvmk.z0kdj)
 				{

@@ -103,7 +103,7 @@ namespace zzz{
                         ((XTextElement)subDocElement).z0kdk(reader.z0gdk());
                     }
                     else if (name == z0ZzZzvmk.z0wrj) {
-                        subDocElement.z0sdk(reader.z0gdk());
+                        subDocElement.z0edk(reader.z0gdk());
                     }
                     else if (name == nameof(XTextSubDocumentElement.Deleteable)) {
                         subDocElement.Deleteable = reader.z0edk();

@@ -261,7 +261,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0wrj)
                 {
-                    row.z0sdk(reader.z0gdk());
+                    row.z0edk(reader.z0gdk());
                 }
                 else if (name == z0ZzZzvmk.z0tak)
                 {

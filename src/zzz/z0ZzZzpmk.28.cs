@@ -240,7 +240,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0wrj)
                 {
-                    instance.z0sdk(reader.z0gdk());
+                    instance.z0edk(reader.z0gdk());
                 }
                 else if (name == z0ZzZzvmk.z0gbj_jiejie20250110151206)
                 {

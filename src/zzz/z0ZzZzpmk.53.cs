@@ -461,7 +461,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0wrj)
                 {
-                    cell.z0sdk(reader.z0gdk());
+                    cell.z0edk(reader.z0gdk());
                 }
                 else if (name == z0ZzZzvmk.z0gbj_jiejie20250110151206)
                 {

@@ -268,7 +268,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0wrj)
                 {
-                    p1.z0sdk(p0.z0gdk());
+                    p1.z0edk(p0.z0gdk());
                 }
                 else if (name == z0ZzZzvmk.z0gbj_jiejie20250110151206)
                 {

@@ -206,7 +206,7 @@ element . MaxInputLength = reader . z0gdk (  )  ;
 }
 else if ( name == z0ZzZzvmk.z0wrj )
 {
-element . z0sdk ( reader . z0gdk (  )  )  ;
+element .z0edk( reader . z0gdk (  )  )  ;
 }
 else if ( name == z0ZzZzvmk.z0gbj_jiejie20250110151206 )
 {

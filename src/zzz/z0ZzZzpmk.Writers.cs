@@ -597,7 +597,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0wrj)
                 {
-                    element.z0sdk(reader.z0gdk());
+                    element.z0edk(reader.z0gdk());
                 }
                 else if (name == z0ZzZzvmk.z0kdj)
                 {

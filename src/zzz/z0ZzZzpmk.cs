@@ -311,7 +311,7 @@ namespace zzz
                     }
                     else if (name == z0ZzZzvmk.z0wrj)
                     {
-                        field.z0sdk(reader.z0gdk());
+                        field.z0edk(reader.z0gdk());
                     }
                     else if (name == z0ZzZzvmk.z0gbj_jiejie20250110151206)
                     {

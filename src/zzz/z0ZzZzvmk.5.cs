@@ -192,7 +192,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0wrj)
                 {
-                    cell.z0sdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    cell.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
                 else if ((object)name == (object)z0gbj_caldavel20250110151206)
                 {

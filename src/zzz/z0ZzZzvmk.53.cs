@@ -128,7 +128,7 @@ namespace zzz
                 }
                 else if( (object)localName == (object)z0wrj )
                 {
-                    element . z0sdk ( z0ZzZzcmk . z0jdk ( xmlReader . Value ) ) ;
+                    element .z0edk( z0ZzZzcmk . z0jdk ( xmlReader . Value ) ) ;
                 }
                 else if( (object)localName == (object)z0gbj_caldavel20250110151206 )
                 {

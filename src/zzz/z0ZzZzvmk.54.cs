@@ -239,7 +239,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0wrj)
                 {
-                    element.z0sdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
                 else if ((object)name == (object)z0kdj)
                 {

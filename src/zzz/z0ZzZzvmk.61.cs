@@ -241,7 +241,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0wrj)
                 {
-                    p1.z0sdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    p1.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
                 else if ((object)name == (object)z0kdj)
                 {

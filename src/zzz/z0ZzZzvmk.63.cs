@@ -182,7 +182,7 @@ namespace zzz
                 }
                 else if ( (object)_attName == (object)z0wrj)
                 {
-                    table.z0sdk( z0ZzZzcmk.z0jdk( _xmlReader.Value));
+                    table.z0edk( z0ZzZzcmk.z0jdk( _xmlReader.Value));
                 }
                 else if ( (object)_attName == (object)z0pjj)
                 {

@@ -153,7 +153,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0wrj)
                 {
-                    element.z0sdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
                 else if ((object)name == (object)z0gbj_jiejie20250110151206)
                 {
@@ -1118,7 +1118,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0wrj)
                 {
-                    p1.z0sdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    p1.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
                 else if ((object)name == (object)z0gbj_jiejie20250110151206)
                 {
@@ -1356,7 +1356,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0wrj)
                 {
-                    subDocElement.z0sdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    subDocElement.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
                 else if ((object)name == (object)z0tbj)
                 {

@@ -254,7 +254,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0wrj)
                 {
-                    row.z0sdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    row.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
                 else if ((object)name == (object)z0tak)
                 {

@@ -230,7 +230,7 @@ namespace zzz
                 else if (name == z0ZzZzvmk.z0czk)
                     element.MaxInputLength = reader.z0gdk();
                 else if (name == z0ZzZzvmk.z0wrj)
-                    element.z0sdk(reader.z0gdk());
+                    element.z0edk(reader.z0gdk());
                 else if (name == z0ZzZzvmk.z0gbj_caldavel20250110151206)
                     element.PrintVisibility = (ElementVisibility)reader.z0kdk(z0ZzZzvmk.z0fej);
                 else if (name == z0ZzZzvmk.z0rbj)
