@@ -108,7 +108,7 @@ namespace zzz
             }
             if (p1.OffsetY != 0f)
             {
-                p0.z0ldk(z0ZzZzvmk.z0iak, ((XTextObjectElement) p1).z0mdk());
+                p0.z0ldk(z0ZzZzvmk.z0iak, p1.OffsetY);
             }
             // Color.Transparent has ARGB 0x00FFFFFF, so transparent is skipped, while opaque white
             // (ToArgb() == -1) is still written.

@@ -164,7 +164,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0iak)
                 {
-                    chart.z0zfk(reader.z0qdk());
+                    chart.OffsetY = reader.z0qdk();
                 }
                 else if (name == z0ZzZzvmk.z0gbj_jiejie20250110151206)
                 {

@@ -183,7 +183,7 @@ namespace zzz
          }
          if ( label.OffsetY != 0f )
          {
-            writer.z0ldk( z0ZzZzvmk.z0iak , label.z0mdk() ) ;
+            writer.z0ldk( z0ZzZzvmk.z0iak , label.OffsetY ) ;
          }
          if ( label.PrintVisibility != 0 )
          {

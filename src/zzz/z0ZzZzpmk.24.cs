@@ -166,7 +166,7 @@ namespace zzz
 			}
 			if (element.OffsetY != 0f)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0iak, element.z0mdk());
+				writer.z0ldk(z0ZzZzvmk.z0iak, element.OffsetY);
 			}
 			if (element.PrintVisibility != 0)
 			{
@@ -286,7 +286,7 @@ namespace zzz
 			}
 			if (element.OffsetY != 0f)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0iak, element.z0mdk());
+				writer.z0ldk(z0ZzZzvmk.z0iak, element.OffsetY);
 			}
 			if (element.PrintVisibility != 0)
 			{

@@ -125,7 +125,7 @@ namespace zzz{
             }
             if (element.OffsetY!=0f)
             {
-                writer.z0ldk (z0ZzZzvmk.z0iak,element.z0mdk ());
+                writer.z0ldk (z0ZzZzvmk.z0iak,element.OffsetY);
             }
             bool hasPageIndexValue = element.z0hdk ()!=0;
             if (hasPageIndexValue)

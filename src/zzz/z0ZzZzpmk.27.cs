@@ -209,7 +209,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0iak)
                 {
-                    element.z0zfk(reader.z0qdk());
+                    element.OffsetY = reader.z0qdk();
                 }
                 else if (name == z0ZzZzvmk.z0jpj)
                 {

@@ -137,9 +137,9 @@ namespace zzz
 			{
 				writer.z0ldk( z0ZzZzvmk.z0sdj , settings.z0fdk() );
 			}
-			if(settings.z0gdk_caldavel20250110151206() != 0.0F)
+			if(settings.OffsetY != 0.0F)
 			{
-				writer.z0ldk( z0ZzZzvmk.z0iak , settings.z0gdk_caldavel20250110151206() );
+				writer.z0ldk( z0ZzZzvmk.z0iak , settings.OffsetY );
 			}
 			if( settings.z0wdk() != null )
 			{

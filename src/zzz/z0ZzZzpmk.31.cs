@@ -123,7 +123,7 @@ namespace zzz
 
             if( p1.OffsetY != 0f )
             {
-                p0.z0ldk( z0ZzZzvmk.z0iak , p1 . z0mdk () );
+                p0.z0ldk( z0ZzZzvmk.z0iak , p1.OffsetY );
             }
 
             if( p1 . z0kdk () != null )
@@ -309,7 +309,7 @@ namespace zzz
                 }
                 else if( DataName == z0ZzZzvmk.z0iak )
                 {
-                    p1.z0zfk( p0.z0qdk() );
+                    p1.OffsetY = p0.z0qdk();
                 }
                 else if( DataName == z0ZzZzvmk.z0rvj )
                 {

@@ -384,7 +384,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0iak)
                 {
-                    element.z0zfk(reader.z0qdk());
+                    element.OffsetY = reader.z0qdk();
                 }
                 else if (text == z0ZzZzvmk.z0gbj_jiejie20250110151206)
                 {

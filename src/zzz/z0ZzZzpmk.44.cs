@@ -233,7 +233,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0iak)
                 {
-                    ((XTextObjectElement)obj).z0zfk(input.z0qdk());
+                    obj.OffsetY = input.z0qdk();
                 }
                 else if (text == z0ZzZzvmk.z0jvk)
                 {

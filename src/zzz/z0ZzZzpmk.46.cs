@@ -129,7 +129,7 @@ namespace zzz
                 }
                 else if( memberName == z0ZzZzvmk.z0iak )
                 {
-                    ( ( XTextObjectElement )e ).z0zfk( rd.z0qdk() );
+                    e.OffsetY = rd.z0qdk();
                 }
                 else if( memberName == z0ZzZzvmk.z0cdk )
                 {

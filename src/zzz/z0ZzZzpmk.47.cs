@@ -90,7 +90,7 @@ namespace zzz
                 else if (name == z0ZzZzvmk.z0sdj)
                     element.z0ldk(reader.z0qdk());
                 else if (name == z0ZzZzvmk.z0iak)
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(reader.z0qdk());
+                    element.OffsetY = reader.z0qdk();
                 else if (name == z0ZzZzvmk.z0okj)
                     element.OptionsPropertyName = reader.z0wdk();
                 else if (name == z0ZzZzvmk.z0pvk)

@@ -133,7 +133,7 @@ public static partial class z0ZzZzpmk
     if (hasScale)
       writer.z0ldk(z0ZzZzvmk.z0sdj, objectElement.z0zfk());
     if (element.OffsetY != 0f)
-      writer.z0ldk(z0ZzZzvmk.z0iak, element.z0mdk());
+      writer.z0ldk(z0ZzZzvmk.z0iak, element.OffsetY);
     writer.z0ldk(z0ZzZzvmk.z0okj, element.z0edk());
     if (element.Parameters != null)
     {

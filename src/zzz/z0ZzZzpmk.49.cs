@@ -115,7 +115,7 @@ namespace zzz
                 }
                 else if (propertyName == z0ZzZzvmk.z0iak)
                 {
-                    ((XTextObjectElement)element).z0zfk(reader.z0qdk());
+                    element.OffsetY = reader.z0qdk();
                 }
                 else if (propertyName == z0ZzZzvmk.z0cdk)
                 {

@@ -318,7 +318,7 @@ namespace zzz
             }
             if (element.OffsetY != 0f)
             {
-                writer.z0ldk(z0ZzZzvmk.z0iak, element.z0mdk());
+                writer.z0ldk(z0ZzZzvmk.z0iak, element.OffsetY);
             }
             RenraNia.Writer.Dom.PageLabelTextList labelTexts = ((RenraNia.Writer.Dom.XTextLabelElementBase)element).z0zfk();
             if (labelTexts != null && labelTexts.Count > 0)

@@ -169,7 +169,7 @@ namespace zzz
                 }
                 else if ( propertyName == z0ZzZzvmk.z0iak )
                 {
-                    currentPie.z0zfk( reader.z0qdk() );
+                    currentPie.OffsetY = reader.z0qdk();
                 }
                 else if ( propertyName == z0ZzZzvmk.z0uhj )
                 {
@@ -349,7 +349,7 @@ namespace zzz
             }
             if ( mediaElement.OffsetY != 0f )
             {
-                writer.z0ldk( z0ZzZzvmk.z0iak , mediaElement.z0mdk() );
+                writer.z0ldk( z0ZzZzvmk.z0iak , mediaElement.OffsetY );
             }
             writer.z0ldk( z0ZzZzvmk.z0okj , mediaElement.z0edk() );
             if ( mediaElement.Parameters != null )

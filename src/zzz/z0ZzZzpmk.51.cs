@@ -327,7 +327,7 @@ public static partial class z0ZzZzpmk
             }
             else if (name == z0ZzZzvmk.z0iak)
             {
-                ((XTextObjectElement)element).z0zfk(reader.z0qdk());
+                element.OffsetY = reader.z0qdk();
             }
             else if (name == z0ZzZzvmk.z0okj)
             {

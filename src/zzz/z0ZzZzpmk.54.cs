@@ -376,7 +376,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0iak)
                 {
-                    p1.z0zfk(p0.z0qdk());
+                    p1.OffsetY = p0.z0qdk();
                 }
                 else if (name == z0ZzZzvmk.z0gbj_caldavel20250110151206)
                 {

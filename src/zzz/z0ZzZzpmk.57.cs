@@ -484,7 +484,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0iak)
                 {
-                    p1.z0zfk(p0.z0qdk());
+                    p1.OffsetY = p0.z0qdk();
                 }
                 else if (name == z0ZzZzvmk.z0gbj_jiejie20250110151206)
                 {

@@ -230,7 +230,7 @@ namespace zzz
             }
             if (element.OffsetY != 0f)
             {
-                writer.z0ldk(z0ZzZzvmk.z0iak, ((XTextObjectElement) element).z0mdk());
+                writer.z0ldk(z0ZzZzvmk.z0iak, element.OffsetY);
             }
             writer.z0ldk(z0ZzZzvmk.z0jvk, element.z0ydk());
             writer.z0ldk(z0ZzZzvmk.z0qsk, element.z0rdk());

@@ -139,7 +139,7 @@ namespace zzz
 			}
 			if (element.OffsetY != 0f)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0iak, element.z0mdk());
+				writer.z0ldk(z0ZzZzvmk.z0iak, element.OffsetY);
 			}
 			PageLabelTextList pageLabelTextList = ((XTextLabelElementBase)element).z0zfk();
 			if (pageLabelTextList != null && pageLabelTextList.Count > 0)
@@ -359,7 +359,7 @@ namespace zzz
 			}
 			if (element.OffsetY != 0f)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0iak, element.z0mdk());
+				writer.z0ldk(z0ZzZzvmk.z0iak, element.OffsetY);
 			}
 			writer.z0ldk(z0ZzZzvmk.z0nyj, element.Precision);
 			if (element.PrintVisibility != 0)

@@ -22,7 +22,7 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0tzk, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0fdk());
             writer.z0ldk(z0ZzZzvmk.z0ock, p1.Name);
             writer.z0ldk(z0ZzZzvmk.z0sdj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0zfk());
-            writer.z0ldk(z0ZzZzvmk.z0iak, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0mdk());
+            writer.z0ldk(z0ZzZzvmk.z0iak, p1.OffsetY);
             writer.z0ldk(z0ZzZzvmk.z0gbj_jiejie20250110151206, z0ZzZzvmk.z0qdk(p1.PrintVisibility), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0hyj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0qdk());
             writer.z0ldk(z0ZzZzvmk.z0agj, p1.StyleIndex);

@@ -69,7 +69,7 @@ namespace zzz
             }
             if (element.OffsetY != 0f)
             {
-                writer.z0ldk(z0iak, element.z0mdk());
+                writer.z0ldk(z0iak, element.OffsetY);
             }
             writer.z0ldk(z0okj, element.z0edk());
             if (element.PrintVisibility != 0)

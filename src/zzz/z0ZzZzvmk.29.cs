@@ -401,7 +401,7 @@ namespace zzz
             
             if (p1.OffsetY != 0)
             {
-                p0.z0ldk(z0iak , p1.z0mdk());
+                p0.z0ldk(z0iak , p1.OffsetY);
             }
             // The enum is cast to byte and compared with zero, so only its low byte decides
             // whether the attribute is written.

@@ -103,7 +103,7 @@ namespace zzz
 				}
 				else if (name == z0iak)
 				{
-					element.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+					element.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
 				}
 				else if (name == z0gbj_jiejie20250110151206)
 				{
@@ -378,7 +378,7 @@ namespace zzz
 			}
 			if (element.OffsetY != 0f)
 			{
-				writer.z0ldk(z0iak, element.z0mdk());
+				writer.z0ldk(z0iak, element.OffsetY);
 			}
 			if (element.PrintVisibility != default(RenraNia.Writer.ElementVisibility))
 			{

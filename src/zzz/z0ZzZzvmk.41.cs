@@ -62,7 +62,7 @@ namespace zzz
             }
             if (p1.OffsetY != 0f)
             {
-                p0.z0ldk(z0iak, p1.z0mdk());
+                p0.z0ldk(z0iak, p1.OffsetY);
             }
             // PrintAsText is written only when true, so false never appears in the file.
             if (p1.PrintAsText)
@@ -197,7 +197,7 @@ namespace zzz
             }
             if (p1.OffsetY != 0f)
             {
-                p0.z0ldk(z0iak, p1.z0mdk());
+                p0.z0ldk(z0iak, p1.OffsetY);
             }
             if (p1.PrintVisibility != 0)
             {

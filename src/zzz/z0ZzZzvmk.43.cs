@@ -75,7 +75,7 @@ public static partial class z0ZzZzvmk
 
         if (element.OffsetY != 0F)
         {
-            writer.z0ldk(z0iak, element.z0mdk());
+            writer.z0ldk(z0iak, element.OffsetY);
         }
 
         if (element.PrintVisibility != default)

@@ -319,7 +319,7 @@ public static partial class z0ZzZzvmk
 			}
 			if ( element.OffsetY != 0f )
 			{
-				context.z0ldk ( z0iak , element.z0mdk());
+				context.z0ldk ( z0iak , element.OffsetY);
 			}
 			if ( element.PrintVisibility != default( RenraNia.Writer.ElementVisibility ) )
 			{

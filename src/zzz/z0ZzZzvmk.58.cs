@@ -49,7 +49,7 @@ namespace zzz
 			}
 			if (element.OffsetY != 0f)
 			{
-				writer.z0ldk(z0iak, element.z0mdk());
+				writer.z0ldk(z0iak, element.OffsetY);
 			}
 			if ((int)element.PrintVisibility != 0)
 			{
@@ -234,7 +234,7 @@ namespace zzz
 			}
 			if (element.OffsetY != 0f)
 			{
-				writer.z0ldk(z0iak, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0mdk());
+				writer.z0ldk(z0iak, element.OffsetY);
 			}
 			writer.z0ldk(z0jvk, element.z0ydk());
 			writer.z0ldk(z0qsk, element.z0rdk());

@@ -47,7 +47,7 @@ namespace zzz
             }
             if (DomImage.OffsetY != 0f)
             {
-                writer.z0ldk(z0iak, ((XTextObjectElement)DomImage).z0mdk());
+                writer.z0ldk(z0iak, DomImage.OffsetY);
             }
 
             Color color = DomImage.z0zfk();

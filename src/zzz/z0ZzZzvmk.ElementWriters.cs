@@ -24,7 +24,7 @@ namespace zzz
             writer.z0ldk(z0tzk, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0fdk());
             writer.z0ldk(z0ock, element.Name);
             writer.z0ldk(z0sdj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk());
-            writer.z0ldk(z0iak, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0mdk());
+            writer.z0ldk(z0iak, element.OffsetY);
             writer.z0ldk(z0gbj_caldavel20250110151206, z0qdk(element.PrintVisibility));
             writer.z0ldk(z0hyj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0qdk());
             writer.z0ldk(z0agj, element.StyleIndex);
@@ -225,7 +225,7 @@ namespace zzz
             writer.z0ldk(z0xfj, ((RenraNia.Writer.Dom.XTextObjectElement)obj).z0sdk());
             writer.z0ldk(z0tzk, ((RenraNia.Writer.Dom.XTextObjectElement)obj).z0fdk());
             writer.z0ldk(z0sdj, ((RenraNia.Writer.Dom.XTextObjectElement)obj).z0zfk());
-            writer.z0ldk(z0iak, ((RenraNia.Writer.Dom.XTextObjectElement)obj).z0mdk());
+            writer.z0ldk(z0iak, obj.OffsetY);
             writer.z0ldk(z0jvk, obj.PrintTextForChecked);
             writer.z0ldk(z0qsk, obj.PrintTextForUnChecked);
             writer.z0ldk(z0gbj_jiejie20250110151206, z0qdk(obj.PrintVisibility));

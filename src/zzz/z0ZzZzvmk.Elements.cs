@@ -85,7 +85,7 @@ namespace zzz
            }
            if ( label.OffsetY != 0f )
            {
-              writer.z0ldk( z0iak , label.z0mdk() ) ;
+              writer.z0ldk( z0iak , label.OffsetY ) ;
            }
            if ( label.PrintVisibility != 0 )
            {
@@ -203,7 +203,7 @@ namespace zzz
             }
             if (element.OffsetY != 0f)
             {
-                writer.z0ldk(z0iak, element.z0mdk());
+                writer.z0ldk(z0iak, element.OffsetY);
             }
             if (element.PrintVisibility != 0)
             {
@@ -718,7 +718,7 @@ namespace zzz
             }
             if ( mediaElement.OffsetY != 0f )
             {
-                writer.z0ldk( z0iak , mediaElement.z0mdk() );
+                writer.z0ldk( z0iak , mediaElement.OffsetY );
             }
             writer.z0ldk( z0okj , mediaElement.z0edk() );
             // The stored int is cast to WindowsMediaPlayerUIMode for writing. The value 2 is

@@ -64,7 +64,7 @@ namespace zzz
 			}
             if ( element.OffsetY != 0f)
 			{
-				writer .z0ldk ( z0iak , element .z0mdk ());
+				writer .z0ldk ( z0iak , element.OffsetY);
 			}
             if ( element .PrintVisibility != 0 )
 			{
@@ -184,7 +184,7 @@ namespace zzz
             }
             if( p1.OffsetY != 0f )
             {
-                p0.z0ldk( z0iak , p1 . z0mdk () );
+                p0.z0ldk( z0iak , p1.OffsetY );
             }
             if( p1 . PrintVisibility!=ElementVisibility.Visible)
             {
