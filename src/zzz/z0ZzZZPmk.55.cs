@@ -69,9 +69,9 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0zgj, p1.z0qdk());
             }
-            if (!((XTextObjectElement) p1).z0ydk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk())
             {
-                p0.z0ldk(z0ZzZzvmk.z0unj, ((XTextObjectElement) p1).z0ydk());
+                p0.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk());
             }
             if (p1.EnabledTransprentEncrypt)
             {
@@ -106,9 +106,9 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0sdj, ((XTextObjectElement) p1).z0zfk());
             }
-            if (((XTextObjectElement) p1).z0mdk() != 0f)
+            if (p1.OffsetY != 0f)
             {
-                p0.z0ldk(z0ZzZzvmk.z0iak, ((XTextObjectElement) p1).z0mdk());
+                p0.z0ldk(z0ZzZzvmk.z0iak, p1.OffsetY);
             }
             // Color.Transparent has ARGB 0x00FFFFFF, so transparent is skipped, while opaque white
             // (ToArgb() == -1) is still written.
@@ -116,9 +116,9 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0roj, p1.z0zfk());
             }
-            if (((XTextObjectElement) p1).z0adk() != 0)
+            if (p1.ZOrderStyle != 0)
             {
-                p0.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle) ((XTextObjectElement) p1).z0adk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle) p1.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (p1.z0vdk())
             {
@@ -200,7 +200,7 @@ namespace zzz
             // The value 2 is left out; any other value is written as a VerticalAlignStyle.
             if (p1.z0pdk() != 2)
             {
-                p0.z0ldk(z0ZzZzvmk.z0gnj_caldavel20250110151206, z0ZzZzvmk.z0qdk((VerticalAlignStyle) p1.z0pdk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0gnj_caldavel20250110151206, z0ZzZzvmk.z0qdk((VerticalAlignStyle) p1.VAlign), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (p1.ValueBinding != null)
             {

@@ -164,7 +164,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0iak)
                 {
-                    chart.z0zfk(reader.z0qdk());
+                    chart.OffsetY = reader.z0qdk();
                 }
                 else if (name == z0ZzZzvmk.z0gbj_jiejie20250110151206)
                 {
@@ -181,7 +181,7 @@ namespace zzz
                 {
                     if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
-                        chart.z0zfk(z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList()));
+                        chart.ScriptItems = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0hyj)
@@ -214,7 +214,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0mqk)
                 {
-                    chart.z0ldk(reader.z0kdk(z0ZzZzvmk.z0vek));
+                    chart.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)reader.z0kdk(z0ZzZzvmk.z0vek);
                 }
                 else
                 {
@@ -273,7 +273,7 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0dej, formater.Format);
             // A None style is left out. The value written before this and NoneText are written
             // whatever their values.
-            if (formater.z0kdk() != RenraNia.Data.ValueFormatStyle.None)
+            if (formater.Style != RenraNia.Data.ValueFormatStyle.None)
             {
                 writer.z0ldk(z0ZzZzvmk.z0dsj, z0ZzZzvmk.z0qdk(formater.z0kdk()), z0ZzZzvij.z0ylj.z0kdk);
             }

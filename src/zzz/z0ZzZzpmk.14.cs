@@ -125,7 +125,7 @@ namespace zzz
 				}
 				else if (text == z0ZzZzvmk.z0iak)
 				{
-					((XTextObjectElement)element).z0zfk(reader.z0qdk());
+					element.OffsetY = reader.z0qdk();
 				}
 				else if (text == z0ZzZzvmk.z0gbj_jiejie20250110151206)
 				{
@@ -142,7 +142,7 @@ namespace zzz
 				{
 					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
 					{
-						element.z0zfk(z0qdk(reader, new VBScriptItemList()));
+						element.ScriptItems = z0qdk(reader, new VBScriptItemList());
 					}
 				}
 				else if (text == z0ZzZzvmk.z0rgj)
@@ -215,7 +215,7 @@ namespace zzz
 				}
 				else if (text == z0ZzZzvmk.z0mqk)
 				{
-					((XTextObjectElement)element).z0ldk(reader.z0kdk(z0ZzZzvmk.z0vek));
+					element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)reader.z0kdk(z0ZzZzvmk.z0vek);
 				}
 				else
 				{

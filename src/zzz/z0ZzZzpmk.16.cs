@@ -72,7 +72,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0zej)
                 {
-                    element.z0zfk((StringAlignment)reader.z0kdk(z0ZzZzvmk.z0xok));
+                    element.Alignment = (StringAlignment)reader.z0kdk(z0ZzZzvmk.z0xok);
                 }
                 else if (name == z0ZzZzvmk.z0tek)
                 {
@@ -92,7 +92,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0kvk)
                 {
-                    ((XTextFieldElementBase)element).z0ldk(reader.z0kdk(z0tdk));
+                    element.BackgroundTextColor = reader.z0kdk(z0tdk);
                 }
                 else if (name == z0ZzZzvmk.z0eok)
                 {
@@ -100,11 +100,11 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0tmk_caldavel20250110151206)
                 {
-                    ((XTextFieldElementBase)element).z0kdk(reader.z0kdk(z0lsk));
+                    element.BorderColor = reader.z0kdk(z0lsk);
                 }
                 else if (name == z0ZzZzvmk.z0qak)
                 {
-                    element.z0kdk(reader.z0kdk(z0ZzZzvmk.z0vjj));
+                    element.BorderTextPosition = (RenraNia.Writer.Dom.DCBorderTextPosition)reader.z0kdk(z0ZzZzvmk.z0vjj);
                 }
                 else if (name == z0ZzZzvmk.z0ayk)
                 {
@@ -225,7 +225,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0lvk)
                 {
-                    element.z0kdk(reader.z0wdk());
+                    element.InnerValue = reader.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0xfj)
                 {
@@ -261,7 +261,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0wrj)
                 {
-                    element.z0sdk(reader.z0gdk());
+                    element.z0edk(reader.z0gdk());
                 }
                 else if (name == z0ZzZzvmk.z0kdj)
                 {
@@ -339,7 +339,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ibk)
                 {
-                    ((XTextInputFieldElementBase)element).z0ldk(reader.z0edk());
+                    element.UserEditable = reader.z0edk();
                 }
                 else if (name == z0ZzZzvmk.z0dvk)
                 {

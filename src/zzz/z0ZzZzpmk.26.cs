@@ -93,7 +93,7 @@ namespace zzz{
                 writer.z0ldk (z0ZzZzvmk.z0yuj,((RenraNia.Writer.Dom.XTextObjectElement)element).z0gdk ());
             }
             // The default list style value that is left out is 1, not 0.
-            bool hasListStyle = element.z0jdk ()!=1;
+            bool hasListStyle = (int)element.z0jdk ()!=1;
             if (hasListStyle)
             {
                 writer.z0ldk (z0ZzZzvmk.z0wgj,z0ZzZzgpj<RenraNia.Drawing.ParagraphListStyle>.z0ldk((RenraNia.Drawing.ParagraphListStyle)element.z0jdk ()),z0ZzZzvij.z0ylj.z0kdk );
@@ -105,9 +105,9 @@ namespace zzz{
                 z0qdk(writer,element.z0wdk ());
                 writer.z0hdk();
             }
-            if (!element.z0ydk ())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
             {
-                writer.z0ldk (z0ZzZzvmk.z0unj,element.z0ydk ());
+                writer.z0ldk (z0ZzZzvmk.z0unj,((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
             }
             writer.z0ldk (z0ZzZzvmk.z0gbk,element.z0ddk ());
             if (element.LinkInfo!=null)
@@ -123,9 +123,9 @@ namespace zzz{
             {
                 writer.z0ldk (z0ZzZzvmk.z0sdj,((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk ());
             }
-            if (element.z0mdk ()!=0f)
+            if (element.OffsetY!=0f)
             {
-                writer.z0ldk (z0ZzZzvmk.z0iak,element.z0mdk ());
+                writer.z0ldk (z0ZzZzvmk.z0iak,element.OffsetY);
             }
             bool hasPageIndexValue = element.z0hdk ()!=0;
             if (hasPageIndexValue)
@@ -186,9 +186,9 @@ namespace zzz{
                 writer.z0ldk (z0ZzZzvmk.z0nck,element.Visible );
             }
             writer.z0ldk (z0ZzZzvmk.z0pok,element.Width );
-            if (element.z0adk ()!=0)
+            if (element.ZOrderStyle!=0)
             {
-                writer.z0ldk (z0ZzZzvmk.z0mqk,z0ZzZzvmk.z0qdk ((RenraNia.Writer.Dom.ElementZOrderStyle)element.z0adk ()),z0ZzZzvij.z0ylj.z0kdk );
+                writer.z0ldk (z0ZzZzvmk.z0mqk,z0ZzZzvmk.z0qdk ((RenraNia.Writer.Dom.ElementZOrderStyle)element.ZOrderStyle),z0ZzZzvij.z0ylj.z0kdk );
             }
         }
         /// <summary>

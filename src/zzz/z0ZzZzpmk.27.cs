@@ -209,7 +209,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0iak)
                 {
-                    element.z0zfk(reader.z0qdk());
+                    element.OffsetY = reader.z0qdk();
                 }
                 else if (name == z0ZzZzvmk.z0jpj)
                 {
@@ -230,7 +230,7 @@ namespace zzz
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0ade)
                     {
-                        element.z0zfk(z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList()));
+                        element.ScriptItems = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0nbk)
@@ -271,7 +271,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0mqk)
                 {
-                    element.z0ldk(reader.z0kdk(z0ZzZzvmk.z0vek));
+                    element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)reader.z0kdk(z0ZzZzvmk.z0vek);
                 }
                 else
                 {
@@ -402,7 +402,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0wrj)
                 {
-                    element.z0sdk(reader.z0gdk());
+                    element.z0edk(reader.z0gdk());
                 }
                 else if (name == z0ZzZzvmk.z0rbj)
                 {

@@ -127,7 +127,7 @@ namespace zzz
                 }
                 else if (propertyName == z0ZzZzvmk.z0iak)
                 {
-                    ((XTextObjectElement)element).z0zfk(reader.z0qdk());
+                    element.OffsetY = reader.z0qdk();
                 }
                 else if (propertyName == z0ZzZzvmk.z0cck)
                 {
@@ -145,7 +145,7 @@ namespace zzz
                 else if (propertyName == z0ZzZzvmk.z0nej_jiejie20250110151206)
                 {
                     if (reader.z0idk() == z0ZzZzfsk.StartArray)
-                        element.z0zfk(z0qdk(reader, new VBScriptItemList()));
+                        element.ScriptItems = z0qdk(reader, new VBScriptItemList());
                 }
                 else if (propertyName == z0ZzZzvmk.z0uzk)
                 {
@@ -190,7 +190,7 @@ namespace zzz
                 }
                 else if (propertyName == z0ZzZzvmk.z0mqk)
                 {
-                    ((XTextObjectElement)element).z0ldk(reader.z0kdk(z0ZzZzvmk.z0vek));
+                    element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)reader.z0kdk(z0ZzZzvmk.z0vek);
                 }
                 else
                 {
@@ -356,7 +356,7 @@ namespace zzz
             // Color values catches both named Black and FromArgb black, which System.Drawing
             // treats as unequal. Any black pen color is therefore omitted as the default.
             if (color.ToArgb() != -16777216)
-                target.z0ldk(z0ZzZzvmk.z0rck, pen.z0kdk());
+                target.z0ldk(z0ZzZzvmk.z0rck, pen.Color);
             // A width of 1 is the default and is not written.
             bool flag1 = pen.Width != 1f;
             if (flag1)

@@ -384,7 +384,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0iak)
                 {
-                    element.z0zfk(reader.z0qdk());
+                    element.OffsetY = reader.z0qdk();
                 }
                 else if (text == z0ZzZzvmk.z0gbj_jiejie20250110151206)
                 {
@@ -404,7 +404,7 @@ namespace zzz
                 else if (text == z0ZzZzvmk.z0nej_jiejie20250110151206)
                 {
                     if (reader.z0idk() == z0ZzZzfsk.z0pfk)
-                        element.z0zfk(z0qdk(reader, new VBScriptItemList()));
+                        element.ScriptItems = z0qdk(reader, new VBScriptItemList());
                 }
                 else if (text == z0ZzZzvmk.z0hyj)
                 {
@@ -440,7 +440,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0mqk)
                 {
-                    element.z0ldk(reader.z0kdk(z0ZzZzvmk.z0vek));
+                    element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)reader.z0kdk(z0ZzZzvmk.z0vek);
                 }
                 else
                 {

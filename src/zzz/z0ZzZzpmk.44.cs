@@ -233,7 +233,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0iak)
                 {
-                    ((XTextObjectElement)obj).z0zfk(input.z0qdk());
+                    obj.OffsetY = input.z0qdk();
                 }
                 else if (text == z0ZzZzvmk.z0jvk)
                 {
@@ -274,7 +274,7 @@ namespace zzz
                 {
                     if (((z0ZzZzcdk)input).z0idk() == z0ZzZzfsk.StartArray)
                     {
-                        obj.z0zfk(z0qdk(input, new VBScriptItemList()));
+                        obj.ScriptItems = z0qdk(input, new VBScriptItemList());
                     }
                 }
                 else if (text == z0ZzZzvmk.z0hyj)
@@ -303,7 +303,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0mqk)
                 {
-                    ((XTextObjectElement)obj).z0ldk(input.z0kdk(z0ZzZzvmk.z0vek));
+                    obj.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)input.z0kdk(z0ZzZzvmk.z0vek);
                 }
                 else
                 {

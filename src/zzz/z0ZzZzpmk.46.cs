@@ -129,7 +129,7 @@ namespace zzz
                 }
                 else if( memberName == z0ZzZzvmk.z0iak )
                 {
-                    ( ( XTextObjectElement )e ).z0zfk( rd.z0qdk() );
+                    e.OffsetY = rd.z0qdk();
                 }
                 else if( memberName == z0ZzZzvmk.z0cdk )
                 {
@@ -154,7 +154,7 @@ namespace zzz
                 {
                     if( rd.z0idk() == z0ZzZzfsk.StartArray )
                     {
-                        ( ( XTextObjectElement )e ).z0zfk( z0qdk( rd , new VBScriptItemList() ) );
+                        e.ScriptItems = z0qdk( rd , new VBScriptItemList() );
                     }
                 }
                 else if( memberName == z0ZzZzvmk.z0fbj )
@@ -206,7 +206,7 @@ namespace zzz
                 }
                 else if( memberName == z0ZzZzvmk.z0mqk )
                 {
-                    e.z0ldk( rd.z0kdk( z0ZzZzvmk.z0vek ) );
+                    e.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)rd.z0kdk( z0ZzZzvmk.z0vek );
                 }
                 else
                 {

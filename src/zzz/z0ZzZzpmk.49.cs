@@ -115,7 +115,7 @@ namespace zzz
                 }
                 else if (propertyName == z0ZzZzvmk.z0iak)
                 {
-                    ((XTextObjectElement)element).z0zfk(reader.z0qdk());
+                    element.OffsetY = reader.z0qdk();
                 }
                 else if (propertyName == z0ZzZzvmk.z0cdk)
                 {
@@ -139,7 +139,7 @@ namespace zzz
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
                     {
-                        element.z0zfk(z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList()));
+                        element.ScriptItems = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList());
                     }
                 }
                 else if (propertyName == z0ZzZzvmk.z0fik)
@@ -196,7 +196,7 @@ namespace zzz
                 }
                 else if (propertyName == z0ZzZzvmk.z0mqk)
                 {
-                    element.z0ldk(reader.z0kdk(z0ZzZzvmk.z0vek));
+                    element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)reader.z0kdk(z0ZzZzvmk.z0vek);
                 }
                 else
                 {

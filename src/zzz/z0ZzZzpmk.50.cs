@@ -169,7 +169,7 @@ namespace zzz
                 }
                 else if ( propertyName == z0ZzZzvmk.z0iak )
                 {
-                    currentPie.z0zfk( reader.z0qdk() );
+                    currentPie.OffsetY = reader.z0qdk();
                 }
                 else if ( propertyName == z0ZzZzvmk.z0uhj )
                 {
@@ -193,7 +193,7 @@ namespace zzz
                 {
                     if ( ( ( z0ZzZzcdk )reader ).z0idk() == z0ZzZzfsk.StartArray )
                     {
-                        currentPie.z0zfk( z0qdk( reader, new RenraNia.Writer.Script.VBScriptItemList() ) );
+                        currentPie.ScriptItems = z0qdk( reader, new RenraNia.Writer.Script.VBScriptItemList() );
                     }
                 }
                 else if ( propertyName == z0ZzZzvmk.z0hyj )
@@ -226,7 +226,7 @@ namespace zzz
                 }
                 else if ( propertyName == z0ZzZzvmk.z0mqk )
                 {
-                    currentPie.z0ldk( reader.z0kdk( z0ZzZzvmk.z0vek ) );
+                    currentPie.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)reader.z0kdk( z0ZzZzvmk.z0vek );
                 }
                 else
                 {
@@ -303,9 +303,9 @@ namespace zzz
                 z0qdk( writer , objectElement.z0wdk() );
                 writer.z0hdk();
             }
-            if ( ! mediaElement.z0ydk() )
+            if ( ! ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0adk() )
             {
-                writer.z0ldk( z0ZzZzvmk.z0unj , mediaElement.z0ydk() );
+                writer.z0ldk( z0ZzZzvmk.z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0adk() );
             }
             if ( ! mediaElement.z0kdk() )
             {
@@ -347,9 +347,9 @@ namespace zzz
             {
                 writer.z0ldk( z0ZzZzvmk.z0sdj , objectElement.z0zfk() );
             }
-            if ( mediaElement.z0mdk() != 0f )
+            if ( mediaElement.OffsetY != 0f )
             {
-                writer.z0ldk( z0ZzZzvmk.z0iak , mediaElement.z0mdk() );
+                writer.z0ldk( z0ZzZzvmk.z0iak , mediaElement.OffsetY );
             }
             writer.z0ldk( z0ZzZzvmk.z0okj , mediaElement.z0edk() );
             if ( mediaElement.Parameters != null )
@@ -373,7 +373,7 @@ namespace zzz
             }
             // The stored int is cast to WindowsMediaPlayerUIMode for writing. The value 2 is
             // treated as the default and is skipped.
-            if ( mediaElement.z0gdk() != 2 )
+            if ( (int)mediaElement.z0gdk() != 2 )
             {
                 writer.z0ldk( z0ZzZzvmk.z0qlj , z0ZzZzvmk.z0qdk( ( RenraNia.Writer.Dom.WindowsMediaPlayerUIMode )mediaElement.z0gdk() ) , z0ZzZzvij.z0ylj.z0kdk );
             }
@@ -423,7 +423,7 @@ namespace zzz
             // The int is cast to VerticalAlignStyle. The value 2 is skipped as the default.
             if ( mediaElement.z0ldk() != 2 )
             {
-                writer.z0ldk( z0ZzZzvmk.z0gnj_jiejie20250110151206 , z0ZzZzvmk.z0qdk( ( RenraNia.Drawing.VerticalAlignStyle )mediaElement.z0ldk() ) , z0ZzZzvij.z0ylj.z0kdk );
+                writer.z0ldk( z0ZzZzvmk.z0gnj_jiejie20250110151206 , z0ZzZzvmk.z0qdk( ( RenraNia.Drawing.VerticalAlignStyle )mediaElement.VAlign ) , z0ZzZzvij.z0ylj.z0kdk );
             }
             writer.z0ldk( z0ZzZzvmk.z0kyj , objectElement.z0udk() );
             writer.z0ldk( z0ZzZzvmk.z0erj , hostElement.z0ddk() );
@@ -453,9 +453,9 @@ namespace zzz
             writer.z0ldk( z0ZzZzvmk.z0pok , mediaElement.Width );
             // Zero is the default z-order and is skipped. Other values are written as their
             // ElementZOrderStyle name.
-            if ( objectElement.z0adk() != 0 )
+            if ( objectElement.ZOrderStyle != 0 )
             {
-                writer.z0ldk( z0ZzZzvmk.z0mqk , z0ZzZzvmk.z0qdk( ( RenraNia.Writer.Dom.ElementZOrderStyle )objectElement.z0adk() ) , z0ZzZzvij.z0ylj.z0kdk );
+                writer.z0ldk( z0ZzZzvmk.z0mqk , z0ZzZzvmk.z0qdk( ( RenraNia.Writer.Dom.ElementZOrderStyle )objectElement.ZOrderStyle ) , z0ZzZzvij.z0ylj.z0kdk );
             }
         }
 

@@ -327,7 +327,7 @@ public static partial class z0ZzZzpmk
             }
             else if (name == z0ZzZzvmk.z0iak)
             {
-                ((XTextObjectElement)element).z0zfk(reader.z0qdk());
+                element.OffsetY = reader.z0qdk();
             }
             else if (name == z0ZzZzvmk.z0okj)
             {
@@ -384,7 +384,7 @@ public static partial class z0ZzZzpmk
             {
                 if (tokens.z0idk() == z0ZzZzfsk.StartArray)
                 {
-                    ((XTextObjectElement)element).z0zfk(z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList()));
+                    element.ScriptItems = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList());
                 }
             }
             else if (name == z0ZzZzvmk.z0hyj)
@@ -458,7 +458,7 @@ public static partial class z0ZzZzpmk
             }
             else if (name == z0ZzZzvmk.z0mqk)
             {
-                element.z0ldk(reader.z0kdk(z0ZzZzvmk.z0vek));
+                element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)reader.z0kdk(z0ZzZzvmk.z0vek);
             }
             else
             {

@@ -183,9 +183,9 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0hlj, settings.LeftMargin);
             }
-            if (settings.z0ldk() != 1169)
+            if (settings.PaperHeight != 1169)
             {
-                writer.z0ldk(z0ZzZzvmk.z0mjj, settings.z0ldk());
+                writer.z0ldk(z0ZzZzvmk.z0mjj, settings.PaperHeight);
             }
             // Unlike the other values, z0sdk is always written, even when it holds its default.
             writer.z0ldk(z0ZzZzvmk.z0etk, settings.PaperSizeName);
@@ -461,7 +461,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0wrj)
                 {
-                    cell.z0sdk(reader.z0gdk());
+                    cell.z0edk(reader.z0gdk());
                 }
                 else if (name == z0ZzZzvmk.z0gbj_jiejie20250110151206)
                 {

@@ -110,7 +110,7 @@ namespace zzz
 						}
 						else if(name==z0ZzZzvmk.z0iak)
 						{
-							element.z0zfk(reader.z0qdk());
+							element.OffsetY = reader.z0qdk();
 						}
 						else if(name==z0ZzZzvmk.z0gbj_caldavel20250110151206)
 						{
@@ -127,7 +127,7 @@ namespace zzz
 						{
 							if(((z0ZzZzcdk)reader).z0idk()==(z0ZzZzfsk)2)
 							{
-								element.z0zfk(z0qdk(reader,new RenraNia.Writer.Script.VBScriptItemList()));
+								element.ScriptItems = z0qdk(reader,new RenraNia.Writer.Script.VBScriptItemList());
 							}
 						}
 						else if(name==z0ZzZzvmk.z0hyj)
@@ -156,7 +156,7 @@ namespace zzz
 						}
 						else if(name==z0ZzZzvmk.z0mqk)
 						{
-							element.z0ldk(reader.z0kdk(z0ZzZzvmk.z0vek));
+							element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)reader.z0kdk(z0ZzZzvmk.z0vek);
 						}
 						else
 						{

@@ -268,7 +268,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0wrj)
                 {
-                    p1.z0sdk(p0.z0gdk());
+                    p1.z0edk(p0.z0gdk());
                 }
                 else if (name == z0ZzZzvmk.z0gbj_jiejie20250110151206)
                 {
@@ -484,7 +484,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0iak)
                 {
-                    p1.z0zfk(p0.z0qdk());
+                    p1.OffsetY = p0.z0qdk();
                 }
                 else if (name == z0ZzZzvmk.z0gbj_jiejie20250110151206)
                 {
@@ -543,7 +543,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0mqk)
                 {
-                    p1.z0ldk(p0.z0kdk(z0ZzZzvmk.z0vek));
+                    p1.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)p0.z0kdk(z0ZzZzvmk.z0vek);
                 }
                 else
                 {

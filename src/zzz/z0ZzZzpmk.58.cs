@@ -143,7 +143,7 @@ namespace zzz
             }
             // 7 is the default here; any other value is cast to RenderVisibility and converted
             // through the enum helper.
-            if (element.z0udk() != 7)
+            if ((int)element.z0udk() != 7)
             {
                 writer.z0ldk(z0ZzZzvmk.z0epk, z0ZzZzgpj<RenderVisibility>.z0ldk((RenderVisibility) element.z0udk()), z0ZzZzvij.z0ylj.z0kdk);
             }
@@ -197,9 +197,9 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0qkj, z0ZzZzvmk.z0qdk(element.EnableHighlight), z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (!((XTextObjectElement) element).z0ydk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
             {
-                writer.z0ldk(z0ZzZzvmk.z0unj, ((XTextObjectElement) element).z0ydk());
+                writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
             }
             writer.z0ldk(z0ZzZzvmk.z0gbk, ((XTextObjectElement) element).z0ddk());
             EventExpressionInfoList events = element.EventExpressions;
@@ -228,9 +228,9 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0sdj, ((XTextObjectElement) element).z0zfk());
             }
-            if (((XTextObjectElement) element).z0mdk() != 0f)
+            if (element.OffsetY != 0f)
             {
-                writer.z0ldk(z0ZzZzvmk.z0iak, ((XTextObjectElement) element).z0mdk());
+                writer.z0ldk(z0ZzZzvmk.z0iak, element.OffsetY);
             }
             writer.z0ldk(z0ZzZzvmk.z0jvk, element.z0ydk());
             writer.z0ldk(z0ZzZzvmk.z0qsk, element.z0rdk());
@@ -286,9 +286,9 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0pok, element.Width);
             // A zero z-order is the default; any other value is cast to ElementZOrderStyle before
             // it is written.
-            if (((XTextObjectElement) element).z0adk() != 0)
+            if (element.ZOrderStyle != 0)
             {
-                writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle) ((XTextObjectElement) element).z0adk()), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle) element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
             }
         }
 

@@ -109,14 +109,14 @@ namespace zzz
 				z0qdk(writer, element.z0wdk());
 				writer.z0hdk();
 			}
-			if (!element.z0ydk())
+			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
 			{
-				writer.z0ldk(z0ZzZzvmk.z0unj, element.z0ydk());
+				writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
 			writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
 			// The default level here is 1, not 0. Only other levels are written, after conversion
 			// by z0ZzZzvmk.z0qdk.
-			if (element.z0zfk() != 1)
+			if ((int)element.z0zfk() != 1)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0jej, z0ZzZzvmk.z0qdk((DCTBErroeCorrectionLevelType)element.z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
@@ -137,9 +137,9 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0sdj, ((XTextObjectElement)element).z0zfk());
 			}
-			if (element.z0mdk() != 0f)
+			if (element.OffsetY != 0f)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0iak, element.z0mdk());
+				writer.z0ldk(z0ZzZzvmk.z0iak, element.OffsetY);
 			}
 			PageLabelTextList pageLabelTextList = ((XTextLabelElementBase)element).z0zfk();
 			if (pageLabelTextList != null && pageLabelTextList.Count > 0)
@@ -185,7 +185,7 @@ namespace zzz
 			// The default vertical alignment is 2. Only other values are written.
 			if (element.z0ldk() != 2)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0gnj_jiejie20250110151206, z0ZzZzvmk.z0qdk((VerticalAlignStyle)element.z0ldk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0gnj_jiejie20250110151206, z0ZzZzvmk.z0qdk((VerticalAlignStyle)element.VAlign), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			if (element.ValueBinding != null)
 			{
@@ -199,9 +199,9 @@ namespace zzz
 				writer.z0ldk(z0ZzZzvmk.z0nck, element.Visible);
 			}
 			writer.z0ldk(z0ZzZzvmk.z0pok, element.Width);
-			if (element.z0adk() != 0)
+			if (element.ZOrderStyle != 0)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle)element.z0adk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle)element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
 			}
 		}
 
@@ -313,9 +313,9 @@ namespace zzz
 				z0qdk(writer, element.z0wdk());
 				writer.z0hdk();
 			}
-			if (!element.z0ydk())
+			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
 			{
-				writer.z0ldk(z0ZzZzvmk.z0unj, element.z0ydk());
+				writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
 			writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
 			writer.z0ldk(z0ZzZzvmk.z0qmk, element.z0odk());
@@ -344,9 +344,9 @@ namespace zzz
 				z0qdk(writer, element.LinkInfo);
 				writer.z0hdk();
 			}
-			if (element.z0jdk() != 0)
+			if (element.MaxScale != 0)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0vlj, element.z0jdk());
+				writer.z0ldk(z0ZzZzvmk.z0vlj, element.MaxScale);
 			}
 			if (element.z0zfk() != 0)
 			{
@@ -357,9 +357,9 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0sdj, ((XTextObjectElement)element).z0zfk());
 			}
-			if (element.z0mdk() != 0f)
+			if (element.OffsetY != 0f)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0iak, element.z0mdk());
+				writer.z0ldk(z0ZzZzvmk.z0iak, element.OffsetY);
 			}
 			writer.z0ldk(z0ZzZzvmk.z0nyj, element.Precision);
 			if (element.PrintVisibility != 0)
@@ -423,9 +423,9 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0pok, element.Width);
 			}
-			if (element.z0adk() != 0)
+			if (element.ZOrderStyle != 0)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle)element.z0adk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle)element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
 			}
 		}
 

@@ -22,7 +22,7 @@ namespace zzz
 			{
 				p0.z0ldk(z0ZzZzvmk.z0lwj, p1.HiddenPrintWhenEmpty);
 			}
-			p0.z0ldk(z0ZzZzvmk.z0lvk, ((XTextInputFieldElementBase)p1).z0hdk());
+			p0.z0ldk(z0ZzZzvmk.z0lvk, p1.InnerValue);
 			p0.z0ldk(z0ZzZzvmk.z0xfj, p1.JavaScriptForClick);
 			p0.z0ldk(z0ZzZzvmk.z0tzk, p1.JavaScriptForDoubleClick);
 			XAttributeList attributes = p1.Attributes;
@@ -87,9 +87,9 @@ namespace zzz
 			{
 				p0.z0ldk(z0ZzZzvmk.z0dyk, p1.AcceptTab);
 			}
-			if (((XTextInputFieldElementBase)p1).z0zfk() != 0)
+			if (p1.Alignment != 0)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(((XTextInputFieldElementBase)p1).z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
+				p0.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(p1.Alignment), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			// This flag defaults to true, so it is written only when false.
 			if (!p1.z0kdk())
@@ -109,27 +109,27 @@ namespace zzz
 				p0.z0ldk(z0ZzZzvmk.z0xvk, z0ZzZzvmk.z0qdk(p1.AutoHideMode), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			p0.z0ldk(z0ZzZzvmk.z0iwk, ((XTextInputFieldElementBase)p1).z0jdk());
-			Color color = ((XTextFieldElementBase)p1).z0ddk();
+			Color color = p1.BackgroundTextColor;
 			// ToArgb puts alpha in the top byte, so 16777215 is 0x00FFFFFF, a fully transparent
 			// white. Opaque white gives -1 and is still written.
 			if (color.ToArgb() != 16777215)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0kvk, ((XTextFieldElementBase)p1).z0ddk());
+				p0.z0ldk(z0ZzZzvmk.z0kvk, p1.BackgroundTextColor);
 			}
 			if (((XTextFieldElementBase)p1).z0udk() != 2)
 			{
 				p0.z0ldk(z0ZzZzvmk.z0eok, z0ZzZzvmk.z0qdk((DCBooleanValueHasDefault)((XTextFieldElementBase)p1).z0udk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
-			color = p1.z0qdk();
+			color = p1.BorderColor;
 			// A ToArgb of 0 means transparent black, which is also what Color.Empty gives. Either
 			// one is skipped.
 			if (color.ToArgb() != 0)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0tmk_caldavel20250110151206, p1.z0qdk());
+				p0.z0ldk(z0ZzZzvmk.z0tmk_caldavel20250110151206, p1.BorderColor);
 			}
-			if (((XTextInputFieldElementBase)p1).z0ldk() != 1)
+			if ((int)p1.BorderTextPosition != 1)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk((DCBorderTextPosition)((XTextInputFieldElementBase)p1).z0ldk()), z0ZzZzvij.z0ylj.z0kdk);
+				p0.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk((DCBorderTextPosition)p1.BorderTextPosition), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			if (p1.z0xdk() != 2)
 			{
@@ -226,7 +226,7 @@ namespace zzz
 				z0qdk(p0, expressions);
 				p0.z0fdk();
 			}
-			if (p1.z0dsk() != 1)
+			if ((int)p1.z0dsk() != 1)
 			{
 				p0.z0ldk(z0ZzZzvmk.z0nvk, z0ZzZzvmk.z0qdk((DCFastInputMode)p1.z0dsk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
@@ -241,7 +241,7 @@ namespace zzz
 			{
 				p0.z0ldk(z0ZzZzvmk.z0czk, p1.MaxInputLength);
 			}
-			if (p1.z0udk() != 1)
+			if ((int)p1.z0udk() != 1)
 			{
 				p0.z0ldk(z0ZzZzvmk.z0hej, z0ZzZzgpj<MoveFocusHotKeys>.z0ldk((MoveFocusHotKeys)p1.z0udk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
@@ -290,7 +290,7 @@ namespace zzz
 			color = ((XTextFieldElementBase)p1).z0rdk();
 			if (color.ToArgb() != 16777215)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0waj, ((XTextFieldElementBase)p1).z0rdk());
+				p0.z0ldk(z0ZzZzvmk.z0waj, p1.TextColor);
 			}
 			p0.z0ldk(z0ZzZzvmk.z0xoj, p1.ToolTip);
 			if (p1.TransparentEncryptMode != 0)
@@ -298,9 +298,9 @@ namespace zzz
 				p0.z0ldk(z0ZzZzvmk.z0yqk, z0ZzZzvmk.z0qdk(p1.TransparentEncryptMode), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			p0.z0ldk(z0ZzZzvmk.z0ivk, p1.z0ask());
-			if (!p1.z0rdk())
+			if (!p1.UserEditable)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0ibk, p1.z0rdk());
+				p0.z0ldk(z0ZzZzvmk.z0ibk, p1.UserEditable);
 			}
 			if (p1.UserFlags != 0)
 			{

@@ -184,7 +184,7 @@ namespace zzz
             p0.z0ldk(z0ZzZzvmk.z0tsk, p1.LanternValueColorForUpValue);
             p0.z0ldk(z0ZzZzvmk.z0cxk, p1.LanternValueFieldName);
             p0.z0ldk(z0ZzZzvmk.z0nbj, p1.LanternValueTitle);
-            if (p1.LineStyleForLanternValue != DashStyle.Dash)
+            if (p1.LineStyleForLanternValue != System.Drawing.Drawing2D.DashStyle.Dash)
             {
                 p0.z0ldk(z0ZzZzvmk.z0ryk, z0ZzZzvmk.z0qdk(p1.LineStyleForLanternValue), z0ZzZzvij.z0ylj.z0kdk);
             }
@@ -359,9 +359,9 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0dyk, element.AcceptTab);
 			}
-			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk() != 0)
+			if (element.Alignment != 0)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(element.Alignment), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			// Booleans whose default is true are written only when false. Those whose default is
 			// false are written only when true.
@@ -388,7 +388,7 @@ namespace zzz
 			// FromArgb color count as the same default.
 			if (color.ToArgb() != 16777215)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0kvk, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ddk());
+				writer.z0ldk(z0ZzZzvmk.z0kvk, element.BackgroundTextColor);
 			}
 			if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0udk() != 2)
 			{
@@ -396,20 +396,20 @@ namespace zzz
 				// cast to the enum so they get its text name.
 				writer.z0ldk(z0ZzZzvmk.z0eok, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0udk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
-			if (element.z0zfk() != 31)
+			if ((int)element.z0zfk() != 31)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0hwk, z0ZzZzvmk.z0qdk((RenraNia.Barcode.BarcodeStyle)element.z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
-			color = element.z0qdk();
+			color = element.BorderColor;
 			// ARGB 0 is fully transparent black, the value of Color.Empty. Only other colors are
 			// written.
 			if (color.ToArgb() != 0)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0tmk_jiejie20250110151206, element.z0qdk());
+				writer.z0ldk(z0ZzZzvmk.z0tmk_jiejie20250110151206, element.BorderColor);
 			}
-			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk() != 1)
+			if ((int)element.BorderTextPosition != 1)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)element.BorderTextPosition), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			if (element.z0xdk() != 2)
 			{
@@ -460,7 +460,7 @@ namespace zzz
 				writer.z0ldk(z0ZzZzvmk.z0rsj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0edk());
 			}
 			writer.z0ldk(z0ZzZzvmk.z0qmk, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0idk());
-			if (element.z0dsk() != 1)
+			if ((int)element.z0dsk() != 1)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0nvk, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCFastInputMode)element.z0dsk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
@@ -474,7 +474,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0lwj, element.HiddenPrintWhenEmpty);
 			}
-			writer.z0ldk(z0ZzZzvmk.z0lvk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0hdk());
+			writer.z0ldk(z0ZzZzvmk.z0lvk, element.InnerValue);
 			writer.z0ldk(z0ZzZzvmk.z0xfj, element.JavaScriptForClick);
 			writer.z0ldk(z0ZzZzvmk.z0tzk, element.JavaScriptForDoubleClick);
 			writer.z0ldk(z0ZzZzvmk.z0oij, element.z0cdk());
@@ -491,7 +491,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0byk, element.MinBarWidth);
 			}
-			if (element.z0udk() != 1)
+			if ((int)element.z0udk() != 1)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0hej, z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0ldk((RenraNia.Writer.MoveFocusHotKeys)element.z0udk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
@@ -528,9 +528,9 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0gjj, element.z0bdk());
 			}
-			if (!element.z0hsk())
+			if (!element.TabStop)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0bmj, element.z0hsk());
+				writer.z0ldk(z0ZzZzvmk.z0bmj, element.TabStop);
 			}
 			if (element.z0ldk() != System.Drawing.StringAlignment.Center)
 			{
@@ -539,7 +539,7 @@ namespace zzz
 			color = ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0rdk();
 			if (color.ToArgb() != 16777215)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0waj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0rdk());
+				writer.z0ldk(z0ZzZzvmk.z0waj, element.TextColor);
 			}
 			writer.z0ldk(z0ZzZzvmk.z0xoj, element.ToolTip);
 			if (element.TransparentEncryptMode != 0)
@@ -547,9 +547,9 @@ namespace zzz
 				writer.z0ldk(z0ZzZzvmk.z0yqk, z0ZzZzvmk.z0qdk(element.TransparentEncryptMode), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			writer.z0ldk(z0ZzZzvmk.z0ivk, element.z0ask());
-			if (!element.z0rdk())
+			if (!element.UserEditable)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0ibk, element.z0rdk());
+				writer.z0ldk(z0ZzZzvmk.z0ibk, element.UserEditable);
 			}
 			if (element.UserFlags != 0)
 			{

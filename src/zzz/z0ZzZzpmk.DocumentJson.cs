@@ -72,7 +72,7 @@ namespace zzz
 				{
 					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray )
 					{
-						element.SetPropertyExpressions( z0qdk( reader , new RenraNia.Writer.Dom.PropertyExpressionInfoList() ) );
+						element.PropertyExpressions = z0qdk( reader , new RenraNia.Writer.Dom.PropertyExpressionInfoList() );
 					}
 				}
 				else if( name == JsonNames.AdditionalText )
@@ -109,7 +109,7 @@ namespace zzz
 				}
 				else if( name == JsonNames.CaptionAlign )
 				{
-					element.CaptionAlign = (System.Drawing.StringAlignment)reader.z0kdk( JsonNames.StringAlignmentType );
+					element.CaptionAlign = (System.Drawing.StringAlignment)reader.z0kdk( z0ZzZzvmk.z0xok );
 				}
 				else if( name == JsonNames.ElementBooleanState )
 				{
@@ -151,7 +151,7 @@ namespace zzz
 				}
 				else if( name == JsonNames.ContentReadonly )
 				{
-					element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)reader.z0kdk( JsonNames.ContentReadonlyStateType );
+					element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)reader.z0kdk( z0ZzZzvmk.z0gpj );
 				}
 				else if( name == JsonNames.DataFeedback )
 				{
@@ -178,12 +178,12 @@ namespace zzz
 				{
 					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject )
 					{
-						element.SetEmitDataSource( z0qdk( reader , new RenraNia.Writer.Data.DCEmitDataSource() ) );
+						element.EmitDataSource = z0qdk( reader , new RenraNia.Writer.Data.DCEmitDataSource() );
 					}
 				}
 				else if( name == JsonNames.EnableHighlight )
 				{
-					element.EnableHighlight = (RenraNia.Writer.EnableState)reader.z0kdk( JsonNames.EnableStateType );
+					element.EnableHighlight = (RenraNia.Writer.EnableState)reader.z0kdk( z0ZzZzvmk.z0gxk );
 				}
 				else if( name == JsonNames.ObjectBooleanOption )
 				{
@@ -245,7 +245,7 @@ namespace zzz
 				}
 				else if( name == JsonNames.PrintVisibility )
 				{
-					element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.z0kdk( JsonNames.ElementVisibilityType );
+					element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.z0kdk( z0ZzZzvmk.z0fej );
 				}
 				else if( name == JsonNames.ElementEnumOption )
 				{
@@ -271,7 +271,7 @@ namespace zzz
 				{
 					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray )
 					{
-						element.SetScriptItems( z0qdk( reader , new RenraNia.Writer.Script.VBScriptItemList() ) );
+						element.ScriptItems = z0qdk( reader , new RenraNia.Writer.Script.VBScriptItemList() );
 					}
 				}
 				else if( name == JsonNames.ElementTextAttribute )

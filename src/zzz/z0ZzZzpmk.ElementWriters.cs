@@ -22,7 +22,7 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0tzk, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0fdk());
             writer.z0ldk(z0ZzZzvmk.z0ock, p1.Name);
             writer.z0ldk(z0ZzZzvmk.z0sdj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0zfk());
-            writer.z0ldk(z0ZzZzvmk.z0iak, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0mdk());
+            writer.z0ldk(z0ZzZzvmk.z0iak, p1.OffsetY);
             writer.z0ldk(z0ZzZzvmk.z0gbj_jiejie20250110151206, z0ZzZzvmk.z0qdk(p1.PrintVisibility), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0hyj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0qdk());
             writer.z0ldk(z0ZzZzvmk.z0agj, p1.StyleIndex);
@@ -31,7 +31,7 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0kyj, p1.ValueExpression);
             writer.z0ldk(z0ZzZzvmk.z0nck, p1.Visible);
             writer.z0ldk(z0ZzZzvmk.z0pok, p1.Width);
-            writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk()), z0ZzZzvij.z0ylj.z0kdk);
+            writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)p1.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
             if (p1.Document != null)
             {
                 writer.z0jdk(z0ZzZzvmk.z0npk);
@@ -83,15 +83,15 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0ptk, ((RenraNia.Writer.Dom.XTextElement)element).z0kdk());
             writer.z0ldk(z0ZzZzvmk.z0oik, z0ZzZzgpj<ElementType>.z0ldk((ElementType)element.AcceptChildElementTypes2), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0dyk, element.AcceptTab);
-            writer.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
+            writer.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(element.Alignment), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0tek, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0tdk());
             writer.z0ldk(z0ZzZzvmk.z0dxk, z0ZzZzvmk.z0qdk(element.AutoFixTextMode), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0xvk, z0ZzZzvmk.z0qdk(element.AutoHideMode), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0iwk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
-            writer.z0ldk(z0ZzZzvmk.z0kvk, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ddk());
+            writer.z0ldk(z0ZzZzvmk.z0kvk, element.BackgroundTextColor);
             writer.z0ldk(z0ZzZzvmk.z0eok, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0udk()), z0ZzZzvij.z0ylj.z0kdk);
-            writer.z0ldk(z0ZzZzvmk.z0tmk_caldavel20250110151206, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0qdk());
-            writer.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk()), z0ZzZzvij.z0ylj.z0kdk);
+            writer.z0ldk(z0ZzZzvmk.z0tmk_caldavel20250110151206, element.BorderColor);
+            writer.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)element.BorderTextPosition), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0ayk, element.BringoutToSave);
             writer.z0ldk(z0ZzZzvmk.z0txk, element.CanBeReferenced);
             writer.z0ldk(z0ZzZzvmk.z0gfj, element.ContentReadonlyExpression);
@@ -107,7 +107,7 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0rsj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0edk());
             writer.z0ldk(z0ZzZzvmk.z0qmk, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0idk());
             writer.z0ldk(z0ZzZzvmk.z0lwj, element.HiddenPrintWhenEmpty);
-            writer.z0ldk(z0ZzZzvmk.z0lvk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0hdk());
+            writer.z0ldk(z0ZzZzvmk.z0lvk, element.InnerValue);
             writer.z0ldk(z0ZzZzvmk.z0xfj, element.JavaScriptForClick);
             writer.z0ldk(z0ZzZzvmk.z0tzk, element.JavaScriptForDoubleClick);
             writer.z0ldk(z0ZzZzvmk.z0bvk, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0idk()), z0ZzZzvij.z0ylj.z0kdk);
@@ -122,10 +122,10 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0dnk, element.ShowPageIndex);
             writer.z0ldk(z0ZzZzvmk.z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk());
             writer.z0ldk(z0ZzZzvmk.z0agj, element.StyleIndex);
-            writer.z0ldk(z0ZzZzvmk.z0waj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0rdk());
+            writer.z0ldk(z0ZzZzvmk.z0waj, element.TextColor);
             writer.z0ldk(z0ZzZzvmk.z0xoj, element.ToolTip);
             writer.z0ldk(z0ZzZzvmk.z0yqk, z0ZzZzvmk.z0qdk(element.TransparentEncryptMode), z0ZzZzvij.z0ylj.z0kdk);
-            writer.z0ldk(z0ZzZzvmk.z0ibk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0rdk());
+            writer.z0ldk(z0ZzZzvmk.z0ibk, element.UserEditable);
             writer.z0ldk(z0ZzZzvmk.z0dvk, element.UserFlags);
             writer.z0ldk(z0ZzZzvmk.z0kyj, element.ValueExpression);
             writer.z0ldk(z0ZzZzvmk.z0nck, element.Visible);
@@ -204,7 +204,7 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0dyk, field.AcceptTab);
             writer.z0ldk(z0ZzZzvmk.z0dxk, z0ZzZzvmk.z0qdk(field.AutoFixTextMode), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0xvk, z0ZzZzvmk.z0qdk(field.AutoHideMode), z0ZzZzvij.z0ylj.z0kdk);
-            writer.z0ldk(z0ZzZzvmk.z0kvk, ((RenraNia.Writer.Dom.XTextFieldElementBase)field).z0ddk());
+            writer.z0ldk(z0ZzZzvmk.z0kvk, field.BackgroundTextColor);
             writer.z0ldk(z0ZzZzvmk.z0eok, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)field).z0udk()), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0ayk, field.BringoutToSave);
             writer.z0ldk(z0ZzZzvmk.z0txk, field.CanBeReferenced);

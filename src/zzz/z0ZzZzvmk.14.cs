@@ -84,7 +84,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0iak)
                 {
-                    element.z0zfk(z0ZzZzcmk.z0ldk(xml.Value));
+                    element.OffsetY = z0ZzZzcmk.z0ldk(xml.Value);
                 }
                 else if ((object)name == (object)z0gbj_caldavel20250110151206)
                 {
@@ -120,7 +120,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0mqk)
                 {
-                    element.z0ldk(z0ZzZzcmk.z0zfk(xml.Value, z0vek));
+                    element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(xml.Value, z0vek);
                 }
             }
 
@@ -204,7 +204,7 @@ namespace zzz
                         }
                         else
                         {
-                            element.z0zfk(z0qdk(reader, new VBScriptItemList()));
+                            element.ScriptItems = z0qdk(reader, new VBScriptItemList());
                         }
                     }
                     else

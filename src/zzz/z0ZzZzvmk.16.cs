@@ -30,9 +30,9 @@ namespace zzz
             {
                 writer.z0kdk(z0dyk, element.AcceptTab);
             }
-            if (((XTextInputFieldElementBase) element).z0zfk() != 0)
+            if (element.Alignment != 0)
             {
-                writer.z0ldk(z0zej, z0qdk(((XTextInputFieldElementBase) element).z0zfk()));
+                writer.z0ldk(z0zej, z0qdk(element.Alignment));
             }
             // This flag and the other negated booleans are written only when false. A missing
             // attribute therefore means true.
@@ -59,22 +59,22 @@ namespace zzz
             // written.
             if (color.ToArgb() != (Color.White.ToArgb() & 0xffffff))
             {
-                writer.z0ldk(z0kvk, ((XTextFieldElementBase) element).z0ddk());
+                writer.z0ldk(z0kvk, element.BackgroundTextColor);
             }
             if (((XTextFieldElementBase) element).z0udk() != DCBooleanValueHasDefault.Default)
             {
                 writer.z0ldk(z0eok, z0qdk(((XTextFieldElementBase) element).z0udk()));
             }
-            color = element.z0qdk();
+            color = element.BorderColor;
             // ToArgb() is 0 only for transparent black with alpha 0, which is also what
             // Color.Empty gives. Any other color, including opaque black (0xFF000000), is written.
             if (color.ToArgb() != 0)
             {
-                writer.z0ldk(z0tmk_caldavel20250110151206, element.z0qdk());
+                writer.z0ldk(z0tmk_caldavel20250110151206, element.BorderColor);
             }
-            if (((XTextInputFieldElementBase) element).z0ldk() != DCBorderTextPosition.Default)
+            if ((int)element.BorderTextPosition != 1)
             {
-                writer.z0ldk(z0qak, z0qdk(((XTextInputFieldElementBase) element).z0ldk()));
+                writer.z0ldk(z0qak, z0qdk(element.BorderTextPosition));
             }
             if (element.z0xdk() != DCVisibleState.Visible)
             {
@@ -88,9 +88,9 @@ namespace zzz
             {
                 writer.z0kdk(z0txk, element.CanBeReferenced);
             }
-            if (((XTextContainerElement) element).z0tdk() != ContentReadonlyState.Inherit)
+            if (element.ContentReadonly != ContentReadonlyState.Inherit)
             {
-                writer.z0ldk(z0rzk, z0qdk(((XTextContainerElement) element).z0tdk()));
+                writer.z0ldk(z0rzk, z0qdk(element.ContentReadonly));
             }
             writer.z0ldk(z0gfj, element.ContentReadonlyExpression);
             writer.z0ldk(z0dtk, element.DataName);
@@ -144,7 +144,7 @@ namespace zzz
             {
                 writer.z0kdk(z0lwj, element.HiddenPrintWhenEmpty);
             }
-            writer.z0ldk(z0lvk, ((XTextInputFieldElementBase) element).z0hdk());
+            writer.z0ldk(z0lvk, element.InnerValue);
             writer.z0ldk(z0xfj, element.JavaScriptForClick);
             writer.z0ldk(z0tzk, element.JavaScriptForDoubleClick);
             writer.z0ldk(z0oij, element.z0cdk());
@@ -174,7 +174,7 @@ namespace zzz
             {
                 writer.z0kdk(z0nwk, element.PrintGrid);
             }
-            if (element.PrintVisibility != DCPrintVisibility.NoSpecial)
+            if (element.PrintVisibility != 0)
             {
                 writer.z0ldk(z0gbj_caldavel20250110151206, z0qdk(element.PrintVisibility));
             }
@@ -207,21 +207,21 @@ namespace zzz
             color = ((XTextFieldElementBase) element).z0rdk();
             if (color.ToArgb() != (Color.White.ToArgb() & 0xffffff))
             {
-                writer.z0ldk(z0waj, ((XTextFieldElementBase) element).z0rdk());
+                writer.z0ldk(z0waj, element.TextColor);
             }
             writer.z0ldk(z0xoj, element.ToolTip);
-            if (element.TransparentEncryptMode != ContentEncryptType.NoEncrypt)
+            if (element.TransparentEncryptMode != 0)
             {
                 writer.z0ldk(z0yqk, z0qdk(element.TransparentEncryptMode));
             }
-            if (element.UnitMode != DCUnitMode.UserModeControlValueOnly)
+            if (element.UnitMode != 0)
             {
                 writer.z0ldk(z0prk, z0qdk(element.UnitMode));
             }
             writer.z0ldk(z0ivk, element.z0ask());
-            if (!element.z0rdk())
+            if (!element.UserEditable)
             {
-                writer.z0kdk(z0ibk, element.z0rdk());
+                writer.z0kdk(z0ibk, element.UserEditable);
             }
             if (element.UserFlags != 0)
             {
@@ -347,9 +347,9 @@ namespace zzz
             {
                 writer.z0ldk(z0oik, z0ZzZzgpj<ElementType>.z0ldk(element.AcceptChildElementTypes2));
             }
-            if (element.z0tdk() != ContentReadonlyState.Inherit)
+            if (element.ContentReadonly != ContentReadonlyState.Inherit)
             {
-                writer.z0ldk(z0rzk, z0qdk(element.z0tdk()));
+                writer.z0ldk(z0rzk, z0qdk(element.ContentReadonly));
             }
             writer.z0ldk(z0gbk, element.z0cdk());
             writer.z0ldk(z0qmk, element.z0idk());

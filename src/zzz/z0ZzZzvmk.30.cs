@@ -131,7 +131,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0xsk)
                 {
-                    point.z0zfk(reader.z0zfk(xmlReader.Value));
+                    point.Text = reader.z0zfk(xmlReader.Value);
                 }
                 else if ((object)name == (object)z0tsj)
                 {
@@ -165,7 +165,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0uoj)
                 {
-                    point.z0ldk(z0ZzZzcmk.z0ldk(xmlReader.Value));
+                    point.Value = z0ZzZzcmk.z0ldk(xmlReader.Value);
                 }
                 else if ((object)name == (object)z0akj)
                 {
@@ -274,7 +274,7 @@ namespace zzz
             {
                 writer.z0ldk(z0rzk, z0qdk(element.ContentReadonly));
             }
-            if (element.z0gdk() != 1)
+            if ((int)element.z0gdk() != 1)
             {
                 // The stored int is cast to DCCASignMode so z0qdk writes it in enum form. The
                 // value 1 is the one left out.
@@ -285,9 +285,9 @@ namespace zzz
                 writer.z0kdk(z0yuj, ((XTextObjectElement)element).z0gdk());
             }
             writer.z0ldk(z0cik, ((XTextObjectElement)element).z0kdk());
-            if (!((XTextObjectElement)element).z0ydk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
             {
-                writer.z0kdk(z0unj, ((XTextObjectElement)element).z0ydk());
+                writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
             }
             writer.z0ldk(z0gbk, element.z0ddk());
             writer.z0ldk(z0qmk, element.z0odk());
@@ -300,9 +300,9 @@ namespace zzz
             {
                 writer.z0ldk(z0sdj, ((XTextObjectElement)element).z0zfk());
             }
-            if (element.z0mdk() != 0f)
+            if (element.OffsetY != 0f)
             {
-                writer.z0ldk(z0iak, element.z0mdk());
+                writer.z0ldk(z0iak, element.OffsetY);
             }
             if (element.PrintVisibility != 0)
             {
@@ -345,9 +345,9 @@ namespace zzz
             }
             writer.z0ldk(z0pok, element.Width);
 
-            if (((XTextObjectElement)element).z0adk() != 0)
+            if (element.ZOrderStyle != 0)
             {
-                writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)((XTextObjectElement)element).z0adk()));
+                writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)element.ZOrderStyle));
             }
             XAttributeList attributes = element.Attributes;
             // The attribute list is written only when it exists and z0isk() is positive, so no

@@ -274,7 +274,7 @@ namespace zzz
                 }
                 else if((object)attributeName == (object)z0iak)
                 {
-                    p1.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                    p1.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
                 }
                 else if((object)attributeName == (object)z0gbj_jiejie20250110151206)
                 {
@@ -306,7 +306,7 @@ namespace zzz
                 }
                 else if((object)attributeName == (object)z0mqk)
                 {
-                    p1.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0vek));
+                    p1.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vek);
                 }
             }
             // As with the pie style, the reader must return from the attributes to the element
@@ -380,7 +380,7 @@ namespace zzz
                         }
                         else
                         {
-                            p1.z0zfk(z0qdk(p0, new RenraNia.Writer.Script.VBScriptItemList()));
+                            p1.ScriptItems = z0qdk(p0, new RenraNia.Writer.Script.VBScriptItemList());
                         }
                     }
                     else

@@ -114,7 +114,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0iak)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                    element.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
                 }
                 else if ((object)name == (object)z0okj)
                 {
@@ -174,7 +174,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0mqk)
                 {
-                    element.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0vek));
+                    element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vek);
                 }
             }
             // The attribute loop leaves the reader on an attribute node. IsEmptyElement and Skip
@@ -311,7 +311,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0qdk(context, new RenraNia.Writer.Script.VBScriptItemList()));
+                            element.ScriptItems = z0qdk(context, new RenraNia.Writer.Script.VBScriptItemList());
                         }
                     }
                     else if ((object)elementName == (object)z0anj)

@@ -103,7 +103,7 @@ namespace zzz
 				}
 				else if (name == z0iak)
 				{
-					element.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+					element.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
 				}
 				else if (name == z0gbj_jiejie20250110151206)
 				{
@@ -139,7 +139,7 @@ namespace zzz
 				}
 				else if (name == z0mqk)
 				{
-					element.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0vek));
+					element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vek);
 				}
 			}
 			// The attribute loop leaves the reader on the last attribute, and IsEmptyElement is
@@ -267,7 +267,7 @@ namespace zzz
 						}
 						else
 						{
-							element.z0zfk(z0qdk(context, new RenraNia.Writer.Script.VBScriptItemList()));
+							element.ScriptItems = z0qdk(context, new RenraNia.Writer.Script.VBScriptItemList());
 						}
 					}
 					else
@@ -356,14 +356,14 @@ namespace zzz
 				writer.z0kdk(z0yuj, element.z0gdk());
 			}
 			writer.z0ldk(z0cik, ((XTextObjectElement)element).z0kdk());
-			if (!element.z0ydk())
+			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
 			{
-				writer.z0kdk(z0unj, element.z0ydk());
+				writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
 			writer.z0ldk(z0gbk, element.z0ddk());
 			// The error correction level is omitted when it equals 1, and the vertical alignment
 			// when it equals 2, so readers must treat those as the defaults.
-			if (element.z0zfk() != 1)
+			if ((int)element.z0zfk() != 1)
 			{
 				writer.z0ldk(z0jej, z0qdk((DCTBErroeCorrectionLevelType)element.z0zfk()));
 			}
@@ -376,9 +376,9 @@ namespace zzz
 			{
 				writer.z0ldk(z0sdj, ((XTextObjectElement)element).z0zfk());
 			}
-			if (element.z0mdk() != 0f)
+			if (element.OffsetY != 0f)
 			{
-				writer.z0ldk(z0iak, element.z0mdk());
+				writer.z0ldk(z0iak, element.OffsetY);
 			}
 			if (element.PrintVisibility != default(RenraNia.Writer.ElementVisibility))
 			{
@@ -402,7 +402,7 @@ namespace zzz
 			}
 			if (element.z0ldk() != 2)
 			{
-				writer.z0ldk(z0gnj_jiejie20250110151206, z0qdk((RenraNia.Drawing.VerticalAlignStyle)element.z0ldk()));
+				writer.z0ldk(z0gnj_jiejie20250110151206, z0qdk((RenraNia.Drawing.VerticalAlignStyle)element.VAlign));
 			}
 			writer.z0ldk(z0kyj, element.z0udk());
 			if (!element.Visible)
@@ -410,9 +410,9 @@ namespace zzz
 				writer.z0kdk(z0nck, element.Visible);
 			}
 			writer.z0ldk(z0pok, element.Width);
-			if (element.z0adk() != 0)
+			if (element.ZOrderStyle != 0)
 			{
-				writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)element.z0adk()));
+				writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)element.ZOrderStyle));
 			}
 			XAttributeList attributes = element.Attributes;
 			// Child lists are written only when present and non-empty, so null and empty lists

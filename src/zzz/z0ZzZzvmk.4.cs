@@ -164,7 +164,7 @@ namespace zzz
                 }
                 else if ((object)attrName == (object)z0iak)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                    p1.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
                 }
                 else if ((object)attrName == (object)z0jvk)
                 {
@@ -216,7 +216,7 @@ namespace zzz
                 }
                 else if ((object)attrName == (object)z0mqk)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0vek));
+                    p1.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vek);
                 }
             }
             // After the attribute loop the reader sits on the last attribute. IsEmptyElement and
@@ -355,7 +355,7 @@ namespace zzz
                         }
                         else
                         {
-                            p1.z0zfk(z0qdk(p0 ,new RenraNia.Writer.Script.VBScriptItemList ()));
+                            p1.ScriptItems = z0qdk(p0 ,new RenraNia.Writer.Script.VBScriptItemList ());
                         }
                     }
                     else if ((object)elementName == (object)z0luj)

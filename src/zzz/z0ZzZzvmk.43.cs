@@ -43,9 +43,9 @@ public static partial class z0ZzZzvmk
         }
 
         writer.z0ldk(z0cik, ((XTextObjectElement)element).z0kdk());
-        if (!element.z0ydk())
+        if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
         {
-            writer.z0kdk(z0unj, element.z0ydk());
+            writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
         }
 
         writer.z0ldk(z0gbk, element.z0ddk());
@@ -73,9 +73,9 @@ public static partial class z0ZzZzvmk
             writer.z0ldk(z0sdj, ((XTextObjectElement)element).z0zfk());
         }
 
-        if (element.z0mdk() != 0F)
+        if (element.OffsetY != 0F)
         {
-            writer.z0ldk(z0iak, element.z0mdk());
+            writer.z0ldk(z0iak, element.OffsetY);
         }
 
         if (element.PrintVisibility != default)
@@ -102,10 +102,10 @@ public static partial class z0ZzZzvmk
             writer.z0kdk(z0nck, element.Visible);
         }
 
-        if (element.z0adk() != 0)
+        if (element.ZOrderStyle != 0)
         {
             // The integer is cast to ElementZOrderStyle for its text form; 0 is omitted.
-            writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)element.z0adk()));
+            writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)element.ZOrderStyle));
         }
 
         var attributes = element.Attributes;
@@ -249,7 +249,7 @@ public static partial class z0ZzZzvmk
         }
 
         // 1 is the value left out here, as for z0hdk and z0idk below.
-        if (row.z0ydk() != 1)
+        if ((int)row.z0ydk() != 1)
         {
             writer.z0ldk(z0wrk, z0qdk((DCInsertRowDownUseHotKeys)row.z0ydk()));
         }

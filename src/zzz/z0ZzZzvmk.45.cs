@@ -105,7 +105,7 @@ namespace zzz
                 }
                 else if ((object)attributeName == (object)z0iak)
                 {
-                    element.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                    element.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
                 }
                 else if ((object)attributeName == (object)z0gbj_jiejie20250110151206)
                 {
@@ -141,7 +141,7 @@ namespace zzz
                 }
                 else if ((object)attributeName == (object)z0mqk)
                 {
-                    element.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0vek));
+                    element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vek);
                 }
             }
             // The attribute loop leaves the reader on the last attribute. It must return to the
@@ -272,7 +272,7 @@ namespace zzz
                         }
                         else
                         {
-                            element.z0zfk(z0qdk(context, new RenraNia.Writer.Script.VBScriptItemList()));
+                            element.ScriptItems = z0qdk(context, new RenraNia.Writer.Script.VBScriptItemList());
                         }
                     }
                     else

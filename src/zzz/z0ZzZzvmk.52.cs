@@ -163,7 +163,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0iak)
 				{
-					((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0ZzZzcmk.z0ldk(xml.Value));
+					element.OffsetY = z0ZzZzcmk.z0ldk(xml.Value);
 				}
 				else if ((object)name == (object)z0gbj_jiejie20250110151206)
 				{
@@ -203,7 +203,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0mqk)
 				{
-					element.z0ldk(z0ZzZzcmk.z0zfk(xml.Value, z0vek));
+					element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(xml.Value, z0vek);
 				}
 			}
 			// Attribute iteration leaves the reader on an attribute. It must go back to the
@@ -234,7 +234,7 @@ namespace zzz
 						}
 						else
 						{
-							element.z0zfk(z0qdk(reader, new RenraNia.Writer.Dom.PageLabelTextList()));
+							element.PageTitleTexts = z0qdk(reader, new RenraNia.Writer.Dom.PageLabelTextList());
 						}
 					}
 					else if ((object)elementName == (object)z0uuk)
@@ -287,7 +287,7 @@ namespace zzz
 					{
 						if (!xml.IsEmptyElement)
 						{
-							element.z0zfk(z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList()));
+							element.ScriptItems = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList());
 						}
 						else
 						{

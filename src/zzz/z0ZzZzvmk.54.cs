@@ -78,7 +78,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0zej)
                 {
-                    ((XTextInputFieldElementBase)element).z0zfk((StringAlignment)z0ZzZzcmk.z0zfk(reader.Value, z0xok));
+                    element.Alignment = (StringAlignment)z0ZzZzcmk.z0zfk(reader.Value, z0xok);
                 }
                 else if ((object)name == (object)z0lmj)
                 {
@@ -102,7 +102,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0kvk)
                 {
-                    ((XTextFieldElementBase)element).z0ldk(z0ZzZzxbj.z0zfk(reader.Value, z0tfj));
+                    element.BackgroundTextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
                 else if ((object)name == (object)z0eok)
                 {
@@ -110,11 +110,11 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0tmk_jiejie20250110151206)
                 {
-                    ((XTextFieldElementBase)element).z0kdk(z0ZzZzxbj.z0zfk(reader.Value, z0ubk));
+                    element.BorderColor = z0ZzZzxbj.z0zfk(reader.Value, z0ubk);
                 }
                 else if ((object)name == (object)z0qak)
                 {
-                    element.z0kdk(z0ZzZzcmk.z0zfk(reader.Value, z0vjj));
+                    element.BorderTextPosition = (RenraNia.Writer.Dom.DCBorderTextPosition)z0ZzZzcmk.z0zfk(reader.Value, z0vjj);
                 }
                 else if ((object)name == (object)z0jbj)
                 {
@@ -206,7 +206,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0lvk)
                 {
-                    element.z0kdk(serializer.z0zfk(reader.Value));
+                    element.InnerValue = serializer.z0zfk(reader.Value);
                 }
                 else if ((object)name == (object)z0xfj)
                 {
@@ -239,7 +239,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0wrj)
                 {
-                    element.z0sdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
                 else if ((object)name == (object)z0kdj)
                 {
@@ -279,7 +279,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0waj)
                 {
-                    ((XTextFieldElementBase)element).z0jdk(z0ZzZzxbj.z0zfk(reader.Value, z0tfj));
+                    element.TextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
                 else if ((object)name == (object)z0xoj)
                 {
@@ -295,7 +295,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0ibk)
                 {
-                    ((XTextInputFieldElementBase)element).z0ldk(XmlConvert.ToBoolean(reader.Value));
+                    element.UserEditable = XmlConvert.ToBoolean(reader.Value);
                 }
                 else if ((object)name == (object)z0dvk)
                 {

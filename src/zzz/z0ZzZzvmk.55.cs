@@ -54,7 +54,7 @@ public static partial class z0ZzZzvmk
 				else if ( (object)name == (object)z0sdj )
 					((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk( z0ZzZzcmk.z0ldk( reader.Value ) );
 				else if ( (object)name == (object)z0iak )
-					((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk( z0ZzZzcmk.z0ldk( reader.Value ) );
+					element.OffsetY =  z0ZzZzcmk.z0ldk( reader.Value ) ;
 				else if ( (object)name == (object)z0gbj_jiejie20250110151206 )
 					element.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk( reader.Value , z0fej );
 				else if ( (object)name == (object)z0rgj )
@@ -92,7 +92,7 @@ public static partial class z0ZzZzvmk
 				else if ( (object)name == (object)z0pok )
 					element.Width = z0ZzZzcmk.z0ldk( reader.Value );
 				else if ( (object)name == (object)z0mqk )
-					((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk( z0ZzZzcmk.z0zfk( reader.Value , z0vek ) );
+					element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk( reader.Value , z0vek );
 			}
 			// Returns from the last attribute to the element node. IsEmptyElement and Skip below
 			// must act on the element, not on an attribute.
@@ -186,7 +186,7 @@ public static partial class z0ZzZzvmk
 						{
 							reader.Skip();
 						}else
-							element.z0zfk ( z0qdk ( context , new RenraNia.Writer.Script.VBScriptItemList()));
+							element.ScriptItems = z0qdk ( context , new RenraNia.Writer.Script.VBScriptItemList());
 					}
 					else
 						context.z0zfk( element , fieldName );
@@ -213,7 +213,7 @@ public static partial class z0ZzZzvmk
 				context.z0ldk ( z0sik , theme.LightCorrectionFactor );
 			if( theme.ShadeCount != 1 )
 				context.z0ldk ( z0rvk , theme.ShadeCount );
-			if( theme.ThemeType != default( RenraNia.Chart.ColorThemeStyle ) )
+			if( theme.ThemeType != default( RenraNia.Chart.ColorThemeType ) )
 				context.z0ldk ( z0ank , z0qdk ( theme.ThemeType ) );
 			// A null or empty colour list writes no element at all. Otherwise each colour gets its
 			// own wrapper element inside the list element, in list order.
@@ -302,7 +302,7 @@ public static partial class z0ZzZzvmk
 			context.z0ldk ( z0cik , ((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk() );
 			if ( !element.z0ydk ())
 			{
-				context.z0kdk ( z0unj , element.z0ydk());
+				context.z0kdk ( z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
 			context.z0ldk ( z0gbk , element.z0ddk() );
 			context.z0ldk ( z0qmk , element.z0odk() ); 
@@ -317,9 +317,9 @@ public static partial class z0ZzZzvmk
 			{
 				context.z0ldk ( z0sdj , ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk() );
 			}
-			if ( element.z0mdk() != 0f )
+			if ( element.OffsetY != 0f )
 			{
-				context.z0ldk ( z0iak , element.z0mdk());
+				context.z0ldk ( z0iak , element.OffsetY);
 			}
 			if ( element.PrintVisibility != default( RenraNia.Writer.ElementVisibility ) )
 			{
@@ -354,9 +354,9 @@ public static partial class z0ZzZzvmk
 				context.z0kdk ( z0nck , element.Visible );
 			}
 			context.z0ldk ( z0pok , element.Width );
-			if ( element.z0adk() != 0 )
+			if ( element.ZOrderStyle != 0 )
 			{
-				context.z0ldk ( z0mqk , z0qdk ( (RenraNia.Writer.Dom.ElementZOrderStyle)element.z0adk() ) );
+				context.z0ldk ( z0mqk , z0qdk ( (RenraNia.Writer.Dom.ElementZOrderStyle)element.ZOrderStyle ) );
 			}
 			// Lists and sub-objects are written only when present and non-empty, so null and empty
 			// both produce no element.

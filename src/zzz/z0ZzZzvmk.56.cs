@@ -99,7 +99,7 @@ namespace zzz
 				}
 				else if ((object)localName == (object)z0iak)
 				{
-					element.z0zfk(z0ZzZzcmk.z0ldk(xmlReader.Value));
+					element.OffsetY = z0ZzZzcmk.z0ldk(xmlReader.Value);
 				}
 				else if ((object)localName == (object)z0gbj_jiejie20250110151206)
 				{
@@ -139,7 +139,7 @@ namespace zzz
 				}
 				else if ((object)localName == (object)z0mqk)
 				{
-					element.z0ldk(z0ZzZzcmk.z0zfk(xmlReader.Value, z0vek));
+					element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(xmlReader.Value, z0vek);
 				}
 			}
 			// Returns the reader from the last attribute to the element, so IsEmptyElement
@@ -256,7 +256,7 @@ namespace zzz
 						}
 						else
 						{
-							element.z0zfk(z0qdk(reader, new dso.VBScriptItemList()));
+							element.ScriptItems = z0qdk(reader, new dso.VBScriptItemList());
 						}
 					}
 					else if ((object)elementName == (object)z0puk)

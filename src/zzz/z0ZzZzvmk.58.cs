@@ -29,9 +29,9 @@ namespace zzz
 				writer.z0kdk(z0yuj, element.z0gdk());
 			}
 			writer.z0ldk(z0cik, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk());
-			if (!element.z0ydk())
+			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
 			{
-				writer.z0kdk(z0unj, element.z0ydk());
+				writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
 			writer.z0ldk(z0gbk, element.z0ddk());
 			writer.z0ldk(z0qmk, element.z0odk());
@@ -47,9 +47,9 @@ namespace zzz
 			{
 				writer.z0ldk(z0sdj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk());
 			}
-			if (element.z0mdk() != 0f)
+			if (element.OffsetY != 0f)
 			{
-				writer.z0ldk(z0iak, element.z0mdk());
+				writer.z0ldk(z0iak, element.OffsetY);
 			}
 			if ((int)element.PrintVisibility != 0)
 			{
@@ -76,9 +76,9 @@ namespace zzz
 				writer.z0kdk(z0nck, element.Visible);
 			}
 			writer.z0ldk(z0pok, element.Width);
-			if (element.z0adk() != 0)
+			if (element.ZOrderStyle != 0)
 			{
-				writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)element.z0adk()));
+				writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)element.ZOrderStyle));
 			}
 			RenraNia.Writer.Dom.XAttributeList attributes = element.Attributes;
 			if (attributes != null && attributes.z0isk() > 0)
@@ -197,7 +197,7 @@ namespace zzz
 				writer.z0kdk(z0qtj, element.z0ddk());
 			}
 			// 7 is the default render visibility, so that value is omitted.
-			if (element.z0udk() != 7)
+			if ((int)element.z0udk() != 7)
 			{
 				writer.z0ldk(z0epk, z0ZzZzgpj<RenraNia.Drawing.RenderVisibility>.z0ldk((RenraNia.Drawing.RenderVisibility)element.z0udk()));
 			}
@@ -215,9 +215,9 @@ namespace zzz
 			{
 				writer.z0ldk(z0qkj, z0qdk(element.EnableHighlight));
 			}
-			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
 			{
-				writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk());
+				writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
 			writer.z0ldk(z0gbk, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ddk());
 			writer.z0ldk(z0qmk, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0odk());
@@ -232,9 +232,9 @@ namespace zzz
 			{
 				writer.z0ldk(z0sdj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk());
 			}
-			if (((RenraNia.Writer.Dom.XTextObjectElement)element).z0mdk() != 0f)
+			if (element.OffsetY != 0f)
 			{
-				writer.z0ldk(z0iak, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0mdk());
+				writer.z0ldk(z0iak, element.OffsetY);
 			}
 			writer.z0ldk(z0jvk, element.z0ydk());
 			writer.z0ldk(z0qsk, element.z0rdk());
@@ -266,9 +266,9 @@ namespace zzz
 				writer.z0kdk(z0nck, element.Visible);
 			}
 			writer.z0ldk(z0pok, element.Width);
-			if (((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk() != 0)
+			if (element.ZOrderStyle != 0)
 			{
-				writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk()));
+				writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)element.ZOrderStyle));
 			}
 			RenraNia.Writer.Dom.XAttributeList attributes = element.Attributes;
 			if (attributes != null && attributes.z0isk() > 0)

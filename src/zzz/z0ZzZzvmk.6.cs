@@ -161,14 +161,14 @@ namespace zzz
                 p0.z0kdk(z0yuj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0gdk());
             }
             // The omitted default here is 1, not 0.
-            if (p1.z0jdk() != 1)
+            if ((int)p1.z0jdk() != 1)
             {
                 p0.z0ldk(z0wgj, z0ZzZzgpj<RenraNia.Drawing.ParagraphListStyle>.z0ldk((RenraNia.Drawing.ParagraphListStyle)p1.z0jdk()));
             }
             p0.z0ldk(z0cik, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0kdk());
-            if (!p1.z0ydk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk())
             {
-                p0.z0kdk(z0unj, p1.z0ydk());
+                p0.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk());
             }
             p0.z0ldk(z0gbk, p1.z0ddk());
             p0.z0ldk(z0qmk, p1.z0odk());
@@ -184,9 +184,9 @@ namespace zzz
             {
                 p0.z0ldk(z0sdj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0zfk());
             }
-            if (p1.z0mdk() != 0f)
+            if (p1.OffsetY != 0f)
             {
-                p0.z0ldk(z0iak, p1.z0mdk());
+                p0.z0ldk(z0iak, p1.OffsetY);
             }
             if (p1.z0hdk() != 0)
             {
@@ -208,9 +208,9 @@ namespace zzz
                 p0.z0kdk(z0nck, p1.Visible);
             }
             p0.z0ldk(z0pok, p1.Width);
-            if (p1.z0adk() != 0)
+            if (p1.ZOrderStyle != 0)
             {
-                p0.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)p1.z0adk()));
+                p0.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)p1.ZOrderStyle));
             }
             RenraNia.Writer.Dom.XAttributeList attributes = p1.Attributes;
             // A null list and an empty list produce the same XML, with no element at all, so the

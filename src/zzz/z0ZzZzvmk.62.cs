@@ -45,9 +45,9 @@ namespace zzz
             {
                 writer.z0ldk(z0sdj, ((XTextObjectElement)DomImage).z0zfk());
             }
-            if (((XTextObjectElement)DomImage).z0mdk() != 0f)
+            if (DomImage.OffsetY != 0f)
             {
-                writer.z0ldk(z0iak, ((XTextObjectElement)DomImage).z0mdk());
+                writer.z0ldk(z0iak, DomImage.OffsetY);
             }
 
             Color color = DomImage.z0zfk();
@@ -57,12 +57,12 @@ namespace zzz
             {
                 writer.z0ldk(z0roj, DomImage.z0zfk());
             }
-            bool hasZOrder = ((XTextObjectElement)DomImage).z0adk() != 0;
+            bool hasZOrder = DomImage.ZOrderStyle != 0;
             if (hasZOrder)
             {
                 // The int is cast to ElementZOrderStyle so that the enum overload of z0qdk formats
                 // it.
-                writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)((XTextObjectElement)DomImage).z0adk()));
+                writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)DomImage.ZOrderStyle));
             }
             if (DomImage.z0vdk())
             {
@@ -89,9 +89,9 @@ namespace zzz
             {
                 writer.z0kdk(z0zgj, DomImage.z0qdk());
             }
-            if (!((XTextObjectElement)DomImage).z0ydk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)DomImage).z0adk())
             {
-                writer.z0kdk(z0unj, ((XTextObjectElement)DomImage).z0ydk());
+                writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)DomImage).z0adk());
             }
             if (DomImage.EnabledTransprentEncrypt)
             {
@@ -142,7 +142,7 @@ namespace zzz
             // enum overload formats it.
             if (DomImage.z0pdk() != 2)
             {
-                writer.z0ldk(z0gnj_jiejie20250110151206, z0qdk((RenraNia.Drawing.VerticalAlignStyle)DomImage.z0pdk()));
+                writer.z0ldk(z0gnj_jiejie20250110151206, z0qdk((RenraNia.Drawing.VerticalAlignStyle)DomImage.VAlign));
             }
             writer.z0ldk(z0kyj, ((XTextObjectElement)DomImage).z0udk());
 

@@ -397,7 +397,7 @@ namespace zzz
                 }
                 else if ((object)attributeName == (object)z0iak)
                 {
-                    element.z0zfk(z0ZzZzcmk.z0ldk(xmlReader.Value));
+                    element.OffsetY = z0ZzZzcmk.z0ldk(xmlReader.Value);
                 }
                 else if ((object)attributeName == (object)z0gbj_caldavel20250110151206)
                 {
@@ -433,7 +433,7 @@ namespace zzz
                 }
                 else if ((object)attributeName == (object)z0mqk)
                 {
-                    element.z0ldk(z0ZzZzcmk.z0zfk(xmlReader.Value, z0vek));
+                    element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(xmlReader.Value, z0vek);
                 }
             }
             xmlReader.MoveToElement();
@@ -523,7 +523,7 @@ namespace zzz
                         }
                         else
                         {
-                            element.z0zfk(z0qdk(serializer, new RenraNia.Writer.Script.VBScriptItemList()));
+                            element.ScriptItems = z0qdk(serializer, new RenraNia.Writer.Script.VBScriptItemList());
                         }
                     }
                     else

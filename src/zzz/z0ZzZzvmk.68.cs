@@ -74,7 +74,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0ibk)
 				{
-					element.z0ldk(System.Xml.XmlConvert.ToBoolean(reader.Value));
+					element.UserEditable = System.Xml.XmlConvert.ToBoolean(reader.Value);
 				}
 				else if ((object)name == (object)z0hej)
 				{
@@ -110,11 +110,11 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0kvk)
 				{
-					((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk(z0ZzZzxbj.z0zfk(reader.Value, z0tfj));
+					element.BackgroundTextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
 				}
 				else if ((object)name == (object)z0waj)
 				{
-					((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk(z0ZzZzxbj.z0zfk(reader.Value, z0tfj));
+					element.TextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
 				}
 				else if ((object)name == (object)z0qmk)
 				{
@@ -158,7 +158,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0zej)
 				{
-					((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk((System.Drawing.StringAlignment)z0ZzZzcmk.z0zfk(reader.Value, z0xok));
+					element.Alignment = (System.Drawing.StringAlignment)z0ZzZzcmk.z0zfk(reader.Value, z0xok);
 				}
 				else if ((object)name == (object)z0tek)
 				{
@@ -182,11 +182,11 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0tmk_caldavel20250110151206)
 				{
-					((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0kdk(z0ZzZzxbj.z0zfk(reader.Value, z0ubk));
+					element.BorderColor = z0ZzZzxbj.z0zfk(reader.Value, z0ubk);
 				}
 				else if ((object)name == (object)z0qak)
 				{
-					element.z0kdk(z0ZzZzcmk.z0zfk(reader.Value, z0vjj));
+					element.BorderTextPosition = (RenraNia.Writer.Dom.DCBorderTextPosition)z0ZzZzcmk.z0zfk(reader.Value, z0vjj);
 				}
 				else if ((object)name == (object)z0ayk)
 				{
@@ -300,7 +300,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0wrj)
 				{
-					element.z0sdk(z0ZzZzcmk.z0jdk(reader.Value));
+					element.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
 				}
 				else if ((object)name == (object)z0kdj)
 				{

@@ -24,7 +24,7 @@ namespace zzz
             writer.z0ldk(z0tzk, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0fdk());
             writer.z0ldk(z0ock, element.Name);
             writer.z0ldk(z0sdj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk());
-            writer.z0ldk(z0iak, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0mdk());
+            writer.z0ldk(z0iak, element.OffsetY);
             writer.z0ldk(z0gbj_caldavel20250110151206, z0qdk(element.PrintVisibility));
             writer.z0ldk(z0hyj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0qdk());
             writer.z0ldk(z0agj, element.StyleIndex);
@@ -33,7 +33,7 @@ namespace zzz
             writer.z0ldk(z0kyj, element.ValueExpression);
             writer.z0ldk(z0nck, element.Visible);
             writer.z0ldk(z0pok, element.Width);
-            writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk()));
+            writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)element.ZOrderStyle));
             if (element.Document != null)
             {
                 writer.z0ldk(z0npk);
@@ -85,7 +85,7 @@ namespace zzz
             writer.z0ldk(z0dyk, p1.AcceptTab);
             writer.z0ldk(z0dxk, z0qdk(p1.AutoFixTextMode));
             writer.z0ldk(z0xvk, z0qdk(p1.AutoHideMode));
-            writer.z0ldk(z0kvk, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0ddk());
+            writer.z0ldk(z0kvk, p1.BackgroundTextColor);
             writer.z0ldk(z0eok, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0udk()));
             writer.z0ldk(z0ayk, p1.BringoutToSave);
             writer.z0ldk(z0txk, p1.CanBeReferenced);
@@ -213,7 +213,7 @@ namespace zzz
             writer.z0ldk(z0txk, obj.CanBeReferenced);
             writer.z0ldk(z0vaj, z0qdk(obj.CaptionAlign));
             writer.z0ldk(z0qtj, obj.CheckBoxVisible);
-            writer.z0ldk(z0epk, z0ZzZzgpj<RenderVisibility>.z0ldk((RenderVisibility)obj.CheckboxVisibility));
+            writer.z0ldk(z0epk, z0ZzZzgpj<RenraNia.Drawing.RenderVisibility>.z0ldk((RenraNia.Drawing.RenderVisibility)obj.CheckboxVisibility));
             writer.z0ldk(z0rzk, z0qdk(obj.ContentReadonly));
             writer.z0ldk(z0cvk, z0qdk(obj.ControlStyle));
             writer.z0ldk(z0dtk, obj.DataName);
@@ -225,7 +225,7 @@ namespace zzz
             writer.z0ldk(z0xfj, ((RenraNia.Writer.Dom.XTextObjectElement)obj).z0sdk());
             writer.z0ldk(z0tzk, ((RenraNia.Writer.Dom.XTextObjectElement)obj).z0fdk());
             writer.z0ldk(z0sdj, ((RenraNia.Writer.Dom.XTextObjectElement)obj).z0zfk());
-            writer.z0ldk(z0iak, ((RenraNia.Writer.Dom.XTextObjectElement)obj).z0mdk());
+            writer.z0ldk(z0iak, obj.OffsetY);
             writer.z0ldk(z0jvk, obj.PrintTextForChecked);
             writer.z0ldk(z0qsk, obj.PrintTextForUnChecked);
             writer.z0ldk(z0gbj_jiejie20250110151206, z0qdk(obj.PrintVisibility));
@@ -238,7 +238,7 @@ namespace zzz
             writer.z0ldk(z0kyj, obj.ValueExpression);
             writer.z0ldk(z0nck, obj.Visible);
             writer.z0ldk(z0pok, obj.Width);
-            writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)((RenraNia.Writer.Dom.XTextObjectElement)obj).z0adk()));
+            writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)obj.ZOrderStyle));
             if (obj.Attributes != null && obj.Attributes.Count > 0)
             {
                 writer.z0kdk(z0uuk);
@@ -302,15 +302,15 @@ namespace zzz
             writer.z0ldk(z0cgj, ((RenraNia.Writer.Dom.XTextElement)element).z0mdk());
             writer.z0ldk(z0ptk, ((RenraNia.Writer.Dom.XTextElement)element).z0kdk());
             writer.z0ldk(z0oik, z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0ldk((RenraNia.Writer.Dom.ElementType)element.AcceptChildElementTypes2));
-            writer.z0ldk(z0zej, z0qdk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk()));
+            writer.z0ldk(z0zej, z0qdk(element.Alignment));
             writer.z0ldk(z0tek, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0tdk());
             writer.z0ldk(z0dxk, z0qdk(element.AutoFixTextMode));
             writer.z0ldk(z0xvk, z0qdk(element.AutoHideMode));
             writer.z0ldk(z0iwk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
-            writer.z0ldk(z0kvk, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ddk());
+            writer.z0ldk(z0kvk, element.BackgroundTextColor);
             writer.z0ldk(z0eok, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0udk()));
-            writer.z0ldk(z0tmk_caldavel20250110151206, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0qdk());
-            writer.z0ldk(z0qak, z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk()));
+            writer.z0ldk(z0tmk_caldavel20250110151206, element.BorderColor);
+            writer.z0ldk(z0qak, z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)element.BorderTextPosition));
             writer.z0ldk(z0ayk, element.BringoutToSave);
             writer.z0ldk(z0txk, element.CanBeReferenced);
             writer.z0ldk(z0gfj, element.ContentReadonlyExpression);
@@ -326,7 +326,7 @@ namespace zzz
             writer.z0kdk(z0rsj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0edk());
             writer.z0ldk(z0qmk, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0idk());
             writer.z0ldk(z0lwj, element.HiddenPrintWhenEmpty);
-            writer.z0ldk(z0lvk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0hdk());
+            writer.z0ldk(z0lvk, element.InnerValue);
             writer.z0ldk(z0xfj, element.JavaScriptForClick);
             writer.z0ldk(z0tzk, element.JavaScriptForDoubleClick);
             writer.z0ldk(z0bvk, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0idk()));
@@ -341,10 +341,10 @@ namespace zzz
             writer.z0ldk(z0dnk, element.ShowPageIndex);
             writer.z0ldk(z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk());
             writer.z0ldk(z0agj, element.StyleIndex);
-            writer.z0ldk(z0waj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0rdk());
+            writer.z0ldk(z0waj, element.TextColor);
             writer.z0ldk(z0xoj, element.ToolTip);
             writer.z0ldk(z0yqk, z0qdk(element.TransparentEncryptMode));
-            writer.z0ldk(z0ibk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0rdk());
+            writer.z0ldk(z0ibk, element.UserEditable);
             writer.z0ldk(z0dvk, element.UserFlags);
             writer.z0ldk(z0kyj, element.ValueExpression);
             writer.z0ldk(z0nck, element.Visible);

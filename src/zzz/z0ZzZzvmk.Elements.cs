@@ -44,13 +44,13 @@ namespace zzz
            {
               writer.z0ldk( z0krk , label.z0sdk() ) ;
            }
-           if ( label.z0jdk() != -1 )
+           if ( label.TitleStyleIndex != -1 )
            {
-              writer.z0ldk( z0vuj , label.z0jdk() );
+              writer.z0ldk( z0vuj , label.TitleStyleIndex );
            }
            writer.z0ldk( z0nak , label.z0hdk() );
            writer.z0ldk( z0ntk , label.z0kdk() );
-           if ( label.z0fdk() != RenraNia.Writer.Dom.LabelTextContactActionMode.None )
+           if ( label.z0fdk() != RenraNia.Writer.Dom.LabelTextContactActionMode.Disable )
            {
               writer.z0ldk( z0lek , z0qdk( label.z0fdk() ) ) ;
            }
@@ -66,9 +66,9 @@ namespace zzz
               writer.z0ldk( z0rzk , z0qdk( label.ContentReadonly ) ) ;
            }
            writer.z0ldk( z0cik , ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0kdk() ) ;
-           if ( label.z0ydk() == false )
+           if ( ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0adk() == false )
            {
-              writer.z0ldk( z0unj , label.z0ydk() ) ;
+              writer.z0ldk( z0unj , ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0adk() ) ;
            }
            if ( label.EnabledTransprentEncrypt == true )
            {
@@ -83,9 +83,9 @@ namespace zzz
            {
               writer.z0ldk( z0sdj , ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0zfk() ) ;
            }
-           if ( label.z0mdk() != 0f )
+           if ( label.OffsetY != 0f )
            {
-              writer.z0ldk( z0iak , label.z0mdk() ) ;
+              writer.z0ldk( z0iak , label.OffsetY ) ;
            }
            if ( label.PrintVisibility != 0 )
            {
@@ -108,12 +108,12 @@ namespace zzz
               writer.z0ldk( z0nck , label.Visible ) ;
            }
            writer.z0ldk( z0pok , label.Width ) ;
-           if ( ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0adk() != 0 )
+           if ( label.ZOrderStyle != 0 )
            {
-              writer.z0ldk( z0mqk , z0qdk( ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0adk() ) );
+              writer.z0ldk( z0mqk , z0qdk( label.ZOrderStyle ) );
            }
             // Nested parts after all values.
-           PageLabelTextList list4 = ( ( RenraNia.Writer.Dom.XTextLabelElementBase )label ).z0zfk() ;
+           PageLabelTextList list4 = label.PageTitleTexts ;
            if ( ( ( list4 != null ) && ( list4.Count > 0 ) ) )
            {
               writer.z0kdk(z0cdk) ;
@@ -157,7 +157,7 @@ namespace zzz
            }
            // ReferenceEquals tests the reference itself, so no == overload on the binding type is
            // involved.
-           bool flag3 = Object.ReferenceEquals( label.ValueBinding , null ) ;
+           bool flag3 = object.ReferenceEquals( label.ValueBinding , null ) ;
            if ( flag3 == false )
            {
               writer.z0ldk(z0luj) ;
@@ -187,9 +187,9 @@ namespace zzz
                 writer.z0ldk(z0yuj, element.z0gdk());
             }
             writer.z0ldk(z0cik, element.z0kdk());
-            if (!element.z0ydk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
             {
-                writer.z0ldk(z0unj, element.z0ydk());
+                writer.z0ldk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
             }
             writer.z0ldk(z0gbk, element.z0ddk());
             writer.z0ldk(z0qmk, element.z0odk());
@@ -201,11 +201,11 @@ namespace zzz
             {
                 writer.z0ldk(z0sdj, element.z0zfk());
             }
-            if (element.z0mdk() != 0f)
+            if (element.OffsetY != 0f)
             {
-                writer.z0ldk(z0iak, element.z0mdk());
+                writer.z0ldk(z0iak, element.OffsetY);
             }
-            if (element.PrintVisibility != ElementPrintVisibility.Inherit)
+            if (element.PrintVisibility != 0)
             {
                 writer.z0ldk(z0gbj_caldavel20250110151206, z0qdk(element.PrintVisibility));
             }
@@ -227,11 +227,11 @@ namespace zzz
                 writer.z0ldk(z0nck, element.Visible);
             }
             writer.z0ldk(z0pok, element.Width);
-            if (element.z0adk() == 0)
+            if (element.ZOrderStyle == 0)
             {
                 return;
             }
-            writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)element.z0adk()));
+            writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)element.ZOrderStyle));
             // Nested parts after all values.
             XAttributeList attributes = element.Attributes;
             if (attributes != null && attributes.z0isk() > 0)
@@ -304,7 +304,7 @@ namespace zzz
             {
                 p0.z0ldk(z0lwj, p1.HiddenPrintWhenEmpty);
             }
-            p0.z0ldk(z0lvk, ((XTextInputFieldElementBase)p1).z0hdk());
+            p0.z0ldk(z0lvk, p1.InnerValue);
             p0.z0ldk(z0xfj, p1.JavaScriptForClick);
             p0.z0ldk(z0tzk, p1.JavaScriptForDoubleClick);
             // The cast matters: p1.z0kdk() resolves to a different, bool-returning member, used
@@ -338,9 +338,9 @@ namespace zzz
             {
                 p0.z0ldk(z0dyk, p1.AcceptTab);
             }
-            if (((XTextInputFieldElementBase)p1).z0zfk() != 0)
+            if (p1.Alignment != 0)
             {
-                p0.z0ldk(z0zej, z0qdk(((XTextInputFieldElementBase)p1).z0zfk()));
+                p0.z0ldk(z0zej, z0qdk(p1.Alignment));
             }
             // This flag defaults to true, so it is written only when false.
             if (!p1.z0kdk())
@@ -360,27 +360,27 @@ namespace zzz
                 p0.z0ldk(z0xvk, z0qdk(p1.AutoHideMode));
             }
             p0.z0ldk(z0iwk, ((XTextInputFieldElementBase)p1).z0jdk());
-            Color color = ((XTextFieldElementBase)p1).z0ddk();
+            Color color = p1.BackgroundTextColor;
             // ToArgb puts alpha in the top byte, so 16777215 is 0x00FFFFFF, a fully transparent
             // white. Opaque white gives -1 and is still written.
             if (color.ToArgb() != 16777215)
             {
-                p0.z0ldk(z0kvk, ((XTextFieldElementBase)p1).z0ddk());
+                p0.z0ldk(z0kvk, p1.BackgroundTextColor);
             }
             if (((XTextFieldElementBase)p1).z0udk() != 2)
             {
                 p0.z0ldk(z0eok, z0qdk((DCBooleanValueHasDefault)((XTextFieldElementBase)p1).z0udk()));
             }
-            color = p1.z0qdk();
+            color = p1.BorderColor;
             // A ToArgb of 0 means transparent black, which is also what Color.Empty gives. Either
             // one is skipped.
             if (color.ToArgb() != 0)
             {
-                p0.z0ldk(z0tmk_jiejie20250110151206, p1.z0qdk());
+                p0.z0ldk(z0tmk_jiejie20250110151206, p1.BorderColor);
             }
-            if (((XTextInputFieldElementBase)p1).z0ldk() != 1)
+            if ((int)p1.BorderTextPosition != 1)
             {
-                p0.z0ldk(z0qak, z0qdk((DCBorderTextPosition)((XTextInputFieldElementBase)p1).z0ldk()));
+                p0.z0ldk(z0qak, z0qdk((DCBorderTextPosition)p1.BorderTextPosition));
             }
             if (p1.z0xdk() != 2)
             {
@@ -433,7 +433,7 @@ namespace zzz
                 p0.z0ldk(z0rsj, ((XTextFieldElementBase)p1).z0edk());
             }
             p0.z0ldk(z0qmk, ((XTextContainerElement)p1).z0idk());
-            if (p1.z0dsk() != 1)
+            if ((int)p1.z0dsk() != 1)
             {
                 p0.z0ldk(z0nvk, z0qdk((DCFastInputMode)p1.z0dsk()));
             }
@@ -448,7 +448,7 @@ namespace zzz
             {
                 p0.z0ldk(z0czk, p1.MaxInputLength);
             }
-            if (p1.z0udk() != 1)
+            if ((int)p1.z0udk() != 1)
             {
                 p0.z0ldk(z0hej, z0ZzZzgpj<MoveFocusHotKeys>.z0ldk((MoveFocusHotKeys)p1.z0udk()));
             }
@@ -483,7 +483,7 @@ namespace zzz
             color = ((XTextFieldElementBase)p1).z0rdk();
             if (color.ToArgb() != 16777215)
             {
-                p0.z0ldk(z0waj, ((XTextFieldElementBase)p1).z0rdk());
+                p0.z0ldk(z0waj, p1.TextColor);
             }
             p0.z0ldk(z0xoj, p1.ToolTip);
             if (p1.TransparentEncryptMode != 0)
@@ -491,9 +491,9 @@ namespace zzz
                 p0.z0ldk(z0yqk, z0qdk(p1.TransparentEncryptMode));
             }
             p0.z0ldk(z0ivk, p1.z0ask());
-            if (!p1.z0rdk())
+            if (!p1.UserEditable)
             {
-                p0.z0ldk(z0ibk, p1.z0rdk());
+                p0.z0ldk(z0ibk, p1.UserEditable);
             }
             if (p1.UserFlags != 0)
             {
@@ -576,7 +576,7 @@ namespace zzz
                 z0qdk(p0, p1.EmitDataSource);
                 p0.z0hdk();
             }
-            EventExpressionInfoList eventExpressions = p1.EventExpressions;
+            RenraNia.Writer.Expression.EventExpressionInfoList eventExpressions = p1.EventExpressions;
             if (eventExpressions != null && eventExpressions.Count > 0)
             {
                 p0.z0kdk(z0tbk);
@@ -678,9 +678,9 @@ namespace zzz
                 writer.z0ldk( z0yuj , objectElement.z0gdk() );
             }
             writer.z0ldk( z0cik , objectElement.z0kdk() );
-            if ( ! mediaElement.z0ydk() )
+            if ( ! ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0adk() )
             {
-                writer.z0ldk( z0unj , mediaElement.z0ydk() );
+                writer.z0ldk( z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0adk() );
             }
             if ( ! mediaElement.z0kdk() )
             {
@@ -716,14 +716,14 @@ namespace zzz
             {
                 writer.z0ldk( z0sdj , objectElement.z0zfk() );
             }
-            if ( mediaElement.z0mdk() != 0f )
+            if ( mediaElement.OffsetY != 0f )
             {
-                writer.z0ldk( z0iak , mediaElement.z0mdk() );
+                writer.z0ldk( z0iak , mediaElement.OffsetY );
             }
             writer.z0ldk( z0okj , mediaElement.z0edk() );
             // The stored int is cast to WindowsMediaPlayerUIMode for writing. The value 2 is
             // treated as the default and is skipped.
-            if ( mediaElement.z0gdk() != 2 )
+            if ( (int)mediaElement.z0gdk() != 2 )
             {
                 writer.z0ldk( z0qlj , z0qdk( ( RenraNia.Writer.Dom.WindowsMediaPlayerUIMode )mediaElement.z0gdk() ) );
             }
@@ -752,7 +752,7 @@ namespace zzz
             // The int is cast to VerticalAlignStyle. The value 2 is skipped as the default.
             if ( mediaElement.z0ldk() != 2 )
             {
-                writer.z0ldk( z0gnj_jiejie20250110151206 , z0qdk( ( RenraNia.Drawing.VerticalAlignStyle )mediaElement.z0ldk() ) );
+                writer.z0ldk( z0gnj_jiejie20250110151206 , z0qdk( ( RenraNia.Drawing.VerticalAlignStyle )mediaElement.VAlign ) );
             }
             writer.z0ldk( z0kyj , objectElement.z0udk() );
             writer.z0ldk( z0erj , hostElement.z0ddk() );
@@ -763,9 +763,9 @@ namespace zzz
             writer.z0ldk( z0pok , mediaElement.Width );
             // Zero is the default z-order and is skipped. Other values are written as their
             // ElementZOrderStyle name.
-            if ( objectElement.z0adk() != 0 )
+            if ( objectElement.ZOrderStyle != 0 )
             {
-                writer.z0ldk( z0mqk , z0qdk( ( RenraNia.Writer.Dom.ElementZOrderStyle )objectElement.z0adk() ) );
+                writer.z0ldk( z0mqk , z0qdk( ( RenraNia.Writer.Dom.ElementZOrderStyle )objectElement.ZOrderStyle ) );
             }
             // Nested parts after all values.
             writer.z0kdk( z0wkj , mediaElement.PreviewImageData );

@@ -57,7 +57,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0kvk)
                 {
-                    element.z0ldk(z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0tdk));
+                    element.BackgroundTextColor = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0tdk);
                 }
                 else if ((object)name == (object)z0eok)
                 {
@@ -65,7 +65,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0tmk_jiejie20250110151206)
                 {
-                    element.z0kdk(z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0lsk));
+                    element.BorderColor = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0lsk);
                 }
                 else if ((object)name == (object)z0ayk)
                 {
@@ -153,7 +153,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0wrj)
                 {
-                    element.z0sdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
                 else if ((object)name == (object)z0gbj_jiejie20250110151206)
                 {
@@ -496,7 +496,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0iak)
                 {
-                    ((XTextObjectElement)obj).z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                    obj.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
                 }
                 else if ((object)name == (object)z0jvk)
                 {
@@ -552,7 +552,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0mqk)
                 {
-                    ((XTextObjectElement)obj).z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0vek));
+                    obj.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vek);
                 }
             }
             reader.MoveToElement();
@@ -654,7 +654,7 @@ namespace zzz
                         }
                         else
                         {
-                            obj.z0zfk(z0qdk(source, new VBScriptItemList()));
+                            obj.ScriptItems = z0qdk(source, new VBScriptItemList());
                         }
                     }
                     else if ((object)name == (object)z0xxk)
@@ -773,7 +773,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0iak)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                    element.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
                 }
                 else if ((object)name == (object)z0okj)
                 {
@@ -833,7 +833,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0mqk)
                 {
-                    element.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0vek));
+                    element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vek);
                 }
             }
             reader.MoveToElement();
@@ -902,7 +902,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0qdk(source, new RenraNia.Writer.Script.VBScriptItemList()));
+                            element.ScriptItems = z0qdk(source, new RenraNia.Writer.Script.VBScriptItemList());
                         }
                     }
                     else if ((object)name == (object)z0pvk)
@@ -1118,7 +1118,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0wrj)
                 {
-                    p1.z0sdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    p1.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
                 else if ((object)name == (object)z0gbj_jiejie20250110151206)
                 {
@@ -1356,7 +1356,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0wrj)
                 {
-                    subDocElement.z0sdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    subDocElement.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
                 else if ((object)name == (object)z0tbj)
                 {
