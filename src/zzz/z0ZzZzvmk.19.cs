@@ -540,5 +540,69 @@ namespace zzz
 			// attribute is absent keeps its prior value.
 			return source;
 		}
+		/// <summary>
+		/// Collects the characters of one run so they can be written as a single element, as
+		/// z0ZzZzpmk's run buffer does for the other format.
+		/// </summary>
+		private class z0qqk : DCList<char>
+		{
+			public void z0zfk( z0ZzZzzmk p0 )
+			{
+				// An empty buffer writes nothing and keeps its state.
+				if ( this.z0isk( ) > 0 )
+				{
+					p0.z0kdk( z0ZzZzvmk.z0xsk );
+					// A value of -1 means no value is set, and the attribute is omitted.
+					if ( this.z0ldk >= 0 )
+					{
+						p0.z0ldk( z0ZzZzvmk.z0agj , this.z0ldk );
+					}
+					// Runs made only of spaces, tabs, CR or LF also record their character count.
+					if ( this.blankOnly )
+					{
+						p0.z0ldk( z0ZzZzvmk.z0iok , this.z0isk( ) );
+					}
+					p0.z0jdk( new string( this.ar , 0 , this.z0isk( ) ) );
+					p0.z0gdk( );
+					// Clears the buffer for the next run. z0ldk is not reset, so it carries over.
+					this.at = 0;
+					this.blankOnly = true;
+				}
+			}
+
+			public int z0ldk = -1;
+
+			bool blankOnly = true;
+
+			public void z0zfk( char p1 )
+			{
+				switch ( p1 )
+				{
+					case ' ':
+					case '\t':
+					case '\r':
+					case '\n':
+						break;
+					default:
+						this.blankOnly = false;
+						break;
+				}
+				this.Add( p1 );
+			}
+
+			public void z0zfk( XTextCharElement ch )
+			{
+				this.z0zfk( ch.z0jsk );
+				// When z0jdk is true, a second character is appended; the blank test looks only at
+				// the first.
+				if ( XTextCharElement.z0jdk( ch.z0jsk ) )
+				{
+					this.Add( ( char )ch.z0kdk( ) );
+				}
+				// Only the last character's value is kept, so the buffer must be flushed before
+				// adding a character with a different value.
+				this.z0ldk = ch.z0msk;
+			}
+		}
 	} // end class 
 }// end namespace 

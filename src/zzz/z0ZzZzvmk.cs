@@ -270,7 +270,7 @@ namespace zzz
             {
                 enginevar.z0ldk(z0qvj, item.z0qdk());
             }
-            if (item.z0lqk() != TextDirection.Normal)
+            if (item.z0lqk() != 0)
             {
                 enginevar.z0ldk(z0rqj, z0qdk(item.z0lqk()));
             }
@@ -323,18 +323,18 @@ namespace zzz
             {
                 enginevar.z0ldk(z0hek, item.z0zak());
             }
-            Color backColor = item.z0xdk_caldavel20250110151206();
+            Color backColor = item.z0xdk_jiejie20250110151206();
             // The back color's default here is Black, not the Transparent used for the color
             // checked above.
             if (backColor.ToArgb() != Color.Black.ToArgb())
             {
-                enginevar.z0ldk(z0tkj, item.z0xdk_caldavel20250110151206());
+                enginevar.z0ldk(z0tkj, item.z0xdk_jiejie20250110151206());
             }
             if (item.z0ydk() != 0)
             {
                 enginevar.z0ldk(z0wpj, item.z0ydk());
             }
-            if (item.z0eak() != UnderLinePosition.BelowText)
+            if (item.z0eak() != 0)
             {
                 enginevar.z0ldk(z0moj, z0qdk(item.z0eak()));
             }
@@ -342,7 +342,7 @@ namespace zzz
             {
                 enginevar.z0ldk(z0wck, item.z0isk());
             }
-            if (item.z0wdk() != EnterMode.Normal)
+            if (item.z0wdk() != 0)
             {
                 enginevar.z0ldk(z0sek, z0qdk(item.z0wdk()));
             }
@@ -400,7 +400,7 @@ namespace zzz
             {
                 enginevar.z0ldk(z0lpk, item.z0ddk());
             }
-            if (item.z0idk() != RenderStyle.Normal)
+            if (item.z0idk() != 0)
             {
                 enginevar.z0ldk(z0olj, z0qdk(item.z0idk()));
             }
