@@ -151,6 +151,125 @@ public static partial class z0ZzZzvmk
     }
 
     /// <summary>
+    /// Writes an embedded file block with the attributes and child elements its reader reads:
+    /// those of the horizontal-line writer without the line's own values and Height, plus Text
+    /// and the content source.
+    /// </summary>
+    internal static void z0qdk(z0ZzZzzmk writer, XTextFileBlockElement element)
+    {
+        writer.z0ldk(z0cgj, ((XTextElement)element).z0mdk());
+        if (((XTextElement)element).z0kdk() != 0)
+        {
+            writer.z0ldk(z0ptk, ((XTextElement)element).z0kdk());
+        }
+
+        if (element.ContentReadonly != ContentReadonlyState.Inherit)
+        {
+            writer.z0ldk(z0rzk, z0qdk(element.ContentReadonly));
+        }
+
+        if (!element.z0gdk())
+        {
+            writer.z0kdk(z0yuj, element.z0gdk());
+        }
+
+        writer.z0ldk(z0cik, element.z0kdk());
+        if (!element.z0adk())
+        {
+            writer.z0kdk(z0unj, element.z0adk());
+        }
+
+        writer.z0ldk(z0gbk, element.z0ddk());
+        writer.z0ldk(z0qmk, element.z0odk());
+        writer.z0ldk(z0xfj, element.z0sdk());
+        writer.z0ldk(z0tzk, element.z0fdk());
+        writer.z0ldk(z0ock, element.z0pdk());
+        if (element.z0zfk() != 0F)
+        {
+            writer.z0ldk(z0sdj, element.z0zfk());
+        }
+
+        if (element.OffsetY != 0F)
+        {
+            writer.z0ldk(z0iak, element.OffsetY);
+        }
+
+        if (element.PrintVisibility != default)
+        {
+            writer.z0ldk(z0gbj_jiejie20250110151206, z0qdk(element.PrintVisibility));
+        }
+
+        writer.z0ldk(z0hyj, element.z0qdk());
+        if (element.StyleIndex != -1)
+        {
+            writer.z0ldk(z0agj, element.StyleIndex);
+        }
+
+        writer.z0ldk(z0xsk, element.Text);
+        writer.z0ldk(z0xoj, element.z0ldk());
+        if (element.z0rdk() != 0)
+        {
+            writer.z0ldk(z0dvk, element.z0rdk());
+        }
+
+        writer.z0ldk(z0kyj, element.z0udk());
+        if (!element.Visible)
+        {
+            writer.z0kdk(z0nck, element.Visible);
+        }
+
+        if (element.ZOrderStyle != 0)
+        {
+            writer.z0ldk(z0mqk, z0qdk(element.ZOrderStyle));
+        }
+
+        var attributes = element.Attributes;
+        if (attributes != null && attributes.z0isk() > 0)
+        {
+            writer.z0kdk(z0uuk);
+            z0qdk(writer, attributes);
+            writer.z0gdk();
+        }
+
+        if (element.ContentSource != null)
+        {
+            writer.z0ldk(z0mdj);
+            z0qdk(writer, element.ContentSource);
+            writer.z0hdk();
+        }
+
+        if (element.z0wdk() != null)
+        {
+            writer.z0ldk(z0ppk);
+            z0qdk(writer, element.z0wdk());
+            writer.z0hdk();
+        }
+
+        if (element.LinkInfo != null)
+        {
+            writer.z0ldk(z0lqk);
+            z0qdk(writer, element.LinkInfo);
+            writer.z0hdk();
+        }
+
+        var propertyExpressions = element.z0edk();
+        if (propertyExpressions != null && propertyExpressions.Count > 0)
+        {
+            writer.z0kdk(z0mnj);
+            z0qdk(writer, propertyExpressions);
+            writer.z0gdk();
+        }
+
+        var scriptItems = element.ScriptItems;
+        if (scriptItems != null && scriptItems.Count > 0)
+        {
+            writer.z0kdk(z0nej_jiejie20250110151206);
+            z0qdk(writer, scriptItems);
+            writer.z0gdk();
+        }
+    }
+
+    /// <summary>
     /// 读取图片分区列表
     /// </summary>
     /// <param name="reader"></param>
