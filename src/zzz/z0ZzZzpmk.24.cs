@@ -269,7 +269,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0tlj, element.z0ldk());
 			}
-			if (element.z0zfk() != RenraNia.Writer.Dom.XTextHorizontalLineAlignment.Left)
+			if (element.z0zfk() != System.Drawing.Drawing2D.DashStyle.Solid)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0fsj, z0ZzZzvmk.z0qdk(element.z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
@@ -326,6 +326,110 @@ namespace zzz
 				return;
 			}
 			writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle)element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
+		}
+
+		/// <summary>
+		/// Writes an embedded file block as the horizontal-line writer above does, without the
+		/// line's own values and Height, plus Text and the content source, the values the other
+		/// format's file block reader and writer hold.
+		/// </summary>
+		internal static void z0qdk(z0ZzZzbmk writer, XTextFileBlockElement element)
+		{
+			XTextElement textElement = element;
+			writer.z0ldk(z0ZzZzvmk.z0cgj, textElement.z0mdk());
+			if (textElement.z0kdk() != 0)
+			{
+				writer.z0ldk(z0ZzZzvmk.z0ptk, textElement.z0kdk());
+			}
+			XAttributeList attributes = element.Attributes;
+			if (attributes != null && attributes.z0isk() > 0)
+			{
+				writer.z0kdk(z0ZzZzvmk.z0uuk);
+				z0qdk(writer, attributes);
+				writer.z0fdk();
+			}
+			if (element.ContentReadonly != RenraNia.Writer.ContentReadonlyState.Inherit)
+			{
+				writer.z0ldk(z0ZzZzvmk.z0rzk, z0ZzZzvmk.z0qdk(element.ContentReadonly), z0ZzZzvij.z0ylj.z0kdk);
+			}
+			if (element.ContentSource != null)
+			{
+				writer.z0jdk(z0ZzZzvmk.z0mdj);
+				z0qdk(writer, element.ContentSource);
+				writer.z0hdk();
+			}
+			if (!element.z0gdk())
+			{
+				writer.z0ldk(z0ZzZzvmk.z0yuj, element.z0gdk());
+			}
+			writer.z0ldk(z0ZzZzvmk.z0cik, element.z0kdk());
+			if (element.z0wdk() != null)
+			{
+				writer.z0jdk(z0ZzZzvmk.z0ppk);
+				z0qdk(writer, element.z0wdk());
+				writer.z0hdk();
+			}
+			if (!element.z0adk())
+			{
+				writer.z0ldk(z0ZzZzvmk.z0unj, element.z0adk());
+			}
+			writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
+			writer.z0ldk(z0ZzZzvmk.z0qmk, element.z0odk());
+			writer.z0ldk(z0ZzZzvmk.z0xfj, element.z0sdk());
+			writer.z0ldk(z0ZzZzvmk.z0tzk, element.z0fdk());
+			if (element.LinkInfo != null)
+			{
+				writer.z0jdk(z0ZzZzvmk.z0lqk);
+				z0qdk(writer, element.LinkInfo);
+				writer.z0hdk();
+			}
+			writer.z0ldk(z0ZzZzvmk.z0ock, element.z0pdk());
+			if (element.z0zfk() != 0f)
+			{
+				writer.z0ldk(z0ZzZzvmk.z0sdj, element.z0zfk());
+			}
+			if (element.OffsetY != 0f)
+			{
+				writer.z0ldk(z0ZzZzvmk.z0iak, element.OffsetY);
+			}
+			if (element.PrintVisibility != 0)
+			{
+				writer.z0ldk(z0ZzZzvmk.z0gbj_jiejie20250110151206, z0ZzZzvmk.z0qdk(element.PrintVisibility), z0ZzZzvij.z0ylj.z0kdk);
+			}
+			PropertyExpressionInfoList expressions = element.z0edk();
+			if (expressions != null && expressions.Count > 0)
+			{
+				writer.z0kdk(z0ZzZzvmk.z0mnj);
+				z0qdk(writer, expressions);
+				writer.z0fdk();
+			}
+			VBScriptItemList scripts = element.ScriptItems;
+			if (scripts != null && scripts.Count > 0)
+			{
+				writer.z0kdk(z0ZzZzvmk.z0nej_jiejie20250110151206);
+				z0qdk(writer, scripts);
+				writer.z0fdk();
+			}
+			writer.z0ldk(z0ZzZzvmk.z0hyj, element.z0qdk());
+			if (element.StyleIndex != -1)
+			{
+				writer.z0ldk(z0ZzZzvmk.z0agj, element.StyleIndex);
+			}
+			writer.z0ldk(z0ZzZzvmk.z0xsk, element.Text);
+			writer.z0ldk(z0ZzZzvmk.z0xoj, element.z0ldk());
+			if (element.z0rdk() != 0)
+			{
+				writer.z0ldk(z0ZzZzvmk.z0dvk, element.z0rdk());
+			}
+			writer.z0ldk(z0ZzZzvmk.z0kyj, element.z0udk());
+			if (!element.Visible)
+			{
+				writer.z0ldk(z0ZzZzvmk.z0nck, element.Visible);
+			}
+			if (element.ZOrderStyle != 0)
+			{
+				writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk(element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
+			}
 		}
 	}
 }
