@@ -431,5 +431,165 @@ namespace zzz
 				writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk(element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
 			}
 		}
+
+		/// <summary>
+		/// Fills a horizontal line from the current object with the names the writer above writes,
+		/// as the other format's horizontal-line reader does. Other names go to reader.z0kdk.
+		/// </summary>
+		internal static XTextHorizontalLineElement z0qdk(z0ZzZznmk reader, XTextHorizontalLineElement element)
+		{
+			while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
+			{
+				if (reader.z0idk() != z0ZzZzfsk.PropertyName)
+				{
+					continue;
+				}
+				string name = (string)reader.z0cdk();
+				if (!reader.z0cfk())
+				{
+					continue;
+				}
+				if (name == z0ZzZzvmk.z0cgj)
+				{
+					((XTextElement)element).z0hdk(reader.z0wdk());
+				}
+				else if (name == z0ZzZzvmk.z0ptk)
+				{
+					((XTextElement)element).z0kdk(reader.z0gdk());
+				}
+				else if (name == z0ZzZzvmk.z0fvj)
+				{
+					element.z0zfk(reader.z0qdk());
+				}
+				else if (name == z0ZzZzvmk.z0uuk)
+				{
+					if (reader.z0idk() == z0ZzZzfsk.StartArray)
+					{
+						element.Attributes = z0qdk(reader, new XAttributeList());
+					}
+				}
+				else if (name == z0ZzZzvmk.z0rzk)
+				{
+					element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)reader.z0kdk(z0ZzZzvmk.z0gpj);
+				}
+				else if (name == z0ZzZzvmk.z0yuj)
+				{
+					((XTextObjectElement)element).z0zfk(reader.z0edk());
+				}
+				else if (name == z0ZzZzvmk.z0cik)
+				{
+					element.z0gdk(reader.z0wdk());
+				}
+				else if (name == z0ZzZzvmk.z0ppk)
+				{
+					if (reader.z0idk() == z0ZzZzfsk.StartObject)
+					{
+						element.z0zfk(z0qdk(reader, new DCEmitDataSource()));
+					}
+				}
+				else if (name == z0ZzZzvmk.z0unj)
+				{
+					element.z0ldk(reader.z0edk());
+				}
+				else if (name == z0ZzZzvmk.z0gbk)
+				{
+					element.z0hdk(reader.z0wdk());
+				}
+				else if (name == z0ZzZzvmk.z0qmk)
+				{
+					element.z0zfk(reader.z0wdk());
+				}
+				else if (name == z0ZzZzvmk.z0zwj)
+				{
+					element.Height = reader.z0qdk();
+				}
+				else if (name == z0ZzZzvmk.z0xfj)
+				{
+					element.z0fdk(reader.z0wdk());
+				}
+				else if (name == z0ZzZzvmk.z0tzk)
+				{
+					element.z0ldk(reader.z0wdk());
+				}
+				else if (name == z0ZzZzvmk.z0tlj)
+				{
+					element.LineLengthInCM = reader.z0qdk();
+				}
+				else if (name == z0ZzZzvmk.z0fsj)
+				{
+					element.LineStyle = (System.Drawing.Drawing2D.DashStyle)reader.z0kdk(z0ZzZzvmk.z0caj);
+				}
+				else if (name == z0ZzZzvmk.z0lqk)
+				{
+					if (reader.z0idk() == z0ZzZzfsk.StartObject)
+					{
+						element.LinkInfo = z0qdk(reader, new HyperlinkInfo());
+					}
+				}
+				else if (name == z0ZzZzvmk.z0ock)
+				{
+					element.Name = reader.z0wdk();
+				}
+				else if (name == z0ZzZzvmk.z0sdj)
+				{
+					element.z0ldk(reader.z0qdk());
+				}
+				else if (name == z0ZzZzvmk.z0iak)
+				{
+					element.OffsetY = reader.z0qdk();
+				}
+				else if (name == z0ZzZzvmk.z0gbj_jiejie20250110151206)
+				{
+					element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.z0kdk(z0ZzZzvmk.z0fej);
+				}
+				else if (name == z0ZzZzvmk.z0mnj)
+				{
+					if (reader.z0idk() == z0ZzZzfsk.StartArray)
+					{
+						element.z0zfk(z0qdk(reader, new PropertyExpressionInfoList()));
+					}
+				}
+				else if (name == z0ZzZzvmk.z0nej_jiejie20250110151206)
+				{
+					if (reader.z0idk() == z0ZzZzfsk.StartArray)
+					{
+						element.ScriptItems = z0qdk(reader, new VBScriptItemList());
+					}
+				}
+				else if (name == z0ZzZzvmk.z0hyj)
+				{
+					element.z0kdk(reader.z0wdk());
+				}
+				else if (name == z0ZzZzvmk.z0agj)
+				{
+					element.StyleIndex = reader.z0gdk();
+				}
+				else if (name == z0ZzZzvmk.z0xoj)
+				{
+					element.z0jdk(reader.z0wdk());
+				}
+				else if (name == z0ZzZzvmk.z0dvk)
+				{
+					((XTextObjectElement)element).z0zfk(reader.z0gdk());
+				}
+				else if (name == z0ZzZzvmk.z0kyj)
+				{
+					element.ValueExpression = reader.z0wdk();
+				}
+				else if (name == z0ZzZzvmk.z0nck)
+				{
+					element.Visible = reader.z0edk();
+				}
+				else if (name == z0ZzZzvmk.z0mqk)
+				{
+					element.ZOrderStyle = (ElementZOrderStyle)reader.z0kdk(z0ZzZzvmk.z0vek);
+				}
+				else
+				{
+					reader.z0kdk(element, name);
+				}
+			}
+			return element;
+		}
 	}
 }
