@@ -84,7 +84,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0iak)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(reader.z0qdk());
+                    element.OffsetY = reader.z0qdk();
                 }
                 else if (name == z0ZzZzvmk.z0roj)
                 {
@@ -205,7 +205,7 @@ namespace zzz
                 {
                     if (tokenReader.z0idk() == z0ZzZzfsk.StartArray)
                     {
-                        ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList()));
+                        element.ScriptItems = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0rrk)
@@ -218,7 +218,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0hyj)
                 {
-                    element.z0fdk(reader.z0wdk());
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk(reader.z0wdk());
                 }
                 else if (name == z0ZzZzvmk.z0tbj)
                 {

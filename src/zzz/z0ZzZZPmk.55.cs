@@ -161,7 +161,7 @@ namespace zzz
             // Enum values go out as strings through z0ZzZzvmk.z0qdk; the value 0 is not written.
             if (p1.PrintVisibility != 0)
             {
-                p0.z0ldk(z0ZzZzvmk.z0gbj_caldavel20250110151206, z0ZzZzvmk.z0qdk(p1.PrintVisibility), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0gbj_jiejie20250110151206, z0ZzZzvmk.z0qdk(p1.PrintVisibility), z0ZzZzvij.z0ylj.z0kdk);
             }
             PropertyExpressionInfoList expressions = ((XTextObjectElement) p1).z0edk();
             if ((expressions != null) && (expressions.Count > 0))
@@ -177,7 +177,7 @@ namespace zzz
             VBScriptItemList scriptItems = p1.ScriptItems;
             if ((scriptItems != null) && (scriptItems.Count > 0))
             {
-                p0.z0kdk(z0ZzZzvmk.z0nej_caldavel20250110151206);
+                p0.z0kdk(z0ZzZzvmk.z0nej_jiejie20250110151206);
                 z0qdk(p0, scriptItems);
                 p0.z0fdk();
             }
@@ -200,7 +200,7 @@ namespace zzz
             // The value 2 is left out; any other value is written as a VerticalAlignStyle.
             if (p1.z0pdk() != 2)
             {
-                p0.z0ldk(z0ZzZzvmk.z0gnj_caldavel20250110151206, z0ZzZzvmk.z0qdk((VerticalAlignStyle) p1.VAlign), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0gnj_jiejie20250110151206, z0ZzZzvmk.z0qdk((VerticalAlignStyle) p1.VAlign), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (p1.ValueBinding != null)
             {

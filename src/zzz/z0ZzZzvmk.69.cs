@@ -475,5 +475,303 @@ namespace zzz
             reader.ReadEndElement();
             return element;
         }
+
+        /// <summary>
+        /// Reads XTextImageElement with the names its writer writes, as the other format's
+        /// reader of this element does: values from attributes, lists and objects from child
+        /// elements. Other child elements go to serializer.z0zfk.
+        /// </summary>
+        internal static XTextImageElement z0qdk(z0ZzZzxmk serializer, XTextImageElement element)
+        {
+            XmlReader reader = serializer.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0ptk)
+                {
+                    ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0cgj)
+                {
+                    ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0ock)
+                {
+                    element.Name = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0zqj)
+                {
+                    element.z0jdk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0agj)
+                {
+                    element.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0fmj)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0sdj)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
+                }
+                else if ((object)name == (object)z0iak)
+                {
+                    element.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0roj)
+                {
+                    element.TransparentColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
+                }
+                else if ((object)name == (object)z0mqk)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0vek));
+                }
+                else if ((object)name == (object)z0rsk)
+                {
+                    element.AdditionShapeFixSize = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0uek)
+                {
+                    element.Alt = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0rzk)
+                {
+                    element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)z0ZzZzcmk.z0zfk(reader.Value, z0gpj);
+                }
+                else if ((object)name == (object)z0igj)
+                {
+                    element.CustomAdditionShapeContent = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0yuj)
+                {
+                    element.z0kdk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0cik)
+                {
+                    element.z0gdk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0bjj)
+                {
+                    element.EnableEditImageAdditionShape = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0zgj)
+                {
+                    element.z0zfk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0unj)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0jfj)
+                {
+                    element.EnabledTransprentEncrypt = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0gbk)
+                {
+                    element.z0hdk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0qmk)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0zwj)
+                {
+                    element.Height = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0fuj)
+                {
+                    element.z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0xfj)
+                {
+                    element.KeepWidthHeightRate = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0tzk)
+                {
+                    element.z0ldk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0gbj_jiejie20250110151206)
+                {
+                    element.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
+                }
+                else if ((object)name == (object)z0nlj)
+                {
+                    element.SaveContentInFile = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0rrk)
+                {
+                    element.SmoothZoom = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0vqj)
+                {
+                    element.Source = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0hyj)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0tbj)
+                {
+                    element.Title = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0xoj)
+                {
+                    element.z0jdk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0yqk)
+                {
+                    element.TransparentEncryptMode = (RenraNia.Writer.Dom.DCEncryptMode)z0ZzZzcmk.z0zfk(reader.Value, z0eij);
+                }
+                else if ((object)name == (object)z0dvk)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0gnj_jiejie20250110151206)
+                {
+                    element.VAlign = (RenraNia.Drawing.VerticalAlignStyle)z0ZzZzcmk.z0zfk(reader.Value, z0srj);
+                }
+                else if ((object)name == (object)z0kyj)
+                {
+                    element.ValueExpression = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0bsj)
+                {
+                    element.ValueIndexOfRepeatedImage = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0nck)
+                {
+                    element.Visible = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0pok)
+                {
+                    element.Width = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+            }
+            reader.MoveToElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Skip();
+                return element;
+            }
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            XmlNodeType nodeType = reader.NodeType;
+            while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
+            {
+                if (nodeType == XmlNodeType.Element)
+                {
+                    string localName = reader.LocalName;
+                    if ((object)localName == (object)z0utk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            RenraNia.Writer.Dom.PageImageInfoList pageImages = new RenraNia.Writer.Dom.PageImageInfoList();
+                        }
+                    }
+                    else if ((object)localName == (object)z0wmk)
+                    {
+                        if (reader.IsEmptyElement && reader.AttributeCount == 0)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.AdditionShape = z0qdk(serializer, new RenraNia.ShapeEditor.Dom.ShapeDocument());
+                        }
+                    }
+                    else if ((object)localName == (object)z0uuk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.Attributes = z0qdk(serializer, new RenraNia.Writer.Dom.XAttributeList());
+                        }
+                    }
+                    else if ((object)localName == (object)z0ppk)
+                    {
+                        if (reader.IsEmptyElement && reader.AttributeCount == 0)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0qdk(serializer, new RenraNia.Writer.Data.DCEmitDataSource()));
+                        }
+                    }
+                    else if ((object)localName == (object)z0rdk)
+                    {
+                        if (reader.IsEmptyElement && reader.AttributeCount == 0)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.Image = z0qdk(serializer, new RenraNia.Drawing.XImageValue());
+                        }
+                    }
+                    else if ((object)localName == (object)z0lqk)
+                    {
+                        if (reader.IsEmptyElement && reader.AttributeCount == 0)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.LinkInfo = z0qdk(serializer, new RenraNia.Common.HyperlinkInfo());
+                        }
+                    }
+                    else if ((object)localName == (object)z0mnj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0qdk(serializer, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
+                        }
+                    }
+                    else if ((object)localName == (object)z0nej_jiejie20250110151206)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.ScriptItems = z0qdk(serializer, new RenraNia.Writer.Script.VBScriptItemList());
+                        }
+                    }
+                    else if ((object)localName == (object)z0luj)
+                    {
+                        if (reader.IsEmptyElement && reader.AttributeCount == 0)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.ValueBinding = z0qdk(serializer, new RenraNia.Writer.Data.XDataBinding());
+                        }
+                    }
+                    else
+                    {
+                        serializer.z0zfk((object)element, localName);
+                    }
+                }
+                reader.MoveToContent();
+                nodeType = reader.NodeType;
+            }
+            reader.ReadEndElement();
+            return element;
+        }
+
     }
 }
