@@ -43,17 +43,17 @@ namespace zzz
                 }
                 switch( name )
                 {
-                    case z0ZzZzvmk.z0ujj:
+                    case string _ when name == z0ZzZzvmk.z0ujj:
                         {
                             item.Tag = reader.z0wdk();
                         }
                         break;
-                    case z0ZzZzvmk.z0xsk:
+                    case string _ when name == z0ZzZzvmk.z0xsk:
                         {
                             item.Text = reader.z0wdk();
                         }
                         break;
-                    case z0ZzZzvmk.z0uoj:
+                    case string _ when name == z0ZzZzvmk.z0uoj:
                         {
                             item.Value = reader.z0wdk();
                         }
@@ -159,24 +159,24 @@ namespace zzz
                 }
                 switch( name )
                 {
-                    case z0ZzZzvmk.z0agj:
+                    case string _ when name == z0ZzZzvmk.z0agj:
                         {
                             item.StyleIndex = reader.z0gdk();
                         }
                         break;
-                    case z0ZzZzvmk.z0cgj:
+                    case string _ when name == z0ZzZzvmk.z0cgj:
                         {
                             item.z0zfk(
                                 reader.z0wdk());
                         }
                         break;
-                    case z0ZzZzvmk.z0nck:
+                    case string _ when name == z0ZzZzvmk.z0nck:
                         {
                             item.z0kdk(
                                 reader.z0edk());
                         }
                         break;
-                    case z0ZzZzvmk.z0ynj:
+                    case string _ when name == z0ZzZzvmk.z0ynj:
                         {
                             // The style is loaded only when the value starts an element; any other
                             // value leaves the item's style unchanged.

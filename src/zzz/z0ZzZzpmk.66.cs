@@ -45,7 +45,7 @@ namespace zzz
                 p0.z0hdk( );
             }
 
-            if ( p1.DrawingStyle != PieChartDrawingStyle.Normal )
+            if ( p1.DrawingStyle != RenraNia.Chart.DrawingStyle.Default )
             {
                 p0.z0ldk( z0ZzZzvmk.z0efj , z0ZzZzvmk.z0qdk( p1.DrawingStyle ) , z0ZzZzvij.z0ylj.z0kdk );
             }
