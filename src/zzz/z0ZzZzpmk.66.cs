@@ -57,10 +57,10 @@ namespace zzz
             {
                 p0.z0ldk( z0ZzZzvmk.z0duk , p1.InitialAngle );
             }
-            if( p1.z0ddk( ) != null )
+            if( p1.ItemBorderStyle != null )
             {
                 p0.z0jdk( z0ZzZzvmk.z0dnj );
-                z0qdk( p0 , p1.z0ddk( ) );
+                z0qdk( p0 , p1.ItemBorderStyle );
                 p0.z0hdk( );
             }
             if ( p1.LabelStyle != null )

@@ -460,10 +460,10 @@ namespace zzz
 				z0qdk(p0, p1.CustomColorTheme);
 				p0.z0hdk();
 			}
-			if (p1.z0ddk() != null)
+			if (p1.ItemBorderStyle != null)
 			{
 				p0.z0ldk(z0dnj);
-				z0qdk(p0, p1.z0ddk());
+				z0qdk(p0, p1.ItemBorderStyle);
 				p0.z0hdk();
 			}
 			if (p1.LabelStyle != null)
