@@ -48,7 +48,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0rck)
                 {
-                    gridLine.z0zfk(reader.z0kdk(z0ZzZzvmk.z0cdk));
+                    gridLine.z0zfk(reader.z0kdk(z0cdk));
                 }
                 else if (name == z0ZzZzvmk.z0soj)
                 {
@@ -175,9 +175,9 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0dbj, settings.BottomMargin);
             }
-            if (settings.z0zfk())
+            if (settings.Landscape)
             {
-                writer.z0ldk(z0ZzZzvmk.z0pyk, settings.z0zfk());
+                writer.z0ldk(z0ZzZzvmk.z0pyk, settings.Landscape);
             }
             if (settings.LeftMargin != 100)
             {

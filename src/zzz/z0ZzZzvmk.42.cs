@@ -173,9 +173,9 @@ namespace zzz
             {
                 writer.z0ldk( z0dbj , settings.BottomMargin ) ;
             }
-            if( settings.z0zfk( ) )
+            if( settings.Landscape )
             {
-                writer.z0kdk( z0pyk , settings.z0zfk( ) ) ;
+                writer.z0kdk( z0pyk , settings.Landscape ) ;
             }
             if( settings.LeftMargin != 100 )
             {
