@@ -292,14 +292,14 @@ namespace zzz
         {
             writer.z0ldk(z0ZzZzvmk.z0cgj, ((ShapeElement)element).z0zfk());
             // These flags are written only when true, so false is never emitted.
-            if (element.z0kdk())
+            if (element.LabelAtLeft)
             {
-                writer.z0ldk(z0ZzZzvmk.z0ldj, element.z0kdk());
+                writer.z0ldk(z0ZzZzvmk.z0ldj, element.LabelAtLeft);
             }
-            bool flag = element.z0ldk();
+            bool flag = element.LabelAtUp;
             if (flag)
             {
-                writer.z0ldk(z0ZzZzvmk.z0amj, element.z0ldk());
+                writer.z0ldk(z0ZzZzvmk.z0amj, element.LabelAtUp);
             }
             if (element.z0fdk() != null)
             {

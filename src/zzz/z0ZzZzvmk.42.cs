@@ -112,13 +112,13 @@ namespace zzz
         internal static void z0qdk( z0ZzZzzmk writer , RenraNia.ShapeEditor.Dom.ShapeWireLabelElement element )
         {
             writer.z0ldk( z0cgj , ( ( RenraNia.ShapeEditor.Dom.ShapeElement )( element ) ).z0zfk( ) ) ;
-            if( element.z0kdk( ) )
+            if( element.LabelAtLeft )
             {
-                writer.z0kdk( z0ldj , element.z0kdk( ) );
+                writer.z0kdk( z0ldj , element.LabelAtLeft );
             }
-            if( element.z0ldk( ) )
+            if( element.LabelAtUp )
             {
-                writer.z0kdk( z0amj , element.z0ldk( ) );
+                writer.z0kdk( z0amj , element.LabelAtUp );
             }
             // A StyleIndex of -1 is treated as the default and omitted.
             if( element.StyleIndex != - 1 )
