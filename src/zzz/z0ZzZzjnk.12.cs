@@ -92,7 +92,7 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
         // Enum settings are written only when they differ from their default member, here None.
         // Each goes through a mapper overload, so the output holds a fixed name, never the numeric
         // value.
-        if ((document.TransparentEncryptMode != RenraNia.Writer.Dom.DCTransparentEncryptMode.None)) {
+        if ((document.TransparentEncryptMode != RenraNia.Writer.Dom.DCEncryptMode.None)) {
             writer.WriteElementString(z0ZzZzrff.z0zak, null, z0zfk(document.TransparentEncryptMode));
         }
         z0zfk(z0ZzZzrgf.z0kdk, document.EmitDataFieldName);
@@ -141,7 +141,7 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
             z0ldk(z0ZzZzrhf.z0qqk, System.Xml.XmlConvert.ToString(document.EnableValueValidate));
         }
         z0zfk(z0ZzZzyhf.z0sak, string.Empty, document.ValidateStyle, false, false);
-        if ((document.AutoHideMode != RenraNia.Writer.Dom.AutoHideMode.None)) {
+        if ((document.AutoHideMode != RenraNia.Writer.Dom.ContainerAutoHideMode.None)) {
             writer.WriteElementString(z0ZzZzqzg.z0ssk, null, z0zfk(document.AutoHideMode));
         }
         z0zfk(z0ZzZzwjf.z0cdk, string.Empty, document.ValueBinding, false, false);
@@ -212,7 +212,7 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
         if ((document.AcceptChildElementTypes2 != RenraNia.Writer.Dom.ElementType.All)) {
             WriteElementString(z0ZzZzjdf.z0pdk, string.Empty, z0zfk(document.AcceptChildElementTypes2));
         }
-        if ((document.PrintVisibility != RenraNia.Writer.DCPrintVisibility.Default)) {
+        if ((document.PrintVisibility != RenraNia.Writer.ElementVisibility.Visible)) {
             writer.WriteElementString(z0ZzZzpxg.z0adk, null, z0zfk(document.PrintVisibility));
         }
         // The default here is true, so only false is written.

@@ -200,7 +200,7 @@ namespace zzz {
             }
             // Only a PrintVisibility other than All is written, and it is written as the name of
             // the value.
-            if ((o.PrintVisibility != RenraNia.Writer.PrintVisibility.All)) {
+            if ((o.PrintVisibility != RenraNia.Writer.ElementVisibility.Visible)) {
                 writer.WriteElementString(z0ZzZzpxg.z0adk, null, z0zfk(o.PrintVisibility));
             }
             RenraNia.Writer.Script.VBScriptItemList scriptItems = o.ScriptItems;

@@ -110,7 +110,7 @@ namespace zzz
                 {
                     this.z0ldk(z0ZzZzwxg.z0ksk, System.Xml.XmlConvert.ToString(p2.Visible));
                 }
-                if (p2.PrintVisibility != PrintVisibilityType.Inherit)
+                if (p2.PrintVisibility != RenraNia.Writer.ElementVisibility.Visible)
                 {
                     writer.WriteElementString(z0ZzZzpxg.z0adk, null, this.z0zfk(p2.PrintVisibility));
                 }
@@ -267,7 +267,7 @@ namespace zzz
                 {
                     this.z0ldk(z0ZzZzwxg.z0ksk, System.Xml.XmlConvert.ToString(p2.Visible));
                 }
-                if (p2.PrintVisibility != PrintVisibilityType.Inherit)
+                if (p2.PrintVisibility != RenraNia.Writer.ElementVisibility.Visible)
                 {
                     writer.WriteElementString(z0ZzZzpxg.z0adk, null, this.z0zfk(p2.PrintVisibility));
                 }

@@ -539,7 +539,7 @@ namespace zzz
     p2.z0cdk());
                 // None is the default and is not written. Other values go out as the text form
                 // from the matching overload.
-                if (p2.TransparentEncryptMode != RenraNia.Writer.TransparentEncryptMode.None) {
+                if (p2.TransparentEncryptMode != RenraNia.Writer.Dom.DCEncryptMode.None) {
                     xmlWriter.WriteElementString(
     z0ZzZzrff.z0zak,
     null,
@@ -556,7 +556,7 @@ namespace zzz
     false);
                 // Left out when the mode is None. Other modes go out as text from the font-fit
                 // mapping.
-                if (p2.AutoFixTextMode != RenraNia.Writer.Dom.ContentAutoFixFontSizeMode.None) {
+                if (p2.AutoFixTextMode != RenraNia.Writer.Dom.DCAutoFixTextMode.None) {
                     xmlWriter.WriteElementString(
     z0ZzZzuzg.z0rqk,
     null,
@@ -651,7 +651,7 @@ namespace zzz
     p2.ValidateStyle,
     false,
     false);
-                if (p2.AutoHideMode != RenraNia.Writer.Dom.AutoHideMode.None) {
+                if (p2.AutoHideMode != RenraNia.Writer.Dom.ContainerAutoHideMode.None) {
                     xmlWriter.WriteElementString(
     z0ZzZzqzg.z0ssk,
     null,
@@ -792,7 +792,7 @@ namespace zzz
     this.z0zfk(p2.AcceptChildElementTypes2));
                 }
                 // Default print visibility is not written.
-                if (p2.PrintVisibility != RenraNia.Writer.Dom.PrintVisibility.Default) {
+                if (p2.PrintVisibility != RenraNia.Writer.ElementVisibility.Visible) {
                     xmlWriter.WriteElementString(
     z0ZzZzpxg.z0adk,
     null,

@@ -303,7 +303,7 @@ namespace zzz
                 System.Xml.XmlConvert.ToString(p2.Visible));
             }
 
-            if (!(p2.PrintVisibility == RenraNia.Writer.VisibleState.Default))
+            if (!(p2.PrintVisibility == RenraNia.Writer.ElementVisibility.Visible))
             {
                 writer.WriteElementString(
                 z0ZzZzpxg.z0adk, null,
@@ -427,7 +427,7 @@ namespace zzz
 
             this.z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)(p2)).z0mdk());
             this.z0zfk(z0ZzZzexg.z0hak, ((RenraNia.Writer.Dom.XTextContainerElement)(p2)).z0cdk());
-            if (!(p2.TransparentEncryptMode == RenraNia.Writer.TransparentTextMode.None))
+            if (!(p2.TransparentEncryptMode == RenraNia.Writer.Dom.DCEncryptMode.None))
             {
                 writer.WriteElementString(
                 z0ZzZzrff.z0zak, null,
@@ -438,7 +438,7 @@ namespace zzz
             this.z0zfk(
             z0ZzZzqzg.z0osk, string.Empty,
             p2.EmitDataSource, false, false);
-            if (!(p2.AutoFixTextMode == RenraNia.Writer.DCAutoFixTextMode.None))
+            if (!(p2.AutoFixTextMode == RenraNia.Writer.Dom.DCAutoFixTextMode.None))
             {
                 writer.WriteElementString(
                 z0ZzZzuzg.z0rqk, null,
@@ -511,7 +511,7 @@ namespace zzz
             }
 
             this.z0zfk(z0ZzZzyhf.z0sak, string.Empty, p2.ValidateStyle, false, false);
-            if (!(p2.AutoHideMode == RenraNia.Writer.Dom.AutoHideFillMode.None))
+            if (!(p2.AutoHideMode == RenraNia.Writer.Dom.ContainerAutoHideMode.None))
             {
                 writer.WriteElementString(
                 z0ZzZzqzg.z0ssk, null,
@@ -614,7 +614,7 @@ namespace zzz
                 this.z0zfk(((RenraNia.Writer.Dom.ElementType)(p2.AcceptChildElementTypes2))));
             }
 
-            if (!(p2.PrintVisibility == RenraNia.Writer.VisibleState.Default))
+            if (!(p2.PrintVisibility == RenraNia.Writer.ElementVisibility.Visible))
             {
                 writer.WriteElementString(
                 z0ZzZzpxg.z0adk, null,

@@ -81,12 +81,12 @@ namespace zzz {
             z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)(p2)).z0mdk());
             z0zfk(@"Name", p2.z0cdk());
             // None is left out. Any other mode is written by name through the EncryptMode writer.
-            if ((p2.TransparentEncryptMode != RenraNia.Writer.Data.EncryptMode.None)) {
+            if ((p2.TransparentEncryptMode != RenraNia.Writer.Dom.DCEncryptMode.None)) {
                 a.WriteElementString(@"TransparentEncryptMode", null, this.z0zfk(p2.TransparentEncryptMode));
             }
             z0zfk(z0ZzZzrgf.z0kdk, p2.EmitDataFieldName);
             z0zfk(@"EmitDataSource", @"", p2.EmitDataSource, false, false);
-            if ((p2.AutoFixTextMode != RenraNia.Writer.Dom.AutoFixTextMode.None)) {
+            if ((p2.AutoFixTextMode != RenraNia.Writer.Dom.DCAutoFixTextMode.None)) {
                 a.WriteElementString(@"AutoFixTextMode", null, this.z0zfk(p2.AutoFixTextMode));
             }
             z0zfk(@"LimitedInputChars", p2.LimitedInputChars);
@@ -129,7 +129,7 @@ namespace zzz {
                 z0ldk(@"EnableValueValidate", System.Xml.XmlConvert.ToString(p2.EnableValueValidate));
             }
             z0zfk(@"ValidateStyle", @"", p2.ValidateStyle, false, false);
-            if ((p2.AutoHideMode != RenraNia.Writer.Dom.AutoHideMode.None)) {
+            if ((p2.AutoHideMode != RenraNia.Writer.Dom.ContainerAutoHideMode.None)) {
                 a.WriteElementString(@"AutoHideMode", null, this.z0zfk(p2.AutoHideMode));
             }
             z0zfk(@"ValueBinding", @"", p2.ValueBinding, false, false);
@@ -192,7 +192,7 @@ namespace zzz {
             if ((p2.AcceptChildElementTypes2 != RenraNia.Writer.Dom.ElementType.All)) {
                 WriteElementString(@"AcceptChildElementTypes2", @"", this.z0zfk(p2.AcceptChildElementTypes2));
             }
-            if ((p2.PrintVisibility != RenraNia.Writer.Dom.PrintVisibility.Inherit)) {
+            if ((p2.PrintVisibility != RenraNia.Writer.ElementVisibility.Visible)) {
                 a.WriteElementString(@"PrintVisibility", null, this.z0zfk(p2.PrintVisibility));
             }
             // Flags that default to true are written only when false, and XmlConvert gives the
@@ -444,7 +444,7 @@ namespace zzz {
             if ((p2.Visible == false)) {
                 z0ldk(@"Visible", System.Xml.XmlConvert.ToString(p2.Visible));
             }
-            if ((p2.PrintVisibility != RenraNia.Writer.Dom.PrintVisibility.Inherit)) {
+            if ((p2.PrintVisibility != RenraNia.Writer.ElementVisibility.Visible)) {
                 a.WriteElementString(@"PrintVisibility", null, this.z0zfk(p2.PrintVisibility));
             }
             RenraNia.Writer.Script.VBScriptItemList w = p2.ScriptItems;
@@ -479,14 +479,14 @@ namespace zzz {
                 z0ldk(@"DelayLoadControl", System.Xml.XmlConvert.ToString(p2.DelayLoadControl));
             }
             // Typeline is the alignment that is left out.
-            if ((p2.VAlign != RenraNia.Writer.Dom.VAlign.Typeline)) {
+            if ((p2.VAlign != RenraNia.Drawing.VerticalAlignStyle.Bottom)) {
                 // The VAlign writer turns the value into text, so only non-default alignments add
                 // an element.
                 a.WriteElementString(@"VAlign", null, this.z0zfk(p2.VAlign));
             }
             // The enum value is stored as ControlTypeEnum, while the next element named
             // ControlType holds TypeFullName. The two names are not interchangeable.
-            if ((p2.ControlType != RenraNia.Writer.Dom.ObjectControlType.ComputerControl)) {
+            if ((p2.ControlType != RenraNia.Writer.Dom.HostedControlType.AutoDetect)) {
                 a.WriteElementString(@"ControlTypeEnum", null, this.z0zfk(p2.ControlType));
             }
             z0zfk(@"ControlType", p2.TypeFullName);
