@@ -82,9 +82,9 @@ namespace zzz
                 {
                     this.z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(((XTextObjectElement)p2).z0zfk()));
                 }
-                if (p2.z0mdk() != 0f)
+                if (p2.OffsetY != 0f)
                 {
-                    this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(p2.z0mdk()));
+                    this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(p2.OffsetY));
                 }
                 if (p2.z0adk() != 0)
                 {
@@ -241,9 +241,9 @@ namespace zzz
                 {
                     this.z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(((XTextObjectElement)p2).z0zfk()));
                 }
-                if (p2.z0mdk() != 0f)
+                if (p2.OffsetY != 0f)
                 {
-                    this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(p2.z0mdk()));
+                    this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(p2.OffsetY));
                 }
                 if (p2.z0adk() != 0)
                 {

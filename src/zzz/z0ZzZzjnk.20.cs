@@ -69,9 +69,9 @@ namespace zzz
             {
                 z0ldk(z0ZzZzxxg.z0ssk, XmlConvert.ToString(((XTextObjectElement)o).z0zfk()));
             }
-            if (((o)).z0mdk() != 0f)
+            if (((o)).OffsetY != 0f)
             {
-                z0ldk(z0ZzZzklf.z0ssk, XmlConvert.ToString(((o)).z0mdk()));
+                z0ldk(z0ZzZzklf.z0ssk, XmlConvert.ToString(((o)).OffsetY));
             }
             if (((o)).z0adk() != 0)
             {

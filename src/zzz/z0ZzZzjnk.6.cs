@@ -295,9 +295,9 @@ namespace zzz
             {
                 this.z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)item).z0zfk()));
             }
-            if (!(item.z0mdk() == 0f))
+            if (!(item.OffsetY == 0f))
             {
-                this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(item.z0mdk()));
+                this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(item.OffsetY));
             }
             // 0 is left out. Any other stored number is cast to ElementZOrderStyle and written as
             // that enum's text. A number that is not a member of that enum depends on how the

@@ -101,9 +101,9 @@ public partial class z0ZzZzjnk : XmlSerializationWriter
                 z0ldk(z0ZzZzxxg.z0ssk, XmlConvert.ToString(((XTextObjectElement)value).z0zfk()));
             }
 
-            if (value.z0mdk() != 0f)
+            if (value.OffsetY != 0f)
             {
-                z0ldk(z0ZzZzklf.z0ssk, XmlConvert.ToString(value.z0mdk()));
+                z0ldk(z0ZzZzklf.z0ssk, XmlConvert.ToString(value.OffsetY));
             }
 
             // The stored number is turned into enum text, and zero is left out as the default.
