@@ -70,7 +70,7 @@ namespace zzz
                 z0ldk(z0ZzZzjzg.z0hak, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)p2).z0kdk()));
             }
             z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)p2).z0mdk());
-            z0zfk(z0ZzZzexg.z0hak, p2.z0cdk());
+            z0zfk(z0ZzZzexg.z0hak, p2.Name);
             // The enum member with underlying value 0 is the default and is left out; any other
             // value is written by name.
             if (((System.Int32)(p2.TransparentEncryptMode) != 0)) {

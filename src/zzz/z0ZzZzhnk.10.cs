@@ -118,7 +118,7 @@ namespace zzz {
                         o.z0hdk(this.z0pdk(reader.ReadElementString()));
                     }
                     else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0rxj)) {
-                        o.z0adk(this.z0pdk(reader.ReadElementString()));
+                        o.Name = this.z0pdk(reader.ReadElementString());
                     }
                     else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0ank)) {
                         if (reader.IsEmptyElement) {

@@ -120,7 +120,7 @@ namespace zzz {
                     else if ((object)(elementName) == (object)(this.z0rxj)) {
                         // String fields have no empty-element test. An empty element passes an
                         // empty string to z0pdk.
-                        element.z0adk(z0pdk(reader.ReadElementString()));
+                        element.Name = z0pdk(reader.ReadElementString());
                     }
                     else if ((object)(elementName) == (object)(this.z0ank)) {
                         if (reader.IsEmptyElement) {

@@ -111,7 +111,7 @@ namespace zzz
 						((RenraNia.Writer.Dom.XTextElement)o).z0hdk(z0pdk(r.ReadElementString()));
 					}
 					else if ((object)(tmp01) == (object)(z0rxj)) {
-						o.z0adk(z0pdk(r.ReadElementString()));
+						o.Name = z0pdk(r.ReadElementString());
 					}
 					else if ((object)(tmp01) == (object)(z0ank)) {
 						if (r.IsEmptyElement) {

@@ -189,7 +189,7 @@ namespace zzz {
                             }
                             else {
                                 if ((s == this.z0rxj)) {
-                                    o.z0adk(this.z0pdk(r.ReadElementString()));
+                                    o.Name = this.z0pdk(r.ReadElementString());
                                 }
                                 else {
                                     // An empty element leaves TransparentEncryptMode unchanged.

@@ -361,7 +361,7 @@ namespace zzz {
                         // take other argument types.
                         if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextElement)o).z0kdk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));} }
                     else if ((object)t==(object)z0hfj) {((RenraNia.Writer.Dom.XTextElement)o).z0hdk(this.z0pdk(r.ReadElementString()));}
-                    else if ((object)t==(object)z0rxj) {o.z0adk(this.z0pdk(r.ReadElementString()));}
+                    else if ((object)t==(object)z0rxj) {o.Name = this.z0pdk(r.ReadElementString());}
                     else if ((object)t==(object)z0ank) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.TransparentEncryptMode=this.z0tdk(r.ReadElementString());} }
                     else if ((object)t==(object)z0lwj) {o.EmitDataFieldName=this.z0pdk(r.ReadElementString());}

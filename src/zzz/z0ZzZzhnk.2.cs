@@ -160,7 +160,7 @@ namespace zzz
                             else
                                 if ((object)name == (object)this.z0rxj)
                                 {
-                                    o.z0adk(this.z0pdk(r.ReadElementString()));
+                                    o.Name = this.z0pdk(r.ReadElementString());
                                 }
                                 else
                                     if ((object)name == (object)this.z0ank)

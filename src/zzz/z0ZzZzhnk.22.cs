@@ -249,10 +249,10 @@ namespace zzz {
                             }
                             else {
                                 if ((localName == z0rxj)) {
-                                    // This text goes through z0pdk and then to z0adk. It follows
+                                    // This text goes through z0pdk and then to Name. It follows
                                     // the string rules: a self-closing tag passes an empty string
                                     // along rather than being skipped.
-                                    element.z0adk(z0pdk(reader.ReadElementString()));
+                                    element.Name = z0pdk(reader.ReadElementString());
                                 }
                                 else {
                                     if ((localName == z0ank)) {
@@ -1117,7 +1117,7 @@ namespace zzz {
                             }
                             else {
                                 if ((localName == z0rxj)) {
-                                    element.z0adk(z0pdk(reader.ReadElementString()));
+                                    element.Name = z0pdk(reader.ReadElementString());
                                 }
                                 else {
                                     if ((localName == z0ank)) {

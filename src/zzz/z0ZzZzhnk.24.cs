@@ -141,7 +141,7 @@ namespace zzz
                     }
                     else if (elementName == z0rxj)
                     {
-                        xTextDocumentHeaderElement.z0adk(z0pdk(reader.ReadElementString()));
+                        xTextDocumentHeaderElement.Name = z0pdk(reader.ReadElementString());
                     }
                     else if (elementName == z0ank)
                     {

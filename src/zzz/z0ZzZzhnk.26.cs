@@ -282,7 +282,7 @@ namespace zzz {
                         footer.z0hdk(this.z0pdk(reader.ReadElementString()));
                     }
                     else if ((object)(elementName) == (object)(z0rxj)) {
-                        footer.z0adk(this.z0pdk(reader.ReadElementString()));
+                        footer.Name = this.z0pdk(reader.ReadElementString());
                     }
                     else if ((object)(elementName) == (object)(z0ank)) {
                         if (reader.IsEmptyElement) {

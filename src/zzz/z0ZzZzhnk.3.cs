@@ -172,7 +172,7 @@ namespace zzz {
                             }
                             else {
                                 if ((object)elementName == (object)this.z0rxj) {
-                                    cell.z0adk(this.z0pdk(reader.ReadElementString()));
+                                    cell.Name = this.z0pdk(reader.ReadElementString());
                                 }
                                 else {
                                     // Non-string values are guarded so an empty element leaves the

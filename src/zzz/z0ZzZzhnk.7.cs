@@ -144,7 +144,7 @@ namespace zzz
                     }
                     else if ((object)elementName == (object)z0rxj)
                     {
-                        row.z0adk(z0pdk(reader.ReadElementString()));
+                        row.Name = z0pdk(reader.ReadElementString());
                     }
                     else if ((object)elementName == (object)z0ank)
                     {

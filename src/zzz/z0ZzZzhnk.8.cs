@@ -124,7 +124,7 @@ namespace zzz
                     }
                     else if(name == z0rxj)
                     {
-                        element.z0adk(this.z0pdk(reader.ReadElementString()));
+                        element.Name = this.z0pdk(reader.ReadElementString());
                     }
                     else if(name == z0ank)
                     {

@@ -71,7 +71,7 @@ namespace zzz {
             }
             // Goes through the string helper, which skips both null and empty strings.
             this.z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)(element)).z0mdk());
-            this.z0zfk(z0ZzZzexg.z0hak, element.z0cdk());
+            this.z0zfk(z0ZzZzexg.z0hak, element.Name);
             // Enum values are turned into text by the matching z0zfk overload. Zero is the default
             // and is omitted.
             if ((element.TransparentEncryptMode != 0)) {

@@ -88,7 +88,7 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
             z0ldk(z0ZzZzjzg.z0hak, System.Xml.XmlConvert.ToString(document.z0kdk()));
         }
         z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)(document)).z0mdk());
-        z0zfk(z0ZzZzexg.z0hak, ((RenraNia.Writer.Dom.XTextContainerElement)(document)).z0cdk());
+        z0zfk(z0ZzZzexg.z0hak, document.Name);
         // Enum settings are written only when they differ from their default member, here None.
         // Each goes through a mapper overload, so the output holds a fixed name, never the numeric
         // value.

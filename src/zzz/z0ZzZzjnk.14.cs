@@ -74,7 +74,7 @@ namespace zzz
 	                this.z0ldk(z0ZzZzjzg.z0hak, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)p2).z0kdk()));
 	            }
 	            this.z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)p2).z0mdk());
-	            this.z0zfk(z0ZzZzexg.z0hak, ((RenraNia.Writer.Dom.XTextContainerElement)p2).z0cdk());
+	            this.z0zfk(z0ZzZzexg.z0hak, p2.Name);
 	            // Enums are cast to int to compare with the default. The value 0 is left out, and
 	            // any other value is written as the string the mapping helper returns.
 	            if ((((int)(p2.TransparentEncryptMode)) == 0)) {

@@ -103,7 +103,7 @@ namespace zzz
                 this.z0ldk(z0ZzZzjzg.z0hak, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)(item)).z0kdk()));
             }
             this.z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)(item)).z0mdk());
-            this.z0zfk(z0ZzZzexg.z0hak, item.z0cdk());
+            this.z0zfk(z0ZzZzexg.z0hak, item.Name);
             // Enum values are compared as int against 0, which is treated as the default member,
             // and only non-default values are written.
             if (((int)(item.TransparentEncryptMode) != 0)) {

@@ -74,7 +74,7 @@ namespace zzz {
 			}
 
 			this.z0zfk(z0ZzZzngf.z0gdk, ((global::RenraNia.Writer.Dom.XTextElement)o).z0mdk());
-			this.z0zfk(z0ZzZzexg.z0hak, ((global::RenraNia.Writer.Dom.XTextContainerElement)o).z0cdk());
+			this.z0zfk(z0ZzZzexg.z0hak, o.Name);
 			if (((global::RenraNia.Writer.Dom.XTextElement)(o)).TransparentEncryptMode != 0) {
 				xmlWriter.WriteElementString(z0ZzZzrff.z0zak, null, this.z0zfk(((global::RenraNia.Writer.Dom.XTextElement)(o)).TransparentEncryptMode));
 			}

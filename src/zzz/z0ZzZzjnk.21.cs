@@ -334,7 +334,7 @@ namespace zzz
                 this.z0ldk(z0ZzZzjzg.z0hak, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)(p2)).z0kdk()));
             }
             this.z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)(p2)).z0mdk());
-            this.z0zfk(z0ZzZzexg.z0hak, p2.z0cdk());
+            this.z0zfk(z0ZzZzexg.z0hak, p2.Name);
             if (!(((long)(p2.TransparentEncryptMode)) == 0))
             {
                 writer.WriteElementString(z0ZzZzrff.z0zak, null, this.z0zfk(p2.TransparentEncryptMode));

@@ -318,7 +318,7 @@ namespace zzz
 				z0ldk(global::zzz.z0ZzZzjzg.z0hak, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextElement)o).z0kdk()));
 			}
 			z0zfk(global::zzz.z0ZzZzngf.z0gdk, ((global::RenraNia.Writer.Dom.XTextElement)o).z0mdk());
-			z0zfk(global::zzz.z0ZzZzexg.z0hak, o.z0cdk());
+			z0zfk(global::zzz.z0ZzZzexg.z0hak, o.Name);
 			// Enum-valued members are skipped at raw value 0. Other values go through their enum
 			// mapper, which throws on unnamed values.
 			if (((int)o.TransparentEncryptMode) != 0)

@@ -71,7 +71,7 @@ namespace zzz
 				this.z0ldk(z0ZzZzjzg.z0hak, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)o).z0kdk()));
 			}
 			this.z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)o).z0mdk());
-			this.z0zfk(z0ZzZzexg.z0hak, ((RenraNia.Writer.Dom.XTextContainerElement)o).z0cdk());
+			this.z0zfk(z0ZzZzexg.z0hak, o.Name);
 			// An enum that is 0 is left out, so a missing element reads back as 0. The same holds
 			// for each `(uint)... != 0u` test below.
 			if ((uint)o.TransparentEncryptMode != 0u)

@@ -536,7 +536,7 @@ namespace zzz
     ((RenraNia.Writer.Dom.XTextElement)(p2)).z0mdk());
                 this.z0zfk(
     z0ZzZzexg.z0hak,
-    p2.z0cdk());
+    p2.Name);
                 // None is the default and is not written. Other values go out as the text form
                 // from the matching overload.
                 if (p2.TransparentEncryptMode != RenraNia.Writer.Dom.DCEncryptMode.None) {

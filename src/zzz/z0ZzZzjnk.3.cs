@@ -426,7 +426,7 @@ namespace zzz
             }
 
             this.z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)(p2)).z0mdk());
-            this.z0zfk(z0ZzZzexg.z0hak, ((RenraNia.Writer.Dom.XTextContainerElement)(p2)).z0cdk());
+            this.z0zfk(z0ZzZzexg.z0hak, p2.Name);
             if (!(p2.TransparentEncryptMode == RenraNia.Writer.Dom.DCEncryptMode.None))
             {
                 writer.WriteElementString(

@@ -87,7 +87,7 @@ namespace zzz {
             z0zfk(z0ZzZzngf.z0gdk,
                 ((RenraNia.Writer.Dom.XTextElement)element).z0mdk());
             z0zfk(z0ZzZzexg.z0hak,
-                ((RenraNia.Writer.Dom.XTextContainerElement)element).z0cdk());
+                element.Name);
             // For enum properties compared through an int cast, the member with numeric value 0 is
             // the omitted default, whatever its name.
             if ((int)element.TransparentEncryptMode != 0) {
@@ -653,7 +653,7 @@ namespace zzz {
             z0zfk(z0ZzZzngf.z0gdk,
                 ((RenraNia.Writer.Dom.XTextElement)element).z0mdk());
             z0zfk(z0ZzZzexg.z0hak,
-                element.z0cdk());
+                element.Name);
             if ((int)element.TransparentEncryptMode != 0) {
                 xmlWriter.WriteElementString(z0ZzZzrff.z0zak,
                     null,

@@ -79,7 +79,7 @@ namespace zzz {
                 z0ldk(@"UserFlags2", System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)(p2)).z0kdk()));
             }
             z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)(p2)).z0mdk());
-            z0zfk(@"Name", p2.z0cdk());
+            z0zfk(@"Name", p2.Name);
             // None is left out. Any other mode is written by name through the EncryptMode writer.
             if ((p2.TransparentEncryptMode != RenraNia.Writer.Dom.DCEncryptMode.None)) {
                 a.WriteElementString(@"TransparentEncryptMode", null, this.z0zfk(p2.TransparentEncryptMode));
