@@ -550,8 +550,8 @@ namespace zzz
             }
             // Zero is the default and is not written. Other values are cast to ElementZOrderStyle
             // and written by name.
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)p2).z0adk() != 0)) {
-                a.WriteElementString(z0ZzZzwff.z0sak, null, z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(((RenraNia.Writer.Dom.XTextObjectElement)p2).z0adk()))));
+            if ((((RenraNia.Writer.Dom.XTextObjectElement)p2).ZOrderStyle != 0)) {
+                a.WriteElementString(z0ZzZzwff.z0sak, null, z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(((RenraNia.Writer.Dom.XTextObjectElement)p2).ZOrderStyle))));
             }
             z0zfk(z0ZzZzdjf.z0rdk, ((RenraNia.Writer.Dom.XTextObjectElement)p2).z0sdk());
             z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, ((RenraNia.Writer.Dom.XTextObjectElement)p2).z0fdk());

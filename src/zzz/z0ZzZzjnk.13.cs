@@ -61,10 +61,10 @@ namespace zzz
 			if ((item.OffsetY != 0)) {
 				this.z0ldk(z0ZzZzklf.z0ssk, global::System.Xml.XmlConvert.ToString(item.OffsetY));
 			}
-			if ((item.z0adk() != 0)) {
+			if ((item.ZOrderStyle != 0)) {
 				// Zero is left out. Any other value is cast to ElementZOrderStyle and written as
 				// text, and the enum text mapper throws on an undefined value.
-				writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(((global::RenraNia.Writer.Dom.ElementZOrderStyle)(item.z0adk()))));
+				writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(((global::RenraNia.Writer.Dom.ElementZOrderStyle)(item.ZOrderStyle))));
 			}
 			this.z0zfk(z0ZzZzdjf.z0rdk, item.z0sdk());
 			this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, item.z0fdk());

@@ -399,9 +399,9 @@ namespace zzz
 	            } else {
 	                this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(p2.OffsetY));
 	            }
-	            if ((((int)(p2.z0adk())) == 0)) {
+	            if ((((int)(p2.ZOrderStyle)) == 0)) {
 	            } else {
-	                a.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(p2.z0adk()))));
+	                a.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(p2.ZOrderStyle))));
 	            }
 	            this.z0zfk(z0ZzZzdjf.z0rdk, p2.z0sdk());
 	            this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, p2.z0fdk());

@@ -80,10 +80,10 @@ namespace zzz {
             if ((value.OffsetY != 0f)) {
                 z0ldk(@z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(value.OffsetY));
             }
-            if ((value.z0adk() != 0)) {
+            if ((value.ZOrderStyle != 0)) {
                 // Enum children with numeric value 0 are left out. All other values are turned
                 // into text by the matching enum overload.
-                writer.WriteElementString(@z0ZzZzwff.z0sak, null, z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(value.z0adk()))));
+                writer.WriteElementString(@z0ZzZzwff.z0sak, null, z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(value.ZOrderStyle))));
             }
             z0zfk(@z0ZzZzdjf.z0rdk, value.z0sdk());
             z0zfk(@z0ZzZzdlf.z0tdk_caldavel20250110151206, value.z0fdk());
@@ -472,8 +472,8 @@ namespace zzz {
             if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).OffsetY != 0f)) {
                 z0ldk(@z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).OffsetY));
             }
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0adk() != 0)) {
-                writer.WriteElementString(@z0ZzZzwff.z0sak, null, z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0adk()))));
+            if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).ZOrderStyle != 0)) {
+                writer.WriteElementString(@z0ZzZzwff.z0sak, null, z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(((RenraNia.Writer.Dom.XTextObjectElement)(value)).ZOrderStyle))));
             }
             z0zfk(@z0ZzZzdjf.z0rdk, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0sdk());
             z0zfk(@z0ZzZzdlf.z0tdk_caldavel20250110151206, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0fdk());

@@ -176,10 +176,10 @@ namespace zzz {
             if ((o.OffsetY != 0)) {
                 z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(o.OffsetY));
             }
-            if ((o.z0adk() != 0)) {
+            if ((o.ZOrderStyle != 0)) {
                 // The stored value is compared with 0 as a number. It is then cast to
                 // ElementZOrderStyle so that the name of the value is written, not the number.
-                writer.WriteElementString(z0ZzZzwff.z0sak, null, z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(o.z0adk()))));
+                writer.WriteElementString(z0ZzZzwff.z0sak, null, z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(o.ZOrderStyle))));
             }
             z0zfk(z0ZzZzdjf.z0rdk, o.z0sdk());
             z0zfk(z0ZzZzdlf.z0tdk_caldavel20250110151206, ((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0fdk());

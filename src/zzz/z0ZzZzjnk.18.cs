@@ -86,9 +86,9 @@ namespace zzz
                 {
                     this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(p2.OffsetY));
                 }
-                if (p2.z0adk() != 0)
+                if (p2.ZOrderStyle != 0)
                 {
-                    writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk((ElementZOrderStyle)p2.z0adk()));
+                    writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk((ElementZOrderStyle)p2.ZOrderStyle));
                 }
                 this.z0zfk(z0ZzZzdjf.z0rdk, p2.z0sdk());
                 this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, p2.z0fdk());
@@ -245,9 +245,9 @@ namespace zzz
                 {
                     this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(p2.OffsetY));
                 }
-                if (p2.z0adk() != 0)
+                if (p2.ZOrderStyle != 0)
                 {
-                    writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk((ElementZOrderStyle)p2.z0adk()));
+                    writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk((ElementZOrderStyle)p2.ZOrderStyle));
                 }
                 this.z0zfk(z0ZzZzdjf.z0rdk, p2.z0sdk());
                 this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, p2.z0fdk());

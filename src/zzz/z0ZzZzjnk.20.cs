@@ -73,9 +73,9 @@ namespace zzz
             {
                 z0ldk(z0ZzZzklf.z0ssk, XmlConvert.ToString(((o)).OffsetY));
             }
-            if (((o)).z0adk() != 0)
+            if (((o)).ZOrderStyle != 0)
             {
-                writer.WriteElementString(z0ZzZzwff.z0sak, null, z0zfk(((ElementZOrderStyle)((o)).z0adk())));
+                writer.WriteElementString(z0ZzZzwff.z0sak, null, z0zfk(((ElementZOrderStyle)((o)).ZOrderStyle)));
             }
             z0zfk(z0ZzZzdjf.z0rdk, ((o)).z0sdk());
 

@@ -555,8 +555,8 @@ protected internal void z0zfk(string n, string ns, global::RenraNia.Writer.Dom.X
             this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(o.OffsetY));
         }
         // Zero is left out; other values are cast to ElementZOrderStyle before mapping.
-        if ((o.z0adk() != 0)) {
-            xmlWriter.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(((global::RenraNia.Writer.Dom.ElementZOrderStyle)(o.z0adk()))));
+        if ((o.ZOrderStyle != 0)) {
+            xmlWriter.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(((global::RenraNia.Writer.Dom.ElementZOrderStyle)(o.ZOrderStyle))));
         }
         this.z0zfk(z0ZzZzdjf.z0rdk, o.z0sdk());
         this.z0zfk(z0ZzZzdlf.z0tdk_caldavel20250110151206, o.z0fdk());

@@ -644,9 +644,9 @@ namespace zzz
 			{
 				z0ldk(global::zzz.z0ZzZzklf.z0ssk, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextObjectElement)o).OffsetY));
 			}
-			if (((int)((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0adk()) != 0)
+			if (((int)((global::RenraNia.Writer.Dom.XTextObjectElement)o).ZOrderStyle) != 0)
 			{
-				writer.WriteElementString(global::zzz.z0ZzZzwff.z0sak, null, z0zfk((RenraNia.Writer.Dom.ElementZOrderStyle)((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0adk()));
+				writer.WriteElementString(global::zzz.z0ZzZzwff.z0sak, null, z0zfk((RenraNia.Writer.Dom.ElementZOrderStyle)((global::RenraNia.Writer.Dom.XTextObjectElement)o).ZOrderStyle));
 			}
 			z0zfk(global::zzz.z0ZzZzdjf.z0rdk, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0sdk());
 			z0zfk(global::zzz.z0ZzZzdlf.z0tdk_caldavel20250110151206, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0fdk());

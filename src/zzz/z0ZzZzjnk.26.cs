@@ -451,11 +451,11 @@ namespace zzz {
             if ((item.OffsetY != 0f)) {
                 this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(item.OffsetY));
             }
-            if ((item.z0adk() != 0)) {
+            if ((item.ZOrderStyle != 0)) {
                 // The stored integer is cast to ElementZOrderStyle and written as a child element
                 // holding the enum name. 0 is the default and is left out, and an unconverted
                 // value depends on that converter's handling.
-                writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(item.z0adk()))));
+                writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(item.ZOrderStyle))));
             }
             this.z0zfk(z0ZzZzdjf.z0rdk, item.z0sdk());
             this.z0zfk(z0ZzZzdlf.z0tdk_caldavel20250110151206, item.z0fdk());

@@ -268,11 +268,11 @@ namespace zzz
 
             // The stored number 0 writes nothing. Other numbers are cast to ElementZOrderStyle
             // only to choose the element text.
-            if (p2.z0adk() != 0)
+            if (p2.ZOrderStyle != 0)
             {
                 writer.WriteElementString(
                 z0ZzZzwff.z0sak, null,
-                this.z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(p2.z0adk()))));
+                this.z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(p2.ZOrderStyle))));
             }
 
             this.z0zfk(z0ZzZzdjf.z0rdk, p2.z0sdk());

@@ -302,9 +302,9 @@ namespace zzz
             // 0 is left out. Any other stored number is cast to ElementZOrderStyle and written as
             // that enum's text. A number that is not a member of that enum depends on how the
             // mapping overload handles it.
-            if (item.z0adk() != 0)
+            if (item.ZOrderStyle != 0)
             {
-                writer.WriteElementString(z0ZzZzwff.z0sak, (string)null, this.z0zfk((RenraNia.Writer.Dom.ElementZOrderStyle)item.z0adk()));
+                writer.WriteElementString(z0ZzZzwff.z0sak, (string)null, this.z0zfk((RenraNia.Writer.Dom.ElementZOrderStyle)item.ZOrderStyle));
             }
             this.z0zfk(z0ZzZzdjf.z0rdk, item.z0sdk());
             this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, item.z0fdk());

@@ -61,10 +61,10 @@ namespace zzz {
             if ((value.OffsetY != 0)) {
                 this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(value.OffsetY));
             }
-            if ((value.z0adk() != 0)) {
+            if ((value.ZOrderStyle != 0)) {
                 // The stored value is an integer compared with 0. It is cast to ElementZOrderStyle
                 // only to get its text.
-                writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(value.z0adk()))));
+                writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(value.ZOrderStyle))));
             }
             this.z0zfk(z0ZzZzdjf.z0rdk, value.z0sdk());
             this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, value.z0fdk());
@@ -254,8 +254,8 @@ namespace zzz {
             if ((value.OffsetY != 0)) {
                 this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(value.OffsetY));
             }
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)value).z0adk() != 0)) {
-                writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(((RenraNia.Writer.Dom.XTextObjectElement)value).z0adk()))));
+            if ((((RenraNia.Writer.Dom.XTextObjectElement)value).ZOrderStyle != 0)) {
+                writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(((RenraNia.Writer.Dom.XTextObjectElement)value).ZOrderStyle))));
             }
             this.z0zfk(z0ZzZzdjf.z0rdk, ((RenraNia.Writer.Dom.XTextObjectElement)value).z0sdk());
             this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, ((RenraNia.Writer.Dom.XTextObjectElement)value).z0fdk());

@@ -107,10 +107,10 @@ public partial class z0ZzZzjnk : XmlSerializationWriter
             }
 
             // The stored number is turned into enum text, and zero is left out as the default.
-            if (((XTextObjectElement)value).z0adk() != 0)
+            if (((XTextObjectElement)value).ZOrderStyle != 0)
             {
                 writer.WriteElementString(z0ZzZzwff.z0sak, null,
-                    z0zfk((ElementZOrderStyle)((XTextObjectElement)value).z0adk()));
+                    z0zfk((ElementZOrderStyle)((XTextObjectElement)value).ZOrderStyle));
             }
 
             z0zfk(z0ZzZzdjf.z0rdk, ((XTextObjectElement)value).z0sdk());

@@ -424,9 +424,9 @@ namespace zzz {
                 // ones, is written with invariant formatting.
                 z0ldk(@"Angle", System.Xml.XmlConvert.ToString(p2.z0mdk()));
             }
-            // Page is the z-order style that is left out.
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0adk() != RenraNia.Writer.Dom.ElementZOrderStyle.Page)) {
-                a.WriteElementString(@"ZOrderStyle", null, this.z0zfk(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0adk()));
+            // Normal, the default z-order style, is the one that is left out.
+            if ((((RenraNia.Writer.Dom.XTextObjectElement)(p2)).ZOrderStyle != RenraNia.Writer.Dom.ElementZOrderStyle.Normal)) {
+                a.WriteElementString(@"ZOrderStyle", null, this.z0zfk(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).ZOrderStyle));
             }
             z0zfk(z0ZzZzdjf.z0rdk, ((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0sdk());
             z0zfk(z0ZzZzdlf.z0tdk_caldavel20250110151206, ((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0fdk());
