@@ -176,7 +176,7 @@ namespace zzz
                         }
                         else
                         {
-                            element.z0ldk((int)this.z0vdk(reader.ReadElementString()));
+                            element.ZOrderStyle = this.z0vdk(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == (object)this.z0llh)

@@ -166,7 +166,7 @@ namespace zzz
 						}
 						else 
 						{
-							o.z0ldk((int)this.z0vdk(r.ReadElementString()));
+							o.ZOrderStyle = this.z0vdk(r.ReadElementString());
 						}
 					}
 					else if ((((object)(r.LocalName)) == ((object)(this.z0llh))))

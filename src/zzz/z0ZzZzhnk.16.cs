@@ -184,7 +184,7 @@ namespace zzz
                         {
                             // The parsed value is converted to int before the call, so the int
                             // overload of z0ldk is chosen.
-                            element.z0ldk((int)z0vdk(reader.ReadElementString()));
+                            element.ZOrderStyle = z0vdk(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == z0llh)
@@ -818,7 +818,7 @@ namespace zzz
                         }
                         else
                         {
-                            element.z0ldk((int)z0vdk(reader.ReadElementString()));
+                            element.ZOrderStyle = z0vdk(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == z0llh)

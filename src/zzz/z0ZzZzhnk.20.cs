@@ -195,7 +195,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)target).z0ldk((int)this.z0vdk(reader.ReadElementString()));
+                            ((RenraNia.Writer.Dom.XTextObjectElement)target).ZOrderStyle = this.z0vdk(reader.ReadElementString());
                         }
                     }
                     else if (localName == this.z0llh)

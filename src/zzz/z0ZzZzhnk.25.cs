@@ -568,7 +568,7 @@ namespace zzz {
                             a.Skip();
                         }
                         else {
-                            b.z0ldk(((int)(this.z0vdk(a.ReadElementString()))));
+                            b.ZOrderStyle = this.z0vdk(a.ReadElementString());
                         }
                     }
                     else if ((object)(p) == (object)(z0llh)) {

@@ -812,7 +812,7 @@ namespace zzz {
                         }
                         else {
                             // The cast to int selects the z0ldk overload that takes an int.
-                            fileBlock.z0ldk(((int)(this.z0vdk(reader.ReadElementString()))));
+                            fileBlock.ZOrderStyle = this.z0vdk(reader.ReadElementString());
                         }
                     }
                     else if ((object)(elementName) == (object)(z0llh)) {

@@ -178,7 +178,7 @@ namespace zzz
 						}
 						else
 						{
-							xTextTemperatureChartElement.z0ldk((int)z0vdk(xmlReader.ReadElementString()));
+							xTextTemperatureChartElement.ZOrderStyle = z0vdk(xmlReader.ReadElementString());
 						}
 					}
 					else if (localName2 == this.z0llh)

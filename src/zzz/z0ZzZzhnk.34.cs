@@ -135,7 +135,7 @@ namespace zzz {
 						if (xmlReader.IsEmptyElement) {
 							xmlReader.Skip();
 						} else {
-							xTextButtonElement.z0ldk((int)this.z0vdk(xmlReader.ReadElementString()));
+							xTextButtonElement.ZOrderStyle = this.z0vdk(xmlReader.ReadElementString());
 						}
 					} else if (elementName == (this.z0llh??"")) {
 						xTextButtonElement.z0fdk(this.z0pdk(xmlReader.ReadElementString()));
@@ -612,7 +612,7 @@ namespace zzz {
 						if (xmlReader.IsEmptyElement) {
 							xmlReader.Skip();
 						} else {
-							xTextNewMedicalExpressionElement.z0ldk((int)this.z0vdk(xmlReader.ReadElementString()));
+							xTextNewMedicalExpressionElement.ZOrderStyle = this.z0vdk(xmlReader.ReadElementString());
 						}
 					} else if (elementName == (this.z0llh??"")) {
 						xTextNewMedicalExpressionElement.z0fdk(this.z0pdk(xmlReader.ReadElementString()));

@@ -166,7 +166,7 @@ namespace zzz {
                         else {
                             // The result of z0vdk is converted to int before the call, so this
                             // picks the int overload of z0ldk.
-                            element.z0ldk(((int)(this.z0vdk(r.ReadElementString()))));
+                            element.ZOrderStyle = this.z0vdk(r.ReadElementString());
                         }
                     }
                     else if ((((object)(localName)) == ((object)(this.z0llh)))) {
