@@ -29,9 +29,7 @@ namespace zzz
                     // read in this method.
                     element.StyleIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
                 } else if ((object)attributeName == (object)z0mej) {
-                    // This int form of z0sdk is distinct from the string form used for the z0kxj
-                    // element.
-                    element.z0sdk(System.Xml.XmlConvert.ToInt32(reader.Value));
+                    element.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                 }
             }
             // Moves the reader back from the last attribute to the element node. IsEmptyElement
@@ -422,7 +420,7 @@ namespace zzz
                             element.CopySource = z0hek(false, true);
                         }
                         else if ((object)elementName == (object)z0kxj) {
-                            element.z0sdk(z0pdk(reader.ReadElementString()));
+                            element.z0idk(z0pdk(reader.ReadElementString()));
                         }
                         else if ((object)elementName == (object)z0btj_jiejie20250110151206) {
                             if (reader.IsEmptyElement) {

@@ -29,7 +29,7 @@ namespace zzz {
                     element.StyleIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
                 }
                 else if ((object)attributeName == (object)z0mej) {
-                    element.z0sdk(System.Xml.XmlConvert.ToInt32(reader.Value));
+                    element.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                 }
             }
             // Returns the reader from the last attribute to the element node. IsEmptyElement and
@@ -426,7 +426,7 @@ namespace zzz {
                         element.CopySource = z0hek(false, true);
                     }
                     else if ((object)elementName == (object)z0kxj) {
-                        element.z0sdk(z0pdk(reader.ReadElementString()));
+                        element.z0idk(z0pdk(reader.ReadElementString()));
                     }
                     else if ((object)elementName == (object)z0btj_jiejie20250110151206) {
                         if (reader.IsEmptyElement) {

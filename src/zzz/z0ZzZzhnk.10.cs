@@ -28,10 +28,7 @@ namespace zzz {
                     o.StyleIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
                 }
                 else if ((object)(id2_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0mej)) {
-                    // The int attribute here and the string child read further down both go
-                    // through z0sdk. All attributes are read before any child, so when both are
-                    // present the child's call comes last.
-                    o.z0sdk(System.Xml.XmlConvert.ToInt32(reader.Value));
+                    o.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                 }
                 else if ((object)(id2_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0vij)) {
                     o.EnabledTransprentEncrypt = System.Xml.XmlConvert.ToBoolean(reader.Value);
@@ -402,8 +399,7 @@ namespace zzz {
                         o.CopySource = this.z0hek(false, true);
                     }
                     else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0kxj)) {
-                        // Shares z0sdk with the int attribute read at the top of this method.
-                        o.z0sdk(this.z0pdk(reader.ReadElementString()));
+                        o.z0idk(this.z0pdk(reader.ReadElementString()));
                     }
                     else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0btj_jiejie20250110151206)) {
                         if (reader.IsEmptyElement) {

@@ -40,7 +40,7 @@ namespace zzz {
                     element.StyleIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
                 }
                 else if ((object)(attributeName) == (object)(this.z0mej)) {
-                    element.z0sdk(System.Xml.XmlConvert.ToInt32(reader.Value));
+                    element.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                 }
             }
             // After the attribute loop the reader sits on the last attribute. MoveToElement
@@ -388,7 +388,7 @@ namespace zzz {
                             );
                     }
                     else if ((object)(elementName) == (object)(this.z0kxj)) {
-                        element.z0sdk(z0pdk(reader.ReadElementString()));
+                        element.z0idk(z0pdk(reader.ReadElementString()));
                     }
                     else if ((object)(elementName) == (object)(this.z0btj_jiejie20250110151206)) {
                         if (reader.IsEmptyElement) {

@@ -26,9 +26,7 @@ namespace zzz
 					o.StyleIndex = System.Xml.XmlConvert.ToInt32(r.Value);
 				}
 				else if ((object)(tmp00) == (object)(z0mej)) {
-					// The int attribute and the string element at 345 both go through z0sdk, with
-					// the overload chosen by argument type.
-					o.z0sdk(System.Xml.XmlConvert.ToInt32(r.Value));
+					o.z0edk(System.Xml.XmlConvert.ToInt32(r.Value));
 				}
 				else if ((object)(tmp00) == (object)(z0vij)) {
 					o.EnabledTransprentEncrypt = System.Xml.XmlConvert.ToBoolean(r.Value);
@@ -391,7 +389,7 @@ namespace zzz
 						o.CopySource = z0hek(false, true);
 					}
 					else if ((object)(tmp01) == (object)(z0kxj)) {
-						o.z0sdk(z0pdk(r.ReadElementString()));
+						o.z0idk(z0pdk(r.ReadElementString()));
 					}
 					else if ((object)(tmp01) == (object)(z0btj_jiejie20250110151206)) {
 						if (r.IsEmptyElement) {

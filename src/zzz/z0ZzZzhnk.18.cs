@@ -33,11 +33,7 @@ namespace zzz {
                 }
                 else {
                     if ((r.LocalName == this.z0mej)) {
-                        // This attribute is not stored through a property. Its integer is passed
-                        // to z0sdk instead. z0sdk is also called with the text of a child element
-                        // further down, and the argument type decides which overload runs. This
-                        // attribute value always takes the int overload.
-                        o.z0sdk(System.Xml.XmlConvert.ToInt32(r.Value));
+                        o.z0edk(System.Xml.XmlConvert.ToInt32(r.Value));
                     }
                     else {
                         if ((r.LocalName == this.z0mxk)) {
@@ -590,12 +586,8 @@ namespace zzz {
                                                                                                                                                                             o.CopySource = this.z0hek(false, true);
                                                                                                                                                                         }
                                                                                                                                                                         else {
-                                                                                                                                                                            // This is the string overload of z0sdk. The table's
-                                                                                                                                                                            // integer attribute uses the int overload. Both can
-                                                                                                                                                                            // occur in the same document, and each is called in
-                                                                                                                                                                            // the order it is read: the attribute always first.
                                                                                                                                                                             if ((s == this.z0kxj)) {
-                                                                                                                                                                                o.z0sdk(this.z0pdk(r.ReadElementString()));
+                                                                                                                                                                                o.z0idk(this.z0pdk(r.ReadElementString()));
                                                                                                                                                                             }
                                                                                                                                                                             else {
                                                                                                                                                                                 // This is the ElementsForSerialize wrapper. Its

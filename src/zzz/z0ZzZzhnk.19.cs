@@ -301,7 +301,7 @@ namespace zzz {
                 // Unrecognised attributes are ignored silently. A value that is not an integer
                 // makes XmlConvert.ToInt32 throw.
                 if ((object)s == (object)z0avk) {o.StyleIndex = System.Xml.XmlConvert.ToInt32(r.Value);}
-                else if ((object)s == (object)z0mej) {o.z0sdk(System.Xml.XmlConvert.ToInt32(r.Value));} }
+                else if ((object)s == (object)z0mej) {o.z0edk(System.Xml.XmlConvert.ToInt32(r.Value));} }
             r.MoveToElement();
             string t;
             RenraNia.Writer.Dom.XAttributeList e;
@@ -448,7 +448,7 @@ namespace zzz {
                                     else { base.UnknownNode(((object)null),r.LocalName); } } else { base.UnknownNode(((object)null),r.LocalName); }
                                 r.MoveToContent();base.CheckReaderCount(ref ab,ref cd);de=r.NodeType;}base.ReadEndElement();} }
                     else if ((object)t==(object)z0wik) {o.CopySource=(this.z0hek(false,true)) as RenraNia.Writer.Dom.DataDomainNode;}
-                    else if ((object)t==(object)z0kxj) {o.z0sdk(this.z0pdk(r.ReadElementString()));}
+                    else if ((object)t==(object)z0kxj) {o.z0idk(this.z0pdk(r.ReadElementString()));}
                     else if ((object)t==(object)z0btj_jiejie20250110151206) {
                         if (r.IsEmptyElement) {r.Skip();} else {
                             // The list is created only when missing. Child elements are appended

@@ -41,9 +41,7 @@ namespace zzz
                 else
                     if ((object)name == (object)this.z0mej)
                     {
-                        // The attribute value goes through z0sdk rather than a property setter.
-                        // Element z0kxj further down reaches z0sdk too, but with text.
-                        o.z0sdk(System.Xml.XmlConvert.ToInt32(r.Value));
+                        o.z0edk(System.Xml.XmlConvert.ToInt32(r.Value));
                     }
             }
             // The attribute loop leaves the reader on the last attribute, and IsEmptyElement is
@@ -584,11 +582,7 @@ namespace zzz
                                                                                                                                                                         else
                                                                                                                                                                             if ((object)name == (object)this.z0kxj)
                                                                                                                                                                             {
-                                                                                                                                                                                // The text goes through z0pdk into z0sdk, the same
-                                                                                                                                                                                // member name the attribute z0mej feeds with an int.
-                                                                                                                                                                                // When both are present, this child runs after the
-                                                                                                                                                                                // attribute.
-                                                                                                                                                                                o.z0sdk(this.z0pdk(r.ReadElementString()));
+                                                                                                                                                                                o.z0idk(this.z0pdk(r.ReadElementString()));
                                                                                                                                                                             }
                                                                                                                                                                             else
                                                                                                                                                                                 if ((object)name == (object)this.z0btj_jiejie20250110151206)

@@ -80,12 +80,8 @@ namespace zzz {
                     element.StyleIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
                 }
                 else {
-                    // This value is parsed with the same rules as the style index but is passed to
-                    // z0sdk rather than stored in a property. This is the integer overload. The
-                    // z0kxj child further down reaches a string overload of the same name, so both
-                    // can apply to one element, each in its own order of appearance.
                     if ((localName == z0mej)) {
-                        element.z0sdk(System.Xml.XmlConvert.ToInt32(reader.Value));
+                        element.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                     }
                 }
             }
@@ -691,11 +687,7 @@ namespace zzz {
                                                                                                                                                                         }
                                                                                                                                                                         else {
                                                                                                                                                                             if ((localName == z0kxj)) {
-                                                                                                                                                                                // This reaches the string overload of z0sdk,
-                                                                                                                                                                                // distinct from the integer overload used for the
-                                                                                                                                                                                // z0mej attribute. Both may apply to the same
-                                                                                                                                                                                // element.
-                                                                                                                                                                                element.z0sdk(z0pdk(reader.ReadElementString()));
+                                                                                                                                                                                element.z0idk(z0pdk(reader.ReadElementString()));
                                                                                                                                                                             }
                                                                                                                                                                             else {
                                                                                                                                                                                 // This wrapper holds child elements named z0qlj,
@@ -1016,7 +1008,7 @@ namespace zzz {
                 }
                 else {
                     if ((localName == z0mej)) {
-                        element.z0sdk(System.Xml.XmlConvert.ToInt32(reader.Value));
+                        element.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                     }
                 }
             }
@@ -1478,9 +1470,7 @@ namespace zzz {
                                                                                                                                                                         }
                                                                                                                                                                         else {
                                                                                                                                                                             if ((localName == z0kxj)) {
-                                                                                                                                                                                // This is the string overload of z0sdk, separate
-                                                                                                                                                                                // from the integer one used for the z0mej attribute.
-                                                                                                                                                                                element.z0sdk(z0pdk(reader.ReadElementString()));
+                                                                                                                                                                                element.z0idk(z0pdk(reader.ReadElementString()));
                                                                                                                                                                             }
                                                                                                                                                                             else {
                                                                                                                                                                                 // This is the child element wrapper, with entries

@@ -25,7 +25,7 @@ namespace zzz
                 }
                 else if (localName == z0mej)
                 {
-                    xTextDocumentHeaderElement.z0sdk(System.Xml.XmlConvert.ToInt32(reader.Value));
+                    xTextDocumentHeaderElement.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                 }
             }
             // The reader still sits on the last attribute here. IsEmptyElement reports false for
@@ -529,7 +529,7 @@ namespace zzz
                     }
                     else if (elementName == z0kxj)
                     {
-                        xTextDocumentHeaderElement.z0sdk(z0pdk(reader.ReadElementString()));
+                        xTextDocumentHeaderElement.z0idk(z0pdk(reader.ReadElementString()));
                     }
                     else if (elementName == z0btj_jiejie20250110151206)
                     {

@@ -167,7 +167,7 @@ namespace zzz {
                 }
 
                 if ((object)(attributeName) == (object)(z0mej)) {
-                    footer.z0sdk(System.Xml.XmlConvert.ToInt32(reader.Value));
+                    footer.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                     continue;
                 }
             }
@@ -576,7 +576,7 @@ namespace zzz {
                         footer.CopySource = this.z0hek(false, true);
                     }
                     else if ((object)(elementName) == (object)(z0kxj)) {
-                        footer.z0sdk(this.z0pdk(reader.ReadElementString()));
+                        footer.z0idk(this.z0pdk(reader.ReadElementString()));
                     }
                     else if ((object)(elementName) == (object)(z0btj_jiejie20250110151206)) {
                         if (reader.IsEmptyElement) {

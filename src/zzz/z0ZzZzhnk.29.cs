@@ -84,9 +84,7 @@ namespace zzz {
                 }
                 else {
                     if (((object)(attributeName) == (object)(z0mej))) {
-                        // This is the int overload of z0sdk. The z0kxj child element later feeds a
-                        // string into z0sdk, so both calls may reach the same element in one read.
-                        element.z0sdk(System.Xml.XmlConvert.ToInt32(reader.Value));
+                        element.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                     }
                     else {
                         if (((object)(attributeName) == (object)(z0vij))) {
@@ -594,9 +592,7 @@ namespace zzz {
                                                                                                                                                                         }
                                                                                                                                                                         else {
                                                                                                                                                                             if (((object)(elementName) == (object)(z0kxj))) {
-                                                                                                                                                                                // This is the string overload of z0sdk. The z0mej
-                                                                                                                                                                                // attribute feeds its int overload.
-                                                                                                                                                                                element.z0sdk(this.z0pdk(reader.ReadElementString()));
+                                                                                                                                                                                element.z0idk(this.z0pdk(reader.ReadElementString()));
                                                                                                                                                                             }
                                                                                                                                                                             else {
                                                                                                                                                                                 if (((object)(elementName) == (object)(z0btj_jiejie20250110151206))) {

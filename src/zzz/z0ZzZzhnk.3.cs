@@ -32,10 +32,7 @@ namespace zzz {
                     }
                     else {
                         if ((object)attributeName == (object)this.z0mej) {
-                            // Attributes are always handled before any child element. So this int
-                            // overload of z0sdk always runs before the string overload called from
-                            // the z0kxj child, when both are present.
-                            cell.z0sdk(System.Xml.XmlConvert.ToInt32(reader.Value));
+                            cell.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                         }
                         else {
                             if ((object)attributeName == (object)this.z0vij) {
@@ -603,12 +600,7 @@ namespace zzz {
                                                                                                                                                                         }
                                                                                                                                                                         else {
                                                                                                                                                                             if ((object)elementName == (object)this.z0kxj) {
-                                                                                                                                                                                // Calls the same z0sdk as the attribute branch, but
-                                                                                                                                                                                // with text instead of an int. It always runs after
-                                                                                                                                                                                // that attribute call, because all attributes are
-                                                                                                                                                                                // consumed before the first child. An empty element
-                                                                                                                                                                                // still passes an empty string.
-                                                                                                                                                                                cell.z0sdk(this.z0pdk(reader.ReadElementString()));
+                                                                                                                                                                                cell.z0idk(this.z0pdk(reader.ReadElementString()));
                                                                                                                                                                             }
                                                                                                                                                                             else {
                                                                                                                                                                                 // The cell's content elements. An empty container

@@ -40,7 +40,7 @@ namespace zzz
                 }
                 if ((object) attributeName == (object) z0mej)
                 {
-                    ((RenraNia.Writer.Dom.XTextContainerElement) document).z0sdk( System.Xml.XmlConvert.ToInt32( outerReader.Value ) );
+                    ((RenraNia.Writer.Dom.XTextContainerElement) document).z0edk( System.Xml.XmlConvert.ToInt32( outerReader.Value ) );
                     continue;
                 }
                 if ((object) attributeName == (object) z0brj)
@@ -525,7 +525,7 @@ namespace zzz
                     }
                     else if ((object) elementName == (object) z0kxj)
                     {
-                        ((RenraNia.Writer.Dom.XTextContainerElement) document).z0sdk( z0pdk( outerReader.ReadElementString() ) );
+                        ((RenraNia.Writer.Dom.XTextContainerElement) document).z0idk( z0pdk( outerReader.ReadElementString() ) );
                     }
                     else if ((object) elementName == (object) z0btj_jiejie20250110151206)
                     {

@@ -25,7 +25,7 @@ namespace zzz {
                     continue;
                 }
                 if ((((System.Object)(attrLocal) == (System.Object)(z0mej)))) {
-                    o.z0sdk(System.Xml.XmlConvert.ToInt32(reader.Value));
+                    o.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                     continue;
                 }
             }
@@ -414,7 +414,7 @@ namespace zzz {
                         o.CopySource = this.z0hek(false, true);
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0kxj)))) {
-                        o.z0sdk(this.z0pdk(reader.ReadElementString()));
+                        o.z0idk(this.z0pdk(reader.ReadElementString()));
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0btj_jiejie20250110151206)))) {
                         if ((reader.IsEmptyElement == true)) {

@@ -38,7 +38,7 @@ namespace zzz
                 }
                 else if ((object)attributeName == (object)z0mej)
                 {
-                    row.z0sdk(System.Xml.XmlConvert.ToInt32(reader.Value));
+                    row.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                 }
             }
             // Must return to the element before testing IsEmptyElement or calling
@@ -502,9 +502,7 @@ namespace zzz
                     }
                     else if ((object)elementName == (object)z0kxj)
                     {
-                        // This calls a string overload of z0sdk, not the int one used for the
-                        // attribute at the top.
-                        row.z0sdk(z0pdk(reader.ReadElementString()));
+                        row.z0idk(z0pdk(reader.ReadElementString()));
                     }
                     else if ((object)elementName == (object)z0btj_jiejie20250110151206)
                     {

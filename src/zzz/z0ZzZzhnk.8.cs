@@ -33,7 +33,7 @@ namespace zzz
                 }
                 else if (attributeName == z0mej)
                 {
-                    element.z0sdk(XmlConvert.ToInt32(reader.Value));
+                    element.z0edk(XmlConvert.ToInt32(reader.Value));
                 }
             }
             // After the attribute loop the reader sits on the last attribute. IsEmptyElement, Skip
@@ -431,10 +431,7 @@ namespace zzz
                     }
                     else if(name == z0kxj)
                     {
-                        // This passes a string to element.z0sdk. The attribute branch passes an
-                        // int to the same name, and this.z0sdk further down is the reader's own
-                        // method for ContentSource.
-                        element.z0sdk(this.z0pdk(reader.ReadElementString()));
+                        element.z0idk(this.z0pdk(reader.ReadElementString()));
                     }
                     else if(name == z0btj_jiejie20250110151206)
                     {

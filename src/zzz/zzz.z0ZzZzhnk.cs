@@ -34,7 +34,7 @@ namespace zzz {
                 }
                 else {
                     if ((object.ReferenceEquals(r.LocalName, this.z0mej) == true)) {
-                        o.z0sdk(System.Xml.XmlConvert.ToInt32(r.Value));
+                        o.z0edk(System.Xml.XmlConvert.ToInt32(r.Value));
                     }
                 }
             }
@@ -517,11 +517,7 @@ namespace zzz {
                                                                                                                                                                         }
                                                                                                                                                                         else {
                                                                                                                                                                             if ((object.ReferenceEquals(t1, this.z0kxj) == true)) {
-                                                                                                                                                                                // This element sends a string to o.z0sdk, while the
-                                                                                                                                                                                // z0mej attribute sends an int to it. Attributes are
-                                                                                                                                                                                // always read first, so this call, when present,
-                                                                                                                                                                                // runs after the attribute's.
-                                                                                                                                                                                o.z0sdk(this.z0pdk(r.ReadElementString()));
+                                                                                                                                                                                o.z0idk(this.z0pdk(r.ReadElementString()));
                                                                                                                                                                             }
                                                                                                                                                                             else {
                                                                                                                                                                                 if ((object.ReferenceEquals(t1, this.z0btj_jiejie20250110151206) == true)) {
