@@ -277,7 +277,7 @@ namespace zzz {
                             // The list is created only when absent. Items go into whatever
                             // ScriptItems returns after that.
                             if ((o.ScriptItems == null)) {
-                                ((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0zfk(new RenraNia.Writer.Script.VBScriptItemList());
+                                ((RenraNia.Writer.Dom.XTextObjectElement)(o)).ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
                             }
                             RenraNia.Writer.Script.VBScriptItemList list = o.ScriptItems;
                             r.ReadStartElement();

@@ -423,7 +423,7 @@ namespace zzz {
                             // Script items follow the same create-if-missing, append-in-place
                             // pattern. Their items are recognised by the same element name as the
                             // expression list items.
-                            if (sign.ScriptItems == null) sign.z0zfk(new RenraNia.Writer.Script.VBScriptItemList());
+                            if (sign.ScriptItems == null) sign.ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
                             RenraNia.Writer.Script.VBScriptItemList scriptItems = sign.ScriptItems;
                             reader.ReadStartElement();
                             reader.MoveToContent();

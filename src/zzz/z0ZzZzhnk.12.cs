@@ -271,7 +271,7 @@ namespace zzz
                             // The script list is created only when absent. Later wrappers append
                             // to it.
                             if (element.ScriptItems == null)
-                                ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(new RenraNia.Writer.Script.VBScriptItemList());
+                                ((RenraNia.Writer.Dom.XTextObjectElement)element).ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
                             RenraNia.Writer.Script.VBScriptItemList scriptItems = element.ScriptItems;
                             reader.ReadStartElement();
                             reader.MoveToContent();

@@ -264,7 +264,7 @@ namespace zzz
 						{
 							if ((((object)(o.ScriptItems)) == ((object)(null)))) 
 							{
-								o.z0zfk(new RenraNia.Writer.Script.VBScriptItemList());
+								o.ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
 							}
 							RenraNia.Writer.Script.VBScriptItemList scriptItems = o.ScriptItems;
 							r.ReadStartElement();

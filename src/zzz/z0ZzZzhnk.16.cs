@@ -272,10 +272,10 @@ namespace zzz
                         }
                         else
                         {
-                            // ScriptItems is read back through the property getter after z0zfk
+                            // ScriptItems is read back through the property getter after the ScriptItems setter
                             // sets it. The null guard below covers a getter that still returns
                             // null.
-                            if (element.ScriptItems == null) element.z0zfk(new RenraNia.Writer.Script.VBScriptItemList());
+                            if (element.ScriptItems == null) element.ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
                             RenraNia.Writer.Script.VBScriptItemList scriptItems = element.ScriptItems;
                             reader.ReadStartElement();
                             reader.MoveToContent();
@@ -897,7 +897,7 @@ namespace zzz
                         }
                         else
                         {
-                            if (element.ScriptItems == null) element.z0zfk(new RenraNia.Writer.Script.VBScriptItemList());
+                            if (element.ScriptItems == null) element.ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
                             RenraNia.Writer.Script.VBScriptItemList scriptItems = element.ScriptItems;
                             reader.ReadStartElement();
                             reader.MoveToContent();

@@ -298,7 +298,7 @@ namespace zzz
                         {
                             if (target.ScriptItems == null)
                             {
-                                target.z0zfk(new RenraNia.Writer.Script.VBScriptItemList());
+                                target.ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
                             }
                             RenraNia.Writer.Script.VBScriptItemList scriptItems = target.ScriptItems;
                             reader.ReadStartElement();

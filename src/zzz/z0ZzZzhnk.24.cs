@@ -977,11 +977,11 @@ namespace zzz
                         }
                         else
                         {
-                            // ScriptItems is read back after z0zfk stores the new list, so the two
+                            // ScriptItems is read back after the ScriptItems setter stores the new list, so the two
                             // must share storage for the items to be kept.
                             if (xTextPartitionImageElement.ScriptItems == null)
                             {
-                                xTextPartitionImageElement.z0zfk(new RenraNia.Writer.Script.VBScriptItemList());
+                                xTextPartitionImageElement.ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
                             }
                             RenraNia.Writer.Script.VBScriptItemList scriptItems = xTextPartitionImageElement.ScriptItems;
                             reader.ReadStartElement();

@@ -637,8 +637,8 @@ namespace zzz {
                         }
                         else {
                             // This checks the ScriptItems property but creates the list through
-                            // z0zfk; ft below is read back from ScriptItems.
-                            if ((b.ScriptItems == null)) b.z0zfk(new RenraNia.Writer.Script.VBScriptItemList());
+                            // the ScriptItems setter; ft below is read back from ScriptItems.
+                            if ((b.ScriptItems == null)) b.ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
                             RenraNia.Writer.Script.VBScriptItemList ft = b.ScriptItems;
                             a.ReadStartElement();
                             a.MoveToContent();

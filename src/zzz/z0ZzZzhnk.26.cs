@@ -891,10 +891,10 @@ namespace zzz {
                         }
                         else {
                             if ((fileBlock.ScriptItems == null)) {
-                                // The list is created through z0zfk and read back through
+                                // The list is created through the ScriptItems setter and read back through
                                 // ScriptItems. The null check in the loop skips items if the read
                                 // gives null.
-                                fileBlock.z0zfk(new RenraNia.Writer.Script.VBScriptItemList());
+                                fileBlock.ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
                             }
 
                             RenraNia.Writer.Script.VBScriptItemList scriptItems = fileBlock.ScriptItems;

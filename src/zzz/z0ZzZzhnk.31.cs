@@ -279,7 +279,7 @@ namespace zzz
 							// elements append to one list.
 							if (xTextTemperatureChartElement.ScriptItems == null)
 							{
-								xTextTemperatureChartElement.z0zfk(new RenraNia.Writer.Script.VBScriptItemList());
+								xTextTemperatureChartElement.ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
 							}
 							RenraNia.Writer.Script.VBScriptItemList vBScriptItemList = xTextTemperatureChartElement.ScriptItems;
 							xmlReader.ReadStartElement();

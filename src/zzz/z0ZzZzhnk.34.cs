@@ -196,7 +196,7 @@ namespace zzz {
 							xmlReader.Skip();
 						} else {
 							if (xTextButtonElement.ScriptItems == null) {
-								xTextButtonElement.z0zfk(new VBScriptItemList());
+								xTextButtonElement.ScriptItems = new VBScriptItemList();
 							}
 							VBScriptItemList scriptItems = xTextButtonElement.ScriptItems;
 							xmlReader.ReadStartElement();
@@ -670,7 +670,7 @@ namespace zzz {
 							xmlReader.Skip();
 						} else {
 							if (xTextNewMedicalExpressionElement.ScriptItems == null) {
-								xTextNewMedicalExpressionElement.z0zfk(new VBScriptItemList());
+								xTextNewMedicalExpressionElement.ScriptItems = new VBScriptItemList();
 							}
 							VBScriptItemList scriptItems = xTextNewMedicalExpressionElement.ScriptItems;
 							xmlReader.ReadStartElement();

@@ -249,7 +249,7 @@ namespace zzz {
                         }
                         else {
                             if ((element.ScriptItems == null)) {
-                                ((RenraNia.Writer.Dom.XTextObjectElement)(element)).z0zfk(new RenraNia.Writer.Script.VBScriptItemList());
+                                ((RenraNia.Writer.Dom.XTextObjectElement)(element)).ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
                             }
                             RenraNia.Writer.Script.VBScriptItemList scriptItems = element.ScriptItems;
                             r.ReadStartElement();

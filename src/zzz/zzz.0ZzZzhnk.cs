@@ -559,7 +559,7 @@ namespace zzz
                                 }
                                 else
                                 {
-                                    if (o.ScriptItems == null) o.z0zfk(new RenraNia.Writer.Script.VBScriptItemList());
+                                    if (o.ScriptItems == null) o.ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
                                     var collection3 = o.ScriptItems;
                                     reader.ReadStartElement();
                                     reader.MoveToContent();

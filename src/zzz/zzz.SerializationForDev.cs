@@ -482,11 +482,11 @@ namespace zzz {
 																						}
 																						else {
 																							// Presence is checked on ScriptItems, but the new
-																							// list is installed through z0zfk. Items go into
+																							// list is installed through the ScriptItems setter. Items go into
 																							// whatever ScriptItems returns afterwards, and each
 																							// item is skipped if that is null.
 																							if ((o.ScriptItems == null)) {
-																								o.z0zfk(new RenraNia.Writer.Script.VBScriptItemList());
+																								o.ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
 																							}
 																							RenraNia.Writer.Script.VBScriptItemList scriptList;
 																							scriptList = o.ScriptItems;

@@ -280,7 +280,7 @@ namespace zzz
                                 // script list elements append to one VBScriptItemList.
                                 if (element.ScriptItems == null)
                                 {
-                                    ((XTextObjectElement)element).z0zfk(new VBScriptItemList());
+                                    ((XTextObjectElement)element).ScriptItems = new VBScriptItemList();
                                 }
                                 VBScriptItemList scriptItems = element.ScriptItems;
                                 reader.ReadStartElement();

@@ -593,7 +593,7 @@ namespace zzz {
                             r.Skip();
                         } else {
                             // Create object
-                            if (o.ScriptItems == null) o.z0zfk(new global::RenraNia.Writer.Script.VBScriptItemList());
+                            if (o.ScriptItems == null) o.ScriptItems = new global::RenraNia.Writer.Script.VBScriptItemList();
                             // The list is created through z0zfk but read through ScriptItems.
                             // Items are stored only if that setter makes the new list visible
                             // through the property; otherwise they are skipped.

@@ -498,11 +498,11 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            // The null check reads ScriptItems but assigns through z0zfk. Both
+                            // The null check reads ScriptItems but assigns through the ScriptItems setter. Both
                             // must refer to the same storage, or o3 below stays null and every
                             // item is skipped.
                             if ((o.ScriptItems == null)) {
-                                o.z0zfk(new global::RenraNia.Writer.Script.VBScriptItemList());
+                                o.ScriptItems = new global::RenraNia.Writer.Script.VBScriptItemList();
                             }
                             global::RenraNia.Writer.Script.VBScriptItemList o3 = o.ScriptItems;
                             reader.ReadStartElement();
