@@ -145,7 +145,7 @@ namespace zzz
                             // Text values have no empty-element check. ReadElementString returns
                             // empty text for an empty element and throws XmlException if the
                             // element holds child elements. The text then goes through z0pdk.
-                            element.z0adk(z0pdk(reader.ReadElementString()));
+                            element.Name = z0pdk(reader.ReadElementString());
                         }
                         else if ((object)elementName == (object)z0ank) {
                             if (reader.IsEmptyElement) {

@@ -141,7 +141,7 @@ namespace zzz {
                         ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(z0pdk(reader.ReadElementString()));
                     }
                     else if ((object)elementName == (object)z0rxj) {
-                        element.z0adk(z0pdk(reader.ReadElementString()));
+                        element.Name = z0pdk(reader.ReadElementString());
                     }
                     else if ((object)elementName == (object)z0ank) {
                         if (reader.IsEmptyElement) {

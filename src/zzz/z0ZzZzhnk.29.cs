@@ -213,10 +213,10 @@ namespace zzz {
                             }
                             else {
                                 if (((object)(elementName) == (object)(z0rxj))) {
-                                    // z0adk takes the converted text here, just as z0hdk does for
+                                    // Name takes the converted text here, just as z0hdk does for
                                     // the z0hfj child above. The two children are separate and may
                                     // both appear.
-                                    element.z0adk(this.z0pdk(reader.ReadElementString()));
+                                    element.Name = this.z0pdk(reader.ReadElementString());
                                 }
                                 else {
                                     if (((object)(elementName) == (object)(z0ank))) {

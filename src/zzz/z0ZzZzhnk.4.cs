@@ -169,7 +169,7 @@ namespace zzz
                     }
                     else if ((object) elementName == (object) z0rxj)
                     {
-                        ((RenraNia.Writer.Dom.XTextContainerElement) document).z0adk( z0pdk( outerReader.ReadElementString() ) );
+                        document.Name = z0pdk( outerReader.ReadElementString() );
                     }
                     else if ((object) elementName == (object) z0ank)
                     {

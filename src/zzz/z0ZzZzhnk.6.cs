@@ -114,7 +114,7 @@ namespace zzz {
                         ((RenraNia.Writer.Dom.XTextElement)(o)).z0hdk(this.z0pdk(reader.ReadElementString()));
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0rxj)))) {
-                        o.z0adk(this.z0pdk(reader.ReadElementString()));
+                        o.Name = this.z0pdk(reader.ReadElementString());
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0ank)))) {
                         // For word-mapped values, skipping an empty element keeps the property's

@@ -142,8 +142,8 @@ namespace zzz {
                             else {
                                 if ((object.ReferenceEquals(t1, this.z0rxj) == true)) {
                                     // This uses the same string conversion as the branch above,
-                                    // but passes the result to o.z0adk instead of o.z0hdk.
-                                    o.z0adk(this.z0pdk(r.ReadElementString()));
+                                    // but passes the result to o.Name instead of o.z0hdk.
+                                    o.Name = this.z0pdk(r.ReadElementString());
                                 }
                                 else {
                                     if ((object.ReferenceEquals(t1, this.z0ank) == true)) {
