@@ -607,53 +607,53 @@ namespace zzz
             // String attributes written through base.WriteAttribute are skipped when the value is
             // null.
             base.WriteAttribute("Name", string.Empty, titleLine.z0wsk());
-            if (titleLine.z0qsk())
+            if (titleLine.VisibleOnPageView)
             {
-                writer.WriteAttributeString("VisibleOnPageView", null, XmlConvert.ToString(titleLine.z0qsk()));
+                writer.WriteAttributeString("VisibleOnPageView", null, XmlConvert.ToString(titleLine.VisibleOnPageView));
             }
-            if (!titleLine.z0ask())
+            if (!titleLine.VisibleOnPrintPage)
             {
-                writer.WriteAttributeString("VisibleOnPrintPage", null, XmlConvert.ToString(titleLine.z0ask()));
+                writer.WriteAttributeString("VisibleOnPrintPage", null, XmlConvert.ToString(titleLine.VisibleOnPrintPage));
             }
-            if (!titleLine.z0esk())
+            if (!titleLine.Enabled)
             {
-                writer.WriteAttributeString("Enabled", null, XmlConvert.ToString(titleLine.z0esk()));
+                writer.WriteAttributeString("Enabled", null, XmlConvert.ToString(titleLine.Enabled));
             }
-            if (titleLine.z0ndk())
+            if (titleLine.HiddenOnValueEditor)
             {
-                writer.WriteAttributeString("HiddenOnValueEditor", null, XmlConvert.ToString(titleLine.z0ndk()));
+                writer.WriteAttributeString("HiddenOnValueEditor", null, XmlConvert.ToString(titleLine.HiddenOnValueEditor));
             }
             if (titleLine.HiddenOnPageViewWhenNoValuePoints)
             {
                 writer.WriteAttributeString("HiddenOnPageViewWhenNoValuePoints", null, XmlConvert.ToString(titleLine.HiddenOnPageViewWhenNoValuePoints));
             }
-            base.WriteAttribute("ValueBinding", string.Empty, titleLine.z0gdk());
+            base.WriteAttribute("ValueBinding", string.Empty, titleLine.ValueBinding);
             if (!titleLine.z0fdk())
             {
                 writer.WriteAttributeString("Visible", null, XmlConvert.ToString(titleLine.z0fdk()));
             }
-            if (titleLine.z0ssk())
+            if (titleLine.ReadonlyOnInputEditor)
             {
-                writer.WriteAttributeString("ReadonlyOnInputEditor", null, XmlConvert.ToString(titleLine.z0ssk()));
+                writer.WriteAttributeString("ReadonlyOnInputEditor", null, XmlConvert.ToString(titleLine.ReadonlyOnInputEditor));
             }
             base.WriteAttribute("OutofNormalRangeTextColor", string.Empty, titleLine.OutofNormalRangeTextColorValue);
             // Min and Max share the default -10000. A Max set to exactly -10000 is omitted and
             // comes back as the default.
-            if (titleLine.z0idk() != -10000f)
+            if (titleLine.Min != -10000f)
             {
-                writer.WriteAttributeString("Min", null, XmlConvert.ToString(titleLine.z0idk()));
+                writer.WriteAttributeString("Min", null, XmlConvert.ToString(titleLine.Min));
             }
-            if (titleLine.z0edk() != -10000f)
+            if (titleLine.Max != -10000f)
             {
-                writer.WriteAttributeString("Max", null, XmlConvert.ToString(titleLine.z0edk()));
+                writer.WriteAttributeString("Max", null, XmlConvert.ToString(titleLine.Max));
             }
-            if (titleLine.z0vdk() != DCExtendGridLineType.Solid)
+            if (titleLine.ScalePenSyle != DCExtendGridLineType.Solid)
             {
-                writer.WriteAttributeString("ScalePenSyle", null, this.z0zfk(titleLine.z0vdk()));
+                writer.WriteAttributeString("ScalePenSyle", null, this.z0zfk(titleLine.ScalePenSyle));
             }
-            if (!titleLine.z0wdk())
+            if (!titleLine.ExtendGridLineVisible)
             {
-                writer.WriteAttributeString("ExtendGridLineVisible", null, XmlConvert.ToString(titleLine.z0wdk()));
+                writer.WriteAttributeString("ExtendGridLineVisible", null, XmlConvert.ToString(titleLine.ExtendGridLineVisible));
             }
             // BlockWidth defaults to 15. For example, 15.5 is written as "15.5", while 15 is left
             // out.
@@ -664,47 +664,47 @@ namespace zzz
             base.WriteAttribute("ValueDisplayFormat", string.Empty, titleLine.ValueDisplayFormat);
             base.WriteAttribute("LoopTextList", string.Empty, titleLine.LoopTextList);
             // ValueAdjust and MiniMoveWidth default to 0f. Only a nonzero float is written.
-            if (titleLine.z0ddk() != 0f)
+            if (titleLine.ValueAdjust != 0f)
             {
-                writer.WriteAttributeString("ValueAdjust", null, XmlConvert.ToString(titleLine.z0ddk()));
+                writer.WriteAttributeString("ValueAdjust", null, XmlConvert.ToString(titleLine.ValueAdjust));
             }
-            base.WriteAttribute("FriendlyName", string.Empty, titleLine.z0ksk());
-            base.WriteAttribute("TextValueListBinding", string.Empty, titleLine.z0fsk());
+            base.WriteAttribute("FriendlyName", string.Empty, titleLine.FriendlyName);
+            base.WriteAttribute("TextValueListBinding", string.Empty, titleLine.TextValueListBinding);
             base.WriteAttribute("TitleColor", string.Empty, titleLine.TitleColorValue);
             base.WriteAttribute("TextColor", string.Empty, titleLine.TextColorValue);
             // Both title and value alignment default to Center. Near and Far are written.
-            if (titleLine.z0adk() != StringAlignment.Center)
+            if (titleLine.TitleAlign != StringAlignment.Center)
             {
-                writer.WriteAttributeString("TitleAlignment", null, this.z0zfk(titleLine.z0adk()));
+                writer.WriteAttributeString("TitleAlignment", null, this.z0zfk(titleLine.TitleAlign));
             }
-            if (titleLine.z0xdk() != StringAlignment.Center)
+            if (titleLine.ValueAlign != StringAlignment.Center)
             {
-                writer.WriteAttributeString("ValueAlignment", null, this.z0zfk(titleLine.z0xdk()));
+                writer.WriteAttributeString("ValueAlignment", null, this.z0zfk(titleLine.ValueAlign));
             }
             // FontSizeRatio defaults to 13 and DrawInPercent to 1. Any other value, including 0,
             // is written.
-            if (titleLine.z0zfk() != 13)
+            if (titleLine.FontSizeRatio != 13)
             {
-                writer.WriteAttributeString("FontSizeRatio", null, XmlConvert.ToString(titleLine.z0zfk()));
+                writer.WriteAttributeString("FontSizeRatio", null, XmlConvert.ToString(titleLine.FontSizeRatio));
             }
             base.WriteAttribute("CircleText", string.Empty, titleLine.CircleText);
-            if (titleLine.z0qdk() != 0f)
+            if (titleLine.MiniMoveWidth != 0f)
             {
-                writer.WriteAttributeString("MiniMoveWidth", null, XmlConvert.ToString(titleLine.z0qdk()));
+                writer.WriteAttributeString("MiniMoveWidth", null, XmlConvert.ToString(titleLine.MiniMoveWidth));
             }
             base.WriteAttribute("EndDateKeyword", string.Empty, titleLine.EndDateKeyword);
             // EndDateTime is compared by raw tick count against a fixed sentinel, not by date.
             // Only a value with a different Ticks count is written. If the property's default
             // changes, this constant must change with it, or the default will start showing up in
             // every saved title line.
-            if (titleLine.z0kdk().Ticks != 599266080000000000L)
+            if (titleLine.EndDateTime.Ticks != 599266080000000000L)
             {
-                writer.WriteAttributeString("EndDateTime", null, XmlSerializationWriter.FromDateTime(titleLine.z0kdk()));
+                writer.WriteAttributeString("EndDateTime", null, XmlSerializationWriter.FromDateTime(titleLine.EndDateTime));
             }
-            base.WriteAttribute("Description", string.Empty, titleLine.z0rsk());
-            if (titleLine.z0mdk())
+            base.WriteAttribute("Description", string.Empty, titleLine.Description);
+            if (titleLine.ShowLegend)
             {
-                writer.WriteAttributeString("ShowLegend", null, XmlConvert.ToString(titleLine.z0mdk()));
+                writer.WriteAttributeString("ShowLegend", null, XmlConvert.ToString(titleLine.ShowLegend));
             }
             if (!titleLine.ShowBackColor)
             {
@@ -714,36 +714,36 @@ namespace zzz
             {
                 writer.WriteAttributeString("LayoutType", null, this.z0zfk(titleLine.z0cdk()));
             }
-            if (titleLine.z0udk() != 1)
+            if (titleLine.DrawInPercent != 1)
             {
-                writer.WriteAttributeString("DrawInPercent", null, XmlConvert.ToString(titleLine.z0udk()));
+                writer.WriteAttributeString("DrawInPercent", null, XmlConvert.ToString(titleLine.DrawInPercent));
             }
-            if (!titleLine.z0jdk())
+            if (!titleLine.DateTimeDisplay)
             {
-                writer.WriteAttributeString("DateTimeDisplay", null, XmlConvert.ToString(titleLine.z0jdk()));
+                writer.WriteAttributeString("DateTimeDisplay", null, XmlConvert.ToString(titleLine.DateTimeDisplay));
             }
-            if (titleLine.z0dsk())
+            if (titleLine.AutoValidateValueRange)
             {
-                writer.WriteAttributeString("AutoValidateValueRange", null, XmlConvert.ToString(titleLine.z0dsk()));
+                writer.WriteAttributeString("AutoValidateValueRange", null, XmlConvert.ToString(titleLine.AutoValidateValueRange));
             }
-            if (titleLine.z0pdk() != UpAndDownTextType.None)
+            if (titleLine.UpAndDownTextType != UpAndDownTextType.None)
             {
-                writer.WriteAttributeString("UpDownTextType", null, this.z0zfk(titleLine.z0pdk()));
+                writer.WriteAttributeString("UpDownTextType", null, this.z0zfk(titleLine.UpAndDownTextType));
             }
             // Value is the default value type. Other types are written by name.
             if (titleLine.z0rdk() != TitleLineValueType.Value)
             {
                 writer.WriteAttributeString("ValueType", null, this.z0zfk(titleLine.z0rdk()));
             }
-            base.WriteAttribute("UpLegendTextListBinding", string.Empty, titleLine.z0ydk());
+            base.WriteAttribute("UpLegendTextListBinding", string.Empty, titleLine.UpLegendTextListBinding);
             base.WriteAttribute("ValueFieldName", string.Empty, titleLine.ValueFieldName);
             base.WriteAttribute("TimeFieldName", string.Empty, titleLine.TimeFieldName);
-            if (titleLine.z0zdk())
+            if (titleLine.ObviouslyStep)
             {
                 // ObviouslyStep goes through z0ldk rather than an attribute call. It sits after
                 // the last attribute write, and moving any attribute below it would make XmlWriter
                 // throw.
-                this.z0ldk("ObviouslyStep", XmlConvert.ToString(titleLine.z0zdk()));
+                this.z0ldk("ObviouslyStep", XmlConvert.ToString(titleLine.ObviouslyStep));
             }
             // Nested objects follow every attribute, since XmlWriter allows no attributes after
             // child content. Each one is written with needType false, so it must be exactly its
