@@ -80,7 +80,7 @@ namespace zzz
             }
             this.z0zfk("Deleteable", ((XTextElement)element).z0mdk());
             this.z0zfk("CanSplit", ((XTextContainerElement)element).z0cdk());
-            if (element.TransparentEncryptMode != DCTransparentEncryptType.None)
+            if (element.TransparentEncryptMode != DCEncryptMode.None)
             {
                 writer.WriteElementString("TransparentEncryptMode", null, this.z0zfk(element.TransparentEncryptMode));
             }
@@ -88,7 +88,7 @@ namespace zzz
             // Nested objects are passed with needType false. Each must therefore be exactly its
             // declared type, or its writer throws.
             this.z0zfk("EmitDataSource", string.Empty, element.EmitDataSource, false, false);
-            if (element.AutoFixTextMode != DCValueFixedMode.None)
+            if (element.AutoFixTextMode != DCAutoFixTextMode.None)
             {
                 writer.WriteElementString("AutoFixTextMode", null, this.z0zfk(element.AutoFixTextMode));
             }
@@ -138,7 +138,7 @@ namespace zzz
                 this.z0ldk("EnableValueValidate", XmlConvert.ToString(element.EnableValueValidate));
             }
             this.z0zfk("ValidateStyle", string.Empty, element.ValidateStyle, false, false);
-            if (element.AutoHideMode != DCAutoHideFieldMode.None)
+            if (element.AutoHideMode != ContainerAutoHideMode.None)
             {
                 writer.WriteElementString("AutoHideMode", null, this.z0zfk(element.AutoHideMode));
             }
@@ -160,9 +160,9 @@ namespace zzz
                 writer.WriteElementString("EnablePermission", null, this.z0zfk(element.EnablePermission));
             }
             this.z0zfk("Tag", string.Empty, ((XTextContainerElement)element).z0ksk(), false, false);
-            if (((XTextContainerElement)element).z0tdk() != ContentReadonlyState.Inherit)
+            if (((XTextContainerElement)element).ContentReadonly != ContentReadonlyState.Inherit)
             {
-                writer.WriteElementString("ContentReadonly", null, this.z0zfk(((XTextContainerElement)element).z0tdk()));
+                writer.WriteElementString("ContentReadonly", null, this.z0zfk(((XTextContainerElement)element).ContentReadonly));
             }
             DomExpressionList expressions = element.Expressions;
             if ((expressions != null) && (expressions.Count > 0))
@@ -205,7 +205,7 @@ namespace zzz
             {
                 base.WriteElementString("AcceptChildElementTypes2", string.Empty, this.z0zfk(element.AcceptChildElementTypes2));
             }
-            if (element.PrintVisibility != DCVisibility.Visible)
+            if (element.PrintVisibility != ElementVisibility.Visible)
             {
                 writer.WriteElementString("PrintVisibility", null, this.z0zfk(element.PrintVisibility));
             }
@@ -235,11 +235,11 @@ namespace zzz
                 writer.WriteElementString("Bold", null, this.z0zfk(((XTextFieldElementBase)element).z0idk()));
             }
             this.z0zfk("BackgroundText", element.BackgroundTextColorString);
-            // The default border text position is Right, not Left. Right is omitted from the
+            // Top, the property's default border text position, is omitted from the
             // output.
-            if (((XTextInputFieldElementBase)element).z0ldk() != DCBorderTextPosition.Right)
+            if (((XTextInputFieldElementBase)element).BorderTextPosition != DCBorderTextPosition.Top)
             {
-                writer.WriteElementString("BorderTextPosition", null, this.z0zfk(((XTextInputFieldElementBase)element).z0ldk()));
+                writer.WriteElementString("BorderTextPosition", null, this.z0zfk(((XTextInputFieldElementBase)element).BorderTextPosition));
             }
             if (element.z0dsk() != DCFastInputMode.Default)
             {
