@@ -149,8 +149,8 @@ namespace zzz {
                 a.WriteElementString(@"EnablePermission", null, this.z0zfk(p2.EnablePermission));
             }
             z0zfk(@"DeletePermission", @"", p2.z0ksk(), false, false);
-            if ((((RenraNia.Writer.Dom.XTextContainerElement)(p2)).z0tdk() != RenraNia.Writer.ContentReadonlyState.Inherit)) {
-                a.WriteElementString(@"ContentReadonlyState", null, this.z0zfk(((RenraNia.Writer.Dom.XTextContainerElement)(p2)).z0tdk()));
+            if ((((RenraNia.Writer.Dom.XTextContainerElement)(p2)).ContentReadonly != RenraNia.Writer.ContentReadonlyState.Inherit)) {
+                a.WriteElementString(@"ContentReadonlyState", null, this.z0zfk(((RenraNia.Writer.Dom.XTextContainerElement)(p2)).ContentReadonly));
             }
             RenraNia.Writer.Script.DomExpressionList ac = p2.Expressions;
             if (((ac != null) 
