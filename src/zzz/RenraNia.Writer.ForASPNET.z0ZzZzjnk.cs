@@ -545,8 +545,8 @@ namespace zzz
             if ((((RenraNia.Writer.Dom.XTextObjectElement)p2).z0zfk() != 0F)) {
                 z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)p2).z0zfk()));
             }
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)p2).OffsetY != 0F)) {
-                z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)p2).OffsetY));
+            if ((((RenraNia.Writer.Dom.XTextObjectElement)p2).Angle != 0F)) {
+                z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)p2).Angle));
             }
             // Zero is the default and is not written. Other values are cast to ElementZOrderStyle
             // and written by name.

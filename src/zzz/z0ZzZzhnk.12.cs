@@ -165,7 +165,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)element).OffsetY = z0ZzZzknk.z0kdk(reader.ReadElementString());
+                            ((RenraNia.Writer.Dom.XTextObjectElement)element).Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == (object)this.z0fbj)

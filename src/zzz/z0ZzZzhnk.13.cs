@@ -155,7 +155,7 @@ namespace zzz
 						}
 						else 
 						{
-							o.OffsetY = z0ZzZzknk.z0kdk(r.ReadElementString());
+							o.Angle = z0ZzZzknk.z0kdk(r.ReadElementString());
 						}
 					}
 					else if ((((object)(r.LocalName)) == ((object)(this.z0fbj))))

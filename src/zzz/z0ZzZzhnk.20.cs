@@ -184,7 +184,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)target).OffsetY = z0ZzZzknk.z0kdk(reader.ReadElementString());
+                            ((RenraNia.Writer.Dom.XTextObjectElement)target).Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
                     else if (localName == this.z0fbj)

@@ -868,7 +868,7 @@ namespace zzz
                         }
                         else
                         {
-                            xTextPartitionImageElement.OffsetY = z0ZzZzknk.z0kdk(reader.ReadElementString());
+                            xTextPartitionImageElement.Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
                     else if (elementName == z0fbj)

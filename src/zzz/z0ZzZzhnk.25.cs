@@ -560,7 +560,7 @@ namespace zzz {
                             a.Skip();
                         }
                         else {
-                            b.OffsetY = z0ZzZzknk.z0kdk(a.ReadElementString());
+                            b.Angle = z0ZzZzknk.z0kdk(a.ReadElementString());
                         }
                     }
                     else if ((object)(p) == (object)(z0fbj)) {

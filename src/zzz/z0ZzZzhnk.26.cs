@@ -803,7 +803,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)fileBlock).OffsetY = z0ZzZzknk.z0kdk(reader.ReadElementString());
+                            ((RenraNia.Writer.Dom.XTextObjectElement)fileBlock).Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
                     else if ((object)(elementName) == (object)(z0fbj)) {

@@ -167,7 +167,7 @@ namespace zzz
 						}
 						else
 						{
-							xTextTemperatureChartElement.OffsetY = z0ZzZzknk.z0kdk(xmlReader.ReadElementString());
+							xTextTemperatureChartElement.Angle = z0ZzZzknk.z0kdk(xmlReader.ReadElementString());
 						}
 					}
 					else if (localName2 == this.z0fbj)

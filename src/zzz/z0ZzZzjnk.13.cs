@@ -58,8 +58,8 @@ namespace zzz
 			if ((item.z0zfk() != 0)) {
 				this.z0ldk(z0ZzZzxxg.z0ssk, global::System.Xml.XmlConvert.ToString(item.z0zfk()));
 			}
-			if ((item.OffsetY != 0)) {
-				this.z0ldk(z0ZzZzklf.z0ssk, global::System.Xml.XmlConvert.ToString(item.OffsetY));
+			if ((item.Angle != 0)) {
+				this.z0ldk(z0ZzZzklf.z0ssk, global::System.Xml.XmlConvert.ToString(item.Angle));
 			}
 			if ((item.ZOrderStyle != 0)) {
 				// Zero is left out. Any other value is cast to ElementZOrderStyle and written as

@@ -395,9 +395,9 @@ namespace zzz
 	            } else {
 	                this.z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0zfk()));
 	            }
-	            if ((p2.OffsetY == 0f)) {
+	            if ((p2.Angle == 0f)) {
 	            } else {
-	                this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(p2.OffsetY));
+	                this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(p2.Angle));
 	            }
 	            if ((((int)(p2.ZOrderStyle)) == 0)) {
 	            } else {

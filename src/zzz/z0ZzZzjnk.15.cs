@@ -77,8 +77,8 @@ namespace zzz {
             if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0zfk() != 0f)) {
                 z0ldk(@z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0zfk()));
             }
-            if ((value.OffsetY != 0f)) {
-                z0ldk(@z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(value.OffsetY));
+            if ((value.Angle != 0f)) {
+                z0ldk(@z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(value.Angle));
             }
             if ((value.ZOrderStyle != 0)) {
                 // Enum children with numeric value 0 are left out. All other values are turned
@@ -469,8 +469,8 @@ namespace zzz {
             if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0zfk() != 0f)) {
                 z0ldk(@z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0zfk()));
             }
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).OffsetY != 0f)) {
-                z0ldk(@z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).OffsetY));
+            if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).Angle != 0f)) {
+                z0ldk(@z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).Angle));
             }
             if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).ZOrderStyle != 0)) {
                 writer.WriteElementString(@z0ZzZzwff.z0sak, null, z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(((RenraNia.Writer.Dom.XTextObjectElement)(value)).ZOrderStyle))));

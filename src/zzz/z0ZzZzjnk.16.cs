@@ -173,8 +173,8 @@ namespace zzz {
             if ((((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0zfk() != 0)) {
                 z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0zfk()));
             }
-            if ((o.OffsetY != 0)) {
-                z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(o.OffsetY));
+            if ((o.Angle != 0)) {
+                z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(o.Angle));
             }
             if ((o.ZOrderStyle != 0)) {
                 // The stored value is compared with 0 as a number. It is then cast to

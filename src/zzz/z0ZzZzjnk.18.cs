@@ -82,9 +82,9 @@ namespace zzz
                 {
                     this.z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(((XTextObjectElement)p2).z0zfk()));
                 }
-                if (p2.OffsetY != 0f)
+                if (p2.Angle != 0f)
                 {
-                    this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(p2.OffsetY));
+                    this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(p2.Angle));
                 }
                 if (p2.ZOrderStyle != 0)
                 {
@@ -241,9 +241,9 @@ namespace zzz
                 {
                     this.z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(((XTextObjectElement)p2).z0zfk()));
                 }
-                if (p2.OffsetY != 0f)
+                if (p2.Angle != 0f)
                 {
-                    this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(p2.OffsetY));
+                    this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(p2.Angle));
                 }
                 if (p2.ZOrderStyle != 0)
                 {

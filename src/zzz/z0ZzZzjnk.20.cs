@@ -69,9 +69,9 @@ namespace zzz
             {
                 z0ldk(z0ZzZzxxg.z0ssk, XmlConvert.ToString(((XTextObjectElement)o).z0zfk()));
             }
-            if (((o)).OffsetY != 0f)
+            if (((o)).Angle != 0f)
             {
-                z0ldk(z0ZzZzklf.z0ssk, XmlConvert.ToString(((o)).OffsetY));
+                z0ldk(z0ZzZzklf.z0ssk, XmlConvert.ToString(((o)).Angle));
             }
             if (((o)).ZOrderStyle != 0)
             {

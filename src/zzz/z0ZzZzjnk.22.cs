@@ -551,8 +551,8 @@ protected internal void z0zfk(string n, string ns, global::RenraNia.Writer.Dom.X
         if ((((global::RenraNia.Writer.Dom.XTextObjectElement)(o)).z0zfk() != (0F))) {
             this.z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextObjectElement)(o)).z0zfk()));
         }
-        if ((o.OffsetY != (0F))) {
-            this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(o.OffsetY));
+        if ((o.Angle != (0F))) {
+            this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(o.Angle));
         }
         // Zero is left out; other values are cast to ElementZOrderStyle before mapping.
         if ((o.ZOrderStyle != 0)) {

@@ -640,9 +640,9 @@ namespace zzz
 			{
 				z0ldk(global::zzz.z0ZzZzxxg.z0ssk, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0zfk()));
 			}
-			if (((global::RenraNia.Writer.Dom.XTextObjectElement)o).OffsetY != 0.0F)
+			if (((global::RenraNia.Writer.Dom.XTextObjectElement)o).Angle != 0.0F)
 			{
-				z0ldk(global::zzz.z0ZzZzklf.z0ssk, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextObjectElement)o).OffsetY));
+				z0ldk(global::zzz.z0ZzZzklf.z0ssk, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextObjectElement)o).Angle));
 			}
 			if (((int)((global::RenraNia.Writer.Dom.XTextObjectElement)o).ZOrderStyle) != 0)
 			{

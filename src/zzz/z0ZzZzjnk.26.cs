@@ -448,8 +448,8 @@ namespace zzz {
             if ((objectElement.z0zfk() != 0f)) {
                 this.z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(objectElement.z0zfk()));
             }
-            if ((item.OffsetY != 0f)) {
-                this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(item.OffsetY));
+            if ((item.Angle != 0f)) {
+                this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(item.Angle));
             }
             if ((item.ZOrderStyle != 0)) {
                 // The stored integer is cast to ElementZOrderStyle and written as a child element

@@ -260,10 +260,10 @@ namespace zzz
                 System.Xml.XmlConvert.ToString(p2.z0zfk()));
             }
 
-            if (!(p2.OffsetY == 0f))
+            if (!(p2.Angle == 0f))
             {
                 this.z0ldk(z0ZzZzklf.z0ssk,
-                System.Xml.XmlConvert.ToString(p2.OffsetY));
+                System.Xml.XmlConvert.ToString(p2.Angle));
             }
 
             // The stored number 0 writes nothing. Other numbers are cast to ElementZOrderStyle

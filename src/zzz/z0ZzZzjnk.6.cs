@@ -295,9 +295,9 @@ namespace zzz
             {
                 this.z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)item).z0zfk()));
             }
-            if (!(item.OffsetY == 0f))
+            if (!(item.Angle == 0f))
             {
-                this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(item.OffsetY));
+                this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(item.Angle));
             }
             // 0 is left out. Any other stored number is cast to ElementZOrderStyle and written as
             // that enum's text. A number that is not a member of that enum depends on how the

@@ -58,8 +58,8 @@ namespace zzz {
             if ((((RenraNia.Writer.Dom.XTextObjectElement)value).z0zfk() != 0)) {
                 this.z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)value).z0zfk()));
             }
-            if ((value.OffsetY != 0)) {
-                this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(value.OffsetY));
+            if ((value.Angle != 0)) {
+                this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(value.Angle));
             }
             if ((value.ZOrderStyle != 0)) {
                 // The stored value is an integer compared with 0. It is cast to ElementZOrderStyle
@@ -251,8 +251,8 @@ namespace zzz {
             if ((((RenraNia.Writer.Dom.XTextObjectElement)value).z0zfk() != 0)) {
                 this.z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)value).z0zfk()));
             }
-            if ((value.OffsetY != 0)) {
-                this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(value.OffsetY));
+            if ((value.Angle != 0)) {
+                this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(value.Angle));
             }
             if ((((RenraNia.Writer.Dom.XTextObjectElement)value).ZOrderStyle != 0)) {
                 writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(((RenraNia.Writer.Dom.XTextObjectElement)value).ZOrderStyle))));

@@ -101,9 +101,9 @@ public partial class z0ZzZzjnk : XmlSerializationWriter
                 z0ldk(z0ZzZzxxg.z0ssk, XmlConvert.ToString(((XTextObjectElement)value).z0zfk()));
             }
 
-            if (value.OffsetY != 0f)
+            if (value.Angle != 0f)
             {
-                z0ldk(z0ZzZzklf.z0ssk, XmlConvert.ToString(value.OffsetY));
+                z0ldk(z0ZzZzklf.z0ssk, XmlConvert.ToString(value.Angle));
             }
 
             // The stored number is turned into enum text, and zero is left out as the default.

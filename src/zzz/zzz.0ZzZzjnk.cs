@@ -419,10 +419,10 @@ namespace zzz {
                 // when the value is exactly 0. NaN is not equal to 0, so it is written as "NaN".
                 z0ldk(@"Zoom", System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0zfk()));
             }
-            if ((p2.z0mdk() != 0f)) {
+            if ((p2.Angle != 0f)) {
                 // The angle is skipped only at exactly 0. Any other value, including negative
                 // ones, is written with invariant formatting.
-                z0ldk(@"Angle", System.Xml.XmlConvert.ToString(p2.z0mdk()));
+                z0ldk(@"Angle", System.Xml.XmlConvert.ToString(p2.Angle));
             }
             // Normal, the default z-order style, is the one that is left out.
             if ((((RenraNia.Writer.Dom.XTextObjectElement)(p2)).ZOrderStyle != RenraNia.Writer.Dom.ElementZOrderStyle.Normal)) {
