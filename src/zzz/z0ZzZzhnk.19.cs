@@ -365,13 +365,13 @@ namespace zzz {
                     else if ((object)t==(object)z0ank) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.TransparentEncryptMode=this.z0tdk(r.ReadElementString());} }
                     else if ((object)t==(object)z0lwj) {o.EmitDataFieldName=this.z0pdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0zhj) {o.EmitDataSource=(this.z0zwk(false,true)) as RenraNia.Writer.Dom.DataDomainNode;}
+                    else if ((object)t==(object)z0zhj) {o.EmitDataSource=this.z0zwk(false,true);}
                     else if ((object)t==(object)z0huj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.AutoFixTextMode=this.z0mak(r.ReadElementString());} }
                     else if ((object)t==(object)z0yhj) {o.LimitedInputChars=this.z0pdk(r.ReadElementString());}
                     else if ((object)t==(object)z0ikj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.HiddenPrintWhenEmpty = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());} }
-                    else if ((object)t==(object)z0oik) {o.DataFeedback=(this.z0jek(false,true)) as RenraNia.Writer.Dom.DataDomainNode;}
+                    else if ((object)t==(object)z0oik) {o.DataFeedback=this.z0jek(false,true);}
                     else if ((object)t==(object)z0ldj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.MaxInputLength = System.Xml.XmlConvert.ToInt32(r.ReadElementString());} }
                     else if ((object)t==(object)z0kwj) {o.DataName=this.z0pdk(r.ReadElementString());}
@@ -402,10 +402,10 @@ namespace zzz {
                                 r.MoveToContent();base.CheckReaderCount(ref l,ref k);h=r.NodeType;}base.ReadEndElement();} }
                     else if ((object)t==(object)z0cwj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.EnableValueValidate = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());} }
-                    else if ((object)t==(object)z0hpk) {o.ValidateStyle=(this.z0twk(false,true)) as RenraNia.Writer.Dom.XValidateStyle;}
+                    else if ((object)t==(object)z0hpk) {o.ValidateStyle=this.z0twk(false,true);}
                     else if ((object)t==(object)z0okj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.AutoHideMode=this.z0ldk(r.ReadElementString());} }
-                    else if ((object)t==(object)z0sjh) {o.ValueBinding=(this.z0nwk(false,true)) as RenraNia.Writer.Dom.XValueBinding;}
+                    else if ((object)t==(object)z0sjh) {o.ValueBinding=this.z0nwk(false,true);}
                     else if ((object)t==(object)z0vxj) {o.DefaultValueForValueBinding=this.z0pdk(r.ReadElementString());}
                     else if ((object)t==(object)z0llj) {o.ElementIDForEditableDependent=this.z0pdk(r.ReadElementString());}
                     else if ((object)t==(object)z0sfj) {o.ContentReadonlyExpression=this.z0pdk(r.ReadElementString());}
@@ -447,7 +447,7 @@ namespace zzz {
                                         if (a==null) {r.Skip();}else{a.Add((RenraNia.Writer.Script.VBScriptItem)(this.z0iek(true,true)));} }
                                     else { base.UnknownNode(((object)null),r.LocalName); } } else { base.UnknownNode(((object)null),r.LocalName); }
                                 r.MoveToContent();base.CheckReaderCount(ref ab,ref cd);de=r.NodeType;}base.ReadEndElement();} }
-                    else if ((object)t==(object)z0wik) {o.CopySource=(this.z0hek(false,true)) as RenraNia.Writer.Dom.DataDomainNode;}
+                    else if ((object)t==(object)z0wik) {o.CopySource=this.z0hek(false,true);}
                     else if ((object)t==(object)z0kxj) {o.z0idk(this.z0pdk(r.ReadElementString()));}
                     else if ((object)t==(object)z0btj_jiejie20250110151206) {
                         if (r.IsEmptyElement) {r.Skip();} else {
