@@ -665,7 +665,7 @@ namespace zzz {
                         element.z0gdk(z0pdk(reader.ReadElementString()));
                     }
                     else if ((object)elementName == (object)z0mvj) {
-                        element.z0zfk(z0zsk(false, true));
+                        element.DisplayFormat = z0zsk(false, true);
                     }
                     else if ((object)elementName == (object)z0twj) {
                         element.z0jdk(z0pdk(reader.ReadElementString()));

@@ -623,7 +623,7 @@ namespace zzz
 						o.z0gdk(z0pdk(r.ReadElementString()));
 					}
 					else if ((object)(tmp01) == (object)(z0mvj)) {
-						o.z0zfk(z0zsk(false, true));
+						o.DisplayFormat = z0zsk(false, true);
 					}
 					else if ((object)(tmp01) == (object)(z0twj)) {
 						o.z0jdk(z0pdk(r.ReadElementString()));

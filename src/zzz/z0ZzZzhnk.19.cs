@@ -524,7 +524,7 @@ namespace zzz {
                     else if ((object)t==(object)z0hok) {
                         if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0ldk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));} }
                     else if ((object)t==(object)z0oyj) {o.z0gdk(this.z0pdk(r.ReadElementString()));}
-                    else if ((object)t==(object)z0mvj) {o.z0zfk(this.z0zsk(false,true));}
+                    else if ((object)t==(object)z0mvj) {o.DisplayFormat = this.z0zsk(false,true);}
                     else if ((object)t==(object)z0twj) {o.z0jdk(this.z0pdk(r.ReadElementString()));}
                     else if ((object)t==(object)z0npk) {o.z0kdk(this.z0pdk(r.ReadElementString()));}
                     else if ((object)t==(object)z0zuj) {

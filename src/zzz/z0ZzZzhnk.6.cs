@@ -660,7 +660,7 @@ namespace zzz {
                         o.z0gdk(this.z0pdk(reader.ReadElementString()));
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0mvj)))) {
-                        o.z0zfk(this.z0zsk(false, true));
+                        o.DisplayFormat = this.z0zsk(false, true);
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0twj)))) {
                         o.z0jdk(this.z0pdk(reader.ReadElementString()));
