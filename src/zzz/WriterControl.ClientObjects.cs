@@ -652,7 +652,7 @@ namespace zzz
                             element.z0hdk(z0pdk(reader.ReadElementString()));
                         }
                         else if ((object)elementName == (object)z0zpk) {
-                            element.z0ldk(z0pdk(reader.ReadElementString()));
+                            element.PostValue = z0pdk(reader.ReadElementString());
                         }
                         else if ((object)elementName == (object)z0hok) {
                             if (reader.IsEmptyElement) {

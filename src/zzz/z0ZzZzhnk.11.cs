@@ -612,7 +612,7 @@ namespace zzz {
                         element.z0hdk(z0pdk(reader.ReadElementString()));
                     }
                     else if ((object)(elementName) == (object)(this.z0zpk)) {
-                        element.z0ldk(z0pdk(reader.ReadElementString()));
+                        element.PostValue = z0pdk(reader.ReadElementString());
                     }
                     else if ((object)(elementName) == (object)(this.z0hok)) {
                         if (reader.IsEmptyElement) {

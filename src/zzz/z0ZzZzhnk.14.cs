@@ -609,7 +609,7 @@ namespace zzz
 						o.z0hdk(z0pdk(r.ReadElementString()));
 					}
 					else if ((object)(tmp01) == (object)(z0zpk)) {
-						o.z0ldk(z0pdk(r.ReadElementString()));
+						o.PostValue = z0pdk(r.ReadElementString());
 					}
 					else if ((object)(tmp01) == (object)(z0hok)) {
 						if (r.IsEmptyElement) {

@@ -520,7 +520,7 @@ namespace zzz {
                                 r.MoveToContent();base.CheckReaderCount(ref js,ref jt);ju=r.NodeType;}base.ReadEndElement();}
                     }
                     else if ((object)t==(object)z0lsj) {o.z0hdk(this.z0pdk(r.ReadElementString()));}
-                    else if ((object)t==(object)z0zpk) {o.z0ldk(this.z0pdk(r.ReadElementString()));}
+                    else if ((object)t==(object)z0zpk) {o.PostValue = this.z0pdk(r.ReadElementString());}
                     else if ((object)t==(object)z0hok) {
                         if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0ldk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));} }
                     else if ((object)t==(object)z0oyj) {o.z0gdk(this.z0pdk(r.ReadElementString()));}

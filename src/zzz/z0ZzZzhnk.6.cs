@@ -646,7 +646,7 @@ namespace zzz {
                         o.z0hdk(this.z0pdk(reader.ReadElementString()));
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0zpk)))) {
-                        o.z0ldk(this.z0pdk(reader.ReadElementString()));
+                        o.PostValue = this.z0pdk(reader.ReadElementString());
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0hok)))) {
                         if ((reader.IsEmptyElement == true)) {

@@ -283,7 +283,7 @@ namespace zzz
                 writer.WriteEndElement();
             }
             this.z0zfk("PreValue", element.z0ask());
-            this.z0zfk("PostValue", element.z0cdk());
+            this.z0zfk("PostValue", element.PostValue);
             if (!element.z0rdk())
             {
                 this.z0ldk("CanBeViewEncryedText", XmlConvert.ToString(element.z0rdk()));

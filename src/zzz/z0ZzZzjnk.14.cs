@@ -296,7 +296,7 @@ namespace zzz
 	                a.WriteEndElement();
 	            }
 	            this.z0zfk(z0ZzZzeff.z0vsk, p2.z0ask());
-	            this.z0zfk(z0ZzZzzzg.z0cak, p2.z0cdk());
+	            this.z0zfk(z0ZzZzzzg.z0cak, p2.PostValue);
 	            if ((p2.z0rdk() == true)) {
 	            } else {
 	                this.z0ldk(z0ZzZzmgf.z0ssk, System.Xml.XmlConvert.ToString(p2.z0rdk()));

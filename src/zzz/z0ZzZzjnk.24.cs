@@ -282,7 +282,7 @@ namespace zzz
 				xmlWriter.WriteEndElement();
 			}
 			this.z0zfk(z0ZzZzeff.z0vsk, o.z0ask());
-			this.z0zfk(z0ZzZzzzg.z0cak, o.z0cdk());
+			this.z0zfk(z0ZzZzzzg.z0cak, o.PostValue);
 			if (!((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0rdk())
 			{
 				this.z0ldk(z0ZzZzmgf.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0rdk()));

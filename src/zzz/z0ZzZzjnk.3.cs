@@ -743,7 +743,7 @@ namespace zzz
             }
 
             this.z0zfk(z0ZzZzeff.z0vsk, p2.z0ask());
-            this.z0zfk(z0ZzZzzzg.z0cak, p2.z0cdk());
+            this.z0zfk(z0ZzZzzzg.z0cak, p2.PostValue);
             if (!p2.z0rdk())
             {
                 this.z0ldk(z0ZzZzmgf.z0ssk,

@@ -378,7 +378,7 @@ namespace zzz {
             z0zfk(z0ZzZzeff.z0vsk,
                 element.z0ask());
             z0zfk(z0ZzZzzzg.z0cak,
-                element.z0cdk());
+                element.PostValue);
             if (!element.z0rdk()) {
                 z0ldk(z0ZzZzmgf.z0ssk,
                     System.Xml.XmlConvert.ToString(element.z0rdk()));

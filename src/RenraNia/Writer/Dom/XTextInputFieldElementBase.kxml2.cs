@@ -1,0 +1,25 @@
+using System.ComponentModel;
+
+namespace RenraNia.Writer.Dom
+{
+    public abstract partial class XTextInputFieldElementBase
+    {
+        private string _PostValue = null;
+        /// <summary>
+        /// Text that follows the field's value (the XML serializers write and read it under
+        /// z0ZzZzzzg.z0cak, "PostValue" in the readable writer)
+        /// </summary>
+        [DefaultValue(null)]
+        public string PostValue
+        {
+            get
+            {
+                return this._PostValue;
+            }
+            set
+            {
+                this._PostValue = value;
+            }
+        }
+    }
+}
