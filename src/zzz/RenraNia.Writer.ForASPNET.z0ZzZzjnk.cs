@@ -70,7 +70,7 @@ namespace zzz
                 z0ldk(z0ZzZzjzg.z0hak, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)p2).z0kdk()));
             }
             z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)p2).z0mdk());
-            z0zfk(z0ZzZzexg.z0hak, p2.z0cdk());
+            z0zfk(z0ZzZzexg.z0hak, p2.Name);
             // The enum member with underlying value 0 is the default and is left out; any other
             // value is written by name.
             if (((System.Int32)(p2.TransparentEncryptMode) != 0)) {
@@ -545,13 +545,13 @@ namespace zzz
             if ((((RenraNia.Writer.Dom.XTextObjectElement)p2).z0zfk() != 0F)) {
                 z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)p2).z0zfk()));
             }
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)p2).z0mdk() != 0F)) {
-                z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)p2).z0mdk()));
+            if ((((RenraNia.Writer.Dom.XTextObjectElement)p2).Angle != 0F)) {
+                z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)p2).Angle));
             }
             // Zero is the default and is not written. Other values are cast to ElementZOrderStyle
             // and written by name.
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)p2).z0adk() != 0)) {
-                a.WriteElementString(z0ZzZzwff.z0sak, null, z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(((RenraNia.Writer.Dom.XTextObjectElement)p2).z0adk()))));
+            if ((((RenraNia.Writer.Dom.XTextObjectElement)p2).ZOrderStyle != 0)) {
+                a.WriteElementString(z0ZzZzwff.z0sak, null, z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(((RenraNia.Writer.Dom.XTextObjectElement)p2).ZOrderStyle))));
             }
             z0zfk(z0ZzZzdjf.z0rdk, ((RenraNia.Writer.Dom.XTextObjectElement)p2).z0sdk());
             z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, ((RenraNia.Writer.Dom.XTextObjectElement)p2).z0fdk());

@@ -29,9 +29,7 @@ namespace zzz
                     // read in this method.
                     element.StyleIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
                 } else if ((object)attributeName == (object)z0mej) {
-                    // This int form of z0sdk is distinct from the string form used for the z0kxj
-                    // element.
-                    element.z0sdk(System.Xml.XmlConvert.ToInt32(reader.Value));
+                    element.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                 }
             }
             // Moves the reader back from the last attribute to the element node. IsEmptyElement
@@ -147,7 +145,7 @@ namespace zzz
                             // Text values have no empty-element check. ReadElementString returns
                             // empty text for an empty element and throws XmlException if the
                             // element holds child elements. The text then goes through z0pdk.
-                            element.z0adk(z0pdk(reader.ReadElementString()));
+                            element.Name = z0pdk(reader.ReadElementString());
                         }
                         else if ((object)elementName == (object)z0ank) {
                             if (reader.IsEmptyElement) {
@@ -422,7 +420,7 @@ namespace zzz
                             element.CopySource = z0hek(false, true);
                         }
                         else if ((object)elementName == (object)z0kxj) {
-                            element.z0sdk(z0pdk(reader.ReadElementString()));
+                            element.z0idk(z0pdk(reader.ReadElementString()));
                         }
                         else if ((object)elementName == (object)z0btj_jiejie20250110151206) {
                             if (reader.IsEmptyElement) {
@@ -654,7 +652,7 @@ namespace zzz
                             element.z0hdk(z0pdk(reader.ReadElementString()));
                         }
                         else if ((object)elementName == (object)z0zpk) {
-                            element.z0ldk(z0pdk(reader.ReadElementString()));
+                            element.PostValue = z0pdk(reader.ReadElementString());
                         }
                         else if ((object)elementName == (object)z0hok) {
                             if (reader.IsEmptyElement) {
@@ -668,7 +666,7 @@ namespace zzz
                             element.z0gdk(z0pdk(reader.ReadElementString()));
                         }
                         else if ((object)elementName == (object)z0mvj) {
-                            element.z0zfk(z0zsk(false, true));
+                            element.DisplayFormat = z0zsk(false, true);
                         }
                         else if ((object)elementName == (object)z0twj) {
                             element.z0jdk(z0pdk(reader.ReadElementString()));

@@ -29,7 +29,7 @@ namespace zzz {
                     element.StyleIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
                 }
                 else if ((object)attributeName == (object)z0mej) {
-                    element.z0sdk(System.Xml.XmlConvert.ToInt32(reader.Value));
+                    element.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                 }
             }
             // Returns the reader from the last attribute to the element node. IsEmptyElement and
@@ -141,7 +141,7 @@ namespace zzz {
                         ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(z0pdk(reader.ReadElementString()));
                     }
                     else if ((object)elementName == (object)z0rxj) {
-                        element.z0adk(z0pdk(reader.ReadElementString()));
+                        element.Name = z0pdk(reader.ReadElementString());
                     }
                     else if ((object)elementName == (object)z0ank) {
                         if (reader.IsEmptyElement) {
@@ -426,7 +426,7 @@ namespace zzz {
                         element.CopySource = z0hek(false, true);
                     }
                     else if ((object)elementName == (object)z0kxj) {
-                        element.z0sdk(z0pdk(reader.ReadElementString()));
+                        element.z0idk(z0pdk(reader.ReadElementString()));
                     }
                     else if ((object)elementName == (object)z0btj_jiejie20250110151206) {
                         if (reader.IsEmptyElement) {
@@ -651,7 +651,7 @@ namespace zzz {
                         element.z0hdk(z0pdk(reader.ReadElementString()));
                     }
                     else if ((object)elementName == (object)z0zpk) {
-                        element.z0ldk(z0pdk(reader.ReadElementString()));
+                        element.PostValue = z0pdk(reader.ReadElementString());
                     }
                     else if ((object)elementName == (object)z0hok) {
                         if (reader.IsEmptyElement) {
@@ -665,7 +665,7 @@ namespace zzz {
                         element.z0gdk(z0pdk(reader.ReadElementString()));
                     }
                     else if ((object)elementName == (object)z0mvj) {
-                        element.z0zfk(z0zsk(false, true));
+                        element.DisplayFormat = z0zsk(false, true);
                     }
                     else if ((object)elementName == (object)z0twj) {
                         element.z0jdk(z0pdk(reader.ReadElementString()));

@@ -40,7 +40,7 @@ namespace zzz {
                     element.StyleIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
                 }
                 else if ((object)(attributeName) == (object)(this.z0mej)) {
-                    element.z0sdk(System.Xml.XmlConvert.ToInt32(reader.Value));
+                    element.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                 }
             }
             // After the attribute loop the reader sits on the last attribute. MoveToElement
@@ -120,7 +120,7 @@ namespace zzz {
                     else if ((object)(elementName) == (object)(this.z0rxj)) {
                         // String fields have no empty-element test. An empty element passes an
                         // empty string to z0pdk.
-                        element.z0adk(z0pdk(reader.ReadElementString()));
+                        element.Name = z0pdk(reader.ReadElementString());
                     }
                     else if ((object)(elementName) == (object)(this.z0ank)) {
                         if (reader.IsEmptyElement) {
@@ -388,7 +388,7 @@ namespace zzz {
                             );
                     }
                     else if ((object)(elementName) == (object)(this.z0kxj)) {
-                        element.z0sdk(z0pdk(reader.ReadElementString()));
+                        element.z0idk(z0pdk(reader.ReadElementString()));
                     }
                     else if ((object)(elementName) == (object)(this.z0btj_jiejie20250110151206)) {
                         if (reader.IsEmptyElement) {
@@ -612,7 +612,7 @@ namespace zzz {
                         element.z0hdk(z0pdk(reader.ReadElementString()));
                     }
                     else if ((object)(elementName) == (object)(this.z0zpk)) {
-                        element.z0ldk(z0pdk(reader.ReadElementString()));
+                        element.PostValue = z0pdk(reader.ReadElementString());
                     }
                     else if ((object)(elementName) == (object)(this.z0hok)) {
                         if (reader.IsEmptyElement) {
@@ -626,8 +626,8 @@ namespace zzz {
                         element.z0gdk(z0pdk(reader.ReadElementString()));
                     }
                     else if ((object)(elementName) == (object)(this.z0mvj)) {
-                        element.z0zfk(z0zsk(false, true
-                            ));
+                        element.DisplayFormat = z0zsk(false, true
+                            );
                     }
                     else if ((object)(elementName) == (object)(this.z0twj)) {
                         element.z0jdk(z0pdk(reader.ReadElementString()));

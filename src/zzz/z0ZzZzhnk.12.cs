@@ -165,7 +165,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                            ((RenraNia.Writer.Dom.XTextObjectElement)element).Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == (object)this.z0fbj)
@@ -176,7 +176,7 @@ namespace zzz
                         }
                         else
                         {
-                            element.z0ldk((int)this.z0vdk(reader.ReadElementString()));
+                            element.ZOrderStyle = this.z0vdk(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == (object)this.z0llh)
@@ -271,7 +271,7 @@ namespace zzz
                             // The script list is created only when absent. Later wrappers append
                             // to it.
                             if (element.ScriptItems == null)
-                                ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(new RenraNia.Writer.Script.VBScriptItemList());
+                                ((RenraNia.Writer.Dom.XTextObjectElement)element).ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
                             RenraNia.Writer.Script.VBScriptItemList scriptItems = element.ScriptItems;
                             reader.ReadStartElement();
                             reader.MoveToContent();

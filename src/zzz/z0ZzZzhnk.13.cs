@@ -155,7 +155,7 @@ namespace zzz
 						}
 						else 
 						{
-							o.z0zfk(z0ZzZzknk.z0kdk(r.ReadElementString()));
+							o.Angle = z0ZzZzknk.z0kdk(r.ReadElementString());
 						}
 					}
 					else if ((((object)(r.LocalName)) == ((object)(this.z0fbj))))
@@ -166,7 +166,7 @@ namespace zzz
 						}
 						else 
 						{
-							o.z0ldk((int)this.z0vdk(r.ReadElementString()));
+							o.ZOrderStyle = this.z0vdk(r.ReadElementString());
 						}
 					}
 					else if ((((object)(r.LocalName)) == ((object)(this.z0llh))))
@@ -264,7 +264,7 @@ namespace zzz
 						{
 							if ((((object)(o.ScriptItems)) == ((object)(null)))) 
 							{
-								o.z0zfk(new RenraNia.Writer.Script.VBScriptItemList());
+								o.ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
 							}
 							RenraNia.Writer.Script.VBScriptItemList scriptItems = o.ScriptItems;
 							r.ReadStartElement();

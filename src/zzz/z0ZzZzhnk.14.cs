@@ -26,9 +26,7 @@ namespace zzz
 					o.StyleIndex = System.Xml.XmlConvert.ToInt32(r.Value);
 				}
 				else if ((object)(tmp00) == (object)(z0mej)) {
-					// The int attribute and the string element at 345 both go through z0sdk, with
-					// the overload chosen by argument type.
-					o.z0sdk(System.Xml.XmlConvert.ToInt32(r.Value));
+					o.z0edk(System.Xml.XmlConvert.ToInt32(r.Value));
 				}
 				else if ((object)(tmp00) == (object)(z0vij)) {
 					o.EnabledTransprentEncrypt = System.Xml.XmlConvert.ToBoolean(r.Value);
@@ -111,7 +109,7 @@ namespace zzz
 						((RenraNia.Writer.Dom.XTextElement)o).z0hdk(z0pdk(r.ReadElementString()));
 					}
 					else if ((object)(tmp01) == (object)(z0rxj)) {
-						o.z0adk(z0pdk(r.ReadElementString()));
+						o.Name = z0pdk(r.ReadElementString());
 					}
 					else if ((object)(tmp01) == (object)(z0ank)) {
 						if (r.IsEmptyElement) {
@@ -391,7 +389,7 @@ namespace zzz
 						o.CopySource = z0hek(false, true);
 					}
 					else if ((object)(tmp01) == (object)(z0kxj)) {
-						o.z0sdk(z0pdk(r.ReadElementString()));
+						o.z0idk(z0pdk(r.ReadElementString()));
 					}
 					else if ((object)(tmp01) == (object)(z0btj_jiejie20250110151206)) {
 						if (r.IsEmptyElement) {
@@ -611,7 +609,7 @@ namespace zzz
 						o.z0hdk(z0pdk(r.ReadElementString()));
 					}
 					else if ((object)(tmp01) == (object)(z0zpk)) {
-						o.z0ldk(z0pdk(r.ReadElementString()));
+						o.PostValue = z0pdk(r.ReadElementString());
 					}
 					else if ((object)(tmp01) == (object)(z0hok)) {
 						if (r.IsEmptyElement) {
@@ -625,7 +623,7 @@ namespace zzz
 						o.z0gdk(z0pdk(r.ReadElementString()));
 					}
 					else if ((object)(tmp01) == (object)(z0mvj)) {
-						o.z0zfk(z0zsk(false, true));
+						o.DisplayFormat = z0zsk(false, true);
 					}
 					else if ((object)(tmp01) == (object)(z0twj)) {
 						o.z0jdk(z0pdk(r.ReadElementString()));

@@ -171,7 +171,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                            ((RenraNia.Writer.Dom.XTextObjectElement)element).Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == z0fbj)
@@ -184,7 +184,7 @@ namespace zzz
                         {
                             // The parsed value is converted to int before the call, so the int
                             // overload of z0ldk is chosen.
-                            element.z0ldk((int)z0vdk(reader.ReadElementString()));
+                            element.ZOrderStyle = z0vdk(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == z0llh)
@@ -272,10 +272,10 @@ namespace zzz
                         }
                         else
                         {
-                            // ScriptItems is read back through the property getter after z0zfk
+                            // ScriptItems is read back through the property getter after the ScriptItems setter
                             // sets it. The null guard below covers a getter that still returns
                             // null.
-                            if (element.ScriptItems == null) element.z0zfk(new RenraNia.Writer.Script.VBScriptItemList());
+                            if (element.ScriptItems == null) element.ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
                             RenraNia.Writer.Script.VBScriptItemList scriptItems = element.ScriptItems;
                             reader.ReadStartElement();
                             reader.MoveToContent();
@@ -818,7 +818,7 @@ namespace zzz
                         }
                         else
                         {
-                            element.z0ldk((int)z0vdk(reader.ReadElementString()));
+                            element.ZOrderStyle = z0vdk(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == z0llh)
@@ -897,7 +897,7 @@ namespace zzz
                         }
                         else
                         {
-                            if (element.ScriptItems == null) element.z0zfk(new RenraNia.Writer.Script.VBScriptItemList());
+                            if (element.ScriptItems == null) element.ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
                             RenraNia.Writer.Script.VBScriptItemList scriptItems = element.ScriptItems;
                             reader.ReadStartElement();
                             reader.MoveToContent();

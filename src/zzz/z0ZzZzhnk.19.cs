@@ -301,7 +301,7 @@ namespace zzz {
                 // Unrecognised attributes are ignored silently. A value that is not an integer
                 // makes XmlConvert.ToInt32 throw.
                 if ((object)s == (object)z0avk) {o.StyleIndex = System.Xml.XmlConvert.ToInt32(r.Value);}
-                else if ((object)s == (object)z0mej) {o.z0sdk(System.Xml.XmlConvert.ToInt32(r.Value));} }
+                else if ((object)s == (object)z0mej) {o.z0edk(System.Xml.XmlConvert.ToInt32(r.Value));} }
             r.MoveToElement();
             string t;
             RenraNia.Writer.Dom.XAttributeList e;
@@ -361,17 +361,17 @@ namespace zzz {
                         // take other argument types.
                         if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextElement)o).z0kdk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));} }
                     else if ((object)t==(object)z0hfj) {((RenraNia.Writer.Dom.XTextElement)o).z0hdk(this.z0pdk(r.ReadElementString()));}
-                    else if ((object)t==(object)z0rxj) {o.z0adk(this.z0pdk(r.ReadElementString()));}
+                    else if ((object)t==(object)z0rxj) {o.Name = this.z0pdk(r.ReadElementString());}
                     else if ((object)t==(object)z0ank) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.TransparentEncryptMode=this.z0tdk(r.ReadElementString());} }
                     else if ((object)t==(object)z0lwj) {o.EmitDataFieldName=this.z0pdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0zhj) {o.EmitDataSource=(this.z0zwk(false,true)) as RenraNia.Writer.Dom.DataDomainNode;}
+                    else if ((object)t==(object)z0zhj) {o.EmitDataSource=this.z0zwk(false,true);}
                     else if ((object)t==(object)z0huj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.AutoFixTextMode=this.z0mak(r.ReadElementString());} }
                     else if ((object)t==(object)z0yhj) {o.LimitedInputChars=this.z0pdk(r.ReadElementString());}
                     else if ((object)t==(object)z0ikj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.HiddenPrintWhenEmpty = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());} }
-                    else if ((object)t==(object)z0oik) {o.DataFeedback=(this.z0jek(false,true)) as RenraNia.Writer.Dom.DataDomainNode;}
+                    else if ((object)t==(object)z0oik) {o.DataFeedback=this.z0jek(false,true);}
                     else if ((object)t==(object)z0ldj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.MaxInputLength = System.Xml.XmlConvert.ToInt32(r.ReadElementString());} }
                     else if ((object)t==(object)z0kwj) {o.DataName=this.z0pdk(r.ReadElementString());}
@@ -402,10 +402,10 @@ namespace zzz {
                                 r.MoveToContent();base.CheckReaderCount(ref l,ref k);h=r.NodeType;}base.ReadEndElement();} }
                     else if ((object)t==(object)z0cwj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.EnableValueValidate = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());} }
-                    else if ((object)t==(object)z0hpk) {o.ValidateStyle=(this.z0twk(false,true)) as RenraNia.Writer.Dom.XValidateStyle;}
+                    else if ((object)t==(object)z0hpk) {o.ValidateStyle=this.z0twk(false,true);}
                     else if ((object)t==(object)z0okj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.AutoHideMode=this.z0ldk(r.ReadElementString());} }
-                    else if ((object)t==(object)z0sjh) {o.ValueBinding=(this.z0nwk(false,true)) as RenraNia.Writer.Dom.XValueBinding;}
+                    else if ((object)t==(object)z0sjh) {o.ValueBinding=this.z0nwk(false,true);}
                     else if ((object)t==(object)z0vxj) {o.DefaultValueForValueBinding=this.z0pdk(r.ReadElementString());}
                     else if ((object)t==(object)z0llj) {o.ElementIDForEditableDependent=this.z0pdk(r.ReadElementString());}
                     else if ((object)t==(object)z0sfj) {o.ContentReadonlyExpression=this.z0pdk(r.ReadElementString());}
@@ -447,8 +447,8 @@ namespace zzz {
                                         if (a==null) {r.Skip();}else{a.Add((RenraNia.Writer.Script.VBScriptItem)(this.z0iek(true,true)));} }
                                     else { base.UnknownNode(((object)null),r.LocalName); } } else { base.UnknownNode(((object)null),r.LocalName); }
                                 r.MoveToContent();base.CheckReaderCount(ref ab,ref cd);de=r.NodeType;}base.ReadEndElement();} }
-                    else if ((object)t==(object)z0wik) {o.CopySource=(this.z0hek(false,true)) as RenraNia.Writer.Dom.DataDomainNode;}
-                    else if ((object)t==(object)z0kxj) {o.z0sdk(this.z0pdk(r.ReadElementString()));}
+                    else if ((object)t==(object)z0wik) {o.CopySource=this.z0hek(false,true);}
+                    else if ((object)t==(object)z0kxj) {o.z0idk(this.z0pdk(r.ReadElementString()));}
                     else if ((object)t==(object)z0btj_jiejie20250110151206) {
                         if (r.IsEmptyElement) {r.Skip();} else {
                             // The list is created only when missing. Child elements are appended
@@ -520,11 +520,11 @@ namespace zzz {
                                 r.MoveToContent();base.CheckReaderCount(ref js,ref jt);ju=r.NodeType;}base.ReadEndElement();}
                     }
                     else if ((object)t==(object)z0lsj) {o.z0hdk(this.z0pdk(r.ReadElementString()));}
-                    else if ((object)t==(object)z0zpk) {o.z0ldk(this.z0pdk(r.ReadElementString()));}
+                    else if ((object)t==(object)z0zpk) {o.PostValue = this.z0pdk(r.ReadElementString());}
                     else if ((object)t==(object)z0hok) {
                         if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0ldk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));} }
                     else if ((object)t==(object)z0oyj) {o.z0gdk(this.z0pdk(r.ReadElementString()));}
-                    else if ((object)t==(object)z0mvj) {o.z0zfk(this.z0zsk(false,true));}
+                    else if ((object)t==(object)z0mvj) {o.DisplayFormat = this.z0zsk(false,true);}
                     else if ((object)t==(object)z0twj) {o.z0jdk(this.z0pdk(r.ReadElementString()));}
                     else if ((object)t==(object)z0npk) {o.z0kdk(this.z0pdk(r.ReadElementString()));}
                     else if ((object)t==(object)z0zuj) {

@@ -184,7 +184,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)target).z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                            ((RenraNia.Writer.Dom.XTextObjectElement)target).Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
                     else if (localName == this.z0fbj)
@@ -195,7 +195,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)target).z0ldk((int)this.z0vdk(reader.ReadElementString()));
+                            ((RenraNia.Writer.Dom.XTextObjectElement)target).ZOrderStyle = this.z0vdk(reader.ReadElementString());
                         }
                     }
                     else if (localName == this.z0llh)
@@ -298,7 +298,7 @@ namespace zzz
                         {
                             if (target.ScriptItems == null)
                             {
-                                target.z0zfk(new RenraNia.Writer.Script.VBScriptItemList());
+                                target.ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
                             }
                             RenraNia.Writer.Script.VBScriptItemList scriptItems = target.ScriptItems;
                             reader.ReadStartElement();

@@ -25,7 +25,7 @@ namespace zzz
                 }
                 else if (localName == z0mej)
                 {
-                    xTextDocumentHeaderElement.z0sdk(System.Xml.XmlConvert.ToInt32(reader.Value));
+                    xTextDocumentHeaderElement.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                 }
             }
             // The reader still sits on the last attribute here. IsEmptyElement reports false for
@@ -141,7 +141,7 @@ namespace zzz
                     }
                     else if (elementName == z0rxj)
                     {
-                        xTextDocumentHeaderElement.z0adk(z0pdk(reader.ReadElementString()));
+                        xTextDocumentHeaderElement.Name = z0pdk(reader.ReadElementString());
                     }
                     else if (elementName == z0ank)
                     {
@@ -529,7 +529,7 @@ namespace zzz
                     }
                     else if (elementName == z0kxj)
                     {
-                        xTextDocumentHeaderElement.z0sdk(z0pdk(reader.ReadElementString()));
+                        xTextDocumentHeaderElement.z0idk(z0pdk(reader.ReadElementString()));
                     }
                     else if (elementName == z0btj_jiejie20250110151206)
                     {
@@ -868,7 +868,7 @@ namespace zzz
                         }
                         else
                         {
-                            xTextPartitionImageElement.z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                            xTextPartitionImageElement.Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
                     else if (elementName == z0fbj)
@@ -977,11 +977,11 @@ namespace zzz
                         }
                         else
                         {
-                            // ScriptItems is read back after z0zfk stores the new list, so the two
+                            // ScriptItems is read back after the ScriptItems setter stores the new list, so the two
                             // must share storage for the items to be kept.
                             if (xTextPartitionImageElement.ScriptItems == null)
                             {
-                                xTextPartitionImageElement.z0zfk(new RenraNia.Writer.Script.VBScriptItemList());
+                                xTextPartitionImageElement.ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
                             }
                             RenraNia.Writer.Script.VBScriptItemList scriptItems = xTextPartitionImageElement.ScriptItems;
                             reader.ReadStartElement();

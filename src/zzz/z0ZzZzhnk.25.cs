@@ -560,7 +560,7 @@ namespace zzz {
                             a.Skip();
                         }
                         else {
-                            b.z0zfk(z0ZzZzknk.z0kdk(a.ReadElementString()));
+                            b.Angle = z0ZzZzknk.z0kdk(a.ReadElementString());
                         }
                     }
                     else if ((object)(p) == (object)(z0fbj)) {
@@ -568,7 +568,7 @@ namespace zzz {
                             a.Skip();
                         }
                         else {
-                            b.z0ldk(((int)(this.z0vdk(a.ReadElementString()))));
+                            b.ZOrderStyle = this.z0vdk(a.ReadElementString());
                         }
                     }
                     else if ((object)(p) == (object)(z0llh)) {
@@ -637,8 +637,8 @@ namespace zzz {
                         }
                         else {
                             // This checks the ScriptItems property but creates the list through
-                            // z0zfk; ft below is read back from ScriptItems.
-                            if ((b.ScriptItems == null)) b.z0zfk(new RenraNia.Writer.Script.VBScriptItemList());
+                            // the ScriptItems setter; ft below is read back from ScriptItems.
+                            if ((b.ScriptItems == null)) b.ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
                             RenraNia.Writer.Script.VBScriptItemList ft = b.ScriptItems;
                             a.ReadStartElement();
                             a.MoveToContent();

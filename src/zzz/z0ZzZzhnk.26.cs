@@ -167,7 +167,7 @@ namespace zzz {
                 }
 
                 if ((object)(attributeName) == (object)(z0mej)) {
-                    footer.z0sdk(System.Xml.XmlConvert.ToInt32(reader.Value));
+                    footer.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                     continue;
                 }
             }
@@ -282,7 +282,7 @@ namespace zzz {
                         footer.z0hdk(this.z0pdk(reader.ReadElementString()));
                     }
                     else if ((object)(elementName) == (object)(z0rxj)) {
-                        footer.z0adk(this.z0pdk(reader.ReadElementString()));
+                        footer.Name = this.z0pdk(reader.ReadElementString());
                     }
                     else if ((object)(elementName) == (object)(z0ank)) {
                         if (reader.IsEmptyElement) {
@@ -576,7 +576,7 @@ namespace zzz {
                         footer.CopySource = this.z0hek(false, true);
                     }
                     else if ((object)(elementName) == (object)(z0kxj)) {
-                        footer.z0sdk(this.z0pdk(reader.ReadElementString()));
+                        footer.z0idk(this.z0pdk(reader.ReadElementString()));
                     }
                     else if ((object)(elementName) == (object)(z0btj_jiejie20250110151206)) {
                         if (reader.IsEmptyElement) {
@@ -803,7 +803,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)fileBlock).z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                            ((RenraNia.Writer.Dom.XTextObjectElement)fileBlock).Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
                     else if ((object)(elementName) == (object)(z0fbj)) {
@@ -812,7 +812,7 @@ namespace zzz {
                         }
                         else {
                             // The cast to int selects the z0ldk overload that takes an int.
-                            fileBlock.z0ldk(((int)(this.z0vdk(reader.ReadElementString()))));
+                            fileBlock.ZOrderStyle = this.z0vdk(reader.ReadElementString());
                         }
                     }
                     else if ((object)(elementName) == (object)(z0llh)) {
@@ -891,10 +891,10 @@ namespace zzz {
                         }
                         else {
                             if ((fileBlock.ScriptItems == null)) {
-                                // The list is created through z0zfk and read back through
+                                // The list is created through the ScriptItems setter and read back through
                                 // ScriptItems. The null check in the loop skips items if the read
                                 // gives null.
-                                fileBlock.z0zfk(new RenraNia.Writer.Script.VBScriptItemList());
+                                fileBlock.ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
                             }
 
                             RenraNia.Writer.Script.VBScriptItemList scriptItems = fileBlock.ScriptItems;

@@ -84,9 +84,7 @@ namespace zzz {
                 }
                 else {
                     if (((object)(attributeName) == (object)(z0mej))) {
-                        // This is the int overload of z0sdk. The z0kxj child element later feeds a
-                        // string into z0sdk, so both calls may reach the same element in one read.
-                        element.z0sdk(System.Xml.XmlConvert.ToInt32(reader.Value));
+                        element.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                     }
                     else {
                         if (((object)(attributeName) == (object)(z0vij))) {
@@ -215,10 +213,10 @@ namespace zzz {
                             }
                             else {
                                 if (((object)(elementName) == (object)(z0rxj))) {
-                                    // z0adk takes the converted text here, just as z0hdk does for
+                                    // Name takes the converted text here, just as z0hdk does for
                                     // the z0hfj child above. The two children are separate and may
                                     // both appear.
-                                    element.z0adk(this.z0pdk(reader.ReadElementString()));
+                                    element.Name = this.z0pdk(reader.ReadElementString());
                                 }
                                 else {
                                     if (((object)(elementName) == (object)(z0ank))) {
@@ -594,9 +592,7 @@ namespace zzz {
                                                                                                                                                                         }
                                                                                                                                                                         else {
                                                                                                                                                                             if (((object)(elementName) == (object)(z0kxj))) {
-                                                                                                                                                                                // This is the string overload of z0sdk. The z0mej
-                                                                                                                                                                                // attribute feeds its int overload.
-                                                                                                                                                                                element.z0sdk(this.z0pdk(reader.ReadElementString()));
+                                                                                                                                                                                element.z0idk(this.z0pdk(reader.ReadElementString()));
                                                                                                                                                                             }
                                                                                                                                                                             else {
                                                                                                                                                                                 if (((object)(elementName) == (object)(z0btj_jiejie20250110151206))) {

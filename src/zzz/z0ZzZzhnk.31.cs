@@ -167,7 +167,7 @@ namespace zzz
 						}
 						else
 						{
-							xTextTemperatureChartElement.z0zfk(z0ZzZzknk.z0kdk(xmlReader.ReadElementString()));
+							xTextTemperatureChartElement.Angle = z0ZzZzknk.z0kdk(xmlReader.ReadElementString());
 						}
 					}
 					else if (localName2 == this.z0fbj)
@@ -178,7 +178,7 @@ namespace zzz
 						}
 						else
 						{
-							xTextTemperatureChartElement.z0ldk((int)z0vdk(xmlReader.ReadElementString()));
+							xTextTemperatureChartElement.ZOrderStyle = z0vdk(xmlReader.ReadElementString());
 						}
 					}
 					else if (localName2 == this.z0llh)
@@ -279,7 +279,7 @@ namespace zzz
 							// elements append to one list.
 							if (xTextTemperatureChartElement.ScriptItems == null)
 							{
-								xTextTemperatureChartElement.z0zfk(new RenraNia.Writer.Script.VBScriptItemList());
+								xTextTemperatureChartElement.ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
 							}
 							RenraNia.Writer.Script.VBScriptItemList vBScriptItemList = xTextTemperatureChartElement.ScriptItems;
 							xmlReader.ReadStartElement();

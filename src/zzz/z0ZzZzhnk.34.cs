@@ -135,7 +135,7 @@ namespace zzz {
 						if (xmlReader.IsEmptyElement) {
 							xmlReader.Skip();
 						} else {
-							xTextButtonElement.z0ldk((int)this.z0vdk(xmlReader.ReadElementString()));
+							xTextButtonElement.ZOrderStyle = this.z0vdk(xmlReader.ReadElementString());
 						}
 					} else if (elementName == (this.z0llh??"")) {
 						xTextButtonElement.z0fdk(this.z0pdk(xmlReader.ReadElementString()));
@@ -196,7 +196,7 @@ namespace zzz {
 							xmlReader.Skip();
 						} else {
 							if (xTextButtonElement.ScriptItems == null) {
-								xTextButtonElement.z0zfk(new VBScriptItemList());
+								xTextButtonElement.ScriptItems = new VBScriptItemList();
 							}
 							VBScriptItemList scriptItems = xTextButtonElement.ScriptItems;
 							xmlReader.ReadStartElement();
@@ -612,7 +612,7 @@ namespace zzz {
 						if (xmlReader.IsEmptyElement) {
 							xmlReader.Skip();
 						} else {
-							xTextNewMedicalExpressionElement.z0ldk((int)this.z0vdk(xmlReader.ReadElementString()));
+							xTextNewMedicalExpressionElement.ZOrderStyle = this.z0vdk(xmlReader.ReadElementString());
 						}
 					} else if (elementName == (this.z0llh??"")) {
 						xTextNewMedicalExpressionElement.z0fdk(this.z0pdk(xmlReader.ReadElementString()));
@@ -670,7 +670,7 @@ namespace zzz {
 							xmlReader.Skip();
 						} else {
 							if (xTextNewMedicalExpressionElement.ScriptItems == null) {
-								xTextNewMedicalExpressionElement.z0zfk(new VBScriptItemList());
+								xTextNewMedicalExpressionElement.ScriptItems = new VBScriptItemList();
 							}
 							VBScriptItemList scriptItems = xTextNewMedicalExpressionElement.ScriptItems;
 							xmlReader.ReadStartElement();

@@ -25,7 +25,7 @@ namespace zzz {
                     continue;
                 }
                 if ((((System.Object)(attrLocal) == (System.Object)(z0mej)))) {
-                    o.z0sdk(System.Xml.XmlConvert.ToInt32(reader.Value));
+                    o.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                     continue;
                 }
             }
@@ -114,7 +114,7 @@ namespace zzz {
                         ((RenraNia.Writer.Dom.XTextElement)(o)).z0hdk(this.z0pdk(reader.ReadElementString()));
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0rxj)))) {
-                        o.z0adk(this.z0pdk(reader.ReadElementString()));
+                        o.Name = this.z0pdk(reader.ReadElementString());
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0ank)))) {
                         // For word-mapped values, skipping an empty element keeps the property's
@@ -414,7 +414,7 @@ namespace zzz {
                         o.CopySource = this.z0hek(false, true);
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0kxj)))) {
-                        o.z0sdk(this.z0pdk(reader.ReadElementString()));
+                        o.z0idk(this.z0pdk(reader.ReadElementString()));
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0btj_jiejie20250110151206)))) {
                         if ((reader.IsEmptyElement == true)) {
@@ -646,7 +646,7 @@ namespace zzz {
                         o.z0hdk(this.z0pdk(reader.ReadElementString()));
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0zpk)))) {
-                        o.z0ldk(this.z0pdk(reader.ReadElementString()));
+                        o.PostValue = this.z0pdk(reader.ReadElementString());
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0hok)))) {
                         if ((reader.IsEmptyElement == true)) {
@@ -660,7 +660,7 @@ namespace zzz {
                         o.z0gdk(this.z0pdk(reader.ReadElementString()));
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0mvj)))) {
-                        o.z0zfk(this.z0zsk(false, true));
+                        o.DisplayFormat = this.z0zsk(false, true);
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0twj)))) {
                         o.z0jdk(this.z0pdk(reader.ReadElementString()));

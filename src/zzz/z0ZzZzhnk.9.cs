@@ -166,7 +166,7 @@ namespace zzz {
                         else {
                             // The result of z0vdk is converted to int before the call, so this
                             // picks the int overload of z0ldk.
-                            element.z0ldk(((int)(this.z0vdk(r.ReadElementString()))));
+                            element.ZOrderStyle = this.z0vdk(r.ReadElementString());
                         }
                     }
                     else if ((((object)(localName)) == ((object)(this.z0llh)))) {
@@ -249,7 +249,7 @@ namespace zzz {
                         }
                         else {
                             if ((element.ScriptItems == null)) {
-                                ((RenraNia.Writer.Dom.XTextObjectElement)(element)).z0zfk(new RenraNia.Writer.Script.VBScriptItemList());
+                                ((RenraNia.Writer.Dom.XTextObjectElement)(element)).ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
                             }
                             RenraNia.Writer.Script.VBScriptItemList scriptItems = element.ScriptItems;
                             r.ReadStartElement();

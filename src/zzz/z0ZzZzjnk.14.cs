@@ -74,7 +74,7 @@ namespace zzz
 	                this.z0ldk(z0ZzZzjzg.z0hak, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)p2).z0kdk()));
 	            }
 	            this.z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)p2).z0mdk());
-	            this.z0zfk(z0ZzZzexg.z0hak, ((RenraNia.Writer.Dom.XTextContainerElement)p2).z0cdk());
+	            this.z0zfk(z0ZzZzexg.z0hak, p2.Name);
 	            // Enums are cast to int to compare with the default. The value 0 is left out, and
 	            // any other value is written as the string the mapping helper returns.
 	            if ((((int)(p2.TransparentEncryptMode)) == 0)) {
@@ -296,7 +296,7 @@ namespace zzz
 	                a.WriteEndElement();
 	            }
 	            this.z0zfk(z0ZzZzeff.z0vsk, p2.z0ask());
-	            this.z0zfk(z0ZzZzzzg.z0cak, p2.z0cdk());
+	            this.z0zfk(z0ZzZzzzg.z0cak, p2.PostValue);
 	            if ((p2.z0rdk() == true)) {
 	            } else {
 	                this.z0ldk(z0ZzZzmgf.z0ssk, System.Xml.XmlConvert.ToString(p2.z0rdk()));
@@ -395,13 +395,13 @@ namespace zzz
 	            } else {
 	                this.z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0zfk()));
 	            }
-	            if ((p2.z0mdk() == 0f)) {
+	            if ((p2.Angle == 0f)) {
 	            } else {
-	                this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(p2.z0mdk()));
+	                this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(p2.Angle));
 	            }
-	            if ((((int)(p2.z0adk())) == 0)) {
+	            if ((((int)(p2.ZOrderStyle)) == 0)) {
 	            } else {
-	                a.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(p2.z0adk()))));
+	                a.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(p2.ZOrderStyle))));
 	            }
 	            this.z0zfk(z0ZzZzdjf.z0rdk, p2.z0sdk());
 	            this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, p2.z0fdk());

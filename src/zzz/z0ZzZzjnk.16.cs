@@ -173,13 +173,13 @@ namespace zzz {
             if ((((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0zfk() != 0)) {
                 z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0zfk()));
             }
-            if ((o.z0mdk() != 0)) {
-                z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(o.z0mdk()));
+            if ((o.Angle != 0)) {
+                z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(o.Angle));
             }
-            if ((o.z0adk() != 0)) {
+            if ((o.ZOrderStyle != 0)) {
                 // The stored value is compared with 0 as a number. It is then cast to
                 // ElementZOrderStyle so that the name of the value is written, not the number.
-                writer.WriteElementString(z0ZzZzwff.z0sak, null, z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(o.z0adk()))));
+                writer.WriteElementString(z0ZzZzwff.z0sak, null, z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(o.ZOrderStyle))));
             }
             z0zfk(z0ZzZzdjf.z0rdk, o.z0sdk());
             z0zfk(z0ZzZzdlf.z0tdk_caldavel20250110151206, ((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0fdk());
@@ -200,7 +200,7 @@ namespace zzz {
             }
             // Only a PrintVisibility other than All is written, and it is written as the name of
             // the value.
-            if ((o.PrintVisibility != RenraNia.Writer.PrintVisibility.All)) {
+            if ((o.PrintVisibility != RenraNia.Writer.ElementVisibility.Visible)) {
                 writer.WriteElementString(z0ZzZzpxg.z0adk, null, z0zfk(o.PrintVisibility));
             }
             RenraNia.Writer.Script.VBScriptItemList scriptItems = o.ScriptItems;

@@ -82,13 +82,13 @@ namespace zzz
                 {
                     this.z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(((XTextObjectElement)p2).z0zfk()));
                 }
-                if (p2.z0mdk() != 0f)
+                if (p2.Angle != 0f)
                 {
-                    this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(p2.z0mdk()));
+                    this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(p2.Angle));
                 }
-                if (p2.z0adk() != 0)
+                if (p2.ZOrderStyle != 0)
                 {
-                    writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk((ElementZOrderStyle)p2.z0adk()));
+                    writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk((ElementZOrderStyle)p2.ZOrderStyle));
                 }
                 this.z0zfk(z0ZzZzdjf.z0rdk, p2.z0sdk());
                 this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, p2.z0fdk());
@@ -110,7 +110,7 @@ namespace zzz
                 {
                     this.z0ldk(z0ZzZzwxg.z0ksk, System.Xml.XmlConvert.ToString(p2.Visible));
                 }
-                if (p2.PrintVisibility != PrintVisibilityType.Inherit)
+                if (p2.PrintVisibility != RenraNia.Writer.ElementVisibility.Visible)
                 {
                     writer.WriteElementString(z0ZzZzpxg.z0adk, null, this.z0zfk(p2.PrintVisibility));
                 }
@@ -241,13 +241,13 @@ namespace zzz
                 {
                     this.z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(((XTextObjectElement)p2).z0zfk()));
                 }
-                if (p2.z0mdk() != 0f)
+                if (p2.Angle != 0f)
                 {
-                    this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(p2.z0mdk()));
+                    this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(p2.Angle));
                 }
-                if (p2.z0adk() != 0)
+                if (p2.ZOrderStyle != 0)
                 {
-                    writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk((ElementZOrderStyle)p2.z0adk()));
+                    writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk((ElementZOrderStyle)p2.ZOrderStyle));
                 }
                 this.z0zfk(z0ZzZzdjf.z0rdk, p2.z0sdk());
                 this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, p2.z0fdk());
@@ -267,7 +267,7 @@ namespace zzz
                 {
                     this.z0ldk(z0ZzZzwxg.z0ksk, System.Xml.XmlConvert.ToString(p2.Visible));
                 }
-                if (p2.PrintVisibility != PrintVisibilityType.Inherit)
+                if (p2.PrintVisibility != RenraNia.Writer.ElementVisibility.Visible)
                 {
                     writer.WriteElementString(z0ZzZzpxg.z0adk, null, this.z0zfk(p2.PrintVisibility));
                 }

@@ -69,13 +69,13 @@ namespace zzz
             {
                 z0ldk(z0ZzZzxxg.z0ssk, XmlConvert.ToString(((XTextObjectElement)o).z0zfk()));
             }
-            if (((o)).z0mdk() != 0f)
+            if (((o)).Angle != 0f)
             {
-                z0ldk(z0ZzZzklf.z0ssk, XmlConvert.ToString(((o)).z0mdk()));
+                z0ldk(z0ZzZzklf.z0ssk, XmlConvert.ToString(((o)).Angle));
             }
-            if (((o)).z0adk() != 0)
+            if (((o)).ZOrderStyle != 0)
             {
-                writer.WriteElementString(z0ZzZzwff.z0sak, null, z0zfk(((ElementZOrderStyle)((o)).z0adk())));
+                writer.WriteElementString(z0ZzZzwff.z0sak, null, z0zfk(((ElementZOrderStyle)((o)).ZOrderStyle)));
             }
             z0zfk(z0ZzZzdjf.z0rdk, ((o)).z0sdk());
 

@@ -318,7 +318,7 @@ namespace zzz
 				z0ldk(global::zzz.z0ZzZzjzg.z0hak, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextElement)o).z0kdk()));
 			}
 			z0zfk(global::zzz.z0ZzZzngf.z0gdk, ((global::RenraNia.Writer.Dom.XTextElement)o).z0mdk());
-			z0zfk(global::zzz.z0ZzZzexg.z0hak, o.z0cdk());
+			z0zfk(global::zzz.z0ZzZzexg.z0hak, o.Name);
 			// Enum-valued members are skipped at raw value 0. Other values go through their enum
 			// mapper, which throws on unnamed values.
 			if (((int)o.TransparentEncryptMode) != 0)
@@ -640,13 +640,13 @@ namespace zzz
 			{
 				z0ldk(global::zzz.z0ZzZzxxg.z0ssk, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0zfk()));
 			}
-			if (((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0mdk() != 0.0F)
+			if (((global::RenraNia.Writer.Dom.XTextObjectElement)o).Angle != 0.0F)
 			{
-				z0ldk(global::zzz.z0ZzZzklf.z0ssk, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0mdk()));
+				z0ldk(global::zzz.z0ZzZzklf.z0ssk, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextObjectElement)o).Angle));
 			}
-			if (((int)((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0adk()) != 0)
+			if (((int)((global::RenraNia.Writer.Dom.XTextObjectElement)o).ZOrderStyle) != 0)
 			{
-				writer.WriteElementString(global::zzz.z0ZzZzwff.z0sak, null, z0zfk((RenraNia.Writer.Dom.ElementZOrderStyle)((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0adk()));
+				writer.WriteElementString(global::zzz.z0ZzZzwff.z0sak, null, z0zfk((RenraNia.Writer.Dom.ElementZOrderStyle)((global::RenraNia.Writer.Dom.XTextObjectElement)o).ZOrderStyle));
 			}
 			z0zfk(global::zzz.z0ZzZzdjf.z0rdk, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0sdk());
 			z0zfk(global::zzz.z0ZzZzdlf.z0tdk_caldavel20250110151206, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0fdk());

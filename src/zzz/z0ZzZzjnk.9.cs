@@ -101,16 +101,16 @@ public partial class z0ZzZzjnk : XmlSerializationWriter
                 z0ldk(z0ZzZzxxg.z0ssk, XmlConvert.ToString(((XTextObjectElement)value).z0zfk()));
             }
 
-            if (value.z0mdk() != 0f)
+            if (value.Angle != 0f)
             {
-                z0ldk(z0ZzZzklf.z0ssk, XmlConvert.ToString(value.z0mdk()));
+                z0ldk(z0ZzZzklf.z0ssk, XmlConvert.ToString(value.Angle));
             }
 
             // The stored number is turned into enum text, and zero is left out as the default.
-            if (((XTextObjectElement)value).z0adk() != 0)
+            if (((XTextObjectElement)value).ZOrderStyle != 0)
             {
                 writer.WriteElementString(z0ZzZzwff.z0sak, null,
-                    z0zfk((ElementZOrderStyle)((XTextObjectElement)value).z0adk()));
+                    z0zfk((ElementZOrderStyle)((XTextObjectElement)value).ZOrderStyle));
             }
 
             z0zfk(z0ZzZzdjf.z0rdk, ((XTextObjectElement)value).z0sdk());
