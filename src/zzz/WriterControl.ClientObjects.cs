@@ -669,7 +669,7 @@ namespace zzz
                             element.DisplayFormat = z0zsk(false, true);
                         }
                         else if ((object)elementName == (object)z0twj) {
-                            element.z0jdk(z0pdk(reader.ReadElementString()));
+                            element.ValueListItems = z0pdk(reader.ReadElementString());
                         }
                         else if ((object)elementName == (object)z0npk) {
                             element.z0kdk(z0pdk(reader.ReadElementString()));

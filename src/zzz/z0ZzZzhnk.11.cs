@@ -630,7 +630,7 @@ namespace zzz {
                             );
                     }
                     else if ((object)(elementName) == (object)(this.z0twj)) {
-                        element.z0jdk(z0pdk(reader.ReadElementString()));
+                        element.ValueListItems = z0pdk(reader.ReadElementString());
                     }
                     else if ((object)(elementName) == (object)(this.z0npk)) {
                         element.z0kdk(z0pdk(reader.ReadElementString()));

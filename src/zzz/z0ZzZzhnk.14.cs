@@ -626,7 +626,7 @@ namespace zzz
 						o.DisplayFormat = z0zsk(false, true);
 					}
 					else if ((object)(tmp01) == (object)(z0twj)) {
-						o.z0jdk(z0pdk(r.ReadElementString()));
+						o.ValueListItems = z0pdk(r.ReadElementString());
 					}
 					else if ((object)(tmp01) == (object)(z0npk)) {
 						o.z0kdk(z0pdk(r.ReadElementString()));

@@ -663,7 +663,7 @@ namespace zzz {
                         o.DisplayFormat = this.z0zsk(false, true);
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0twj)))) {
-                        o.z0jdk(this.z0pdk(reader.ReadElementString()));
+                        o.ValueListItems = this.z0pdk(reader.ReadElementString());
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0npk)))) {
                         o.z0kdk(this.z0pdk(reader.ReadElementString()));

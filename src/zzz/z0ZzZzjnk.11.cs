@@ -290,7 +290,7 @@ namespace zzz
             }
             this.z0zfk("InputHint", element.z0fsk());
             this.z0zfk("DisplayFormat", string.Empty, element.DisplayFormat, false, false);
-            this.z0zfk("ValueListItems", element.z0ydk());
+            this.z0zfk("ValueListItems", element.ValueListItems);
             this.z0zfk("DefaultText", element.z0hdk());
             // EnableListItem defaults to False. Both True and Inherit are written.
             if (element.z0ndk() != DCBooleanValue.False)

@@ -303,7 +303,7 @@ namespace zzz
 	            }
 	            this.z0zfk(z0ZzZzwjf.z0cak, p2.z0fsk());
 	            this.z0zfk(z0ZzZzehf.z0yqk, "", p2.DisplayFormat, false, false);
-	            this.z0zfk(z0ZzZzmlf.z0uak, p2.z0ydk());
+	            this.z0zfk(z0ZzZzmlf.z0uak, p2.ValueListItems);
 	            this.z0zfk(z0ZzZzrzg.z0ask, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0hdk());
 	            if ((((int)(p2.z0ndk())) 
 	                        == 2)) {

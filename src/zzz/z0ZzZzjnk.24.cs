@@ -289,7 +289,7 @@ namespace zzz
 			}
 			this.z0zfk(z0ZzZzwjf.z0cak, o.z0fsk());
 			this.z0zfk(z0ZzZzehf.z0yqk, string.Empty, o.DisplayFormat, false, false);
-			this.z0zfk(z0ZzZzmlf.z0uak, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0ydk());
+			this.z0zfk(z0ZzZzmlf.z0uak, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).ValueListItems);
 			this.z0zfk(z0ZzZzrzg.z0ask, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0hdk());
 			if ((o).z0ndk() != 2)
 			{

@@ -754,7 +754,7 @@ namespace zzz
             this.z0zfk(
             z0ZzZzehf.z0yqk, string.Empty,
             p2.DisplayFormat, false, false);
-            this.z0zfk(z0ZzZzmlf.z0uak, p2.z0ydk());
+            this.z0zfk(z0ZzZzmlf.z0uak, p2.ValueListItems);
             this.z0zfk(z0ZzZzrzg.z0ask, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0hdk());
             if (!(p2.z0ndk() == 2))
             {

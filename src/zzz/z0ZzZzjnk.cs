@@ -391,7 +391,7 @@ namespace zzz {
                 false,
                 false);
             z0zfk(z0ZzZzmlf.z0uak,
-                element.z0ydk());
+                element.ValueListItems);
             z0zfk(z0ZzZzrzg.z0ask,
                 ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0hdk());
             if (element.z0ndk() != 2) {

@@ -21,5 +21,23 @@ namespace RenraNia.Writer.Dom
                 this._PostValue = value;
             }
         }
+
+        private string _ValueListItems = null;
+        /// <summary>
+        /// The field's value list items as text (the XML serializers write and read it under
+        /// z0ZzZzmlf.z0uak, "ValueListItems" in the readable writer)
+        /// </summary>
+        [DefaultValue(null)]
+        public string ValueListItems
+        {
+            get
+            {
+                return this._ValueListItems;
+            }
+            set
+            {
+                this._ValueListItems = value;
+            }
+        }
     }
 }
