@@ -658,7 +658,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).CanBeViewEncryedText = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == (object)z0oyj) {

@@ -616,7 +616,7 @@ namespace zzz
 							r.Skip();
 						}
 						else {
-							o.z0ldk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
+							o.CanBeViewEncryedText = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
 						}
 					}
 					else if ((object)(tmp01) == (object)(z0oyj)) {

@@ -522,7 +522,7 @@ namespace zzz {
                     else if ((object)t==(object)z0lsj) {o.z0hdk(this.z0pdk(r.ReadElementString()));}
                     else if ((object)t==(object)z0zpk) {o.PostValue = this.z0pdk(r.ReadElementString());}
                     else if ((object)t==(object)z0hok) {
-                        if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0ldk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));} }
+                        if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).CanBeViewEncryedText = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());} }
                     else if ((object)t==(object)z0oyj) {o.z0gdk(this.z0pdk(r.ReadElementString()));}
                     else if ((object)t==(object)z0mvj) {o.DisplayFormat = this.z0zsk(false,true);}
                     else if ((object)t==(object)z0twj) {o.ValueListItems = this.z0pdk(r.ReadElementString());}

@@ -653,7 +653,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(o)).z0ldk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(o)).CanBeViewEncryedText = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0oyj)))) {

@@ -284,9 +284,9 @@ namespace zzz
             }
             this.z0zfk("PreValue", element.z0ask());
             this.z0zfk("PostValue", element.PostValue);
-            if (!element.z0rdk())
+            if (!element.CanBeViewEncryedText)
             {
-                this.z0ldk("CanBeViewEncryedText", XmlConvert.ToString(element.z0rdk()));
+                this.z0ldk("CanBeViewEncryedText", XmlConvert.ToString(element.CanBeViewEncryedText));
             }
             this.z0zfk("InputHint", element.z0fsk());
             this.z0zfk("DisplayFormat", string.Empty, element.DisplayFormat, false, false);

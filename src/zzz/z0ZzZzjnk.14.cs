@@ -297,9 +297,9 @@ namespace zzz
 	            }
 	            this.z0zfk(z0ZzZzeff.z0vsk, p2.z0ask());
 	            this.z0zfk(z0ZzZzzzg.z0cak, p2.PostValue);
-	            if ((p2.z0rdk() == true)) {
+	            if ((p2.CanBeViewEncryedText == true)) {
 	            } else {
-	                this.z0ldk(z0ZzZzmgf.z0ssk, System.Xml.XmlConvert.ToString(p2.z0rdk()));
+	                this.z0ldk(z0ZzZzmgf.z0ssk, System.Xml.XmlConvert.ToString(p2.CanBeViewEncryedText));
 	            }
 	            this.z0zfk(z0ZzZzwjf.z0cak, p2.z0fsk());
 	            this.z0zfk(z0ZzZzehf.z0yqk, "", p2.DisplayFormat, false, false);

@@ -283,9 +283,9 @@ namespace zzz
 			}
 			this.z0zfk(z0ZzZzeff.z0vsk, o.z0ask());
 			this.z0zfk(z0ZzZzzzg.z0cak, o.PostValue);
-			if (!((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0rdk())
+			if (!((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).CanBeViewEncryedText)
 			{
-				this.z0ldk(z0ZzZzmgf.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0rdk()));
+				this.z0ldk(z0ZzZzmgf.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).CanBeViewEncryedText));
 			}
 			this.z0zfk(z0ZzZzwjf.z0cak, o.z0fsk());
 			this.z0zfk(z0ZzZzehf.z0yqk, string.Empty, o.DisplayFormat, false, false);

@@ -744,10 +744,10 @@ namespace zzz
 
             this.z0zfk(z0ZzZzeff.z0vsk, p2.z0ask());
             this.z0zfk(z0ZzZzzzg.z0cak, p2.PostValue);
-            if (!p2.z0rdk())
+            if (!p2.CanBeViewEncryedText)
             {
                 this.z0ldk(z0ZzZzmgf.z0ssk,
-                System.Xml.XmlConvert.ToString(p2.z0rdk()));
+                System.Xml.XmlConvert.ToString(p2.CanBeViewEncryedText));
             }
 
             this.z0zfk(z0ZzZzwjf.z0cak, p2.z0fsk());

@@ -379,9 +379,9 @@ namespace zzz {
                 element.z0ask());
             z0zfk(z0ZzZzzzg.z0cak,
                 element.PostValue);
-            if (!element.z0rdk()) {
+            if (!element.CanBeViewEncryedText) {
                 z0ldk(z0ZzZzmgf.z0ssk,
-                    System.Xml.XmlConvert.ToString(element.z0rdk()));
+                    System.Xml.XmlConvert.ToString(element.CanBeViewEncryedText));
             }
             z0zfk(z0ZzZzwjf.z0cak,
                 element.z0fsk());

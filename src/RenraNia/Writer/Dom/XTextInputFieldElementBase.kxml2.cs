@@ -39,5 +39,23 @@ namespace RenraNia.Writer.Dom
                 this._ValueListItems = value;
             }
         }
+
+        private bool _CanBeViewEncryedText = true;
+        /// <summary>
+        /// Whether the field's text may be shown encrypted (the XML serializers write it under
+        /// z0ZzZzmgf.z0ssk, "CanBeViewEncryedText" in the readable writer, when false, and read it)
+        /// </summary>
+        [DefaultValue(true)]
+        public bool CanBeViewEncryedText
+        {
+            get
+            {
+                return this._CanBeViewEncryedText;
+            }
+            set
+            {
+                this._CanBeViewEncryedText = value;
+            }
+        }
     }
 }
