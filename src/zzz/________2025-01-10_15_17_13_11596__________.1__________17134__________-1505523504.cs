@@ -689,7 +689,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            element.z0jdk((int)z0hak(reader.ReadElementString()));
+                            element.ContentViewEncryptType = z0hak(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == (object)z0xbk) {

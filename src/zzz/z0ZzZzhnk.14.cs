@@ -647,7 +647,7 @@ namespace zzz
 							r.Skip();
 						}
 						else {
-							o.z0jdk((int)z0hak(r.ReadElementString()));
+							o.ViewEncryptType = z0hak(r.ReadElementString());
 						}
 					}
 					else if ((object)(tmp01) == (object)(z0xbk)) {
