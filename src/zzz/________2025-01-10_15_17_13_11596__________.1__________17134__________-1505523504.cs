@@ -571,7 +571,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            element.z0hdk((int)z0fsk(reader.ReadElementString()));
+                            element.MoveFocusHotKey = z0fsk(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == (object)z0hxj) {

@@ -531,7 +531,7 @@ namespace zzz
 							r.Skip();
 						}
 						else {
-							o.z0hdk((int)z0fsk(r.ReadElementString()));
+							o.MoveFocusHotKey = z0fsk(r.ReadElementString());
 						}
 					}
 					else if ((object)(tmp01) == (object)(z0hxj)) {

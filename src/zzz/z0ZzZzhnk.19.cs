@@ -496,7 +496,7 @@ namespace zzz {
                     else if ((object)t==(object)z0lyk) {
                         // The cast to int selects the int overload of z0hdk. The same name also
                         // takes a string.
-                        if (r.IsEmptyElement) {r.Skip();} else {o.z0hdk(((int)(this.z0fsk(r.ReadElementString()))));} }
+                        if (r.IsEmptyElement) {r.Skip();} else {o.MoveFocusHotKey = this.z0fsk(r.ReadElementString());} }
                     else if ((object)t==(object)z0hxj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.z0fdk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));} }
                     else if ((object)t==(object)z0lej) {

@@ -563,7 +563,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            o.z0hdk(((int)(this.z0fsk(reader.ReadElementString()))));
+                            o.MoveFocusHotKey = this.z0fsk(reader.ReadElementString());
                         }
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0hxj)))) {
