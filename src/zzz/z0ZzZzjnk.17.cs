@@ -249,10 +249,10 @@ namespace zzz
             if ((item.AutoFixFontSize == true)) {
                 this.z0ldk(z0ZzZzeff.z0pdk, System.Xml.XmlConvert.ToString(item.AutoFixFontSize));
             }
-            // 2 is the default hot-key value. Every other value is cast to MoveFocusHotKeys and
-            // must map to a known name, or the converter throws.
-            if ((item.z0odk() != 2)) {
-                this.WriteElementString(z0ZzZzkjf.z0fsk, @"", this.z0zfk(((RenraNia.Writer.MoveFocusHotKeys)(item.z0odk()))));
+            // Default, the property's default hot key, is left out. Every other value must map
+            // to a known name, or the converter throws.
+            if ((item.MoveFocusHotKey != RenraNia.Writer.MoveFocusHotKeys.Default)) {
+                this.WriteElementString(z0ZzZzkjf.z0fsk, @"", this.z0zfk(item.MoveFocusHotKey));
             }
             if ((item.z0qdk() != 0)) {
                 z0kdk.WriteElementString(z0ZzZznff.z0cdk, null, this.z0zfk(((RenraNia.Drawing.RectangleSlantSplitStyle)(item.z0qdk()))));
