@@ -569,7 +569,7 @@ namespace zzz
                                 reader.Skip();
                             }
                             else {
-                                element.z0hdk((int)z0fsk(reader.ReadElementString()));
+                                element.MoveFocusHotKey = z0fsk(reader.ReadElementString());
                             }
                         }
                         else if ((object)elementName == (object)z0hxj) {
@@ -659,7 +659,7 @@ namespace zzz
                                 reader.Skip();
                             }
                             else {
-                                ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+                                ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).CanBeViewEncryedText = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                             }
                         }
                         else if ((object)elementName == (object)z0oyj) {
@@ -669,7 +669,7 @@ namespace zzz
                             element.DisplayFormat = z0zsk(false, true);
                         }
                         else if ((object)elementName == (object)z0twj) {
-                            element.z0jdk(z0pdk(reader.ReadElementString()));
+                            element.ValueListItems = z0pdk(reader.ReadElementString());
                         }
                         else if ((object)elementName == (object)z0npk) {
                             element.z0kdk(z0pdk(reader.ReadElementString()));

@@ -571,7 +571,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            element.z0hdk((int)z0fsk(reader.ReadElementString()));
+                            element.MoveFocusHotKey = z0fsk(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == (object)z0hxj) {
@@ -658,7 +658,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).CanBeViewEncryedText = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == (object)z0oyj) {
@@ -668,7 +668,7 @@ namespace zzz {
                         element.DisplayFormat = z0zsk(false, true);
                     }
                     else if ((object)elementName == (object)z0twj) {
-                        element.z0jdk(z0pdk(reader.ReadElementString()));
+                        element.ValueListItems = z0pdk(reader.ReadElementString());
                     }
                     else if ((object)elementName == (object)z0npk) {
                         element.z0kdk(z0pdk(reader.ReadElementString()));
@@ -689,7 +689,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            element.z0jdk((int)z0hak(reader.ReadElementString()));
+                            element.ContentViewEncryptType = z0hak(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == (object)z0xbk) {

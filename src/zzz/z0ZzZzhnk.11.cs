@@ -534,7 +534,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            element.z0hdk((int)z0fsk(reader.ReadElementString()));
+                            element.MoveFocusHotKey = z0fsk(reader.ReadElementString());
                         }
                     }
                     else if ((object)(elementName) == (object)(this.z0hxj)) {
@@ -619,7 +619,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).CanBeViewEncryedText = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
                     else if ((object)(elementName) == (object)(this.z0oyj)) {
@@ -630,7 +630,7 @@ namespace zzz {
                             );
                     }
                     else if ((object)(elementName) == (object)(this.z0twj)) {
-                        element.z0jdk(z0pdk(reader.ReadElementString()));
+                        element.ValueListItems = z0pdk(reader.ReadElementString());
                     }
                     else if ((object)(elementName) == (object)(this.z0npk)) {
                         element.z0kdk(z0pdk(reader.ReadElementString()));

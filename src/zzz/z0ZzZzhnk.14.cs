@@ -531,7 +531,7 @@ namespace zzz
 							r.Skip();
 						}
 						else {
-							o.z0hdk((int)z0fsk(r.ReadElementString()));
+							o.MoveFocusHotKey = z0fsk(r.ReadElementString());
 						}
 					}
 					else if ((object)(tmp01) == (object)(z0hxj)) {
@@ -616,7 +616,7 @@ namespace zzz
 							r.Skip();
 						}
 						else {
-							o.z0ldk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
+							o.CanBeViewEncryedText = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
 						}
 					}
 					else if ((object)(tmp01) == (object)(z0oyj)) {
@@ -626,7 +626,7 @@ namespace zzz
 						o.DisplayFormat = z0zsk(false, true);
 					}
 					else if ((object)(tmp01) == (object)(z0twj)) {
-						o.z0jdk(z0pdk(r.ReadElementString()));
+						o.ValueListItems = z0pdk(r.ReadElementString());
 					}
 					else if ((object)(tmp01) == (object)(z0npk)) {
 						o.z0kdk(z0pdk(r.ReadElementString()));
@@ -647,7 +647,7 @@ namespace zzz
 							r.Skip();
 						}
 						else {
-							o.z0jdk((int)z0hak(r.ReadElementString()));
+							o.ViewEncryptType = z0hak(r.ReadElementString());
 						}
 					}
 					else if ((object)(tmp01) == (object)(z0xbk)) {

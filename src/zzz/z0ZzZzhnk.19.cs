@@ -496,7 +496,7 @@ namespace zzz {
                     else if ((object)t==(object)z0lyk) {
                         // The cast to int selects the int overload of z0hdk. The same name also
                         // takes a string.
-                        if (r.IsEmptyElement) {r.Skip();} else {o.z0hdk(((int)(this.z0fsk(r.ReadElementString()))));} }
+                        if (r.IsEmptyElement) {r.Skip();} else {o.MoveFocusHotKey = this.z0fsk(r.ReadElementString());} }
                     else if ((object)t==(object)z0hxj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.z0fdk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));} }
                     else if ((object)t==(object)z0lej) {
@@ -522,10 +522,10 @@ namespace zzz {
                     else if ((object)t==(object)z0lsj) {o.z0hdk(this.z0pdk(r.ReadElementString()));}
                     else if ((object)t==(object)z0zpk) {o.PostValue = this.z0pdk(r.ReadElementString());}
                     else if ((object)t==(object)z0hok) {
-                        if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0ldk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));} }
+                        if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).CanBeViewEncryedText = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());} }
                     else if ((object)t==(object)z0oyj) {o.z0gdk(this.z0pdk(r.ReadElementString()));}
                     else if ((object)t==(object)z0mvj) {o.DisplayFormat = this.z0zsk(false,true);}
-                    else if ((object)t==(object)z0twj) {o.z0jdk(this.z0pdk(r.ReadElementString()));}
+                    else if ((object)t==(object)z0twj) {o.ValueListItems = this.z0pdk(r.ReadElementString());}
                     else if ((object)t==(object)z0npk) {o.z0kdk(this.z0pdk(r.ReadElementString()));}
                     else if ((object)t==(object)z0zuj) {
                         if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0ldk(((int)(this.z0aqk(r.ReadElementString()))));} }

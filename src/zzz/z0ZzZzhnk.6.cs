@@ -563,7 +563,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            o.z0hdk(((int)(this.z0fsk(reader.ReadElementString()))));
+                            o.MoveFocusHotKey = this.z0fsk(reader.ReadElementString());
                         }
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0hxj)))) {
@@ -653,7 +653,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(o)).z0ldk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(o)).CanBeViewEncryedText = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0oyj)))) {
@@ -663,7 +663,7 @@ namespace zzz {
                         o.DisplayFormat = this.z0zsk(false, true);
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0twj)))) {
-                        o.z0jdk(this.z0pdk(reader.ReadElementString()));
+                        o.ValueListItems = this.z0pdk(reader.ReadElementString());
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0npk)))) {
                         o.z0kdk(this.z0pdk(reader.ReadElementString()));

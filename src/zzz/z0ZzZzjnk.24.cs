@@ -283,13 +283,13 @@ namespace zzz
 			}
 			this.z0zfk(z0ZzZzeff.z0vsk, o.z0ask());
 			this.z0zfk(z0ZzZzzzg.z0cak, o.PostValue);
-			if (!((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0rdk())
+			if (!((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).CanBeViewEncryedText)
 			{
-				this.z0ldk(z0ZzZzmgf.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0rdk()));
+				this.z0ldk(z0ZzZzmgf.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).CanBeViewEncryedText));
 			}
 			this.z0zfk(z0ZzZzwjf.z0cak, o.z0fsk());
 			this.z0zfk(z0ZzZzehf.z0yqk, string.Empty, o.DisplayFormat, false, false);
-			this.z0zfk(z0ZzZzmlf.z0uak, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0ydk());
+			this.z0zfk(z0ZzZzmlf.z0uak, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).ValueListItems);
 			this.z0zfk(z0ZzZzrzg.z0ask, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0hdk());
 			if ((o).z0ndk() != 2)
 			{

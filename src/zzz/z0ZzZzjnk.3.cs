@@ -744,17 +744,17 @@ namespace zzz
 
             this.z0zfk(z0ZzZzeff.z0vsk, p2.z0ask());
             this.z0zfk(z0ZzZzzzg.z0cak, p2.PostValue);
-            if (!p2.z0rdk())
+            if (!p2.CanBeViewEncryedText)
             {
                 this.z0ldk(z0ZzZzmgf.z0ssk,
-                System.Xml.XmlConvert.ToString(p2.z0rdk()));
+                System.Xml.XmlConvert.ToString(p2.CanBeViewEncryedText));
             }
 
             this.z0zfk(z0ZzZzwjf.z0cak, p2.z0fsk());
             this.z0zfk(
             z0ZzZzehf.z0yqk, string.Empty,
             p2.DisplayFormat, false, false);
-            this.z0zfk(z0ZzZzmlf.z0uak, p2.z0ydk());
+            this.z0zfk(z0ZzZzmlf.z0uak, p2.ValueListItems);
             this.z0zfk(z0ZzZzrzg.z0ask, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0hdk());
             if (!(p2.z0ndk() == 2))
             {
