@@ -164,7 +164,7 @@ namespace zzz
         [System.Runtime.InteropServices.ComVisible(true)]
         public bool z0gdk(RenraNia.Writer.Dom.XTextElement p0)
         {
-            return this.z0zfk(p0, false, RenraNia.Writer.ValueEditorActiveMode.Program, false, true);
+            return this.AppendTextElementView(p0, false, RenraNia.Writer.ValueEditorActiveMode.Program, false, true);
         }
         #endregion
         #region —— Draft 相关 ——

@@ -131,9 +131,9 @@ namespace RenraNia.Writer.Controls
         [ComVisible(true)]
         public virtual XTextElement GetElementByIdExt(string id, bool idAttributeOnly)
         {
-            // With no document the element is null, and z0kdk still receives that null.
+            // With no document the element is null, and SaveElement still receives that null.
             XTextElement element = z0xak()?.GetElementByIdExt(id, idAttributeOnly);
-            this.z0kdk((object)element);
+            this.SaveElement(element);
             return element;
         }
 
@@ -239,11 +239,11 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI]
         public DataSourceBindingDescriptionList GetDataSourceBindingDescriptions()
         {
-            // z0kdk runs only for a non-null list. A missing document returns null.
+            // SetBrainBrickObjectModel runs only for a non-null list. A missing document returns null.
             DataSourceBindingDescriptionList list = z0xak()?.GetDataSourceBindingDescriptions();
             if (list != null)
             {
-                this.z0kdk((IList)list);
+                this.SetBrainBrickObjectModel(list);
             }
             return list;
         }
@@ -392,9 +392,9 @@ namespace RenraNia.Writer.Controls
         public XTextElementList GetElementsByTypeName(string elementTypeName)
         {
             XTextElementList list = z0xak()?.GetElementsByTypeName(elementTypeName);
-            // Unlike GetDataSourceBindingDescriptions, this passes the list to z0kdk even when it
-            // is null.
-            this.z0kdk((IList)list);
+            // Unlike GetDataSourceBindingDescriptions, this passes the list to
+            // SetBrainBrickObjectModel even when it is null.
+            this.SetBrainBrickObjectModel(list);
             return list;
         }
 
@@ -556,8 +556,9 @@ namespace RenraNia.Writer.Controls
             {
                 return true;
             }
-            // Restricted when z0iak() is true, or when the option value is exactly 1.
-            return z0gsk().z0gdk().z0xdk() == 1;
+            // Restricted when z0iak() is true, or when the behavior options' error handling
+            // mode is exactly 1 (ShowMessge).
+            return (int)z0gsk().z0gdk().z0xdk() == 1;
         }
 
         [DefaultValue(false)]
@@ -567,7 +568,7 @@ namespace RenraNia.Writer.Controls
             get
             {
                 // Same assumption as StartPageIndex: z0pek must be set.
-                return ((zzz.z0ZzZzgzj)z0pek).z0sdk();
+                return ((zzz.z0ZzZzgzj)z0pek).z0cdk();
             }
             set
             {

@@ -977,11 +977,12 @@ namespace RenraNia.Writer.Controls
         {
             get
             {
-                // The cursor is loaded once and shared by every instance. A null from LoadCursor
-                // makes the next read try to load it again.
+                // The cursor (the grabbing hand the view shows while content is dragged) is
+                // loaded once and shared by every instance. A null from the loader makes the next
+                // read try to load it again.
                 if (WriterControl.z0epk == null)
                 {
-                    WriterControl.z0epk = CursorLoader.LoadCursor();
+                    WriterControl.z0epk = zzz.z0ZzZzsmh.z0wdk();
                 }
                 return WriterControl.z0epk;
             }

@@ -280,7 +280,7 @@ namespace RenraNia.Writer.Controls
 		{
 			// The list holds alternating key and value entries. An odd count makes strs[i + 1]
 			// throw on the last key, and a repeated key keeps its last value.
-			System.Collections.Generic.List<string> strs = ResourceStringTable.GetAllResourceStringValues();
+			System.Collections.Generic.List<string> strs = zzz.OverridableResourceManager.GetStringResourceEntries();
 			System.Collections.Generic.Dictionary<string, string> res = new System.Collections.Generic.Dictionary<string, string>();
 			int i = 0;
 			for (; i < strs.Count; i += 2)

@@ -547,7 +547,7 @@ namespace RenraNia.Writer.Controls
         {
             // The provider's result is cast to Form, which throws InvalidCastException for any
             // other non-null type. A null result shows no dialog.
-            Form frm = (Form)SecurityDataDeclare.CreateWriterLicenseProvider().GetLicenseShareForm();
+            Form frm = (Form)zzz.z0ZzZzzdj.z0kdk().z0fdk();
             if (frm != null)
             {
                 try

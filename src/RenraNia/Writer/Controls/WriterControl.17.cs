@@ -554,7 +554,7 @@ namespace RenraNia.Writer.Controls
             // Layout is run with null event args before the view is refreshed, so an override of
             // OnResize must accept null.
             OnResize((EventArgs)null);
-            WriterControlWebServiceDocument.CheckInitialize();
+            WriterControl.EnsureStaticInit();
             this.RefreshView();
         }
 
@@ -659,7 +659,7 @@ namespace RenraNia.Writer.Controls
                         ext.ToString()
                         );
                 }
-                Logger.DefaultLogger.LogException(ext.ToString());
+                WebServerLogger.GetInstance().WriteError(ext.ToString());
             }
 
         }

@@ -119,7 +119,7 @@ namespace RenraNia.Writer.Controls
 			{
 				z0pek.Invalidate();
 			}
-			z0pek.DrawingStyle = DrawStyle.Normal;
+			z0pek.ExtViewMode = WriterControlExtViewMode.Normal;
 			// SelectionChanged is raised with a null element so that listeners refresh after the
 			// jump-print range changes.
 			var argsinfo = new WriterEventArgs(this, Document, null);

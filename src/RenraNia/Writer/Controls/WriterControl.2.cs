@@ -721,7 +721,7 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable( EditorBrowsableState.Never )]
         public void RefreshActiveContent( bool value )
         {
-            ( ( IEditorHostExt )this.z0pek ).ResetState();
+            this.z0pek.ResetView();
             // Neither z0pek nor the active content is checked for null here, so both must exist.
             // The state reset above runs before the view state is set.
             this.z0pek.GetActiveContentRuning().SetViewState( value );

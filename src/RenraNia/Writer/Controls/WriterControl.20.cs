@@ -879,7 +879,7 @@ namespace RenraNia.Writer.Controls
                 {
                     using (ScriptErrorDialog dlg = new ScriptErrorDialog())
                     {
-                        dlg.Engine = (XVBAEngine)error.Engine;
+                        dlg.Engine = error.Engine;
                         _control.ShowDialogForm(dlg, null, null);
                     }
                 }, WriterImages.ScriptError);

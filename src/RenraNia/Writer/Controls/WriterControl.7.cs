@@ -601,7 +601,7 @@ namespace RenraNia.Writer.Controls
                 }
                 catch( Exception ex )
                 {
-                    this.InvokeSystemError( ErrorType.DocumentLoadFailed , ex );
+                    this.ReportException( WriterStrings.LoadDocumentFailed , ex );
                     return false;
                 }
                 finally

@@ -972,7 +972,7 @@ namespace RenraNia.Writer.Controls
 			// A matched UnlockLogo replaces the version logo with the GetTestLogo image.
 			if( this.UnlockLogo != null && this.UnlockLogo.MatchedCount > 0 )
 			{
-				image = RenraNia.Drawing.XImageValue.LoadFromBase64String( GetTestLogo() );
+				image = RenraNia.Drawing.XImageValue.LoadFromBase64String( GetTestLogo() )?.Value;
 			}
 			// Skips drawing when the invalid area does not touch the logo, so repaints elsewhere
 			// leave it alone.

@@ -597,7 +597,7 @@ namespace RenraNia.Writer.Controls
         private XTextElement _LastReturnedElement = null;
 
         /// <summary>最后一次返回给调用者的元素列表</summary>
-        private XTextElementList _LastReturnedElements = null;
+        private IList _LastReturnedElements = null;
 
         /// <summary>
         /// 保存最后一次返回给调用者的元素(可以为空)
@@ -610,7 +610,7 @@ namespace RenraNia.Writer.Controls
         /// <summary>
         /// 保存最后一次返回给调用者的元素列表(可以为空)
         /// </summary>
-        internal void SetBrainBrickObjectModel(XTextElementList elements)
+        internal void SetBrainBrickObjectModel(IList elements)
         {
             this._LastReturnedElements = elements;
         }
