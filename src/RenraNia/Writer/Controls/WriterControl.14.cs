@@ -384,7 +384,7 @@ namespace RenraNia.Writer.Controls
                 if (this.IsHandleCreated && this.z0pek != null)
                 {
                     this.z0pek.ClearCache();
-                    this.AppendTextElementView((XTextElement)this.z0pek.GetDocument());
+                    this.z0pek.SetDocument(this.z0pek.GetDocument());
                     return;
                 }
                 // Without a handle, the document only refreshes its inner view, and only when the

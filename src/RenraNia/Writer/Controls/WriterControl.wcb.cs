@@ -184,6 +184,28 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
+        /// 浏览器环境的选项：控件作为网页中的 ActiveX 控件运行时由宿主页面设置
+        /// </summary>
+        private static class BrowserOptions
+        {
+            /// <summary>控件是否运行在浏览器中</summary>
+            public static bool IsBrowserEnvironment { get; set; }
+        }
+
+        /// <summary>
+        /// 浏览器环境中登记控件的缺省处理
+        /// </summary>
+        private static class Lib
+        {
+            /// <summary>
+            /// 在浏览器宿主中登记控件的缺省处理(标志位 flags)；本程序集没有浏览器插件宿主，没有需要登记的内容
+            /// </summary>
+            public static void AddDefaultHandler(WriterControl control, int flags)
+            {
+            }
+        }
+
+        /// <summary>
         /// 附加在控件上的辅助对象
         /// </summary>
         private sealed class AttachedHelper
