@@ -380,9 +380,9 @@ namespace RenraNia.Writer.Controls
                 return null;
             }
             XTextTableCellElement element = this.GetCurrentDocument().GetTableCell(tableID, rowIndex, colIndex);
-            // The cell goes through PrepareComObject before it is returned to COM callers. The
+            // The cell is saved as the last element returned before it goes to COM callers. The
             // cell is null when the document has no such table or index.
-            this.PrepareComObject(element);
+            this.SaveElement(element);
             return element;
         }
 
@@ -406,9 +406,9 @@ namespace RenraNia.Writer.Controls
             get
             {
                 XTextSectionElement element = this.GetCurrentElement(typeof(XTextSectionElement)) as XTextSectionElement;
-                // The current element is prepared for COM the same way as table cells. The result
+                // The current section is saved as the last element returned, like table cells. The result
                 // is null when it is not a section element.
-                this.PrepareComObject(element);
+                this.SaveElement(element);
                 return element;
             }
         }

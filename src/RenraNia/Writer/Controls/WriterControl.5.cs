@@ -313,9 +313,9 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI]
         public XTextElement GetElementById(string id)
         {
-            // PrepareReturnObject is called even when the lookup yields null.
+            // The result is saved as the last element returned even when the lookup yields null.
             XTextElement ele = this.GetDocument()?.GetElementById(id);
-            this.PrepareReturnObject(ele);
+            this.SaveElement(ele);
             return ele;
         }
         #region 事件---------------

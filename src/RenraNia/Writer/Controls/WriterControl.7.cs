@@ -559,7 +559,7 @@ namespace RenraNia.Writer.Controls
         {
             XTextElementList result = this.Document?.GetElementsByName(name);
             // result is null when no document is loaded, and it is still passed on.
-            this.LocalGetWriterObjectsRuleInstance((IList)result);
+            this.SetBrainBrickObjectModel(result);
             return result;
         }
         /// <summary>

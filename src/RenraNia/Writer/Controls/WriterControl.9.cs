@@ -842,8 +842,8 @@ namespace RenraNia.Writer.Controls
 					"没有名为 \"" + typeName + "\" 的类。" );
 			}
 			result = this.GetSpecifyElements( type );
-			// The result is passed through CheckElementList before it is returned.
-			this.CheckElementList( result );
+			// The result is saved as the last element list returned before it is returned.
+			this.SetBrainBrickObjectModel( result );
 			return result;
 		}
 		/// <summary>

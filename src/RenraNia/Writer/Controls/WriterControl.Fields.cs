@@ -553,7 +553,7 @@ namespace RenraNia.Writer.Controls
         /// <summary>垂直标尺</summary>
         private RulerControl z0tmk;
         /// <summary>ControlHelper 的值</summary>
-        private WriterControlHelper z0mek;
+        internal WriterControlHelper z0mek;
         /// <summary>发布给宿主的事件消息队列</summary>
         private readonly zzz.EventMessageQueue eventMessages = new zzz.EventMessageQueue();
         /// <summary>和标尺一起销毁的控件</summary>

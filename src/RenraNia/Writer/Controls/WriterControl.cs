@@ -201,9 +201,9 @@ namespace RenraNia.Writer.Controls
                 RenraNia.Writer.Dom.XTextTableRowElement node 
                     = this.GetCurrentElement(typeof(RenraNia.Writer.Dom.XTextTableRowElement)) 
                     as RenraNia.Writer.Dom.XTextTableRowElement;
-                // Access is reported even when no row is current, in which case it is reported as
-                // null.
-                this.OnCurrentElementAccess(node);
+                // The row is saved as the last element returned even when no row is current, in which case
+                // null is saved.
+                this.SaveElement(node);
                 return node;
             }
         }
