@@ -60,6 +60,31 @@ namespace RenraNia.Drawing
 			return null;
 		}
 
+		/// <summary>
+		/// The image a value stands for: an Image as it is, an XImageValue's image, image file
+		/// bytes or their BASE64 text decoded; null for anything else.
+		/// </summary>
+		public static Image GetImageValue(object value)
+		{
+			if (value is Image)
+			{
+				return (Image)value;
+			}
+			if (value is XImageValue)
+			{
+				return ((XImageValue)value).Value;
+			}
+			if (value is byte[])
+			{
+				return new XImageValue((byte[])value).Value;
+			}
+			if (value is string)
+			{
+				return new XImageValue((string)value).Value;
+			}
+			return null;
+		}
+
 		public XImageValue()
 		{
 		}

@@ -21,6 +21,15 @@ namespace RenraNia.Writer
     {
         private readonly RenraNia.Writer.Dom.XTextDocument _Document;
 
+        /// <summary>
+        /// A manager of the adorn texts of the document.
+        /// </summary>
+        /// <param name="document">the document whose elements get adorn texts</param>
+        public AdornTextManager(RenraNia.Writer.Dom.XTextDocument document)
+        {
+            this._Document = document;
+        }
+
         private static XStringFormat _TextMeasureRenderOptions;
 
         /// <summary>

@@ -193,6 +193,17 @@ namespace RenraNia.Writer
 
         /// <summary>是否已插入</summary>
         public bool Result { get; set; }
+
+        private bool _MoveInOwnerControl = false;
+
+        /// <summary>
+        /// Marks (true) that the selection of the control is moved inside that same control by
+        /// drag and drop, while the insert runs.
+        /// </summary>
+        internal void z0zfk(bool value)
+        {
+            this._MoveInOwnerControl = value;
+        }
     }
 
     /// <summary>区域元素展开或折叠后事件的参数</summary>

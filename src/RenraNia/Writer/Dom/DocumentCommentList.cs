@@ -31,6 +31,14 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Whether the list holds any comment.
+        /// </summary>
+        internal bool z0gdk()
+        {
+            return this.Count > 0;
+        }
+
+        /// <summary>
         /// Gives each comment its position as its index.
         /// </summary>
         public void Refresh()

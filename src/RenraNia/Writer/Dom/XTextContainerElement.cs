@@ -1235,6 +1235,15 @@ namespace RenraNia.Writer.Dom
 
         /// <summary>
         /// Brings the runtime visibility of every container below this one up to date (see
+        /// z0hu); evaluate tells whether expressions may be evaluated for it.
+        /// </summary>
+        public void z0sdk(bool evaluate)
+        {
+            z0uy_caldavel20250110151206(new z0bbk(this, evaluate));
+        }
+
+        /// <summary>
+        /// Brings the runtime visibility of every container below this one up to date (see
         /// z0hu).
         /// </summary>
         public void z0uy_caldavel20250110151206(z0bbk args)

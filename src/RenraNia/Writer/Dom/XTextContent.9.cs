@@ -183,6 +183,16 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Clears what the list worked out for the document shown (InvalidateState with new
+        /// element indexes) and keeps the caret inside the list.
+        /// </summary>
+        internal void z0cdk()
+        {
+            this.InvalidateState(true);
+            this.CheckCurrentIndex();
+        }
+
+        /// <summary>
         /// Each element records its index in the list (ContentIndex).
         /// </summary>
         internal void RefreshElementIndex()

@@ -27,6 +27,16 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Whether the body carries the notice of an unregistered copy when painted in the mode
+        /// given (see XTextDocument.z0edk).
+        /// </summary>
+        internal bool z0zfk(zzz.z0ZzZznaj mode)
+        {
+            XTextDocument document = this.OwnerDocument;
+            return document != null && document.z0edk(mode == zzz.z0ZzZznaj.Print);
+        }
+
+        /// <summary>
         /// Before the body is laid out: a content list that is empty while the body has
         /// elements is built first.
         /// </summary>

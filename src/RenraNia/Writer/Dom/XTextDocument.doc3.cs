@@ -1,0 +1,403 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using RenraNia.Writer.Controls;
+using zzz;
+
+namespace RenraNia.Writer.Dom
+{
+    /// <summary>
+    /// What the editor view, the editor control and the expression executer ask of the document
+    /// around loading, user input, focus, painting and the host's events.
+    /// </summary>
+    public partial class XTextDocument
+    {
+        #region loading and new content
+
+        /// <summary>
+        /// Before new content replaces the old (loading a file, setting the text): the undo
+        /// history of the old content no longer applies and is dropped.
+        /// </summary>
+        internal void z0zrk()
+        {
+            if (this._UndoList != null)
+            {
+                this._UndoList.Clear();
+            }
+            this._UndoLevel = 0;
+        }
+
+        /// <summary>
+        /// Tells the editor control that the document's state changed, so that it updates what
+        /// shows that state (its tool bar state event).
+        /// </summary>
+        internal void z0lqk()
+        {
+            WriterControl control = this.WriterControl;
+            if (control != null)
+            {
+                control.UpdateDocumentState();
+            }
+        }
+
+        /// <summary>
+        /// First layout of a document the view shows: the DOM is put in order and the pages are
+        /// laid out.
+        /// </summary>
+        internal void z0mak()
+        {
+            this.FixDomState();
+            this.RefreshPages();
+        }
+
+        /// <summary>
+        /// Lays the document out again (as z0by lays out a table or a section).
+        /// </summary>
+        internal void z0by()
+        {
+            this.ExecuteLayout();
+        }
+
+        /// <summary>
+        /// Throws away a document the view kept for painting.
+        /// </summary>
+        internal void z0uk()
+        {
+            this.Dispose();
+        }
+
+        /// <summary>
+        /// The document text in the default XML format, as the view hands it out.
+        /// </summary>
+        internal string z0yek()
+        {
+            return this.XMLText;
+        }
+
+        #endregion
+
+        #region host events
+
+        /// <summary>
+        /// Brings the pages up to date before a handler of the host sees the document (load,
+        /// print and page painting events): pages are laid out again when the content changed.
+        /// </summary>
+        internal void z0aek()
+        {
+            this.CheckPageRefreshed();
+        }
+
+        /// <summary>
+        /// Repaints the view after a batch of changes made while the editor control did not
+        /// update (see RefreshInnerView).
+        /// </summary>
+        internal void z0wdk(bool fastMode)
+        {
+            this.RefreshInnerView(fastMode);
+        }
+
+        /// <summary>
+        /// Before and after a run of the property expressions: cached style data is dropped and
+        /// the content counts as changed, so pages are laid out again when next checked.
+        /// </summary>
+        internal void z0prk()
+        {
+            this.InvalidateCache();
+        }
+
+        /// <summary>
+        /// Repaints the element (InvalidateElement).
+        /// </summary>
+        internal void z0pdk(XTextElement element)
+        {
+            this.InvalidateElement(element);
+        }
+
+        /// <summary>
+        /// 触发 JQuery 事件: the document's script engine handles the event; false without an
+        /// engine or when it did not handle it.
+        /// </summary>
+        /// <param name="element">the element the event came from</param>
+        /// <param name="eventName">the event name (a piece of script)</param>
+        /// <param name="parameter">the event parameter</param>
+        /// <returns>whether the event was handled</returns>
+        public bool RaiseJQueryEvent(object element, string eventName, object parameter)
+        {
+            RenraNia.Writer.Script.IDocumentScriptEngine engine = this.ScriptEngine;
+            if (engine == null)
+            {
+                return false;
+            }
+            return engine.RaiseJQueryEvent(this.WriterControl, element, eventName, parameter);
+        }
+
+        #endregion
+
+        #region user input and focus
+
+        [NonSerialized]
+        private int _UserInputLevel = 0;
+
+        [NonSerialized]
+        private bool _TypingText = false;
+
+        /// <summary>
+        /// Begins the handling of one piece of user input (a key, a typed string); z0ptk ends it.
+        /// </summary>
+        internal new void z0wak()
+        {
+            this._UserInputLevel++;
+        }
+
+        /// <summary>
+        /// Marks (true) or unmarks that plain text is being typed; z0ptk unmarks it.
+        /// </summary>
+        internal void z0odk(bool typing)
+        {
+            this._TypingText = typing;
+        }
+
+        /// <summary>
+        /// Ends the handling of a piece of user input that z0wak began; typing is over.
+        /// </summary>
+        internal void z0ptk()
+        {
+            if (this._UserInputLevel > 0)
+            {
+                this._UserInputLevel--;
+            }
+            this._TypingText = false;
+        }
+
+        /// <summary>
+        /// Whether the content after the caret starts a new line of the current paragraph: the
+        /// caret's element is the first of its line.
+        /// </summary>
+        internal new bool z0bsk()
+        {
+            XTextContent content = this.Content;
+            if (content == null)
+            {
+                return false;
+            }
+            XTextLine line = content.CurrentLine;
+            XTextElement element = this.CurrentElement;
+            return line != null && element != null && line.FirstElement == element;
+        }
+
+        /// <summary>
+        /// The view got the input focus: the current element is told (a GotFocus document event).
+        /// </summary>
+        internal void z0iek()
+        {
+            this.SendFocusEvent(DocumentEventStyles.GotFocus);
+        }
+
+        /// <summary>
+        /// The view lost the input focus: the current element is told (a LostFocus document
+        /// event).
+        /// </summary>
+        internal void z0oek()
+        {
+            this.SendFocusEvent(DocumentEventStyles.LostFocus);
+        }
+
+        /// <summary>
+        /// The view lost the input focus: no text box of the document holds it any more.
+        /// </summary>
+        internal void z0zqk()
+        {
+            this.z0qwk().z0zfk(DocumentFocusMode.None);
+        }
+
+        private void SendFocusEvent(DocumentEventStyles style)
+        {
+            XTextElement element = this.CurrentElement;
+            if (element == null)
+            {
+                return;
+            }
+            element.z0st(new DocumentEventArgs(this, element, style));
+        }
+
+        /// <summary>
+        /// Handles a navigation key as the view does with a key pressed in it: the document gets
+        /// the key down event.
+        /// </summary>
+        /// <param name="key">the key</param>
+        public void ProcessNavigatorKeyDown(Keys key)
+        {
+            this.z0st(DocumentEventArgs.z0zfk(this, new KeyEventArgs(key)));
+        }
+
+        /// <summary>
+        /// The element the caret is in, as the view hands it out.
+        /// </summary>
+        internal XTextElement z0wrk()
+        {
+            return this.CurrentElement;
+        }
+
+        #endregion
+
+        #region painting
+
+        /// <summary>
+        /// Whether the document needs a new layout (SetNeedRefresh); the exporters call it with
+        /// false once the pages are laid out for them and again when they are done.
+        /// </summary>
+        internal void z0ydk(bool needRefresh)
+        {
+            this.SetNeedRefresh(needRefresh);
+        }
+
+        /// <summary>
+        /// The closing paint of a page put out: the host draws its page frame content (its
+        /// DrawPageFrameContent event) over the page.
+        /// </summary>
+        internal void z0qdk(DocumentPaintEventArgs e)
+        {
+            WriterControl control = this.WriterControl;
+            if (control != null)
+            {
+                control.z0kdk(z0ZzZzvdj.z0vsk, e, null, null, null);
+            }
+        }
+
+        [NonSerialized]
+        private AdornTextManager _AdornTextManager = null;
+
+        /// <summary>
+        /// The manager of the texts painted beside elements (adorn texts), made on first use.
+        /// </summary>
+        internal AdornTextManager z0urk()
+        {
+            if (this._AdornTextManager == null)
+            {
+                this._AdornTextManager = new AdornTextManager(this);
+            }
+            return this._AdornTextManager;
+        }
+
+        /// <summary>
+        /// The watermark the view paints on page <paramref name="index"/>: the description the
+        /// licence gate gives for that page, or an empty description (nothing painted) when the
+        /// gate gives none.
+        /// </summary>
+        internal static object z0ddk(object view, int index)
+        {
+            object info = z0ZzZzzaj.z0zfk(false, index);
+            if (info == null)
+            {
+                info = new z0ZzZzxvj();
+            }
+            return info;
+        }
+
+        [NonSerialized]
+        private float _BodyLayoutOffsetLeft = 0f;
+
+        /// <summary>
+        /// 正文内容的水平偏移量
+        /// </summary>
+        public float GetBodyLayoutOffsetLeft()
+        {
+            return this._BodyLayoutOffsetLeft;
+        }
+
+        /// <summary>
+        /// 设置正文内容的水平偏移量; the layout takes it when the document is laid out again.
+        /// </summary>
+        public void SetBodyLayoutOffsetLeft(float offset)
+        {
+            this._BodyLayoutOffsetLeft = offset;
+        }
+
+        #endregion
+
+        #region expressions and serializer
+
+        /// <summary>
+        /// The output mode number of the document's states (0 for the editor's own view).
+        /// </summary>
+        internal int z0fwk()
+        {
+            return this.z0qwk().GetOutputMode();
+        }
+
+        /// <summary>
+        /// The document's style index (StyleIndex; -1 when it has none), as the XML writer
+        /// writes it.
+        /// </summary>
+        internal int z0itk()
+        {
+            return this.StyleIndex;
+        }
+
+        [NonSerialized]
+        private int _ScriptLanguage = 0;
+
+        /// <summary>
+        /// The language of the document's script (a ScriptLanguageType value; 0 is VB.NET).
+        /// </summary>
+        internal int z0kwk()
+        {
+            return this._ScriptLanguage;
+        }
+
+        /// <summary>
+        /// Sets the language of the document's script (read by z0kwk()).
+        /// </summary>
+        internal void z0qdk(int language)
+        {
+            this._ScriptLanguage = language;
+        }
+
+        #endregion
+
+        #region data source
+
+        [NonSerialized]
+        private XTextElementList _PendingChanges = null;
+
+        /// <summary>
+        /// The elements whose changed values wait to be written to the data source; writing the
+        /// data source's values into the document makes them void (the editor control clears
+        /// the list then).
+        /// </summary>
+        public XTextElementList GetPendingChanges()
+        {
+            if (this._PendingChanges == null)
+            {
+                this._PendingChanges = new XTextElementList();
+            }
+            return this._PendingChanges;
+        }
+
+        #endregion
+
+        #region alerts
+
+        [NonSerialized]
+        private SystemAlertInfoList _LastAlertInfos = null;
+
+        /// <summary>
+        /// 文档中最近发生的警报信息列表
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public SystemAlertInfoList LastAlertInfos
+        {
+            get
+            {
+                if (this._LastAlertInfos == null)
+                {
+                    this._LastAlertInfos = new SystemAlertInfoList();
+                }
+                return this._LastAlertInfos;
+            }
+        }
+
+        #endregion
+    }
+}
