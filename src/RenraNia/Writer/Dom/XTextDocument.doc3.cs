@@ -356,6 +356,60 @@ namespace RenraNia.Writer.Dom
 
         #endregion
 
+        #region comparing and merging
+
+        /// <summary>
+        /// A copy of the document with its parts, settings, styles and content.
+        /// </summary>
+        internal XTextDocument z0ltk()
+        {
+            return (XTextDocument)this.Clone(true);
+        }
+
+        /// <summary>
+        /// Puts the DOM in order before it is compared: owner links are fixed and each part
+        /// takes the fixed form of its elements (runs kept as strings become characters).
+        /// </summary>
+        internal void z0krk()
+        {
+            this.FixDomState();
+            foreach (XTextElement element in this.Elements)
+            {
+                XTextDocumentContentElement part = element as XTextDocumentContentElement;
+                if (part != null)
+                {
+                    part.FixElements();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Keeps the message for the user that a merge into this document gave; it is shown as
+        /// the load message (LoadMessage).
+        /// </summary>
+        internal void z0sdk(string message)
+        {
+            this.LoadMessage = message;
+        }
+
+        /// <summary>
+        /// 设置元素的文本
+        /// </summary>
+        /// <param name="element">the element</param>
+        /// <param name="text">the new text</param>
+        /// <returns>false when there is no element</returns>
+        public bool SetElementText(XTextElement element, string text)
+        {
+            if (element == null)
+            {
+                return false;
+            }
+            element.Text = text;
+            return true;
+        }
+
+        #endregion
+
         #region data source
 
         [NonSerialized]
@@ -373,6 +427,24 @@ namespace RenraNia.Writer.Dom
                 this._PendingChanges = new XTextElementList();
             }
             return this._PendingChanges;
+        }
+
+        #endregion
+
+        #region web client
+
+        /// <summary>
+        /// The document's own scripts for the web client: its JavaScriptTextForWebClient when it
+        /// has one; an empty list when not.
+        /// </summary>
+        public System.Collections.Generic.List<string> GetJavaScriptList()
+        {
+            System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
+            if (!string.IsNullOrEmpty(this.JavaScriptTextForWebClient))
+            {
+                list.Add(this.JavaScriptTextForWebClient);
+            }
+            return list;
         }
 
         #endregion

@@ -37,6 +37,16 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// The body's elements were put in from outside (a merge): their owner links are fixed
+        /// and the content list is built again.
+        /// </summary>
+        internal void z0ri()
+        {
+            this.FixDomState();
+            this.RefreshContentLayout();
+        }
+
+        /// <summary>
         /// Before the body is laid out: a content list that is empty while the body has
         /// elements is built first.
         /// </summary>
