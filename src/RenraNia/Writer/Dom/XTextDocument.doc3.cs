@@ -222,13 +222,92 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Handles a navigation key as the view does with a key pressed in it: the document gets
-        /// the key down event.
+        /// Handles a navigation key: when it is the key that moves the focus out of the current
+        /// input field (see FocusNavigator), the next field (the previous one with Shift) gets the
+        /// focus; otherwise the document gets the key down event, as from a key pressed in the
+        /// view.
         /// </summary>
-        /// <param name="key">the key</param>
+        /// <param name="key">the key, with its modifiers</param>
         public void ProcessNavigatorKeyDown(Keys key)
         {
-            this.z0st(DocumentEventArgs.z0zfk(this, new KeyEventArgs(key)));
+            KeyEventArgs args = new KeyEventArgs(key);
+            XTextElement current = this.CurrentElement;
+            if (current != null)
+            {
+                XTextElement next = new FocusNavigator(this).z0zfk(current, args.KeyCode, args.Shift, args);
+                if (next != null)
+                {
+                    next.Focus();
+                    return;
+                }
+            }
+            this.z0st(DocumentEventArgs.z0zfk(this, args));
+        }
+
+        /// <summary>
+        /// Moves the focus between input fields by the key each field names for it
+        /// (MoveFocusHotKey; Default takes the document's behaviour option).
+        /// </summary>
+        internal sealed class FocusNavigator
+        {
+            private readonly XTextDocument _Document;
+
+            internal FocusNavigator(XTextDocument document)
+            {
+                this._Document = document;
+            }
+
+            /// <summary>
+            /// The input field that gets the focus when the key is pressed in the element: the
+            /// next visible input field in document order (the previous one with Shift) when the
+            /// key is the one that moves the focus out of the element's field; null when the key
+            /// does not move the focus or there is no such field.
+            /// </summary>
+            internal XTextElement z0zfk(XTextElement element, Keys key, bool shift, KeyEventArgs e)
+            {
+                XTextInputFieldElementBase field = null;
+                for (XTextElement item = element; item != null; item = item.Parent)
+                {
+                    field = item as XTextInputFieldElementBase;
+                    if (field != null)
+                    {
+                        break;
+                    }
+                }
+                if (field == null || key != HotKeyOf(field))
+                {
+                    return null;
+                }
+                XTextElementList fields = this._Document.GetElementsByType(typeof(XTextInputFieldElementBase));
+                int index = fields.IndexOf(field);
+                int step = shift ? -1 : 1;
+                for (int i = index + step; i >= 0 && i < fields.Count; i += step)
+                {
+                    if (fields[i].Visible)
+                    {
+                        return fields[i];
+                    }
+                }
+                return null;
+            }
+
+            private Keys HotKeyOf(XTextInputFieldElementBase field)
+            {
+                RenraNia.Writer.MoveFocusHotKeys hotKey = field.MoveFocusHotKey;
+                if (hotKey == RenraNia.Writer.MoveFocusHotKeys.Default)
+                {
+                    hotKey = this._Document.BehaviorOptions.MoveFocusHotKey;
+                }
+                switch (hotKey)
+                {
+                    case RenraNia.Writer.MoveFocusHotKeys.Tab:
+                        return Keys.Tab;
+                    case RenraNia.Writer.MoveFocusHotKeys.Enter:
+                        return Keys.Enter;
+                    default:
+                        return Keys.None;
+                }
+            }
         }
 
         /// <summary>
