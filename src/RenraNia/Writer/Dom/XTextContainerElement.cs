@@ -1234,6 +1234,24 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Weight of the container when contents are compared (a merge): the number of elements
+        /// it holds, a nested container counted with its own weight; at least 1.
+        /// </summary>
+        public new int z0bdk()
+        {
+            int weight = 0;
+            if (z0kak != null)
+            {
+                foreach (XTextElement element in z0kak)
+                {
+                    XTextContainerElement container = element as XTextContainerElement;
+                    weight += container == null ? 1 : container.z0bdk();
+                }
+            }
+            return Math.Max(weight, 1);
+        }
+
+        /// <summary>
         /// Brings the runtime visibility of every container below this one up to date (see
         /// z0hu); evaluate tells whether expressions may be evaluated for it.
         /// </summary>
