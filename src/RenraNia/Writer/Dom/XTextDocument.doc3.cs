@@ -234,7 +234,7 @@ namespace RenraNia.Writer.Dom
             XTextElement current = this.CurrentElement;
             if (current != null)
             {
-                XTextElement next = new FocusNavigator(this).z0zfk(current, args.KeyCode, args.Shift, args);
+                XTextElement next = this.z0fak().z0zfk(current, args.KeyCode, args.Shift, args);
                 if (next != null)
                 {
                     next.Focus();
@@ -242,6 +242,23 @@ namespace RenraNia.Writer.Dom
                 }
             }
             this.z0st(DocumentEventArgs.z0zfk(this, args));
+        }
+
+        [NonSerialized]
+        private FocusNavigator _FocusNavigator = null;
+
+        /// <summary>
+        /// The navigator that moves the focus between input fields by their keys (the view asks
+        /// it on every key down). The editable state that XTextContainerElement keeps under this
+        /// name is reached on the document as a container.
+        /// </summary>
+        internal new FocusNavigator z0fak()
+        {
+            if (this._FocusNavigator == null)
+            {
+                this._FocusNavigator = new FocusNavigator(this);
+            }
+            return this._FocusNavigator;
         }
 
         /// <summary>
