@@ -171,8 +171,8 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Whether the content after the caret starts a new line of the current paragraph: the
-        /// caret's element is the first of its line.
+        /// Whether the text just typed starts its line: the element before the caret is the first
+        /// element of its line (the view then gives the new line its format).
         /// </summary>
         internal new bool z0bsk()
         {
@@ -181,9 +181,14 @@ namespace RenraNia.Writer.Dom
             {
                 return false;
             }
-            XTextLine line = content.CurrentLine;
-            XTextElement element = this.CurrentElement;
-            return line != null && element != null && line.FirstElement == element;
+            int index = content.CurrentIndex - 1;
+            if (index < 0 || index >= content.Count)
+            {
+                return false;
+            }
+            XTextElement typed = content[index];
+            XTextLine line = typed.OwnerLine;
+            return line != null && line.FirstElement == typed;
         }
 
         /// <summary>
