@@ -18,26 +18,6 @@ namespace zzz
 {
     internal static partial class z0ZzZzddf
     {
-        public static void z0xsk(RenraNia.Writer.Controls.WriterControl control, z0ZzZztrj mode, byte[] data)
-        {
-            if ((int)mode != 1)
-            {
-                return;
-            }
-            string cellValue = Encoding.UTF8.GetString(data);
-            int appearsIndex = cellValue.IndexOf(',');
-            if (appearsIndex <= 0)
-            {
-                return;
-            }
-            string vsb = cellValue.Substring(0, appearsIndex);
-            bool hiddenBorder = true;
-            if (bool.TryParse(vsb, out hiddenBorder) == false)
-            {
-                hiddenBorder = true;
-            }
-        }
-
         public static void z0bwk(ref short value, byte[] buffer, int offset)
         {
             value = System.BitConverter.ToInt16(buffer, offset);

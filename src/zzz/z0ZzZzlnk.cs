@@ -334,7 +334,7 @@ namespace zzz
 				try
 				{
 					XTextElementList.z0fdk(true);
-					z0ZzZzvmk.z0qdk(reader1, p1);
+					z0ZzZzvmk.z0qdk(new z0ZzZzxmk(reader1, z0ZzZzhzg.z0wsk), p1);
 				}
 				finally
 				{

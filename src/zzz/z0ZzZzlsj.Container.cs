@@ -53,5 +53,14 @@ namespace zzz
             }
             return null;
         }
+
+        /// <summary>
+        /// Hook the element-properties command calls after an image's properties were applied
+        /// with a layout effect (document, image, its ID, its container); the command itself
+        /// refreshes the content, so this hook changes nothing.
+        /// </summary>
+        internal static void z0hdk(XTextDocument document, XTextImageElement image, string id, XTextContainerElement container)
+        {
+        }
     }
 }

@@ -19,6 +19,14 @@ namespace zzz
         }
 
         /// <summary>
+        /// Start-up hook the writer control calls once it is loaded outside a designer; nothing in
+        /// this library hangs on it, so it changes nothing.
+        /// </summary>
+        internal static void z0adk()
+        {
+        }
+
+        /// <summary>
         /// Whether a licence lets an unregistered copy go with the lighter marks (the view's notice
         /// without its cover, the HTML output's small check-box marks). No such licence is here: an
         /// unregistered copy answers false.

@@ -25,7 +25,7 @@ namespace RenraNia.Writer.Controls
     /// through to it.
     /// </summary>
     [ComVisible(false)]
-    public class WriterViewControlPackage
+    public partial class WriterViewControlPackage
     {
         public HScrollProperties HorizontalScroll
         {

@@ -200,6 +200,14 @@ namespace RenraNia.Writer.Dom
         internal const string DCDocumentContentStyleWordBase = "RenraNia.Writer.Dom.DocumentContentStyle";
 
         /// <summary>
+        /// Set BorderColor (the importers write it under this name)
+        /// </summary>
+        public void z0zfk(Color value)
+        {
+            this.BorderColor = value;
+        }
+
+        /// <summary>
         /// BorderColor (the name the style writer reads; ContentStyle's z0mdk is a size)
         /// </summary>
         public new Color z0mdk()

@@ -1161,6 +1161,16 @@ namespace RenraNia.Writer.Dom
         {
             this.EventExpressions = value;
         }
+
+        /// <summary>
+        /// Set ViewEncryptType from its ContentViewEncryptType number (the readers write it under
+        /// this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0jdk(int value)
+        {
+            this.ViewEncryptType = (ContentViewEncryptType)value;
+        }
         #endregion accessors the serializers use
 
     }

@@ -744,6 +744,44 @@ namespace RenraNia.Writer.Dom
         {
             return this.MoveFocusHotKey;
         }
+
+        /// <summary>
+        /// Set MoveFocusHotKey from its number (the readers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0hdk(int value)
+        {
+            this.MoveFocusHotKey = (RenraNia.Writer.MoveFocusHotKeys)value;
+        }
+
+        /// <summary>
+        /// Set UserEditable (the readers write it under this name; the storage writers write
+        /// UserEditable under the same key)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0ldk(bool value)
+        {
+            this.UserEditable = value;
+        }
+
+        /// <summary>
+        /// StartBorderText (the text writers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string z0fdk()
+        {
+            return this.StartBorderText;
+        }
+
+        /// <summary>
+        /// EndBorderText (the text writers read it under this name; an element's own z0adk tells
+        /// whether it has no ID)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new string z0adk()
+        {
+            return this.EndBorderText;
+        }
         #endregion accessors the serializers use
 
     }

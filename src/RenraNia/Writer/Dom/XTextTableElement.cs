@@ -1102,6 +1102,15 @@ namespace RenraNia.Writer.Dom
         {
             return this.AllowUserInsertRow;
         }
+
+        /// <summary>
+        /// Set Alignment from its DCTableAlignment number (the importers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0gdk(int value)
+        {
+            this.Alignment = (DCTableAlignment)value;
+        }
         #endregion accessors the serializers use
 
     }
