@@ -332,7 +332,7 @@ namespace RenraNia.Writer.Dom
 			n.SeriesName = seriesName;
 			n.GroupName = groupName;
 			n.Text = text;
-			n.z0zfk( Value );
+			n.SetValue( Value );
 			this._DataItems.Add( n );
 			// Marks the chart stale so the next draw or image rebuilds items from the data list.
 			this._StateInvalidate = true;
@@ -424,14 +424,14 @@ namespace RenraNia.Writer.Dom
 				// chart draws with no series.
 				if( this.z0kdk() != null && this.z0kdk().Count > 0 )
 				{
-					List<RenraNia.Writer.Dom.DCChartDataItemList> dataLists = this.z0kdk().z0zfk() ;
+					List<RenraNia.Writer.Dom.DCChartDataItemList> dataLists = this.z0kdk().SplitBySeries() ;
 					// Adds one ChartItem per list from the grouping. Each value keeps a back
 					// reference to its owning item.
 					foreach( RenraNia.Writer.Dom.DCChartDataItemList list in dataLists )
 					{
 						ChartItem citem = new ChartItem();
 						this._ChartCreator.z0fdk().Add( citem );
-						citem.Text = list.z0ldk;
+						citem.Text = list.SeriesName;
 						citem.Values = new ChartItemValueCollection();
 						foreach( DCChartDataItem item in list )
 						{
@@ -439,7 +439,7 @@ namespace RenraNia.Writer.Dom
 							cv.z0wdk = citem;
 							cv.AxisText = item.GroupName;
 							cv.ChartStyle = item.ChartStyle;
-							cv.Color = item.z0kdk();
+							cv.Color = item.GetColor();
 							cv.z0zfk( item.z0zfk() );
 							cv.Link = item.Link;
 							// Converts through int, so the two enums must keep matching numeric
