@@ -366,7 +366,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0gbk)
                 {
-                    table.z0adk(reader.z0wdk());
+                    table.z0cdk(reader.z0edk());
                 }
                 else if (name == z0ZzZzvmk.z0dvj)
                 {

@@ -187,7 +187,7 @@ namespace zzz
                 }
                 else if ((object)localName == (object)z0gbk)
                 {
-                	element.z0adk(context.z0zfk(reader.Value));
+                	element.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
                 else if ((object)localName == (object)z0rtj)
                 {

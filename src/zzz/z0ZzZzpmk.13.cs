@@ -220,7 +220,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0gbk)
 				{
-					p1.z0adk(p0.z0wdk());
+					p1.z0cdk(p0.z0edk());
 				}
 				else if (b == z0ZzZzvmk.z0rtj)
 				{

@@ -158,7 +158,7 @@ namespace zzz{
                         subDocElement.z0ldk(reader.z0edk());
                     }
                     else if (name == z0ZzZzvmk.z0gbk) {
-                        subDocElement.z0adk(reader.z0wdk());
+                        subDocElement.z0cdk(reader.z0edk());
                     }
                     else if (name == z0ZzZzvmk.z0qmk) {
                         subDocElement.z0sdk(reader.z0wdk());

@@ -214,7 +214,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0gbk)
                 {
-                    row.z0adk(reader.z0wdk());
+                    row.z0cdk(reader.z0edk());
                 }
                 else if (name == z0ZzZzvmk.z0toj)
                 {

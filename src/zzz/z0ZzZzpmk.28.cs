@@ -201,7 +201,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0gbk)
                 {
-                    instance.z0adk(reader.z0wdk());
+                    instance.z0cdk(reader.z0edk());
                 }
                 else if (name == z0ZzZzvmk.z0qmk)
                 {

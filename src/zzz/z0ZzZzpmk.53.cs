@@ -416,7 +416,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0gbk)
                 {
-                    cell.z0adk(reader.z0wdk());
+                    cell.z0cdk(reader.z0edk());
                 }
                 else if (name == z0ZzZzvmk.z0qmk)
                 {

@@ -203,7 +203,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0gbk)
                 {
-                    p1.z0adk(p0.z0wdk());
+                    p1.z0cdk(p0.z0edk());
                 }
                 else if (name == z0ZzZzvmk.z0qmk)
                 {

@@ -165,7 +165,7 @@ namespace zzz
 				}
 				else if (name == z0ZzZzvmk.z0gbk)
 				{
-					element.z0adk(reader.z0wdk());
+					element.z0cdk(reader.z0edk());
 				}
 				else if (name == z0ZzZzvmk.z0rtj)
 				{

@@ -262,7 +262,7 @@ namespace zzz
                     }
                     else if (name == z0ZzZzvmk.z0gbk)
                     {
-                        field.z0adk(reader.z0wdk());
+                        field.z0cdk(reader.z0edk());
                     }
                     else if (name == z0ZzZzvmk.z0rtj)
                     {

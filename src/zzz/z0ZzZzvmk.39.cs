@@ -282,7 +282,7 @@ namespace zzz
 				}
 				else if( ReferenceEquals( name, z0gbk ) )
 				{
-					element.z0adk( serializer.z0zfk( xmlReader.Value ) );
+					element.z0cdk(System.Xml.XmlConvert.ToBoolean(xmlReader.Value));
 				}
 				else if( ReferenceEquals( name, z0qmk ) )
 				{

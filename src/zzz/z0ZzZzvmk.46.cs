@@ -90,7 +90,7 @@ namespace zzz
 				}
 				else if( object.ReferenceEquals( name , z0gbk ))
 				{
-					element.z0adk( serializer.z0zfk( reader.Value ));
+					element.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
 				}
 				else if( object.ReferenceEquals( name , z0qmk ))
 				{

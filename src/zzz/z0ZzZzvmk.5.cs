@@ -156,7 +156,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0gbk)
                 {
-                    cell.z0adk(source.z0zfk(reader.Value));
+                    cell.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
                 else if ((object)name == (object)z0qmk)
                 {

@@ -96,7 +96,7 @@ namespace zzz
                 }
                 else if( (object)localName == (object)z0gbk )
                 {
-                    element . z0adk ( serializer . z0zfk ( xmlReader . Value ) ) ;
+                    element .z0cdk(System.Xml.XmlConvert.ToBoolean(xmlReader.Value)) ;
                 }
                 else if( (object)localName == (object)z0qmk )
                 {

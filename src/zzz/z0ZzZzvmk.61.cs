@@ -174,7 +174,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0gbk)
                 {
-                    p1.z0adk(p0.z0zfk(reader.Value));
+                    p1.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
                 else if ((object)name == (object)z0rtj)
                 {

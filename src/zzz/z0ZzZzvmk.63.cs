@@ -154,7 +154,7 @@ namespace zzz
                 }
                 else if ( (object)_attName == (object)z0gbk)
                 {
-                    table.z0adk( reader.z0zfk( _xmlReader.Value));
+                    table.z0cdk(System.Xml.XmlConvert.ToBoolean(_xmlReader.Value));
                 }
                 else if ( (object)_attName == (object)z0lwj)
                 {

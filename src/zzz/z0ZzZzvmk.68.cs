@@ -258,7 +258,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0gbk)
 				{
-					element.z0adk(context.z0zfk(reader.Value));
+					element.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
 				}
 				else if ((object)name == (object)z0rsj)
 				{

@@ -148,7 +148,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0gbk)
                 {
-                    element.z0adk(serializer.z0zfk(reader.Value));
+                    element.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
                 else if ((object)name == (object)z0rtj)
                 {

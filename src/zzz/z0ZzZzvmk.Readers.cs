@@ -113,7 +113,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0gbk)
                 {
-                    element.z0adk(source.z0zfk(reader.Value));
+                    element.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
                 else if ((object)name == (object)z0rtj)
                 {
@@ -1070,7 +1070,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0gbk)
                 {
-                    p1.z0adk(source.z0zfk(reader.Value));
+                    p1.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
                 else if ((object)name == (object)z0qmk)
                 {
@@ -1372,7 +1372,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0gbk)
                 {
-                    subDocElement.z0adk(source.z0zfk(reader.Value));
+                    subDocElement.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
                 else if ((object)name == (object)z0qmk)
                 {

@@ -214,7 +214,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0gbk)
                 {
-                    row.z0adk(source.z0zfk(reader.Value));
+                    row.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
                 else if ((object)name == (object)z0toj)
                 {

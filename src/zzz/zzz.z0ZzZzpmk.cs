@@ -209,7 +209,7 @@ namespace zzz
                 else if (name == z0ZzZzvmk.z0rnj)
                     element.EnableValueValidate = reader.z0edk();
                 else if (name == z0ZzZzvmk.z0gbk)
-                    element.z0adk(reader.z0wdk());
+                    element.z0cdk(reader.z0edk());
                 else if (name == z0ZzZzvmk.z0qmk)
                     element.z0sdk(reader.z0wdk());
                 else if (name == z0ZzZzvmk.z0dvj)
