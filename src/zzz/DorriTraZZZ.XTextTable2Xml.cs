@@ -213,7 +213,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0qmk)
                 {
-                    table.z0sdk(reader.z0wdk());
+                    table.z0idk(reader.z0wdk());
                 }
                 else if (name == z0ZzZzvmk.z0hmk)
                 {

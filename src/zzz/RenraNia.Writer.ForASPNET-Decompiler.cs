@@ -228,7 +228,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0qmk)
 				{
-					element.z0sdk(reader.z0wdk());
+					element.z0idk(reader.z0wdk());
 				}
 				else if (name == z0ZzZzvmk.z0dvj)
 				{
@@ -251,7 +251,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0lvk)
 				{
-					element.z0kdk(reader.z0wdk());
+					element.InnerValue = reader.z0wdk();
 				}
 				else if (name == z0ZzZzvmk.z0xfj)
 				{
@@ -337,7 +337,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0thj)
 				{
-					((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk(reader.z0wdk());
+					((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = reader.z0wdk();
 				}
 				else if (name == z0ZzZzvmk.z0agj)
 				{

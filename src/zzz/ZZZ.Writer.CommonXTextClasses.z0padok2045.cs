@@ -199,7 +199,7 @@ namespace zzz
                 }
                 else if ((object)localName == (object)z0qmk)
                 {
-                	element.z0sdk(context.z0zfk(reader.Value));
+                	element.z0idk(context.z0zfk(reader.Value));
                 }
                 else if ((object)localName == (object)z0nvk)
                 {
@@ -211,7 +211,7 @@ namespace zzz
                 }
                 else if ((object)localName == (object)z0lvk)
                 {
-                	element.z0kdk(context.z0zfk(reader.Value));
+                	element.InnerValue = context.z0zfk(reader.Value);
                 }
                 else if ((object)localName == (object)z0xfj)
                 {
@@ -281,7 +281,7 @@ namespace zzz
                 }
                 else if ((object)localName == (object)z0thj)
                 {
-                	((XTextFieldElementBase)element).z0ldk(context.z0zfk(reader.Value));
+                	((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = context.z0zfk(reader.Value);
                 }
                 else if ((object)localName == (object)z0agj)
                 {

@@ -240,7 +240,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0qmk)
 				{
-					p1.z0sdk(p0.z0wdk());
+					p1.z0idk(p0.z0wdk());
 				}
 				else if (b == z0ZzZzvmk.z0dvj)
 				{
@@ -351,7 +351,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0thj)
 				{
-					((XTextFieldElementBase)p1).z0ldk(p0.z0wdk());
+					((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).StartBorderText = p0.z0wdk();
 				}
 				else if (b == z0ZzZzvmk.z0agj)
 				{

@@ -161,7 +161,7 @@ namespace zzz{
                         subDocElement.z0cdk(reader.z0edk());
                     }
                     else if (name == z0ZzZzvmk.z0qmk) {
-                        subDocElement.z0sdk(reader.z0wdk());
+                        subDocElement.z0idk(reader.z0wdk());
                     }
                     else if (name == z0ZzZzvmk.z0cgj) {
                         subDocElement.z0hdk(reader.z0wdk());

@@ -69,7 +69,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0qmk)
                 {
-                    row.z0sdk(reader.z0wdk());
+                    row.z0idk(reader.z0wdk());
                 }
                 else if (name == z0ZzZzvmk.z0jpk)
                 {

@@ -398,7 +398,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0qmk)
                 {
-                    element.z0sdk(reader.z0wdk());
+                    element.z0idk(reader.z0wdk());
                 }
                 else if (name == z0ZzZzvmk.z0wrj)
                 {

@@ -205,7 +205,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0qmk)
                 {
-                    instance.z0sdk(reader.z0wdk());
+                    instance.z0idk(reader.z0wdk());
                 }
                 else if (name == z0ZzZzvmk.z0dvj)
                 {

@@ -152,7 +152,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0qmk)
                 {
-                    p1.z0sdk(p0.z0wdk());
+                    p1.z0idk(p0.z0wdk());
                 }
                 else if (name == z0ZzZzvmk.z0dvj)
                 {

@@ -171,7 +171,7 @@ element . z0zfk ( reader . z0edk (  )  )  ;
 }
 else if ( name == z0ZzZzvmk.z0qmk )
 {
-element . z0sdk ( reader . z0wdk (  )  )  ;
+element .z0idk( reader . z0wdk (  )  )  ;
 }
 else if ( name == z0ZzZzvmk.z0dvj )
 {
@@ -236,7 +236,7 @@ element . z0ddk ( z0qdk ( reader  , new RenraNia.Writer.Script.VBScriptItemList 
 }
 else if ( name == z0ZzZzvmk.z0thj )
 {
-element . z0ldk ( reader . z0wdk (  )  )  ;
+((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText =  reader . z0wdk (  )  ;
 }
 else if ( name == z0ZzZzvmk.z0agj )
 {

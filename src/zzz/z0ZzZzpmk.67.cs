@@ -177,7 +177,7 @@ namespace zzz
 				}
 				else if (name == z0ZzZzvmk.z0qmk)
 				{
-					element.z0sdk(reader.z0wdk());
+					element.z0idk(reader.z0wdk());
 				}
 				else if (name == z0ZzZzvmk.z0nvk)
 				{
@@ -253,7 +253,7 @@ namespace zzz
 				}
 				else if (name == z0ZzZzvmk.z0thj)
 				{
-					((XTextFieldElementBase)element).z0ldk(reader.z0wdk());
+					((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = reader.z0wdk();
 				}
 				else if (name == z0ZzZzvmk.z0gjj)
 				{

@@ -330,7 +330,7 @@ namespace zzz
                 {
                     // This call goes through the field's own type, not the XTextElement cast used
 					// two branches above. The two same-named calls are not interchangeable.
-					element.z0kdk(reader.z0wdk());
+					element.InnerValue = reader.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0iwk)
                 {
@@ -415,7 +415,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0qmk)
                 {
-                    element.z0sdk(reader.z0wdk());
+                    element.z0idk(reader.z0wdk());
                 }
                 else if (name == z0ZzZzvmk.z0oij)
                 {
@@ -443,7 +443,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0thj)
                 {
-                    ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk(reader.z0wdk());
+                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = reader.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0dyk)
                 {

@@ -276,7 +276,7 @@ namespace zzz
                     }
                     else if (name == z0ZzZzvmk.z0qmk)
                     {
-                        field.z0sdk(reader.z0wdk());
+                        field.z0idk(reader.z0wdk());
                     }
                     else if (name == z0ZzZzvmk.z0dvj)
                     {
@@ -353,7 +353,7 @@ namespace zzz
                     }
                     else if (name == z0ZzZzvmk.z0thj)
                     {
-                        field.z0ldk(reader.z0wdk());
+                        ((RenraNia.Writer.Dom.XTextInputFieldElementBase)field).StartBorderText = reader.z0wdk();
                     }
                     else if (name == z0ZzZzvmk.z0agj)
                     {

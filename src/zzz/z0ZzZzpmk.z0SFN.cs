@@ -137,7 +137,7 @@ namespace zzz
 				}
 				else if (text == z0ZzZzvmk.z0qmk)
 				{
-					element.z0sdk(reader.z0wdk());
+					element.z0idk(reader.z0wdk());
 				}
 				else if (text == z0ZzZzvmk.z0dvj)
 				{

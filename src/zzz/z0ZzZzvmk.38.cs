@@ -87,7 +87,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0qmk)
 				{
-					element.z0sdk(serializer.z0zfk(reader.Value));
+					element.z0idk(serializer.z0zfk(reader.Value));
 				}
 				else if ((object)name == (object)z0lwj)
 				{

@@ -286,7 +286,7 @@ namespace zzz
 				}
 				else if( ReferenceEquals( name, z0qmk ) )
 				{
-					element.z0sdk( serializer.z0zfk( xmlReader.Value ) );
+					element.z0idk( serializer.z0zfk( xmlReader.Value ) );
 				}
 				else if( ReferenceEquals( name, z0lwj ) )
 				{

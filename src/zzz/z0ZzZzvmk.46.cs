@@ -94,7 +94,7 @@ namespace zzz
 				}
 				else if( object.ReferenceEquals( name , z0qmk ))
 				{
-					element.z0sdk( serializer.z0zfk( reader.Value ));
+					element.z0idk( serializer.z0zfk( reader.Value ));
 				}
 				else if( object.ReferenceEquals( name , z0lwj ))
 				{

@@ -120,7 +120,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0qmk)
                 {
-                    p1.z0sdk(p0.z0zfk(reader.Value));
+                    p1.z0idk(p0.z0zfk(reader.Value));
                 }
                 else if ((object)name == (object)z0lwj)
                 {
@@ -176,7 +176,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0thj)
                 {
-                    p1.z0ldk(p0.z0zfk(reader.Value));
+                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).StartBorderText = p0.z0zfk(reader.Value);
                 }
                 else if ((object)name == (object)z0agj)
                 {

@@ -160,7 +160,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0qmk)
                 {
-                    cell.z0sdk(source.z0zfk(reader.Value));
+                    cell.z0idk(source.z0zfk(reader.Value));
                 }
                 else if ((object)name == (object)z0lwj)
                 {

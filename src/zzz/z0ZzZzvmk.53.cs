@@ -100,7 +100,7 @@ namespace zzz
                 }
                 else if( (object)localName == (object)z0qmk )
                 {
-                    element . z0sdk ( serializer . z0zfk ( xmlReader . Value ) ) ;
+                    element .z0idk( serializer . z0zfk ( xmlReader . Value ) ) ;
                 }
                 else if( (object)localName == (object)z0lwj )
                 {

@@ -190,7 +190,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0qmk)
                 {
-                    element.z0sdk(serializer.z0zfk(reader.Value));
+                    element.z0idk(serializer.z0zfk(reader.Value));
                 }
                 else if ((object)name == (object)z0nvk)
                 {
@@ -267,7 +267,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0thj)
                 {
-                    ((XTextFieldElementBase)element).z0ldk(serializer.z0zfk(reader.Value));
+                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = serializer.z0zfk(reader.Value);
                 }
                 else if ((object)name == (object)z0gjj)
                 {

@@ -51,7 +51,7 @@ namespace zzz
                     // z0sdk is also called from the integer attribute further down, and z0gdk from
                     // two attributes. If both of a pair are present, the calls run in the order
                     // the attributes appear.
-                    table.z0sdk( reader.z0zfk( _xmlReader.Value));
+                    table.z0idk( reader.z0zfk( _xmlReader.Value));
                 }
                 else if ( (object)_attName == (object)z0hmk)
                 {

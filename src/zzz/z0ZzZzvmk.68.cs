@@ -33,7 +33,7 @@ namespace zzz
 				{
 					// This call goes through the field's own type, not the XTextElement cast used
 					// two branches above. The two same-named calls are not interchangeable.
-					element.z0kdk(context.z0zfk(reader.Value));
+					element.InnerValue = context.z0zfk(reader.Value);
 				}
 				else if ((object)name == (object)z0iwk)
 				{
@@ -118,7 +118,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0qmk)
 				{
-					element.z0sdk(context.z0zfk(reader.Value));
+					element.z0idk(context.z0zfk(reader.Value));
 				}
 				else if ((object)name == (object)z0oij)
 				{
@@ -146,7 +146,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0thj)
 				{
-					((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk(context.z0zfk(reader.Value));
+					((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = context.z0zfk(reader.Value);
 				}
 				else if ((object)name == (object)z0dyk)
 				{

@@ -125,7 +125,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0qmk)
                 {
-                    element.z0sdk(source.z0zfk(reader.Value));
+                    element.z0idk(source.z0zfk(reader.Value));
                 }
                 else if ((object)name == (object)z0lwj)
                 {
@@ -169,7 +169,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0thj)
                 {
-                    element.z0ldk(source.z0zfk(reader.Value));
+                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = source.z0zfk(reader.Value);
                 }
                 else if ((object)name == (object)z0agj)
                 {
@@ -1074,7 +1074,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0qmk)
                 {
-                    p1.z0sdk(source.z0zfk(reader.Value));
+                    p1.z0idk(source.z0zfk(reader.Value));
                 }
                 else if ((object)name == (object)z0toj)
                 {
@@ -1376,7 +1376,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0qmk)
                 {
-                    subDocElement.z0sdk(source.z0zfk(reader.Value));
+                    subDocElement.z0idk(source.z0zfk(reader.Value));
                 }
                 else if ((object)name == (object)z0cgj)
                 {

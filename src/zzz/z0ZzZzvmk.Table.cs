@@ -122,7 +122,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0qmk)
                 {
-                    row.z0sdk(source.z0zfk(reader.Value));
+                    row.z0idk(source.z0zfk(reader.Value));
                 }
                 else if ((object)name == (object)z0jpk)
                 {

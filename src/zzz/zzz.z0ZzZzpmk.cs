@@ -211,7 +211,7 @@ namespace zzz
                 else if (name == z0ZzZzvmk.z0gbk)
                     element.z0cdk(reader.z0edk());
                 else if (name == z0ZzZzvmk.z0qmk)
-                    element.z0sdk(reader.z0wdk());
+                    element.z0idk(reader.z0wdk());
                 else if (name == z0ZzZzvmk.z0dvj)
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)

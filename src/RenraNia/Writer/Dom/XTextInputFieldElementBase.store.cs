@@ -1,0 +1,45 @@
+using System.ComponentModel;
+
+namespace RenraNia.Writer.Dom
+{
+    public abstract partial class XTextInputFieldElementBase
+    {
+        private string _z0oij = null;
+        /// <summary>
+        /// Text value the storage formats keep under the attribute key z0oij
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new string z0cdk()
+        {
+            return this._z0oij;
+        }
+
+        /// <summary>
+        /// Set the text value kept under the attribute key z0oij
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0ldk(string value)
+        {
+            this._z0oij = value;
+        }
+
+        private string _z0jik = null;
+        /// <summary>
+        /// Text value the storage formats keep under the attribute key z0jik
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new string z0ydk()
+        {
+            return this._z0jik;
+        }
+
+        /// <summary>
+        /// Set the text value kept under the attribute key z0jik
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0jdk(string value)
+        {
+            this._z0jik = value;
+        }
+    }
+}
