@@ -248,7 +248,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0zej)
                 {
-                    table.z0gdk(reader.z0kdk(z0ZzZzvmk.z0kzk));
+                    table.Alignment = (RenraNia.Writer.Dom.DCTableAlignment)reader.z0kdk(z0ZzZzvmk.z0kzk);
                 }
                 else if (name == z0ZzZzvmk.z0hbj)
                 {

@@ -279,7 +279,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0hej)
 				{
-					element.z0hdk((int)z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.z0adk()));
+					element.MoveFocusHotKey = z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.z0adk());
 				}
 				else if (name == z0ZzZzvmk.z0ock)
 				{
@@ -377,7 +377,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0ibk)
 				{
-					((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk(reader.z0edk());
+					element.UserEditable = reader.z0edk();
 				}
 				else if (name == z0ZzZzvmk.z0dvk)
 				{

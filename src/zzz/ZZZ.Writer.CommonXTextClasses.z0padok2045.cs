@@ -241,7 +241,7 @@ namespace zzz
                 {
                 	// The hot key value is parsed as the enum and then passed on as its integer
                 	// value.
-                	element.z0hdk((int) z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.Value));
+                	element.MoveFocusHotKey = z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.Value);
                 }
                 else if ((object)localName == (object)z0ock)
                 {
@@ -313,7 +313,7 @@ namespace zzz
                 }
                 else if ((object)localName == (object)z0ibk)
                 {
-                	((XTextInputFieldElementBase)element).z0ldk(System.Xml.XmlConvert.ToBoolean(reader.Value));
+                	element.UserEditable = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
                 else if ((object)localName == (object)z0dvk)
                 {

@@ -297,7 +297,7 @@ namespace zzz
 				{
 					// The result is converted to int before it is passed on, so the setter
 					// receives the numeric value rather than the enum.
-					p1.z0hdk((int)z0ZzZzgpj<MoveFocusHotKeys>.z0zfk(p0.z0adk()));
+					p1.MoveFocusHotKeys = z0ZzZzgpj<MoveFocusHotKeys>.z0zfk(p0.z0adk());
 				}
 				else if (b == z0ZzZzvmk.z0ock)
 				{
@@ -413,7 +413,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0fgj)
 				{
-					p1.z0jdk(p0.z0kdk(z0ZzZzvmk.z0wpk));
+					p1.ContentViewEncryptType = (RenraNia.Writer.ContentViewEncryptType)p0.z0kdk(z0ZzZzvmk.z0wpk);
 				}
 				else if (b == z0ZzZzvmk.z0nck)
 				{

@@ -76,7 +76,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0tek)
                 {
-                    element.z0jdk(reader.z0edk());
+                    element.AutoFixFontSize = reader.z0edk();
                 }
                 else if (name == z0ZzZzvmk.z0dxk)
                 {
@@ -253,7 +253,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0hej)
                 {
-                    element.z0hdk((int)z0ZzZzgpj<MoveFocusHotKeys>.z0zfk(reader.z0adk()));
+                    element.MoveFocusHotKey = z0ZzZzgpj<MoveFocusHotKeys>.z0zfk(reader.z0adk());
                 }
                 else if (name == z0ZzZzvmk.z0ock)
                 {

@@ -85,7 +85,7 @@ namespace zzz{
                         subDocElement.InsertEmptyPageForNewPage = reader.z0edk();
                     }
                     else if (name == z0ZzZzvmk.z0shj) {
-                        subDocElement.z0zfk(reader.z0edk());
+                        subDocElement.IsCollapsed = reader.z0edk();
                     }
                     else if (name == "JavaScriptForClick") {
                         subDocElement.JavaScriptForClick = reader.z0wdk();

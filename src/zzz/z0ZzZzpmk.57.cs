@@ -244,7 +244,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0shj)
                 {
-                    p1.z0zfk(p0.z0edk());
+                    p1.IsCollapsed = p0.z0edk();
                 }
                 else if (name == z0ZzZzvmk.z0xfj)
                 {

@@ -221,7 +221,7 @@ namespace zzz
 				}
 				else if (name == z0ZzZzvmk.z0hej)
 				{
-					element.z0hdk((int)z0ZzZzgpj<MoveFocusHotKeys>.z0zfk(reader.z0wdk()));
+					element.MoveFocusHotKey = z0ZzZzgpj<MoveFocusHotKeys>.z0zfk(reader.z0wdk());
 				}
 				else if (name == z0ZzZzvmk.z0wrj)
 				{

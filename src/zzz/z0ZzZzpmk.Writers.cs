@@ -375,7 +375,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0hej)
                 {
-                    element.z0hdk((int)z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.z0adk()));
+                    element.MoveFocusHotKey = z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.z0adk());
                 }
                 else if (name == z0ZzZzvmk.z0rzk)
                 {
@@ -431,7 +431,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0fgj)
                 {
-                    element.z0jdk(reader.z0kdk(z0ZzZzvmk.z0wpk));
+                    element.ViewEncryptType = (RenraNia.Writer.ContentViewEncryptType)reader.z0kdk(z0ZzZzvmk.z0wpk);
                 }
                 else if (name == z0ZzZzvmk.z0kyj)
                 {

@@ -235,7 +235,7 @@ namespace zzz
                 else if ((object)name == (object)z0hej)
                 {
                     // The parsed MoveFocusHotKeys value is stored as its underlying int.
-                    element.z0hdk((int)z0ZzZzgpj<MoveFocusHotKeys>.z0zfk(reader.Value));
+                    element.MoveFocusHotKey = z0ZzZzgpj<MoveFocusHotKeys>.z0zfk(reader.Value);
                 }
                 else if ((object)name == (object)z0wrj)
                 {

@@ -233,7 +233,7 @@ namespace zzz
                 else if ((object)name == (object)z0hej)
                 {
                     // The parsed MoveFocusHotKeys value is passed on as its underlying int.
-                    p1.z0hdk((int)z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.Value));
+                    p1.MoveFocusHotKey = z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.Value);
                 }
                 else if ((object)name == (object)z0ock)
                 {

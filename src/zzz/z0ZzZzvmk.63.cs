@@ -86,7 +86,7 @@ namespace zzz
                 }
                 else if ( (object)_attName == (object)z0zej)
                 {
-                    table.z0gdk( z0ZzZzcmk.z0zfk( _xmlReader.Value, z0kzk));
+                    table.Alignment = (RenraNia.Writer.Dom.DCTableAlignment) z0ZzZzcmk.z0zfk( _xmlReader.Value, z0kzk);
                 }
                 else if ( (object)_attName == (object)z0hbj)
                 {

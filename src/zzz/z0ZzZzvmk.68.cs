@@ -78,7 +78,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0hej)
 				{
-					element.z0hdk((int)z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.Value));
+					element.MoveFocusHotKey = z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.Value);
 				}
 				else if ((object)name == (object)z0rzk)
 				{
@@ -134,7 +134,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0fgj)
 				{
-					element.z0jdk(z0ZzZzcmk.z0zfk(reader.Value, z0wpk));
+					element.ViewEncryptType = (RenraNia.Writer.ContentViewEncryptType)z0ZzZzcmk.z0zfk(reader.Value, z0wpk);
 				}
 				else if ((object)name == (object)z0kyj)
 				{

@@ -208,7 +208,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0hej)
                 {
-                    element.z0hdk((int)z0ZzZzgpj<MoveFocusHotKeys>.z0zfk(reader.Value));
+                    element.MoveFocusHotKeys = z0ZzZzgpj<MoveFocusHotKeys>.z0zfk(reader.Value);
                 }
                 else if ((object)name == (object)z0ock)
                 {
@@ -296,7 +296,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0fgj)
                 {
-                    element.z0jdk(z0ZzZzcmk.z0zfk(reader.Value, z0wpk));
+                    element.ContentViewEncryptType = (RenraNia.Writer.ContentViewEncryptType)z0ZzZzcmk.z0zfk(reader.Value, z0wpk);
                 }
                 else if ((object)name == (object)z0nck)
                 {

@@ -1094,7 +1094,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0shj)
                 {
-                    p1.z0zfk(XmlConvert.ToBoolean(reader.Value));
+                    p1.IsCollapsed = XmlConvert.ToBoolean(reader.Value);
                 }
                 else if ((object)name == (object)z0xfj)
                 {
@@ -1348,7 +1348,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0shj)
                 {
-                    subDocElement.z0zfk(XmlConvert.ToBoolean(reader.Value));
+                    subDocElement.IsCollapsed = XmlConvert.ToBoolean(reader.Value);
                 }
                 else if ((object)name == (object)z0ptk)
                 {

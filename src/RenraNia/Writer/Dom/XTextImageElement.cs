@@ -15,7 +15,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XImage")]
-    public class XTextImageElement : XTextObjectElement
+    public partial class XTextImageElement : XTextObjectElement
     {
         /// <summary>
         /// Initialize object

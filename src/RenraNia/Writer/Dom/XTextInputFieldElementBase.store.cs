@@ -41,5 +41,14 @@ namespace RenraNia.Writer.Dom
         {
             this._z0jik = value;
         }
+
+        /// <summary>
+        /// Set how the content is hidden when viewed, kept under the attribute key z0fgj; the field
+        /// kinds that read it through here have no such setting (their z0qsk() answers None), so it is not kept
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0jdk(int value)
+        {
+        }
     }
 }
