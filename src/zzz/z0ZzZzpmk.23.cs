@@ -93,10 +93,10 @@ namespace zzz
 					);
 			// The colour is compared by its 32-bit ARGB value, so any colour equal to 16777215 in
 			// that form is omitted, whatever its name.
-			if ( text.z0ddk().ToArgb() != 16777215 )
+			if ( text.BackgroundTextColor.ToArgb() != 16777215 )
 				writer.z0ldk( 
 				z0ZzZzvmk.z0kvk 
-					, text.z0ddk() 
+					, text.BackgroundTextColor 
 					);
 			// The value 2 is left unwritten. Any other value is cast to DCBooleanValueHasDefault
 			// before it is turned into text.

@@ -287,7 +287,7 @@ namespace zzz
 			{
 				p0.z0ldk(z0ZzZzvmk.z0bmj, p1.z0hsk());
 			}
-			color = ((XTextFieldElementBase)p1).z0rdk();
+			color = ((XTextFieldElementBase)p1).TextColor;
 			if (color.ToArgb() != 16777215)
 			{
 				p0.z0ldk(z0ZzZzvmk.z0waj, p1.TextColor);

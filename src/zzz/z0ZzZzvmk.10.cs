@@ -50,7 +50,7 @@ namespace zzz
 				writer.z0ldk(z0xvk, z0qdk(element.AutoHideMode));
 			}
 			writer.z0ldk(z0iwk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
-			color = ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ddk();
+			color = ((RenraNia.Writer.Dom.XTextFieldElementBase)element).BackgroundTextColor;
 			// 16777215 is 0x00FFFFFF, which is alpha 0 with white RGB, the ARGB of
 			// Color.Transparent. ToArgb compares only the value, so a named color and an equal
 			// FromArgb color count as the same default.
@@ -204,7 +204,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0ckj, z0qdk(element.z0ldk()));
 			}
-			color = ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0rdk();
+			color = ((RenraNia.Writer.Dom.XTextFieldElementBase)element).TextColor;
 			if (color.ToArgb() != 16777215)
 			{
 				writer.z0ldk(z0waj, element.TextColor);

@@ -53,7 +53,7 @@ namespace zzz
                 writer.z0ldk(z0xvk, z0qdk(element.AutoHideMode));
             }
             writer.z0ldk(z0iwk, ((XTextInputFieldElementBase) element).z0jdk());
-            Color color = ((XTextFieldElementBase) element).z0ddk();
+            Color color = element.BackgroundTextColor;
             // Color.White.ToArgb() is 0xFFFFFFFF, and masking it with 0xFFFFFF gives 0x00FFFFFF
             // (16777215). Only white with zero alpha is skipped, so opaque white (-1) is still
             // written.
@@ -61,9 +61,9 @@ namespace zzz
             {
                 writer.z0ldk(z0kvk, element.BackgroundTextColor);
             }
-            if (((XTextFieldElementBase) element).z0udk() != DCBooleanValueHasDefault.Default)
+            if ((DCBooleanValueHasDefault)((XTextFieldElementBase) element).z0udk() != DCBooleanValueHasDefault.Default)
             {
-                writer.z0ldk(z0eok, z0qdk(((XTextFieldElementBase) element).z0udk()));
+                writer.z0ldk(z0eok, z0qdk((DCBooleanValueHasDefault)((XTextFieldElementBase) element).z0udk()));
             }
             color = element.BorderColor;
             // ToArgb() is 0 only for transparent black with alpha 0, which is also what
@@ -76,9 +76,9 @@ namespace zzz
             {
                 writer.z0ldk(z0qak, z0qdk(element.BorderTextPosition));
             }
-            if (element.z0xdk() != DCVisibleState.Visible)
+            if ((DCVisibleState)element.z0xdk() != DCVisibleState.Visible)
             {
-                writer.z0ldk(z0jbj, z0qdk(element.z0xdk()));
+                writer.z0ldk(z0jbj, z0qdk((DCVisibleState)element.z0xdk()));
             }
             if (element.BringoutToSave)
             {
@@ -148,9 +148,9 @@ namespace zzz
             writer.z0ldk(z0xfj, element.JavaScriptForClick);
             writer.z0ldk(z0tzk, element.JavaScriptForDoubleClick);
             writer.z0ldk(z0oij, element.z0cdk());
-            if (((XTextFieldElementBase) element).z0idk() != DCBooleanValueHasDefault.Default)
+            if ((DCBooleanValueHasDefault)((XTextFieldElementBase) element).z0idk() != DCBooleanValueHasDefault.Default)
             {
-                writer.z0ldk(z0bvk, z0qdk(((XTextFieldElementBase) element).z0idk()));
+                writer.z0ldk(z0bvk, z0qdk((DCBooleanValueHasDefault)((XTextFieldElementBase) element).z0idk()));
             }
             writer.z0ldk(z0fkj, element.LimitedInputChars);
             if (element.MaxInputLength != 0)
@@ -166,9 +166,9 @@ namespace zzz
             {
                 writer.z0ldk(z0wrj, ((XTextContainerElement) element).z0edk());
             }
-            if (element.z0ndk() != DCBooleanValue.Inherit)
+            if ((DCBooleanValue)element.z0ndk() != DCBooleanValue.Inherit)
             {
-                writer.z0ldk(z0kdj, z0qdk(element.z0ndk()));
+                writer.z0ldk(z0kdj, z0qdk((DCBooleanValue)element.z0ndk()));
             }
             if (!element.PrintGrid)
             {
@@ -204,7 +204,7 @@ namespace zzz
                 writer.z0kdk(z0bmj, element.z0hsk());
             }
             writer.z0ldk(z0xsk, element.Text);
-            color = ((XTextFieldElementBase) element).z0rdk();
+            color = element.TextColor;
             if (color.ToArgb() != (Color.White.ToArgb() & 0xffffff))
             {
                 writer.z0ldk(z0waj, element.TextColor);

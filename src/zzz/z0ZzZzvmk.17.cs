@@ -24,7 +24,7 @@ namespace zzz
             // This colour is read here, before the variable is reused for the other colours below.
             // The attribute itself is written further down, and it is written only when this early
             // check passed.
-            System.Drawing.Color color = element.z0rdk();
+            System.Drawing.Color color = element.TextColor;
             // Color.ToArgb() returning 16777215 is 0x00FFFFFF: alpha 0 with all three colour
             // channels at 255, the value of Color.Transparent. A colour equal to that is left out.
             bool writeColor = color.ToArgb() != 16777215;

@@ -480,7 +480,7 @@ namespace zzz
             {
                 p0.z0ldk(z0bmj, p1.z0hsk());
             }
-            color = ((XTextFieldElementBase)p1).z0rdk();
+            color = ((XTextFieldElementBase)p1).TextColor;
             if (color.ToArgb() != 16777215)
             {
                 p0.z0ldk(z0waj, p1.TextColor);

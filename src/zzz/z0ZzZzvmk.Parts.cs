@@ -356,7 +356,7 @@ namespace zzz
                 p0.z0ldk(z0nck, p1.Visible);
             }
             p0.z0ldk(z0imk, p1.z0zdk());
-            System.Drawing.Color color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0ddk();
+            System.Drawing.Color color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).BackgroundTextColor;
             // 16777215 is 0x00FFFFFF: alpha 0 with R, G and B at 255, the ARGB of
             // Color.Transparent. Opaque white has a ToArgb() of -1, so it is still written. The
             // same test applies to the next colour.
@@ -364,7 +364,7 @@ namespace zzz
             {
                 p0.z0ldk(z0kvk, p1.BackgroundTextColor);
             }
-            color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0rdk();
+            color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).TextColor;
             if (color.ToArgb() != 16777215)
             {
                 p0.z0ldk(z0waj, p1.TextColor);

@@ -50,5 +50,37 @@ namespace RenraNia.Writer.Dom
         public void z0jdk(int value)
         {
         }
+
+        private int _z0kdj = (int)DCBooleanValue.Inherit;
+        /// <summary>
+        /// The three-state value (a DCBooleanValue number, Inherit when not set) the storage formats keep
+        /// under the attribute key z0kdj
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new int z0ndk()
+        {
+            return this._z0kdj;
+        }
+
+        /// <summary>
+        /// Set the three-state value kept under the attribute key z0kdj (the field base's z0ldk(int) is its
+        /// border state)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new void z0ldk(int value)
+        {
+            this._z0kdj = value;
+        }
+
+        /// <summary>
+        /// TabStop as the storage formats write it under the attribute key z0bmj: an input field's own
+        /// setting, true for the field kinds that have none (z0zfk(bool) sets it)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new bool z0hsk()
+        {
+            XTextInputFieldElement field = this as XTextInputFieldElement;
+            return field == null || field.TabStop != DCBooleanValue.False;
+        }
     }
 }
