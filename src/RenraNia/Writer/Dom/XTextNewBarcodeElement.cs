@@ -16,7 +16,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XNewBarcode")]
-    public class XTextNewBarcodeElement : XTextObjectElement
+    public class XTextNewBarcodeElement : XTextLabelElementBase
     {
         /// <summary>
         /// Initialize object

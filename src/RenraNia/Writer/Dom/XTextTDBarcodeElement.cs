@@ -14,7 +14,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XTDBarcode")]
-    public class XTextTDBarcodeElement : XTextObjectElement
+    public class XTextTDBarcodeElement : XTextLabelElementBase
     {
         /// <summary>
         /// Initialize object
