@@ -53,9 +53,9 @@ namespace zzz
                 z0qdk(writer, element.z0wdk());
                 writer.z0hdk();
             }
-            if (!element.z0ydk())
+            if (!element.z0adk())
             {
-                writer.z0ldk(z0ZzZzvmk.z0unj, element.z0ydk());
+                writer.z0ldk(z0ZzZzvmk.z0unj, element.z0adk());
             }
             writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
             writer.z0ldk(z0ZzZzvmk.z0qmk, element.z0odk());
@@ -148,10 +148,10 @@ namespace zzz
                 writer.z0ldk(z0ZzZzvmk.z0nck, element.Visible);
             }
             writer.z0ldk(z0ZzZzvmk.z0pok, element.Width);
-            if (element.z0adk() != 0)
+            if (element.ZOrderStyle != 0)
             {
                 // A non-zero number is cast to ElementZOrderStyle for conversion. 0 is left out.
-                writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)element.z0adk()), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
             }
         }
 

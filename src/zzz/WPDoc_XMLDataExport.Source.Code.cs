@@ -46,9 +46,9 @@ namespace zzz
                 p0.z0kdk(z0yuj, p1.z0gdk());
             }
             p0.z0ldk(z0cik, ((XTextObjectElement) p1).z0kdk());
-            if (!p1.z0ydk())
+            if (!p1.z0adk())
             {
-                p0.z0kdk(z0unj, p1.z0ydk());
+                p0.z0kdk(z0unj, p1.z0adk());
             }
             p0.z0ldk(z0gbk, p1.z0ddk());
             p0.z0ldk(z0qmk, p1.z0odk());
@@ -116,11 +116,11 @@ namespace zzz
             {
                 p0.z0ldk(z0pok, p1.Width);
             }
-            if (p1.z0adk() != 0)
+            if (p1.ZOrderStyle != 0)
             {
                 // The stored integer is cast to ElementZOrderStyle only for naming. Zero is left
                 // out.
-                p0.z0ldk(z0mqk, z0qdk((ElementZOrderStyle) p1.z0adk()));
+                p0.z0ldk(z0mqk, z0qdk((ElementZOrderStyle) p1.ZOrderStyle));
             }
             list = p1.Attributes;
             if ((list != null) && (list.z0isk() > 0))

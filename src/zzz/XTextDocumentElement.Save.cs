@@ -59,9 +59,9 @@ namespace zzz
                 p0.z0kdk(z0yuj, p1.z0gdk());
             }
             p0.z0ldk(z0cik, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0kdk());
-            if (!p1.z0ydk())
+            if (!p1.z0adk())
             {
-                p0.z0kdk(z0unj, p1.z0ydk());
+                p0.z0kdk(z0unj, p1.z0adk());
             }
             p0.z0ldk(z0gbk, p1.z0ddk());
             p0.z0ldk(z0qmk, p1.z0odk());
@@ -101,9 +101,9 @@ namespace zzz
             }
             p0.z0ldk(z0pok, p1.Width);
             // A nonzero raw value is cast to ElementZOrderStyle so it is written by name.
-            if (p1.z0adk() != 0)
+            if (p1.ZOrderStyle != 0)
             {
-                p0.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)p1.z0adk()));
+                p0.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)p1.ZOrderStyle));
             }
             // The list is written only when it has entries. On reading, an empty list element is
             // skipped, so an empty list and a missing list load alike.

@@ -87,7 +87,7 @@ namespace zzz
                 p0.z0hdk();
             }
             // Written only when false, so a true value leaves no entry.
-            if (!p1.z0ydk())
+            if (!p1.z0adk())
             {
                 p0.z0ldk(
                     z0ZzZzvmk.z0unj, 
@@ -224,7 +224,7 @@ namespace zzz
                 p1.Width);
             // The raw value is cast to ElementZOrderStyle before conversion. A number with no
             // matching member still reaches the converter.
-            if (p1.z0adk() != 0)
+            if (p1.ZOrderStyle != 0)
             {
                 p0.z0ldk(
                     z0ZzZzvmk.z0mqk, 

@@ -389,9 +389,9 @@ namespace zzz
             {
                 writer.z0ldk( z0ZzZzvmk.z0agj, element.StyleIndex );
             }
-            if( element.z0adk() != -1 )
+            if( element.OutlineLevel != -1 )
             {
-                writer.z0ldk( z0ZzZzvmk.z0fuk, element.z0adk() );
+                writer.z0ldk( z0ZzZzvmk.z0fuk, element.OutlineLevel );
             }
             writer.z0ldk( z0ZzZzvmk.z0cgj, element.z0mdk() );
             RenraNia.Writer.Dom.XAttributeList attributes = element.Attributes;

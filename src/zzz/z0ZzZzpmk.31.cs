@@ -180,7 +180,7 @@ namespace zzz
 
             // The stored integer is cast to ElementZOrderStyle and written as text. Zero is not
             // written.
-            if( p1 . z0adk () != 0 )
+            if( p1 .ZOrderStyle != 0 )
             {
                 p0.z0ldk( z0ZzZzvmk.z0mqk , z0ZzZzvmk.z0qdk( ( ElementZOrderStyle )p1.ZOrderStyle ) , z0ZzZzvij.z0ylj.z0kdk );
             }

@@ -205,9 +205,9 @@ namespace zzz
 			{
 				p0.z0ldk ( z0agj , p1.StyleIndex );
 			}
-			if ( p1.z0adk ( ) != -1 )
+			if ( p1.OutlineLevel != -1 )
 			{
-				p0.z0ldk ( z0fuk , p1.z0adk ( ) );
+				p0.z0ldk ( z0fuk , p1.OutlineLevel );
 			}
 			p0.z0ldk ( z0cgj , p1.z0mdk ( ) );
 			if ( p1.z0jdk ( ) )

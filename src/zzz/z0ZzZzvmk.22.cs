@@ -343,7 +343,7 @@ namespace zzz
                 }
                 else if (name == z0fuk)
                 {
-                    element.z0ldk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.OutlineLevel = z0ZzZzcmk.z0jdk(reader.Value);
                 }
                 else if (name == z0cgj)
                 {

@@ -300,7 +300,7 @@ public static partial class z0ZzZzvmk
 				context.z0kdk ( z0yuj , element.z0gdk());
 			}
 			context.z0ldk ( z0cik , ((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk() );
-			if ( !element.z0ydk ())
+			if ( !element.z0adk())
 			{
 				context.z0kdk ( z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}

@@ -213,7 +213,7 @@ namespace zzz
             p0 . z0ldk ( z0pok , p1 . Width );
             // The stored integer is cast to ElementZOrderStyle and written as text. Zero is not
             // written.
-            if( p1 . z0adk () != 0 )
+            if( p1 .ZOrderStyle != 0 )
             {
                 p0.z0ldk( z0mqk , z0qdk( ( ElementZOrderStyle )p1.ZOrderStyle ));
             }
