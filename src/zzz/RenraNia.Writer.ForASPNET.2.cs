@@ -301,7 +301,7 @@ namespace zzz
                         }
                         else
                         {
-                            element.z0zfk(z0qdk(serializer, new RenraNia.Writer.Script.VBScriptItemList()));
+                            element.ScriptItems = z0qdk(serializer, new RenraNia.Writer.Script.VBScriptItemList());
                         }
                     }
                     else

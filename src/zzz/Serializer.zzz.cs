@@ -473,7 +473,7 @@ namespace zzz
 						}
 						else
 						{
-							obj.z0zfk(z0qdk(serializer, new RenraNia.Writer.Script.VBScriptItemList()));
+							obj.ScriptItems = z0qdk(serializer, new RenraNia.Writer.Script.VBScriptItemList());
 						}
 					}
 					else if ((object)elementName == (object)z0luj)

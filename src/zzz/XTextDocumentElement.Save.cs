@@ -382,7 +382,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0zfk(z0qdk(p0, new RenraNia.Writer.Script.VBScriptItemList()));
+                            ((RenraNia.Writer.Dom.XTextObjectElement)p1).ScriptItems = z0qdk(p0, new RenraNia.Writer.Script.VBScriptItemList());
                         }
                     }
                     else if ((object)elementName == (object)z0luj)

@@ -433,7 +433,7 @@ namespace zzz
                         }
                         else
                         {
-                            element.z0zfk(z0qdk(context, new RenraNia.Data.ValueFormater()));
+                            element.DisplayFormat = z0qdk(context, new RenraNia.Data.ValueFormater());
                         }
                     }
                     else if ((object)nodeLocalName == (object)z0ppk)
@@ -455,7 +455,7 @@ namespace zzz
                         }
                         else
                         {
-                            element.z0zfk(z0qdk(context, new EventExpressionInfoList()));
+                            element.EventExpressions = z0qdk(context, new EventExpressionInfoList());
                         }
                     }
                     else if ((object)nodeLocalName == (object)z0dvj)

@@ -238,7 +238,7 @@ namespace zzz
 						}
 						else
 						{
-							p1.z0zfk(z0qdk(p0, new RenraNia.Writer.Script.VBScriptItemList()));
+							p1.ScriptItems = z0qdk(p0, new RenraNia.Writer.Script.VBScriptItemList());
 						}
 					}
 					else

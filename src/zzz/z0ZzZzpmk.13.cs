@@ -184,7 +184,7 @@ namespace zzz
 				{
 					if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject)
 					{
-						p1.z0zfk(z0qdk(p0, new ValueFormater()));
+						p1.DisplayFormat = z0qdk(p0, new ValueFormater());
 					}
 				}
 				else if (b == z0ZzZzvmk.z0uck)

@@ -159,7 +159,7 @@ namespace zzz
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
                     {
-                        element.z0zfk(z0qdk(reader, new ValueFormater()));
+                        element.DisplayFormat = z0qdk(reader, new ValueFormater());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0uck)
@@ -201,7 +201,7 @@ namespace zzz
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
                     {
-                        element.z0zfk(z0qdk(reader, new EventExpressionInfoList()));
+                        element.EventExpressions = z0qdk(reader, new EventExpressionInfoList());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0qmk)

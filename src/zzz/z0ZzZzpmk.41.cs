@@ -189,7 +189,7 @@ public static partial class z0ZzZzpmk
                 if (((global::zzz.z0ZzZzcdk)p0).z0idk()
                     == global::zzz.z0ZzZzfsk.D2)
                 {
-                    p1.z0zfk(z0qdk(p0, new global::RenraNia.Writer.Script
+                    p1.ScriptItems = (z0qdk(p0, new global::RenraNia.Writer.Script
                         .VBScriptItemList()));
                 }
             }

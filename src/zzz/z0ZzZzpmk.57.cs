@@ -508,7 +508,7 @@ namespace zzz
                 {
                     if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray)
                     {
-                        p1.z0zfk(z0qdk(
+                        p1.ScriptItems = (z0qdk(
                             p0,
                             new RenraNia.Writer.Script.VBScriptItemList()));
                     }

@@ -364,7 +364,7 @@ namespace zzz
 				{
 					if (reader.z0idk() == z0ZzZzfsk.StartObject)
 					{
-						element.z0zfk(z0qdk(reader, new RenraNia.Data.ValueFormater()));
+						element.DisplayFormat = z0qdk(reader, new RenraNia.Data.ValueFormater());
 					}
 				}
 				else if (name == z0ZzZzvmk.z0ppk)

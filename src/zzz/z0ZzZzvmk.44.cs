@@ -256,7 +256,7 @@ namespace zzz
 						}
 						else
 						{
-							instance.z0zfk( z0qdk( reader
+							instance.ScriptItems = ( z0qdk( reader
 			, new RenraNia.Writer.Script.VBScriptItemList() ));
 						}
 					}
@@ -557,7 +557,7 @@ namespace zzz
 						}
 						else
 						{
-							instance.z0zfk( z0qdk( reader
+							instance.ScriptItems = ( z0qdk( reader
 			, new RenraNia.Writer.Script.VBScriptItemList() ));
 						}
 					}

@@ -451,7 +451,7 @@ namespace zzz
                         {
                             // Same empty-tag rule: an empty tag that carries attributes is still
                             // read so those attributes are applied.
-                            element.z0zfk(z0qdk(serializer, new RenraNia.Data.ValueFormater()));
+                            element.DisplayFormat = z0qdk(serializer, new RenraNia.Data.ValueFormater());
                         }
                     }
                     else if ((object)localName == (object)z0ppk)

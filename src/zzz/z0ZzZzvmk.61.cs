@@ -450,7 +450,7 @@ namespace zzz
                         {
                             // Branches that pass the freshly read object to a method, rather than
                             // assigning a property, follow the same skip rule as their neighbours.
-                            p1.z0zfk(z0qdk(p0, new RenraNia.Data.ValueFormater()));
+                            p1.DisplayFormat = z0qdk(p0, new RenraNia.Data.ValueFormater());
                         }
                     }
                     else if ((object)name == (object)z0ppk)

@@ -433,7 +433,7 @@ namespace zzz
 						}
 						else
 						{
-							element.z0zfk(z0qdk(context, new RenraNia.Data.ValueFormater()));
+							element.DisplayFormat = z0qdk(context, new RenraNia.Data.ValueFormater());
 						}
 					}
 					else if ((object)localName == (object)z0ptj)

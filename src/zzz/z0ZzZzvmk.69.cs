@@ -384,7 +384,7 @@ namespace zzz
                         }
                         else
                         {
-                            element.z0zfk(z0qdk(serializer, new ValueFormater()));
+                            element.DisplayFormat = z0qdk(serializer, new ValueFormater());
                         }
                     }
                     else if ((object)localName == (object)z0ppk)

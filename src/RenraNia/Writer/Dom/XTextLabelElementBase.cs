@@ -15,7 +15,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XLabelBase")]
-    public class XTextLabelElementBase : XTextObjectElement
+    public partial class XTextLabelElementBase : XTextObjectElement
     {
         /// <summary>
         /// Initialize object
