@@ -100,11 +100,11 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0gbk)
                 {
-                    element.z0adk(serializer.z0zfk(reader.Value));
+                    element.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
                 else if ((object)name == (object)z0qmk)
                 {
-                    element.z0sdk(serializer.z0zfk(reader.Value));
+                    element.z0idk(serializer.z0zfk(reader.Value));
                 }
                 else if ((object)name == (object)z0lwj)
                 {

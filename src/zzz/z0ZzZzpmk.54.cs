@@ -148,11 +148,11 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0gbk)
                 {
-                    p1.z0adk(p0.z0wdk());
+                    p1.z0cdk(p0.z0edk());
                 }
                 else if (name == z0ZzZzvmk.z0qmk)
                 {
-                    p1.z0sdk(p0.z0wdk());
+                    p1.z0idk(p0.z0wdk());
                 }
                 else if (name == z0ZzZzvmk.z0dvj)
                 {

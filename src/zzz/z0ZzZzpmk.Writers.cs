@@ -330,7 +330,7 @@ namespace zzz
                 {
                     // This call goes through the field's own type, not the XTextElement cast used
 					// two branches above. The two same-named calls are not interchangeable.
-					element.z0kdk(reader.z0wdk());
+					element.InnerValue = reader.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0iwk)
                 {
@@ -375,7 +375,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0hej)
                 {
-                    element.z0hdk((int)z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.z0adk()));
+                    element.MoveFocusHotKey = z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.z0adk());
                 }
                 else if (name == z0ZzZzvmk.z0rzk)
                 {
@@ -415,7 +415,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0qmk)
                 {
-                    element.z0sdk(reader.z0wdk());
+                    element.z0idk(reader.z0wdk());
                 }
                 else if (name == z0ZzZzvmk.z0oij)
                 {
@@ -431,7 +431,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0fgj)
                 {
-                    element.z0jdk(reader.z0kdk(z0ZzZzvmk.z0wpk));
+                    element.ViewEncryptType = (RenraNia.Writer.ContentViewEncryptType)reader.z0kdk(z0ZzZzvmk.z0wpk);
                 }
                 else if (name == z0ZzZzvmk.z0kyj)
                 {
@@ -443,7 +443,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0thj)
                 {
-                    ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk(reader.z0wdk());
+                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = reader.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0dyk)
                 {
@@ -555,7 +555,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0gbk)
                 {
-                    element.z0adk(reader.z0wdk());
+                    element.z0cdk(reader.z0edk());
                 }
                 else if (name == z0ZzZzvmk.z0rsj)
                 {
@@ -682,7 +682,7 @@ namespace zzz
                 {
                     if (tokenReader.z0idk() == z0ZzZzfsk.StartObject)
                     {
-                        element.z0zfk(z0qdk(reader, new RenraNia.Data.ValueFormater()));
+                        element.DisplayFormat = z0qdk(reader, new RenraNia.Data.ValueFormater());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0ptj)

@@ -133,11 +133,11 @@ namespace zzz
 				}
 				else if (text == z0ZzZzvmk.z0gbk)
 				{
-					element.z0adk(reader.z0wdk());
+					element.z0cdk(reader.z0edk());
 				}
 				else if (text == z0ZzZzvmk.z0qmk)
 				{
-					element.z0sdk(reader.z0wdk());
+					element.z0idk(reader.z0wdk());
 				}
 				else if (text == z0ZzZzvmk.z0dvj)
 				{

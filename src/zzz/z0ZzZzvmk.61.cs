@@ -174,7 +174,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0gbk)
                 {
-                    p1.z0adk(p0.z0zfk(reader.Value));
+                    p1.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
                 else if ((object)name == (object)z0rtj)
                 {
@@ -186,7 +186,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0qmk)
                 {
-                    p1.z0sdk(p0.z0zfk(reader.Value));
+                    p1.z0idk(p0.z0zfk(reader.Value));
                 }
                 else if ((object)name == (object)z0nvk)
                 {
@@ -233,7 +233,7 @@ namespace zzz
                 else if ((object)name == (object)z0hej)
                 {
                     // The parsed MoveFocusHotKeys value is passed on as its underlying int.
-                    p1.z0hdk((int)z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.Value));
+                    p1.MoveFocusHotKey = z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.Value);
                 }
                 else if ((object)name == (object)z0ock)
                 {
@@ -277,7 +277,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0thj)
                 {
-                    ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0ldk(p0.z0zfk(reader.Value));
+                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).StartBorderText = p0.z0zfk(reader.Value);
                 }
                 else if ((object)name == (object)z0agj)
                 {
@@ -450,7 +450,7 @@ namespace zzz
                         {
                             // Branches that pass the freshly read object to a method, rather than
                             // assigning a property, follow the same skip rule as their neighbours.
-                            p1.z0zfk(z0qdk(p0, new RenraNia.Data.ValueFormater()));
+                            p1.DisplayFormat = z0qdk(p0, new RenraNia.Data.ValueFormater());
                         }
                     }
                     else if ((object)name == (object)z0ppk)

@@ -33,7 +33,7 @@ namespace zzz
 				{
 					// This call goes through the field's own type, not the XTextElement cast used
 					// two branches above. The two same-named calls are not interchangeable.
-					element.z0kdk(context.z0zfk(reader.Value));
+					element.InnerValue = context.z0zfk(reader.Value);
 				}
 				else if ((object)name == (object)z0iwk)
 				{
@@ -78,7 +78,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0hej)
 				{
-					element.z0hdk((int)z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.Value));
+					element.MoveFocusHotKey = z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.Value);
 				}
 				else if ((object)name == (object)z0rzk)
 				{
@@ -118,7 +118,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0qmk)
 				{
-					element.z0sdk(context.z0zfk(reader.Value));
+					element.z0idk(context.z0zfk(reader.Value));
 				}
 				else if ((object)name == (object)z0oij)
 				{
@@ -134,7 +134,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0fgj)
 				{
-					element.z0jdk(z0ZzZzcmk.z0zfk(reader.Value, z0wpk));
+					element.ViewEncryptType = (RenraNia.Writer.ContentViewEncryptType)z0ZzZzcmk.z0zfk(reader.Value, z0wpk);
 				}
 				else if ((object)name == (object)z0kyj)
 				{
@@ -146,7 +146,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0thj)
 				{
-					((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk(context.z0zfk(reader.Value));
+					((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = context.z0zfk(reader.Value);
 				}
 				else if ((object)name == (object)z0dyk)
 				{
@@ -258,7 +258,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0gbk)
 				{
-					element.z0adk(context.z0zfk(reader.Value));
+					element.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
 				}
 				else if ((object)name == (object)z0rsj)
 				{
@@ -433,7 +433,7 @@ namespace zzz
 						}
 						else
 						{
-							element.z0zfk(z0qdk(context, new RenraNia.Data.ValueFormater()));
+							element.DisplayFormat = z0qdk(context, new RenraNia.Data.ValueFormater());
 						}
 					}
 					else if ((object)localName == (object)z0ptj)
