@@ -189,7 +189,7 @@ namespace zzz {
                             r.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0zfk(z0ZzZzknk.z0kdk(r.ReadElementString()));
+                            ((RenraNia.Writer.Dom.XTextObjectElement)(o)).Angle = z0ZzZzknk.z0kdk(r.ReadElementString());
                         }
                     }
                     else if ((object)((object)(state0)) == (object)((object)(z0fbj))) {
@@ -201,7 +201,7 @@ namespace zzz {
                         }
                     }
                     else if ((object)((object)(state0)) == (object)((object)(z0llh))) {
-                        o.z0fdk(this.z0pdk(r.ReadElementString()));
+                        o.JavaScriptForClick = this.z0pdk(r.ReadElementString());
                     }
                     else if ((object)((object)(state0)) == (object)((object)(z0ctk))) {
                         o.z0ldk(this.z0pdk(r.ReadElementString()));
@@ -546,7 +546,7 @@ namespace zzz {
                 if ((object)((object)(state)) == (object)((object)(z0oyj))) {
                     // The attribute text is stored as is, with no conversion, so an empty
                     // attribute gives an empty string.
-                    o.z0zfk(r.Value);
+                    o.Name = r.Value;
                 }
             }
             r.MoveToElement();
@@ -838,7 +838,7 @@ namespace zzz {
                     o.EndTime = System.Xml.Serialization.XmlSerializationReader.ToDateTime(r.Value);
                 }
                 else if ((object)((object)(state)) == (object)((object)(z0tfj))) {
-                    o.z0ldk(z0ZzZzknk.z0kdk(r.Value));
+                    o.Value = z0ZzZzknk.z0kdk(r.Value);
                 }
                 else if ((object)((object)(state)) == (object)((object)(z0obj))) {
                     o.z0jdk(z0ZzZzknk.z0kdk(r.Value));
@@ -847,7 +847,7 @@ namespace zzz {
                     // Three attributes go to setters of the same name, passing an int, a DateTime
                     // and a string. The argument type selects the overload, so changing one
                     // conversion changes which member receives the value.
-                    o.z0zfk(r.Value);
+                    o.Text = r.Value;
                 }
                 else if ((object)((object)(state)) == (object)((object)(z0xfj))) {
                     // TextAlign is converted by the same reader as VerifiedAlignment, so both

@@ -267,7 +267,7 @@ namespace zzz
             }
             // 13 is the default for this value and is omitted. Anything else is cast to ShapeTypes
             // and written by name.
-            if ((p2.z0ldk() != 13)) {
+            if ((p2.SymbolType != 13)) {
                 a.WriteAttributeString(z0ZzZzygf.z0msk, null, z0zfk(((RenraNia.Drawing.ShapeTypes)(p2.z0ldk()))));
             }
             // SymbolSize defaults to 10. A SymbolSize of 12 is written as "12".
@@ -319,7 +319,7 @@ namespace zzz
             if ((p2.z0hdk() != 40F)) {
                 z0ldk(z0ZzZzzkf.z0yak, System.Xml.XmlConvert.ToString(p2.z0hdk()));
             }
-            z0zfk(z0ZzZzsff.z0cdk, "", p2.z0gdk(), false, false);
+            z0zfk(z0ZzZzsff.z0cdk, "", p2.Background, false, false);
             // This flag defaults to false and is written only when true.
             if (p2.z0kdk()) {
                 z0ldk(z0ZzZzwxg.z0ksk, System.Xml.XmlConvert.ToString(p2.z0kdk()));
@@ -604,8 +604,8 @@ namespace zzz
             }
             z0zfk(z0ZzZzphf.z0sak, ((RenraNia.Writer.Dom.XTextObjectElement)p2).z0odk());
             z0zfk(z0ZzZzwjf.z0cak, ((RenraNia.Writer.Dom.XTextObjectElement)p2).z0pdk());
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)p2).z0ydk() != true)) {
-                z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)p2).z0ydk()));
+            if ((((RenraNia.Writer.Dom.XTextObjectElement)p2).z0adk() != true)) {
+                z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)p2).z0adk()));
             }
             z0zfk(z0ZzZzgzg.z0sak, ((RenraNia.Writer.Dom.XTextObjectElement)p2).z0qdk());
             z0zfk(z0ZzZzwjf.z0cdk, "", p2.ValueBinding, false, false);
@@ -624,13 +624,13 @@ namespace zzz
                 z0ldk(z0ZzZzuzg.z0ysk, System.Xml.XmlConvert.ToString(p2.z0zdk()));
             }
             // 2 is the default. Other values are cast to VerticalAlignStyle and written by name.
-            if ((p2.z0pdk() != 2)) {
-                a.WriteElementString(z0ZzZzakf.z0odk, null, z0zfk(((RenraNia.Drawing.VerticalAlignStyle)(p2.z0pdk()))));
+            if ((p2.VAlign != 2)) {
+                a.WriteElementString(z0ZzZzakf.z0odk, null, z0zfk(((RenraNia.Drawing.VerticalAlignStyle)(p2.VAlign))));
             }
-            z0zfk(z0ZzZzjgf.z0udk, p2.z0idk());
+            z0zfk(z0ZzZzjgf.z0udk, p2.Title);
             z0zfk(z0ZzZzoxg.z0lsk, p2.z0sdk());
-            if ((p2.z0cdk() != true)) {
-                z0ldk(z0ZzZzjff.z0zsk, System.Xml.XmlConvert.ToString(p2.z0cdk()));
+            if ((p2.KeepWidthHeightRate != true)) {
+                z0ldk(z0ZzZzjff.z0zsk, System.Xml.XmlConvert.ToString(p2.KeepWidthHeightRate));
             }
             z0zfk(z0ZzZzgff.z0eak, p2.z0kdk());
             if ((p2.z0edk() != true)) {

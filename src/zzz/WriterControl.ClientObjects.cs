@@ -601,7 +601,7 @@ namespace zzz
                                 reader.Skip();
                             }
                             else {
-                                element.z0jdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+                                element.AutoFixFontSize = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                             }
                         }
                         else if ((object)elementName == (object)z0foj) {
@@ -616,7 +616,7 @@ namespace zzz
                                 // method and read back. If the property stays null, the items are
                                 // skipped.
                                 if (element.EventExpressions == null)
-                                    element.z0zfk(new RenraNia.Writer.Expression.EventExpressionInfoList());
+                                    element.EventExpressions = new RenraNia.Writer.Expression.EventExpressionInfoList();
                                 RenraNia.Writer.Expression.EventExpressionInfoList eventExpressions = element.EventExpressions;
                                 reader.ReadStartElement();
                                 reader.MoveToContent();

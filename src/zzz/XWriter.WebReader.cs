@@ -361,7 +361,7 @@ namespace zzz {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         } else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)sign).z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                            ((RenraNia.Writer.Dom.XTextObjectElement)sign).Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     } else if ((object)element == (object)this.z0fbj) {
                         if (reader.IsEmptyElement) {

@@ -33,46 +33,46 @@ namespace zzz {
                 this.WriteAttribute(z0ZzZzlgf.z0vdk, string.Empty, o.ParameterName);
                 // Only written when true, so its absence means false. XmlConvert gives the
                 // lowercase form "true".
-                if (o.z0edk()) {
-                    writer.WriteAttributeString(z0ZzZzcgf.z0jak, ((string)(null)), global::System.Xml.XmlConvert.ToString(o.z0edk()));
+                if (o.MultiLine) {
+                    writer.WriteAttributeString(z0ZzZzcgf.z0jak, ((string)(null)), global::System.Xml.XmlConvert.ToString(o.MultiLine));
                 }
                 this.WriteAttribute(z0ZzZzskf.z0bak, string.Empty, o.ColorValue);
                 this.WriteAttribute(z0ZzZzldf.z0cdk, string.Empty, o.BackColorValue);
                 // Center is the implied default and is omitted. Any other alignment is turned into
                 // its name by the StringAlignment overload.
-                if ((o.z0ddk() != global::System.Drawing.StringAlignment.Center)) {
-                    writer.WriteAttributeString(z0ZzZzmxg.z0eak, ((string)(null)), this.z0zfk(o.z0ddk()));
+                if ((o.Alignment != global::System.Drawing.StringAlignment.Center)) {
+                    writer.WriteAttributeString(z0ZzZzmxg.z0eak, ((string)(null)), this.z0zfk(o.Alignment));
                 }
-                if ((o.z0wdk() != global::System.Drawing.StringAlignment.Center)) {
-                    writer.WriteAttributeString(z0ZzZzdlf.z0ydk, ((string)(null)), this.z0zfk(o.z0wdk()));
+                if ((o.LineAlignment != global::System.Drawing.StringAlignment.Center)) {
+                    writer.WriteAttributeString(z0ZzZzdlf.z0ydk, ((string)(null)), this.z0zfk(o.LineAlignment));
                 }
-                if ((o.z0adk() != 0f)) {
-                    writer.WriteAttributeString(z0ZzZzsff.z0xsk, ((string)(null)), global::System.Xml.XmlConvert.ToString(o.z0adk()));
+                if ((o.Left != 0f)) {
+                    writer.WriteAttributeString(z0ZzZzsff.z0xsk, ((string)(null)), global::System.Xml.XmlConvert.ToString(o.Left));
                 }
                 // Exact float comparisons: 0.0001f is written, but only 0f is omitted. The same
                 // holds for the 100f checks below, so 99.9f is written.
-                if ((0f != o.z0zfk())) {
-                    writer.WriteAttributeString(z0ZzZzkkf.z0adk, ((string)(null)), global::System.Xml.XmlConvert.ToString(o.z0zfk()));
+                if ((0f != o.Top)) {
+                    writer.WriteAttributeString(z0ZzZzkkf.z0adk, ((string)(null)), global::System.Xml.XmlConvert.ToString(o.Top));
                 }
-                if ((100f != o.z0sdk())) {
-                    writer.WriteAttributeString(z0ZzZzrlf.z0edk, ((string)(null)), global::System.Xml.XmlConvert.ToString(o.z0sdk()));
+                if ((100f != o.Width)) {
+                    writer.WriteAttributeString(z0ZzZzrlf.z0edk, ((string)(null)), global::System.Xml.XmlConvert.ToString(o.Width));
                 }
-                if ((100f != o.z0jdk())) {
-                    writer.WriteAttributeString(z0ZzZzfhf.z0odk, ((string)(null)), global::System.Xml.XmlConvert.ToString(o.z0jdk()));
+                if ((100f != o.Height)) {
+                    writer.WriteAttributeString(z0ZzZzfhf.z0odk, ((string)(null)), global::System.Xml.XmlConvert.ToString(o.Height));
                 }
                 if ((o.z0ldk() != 0)) {
                     // The stored value is cast to LabelPositionFixMode only to choose the name
                     // overload. The value 0 is never written.
-                    writer.WriteAttributeString(z0ZzZzjff.z0ksk, ((string)(null)), this.z0zfk(((global::RenraNia.TemperatureChart.LabelPositionFixMode)(o.z0ldk()))));
+                    writer.WriteAttributeString(z0ZzZzjff.z0ksk, ((string)(null)), this.z0zfk(((global::RenraNia.TemperatureChart.LabelPositionFixMode)(o.PositionFixModeForAutoHeightLine))));
                 }
                 // Child elements start here. Moving any attribute write below this point would
                 // break the element.
-                this.z0zfk(z0ZzZzbxg.z0adk, string.Empty, o.z0fdk(), false, false);
-                if (o.z0hdk()) {
+                this.z0zfk(z0ZzZzbxg.z0adk, string.Empty, o.Image, false, false);
+                if (o.ShowBorder) {
                     // Passed to z0ldk only when true. When false, nothing is written.
-                    this.z0ldk(z0ZzZzjgf.z0gdk, global::System.Xml.XmlConvert.ToString(o.z0hdk()));
+                    this.z0ldk(z0ZzZzjgf.z0gdk, global::System.Xml.XmlConvert.ToString(o.ShowBorder));
                 }
-                this.z0zfk(z0ZzZzpkf.z0zsk, string.Empty, o.z0gdk(), false, false);
+                this.z0zfk(z0ZzZzpkf.z0zsk, string.Empty, o.Font, false, false);
                 this.WriteEndElement(o);
             }
         }

@@ -568,7 +568,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            element.z0jdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+                            element.AutoFixFontSize = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
                     else if ((object)(elementName) == (object)(this.z0foj)) {
@@ -583,7 +583,7 @@ namespace zzz {
                             // Same pattern for event expressions: the list goes through z0zfk and
                             // EventExpressions is read back. The null check below then decides
                             // whether items are read or skipped.
-                            if (eventExpressions == null) { element.z0zfk(new RenraNia.Writer.Expression.EventExpressionInfoList()); eventExpressions = element.EventExpressions; }
+                            if (eventExpressions == null) { element.EventExpressions = new RenraNia.Writer.Expression.EventExpressionInfoList(); eventExpressions = element.EventExpressions; }
                             reader.ReadStartElement();
                             reader.MoveToContent();
                             int listIterations = 0;

@@ -785,7 +785,7 @@ namespace zzz
 						}
 					}
 					else if ((object)(tmp01) == (object)(z0ook)) {
-						o.z0zfk(z0uak(false, true));
+						o.FieldSettings = z0uak(false, true);
 					}
 					else if ((object)(tmp01) == (object)(z0dok)) {
 						o.CustomValueEditorTypeName = z0pdk(r.ReadElementString());

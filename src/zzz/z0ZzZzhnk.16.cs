@@ -776,11 +776,11 @@ namespace zzz
                     }
                     else if ((object)elementName == z0suj)
                     {
-                        element.z0jdk(z0pdk(reader.ReadElementString()));
+                        element.ToolTip = z0pdk(reader.ReadElementString());
                     }
                     else if ((object)elementName == z0lwj)
                     {
-                        element.z0gdk(z0pdk(reader.ReadElementString()));
+                        element.EmitDataFieldName = z0pdk(reader.ReadElementString());
                     }
                     else if ((object)elementName == z0zhj)
                     {
@@ -807,7 +807,7 @@ namespace zzz
                         {
                             // The cast used at this point in the label reader is absent here. The
                             // call binds to whichever z0zfk XTextPieElement itself exposes.
-                            element.z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                            element.Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == z0fbj)
@@ -823,7 +823,7 @@ namespace zzz
                     }
                     else if ((object)elementName == z0llh)
                     {
-                        element.z0fdk(z0pdk(reader.ReadElementString()));
+                        element.JavaScriptForClick = z0pdk(reader.ReadElementString());
                     }
                     else if ((object)elementName == z0ctk)
                     {

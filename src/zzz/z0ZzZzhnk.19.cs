@@ -62,7 +62,7 @@ namespace zzz {
                     continue;
                 }
                 if ((object)s == (object)z0tfj) {
-                    o.z0zfk(z0ZzZzknk.z0ldk(r.Value));
+                    o.Value = z0ZzZzknk.z0ldk(r.Value);
                     continue;
                 }
             }

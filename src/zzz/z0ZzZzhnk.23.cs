@@ -786,7 +786,7 @@ namespace zzz
                     }
                     else if ((object)elementName == (object)z0fdj)
                     {
-                        o.z0zfk(z0pdk(r.ReadElementString()));
+                        o.Title = z0pdk(r.ReadElementString());
                     }
                     else if ((object)elementName == (object)z0bvk)
                     {

@@ -539,10 +539,10 @@ namespace zzz {
                         b.z0hdk(this.z0pdk(a.ReadElementString()));
                     }
                     else if ((object)(p) == (object)(z0suj)) {
-                        b.z0jdk(this.z0pdk(a.ReadElementString()));
+                        b.ToolTip = this.z0pdk(a.ReadElementString());
                     }
                     else if ((object)(p) == (object)(z0lwj)) {
-                        b.z0gdk(this.z0pdk(a.ReadElementString()));
+                        b.EmitDataFieldName = this.z0pdk(a.ReadElementString());
                     }
                     else if ((object)(p) == (object)(z0zhj)) {
                         b.z0zfk(this.z0zwk(false, true));
@@ -572,7 +572,7 @@ namespace zzz {
                         }
                     }
                     else if ((object)(p) == (object)(z0llh)) {
-                        b.z0fdk(this.z0pdk(a.ReadElementString()));
+                        b.JavaScriptForClick = this.z0pdk(a.ReadElementString());
                     }
                     else if ((object)(p) == (object)(z0ctk)) {
                         b.z0ldk(this.z0pdk(a.ReadElementString()));
@@ -870,7 +870,7 @@ namespace zzz {
                     b.ParameterName = a.Value;
                 }
                 else if ((object)(g) == (object)(z0tfj)) {
-                    b.z0zfk(a.Value);
+                    b.Value = a.Value;
                 }
                 else if ((object)(g) == (object)(z0slj)) {
                     // XmlSerializationReader.ToChar reads the character as its numeric UTF-16

@@ -724,7 +724,7 @@ namespace zzz
 								// types. Each call picks its overload by the argument's static
 								// type, so the order of these branches does not change which one
 								// runs.
-								o.z0zfk((int) z0usk(reader.ReadElementString()));
+								o.Type = (int) z0usk(reader.ReadElementString());
 							}
 						}
 						else if((object)(tmp0) == (object)(z0cck)) {
@@ -752,7 +752,7 @@ namespace zzz
 								reader.Skip();
 							}
 							else {
-								o.z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+								o.Repeat = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
 							}
 						}
 						else if((object)(tmp0) == (object)(z0vek)) {

@@ -820,7 +820,7 @@ namespace zzz
                     }
                     else if ((object) elementName == (object) z0wgj)
                     {
-                        document.z0ydk( z0pdk( outerReader.ReadElementString() ) );
+                        document.FileName =  z0pdk( outerReader.ReadElementString() ) ;
                     }
                     else if ((object) elementName == (object) z0srk)
                     {

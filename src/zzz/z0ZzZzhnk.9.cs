@@ -156,7 +156,7 @@ namespace zzz {
                             r.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)(element)).z0zfk(z0ZzZzknk.z0kdk(r.ReadElementString()));
+                            ((RenraNia.Writer.Dom.XTextObjectElement)(element)).Angle = z0ZzZzknk.z0kdk(r.ReadElementString());
                         }
                     }
                     else if ((((object)(localName)) == ((object)(this.z0fbj)))) {

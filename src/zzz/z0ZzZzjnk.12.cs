@@ -54,8 +54,8 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
         WriteStartElement(name, ns, ((object)(document)), false, null);
         if ((needType == true)) WriteXsiType(z0ZzZzmlf.z0hdk, string.Empty);
         // -1 marks the unset value and is left out. Every other number, including 0, is written.
-        if ((document.z0itk() != (-1))) {
-            writer.WriteAttributeString(z0ZzZzjhf.z0kdk, null, System.Xml.XmlConvert.ToString(document.z0itk()));
+        if ((document.StyleIndex != (-1))) {
+            writer.WriteAttributeString(z0ZzZzjhf.z0kdk, null, System.Xml.XmlConvert.ToString(document.StyleIndex));
         }
         if ((((RenraNia.Writer.Dom.XTextContainerElement)(document)).z0edk() != 0)) {
             writer.WriteAttributeString(z0ZzZzixg.z0jdk, null, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextContainerElement)(document)).z0edk()));
@@ -192,7 +192,7 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
             }
             writer.WriteEndElement();
         }
-        z0zfk(z0ZzZzczg.z0xdk, string.Empty, document.z0tdk(), false, false);
+        z0zfk(z0ZzZzczg.z0xdk, string.Empty, document.CopySource, false, false);
         z0zfk(z0ZzZzphf.z0sak, ((RenraNia.Writer.Dom.XTextContainerElement)(document)).z0idk());
         RenraNia.Writer.Dom.XTextElementList elements = document.ElementsForSerialize;
         int elementCount;
@@ -512,7 +512,7 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
         z0zfk(z0ZzZzikf.z0usk, string.Empty, style.z0vdk(), false, false);
         z0zfk(z0ZzZzxjf.z0nak, string.Empty, style.z0hdk(), false, false);
         z0zfk(z0ZzZzakf.z0jsk, string.Empty, style.GridLineStyle, false, false);
-        z0zfk(z0ZzZzrxg.z0isk, string.Empty, style.z0ndk(), false, false);
+        z0zfk(z0ZzZzrxg.z0isk, string.Empty, style.LabelStyle, false, false);
         z0zfk(z0ZzZzpkf.z0zsk, string.Empty, style.z0wdk(), false, false);
         if ((style.z0udk() != 0)) {
             z0ldk(z0ZzZzggf.z0osk, System.Xml.XmlConvert.ToString(style.z0udk()));

@@ -112,8 +112,8 @@ namespace zzz
 			}
 			this.z0zfk(z0ZzZzphf.z0sak, item.z0odk());
 			this.z0zfk(z0ZzZzwjf.z0cak, item.z0pdk());
-			if ((item.z0ydk() == false)) {
-				this.z0ldk(z0ZzZzzlf.z0ndk, global::System.Xml.XmlConvert.ToString(item.z0ydk()));
+			if ((item.z0adk() == false)) {
+				this.z0ldk(z0ZzZzzlf.z0ndk, global::System.Xml.XmlConvert.ToString(item.z0adk()));
 			}
 			this.z0zfk(z0ZzZzgzg.z0sak, item.z0qdk());
 			// Width and Height are always written, even when zero, unlike most members here.
@@ -366,13 +366,13 @@ namespace zzz
 				WriteXsiType(z0ZzZzbxg.z0ydk, string.Empty);
 			}
 			WriteAttribute(z0ZzZzwjf.z0cak, string.Empty, item.Name);
-			if ((item.z0ldk() != 0f)) {
-				writer.WriteAttributeString(z0ZzZzsff.z0xsk, null, global::System.Xml.XmlConvert.ToString(item.z0ldk()));
+			if ((item.Left != 0f)) {
+				writer.WriteAttributeString(z0ZzZzsff.z0xsk, null, global::System.Xml.XmlConvert.ToString(item.Left));
 			}
-			if ((item.z0zfk() != 0f)) {
-				writer.WriteAttributeString(z0ZzZzkkf.z0adk, null, global::System.Xml.XmlConvert.ToString(item.z0zfk()));
+			if ((item.Top != 0f)) {
+				writer.WriteAttributeString(z0ZzZzkkf.z0adk, null, global::System.Xml.XmlConvert.ToString(item.Top));
 			}
-			this.z0zfk(z0ZzZzbxg.z0adk, string.Empty, item.z0kdk(), false, false);
+			this.z0zfk(z0ZzZzbxg.z0adk, string.Empty, item.Image, false, false);
 			WriteEndElement(item);
 		}
 		

@@ -254,7 +254,7 @@ namespace zzz
 	            }
 	            // The check is reversed here: this flag defaults to true and is written only when
 	            // false.
-	            if ((p2.z0hsk() == true)) {
+	            if ((p2.TabStop == true)) {
 	            } else {
 	                this.z0ldk(z0ZzZzrjf.z0isk, System.Xml.XmlConvert.ToString(p2.z0hsk()));
 	            }
@@ -276,7 +276,7 @@ namespace zzz
 	            if ((((int)(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0zfk())) 
 	                        == 0)) {
 	            } else {
-	                a.WriteElementString(z0ZzZzmxg.z0eak, null, this.z0zfk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0zfk()));
+	                a.WriteElementString(z0ZzZzmxg.z0eak, null, this.z0zfk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).Alignment));
 	            }
 	            if ((p2.z0tdk() == false)) {
 	            } else {
@@ -457,9 +457,9 @@ namespace zzz
 	            }
 	            this.z0zfk(z0ZzZzphf.z0sak, p2.z0odk());
 	            this.z0zfk(z0ZzZzwjf.z0cak, p2.z0pdk());
-	            if ((p2.z0ydk() == true)) {
+	            if ((p2.z0adk() == true)) {
 	            } else {
-	                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(p2.z0ydk()));
+	                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(p2.z0adk()));
 	            }
 	            this.z0zfk(z0ZzZzgzg.z0sak, p2.z0qdk());
 	            // Width and Height have no default check and are always written, even when 0.

@@ -136,8 +136,8 @@ namespace zzz {
             }
             z0zfk(@z0ZzZzphf.z0sak, value.z0odk());
             z0zfk(@z0ZzZzwjf.z0cak, value.z0pdk());
-            if ((value.z0ydk() != true)) {
-                z0ldk(@z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(value.z0ydk()));
+            if ((value.z0adk() != true)) {
+                z0ldk(@z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(value.z0adk()));
             }
             z0zfk(@z0ZzZzgzg.z0sak, value.z0qdk());
             // Width and Height are written unconditionally with no default check, so zero still
@@ -281,7 +281,7 @@ namespace zzz {
             if ((value.z0wdk() != 0)) {
                 writer.WriteElementString(@z0ZzZzelf.z0uak, null, z0zfk(((RenraNia.Drawing.WatermarkType)(value.z0wdk()))));
             }
-            z0zfk(@z0ZzZzpkf.z0zsk, "", value.z0zfk(), false, false);
+            z0zfk(@z0ZzZzpkf.z0zsk, "", value.Font, false, false);
             // The colors are compared with fixed default fields, and only a differing color is
             // written.
             if ((value.ColorValue != @z0ZzZzyxg.z0bsk)) {
@@ -292,10 +292,10 @@ namespace zzz {
             }
             // 80 is the default. For example, 80 writes nothing, while 79 or 81 writes the
             // element.
-            if ((value.z0gdk() != 80)) {
-                z0ldk(@z0ZzZzwjf.z0edk, System.Xml.XmlConvert.ToString(value.z0gdk()));
+            if ((value.Alpha != 80)) {
+                z0ldk(@z0ZzZzwjf.z0edk, System.Xml.XmlConvert.ToString(value.Alpha));
             }
-            z0zfk(@z0ZzZzthf.z0zsk, value.z0sdk_caldavel20250110151206());
+            z0zfk(@z0ZzZzthf.z0zsk, value.Text);
             // This flag defaults to false, so the element appears only when it is true.
             if ((value.z0ddk() == true)) {
                 z0ldk(@z0ZzZzdgf.z0kak, System.Xml.XmlConvert.ToString(value.z0ddk()));
@@ -335,19 +335,19 @@ namespace zzz {
                 WriteXsiType(z0ZzZzckf.z0osk, "");
             }
             // 30 is the default and is the only value left out.
-            if ((value.z0jdk() != 30)) {
-                z0ldk(@z0ZzZzblf.z0ddk, System.Xml.XmlConvert.ToString(value.z0jdk()));
+            if ((value.Thickness != 30)) {
+                z0ldk(@z0ZzZzblf.z0ddk, System.Xml.XmlConvert.ToString(value.Thickness));
             }
-            z0zfk(@z0ZzZzzxg.z0ldk, "", value.z0ddk(), false, false);
+            z0zfk(@z0ZzZzzxg.z0ldk, "", value.ItemBorderStyle, false, false);
             // EllipseStyle defaults to true, so only false is written.
             if ((value.EllipseStyle != true)) {
                 z0ldk(@z0ZzZzpgf.z0rak, System.Xml.XmlConvert.ToString(value.EllipseStyle));
             }
-            z0zfk(@z0ZzZzxjf.z0nak, "", value.z0zfk(), false, false);
-            z0zfk(@z0ZzZzikf.z0usk, "", value.z0ldk(), false, false);
-            z0zfk(@z0ZzZzrxg.z0isk, "", value.z0kdk(), false, false);
-            if ((value.z0adk() != 0)) {
-                z0ldk(@z0ZzZzszg.z0usk, System.Xml.XmlConvert.ToString(value.z0adk()));
+            z0zfk(@z0ZzZzxjf.z0nak, "", value.LegendStyle, false, false);
+            z0zfk(@z0ZzZzikf.z0usk, "", value.Caption, false, false);
+            z0zfk(@z0ZzZzrxg.z0isk, "", value.LabelStyle, false, false);
+            if ((value.PieHeight != 0)) {
+                z0ldk(@z0ZzZzszg.z0usk, System.Xml.XmlConvert.ToString(value.PieHeight));
             }
             if ((value.PieOpacity != 0.78)) {
                 z0ldk(@z0ZzZzwlf.z0rsk, System.Xml.XmlConvert.ToString(value.PieOpacity));
@@ -357,17 +357,17 @@ namespace zzz {
             }
             // A theme with numeric value 0 is left out. Any other value is turned into text by the
             // theme mapping above, which throws for unnamed values.
-            if ((value.z0fdk() != 0)) {
-                writer.WriteElementString(@z0ZzZzmhf.z0fak, null, z0zfk(((RenraNia.Chart.ColorThemeType)(value.z0fdk()))));
+            if ((value.ColorTheme != 0)) {
+                writer.WriteElementString(@z0ZzZzmhf.z0fak, null, z0zfk(((RenraNia.Chart.ColorThemeType)(value.ColorTheme))));
             }
-            z0zfk(@z0ZzZzozg.z0hsk, "", value.z0gdk(), false, false);
+            z0zfk(@z0ZzZzozg.z0hsk, "", value.CustomColorTheme, false, false);
             // DrawingStyle is passed without a cast because its overload takes its own type
             // directly.
             if ((value.DrawingStyle != 0)) {
                 writer.WriteElementString(@z0ZzZzrff.z0ydk, null, z0zfk(value.DrawingStyle));
             }
-            if ((value.z0sdk() != 0f)) {
-                z0ldk(@z0ZzZzpkf.z0jak, System.Xml.XmlConvert.ToString(value.z0sdk()));
+            if ((value.SliceRelativeDisplacement != 0f)) {
+                z0ldk(@z0ZzZzpkf.z0jak, System.Xml.XmlConvert.ToString(value.SliceRelativeDisplacement));
             }
             WriteEndElement(value);
         }
@@ -401,11 +401,11 @@ namespace zzz {
             WriteAttribute(@z0ZzZzyhf.z0usk, "", value.OutofNormalRangeBackColorValue);
             // -10000f marks the unset value. For example, -10000 writes nothing, while -9999.5 or
             // 37.2 becomes an attribute.
-            if ((value.z0zfk() != -10000f)) {
-                writer.WriteAttributeString(@z0ZzZzbhf.z0pdk, null, System.Xml.XmlConvert.ToString(value.z0zfk()));
+            if ((value.NormalMaxValue != -10000f)) {
+                writer.WriteAttributeString(@z0ZzZzbhf.z0pdk, null, System.Xml.XmlConvert.ToString(value.NormalMaxValue));
             }
-            if ((value.z0jdk() != -10000f)) {
-                writer.WriteAttributeString(@z0ZzZzgkf.z0hsk, null, System.Xml.XmlConvert.ToString(value.z0jdk()));
+            if ((value.NormalMinValue != -10000f)) {
+                writer.WriteAttributeString(@z0ZzZzgkf.z0hsk, null, System.Xml.XmlConvert.ToString(value.NormalMinValue));
             }
             z0zfk(@z0ZzZzxhf.z0lsk, "", value.NormalRangeUpLineStyle, false, false);
             z0zfk(@z0ZzZzilf.z0edk, "", value.NormalRangeDownLineStyle, false, false);
@@ -524,8 +524,8 @@ namespace zzz {
             }
             z0zfk(@z0ZzZzphf.z0sak, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0odk());
             z0zfk(@z0ZzZzwjf.z0cak, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0pdk());
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk() != true)) {
-                z0ldk(@z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk()));
+            if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0adk() != true)) {
+                z0ldk(@z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0adk()));
             }
             z0zfk(@z0ZzZzgzg.z0sak, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0qdk());
             // value.z0fdk() here is the checkbox's own member and returns the history list. The
@@ -574,7 +574,7 @@ namespace zzz {
             if ((value.z0cdk() != true)) {
                 z0ldk(@z0ZzZzbhf.z0dak, System.Xml.XmlConvert.ToString(value.z0cdk()));
             }
-            z0zfk(@z0ZzZzikf.z0usk, value.z0zdk());
+            z0zfk(@z0ZzZzikf.z0usk, value.Caption);
             if ((value.z0pdk() != false)) {
                 z0ldk(@z0ZzZzihf.z0ask, System.Xml.XmlConvert.ToString(value.z0pdk()));
             }

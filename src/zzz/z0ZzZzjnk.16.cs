@@ -226,8 +226,8 @@ namespace zzz {
             }
             z0zfk(z0ZzZzphf.z0sak, o.z0odk());
             z0zfk(z0ZzZzwjf.z0cak, o.z0pdk());
-            if ((o.z0ydk() != true)) {
-                z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(o.z0ydk()));
+            if ((o.z0adk() != true)) {
+                z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(o.z0adk()));
             }
             z0zfk(z0ZzZzgzg.z0sak, o.z0qdk());
             // PrintAsText is written only when it is true. False is its default.
@@ -239,7 +239,7 @@ namespace zzz {
             }
             // These nested objects go to their own overloads with isNullable false. Each overload
             // returns without writing when its object is null.
-            z0zfk(z0ZzZzbxg.z0adk, string.Empty, o.z0kdk(), false, false);
+            z0zfk(z0ZzZzbxg.z0adk, string.Empty, o.Image, false, false);
             z0zfk(z0ZzZzgkf.z0gak, string.Empty, o.z0hdk(), false, false);
             z0zfk(z0ZzZzozg.z0lsk, string.Empty, o.z0jdk(), false, false);
             // Width and Height are always written, even when they are zero, so every saved button

@@ -77,8 +77,8 @@ namespace zzz
             }
             // Booleans that default to false are written only when true, and the ones that default
             // to true are written only when false.
-            if ((item.z0hdk() == true)) {
-                z0kdk.WriteAttributeString(z0ZzZznff.z0wdk, null, System.Xml.XmlConvert.ToString(item.z0hdk()));
+            if ((item.EnabledTransprentEncrypt == true)) {
+                z0kdk.WriteAttributeString(z0ZzZznff.z0wdk, null, System.Xml.XmlConvert.ToString(item.EnabledTransprentEncrypt));
             }
             RenraNia.Writer.Dom.XAttributeList attributes = item.Attributes;
             int attributeCount;
@@ -277,7 +277,7 @@ namespace zzz
                 this.z0ldk(z0ZzZzyff.z0sak, System.Xml.XmlConvert.ToString(item.z0sdk()));
             }
             if ((item.z0ldk() != 0)) {
-                z0kdk.WriteElementString(z0ZzZzegf.z0psk, null, this.z0zfk(((RenraNia.Writer.Dom.TableRowCloneType)(item.z0ldk()))));
+                z0kdk.WriteElementString(z0ZzZzegf.z0psk, null, this.z0zfk(((RenraNia.Writer.Dom.TableRowCloneType)(item.CloneType))));
             }
             this.WriteEndElement(((object)(item)));
         }
@@ -490,7 +490,7 @@ namespace zzz
             }
             this.WriteStartElement(elementName, namespaceUri, ((object)(item)), false, null);
             if ((needType == true)) this.WriteXsiType(z0ZzZzlzg.z0ddk, @"");
-            this.WriteAttribute(z0ZzZzwjf.z0cak, @"", ((string)(item.z0kdk())));
+            this.WriteAttribute(z0ZzZzwjf.z0cak, @"", ((string)(item.Name)));
             if ((((object)(item.z0zfk())) != null)) {
                 this.WriteValue(item.z0zfk());
             }

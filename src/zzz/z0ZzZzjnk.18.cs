@@ -142,9 +142,9 @@ namespace zzz
                 }
                 this.z0zfk(z0ZzZzphf.z0sak, p2.z0odk());
                 this.z0zfk(z0ZzZzwjf.z0cak, p2.z0pdk());
-                if (!p2.z0ydk())
+                if (!p2.z0adk())
                 {
-                    this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(p2.z0ydk()));
+                    this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(p2.z0adk()));
                 }
                 this.z0zfk(z0ZzZzgzg.z0sak, p2.z0qdk());
                 // ValueBinding is written without xsi:type. Its overload then accepts only its
@@ -297,9 +297,9 @@ namespace zzz
                 }
                 this.z0zfk(z0ZzZzphf.z0sak, p2.z0odk());
                 this.z0zfk(z0ZzZzwjf.z0cak, p2.z0pdk());
-                if (!p2.z0ydk())
+                if (!p2.z0adk())
                 {
-                    this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(p2.z0ydk()));
+                    this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(p2.z0adk()));
                 }
                 this.z0zfk(z0ZzZzgzg.z0sak, p2.z0qdk());
                 this.z0zfk(z0ZzZzwjf.z0cdk, string.Empty, p2.ValueBinding, false, false);
@@ -323,9 +323,9 @@ namespace zzz
                 }
                 // In this overload z0ldk() is read as a VerticalAlignStyle. Center is the value
                 // left out.
-                if ((VerticalAlignStyle)p2.z0ldk() != VerticalAlignStyle.Center)
+                if ((VerticalAlignStyle)p2.VAlign != VerticalAlignStyle.Center)
                 {
-                    writer.WriteElementString(z0ZzZzakf.z0odk, null, this.z0zfk((VerticalAlignStyle)p2.z0ldk()));
+                    writer.WriteElementString(z0ZzZzakf.z0odk, null, this.z0zfk((VerticalAlignStyle)p2.VAlign));
                 }
                 // PDF417 is the symbology that is omitted, so it is the one implied when the
                 // element is absent.

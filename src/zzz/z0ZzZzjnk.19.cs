@@ -537,29 +537,29 @@ namespace zzz
             {
                 this.z0ldk(z0ZzZzrlf.z0edk, System.Xml.XmlConvert.ToString(o.z0sdk()));
             }
-            if ((int)o.z0ddk() != 0)
+            if ((int)o.DashStyle != 0)
             {
-                writer.WriteElementString(z0ZzZzigf.z0xsk, null, this.z0zfk(o.z0ddk()));
+                writer.WriteElementString(z0ZzZzigf.z0xsk, null, this.z0zfk(o.DashStyle));
             }
-            if ((int)o.z0fdk() != 0)
+            if ((int)o.DashCap != 0)
             {
-                writer.WriteElementString(z0ZzZztzg.z0qdk, null, this.z0zfk(o.z0fdk()));
+                writer.WriteElementString(z0ZzZztzg.z0qdk, null, this.z0zfk(o.DashCap));
             }
             if (o.LineJoin != System.Drawing.Drawing2D.LineJoin.Bevel)
             {
                 writer.WriteElementString(z0ZzZznff.z0ssk, null, this.z0zfk(o.LineJoin));
             }
-            if ((int)o.z0jdk() != 0)
+            if ((int)o.StartCap != 0)
             {
-                writer.WriteElementString(z0ZzZzkjf.z0zsk, null, this.z0zfk(o.z0jdk()));
+                writer.WriteElementString(z0ZzZzkjf.z0zsk, null, this.z0zfk(o.StartCap));
             }
-            if ((int)o.z0hdk() != 0)
+            if ((int)o.EndCap != 0)
             {
-                writer.WriteElementString(z0ZzZzxhf.z0mak, null, this.z0zfk(o.z0hdk()));
+                writer.WriteElementString(z0ZzZzxhf.z0mak, null, this.z0zfk(o.EndCap));
             }
-            if (o.z0zfk() != 10f)
+            if (o.MiterLimit != 10f)
             {
-                this.z0ldk(z0ZzZzjlf.z0gsk, System.Xml.XmlConvert.ToString(o.z0zfk()));
+                this.z0ldk(z0ZzZzjlf.z0gsk, System.Xml.XmlConvert.ToString(o.MiterLimit));
             }
             if ((int)o.z0gdk() != 0)
             {

@@ -127,9 +127,9 @@ namespace zzz
             }
             z0zfk(z0ZzZzphf.z0sak, ((o)).z0odk());
             z0zfk(z0ZzZzwjf.z0cak, ((o)).z0pdk());
-            if (((o)).z0ydk() != true)
+            if (((o)).z0adk() != true)
             {
-                z0ldk(z0ZzZzzlf.z0ndk, XmlConvert.ToString(((o)).z0ydk()));
+                z0ldk(z0ZzZzzlf.z0ndk, XmlConvert.ToString(((o)).z0adk()));
             }
 
             z0zfk(z0ZzZzgzg.z0sak, ((o)).z0qdk());
@@ -154,7 +154,7 @@ namespace zzz
                 }
                 writer.WriteEndElement();
             }
-            z0zfk(z0ZzZzckf.z0osk, string.Empty, ((o)).z0kdk(), false, false);
+            z0zfk(z0ZzZzckf.z0osk, string.Empty, ((o)).PieDocumentStyle, false, false);
             base.WriteEndElement(o);
 
             #endregion
@@ -495,9 +495,9 @@ namespace zzz
             }
 
             z0zfk(z0ZzZzjdf.z0tdk, ((o)).GridLineColorString);
-            if (((o)).z0ndk() != -1)
+            if (((o)).CreatorIndex != -1)
             {
-                z0ldk(z0ZzZzfkf.z0hdk, XmlConvert.ToString(((o)).z0ndk()));
+                z0ldk(z0ZzZzfkf.z0hdk, XmlConvert.ToString(((o)).CreatorIndex));
             }
 
             z0zfk(z0ZzZzlzg.z0msk, ((o)).Cursor);

@@ -133,7 +133,7 @@ namespace zzz
 			// Object-valued members pass isNullable false. A null member produces no element at
 			// all.
 			z0zfk(global::zzz.z0ZzZzldf.z0xdk, string.Empty, o.ListSource, false, false);
-			z0zfk(global::zzz.z0ZzZznff.z0usk, o.z0zfk());
+			z0zfk(global::zzz.z0ZzZznff.z0usk, o.ListValueFormatString);
 			// The value is written only when it differs from the z0ZzZzcjf.z0vdk constant, which
 			// serves as the omitted default.
 			if (o.z0sdk() != global::zzz.z0ZzZzcjf.z0vdk)
@@ -699,9 +699,9 @@ namespace zzz
 			}
 			z0zfk(global::zzz.z0ZzZzphf.z0sak, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0odk());
 			z0zfk(global::zzz.z0ZzZzwjf.z0cak, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0pdk());
-			if (((bool)((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0ydk()) == false)
+			if (((bool)((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0adk()) == false)
 			{
-				z0ldk(global::zzz.z0ZzZzzlf.z0ndk, global::System.Xml.XmlConvert.ToString(((bool)((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0ydk())));
+				z0ldk(global::zzz.z0ZzZzzlf.z0ndk, global::System.Xml.XmlConvert.ToString(((bool)((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0adk())));
 			}
 			z0zfk(global::zzz.z0ZzZzgzg.z0sak, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0qdk());
 			global::RenraNia.Writer.Security.UserHistoryInfoList histories = o.z0fdk();
@@ -745,7 +745,7 @@ namespace zzz
 			{
 				z0ldk(global::zzz.z0ZzZzbhf.z0dak, global::System.Xml.XmlConvert.ToString(((bool)o.z0cdk())));
 			}
-			z0zfk(global::zzz.z0ZzZzikf.z0usk, o.z0zdk());
+			z0zfk(global::zzz.z0ZzZzikf.z0usk, o.Caption);
 			if (((bool)o.z0pdk()) != false)
 			{
 				z0ldk(global::zzz.z0ZzZzihf.z0ask, global::System.Xml.XmlConvert.ToString(((bool)o.z0pdk())));

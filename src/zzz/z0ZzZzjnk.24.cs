@@ -242,11 +242,11 @@ namespace zzz
 			{
 				xmlWriter.WriteElementString(z0ZzZzrhf.z0sak, null, this.z0zfk((RenraNia.Writer.DCFastInputMode)o.z0dsk()));
 			}
-			if (!o.z0hsk())
+			if (!o.TabStop)
 			{
 				this.z0ldk(z0ZzZzrjf.z0isk, System.Xml.XmlConvert.ToString(o.z0hsk()));
 			}
-			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0udk() != 1)
+			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).MoveFocusHotKey != 1)
 			{
 				this.WriteElementString(z0ZzZzkjf.z0fsk, string.Empty, this.z0zfk((RenraNia.Writer.MoveFocusHotKeys)((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0udk()));
 			}
@@ -260,9 +260,9 @@ namespace zzz
 			{
 				this.z0ldk(z0ZzZzskf.z0vdk, System.Xml.XmlConvert.ToString((o).z0vdk()));
 			}
-			if ((uint)((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0zfk() != 0u)
+			if ((uint)((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).Alignment != 0u)
 			{
-				xmlWriter.WriteElementString(z0ZzZzmxg.z0eak, null, this.z0zfk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0zfk()));
+				xmlWriter.WriteElementString(z0ZzZzmxg.z0eak, null, this.z0zfk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).Alignment));
 			}
 			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0tdk())
 			{
@@ -313,7 +313,7 @@ namespace zzz
 			{
 				this.z0ldk(z0ZzZzxxg.z0hqk, System.Xml.XmlConvert.ToString((o).z0zfk()));
 			}
-			if ((o).z0gdk() != 2)
+			if ((o).ShowInputFieldStateTag != 2)
 			{
 				xmlWriter.WriteElementString(z0ZzZzexg.z0xsk_jiejie20250110151206, null, this.z0zfk((RenraNia.Writer.DCBooleanValue)(o).z0gdk()));
 			}
@@ -331,7 +331,7 @@ namespace zzz
 			}
 			this.z0zfk(z0ZzZzugf.z0mak, o.CustomAdornText);
 			this.z0zfk(z0ZzZzhzg.z0jdk, o.EditorControlTypeName);
-			this.z0zfk(z0ZzZzzxg.z0qdk, string.Empty, (o).z0jdk(), false, false);
+			this.z0zfk(z0ZzZzzxg.z0qdk, string.Empty, (o).LinkListBinding, false, false);
 			if (!(o).z0tdk())
 			{
 				this.z0ldk(z0ZzZznhf.z0idk, System.Xml.XmlConvert.ToString((o).z0tdk()));
@@ -365,15 +365,15 @@ namespace zzz
 			}
 			this.z0zfk(z0ZzZzhhf.z0ddk, string.Empty, o.FieldSettings, false, false);
 			this.z0zfk(z0ZzZzuhf.z0yak, o.CustomValueEditorTypeName);
-			if (!o.z0udk())
+			if (!o.EnableValueEditor)
 			{
-				this.z0ldk(z0ZzZzfjf.z0qdk, System.Xml.XmlConvert.ToString(o.z0udk()));
+				this.z0ldk(z0ZzZzfjf.z0qdk, System.Xml.XmlConvert.ToString(o.EnableValueEditor));
 			}
-			if ((o).z0ddk() != 2)
+			if ((o).ShowFormButton != 2)
 			{
 				xmlWriter.WriteElementString(z0ZzZzszg.z0hdk, null, this.z0zfk((RenraNia.Writer.DCBooleanValue)(o).z0ddk()));
 			}
-			if ((o).z0ydk() != 1)
+			if ((o).FormButtonStyle != 1)
 			{
 				xmlWriter.WriteElementString(z0ZzZztzg.z0tsk, null, this.z0zfk((RenraNia.Drawing.FormButtonStyle)(o).z0ydk()));
 			}
@@ -460,11 +460,11 @@ namespace zzz
 			{
 				this.z0ldk(z0ZzZzvhf.z0eak, System.Xml.XmlConvert.ToString((((RenraNia.ShapeEditor.Dom.ShapeLineElement)o)).z0ldk()));
 			}
-			if (o.z0kdk())
+			if (o.LabelAtLeft)
 			{
 				this.z0ldk(z0ZzZzpxg.z0rsk, System.Xml.XmlConvert.ToString(o.z0kdk()));
 			}
-			if (o.z0ldk())
+			if (o.LabelAtUp)
 			{
 				this.z0ldk(z0ZzZzyjf.z0qsk, System.Xml.XmlConvert.ToString(o.z0ldk()));
 			}

@@ -510,8 +510,8 @@ namespace zzz {
             }
             this.z0zfk(z0ZzZzphf.z0sak, item.z0odk());
             this.z0zfk(z0ZzZzwjf.z0cak, item.z0pdk());
-            if ((item.z0ydk() != true)) {
-                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(item.z0ydk()));
+            if ((item.z0adk() != true)) {
+                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(item.z0adk()));
             }
             this.z0zfk(z0ZzZzgzg.z0sak, item.z0qdk());
             // This float is omitted at 0, while the z0kdk value below is omitted at 1. Each value
@@ -679,7 +679,7 @@ namespace zzz {
             }
             // The stored integer 2 is the default and is left out. Any other value is cast to
             // DCBooleanValue and written as a child element holding its name.
-            if ((item.z0sdk() != 2)) {
+            if ((item.ShowHeaderBottomLine != 2)) {
                 writer.WriteElementString(z0ZzZzjzg.z0esk, null, this.z0zfk(((RenraNia.Writer.DCBooleanValue)(item.z0sdk()))));
             }
             // The value is left out at 1. A value of 1.5 is saved as "1.5".

@@ -40,7 +40,7 @@ namespace zzz
 
             // 827 is the default and leaves no element. A saved document therefore holds no trace
             // of this value, and loading has to assume 827 for it.
-            if (!(p2.z0jdk() == 827))
+            if (!(p2.PaperWidth == 827))
             {
                 this.z0ldk(z0ZzZzjkf.z0jdk,
                 System.Xml.XmlConvert.ToString(p2.z0jdk()));
@@ -48,7 +48,7 @@ namespace zzz
 
             // The same rule applies with default 1169. For example, 1170 writes "1170" and 1169
             // writes nothing.
-            if (!(p2.z0ldk() == 1169))
+            if (!(p2.PaperHeight == 1169))
             {
                 this.z0ldk(z0ZzZzjzg.z0fak,
                 System.Xml.XmlConvert.ToString(p2.z0ldk()));
@@ -56,25 +56,25 @@ namespace zzz
 
             // This member and the three below all treat 100 as the default. For example, 90 writes
             // "90" and 100 writes nothing.
-            if (!(p2.z0gdk() == 100))
+            if (!(p2.LeftMargin == 100))
             {
                 this.z0ldk(z0ZzZzklf.z0esk,
                 System.Xml.XmlConvert.ToString(p2.z0gdk()));
             }
 
-            if (!(p2.z0hdk() == 100))
+            if (!(p2.TopMargin == 100))
             {
                 this.z0ldk(z0ZzZzpff.z0jsk,
                 System.Xml.XmlConvert.ToString(p2.z0hdk()));
             }
 
-            if (!(p2.z0kdk() == 100))
+            if (!(p2.RightMargin == 100))
             {
                 this.z0ldk(z0ZzZzchf.z0ydk,
                 System.Xml.XmlConvert.ToString(p2.z0kdk()));
             }
 
-            if (!(p2.z0ddk() == 100))
+            if (!(p2.BottomMargin == 100))
             {
                 this.z0ldk(z0ZzZzijf.z0vdk,
                 System.Xml.XmlConvert.ToString(p2.z0ddk()));
@@ -82,7 +82,7 @@ namespace zzz
 
             // These booleans default to false and are written only when true, so a present element
             // always reads "true".
-            if (p2.z0zfk())
+            if (p2.Landscape)
             {
                 this.z0ldk(z0ZzZzkff.z0kak,
                 System.Xml.XmlConvert.ToString(p2.z0zfk()));
@@ -350,7 +350,7 @@ namespace zzz
 
             this.z0zfk(z0ZzZzphf.z0sak, p2.z0odk());
             this.z0zfk(z0ZzZzwjf.z0cak, p2.z0pdk());
-            if (!p2.z0ydk())
+            if (!p2.z0adk())
             {
                 this.z0ldk(z0ZzZzzlf.z0ndk,
                 System.Xml.XmlConvert.ToString(p2.z0ydk()));

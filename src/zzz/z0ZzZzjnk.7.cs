@@ -111,8 +111,8 @@ namespace zzz {
             }
             this.z0zfk(z0ZzZzphf.z0sak, value.z0odk());
             this.z0zfk(z0ZzZzwjf.z0cak, value.z0pdk());
-            if ((value.z0ydk() == false)) {
-                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(value.z0ydk()));
+            if ((value.z0adk() == false)) {
+                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(value.z0adk()));
             }
             this.z0zfk(z0ZzZzgzg.z0sak, value.z0qdk());
             RenraNia.Writer.Dom.SpecifyPageIndexInfoList pageIndexes = value.SpecifyPageIndexs;
@@ -141,10 +141,10 @@ namespace zzz {
             if ((value.z0ldk() != 0)) {
                 // The integer is cast to PageInfoValueType only to get its text, and 0 is omitted
                 // as the default.
-                writer.WriteElementString(z0ZzZzejf.z0tsk, null, this.z0zfk(((RenraNia.Writer.Dom.PageInfoValueType)(value.z0ldk()))));
+                writer.WriteElementString(z0ZzZzejf.z0tsk, null, this.z0zfk(((RenraNia.Writer.Dom.PageInfoValueType)(value.ValueType))));
             }
             // Here the default is 1, not 0, so a stored 0 is written out while 1 is omitted.
-            if ((value.z0jdk() != 1)) {
+            if ((value.DisplayFormat != 1)) {
                 writer.WriteElementString(z0ZzZzehf.z0yqk, null, this.z0zfk(((RenraNia.Drawing.ParagraphListStyle)(value.z0jdk()))));
             }
             this.z0zfk(z0ZzZzylf.z0pdk, value.z0zfk());
@@ -215,7 +215,7 @@ namespace zzz {
             this.WriteAttribute(z0ZzZzqjf.z0usk_jiejie20250110151206, string.Empty, value.SignMessage);
             this.WriteAttribute(z0ZzZzmzg.z0wsk, string.Empty, value.SignErrorMessage);
             // The sign mode defaults to 1. Any other value is written as its DCCASignMode text.
-            if ((value.z0gdk() != 1)) {
+            if ((value.DefaultSignMode != 1)) {
                 writer.WriteAttributeString(z0ZzZzzzg.z0nsk, null, this.z0zfk(((RenraNia.Common.DCCASignMode)(value.z0gdk()))));
             }
             this.WriteAttribute(z0ZzZznff.z0csk, string.Empty, value.z0wdk());
@@ -296,8 +296,8 @@ namespace zzz {
             }
             this.z0zfk(z0ZzZzphf.z0sak, value.z0odk());
             this.z0zfk(z0ZzZzwjf.z0cak, value.z0pdk());
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)value).z0ydk() == false)) {
-                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)value).z0ydk()));
+            if ((((RenraNia.Writer.Dom.XTextObjectElement)value).z0adk() == false)) {
+                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)value).z0adk()));
             }
             this.z0zfk(z0ZzZzgzg.z0sak, ((RenraNia.Writer.Dom.XTextObjectElement)value).z0qdk());
             this.z0ldk(z0ZzZzrlf.z0edk, System.Xml.XmlConvert.ToString(value.Width));

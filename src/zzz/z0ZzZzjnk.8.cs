@@ -473,7 +473,7 @@ namespace zzz {
                 }
                 z0zfk ( z0ZzZzbxg.z0adk, string.Empty, page.z0zfk (), false, false);
                 // This flag is written only when it is false.
-                if (!page.z0ldk()) {
+                if (!page.AutoSize) {
                     z0ldk ( z0ZzZzxxg.z0qsk, System.Xml.XmlConvert.ToString ( page.z0ldk()));
                 }
                 // This closes the element opened for the page. All attributes and child elements

@@ -183,9 +183,9 @@ public partial class z0ZzZzjnk : XmlSerializationWriter
 
             z0zfk(z0ZzZzphf.z0sak, value.z0odk());
             z0zfk(z0ZzZzwjf.z0cak, value.z0pdk());
-            if (!value.z0ydk())
+            if (!value.z0adk())
             {
-                z0ldk(z0ZzZzzlf.z0ndk, XmlConvert.ToString(value.z0ydk()));
+                z0ldk(z0ZzZzzlf.z0ndk, XmlConvert.ToString(value.z0adk()));
             }
 
             z0zfk(z0ZzZzgzg.z0sak, value.z0qdk());
@@ -242,7 +242,7 @@ public partial class z0ZzZzjnk : XmlSerializationWriter
             z0zfk(z0ZzZzxhf.z0qak, value.z0hdk());
             z0zfk(z0ZzZzyzg.z0zsk, value.z0kdk());
             // 32 is left out, so a reader must assume 32 when this element is missing.
-            if (value.z0ddk() != 32)
+            if (value.Alignment != 32)
             {
                 writer.WriteElementString(z0ZzZzmxg.z0eak, null,
                     z0zfk((DCContentAlignment)value.z0ddk()));
@@ -606,7 +606,7 @@ public partial class z0ZzZzjnk : XmlSerializationWriter
 
             z0zfk(z0ZzZznxg.z0nsk, string.Empty, value.DefaultFont, false,
                 false);
-            z0zfk(z0ZzZzehf.z0fak, string.Empty, value.z0kdk(), false,
+            z0zfk(z0ZzZzehf.z0fak, string.Empty, value.ContentStyles, false,
                 false);
             WriteEndElement(value);
         }

@@ -329,11 +329,11 @@ namespace zzz {
                     null,
                     z0zfk((RenraNia.Writer.DCFastInputMode)element.z0dsk()));
             }
-            if (!element.z0hsk()) {
+            if (!element.TabStop) {
                 z0ldk(z0ZzZzrjf.z0isk,
                     System.Xml.XmlConvert.ToString(element.z0hsk()));
             }
-            if (element.z0udk() != 1) {
+            if (element.MoveFocusHotKey != 1) {
                 WriteElementString(z0ZzZzkjf.z0fsk,
                     string.Empty,
                     z0zfk((RenraNia.Writer.MoveFocusHotKeys)element.z0udk()));
@@ -349,7 +349,7 @@ namespace zzz {
                 z0ldk(z0ZzZzskf.z0vdk,
                     System.Xml.XmlConvert.ToString(element.z0vdk()));
             }
-            if ((int)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk() != 0) {
+            if ((int)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).Alignment != 0) {
                 xmlWriter.WriteElementString(z0ZzZzmxg.z0eak,
                     null,
                     z0zfk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk()));

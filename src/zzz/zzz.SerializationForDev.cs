@@ -387,7 +387,7 @@ namespace zzz {
 															reader.Skip();
 														}
 														else {
-															((RenraNia.Writer.Dom.XTextObjectElement)o).z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+															((RenraNia.Writer.Dom.XTextObjectElement)o).Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
 														}
 													}
 													else {

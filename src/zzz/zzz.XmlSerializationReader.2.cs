@@ -165,7 +165,7 @@ namespace zzz
                             }
                             else
                             {
-                                ((XTextObjectElement)element).z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                                ((XTextObjectElement)element).Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
                             }
                         }
                         else if (elementName == this.z0fbj)

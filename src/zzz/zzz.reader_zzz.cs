@@ -408,7 +408,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            ((global::RenraNia.Writer.Dom.XTextObjectElement)(o)).z0zfk(global::zzz.z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                            ((global::RenraNia.Writer.Dom.XTextObjectElement)(o)).Angle = global::zzz.z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
                     else if ((object)(localName2) == (object)(this.z0fbj)) {
