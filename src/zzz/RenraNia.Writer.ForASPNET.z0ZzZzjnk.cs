@@ -267,7 +267,7 @@ namespace zzz
             }
             // 13 is the default for this value and is omitted. Anything else is cast to ShapeTypes
             // and written by name.
-            if ((p2.SymbolType != 13)) {
+            if ((((int)p2.SymbolType) != 13)) {
                 a.WriteAttributeString(z0ZzZzygf.z0msk, null, z0zfk(((RenraNia.Drawing.ShapeTypes)(p2.z0ldk()))));
             }
             // SymbolSize defaults to 10. A SymbolSize of 12 is written as "12".
@@ -624,7 +624,7 @@ namespace zzz
                 z0ldk(z0ZzZzuzg.z0ysk, System.Xml.XmlConvert.ToString(p2.z0zdk()));
             }
             // 2 is the default. Other values are cast to VerticalAlignStyle and written by name.
-            if ((p2.VAlign != 2)) {
+            if ((((int)p2.VAlign) != 2)) {
                 a.WriteElementString(z0ZzZzakf.z0odk, null, z0zfk(((RenraNia.Drawing.VerticalAlignStyle)(p2.VAlign))));
             }
             z0zfk(z0ZzZzjgf.z0udk, p2.Title);

@@ -79,7 +79,7 @@ namespace zzz
                 this.z0ldk("AcceptChildElementTypes", XmlConvert.ToString(((XTextElement)element).z0kdk()));
             }
             this.z0zfk("Deleteable", ((XTextElement)element).z0mdk());
-            this.z0zfk("CanSplit", ((XTextContainerElement)element).CanSplit);
+            this.z0zfk("CanSplit", ((XTextContainerElement)element).z0cdk());
             if (element.TransparentEncryptMode != DCEncryptMode.None)
             {
                 writer.WriteElementString("TransparentEncryptMode", null, this.z0zfk(element.TransparentEncryptMode));
@@ -223,16 +223,16 @@ namespace zzz
             }
             this.z0zfk("Name", ((XTextFieldElementBase)element).z0jdk());
             this.z0zfk("ToolTip", ((XTextFieldElementBase)element).z0zfk());
-            this.z0zfk("FixedStyles", string.Empty, element.FixedStyles, false);
+            this.z0zfk("FixedStyles", string.Empty, element.z0qdk(), false);
             this.z0zfk("BorderColor", element.BorderElementColorValue);
             this.z0zfk("TextColor", element.TextColorString);
-            if (((XTextFieldElementBase)element).BorderVisible != DCBooleanValueHasDefault.Default)
+            if (((XTextFieldElementBase)element).z0udk() != DCBooleanValueHasDefault.Default)
             {
-                writer.WriteElementString("BorderVisible", null, this.z0zfk(((XTextFieldElementBase)element).BorderVisible));
+                writer.WriteElementString("BorderVisible", null, this.z0zfk(((XTextFieldElementBase)element).z0udk()));
             }
-            if (((XTextFieldElementBase)element).Bold != DCBooleanValueHasDefault.Default)
+            if (((XTextFieldElementBase)element).z0idk() != DCBooleanValueHasDefault.Default)
             {
-                writer.WriteElementString("Bold", null, this.z0zfk(((XTextFieldElementBase)element).Bold));
+                writer.WriteElementString("Bold", null, this.z0zfk(((XTextFieldElementBase)element).z0idk()));
             }
             this.z0zfk("BackgroundText", element.BackgroundTextColorString);
             // Top, the property's default border text position, is omitted from the
@@ -245,7 +245,7 @@ namespace zzz
             {
                 writer.WriteElementString("FastInputMode", null, this.z0zfk(element.z0dsk()));
             }
-            if (!element.FastInputAcceptNumberInput)
+            if (!element.z0hsk())
             {
                 this.z0ldk("FastInputAcceptNumberInput", XmlConvert.ToString(element.z0hsk()));
             }
@@ -262,9 +262,9 @@ namespace zzz
                 this.z0ldk("NextElementID", XmlConvert.ToString(element.z0vdk()));
             }
             // TopLeft is the default line alignment and is never written.
-            if (element.TextAlignInLine != DCContentAlignment.TopLeft)
+            if (element.z0zfk() != DCContentAlignment.TopLeft)
             {
-                writer.WriteElementString("TextAlignInLine", null, this.z0zfk(element.TextAlignInLine));
+                writer.WriteElementString("TextAlignInLine", null, this.z0zfk(element.z0zfk()));
             }
             if (element.z0tdk())
             {
@@ -293,18 +293,18 @@ namespace zzz
             this.z0zfk("ValueListItems", element.ValueListItems);
             this.z0zfk("DefaultText", element.z0hdk());
             // EnableListItem defaults to False. Both True and Inherit are written.
-            if (element.EnableListItem != DCBooleanValue.False)
+            if (element.z0ndk() != DCBooleanValue.False)
             {
-                writer.WriteElementString("EnableListItem", null, this.z0zfk(element.EnableListItem));
+                writer.WriteElementString("EnableListItem", null, this.z0zfk(element.z0ndk()));
             }
             this.z0zfk("CharFilter", element.z0jdk());
             if (element.z0qsk() != ContentViewEncryptType.None)
             {
                 writer.WriteElementString("ContentViewEncrypt", null, this.z0zfk(element.z0qsk()));
             }
-            if (element.PermissionVisibleState != DCVisibleState.Default)
+            if (element.z0xdk() != DCVisibleState.Default)
             {
-                writer.WriteElementString("PermissionVisibleState", null, this.z0zfk(element.PermissionVisibleState));
+                writer.WriteElementString("PermissionVisibleState", null, this.z0zfk(element.z0xdk()));
             }
             if (element.EnableHighlight != EnableState.Enabled)
             {
@@ -316,7 +316,7 @@ namespace zzz
             {
                 this.z0ldk("DisplayLevel", XmlConvert.ToString(element.DisplayLevel));
             }
-            if (!element.EnableSpellCheck)
+            if (!element.z0kdk())
             {
                 this.z0ldk("EnableSpellCheck", XmlConvert.ToString(element.z0kdk()));
             }
@@ -748,9 +748,9 @@ namespace zzz
             // Nested objects follow every attribute, since XmlWriter allows no attributes after
             // child content. Each one is written with needType false, so it must be exactly its
             // declared type.
-            this.z0zfk("BaseLineInfo", string.Empty, titleLine.BaseLineInfo, false, false);
+            this.z0zfk("BaseLineInfo", string.Empty, titleLine.z0odk(), false, false);
             this.z0zfk("ValueFont", string.Empty, titleLine.ValueFont, false, false);
-            this.z0zfk("ChartColors", string.Empty, titleLine.ChartColors, false, false);
+            this.z0zfk("ChartColors", string.Empty, titleLine.z0jsk(), false, false);
             // Scales are wrapped only when the list has at least one entry. Each item is written
             // with needType true.
             YAxisScaleInfoList scales = titleLine.Scales;

@@ -275,7 +275,7 @@ namespace zzz {
 
 			// A value of 2 is left out. Any other value is cast to DCBooleanValue and must be a
 			// named member of it.
-			if ((global::System.Boolean)(!(o.ShowCellNoneBorder == 2))) {
+			if ((global::System.Boolean)(!(((int)o.ShowCellNoneBorder) == 2))) {
 				xmlWriter.WriteElementString(z0ZzZzijf.z0hdk, null, this.z0zfk((global::RenraNia.Writer.DCBooleanValue)o.z0gsk()));
 			}
 

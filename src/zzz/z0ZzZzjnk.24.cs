@@ -238,7 +238,7 @@ namespace zzz
 			{
 				xmlWriter.WriteElementString(z0ZzZzxff.z0hsk, null, this.z0zfk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0ldk()));
 			}
-			if (o.z0dsk() != 1)
+			if (o.z0dsk() != RenraNia.Writer.DCFastInputMode.Default)
 			{
 				xmlWriter.WriteElementString(z0ZzZzrhf.z0sak, null, this.z0zfk((RenraNia.Writer.DCFastInputMode)o.z0dsk()));
 			}
@@ -246,7 +246,7 @@ namespace zzz
 			{
 				this.z0ldk(z0ZzZzrjf.z0isk, System.Xml.XmlConvert.ToString(o.z0hsk()));
 			}
-			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).MoveFocusHotKey != 1)
+			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).MoveFocusHotKey != RenraNia.Writer.MoveFocusHotKeys.Default)
 			{
 				this.WriteElementString(z0ZzZzkjf.z0fsk, string.Empty, this.z0zfk((RenraNia.Writer.MoveFocusHotKeys)((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0udk()));
 			}
@@ -313,7 +313,7 @@ namespace zzz
 			{
 				this.z0ldk(z0ZzZzxxg.z0hqk, System.Xml.XmlConvert.ToString((o).z0zfk()));
 			}
-			if ((o).ShowInputFieldStateTag != 2)
+			if (((int)(o).ShowInputFieldStateTag) != 2)
 			{
 				xmlWriter.WriteElementString(z0ZzZzexg.z0xsk_jiejie20250110151206, null, this.z0zfk((RenraNia.Writer.DCBooleanValue)(o).z0gdk()));
 			}
@@ -369,11 +369,11 @@ namespace zzz
 			{
 				this.z0ldk(z0ZzZzfjf.z0qdk, System.Xml.XmlConvert.ToString(o.EnableValueEditor));
 			}
-			if ((o).ShowFormButton != 2)
+			if (((int)(o).ShowFormButton) != 2)
 			{
 				xmlWriter.WriteElementString(z0ZzZzszg.z0hdk, null, this.z0zfk((RenraNia.Writer.DCBooleanValue)(o).z0ddk()));
 			}
-			if ((o).FormButtonStyle != 1)
+			if (((int)(o).FormButtonStyle) != 1)
 			{
 				xmlWriter.WriteElementString(z0ZzZztzg.z0tsk, null, this.z0zfk((RenraNia.Drawing.FormButtonStyle)(o).z0ydk()));
 			}

@@ -679,7 +679,7 @@ namespace zzz {
             }
             // The stored integer 2 is the default and is left out. Any other value is cast to
             // DCBooleanValue and written as a child element holding its name.
-            if ((item.ShowHeaderBottomLine != 2)) {
+            if ((((int)item.ShowHeaderBottomLine) != 2)) {
                 writer.WriteElementString(z0ZzZzjzg.z0esk, null, this.z0zfk(((RenraNia.Writer.DCBooleanValue)(item.z0sdk()))));
             }
             // The value is left out at 1. A value of 1.5 is saved as "1.5".

@@ -43,7 +43,7 @@ namespace zzz
             if (!(p2.PaperWidth == 827))
             {
                 this.z0ldk(z0ZzZzjkf.z0jdk,
-                System.Xml.XmlConvert.ToString(p2.z0jdk()));
+                System.Xml.XmlConvert.ToString(p2.PaperWidth));
             }
 
             // The same rule applies with default 1169. For example, 1170 writes "1170" and 1169
@@ -51,7 +51,7 @@ namespace zzz
             if (!(p2.PaperHeight == 1169))
             {
                 this.z0ldk(z0ZzZzjzg.z0fak,
-                System.Xml.XmlConvert.ToString(p2.z0ldk()));
+                System.Xml.XmlConvert.ToString(p2.PaperHeight));
             }
 
             // This member and the three below all treat 100 as the default. For example, 90 writes
@@ -59,25 +59,25 @@ namespace zzz
             if (!(p2.LeftMargin == 100))
             {
                 this.z0ldk(z0ZzZzklf.z0esk,
-                System.Xml.XmlConvert.ToString(p2.z0gdk()));
+                System.Xml.XmlConvert.ToString(p2.LeftMargin));
             }
 
             if (!(p2.TopMargin == 100))
             {
                 this.z0ldk(z0ZzZzpff.z0jsk,
-                System.Xml.XmlConvert.ToString(p2.z0hdk()));
+                System.Xml.XmlConvert.ToString(p2.TopMargin));
             }
 
             if (!(p2.RightMargin == 100))
             {
                 this.z0ldk(z0ZzZzchf.z0ydk,
-                System.Xml.XmlConvert.ToString(p2.z0kdk()));
+                System.Xml.XmlConvert.ToString(p2.RightMargin));
             }
 
             if (!(p2.BottomMargin == 100))
             {
                 this.z0ldk(z0ZzZzijf.z0vdk,
-                System.Xml.XmlConvert.ToString(p2.z0ddk()));
+                System.Xml.XmlConvert.ToString(p2.BottomMargin));
             }
 
             // These booleans default to false and are written only when true, so a present element
@@ -85,7 +85,7 @@ namespace zzz
             if (p2.Landscape)
             {
                 this.z0ldk(z0ZzZzkff.z0kak,
-                System.Xml.XmlConvert.ToString(p2.z0zfk()));
+                System.Xml.XmlConvert.ToString(p2.Landscape));
             }
 
             if (p2.AutoFitPageSize)
@@ -154,11 +154,11 @@ namespace zzz
             // These two members are written as attributes, not elements, so they must precede
             // every child element written below. Once a child is started, the start tag is closed
             // to further attributes.
-            if (p2.z0ldk() != 0)
+            if (p2.ReferenceCount != 0)
             {
                 writer.WriteAttributeString(
                 z0ZzZzohf.z0dak, null,
-                System.Xml.XmlConvert.ToString(p2.z0ldk()));
+                System.Xml.XmlConvert.ToString(p2.ReferenceCount));
             }
 
             if (p2.z0zfk() != 0)
@@ -353,7 +353,7 @@ namespace zzz
             if (!p2.z0adk())
             {
                 this.z0ldk(z0ZzZzzlf.z0ndk,
-                System.Xml.XmlConvert.ToString(p2.z0ydk()));
+                System.Xml.XmlConvert.ToString(p2.z0adk()));
             }
 
             this.z0zfk(z0ZzZzgzg.z0sak, p2.z0qdk());
@@ -677,7 +677,7 @@ namespace zzz
                 ((RenraNia.Writer.Dom.DCBorderTextPosition)(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0ldk()))));
             }
 
-            if (!(p2.z0dsk() == 1))
+            if (!(p2.z0dsk() == RenraNia.Writer.DCFastInputMode.Default))
             {
                 writer.WriteElementString(
                 z0ZzZzrhf.z0sak, null,
@@ -690,7 +690,7 @@ namespace zzz
                 System.Xml.XmlConvert.ToString(p2.z0hsk()));
             }
 
-            if (!(p2.z0udk() == 1))
+            if (!(p2.z0udk() == RenraNia.Writer.MoveFocusHotKeys.Default))
             {
                 this.WriteElementString(
                 z0ZzZzkjf.z0fsk, string.Empty,
@@ -812,9 +812,8 @@ namespace zzz
                 System.Xml.XmlConvert.ToString(p2.Height));
             }
 
-            // 31 is the default barcode style number. It is cast to BarcodeStyle only to pick the
-            // text name.
-            if (!(p2.z0zfk() == 31))
+            // Code128 is the property's default and is left out; the style is written by its text name.
+            if (!(p2.z0zfk() == RenraNia.Barcode.BarcodeStyle.Code128))
             {
                 writer.WriteElementString(
                 z0ZzZzfhf.z0jak, null,

@@ -71,7 +71,7 @@ namespace zzz {
                     this.z0ldk("SubDocumentType", System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)(o)).z0kdk()));
                 }
                 this.z0zfk("ID", ((RenraNia.Writer.Dom.XTextElement)(o)).z0mdk());
-                this.z0zfk("DocumentContent", o.DocumentContent);
+                this.z0zfk("DocumentContent", o.z0cdk());
                 // The enum is compared as uint against zero, so only the zero-valued member counts
                 // as default and is omitted.
                 if ((((uint)(o.TransparentEncryptMode)) != 0U)) {
@@ -251,13 +251,13 @@ namespace zzz {
                 if ((o.Locked != false)) {
                     this.z0ldk("Locked", System.Xml.XmlConvert.ToString(o.Locked));
                 }
-                this.z0zfk("MinEditWidth", "", o.MinEditWidth, false, false);
-                this.z0zfk("ButtonType", o.ButtonType);
+                this.z0zfk("MinEditWidth", "", o.z0ldk(), false, false);
+                this.z0zfk("ButtonType", o.z0kdk());
                 this.z0zfk("ImageModelName", o.FileFormat);
                 // This flag is inverted compared with most of the others. Its default is true, so
                 // it is written only when false.
-                if ((o.AcceptContentModify == false)) {
-                    this.z0ldk("AcceptContentModify", System.Xml.XmlConvert.ToString(o.AcceptContentModify));
+                if ((o.z0zfk() == false)) {
+                    this.z0ldk("AcceptContentModify", System.Xml.XmlConvert.ToString(o.z0zfk()));
                 }
                 if ((o.DelayLoadWhenExpand != false)) {
                     this.z0ldk("DelayLoadWhenExpand", System.Xml.XmlConvert.ToString(o.DelayLoadWhenExpand));
@@ -708,12 +708,12 @@ namespace zzz {
                 this.WriteStartElement(name, ns, ((object)(o)), false, null);
                 if ((needType == true)) this.WriteXsiType(@"specifyPageIndexInfo", "");
                 // PreprocessPass defaults to 1, so any other value, including 0, is written.
-                if ((o.PreprocessPass != 1)) {
-                    writer.WriteAttributeString(@"PreprocessPass", null, System.Xml.XmlConvert.ToString(o.PreprocessPass));
+                if ((o.RawPageIndex != 1)) {
+                    writer.WriteAttributeString(@"PreprocessPass", null, System.Xml.XmlConvert.ToString(o.RawPageIndex));
                 }
                 // PageIndex is omitted when it is -1. Zero is written.
-                if ((o.PageIndex != -1)) {
-                    writer.WriteAttributeString(@"PageIndex", null, System.Xml.XmlConvert.ToString(o.PageIndex));
+                if ((o.SpecifyPageIndex != -1)) {
+                    writer.WriteAttributeString(@"PageIndex", null, System.Xml.XmlConvert.ToString(o.SpecifyPageIndex));
                 }
                 this.WriteEndElement(((object)(o)));
             }

@@ -144,7 +144,7 @@ namespace zzz {
                 writer.WriteElementString(z0ZzZzejf.z0tsk, null, this.z0zfk(((RenraNia.Writer.Dom.PageInfoValueType)(value.ValueType))));
             }
             // Here the default is 1, not 0, so a stored 0 is written out while 1 is omitted.
-            if ((value.DisplayFormat != 1)) {
+            if ((((int)value.DisplayFormat) != 1)) {
                 writer.WriteElementString(z0ZzZzehf.z0yqk, null, this.z0zfk(((RenraNia.Drawing.ParagraphListStyle)(value.z0jdk()))));
             }
             this.z0zfk(z0ZzZzylf.z0pdk, value.z0zfk());
@@ -214,9 +214,9 @@ namespace zzz {
             this.WriteAttribute(z0ZzZzhjf.z0jdk, string.Empty, value.z0rdk());
             this.WriteAttribute(z0ZzZzqjf.z0usk_jiejie20250110151206, string.Empty, value.SignMessage);
             this.WriteAttribute(z0ZzZzmzg.z0wsk, string.Empty, value.SignErrorMessage);
-            // The sign mode defaults to 1. Any other value is written as its DCCASignMode text.
-            if ((value.DefaultSignMode != 1)) {
-                writer.WriteAttributeString(z0ZzZzzzg.z0nsk, null, this.z0zfk(((RenraNia.Common.DCCASignMode)(value.z0gdk()))));
+            // The sign mode defaults to Default. Any other value is written as its DCCASignMode text.
+            if ((value.DefaultSignMode != RenraNia.Common.DCCASignMode.Default)) {
+                writer.WriteAttributeString(z0ZzZzzzg.z0nsk, null, this.z0zfk(((RenraNia.Common.DCCASignMode)(value.DefaultSignMode))));
             }
             this.WriteAttribute(z0ZzZznff.z0csk, string.Empty, value.z0wdk());
             // This time attribute has no default check. It is always written, in XML Schema

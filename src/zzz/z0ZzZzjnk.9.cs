@@ -242,10 +242,10 @@ public partial class z0ZzZzjnk : XmlSerializationWriter
             z0zfk(z0ZzZzxhf.z0qak, value.z0hdk());
             z0zfk(z0ZzZzyzg.z0zsk, value.z0kdk());
             // 32 is left out, so a reader must assume 32 when this element is missing.
-            if (value.Alignment != 32)
+            if (value.Alignment != DCContentAlignment.MiddleCenter)
             {
                 writer.WriteElementString(z0ZzZzmxg.z0eak, null,
-                    z0zfk((DCContentAlignment)value.z0ddk()));
+                    z0zfk((DCContentAlignment)value.Alignment));
             }
 
             // Both of these flags are written only when false.

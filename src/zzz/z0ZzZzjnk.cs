@@ -324,7 +324,7 @@ namespace zzz {
                     null,
                     z0zfk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk()));
             }
-            if (element.z0dsk() != 1) {
+            if (element.z0dsk() != RenraNia.Writer.DCFastInputMode.Default) {
                 xmlWriter.WriteElementString(z0ZzZzrhf.z0sak,
                     null,
                     z0zfk((RenraNia.Writer.DCFastInputMode)element.z0dsk()));
@@ -333,7 +333,7 @@ namespace zzz {
                 z0ldk(z0ZzZzrjf.z0isk,
                     System.Xml.XmlConvert.ToString(element.z0hsk()));
             }
-            if (element.MoveFocusHotKey != 1) {
+            if (element.MoveFocusHotKey != RenraNia.Writer.MoveFocusHotKeys.Default) {
                 WriteElementString(z0ZzZzkjf.z0fsk,
                     string.Empty,
                     z0zfk((RenraNia.Writer.MoveFocusHotKeys)element.z0udk()));
@@ -352,7 +352,7 @@ namespace zzz {
             if ((int)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).Alignment != 0) {
                 xmlWriter.WriteElementString(z0ZzZzmxg.z0eak,
                     null,
-                    z0zfk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk()));
+                    z0zfk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).Alignment));
             }
             if (element.z0tdk()) {
                 z0ldk(z0ZzZzeff.z0pdk,
