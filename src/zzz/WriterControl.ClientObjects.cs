@@ -498,7 +498,7 @@ namespace zzz
                             }
                         }
                         else if ((object)elementName == (object)z0sok_jiejie20250110151206) {
-                            ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk(z0pdk(reader.ReadElementString()));
+                            ((RenraNia.Writer.Dom.XTextFieldElementBase)element).SetStartText(z0pdk(reader.ReadElementString()));
                         }
                         else if ((object)elementName == (object)z0baj) {
                             ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk(z0pdk(reader.ReadElementString()));

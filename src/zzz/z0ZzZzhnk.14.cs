@@ -466,7 +466,7 @@ namespace zzz
 						}
 					}
 					else if ((object)(tmp01) == (object)(z0sok_jiejie20250110151206)) {
-						((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0ldk(z0pdk(r.ReadElementString()));
+						((RenraNia.Writer.Dom.XTextFieldElementBase)o).SetStartText(z0pdk(r.ReadElementString()));
 					}
 					else if ((object)(tmp01) == (object)(z0baj)) {
 						((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0zfk(z0pdk(r.ReadElementString()));

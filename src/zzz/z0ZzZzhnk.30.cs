@@ -535,7 +535,7 @@ namespace zzz
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
-							style.z0kdk(z0dqk(reader.ReadElementString()));
+							style.ContentProtectType = z0dqk(reader.ReadElementString());
 					}
 					else if ((Object) elementName == (Object) this.z0hoj)
 					{

@@ -499,7 +499,7 @@ namespace zzz {
                         }
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0sok_jiejie20250110151206)))) {
-                        ((RenraNia.Writer.Dom.XTextFieldElementBase)(o)).z0ldk(this.z0pdk(reader.ReadElementString()));
+                        ((RenraNia.Writer.Dom.XTextFieldElementBase)(o)).SetStartText(this.z0pdk(reader.ReadElementString()));
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0baj)))) {
                         ((RenraNia.Writer.Dom.XTextFieldElementBase)(o)).z0zfk(this.z0pdk(reader.ReadElementString()));

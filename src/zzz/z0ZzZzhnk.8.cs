@@ -518,7 +518,7 @@ namespace zzz
                     }
                     else if(name == z0sok_jiejie20250110151206)
                     {
-                        element.z0ldk(this.z0pdk(reader.ReadElementString()));
+                        element.SetStartText(this.z0pdk(reader.ReadElementString()));
                     }
                     else if(name == z0baj)
                     {

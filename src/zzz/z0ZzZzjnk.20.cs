@@ -96,7 +96,7 @@ namespace zzz
             {
                 z0ldk(z0ZzZzwxg.z0ksk, XmlConvert.ToString(((o)).Visible));
             }
-            if (((o)).PrintVisibility != DocumentContentVisibility.Visible)
+            if ((uint)(int)((o)).PrintVisibility != 0u)
             {
                 writer.WriteElementString(z0ZzZzpxg.z0adk, null, z0zfk(((o)).PrintVisibility));
             }
@@ -286,7 +286,7 @@ namespace zzz
             {
                 z0ldk(z0ZzZzhzg.z0ksk, XmlConvert.ToString(((o)).z0osk()));
             }
-            if (((ContentStyle)((o))).z0idk() != StringAlignment.Near)
+            if ((uint)(int)((ContentStyle)((o))).z0idk() != 0u)
             {
                 writer.WriteElementString(z0ZzZzzxg.z0iak, null, z0zfk(((ContentStyle)((o))).z0idk()));
             }
@@ -302,7 +302,7 @@ namespace zzz
             {
                 z0ldk(z0ZzZzmff.z0pak, XmlConvert.ToString(((ContentStyle)((o))).z0edk()));
             }
-            if (((o)).z0lqk() != StringLinePrececedence.None)
+            if ((uint)(int)((o)).z0lqk() != 0u)
             {
                 writer.WriteElementString(z0ZzZzfgf.z0xdk, null, z0zfk(((o)).z0lqk()));
             }
@@ -330,7 +330,7 @@ namespace zzz
             {
                 z0ldk(z0ZzZzojf.z0ndk, XmlConvert.ToString(((o)).z0esk()));
             }
-            if (((o)).z0wak() != WordWrapKind.Char)
+            if ((uint)(int)((o)).z0wak() != 0u)
             {
                 writer.WriteElementString(z0ZzZzflf.z0sak, null, z0zfk(((o)).z0wak()));
             }
@@ -342,7 +342,7 @@ namespace zzz
             {
                 z0ldk(z0ZzZzeff.z0rak, XmlConvert.ToString(((ContentStyle)((o))).z0sdk()));
             }
-            if (((ContentStyle)((o))).z0wdk() != DrawingTextTrimming.None)
+            if ((uint)(int)((ContentStyle)((o))).z0wdk() != 0u)
             {
                 writer.WriteElementString(z0ZzZztzg.z0vak, null, z0zfk(((ContentStyle)((o))).z0wdk()));
             }
@@ -350,7 +350,7 @@ namespace zzz
             z0zfk(z0ZzZzaxg.z0usk, ((o)).BorderTopColorString);
             z0zfk(z0ZzZzbhf.z0nsk, ((o)).BorderRightColorString);
             z0zfk(z0ZzZzxhf.z0ndk_jiejie20250110151206, ((o)).BorderBottomColorString);
-            if (((o)).z0eak() != BorderLineStyle.Solid)
+            if ((uint)(int)((o)).z0eak() != 0u)
             {
                 writer.WriteElementString(z0ZzZzvlf.z0odk, null, z0zfk(((o)).z0eak()));
             }
@@ -455,7 +455,7 @@ namespace zzz
             {
                 z0ldk(z0ZzZzmxg.z0ydk, XmlConvert.ToString(((ContentStyle)((o))).z0vdk()));
             }
-            if (((ContentStyle)((o))).z0zdk() != HorizontalAlignment.Left)
+            if ((uint)(int)((ContentStyle)((o))).z0zdk() != 0u)
             {
                 writer.WriteElementString(z0ZzZzuzg.z0tdk, null, z0zfk(((ContentStyle)((o))).z0zdk()));
             }
@@ -464,7 +464,7 @@ namespace zzz
 
             z0zfk(z0ZzZzfhf.z0zdk, ((o)).PrintColorString);
             z0zfk(z0ZzZzkff.z0mak, ((o)).PrintBackColorString);
-            if (((o)).LayoutDirection != LineLayoutDirection.LeftToRight)
+            if ((uint)(int)((o)).LayoutDirection != 0u)
             {
                 writer.WriteElementString(z0ZzZzhlf.z0hqk, null, z0zfk(((o)).LayoutDirection));
             }
@@ -473,15 +473,15 @@ namespace zzz
             {
                 z0ldk(z0ZzZznkf.z0udk, XmlConvert.ToString(((o)).z0vdk()));
             }
-            if (((o)).z0qdk() != LinearGradientMode.Horizontal)
+            if (((o)).ContentProtectType != RenraNia.Writer.ContentProtectType.None)
             {
-                writer.WriteElementString(z0ZzZzhff.z0zsk, null, z0zfk(((o)).z0qdk()));
+                writer.WriteElementString(z0ZzZzhff.z0zsk, null, z0zfk(((o)).ContentProtectType));
             }
             if (((o)).z0fdk() != -1)
             {
                 z0ldk(z0ZzZzvgf.z0isk, XmlConvert.ToString(((o)).z0fdk()));
             }
-            if (((o)).GridLineType != GridLineType.FromStart)
+            if (((o)).GridLineType != ContentGridLineType.None)
             {
                 writer.WriteElementString(z0ZzZzphf.z0tdk, null, z0zfk(((o)).GridLineType));
             }
@@ -489,7 +489,7 @@ namespace zzz
             {
                 z0ldk(z0ZzZztlf.z0qak, XmlConvert.ToString(((o)).GridLineOffsetY));
             }
-            if (((o)).GridLineStyle != GridLineStyle.Solid)
+            if (((o)).GridLineStyle != System.Drawing.Drawing2D.DashStyle.Solid)
             {
                 writer.WriteElementString(z0ZzZzakf.z0jsk, null, z0zfk(((o)).GridLineStyle));
             }
