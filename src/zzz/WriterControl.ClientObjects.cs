@@ -540,7 +540,7 @@ namespace zzz
                                 // XTextElement first. This call starts overload resolution from
                                 // the element's own type, so the two branches can reach different
                                 // members with the same name and signature.
-                                element.z0kdk((int)z0yak(reader.ReadElementString()));
+                                element.BorderTextPosition = z0yak(reader.ReadElementString());
                             }
                         }
                         else if ((object)elementName == (object)z0eaj) {

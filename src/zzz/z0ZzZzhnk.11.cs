@@ -508,7 +508,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            element.z0kdk((int)z0yak(reader.ReadElementString()));
+                            element.BorderTextPosition = z0yak(reader.ReadElementString());
                         }
                     }
                     else if ((object)(elementName) == (object)(this.z0eaj)) {

@@ -504,7 +504,7 @@ namespace zzz
 							r.Skip();
 						}
 						else {
-							o.z0kdk((int)z0yak(r.ReadElementString()));
+							o.BorderTextPosition = z0yak(r.ReadElementString());
 						}
 					}
 					else if ((object)(tmp01) == (object)(z0eaj)) {

@@ -488,7 +488,7 @@ namespace zzz {
                         if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0zfk(((int)(this.z0ysk(r.ReadElementString()))));} }
                     else if ((object)t==(object)z0gqj) {o.BackgroundTextColorString=this.z0pdk(r.ReadElementString());}
                     else if ((object)t==(object)z0mwj) {
-                        if (r.IsEmptyElement) {r.Skip();} else {o.z0kdk(((int)(this.z0yak(r.ReadElementString()))));} }
+                        if (r.IsEmptyElement) {r.Skip();} else {o.BorderTextPosition = this.z0yak(r.ReadElementString());} }
                     else if ((object)t==(object)z0eaj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.z0gdk(((int)(this.z0rsk(r.ReadElementString()))));} }
                     else if ((object)t==(object)z0jxj) {

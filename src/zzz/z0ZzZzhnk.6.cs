@@ -537,7 +537,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            o.z0kdk(((int)(this.z0yak(reader.ReadElementString()))));
+                            o.BorderTextPosition = this.z0yak(reader.ReadElementString());
                         }
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0eaj)))) {

@@ -1029,23 +1029,23 @@ namespace zzz
         protected internal RenraNia.TemperatureChart.DCTimeLineSelectionMode z0edk(string value)
         {
             // Maps stored text to a selection mode by exact, case-sensitive match. Any other text,
-            // or null, gives None, the same result as the first match.
+            // or null, gives ByStep, the same result as the first match.
             var text = value;
             if (text == z0ZzZzoxg.z0tsk)
             {
-                return RenraNia.TemperatureChart.DCTimeLineSelectionMode.None;
+                return RenraNia.TemperatureChart.DCTimeLineSelectionMode.ByStep;
             }
             else if (text == z0ZzZzrgf.z0fsk)
             {
-                return RenraNia.TemperatureChart.DCTimeLineSelectionMode.SingleSelect;
+                return RenraNia.TemperatureChart.DCTimeLineSelectionMode.FreeTime;
             }
             else if (text == z0ZzZzylf.z0tak)
             {
-                return RenraNia.TemperatureChart.DCTimeLineSelectionMode.MultiSelec;
+                return RenraNia.TemperatureChart.DCTimeLineSelectionMode.InDefinedTimeLine;
             }
             else
             {
-                return RenraNia.TemperatureChart.DCTimeLineSelectionMode.None;
+                return RenraNia.TemperatureChart.DCTimeLineSelectionMode.ByStep;
             }
         }
     }

@@ -97,7 +97,7 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
         }
         z0zfk(z0ZzZzrgf.z0kdk, document.EmitDataFieldName);
         z0zfk(z0ZzZzqzg.z0osk, string.Empty, document.EmitDataSource, false, false);
-        if ((document.AutoFixTextMode != RenraNia.Writer.Dom.DCFixTextMode.None)) {
+        if ((document.AutoFixTextMode != RenraNia.Writer.Dom.DCAutoFixTextMode.None)) {
             writer.WriteElementString(z0ZzZzuzg.z0rqk, null, z0zfk(document.AutoFixTextMode));
         }
         z0zfk(z0ZzZznjf.z0pak, document.LimitedInputChars);
@@ -355,7 +355,7 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
             }
             writer.WriteEndElement();
         }
-        if ((document.MeasureMode != RenraNia.Writer.Dom.DCMeasureMode.None)) {
+        if ((document.MeasureMode != RenraNia.Writer.MeasureMode.Default)) {
             writer.WriteElementString(z0ZzZztkf.z0rqk, null, z0zfk(document.MeasureMode));
         }
         z0zfk(z0ZzZztgf.z0xdk, string.Empty, document.z0kqk(), false, false);
@@ -558,8 +558,8 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
         }
         z0zfk(z0ZzZzcjf.z0adk, source.ConnectionName);
         z0zfk(z0ZzZzehf.z0gsk, source.z0zfk());
-        // Parameter is the default style and is omitted.
-        if ((source.ParameterStyle != RenraNia.Writer.Data.CommandParameterStyle.Parameter)) {
+        // Default is the default style and is omitted.
+        if ((source.ParameterStyle != RenraNia.Data.ParameterStyle.Default)) {
             writer.WriteElementString(z0ZzZznxg.z0uak, null, z0zfk(source.ParameterStyle));
         }
         // A null or empty field list writes no wrapper element, so the two read back the same.

@@ -242,13 +242,13 @@ namespace zzz
 	                a.WriteElementString(z0ZzZznzg.z0ask, null, this.z0zfk(((RenraNia.Writer.DCBooleanValueHasDefault)(((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0idk()))));
 	            }
 	            this.z0zfk(z0ZzZzjjf.z0bak, p2.BackgroundTextColorString);
-	            if ((((int)(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0ldk())) 
-	                        == 1)) {
+	            if ((((RenraNia.Writer.Dom.XTextInputFieldElementBase)p2).BorderTextPosition 
+	                        == RenraNia.Writer.Dom.DCBorderTextPosition.Top)) {
 	            } else {
-	                a.WriteElementString(z0ZzZzxff.z0hsk, null, this.z0zfk(((RenraNia.Writer.Dom.DCBorderTextPosition)(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0ldk()))));
+	                a.WriteElementString(z0ZzZzxff.z0hsk, null, this.z0zfk(((RenraNia.Writer.Dom.DCBorderTextPosition)(((RenraNia.Writer.Dom.XTextInputFieldElementBase)p2).BorderTextPosition))));
 	            }
-	            if ((((int)(p2.z0dsk())) 
-	                        == 1)) {
+	            if (((p2.z0dsk()) 
+	                        == RenraNia.Writer.DCFastInputMode.Default)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzrhf.z0sak, null, this.z0zfk(((RenraNia.Writer.DCFastInputMode)(p2.z0dsk()))));
 	            }
@@ -492,7 +492,7 @@ namespace zzz
 	                a = z0ZzZzpxg.z0tak;
 	                break;
 	            default:
-	                throw z0ZzZzjnk.z0ldk(((long)(p0)), typeof(RenraNia.Writer.DCBooleanValue));
+	                throw z0ZzZzknk.z0ldk(((long)(p0)), typeof(RenraNia.Writer.DCBooleanValue));
 	        }
 	        return a;
 	    }
@@ -517,7 +517,7 @@ namespace zzz
 	                a = z0ZzZzkkf.z0ssk;
 	                break;
 	            default:
-	                throw z0ZzZzjnk.z0ldk(((long)(p0)), typeof(RenraNia.Writer.Dom.PageInfoValueType));
+	                throw z0ZzZzknk.z0ldk(((long)(p0)), typeof(RenraNia.Writer.Dom.PageInfoValueType));
 	        }
 	        return a;
 	    }

@@ -293,7 +293,7 @@ namespace zzz {
             if ((o.DebugMode != false)) {
                 z0ldk(z0ZzZzuzg.z0jdk, System.Xml.XmlConvert.ToString(o.DebugMode));
             }
-            if ((o.EditValuePointMode != RenraNia.TemperatureChart.EditValuePointMode.Left)) {
+            if ((o.EditValuePointMode != RenraNia.TemperatureChart.EditValuePointEventHandleMode.None)) {
                 writer.WriteElementString(z0ZzZzwxg.z0fsk, null, z0zfk(o.EditValuePointMode));
             }
             if ((o.EnableExtMouseMoveEvent != false)) {
@@ -318,7 +318,7 @@ namespace zzz {
             if ((o.HeaderLabelLineAlignment != System.Drawing.StringAlignment.Far)) {
                 writer.WriteElementString(z0ZzZzexg.z0msk, null, z0zfk(o.HeaderLabelLineAlignment));
             }
-            if ((o.SelectionMode != RenraNia.TemperatureChart.SelectionMode.Normal)) {
+            if ((o.SelectionMode != RenraNia.TemperatureChart.DCTimeLineSelectionMode.ByStep)) {
                 writer.WriteElementString(z0ZzZzfjf.z0vsk, null, z0zfk(o.SelectionMode));
             }
             if ((o.ShowTooltip != true)) {

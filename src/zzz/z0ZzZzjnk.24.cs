@@ -234,9 +234,9 @@ namespace zzz
 			this.z0zfk(z0ZzZzjjf.z0bak, o.BackgroundTextColorString);
 			// For DCBorderTextPosition, DCFastInputMode, MoveFocusHotKeys and FormButtonStyle, the
 			// value left out is 1, not 0 or 2.
-			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0ldk() != 1)
+			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).BorderTextPosition != RenraNia.Writer.Dom.DCBorderTextPosition.Top)
 			{
-				xmlWriter.WriteElementString(z0ZzZzxff.z0hsk, null, this.z0zfk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0ldk()));
+				xmlWriter.WriteElementString(z0ZzZzxff.z0hsk, null, this.z0zfk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).BorderTextPosition));
 			}
 			if (o.z0dsk() != RenraNia.Writer.DCFastInputMode.Default)
 			{

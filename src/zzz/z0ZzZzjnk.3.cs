@@ -667,14 +667,14 @@ namespace zzz
             }
 
             this.z0zfk(z0ZzZzjjf.z0bak, p2.BackgroundTextColorString);
-            // Here the stored default is 1, as in the two checks below. The cast to the enum type
-            // serves only to choose the text name.
-            if (!(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0ldk() == 1))
+            // Top, the property's default, is left out, as the DefaultValue of the two checks
+            // below. The cast to the enum type serves only to choose the text name.
+            if (!(((RenraNia.Writer.Dom.XTextInputFieldElementBase)p2).BorderTextPosition == RenraNia.Writer.Dom.DCBorderTextPosition.Top))
             {
                 writer.WriteElementString(
                 z0ZzZzxff.z0hsk, null,
                 this.z0zfk(
-                ((RenraNia.Writer.Dom.DCBorderTextPosition)(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0ldk()))));
+                ((RenraNia.Writer.Dom.DCBorderTextPosition)(((RenraNia.Writer.Dom.XTextInputFieldElementBase)p2).BorderTextPosition))));
             }
 
             if (!(p2.z0dsk() == RenraNia.Writer.DCFastInputMode.Default))

@@ -741,13 +741,13 @@ public partial class z0ZzZzjnk : XmlSerializationWriter
         string text = null;
         switch (value)
         {
-            case DCTimeLineSelectionMode.None:
+            case DCTimeLineSelectionMode.ByStep:
                 text = z0ZzZzoxg.z0tsk;
                 break;
-            case DCTimeLineSelectionMode.SingleSelect:
+            case DCTimeLineSelectionMode.FreeTime:
                 text = z0ZzZzrgf.z0fsk;
                 break;
-            case DCTimeLineSelectionMode.MultiSelec:
+            case DCTimeLineSelectionMode.InDefinedTimeLine:
                 text = z0ZzZzylf.z0tak;
                 break;
             default:

@@ -318,11 +318,11 @@ namespace zzz {
             }
             z0zfk(z0ZzZzjjf.z0bak,
                 element.BackgroundTextColorString);
-            // For this value, and for z0dsk and z0udk below, the omitted default is 1, not 0.
-            if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk() != 1) {
+            // For this value, and for z0dsk and z0udk below, the omitted default is the property's DefaultValue.
+            if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BorderTextPosition != RenraNia.Writer.Dom.DCBorderTextPosition.Top) {
                 xmlWriter.WriteElementString(z0ZzZzxff.z0hsk,
                     null,
-                    z0zfk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk()));
+                    z0zfk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BorderTextPosition));
             }
             if (element.z0dsk() != RenraNia.Writer.DCFastInputMode.Default) {
                 xmlWriter.WriteElementString(z0ZzZzrhf.z0sak,
