@@ -661,7 +661,7 @@ namespace zzz {
         /// Reads a shape line: one integer attribute, then children in any order. It follows the
         /// same consume-every-node and skip-empty rules as the image reader.
         /// </summary>
-        protected internal RenraNia.ShapeEditor.Dom.ShapeLineElement ReadShapeLineElement(bool isNullable, 
+        protected internal RenraNia.ShapeEditor.Dom.ShapeLineElement z0jsk(bool isNullable, 
                 bool checkType) {
             System.Xml.XmlReader r = this.Reader;
             RenraNia.ShapeEditor.Dom.ShapeLineElement o = new

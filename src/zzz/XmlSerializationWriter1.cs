@@ -60,9 +60,9 @@ namespace zzz {
                 if ((100f != o.Height)) {
                     writer.WriteAttributeString(z0ZzZzfhf.z0odk, ((string)(null)), global::System.Xml.XmlConvert.ToString(o.Height));
                 }
-                if ((o.z0ldk() != 0)) {
-                    // The stored value is cast to LabelPositionFixMode only to choose the name
-                    // overload. The value 0 is never written.
+                if ((o.PositionFixModeForAutoHeightLine != global::RenraNia.TemperatureChart.LabelPositionFixMode.None)) {
+                    // The cast to LabelPositionFixMode only chooses the name overload. None, the
+                    // property's default, is never written.
                     writer.WriteAttributeString(z0ZzZzjff.z0ksk, ((string)(null)), this.z0zfk(((global::RenraNia.TemperatureChart.LabelPositionFixMode)(o.PositionFixModeForAutoHeightLine))));
                 }
                 // Child elements start here. Moving any attribute write below this point would
@@ -172,8 +172,8 @@ namespace zzz {
                 // Written without a default check, between the two conditional values. The order
                 // here is the element order in the output.
                 this.z0zfk(z0ZzZzngf.z0gdk, o.z0mdk());
-                if ((-1 != o.z0adk())) {
-                    this.z0ldk(z0ZzZzmkf.z0ndk, global::System.Xml.XmlConvert.ToString(o.z0adk()));
+                if ((-1 != o.OutlineLevel)) {
+                    this.z0ldk(z0ZzZzmkf.z0ndk, global::System.Xml.XmlConvert.ToString(o.OutlineLevel));
                 }
                 if ((o.z0jdk() != false)) {
                     this.z0ldk(z0ZzZzmgf.z0ndk, global::System.Xml.XmlConvert.ToString(o.z0jdk()));

@@ -788,7 +788,7 @@ namespace zzz {
                             // The int read here and the bool read by the z0zfk branch below use
                             // different element names. Each is applied only when its own element
                             // appears.
-                            o.z0ldk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+                            o.OutlineLevel = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
                     else if ((object)(id12_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0ojj)) {

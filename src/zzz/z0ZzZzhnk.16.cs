@@ -1175,7 +1175,7 @@ namespace zzz
             return RenraNia.Writer.DCBooleanValueHasDefault.True;
         }
 
-        protected internal RenraNia.Writer.Dom.XTextEOFElement ReadXTextEOFElement(bool isNullable, bool checkType)
+        protected internal RenraNia.Writer.Dom.XTextEOFElement z0gak(bool isNullable, bool checkType)
         {
             return null;
         }

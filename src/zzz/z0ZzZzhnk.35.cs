@@ -12,7 +12,7 @@ namespace zzz
         /// Builds a ShapeLinesElement from the element under the reader and leaves the reader just
         /// past its end tag. Children may come in any order, and a repeated child is applied again.
         /// </summary>
-        protected internal RenraNia.ShapeEditor.Dom.ShapeLinesElement ReadShapeLinesElement(bool isNullable, bool checkType)
+        protected internal RenraNia.ShapeEditor.Dom.ShapeLinesElement z0yek(bool isNullable, bool checkType)
         {
             XmlReader target = base.Reader;
             RenraNia.ShapeEditor.Dom.ShapeLinesElement element2 = new RenraNia.ShapeEditor.Dom.ShapeLinesElement();
@@ -198,7 +198,7 @@ namespace zzz
 
         /// <summary>
         /// Builds a ShapeWireLabelElement. Attribute, empty-element and loop handling match
-        /// ReadShapeLinesElement.
+        /// z0yek.
         /// </summary>
         protected internal RenraNia.ShapeEditor.Dom.ShapeWireLabelElement z0uek_jiejie20250110151206(bool isNullable, bool checkType)
         {

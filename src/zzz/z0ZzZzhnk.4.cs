@@ -1169,7 +1169,7 @@ namespace zzz
             z0vyk = null;
             z0hzj = null;
             z0ksj = null;
-            z0asj_caldavel20250110151206 = null;
+            z0asj_jiejie20250110151206 = null;
             z0aok = null;
             z0udj = null;
             z0akj = null;

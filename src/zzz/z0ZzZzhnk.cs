@@ -764,7 +764,7 @@ namespace zzz {
         /// <summary>
         ///	存储了 DCAutoFixTextMode 枚举映射
         ///</summary>
-        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Dom.DCAutoFixTextMode> autoFixTextModeValues;
+        private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Dom.DCAutoFixTextMode> z0asj_jiejie20250110151206;
         
         private string z0bbk;
         private string z0nyk;

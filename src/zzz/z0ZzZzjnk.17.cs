@@ -491,8 +491,8 @@ namespace zzz
             this.WriteStartElement(elementName, namespaceUri, ((object)(item)), false, null);
             if ((needType == true)) this.WriteXsiType(z0ZzZzlzg.z0ddk, @"");
             this.WriteAttribute(z0ZzZzwjf.z0cak, @"", ((string)(item.Name)));
-            if ((((object)(item.z0zfk())) != null)) {
-                this.WriteValue(item.z0zfk());
+            if ((((object)(item.Value)) != null)) {
+                this.WriteValue(item.Value);
             }
             this.WriteEndElement(((object)(item)));
         }

@@ -158,9 +158,9 @@ namespace zzz
             this.WriteStartElement(name, ns, (object)item, false, (System.Xml.Serialization.XmlSerializerNamespaces)null);
             if (needType) this.WriteXsiType(z0ZzZzyxg.z0hdk, string.Empty);
             this.WriteAttribute(z0ZzZzwjf.z0cak, string.Empty, item.Name);
-            if (((object)item.z0zfk() != null))
+            if (((object)item.Value != null))
             {
-                this.WriteValue(item.z0zfk());
+                this.WriteValue(item.Value);
             }
             this.WriteEndElement((object)item);
         }

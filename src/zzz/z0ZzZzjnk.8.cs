@@ -524,11 +524,11 @@ namespace zzz {
                 WriteStartElement(name, ns, (object) item, false, null); if (needType) WriteXsiType ( z0ZzZzqkf.z0gqk, string.Empty);
                 // The attribute is written before the text value, because no attribute can be
                 // added once element content has started.
-                WriteAttribute ( z0ZzZzwjf.z0cak, string.Empty, item.z0ldk ());
+                WriteAttribute ( z0ZzZzwjf.z0cak, string.Empty, item.Name);
                 // The text content is written only when the value is not null. A null value gives
                 // an element that carries only its attribute.
-                if ( (object) item.z0zfk () != null) {
-                    WriteValue ( item.z0zfk ());
+                if ( (object) item.Value != null) {
+                    WriteValue ( item.Value);
                 }
                 WriteEndElement((object) item);
             }

@@ -15,12 +15,12 @@ namespace zzz {
 		/// a half-filled table. Two threads that both find it null can each build one, and the
 		/// later assignment replaces an equal table.
 		/// </summary>
-		private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Security.DCSignRange> signRangeTable;
+		private static System.Collections.Generic.Dictionary<string, RenraNia.Writer.Security.DCSignRange> z0jzk;
 		/// <summary>
 		/// Uses the same lock object and the same build-then-publish pattern as the sign range
 		/// table.
 		/// </summary>
-		private static System.Collections.Generic.Dictionary<string, RenraNia.TemperatureChart.TitleLineLayoutType> titleLineLayoutTable;
+		private static System.Collections.Generic.Dictionary<string, RenraNia.TemperatureChart.TitleLineLayoutType> z0wlj;
 		
 		/// <summary>
 		/// Reads a shape style container. It has no attributes to read. An empty element consumes
@@ -120,7 +120,7 @@ namespace zzz {
 		/// </summary>
 		protected internal RenraNia.Writer.Security.DCSignRange z0qqk(string text) {
 			RenraNia.Writer.Security.DCSignRange value;
-			if ((signRangeTable == null)) {
+			if ((z0jzk == null)) {
 				lock (z0wnj) {
 					System.Collections.Generic.Dictionary<string, RenraNia.Writer.Security.DCSignRange> table = new System.Collections.Generic.Dictionary<string, RenraNia.Writer.Security.DCSignRange>();
 					table.Add("None", RenraNia.Writer.Security.DCSignRange.None);
@@ -132,11 +132,11 @@ namespace zzz {
 					table.Add("Section", RenraNia.Writer.Security.DCSignRange.Section);
 					table.Add("Body", RenraNia.Writer.Security.DCSignRange.Body);
 					table.Add("Document", RenraNia.Writer.Security.DCSignRange.Document);
-					signRangeTable = table;
+					z0jzk = table;
 				}
 			}
 			value = RenraNia.Writer.Security.DCSignRange.None;
-			if ((signRangeTable.TryGetValue(text, out value) == true)) {
+			if ((z0jzk.TryGetValue(text, out value) == true)) {
 				return value;
 			}
 			// Unknown names end here. None is both a real value and the fallback, so a result of
@@ -726,7 +726,7 @@ namespace zzz {
 		/// </summary>
 		protected internal RenraNia.TemperatureChart.TitleLineLayoutType z0wqk(string text) {
 			RenraNia.TemperatureChart.TitleLineLayoutType value;
-			if ((titleLineLayoutTable == null)) {
+			if ((z0wlj == null)) {
 				lock (z0wnj) {
 					System.Collections.Generic.Dictionary<string, RenraNia.TemperatureChart.TitleLineLayoutType> table = new System.Collections.Generic.Dictionary<string, RenraNia.TemperatureChart.TitleLineLayoutType>();
 					table.Add("Normal", RenraNia.TemperatureChart.TitleLineLayoutType.Normal);
@@ -739,11 +739,11 @@ namespace zzz {
 					table.Add("Slant2", RenraNia.TemperatureChart.TitleLineLayoutType.Slant2);
 					table.Add("Slant3", RenraNia.TemperatureChart.TitleLineLayoutType.Slant3);
 					table.Add("Fraction", RenraNia.TemperatureChart.TitleLineLayoutType.Fraction);
-					titleLineLayoutTable = table;
+					z0wlj = table;
 				}
 			}
 			value = RenraNia.TemperatureChart.TitleLineLayoutType.Normal;
-			if ((titleLineLayoutTable.TryGetValue(text, out value) == true)) {
+			if ((z0wlj.TryGetValue(text, out value) == true)) {
 				return value;
 			}
 			return RenraNia.TemperatureChart.TitleLineLayoutType.Normal;
