@@ -89,7 +89,7 @@ namespace zzz
 											// Each item element is read by its own reader. That
 											// call consumes the item up to and including its end
 											// tag.
-											attributeList.Add(z0hqk(p0: true, p1: true));
+											attributeList.Add(z0hqk(true, true));
 										}
 									}
 									else
@@ -138,15 +138,15 @@ namespace zzz
 					}
 					else if (localName2 == this.z0suj)
 					{
-						xTextTemperatureChartElement.z0jdk(z0pdk(xmlReader.ReadElementString()));
+						xTextTemperatureChartElement.ToolTip = z0pdk(xmlReader.ReadElementString());
 					}
 					else if (localName2 == this.z0lwj)
 					{
-						xTextTemperatureChartElement.z0gdk(z0pdk(xmlReader.ReadElementString()));
+						xTextTemperatureChartElement.EmitDataFieldName = z0pdk(xmlReader.ReadElementString());
 					}
 					else if (localName2 == this.z0zhj)
 					{
-						xTextTemperatureChartElement.z0zfk(z0zwk(p0: false, p1: true));
+						xTextTemperatureChartElement.EmitDataSource = z0zwk(false, true);
 					}
 					else if (localName2 == this.z0jlh)
 					{
@@ -183,7 +183,7 @@ namespace zzz
 					}
 					else if (localName2 == this.z0llh)
 					{
-						xTextTemperatureChartElement.z0fdk(z0pdk(xmlReader.ReadElementString()));
+						xTextTemperatureChartElement.JavaScriptForClick = z0pdk(xmlReader.ReadElementString());
 					}
 					else if (localName2 == this.z0ctk)
 					{
@@ -220,7 +220,7 @@ namespace zzz
 										}
 										else
 										{
-											propertyExpressionInfoList.Add(z0fqk(p0: true, p1: true));
+											propertyExpressionInfoList.Add(z0fqk(true, true));
 										}
 									}
 									else
@@ -298,7 +298,7 @@ namespace zzz
 										}
 										else
 										{
-											vBScriptItemList.Add(z0iek(p0: true, p1: true));
+											vBScriptItemList.Add(z0iek(true, true));
 										}
 									}
 									else
@@ -318,7 +318,7 @@ namespace zzz
 					}
 					else if (localName2 == this.z0wpj)
 					{
-						xTextTemperatureChartElement.LinkInfo = z0sak(p0: false, p1: true);
+						xTextTemperatureChartElement.LinkInfo = z0sak(false, true);
 					}
 					else if (localName2 == this.z0vpk)
 					{
@@ -386,7 +386,7 @@ namespace zzz
 					}
 					else if (localName2 == this.z0knk)
 					{
-						xTextTemperatureChartElement.Document = z0zdk(p0: false, p1: true);
+						xTextTemperatureChartElement.Document = z0zdk(false, true);
 					}
 					else if (localName2 == this.z0vqj)
 					{
@@ -525,7 +525,7 @@ namespace zzz
 					string localName = xmlReader.LocalName;
 					if (localName == this.z0pmk)
 					{
-						documentInfo.SubDocumentSettings = z0dak(p0: false, p1: true);
+						documentInfo.SubDocumentSettings = z0dak(false, true);
 					}
 					else if (localName == this.z0oyk)
 					{
@@ -843,7 +843,7 @@ namespace zzz
 					{
 						// The nested child is read by its own reader, which consumes the whole
 						// subtree.
-						shapeZoomInElement.z0zfk(z0csk(p0: false, p1: true));
+						shapeZoomInElement.z0zfk(z0csk(false, true));
 					}
 					else if (localName2 == this.z0mek)
 					{

@@ -129,7 +129,7 @@ namespace zzz {
 						if (xmlReader.IsEmptyElement) {
 							xmlReader.Skip();
 						} else {
-							xTextButtonElement.z0zfk(z0ZzZzknk.z0kdk(xmlReader.ReadElementString()));
+							xTextButtonElement.Angle = z0ZzZzknk.z0kdk(xmlReader.ReadElementString());
 						}
 					} else if (elementName == (this.z0fbj??"")) {
 						if (xmlReader.IsEmptyElement) {
@@ -591,9 +591,9 @@ namespace zzz {
 					} else if (elementName == (this.z0rxj??"")) {
 						xTextNewMedicalExpressionElement.z0hdk(this.z0pdk(xmlReader.ReadElementString()));
 					} else if (elementName == (this.z0suj??"")) {
-						xTextNewMedicalExpressionElement.z0jdk(this.z0pdk(xmlReader.ReadElementString()));
+						xTextNewMedicalExpressionElement.ToolTip = this.z0pdk(xmlReader.ReadElementString());
 					} else if (elementName == (this.z0lwj??"")) {
-						xTextNewMedicalExpressionElement.z0gdk(this.z0pdk(xmlReader.ReadElementString()));
+						xTextNewMedicalExpressionElement.EmitDataFieldName = this.z0pdk(xmlReader.ReadElementString());
 					} else if (elementName == (this.z0zhj??"")) {
 						xTextNewMedicalExpressionElement.z0zfk(this.z0zwk(false, true));
 					} else if (elementName == (this.z0jlh??"")) {
@@ -606,7 +606,7 @@ namespace zzz {
 						if (xmlReader.IsEmptyElement) {
 							xmlReader.Skip();
 						} else {
-							((XTextObjectElement)xTextNewMedicalExpressionElement).z0zfk(z0ZzZzknk.z0kdk(xmlReader.ReadElementString()));
+							((XTextObjectElement)xTextNewMedicalExpressionElement).Angle = z0ZzZzknk.z0kdk(xmlReader.ReadElementString());
 						}
 					} else if (elementName == (this.z0fbj??"")) {
 						if (xmlReader.IsEmptyElement) {
@@ -615,7 +615,7 @@ namespace zzz {
 							xTextNewMedicalExpressionElement.ZOrderStyle = this.z0vdk(xmlReader.ReadElementString());
 						}
 					} else if (elementName == (this.z0llh??"")) {
-						xTextNewMedicalExpressionElement.z0fdk(this.z0pdk(xmlReader.ReadElementString()));
+						xTextNewMedicalExpressionElement.JavaScriptForClick = this.z0pdk(xmlReader.ReadElementString());
 					} else if (elementName == (this.z0ctk??"")) {
 						xTextNewMedicalExpressionElement.z0ldk(this.z0pdk(xmlReader.ReadElementString()));
 					} else if (elementName == (this.z0dpk??"")) {
