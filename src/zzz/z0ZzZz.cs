@@ -25,7 +25,7 @@ namespace zzz
             // flags set by earlier ones.
             z0ZzZzcdj.z0ldk = false;
             z0ZzZzemg.z0tdk();
-            RenraNia.Writer.DorriTraPublish.z0kdk();
+            RenraNia.Writer.DorriTraPublish.CreateRandomNumber();
             RenraNia.Writer.Dom.XTextDocument.z0ddk(new System.DateTime(638721185779267892L/*Ticks*/));
             z0ZzZzwbj.z0ldk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0zvj).Assembly);
             // This flag stays true only while the steps down to the reset near the end of the
@@ -42,7 +42,7 @@ namespace zzz
 
             //应用程序初始化
             RenraNia.Writer.WriterAppHost appHost = RenraNia.Writer.WriterAppHost.Default;
-            RenraNia.Writer.DorriTraPublish.z0ldk();
+            RenraNia.Writer.DorriTraPublish.PrepareXTextDocumentSerializer();
             z0ZzZzabk.z0kdk( System.String.Empty);
             z0ZzZzyqj.z0eck.z0kdk();
             z0ZzZzsek.z0kdk();

@@ -111,7 +111,7 @@ namespace zzz
             element.IsLocked = z0ldk(values, WriterStrings.Locked);
             if (z0ldk(values, WriterStrings.NoPageBreak))
             {
-                element.PageBreakType = 0;
+                element.NewPage = false;
             }
             element.FileName = z0kdk(values, WriterStrings.FileName);
             element.ToolTip = z0kdk(values, WriterStrings.ToolTip);
@@ -184,7 +184,7 @@ namespace zzz
                             }
                             else
                             {
-                                document.SetElementText(e, value);
+                                e.Text = value;
                             }
                         }
                     }
@@ -231,7 +231,7 @@ namespace zzz
                 int styleIndex = int.Parse(styleText);
                 if (styleIndex >= 0 && styleIndex <= 7)
                 {
-                    element.Style.SetStyleIndex(styleIndex);
+                    element.StyleIndex = styleIndex;
                 }
             }
             if (z0ldk(values, WriterStrings.SaveContent))
@@ -439,6 +439,14 @@ namespace zzz
                 }
                 return Convert.ToBase64String(ms.ToArray());
             }
+        }
+
+        /// <summary>
+        /// Start-up step of these helpers (the runtime start-up z0ZzZzqmk calls it): a call runs the
+        /// class's static initialisation; the helpers keep no state to prepare.
+        /// </summary>
+        internal static void z0hdk()
+        {
         }
 
         /// <summary>
