@@ -242,19 +242,19 @@ namespace zzz
 	                a.WriteElementString(z0ZzZznzg.z0ask, null, this.z0zfk(((RenraNia.Writer.DCBooleanValueHasDefault)(((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0idk()))));
 	            }
 	            this.z0zfk(z0ZzZzjjf.z0bak, p2.BackgroundTextColorString);
-	            if ((((int)(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0ldk())) 
-	                        == 1)) {
+	            if ((((RenraNia.Writer.Dom.XTextInputFieldElementBase)p2).BorderTextPosition 
+	                        == RenraNia.Writer.Dom.DCBorderTextPosition.Top)) {
 	            } else {
-	                a.WriteElementString(z0ZzZzxff.z0hsk, null, this.z0zfk(((RenraNia.Writer.Dom.DCBorderTextPosition)(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0ldk()))));
+	                a.WriteElementString(z0ZzZzxff.z0hsk, null, this.z0zfk(((RenraNia.Writer.Dom.DCBorderTextPosition)(((RenraNia.Writer.Dom.XTextInputFieldElementBase)p2).BorderTextPosition))));
 	            }
-	            if ((((int)(p2.z0dsk())) 
-	                        == 1)) {
+	            if (((p2.z0dsk()) 
+	                        == RenraNia.Writer.DCFastInputMode.Default)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzrhf.z0sak, null, this.z0zfk(((RenraNia.Writer.DCFastInputMode)(p2.z0dsk()))));
 	            }
 	            // The check is reversed here: this flag defaults to true and is written only when
 	            // false.
-	            if ((p2.z0hsk() == true)) {
+	            if ((p2.TabStop == true)) {
 	            } else {
 	                this.z0ldk(z0ZzZzrjf.z0isk, System.Xml.XmlConvert.ToString(p2.z0hsk()));
 	            }
@@ -276,7 +276,7 @@ namespace zzz
 	            if ((((int)(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0zfk())) 
 	                        == 0)) {
 	            } else {
-	                a.WriteElementString(z0ZzZzmxg.z0eak, null, this.z0zfk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0zfk()));
+	                a.WriteElementString(z0ZzZzmxg.z0eak, null, this.z0zfk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).Alignment));
 	            }
 	            if ((p2.z0tdk() == false)) {
 	            } else {
@@ -457,9 +457,9 @@ namespace zzz
 	            }
 	            this.z0zfk(z0ZzZzphf.z0sak, p2.z0odk());
 	            this.z0zfk(z0ZzZzwjf.z0cak, p2.z0pdk());
-	            if ((p2.z0ydk() == true)) {
+	            if ((p2.z0adk() == true)) {
 	            } else {
-	                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(p2.z0ydk()));
+	                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(p2.z0adk()));
 	            }
 	            this.z0zfk(z0ZzZzgzg.z0sak, p2.z0qdk());
 	            // Width and Height have no default check and are always written, even when 0.
@@ -492,7 +492,7 @@ namespace zzz
 	                a = z0ZzZzpxg.z0tak;
 	                break;
 	            default:
-	                throw z0ZzZzjnk.z0ldk(((long)(p0)), typeof(RenraNia.Writer.DCBooleanValue));
+	                throw z0ZzZzknk.z0ldk(((long)(p0)), typeof(RenraNia.Writer.DCBooleanValue));
 	        }
 	        return a;
 	    }
@@ -517,7 +517,7 @@ namespace zzz
 	                a = z0ZzZzkkf.z0ssk;
 	                break;
 	            default:
-	                throw z0ZzZzjnk.z0ldk(((long)(p0)), typeof(RenraNia.Writer.Dom.PageInfoValueType));
+	                throw z0ZzZzknk.z0ldk(((long)(p0)), typeof(RenraNia.Writer.Dom.PageInfoValueType));
 	        }
 	        return a;
 	    }

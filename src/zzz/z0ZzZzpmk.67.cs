@@ -165,7 +165,7 @@ namespace zzz
 				}
 				else if (name == z0ZzZzvmk.z0gbk)
 				{
-					element.z0adk(reader.z0wdk());
+					element.z0cdk(reader.z0edk());
 				}
 				else if (name == z0ZzZzvmk.z0rtj)
 				{
@@ -177,7 +177,7 @@ namespace zzz
 				}
 				else if (name == z0ZzZzvmk.z0qmk)
 				{
-					element.z0sdk(reader.z0wdk());
+					element.z0idk(reader.z0wdk());
 				}
 				else if (name == z0ZzZzvmk.z0nvk)
 				{
@@ -221,7 +221,7 @@ namespace zzz
 				}
 				else if (name == z0ZzZzvmk.z0hej)
 				{
-					element.z0hdk((int)z0ZzZzgpj<MoveFocusHotKeys>.z0zfk(reader.z0wdk()));
+					element.MoveFocusHotKey = z0ZzZzgpj<MoveFocusHotKeys>.z0zfk(reader.z0wdk());
 				}
 				else if (name == z0ZzZzvmk.z0wrj)
 				{
@@ -253,7 +253,7 @@ namespace zzz
 				}
 				else if (name == z0ZzZzvmk.z0thj)
 				{
-					((XTextFieldElementBase)element).z0ldk(reader.z0wdk());
+					((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = reader.z0wdk();
 				}
 				else if (name == z0ZzZzvmk.z0gjj)
 				{
@@ -364,7 +364,7 @@ namespace zzz
 				{
 					if (reader.z0idk() == z0ZzZzfsk.StartObject)
 					{
-						element.z0zfk(z0qdk(reader, new RenraNia.Data.ValueFormater()));
+						element.DisplayFormat = z0qdk(reader, new RenraNia.Data.ValueFormater());
 					}
 				}
 				else if (name == z0ZzZzvmk.z0ppk)

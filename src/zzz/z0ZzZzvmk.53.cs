@@ -96,11 +96,11 @@ namespace zzz
                 }
                 else if( (object)localName == (object)z0gbk )
                 {
-                    element . z0adk ( serializer . z0zfk ( xmlReader . Value ) ) ;
+                    element .z0cdk(System.Xml.XmlConvert.ToBoolean(xmlReader.Value)) ;
                 }
                 else if( (object)localName == (object)z0qmk )
                 {
-                    element . z0sdk ( serializer . z0zfk ( xmlReader . Value ) ) ;
+                    element .z0idk( serializer . z0zfk ( xmlReader . Value ) ) ;
                 }
                 else if( (object)localName == (object)z0lwj )
                 {

@@ -51,7 +51,7 @@ namespace zzz
                     // z0sdk is also called from the integer attribute further down, and z0gdk from
                     // two attributes. If both of a pair are present, the calls run in the order
                     // the attributes appear.
-                    table.z0sdk( reader.z0zfk( _xmlReader.Value));
+                    table.z0idk( reader.z0zfk( _xmlReader.Value));
                 }
                 else if ( (object)_attName == (object)z0hmk)
                 {
@@ -86,7 +86,7 @@ namespace zzz
                 }
                 else if ( (object)_attName == (object)z0zej)
                 {
-                    table.z0gdk( z0ZzZzcmk.z0zfk( _xmlReader.Value, z0kzk));
+                    table.Alignment = (RenraNia.Writer.Dom.DCTableAlignment) z0ZzZzcmk.z0zfk( _xmlReader.Value, z0kzk);
                 }
                 else if ( (object)_attName == (object)z0hbj)
                 {
@@ -154,7 +154,7 @@ namespace zzz
                 }
                 else if ( (object)_attName == (object)z0gbk)
                 {
-                    table.z0adk( reader.z0zfk( _xmlReader.Value));
+                    table.z0cdk(System.Xml.XmlConvert.ToBoolean(_xmlReader.Value));
                 }
                 else if ( (object)_attName == (object)z0lwj)
                 {
