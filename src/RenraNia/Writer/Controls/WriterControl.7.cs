@@ -601,7 +601,7 @@ namespace RenraNia.Writer.Controls
                 }
                 catch( Exception ex )
                 {
-                    this.ReportException( WriterStrings.LoadDocumentFailed , ex );
+                    this.InvokeSystemError( ErrorType.DocumentLoadFailed , ex );
                     return false;
                 }
                 finally

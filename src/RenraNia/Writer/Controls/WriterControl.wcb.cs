@@ -33,6 +33,14 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
+        /// 事件转发对象(EventRaiser)
+        /// </summary>
+        internal WriterEventRaiser z0adk()
+        {
+            return this.EventRaiser;
+        }
+
+        /// <summary>
         /// 处理输入的对象：内部编辑视图
         /// </summary>
         internal zzz.z0ZzZzarj GetInputHandler()
@@ -203,6 +211,15 @@ namespace RenraNia.Writer.Controls
             public static void AddDefaultHandler(WriterControl control, int flags)
             {
             }
+        }
+
+        /// <summary>
+        /// 控件报告的系统错误的类型(InvokeSystemError)
+        /// </summary>
+        private enum ErrorType
+        {
+            /// <summary>加载文档失败</summary>
+            DocumentLoadFailed
         }
 
         /// <summary>
