@@ -238,7 +238,7 @@ namespace zzz
         public bool z0cdk(string p0)
         {
             // Returns false before the handle exists without asking the command list.
-            return (this.IsHandleCreated && this.z0lak().IsCommandEnabled(p0));
+            return (this.IsHandleCreated && this.IsCommandDisabledLowLevel(p0) == false && this.z0lak().IsCommandEnabled(p0));
         }
 
         [Browsable(false)]

@@ -675,9 +675,9 @@ namespace zzz
         }
 
         [ComVisible(true)]
-        public bool z0ldk(string command, string script, int type)
+        public bool z0ldk(string userID, string userName, int permissionLevel)
         {
-            return this.z0zfk(command, script, type);
+            return this.UserLoginByParameter(userID, userName, permissionLevel);
         }
 
         [System.Runtime.CompilerServices.SpecialName]

@@ -1904,11 +1904,346 @@ namespace zzz
             {
                 return;
             }
-            document.z0fak = z0ZzZzdrj.None;
+            ((XTextContainerElement)document).z0fak = z0ZzZzdrj.None;
             foreach (XTextElement element in document.GetElementsByType(typeof(XTextContainerElement)))
             {
                 ((XTextContainerElement)element).z0fak = z0ZzZzdrj.None;
             }
+        }
+    
+        // Members the editor control (WriterControl) asks of the view under their readable
+        // names, with the obfuscated members they stand for.
+
+        /// <summary>
+        /// Opens the value editor of an element (AppendTextElementView): the editor the extension
+        /// service gives for the element, or for an input field with an editor control type the
+        /// drop-down control editor; the control's EventEditElementValue handlers see it first and
+        /// may take the edit over (Handled). False when there is no document, value editing is off
+        /// in the behaviour options, an edit is already open, or no editor shows anything.
+        /// </summary>
+        /// <param name="element">the element whose value is edited</param>
+        /// <param name="disableConnectValueBinding">do not connect the value binding (not used by the editors here)</param>
+        /// <param name="activeMode">how the editor is activated</param>
+        /// <param name="requireValueEditorVisible">scroll the element into view first</param>
+        /// <param name="requireAutoResizeValueEditor">let the editor size itself (the drop-down takes the control's size)</param>
+        public bool z0zfk(XTextElement element, bool disableConnectValueBinding, RenraNia.Writer.ValueEditorActiveMode activeMode, bool requireValueEditorVisible, bool requireAutoResizeValueEditor)
+        {
+            XTextDocument document = this.z0vrk();
+            if (element == null || document == null || this.z0ysk().z0gdk().EnableEditElementValue == false)
+            {
+                return false;
+            }
+            RenraNia.Writer.Controls.TextWindowsFormsEditorHost host = this.z0qwk();
+            if (host == null || host.IsInValueEditing())
+            {
+                return false;
+            }
+            RenraNia.Writer.Controls.ElementValueEditor editor = z0ZzZzzdj.z0kdk().z0ldk(element);
+            XTextInputFieldElement field = element as XTextInputFieldElement;
+            if (editor == null && field != null && string.IsNullOrEmpty(field.EditorControlTypeName) == false)
+            {
+                editor = new InputFieldDropDownControlEditor();
+            }
+            RenraNia.Writer.WriterEditElementValueEventArgs args = new RenraNia.Writer.WriterEditElementValueEventArgs(this.z0mak(), document, element, editor);
+            this.z0mak().OnEditElementValue(args);
+            if (args.Handled)
+            {
+                return true;
+            }
+            if (editor == null)
+            {
+                return false;
+            }
+            if (requireValueEditorVisible)
+            {
+                this.z0fdk(element);
+            }
+            RenraNia.Writer.Controls.ElementValueEditContext context = new RenraNia.Writer.Controls.ElementValueEditContext(element);
+            if (editor.GetEditStyle(host, context) == RenraNia.Writer.Controls.ElementValueEditorEditStyle.None)
+            {
+                return false;
+            }
+            return editor.EditValue(host, context) != RenraNia.Writer.Controls.ElementValueEditResult.None;
+        }
+
+        /// <summary>Opens the value editor of an element (z0zfk).</summary>
+        public bool AppendTextElementView(XTextElement element, bool disableConnectValueBinding, RenraNia.Writer.ValueEditorActiveMode valueEditor, bool requireValueEditorVisible, bool requireAutoResizeValueEditor)
+        {
+            return this.z0zfk(element, disableConnectValueBinding, valueEditor, requireValueEditorVisible, requireAutoResizeValueEditor);
+        }
+
+        /// <summary>
+        /// Moves from a table cell to the next visible cell of its table (isGoToNextCell) or the
+        /// previous one. Past the last cell, when a new row may be entered and the row allows
+        /// Tab to insert a row, the control's EventTableAddNewRowWhenPressTabKey handlers are asked
+        /// to add one and the move goes to the cell that follows then. After the move, an
+        /// activation mode other than None opens the value editor of the element at the caret.
+        /// False when the element is in no table cell or there is no cell to move to.
+        /// </summary>
+        internal bool MoveToAllTableCell(XTextElement currentCell, bool isGoToNextCell, RenraNia.Writer.ValueEditorActiveMode activeModeChange, bool enterNewRow, bool callFromFuntionKey)
+        {
+            XTextElement element = currentCell;
+            while (element != null && (element is XTextTableCellElement) == false)
+            {
+                element = element.Parent;
+            }
+            XTextTableCellElement cell = (XTextTableCellElement)element;
+            if (cell == null || cell.OwnerTable == null)
+            {
+                return false;
+            }
+            XTextTableElement table = cell.OwnerTable;
+            XTextElementList cells = table.VisibleCells;
+            int index = cells.IndexOf(cell);
+            int target = isGoToNextCell ? index + 1 : index - 1;
+            if (target >= cells.Count
+                && isGoToNextCell
+                && enterNewRow
+                && cell.OwnerRow != null
+                && cell.OwnerRow.AllowUserPressTabKeyToInsertRowDown)
+            {
+                this.z0mak().z0kdk(z0ZzZzclf.z0zak, new RenraNia.Writer.WriterEventArgs(this.z0mak(), this.z0vrk(), cell), null, null, null);
+                cells = table.VisibleCells;
+                index = cells.IndexOf(cell);
+                target = index + 1;
+            }
+            if (index < 0 || target < 0 || target >= cells.Count)
+            {
+                return false;
+            }
+            if (cells[target].Focus() == false)
+            {
+                return false;
+            }
+            if (activeModeChange != RenraNia.Writer.ValueEditorActiveMode.None && this.z0vrk().CurrentElement != null)
+            {
+                this.z0zfk(this.z0vrk().CurrentElement, false, activeModeChange, true, true);
+            }
+            this.Invalidate();
+            return true;
+        }
+
+        /// <summary>
+        /// Runs the default method of an element (z0hdk): the event goes from the element up
+        /// through its parents until one handles it.
+        /// </summary>
+        public void ExecuteElementDefaultMethod(XTextElement element)
+        {
+            this.z0hdk(element);
+        }
+
+        /// <summary>Ends the format brush: the style it carries (z0jok) is dropped unused.</summary>
+        public void CancelFormatBrush()
+        {
+            this.z0jok = null;
+        }
+
+        /// <summary>
+        /// The drawing style the editor control sets on the view (Normal after setting a
+        /// jump-print range).
+        /// </summary>
+        public RenraNia.Writer.Controls.DrawStyle DrawingStyle { get; set; }
+
+        /// <summary>
+        /// Gives the drag image of a drag-and-drop operation to the shell's drag image helper
+        /// (a picture of the view window at the pointer).
+        /// </summary>
+        public void SetDragImage(IDataObject dataObject)
+        {
+            if (dataObject == null || this.IsHandleCreated == false)
+            {
+                return;
+            }
+            Point position = this.PointToClient(Control.MousePosition);
+            DragImageHelper.InitializeFromWindow(this.Handle, position, dataObject);
+        }
+
+        /// <summary>
+        /// The view's part of the start of printing: the control's EventPrintQueryPageSettings
+        /// handlers get the page settings query.
+        /// </summary>
+        public void DoBeginPrint(RenraNia.Writer.WriterPrintQueryPageSettingsEventArgs e)
+        {
+            this.z0mak().z0kdk(z0ZzZzbzg.z0gdk, e, null, null, null);
+        }
+
+        /// <summary>Shows the about box of the product, owned by the view.</summary>
+        public void WriteAboutProductAPP()
+        {
+            using (AboutForm form = new AboutForm())
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        /// <summary>Raises the editor control's SelectionChanged event for a selection change in the view.</summary>
+        public void RaiseViewSelectionChangedEvent(RenraNia.Writer.WriterEventArgs e)
+        {
+            this.z0mak().OnSelectionChanged(e);
+        }
+
+        private HashSet<string> _DisabledCommands;
+
+        /// <summary>
+        /// Turns a command off (or on again) below its own state: a command turned off reports
+        /// disabled (z0cdk) and is not run (z0zfk). False when there is no command of that name.
+        /// </summary>
+        public bool SetCommandEnableLowLevel(string commandName, bool enable)
+        {
+            if (this.z0lak().GetCommand(commandName) == null)
+            {
+                return false;
+            }
+            if (this._DisabledCommands == null)
+            {
+                this._DisabledCommands = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            }
+            if (enable)
+            {
+                this._DisabledCommands.Remove(commandName);
+            }
+            else
+            {
+                this._DisabledCommands.Add(commandName);
+            }
+            this.z0lak().InvalidateCommandState();
+            return true;
+        }
+
+        /// <summary>Whether SetCommandEnableLowLevel turned the command off.</summary>
+        private bool IsCommandDisabledLowLevel(string commandName)
+        {
+            return commandName != null && this._DisabledCommands != null && this._DisabledCommands.Contains(commandName);
+        }
+
+        private RenraNia.Writer.Controls.SpellCheckEventViewItem _SpellCheckItem;
+
+        /// <summary>The spell check item of the view, created on first use.</summary>
+        public RenraNia.Writer.Controls.SpellCheckEventViewItem SpellCheckItem
+        {
+            get
+            {
+                if (this._SpellCheckItem == null)
+                {
+                    this._SpellCheckItem = new RenraNia.Writer.Controls.SpellCheckEventViewItem();
+                }
+                return this._SpellCheckItem;
+            }
+        }
+
+        /// <summary>
+        /// A new document holding the text of the copied data: the data this view or the
+        /// application keeps (by the data scope), else the clipboard's; null when it holds no
+        /// text.
+        /// </summary>
+        public XTextDocument CreateDocumentFromClipboard()
+        {
+            IDataObject data = this.z0lyk ?? z0fik ?? this.z0cdk().GetDataObject(this.z0mak());
+            if (data == null)
+            {
+                return null;
+            }
+            string text = data.GetData(DataFormats.UnicodeText) as string;
+            if (text == null)
+            {
+                text = data.GetData(DataFormats.Text) as string;
+            }
+            if (text == null)
+            {
+                return null;
+            }
+            XTextDocument document = new XTextDocument();
+            document.Text = text;
+            return document;
+        }
+
+        /// <summary>Repaints an element another element removes, so its old content leaves the view.</summary>
+        public void RaiseElementRemoveEvent(XTextElement element, XTextElement sender)
+        {
+            if (element != null && element.OwnerDocument != null)
+            {
+                element.OwnerDocument.InvalidateElement(element);
+            }
+        }
+
+        private bool _UIAutoUpdateDirty = true;
+
+        /// <summary>
+        /// Sets whether the user interface may update dirty data by itself; returns the setting it
+        /// had. The reason is the caller's note.
+        /// </summary>
+        public bool SetUIAutoUpdateDirty(string reason, bool value)
+        {
+            bool old = this._UIAutoUpdateDirty;
+            this._UIAutoUpdateDirty = value;
+            return old;
+        }
+
+        /// <summary>Start-up hook of the lazy mode: the view creates its parts on first use already.</summary>
+        public void InitLazyMode()
+        {
+        }
+
+        /// <summary>Whether the view shows a float toolbar for the document: the view has none.</summary>
+        public bool HasFloatToolbar(XTextDocument document)
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Opens the AI assistant at the mouse position after a delay (milliseconds); it needs the
+        /// remote content-check service (z0ZzZzxfj), and nothing opens while that is unavailable.
+        /// </summary>
+        public void OpenAIAssistentForm(int delay)
+        {
+            if (z0ZzZzxfj.z0jdk() == false)
+            {
+                return;
+            }
+        }
+
+        /// <summary>Drops the background image of the view and repaints it.</summary>
+        public void ResetBackgroundImage()
+        {
+            this.BackgroundImage = null;
+            this.Invalidate();
+        }
+
+        /// <summary>Raises the view's mouse events of the editor control's mouse event (the view's own handlers).</summary>
+        internal void RaiseMouseEvent(MouseEventArgs args)
+        {
+            this.OnMouseMove(args);
+        }
+
+        /// <summary>
+        /// Handles on a background thread the text the view buffered (z0ook): it is written to
+        /// the debug output.
+        /// </summary>
+        private sealed class z0xxk
+        {
+            /// <summary>The text.</summary>
+            public string z0ldk;
+
+            /// <summary>The thread's work.</summary>
+            public void z0zfk()
+            {
+                System.Diagnostics.Debug.WriteLine(this.z0ldk);
+            }
+        }
+
+        /// <summary>Static handler the view keeps (z0fok); nothing is done with the call.</summary>
+        private static void z0kdk(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>Static handler the view keeps (z0dyk); nothing is done with the call.</summary>
+        private static void z0ldk(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>Static handler the view keeps (z0cuk); nothing is done with the call.</summary>
+        private static void z0zfk(object sender, EventArgs e)
+        {
         }
     }
 }

@@ -320,7 +320,7 @@ namespace zzz
 
 		public object z0zfk(string commandName , bool showUI , object parameter )
 		{
-			if( this.z0rsk() )
+			if( this.z0rsk() || this.IsCommandDisabledLowLevel( commandName ) )
 			{
 				return null ;
 			}
