@@ -313,7 +313,7 @@ namespace zzz
                 builder.Append((char) (numArray[num] + numArray[num + 130]));
             }
             string str = builder.ToString();
-            this.z0zfk(this, z0ZzZzvzh.z0ldk(this.GetType()), new object[] { this, null });
+            z0zfk(this, z0ZzZzvzh.z0ldk(this.GetType()), new object[] { this, null });
             return str;
         }
 

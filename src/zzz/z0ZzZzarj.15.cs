@@ -1916,8 +1916,7 @@ namespace zzz
 
         /// <summary>
         /// Opens the value editor of an element (AppendTextElementView): the editor the extension
-        /// service gives for the element, or for an input field with an editor control type the
-        /// drop-down control editor; the control's EventEditElementValue handlers see it first and
+        /// service gives for the element; the control's EventEditElementValue handlers see it first and
         /// may take the edit over (Handled). False when there is no document, value editing is off
         /// in the behaviour options, an edit is already open, or no editor shows anything.
         /// </summary>
@@ -1939,11 +1938,6 @@ namespace zzz
                 return false;
             }
             RenraNia.Writer.Controls.ElementValueEditor editor = z0ZzZzzdj.z0kdk().z0ldk(element);
-            XTextInputFieldElement field = element as XTextInputFieldElement;
-            if (editor == null && field != null && string.IsNullOrEmpty(field.EditorControlTypeName) == false)
-            {
-                editor = new InputFieldDropDownControlEditor();
-            }
             RenraNia.Writer.WriterEditElementValueEventArgs args = new RenraNia.Writer.WriterEditElementValueEventArgs(this.z0mak(), document, element, editor);
             this.z0mak().OnEditElementValue(args);
             if (args.Handled)
@@ -2067,13 +2061,10 @@ namespace zzz
             this.z0mak().z0kdk(z0ZzZzbzg.z0gdk, e, null, null, null);
         }
 
-        /// <summary>Shows the about box of the product, owned by the view.</summary>
+        /// <summary>Shows the about box of the product (WriterControl.StaticShowAboutDialog).</summary>
         public void WriteAboutProductAPP()
         {
-            using (AboutForm form = new AboutForm())
-            {
-                form.ShowDialog(this);
-            }
+            RenraNia.Writer.Controls.WriterControl.StaticShowAboutDialog();
         }
 
         /// <summary>Raises the editor control's SelectionChanged event for a selection change in the view.</summary>
