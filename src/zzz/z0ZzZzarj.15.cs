@@ -2033,12 +2033,6 @@ namespace zzz
         }
 
         /// <summary>
-        /// The drawing style the editor control sets on the view (Normal after setting a
-        /// jump-print range).
-        /// </summary>
-        public RenraNia.Writer.Controls.DrawStyle DrawingStyle { get; set; }
-
-        /// <summary>
         /// Gives the drag image of a drag-and-drop operation to the shell's drag image helper
         /// (a picture of the view window at the pointer).
         /// </summary>
@@ -2207,19 +2201,59 @@ namespace zzz
         }
 
         /// <summary>
-        /// Handles on a background thread the text the view buffered (z0ook): it is written to
-        /// the debug output.
+        /// Reports to the address the view buffered (z0ook) on a background thread, through the
+        /// data uploader (z0ZzZzsmg); an unregistered copy passes the uploader's callback
+        /// (z0ZzZzwaj.z0ddk). A failure is logged by its message and not rethrown.
         /// </summary>
         private sealed class z0xxk
         {
-            /// <summary>The text.</summary>
+            /// <summary>The address.</summary>
             public string z0ldk;
 
             /// <summary>The thread's work.</summary>
             public void z0zfk()
             {
-                System.Diagnostics.Debug.WriteLine(this.z0ldk);
+                try
+                {
+                    z0ZzZzsmg worker = new z0ZzZzsmg();
+                    if (XTextDocument.z0tek())
+                    {
+                        worker.z0zfk(this.z0ldk, null, null);
+                    }
+                    else
+                    {
+                        worker.z0zfk(this.z0ldk, null, z0ZzZzwaj.z0ddk as z0ZzZzemg);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    z0ZzZzbij.z0wdk().z0kdk(ex.Message);
+                }
             }
+        }
+
+        /// <summary>
+        /// The part of the view that is the page view (z0ZzZzvph): the content whose view state
+        /// the editor control's RefreshActiveContent sets.
+        /// </summary>
+        public z0ZzZzvph GetActiveContentRuning()
+        {
+            return this;
+        }
+
+        /// <summary>
+        /// Makes the items the view paints over its pages for this paint (the snapshot becomes
+        /// its item list, z0utk).
+        /// </summary>
+        private void z0gdk(RenraNia.Printing.PrintSnapshot snapshot)
+        {
+            this.z0utk = snapshot;
+        }
+
+        /// <summary>Whether a drag of the view's content is under way (z0bik).</summary>
+        private bool z0ktk()
+        {
+            return this.z0bik != RenraNia.Writer.Controls.DragOperationState.None;
         }
 
         /// <summary>Static handler the view keeps (z0fok); nothing is done with the call.</summary>

@@ -184,7 +184,7 @@ namespace zzz
         [SpecialName()]
         internal string z0ask()
         {
-            this.z0udk(false);
+            this.UpdateUserInfoSaveTimeExt(false);
             return this.z0bak();
         }
         /// <summary>

@@ -465,8 +465,9 @@ namespace zzz
         [System.Runtime.CompilerServices.SpecialName]
         internal string z0jek()
         {
-            // z0udk(true) runs before the text is fetched from z0bak.
-            z0udk(true);
+            // The user's save time is stamped (with a new history entry) before the text is fetched
+            // from z0bak.
+            UpdateUserInfoSaveTimeExt(true);
             return z0bak();
         }
         #endregion

@@ -1475,6 +1475,14 @@ namespace zzz
             this.deferScrollSize = p0;
         }
 
+        /// <summary>
+        /// Sets the view state (z0hdk); the editor view clears it when it resets its state.
+        /// </summary>
+        public void SetViewState(bool value)
+        {
+            this.z0hdk(value);
+        }
+
         public double z0fsk()
         {
             double rate = GraphicsUnitConvert.GetRate(this.z0oe(), GraphicsUnit.Pixel);
