@@ -2250,6 +2250,32 @@ namespace zzz
             this.z0utk = snapshot;
         }
 
+        /// <summary>
+        /// Paints the comment area of the pages in the clip through the comment manager (z0odk);
+        /// nothing while comments are hidden or there is no manager. Each page is passed with its
+        /// rectangle on the view, moved by the scroll position.
+        /// </summary>
+        private void z0zfk(RenraNia.Drawing.DCGraphics g, RectangleF clip)
+        {
+            IDocumentCommentManager manager = this.z0odk();
+            RenraNia.Printing.PrintPageCollection pages = this.Pages;
+            if (manager == null || pages == null)
+            {
+                return;
+            }
+            Point scroll = this.AutoScrollPosition;
+            foreach (RenraNia.Printing.PrintPage page in pages)
+            {
+                RectangleF bounds = page.ClientBounds;
+                bounds.Offset(scroll.X, scroll.Y);
+                if (clip.IsEmpty == false && bounds.IntersectsWith(clip) == false)
+                {
+                    continue;
+                }
+                manager.DrawCommentArea(g, bounds, page, false);
+            }
+        }
+
         /// <summary>Whether a drag of the view's content is under way (z0bik).</summary>
         private bool z0ktk()
         {
