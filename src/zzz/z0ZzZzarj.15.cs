@@ -2282,6 +2282,12 @@ namespace zzz
             return this.z0bik != RenraNia.Writer.Controls.DragOperationState.None;
         }
 
+        /// <summary>Handles a mouse wheel event the editor control passes on as the view's own (OnMouseWheel).</summary>
+        public void ProcessMouseWheel(MouseEventArgs e)
+        {
+            this.OnMouseWheel(e);
+        }
+
         /// <summary>Static handler the view keeps (z0fok); nothing is done with the call.</summary>
         private static void z0kdk(object sender, EventArgs e)
         {
