@@ -358,7 +358,8 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// 重新排版：each content part lays out its lines again.
+        /// 重新排版：each content part lays out its lines again; the document then counts as laid
+        /// out (States.Layouted).
         /// </summary>
         public void ExecuteLayout()
         {
@@ -372,6 +373,7 @@ namespace RenraNia.Writer.Dom
                 }
             }
             this._LayoutVersion++;
+            this.z0qwk().Layouted = true;
         }
 
         /// <summary>

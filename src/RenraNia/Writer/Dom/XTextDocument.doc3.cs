@@ -333,6 +333,15 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Whether the document has been laid out (States.Layouted): only then does the caret's
+        /// content know its current element.
+        /// </summary>
+        internal bool z0ssk()
+        {
+            return this.z0qwk().Layouted;
+        }
+
+        /// <summary>
         /// The element the caret is in, as the view hands it out.
         /// </summary>
         internal XTextElement z0wrk()
