@@ -185,10 +185,10 @@ namespace RenraNia.Writer.Dom
         }
 
         internal XTextDocumentBodyElement z0vqk() { return this.Body; }
-        internal XTextDocumentBodyElement z0grk() { return this.Body; }
-        internal XTextDocumentBodyElement z0rtk() { return this.Body; }
-        internal XTextDocumentHeaderElement z0erk() { return this.Header; }
-        internal XTextDocumentFooterElement z0ttk() { return this.Footer; }
+        internal XTextDocumentHeaderElement z0rtk() { return this.Header; }
+        internal XTextDocumentFooterElement z0grk() { return this.Footer; }
+        internal XTextDocumentHeaderForFirstPageElement z0erk() { return this.HeaderForFirstPage; }
+        internal XTextDocumentFooterForFirstPageElement z0ttk() { return this.FooterForFirstPage; }
 
         public XTextDocumentBodyElement BodyContent { get { return this.Body; } }
         public XTextDocumentHeaderElement HeaderContent { get { return this.Header; } }
