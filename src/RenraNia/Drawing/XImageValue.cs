@@ -508,6 +508,25 @@ namespace RenraNia.Drawing
 			return true;
 		}
 
+		/// <summary>
+		/// A new image value holding the image drawn at the size given (a thumbnail); this value
+		/// itself when it holds no image or the size is not positive.
+		/// </summary>
+		public XImageValue GetThumbnailImage(int width, int height)
+		{
+			Image image = this.Value;
+			if (image == null || width <= 0 || height <= 0)
+			{
+				return this;
+			}
+			Bitmap bmp = new Bitmap(width, height);
+			using (Graphics g = Graphics.FromImage(bmp))
+			{
+				g.DrawImage(image, 0, 0, width, height);
+			}
+			return new XImageValue(bmp);
+		}
+
 		public XImageValue Clone()
 		{
 			XImageValue img = (XImageValue)this.MemberwiseClone();
