@@ -232,5 +232,13 @@ namespace RenraNia.Writer.Dom
         {
             return this.Value;
         }
+
+        /// <summary>
+        /// Color (the chart element reads it under this name)
+        /// </summary>
+        internal Color z0kdk()
+        {
+            return this.GetColor();
+        }
     }
 }

@@ -57,5 +57,24 @@ namespace RenraNia.Writer.Dom
         /// Set only on the lists built by SplitBySeries; null otherwise.
         /// </summary>
         internal string SeriesName = null;
+
+        /// <summary>
+        /// SeriesName (the chart element reads it under this name)
+        /// </summary>
+        internal string z0ldk
+        {
+            get
+            {
+                return this.SeriesName;
+            }
+        }
+
+        /// <summary>
+        /// SplitBySeries (the chart element calls it under this name)
+        /// </summary>
+        internal List<DCChartDataItemList> z0zfk()
+        {
+            return this.SplitBySeries();
+        }
     }
 }

@@ -456,5 +456,23 @@ namespace RenraNia.Writer.Dom
             }
             return style.GetRuntimeStyle();
         }
+
+        /// <summary>
+        /// GetDocumentRuntimeStyle (the content merger calls it under this name)
+        /// </summary>
+        [EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public RuntimeDocumentContentStyle z0zfk( int styleIndex )
+        {
+            return this.GetDocumentRuntimeStyle( styleIndex );
+        }
+
+        /// <summary>
+        /// GetStyleIndex (the HTML importer calls it under this name)
+        /// </summary>
+        [EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public int z0zfk( DocumentContentStyle style )
+        {
+            return this.GetStyleIndex( style );
+        }
     }
 }

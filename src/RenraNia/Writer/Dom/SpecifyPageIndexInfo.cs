@@ -97,6 +97,22 @@ namespace RenraNia.Writer.Dom
                 return _RawPageIndex;
             }
         }
+
+        /// <summary>
+        /// RawPageIndex (the XML writer reads it under this name)
+        /// </summary>
+        internal int z0ldk()
+        {
+            return _RawPageIndex;
+        }
+
+        /// <summary>
+        /// SpecifyPageIndex (the XML writer reads it under this name)
+        /// </summary>
+        internal int z0zfk()
+        {
+            return _SpecifyPageIndex;
+        }
     }
 
 

@@ -937,6 +937,63 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// GroupName (the group helper, the HTML output and the content merger read it under this
+        /// name; an object element's own z0wdk is its EmitDataSource)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new string z0wdk()
+        {
+            return this.GroupName;
+        }
+
+        /// <summary>
+        /// Caption (the storage writers, the content merger and the form-value code read it under
+        /// this name; an element's own z0zdk is its style)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new string z0zdk()
+        {
+            return this.Caption;
+        }
+
+        /// <summary>
+        /// GetCheckedValue (the content merger reads it under this name; an object element's own
+        /// z0fdk is its JavaScriptForDoubleClick)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new bool z0fdk()
+        {
+            return this.GetCheckedValue();
+        }
+
+        /// <summary>
+        /// SetCheckedValue (the content merger calls it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new void z0zfk(bool value)
+        {
+            this.SetCheckedValue(value);
+        }
+
+        /// <summary>
+        /// SetModifier (the content merger calls it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(string userID, string userName)
+        {
+            this.SetModifier(userID, userName);
+        }
+
+        /// <summary>
+        /// Set Caption (the storage readers and the importers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new void z0zfk(string value)
+        {
+            this.Caption = value;
+        }
+
+        /// <summary>
         /// Set EmitDataSource (the serializers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -245,6 +245,23 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Put the element in place of the list's first element of the same type (a document's
+        /// header, body or footer), or append it when the list holds none.
+        /// </summary>
+        public void z0ddk(XTextElement element)
+        {
+            for (int index = 0; index < Count; index++)
+            {
+                if (this[index] != null && this[index].GetType() == element.GetType())
+                {
+                    this[index] = element;
+                    return;
+                }
+            }
+            Add(element);
+        }
+
+        /// <summary>
         /// First element, or null.
         /// </summary>
         public XTextElement FirstElement
@@ -687,6 +704,15 @@ namespace RenraNia.Writer.Dom
         /// Inserts the elements at the index (InsertRange).
         /// </summary>
         public void z0ldk(int index, XTextElementList elements)
+        {
+            InsertRange(index, elements);
+        }
+
+        /// <summary>
+        /// Inserts the elements of a plain list at the index (InsertRange; the content merger's
+        /// deleted groups hold such a list).
+        /// </summary>
+        public void z0ldk(int index, List<XTextElement> elements)
         {
             InsertRange(index, elements);
         }
