@@ -583,6 +583,37 @@ namespace RenraNia.Writer.Dom
             this._UserTrace = list;
         }
 
+        /// <summary>
+        /// Replace the list of who changed the element's state (the JSON reader's name for
+        /// SetUserTrace)
+        /// </summary>
+        public void SetUserHistories(UserHistoryInfoList list)
+        {
+            this.SetUserTrace(list);
+        }
+
+        private string _AdditionalText = null;
+        /// <summary>
+        /// Additional text the JSON format keeps with the element
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public string AdditionalText
+        {
+            get
+            {
+                return this._AdditionalText;
+            }
+        }
+
+        /// <summary>
+        /// Set the additional text (the JSON reader calls this)
+        /// </summary>
+        public void SetAdditionalText(string value)
+        {
+            this._AdditionalText = value;
+        }
+
         private string _ModifierUserID = null;
         private string _ModifierUserName = null;
         /// <summary>
