@@ -715,23 +715,34 @@ namespace RenraNia.Writer.Dom
             this._z0sdj = value;
         }
 
-        private bool _z0mqk = false;
         /// <summary>
-        /// True/false value the serializers keep under the attribute key z0mqk
+        /// ZOrderStyle (the storage writers read it under this name and write it under the
+        /// attribute key z0mqk; an element's own z0adk tells whether it has no ID)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0adk()
+        public new ElementZOrderStyle z0adk()
         {
-            return this._z0mqk;
+            return this.ZOrderStyle;
+        }
+
+        private bool _z0unj = true;
+        /// <summary>
+        /// True/false value the serializers keep under the attribute key z0unj, true by default;
+        /// the writers write it only when it is false (an element's own z0ydk is its class name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new bool z0ydk()
+        {
+            return this._z0unj;
         }
 
         /// <summary>
-        /// Set the true/false value kept under the attribute key z0mqk
+        /// Set the true/false value kept under the attribute key z0unj
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void z0ldk(bool value)
         {
-            this._z0mqk = value;
+            this._z0unj = value;
         }
 
         private string _z0gbk = null;
