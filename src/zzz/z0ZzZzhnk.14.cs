@@ -466,7 +466,7 @@ namespace zzz
 						}
 					}
 					else if ((object)(tmp01) == (object)(z0sok_jiejie20250110151206)) {
-						((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0ldk(z0pdk(r.ReadElementString()));
+						((RenraNia.Writer.Dom.XTextFieldElementBase)o).SetStartText(z0pdk(r.ReadElementString()));
 					}
 					else if ((object)(tmp01) == (object)(z0baj)) {
 						((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0zfk(z0pdk(r.ReadElementString()));
@@ -504,7 +504,7 @@ namespace zzz
 							r.Skip();
 						}
 						else {
-							o.z0kdk((int)z0yak(r.ReadElementString()));
+							o.BorderTextPosition = z0yak(r.ReadElementString());
 						}
 					}
 					else if ((object)(tmp01) == (object)(z0eaj)) {
@@ -785,7 +785,7 @@ namespace zzz
 						}
 					}
 					else if ((object)(tmp01) == (object)(z0ook)) {
-						o.z0zfk(z0uak(false, true));
+						o.FieldSettings = z0uak(false, true);
 					}
 					else if ((object)(tmp01) == (object)(z0dok)) {
 						o.CustomValueEditorTypeName = z0pdk(r.ReadElementString());

@@ -201,11 +201,11 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0gbk)
                 {
-                    instance.z0adk(reader.z0wdk());
+                    instance.z0cdk(reader.z0edk());
                 }
                 else if (name == z0ZzZzvmk.z0qmk)
                 {
-                    instance.z0sdk(reader.z0wdk());
+                    instance.z0idk(reader.z0wdk());
                 }
                 else if (name == z0ZzZzvmk.z0dvj)
                 {

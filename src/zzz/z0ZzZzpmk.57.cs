@@ -203,11 +203,11 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0gbk)
                 {
-                    p1.z0adk(p0.z0wdk());
+                    p1.z0cdk(p0.z0edk());
                 }
                 else if (name == z0ZzZzvmk.z0qmk)
                 {
-                    p1.z0sdk(p0.z0wdk());
+                    p1.z0idk(p0.z0wdk());
                 }
                 else if (name == z0ZzZzvmk.z0toj)
                 {
@@ -244,7 +244,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0shj)
                 {
-                    p1.z0zfk(p0.z0edk());
+                    p1.IsCollapsed = p0.z0edk();
                 }
                 else if (name == z0ZzZzvmk.z0xfj)
                 {
@@ -508,7 +508,7 @@ namespace zzz
                 {
                     if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray)
                     {
-                        p1.z0zfk(z0qdk(
+                        p1.ScriptItems = (z0qdk(
                             p0,
                             new RenraNia.Writer.Script.VBScriptItemList()));
                     }

@@ -113,7 +113,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0gbk)
                 {
-                    element.z0adk(source.z0zfk(reader.Value));
+                    element.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
                 else if ((object)name == (object)z0rtj)
                 {
@@ -125,7 +125,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0qmk)
                 {
-                    element.z0sdk(source.z0zfk(reader.Value));
+                    element.z0idk(source.z0zfk(reader.Value));
                 }
                 else if ((object)name == (object)z0lwj)
                 {
@@ -169,7 +169,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0thj)
                 {
-                    element.z0ldk(source.z0zfk(reader.Value));
+                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = source.z0zfk(reader.Value);
                 }
                 else if ((object)name == (object)z0agj)
                 {
@@ -1070,11 +1070,11 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0gbk)
                 {
-                    p1.z0adk(source.z0zfk(reader.Value));
+                    p1.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
                 else if ((object)name == (object)z0qmk)
                 {
-                    p1.z0sdk(source.z0zfk(reader.Value));
+                    p1.z0idk(source.z0zfk(reader.Value));
                 }
                 else if ((object)name == (object)z0toj)
                 {
@@ -1094,7 +1094,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0shj)
                 {
-                    p1.z0zfk(XmlConvert.ToBoolean(reader.Value));
+                    p1.IsCollapsed = XmlConvert.ToBoolean(reader.Value);
                 }
                 else if ((object)name == (object)z0xfj)
                 {
@@ -1348,7 +1348,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0shj)
                 {
-                    subDocElement.z0zfk(XmlConvert.ToBoolean(reader.Value));
+                    subDocElement.IsCollapsed = XmlConvert.ToBoolean(reader.Value);
                 }
                 else if ((object)name == (object)z0ptk)
                 {
@@ -1372,11 +1372,11 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0gbk)
                 {
-                    subDocElement.z0adk(source.z0zfk(reader.Value));
+                    subDocElement.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
                 else if ((object)name == (object)z0qmk)
                 {
-                    subDocElement.z0sdk(source.z0zfk(reader.Value));
+                    subDocElement.z0idk(source.z0zfk(reader.Value));
                 }
                 else if ((object)name == (object)z0cgj)
                 {
