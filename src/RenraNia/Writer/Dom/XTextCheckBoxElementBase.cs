@@ -592,26 +592,13 @@ namespace RenraNia.Writer.Dom
             this.SetUserTrace(list);
         }
 
-        private string _AdditionalText = null;
         /// <summary>
-        /// Additional text the JSON format keeps with the element
-        /// </summary>
-        [XmlIgnore]
-        [Browsable(false)]
-        public string AdditionalText
-        {
-            get
-            {
-                return this._AdditionalText;
-            }
-        }
-
-        /// <summary>
-        /// Set the additional text (the JSON reader calls this)
+        /// Set CheckValue (the JSON reader's name for it: its AdditionalText entry stands where the
+        /// internal format keeps CheckValue)
         /// </summary>
         public void SetAdditionalText(string value)
         {
-            this._AdditionalText = value;
+            this.z0zfk(value);
         }
 
         private string _ModifierUserID = null;
@@ -978,32 +965,32 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Caption (the storage writers, the content merger and the form-value code read it under
-        /// this name; an element's own z0zdk is its style)
+        /// CheckValue (the storage writers, the content merger and the form-value code read it
+        /// under this name; an element's own z0zdk is its style)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public new string z0zdk()
         {
-            return this.Caption;
+            return this.CheckValue;
         }
 
         /// <summary>
-        /// GetCheckedValue (the content merger reads it under this name; an object element's own
-        /// z0fdk is its JavaScriptForDoubleClick)
+        /// UserTrace (the storage writers and the content merger read it under this name; an
+        /// object element's own z0fdk is its JavaScriptForDoubleClick)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public new bool z0fdk()
+        public new UserHistoryInfoList z0fdk()
         {
-            return this.GetCheckedValue();
+            return this.UserTrace;
         }
 
         /// <summary>
-        /// SetCheckedValue (the content merger calls it under this name)
+        /// SetUserTrace (the storage readers and the content merger call it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public new void z0zfk(bool value)
+        public void z0zfk(UserHistoryInfoList list)
         {
-            this.SetCheckedValue(value);
+            this.SetUserTrace(list);
         }
 
         /// <summary>
@@ -1016,12 +1003,12 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Set Caption (the storage readers and the importers write it under this name)
+        /// Set CheckValue (the storage readers and the importers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public new void z0zfk(string value)
         {
-            this.Caption = value;
+            this.CheckValue = value;
         }
 
         /// <summary>

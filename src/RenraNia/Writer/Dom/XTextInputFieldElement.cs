@@ -1171,6 +1171,15 @@ namespace RenraNia.Writer.Dom
         {
             this.ViewEncryptType = (ContentViewEncryptType)value;
         }
+
+        /// <summary>
+        /// Notice from the expression engine that the field's expression names elements of more
+        /// than one kind; nothing in the field hangs on it, so it changes nothing.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0adk(bool value)
+        {
+        }
         #endregion accessors the serializers use
 
     }
