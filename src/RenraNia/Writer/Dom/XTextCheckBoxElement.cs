@@ -23,5 +23,15 @@ namespace RenraNia.Writer.Dom
             this.ControlStyle = CheckBoxControlStyle.CheckBox;
         }
 
+        /// <summary>
+        /// The true/false value kept under the attribute key z0ztk (the writers read it under
+        /// this name; the base's z0pdk is the name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new bool z0pdk()
+        {
+            return this._z0ztk;
+        }
+
     }
 }

@@ -994,6 +994,22 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// True/false value the serializers keep under the attribute key z0ztk, false by default
+        /// (the check box and radio box writers read it as their z0pdk())
+        /// </summary>
+        internal bool _z0ztk = false;
+
+        /// <summary>
+        /// Set the true/false value kept under the attribute key z0ztk (an object element's own
+        /// z0zfk(bool) sets Deleteable)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new void z0zfk(bool value)
+        {
+            this._z0ztk = value;
+        }
+
+        /// <summary>
         /// SetModifier (the content merger calls it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -31,6 +31,16 @@ namespace RenraNia.Writer.Dom
         {
             return this.Readonly;
         }
+
+        /// <summary>
+        /// The true/false value kept under the attribute key z0ztk (the writers read it under
+        /// this name; the base's z0pdk is the name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new bool z0pdk()
+        {
+            return this._z0ztk;
+        }
         #endregion accessors the serializers use
 
     }
