@@ -592,13 +592,88 @@ namespace RenraNia.Writer.Dom
             this.SetUserTrace(list);
         }
 
+        // The JSON reader names the values it reads under names of its own; each entry stands
+        // where the internal format keeps the property the setter below sets.
+
         /// <summary>
-        /// Set CheckValue (the JSON reader's name for it: its AdditionalText entry stands where the
-        /// internal format keeps CheckValue)
+        /// Set CheckValue (the JSON reader calls this)
         /// </summary>
         public void SetAdditionalText(string value)
         {
-            this.z0zfk(value);
+            this.CheckValue = value;
+        }
+
+        /// <summary>
+        /// Set the true/false value kept under the attribute key z0ztk (the JSON reader calls this)
+        /// </summary>
+        public void SetElementBooleanState(bool value)
+        {
+            this._z0ztk = value;
+        }
+
+        /// <summary>
+        /// Set VisualStyle from its number (the JSON reader calls this)
+        /// </summary>
+        public void SetElementEnumValue(int value)
+        {
+            this.VisualStyle = (CheckBoxVisualStyle)value;
+        }
+
+        /// <summary>
+        /// Set Caption (the JSON reader calls this)
+        /// </summary>
+        public void SetElementTextValue(string value)
+        {
+            this.Caption = value;
+        }
+
+        /// <summary>
+        /// Set EmitDataFieldName (the JSON reader calls this)
+        /// </summary>
+        public void SetElementStringOption(string value)
+        {
+            this.EmitDataFieldName = value;
+        }
+
+        /// <summary>
+        /// Set JavaScriptForClick (the JSON reader calls this)
+        /// </summary>
+        public void SetElementTextSetting(string value)
+        {
+            this.JavaScriptForClick = value;
+        }
+
+        /// <summary>
+        /// Set Multiline (the JSON reader calls this)
+        /// </summary>
+        public void SetElementBooleanOption(bool value)
+        {
+            this.Multiline = value;
+        }
+
+        /// <summary>
+        /// Set PrintVisibilityWhenUnchecked from its number (the JSON reader calls this)
+        /// </summary>
+        public void SetElementEnumOption(int value)
+        {
+            this.PrintVisibilityWhenUnchecked = (PrintVisibilityModeWhenUnchecked)value;
+        }
+
+        /// <summary>
+        /// Set the text value an object element keeps under the attribute key z0gbk (the JSON
+        /// reader calls this)
+        /// </summary>
+        public void SetElementTextOption(string value)
+        {
+            ((XTextObjectElement)this).z0hdk(value);
+        }
+
+        /// <summary>
+        /// Set ToolTip (the JSON reader calls this)
+        /// </summary>
+        public void SetElementTextAttribute(string value)
+        {
+            this.ToolTip = value;
         }
 
         private string _ModifierUserID = null;
@@ -928,12 +1003,22 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Text (the serializers read it under this name)
+        /// Caption (the serializers read it under this name and write it back with z0ldk(string))
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public string z0kdk()
         {
-            return this.Text;
+            return this.Caption;
+        }
+
+        /// <summary>
+        /// Set Caption (the serializers write it under this name; an object element's own
+        /// z0ldk(string) sets JavaScriptForDoubleClick)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new void z0ldk(string value)
+        {
+            this.Caption = value;
         }
 
         /// <summary>
