@@ -146,6 +146,15 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Set SpecifyFixedLineHeight (the JSON reader's name for it: its SpecifyWidth entry stands
+        /// where the internal format keeps the fixed line height)
+        /// </summary>
+        public void SetSpecifyWidth(float value)
+        {
+            this.SpecifyFixedLineHeight = value;
+        }
+
+        /// <summary>
         /// 私有的行对象数组
         /// </summary>
         [Browsable(true)]
