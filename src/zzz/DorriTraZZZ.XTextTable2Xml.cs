@@ -401,7 +401,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0wrj)
                 {
-                    table.z0sdk(reader.z0gdk());
+                    table.z0edk(reader.z0gdk());
                 }
                 else if (name == z0ZzZzvmk.z0pjj)
                 {

@@ -130,7 +130,7 @@ namespace zzz
                 {
                     // This z0sdk overload takes a number, while the one above takes a string. Two
                     // different attributes feed the two overloads.
-                    element.z0sdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
                 else if ((object)name == (object)z0gbj_caldavel20250110151206)
                 {

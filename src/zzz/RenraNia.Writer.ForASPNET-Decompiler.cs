@@ -92,7 +92,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0kvk)
 				{
-					((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk(reader.z0kdk(z0tdk));
+					((RenraNia.Writer.Dom.XTextFieldElementBase)element).BackgroundTextColor = reader.z0kdk(z0tdk);
 				}
 				else if (name == z0ZzZzvmk.z0eok)
 				{
@@ -100,7 +100,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0tmk_jiejie20250110151206)
 				{
-					((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0kdk(reader.z0kdk(z0lsk));
+					((RenraNia.Writer.Dom.XTextFieldElementBase)element).BorderColor = reader.z0kdk(z0lsk);
 				}
 				else if (name == z0ZzZzvmk.z0qak)
 				{
@@ -287,7 +287,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0wrj)
 				{
-					element.z0sdk(reader.z0gdk());
+					element.z0edk(reader.z0gdk());
 				}
 				else if (name == z0ZzZzvmk.z0kdj)
 				{
@@ -357,7 +357,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0waj)
 				{
-					((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk(reader.z0kdk(z0tdk));
+					((RenraNia.Writer.Dom.XTextFieldElementBase)element).TextColor = reader.z0kdk(z0tdk);
 				}
 				else if (name == z0ZzZzvmk.z0xoj)
 				{

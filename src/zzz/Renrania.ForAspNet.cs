@@ -516,7 +516,7 @@ namespace zzz
             if (((XTextObjectElement)p1).ZOrderStyle != 0)
             {
                 p0.z0ldk(z0ZzZzvmk.z0mqk,
-                    z0ZzZzvmk.z0qdk((ElementZOrderStyle)((XTextObjectElement)p1).z0adk()),
+                    z0ZzZzvmk.z0qdk((ElementZOrderStyle)((XTextObjectElement)p1).ZOrderStyle),
                     z0ZzZzvij.z0ylj.z0kdk);
             }
         }

@@ -127,7 +127,7 @@ namespace zzz
                 }
                 else if ((object)localName == (object)z0kvk)
                 {
-                	((XTextFieldElementBase)element).z0ldk(z0ZzZzxbj.z0zfk(reader.Value, z0tfj));
+                	((XTextFieldElementBase)element).BackgroundTextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
                 else if ((object)localName == (object)z0eok)
                 {
@@ -135,7 +135,7 @@ namespace zzz
                 }
                 else if ((object)localName == (object)z0tmk_caldavel20250110151206)
                 {
-                	((XTextFieldElementBase)element).z0kdk(z0ZzZzxbj.z0zfk(reader.Value, z0ubk));
+                	((XTextFieldElementBase)element).BorderColor = z0ZzZzxbj.z0zfk(reader.Value, z0ubk);
                 }
                 else if ((object)localName == (object)z0qak)
                 {
@@ -249,7 +249,7 @@ namespace zzz
                 }
                 else if ((object)localName == (object)z0wrj)
                 {
-                	element.z0sdk(z0ZzZzcmk.z0jdk(reader.Value));
+                	element.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
                 else if ((object)localName == (object)z0kdj)
                 {

@@ -371,7 +371,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0waj)
 				{
-					((XTextFieldElementBase)p1).z0jdk(p0.z0kdk(z0tdk));
+					((XTextFieldElementBase)p1).TextColor = p0.z0kdk(z0tdk);
 				}
 				else if (b == z0ZzZzvmk.z0xoj)
 				{

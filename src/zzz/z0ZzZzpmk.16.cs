@@ -323,7 +323,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0waj)
                 {
-                    ((XTextFieldElementBase)element).z0jdk(reader.z0kdk(z0tdk));
+                    ((XTextFieldElementBase)element).TextColor = reader.z0kdk(z0tdk);
                 }
                 else if (name == z0ZzZzvmk.z0xoj)
                 {

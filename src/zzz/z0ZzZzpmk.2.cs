@@ -153,11 +153,11 @@ namespace zzz
                     z0ZzZzvmk.z0sdj, 
                     ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0zfk());
             }
-            if (p1.z0mdk() != 0f)
+            if (p1.OffsetY != 0f)
             {
                 p0.z0ldk(
                     z0ZzZzvmk.z0iak, 
-                    p1.z0mdk());
+                    p1.OffsetY);
             }
             // Only true is written, so the entry is never false.
             if (p1.PrintAsText)
@@ -228,7 +228,7 @@ namespace zzz
             {
                 p0.z0ldk(
                     z0ZzZzvmk.z0mqk, 
-                    z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)p1.z0adk()), 
+                    z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)p1.ZOrderStyle), 
                     z0ZzZzvij.z0ylj.z0kdk);
             }
         }

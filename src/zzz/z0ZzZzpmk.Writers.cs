@@ -411,7 +411,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0waj)
                 {
-                    ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk(reader.z0kdk(System.Drawing.Color.Empty));
+                    ((RenraNia.Writer.Dom.XTextFieldElementBase)element).TextColor = reader.z0kdk(System.Drawing.Color.Empty);
                 }
                 else if (name == z0ZzZzvmk.z0qmk)
                 {

@@ -314,7 +314,7 @@ namespace zzz
 				}
 				else if( ReferenceEquals( name, z0wrj ) )
 				{
-					element.z0sdk( z0ZzZzcmk.z0jdk( xmlReader.Value ) );
+					element.z0edk( z0ZzZzcmk.z0jdk( xmlReader.Value ) );
 				}
 				else if( ReferenceEquals( name, z0gbj_jiejie20250110151206 ) )
 				{

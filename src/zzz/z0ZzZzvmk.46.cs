@@ -122,7 +122,7 @@ namespace zzz
 				}
 				else if( object.ReferenceEquals( name , z0wrj ))
 				{
-					element.z0sdk( z0ZzZzcmk.z0jdk( reader.Value ));
+					element.z0edk( z0ZzZzcmk.z0jdk( reader.Value ));
 				}
 				else if( object.ReferenceEquals( name , z0gbj_jiejie20250110151206 ))
 				{

@@ -268,7 +268,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0waj)
                 {
-                    ((XTextFieldElementBase)element).z0jdk(z0ZzZzxbj.z0zfk(reader.Value, z0tfj));
+                    ((XTextFieldElementBase)element).TextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
                 else if ((object)name == (object)z0xoj)
                 {

@@ -14,7 +14,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XButton")]
-    public class XTextButtonElement : XTextObjectElement
+    public partial class XTextButtonElement : XTextObjectElement
     {
         /// <summary>
         /// Initialize object
