@@ -229,7 +229,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0oqk)
                 {
-                    row.z0ldk(reader.z0edk());
+                    row.ExpendForDataBinding = reader.z0edk();
                 }
                 else if (name == z0ZzZzvmk.z0opj)
                 {

@@ -63,7 +63,7 @@ public static partial class z0ZzZzpmk
 			{
 				// Several keys feed the same z0zfk or z0ldk overloads with different value types,
 				// so the order in which they are stored depends on the order of the input.
-				p1.z0zfk(p0.z0gdk());
+				p1.IntLanternCharSymbol = p0.z0gdk();
 			}
 			else if (text == z0ZzZzvmk.z0jmj)
 			{
@@ -71,7 +71,7 @@ public static partial class z0ZzZzpmk
 			}
 			else if (text == z0ZzZzvmk.z0fzk)
 			{
-				p1.z0jdk(p0.z0qdk());
+				p1.LanternValue = p0.z0qdk();
 			}
 			else if (text == z0ZzZzvmk.z0vmk)
 			{
@@ -103,7 +103,7 @@ public static partial class z0ZzZzpmk
 			}
 			else if (text == z0ZzZzvmk.z0xsk)
 			{
-				p1.z0zfk(p0.z0wdk());
+				p1.Text = p0.z0wdk();
 			}
 			else if (text == z0ZzZzvmk.z0tsj)
 			{
@@ -115,7 +115,7 @@ public static partial class z0ZzZzpmk
 			}
 			else if (text == z0ZzZzvmk.z0glj)
 			{
-				p1.z0zfk(p0.z0jdk());
+				p1.Date = p0.z0jdk();
 			}
 			else if (text == z0ZzZzvmk.z0tbj)
 			{
@@ -135,7 +135,7 @@ public static partial class z0ZzZzpmk
 			}
 			else if (text == z0ZzZzvmk.z0uoj)
 			{
-				p1.z0ldk(p0.z0qdk());
+				p1.Value = p0.z0qdk();
 			}
 			else if (text == z0ZzZzvmk.z0akj)
 			{

@@ -181,9 +181,9 @@ namespace zzz
                 z0qdk(writer, expressions);
                 writer.z0fdk();
             }
-            if (row.z0rdk() == true)
+            if (row.ExpendForDataBinding == true)
             {
-                writer.z0ldk(global::zzz.z0ZzZzvmk.z0oqk, row.z0rdk());
+                writer.z0ldk(global::zzz.z0ZzZzvmk.z0oqk, row.ExpendForDataBinding);
             }
             writer.z0ldk(global::zzz.z0ZzZzvmk.z0opj, row.GroupName);
             if (row.HiddenPrintWhenEmpty == true)

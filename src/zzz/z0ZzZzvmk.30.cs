@@ -91,7 +91,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0hpk)
                 {
-                    point.z0zfk(z0ZzZzcmk.z0jdk(xmlReader.Value));
+                    point.IntLanternCharSymbol = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
                 else if ((object)name == (object)z0jmj)
                 {
@@ -99,7 +99,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0fzk)
                 {
-                    point.z0jdk(z0ZzZzcmk.z0ldk(xmlReader.Value));
+                    point.LanternValue = z0ZzZzcmk.z0ldk(xmlReader.Value);
                 }
                 else if ((object)name == (object)z0vmk)
                 {
@@ -143,7 +143,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0glj)
                 {
-                    point.z0zfk(z0ZzZzcmk.z0kdk(xmlReader.Value));
+                    point.Date = z0ZzZzcmk.z0kdk(xmlReader.Value);
                 }
                 else if ((object)name == (object)z0tbj)
                 {

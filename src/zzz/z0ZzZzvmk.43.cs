@@ -434,9 +434,9 @@ public static partial class z0ZzZzvmk
             writer.z0kdk(z0toj, row.z0sdk());
         }
 
-        if (row.z0rdk())
+        if (row.ExpendForDataBinding)
         {
-            writer.z0kdk(z0oqk, row.z0rdk());
+            writer.z0kdk(z0oqk, row.ExpendForDataBinding);
         }
 
         writer.z0ldk(z0opj, row.GroupName);

@@ -222,7 +222,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0oqk)
                 {
-                    row.z0ldk(XmlConvert.ToBoolean(reader.Value));
+                    row.ExpendForDataBinding = XmlConvert.ToBoolean(reader.Value);
                 }
                 else if ((object)name == (object)z0opj)
                 {

@@ -13,7 +13,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XTextTableRow")]
-    public class XTextTableRowElement : XTextContainerElement
+    public partial class XTextTableRowElement : XTextContainerElement
     {
         /// <summary>
         /// Initialize object
