@@ -25,7 +25,7 @@ namespace zzz
                 p0.z0ldk(z0ZzZzvmk.z0ptk, ((XTextElement) p1).z0kdk());
             }
             // A null or empty list writes nothing, not even the property name.
-            PageImageInfoList pageImages = p1.z0ndk();
+            PageImageInfoList pageImages = p1.PageImages;
             if (pageImages != null)
             {
                 int count = pageImages.Count;
@@ -98,9 +98,9 @@ namespace zzz
                 z0qdk(p0, p1.AdditionShape);
                 p0.z0hdk();
             }
-            if (!p1.z0cdk())
+            if (!p1.Deleteable)
             {
-                p0.z0ldk(z0ZzZzvmk.z0fmj, p1.z0cdk());
+                p0.z0ldk(z0ZzZzvmk.z0fmj, p1.Deleteable);
             }
             if (((XTextObjectElement) p1).z0zfk() != 0f)
             {
@@ -198,7 +198,7 @@ namespace zzz
                 p0.z0ldk(z0ZzZzvmk.z0dvk, ((XTextObjectElement) p1).z0rdk());
             }
             // The value 2 is left out; any other value is written as a VerticalAlignStyle.
-            if (p1.z0pdk() != 2)
+            if ((int)p1.VAlign != 2)
             {
                 p0.z0ldk(z0ZzZzvmk.z0gnj_jiejie20250110151206, z0ZzZzvmk.z0qdk((VerticalAlignStyle) p1.VAlign), z0ZzZzvij.z0ylj.z0kdk);
             }

@@ -34,9 +34,9 @@ namespace zzz
             {
                 writer.z0ldk(z0agj, DomImage.StyleIndex);
             }
-            if (!DomImage.z0cdk())
+            if (!DomImage.Deleteable)
             {
-                writer.z0kdk(z0fmj, DomImage.z0cdk());
+                writer.z0kdk(z0fmj, DomImage.Deleteable);
             }
             // Through the XTextObjectElement cast this member returns a float. The uncast
             // DomImage.z0zfk() below returns a Color.
@@ -140,7 +140,7 @@ namespace zzz
             }
             // Only a value other than 2 is written. The int is cast to VerticalAlignStyle so the
             // enum overload formats it.
-            if (DomImage.z0pdk() != 2)
+            if ((int)DomImage.VAlign != 2)
             {
                 writer.z0ldk(z0gnj_jiejie20250110151206, z0qdk((RenraNia.Drawing.VerticalAlignStyle)DomImage.VAlign));
             }
@@ -161,9 +161,9 @@ namespace zzz
             PageImageInfoList pageImages = null;
             int pageImageCount = 0;
             bool hasPageImages = false;
-            if (DomImage.z0ndk() != null)
+            if (DomImage.PageImages != null)
             {
-                pageImages = DomImage.z0ndk();
+                pageImages = DomImage.PageImages;
                 pageImageCount = pageImages.Count;
                 hasPageImages = pageImageCount > 0;
             }

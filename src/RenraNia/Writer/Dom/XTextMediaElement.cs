@@ -14,7 +14,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XMedia")]
-    public class XTextMediaElement : XTextObjectElement
+    public class XTextMediaElement : XTextControlHostElement
     {
         /// <summary>
         /// Initialize object
