@@ -421,7 +421,7 @@ namespace zzz
                 writer.z0ldk( z0ZzZzvmk.z0dvk , objectElement.z0rdk() );
             }
             // The int is cast to VerticalAlignStyle. The value 2 is skipped as the default.
-            if ( mediaElement.z0ldk() != 2 )
+            if ( (int)mediaElement.VAlign != 2 )
             {
                 writer.z0ldk( z0ZzZzvmk.z0gnj_jiejie20250110151206 , z0ZzZzvmk.z0qdk( ( RenraNia.Drawing.VerticalAlignStyle )mediaElement.VAlign ) , z0ZzZzvij.z0ylj.z0kdk );
             }

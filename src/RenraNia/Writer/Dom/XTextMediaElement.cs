@@ -14,7 +14,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XMedia")]
-    public class XTextMediaElement : XTextControlHostElement
+    public partial class XTextMediaElement : XTextControlHostElement
     {
         /// <summary>
         /// Initialize object
