@@ -236,7 +236,7 @@ element . z0ddk ( z0qdk ( reader  , new RenraNia.Writer.Script.VBScriptItemList 
 }
 else if ( name == z0ZzZzvmk.z0thj )
 {
-((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText =  reader . z0wdk (  )  ;
+((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk(reader . z0wdk (  ));
 }
 else if ( name == z0ZzZzvmk.z0agj )
 {

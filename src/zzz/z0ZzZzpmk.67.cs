@@ -161,7 +161,7 @@ namespace zzz
 				}
 				else if (name == z0ZzZzvmk.z0unj)
 				{
-					((XTextShapeInputFieldElement)element).ExpressionStyle = reader.z0edk();
+					((XTextShapeInputFieldElement)element).z0zfk(reader.z0edk());
 				}
 				else if (name == z0ZzZzvmk.z0gbk)
 				{

@@ -96,7 +96,7 @@ namespace zzz
                     // The integer from ReadEnum goes to SetContentReadonly without a cast. The
                     // file block reader instead casts it to ContentReadonlyState and assigns
                     // ContentReadonly.
-                    element.SetContentReadonly(reader.z0kdk(JsonPropertyNames.ContentReadonlyStateNames));
+                    element.SetContentReadonly(reader.z0kdk(z0ZzZzvmk.z0gpj));
                 }
                 else if (name == JsonPropertyNames.ContentReadonlyExpression)
                 {
@@ -431,7 +431,7 @@ namespace zzz
                 {
                     // Unlike the other enum reads, the ZOrderStyle number is passed to
                     // SetZOrderStyle without a cast.
-                    element.SetZOrderStyle(reader.z0kdk(JsonPropertyNames.ZOrderStyleNames));
+                    element.SetZOrderStyle(reader.z0kdk(z0ZzZzvmk.z0vek));
                 }
                 else
                 {

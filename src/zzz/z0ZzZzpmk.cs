@@ -353,7 +353,7 @@ namespace zzz
                     }
                     else if (name == z0ZzZzvmk.z0thj)
                     {
-                        ((RenraNia.Writer.Dom.XTextInputFieldElementBase)field).StartBorderText = reader.z0wdk();
+                        ((RenraNia.Writer.Dom.XTextFieldElementBase)field).z0ldk(reader.z0wdk());
                     }
                     else if (name == z0ZzZzvmk.z0agj)
                     {

@@ -176,7 +176,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0thj)
                 {
-                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).StartBorderText = p0.z0zfk(reader.Value);
+                    ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0ldk(p0.z0zfk(reader.Value));
                 }
                 else if ((object)name == (object)z0agj)
                 {

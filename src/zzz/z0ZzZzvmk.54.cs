@@ -174,7 +174,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0unj)
                 {
-                    ((XTextShapeInputFieldElement)element).ExpressionStyle = XmlConvert.ToBoolean(reader.Value);
+                    ((XTextShapeInputFieldElement)element).z0zfk(XmlConvert.ToBoolean(reader.Value));
                 }
                 else if ((object)name == (object)z0gbk)
                 {

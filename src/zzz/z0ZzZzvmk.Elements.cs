@@ -422,9 +422,9 @@ namespace zzz
             {
                 p0.z0ldk(z0rnj, p1.EnableValueValidate);
             }
-            if (!p1.ExpressionStyle)
+            if (!p1.z0hdk())
             {
-                p0.z0ldk(z0unj, p1.ExpressionStyle);
+                p0.z0ldk(z0unj, p1.z0hdk());
             }
             p0.z0ldk(z0gbk, ((XTextContainerElement)p1).z0cdk());
             p0.z0ldk(z0rtj, ((XTextFieldElementBase)p1).z0zfk());

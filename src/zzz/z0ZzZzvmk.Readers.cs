@@ -169,7 +169,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0thj)
                 {
-                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = source.z0zfk(reader.Value);
+                    ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk(source.z0zfk(reader.Value));
                 }
                 else if ((object)name == (object)z0agj)
                 {

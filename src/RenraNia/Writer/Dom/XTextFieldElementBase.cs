@@ -15,7 +15,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XFieldBase")]
-    public abstract class XTextFieldElementBase : XTextContainerElement
+    public abstract partial class XTextFieldElementBase : XTextContainerElement
     {
         /// <summary>
         /// Initialize object
