@@ -412,7 +412,7 @@ namespace zzz
             // nothing.
             if (p1.z0fdk() != null)
             {
-                UserHistoryInfoList histories = p1.z0fdk();
+                UserHistoryInfoList histories = p1.UserTrace;
                 int historyCount = histories.Count;
                 if (historyCount > 0)
                 {

@@ -151,7 +151,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0dsj)
 				{
-					formater.z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0ipj));
+					formater.Style = (RenraNia.Data.ValueFormatStyle)z0ZzZzcmk.z0zfk(reader.Value, z0ipj);
 				}
 				else if ((object)name == (object)z0ymk)
 				{

@@ -275,7 +275,7 @@ namespace zzz
             // whatever their values.
             if (formater.Style != RenraNia.Data.ValueFormatStyle.None)
             {
-                writer.z0ldk(z0ZzZzvmk.z0dsj, z0ZzZzvmk.z0qdk(formater.z0kdk()), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0dsj, z0ZzZzvmk.z0qdk((RenraNia.Data.ValueFormatStyle)formater.z0kdk()), z0ZzZzvij.z0ylj.z0kdk);
             }
             writer.z0ldk(z0ZzZzvmk.z0ymk, formater.NoneText);
         }

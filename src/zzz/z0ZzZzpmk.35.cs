@@ -229,7 +229,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0dsj)
                 {
-                    formater.z0zfk(reader.z0kdk(z0ZzZzvmk.z0ipj));
+                    formater.Style = (RenraNia.Data.ValueFormatStyle)reader.z0kdk(z0ZzZzvmk.z0ipj);
                 }
                 else if (text == z0ZzZzvmk.z0ymk)
                 {

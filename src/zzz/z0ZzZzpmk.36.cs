@@ -123,7 +123,7 @@ namespace zzz
 				{
 					// The value from reader.z0adk() goes through the XBrushStyleConst conversion
 					// and is then cast to int, because z0zfk is passed an int.
-					instance . z0zfk ( (int) z0ZzZzgpj<RenraNia.Drawing.XBrushStyleConst>.z0zfk ( reader .z0adk ()));
+					instance.Style = z0ZzZzgpj<RenraNia.Drawing.XBrushStyleConst>.z0zfk(reader.z0adk());
 				}
 				else
 				{
@@ -437,10 +437,7 @@ namespace zzz
 				}
 				if ( name == z0ZzZzvmk.z0vgj )
 				{
-					if ( ((z0ZzZzcdk) reader).z0idk() == z0ZzZzfsk.z0jdk )
-					{
-						instance . KB = z0qdk ( reader , new RenraNia.Writer.Data.KBLibrary () );
-					}
+					instance.KB = reader.z0rdk();
 				}
 				else
 				{

@@ -150,7 +150,7 @@ namespace zzz
                         // already had.
                         if (list.Count > 0)
                         {
-                            obj.z0zfk(list);
+                            obj.UserTrace = list;
                         }
                     }
                 }

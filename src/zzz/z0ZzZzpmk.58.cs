@@ -147,7 +147,7 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0epk, z0ZzZzgpj<RenderVisibility>.z0ldk((RenderVisibility) element.z0udk()), z0ZzZzvij.z0ylj.z0kdk);
             }
-            UserHistoryInfoList histories = element.z0fdk();
+            UserHistoryInfoList histories = element.UserTrace;
             if (histories != null)
             {
                 int count = histories.Count;

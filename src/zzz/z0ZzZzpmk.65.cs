@@ -436,9 +436,7 @@ namespace zzz
 		{
 			if (value.KB != null)
 			{
-				writer.z0jdk(z0ZzZzvmk.z0vgj);
-				z0qdk(writer, value.KB);
-				writer.z0hdk();
+				writer.z0ldk(z0ZzZzvmk.z0vgj, value.KB);
 			}
 		}
 

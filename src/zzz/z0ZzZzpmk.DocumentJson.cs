@@ -145,7 +145,7 @@ namespace zzz
 						// of clearing them.
 						if( histories.Count > 0 )
 						{
-							element.SetUserHistories( histories );
+							element.SetUserTrace( histories );
 						}
 					}
 				}

@@ -26,9 +26,7 @@ namespace zzz
         {
             if (value.KB != null)
             {
-                writer.z0ldk(z0vgj);
-                z0qdk(writer, value.KB);
-                writer.z0hdk();
+                writer.z0kdk(z0vgj, value.KB);
             }
         }
 

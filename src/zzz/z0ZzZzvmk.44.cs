@@ -623,8 +623,7 @@ namespace zzz
 						}
 						else
 						{
-							instance.KB = z0qdk( reader
-			, new RenraNia.Writer.Data.KBLibrary() );
+							instance.KB = System.Convert.FromBase64String( xmlReader.ReadElementContentAsString() );
 							// After the KB child is read the loop stops. ReadEndElement below then
 							// expects this element's end tag next, so any sibling element after KB
 							// makes it throw XmlException.

@@ -101,7 +101,7 @@ namespace zzz
                 else if (object.ReferenceEquals(name, z0vvk))
                     item.DensityForRepeat = z0ZzZzcmk.z0ldk(reader.Value);
                 else if (object.ReferenceEquals(name, z0lbk))
-                    item.z0zfk(XmlConvert.ToBoolean(reader.Value));
+                    item.Repeat = XmlConvert.ToBoolean(reader.Value);
                 else if (object.ReferenceEquals(name, z0xsk))
                     item.z0ldk(context.z0zfk(reader.Value));
                 else if (object.ReferenceEquals(name, z0sqk))
@@ -183,7 +183,7 @@ namespace zzz
                 else if (object.ReferenceEquals(name, z0lbk))
                     item.Repeat = XmlConvert.ToBoolean(reader.Value);
                 else if (object.ReferenceEquals(name, z0dsj))
-                    item.z0zfk((int)z0ZzZzgpj<XBrushStyleConst>.z0zfk(reader.Value));
+                    item.Style = z0ZzZzgpj<XBrushStyleConst>.z0zfk(reader.Value);
             }
 
             reader.MoveToElement();
@@ -263,7 +263,7 @@ namespace zzz
                 z0qdk(context, list);
                 context.z0gdk();
             }
-            if (item.z0zfk() != null)
+            if (item.Image != null)
             {
                 context.z0ldk(z0rdk);
                 z0qdk(context, item.Image);

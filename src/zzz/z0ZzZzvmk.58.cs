@@ -279,7 +279,7 @@ namespace zzz
 			}
 			if (element.z0fdk() != null)
 			{
-				RenraNia.Writer.Security.UserHistoryInfoList histories = element.z0fdk();
+				RenraNia.Writer.Security.UserHistoryInfoList histories = element.UserTrace;
 				int count = histories.Count;
 				// Histories are wrapped only when there is at least one. Each entry goes under
 				// z0hsk, the same child name used for list items below.

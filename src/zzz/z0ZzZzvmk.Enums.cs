@@ -79,5 +79,31 @@ namespace zzz
             }
             return z0ZzZzkbj.z0hdk((int)value);
         }
+
+        /// <summary>
+        /// Text form of the value format style, from the table its readers parse it with; values outside
+        /// the 8 names go to the number fallback.
+        /// </summary>
+        internal static string z0qdk(RenraNia.Data.ValueFormatStyle value)
+        {
+            if ((int)value >= 0 && (int)value < 8)
+            {
+                return z0ipj[(int)value];
+            }
+            return z0ZzZzkbj.z0hdk((int)value);
+        }
+
+        /// <summary>
+        /// Text form of a value point's rise or fall mark, from the table its readers parse it with; values
+        /// outside the 4 names go to the number fallback.
+        /// </summary>
+        internal static string z0qdk(RenraNia.TemperatureChart.ValuePointUpAndDown value)
+        {
+            if ((int)value >= 0 && (int)value < 4)
+            {
+                return z0boj[(int)value];
+            }
+            return z0ZzZzkbj.z0hdk((int)value);
+        }
     }
 }
