@@ -150,7 +150,7 @@ namespace zzz
                         // already had.
                         if (list.Count > 0)
                         {
-                            obj.UserTrace = list;
+                            obj.SetUserTrace(list);
                         }
                     }
                 }

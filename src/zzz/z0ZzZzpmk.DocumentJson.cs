@@ -85,7 +85,7 @@ namespace zzz
 				}
 				else if( name == JsonNames.ElementEnumValue )
 				{
-					element.SetElementEnumValue( reader.z0kdk( JsonNames.ElementEnumType ) );
+					element.SetElementEnumValue( reader.z0kdk( z0ZzZzvmk.z0aij ) );
 				}
 				else if( name == JsonNames.ElementTextValue )
 				{
@@ -249,7 +249,7 @@ namespace zzz
 				}
 				else if( name == JsonNames.ElementEnumOption )
 				{
-					element.SetElementEnumOption( reader.z0kdk( JsonNames.ElementEnumOptionType ) );
+					element.SetElementEnumOption( reader.z0adk() );
 				}
 				else if( name == JsonNames.Checked )
 				{
@@ -303,7 +303,7 @@ namespace zzz
 				}
 				else if( name == JsonNames.ObjectEnumValue )
 				{
-					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectEnumValue( reader.z0kdk( JsonNames.ObjectEnumType ) );
+					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectEnumValue( reader.z0adk() );
 				}
 				else
 				{

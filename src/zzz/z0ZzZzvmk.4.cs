@@ -263,7 +263,7 @@ namespace zzz
                             RenraNia.Writer.Security.UserHistoryInfoList histories = new RenraNia .Writer .Security .UserHistoryInfoList ();
                             // The empty list is attached to p1 before it is filled, and the items
                             // below are added to that same instance.
-                            p1.UserTrace = histories;
+                            p1.SetUserTrace(histories);
                             reader.ReadStartElement();
                             reader.MoveToContent();
                             System.Xml.XmlNodeType itemType = reader.NodeType;

@@ -668,7 +668,7 @@ namespace zzz
                             UserHistoryInfoList histories = z0qdk(source, new UserHistoryInfoList());
                             if (histories.Count > 0)
                             {
-                                obj.UserTrace = histories;
+                                obj.SetUserTrace(histories);
                             }
                         }
                     }

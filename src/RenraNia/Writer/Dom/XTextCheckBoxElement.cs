@@ -13,7 +13,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XCheckBox")]
-    public class XTextCheckBoxElement : XTextCheckBoxElementBase
+    public partial class XTextCheckBoxElement : XTextCheckBoxElementBase
     {
         /// <summary>
         /// Initialize object

@@ -16,7 +16,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XCheckBoxBase")]
-    public abstract class XTextCheckBoxElementBase : XTextObjectElement
+    public abstract partial class XTextCheckBoxElementBase : XTextObjectElement
     {
         /// <summary>
         /// A container that holds content inside a check box; the caret leaves it through the

@@ -13,7 +13,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XRadioBox")]
-    public class XTextRadioBoxElement : XTextCheckBoxElementBase
+    public partial class XTextRadioBoxElement : XTextCheckBoxElementBase
     {
         /// <summary>
         /// Initialize object
