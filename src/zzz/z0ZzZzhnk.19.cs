@@ -62,7 +62,7 @@ namespace zzz {
                     continue;
                 }
                 if ((object)s == (object)z0tfj) {
-                    o.z0zfk(z0ZzZzknk.z0ldk(r.Value));
+                    o.Value = z0ZzZzknk.z0ldk(r.Value);
                     continue;
                 }
             }
@@ -475,7 +475,7 @@ namespace zzz {
                         if (r.IsEmptyElement) {r.Skip();} else {o.Deleteable = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());} }
                     else if ((object)t==(object)z0ark) {
                         if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0zfk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));} }
-                    else if ((object)t==(object)z0sok_jiejie20250110151206) {((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0ldk(this.z0pdk(r.ReadElementString()));}
+                    else if ((object)t==(object)z0sok_jiejie20250110151206) {((RenraNia.Writer.Dom.XTextFieldElementBase)o).SetStartText(this.z0pdk(r.ReadElementString()));}
                     else if ((object)t==(object)z0baj) {((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0zfk(this.z0pdk(r.ReadElementString()));}
                     else if ((object)t==(object)z0clh) {((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0kdk(this.z0zfk(true));}
                     else if ((object)t==(object)z0vlj) {o.BorderElementColorValue=this.z0pdk(r.ReadElementString());}
@@ -488,7 +488,7 @@ namespace zzz {
                         if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0zfk(((int)(this.z0ysk(r.ReadElementString()))));} }
                     else if ((object)t==(object)z0gqj) {o.BackgroundTextColorString=this.z0pdk(r.ReadElementString());}
                     else if ((object)t==(object)z0mwj) {
-                        if (r.IsEmptyElement) {r.Skip();} else {o.z0kdk(((int)(this.z0yak(r.ReadElementString()))));} }
+                        if (r.IsEmptyElement) {r.Skip();} else {o.BorderTextPosition = this.z0yak(r.ReadElementString());} }
                     else if ((object)t==(object)z0eaj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.z0gdk(((int)(this.z0rsk(r.ReadElementString()))));} }
                     else if ((object)t==(object)z0jxj) {

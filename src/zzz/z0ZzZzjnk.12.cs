@@ -54,8 +54,8 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
         WriteStartElement(name, ns, ((object)(document)), false, null);
         if ((needType == true)) WriteXsiType(z0ZzZzmlf.z0hdk, string.Empty);
         // -1 marks the unset value and is left out. Every other number, including 0, is written.
-        if ((document.z0itk() != (-1))) {
-            writer.WriteAttributeString(z0ZzZzjhf.z0kdk, null, System.Xml.XmlConvert.ToString(document.z0itk()));
+        if ((document.StyleIndex != (-1))) {
+            writer.WriteAttributeString(z0ZzZzjhf.z0kdk, null, System.Xml.XmlConvert.ToString(document.StyleIndex));
         }
         if ((((RenraNia.Writer.Dom.XTextContainerElement)(document)).z0edk() != 0)) {
             writer.WriteAttributeString(z0ZzZzixg.z0jdk, null, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextContainerElement)(document)).z0edk()));
@@ -97,7 +97,7 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
         }
         z0zfk(z0ZzZzrgf.z0kdk, document.EmitDataFieldName);
         z0zfk(z0ZzZzqzg.z0osk, string.Empty, document.EmitDataSource, false, false);
-        if ((document.AutoFixTextMode != RenraNia.Writer.Dom.DCFixTextMode.None)) {
+        if ((document.AutoFixTextMode != RenraNia.Writer.Dom.DCAutoFixTextMode.None)) {
             writer.WriteElementString(z0ZzZzuzg.z0rqk, null, z0zfk(document.AutoFixTextMode));
         }
         z0zfk(z0ZzZznjf.z0pak, document.LimitedInputChars);
@@ -192,7 +192,7 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
             }
             writer.WriteEndElement();
         }
-        z0zfk(z0ZzZzczg.z0xdk, string.Empty, document.z0tdk(), false, false);
+        z0zfk(z0ZzZzczg.z0xdk, string.Empty, document.CopySource, false, false);
         z0zfk(z0ZzZzphf.z0sak, ((RenraNia.Writer.Dom.XTextContainerElement)(document)).z0idk());
         RenraNia.Writer.Dom.XTextElementList elements = document.ElementsForSerialize;
         int elementCount;
@@ -355,7 +355,7 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
             }
             writer.WriteEndElement();
         }
-        if ((document.MeasureMode != RenraNia.Writer.Dom.DCMeasureMode.None)) {
+        if ((document.MeasureMode != RenraNia.Writer.MeasureMode.Default)) {
             writer.WriteElementString(z0ZzZztkf.z0rqk, null, z0zfk(document.MeasureMode));
         }
         z0zfk(z0ZzZztgf.z0xdk, string.Empty, document.z0kqk(), false, false);
@@ -512,7 +512,7 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
         z0zfk(z0ZzZzikf.z0usk, string.Empty, style.z0vdk(), false, false);
         z0zfk(z0ZzZzxjf.z0nak, string.Empty, style.z0hdk(), false, false);
         z0zfk(z0ZzZzakf.z0jsk, string.Empty, style.GridLineStyle, false, false);
-        z0zfk(z0ZzZzrxg.z0isk, string.Empty, style.z0ndk(), false, false);
+        z0zfk(z0ZzZzrxg.z0isk, string.Empty, style.LabelStyle, false, false);
         z0zfk(z0ZzZzpkf.z0zsk, string.Empty, style.z0wdk(), false, false);
         if ((style.z0udk() != 0)) {
             z0ldk(z0ZzZzggf.z0osk, System.Xml.XmlConvert.ToString(style.z0udk()));
@@ -558,8 +558,8 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
         }
         z0zfk(z0ZzZzcjf.z0adk, source.ConnectionName);
         z0zfk(z0ZzZzehf.z0gsk, source.z0zfk());
-        // Parameter is the default style and is omitted.
-        if ((source.ParameterStyle != RenraNia.Writer.Data.CommandParameterStyle.Parameter)) {
+        // Default is the default style and is omitted.
+        if ((source.ParameterStyle != RenraNia.Data.ParameterStyle.Default)) {
             writer.WriteElementString(z0ZzZznxg.z0uak, null, z0zfk(source.ParameterStyle));
         }
         // A null or empty field list writes no wrapper element, so the two read back the same.
