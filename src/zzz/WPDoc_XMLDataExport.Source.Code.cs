@@ -86,7 +86,7 @@ namespace zzz
                 p0.z0ldk(z0iak, p1.z0mdk());
             }
             p0.z0ldk(z0nyj, p1.Precision);
-            flag4 = p1.PrintVisibility != TriggerVisibility.Auto;
+            flag4 = p1.PrintVisibility != 0;
             if (flag4)
             {
                 p0.z0ldk(z0gbj_caldavel20250110151206, z0qdk(p1.PrintVisibility));
@@ -157,9 +157,9 @@ namespace zzz
                 z0qdk(p0, list2);
                 p0.z0gdk();
             }
-            if (p1.z0ldk() != null)
+            if (p1.Scales != null)
             {
-                list4 = p1.z0ldk();
+                list4 = p1.Scales;
                 num3 = list4.Count;
                 if (num3 > 0)
                 {
@@ -344,12 +344,12 @@ namespace zzz
             {
                 p0.z0kdk(z0dyk, p1.AcceptTab);
             }
-            flag3 = p1.AutoFixTextMode != AutoFixTextModeType.NotDefined;
+            flag3 = p1.AutoFixTextMode != 0;
             if (flag3)
             {
                 p0.z0ldk(z0dxk, z0qdk(p1.AutoFixTextMode));
             }
-            if (p1.AutoHideMode != AutoHideModes.NotDefined)
+            if (p1.AutoHideMode != 0)
             {
                 p0.z0ldk(z0xvk, z0qdk(p1.AutoHideMode));
             }
@@ -432,7 +432,7 @@ namespace zzz
             {
                 p0.z0ldk(z0wrj, ((XTextContainerElement) p1).z0edk());
             }
-            if (p1.PrintVisibility != TriggerVisibility.Auto)
+            if (p1.PrintVisibility != 0)
             {
                 p0.z0ldk(z0gbj_caldavel20250110151206, z0qdk(p1.PrintVisibility));
             }
@@ -448,7 +448,7 @@ namespace zzz
             }
             p0.z0ldk(z0tbj, p1.z0edk());
             p0.z0ldk(z0xoj, p1.ToolTip);
-            if (p1.TransparentEncryptMode != TransparentEncryptModeType.Inherit)
+            if (p1.TransparentEncryptMode != 0)
             {
                 p0.z0ldk(z0yqk, z0qdk(p1.TransparentEncryptMode));
             }

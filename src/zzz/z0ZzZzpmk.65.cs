@@ -183,7 +183,7 @@ namespace zzz
 				writer.z0ldk(z0ZzZzvmk.z0dvk, element.z0rdk());
 			}
 			// The default vertical alignment is 2. Only other values are written.
-			if (element.z0ldk() != 2)
+			if ((int)element.VAlign != 2)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0gnj_jiejie20250110151206, z0ZzZzvmk.z0qdk((VerticalAlignStyle)element.VAlign), z0ZzZzvij.z0ylj.z0kdk);
 			}
@@ -379,9 +379,9 @@ namespace zzz
 			}
 			// The scale list is written as an array, and each item gets its own object inside it.
 			// An empty or null list writes nothing, not even the property name.
-			if (element.z0ldk() != null)
+			if (element.Scales != null)
 			{
-				ScalePropertyList mainScale = element.z0ldk();
+				ScalePropertyList mainScale = element.Scales;
 				int count = mainScale.Count;
 				if (count > 0)
 				{

@@ -400,7 +400,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0dvk, element.z0rdk());
 			}
-			if (element.z0ldk() != 2)
+			if ((int)element.VAlign != 2)
 			{
 				writer.z0ldk(z0gnj_jiejie20250110151206, z0qdk((RenraNia.Drawing.VerticalAlignStyle)element.VAlign));
 			}

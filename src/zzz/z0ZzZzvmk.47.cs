@@ -428,9 +428,9 @@ namespace zzz
             // Written with no zero or empty check, so the image data entry is present even when
             // the other settings are all omitted.
             p0.z0ldk(z0lmk, p1.ImageDataBase64String);
-            if (p1.z0ldk() != 0)
+            if (p1.ReferenceCount != 0)
             {
-                p0.z0ldk(z0emk, p1.z0ldk());
+                p0.z0ldk(z0emk, p1.ReferenceCount);
             }
 
             if (p1.z0zfk() != 0)
