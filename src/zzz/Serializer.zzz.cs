@@ -290,7 +290,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0vnj)
 				{
-					obj.z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0pxk));
+					obj.BarcodeStyle = z0ZzZzcmk.z0zfk(reader.Value, z0pxk);
 				}
 				else if ((object)name == (object)z0rzk)
 				{

@@ -92,7 +92,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0snj)
                 {
-                    info.z0ldk_caldavel20250110151206(reader.z0jdk());
+                    info.CreationTime = reader.z0jdk();
                 }
                 else if (name == z0ZzZzvmk.z0ihj)
                 {

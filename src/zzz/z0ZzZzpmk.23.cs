@@ -111,13 +111,13 @@ namespace zzz
 					);
 			// A colour whose ARGB value is 0 is not written at all.
 			bool noColor = 
-				text.z0qdk().ToArgb() == 0;
+				text.BorderColor.ToArgb() == 0;
 			// 如果条件符合则进行数据的写入
 			// 调用xml对象的方法写入xml属性
 			if ( ! noColor )
 				writer.z0ldk( 
 				z0ZzZzvmk.z0tmk_caldavel20250110151206 
-					, text.z0qdk() 
+					, text.BorderColor 
 					);
 			if ( text.BringoutToSave )
 				writer.z0ldk( 
@@ -329,10 +329,10 @@ namespace zzz
 				z0ZzZzvmk.z0agj 
 					, text.StyleIndex 
 					);
-			if ( text.z0rdk().ToArgb() != 16777215 )
+			if ( text.TextColor.ToArgb() != 16777215 )
 				writer.z0ldk( 
 				z0ZzZzvmk.z0waj 
-					, text.z0rdk() 
+					, text.TextColor 
 					);
 			writer.z0ldk( 
 			z0ZzZzvmk.z0xoj 

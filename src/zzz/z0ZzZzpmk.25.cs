@@ -54,9 +54,9 @@ namespace zzz
             {
                 writer.z0ldk( z0ZzZzvmk.z0omj, style.z0hdk() );
             }
-            if( style.z0sqk_jiejie20250110151206() )
+            if( style.z0sqk_caldavel20250110151206() )
             {
-                writer.z0ldk( z0ZzZzvmk.z0ick, style.z0sqk_jiejie20250110151206() );
+                writer.z0ldk( z0ZzZzvmk.z0ick, style.z0sqk_caldavel20250110151206() );
             }
             if( style.z0jdk().ToArgb() != Color.Black.ToArgb() )
             {

@@ -266,9 +266,9 @@ public static partial class z0ZzZzpmk
 		}
 		// This is also written on every call, whatever its value.
 		writer.z0ldk(z0ZzZzvmk.z0itk, style.z0zsk());
-		if (style.z0sqk_jiejie20250110151206())
+		if (style.z0sqk_caldavel20250110151206())
 		{
-			writer.z0ldk(z0ZzZzvmk.z0ick, style.z0sqk_jiejie20250110151206());
+			writer.z0ldk(z0ZzZzvmk.z0ick, style.z0sqk_caldavel20250110151206());
 		}
 		if (style.z0hsk())
 		{

@@ -351,7 +351,7 @@ namespace zzz
 
         internal static void z0qdk(z0ZzZzbmk target, XPenStyle pen)
         {
-            Color color = pen.z0kdk();
+            Color color = pen.Color;
             // Comparing ToArgb() with -16777216 (opaque black, 0xFF000000) rather than comparing
             // Color values catches both named Black and FromArgb black, which System.Drawing
             // treats as unequal. Any black pen color is therefore omitted as the default.

@@ -210,7 +210,7 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0eok, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0udk()), z0ZzZzvij.z0ylj.z0kdk);
             }
-            color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0qdk();
+            color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).BorderColor;
             // This colour uses a different test from the two above: it is skipped only when
             // ToArgb() is 0. So Color.Empty and fully transparent black are left out, but
             // Color.Transparent (0x00FFFFFF) is written.

@@ -51,7 +51,7 @@ namespace zzz
                 }
                 else if (propertyName == z0ZzZzvmk.z0vnj)
                 {
-                    element.z0zfk(reader.z0kdk(z0ZzZzvmk.z0pxk));
+                    element.BarcodeStyle = reader.z0kdk(z0ZzZzvmk.z0pxk);
                 }
                 else if (propertyName == z0ZzZzvmk.z0rzk)
                 {

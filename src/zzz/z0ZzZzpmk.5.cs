@@ -265,9 +265,9 @@ namespace zzz
             }
             // 31 is the value that is not written; any other value goes through the name
             // conversion.
-            if (element.z0kdk() != 31)
+            if (element.BarcodeStyle != 31)
             {
-                writer.z0ldk(z0ZzZzvmk.z0vnj, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.DCBarcodeStyle)element.z0kdk()), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0vnj, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.DCBarcodeStyle)element.BarcodeStyle), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (element.ContentReadonly != RenraNia.Writer.ContentReadonlyState.Inherit)
             {

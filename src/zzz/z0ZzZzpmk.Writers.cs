@@ -661,7 +661,7 @@ namespace zzz
                 {
                     if (tokenReader.z0idk() == z0ZzZzfsk.StartObject)
                     {
-                        element.z0zfk(z0qdk(reader, new RenraNia.Writer.Dom.InputFieldSettings()));
+                        element.FieldSettings = z0qdk(reader, new RenraNia.Writer.Dom.InputFieldSettings());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0xyk)

@@ -285,9 +285,9 @@ public static partial class z0ZzZzvmk
 			// The style is written only when it differs from 31. Likewise Height 125, StyleIndex
 			// -1, Center alignment and the zero values below are omitted, so a reader must supply
 			// the same defaults.
-			if ( (int)element.z0kdk() != 31 )
+			if ( element.BarcodeStyle != 31 )
 			{
-				context.z0ldk ( z0vnj , z0qdk ( (RenraNia.Writer.Dom.DCBarcodeStyle)element.z0kdk() ) );
+				context.z0ldk ( z0vnj , z0qdk ( (RenraNia.Writer.Dom.DCBarcodeStyle)element.BarcodeStyle ) );
 			}
 			if ( element.ContentReadonly != RenraNia.Writer.ContentReadonlyState.Inherit )
 			{

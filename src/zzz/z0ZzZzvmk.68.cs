@@ -400,7 +400,7 @@ namespace zzz
 						}
 						else
 						{
-							element.z0zfk(z0qdk(context, new RenraNia.Writer.Dom.InputFieldSettings()));
+							element.FieldSettings = z0qdk(context, new RenraNia.Writer.Dom.InputFieldSettings());
 						}
 					}
 					else if ((object)localName == (object)z0xyk)

@@ -128,7 +128,7 @@ namespace zzz
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk target, XPenStyle pen)
         {
-            Color color = pen.z0kdk();
+            Color color = pen.Color;
             // Comparing ToArgb() with -16777216 (opaque black, 0xFF000000) rather than comparing
             // Color values catches both named Black and FromArgb black, which System.Drawing
             // treats as unequal. Any black pen color is therefore omitted as the default.
@@ -412,7 +412,7 @@ namespace zzz
             {
                 p0.z0ldk(z0eok, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0udk()));
             }
-            color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0qdk();
+            color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).BorderColor;
             // This colour uses a different test from the two above: it is skipped only when
             // ToArgb() is 0. So Color.Empty and fully transparent black are left out, but
             // Color.Transparent (0x00FFFFFF) is written.
