@@ -391,7 +391,7 @@ namespace zzz
                 }
                 if (name == z0ZzZzvmk.z0ock)
                 {
-                    p1.z0zfk(p0.z0wdk());
+                    p1.SetName(p0.z0wdk());
                 }
                 else if (name == z0ZzZzvmk.z0ygj)
                 {

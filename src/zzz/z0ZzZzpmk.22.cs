@@ -65,7 +65,7 @@ namespace zzz
          // page's own z0zfk, tested next, is a separate member that is written as an object
          // sub-block.
          writer.z0ldk( z0ZzZzvmk.z0cgj , ( ( RenraNia.ShapeEditor.Dom.ShapeElement )page ).z0zfk() ) ;
-         bool flag2 = ( page.z0zfk() != null ) ;
+         bool flag2 = ( page.Image != null ) ;
          if ( flag2 )
          {
             writer.z0jdk( z0ZzZzvmk.z0rdk ) ;

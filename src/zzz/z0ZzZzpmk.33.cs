@@ -402,7 +402,7 @@ namespace zzz
                 int count = values.Count;
                 for (int i = 0; i < count; i++)
                 {
-                    xmlWriter.z0ldk(values[i]);
+                    xmlWriter.WriteValue(values[i]);
                 }
                 xmlWriter.z0ddk();
             }

@@ -315,10 +315,10 @@ namespace zzz
                 p0.z0fdk();
             }
             p0.z0ldk(z0ZzZzvmk.z0fkj, p1.LimitedInputChars);
-            if (p1.z0jdk() != null)
+            if (p1.LinkListBinding != null)
             {
                 p0.z0jdk(z0ZzZzvmk.z0tvj);
-                z0qdk(p0, p1.z0jdk());
+                z0qdk(p0, p1.LinkListBinding);
                 p0.z0hdk();
             }
             // A MaxInputLength of 0 is left out.

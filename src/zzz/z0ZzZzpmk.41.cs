@@ -137,7 +137,7 @@ public static partial class z0ZzZzpmk
             }
             else if (name == global::zzz.z0ZzZzvmk.z0iak)
             {
-                p1.z0zfk(p0.z0qdk());
+                p1.OffsetY = p0.z0qdk();
             }
             else if (name == global::zzz.z0ZzZzvmk.z0nyj)
             {

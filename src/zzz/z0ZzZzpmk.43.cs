@@ -265,10 +265,10 @@ public static partial class z0ZzZzpmk
         }
         // Nested objects are bracketed by z0jdk(name) and z0hdk(), and arrays by z0kdk(name) and
         // z0fdk(). The inner write must sit between each pair.
-        if (document.z0kdk() != null)
+        if (document.ContentStyles != null)
         {
             writer.z0jdk(global::zzz.z0ZzZzvmk.z0xwk);
-            z0qdk(writer, document.z0kdk());
+            z0qdk(writer, document.ContentStyles);
             writer.z0hdk();
         }
         bool hasDefaultFont = document.DefaultFont != null;

@@ -183,10 +183,10 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0wrj)
                 {
-                    // This key and the string key above feed z0sdk overloads that take different
+                    // This key and the string key above feed setters that take different
                     // argument types. The order of these branches does not matter because the keys
                     // are distinct.
-                    p1.z0sdk(p0.z0gdk());
+                    p1.z0edk(p0.z0gdk());
                 }
                 else if (name == z0ZzZzvmk.z0gbj_caldavel20250110151206)
                 {

@@ -181,12 +181,12 @@ namespace zzz
             {
                 writer.z0ldk( z0ZzZzvmk.z0vvk , info.z0kdk() );
             }
-            if( info.z0zfk() != null )
+            if( info.z0gdk() != null )
             {
                 // Every nested object is opened before its content and closed right after; the
                 // start and end calls must stay paired.
                 writer.z0jdk( z0ZzZzvmk.z0rxk );
-                z0qdk( writer , info.z0zfk() ) ;
+                z0qdk( writer , info.z0gdk() ) ;
                 writer.z0hdk( );
             }
             if( info.z0qdk() != null )

@@ -381,7 +381,7 @@ settings . ListValueFormatString = reader . z0wdk (  )  ;
 }
 else if ( name == z0ZzZzvmk.z0wyj )
 {
-settings . z0zfk ( reader . z0edk (  )  ) ;
+settings.MultiSelect = reader.z0edk();
 }
 else if ( name == z0ZzZzvmk.z0sak )
 {

@@ -405,7 +405,7 @@ namespace zzz
 				{
 					// XmlConvert.ToBoolean accepts "true", "false", "1" and "0". Any other text
 					// throws FormatException.
-					p1.z0zfk ( XmlConvert.ToBoolean ( reader.Value ) );
+					p1.MultiSelect = XmlConvert.ToBoolean ( reader.Value );
 				}
 				else if ( ( object ) name == ( object ) z0sak )
 				{

@@ -471,7 +471,7 @@ namespace zzz
                     p0.z0gdk();
                 }
             }
-            RenraNia.Writer.Dom.PropertyExpressionInfoList PropertyExpressions = p1.z0edk();
+            RenraNia.Writer.Dom.PropertyExpressionInfoList PropertyExpressions = p1.PropertyExpressions;
             if (PropertyExpressions != null && PropertyExpressions.Count > 0)
             {
                 p0.z0kdk( z0mnj );

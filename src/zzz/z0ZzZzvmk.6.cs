@@ -300,7 +300,7 @@ namespace zzz
             if (points != null && points.Count > 0)
             {
                 p0.z0kdk(z0whj);
-                z0zfk(p0, points);
+                WritePointFList(p0, points);
                 p0.z0gdk();
             }
         }

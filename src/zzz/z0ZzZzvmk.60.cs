@@ -57,9 +57,9 @@ namespace zzz
                     p0.z0gdk();
                 }
             }
-            if ( p1.z0ssk() != null )
+            if ( p1.HeaderLabels != null )
             {
-                RenraNia.TemperatureChart.HeaderLabelInfoList lcollist = p1.z0ssk();
+                RenraNia.TemperatureChart.HeaderLabelInfoList lcollist = p1.HeaderLabels;
                 int lcount = lcollist.Count;
                 if ( lcount > 0 )
                 {

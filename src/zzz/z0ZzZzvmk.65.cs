@@ -346,7 +346,7 @@ namespace zzz
             if (element.EmitDataSource != null)
             {
                 writer.z0ldk(z0ppk);
-                RenraNia.Writer.Data.DCEmitDataSourceFieldInfoList emitDataSource = element.EmitDataSource;
+                RenraNia.Writer.Data.DCEmitDataSource emitDataSource = element.EmitDataSource;
                 z0qdk(writer, emitDataSource);
                 writer.z0hdk();
             }

@@ -627,10 +627,10 @@ namespace zzz
                 z0qdk(p0, lastSelectedListItems);
                 p0.z0gdk();
             }
-            if (p1.z0jdk() != null)
+            if (p1.LinkListBinding != null)
             {
                 p0.z0ldk(z0tvj);
-                z0qdk(p0, p1.z0jdk());
+                z0qdk(p0, p1.LinkListBinding);
                 p0.z0hdk();
             }
 

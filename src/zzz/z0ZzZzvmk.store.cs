@@ -1,0 +1,572 @@
+using System.Xml;
+
+namespace zzz
+{
+    public static partial class z0ZzZzvmk
+    {
+        /// <summary>
+        /// Takes a table cell's attribute that the cell reader does not name; the reader stays on that
+        /// attribute and the cell keeps its value (no other cell setting is stored in attributes).
+        /// </summary>
+        internal static void z0qdk(XmlReader reader, RenraNia.Writer.Dom.XTextTableCellElement cell)
+        {
+        }
+
+        /// <summary>
+        /// Fills the given first-page footer from the element under the reader: attributes first, then child
+        /// elements, returning the same instance. On return the reader is past this element's end
+        /// tag.
+        /// </summary>
+        internal static RenraNia.Writer.Dom.XTextDocumentFooterForFirstPageElement z0qdk(z0ZzZzxmk serializer, RenraNia.Writer.Dom.XTextDocumentFooterForFirstPageElement element)
+        {
+            XmlReader reader = serializer.z0jdk();
+            // Attributes with no matching branch are ignored, and a repeated attribute is applied
+            // again, so the last one read wins.
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                // This is reference equality, not text comparison. An attribute name only matches
+                // if it is the very string instance held in the constant, so a name spelled the
+                // same but held in another instance is ignored.
+                if ((object)name == (object)z0ptk)
+                {
+                    ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0oik)
+                {
+                    element.AcceptChildElementTypes2 = z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0dxk)
+                {
+                    element.AutoFixTextMode = (RenraNia.Writer.Dom.DCAutoFixTextMode)z0ZzZzcmk.z0zfk(reader.Value, z0wbk);
+                }
+                else if ((object)name == (object)z0xvk)
+                {
+                    element.AutoHideMode = (RenraNia.Writer.Dom.ContainerAutoHideMode)z0ZzZzcmk.z0zfk(reader.Value, z0ghj);
+                }
+                else if ((object)name == (object)z0ayk)
+                {
+                    element.BringoutToSave = System.Xml.XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0txk)
+                {
+                    element.CanBeReferenced = System.Xml.XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0rzk)
+                {
+                    element.z0ddk(z0ZzZzcmk.z0zfk(reader.Value, z0gpj));
+                }
+                else if ((object)name == (object)z0gfj)
+                {
+                    element.ContentReadonlyExpression = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0dtk)
+                {
+                    element.DataName = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0zpj)
+                {
+                    element.DefaultValueForValueBinding = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0yuj)
+                {
+                    element.Deleteable = System.Xml.XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0uck)
+                {
+                    element.ElementIDForEditableDependent = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0cik)
+                {
+                    element.EmitDataFieldName = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0itj)
+                {
+                    element.EnablePermission = (RenraNia.Writer.DCBooleanValue)z0ZzZzcmk.z0zfk(reader.Value, z0ook);
+                }
+                else if ((object)name == (object)z0rnj)
+                {
+                    element.EnableValueValidate = System.Xml.XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0gbk)
+                {
+                    element.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0qmk)
+                {
+                    element.z0idk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0lwj)
+                {
+                    element.HiddenPrintWhenEmpty = System.Xml.XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0cgj)
+                {
+                    element.z0hdk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0xfj)
+                {
+                    element.JavaScriptForClick = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0tzk)
+                {
+                    element.JavaScriptForDoubleClick = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0fkj)
+                {
+                    element.LimitedInputChars = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0czk)
+                {
+                    element.MaxInputLength = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0wrj)
+                {
+                    element.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0gbj_jiejie20250110151206)
+                {
+                    element.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
+                }
+                else if ((object)name == (object)z0rbj)
+                {
+                    element.PrintVisibilityExpression = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0ksj)
+                {
+                    element.ReferencedDataName = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0syk)
+                {
+                    ((RenraNia.Writer.Dom.XTextContentElement)element).z0kdk(z0ZzZzcmk.z0ldk(reader.Value));
+                }
+                else if ((object)name == (object)z0xoj)
+                {
+                    element.ToolTip = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0yqk)
+                {
+                    element.TransparentEncryptMode = (RenraNia.Writer.Dom.DCEncryptMode)z0ZzZzcmk.z0zfk(reader.Value, z0eij);
+                }
+                else if ((object)name == (object)z0dvk)
+                {
+                    element.UserFlags = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0kyj)
+                {
+                    element.ValueExpression = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0nck)
+                {
+                    element.Visible = System.Xml.XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0unk)
+                {
+                    element.VisibleExpression = serializer.z0zfk(reader.Value);
+                }
+            }
+            // The reader is still on the last attribute. It has to be moved back to the element
+            // before IsEmptyElement and Skip refer to the element itself.
+            reader.MoveToElement();
+            if (reader.IsEmptyElement)
+            {
+                // A self-closing footer has no children. Skip consumes it, so only the attributes
+                // read above take effect.
+                reader.Skip();
+                return element;
+            }
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            XmlNodeType nodeType = reader.NodeType;
+            // Stops at this element's end tag, or at None when the input runs out.
+            while (nodeType != System.Xml.XmlNodeType.EndElement && nodeType != System.Xml.XmlNodeType.None)
+            {
+                if (nodeType == System.Xml.XmlNodeType.Element)
+                {
+                    string elementName = reader.LocalName;
+                    if ((object)elementName == (object)z0uuk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            // Non-empty children are read by the matching overload, which leaves
+                            // the reader after that child.
+                            element.Attributes = z0qdk(serializer, new RenraNia.Writer.Dom.XAttributeList());
+                        }
+                    }
+                    else if ((object)elementName == (object)z0ysk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.Elements = z0qdk(serializer, new RenraNia.Writer.Dom.XTextElementList());
+                        }
+                    }
+                    else if ((object)elementName == (object)z0pgj)
+                    {
+                        // Unlike the list children, an empty tag is parsed here if it has
+                        // attributes, since the object can be filled from its attributes alone.
+                        // Only a bare empty tag is skipped.
+                        if (reader.IsEmptyElement && reader.AttributeCount == 0)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.z0ddk(z0qdk(serializer, new RenraNia.Writer.Dom.DCContentLockInfo()));
+                        }
+                    }
+                    else if ((object)elementName == (object)z0ptj)
+                    {
+                        if (reader.IsEmptyElement && reader.AttributeCount == 0)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.CopySource = z0qdk(serializer, new RenraNia.Writer.Dom.CopySourceInfo());
+                        }
+                    }
+                    else if ((object)elementName == (object)z0vwj)
+                    {
+                        if (reader.IsEmptyElement && reader.AttributeCount == 0)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.DataFeedback = z0qdk(serializer, new RenraNia.Writer.Data.DataFeedbackInfo());
+                        }
+                    }
+                    else if ((object)elementName == (object)z0ppk)
+                    {
+                        if (reader.IsEmptyElement && reader.AttributeCount == 0)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.EmitDataSource = z0qdk(serializer, new RenraNia.Writer.Data.DCEmitDataSource());
+                        }
+                    }
+                    else if ((object)elementName == (object)z0dvj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.Expressions = z0qdk(serializer, new RenraNia.Writer.Script.DomExpressionList());
+                        }
+                    }
+                    else if ((object)elementName == (object)z0mnj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.PropertyExpressions = z0qdk(serializer, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
+                        }
+                    }
+                    else if ((object)elementName == (object)z0nej_jiejie20250110151206)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.z0ddk(z0qdk(serializer, new RenraNia.Writer.Script.VBScriptItemList()));
+                        }
+                    }
+                    else if ((object)elementName == (object)z0xyk)
+                    {
+                        if (reader.IsEmptyElement && reader.AttributeCount == 0)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.ValidateStyle = z0qdk(serializer, new RenraNia.Common.ValueValidateStyle());
+                        }
+                    }
+                    else if ((object)elementName == (object)z0luj)
+                    {
+                        if (reader.IsEmptyElement && reader.AttributeCount == 0)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.ValueBinding = z0qdk(serializer, new RenraNia.Writer.Data.XDataBinding());
+                        }
+                    }
+                    else
+                    {
+                        // Child names not matched above are handed to the serializer together with
+                        // the element and the name.
+                        serializer.z0zfk((object)element, elementName);
+                    }
+                }
+                // Moves past whitespace and comments between children before testing the next node
+                // type.
+                reader.MoveToContent();
+                nodeType = reader.NodeType;
+            }
+            // Consumes the closing tag so the caller resumes after this element.
+            reader.ReadEndElement();
+            return element;
+        }
+
+        /// <summary>
+        /// Fills the given page-info element from the element under the reader, the attributes and child
+        /// elements its writer writes, and returns the same instance; the reader ends past the element.
+        /// </summary>
+        internal static RenraNia.Writer.Dom.XTextPageInfoElement z0qdk(z0ZzZzxmk serializer, RenraNia.Writer.Dom.XTextPageInfoElement element)
+        {
+            XmlReader reader = serializer.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0ptk)
+                {
+                    ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0aak)
+                {
+                    element.FormatString = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0agj)
+                {
+                    element.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0urk)
+                {
+                    element.AutoHeight = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0opk)
+                {
+                    element.ValueType = (RenraNia.Writer.Dom.PageInfoValueType)z0ZzZzcmk.z0zfk(reader.Value, z0qij);
+                }
+                else if ((object)name == (object)z0jnj)
+                {
+                    element.SpecifyPageIndexTextList = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0vrj)
+                {
+                    element.ChangePageIndexMidway = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0rzk)
+                {
+                    element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)z0ZzZzcmk.z0zfk(reader.Value, z0gpj);
+                }
+                else if ((object)name == (object)z0yuj)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0wgj)
+                {
+                    element.DisplayFormat = z0ZzZzgpj<RenraNia.Drawing.ParagraphListStyle>.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0cik)
+                {
+                    element.z0gdk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0unj)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0gbk)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0hdk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0qmk)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0zwj)
+                {
+                    element.Height = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0cgj)
+                {
+                    ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0xfj)
+                {
+                    element.z0fdk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0tzk)
+                {
+                    element.z0ldk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0ock)
+                {
+                    element.Name = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0sdj)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
+                }
+                else if ((object)name == (object)z0iak)
+                {
+                    element.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0cck)
+                {
+                    element.PageIndexFix = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0gbj_caldavel20250110151206)
+                {
+                    element.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
+                }
+                else if ((object)name == (object)z0hyj)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0xoj)
+                {
+                    element.z0jdk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0dvk)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0kyj)
+                {
+                    element.ValueExpression = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0nck)
+                {
+                    element.Visible = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0pok)
+                {
+                    element.Width = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0mqk)
+                {
+                    element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vek);
+                }
+            }
+            reader.MoveToElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Skip();
+                return element;
+            }
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            XmlNodeType nodeType = reader.NodeType;
+            while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
+            {
+                if (nodeType == XmlNodeType.Element)
+                {
+                    string elementName = reader.LocalName;
+                    if ((object)elementName == (object)z0uuk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.Attributes = z0qdk(serializer, new RenraNia.Writer.Dom.XAttributeList());
+                        }
+                    }
+                    else if ((object)elementName == (object)z0ppk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.z0zfk(z0qdk(serializer, new RenraNia.Writer.Data.DCEmitDataSource()));
+                        }
+                    }
+                    else if ((object)elementName == (object)z0lqk)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.LinkInfo = z0qdk(serializer, new RenraNia.Common.HyperlinkInfo());
+                        }
+                    }
+                    else if ((object)elementName == (object)z0mnj)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.z0zfk(z0qdk(serializer, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
+                        }
+                    }
+                    else if ((object)elementName == (object)z0nej_caldavel20250110151206)
+                    {
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            element.ScriptItems = z0qdk(serializer, new RenraNia.Writer.Script.VBScriptItemList());
+                        }
+                    }
+                    else if ((object)elementName == (object)z0uzk)
+                    {
+                        // The list holds one z0eck child per page index setting.
+                        if (reader.IsEmptyElement)
+                        {
+                            reader.Skip();
+                        }
+                        else
+                        {
+                            RenraNia.Writer.Dom.SpecifyPageIndexInfoList list = new RenraNia.Writer.Dom.SpecifyPageIndexInfoList();
+                            reader.ReadStartElement();
+                            reader.MoveToContent();
+                            XmlNodeType itemType = reader.NodeType;
+                            while (itemType != XmlNodeType.EndElement && itemType != XmlNodeType.None)
+                            {
+                                if (itemType == XmlNodeType.Element && (object)reader.LocalName == (object)z0eck)
+                                {
+                                    list.Add(z0qdk(serializer, new RenraNia.Writer.Dom.SpecifyPageIndexInfo()));
+                                }
+                                else
+                                {
+                                    reader.Skip();
+                                }
+                                reader.MoveToContent();
+                                itemType = reader.NodeType;
+                            }
+                            reader.ReadEndElement();
+                            element.SpecifyPageIndexs = list;
+                        }
+                    }
+                    else
+                    {
+                        serializer.z0zfk((object)element, elementName);
+                    }
+                }
+                reader.MoveToContent();
+                nodeType = reader.NodeType;
+            }
+            reader.ReadEndElement();
+            return element;
+        }
+    }
+}
