@@ -411,7 +411,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0waj)
                 {
-                    ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk(reader.z0kdk(System.Drawing.Color.Empty));
+                    ((RenraNia.Writer.Dom.XTextFieldElementBase)element).TextColor = reader.z0kdk(System.Drawing.Color.Empty);
                 }
                 else if (name == z0ZzZzvmk.z0qmk)
                 {
@@ -661,7 +661,7 @@ namespace zzz
                 {
                     if (tokenReader.z0idk() == z0ZzZzfsk.StartObject)
                     {
-                        element.z0zfk(z0qdk(reader, new RenraNia.Writer.Dom.InputFieldSettings()));
+                        element.FieldSettings = z0qdk(reader, new RenraNia.Writer.Dom.InputFieldSettings());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0xyk)

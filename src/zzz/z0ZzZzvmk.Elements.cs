@@ -422,9 +422,9 @@ namespace zzz
             {
                 p0.z0ldk(z0rnj, p1.EnableValueValidate);
             }
-            if (!p1.ExpressionStyle)
+            if (!p1.z0hdk())
             {
-                p0.z0ldk(z0unj, p1.ExpressionStyle);
+                p0.z0ldk(z0unj, p1.z0hdk());
             }
             p0.z0ldk(z0gbk, ((XTextContainerElement)p1).z0cdk());
             p0.z0ldk(z0rtj, ((XTextFieldElementBase)p1).z0zfk());
@@ -750,7 +750,7 @@ namespace zzz
                 writer.z0ldk( z0dvk , objectElement.z0rdk() );
             }
             // The int is cast to VerticalAlignStyle. The value 2 is skipped as the default.
-            if ( mediaElement.z0ldk() != 2 )
+            if ( (int)mediaElement.VAlign != 2 )
             {
                 writer.z0ldk( z0gnj_jiejie20250110151206 , z0qdk( ( RenraNia.Drawing.VerticalAlignStyle )mediaElement.VAlign ) );
             }
