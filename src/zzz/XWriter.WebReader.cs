@@ -5,7 +5,7 @@ namespace zzz {
         /// three words gives None, the same as the explicit None word. Unknown words therefore load
         /// as no watermark.
         /// </summary>
-        protected internal RenraNia.Drawing.WatermarkType ReadWatermarkType(string text) {
+        protected internal RenraNia.Drawing.WatermarkType z0usk(string text) {
             if (text == z0ZzZzoxg.z0tsk) {
                 return RenraNia.Drawing.WatermarkType.None;
             }
@@ -79,7 +79,7 @@ namespace zzz {
         /// Children may come in any order and all are optional. If a scalar child appears twice,
         /// the later value overwrites the earlier one.
         /// </summary>
-        protected internal RenraNia.Writer.Dom.SubDocumentSettings ReadSubDocumentSettings(bool isNullable, bool checkType) {
+        protected internal RenraNia.Writer.Dom.SubDocumentSettings z0dak(bool isNullable, bool checkType) {
             System.Xml.XmlReader reader = this.Reader;
             RenraNia.Writer.Dom.SubDocumentSettings settings = new RenraNia.Writer.Dom.SubDocumentSettings();
             reader.MoveToElement();
@@ -173,7 +173,7 @@ namespace zzz {
 
         /// <summary>
         /// Unmatched text falls back to Value. The Text word here is the same constant that
-        /// ReadWatermarkType uses.
+        /// z0usk uses.
         /// </summary>
         protected internal RenraNia.TemperatureChart.YAxisInfoStyle z0osk(string text) {
             if (text == z0ZzZzvjf.z0gak) {

@@ -461,7 +461,7 @@ namespace zzz
 			/// An unrecognized or null name falls back to None, the same result as the explicit
 			/// match.
 			/// </summary>
-			protected internal RenraNia.TemperatureChart.ValuePointUpAndDown ReadValuePointUpAndDown(string p0) {
+			protected internal RenraNia.TemperatureChart.ValuePointUpAndDown z0jqk(string p0) {
 				if (p0 == z0ZzZzoxg.z0tsk)
 					return (RenraNia.TemperatureChart.ValuePointUpAndDown.None);
 				else if (p0 == z0ZzZzdff.z0ldk)
@@ -724,7 +724,7 @@ namespace zzz
 								// types. Each call picks its overload by the argument's static
 								// type, so the order of these branches does not change which one
 								// runs.
-								o.Type = (int) z0usk(reader.ReadElementString());
+								o.Type = z0usk(reader.ReadElementString());
 							}
 						}
 						else if((object)(tmp0) == (object)(z0cck)) {

@@ -12,7 +12,7 @@ namespace zzz
         /// <summary>
         /// 根据名称获取纸张类型，未识别的名称返回自定义纸张
         /// </summary>
-        protected internal PaperKind ReadPaperKind(string text)
+        protected internal PaperKind z0eqk(string text)
         {
             // The table is built on first use and shared by all later calls.
             if (z0gyk == null)

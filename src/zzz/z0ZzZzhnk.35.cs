@@ -112,7 +112,7 @@ namespace zzz
         /// Maps stored text to a page number field kind. Matching is exact and case-sensitive, and
         /// text that matches none of the four constants gives a value instead of an error.
         /// </summary>
-        protected internal RenraNia.Writer.Dom.PageInfoValueType ReadPageInfoValueType(string value)
+        protected internal RenraNia.Writer.Dom.PageInfoValueType z0cqk(string value)
         {
             string str = value;
             if (str != z0ZzZzwxg.z0rak)
@@ -515,7 +515,7 @@ namespace zzz
         /// Maps stored text to a medical formula layout. Unknown text gives FourValuesGeneral, the
         /// same value as the first key.
         /// </summary>
-        protected internal RenraNia.Writer.MedicalExpression.DCMedicalExpressionStyle ReadMedicalExpressionStyle(string value)
+        protected internal RenraNia.Writer.MedicalExpression.DCMedicalExpressionStyle z0jwk(string value)
         {
             if (z0umk == null)
             {

@@ -660,7 +660,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            o.z0zfk(this.z0cqk(reader.ReadElementString()));
+                            o.ValueType = this.z0cqk(reader.ReadElementString());
                         }
                     }
                     else if ((object)(localName2) == (object)(this.z0mvj)) {
