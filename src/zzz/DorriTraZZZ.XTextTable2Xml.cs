@@ -53,9 +53,9 @@ namespace zzz
                 z0qdk(writer, element.z0wdk());
                 writer.z0hdk();
             }
-            if (!element.z0ydk())
+            if (!element.z0adk())
             {
-                writer.z0ldk(z0ZzZzvmk.z0unj, element.z0ydk());
+                writer.z0ldk(z0ZzZzvmk.z0unj, element.z0adk());
             }
             writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
             writer.z0ldk(z0ZzZzvmk.z0qmk, element.z0odk());
@@ -148,10 +148,10 @@ namespace zzz
                 writer.z0ldk(z0ZzZzvmk.z0nck, element.Visible);
             }
             writer.z0ldk(z0ZzZzvmk.z0pok, element.Width);
-            if (element.z0adk() != 0)
+            if (element.ZOrderStyle != 0)
             {
                 // A non-zero number is cast to ElementZOrderStyle for conversion. 0 is left out.
-                writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)element.z0adk()), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
             }
         }
 
@@ -213,7 +213,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0qmk)
                 {
-                    table.z0sdk(reader.z0wdk());
+                    table.z0idk(reader.z0wdk());
                 }
                 else if (name == z0ZzZzvmk.z0hmk)
                 {
@@ -248,7 +248,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0zej)
                 {
-                    table.z0gdk(reader.z0kdk(z0ZzZzvmk.z0kzk));
+                    table.Alignment = (RenraNia.Writer.Dom.DCTableAlignment)reader.z0kdk(z0ZzZzvmk.z0kzk);
                 }
                 else if (name == z0ZzZzvmk.z0hbj)
                 {
@@ -366,7 +366,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0gbk)
                 {
-                    table.z0adk(reader.z0wdk());
+                    table.z0cdk(reader.z0edk());
                 }
                 else if (name == z0ZzZzvmk.z0dvj)
                 {
@@ -401,7 +401,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0wrj)
                 {
-                    table.z0sdk(reader.z0gdk());
+                    table.z0edk(reader.z0gdk());
                 }
                 else if (name == z0ZzZzvmk.z0pjj)
                 {

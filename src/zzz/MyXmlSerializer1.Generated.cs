@@ -100,11 +100,11 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0gbk)
                 {
-                    element.z0adk(serializer.z0zfk(reader.Value));
+                    element.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
                 else if ((object)name == (object)z0qmk)
                 {
-                    element.z0sdk(serializer.z0zfk(reader.Value));
+                    element.z0idk(serializer.z0zfk(reader.Value));
                 }
                 else if ((object)name == (object)z0lwj)
                 {
@@ -130,7 +130,7 @@ namespace zzz
                 {
                     // This z0sdk overload takes a number, while the one above takes a string. Two
                     // different attributes feed the two overloads.
-                    element.z0sdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
                 else if ((object)name == (object)z0gbj_caldavel20250110151206)
                 {

@@ -92,7 +92,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0kvk)
 				{
-					((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk(reader.z0kdk(z0tdk));
+					((RenraNia.Writer.Dom.XTextFieldElementBase)element).BackgroundTextColor = reader.z0kdk(z0tdk);
 				}
 				else if (name == z0ZzZzvmk.z0eok)
 				{
@@ -100,7 +100,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0tmk_jiejie20250110151206)
 				{
-					((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0kdk(reader.z0kdk(z0lsk));
+					((RenraNia.Writer.Dom.XTextFieldElementBase)element).BorderColor = reader.z0kdk(z0lsk);
 				}
 				else if (name == z0ZzZzvmk.z0qak)
 				{
@@ -173,7 +173,7 @@ namespace zzz {
 				{
 					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
 					{
-						element.z0zfk(z0qdk(reader, new RenraNia.Data.ValueFormater()));
+						element.DisplayFormat = z0qdk(reader, new RenraNia.Data.ValueFormater());
 					}
 				}
 				else if (name == z0ZzZzvmk.z0uck)
@@ -209,7 +209,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0gbk)
 				{
-					element.z0adk(reader.z0wdk());
+					element.z0cdk(reader.z0edk());
 				}
 				else if (name == z0ZzZzvmk.z0rtj)
 				{
@@ -228,7 +228,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0qmk)
 				{
-					element.z0sdk(reader.z0wdk());
+					element.z0idk(reader.z0wdk());
 				}
 				else if (name == z0ZzZzvmk.z0dvj)
 				{
@@ -251,7 +251,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0lvk)
 				{
-					element.z0kdk(reader.z0wdk());
+					element.InnerValue = reader.z0wdk();
 				}
 				else if (name == z0ZzZzvmk.z0xfj)
 				{
@@ -279,7 +279,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0hej)
 				{
-					element.z0hdk((int)z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.z0adk()));
+					element.MoveFocusHotKey = z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.z0adk());
 				}
 				else if (name == z0ZzZzvmk.z0ock)
 				{
@@ -287,7 +287,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0wrj)
 				{
-					element.z0sdk(reader.z0gdk());
+					element.z0edk(reader.z0gdk());
 				}
 				else if (name == z0ZzZzvmk.z0kdj)
 				{
@@ -337,7 +337,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0thj)
 				{
-					((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk(reader.z0wdk());
+					((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = reader.z0wdk();
 				}
 				else if (name == z0ZzZzvmk.z0agj)
 				{
@@ -357,7 +357,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0waj)
 				{
-					((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk(reader.z0kdk(z0tdk));
+					((RenraNia.Writer.Dom.XTextFieldElementBase)element).TextColor = reader.z0kdk(z0tdk);
 				}
 				else if (name == z0ZzZzvmk.z0xoj)
 				{
@@ -377,7 +377,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0ibk)
 				{
-					((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk(reader.z0edk());
+					element.UserEditable = reader.z0edk();
 				}
 				else if (name == z0ZzZzvmk.z0dvk)
 				{

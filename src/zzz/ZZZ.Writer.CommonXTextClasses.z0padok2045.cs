@@ -127,7 +127,7 @@ namespace zzz
                 }
                 else if ((object)localName == (object)z0kvk)
                 {
-                	((XTextFieldElementBase)element).z0ldk(z0ZzZzxbj.z0zfk(reader.Value, z0tfj));
+                	((XTextFieldElementBase)element).BackgroundTextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
                 else if ((object)localName == (object)z0eok)
                 {
@@ -135,7 +135,7 @@ namespace zzz
                 }
                 else if ((object)localName == (object)z0tmk_caldavel20250110151206)
                 {
-                	((XTextFieldElementBase)element).z0kdk(z0ZzZzxbj.z0zfk(reader.Value, z0ubk));
+                	((XTextFieldElementBase)element).BorderColor = z0ZzZzxbj.z0zfk(reader.Value, z0ubk);
                 }
                 else if ((object)localName == (object)z0qak)
                 {
@@ -187,7 +187,7 @@ namespace zzz
                 }
                 else if ((object)localName == (object)z0gbk)
                 {
-                	element.z0adk(context.z0zfk(reader.Value));
+                	element.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
                 else if ((object)localName == (object)z0rtj)
                 {
@@ -199,7 +199,7 @@ namespace zzz
                 }
                 else if ((object)localName == (object)z0qmk)
                 {
-                	element.z0sdk(context.z0zfk(reader.Value));
+                	element.z0idk(context.z0zfk(reader.Value));
                 }
                 else if ((object)localName == (object)z0nvk)
                 {
@@ -211,7 +211,7 @@ namespace zzz
                 }
                 else if ((object)localName == (object)z0lvk)
                 {
-                	element.z0kdk(context.z0zfk(reader.Value));
+                	element.InnerValue = context.z0zfk(reader.Value);
                 }
                 else if ((object)localName == (object)z0xfj)
                 {
@@ -241,7 +241,7 @@ namespace zzz
                 {
                 	// The hot key value is parsed as the enum and then passed on as its integer
                 	// value.
-                	element.z0hdk((int) z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.Value));
+                	element.MoveFocusHotKey = z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.Value);
                 }
                 else if ((object)localName == (object)z0ock)
                 {
@@ -249,7 +249,7 @@ namespace zzz
                 }
                 else if ((object)localName == (object)z0wrj)
                 {
-                	element.z0sdk(z0ZzZzcmk.z0jdk(reader.Value));
+                	element.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
                 else if ((object)localName == (object)z0kdj)
                 {
@@ -281,7 +281,7 @@ namespace zzz
                 }
                 else if ((object)localName == (object)z0thj)
                 {
-                	((XTextFieldElementBase)element).z0ldk(context.z0zfk(reader.Value));
+                	((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = context.z0zfk(reader.Value);
                 }
                 else if ((object)localName == (object)z0agj)
                 {
@@ -313,7 +313,7 @@ namespace zzz
                 }
                 else if ((object)localName == (object)z0ibk)
                 {
-                	((XTextInputFieldElementBase)element).z0ldk(System.Xml.XmlConvert.ToBoolean(reader.Value));
+                	element.UserEditable = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
                 else if ((object)localName == (object)z0dvk)
                 {
@@ -433,7 +433,7 @@ namespace zzz
                         }
                         else
                         {
-                            element.z0zfk(z0qdk(context, new RenraNia.Data.ValueFormater()));
+                            element.DisplayFormat = z0qdk(context, new RenraNia.Data.ValueFormater());
                         }
                     }
                     else if ((object)nodeLocalName == (object)z0ppk)
@@ -455,7 +455,7 @@ namespace zzz
                         }
                         else
                         {
-                            element.z0zfk(z0qdk(context, new EventExpressionInfoList()));
+                            element.EventExpressions = z0qdk(context, new EventExpressionInfoList());
                         }
                     }
                     else if ((object)nodeLocalName == (object)z0dvj)

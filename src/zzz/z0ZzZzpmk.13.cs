@@ -184,7 +184,7 @@ namespace zzz
 				{
 					if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject)
 					{
-						p1.z0zfk(z0qdk(p0, new ValueFormater()));
+						p1.DisplayFormat = z0qdk(p0, new ValueFormater());
 					}
 				}
 				else if (b == z0ZzZzvmk.z0uck)
@@ -220,7 +220,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0gbk)
 				{
-					p1.z0adk(p0.z0wdk());
+					p1.z0cdk(p0.z0edk());
 				}
 				else if (b == z0ZzZzvmk.z0rtj)
 				{
@@ -240,7 +240,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0qmk)
 				{
-					p1.z0sdk(p0.z0wdk());
+					p1.z0idk(p0.z0wdk());
 				}
 				else if (b == z0ZzZzvmk.z0dvj)
 				{
@@ -297,7 +297,7 @@ namespace zzz
 				{
 					// The result is converted to int before it is passed on, so the setter
 					// receives the numeric value rather than the enum.
-					p1.z0hdk((int)z0ZzZzgpj<MoveFocusHotKeys>.z0zfk(p0.z0adk()));
+					p1.MoveFocusHotKeys = z0ZzZzgpj<MoveFocusHotKeys>.z0zfk(p0.z0adk());
 				}
 				else if (b == z0ZzZzvmk.z0ock)
 				{
@@ -351,7 +351,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0thj)
 				{
-					((XTextFieldElementBase)p1).z0ldk(p0.z0wdk());
+					((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).StartBorderText = p0.z0wdk();
 				}
 				else if (b == z0ZzZzvmk.z0agj)
 				{
@@ -371,7 +371,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0waj)
 				{
-					((XTextFieldElementBase)p1).z0jdk(p0.z0kdk(z0tdk));
+					((XTextFieldElementBase)p1).TextColor = p0.z0kdk(z0tdk);
 				}
 				else if (b == z0ZzZzvmk.z0xoj)
 				{
@@ -413,7 +413,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0fgj)
 				{
-					p1.z0jdk(p0.z0kdk(z0ZzZzvmk.z0wpk));
+					p1.ContentViewEncryptType = (RenraNia.Writer.ContentViewEncryptType)p0.z0kdk(z0ZzZzvmk.z0wpk);
 				}
 				else if (b == z0ZzZzvmk.z0nck)
 				{

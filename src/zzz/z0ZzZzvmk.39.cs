@@ -282,11 +282,11 @@ namespace zzz
 				}
 				else if( ReferenceEquals( name, z0gbk ) )
 				{
-					element.z0adk( serializer.z0zfk( xmlReader.Value ) );
+					element.z0cdk(System.Xml.XmlConvert.ToBoolean(xmlReader.Value));
 				}
 				else if( ReferenceEquals( name, z0qmk ) )
 				{
-					element.z0sdk( serializer.z0zfk( xmlReader.Value ) );
+					element.z0idk( serializer.z0zfk( xmlReader.Value ) );
 				}
 				else if( ReferenceEquals( name, z0lwj ) )
 				{
@@ -314,7 +314,7 @@ namespace zzz
 				}
 				else if( ReferenceEquals( name, z0wrj ) )
 				{
-					element.z0sdk( z0ZzZzcmk.z0jdk( xmlReader.Value ) );
+					element.z0edk( z0ZzZzcmk.z0jdk( xmlReader.Value ) );
 				}
 				else if( ReferenceEquals( name, z0gbj_jiejie20250110151206 ) )
 				{

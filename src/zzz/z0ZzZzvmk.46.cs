@@ -90,11 +90,11 @@ namespace zzz
 				}
 				else if( object.ReferenceEquals( name , z0gbk ))
 				{
-					element.z0adk( serializer.z0zfk( reader.Value ));
+					element.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
 				}
 				else if( object.ReferenceEquals( name , z0qmk ))
 				{
-					element.z0sdk( serializer.z0zfk( reader.Value ));
+					element.z0idk( serializer.z0zfk( reader.Value ));
 				}
 				else if( object.ReferenceEquals( name , z0lwj ))
 				{
@@ -122,7 +122,7 @@ namespace zzz
 				}
 				else if( object.ReferenceEquals( name , z0wrj ))
 				{
-					element.z0sdk( z0ZzZzcmk.z0jdk( reader.Value ));
+					element.z0edk( z0ZzZzcmk.z0jdk( reader.Value ));
 				}
 				else if( object.ReferenceEquals( name , z0gbj_jiejie20250110151206 ))
 				{
