@@ -807,7 +807,7 @@ namespace zzz {
                 else if ((object)((object)(state)) == (object)((object)(z0zmk))) {
                     // A value outside the Int32 range, such as "2147483648", throws
                     // OverflowException. Non-numeric text throws FormatException.
-                    o.z0zfk(System.Xml.XmlConvert.ToInt32(r.Value));
+                    o.IntLanternCharSymbol = System.Xml.XmlConvert.ToInt32(r.Value);
                 }
                 else if ((object)((object)(state)) == (object)((object)(z0fvk))) {
                     o.IntCharSymbol = System.Xml.XmlConvert.ToInt32(r.Value);
@@ -832,7 +832,7 @@ namespace zzz {
                 }
                 else if ((object)((object)(state)) == (object)((object)(z0cxk))) {
                     // XmlSerializationReader.ToDateTime parses the XML Schema dateTime form.
-                    o.z0zfk(System.Xml.Serialization.XmlSerializationReader.ToDateTime(r.Value));
+                    o.Date = System.Xml.Serialization.XmlSerializationReader.ToDateTime(r.Value);
                 }
                 else if ((object)((object)(state)) == (object)((object)(z0zwj))) {
                     o.EndTime = System.Xml.Serialization.XmlSerializationReader.ToDateTime(r.Value);
@@ -841,12 +841,9 @@ namespace zzz {
                     o.Value = z0ZzZzknk.z0kdk(r.Value);
                 }
                 else if ((object)((object)(state)) == (object)((object)(z0obj))) {
-                    o.z0jdk(z0ZzZzknk.z0kdk(r.Value));
+                    o.LanternValue = z0ZzZzknk.z0kdk(r.Value);
                 }
                 else if ((object)((object)(state)) == (object)((object)(z0csj))) {
-                    // Three attributes go to setters of the same name, passing an int, a DateTime
-                    // and a string. The argument type selects the overload, so changing one
-                    // conversion changes which member receives the value.
                     o.Text = r.Value;
                 }
                 else if ((object)((object)(state)) == (object)((object)(z0xfj))) {
