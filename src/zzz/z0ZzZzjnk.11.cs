@@ -226,13 +226,13 @@ namespace zzz
             this.z0zfk("FixedStyles", string.Empty, element.z0qdk(), false);
             this.z0zfk("BorderColor", element.BorderElementColorValue);
             this.z0zfk("TextColor", element.TextColorString);
-            if (((XTextFieldElementBase)element).z0udk() != DCBooleanValueHasDefault.Default)
+            if ((DCBooleanValueHasDefault)((XTextFieldElementBase)element).z0udk() != DCBooleanValueHasDefault.Default)
             {
-                writer.WriteElementString("BorderVisible", null, this.z0zfk(((XTextFieldElementBase)element).z0udk()));
+                writer.WriteElementString("BorderVisible", null, this.z0zfk((DCBooleanValueHasDefault)((XTextFieldElementBase)element).z0udk()));
             }
-            if (((XTextFieldElementBase)element).z0idk() != DCBooleanValueHasDefault.Default)
+            if ((DCBooleanValueHasDefault)((XTextFieldElementBase)element).z0idk() != DCBooleanValueHasDefault.Default)
             {
-                writer.WriteElementString("Bold", null, this.z0zfk(((XTextFieldElementBase)element).z0idk()));
+                writer.WriteElementString("Bold", null, this.z0zfk((DCBooleanValueHasDefault)((XTextFieldElementBase)element).z0idk()));
             }
             this.z0zfk("BackgroundText", element.BackgroundTextColorString);
             // Top, the property's default border text position, is omitted from the

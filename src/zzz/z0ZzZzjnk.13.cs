@@ -85,7 +85,7 @@ namespace zzz
 				this.z0ldk(z0ZzZzwxg.z0ksk, global::System.Xml.XmlConvert.ToString(item.Visible));
 			}
 			// Visible is the default print visibility and is not written.
-			if ((item.PrintVisibility != global::RenraNia.Writer.Dom.ElementVisibility.Visible)) {
+			if ((item.PrintVisibility != global::RenraNia.Writer.ElementVisibility.Visible)) {
 				writer.WriteElementString(z0ZzZzpxg.z0adk, null, this.z0zfk(item.PrintVisibility));
 			}
 			global::RenraNia.Writer.Script.VBScriptItemList scriptItems = item.ScriptItems;

@@ -319,6 +319,50 @@ namespace zzz
         /// values and MiddleCenter for alignment. A value equal to its default is not saved, so the
         /// reader must apply the same defaults.
         /// </summary>
+        /// <summary>
+        /// Turns a row clone type into the text the reader's z0csk maps back; any other value
+        /// throws.
+        /// </summary>
+        private string z0zfk(RenraNia.Writer.Dom.TableRowCloneType value) {
+            switch (value) {
+                case RenraNia.Writer.Dom.TableRowCloneType.Default:
+                    return z0ZzZzfgf.z0cdk;
+                case RenraNia.Writer.Dom.TableRowCloneType.ContentWithClearField:
+                    return z0ZzZzcgf.z0qak;
+                case RenraNia.Writer.Dom.TableRowCloneType.Complete:
+                    return z0ZzZzlkf.z0oak;
+                default:
+                    throw z0ZzZzknk.z0ldk(((long)(value)), typeof(RenraNia.Writer.Dom.TableRowCloneType));
+            }
+        }
+
+        /// <summary>
+        /// Turns a parameter value type into the text the reader's z0cak maps back; any other
+        /// value throws.
+        /// </summary>
+        private string z0zfk(RenraNia.Writer.Data.DocumentParameterValueType value) {
+            switch (value) {
+                case RenraNia.Writer.Data.DocumentParameterValueType.Text:
+                    return z0ZzZzthf.z0zsk;
+                case RenraNia.Writer.Data.DocumentParameterValueType.Boolean:
+                    return z0ZzZzvhf.z0qsk;
+                case RenraNia.Writer.Data.DocumentParameterValueType.Numeric:
+                    return z0ZzZzxjf.z0sdk;
+                case RenraNia.Writer.Data.DocumentParameterValueType.Date:
+                    return z0ZzZzxff.z0jsk;
+                case RenraNia.Writer.Data.DocumentParameterValueType.Time:
+                    return z0ZzZzylf.z0qak;
+                case RenraNia.Writer.Data.DocumentParameterValueType.DateTime:
+                    return z0ZzZzyzg.z0ddk;
+                case RenraNia.Writer.Data.DocumentParameterValueType.Binary:
+                    return z0ZzZzfgf.z0csk;
+                case RenraNia.Writer.Data.DocumentParameterValueType.Object:
+                    return z0ZzZzhlf.z0fqk;
+                default:
+                    throw z0ZzZzknk.z0ldk(((long)(value)), typeof(RenraNia.Writer.Data.DocumentParameterValueType));
+            }
+        }
+
         protected internal void z0zfk(string elementName, string namespaceUri, RenraNia.Chart.ChartCaptionStyle item, bool isNullable, bool needType) {
             z0kdk = this.Writer;
             if ((item == null)) {

@@ -327,16 +327,16 @@ namespace zzz
                 {
                     writer.WriteElementString(z0ZzZzakf.z0odk, null, this.z0zfk((VerticalAlignStyle)p2.VAlign));
                 }
-                // PDF417 is the symbology that is omitted, so it is the one implied when the
-                // element is absent.
-                if ((DCTDBarcodeType)p2.z0kdk() != DCTDBarcodeType.PDF417)
+                // QR, the property's default symbology, is omitted, so it is the one implied when
+                // the element is absent.
+                if (p2.BarcodeType != DCTDBarcodeType.QR)
                 {
-                    writer.WriteElementString(z0ZzZzijf.z0fak, null, this.z0zfk((DCTDBarcodeType)p2.z0kdk()));
+                    writer.WriteElementString(z0ZzZzijf.z0fak, null, this.z0zfk(p2.BarcodeType));
                 }
-                // L1 is the error-correction level that is left out.
-                if ((DCTBErroeCorrectionLevelType)p2.z0zfk() != DCTBErroeCorrectionLevelType.L1)
+                // M, the property's default error-correction level, is left out.
+                if (p2.ErroeCorrectionLevel != DCTBErroeCorrectionLevelType.M)
                 {
-                    writer.WriteElementString(z0ZzZzcgf.z0cdk, null, this.z0zfk((DCTBErroeCorrectionLevelType)p2.z0zfk()));
+                    writer.WriteElementString(z0ZzZzcgf.z0cdk, null, this.z0zfk(p2.ErroeCorrectionLevel));
                 }
                 this.WriteEndElement(p2);
             }

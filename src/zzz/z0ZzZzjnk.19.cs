@@ -170,7 +170,7 @@ namespace zzz
             string result = null;
             switch (value)
             {
-                case RenraNia.Writer.Dom.DCTDBarcodeType.All:
+                case RenraNia.Writer.Dom.DCTDBarcodeType.QR:
                     {
                         result = z0ZzZzfff.z0ndk;
                         return result;

@@ -214,20 +214,20 @@ namespace zzz {
             z0zfk(@"FieldValueObject", @"", p2.z0qdk(), false);
             z0zfk(@"BorderColorValue", p2.BorderElementColorValue);
             z0zfk(@"TextColor", p2.TextColorString);
-            if ((p2.z0udk() != RenraNia.Writer.DCBooleanValueHasDefault.None)) {
-                a.WriteElementString(@"Tristate", null, this.z0zfk(p2.z0udk()));
+            if (((RenraNia.Writer.DCBooleanValueHasDefault)p2.z0udk() != RenraNia.Writer.DCBooleanValueHasDefault.Default)) {
+                a.WriteElementString(@"Tristate", null, this.z0zfk((RenraNia.Writer.DCBooleanValueHasDefault)p2.z0udk()));
             }
-            if ((p2.z0idk() != RenraNia.Writer.DCBooleanValueHasDefault.None)) {
-                a.WriteElementString(@"Checked", null, this.z0zfk(p2.z0idk()));
+            if (((RenraNia.Writer.DCBooleanValueHasDefault)p2.z0idk() != RenraNia.Writer.DCBooleanValueHasDefault.Default)) {
+                a.WriteElementString(@"Checked", null, this.z0zfk((RenraNia.Writer.DCBooleanValueHasDefault)p2.z0idk()));
             }
             z0zfk(@"BackgroundTextColor", p2.BackgroundTextColorString);
             if ((p2.Readonly == true)) {
                 z0ldk(@"Readonly", System.Xml.XmlConvert.ToString(p2.Readonly));
             }
-            z0zfk(@"ForeColorState", @"", p2.z0kdk(), false, false);
+            z0zfk(@"ForeColorState", @"", p2.ContentSource, false, false);
             // Normal is the update state that is left out.
-            if ((p2.z0zfk() != RenraNia.Writer.ContentUpdateState.Normal)) {
-                a.WriteElementString(@"ContentUpdateState", null, this.z0zfk(p2.z0zfk()));
+            if ((p2.UpdateState != RenraNia.Writer.ContentUpdateState.Normal)) {
+                a.WriteElementString(@"ContentUpdateState", null, this.z0zfk(p2.UpdateState));
             }
             // ReplaceUpdateMode is written only when true, as the lowercase "true".
             if ((p2.ReplaceUpdateMode != false)) {
@@ -622,9 +622,9 @@ namespace zzz {
             }
             z0zfk(z0ZzZzwjf.z0cak, p2.Name);
             z0zfk(z0ZzZzzjf.z0dsk, p2.Expression);
-            // The type is written only when it differs from Normal, so an expression without
-            // DomExpressionType was Normal.
-            if ((p2.Type != RenraNia.Writer.Script.DomExpressionType.Normal)) {
+            // The type is written only when it differs from Simple, so an expression without
+            // DomExpressionType was Simple.
+            if ((p2.Type != RenraNia.Writer.Script.DomExpressionType.Simple)) {
                 a.WriteElementString(@"DomExpressionType", null, this.z0zfk(p2.Type));
             }
             WriteEndElement(p2);
