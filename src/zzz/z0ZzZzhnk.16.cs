@@ -575,9 +575,7 @@ namespace zzz
                         }
                         else
                         {
-                            // The value from z0iqk is converted to int before the call, so the int
-                            // overload of z0zfk is chosen.
-                            brush.z0zfk((int)z0iqk(reader.ReadElementString()));
+                            brush.Style = z0iqk(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == z0uok)

@@ -619,5 +619,114 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
         }
         return result;
     }
+
+    /// <summary>
+    /// Writes a brush: its two colours, its style unless Solid, its image, Repeat only when
+    /// false, and the offsets only when not zero, under the element names the brush reader z0jak
+    /// reads them from. A null brush writes nothing. XBrushStyle has no derived types, so no
+    /// xsi:type is written.
+    /// </summary>
+    protected internal void z0zfk(string n, string ns, RenraNia.Drawing.XBrushStyle o, bool isNullable, bool needType) {
+        z0kdk = Writer;
+        System.Xml.XmlWriter writer = Writer;
+        if (o == null) {
+            return;
+        }
+        if (o.GetType() != typeof(RenraNia.Drawing.XBrushStyle)) {
+            throw CreateUnknownTypeException(o);
+        }
+        WriteStartElement(n, ns, o, false, null);
+        z0zfk(z0ZzZzrff.z0sdk, o.ColorString);
+        z0zfk(z0ZzZzbkf.z0sdk, o.Color2String);
+        if (o.Style != RenraNia.Drawing.XBrushStyleConst.Solid) {
+            writer.WriteElementString(z0ZzZzizg.z0vdk, null, z0zfk(o.Style));
+        }
+        z0zfk(z0ZzZzbxg.z0adk, string.Empty, o.Image, false, false);
+        if (o.Repeat != true) {
+            z0ldk(z0ZzZzdgf.z0kak, System.Xml.XmlConvert.ToString(o.Repeat));
+        }
+        if (o.OffsetX != 0f) {
+            z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(o.OffsetX));
+        }
+        if (o.OffsetY != 0f) {
+            z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(o.OffsetY));
+        }
+        WriteEndElement(o);
+    }
+
+    /// <summary>
+    /// Writes a chart label style: its colour texts as attributes, then Visible only when true
+    /// and the font, under the names the label-style reader z0xsk reads them from. A null style
+    /// writes nothing; the style has no derived types, so no xsi:type is written.
+    /// </summary>
+    protected internal void z0zfk(string n, string ns, RenraNia.Chart.ChartLabelStyle o, bool isNullable, bool needType) {
+        z0kdk = Writer;
+        if (o == null) {
+            return;
+        }
+        if (o.GetType() != typeof(RenraNia.Chart.ChartLabelStyle)) {
+            throw CreateUnknownTypeException(o);
+        }
+        WriteStartElement(n, ns, o, false, null);
+        WriteAttribute(z0ZzZzskf.z0bak, string.Empty, o.ColorValue);
+        WriteAttribute(z0ZzZzldf.z0cdk, string.Empty, o.BackColorValue);
+        WriteAttribute(z0ZzZzmlf.z0wsk, string.Empty, o.BorderColorValue);
+        if (o.Visible != false) {
+            z0ldk(z0ZzZzwxg.z0ksk, System.Xml.XmlConvert.ToString(o.Visible));
+        }
+        z0zfk(z0ZzZzpkf.z0zsk, string.Empty, o.Font, false, false);
+        WriteEndElement(o);
+    }
+
+    /// <summary>
+    /// Writes a page content version: the page index and the version text as attributes, the
+    /// two values the reader z0udk reads. A null item writes nothing.
+    /// </summary>
+    protected internal void z0zfk(string n, string ns, RenraNia.Writer.Dom.PageContentVersionInfo o, bool isNullable, bool needType) {
+        z0kdk = Writer;
+        System.Xml.XmlWriter writer = Writer;
+        if (o == null) {
+            return;
+        }
+        if (o.GetType() != typeof(RenraNia.Writer.Dom.PageContentVersionInfo)) {
+            throw CreateUnknownTypeException(o);
+        }
+        WriteStartElement(n, ns, o, false, null);
+        writer.WriteAttributeString(z0ZzZzwxg.z0rak, null, System.Xml.XmlConvert.ToString(o.PageIndex));
+        WriteAttribute(z0ZzZzezg.z0ssk, string.Empty, o.Version);
+        WriteEndElement(o);
+    }
+
+    /// <summary>
+    /// Writes a list source: its source name, display and value paths, its items and
+    /// BufferItems only when false, under the names the list-source reader z0dek reads them
+    /// from. A null source writes nothing.
+    /// </summary>
+    protected internal void z0zfk(string n, string ns, RenraNia.Writer.Data.ListSourceInfo o, bool isNullable, bool needType) {
+        z0kdk = Writer;
+        System.Xml.XmlWriter writer = Writer;
+        if (o == null) {
+            return;
+        }
+        if (o.GetType() != typeof(RenraNia.Writer.Data.ListSourceInfo)) {
+            throw CreateUnknownTypeException(o);
+        }
+        WriteStartElement(n, ns, o, false, null);
+        z0zfk(z0ZzZzwjf.z0kdk, o.SourceName);
+        z0zfk(z0ZzZzkkf.z0jsk, o.DisplayPath);
+        z0zfk(z0ZzZzyhf.z0kqk, o.ValuePath);
+        RenraNia.Writer.Data.ListItemCollection items = o.Items;
+        if (items != null && items.Count > 0) {
+            writer.WriteStartElement(z0ZzZzlgf.z0ldk, null);
+            for (int i = 0; i < items.Count; i++) {
+                z0zfk(z0ZzZzszg.z0xsk, string.Empty, items[i], true, false);
+            }
+            writer.WriteEndElement();
+        }
+        if (o.BufferItems != true) {
+            z0ldk(z0ZzZzfkf.z0vdk, System.Xml.XmlConvert.ToString(o.BufferItems));
+        }
+        WriteEndElement(o);
+    }
 }
 }
