@@ -408,11 +408,11 @@ namespace zzz
                         }
                         else
                         {
-                            if (target.z0fdk() == null)
+                            if (target.UserTrace == null)
                             {
-                                target.z0zfk(new RenraNia.Writer.Security.UserHistoryInfoList());
+                                target.SetUserTrace(new RenraNia.Writer.Security.UserHistoryInfoList());
                             }
-                            RenraNia.Writer.Security.UserHistoryInfoList userHistories = target.z0fdk();
+                            RenraNia.Writer.Security.UserHistoryInfoList userHistories = target.UserTrace;
                             reader.ReadStartElement();
                             reader.MoveToContent();
                             int num9 = 0;
@@ -541,7 +541,7 @@ namespace zzz
                     }
                     else if (localName == this.z0dwj)
                     {
-                        target.z0zfk(this.z0pdk(reader.ReadElementString()));
+                        target.Caption = this.z0pdk(reader.ReadElementString());
                     }
                     else if (localName == this.z0kpk)
                     {
@@ -551,7 +551,7 @@ namespace zzz
                         }
                         else
                         {
-                            target.z0zfk(XmlConvert.ToBoolean(reader.ReadElementString()));
+                            target.Multiline = XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
                     else if (localName == this.z0tyj)

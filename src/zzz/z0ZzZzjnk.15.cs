@@ -531,7 +531,7 @@ namespace zzz {
             // value.z0fdk() here is the checkbox's own member and returns the history list. The
             // base z0fdk() was already written above through the cast.
             RenraNia.Writer.Security.UserHistoryInfoList histories;
-            histories = value.z0fdk();
+            histories = value.UserTrace;
             int historyCount;
             int historyIndex;
             if (((histories != null) 
@@ -575,8 +575,8 @@ namespace zzz {
                 z0ldk(@z0ZzZzbhf.z0dak, System.Xml.XmlConvert.ToString(value.z0cdk()));
             }
             z0zfk(@z0ZzZzikf.z0usk, value.Caption);
-            if ((value.z0pdk() != false)) {
-                z0ldk(@z0ZzZzihf.z0ask, System.Xml.XmlConvert.ToString(value.z0pdk()));
+            if ((value.Multiline != false)) {
+                z0ldk(@z0ZzZzihf.z0ask, System.Xml.XmlConvert.ToString(value.Multiline));
             }
             // Center is the default alignment. Near and Far are written.
             if ((value.z0hsk() != System.Drawing.StringAlignment.Center)) {

@@ -704,7 +704,7 @@ namespace zzz
 				z0ldk(global::zzz.z0ZzZzzlf.z0ndk, global::System.Xml.XmlConvert.ToString(((bool)((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0adk())));
 			}
 			z0zfk(global::zzz.z0ZzZzgzg.z0sak, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0qdk());
-			global::RenraNia.Writer.Security.UserHistoryInfoList histories = o.z0fdk();
+			global::RenraNia.Writer.Security.UserHistoryInfoList histories = o.UserTrace;
 			if (((object)histories) != ((object)null) && histories.Count > 0)
 			{
 				int historyCount = histories.Count;
@@ -746,9 +746,9 @@ namespace zzz
 				z0ldk(global::zzz.z0ZzZzbhf.z0dak, global::System.Xml.XmlConvert.ToString(((bool)o.z0cdk())));
 			}
 			z0zfk(global::zzz.z0ZzZzikf.z0usk, o.Caption);
-			if (((bool)o.z0pdk()) != false)
+			if (o.Multiline != false)
 			{
-				z0ldk(global::zzz.z0ZzZzihf.z0ask, global::System.Xml.XmlConvert.ToString(((bool)o.z0pdk())));
+				z0ldk(global::zzz.z0ZzZzihf.z0ask, global::System.Xml.XmlConvert.ToString(o.Multiline));
 			}
 			// StringAlignment.Center is the omitted default. Near and Far are written.
 			if (o.z0hsk() != global::System.Drawing.StringAlignment.Center)

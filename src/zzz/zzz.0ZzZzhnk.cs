@@ -684,8 +684,8 @@ namespace zzz
                                 }
                                 else
                                 {
-                                    if (o.z0fdk() == null) o.z0zfk(new RenraNia.Writer.Security.UserHistoryInfoList());
-                                    var collection4 = o.z0fdk();
+                                    if (o.UserTrace == null) o.SetUserTrace(new RenraNia.Writer.Security.UserHistoryInfoList());
+                                    var collection4 = o.UserTrace;
                                     reader.ReadStartElement();
                                     reader.MoveToContent();
                                     int whileIterations4 = 0;
@@ -838,7 +838,7 @@ namespace zzz
 
                         case var case37 when case37 == (z0dwj ?? ""):
                             {
-                                o.z0zfk(z0pdk(reader.ReadElementString()));
+                                o.Caption = z0pdk(reader.ReadElementString());
                                 break;
                             }
 
@@ -850,7 +850,7 @@ namespace zzz
                                 }
                                 else
                                 {
-                                    o.z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+                                    o.Multiline = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                                 }
 
                                 break;
