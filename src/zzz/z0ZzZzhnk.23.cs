@@ -59,9 +59,9 @@ namespace zzz
                         {
                             // A new list is made only when none exists; otherwise the read items
                             // join the existing list.
-                            if (o.z0ldk() == null)
+                            if (o.Colors == null)
                                 o.Colors = new System.Collections.Generic.List<global::RenraNia.Drawing.XColorValue>();
-                            System.Collections.Generic.List<global::RenraNia.Drawing.XColorValue> colors = o.z0ldk();
+                            System.Collections.Generic.List<global::RenraNia.Drawing.XColorValue> colors = o.Colors;
                             r.ReadStartElement();
                             r.MoveToContent();
                             int innerIterations = 0;

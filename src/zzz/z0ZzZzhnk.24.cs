@@ -900,13 +900,13 @@ namespace zzz
                         }
                         else
                         {
-                            // The list is tested through z0edk and stored through z0zfk. Items
-                            // reach the element only while both refer to the same list.
-                            if (xTextPartitionImageElement.z0edk() == null)
+                            // A list is made only when the element has none; the items are added
+                            // to the element's own list.
+                            if (xTextPartitionImageElement.PropertyExpressions == null)
                             {
-                                xTextPartitionImageElement.z0zfk(new RenraNia.Writer.Dom.PropertyExpressionInfoList());
+                                xTextPartitionImageElement.PropertyExpressions = new RenraNia.Writer.Dom.PropertyExpressionInfoList();
                             }
-                            RenraNia.Writer.Dom.PropertyExpressionInfoList propertyExpressions = xTextPartitionImageElement.z0edk();
+                            RenraNia.Writer.Dom.PropertyExpressionInfoList propertyExpressions = xTextPartitionImageElement.PropertyExpressions;
                             reader.ReadStartElement();
                             reader.MoveToContent();
                             int propertyIterations = 0;

@@ -247,7 +247,7 @@ namespace zzz {
             z0ldk(z0ZzZzrlf.z0edk, System.Xml.XmlConvert.ToString(o.Width));
             z0ldk(z0ZzZzfhf.z0odk, System.Xml.XmlConvert.ToString(o.Height));
             z0zfk(z0ZzZzthf.z0zsk, o.Text);
-            z0zfk(z0ZzZzrzg.z0xdk, o.z0ldk());
+            z0zfk(z0ZzZzrzg.z0xdk, o.ScriptTextForClick);
             z0zfk(z0ZzZzlzg.z0wsk, o.z0zfk());
             WriteEndElement(((object)(o)));
         }

@@ -639,8 +639,8 @@ protected internal void z0zfk(string n, string ns, global::RenraNia.Writer.Dom.X
         if ((o.SynchroDataMode != false)) {
             this.z0ldk(z0ZzZzdzg.z0hsk, System.Xml.XmlConvert.ToString(o.SynchroDataMode));
         }
-        if ((o.z0ldk() != false)) {
-            this.z0ldk(z0ZzZznlf.z0jqk, System.Xml.XmlConvert.ToString(o.z0ldk()));
+        if ((o.SmartChartMode != false)) {
+            this.z0ldk(z0ZzZznlf.z0jqk, System.Xml.XmlConvert.ToString(o.SmartChartMode));
         }
         base.WriteEndElement(((object)(o)));
     }

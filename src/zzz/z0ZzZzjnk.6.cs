@@ -197,7 +197,7 @@ namespace zzz
             {
                 writer.WriteElementString(z0ZzZzuxg.z0esk, (string)null, this.z0zfk(item.ThemeType));
             }
-            System.Collections.Generic.List<RenraNia.Drawing.XColorValue> colors = item.z0ldk();
+            System.Collections.Generic.List<RenraNia.Drawing.XColorValue> colors = item.Colors;
             // A null list and an empty list both leave out the wrapper element, so the XML cannot
             // tell them apart.
             if (((object)colors != null) && (colors.Count > 0))
@@ -308,7 +308,7 @@ namespace zzz
             }
             this.z0zfk(z0ZzZzdjf.z0rdk, item.z0sdk());
             this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, item.z0fdk());
-            RenraNia.Writer.Dom.PropertyExpressionInfoList expressions = item.z0edk();
+            RenraNia.Writer.Dom.PropertyExpressionInfoList expressions = item.PropertyExpressions;
             int expressionCount;
             int expressionIndex;
             if (((object)expressions != null) && (expressions.Count > 0))
@@ -373,7 +373,7 @@ namespace zzz
             {
                 this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(item.z0adk()));
             }
-            this.z0zfk(z0ZzZzgzg.z0sak, item.z0qdk());
+            this.z0zfk(z0ZzZzgzg.z0sak, ((RenraNia.Writer.Dom.XTextObjectElement)item).z0qdk());
             // Unlike the fields above, the values from here to Height are always written, even
             // when they hold zero or false.
             this.z0ldk(z0ZzZzoxg.z0ddk, System.Xml.XmlConvert.ToString(item.IsMultiSelect));

@@ -14,7 +14,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XControlHost")]
-    public class XTextControlHostElement : XTextObjectElement
+    public partial class XTextControlHostElement : XTextObjectElement
     {
         /// <summary>
         /// Initialize object
