@@ -1017,13 +1017,10 @@ namespace zzz
         protected internal RenraNia.Writer.ElementVisibility z0qsk(string p0)
         {
             string value = p0;
-            switch (value)
-            {
-                case z0ZzZzwxg.z0ksk: return RenraNia.Writer.ElementVisibility.Visible;
-                case z0ZzZzwkf.z0wak: return RenraNia.Writer.ElementVisibility.Hidden;
-                case z0ZzZzoxg.z0tsk: return RenraNia.Writer.ElementVisibility.None;
-                default: return RenraNia.Writer.ElementVisibility.Visible;
-            }
+            if (value == z0ZzZzwxg.z0ksk) return RenraNia.Writer.ElementVisibility.Visible;
+            if (value == z0ZzZzwkf.z0wak) return RenraNia.Writer.ElementVisibility.Hidden;
+            if (value == z0ZzZzoxg.z0tsk) return RenraNia.Writer.ElementVisibility.None;
+            return RenraNia.Writer.ElementVisibility.Visible;
         }
     
         /// <summary>
@@ -1088,9 +1085,7 @@ namespace zzz
                         }
                         else
                         {
-                            // The converted value is cast to int before the setter, so the
-                            // int-taking setter receives it.
-                            formater.z0zfk((int)z0wak(reader.ReadElementString()));
+                            formater.Style = z0wak(reader.ReadElementString());
                         }
                     }
                     else

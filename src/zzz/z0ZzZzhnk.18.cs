@@ -700,16 +700,15 @@ namespace zzz {
                                                                                                                                                                                                             o.z0gdk(this.z0pdk(r.ReadElementString()));
                                                                                                                                                                                                         }
                                                                                                                                                                                                         else {
-                                                                                                                                                                                                            // The reader's z0hdk(string) converts the text, and
-                                                                                                                                                                                                            // the result is cast to int for the int overload of
-                                                                                                                                                                                                            // o.z0gdk. This z0hdk belongs to the reader, not to
-                                                                                                                                                                                                            // the table.
+                                                                                                                                                                                                            // The reader's z0hdk(string) converts the text into the
+                                                                                                                                                                                                            // table's alignment. This z0hdk belongs to the reader,
+                                                                                                                                                                                                            // not to the table.
                                                                                                                                                                                                             if ((s == this.z0jbk)) {
                                                                                                                                                                                                                 if (r.IsEmptyElement) {
                                                                                                                                                                                                                     r.Skip();
                                                                                                                                                                                                                 }
                                                                                                                                                                                                                 else {
-                                                                                                                                                                                                                    o.Alignment = (int)this.z0hdk(r.ReadElementString());
+                                                                                                                                                                                                                    o.Alignment = this.z0hdk(r.ReadElementString());
                                                                                                                                                                                                                 }
                                                                                                                                                                                                             }
                                                                                                                                                                                                             else {
@@ -1053,7 +1052,7 @@ namespace zzz {
                                         else {
                                             // This is the bool overload of z0zfk. It is skipped
                                             // when the element is empty.
-                                            o.z0zfk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
+                                            o.MultiSelect = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
                                         }
                                     }
                                     else {

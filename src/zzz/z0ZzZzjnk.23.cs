@@ -122,9 +122,9 @@ namespace zzz
 			{
 				z0ldk(global::zzz.z0ZzZzdjf.z0dqk, global::System.Xml.XmlConvert.ToString(((bool)o.z0adk())));
 			}
-			if (((bool)o.z0fdk()) != false)
+			if (o.MultiSelect != false)
 			{
-				z0ldk(global::zzz.z0ZzZzhjf.z0fqk, global::System.Xml.XmlConvert.ToString(((bool)o.z0fdk())));
+				z0ldk(global::zzz.z0ZzZzhjf.z0fqk, global::System.Xml.XmlConvert.ToString(o.MultiSelect));
 			}
 			if (((bool)o.z0wdk()) != false)
 			{

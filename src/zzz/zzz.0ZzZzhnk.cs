@@ -432,7 +432,7 @@ namespace zzz
                                 }
                                 else
                                 {
-                                    ((RenraNia.Writer.Dom.XTextObjectElement)o).z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                                    ((RenraNia.Writer.Dom.XTextObjectElement)o).Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
                                 }
 
                                 break;
