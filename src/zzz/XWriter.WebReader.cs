@@ -276,7 +276,7 @@ namespace zzz {
                 } else if ((object)attribute == (object)this.z0clj) {
                     sign.DefaultSignMode = this.z0uak(reader.Value);
                 } else if ((object)attribute == (object)this.z0faj) {
-                    sign.z0zfk(reader.Value);
+                    sign.SignProviderName = reader.Value;
                 } else if ((object)attribute == (object)this.z0xvk) {
                     // SignTime is parsed with the serializer's XML date-time rules, not with the
                     // current culture.
@@ -284,7 +284,7 @@ namespace zzz {
                 } else if ((object)attribute == (object)this.z0pjj) {
                     sign.UseInnerSignProvider = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 } else if ((object)attribute == (object)this.z0mij) {
-                    sign.z0kdk((int)this.z0qqk(reader.Value));
+                    sign.SignRange = this.z0qqk(reader.Value);
                 }
             }
             // MoveToNextAttribute leaves the reader on the last attribute. IsEmptyElement and

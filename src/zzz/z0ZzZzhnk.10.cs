@@ -524,10 +524,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            // This child and the next both go through z0zfk, one with a bool and
-                            // one with a string. When both are present, document order decides
-                            // which call comes last.
-                            o.z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+                            o.IsCollapsed = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
                     else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0fdj)) {

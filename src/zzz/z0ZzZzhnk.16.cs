@@ -453,7 +453,7 @@ namespace zzz
                         }
                         else
                         {
-                            element.z0zfk(XmlConvert.ToInt32(reader.ReadElementString()));
+                            element.TitleStyleIndex = XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == z0txj)

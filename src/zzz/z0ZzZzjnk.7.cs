@@ -138,14 +138,14 @@ namespace zzz {
             if ((value.ChangePageIndexMidway == false)) {
                 this.z0ldk(z0ZzZzlhf.z0ldk, System.Xml.XmlConvert.ToString(value.ChangePageIndexMidway));
             }
-            if ((value.z0ldk() != 0)) {
-                // The integer is cast to PageInfoValueType only to get its text, and 0 is omitted
-                // as the default.
+            if ((value.ValueType != RenraNia.Writer.Dom.PageInfoValueType.PageIndex)) {
+                // PageIndex, the property's default, is omitted.
                 writer.WriteElementString(z0ZzZzejf.z0tsk, null, this.z0zfk(((RenraNia.Writer.Dom.PageInfoValueType)(value.ValueType))));
             }
-            // Here the default is 1, not 0, so a stored 0 is written out while 1 is omitted.
-            if ((((int)value.DisplayFormat) != 1)) {
-                writer.WriteElementString(z0ZzZzehf.z0yqk, null, this.z0zfk(((RenraNia.Drawing.ParagraphListStyle)(value.z0jdk()))));
+            // Here the default is ListNumberStyle, not the zero member, so None is written out
+            // while ListNumberStyle is omitted.
+            if ((value.DisplayFormat != RenraNia.Drawing.ParagraphListStyle.ListNumberStyle)) {
+                writer.WriteElementString(z0ZzZzehf.z0yqk, null, this.z0zfk(value.DisplayFormat));
             }
             this.z0zfk(z0ZzZzylf.z0pdk, value.z0zfk());
             this.z0zfk(z0ZzZzkkf.z0bsk, value.SpecifyPageIndexTextList);
@@ -218,7 +218,7 @@ namespace zzz {
             if ((value.DefaultSignMode != RenraNia.Common.DCCASignMode.Default)) {
                 writer.WriteAttributeString(z0ZzZzzzg.z0nsk, null, this.z0zfk(((RenraNia.Common.DCCASignMode)(value.DefaultSignMode))));
             }
-            this.WriteAttribute(z0ZzZznff.z0csk, string.Empty, value.z0wdk());
+            this.WriteAttribute(z0ZzZznff.z0csk, string.Empty, value.SignProviderName);
             // This time attribute has no default check. It is always written, in XML Schema
             // date-time form.
             writer.WriteAttributeString(z0ZzZzcjf.z0odk, null, System.Xml.Serialization.XmlSerializationWriter.FromDateTime(value.z0zfk()));
@@ -226,10 +226,10 @@ namespace zzz {
             if ((value.z0ldk() == true)) {
                 writer.WriteAttributeString(z0ZzZzszg.z0jak, null, System.Xml.XmlConvert.ToString(value.z0ldk()));
             }
-            // The signature range defaults to 1. Any other value is written as its DCSignRange
-            // text.
-            if ((value.z0fdk() != 1)) {
-                writer.WriteAttributeString(z0ZzZzlzg.z0vdk, null, this.z0zfk(((RenraNia.Writer.Security.DCSignRange)(value.z0fdk()))));
+            // The signature range defaults to None. Any other value is written as its
+            // DCSignRange text.
+            if ((value.SignRange != RenraNia.Writer.Security.DCSignRange.None)) {
+                writer.WriteAttributeString(z0ZzZzlzg.z0vdk, null, this.z0zfk(value.SignRange));
             }
             RenraNia.Writer.Dom.XAttributeList attributes = value.Attributes;
             if (((attributes != null) 

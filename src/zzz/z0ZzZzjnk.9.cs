@@ -228,9 +228,9 @@ public partial class z0ZzZzjnk : XmlSerializationWriter
             }
 
             // -1 is the default here, so zero is still written.
-            if (value.z0jdk() != -1)
+            if (value.TitleStyleIndex != -1)
             {
-                z0ldk(z0ZzZzaff.z0esk, XmlConvert.ToString(value.z0jdk()));
+                z0ldk(z0ZzZzaff.z0esk, XmlConvert.ToString(value.TitleStyleIndex));
             }
 
             if (value.z0fdk() != 0)
