@@ -593,7 +593,7 @@ namespace zzz
                                 reader.Skip();
                             }
                             else {
-                                element.z0zfk(z0isk(reader.ReadElementString()));
+                                element.Alignment = z0isk(reader.ReadElementString());
                             }
                         }
                         else if ((object)elementName == (object)z0tik) {

@@ -595,7 +595,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk(z0isk(reader.ReadElementString()));
+                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).Alignment = z0isk(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == (object)z0tik) {

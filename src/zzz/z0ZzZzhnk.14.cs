@@ -555,7 +555,7 @@ namespace zzz
 							r.Skip();
 						}
 						else {
-							((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0zfk(z0isk(r.ReadElementString()));
+							((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).Alignment = z0isk(r.ReadElementString());
 						}
 					}
 					else if ((object)(tmp01) == (object)(z0tik)) {

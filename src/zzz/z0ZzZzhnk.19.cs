@@ -502,7 +502,7 @@ namespace zzz {
                     else if ((object)t==(object)z0lej) {
                         if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0zfk(z0ZzZzknk.z0kdk(r.ReadElementString()));} }
                     else if ((object)t==(object)z0jbk) {
-                        if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0zfk(this.z0isk(r.ReadElementString()));} }
+                        if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).Alignment = this.z0isk(r.ReadElementString());} }
                     else if ((object)t==(object)z0tik) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.z0jdk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));} }
                     else if ((object)t==(object)z0foj) {o.z0fdk(this.z0pdk(r.ReadElementString()));}

@@ -587,7 +587,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(o)).z0zfk(this.z0isk(reader.ReadElementString()));
+                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(o)).Alignment = this.z0isk(reader.ReadElementString());
                         }
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0tik)))) {

@@ -273,8 +273,8 @@ namespace zzz
 	            } else {
 	                this.z0ldk(z0ZzZzskf.z0vdk, System.Xml.XmlConvert.ToString(p2.z0vdk()));
 	            }
-	            if ((((int)(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0zfk())) 
-	                        == 0)) {
+	            if ((((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).Alignment 
+	                        == System.Drawing.StringAlignment.Near)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzmxg.z0eak, null, this.z0zfk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).Alignment));
 	            }

@@ -659,7 +659,7 @@ namespace zzz {
             if ((needType == true)) {
                 WriteXsiType(z0ZzZzzkf.z0jqk, "");
             }
-            z0zfk(@z0ZzZznxg.z0dsk, "", value.KB, false, false);
+            WriteElementStringRaw(@z0ZzZznxg.z0dsk, "", FromByteArrayBase64(value.KB));
             WriteEndElement(value);
         }
         

@@ -376,8 +376,10 @@ namespace zzz {
             if ((o.PageTitlePosition != RenraNia.Drawing.PageTitlePosition.TopLeft)) {
                 WriteElementString(z0ZzZzshf.z0gsk, string.Empty, z0zfk(o.PageTitlePosition));
             }
-            if ((o.z0ndk() != false)) {
-                z0ldk(z0ZzZzflf.z0psk_caldavel20250110151206, System.Xml.XmlConvert.ToString(o.z0ndk()));
+            // ShowIcon defaults to true, so only false is written, under the name the reader
+            // matches it by.
+            if ((o.ShowIcon != true)) {
+                z0ldk(z0ZzZzflf.z0psk_jiejie20250110151206, System.Xml.XmlConvert.ToString(o.ShowIcon));
             }
             // The image size defaults to 16 by 16. Changing only the width writes just
             // ImagePixelWidth.

@@ -169,11 +169,11 @@ namespace zzz
                 {
                     this.z0ldk(z0ZzZzpjf.z0adk, System.Xml.XmlConvert.ToString(((XTextLabelElementBase)p2).z0ldk()));
                 }
-                // Code128 is never written. The element appears only for other styles, so a
-                // document using Code128 carries no marker for it.
-                if ((DCBarcodeStyle)p2.z0kdk() != DCBarcodeStyle.Code128)
+                // The style number 0, the property's DefaultValue, is never written. The element
+                // appears only for other styles.
+                if ((DCBarcodeStyle)p2.BarcodeStyle != DCBarcodeStyle.UNSPECIFIED)
                 {
-                    writer.WriteElementString(z0ZzZzgjf.z0nak, null, this.z0zfk((DCBarcodeStyle)p2.z0kdk()));
+                    writer.WriteElementString(z0ZzZzgjf.z0nak, null, this.z0zfk((DCBarcodeStyle)p2.BarcodeStyle));
                 }
                 // Center alignment is skipped, and only the other StringAlignment values produce
                 // an element.

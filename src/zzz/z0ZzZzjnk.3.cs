@@ -709,13 +709,13 @@ namespace zzz
                 System.Xml.XmlConvert.ToString(p2.z0vdk()));
             }
 
-            // Text is the default and is omitted. The naming helper below covers seven edit styles
-            // and throws for any other value.
-            if (!(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0zfk() == RenraNia.Writer.Dom.InputFieldEditStyle.Text))
+            // Near, the field alignment's default, is omitted; the reader reads the other
+            // StringAlignment texts back into Alignment.
+            if (!(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).Alignment == System.Drawing.StringAlignment.Near))
             {
                 writer.WriteElementString(
                 z0ZzZzmxg.z0eak, null,
-                this.z0zfk(((RenraNia.Writer.Dom.InputFieldEditStyle)(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0zfk()))));
+                this.z0zfk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).Alignment));
             }
 
             if (p2.z0tdk())

@@ -647,7 +647,7 @@ namespace zzz {
 																																						reader.Skip();
 																																					}
 																																					else {
-																																						o.z0zfk(((int)(this.z0wdk(reader.ReadElementString()))));
+																																						o.BarcodeStyle = (int)this.z0wdk(reader.ReadElementString());
 																																					}
 																																				}
 																																				else {
@@ -770,7 +770,7 @@ namespace zzz {
 					string elementName;
 					elementName = reader.LocalName;
 					if ((elementName == this.z0qtj)) {
-						o.KB = this.z0rqk(false, true);
+						o.KB = this.ToByteArrayBase64(false);
 					}
 					else {
 						this.UnknownNode(o, elementName);
