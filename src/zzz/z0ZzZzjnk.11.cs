@@ -79,7 +79,7 @@ namespace zzz
                 this.z0ldk("AcceptChildElementTypes", XmlConvert.ToString(((XTextElement)element).z0kdk()));
             }
             this.z0zfk("Deleteable", ((XTextElement)element).z0mdk());
-            this.z0zfk("CanSplit", ((XTextContainerElement)element).z0cdk());
+            this.z0zfk("CanSplit", element.Name);
             if (element.TransparentEncryptMode != DCEncryptMode.None)
             {
                 writer.WriteElementString("TransparentEncryptMode", null, this.z0zfk(element.TransparentEncryptMode));
@@ -261,10 +261,10 @@ namespace zzz
             {
                 this.z0ldk("NextElementID", XmlConvert.ToString(element.z0vdk()));
             }
-            // TopLeft is the default line alignment and is never written.
-            if (element.z0zfk() != DCContentAlignment.TopLeft)
+            // Near, the field alignment's default, is never written.
+            if (element.Alignment != System.Drawing.StringAlignment.Near)
             {
-                writer.WriteElementString("TextAlignInLine", null, this.z0zfk(element.z0zfk()));
+                writer.WriteElementString("TextAlignInLine", null, this.z0zfk(element.Alignment));
             }
             if (element.z0tdk())
             {
@@ -292,19 +292,19 @@ namespace zzz
             this.z0zfk("DisplayFormat", string.Empty, element.DisplayFormat, false, false);
             this.z0zfk("ValueListItems", element.ValueListItems);
             this.z0zfk("DefaultText", element.z0hdk());
-            // EnableListItem defaults to False. Both True and Inherit are written.
-            if (element.z0ndk() != DCBooleanValue.False)
+            // EnableListItem defaults to Inherit. Both True and False are written.
+            if ((DCBooleanValue)element.z0ndk() != DCBooleanValue.Inherit)
             {
-                writer.WriteElementString("EnableListItem", null, this.z0zfk(element.z0ndk()));
+                writer.WriteElementString("EnableListItem", null, this.z0zfk((DCBooleanValue)element.z0ndk()));
             }
             this.z0zfk("CharFilter", element.z0jdk());
             if (element.z0qsk() != ContentViewEncryptType.None)
             {
                 writer.WriteElementString("ContentViewEncrypt", null, this.z0zfk(element.z0qsk()));
             }
-            if (element.z0xdk() != DCVisibleState.Default)
+            if ((DCVisibleState)element.z0xdk() != DCVisibleState.Default)
             {
-                writer.WriteElementString("PermissionVisibleState", null, this.z0zfk(element.z0xdk()));
+                writer.WriteElementString("PermissionVisibleState", null, this.z0zfk((DCVisibleState)element.z0xdk()));
             }
             if (element.EnableHighlight != EnableState.Enabled)
             {
@@ -748,9 +748,9 @@ namespace zzz
             // Nested objects follow every attribute, since XmlWriter allows no attributes after
             // child content. Each one is written with needType false, so it must be exactly its
             // declared type.
-            this.z0zfk("BaseLineInfo", string.Empty, titleLine.z0odk(), false, false);
+            this.z0zfk("BaseLineInfo", string.Empty, titleLine.Font, false, false);
             this.z0zfk("ValueFont", string.Empty, titleLine.ValueFont, false, false);
-            this.z0zfk("ChartColors", string.Empty, titleLine.z0jsk(), false, false);
+            this.z0zfk("ChartColors", string.Empty, titleLine.DataSource, false, false);
             // Scales are wrapped only when the list has at least one entry. Each item is written
             // with needType true.
             YAxisScaleInfoList scales = titleLine.Scales;

@@ -317,7 +317,7 @@ namespace zzz
 	                a.WriteElementString(z0ZzZzvgf.z0yak_jiejie20250110151206, null, this.z0zfk(((RenraNia.Writer.ContentViewEncryptType)(p2.z0qsk()))));
 	            }
 	            if ((((int)(p2.z0xdk())) 
-	                        == 2)) {
+	                        == (int)RenraNia.Writer.DCVisibleState.Default)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzwhf.z0sak, null, this.z0zfk(((RenraNia.Writer.DCVisibleState)(p2.z0xdk()))));
 	            }

@@ -242,9 +242,11 @@ namespace zzz
 			{
 				xmlWriter.WriteElementString(z0ZzZzrhf.z0sak, null, this.z0zfk((RenraNia.Writer.DCFastInputMode)o.z0dsk()));
 			}
-			if (!o.TabStop)
+			// The flag defaults to true and is written only when TabStop is False; the reader
+			// turns it back into TabStop through XTextInputFieldElementBase.z0zfk(bool).
+			if (o.TabStop == RenraNia.Writer.DCBooleanValue.False)
 			{
-				this.z0ldk(z0ZzZzrjf.z0isk, System.Xml.XmlConvert.ToString(o.z0hsk()));
+				this.z0ldk(z0ZzZzrjf.z0isk, System.Xml.XmlConvert.ToString(false));
 			}
 			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).MoveFocusHotKey != RenraNia.Writer.MoveFocusHotKeys.Default)
 			{
@@ -300,7 +302,7 @@ namespace zzz
 			{
 				xmlWriter.WriteElementString(z0ZzZzvgf.z0yak_jiejie20250110151206, null, this.z0zfk((RenraNia.Writer.ContentViewEncryptType)(o).z0qsk()));
 			}
-			if ((o).z0xdk() != 2)
+			if ((o).z0xdk() != (int)RenraNia.Writer.DCVisibleState.Default)
 			{
 				xmlWriter.WriteElementString(z0ZzZzwhf.z0sak, null, this.z0zfk((RenraNia.Writer.DCVisibleState)(o).z0xdk()));
 			}

@@ -774,9 +774,9 @@ namespace zzz
                 this.z0zfk(((RenraNia.Writer.ContentViewEncryptType)(p2.z0qsk()))));
             }
 
-            // The stored number 2 is the default. Other numbers are cast to DCVisibleState and
+            // Default, the property's DefaultValue, is left out. Other numbers are cast to DCVisibleState and
             // named by the helper below, which throws for anything outside its four members.
-            if (!(p2.z0xdk() == 2))
+            if (!(p2.z0xdk() == (int)RenraNia.Writer.DCVisibleState.Default))
             {
                 writer.WriteElementString(
                 z0ZzZzwhf.z0sak, null,

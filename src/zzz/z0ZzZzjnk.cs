@@ -406,7 +406,7 @@ namespace zzz {
                     null,
                     z0zfk((RenraNia.Writer.ContentViewEncryptType)element.z0qsk()));
             }
-            if (element.z0xdk() != 2) {
+            if (element.z0xdk() != (int)RenraNia.Writer.DCVisibleState.Default) {
                 xmlWriter.WriteElementString(z0ZzZzwhf.z0sak,
                     null,
                     z0zfk((RenraNia.Writer.DCVisibleState)element.z0xdk()));
