@@ -18,7 +18,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("DocumentContentStyle")]
-    public class DocumentContentStyle : ContentStyle, IDisposable
+    public partial class DocumentContentStyle : ContentStyle, IDisposable
     {
         public DocumentContentStyle()
         {

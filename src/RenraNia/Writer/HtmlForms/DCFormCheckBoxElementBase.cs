@@ -55,9 +55,9 @@ namespace RenraNia.Writer.HtmlForms
                             writer.z0ldk(zzz.z0ZzZzkdf.z0oqk, item.OuterXml);
                         }
                         writer.z0ldk(zzz.z0ZzZzyhf.z0wsk, item.ValueExpression);
-                        writer.z0ldk(zzz.z0ZzZzthf.z0zsk, item.z0zfk());
-                        writer.z0ldk(zzz.z0ZzZzvjf.z0gak, item.z0ldk());
-                        writer.z0zfk(zzz.z0ZzZzulf.z0bsk, item.z0jdk());
+                        writer.z0ldk(zzz.z0ZzZzthf.z0zsk, item.GetText());
+                        writer.z0ldk(zzz.z0ZzZzvjf.z0gak, item.GetValue());
+                        writer.z0zfk(zzz.z0ZzZzulf.z0bsk, item.GetChecked());
                         writer.z0ldk(zzz.z0ZzZzjgf.z0udk, item.Title);
                         writer.z0zfk(zzz.z0ZzZzugf.z0idk, item.IsLogicDeleted);
                         writer.z0kw();
@@ -88,10 +88,10 @@ namespace RenraNia.Writer.HtmlForms
             }
             // The "\x001e" value, sent to a group with exactly one item whose value is null or
             // empty, sets that item. That item could never match through the comma split.
-            bool flag = (((value == "\x001e") && (this.items.Count == 1)) && string.IsNullOrEmpty(this.items[0].z0ldk())) ? true : false;
+            bool flag = (((value == "\x001e") && (this.items.Count == 1)) && string.IsNullOrEmpty(this.items[0].GetValue())) ? true : false;
             if (flag)
             {
-                if (this.items[0].z0zfk(true, document))
+                if (this.items[0].SetChecked(true, document))
                 {
                     num++;
                 }
@@ -112,13 +112,13 @@ namespace RenraNia.Writer.HtmlForms
                     bool flag3 = false;
                     if (strArray != null)
                     {
-                        flag3 = Array.IndexOf<string>(strArray, item.z0ldk()) >= 0;
+                        flag3 = Array.IndexOf<string>(strArray, item.GetValue()) >= 0;
                     }
                     // An item is touched only when its flag differs from the wanted state, and it
                     // is counted only when the update reports true. For example, with values
                     // "1","2","3" and "2,3" applied, only the items that differ are counted.
-                    bool flag4 = item.z0jdk() != flag3;
-                    if (flag4 && item.z0zfk(flag3, document))
+                    bool flag4 = item.GetChecked() != flag3;
+                    if (flag4 && item.SetChecked(flag3, document))
                     {
                         num++;
                     }
@@ -136,10 +136,10 @@ namespace RenraNia.Writer.HtmlForms
             base.RefreshRuntimeID(document);
             if ((this.items != null) && (this.items.Count > 0))
             {
-                this.items[0].z0hdk = base.GetRuntimeID();
+                this.items[0].runtimeID = base.GetRuntimeID();
                 for (int i = 1; i < this.items.Count; i++)
                 {
-                    this.items[i].z0zfk(document);
+                    this.items[i].RefreshRuntimeID(document);
                 }
             }
         }
@@ -170,12 +170,21 @@ namespace RenraNia.Writer.HtmlForms
                 while (enumerator.MoveNext())
                 {
                     DCFormCheckBoxItem item = enumerator.Current;
-                    builder.Append(XTextCheckBoxElementBase.z0zfk(flag, item.z0jdk()));
-                    builder.Append(item.z0zfk());
+                    builder.Append(XTextCheckBoxElementBase.z0zfk(flag, item.GetChecked()));
+                    builder.Append(item.GetText());
                     builder.Append(' ');
                 }
             }
             return builder.ToString();
+        }
+
+        /// <summary>
+        /// A group built for a document check box or radio box; the form document adds one item
+        /// per box of the group.
+        /// </summary>
+        protected DCFormCheckBoxElementBase(XTextCheckBoxElementBase element)
+            : base(element)
+        {
         }
 
         public DCFormCheckBoxElementBase()
@@ -197,13 +206,13 @@ namespace RenraNia.Writer.HtmlForms
                         while (enumerator.MoveNext())
                         {
                             DCFormCheckBoxItem item = enumerator.Current;
-                            if (item.z0kdk())
+                            if (item.HasCheckedValue())
                             {
                                 if (builder.Length > 0)
                                 {
                                     builder.Append(',');
                                 }
-                                builder.Append(item.z0ldk());
+                                builder.Append(item.GetValue());
                             }
                         }
                     }
@@ -233,7 +242,7 @@ namespace RenraNia.Writer.HtmlForms
                 string[] values = value.Split(new char[] { ',' });
                 foreach (DCFormCheckBoxItem item in this.GetItems())
                 {
-                    item.Checked = Array.IndexOf<string>(values, item.z0ldk()) >= 0;
+                    item.Checked = Array.IndexOf<string>(values, item.GetValue()) >= 0;
                 }
             }
         }

@@ -120,6 +120,31 @@ namespace RenraNia.Writer.HtmlForms
 		/// The item's own Checked is always set first; true is returned only when a document
 		/// checkbox is found and its z0hdk() differed from newChecked.
 		/// </summary>
+		public DCFormCheckBoxItem()
+		{
+		}
+
+		/// <summary>
+		/// An item for one box of a group: its identity, caption, check value and state, tool tip
+		/// and value expression; the box is kept so a posted state goes straight to it.
+		/// </summary>
+		internal DCFormCheckBoxItem(RenraNia.Writer.Dom.XTextCheckBoxElementBase box, DCFormDocument document)
+		{
+			if (box == null)
+			{
+				throw new ArgumentNullException("box");
+			}
+			this.element = box;
+			this.innerID = box.InnerID;
+			this.id = box.ID;
+			this.text = box.Caption;
+			this.value = box.CheckValue;
+			this.isChecked = box.Checked;
+			this.title = box.ToolTip;
+			this.isLogicDeleted = box.IsLogicDeleted;
+			this.valueExpression = box.ValueExpression;
+		}
+
 		internal bool SetChecked(bool newChecked, RenraNia.Writer.Dom.XTextDocument document)
 		{
 			this.Checked = newChecked;

@@ -48,7 +48,7 @@ namespace RenraNia.Writer.HtmlForms
                 // 输入控件
                 if( pcFormElement is DCFormInputElement )
                 {
-                    rd = pcFormElement.z0kdk() ;
+                    rd = pcFormElement.GetName() ;
                     flValue = pcFormElement.FormValue;
                 }
                 var isGroup = pcFormElement is DCFormGroupElement;
@@ -173,11 +173,11 @@ namespace RenraNia.Writer.HtmlForms
         {
             writer.z0lw( null );
             writer.z0ldk( z0ZzZzelf.z0uak , this.GetType().Name );
-            writer.z0ldk( z0ZzZzngf.z0gdk , base.z0hdk() );
-            writer.z0ldk( z0ZzZzwjf.z0cak , base.z0kdk() );
-            writer.z0ldk( z0ZzZzjgf.z0udk , base.z0gdk() );
+            writer.z0ldk( z0ZzZzngf.z0gdk , base.GetID() );
+            writer.z0ldk( z0ZzZzwjf.z0cak , base.GetName() );
+            writer.z0ldk( z0ZzZzjgf.z0udk , base.GetTitle() );
             writer.z0ldk( z0ZzZzflf.z0nsk , FileName );
-            this.z0ldk( writer );
+            this.WriteCustomAttributes( writer );
             // Reads the field instead of ChildNodes, so writing does not create an empty list as a
             // side effect.
             if( this.childNodes != null 
@@ -277,7 +277,7 @@ namespace RenraNia.Writer.HtmlForms
                 // 处理各种控件
                 if( pcFormElement is DCFormInputElement )
                 {
-                    string rd = pcFormElement.z0hdk();
+                    string rd = pcFormElement.GetID();
                     if( ( rd != null ) && ( rd.Length > 0 ) )
                     {
                         string fieldName = rd;
@@ -294,7 +294,7 @@ namespace RenraNia.Writer.HtmlForms
                 }
                 else if( pcFormElement is DCFormCheckBoxElementBase )
                 {
-                    string text3 = pcFormElement.z0jdk();
+                    string text3 = pcFormElement.GetRuntimeName();
                     if( ( text3 != null ) && ( text3.Length > 0 ) )
                     {
                         string fieldName = text3;
@@ -316,13 +316,13 @@ namespace RenraNia.Writer.HtmlForms
                 else if( pcFormElement is DCFormGroupElement )
                 {
                     DCFormGroupElement g = ( DCFormGroupElement )pcFormElement;
-                    DCFormGroupItemList r = g.z0zfk();
+                    DCFormGroupItemList r = g.GetItems();
                     bool div = ( r != null ) && ( r.Count > 0 );
                     if( div )
                     {
                         for( int index = 0 ; index < r.Count ; index++ )
                         {
-                            string text5 = g.z0zfk( index );
+                            string text5 = g.GetGroupItemName( index );
                             num += this.WriteValues( r[ index ].ChildNodes , values , document , text5 );
                         }
                     }
@@ -339,10 +339,10 @@ namespace RenraNia.Writer.HtmlForms
                 else if( pcFormElement is DCFormImageElement )
                 {
                     DCFormImageElement image = pcFormElement as DCFormImageElement;
-                    if( ( image.z0hdk() != null ) && ( image.z0hdk().Length > 0 ) )
+                    if( ( image.GetID() != null ) && ( image.GetID().Length > 0 ) )
                     {
                         string text4 = null;
-                        if( values.TryGetValue( image.z0hdk() , out text4 ) )
+                        if( values.TryGetValue( image.GetID() , out text4 ) )
                         {
                             num += pcFormElement.ApplyFormValue( text4 , document );
                         }
@@ -403,23 +403,23 @@ namespace RenraNia.Writer.HtmlForms
                     checkbox = new DCFormRadioElement( ( XTextRadioBoxElement )element );
                 }
                 flag = true;
-                checkbox.z0zfk( element.z0ldk() );
+                checkbox.SetTitle( element.z0ldk() );
             }
             else
             {
                 // A later member replaces the shared text only when its own text is longer. Null
                 // counts as length zero.
-                flag2 = ( this.GetLength( checkbox.z0gdk() ) < this.GetLength( element.z0ldk() ) );
+                flag2 = ( this.GetLength( checkbox.GetTitle() ) < this.GetLength( element.z0ldk() ) );
             }
             if( flag2 )
             {
-                checkbox.z0zfk( element.z0ldk() );
+                checkbox.SetTitle( element.z0ldk() );
             }
             if( ( element.z0pdk() != null ) && ( element.z0pdk().Length > 0 ) )
             {
                 this.checkBoxGroups[ element.z0pdk() ] = checkbox;
             }
-            checkbox.z0ldk().Add( new DCFormCheckBoxItem( element , this ) );
+            checkbox.GetItems().Add( new DCFormCheckBoxItem( element , this ) );
             if( flag )
             {
                 return checkbox;
@@ -576,9 +576,9 @@ namespace RenraNia.Writer.HtmlForms
             }
             document.RefreshInnerView( false );
             this.sourceDocument = document;
-            this.ID = document.z0mdk();
+            this.ID = document.ID;
             this.FileName = document.z0dqk_caldavel20250110151206();
-            this.z0zfk( document.z0wsk().z0gdk() );
+            this.SetTitle( document.z0wsk().z0gdk() );
             this.CustomAttributes = document.Attributes;
             checkBoxGroups = null;
             groupElements = null;
@@ -668,7 +668,7 @@ namespace RenraNia.Writer.HtmlForms
         /// </summary>
         public override string ToString()
         {
-            return this.FileName + ":" + base.z0gdk();
+            return this.FileName + ":" + base.GetTitle();
         }
     }
 }

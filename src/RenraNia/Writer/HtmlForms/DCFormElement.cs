@@ -2,6 +2,7 @@ namespace RenraNia.Writer.HtmlForms
 {
     using RenraNia.Common;
     using RenraNia.Writer;
+    using RenraNia.Writer.Data;
     using RenraNia.Writer.Dom;
     using System;
     using System.Collections.Generic;
@@ -41,6 +42,55 @@ namespace RenraNia.Writer.HtmlForms
         /// </summary>
         private static readonly string RuntimeIDPrefix = "c_";
         private static readonly string ValueNameSuffix = "_Value";
+
+        /// <summary>
+        /// 初始化实例
+        /// </summary>
+        protected DCFormElement()
+        {
+            this.visible = true;
+        }
+
+        /// <summary>
+        /// Takes the identity, name, tool tip, visibility, binding, custom attributes and a copy of
+        /// the style of the document element the form element stands for.
+        /// </summary>
+        internal DCFormElement(XTextElement element)
+            : this()
+        {
+            if (element == null)
+            {
+                throw new ArgumentNullException("element");
+            }
+            this.textElement = element;
+            this.id = element.ID;
+            this.innerID = element.InnerID;
+            this.title = element.ToolTip;
+            this.visible = element.Visible;
+            this.isLogicDeleted = element.IsLogicDeleted;
+            if (element is XTextObjectElement)
+            {
+                this.name = ((XTextObjectElement)element).Name;
+            }
+            else if (element is XTextInputFieldElementBase)
+            {
+                this.name = ((XTextInputFieldElementBase)element).Name;
+            }
+            XDataBinding binding = element.ValueBinding;
+            if (binding != null)
+            {
+                this.dataSource = binding.DataSource;
+                this.dataField = binding.BindingPath;
+            }
+            if (element.Attributes != null && element.Attributes.z0isk() > 0)
+            {
+                this.customAttributes = element.Attributes.Clone();
+            }
+            if (element.Style != null)
+            {
+                this.style = (DocumentContentStyle)element.Style.Clone();
+            }
+        }
 
         internal string GetElementOuterXml()
         {

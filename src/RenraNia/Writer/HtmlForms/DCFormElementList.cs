@@ -17,15 +17,15 @@ namespace RenraNia.Writer.HtmlForms
 		/// Each element is wrapped in its own unnamed begin/end tag pair, so the writer gets one
 		/// entry per element, in list order.
 		/// </summary>
-		internal void HtmlFormWriteToText(HtmlFormWriter writer)
+		internal void HtmlFormWriteToText(zzz.z0ZzZzvij writer)
 		{
 			Enumerator enumerator = GetEnumerator();
             while (enumerator.MoveNext())
 			{
 				DCFormElement current = enumerator.Current;
-                writer.WriteBeginTag(null);
-				current.ToHtmlText(writer, false);
-                writer.WriteEndTag();
+                writer.z0lw(null);
+				current.WriteXml(writer, false);
+                writer.z0kw();
 			}
 		}
 

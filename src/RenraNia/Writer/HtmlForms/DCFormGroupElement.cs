@@ -30,7 +30,7 @@ namespace RenraNia.Writer.HtmlForms
         public DCFormGroupElement(RenraNia.Writer.Dom.XTextContainerElement element)
             : base(element)
         {
-            this.SetToolTip(element.ToolTip);
+            this.SetTitle(element.ToolTip);
         }
 
         public DCFormGroupElement()
@@ -75,31 +75,31 @@ namespace RenraNia.Writer.HtmlForms
                     // Each set starts from its own copy of the headers as they were before the
                     // group. Only the headers left by the first set are kept afterwards, so header
                     // changes made by later sets are dropped.
-                    Dictionary<string, string> backupheaders = doc.Headers;
+                    Dictionary<string, string> backupheaders = doc.z0qdk;
                     Dictionary<string, string> nowHeaders = null;
                     foreach (DCFormGroupItem current2 in this.m_cache)
                     {
-                        doc.Headers = new Dictionary<string, string>(backupheaders);
+                        doc.z0qdk = new Dictionary<string, string>(backupheaders);
                         foreach (DCFormElement current3 in current2.ChildNodes)
                         {
                             current3.RefreshRuntimeID(doc);
                         }
                         if ( nowHeaders == null )
                         {
-                            nowHeaders = doc.Headers;
+                            nowHeaders = doc.z0qdk;
                         }
                     }
-                    doc.Headers = nowHeaders;
+                    doc.z0qdk = nowHeaders;
                 }
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public override void ToHtmlText(HtmlFormWriter writer, bool allowAddMark = false)
+        public override void WriteXml(zzz.z0ZzZzvij writer, bool includeOuterXml = false)
         {
             checked
             {
-                base.ToHtmlText(writer, false);
+                base.WriteXml(writer, false);
                 // With no sets, only the base element's output is written.
                 if ( !(this.m_cache == null ? false : (this.m_cache.Count > 0)) )
                 {
@@ -107,26 +107,26 @@ namespace RenraNia.Writer.HtmlForms
                 }
                 // Writes a DCFormConfig list with one entry per set. Each entry carries the set's
                 // position as "index" and wraps a "conf" list of that set's children.
-                writer.RenderBeginTag("DCFormConfig");
-                writer.WriteBeginList();
+                writer.z0fw("DCFormConfig");
+                writer.z0hw();
                 for (int i = 0; i < this.m_cache.Count; i++)
                 {
-                    writer.WriteBeginTag(null);
-                    writer.WriteAttribute("index", i.ToString());
-                    writer.RenderBeginTag("conf");
-                    writer.WriteBeginList();
+                    writer.z0lw(null);
+                    writer.z0ldk("index", i.ToString());
+                    writer.z0fw("conf");
+                    writer.z0hw();
                     foreach (DCFormElement current in this.m_cache[i].ChildNodes)
                     {
-                        writer.WriteBeginTag(null);
-                        current.ToHtmlText(writer, false);
-                        writer.WriteEndTag();
+                        writer.z0lw(null);
+                        current.WriteXml(writer, false);
+                        writer.z0kw();
                     }
-                    writer.WriteEndList();
-                    writer.RenderEndTag();
-                    writer.WriteEndTag();
+                    writer.z0zq();
+                    writer.z0gw();
+                    writer.z0kw();
                 }
-                writer.WriteEndList();
-                writer.RenderEndTag();
+                writer.z0zq();
+                writer.z0gw();
             }
         }
 

@@ -23,7 +23,7 @@ namespace RenraNia.Writer.HtmlForms
                 {
                     // Children are cloned with cloneChilds true, so nested elements are copied too
                     // rather than shared.
-                    tempItem.m_cache.Add(current.DeepClone(true));
+                    tempItem.m_cache.Add(current.CloneElement(true));
                 }
             }
             return tempItem;

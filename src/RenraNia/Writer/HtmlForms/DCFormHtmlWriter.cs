@@ -486,15 +486,15 @@ table.BlankTable td.LastColumn{border-right:0.1em dotted silver}" );
             writer.WriteAttributeString( "value" , "" );
             writer.WriteEndElement();
             int index = 0;
-            for( ; index < group.Items.Count ; index++ )
+            for( ; index < group.GetItems().Count ; index++ )
             {
-                DCFormGroupItem item = group.Items[ index ];
+                DCFormGroupItem item = group.GetItems()[ index ];
                 writer.WriteStartElement( "div" );
                 writer.WriteStartElement( "a" );
                 writer.WriteEndElement();
                 // The item's name becomes the parent name for its child controls, so each item's
                 // controls get their own ids and names.
-                string itemName = group.GetName( index );
+                string itemName = group.GetGroupItemName( index );
                 writer.WriteAttributeString( "id" , itemName );
                 WriteElementsToXml(
                     item.ChildNodes , writer , itemName );

@@ -20,6 +20,22 @@ namespace RenraNia.Writer.HtmlForms
         {
         }
 
+        /// <summary>
+        /// Takes the image's alternative text, source address, image and size in pixels.
+        /// </summary>
+        internal DCFormImageElement(RenraNia.Writer.Dom.XTextImageElement image)
+            : base(image)
+        {
+            this._Alt = image.Alt;
+            this._ImageSource = image.Source;
+            if (image.Image != null && image.Image.HasContent)
+            {
+                this._ImageValue = image.Image;
+            }
+            this._PixelWidth = RenraNia.Drawing.GraphicsUnitConvert.Convert(image.Width, System.Drawing.GraphicsUnit.Document, System.Drawing.GraphicsUnit.Pixel);
+            this._PixelHeight = RenraNia.Drawing.GraphicsUnitConvert.Convert(image.Height, System.Drawing.GraphicsUnit.Document, System.Drawing.GraphicsUnit.Pixel);
+        }
+
         private float _PixelWidth = 0;
         /// <summary>
         /// 图片显示的象素宽度
@@ -43,9 +59,9 @@ namespace RenraNia.Writer.HtmlForms
             string base64Data ,
             RenraNia.Writer.Dom.XTextDocument document )
         {
-            // Returns 1 only when cb is an XTextImageElement and it accepts the base64 data,
+            // Returns 1 only when the element is an XTextImageElement and it accepts the base64 data,
             // otherwise 0. The data is loaded into that element and not into _ImageValue.
-            var imgElement = this.cb as RenraNia.Writer.Dom.XTextImageElement;
+            var imgElement = this.textElement as RenraNia.Writer.Dom.XTextImageElement;
             if( imgElement != null && imgElement.LoadImageFromBase64String( 
                 base64Data , true ))
             {
@@ -210,7 +226,7 @@ namespace RenraNia.Writer.HtmlForms
 
             if (forDocumentation)
             {
-                xmlValue.z0ldk("id", this.z0zfk());
+                xmlValue.z0ldk("id", this.GetRuntimeID());
             }
         }
     }

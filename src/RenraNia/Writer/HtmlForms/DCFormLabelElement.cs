@@ -27,7 +27,7 @@ namespace RenraNia.Writer.HtmlForms
 
             if (forDocumentation)
             {
-                xmlValue.z0ldk("id", this.z0zfk());
+                xmlValue.z0ldk("id", this.GetRuntimeID());
             }
         }
 
@@ -81,7 +81,7 @@ namespace RenraNia.Writer.HtmlForms
         internal DCFormLabelElement( XTextLabelElement lbl ) :
             base( lbl)
         {
-            this.z0zfk( lbl.z0ldk() );
+            this.SetTitle( ( ( XTextObjectElement )lbl ).z0ldk() );
             // Text is copied only after the base constructor and the z0zfk call have run.
             this.Text = lbl.Text;
         }
