@@ -173,7 +173,7 @@ namespace zzz {
 				{
 					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
 					{
-						element.z0zfk(z0qdk(reader, new RenraNia.Data.ValueFormater()));
+						element.DisplayFormat = z0qdk(reader, new RenraNia.Data.ValueFormater());
 					}
 				}
 				else if (name == z0ZzZzvmk.z0uck)
@@ -209,7 +209,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0gbk)
 				{
-					element.z0adk(reader.z0wdk());
+					element.z0cdk(reader.z0edk());
 				}
 				else if (name == z0ZzZzvmk.z0rtj)
 				{
@@ -228,7 +228,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0qmk)
 				{
-					element.z0sdk(reader.z0wdk());
+					element.z0idk(reader.z0wdk());
 				}
 				else if (name == z0ZzZzvmk.z0dvj)
 				{
@@ -251,7 +251,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0lvk)
 				{
-					element.z0kdk(reader.z0wdk());
+					element.InnerValue = reader.z0wdk();
 				}
 				else if (name == z0ZzZzvmk.z0xfj)
 				{
@@ -279,7 +279,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0hej)
 				{
-					element.z0hdk((int)z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.z0adk()));
+					element.MoveFocusHotKey = z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.z0adk());
 				}
 				else if (name == z0ZzZzvmk.z0ock)
 				{
@@ -337,7 +337,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0thj)
 				{
-					((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk(reader.z0wdk());
+					((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = reader.z0wdk();
 				}
 				else if (name == z0ZzZzvmk.z0agj)
 				{
@@ -377,7 +377,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0ibk)
 				{
-					((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk(reader.z0edk());
+					element.UserEditable = reader.z0edk();
 				}
 				else if (name == z0ZzZzvmk.z0dvk)
 				{

@@ -498,7 +498,7 @@ namespace zzz
                             }
                         }
                         else if ((object)elementName == (object)z0sok_jiejie20250110151206) {
-                            ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk(z0pdk(reader.ReadElementString()));
+                            ((RenraNia.Writer.Dom.XTextFieldElementBase)element).SetStartText(z0pdk(reader.ReadElementString()));
                         }
                         else if ((object)elementName == (object)z0baj) {
                             ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk(z0pdk(reader.ReadElementString()));
@@ -540,7 +540,7 @@ namespace zzz
                                 // XTextElement first. This call starts overload resolution from
                                 // the element's own type, so the two branches can reach different
                                 // members with the same name and signature.
-                                element.z0kdk((int)z0yak(reader.ReadElementString()));
+                                element.BorderTextPosition = z0yak(reader.ReadElementString());
                             }
                         }
                         else if ((object)elementName == (object)z0eaj) {
@@ -601,7 +601,7 @@ namespace zzz
                                 reader.Skip();
                             }
                             else {
-                                element.z0jdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+                                element.AutoFixFontSize = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                             }
                         }
                         else if ((object)elementName == (object)z0foj) {
@@ -616,7 +616,7 @@ namespace zzz
                                 // method and read back. If the property stays null, the items are
                                 // skipped.
                                 if (element.EventExpressions == null)
-                                    element.z0zfk(new RenraNia.Writer.Expression.EventExpressionInfoList());
+                                    element.EventExpressions = new RenraNia.Writer.Expression.EventExpressionInfoList();
                                 RenraNia.Writer.Expression.EventExpressionInfoList eventExpressions = element.EventExpressions;
                                 reader.ReadStartElement();
                                 reader.MoveToContent();

@@ -465,7 +465,7 @@ namespace zzz {
                         }
                     }
                     else if ((object)(elementName) == (object)(this.z0sok_jiejie20250110151206)) {
-                        ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk(z0pdk(reader.ReadElementString()));
+                        ((RenraNia.Writer.Dom.XTextFieldElementBase)element).SetStartText(z0pdk(reader.ReadElementString()));
                     }
                     else if ((object)(elementName) == (object)(this.z0baj)) {
                         ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk(z0pdk(reader.ReadElementString()));
@@ -508,7 +508,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            element.z0kdk((int)z0yak(reader.ReadElementString()));
+                            element.BorderTextPosition = z0yak(reader.ReadElementString());
                         }
                     }
                     else if ((object)(elementName) == (object)(this.z0eaj)) {
@@ -568,7 +568,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            element.z0jdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+                            element.AutoFixFontSize = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
                     else if ((object)(elementName) == (object)(this.z0foj)) {
@@ -583,7 +583,7 @@ namespace zzz {
                             // Same pattern for event expressions: the list goes through z0zfk and
                             // EventExpressions is read back. The null check below then decides
                             // whether items are read or skipped.
-                            if (eventExpressions == null) { element.z0zfk(new RenraNia.Writer.Expression.EventExpressionInfoList()); eventExpressions = element.EventExpressions; }
+                            if (eventExpressions == null) { element.EventExpressions = new RenraNia.Writer.Expression.EventExpressionInfoList(); eventExpressions = element.EventExpressions; }
                             reader.ReadStartElement();
                             reader.MoveToContent();
                             int listIterations = 0;

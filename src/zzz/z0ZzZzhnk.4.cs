@@ -820,7 +820,7 @@ namespace zzz
                     }
                     else if ((object) elementName == (object) z0wgj)
                     {
-                        document.z0ydk( z0pdk( outerReader.ReadElementString() ) );
+                        document.FileName =  z0pdk( outerReader.ReadElementString() ) ;
                     }
                     else if ((object) elementName == (object) z0srk)
                     {
@@ -1169,7 +1169,7 @@ namespace zzz
             z0vyk = null;
             z0hzj = null;
             z0ksj = null;
-            z0asj_caldavel20250110151206 = null;
+            z0asj_jiejie20250110151206 = null;
             z0aok = null;
             z0udj = null;
             z0akj = null;

@@ -708,12 +708,12 @@ namespace zzz {
                 this.WriteStartElement(name, ns, ((object)(o)), false, null);
                 if ((needType == true)) this.WriteXsiType(@"specifyPageIndexInfo", "");
                 // PreprocessPass defaults to 1, so any other value, including 0, is written.
-                if ((o.z0ldk() != 1)) {
-                    writer.WriteAttributeString(@"PreprocessPass", null, System.Xml.XmlConvert.ToString(o.z0ldk()));
+                if ((o.RawPageIndex != 1)) {
+                    writer.WriteAttributeString(@"PreprocessPass", null, System.Xml.XmlConvert.ToString(o.RawPageIndex));
                 }
                 // PageIndex is omitted when it is -1. Zero is written.
-                if ((o.z0zfk() != -1)) {
-                    writer.WriteAttributeString(@"PageIndex", null, System.Xml.XmlConvert.ToString(o.z0zfk()));
+                if ((o.SpecifyPageIndex != -1)) {
+                    writer.WriteAttributeString(@"PageIndex", null, System.Xml.XmlConvert.ToString(o.SpecifyPageIndex));
                 }
                 this.WriteEndElement(((object)(o)));
             }

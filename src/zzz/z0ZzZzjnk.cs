@@ -318,22 +318,22 @@ namespace zzz {
             }
             z0zfk(z0ZzZzjjf.z0bak,
                 element.BackgroundTextColorString);
-            // For this value, and for z0dsk and z0udk below, the omitted default is 1, not 0.
-            if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk() != 1) {
+            // For this value, and for z0dsk and z0udk below, the omitted default is the property's DefaultValue.
+            if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BorderTextPosition != RenraNia.Writer.Dom.DCBorderTextPosition.Top) {
                 xmlWriter.WriteElementString(z0ZzZzxff.z0hsk,
                     null,
-                    z0zfk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk()));
+                    z0zfk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BorderTextPosition));
             }
-            if (element.z0dsk() != 1) {
+            if (element.z0dsk() != RenraNia.Writer.DCFastInputMode.Default) {
                 xmlWriter.WriteElementString(z0ZzZzrhf.z0sak,
                     null,
                     z0zfk((RenraNia.Writer.DCFastInputMode)element.z0dsk()));
             }
-            if (!element.z0hsk()) {
+            if (!element.TabStop) {
                 z0ldk(z0ZzZzrjf.z0isk,
                     System.Xml.XmlConvert.ToString(element.z0hsk()));
             }
-            if (element.z0udk() != 1) {
+            if (element.MoveFocusHotKey != RenraNia.Writer.MoveFocusHotKeys.Default) {
                 WriteElementString(z0ZzZzkjf.z0fsk,
                     string.Empty,
                     z0zfk((RenraNia.Writer.MoveFocusHotKeys)element.z0udk()));
@@ -349,10 +349,10 @@ namespace zzz {
                 z0ldk(z0ZzZzskf.z0vdk,
                     System.Xml.XmlConvert.ToString(element.z0vdk()));
             }
-            if ((int)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk() != 0) {
+            if ((int)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).Alignment != 0) {
                 xmlWriter.WriteElementString(z0ZzZzmxg.z0eak,
                     null,
-                    z0zfk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk()));
+                    z0zfk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).Alignment));
             }
             if (element.z0tdk()) {
                 z0ldk(z0ZzZzeff.z0pdk,

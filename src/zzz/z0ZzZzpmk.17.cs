@@ -85,7 +85,7 @@ namespace zzz{
                         subDocElement.InsertEmptyPageForNewPage = reader.z0edk();
                     }
                     else if (name == z0ZzZzvmk.z0shj) {
-                        subDocElement.z0zfk(reader.z0edk());
+                        subDocElement.IsCollapsed = reader.z0edk();
                     }
                     else if (name == "JavaScriptForClick") {
                         subDocElement.JavaScriptForClick = reader.z0wdk();
@@ -158,10 +158,10 @@ namespace zzz{
                         subDocElement.z0ldk(reader.z0edk());
                     }
                     else if (name == z0ZzZzvmk.z0gbk) {
-                        subDocElement.z0adk(reader.z0wdk());
+                        subDocElement.z0cdk(reader.z0edk());
                     }
                     else if (name == z0ZzZzvmk.z0qmk) {
-                        subDocElement.z0sdk(reader.z0wdk());
+                        subDocElement.z0idk(reader.z0wdk());
                     }
                     else if (name == z0ZzZzvmk.z0cgj) {
                         subDocElement.z0hdk(reader.z0wdk());
