@@ -351,7 +351,7 @@ namespace RenraNia.Writer.Controls
                 Document = new XTextDocument();
             }
             Document.Load(strUrl, format);
-            Document.ApplyControlOptions(this.GetOptions().GetWriterControlOptions());
+            Document.SetDocumentOptions(this.GetOptions().GetDocumentOptions());
             return true;
         }
 
@@ -373,7 +373,7 @@ namespace RenraNia.Writer.Controls
                 Document = new XTextDocument();
             }
             Document.Load(reader, format);
-            Document.ApplyControlOptions(this.GetOptions().GetWriterControlOptions());
+            Document.SetDocumentOptions(this.GetOptions().GetDocumentOptions());
             return true;
         }
 
@@ -440,7 +440,7 @@ namespace RenraNia.Writer.Controls
                         {
                             opt |= WebWriterControlLoadDocumentOptions.DoubleCompressWhitespace;
                         }
-                        XTextDocumentList docs = this.CreateDocuments(Data, zzz.z0ZzZzddf.z0uak(this._ServerHost.AbsoluteUri), false, null);
+                        XTextDocumentList docs = z0zfk(Data, zzz.z0ZzZzddf.z0uak(this._ServerHost.AbsoluteUri), false, null);
                         this.CurrentDocumentIndex = docs.CurrentDocumentIndex;
                         this.Documents = docs;
                     }
@@ -455,7 +455,7 @@ namespace RenraNia.Writer.Controls
                             this.Document = doc;
                         }
                         doc.Load(new System.IO.MemoryStream(binaryContent), null);
-                        doc.ApplyControlOptions(this.GetOptions().GetWriterControlOptions());
+                        doc.SetDocumentOptions(this.GetOptions().GetDocumentOptions());
                         if (doc.HasDataSourceBinding())
                         {
                             doc.WriteDataFromDocumentToDataSource();

@@ -272,7 +272,7 @@ namespace RenraNia.Writer.Controls
         public bool LoadDocumentFromRequestFormData()
         {
             bool result = false;
-            string html = GetContext().RqeuestFormString(GetFormDataName());
+            string html = GetContext().RqeuestFormString(GetSessionDataKey());
             // A missing or empty form field leaves the documents untouched and returns false.
             if (string.IsNullOrEmpty(html) == false)
             {
@@ -613,7 +613,7 @@ namespace RenraNia.Writer.Controls
             bool result = false;
             if (GetOptions().GetDataPostEncodingMode() == XDataPostEncodingMode.Xml)
             {
-                XTextDocumentList NewDocs = PreprocessHtml(
+                XTextDocumentList NewDocs = z0zfk(
                     html,
                     zzz.z0ZzZzddf.z0uak(GetContext().AbsoluteUri),
                     false,
