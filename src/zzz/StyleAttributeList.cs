@@ -6,7 +6,7 @@ using System.Text;
 namespace zzz
 {
 	[global::System.Runtime.InteropServices.ComVisible(false)]
-	internal class StyleAttributeList : global::System.IDisposable
+	internal class z0ZzZzgpk : global::System.IDisposable
 	{
 		/// <summary>
 		/// Sorted in place by the static constructor, so read order is not declaration order.
@@ -24,7 +24,7 @@ namespace zzz
 		/// <summary>
 		/// Shared instance. Merge recognises it by reference and clones rather than adding to it.
 		/// </summary>
-		public static readonly StyleAttributeList Empty;
+		public static readonly z0ZzZzgpk Empty;
 
 		/// <summary>
 		/// Cache for HasKnownName: -1 not yet computed, 0 no known name, 1 at least one. Once set,
@@ -39,7 +39,7 @@ namespace zzz
 		/// <summary>
 		/// Empty is created before the sorts, and the sorts reorder the arrays in place.
 		/// </summary>
-		static StyleAttributeList()
+		static z0ZzZzgpk()
 		{
 			KnownNames = new string[]
 			{
@@ -71,13 +71,13 @@ namespace zzz
 				z0ZzZzbkf.z0gdk
 			};
 			CoreNames = new string[] { z0ZzZzsff.z0ndk, z0ZzZzvgf.z0kqk, z0ZzZzhjf.z0jqk, z0ZzZzbkf.z0gdk };
-			Empty = new StyleAttributeList();
+			Empty = new z0ZzZzgpk();
 			Array.Sort<string>(KnownNames);
 			Array.Sort<string>(ExtendedNames);
 			Array.Sort<string>(CoreNames);
 		}
 
-		public StyleAttributeList()
+		public z0ZzZzgpk()
 		{
 		}
 
@@ -85,7 +85,7 @@ namespace zzz
 		/// handled must hold at least names.Length flags; it is cleared on entry and receives the
 		/// names that were applied.
 		/// </summary>
-		public void MergeFrom(StyleAttributeList source, bool overwrite, string[] names, bool[] handled)
+		public void MergeFrom(z0ZzZzgpk source, bool overwrite, string[] names, bool[] handled)
 		{
 			if (source == null || source == this || source.items == null || source.items.z0isk() == 0)
 			{
@@ -182,9 +182,9 @@ namespace zzz
 		}
 
 		/// <summary>
-		/// If this list is empty, the source list's own copy call fills it.
+		/// If this list is empty, it takes all of the source's items.
 		/// </summary>
-		public void MergeFrom(StyleAttributeList source, bool overwrite)
+		public void MergeFrom(z0ZzZzgpk source, bool overwrite)
 		{
 			if (source == null || source == this || source.items.z0isk() == 0)
 			{
@@ -193,7 +193,7 @@ namespace zzz
 			int count = this.items.z0isk();
 			if (count == 0)
 			{
-				source.items.z0ddk(this.items);
+				this.items.AddRange(source.items);
 				return;
 			}
 			// Existing names keep their value unless overwrite is true; new names are appended.
@@ -236,9 +236,9 @@ namespace zzz
 			}
 		}
 
-		public StyleAttributeList Clone()
+		public z0ZzZzgpk Clone()
 		{
-			StyleAttributeList list = new StyleAttributeList();
+			z0ZzZzgpk list = new z0ZzZzgpk();
 			list.items = (z0ZzZzqik)(object)this.items.z0hak();
 			list.owner = this.owner;
 			list.knownNameState = this.knownNameState;
@@ -341,7 +341,7 @@ namespace zzz
 		/// Never changes target. It returns target itself when nothing applies, otherwise a clone.
 		/// target must be non-null once source has entries.
 		/// </summary>
-		public static StyleAttributeList Merge(StyleAttributeList target, StyleAttributeList source, bool overwrite, string[] names, bool[] handled)
+		public static z0ZzZzgpk Merge(z0ZzZzgpk target, z0ZzZzgpk source, bool overwrite, string[] names, bool[] handled)
 		{
 			if (source == null || source == Empty || source.items.z0isk() == 0)
 			{
@@ -357,7 +357,7 @@ namespace zzz
 				{
 					return source.Clone();
 				}
-				StyleAttributeList merged = target.Clone();
+				z0ZzZzgpk merged = target.Clone();
 				int count = merged.items.z0isk();
 				for (int i = source.items.z0isk() - 1; i >= 0; i--)
 				{
@@ -376,7 +376,7 @@ namespace zzz
 			}
 			int oldCount = target.items.z0isk();
 			Array.Clear(handled, 0, names.Length);
-			StyleAttributeList result = null;
+			z0ZzZzgpk result = null;
 			for (int k = source.items.z0isk() - 1; k >= 0; k--)
 			{
 				z0ZzZzaik item = source.items[k];
