@@ -212,6 +212,14 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
+        /// 控件元素的客户端属性（名称和值）
+        /// </summary>
+        internal IDictionary<string, string> GetClientAttributes()
+        {
+            return this._ClientAttributes;
+        }
+
+        /// <summary>
         /// 设置客户端的初始化脚本
         /// </summary>
         public void SetClientInitializeScript(string script)

@@ -68,6 +68,22 @@ namespace RenraNia.Writer.Controls
         public string BorderStyle { get; set; }
 
         /// <summary>
+        /// 控件元素的属性：页面宿主控件登记的客户端属性（没有宿主时不加）
+        /// </summary>
+        private void z0zfk(zzz.z0ZzZzxbk attributes)
+        {
+            WebWriterControl pageHost = this.z0rdk();
+            if (pageHost == null)
+            {
+                return;
+            }
+            foreach (System.Collections.Generic.KeyValuePair<string, string> item in pageHost.GetClientAttributes())
+            {
+                attributes.SetValue(item.Key, item.Value);
+            }
+        }
+
+        /// <summary>
         /// 页面宿主控件，没有时为null
         /// </summary>
         internal WebWriterControl z0rdk()

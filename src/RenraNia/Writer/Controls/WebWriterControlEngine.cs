@@ -487,19 +487,19 @@ namespace RenraNia.Writer.Controls
             settings.ConformanceLevel = ConformanceLevel.Fragment;
             tw = XmlWriter.Create(sb, settings);
             WebWriterControlOptions options = GetOptions();
-            // Callback mode is switched on before PrepareOutput so that the output is prepared for
+            // Callback mode is switched on before the output is prepared (z0zfk) so that it is prepared for
             // a callback.
             options.SetCallbackMode(true);
 
-            PrepareOutput(enableFullPageDraw, false, false);
-            tw.WriteString(GetOutputHtmlBuffer().GetStartString());
-            var styles = new StyleValue2();
-            BuildStyles(styles);
+            this.z0zfk(enableFullPageDraw, false, false);
+            tw.WriteString(GetHtmlBuilder().z0ldk());
+            var styles = new zzz.z0ZzZzxbk();
+            this.z0zfk(styles);
             if (string.IsNullOrEmpty(BorderStyle) == false)
             {
                 styles.SetValue("style", this.BorderStyle);
             }
-            styles.AddValue("class", options.GetWriterControlCssClass());
+            styles.SetValue("class", options.GetWriterControlCssClass());
             Dictionary<string, string> styleValues = styles.ToDictionary();
             tw.WriteStartElement("style");
             tw.WriteAttributeString("type", "text/css");
@@ -541,7 +541,7 @@ namespace RenraNia.Writer.Controls
             OutputCompleted = true;
             tw.WriteString(this.EndScriptString);
             // 写入输出文本
-            tw.WriteRaw(GetOutputHtmlBuffer().GetContentString());
+            tw.WriteRaw(GetHtmlBuilder().z0zfk());
             tw.Flush();
             tw.Close();
             string html = sb.ToString();
