@@ -112,7 +112,7 @@ namespace RenraNia.Writer.Controls
                 }
                 XTextDocument.z0htk();
 
-                this.z0ldk(writer);
+                this.WriteHeaderElements(writer);
 
                 if (z0adk() == false)
                 {

@@ -531,13 +531,13 @@ namespace RenraNia.Writer.Controls
             }
             DocumentOptionsHelper.ApplyDefaultValues(_DocumentOptions.GetViewOptions(), true);
 
-            // OutputCompleted is false only while WriteDocumentData runs; it is thread-static, so
+            // OutputCompleted is false only while the document data is written; it is thread-static, so
             // it reflects only the current request thread.
             OutputCompleted = false;
             // Callback ids are reset before the document data is written, so ids in this output
             // start afresh.
             CallbackIdManager.Reset();
-            WriteDocumentData(tw);
+            this.WriteHeaderElements(tw);
             OutputCompleted = true;
             tw.WriteString(this.EndScriptString);
             // 写入输出文本
