@@ -2022,6 +2022,66 @@ namespace RenraNia.Writer.Controls
 
         #endregion
 
+        #region DataPostEncodingMode
+
+        private XDataPostEncodingMode _dataPostEncodingMode = XDataPostEncodingMode.Xml;
+
+        /// <summary>
+        /// 客户端提交文档数据的编码方式
+        /// </summary>
+        [DefaultValue( XDataPostEncodingMode.Xml )]
+        public XDataPostEncodingMode DataPostEncodingMode
+        {
+            get
+            {
+                return _dataPostEncodingMode;
+            }
+            set
+            {
+                _dataPostEncodingMode = value;
+            }
+        }
+
+        /// <summary>
+        /// 客户端提交文档数据的编码方式
+        /// </summary>
+        internal XDataPostEncodingMode GetDataPostEncodingMode( )
+        {
+            return this._dataPostEncodingMode;
+        }
+
+        #endregion
+
+        #region TransformMode
+
+        private TransformContentMode _transformMode = TransformContentMode.DocumentsXml;
+
+        /// <summary>
+        /// 页面回发时文档内容的传递方式
+        /// </summary>
+        [DefaultValue( TransformContentMode.DocumentsXml )]
+        public TransformContentMode TransformMode
+        {
+            get
+            {
+                return _transformMode;
+            }
+            set
+            {
+                _transformMode = value;
+            }
+        }
+
+        /// <summary>
+        /// 页面回发时文档内容的传递方式
+        /// </summary>
+        internal TransformContentMode GetTransformMode( )
+        {
+            return this._transformMode;
+        }
+
+        #endregion
+
         #region TransformUseBase64
 
         /// <summary>
