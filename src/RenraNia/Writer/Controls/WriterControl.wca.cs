@@ -193,6 +193,27 @@ namespace RenraNia.Writer.Controls
             }
 
             /// <summary>
+            /// 视图转来的命令事件消息(FireCommandEvent)。命令的执行前后事件由命令执行程序触发，这里不再转发。
+            /// </summary>
+            public void z0ldk(WriterCommandEventArgs args)
+            {
+            }
+
+            /// <summary>
+            /// 视图转来的键盘事件通知。控件的 KeyDown/KeyUp 事件已由视图在调用前分别触发，这里不再转发。
+            /// </summary>
+            public void z0ldk(KeyEventArgs args)
+            {
+            }
+
+            /// <summary>
+            /// 视图转来的鼠标事件通知。控件的鼠标事件已由视图在调用前分别触发，这里不再转发。
+            /// </summary>
+            public void z0ldk(MouseEventArgs args)
+            {
+            }
+
+            /// <summary>
             /// 事件信息项目被鼠标点击的通知，控件本身不处理。
             /// </summary>
             public void OnMouseClick(WriterEventArgs e)
