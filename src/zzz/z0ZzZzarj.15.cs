@@ -2242,12 +2242,12 @@ namespace zzz
         }
 
         /// <summary>
-        /// Makes the items the view paints over its pages for this paint (the snapshot becomes
-        /// its item list, z0utk).
+        /// Starts the list of the items the view paints over its pages for a paint (z0utk) as a
+        /// new empty list; the object passed in is not used.
         /// </summary>
-        private void z0gdk(RenraNia.Printing.PrintSnapshot snapshot)
+        private void z0gdk(object state)
         {
-            this.z0utk = snapshot;
+            this.z0utk = new z0ZzZzzvj();
         }
 
         /// <summary>
