@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
+using RenraNia.Drawing;
+using RenraNia.Printing;
+using RenraNia.Writer;
 using RenraNia.Writer.Dom;
 
 namespace zzz
@@ -2242,12 +2245,212 @@ namespace zzz
         }
 
         /// <summary>
-        /// Starts the list of the items the view paints over its pages for a paint (z0utk) as a
-        /// new empty list; the object passed in is not used.
+        /// Builds the items the view paints over its pages for a paint (z0utk): the notice of an
+        /// unlicensed copy at the bottom right and the page labels above the pages, from the
+        /// page information z0jdk(0); the object passed in is not used. Registers or removes
+        /// the editor control's message panel entries 99 (refresh) and 100 (the features used
+        /// without a licence).
         /// </summary>
         private void z0gdk(object state)
         {
-            this.z0utk = new z0ZzZzzvj();
+            PageInfoClosure closure = new PageInfoClosure();
+            closure.Host = this;
+            z0ZzZzzvj items = new z0ZzZzzvj();
+            // The collection is stored before it is filled, so every early return below leaves an
+            // empty collection with only z0ddk set.
+            z0utk = items;
+            items.z0ddk = z0ZzZzzaj.z0ldk();
+            closure.Info = (z0ZzZzxvj)z0jdk(0);
+            DocumentBehaviorOptions behaviorOptions = z0ysk().z0gdk();
+            // Nothing is built when z0qdk is false, and the id 100 entry is left as it was.
+            if (!closure.Info.z0qdk)
+            {
+                return;
+            }
+            if (closure.Info.z0qdk && !z0ZzZzznh.z0ldk(closure.Info.z0ddk))
+            {
+                z0mak().MessagePanel.Add(99, new z0ZzZzznh(closure.Info.z0ddk), new z0ZzZzznh(closure.Info.z0ddk), new EventHandler(closure.OnRefresh), (Bitmap)null);
+            }
+            bool showContent = false;
+            if (closure.Info.z0qdk && closure.Info.z0ndk != null)
+            {
+                showContent = this.z0zfk(behaviorOptions);
+            }
+            // Id 100 is registered or removed on every pass, so an entry from an earlier pass does
+            // not outlive its condition.
+            if (showContent)
+            {
+                z0mak().MessagePanel.Add(100, new z0ZzZzznh(z0ZzZzxdj.z0bdk(), false), null, new EventHandler(closure.OnContentReady), (Bitmap)null);
+            }
+            else
+            {
+                z0mak().MessagePanel.Remove(100);
+            }
+            z0ZzZzvph view = this;
+            z0ZzZzgzj pageHost = this;
+            using (DCGraphics graphics = view.z0kdk())
+            {
+                PageViewMode viewMode = pageHost.z0rdk();
+                // In these modes the info is applied once with no page and the method returns, so
+                // no notice or page labels are built.
+                if (viewMode == default(PageViewMode)
+                    || viewMode == PageViewMode.NormalCenter
+                    || viewMode == PageViewMode.AutoLine)
+                {
+                    if (closure.Info.z0qdk)
+                    {
+                        this.z0zfk((object)closure.Info, (PrintPage)null);
+                        return;
+                    }
+                }
+                // Sizes measured below are in pixel units.
+                graphics.z0vo(GraphicsUnit.Pixel);
+                graphics.z0jp();
+                graphics.z0dp();
+                bool hasPages = pageHost.z0ldk() != null && pageHost.z0ldk().Count > 0;
+                if (hasPages)
+                {
+                    int[] keyData = new int[6];
+                    z0ZzZzpvg.z0zfk((Array)keyData, z0ZzZznvg.z0zfk(z0ZzZzmvg.z0wgj), z0ZzZzmvg.z0vwj);
+                    z0ZzZzznh key = new z0ZzZzznh(keyData, false);
+                    Point scrollPosition = this.AutoScrollPosition;
+                    PrintPage referencePage = pageHost.z0ldk().z0kdk();
+                    bool showNotice = z0mak().z0lwk != z0ZzZzvdj.z0kdk.z0hdk();
+                    if (showNotice)
+                    {
+                        z0ZzZzlcj notice = new z0ZzZzlcj();
+                        // The notice text is the hidden value as it stands (not decoded).
+                        notice.z0rdk = z0ZzZzygf.z0rsk;
+                        notice.z0adk = key;
+                        notice.z0sdk = Color.Gray;
+                        notice.z0fdk = true;
+                        notice.z0tdk = true;
+                        notice.z0qdk = Color.Transparent;
+                        SizeF noticeSize = graphics.z0fp(notice.z0ldk(), XFontValue.z0fdk(), 10000, z0ZzZzqvj.z0idk);
+                        float noticeWidth = noticeSize.Width + 4f;
+                        float noticeHeight = graphics.z0ey(XFontValue.z0fdk());
+                        int visibleBottom = view.z0gsk() - scrollPosition.Y;
+                        Size clientSize = this.AutoScrollMinSize;
+                        // The notice sits 3px above the bottom of the larger of the visible extent
+                        // and the client height, e.g. max(800, 600) - 16 - 3 = 781.
+                        float noticeTop = Math.Max(visibleBottom, clientSize.Height) - noticeHeight - 3f;
+                        // It is never placed above 3px below the reference page, e.g. a page
+                        // bottom of 900 moves it from 781 down to 903.
+                        noticeTop = Math.Max(noticeTop, (float)(referencePage.z0lak.Bottom + 3));
+                        int viewWidth = view.z0adk();
+                        clientSize = this.AutoScrollMinSize;
+                        // Right-aligned against the wider of view and client with a 5px margin;
+                        // the width already includes 4px of padding.
+                        notice.z0wdk = new RectangleF(Math.Max(viewWidth, clientSize.Width) - noticeWidth - 5f, noticeTop, noticeWidth, noticeHeight);
+                        items.Add(notice);
+                    }
+                    // The same notice key is appended to every page label after a "|" separator.
+                    string pageText = closure.Info.z0zfk();
+                    z0ZzZzlcj pageLabel = new z0ZzZzlcj();
+                    pageLabel.z0adk = new z0ZzZzznh(closure.Info.z0zfk() + "|" + key.z0hdk(), false);
+                    pageLabel.z0fdk = true;
+                    pageLabel.z0qdk = Color.Transparent;
+                    if (z0ZzZzwaj.z0tdk == 2)
+                    {
+                        pageLabel.z0sdk = Color.DimGray;
+                    }
+                    else
+                    {
+                        pageLabel.z0sdk = Color.Black;
+                    }
+                    // Measured once, because every label shows the same text.
+                    SizeF labelSize = graphics.z0fp(pageLabel.z0ldk(), XFontValue.z0fdk(), 100000, z0ZzZzqvj.z0idk);
+                    int labelWidth = (int)(labelSize.Width + 4f);
+                    for (int pageIndex = 0; pageIndex < pageHost.z0ldk().Count; pageIndex++)
+                    {
+                        // A positive z0sdk caps how many pages are decorated; zero or less means
+                        // no cap.
+                        if (closure.Info.z0sdk > 0 && pageIndex >= closure.Info.z0sdk)
+                        {
+                            break;
+                        }
+                        PrintPage page = pageHost.z0ldk()[pageIndex];
+                        if (closure.Info.z0zfk(64) && closure.Info.z0qdk)
+                        {
+                            Rectangle labelBounds = page.z0lak;
+                            // The label sits just above the page top, e.g. top 100 with PageSpacing 24
+                            // gives Y 77 and height 22; the height never drops below 18.
+                            labelBounds.Y = labelBounds.Top - this.PageSpacing + 1;
+                            labelBounds.Height = Math.Max(this.PageSpacing, 20) - 2;
+                            labelBounds.Width = labelWidth;
+                            // Each page gets its own item with its own bounds; the template
+                            // pageLabel is never added itself.
+                            z0ZzZzlcj label = pageLabel.z0kdk();
+                            label.z0tdk = true;
+                            label.z0wdk = labelBounds;
+                            items.Add(label);
+                        }
+                        Rectangle pageBounds = page.z0lak;
+                        closure.Info.z0hdk = new z0ZzZzznh(pageText, false);
+                        this.z0zfk((object)closure.Info, page);
+                        // When z0mdk is set, z0zfk runs twice, with z0rdk 1 and then 8, and both
+                        // passes add to the same items.
+                        if (closure.Info.z0mdk)
+                        {
+                            closure.Info.z0rdk = 1;
+                            closure.Info.z0zfk(graphics, pageBounds, true, items);
+                            closure.Info.z0rdk = 8;
+                            closure.Info.z0zfk(graphics, pageBounds, true, items);
+                        }
+                        else
+                        {
+                            closure.Info.z0zfk(graphics, pageBounds, true, items);
+                        }
+                    }
+                }
+            }
+            // Any content still held as a plain string is wrapped the same way as the labels, so
+            // all items carry one content type.
+            foreach (z0ZzZzlcj item in items)
+            {
+                if (item.z0adk is string)
+                {
+                    item.z0adk = new z0ZzZzznh((string)item.z0adk, false);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Whether the view lists the features used without a licence
+        /// (ShowNoLicenseFunctionRisk of the behaviour options).
+        /// </summary>
+        private bool z0zfk(RenraNia.Writer.DocumentBehaviorOptions options)
+        {
+            return options != null && options.ShowNoLicenseFunctionRisk;
+        }
+
+        private sealed class PageInfoClosure
+        {
+            public z0ZzZzxvj Info;
+            public z0ZzZzarj Host;
+
+            internal void OnContentReady(object sender, EventArgs e)
+            {
+                // Info.z0ndk runs on the calling thread; its result is passed as sender to
+                // ShowContent, which BeginInvoke runs on the control's thread.
+                Host.BeginInvoke(new EventHandler(ShowContent), new object[] { Info.z0ndk.Invoke(), null });
+            }
+
+            internal void OnRefresh(object sender, EventArgs e)
+            {
+                Host.z0rek_jiejie20250110151206();
+            }
+
+            internal void ShowContent(object sender, EventArgs e)
+            {
+                // The dialog is owned by Host and disposed when it closes.
+                using (z0ZzZzpej dialog = new z0ZzZzpej())
+                {
+                    dialog.ShowInTaskbar = false;
+                    dialog.z0zfk(Convert.ToString(sender));
+                    dialog.ShowDialog(Host);
+                }
+            }
         }
 
         /// <summary>

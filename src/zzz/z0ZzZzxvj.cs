@@ -37,6 +37,11 @@ namespace zzz
         public Color z0pdk;
         public bool Modified;
         public z0ZzZzjbj z0ndk;
+        /// <summary>
+        /// The text of the refresh entry (id 99) the editor view puts on the editor control's
+        /// message panel for these decorations; none while it is empty.
+        /// </summary>
+        public string z0ddk;
 
         public string z0zfk()
         {

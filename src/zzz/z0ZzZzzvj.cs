@@ -183,6 +183,10 @@ namespace zzz
 
 		private bool _IsPointsChanged = false;
 		public int AllHeight = 0;
+		/// <summary>
+		/// The licence request text (z0ZzZzzaj.z0ldk()) at the time the editor view built the items.
+		/// </summary>
+		public string z0ddk;
 		private z0ZzZzlcj focusedItem = null;
 		/// <summary>
 		/// 为了内存监视方便，必须统一调用全部呈示对象的Lose方法
