@@ -2491,6 +2491,14 @@ namespace zzz
             this.OnMouseWheel(e);
         }
 
+        /// <summary>
+        /// The step z0hwk runs (with no value and true); nothing calls z0hwk or shows an effect of
+        /// it, so the step does nothing.
+        /// </summary>
+        private void z0kdk(object p0, bool p1)
+        {
+        }
+
         /// <summary>Static handler the view keeps (z0fok); nothing is done with the call.</summary>
         private static void z0kdk(object sender, EventArgs e)
         {

@@ -552,6 +552,17 @@ namespace RenraNia.WinForms.Controls
         }
 
         /// <summary>
+        /// Keeps the pixel rate of the owner view's pages (its z0fdk) that the view gives the list
+        /// when it creates it.
+        /// </summary>
+        internal void z0zfk(double rate)
+        {
+            this._OwnerPixelRate = rate;
+        }
+
+        private double _OwnerPixelRate = 1d;
+
+        /// <summary>
         /// Whether the layout is out of date (DetectContentSizeOK).
         /// </summary>
         internal bool z0gdk()
