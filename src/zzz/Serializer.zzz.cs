@@ -151,7 +151,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0dsj)
 				{
-					formater.z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0ipj));
+					formater.Style = (RenraNia.Data.ValueFormatStyle)z0ZzZzcmk.z0zfk(reader.Value, z0ipj);
 				}
 				else if ((object)name == (object)z0ymk)
 				{
@@ -290,7 +290,7 @@ namespace zzz
 				}
 				else if ((object)name == (object)z0vnj)
 				{
-					obj.z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0pxk));
+					obj.BarcodeStyle = z0ZzZzcmk.z0zfk(reader.Value, z0pxk);
 				}
 				else if ((object)name == (object)z0rzk)
 				{
@@ -473,7 +473,7 @@ namespace zzz
 						}
 						else
 						{
-							obj.z0zfk(z0qdk(serializer, new RenraNia.Writer.Script.VBScriptItemList()));
+							obj.ScriptItems = z0qdk(serializer, new RenraNia.Writer.Script.VBScriptItemList());
 						}
 					}
 					else if ((object)elementName == (object)z0luj)

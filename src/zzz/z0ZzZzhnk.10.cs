@@ -524,10 +524,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            // This child and the next both go through z0zfk, one with a bool and
-                            // one with a string. When both are present, document order decides
-                            // which call comes last.
-                            o.z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+                            o.IsCollapsed = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
                     else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0fdj)) {
@@ -788,7 +785,7 @@ namespace zzz {
                             // The int read here and the bool read by the z0zfk branch below use
                             // different element names. Each is applied only when its own element
                             // appears.
-                            o.z0ldk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+                            o.OutlineLevel = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
                     else if ((object)(id12_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0ojj)) {

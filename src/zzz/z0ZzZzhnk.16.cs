@@ -453,7 +453,7 @@ namespace zzz
                         }
                         else
                         {
-                            element.z0zfk(XmlConvert.ToInt32(reader.ReadElementString()));
+                            element.TitleStyleIndex = XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == z0txj)
@@ -575,9 +575,7 @@ namespace zzz
                         }
                         else
                         {
-                            // The value from z0iqk is converted to int before the call, so the int
-                            // overload of z0zfk is chosen.
-                            brush.z0zfk((int)z0iqk(reader.ReadElementString()));
+                            brush.Style = z0iqk(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == z0uok)
@@ -776,11 +774,11 @@ namespace zzz
                     }
                     else if ((object)elementName == z0suj)
                     {
-                        element.z0jdk(z0pdk(reader.ReadElementString()));
+                        element.ToolTip = z0pdk(reader.ReadElementString());
                     }
                     else if ((object)elementName == z0lwj)
                     {
-                        element.z0gdk(z0pdk(reader.ReadElementString()));
+                        element.EmitDataFieldName = z0pdk(reader.ReadElementString());
                     }
                     else if ((object)elementName == z0zhj)
                     {
@@ -807,7 +805,7 @@ namespace zzz
                         {
                             // The cast used at this point in the label reader is absent here. The
                             // call binds to whichever z0zfk XTextPieElement itself exposes.
-                            element.z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                            element.Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == z0fbj)
@@ -823,7 +821,7 @@ namespace zzz
                     }
                     else if ((object)elementName == z0llh)
                     {
-                        element.z0fdk(z0pdk(reader.ReadElementString()));
+                        element.JavaScriptForClick = z0pdk(reader.ReadElementString());
                     }
                     else if ((object)elementName == z0ctk)
                     {
@@ -1175,7 +1173,7 @@ namespace zzz
             return RenraNia.Writer.DCBooleanValueHasDefault.True;
         }
 
-        protected internal RenraNia.Writer.Dom.XTextEOFElement ReadXTextEOFElement(bool isNullable, bool checkType)
+        protected internal RenraNia.Writer.Dom.XTextEOFElement z0gak(bool isNullable, bool checkType)
         {
             return null;
         }

@@ -12,7 +12,7 @@ namespace zzz
         /// Builds a ShapeLinesElement from the element under the reader and leaves the reader just
         /// past its end tag. Children may come in any order, and a repeated child is applied again.
         /// </summary>
-        protected internal RenraNia.ShapeEditor.Dom.ShapeLinesElement ReadShapeLinesElement(bool isNullable, bool checkType)
+        protected internal RenraNia.ShapeEditor.Dom.ShapeLinesElement z0yek(bool isNullable, bool checkType)
         {
             XmlReader target = base.Reader;
             RenraNia.ShapeEditor.Dom.ShapeLinesElement element2 = new RenraNia.ShapeEditor.Dom.ShapeLinesElement();
@@ -112,7 +112,7 @@ namespace zzz
         /// Maps stored text to a page number field kind. Matching is exact and case-sensitive, and
         /// text that matches none of the four constants gives a value instead of an error.
         /// </summary>
-        protected internal RenraNia.Writer.Dom.PageInfoValueType ReadPageInfoValueType(string value)
+        protected internal RenraNia.Writer.Dom.PageInfoValueType z0cqk(string value)
         {
             string str = value;
             if (str != z0ZzZzwxg.z0rak)
@@ -198,7 +198,7 @@ namespace zzz
 
         /// <summary>
         /// Builds a ShapeWireLabelElement. Attribute, empty-element and loop handling match
-        /// ReadShapeLinesElement.
+        /// z0yek.
         /// </summary>
         protected internal RenraNia.ShapeEditor.Dom.ShapeWireLabelElement z0uek_jiejie20250110151206(bool isNullable, bool checkType)
         {
@@ -515,7 +515,7 @@ namespace zzz
         /// Maps stored text to a medical formula layout. Unknown text gives FourValuesGeneral, the
         /// same value as the first key.
         /// </summary>
-        protected internal RenraNia.Writer.MedicalExpression.DCMedicalExpressionStyle ReadMedicalExpressionStyle(string value)
+        protected internal RenraNia.Writer.MedicalExpression.DCMedicalExpressionStyle z0jwk(string value)
         {
             if (z0umk == null)
             {

@@ -54,8 +54,8 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
         WriteStartElement(name, ns, ((object)(document)), false, null);
         if ((needType == true)) WriteXsiType(z0ZzZzmlf.z0hdk, string.Empty);
         // -1 marks the unset value and is left out. Every other number, including 0, is written.
-        if ((document.z0itk() != (-1))) {
-            writer.WriteAttributeString(z0ZzZzjhf.z0kdk, null, System.Xml.XmlConvert.ToString(document.z0itk()));
+        if ((document.StyleIndex != (-1))) {
+            writer.WriteAttributeString(z0ZzZzjhf.z0kdk, null, System.Xml.XmlConvert.ToString(document.StyleIndex));
         }
         if ((((RenraNia.Writer.Dom.XTextContainerElement)(document)).z0edk() != 0)) {
             writer.WriteAttributeString(z0ZzZzixg.z0jdk, null, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextContainerElement)(document)).z0edk()));
@@ -97,7 +97,7 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
         }
         z0zfk(z0ZzZzrgf.z0kdk, document.EmitDataFieldName);
         z0zfk(z0ZzZzqzg.z0osk, string.Empty, document.EmitDataSource, false, false);
-        if ((document.AutoFixTextMode != RenraNia.Writer.Dom.DCFixTextMode.None)) {
+        if ((document.AutoFixTextMode != RenraNia.Writer.Dom.DCAutoFixTextMode.None)) {
             writer.WriteElementString(z0ZzZzuzg.z0rqk, null, z0zfk(document.AutoFixTextMode));
         }
         z0zfk(z0ZzZznjf.z0pak, document.LimitedInputChars);
@@ -192,7 +192,7 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
             }
             writer.WriteEndElement();
         }
-        z0zfk(z0ZzZzczg.z0xdk, string.Empty, document.z0tdk(), false, false);
+        z0zfk(z0ZzZzczg.z0xdk, string.Empty, document.CopySource, false, false);
         z0zfk(z0ZzZzphf.z0sak, ((RenraNia.Writer.Dom.XTextContainerElement)(document)).z0idk());
         RenraNia.Writer.Dom.XTextElementList elements = document.ElementsForSerialize;
         int elementCount;
@@ -355,7 +355,7 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
             }
             writer.WriteEndElement();
         }
-        if ((document.MeasureMode != RenraNia.Writer.Dom.DCMeasureMode.None)) {
+        if ((document.MeasureMode != RenraNia.Writer.MeasureMode.Default)) {
             writer.WriteElementString(z0ZzZztkf.z0rqk, null, z0zfk(document.MeasureMode));
         }
         z0zfk(z0ZzZztgf.z0xdk, string.Empty, document.z0kqk(), false, false);
@@ -512,7 +512,7 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
         z0zfk(z0ZzZzikf.z0usk, string.Empty, style.z0vdk(), false, false);
         z0zfk(z0ZzZzxjf.z0nak, string.Empty, style.z0hdk(), false, false);
         z0zfk(z0ZzZzakf.z0jsk, string.Empty, style.GridLineStyle, false, false);
-        z0zfk(z0ZzZzrxg.z0isk, string.Empty, style.z0ndk(), false, false);
+        z0zfk(z0ZzZzrxg.z0isk, string.Empty, style.LabelStyle, false, false);
         z0zfk(z0ZzZzpkf.z0zsk, string.Empty, style.z0wdk(), false, false);
         if ((style.z0udk() != 0)) {
             z0ldk(z0ZzZzggf.z0osk, System.Xml.XmlConvert.ToString(style.z0udk()));
@@ -558,8 +558,8 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
         }
         z0zfk(z0ZzZzcjf.z0adk, source.ConnectionName);
         z0zfk(z0ZzZzehf.z0gsk, source.z0zfk());
-        // Parameter is the default style and is omitted.
-        if ((source.ParameterStyle != RenraNia.Writer.Data.CommandParameterStyle.Parameter)) {
+        // Default is the default style and is omitted.
+        if ((source.ParameterStyle != RenraNia.Data.ParameterStyle.Default)) {
             writer.WriteElementString(z0ZzZznxg.z0uak, null, z0zfk(source.ParameterStyle));
         }
         // A null or empty field list writes no wrapper element, so the two read back the same.
@@ -618,6 +618,115 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
                 throw z0ZzZzknk.z0ldk(((long)(value)), typeof(RenraNia.Writer.DCProcessStates));
         }
         return result;
+    }
+
+    /// <summary>
+    /// Writes a brush: its two colours, its style unless Solid, its image, Repeat only when
+    /// false, and the offsets only when not zero, under the element names the brush reader z0jak
+    /// reads them from. A null brush writes nothing. XBrushStyle has no derived types, so no
+    /// xsi:type is written.
+    /// </summary>
+    protected internal void z0zfk(string n, string ns, RenraNia.Drawing.XBrushStyle o, bool isNullable, bool needType) {
+        z0kdk = Writer;
+        System.Xml.XmlWriter writer = Writer;
+        if (o == null) {
+            return;
+        }
+        if (o.GetType() != typeof(RenraNia.Drawing.XBrushStyle)) {
+            throw CreateUnknownTypeException(o);
+        }
+        WriteStartElement(n, ns, o, false, null);
+        z0zfk(z0ZzZzrff.z0sdk, o.ColorString);
+        z0zfk(z0ZzZzbkf.z0sdk, o.Color2String);
+        if (o.Style != RenraNia.Drawing.XBrushStyleConst.Solid) {
+            writer.WriteElementString(z0ZzZzizg.z0vdk, null, z0zfk(o.Style));
+        }
+        z0zfk(z0ZzZzbxg.z0adk, string.Empty, o.Image, false, false);
+        if (o.Repeat != true) {
+            z0ldk(z0ZzZzdgf.z0kak, System.Xml.XmlConvert.ToString(o.Repeat));
+        }
+        if (o.OffsetX != 0f) {
+            z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(o.OffsetX));
+        }
+        if (o.OffsetY != 0f) {
+            z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(o.OffsetY));
+        }
+        WriteEndElement(o);
+    }
+
+    /// <summary>
+    /// Writes a chart label style: its colour texts as attributes, then Visible only when true
+    /// and the font, under the names the label-style reader z0xsk reads them from. A null style
+    /// writes nothing; the style has no derived types, so no xsi:type is written.
+    /// </summary>
+    protected internal void z0zfk(string n, string ns, RenraNia.Chart.ChartLabelStyle o, bool isNullable, bool needType) {
+        z0kdk = Writer;
+        if (o == null) {
+            return;
+        }
+        if (o.GetType() != typeof(RenraNia.Chart.ChartLabelStyle)) {
+            throw CreateUnknownTypeException(o);
+        }
+        WriteStartElement(n, ns, o, false, null);
+        WriteAttribute(z0ZzZzskf.z0bak, string.Empty, o.ColorValue);
+        WriteAttribute(z0ZzZzldf.z0cdk, string.Empty, o.BackColorValue);
+        WriteAttribute(z0ZzZzmlf.z0wsk, string.Empty, o.BorderColorValue);
+        if (o.Visible != false) {
+            z0ldk(z0ZzZzwxg.z0ksk, System.Xml.XmlConvert.ToString(o.Visible));
+        }
+        z0zfk(z0ZzZzpkf.z0zsk, string.Empty, o.Font, false, false);
+        WriteEndElement(o);
+    }
+
+    /// <summary>
+    /// Writes a page content version: the page index and the version text as attributes, the
+    /// two values the reader z0udk reads. A null item writes nothing.
+    /// </summary>
+    protected internal void z0zfk(string n, string ns, RenraNia.Writer.Dom.PageContentVersionInfo o, bool isNullable, bool needType) {
+        z0kdk = Writer;
+        System.Xml.XmlWriter writer = Writer;
+        if (o == null) {
+            return;
+        }
+        if (o.GetType() != typeof(RenraNia.Writer.Dom.PageContentVersionInfo)) {
+            throw CreateUnknownTypeException(o);
+        }
+        WriteStartElement(n, ns, o, false, null);
+        writer.WriteAttributeString(z0ZzZzwxg.z0rak, null, System.Xml.XmlConvert.ToString(o.PageIndex));
+        WriteAttribute(z0ZzZzezg.z0ssk, string.Empty, o.Version);
+        WriteEndElement(o);
+    }
+
+    /// <summary>
+    /// Writes a list source: its source name, display and value paths, its items and
+    /// BufferItems only when false, under the names the list-source reader z0dek reads them
+    /// from. A null source writes nothing.
+    /// </summary>
+    protected internal void z0zfk(string n, string ns, RenraNia.Writer.Data.ListSourceInfo o, bool isNullable, bool needType) {
+        z0kdk = Writer;
+        System.Xml.XmlWriter writer = Writer;
+        if (o == null) {
+            return;
+        }
+        if (o.GetType() != typeof(RenraNia.Writer.Data.ListSourceInfo)) {
+            throw CreateUnknownTypeException(o);
+        }
+        WriteStartElement(n, ns, o, false, null);
+        z0zfk(z0ZzZzwjf.z0kdk, o.SourceName);
+        z0zfk(z0ZzZzkkf.z0jsk, o.DisplayPath);
+        z0zfk(z0ZzZzyhf.z0kqk, o.ValuePath);
+        RenraNia.Writer.Data.ListItemCollection items = o.Items;
+        if (items != null && items.Count > 0) {
+            writer.WriteStartElement(z0ZzZzlgf.z0ldk, null);
+            for (int i = 0; i < items.Count; i++) {
+                z0zfk(z0ZzZzszg.z0xsk, string.Empty, items[i], true, false);
+            }
+            writer.WriteEndElement();
+        }
+        if (o.BufferItems != true) {
+            z0ldk(z0ZzZzfkf.z0vdk, System.Xml.XmlConvert.ToString(o.BufferItems));
+        }
+        WriteEndElement(o);
     }
 }
 }

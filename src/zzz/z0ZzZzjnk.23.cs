@@ -122,9 +122,9 @@ namespace zzz
 			{
 				z0ldk(global::zzz.z0ZzZzdjf.z0dqk, global::System.Xml.XmlConvert.ToString(((bool)o.z0adk())));
 			}
-			if (((bool)o.z0fdk()) != false)
+			if (o.MultiSelect != false)
 			{
-				z0ldk(global::zzz.z0ZzZzhjf.z0fqk, global::System.Xml.XmlConvert.ToString(((bool)o.z0fdk())));
+				z0ldk(global::zzz.z0ZzZzhjf.z0fqk, global::System.Xml.XmlConvert.ToString(o.MultiSelect));
 			}
 			if (((bool)o.z0wdk()) != false)
 			{
@@ -133,7 +133,7 @@ namespace zzz
 			// Object-valued members pass isNullable false. A null member produces no element at
 			// all.
 			z0zfk(global::zzz.z0ZzZzldf.z0xdk, string.Empty, o.ListSource, false, false);
-			z0zfk(global::zzz.z0ZzZznff.z0usk, o.z0zfk());
+			z0zfk(global::zzz.z0ZzZznff.z0usk, o.ListValueFormatString);
 			// The value is written only when it differs from the z0ZzZzcjf.z0vdk constant, which
 			// serves as the omitted default.
 			if (o.z0sdk() != global::zzz.z0ZzZzcjf.z0vdk)
@@ -699,12 +699,12 @@ namespace zzz
 			}
 			z0zfk(global::zzz.z0ZzZzphf.z0sak, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0odk());
 			z0zfk(global::zzz.z0ZzZzwjf.z0cak, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0pdk());
-			if (((bool)((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0ydk()) == false)
+			if (((bool)((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0adk()) == false)
 			{
-				z0ldk(global::zzz.z0ZzZzzlf.z0ndk, global::System.Xml.XmlConvert.ToString(((bool)((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0ydk())));
+				z0ldk(global::zzz.z0ZzZzzlf.z0ndk, global::System.Xml.XmlConvert.ToString(((bool)((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0adk())));
 			}
 			z0zfk(global::zzz.z0ZzZzgzg.z0sak, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0qdk());
-			global::RenraNia.Writer.Security.UserHistoryInfoList histories = o.z0fdk();
+			global::RenraNia.Writer.Security.UserHistoryInfoList histories = o.UserTrace;
 			if (((object)histories) != ((object)null) && histories.Count > 0)
 			{
 				int historyCount = histories.Count;
@@ -745,10 +745,10 @@ namespace zzz
 			{
 				z0ldk(global::zzz.z0ZzZzbhf.z0dak, global::System.Xml.XmlConvert.ToString(((bool)o.z0cdk())));
 			}
-			z0zfk(global::zzz.z0ZzZzikf.z0usk, o.z0zdk());
-			if (((bool)o.z0pdk()) != false)
+			z0zfk(global::zzz.z0ZzZzikf.z0usk, o.Caption);
+			if (o.Multiline != false)
 			{
-				z0ldk(global::zzz.z0ZzZzihf.z0ask, global::System.Xml.XmlConvert.ToString(((bool)o.z0pdk())));
+				z0ldk(global::zzz.z0ZzZzihf.z0ask, global::System.Xml.XmlConvert.ToString(o.Multiline));
 			}
 			// StringAlignment.Center is the omitted default. Near and Far are written.
 			if (o.z0hsk() != global::System.Drawing.StringAlignment.Center)

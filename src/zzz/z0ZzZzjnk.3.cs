@@ -40,52 +40,52 @@ namespace zzz
 
             // 827 is the default and leaves no element. A saved document therefore holds no trace
             // of this value, and loading has to assume 827 for it.
-            if (!(p2.z0jdk() == 827))
+            if (!(p2.PaperWidth == 827))
             {
                 this.z0ldk(z0ZzZzjkf.z0jdk,
-                System.Xml.XmlConvert.ToString(p2.z0jdk()));
+                System.Xml.XmlConvert.ToString(p2.PaperWidth));
             }
 
             // The same rule applies with default 1169. For example, 1170 writes "1170" and 1169
             // writes nothing.
-            if (!(p2.z0ldk() == 1169))
+            if (!(p2.PaperHeight == 1169))
             {
                 this.z0ldk(z0ZzZzjzg.z0fak,
-                System.Xml.XmlConvert.ToString(p2.z0ldk()));
+                System.Xml.XmlConvert.ToString(p2.PaperHeight));
             }
 
             // This member and the three below all treat 100 as the default. For example, 90 writes
             // "90" and 100 writes nothing.
-            if (!(p2.z0gdk() == 100))
+            if (!(p2.LeftMargin == 100))
             {
                 this.z0ldk(z0ZzZzklf.z0esk,
-                System.Xml.XmlConvert.ToString(p2.z0gdk()));
+                System.Xml.XmlConvert.ToString(p2.LeftMargin));
             }
 
-            if (!(p2.z0hdk() == 100))
+            if (!(p2.TopMargin == 100))
             {
                 this.z0ldk(z0ZzZzpff.z0jsk,
-                System.Xml.XmlConvert.ToString(p2.z0hdk()));
+                System.Xml.XmlConvert.ToString(p2.TopMargin));
             }
 
-            if (!(p2.z0kdk() == 100))
+            if (!(p2.RightMargin == 100))
             {
                 this.z0ldk(z0ZzZzchf.z0ydk,
-                System.Xml.XmlConvert.ToString(p2.z0kdk()));
+                System.Xml.XmlConvert.ToString(p2.RightMargin));
             }
 
-            if (!(p2.z0ddk() == 100))
+            if (!(p2.BottomMargin == 100))
             {
                 this.z0ldk(z0ZzZzijf.z0vdk,
-                System.Xml.XmlConvert.ToString(p2.z0ddk()));
+                System.Xml.XmlConvert.ToString(p2.BottomMargin));
             }
 
             // These booleans default to false and are written only when true, so a present element
             // always reads "true".
-            if (p2.z0zfk())
+            if (p2.Landscape)
             {
                 this.z0ldk(z0ZzZzkff.z0kak,
-                System.Xml.XmlConvert.ToString(p2.z0zfk()));
+                System.Xml.XmlConvert.ToString(p2.Landscape));
             }
 
             if (p2.AutoFitPageSize)
@@ -154,11 +154,11 @@ namespace zzz
             // These two members are written as attributes, not elements, so they must precede
             // every child element written below. Once a child is started, the start tag is closed
             // to further attributes.
-            if (p2.z0ldk() != 0)
+            if (p2.ReferenceCount != 0)
             {
                 writer.WriteAttributeString(
                 z0ZzZzohf.z0dak, null,
-                System.Xml.XmlConvert.ToString(p2.z0ldk()));
+                System.Xml.XmlConvert.ToString(p2.ReferenceCount));
             }
 
             if (p2.z0zfk() != 0)
@@ -350,10 +350,10 @@ namespace zzz
 
             this.z0zfk(z0ZzZzphf.z0sak, p2.z0odk());
             this.z0zfk(z0ZzZzwjf.z0cak, p2.z0pdk());
-            if (!p2.z0ydk())
+            if (!p2.z0adk())
             {
                 this.z0ldk(z0ZzZzzlf.z0ndk,
-                System.Xml.XmlConvert.ToString(p2.z0ydk()));
+                System.Xml.XmlConvert.ToString(p2.z0adk()));
             }
 
             this.z0zfk(z0ZzZzgzg.z0sak, p2.z0qdk());
@@ -667,17 +667,17 @@ namespace zzz
             }
 
             this.z0zfk(z0ZzZzjjf.z0bak, p2.BackgroundTextColorString);
-            // Here the stored default is 1, as in the two checks below. The cast to the enum type
-            // serves only to choose the text name.
-            if (!(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0ldk() == 1))
+            // Top, the property's default, is left out, as the DefaultValue of the two checks
+            // below. The cast to the enum type serves only to choose the text name.
+            if (!(((RenraNia.Writer.Dom.XTextInputFieldElementBase)p2).BorderTextPosition == RenraNia.Writer.Dom.DCBorderTextPosition.Top))
             {
                 writer.WriteElementString(
                 z0ZzZzxff.z0hsk, null,
                 this.z0zfk(
-                ((RenraNia.Writer.Dom.DCBorderTextPosition)(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0ldk()))));
+                ((RenraNia.Writer.Dom.DCBorderTextPosition)(((RenraNia.Writer.Dom.XTextInputFieldElementBase)p2).BorderTextPosition))));
             }
 
-            if (!(p2.z0dsk() == 1))
+            if (!(p2.z0dsk() == RenraNia.Writer.DCFastInputMode.Default))
             {
                 writer.WriteElementString(
                 z0ZzZzrhf.z0sak, null,
@@ -690,7 +690,7 @@ namespace zzz
                 System.Xml.XmlConvert.ToString(p2.z0hsk()));
             }
 
-            if (!(p2.z0udk() == 1))
+            if (!(p2.z0udk() == RenraNia.Writer.MoveFocusHotKeys.Default))
             {
                 this.WriteElementString(
                 z0ZzZzkjf.z0fsk, string.Empty,
@@ -709,13 +709,13 @@ namespace zzz
                 System.Xml.XmlConvert.ToString(p2.z0vdk()));
             }
 
-            // Text is the default and is omitted. The naming helper below covers seven edit styles
-            // and throws for any other value.
-            if (!(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0zfk() == RenraNia.Writer.Dom.InputFieldEditStyle.Text))
+            // Near, the field alignment's default, is omitted; the reader reads the other
+            // StringAlignment texts back into Alignment.
+            if (!(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).Alignment == System.Drawing.StringAlignment.Near))
             {
                 writer.WriteElementString(
                 z0ZzZzmxg.z0eak, null,
-                this.z0zfk(((RenraNia.Writer.Dom.InputFieldEditStyle)(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0zfk()))));
+                this.z0zfk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).Alignment));
             }
 
             if (p2.z0tdk())
@@ -774,9 +774,9 @@ namespace zzz
                 this.z0zfk(((RenraNia.Writer.ContentViewEncryptType)(p2.z0qsk()))));
             }
 
-            // The stored number 2 is the default. Other numbers are cast to DCVisibleState and
+            // Default, the property's DefaultValue, is left out. Other numbers are cast to DCVisibleState and
             // named by the helper below, which throws for anything outside its four members.
-            if (!(p2.z0xdk() == 2))
+            if (!(p2.z0xdk() == (int)RenraNia.Writer.DCVisibleState.Default))
             {
                 writer.WriteElementString(
                 z0ZzZzwhf.z0sak, null,
@@ -812,9 +812,8 @@ namespace zzz
                 System.Xml.XmlConvert.ToString(p2.Height));
             }
 
-            // 31 is the default barcode style number. It is cast to BarcodeStyle only to pick the
-            // text name.
-            if (!(p2.z0zfk() == 31))
+            // Code128 is the property's default and is left out; the style is written by its text name.
+            if (!(p2.z0zfk() == RenraNia.Barcode.BarcodeStyle.Code128))
             {
                 writer.WriteElementString(
                 z0ZzZzfhf.z0jak, null,

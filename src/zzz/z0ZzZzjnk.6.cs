@@ -158,9 +158,9 @@ namespace zzz
             this.WriteStartElement(name, ns, (object)item, false, (System.Xml.Serialization.XmlSerializerNamespaces)null);
             if (needType) this.WriteXsiType(z0ZzZzyxg.z0hdk, string.Empty);
             this.WriteAttribute(z0ZzZzwjf.z0cak, string.Empty, item.Name);
-            if (((object)item.z0zfk() != null))
+            if (((object)item.Value != null))
             {
-                this.WriteValue(item.z0zfk());
+                this.WriteValue(item.Value);
             }
             this.WriteEndElement((object)item);
         }
@@ -197,7 +197,7 @@ namespace zzz
             {
                 writer.WriteElementString(z0ZzZzuxg.z0esk, (string)null, this.z0zfk(item.ThemeType));
             }
-            System.Collections.Generic.List<RenraNia.Drawing.XColorValue> colors = item.z0ldk();
+            System.Collections.Generic.List<RenraNia.Drawing.XColorValue> colors = item.Colors;
             // A null list and an empty list both leave out the wrapper element, so the XML cannot
             // tell them apart.
             if (((object)colors != null) && (colors.Count > 0))
@@ -308,7 +308,7 @@ namespace zzz
             }
             this.z0zfk(z0ZzZzdjf.z0rdk, item.z0sdk());
             this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, item.z0fdk());
-            RenraNia.Writer.Dom.PropertyExpressionInfoList expressions = item.z0edk();
+            RenraNia.Writer.Dom.PropertyExpressionInfoList expressions = item.PropertyExpressions;
             int expressionCount;
             int expressionIndex;
             if (((object)expressions != null) && (expressions.Count > 0))
@@ -369,11 +369,11 @@ namespace zzz
             }
             this.z0zfk(z0ZzZzphf.z0sak, item.z0odk());
             this.z0zfk(z0ZzZzwjf.z0cak, item.z0pdk());
-            if (!item.z0ydk())
+            if (!item.z0adk())
             {
-                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(item.z0ydk()));
+                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(item.z0adk()));
             }
-            this.z0zfk(z0ZzZzgzg.z0sak, item.z0qdk());
+            this.z0zfk(z0ZzZzgzg.z0sak, ((RenraNia.Writer.Dom.XTextObjectElement)item).z0qdk());
             // Unlike the fields above, the values from here to Height are always written, even
             // when they hold zero or false.
             this.z0ldk(z0ZzZzoxg.z0ddk, System.Xml.XmlConvert.ToString(item.IsMultiSelect));

@@ -76,7 +76,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0tek)
                 {
-                    element.z0jdk(reader.z0edk());
+                    element.AutoFixFontSize = reader.z0edk();
                 }
                 else if (name == z0ZzZzvmk.z0dxk)
                 {
@@ -159,7 +159,7 @@ namespace zzz
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
                     {
-                        element.z0zfk(z0qdk(reader, new ValueFormater()));
+                        element.DisplayFormat = z0qdk(reader, new ValueFormater());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0uck)
@@ -187,7 +187,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0gbk)
                 {
-                    element.z0adk(reader.z0wdk());
+                    element.z0cdk(reader.z0edk());
                 }
                 else if (name == z0ZzZzvmk.z0rtj)
                 {
@@ -201,12 +201,12 @@ namespace zzz
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
                     {
-                        element.z0zfk(z0qdk(reader, new EventExpressionInfoList()));
+                        element.EventExpressions = z0qdk(reader, new EventExpressionInfoList());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0qmk)
                 {
-                    element.z0sdk(reader.z0wdk());
+                    element.z0idk(reader.z0wdk());
                 }
                 else if (name == z0ZzZzvmk.z0dvj)
                 {
@@ -253,7 +253,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0hej)
                 {
-                    element.z0hdk((int)z0ZzZzgpj<MoveFocusHotKeys>.z0zfk(reader.z0adk()));
+                    element.MoveFocusHotKey = z0ZzZzgpj<MoveFocusHotKeys>.z0zfk(reader.z0adk());
                 }
                 else if (name == z0ZzZzvmk.z0ock)
                 {
@@ -307,7 +307,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0thj)
                 {
-                    ((XTextFieldElementBase)element).z0ldk(reader.z0wdk());
+                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = reader.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0agj)
                 {
@@ -323,7 +323,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0waj)
                 {
-                    ((XTextFieldElementBase)element).z0jdk(reader.z0kdk(z0tdk));
+                    ((XTextFieldElementBase)element).TextColor = reader.z0kdk(z0tdk);
                 }
                 else if (name == z0ZzZzvmk.z0xoj)
                 {

@@ -87,7 +87,7 @@ namespace zzz
                 p0.z0hdk();
             }
             // Written only when false, so a true value leaves no entry.
-            if (!p1.z0ydk())
+            if (!p1.z0adk())
             {
                 p0.z0ldk(
                     z0ZzZzvmk.z0unj, 
@@ -153,11 +153,11 @@ namespace zzz
                     z0ZzZzvmk.z0sdj, 
                     ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0zfk());
             }
-            if (p1.z0mdk() != 0f)
+            if (p1.OffsetY != 0f)
             {
                 p0.z0ldk(
                     z0ZzZzvmk.z0iak, 
-                    p1.z0mdk());
+                    p1.OffsetY);
             }
             // Only true is written, so the entry is never false.
             if (p1.PrintAsText)
@@ -224,11 +224,11 @@ namespace zzz
                 p1.Width);
             // The raw value is cast to ElementZOrderStyle before conversion. A number with no
             // matching member still reaches the converter.
-            if (p1.z0adk() != 0)
+            if (p1.ZOrderStyle != 0)
             {
                 p0.z0ldk(
                     z0ZzZzvmk.z0mqk, 
-                    z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)p1.z0adk()), 
+                    z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)p1.ZOrderStyle), 
                     z0ZzZzvij.z0ylj.z0kdk);
             }
         }

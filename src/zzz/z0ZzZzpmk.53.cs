@@ -416,11 +416,11 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0gbk)
                 {
-                    cell.z0adk(reader.z0wdk());
+                    cell.z0cdk(reader.z0edk());
                 }
                 else if (name == z0ZzZzvmk.z0qmk)
                 {
-                    cell.z0sdk(reader.z0wdk());
+                    cell.z0idk(reader.z0wdk());
                 }
                 else if (name == z0ZzZzvmk.z0dvj)
                 {

@@ -174,11 +174,11 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0unj)
                 {
-                    ((XTextShapeInputFieldElement)element).ExpressionStyle = XmlConvert.ToBoolean(reader.Value);
+                    ((XTextShapeInputFieldElement)element).z0zfk(XmlConvert.ToBoolean(reader.Value));
                 }
                 else if ((object)name == (object)z0gbk)
                 {
-                    element.z0adk(serializer.z0zfk(reader.Value));
+                    element.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
                 else if ((object)name == (object)z0rtj)
                 {
@@ -190,7 +190,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0qmk)
                 {
-                    element.z0sdk(serializer.z0zfk(reader.Value));
+                    element.z0idk(serializer.z0zfk(reader.Value));
                 }
                 else if ((object)name == (object)z0nvk)
                 {
@@ -235,7 +235,7 @@ namespace zzz
                 else if ((object)name == (object)z0hej)
                 {
                     // The parsed MoveFocusHotKeys value is stored as its underlying int.
-                    element.z0hdk((int)z0ZzZzgpj<MoveFocusHotKeys>.z0zfk(reader.Value));
+                    element.MoveFocusHotKey = z0ZzZzgpj<MoveFocusHotKeys>.z0zfk(reader.Value);
                 }
                 else if ((object)name == (object)z0wrj)
                 {
@@ -267,7 +267,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0thj)
                 {
-                    ((XTextFieldElementBase)element).z0ldk(serializer.z0zfk(reader.Value));
+                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = serializer.z0zfk(reader.Value);
                 }
                 else if ((object)name == (object)z0gjj)
                 {
@@ -451,7 +451,7 @@ namespace zzz
                         {
                             // Same empty-tag rule: an empty tag that carries attributes is still
                             // read so those attributes are applied.
-                            element.z0zfk(z0qdk(serializer, new RenraNia.Data.ValueFormater()));
+                            element.DisplayFormat = z0qdk(serializer, new RenraNia.Data.ValueFormater());
                         }
                     }
                     else if ((object)localName == (object)z0ppk)

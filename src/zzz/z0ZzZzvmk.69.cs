@@ -148,7 +148,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0gbk)
                 {
-                    element.z0adk(serializer.z0zfk(reader.Value));
+                    element.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
                 else if ((object)name == (object)z0rtj)
                 {
@@ -160,7 +160,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0qmk)
                 {
-                    element.z0sdk(serializer.z0zfk(reader.Value));
+                    element.z0idk(serializer.z0zfk(reader.Value));
                 }
                 else if ((object)name == (object)z0nvk)
                 {
@@ -208,7 +208,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0hej)
                 {
-                    element.z0hdk((int)z0ZzZzgpj<MoveFocusHotKeys>.z0zfk(reader.Value));
+                    element.MoveFocusHotKeys = z0ZzZzgpj<MoveFocusHotKeys>.z0zfk(reader.Value);
                 }
                 else if ((object)name == (object)z0ock)
                 {
@@ -248,7 +248,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0thj)
                 {
-                    ((XTextFieldElementBase)element).z0ldk(serializer.z0zfk(reader.Value));
+                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = serializer.z0zfk(reader.Value);
                 }
                 else if ((object)name == (object)z0agj)
                 {
@@ -268,7 +268,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0waj)
                 {
-                    ((XTextFieldElementBase)element).z0jdk(z0ZzZzxbj.z0zfk(reader.Value, z0tfj));
+                    ((XTextFieldElementBase)element).TextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
                 else if ((object)name == (object)z0xoj)
                 {
@@ -296,7 +296,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0fgj)
                 {
-                    element.z0jdk(z0ZzZzcmk.z0zfk(reader.Value, z0wpk));
+                    element.ContentViewEncryptType = (RenraNia.Writer.ContentViewEncryptType)z0ZzZzcmk.z0zfk(reader.Value, z0wpk);
                 }
                 else if ((object)name == (object)z0nck)
                 {
@@ -384,7 +384,7 @@ namespace zzz
                         }
                         else
                         {
-                            element.z0zfk(z0qdk(serializer, new ValueFormater()));
+                            element.DisplayFormat = z0qdk(serializer, new ValueFormater());
                         }
                     }
                     else if ((object)localName == (object)z0ppk)

@@ -60,6 +60,31 @@ namespace RenraNia.Drawing
 			return null;
 		}
 
+		/// <summary>
+		/// The image a value stands for: an Image as it is, an XImageValue's image, image file
+		/// bytes or their BASE64 text decoded; null for anything else.
+		/// </summary>
+		public static Image GetImageValue(object value)
+		{
+			if (value is Image)
+			{
+				return (Image)value;
+			}
+			if (value is XImageValue)
+			{
+				return ((XImageValue)value).Value;
+			}
+			if (value is byte[])
+			{
+				return new XImageValue((byte[])value).Value;
+			}
+			if (value is string)
+			{
+				return new XImageValue((string)value).Value;
+			}
+			return null;
+		}
+
 		public XImageValue()
 		{
 		}
@@ -481,6 +506,25 @@ namespace RenraNia.Drawing
 				return false;
 			}
 			return true;
+		}
+
+		/// <summary>
+		/// A new image value holding the image drawn at the size given (a thumbnail); this value
+		/// itself when it holds no image or the size is not positive.
+		/// </summary>
+		public XImageValue GetThumbnailImage(int width, int height)
+		{
+			Image image = this.Value;
+			if (image == null || width <= 0 || height <= 0)
+			{
+				return this;
+			}
+			Bitmap bmp = new Bitmap(width, height);
+			using (Graphics g = Graphics.FromImage(bmp))
+			{
+				g.DrawImage(image, 0, 0, width, height);
+			}
+			return new XImageValue(bmp);
 		}
 
 		public XImageValue Clone()

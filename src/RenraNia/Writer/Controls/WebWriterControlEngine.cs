@@ -272,7 +272,7 @@ namespace RenraNia.Writer.Controls
         public bool LoadDocumentFromRequestFormData()
         {
             bool result = false;
-            string html = GetContext().RqeuestFormString(GetFormDataName());
+            string html = GetContext().RqeuestFormString(GetSessionDataKey());
             // A missing or empty form field leaves the documents untouched and returns false.
             if (string.IsNullOrEmpty(html) == false)
             {
@@ -487,19 +487,19 @@ namespace RenraNia.Writer.Controls
             settings.ConformanceLevel = ConformanceLevel.Fragment;
             tw = XmlWriter.Create(sb, settings);
             WebWriterControlOptions options = GetOptions();
-            // Callback mode is switched on before PrepareOutput so that the output is prepared for
+            // Callback mode is switched on before the output is prepared (z0zfk) so that it is prepared for
             // a callback.
             options.SetCallbackMode(true);
 
-            PrepareOutput(enableFullPageDraw, false, false);
-            tw.WriteString(GetOutputHtmlBuffer().GetStartString());
-            var styles = new StyleValue2();
-            BuildStyles(styles);
+            this.z0zfk(enableFullPageDraw, false, false);
+            tw.WriteString(GetHtmlBuilder().z0ldk());
+            var styles = new zzz.z0ZzZzxbk();
+            this.z0zfk(styles);
             if (string.IsNullOrEmpty(BorderStyle) == false)
             {
                 styles.SetValue("style", this.BorderStyle);
             }
-            styles.AddValue("class", options.GetWriterControlCssClass());
+            styles.SetValue("class", options.GetWriterControlCssClass());
             Dictionary<string, string> styleValues = styles.ToDictionary();
             tw.WriteStartElement("style");
             tw.WriteAttributeString("type", "text/css");
@@ -531,17 +531,17 @@ namespace RenraNia.Writer.Controls
             }
             DocumentOptionsHelper.ApplyDefaultValues(_DocumentOptions.GetViewOptions(), true);
 
-            // OutputCompleted is false only while WriteDocumentData runs; it is thread-static, so
+            // OutputCompleted is false only while the document data is written; it is thread-static, so
             // it reflects only the current request thread.
             OutputCompleted = false;
             // Callback ids are reset before the document data is written, so ids in this output
             // start afresh.
             CallbackIdManager.Reset();
-            WriteDocumentData(tw);
+            this.WriteHeaderElements(tw);
             OutputCompleted = true;
             tw.WriteString(this.EndScriptString);
             // 写入输出文本
-            tw.WriteRaw(GetOutputHtmlBuffer().GetContentString());
+            tw.WriteRaw(GetHtmlBuilder().z0zfk());
             tw.Flush();
             tw.Close();
             string html = sb.ToString();
@@ -613,7 +613,7 @@ namespace RenraNia.Writer.Controls
             bool result = false;
             if (GetOptions().GetDataPostEncodingMode() == XDataPostEncodingMode.Xml)
             {
-                XTextDocumentList NewDocs = PreprocessHtml(
+                XTextDocumentList NewDocs = z0zfk(
                     html,
                     zzz.z0ZzZzddf.z0uak(GetContext().AbsoluteUri),
                     false,

@@ -25,7 +25,7 @@ namespace RenraNia.Writer.Controls
     /// through to it.
     /// </summary>
     [ComVisible(false)]
-    public class WriterViewControlPackage
+    public partial class WriterViewControlPackage
     {
         public HScrollProperties HorizontalScroll
         {
@@ -879,7 +879,7 @@ namespace RenraNia.Writer.Controls
                 {
                     using (ScriptErrorDialog dlg = new ScriptErrorDialog())
                     {
-                        dlg.Engine = (XVBAEngine)error.Engine;
+                        dlg.Engine = error.Engine;
                         _control.ShowDialogForm(dlg, null, null);
                     }
                 }, WriterImages.ScriptError);

@@ -842,8 +842,8 @@ namespace RenraNia.Writer.Controls
 					"没有名为 \"" + typeName + "\" 的类。" );
 			}
 			result = this.GetSpecifyElements( type );
-			// The result is passed through CheckElementList before it is returned.
-			this.CheckElementList( result );
+			// The result is saved as the last element list returned before it is returned.
+			this.SetBrainBrickObjectModel( result );
 			return result;
 		}
 		/// <summary>
@@ -972,7 +972,7 @@ namespace RenraNia.Writer.Controls
 			// A matched UnlockLogo replaces the version logo with the GetTestLogo image.
 			if( this.UnlockLogo != null && this.UnlockLogo.MatchedCount > 0 )
 			{
-				image = RenraNia.Drawing.XImageValue.LoadFromBase64String( GetTestLogo() );
+				image = RenraNia.Drawing.XImageValue.LoadFromBase64String( GetTestLogo() )?.Value;
 			}
 			// Skips drawing when the invalid area does not touch the logo, so repaints elsewhere
 			// leave it alone.

@@ -15,7 +15,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XFieldBase")]
-    public abstract class XTextFieldElementBase : XTextContainerElement
+    public abstract partial class XTextFieldElementBase : XTextContainerElement
     {
         /// <summary>
         /// Initialize object
@@ -396,6 +396,15 @@ namespace RenraNia.Writer.Dom
         public int z0udk()
         {
             return (int)this._z0eok;
+        }
+
+        /// <summary>
+        /// Set BackgroundTextColor (the readers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0ldk(Color value)
+        {
+            this.BackgroundTextColor = value;
         }
 
         /// <summary>

@@ -1161,6 +1161,25 @@ namespace RenraNia.Writer.Dom
         {
             this.EventExpressions = value;
         }
+
+        /// <summary>
+        /// Set ViewEncryptType from its ContentViewEncryptType number (the readers write it under
+        /// this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0jdk(int value)
+        {
+            this.ViewEncryptType = (ContentViewEncryptType)value;
+        }
+
+        /// <summary>
+        /// Notice from the expression engine that the field's expression names elements of more
+        /// than one kind; nothing in the field hangs on it, so it changes nothing.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0adk(bool value)
+        {
+        }
         #endregion accessors the serializers use
 
     }
