@@ -2008,7 +2008,10 @@ namespace zzz
             {
                 return false;
             }
-            if (cells[target].Focus() == false)
+            // The caret goes to the first content element of the cell (the content list holds
+            // the cells' leaves, not the cells).
+            XTextElement first = cells[target].FirstContentElement;
+            if (first == null || first.Focus() == false)
             {
                 return false;
             }
