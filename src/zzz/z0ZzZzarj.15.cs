@@ -1913,7 +1913,7 @@ namespace zzz
                 ((XTextContainerElement)element).z0fak = z0ZzZzdrj.None;
             }
         }
-    
+
         // Members the editor control (WriterControl) asks of the view under their readable
         // names, with the obfuscated members they stand for.
 
