@@ -311,6 +311,28 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// The caret moved into this part: the element it was at (in the part left) and the one
+        /// it is at now are repainted, and when they differ the editor control raises its
+        /// CurrentElementChanged event.
+        /// </summary>
+        internal void z0kdk(XTextElement oldElement, XTextElement newElement)
+        {
+            if (oldElement != null)
+            {
+                oldElement.InvalidateView();
+            }
+            if (newElement != null && newElement != oldElement)
+            {
+                newElement.InvalidateView();
+            }
+            XTextDocument document = this.OwnerDocument;
+            if (oldElement != newElement && document != null && document.WriterControl != null)
+            {
+                document.WriterControl.OnCurrentElementChanged(EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
         /// Sets the owner document and parent of every element under the part; with
         /// refreshContent the content list is built again.
         /// </summary>
