@@ -559,6 +559,44 @@ namespace RenraNia.Writer.Dom
 
         #endregion
 
+        #region registration and graphics
+
+        /// <summary>
+        /// 注册信息: null while no register code has been checked (HasRegisterCode false, as in an
+        /// unregistered copy); else whether the checked code is valid.
+        /// </summary>
+        public static RegisterInfo RegisterInfo
+        {
+            get
+            {
+                if (!HasRegisterCode())
+                {
+                    return null;
+                }
+                RegisterInfo info = new RegisterInfo();
+                info.IsValidated = z0tek();
+                return info;
+            }
+        }
+
+        [NonSerialized]
+        private GraphicsCache _GraphicsCache = null;
+
+        /// <summary>
+        /// The graphics objects (brushes, pens, fonts) kept while the document is painted; the
+        /// editor control clears them when it resets its state.
+        /// </summary>
+        public GraphicsCache GetGraphicsCache()
+        {
+            if (this._GraphicsCache == null)
+            {
+                this._GraphicsCache = new GraphicsCache();
+            }
+            return this._GraphicsCache;
+        }
+
+        #endregion
+
         #region alerts
 
         [NonSerialized]
