@@ -380,23 +380,6 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        private bool _TabStop = true;
-        /// <summary>
-        /// Whether the Tab key stops at the field
-        /// </summary>
-        [DefaultValue(true)]
-        public bool TabStop
-        {
-            get
-            {
-                return this._TabStop;
-            }
-            set
-            {
-                this._TabStop = value;
-            }
-        }
-
         private System.Drawing.StringAlignment _TextAlignment = System.Drawing.StringAlignment.Center;
         /// <summary>
         /// Alignment of the text under the bars
@@ -522,16 +505,6 @@ namespace RenraNia.Writer.Dom
         public string z0fsk()
         {
             return this.Name;
-        }
-
-
-        /// <summary>
-        /// TabStop (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0hsk()
-        {
-            return this.TabStop;
         }
 
         /// <summary>

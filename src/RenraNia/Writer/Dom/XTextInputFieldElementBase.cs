@@ -674,7 +674,7 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Set TabStop of an input field (the serializers write it under this name)
+        /// Set TabStop of an input field or a shape field (the serializers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public new void z0zfk(bool value)
@@ -683,6 +683,10 @@ namespace RenraNia.Writer.Dom
             if (field != null)
             {
                 field.TabStop = value ? DCBooleanValue.True : DCBooleanValue.False;
+            }
+            else if (this is XTextShapeInputFieldElement)
+            {
+                ((XTextShapeInputFieldElement)this).TabStop = value;
             }
         }
 

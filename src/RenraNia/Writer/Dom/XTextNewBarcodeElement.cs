@@ -119,6 +119,16 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// BarcodeStyle (the writers read it under this name; an object element's own z0kdk is its
+        /// EmitDataFieldName)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new int z0kdk()
+        {
+            return this.BarcodeStyle;
+        }
+
+        /// <summary>
         /// Kind of the barcode
         /// </summary>
         public int getBarcodeType()

@@ -24,6 +24,32 @@ namespace RenraNia.Writer.Dom
         {
         }
 
+        private bool _TabStop = true;
+        /// <summary>
+        /// Whether the Tab key stops at the field
+        /// </summary>
+        [DefaultValue(true)]
+        public bool TabStop
+        {
+            get
+            {
+                return this._TabStop;
+            }
+            set
+            {
+                this._TabStop = value;
+            }
+        }
+
+        /// <summary>
+        /// TabStop (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0hsk()
+        {
+            return this.TabStop;
+        }
+
         private bool _z0kdk = true;
         /// <summary>
         /// First setting of the shape field, true by default; the serializers write it only when
