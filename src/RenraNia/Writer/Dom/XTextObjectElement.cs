@@ -715,23 +715,13 @@ namespace RenraNia.Writer.Dom
             this._z0sdj = value;
         }
 
+        private bool _z0unj = false;
         /// <summary>
-        /// ZOrderStyle (the storage writers read it under this name and write it under the
-        /// attribute key z0mqk; an element's own z0adk tells whether it has no ID)
+        /// True/false value the serializers keep under the attribute key z0unj (the storage
+        /// writers and the XML serializer read it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public new ElementZOrderStyle z0adk()
-        {
-            return this.ZOrderStyle;
-        }
-
-        private bool _z0unj = true;
-        /// <summary>
-        /// True/false value the serializers keep under the attribute key z0unj, true by default;
-        /// the writers write it only when it is false (an element's own z0ydk is its class name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public new bool z0ydk()
+        public bool z0adk()
         {
             return this._z0unj;
         }
