@@ -28,14 +28,5 @@ namespace RenraNia.Writer.Dom
         {
             this._MinInputLength = value;
         }
-
-        private float _SpecifyWidth = 0f;
-        /// <summary>
-        /// Set the specified width the JSON reader reads for a header or footer
-        /// </summary>
-        public void SetSpecifyWidth(float value)
-        {
-            this._SpecifyWidth = value;
-        }
     }
 }
