@@ -1095,6 +1095,19 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// The mark a check box (isCheckBox) or a radio box shows in text for its state: the glyphs
+        /// the RTF writer writes for the two kinds
+        /// </summary>
+        public static string z0zfk(bool isCheckBox, bool isChecked)
+        {
+            if (isCheckBox)
+            {
+                return isChecked ? zzz.z0ZzZztjf.z0xdk : zzz.z0ZzZzixg.z0bdk;
+            }
+            return isChecked ? zzz.z0ZzZzwlf.z0yak : zzz.z0ZzZzegf.z0osk;
+        }
+
+        /// <summary>
         /// SetModifier (the content merger calls it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]

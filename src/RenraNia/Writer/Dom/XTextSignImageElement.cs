@@ -352,6 +352,25 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// SignRange as its number (the storage writers and the signing code read it under this
+        /// name; an object element's own z0fdk is its JavaScriptForDoubleClick)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new int z0fdk()
+        {
+            return (int)this.SignRange;
+        }
+
+        /// <summary>
+        /// Set SignRange from its number (the storage readers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0kdk(int value)
+        {
+            this.SignRange = (RenraNia.Writer.Security.DCSignRange)value;
+        }
+
+        /// <summary>
         /// DefaultSignMode (the serializers read it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
