@@ -246,7 +246,7 @@ namespace zzz
 					}
 					if (xreader.LocalName == z0ZzZzmlf.z0hdk)
 					{
-						z0ZzZzfnk deserializer = new z0ZzZzfnk();
+						System.Xml.Serialization.XmlSerializer deserializer = z0ZzZzwsj.z0ldk(typeof(RenraNia.Writer.Dom.XTextDocument));
 						RenraNia.Writer.Dom.XTextDocument loadedDocument = (RenraNia.Writer.Dom.XTextDocument)deserializer.Deserialize(xreader);
 						if (doc == null)
 						{

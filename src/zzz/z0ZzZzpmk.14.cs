@@ -159,11 +159,11 @@ namespace zzz
 				}
 				else if (text == z0ZzZzvmk.z0bnk)
 				{
-					element.z0zfk(reader.z0wdk());
+					element.SignProviderName = reader.z0wdk();
 				}
 				else if (text == z0ZzZzvmk.z0jrj)
 				{
-					element.z0kdk(reader.z0kdk(z0ZzZzvmk.z0afj));
+					element.SignRange = (RenraNia.Writer.Security.DCSignRange)reader.z0kdk(z0ZzZzvmk.z0afj);
 				}
 				else if (text == z0ZzZzvmk.z0mxk)
 				{

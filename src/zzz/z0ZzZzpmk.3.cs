@@ -96,7 +96,7 @@ namespace zzz
                         }
                         else if ( name == "WhenPrint" )
                         {
-                            p1.z0zfk( p0.z0edk( ) );
+                            p1.PrintWatermark = p0.z0edk( );
                         }
                         else if ( name == "Text" )
                         {
@@ -104,7 +104,7 @@ namespace zzz
                         }
                         else if ( name == "BackgroundColorString" )
                         {
-                            p1.z0zfk( p0.z0kdk( "" ) );
+                            p1.BackColorValue = p0.z0wdk( );
                         }
                         else
                             p0.z0kdk( p1 , name );
@@ -209,8 +209,8 @@ namespace zzz
         /// </summary>
         internal static void z0qdk( XmlTagNode p0 , ObjectParameter p1 )
         {
-            p0.SetAttribute( "Name" , p1.z0kdk( ) );
-            p0.SetAttribute( "DataType" , p1.HorizontalResolution );
+            p0.SetAttribute( "Name" , p1.Name );
+            p0.SetAttribute( "DataType" , p1.Value );
         }
     }
 }

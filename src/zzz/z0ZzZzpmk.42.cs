@@ -186,7 +186,7 @@ public static partial class z0ZzZzpmk
 			// the value-point reader, where the same key sets a text value.
 			if (text == z0ZzZzvmk.z0xsk)
 			{
-				p0.z0kdk(p1);
+				p0.ReadCharElements(p1);
 			}
 			else if (text == z0ZzZzvmk.z0ozk)
 			{

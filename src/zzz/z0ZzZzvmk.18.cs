@@ -206,7 +206,7 @@ namespace zzz
             {
                 writer.z0kdk(z0xaj, config.DebugMode );
             }
-            if ( config.EditValuePointMode != RenraNia.TemperatureChart.EditValuePointType.Circle )
+            if ( config.EditValuePointMode != RenraNia.TemperatureChart.EditValuePointEventHandleMode.None )
             {
                 writer.z0ldk(z0dek, z0qdk(config.EditValuePointMode));
             }
@@ -281,7 +281,7 @@ namespace zzz
                 writer.z0kdk(z0kwj, config.Readonly);
             }
             writer.z0ldk(z0kuj, config.SQLTextForHeaderLabel);
-            if ( config.SelectionMode != RenraNia.TemperatureChart.TimeLineSelectionMode.Zone)
+            if ( config.SelectionMode != RenraNia.TemperatureChart.DCTimeLineSelectionMode.ByStep)
             {
                 writer.z0ldk(z0ypj, z0qdk(config.SelectionMode));
             }

@@ -312,10 +312,10 @@ namespace zzz
             writer.z0ldk(z0esj, element.SignErrorMessage);
 
             writer.z0ldk(z0eaj, element.SignMessage);
-            writer.z0ldk(z0bnk, element.z0wdk());
-            if (element.z0fdk() != 1)
+            writer.z0ldk(z0bnk, element.SignProviderName);
+            if ((int)element.SignRange != 1)
             {
-                writer.z0ldk(z0jrj, z0qdk((RenraNia.Writer.Security.DCSignRange)element.z0fdk()));
+                writer.z0ldk(z0jrj, z0qdk(element.SignRange));
             }
             writer.z0ldk(z0mxk, element.z0zfk());
             writer.z0ldk(z0hnk, element.z0sdk());

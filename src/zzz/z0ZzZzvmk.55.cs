@@ -64,9 +64,9 @@ public static partial class z0ZzZzvmk
 				else if ( (object)name == (object)z0eaj )
 					element.SignMessage = context.z0zfk( reader.Value );
 				else if ( (object)name == (object)z0bnk )
-					element.z0zfk( context.z0zfk( reader.Value ) );
+					element.SignProviderName = context.z0zfk( reader.Value );
 				else if ( (object)name == (object)z0jrj )
-					element.z0kdk( z0ZzZzcmk.z0zfk( reader.Value , z0afj ) );
+					element.SignRange = (RenraNia.Writer.Security.DCSignRange)z0ZzZzcmk.z0zfk( reader.Value , z0afj );
 				else if ( (object)name == (object)z0mxk )
 					element.SignTime = z0ZzZzcmk.z0kdk( reader.Value );
 				else if ( (object)name == (object)z0hnk )

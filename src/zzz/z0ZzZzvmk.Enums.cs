@@ -105,5 +105,18 @@ namespace zzz
             }
             return z0ZzZzkbj.z0hdk((int)value);
         }
+
+        /// <summary>
+        /// Text form of a sign element's signed range, from the table its readers parse it with; values
+        /// outside the 9 names go to the number fallback.
+        /// </summary>
+        internal static string z0qdk(RenraNia.Writer.Security.DCSignRange value)
+        {
+            if ((int)value >= 0 && (int)value < 9)
+            {
+                return z0afj[(int)value];
+            }
+            return z0ZzZzkbj.z0hdk((int)value);
+        }
     }
 }

@@ -568,5 +568,13 @@ namespace zzz
             reader.ReadEndElement();
             return element;
         }
+
+        /// <summary>
+        /// Meets a root element of neither document name; nothing is read from it, so the loader returns no
+        /// document.
+        /// </summary>
+        internal static void z0qdk(object owner, string elementName)
+        {
+        }
     }
 }
