@@ -76,7 +76,7 @@ namespace zzz
             }
             if (p1.OffsetY != 0f)
             {
-                p0.z0ldk(z0iak, p1.z0mdk());
+                p0.z0ldk(z0iak, p1.OffsetY);
             }
             if (p1.PrintVisibility != RenraNia.Writer.ElementVisibility.Undefine)
             {

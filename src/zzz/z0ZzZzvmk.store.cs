@@ -576,5 +576,32 @@ namespace zzz
         internal static void z0qdk(object owner, string elementName)
         {
         }
+
+        /// <summary>
+        /// Writes a list binding as the attributes its reader reads: the flags only when they differ from
+        /// their defaults, the next target through its name table.
+        /// </summary>
+        internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Writer.Data.LinkListBindingInfo info)
+        {
+            if (info.AutoSetFirstItems)
+            {
+                writer.z0kdk(z0btk, info.AutoSetFirstItems);
+            }
+            if (!info.AutoUpdateTargetElement)
+            {
+                writer.z0kdk(z0mij, info.AutoUpdateTargetElement);
+            }
+            if (info.IsRoot)
+            {
+                writer.z0kdk(z0lak, info.IsRoot);
+            }
+            if (info.NextTarget != 0)
+            {
+                writer.z0ldk(z0eqk, z0qdk(info.NextTarget));
+            }
+            writer.z0ldk(z0pij, info.NextTargetID);
+            writer.z0ldk(z0yzk_caldavel20250110151206, info.ProviderName);
+            writer.z0ldk(z0iaj, info.UserFlag);
+        }
     }
 }

@@ -33,7 +33,7 @@ namespace RenraNia.Writer.Dom
     [Microsoft.VisualBasic.ComClass("4D17869C-1B83-4655-AE1C-1154F7361203", "A453153D-9B11-42B7-B978-175D9E5A30D1")]
     [ComVisible(true), Guid("4D17869C-1B83-4655-AE1C-1154F7361203"), ClassInterface(ClassInterfaceType.None)]
     [DCPublishAPI]
-    public class XTextCharElement : XTextElement, IXTextCharElement
+    public partial class XTextCharElement : XTextElement, IXTextCharElement
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static readonly string ZWJ;
