@@ -99,11 +99,11 @@ namespace zzz{
 
             if (p1.z0tsk() != 0f)
                 p0.z0ldk(zzz.z0ZzZzvmk.z0jaj, p1.z0tsk());
-            if ((int)p1.z0qdk() != 0)
-                p0.z0ldk(zzz.z0ZzZzvmk.z0srk, zzz.z0ZzZzvmk.z0qdk(p1.z0qdk()), zzz.z0ZzZzvij.z0ylj.z0kdk);
+            if ((int)p1.CharacterCircle != 0)
+                p0.z0ldk(zzz.z0ZzZzvmk.z0srk, z0ZzZzgpj<RenraNia.Drawing.CharacterCircleStyles>.z0ldk(p1.CharacterCircle), zzz.z0ZzZzvij.z0ylj.z0kdk);
 
-            if (p1.z0ndk() != -1)
-                p0.z0ldk(zzz.z0ZzZzvmk.z0usk, p1.z0ndk());
+            if (p1.CommentIndex != -1)
+                p0.z0ldk(zzz.z0ZzZzvmk.z0usk, p1.CommentIndex);
             if (p1.z0xsk())
                 p0.z0ldk(zzz.z0ZzZzvmk.z0ryj, p1.z0xsk());
 
@@ -137,7 +137,7 @@ namespace zzz{
                 p0.z0ldk(zzz.z0ZzZzvmk.z0msj, p1.z0fdk());
 
             if ((int)p1.LayoutDirection != 0)
-                p0.z0ldk(zzz.z0ZzZzvmk.z0ruk, zzz.z0ZzZzvmk.z0qdk(p1.LayoutDirection), zzz.z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(zzz.z0ZzZzvmk.z0ruk, z0ZzZzgpj<RenraNia.Writer.ContentLayoutDirectionStyle>.z0ldk(p1.LayoutDirection), zzz.z0ZzZzvij.z0ylj.z0kdk);
             if (((RenraNia.Drawing.ContentStyle)p1).z0ydk() != 0f)
                 p0.z0ldk(zzz.z0ZzZzvmk.z0wpj, ((RenraNia.Drawing.ContentStyle)p1).z0ydk());
 
@@ -151,8 +151,8 @@ namespace zzz{
 
             if (p1.z0hqk())
                 p0.z0ldk(zzz.z0ZzZzvmk.z0otk, p1.z0hqk());
-            if (p1.z0vdk() != -1)
-                p0.z0ldk(zzz.z0ZzZzvmk.z0vdj, p1.z0vdk());
+            if (p1.TitleLevel != -1)
+                p0.z0ldk(zzz.z0ZzZzvmk.z0vdj, p1.TitleLevel);
 
             // BorderColor
             System.Drawing.Color borderColor = p1.z0mdk();
@@ -161,8 +161,8 @@ namespace zzz{
             if (borderColor.ToArgb() != System.Drawing.Color.Empty.ToArgb())
                 p0.z0ldk(zzz.z0ZzZzvmk.z0bej, borderColor);
 
-            if (p1.z0xdk().ToArgb() != 16777215)
-                p0.z0ldk(zzz.z0ZzZzvmk.z0lzk, p1.z0xdk());
+            if (p1.UnderlineColor.ToArgb() != 16777215)
+                p0.z0ldk(zzz.z0ZzZzvmk.z0lzk, p1.UnderlineColor);
             if (((RenraNia.Drawing.ContentStyle)p1).z0pdk())
                 p0.z0ldk(zzz.z0ZzZzvmk.z0klj, ((RenraNia.Drawing.ContentStyle)p1).z0pdk());
 
