@@ -603,5 +603,225 @@ namespace zzz
             writer.z0ldk(z0yzk_caldavel20250110151206, info.ProviderName);
             writer.z0ldk(z0iaj, info.UserFlag);
         }
+
+        /// <summary>
+        /// Fills the given comment from the element under the reader, the attributes and the attribute list
+        /// its writer writes, and returns the same instance; the reader ends past the element.
+        /// </summary>
+        internal static RenraNia.Writer.Dom.DocumentComment z0qdk(z0ZzZzxmk serializer, RenraNia.Writer.Dom.DocumentComment comment)
+        {
+            XmlReader reader = serializer.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0wak)
+                {
+                    comment.BindingUserTrack = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0vyj)
+                {
+                    comment.BorderColor = z0ZzZzxbj.z0zfk(reader.Value, System.Drawing.Color.Red);
+                }
+                else if ((object)name == (object)z0jok)
+                {
+                    comment.ForeColor = z0ZzZzxbj.z0zfk(reader.Value, System.Drawing.Color.Black);
+                }
+                else if ((object)name == (object)z0cgj)
+                {
+                    comment.ID = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0usk)
+                {
+                    comment.CreatorIndex = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0ntj)
+                {
+                    comment.AuthorID = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0bwj)
+                {
+                    comment.BackColor = z0ZzZzxbj.z0zfk(reader.Value, System.Drawing.Color.Empty);
+                }
+                else if ((object)name == (object)z0ioj)
+                {
+                    comment.Author = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0snj)
+                {
+                    comment.SetCreationTime(z0ZzZzcmk.z0kdk(reader.Value));
+                }
+                else if ((object)name == (object)z0xsk)
+                {
+                    comment.Text = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0eck)
+                {
+                    comment.Index = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0tbj)
+                {
+                    comment.Title = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0nck)
+                {
+                    comment.Visible = XmlConvert.ToBoolean(reader.Value);
+                }
+            }
+            reader.MoveToElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Skip();
+                return comment;
+            }
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            XmlNodeType nodeType = reader.NodeType;
+            while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
+            {
+                if (nodeType == XmlNodeType.Element)
+                {
+                    if ((object)reader.LocalName == (object)z0uuk && !reader.IsEmptyElement)
+                    {
+                        comment.Attributes = z0qdk(serializer, new RenraNia.Writer.Dom.XAttributeList());
+                    }
+                    else
+                    {
+                        serializer.z0zfk((object)comment, reader.LocalName);
+                    }
+                }
+                reader.MoveToContent();
+                nodeType = reader.NodeType;
+            }
+            reader.ReadEndElement();
+            return comment;
+        }
+
+        /// <summary>
+        /// Fills the given rectangle from the element under the reader, the attributes and the own style its
+        /// writer writes (the internal format's ellipse reader sets the same members), and returns it.
+        /// </summary>
+        internal static RenraNia.ShapeEditor.Dom.ShapeRectangleElement z0qdk(z0ZzZzxmk serializer, RenraNia.ShapeEditor.Dom.ShapeRectangleElement rect)
+        {
+            XmlReader reader = serializer.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0zwj)
+                {
+                    rect.z0jdk(z0ZzZzcmk.z0ldk(reader.Value));
+                }
+                else if ((object)name == (object)z0xik)
+                {
+                    rect.z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
+                }
+                else if ((object)name == (object)z0agj)
+                {
+                    rect.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0xsk)
+                {
+                    rect.z0zfk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0aik)
+                {
+                    rect.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                }
+                else if ((object)name == (object)z0pok)
+                {
+                    rect.z0kdk(z0ZzZzcmk.z0ldk(reader.Value));
+                }
+                else if ((object)name == (object)z0cgj)
+                {
+                    ((RenraNia.ShapeEditor.Dom.ShapeElement)rect).z0zfk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0mwj)
+                {
+                    rect.Resizeable = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0nck)
+                {
+                    ((RenraNia.ShapeEditor.Dom.ShapeElement)rect).z0kdk(XmlConvert.ToBoolean(reader.Value));
+                }
+            }
+            reader.MoveToElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Skip();
+                return rect;
+            }
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            XmlNodeType nodeType = reader.NodeType;
+            while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
+            {
+                if (nodeType == XmlNodeType.Element)
+                {
+                    if ((object)reader.LocalName == (object)z0ynj && !reader.IsEmptyElement)
+                    {
+                        ((RenraNia.ShapeEditor.Dom.ShapeElement)rect).z0zfk(z0qdk(serializer, new RenraNia.Drawing.ContentStyle()));
+                    }
+                    else
+                    {
+                        serializer.z0zfk((object)rect, reader.LocalName);
+                    }
+                }
+                reader.MoveToContent();
+                nodeType = reader.NodeType;
+            }
+            reader.ReadEndElement();
+            return rect;
+        }
+
+        /// <summary>
+        /// Fills the given shape element from the element under the reader, the attributes and the own style
+        /// its writer writes, and returns it.
+        /// </summary>
+        internal static RenraNia.ShapeEditor.Dom.ShapeElement z0qdk(z0ZzZzxmk serializer, RenraNia.ShapeEditor.Dom.ShapeElement value)
+        {
+            XmlReader reader = serializer.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0cgj)
+                {
+                    value.z0zfk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0agj)
+                {
+                    value.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0nck)
+                {
+                    value.z0kdk(XmlConvert.ToBoolean(reader.Value));
+                }
+            }
+            reader.MoveToElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Skip();
+                return value;
+            }
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            XmlNodeType nodeType = reader.NodeType;
+            while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
+            {
+                if (nodeType == XmlNodeType.Element)
+                {
+                    if ((object)reader.LocalName == (object)z0ynj && !reader.IsEmptyElement)
+                    {
+                        value.z0zfk(z0qdk(serializer, new RenraNia.Drawing.ContentStyle()));
+                    }
+                    else
+                    {
+                        serializer.z0zfk((object)value, reader.LocalName);
+                    }
+                }
+                reader.MoveToContent();
+                nodeType = reader.NodeType;
+            }
+            reader.ReadEndElement();
+            return value;
+        }
     }
 }
