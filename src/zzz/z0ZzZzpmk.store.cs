@@ -319,5 +319,199 @@ namespace zzz
                 writer.z0fdk();
             }
         }
+
+        /// <summary>
+        /// Fills the given medical expression element from a JSON object, the properties its writer writes, and
+        /// returns it; the reader ends on the object's closing token.
+        /// </summary>
+        internal static RenraNia.Writer.Dom.XTextNewMedicalExpressionElement z0qdk(z0ZzZznmk reader, RenraNia.Writer.Dom.XTextNewMedicalExpressionElement element)
+        {
+            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+            {
+                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+                {
+                    continue;
+                }
+                string name = (string)reader.z0cdk();
+                if (!reader.z0cfk())
+                {
+                    continue;
+                }
+                if (name == z0ZzZzvmk.z0cgj)
+                {
+                    ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(reader.z0wdk());
+                }
+                else if (name == z0ZzZzvmk.z0ptk)
+                {
+                    ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(reader.z0gdk());
+                }
+                else if (name == z0ZzZzvmk.z0rzk)
+                {
+                    element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)reader.z0kdk(z0ZzZzvmk.z0gpj);
+                }
+                else if (name == z0ZzZzvmk.z0yuj)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(reader.z0edk());
+                }
+                else if (name == z0ZzZzvmk.z0cik)
+                {
+                    element.EmitDataFieldName = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0unj)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk(reader.z0edk());
+                }
+                else if (name == z0ZzZzvmk.z0gbk)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0hdk(reader.z0wdk());
+                }
+                else if (name == z0ZzZzvmk.z0qmk)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(reader.z0wdk());
+                }
+                else if (name == z0ZzZzvmk.z0mrk)
+                {
+                    element.ExpressionStyle = (RenraNia.Writer.MedicalExpression.DCMedicalExpressionStyle)reader.z0kdk(z0ZzZzvmk.z0cpk);
+                }
+                else if (name == z0ZzZzvmk.z0zwj)
+                {
+                    element.Height = reader.z0qdk();
+                }
+                else if (name == z0ZzZzvmk.z0xfj)
+                {
+                    element.JavaScriptForClick = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0tzk)
+                {
+                    element.JavaScriptForDoubleClick = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0ock)
+                {
+                    element.Name = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0sdj)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk(reader.z0qdk());
+                }
+                else if (name == z0ZzZzvmk.z0iak)
+                {
+                    element.OffsetY = reader.z0qdk();
+                }
+                else if (name == z0ZzZzvmk.z0gbj_caldavel20250110151206)
+                {
+                    element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.z0kdk(z0ZzZzvmk.z0fej);
+                }
+                else if (name == z0ZzZzvmk.z0gbj_jiejie20250110151206)
+                {
+                    element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.z0kdk(z0ZzZzvmk.z0fej);
+                }
+                else if (name == z0ZzZzvmk.z0hyj)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk(reader.z0wdk());
+                }
+                else if (name == z0ZzZzvmk.z0agj)
+                {
+                    element.StyleIndex = reader.z0gdk();
+                }
+                else if (name == z0ZzZzvmk.z0xsk)
+                {
+                    element.Text = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0xoj)
+                {
+                    element.ToolTip = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0dvk)
+                {
+                    element.UserFlags = reader.z0gdk();
+                }
+                else if (name == z0ZzZzvmk.z0gnj_caldavel20250110151206)
+                {
+                    element.VAlign = (RenraNia.Drawing.VerticalAlignStyle)reader.z0kdk(z0ZzZzvmk.z0srj);
+                }
+                else if (name == z0ZzZzvmk.z0gnj_jiejie20250110151206)
+                {
+                    element.VAlign = (RenraNia.Drawing.VerticalAlignStyle)reader.z0kdk(z0ZzZzvmk.z0srj);
+                }
+                else if (name == z0ZzZzvmk.z0kyj)
+                {
+                    element.ValueExpression = reader.z0wdk();
+                }
+                else if (name == z0ZzZzvmk.z0nck)
+                {
+                    element.Visible = reader.z0edk();
+                }
+                else if (name == z0ZzZzvmk.z0pok)
+                {
+                    element.Width = reader.z0qdk();
+                }
+                else if (name == z0ZzZzvmk.z0mqk)
+                {
+                    element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)reader.z0kdk(z0ZzZzvmk.z0vek);
+                }
+                else if (name == z0ZzZzvmk.z0uuk)
+                {
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    {
+                        element.Attributes = z0qdk(reader, new RenraNia.Writer.Dom.XAttributeList());
+                    }
+                }
+                else if (name == z0ZzZzvmk.z0ppk)
+                {
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    {
+                        element.EmitDataSource = z0qdk(reader, new RenraNia.Writer.Data.DCEmitDataSource());
+                    }
+                }
+                else if (name == z0ZzZzvmk.z0lqk)
+                {
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    {
+                        element.LinkInfo = z0qdk(reader, new RenraNia.Common.HyperlinkInfo());
+                    }
+                }
+                else if (name == z0ZzZzvmk.z0mnj)
+                {
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    {
+                        element.PropertyExpressions = z0qdk(reader, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
+                    }
+                }
+                else if (name == z0ZzZzvmk.z0nej_caldavel20250110151206)
+                {
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    {
+                        element.ScriptItems = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList());
+                    }
+                }
+                else if (name == z0ZzZzvmk.z0nej_jiejie20250110151206)
+                {
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    {
+                        element.ScriptItems = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList());
+                    }
+                }
+                else if (name == z0ZzZzvmk.z0ygj)
+                {
+                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    {
+                        RenraNia.Writer.MedicalExpression.MedicalExpressionValueList values = new RenraNia.Writer.MedicalExpression.MedicalExpressionValueList();
+                        while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndArray)
+                        {
+                            if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                            {
+                                values.Add(z0qdk(reader, new RenraNia.Common.DCNameValueItem()));
+                            }
+                        }
+                        element.Values = values;
+                    }
+                }
+                else
+                {
+                    reader.z0kdk((object)element, name);
+                }
+            }
+            return element;
+        }
     }
 }

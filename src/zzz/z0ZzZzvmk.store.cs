@@ -823,5 +823,224 @@ namespace zzz
             reader.ReadEndElement();
             return value;
         }
+
+        /// <summary>
+        /// Fills the given medical expression element from the element under the reader, the attributes, lists
+        /// and values its writer writes, and returns it; the reader ends past the element.
+        /// </summary>
+        internal static RenraNia.Writer.Dom.XTextNewMedicalExpressionElement z0qdk(z0ZzZzxmk serializer, RenraNia.Writer.Dom.XTextNewMedicalExpressionElement element)
+        {
+            XmlReader reader = serializer.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                string name = reader.LocalName;
+                if ((object)name == (object)z0cgj)
+                {
+                    ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0ptk)
+                {
+                    ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                }
+                else if ((object)name == (object)z0rzk)
+                {
+                    element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)z0ZzZzcmk.z0zfk(reader.Value, z0gpj);
+                }
+                else if ((object)name == (object)z0yuj)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0cik)
+                {
+                    element.EmitDataFieldName = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0unj)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk(XmlConvert.ToBoolean(reader.Value));
+                }
+                else if ((object)name == (object)z0gbk)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0hdk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0qmk)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0mrk)
+                {
+                    element.ExpressionStyle = (RenraNia.Writer.MedicalExpression.DCMedicalExpressionStyle)z0ZzZzcmk.z0zfk(reader.Value, z0cpk);
+                }
+                else if ((object)name == (object)z0zwj)
+                {
+                    element.Height = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0xfj)
+                {
+                    element.JavaScriptForClick = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0tzk)
+                {
+                    element.JavaScriptForDoubleClick = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0ock)
+                {
+                    element.Name = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0sdj)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
+                }
+                else if ((object)name == (object)z0iak)
+                {
+                    element.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0gbj_caldavel20250110151206)
+                {
+                    element.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
+                }
+                else if ((object)name == (object)z0gbj_jiejie20250110151206)
+                {
+                    element.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
+                }
+                else if ((object)name == (object)z0hyj)
+                {
+                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk(serializer.z0zfk(reader.Value));
+                }
+                else if ((object)name == (object)z0agj)
+                {
+                    element.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0xsk)
+                {
+                    element.Text = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0xoj)
+                {
+                    element.ToolTip = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0dvk)
+                {
+                    element.UserFlags = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0gnj_caldavel20250110151206)
+                {
+                    element.VAlign = (RenraNia.Drawing.VerticalAlignStyle)z0ZzZzcmk.z0zfk(reader.Value, z0srj);
+                }
+                else if ((object)name == (object)z0gnj_jiejie20250110151206)
+                {
+                    element.VAlign = (RenraNia.Drawing.VerticalAlignStyle)z0ZzZzcmk.z0zfk(reader.Value, z0srj);
+                }
+                else if ((object)name == (object)z0kyj)
+                {
+                    element.ValueExpression = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0nck)
+                {
+                    element.Visible = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0pok)
+                {
+                    element.Width = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0mqk)
+                {
+                    element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vek);
+                }
+            }
+            reader.MoveToElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Skip();
+                return element;
+            }
+            reader.ReadStartElement();
+            reader.MoveToContent();
+            XmlNodeType nodeType = reader.NodeType;
+            while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
+            {
+                if (nodeType == XmlNodeType.Element)
+                {
+                    string elementName = reader.LocalName;
+                    if ((object)elementName == (object)z0uuk && !reader.IsEmptyElement)
+                    {
+                        element.Attributes = z0qdk(serializer, new RenraNia.Writer.Dom.XAttributeList());
+                    }
+                    else if ((object)elementName == (object)z0ppk && !reader.IsEmptyElement)
+                    {
+                        element.EmitDataSource = z0qdk(serializer, new RenraNia.Writer.Data.DCEmitDataSource());
+                    }
+                    else if ((object)elementName == (object)z0lqk && !reader.IsEmptyElement)
+                    {
+                        element.LinkInfo = z0qdk(serializer, new RenraNia.Common.HyperlinkInfo());
+                    }
+                    else if ((object)elementName == (object)z0mnj && !reader.IsEmptyElement)
+                    {
+                        element.PropertyExpressions = z0qdk(serializer, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
+                    }
+                    else if ((object)elementName == (object)z0nej_caldavel20250110151206 && !reader.IsEmptyElement)
+                    {
+                        element.ScriptItems = z0qdk(serializer, new RenraNia.Writer.Script.VBScriptItemList());
+                    }
+                    else if ((object)elementName == (object)z0nej_jiejie20250110151206 && !reader.IsEmptyElement)
+                    {
+                        element.ScriptItems = z0qdk(serializer, new RenraNia.Writer.Script.VBScriptItemList());
+                    }
+                    else if ((object)elementName == (object)z0ygj && !reader.IsEmptyElement)
+                    {
+                        // One z0uoj child per value.
+                        RenraNia.Writer.MedicalExpression.MedicalExpressionValueList values = new RenraNia.Writer.MedicalExpression.MedicalExpressionValueList();
+                        reader.ReadStartElement();
+                        reader.MoveToContent();
+                        XmlNodeType itemType = reader.NodeType;
+                        while (itemType != XmlNodeType.EndElement && itemType != XmlNodeType.None)
+                        {
+                            if (itemType == XmlNodeType.Element && (object)reader.LocalName == (object)z0uoj)
+                            {
+                                values.Add(z0qdk(serializer, new RenraNia.Common.DCNameValueItem()));
+                            }
+                            else
+                            {
+                                reader.Skip();
+                            }
+                            reader.MoveToContent();
+                            itemType = reader.NodeType;
+                        }
+                        reader.ReadEndElement();
+                        element.Values = values;
+                    }
+                    else
+                    {
+                        serializer.z0zfk((object)element, elementName);
+                    }
+                }
+                reader.MoveToContent();
+                nodeType = reader.NodeType;
+            }
+            reader.ReadEndElement();
+            return element;
+        }
+
+        /// <summary>
+        /// Fills a name/value item from the attributes its writer writes (name under z0ock, value under z0uoj)
+        /// and returns it; the reader ends past the element.
+        /// </summary>
+        internal static RenraNia.Common.DCNameValueItem z0qdk(z0ZzZzxmk serializer, RenraNia.Common.DCNameValueItem item)
+        {
+            XmlReader reader = serializer.z0jdk();
+            while (reader.MoveToNextAttribute())
+            {
+                if ((object)reader.LocalName == (object)z0ock)
+                {
+                    item.Name = serializer.z0zfk(reader.Value);
+                }
+                else if ((object)reader.LocalName == (object)z0uoj)
+                {
+                    item.z0zfk(serializer.z0zfk(reader.Value));
+                }
+            }
+            reader.MoveToElement();
+            reader.Skip();
+            return item;
+        }
     }
 }
