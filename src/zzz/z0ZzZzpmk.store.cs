@@ -401,10 +401,6 @@ namespace zzz
                 {
                     element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.z0kdk(z0ZzZzvmk.z0fej);
                 }
-                else if (name == z0ZzZzvmk.z0gbj_jiejie20250110151206)
-                {
-                    element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.z0kdk(z0ZzZzvmk.z0fej);
-                }
                 else if (name == z0ZzZzvmk.z0hyj)
                 {
                     ((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk(reader.z0wdk());
@@ -426,10 +422,6 @@ namespace zzz
                     element.UserFlags = reader.z0gdk();
                 }
                 else if (name == z0ZzZzvmk.z0gnj_caldavel20250110151206)
-                {
-                    element.VAlign = (RenraNia.Drawing.VerticalAlignStyle)reader.z0kdk(z0ZzZzvmk.z0srj);
-                }
-                else if (name == z0ZzZzvmk.z0gnj_jiejie20250110151206)
                 {
                     element.VAlign = (RenraNia.Drawing.VerticalAlignStyle)reader.z0kdk(z0ZzZzvmk.z0srj);
                 }
@@ -478,13 +470,6 @@ namespace zzz
                     }
                 }
                 else if (name == z0ZzZzvmk.z0nej_caldavel20250110151206)
-                {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
-                    {
-                        element.ScriptItems = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList());
-                    }
-                }
-                else if (name == z0ZzZzvmk.z0nej_jiejie20250110151206)
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
                     {

@@ -1097,36 +1097,38 @@ namespace zzz
             z0hwj = global::System.Drawing.Color.Empty;
         }
 
-        // Names the designer file lacks; each holds its own name as the others do.
+        // Names the designer file lacks; each holds its own name as the others do. The _jiejie and
+        // _caldavel spellings of one name are that one name, so the writers and readers that use
+        // either spelling meet.
         internal static readonly string z0abk_jiejie20250110151206 = "z0ZzZzvmk.z0abk_jiejie20250110151206";
         internal static readonly string z0drj_caldavel20250110151206 = "z0ZzZzvmk.z0drj_caldavel20250110151206";
-        internal static readonly string z0drj_jiejie20250110151206 = "z0ZzZzvmk.z0drj_jiejie20250110151206";
+        internal static readonly string z0drj_jiejie20250110151206 = z0drj_caldavel20250110151206;
         internal static readonly string z0gbj_caldavel20250110151206 = "z0ZzZzvmk.z0gbj_caldavel20250110151206";
-        internal static readonly string z0gbj_jiejie20250110151206 = "z0ZzZzvmk.z0gbj_jiejie20250110151206";
+        internal static readonly string z0gbj_jiejie20250110151206 = z0gbj_caldavel20250110151206;
         internal static readonly string z0gnj_caldavel20250110151206 = "z0ZzZzvmk.z0gnj_caldavel20250110151206";
-        internal static readonly string z0gnj_jiejie20250110151206 = "z0ZzZzvmk.z0gnj_jiejie20250110151206";
+        internal static readonly string z0gnj_jiejie20250110151206 = z0gnj_caldavel20250110151206;
         internal static readonly string z0nej_caldavel20250110151206 = "z0ZzZzvmk.z0nej_caldavel20250110151206";
-        internal static readonly string z0nej_jiejie20250110151206 = "z0ZzZzvmk.z0nej_jiejie20250110151206";
+        internal static readonly string z0nej_jiejie20250110151206 = z0nej_caldavel20250110151206;
         internal static readonly string z0nmk_caldavel20250110151206 = "z0ZzZzvmk.z0nmk_caldavel20250110151206";
-        internal static readonly string z0nmk_jiejie20250110151206 = "z0ZzZzvmk.z0nmk_jiejie20250110151206";
+        internal static readonly string z0nmk_jiejie20250110151206 = z0nmk_caldavel20250110151206;
         internal static readonly string z0ovk_caldavel20250110151206 = "z0ZzZzvmk.z0ovk_caldavel20250110151206";
-        internal static readonly string z0ovk_jiejie20250110151206 = "z0ZzZzvmk.z0ovk_jiejie20250110151206";
+        internal static readonly string z0ovk_jiejie20250110151206 = z0ovk_caldavel20250110151206;
         internal static readonly string z0pbj_jiejie20250110151206 = "z0ZzZzvmk.z0pbj_jiejie20250110151206";
         internal static readonly string z0ppj_caldavel20250110151206 = "z0ZzZzvmk.z0ppj_caldavel20250110151206";
-        internal static readonly string z0ppj_jiejie20250110151206 = "z0ZzZzvmk.z0ppj_jiejie20250110151206";
+        internal static readonly string z0ppj_jiejie20250110151206 = z0ppj_caldavel20250110151206;
         internal static readonly string z0rij_jiejie20250110151206 = "z0ZzZzvmk.z0rij_jiejie20250110151206";
         internal static readonly string z0smj_caldavel20250110151206 = "z0ZzZzvmk.z0smj_caldavel20250110151206";
-        internal static readonly string z0smj_jiejie20250110151206 = "z0ZzZzvmk.z0smj_jiejie20250110151206";
+        internal static readonly string z0smj_jiejie20250110151206 = z0smj_caldavel20250110151206;
         internal static readonly string z0tmk_caldavel20250110151206 = "z0ZzZzvmk.z0tmk_caldavel20250110151206";
-        internal static readonly string z0tmk_jiejie20250110151206 = "z0ZzZzvmk.z0tmk_jiejie20250110151206";
+        internal static readonly string z0tmk_jiejie20250110151206 = z0tmk_caldavel20250110151206;
         internal static readonly string z0uik_caldavel20250110151206 = "z0ZzZzvmk.z0uik_caldavel20250110151206";
-        internal static readonly string z0uik_jiejie20250110151206 = "z0ZzZzvmk.z0uik_jiejie20250110151206";
+        internal static readonly string z0uik_jiejie20250110151206 = z0uik_caldavel20250110151206;
         internal static readonly string z0vhj_caldavel20250110151206 = "z0ZzZzvmk.z0vhj_caldavel20250110151206";
-        internal static readonly string z0vhj_jiejie20250110151206 = "z0ZzZzvmk.z0vhj_jiejie20250110151206";
+        internal static readonly string z0vhj_jiejie20250110151206 = z0vhj_caldavel20250110151206;
         internal static readonly string z0vik_caldavel20250110151206 = "z0ZzZzvmk.z0vik_caldavel20250110151206";
-        internal static readonly string z0vik_jiejie20250110151206 = "z0ZzZzvmk.z0vik_jiejie20250110151206";
+        internal static readonly string z0vik_jiejie20250110151206 = z0vik_caldavel20250110151206;
         internal static readonly string z0yzk_caldavel20250110151206 = "z0ZzZzvmk.z0yzk_caldavel20250110151206";
-        internal static readonly string z0yzk_jiejie20250110151206 = "z0ZzZzvmk.z0yzk_jiejie20250110151206";
+        internal static readonly string z0yzk_jiejie20250110151206 = z0yzk_caldavel20250110151206;
 
         /// <summary>
         /// A name table of the given size: one distinct name per position.

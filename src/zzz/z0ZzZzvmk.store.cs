@@ -898,10 +898,6 @@ namespace zzz
                 {
                     element.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
                 }
-                else if ((object)name == (object)z0gbj_jiejie20250110151206)
-                {
-                    element.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
-                }
                 else if ((object)name == (object)z0hyj)
                 {
                     ((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk(serializer.z0zfk(reader.Value));
@@ -923,10 +919,6 @@ namespace zzz
                     element.UserFlags = z0ZzZzcmk.z0jdk(reader.Value);
                 }
                 else if ((object)name == (object)z0gnj_caldavel20250110151206)
-                {
-                    element.VAlign = (RenraNia.Drawing.VerticalAlignStyle)z0ZzZzcmk.z0zfk(reader.Value, z0srj);
-                }
-                else if ((object)name == (object)z0gnj_jiejie20250110151206)
                 {
                     element.VAlign = (RenraNia.Drawing.VerticalAlignStyle)z0ZzZzcmk.z0zfk(reader.Value, z0srj);
                 }
@@ -978,10 +970,6 @@ namespace zzz
                         element.PropertyExpressions = z0qdk(serializer, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
                     }
                     else if ((object)elementName == (object)z0nej_caldavel20250110151206 && !reader.IsEmptyElement)
-                    {
-                        element.ScriptItems = z0qdk(serializer, new RenraNia.Writer.Script.VBScriptItemList());
-                    }
-                    else if ((object)elementName == (object)z0nej_jiejie20250110151206 && !reader.IsEmptyElement)
                     {
                         element.ScriptItems = z0qdk(serializer, new RenraNia.Writer.Script.VBScriptItemList());
                     }
