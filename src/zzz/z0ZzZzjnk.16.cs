@@ -247,7 +247,7 @@ namespace zzz {
             z0ldk(z0ZzZzrlf.z0edk, System.Xml.XmlConvert.ToString(o.Width));
             z0ldk(z0ZzZzfhf.z0odk, System.Xml.XmlConvert.ToString(o.Height));
             z0zfk(z0ZzZzthf.z0zsk, o.Text);
-            z0zfk(z0ZzZzrzg.z0xdk, o.z0ldk());
+            z0zfk(z0ZzZzrzg.z0xdk, o.ScriptTextForClick);
             z0zfk(z0ZzZzlzg.z0wsk, o.z0zfk());
             WriteEndElement(((object)(o)));
         }
@@ -376,8 +376,10 @@ namespace zzz {
             if ((o.PageTitlePosition != RenraNia.Drawing.PageTitlePosition.TopLeft)) {
                 WriteElementString(z0ZzZzshf.z0gsk, string.Empty, z0zfk(o.PageTitlePosition));
             }
-            if ((o.z0ndk() != false)) {
-                z0ldk(z0ZzZzflf.z0psk_caldavel20250110151206, System.Xml.XmlConvert.ToString(o.z0ndk()));
+            // ShowIcon defaults to true, so only false is written, under the name the reader
+            // matches it by.
+            if ((o.ShowIcon != true)) {
+                z0ldk(z0ZzZzflf.z0psk_jiejie20250110151206, System.Xml.XmlConvert.ToString(o.ShowIcon));
             }
             // The image size defaults to 16 by 16. Changing only the width writes just
             // ImagePixelWidth.
