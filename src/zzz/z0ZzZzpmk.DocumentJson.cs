@@ -249,7 +249,7 @@ namespace zzz
 				}
 				else if( name == JsonNames.ElementEnumOption )
 				{
-					element.SetElementEnumOption( reader.z0adk() );
+					element.SetElementEnumOption( reader.z0kdk( z0ZzZzvmk.z0sij ) );
 				}
 				else if( name == JsonNames.Checked )
 				{
