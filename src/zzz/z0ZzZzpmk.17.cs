@@ -329,31 +329,31 @@ namespace zzz{
 
                         // These two names are tested before the text-binding check, so they take
                         // priority if z0ztj equals either of them.
-                        if (bindingType == "WriteTextToData") {
+                        if (bindingType == z0ZzZzvmk.z0pzk) {
                             binding.WriteTextBindingPath = reader.z0wdk();
                         }
-                        else if (bindingType == "BindingPathForText") {
+                        else if (bindingType == z0ZzZzvmk.z0idk) {
                             binding.BindingPathForText = reader.z0wdk();
                         }
                         else if (isTextBinding) {
                             binding.DataSource = reader.z0wdk();
                         }
-                        else if (bindingType == "BindingPath") {
+                        else if (bindingType == z0ZzZzvmk.z0vhj_jiejie20250110151206) {
                             binding.BindingPath = reader.z0wdk();
                         }
-                        else if (bindingType == "AutoUpdate") {
+                        else if (bindingType == z0ZzZzvmk.z0sfj) {
                             binding.AutoUpdate = reader.z0edk();
                         }
-                        else if (bindingType == "Enabled") {
+                        else if (bindingType == z0ZzZzvmk.z0unj) {
                             binding.Enabled = reader.z0edk();
                         }
-                        else if (bindingType == "FormatString") {
+                        else if (bindingType == z0ZzZzvmk.z0aak) {
                             binding.FormatString = reader.z0wdk();
                         }
                         else if (bindingType == "BindingValueNullMode") {
                             binding.z0zfk(reader.z0kdk(z0ZzZzvmk.z0zek));
                         }
-                        else if (bindingType == "Readonly") {
+                        else if (bindingType == z0ZzZzvmk.z0kwj) {
                             binding.Readonly = reader.z0edk();
                         }
                         else {

@@ -58,7 +58,7 @@ namespace zzz
                     string name = ( string )p0.z0cdk( );
                     if ( p0.z0cfk( ) )
                     {
-                        if ( name == "Alpha" )
+                        if ( name == z0ZzZzvmk.z0swj )
                         {
                             p1.Alpha = p0.z0gdk( ) ;
                         }
@@ -66,11 +66,11 @@ namespace zzz
                         {
                             p1.z0zfk( p0.z0qdk( ) );
                         }
-                        else if ( name == "BackColor" )
+                        else if ( name == z0ZzZzvmk.z0bwj )
                         {
                             p1.BackColor = p0.z0kdk( z0ydk );
                         }
-                        else if ( name == "ColorString" )
+                        else if ( name == z0ZzZzvmk.z0rck )
                         {
                             p1.Color = p0.z0kdk( z0cdk );
                         }

@@ -55,7 +55,7 @@ namespace zzz
 				{
 					((RenraNia.Writer.Dom.XTextElement)element).SetElementIntegerValue( reader.z0gdk() );
 				}
-				else if( name == JsonNames.Name )
+				else if( name == z0ZzZzvmk.z0ock )
 				{
 					element.Name = reader.z0wdk();
 				}
@@ -79,7 +79,7 @@ namespace zzz
 				{
 					element.SetAdditionalText( reader.z0wdk() );
 				}
-				else if( name == JsonNames.StyleIndex )
+				else if( name == z0ZzZzvmk.z0agj )
 				{
 					element.StyleIndex = reader.z0gdk();
 				}
@@ -95,19 +95,19 @@ namespace zzz
 				{
 					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectTextValue( reader.z0wdk() );
 				}
-				else if( name == JsonNames.AutoHeightForMultiline )
+				else if( name == z0ZzZzvmk.z0syj )
 				{
 					element.AutoHeightForMultiline = reader.z0edk();
 				}
-				else if( name == JsonNames.BringoutToSave )
+				else if( name == z0ZzZzvmk.z0ayk )
 				{
 					element.BringoutToSave = reader.z0edk();
 				}
-				else if( name == JsonNames.CanBeReferenced )
+				else if( name == z0ZzZzvmk.z0txk )
 				{
 					element.CanBeReferenced = reader.z0edk();
 				}
-				else if( name == JsonNames.CaptionAlign )
+				else if( name == z0ZzZzvmk.z0vaj )
 				{
 					element.CaptionAlign = (System.Drawing.StringAlignment)reader.z0kdk( z0ZzZzvmk.z0xok );
 				}
@@ -115,15 +115,15 @@ namespace zzz
 				{
 					element.SetElementBooleanState( reader.z0edk() );
 				}
-				else if( name == JsonNames.CheckAlignLeft )
+				else if( name == z0ZzZzvmk.z0qtk )
 				{
 					element.CheckAlignLeft = reader.z0edk();
 				}
-				else if( name == JsonNames.CheckBoxVisible )
+				else if( name == z0ZzZzvmk.z0qtj )
 				{
 					element.CheckBoxVisible = reader.z0edk();
 				}
-				else if( name == JsonNames.CheckboxVisibility )
+				else if( name == z0ZzZzvmk.z0epk )
 				{
 					element.CheckboxVisibility = z0ZzZzgpj<RenraNia.Drawing.RenderVisibility>.z0zfk( reader.z0adk() );
 				}
@@ -149,7 +149,7 @@ namespace zzz
 						}
 					}
 				}
-				else if( name == JsonNames.ContentReadonly )
+				else if( name == z0ZzZzvmk.z0rzk )
 				{
 					element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)reader.z0kdk( z0ZzZzvmk.z0gpj );
 				}
@@ -162,11 +162,11 @@ namespace zzz
 						element.DataFeedback = z0qdk( reader , new RenraNia.Writer.Data.DataFeedbackInfo() );
 					}
 				}
-				else if( name == JsonNames.DataName )
+				else if( name == z0ZzZzvmk.z0dtk )
 				{
 					element.DataName = reader.z0wdk();
 				}
-				else if( name == JsonNames.DefaultCheckedForValueBinding )
+				else if( name == z0ZzZzvmk.z0vrk )
 				{
 					element.DefaultCheckedForValueBinding = reader.z0edk();
 				}
@@ -181,7 +181,7 @@ namespace zzz
 						element.EmitDataSource = z0qdk( reader , new RenraNia.Writer.Data.DCEmitDataSource() );
 					}
 				}
-				else if( name == JsonNames.EnableHighlight )
+				else if( name == z0ZzZzvmk.z0qkj )
 				{
 					element.EnableHighlight = (RenraNia.Writer.EnableState)reader.z0kdk( z0ZzZzvmk.z0gxk );
 				}
@@ -204,7 +204,7 @@ namespace zzz
 				{
 					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectStringValue( reader.z0wdk() );
 				}
-				else if( name == JsonNames.Height )
+				else if( name == z0ZzZzvmk.z0zwj )
 				{
 					element.Height = reader.z0qdk();
 				}
@@ -235,15 +235,15 @@ namespace zzz
 				{
 					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectSingleValue( reader.z0qdk() );
 				}
-				else if( name == JsonNames.PrintTextForChecked )
+				else if( name == z0ZzZzvmk.z0jvk )
 				{
 					element.PrintTextForChecked = reader.z0wdk();
 				}
-				else if( name == JsonNames.PrintTextForUnChecked )
+				else if( name == z0ZzZzvmk.z0qsk )
 				{
 					element.PrintTextForUnChecked = reader.z0wdk();
 				}
-				else if( name == JsonNames.PrintVisibility )
+				else if( name == z0ZzZzvmk.z0gbj_jiejie20250110151206 )
 				{
 					element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.z0kdk( z0ZzZzvmk.z0fej );
 				}
@@ -251,19 +251,19 @@ namespace zzz
 				{
 					element.SetElementEnumOption( reader.z0kdk( z0ZzZzvmk.z0sij ) );
 				}
-				else if( name == JsonNames.Checked )
+				else if( name == z0ZzZzvmk.z0jek )
 				{
 					element.Checked = reader.z0edk();
 				}
-				else if( name == JsonNames.Readonly )
+				else if( name == z0ZzZzvmk.z0kwj )
 				{
 					element.Readonly = reader.z0edk();
 				}
-				else if( name == JsonNames.ReferencedDataName )
+				else if( name == z0ZzZzvmk.z0ksj )
 				{
 					element.ReferencedDataName = reader.z0wdk();
 				}
-				else if( name == JsonNames.Requried )
+				else if( name == z0ZzZzvmk.z0fnk )
 				{
 					element.Requried = reader.z0edk();
 				}
@@ -289,15 +289,15 @@ namespace zzz
 						element.ValueBinding = z0qdk( reader , new RenraNia.Writer.Data.XDataBinding() );
 					}
 				}
-				else if( name == JsonNames.ValueExpression )
+				else if( name == z0ZzZzvmk.z0kyj )
 				{
 					element.ValueExpression = reader.z0wdk();
 				}
-				else if( name == JsonNames.Visible )
+				else if( name == z0ZzZzvmk.z0nck )
 				{
 					element.Visible = reader.z0edk();
 				}
-				else if( name == JsonNames.Width )
+				else if( name == z0ZzZzvmk.z0pok )
 				{
 					element.Width = reader.z0qdk();
 				}
@@ -437,35 +437,35 @@ namespace zzz
 				{
 					continue;
 				}
-				if( name == JsonNames.FieldNameForID )
+				if( name == z0ZzZzvmk.z0grk )
 				{
 					info.FieldNameForID = reader.z0wdk();
 				}
-				else if( name == JsonNames.FieldNameForLanternValue )
+				else if( name == z0ZzZzvmk.z0gvk )
 				{
 					info.FieldNameForLanternValue = reader.z0wdk();
 				}
-				else if( name == JsonNames.FieldNameForLink )
+				else if( name == z0ZzZzvmk.z0zsj )
 				{
 					info.FieldNameForLink = reader.z0wdk();
 				}
-				else if( name == JsonNames.FieldNameForText )
+				else if( name == z0ZzZzvmk.z0fmk )
 				{
 					info.FieldNameForText = reader.z0wdk();
 				}
-				else if( name == JsonNames.FieldNameForTime )
+				else if( name == z0ZzZzvmk.z0avk )
 				{
 					info.FieldNameForTime = reader.z0wdk();
 				}
-				else if( name == JsonNames.FieldNameForTitle )
+				else if( name == z0ZzZzvmk.z0kck )
 				{
 					info.FieldNameForTitle = reader.z0wdk();
 				}
-				else if( name == JsonNames.FieldNameForValue )
+				else if( name == z0ZzZzvmk.z0laj )
 				{
 					info.FieldNameForValue = reader.z0wdk();
 				}
-				else if( name == JsonNames.SQLText )
+				else if( name == z0ZzZzvmk.z0qej )
 				{
 					info.SQLText = reader.z0wdk();
 				}

@@ -54,31 +54,31 @@ namespace zzz
                         element.Elements = z0qdk(reader, new RenraNia.Writer.Dom.XTextElementList());
                     }
                 }
-                else if (name == JsonPropertyNames.ElementIndex)
+                else if (name == z0ZzZzvmk.z0wrj)
                 {
                     ((RenraNia.Writer.Dom.XTextElement)element).SetElementIndex(reader.z0gdk());
                 }
-                else if (name == JsonPropertyNames.AcceptChildElementTypes2)
+                else if (name == z0ZzZzvmk.z0oik)
                 {
                     // The raw value is handed to EnumListParser unchanged, so the accepted format
                     // is whatever that parser accepts.
                     element.AcceptChildElementTypes2 = z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0zfk(reader.z0adk());
                 }
-                else if (name == JsonPropertyNames.AutoFixTextMode)
+                else if (name == z0ZzZzvmk.z0dxk)
                 {
                     // z0kdk matches the value against the enum name table the writers use (z0wbk) and
                     // returns an integer, which the cast turns into the enum type.
                     element.AutoFixTextMode = (RenraNia.Writer.Dom.DCAutoFixTextMode)reader.z0kdk(z0ZzZzvmk.z0wbk);
                 }
-                else if (name == JsonPropertyNames.AutoHideMode)
+                else if (name == z0ZzZzvmk.z0xvk)
                 {
                     element.AutoHideMode = (RenraNia.Writer.Dom.ContainerAutoHideMode)reader.z0kdk(z0ZzZzvmk.z0ghj);
                 }
-                else if (name == JsonPropertyNames.BringoutToSave)
+                else if (name == z0ZzZzvmk.z0ayk)
                 {
                     element.BringoutToSave = reader.z0edk();
                 }
-                else if (name == JsonPropertyNames.CanBeReferenced)
+                else if (name == z0ZzZzvmk.z0txk)
                 {
                     element.CanBeReferenced = reader.z0edk();
                 }
@@ -91,14 +91,14 @@ namespace zzz
                         element.SetContentLock(z0qdk(reader, new RenraNia.Writer.Dom.DCContentLockInfo()));
                     }
                 }
-                else if (name == JsonPropertyNames.ContentReadonly)
+                else if (name == z0ZzZzvmk.z0rzk)
                 {
                     // The integer from ReadEnum goes to SetContentReadonly without a cast. The
                     // file block reader instead casts it to ContentReadonlyState and assigns
                     // ContentReadonly.
                     element.SetContentReadonly(reader.z0kdk(z0ZzZzvmk.z0gpj));
                 }
-                else if (name == JsonPropertyNames.ContentReadonlyExpression)
+                else if (name == z0ZzZzvmk.z0gfj)
                 {
                     element.ContentReadonlyExpression = reader.z0wdk();
                 }
@@ -116,23 +116,23 @@ namespace zzz
                         element.DataFeedback = z0qdk(reader, new RenraNia.Writer.Data.DataFeedbackInfo());
                     }
                 }
-                else if (name == JsonPropertyNames.DataName)
+                else if (name == z0ZzZzvmk.z0dtk)
                 {
                     element.DataName = reader.z0wdk();
                 }
-                else if (name == JsonPropertyNames.DefaultValueForValueBinding)
+                else if (name == z0ZzZzvmk.z0zpj)
                 {
                     element.DefaultValueForValueBinding = reader.z0wdk();
                 }
-                else if (name == JsonPropertyNames.Deleteable)
+                else if (name == z0ZzZzvmk.z0yuj)
                 {
                     element.Deleteable = reader.z0edk();
                 }
-                else if (name == JsonPropertyNames.ElementIDForEditableDependent)
+                else if (name == z0ZzZzvmk.z0uck)
                 {
                     element.ElementIDForEditableDependent = reader.z0wdk();
                 }
-                else if (name == JsonPropertyNames.EmitDataFieldName)
+                else if (name == z0ZzZzvmk.z0cik)
                 {
                     element.EmitDataFieldName = reader.z0wdk();
                 }
@@ -143,11 +143,11 @@ namespace zzz
                         element.EmitDataSource = z0qdk(reader, new RenraNia.Writer.Data.DCEmitDataSource());
                     }
                 }
-                else if (name == JsonPropertyNames.EnablePermission)
+                else if (name == z0ZzZzvmk.z0itj)
                 {
                     element.EnablePermission = (RenraNia.Writer.DCBooleanValue)reader.z0kdk(z0ZzZzvmk.z0ook);
                 }
-                else if (name == JsonPropertyNames.EnableValueValidate)
+                else if (name == z0ZzZzvmk.z0rnj)
                 {
                     element.EnableValueValidate = reader.z0edk();
                 }
@@ -166,27 +166,27 @@ namespace zzz
                         element.Expressions = z0qdk(reader, new RenraNia.Writer.Script.DomExpressionList());
                     }
                 }
-                else if (name == JsonPropertyNames.HiddenPrintWhenEmpty)
+                else if (name == z0ZzZzvmk.z0lwj)
                 {
                     element.HiddenPrintWhenEmpty = reader.z0edk();
                 }
-                else if (name == JsonPropertyNames.ID)
+                else if (name == z0ZzZzvmk.z0cgj)
                 {
                     element.SetID(reader.z0wdk());
                 }
-                else if (name == JsonPropertyNames.JavaScriptForClick)
+                else if (name == z0ZzZzvmk.z0xfj)
                 {
                     element.JavaScriptForClick = reader.z0wdk();
                 }
-                else if (name == JsonPropertyNames.JavaScriptForDoubleClick)
+                else if (name == z0ZzZzvmk.z0tzk)
                 {
                     element.JavaScriptForDoubleClick = reader.z0wdk();
                 }
-                else if (name == JsonPropertyNames.LimitedInputChars)
+                else if (name == z0ZzZzvmk.z0fkj)
                 {
                     element.LimitedInputChars = reader.z0wdk();
                 }
-                else if (name == JsonPropertyNames.MaxInputLength)
+                else if (name == z0ZzZzvmk.z0czk)
                 {
                     // MaxInputLength and MinInputLength are each set as they arrive. Neither is
                     // compared with the other here.
@@ -196,11 +196,11 @@ namespace zzz
                 {
                     element.SetMinInputLength(reader.z0gdk());
                 }
-                else if (name == JsonPropertyNames.PrintVisibility)
+                else if (name == z0ZzZzvmk.z0gbj_jiejie20250110151206)
                 {
                     element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.z0kdk(z0ZzZzvmk.z0fej);
                 }
-                else if (name == JsonPropertyNames.PrintVisibilityExpression)
+                else if (name == z0ZzZzvmk.z0rbj)
                 {
                     element.PrintVisibilityExpression = reader.z0wdk();
                 }
@@ -211,7 +211,7 @@ namespace zzz
                         element.PropertyExpressions = z0qdk(reader, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
                     }
                 }
-                else if (name == JsonPropertyNames.ReferencedDataName)
+                else if (name == z0ZzZzvmk.z0ksj)
                 {
                     element.ReferencedDataName = reader.z0wdk();
                 }
@@ -226,15 +226,15 @@ namespace zzz
                 {
                     element.SetSpecifyWidth(reader.z0qdk());
                 }
-                else if (name == JsonPropertyNames.ToolTip)
+                else if (name == z0ZzZzvmk.z0xoj)
                 {
                     element.ToolTip = reader.z0wdk();
                 }
-                else if (name == JsonPropertyNames.TransparentEncryptMode)
+                else if (name == z0ZzZzvmk.z0yqk)
                 {
                     element.TransparentEncryptMode = (RenraNia.Writer.Dom.DCEncryptMode)reader.z0kdk(z0ZzZzvmk.z0eij);
                 }
-                else if (name == JsonPropertyNames.UserFlags)
+                else if (name == z0ZzZzvmk.z0dvk)
                 {
                     element.UserFlags = reader.z0gdk();
                 }
@@ -252,15 +252,15 @@ namespace zzz
                         element.ValueBinding = z0qdk(reader, new RenraNia.Writer.Data.XDataBinding());
                     }
                 }
-                else if (name == JsonPropertyNames.ValueExpression)
+                else if (name == z0ZzZzvmk.z0kyj)
                 {
                     element.ValueExpression = reader.z0wdk();
                 }
-                else if (name == JsonPropertyNames.Visible)
+                else if (name == z0ZzZzvmk.z0nck)
                 {
                     element.Visible = reader.z0edk();
                 }
-                else if (name == JsonPropertyNames.VisibleExpression)
+                else if (name == z0ZzZzvmk.z0unk)
                 {
                     element.VisibleExpression = reader.z0wdk();
                 }
@@ -297,7 +297,7 @@ namespace zzz
                 // The branches test distinct constants, so their order only matters if two
                 // JsonPropertyNames constants ever hold the same text. In that case the first
                 // matching branch wins.
-                if (name == JsonPropertyNames.ID)
+                if (name == z0ZzZzvmk.z0cgj)
                 {
                     ((RenraNia.Writer.Dom.XTextElement)element).SetID(reader.z0wdk());
                 }
@@ -312,7 +312,7 @@ namespace zzz
                         element.Attributes = z0qdk(reader, new RenraNia.Writer.Dom.XAttributeList());
                     }
                 }
-                else if (name == JsonPropertyNames.ContentReadonly)
+                else if (name == z0ZzZzvmk.z0rzk)
                 {
                     element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)reader.z0kdk(z0ZzZzvmk.z0gpj);
                 }
@@ -325,11 +325,11 @@ namespace zzz
                         element.ContentSource = z0qdk(reader, new RenraNia.Writer.Dom.FileContentSource());
                     }
                 }
-                else if (name == JsonPropertyNames.Deleteable)
+                else if (name == z0ZzZzvmk.z0yuj)
                 {
                     ((RenraNia.Writer.Dom.XTextObjectElement)element).SetDeleteable(reader.z0edk());
                 }
-                else if (name == JsonPropertyNames.EmitDataFieldName)
+                else if (name == z0ZzZzvmk.z0cik)
                 {
                     element.SetEmitDataFieldName(reader.z0wdk());
                 }
@@ -352,11 +352,11 @@ namespace zzz
                 {
                     element.SetExcludeKeywords(reader.z0wdk());
                 }
-                else if (name == JsonPropertyNames.JavaScriptForClick)
+                else if (name == z0ZzZzvmk.z0xfj)
                 {
                     element.SetJavaScriptForClick(reader.z0wdk());
                 }
-                else if (name == JsonPropertyNames.JavaScriptForDoubleClick)
+                else if (name == z0ZzZzvmk.z0tzk)
                 {
                     element.SetJavaScriptForDoubleClick(reader.z0wdk());
                 }
@@ -367,7 +367,7 @@ namespace zzz
                         element.LinkInfo = z0qdk(reader, new RenraNia.Common.HyperlinkInfo());
                     }
                 }
-                else if (name == JsonPropertyNames.Name)
+                else if (name == z0ZzZzvmk.z0ock)
                 {
                     element.Name = reader.z0wdk();
                 }
@@ -377,11 +377,11 @@ namespace zzz
                     // XTextObjectElement base method.
                     element.SetOffsetX(reader.z0qdk());
                 }
-                else if (name == JsonPropertyNames.OffsetY)
+                else if (name == z0ZzZzvmk.z0iak)
                 {
                     ((RenraNia.Writer.Dom.XTextObjectElement)element).SetOffsetY(reader.z0qdk());
                 }
-                else if (name == JsonPropertyNames.PrintVisibility)
+                else if (name == z0ZzZzvmk.z0gbj_jiejie20250110151206)
                 {
                     element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.z0kdk(z0ZzZzvmk.z0fej);
                 }
@@ -403,31 +403,31 @@ namespace zzz
                 {
                     element.SetSourceFileName(reader.z0wdk());
                 }
-                else if (name == JsonPropertyNames.StyleIndex)
+                else if (name == z0ZzZzvmk.z0agj)
                 {
                     element.StyleIndex = reader.z0gdk();
                 }
-                else if (name == JsonPropertyNames.Text)
+                else if (name == z0ZzZzvmk.z0xsk)
                 {
                     element.Text = reader.z0wdk();
                 }
-                else if (name == JsonPropertyNames.ToolTip)
+                else if (name == z0ZzZzvmk.z0xoj)
                 {
                     element.SetToolTip(reader.z0wdk());
                 }
-                else if (name == JsonPropertyNames.UserFlags)
+                else if (name == z0ZzZzvmk.z0dvk)
                 {
                     ((RenraNia.Writer.Dom.XTextObjectElement)element).SetUserFlags(reader.z0gdk());
                 }
-                else if (name == JsonPropertyNames.ValueExpression)
+                else if (name == z0ZzZzvmk.z0kyj)
                 {
                     element.ValueExpression = reader.z0wdk();
                 }
-                else if (name == JsonPropertyNames.Visible)
+                else if (name == z0ZzZzvmk.z0nck)
                 {
                     element.Visible = reader.z0edk();
                 }
-                else if (name == JsonPropertyNames.ZOrderStyle)
+                else if (name == z0ZzZzvmk.z0mqk)
                 {
                     // Unlike the other enum reads, the ZOrderStyle number is passed to
                     // SetZOrderStyle without a cast.
@@ -462,11 +462,11 @@ namespace zzz
                 {
                     ((RenraNia.Writer.Dom.XTextElement)element).SetElementIndex(reader.z0gdk());
                 }
-                else if (name == JsonPropertyNames.AutoCreate)
+                else if (name == z0ZzZzvmk.z0yek)
                 {
                     element.SetAutoCreate(reader.z0edk());
                 }
-                else if (name == JsonPropertyNames.StyleIndex)
+                else if (name == z0ZzZzvmk.z0agj)
                 {
                     element.StyleIndex = reader.z0gdk();
                 }
@@ -476,7 +476,7 @@ namespace zzz
                     // they appear in the stream.
                     element.SetListIndex(reader.z0gdk());
                 }
-                else if (name == JsonPropertyNames.ID)
+                else if (name == z0ZzZzvmk.z0cgj)
                 {
                     element.SetID(reader.z0wdk());
                 }
@@ -487,7 +487,7 @@ namespace zzz
                         element.Attributes = z0qdk(reader, new RenraNia.Writer.Dom.XAttributeList());
                     }
                 }
-                else if (name == JsonPropertyNames.ResetListIndexFlag)
+                else if (name == z0ZzZzvmk.z0bak)
                 {
                     element.ResetListIndexFlag = reader.z0edk();
                 }

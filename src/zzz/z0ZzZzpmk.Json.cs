@@ -78,11 +78,11 @@ namespace zzz
                 {
                     comment.SetBackColor(reader.z0kdk(z0lsk));
                 }
-                else if (text == JsonPropertyNames.BindingUserTrack)
+                else if (text == z0ZzZzvmk.z0wak)
                 {
                     comment.BindingUserTrack = reader.z0edk();
                 }
-                else if (text == JsonPropertyNames.BorderColor)
+                else if (text == z0ZzZzvmk.z0vyj)
                 {
                     comment.BorderColor = reader.z0kdk(z0bdk);
                 }
@@ -178,19 +178,19 @@ namespace zzz
                 {
                     settings.SetTopMargin(reader.z0gdk());
                 }
-                else if (text == JsonPropertyNames.PaperHeight)
+                else if (text == z0ZzZzvmk.z0mjj)
                 {
                     settings.SetPaperHeight(reader.z0gdk());
                 }
-                else if (text == JsonPropertyNames.PaperWidth)
+                else if (text == z0ZzZzvmk.z0pdj)
                 {
                     settings.SetPaperWidth(reader.z0gdk());
                 }
-                else if (text == JsonPropertyNames.DesignerPaperHeight)
+                else if (text == z0ZzZzvmk.z0drk)
                 {
                     settings.DesignerPaperHeight = reader.z0gdk();
                 }
-                else if (text == JsonPropertyNames.DesignerPaperWidth)
+                else if (text == z0ZzZzvmk.z0ltk)
                 {
                     settings.DesignerPaperWidth = reader.z0gdk();
                 }
@@ -198,7 +198,7 @@ namespace zzz
                 {
                     settings.SetHeaderDistance(reader.z0gdk());
                 }
-                else if (text == JsonPropertyNames.PaperKind)
+                else if (text == z0ZzZzvmk.z0hvk)
                 {
                     // PaperKind is matched against the names of System.Drawing.Printing.PaperKind
                     // using the raw text. GutterStyle and SpecifyDuplex are instead read through
@@ -223,11 +223,11 @@ namespace zzz
                         settings.EditTimeBackgroundImage = z0qdk(reader, new XImageValue());
                     }
                 }
-                else if (text == JsonPropertyNames.PageIndexsForHideHeaderFooter)
+                else if (text == z0ZzZzvmk.z0qhj)
                 {
                     settings.PageIndexsForHideHeaderFooter = reader.z0wdk();
                 }
-                else if (text == JsonPropertyNames.AutoChoosePageSize)
+                else if (text == z0ZzZzvmk.z0kvj)
                 {
                     settings.AutoChoosePageSize = reader.z0edk();
                 }
@@ -235,7 +235,7 @@ namespace zzz
                 {
                     settings.AutoFitPageSize = reader.z0edk();
                 }
-                else if (text == JsonPropertyNames.AutoPaperWidth)
+                else if (text == z0ZzZzvmk.z0wok)
                 {
                     settings.AutoPaperWidth = reader.z0edk();
                 }
@@ -270,7 +270,7 @@ namespace zzz
                 {
                     settings.SetHeaderFooterDifferentFirstPage(reader.z0edk());
                 }
-                else if (text == JsonPropertyNames.JointPrintNumber)
+                else if (text == z0ZzZzvmk.z0pdk)
                 {
                     settings.JointPrintNumber = reader.z0gdk();
                 }
@@ -278,7 +278,7 @@ namespace zzz
                 {
                     settings.OffsetX = reader.z0qdk();
                 }
-                else if (text == JsonPropertyNames.OffsetY)
+                else if (text == z0ZzZzvmk.z0iak)
                 {
                     settings.OffsetY = reader.z0qdk();
                 }
@@ -289,11 +289,11 @@ namespace zzz
                         settings.PageBorderBackground = z0qdk(reader, new PageBorderBackgroundStyle());
                     }
                 }
-                else if (text == JsonPropertyNames.PageIndexsForPrintBackgroundImage)
+                else if (text == z0ZzZzvmk.z0pfj)
                 {
                     settings.PageIndexsForPrintBackgroundImage = reader.z0wdk();
                 }
-                else if (text == JsonPropertyNames.PageIndexsForShowBackgroundImage)
+                else if (text == z0ZzZzvmk.z0imj)
                 {
                     settings.PageIndexsForShowBackgroundImage = reader.z0wdk();
                 }
@@ -321,7 +321,7 @@ namespace zzz
                 {
                     settings.SetSwapGutter(reader.z0edk());
                 }
-                else if (text == JsonPropertyNames.SwapLeftRightMargin)
+                else if (text == z0ZzZzvmk.z0crk)
                 {
                     settings.SwapLeftRightMargin = reader.z0edk();
                 }
