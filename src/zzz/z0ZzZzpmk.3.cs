@@ -58,7 +58,7 @@ namespace zzz
                     string name = ( string )p0.z0cdk( );
                     if ( p0.z0cfk( ) )
                     {
-                        if ( name == "Alpha" )
+                        if ( name == z0ZzZzvmk.z0swj )
                         {
                             p1.Alpha = p0.z0gdk( ) ;
                         }
@@ -66,11 +66,11 @@ namespace zzz
                         {
                             p1.z0zfk( p0.z0qdk( ) );
                         }
-                        else if ( name == "BackColor" )
+                        else if ( name == z0ZzZzvmk.z0bwj )
                         {
                             p1.BackColor = p0.z0kdk( z0ydk );
                         }
-                        else if ( name == "ColorString" )
+                        else if ( name == z0ZzZzvmk.z0rck )
                         {
                             p1.Color = p0.z0kdk( z0cdk );
                         }
@@ -96,7 +96,7 @@ namespace zzz
                         }
                         else if ( name == "WhenPrint" )
                         {
-                            p1.z0zfk( p0.z0edk( ) );
+                            p1.PrintWatermark = p0.z0edk( );
                         }
                         else if ( name == "Text" )
                         {
@@ -104,7 +104,7 @@ namespace zzz
                         }
                         else if ( name == "BackgroundColorString" )
                         {
-                            p1.z0zfk( p0.z0kdk( "" ) );
+                            p1.BackColorValue = p0.z0wdk( );
                         }
                         else
                             p0.z0kdk( p1 , name );
@@ -209,8 +209,8 @@ namespace zzz
         /// </summary>
         internal static void z0qdk( XmlTagNode p0 , ObjectParameter p1 )
         {
-            p0.SetAttribute( "Name" , p1.z0kdk( ) );
-            p0.SetAttribute( "DataType" , p1.HorizontalResolution );
+            p0.SetAttribute( "Name" , p1.Name );
+            p0.SetAttribute( "DataType" , p1.Value );
         }
     }
 }
