@@ -672,7 +672,7 @@ namespace zzz
                             element.ValueListItems = z0pdk(reader.ReadElementString());
                         }
                         else if ((object)elementName == (object)z0npk) {
-                            element.z0kdk(z0pdk(reader.ReadElementString()));
+                            element.InnerValue = z0pdk(reader.ReadElementString());
                         }
                         else if ((object)elementName == (object)z0zuj) {
                             if (reader.IsEmptyElement) {

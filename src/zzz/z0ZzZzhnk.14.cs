@@ -629,7 +629,7 @@ namespace zzz
 						o.ValueListItems = z0pdk(r.ReadElementString());
 					}
 					else if ((object)(tmp01) == (object)(z0npk)) {
-						o.z0kdk(z0pdk(r.ReadElementString()));
+						o.InnerValue = z0pdk(r.ReadElementString());
 					}
 					else if ((object)(tmp01) == (object)(z0zuj)) {
 						if (r.IsEmptyElement) {

@@ -526,7 +526,7 @@ namespace zzz {
                     else if ((object)t==(object)z0oyj) {o.z0gdk(this.z0pdk(r.ReadElementString()));}
                     else if ((object)t==(object)z0mvj) {o.DisplayFormat = this.z0zsk(false,true);}
                     else if ((object)t==(object)z0twj) {o.ValueListItems = this.z0pdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0npk) {o.z0kdk(this.z0pdk(r.ReadElementString()));}
+                    else if ((object)t==(object)z0npk) {o.InnerValue = this.z0pdk(r.ReadElementString());}
                     else if ((object)t==(object)z0zuj) {
                         if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0ldk(((int)(this.z0aqk(r.ReadElementString()))));} }
                     else if ((object)t==(object)z0rtj) {o.z0ddk(this.z0pdk(r.ReadElementString()));}

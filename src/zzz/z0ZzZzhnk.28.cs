@@ -312,7 +312,7 @@ namespace zzz
 			/// readers. An unrecognized or null name falls back to Flat, the same result as the
 			/// first match.
 			/// </summary>
-			protected internal System.Drawing.Drawing2D.DashCap ReadDashCap(string p0) {
+			protected internal System.Drawing.Drawing2D.DashCap z0zak(string p0) {
 				if (p0 == z0ZzZzxjf.z0eqk)
 					return (System.Drawing.Drawing2D.DashCap.Flat);
 				else if (p0 == z0ZzZzkff.z0csk)

@@ -45,7 +45,7 @@ namespace zzz
                 }
                 if ((object) attributeName == (object) z0brj)
                 {
-                    document.z0edk( outerReader.Value );
+                    document.DataEncryptProviderName = outerReader.Value;
                     continue;
                 }
                 if ((object) attributeName == (object) z0rck)

@@ -666,7 +666,7 @@ namespace zzz {
                         o.ValueListItems = this.z0pdk(reader.ReadElementString());
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0npk)))) {
-                        o.z0kdk(this.z0pdk(reader.ReadElementString()));
+                        o.InnerValue = this.z0pdk(reader.ReadElementString());
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0zuj)))) {
                         if ((reader.IsEmptyElement == true)) {

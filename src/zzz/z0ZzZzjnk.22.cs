@@ -456,7 +456,7 @@ protected internal void z0zfk(string n, string ns, global::RenraNia.Writer.Dom.X
                 // FromEnum builds the text by matching the value against the parallel name and
                 // value lists. A combination of flags is written as space-separated names, and a
                 // bit with no matching name throws.
-                s = System.Xml.Serialization.XmlSerializationWriter.FromEnum(((long)(v)), z0ZzZzknk.z0gdk_caldavel20250110151206, z0ZzZzknk.z0edk, z0ZzZzhff.z0tsk);
+                s = System.Xml.Serialization.XmlSerializationWriter.FromEnum(((long)(v)), z0ZzZzknk.z0gdk_jiejie20250110151206, z0ZzZzknk.z0edk, z0ZzZzhff.z0tsk);
                 break;
         }
         return s;
