@@ -465,12 +465,12 @@ namespace zzz {
                             r.Skip();
                         }
                         else {
-                            // The list is created only when absent. Items are appended to whatever
-                            // z0ndk returns afterwards.
-                            if ((o.z0ndk() == null)) {
+                            // The list is created only when absent. Items are appended to the
+                            // element's own list.
+                            if ((o.PageImages == null)) {
                                 o.PageImages = new RenraNia.Writer.Dom.PageImageInfoList();
                             }
-                            RenraNia.Writer.Dom.PageImageInfoList list = o.z0ndk();
+                            RenraNia.Writer.Dom.PageImageInfoList list = o.PageImages;
                             r.ReadStartElement();
                             r.MoveToContent();
                             int listIterations = 0;

@@ -649,7 +649,7 @@ namespace zzz
             // A null Image writes nothing, through the same early return used by the other element
             // writers.
             z0zfk(z0ZzZzbxg.z0adk, "", p2.Image, false, false);
-            RenraNia.Writer.Dom.PageImageInfoList fe; fe = p2.z0ndk();
+            RenraNia.Writer.Dom.PageImageInfoList fe; fe = p2.PageImages;
             // Each page image uses the same element name as Image above. Only the wrapper element
             // tells the two apart.
             if (((fe != null) 

@@ -628,7 +628,7 @@ namespace zzz
                         }
                         else
                         {
-                            row.z0ldk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+                            row.HeaderStyle = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == (object)z0izj)

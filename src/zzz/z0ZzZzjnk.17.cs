@@ -655,5 +655,192 @@ namespace zzz
             }
             return result;
         }
+
+        /// <summary>
+        /// Writes a table row: the members every container writes (as the section writer writes
+        /// them) and the row's own settings, each under the name the row reader z0rdk reads it
+        /// from, with the DefaultValue of each property left out. A null row writes nothing; with
+        /// needType false only the exact row type is accepted.
+        /// </summary>
+        protected internal void z0zfk(string name, string ns, RenraNia.Writer.Dom.XTextTableRowElement row, bool isNullable, bool needType) {
+            z0kdk = this.Writer;
+            System.Xml.XmlWriter writer = this.Writer;
+            if ((row == null)) {
+                return;
+            }
+            if ((needType == false)) {
+                if ((row.GetType() != typeof(RenraNia.Writer.Dom.XTextTableRowElement))) {
+                    throw this.CreateUnknownTypeException(row);
+                }
+            }
+            this.WriteStartElement(name, ns, ((object)(row)), false, null);
+            if ((needType == true)) {
+                this.WriteXsiType(z0ZzZzmjf.z0bdk, string.Empty);
+            }
+            if ((row.StyleIndex != -1)) {
+                writer.WriteAttributeString(z0ZzZzjhf.z0kdk, null, System.Xml.XmlConvert.ToString(row.StyleIndex));
+            }
+            if ((((RenraNia.Writer.Dom.XTextContainerElement)(row)).z0edk() != 0)) {
+                writer.WriteAttributeString(z0ZzZzixg.z0jdk, null, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextContainerElement)(row)).z0edk()));
+            }
+            RenraNia.Writer.Dom.XAttributeList attributes = row.Attributes;
+            if (((attributes != null) && (attributes.z0isk() > 0))) {
+                int count = attributes.z0isk();
+                writer.WriteStartElement(null, z0ZzZzskf.z0ndk, null);
+                for (int index = 0; (index < count); index = (index + 1)) {
+                    this.z0zfk(z0ZzZzzff.z0qsk, string.Empty, attributes[index], true, false);
+                }
+                writer.WriteEndElement();
+            }
+            if ((((RenraNia.Writer.Dom.XTextElement)(row)).z0kdk() != 0)) {
+                this.z0ldk(z0ZzZzjzg.z0hak, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)(row)).z0kdk()));
+            }
+            this.z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)(row)).z0mdk());
+            this.z0zfk(z0ZzZzexg.z0hak, row.Name);
+            if ((row.TransparentEncryptMode != 0)) {
+                writer.WriteElementString(z0ZzZzrff.z0zak, null, this.z0zfk(row.TransparentEncryptMode));
+            }
+            this.z0zfk(z0ZzZzrgf.z0kdk, row.EmitDataFieldName);
+            if ((row.AutoFixTextMode != 0)) {
+                writer.WriteElementString(z0ZzZzuzg.z0rqk, null, this.z0zfk(row.AutoFixTextMode));
+            }
+            this.z0zfk(z0ZzZznjf.z0pak, row.LimitedInputChars);
+            if ((row.HiddenPrintWhenEmpty == true)) {
+                this.z0ldk(z0ZzZzrxg.z0gdk, System.Xml.XmlConvert.ToString(row.HiddenPrintWhenEmpty));
+            }
+            if ((row.MaxInputLength != 0)) {
+                this.z0ldk(z0ZzZzwkf.z0mdk, System.Xml.XmlConvert.ToString(row.MaxInputLength));
+            }
+            this.z0zfk(z0ZzZzelf.z0ndk, row.DataName);
+            if ((row.CanBeReferenced == true)) {
+                this.z0ldk(z0ZzZzeff.z0aak, System.Xml.XmlConvert.ToString(row.CanBeReferenced));
+            }
+            if ((row.BringoutToSave == true)) {
+                this.z0ldk(z0ZzZzldf.z0tsk, System.Xml.XmlConvert.ToString(row.BringoutToSave));
+            }
+            this.z0zfk(z0ZzZzpjf.z0sak, row.ReferencedDataName);
+            this.z0zfk(z0ZzZzxkf.z0mqk, row.ToolTip);
+            if ((row.AcceptTab == true)) {
+                this.z0ldk(z0ZzZzmzg.z0fdk, System.Xml.XmlConvert.ToString(row.AcceptTab));
+            }
+            this.z0zfk(z0ZzZzdjf.z0rdk, row.JavaScriptForClick);
+            this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, row.JavaScriptForDoubleClick);
+            RenraNia.Writer.Dom.PropertyExpressionInfoList propertyExpressions = row.PropertyExpressions;
+            if (((propertyExpressions != null) && (propertyExpressions.Count > 0))) {
+                int count = propertyExpressions.Count;
+                writer.WriteStartElement(null, z0ZzZznff.z0edk, null);
+                for (int index = 0; (index < count); index = (index + 1)) {
+                    this.z0zfk(z0ZzZzszg.z0xsk, string.Empty, propertyExpressions[index], true, false);
+                }
+                writer.WriteEndElement();
+            }
+            if ((row.EnableValueValidate == true)) {
+                this.z0ldk(z0ZzZzrhf.z0qqk, System.Xml.XmlConvert.ToString(row.EnableValueValidate));
+            }
+            if ((row.AutoHideMode != 0)) {
+                writer.WriteElementString(z0ZzZzqzg.z0ssk, null, this.z0zfk(row.AutoHideMode));
+            }
+            this.z0zfk(z0ZzZzwjf.z0cdk, string.Empty, row.ValueBinding, false, false);
+            this.z0zfk(z0ZzZzejf.z0mdk, row.DefaultValueForValueBinding);
+            this.z0zfk(z0ZzZzskf.z0xak, row.ElementIDForEditableDependent);
+            this.z0zfk(z0ZzZzczg.z0yak, row.ContentReadonlyExpression);
+            this.z0zfk(z0ZzZzylf.z0zsk, row.VisibleExpression);
+            this.z0zfk(z0ZzZzigf.z0kdk, row.PrintVisibilityExpression);
+            this.z0zfk(z0ZzZzyhf.z0wsk, row.ValueExpression);
+            if ((row.UserFlags != 0)) {
+                this.z0ldk(z0ZzZzdjf.z0wqk, System.Xml.XmlConvert.ToString(row.UserFlags));
+            }
+            if ((row.EnablePermission != RenraNia.Writer.DCBooleanValue.Inherit)) {
+                writer.WriteElementString(z0ZzZzgff.z0nak, null, this.z0zfk(row.EnablePermission));
+            }
+            if ((((RenraNia.Writer.Dom.XTextContainerElement)(row)).z0tdk() != 2)) {
+                writer.WriteElementString(z0ZzZzbzg.z0qsk, null, this.z0zfk(((RenraNia.Writer.ContentReadonlyState)(((RenraNia.Writer.Dom.XTextContainerElement)(row)).z0tdk()))));
+            }
+            RenraNia.Writer.Script.DomExpressionList expressions = row.Expressions;
+            if (((expressions != null) && (expressions.Count > 0))) {
+                int count = expressions.Count;
+                writer.WriteStartElement(null, z0ZzZzvkf.z0xsk, null);
+                for (int index = 0; (index < count); index = (index + 1)) {
+                    this.z0zfk(z0ZzZzzjf.z0dsk, string.Empty, expressions[index], true, false);
+                }
+                writer.WriteEndElement();
+            }
+            RenraNia.Writer.Script.VBScriptItemList scriptItems = row.ScriptItems;
+            if (((scriptItems != null) && (scriptItems.Count > 0))) {
+                int count = scriptItems.Count;
+                writer.WriteStartElement(null, z0ZzZzjgf.z0uak, null);
+                for (int index = 0; (index < count); index = (index + 1)) {
+                    this.z0zfk(z0ZzZzszg.z0xsk, string.Empty, scriptItems[index], true, false);
+                }
+                writer.WriteEndElement();
+            }
+            this.z0zfk(z0ZzZzphf.z0sak, ((RenraNia.Writer.Dom.XTextContainerElement)(row)).z0idk());
+            RenraNia.Writer.Dom.XTextElementList elements = row.ElementsForSerialize;
+            if (((elements != null) && (elements.z0isk() > 0))) {
+                int count = elements.z0isk();
+                writer.WriteStartElement(null, z0ZzZzkjf.z0vsk, null);
+                for (int index = 0; (index < count); index = (index + 1)) {
+                    this.z0zfk(z0ZzZzjdf.z0rak, string.Empty, elements[index], true, false);
+                }
+                writer.WriteEndElement();
+            }
+            if ((row.AcceptChildElementTypes2 != RenraNia.Writer.Dom.ElementType.All)) {
+                this.WriteElementString(z0ZzZzjdf.z0pdk, string.Empty, this.z0zfk(row.AcceptChildElementTypes2));
+            }
+            if ((row.PrintVisibility != 0)) {
+                writer.WriteElementString(z0ZzZzpxg.z0adk, null, this.z0zfk(row.PrintVisibility));
+            }
+            if ((row.Visible == false)) {
+                this.z0ldk(z0ZzZzwxg.z0ksk, System.Xml.XmlConvert.ToString(row.Visible));
+            }
+            if ((row.Deleteable == false)) {
+                this.z0ldk(z0ZzZzcxg.z0xdk, System.Xml.XmlConvert.ToString(row.Deleteable));
+            }
+            this.z0zfk(z0ZzZznkf.z0dsk, row.GroupName);
+            if ((row.DataSourceRowSpan != 1)) {
+                this.z0ldk(z0ZzZzukf.z0udk, System.Xml.XmlConvert.ToString(row.DataSourceRowSpan));
+            }
+            if ((row.CloneMultipleBaseForBindingDataSource != 0)) {
+                this.z0ldk(z0ZzZzkzg.z0ndk, System.Xml.XmlConvert.ToString(row.CloneMultipleBaseForBindingDataSource));
+            }
+            if ((row.HeaderStyle == true)) {
+                this.z0ldk(z0ZzZzvgf.z0pdk, System.Xml.XmlConvert.ToString(row.HeaderStyle));
+            }
+            if ((row.NewPage == true)) {
+                this.z0ldk(z0ZzZzczg.z0sdk, System.Xml.XmlConvert.ToString(row.NewPage));
+            }
+            if ((row.PrintCellBorder == false)) {
+                this.z0ldk(z0ZzZzmgf.z0ksk, System.Xml.XmlConvert.ToString(row.PrintCellBorder));
+            }
+            if ((row.PrintCellBackground == false)) {
+                this.z0ldk(z0ZzZzikf.z0hsk, System.Xml.XmlConvert.ToString(row.PrintCellBackground));
+            }
+            if ((row.AllowInsertRowDownUseHotKey != RenraNia.Writer.DCInsertRowDownUseHotKeys.Disable)) {
+                writer.WriteElementString(z0ZzZzaxg.z0kdk, null, this.z0zfk(row.AllowInsertRowDownUseHotKey));
+            }
+            if ((row.AllowUserPressTabKeyToInsertRowDown == true)) {
+                this.z0ldk(z0ZzZzazg.z0jsk, System.Xml.XmlConvert.ToString(row.AllowUserPressTabKeyToInsertRowDown));
+            }
+            if ((row.AllowUserToResizeHeight != RenraNia.Writer.DCBooleanValue.Inherit)) {
+                writer.WriteElementString(z0ZzZzglf.z0ldk, null, this.z0zfk(row.AllowUserToResizeHeight));
+            }
+            if ((row.CanSplitByPageLine == false)) {
+                this.z0ldk(z0ZzZzqjf.z0jsk, System.Xml.XmlConvert.ToString(row.CanSplitByPageLine));
+            }
+            if ((row.ExpendForDataBinding == false)) {
+                this.z0ldk(z0ZzZzckf.z0tsk, System.Xml.XmlConvert.ToString(row.ExpendForDataBinding));
+            }
+            if ((row.SpecifyHeight != 0f)) {
+                this.z0ldk(z0ZzZzrkf.z0jqk, System.Xml.XmlConvert.ToString(row.SpecifyHeight));
+            }
+            if ((row.z0odk() == true)) {
+                this.z0ldk(z0ZzZzdhf.z0vsk, System.Xml.XmlConvert.ToString(row.z0odk()));
+            }
+            if ((row.CloneType != RenraNia.Writer.Dom.TableRowCloneType.Default)) {
+                writer.WriteElementString(z0ZzZzegf.z0psk, null, this.z0zfk(row.CloneType));
+            }
+            this.WriteEndElement(row);
+        }
+
     }
 }
