@@ -71,7 +71,7 @@ namespace zzz {
                     this.z0ldk("SubDocumentType", System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)(o)).z0kdk()));
                 }
                 this.z0zfk("ID", ((RenraNia.Writer.Dom.XTextElement)(o)).z0mdk());
-                this.z0zfk("DocumentContent", o.z0cdk());
+                this.z0zfk("DocumentContent", o.Name);
                 // The enum is compared as uint against zero, so only the zero-valued member counts
                 // as default and is omitted.
                 if ((((uint)(o.TransparentEncryptMode)) != 0U)) {
@@ -251,13 +251,12 @@ namespace zzz {
                 if ((o.Locked != false)) {
                     this.z0ldk("Locked", System.Xml.XmlConvert.ToString(o.Locked));
                 }
-                this.z0zfk("MinEditWidth", "", o.z0ldk(), false, false);
-                this.z0zfk("ButtonType", o.z0kdk());
+                this.z0zfk("MinEditWidth", "", o.DocumentInfo, false, false);
+                this.z0zfk("ButtonType", o.FileName);
                 this.z0zfk("ImageModelName", o.FileFormat);
-                // This flag is inverted compared with most of the others. Its default is true, so
-                // it is written only when false.
-                if ((o.z0zfk() == false)) {
-                    this.z0ldk("AcceptContentModify", System.Xml.XmlConvert.ToString(o.z0zfk()));
+                // ImportUserTrack defaults to false, so it is written only when true.
+                if ((o.ImportUserTrack != false)) {
+                    this.z0ldk("AcceptContentModify", System.Xml.XmlConvert.ToString(o.ImportUserTrack));
                 }
                 if ((o.DelayLoadWhenExpand != false)) {
                     this.z0ldk("DelayLoadWhenExpand", System.Xml.XmlConvert.ToString(o.DelayLoadWhenExpand));

@@ -471,7 +471,7 @@ namespace zzz {
                     }
                     writer.WriteEndElement();
                 }
-                z0zfk ( z0ZzZzbxg.z0adk, string.Empty, page.z0zfk (), false, false);
+                z0zfk ( z0ZzZzbxg.z0adk, string.Empty, page.Image, false, false);
                 // This flag is written only when it is false.
                 if (!page.AutoSize) {
                     z0ldk ( z0ZzZzxxg.z0qsk, System.Xml.XmlConvert.ToString ( page.z0ldk()));
