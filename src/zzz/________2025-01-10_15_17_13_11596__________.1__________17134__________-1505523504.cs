@@ -515,7 +515,7 @@ namespace zzz {
                         ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk(z0pdk(reader.ReadElementString()));
                     }
                     else if ((object)elementName == (object)z0clh) {
-                        ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0kdk(z0zfk(true));
+                        ((RenraNia.Writer.Dom.XTextFieldElementBase)element).BorderColor = z0zfk(true);
                     }
                     else if ((object)elementName == (object)z0vlj) {
                         element.BorderElementColorValue = z0pdk(reader.ReadElementString());

@@ -472,7 +472,7 @@ namespace zzz
 						((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0zfk(z0pdk(r.ReadElementString()));
 					}
 					else if ((object)(tmp01) == (object)(z0clh)) {
-						((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0kdk(z0zfk(true));
+						((RenraNia.Writer.Dom.XTextFieldElementBase)o).BorderColor = z0zfk(true);
 					}
 					else if ((object)(tmp01) == (object)(z0vlj)) {
 						o.BorderElementColorValue = z0pdk(r.ReadElementString());

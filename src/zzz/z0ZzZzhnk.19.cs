@@ -477,7 +477,7 @@ namespace zzz {
                         if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0zfk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));} }
                     else if ((object)t==(object)z0sok_jiejie20250110151206) {((RenraNia.Writer.Dom.XTextFieldElementBase)o).SetStartText(this.z0pdk(r.ReadElementString()));}
                     else if ((object)t==(object)z0baj) {((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0zfk(this.z0pdk(r.ReadElementString()));}
-                    else if ((object)t==(object)z0clh) {((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0kdk(this.z0zfk(true));}
+                    else if ((object)t==(object)z0clh) {((RenraNia.Writer.Dom.XTextFieldElementBase)o).BorderColor = this.z0zfk(true);}
                     else if ((object)t==(object)z0vlj) {o.BorderElementColorValue=this.z0pdk(r.ReadElementString());}
                     else if ((object)t==(object)z0wmj) {o.TextColorString=this.z0pdk(r.ReadElementString());}
                     else if ((object)t==(object)z0jpk) {

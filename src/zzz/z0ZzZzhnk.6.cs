@@ -505,7 +505,7 @@ namespace zzz {
                         ((RenraNia.Writer.Dom.XTextFieldElementBase)(o)).z0zfk(this.z0pdk(reader.ReadElementString()));
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0clh)))) {
-                        ((RenraNia.Writer.Dom.XTextFieldElementBase)(o)).z0kdk(this.z0zfk(true));
+                        ((RenraNia.Writer.Dom.XTextFieldElementBase)(o)).BorderColor = this.z0zfk(true);
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0vlj)))) {
                         o.BorderElementColorValue = this.z0pdk(reader.ReadElementString());

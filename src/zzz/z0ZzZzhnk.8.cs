@@ -526,7 +526,7 @@ namespace zzz
                     }
                     else if(name == z0clh)
                     {
-                        element.z0kdk(this.z0zfk(true));
+                        element.BorderColor = this.z0zfk(true);
                     }
                     else if(name == z0vlj)
                     {

@@ -223,7 +223,7 @@ namespace zzz
             }
             this.z0zfk("Name", ((XTextFieldElementBase)element).z0jdk());
             this.z0zfk("ToolTip", ((XTextFieldElementBase)element).z0zfk());
-            this.z0zfk("FixedStyles", string.Empty, element.z0qdk(), false);
+            this.z0zfk("FixedStyles", string.Empty, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).BorderColor, false);
             this.z0zfk("BorderColor", element.BorderElementColorValue);
             this.z0zfk("TextColor", element.TextColorString);
             if ((DCBooleanValueHasDefault)((XTextFieldElementBase)element).z0udk() != DCBooleanValueHasDefault.Default)

@@ -228,7 +228,7 @@ namespace zzz
 	            }
 	            this.z0zfk(z0ZzZzwxg.z0ldk, ((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0jdk());
 	            this.z0zfk(z0ZzZzkhf.z0qdk, ((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0zfk());
-	            this.z0zfk(z0ZzZzhjf.z0vsk, "", p2.z0qdk(), false);
+	            this.z0zfk(z0ZzZzhjf.z0vsk, "", ((RenraNia.Writer.Dom.XTextFieldElementBase)p2).BorderColor, false);
 	            this.z0zfk(z0ZzZzclf.z0zdk, p2.BorderElementColorValue);
 	            this.z0zfk(z0ZzZzwgf.z0fqk, p2.TextColorString);
 	            if ((((int)(((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0udk())) 

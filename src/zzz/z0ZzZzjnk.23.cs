@@ -464,7 +464,7 @@ namespace zzz
 			}
 			z0zfk(global::zzz.z0ZzZzwxg.z0ldk, o.z0jdk());
 			z0zfk(global::zzz.z0ZzZzkhf.z0qdk, o.z0zfk());
-			z0zfk(global::zzz.z0ZzZzhjf.z0vsk, string.Empty, o.z0qdk(), false);
+			z0zfk(global::zzz.z0ZzZzhjf.z0vsk, string.Empty, ((RenraNia.Writer.Dom.XTextFieldElementBase)o).BorderColor, false);
 			z0zfk(global::zzz.z0ZzZzclf.z0zdk, o.BorderElementColorValue);
 			z0zfk(global::zzz.z0ZzZzwgf.z0fqk, o.TextColorString);
 			// The raw value 2 is the omitted default for both DCBooleanValueHasDefault members.

@@ -218,7 +218,7 @@ namespace zzz
 			}
 			this.z0zfk(z0ZzZzwxg.z0ldk, ((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0jdk());
 			this.z0zfk(z0ZzZzkhf.z0qdk, ((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0zfk());
-			this.z0zfk(z0ZzZzhjf.z0vsk, string.Empty, ((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0qdk(), false);
+			this.z0zfk(z0ZzZzhjf.z0vsk, string.Empty, ((RenraNia.Writer.Dom.XTextFieldElementBase)o).BorderColor, false);
 			this.z0zfk(z0ZzZzclf.z0zdk, o.BorderElementColorValue);
 			this.z0zfk(z0ZzZzwgf.z0fqk, o.TextColorString);
 			// These values are cast to DCBooleanValueHasDefault and left out at 2. The same

@@ -647,7 +647,7 @@ namespace zzz
             this.z0zfk(z0ZzZzkhf.z0qdk, ((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0zfk());
             this.z0zfk(
             z0ZzZzhjf.z0vsk, string.Empty,
-            p2.z0qdk(), false);
+            ((RenraNia.Writer.Dom.XTextFieldElementBase)p2).BorderColor, false);
             this.z0zfk(z0ZzZzclf.z0zdk, p2.BorderElementColorValue);
             this.z0zfk(z0ZzZzwgf.z0fqk, p2.TextColorString);
             if (!(((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0udk() == 2))

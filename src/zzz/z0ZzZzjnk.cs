@@ -298,7 +298,7 @@ namespace zzz {
                 ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk());
             z0zfk(z0ZzZzhjf.z0vsk,
                 string.Empty,
-                element.z0qdk(),
+                ((RenraNia.Writer.Dom.XTextFieldElementBase)element).BorderColor,
                 false);
             z0zfk(z0ZzZzclf.z0zdk,
                 element.BorderElementColorValue);

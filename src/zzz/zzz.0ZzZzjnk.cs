@@ -211,7 +211,7 @@ namespace zzz {
             }
             z0zfk(@"ElementTypeName", p2.z0jdk());
             z0zfk(@"FieldName", ((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0zfk());
-            z0zfk(@"FieldValueObject", @"", p2.z0qdk(), false);
+            z0zfk(@"FieldValueObject", @"", ((RenraNia.Writer.Dom.XTextFieldElementBase)p2).BorderColor, false);
             z0zfk(@"BorderColorValue", p2.BorderElementColorValue);
             z0zfk(@"TextColor", p2.TextColorString);
             if (((RenraNia.Writer.DCBooleanValueHasDefault)p2.z0udk() != RenraNia.Writer.DCBooleanValueHasDefault.Default)) {
