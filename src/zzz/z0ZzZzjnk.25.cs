@@ -831,6 +831,385 @@ namespace zzz
         }
         
         /// <summary>
+        /// Writes a page header as the footer writer above writes a footer (the same content
+        /// members, read back by the header reader z0oqk); with p4 set it carries the header's
+        /// xsi:type, which the element dispatch maps to that reader. Only the exact type is
+        /// accepted unless p4 is true.
+        /// </summary>
+        protected internal void z0zfk(
+    string p0,
+    string p1,
+    RenraNia.Writer.Dom.XTextDocumentHeaderElement p2,
+    bool p3,
+    bool p4)
+        {
+            this.z0kdk = this.Writer;
+            System.Xml.XmlWriter xmlWriter = this.Writer;
+            if (p2 == null) {
+            }
+            else {
+                System.Type elementType;
+                if (!p4) {
+                    elementType = p2.GetType();
+                    if (elementType == typeof(RenraNia.Writer.Dom.XTextDocumentHeaderElement)) {
+                    }
+                    else {
+                        throw this.CreateUnknownTypeException(p2);
+                    }
+                }
+                this.WriteStartElement(
+    p0,
+    p1,
+    p2,
+    false,
+    null);
+                if (p4) this.WriteXsiType(
+    z0ZzZzukf.z0qak,
+    string.Empty);
+                if (!(p2.StyleIndex == -1)) {
+                    xmlWriter.WriteAttributeString(
+    z0ZzZzjhf.z0kdk,
+    null,
+    System.Xml.XmlConvert.ToString(
+    p2.StyleIndex));
+                }
+                // This second attribute is written before the first child element for the same
+                // reason; moving it below the attribute list would make the writer throw.
+                if (((RenraNia.Writer.Dom.XTextContainerElement)(p2)).z0edk() != 0) {
+                    xmlWriter.WriteAttributeString(
+    z0ZzZzixg.z0jdk,
+    null,
+    System.Xml.XmlConvert.ToString(
+    ((RenraNia.Writer.Dom.XTextContainerElement)(p2)).z0edk()));
+                }
+                // The attribute list is wrapped in one container element, written only when the
+                // list exists and has items. A null list and an empty list give the same output.
+                RenraNia.Writer.Dom.XAttributeList attributes = p2.Attributes;
+                int attributeCount;
+                int attributeIndex;
+                if ((attributes != null) && (attributes.z0isk() > 0)) {
+                    attributeCount = attributes.z0isk();
+                    xmlWriter.WriteStartElement(
+    null,
+    z0ZzZzskf.z0ndk,
+    null);
+                    attributeIndex = 0;
+                    for (; (attributeIndex < attributeCount); attributeIndex = (attributeIndex + 1)) {
+                        this.z0zfk(
+    z0ZzZzzff.z0qsk,
+    string.Empty,
+    ((RenraNia.Writer.Dom.XAttribute)(attributes[attributeIndex])),
+    true,
+    false);
+                    }
+                    xmlWriter.WriteEndElement();
+                }
+                if (((RenraNia.Writer.Dom.XTextElement)(p2)).z0kdk() != 0) {
+                    this.z0ldk(
+    z0ZzZzjzg.z0hak,
+    System.Xml.XmlConvert.ToString(
+    ((RenraNia.Writer.Dom.XTextElement)(p2)).z0kdk()));
+                }
+                this.z0zfk(
+    z0ZzZzngf.z0gdk,
+    ((RenraNia.Writer.Dom.XTextElement)(p2)).z0mdk());
+                this.z0zfk(
+    z0ZzZzexg.z0hak,
+    p2.Name);
+                // None is the default and is not written. Other values go out as the text form
+                // from the matching overload.
+                if (p2.TransparentEncryptMode != RenraNia.Writer.Dom.DCEncryptMode.None) {
+                    xmlWriter.WriteElementString(
+    z0ZzZzrff.z0zak,
+    null,
+    this.z0zfk(p2.TransparentEncryptMode));
+                }
+                this.z0zfk(
+    z0ZzZzrgf.z0kdk,
+    p2.EmitDataFieldName);
+                this.z0zfk(
+    z0ZzZzqzg.z0osk,
+    string.Empty,
+    p2.EmitDataSource,
+    false,
+    false);
+                // Left out when the mode is None. Other modes go out as text from the font-fit
+                // mapping.
+                if (p2.AutoFixTextMode != RenraNia.Writer.Dom.DCAutoFixTextMode.None) {
+                    xmlWriter.WriteElementString(
+    z0ZzZzuzg.z0rqk,
+    null,
+    this.z0zfk(p2.AutoFixTextMode));
+                }
+                this.z0zfk(
+    z0ZzZznjf.z0pak,
+    p2.LimitedInputChars);
+                if (p2.HiddenPrintWhenEmpty) {
+                    this.z0ldk(
+    z0ZzZzrxg.z0gdk,
+    System.Xml.XmlConvert.ToString(
+    p2.HiddenPrintWhenEmpty));
+                }
+                this.z0zfk(
+    z0ZzZzojf.z0qsk,
+    string.Empty,
+    p2.DataFeedback,
+    false,
+    false);
+                if (p2.MaxInputLength != 0) {
+                    this.z0ldk(
+    z0ZzZzwkf.z0mdk,
+    System.Xml.XmlConvert.ToString(
+    p2.MaxInputLength));
+                }
+                this.z0zfk(
+    z0ZzZzelf.z0ndk,
+    p2.DataName);
+                // These flags are written only when true; a missing element means false.
+                if (p2.CanBeReferenced == true) {
+                    this.z0ldk(
+    z0ZzZzeff.z0aak,
+    System.Xml.XmlConvert.ToString(
+    p2.CanBeReferenced));
+                }
+                if (p2.BringoutToSave == true) {
+                    this.z0ldk(
+    z0ZzZzldf.z0tsk,
+    System.Xml.XmlConvert.ToString(
+    p2.BringoutToSave));
+                }
+                this.z0zfk(
+    z0ZzZzpjf.z0sak,
+    p2.ReferencedDataName);
+                this.z0zfk(
+    z0ZzZzxkf.z0mqk,
+    p2.ToolTip);
+                if (p2.AcceptTab == true) {
+                    this.z0ldk(
+    z0ZzZzmzg.z0fdk,
+    System.Xml.XmlConvert.ToString(
+    p2.AcceptTab));
+                }
+                this.z0zfk(
+    z0ZzZzdjf.z0rdk,
+    p2.JavaScriptForClick);
+                this.z0zfk(
+    z0ZzZzdlf.z0tdk_jiejie20250110151206,
+    p2.JavaScriptForDoubleClick);
+                // Property expressions get their own wrapper element under the same rule as
+                // attributes: nothing is written for a null or empty list.
+                RenraNia.Writer.Dom.PropertyExpressionInfoList propertyExpressions = p2.PropertyExpressions;
+                int propertyExpressionCount;
+                int propertyExpressionIndex;
+                if ((propertyExpressions != null) && (propertyExpressions.Count > 0)) {
+                    propertyExpressionCount = propertyExpressions.Count;
+                    xmlWriter.WriteStartElement(
+    null,
+    z0ZzZznff.z0edk,
+    null);
+                    propertyExpressionIndex = 0;
+                    for (; (propertyExpressionIndex < propertyExpressionCount); propertyExpressionIndex = (propertyExpressionIndex + 1)) {
+                        this.z0zfk(
+    z0ZzZzszg.z0xsk,
+    string.Empty,
+    ((RenraNia.Writer.Dom.PropertyExpressionInfo)(propertyExpressions[propertyExpressionIndex])),
+    true,
+    false);
+                    }
+                    xmlWriter.WriteEndElement();
+                }
+                if (p2.EnableValueValidate == true) {
+                    this.z0ldk(
+    z0ZzZzrhf.z0qqk,
+    System.Xml.XmlConvert.ToString(
+    p2.EnableValueValidate));
+                }
+                this.z0zfk(
+    z0ZzZzyhf.z0sak,
+    string.Empty,
+    p2.ValidateStyle,
+    false,
+    false);
+                if (p2.AutoHideMode != RenraNia.Writer.Dom.ContainerAutoHideMode.None) {
+                    xmlWriter.WriteElementString(
+    z0ZzZzqzg.z0ssk,
+    null,
+    this.z0zfk(p2.AutoHideMode));
+                }
+                this.z0zfk(
+    z0ZzZzwjf.z0cdk,
+    string.Empty,
+    p2.ValueBinding,
+    false,
+    false);
+                this.z0zfk(
+    z0ZzZzejf.z0mdk,
+    p2.DefaultValueForValueBinding);
+                this.z0zfk(
+    z0ZzZzskf.z0xak,
+    p2.ElementIDForEditableDependent);
+                this.z0zfk(
+    z0ZzZzczg.z0yak,
+    p2.ContentReadonlyExpression);
+                this.z0zfk(
+    z0ZzZzylf.z0zsk,
+    p2.VisibleExpression);
+                this.z0zfk(
+    z0ZzZzigf.z0kdk,
+    p2.PrintVisibilityExpression);
+                this.z0zfk(
+    z0ZzZzyhf.z0wsk,
+    p2.ValueExpression);
+                if (p2.UserFlags != 0) {
+                    this.z0ldk(
+    z0ZzZzdjf.z0wqk,
+    System.Xml.XmlConvert.ToString(
+    p2.UserFlags));
+                }
+                // Inherit is the default and is not written.
+                if (!(p2.EnablePermission == RenraNia.Writer.DCBooleanValue.Inherit)) {
+                    xmlWriter.WriteElementString(
+    z0ZzZzgff.z0nak,
+    null,
+    this.z0zfk(p2.EnablePermission));
+                }
+                this.z0zfk(
+    z0ZzZzghf.z0jdk,
+    string.Empty,
+    p2.z0ksk(),
+    false,
+    false);
+                // A value of 2 is left out of the output. Any other value is cast to
+                // ContentReadonlyState and turned into text by the mapping method. A number with
+                // no member in that enum makes the mapping throw in the middle of the footer
+                // element.
+                if (!(((RenraNia.Writer.Dom.XTextContainerElement)(p2)).z0tdk() == 2)) {
+                    xmlWriter.WriteElementString(
+    z0ZzZzbzg.z0qsk,
+    null,
+    this.z0zfk((RenraNia.Writer.ContentReadonlyState)(((RenraNia.Writer.Dom.XTextContainerElement)(p2)).z0tdk())));
+                }
+                // Expressions and script items each get a wrapper element, written only when the
+                // list has at least one item.
+                RenraNia.Writer.Script.DomExpressionList expressions = p2.Expressions;
+                int expressionCount;
+                int expressionIndex;
+                if ((expressions != null) && (expressions.Count > 0)) {
+                    expressionCount = expressions.Count;
+                    xmlWriter.WriteStartElement(
+    null,
+    z0ZzZzvkf.z0xsk,
+    null);
+                    expressionIndex = 0;
+                    for (; (expressionIndex < expressionCount); expressionIndex = (expressionIndex + 1)) {
+                        this.z0zfk(
+    z0ZzZzzjf.z0dsk,
+    string.Empty,
+    ((RenraNia.Writer.Script.DomExpression)(expressions[expressionIndex])),
+    true,
+    false);
+                    }
+                    xmlWriter.WriteEndElement();
+                }
+                RenraNia.Writer.Script.VBScriptItemList scriptItems = p2.ScriptItems;
+                int scriptItemCount;
+                int scriptItemIndex;
+                if ((scriptItems != null) && (scriptItems.Count > 0)) {
+                    scriptItemCount = scriptItems.Count;
+                    xmlWriter.WriteStartElement(
+    null,
+    z0ZzZzjgf.z0uak,
+    null);
+                    scriptItemIndex = 0;
+                    for (; (scriptItemIndex < scriptItemCount); scriptItemIndex = (scriptItemIndex + 1)) {
+                        this.z0zfk(
+    z0ZzZzszg.z0xsk,
+    string.Empty,
+    ((RenraNia.Writer.Script.VBScriptItem)(scriptItems[scriptItemIndex])),
+    true,
+    false);
+                    }
+                    xmlWriter.WriteEndElement();
+                }
+                this.z0zfk(
+    z0ZzZzczg.z0xdk,
+    string.Empty,
+    p2.CopySource,
+    false,
+    false);
+                this.z0zfk(
+    z0ZzZzphf.z0sak,
+    ((RenraNia.Writer.Dom.XTextContainerElement)(p2)).z0idk());
+                // Child elements are passed with the last argument false, so each one goes through
+                // the type dispatch of the XTextElement overload. Each child's runtime type
+                // decides its element shape there.
+                RenraNia.Writer.Dom.XTextElementList elements = p2.ElementsForSerialize;
+                int elementCount;
+                int elementIndex;
+                if ((elements != null) && (elements.z0isk() > 0)) {
+                    elementCount = elements.z0isk();
+                    xmlWriter.WriteStartElement(
+    null,
+    z0ZzZzkjf.z0vsk,
+    null);
+                    elementIndex = 0;
+                    for (; (elementIndex < elementCount); elementIndex = (elementIndex + 1)) {
+                        this.z0zfk(
+    z0ZzZzjdf.z0rak,
+    string.Empty,
+    ((RenraNia.Writer.Dom.XTextElement)(elements[elementIndex])),
+    true,
+    false);
+                    }
+                    xmlWriter.WriteEndElement();
+                }
+                // All is the default accepted set and is not written.
+                if (p2.AcceptChildElementTypes2 != RenraNia.Writer.Dom.ElementType.All) {
+                    this.WriteElementString(
+    z0ZzZzjdf.z0pdk,
+    string.Empty,
+    this.z0zfk(p2.AcceptChildElementTypes2));
+                }
+                // Default print visibility is not written.
+                if (p2.PrintVisibility != RenraNia.Writer.ElementVisibility.Visible) {
+                    xmlWriter.WriteElementString(
+    z0ZzZzpxg.z0adk,
+    null,
+    this.z0zfk(p2.PrintVisibility));
+                }
+                // Visible and Deleteable are written only when false; a missing element means
+                // true.
+                if (!p2.Visible) {
+                    this.z0ldk(
+    z0ZzZzwxg.z0ksk,
+    System.Xml.XmlConvert.ToString(
+    p2.Visible));
+                }
+                if (!p2.Deleteable) {
+                    this.z0ldk(
+    z0ZzZzcxg.z0xdk,
+    System.Xml.XmlConvert.ToString(
+    p2.Deleteable));
+                }
+                this.z0zfk(
+    z0ZzZzexg.z0ddk,
+    string.Empty,
+    p2.GridLine,
+    false,
+    false);
+                // Written only when the value is not exactly 0.
+                if (!(((RenraNia.Writer.Dom.XTextContentElement)(p2)).z0kdk() == ((float)(0)))) {
+                    this.z0ldk(
+    z0ZzZzrhf.z0vak,
+    System.Xml.XmlConvert.ToString(
+    ((RenraNia.Writer.Dom.XTextContentElement)(p2)).z0kdk()));
+                }
+                this.WriteEndElement(
+    p2);
+            }
+        }
+
+        /// <summary>
         /// Writes one user history entry. Only the exact type is accepted unless p4 is true.
         /// </summary>
         protected internal void z0zfk(
