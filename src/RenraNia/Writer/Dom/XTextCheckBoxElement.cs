@@ -13,7 +13,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XCheckBox")]
-    public class XTextCheckBoxElement : XTextCheckBoxElementBase
+    public partial class XTextCheckBoxElement : XTextCheckBoxElementBase
     {
         /// <summary>
         /// Initialize object
@@ -21,6 +21,16 @@ namespace RenraNia.Writer.Dom
         public XTextCheckBoxElement()
         {
             this.ControlStyle = CheckBoxControlStyle.CheckBox;
+        }
+
+        /// <summary>
+        /// The true/false value kept under the attribute key z0ztk (the writers read it under
+        /// this name; the base's z0pdk is the name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new bool z0pdk()
+        {
+            return this._z0ztk;
         }
 
     }

@@ -16,7 +16,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XCheckBoxBase")]
-    public abstract class XTextCheckBoxElementBase : XTextObjectElement
+    public abstract partial class XTextCheckBoxElementBase : XTextObjectElement
     {
         /// <summary>
         /// A container that holds content inside a check box; the caret leaves it through the
@@ -583,6 +583,99 @@ namespace RenraNia.Writer.Dom
             this._UserTrace = list;
         }
 
+        /// <summary>
+        /// Replace the list of who changed the element's state (the JSON reader's name for
+        /// SetUserTrace)
+        /// </summary>
+        public void SetUserHistories(UserHistoryInfoList list)
+        {
+            this.SetUserTrace(list);
+        }
+
+        // The JSON reader names the values it reads under names of its own; each entry stands
+        // where the internal format keeps the property the setter below sets.
+
+        /// <summary>
+        /// Set CheckValue (the JSON reader calls this)
+        /// </summary>
+        public void SetAdditionalText(string value)
+        {
+            this.CheckValue = value;
+        }
+
+        /// <summary>
+        /// Set the true/false value kept under the attribute key z0ztk (the JSON reader calls this)
+        /// </summary>
+        public void SetElementBooleanState(bool value)
+        {
+            this._z0ztk = value;
+        }
+
+        /// <summary>
+        /// Set VisualStyle from its number (the JSON reader calls this)
+        /// </summary>
+        public void SetElementEnumValue(int value)
+        {
+            this.VisualStyle = (CheckBoxVisualStyle)value;
+        }
+
+        /// <summary>
+        /// Set Caption (the JSON reader calls this)
+        /// </summary>
+        public void SetElementTextValue(string value)
+        {
+            this.Caption = value;
+        }
+
+        /// <summary>
+        /// Set EmitDataFieldName (the JSON reader calls this)
+        /// </summary>
+        public void SetElementStringOption(string value)
+        {
+            this.EmitDataFieldName = value;
+        }
+
+        /// <summary>
+        /// Set JavaScriptForClick (the JSON reader calls this)
+        /// </summary>
+        public void SetElementTextSetting(string value)
+        {
+            this.JavaScriptForClick = value;
+        }
+
+        /// <summary>
+        /// Set Multiline (the JSON reader calls this)
+        /// </summary>
+        public void SetElementBooleanOption(bool value)
+        {
+            this.Multiline = value;
+        }
+
+        /// <summary>
+        /// Set PrintVisibilityWhenUnchecked from its number (the JSON reader calls this)
+        /// </summary>
+        public void SetElementEnumOption(int value)
+        {
+            this.PrintVisibilityWhenUnchecked = (PrintVisibilityModeWhenUnchecked)value;
+        }
+
+        /// <summary>
+        /// Set the text value an object element keeps under the attribute key z0gbk (the JSON
+        /// reader calls this)
+        /// </summary>
+        public void SetElementTextOption(string value)
+        {
+            ((XTextObjectElement)this).z0hdk(value);
+        }
+
+        /// <summary>
+        /// Set ToolTip (the JSON reader calls this)
+        /// </summary>
+        public void SetElementTextAttribute(string value)
+        {
+            this.ToolTip = value;
+        }
+
         private string _ModifierUserID = null;
         private string _ModifierUserName = null;
         /// <summary>
@@ -910,12 +1003,22 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Text (the serializers read it under this name)
+        /// Caption (the serializers read it under this name and write it back with z0ldk(string))
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public string z0kdk()
         {
-            return this.Text;
+            return this.Caption;
+        }
+
+        /// <summary>
+        /// Set Caption (the serializers write it under this name; an object element's own
+        /// z0ldk(string) sets JavaScriptForDoubleClick)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new void z0ldk(string value)
+        {
+            this.Caption = value;
         }
 
         /// <summary>
@@ -934,6 +1037,79 @@ namespace RenraNia.Writer.Dom
         public string z0pdk()
         {
             return this.Name;
+        }
+
+        /// <summary>
+        /// GroupName (the group helper, the HTML output and the content merger read it under this
+        /// name; an object element's own z0wdk is its EmitDataSource)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new string z0wdk()
+        {
+            return this.GroupName;
+        }
+
+        /// <summary>
+        /// CheckValue (the storage writers, the content merger and the form-value code read it
+        /// under this name; an element's own z0zdk is its style)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new string z0zdk()
+        {
+            return this.CheckValue;
+        }
+
+        /// <summary>
+        /// UserTrace (the storage writers and the content merger read it under this name; an
+        /// object element's own z0fdk is its JavaScriptForDoubleClick)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new UserHistoryInfoList z0fdk()
+        {
+            return this.UserTrace;
+        }
+
+        /// <summary>
+        /// SetUserTrace (the storage readers and the content merger call it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(UserHistoryInfoList list)
+        {
+            this.SetUserTrace(list);
+        }
+
+        /// <summary>
+        /// True/false value the serializers keep under the attribute key z0ztk, false by default
+        /// (the check box and radio box writers read it as their z0pdk())
+        /// </summary>
+        internal bool _z0ztk = false;
+
+        /// <summary>
+        /// Set the true/false value kept under the attribute key z0ztk (an object element's own
+        /// z0zfk(bool) sets Deleteable)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new void z0zfk(bool value)
+        {
+            this._z0ztk = value;
+        }
+
+        /// <summary>
+        /// SetModifier (the content merger calls it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0zfk(string userID, string userName)
+        {
+            this.SetModifier(userID, userName);
+        }
+
+        /// <summary>
+        /// Set CheckValue (the storage readers and the importers write it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new void z0zfk(string value)
+        {
+            this.CheckValue = value;
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XRadioBox")]
-    public class XTextRadioBoxElement : XTextCheckBoxElementBase
+    public partial class XTextRadioBoxElement : XTextCheckBoxElementBase
     {
         /// <summary>
         /// Initialize object
@@ -30,6 +30,16 @@ namespace RenraNia.Writer.Dom
         public bool z0bdk_jiejie20250110151206()
         {
             return this.Readonly;
+        }
+
+        /// <summary>
+        /// The true/false value kept under the attribute key z0ztk (the writers read it under
+        /// this name; the base's z0pdk is the name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new bool z0pdk()
+        {
+            return this._z0ztk;
         }
         #endregion accessors the serializers use
 
