@@ -228,7 +228,7 @@ namespace zzz
 	            }
 	            this.z0zfk(z0ZzZzwxg.z0ldk, ((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0jdk());
 	            this.z0zfk(z0ZzZzkhf.z0qdk, ((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0zfk());
-	            this.z0zfk(z0ZzZzhjf.z0vsk, "", p2.z0qdk(), false);
+	            this.z0zfk(z0ZzZzhjf.z0vsk, "", ((RenraNia.Writer.Dom.XTextFieldElementBase)p2).BorderColor, false);
 	            this.z0zfk(z0ZzZzclf.z0zdk, p2.BorderElementColorValue);
 	            this.z0zfk(z0ZzZzwgf.z0fqk, p2.TextColorString);
 	            if ((((int)(((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0udk())) 
@@ -457,9 +457,9 @@ namespace zzz
 	            }
 	            this.z0zfk(z0ZzZzphf.z0sak, p2.z0odk());
 	            this.z0zfk(z0ZzZzwjf.z0cak, p2.z0pdk());
-	            if ((p2.z0adk() == true)) {
+	            if ((((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk() == true)) {
 	            } else {
-	                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(p2.z0adk()));
+	                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk()));
 	            }
 	            this.z0zfk(z0ZzZzgzg.z0sak, p2.z0qdk());
 	            // Width and Height have no default check and are always written, even when 0.
