@@ -665,7 +665,7 @@ namespace RenraNia.Writer.Controls
             if ((options.GetDataPostEncodingMode() == XDataPostEncodingMode.Base64Binary
                 || options.GetDataPostEncodingMode() == XDataPostEncodingMode.Base64Json
                 || options.GetDataPostEncodingMode() == XDataPostEncodingMode.Base64Xml)
-                && !IsLegacyClient())
+                && !options.GetOldBrowser())
             {
                 return WebWriterRenderModes.Compact;
             }
@@ -712,7 +712,7 @@ namespace RenraNia.Writer.Controls
                     // once for the map id and again for the "n" value of the URL.
                     string uId = "map" + System.Convert.ToString(_ContentIndexCounter++);
                     string pageImageString = null;
-                    if (WriteBmpToOutput())
+                    if (GetOptions().GetImageDataEmbedInHtml())
                     {
                         // In this branch the PNG is embedded as Base64 after the "PNGHEADER"
                         // prefix instead of being requested by URL.
@@ -735,7 +735,7 @@ namespace RenraNia.Writer.Controls
                     }
                     else
                     {
-                        pageImageString = GetBaseUrl() + "?PageImageSaveState=1&type=image/png&t=png&Name=" +
+                        pageImageString = GetOptions().GetBaseUrl() + "?PageImageSaveState=1&type=image/png&t=png&Name=" +
                             System.Web.HttpUtility.HtmlAttributeEncode(this.GetBufferName()) +
                             "&DocumentIndex=" + docIndex.ToString() + "&PageIndex=" + i.ToString() + "&n=" + System.Convert.ToString(_ContentIndexCounter++);
                     }
