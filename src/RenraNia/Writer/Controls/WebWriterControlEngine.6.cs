@@ -415,7 +415,7 @@ namespace RenraNia.Writer.Controls
                 bool saveContent = Options.z0isk() == 6 || Options.z0isk() == 5;
                 if (saveContent)
                 {
-                    Document.ControlOptionsForDebug = ControlOptions;
+                    Document.ControlOptionsForDebug = Options;
                     string content = zzz.z0ZzZztmk.SaveToAxContentBase64String(Document);
                     writer.WriteStartElement(zzz.z0ZzZznlf.z0sdk);
                     writer.WriteAttributeString(zzz.z0ZzZzklf.z0jak, zzz.z0ZzZzijf.z0kak);
