@@ -412,7 +412,7 @@ namespace zzz
             // nothing.
             if (p1.z0fdk() != null)
             {
-                UserHistoryInfoList histories = p1.z0fdk();
+                UserHistoryInfoList histories = p1.UserTrace;
                 int historyCount = histories.Count;
                 if (historyCount > 0)
                 {
@@ -516,7 +516,7 @@ namespace zzz
             if (((XTextObjectElement)p1).ZOrderStyle != 0)
             {
                 p0.z0ldk(z0ZzZzvmk.z0mqk,
-                    z0ZzZzvmk.z0qdk((ElementZOrderStyle)((XTextObjectElement)p1).z0adk()),
+                    z0ZzZzvmk.z0qdk((ElementZOrderStyle)((XTextObjectElement)p1).ZOrderStyle),
                     z0ZzZzvij.z0ylj.z0kdk);
             }
         }
