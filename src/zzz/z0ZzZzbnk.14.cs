@@ -106,9 +106,9 @@ namespace zzz
             {
                 p0.z0hdk(z0ZzZzjdf.z0bdk, ((RenraNia.Writer.Dom.XTextLabelElementBase)p1).z0ldk());
             }
-            if (((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk())
+            if (((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk())
             {
-                p0.z0hdk(z0ZzZzlzg.z0bdk , ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk());
+                p0.z0hdk(z0ZzZzlzg.z0bdk , ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk());
             }
             // LevelM is the default error-correction level, so only other levels are written.
             if (p1.z0zfk() != RenraNia.Writer.Dom.DCTBErroeCorrectionLevelType.M)

@@ -106,9 +106,9 @@ namespace zzz
                 codeBuilder.z0hdk( z0ZzZzqlf.z0gqk, 
                     z0ZzZzmnk.z0gdk(((RenraNia.Writer.Dom.XTextObjectElement)ele).z0wdk()));
             }
-			if( ((RenraNia.Writer.Dom.XTextObjectElement)ele).z0adk() == false )
+			if( ((RenraNia.Writer.Dom.XTextObjectElement)ele).z0ydk() == false )
 			{
-				codeBuilder.z0hdk( z0ZzZzlzg.z0bdk , ((RenraNia.Writer.Dom.XTextObjectElement)ele).z0adk() );
+				codeBuilder.z0hdk( z0ZzZzlzg.z0bdk , ((RenraNia.Writer.Dom.XTextObjectElement)ele).z0ydk() );
 			}
             if (ele.z0bdk() == false)
             {

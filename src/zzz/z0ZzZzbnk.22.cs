@@ -73,9 +73,9 @@ namespace zzz
 					{
 						z0hdk ( z0ZzZzqlf.z0gqk , z0ZzZzmnk.z0gdk ( ( object ) p0.z0wdk ( ) ) ) ;
 					}
-					if ( !( ( XTextObjectElement ) p0 ).z0adk ( ) )
+					if ( !( ( XTextObjectElement ) p0 ).z0ydk ( ) )
 					{
-						z0hdk ( z0ZzZzlzg.z0bdk , ( ( XTextObjectElement ) p0 ).z0adk ( ) ) ;
+						z0hdk ( z0ZzZzlzg.z0bdk , ( ( XTextObjectElement ) p0 ).z0ydk ( ) ) ;
 					}
 					// Height and Width are the only attributes written with no condition.
 					z0jdk ( z0ZzZzdkf.z0vak , p0.Height ) ;

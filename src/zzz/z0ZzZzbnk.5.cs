@@ -326,9 +326,9 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
 				{
 					p0.z0hdk( z0ZzZzqlf.z0gqk , z0ZzZzmnk.z0gdk( objele.z0wdk() ) ) ;
 				}
-				if( objele.z0adk() == false )
+				if( objele.z0ydk() == false )
 				{
-					p0.z0hdk( z0ZzZzlzg.z0bdk , objele.z0adk() ) ;
+					p0.z0hdk( z0ZzZzlzg.z0bdk , objele.z0ydk() ) ;
 				}
 				p0.z0kdk( z0ZzZzrhf.z0ssk , p1.EnableHighlight , EnableState.Enabled );
 				if( element.z0mdk() != null && element.z0mdk().Length > 0 )

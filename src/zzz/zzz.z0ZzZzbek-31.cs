@@ -319,9 +319,9 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
   {
    p0.z0hdk ( z0ZzZzqlf.z0gqk , z0ZzZzmnk.z0gdk(p1.z0wdk()) ); 
   }
-  if ( ((XTextObjectElement)p1).z0adk() == false )
+  if ( ((XTextObjectElement)p1).z0ydk() == false )
   {
-   p0.z0hdk ( z0ZzZzlzg.z0bdk , ((XTextObjectElement)p1).z0adk() ); 
+   p0.z0hdk ( z0ZzZzlzg.z0bdk , ((XTextObjectElement)p1).z0ydk() ); 
   }
   // This is an exact float comparison, so a height of 125.0001 is still written.
   if ( p1.Height != 125f )
