@@ -3,13 +3,13 @@ namespace zzz
     /// <summary>
     /// Writer的HTML组建输出器，生成HTML代码供Web浏览器显示
     /// </summary>
-    internal partial class HtmlOutputProvider :
+    internal partial class z0ZzZzbnk :
         zzz.z0ZzZzxnk,
         zzz.z0ZzZznsj
     {
         public void z0gdk(string value)
         {
-            z0ssk = value;
+            this.currentCssClass = value;
         }
 
         /// <summary>
@@ -119,8 +119,8 @@ namespace zzz
                 // A combo-box input field that is not already single-line is forced into
                 // single-line mode.
                 IsTextBoxGO = TIFE.FieldSettings != null
-                    && TIFE.FieldSettings.z0ddk()
-                        == RenraNia.Writer.Dom.InputFieldType.ComboBox
+                    && TIFE.FieldSettings.EditStyle
+                        == RenraNia.Writer.Dom.InputFieldEditStyle.DropdownList
                     && (!forceSingeLine);
                 if (IsTextBoxGO)
                 {
@@ -256,7 +256,7 @@ namespace zzz
             {
                 return z0ZzZzpkf.z0csk;
             }
-            f = RenraNia.Drawing.GraphicsUnitConvert.Convert(dpi, z0cak,
+            f = RenraNia.Drawing.GraphicsUnitConvert.Convert(dpi, this.documentGraphicsUnit,
                  System.Drawing.GraphicsUnit.Pixel);
             // A conversion result of 0 is replaced by 1, so z0hdk never receives zero.
             if (f == 0)
@@ -349,7 +349,7 @@ namespace zzz
                 }
                 if (element.z0edk() != null && element.z0edk().Count > 0)
                 {
-                    this.z0hdk(z0ZzZzulf.z0psk, ((z0ZzZzjnj)element.z0edk()).DCWriteString());
+                    this.z0hdk(z0ZzZzulf.z0psk, ((RenraNia.Common.IVirtualObjectSerialize)element.z0edk()).DCWriteString());
                 }
                 if (element.z0ldk() != null && element.z0ldk().Length > 0)
                 {

@@ -122,13 +122,6 @@ namespace zzz {
         }
 
         /// <summary>
-        /// A button is written like any other object element: one image tag of its content.
-        /// </summary>
-        private void z0kdk(RenraNia.Writer.Dom.XTextButtonElement element) {
-            this.z0qdk((RenraNia.Writer.Dom.XTextElement)element);
-        }
-
-        /// <summary>
         /// A hosted control is written like any other object element: one image tag of its content.
         /// </summary>
         private void z0kdk(RenraNia.Writer.Dom.XTextControlHostElement element) {
