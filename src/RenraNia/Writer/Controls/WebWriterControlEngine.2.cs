@@ -154,7 +154,8 @@ namespace RenraNia.Writer.Controls
         {
             string text = dataRoot.GetAttributeValue(XMLTagNames.Document_Text);
             byte[] buffer = Convert.FromBase64String(text);
-            XTextDocument newDoc = (XTextDocument)DocumentBufferHelper.LoadFromBuffer(buffer);
+            XTextDocument newDoc = new XTextDocument();
+            newDoc.LoadFromBinary(buffer, null);
             object temp = newDoc.EditorText;
             newDoc.GetContentStyles();
             newDoc.GetPageSettings();
@@ -447,7 +448,7 @@ namespace RenraNia.Writer.Controls
                     else if (this.GetOptions().GetTransformMode() == TransformContentMode.CompressedBinary)
                     {
                         byte[] binaryContent = Convert.FromBase64String(Data);
-                        binaryContent = DocumentBufferHelper.Decompress(binaryContent);
+                        binaryContent = zzz.z0ZzZzwbj.z0jdk(binaryContent);
                         XTextDocument doc = this.Document;
                         if (doc == null)
                         {
