@@ -178,9 +178,8 @@ namespace RenraNia.Writer.Controls
             DocumentBehaviorOptions settings = newDoc.GetDocumentBehaviorOptions();
             bool lineFeedAsLineBreakElement = settings.ParseCrLfAsLineBreakElement;
             settings.ParseCrLfAsLineBreakElement = true;
-            LockXmlDifferItemCollection diffItems = new LockXmlDifferItemCollection(dataRoot.GetChildNodes());
             //修正文档数据
-            foreach (XmlDataNode dataNode in diffItems)
+            foreach (XmlDataNode dataNode in dataRoot.GetChildNodes())
             {
                 string path = dataNode.GetName();
                 bool valueItem = path == XMLTagNames.Document_TextPath || path == XMLTagNames.Document_EmbedTextPath ||
@@ -212,7 +211,7 @@ namespace RenraNia.Writer.Controls
                     XTextInputFieldElement textEleement = (XTextInputFieldElement)targetElement;
                     if (path == XMLTagNames.Document_TextPath || path == XMLTagNames.Document_InputFieldPath)
                     {
-                        string fullText = XmlDataNodeHelper.GetElementText(dataNode);
+                        string fullText = dataNode.GetText();
                         if (zzz.z0ZzZzlsj.z0hdk(textEleement.Text, fullText))
                         {
                             continue;
