@@ -715,13 +715,24 @@ namespace RenraNia.Writer.Dom
             this._z0sdj = value;
         }
 
-        private bool _z0unj = false;
+        private bool _z0unj = true;
         /// <summary>
-        /// True/false value the serializers keep under the attribute key z0unj (the storage
-        /// writers and the XML serializer read it under this name)
+        /// True/false value the serializers keep under the attribute key z0unj, true by default
+        /// (the writers write it only when it is false); the XML serializer reads it under this
+        /// name
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public bool z0adk()
+        {
+            return this._z0unj;
+        }
+
+        /// <summary>
+        /// The same value as z0adk(), under the name the storage writers read it (an element's own
+        /// z0ydk is its class name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new bool z0ydk()
         {
             return this._z0unj;
         }
