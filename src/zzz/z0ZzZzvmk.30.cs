@@ -285,9 +285,9 @@ namespace zzz
                 writer.z0kdk(z0yuj, ((XTextObjectElement)element).z0gdk());
             }
             writer.z0ldk(z0cik, ((XTextObjectElement)element).z0kdk());
-            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
             {
-                writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
+                writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk());
             }
             writer.z0ldk(z0gbk, element.z0ddk());
             writer.z0ldk(z0qmk, element.z0odk());
@@ -312,10 +312,10 @@ namespace zzz
             writer.z0ldk(z0esj, element.SignErrorMessage);
 
             writer.z0ldk(z0eaj, element.SignMessage);
-            writer.z0ldk(z0bnk, element.z0wdk());
-            if (element.z0fdk() != 1)
+            writer.z0ldk(z0bnk, element.SignProviderName);
+            if ((int)element.SignRange != 1)
             {
-                writer.z0ldk(z0jrj, z0qdk((RenraNia.Writer.Security.DCSignRange)element.z0fdk()));
+                writer.z0ldk(z0jrj, z0qdk(element.SignRange));
             }
             writer.z0ldk(z0mxk, element.z0zfk());
             writer.z0ldk(z0hnk, element.z0sdk());
