@@ -112,7 +112,11 @@ namespace RenraNia.Writer.Controls
 
         public void Invalidate(RenraNia.Writer.Dom.XTextRange range)
         {
-            _ctl.Invalidate(range);
+            // The view repaints the range by repainting each element of it.
+            foreach (RenraNia.Writer.Dom.XTextElement element in range)
+            {
+                element.InvalidateView();
+            }
         }
 
         public bool Focus()
