@@ -583,15 +583,6 @@ namespace RenraNia.Writer.Dom
             this._UserTrace = list;
         }
 
-        /// <summary>
-        /// Replace the list of who changed the element's state (the JSON reader's name for
-        /// SetUserTrace)
-        /// </summary>
-        public void SetUserHistories(UserHistoryInfoList list)
-        {
-            this.SetUserTrace(list);
-        }
-
         // The JSON reader names the values it reads under names of its own; each entry stands
         // where the internal format keeps the property the setter below sets.
 
