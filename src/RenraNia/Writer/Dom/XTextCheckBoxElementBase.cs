@@ -583,15 +583,6 @@ namespace RenraNia.Writer.Dom
             this._UserTrace = list;
         }
 
-        /// <summary>
-        /// Replace the list of who changed the element's state (the JSON reader's name for
-        /// SetUserTrace)
-        /// </summary>
-        public void SetUserHistories(UserHistoryInfoList list)
-        {
-            this.SetUserTrace(list);
-        }
-
         // The JSON reader names the values it reads under names of its own; each entry stands
         // where the internal format keeps the property the setter below sets.
 
@@ -652,11 +643,11 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Set PrintVisibilityWhenUnchecked from its name (the JSON reader calls this)
+        /// Set PrintVisibilityWhenUnchecked from its number (the JSON reader calls this)
         /// </summary>
-        public void SetElementEnumOption(string value)
+        public void SetElementEnumOption(int value)
         {
-            this.PrintVisibilityWhenUnchecked = zzz.z0ZzZzgpj<PrintVisibilityModeWhenUnchecked>.z0zfk(value);
+            this.PrintVisibilityWhenUnchecked = (PrintVisibilityModeWhenUnchecked)value;
         }
 
         /// <summary>
