@@ -74,7 +74,7 @@ namespace zzz
                         {
                             p1.Color = p0.z0kdk( z0cdk );
                         }
-                        else if ( name == "DensityForRepeat" )
+                        else if ( name == z0ZzZzvmk.z0vvk )
                         {
                             p1.DensityForRepeat = p0.z0qdk( );
                         }

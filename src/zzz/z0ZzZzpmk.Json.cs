@@ -45,19 +45,19 @@ namespace zzz
                 {
                     continue;
                 }
-                if (text == JsonPropertyNames.Author)
+                if (text == z0ZzZzvmk.z0ioj)
                 {
                     comment.Author = reader.z0wdk();
                 }
-                else if (text == JsonPropertyNames.CreationTime)
+                else if (text == z0ZzZzvmk.z0snj)
                 {
                     comment.SetCreationTime(reader.z0jdk());
                 }
-                else if (text == JsonPropertyNames.Text)
+                else if (text == z0ZzZzvmk.z0xsk)
                 {
                     comment.Text = reader.z0wdk();
                 }
-                else if (text == JsonPropertyNames.CreatorIndex)
+                else if (text == z0ZzZzvmk.z0usk)
                 {
                     comment.CreatorIndex = reader.z0gdk();
                 }
@@ -70,11 +70,11 @@ namespace zzz
                         comment.Attributes = z0qdk(reader, new XAttributeList());
                     }
                 }
-                else if (text == JsonPropertyNames.AuthorID)
+                else if (text == z0ZzZzvmk.z0ntj)
                 {
                     comment.SetAuthorID(reader.z0wdk());
                 }
-                else if (text == JsonPropertyNames.BackColor)
+                else if (text == z0ZzZzvmk.z0bwj)
                 {
                     comment.SetBackColor(reader.z0kdk(z0lsk));
                 }
@@ -86,11 +86,11 @@ namespace zzz
                 {
                     comment.BorderColor = reader.z0kdk(z0bdk);
                 }
-                else if (text == JsonPropertyNames.ForeColor)
+                else if (text == z0ZzZzvmk.z0jok)
                 {
                     comment.ForeColor = reader.z0kdk(z0cdk);
                 }
-                else if (text == JsonPropertyNames.ID)
+                else if (text == z0ZzZzvmk.z0cgj)
                 {
                     comment.ID = reader.z0wdk();
                 }
@@ -102,7 +102,7 @@ namespace zzz
                 {
                     comment.SetUserID(reader.z0wdk());
                 }
-                else if (text == JsonPropertyNames.Visible)
+                else if (text == z0ZzZzvmk.z0nck)
                 {
                     comment.Visible = reader.z0edk();
                 }
@@ -162,11 +162,11 @@ namespace zzz
                 {
                     settings.SetLeftMargin(reader.z0gdk());
                 }
-                else if (text == JsonPropertyNames.PaperSource)
+                else if (text == z0ZzZzvmk.z0xsj)
                 {
                     settings.PaperSource = reader.z0wdk();
                 }
-                else if (text == JsonPropertyNames.PrinterName)
+                else if (text == z0ZzZzvmk.z0sgj)
                 {
                     settings.PrinterName = reader.z0wdk();
                 }
@@ -231,7 +231,7 @@ namespace zzz
                 {
                     settings.AutoChoosePageSize = reader.z0edk();
                 }
-                else if (text == JsonPropertyNames.AutoFitPageSize)
+                else if (text == z0ZzZzvmk.z0cmj)
                 {
                     settings.AutoFitPageSize = reader.z0edk();
                 }
@@ -239,7 +239,7 @@ namespace zzz
                 {
                     settings.AutoPaperWidth = reader.z0edk();
                 }
-                else if (text == JsonPropertyNames.Copies)
+                else if (text == z0ZzZzvmk.z0tyj)
                 {
                     settings.Copies = reader.z0gdk();
                 }
@@ -250,19 +250,19 @@ namespace zzz
                         settings.DocumentGridLine = z0qdk(reader, new DCGridLineInfo());
                     }
                 }
-                else if (text == JsonPropertyNames.EnableHeaderFooter)
+                else if (text == z0ZzZzvmk.z0jqj)
                 {
                     settings.EnableHeaderFooter = reader.z0edk();
                 }
-                else if (text == JsonPropertyNames.ForPOSPrinter)
+                else if (text == z0ZzZzvmk.z0rak)
                 {
                     settings.ForPOSPrinter = reader.z0edk();
                 }
-                else if (text == JsonPropertyNames.GutterPosition)
+                else if (text == z0ZzZzvmk.z0vak)
                 {
                     settings.GutterPosition = reader.z0qdk();
                 }
-                else if (text == JsonPropertyNames.GutterStyle)
+                else if (text == z0ZzZzvmk.z0knj)
                 {
                     settings.GutterStyle = (DCGutterStyle)reader.z0kdk(z0ZzZzvmk.z0kmk);
                 }
@@ -274,7 +274,7 @@ namespace zzz
                 {
                     settings.JointPrintNumber = reader.z0gdk();
                 }
-                else if (text == JsonPropertyNames.OffsetX)
+                else if (text == z0ZzZzvmk.z0sdj)
                 {
                     settings.OffsetX = reader.z0qdk();
                 }
@@ -297,7 +297,7 @@ namespace zzz
                 {
                     settings.PageIndexsForShowBackgroundImage = reader.z0wdk();
                 }
-                else if (text == JsonPropertyNames.PowerDocumentGridLine)
+                else if (text == z0ZzZzvmk.z0csk)
                 {
                     settings.PowerDocumentGridLine = reader.z0edk();
                 }
@@ -305,15 +305,15 @@ namespace zzz
                 {
                     settings.SetPrintZoomRate(reader.z0qdk());
                 }
-                else if (text == JsonPropertyNames.ShowGutterLine)
+                else if (text == z0ZzZzvmk.z0zbj)
                 {
                     settings.ShowGutterLine = reader.z0edk();
                 }
-                else if (text == JsonPropertyNames.SpecifyDuplex)
+                else if (text == z0ZzZzvmk.z0mzk)
                 {
                     settings.SpecifyDuplex = (DCDuplexType)reader.z0kdk(z0ZzZzvmk.z0vuk);
                 }
-                else if (text == JsonPropertyNames.StrictUsePageSize)
+                else if (text == z0ZzZzvmk.z0lnj)
                 {
                     settings.StrictUsePageSize = reader.z0edk();
                 }
