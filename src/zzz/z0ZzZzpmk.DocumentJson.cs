@@ -59,7 +59,7 @@ namespace zzz
 				{
 					element.Name = reader.z0wdk();
 				}
-				else if( name == JsonNames.Attributes )
+				else if( name == z0ZzZzvmk.z0uuk )
 				{
 					// Only an array replaces the attribute list. A value of any other kind leaves
 					// the current list as it is.
@@ -68,14 +68,14 @@ namespace zzz
 						element.Attributes = z0qdk( reader , new RenraNia.Writer.Dom.XAttributeList() );
 					}
 				}
-				else if( name == JsonNames.PropertyExpressions )
+				else if( name == z0ZzZzvmk.z0mnj )
 				{
 					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray )
 					{
 						element.PropertyExpressions = z0qdk( reader , new RenraNia.Writer.Dom.PropertyExpressionInfoList() );
 					}
 				}
-				else if( name == JsonNames.AdditionalText )
+				else if( name == z0ZzZzvmk.z0ftk )
 				{
 					element.SetAdditionalText( reader.z0wdk() );
 				}
@@ -83,11 +83,11 @@ namespace zzz
 				{
 					element.StyleIndex = reader.z0gdk();
 				}
-				else if( name == JsonNames.ElementEnumValue )
+				else if( name == z0ZzZzvmk.z0lhj )
 				{
 					element.SetElementEnumValue( reader.z0kdk( z0ZzZzvmk.z0aij ) );
 				}
-				else if( name == JsonNames.ElementTextValue )
+				else if( name == z0ZzZzvmk.z0ctj )
 				{
 					element.SetElementTextValue( reader.z0wdk() );
 				}
@@ -111,7 +111,7 @@ namespace zzz
 				{
 					element.CaptionAlign = (System.Drawing.StringAlignment)reader.z0kdk( z0ZzZzvmk.z0xok );
 				}
-				else if( name == JsonNames.ElementBooleanState )
+				else if( name == z0ZzZzvmk.z0ztk )
 				{
 					element.SetElementBooleanState( reader.z0edk() );
 				}
@@ -127,7 +127,7 @@ namespace zzz
 				{
 					element.CheckboxVisibility = z0ZzZzgpj<RenraNia.Drawing.RenderVisibility>.z0zfk( reader.z0adk() );
 				}
-				else if( name == JsonNames.UserHistories )
+				else if( name == z0ZzZzvmk.z0xxk )
 				{
 					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray )
 					{
@@ -153,7 +153,7 @@ namespace zzz
 				{
 					element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)reader.z0kdk( z0ZzZzvmk.z0gpj );
 				}
-				else if( name == JsonNames.DataFeedback )
+				else if( name == z0ZzZzvmk.z0vwj )
 				{
 					// Nested objects are read only when the value starts an object. Otherwise the
 					// current value of the property stays.
@@ -170,11 +170,11 @@ namespace zzz
 				{
 					element.DefaultCheckedForValueBinding = reader.z0edk();
 				}
-				else if( name == JsonNames.ElementStringOption )
+				else if( name == z0ZzZzvmk.z0cik )
 				{
 					element.SetElementStringOption( reader.z0wdk() );
 				}
-				else if( name == JsonNames.EmitDataSource )
+				else if( name == z0ZzZzvmk.z0ppk )
 				{
 					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject )
 					{
@@ -189,11 +189,11 @@ namespace zzz
 				{
 					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectBooleanOption( reader.z0edk() );
 				}
-				else if( name == JsonNames.ElementTextOption )
+				else if( name == z0ZzZzvmk.z0gbk )
 				{
 					element.SetElementTextOption( reader.z0wdk() );
 				}
-				else if( name == JsonNames.EventExpressions )
+				else if( name == z0ZzZzvmk.z0tbk )
 				{
 					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray )
 					{
@@ -208,7 +208,7 @@ namespace zzz
 				{
 					element.Height = reader.z0qdk();
 				}
-				else if( name == JsonNames.ElementTextSetting )
+				else if( name == z0ZzZzvmk.z0xfj )
 				{
 					element.SetElementTextSetting( reader.z0wdk() );
 				}
@@ -216,14 +216,14 @@ namespace zzz
 				{
 					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectTextOption( reader.z0wdk() );
 				}
-				else if( name == JsonNames.LinkInfo )
+				else if( name == z0ZzZzvmk.z0lqk )
 				{
 					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject )
 					{
 						element.LinkInfo = z0qdk( reader , new RenraNia.Common.HyperlinkInfo() );
 					}
 				}
-				else if( name == JsonNames.ElementBooleanOption )
+				else if( name == z0ZzZzvmk.z0vej )
 				{
 					element.SetElementBooleanOption( reader.z0edk() );
 				}
@@ -247,7 +247,7 @@ namespace zzz
 				{
 					element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.z0kdk( z0ZzZzvmk.z0fej );
 				}
-				else if( name == JsonNames.ElementEnumOption )
+				else if( name == z0ZzZzvmk.z0dwj )
 				{
 					element.SetElementEnumOption( reader.z0kdk( z0ZzZzvmk.z0sij ) );
 				}
@@ -267,14 +267,14 @@ namespace zzz
 				{
 					element.Requried = reader.z0edk();
 				}
-				else if( name == JsonNames.ScriptItems )
+				else if( name == z0ZzZzvmk.z0nej_caldavel20250110151206 )
 				{
 					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray )
 					{
 						element.ScriptItems = z0qdk( reader , new RenraNia.Writer.Script.VBScriptItemList() );
 					}
 				}
-				else if( name == JsonNames.ElementTextAttribute )
+				else if( name == z0ZzZzvmk.z0xoj )
 				{
 					element.SetElementTextAttribute( reader.z0wdk() );
 				}
@@ -282,7 +282,7 @@ namespace zzz
 				{
 					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectIntegerValue( reader.z0gdk() );
 				}
-				else if( name == JsonNames.ValueBinding )
+				else if( name == z0ZzZzvmk.z0luj )
 				{
 					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject )
 					{

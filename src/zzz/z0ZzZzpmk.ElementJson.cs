@@ -36,7 +36,7 @@ namespace zzz
                 {
                     continue;
                 }
-                if (name == JsonPropertyNames.Attributes)
+                if (name == z0ZzZzvmk.z0uuk)
                 {
                     // Only an array is read into a new list. For any other value token, such as
                     // null, Attributes keeps its previous value.
@@ -47,7 +47,7 @@ namespace zzz
                         element.Attributes = z0qdk(reader, new RenraNia.Writer.Dom.XAttributeList());
                     }
                 }
-                else if (name == JsonPropertyNames.Elements)
+                else if (name == z0ZzZzvmk.z0ysk)
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
                     {
@@ -82,7 +82,7 @@ namespace zzz
                 {
                     element.CanBeReferenced = reader.z0edk();
                 }
-                else if (name == JsonPropertyNames.ContentLock)
+                else if (name == z0ZzZzvmk.z0pgj)
                 {
                     // As with the list properties, only an object is read here. The result is
                     // applied through SetContentLock rather than a property setter.
@@ -102,14 +102,14 @@ namespace zzz
                 {
                     element.ContentReadonlyExpression = reader.z0wdk();
                 }
-                else if (name == JsonPropertyNames.CopySource)
+                else if (name == z0ZzZzvmk.z0ptj)
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
                     {
                         element.CopySource = z0qdk(reader, new RenraNia.Writer.Dom.CopySourceInfo());
                     }
                 }
-                else if (name == JsonPropertyNames.DataFeedback)
+                else if (name == z0ZzZzvmk.z0vwj)
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
                     {
@@ -136,7 +136,7 @@ namespace zzz
                 {
                     element.EmitDataFieldName = reader.z0wdk();
                 }
-                else if (name == JsonPropertyNames.EmitDataSource)
+                else if (name == z0ZzZzvmk.z0ppk)
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
                     {
@@ -159,7 +159,7 @@ namespace zzz
                 {
                     element.SetExcludeKeywords(reader.z0wdk());
                 }
-                else if (name == JsonPropertyNames.Expressions)
+                else if (name == z0ZzZzvmk.z0dvj)
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
                     {
@@ -204,7 +204,7 @@ namespace zzz
                 {
                     element.PrintVisibilityExpression = reader.z0wdk();
                 }
-                else if (name == JsonPropertyNames.PropertyExpressions)
+                else if (name == z0ZzZzvmk.z0mnj)
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
                     {
@@ -215,7 +215,7 @@ namespace zzz
                 {
                     element.ReferencedDataName = reader.z0wdk();
                 }
-                else if (name == JsonPropertyNames.ScriptItems)
+                else if (name == z0ZzZzvmk.z0nej_caldavel20250110151206)
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
                     {
@@ -238,14 +238,14 @@ namespace zzz
                 {
                     element.UserFlags = reader.z0gdk();
                 }
-                else if (name == JsonPropertyNames.ValidateStyle)
+                else if (name == z0ZzZzvmk.z0xyk)
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
                     {
                         element.ValidateStyle = z0qdk(reader, new RenraNia.Common.ValueValidateStyle());
                     }
                 }
-                else if (name == JsonPropertyNames.ValueBinding)
+                else if (name == z0ZzZzvmk.z0luj)
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
                     {
@@ -305,7 +305,7 @@ namespace zzz
                 {
                     ((RenraNia.Writer.Dom.XTextElement)element).SetElementIndex(reader.z0gdk());
                 }
-                else if (name == JsonPropertyNames.Attributes)
+                else if (name == z0ZzZzvmk.z0uuk)
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
                     {
@@ -333,7 +333,7 @@ namespace zzz
                 {
                     element.SetEmitDataFieldName(reader.z0wdk());
                 }
-                else if (name == JsonPropertyNames.EmitDataSource)
+                else if (name == z0ZzZzvmk.z0ppk)
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
                     {
@@ -360,7 +360,7 @@ namespace zzz
                 {
                     element.SetJavaScriptForDoubleClick(reader.z0wdk());
                 }
-                else if (name == JsonPropertyNames.LinkInfo)
+                else if (name == z0ZzZzvmk.z0lqk)
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
                     {
@@ -385,14 +385,14 @@ namespace zzz
                 {
                     element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.z0kdk(z0ZzZzvmk.z0fej);
                 }
-                else if (name == JsonPropertyNames.PropertyExpressions)
+                else if (name == z0ZzZzvmk.z0mnj)
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.SetPropertyExpressions(z0qdk(reader, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
                     }
                 }
-                else if (name == JsonPropertyNames.ScriptItems)
+                else if (name == z0ZzZzvmk.z0nej_caldavel20250110151206)
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
                     {
@@ -480,7 +480,7 @@ namespace zzz
                 {
                     element.SetID(reader.z0wdk());
                 }
-                else if (name == JsonPropertyNames.Attributes)
+                else if (name == z0ZzZzvmk.z0uuk)
                 {
                     if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
                     {

@@ -61,7 +61,7 @@ namespace zzz
                 {
                     comment.CreatorIndex = reader.z0gdk();
                 }
-                else if (text == JsonPropertyNames.Attributes)
+                else if (text == z0ZzZzvmk.z0uuk)
                 {
                     // Attributes are read only when the value is an array. Any other token, such
                     // as null, leaves the existing attributes in place.
