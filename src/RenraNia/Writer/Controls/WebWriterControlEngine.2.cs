@@ -154,7 +154,8 @@ namespace RenraNia.Writer.Controls
         {
             string text = dataRoot.GetAttributeValue(XMLTagNames.Document_Text);
             byte[] buffer = Convert.FromBase64String(text);
-            XTextDocument newDoc = (XTextDocument)DocumentBufferHelper.LoadFromBuffer(buffer);
+            XTextDocument newDoc = new XTextDocument();
+            newDoc.LoadFromBinary(buffer, null);
             object temp = newDoc.EditorText;
             newDoc.GetContentStyles();
             newDoc.GetPageSettings();
@@ -177,9 +178,8 @@ namespace RenraNia.Writer.Controls
             DocumentBehaviorOptions settings = newDoc.GetDocumentBehaviorOptions();
             bool lineFeedAsLineBreakElement = settings.ParseCrLfAsLineBreakElement;
             settings.ParseCrLfAsLineBreakElement = true;
-            LockXmlDifferItemCollection diffItems = new LockXmlDifferItemCollection(dataRoot.GetChildNodes());
             //修正文档数据
-            foreach (XmlDataNode dataNode in diffItems)
+            foreach (XmlDataNode dataNode in dataRoot.GetChildNodes())
             {
                 string path = dataNode.GetName();
                 bool valueItem = path == XMLTagNames.Document_TextPath || path == XMLTagNames.Document_EmbedTextPath ||
@@ -211,7 +211,7 @@ namespace RenraNia.Writer.Controls
                     XTextInputFieldElement textEleement = (XTextInputFieldElement)targetElement;
                     if (path == XMLTagNames.Document_TextPath || path == XMLTagNames.Document_InputFieldPath)
                     {
-                        string fullText = XmlDataNodeHelper.GetElementText(dataNode);
+                        string fullText = dataNode.GetText();
                         if (zzz.z0ZzZzlsj.z0hdk(textEleement.Text, fullText))
                         {
                             continue;
@@ -447,7 +447,7 @@ namespace RenraNia.Writer.Controls
                     else if (this.GetOptions().GetTransformMode() == TransformContentMode.CompressedBinary)
                     {
                         byte[] binaryContent = Convert.FromBase64String(Data);
-                        binaryContent = DocumentBufferHelper.Decompress(binaryContent);
+                        binaryContent = zzz.z0ZzZzwbj.z0jdk(binaryContent);
                         XTextDocument doc = this.Document;
                         if (doc == null)
                         {
