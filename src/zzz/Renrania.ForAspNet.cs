@@ -301,9 +301,9 @@ namespace zzz
                     z0ZzZzvmk.z0qdk(p1.EnableHighlight),
                     z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (!((XTextObjectElement)p1).z0ydk())
+            if (!((XTextObjectElement)p1).z0adk())
             {
-                p0.z0ldk(z0ZzZzvmk.z0unj, ((XTextObjectElement)p1).z0ydk());
+                p0.z0ldk(z0ZzZzvmk.z0unj, ((XTextObjectElement)p1).z0adk());
             }
             p0.z0ldk(z0ZzZzvmk.z0gbk, ((XTextObjectElement)p1).z0ddk());
             p0.z0ldk(z0ZzZzvmk.z0qmk, ((XTextObjectElement)p1).z0odk());

@@ -69,9 +69,9 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0zgj, p1.z0qdk());
             }
-            if (!((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk())
             {
-                p0.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk());
+                p0.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk());
             }
             if (p1.EnabledTransprentEncrypt)
             {

@@ -87,7 +87,7 @@ namespace zzz
                 p0.z0hdk();
             }
             // Written only when false, so a true value leaves no entry.
-            if (!p1.z0ydk())
+            if (!p1.z0adk())
             {
                 p0.z0ldk(
                     z0ZzZzvmk.z0unj, 

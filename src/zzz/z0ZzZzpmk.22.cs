@@ -164,9 +164,9 @@ namespace zzz
             z0ZzZzpmk.z0qdk( writer , label.z0wdk() ) ;
             writer.z0hdk();
          }
-         if ( ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0ydk() == false )
+         if ( ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0adk() == false )
          {
-            writer.z0ldk( z0ZzZzvmk.z0unj , ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0ydk() ) ;
+            writer.z0ldk( z0ZzZzvmk.z0unj , ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0adk() ) ;
          }
          if ( label.EnabledTransprentEncrypt == true )
          {

@@ -144,9 +144,9 @@ namespace zzz
 				z0qdk(writer, element.z0wdk());
 				writer.z0hdk();
 			}
-			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
 			{
-				writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk());
+				writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
 			writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
 			writer.z0ldk(z0ZzZzvmk.z0qmk, element.z0odk());
@@ -253,9 +253,9 @@ namespace zzz
 				z0qdk(writer, element.z0wdk());
 				writer.z0hdk();
 			}
-			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
 			{
-				writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk());
+				writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
 			writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
 			writer.z0ldk(z0ZzZzvmk.z0qmk, element.z0odk());
@@ -369,9 +369,9 @@ namespace zzz
 				z0qdk(writer, element.z0wdk());
 				writer.z0hdk();
 			}
-			if (!element.z0ydk())
+			if (!element.z0adk())
 			{
-				writer.z0ldk(z0ZzZzvmk.z0unj, element.z0ydk());
+				writer.z0ldk(z0ZzZzvmk.z0unj, element.z0adk());
 			}
 			writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
 			writer.z0ldk(z0ZzZzvmk.z0qmk, element.z0odk());

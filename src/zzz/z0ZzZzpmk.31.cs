@@ -97,9 +97,9 @@ namespace zzz
                 p0.z0hdk();
             }
 
-            if( ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk() == false )
+            if( ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk() == false )
             {
-                p0.z0ldk( z0ZzZzvmk.z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk() );
+                p0.z0ldk( z0ZzZzvmk.z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk() );
             }
             p0 . z0ldk ( z0ZzZzvmk . z0gbk , p1 . z0ddk () );
             p0 . z0ldk ( z0ZzZzvmk . z0qmk , p1 . z0odk () );

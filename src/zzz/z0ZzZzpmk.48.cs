@@ -77,8 +77,8 @@ public static partial class z0ZzZzpmk
       writer.z0hdk();
     }
     // Written only when false, so a missing entry means true.
-    if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
-      writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk());
+    if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
+      writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
     // Same rule as above: only a false value is written.
     bool isFlagCleared = !element.z0sdk();
     if (isFlagCleared)

@@ -290,9 +290,9 @@ namespace zzz
                 writer.z0hdk();
             }
             // Like the flag above, this is written only when false.
-            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
             {
-                writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk());
+                writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
             }
             writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
             writer.z0ldk(z0ZzZzvmk.z0qmk, element.z0odk());

@@ -303,9 +303,9 @@ namespace zzz
                 z0qdk( writer , objectElement.z0wdk() );
                 writer.z0hdk();
             }
-            if ( ! ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0ydk() )
+            if ( ! ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0adk() )
             {
-                writer.z0ldk( z0ZzZzvmk.z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0ydk() );
+                writer.z0ldk( z0ZzZzvmk.z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0adk() );
             }
             if ( ! mediaElement.z0kdk() )
             {

@@ -197,9 +197,9 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0qkj, z0ZzZzvmk.z0qdk(element.EnableHighlight), z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
             {
-                writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk());
+                writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
             }
             writer.z0ldk(z0ZzZzvmk.z0gbk, ((XTextObjectElement) element).z0ddk());
             EventExpressionInfoList events = element.EventExpressions;

@@ -109,9 +109,9 @@ namespace zzz
 				z0qdk(writer, element.z0wdk());
 				writer.z0hdk();
 			}
-			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
 			{
-				writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk());
+				writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
 			writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
 			// The default level here is 1, not 0. Only other levels are written, after conversion
@@ -313,9 +313,9 @@ namespace zzz
 				z0qdk(writer, element.z0wdk());
 				writer.z0hdk();
 			}
-			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
 			{
-				writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk());
+				writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
 			writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
 			writer.z0ldk(z0ZzZzvmk.z0qmk, element.z0odk());

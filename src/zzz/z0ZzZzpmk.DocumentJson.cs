@@ -249,7 +249,7 @@ namespace zzz
 				}
 				else if( name == z0ZzZzvmk.z0dwj )
 				{
-					element.SetElementEnumOption( reader.z0kdk( z0ZzZzvmk.z0sij ) );
+					element.SetElementEnumOption( reader.z0adk() );
 				}
 				else if( name == z0ZzZzvmk.z0jek )
 				{

@@ -45,9 +45,9 @@ namespace zzz
                 writer.z0kdk(z0yuj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0gdk());
             }
             writer.z0ldk(z0cik, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk());
-            if (((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk() == false)
+            if (((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk() == false)
             {
-                writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk());
+                writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
             }
             if (element.z0sdk() == false)
             {

@@ -381,9 +381,9 @@ namespace zzz
             p0.z0ldk(z0aek , p1.DivCharForMultiMode);
             p0.z0ldk(z0sqj , p1.ElementIDForExporting);
             p0.z0ldk(z0cik, p1.z0kdk());
-            if (!((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk())
             {
-                p0.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk());
+                p0.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk());
             }
             p0.z0ldk(z0gbk, p1.z0ddk());
             p0.z0ldk(z0qmk, p1.z0odk());

@@ -285,9 +285,9 @@ namespace zzz
                 writer.z0kdk(z0yuj, ((XTextObjectElement)element).z0gdk());
             }
             writer.z0ldk(z0cik, ((XTextObjectElement)element).z0kdk());
-            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
             {
-                writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk());
+                writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
             }
             writer.z0ldk(z0gbk, element.z0ddk());
             writer.z0ldk(z0qmk, element.z0odk());

@@ -356,9 +356,9 @@ namespace zzz
 				writer.z0kdk(z0yuj, element.z0gdk());
 			}
 			writer.z0ldk(z0cik, ((XTextObjectElement)element).z0kdk());
-			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
 			{
-				writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk());
+				writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
 			writer.z0ldk(z0gbk, element.z0ddk());
 			// The error correction level is omitted when it equals 1, and the vertical alignment

@@ -46,9 +46,9 @@ namespace zzz
                 p0.z0kdk(z0yuj, ((XTextObjectElement) p1).z0gdk());
             }
             p0.z0ldk(z0cik, ((XTextObjectElement) p1).z0kdk());
-            if (((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk() != true)
+            if (((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk() != true)
             {
-                p0.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk());
+                p0.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk());
             }
             p0.z0ldk(z0gbk, p1.z0ddk());
             p0.z0ldk(z0qmk, p1.z0odk());
@@ -177,9 +177,9 @@ namespace zzz
                 p0.z0kdk(z0yuj, p1.z0gdk());
             }
             p0.z0ldk(z0cik, p1.z0kdk());
-            if (((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk() != true)
+            if (((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk() != true)
             {
-                p0.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk());
+                p0.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk());
             }
             p0.z0ldk(z0gbk, p1.z0ddk());
             p0.z0ldk(z0qmk, p1.z0odk());

@@ -43,9 +43,9 @@ public static partial class z0ZzZzvmk
         }
 
         writer.z0ldk(z0cik, ((XTextObjectElement)element).z0kdk());
-        if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+        if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
         {
-            writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk());
+            writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
         }
 
         writer.z0ldk(z0gbk, element.z0ddk());
@@ -174,9 +174,9 @@ public static partial class z0ZzZzvmk
         }
 
         writer.z0ldk(z0cik, element.z0kdk());
-        if (!element.z0ydk())
+        if (!element.z0adk())
         {
-            writer.z0kdk(z0unj, element.z0ydk());
+            writer.z0kdk(z0unj, element.z0adk());
         }
 
         writer.z0ldk(z0gbk, element.z0ddk());

@@ -300,9 +300,9 @@ public static partial class z0ZzZzvmk
 				context.z0kdk ( z0yuj , element.z0gdk());
 			}
 			context.z0ldk ( z0cik , ((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk() );
-			if ( !element.z0ydk())
+			if ( !element.z0adk())
 			{
-				context.z0kdk ( z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk());
+				context.z0kdk ( z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
 			context.z0ldk ( z0gbk , element.z0ddk() );
 			context.z0ldk ( z0qmk , element.z0odk() ); 

@@ -166,9 +166,9 @@ namespace zzz
                 p0.z0ldk(z0wgj, z0ZzZzgpj<RenraNia.Drawing.ParagraphListStyle>.z0ldk((RenraNia.Drawing.ParagraphListStyle)p1.z0jdk()));
             }
             p0.z0ldk(z0cik, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0kdk());
-            if (!((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk())
             {
-                p0.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk());
+                p0.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk());
             }
             p0.z0ldk(z0gbk, p1.z0ddk());
             p0.z0ldk(z0qmk, p1.z0odk());

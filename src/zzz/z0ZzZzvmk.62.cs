@@ -89,9 +89,9 @@ namespace zzz
             {
                 writer.z0kdk(z0zgj, DomImage.z0qdk());
             }
-            if (!((RenraNia.Writer.Dom.XTextObjectElement)DomImage).z0ydk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)DomImage).z0adk())
             {
-                writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)DomImage).z0ydk());
+                writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)DomImage).z0adk());
             }
             if (DomImage.EnabledTransprentEncrypt)
             {

@@ -66,9 +66,9 @@ namespace zzz
               writer.z0ldk( z0rzk , z0qdk( label.ContentReadonly ) ) ;
            }
            writer.z0ldk( z0cik , ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0kdk() ) ;
-           if ( ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0ydk() == false )
+           if ( ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0adk() == false )
            {
-              writer.z0ldk( z0unj , ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0ydk() ) ;
+              writer.z0ldk( z0unj , ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0adk() ) ;
            }
            if ( label.EnabledTransprentEncrypt == true )
            {
@@ -187,9 +187,9 @@ namespace zzz
                 writer.z0ldk(z0yuj, element.z0gdk());
             }
             writer.z0ldk(z0cik, element.z0kdk());
-            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
             {
-                writer.z0ldk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk());
+                writer.z0ldk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
             }
             writer.z0ldk(z0gbk, element.z0ddk());
             writer.z0ldk(z0qmk, element.z0odk());
@@ -678,9 +678,9 @@ namespace zzz
                 writer.z0ldk( z0yuj , objectElement.z0gdk() );
             }
             writer.z0ldk( z0cik , objectElement.z0kdk() );
-            if ( ! ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0ydk() )
+            if ( ! ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0adk() )
             {
-                writer.z0ldk( z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0ydk() );
+                writer.z0ldk( z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0adk() );
             }
             if ( ! mediaElement.z0kdk() )
             {

@@ -48,9 +48,9 @@ namespace zzz
 			}
             writer .z0ldk ( z0bbj , element .DrawContentHandlerName );
             writer .z0ldk ( z0cik , element .z0kdk ());
-            if ( ! ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+            if ( ! ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
 			{
-				writer .z0ldk ( z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk());
+				writer .z0ldk ( z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
             writer .z0ldk ( z0gbk , element .z0ddk ());
             writer .z0ldk ( z0qmk , element .z0odk ());
@@ -167,9 +167,9 @@ namespace zzz
                 p0.z0ldk( z0yuj , p1 . z0gdk ()  );
             }
             p0.z0ldk( z0cik , ((XTextObjectElement)p1).z0kdk() );
-            if( ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk() == false )
+            if( ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk() == false )
             {
-                p0.z0ldk( z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk() );
+                p0.z0ldk( z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk() );
             }
             p0 . z0ldk ( z0gbk , p1 . z0ddk () );
             p0 . z0ldk ( z0qmk , p1 . z0odk () );
