@@ -204,7 +204,7 @@ namespace zzz
                 // The finished text always goes through z0ZzZzcbj.z0zfk with factor 0.6 before it
                 // is written.
                 TnewValue = z0ZzZzcbj.z0zfk(TnewValue, 0.6);
-                z0gdk_caldavel20250110151206(z0ZzZzmxg.z0lak);
+                z0gdk_jiejie20250110151206(z0ZzZzmxg.z0lak);
                 base.z0jdk(TnewValue);
             }
             else
@@ -225,7 +225,7 @@ namespace zzz
                     TnewValue = TnewValue + z0ZzZzvdj.z0tek.z0hdk();
                 }
                 TnewValue = z0ZzZzcbj.z0zfk(TnewValue, 0.6);
-                z0gdk_caldavel20250110151206(z0ZzZzmxg.z0lak);
+                z0gdk_jiejie20250110151206(z0ZzZzmxg.z0lak);
                 base.z0jdk(TnewValue);
             }
             ((zzz.z0ZzZzxnk)this).z0mdk();
@@ -233,7 +233,7 @@ namespace zzz
 
         public override void z0ib()
         {
-            this.z0kdk();
+            this.InitializeRenderState();
             z0qdk(z0ZzZzjzg.z0aak);
             this.z0hdk(Options.IndentHtmlCode);
             // When Options.z0bdk() is set, bj is replaced with a new instance instead of running
@@ -439,8 +439,8 @@ namespace zzz
                 string imageData = element.z0kdk().ImageDataBase64String;
                 src_sizeString = src_sizeString + z0ZzZzzhf.z0xdk + imageData + z0ZzZzohf.z0ydk;
             }
-            // Width and height go through z0kdk before being written into the style.
-            src_sizeString = src_sizeString + z0ZzZzhjf.z0ydk + this.z0kdk(element.Width).ToString() + z0ZzZzpxg.z0kdk + this.z0kdk(element.Height).ToString() + z0ZzZzvhf.z0mak;
+            // Width and height go through ToPixels before being written into the style.
+            src_sizeString = src_sizeString + z0ZzZzhjf.z0ydk + this.ToPixels(element.Width).ToString() + z0ZzZzpxg.z0kdk + this.ToPixels(element.Height).ToString() + z0ZzZzvhf.z0mak;
             // With Options.z0fak() set, attributes were skipped, so hiding for print is carried in
             // the style, but only when PrintVisibility is Hidden.
             if (Options.z0fak() && element.PrintVisibility == RenraNia.Writer.ElementVisibility.Hidden)

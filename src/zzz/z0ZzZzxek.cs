@@ -24,6 +24,21 @@ namespace zzz
 		private Stack<object> stack;
 		private z0ZzZzlrk rootNode;
 
+		/// <summary>
+		/// Writes into the tree under the given root node: the root is the bottom entry of the
+		/// open-node stack and the node z0kdk() returns.
+		/// </summary>
+		public z0ZzZzxek(z0ZzZzlrk root)
+		{
+			if (root == null)
+			{
+				throw new ArgumentNullException("root");
+			}
+			this.rootNode = root;
+			this.stack = new Stack<object>();
+			this.stack.Push(root);
+		}
+
 		public override void WriteCharEntity(char ch)
 		{
             // A lone surrogate cannot stand as a single character entity, so the whole range
