@@ -652,11 +652,11 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Set PrintVisibilityWhenUnchecked from its number (the JSON reader calls this)
+        /// Set PrintVisibilityWhenUnchecked from its name (the JSON reader calls this)
         /// </summary>
-        public void SetElementEnumOption(int value)
+        public void SetElementEnumOption(string value)
         {
-            this.PrintVisibilityWhenUnchecked = (PrintVisibilityModeWhenUnchecked)value;
+            this.PrintVisibilityWhenUnchecked = zzz.z0ZzZzgpj<PrintVisibilityModeWhenUnchecked>.z0zfk(value);
         }
 
         /// <summary>
@@ -1092,6 +1092,19 @@ namespace RenraNia.Writer.Dom
         public new void z0zfk(bool value)
         {
             this._z0ztk = value;
+        }
+
+        /// <summary>
+        /// The mark a check box (isCheckBox) or a radio box shows in text for its state: the glyphs
+        /// the RTF writer writes for the two kinds
+        /// </summary>
+        public static string z0zfk(bool isCheckBox, bool isChecked)
+        {
+            if (isCheckBox)
+            {
+                return isChecked ? zzz.z0ZzZztjf.z0xdk : zzz.z0ZzZzixg.z0bdk;
+            }
+            return isChecked ? zzz.z0ZzZzwlf.z0yak : zzz.z0ZzZzegf.z0osk;
         }
 
         /// <summary>
