@@ -434,7 +434,7 @@ namespace RenraNia.Writer.Controls
         {
             // Backed by a static member, so all instances share one server name.
             get { return XTextDocument.StaticWebServerName; }
-            set { XTextDocument.StaticWebServerName = value; }
+            set { XTextDocument.WebServerName = value; }
         }
 
         /// <summary>
