@@ -213,7 +213,7 @@ namespace RenraNia.Writer.Controls
                     && !string.IsNullOrEmpty(((XTextInputFieldElementBase)field).z0jdk())
                     && !field.z0ur())
                 {
-                    hideField = field.Elements.z0isk() == 0 || (z0zfk((XTextContainerElement)field) && !doc.Options.z0jdk().z0adk());
+                    hideField = field.Elements.z0isk() == 0 || (IsAllElementsLogicDeleted((XTextContainerElement)field) && !doc.Options.z0jdk().z0adk());
                 }
                 if(hideField)
                 {
@@ -259,7 +259,7 @@ namespace RenraNia.Writer.Controls
                     else
                     {
                         bool nearWhiteBorder = (int)option.z0ask() == 1
-                            && (field.Elements.z0isk() == 0 || (z0zfk((XTextContainerElement)field) && !doc.Options.z0jdk().z0adk()));
+                            && (field.Elements.z0isk() == 0 || (IsAllElementsLogicDeleted((XTextContainerElement)field) && !doc.Options.z0jdk().z0adk()));
                         if(nearWhiteBorder)
                         {
                             ((XTextFieldElementBase)field).z0ldk(Color.FromArgb(254 , 254 , 254));
