@@ -347,6 +347,40 @@ namespace RenraNia.Drawing
 		}
 
 		/// <summary>
+		/// Whether the other value holds the same image: the same image data byte for byte (an
+		/// image held without its data is saved first; two values without an image are the same).
+		/// </summary>
+		public bool z0ldk(XImageValue other)
+		{
+			if (other == null)
+			{
+				return false;
+			}
+			if (object.ReferenceEquals(this, other))
+			{
+				return true;
+			}
+			byte[] data = this.bsImageData ?? (this.myValue == null ? null : SaveImage(this.myValue));
+			byte[] otherData = other.bsImageData ?? (other.myValue == null ? null : SaveImage(other.myValue));
+			if (data == null || otherData == null)
+			{
+				return data == null && otherData == null;
+			}
+			if (data.Length != otherData.Length)
+			{
+				return false;
+			}
+			for (int index = 0; index < data.Length; index++)
+			{
+				if (data[index] != otherData[index])
+				{
+					return false;
+				}
+			}
+			return true;
+		}
+
+		/// <summary>
 		/// PNG 或 JPEG 格式的图像数据；其他格式转为 PNG
 		/// </summary>
 		public byte[] z0ldk()

@@ -597,6 +597,103 @@ namespace RenraNia.Writer.Dom
 
         #endregion
 
+        #region web loading and output
+
+        [NonSerialized]
+        private bool _SerializeParameterValue = false;
+
+        /// <summary>
+        /// Whether the values of the document parameters are kept with the document
+        /// (SerializeParameterValue of the web control's options); after a web load such a
+        /// document writes its data to the data source.
+        /// </summary>
+        internal new bool z0ksk()
+        {
+            return this._SerializeParameterValue;
+        }
+
+        /// <summary>
+        /// Sets whether the values of the document parameters are kept with it (read by z0ksk()).
+        /// </summary>
+        internal void z0adk(bool serializeParameterValue)
+        {
+            this._SerializeParameterValue = serializeParameterValue;
+        }
+
+        /// <summary>
+        /// Sets the register code index (SetRegisterCodeIndex), as the web control's options give
+        /// it.
+        /// </summary>
+        internal static void z0wdk(int registerCodeIndex)
+        {
+            SetRegisterCodeIndex(registerCodeIndex);
+        }
+
+        /// <summary>
+        /// The handler that reads file content (an image by its address) for the document while
+        /// a loader fills it; null when the loader reads the address itself.
+        /// </summary>
+        [NonSerialized]
+        internal WriterReadFileContentEventHandler z0rik = null;
+
+        /// <summary>
+        /// The elements a web load registered by name.
+        /// </summary>
+        [NonSerialized]
+        internal System.Collections.Generic.Dictionary<string, XTextElement> z0hmk = null;
+
+        /// <summary>
+        /// After a loader filled the parts: the DOM state is fixed (FixDomState).
+        /// </summary>
+        internal void z0my()
+        {
+            this.FixDomState();
+        }
+
+        /// <summary>
+        /// A web load is done: the document counts as complete and its content version moves on.
+        /// </summary>
+        internal void z0ewk()
+        {
+            this.z0ddk(DomReadyStates.Complete);
+            this.UpdateContentVersion();
+        }
+
+        /// <summary>
+        /// After elements were added to or taken from the parts directly: each part takes the
+        /// fixed form of its elements and the document is refreshed (RefreshDocument).
+        /// </summary>
+        internal void z0py()
+        {
+            foreach (XTextElement element in this.Elements)
+            {
+                XTextDocumentContentElement part = element as XTextDocumentContentElement;
+                if (part != null)
+                {
+                    part.FixElements();
+                }
+            }
+            this.RefreshDocument();
+        }
+
+        /// <summary>
+        /// Whether the document is being put out page by page (printed, exported, previewed):
+        /// page numbers then come from its pages.
+        /// </summary>
+        internal bool z0qsk()
+        {
+            return this.z0qwk().z0zfk();
+        }
+
+        /// <summary>
+        /// The web control's options kept with the document while its content is saved in the
+        /// debug render modes.
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public WebWriterControlOptions ControlOptionsForDebug { get; set; }
+
+        #endregion
+
         #region alerts
 
         [NonSerialized]
