@@ -951,6 +951,11 @@ namespace RenraNia.Writer
         }
         internal bool z0vdk() { return this._EnableScript; }
 
+        /// <summary>
+        /// Whether the document's scripts run (EnableScript).
+        /// </summary>
+        public bool IsScriptEnabled() { return this._EnableScript; }
+
         private bool _EnableSetJumpPrintPositionWhenPreview = true;
         [DefaultValue(true)]
         public bool EnableSetJumpPrintPositionWhenPreview

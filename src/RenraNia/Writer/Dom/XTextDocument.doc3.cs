@@ -686,6 +686,15 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// The options that tell whether the document's scripts run: its behaviour options
+        /// (EnableScript).
+        /// </summary>
+        public DocumentBehaviorOptions GetScriptOptions()
+        {
+            return this.BehaviorOptions;
+        }
+
+        /// <summary>
         /// The web control's options kept with the document while its content is saved in the
         /// debug render modes.
         /// </summary>
