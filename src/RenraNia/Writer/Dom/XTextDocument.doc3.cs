@@ -660,6 +660,36 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// After a web load, as after the view loads a file: values are validated and value
+        /// expressions run as the behaviour options ask (AutoDocumentValueValidate,
+        /// ExecuteValueExpressionWhenLoadDocument).
+        /// </summary>
+        internal void z0eek()
+        {
+            DocumentBehaviorOptions options = this.BehaviorOptions;
+            if (options.z0ddk())
+            {
+                this.ValueValidate();
+            }
+            if (options.z0kdk())
+            {
+                this.ExecuteAllValueExpression();
+            }
+        }
+
+        [NonSerialized]
+        private bool _UseEdgeEngine = false;
+
+        /// <summary>
+        /// 是否使用Edge引擎: whether the web client of the document renders with the Edge engine;
+        /// nothing in this code sets it, so it answers false.
+        /// </summary>
+        public bool UseEdgeEngine()
+        {
+            return this._UseEdgeEngine;
+        }
+
+        /// <summary>
         /// After elements were added to or taken from the parts directly: each part takes the
         /// fixed form of its elements and the document is refreshed (RefreshDocument).
         /// </summary>
