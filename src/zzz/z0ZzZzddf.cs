@@ -211,46 +211,6 @@ namespace zzz
             }
         }
 
-        public static string z0iak(string basePath, string relativePath)
-        {
-            if (string.IsNullOrEmpty(basePath))
-            {
-                return relativePath;
-            }
-            if (string.IsNullOrEmpty(relativePath))
-            {
-                return basePath;
-            }
-            try
-            {
-                if (relativePath.StartsWith(z0ZzZznzg.z0fdk, StringComparison.CurrentCultureIgnoreCase)
-                    || relativePath.StartsWith(z0ZzZzxxg.z0osk, StringComparison.CurrentCultureIgnoreCase)
-                    || relativePath.StartsWith(z0ZzZztkf.z0vsk, StringComparison.CurrentCultureIgnoreCase)
-                    || relativePath.StartsWith(z0ZzZzckf.z0kdk, StringComparison.CurrentCultureIgnoreCase))
-                {
-                    return relativePath;
-                }
-                Uri baseUri = new Uri(basePath);
-                if (baseUri.Scheme == Uri.UriSchemeFile)
-                {
-                    return Path.Combine(basePath, relativePath);
-                }
-                string text = basePath.Trim();
-                bool flag3 = !text.EndsWith(z0ZzZzegf.z0ysk);
-                if (flag3)
-                {
-                    text += z0ZzZzegf.z0ysk;
-                }
-                baseUri = new Uri(text);
-                return new Uri(baseUri, relativePath).AbsoluteUri;
-            }
-            catch (Exception ex)
-            {
-                z0ZzZzbij.z0wdk().z0kdk(ex.Message + z0ZzZzoxg.z0eqk + basePath + z0ZzZzojf.z0edk + relativePath + z0ZzZzpjf.z0cak);
-                return null;
-            }
-        }
-
         public static bool z0aqk(Type type)
         {
             z0erk(type, z0ZzZzxhf.z0ddk);

@@ -539,6 +539,15 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Set DebugMode (the web engine sets it under this name, from the server mode)
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public void z0zfk(bool value)
+        {
+            this.DebugMode = value;
+        }
+
+        /// <summary>
         /// 删除只包含一个自动生成的段落符号的内容
         /// </summary>
         private void RemoveAutoCreatedParagraphFlag(XTextElementList elements )
