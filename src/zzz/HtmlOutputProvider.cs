@@ -3,13 +3,13 @@ namespace zzz
     /// <summary>
     /// Writer的HTML组建输出器，生成HTML代码供Web浏览器显示
     /// </summary>
-    internal partial class HtmlOutputProvider :
+    internal partial class z0ZzZzbnk :
         zzz.z0ZzZzxnk,
         zzz.z0ZzZznsj
     {
         public void z0gdk(string value)
         {
-            z0ssk = value;
+            this.currentCssClass = value;
         }
 
         /// <summary>
@@ -119,8 +119,8 @@ namespace zzz
                 // A combo-box input field that is not already single-line is forced into
                 // single-line mode.
                 IsTextBoxGO = TIFE.FieldSettings != null
-                    && TIFE.FieldSettings.z0ddk()
-                        == RenraNia.Writer.Dom.InputFieldType.ComboBox
+                    && TIFE.FieldSettings.EditStyle
+                        == RenraNia.Writer.Dom.InputFieldEditStyle.DropdownList
                     && (!forceSingeLine);
                 if (IsTextBoxGO)
                 {
@@ -204,7 +204,7 @@ namespace zzz
                 // The finished text always goes through z0ZzZzcbj.z0zfk with factor 0.6 before it
                 // is written.
                 TnewValue = z0ZzZzcbj.z0zfk(TnewValue, 0.6);
-                z0gdk_caldavel20250110151206(z0ZzZzmxg.z0lak);
+                z0gdk_jiejie20250110151206(z0ZzZzmxg.z0lak);
                 base.z0jdk(TnewValue);
             }
             else
@@ -225,7 +225,7 @@ namespace zzz
                     TnewValue = TnewValue + z0ZzZzvdj.z0tek.z0hdk();
                 }
                 TnewValue = z0ZzZzcbj.z0zfk(TnewValue, 0.6);
-                z0gdk_caldavel20250110151206(z0ZzZzmxg.z0lak);
+                z0gdk_jiejie20250110151206(z0ZzZzmxg.z0lak);
                 base.z0jdk(TnewValue);
             }
             ((zzz.z0ZzZzxnk)this).z0mdk();
@@ -233,7 +233,7 @@ namespace zzz
 
         public override void z0ib()
         {
-            this.z0kdk();
+            this.InitializeRenderState();
             z0qdk(z0ZzZzjzg.z0aak);
             this.z0hdk(Options.IndentHtmlCode);
             // When Options.z0bdk() is set, bj is replaced with a new instance instead of running
@@ -256,7 +256,7 @@ namespace zzz
             {
                 return z0ZzZzpkf.z0csk;
             }
-            f = RenraNia.Drawing.GraphicsUnitConvert.Convert(dpi, z0cak,
+            f = RenraNia.Drawing.GraphicsUnitConvert.Convert(dpi, this.documentGraphicsUnit,
                  System.Drawing.GraphicsUnit.Pixel);
             // A conversion result of 0 is replaced by 1, so z0hdk never receives zero.
             if (f == 0)
@@ -349,7 +349,7 @@ namespace zzz
                 }
                 if (element.z0edk() != null && element.z0edk().Count > 0)
                 {
-                    this.z0hdk(z0ZzZzulf.z0psk, ((z0ZzZzjnj)element.z0edk()).DCWriteString());
+                    this.z0hdk(z0ZzZzulf.z0psk, ((RenraNia.Common.IVirtualObjectSerialize)element.z0edk()).DCWriteString());
                 }
                 if (element.z0ldk() != null && element.z0ldk().Length > 0)
                 {
@@ -439,8 +439,8 @@ namespace zzz
                 string imageData = element.z0kdk().ImageDataBase64String;
                 src_sizeString = src_sizeString + z0ZzZzzhf.z0xdk + imageData + z0ZzZzohf.z0ydk;
             }
-            // Width and height go through z0kdk before being written into the style.
-            src_sizeString = src_sizeString + z0ZzZzhjf.z0ydk + this.z0kdk(element.Width).ToString() + z0ZzZzpxg.z0kdk + this.z0kdk(element.Height).ToString() + z0ZzZzvhf.z0mak;
+            // Width and height go through ToPixels before being written into the style.
+            src_sizeString = src_sizeString + z0ZzZzhjf.z0ydk + this.ToPixels(element.Width).ToString() + z0ZzZzpxg.z0kdk + this.ToPixels(element.Height).ToString() + z0ZzZzvhf.z0mak;
             // With Options.z0fak() set, attributes were skipped, so hiding for print is carried in
             // the style, but only when PrintVisibility is Hidden.
             if (Options.z0fak() && element.PrintVisibility == RenraNia.Writer.ElementVisibility.Hidden)

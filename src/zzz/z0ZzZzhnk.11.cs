@@ -471,8 +471,8 @@ namespace zzz {
                         ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk(z0pdk(reader.ReadElementString()));
                     }
                     else if ((object)(elementName) == (object)(this.z0clh)) {
-                        ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0kdk(z0zfk(true
-                            ));
+                        ((RenraNia.Writer.Dom.XTextFieldElementBase)element).BorderColor = z0zfk(true
+                            );
                     }
                     else if ((object)(elementName) == (object)(this.z0vlj)) {
                         element.BorderElementColorValue = z0pdk(reader.ReadElementString());
@@ -632,7 +632,7 @@ namespace zzz {
                         element.ValueListItems = z0pdk(reader.ReadElementString());
                     }
                     else if ((object)(elementName) == (object)(this.z0npk)) {
-                        element.z0kdk(z0pdk(reader.ReadElementString()));
+                        element.InnerValue = z0pdk(reader.ReadElementString());
                     }
                     else if ((object)(elementName) == (object)(this.z0zuj)) {
                         if (reader.IsEmptyElement) {
