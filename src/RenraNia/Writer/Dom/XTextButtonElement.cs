@@ -182,12 +182,13 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// AutoSize (the serializers read it under this name)
+        /// ScriptTextForClick (the serializers and the HTML writer read it under this name; the
+        /// XML reader reads the same element back into ScriptTextForClick)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0ldk()
+        public new string z0ldk()
         {
-            return this.AutoSize;
+            return this.ScriptTextForClick;
         }
 
         /// <summary>
