@@ -224,6 +224,33 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        private bool _EnableSpellCheck = true;
+        /// <summary>
+        /// Whether the spell check runs over the field (the XML writer writes it only when false)
+        /// </summary>
+        [DefaultValue(true)]
+        public bool EnableSpellCheck
+        {
+            get
+            {
+                return this._EnableSpellCheck;
+            }
+            set
+            {
+                this._EnableSpellCheck = value;
+            }
+        }
+
+        /// <summary>
+        /// EnableSpellCheck (the XML writer reads it under this name; an element's own z0kdk is a
+        /// number)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new bool z0kdk()
+        {
+            return this.EnableSpellCheck;
+        }
+
         /// <summary>
         /// Collect the headings of the content: the paragraph flags with an outline level, each
         /// under the nearest heading before it with a lower level.
