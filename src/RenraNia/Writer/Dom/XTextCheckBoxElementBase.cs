@@ -643,11 +643,11 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Set PrintVisibilityWhenUnchecked from its number (the JSON reader calls this)
+        /// Set PrintVisibilityWhenUnchecked from its name (the JSON reader calls this)
         /// </summary>
-        public void SetElementEnumOption(int value)
+        public void SetElementEnumOption(string value)
         {
-            this.PrintVisibilityWhenUnchecked = (PrintVisibilityModeWhenUnchecked)value;
+            this.PrintVisibilityWhenUnchecked = zzz.z0ZzZzgpj<PrintVisibilityModeWhenUnchecked>.z0zfk(value);
         }
 
         /// <summary>
