@@ -201,9 +201,9 @@ namespace zzz
                 {
                     TnewValue = TnewValue + z0ZzZzvdj.z0tek.z0hdk();
                 }
-                // The finished text always goes through z0ZzZzcbj.z0zfk with factor 0.6 before it
+                // The finished text always goes through XmlHelper.EncodeRandomCharacters with rate 0.6 before it
                 // is written.
-                TnewValue = z0ZzZzcbj.z0zfk(TnewValue, 0.6);
+                TnewValue = XmlHelper.EncodeRandomCharacters(TnewValue, 0.6);
                 z0gdk_jiejie20250110151206(z0ZzZzmxg.z0lak);
                 base.z0jdk(TnewValue);
             }
@@ -224,7 +224,7 @@ namespace zzz
                 {
                     TnewValue = TnewValue + z0ZzZzvdj.z0tek.z0hdk();
                 }
-                TnewValue = z0ZzZzcbj.z0zfk(TnewValue, 0.6);
+                TnewValue = XmlHelper.EncodeRandomCharacters(TnewValue, 0.6);
                 z0gdk_jiejie20250110151206(z0ZzZzmxg.z0lak);
                 base.z0jdk(TnewValue);
             }
@@ -351,10 +351,10 @@ namespace zzz
                 {
                     this.z0hdk(z0ZzZzulf.z0psk, ((RenraNia.Common.IVirtualObjectSerialize)element.z0edk()).DCWriteString());
                 }
-                if (element.z0ldk() != null && element.z0ldk().Length > 0)
+                if (objElement.z0ldk() != null && objElement.z0ldk().Length > 0)
                 {
                     // The same key is written under two attribute names.
-                    string key = element.z0ldk();
+                    string key = objElement.z0ldk();
                     this.z0hdk(z0ZzZzwkf.z0kdk, key);
                     this.z0hdk(z0ZzZzjdf.z0qsk, key);
                 }

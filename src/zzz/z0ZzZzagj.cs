@@ -47,7 +47,7 @@ namespace zzz
                 values.Add((DCSignRange)sign.z0fdk());
                 values.Add(sign.z0zfk());
                 values.Add(sign.z0ldk());
-                values.Add(sign.z0wdk());
+                values.Add(sign.SignProviderName);
                 values.Add(sign.z0rdk());
                 if (sign.HasAttributes())
                 {
@@ -269,9 +269,9 @@ namespace zzz
             args.ServerIP = element.z0si().CAServerIP;
             args.ServerPort = element.z0si().CAServerPort;
             sign.SignMessage = args.GetAttribute(z0ZzZzkgf.z0wak);
-            if (!string.IsNullOrEmpty(sign.z0wdk()))
+            if (!string.IsNullOrEmpty(sign.SignProviderName))
             {
-                SignatureProvider provider = GetSignProvider(sign.z0wdk());
+                SignatureProvider provider = GetSignProvider(sign.SignProviderName);
                 if (provider != null)
                 {
                     if (provider.Verify(args))
@@ -339,7 +339,7 @@ namespace zzz
             DCNameValueList list = new DCNameValueList();
             for (int index = 0; index < values.Count; index += 2)
             {
-                list.z0zfk(values[index], values[index + 1]);
+                list.AddItem(values[index], values[index + 1]);
             }
             return list;
         }
@@ -543,7 +543,7 @@ namespace zzz
             List<string> values = new List<string>();
             foreach (DCNameValueItem item in list)
             {
-                values.Add(item.z0ldk());
+                values.Add(item.Name);
                 values.Add(item.z0zfk());
             }
             byte[] buffer = BitConverter.GetBytes(values.Count);
@@ -592,7 +592,7 @@ namespace zzz
             {
                 signMode = (DCCASignMode) sign.z0gdk();
             }
-            SignatureProvider provider = GetSignProvider(sign.z0wdk());
+            SignatureProvider provider = GetSignProvider(sign.SignProviderName);
             if (provider != null)
             {
                 sign.z0zfk(provider.Name);

@@ -256,8 +256,8 @@ namespace zzz {
             System.String text = element.GetOutputText(z0udk());
             System.Single spaceWidth = 0.0f;
             RenraNia.Writer.Dom.XTextContentElement content = element.ContentElement;
-            if( element.z0ddk() == true && content is RenraNia.Writer.Dom.XTextDocumentContentElement ) {
-                // The width runs from the left of the first element to the right edge of the last.
+            if( element.WhiteSpaceLength > 0 && content is RenraNia.Writer.Dom.XTextDocumentContentElement ) {
+                // A whitespace run's width runs from the left of its first char to the right of its last.
                 // For example, left 10 and a last element at 40 with width 5 give 35. Negative
                 // results are clamped to 0.
                 System.Boolean isSpaceRun = element.GetRefCharText() == ' ' && element.GetPreviousCharText() == ' ';

@@ -138,9 +138,9 @@ namespace zzz
                 bool writeEditAttributes = cellContext.z0ldk != null && forPrint == false && Options.z0qsk() && Options.z0psk() == false;
                 if (writeEditAttributes)
                 {
-                    if (cellContext.z0ldk.z0hdk())
+                    if (cellContext.z0ldk.EnabledTransprentEncrypt)
                     {
-                        this.z0hdk(z0ZzZzpjf.z0usk, cellContext.z0ldk.z0hdk());
+                        this.z0hdk(z0ZzZzpjf.z0usk, cellContext.z0ldk.EnabledTransprentEncrypt);
                     }
                     if (cellContext.z0ldk.AcceptTab)
                     {

@@ -265,11 +265,11 @@ namespace zzz
             }
             if (style.BackgroundPositionX != 0f)
             {
-                z0gdk_jiejie20250110151206(z0ZzZzwxg.z0ydk, GraphicsUnitConvert.ToCSSLength(this.z0kdk(style.BackgroundPositionX), this.documentGraphicsUnit, z0ZzZzfcj.Float));
+                z0gdk_jiejie20250110151206(z0ZzZzwxg.z0ydk, GraphicsUnitConvert.ToCSSLength(this.ToPixels(style.BackgroundPositionX), GraphicsUnit.Pixel, z0ZzZzfcj.Float));
             }
             if (style.BackgroundPositionY != 0f)
             {
-                z0gdk_jiejie20250110151206(z0ZzZzixg.z0iqk, GraphicsUnitConvert.ToCSSLength(this.z0kdk(style.BackgroundPositionY), this.documentGraphicsUnit, z0ZzZzfcj.Float));
+                z0gdk_jiejie20250110151206(z0ZzZzixg.z0iqk, GraphicsUnitConvert.ToCSSLength(this.ToPixels(style.BackgroundPositionY), GraphicsUnit.Pixel, z0ZzZzfcj.Float));
             }
             if (style.BackgroundRepeat)
             {

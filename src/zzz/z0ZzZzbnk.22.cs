@@ -221,11 +221,11 @@ namespace zzz
 			// it (below). It runs at most once either way.
 			if ( checkInfo.z0gdk && p0.z0cdk ( ) )
 			{
-				z0jdk ( p0 , ( ( XTextElement ) p0 ).z0mdk ( ) ) ;
+				WriteCheckBoxElement ( p0 , ( ( XTextElement ) p0 ).z0mdk ( ) ) ;
 			}
 			if ( checkInfo.z0hdk != null && checkInfo.z0hdk.Length > 0 )
 			{
-				if ( p0.z0esk ( ) && p0.z0adk ( ) )
+				if ( p0.Multiline && p0.z0adk ( ) )
 				{
 					// The caption starts at the width left over. For example, with Width 200 and
 					// z0mdk().Width 40, it starts at 160.
@@ -239,7 +239,7 @@ namespace zzz
 			}
 			if ( checkInfo.z0gdk && ! p0.z0cdk ( ) )
 			{
-				z0jdk ( p0 , ( ( XTextElement ) p0 ).z0mdk ( ) ) ;
+				WriteCheckBoxElement ( p0 , ( ( XTextElement ) p0 ).z0mdk ( ) ) ;
 			}
 		}
 

@@ -374,7 +374,7 @@ namespace zzz
                     // and real text therefore never share a fragment.
                     bool appendToCurrent = xTextStringElement != null
                         && xTextStringElement.z0kdk(charElement)
-                        && ((RenraNia.Writer.Dom.XTextElement)xTextStringElement).z0jdk((RenraNia.Writer.Dom.XTextElement)charElement)
+                        && ((RenraNia.Writer.Dom.XTextElement)xTextStringElement).z0hdk((RenraNia.Writer.Dom.XTextElement)charElement)
                         && xTextStringElement.z0jdk() == isBackgroundText;
                     if (appendToCurrent)
                     {
@@ -448,7 +448,8 @@ namespace zzz
                     }
                     else
                     {
-                        xTextParagraphFlagElement = elements[0].ContentElement.PrivateContent.z0fdk((RenraNia.Writer.Dom.XTextElement)list[list.Count - 1].GetPreviousCharElement());
+                        RenraNia.Writer.Dom.XTextElementList content = elements[0].ContentElement.PrivateContent;
+                        xTextParagraphFlagElement = content.GetParagraphFlagElement(content.IndexOf((RenraNia.Writer.Dom.XTextElement)list[list.Count - 1].GetPreviousCharElement()));
                     }
                 }
                 foreach (RenraNia.Writer.Dom.XTextStringElement item in list)

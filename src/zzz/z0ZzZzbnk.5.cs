@@ -268,9 +268,9 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
 				// Flags are written only when they differ from their default. Most are written
 				// when true, while Visible, z0cdk, z0gdk and z0ydk are written only when false, so
 				// a missing attribute means the default.
-				if( p1.z0pdk() )
+				if( p1._z0ztk )
 				{
-					p0.z0hdk( z0ZzZzmkf.z0fdk , p1.z0pdk() ) ;
+					p0.z0hdk( z0ZzZzmkf.z0fdk , p1._z0ztk ) ;
 				}
 				if( p1.Visible == false )
 				{

@@ -16,7 +16,7 @@ namespace zzz
             // nothing below runs.
             if (this.outputFlag)
             {
-                this.z0kdk(element, element.GetClientID());
+                this.WriteInputFieldElement(element, element.GetClientID());
                 return;
             }
             z0ZzZzxek.z0wdk = true;
@@ -236,11 +236,11 @@ namespace zzz
                     || outputMode == z0eyk.z0ldk
                     || outputMode == z0eyk.z0jdk)
                 {
-                    // Writes a separate element ahead of the control. When z0jdk() is non-empty,
+                    // Writes a separate element ahead of the control. When the start border text is non-empty,
                     // it first holds a nested element with that border text in the left border
                     // color, followed by the text element.BeginText. Both are closed before the
                     // control tag is opened in the next block.
-                    if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0idk())
+                    if (!string.IsNullOrEmpty(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BeginText))
                     {
                         z0rdk(z0ZzZzexg.z0wdk);
                         z0pdk();
@@ -791,12 +791,12 @@ namespace zzz
                             }
                             else
                             {
-                                // The fallback is skipped on the side where a prefix (z0idk()) or
+                                // The fallback is skipped on the side where a prefix (BeginText) or
                                 // suffix (z0jsk()) element is written. Both sides take their color
                                 // from StartElement.
                                 if (!notOutputBorder
                                     && !forView
-                                    && !((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0idk()
+                                    && string.IsNullOrEmpty(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BeginText)
                                     && this.Options.z0wdk() != null && this.Options.z0wdk().z0fdk().z0sdk())
                                 {
                                     z0gdk_jiejie20250110151206(z0ZzZzbjf.z0eak, this.z0kdk(element.StartElement.GetColor()));
