@@ -77,5 +77,14 @@ namespace zzz
         {
             return !string.IsNullOrWhiteSpace(text);
         }
+
+        /// <summary>
+        /// The text without white space at either end (the HTML writer trims a caption before it
+        /// drops the separators from it). Null gives null.
+        /// </summary>
+        public static string z0rdk(string text)
+        {
+            return text == null ? null : text.Trim();
+        }
     }
 }

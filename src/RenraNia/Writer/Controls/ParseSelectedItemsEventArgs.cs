@@ -27,6 +27,34 @@ namespace RenraNia.Writer.Controls
         internal const string ClassId = "C97D2F61-FAA0-4677-9C1B-275BB4A21EC5";
         internal const string InterfaceId = "63AD7DC7-897B-420C-A8D9-71DF8B01AD6D";
 
+        /// <summary>
+        /// 初始化对象
+        /// </summary>
+        public ParseSelectedItemsEventArgs()
+        {
+        }
+
+        /// <summary>
+        /// 初始化对象：编辑器控件、格式化字符串、文档、元素、文本内容、文本条目列表和分隔符
+        /// </summary>
+        internal ParseSelectedItemsEventArgs(
+            WriterControl writerControl,
+            string formatString,
+            XTextDocument document,
+            XTextElement element,
+            string text,
+            string[] items,
+            string separator)
+        {
+            this._WriterControl = writerControl;
+            this._FormatString = formatString;
+            this._Document = document;
+            this._Element = element;
+            this._Text = text;
+            this._Items = items;
+            this._Separator = separator;
+        }
+
         #region IParseSelectedItemsEventArgs 成员
 
         /// <summary>
