@@ -10,5 +10,13 @@ namespace zzz
         public void z0kdk(object value)
         {
         }
+
+        /// <summary>
+        /// Writes a z0ZzZzsbk container: its child elements, as any container's.
+        /// </summary>
+        private void z0kdk(z0ZzZzsbk element)
+        {
+            this.z0jdk((RenraNia.Writer.Dom.XTextContainerElement)element);
+        }
     }
 }

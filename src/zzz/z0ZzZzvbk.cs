@@ -194,9 +194,10 @@ namespace zzz
             z0zfk(
                 doc.Options.z0gdk(), 
                 false);
+            // Saved in the XML serializer's format, which the reader above reads back.
             doc.Save(
                 dataStream,
-                DocumentFormatType.Bytes);
+                z0ZzZzesj.z0zfk().Name);
             z0zfk(
                 doc.Options.z0gdk(),
                 true);
