@@ -512,6 +512,14 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
+        /// 控件的授权文本，视图拿它和页面提示的键比较决定是否在页面上显示未注册提示；未注册版本为空字符串
+        /// </summary>
+        internal string z0lwk
+        {
+            get { return XTextDocument.z0xqk(); }
+        }
+
+        /// <summary>
         /// 是否隐藏标志：只有注册版本隐藏
         /// </summary>
         internal bool HideLogo
