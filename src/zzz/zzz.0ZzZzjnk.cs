@@ -471,8 +471,8 @@ namespace zzz {
             z0zfk(z0ZzZzphf.z0sak, p2.z0odk());
             z0zfk(z0ZzZzwjf.z0cak, p2.z0pdk());
             // Resizeable is written only when false. Absence means true.
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk() == false)) {
-                z0ldk(@"Resizeable", System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk()));
+            if ((((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0adk() == false)) {
+                z0ldk(@"Resizeable", System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0adk()));
             }
             z0zfk(@"Source", ((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0qdk());
             if ((p2.DelayLoadControl == true)) {
