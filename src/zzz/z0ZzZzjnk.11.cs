@@ -316,9 +316,9 @@ namespace zzz
             {
                 this.z0ldk("DisplayLevel", XmlConvert.ToString(element.DisplayLevel));
             }
-            if (!element.z0kdk())
+            if (!element.ShowPageIndex)
             {
-                this.z0ldk("EnableSpellCheck", XmlConvert.ToString(element.z0kdk()));
+                this.z0ldk("EnableSpellCheck", XmlConvert.ToString(element.ShowPageIndex));
             }
             base.WriteEndElement(element);
         }

@@ -14,7 +14,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XFileBlock")]
-    public class XTextFileBlockElement : XTextObjectElement
+    public class XTextFileBlockElement : XTextBlockElement
     {
         /// <summary>
         /// Initialize object
