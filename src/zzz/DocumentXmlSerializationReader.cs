@@ -197,7 +197,7 @@ namespace zzz {
                             r.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ldk(((int)(this.z0vdk(r.ReadElementString()))));
+                            ((RenraNia.Writer.Dom.XTextObjectElement)o).ZOrderStyle = this.z0vdk(r.ReadElementString());
                         }
                     }
                     else if ((object)((object)(state0)) == (object)((object)(z0llh))) {

@@ -367,7 +367,7 @@ namespace zzz {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         } else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)sign).z0ldk((int)this.z0vdk(reader.ReadElementString()));
+                            ((RenraNia.Writer.Dom.XTextObjectElement)sign).ZOrderStyle = this.z0vdk(reader.ReadElementString());
                         }
                     } else if ((object)element == (object)this.z0llh) {
                         sign.z0fdk(this.z0pdk(reader.ReadElementString()));

@@ -682,7 +682,7 @@ namespace zzz {
                         }
                     }
                     else if ((object)elementName == (object)z0rtj) {
-                        element.z0ddk(z0pdk(reader.ReadElementString()));
+                        element.BackgroundText = z0pdk(reader.ReadElementString());
                     }
                     else if ((object)elementName == (object)z0ibk) {
                         if (reader.IsEmptyElement) {

@@ -645,7 +645,7 @@ namespace zzz {
                         }
                     }
                     else if ((object)(elementName) == (object)(this.z0rtj)) {
-                        element.z0ddk(z0pdk(reader.ReadElementString()));
+                        element.BackgroundText = z0pdk(reader.ReadElementString());
                     }
                     else if ((object)(elementName) == (object)(this.z0ibk)) {
                         if (reader.IsEmptyElement) {

@@ -640,7 +640,7 @@ namespace zzz
 						}
 					}
 					else if ((object)(tmp01) == (object)(z0rtj)) {
-						o.z0ddk(z0pdk(r.ReadElementString()));
+						o.BackgroundText = z0pdk(r.ReadElementString());
 					}
 					else if ((object)(tmp01) == (object)(z0ibk)) {
 						if (r.IsEmptyElement) {
@@ -728,7 +728,7 @@ namespace zzz
 							r.Skip();
 						}
 						else {
-							o.z0zfk((int)z0lsk(r.ReadElementString()));
+							o.EditorActiveMode = z0lsk(r.ReadElementString());
 						}
 					}
 					else if ((object)(tmp01) == (object)(z0zvk)) {

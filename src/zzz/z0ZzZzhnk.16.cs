@@ -182,9 +182,7 @@ namespace zzz
                         }
                         else
                         {
-                            // The parsed value is converted to int before the call, so the int
-                            // overload of z0ldk is chosen.
-                            element.ZOrderStyle = z0vdk(reader.ReadElementString());
+                            ((RenraNia.Writer.Dom.XTextObjectElement)element).ZOrderStyle = z0vdk(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == z0llh)

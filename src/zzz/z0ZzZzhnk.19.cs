@@ -494,8 +494,6 @@ namespace zzz {
                     else if ((object)t==(object)z0jxj) {
                         if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0zfk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));} }
                     else if ((object)t==(object)z0lyk) {
-                        // The cast to int selects the int overload of z0hdk. The same name also
-                        // takes a string.
                         if (r.IsEmptyElement) {r.Skip();} else {o.MoveFocusHotKey = this.z0fsk(r.ReadElementString());} }
                     else if ((object)t==(object)z0hxj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.z0fdk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));} }
@@ -529,7 +527,7 @@ namespace zzz {
                     else if ((object)t==(object)z0npk) {o.InnerValue = this.z0pdk(r.ReadElementString());}
                     else if ((object)t==(object)z0zuj) {
                         if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0ldk(((int)(this.z0aqk(r.ReadElementString()))));} }
-                    else if ((object)t==(object)z0rtj) {o.z0ddk(this.z0pdk(r.ReadElementString()));}
+                    else if ((object)t==(object)z0rtj) {o.BackgroundText = this.z0pdk(r.ReadElementString());}
                     else if ((object)t==(object)z0ibk) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.z0jdk(((int)(this.z0hak(r.ReadElementString()))));} }
                     else if ((object)t==(object)z0xbk) {

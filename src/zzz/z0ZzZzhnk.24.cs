@@ -879,9 +879,7 @@ namespace zzz
                         }
                         else
                         {
-                            // The int cast selects the int overload of z0ldk, keeping this value
-                            // apart from the bool and string calls to the same name.
-                            xTextPartitionImageElement.z0ldk((int) z0vdk(reader.ReadElementString()));
+                            ((RenraNia.Writer.Dom.XTextObjectElement)xTextPartitionImageElement).ZOrderStyle = z0vdk(reader.ReadElementString());
                         }
                     }
                     else if (elementName == z0llh)

@@ -811,7 +811,6 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            // The cast to int selects the z0ldk overload that takes an int.
                             fileBlock.ZOrderStyle = this.z0vdk(reader.ReadElementString());
                         }
                     }

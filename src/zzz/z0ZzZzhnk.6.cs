@@ -677,7 +677,7 @@ namespace zzz {
                         }
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0rtj)))) {
-                        o.z0ddk(this.z0pdk(reader.ReadElementString()));
+                        o.BackgroundText = this.z0pdk(reader.ReadElementString());
                     }
                     else if ((((System.Object)(tag) == (System.Object)(z0ibk)))) {
                         if ((reader.IsEmptyElement == true)) {

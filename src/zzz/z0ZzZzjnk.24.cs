@@ -339,9 +339,9 @@ namespace zzz
 				this.z0ldk(z0ZzZznhf.z0idk, System.Xml.XmlConvert.ToString((o).z0tdk()));
 			}
 			// Left out only when the raw value is 22, so a reader must treat absence as 22.
-			if ((o).z0idk() != 22)
+			if ((int)o.EditorActiveMode != 22)
 			{
-				this.WriteElementString(z0ZzZzxxg.z0pak, string.Empty, this.z0zfk((RenraNia.Writer.ValueEditorActiveMode)(o).z0idk()));
+				this.WriteElementString(z0ZzZzxxg.z0pak, string.Empty, this.z0zfk(o.EditorActiveMode));
 			}
 			if (o.SelectedIndex != -1)
 			{

@@ -161,17 +161,15 @@ namespace zzz
                 System.Xml.XmlConvert.ToString(p2.ReferenceCount));
             }
 
-            if (p2.z0zfk() != 0)
+            if (p2.ValueIndex != 0)
             {
                 writer.WriteAttributeString(
                 z0ZzZzkdf.z0edk, null,
-                System.Xml.XmlConvert.ToString(p2.z0zfk()));
+                System.Xml.XmlConvert.ToString(p2.ValueIndex));
             }
 
-            // The cast selects the float member declared on XImageValue. The p2.z0zfk() above is a
-            // different member on RepeatedImageValue, compared with integer 0, so dropping the
-            // cast changes which value is written. Negative zero equals 0f and is left out. NaN
-            // never equals 0f, so it is written as "NaN".
+            // The cast selects the float member declared on XImageValue. Negative zero equals 0f
+            // and is left out. NaN never equals 0f, so it is written as "NaN".
             if (!(((RenraNia.Drawing.XImageValue)(p2)).z0zfk() == 0f))
             {
                 this.z0ldk(z0ZzZzpff.z0fsk,

@@ -446,7 +446,7 @@ namespace zzz
                                 }
                                 else
                                 {
-                                    ((RenraNia.Writer.Dom.XTextObjectElement)o).z0ldk((int)z0vdk(reader.ReadElementString()));
+                                    ((RenraNia.Writer.Dom.XTextObjectElement)o).ZOrderStyle = z0vdk(reader.ReadElementString());
                                 }
 
                                 break;

@@ -176,9 +176,7 @@ namespace zzz
                             }
                             else
                             {
-                                // The (int) cast selects the int overload of z0ldk. z0jlh, z0ctk
-                                // and z0mik reach z0ldk with other argument types.
-                                element.z0ldk((int) this.z0vdk(reader.ReadElementString()));
+                                ((RenraNia.Writer.Dom.XTextObjectElement)element).ZOrderStyle = this.z0vdk(reader.ReadElementString());
                             }
                         }
                         else if (elementName == this.z0llh)

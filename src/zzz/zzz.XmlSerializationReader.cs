@@ -520,9 +520,7 @@ namespace zzz {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
-                            // z0vdk's result is cast to int before the call, so this element lands
-                            // on the int overload of z0ldk.
-                            o.z0ldk((int)z0vdk(r.ReadElementString()));
+                            ((RenraNia.Writer.Dom.XTextObjectElement)o).ZOrderStyle = z0vdk(r.ReadElementString());
                         }
                     }
                     else if ((object)objName == (object)z0llh) {

@@ -418,7 +418,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            ((global::RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ldk(((int)(this.z0vdk(reader.ReadElementString()))));
+                            ((RenraNia.Writer.Dom.XTextObjectElement)o).ZOrderStyle = this.z0vdk(reader.ReadElementString());
                         }
                     }
                     else if ((object)(localName2) == (object)(this.z0llh)) {
