@@ -513,11 +513,7 @@ namespace zzz
                         }
                         else
                         {
-                            // The int cast picks the int overload of z0zfk. In this method z0zfk
-                            // takes a string, a bool, an int and three list types, so the static
-                            // type of the argument alone decides which setting gets the value.
-                            // Changing or dropping a cast moves the value to another property.
-                            target.z0zfk((int)this.z0oqk(reader.ReadElementString()));
+                            target.PrintVisibilityWhenUnchecked = this.z0oqk(reader.ReadElementString());
                         }
                     }
                     else if (localName == this.z0rok)

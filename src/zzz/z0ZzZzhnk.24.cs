@@ -1054,10 +1054,7 @@ namespace zzz
                         }
                         else
                         {
-                            // This int goes to the int overload of z0zfk, while the bool above
-                            // goes to the bool overload. Swapping the converters would swap the
-                            // targets.
-                            xTextPartitionImageElement.z0zfk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+                            xTextPartitionImageElement.UserFlags = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
                     else if (elementName == z0kxj)

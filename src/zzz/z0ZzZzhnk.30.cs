@@ -542,7 +542,7 @@ namespace zzz
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
-							style.z0fdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+							style.ParentOwnerUnitID = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
 					}
 					else if ((Object) elementName == (Object) this.z0vik)
 					{

@@ -621,13 +621,11 @@ namespace zzz
 					}
 					else if (localName == this.z0axj)
 					{
-						// The overloaded setters are picked by argument type. This call takes a
-						// DateTime, while the one for the preceding child takes a string.
-						documentInfo.z0ldk_jiejie20250110151206(XmlSerializationReader.ToDateTime(xmlReader.ReadElementString()));
+						documentInfo.CreationTime = XmlSerializationReader.ToDateTime(xmlReader.ReadElementString());
 					}
 					else if (localName == this.z0gij)
 					{
-						documentInfo.z0zfk(XmlSerializationReader.ToDateTime(xmlReader.ReadElementString()));
+						documentInfo.LastModifiedTime = XmlSerializationReader.ToDateTime(xmlReader.ReadElementString());
 					}
 					else if (localName == this.z0quk)
 					{

@@ -787,9 +787,7 @@ namespace zzz {
 						if (xmlReader.IsEmptyElement) {
 							xmlReader.Skip();
 						} else {
-							// The parsed value from z0jwk is cast to int before it is stored, so
-							// it must be an integral value that fits in Int32.
-							xTextNewMedicalExpressionElement.z0zfk((int)this.z0jwk(xmlReader.ReadElementString()));
+							xTextNewMedicalExpressionElement.ExpressionStyle = this.z0jwk(xmlReader.ReadElementString());
 						}
 					} else if (elementName == (this.z0bvj??"")) {
 						if (xmlReader.IsEmptyElement) {

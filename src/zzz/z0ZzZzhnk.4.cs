@@ -35,7 +35,7 @@ namespace zzz
                     // surrounding whitespace allowed. For example, " 42 " gives 42, "4.2" throws
                     // FormatException and "2147483648" throws OverflowException. Nothing here
                     // catches either exception, so one bad attribute fails the whole load.
-                    document.z0ddk( System.Xml.XmlConvert.ToInt32( outerReader.Value ) );
+                    document.StyleIndex = System.Xml.XmlConvert.ToInt32( outerReader.Value );
                     continue;
                 }
                 if ((object) attributeName == (object) z0mej)
@@ -517,11 +517,7 @@ namespace zzz
                     }
                     else if ((object) elementName == (object) z0wik)
                     {
-                        // z0ddk is overloaded on XTextDocument and on XTextContainerElement, and
-                        // here the argument type alone picks the target. Changing what a reader
-                        // method returns can therefore move the value to a different setter
-                        // without any compile error.
-                        document.z0ddk( z0hek( false, true ) );
+                        document.CopySource = z0hek( false, true );
                     }
                     else if ((object) elementName == (object) z0kxj)
                     {
@@ -824,7 +820,7 @@ namespace zzz
                     }
                     else if ((object) elementName == (object) z0srk)
                     {
-                        document.z0qdk( z0pdk( outerReader.ReadElementString() ) );
+                        document.FileFormat = z0pdk( outerReader.ReadElementString() );
                     }
                     else if ((object) elementName == (object) z0cnk)
                     {

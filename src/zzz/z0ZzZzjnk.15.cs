@@ -301,12 +301,12 @@ namespace zzz {
                 z0ldk(@z0ZzZzdgf.z0kak, System.Xml.XmlConvert.ToString(value.z0ddk()));
             }
             // The default is 1f, so 1 is left out and 0.5 is written.
-            if ((value.z0kdk() != 1f)) {
-                z0ldk(@z0ZzZzzxg.z0hsk, System.Xml.XmlConvert.ToString(value.z0kdk()));
+            if ((value.DensityForRepeat != 1f)) {
+                z0ldk(@z0ZzZzzxg.z0hsk, System.Xml.XmlConvert.ToString(value.DensityForRepeat));
             }
             z0zfk(@z0ZzZzbxg.z0adk, "", value.z0qdk(), false, false);
-            if ((value.z0edk() != 0f)) {
-                z0ldk(@z0ZzZzxzg.z0kdk, System.Xml.XmlConvert.ToString(value.z0edk()));
+            if ((value.Angle != 0f)) {
+                z0ldk(@z0ZzZzxzg.z0kdk, System.Xml.XmlConvert.ToString(value.Angle));
             }
             WriteEndElement(value);
         }

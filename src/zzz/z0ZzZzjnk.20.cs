@@ -477,9 +477,9 @@ namespace zzz
             {
                 writer.WriteElementString(z0ZzZzhff.z0zsk, null, z0zfk(((o)).ContentProtectType));
             }
-            if (((o)).z0fdk() != -1)
+            if (((o)).ParentOwnerUnitID != -1)
             {
-                z0ldk(z0ZzZzvgf.z0isk, XmlConvert.ToString(((o)).z0fdk()));
+                z0ldk(z0ZzZzvgf.z0isk, XmlConvert.ToString(((o)).ParentOwnerUnitID));
             }
             if (((o)).GridLineType != ContentGridLineType.None)
             {

@@ -464,11 +464,11 @@ namespace zzz
 			}
 			if (o.LabelAtLeft)
 			{
-				this.z0ldk(z0ZzZzpxg.z0rsk, System.Xml.XmlConvert.ToString(o.z0kdk()));
+				this.z0ldk(z0ZzZzpxg.z0rsk, System.Xml.XmlConvert.ToString(o.LabelAtLeft));
 			}
 			if (o.LabelAtUp)
 			{
-				this.z0ldk(z0ZzZzyjf.z0qsk, System.Xml.XmlConvert.ToString(o.z0ldk()));
+				this.z0ldk(z0ZzZzyjf.z0qsk, System.Xml.XmlConvert.ToString(o.LabelAtUp));
 			}
 			this.z0zfk(z0ZzZzthf.z0zsk, o.Text);
 			this.WriteEndElement(o);

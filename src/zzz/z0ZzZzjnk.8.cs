@@ -474,7 +474,7 @@ namespace zzz {
                 z0zfk ( z0ZzZzbxg.z0adk, string.Empty, page.Image, false, false);
                 // This flag is written only when it is false.
                 if (!page.AutoSize) {
-                    z0ldk ( z0ZzZzxxg.z0qsk, System.Xml.XmlConvert.ToString ( page.z0ldk()));
+                    z0ldk ( z0ZzZzxxg.z0qsk, System.Xml.XmlConvert.ToString ( page.AutoSize));
                 }
                 // This closes the element opened for the page. All attributes and child elements
                 // above must be written before this point.

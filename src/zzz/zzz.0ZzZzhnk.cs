@@ -803,8 +803,7 @@ namespace zzz
                                 }
                                 else
                                 {
-                                    // The parsed value is passed on as an int.
-                                    o.z0zfk((int)z0oqk(reader.ReadElementString()));
+                                    o.PrintVisibilityWhenUnchecked = z0oqk(reader.ReadElementString());
                                 }
 
                                 break;

@@ -513,7 +513,7 @@ namespace zzz {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)o).Angle = z0ZzZzknk.z0kdk(r.ReadElementString());
+                            o.Angle = z0ZzZzknk.z0kdk(r.ReadElementString());
                         }
                     }
                     else if ((object)objName == (object)z0fbj) {
