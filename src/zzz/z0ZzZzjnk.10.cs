@@ -103,7 +103,7 @@ namespace zzz {
                 this.z0ldk(z0ZzZzmzg.z0fdk, System.Xml.XmlConvert.ToString(element.AcceptTab));
             }
             this.z0zfk(z0ZzZzdjf.z0rdk, element.JavaScriptForClick);
-            this.z0zfk(z0ZzZzdlf.z0tdk_caldavel20250110151206, element.JavaScriptForDoubleClick);
+            this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, element.JavaScriptForDoubleClick);
             RenraNia.Writer.Dom.PropertyExpressionInfoList PropertyExpressions = element.PropertyExpressions;
             if (((PropertyExpressions != null) 
                         && (PropertyExpressions.Count > 0))) {

@@ -123,7 +123,7 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
             z0ldk(z0ZzZzmzg.z0fdk, System.Xml.XmlConvert.ToString(document.AcceptTab));
         }
         z0zfk(z0ZzZzdjf.z0rdk, document.JavaScriptForClick);
-        z0zfk(z0ZzZzdlf.z0tdk_caldavel20250110151206, document.JavaScriptForDoubleClick);
+        z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, document.JavaScriptForDoubleClick);
         RenraNia.Writer.Dom.PropertyExpressionInfoList propertyExpressions = document.PropertyExpressions;
         int propertyExpressionCount;
         int propertyExpressionIndex;
@@ -508,7 +508,7 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
             }
             writer.WriteEndElement();
         }
-        z0zfk(z0ZzZzwlf.z0udk_caldavel20250110151206, string.Empty, style.z0ydk(), false, false);
+        z0zfk(z0ZzZzwlf.z0udk_jiejie20250110151206, string.Empty, style.z0ydk(), false, false);
         z0zfk(z0ZzZzikf.z0usk, string.Empty, style.z0vdk(), false, false);
         z0zfk(z0ZzZzxjf.z0nak, string.Empty, style.z0hdk(), false, false);
         z0zfk(z0ZzZzakf.z0jsk, string.Empty, style.GridLineStyle, false, false);

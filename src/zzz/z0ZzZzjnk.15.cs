@@ -86,7 +86,7 @@ namespace zzz {
                 writer.WriteElementString(@z0ZzZzwff.z0sak, null, z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(value.ZOrderStyle))));
             }
             z0zfk(@z0ZzZzdjf.z0rdk, value.z0sdk());
-            z0zfk(@z0ZzZzdlf.z0tdk_caldavel20250110151206, value.z0fdk());
+            z0zfk(@z0ZzZzdlf.z0tdk_jiejie20250110151206, value.z0fdk());
             RenraNia.Writer.Dom.PropertyExpressionInfoList expressions;
             expressions = value.z0edk();
             int expressionCount;
@@ -148,7 +148,7 @@ namespace zzz {
             z0zfk(@z0ZzZzukf.z0aak, value.DataFieldNameForSeriesName);
             z0zfk(@z0ZzZzbff.z0esk, value.DataFieldNameForGroupName);
             z0zfk(@z0ZzZzvgf.z0pak, value.DataFieldNameForText);
-            z0zfk(@z0ZzZzwff.z0xsk_caldavel20250110151206, value.DataFieldNameForValue);
+            z0zfk(@z0ZzZzwff.z0xsk_jiejie20250110151206, value.DataFieldNameForValue);
             z0zfk(@z0ZzZzohf.z0zsk, value.DataFieldNameForLink);
             z0zfk(@z0ZzZzflf.z0usk, value.DataFieldNameForTipText);
             // The wrapper element appears only for a non-null list with at least one item. Each
@@ -476,7 +476,7 @@ namespace zzz {
                 writer.WriteElementString(@z0ZzZzwff.z0sak, null, z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(((RenraNia.Writer.Dom.XTextObjectElement)(value)).ZOrderStyle))));
             }
             z0zfk(@z0ZzZzdjf.z0rdk, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0sdk());
-            z0zfk(@z0ZzZzdlf.z0tdk_caldavel20250110151206, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0fdk());
+            z0zfk(@z0ZzZzdlf.z0tdk_jiejie20250110151206, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0fdk());
             RenraNia.Writer.Dom.PropertyExpressionInfoList expressions;
             expressions = ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0edk();
             int expressionCount;

@@ -136,7 +136,7 @@ namespace zzz {
             }
             WriteStartElement(name, ns, ((object)(o)), false, null);
             if ((needType == true)) {
-                WriteXsiType(z0ZzZzjlf.z0jsk_caldavel20250110151206, string.Empty);
+                WriteXsiType(z0ZzZzjlf.z0jsk_jiejie20250110151206, string.Empty);
             }
             // StyleIndex is written as an XML attribute, so it must come straight after the start
             // element. XmlWriter rejects attributes once child elements have been written. A value
@@ -182,7 +182,7 @@ namespace zzz {
                 writer.WriteElementString(z0ZzZzwff.z0sak, null, z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(o.ZOrderStyle))));
             }
             z0zfk(z0ZzZzdjf.z0rdk, o.z0sdk());
-            z0zfk(z0ZzZzdlf.z0tdk_caldavel20250110151206, ((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0fdk());
+            z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, ((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0fdk());
             RenraNia.Writer.Dom.PropertyExpressionInfoList expressions = o.z0edk();
             if (((expressions != null) 
                         && (expressions.Count > 0))) {
@@ -232,7 +232,7 @@ namespace zzz {
             z0zfk(z0ZzZzgzg.z0sak, o.z0qdk());
             // PrintAsText is written only when it is true. False is its default.
             if ((o.PrintAsText == true)) {
-                z0ldk(z0ZzZzslf.z0idk_caldavel20250110151206, System.Xml.XmlConvert.ToString(o.PrintAsText));
+                z0ldk(z0ZzZzslf.z0idk_jiejie20250110151206, System.Xml.XmlConvert.ToString(o.PrintAsText));
             }
             if ((o.z0gdk() != false)) {
                 z0ldk(z0ZzZzxxg.z0qsk, System.Xml.XmlConvert.ToString(o.z0gdk()));
@@ -368,7 +368,7 @@ namespace zzz {
             }
             z0zfk(z0ZzZzuhf.z0zsk, o.PageIndexText);
             z0zfk(z0ZzZzuff.z0lsk, o.SpecifyStartDate);
-            z0zfk(z0ZzZzfff.z0nak_caldavel20250110151206, o.SpecifyEndDate);
+            z0zfk(z0ZzZzfff.z0nak_jiejie20250110151206, o.SpecifyEndDate);
             z0zfk(z0ZzZzrlf.z0fqk, string.Empty, o.z0rdk(), false, false);
             z0zfk(z0ZzZzpjf.z0zdk, o.z0idk());
             // This call goes through WriteElementString with string.Empty as the namespace, not
@@ -402,7 +402,7 @@ namespace zzz {
             if (((zones != null) 
                         && (zones.Count > 0))) {
                 int zoneCount = zones.Count;
-                writer.WriteStartElement(null, z0ZzZzyjf.z0xdk_caldavel20250110151206, null);
+                writer.WriteStartElement(null, z0ZzZzyjf.z0xdk_jiejie20250110151206, null);
                 for (int index = 0; (index < zoneCount); index++) {
                     z0zfk(z0ZzZzqzg.z0pdk, string.Empty, zones[index], true, false);
                 }
@@ -584,7 +584,7 @@ namespace zzz {
                     s = z0ZzZzukf.z0ndk;
                     break;
                 case RenraNia.TemperatureChart.ValuePointSymbolStyle.SolidTriangle:
-                    s = z0ZzZzkdf.z0ssk_caldavel20250110151206;
+                    s = z0ZzZzkdf.z0ssk_jiejie20250110151206;
                     break;
                 case RenraNia.TemperatureChart.ValuePointSymbolStyle.SolidTriangleReversed:
                     s = z0ZzZzykf.z0bsk;
@@ -635,7 +635,7 @@ namespace zzz {
                     s = z0ZzZzzzg.z0xsk;
                     break;
                 case System.Drawing.Drawing2D.LineCap.SquareAnchor:
-                    s = z0ZzZzzkf.z0tdk_caldavel20250110151206;
+                    s = z0ZzZzzkf.z0tdk_jiejie20250110151206;
                     break;
                 case System.Drawing.Drawing2D.LineCap.RoundAnchor:
                     s = z0ZzZzuhf.z0ssk;

@@ -93,7 +93,7 @@ namespace zzz
                 this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(o.z0gdk_caldavel20250110151206()));
             }
             this.z0zfk(z0ZzZzpzg.z0ndk, o.z0zdk());
-            this.z0zfk(z0ZzZzfzg.z0wsk_caldavel20250110151206, "", o.z0hak(), false, false);
+            this.z0zfk(z0ZzZzfzg.z0wsk_jiejie20250110151206, "", o.z0hak(), false, false);
             this.z0zfk(z0ZzZzbkf.z0kak, o.PageIndexsForPrintBackgroundImage);
             this.z0zfk(z0ZzZzhjf.z0vdk, o.PageIndexsForShowBackgroundImage);
             this.z0zfk(z0ZzZzrff.z0rqk, "", o.z0ksk(), false, false);
@@ -350,7 +350,7 @@ namespace zzz
             this.z0zfk(z0ZzZzgff.z0tsk, o.BorderLeftColorString);
             this.z0zfk(z0ZzZzaxg.z0usk, o.BorderTopColorString);
             this.z0zfk(z0ZzZzbhf.z0nsk, o.BorderRightColorString);
-            this.z0zfk(z0ZzZzxhf.z0ndk_caldavel20250110151206, o.BorderBottomColorString);
+            this.z0zfk(z0ZzZzxhf.z0ndk_jiejie20250110151206, o.BorderBottomColorString);
             if ((int)o.z0eak() != 0)
             {
                 xmlWriter.WriteElementString(z0ZzZzvlf.z0odk, null, this.z0zfk(o.z0eak()));

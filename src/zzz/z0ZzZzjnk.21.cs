@@ -371,7 +371,7 @@ namespace zzz
                 this.z0ldk(z0ZzZzmzg.z0fdk, System.Xml.XmlConvert.ToString(p2.AcceptTab));
             }
             this.z0zfk(z0ZzZzdjf.z0rdk, p2.JavaScriptForClick);
-            this.z0zfk(z0ZzZzdlf.z0tdk_caldavel20250110151206, p2.JavaScriptForDoubleClick);
+            this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, p2.JavaScriptForDoubleClick);
             RenraNia.Writer.Dom.PropertyExpressionInfoList propertyExpressions = p2.PropertyExpressions;
             if (((object)(propertyExpressions)) != null)
             {

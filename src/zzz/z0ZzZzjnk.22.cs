@@ -559,7 +559,7 @@ protected internal void z0zfk(string n, string ns, global::RenraNia.Writer.Dom.X
             xmlWriter.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(((global::RenraNia.Writer.Dom.ElementZOrderStyle)(o.ZOrderStyle))));
         }
         this.z0zfk(z0ZzZzdjf.z0rdk, o.z0sdk());
-        this.z0zfk(z0ZzZzdlf.z0tdk_caldavel20250110151206, o.z0fdk());
+        this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, o.z0fdk());
         global::RenraNia.Writer.Dom.PropertyExpressionInfoList expressions = o.z0edk();
         if ((expressions != null)) {
             if ((expressions.Count > 0)) {

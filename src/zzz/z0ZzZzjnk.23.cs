@@ -357,7 +357,7 @@ namespace zzz
 				z0ldk(global::zzz.z0ZzZzmzg.z0fdk, global::System.Xml.XmlConvert.ToString(((bool)o.AcceptTab)));
 			}
 			z0zfk(global::zzz.z0ZzZzdjf.z0rdk, o.JavaScriptForClick);
-			z0zfk(global::zzz.z0ZzZzdlf.z0tdk_caldavel20250110151206, o.JavaScriptForDoubleClick);
+			z0zfk(global::zzz.z0ZzZzdlf.z0tdk_jiejie20250110151206, o.JavaScriptForDoubleClick);
 			// The same wrapper-and-items pattern as the other lists: nothing is written for null
 			// or empty, and Count is read once.
 			global::RenraNia.Writer.Dom.PropertyExpressionInfoList propertyExpressions = o.PropertyExpressions;
@@ -649,7 +649,7 @@ namespace zzz
 				writer.WriteElementString(global::zzz.z0ZzZzwff.z0sak, null, z0zfk((RenraNia.Writer.Dom.ElementZOrderStyle)((global::RenraNia.Writer.Dom.XTextObjectElement)o).ZOrderStyle));
 			}
 			z0zfk(global::zzz.z0ZzZzdjf.z0rdk, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0sdk());
-			z0zfk(global::zzz.z0ZzZzdlf.z0tdk_caldavel20250110151206, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0fdk());
+			z0zfk(global::zzz.z0ZzZzdlf.z0tdk_jiejie20250110151206, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0fdk());
 			global::RenraNia.Writer.Dom.PropertyExpressionInfoList propertyExpressions = ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0edk();
 			if (((object)propertyExpressions) != ((object)null) && propertyExpressions.Count > 0)
 			{

@@ -458,7 +458,7 @@ namespace zzz {
                 writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(item.ZOrderStyle))));
             }
             this.z0zfk(z0ZzZzdjf.z0rdk, item.z0sdk());
-            this.z0zfk(z0ZzZzdlf.z0tdk_caldavel20250110151206, item.z0fdk());
+            this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, item.z0fdk());
             RenraNia.Writer.Dom.PropertyExpressionInfoList expressions = item.z0edk();
             // As with the attribute list, expressions and script items are wrapped only when
             // present. Each entry is written under the same shared item name.

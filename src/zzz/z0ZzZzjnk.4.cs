@@ -252,7 +252,7 @@ namespace zzz
 				z0zfk(z0ZzZzgff.z0tsk, value.BorderLeftColorString);
 				z0zfk(z0ZzZzaxg.z0usk, value.BorderTopColorString);
 				z0zfk(z0ZzZzbhf.z0nsk, value.BorderRightColorString);
-				z0zfk(z0ZzZzxhf.z0ndk_caldavel20250110151206, value.BorderBottomColorString);
+				z0zfk(z0ZzZzxhf.z0ndk_jiejie20250110151206, value.BorderBottomColorString);
 				if ((uint)(int)value.z0eak() != 0u)
 				{
 					writer.WriteElementString(z0ZzZzvlf.z0odk, (string)null, z0zfk(value.z0eak()));

@@ -114,7 +114,7 @@ public partial class z0ZzZzjnk : XmlSerializationWriter
             }
 
             z0zfk(z0ZzZzdjf.z0rdk, ((XTextObjectElement)value).z0sdk());
-            z0zfk(z0ZzZzdlf.z0tdk_caldavel20250110151206, ((XTextObjectElement)value).z0fdk());
+            z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, ((XTextObjectElement)value).z0fdk());
             PropertyExpressionInfoList expressions = value.z0edk();
             int expressionCount, expressionIndex;
             if (expressions != null && expressions.Count > 0)

@@ -114,7 +114,7 @@ namespace zzz {
                 z0ldk(@"AcceptTab", System.Xml.XmlConvert.ToString(p2.AcceptTab));
             }
             z0zfk(z0ZzZzdjf.z0rdk, p2.JavaScriptForClick);
-            z0zfk(z0ZzZzdlf.z0tdk_caldavel20250110151206, p2.JavaScriptForDoubleClick);
+            z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, p2.JavaScriptForDoubleClick);
             RenraNia.Writer.Dom.PropertyExpressionInfoList z = p2.PropertyExpressions;
             if (((z != null) 
                         && (z.Count > 0))) {
@@ -429,7 +429,7 @@ namespace zzz {
                 a.WriteElementString(@"ZOrderStyle", null, this.z0zfk(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).ZOrderStyle));
             }
             z0zfk(z0ZzZzdjf.z0rdk, ((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0sdk());
-            z0zfk(z0ZzZzdlf.z0tdk_caldavel20250110151206, ((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0fdk());
+            z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, ((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0fdk());
             RenraNia.Writer.Dom.PropertyExpressionInfoList t = ((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0edk();
             if (((t != null) 
                         && (t.Count > 0))) {
