@@ -778,12 +778,12 @@ namespace zzz {
                     System.Collections.Generic.Dictionary<string, RenraNia.Drawing.FormButtonStyle> table = new System.Collections.Generic.Dictionary<string, RenraNia.Drawing.FormButtonStyle>();
                     // Dictionary.Add throws ArgumentException on a duplicate key, so each text
                     // must appear only once in this list.
-                    table.Add(@"None", RenraNia.Drawing.FormButtonStyle.None);
-                    table.Add(@"Auto", RenraNia.Drawing.FormButtonStyle.Auto);
-                    table.Add(@"Button", RenraNia.Drawing.FormButtonStyle.Button);
-                    table.Add(@"FloatButton", RenraNia.Drawing.FormButtonStyle.FloatButton);
-                    table.Add(@"ComboBoxButton", RenraNia.Drawing.FormButtonStyle.ComboBoxButton);
-                    table.Add(@"DateTimePicker", RenraNia.Drawing.FormButtonStyle.DateTimePicker);
+                    table.Add(z0ZzZzoxg.z0tsk, RenraNia.Drawing.FormButtonStyle.None);
+                    table.Add(z0ZzZzmxg.z0zdk, RenraNia.Drawing.FormButtonStyle.Auto);
+                    table.Add(z0ZzZzfff.z0pak, RenraNia.Drawing.FormButtonStyle.Button);
+                    table.Add(z0ZzZzpkf.z0sdk, RenraNia.Drawing.FormButtonStyle.FloatButton);
+                    table.Add(z0ZzZzklf.z0jsk, RenraNia.Drawing.FormButtonStyle.ComboBoxButton);
+                    table.Add(z0ZzZzjjf.z0nsk, RenraNia.Drawing.FormButtonStyle.DateTimePicker);
                     z0otk = table;
                 }
             }
@@ -806,17 +806,17 @@ namespace zzz {
             if (z0auj == null) {
                 lock (z0wnj) {
                     System.Collections.Generic.Dictionary<string, RenraNia.Drawing.RectangleSlantSplitStyle> table = new System.Collections.Generic.Dictionary<string, RenraNia.Drawing.RectangleSlantSplitStyle>();
-                    table.Add(@"None", RenraNia.Drawing.RectangleSlantSplitStyle.None);
-                    table.Add(@"TopLeftOneLine", RenraNia.Drawing.RectangleSlantSplitStyle.TopLeftOneLine);
-                    table.Add(@"TopLeftTwoLines", RenraNia.Drawing.RectangleSlantSplitStyle.TopLeftTwoLines);
-                    table.Add(@"TopRightOneLine", RenraNia.Drawing.RectangleSlantSplitStyle.TopRightOneLine);
-                    table.Add(@"TopRightTwoLines", RenraNia.Drawing.RectangleSlantSplitStyle.TopRightTwoLines);
-                    table.Add(@"BottomRightOneLine", RenraNia.Drawing.RectangleSlantSplitStyle.BottomRightOneLine);
+                    table.Add(z0ZzZzoxg.z0tsk, RenraNia.Drawing.RectangleSlantSplitStyle.None);
+                    table.Add(z0ZzZzelf.z0sak, RenraNia.Drawing.RectangleSlantSplitStyle.TopLeftOneLine);
+                    table.Add(z0ZzZzkjf.z0cdk, RenraNia.Drawing.RectangleSlantSplitStyle.TopLeftTwoLines);
+                    table.Add(z0ZzZztgf.z0hak, RenraNia.Drawing.RectangleSlantSplitStyle.TopRightOneLine);
+                    table.Add(z0ZzZztkf.z0rak, RenraNia.Drawing.RectangleSlantSplitStyle.TopRightTwoLines);
+                    table.Add(z0ZzZzqxg.z0msk, RenraNia.Drawing.RectangleSlantSplitStyle.BottomRightOneLine);
                     // Stored text must match the key exactly as written here, spelling included.
                     // Any other spelling falls back to None.
-                    table.Add(@"BottomRigthTwoLines", RenraNia.Drawing.RectangleSlantSplitStyle.BottomRigthTwoLines);
-                    table.Add(@"BottomLeftOneLine", RenraNia.Drawing.RectangleSlantSplitStyle.BottomLeftOneLine);
-                    table.Add(@"BottomLeftTwoLines", RenraNia.Drawing.RectangleSlantSplitStyle.BottomLeftTwoLines);
+                    table.Add(z0ZzZzxff.z0dsk, RenraNia.Drawing.RectangleSlantSplitStyle.BottomRigthTwoLines);
+                    table.Add(z0ZzZzzlf.z0rsk, RenraNia.Drawing.RectangleSlantSplitStyle.BottomLeftOneLine);
+                    table.Add(z0ZzZzzff.z0vsk, RenraNia.Drawing.RectangleSlantSplitStyle.BottomLeftTwoLines);
                     z0auj = table;
                 }
             }
@@ -845,7 +845,7 @@ namespace zzz {
                     table.Add(@"Date", RenraNia.Common.ValueTypeStyle.Date);
                     table.Add(@"Time", RenraNia.Common.ValueTypeStyle.Time);
                     table.Add(@"DateTime", RenraNia.Common.ValueTypeStyle.DateTime);
-                    table.Add(@"RegExpress", RenraNia.Common.ValueTypeStyle.RegExpress);
+                    table.Add(@"RegExp", RenraNia.Common.ValueTypeStyle.RegExpress);
                     z0ksj = table;
                 }
             }

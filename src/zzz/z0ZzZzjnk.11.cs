@@ -324,9 +324,8 @@ namespace zzz
         }
 
         /// <summary>
-        /// Turns a BarcodeStyle into its XML text. The strings are literals, so renaming an enum
-        /// member leaves saved documents unchanged, while editing a string here changes the format.
-        /// Any value outside the listed members, including combined or cast integers, ends in the
+        /// Turns a BarcodeStyle into its XML text, the name the reader's table maps back to the
+        /// member. Any value outside the listed members, including combined or cast integers, ends in the
         /// throw, with the value widened to long.
         /// </summary>
         private string z0zfk(RenraNia.Barcode.BarcodeStyle value)
@@ -335,131 +334,131 @@ namespace zzz
             switch (value)
             {
                 case RenraNia.Barcode.BarcodeStyle.UNSPECIFIED:
-                    str = "UNSPECIFIED";
+                    str = z0ZzZzcxg.z0wsk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.UPCA:
-                    str = "UPCA";
+                    str = z0ZzZzizg.z0msk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.UPCE:
-                    str = "UPCE";
+                    str = z0ZzZzrxg.z0xdk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.SUPP2:
-                    str = "SUPP2";
+                    str = z0ZzZzvkf.z0ssk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.SUPP5:
-                    str = "SUPP5";
+                    str = z0ZzZzrgf.z0ysk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.EAN13:
-                    str = "EAN13";
+                    str = z0ZzZzugf.z0iak;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.EAN8:
-                    str = "EAN8";
+                    str = z0ZzZzhzg.z0isk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.Interleaved2of5:
-                    str = "Interleaved2of5";
+                    str = z0ZzZzfgf.z0dsk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.Standard2of5:
-                    str = "Standard2of5";
+                    str = z0ZzZzqxg.z0zsk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.I2of5:
-                    str = "I2of5";
+                    str = z0ZzZztzg.z0msk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.Code39:
-                    str = "Code39";
+                    str = z0ZzZzglf.z0gdk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.Code39Extended:
-                    str = "Code39Extended";
+                    str = z0ZzZzrhf.z0fqk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.Code93:
-                    str = "Code93";
+                    str = z0ZzZzykf.z0vdk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.Codabar:
-                    str = "Codabar";
+                    str = z0ZzZzqhf.z0ask;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.PostNet:
-                    str = "PostNet";
+                    str = z0ZzZzozg.z0rsk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.BOOKLAND:
-                    str = "BOOKLAND";
+                    str = z0ZzZzjjf.z0xdk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.ISBN:
-                    str = "ISBN";
+                    str = z0ZzZzkff.z0idk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.JAN13:
-                    str = "JAN13";
+                    str = z0ZzZzaff.z0rsk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.MSI_Mod10:
-                    str = "MSI_Mod10";
+                    str = z0ZzZzldf.z0xsk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.MSI_2Mod10:
-                    str = "MSI_2Mod10";
+                    str = z0ZzZzjlf.z0wdk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.MSI_Mod11:
-                    str = "MSI_Mod11";
+                    str = z0ZzZzvxg.z0wdk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.MSI_Mod11_Mod10:
-                    str = "MSI_Mod11_Mod10";
+                    str = z0ZzZzxjf.z0kak;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.Modified_Plessey:
-                    str = "Modified_Plessey";
+                    str = z0ZzZzykf.z0xak;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.CODE11:
-                    str = "CODE11";
+                    str = z0ZzZzazg.z0sak;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.USD8:
-                    str = "USD8";
+                    str = z0ZzZzmxg.z0qsk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.UCC12:
-                    str = "UCC12";
+                    str = z0ZzZzpgf.z0osk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.UCC13:
-                    str = "UCC13";
+                    str = z0ZzZzagf.z0pdk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.LOGMARS:
-                    str = "LOGMARS";
+                    str = z0ZzZzbkf.z0ddk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.Code128Auto:
-                    str = "Code128Auto";
+                    str = z0ZzZzfzg.z0hdk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.Code128A:
-                    str = "Code128A";
+                    str = z0ZzZzzff.z0fsk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.Code128B:
-                    str = "Code128B";
+                    str = z0ZzZzwxg.z0csk;
                     break;
 
                 case RenraNia.Barcode.BarcodeStyle.Code128C:
-                    str = "Code128C";
+                    str = z0ZzZztzg.z0ksk;
                     break;
 
                 default:
@@ -480,39 +479,39 @@ namespace zzz
             switch (value)
             {
                 case RenraNia.Drawing.DCContentAlignment.TopLeft:
-                    str = "TopLeft";
+                    str = z0ZzZztlf.z0vak;
                     break;
 
                 case RenraNia.Drawing.DCContentAlignment.TopCenter:
-                    str = "TopCenter";
+                    str = z0ZzZzohf.z0tdk;
                     break;
 
                 case RenraNia.Drawing.DCContentAlignment.TopRight:
-                    str = "TopRight";
+                    str = z0ZzZzpxg.z0bsk;
                     break;
 
                 case RenraNia.Drawing.DCContentAlignment.MiddleLeft:
-                    str = "MiddleLeft";
+                    str = z0ZzZzvff.z0gak;
                     break;
 
                 case RenraNia.Drawing.DCContentAlignment.MiddleCenter:
-                    str = "MiddleCenter";
+                    str = z0ZzZzukf.z0dak;
                     break;
 
                 case RenraNia.Drawing.DCContentAlignment.MiddleRight:
-                    str = "MiddleRight";
+                    str = z0ZzZzvjf.z0sak;
                     break;
 
                 case RenraNia.Drawing.DCContentAlignment.BottomLeft:
-                    str = "BottomLeft";
+                    str = z0ZzZzkhf.z0edk;
                     break;
 
                 case RenraNia.Drawing.DCContentAlignment.BottomCenter:
-                    str = "BottomCenter";
+                    str = z0ZzZzzhf.z0vak;
                     break;
 
                 case RenraNia.Drawing.DCContentAlignment.BottomRight:
-                    str = "BottomRight";
+                    str = z0ZzZztzg.z0xdk;
                     break;
 
                 default:
@@ -532,35 +531,35 @@ namespace zzz
             switch (value)
             {
                 case RenraNia.Data.ValueFormatStyle.None:
-                    str = "None";
+                    str = z0ZzZzoxg.z0tsk;
                     break;
 
                 case RenraNia.Data.ValueFormatStyle.Numeric:
-                    str = "Numeric";
+                    str = z0ZzZzxjf.z0sdk;
                     break;
 
                 case RenraNia.Data.ValueFormatStyle.Currency:
-                    str = "Currency";
+                    str = z0ZzZzyjf.z0qak;
                     break;
 
                 case RenraNia.Data.ValueFormatStyle.DateTime:
-                    str = "DateTime";
+                    str = z0ZzZzyzg.z0ddk;
                     break;
 
                 case RenraNia.Data.ValueFormatStyle.String:
-                    str = "String";
+                    str = z0ZzZzmxg.z0udk;
                     break;
 
                 case RenraNia.Data.ValueFormatStyle.SpecifyLength:
-                    str = "SpecifyLength";
+                    str = z0ZzZzkkf.z0edk;
                     break;
 
                 case RenraNia.Data.ValueFormatStyle.Boolean:
-                    str = "Boolean";
+                    str = z0ZzZzvhf.z0qsk;
                     break;
 
                 case RenraNia.Data.ValueFormatStyle.Percent:
-                    str = "Percent";
+                    str = z0ZzZzyff.z0wsk;
                     break;
 
                 default:

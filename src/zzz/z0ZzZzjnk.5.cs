@@ -389,13 +389,13 @@ namespace zzz {
             string s = null;
             switch (v) {
                 case RenraNia.Writer.ContentUpdateState.AutoUpdate:
-                    s = @"Auto";
+                    s = z0ZzZzvff.z0fdk;
                     break;
                 case RenraNia.Writer.ContentUpdateState.UpdateOne:
-                    s = @"One";
+                    s = z0ZzZzgff.z0adk;
                     break;
                 case RenraNia.Writer.ContentUpdateState.Updated:
-                    s = @"Updated";
+                    s = z0ZzZzbxg.z0wak;
                     break;
                 default:
                     throw z0ZzZzknk.z0ldk(((long)(v)), typeof(RenraNia.Writer.ContentUpdateState));
@@ -452,22 +452,22 @@ namespace zzz {
             string s = null;
             switch (v) {
                 case RenraNia.Writer.Dom.CheckBoxVisualStyle.Default:
-                    s = @"Default";
+                    s = z0ZzZzfgf.z0cdk;
                     break;
                 case RenraNia.Writer.Dom.CheckBoxVisualStyle.CheckBox:
-                    s = @"CheckBox";
+                    s = z0ZzZzgzg.z0wdk;
                     break;
                 case RenraNia.Writer.Dom.CheckBoxVisualStyle.RadioBox:
-                    s = @"RadioBox";
+                    s = z0ZzZzozg.z0csk;
                     break;
                 case RenraNia.Writer.Dom.CheckBoxVisualStyle.SystemDefault:
-                    s = @"SystemDefault";
+                    s = z0ZzZzjlf.z0bdk;
                     break;
                 case RenraNia.Writer.Dom.CheckBoxVisualStyle.SystemCheckBox:
-                    s = @"SystemCheckBox";
+                    s = z0ZzZzohf.z0qsk;
                     break;
                 case RenraNia.Writer.Dom.CheckBoxVisualStyle.SystemRadioBox:
-                    s = @"SystemRadioBox";
+                    s = z0ZzZzblf.z0usk;
                     break;
                 default:
                     throw z0ZzZzknk.z0ldk(((long)(v)), typeof(RenraNia.Writer.Dom.CheckBoxVisualStyle));

@@ -636,17 +636,17 @@ namespace zzz {
         private string z0zfk(RenraNia.Writer.DCFastInputMode p0) {
             switch (p0) {
                 case RenraNia.Writer.DCFastInputMode.None:
-                    return @"None";
+                    return z0ZzZzoxg.z0tsk;
                 case RenraNia.Writer.DCFastInputMode.NextField:
-                    return @"NextField";
+                    return z0ZzZzggf.z0bdk;
                 case RenraNia.Writer.DCFastInputMode.BeforeFieldBegin:
-                    return @"BeforeFieldBegin";
+                    return z0ZzZzixg.z0edk;
                 case RenraNia.Writer.DCFastInputMode.AfterFieldBegin:
-                    return @"AfterFieldBegin";
+                    return z0ZzZztlf.z0dsk;
                 case RenraNia.Writer.DCFastInputMode.BeforeFieldEnd:
-                    return @"BeforeFieldEnd";
+                    return z0ZzZzkff.z0yak;
                 case RenraNia.Writer.DCFastInputMode.AfterFieldEnd:
-                    return @"AfterFieldEnd";
+                    return z0ZzZzckf.z0msk;
                 default:
                     // An unlisted DCFastInputMode value throws, so a new member needs a case here
                     // before it can be saved.
