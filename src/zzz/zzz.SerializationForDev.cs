@@ -396,7 +396,7 @@ namespace zzz {
 																reader.Skip();
 															}
 															else {
-																o.z0ldk(((int)(this.z0vdk(reader.ReadElementString()))));
+																((RenraNia.Writer.Dom.XTextObjectElement)o).ZOrderStyle = this.z0vdk(reader.ReadElementString());
 															}
 														}
 														else {
