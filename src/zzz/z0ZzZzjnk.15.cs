@@ -86,7 +86,7 @@ namespace zzz {
                 writer.WriteElementString(@z0ZzZzwff.z0sak, null, z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(value.ZOrderStyle))));
             }
             z0zfk(@z0ZzZzdjf.z0rdk, value.z0sdk());
-            z0zfk(@z0ZzZzdlf.z0tdk_caldavel20250110151206, value.z0fdk());
+            z0zfk(@z0ZzZzdlf.z0tdk_jiejie20250110151206, value.z0fdk());
             RenraNia.Writer.Dom.PropertyExpressionInfoList expressions;
             expressions = value.z0edk();
             int expressionCount;
@@ -136,8 +136,8 @@ namespace zzz {
             }
             z0zfk(@z0ZzZzphf.z0sak, value.z0odk());
             z0zfk(@z0ZzZzwjf.z0cak, value.z0pdk());
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk() != true)) {
-                z0ldk(@z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk()));
+            if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0adk() != true)) {
+                z0ldk(@z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0adk()));
             }
             z0zfk(@z0ZzZzgzg.z0sak, value.z0qdk());
             // Width and Height are written unconditionally with no default check, so zero still
@@ -148,7 +148,7 @@ namespace zzz {
             z0zfk(@z0ZzZzukf.z0aak, value.DataFieldNameForSeriesName);
             z0zfk(@z0ZzZzbff.z0esk, value.DataFieldNameForGroupName);
             z0zfk(@z0ZzZzvgf.z0pak, value.DataFieldNameForText);
-            z0zfk(@z0ZzZzwff.z0xsk_caldavel20250110151206, value.DataFieldNameForValue);
+            z0zfk(@z0ZzZzwff.z0xsk_jiejie20250110151206, value.DataFieldNameForValue);
             z0zfk(@z0ZzZzohf.z0zsk, value.DataFieldNameForLink);
             z0zfk(@z0ZzZzflf.z0usk, value.DataFieldNameForTipText);
             // The wrapper element appears only for a non-null list with at least one item. Each
@@ -301,12 +301,12 @@ namespace zzz {
                 z0ldk(@z0ZzZzdgf.z0kak, System.Xml.XmlConvert.ToString(value.z0ddk()));
             }
             // The default is 1f, so 1 is left out and 0.5 is written.
-            if ((value.z0kdk() != 1f)) {
-                z0ldk(@z0ZzZzzxg.z0hsk, System.Xml.XmlConvert.ToString(value.z0kdk()));
+            if ((value.DensityForRepeat != 1f)) {
+                z0ldk(@z0ZzZzzxg.z0hsk, System.Xml.XmlConvert.ToString(value.DensityForRepeat));
             }
             z0zfk(@z0ZzZzbxg.z0adk, "", value.z0qdk(), false, false);
-            if ((value.z0edk() != 0f)) {
-                z0ldk(@z0ZzZzxzg.z0kdk, System.Xml.XmlConvert.ToString(value.z0edk()));
+            if ((value.Angle != 0f)) {
+                z0ldk(@z0ZzZzxzg.z0kdk, System.Xml.XmlConvert.ToString(value.Angle));
             }
             WriteEndElement(value);
         }
@@ -476,7 +476,7 @@ namespace zzz {
                 writer.WriteElementString(@z0ZzZzwff.z0sak, null, z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(((RenraNia.Writer.Dom.XTextObjectElement)(value)).ZOrderStyle))));
             }
             z0zfk(@z0ZzZzdjf.z0rdk, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0sdk());
-            z0zfk(@z0ZzZzdlf.z0tdk_caldavel20250110151206, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0fdk());
+            z0zfk(@z0ZzZzdlf.z0tdk_jiejie20250110151206, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0fdk());
             RenraNia.Writer.Dom.PropertyExpressionInfoList expressions;
             expressions = ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0edk();
             int expressionCount;
@@ -524,8 +524,8 @@ namespace zzz {
             }
             z0zfk(@z0ZzZzphf.z0sak, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0odk());
             z0zfk(@z0ZzZzwjf.z0cak, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0pdk());
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk() != true)) {
-                z0ldk(@z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk()));
+            if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0adk() != true)) {
+                z0ldk(@z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0adk()));
             }
             z0zfk(@z0ZzZzgzg.z0sak, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0qdk());
             // value.z0fdk() here is the checkbox's own member and returns the history list. The

@@ -114,7 +114,7 @@ public partial class z0ZzZzjnk : XmlSerializationWriter
             }
 
             z0zfk(z0ZzZzdjf.z0rdk, ((XTextObjectElement)value).z0sdk());
-            z0zfk(z0ZzZzdlf.z0tdk_caldavel20250110151206, ((XTextObjectElement)value).z0fdk());
+            z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, ((XTextObjectElement)value).z0fdk());
             PropertyExpressionInfoList expressions = value.z0edk();
             int expressionCount, expressionIndex;
             if (expressions != null && expressions.Count > 0)
@@ -183,9 +183,9 @@ public partial class z0ZzZzjnk : XmlSerializationWriter
 
             z0zfk(z0ZzZzphf.z0sak, value.z0odk());
             z0zfk(z0ZzZzwjf.z0cak, value.z0pdk());
-            if (!((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0adk())
             {
-                z0ldk(z0ZzZzzlf.z0ndk, XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk()));
+                z0ldk(z0ZzZzzlf.z0ndk, XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0adk()));
             }
 
             z0zfk(z0ZzZzgzg.z0sak, value.z0qdk());

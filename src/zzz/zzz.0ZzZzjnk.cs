@@ -114,7 +114,7 @@ namespace zzz {
                 z0ldk(@"AcceptTab", System.Xml.XmlConvert.ToString(p2.AcceptTab));
             }
             z0zfk(z0ZzZzdjf.z0rdk, p2.JavaScriptForClick);
-            z0zfk(z0ZzZzdlf.z0tdk_caldavel20250110151206, p2.JavaScriptForDoubleClick);
+            z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, p2.JavaScriptForDoubleClick);
             RenraNia.Writer.Dom.PropertyExpressionInfoList z = p2.PropertyExpressions;
             if (((z != null) 
                         && (z.Count > 0))) {
@@ -429,7 +429,7 @@ namespace zzz {
                 a.WriteElementString(@"ZOrderStyle", null, this.z0zfk(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).ZOrderStyle));
             }
             z0zfk(z0ZzZzdjf.z0rdk, ((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0sdk());
-            z0zfk(z0ZzZzdlf.z0tdk_caldavel20250110151206, ((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0fdk());
+            z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, ((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0fdk());
             RenraNia.Writer.Dom.PropertyExpressionInfoList t = ((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0edk();
             if (((t != null) 
                         && (t.Count > 0))) {
@@ -471,8 +471,8 @@ namespace zzz {
             z0zfk(z0ZzZzphf.z0sak, p2.z0odk());
             z0zfk(z0ZzZzwjf.z0cak, p2.z0pdk());
             // Resizeable is written only when false. Absence means true.
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk() == false)) {
-                z0ldk(@"Resizeable", System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk()));
+            if ((((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0adk() == false)) {
+                z0ldk(@"Resizeable", System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0adk()));
             }
             z0zfk(@"Source", ((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0qdk());
             if ((p2.DelayLoadControl == true)) {
@@ -636,17 +636,17 @@ namespace zzz {
         private string z0zfk(RenraNia.Writer.DCFastInputMode p0) {
             switch (p0) {
                 case RenraNia.Writer.DCFastInputMode.None:
-                    return @"None";
+                    return z0ZzZzoxg.z0tsk;
                 case RenraNia.Writer.DCFastInputMode.NextField:
-                    return @"NextField";
+                    return z0ZzZzggf.z0bdk;
                 case RenraNia.Writer.DCFastInputMode.BeforeFieldBegin:
-                    return @"BeforeFieldBegin";
+                    return z0ZzZzixg.z0edk;
                 case RenraNia.Writer.DCFastInputMode.AfterFieldBegin:
-                    return @"AfterFieldBegin";
+                    return z0ZzZztlf.z0dsk;
                 case RenraNia.Writer.DCFastInputMode.BeforeFieldEnd:
-                    return @"BeforeFieldEnd";
+                    return z0ZzZzkff.z0yak;
                 case RenraNia.Writer.DCFastInputMode.AfterFieldEnd:
-                    return @"AfterFieldEnd";
+                    return z0ZzZzckf.z0msk;
                 default:
                     // An unlisted DCFastInputMode value throws, so a new member needs a case here
                     // before it can be saved.
