@@ -1225,6 +1225,13 @@ namespace RenraNia.Writer
         public static bool GlobalSpecifyDebugMode = false;
 
         /// <summary>
+        /// Whether whitespace in HTML content is compressed a second time when the web engine loads
+        /// a document (set from WebWriterControlLoadDocumentOptions.DoubleCompressWhitespace).
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public bool DoubleCompressHtmlWhitespace { get; set; }
+
+        /// <summary>
         /// Option text given for every document of the process.
         /// </summary>
         public static string GlobalOptionText = null;

@@ -4098,5 +4098,26 @@ namespace RenraNia.Writer.Controls
         /// </summary>
         internal bool z0mdk() { return this.IsEditTrackMode(); }
         #endregion
+
+        #region callback output
+        private bool _callbackMode = false;
+        /// <summary>
+        /// 是否处于回调模式（DoCallBack在准备输出前设置）
+        /// </summary>
+        internal void SetCallbackMode(bool value) { this._callbackMode = value; }
+        /// <summary>
+        /// 回调输出的样式规则所在的CSS类名，即控件名称
+        /// </summary>
+        internal string GetWriterControlCssClass() { return this.ControlName; }
+        /// <summary>
+        /// 页面回发时是否由表单数据恢复文档内容
+        /// </summary>
+        [DefaultValue( false )]
+        public bool UseViewState { get; set; }
+        /// <summary>
+        /// 页面回发时是否由表单数据恢复文档内容
+        /// </summary>
+        internal bool GetUseViewState() { return this.UseViewState; }
+        #endregion
     }
 }
