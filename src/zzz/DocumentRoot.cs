@@ -19,8 +19,11 @@ namespace zzz
     using System.Web.UI;
     using System.Xml;
 
+    /// <summary>
+    /// The HTML document root (DocumentRoot): parses the HTML text into its element tree.
+    /// </summary>
     [ComVisible(false)]
-    internal class DocumentRoot : z0ZzZzoik
+    internal class z0ZzZzmik : z0ZzZzoik
     {
         private Dictionary<string, z0ZzZzmok> itemMap;
         private string baseUrl;
@@ -38,6 +41,13 @@ namespace zzz
         /// </summary>
         [ThreadStatic]
         public static bool UnitTestMode;
+
+        /// <summary>
+        /// Set while the web engine reads the HTML its client posted (each thread has its own
+        /// value): listed attribute values stay encoded, and names that are not XML names are kept.
+        /// </summary>
+        [ThreadStatic]
+        internal static bool z0lsk;
 
         public bool LoadXml(string xml, bool readerFlag)
         {
@@ -178,9 +188,9 @@ namespace zzz
             }
             else if (name == z0ZzZzxhf.z0fdk)
             {
-                // Header and body tags are honored only directly under a DocumentRoot; elsewhere
+                // Header and body tags are honored only directly under a z0ZzZzmik; elsewhere
                 // element stays null and the method returns null without attaching anything.
-                if (parent is DocumentRoot)
+                if (parent is z0ZzZzmik)
                 {
                     element = this.GetHeader();
                     if (element == null)
@@ -191,7 +201,7 @@ namespace zzz
             }
             else if (name == z0ZzZzszg.z0rdk)
             {
-                if (parent is DocumentRoot)
+                if (parent is z0ZzZzmik)
                 {
                     z0ZzZzrik body = this.GetContentElement();
                     if (body == null)
@@ -692,6 +702,14 @@ namespace zzz
                 return flag;
             }
             return base.z0yx(p0);
+        }
+
+        /// <summary>
+        /// GetHost (the elements ask their document's host under this name)
+        /// </summary>
+        internal z0ZzZzmpk z0rdk()
+        {
+            return this.host;
         }
 
         public z0ZzZzmpk GetHost()

@@ -280,7 +280,7 @@ namespace zzz
             string str;
             // When this check on content succeeds, only the fixed string is written and the
             // content itself is never emitted.
-            if (z0ZzZzkbj.z0sdk_jiejie20250110151206(this.content))
+            if (z0ZzZzkbj.z0sdk_caldavel20250110151206(this.content))
             {
                 p0.WriteString(z0ZzZzmxg.z0lak);
                 return true;

@@ -199,7 +199,7 @@ namespace zzz
 			// Existing names keep their value unless overwrite is true; new names are appended.
 			foreach (z0ZzZzaik item in source.GetList().z0xsk())
 			{
-				int index = this.items.z0zfk(item.z0hdk_jiejie20250110151206(), count);
+				int index = this.items.z0zfk(item.z0hdk_caldavel20250110151206(), count);
 				if (index < 0)
 				{
 					this.items.Add(item);
@@ -255,7 +255,7 @@ namespace zzz
 			{
 				foreach (z0ZzZzaik item in this.items.z0xsk())
 				{
-					if (item.z0hdk_jiejie20250110151206() == z0ZzZzplf.z0nsk)
+					if (item.z0hdk_caldavel20250110151206() == z0ZzZzplf.z0nsk)
 					{
 						if (string.Equals(item.z0gdk(), z0ZzZzelf.z0bsk, StringComparison.OrdinalIgnoreCase))
 						{
@@ -263,7 +263,7 @@ namespace zzz
 						}
 						continue;
 					}
-					if (item.z0hdk_jiejie20250110151206() == z0ZzZznxg.z0cak
+					if (item.z0hdk_caldavel20250110151206() == z0ZzZznxg.z0cak
 						&& string.Equals(item.z0gdk(), z0ZzZzaff.z0jdk, StringComparison.OrdinalIgnoreCase))
 					{
 						return false;
@@ -286,7 +286,7 @@ namespace zzz
 			}
 			for (int i = this.items.z0isk() - 1; i >= 0; i--)
 			{
-				if (this.items[i].z0hdk_jiejie20250110151206() == name)
+				if (this.items[i].z0hdk_caldavel20250110151206() == name)
 				{
 					this.items[i] = new z0ZzZzaik(name, value);
 					return;
@@ -432,6 +432,46 @@ namespace zzz
 			}
 		}
 
+		/// <summary>
+		/// Sets Text (the elements write their style under this name)
+		/// </summary>
+		internal void z0fdk(string value)
+		{
+			this.Text = value;
+		}
+
+		/// <summary>
+		/// Text (the elements read their style under this name)
+		/// </summary>
+		internal string z0gdk()
+		{
+			return this.Text;
+		}
+
+		/// <summary>
+		/// Sets Owner
+		/// </summary>
+		internal void z0zfk(z0ZzZzbik value)
+		{
+			this.owner = value;
+		}
+
+		/// <summary>
+		/// Parse (the elements read their style attribute under this name)
+		/// </summary>
+		internal void z0zfk(string text, z0ZzZztpk converter)
+		{
+			this.Parse(text, converter);
+		}
+
+		/// <summary>
+		/// GetList (the entries)
+		/// </summary>
+		internal z0ZzZzqik z0kdk()
+		{
+			return this.GetList();
+		}
+
 		public z0ZzZzbik Owner
 		{
 			get
@@ -495,7 +535,7 @@ namespace zzz
 			{
 				for (int i = this.items.z0isk() - 1; i >= 0; i--)
 				{
-					if (this.items[i].z0hdk_jiejie20250110151206() == name)
+					if (this.items[i].z0hdk_caldavel20250110151206() == name)
 					{
 						string text = this.items[i].z0gdk();
 						if (text != null && text.Length > 0)
@@ -609,7 +649,7 @@ namespace zzz
 				this.knownNameState = 0;
 				for (int i = this.items.z0isk() - 1; i >= 0; i--)
 				{
-					string name = this.items[i].z0hdk_jiejie20250110151206();
+					string name = this.items[i].z0hdk_caldavel20250110151206();
 					for (int j = KnownNames.Length - 1; j >= 0; j--)
 					{
 						if (KnownNames[j] == name)

@@ -17,6 +17,30 @@ namespace zzz
 		public z0ZzZzvik()
 		{
 		}
+
+		/// <summary>
+		/// The first element of type T; null when there is none.
+		/// </summary>
+		public T z0fdk<T>() where T : z0ZzZzbik
+		{
+			for (int i = 0; i < this.Count; i++)
+			{
+				T item = this[i] as T;
+				if (item != null)
+				{
+					return item;
+				}
+			}
+			return null;
+		}
+
+		/// <summary>
+		/// Empties the list (the owner drops it on Dispose).
+		/// </summary>
+		public void z0zu()
+		{
+			this.Dispose();
+		}
 	}
 	[ComVisible(false)]
 	internal class z0ZzZzcik: z0ZzZzoik
@@ -742,10 +766,10 @@ namespace zzz
 				// The current setting is replaced only when one is already present and differs
 				// case-insensitively. The new value is stored before the exception, so it stays
 				// even when reading stops.
-				bool hasCurrent = string.IsNullOrEmpty( reader.z0adk_caldavel20250110151206().z0gdk()) == false;
-				if ( hasCurrent && string.Compare( value, reader.z0adk_caldavel20250110151206().z0gdk(), true) != 0 )
+				bool hasCurrent = string.IsNullOrEmpty( reader.z0adk_caldavel20250110151206().GetEncodingName()) == false;
+				if ( hasCurrent && string.Compare( value, reader.z0adk_caldavel20250110151206().GetEncodingName(), true) != 0 )
 				{
-					reader.z0adk_caldavel20250110151206().z0fdk( value);
+					reader.z0adk_caldavel20250110151206().SetEncodingName( value);
 					if ( reader.z0edk() )
 					{
 						throw new z0ZzZzook( value);
@@ -773,9 +797,9 @@ namespace zzz
 						text = text.Trim();
 						// Unlike the attribute case above, an empty current setting still counts
 						// as present here. Only null skips the update.
-						if ( this.z0pdk.z0gdk() != null && string.Compare( text, this.z0pdk.z0gdk(), true) != 0 )
+						if ( this.z0pdk.GetEncodingName() != null && string.Compare( text, this.z0pdk.GetEncodingName(), true) != 0 )
 						{
-							this.z0pdk.z0fdk( text);
+							this.z0pdk.SetEncodingName( text);
 							if ( reader.z0edk() )
 							{
 								throw new z0ZzZzook( text);

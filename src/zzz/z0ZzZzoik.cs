@@ -169,11 +169,11 @@ namespace zzz
                         }
                         else if (z0rx(tag))
                         {
-                            z0ZzZzbik element2 = z0pdk.z0zfk(tag, this);
+                            z0ZzZzbik element2 = z0pdk.CreateElement(tag, this);
                             if (element2 != null)
                             {
                                 reader.z0zfk();
-                                // z0pdk.z0zfk may hand back this node itself. If this is a
+                                // z0pdk.CreateElement may hand back this node itself. If this is a
                                 // z0ZzZzmik, parsing continues into this node instead of making it
                                 // its own child.
                                 if (element2 == this && this is z0ZzZzmik)

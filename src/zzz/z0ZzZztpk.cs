@@ -85,6 +85,23 @@ internal class z0ZzZztpk : System.IDisposable {
         }
     }
 
+    /// <summary>
+    /// Reads the text p0 for the document p1: keeps the text and its lower-case copy, and the
+    /// tables that let equal names and tag contents share one instance.
+    /// </summary>
+    public z0ZzZztpk(string p0, z0ZzZzmik p1)
+    {
+        this.source = p0 ?? string.Empty;
+        this.sourceLower = this.source.ToLowerInvariant();
+        this.sourceLength = this.source.Length;
+        this.sourceIndex = 0;
+        this.context = p1;
+        this.sourceBuffer = new z0ZzZzonj(this.source);
+        this.lowerSourceBuffer = new z0ZzZzonj(this.sourceLower);
+        this.nameTable = new Dictionary<string, string>();
+        this.tagContents = new Dictionary<string, z0ZzZzrpk>();
+    }
+
     static z0ZzZztpk()
     {
         NameCharacters = z0ZzZzgzg.z0aak;
