@@ -25,6 +25,27 @@ namespace RenraNia.Writer.Dom
         internal int GetOutputMode() { return this._OutputMode; }
         internal void z0zfk(int mode) { this._OutputMode = mode; }
 
+        /// <summary>Whether the document is being put out (the same state as z0zfk()).</summary>
+        public bool IsPrinting
+        {
+            get { return this._Outputting; }
+            set { this._Outputting = value; }
+        }
+
+        /// <summary>Whether the document is rendered for print (the same state as IsPrinting).</summary>
+        public bool PrintMode
+        {
+            get { return this._Outputting; }
+            set { this._Outputting = value; }
+        }
+
+        /// <summary>The output mode number (the same as GetOutputMode()).</summary>
+        public int RenderMode
+        {
+            get { return this._OutputMode; }
+            set { this._OutputMode = value; }
+        }
+
         internal DocumentFocusMode GetFocusMode() { return this._FocusMode; }
         internal void z0zfk(DocumentFocusMode mode) { this._FocusMode = mode; }
 

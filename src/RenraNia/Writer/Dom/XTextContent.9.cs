@@ -183,6 +183,21 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Plain text as HTML: the characters HTML reserves are escaped and each line break
+        /// becomes a &lt;br /&gt;.
+        /// </summary>
+        public static string DocumentTextToHtml(string text)
+        {
+            if (string.IsNullOrEmpty(text))
+            {
+                return text;
+            }
+            string html = System.Web.HttpUtility.HtmlEncode(text);
+            html = html.Replace("\r\n", "\n").Replace("\r", "\n");
+            return html.Replace("\n", "<br />");
+        }
+
+        /// <summary>
         /// Clears what the list worked out for the document shown (InvalidateState with new
         /// element indexes) and keeps the caret inside the list.
         /// </summary>

@@ -733,6 +733,38 @@ namespace RenraNia.Writer.Dom
 
         #endregion
 
+        #region web server commands
+
+        /// <summary>
+        /// Takes the options given (ApplyOptions: a copy of them).
+        /// </summary>
+        public void ImportOptions(DocumentOptions options)
+        {
+            this.ApplyOptions(options);
+        }
+
+        /// <summary>
+        /// The run-time states of the document while it is rendered: printing (IsPrinting) and
+        /// the render mode (the same object as States).
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public DocumentStates RenderState
+        {
+            get { return this.z0qwk(); }
+        }
+
+        /// <summary>
+        /// The run-time states that tell how the document is rendered (PrintMode; the same object
+        /// as States).
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public DocumentStates RenderOptions
+        {
+            get { return this.z0qwk(); }
+        }
+
+        #endregion
+
         #region alerts
 
         [NonSerialized]

@@ -2189,6 +2189,32 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        /// <summary>
+        /// The XML of the element's content as the document saves it: a container's child
+        /// elements, any other element itself; null outside a document.
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public string InnerXML
+        {
+            get
+            {
+                XTextDocument document = OwnerDocument;
+                if (document == null)
+                {
+                    return null;
+                }
+                XTextContainerElement container = this as XTextContainerElement;
+                if (container != null)
+                {
+                    return document.GetXMLTextForSave(container.Elements);
+                }
+                XTextElementList list = new XTextElementList();
+                list.Add(this);
+                return document.GetXMLTextForSave(list);
+            }
+        }
+
         private static readonly Dictionary<Type, bool> _TextFromToString = new Dictionary<Type, bool>();
 
         private static bool TextFromToString(Type type)
