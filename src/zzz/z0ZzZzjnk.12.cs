@@ -245,8 +245,8 @@ public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
             }
             writer.WriteEndElement();
         }
-        if (document.SerializeParameterValue) {
-            z0ldk(z0ZzZzvzg.z0kdk, System.Xml.XmlConvert.ToString(document.SerializeParameterValue));
+        if (document.z0ksk()) {
+            z0ldk(z0ZzZzvzg.z0kdk, System.Xml.XmlConvert.ToString(document.z0ksk()));
         }
         RenraNia.Writer.Data.DocumentParameterCollection parameters = document.z0ddk();
         int parameterCount;
