@@ -114,8 +114,8 @@ namespace zzz {
 		
 		/// <summary>
 		/// Maps the text of a sign range to its enum value. The dictionary uses the default ordinal
-		/// comparer, so matching is case-sensitive. "TableRow" gives TableRow, while "tablerow" or
-		/// any unknown name gives None instead of throwing. The text must not be null, because
+		/// comparer, so matching is case-sensitive; the names are those the writer gives each member,
+		/// and any unknown name gives None instead of throwing. The text must not be null, because
 		/// Dictionary.TryGetValue throws ArgumentNullException on a null key.
 		/// </summary>
 		protected internal RenraNia.Writer.Security.DCSignRange z0qqk(string text) {
@@ -123,15 +123,15 @@ namespace zzz {
 			if ((z0jzk == null)) {
 				lock (z0wnj) {
 					System.Collections.Generic.Dictionary<string, RenraNia.Writer.Security.DCSignRange> table = new System.Collections.Generic.Dictionary<string, RenraNia.Writer.Security.DCSignRange>();
-					table.Add("None", RenraNia.Writer.Security.DCSignRange.None);
-					table.Add("Parent", RenraNia.Writer.Security.DCSignRange.Parent);
-					table.Add("InputField", RenraNia.Writer.Security.DCSignRange.InputField);
-					table.Add("TableCell", RenraNia.Writer.Security.DCSignRange.TableCell);
-					table.Add("TableRow", RenraNia.Writer.Security.DCSignRange.TableRow);
-					table.Add("Table", RenraNia.Writer.Security.DCSignRange.Table);
-					table.Add("Section", RenraNia.Writer.Security.DCSignRange.Section);
-					table.Add("Body", RenraNia.Writer.Security.DCSignRange.Body);
-					table.Add("Document", RenraNia.Writer.Security.DCSignRange.Document);
+					table.Add(z0ZzZzoxg.z0tsk, RenraNia.Writer.Security.DCSignRange.None);
+					table.Add(z0ZzZzohf.z0gdk, RenraNia.Writer.Security.DCSignRange.Parent);
+					table.Add(z0ZzZzsjf.z0ysk, RenraNia.Writer.Security.DCSignRange.InputField);
+					table.Add(z0ZzZzgff.z0lqk, RenraNia.Writer.Security.DCSignRange.TableCell);
+					table.Add(z0ZzZzwff.z0gak, RenraNia.Writer.Security.DCSignRange.TableRow);
+					table.Add(z0ZzZzigf.z0qak, RenraNia.Writer.Security.DCSignRange.Table);
+					table.Add(z0ZzZzagf.z0kdk, RenraNia.Writer.Security.DCSignRange.Section);
+					table.Add(z0ZzZzmxg.z0csk, RenraNia.Writer.Security.DCSignRange.Body);
+					table.Add(z0ZzZzljf.z0dqk, RenraNia.Writer.Security.DCSignRange.Document);
 					z0jzk = table;
 				}
 			}
@@ -720,25 +720,24 @@ namespace zzz {
 		}
 		
 		/// <summary>
-		/// Same scheme as the sign range lookup, with Normal as the fallback. "Slant2" gives
-		/// Slant2, while "Slant4" or "slant2" gives Normal. An enum member with no entry in this
-		/// table reads back as Normal.
+		/// Same scheme as the sign range lookup, with Normal as the fallback. An enum member with
+		/// no entry in this table reads back as Normal.
 		/// </summary>
 		protected internal RenraNia.TemperatureChart.TitleLineLayoutType z0wqk(string text) {
 			RenraNia.TemperatureChart.TitleLineLayoutType value;
 			if ((z0wlj == null)) {
 				lock (z0wnj) {
 					System.Collections.Generic.Dictionary<string, RenraNia.TemperatureChart.TitleLineLayoutType> table = new System.Collections.Generic.Dictionary<string, RenraNia.TemperatureChart.TitleLineLayoutType>();
-					table.Add("Normal", RenraNia.TemperatureChart.TitleLineLayoutType.Normal);
-					table.Add("Free", RenraNia.TemperatureChart.TitleLineLayoutType.Free);
-					table.Add("FreeText", RenraNia.TemperatureChart.TitleLineLayoutType.FreeText);
-					table.Add("Cascade", RenraNia.TemperatureChart.TitleLineLayoutType.Cascade);
-					table.Add("HorizCascade", RenraNia.TemperatureChart.TitleLineLayoutType.HorizCascade);
-					table.Add("AutoCascade", RenraNia.TemperatureChart.TitleLineLayoutType.AutoCascade);
-					table.Add("Slant", RenraNia.TemperatureChart.TitleLineLayoutType.Slant);
-					table.Add("Slant2", RenraNia.TemperatureChart.TitleLineLayoutType.Slant2);
-					table.Add("Slant3", RenraNia.TemperatureChart.TitleLineLayoutType.Slant3);
-					table.Add("Fraction", RenraNia.TemperatureChart.TitleLineLayoutType.Fraction);
+					table.Add(z0ZzZzczg.z0bsk, RenraNia.TemperatureChart.TitleLineLayoutType.Normal);
+					table.Add(z0ZzZzglf.z0tsk, RenraNia.TemperatureChart.TitleLineLayoutType.Free);
+					table.Add(z0ZzZzoff.z0hdk, RenraNia.TemperatureChart.TitleLineLayoutType.FreeText);
+					table.Add(z0ZzZzoxg.z0isk, RenraNia.TemperatureChart.TitleLineLayoutType.Cascade);
+					table.Add(z0ZzZzelf.z0dsk, RenraNia.TemperatureChart.TitleLineLayoutType.HorizCascade);
+					table.Add(z0ZzZzrhf.z0hak, RenraNia.TemperatureChart.TitleLineLayoutType.AutoCascade);
+					table.Add(z0ZzZztzg.z0lqk, RenraNia.TemperatureChart.TitleLineLayoutType.Slant);
+					table.Add(z0ZzZzzxg.z0ask, RenraNia.TemperatureChart.TitleLineLayoutType.Slant2);
+					table.Add(z0ZzZzqxg.z0usk, RenraNia.TemperatureChart.TitleLineLayoutType.Slant3);
+					table.Add(z0ZzZzlff.z0wdk, RenraNia.TemperatureChart.TitleLineLayoutType.Fraction);
 					z0wlj = table;
 				}
 			}
