@@ -4,10 +4,9 @@ namespace RenraNia.Writer.Dom
 {
     public partial class XTextDocument
     {
-        private bool _SerializeParameterValue = false;
         /// <summary>
         /// Whether the values of the document's parameters are serialized with it. The web engine
-        /// sets it from its options' SerializeParameterValue; the XML serializer writes it when
+        /// sets it from its options' SerializeParameterValue (z0adk(bool), read by z0ksk()); the XML serializer writes it when
         /// true and reads it back.
         /// </summary>
         [DefaultValue(false)]
@@ -21,15 +20,6 @@ namespace RenraNia.Writer.Dom
             {
                 this._SerializeParameterValue = value;
             }
-        }
-
-        /// <summary>
-        /// Set SerializeParameterValue (the XML serializer and the web engine set it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0adk(bool value)
-        {
-            this._SerializeParameterValue = value;
         }
     }
 }
