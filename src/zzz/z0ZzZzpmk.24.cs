@@ -144,7 +144,7 @@ namespace zzz
 				z0qdk(writer, element.z0wdk());
 				writer.z0hdk();
 			}
-			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
+			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
 			{
 				writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
@@ -253,7 +253,7 @@ namespace zzz
 				z0qdk(writer, element.z0wdk());
 				writer.z0hdk();
 			}
-			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
+			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
 			{
 				writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
@@ -369,7 +369,7 @@ namespace zzz
 				z0qdk(writer, element.z0wdk());
 				writer.z0hdk();
 			}
-			if (!element.z0adk())
+			if (!element.z0ydk())
 			{
 				writer.z0ldk(z0ZzZzvmk.z0unj, element.z0adk());
 			}
