@@ -53,7 +53,7 @@ namespace zzz
                 z0qdk(writer, element.z0wdk());
                 writer.z0hdk();
             }
-            if (!element.z0adk())
+            if (!element.z0ydk())
             {
                 writer.z0ldk(z0ZzZzvmk.z0unj, element.z0adk());
             }
