@@ -351,10 +351,10 @@ namespace zzz
 			{
 				p0.z0ldk(z0ZzZzvmk.z0txk, p1.CanBeReferenced);
 			}
-			if (p1.z0ksk() != null)
+			if (((XTextContainerElement)p1).z0ksk() != null)
 			{
 				p0.z0jdk(z0ZzZzvmk.z0pgj);
-				z0qdk(p0, p1.z0ksk());
+				z0qdk(p0, ((XTextContainerElement)p1).z0ksk());
 				p0.z0hdk();
 			}
 			// State 2 is the value that is not written. The raw state is cast to

@@ -428,10 +428,10 @@ namespace zzz
                 z0qdk(writer, element.Elements);
                 writer.z0gdk();
             }
-            if (element.z0ksk() != null)
+            if (((XTextContainerElement)element).z0ksk() != null)
             {
                 writer.z0ldk(z0pgj);
-                z0qdk(writer, element.z0ksk());
+                z0qdk(writer, ((XTextContainerElement)element).z0ksk());
                 writer.z0hdk();
             }
             if (element.CopySource != null)
