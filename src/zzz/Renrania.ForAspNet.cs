@@ -301,7 +301,7 @@ namespace zzz
                     z0ZzZzvmk.z0qdk(p1.EnableHighlight),
                     z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (!((XTextObjectElement)p1).z0adk())
+            if (!((XTextObjectElement)p1).z0ydk())
             {
                 p0.z0ldk(z0ZzZzvmk.z0unj, ((XTextObjectElement)p1).z0adk());
             }

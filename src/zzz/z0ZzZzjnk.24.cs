@@ -339,9 +339,9 @@ namespace zzz
 				this.z0ldk(z0ZzZznhf.z0idk, System.Xml.XmlConvert.ToString((o).z0tdk()));
 			}
 			// Left out only when the raw value is 22, so a reader must treat absence as 22.
-			if ((o).z0idk() != 22)
+			if ((int)o.EditorActiveMode != 22)
 			{
-				this.WriteElementString(z0ZzZzxxg.z0pak, string.Empty, this.z0zfk((RenraNia.Writer.ValueEditorActiveMode)(o).z0idk()));
+				this.WriteElementString(z0ZzZzxxg.z0pak, string.Empty, this.z0zfk(o.EditorActiveMode));
 			}
 			if (o.SelectedIndex != -1)
 			{
@@ -464,11 +464,11 @@ namespace zzz
 			}
 			if (o.LabelAtLeft)
 			{
-				this.z0ldk(z0ZzZzpxg.z0rsk, System.Xml.XmlConvert.ToString(o.z0kdk()));
+				this.z0ldk(z0ZzZzpxg.z0rsk, System.Xml.XmlConvert.ToString(o.LabelAtLeft));
 			}
 			if (o.LabelAtUp)
 			{
-				this.z0ldk(z0ZzZzyjf.z0qsk, System.Xml.XmlConvert.ToString(o.z0ldk()));
+				this.z0ldk(z0ZzZzyjf.z0qsk, System.Xml.XmlConvert.ToString(o.LabelAtUp));
 			}
 			this.z0zfk(z0ZzZzthf.z0zsk, o.Text);
 			this.WriteEndElement(o);

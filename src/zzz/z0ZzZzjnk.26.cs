@@ -458,7 +458,7 @@ namespace zzz {
                 writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(item.ZOrderStyle))));
             }
             this.z0zfk(z0ZzZzdjf.z0rdk, item.z0sdk());
-            this.z0zfk(z0ZzZzdlf.z0tdk_caldavel20250110151206, item.z0fdk());
+            this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, item.z0fdk());
             RenraNia.Writer.Dom.PropertyExpressionInfoList expressions = item.z0edk();
             // As with the attribute list, expressions and script items are wrapped only when
             // present. Each entry is written under the same shared item name.
@@ -510,8 +510,8 @@ namespace zzz {
             }
             this.z0zfk(z0ZzZzphf.z0sak, item.z0odk());
             this.z0zfk(z0ZzZzwjf.z0cak, item.z0pdk());
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(item)).z0ydk() != true)) {
-                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(item)).z0ydk()));
+            if ((((RenraNia.Writer.Dom.XTextObjectElement)(item)).z0adk() != true)) {
+                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(item)).z0adk()));
             }
             this.z0zfk(z0ZzZzgzg.z0sak, item.z0qdk());
             // This float is omitted at 0, while the z0kdk value below is omitted at 1. Each value

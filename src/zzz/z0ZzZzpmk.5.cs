@@ -290,7 +290,7 @@ namespace zzz
                 writer.z0hdk();
             }
             // Like the flag above, this is written only when false.
-            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
             {
                 writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
             }

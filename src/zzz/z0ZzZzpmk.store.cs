@@ -40,7 +40,7 @@ namespace zzz
                 p0.z0ldk(z0ZzZzvmk.z0yuj, p1.z0gdk());
             }
             p0.z0ldk(z0ZzZzvmk.z0cik, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0kdk());
-            if (!p1.z0adk())
+            if (!p1.z0ydk())
             {
                 p0.z0ldk(z0ZzZzvmk.z0unj, p1.z0adk());
             }

@@ -48,7 +48,7 @@ namespace zzz
 			}
             writer .z0ldk ( z0bbj , element .DrawContentHandlerName );
             writer .z0ldk ( z0cik , element .z0kdk ());
-            if ( ! ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
+            if ( ! ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
 			{
 				writer .z0ldk ( z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
 			}
@@ -167,7 +167,7 @@ namespace zzz
                 p0.z0ldk( z0yuj , p1 . z0gdk ()  );
             }
             p0.z0ldk( z0cik , ((XTextObjectElement)p1).z0kdk() );
-            if( ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk() == false )
+            if( ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk() == false )
             {
                 p0.z0ldk( z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk() );
             }

@@ -446,7 +446,7 @@ namespace zzz
                                 }
                                 else
                                 {
-                                    ((RenraNia.Writer.Dom.XTextObjectElement)o).z0ldk((int)z0vdk(reader.ReadElementString()));
+                                    ((RenraNia.Writer.Dom.XTextObjectElement)o).ZOrderStyle = z0vdk(reader.ReadElementString());
                                 }
 
                                 break;
@@ -803,8 +803,7 @@ namespace zzz
                                 }
                                 else
                                 {
-                                    // The parsed value is passed on as an int.
-                                    o.z0zfk((int)z0oqk(reader.ReadElementString()));
+                                    o.PrintVisibilityWhenUnchecked = z0oqk(reader.ReadElementString());
                                 }
 
                                 break;

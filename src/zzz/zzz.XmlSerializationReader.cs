@@ -513,16 +513,14 @@ namespace zzz {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)o).Angle = z0ZzZzknk.z0kdk(r.ReadElementString());
+                            o.Angle = z0ZzZzknk.z0kdk(r.ReadElementString());
                         }
                     }
                     else if ((object)objName == (object)z0fbj) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
-                            // z0vdk's result is cast to int before the call, so this element lands
-                            // on the int overload of z0ldk.
-                            o.z0ldk((int)z0vdk(r.ReadElementString()));
+                            ((RenraNia.Writer.Dom.XTextObjectElement)o).ZOrderStyle = z0vdk(r.ReadElementString());
                         }
                     }
                     else if ((object)objName == (object)z0llh) {
