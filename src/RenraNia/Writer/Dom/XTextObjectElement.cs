@@ -715,21 +715,21 @@ namespace RenraNia.Writer.Dom
             this._z0sdj = value;
         }
 
-        /// <summary>
-        /// ZOrderStyle (the XML and storage writers read it under this name and write it as an
-        /// ElementZOrderStyle, the HTML writer compares it with 2; an element's own z0adk tells
-        /// whether it has no ID)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public new ElementZOrderStyle z0adk()
-        {
-            return this.ZOrderStyle;
-        }
-
         private bool _z0unj = true;
         /// <summary>
         /// True/false value the serializers keep under the attribute key z0unj, true by default
-        /// (the writers write it only when it is false; an element's own z0ydk is its class name)
+        /// (the writers write it only when it is false); the storage writers read it under this
+        /// name. The object's z-order is ZOrderStyle, not this.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool z0adk()
+        {
+            return this._z0unj;
+        }
+
+        /// <summary>
+        /// The same value as z0adk(), under the name the XML writer reads it (an element's own
+        /// z0ydk is its class name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public new bool z0ydk()
