@@ -82,6 +82,13 @@ namespace zzz
                 this.z0ldk((XTextContainerElement)document.z0vqk());
             }
         }
+        /// <summary>
+        /// The step z0ddk takes with the body after the link it writes; no caller shows an
+        /// effect of it (the body is written by the document writer), so it writes nothing.
+        /// </summary>
+        private void z0ldk(XTextContainerElement container)
+        {
+        }
         private bool z0tdk()
         {
             FormViewMode mode = (FormViewMode)this.z0hdk().z0ndk();

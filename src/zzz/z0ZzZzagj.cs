@@ -36,7 +36,7 @@ namespace zzz
                 values.z0udk = false;
                 values.z0idk = true;
                 values.Add(((XTextElement)sign).z0mdk());
-                values.Add((ElementZOrderStyle)((XTextObjectElement)sign).z0adk());
+                values.Add(((XTextObjectElement)sign).ZOrderStyle);
                 values.Add(((XTextObjectElement)sign).z0zfk());
                 values.Add(sign.z0mdk());
                 values.Add(sign.Width);

@@ -198,8 +198,8 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
 		attributes[z0ZzZzizg.z0ydk] = signImage.SignErrorMessage;
 		attributes[z0ZzZzlzg.z0dsk] = signImage.SignMessage;
 		attributes[z0ZzZznjf.z0mak] = signImage.SignState.ToString();
-		// A z0adk() value of 2 selects one value and every other value selects the other.
-		attributes[z0ZzZzigf.z0jdk] = (int)((RenraNia.Writer.Dom.XTextObjectElement)signImage).z0adk() == 2 ? z0ZzZzlgf.z0xdk : z0ZzZzpzg.z0sak;
+		// A ZOrderStyle value of 2 selects one value and every other value selects the other.
+		attributes[z0ZzZzigf.z0jdk] = (int)((RenraNia.Writer.Dom.XTextObjectElement)signImage).ZOrderStyle == 2 ? z0ZzZzlgf.z0xdk : z0ZzZzpzg.z0sak;
 		attributes[z0ZzZzhkf.z0ndk] = signImage.z0ldk().ToString();
 		// Null or empty data adds no attribute.
 		if (signImage.z0tdk() != null && signImage.z0tdk().Length != 0)
