@@ -42,6 +42,15 @@ namespace RenraNia.Writer.Data
         }
 
         /// <summary>
+        /// Whether the HTML writer marks the list with its flag attribute before the item count;
+        /// nothing in this code sets that mark on a list, so it is false.
+        /// </summary>
+        internal bool z0hdk()
+        {
+            return false;
+        }
+
+        /// <summary>
         /// 复制集合，各项目也复制
         /// </summary>
         public ListItemCollection Clone()
