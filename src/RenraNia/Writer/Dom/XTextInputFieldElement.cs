@@ -15,7 +15,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XInputField")]
-    public class XTextInputFieldElement : XTextInputFieldElementBase
+    public partial class XTextInputFieldElement : XTextInputFieldElementBase
     {
         /// <summary>
         /// Initialize object

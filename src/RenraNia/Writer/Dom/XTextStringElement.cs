@@ -23,7 +23,7 @@ namespace RenraNia.Writer.Dom
     [DCPublishAPI()]
     [ObfuscationChineseApiAttribute( "Text" )]
     [System.Runtime.InteropServices.ComVisible(false)]
-    public class XTextStringElement : XTextContainerElement
+    public partial class XTextStringElement : XTextContainerElement
     {
     #region 构造函数
 
