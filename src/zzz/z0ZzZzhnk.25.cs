@@ -918,7 +918,7 @@ namespace zzz {
                 b.Add(z0ZzZzoxg.z0tsk, 0);
                 b.Add(z0ZzZzfgf.z0cdk, 1);
                 b.Add(z0ZzZzwkf.z0msk, 2);
-                b.Add(z0ZzZzmxg.z0kak_caldavel20250110151206, 4);
+                b.Add(z0ZzZzmxg.z0kak_jiejie20250110151206, 4);
                 b.Add(z0ZzZzwxg.z0kak, 8);
                 b.Add(z0ZzZzyjf.z0ndk, 16);
                 b.Add(z0ZzZzngf.z0ask, 32);

@@ -412,31 +412,31 @@ namespace zzz {
             string s = null;
             switch (v) {
                 case RenraNia.Writer.ValueEditorActiveMode.None:
-                    s = @"None";
+                    s = z0ZzZzoxg.z0tsk;
                     break;
                 case RenraNia.Writer.ValueEditorActiveMode.Default:
-                    s = @"Default";
+                    s = z0ZzZzfgf.z0cdk;
                     break;
                 case RenraNia.Writer.ValueEditorActiveMode.Program:
-                    s = @"Program";
+                    s = z0ZzZzwkf.z0msk;
                     break;
                 case RenraNia.Writer.ValueEditorActiveMode.F2:
-                    s = @"F2";
+                    s = z0ZzZzmxg.z0kak_jiejie20250110151206;
                     break;
                 case RenraNia.Writer.ValueEditorActiveMode.GotFocus:
-                    s = @"GotFocus";
+                    s = z0ZzZzyjf.z0ndk;
                     break;
                 case RenraNia.Writer.ValueEditorActiveMode.MouseDblClick:
-                    s = @"MouseDblClick";
+                    s = z0ZzZztlf.z0csk;
                     break;
                 case RenraNia.Writer.ValueEditorActiveMode.MouseClick:
-                    s = @"MouseClick";
+                    s = z0ZzZzngf.z0ask;
                     break;
                 case RenraNia.Writer.ValueEditorActiveMode.MouseRightClick:
-                    s = @"MouseRightClick";
+                    s = z0ZzZzolf.z0vsk;
                     break;
                 case RenraNia.Writer.ValueEditorActiveMode.Enter:
-                    s = @"Enter";
+                    s = z0ZzZzwxg.z0kak;
                     break;
                 default:
                     s = System.Xml.Serialization.XmlSerializationWriter.FromEnum(((long)(v)), z0ZzZzknk.z0ddk, z0ZzZzknk.z0sdk, z0ZzZzzkf.z0sdk);

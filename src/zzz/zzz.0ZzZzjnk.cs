@@ -298,41 +298,41 @@ namespace zzz {
         private string z0zfk(RenraNia.Writer.Dom.ElementType p0) {
             switch (p0) {
                 case RenraNia.Writer.Dom.ElementType.None:
-                    return @"None";
+                    return z0ZzZzoxg.z0tsk;
                 case RenraNia.Writer.Dom.ElementType.Text:
-                    return @"Text";
+                    return z0ZzZzthf.z0zsk;
                 case RenraNia.Writer.Dom.ElementType.Field:
-                    return @"Field";
+                    return z0ZzZzdzg.z0esk;
                 case RenraNia.Writer.Dom.ElementType.InputField:
-                    return @"InputField";
+                    return z0ZzZzsjf.z0ysk;
                 case RenraNia.Writer.Dom.ElementType.Table:
-                    return @"Table";
+                    return z0ZzZzigf.z0qak;
                 case RenraNia.Writer.Dom.ElementType.TableRow:
-                    return @"TableRow";
+                    return z0ZzZzwff.z0gak;
                 case RenraNia.Writer.Dom.ElementType.TableColumn:
-                    return @"TableColumn";
+                    return z0ZzZzdlf.z0bsk;
                 case RenraNia.Writer.Dom.ElementType.TableCell:
-                    return @"TableCell";
+                    return z0ZzZzgff.z0lqk;
                 case RenraNia.Writer.Dom.ElementType.Object:
-                    return @"Object";
+                    return z0ZzZzhlf.z0fqk;
                 case RenraNia.Writer.Dom.ElementType.LineBreak:
-                    return @"LineBreak";
+                    return z0ZzZzalf.z0fdk;
                 case RenraNia.Writer.Dom.ElementType.PageBreak:
-                    return @"PageBreak";
+                    return z0ZzZzkhf.z0qsk;
                 case RenraNia.Writer.Dom.ElementType.ParagraphFlag:
-                    return @"ParagraphFlag";
+                    return z0ZzZztlf.z0mak;
                 case RenraNia.Writer.Dom.ElementType.CheckRadioBox:
-                    return @"CheckRadioBox";
+                    return z0ZzZzrhf.z0aak;
                 case RenraNia.Writer.Dom.ElementType.Image:
-                    return @"Image";
+                    return z0ZzZzbxg.z0adk;
                 case RenraNia.Writer.Dom.ElementType.Document:
-                    return @"Document";
+                    return z0ZzZzljf.z0dqk;
                 case RenraNia.Writer.Dom.ElementType.Button:
-                    return @"Button";
+                    return z0ZzZzfff.z0pak;
                 case RenraNia.Writer.Dom.ElementType.Container:
-                    return @"Container";
+                    return z0ZzZzzxg.z0nak;
                 case RenraNia.Writer.Dom.ElementType.All:
-                    return @"All";
+                    return z0ZzZzyhf.z0xsk;
                 default:
                     // A value matching none of the single cases, such as a combination of flags,
                     // goes to FromEnum. FromEnum writes it as a space-separated list of member
