@@ -515,19 +515,19 @@ namespace zzz {
             string s = null;
             switch (v) {
                 case RenraNia.Writer.Dom.DCBorderTextPosition.Top:
-                    s = @"Top";
+                    s = z0ZzZzkkf.z0adk;
                     break;
                 case RenraNia.Writer.Dom.DCBorderTextPosition.Middle:
-                    s = @"Middle";
+                    s = z0ZzZzpxg.z0psk;
                     break;
                 case RenraNia.Writer.Dom.DCBorderTextPosition.Bottom:
-                    s = @"Bottom";
+                    s = z0ZzZzbhf.z0zdk;
                     break;
                 case RenraNia.Writer.Dom.DCBorderTextPosition.LeftTopRightBottom:
-                    s = @"LeftTopRightBottom";
+                    s = z0ZzZzqjf.z0mdk;
                     break;
                 case RenraNia.Writer.Dom.DCBorderTextPosition.LeftBottomRightTop:
-                    s = @"LeftBottomRightTop";
+                    s = z0ZzZzrjf.z0fak;
                     break;
                 default:
                     throw z0ZzZzknk.z0ldk(((long)(v)), typeof(RenraNia.Writer.Dom.DCBorderTextPosition));

@@ -276,15 +276,13 @@ namespace zzz {
         private string z0zfk(RenraNia.WinForms.ResizeableType p0) {
             switch (p0) {
                 case RenraNia.WinForms.ResizeableType.FixSize:
-                    // The XML text differs from the member name: FixSize is stored as
-                    // NoResizeable. Renaming either side changes what is written.
-                    return @"NoResizeable";
+                    return z0ZzZzuzg.z0ssk;
                 case RenraNia.WinForms.ResizeableType.Width:
-                    return @"Width";
+                    return z0ZzZzrlf.z0edk;
                 case RenraNia.WinForms.ResizeableType.Height:
-                    return @"Height";
+                    return z0ZzZzfhf.z0odk;
                 case RenraNia.WinForms.ResizeableType.WidthAndHeight:
-                    return @"WidthAndHeight";
+                    return z0ZzZztlf.z0tak;
                 default:
                     // Any value outside these four cases throws. A ResizeableType member added
                     // without a case here makes saving fail.
@@ -347,15 +345,15 @@ namespace zzz {
         private string z0zfk(PenAlignment p0) {
             switch (p0) {
                 case PenAlignment.Center:
-                    return @"Center";
+                    return z0ZzZzvkf.z0gak;
                 case PenAlignment.Inset:
-                    return @"Inset";
+                    return z0ZzZzugf.z0ydk;
                 case PenAlignment.Outset:
-                    return @"Outset";
+                    return z0ZzZzdjf.z0vdk;
                 case PenAlignment.Left:
-                    return @"Left";
+                    return z0ZzZzsff.z0xsk;
                 case PenAlignment.Right:
-                    return @"Right";
+                    return z0ZzZzngf.z0idk;
                 default:
                     // Values outside the five listed alignments throw rather than being written as
                     // a number.
