@@ -46,18 +46,18 @@ namespace zzz
             base.WriteStartElement(name, ns, element, false, null);
             if (needType)
             {
-                base.WriteXsiType("XTextDirectoryField", "");
+                base.WriteXsiType(z0ZzZztzg.z0bak, "");
             }
             // StyleIndex and ContentReadonlyState are attributes, so they must be written before
             // the first child element. XmlWriter throws InvalidOperationException if an attribute
             // follows element content.
             if (element.StyleIndex != -1)
             {
-                writer.WriteAttributeString("StyleIndex", null, XmlConvert.ToString(element.StyleIndex));
+                writer.WriteAttributeString(z0ZzZzjhf.z0kdk, null, XmlConvert.ToString(element.StyleIndex));
             }
             if (((XTextContainerElement)element).z0edk() != 0)
             {
-                writer.WriteAttributeString("ContentReadonlyState", null, XmlConvert.ToString(((XTextContainerElement)element).z0edk()));
+                writer.WriteAttributeString(z0ZzZzixg.z0jdk, null, XmlConvert.ToString(((XTextContainerElement)element).z0edk()));
             }
             XAttributeList attributes = element.Attributes;
             // Collections are wrapped only when non-null and non-empty. An empty list produces the
@@ -65,12 +65,12 @@ namespace zzz
             if ((attributes != null) && (attributes.z0isk() > 0))
             {
                 int attributeCount = attributes.z0isk();
-                writer.WriteStartElement(null, "Attributes", null);
+                writer.WriteStartElement(null, z0ZzZzskf.z0ndk, null);
                 for (int i = 0; i < attributeCount; i++)
                 {
                     // Items are written with needType true, so each one carries its xsi:type and
                     // the matching overload is chosen by the item's static type.
-                    this.z0zfk("Item", "", attributes[i], true, false);
+                    this.z0zfk(z0ZzZzzff.z0qsk, "", attributes[i], true, false);
                 }
                 writer.WriteEndElement();
             }
@@ -78,21 +78,21 @@ namespace zzz
             {
                 this.z0ldk("AcceptChildElementTypes", XmlConvert.ToString(((XTextElement)element).z0kdk()));
             }
-            this.z0zfk("Deleteable", ((XTextElement)element).z0mdk());
+            this.z0zfk(z0ZzZzngf.z0gdk, ((XTextElement)element).z0mdk());
             this.z0zfk("CanSplit", element.Name);
             if (element.TransparentEncryptMode != DCEncryptMode.None)
             {
-                writer.WriteElementString("TransparentEncryptMode", null, this.z0zfk(element.TransparentEncryptMode));
+                writer.WriteElementString(z0ZzZzrff.z0zak, null, this.z0zfk(element.TransparentEncryptMode));
             }
-            this.z0zfk("EmitDataFieldName", element.EmitDataFieldName);
+            this.z0zfk(z0ZzZzrgf.z0kdk, element.EmitDataFieldName);
             // Nested objects are passed with needType false. Each must therefore be exactly its
             // declared type, or its writer throws.
-            this.z0zfk("EmitDataSource", string.Empty, element.EmitDataSource, false, false);
+            this.z0zfk(z0ZzZzqzg.z0osk, string.Empty, element.EmitDataSource, false, false);
             if (element.AutoFixTextMode != DCAutoFixTextMode.None)
             {
-                writer.WriteElementString("AutoFixTextMode", null, this.z0zfk(element.AutoFixTextMode));
+                writer.WriteElementString(z0ZzZzuzg.z0rqk, null, this.z0zfk(element.AutoFixTextMode));
             }
-            this.z0zfk("LimitedInputChars", element.LimitedInputChars);
+            this.z0zfk(z0ZzZznjf.z0pak, element.LimitedInputChars);
             // Booleans that default to false are written only when true. The ones tested with "!"
             // further down (Visible, Deleteable, FastInputAcceptNumberInput, CanBeViewEncryedText,
             // EnableSpellCheck) default to true and are written only when false.
@@ -100,78 +100,78 @@ namespace zzz
             {
                 this.z0ldk("HiddenPrintWhenEmpty", XmlConvert.ToString(element.HiddenPrintWhenEmpty));
             }
-            this.z0zfk("DataFeedback", string.Empty, element.DataFeedback, false, false);
+            this.z0zfk(z0ZzZzojf.z0qsk, string.Empty, element.DataFeedback, false, false);
             if (element.MaxInputLength != 0)
             {
-                this.z0ldk("MaxInputLength", XmlConvert.ToString(element.MaxInputLength));
+                this.z0ldk(z0ZzZzwkf.z0mdk, XmlConvert.ToString(element.MaxInputLength));
             }
-            this.z0zfk("DataName", element.DataName);
+            this.z0zfk(z0ZzZzelf.z0ndk, element.DataName);
             if (element.CanBeReferenced)
             {
-                this.z0ldk("CanBeReferenced", XmlConvert.ToString(element.CanBeReferenced));
+                this.z0ldk(z0ZzZzeff.z0aak, XmlConvert.ToString(element.CanBeReferenced));
             }
             if (element.BringoutToSave)
             {
-                this.z0ldk("BringoutToSave", XmlConvert.ToString(element.BringoutToSave));
+                this.z0ldk(z0ZzZzldf.z0tsk, XmlConvert.ToString(element.BringoutToSave));
             }
-            this.z0zfk("ReferencedDataName", element.ReferencedDataName);
-            this.z0zfk("ToolTip", element.ToolTip);
+            this.z0zfk(z0ZzZzpjf.z0sak, element.ReferencedDataName);
+            this.z0zfk(z0ZzZzxkf.z0mqk, element.ToolTip);
             if (element.AcceptTab)
             {
-                this.z0ldk("AcceptTab", XmlConvert.ToString(element.AcceptTab));
+                this.z0ldk(z0ZzZzmzg.z0fdk, XmlConvert.ToString(element.AcceptTab));
             }
-            this.z0zfk("JavaScriptForClick", element.JavaScriptForClick);
-            this.z0zfk("JavaScriptForDoubleClick", element.JavaScriptForDoubleClick);
+            this.z0zfk(z0ZzZzdjf.z0rdk, element.JavaScriptForClick);
+            this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, element.JavaScriptForDoubleClick);
             PropertyExpressionInfoList propertyExpressions = element.PropertyExpressions;
             if ((propertyExpressions != null) && (propertyExpressions.Count > 0))
             {
                 int propertyExpressionCount = propertyExpressions.Count;
-                writer.WriteStartElement(null, "PropertyExpressions", null);
+                writer.WriteStartElement(null, z0ZzZznff.z0edk, null);
                 for (int j = 0; j < propertyExpressionCount; j++)
                 {
-                    this.z0zfk("Item", string.Empty, propertyExpressions[j], true, false);
+                    this.z0zfk(z0ZzZzszg.z0xsk, string.Empty, propertyExpressions[j], true, false);
                 }
                 writer.WriteEndElement();
             }
             if (element.EnableValueValidate)
             {
-                this.z0ldk("EnableValueValidate", XmlConvert.ToString(element.EnableValueValidate));
+                this.z0ldk(z0ZzZzrhf.z0qqk, XmlConvert.ToString(element.EnableValueValidate));
             }
-            this.z0zfk("ValidateStyle", string.Empty, element.ValidateStyle, false, false);
+            this.z0zfk(z0ZzZzyhf.z0sak, string.Empty, element.ValidateStyle, false, false);
             if (element.AutoHideMode != ContainerAutoHideMode.None)
             {
-                writer.WriteElementString("AutoHideMode", null, this.z0zfk(element.AutoHideMode));
+                writer.WriteElementString(z0ZzZzqzg.z0ssk, null, this.z0zfk(element.AutoHideMode));
             }
-            this.z0zfk("ValueBinding", string.Empty, element.ValueBinding, false, false);
-            this.z0zfk("DefaultValueForValueBinding", element.DefaultValueForValueBinding);
-            this.z0zfk("ElementIDForEditableDependent", element.ElementIDForEditableDependent);
-            this.z0zfk("ContentReadonlyExpression", element.ContentReadonlyExpression);
-            this.z0zfk("VisibleExpression", element.VisibleExpression);
-            this.z0zfk("PrintVisibilityExpression", element.PrintVisibilityExpression);
-            this.z0zfk("ValueExpression", element.ValueExpression);
+            this.z0zfk(z0ZzZzwjf.z0cdk, string.Empty, element.ValueBinding, false, false);
+            this.z0zfk(z0ZzZzejf.z0mdk, element.DefaultValueForValueBinding);
+            this.z0zfk(z0ZzZzskf.z0xak, element.ElementIDForEditableDependent);
+            this.z0zfk(z0ZzZzczg.z0yak, element.ContentReadonlyExpression);
+            this.z0zfk(z0ZzZzylf.z0zsk, element.VisibleExpression);
+            this.z0zfk(z0ZzZzigf.z0kdk, element.PrintVisibilityExpression);
+            this.z0zfk(z0ZzZzyhf.z0wsk, element.ValueExpression);
             if (element.UserFlags != 0)
             {
-                this.z0ldk("UserFlags", XmlConvert.ToString(element.UserFlags));
+                this.z0ldk(z0ZzZzdjf.z0wqk, XmlConvert.ToString(element.UserFlags));
             }
             // Inherit is the default for EnablePermission. Explicit True and False are both
             // written.
             if (element.EnablePermission != DCBooleanValue.Inherit)
             {
-                writer.WriteElementString("EnablePermission", null, this.z0zfk(element.EnablePermission));
+                writer.WriteElementString(z0ZzZzgff.z0nak, null, this.z0zfk(element.EnablePermission));
             }
-            this.z0zfk("Tag", string.Empty, ((XTextContainerElement)element).z0ksk(), false, false);
+            this.z0zfk(z0ZzZzghf.z0jdk, string.Empty, ((XTextContainerElement)element).z0ksk(), false, false);
             if (((XTextContainerElement)element).ContentReadonly != ContentReadonlyState.Inherit)
             {
-                writer.WriteElementString("ContentReadonly", null, this.z0zfk(((XTextContainerElement)element).ContentReadonly));
+                writer.WriteElementString(z0ZzZzbzg.z0qsk, null, this.z0zfk(((XTextContainerElement)element).ContentReadonly));
             }
             DomExpressionList expressions = element.Expressions;
             if ((expressions != null) && (expressions.Count > 0))
             {
                 int expressionCount = expressions.Count;
-                writer.WriteStartElement(null, "Expressions", null);
+                writer.WriteStartElement(null, z0ZzZzvkf.z0xsk, null);
                 for (int k = 0; k < expressionCount; k++)
                 {
-                    this.z0zfk("Item", string.Empty, expressions[k], true, false);
+                    this.z0zfk(z0ZzZzzjf.z0dsk, string.Empty, expressions[k], true, false);
                 }
                 writer.WriteEndElement();
             }
@@ -179,35 +179,35 @@ namespace zzz
             if ((scriptItems != null) && (scriptItems.Count > 0))
             {
                 int scriptItemCount = scriptItems.Count;
-                writer.WriteStartElement(null, "ScriptItems", null);
+                writer.WriteStartElement(null, z0ZzZzjgf.z0uak, null);
                 for (int m = 0; m < scriptItemCount; m++)
                 {
-                    this.z0zfk("Item", string.Empty, scriptItems[m], true, false);
+                    this.z0zfk(z0ZzZzszg.z0xsk, string.Empty, scriptItems[m], true, false);
                 }
                 writer.WriteEndElement();
             }
-            this.z0zfk("CopySource", string.Empty, element.CopySource, false, false);
-            this.z0zfk("CopyTo", ((XTextContainerElement)element).z0idk());
+            this.z0zfk(z0ZzZzczg.z0xdk, string.Empty, element.CopySource, false, false);
+            this.z0zfk(z0ZzZzphf.z0sak, ((XTextContainerElement)element).z0idk());
             XTextElementList elementsForSerialize = element.ElementsForSerialize;
             if ((elementsForSerialize != null) && (elementsForSerialize.z0isk() > 0))
             {
                 int childCount = elementsForSerialize.z0isk();
-                writer.WriteStartElement(null, "ElementsForSerialize", null);
+                writer.WriteStartElement(null, z0ZzZzkjf.z0vsk, null);
                 for (int n = 0; n < childCount; n++)
                 {
                     // Child elements are written under the name "Element", each with its xsi:type.
                     // This is what lets mixed element kinds share one wrapper.
-                    this.z0zfk("Element", string.Empty, elementsForSerialize[n], true, false);
+                    this.z0zfk(z0ZzZzjdf.z0rak, string.Empty, elementsForSerialize[n], true, false);
                 }
                 writer.WriteEndElement();
             }
             if (element.AcceptChildElementTypes2 != ElementType.All)
             {
-                base.WriteElementString("AcceptChildElementTypes2", string.Empty, this.z0zfk(element.AcceptChildElementTypes2));
+                base.WriteElementString(z0ZzZzjdf.z0pdk, string.Empty, this.z0zfk(element.AcceptChildElementTypes2));
             }
             if (element.PrintVisibility != ElementVisibility.Visible)
             {
-                writer.WriteElementString("PrintVisibility", null, this.z0zfk(element.PrintVisibility));
+                writer.WriteElementString(z0ZzZzpxg.z0adk, null, this.z0zfk(element.PrintVisibility));
             }
             if (!element.Visible)
             {
@@ -215,35 +215,35 @@ namespace zzz
             }
             if (!element.Deleteable)
             {
-                this.z0ldk("Deleteable", XmlConvert.ToString(element.Deleteable));
+                this.z0ldk(z0ZzZzcxg.z0xdk, XmlConvert.ToString(element.Deleteable));
             }
             if (((XTextFieldElementBase)element).z0edk())
             {
                 this.z0ldk("Enabled", XmlConvert.ToString(((XTextFieldElementBase)element).z0edk()));
             }
             this.z0zfk("Name", ((XTextFieldElementBase)element).z0jdk());
-            this.z0zfk("ToolTip", ((XTextFieldElementBase)element).z0zfk());
-            this.z0zfk("FixedStyles", string.Empty, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).BorderColor, false);
-            this.z0zfk("BorderColor", element.BorderElementColorValue);
-            this.z0zfk("TextColor", element.TextColorString);
+            this.z0zfk(z0ZzZzkhf.z0qdk, ((XTextFieldElementBase)element).z0zfk());
+            this.z0zfk(z0ZzZzhjf.z0vsk, string.Empty, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).BorderColor, false);
+            this.z0zfk(z0ZzZzclf.z0zdk, element.BorderElementColorValue);
+            this.z0zfk(z0ZzZzwgf.z0fqk, element.TextColorString);
             if ((DCBooleanValueHasDefault)((XTextFieldElementBase)element).z0udk() != DCBooleanValueHasDefault.Default)
             {
-                writer.WriteElementString("BorderVisible", null, this.z0zfk((DCBooleanValueHasDefault)((XTextFieldElementBase)element).z0udk()));
+                writer.WriteElementString(z0ZzZzkhf.z0fsk, null, this.z0zfk((DCBooleanValueHasDefault)((XTextFieldElementBase)element).z0udk()));
             }
             if ((DCBooleanValueHasDefault)((XTextFieldElementBase)element).z0idk() != DCBooleanValueHasDefault.Default)
             {
-                writer.WriteElementString("Bold", null, this.z0zfk((DCBooleanValueHasDefault)((XTextFieldElementBase)element).z0idk()));
+                writer.WriteElementString(z0ZzZznzg.z0ask, null, this.z0zfk((DCBooleanValueHasDefault)((XTextFieldElementBase)element).z0idk()));
             }
             this.z0zfk("BackgroundText", element.BackgroundTextColorString);
             // Top, the property's default border text position, is omitted from the
             // output.
             if (((XTextInputFieldElementBase)element).BorderTextPosition != DCBorderTextPosition.Top)
             {
-                writer.WriteElementString("BorderTextPosition", null, this.z0zfk(((XTextInputFieldElementBase)element).BorderTextPosition));
+                writer.WriteElementString(z0ZzZzxff.z0hsk, null, this.z0zfk(((XTextInputFieldElementBase)element).BorderTextPosition));
             }
             if (element.z0dsk() != DCFastInputMode.Default)
             {
-                writer.WriteElementString("FastInputMode", null, this.z0zfk(element.z0dsk()));
+                writer.WriteElementString(z0ZzZzrhf.z0sak, null, this.z0zfk(element.z0dsk()));
             }
             if (!element.z0hsk())
             {
@@ -255,70 +255,70 @@ namespace zzz
             }
             if (element.z0bdk() != 0)
             {
-                this.z0ldk("MinInputLength", XmlConvert.ToString(element.z0bdk()));
+                this.z0ldk(z0ZzZzvjf.z0tdk, XmlConvert.ToString(element.z0bdk()));
             }
             if (element.z0vdk() != 0f)
             {
-                this.z0ldk("NextElementID", XmlConvert.ToString(element.z0vdk()));
+                this.z0ldk(z0ZzZzskf.z0vdk, XmlConvert.ToString(element.z0vdk()));
             }
             // Near, the field alignment's default, is never written.
             if (element.Alignment != System.Drawing.StringAlignment.Near)
             {
-                writer.WriteElementString("TextAlignInLine", null, this.z0zfk(element.Alignment));
+                writer.WriteElementString(z0ZzZzmxg.z0eak, null, this.z0zfk(element.Alignment));
             }
             if (element.z0tdk())
             {
-                this.z0ldk("WordWrap", XmlConvert.ToString(element.z0tdk()));
+                this.z0ldk(z0ZzZzeff.z0pdk, XmlConvert.ToString(element.z0tdk()));
             }
-            this.z0zfk("WishWidth", element.z0zdk());
+            this.z0zfk(z0ZzZzfff.z0bdk, element.z0zdk());
             EventExpressionInfoList eventExpressions = element.EventExpressions;
             if ((eventExpressions != null) && (eventExpressions.Count > 0))
             {
                 int eventExpressionCount = eventExpressions.Count;
-                writer.WriteStartElement(null, "EventExpressions", null);
+                writer.WriteStartElement(null, z0ZzZzzxg.z0cdk, null);
                 for (int index = 0; index < eventExpressionCount; index++)
                 {
-                    this.z0zfk("Item", string.Empty, eventExpressions[index], true, false);
+                    this.z0zfk(z0ZzZzzjf.z0dsk, string.Empty, eventExpressions[index], true, false);
                 }
                 writer.WriteEndElement();
             }
-            this.z0zfk("PreValue", element.z0ask());
-            this.z0zfk("PostValue", element.PostValue);
+            this.z0zfk(z0ZzZzeff.z0vsk, element.z0ask());
+            this.z0zfk(z0ZzZzzzg.z0cak, element.PostValue);
             if (!element.CanBeViewEncryedText)
             {
-                this.z0ldk("CanBeViewEncryedText", XmlConvert.ToString(element.CanBeViewEncryedText));
+                this.z0ldk(z0ZzZzmgf.z0ssk, XmlConvert.ToString(element.CanBeViewEncryedText));
             }
             this.z0zfk("InputHint", element.z0fsk());
-            this.z0zfk("DisplayFormat", string.Empty, element.DisplayFormat, false, false);
-            this.z0zfk("ValueListItems", element.ValueListItems);
-            this.z0zfk("DefaultText", element.z0hdk());
+            this.z0zfk(z0ZzZzehf.z0yqk, string.Empty, element.DisplayFormat, false, false);
+            this.z0zfk(z0ZzZzmlf.z0uak, element.ValueListItems);
+            this.z0zfk(z0ZzZzrzg.z0ask, element.z0hdk());
             // EnableListItem defaults to Inherit. Both True and False are written.
             if ((DCBooleanValue)element.z0ndk() != DCBooleanValue.Inherit)
             {
-                writer.WriteElementString("EnableListItem", null, this.z0zfk((DCBooleanValue)element.z0ndk()));
+                writer.WriteElementString(z0ZzZzkdf.z0dsk, null, this.z0zfk((DCBooleanValue)element.z0ndk()));
             }
-            this.z0zfk("CharFilter", element.z0jdk());
+            this.z0zfk(z0ZzZzqkf.z0fqk, element.z0jdk());
             if (element.z0qsk() != ContentViewEncryptType.None)
             {
                 writer.WriteElementString("ContentViewEncrypt", null, this.z0zfk(element.z0qsk()));
             }
             if ((DCVisibleState)element.z0xdk() != DCVisibleState.Default)
             {
-                writer.WriteElementString("PermissionVisibleState", null, this.z0zfk((DCVisibleState)element.z0xdk()));
+                writer.WriteElementString(z0ZzZzwhf.z0sak, null, this.z0zfk((DCVisibleState)element.z0xdk()));
             }
             if (element.EnableHighlight != EnableState.Enabled)
             {
-                writer.WriteElementString("EnableHighlight", null, this.z0zfk(element.EnableHighlight));
+                writer.WriteElementString(z0ZzZznkf.z0zsk, null, this.z0zfk(element.EnableHighlight));
             }
             // The default DisplayLevel is 3. A level of 0 is still written, because only 3 is
             // skipped.
             if (element.DisplayLevel != 3)
             {
-                this.z0ldk("DisplayLevel", XmlConvert.ToString(element.DisplayLevel));
+                this.z0ldk(z0ZzZzvzg.z0aak, XmlConvert.ToString(element.DisplayLevel));
             }
             if (!element.ShowPageIndex)
             {
-                this.z0ldk("EnableSpellCheck", XmlConvert.ToString(element.ShowPageIndex));
+                this.z0ldk(z0ZzZzbzg.z0pdk, XmlConvert.ToString(element.ShowPageIndex));
             }
             base.WriteEndElement(element);
         }
@@ -601,11 +601,11 @@ namespace zzz
             // through its own enum-to-text converter.
             if (titleLine.InputTimePrecision != DateTimePrecisionMode.Minute)
             {
-                writer.WriteAttributeString("InputTimePrecision", null, this.z0zfk(titleLine.InputTimePrecision));
+                writer.WriteAttributeString(z0ZzZzmzg.z0ydk, null, this.z0zfk(titleLine.InputTimePrecision));
             }
             // String attributes written through base.WriteAttribute are skipped when the value is
             // null.
-            base.WriteAttribute("Name", string.Empty, titleLine.z0wsk());
+            base.WriteAttribute(z0ZzZzwjf.z0cak, string.Empty, titleLine.z0wsk());
             if (titleLine.VisibleOnPageView)
             {
                 writer.WriteAttributeString("VisibleOnPageView", null, XmlConvert.ToString(titleLine.VisibleOnPageView));
@@ -624,7 +624,7 @@ namespace zzz
             }
             if (titleLine.HiddenOnPageViewWhenNoValuePoints)
             {
-                writer.WriteAttributeString("HiddenOnPageViewWhenNoValuePoints", null, XmlConvert.ToString(titleLine.HiddenOnPageViewWhenNoValuePoints));
+                writer.WriteAttributeString(z0ZzZzqxg.z0kdk, null, XmlConvert.ToString(titleLine.HiddenOnPageViewWhenNoValuePoints));
             }
             base.WriteAttribute("ValueBinding", string.Empty, titleLine.ValueBinding);
             if (!titleLine.z0fdk())
@@ -635,7 +635,7 @@ namespace zzz
             {
                 writer.WriteAttributeString("ReadonlyOnInputEditor", null, XmlConvert.ToString(titleLine.ReadonlyOnInputEditor));
             }
-            base.WriteAttribute("OutofNormalRangeTextColor", string.Empty, titleLine.OutofNormalRangeTextColorValue);
+            base.WriteAttribute(z0ZzZzpzg.z0bsk, string.Empty, titleLine.OutofNormalRangeTextColorValue);
             // Min and Max share the default -10000. A Max set to exactly -10000 is omitted and
             // comes back as the default.
             if (titleLine.Min != -10000f)
@@ -658,10 +658,10 @@ namespace zzz
             // out.
             if (titleLine.BlockWidth != 15f)
             {
-                writer.WriteAttributeString("BlockWidth", null, XmlConvert.ToString(titleLine.BlockWidth));
+                writer.WriteAttributeString(z0ZzZzrlf.z0vdk, null, XmlConvert.ToString(titleLine.BlockWidth));
             }
-            base.WriteAttribute("ValueDisplayFormat", string.Empty, titleLine.ValueDisplayFormat);
-            base.WriteAttribute("LoopTextList", string.Empty, titleLine.LoopTextList);
+            base.WriteAttribute(z0ZzZzvgf.z0wdk, string.Empty, titleLine.ValueDisplayFormat);
+            base.WriteAttribute(z0ZzZzchf.z0esk, string.Empty, titleLine.LoopTextList);
             // ValueAdjust and MiniMoveWidth default to 0f. Only a nonzero float is written.
             if (titleLine.ValueAdjust != 0f)
             {
@@ -669,16 +669,16 @@ namespace zzz
             }
             base.WriteAttribute("FriendlyName", string.Empty, titleLine.FriendlyName);
             base.WriteAttribute("TextValueListBinding", string.Empty, titleLine.TextValueListBinding);
-            base.WriteAttribute("TitleColor", string.Empty, titleLine.TitleColorValue);
-            base.WriteAttribute("TextColor", string.Empty, titleLine.TextColorValue);
+            base.WriteAttribute(z0ZzZzcjf.z0tsk, string.Empty, titleLine.TitleColorValue);
+            base.WriteAttribute(z0ZzZzkhf.z0vak, string.Empty, titleLine.TextColorValue);
             // Both title and value alignment default to Center. Near and Far are written.
             if (titleLine.TitleAlign != StringAlignment.Center)
             {
-                writer.WriteAttributeString("TitleAlignment", null, this.z0zfk(titleLine.TitleAlign));
+                writer.WriteAttributeString(z0ZzZzzlf.z0xsk, null, this.z0zfk(titleLine.TitleAlign));
             }
             if (titleLine.ValueAlign != StringAlignment.Center)
             {
-                writer.WriteAttributeString("ValueAlignment", null, this.z0zfk(titleLine.ValueAlign));
+                writer.WriteAttributeString(z0ZzZzoff.z0dsk, null, this.z0zfk(titleLine.ValueAlign));
             }
             // FontSizeRatio defaults to 13 and DrawInPercent to 1. Any other value, including 0,
             // is written.
@@ -686,12 +686,12 @@ namespace zzz
             {
                 writer.WriteAttributeString("FontSizeRatio", null, XmlConvert.ToString(titleLine.FontSizeRatio));
             }
-            base.WriteAttribute("CircleText", string.Empty, titleLine.CircleText);
+            base.WriteAttribute(z0ZzZzrjf.z0sdk, string.Empty, titleLine.CircleText);
             if (titleLine.MiniMoveWidth != 0f)
             {
                 writer.WriteAttributeString("MiniMoveWidth", null, XmlConvert.ToString(titleLine.MiniMoveWidth));
             }
-            base.WriteAttribute("EndDateKeyword", string.Empty, titleLine.EndDateKeyword);
+            base.WriteAttribute(z0ZzZznlf.z0csk, string.Empty, titleLine.EndDateKeyword);
             // EndDateTime is compared by raw tick count against a fixed sentinel, not by date.
             // Only a value with a different Ticks count is written. If the property's default
             // changes, this constant must change with it, or the default will start showing up in
@@ -707,11 +707,11 @@ namespace zzz
             }
             if (!titleLine.ShowBackColor)
             {
-                writer.WriteAttributeString("ShowBackColor", null, XmlConvert.ToString(titleLine.ShowBackColor));
+                writer.WriteAttributeString(z0ZzZzfjf.z0fdk, null, XmlConvert.ToString(titleLine.ShowBackColor));
             }
             if (titleLine.z0cdk() != TitleLineLayoutType.Normal)
             {
-                writer.WriteAttributeString("LayoutType", null, this.z0zfk(titleLine.z0cdk()));
+                writer.WriteAttributeString(z0ZzZzjlf.z0hdk, null, this.z0zfk(titleLine.z0cdk()));
             }
             if (titleLine.DrawInPercent != 1)
             {
@@ -727,16 +727,16 @@ namespace zzz
             }
             if (titleLine.UpAndDownTextType != UpAndDownTextType.None)
             {
-                writer.WriteAttributeString("UpDownTextType", null, this.z0zfk(titleLine.UpAndDownTextType));
+                writer.WriteAttributeString(z0ZzZzzxg.z0rdk, null, this.z0zfk(titleLine.UpAndDownTextType));
             }
             // Value is the default value type. Other types are written by name.
             if (titleLine.z0rdk() != TitleLineValueType.Value)
             {
-                writer.WriteAttributeString("ValueType", null, this.z0zfk(titleLine.z0rdk()));
+                writer.WriteAttributeString(z0ZzZzejf.z0tsk, null, this.z0zfk(titleLine.z0rdk()));
             }
             base.WriteAttribute("UpLegendTextListBinding", string.Empty, titleLine.UpLegendTextListBinding);
-            base.WriteAttribute("ValueFieldName", string.Empty, titleLine.ValueFieldName);
-            base.WriteAttribute("TimeFieldName", string.Empty, titleLine.TimeFieldName);
+            base.WriteAttribute(z0ZzZzelf.z0esk, string.Empty, titleLine.ValueFieldName);
+            base.WriteAttribute(z0ZzZzmkf.z0sak, string.Empty, titleLine.TimeFieldName);
             if (titleLine.ObviouslyStep)
             {
                 // ObviouslyStep goes through z0ldk rather than an attribute call. It sits after
@@ -747,19 +747,19 @@ namespace zzz
             // Nested objects follow every attribute, since XmlWriter allows no attributes after
             // child content. Each one is written with needType false, so it must be exactly its
             // declared type.
-            this.z0zfk("BaseLineInfo", string.Empty, titleLine.Font, false, false);
-            this.z0zfk("ValueFont", string.Empty, titleLine.ValueFont, false, false);
-            this.z0zfk("ChartColors", string.Empty, titleLine.DataSource, false, false);
+            this.z0zfk(z0ZzZzpkf.z0zsk, string.Empty, titleLine.Font, false, false);
+            this.z0zfk(z0ZzZzldf.z0msk, string.Empty, titleLine.ValueFont, false, false);
+            this.z0zfk(z0ZzZzgjf.z0vdk, string.Empty, titleLine.DataSource, false, false);
             // Scales are wrapped only when the list has at least one entry. Each item is written
             // with needType true.
             YAxisScaleInfoList scales = titleLine.Scales;
             if ((scales != null) && (scales.Count > 0))
             {
                 int scaleCount = scales.Count;
-                writer.WriteStartElement(null, "Scales", null);
+                writer.WriteStartElement(null, z0ZzZzogf.z0hak, null);
                 for (int i = 0; i < scaleCount; i++)
                 {
-                    this.z0zfk("Item", string.Empty, scales[i], true, false);
+                    this.z0zfk(z0ZzZzqjf.z0idk, string.Empty, scales[i], true, false);
                 }
                 writer.WriteEndElement();
             }

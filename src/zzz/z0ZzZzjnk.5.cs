@@ -30,22 +30,22 @@ namespace zzz {
                     }
                 }
                 this.WriteStartElement(name, ns, ((object)(o)), false, null);
-                // The xsi:type value "subdoc" is how a reader tells this element apart when it
+                // The xsi:type value is how a reader tells this element apart when it
                 // stands in for a base-typed member.
-                if ((needType == true)) this.WriteXsiType(@"subdoc", "");
+                if ((needType == true)) this.WriteXsiType(z0ZzZzthf.z0wsk, "");
                 if ((o.StyleIndex != -1)) {
                     // StyleIndex is omitted when it is -1.
-                    writer.WriteAttributeString(@"StyleIndex", null, System.Xml.XmlConvert.ToString(o.StyleIndex));
+                    writer.WriteAttributeString(z0ZzZzjhf.z0kdk, null, System.Xml.XmlConvert.ToString(o.StyleIndex));
                 }
                 // The casts pick the member declared on that base class. The same name on the
                 // subdocument type returns a different value: o.z0edk() becomes BackImage, and
                 // o.z0kdk() becomes ButtonType. Dropping a cast would write the wrong property
                 // under this name.
                 if ((((RenraNia.Writer.Dom.XTextContainerElement)(o)).z0edk() != 0)) {
-                    writer.WriteAttributeString(@"TextFormat", null, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextContainerElement)(o)).z0edk()));
+                    writer.WriteAttributeString(z0ZzZzixg.z0jdk, null, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextContainerElement)(o)).z0edk()));
                 }
                 if ((o.z0gdk() != false)) {
-                    writer.WriteAttributeString(@"KeepInSameLine", null, System.Xml.XmlConvert.ToString(o.z0gdk()));
+                    writer.WriteAttributeString(z0ZzZznff.z0wdk, null, System.Xml.XmlConvert.ToString(o.z0gdk()));
                 }
                 RenraNia.Writer.Dom.XAttributeList attributes = o.Attributes;
                 // A null list and an empty list both produce no Attributes wrapper, so a reader
@@ -55,11 +55,11 @@ namespace zzz {
                     // The count is read once before the loop. The list must not change while it is
                     // being written.
                     int attributeCount = attributes.z0isk();
-                    writer.WriteStartElement(null, "Attributes", null);
+                    writer.WriteStartElement(null, z0ZzZzskf.z0ndk, null);
                     {
                         int i = 0;
                         for (; (i < attributeCount); i = (i + 1)) {
-                            this.z0zfk("XAttribute", "", attributes[i], true, false);
+                            this.z0zfk(z0ZzZzzff.z0qsk, "", attributes[i], true, false);
                         }
                     }
                     writer.WriteEndElement();
@@ -70,89 +70,89 @@ namespace zzz {
                 if ((((RenraNia.Writer.Dom.XTextElement)(o)).z0kdk() != 0)) {
                     this.z0ldk("SubDocumentType", System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)(o)).z0kdk()));
                 }
-                this.z0zfk("ID", ((RenraNia.Writer.Dom.XTextElement)(o)).z0mdk());
+                this.z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)(o)).z0mdk());
                 this.z0zfk("DocumentContent", o.Name);
                 // The enum is compared as uint against zero, so only the zero-valued member counts
                 // as default and is omitted.
                 if ((((uint)(o.TransparentEncryptMode)) != 0U)) {
-                    writer.WriteElementString(@"TransparentEncryptMode", null, this.z0zfk(o.TransparentEncryptMode));
+                    writer.WriteElementString(z0ZzZzrff.z0zak, null, this.z0zfk(o.TransparentEncryptMode));
                 }
-                this.z0zfk("EmitDataFieldName", o.EmitDataFieldName);
-                this.z0zfk("EmitDataSource", "", o.EmitDataSource, false, false);
+                this.z0zfk(z0ZzZzrgf.z0kdk, o.EmitDataFieldName);
+                this.z0zfk(z0ZzZzqzg.z0osk, "", o.EmitDataSource, false, false);
                 if ((((uint)(o.AutoFixTextMode)) != 0U)) {
-                    writer.WriteElementString(@"AutoFixTextMode", null, this.z0zfk(o.AutoFixTextMode));
+                    writer.WriteElementString(z0ZzZzuzg.z0rqk, null, this.z0zfk(o.AutoFixTextMode));
                 }
-                this.z0zfk("LimitedInputChars", o.LimitedInputChars);
+                this.z0zfk(z0ZzZznjf.z0pak, o.LimitedInputChars);
                 if ((o.HiddenPrintWhenEmpty != false)) {
                     this.z0ldk("HiddenPrintWhenEmpty", System.Xml.XmlConvert.ToString(o.HiddenPrintWhenEmpty));
                 }
-                this.z0zfk("DataFeedback", "", o.DataFeedback, false, false);
+                this.z0zfk(z0ZzZzojf.z0qsk, "", o.DataFeedback, false, false);
                 if ((o.MaxInputLength != 0)) {
-                    this.z0ldk("MaxInputLength", System.Xml.XmlConvert.ToString(o.MaxInputLength));
+                    this.z0ldk(z0ZzZzwkf.z0mdk, System.Xml.XmlConvert.ToString(o.MaxInputLength));
                 }
-                this.z0zfk("Name", o.DataName);
+                this.z0zfk(z0ZzZzelf.z0ndk, o.DataName);
                 if ((o.CanBeReferenced != false)) {
-                    this.z0ldk("CanBeReferenced", System.Xml.XmlConvert.ToString(o.CanBeReferenced));
+                    this.z0ldk(z0ZzZzeff.z0aak, System.Xml.XmlConvert.ToString(o.CanBeReferenced));
                 }
                 if ((o.BringoutToSave != false)) {
-                    this.z0ldk("BringoutToSave", System.Xml.XmlConvert.ToString(o.BringoutToSave));
+                    this.z0ldk(z0ZzZzldf.z0tsk, System.Xml.XmlConvert.ToString(o.BringoutToSave));
                 }
-                this.z0zfk("ReferencedDataName", o.ReferencedDataName);
-                this.z0zfk("ToolTip", o.ToolTip);
+                this.z0zfk(z0ZzZzpjf.z0sak, o.ReferencedDataName);
+                this.z0zfk(z0ZzZzxkf.z0mqk, o.ToolTip);
                 if ((o.AcceptTab != false)) {
-                    this.z0ldk("AcceptTab", System.Xml.XmlConvert.ToString(o.AcceptTab));
+                    this.z0ldk(z0ZzZzmzg.z0fdk, System.Xml.XmlConvert.ToString(o.AcceptTab));
                 }
-                this.z0zfk("OnClick", o.JavaScriptForClick);
-                this.z0zfk("OnDbClick", o.JavaScriptForDoubleClick);
+                this.z0zfk(z0ZzZzdjf.z0rdk, o.JavaScriptForClick);
+                this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, o.JavaScriptForDoubleClick);
                 RenraNia.Writer.Dom.PropertyExpressionInfoList propertyExpressions = o.PropertyExpressions;
                 if (((propertyExpressions != null) 
                             && (propertyExpressions.Count > 0))) {
                     int propertyExpressionCount = propertyExpressions.Count;
-                    writer.WriteStartElement(null, "Expressions", null);
+                    writer.WriteStartElement(null, z0ZzZznff.z0edk, null);
                     {
                         int i = 0;
                         for (; (i < propertyExpressionCount); i = (i + 1)) {
-                            this.z0zfk("PropertyExpress", "", propertyExpressions[i], true, false);
+                            this.z0zfk(z0ZzZzszg.z0xsk, "", propertyExpressions[i], true, false);
                         }
                     }
                     writer.WriteEndElement();
                 }
                 if ((o.EnableValueValidate != false)) {
-                    this.z0ldk("EnableValidate", System.Xml.XmlConvert.ToString(o.EnableValueValidate));
+                    this.z0ldk(z0ZzZzrhf.z0qqk, System.Xml.XmlConvert.ToString(o.EnableValueValidate));
                 }
-                this.z0zfk("ValidateStyle", "", o.ValidateStyle, false, false);
+                this.z0zfk(z0ZzZzyhf.z0sak, "", o.ValidateStyle, false, false);
                 if ((((uint)(o.AutoHideMode)) != 0U)) {
-                    writer.WriteElementString(@"AutoHideMode", null, this.z0zfk(o.AutoHideMode));
+                    writer.WriteElementString(z0ZzZzqzg.z0ssk, null, this.z0zfk(o.AutoHideMode));
                 }
-                this.z0zfk("ValueBinding", "", o.ValueBinding, false, false);
-                this.z0zfk("DefaultValueForValueBinding", o.DefaultValueForValueBinding);
-                this.z0zfk("DependentElementForEditable", o.ElementIDForEditableDependent);
-                this.z0zfk("ContentReadonlyExpression", o.ContentReadonlyExpression);
-                this.z0zfk("VisibleExpression", o.VisibleExpression);
-                this.z0zfk("PrintVisibilityExpression", o.PrintVisibilityExpression);
-                this.z0zfk("ValueExpression", o.ValueExpression);
+                this.z0zfk(z0ZzZzwjf.z0cdk, "", o.ValueBinding, false, false);
+                this.z0zfk(z0ZzZzejf.z0mdk, o.DefaultValueForValueBinding);
+                this.z0zfk(z0ZzZzskf.z0xak, o.ElementIDForEditableDependent);
+                this.z0zfk(z0ZzZzczg.z0yak, o.ContentReadonlyExpression);
+                this.z0zfk(z0ZzZzylf.z0zsk, o.VisibleExpression);
+                this.z0zfk(z0ZzZzigf.z0kdk, o.PrintVisibilityExpression);
+                this.z0zfk(z0ZzZzyhf.z0wsk, o.ValueExpression);
                 if ((o.UserFlags != 0)) {
-                    this.z0ldk("UserFlags", System.Xml.XmlConvert.ToString(o.UserFlags));
+                    this.z0ldk(z0ZzZzdjf.z0wqk, System.Xml.XmlConvert.ToString(o.UserFlags));
                 }
                 // EnablePermission is written only when it is not Inherit.
                 if ((o.EnablePermission != RenraNia.Writer.DCBooleanValue.Inherit)) {
-                    writer.WriteElementString(@"EnablePermission", null, this.z0zfk(o.EnablePermission));
+                    writer.WriteElementString(z0ZzZzgff.z0nak, null, this.z0zfk(o.EnablePermission));
                 }
-                this.z0zfk("RequestPermissions", "", o.z0ksk(), false, false);
+                this.z0zfk(z0ZzZzghf.z0jdk, "", o.z0ksk(), false, false);
                 // Editable is omitted when the value is 2. Otherwise the value is cast to
                 // ContentReadonlyState, so the enum's text is written instead of the number.
                 if ((((RenraNia.Writer.Dom.XTextContainerElement)(o)).z0tdk() != 2)) {
-                    writer.WriteElementString(@"Editable", null, this.z0zfk(((RenraNia.Writer.ContentReadonlyState)(((RenraNia.Writer.Dom.XTextContainerElement)(o)).z0tdk()))));
+                    writer.WriteElementString(z0ZzZzbzg.z0qsk, null, this.z0zfk(((RenraNia.Writer.ContentReadonlyState)(((RenraNia.Writer.Dom.XTextContainerElement)(o)).z0tdk()))));
                 }
                 RenraNia.Writer.Script.DomExpressionList expressions = o.Expressions;
                 if (((expressions != null) 
                             && (expressions.Count > 0))) {
                     int expressionCount = expressions.Count;
-                    writer.WriteStartElement(null, "Expressions2", null);
+                    writer.WriteStartElement(null, z0ZzZzvkf.z0xsk, null);
                     {
                         int i = 0;
                         for (; (i < expressionCount); i = (i + 1)) {
-                            this.z0zfk("Expression", "", expressions[i], true, false);
+                            this.z0zfk(z0ZzZzzjf.z0dsk, "", expressions[i], true, false);
                         }
                     }
                     writer.WriteEndElement();
@@ -161,108 +161,108 @@ namespace zzz {
                 if (((scriptItems != null) 
                             && (scriptItems.Count > 0))) {
                     int scriptItemCount = scriptItems.Count;
-                    writer.WriteStartElement(null, "ScriptItems", null);
+                    writer.WriteStartElement(null, z0ZzZzjgf.z0uak, null);
                     {
                         int i = 0;
                         for (; (i < scriptItemCount); i = (i + 1)) {
                             // These items share the "PropertyExpress" element name with the
                             // Expressions list. The wrapper element, ScriptItems, is what keeps
                             // them separate.
-                            this.z0zfk("PropertyExpress", "", scriptItems[i], true, false);
+                            this.z0zfk(z0ZzZzszg.z0xsk, "", scriptItems[i], true, false);
                         }
                     }
                     writer.WriteEndElement();
                 }
-                this.z0zfk("CopySource", "", o.CopySource, false, false);
-                this.z0zfk("SerializedChildElements", ((RenraNia.Writer.Dom.XTextContainerElement)(o)).z0idk());
+                this.z0zfk(z0ZzZzczg.z0xdk, "", o.CopySource, false, false);
+                this.z0zfk(z0ZzZzphf.z0sak, ((RenraNia.Writer.Dom.XTextContainerElement)(o)).z0idk());
                 RenraNia.Writer.Dom.XTextElementList elements = o.ElementsForSerialize;
                 if (((elements != null) 
                             && (elements.z0isk() > 0))) {
                     int elementCount = elements.z0isk();
                     // The wrapper element name is written exactly as spelled here. Readers match
                     // it literally.
-                    writer.WriteStartElement(null, "addional_child_elements", null);
+                    writer.WriteStartElement(null, z0ZzZzkjf.z0vsk, null);
                     {
                         int i = 0;
                         for (; (i < elementCount); i = (i + 1)) {
-                            this.z0zfk("child", "", elements[i], true, false);
+                            this.z0zfk(z0ZzZzjdf.z0rak, "", elements[i], true, false);
                         }
                     }
                     writer.WriteEndElement();
                 }
                 // AcceptChildElementTypes2 is omitted when it is All.
                 if ((o.AcceptChildElementTypes2 != RenraNia.Writer.Dom.ElementType.All)) {
-                    this.WriteElementString(@"AcceptChileTypes2", "", this.z0zfk(o.AcceptChildElementTypes2));
+                    this.WriteElementString(z0ZzZzjdf.z0pdk, "", this.z0zfk(o.AcceptChildElementTypes2));
                 }
                 if ((((uint)(o.PrintVisibility)) != 0U)) {
-                    writer.WriteElementString(@"PrintVisibilty", null, this.z0zfk(o.PrintVisibility));
+                    writer.WriteElementString(z0ZzZzpxg.z0adk, null, this.z0zfk(o.PrintVisibility));
                 }
                 // Visible and Deleteable default to true, so they are written only when false.
                 if ((o.Visible != true)) {
                     this.z0ldk("Visible", System.Xml.XmlConvert.ToString(o.Visible));
                 }
                 if ((o.Deleteable != true)) {
-                    this.z0ldk("Deleteable", System.Xml.XmlConvert.ToString(o.Deleteable));
+                    this.z0ldk(z0ZzZzcxg.z0xdk, System.Xml.XmlConvert.ToString(o.Deleteable));
                 }
                 this.z0zfk("GridLine", "", o.GridLine, false, false);
                 // This is a float compared with 0F. NaN does not equal 0, so it is written as
                 // "NaN".
                 if ((((RenraNia.Writer.Dom.XTextContentElement)(o)).z0kdk() != 0F)) {
-                    this.z0ldk("LineHeight", System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextContentElement)(o)).z0kdk()));
+                    this.z0ldk(z0ZzZzrhf.z0vak, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextContentElement)(o)).z0kdk()));
                 }
                 if ((o.z0rdk() != false)) {
-                    this.z0ldk("Padding", System.Xml.XmlConvert.ToString(o.z0rdk()));
+                    this.z0ldk(z0ZzZzczg.z0sdk, System.Xml.XmlConvert.ToString(o.z0rdk()));
                 }
                 if ((((RenraNia.Writer.Dom.XTextSectionElement)(o)).z0kdk() != false)) {
-                    this.z0ldk("IsFormatDependent", System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextSectionElement)(o)).z0kdk()));
+                    this.z0ldk(z0ZzZzrkf.z0kqk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextSectionElement)(o)).z0kdk()));
                 }
                 // UserCanEdit defaults to true, so it is written only when false.
                 if ((o.z0ddk() != true)) {
                     this.z0ldk("UserCanEdit", System.Xml.XmlConvert.ToString(o.z0ddk()));
                 }
-                this.z0zfk("ForeColorValueForCollapsed", o.ForeColorValueForCollapsed);
+                this.z0zfk(z0ZzZzbxg.z0sdk, o.ForeColorValueForCollapsed);
                 if ((o.z0qdk() != false)) {
-                    this.z0ldk("_EndElement", System.Xml.XmlConvert.ToString(o.z0qdk()));
+                    this.z0ldk(z0ZzZzdkf.z0fak, System.Xml.XmlConvert.ToString(o.z0qdk()));
                 }
                 if ((o.z0wdk() != false)) {
-                    this.z0ldk("IsDeleteElement", System.Xml.XmlConvert.ToString(o.z0wdk()));
+                    this.z0ldk(z0ZzZzrhf.z0odk, System.Xml.XmlConvert.ToString(o.z0wdk()));
                 }
                 this.z0zfk("BackImage", o.z0edk());
                 if ((o.CompressOwnerLineSpacing != false)) {
-                    this.z0ldk("CompressOwnerLineSpacing", System.Xml.XmlConvert.ToString(o.CompressOwnerLineSpacing));
+                    this.z0ldk(z0ZzZzvgf.z0mdk, System.Xml.XmlConvert.ToString(o.CompressOwnerLineSpacing));
                 }
                 // XmlConvert formats numbers in the invariant culture, so a scale of 1.5 is
                 // written as "1.5" and not "1,5", whatever the current locale.
                 if ((o.z0sdk() != 0F)) {
-                    this.z0ldk("BackImageDrawScale", System.Xml.XmlConvert.ToString(o.z0sdk()));
+                    this.z0ldk(z0ZzZzrkf.z0jqk, System.Xml.XmlConvert.ToString(o.z0sdk()));
                 }
                 this.z0zfk("ToolTipForFirstLine", ((RenraNia.Writer.Dom.XTextSectionElement)(o)).z0zfk());
-                this.z0zfk("DocumentID", o.DocumentID);
+                this.z0zfk(z0ZzZzhdf.z0isk, o.DocumentID);
                 if ((o.Printed != false)) {
-                    this.z0ldk("Printed", System.Xml.XmlConvert.ToString(o.Printed));
+                    this.z0ldk(z0ZzZzmgf.z0cak, System.Xml.XmlConvert.ToString(o.Printed));
                 }
                 // PrintedPageIndex is omitted when it is -1.
                 if ((o.PrintedPageIndex != -1)) {
-                    this.z0ldk("PrintedPageIndex", System.Xml.XmlConvert.ToString(o.PrintedPageIndex));
+                    this.z0ldk(z0ZzZzgjf.z0ysk, System.Xml.XmlConvert.ToString(o.PrintedPageIndex));
                 }
                 if ((o.PrintPositionInPage != 0F)) {
-                    this.z0ldk("PrintPositionInPage", System.Xml.XmlConvert.ToString(o.PrintPositionInPage));
+                    this.z0ldk(z0ZzZzvlf.z0kdk, System.Xml.XmlConvert.ToString(o.PrintPositionInPage));
                 }
                 if ((o.Locked != false)) {
-                    this.z0ldk("Locked", System.Xml.XmlConvert.ToString(o.Locked));
+                    this.z0ldk(z0ZzZzjlf.z0rdk, System.Xml.XmlConvert.ToString(o.Locked));
                 }
-                this.z0zfk("MinEditWidth", "", o.DocumentInfo, false, false);
-                this.z0zfk("ButtonType", o.FileName);
-                this.z0zfk("ImageModelName", o.FileFormat);
+                this.z0zfk(z0ZzZzczg.z0hqk, "", o.DocumentInfo, false, false);
+                this.z0zfk(z0ZzZzflf.z0nsk, o.FileName);
+                this.z0zfk(z0ZzZzigf.z0fqk, o.FileFormat);
                 // ImportUserTrack defaults to false, so it is written only when true.
                 if ((o.ImportUserTrack != false)) {
-                    this.z0ldk("AcceptContentModify", System.Xml.XmlConvert.ToString(o.ImportUserTrack));
+                    this.z0ldk(z0ZzZzkgf.z0vsk, System.Xml.XmlConvert.ToString(o.ImportUserTrack));
                 }
                 if ((o.DelayLoadWhenExpand != false)) {
-                    this.z0ldk("DelayLoadWhenExpand", System.Xml.XmlConvert.ToString(o.DelayLoadWhenExpand));
+                    this.z0ldk(z0ZzZzaxg.z0dak, System.Xml.XmlConvert.ToString(o.DelayLoadWhenExpand));
                 }
                 if ((o.ContentLoaded != false)) {
-                    this.z0ldk("ContentLoaded", System.Xml.XmlConvert.ToString(o.ContentLoaded));
+                    this.z0ldk(z0ZzZzzff.z0ndk, System.Xml.XmlConvert.ToString(o.ContentLoaded));
                 }
                 // The end-element call must pair with the WriteStartElement above. Every early
                 // exit happens before that start tag is written.
@@ -372,11 +372,11 @@ namespace zzz {
                 }
                 this.WriteStartElement(name, ns, ((object)(o)), false, null);
                 if ((needType == true)) this.WriteXsiType("ViewStateBagItem", "");
-                this.WriteAttribute("Name", "", o.Name);
-                this.WriteAttribute("TypeName", "", o.TypeName);
+                this.WriteAttribute(z0ZzZzwjf.z0cak, "", o.Name);
+                this.WriteAttribute(z0ZzZzdkf.z0hqk, "", o.TypeName);
                 // XMLValue is cast to IXmlSerializable. A value that does not implement the
                 // interface throws InvalidCastException here.
-                this.WriteSerializable(((System.Xml.Serialization.IXmlSerializable)(o.XMLValue)), "Value", "", false, true);
+                this.WriteSerializable(((System.Xml.Serialization.IXmlSerializable)(o.XMLValue)), z0ZzZzohf.z0rak, "", false, true);
                 this.WriteEndElement(((object)(o)));
             }
         }
@@ -496,13 +496,13 @@ namespace zzz {
                 this.WriteStartElement(name, ns, ((object)(o)), false, null);
                 if ((needType == true)) this.WriteXsiType(@"PointDS", "");
                 this.WriteAttribute(@"FieldNameForID", "", o.FieldNameForID);
-                this.WriteAttribute(@"FieldNameForLink", "", o.FieldNameForLink);
-                this.WriteAttribute(@"FieldNameForTitle", "", o.FieldNameForTitle);
-                this.WriteAttribute(@"FieldNameForTime", "", o.FieldNameForTime);
-                this.WriteAttribute(@"FieldNameForValue", "", o.FieldNameForValue);
-                this.WriteAttribute(@"FieldNameForLanternValue", "", o.FieldNameForLanternValue);
-                this.WriteAttribute(@"FieldNameForText", "", o.FieldNameForText);
-                this.z0zfk("SQLText", o.SQLText);
+                this.WriteAttribute(z0ZzZzmzg.z0rsk, "", o.FieldNameForLink);
+                this.WriteAttribute(z0ZzZzblf.z0qsk, "", o.FieldNameForTitle);
+                this.WriteAttribute(z0ZzZzmff.z0bak, "", o.FieldNameForTime);
+                this.WriteAttribute(z0ZzZzwzg.z0sdk, "", o.FieldNameForValue);
+                this.WriteAttribute(z0ZzZzpzg.z0zsk, "", o.FieldNameForLanternValue);
+                this.WriteAttribute(z0ZzZzbff.z0pdk, "", o.FieldNameForText);
+                this.z0zfk(z0ZzZzuhf.z0tdk_jiejie20250110151206, o.SQLText);
                 this.WriteEndElement(((object)(o)));
             }
         }
@@ -614,11 +614,11 @@ namespace zzz {
                 }
                 this.WriteStartElement(name, ns, ((object)(o)), false, null);
                 if ((needType == true)) this.WriteXsiType(@"cs", "");
-                this.z0zfk("SourceSD", o.z0zfk());
-                this.z0zfk("SourceElement", o.SourcePropertyName);
+                this.z0zfk(z0ZzZzbxg.z0gak, o.z0zfk());
+                this.z0zfk(z0ZzZzfzg.z0osk, o.SourcePropertyName);
                 this.z0zfk("DescElement", o.DescPropertyName);
                 if ((o.IgnoreChildElements != true)) {
-                    this.z0ldk("IgnoreChildElements", System.Xml.XmlConvert.ToString(o.IgnoreChildElements));
+                    this.z0ldk(z0ZzZzrlf.z0cak, System.Xml.XmlConvert.ToString(o.IgnoreChildElements));
                 }
                 this.WriteEndElement(((object)(o)));
             }
@@ -644,44 +644,44 @@ namespace zzz {
                 }
                 this.WriteStartElement(name, ns, ((object)(o)), false, null);
                 if ((needType == true)) this.WriteXsiType("Comment", "");
-                writer.WriteAttributeString(@"CellID", null, System.Xml.XmlConvert.ToString(o.z0gdk()));
-                this.z0zfk("ID", o.z0pdk());
+                writer.WriteAttributeString(z0ZzZzfjf.z0psk, null, System.Xml.XmlConvert.ToString(o.z0gdk()));
+                this.z0zfk(z0ZzZzngf.z0gdk, o.z0pdk());
                 // Visible defaults to true, so it is written only when false.
                 if ((o.z0odk() != true)) {
                     this.z0ldk("Visible", System.Xml.XmlConvert.ToString(o.z0odk()));
                 }
-                this.z0zfk("Text", o.z0tdk());
+                this.z0zfk(z0ZzZzjgf.z0udk, o.z0tdk());
                 if ((o.BindingUserTrack != false)) {
-                    this.z0ldk("BindingCurrentUser", System.Xml.XmlConvert.ToString(o.BindingUserTrack));
+                    this.z0ldk(z0ZzZzihf.z0idk, System.Xml.XmlConvert.ToString(o.BindingUserTrack));
                 }
                 RenraNia.Writer.Dom.XAttributeList attributes = o.z0ldk();
                 if (((attributes != null) 
                             && (attributes.z0isk() > 0))) {
                     int attributeCount = attributes.z0isk();
-                    writer.WriteStartElement(null, "Attributes", null);
+                    writer.WriteStartElement(null, z0ZzZzskf.z0ndk, null);
                     {
                         int i = 0;
                         for (; (i < attributeCount); i = (i + 1)) {
-                            this.z0zfk("XAttribute", "", attributes[i], true, false);
+                            this.z0zfk(z0ZzZzzff.z0qsk, "", attributes[i], true, false);
                         }
                     }
                     writer.WriteEndElement();
                 }
                 this.z0zfk("Time", o.z0sdk());
-                this.z0zfk("UserName", o.z0mdk());
+                this.z0zfk(z0ZzZzuxg.z0jdk, o.z0mdk());
                 // UtcTime is written only when its ticks differ from this exact constant. Any
                 // other value, including DateTime.MinValue, is emitted through FromDateTime.
                 if ((o.z0ndk().Ticks != 624511296000000000L)) {
                     this.z0ldk("UtcTime", System.Xml.Serialization.XmlSerializationWriter.FromDateTime(o.z0ndk()));
                 }
-                this.z0zfk("ParagraphID", o.z0rdk());
+                this.z0zfk(z0ZzZzthf.z0zsk, o.z0rdk());
                 // BookmarkID is omitted when it is -1.
                 if ((o.z0ddk() != -1)) {
-                    this.z0ldk("BookmarkID", System.Xml.XmlConvert.ToString(o.z0ddk()));
+                    this.z0ldk(z0ZzZzfkf.z0hdk, System.Xml.XmlConvert.ToString(o.z0ddk()));
                 }
-                this.z0zfk("BackColor", o.BackColorValue);
-                this.z0zfk("ForeColor", o.ForeColorValue);
-                this.z0zfk("BorderColor", o.BorderColorValue);
+                this.z0zfk(z0ZzZzdkf.z0zdk, o.BackColorValue);
+                this.z0zfk(z0ZzZzezg.z0fdk, o.ForeColorValue);
+                this.z0zfk(z0ZzZzigf.z0kqk, o.BorderColorValue);
                 this.WriteEndElement(((object)(o)));
             }
         }
@@ -708,11 +708,11 @@ namespace zzz {
                 if ((needType == true)) this.WriteXsiType(@"specifyPageIndexInfo", "");
                 // PreprocessPass defaults to 1, so any other value, including 0, is written.
                 if ((o.RawPageIndex != 1)) {
-                    writer.WriteAttributeString(@"PreprocessPass", null, System.Xml.XmlConvert.ToString(o.RawPageIndex));
+                    writer.WriteAttributeString(z0ZzZzilf.z0sak, null, System.Xml.XmlConvert.ToString(o.RawPageIndex));
                 }
                 // PageIndex is omitted when it is -1. Zero is written.
                 if ((o.SpecifyPageIndex != -1)) {
-                    writer.WriteAttributeString(@"PageIndex", null, System.Xml.XmlConvert.ToString(o.SpecifyPageIndex));
+                    writer.WriteAttributeString(z0ZzZzdhf.z0udk, null, System.Xml.XmlConvert.ToString(o.SpecifyPageIndex));
                 }
                 this.WriteEndElement(((object)(o)));
             }
