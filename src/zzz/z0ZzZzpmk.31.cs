@@ -97,7 +97,7 @@ namespace zzz
                 p0.z0hdk();
             }
 
-            if( ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk() == false )
+            if( ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk() == false )
             {
                 p0.z0ldk( z0ZzZzvmk.z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk() );
             }

@@ -197,7 +197,7 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0qkj, z0ZzZzvmk.z0qdk(element.EnableHighlight), z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
             {
                 writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
             }

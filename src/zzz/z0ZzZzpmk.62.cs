@@ -359,7 +359,7 @@ namespace zzz
                 z0qdk(writer, element.z0wdk());
                 writer.z0hdk();
             }
-            if (((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk() == false)
+            if (((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk() == false)
             {
                 writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
             }

@@ -66,7 +66,7 @@ namespace zzz
               writer.z0ldk( z0rzk , z0qdk( label.ContentReadonly ) ) ;
            }
            writer.z0ldk( z0cik , ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0kdk() ) ;
-           if ( ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0adk() == false )
+           if ( ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0ydk() == false )
            {
               writer.z0ldk( z0unj , ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0adk() ) ;
            }
@@ -187,7 +187,7 @@ namespace zzz
                 writer.z0ldk(z0yuj, element.z0gdk());
             }
             writer.z0ldk(z0cik, element.z0kdk());
-            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
             {
                 writer.z0ldk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
             }
@@ -678,7 +678,7 @@ namespace zzz
                 writer.z0ldk( z0yuj , objectElement.z0gdk() );
             }
             writer.z0ldk( z0cik , objectElement.z0kdk() );
-            if ( ! ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0adk() )
+            if ( ! ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0ydk() )
             {
                 writer.z0ldk( z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0adk() );
             }
