@@ -604,8 +604,8 @@ namespace zzz
             }
             z0zfk(z0ZzZzphf.z0sak, ((RenraNia.Writer.Dom.XTextObjectElement)p2).z0odk());
             z0zfk(z0ZzZzwjf.z0cak, ((RenraNia.Writer.Dom.XTextObjectElement)p2).z0pdk());
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0adk() != true)) {
-                z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0adk()));
+            if ((((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk() != true)) {
+                z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk()));
             }
             z0zfk(z0ZzZzgzg.z0sak, ((RenraNia.Writer.Dom.XTextObjectElement)p2).z0qdk());
             z0zfk(z0ZzZzwjf.z0cdk, "", p2.ValueBinding, false, false);

@@ -112,8 +112,8 @@ namespace zzz
 			}
 			this.z0zfk(z0ZzZzphf.z0sak, item.z0odk());
 			this.z0zfk(z0ZzZzwjf.z0cak, item.z0pdk());
-			if ((((RenraNia.Writer.Dom.XTextObjectElement)(item)).z0adk() == false)) {
-				this.z0ldk(z0ZzZzzlf.z0ndk, global::System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(item)).z0adk()));
+			if ((((RenraNia.Writer.Dom.XTextObjectElement)(item)).z0ydk() == false)) {
+				this.z0ldk(z0ZzZzzlf.z0ndk, global::System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(item)).z0ydk()));
 			}
 			this.z0zfk(z0ZzZzgzg.z0sak, item.z0qdk());
 			// Width and Height are always written, even when zero, unlike most members here.

@@ -793,9 +793,9 @@ namespace zzz
 	            }
 	            this.z0zfk(z0ZzZzphf.z0sak, p2.z0odk());
 	            this.z0zfk(z0ZzZzwjf.z0cak, p2.z0pdk());
-	            if ((((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0adk() == true)) {
+	            if ((((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk() == true)) {
 	            } else {
-	                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0adk()));
+	                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk()));
 	            }
 	            this.z0zfk(z0ZzZzgzg.z0sak, p2.z0qdk());
 	            // Width and Height have no default check and are always written, even when 0.

@@ -136,8 +136,8 @@ namespace zzz {
             }
             z0zfk(@z0ZzZzphf.z0sak, value.z0odk());
             z0zfk(@z0ZzZzwjf.z0cak, value.z0pdk());
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0adk() != true)) {
-                z0ldk(@z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0adk()));
+            if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk() != true)) {
+                z0ldk(@z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk()));
             }
             z0zfk(@z0ZzZzgzg.z0sak, value.z0qdk());
             // Width and Height are written unconditionally with no default check, so zero still
@@ -524,8 +524,8 @@ namespace zzz {
             }
             z0zfk(@z0ZzZzphf.z0sak, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0odk());
             z0zfk(@z0ZzZzwjf.z0cak, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0pdk());
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0adk() != true)) {
-                z0ldk(@z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0adk()));
+            if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk() != true)) {
+                z0ldk(@z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk()));
             }
             z0zfk(@z0ZzZzgzg.z0sak, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0qdk());
             // value.z0fdk() here is the checkbox's own member and returns the history list. The

@@ -226,8 +226,8 @@ namespace zzz {
             }
             z0zfk(z0ZzZzphf.z0sak, o.z0odk());
             z0zfk(z0ZzZzwjf.z0cak, o.z0pdk());
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0adk() != true)) {
-                z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0adk()));
+            if ((((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ydk() != true)) {
+                z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ydk()));
             }
             z0zfk(z0ZzZzgzg.z0sak, o.z0qdk());
             // PrintAsText is written only when it is true. False is its default.

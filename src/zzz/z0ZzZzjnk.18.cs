@@ -142,9 +142,9 @@ namespace zzz
                 }
                 this.z0zfk(z0ZzZzphf.z0sak, p2.z0odk());
                 this.z0zfk(z0ZzZzwjf.z0cak, p2.z0pdk());
-                if (!((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0adk())
+                if (!((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk())
                 {
-                    this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0adk()));
+                    this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk()));
                 }
                 this.z0zfk(z0ZzZzgzg.z0sak, p2.z0qdk());
                 // ValueBinding is written without xsi:type. Its overload then accepts only its
@@ -297,9 +297,9 @@ namespace zzz
                 }
                 this.z0zfk(z0ZzZzphf.z0sak, p2.z0odk());
                 this.z0zfk(z0ZzZzwjf.z0cak, p2.z0pdk());
-                if (!((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0adk())
+                if (!((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk())
                 {
-                    this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0adk()));
+                    this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk()));
                 }
                 this.z0zfk(z0ZzZzgzg.z0sak, p2.z0qdk());
                 this.z0zfk(z0ZzZzwjf.z0cdk, string.Empty, p2.ValueBinding, false, false);

@@ -127,9 +127,9 @@ namespace zzz
             }
             z0zfk(z0ZzZzphf.z0sak, ((o)).z0odk());
             z0zfk(z0ZzZzwjf.z0cak, ((o)).z0pdk());
-            if (((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0adk() != true)
+            if (((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ydk() != true)
             {
-                z0ldk(z0ZzZzzlf.z0ndk, XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0adk()));
+                z0ldk(z0ZzZzzlf.z0ndk, XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ydk()));
             }
 
             z0zfk(z0ZzZzgzg.z0sak, ((o)).z0qdk());

@@ -604,8 +604,8 @@ protected internal void z0zfk(string n, string ns, global::RenraNia.Writer.Dom.X
         }
         this.z0zfk(z0ZzZzphf.z0sak, o.z0odk());
         this.z0zfk(z0ZzZzwjf.z0cak, o.z0pdk());
-        if ((((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0adk() != true)) {
-            this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0adk()));
+        if ((((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ydk() != true)) {
+            this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ydk()));
         }
         this.z0zfk(z0ZzZzgzg.z0sak, o.z0qdk());
         this.z0zfk(z0ZzZzthf.z0zsk, o.Text);

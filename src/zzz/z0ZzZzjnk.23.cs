@@ -699,9 +699,9 @@ namespace zzz
 			}
 			z0zfk(global::zzz.z0ZzZzphf.z0sak, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0odk());
 			z0zfk(global::zzz.z0ZzZzwjf.z0cak, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0pdk());
-			if (((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0adk() == false)
+			if (((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ydk() == false)
 			{
-				z0ldk(global::zzz.z0ZzZzzlf.z0ndk, global::System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0adk()));
+				z0ldk(global::zzz.z0ZzZzzlf.z0ndk, global::System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ydk()));
 			}
 			z0zfk(global::zzz.z0ZzZzgzg.z0sak, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0qdk());
 			global::RenraNia.Writer.Security.UserHistoryInfoList histories = o.UserTrace;

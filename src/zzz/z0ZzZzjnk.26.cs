@@ -510,8 +510,8 @@ namespace zzz {
             }
             this.z0zfk(z0ZzZzphf.z0sak, item.z0odk());
             this.z0zfk(z0ZzZzwjf.z0cak, item.z0pdk());
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(item)).z0adk() != true)) {
-                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(item)).z0adk()));
+            if ((((RenraNia.Writer.Dom.XTextObjectElement)(item)).z0ydk() != true)) {
+                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(item)).z0ydk()));
             }
             this.z0zfk(z0ZzZzgzg.z0sak, item.z0qdk());
             // This float is omitted at 0, while the z0kdk value below is omitted at 1. Each value

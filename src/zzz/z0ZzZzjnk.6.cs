@@ -369,9 +369,9 @@ namespace zzz
             }
             this.z0zfk(z0ZzZzphf.z0sak, item.z0odk());
             this.z0zfk(z0ZzZzwjf.z0cak, item.z0pdk());
-            if (!((RenraNia.Writer.Dom.XTextObjectElement)(item)).z0adk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)(item)).z0ydk())
             {
-                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(item)).z0adk()));
+                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(item)).z0ydk()));
             }
             this.z0zfk(z0ZzZzgzg.z0sak, ((RenraNia.Writer.Dom.XTextObjectElement)item).z0qdk());
             // Unlike the fields above, the values from here to Height are always written, even

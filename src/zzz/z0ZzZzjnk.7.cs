@@ -111,8 +111,8 @@ namespace zzz {
             }
             this.z0zfk(z0ZzZzphf.z0sak, value.z0odk());
             this.z0zfk(z0ZzZzwjf.z0cak, value.z0pdk());
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0adk() == false)) {
-                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0adk()));
+            if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk() == false)) {
+                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk()));
             }
             this.z0zfk(z0ZzZzgzg.z0sak, value.z0qdk());
             RenraNia.Writer.Dom.SpecifyPageIndexInfoList pageIndexes = value.SpecifyPageIndexs;
@@ -296,8 +296,8 @@ namespace zzz {
             }
             this.z0zfk(z0ZzZzphf.z0sak, value.z0odk());
             this.z0zfk(z0ZzZzwjf.z0cak, value.z0pdk());
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0adk() == false)) {
-                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0adk()));
+            if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk() == false)) {
+                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk()));
             }
             this.z0zfk(z0ZzZzgzg.z0sak, ((RenraNia.Writer.Dom.XTextObjectElement)value).z0qdk());
             this.z0ldk(z0ZzZzrlf.z0edk, System.Xml.XmlConvert.ToString(value.Width));

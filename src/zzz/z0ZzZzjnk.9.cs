@@ -183,9 +183,9 @@ public partial class z0ZzZzjnk : XmlSerializationWriter
 
             z0zfk(z0ZzZzphf.z0sak, value.z0odk());
             z0zfk(z0ZzZzwjf.z0cak, value.z0pdk());
-            if (!((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0adk())
+            if (!((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk())
             {
-                z0ldk(z0ZzZzzlf.z0ndk, XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0adk()));
+                z0ldk(z0ZzZzzlf.z0ndk, XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk()));
             }
 
             z0zfk(z0ZzZzgzg.z0sak, value.z0qdk());

@@ -469,8 +469,8 @@ namespace zzz {
             z0zfk(z0ZzZzphf.z0sak, p2.z0odk());
             z0zfk(z0ZzZzwjf.z0cak, p2.z0pdk());
             // Resizeable is written only when false. Absence means true.
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0adk() == false)) {
-                z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0adk()));
+            if ((((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk() == false)) {
+                z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk()));
             }
             z0zfk(z0ZzZzgzg.z0sak, ((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0qdk());
             if ((p2.DelayLoadControl == true)) {
