@@ -465,6 +465,94 @@ namespace zzz
 		}
 
 		/// <summary>
+		/// KnownNames (the reader merges parent styles with this list under this name)
+		/// </summary>
+		internal static string[] z0ydk
+		{
+			get { return KnownNames; }
+		}
+
+		/// <summary>
+		/// CoreNames: the smaller list a table merges its parent's style with
+		/// </summary>
+		internal static string[] z0idk
+		{
+			get { return CoreNames; }
+		}
+
+		/// <summary>
+		/// MergeFrom (the reader merges a parent style under this name)
+		/// </summary>
+		internal void z0zfk(z0ZzZzgpk source, bool overwrite, string[] names, bool[] handled)
+		{
+			this.MergeFrom(source, overwrite, names, handled);
+		}
+
+		/// <summary>
+		/// MergeFrom (a named style merged into a style under this name)
+		/// </summary>
+		internal void z0zfk(z0ZzZzgpk source, bool overwrite)
+		{
+			this.MergeFrom(source, overwrite);
+		}
+
+		/// <summary>
+		/// SetValue
+		/// </summary>
+		internal void z0ldk(string name, string value)
+		{
+			this.SetValue(name, value);
+		}
+
+		/// <summary>
+		/// Remove
+		/// </summary>
+		internal void z0ddk(string name)
+		{
+			this.Remove(name);
+		}
+
+		/// <summary>
+		/// Contains
+		/// </summary>
+		internal bool z0wdk(string name)
+		{
+			return this.Contains(name);
+		}
+
+		/// <summary>
+		/// The width entry (AttributeD, the name the HTML writer writes the width under)
+		/// </summary>
+		internal string z0adk()
+		{
+			return this.AttributeD;
+		}
+
+		/// <summary>
+		/// The height entry (AttributeB, the name the HTML writer writes the height under)
+		/// </summary>
+		internal string z0ddk()
+		{
+			return this.AttributeB;
+		}
+
+		/// <summary>
+		/// HasKnownName: whether the style holds a name a child inherits
+		/// </summary>
+		internal bool z0edk()
+		{
+			return this.HasKnownName();
+		}
+
+		/// <summary>
+		/// Clone
+		/// </summary>
+		internal z0ZzZzgpk z0jdk()
+		{
+			return this.Clone();
+		}
+
+		/// <summary>
 		/// GetList (the entries)
 		/// </summary>
 		internal z0ZzZzqik z0kdk()

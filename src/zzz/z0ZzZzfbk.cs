@@ -13,6 +13,23 @@ namespace zzz
 		private bool state;
 		private z0ZzZzgpk dataFile;
 		private z0ZzZzbik attributes;
+
+		/// <summary>
+		/// The reading context of one HTML node: the node (its attributes), the document being filled,
+		/// the style in effect, and the parsed HTML document the node belongs to (the parent
+		/// context's when the node has none).
+		/// </summary>
+		public z0ZzZzfbk(z0ZzZzfbk parent, z0ZzZzbik node, XTextDocument document, z0ZzZzgpk style)
+		{
+			this.attributes = node;
+			this.document = document;
+			this.dataFile = style;
+			this.reader = node != null ? node.z0ddk() : null;
+			if (this.reader == null && parent != null)
+			{
+				this.reader = parent.reader;
+			}
+		}
 		/// <summary>
 		/// Lookups go straight to the attribute set. Several accessors here are pairs that return
 		/// the same field.

@@ -1,20 +1,15 @@
 using System;
 using System.Web.UI;
 
-using z0ZzZzkbj = zzz.z0ZzZzbbi;
-using z0ZzZzzbj = RenraNia.Common.Wrap<int, int>;
 using RenraNia.Writer.Dom;
 using RenraNia.Writer.Serialization;
 using RenraNia.Writer;
-using z0ZzZzjgj = RenraNia.Writer.SR;
 using System.Web.UI.WebControls;
 using RenraNia.Common;
 using RenraNia.Drawing;
 using RenraNia.Writer.Controls;
-using z0ZzZzggj = RenraNia.Writer.Dom.Document;
 using RenraNia.XMLPackageStructure;
 using RenraNia.Writer.Data;
-using z0ZzZzkjj = RenraNia.Common.DataConvert;
 using RenraNia.Editors;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Drawing.Design;
@@ -58,7 +53,7 @@ namespace zzz
         /// all-blank text returns null and leaves the cache unchanged.
         /// </summary>
         internal static XAttributeList z0ldk(string text, z0ZzZzaik attribute = null,
-            z0ZzZzimj<XAttribute> attributeCache = null)
+            z0ZzZzomj<string, string, XAttribute> attributeCache = null)
         {
             if (attribute != null && attribute.z0udk != null && attribute.z0udk is XAttributeList)
             {
@@ -145,7 +140,7 @@ namespace zzz
             }
             foreach (z0ZzZzaik attr in reader.z0ldk().z0gdk().z0xsk())
             {
-                string name = attr.z0hdk_jiejie20250110151206();
+                string name = attr.z0hdk_caldavel20250110151206();
                 if (name == zzz.z0ZzZzfgf.z0ksk)
                 {
                     string visibleText = attr.z0gdk();
@@ -250,7 +245,7 @@ namespace zzz
             for (int index = styleAttributes.z0kdk().z0isk() - 1; index >= 0; index--)
             {
                 z0ZzZzaik styleItem = styleAttributes.z0kdk()[index];
-                z0jdk(reader, element.Style, styleItem.z0hdk_jiejie20250110151206(), styleItem.z0gdk(), element);
+                z0jdk(reader, element.Style, styleItem.z0hdk_caldavel20250110151206(), styleItem.z0gdk(), element);
             }
         }
         #endregion

@@ -23,7 +23,7 @@ namespace zzz
 			// attribute repeats, the last value wins for plain properties.
 			foreach (z0ZzZzaik attribute in attributeReader.z0gdk().z0xsk())
 			{
-				string name = attribute.z0hdk_jiejie20250110151206();
+				string name = attribute.z0hdk_caldavel20250110151206();
 				if (name == z0ZzZzgdf.z0nsk)
 				{
 					string valueExpression = attribute.z0gdk();
@@ -322,7 +322,7 @@ namespace zzz
 				for (int index = styleAttributes.z0kdk().z0isk() - 1; index >= 0; index--)
 				{
 					z0ZzZzaik styleAttribute = styleAttributes.z0kdk()[index];
-					this.z0jdk(reader, element.Style, styleAttribute.z0hdk_jiejie20250110151206(), styleAttribute.z0gdk(), (RenraNia.Writer.Dom.XTextElement)element);
+					this.z0jdk(reader, element.Style, styleAttribute.z0hdk_caldavel20250110151206(), styleAttribute.z0gdk(), (RenraNia.Writer.Dom.XTextElement)element);
 				}
 			}
 			// This is assigned last, after the attributes and style have been applied.

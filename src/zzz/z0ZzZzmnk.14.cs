@@ -311,7 +311,7 @@ namespace zzz
             // skip empty values, so an empty attribute keeps the value the element already has.
             foreach (z0ZzZzaik att in node.z0gdk().z0xsk())
             {
-                String tag = att.z0hdk_jiejie20250110151206();
+                String tag = att.z0hdk_caldavel20250110151206();
                 switch (tag)
                 {
                     case z0ZzZzngf.z0ddk:

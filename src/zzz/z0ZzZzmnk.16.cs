@@ -51,7 +51,7 @@ namespace zzz
                 if (p1.IndexOf(' ') < 0)
                 {
                     z0ZzZzmok style = null;
-                    if (z0dsk.z0wdk().TryGetValue(z0ZzZzxhf.z0qdk + p1, out style))
+                    if (z0dsk.GetItemMap().TryGetValue(z0ZzZzxhf.z0qdk + p1, out style))
                     {
                         if (result != null)
                         {
@@ -97,7 +97,7 @@ namespace zzz
                             continue;
                         }
                         z0ZzZzmok itemStyle = null;
-                        if (z0dsk.z0wdk().TryGetValue(z0ZzZzxhf.z0qdk + item, out itemStyle))
+                        if (z0dsk.GetItemMap().TryGetValue(z0ZzZzxhf.z0qdk + item, out itemStyle))
                         {
                             result.z0zfk((z0ZzZzgpk)itemStyle, false);
                         }
@@ -291,7 +291,7 @@ namespace zzz
                 while (rkj.MoveNext())
                 {
                     z0ZzZzaik current = rkj.Current;
-                    string name = current.z0hdk_jiejie20250110151206();
+                    string name = current.z0hdk_caldavel20250110151206();
                     if (name == z0ZzZzcxg.z0ask)
                     {
                         this.z0jdk((XTextElement)p0, current.z0gdk());

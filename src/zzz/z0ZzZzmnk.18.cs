@@ -32,7 +32,7 @@ internal partial class z0ZzZzmnk : IDisposable
         var checkedValue = string.Empty;
         foreach (var attribute in node.z0gdk().z0xsk())
         {
-            var attributeName = attribute.z0hdk_jiejie20250110151206();
+            var attributeName = attribute.z0hdk_caldavel20250110151206();
             // The name is hashed once, and nested range tests narrow the hash down to one leaf.
             // Each leaf compares the full name as well, so two names that share a hash cannot be
             // mixed up. An attribute whose hash or name matches no leaf sets nothing and is

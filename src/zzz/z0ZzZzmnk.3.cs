@@ -33,7 +33,7 @@ namespace zzz
             z0ZzZzbik xtype = context.z0ldk();
             foreach (z0ZzZzaik att in xtype.z0gdk().z0xsk())
             {
-                string name = att.z0hdk_jiejie20250110151206();
+                string name = att.z0hdk_caldavel20250110151206();
                 switch (name)
                 {
                     case z0ZzZzmzg.z0jdk:

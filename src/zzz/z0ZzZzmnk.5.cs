@@ -62,15 +62,15 @@ namespace zzz
                     bool skip = false;
                     foreach (z0ZzZzaik attribute in node.z0gdk().z0xsk())
                     {
-                        if (attribute.z0hdk_jiejie20250110151206() == z0ZzZzyjf.z0wsk)
+                        if (attribute.z0hdk_caldavel20250110151206() == z0ZzZzyjf.z0wsk)
                         {
                             skip = true;
                         }
-                        else if (attribute.z0hdk_jiejie20250110151206() == z0ZzZzbzg.z0sak)
+                        else if (attribute.z0hdk_caldavel20250110151206() == z0ZzZzbzg.z0sak)
                         {
                             typeName = attribute.z0gdk();
                         }
-                        else if (attribute.z0hdk_jiejie20250110151206() == z0ZzZzezg.z0vak)
+                        else if (attribute.z0hdk_caldavel20250110151206() == z0ZzZzezg.z0vak)
                         {
                             classValue = attribute.z0gdk();
                         }

@@ -42,7 +42,7 @@ namespace zzz
             foreach (z0ZzZzaik item in reader.z0gdk().z0xsk())
             {
                 current = item;
-                string name = current.z0hdk_jiejie20250110151206();
+                string name = current.z0hdk_caldavel20250110151206();
                 switch (name)
                 {
                     case z0ZzZzuxg.z0wsk:
@@ -377,7 +377,7 @@ namespace zzz
                         {
                             z0ZzZzadj property = null;
                             bool found;
-                            found = properties.TryGetValue(current.z0hdk_jiejie20250110151206(), out property);
+                            found = properties.TryGetValue(current.z0hdk_caldavel20250110151206(), out property);
                             // Only names that exist in the map and pass this check are set.
                             // Anything else is silently ignored and not counted.
                             if (found == true && property.z0ddk())

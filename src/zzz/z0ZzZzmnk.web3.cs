@@ -1,0 +1,161 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Runtime.Serialization.Formatters.Binary;
+using RenraNia.Writer.Controls;
+using RenraNia.Writer.Dom;
+
+namespace zzz
+{
+    /// <summary>
+    /// The HTML reader's state: the document it fills, the parsed HTML it reads, and the caches its
+    /// pieces share while one document is read (Dispose clears them).
+    /// </summary>
+    internal partial class z0ZzZzmnk
+    {
+        /// <summary>
+        /// Starts a reader that fills document from the parsed HTML loader; options are the
+        /// control's options the client sent (null when there are none).
+        /// </summary>
+        public z0ZzZzmnk(XTextDocument document, z0ZzZzmik loader, WebWriterControlOptions options)
+        {
+            this.z0nsk = document;
+            this.z0dsk = loader;
+            this.options = options;
+            z0bsk = new List<int>();
+        }
+
+        /// <summary>The document the reader fills.</summary>
+        private XTextDocument z0nsk;
+
+        /// <summary>The parsed HTML being read; its item map holds the named styles.</summary>
+        private z0ZzZzmik z0dsk;
+
+        /// <summary>The control's options the client sent (null when there are none).</summary>
+        private WebWriterControlOptions options;
+
+        /// <summary>Names applied by the last style merge (MergeFrom's handled flags).</summary>
+        private bool[] z0osk = new bool[z0ZzZzgpk.ExtendedNames.Length + 1];
+
+        /// <summary>Style index of each distinct style, so each is looked up once.</summary>
+        private Dictionary<z0ZzZzgpk, int> z0ndk = new Dictionary<z0ZzZzgpk, int>();
+
+        /// <summary>Content style built from each distinct style.</summary>
+        private Dictionary<z0ZzZzgpk, DocumentContentStyle> z0ksk = new Dictionary<z0ZzZzgpk, DocumentContentStyle>();
+
+        /// <summary>Style parsed for each style text and class name key.</summary>
+        private Dictionary<string, z0ZzZzgpk> z0esk = new Dictionary<string, z0ZzZzgpk>();
+
+        /// <summary>Border and shading settings read from each style text.</summary>
+        private Dictionary<string, z0ZzZzbnk.z0dyk> z0hsk = new Dictionary<string, z0ZzZzbnk.z0dyk>();
+
+        /// <summary>Lengths parsed from each spacing text.</summary>
+        private Dictionary<string, float[]> z0odk = new Dictionary<string, float[]>();
+
+        /// <summary>Length parsed from each CSS length text.</summary>
+        private Dictionary<string, float> z0msk = new Dictionary<string, float>();
+
+        /// <summary>One shared instance of each distinct text.</summary>
+        private Dictionary<string, string> z0udk = new Dictionary<string, string>();
+
+        /// <summary>Font name resolved for each named font value.</summary>
+        private Dictionary<string, string> z0wsk = new Dictionary<string, string>();
+
+        /// <summary>Elements read, by id (made on first use).</summary>
+        internal Dictionary<string, XTextElement> z0lsk;
+
+        /// <summary>One XAttribute for each distinct name and value.</summary>
+        private z0ZzZzomj<string, string, XAttribute> z0zdk = new z0ZzZzomj<string, string, XAttribute>();
+
+        /// <summary>Number of style index requests.</summary>
+        private int z0gsk;
+
+        /// <summary>While set, no attribute lists are parsed.</summary>
+        private bool z0rsk;
+
+        /// <summary>The field table (z0ZzZztmk.z0kdk), read on first use.</summary>
+        private static DataTable z0idk;
+
+        /// <summary>The mapping table (z0ZzZztmk.z0jdk), read on first use.</summary>
+        private static DataTable z0ssk;
+
+        /// <summary>Set once a document style was read from its source style.</summary>
+        private static bool z0pdk;
+
+        /// <summary>Set while a subscript is read.</summary>
+        private static bool z0xdk;
+
+        /// <summary>Set while a superscript is read.</summary>
+        private static bool z0vdk;
+
+        /// <summary>Column indexes (from 'A') of the table columns read.</summary>
+        private static List<int> z0bsk;
+
+        /// <summary>Set by the engine around a read of posted documents.</summary>
+        internal static bool z0qsk;
+
+        /// <summary>Reads the object values written in binary form.</summary>
+        private static BinaryFormatter z0vsk;
+
+        /// <summary>The start of a colour function token.</summary>
+        private static string z0csk;
+
+        /// <summary>Style names a child looks up as named styles.</summary>
+        private static string[] z0bdk;
+
+        /// <summary>The extra name a table merges with.</summary>
+        private static string[] z0ask;
+
+        /// <summary>Black as ARGB.</summary>
+        private static int z0tsk;
+
+        /// <summary>Width, dash style and colour read from each border text.</summary>
+        private static Dictionary<string, object[]> z0fsk;
+
+        /// <summary>The prefix of long data values.</summary>
+        private static string z0cdk;
+
+        /// <summary>The separator searched in long data values.</summary>
+        private static string z0ysk;
+
+        /// <summary>Known colours by lower-case name.</summary>
+        private static Dictionary<string, Color> z0psk;
+
+        /// <summary>Installed font names by lower-case name.</summary>
+        private static Dictionary<string, string> z0usk;
+
+        /// <summary>
+        /// Splits a CSS value into its white-space separated parts; a part that starts with the
+        /// colour function (z0csk) runs to its ')' so the spaces inside stay in it. Null for null
+        /// or empty text.
+        /// </summary>
+        private static string[] z0adk(string text)
+        {
+            if (text == null || text.Length == 0)
+            {
+                return null;
+            }
+            List<string> parts = new List<string>();
+            text = text.Trim();
+            while (text.Length > 0)
+            {
+                int end;
+                if (text.StartsWith(z0csk, StringComparison.CurrentCultureIgnoreCase) && (end = text.IndexOf(')')) > 0)
+                {
+                    parts.Add(text.Substring(0, end + 1));
+                    text = text.Substring(end + 1).Trim();
+                    continue;
+                }
+                end = 0;
+                while (end < text.Length && char.IsWhiteSpace(text[end]) == false)
+                {
+                    end++;
+                }
+                parts.Add(text.Substring(0, end));
+                text = text.Substring(end).Trim();
+            }
+            return parts.ToArray();
+        }
+    }
+}
