@@ -497,6 +497,22 @@ namespace zzz
 		}
 
 		/// <summary>
+		/// GetValue
+		/// </summary>
+		internal string z0kdk(string name)
+		{
+			return this.GetValue(name);
+		}
+
+		/// <summary>
+		/// TryGetValue
+		/// </summary>
+		internal bool z0zfk(string name, out string value)
+		{
+			return this.TryGetValue(name, out value);
+		}
+
+		/// <summary>
 		/// SetValue
 		/// </summary>
 		internal void z0ldk(string name, string value)

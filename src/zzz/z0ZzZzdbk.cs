@@ -5,8 +5,8 @@ namespace zzz
 	internal class z0ZzZzdbk : XTextContainerElement
 	{
 		/// <summary>
-		/// Passes the given parent to z0jdk at construction and adds no behaviour of its own.
+		/// Takes the given parent (z0ldk) at construction and adds no behaviour of its own.
 		/// </summary>
-		public z0ZzZzdbk(XTextContainerElement parent){z0jdk(parent);}
+		public z0ZzZzdbk(XTextContainerElement parent){z0ldk(parent);}
 	}
 }

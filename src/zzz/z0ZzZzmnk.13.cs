@@ -94,7 +94,7 @@ namespace zzz
 						// A fresh binding replaces any previous one before the string is read into
 						// it.
 						element.z0zfk(new RenraNia.Writer.Data.XDataBinding());
-						((z0ZzZzjnj)element.ValueBinding).DCReadString(binding);
+						((RenraNia.Common.IVirtualObjectSerialize)element.ValueBinding).DCReadString(binding);
 					}
 				}
 				else if (name == z0ZzZzghf.z0fdk)
@@ -293,7 +293,7 @@ namespace zzz
 						// A new list replaces any earlier expressions before the string is read
 						// into it.
 						element.z0zfk(new RenraNia.Writer.Dom.PropertyExpressionInfoList());
-						((z0ZzZzjnj)element.z0edk()).DCReadString(expressions);
+						((RenraNia.Common.IVirtualObjectSerialize)element.z0edk()).DCReadString(expressions);
 					}
 				}
 				else if (name == z0ZzZzglf.z0fqk)

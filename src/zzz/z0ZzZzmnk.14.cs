@@ -370,7 +370,7 @@ namespace zzz
                             }
                         }
                         break;
-                    case z0ZzZzszg.z0csk:
+                    case string _ when tag == z0ZzZzszg.z0csk:
                         {
                             string cacheData = att.z0gdk();
                             if (cacheData != null && cacheData.Length > 0)
@@ -496,7 +496,7 @@ namespace zzz
                         element.LoadImageData(imageBytes);
                     else
                     {
-                        imageSrc = context.z0gdk().z0hdk(imageSrc);
+                        imageSrc = context.z0gdk().ResolvePath(imageSrc);
                         RenraNia.Drawing.XImageValue image
                             = this.z0hdk((RenraNia.Writer.Dom.XTextElement)element, imageSrc);
                         element.LoadImageBase64(image.ImageDataBase64String);

@@ -233,7 +233,7 @@ namespace zzz
             }
             if (p1.z0jdk(z0ZzZzolf.z0csk))
             {
-                this.z0jdk(p0, p1.z0ldk(z0ZzZzolf.z0csk));
+                z0jdk(p0, p1.z0ldk(z0ZzZzolf.z0csk));
             }
         }
 
@@ -294,7 +294,7 @@ namespace zzz
                     string name = current.z0hdk_caldavel20250110151206();
                     if (name == z0ZzZzcxg.z0ask)
                     {
-                        this.z0jdk((XTextElement)p0, current.z0gdk());
+                        z0jdk((XTextElement)p0, current.z0gdk());
                     }
                     else if (name == z0ZzZzklf.z0jak)
                     {
@@ -312,7 +312,7 @@ namespace zzz
                     }
                     else if (name == z0ZzZzolf.z0csk)
                     {
-                        this.z0jdk(p0, current.z0gdk());
+                        z0jdk(p0, current.z0gdk());
                     }
                 }
             }

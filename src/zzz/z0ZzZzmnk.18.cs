@@ -214,7 +214,7 @@ internal partial class z0ZzZzmnk : IDisposable
                                         // is read into it, so a repeated attribute keeps only the
                                         // last value.
                                         element.ValueBinding = new XDataBinding();
-                                        ((z0ZzZzjnj)element.ValueBinding).DCReadString(value);
+                                        ((RenraNia.Common.IVirtualObjectSerialize)element.ValueBinding).DCReadString(value);
                                     }
                                 }
                                 continue;
@@ -655,7 +655,7 @@ internal partial class z0ZzZzmnk : IDisposable
                                 // The new list has to be assigned first, because the next line
                                 // reads it back through z0edk() and fills it in place.
                                 element.z0zfk(new PropertyExpressionInfoList());
-                                ((z0ZzZzjnj)((XTextObjectElement)element).z0edk()).DCReadString(value);
+                                ((RenraNia.Common.IVirtualObjectSerialize)((XTextObjectElement)element).z0edk()).DCReadString(value);
                             }
                         }
                         continue;

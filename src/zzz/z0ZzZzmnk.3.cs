@@ -55,7 +55,7 @@ namespace zzz
                         if (expressionText != null && expressionText.Length > 0)
                         {
                             ((XTextObjectElement)element).z0zfk(new PropertyExpressionInfoList());
-                            ((z0ZzZzjnj)element.z0edk()).DCReadString(expressionText);
+                            ((RenraNia.Common.IVirtualObjectSerialize)element.z0edk()).DCReadString(expressionText);
                         }
                         break;
                     case z0ZzZzgjf.z0hsk:
@@ -66,7 +66,7 @@ namespace zzz
                             element.Name = elementName;
                         }
                         break;
-                    case z0ZzZzlzg.z0bdk:
+                    case string _ when name == z0ZzZzlzg.z0bdk:
                         string styleText;
                         styleText = att.z0gdk();
                         if (styleText != null && styleText.Length > 0)
@@ -132,7 +132,7 @@ namespace zzz
                             element.z0fdk(dataText);
                         }
                         break;
-                    case z0ZzZzkzg.z0kdk:
+                    case string _ when name == z0ZzZzkzg.z0kdk:
                         string styleName;
                         styleName = att.z0gdk();
                         if (styleName != null && styleName.Length > 0)
@@ -146,7 +146,7 @@ namespace zzz
                         if (bindingText != null && bindingText.Length > 0)
                         {
                             ((XTextLabelElementBase)element).z0zfk(new RenraNia.Writer.Data.XDataBinding());
-                            ((z0ZzZzjnj)element.ValueBinding).DCReadString(bindingText);
+                            ((RenraNia.Common.IVirtualObjectSerialize)element.ValueBinding).DCReadString(bindingText);
                         }
                         break;
                     case z0ZzZzrhf.z0wqk_jiejie20250110151206:
@@ -168,7 +168,7 @@ namespace zzz
                             element.z0kdk(valueText);
                         }
                         break;
-                    case z0ZzZzjzg.z0cdk:
+                    case string _ when name == z0ZzZzjzg.z0cdk:
                         string printVisibility;
                         printVisibility = att.z0gdk();
                         if (printVisibility != null && printVisibility.Length > 0)
@@ -307,7 +307,7 @@ namespace zzz
             }
             // Runs only after the loop, so it sees the element with every attribute already
             // applied.
-            this.z0jdk(
+            z0jdk(
                 context.z0ldk(),
                 (XTextElement)element);
         }
@@ -326,7 +326,7 @@ namespace zzz
             {
                 z0ZzZzmik containerType;
                 containerType = (z0ZzZzmik)typeInfo;
-                childType = containerType.z0gdk(z0ZzZzlkf.z0cak);
+                childType = containerType.FindElement(z0ZzZzlkf.z0cak);
                 // The null test must come first, because z0ddk is called on the child. A child
                 // whose value does not match z0ZzZzclf.z0usk falls back to the whole type.
                 useChild = childType != null && childType.z0ddk(z0ZzZzbzg.z0sak) == z0ZzZzclf.z0usk;

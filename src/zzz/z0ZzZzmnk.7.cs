@@ -84,7 +84,7 @@ namespace zzz
                             }
                         }
                         break;
-                    case z0ZzZzjzg.z0cdk:
+                    case string _ when name == z0ZzZzjzg.z0cdk:
                         {
                             string text = current.z0gdk();
                             if (text != null && text.Length > 0)
@@ -131,7 +131,7 @@ namespace zzz
                                 // cast throws InvalidCastException if the stored list is not of
                                 // the cast type.
                                 p0.z0zfk(new PropertyExpressionInfoList());
-                                ((z0ZzZzjnj)p0.z0edk()).DCReadString(text);
+                                ((RenraNia.Common.IVirtualObjectSerialize)p0.z0edk()).DCReadString(text);
                             }
                         }
                         break;
@@ -181,7 +181,7 @@ namespace zzz
                             }
                         }
                         break;
-                    case z0ZzZzlzg.z0bdk:
+                    case string _ when name == z0ZzZzlzg.z0bdk:
                         {
                             string text = current.z0gdk();
                             if (text != null && text.Length > 0 && text != z0ZzZzlgf.z0xdk)
@@ -210,7 +210,7 @@ namespace zzz
                             }
                         }
                         break;
-                    case z0ZzZzkzg.z0kdk:
+                    case string _ when name == z0ZzZzkzg.z0kdk:
                         {
                             string text = current.z0gdk();
                             if (text != null && text.Length > 0)
