@@ -182,7 +182,7 @@ namespace zzz
                     string valueTypeText = attr.z0gdk();
                     if (valueTypeText != null && valueTypeText.Length > 0)
                     {
-                        element.z0zfk(z0kdk<RenraNia.Writer.Dom.PageInfoValueType>(valueTypeText));
+                        element.ValueType = z0kdk<RenraNia.Writer.Dom.PageInfoValueType>(valueTypeText);
                         continue;
                     }
                 }

@@ -105,7 +105,7 @@ namespace zzz
 		/// Never throws: the z0aak marker, empty text, or text that fails to parse all give
 		/// default(T).
 		/// </summary>
-		private static T z0kdk<T>(string text) where T : Enum
+		private static T z0kdk<T>(string text) where T : struct, Enum
 		{
 			if(text == z0ZzZztkf.z0aak)
 			{

@@ -576,7 +576,7 @@ namespace zzz
                             // equal, so "x,y" gives two items, and duplicate parts are kept.
                             if (listItems != null && listItems.Contains(z0ZzZzcjf.z0vdk))
                             {
-                                field.z0zfk(new RenraNia.Writer.Dom.InputFieldSettings());
+                                field.FieldSettings = new RenraNia.Writer.Dom.InputFieldSettings();
                                 field.FieldSettings.z0zfk(1);
                                 field.FieldSettings.z0zfk(new RenraNia.Writer.Data.ListSourceInfo());
                                 RenraNia.Writer.Data.ListItemCollection items = new RenraNia.Writer.Data.ListItemCollection();

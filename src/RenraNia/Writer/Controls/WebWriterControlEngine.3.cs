@@ -133,8 +133,8 @@ namespace RenraNia.Writer.Controls
                     {
                         hiddenField.EnableFieldTextColor = true;
                         ((XTextFieldElementBase)hiddenField).z0ldk(Color.Transparent);
-                        ((XTextFieldElementBase)hiddenField).z0kdk(Color.Transparent);
-                        ((XTextFieldElementBase)hiddenField).z0jdk(Color.Transparent);
+                        ((XTextFieldElementBase)hiddenField).TextColor = Color.Transparent;
+                        ((XTextFieldElementBase)hiddenField).BorderColor = Color.Transparent;
                         // Reset to Visible after its colors are made transparent, so the field
                         // keeps its space and prints with invisible colors.
                         hiddenField.PrintVisibility = ElementVisibility.Visible;
@@ -245,7 +245,7 @@ namespace RenraNia.Writer.Controls
                         // nothing is added, and the two color branches below are not tried either.
                         if(fixEmptyInputFieldWhenPrint)
                         {
-                            XTextCharElement space = new XTextCharElement(' ' , (XTextContainerElement)field);
+                            XTextCharElement space = new XTextCharElement(' ' , (XTextContainerElement)field, doc, field.StyleIndex);
                             field.Elements.Add(space);
                             field.z0hsk = true;
                         }
@@ -263,7 +263,7 @@ namespace RenraNia.Writer.Controls
                         if(nearWhiteBorder)
                         {
                             ((XTextFieldElementBase)field).z0ldk(Color.FromArgb(254 , 254 , 254));
-                            ((XTextFieldElementBase)field).z0jdk(Color.White);
+                            ((XTextFieldElementBase)field).BorderColor = Color.White;
                         }
                     }
                 }

@@ -49,13 +49,13 @@ namespace RenraNia.Writer.Controls
                 if (host.UserAgent().IndexOf(z0ZzZzyzg.z0hsk, StringComparison.CurrentCultureIgnoreCase) > 0
                     || host.UserAgent().IndexOf(z0ZzZzhzg.z0bsk, StringComparison.CurrentCultureIgnoreCase) > 0)
                 {
-                    loader.z0ldk(true);
+                    loader.SetPrimaryOption(true);
                 }
             }
-            loader.z0zfk(baseUrl);
+            loader.SetBaseUrl(baseUrl);
 
             z0ZzZzmik.z0lsk = host != null;
-            loader.z0zfk(content, false);
+            loader.LoadXml(content, false);
             content = null;
             if (host != null)
             {
@@ -64,7 +64,7 @@ namespace RenraNia.Writer.Controls
             }
             z0ZzZzqik.z0ddk = false;
             RenraNia.Writer.Dom.XTextDocumentList docs = new RenraNia.Writer.Dom.XTextDocumentList();
-            string currentIndexText = loader.z0zfk().z0ddk(z0ZzZzzjf.z0vsk);
+            string currentIndexText = loader.GetContent().z0ddk(z0ZzZzzjf.z0vsk);
 
             if (!string.IsNullOrEmpty(currentIndexText))
             {
@@ -80,7 +80,7 @@ namespace RenraNia.Writer.Controls
             z0ZzZzbik documentHeaderNode = null;
             z0ZzZzbik documentFooterNode = null;
 
-            using (DCList<z0ZzZzbik>.z0rkj nodeEnumerator = loader.z0zfk().z0dz().z0vsk())
+            using (DCList<z0ZzZzbik>.z0rkj nodeEnumerator = loader.GetContent().z0dz().z0vsk())
             {
                 while (nodeEnumerator.MoveNext())
                 {
@@ -104,7 +104,7 @@ namespace RenraNia.Writer.Controls
                     }
                 }
             }
-            using (DCList<z0ZzZzbik>.z0rkj nodeEnumerator = loader.z0zfk().z0dz().z0vsk())
+            using (DCList<z0ZzZzbik>.z0rkj nodeEnumerator = loader.GetContent().z0dz().z0vsk())
             {
                 while (nodeEnumerator.MoveNext())
                 {
@@ -421,7 +421,7 @@ namespace RenraNia.Writer.Controls
                 z0ZzZzvbk.z0zfk(loadedDocument.z0ai(), true);
                 if (z0isk != null && z0isk.PreviewUseAdvancedLayout == true)
                 {
-                    z0zfk(loadedDocument);
+                    z0zfk(loadedDocument, z0isk);
                 }
             }
 
