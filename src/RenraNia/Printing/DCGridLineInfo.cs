@@ -247,6 +247,45 @@ namespace RenraNia.Printing
 		}
 
 		/// <summary>
+		/// 读取DCWriteString写出的“名称:值;”文本；未出现或无法识别的设置保持原值
+		/// </summary>
+		public void DCReadString(string text)
+		{
+			if (string.IsNullOrEmpty(text))
+			{
+				return;
+			}
+			System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.InvariantCulture;
+			foreach (string part in text.Split(';'))
+			{
+				int index = part.IndexOf(':');
+				if (index <= 0)
+				{
+					continue;
+				}
+				string name = part.Substring(0, index).Trim();
+				string value = part.Substring(index + 1).Trim();
+				bool b;
+				float f;
+				int i;
+				switch (name)
+				{
+					case "Enable": if (bool.TryParse(value, out b)) this.bolEnable = b; break;
+					case "AlignToGridLine": if (bool.TryParse(value, out b)) this.bolAlignToGridLine = b; break;
+					case "Color": this.myColor = ContentStyle.StringToColor(value, this.myColor); break;
+					case "LineWidth": if (float.TryParse(value, System.Globalization.NumberStyles.Float, culture, out f)) this.fLineWidth = f; break;
+					case "GridNumInOnePage": if (int.TryParse(value, out i)) this.intGridNumInOnePage = i; break;
+					case "GridSpanInCM": if (float.TryParse(value, System.Globalization.NumberStyles.Float, culture, out f)) this.fGridSpanInCM = f; break;
+					case "LineStyle":
+						DashStyle style;
+						if (Enum.TryParse(value, out style)) this.intLineStyle = style;
+						break;
+					case "Printable": if (bool.TryParse(value, out b)) this.bolPrintable = b; break;
+				}
+			}
+		}
+
+		/// <summary>
 		/// 是否所有设置都是默认值（这样的设置不必保留）
 		/// </summary>
 		public bool z0gdk()

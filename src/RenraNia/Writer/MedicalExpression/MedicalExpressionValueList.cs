@@ -49,6 +49,26 @@ namespace RenraNia.Writer.MedicalExpression
         }
 
         /// <summary>
+        /// 读取DCWriteString写出的“名称=数值”逗号分隔文本，替换原有的项目；没有“=”的部分被忽略
+        /// </summary>
+        public void DCReadString(string text)
+        {
+            this.Clear();
+            if (string.IsNullOrEmpty(text))
+            {
+                return;
+            }
+            foreach (string part in text.Split(','))
+            {
+                int index = part.IndexOf('=');
+                if (index > 0)
+                {
+                    AddItem(part.Substring(0, index), part.Substring(index + 1));
+                }
+            }
+        }
+
+        /// <summary>
         /// 将文本形式以UTF-8编码写入流
         /// </summary>
         public void SaveToStream(Stream stream)
