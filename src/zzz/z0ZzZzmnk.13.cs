@@ -23,7 +23,7 @@ namespace zzz
 			// attribute repeats, the last value wins for plain properties.
 			foreach (z0ZzZzaik attribute in attributeReader.z0gdk().z0xsk())
 			{
-				string name = attribute.z0hdk_jiejie20250110151206();
+				string name = attribute.z0hdk_caldavel20250110151206();
 				if (name == z0ZzZzgdf.z0nsk)
 				{
 					string valueExpression = attribute.z0gdk();
@@ -94,7 +94,7 @@ namespace zzz
 						// A fresh binding replaces any previous one before the string is read into
 						// it.
 						element.z0zfk(new RenraNia.Writer.Data.XDataBinding());
-						((z0ZzZzjnj)element.ValueBinding).DCReadString(binding);
+						((RenraNia.Common.IVirtualObjectSerialize)element.ValueBinding).DCReadString(binding);
 					}
 				}
 				else if (name == z0ZzZzghf.z0fdk)
@@ -293,7 +293,7 @@ namespace zzz
 						// A new list replaces any earlier expressions before the string is read
 						// into it.
 						element.z0zfk(new RenraNia.Writer.Dom.PropertyExpressionInfoList());
-						((z0ZzZzjnj)element.z0edk()).DCReadString(expressions);
+						((RenraNia.Common.IVirtualObjectSerialize)element.z0edk()).DCReadString(expressions);
 					}
 				}
 				else if (name == z0ZzZzglf.z0fqk)
@@ -322,7 +322,7 @@ namespace zzz
 				for (int index = styleAttributes.z0kdk().z0isk() - 1; index >= 0; index--)
 				{
 					z0ZzZzaik styleAttribute = styleAttributes.z0kdk()[index];
-					this.z0jdk(reader, element.Style, styleAttribute.z0hdk_jiejie20250110151206(), styleAttribute.z0gdk(), (RenraNia.Writer.Dom.XTextElement)element);
+					this.z0jdk(reader, element.Style, styleAttribute.z0hdk_caldavel20250110151206(), styleAttribute.z0gdk(), (RenraNia.Writer.Dom.XTextElement)element);
 				}
 			}
 			// This is assigned last, after the attributes and style have been applied.

@@ -62,15 +62,15 @@ namespace zzz
                     bool skip = false;
                     foreach (z0ZzZzaik attribute in node.z0gdk().z0xsk())
                     {
-                        if (attribute.z0hdk_jiejie20250110151206() == z0ZzZzyjf.z0wsk)
+                        if (attribute.z0hdk_caldavel20250110151206() == z0ZzZzyjf.z0wsk)
                         {
                             skip = true;
                         }
-                        else if (attribute.z0hdk_jiejie20250110151206() == z0ZzZzbzg.z0sak)
+                        else if (attribute.z0hdk_caldavel20250110151206() == z0ZzZzbzg.z0sak)
                         {
                             typeName = attribute.z0gdk();
                         }
-                        else if (attribute.z0hdk_jiejie20250110151206() == z0ZzZzezg.z0vak)
+                        else if (attribute.z0hdk_caldavel20250110151206() == z0ZzZzezg.z0vak)
                         {
                             classValue = attribute.z0gdk();
                         }
@@ -576,7 +576,7 @@ namespace zzz
                             // equal, so "x,y" gives two items, and duplicate parts are kept.
                             if (listItems != null && listItems.Contains(z0ZzZzcjf.z0vdk))
                             {
-                                field.z0zfk(new RenraNia.Writer.Dom.InputFieldSettings());
+                                field.FieldSettings = new RenraNia.Writer.Dom.InputFieldSettings();
                                 field.FieldSettings.z0zfk(1);
                                 field.FieldSettings.z0zfk(new RenraNia.Writer.Data.ListSourceInfo());
                                 RenraNia.Writer.Data.ListItemCollection items = new RenraNia.Writer.Data.ListItemCollection();

@@ -42,7 +42,7 @@ namespace zzz
             foreach (z0ZzZzaik item in reader.z0gdk().z0xsk())
             {
                 current = item;
-                string name = current.z0hdk_jiejie20250110151206();
+                string name = current.z0hdk_caldavel20250110151206();
                 switch (name)
                 {
                     case z0ZzZzuxg.z0wsk:
@@ -84,7 +84,7 @@ namespace zzz
                             }
                         }
                         break;
-                    case z0ZzZzjzg.z0cdk:
+                    case string _ when name == z0ZzZzjzg.z0cdk:
                         {
                             string text = current.z0gdk();
                             if (text != null && text.Length > 0)
@@ -131,7 +131,7 @@ namespace zzz
                                 // cast throws InvalidCastException if the stored list is not of
                                 // the cast type.
                                 p0.z0zfk(new PropertyExpressionInfoList());
-                                ((z0ZzZzjnj)p0.z0edk()).DCReadString(text);
+                                ((RenraNia.Common.IVirtualObjectSerialize)p0.z0edk()).DCReadString(text);
                             }
                         }
                         break;
@@ -181,7 +181,7 @@ namespace zzz
                             }
                         }
                         break;
-                    case z0ZzZzlzg.z0bdk:
+                    case string _ when name == z0ZzZzlzg.z0bdk:
                         {
                             string text = current.z0gdk();
                             if (text != null && text.Length > 0 && text != z0ZzZzlgf.z0xdk)
@@ -210,7 +210,7 @@ namespace zzz
                             }
                         }
                         break;
-                    case z0ZzZzkzg.z0kdk:
+                    case string _ when name == z0ZzZzkzg.z0kdk:
                         {
                             string text = current.z0gdk();
                             if (text != null && text.Length > 0)
@@ -377,7 +377,7 @@ namespace zzz
                         {
                             z0ZzZzadj property = null;
                             bool found;
-                            found = properties.TryGetValue(current.z0hdk_jiejie20250110151206(), out property);
+                            found = properties.TryGetValue(current.z0hdk_caldavel20250110151206(), out property);
                             // Only names that exist in the map and pass this check are set.
                             // Anything else is silently ignored and not counted.
                             if (found == true && property.z0ddk())
