@@ -32,7 +32,7 @@ internal partial class z0ZzZzmnk : IDisposable
         var checkedValue = string.Empty;
         foreach (var attribute in node.z0gdk().z0xsk())
         {
-            var attributeName = attribute.z0hdk_jiejie20250110151206();
+            var attributeName = attribute.z0hdk_caldavel20250110151206();
             // The name is hashed once, and nested range tests narrow the hash down to one leaf.
             // Each leaf compares the full name as well, so two names that share a hash cannot be
             // mixed up. An attribute whose hash or name matches no leaf sets nothing and is
@@ -214,7 +214,7 @@ internal partial class z0ZzZzmnk : IDisposable
                                         // is read into it, so a repeated attribute keeps only the
                                         // last value.
                                         element.ValueBinding = new XDataBinding();
-                                        ((z0ZzZzjnj)element.ValueBinding).DCReadString(value);
+                                        ((RenraNia.Common.IVirtualObjectSerialize)element.ValueBinding).DCReadString(value);
                                     }
                                 }
                                 continue;
@@ -655,7 +655,7 @@ internal partial class z0ZzZzmnk : IDisposable
                                 // The new list has to be assigned first, because the next line
                                 // reads it back through z0edk() and fills it in place.
                                 element.z0zfk(new PropertyExpressionInfoList());
-                                ((z0ZzZzjnj)((XTextObjectElement)element).z0edk()).DCReadString(value);
+                                ((RenraNia.Common.IVirtualObjectSerialize)((XTextObjectElement)element).z0edk()).DCReadString(value);
                             }
                         }
                         continue;
