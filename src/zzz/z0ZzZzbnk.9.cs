@@ -687,7 +687,7 @@ namespace zzz
                         base.z0jdk(z0ZzZzkzg.z0kdk, element.JavaScriptForDoubleClick);
                         base.z0jdk(z0ZzZzbff.z0adk, element.z0cdk());
                         base.z0jdk(z0ZzZzigf.z0zdk, element.LimitedInputChars);
-                        if (element.z0jdk() != null) { this.z0hdk(z0ZzZzfhf.z0rsk, ((RenraNia.Common.IVirtualObjectSerialize)element.z0jdk()).DCWriteString()); }
+                        if (element.LinkListBinding != null) { this.z0hdk(z0ZzZzfhf.z0rsk, ((RenraNia.Common.IVirtualObjectSerialize)element.LinkListBinding).DCWriteString()); }
                         if (element.MaxInputLength != 0) this.z0jdk(z0ZzZzmzg.z0zdk, element.MaxInputLength);
                         if ((int)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0udk() != 1) this.z0hdk(z0ZzZztlf.z0lqk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0dyj), (object)(RenraNia.Writer.MoveFocusHotKeys)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0udk()));
                         base.z0jdk(z0ZzZzgjf.z0hsk, element.z0fsk());

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Text;
 using RenraNia.Common;
 using RenraNia.Writer.Expression;
 
@@ -11,7 +12,7 @@ namespace RenraNia.Writer.Data
     [Serializable]
     [System.Runtime.InteropServices.ComVisible(false)]
     [DCPublishAPI]
-    public class LinkListBindingInfo
+    public class LinkListBindingInfo : IVirtualObjectSerialize
     {
         /// <summary>
         /// 初始化对象
@@ -109,6 +110,100 @@ namespace RenraNia.Writer.Data
         {
             get { return _UserFlag; }
             set { _UserFlag = value; }
+        }
+
+        /// <summary>
+        /// The binding as "name:value;" pairs (values URI-escaped); values equal to their default
+        /// are left out.
+        /// </summary>
+        public string DCWriteString()
+        {
+            StringBuilder text = new StringBuilder();
+            if (_ProviderName != null)
+            {
+                Append(text, "ProviderName", _ProviderName);
+            }
+            if (_IsRoot != false)
+            {
+                Append(text, "IsRoot", "true");
+            }
+            if (_NextTarget != EventExpressionTarget.NextElement)
+            {
+                Append(text, "NextTarget", _NextTarget.ToString());
+            }
+            if (_NextTargetID != null)
+            {
+                Append(text, "NextTargetID", _NextTargetID);
+            }
+            if (_AutoSetFirstItems != false)
+            {
+                Append(text, "AutoSetFirstItems", "true");
+            }
+            if (_AutoUpdateTargetElement != true)
+            {
+                Append(text, "AutoUpdateTargetElement", "false");
+            }
+            if (_UserFlag != null)
+            {
+                Append(text, "UserFlag", _UserFlag);
+            }
+            return text.ToString();
+        }
+
+        /// <summary>
+        /// Reads a binding written by DCWriteString; names it does not know are passed over.
+        /// </summary>
+        public void DCReadString(string text)
+        {
+            if (string.IsNullOrEmpty(text))
+            {
+                return;
+            }
+            foreach (string item in text.Split(';'))
+            {
+                int index = item.IndexOf(':');
+                if (index <= 0)
+                {
+                    continue;
+                }
+                string name = item.Substring(0, index).Trim();
+                string value = Uri.UnescapeDataString(item.Substring(index + 1));
+                switch (name)
+                {
+                    case "ProviderName":
+                        _ProviderName = value;
+                        break;
+                    case "IsRoot":
+                        _IsRoot = value == "true" || value == "True";
+                        break;
+                    case "NextTarget":
+                        _NextTarget = (EventExpressionTarget)Enum.Parse(typeof(EventExpressionTarget), value);
+                        break;
+                    case "NextTargetID":
+                        _NextTargetID = value;
+                        break;
+                    case "AutoSetFirstItems":
+                        _AutoSetFirstItems = value == "true" || value == "True";
+                        break;
+                    case "AutoUpdateTargetElement":
+                        _AutoUpdateTargetElement = value == "true" || value == "True";
+                        break;
+                    case "UserFlag":
+                        _UserFlag = value;
+                        break;
+                }
+            }
+        }
+
+        private static void Append(StringBuilder text, string name, string value)
+        {
+            if (text.Length > 0)
+            {
+                text.Append(';');
+            }
+            text.Append(name);
+            text.Append(':');
+            text.Append(Uri.EscapeDataString(value));
         }
     }
 }
