@@ -351,10 +351,10 @@ namespace zzz
                 {
                     this.z0hdk(z0ZzZzulf.z0psk, ((RenraNia.Common.IVirtualObjectSerialize)element.z0edk()).DCWriteString());
                 }
-                if (objElement.z0ldk() != null && objElement.z0ldk().Length > 0)
+                if (element.z0ldk() != null && element.z0ldk().Length > 0)
                 {
                     // The same key is written under two attribute names.
-                    string key = objElement.z0ldk();
+                    string key = element.z0ldk();
                     this.z0hdk(z0ZzZzwkf.z0kdk, key);
                     this.z0hdk(z0ZzZzjdf.z0qsk, key);
                 }
