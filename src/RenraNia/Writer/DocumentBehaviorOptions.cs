@@ -952,6 +952,13 @@ namespace RenraNia.Writer
         internal bool z0vdk() { return this._EnableScript; }
 
         /// <summary>
+        /// Whether page number fields use the absolute page number (an option kept for the web
+        /// server's save command, which turns it off).
+        /// </summary>
+        [DefaultValue(false)]
+        public bool UseAbsolutePageNumberField { get; set; }
+
+        /// <summary>
         /// Whether the document's scripts run (EnableScript).
         /// </summary>
         public bool IsScriptEnabled() { return this._EnableScript; }

@@ -736,6 +736,16 @@ namespace RenraNia.Writer.Dom
         #region web server commands
 
         /// <summary>
+        /// The width of the page's body (the paper width without the side margins, landscape
+        /// taken into account), in document units: what relative widths of imported content
+        /// refer to.
+        /// </summary>
+        internal float z0rqk()
+        {
+            return this.PageSettings.ViewClientWidth;
+        }
+
+        /// <summary>
         /// Takes the options given (ApplyOptions: a copy of them).
         /// </summary>
         public void ImportOptions(DocumentOptions options)
