@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Runtime.Serialization.Formatters.Binary;
+using RenraNia.Drawing;
 using RenraNia.Writer.Controls;
 using RenraNia.Writer.Dom;
 
@@ -124,6 +125,127 @@ namespace zzz
 
         /// <summary>Installed font names by lower-case name.</summary>
         private static Dictionary<string, string> z0usk;
+
+        /// <summary>
+        /// Applies one CSS declaration (name, value) of the HTML to the content style, under the
+        /// names and values the HTML writer writes them: font family and size, bold, italic,
+        /// underline / line-through, text and background colour, text alignment, spacing before
+        /// and after, left and first-line indent, page breaks and direction. Lengths are read in the
+        /// document's unit (font sizes in points). Other names, and values that do not parse,
+        /// leave the style as it is.
+        /// </summary>
+        private void z0jdk(z0ZzZzfbk context, DocumentContentStyle style, string name, string value, XTextElement element)
+        {
+            if (style == null || string.IsNullOrEmpty(name) || value == null)
+            {
+                return;
+            }
+            value = value.Trim();
+            float length;
+            Color color;
+            if (name == z0ZzZzzff.z0bdk)
+            {
+                string fontName = this.z0qdk(value);
+                if (!string.IsNullOrEmpty(fontName))
+                {
+                    style.FontName = fontName;
+                }
+            }
+            else if (name == z0ZzZzzjf.z0esk)
+            {
+                double size = RenraNia.Drawing.GraphicsUnitConvert.ParseCSSLength(value, GraphicsUnit.Point, -1);
+                if (size > 0)
+                {
+                    style.FontSize = (float)size;
+                }
+            }
+            else if (name == z0ZzZzbjf.z0rak)
+            {
+                style.Bold = value == z0ZzZzrzg.z0lak;
+            }
+            else if (name == z0ZzZzjzg.z0csk)
+            {
+                style.Italic = value == z0ZzZzqlf.z0rsk;
+            }
+            else if (name == z0ZzZzsff.z0ndk)
+            {
+                style.Underline = value == z0ZzZzrff.z0yak;
+                style.Strikeout = value == z0ZzZzexg.z0vdk;
+            }
+            else if (name == z0ZzZzklf.z0pdk)
+            {
+                if (z0jdk(value, out color))
+                {
+                    style.Color = color;
+                }
+            }
+            else if (name == z0ZzZzngf.z0ndk)
+            {
+                if (z0jdk(value, out color))
+                {
+                    style.BackgroundColor = color;
+                }
+            }
+            else if (name == z0ZzZzbkf.z0gdk)
+            {
+                if (value == z0ZzZzalf.z0odk)
+                {
+                    style.Align = DocumentContentAlignment.Left;
+                }
+                else if (value == z0ZzZzplf.z0gdk)
+                {
+                    style.Align = DocumentContentAlignment.Center;
+                }
+                else if (value == z0ZzZzakf.z0vdk)
+                {
+                    style.Align = DocumentContentAlignment.Right;
+                }
+                else if (value == z0ZzZzixg.z0gqk)
+                {
+                    style.Align = DocumentContentAlignment.Justify;
+                }
+            }
+            else if (name == z0ZzZzzzg.z0qqk)
+            {
+                if (this.z0jdk(context, value, out length))
+                {
+                    style.SpacingBeforeParagraph = length;
+                }
+            }
+            else if (name == z0ZzZzglf.z0kqk)
+            {
+                if (this.z0jdk(context, value, out length))
+                {
+                    style.SpacingAfterParagraph = length;
+                }
+            }
+            else if (name == z0ZzZzuhf.z0gdk)
+            {
+                if (this.z0jdk(context, value, out length))
+                {
+                    style.LeftIndent = length;
+                }
+            }
+            else if (name == z0ZzZzvzg.z0bsk)
+            {
+                if (this.z0jdk(context, value, out length))
+                {
+                    style.FirstLineIndent = length;
+                }
+            }
+            else if (name == z0ZzZzuxg.z0odk)
+            {
+                style.PageBreakAfter = value == z0ZzZznkf.z0jak;
+            }
+            else if (name == z0ZzZzezg.z0esk)
+            {
+                style.PageBreakBefore = value == z0ZzZznkf.z0jak;
+            }
+            else if (name == z0ZzZzolf.z0wdk)
+            {
+                style.RightToLeft = value == z0ZzZzblf.z0qdk;
+            }
+        }
 
         /// <summary>
         /// Splits a CSS value into its white-space separated parts; a part that starts with the
