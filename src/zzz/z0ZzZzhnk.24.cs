@@ -879,9 +879,7 @@ namespace zzz
                         }
                         else
                         {
-                            // The int cast selects the int overload of z0ldk, keeping this value
-                            // apart from the bool and string calls to the same name.
-                            xTextPartitionImageElement.z0ldk((int) z0vdk(reader.ReadElementString()));
+                            ((RenraNia.Writer.Dom.XTextObjectElement)xTextPartitionImageElement).ZOrderStyle = z0vdk(reader.ReadElementString());
                         }
                     }
                     else if (elementName == z0llh)
@@ -1056,10 +1054,7 @@ namespace zzz
                         }
                         else
                         {
-                            // This int goes to the int overload of z0zfk, while the bool above
-                            // goes to the bool overload. Swapping the converters would swap the
-                            // targets.
-                            xTextPartitionImageElement.z0zfk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+                            xTextPartitionImageElement.UserFlags = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
                     else if (elementName == z0kxj)

@@ -718,8 +718,8 @@ namespace RenraNia.Writer.Dom
         private bool _z0unj = true;
         /// <summary>
         /// True/false value the serializers keep under the attribute key z0unj, true by default
-        /// (the writers write it only when it is false); the XML serializer reads it under this
-        /// name
+        /// (the writers write it only when it is false); the storage writers read it under this
+        /// name. The object's z-order is ZOrderStyle, not this.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public bool z0adk()
@@ -728,7 +728,7 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// The same value as z0adk(), under the name the storage writers read it (an element's own
+        /// The same value as z0adk(), under the name the XML writer reads it (an element's own
         /// z0ydk is its class name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
