@@ -206,7 +206,7 @@ namespace zzz
                             {
                                 // The cast throws InvalidCastException if the lookup returns an
                                 // object that is not a DCEmitDataSource.
-                                p0.z0zfk((DCEmitDataSource)this.z0ddk(text));
+                                p0.z0zfk((DCEmitDataSource)z0ddk(text));
                             }
                         }
                         break;

@@ -141,7 +141,7 @@ namespace zzz
         /// Null, empty or the sentinel text return defValue without parsing. Any parse exception
         /// also falls back to defValue instead of propagating.
         /// </summary>
-        internal static T z0zfk<T>(string value, T defValue) where T : System.Enum { if (value == null || value.Length == 0 || value == z0ZzZztkf.z0aak) { return defValue; } else { try { return z0ZzZzgpj<T>.z0zfk(value); } catch (System.Exception) { return defValue; } } }
+        internal static T z0zfk<T>(string value, T defValue) where T : struct, System.Enum { if (value == null || value.Length == 0 || value == z0ZzZztkf.z0aak) { return defValue; } else { try { return z0ZzZzgpj<T>.z0zfk(value); } catch (System.Exception) { return defValue; } } }
 
         private static void z0jdk (
             XTextContainerElement ele,

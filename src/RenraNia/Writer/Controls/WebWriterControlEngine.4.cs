@@ -291,6 +291,9 @@ namespace RenraNia.Writer.Controls
             
             // The raw text is kept before any header stripping or decoding.
             LastRequestText = text;
+            string requestUri = host.AbsoluteUri;
+            int queryIndex = requestUri == null ? -1 : requestUri.IndexOf('?');
+            LastRequestQueryString = queryIndex >= 0 ? requestUri.Substring(queryIndex + 1) : string.Empty;
             if (text == null || text.Length == 0)
             {
                 return null;
