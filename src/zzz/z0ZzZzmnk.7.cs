@@ -338,7 +338,7 @@ namespace zzz
         public static int z0jdk(z0ZzZzbik p0, object p1)
         {
             int count = 0;
-            Dictionary<string, z0ZzZzadj> properties = null;
+            Dictionary<string, CachedPropertyInfo> properties = null;
 
             if (p1 == null)
             {
@@ -347,7 +347,7 @@ namespace zzz
             count = 0;
             // This map is keyed by attribute name and built for the object's runtime type, so
             // subclass properties are matched too.
-            properties = z0ZzZzadj.z0ldk(p1.GetType());
+            properties = CachedPropertyInfo.GetProperties(p1.GetType());
             // The enumerator is disposed in the finally block even if a property setter throws.
             RenraNia.Common.DCList<z0ZzZzaik>.z0rkj enumerator = p0.z0gdk().z0vsk();
             try
@@ -375,7 +375,7 @@ namespace zzz
                         }
                         if (skip == false)
                         {
-                            z0ZzZzadj property = null;
+                            CachedPropertyInfo property = null;
                             bool found;
                             found = properties.TryGetValue(current.z0hdk_caldavel20250110151206(), out property);
                             // Only names that exist in the map and pass this check are set.
