@@ -189,7 +189,7 @@ namespace RenraNia.Writer.Controls
                         }
                         z0ZzZzfbk dataReadProvider = new z0ZzZzfbk(null, loopNode, document, new z0ZzZzgpk());
 
-                        document.z0rik = z0zfk;
+                        document.z0rik = OnReadFileContent;
 
                         RenraNia.Writer.Dom.XTextDocument cacheDocument = null;
                         if (trackRevisions)
