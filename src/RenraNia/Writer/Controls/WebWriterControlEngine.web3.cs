@@ -69,6 +69,14 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
+        /// 控件的标志图片。图片数据是不在代码中的资源，以一个空白（透明）的单像素图片代替
+        /// </summary>
+        private System.Drawing.Image GetLogoImage()
+        {
+            return new System.Drawing.Bitmap(1, 1);
+        }
+
+        /// <summary>
         /// 页面回发时文档绑定的数据源
         /// </summary>
         public object DataSource { get; set; }
