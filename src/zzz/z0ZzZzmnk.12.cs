@@ -50,7 +50,7 @@ namespace zzz
 				// Cached styles are cloned so the changes below leave the cached copy untouched.
 				style =(DocumentContentStyle) style.Clone() ;
 			}
-			if( style.z0ksk().ToArgb() == z0tsk )
+			if( style.Color.ToArgb() == z0tsk )
 			{
 				style.z0bak() ;
 			}
@@ -94,7 +94,7 @@ namespace zzz
 					{
 						// Parsing ignores case; unknown text throws and is swallowed, leaving the
 						// protect setting as it was.
-						style.z0kdk( (ContentProtectType)Enum.Parse( z0ZzZzsxg.z0zfk(typeof(ContentProtectType) ) , protectText , true ) );
+						style.ContentProtectType = (ContentProtectType)Enum.Parse( typeof(ContentProtectType) , protectText , true );
 					}
 					catch(Exception )
 					{

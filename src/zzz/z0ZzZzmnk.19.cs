@@ -38,12 +38,12 @@ namespace zzz
 		{
             public bool Equals(DocumentContentStyle x, DocumentContentStyle y)
 			{
-                return ((ContentStyle)x).z0kdk((ContentStyle)y);
+                return x.EqualsValue(y);
 			}
 
             public int GetHashCode(DocumentContentStyle obj)
 			{
-                return ((XDependencyObject)obj).z0jdk();
+                return obj.GetValueHashCode();
 			}
 		}
 

@@ -12,8 +12,8 @@ namespace RenraNia.Writer.Controls
         /// 将选项对象中带有DefaultValue特性的可读写属性设置为默认值
         /// </summary>
         /// <param name="options">选项对象，为null时不做任何操作</param>
-        /// <param name="overwrite">true时覆盖所有这样的属性；false时只设置值为null的属性</param>
-        internal static void ApplyDefaultValues(object options, bool overwrite)
+        /// <param name="unsetOnly">true时只设置值为null（未设置）的属性，宿主设置过的值保持不变；false时覆盖所有这样的属性</param>
+        internal static void ApplyDefaultValues(object options, bool unsetOnly)
         {
             if (options == null)
             {
@@ -39,7 +39,7 @@ namespace RenraNia.Writer.Controls
                 {
                     continue;
                 }
-                if (overwrite || p.GetValue(options, null) == null)
+                if (unsetOnly == false || p.GetValue(options, null) == null)
                 {
                     p.SetValue(options, value, null);
                 }
