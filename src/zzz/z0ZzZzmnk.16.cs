@@ -214,12 +214,12 @@ namespace zzz
             // The chart style objects are rebuilt on each call, so earlier settings are discarded
             // and labels start hidden.
             p0.PieDocumentStyle = new RenraNia.Chart.PieDocumentStyle();
-            p0.z0kdk().LabelStyle = new RenraNia.Chart.PieLabelStyle();
-            p0.z0kdk().z0kdk().Visible = false;
-            p0.z0kdk().LegendStyle = new RenraNia.Chart.ChartLegendStyle();
+            p0.PieDocumentStyle.LabelStyle = new RenraNia.Chart.PieLabelStyle();
+            p0.PieDocumentStyle.LabelStyle.Visible = false;
+            p0.PieDocumentStyle.LegendStyle = new RenraNia.Chart.ChartLegendStyle();
             if (p1.z0jdk(z0ZzZzilf.z0hak))
             {
-                p0.z0kdk().z0zfk().Visible = z0jdk(p1.z0ldk(z0ZzZzilf.z0hak), true);
+                p0.PieDocumentStyle.LegendStyle.Visible = z0jdk(p1.z0ldk(z0ZzZzilf.z0hak), true);
             }
             if (p1.z0jdk(z0ZzZzldf.z0hak))
             {
@@ -228,7 +228,7 @@ namespace zzz
                 // Thickness changes only when the text parses as an integer.
                 if (int.TryParse(thicknessText, out thickness))
                 {
-                    p0.z0kdk().Thickness = thickness;
+                    p0.PieDocumentStyle.Thickness = thickness;
                 }
             }
             if (p1.z0jdk(z0ZzZzolf.z0csk))
