@@ -69,6 +69,70 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        private Bitmap _BmpCheckBoxChecked = null;
+        /// <summary>
+        /// 选中的复选框图片；未设置时为空引用
+        /// </summary>
+        public Bitmap BmpCheckBoxChecked
+        {
+            get
+            {
+                return this._BmpCheckBoxChecked;
+            }
+            set
+            {
+                this._BmpCheckBoxChecked = value;
+            }
+        }
+
+        private Bitmap _BmpCheckBoxUnchecked = null;
+        /// <summary>
+        /// 未选中的复选框图片；未设置时为空引用
+        /// </summary>
+        public Bitmap BmpCheckBoxUnchecked
+        {
+            get
+            {
+                return this._BmpCheckBoxUnchecked;
+            }
+            set
+            {
+                this._BmpCheckBoxUnchecked = value;
+            }
+        }
+
+        private Bitmap _BmpRadioBoxChecked = null;
+        /// <summary>
+        /// 选中的单选框图片；未设置时为空引用
+        /// </summary>
+        public Bitmap BmpRadioBoxChecked
+        {
+            get
+            {
+                return this._BmpRadioBoxChecked;
+            }
+            set
+            {
+                this._BmpRadioBoxChecked = value;
+            }
+        }
+
+        private Bitmap _BmpRadioBoxUnchecked = null;
+        /// <summary>
+        /// 未选中的单选框图片；未设置时为空引用
+        /// </summary>
+        public Bitmap BmpRadioBoxUnchecked
+        {
+            get
+            {
+                return this._BmpRadioBoxUnchecked;
+            }
+            set
+            {
+                this._BmpRadioBoxUnchecked = value;
+            }
+        }
+
         private readonly System.Collections.Generic.Dictionary<RenraNia.Writer.DCStdImageKey, Bitmap> _Bitmaps =
             new System.Collections.Generic.Dictionary<RenraNia.Writer.DCStdImageKey, Bitmap>();
 

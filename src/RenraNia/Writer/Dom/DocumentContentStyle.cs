@@ -195,6 +195,28 @@ namespace RenraNia.Writer.Dom
         public float SpecifyGridLineStep { get; set; }
 
         /// <summary>
+        /// 分栏数，0 表示不分栏
+        /// </summary>
+        [DefaultValue(0)]
+        public int ColumnCount { get; set; }
+
+        /// <summary>
+        /// 四边的内边距：设置时四边取同一值，读取时给出左内边距
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public float Padding
+        {
+            get { return this.PaddingLeft; }
+            set
+            {
+                this.PaddingLeft = value;
+                this.PaddingTop = value;
+                this.PaddingRight = value;
+                this.PaddingBottom = value;
+            }
+        }
+
+        /// <summary>
         /// 文档内容样式类型的完整名称
         /// </summary>
         internal const string DCDocumentContentStyleWordBase = "RenraNia.Writer.Dom.DocumentContentStyle";
