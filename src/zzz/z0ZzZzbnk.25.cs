@@ -370,7 +370,7 @@ namespace zzz
                         }
                     }
                     // A character joins the current fragment only if the fragment accepts it,
-                    // z0jdk agrees, and both share the same background-text flag. Background text
+                    // both lie in the same container, and both share the same background-text flag. Background text
                     // and real text therefore never share a fragment.
                     bool appendToCurrent = xTextStringElement != null
                         && xTextStringElement.z0kdk(charElement)
