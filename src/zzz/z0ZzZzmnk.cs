@@ -68,7 +68,7 @@ namespace zzz
             // Runs after the attribute loop, so the container conversion sees the attributes and
             // page markup already set.
             this.z0jdk((XTextContainerElement)element, info);
-            this.z0nsk.ContentStyles.z0zfk();
+            this.z0nsk.ContentStyles.ResetCache();
         }     
         /// <summary>
         /// 确定控件尺寸

@@ -225,7 +225,7 @@ namespace RenraNia.Writer.Controls
                     bool appendSpace;
                     // A space is appended either when z0ask() is 0 and the field is empty with a
                     // nonzero z0vdk() and a nonzero z0ndk(), or when the field is empty, has no
-                    // z0jdk() text, and its runtime style has z0ydk set.
+                    // z0jdk() text, and its runtime style has a border on all four sides.
                     if((int)option.z0ask() == 0
                         && field.ElementsCount == 0
                         && Math.Abs(field.z0vdk()) > 0f
@@ -237,7 +237,7 @@ namespace RenraNia.Writer.Controls
                     {
                         appendSpace = field.ElementsCount == 0
                             && string.IsNullOrEmpty(((XTextInputFieldElementBase)field).z0jdk())
-                            && field.RuntimeStyle.z0ydk;
+                            && field.RuntimeStyle.HasFullBorder;
                     }
                     if(appendSpace)
                     {
@@ -247,7 +247,7 @@ namespace RenraNia.Writer.Controls
                         {
                             XTextCharElement space = new XTextCharElement(' ' , (XTextContainerElement)field, doc, field.StyleIndex);
                             field.Elements.Add(space);
-                            field.z0hsk = true;
+                            ((XTextInputFieldElementBase)field).z0zfk(true);
                         }
                     }
                     else if((int)option.z0ask() == 3 && string.IsNullOrEmpty(field.Text))
@@ -366,7 +366,7 @@ namespace RenraNia.Writer.Controls
                 }
                 else
                 {
-                    string txt128 = this.z0zfk(z0ksk().z0jsk());
+                    string txt128 = this.CreateUrl(z0ksk().z0jsk());
                     return txt128;
                 }
             }

@@ -362,11 +362,14 @@ namespace RenraNia.Writer.Controls
         /// <returns></returns>
         internal static WebWriterControlEngine GetEngine(int index)
         {
-            if (WebServerHost.GetCurrentView() != null)
+            // The current request's view is the client option data an engine wrote on the host
+            // (CreateClientOptions); its callback delegate is bound to that engine.
+            zzz.z0ZzZzabk view = WebServerHost.z0jdk() == null ? null : WebServerHost.z0jdk().z0edk as zzz.z0ZzZzabk;
+            if (view != null && view.z0ssk != null)
             {
                 // Null is returned both when there is no current view and when its engine is not a
                 // WebWriterControlEngine.
-                return WebServerHost.GetCurrentView().Engine as WebWriterControlEngine;
+                return view.z0ssk.Target as WebWriterControlEngine;
             }
             else
             {

@@ -286,7 +286,7 @@ namespace RenraNia.Writer.Controls
                         bool needMergeSubDocument = false;
                         // 合并子文档
                         RenraNia.Writer.Dom.XTextElementList subs
-                            = document.z0vqk().z0kdk<RenraNia.Writer.Dom.XTextSubDocumentElement>();
+                            = document.z0vqk().GetElementsByType(typeof(RenraNia.Writer.Dom.XTextSubDocumentElement));
                         if (subs != null && subs.z0isk() > 0)
                         {
                             DateTime now = DateTime.Now;
@@ -316,7 +316,7 @@ namespace RenraNia.Writer.Controls
                                                 userLevel,
                                                 clientName);
                                             RenraNia.Writer.Dom.XTextDocument mergedDocument = merger.GetResultDocument();
-                                            sub.z0zfk(mergedDocument);
+                                            sub.ImportDocument(mergedDocument);
                                             needMergeSubDocument = true;
                                         }
                                         catch (Exception ext)
@@ -336,8 +336,8 @@ namespace RenraNia.Writer.Controls
 
                         if (cacheDocument != null && needMergeSubDocument == false)
                         {
-                            z0ldk(cacheDocument);
-                            z0ldk(document);
+                            FixDocumentState(cacheDocument);
+                            FixDocumentState(document);
                             RenraNia.Writer.Dom.DocumentContentMerger merger
                                         = new RenraNia.Writer.Dom.DocumentContentMerger();
 

@@ -1,0 +1,67 @@
+using System;
+using System.Xml;
+using RenraNia.Writer.Dom;
+
+namespace RenraNia.Writer.Controls
+{
+    public sealed partial class WebWriterControlEngine
+    {
+        /// <summary>
+        /// 页面宿主禁止创建文档时（页面设计状态）不输出控件内容（同z0udk()）
+        /// </summary>
+        private bool z0adk()
+        {
+            return this.z0udk();
+        }
+
+        /// <summary>
+        /// 为编号为index的控件创建发送到客户端的选项信息（见CreateClientOptions()）
+        /// </summary>
+        /// <param name="index">控件编号</param>
+        /// <returns>选项信息，使用后调用其z0adk()释放</returns>
+        private zzz.z0ZzZzabk z0zfk(int index)
+        {
+            zzz.z0ZzZzabk info = this.CreateClientOptions();
+            info.z0ldk(index);
+            return info;
+        }
+
+        /// <summary>
+        /// 图片数据是否内嵌在HTML中输出（控件选项的z0edk()）
+        /// </summary>
+        private bool z0wdk()
+        {
+            return this.GetOptions().z0edk();
+        }
+
+        /// <summary>
+        /// 控件编号（控件选项的ControlName），替换ActiveX控件脚本中的占位文本
+        /// </summary>
+        private string z0sdk()
+        {
+            return this.GetOptions().z0sak();
+        }
+
+        /// <summary>
+        /// 解析HTML数据中以二进制文档保存的文档节点（见LoadDocumentFromXML）
+        /// </summary>
+        /// <param name="node">文档节点</param>
+        /// <returns>文档对象</returns>
+        private static XTextDocument z0zfk(zzz.z0ZzZzbik node)
+        {
+            XmlDocument xml = new XmlDocument();
+            using (XmlWriter writer = xml.CreateNavigator().AppendChild())
+            {
+                node.z0yx(writer);
+            }
+            return LoadDocumentFromXML(new XmlDataNode(xml.DocumentElement));
+        }
+
+        /// <summary>
+        /// 页面输出引擎设置页面标题的事件：文档内容前后的注释已写出标题，此处不再设置其他内容
+        /// </summary>
+        private void fmt_SetPageTitle(object sender, string title)
+        {
+        }
+    }
+}
