@@ -85,7 +85,7 @@ namespace zzz
                         typeof(ShapeTypes),
                         oValue.SymbolType);
                 }
-                oItem.z0zfk(oValue.Value);
+                oItem.SetValue(oValue.Value);
                 element.z0kdk().Add(oItem);
             }
         }

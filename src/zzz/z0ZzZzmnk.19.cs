@@ -383,10 +383,10 @@ namespace zzz
 		{
             z0jdk(context.z0ldk(), (object) field);
             // The pending text is cleared before it is applied, so it is applied only once.
-            if(!string.IsNullOrEmpty(field.z0gdk))
+            if(!string.IsNullOrEmpty(field.InnerSerializeText))
             {
-                string text = field.z0gdk;
-                field.z0gdk = (string) null;
+                string text = field.InnerSerializeText;
+                field.InnerSerializeText = (string) null;
                 field.SetInnerTextFast(text);
             }
             System.Drawing.SizeF sizeF = this.z0jdk(context.z0ldk(), field.OwnerDocument);

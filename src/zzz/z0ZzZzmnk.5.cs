@@ -411,13 +411,13 @@ namespace zzz
                 {
                     style = this.z0jdk(node.z0ddk(z0ZzZzchf.z0vsk), node.z0ddk(z0ZzZzezg.z0vak));
                 }
-                // Inside an input field whose z0rdk() colour has non-zero alpha, entry
+                // Inside an input field whose TextColor has non-zero alpha, entry
                 // z0ZzZzklf.z0pdk is removed from a copy made by z0jdk(). The original style
                 // object is left untouched for other users.
                 if (container is RenraNia.Writer.Dom.XTextInputFieldElement)
                 {
                     RenraNia.Writer.Dom.XTextInputFieldElement ownerField = (RenraNia.Writer.Dom.XTextInputFieldElement)container;
-                    if (((RenraNia.Writer.Dom.XTextFieldElementBase)ownerField).z0rdk().A > 0 && style != null)
+                    if (((RenraNia.Writer.Dom.XTextFieldElementBase)ownerField).TextColor.A > 0 && style != null)
                     {
                         style = style.z0jdk();
                         style.z0ddk(z0ZzZzklf.z0pdk);
@@ -528,7 +528,7 @@ namespace zzz
                             {
                                 textStyle.ColorString = style.z0kdk(z0ZzZzklf.z0pdk);
                             }
-                            RenraNia.Writer.Dom.XTextElementList textElements = textElement.SetInnerTextFastExt(node.z0px(), textStyle);
+                            RenraNia.Writer.Dom.XTextElementList textElements = document.CreateTextElements(node.z0px(), document.ContentStyles.GetStyleIndex(textStyle));
                             target.Elements.AddRangeRaw(textElements);
                         }
                         else
