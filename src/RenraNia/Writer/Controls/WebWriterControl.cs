@@ -11,7 +11,7 @@ namespace RenraNia.Writer.Controls
     /// Web端的编辑器控件：页面中的控件保存文档、选项，以及 CreateHTMLDocument 为文档生成的脚本、
     /// 客户端属性和初始化脚本，输出时向页面注册这些脚本并把属性写在控件元素上。
     /// </summary>
-    internal partial class WebWriterControl
+    internal partial class WebWriterControl : XWriterControl
     {
         /// <summary>
         /// 生成的脚本函数的编号，在整个进程中递增
