@@ -4093,6 +4093,11 @@ namespace RenraNia.Writer.Controls
         /// 控件的标识，即控件名称
         /// </summary>
         internal string GetControlKey() { return this.ControlName; }
+        private bool _UseDefaultName;
+        /// <summary>
+        /// 设置控件名称是否为命令在客户端没有提交控件名称时给出的默认名称
+        /// </summary>
+        internal void SetUseDefaultName(bool value) { this._UseDefaultName = value; }
         /// <summary>
         /// 是否记录用户编辑痕迹的可编辑模式（载入文档的命令据此保留客户端提交的内容）
         /// </summary>
