@@ -70,7 +70,7 @@ namespace zzz
                 // Text starting with '[' goes to a different parser instead of the pair splitter.
                 if (text[0] == '[')
                 {
-                    result = z0ZzZzqek.z0ddk(text);
+                    result = RenraNia.Writer.DCJsonHelper.JsonStringToXAttributeList(text);
                 }
                 else
                 {

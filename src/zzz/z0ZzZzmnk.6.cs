@@ -336,11 +336,11 @@ namespace zzz
                 return null;
             }
             XAttributeList list = null;
-            // Text starting with '[' uses the z0ZzZzqek.z0ddk format, and anything else is read as
+            // Text starting with '[' is a JSON array of name/value objects, and anything else is read as
             // name:value; pairs.
             if (text[0] == '[')
             {
-                list = z0ZzZzqek.z0ddk(text);
+                list = RenraNia.Writer.DCJsonHelper.JsonStringToXAttributeList(text);
             }
             else
             {

@@ -269,9 +269,10 @@ namespace RenraNia.Writer.Controls
                 // A session value that is not a byte array gives a null result.
                 args.ResultBinary = WebServerHost.z0jdk().GetSessionValue(key) as byte[];
             }
-            // With flag value 2 set, the bytes are removed from the session once read, so a second
-            // read of the same key finds nothing.
-            if (args.ResultBinary != null && (((WriterEventArgs)args).z0ldk().z0hwk() & 2) == 2)
+            // With flag value 2 set in the load options the engine stored on the document
+            // (z0edk), the bytes are removed from the session once read, so a second read of the
+            // same key finds nothing.
+            if (args.ResultBinary != null && (((XTextContainerElement)((WriterEventArgs)args).NullableDocumentValue()).z0edk() & 2) == 2)
             {
                 if (WebServerHost.z0jdk() != null)
                 {

@@ -22,7 +22,7 @@ namespace RenraNia.Writer.Controls
                 string historyText = host.RequestQueryString(z0ZzZzeff.z0osk);
                 if (historyText != null && historyText.Length > 0 && historyText.IndexOf(':') > 0)
                 {
-                    historyInfo = z0ZzZzqek.z0jdk(historyText);
+                    historyInfo = (UserHistoryInfo)RenraNia.Writer.DCJsonHelper.DeserializeObject(typeof(UserHistoryInfo), historyText);
                     if (historyInfo.IsEmptySaveTime == true)
                     {
                         historyInfo.z0zfk(DateTime.Now);
