@@ -4124,5 +4124,81 @@ namespace RenraNia.Writer.Controls
         /// </summary>
         internal bool GetUseViewState() { return this.UseViewState; }
         #endregion
+
+        #region 服务器端命令读取的选项
+        /// <summary>
+        /// 默认的文档选项，即主机文档选项DocumentOptions（服务器端命令按它设置新建的文档）
+        /// </summary>
+        [XmlIgnore]
+        [Browsable( false )]
+        public RenraNia.Writer.DocumentOptions DefaultDocumentOptions
+        {
+            get { return this.DocumentOptions; }
+        }
+
+        private RenraNia.Writer.DocumentViewOptions _viewOptions;
+        /// <summary>
+        /// 视图选项：主机文档选项的视图选项；没有主机文档选项时为本对象自己的一份视图选项
+        /// </summary>
+        [XmlIgnore]
+        [Browsable( false )]
+        public RenraNia.Writer.DocumentViewOptions ViewOptions
+        {
+            get
+            {
+                if( this.DocumentOptions != null )
+                {
+                    return this.DocumentOptions.ViewOptions;
+                }
+                if( this._viewOptions == null )
+                {
+                    this._viewOptions = new RenraNia.Writer.DocumentViewOptions();
+                }
+                return this._viewOptions;
+            }
+        }
+
+        /// <summary>
+        /// 保存文档时是否保留用户痕迹（为false时清除样式的创建者及其背景色）
+        /// </summary>
+        [DefaultValue( true )]
+        public bool ShowUserTrace { get; set; } = true;
+
+        /// <summary>
+        /// 保存文档时是否先按本选项准备文档的格式（同打印、导出PDF前的准备）
+        /// </summary>
+        [DefaultValue( false )]
+        public bool HasWindowsFormatOptions { get; set; }
+
+        /// <summary>
+        /// 保存文档时是否同时返回文档摘要
+        /// </summary>
+        [DefaultValue( false )]
+        public bool ReturnDocumentSummary { get; set; }
+
+        /// <summary>
+        /// 呈现文档内容的环境名称
+        /// </summary>
+        [DefaultValue( null )]
+        public string RenderEnvironmentName { get; set; }
+
+        /// <summary>
+        /// 导出PDF时是否保留样式所属的单位信息
+        /// </summary>
+        [DefaultValue( false )]
+        public bool KeepOwnerUnitStyle { get; set; }
+
+        /// <summary>
+        /// 是否为设计模式（导出PDF时按控件选项准备文档）
+        /// </summary>
+        [DefaultValue( false )]
+        public bool IsDesingMode { get; set; }
+
+        /// <summary>
+        /// 是否对所有子文档都合并记录内容（为false时只合并启用了权限控制的子文档）
+        /// </summary>
+        [DefaultValue( false )]
+        public bool EnablePermissionForAllSubDocuments { get; set; }
+        #endregion
     }
 }
