@@ -159,7 +159,7 @@ namespace zzz
                 {
                     if(valueType == z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0hrk))
                     {
-                        return RenraNia.Writer.DCJsonHelper.JsonStringToXAttributeList(text);
+                        return DCJsonHelper.JsonStringToXAttributeList(text);
                     }
                     object value = DCJsonHelper.DeserializeObject(valueType, text);
                     return value;
