@@ -71,5 +71,71 @@ namespace RenraNia.Writer.Controls
         private void fmt_SetPageTitle(object sender, string title)
         {
         }
+    
+        /// <summary>
+        /// 最后一次响应的文本，供错误日志使用；没有记录时为null
+        /// </summary>
+        internal static string LastResponseText;
+
+        /// <summary>
+        /// 最后一次响应的文本（同LastResponseText）
+        /// </summary>
+        internal static string LastResponseString
+        {
+            get { return LastResponseText; }
+        }
+
+        /// <summary>
+        /// 命令准备文档期间推迟刷新（设置后不影响输出内容）
+        /// </summary>
+        internal bool RefreshingDelay { get; set; }
+
+        private WebWriterPageOuputEngine _RenderEngine;
+        /// <summary>
+        /// 输出文档内容的页面输出引擎，按本控件的选项输出
+        /// </summary>
+        internal WebWriterPageOuputEngine RenderEngine
+        {
+            get
+            {
+                if (this._RenderEngine == null)
+                {
+                    this._RenderEngine = new WebWriterPageOuputEngine();
+                    this._RenderEngine.Options = this.GetOptions();
+                }
+                return this._RenderEngine;
+            }
+        }
+
+        /// <summary>
+        /// 按页面输出引擎的呈现模式获得文档列表的HTML内容
+        /// </summary>
+        /// <param name="documents">文档列表</param>
+        internal string GetContentAsHTML(XTextDocumentList documents)
+        {
+            return this.RenderEngine.GetContentHtml(documents, false);
+        }
+
+        /// <summary>
+        /// 按页面输出引擎的呈现模式获得文档列表逐页的HTML内容
+        /// </summary>
+        /// <param name="documents">文档列表</param>
+        /// <param name="flag">传给页面渲染器逐页输出的标记</param>
+        internal string Page_GetContentAsHTML(XTextDocumentList documents, bool flag)
+        {
+            return this.RenderEngine.GetContentHtml(documents, flag);
+        }
+
+        /// <summary>
+        /// 释放页面输出引擎占用的资源
+        /// </summary>
+        internal void Cleanup()
+        {
+            if (this._RenderEngine != null)
+            {
+                this._RenderEngine.ReleaseResources();
+                this._RenderEngine = null;
+            }
+        }
     }
 }

@@ -38,6 +38,31 @@ namespace RenraNia.Writer.Controls
         public WebWriterControlOptions Options { get; set; }
 
         /// <summary>
+        /// 输出的内容是否只读（为true时页面渲染器使用Readonly为true的选项副本）
+        /// </summary>
+        public bool IsReadOnly { get; set; }
+
+        private WebWriterControlRenderMode? _ContentRenderMode;
+        /// <summary>
+        /// 内容的呈现模式；没有设置时使用控件选项的ContentRenderMode
+        /// </summary>
+        public WebWriterControlRenderMode ContentRenderMode
+        {
+            get
+            {
+                if (this._ContentRenderMode.HasValue)
+                {
+                    return this._ContentRenderMode.Value;
+                }
+                return this.Options == null ? WebWriterControlRenderMode.PageImage : this.Options.ContentRenderMode;
+            }
+            set
+            {
+                this._ContentRenderMode = value;
+            }
+        }
+
+        /// <summary>
         /// 设置要输出的主文档
         /// </summary>
         public void SetMainDocument(XTextDocument document)
@@ -63,10 +88,21 @@ namespace RenraNia.Writer.Controls
             if (this.Options != null)
             {
                 WebWriterControlOptions options = this.Options;
-                if (this._EnableScript == false)
+                if (this._EnableScript == false || this.IsReadOnly || this._ContentRenderMode.HasValue)
                 {
                     options = options.Clone();
-                    options.OutputJavaScript = false;
+                    if (this._EnableScript == false)
+                    {
+                        options.OutputJavaScript = false;
+                    }
+                    if (this.IsReadOnly)
+                    {
+                        options.Readonly = true;
+                    }
+                    if (this._ContentRenderMode.HasValue)
+                    {
+                        options.ContentRenderMode = this._ContentRenderMode.Value;
+                    }
                 }
                 this._Renderer.z0ldk(options);
             }
@@ -138,6 +174,17 @@ namespace RenraNia.Writer.Controls
             result.Append(html);
             result.Append("</" + this._ContainerTagName + ">");
             return result.ToString();
+        }
+
+        /// <summary>
+        /// 按当前选项获得文档列表的HTML内容（不包装容器元素）
+        /// </summary>
+        /// <param name="documents">文档列表</param>
+        /// <param name="flag">传给页面渲染器逐页输出的标记</param>
+        public string GetContentHtml(XTextDocumentList documents, bool flag)
+        {
+            LoadOptions();
+            return this._Renderer.z0ldk(documents, flag);
         }
 
         /// <summary>
