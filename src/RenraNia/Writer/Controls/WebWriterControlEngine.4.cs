@@ -291,6 +291,8 @@ namespace RenraNia.Writer.Controls
             
             // The raw text is kept before any header stripping or decoding.
             LastRequestText = text;
+            LastParseText = null;
+            LastStateText = null;
             string requestUri = host.AbsoluteUri;
             int queryIndex = requestUri == null ? -1 : requestUri.IndexOf('?');
             LastRequestQueryString = queryIndex >= 0 ? requestUri.Substring(queryIndex + 1) : string.Empty;
@@ -316,6 +318,7 @@ namespace RenraNia.Writer.Controls
                     string optionsText = text.Substring(
                         optionsStart + zzz.z0ZzZzojf.z0nsk.Length
                         , optionsEnd - optionsStart - zzz.z0ZzZzojf.z0nsk.Length );
+                    LastStateText = optionsText;
                     text = text.Substring(
                         optionsEnd + zzz.z0ZzZzljf.z0gak.Length);
                     z0isk = new WebWriterControlOptions();
@@ -380,6 +383,7 @@ namespace RenraNia.Writer.Controls
             }
             // z0ZzZzmnk.z0qsk is static, so every parse on any thread sees this value. It is set
             // to flag again in finally even if parsing throws.
+            LastParseText = text;
             zzz.z0ZzZzmnk.z0qsk = flag;
             XTextDocumentList result;
             try

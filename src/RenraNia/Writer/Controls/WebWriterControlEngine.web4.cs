@@ -86,6 +86,16 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
+        /// 最后一次加载请求中解码后交给解析的文档文本，供错误日志使用
+        /// </summary>
+        internal static string LastParseText;
+
+        /// <summary>
+        /// 最后一次加载请求头部的控件选项文本（没有时为null），供错误日志使用
+        /// </summary>
+        internal static string LastStateText;
+
+        /// <summary>
         /// 命令准备文档期间推迟刷新（设置后不影响输出内容）
         /// </summary>
         internal bool RefreshingDelay { get; set; }
