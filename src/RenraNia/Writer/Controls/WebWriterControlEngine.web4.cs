@@ -96,6 +96,22 @@ namespace RenraNia.Writer.Controls
         internal static string LastStateText;
 
         /// <summary>
+        /// 宿主提供的外部格式转换器；没有设置时为null，保存时不转换
+        /// </summary>
+        public static IWebDocumentFormatConverter FormatConverter { get; set; }
+
+        /// <summary>
+        /// 用转换器转换文档
+        /// </summary>
+        /// <param name="document">文档</param>
+        /// <param name="converter">转换器</param>
+        /// <param name="flag">传给转换器的标记</param>
+        internal static void ApplyFormatConverter(XTextDocument document, IWebDocumentFormatConverter converter, bool flag)
+        {
+            converter.Apply(document, flag);
+        }
+
+        /// <summary>
         /// 命令准备文档期间推迟刷新（设置后不影响输出内容）
         /// </summary>
         internal bool RefreshingDelay { get; set; }
