@@ -115,7 +115,7 @@ namespace zzz
 			}
 			if (options.z0vsk() == false)
 			{
-				var styleEnumerator = document.ContentStyles.Styles.z0vsk();
+				var styleEnumerator = document.ContentStyles.Styles.GetEnumerator();
 				try
 				{
 					while (styleEnumerator.MoveNext())

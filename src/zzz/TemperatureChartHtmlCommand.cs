@@ -231,14 +231,14 @@ namespace zzz
                             temperatureDocument.z0vdk() == RenderMode
                             .XHTML ? string.Empty : z0ZzZzwzg.z0udk;
                         int width = temperatureDocument.z0idk();
-                        // A fresh dictionary must be in place before z0zfk runs, so the rectangles
+                        // A fresh dictionary must be in place before SaveJournalPage runs, so the rectangles
                         // recorded during rendering can be read below.
                         temperatureDocument.z0nqk =
                             new Dictionary<ValuePoint, RectangleF>();
                         // The image height is passed only in XHTML mode; otherwise null is passed.
                         string heightQueryString = temperatureDocument.z0vdk
                             () == RenderMode.XHTML ? imageHeight : null;
-                        string[] array2 = this.z0zfk(temperatureDocument,
+                        string[] array2 = this.SaveJournalPage(temperatureDocument,
                             heightQueryString);
                         // Element 0 is the image source and element 1 is the map content.
                         imgSource = array2[0];
