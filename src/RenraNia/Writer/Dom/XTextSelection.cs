@@ -10,7 +10,7 @@ namespace RenraNia.Writer.Dom
     /// negative. The caret stands at StartIndex + Length.
     /// </summary>
     [ComVisible(false)]
-    public class XTextSelection
+    public partial class XTextSelection
     {
         private readonly XTextDocumentContentElement _Owner;
         private int _StartIndex = 0;
