@@ -1,6 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
+using System.Text;
+using System.Xml;
 using System.Xml.Serialization;
 using RenraNia.Common;
 
@@ -13,7 +15,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [DCPublishAPI]
-    public class DCContentLockInfo
+    public class DCContentLockInfo : IVirtualObjectSerialize
     {
         /// <summary>
         /// Creates an empty lock.
@@ -45,6 +47,46 @@ namespace RenraNia.Writer.Dom
         public DCContentLockInfo Clone()
         {
             return (DCContentLockInfo)MemberwiseClone();
+        }
+
+        /// <summary>
+        /// Writes the lock as name:value; pairs (the HTML writer puts it in an attribute); empty
+        /// values are left out.
+        /// </summary>
+        public string DCWriteString()
+        {
+            StringBuilder text = new StringBuilder();
+            Append(text, "OwnerUserID", OwnerUserID);
+            if (CreationTime != DateTime.MinValue)
+            {
+                Append(text, "CreationTime", XmlConvert.ToString(CreationTime, XmlDateTimeSerializationMode.RoundtripKind));
+            }
+            Append(text, "AuthorisedUserIDList", AuthorisedUserIDList);
+            return text.ToString();
+        }
+
+        private static void Append(StringBuilder text, string name, string value)
+        {
+            if (!string.IsNullOrEmpty(value))
+            {
+                text.Append(name).Append(':').Append(value).Append(';');
+            }
+        }
+
+        /// <summary>
+        /// Reads the lock from the pairs DCWriteString writes (the HTML importer reads it back);
+        /// names are compared without regard to case and unknown names are passed over.
+        /// </summary>
+        public void DCReadString(string text)
+        {
+            XAttributeList items = new XAttributeList();
+            items.DCReadString(text);
+            OwnerUserID = items.GetValue("OwnerUserID");
+            string time = items.GetValue("CreationTime");
+            CreationTime = string.IsNullOrEmpty(time)
+                ? DateTime.MinValue
+                : XmlConvert.ToDateTime(time, XmlDateTimeSerializationMode.RoundtripKind);
+            AuthorisedUserIDList = items.GetValue("AuthorisedUserIDList");
         }
     }
 }
