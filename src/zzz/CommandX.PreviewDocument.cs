@@ -178,7 +178,7 @@ namespace zzz
 
                             XTextSubDocumentElement subDocument = new RenraNia.Writer.Dom.XTextSubDocumentElement();
                             subDocument.CompressOwnerLineSpacing = true;
-                            ((XTextElement)subDocument).z0jdk(outputDocument.z0vqk());
+                            ((XTextElement)subDocument).z0ldk(outputDocument.z0vqk());
                             var bodyDocument = new RenraNia.Writer.Dom.XTextDocument();
                             if (isBase64 == z0ZzZzlgf.z0xdk)
                             {
@@ -202,9 +202,9 @@ namespace zzz
                                 ResetViewMode(bodyDocument, bodyOptions);
                                 WebWriterControlEngine.z0zfk(bodyDocument, bodyOptions, true);
                             }
-                            subDocument.z0zfk(bodyDocument);
+                            subDocument.ImportDocument(bodyDocument);
                             subDocument.Style.z0fdk(0);
-                            var charElements = subDocument.z0kdk<XTextCharElement>();
+                            var charElements = subDocument.GetElementsByType(typeof(XTextCharElement));
                             using (var charEnumerator = charElements.z0vsk())
                             {
                                 while (charEnumerator.MoveNext())
@@ -428,7 +428,7 @@ namespace zzz
                         // Mode 3 changes only fields that received no space.
                         if (addSpace)
                         {
-                            var space = new XTextCharElement(' ', field);
+                            var space = new XTextCharElement(' ', field, field.OwnerDocument, field.StyleIndex);
                             field.Elements.Add(space);
                         }
                         else if (options.z0ask() == 3)

@@ -136,7 +136,7 @@ namespace zzz
 				}
 				// PageIndex is set before each page is rendered.
 				document.PageIndex = pageIndex;
-				string pageContent = this.z0zfk(document, pageIndex, pageOption);
+				string pageContent = this.SaveBitmap(document, pageIndex, pageOption);
 				result = result + z0ZzZzuzg.z0psk + pageContent + z0ZzZzuzg.z0psk;
 				result += z0ZzZzcjf.z0vdk;
 			}

@@ -86,7 +86,7 @@ namespace zzz
             using (MemoryStream memoryStream = new MemoryStream())
             {
                 memoryStream.Position = 0L;
-                string optionsUrl = z0ZzZzlsj.z0hdk(args.z0jdk().AbsoluteUri);
+                string optionsUrl = z0ZzZzlsj.z0sdk(args.z0jdk().AbsoluteUri);
                 // The options-URL line is written first, and only when the computed URL starts
                 // with one of two prefixes, compared ignoring case.
                 bool writeOptionsUrl = optionsUrl != null && optionsUrl.Length > 0 && (optionsUrl.StartsWith(z0ZzZznzg.z0fdk, StringComparison.OrdinalIgnoreCase) || optionsUrl.StartsWith(z0ZzZzxxg.z0osk, StringComparison.OrdinalIgnoreCase));

@@ -31,6 +31,8 @@ namespace zzz
         internal z0ZzZzabk z0zfk(string controlID) { return CreateResult(controlID); }
         /// <summary>输出执行时间响应头</summary>
         internal void z0kdk() { WriteElapsedTimeHeader(); }
+        /// <summary>累加在宿主事件中花费的时间（毫秒）</summary>
+        internal void z0zfk(int milliseconds) { AddEventTicks(milliseconds); }
 
         public RenraNia.WebServerHost CurrentWebServer { get { return this._host; } }
         public RenraNia.WebServerHost Request { get { return this._host; } }

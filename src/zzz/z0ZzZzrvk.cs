@@ -99,7 +99,7 @@ namespace zzz
                             XTextCharElement blankChar = new XTextCharElement();
                             blankChar.z0kdk(' ');
                             field.Elements.Add(blankChar);
-                            blankChar.z0jdk(field);
+                            blankChar.z0ldk(field);
                             blankChar.StyleIndex = field.StyleIndex;
                         }
                     }

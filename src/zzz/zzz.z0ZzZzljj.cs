@@ -141,7 +141,7 @@ namespace zzz
 							}
 							catch( Exception ex )
 							{
-								DCWebServerLog.z0zfk( p0.z0jdk().BaseHttpRequest , ex ) ;
+								DCWebServerLog.SetErrorMessage( p0.z0jdk().BaseHttpRequest , ex ) ;
 								z0ZzZzbij.z0wdk().z0kdk( ex.ToString() ) ;
 								success = false ;
 								message = this.z0zfk( ex ) ;

@@ -127,7 +127,7 @@ namespace zzz
 			info.ImageData = signImage.z0edk() ;
 			info.Time = signImage.z0zfk() ;
 			info.InsertSignImageAtCaret = true ;
-			info.ImageInFrontOfText = ( int ) ( ( XTextObjectElement ) signImage ).z0adk() == 2 ;
+			info.ImageInFrontOfText = ( int ) signImage.z0rr() == 2 ;
 			info.ClientName = signImage.z0rdk() ;
 			info.ElementID = ( ( XTextElement ) signImage ).z0mdk() ;
 			if( String.IsNullOrEmpty( signMode ) == false )
