@@ -91,6 +91,11 @@ namespace RenraNia
         /// </summary>
         internal bool IsRunningInServerPageExecuter = false;
 
+        /// <summary>
+        /// Set by a command whose request may use the session's cached data (the chart renderer sets it).
+        /// </summary>
+        public bool CanRequestSessionCache { get; set; }
+
         private bool _EnabledGetResponseContentLength = false;
         /// <summary>
         /// 是否允许获取响应数据字节流的长度
