@@ -227,9 +227,8 @@ namespace zzz
 			{
 				if ( p0.Multiline && p0.z0adk ( ) )
 				{
-					// The caption starts at the width left over. For example, with Width 200 and
-					// z0mdk().Width 40, it starts at 160.
-					float left = p0.Width - p0.z0mdk ( ).Width ;
+					// The caption starts at the width the square box (as high as the element) leaves over.
+					float left = p0.Width - p0.Height ;
 					z0kdk ( checkInfo.z0hdk , p0.RuntimeStyle , ( XTextElement ) p0 , left , false , false , false , false ) ;
 				}
 				else

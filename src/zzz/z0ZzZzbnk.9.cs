@@ -1024,7 +1024,7 @@ namespace zzz
                 }
                 if (outputMode == z0eyk.z0zfk)
                 {
-                    if (element.z0hsk && element.ElementsCount == 1)
+                    if (element.z0hsk() && element.ElementsCount == 1)
                     {
                         RenraNia.Writer.Dom.XTextCharElement firstChar = element.FirstChild as RenraNia.Writer.Dom.XTextCharElement;
                         if (firstChar != null

@@ -259,6 +259,14 @@ namespace RenraNia.Drawing
 			this.bolSafeLoadMode = safeLoadMode;
 		}
 
+		/// <summary>
+		/// Sets SafeLoadMode (the HTML writer switches it off before it converts an image to PNG).
+		/// </summary>
+		public void z0ldk(bool safeLoadMode)
+		{
+			this.bolSafeLoadMode = safeLoadMode;
+		}
+
 		private float fHorizontalResolution = 0f;
 
 		/// <summary>
