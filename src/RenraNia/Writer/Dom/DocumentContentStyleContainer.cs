@@ -448,13 +448,13 @@ namespace RenraNia.Writer.Dom
         public RuntimeDocumentContentStyle GetDocumentRuntimeStyle( int styleIndex )
         {
             // Default is passed to SafeGet as the fallback, and a null result also falls back to
-            // Default's runtime style.
+            // Default's runtime style; a style makes its runtime style on first use.
             DocumentContentStyle style = (DocumentContentStyle) this.Styles.SafeGet( styleIndex , this.Default );
             if( style == null )
             {
-                return ((DocumentContentStyle)this.Default).GetRuntimeStyle();
+                return ((DocumentContentStyle)this.Default).z0odk();
             }
-            return style.GetRuntimeStyle();
+            return style.z0odk();
         }
 
         /// <summary>
