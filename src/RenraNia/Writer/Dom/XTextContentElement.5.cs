@@ -630,6 +630,7 @@ namespace RenraNia.Writer.Dom
             XTextParagraphFlagElement newFlag = new XTextParagraphFlagElement();
             newFlag.z0zfk(true);
             newFlag.z0jdk(this);
+            newFlag.z0ldk(this.OwnerDocument, this);
             this.isEmpty = false;
             this.z0vak.z0lsk(newFlag);
             ((XTextElement)this).z0idk();

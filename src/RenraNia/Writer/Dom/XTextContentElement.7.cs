@@ -378,6 +378,8 @@ namespace RenraNia.Writer.Dom
             {
                 return;
             }
+            // The content lays out by paragraphs, so its list ends with a paragraph mark.
+            this.FixElements();
             // A width of zero or less falls back to the page client width. AutoLine mode always
             // overrides it with the document width.
             if (Width <= 0)
