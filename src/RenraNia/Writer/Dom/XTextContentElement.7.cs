@@ -374,7 +374,9 @@ namespace RenraNia.Writer.Dom
         public override void OnElementCollectionChanged()
         {
             XTextDocument doc = this.OwnerDocument;
-            if (doc == null)
+            // Content outside a body, header or footer (a cell of a table not yet added) is laid
+            // out with that content.
+            if (doc == null || this.DocumentContentElement == null)
             {
                 return;
             }
