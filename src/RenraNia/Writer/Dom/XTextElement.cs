@@ -2502,7 +2502,7 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Moves the caret to the element.
+        /// Moves the caret to the element (a container: to its first content element).
         /// </summary>
         public virtual bool Focus()
         {
@@ -2511,7 +2511,7 @@ namespace RenraNia.Writer.Dom
             {
                 return false;
             }
-            return document.Content.MoveToElement(this);
+            return document.Content.MoveToElement(FirstContentElement);
         }
 
         /// <summary>
