@@ -2502,7 +2502,8 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Moves the caret to the element (a container: to its first content element).
+        /// Moves the caret to the element (a container: to its first content element); true
+        /// when the caret stands there, also when it already stood there.
         /// </summary>
         public virtual bool Focus()
         {
@@ -2511,7 +2512,9 @@ namespace RenraNia.Writer.Dom
             {
                 return false;
             }
-            return document.Content.MoveToElement(FirstContentElement);
+            XTextElement first = FirstContentElement;
+            return document.Content.MoveToElement(first)
+                || (first != null && document.CurrentElement == first);
         }
 
         /// <summary>
