@@ -36,7 +36,7 @@ namespace zzz
 		public const string z0rak = "z0ZzZzrkf.z0rak";
 		public const string z0rdk = "z0ZzZzrkf.z0rdk";
 		public const string z0tsk = "z0ZzZzrkf.z0tsk";
-		public const string z0vak = "z0ZzZzrkf.z0vak";
+		public const string z0vak = "ejBaelp6cmtmLnowdmFrLnowWnpaenJrZi56MHZhay56MFp6Wnpya2YuejB2YWs="; // read as base64: its name in base64
 		public const string z0vdk = "z0ZzZzrkf.z0vdk";
 		public const string z0vsk = "z0ZzZzrkf.z0vsk";
 		public const string z0wdk = "z0ZzZzrkf.z0wdk";
