@@ -173,6 +173,14 @@ namespace zzz
             return this.z0ttk != null ? this.z0ttk.DocumentControler : null;
         }
 
+        /// <summary>
+        /// A view for the WriterControl that holds it.
+        /// </summary>
+        internal z0ZzZzarj(RenraNia.Writer.Controls.WriterControl p0)
+        {
+            z0rik = p0;
+        }
+
         internal RenraNia.Writer.Controls.WriterControl z0mak()
         {
             return z0rik;

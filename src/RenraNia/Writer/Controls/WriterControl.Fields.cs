@@ -51,7 +51,7 @@ namespace RenraNia.Writer.Controls
                 this.z0qok.DisConnectEditor();
                 this.z0tmk.DisConnectEditor();
             }
-            this.z0pek = new zzz.z0ZzZzarj();
+            this.z0pek = new zzz.z0ZzZzarj(this);
             this.z0pek.TabIndex = 0;
             this.Controls.Add(this.z0pek);
             if (this._CreateRulerControls)
