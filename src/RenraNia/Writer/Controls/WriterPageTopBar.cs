@@ -816,8 +816,8 @@ namespace RenraNia.Writer.Controls
 			this._CurrentPage = this._EditorControl.CurrentPage;
 			if (this._CurrentPage == null)
 			{
-				// Falls back to the first page when the editor has no current page.
-				this._CurrentPage = this._EditorControl.Pages.SafeGet(0);
+				// Falls back to the first page when the editor has no current page (none before the first layout).
+				this._CurrentPage = this._EditorControl.Pages?.SafeGet(0);
 			}
 			if (this._CurrentPage == null)
 			{
