@@ -36,9 +36,9 @@ namespace RenraNia.Writer.Dom
             this.z0ysk = (float)this.RuntimeStyle.PaddingTop;
             this.z0dsk = (float)this.RuntimeStyle.PaddingBottom;
             XTextDocument doc = this.OwnerDocument;
-            // Without an owning document, while the UI is updating, or while layout is suspended,
-            // nothing is laid out and false is returned.
-            if (doc == null)
+            // Without an owning document or a body/header/footer to sit in, while the UI is updating,
+            // or while layout is suspended, nothing is laid out and false is returned.
+            if (doc == null || this.DocumentContentElement == null)
             {
                 context.Layouted = false;
                 return false;
