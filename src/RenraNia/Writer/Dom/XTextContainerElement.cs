@@ -407,7 +407,8 @@ namespace RenraNia.Writer.Dom
         /// <summary>
         /// Collects the content elements of the container into the list of the arguments:
         /// children that are containers (but not content elements, which lay out their own
-        /// content) give their own content elements, all others give themselves.
+        /// content, nor tables, which lay out their own cells) give their own content elements,
+        /// all others give themselves.
         /// </summary>
         public virtual void z0at(z0vbk args)
         {
@@ -432,7 +433,7 @@ namespace RenraNia.Writer.Dom
                     args.z0hdk.Add((XTextInputFieldElementBase)element);
                 }
                 XTextContainerElement container = element as XTextContainerElement;
-                if (container != null && !(element is XTextContentElement))
+                if (container != null && !(element is XTextContentElement) && !(element is XTextTableElement))
                 {
                     container.z0at(args);
                 }
