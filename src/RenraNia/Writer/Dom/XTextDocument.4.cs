@@ -450,6 +450,7 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        [System.Xml.Serialization.XmlIgnore]
         public WriterBeforeRefreshPagesEventHandler EventBeforeRefreshPages;
 
         #endregion
