@@ -106,12 +106,12 @@ namespace zzz
 
             // A non-empty z0kdk value becomes the only child string element, replacing existing
             // children. It is then cleared so the text is not kept twice.
-            bool hasName = !string.IsNullOrEmpty(element.z0kdk());
+            bool hasName = !string.IsNullOrEmpty(((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk());
             if (hasName)
             {
                 RenraNia.Writer.Dom.XTextStringElement z1
                     = new RenraNia.Writer.Dom.XTextStringElement();
-                z1.Text = element.z0kdk();
+                z1.Text = ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk();
                 element.Elements.Clear();
                 element.Elements.Add(z1);
                 element.z0zfk((string)null);

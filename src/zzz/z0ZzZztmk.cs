@@ -414,6 +414,28 @@ namespace zzz
         }
 
         /// <summary>
+        /// The field table the HTML reader looks a field's list items up in (one row per field,
+        /// its list items in column z0ZzZzzff.z0dsk). This library ships no rows.
+        /// </summary>
+        internal static System.Data.DataTable z0kdk()
+        {
+            System.Data.DataTable table = new System.Data.DataTable();
+            table.Columns.Add(z0ZzZzzff.z0dsk);
+            return table;
+        }
+
+        /// <summary>
+        /// The mapping table the HTML reader maps a path's last part through (the mapped value in
+        /// column z0ZzZzzkf.z0rdk). This library ships no rows.
+        /// </summary>
+        internal static System.Data.DataTable z0jdk()
+        {
+            System.Data.DataTable table = new System.Data.DataTable();
+            table.Columns.Add(z0ZzZzzkf.z0rdk);
+            return table;
+        }
+
+        /// <summary>
         /// 将脚本代码放在一个脚本元素中
         /// </summary>
         internal static string z0jdk(string script)

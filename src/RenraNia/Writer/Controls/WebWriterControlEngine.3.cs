@@ -268,11 +268,11 @@ namespace RenraNia.Writer.Controls
                     }
                 }
                 // The en space placeholder is set only when the placeholder check is on, the field
-                // has no nonzero z0ddk() setting, z0idk() is false, and the field is not among
+                // has no nonzero z0ddk() setting, was not given a space above (TabStop), and is not among
                 // z0rtk()'s elements.
                 if(checkFieldPlaceholder
                     && !(field.FieldSettings != null && field.FieldSettings.z0ddk() != 0)
-                    && !((XTextInputFieldElementBase)field).z0idk()
+                    && field.TabStop != DCBooleanValue.True
                     && !doc.z0rtk().Elements.Contains(field))
                 {
                     ((XTextFieldElementBase)field).z0ldk("\u2002");

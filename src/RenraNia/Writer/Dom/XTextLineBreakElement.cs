@@ -25,6 +25,22 @@ namespace RenraNia.Writer.Dom
     [ComVisible( true )]
     public sealed class XTextLineBreakElement : XTextElement, RenraNia.ComInterfaces.IXTextLineBreakElement
     {
+        private bool _z0zfk = false;
+
+        /// <summary>
+        /// Set when the markup marks the break as one the HTML writer added at a paragraph's end;
+        /// such a break is dropped when the paragraph is read back.
+        /// </summary>
+        internal bool z0zfk()
+        {
+            return this._z0zfk;
+        }
+
+        internal void z0zfk(bool value)
+        {
+            this._z0zfk = value;
+        }
+
         /// <summary>
         /// 初始化对象
         /// </summary>

@@ -17,6 +17,12 @@ namespace RenraNia.Writer.Dom
     public class XTextSubDocumentElement : XTextSectionElement
     {
         /// <summary>
+        /// The content the sub-document had before the client's changes; when set, the web engine
+        /// merges it with the record document on saving and clears it.
+        /// </summary>
+        internal new XTextDocument z0sdk;
+
+        /// <summary>
         /// Initialize object
         /// </summary>
         public XTextSubDocumentElement()

@@ -74,9 +74,22 @@ namespace RenraNia.Writer.Controls.Web
         #region 执行器使用的成员
 
         /// <summary>
-        /// 判断请求是否由本命令处理
+        /// 判断请求是否由本命令处理。A command whose name is a hidden pool value that does not
+        /// read as base64 in this build (its data block is zero-filled) matches no request.
         /// </summary>
         public virtual bool IsMatch(WebServerCommandContext context)
+        {
+            try
+            {
+                return InnerIsMatch(context);
+            }
+            catch (FormatException)
+            {
+                return false;
+            }
+        }
+
+        private bool InnerIsMatch(WebServerCommandContext context)
         {
             return z0cp(context)
                 || CanExecute(context)
