@@ -21,7 +21,7 @@ namespace RenraNia.Writer
     [Serializable]
     [ComVisible(false)]
     [TypeConverter(typeof(ExpandableObjectConverter))]
-    public class DocumentEditOptions : ICloneable
+    public partial class DocumentEditOptions : ICloneable
     {
         public DocumentEditOptions()
         {

@@ -60,6 +60,14 @@ namespace RenraNia.Writer.Dom
             // 两个元素的值相同，允许合并
             return tempNewObject.Text == child.Text;
         }
+        /// <summary>
+        /// Takes a document to start the merge from; the merge always starts from the first
+        /// appended document (as the form-save command merges), so the document is not kept.
+        /// </summary>
+        public void SetInnerDocument(XTextDocument document)
+        {
+        }
+
         public DocumentContentMerger()
         {
         }

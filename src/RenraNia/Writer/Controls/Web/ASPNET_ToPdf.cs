@@ -193,7 +193,7 @@ namespace RenraNia.Writer.Controls.Web
                                     }
 
                                     // 擦除模板文档中内容
-                                    doc.Document.Elements.Clear();
+                                    doc.Body.Elements.Clear();
                                     // 现将文档组合
                                     for (int iCount = 0; iCount < documentPackage.Count; iCount++)
                                     {
@@ -222,26 +222,26 @@ namespace RenraNia.Writer.Controls.Web
                                         }
 
                                         se.Style.ColumnCount = 0;
-                                        doc.Document.AppendChildElement(se);
+                                        doc.Body.AppendChildElement(se);
                                         // 是否需要为每一份文档增加换页符
                                         if (iCount != documentPackage.Count - 1)
                                         {
                                             switch (pdfpagesplit)
                                             {
                                                 case DCStringsPDF.Direct409:
-                                                    doc.Document.AppendChildElement(new XTextLineBreakElement());
+                                                    doc.Body.AppendChildElement(new XTextLineBreakElement());
                                                     break;
                                                 case DCStringsPDF.Direct410:
-                                                    doc.Document.AppendChildElement(new XTextPageBreakElement());
+                                                    doc.Body.AppendChildElement(new XTextPageBreakElement());
                                                     break;
                                                 case DCStringsPDF.Direct411:
-                                                    doc.Document.AppendChildElement(new XTextHorizontalLineElement());
+                                                    doc.Body.AppendChildElement(new XTextHorizontalLineElement());
                                                     break;
                                             }
                                         }
                                     }
 
-                                    doc.SetAllow(options.AllowOptions);
+                                    doc.SetDocumentOptions(options.DocumentOptions);
                                     if (!keepOwnerUnitStyle)
                                     {
                                         // Unless KeepOwnerUnitStyle is set, styles tied to an
@@ -297,15 +297,15 @@ namespace RenraNia.Writer.Controls.Web
                                             switch (pdfpagesplit)
                                             {
                                                 case DCStringsPDF.Direct409:
-                                                    subdoc.Document.AppendChildElement(new XTextLineBreakElement());
+                                                    subdoc.Body.AppendChildElement(new XTextLineBreakElement());
                                                     break;
                                                 case DCStringsPDF.Direct411:
-                                                    subdoc.Document.AppendChildElement(new XTextHorizontalLineElement());
+                                                    subdoc.Body.AppendChildElement(new XTextHorizontalLineElement());
                                                     break;
                                             }
                                         }
 
-                                        subdoc.SetAllow(options.AllowOptions);
+                                        subdoc.SetDocumentOptions(options.DocumentOptions);
                                         if (!keepOwnerUnitStyle)
                                         {
                                             foreach (ContentStyle style in subdoc.ContentStyles.Styles)
@@ -414,7 +414,7 @@ DCStringsPDF.Direct412 : downFileName;
                 }
                 finally
                 {
-                    if (ms != null) RenraNia.Common.DCTools.Dispose(ms);
+                    if (ms != null) RenraNia.Common.DisposeUtil.Dispose(ms);
                 }
                 // 判断是否需要导出文件
                 if (!Base64Mode)

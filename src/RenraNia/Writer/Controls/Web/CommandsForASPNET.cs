@@ -227,8 +227,8 @@ namespace RenraNia.Writer.Controls.Web
 
                                         DateTime tempTime = data.GetNowDateTime();
 
-                                        merger.Append(data, null, null, tempTime, DocumentContentStyle.Normal, null);
-                                        merger.Append(recordDocument, options.AppendPrefix, options.AppendSuffix, tempTime, options.DocumentContentStyle, options.RecordExportSettings);
+                                        merger.Append(data, null, null, tempTime, 0, null);
+                                        merger.Append(recordDocument, options.CurrentUserID, options.CurrentUserName, tempTime, options.CurrentUserPermissionLevel, options.ClientMachineName);
                                         recordDocument = merger.GetResultDocument();
                                     }
                                     if (replaceWithDataValue)

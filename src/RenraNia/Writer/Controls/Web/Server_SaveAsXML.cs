@@ -104,7 +104,7 @@ namespace RenraNia.Writer.Controls.Web
 
         public override void Execute( WebServerContext context )
         {
-            if( CheckCommandError( context ) )
+            if( HandleSpecialRequest( context ) )
             {
                 return;
             }
@@ -181,7 +181,7 @@ namespace RenraNia.Writer.Controls.Web
                 bool simplify = strSimplify != null && strSimplify.ToLower() == CommandConstants.C_Command_True;
                 if( simplify )
                 {
-                    DocumentSimplifier.Simplify( doc , 1 );
+                    zzz.z0ZzZztvk.z0zfk( doc , 1 );
                 }
                 string contentPart = context.Context.RequestQueryString( CommandConstants.C_Command_ContentPart );
                 // A missing value keeps every part. An unrecognised value also keeps every part,

@@ -11,7 +11,8 @@ namespace RenraNia.Writer.Controls.Web
         internal const string XmlWrapStart = "WebServerConstants.XmlWrapStart";
         internal const string XmlWrapEnd = "WebServerConstants.XmlWrapEnd";
         internal const string RecordDataAttributeName = "WebServerConstants.RecordDataAttributeName";
-        internal const string InvalidCharBytes = "WebServerConstants.InvalidCharBytes";
+        /// <summary>The bytes of a character the view command replaces by a space: a data block not in the code base, zero-filled.</summary>
+        internal static readonly byte[] InvalidCharBytes = new byte[3];
         internal const string LineBreak = "WebServerConstants.LineBreak";
         internal const string LogFileNameSeparator = "WebServerConstants.LogFileNameSeparator";
         internal const string QueryStringLogExtension = "WebServerConstants.QueryStringLogExtension";
