@@ -156,6 +156,20 @@ namespace RenraNia.Writer.Controls.Web
             args.GetWebContext().SetResponseHeader(WebCommandStrings.ResponseHeaderName, WebCommandStrings.ResponseHeaderValue);
             args.GetWebContext().ResponseWrite(text);
         }
+        /// <summary>
+        /// 从文件加载体温单文档（文档的XML格式）
+        /// </summary>
+        /// <param name="file">文件</param>
+        /// <returns>加载的文档</returns>
+        private RenraNia.TemperatureChart.TemperatureDocument LoadDocument(FileSystemItem file)
+        {
+            RenraNia.TemperatureChart.TemperatureDocument document = new RenraNia.TemperatureChart.TemperatureDocument();
+            using (System.IO.FileStream stream = new System.IO.FileStream(file.FullPath, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read))
+            {
+                document.Load(stream);
+            }
+            return document;
+        }
         private static readonly string FileModeParameterName;
         private static readonly string PageIndexesParameterName;
         /// <summary>
