@@ -46,8 +46,36 @@ namespace zzz
         public RenraNia.Writer.Controls.WebWriterControlServicePageExecuter Writer { get { return this._executer; } }
         public RenraNia.Writer.Controls.WebWriterControlServicePageExecuter Workspace { get { return this._executer; } }
         public RenraNia.Writer.Controls.WebWriterControlServicePageExecuter GetWriterControl() { return this._executer; }
+        public RenraNia.Writer.Controls.WebWriterControlServicePageExecuter Control { get { return this._executer; } }
+        public RenraNia.Writer.Controls.WebWriterControlServicePageExecuter WebWriter { get { return this._executer; } }
         /// <summary>The document container the session keeps under that name, or null.</summary>
         public RenraNia.Writer.Controls.Web.DocumentContainer GetDocumentContainer(string name) { return this._host.GetSessionValue(RenraNia.Writer.Controls.Web.DocumentContainer.SessionKey(name)) as RenraNia.Writer.Controls.Web.DocumentContainer; }
+
+        /// <summary>
+        /// 获得名为name的呈现环境：为本请求创建的页面渲染器，使用客户端上传的控件选项
+        /// </summary>
+        /// <param name="name">环境名称，作为渲染器的控件编号</param>
+        internal z0ZzZzabk GetEnvironment(string name) { return CreateResult(name); }
+
+        /// <summary>
+        /// 获得编号为controlID的控件的引擎：为本请求的主机创建，使用客户端上传的控件选项；
+        /// 请求没有给出控件编号时为null
+        /// </summary>
+        /// <param name="controlID">控件编号</param>
+        internal RenraNia.Writer.Controls.WebWriterControlEngine FindControl(string controlID)
+        {
+            if (string.IsNullOrEmpty(controlID))
+            {
+                return null;
+            }
+            RenraNia.Writer.Controls.WebWriterControlEngine engine = new RenraNia.Writer.Controls.WebWriterControlEngine(this._host);
+            RenraNia.Writer.Controls.WebWriterControlServicePageExecuter.ServicePageOptions options = this._executer.GetClientOptions(this._host);
+            if (options != null && options.GetControlOptions() != null)
+            {
+                engine.Options = options.GetControlOptions();
+            }
+            return engine;
+        }
 
         /// <summary>
         /// 计时器

@@ -55,42 +55,42 @@ namespace RenraNia.Writer.Controls.Web
                 RenraNia.Writer.Controls.WebWriterControlRenderMode mode = (RenraNia.Writer.Controls.WebWriterControlRenderMode)Enum.Parse(
                     typeof(RenraNia.Writer.Controls.WebWriterControlRenderMode),
                     modeText);
-                WebWriterRenderEnvironment env = httpUser.GetEnvironment(environmentName);
+                zzz.z0ZzZzabk env = httpUser.GetEnvironment(environmentName);
                 if (env == null)
                 {
-                    env = new WebWriterRenderEnvironment();
-                    env.SetControlOptions(WebWriterControlEngine.z0isk);
-                    env.SetDocumentOptions(WebWriterControlEngine.z0isk.DefaultDocumentOptions);
+                    env = new zzz.z0ZzZzabk();
+                    env.z0ldk(WebWriterControlEngine.z0isk);
+                    env.z0kdk(WebWriterControlEngine.z0isk.DefaultDocumentOptions);
                 }
-                env.ForWebPage = true;
-                env.RenderOptions.EnableServerRender = true;
+                env.z0wsk = true;
+                env.z0odk().z0jdk(true);
                 RenraNia.Writer.Dom.XTextDocument doc = docList[0];
-                doc.ApplyDocumentOptions(env.DocumentOptions);
-                if (env.DocumentOptions != null)
+                doc.ApplyDocumentOptions(env.z0pdk());
+                if (env.z0pdk() != null)
                 {
-                    doc.ApplyDocumentOptions(env.DocumentOptions);
+                    doc.ApplyDocumentOptions(env.z0pdk());
                 }
                 // 输出网页内容
                 doc.Options.EditOptions.EnableUndo = false;
-                doc.SetContentSource(WebServerParameterValues.ContentSource);
+                doc.z0qdk(WebServerParameterValues.ContentSource);
                 if (mode == RenraNia.Writer.Controls.WebWriterControlRenderMode.PagePreviewHtml)
                 {
-                    doc.ViewOptions.RenderForWeb = true;
-                    WebWriterDocumentHelper.PrepareDocument(doc, false, null);
+                    doc.RenderState.IsPrinting = true;
+                    zzz.z0ZzZztmk.z0kdk(doc, false, null);
                 }
                 doc.CheckPageRefreshed();
                 if (mode == RenraNia.Writer.Controls.WebWriterControlRenderMode.NormalHtmlEditable)
                 {
-                    env.RenderOptions.ContentRenderMode = RenraNia.Writer.Controls.WebWriterControlRenderMode.NormalHtmlEditable;
-                    myContent = env.GenerateHTMLEdit(new RenraNia.Writer.Dom.XTextDocumentList(doc));
+                    env.z0odk().ContentRenderMode = RenraNia.Writer.Controls.WebWriterControlRenderMode.NormalHtmlEditable;
+                    myContent = env.z0kdk(new RenraNia.Writer.Dom.XTextDocumentList(doc));
                 }
                 else if (mode == RenraNia.Writer.Controls.WebWriterControlRenderMode.PagePreviewHtml)
                 {
-                    env.RenderOptions.ContentRenderMode = RenraNia.Writer.Controls.WebWriterControlRenderMode.PagePreviewHtml;
-                    myContent = env.GenerateHTML(new RenraNia.Writer.Dom.XTextDocumentList(doc), false);
+                    env.z0odk().ContentRenderMode = RenraNia.Writer.Controls.WebWriterControlRenderMode.PagePreviewHtml;
+                    myContent = env.z0ldk(new RenraNia.Writer.Dom.XTextDocumentList(doc), false);
                 }
                 hasConvert = true;
-                env.PrepareProcess();
+                env.z0adk();
                 doc.Dispose();
             }
             catch (Exception ext)

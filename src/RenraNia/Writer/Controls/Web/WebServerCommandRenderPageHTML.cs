@@ -88,11 +88,11 @@ namespace RenraNia.Writer.Controls.Web
 
                     // 设置文档浏览选项
                     RenraNia.Writer.Controls.WebWriterControlEngine.ApplyDocumentWebOptions  (doc, webControlOptions, true);
-                    doc.ViewOptions.RenderForWeb = true;
-                    doc.ViewOptions . ViewMode = 3;
+                    doc.RenderState.IsPrinting = true;
+                    doc.RenderState.RenderMode = 3;
 
-                    httpUser.GetProxy().SetCurrentDocument(doc);
-                    WebWriterDocumentHelper.PrepareDocument(doc, false, null);
+                    httpUser.GetExecuter().z0zfk(doc);
+                    zzz.z0ZzZztmk.z0kdk(doc, false, null);
                     doc.CheckPageRefreshed();
                     int pageCount = doc.LastPageIsEmpty ? doc.Pages.Count - 1 : doc.Pages.Count;
                     resstr = pageCount.ToString();

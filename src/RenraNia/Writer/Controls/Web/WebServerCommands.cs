@@ -42,7 +42,7 @@ namespace RenraNia.Writer.Controls.Web
         }
         public override void Execute( WebServerContext context )
         {
-            if (this.EnsureRequestOriginalData(context))
+            if (this.CheckRequestInvalid(context))
             {
                 return;
             }
@@ -168,7 +168,7 @@ namespace RenraNia.Writer.Controls.Web
                     if (mode == WebWriterControlRenderMode.PagePreviewHtml)
                     {
                         doc.RenderOptions.PrintMode = true;
-                        EditorUtility.YieldRendering(doc, false, null);
+                        zzz.z0ZzZztmk.z0kdk(doc, false, null);
                     }
                     doc.CheckPageRefreshed();
                     XTextDocumentList list = new XTextDocumentList(doc);
@@ -328,7 +328,7 @@ namespace RenraNia.Writer.Controls.Web
 
         public override void Execute( WebServerContext context )
         {
-            if (this.EnsureRequestOriginalData(context))
+            if (this.CheckRequestInvalid(context))
             {
                 return;
             }

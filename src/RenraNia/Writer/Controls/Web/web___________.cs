@@ -77,7 +77,7 @@ namespace RenraNia.Writer.Controls.Web
             // 获取请求的内容
             zzz.z0ZzZzuwk requestContent = ( zzz.z0ZzZzuwk )zzz.z0ZzZzodk.z0jdk( pstrResponse ) ;
             // 获取其中的水印信息对象
-            RenraNia.Drawing.WatermarkInfo watermarkInfo = WebWriterDocumentHelper.GetTextWatermarkInfo( requestContent ) ;
+            RenraNia.Drawing.WatermarkInfo watermarkInfo = zzz.z0ZzZztmk.z0kdk( requestContent ) ;
             return watermarkInfo;
         }
 
@@ -90,43 +90,43 @@ namespace RenraNia.Writer.Controls.Web
             {
                 try
                 {
-                    PrintPreviewHtmlWriter writer = new PrintPreviewHtmlWriter();
-                    writer.PrintMode = true;
-                    writer.Options = new WebWriterControlOptions();
-                    writer.Options.OutputMedicalExpressionUsingPrintHtml = this.OutputMedicalExpressionUsingPrintHtml;
-                    writer.Options.DocumentOptions = e.Documents[ 0 ].Options;
+                    zzz.z0ZzZzabk writer = new zzz.z0ZzZzabk();
+                    writer.z0kdk( new WebWriterControlOptions() );
+                    writer.z0odk().z0gdk( true );
+                    writer.z0odk().OutputMedicalExpressionUsingPrintHtml = this.OutputMedicalExpressionUsingPrintHtml;
+                    writer.z0odk().DocumentOptions = e.Documents[ 0 ].Options;
                     DocumentViewOptions viewOptions = e.Documents[ 0 ].Options.ViewOptions;
                     if ( viewOptions.PrintGridLine )
                     {
-                        writer.Options.GridLineMode = 2;
+                        writer.z0odk().GridLineMode = 2;
                     }
                     else if ( viewOptions.ShowGridLine )
                     {
-                        writer.Options.GridLineMode = 1;
+                        writer.z0odk().GridLineMode = 1;
                     }
                     else
                     {
-                        writer.Options.GridLineMode = 0;
+                        writer.z0odk().GridLineMode = 0;
                     }
-                    writer.Options.FieldBorderPrintVisibility = viewOptions.FieldBorderPrintVisibility;
-                    writer.Options.ForPrint = true;
-                    writer.Options.ContentRenderMode = WebWriterControlRenderMode.PagePreviewHtml;
-                    writer.Options.RenderAllPages = true;
-                    writer.Options.FixLineWidthUsingLetterSpacingWhenPrint = true;
+                    writer.z0odk().FieldBorderPrintVisibility = viewOptions.FieldBorderPrintVisibility;
+                    writer.z0odk().ForPrint = true;
+                    writer.z0odk().ContentRenderMode = WebWriterControlRenderMode.PagePreviewHtml;
+                    writer.z0odk().RenderAllPages = true;
+                    writer.z0odk().FixLineWidthUsingLetterSpacingWhenPrint = true;
                     if ( this.DocumentsKey != null && this.DocumentsKey.Count > 0 )
                     {
-                        writer.SpecifyPageIndexs = this.DocumentsKey;
+                        writer.z0zfk( this.DocumentsKey );
                     }
                     if ( e.Documents.Count > 1 )
                     {
-                        writer.Options.MultiDocuments = true;
+                        writer.z0odk().MultiDocument = true;
                     }
                     foreach ( XTextDocument doc in e.Documents )
                     {
-                        RenraNia.Writer.Controls.WebWriterControlEngine.z0zfk( doc, writer.Options, true );
+                        RenraNia.Writer.Controls.WebWriterControlEngine.z0zfk( doc, writer.z0odk(), true );
                         doc.RefreshDocument();
                     }
-                    html = writer.GenerateHtml( e.Documents, false );
+                    html = writer.z0ldk( e.Documents, false );
                 }
                 catch ( Exception ext )
                 {
@@ -214,8 +214,8 @@ namespace RenraNia.Writer.Controls.Web
                         }
                         doc.PageSettings.Watermark = GetWatermarkInfo( pstrResponse: watermarkText );
                     }
-                    e.Control.BindDocument( doc );
-                    WebWriterDocumentHelper.PrepareDocument( doc, false, null );
+                    e.GetExecuter().z0zfk( doc );
+                    zzz.z0ZzZztmk.z0kdk( doc, false, null );
                     doc.ExecuteLayout();
                     doc.CheckPageRefreshed();
                     bool renderForPaint = e.Page.RequestQueryString( WebParameterNames.RenderForPaint ) == WebConstants.TrueValue;
@@ -269,14 +269,14 @@ namespace RenraNia.Writer.Controls.Web
                         e.Page.ResponseWrite( pageInfoText );
                         return;
                     }
-                    PrintPreviewHtmlWriter writer = new PrintPreviewHtmlWriter();
-                    writer.PrintMode = true;
-                    writer.Options = options;
-                    writer.Options.ForPrint = true;
-                    writer.Options.ContentRenderMode = WebWriterControlRenderMode.PagePreviewHtml;
-                    writer.Options.RenderAllPages = true;
-                    html = writer.GenerateHtml( new XTextDocumentList( doc ), false );
-                    writer.Close();
+                    zzz.z0ZzZzabk writer = new zzz.z0ZzZzabk();
+                    writer.z0kdk( options );
+                    writer.z0odk().z0gdk( true );
+                    writer.z0odk().ForPrint = true;
+                    writer.z0odk().ContentRenderMode = WebWriterControlRenderMode.PagePreviewHtml;
+                    writer.z0odk().RenderAllPages = true;
+                    html = writer.z0ldk( new XTextDocumentList( doc ), false );
+                    writer.z0adk();
                     writer.Dispose();
                     doc.Dispose();
                     e.ClearResponse();
