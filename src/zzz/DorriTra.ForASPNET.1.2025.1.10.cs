@@ -24,7 +24,7 @@ namespace zzz
      * */
     [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisible( false )]
-    public class XMLWebOptions
+    public class z0ZzZznkj
     {
 
         /// <summary>
@@ -195,6 +195,38 @@ namespace zzz
             return _DocumentInfos;
         }
 
+        /// <summary>
+        /// The document info read with the page settings (GetDocumentInfo).
+        /// </summary>
+        internal DocumentInfo z0zfk_caldavel20250110151206()
+        {
+            return GetDocumentInfo();
+        }
+
+        /// <summary>
+        /// Creates the settings from their JSON text (Create).
+        /// </summary>
+        internal static z0ZzZznkj z0zfk_jiejie20250110151206(String text)
+        {
+            return Create(text);
+        }
+
+        /// <summary>
+        /// Creates the settings from a parsed JSON object (Create).
+        /// </summary>
+        internal static z0ZzZznkj z0zfk_jiejie20250110151206(z0ZzZzuwk root)
+        {
+            return Create(root);
+        }
+
+        /// <summary>
+        /// Applies the settings to a document (InnerSet); true when anything changed.
+        /// </summary>
+        internal bool z0zfk_jiejie20250110151206(XTextDocument doc)
+        {
+            return InnerSet(doc);
+        }
+
         private String _WebOptions;
         /// <summary>
         /// 网页选项
@@ -209,9 +241,9 @@ namespace zzz
         /// Parses the settings text and reads it as an attribute list. A parse result of another
         /// type makes the cast throw; a null result makes this return null.
         /// </summary>
-        internal static XMLWebOptions Create(String strXml)
+        internal static z0ZzZznkj Create(String strXml)
         {
-            XMLAttributeList root = ( XMLAttributeList ) XRegeditPen.ParseAttributeValue( strXml );
+            z0ZzZzuwk root = ( z0ZzZzuwk ) z0ZzZzodk.z0jdk( strXml );
             return Create( root);
         }
         /// <summary>
@@ -219,44 +251,44 @@ namespace zzz
         /// absent leaves its property null, and InnerSet then skips that setting and leaves the
         /// document's value as it is.
         /// </summary>
-        internal static XMLWebOptions Create(XMLAttributeList root )
+        internal static z0ZzZznkj Create(z0ZzZzuwk root )
         {
-            XMLWebOptions webop = new XMLWebOptions();
+            z0ZzZznkj webop = new z0ZzZznkj();
             if( root == null )
             {
                 return null;
             }
-            webop.LeftMargin = ( root[ RenraNiaDom.ElementName.LeftMargin ] == null ? null : root[ RenraNiaDom.ElementName.LeftMargin ].ToString( ) );
-            webop.TopMargin = ( root[ RenraNiaDom.ElementName.TopMargin ] == null ? null : root[ RenraNiaDom.ElementName.TopMargin ].ToString( ) );
-            webop.BottomMargin = ( root[ RenraNiaDom.ElementName.BottomMargin ] == null ? null : root[ RenraNiaDom.ElementName.BottomMargin ].ToString( ) );
-            webop.RightMargin = ( root[ RenraNiaDom.ElementName.RightMargin ] == null ? null : root[ RenraNiaDom.ElementName.RightMargin ].ToString( ) );
-            webop.PaperKind = ( root[ RenraNiaDom.ElementName.PaperKind ] == null ? null : root[ RenraNiaDom.ElementName.PaperKind ].ToString( ) );
-            webop.Landscape = ( root[ RenraNiaDom.ElementName.Landscape ] == null ? null : root[ RenraNiaDom.ElementName.Landscape ].ToString( ) );
-            webop.PaperWidth = ( root[ RenraNiaDom.ElementName.PaperWidth ] == null ? null : root[ RenraNiaDom.ElementName.PaperWidth ].ToString( ) );
-            webop.PaperHeight = ( root[ RenraNiaDom.ElementName.PaperHeight ] == null ? null : root[ RenraNiaDom.ElementName.PaperHeight ].ToString( ) );
-            webop.GutterStyle = ( root[ RenraNiaDom.ElementName.GutterStyle] == null ? null : root[ RenraNiaDom.ElementName.GutterStyle ].ToString( ) );
-            webop.GutterPosition = ( root[ RenraNiaDom.ElementName.GutterPosition ] == null ? null : root[ RenraNiaDom.ElementName.GutterPosition ].ToString( ) );
-            webop.HeaderDistance = ( root[ RenraNiaDom.ElementName.HeaderDistance ] == null ? null : root[ RenraNiaDom.ElementName.HeaderDistance ].ToString( ) );
-            webop.FooterDistance = ( root[ RenraNiaDom.ElementName.FooterDistance] == null ? null : root[ RenraNiaDom.ElementName.FooterDistance ].ToString( ) );
-            webop.Watermark = ( root[ RenraNiaDom.ElementName.Watermark ] == null ? null : root[ RenraNiaDom.ElementName.Watermark ].ToString( ) );
-            webop.ShowGutterLine = ( root[ RenraNiaDom.ElementName.ShowGutterLine] == null ? null : root[ RenraNiaDom.ElementName.ShowGutterLine ].ToString( ) );
-            webop.DocumentAtributes = ( root[ RenraNiaDom.ElementName.Attributes ] == null ? null : root[ RenraNiaDom.ElementName.Attributes ].ToString( ) );
-            webop.WebOptions = ( root[ RenraNiaDom.ElementName.WebOptions ] == null ? null : root[ RenraNiaDom.ElementName.WebOptions ].ToString( ) );
-            webop.SwapGutter = ( root[ RenraNiaDom.ElementName.SwapGutter ] == null ? null : root[ RenraNiaDom.ElementName.SwapGutter ].ToString( ) );
+            webop.LeftMargin = ( root[ z0ZzZzaek.z0byk ] == null ? null : root[ z0ZzZzaek.z0byk ].ToString( ) );
+            webop.TopMargin = ( root[ z0ZzZzaek.z0mck ] == null ? null : root[ z0ZzZzaek.z0mck ].ToString( ) );
+            webop.BottomMargin = ( root[ z0ZzZzaek.z0vyk ] == null ? null : root[ z0ZzZzaek.z0vyk ].ToString( ) );
+            webop.RightMargin = ( root[ z0ZzZzaek.z0jpk ] == null ? null : root[ z0ZzZzaek.z0jpk ].ToString( ) );
+            webop.PaperKind = ( root[ z0ZzZzaek.z0zrk ] == null ? null : root[ z0ZzZzaek.z0zrk ].ToString( ) );
+            webop.Landscape = ( root[ z0ZzZzaek.z0rpk ] == null ? null : root[ z0ZzZzaek.z0rpk ].ToString( ) );
+            webop.PaperWidth = ( root[ z0ZzZzaek.z0dnk ] == null ? null : root[ z0ZzZzaek.z0dnk ].ToString( ) );
+            webop.PaperHeight = ( root[ z0ZzZzaek.z0nnk ] == null ? null : root[ z0ZzZzaek.z0nnk ].ToString( ) );
+            webop.GutterStyle = ( root[ z0ZzZzaek.z0cqk] == null ? null : root[ z0ZzZzaek.z0cqk ].ToString( ) );
+            webop.GutterPosition = ( root[ z0ZzZzaek.z0wsk ] == null ? null : root[ z0ZzZzaek.z0wsk ].ToString( ) );
+            webop.HeaderDistance = ( root[ z0ZzZzaek.z0yxk ] == null ? null : root[ z0ZzZzaek.z0yxk ].ToString( ) );
+            webop.FooterDistance = ( root[ z0ZzZzaek.z0oyk] == null ? null : root[ z0ZzZzaek.z0oyk ].ToString( ) );
+            webop.Watermark = ( root[ z0ZzZzaek.z0emk ] == null ? null : root[ z0ZzZzaek.z0emk ].ToString( ) );
+            webop.ShowGutterLine = ( root[ z0ZzZzaek.z0iyk] == null ? null : root[ z0ZzZzaek.z0iyk ].ToString( ) );
+            webop.DocumentAtributes = ( root[ z0ZzZzaek.z0mak ] == null ? null : root[ z0ZzZzaek.z0mak ].ToString( ) );
+            webop.WebOptions = ( root[ z0ZzZzaek.z0hxk ] == null ? null : root[ z0ZzZzaek.z0hxk ].ToString( ) );
+            webop.SwapGutter = ( root[ z0ZzZzaek.z0kck ] == null ? null : root[ z0ZzZzaek.z0kck ].ToString( ) );
 
 
-            webop.DocumentHtml = ( root[ RenraNiaDom.ElementName.DocumentHtml ] == null ? null : root[ RenraNiaDom.ElementName.DocumentHtml ].ToString( ) );
+            webop.DocumentHtml = ( root[ z0ZzZzaek.z0vbk ] == null ? null : root[ z0ZzZzaek.z0vbk ].ToString( ) );
 
             // Document info is only built when the entry is a nested attribute list. Otherwise
             // DocumentInfos stays null and InnerSet leaves the document's header line alone.
-            if( root[ RenraNiaDom.ElementName.DocumentInfo ] != null && root[ RenraNiaDom.ElementName.DocumentInfo ] is XMLAttributeList )
+            if( root[ z0ZzZzaek.z0kzk ] != null && root[ z0ZzZzaek.z0kzk ] is z0ZzZzuwk )
             {
-                XMLAttributeList docinfonode = root[ RenraNiaDom.ElementName.DocumentInfo ] as XMLAttributeList;
+                z0ZzZzuwk docinfonode = root[ z0ZzZzaek.z0kzk ] as z0ZzZzuwk;
                 webop.DocumentInfos = new DocumentInfo();
                 
                 // A missing ShowHeaderBottomLine falls back to the document default rather than
                 // leaving the flag unset.
-                String tempv = docinfonode[ RenraNiaDom.AttributeName.ShowHeaderBottomLine ] != null ? docinfonode[ RenraNiaDom.AttributeName.ShowHeaderBottomLine ].ToString( ) : DCDocumentDefault._ShowHeaderBottomLineDefault;
+                String tempv = docinfonode[ z0ZzZzaek.z0ztk ] != null ? docinfonode[ z0ZzZzaek.z0ztk ].ToString( ) : RenraNia.Writer.DCBooleanValue.Inherit.ToString( );
 
                 if( tempv != null && tempv.Length > 0 )
                 {
@@ -440,7 +472,7 @@ namespace zzz
             {
                 // The watermark is a nested attribute list of its own. The document's watermark is
                 // replaced as a whole, and fields absent here are not kept from the old one.
-                XMLAttributeList head = ( XMLAttributeList ) XRegeditPen.ParseAttributeValue( this.Watermark );
+                z0ZzZzuwk head = ( z0ZzZzuwk ) z0ZzZzodk.z0jdk( this.Watermark );
                 if( head != null )
                 {
                     int alpha = int.MinValue;
@@ -468,7 +500,7 @@ namespace zzz
                     String backcolorstr = head[ "BackColor" ] == null ? null : head[ "BackColor" ].ToString( );
                     info.BackColorValue = backcolorstr;
                     String fontstr = head[ "Font" ] == null ? null : head[ "Font" ].ToString( );
-                    info.Font.Value = fontstr;
+                    if( fontstr != null ) info.Font.Value = ( System.Drawing.Font ) new System.Drawing.FontConverter( ).ConvertFromInvariantString( fontstr );
                     String repeatstr = head[ "Repeat" ] == null ? null : head[ "Repeat" ].ToString( );
                     // Repeat is on when missing or not "true"/"false", because true is passed as
                     // the current value.
@@ -499,7 +531,7 @@ namespace zzz
                     if( string.IsNullOrEmpty( imagedatastr ) == false )
                     {
                         info.Image = new RenraNia.Drawing.XImageValue( );
-                        info.ImageValue.ImageDataBase64String = imagedatastr;
+                        info.Image.ImageDataBase64String = imagedatastr;
                     }
 
 

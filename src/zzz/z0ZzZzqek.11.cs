@@ -13,8 +13,6 @@ using RenraNia.Drawing;
 using RenraNia.RTF;
 namespace zzz
 {
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [ComVisible(false)]
     public partial class z0ZzZzqek
     {
         /// <summary>
@@ -188,7 +186,7 @@ namespace zzz
             }
         }
 
-        public static void z0zfk(z0ZzZzvij xmlw, RenraNia.Writer.Controls.WebWriterControlServicePageExecuter.z0kuk cfg, bool ignoreDefaultValue = true)
+        public static void z0zfk(z0ZzZzvij xmlw, RenraNia.Writer.Controls.WebWriterControlServicePageExecuter.ServicePageOptions cfg, bool ignoreDefaultValue = true)
         {
             if (cfg == null)
             {
@@ -201,16 +199,16 @@ namespace zzz
             xmlw.z0lw(null);
             // A child section is written only when its object is non-null, even when
             // ignoreDefaultValue is false. ignoreDefaultValue is passed on to the nested writer.
-            if (cfg.z0ldk() != null)
+            if (cfg.GetDocumentOptions() != null)
             {
                 xmlw.z0fw(z0ZzZzaek.z0bak);
-                z0zfk(xmlw, cfg.z0ldk(), ignoreDefaultValue);
+                z0zfk(xmlw, cfg.GetDocumentOptions(), ignoreDefaultValue);
                 xmlw.z0gw();
             }
-            if (cfg.z0zfk() != null)
+            if (cfg.GetControlOptions() != null)
             {
                 xmlw.z0fw(z0ZzZzaek.z0vck);
-                z0zfk(xmlw, cfg.z0zfk(), ignoreDefaultValue);
+                z0zfk(xmlw, cfg.GetControlOptions(), ignoreDefaultValue);
                 xmlw.z0gw();
             }
             xmlw.z0kw();

@@ -35,7 +35,7 @@ namespace zzz
 		/// <param name="p0">源XML读取器</param>
 		/// <returns>文档信息对象</returns>
 		public static RenraNia.Writer.Dom.DocumentInfo z0ldk( 
-			RenraNia.Writer.Serialize.z0ZzZzhsk p0
+			z0ZzZzhsk p0
 			 )
 		{
 			if( p0 == null )
@@ -70,7 +70,7 @@ namespace zzz
 			{
 				return null ;
 			}
-			RenraNia.Writer.Serialize.z0ZzZzvij x = new RenraNia.Writer.Serialize.z0ZzZzvij();
+			z0ZzZzvij x = new z0ZzZzvij();
 			// p1 controls the Writer namespace declaration, and p2 is passed on for the other
 			// declarations.
 			x.z0qdk = p1 ;
@@ -92,7 +92,7 @@ namespace zzz
 			{
 				return null ;
 			}
-			RenraNia.Writer.Serialize.z0ZzZzhsk reader = new z0ZzZzhsk( new System.IO.StringReader( p0 ));
+			z0ZzZzhsk reader = new z0ZzZzhsk( new System.IO.StringReader( p0 ));
 			return z0ydk( reader );
 		}
 
@@ -112,7 +112,7 @@ namespace zzz
 			{
 				return null ;
 			}
-			RenraNia.Writer.Serialize.z0ZzZzvij writer = new RenraNia.Writer.Serialize.z0ZzZzvij();
+			z0ZzZzvij writer = new z0ZzZzvij();
 			writer.z0qdk = p1 ;
 			z0zfk( writer , p0 , p2 );
 			return writer.ToString();
@@ -123,8 +123,8 @@ namespace zzz
 		/// </summary>
 		/// <param name="p0">源XML读取器</param>
 		/// <returns>文档布局对象</returns>
-		public static RenraNia.Writer.Serialize.z0ZzZzshj z0kdk( 
-			RenraNia.Writer.Serialize.z0ZzZzhsk p0 )
+		public static z0ZzZzshj z0kdk( 
+			z0ZzZzhsk p0 )
 		{
 			if( p0 == null )
 			{
@@ -132,7 +132,7 @@ namespace zzz
 			}
 			if( p0.z0cfk() && p0.z0idk() == z0ZzZzfsk.StartObject )
 			{
-				RenraNia.Writer.Serialize.z0ZzZzshj ret = new RenraNia.Writer.Serialize.z0ZzZzshj();
+				z0ZzZzshj ret = new z0ZzZzshj();
 				z0zfk( p0 , ret );
 				return ret ;
 			}
@@ -170,8 +170,8 @@ namespace zzz
 		/// </summary>
 		/// <param name="p0">源XML读取器</param>
 		/// <returns>读取所得的对象</returns>
-		public static RenraNia.Writer.Controls.WebWriterControlServicePageExecuter.z0kuk z0jdk(
-			RenraNia.Writer.Serialize.z0ZzZzhsk p0 )
+		public static RenraNia.Writer.Controls.WebWriterControlServicePageExecuter.ServicePageOptions z0jdk(
+			z0ZzZzhsk p0 )
 		{
 			if( p0 == null )
 			{
@@ -179,7 +179,7 @@ namespace zzz
 			}
 			if( p0.z0cfk() && p0.z0idk() == z0ZzZzfsk.StartObject )
 			{
-				RenraNia.Writer.Controls.WebWriterControlServicePageExecuter.z0kuk ret= new RenraNia.Writer.Controls.WebWriterControlServicePageExecuter.z0kuk();
+				RenraNia.Writer.Controls.WebWriterControlServicePageExecuter.ServicePageOptions ret= new RenraNia.Writer.Controls.WebWriterControlServicePageExecuter.ServicePageOptions();
 				z0zfk( p0 , ret );
 				return ret ;
 			}

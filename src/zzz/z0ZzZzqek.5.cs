@@ -215,7 +215,7 @@ namespace zzz
             if (skipDefaultValues == false || options.z0kdk() != 1)
             {
                 writer.z0zfk(
-                    zzz.z0ZzZzaek.z0tvk_caldavel20250110151206, 
+                    zzz.z0ZzZzaek.z0tvk_jiejie20250110151206, 
                     z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0bjj), 
                     ((System.Enum)((DCCAMode)(options.z0kdk()))));
             }

@@ -15,8 +15,6 @@ using Microsoft.VisualBasic;
 #endif
 namespace zzz
 {
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	[System.Runtime.InteropServices.ComVisible(false)]
 	public partial class z0ZzZzqek
 	{
 		public static void z0zfk(z0ZzZzhsk reader, RenraNia.Writer.Security.UserHistoryInfo info)

@@ -11,7 +11,7 @@ namespace zzz
 {
     public partial class z0ZzZzqek
     {
-        public static void WritePageSet( z0ZzZzvij writer , z0ZzZznkj pageInfo , bool skipNullValues = true )
+        public static void z0zfk( z0ZzZzvij writer , z0ZzZznkj pageInfo , bool skipNullValues = true )
         {
             if( pageInfo == null )
                 throw new ArgumentNullException( z0ZzZzzzg.z0edk );
@@ -62,13 +62,13 @@ namespace zzz
             if( pageInfo.z0zfk_caldavel20250110151206() != null )
             {
                 writer.z0fw( z0ZzZzaek.z0kzk );
-                WritePageSet( writer , pageInfo.z0zfk_caldavel20250110151206() , skipNullValues );
+                z0zfk( writer , pageInfo.z0zfk_caldavel20250110151206() , skipNullValues );
                 writer.z0gw();
             }
             writer.z0kw();
         }
 
-        public static void ReadTrackVisibleConfig( z0ZzZzhsk reader , RenraNia.Writer.TrackVisibleConfig config )
+        public static void z0zfk( z0ZzZzhsk reader , RenraNia.Writer.TrackVisibleConfig config )
         {
             if( reader == null )
                 throw new ArgumentNullException( z0ZzZzrhf.z0dak );
@@ -108,7 +108,7 @@ namespace zzz
             }
         }
 
-        public static void WriteListItems( z0ZzZzvij writer , RenraNia.Writer.Data.ListItemCollection items , bool skipNullValues = true )
+        public static void z0zfk( z0ZzZzvij writer , RenraNia.Writer.Data.ListItemCollection items , bool skipNullValues = true )
         {
             if( items == null )
                 throw new ArgumentNullException( z0ZzZzzzg.z0edk );
@@ -129,7 +129,7 @@ namespace zzz
             writer.z0zq();
         }
 
-        public static void WriteProperty( z0ZzZzvij writer , RenraNia.Writer.Dom.XAttribute property , bool skipNullValues = true )
+        public static void z0zfk( z0ZzZzvij writer , RenraNia.Writer.Dom.XAttribute property , bool skipNullValues = true )
         {
             if( property == null )
                 throw new ArgumentNullException( z0ZzZzzzg.z0edk );
@@ -154,13 +154,13 @@ namespace zzz
             if( reader.z0cfk() && reader.z0idk() == z0ZzZzfsk.StartObject )
             {
                 RenraNia.Writer.TrackVisibleConfig config = new RenraNia.Writer.TrackVisibleConfig();
-                ReadTrackVisibleConfig( reader , config );
+                z0zfk( reader , config );
                 return config;
             }
             return null;
         }
 
-        public static void ReadProperty( z0ZzZzhsk reader , RenraNia.Writer.Dom.XAttribute property )
+        public static void z0zfk( z0ZzZzhsk reader , RenraNia.Writer.Dom.XAttribute property )
         {
             if( reader == null )
                 throw new ArgumentNullException( z0ZzZzrhf.z0dak );
@@ -188,7 +188,7 @@ namespace zzz
             }
         }
 
-        public static void WriteUserHistory( z0ZzZzvij writer , RenraNia.Writer.Security.UserHistoryInfo history , bool skipNullValues = true )
+        public static void z0zfk( z0ZzZzvij writer , RenraNia.Writer.Security.UserHistoryInfo history , bool skipNullValues = true )
         {
             if( history == null )
                 throw new ArgumentNullException( z0ZzZzzzg.z0edk );
@@ -223,7 +223,7 @@ namespace zzz
             writer.z0kw();
         }
 
-        public static WebWriterControlServicePageExecuter.z0kuk ReadWriterCommands( string xmlData )
+        public static WebWriterControlServicePageExecuter.ServicePageOptions ReadWriterCommands( string xmlData )
         {
             // When the check fails, null is returned and no reader is created, so callers must
             // handle null.

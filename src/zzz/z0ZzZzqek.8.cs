@@ -48,7 +48,7 @@ namespace zzz
 			if (p2 == false || p1.EnableRightToLeft != false)
 				p0.z0zfk(z0ZzZzaek.z0trk, p1.EnableRightToLeft);
 			if (p2 == false || p1.ExtInfoPixelWidth != 600)
-				p0.z0zfk(z0ZzZzaek.z0fsk_caldavel20250110151206, p1.ExtInfoPixelWidth.ToString());
+				p0.z0zfk(z0ZzZzaek.z0fsk_jiejie20250110151206, p1.ExtInfoPixelWidth.ToString());
 			if (p2 == false || p1.z0adk() != 1f)
 				p0.z0zfk(z0ZzZzaek.z0ldk, p1.z0adk().ToString());
 			if (p2 == false || p1.z0odk() != 1f)
@@ -100,7 +100,7 @@ namespace zzz
 			if (p2 == false || p1.z0fdk() != false)
 				p0.z0zfk(z0ZzZzaek.z0nrk, p1.z0fdk());
 			if (p2 == false || p1.ShowLineNumber != false)
-				p0.z0zfk(z0ZzZzaek.z0ddk_caldavel20250110151206, p1.ShowLineNumber);
+				p0.z0zfk(z0ZzZzaek.z0ddk_jiejie20250110151206, p1.ShowLineNumber);
 			if (p2 == false || p1.ShowPageBreak != false)
 				p0.z0zfk(z0ZzZzaek.z0vak, p1.ShowPageBreak);
 			if (p2 == false || p1.ShowPageLine != true)
@@ -123,7 +123,7 @@ namespace zzz
 			if (p2 == false || p1.BackgroundTextColorValue != null)
 				p0.z0ldk(z0ZzZzaek.z0npk, p1.BackgroundTextColorValue);
 			// Unlike z0jdk, z0udk defaults to 1, so a stored 0 is written.
-			if (p2 == false || p1.z0udk() != 1)
+			if (p2 == false || (int)p1.z0udk() != 1)
 				p0.z0zfk(z0ZzZzaek.z0xek, z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0onk), (System.Enum)(RenraNia.Writer.Dom.InputFieldAdornTextType)p1.z0udk());
 			// The cast to System.Enum picks the enum-taking overload, whose middle argument comes
 			// from z0ZzZzsxg.z0zfk.
@@ -139,10 +139,10 @@ namespace zzz
 				p0.z0ldk(z0ZzZzaek.z0krk, p1.FieldBorderColorValue);
 			// This visibility defaults to the enum's zero value, while section and table-cell
 			// border visibility below default to All.
-			if (p2 == false || p1.FieldBorderPrintVisibility != default(RenraNia.Drawing.RenderVisibility))
+			if (p2 == false || p1.FieldBorderPrintVisibility != 0)
 				p0.z0zfk(z0ZzZzaek.z0aqk, z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0gpj), (System.Enum)p1.FieldBorderPrintVisibility);
 			if (p2 == false || p1.FieldFocusedBackColorValue != null)
-				p0.z0ldk(z0ZzZzaek.z0mvk_caldavel20250110151206, p1.FieldFocusedBackColorValue);
+				p0.z0ldk(z0ZzZzaek.z0mvk_jiejie20250110151206, p1.FieldFocusedBackColorValue);
 			if (p2 == false || p1.FieldHoverBackColorValue != null)
 				p0.z0ldk(z0ZzZzaek.z0oak, p1.FieldHoverBackColorValue);
 			if (p2 == false || p1.FieldInvalidateValueBackColorValue != null)

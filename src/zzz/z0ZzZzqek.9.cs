@@ -418,10 +418,10 @@ namespace zzz
                 z0zfk(p0, p1.z0gdk(), p2);
                 p0.z0gw();
             }
-            if (p1.z0adk_jiejie20250110151206() != null)
+            if (p1.z0adk_caldavel20250110151206() != null)
             {
                 p0.z0fw(z0ZzZzaek.z0jqk);
-                z0zfk(p0, p1.z0adk_jiejie20250110151206(), p2);
+                z0zfk(p0, p1.z0adk_caldavel20250110151206(), p2);
                 p0.z0gw();
             }
             if (p1.z0jdk() != null)
@@ -487,7 +487,7 @@ namespace zzz
         /// Read <see cref="WebWriterControlServicePageExecuter"/> value from xml reader
         /// </summary>
         /// <param name="p0">XML读取器</param>
-        public static void z0zfk(z0ZzZzhsk p0, RenraNia.Writer.Controls.WebWriterControlServicePageExecuter.z0kuk p1)
+        public static void z0zfk(z0ZzZzhsk p0, RenraNia.Writer.Controls.WebWriterControlServicePageExecuter.ServicePageOptions p1)
         {
             if (p0 == null)
             {
@@ -523,7 +523,7 @@ namespace zzz
                         {
                             RenraNia.Writer.DocumentOptions options = new RenraNia.Writer.DocumentOptions();
                             z0zfk(p0, options);
-                            p1.z0zfk(options);
+                            p1.SetOptions(options);
                         }
                     }
                     else if (name == z0ZzZzaek.z0vck)
@@ -532,7 +532,7 @@ namespace zzz
                         {
                             RenraNia.Writer.Controls.WebWriterControlOptions options = new WebWriterControlOptions();
                             z0zfk(p0, options);
-                            p1.z0zfk(options);
+                            p1.SetOptions(options);
                         }
                     }
                 }

@@ -3,8 +3,6 @@ using System.ComponentModel;
 
 namespace zzz
 {
-	[EditorBrowsable( EditorBrowsableState.Never )]
-	[System.Runtime.InteropServices.ComVisible( false )]
 	public partial class z0ZzZzqek
 	{
 
@@ -218,7 +216,7 @@ namespace zzz
 		/// <summary>
 		/// 将页面生成参数类序列化为字符串文本
 		/// </summary>
-		public static string z0zfk( RenraNia.Writer.Controls.WebWriterControlServicePageExecuter.z0kuk items , bool exceptNoExchangeProperties = true , bool writeNullMember = true )
+		public static string z0zfk( RenraNia.Writer.Controls.WebWriterControlServicePageExecuter.ServicePageOptions items , bool exceptNoExchangeProperties = true , bool writeNullMember = true )
 		{
 			if ( items == null)
 				return null;

@@ -4,7 +4,7 @@ namespace zzz
 
     [System.Runtime.InteropServices.ComVisible(false)]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class MergeDocumentFileArgs : MergeDocumentArgs
+    public class z0ZzZzshj : MergeDocumentArgs
     {
         private string _oldFileContent = null;
         private string _newFileContent = null;
@@ -14,13 +14,15 @@ namespace zzz
         private string _fileFormat = null;
         private string _oldFileName = null;
 
-        public MergeDocumentFileArgs() { }
+        public z0ZzZzshj() { }
 
         public string NewFileContent { get { return _newFileContent; } set { _newFileContent = value; } }
         public string OldFileName { get { return _oldFileName; } set { _oldFileName = value; } }
         public bool FileNameMode { get { return _fileNameMode; } set { _fileNameMode = value; } }
 
         internal string GetFileFormat() { return _fileFormat; }
+        /// <summary>The file format (GetFileFormat).</summary>
+        internal string z0zfk() { return _fileFormat; }
         public bool CommitDocumentTraceBeforeMerging { get { return _commitDocumentTraceBeforeMerging; } set { _commitDocumentTraceBeforeMerging = value; } }
         public string NewFileName { get { return _newFileName; } set { _newFileName = value; } }
         public string OldFileContent { get { return _oldFileContent; } set { _oldFileContent = value; } }

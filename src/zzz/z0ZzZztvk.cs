@@ -383,7 +383,7 @@ namespace zzz
                 context.z0jdk().ResponseWrite(z0ZzZzkzg.z0xsk);
                 return;
             }
-            RenraNia.Writer.Controls.WebWriterControlServicePageExecuter.z0kuk executer = z0ZzZzqek.z0gdk(input);
+            RenraNia.Writer.Controls.WebWriterControlServicePageExecuter.ServicePageOptions executer = z0ZzZzqek.z0gdk(input);
             executer.z0zfk().z0zfk(executer.z0ldk());
             string executerText = executer.z0zfk().z0qdk();
             RenraNia.Writer.Dom.XTextDocument document = new RenraNia.Writer.Dom.XTextDocument();

@@ -9,7 +9,7 @@ namespace zzz
     /// </summary>
     [System.ComponentModel.EditorBrowsable( System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public class z0ZzZzqek
+    public partial class z0ZzZzqek
     {
         #region 复制属性到配置文档xml
         /// <summary>
@@ -563,11 +563,11 @@ namespace zzz
             // z0xdk() is compared as a number and cast to AppErrorHandleModeConsts only for
             // writing. The standard value is therefore whatever member has underlying value 1. A
             // number with no named member still goes through the cast and is written.
-            if( !only_changed || option.z0xdk() != 1 )
+            if( !only_changed || (int)option.z0xdk() != 1 )
             {
                 writer.z0zfk(z0ZzZzaek.z0zck , z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0ntk) ,(RenraNia.Writer.AppErrorHandleModeConsts)option.z0xdk() );
             }
-            if( !only_changed || option.CommentVisibility != RenraNia.Writer.WriterCommentVisibilityMode.Visible )
+            if( !only_changed || option.CommentVisibility != 0 )
             {
                 writer.z0zfk(z0ZzZzaek.z0ook , z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0cjh) ,option.CommentVisibility );
             }
@@ -581,7 +581,7 @@ namespace zzz
             {
                 writer.z0zfk(z0ZzZzaek.z0abk , z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0zrj) ,(RenraNia.Writer.Controls.WriterDataObjectRange)option.z0idk() );
             }
-            if ( !only_changed || option.DefaultEditorActiveMode != EditorActiveMode.Edit )
+            if ( !only_changed || option.DefaultEditorActiveMode != 0 )
             {
                 writer.z0zfk(z0ZzZzaek.z0umk , z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0hqj) ,option.DefaultEditorActiveMode );
             }
@@ -603,15 +603,15 @@ namespace zzz
             {
                 writer.z0zfk(z0ZzZzaek.z0yuk , option.EnableContentChangedEventWhenLoadDocument );
             }
-            if( !only_changed || option.FormView != FormViewModeConsts.None )
+            if( !only_changed || option.FormView != 0 )
             {
                 writer.z0zfk(z0ZzZzaek.z0mxk , z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0kdk) ,option.FormView );
             }
-            if( !only_changed || option.ImageCompressSaveMode != DCImageCompressSaveMode.Prompt )
+            if( !only_changed || option.ImageCompressSaveMode != RenraNia.Writer.DCImageCompressSaveMode.Prompt )
             {
                 writer.z0zfk(z0ZzZzaek.z0hzk , z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0kuj) ,option.ImageCompressSaveMode );
             }
-            if ( !only_changed || option.InsertDocumentWithCheckMRID != RenraNia.Writer.CheckValueMode.KeepDocument)
+            if ( !only_changed || option.InsertDocumentWithCheckMRID != 0)
             {
                 writer.z0zfk(z0ZzZzaek.z0qik , z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0vpj) ,option.InsertDocumentWithCheckMRID); 
             }
@@ -620,15 +620,15 @@ namespace zzz
             {
                 writer.z0zfk(z0ZzZzaek.z0gnk , z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0dyj) ,option.MoveFocusHotKey );
             }
-            if ( !only_changed || option.PromptProtectedContent != PromptProtectedContentMode.Details)
+            if ( !only_changed || option.PromptProtectedContent != RenraNia.Writer.PromptProtectedContentMode.Details)
             {
                 writer.z0zfk(z0ZzZzaek.z0kxk_jiejie20250110151206, z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0hpk), option.PromptProtectedContent); 
             }
-            if ( !only_changed || option.ValidateIDRepeatMode != ValidateIDRepeatModes.DontAllowRepeat )
+            if ( !only_changed || option.ValidateIDRepeatMode != 0 )
             {
                 writer.z0zfk(z0ZzZzaek.z0uyk , z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0upj) ,option.ValidateIDRepeatMode );
             }
-            if( !only_changed || option.WordBreak != DCWordBreakTypeConsts.EN )
+            if( !only_changed || option.WordBreak != 0 )
             {
                 writer.z0zfk(z0ZzZzaek.z0xnk , z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0ewk ) ,option.WordBreak );
             }
