@@ -178,7 +178,6 @@ namespace zzz
 					XTextElementList.z0fdk(true);
 					xtextDocument = (XTextDocument)serializer.Deserialize(reader);
 					RestoreImages(xtextDocument);
-					xtextDocument.Elements.Clear();
 				}
 				catch (Exception ex)
 				{
@@ -198,7 +197,6 @@ namespace zzz
 					XTextElementList.z0fdk(true);
 					xtextDocument = (XTextDocument)serializer.Deserialize(reader);
 					RestoreImages(xtextDocument);
-					xtextDocument.Elements.Clear();
 				}
 				finally
 				{
@@ -309,7 +307,8 @@ namespace zzz
 		}
 
 		/// <summary>
-		/// Must run before Elements.Clear(), because it reads the deserialized body.
+		/// Turns nested documents in the deserialized body into sub-document elements and gives
+		/// the images their data back.
 		/// </summary>
 		private void RestoreImages(XTextDocument document)
 		{
@@ -455,7 +454,6 @@ namespace zzz
 				}
 				tickCount2 = Math.Abs(Environment.TickCount - tickCount2);
 				Console.WriteLine(z0ZzZzgdf.z0xdk + tickCount2.ToString());
-				xtextDocument.Elements.Clear();
 			}
 			else
 			{
@@ -464,7 +462,6 @@ namespace zzz
 					XTextElementList.z0fdk(true);
 					xtextDocument = (XTextDocument)serializer.Deserialize(xmlReader);
 					RestoreImages(xtextDocument);
-					xtextDocument.Elements.Clear();
 				}
 				catch (Exception ex)
 				{

@@ -76,7 +76,16 @@ namespace RenraNia.Writer.Dom
         [Browsable(false)]
         public virtual XTextElementList ElementsForSerialize
         {
-            get { return z0kak != null && z0kak.Count > 0 ? z0kak : null; }
+            get
+            {
+                if (XTextDocument.z0bbk == false)
+                {
+                    return z0kak;
+                }
+                // While the XML handler writes a document, characters go out as string runs and
+                // an empty list is left out.
+                return z0kak == null || z0kak.Count == 0 ? null : GetElementsMergedForSerialize();
+            }
             set { Elements = value; }
         }
 
@@ -357,7 +366,8 @@ namespace RenraNia.Writer.Dom
 
         /// <summary>
         /// Puts the tree below the container in order after it was built or loaded: every
-        /// descendant gets its parent and owner document.
+        /// descendant gets its parent and owner document, and loaded string runs become
+        /// characters.
         /// </summary>
         public virtual void FixDomState()
         {
@@ -365,6 +375,7 @@ namespace RenraNia.Writer.Dom
             {
                 return;
             }
+            FixElements();
             XTextDocument document = OwnerDocument;
             foreach (XTextElement element in z0kak)
             {

@@ -614,9 +614,11 @@ namespace RenraNia.Writer.Dom
 
         /// <summary>
         /// 确保子元素列表以段落结束符结尾
+        /// (after the container has turned loaded string runs into characters)
         /// </summary>
-        public virtual void FixElements()
+        public override void FixElements()
         {
+            base.FixElements();
             if (this.z0vak == null)
             {
                 this.z0vak = new XTextElementList();

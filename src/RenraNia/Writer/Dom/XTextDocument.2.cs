@@ -33,7 +33,12 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public XTextDocument()
         {
-            this.z0wdk();
+            // A document the XML serializer builds while loading holds only the parts it reads;
+            // z0ddk adds the missing ones when the content is taken over.
+            if (!XTextElementList.SystemLocked)
+            {
+                this.z0wdk();
+            }
         }
 
         /// <summary>

@@ -279,7 +279,7 @@ namespace RenraNia.Writer.Dom
         /// <summary>True while the library's start-up runs.</summary>
         internal static bool z0uok = false;
 
-        /// <summary>True while a document is read by the XML handler.</summary>
+        /// <summary>True while a document is written by the XML handler.</summary>
         internal static bool z0bbk = false;
 
         internal static bool z0abk = false;
