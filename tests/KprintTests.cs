@@ -9,8 +9,9 @@ namespace RenraNia.Writer.Tests
 {
     /// <summary>
     /// Printing (job D3) through XPrintDocument and its preview (F1). System.Drawing's Print on
-    /// Mono needs an installed printer (a cups-pdf file printer serves); the sheets go to bitmaps
-    /// here. The preview test needs a display (Xvfb).
+    /// Mono needs an installed printer (tests/printer.sh adds a CUPS queue); the sheets go to
+    /// bitmaps here. The preview test needs a display (Xvfb). Without a printer the preview shows
+    /// the program's modal "no printer" message instead (z0ZzZzyzj), so each test checks for one first.
     /// </summary>
     public class KprintTests
     {
@@ -71,9 +72,15 @@ namespace RenraNia.Writer.Tests
             }
         }
 
+        private static void NeedPrinter()
+        {
+            Assert.True(PrinterSettings.InstalledPrinters.Count > 0, "no printer installed (run tests/printer.sh)");
+        }
+
         [Fact]
         public void PrintsEveryPageOnItsOwnSheetThroughItsDocument()
         {
+            NeedPrinter();
             PagedDocument document = new PagedDocument(3);
             XPrintDocument print = new XPrintDocument(document.Pages);
             BitmapPrintController controller = new BitmapPrintController();
@@ -89,6 +96,7 @@ namespace RenraNia.Writer.Tests
         [Fact]
         public void GivenPagesAndJumpPrintCutWhatIsPrinted()
         {
+            NeedPrinter();
             PagedDocument document = new PagedDocument(3);
             XPrintDocument print = new XPrintDocument(document.Pages);
             print.Options.SetSpecifyPageIndexsByString("2-3");
@@ -108,6 +116,7 @@ namespace RenraNia.Writer.Tests
         [Fact]
         public void PreviewShowsEverySheetAndSetsJumpPrintFromAPosition()
         {
+            NeedPrinter();
             PagedDocument document = new PagedDocument(3);
             using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
             {

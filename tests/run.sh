@@ -5,6 +5,8 @@ cd "$(dirname "$0")"
 dotnet build RenraNia.Writer.Tests.csproj -nologo -v q -c Debug
 runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 xml=$(mktemp)
+# Printing tests need an installed printer (a CUPS queue; see printer.sh)
+bash printer.sh
 # WinForms tests need a display: run under Xvfb when there is none, one test class at a time
 x=""; [ -n "${DISPLAY:-}" ] || x="xvfb-run -a"
 rc=0

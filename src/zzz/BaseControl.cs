@@ -176,7 +176,7 @@ namespace zzz
 
         public void HideCaret()
         {
-            if (this.IsHandleCreated)
+            if (this.IsHandleCreated && Caret != null)
             {
                 Caret.z0ldk();
             }
