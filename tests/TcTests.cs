@@ -1,6 +1,3 @@
-// U9 test for DCWebServerLog. Rename to UtilitiesLogTests.cs once RenraNia\DCWebServerLog.cs and zzz\WebServerLogFile.cs
-// come into the build (they wait on ColorTheme, XTextDocument.z0xqk and z0ZzZzlsj.z0rdk). It passed against
-// the log code with those three calls stubbed locally.
 using System;
 using System.IO;
 using RenraNia;
@@ -8,7 +5,7 @@ using Xunit;
 
 namespace RenraNia.Writer.Tests
 {
-    public class UtilitiesLogTests
+    public class TcTests
     {
         [Fact]
         public void U9_RequestLogWrittenReadBackAndAnalysedAsHtml()
