@@ -3,14 +3,15 @@ namespace RenraNia.Writer.Controls.Web
     /// <summary>
     /// The strings of the web commands named by their use. Their text is hidden and not in the
     /// code base, so each holds its own qualified name, an opaque key that stays distinct and
-    /// stable; characters are opaque private-use characters.
+    /// stable; characters are opaque private-use characters. FileModeValue and AllPages are compared with
+    /// lower-cased request values, so their keys are lower case.
     /// </summary>
     internal static class WebCommandStrings
     {
-        internal const string FileModeValue = "WebCommandStrings.FileModeValue";
+        internal const string FileModeValue = "webcommandstrings.filemodevalue";
         internal const string InvalidArguments = "WebCommandStrings.InvalidArguments";
         internal const string PageIndexesMissing = "WebCommandStrings.PageIndexesMissing";
-        internal const string AllPages = "WebCommandStrings.AllPages";
+        internal const string AllPages = "webcommandstrings.allpages";
         internal const string NoValidPageIndex = "WebCommandStrings.NoValidPageIndex";
         internal const string InvalidRequestData = "WebCommandStrings.InvalidRequestData";
         internal const string FileNotFound = "WebCommandStrings.FileNotFound";
