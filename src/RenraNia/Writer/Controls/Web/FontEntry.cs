@@ -49,7 +49,9 @@ namespace RenraNia.Writer.Controls.Web
             {
                 return null;
             }
-            if (family.IsStyleAvailable(style) == false)
+            // A missing family may be given a substitute (Mono does): that is not the font asked for.
+            if (string.Equals(family.Name, fontName.Trim(), StringComparison.OrdinalIgnoreCase) == false
+                || family.IsStyleAvailable(style) == false)
             {
                 return null;
             }
