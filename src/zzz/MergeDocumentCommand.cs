@@ -150,21 +150,21 @@ namespace zzz
                         merger.Append(newDocument, args.NewUserID, args.NewUserName, ParseDateTime(args.NewSaveTime), args.NewPermissionLevel, args.NewClientName);
                         XTextDocument result = merger.GetResultDocument();
                         result.GetEditorOptions().SetEnabled(true);
-                        WebWriterUtils.RefreshDocument(result, false, null);
+                        z0ZzZztmk.z0kdk(result, false, null);
 
-                        DocumentHtmlRenderer renderer = new DocumentHtmlRenderer();
-                        renderer.SetControlOptions(options);
-                        renderer.GetRenderOptions().LogUserEditTrack = true;
-                        renderer.IncludeTrackInfo = true;
-                        renderer.GetRenderOptions().SetShowPermissionMark(true);
+                        z0ZzZzabk renderer = new z0ZzZzabk();
+                        renderer.z0ldk(options);
+                        renderer.z0odk().LogUserEditTrack = true;
+                        renderer.z0wsk = true;
+                        renderer.z0odk().z0wdk().z0jdk().z0kdk(true);
                         DocumentSecurityOptions security = result.GetSecurityOptions();
                         security.SetEnableLogicDelete(true);
                         security.SetEnablePermission(true);
                         security.SetShowLogicDeletedContent(true);
 
                         result.CheckPageRefreshed();
-                        html = renderer.RenderToString(new XTextDocumentList(result), false);
-                        renderer.Clear();
+                        html = renderer.z0ldk(new XTextDocumentList(result), false);
+                        renderer.z0adk();
                         oldDocument.Dispose();
                         newDocument.Dispose();
                         result.Dispose();

@@ -31,7 +31,7 @@ namespace zzz {
         }
 
         public override void ExecuteCommand(WebDocumentCommunicationHandler server) {
-            ServerRuntime.Reset();
+            RenraNia.Writer.Dom.XTextDocument.ResetStaticStates();
             server.CurrentWebServer.ResponseWrite(_CommandResource.ResetMessage);
         }
     }

@@ -200,7 +200,7 @@ namespace zzz
             if ((content != null) && (content.Length > 0))
             {
                 p0.ResponseWriteBinary(content);
-                p0.z0ldk(content);
+                p0.SetTestBinaryData(content);
                 return;
             }
             // Reached only when content is null or empty.

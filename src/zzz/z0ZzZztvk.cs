@@ -383,22 +383,22 @@ namespace zzz
                 context.z0jdk().ResponseWrite(z0ZzZzkzg.z0xsk);
                 return;
             }
-            RenraNia.Writer.Controls.WebWriterControlServicePageExecuter.ServicePageOptions executer = z0ZzZzqek.z0gdk(input);
-            executer.z0zfk().z0zfk(executer.z0ldk());
-            string executerText = executer.z0zfk().z0qdk();
+            RenraNia.Writer.Controls.WebWriterControlServicePageExecuter.ServicePageOptions executer = z0ZzZzqek.ReadWriterCommands(input);
+            executer.GetControlOptions().z0zfk(executer.GetDocumentOptions());
+            string executerText = executer.GetControlOptions().z0qdk();
             RenraNia.Writer.Dom.XTextDocument document = new RenraNia.Writer.Dom.XTextDocument();
             // optionFlag is true when z0dak is false or z0fdk is true.
-            bool optionFlag = !executer.z0zfk().z0dak();
-            if (executer.z0zfk().z0fdk())
+            bool optionFlag = !executer.GetControlOptions().z0dak();
+            if (executer.GetControlOptions().z0fdk())
             {
                 optionFlag = true;
             }
-            bool loadFlag = executer.z0zfk().z0fdk();
+            bool loadFlag = executer.GetControlOptions().z0fdk();
             // loadFlag is passed by ref and may be changed by the load. The changed value is what
             // the result call below receives.
             z0ZzZzvbk.z0zfk(document, documentData, ref loadFlag);
             document.JavaScriptTextForWebClient = clientScript;
-            document.z0ddk(executer.z0ldk());
+            document.z0ddk(executer.GetDocumentOptions());
             string resultData = z0ZzZzvbk.z0zfk(document, loadFlag, optionFlag, null);
             z0ZzZzabk renderer = new z0ZzZzabk();
             string firstPart = renderer.z0gdk(document);

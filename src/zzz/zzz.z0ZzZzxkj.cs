@@ -121,7 +121,7 @@ namespace zzz
 		public bool SignElement( XTextContainerElement container , XTextSignImageElement signImage , string signMode )
 		{
 			DCSignInputInfo info = new DCSignInputInfo() ;
-			info.ProviderName = this.GetProviderName( signImage.z0wdk() ) ;
+			info.ProviderName = this.GetProviderName( signImage.SignProviderName ) ;
 			info.UserID = signImage.z0sdk() ;
 			info.UserName = signImage.z0idk() ;
 			info.ImageData = signImage.z0edk() ;

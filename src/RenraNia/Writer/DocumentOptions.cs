@@ -21,7 +21,7 @@ namespace RenraNia.Writer
     /// host link is kept apart from the groups and is never copied, cloned or saved.
     /// </summary>
     [DCPublishAPI, TypeConverter(typeof(TypeConverterSupportProperties)), ClassInterface(ClassInterfaceType.None), ComDefaultInterface(typeof(IDocumentOptions)), Guid("00012345-6789-ABCD-EF01-23456789006A"), ComClass("00012345-6789-ABCD-EF01-23456789006A", "71B9BF56-ABD2-441E-A401-0F36367A01AE"), Serializable, ComVisible(true)]
-    public class DocumentOptions : IDocumentOptions, ICloneable
+    public partial class DocumentOptions : IDocumentOptions, ICloneable
     {
         private DocumentViewOptions viewOptions = null;
         private DocumentEditOptions editOptions = null;

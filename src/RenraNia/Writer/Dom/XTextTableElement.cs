@@ -16,7 +16,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XTextTable")]
-    public class XTextTableElement : XTextContainerElement
+    public partial class XTextTableElement : XTextContainerElement
     {
         /// <summary>
         /// Initialize object
