@@ -103,7 +103,7 @@ namespace zzz
                     using (Graphics g = Graphics.FromImage(bmp))
                     {
                         g.Clear(Color.White);
-                        DCMedicalExpressionDrawer model = null;
+                        z0ZzZzpnk model = null;
                         MedicalExpressionDrawer model2 = null;
                         RenraNia.Drawing.XFontValue font = new RenraNia.Drawing.XFontValue();
                         string strFontSize = e.Request.RequestQueryString("FontSize");
@@ -117,13 +117,16 @@ namespace zzz
                         }
                         if (serial)
                         {
-                            model = new DCMedicalExpressionDrawer();
-                            model.Font = font;
-                            model.BlackWhite = blackwhite;
-                            model.ExpressionStyle = style1;
-                            model.Values = new RenraNia.Writer.MedicalExpression.
-                                MedicalExpressionValueList();
-                            model.Values.DCReadString(strValue);
+                            model = new z0ZzZzpnk();
+                            model.SetFont(font);
+                            if (blackwhite)
+                            {
+                                model.SetColor(Color.Black);
+                            }
+                            model.SetExpressionStyle(style1);
+                            model.SetValues(new RenraNia.Writer.MedicalExpression.
+                                MedicalExpressionValueList());
+                            model.GetValues().DCReadString(strValue);
                             model.Draw(new DCGraphics(g),
                                 new RectangleF(0, 0, width, height));
                         }

@@ -309,7 +309,7 @@ namespace zzz
                             if (DCGraphics.UseMonoGDIPlusNIKEFIXED2)
                             {
                                 SizeF size = DCGraphicsUtils.MeasureString(gbmp, info.Text, style, 10000, XStringFormat.GenericTypographic);
-                                gbmp.DrawString(info.Text, style.FontValue, GdiObjectBuffer.GetSolidBrush(style.Color), rect.Left + ((rect.Width - size.Width) / 2), rect.Bottom - txtHeight);
+                                gbmp.DrawString(info.Text, style.FontValue.Value, GdiObjectBuffer.GetSolidBrush(style.Color), rect.Left + ((rect.Width - size.Width) / 2), rect.Bottom - txtHeight);
                             }
                             else
                             {
@@ -319,7 +319,7 @@ namespace zzz
                                 format.FormatFlags = StringFormatFlags.NoFontFallback;
                                 format.FormatFlags |= StringFormatFlags.NoClip;// 叠加 NoClip 避免两边裁减掉一部份显示出来
 
-                                gbmp.DrawString(info.Text, style.FontValue, GdiObjectBuffer.GetSolidBrush(style.Color), new RectangleF(rect.Left, rect.Bottom - txtHeight, rect.Width, txtHeight), format.GetValue());
+                                gbmp.DrawString(info.Text, style.FontValue.Value, GdiObjectBuffer.GetSolidBrush(style.Color), new RectangleF(rect.Left, rect.Bottom - txtHeight, rect.Width, txtHeight), format.GetValue());
                             }
                         }
                     }
@@ -356,7 +356,7 @@ namespace zzz
 
             QueryListItemsEventHandler handler = null;
 
-            handler = (QueryListItemsEventHandler)WebEventHandlerManager.GetHandler(pageName, ctrlName,
+            handler = (QueryListItemsEventHandler)z0ZzZzlvk.z0zfk(pageName, ctrlName,
                 "EventQueryListItems");
             if (ReferenceEquals(handler, null))
             {
@@ -379,7 +379,7 @@ namespace zzz
                 bool ok = ((args.ResultItems != null) && (args.ResultItems.Count > 0));
                 if (ok)
                 {
-                    result = WebListItemsBuilder.BuildResultString(args.ResultItems, false, true);
+                    result = z0ZzZzqek.z0zfk(args.ResultItems, false, true);
                 }
             }
             e.Request.ResponseWrite(result);

@@ -178,7 +178,7 @@ namespace zzz
         /// <summary>
         /// 文档的样式文本，写在头部的样式元素中：输出对象按文档的样式生成的样式文本
         /// </summary>
-        private string z0gdk(RenraNia.Writer.Dom.XTextDocument p0)
+        internal string z0gdk(RenraNia.Writer.Dom.XTextDocument p0)
         {
             z0msk.z0kdk(p0);
             return z0msk.z0lsk();

@@ -163,7 +163,7 @@ namespace zzz
                     context.z0jdk().ResponseWrite(z0ZzZzjzg.z0ksk);
                     return;
                 }
-                fileset.z0zfk(new RenraNia.Writer.Dom.XTextDocumentList());
+                fileset.Documents = new RenraNia.Writer.Dom.XTextDocumentList();
 
                 for (int index = 0; index < documentTexts.z0zfk(); index++)
                 {
@@ -171,7 +171,7 @@ namespace zzz
                     RenraNia.Writer.Dom.XTextDocument document = new RenraNia.Writer.Dom.XTextDocument();
                     document.LoadFromString(documentText, z0ZzZzhzg.z0wsk);
                     document.z0ddk(documentOptions);
-                    fileset.z0zfk().Add(document);
+                    fileset.Documents.Add(document);
                 }
 
                 z0ZzZzhhj renderer = new z0ZzZzhhj();
@@ -220,7 +220,7 @@ namespace zzz
                 }
 
                 bool setFlag = context.z0jdk().RequestQueryString(z0ZzZzhkf.z0qdk) == z0ZzZzlgf.z0xdk;
-                fileset.z0zfk(new RenraNia.Writer.Dom.XTextDocumentList());
+                fileset.Documents = new RenraNia.Writer.Dom.XTextDocumentList();
                 RenraNia.Writer.Controls.WebWriterControlOptions controlOptions = new RenraNia.Writer.Controls.WebWriterControlOptions();
                 for (int index = 0; index < documentTexts.z0zfk(); index++)
                 {
@@ -243,17 +243,17 @@ namespace zzz
                     }
                     RenraNia.Writer.Controls.WebWriterControlEngine.z0zfk(document, controlOptions, true);
                     document.RefreshInnerView(false);
-                    fileset.z0zfk().Add(document);
+                    fileset.Documents.Add(document);
                 }
 
-                z0ZzZzyck output = new z0ZzZzyck();
+                ASPNET_ToPdf output = new ASPNET_ToPdf();
                 if (setFlag)
                 {
-                    output.z0hdk = z0ZzZzlgf.z0xdk;
+                    output.CommandState = z0ZzZzlgf.z0xdk;
                 }
-                output.z0fdk = true;
-                output.z0zfk = true;
-                output.z0km(fileset);
+                output.Base64Mode = true;
+                output.DirectRequestAddress = true;
+                output.Execute(fileset);
                 return;
             }
 
@@ -261,7 +261,7 @@ namespace zzz
             {
                 z0ZzZzyhj fileset = new z0ZzZzyhj(context.z0jdk(), context.z0ldk());
                 z0ZzZzevk handler = new z0ZzZzevk();
-                handler.z0zfk(true);
+                handler.BinaryInput = true;
                 handler.z0km(fileset);
                 return;
             }

@@ -66,5 +66,24 @@ namespace zzz
                 return defaultValue;
             }
         }
+
+        /// <summary>
+        /// The name of the format a document's text is written in: the RTF handler's name when
+        /// the text starts as RTF does, else the XML format.
+        /// </summary>
+        internal static string z0fdk(string text)
+        {
+            if (text != null && text.TrimStart().StartsWith("{\\rtf", StringComparison.Ordinal))
+            {
+                foreach (z0ZzZzfsj handler in z0ZzZzssj.z0ldk())
+                {
+                    if (handler is z0ZzZzysj)
+                    {
+                        return handler.Name;
+                    }
+                }
+            }
+            return z0ZzZzhzg.z0wsk;
+        }
     }
 }
