@@ -440,10 +440,10 @@ namespace zzz
                     }
 
                     // The fill character is written only into fields that z0rtk() does not hold
-                    // directly, that have no z0ddk setting, and for which z0idk() is false.
+                    // directly, that have no z0ddk setting, and whose TabStop is not set on.
                     bool fillText = fillEmptyFields
                         && (field.FieldSettings == null || field.FieldSettings.z0ddk() == 0)
-                        && !((XTextInputFieldElementBase)field).z0idk()
+                        && field.TabStop != DCBooleanValue.True
                         && !doc.z0rtk().Elements.Contains(field);
                     if (fillText)
                     {
