@@ -10,9 +10,9 @@ namespace zzz
     public interface z0ZzZztsj
     {
         /// <summary>
-        /// The text writer the RTF goes to.
+        /// The text writer the RTF goes to; true once the writer is opened on it.
         /// </summary>
-        void z0ev(TextWriter writer);
+        bool z0ev(TextWriter writer);
 
         /// <summary>
         /// The encoding of the non-ASCII text; null for the writer's default.
@@ -23,6 +23,16 @@ namespace zzz
         /// The document to write.
         /// </summary>
         void z0zfk(RenraNia.Writer.Dom.XTextDocument document);
+
+        /// <summary>
+        /// The document being written.
+        /// </summary>
+        RenraNia.Writer.Dom.XTextDocument z0zfk();
+
+        /// <summary>
+        /// Writes the elements one by one.
+        /// </summary>
+        void z0zfk(RenraNia.Writer.Dom.XTextElementList elements);
 
         /// <summary>
         /// Whether only the selected content is written.

@@ -26,7 +26,7 @@ namespace RenraNia.Writer.Dom
     [XmlRoot("XTextDocument")]
     [ComVisible(true)]
     [DCPublishAPI]
-    public partial class XTextDocument : XTextContainerElement
+    public partial class XTextDocument : XTextContainerElement, zzz.z0ZzZzzxj
     {
         /// <summary>
         /// Creates a document with its five content parts and default settings.

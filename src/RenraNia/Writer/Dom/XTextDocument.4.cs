@@ -354,6 +354,7 @@ namespace RenraNia.Writer.Dom
                 this.EventBeforeRefreshPages(this, EventArgs.Empty);
             }
             this.ExecuteLayout();
+            this.DividePages();
             this._PagesLayoutVersion = this._ContentVersion;
         }
 
@@ -434,6 +435,7 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public void RefreshInnerView(bool fastMode)
         {
+            this.RefreshPages();
             WriterControl control = this.WriterControl;
             if (control != null)
             {
