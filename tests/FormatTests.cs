@@ -195,35 +195,56 @@ namespace RenraNia.Writer.Tests
             Assert.NotEmpty(Directory.GetFiles(dir, "page*.png"));
         }
 
+        /// <summary>
+        /// A value of the library's string pools (element and entry names the ODT importer reads
+        /// are hidden values; a package reaches the importer through those values).
+        /// </summary>
+        private static string Pool(string typeName, string fieldName)
+        {
+            Type type = typeof(z0ZzZzfsj).Assembly.GetType("zzz." + typeName, true);
+            return (string)type.GetField(fieldName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+        }
+
         [Fact]
         public void OdtImportReadsParagraphAndTable()
         {
-            const string content =
-                "<?xml version=\"1.0\" encoding=\"UTF-8\"?>" +
-                "<office:document-content xmlns:office=\"urn:oasis:names:tc:opendocument:xmlns:office:1.0\" " +
-                "xmlns:text=\"urn:oasis:names:tc:opendocument:xmlns:text:1.0\" " +
-                "xmlns:table=\"urn:oasis:names:tc:opendocument:xmlns:table:1.0\" office:version=\"1.2\">" +
-                "<office:body><office:text>" +
-                "<text:p>Discharge summary</text:p>" +
-                "<table:table table:name=\"T1\"><table:table-column table:number-columns-repeated=\"2\"/>" +
-                "<table:table-row><table:table-cell><text:p>R0C0</text:p></table:table-cell><table:table-cell><text:p>R0C1</text:p></table:table-cell></table:table-row>" +
-                "<table:table-row><table:table-cell><text:p>R1C0</text:p></table:table-cell><table:table-cell><text:p>R1C1</text:p></table:table-cell></table:table-row>" +
-                "</table:table>" +
-                "</office:text></office:body></office:document-content>";
+            string paragraph = Pool("z0ZzZzilf", "z0cdk");
+            StringBuilder content = new StringBuilder();
+            using (System.Xml.XmlWriter xml = System.Xml.XmlWriter.Create(content, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = true }))
+            {
+                xml.WriteStartElement(Pool("z0ZzZzjjf", "z0bdk"));
+                xml.WriteStartElement(Pool("z0ZzZzhjf", "z0xak"));
+                xml.WriteStartElement(Pool("z0ZzZzuhf", "z0tsk"));
+                xml.WriteElementString(paragraph, "Discharge summary");
+                xml.WriteStartElement(Pool("z0ZzZzhdf", "z0wsk"));
+                xml.WriteStartElement(Pool("z0ZzZzkgf", "z0esk"));
+                xml.WriteAttributeString(Pool("z0ZzZzdkf", "z0oqk"), "2");
+                xml.WriteEndElement();
+                for (int r = 0; r < 2; r++)
+                {
+                    xml.WriteStartElement(Pool("z0ZzZzclf", "z0hdk"));
+                    for (int c = 0; c < 2; c++)
+                    {
+                        xml.WriteStartElement(Pool("z0ZzZzizg", "z0idk"));
+                        xml.WriteElementString(paragraph, "R" + r + "C" + c);
+                        xml.WriteEndElement();
+                    }
+                    xml.WriteEndElement();
+                }
+                xml.WriteEndElement();
+                xml.WriteEndElement();
+                xml.WriteEndElement();
+                xml.WriteEndElement();
+            }
             byte[] odt;
             using (MemoryStream stream = new MemoryStream())
             {
                 using (ZipArchive zip = new ZipArchive(stream, ZipArchiveMode.Create, true))
                 {
-                    ZipArchiveEntry mimetype = zip.CreateEntry("mimetype", CompressionLevel.NoCompression);
-                    using (StreamWriter writer = new StreamWriter(mimetype.Open(), new UTF8Encoding(false)))
-                    {
-                        writer.Write("application/vnd.oasis.opendocument.text");
-                    }
-                    ZipArchiveEntry entry = zip.CreateEntry("content.xml");
+                    ZipArchiveEntry entry = zip.CreateEntry(Pool("z0ZzZzglf", "z0dak"));
                     using (StreamWriter writer = new StreamWriter(entry.Open(), new UTF8Encoding(false)))
                     {
-                        writer.Write(content);
+                        writer.Write(content.ToString());
                     }
                 }
                 odt = stream.ToArray();

@@ -24,20 +24,20 @@ namespace zzz
     internal class z0ZzZzrdk
     {
         private string _masterPageName;
-        private Dictionary<string, string> _masterPageNames;
+        private Dictionary<string, string> _masterPageNames = new Dictionary<string, string>();
         private XmlDocument _stylesXml;
         private string _mimeType;
         private XTextDocument _document;
         private bool _throwEncryptedException;
         private Dictionary<string, byte[]> _entries;
-        private List<string> _openControlNames;
+        private List<string> _openControlNames = new List<string>();
         private XmlDocument _settingsXml;
         private string _errorMessage;
         private XmlDocument _extraXml;
         private string _password;
-        private System.ComponentModel.TypeConverter _colorConverter;
+        private System.ComponentModel.TypeConverter _colorConverter = new System.Drawing.ColorConverter();
         private XmlDocument _contentXml;
-        private Stack<XTextContainerElement> _containerStack;
+        private Stack<XTextContainerElement> _containerStack = new Stack<XTextContainerElement>();
         private bool _encrypted;
         private XmlDocument _metaXml;
 
