@@ -35,7 +35,7 @@ namespace zzz
 			{
 				data.z0zfk(document.z0rak());
 			}
-			data.z0zfk(reader);
+			data.LoadFromReader(reader);
 			LoadDocument(data, document);
 			return true;
 		}
@@ -65,7 +65,7 @@ namespace zzz
 			{
 				data.z0zfk(document.z0rak());
 			}
-			data.z0zfk(stream);
+			data.LoadFromStream(stream);
 			LoadDocument(data, document);
 			// The data is disposed only after LoadDocument has finished with it.
 			data.Dispose();
@@ -170,13 +170,13 @@ namespace zzz
 			document.z0trk();
 			document.z0ydk(data.z0fdk());
 			document.z0qdk(z0ZzZzvdj.z0msk);
-			document.z0wsk().z0ldk_caldavel20250110151206(data.z0jdk());
+			document.z0wsk().z0ldk_caldavel20250110151206(data.GetHeaderValue());
 			document.Clear();
 			document.z0rtk().Elements.Clear();
 			document.z0grk().Elements.Clear();
 			// Only the first entry whose name matches z0ZzZzvbk.z0ldk is handed over; later
 			// matches are ignored.
-			using (var e = data.z0zfk().z0dz().z0vsk())
+			using (var e = data.GetHeader().z0dz().z0vsk())
 			{
 				while (e.MoveNext())
 				{

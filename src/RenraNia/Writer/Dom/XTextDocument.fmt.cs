@@ -46,6 +46,17 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Drops the undo history before a new content is read into the document.
+        /// </summary>
+        internal void z0trk()
+        {
+            if (this._UndoList != null)
+            {
+                this._UndoList.Clear();
+            }
+        }
+
+        /// <summary>
         /// The pages of the document (a page refers to its document through this interface).
         /// </summary>
         PrintPageCollection zzz.z0ZzZzzxj.z0ldk()
