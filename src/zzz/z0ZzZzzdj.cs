@@ -280,9 +280,12 @@ namespace zzz
 		{
 			return false;
 		}
+		/// <summary>
+		/// The host of the element value editors; the base service gives the plain drop-down host.
+		/// </summary>
 		public virtual global::RenraNia.Writer.Controls.TextWindowsFormsEditorHost z0ddk()
 		{
-			return null;
+			return new global::RenraNia.Writer.Controls.TextWindowsFormsEditorHost();
 		}
 		public virtual global::zzz.z0ZzZzerj z0sdk()
 		{
