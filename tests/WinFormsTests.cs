@@ -41,6 +41,17 @@ namespace RenraNia.Writer.Tests
             public DialogResult ShowDialog(Form dialog) => dialog.ShowDialog();
         }
 
+        /// <summary>The property grid's drop-down service: runs the user's pick on the dropped-down control.</summary>
+        private sealed class DropDownService : IServiceProvider, System.Windows.Forms.Design.IWindowsFormsEditorService
+        {
+            private readonly Action<Control> pick;
+            public DropDownService(Action<Control> pick) { this.pick = pick; }
+            public object GetService(Type serviceType) => serviceType == typeof(System.Windows.Forms.Design.IWindowsFormsEditorService) ? this : null;
+            public void CloseDropDown() { }
+            public void DropDownControl(Control control) { this.pick(control); }
+            public DialogResult ShowDialog(Form dialog) => DialogResult.Cancel;
+        }
+
         public class Column
         {
             public string Name { get; set; }
@@ -330,6 +341,25 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("Numeric", shownStyle);
             Assert.Equal(RenraNia.Data.ValueFormatStyle.Numeric, formater.Style);
             Assert.Equal("0.0", formater.Format);
+        }
+
+        [Fact]
+        public void F2_FontNameEditorDropsDownTheInstalledFontsAndReturnsThePickedName()
+        {
+            var installed = new System.Collections.Generic.List<string>();
+            using (var fonts = new System.Drawing.Text.InstalledFontCollection())
+            {
+                foreach (System.Drawing.FontFamily family in fonts.Families) installed.Add(family.Name);
+            }
+            var shown = new System.Collections.Generic.List<string>();
+            object result = new RenraNia.WinForms.Design.FontNameEditor().EditValue(null, new DropDownService(control =>
+            {
+                ListBox list = (ListBox)control;
+                foreach (object item in list.Items) shown.Add((string)item);
+                list.SelectedItem = "DejaVu Sans";
+            }), "none");
+            Assert.Equal(installed, shown);
+            Assert.Equal("DejaVu Sans", result);
         }
     }
 }
