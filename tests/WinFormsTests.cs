@@ -113,6 +113,34 @@ namespace RenraNia.Writer.Tests
             return result;
         }
 
+        // ---------- F1: the editor control in a form ----------
+
+        [Fact]
+        public void F1_ControlInAFormLoadsATextFileOfTheChosenTypeAndSavesItBack()
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "wf-f1-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(dir);
+            string source = System.IO.Path.Combine(dir, "note.txt");
+            string saved = System.IO.Path.Combine(dir, "saved.txt");
+            System.IO.File.WriteAllText(source, "Progress note");
+            using (Form form = new Form())
+            {
+                RenraNia.Writer.Controls.WriterControl control = new RenraNia.Writer.Controls.WriterControl();
+                control.Dock = DockStyle.Fill;
+                form.Controls.Add(control);
+                form.Show();
+                // The plain-text handler of the control's format list, as the open dialog's file type
+                // gives it (format names are hidden values).
+                GC.KeepAlive(control.AppHost);
+                string format = zzz.z0ZzZzssj.z0ldk().Find(handler => handler.GetType().Name == "z0ZzZzasj").Name;
+                Assert.True(control.LoadDocumentFromFile(source, format));
+                Assert.Equal("Progress note", control.Text);
+                Assert.True(control.SaveDocumentToFile(saved, format));
+            }
+            Assert.Equal("Progress note", System.IO.File.ReadAllText(saved));
+            System.IO.Directory.Delete(dir, true);
+        }
+
         // ---------- F2: each dialog opens from its editor and returns what was chosen ----------
 
         [Fact]
