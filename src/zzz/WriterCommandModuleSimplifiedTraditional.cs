@@ -421,8 +421,8 @@ namespace zzz
 			if( args.Mode != WriterCommandEventMode.Invoke )
 				return ;
 			string v_value 
-				= RenraNia.WinForms.dlgInputBox.InputBox(
-				"Enter a int value to set DebugMode" , 
+				= RenraNia.WinForms.DCUIHelper.InputBox(
+				null ,
 				"Enter a int value to set DebugMode" ,
 				null );
 			// A null or empty entry leaves DebugLevel unchanged.

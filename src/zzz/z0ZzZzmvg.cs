@@ -1191,7 +1191,7 @@ namespace zzz
         public const int z0xkh = 961;
         public const int z0xkj = 592;
         public const int z0xlh = 33554733;
-        public const int z0xlj = 28;
+        public const int z0xlj = 60;
         public const int z0xmj = 33554734;
         public const int z0xmk = 475;
         public const int z0xnk = 1034;

@@ -294,6 +294,10 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         Normal = CheckControlReadonly | CheckUserEditable | CheckReadonly | CheckPermission | CheckFormView | CheckContainerReadonly | CheckContentProtect | CheckLock,
         /// <summary>
+        /// 常规检查: the same checks as Normal.
+        /// </summary>
+        Common = Normal,
+        /// <summary>
         /// 最大值
         /// </summary>
         Max = 0x12c
