@@ -41,6 +41,9 @@ namespace WinFormsHost
         private static int Main(string[] args)
         {
             Application.EnableVisualStyles();
+            // The command module a host adds before its first control: the simplified/traditional
+            // conversion commands (SimplifiedToTraditional, TraditionalToSimplified, SimplifiedSwapTraditional).
+            RenraNia.Writer.Commands.WriterCommandModule.AddGlobalModuleType(typeof(zzz.WriterCommandModuleSimplifiedTraditional));
             WriterControl writer = new WriterControl();
             if (args.Length == 1 && args[0] == "--types")
             {
