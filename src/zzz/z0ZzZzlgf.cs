@@ -27,7 +27,8 @@ namespace zzz
 		public const string z0vdk = "z0ZzZzlgf.z0vdk";
 		public const string z0wdk_caldavel20250110151206 = "z0ZzZzlgf.z0wdk_caldavel20250110151206";
 		public const string z0wsk = "z0ZzZzlgf.z0wsk";
-		public const string z0xdk = "z0ZzZzlgf.z0xdk";
+		/// <summary>Compared with lower-cased request flags, so its opaque key is lower case.</summary>
+		public const string z0xdk = "z0zzzzlgf.z0xdk";
 		public const string z0zsk = "z0ZzZzlgf.z0zsk";
 	}
 }

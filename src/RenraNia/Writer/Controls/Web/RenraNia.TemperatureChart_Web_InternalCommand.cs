@@ -1340,7 +1340,7 @@ namespace RenraNia.Writer.Controls.Web
                         // a 60-pixel-wide page gives a width of 60.
                         int width = Math.Min(int.Parse(str3), bitmap.Width);
                         string str4 = height;
-                        // The posted height is cut at the first separator the same way, so "600.5"
+                        // The height is cut at its unit suffix, so "600" followed by the unit
                         // becomes 600. int.Parse throws on a non-numeric height.
                         if (str4.IndexOf(ResponseTexts.DecimalSeparator) > 0)
                         {

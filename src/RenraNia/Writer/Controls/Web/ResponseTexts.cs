@@ -20,9 +20,9 @@ namespace RenraNia.Writer.Controls.Web
         /// </summary>
         public const string DecimalPoint = ".";
         /// <summary>
-        /// 小数分隔符
+        /// 高度的单位后缀（体温单HTML命令在图片高度后加上的单位），截去它后得到整数高度
         /// </summary>
-        public const string DecimalSeparator = ".";
+        public const string DecimalSeparator = zzz.z0ZzZzvhf.z0mak;
         /// <summary>
         /// 配置中日期的格式，可以被 DateTime.Parse 读回
         /// </summary>
