@@ -404,6 +404,8 @@ namespace RenraNia.Writer.Dom
 			if( this._ChartCreator == null )
 			{
 				this._ChartCreator = new zzz.z0ZzZzphj();
+				// A new creator (also after loading) is filled from DataItems below.
+				this._StateInvalidate = true;
 			}
 			this._ChartCreator.z0zfk( this.z0ldk() );
 			bool changed = this._ChartCreator.z0fdk() == null;
