@@ -1,12 +1,200 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
+using System.Text;
+using System.Web;
+using System.Web.Hosting;
 using RenraNia;
 using Xunit;
 
 namespace RenraNia.Writer.Tests
 {
+    /// <summary>
+    /// The chart web commands (T3), the render-chart command (C1) and the request log (U9). The
+    /// web jobs run through site/ServicePage.aspx in process, one session for the whole class;
+    /// command and parameter names are the library's hidden (opaque) values, read by reflection.
+    /// </summary>
     public class TcTests
     {
+        /// <summary>
+        /// A chart the way a client posts it: one temperature axis, two points on the first day,
+        /// the second one linked, one parameter.
+        /// </summary>
+        private const string ChartJson = "{\"Config\":{\"Title\":\"Ward 3\",\"SpecifyStartDate\":\"2024-03-04\",\"NumOfDaysInOnePage\":\"7\","
+            + "\"YAxisInfos\":[{\"Name\":\"temp\",\"Title\":\"T\",\"MinValue\":\"34\",\"MaxValue\":\"42\"}]},"
+            + "\"Datas\":[{\"Name\":\"temp\",\"Values\":[{\"Time\":\"2024-03-04 06:00\",\"Value\":\"37.5\"},"
+            + "{\"Time\":\"2024-03-04 10:00\",\"Value\":\"39.2\",\"Link\":\"http://host/p\",\"Title\":\"high\"}]}],"
+            + "\"Parameters\":[{\"Name\":\"bed\",\"Value\":\"12\"}]}";
+
+        private static string S(string type, string field)
+        {
+            return TcSite.StaticString("zzz." + type, field);
+        }
+
+        private static string Q(string type, string field)
+        {
+            return HttpUtility.UrlEncode(S(type, field));
+        }
+
+        private static string Session(string key)
+        {
+            return Q("z0ZzZzjzg", "z0gsk") + "=" + key;
+        }
+
+        /// <summary>
+        /// A flag the commands compare lower-cased: the posted-data switch.
+        /// </summary>
+        private static string PostFlag()
+        {
+            return Q("z0ZzZzfzg", "z0qdk") + "=" + Q("z0ZzZzlgf", "z0xdk");
+        }
+
+        /// <summary>
+        /// The JSON envelope of a chart command: its result text, error text and success flag.
+        /// </summary>
+        private static Newtonsoft.Json.Linq.JObject Envelope(TcResponse response)
+        {
+            Assert.Equal(200, response.Status);
+            return Newtonsoft.Json.Linq.JObject.Parse(response.Body);
+        }
+
+        private static string Result(TcResponse response)
+        {
+            Newtonsoft.Json.Linq.JObject json = Envelope(response);
+            Assert.Equal("true", (string)json[S("z0ZzZzqlf", "z0fsk")]);
+            return (string)json[S("z0ZzZzikf", "z0udk")];
+        }
+
+        /// <summary>
+        /// The reply of the commands that answer through the command base: {result, error, succeed}.
+        /// </summary>
+        private static bool Succeeded(TcResponse response)
+        {
+            return (bool)Envelope(response)["succeed"];
+        }
+
+        [Fact]
+        public void T3_ChartCommandsLoadFillAndGiveBackTheChart()
+        {
+            string get = Q("z0ZzZzvzg", "z0bdk");
+            // Content as text of a posted chart: its XML.
+            string xml = Result(TcSite.Request(get + "&" + Session("t3") + "&" + PostFlag(),
+                S("z0ZzZzfhf", "z0gak_caldavel20250110151206") + "=" + HttpUtility.UrlEncode(ChartJson)));
+            Assert.Contains("<Value Date=\"2024-03-04T10:00:00\" Value=\"39.2\"", xml);
+
+            // Load it into the session, add a value, set parameters, read it back.
+            Assert.Equal("", Result(TcSite.Request(Q("z0ZzZzxzg", "z0tak") + "&" + Session("t3"),
+                S("z0ZzZzhhf", "z0jsk") + "=" + HttpUtility.UrlEncode(xml))));
+            Assert.True(Succeeded(TcSite.Request(Q("z0ZzZznxg", "z0qsk_caldavel20250110151206") + "&" + Session("t3"),
+                S("z0ZzZzdjf", "z0hak") + "=" + HttpUtility.UrlEncode("[{\"Name\":\"temp\",\"Values\":[{\"Time\":\"2024-03-05 06:00\",\"Value\":\"38.1\"}]}]"))));
+            string items = "{\"" + S("z0ZzZzfjf", "z0rdk_caldavel20250110151206") + "\":[{\"" + S("z0ZzZzzxg", "z0ssk") + "\":\"bed\",\""
+                + S("z0ZzZzoxg", "z0dsk") + "\":\"14\"}]}";
+            Assert.True(Succeeded(TcSite.Request(Q("z0ZzZzfkf", "z0lak") + "&" + Session("t3"), S("z0ZzZzvjf", "z0lsk") + "=" + items)));
+            string text = Result(TcSite.Request(get + "&" + Session("t3"), null));
+            Assert.Contains("<Value Date=\"2024-03-05T06:00:00\" Value=\"38.1\"", text);
+            Assert.Contains("<Parameter Name=\"bed\">14</Parameter>", text);
+
+            // As PDF (base64) and as a download of the chart file.
+            string pdf = Encoding.ASCII.GetString(Convert.FromBase64String(Result(TcSite.Request(
+                get + "&" + Session("t3") + "&" + Q("z0ZzZzjgf", "z0idk") + "=" + Q("z0ZzZzvff", "z0hsk"), null))));
+            Assert.StartsWith("%PDF-1.4", pdf);
+            string file = TcSite.Request(Q("z0ZzZzigf", "z0csk") + "&" + Session("t3"), null).Body;
+            Assert.Contains("Value=\"38.1\"", file);
+
+            // Delete the data by name; a new chart replaces the one in the session.
+            Assert.True(Succeeded(TcSite.Request(Q("z0ZzZzmff", "z0uak") + "&" + Session("t3") + "&" + Q("z0ZzZzklf", "z0jak") + "=temp", null)));
+            Assert.DoesNotContain("<Data ", Result(TcSite.Request(get + "&" + Session("t3"), null)));
+            Assert.True(Succeeded(TcSite.Request(Q("z0ZzZzjzg", "z0bdk") + "&" + Session("t3") + "&" + Q("z0ZzZzvff", "z0rsk") + "=" + Q("z0ZzZzpzg", "z0sak"), "x=1")));
+            Assert.DoesNotContain("Ward 3", Result(TcSite.Request(get + "&" + Session("t3"), null)));
+
+            // The register code is taken; an empty one is refused.
+            string register = Q("z0ZzZzhzg", "z0kak") + "&" + Session("t3");
+            Assert.True(Succeeded(TcSite.Request(register, S("z0ZzZzshf", "z0mdk") + "=ABC-123")));
+            Assert.False(Succeeded(TcSite.Request(register, S("z0ZzZzshf", "z0mdk") + "=")));
+        }
+
+        [Fact]
+        public void T3_ChartHtmlDrawsThePostedChartAndMapsItsLinkedPoint()
+        {
+            // The posted chart (the lower-cased post flag) is drawn at a height given with no unit.
+            string query = Q("z0ZzZzygf", "z0ksk") + "&" + Session("html") + "&" + Q("z0ZzZzdkf", "z0vak") + "=500&"
+                + Q("z0ZzZzdlf", "z0lak") + "=false&" + Q("z0ZzZznff", "z0esk") + "=0&" + Q("z0ZzZzwxg", "z0kdk") + "=0&" + PostFlag();
+            string html = Result(TcSite.Request(query, S("z0ZzZzfhf", "z0gak_caldavel20250110151206") + "=" + HttpUtility.UrlEncode(ChartJson)));
+            Assert.Contains(HttpUtility.HtmlAttributeEncode("http://host/p"), html);
+            // The page image is a data URI followed by the next (opaque) piece of markup.
+            string prefix = "data:image/png;base64,";
+            int start = html.IndexOf(prefix) + prefix.Length;
+            string data = html.Substring(start, html.IndexOf(S("z0ZzZzohf", "z0usk"), start) - start);
+            using (Bitmap page = new Bitmap(new MemoryStream(Convert.FromBase64String(data))))
+            {
+                Assert.True(page.Width > 500 && page.Height > 500);
+            }
+            // The chart stays in the session: the same request without posted data draws it again.
+            Assert.Contains(HttpUtility.HtmlAttributeEncode("http://host/p"), Result(TcSite.Request(query.Replace("&" + PostFlag(), ""), null)));
+        }
+
+        [Fact]
+        public void C1_RenderChartDrawsThePostedBarsAndPieAsPng()
+        {
+            string query = "WebServerCommandNames.RenderChart&WebServerParameterNames.Width=300&WebServerParameterNames.Height=200&WebServerParameterNames.ChartType=";
+            string bars = "{\"GridYSplitNum\":4,\"LegendVisible\":false,\"YAxises\":[{\"Name\":\"y\",\"Visible\":true,\"LeftSide\":true,\"MinValue\":0,\"MaxValue\":100,\"GridStep\":25}],"
+                + "\"Values\":[{\"SeriesName\":\"s\",\"GroupName\":\"a\",\"Value\":20},{\"SeriesName\":\"s\",\"GroupName\":\"b\",\"Value\":80}]}";
+            TcResponse response = TcSite.Request(query + "XTextChartElement.C_ChartType", HttpUtility.UrlEncode(bars));
+            Assert.Equal("image/png", response.ContentType);
+            using (Bitmap bmp = new Bitmap(new MemoryStream(Convert.FromBase64String(response.Body))))
+            {
+                Assert.Equal(300, bmp.Width);
+                // Each bar is a filled column: the one of 80 rises about four times as high as 20.
+                int[] tops = new int[2];
+                int found = 0;
+                Color last = Color.Empty;
+                for (int x = 0; x < bmp.Width && found < 2; x++)
+                {
+                    Color c = bmp.GetPixel(x, bmp.Height - 5);
+                    if (c.A == 255 && c.R > 60 && c.G < 100 && last.ToArgb() != c.ToArgb())
+                    {
+                        int y = bmp.Height - 5;
+                        while (y > 0 && bmp.GetPixel(x + 3, y - 1).ToArgb() == c.ToArgb())
+                        {
+                            y--;
+                        }
+                        tops[found++] = bmp.Height - y;
+                        x += 20;
+                    }
+                    last = c;
+                }
+                Assert.Equal(2, found);
+                Assert.InRange((double)tops[1] / tops[0], 3.5, 4.5);
+            }
+
+            string caption = S("z0ZzZzthf", "z0zsk");
+            string value = S("z0ZzZzvjf", "z0gak");
+            string pie = "[{\"" + caption + "\":\"A\",\"" + value + "\":\"60\"},{\"" + caption + "\":\"B\",\"" + value + "\":\"40\"}]";
+            response = TcSite.Request(query + "WebServerParameterValues.PieChart", HttpUtility.UrlEncode(pie));
+            using (Bitmap bmp = new Bitmap(new MemoryStream(Convert.FromBase64String(response.Body))))
+            {
+                // The two slices meet on the horizontal through the centre: 60% then 40% from 0 degrees.
+                Dictionary<int, int> counts = new Dictionary<int, int>();
+                for (int y = 0; y < bmp.Height; y++)
+                {
+                    for (int x = 0; x < bmp.Width; x++)
+                    {
+                        int argb = bmp.GetPixel(x, y).ToArgb();
+                        if (bmp.GetPixel(x, y).A == 255)
+                        {
+                            counts[argb] = counts.ContainsKey(argb) ? counts[argb] + 1 : 1;
+                        }
+                    }
+                }
+                List<int> sizes = new List<int>(counts.Values);
+                sizes.Sort();
+                sizes.Reverse();
+                Assert.True(sizes.Count >= 2);
+                Assert.InRange((double)sizes[1] / sizes[0], 0.4, 0.9);
+            }
+        }
+
         [Fact]
         public void U9_RequestLogWrittenReadBackAndAnalysedAsHtml()
         {
@@ -37,6 +225,192 @@ namespace RenraNia.Writer.Tests
                 DCWebServerLog.StartSpecifyFileName(null);
                 File.Delete(file);
             }
+        }
+    }
+
+    /// <summary>
+    /// Status, content type and body of a response of the service page.
+    /// </summary>
+    [Serializable]
+    public class TcResponse
+    {
+        public int Status;
+        public string ContentType;
+        public string Body;
+    }
+
+    /// <summary>
+    /// A copy of site/ with the library and its dependencies in bin/, hosted in its own
+    /// application domain; requests go to ServicePage.aspx with one session cookie.
+    /// </summary>
+    internal static class TcSite
+    {
+        private static TcRunner _Runner;
+
+        public static TcResponse Request(string query, string body)
+        {
+            if (_Runner == null)
+            {
+                _Runner = (TcRunner)ApplicationHost.CreateApplicationHost(typeof(TcRunner), "/", CopySite());
+            }
+            return _Runner.Process("ServicePage.aspx", query, body == null ? null : Encoding.UTF8.GetBytes(body));
+        }
+
+        public static string StaticString(string typeName, string fieldName)
+        {
+            Type type = typeof(RenraNia.WebServerHost).Assembly.GetType(typeName, true);
+            return (string)type.GetField(fieldName, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+        }
+
+        private static string CopySite()
+        {
+            string binDir = Path.GetDirectoryName(typeof(TcSite).Assembly.Location);
+            DirectoryInfo dir = new DirectoryInfo(binDir);
+            while (dir != null && File.Exists(Path.Combine(dir.FullName, "site", "ServicePage.aspx")) == false)
+            {
+                dir = dir.Parent;
+            }
+            Assert.NotNull(dir);
+            string copy = Path.Combine(Path.GetTempPath(), "renrania-tctests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(copy, "bin"));
+            foreach (string file in Directory.GetFiles(Path.Combine(dir.FullName, "site")))
+            {
+                File.Copy(file, Path.Combine(copy, Path.GetFileName(file)));
+            }
+            foreach (string file in Directory.GetFiles(binDir, "*.dll"))
+            {
+                File.Copy(file, Path.Combine(copy, "bin", Path.GetFileName(file)));
+            }
+            return copy;
+        }
+    }
+
+    /// <summary>
+    /// Runs requests inside the hosted application domain, keeping the session cookie.
+    /// </summary>
+    public class TcRunner : MarshalByRefObject
+    {
+        private string _Cookie;
+
+        public TcResponse Process(string page, string query, byte[] body)
+        {
+            TcWorkerRequest request = new TcWorkerRequest(page, query, body, _Cookie);
+            HttpRuntime.ProcessRequest(request);
+            request.Finished.WaitOne(120000);
+            if (request.SetCookie != null)
+            {
+                _Cookie = request.SetCookie.Split(';')[0];
+            }
+            TcResponse response = new TcResponse();
+            response.Status = request.Status;
+            response.ContentType = request.ResponseContentType;
+            response.Body = Encoding.UTF8.GetString(request.Output.ToArray());
+            return response;
+        }
+
+        public override object InitializeLifetimeService()
+        {
+            return null;
+        }
+    }
+
+    /// <summary>
+    /// A worker request with an optional form POST body and a cookie; it keeps the status, the
+    /// content type, the cookie set and the body.
+    /// </summary>
+    internal class TcWorkerRequest : SimpleWorkerRequest
+    {
+        private readonly byte[] _Body;
+        private readonly string _Cookie;
+        public readonly System.Threading.ManualResetEvent Finished = new System.Threading.ManualResetEvent(false);
+        public int Status = 200;
+        public string ResponseContentType;
+        public string SetCookie;
+        public readonly MemoryStream Output = new MemoryStream();
+
+        public TcWorkerRequest(string page, string query, byte[] body, string cookie)
+            : base(page, query, new StringWriter())
+        {
+            _Body = body;
+            _Cookie = cookie;
+        }
+
+        public override string GetHttpVerbName()
+        {
+            return _Body == null ? "GET" : "POST";
+        }
+
+        public override string GetKnownRequestHeader(int index)
+        {
+            if (_Body != null && index == HeaderContentLength)
+            {
+                return _Body.Length.ToString();
+            }
+            if (_Body != null && index == HeaderContentType)
+            {
+                return "application/x-www-form-urlencoded";
+            }
+            if (index == HeaderCookie && _Cookie != null)
+            {
+                return _Cookie;
+            }
+            return base.GetKnownRequestHeader(index);
+        }
+
+        public override byte[] GetPreloadedEntityBody()
+        {
+            return _Body;
+        }
+
+        public override bool IsEntireEntityBodyIsPreloaded()
+        {
+            return _Body != null;
+        }
+
+        public override void SendStatus(int statusCode, string statusDescription)
+        {
+            Status = statusCode;
+            base.SendStatus(statusCode, statusDescription);
+        }
+
+        public override void SendKnownResponseHeader(int index, string value)
+        {
+            if (index == HeaderContentType)
+            {
+                ResponseContentType = value;
+            }
+            if (index == HeaderSetCookie)
+            {
+                SetCookie = value;
+            }
+            base.SendKnownResponseHeader(index, value);
+        }
+
+        public override void SendUnknownResponseHeader(string name, string value)
+        {
+            if (string.Equals(name, "Set-Cookie", StringComparison.OrdinalIgnoreCase))
+            {
+                SetCookie = value;
+            }
+            base.SendUnknownResponseHeader(name, value);
+        }
+
+        public override void SendResponseFromMemory(byte[] data, int length)
+        {
+            Output.Write(data, 0, length);
+        }
+
+        public override void SendResponseFromMemory(IntPtr data, int length)
+        {
+            byte[] bytes = new byte[length];
+            System.Runtime.InteropServices.Marshal.Copy(data, bytes, 0, length);
+            Output.Write(bytes, 0, length);
+        }
+
+        public override void EndOfRequest()
+        {
+            base.EndOfRequest();
+            Finished.Set();
         }
     }
 }
