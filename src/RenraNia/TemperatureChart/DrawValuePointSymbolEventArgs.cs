@@ -116,7 +116,7 @@ namespace RenraNia.TemperatureChart
 			// there is none. No exception is raised.
 			if( this.GetGraphic() != null )
 			{
-				this.GetGraphic().z0zfk( c , lineWidth , lineStyle , pt1 , pt2 ) ;
+				this.GetGraphic().DrawLine( c , lineWidth , lineStyle , pt1 , pt2 ) ;
 			}
 		}
 		/// <summary>
@@ -126,7 +126,7 @@ namespace RenraNia.TemperatureChart
 		{
 			if( this.GetGraphic() != null )
 			{
-				this.GetGraphic().z0ldk_caldavel20250110151206( lineColor , lineWidth , lineStyle , points ) ;
+				this.GetGraphic().DrawLines( lineColor , lineWidth , lineStyle , points ) ;
 			}
 		}
 		/// <summary>
@@ -139,7 +139,7 @@ namespace RenraNia.TemperatureChart
 		{
 			if( this.GetGraphic() != null )
 			{
-				this.GetGraphic().z0zfk( c , lineWidth , lineStyle , ps ) ;
+				this.GetGraphic().DrawPolygon( c , lineWidth , lineStyle , ps ) ;
 			}
 		}
 
@@ -168,7 +168,7 @@ namespace RenraNia.TemperatureChart
 		{
 			if( this.GetGraphic() != null )
 			{
-				this.GetGraphic().z0zfk( img , x , y , width , height ) ;
+				this.GetGraphic().DrawImage( img , x , y , width , height ) ;
 			}
 		}
 		/// <summary>
@@ -180,7 +180,7 @@ namespace RenraNia.TemperatureChart
 			// coordinates.
 			if( this.GetGraphic() != null )
 			{
-				this.GetGraphic().z0zfk( p , rect , startAngle , sweepAngle ) ;
+				this.GetGraphic().DrawPie( p , rect , startAngle , sweepAngle ) ;
 			}
 		}
 		/// <summary>
@@ -200,7 +200,7 @@ namespace RenraNia.TemperatureChart
 		{
 			if( this.GetGraphic() != null )
 			{
-				this.GetGraphic().z0zfk( s , font , brush , x , y , format ); ; 
+				this.GetGraphic().DrawString( s , font , brush , x , y , format ); ; 
 			}
 		}
 
@@ -223,7 +223,7 @@ namespace RenraNia.TemperatureChart
 		{
 			if( this.GetGraphic() != null )
 			{
-				this.GetGraphic().z0zfk( brush , points ) ; 
+				this.GetGraphic().FillPolygon( brush , points ) ; 
 			}
 		}
 		/// <summary>
@@ -233,7 +233,7 @@ namespace RenraNia.TemperatureChart
 		{
 			if( this.GetGraphic() != null )
 			{
-				this.GetGraphic().z0zfk( brush , path );
+				this.GetGraphic().FillPath( brush , path );
 			}
 		}
 		/// <summary>
@@ -250,7 +250,7 @@ namespace RenraNia.TemperatureChart
 		{
 			if( this.GetGraphic() != null )
 			{
-				this.GetGraphic().z0zfk( lineColor , lineWidth , lineStyle , path ) ;
+				this.GetGraphic().DrawPath( lineColor , lineWidth , lineStyle , path ) ;
 			}
 		}
 
@@ -266,7 +266,7 @@ namespace RenraNia.TemperatureChart
 			if( this.GetGraphic() != null )
 			{
 				// The ellipse is inscribed in rect, so the rectangle's size sets both diameters.
-				this.GetGraphic().z0no( brush , rect ) ;
+				this.GetGraphic().FillEllipse( brush , rect ) ;
 			}
 		}
 		/// <summary>
@@ -282,7 +282,7 @@ namespace RenraNia.TemperatureChart
 		{
 			if( this.GetGraphic() != null )
 			{
-				this.GetGraphic().z0zfk( b , x , y , width , height , startAngle , sweepAngle ) ;
+				this.GetGraphic().FillPie( b , x , y , width , height , startAngle , sweepAngle ) ;
 			}
 		}
 		 
