@@ -126,9 +126,23 @@ namespace RenraNia.Writer.Tests
             string prefix = "data:image/png;base64,";
             int start = html.IndexOf(prefix) + prefix.Length;
             string data = html.Substring(start, html.IndexOf(S("z0ZzZzohf", "z0usk"), start) - start);
+            // The linked point's map area (left, top, right, bottom in pixels) frames its symbol.
+            int area = html.IndexOf(S("z0ZzZzjhf", "z0lsk")) + S("z0ZzZzjhf", "z0lsk").Length;
+            string[] box = html.Substring(area, html.IndexOf(S("z0ZzZzzgf", "z0fsk"), area) - area).Split(new string[] { S("z0ZzZzcjf", "z0vdk") }, StringSplitOptions.None);
             using (Bitmap page = new Bitmap(new MemoryStream(Convert.FromBase64String(data))))
             {
                 Assert.True(page.Width > 500 && page.Height > 500);
+                int cx = (int)((float.Parse(box[0]) + float.Parse(box[2])) / 2);
+                int cy = (int)((float.Parse(box[1]) + float.Parse(box[3])) / 2);
+                // A filled symbol, not a one-pixel grid line: the 3x3 pixels around its centre are dark.
+                for (int dx = -1; dx <= 1; dx++)
+                {
+                    for (int dy = -1; dy <= 1; dy++)
+                    {
+                        Color c = page.GetPixel(cx + dx, cy + dy);
+                        Assert.True(c.A == 255 && c.R < 80 && c.G < 80 && c.B < 80, c.ToString());
+                    }
+                }
             }
             // The chart stays in the session: the same request without posted data draws it again.
             Assert.Contains(HttpUtility.HtmlAttributeEncode("http://host/p"), Result(TcSite.Request(query.Replace("&" + PostFlag(), ""), null)));
