@@ -260,7 +260,7 @@ namespace zzz
                 case z0ZzZzmvg.z0awh:
                     return typeof(System.Collections.IList);
                 case z0ZzZzmvg.z0fik:
-                    return typeof(System.ComponentModel.BrowsableAttribute);
+                    return typeof(System.ObsoleteAttribute);
                 case z0ZzZzmvg.z0kuk:
                     return typeof(System.ComponentModel.Component);
                 case z0ZzZzmvg.z0wjj:
@@ -342,7 +342,7 @@ namespace zzz
                 case z0ZzZzmvg.z0psh:
                     return typeof(ulong);
                 case z0ZzZzmvg.z0poj:
-                    return typeof(ushort);
+                    return typeof(int);
                 case z0ZzZzmvg.z0jfh:
                     return typeof(void);
                 case z0ZzZzmvg.z0abk:
@@ -352,7 +352,7 @@ namespace zzz
                 case z0ZzZzmvg.z0dek:
                     return typeof(z0ZzZzsxg);
                 case z0ZzZzmvg.z0drk:
-                    return typeof(z0ZzZzsxg);
+                    return typeof(z0ZzZzeaj);
                 case z0ZzZzmvg.z0frk:
                     return typeof(z0ZzZzsxg);
                 case z0ZzZzmvg.z0hbk_jiejie20250110151206:

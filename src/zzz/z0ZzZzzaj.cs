@@ -6,11 +6,12 @@ namespace zzz
 	/// The licence and feature gate that the rest of the code calls. Each member forwards one
 	/// request code to the licence engine (z0ZzZzeaj.Invoke: 0 usage counters, 1 licence request,
 	/// 4 licence info, 5 and 6 watermark descriptions, 7 server state, 8 feature check, 9 feature
-	/// check with message, 14 signature, 21 server request, 22 reload) once the engine has bound
-	/// itself to z0kdk. Until then no licence is loaded, and every member answers as an
-	/// unregistered copy does: an invalid licence stores level 2, and every entry of the
-	/// 500-entry feature table has a level of 0, 1 or 2, so features 0 to 499 pass; there is no
-	/// licence info, no licence server client, no valid signature, and no usage counted.
+	/// check with message, 14 signature, 21 server request, 22 reload), which the engine binds
+	/// to z0kdk when it starts (z0ZzZztek starts it). While no engine is bound no licence is
+	/// loaded, and every member answers as an unregistered copy does: an invalid licence stores
+	/// level 2, and every entry of the 500-entry feature table has a level of 0, 1 or 2, so
+	/// features 0 to 499 pass; there is no licence info, no licence server client, no valid
+	/// signature, and no usage counted.
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 	[System.Runtime.InteropServices.ComVisible(false)]
@@ -20,6 +21,7 @@ namespace zzz
 		/// The engine's dispatcher (request code, argument) bound by the licence engine; null while
 		/// no engine is bound.
 		/// </summary>
+		[z0ZzZzwbh]
 		internal static Func<int, object, object> z0kdk;
 
 		/// <summary>

@@ -50,14 +50,11 @@ namespace RenraNia.Writer.Dom
         private static readonly object s_LicenceLevel = new LicenceLevel();
 
         /// <summary>
-        /// Where the engine binds its handler: this type, through the field marked z0ZzZzqbh.
+        /// Where the engine binds its handler: the licence gate z0ZzZzzaj, through its field
+        /// marked z0ZzZzqbh (z0ZzZzwbh).
         /// </summary>
         [z0LicenceField("z0ZzZzpbh")]
-        private static readonly object s_LicenceHandlerLocator = typeof(XTextDocument);
-
-        /// <summary>The handler the engine binds, if any.</summary>
-        [z0LicenceField("z0ZzZzqbh")]
-        private static Func<ushort, object, object> s_LicenceHandler = null;
+        private static readonly object s_LicenceHandlerLocator = typeof(z0ZzZzzaj);
 
         /// <summary>Whether the applied licence is valid.</summary>
         [z0LicenceField("z0ZzZzrbh")]
