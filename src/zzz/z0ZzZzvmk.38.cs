@@ -6,11 +6,19 @@ namespace zzz
 	public static partial class z0ZzZzvmk
 	{
 		/// <summary>
-		/// Fills the given header from the element under the reader: attributes first, then child
-		/// elements, returning the same instance. On return the reader is past this element's end
-		/// tag.
+		/// Fills the given header from the element under the reader (see z0qdk(z0ZzZzxmk, T)).
 		/// </summary>
 		internal static RenraNia.Writer.Dom.XTextDocumentHeaderForFirstPageElement z0qdk(z0ZzZzxmk serializer, RenraNia.Writer.Dom.XTextDocumentHeaderForFirstPageElement element)
+		{
+			return ReadFirstPagePart(serializer, element);
+		}
+
+		/// <summary>
+		/// Fills the given first-page header or footer from the element under the reader: attributes
+		/// first, then child elements, returning the same instance. On return the reader is past this
+		/// element's end tag.
+		/// </summary>
+		private static T ReadFirstPagePart<T>(z0ZzZzxmk serializer, T element) where T : RenraNia.Writer.Dom.XTextDocumentContentElement
 		{
 			XmlReader reader = serializer.z0jdk();
 			// Attributes with no matching branch are ignored, and a repeated attribute is applied
@@ -163,7 +171,7 @@ namespace zzz
 			reader.MoveToElement();
 			if (reader.IsEmptyElement)
 			{
-				// A self-closing header has no children. Skip consumes it, so only the attributes
+				// A self-closing header or footer has no children. Skip consumes it, so only the attributes
 				// read above take effect.
 				reader.Skip();
 				return element;
