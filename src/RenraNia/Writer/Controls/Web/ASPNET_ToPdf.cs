@@ -264,7 +264,7 @@ namespace RenraNia.Writer.Controls.Web
                                     }
 
                                     doc.EditOptions.RenderMode = DocumentRenderMode.PDF;
-                                    param.WebWriter.AddDocument(doc);
+                                    param.WebWriter.z0zfk(doc);
                                     WriterUtils.FillPageWatermarkStyle(doc, false, null);
                                     doc.EditOptions.AcceptsReturn = true;
                                     // This refresh comes last so the pages read for export reflect
