@@ -4065,6 +4065,8 @@ namespace RenraNia.Writer.Controls
         internal void z0zfk(bool value) { this._z0psk = value; }
         internal void z0zfk(DocumentOptions value) { this.SetDocumentOptions(value); }
         internal DocumentOptions z0wdk() { return this.GetDocumentOptions(); }
+        /// <summary>The options as the hex text the client keeps and posts back (GetCookieString); the document-load command returns it.</summary>
+        internal string z0qdk() { return this.GetCookieString(); }
         // Read under short names by the page renderer (z0ZzZzabk) and the HTML writer, paired by
         // what their callers do with them: the options writer of DCWritter.ForAspNet.Internal1
         // writes EnablePermission under z0hdk (the entry hash z0ZzZzhek's writer gives
