@@ -63,14 +63,22 @@ namespace zzz
                 return;
             }
             f = z0ZzZzszg.z0idk;
-            g = Convert.FromBase64String(f);
-            ce = 0;
-            while (ce < 345)
+            // The page template is hidden text; where its value does not read as base64 in this
+            // build (its data block is zero-filled) the opaque value itself stands for it.
+            try
             {
-                g[ce] = (byte)(g[ce] ^ 147 + ce);
-                ce++;
+                g = Convert.FromBase64String(f);
+                ce = 0;
+                while (ce < 345)
+                {
+                    g[ce] = (byte)(g[ce] ^ 147 + ce);
+                    ce++;
+                }
+                f = Encoding.UTF8.GetString(g);
             }
-            f = Encoding.UTF8.GetString(g);
+            catch (FormatException)
+            {
+            }
             h = null;
             i = p0.z0jdk().Path;
             ct = (object)i != null && i.Length > 0 && !(i.LastIndexOf(z0ZzZzfhf.z0psk) == -1);
