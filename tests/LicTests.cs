@@ -35,5 +35,16 @@ namespace RenraNia.Writer.Tests
             Assert.False(z0ZzZzzaj.z0zfk(500));
             Assert.False(z0ZzZzzaj.z0zfk(-1));
         }
+
+        [Fact]
+        public void ReloadKeepsTheUnregisteredLevel()
+        {
+            StartLicenceEngine();
+            // The reload reads the default licence state through its entry class in the type table.
+            z0ZzZzzaj.z0ddk();
+            Assert.True(z0ZzZzzaj.z0zfk(499));
+            Assert.False(z0ZzZzzaj.z0zfk(500));
+            Assert.False(z0ZzZzzaj.z0zfk());
+        }
     }
 }

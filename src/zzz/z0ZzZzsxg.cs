@@ -7,8 +7,9 @@ namespace zzz
     /// <summary>
     /// Turns a type token from <see cref="z0ZzZzmvg"/> into the type its callers need. Types of
     /// this library are looked up by name in this assembly, so a token resolves once its class
-    /// is built in. Tokens with no recorded type, the entries of the assembly type table, give
-    /// <see cref="object"/>.
+    /// is built in. Tokens with no recorded type give <see cref="object"/>: the entries of the
+    /// assembly type table, but for the one the licence code looks up there (its entry class
+    /// z0ZzZzbmg).
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisible(false)]
@@ -185,6 +186,8 @@ namespace zzz
                     return Find("z0ZzZzlph");
                 case z0ZzZzmvg.z0swj:
                     return Find("z0ZzZznmg");
+                case z0ZzZzmvg.z0yoj:
+                    return Find("z0ZzZzbmg");
                 case z0ZzZzmvg.z0atj:
                     return Find("z0ZzZzvek");
                 case z0ZzZzmvg.z0fsh:
