@@ -29,7 +29,7 @@ namespace RenraNia.Writer.Tests
 
         private static string S(string type, string field)
         {
-            return TcSite.StaticString("zzz." + type, field);
+            return WebSite.StaticString("zzz." + type, field);
         }
 
         private static string Q(string type, string field)
@@ -53,13 +53,13 @@ namespace RenraNia.Writer.Tests
         /// <summary>
         /// The JSON envelope of a chart command: its result text, error text and success flag.
         /// </summary>
-        private static Newtonsoft.Json.Linq.JObject Envelope(TcResponse response)
+        private static Newtonsoft.Json.Linq.JObject Envelope(WebResponse response)
         {
             Assert.Equal(200, response.Status);
             return Newtonsoft.Json.Linq.JObject.Parse(response.Body);
         }
 
-        private static string Result(TcResponse response)
+        private static string Result(WebResponse response)
         {
             Newtonsoft.Json.Linq.JObject json = Envelope(response);
             Assert.Equal("true", (string)json[S("z0ZzZzqlf", "z0fsk")]);
@@ -69,7 +69,7 @@ namespace RenraNia.Writer.Tests
         /// <summary>
         /// The reply of the commands that answer through the command base: {result, error, succeed}.
         /// </summary>
-        private static bool Succeeded(TcResponse response)
+        private static bool Succeeded(WebResponse response)
         {
             return (bool)Envelope(response)["succeed"];
         }
@@ -79,39 +79,39 @@ namespace RenraNia.Writer.Tests
         {
             string get = Q("z0ZzZzvzg", "z0bdk");
             // Content as text of a posted chart: its XML.
-            string xml = Result(TcSite.Request(get + "&" + Session("t3") + "&" + PostFlag(),
+            string xml = Result(WebSite.Request(get + "&" + Session("t3") + "&" + PostFlag(),
                 S("z0ZzZzfhf", "z0gak_caldavel20250110151206") + "=" + HttpUtility.UrlEncode(ChartJson)));
             Assert.Contains("<Value Date=\"2024-03-04T10:00:00\" Value=\"39.2\"", xml);
 
             // Load it into the session, add a value, set parameters, read it back.
-            Assert.Equal("", Result(TcSite.Request(Q("z0ZzZzxzg", "z0tak") + "&" + Session("t3"),
+            Assert.Equal("", Result(WebSite.Request(Q("z0ZzZzxzg", "z0tak") + "&" + Session("t3"),
                 S("z0ZzZzhhf", "z0jsk") + "=" + HttpUtility.UrlEncode(xml))));
-            Assert.True(Succeeded(TcSite.Request(Q("z0ZzZznxg", "z0qsk_caldavel20250110151206") + "&" + Session("t3"),
+            Assert.True(Succeeded(WebSite.Request(Q("z0ZzZznxg", "z0qsk_caldavel20250110151206") + "&" + Session("t3"),
                 S("z0ZzZzdjf", "z0hak") + "=" + HttpUtility.UrlEncode("[{\"Name\":\"temp\",\"Values\":[{\"Time\":\"2024-03-05 06:00\",\"Value\":\"38.1\"}]}]"))));
             string items = "{\"" + S("z0ZzZzfjf", "z0rdk_caldavel20250110151206") + "\":[{\"" + S("z0ZzZzzxg", "z0ssk") + "\":\"bed\",\""
                 + S("z0ZzZzoxg", "z0dsk") + "\":\"14\"}]}";
-            Assert.True(Succeeded(TcSite.Request(Q("z0ZzZzfkf", "z0lak") + "&" + Session("t3"), S("z0ZzZzvjf", "z0lsk") + "=" + items)));
-            string text = Result(TcSite.Request(get + "&" + Session("t3"), null));
+            Assert.True(Succeeded(WebSite.Request(Q("z0ZzZzfkf", "z0lak") + "&" + Session("t3"), S("z0ZzZzvjf", "z0lsk") + "=" + items)));
+            string text = Result(WebSite.Request(get + "&" + Session("t3"), null));
             Assert.Contains("<Value Date=\"2024-03-05T06:00:00\" Value=\"38.1\"", text);
             Assert.Contains("<Parameter Name=\"bed\">14</Parameter>", text);
 
             // As PDF (base64) and as a download of the chart file.
-            string pdf = Encoding.ASCII.GetString(Convert.FromBase64String(Result(TcSite.Request(
+            string pdf = Encoding.ASCII.GetString(Convert.FromBase64String(Result(WebSite.Request(
                 get + "&" + Session("t3") + "&" + Q("z0ZzZzjgf", "z0idk") + "=" + Q("z0ZzZzvff", "z0hsk"), null))));
             Assert.StartsWith("%PDF-1.4", pdf);
-            string file = TcSite.Request(Q("z0ZzZzigf", "z0csk") + "&" + Session("t3"), null).Body;
+            string file = WebSite.Request(Q("z0ZzZzigf", "z0csk") + "&" + Session("t3"), null).Body;
             Assert.Contains("Value=\"38.1\"", file);
 
             // Delete the data by name; a new chart replaces the one in the session.
-            Assert.True(Succeeded(TcSite.Request(Q("z0ZzZzmff", "z0uak") + "&" + Session("t3") + "&" + Q("z0ZzZzklf", "z0jak") + "=temp", null)));
-            Assert.DoesNotContain("<Data ", Result(TcSite.Request(get + "&" + Session("t3"), null)));
-            Assert.True(Succeeded(TcSite.Request(Q("z0ZzZzjzg", "z0bdk") + "&" + Session("t3") + "&" + Q("z0ZzZzvff", "z0rsk") + "=" + Q("z0ZzZzpzg", "z0sak"), "x=1")));
-            Assert.DoesNotContain("Ward 3", Result(TcSite.Request(get + "&" + Session("t3"), null)));
+            Assert.True(Succeeded(WebSite.Request(Q("z0ZzZzmff", "z0uak") + "&" + Session("t3") + "&" + Q("z0ZzZzklf", "z0jak") + "=temp", null)));
+            Assert.DoesNotContain("<Data ", Result(WebSite.Request(get + "&" + Session("t3"), null)));
+            Assert.True(Succeeded(WebSite.Request(Q("z0ZzZzjzg", "z0bdk") + "&" + Session("t3") + "&" + Q("z0ZzZzvff", "z0rsk") + "=" + Q("z0ZzZzpzg", "z0sak"), "x=1")));
+            Assert.DoesNotContain("Ward 3", Result(WebSite.Request(get + "&" + Session("t3"), null)));
 
             // The register code is taken; an empty one is refused.
             string register = Q("z0ZzZzhzg", "z0kak") + "&" + Session("t3");
-            Assert.True(Succeeded(TcSite.Request(register, S("z0ZzZzshf", "z0mdk") + "=ABC-123")));
-            Assert.False(Succeeded(TcSite.Request(register, S("z0ZzZzshf", "z0mdk") + "=")));
+            Assert.True(Succeeded(WebSite.Request(register, S("z0ZzZzshf", "z0mdk") + "=ABC-123")));
+            Assert.False(Succeeded(WebSite.Request(register, S("z0ZzZzshf", "z0mdk") + "=")));
         }
 
         [Fact]
@@ -120,7 +120,7 @@ namespace RenraNia.Writer.Tests
             // The posted chart (the lower-cased post flag) is drawn at a height given with no unit.
             string query = Q("z0ZzZzygf", "z0ksk") + "&" + Session("html") + "&" + Q("z0ZzZzdkf", "z0vak") + "=500&"
                 + Q("z0ZzZzdlf", "z0lak") + "=false&" + Q("z0ZzZznff", "z0esk") + "=0&" + Q("z0ZzZzwxg", "z0kdk") + "=0&" + PostFlag();
-            string html = Result(TcSite.Request(query, S("z0ZzZzfhf", "z0gak_caldavel20250110151206") + "=" + HttpUtility.UrlEncode(ChartJson)));
+            string html = Result(WebSite.Request(query, S("z0ZzZzfhf", "z0gak_caldavel20250110151206") + "=" + HttpUtility.UrlEncode(ChartJson)));
             Assert.Contains(HttpUtility.HtmlAttributeEncode("http://host/p"), html);
             // The page image is a data URI followed by the next (opaque) piece of markup.
             string prefix = "data:image/png;base64,";
@@ -145,7 +145,7 @@ namespace RenraNia.Writer.Tests
                 }
             }
             // The chart stays in the session: the same request without posted data draws it again.
-            Assert.Contains(HttpUtility.HtmlAttributeEncode("http://host/p"), Result(TcSite.Request(query.Replace("&" + PostFlag(), ""), null)));
+            Assert.Contains(HttpUtility.HtmlAttributeEncode("http://host/p"), Result(WebSite.Request(query.Replace("&" + PostFlag(), ""), null)));
         }
 
         [Fact]
@@ -154,7 +154,7 @@ namespace RenraNia.Writer.Tests
             string query = "WebServerCommandNames.RenderChart&WebServerParameterNames.Width=300&WebServerParameterNames.Height=200&WebServerParameterNames.ChartType=";
             string bars = "{\"GridYSplitNum\":4,\"LegendVisible\":false,\"YAxises\":[{\"Name\":\"y\",\"Visible\":true,\"LeftSide\":true,\"MinValue\":0,\"MaxValue\":100,\"GridStep\":25}],"
                 + "\"Values\":[{\"SeriesName\":\"s\",\"GroupName\":\"a\",\"Value\":20},{\"SeriesName\":\"s\",\"GroupName\":\"b\",\"Value\":80}]}";
-            TcResponse response = TcSite.Request(query + "XTextChartElement.C_ChartType", HttpUtility.UrlEncode(bars));
+            WebResponse response = WebSite.Request(query + "XTextChartElement.C_ChartType", HttpUtility.UrlEncode(bars));
             Assert.Equal("image/png", response.ContentType);
             using (Bitmap bmp = new Bitmap(new MemoryStream(Convert.FromBase64String(response.Body))))
             {
@@ -185,7 +185,7 @@ namespace RenraNia.Writer.Tests
             string caption = S("z0ZzZzthf", "z0zsk");
             string value = S("z0ZzZzvjf", "z0gak");
             string pie = "[{\"" + caption + "\":\"A\",\"" + value + "\":\"60\"},{\"" + caption + "\":\"B\",\"" + value + "\":\"40\"}]";
-            response = TcSite.Request(query + "WebServerParameterValues.PieChart", HttpUtility.UrlEncode(pie));
+            response = WebSite.Request(query + "WebServerParameterValues.PieChart", HttpUtility.UrlEncode(pie));
             using (Bitmap bmp = new Bitmap(new MemoryStream(Convert.FromBase64String(response.Body))))
             {
                 // The two slices meet on the horizontal through the centre: 60% then 40% from 0 degrees.
@@ -239,192 +239,6 @@ namespace RenraNia.Writer.Tests
                 DCWebServerLog.StartSpecifyFileName(null);
                 File.Delete(file);
             }
-        }
-    }
-
-    /// <summary>
-    /// Status, content type and body of a response of the service page.
-    /// </summary>
-    [Serializable]
-    public class TcResponse
-    {
-        public int Status;
-        public string ContentType;
-        public string Body;
-    }
-
-    /// <summary>
-    /// A copy of site/ with the library and its dependencies in bin/, hosted in its own
-    /// application domain; requests go to ServicePage.aspx with one session cookie.
-    /// </summary>
-    internal static class TcSite
-    {
-        private static TcRunner _Runner;
-
-        public static TcResponse Request(string query, string body)
-        {
-            if (_Runner == null)
-            {
-                _Runner = (TcRunner)ApplicationHost.CreateApplicationHost(typeof(TcRunner), "/", CopySite());
-            }
-            return _Runner.Process("ServicePage.aspx", query, body == null ? null : Encoding.UTF8.GetBytes(body));
-        }
-
-        public static string StaticString(string typeName, string fieldName)
-        {
-            Type type = typeof(RenraNia.WebServerHost).Assembly.GetType(typeName, true);
-            return (string)type.GetField(fieldName, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).GetValue(null);
-        }
-
-        private static string CopySite()
-        {
-            string binDir = Path.GetDirectoryName(typeof(TcSite).Assembly.Location);
-            DirectoryInfo dir = new DirectoryInfo(binDir);
-            while (dir != null && File.Exists(Path.Combine(dir.FullName, "site", "ServicePage.aspx")) == false)
-            {
-                dir = dir.Parent;
-            }
-            Assert.NotNull(dir);
-            string copy = Path.Combine(Path.GetTempPath(), "renrania-tctests-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(copy, "bin"));
-            foreach (string file in Directory.GetFiles(Path.Combine(dir.FullName, "site")))
-            {
-                File.Copy(file, Path.Combine(copy, Path.GetFileName(file)));
-            }
-            foreach (string file in Directory.GetFiles(binDir, "*.dll"))
-            {
-                File.Copy(file, Path.Combine(copy, "bin", Path.GetFileName(file)));
-            }
-            return copy;
-        }
-    }
-
-    /// <summary>
-    /// Runs requests inside the hosted application domain, keeping the session cookie.
-    /// </summary>
-    public class TcRunner : MarshalByRefObject
-    {
-        private string _Cookie;
-
-        public TcResponse Process(string page, string query, byte[] body)
-        {
-            TcWorkerRequest request = new TcWorkerRequest(page, query, body, _Cookie);
-            HttpRuntime.ProcessRequest(request);
-            request.Finished.WaitOne(120000);
-            if (request.SetCookie != null)
-            {
-                _Cookie = request.SetCookie.Split(';')[0];
-            }
-            TcResponse response = new TcResponse();
-            response.Status = request.Status;
-            response.ContentType = request.ResponseContentType;
-            response.Body = Encoding.UTF8.GetString(request.Output.ToArray());
-            return response;
-        }
-
-        public override object InitializeLifetimeService()
-        {
-            return null;
-        }
-    }
-
-    /// <summary>
-    /// A worker request with an optional form POST body and a cookie; it keeps the status, the
-    /// content type, the cookie set and the body.
-    /// </summary>
-    internal class TcWorkerRequest : SimpleWorkerRequest
-    {
-        private readonly byte[] _Body;
-        private readonly string _Cookie;
-        public readonly System.Threading.ManualResetEvent Finished = new System.Threading.ManualResetEvent(false);
-        public int Status = 200;
-        public string ResponseContentType;
-        public string SetCookie;
-        public readonly MemoryStream Output = new MemoryStream();
-
-        public TcWorkerRequest(string page, string query, byte[] body, string cookie)
-            : base(page, query, new StringWriter())
-        {
-            _Body = body;
-            _Cookie = cookie;
-        }
-
-        public override string GetHttpVerbName()
-        {
-            return _Body == null ? "GET" : "POST";
-        }
-
-        public override string GetKnownRequestHeader(int index)
-        {
-            if (_Body != null && index == HeaderContentLength)
-            {
-                return _Body.Length.ToString();
-            }
-            if (_Body != null && index == HeaderContentType)
-            {
-                return "application/x-www-form-urlencoded";
-            }
-            if (index == HeaderCookie && _Cookie != null)
-            {
-                return _Cookie;
-            }
-            return base.GetKnownRequestHeader(index);
-        }
-
-        public override byte[] GetPreloadedEntityBody()
-        {
-            return _Body;
-        }
-
-        public override bool IsEntireEntityBodyIsPreloaded()
-        {
-            return _Body != null;
-        }
-
-        public override void SendStatus(int statusCode, string statusDescription)
-        {
-            Status = statusCode;
-            base.SendStatus(statusCode, statusDescription);
-        }
-
-        public override void SendKnownResponseHeader(int index, string value)
-        {
-            if (index == HeaderContentType)
-            {
-                ResponseContentType = value;
-            }
-            if (index == HeaderSetCookie)
-            {
-                SetCookie = value;
-            }
-            base.SendKnownResponseHeader(index, value);
-        }
-
-        public override void SendUnknownResponseHeader(string name, string value)
-        {
-            if (string.Equals(name, "Set-Cookie", StringComparison.OrdinalIgnoreCase))
-            {
-                SetCookie = value;
-            }
-            base.SendUnknownResponseHeader(name, value);
-        }
-
-        public override void SendResponseFromMemory(byte[] data, int length)
-        {
-            Output.Write(data, 0, length);
-        }
-
-        public override void SendResponseFromMemory(IntPtr data, int length)
-        {
-            byte[] bytes = new byte[length];
-            System.Runtime.InteropServices.Marshal.Copy(data, bytes, 0, length);
-            Output.Write(bytes, 0, length);
-        }
-
-        public override void EndOfRequest()
-        {
-            base.EndOfRequest();
-            Finished.Set();
         }
     }
 }

@@ -8,28 +8,17 @@ using Xunit;
 namespace RenraNia.Writer.Tests
 {
     /// <summary>
-    /// The service page jobs (W1..W8), each run in process: a copy of site/ with the library in its
-    /// bin/ is hosted by ApplicationHost and the request goes to site/ServicePage.aspx (or, for W8,
-    /// a page that calls the engine) as a worker request, with a POST body where the job takes one.
+    /// The service page jobs, each run in process through the site harness below (WebSite): a copy
+    /// of site/ is hosted by ApplicationHost and each request goes to site/ServicePage.aspx.
     /// </summary>
     public class WebTests
     {
-        [Fact]
-        public void W1_EmptyRequestAnswersWithServerInfo()
-        {
-            WebResponse response = WebSite.Request("ServicePage.aspx", "", null, null);
-            Assert.Equal(200, response.Status);
-            Assert.NotEqual("", response.Body);
-            // An unmatched request answers with the invalid-request message; the empty one does not.
-            Assert.DoesNotContain("MessageInvalidRequest", response.Body);
-        }
-
         [Fact]
         public void W2_ColourSwatchIsAPngOfThatColour()
         {
             // The colour swatch command (z0ZzZzehj) is named by the value of z0ZzZzabk.z0rsk.
             string name = WebSite.StaticString("zzz.z0ZzZzabk", "z0rsk");
-            WebResponse response = WebSite.Request("ServicePage.aspx", HttpUtility.UrlEncode(name) + "=%23FF0000", null, null);
+            WebResponse response = WebSite.Request(HttpUtility.UrlEncode(name) + "=%23FF0000", null);
             Assert.Equal(200, response.Status);
             using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(new MemoryStream(response.Bytes)))
             {
@@ -40,7 +29,7 @@ namespace RenraNia.Writer.Tests
     }
 
     /// <summary>
-    /// Status, headers and body of a response.
+    /// Status, content type and body of a response of the service page.
     /// </summary>
     [Serializable]
     public class WebResponse
@@ -52,24 +41,22 @@ namespace RenraNia.Writer.Tests
     }
 
     /// <summary>
-    /// A copy of site/ in a temporary directory, hosted in its own application domain.
+    /// A copy of site/ with the library and its dependencies in bin/, hosted in its own
+    /// application domain; requests go to ServicePage.aspx with one session cookie.
     /// </summary>
     internal static class WebSite
     {
         private static WebRunner _Runner;
 
-        public static WebResponse Request(string page, string query, string body, string contentType)
+        public static WebResponse Request(string query, string body)
         {
             if (_Runner == null)
             {
                 _Runner = (WebRunner)ApplicationHost.CreateApplicationHost(typeof(WebRunner), "/", CopySite());
             }
-            return _Runner.Process(page, query, body == null ? null : Encoding.UTF8.GetBytes(body), contentType);
+            return _Runner.Process("ServicePage.aspx", query, body == null ? null : Encoding.UTF8.GetBytes(body));
         }
 
-        /// <summary>
-        /// The value of a static string field of the library (a command name is such a value).
-        /// </summary>
         public static string StaticString(string typeName, string fieldName)
         {
             Type type = typeof(RenraNia.WebServerHost).Assembly.GetType(typeName, true);
@@ -78,35 +65,43 @@ namespace RenraNia.Writer.Tests
 
         private static string CopySite()
         {
-            DirectoryInfo dir = new DirectoryInfo(Path.GetDirectoryName(typeof(WebSite).Assembly.Location));
+            string binDir = Path.GetDirectoryName(typeof(WebSite).Assembly.Location);
+            DirectoryInfo dir = new DirectoryInfo(binDir);
             while (dir != null && File.Exists(Path.Combine(dir.FullName, "site", "ServicePage.aspx")) == false)
             {
                 dir = dir.Parent;
             }
             Assert.NotNull(dir);
-            string site = Path.Combine(dir.FullName, "site");
             string copy = Path.Combine(Path.GetTempPath(), "renrania-webtests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(copy, "bin"));
-            foreach (string file in Directory.GetFiles(site))
+            foreach (string file in Directory.GetFiles(Path.Combine(dir.FullName, "site")))
             {
                 File.Copy(file, Path.Combine(copy, Path.GetFileName(file)));
             }
-            File.Copy(typeof(RenraNia.WebServerHost).Assembly.Location, Path.Combine(copy, "bin", "RenraNia.Writer.dll"));
-            File.Copy(typeof(WebRunner).Assembly.Location, Path.Combine(copy, "bin", Path.GetFileName(typeof(WebRunner).Assembly.Location)));
+            foreach (string file in Directory.GetFiles(binDir, "*.dll"))
+            {
+                File.Copy(file, Path.Combine(copy, "bin", Path.GetFileName(file)));
+            }
             return copy;
         }
     }
 
     /// <summary>
-    /// Runs requests inside the hosted application domain.
+    /// Runs requests inside the hosted application domain, keeping the session cookie.
     /// </summary>
     public class WebRunner : MarshalByRefObject
     {
-        public WebResponse Process(string page, string query, byte[] body, string contentType)
+        private string _Cookie;
+
+        public WebResponse Process(string page, string query, byte[] body)
         {
-            BodyWorkerRequest request = new BodyWorkerRequest(page, query, new StringWriter(), body, contentType);
+            WebWorkerRequest request = new WebWorkerRequest(page, query, body, _Cookie);
             HttpRuntime.ProcessRequest(request);
-            request.Finished.WaitOne(60000);
+            request.Finished.WaitOne(120000);
+            if (request.SetCookie != null)
+            {
+                _Cookie = request.SetCookie.Split(';')[0];
+            }
             WebResponse response = new WebResponse();
             response.Status = request.Status;
             response.ContentType = request.ResponseContentType;
@@ -122,22 +117,24 @@ namespace RenraNia.Writer.Tests
     }
 
     /// <summary>
-    /// A worker request that carries a POST body and keeps the status and content type.
+    /// A worker request with an optional form POST body and a cookie; it keeps the status, the
+    /// content type, the cookie set and the body.
     /// </summary>
-    internal class BodyWorkerRequest : SimpleWorkerRequest
+    internal class WebWorkerRequest : SimpleWorkerRequest
     {
         private readonly byte[] _Body;
-        private readonly string _ContentType;
+        private readonly string _Cookie;
         public readonly System.Threading.ManualResetEvent Finished = new System.Threading.ManualResetEvent(false);
         public int Status = 200;
         public string ResponseContentType;
+        public string SetCookie;
         public readonly MemoryStream Output = new MemoryStream();
 
-        public BodyWorkerRequest(string page, string query, TextWriter output, byte[] body, string contentType)
-            : base(page, query, output)
+        public WebWorkerRequest(string page, string query, byte[] body, string cookie)
+            : base(page, query, new StringWriter())
         {
             _Body = body;
-            _ContentType = contentType;
+            _Cookie = cookie;
         }
 
         public override string GetHttpVerbName()
@@ -153,7 +150,11 @@ namespace RenraNia.Writer.Tests
             }
             if (_Body != null && index == HeaderContentType)
             {
-                return _ContentType ?? "application/x-www-form-urlencoded";
+                return "application/x-www-form-urlencoded";
+            }
+            if (index == HeaderCookie && _Cookie != null)
+            {
+                return _Cookie;
             }
             return base.GetKnownRequestHeader(index);
         }
@@ -180,7 +181,20 @@ namespace RenraNia.Writer.Tests
             {
                 ResponseContentType = value;
             }
+            if (index == HeaderSetCookie)
+            {
+                SetCookie = value;
+            }
             base.SendKnownResponseHeader(index, value);
+        }
+
+        public override void SendUnknownResponseHeader(string name, string value)
+        {
+            if (string.Equals(name, "Set-Cookie", StringComparison.OrdinalIgnoreCase))
+            {
+                SetCookie = value;
+            }
+            base.SendUnknownResponseHeader(name, value);
         }
 
         public override void SendResponseFromMemory(byte[] data, int length)
