@@ -42,7 +42,7 @@ namespace RenraNia.Writer.Tests
         [Fact]
         public void W4_PostedDocumentIsExportedAsAPdfDownload()
         {
-            WebResponse response = WebSite.Request("ServicePage.aspx", PdfCommand(), PdfRequestBody(""), null);
+            WebResponse response = WebSite.Request(PdfCommand(), PdfRequestBody(""));
             Assert.Equal(200, response.Status);
             Assert.Equal("application/pdf", response.ContentType);
             Assert.StartsWith("%PDF-", response.Body);
@@ -54,7 +54,7 @@ namespace RenraNia.Writer.Tests
         {
             string responseType = ",\"DCStringsPDF.JPKey_ResponseType\":\""
                 + WebSite.StaticString("RenraNia.Writer.Controls.Web.DCStringsPDF", "Direct404_ResponseType") + "\"";
-            WebResponse response = WebSite.Request("ServicePage.aspx", PdfCommand(), PdfRequestBody(responseType), null);
+            WebResponse response = WebSite.Request(PdfCommand(), PdfRequestBody(responseType));
             Assert.Equal(200, response.Status);
             byte[] pdf = Convert.FromBase64String(response.Body);
             Assert.StartsWith("%PDF-", Encoding.ASCII.GetString(pdf));
@@ -63,7 +63,7 @@ namespace RenraNia.Writer.Tests
         [Fact]
         public void W4_PdfRequestThatIsNotJsonAnswersWithTheParseError()
         {
-            WebResponse response = WebSite.Request("ServicePage.aspx", PdfCommand(), "not json", null);
+            WebResponse response = WebSite.Request(PdfCommand(), "not json");
             Assert.Equal(200, response.Status);
             Assert.StartsWith(WebSite.StaticString("RenraNia.Writer.Controls.Web.DCKernel", "TextOperation_Error_MessageBegin"), response.Body);
             Assert.DoesNotContain("%PDF-", response.Body);
@@ -112,7 +112,7 @@ namespace RenraNia.Writer.Tests
         public void ChartFileOnTheServerIsExportedAsOnePngAPage()
         {
             string file = SaveChartFile();
-            WebResponse response = WebSite.Request("ServicePage.aspx", ExportQuery(WebSite.StaticString("RenraNia.Writer.Controls.Web.WebCommandStrings", "AllPages")), FileNameBody(file), null);
+            WebResponse response = WebSite.Request(ExportQuery(WebSite.StaticString("RenraNia.Writer.Controls.Web.WebCommandStrings", "AllPages")), FileNameBody(file));
             Assert.Equal(200, response.Status);
             // Each page is a data URL between two quote marks (an opaque pool value).
             string quote = Regex.Escape(WebSite.StaticString("RenraNia.Writer.Controls.Web.WebCommandStrings", "Quote"));
@@ -130,9 +130,9 @@ namespace RenraNia.Writer.Tests
         {
             string file = SaveChartFile();
             // "2-5": pages 3 to 5 do not exist, so only the second page is drawn.
-            WebResponse response = WebSite.Request("ServicePage.aspx", ExportQuery("2-5"), FileNameBody(file), null);
+            WebResponse response = WebSite.Request(ExportQuery("2-5"), FileNameBody(file));
             Assert.Equal(1, Regex.Matches(response.Body, "data:image/png;base64,").Count);
-            WebResponse missing = WebSite.Request("ServicePage.aspx", ExportQuery("1"), FileNameBody(file + ".none"), null);
+            WebResponse missing = WebSite.Request(ExportQuery("1"), FileNameBody(file + ".none"));
             Assert.Contains(WebSite.StaticString("RenraNia.Writer.Controls.Web.WebCommandStrings", "FileNotFound"), missing.Body);
         }
     }
