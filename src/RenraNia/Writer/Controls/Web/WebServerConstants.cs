@@ -3,7 +3,8 @@ namespace RenraNia.Writer.Controls.Web
     /// <summary>
     /// The strings of the web commands named by their use. Their text is hidden and not in the
     /// code base, so each holds its own qualified name, an opaque key that stays distinct and
-    /// stable; characters are opaque private-use characters.
+    /// stable; characters are opaque private-use characters. A content type is HTTP syntax and is written
+    /// for real.
     /// </summary>
     internal static class WebServerConstants
     {
@@ -20,6 +21,6 @@ namespace RenraNia.Writer.Controls.Web
         internal const string ResponseLogExtension = "WebServerConstants.ResponseLogExtension";
         internal const string ExtraResourceKey = "WebServerConstants.ExtraResourceKey";
         internal const string ElementKeySeparator = "WebServerConstants.ElementKeySeparator";
-        internal const string BinaryContentType = "WebServerConstants.BinaryContentType";
+        internal const string BinaryContentType = "application/octet-stream";
     }
 }
