@@ -463,6 +463,9 @@ namespace zzz
                 bg.Clear();
             }
             bd.Clear();
+            // The root is its own document and parent (an element whose parent is itself has no
+            // parent), so the tag factory is found from the root as from every other element.
+            ((z0ZzZzbik)this).z0zfk(this, this);
             z0ZzZzbik item = new z0ZzZzkok();
             item.z0zfk(this, this);
             bd.Add(item);
