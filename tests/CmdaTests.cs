@@ -135,5 +135,77 @@ namespace RenraNia.Writer.Tests
             WebResponse missing = WebSite.Request(ExportQuery("1"), FileNameBody(file + ".none"));
             Assert.Contains(WebSite.StaticString("RenraNia.Writer.Controls.Web.WebCommandStrings", "FileNotFound"), missing.Body);
         }
+        /// <summary>
+        /// A document as the editor posts it: a node marked as document content (the marker's
+        /// attribute and value are opaque pool values).
+        /// </summary>
+        private static string PostedDocument(string text)
+        {
+            return "<div " + WebSite.StaticString("zzz.z0ZzZzbzg", "z0sak") + "=\"" + WebSite.StaticString("zzz.z0ZzZzclf", "z0usk") + "\"><p>" + text + "</p></div>";
+        }
+
+        private static string Constant(string name)
+        {
+            return WebSite.StaticString("RenraNia.Writer.Controls.Web.CommandConstants", name);
+        }
+
+        /// <summary>
+        /// The save command with the given format and further query items.
+        /// </summary>
+        private static string SaveQuery(string format, string extra)
+        {
+            return HttpUtility.UrlEncode(WebSite.StaticString("RenraNia.Writer.Controls.Web.WebServerCommandNames", "SaveAsXML"))
+                + "=" + HttpUtility.UrlEncode(format) + extra;
+        }
+
+        /// <summary>The plain-text format's name (an opaque pool value).</summary>
+        private static string TextFormat()
+        {
+            return WebSite.StaticString("zzz.z0ZzZzsgf", "z0csk");
+        }
+
+        /// <summary>
+        /// The parts of the save command's status line: success, error type, summary, content.
+        /// </summary>
+        private static string[] SaveResult(WebResponse response)
+        {
+            Assert.Equal(200, response.Status);
+            return response.Body.Split(new[] { Constant("C_Spliter_Error"), Constant("C_Spliter_Summary"), Constant("C_Spliter_Content") }, StringSplitOptions.None);
+        }
+
+        [Fact]
+        public void W4_PostedDocumentIsSavedInTheRequestedFormat()
+        {
+            string[] result = SaveResult(WebSite.Request(SaveQuery(TextFormat(), ""), PostedDocument("Hello save")));
+            Assert.Equal(new[] { "true", "", "" }, new[] { result[0], result[1], result[2] });
+            Assert.Equal("Hello save", result[3].TrimEnd());
+        }
+
+        [Fact]
+        public void W4_SavedContentComesBackAsBase64OfItsUtf8Text()
+        {
+            string query = SaveQuery(TextFormat(), "&" + HttpUtility.UrlEncode(Constant("C_Command_UseBase64")) + "=" + HttpUtility.UrlEncode(Constant("C_Command_True")));
+            string[] result = SaveResult(WebSite.Request(query, PostedDocument("B\u00e4se")));
+            Assert.Equal("true", result[0]);
+            Assert.Equal("B\u00e4se", Encoding.UTF8.GetString(Convert.FromBase64String(result[3])).TrimEnd());
+        }
+
+        [Fact]
+        public void SavingOnlyTheHeaderEmptiesTheBodyAndFlagsTheDocumentEmpty()
+        {
+            // The content part is compared lower-cased.
+            string query = SaveQuery(TextFormat(), "&" + HttpUtility.UrlEncode(Constant("C_Command_ContentPart")) + "=" + HttpUtility.UrlEncode(Constant("C_Part_Header").ToUpperInvariant()));
+            string[] result = SaveResult(WebSite.Request(query, PostedDocument("Hello save")));
+            Assert.Equal("true", result[0]);
+            Assert.Equal(Constant("C_EmptyDocumentErrorType"), result[1]);
+            Assert.DoesNotContain("Hello save", result[3]);
+        }
+
+        [Fact]
+        public void SaveWithoutAPostedDocumentFails()
+        {
+            string[] result = SaveResult(WebSite.Request(SaveQuery(TextFormat(), ""), null));
+            Assert.Equal(new[] { "false", "", "", "" }, result);
+        }
     }
 }

@@ -3,7 +3,8 @@ namespace RenraNia.Writer.Controls.Web
     /// <summary>
     /// The strings of the web commands named by their use. Their text is hidden and not in the
     /// code base, so each holds its own qualified name, an opaque key that stays distinct and
-    /// stable; characters are opaque private-use characters.
+    /// stable; characters are opaque private-use characters. C_Command_True and the C_Part_ values are
+    /// compared with lower-cased request values, so their keys are lower case.
     /// </summary>
     internal static class CommandConstants
     {
@@ -14,15 +15,15 @@ namespace RenraNia.Writer.Controls.Web
         internal const string C_Command_CommitUserTrace = "CommandConstants.C_Command_CommitUserTrace";
         internal const string C_Command_XmlEncoding = "CommandConstants.C_Command_XmlEncoding";
         internal const string C_Command_UseBase64 = "CommandConstants.C_Command_UseBase64";
-        internal const string C_Command_True = "CommandConstants.C_Command_True";
+        internal const string C_Command_True = "commandconstants.c_command_true";
         internal const string C_Command_ClearDataSource = "CommandConstants.C_Command_ClearDataSource";
         internal const string C_Command_Simplify = "CommandConstants.C_Command_Simplify";
         internal const string C_Command_ContentPart = "CommandConstants.C_Command_ContentPart";
         internal const string C_Part_All = "CommandConstants.C_Part_All";
-        internal const string C_Part_Header = "CommandConstants.C_Part_Header";
-        internal const string C_Part_Footer = "CommandConstants.C_Part_Footer";
-        internal const string C_Part_HeaderFooter = "CommandConstants.C_Part_HeaderFooter";
-        internal const string C_Part_Body = "CommandConstants.C_Part_Body";
+        internal const string C_Part_Header = "commandconstants.c_part_header";
+        internal const string C_Part_Footer = "commandconstants.c_part_footer";
+        internal const string C_Part_HeaderFooter = "commandconstants.c_part_headerfooter";
+        internal const string C_Part_Body = "commandconstants.c_part_body";
         internal const string C_Format_Auto = "CommandConstants.C_Format_Auto";
         internal const string C_Format_XML = "CommandConstants.C_Format_XML";
         internal const string C_Format_Web = "CommandConstants.C_Format_Web";
