@@ -4179,6 +4179,18 @@ namespace RenraNia.Writer.Controls
         public bool ReturnDocumentSummary { get; set; }
 
         /// <summary>
+        /// 表格网格线的输出方式：0 不输出，1 按视图显示，2 按打印输出（打印预览按文档的视图选项设置）
+        /// </summary>
+        [DefaultValue( 0 )]
+        public int GridLineMode { get; set; }
+
+        /// <summary>
+        /// 是否输出文档的全部页面（打印预览设置）
+        /// </summary>
+        [DefaultValue( false )]
+        public bool RenderAllPages { get; set; }
+
+        /// <summary>
         /// 呈现文档内容的环境名称
         /// </summary>
         [DefaultValue( null )]
