@@ -47,6 +47,8 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("application/pdf", response.ContentType);
             Assert.StartsWith("%PDF-", response.Body);
             Assert.Contains("%%EOF", response.Body);
+            // The one short document is one page.
+            Assert.Matches(@"/Type /Pages /Kids \[[^\]]*\] /Count 1\b", response.Body);
         }
 
         [Fact]
