@@ -156,7 +156,7 @@ namespace zzz
                         renderer.z0ldk(options);
                         renderer.z0odk().LogUserEditTrack = true;
                         renderer.z0wsk = true;
-                        renderer.z0odk().z0wdk().z0jdk().z0kdk(true);
+                        result.GetSecurityOptions().z0kdk(true);
                         DocumentSecurityOptions security = result.GetSecurityOptions();
                         security.SetEnableLogicDelete(true);
                         security.SetEnablePermission(true);

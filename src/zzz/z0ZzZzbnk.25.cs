@@ -548,13 +548,14 @@ namespace zzz
         }
 
         /// <summary>
-        /// Starts the output for a document: creates the output writer, takes the document and
-        /// its render state, then opens the output (the web result writes into it from here on).
+        /// Starts the output for a document: takes the document and its render state, creates
+        /// the output writer (which reads that state), then opens the output (the web result
+        /// writes into it from here on).
         /// </summary>
         public void z0hdk_caldavel20250110151206(RenraNia.Writer.Dom.XTextDocument p0)
         {
-            z0ib();
             this.z0hdk_jiejie20250110151206(p0);
+            z0ib();
             z0ub();
         }
 

@@ -86,7 +86,7 @@ namespace zzz
 		/// <returns>文档配置信息</returns>
 		public static RenraNia.Writer.DocumentOptions z0zfk(string p0)
 		{
-			// Text that does not begin with markup returns null before any reader is created, so
+			// Text that does not begin as JSON returns null before any reader is created, so
 			// the parser never sees it.
 			if( z0ldk( p0 ) == false )
 			{
@@ -141,10 +141,10 @@ namespace zzz
 	
 
 		/// <summary>
-		/// 判定指定的字符串是不是有效的Xml文本数据
+		/// 判定指定的字符串是不是本类读取器能读的JSON文本数据
 		/// </summary>
 		/// <param name="p0">要判定的字符串</param>
-		/// <returns>是否为Xml文本数据</returns>
+		/// <returns>是否为JSON文本数据</returns>
 		private static bool z0ldk( string p0 )
 		{
 			if( p0 != null && p0.Length > 0 )
@@ -155,10 +155,11 @@ namespace zzz
 					char ch = xml[ iCount2 ];
 					if( (char.IsWhiteSpace( ch ) == false) )
 					{
-						// The first non-whitespace character decides: '<' or '&' counts as XML
-						// text and anything else does not. For example, "  <a/>" gives true and
-						// "abc" gives false. An empty or all-whitespace string also gives false.
-						return ch == '<' || ch == '&' ;
+						// The first non-whitespace character decides: the readers here read JSON,
+						// so '{' or '[' counts and anything else does not. For example, "  {}"
+						// gives true and "abc" gives false. An empty or all-whitespace string also
+						// gives false.
+						return ch == '{' || ch == '[' ;
 					}
 				}
 			}

@@ -417,7 +417,7 @@ namespace RenraNia.Writer.Dom
         /// <summary>Spaces added for alignment, taken out again before saving.</summary>
         internal List<XTextCharElement> z0vpk = null;
 
-        /// <summary>Per-element deleted flags of the last comparison.</summary>
+        /// <summary>Per-style deleted flags (by style index), filled by z0ri.</summary>
         internal bool[] z0muk = null;
 
         /// <summary>

@@ -338,6 +338,16 @@ namespace RenraNia.Writer.Dom
         internal void z0ri()
         {
             this.InvalidateCache();
+            // The deleted flag of each content style (z0muk), read by the document merger: a
+            // style with a deleter marks content deleted in revision.
+            RenraNia.Drawing.ContentStyleList styles = this.ContentStyles.Styles;
+            bool[] flags = new bool[styles.Count];
+            for (int index = 0; index < flags.Length; index++)
+            {
+                DocumentContentStyle style = styles[index] as DocumentContentStyle;
+                flags[index] = style != null && style.DeleterIndex >= 0;
+            }
+            this.z0muk = flags;
         }
 
         /// <summary>
