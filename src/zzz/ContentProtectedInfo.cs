@@ -7,6 +7,7 @@ using zzz;
 using RenraNia.Writer.Localization;
 namespace zzz
 {
+    [System.Serializable]
     [ComVisible(false)]
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class  ContentProtectedInfo

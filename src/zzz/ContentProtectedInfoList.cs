@@ -10,6 +10,7 @@ using RenraNia.Common;
 using RenraNia.Writer.Localization;
 namespace zzz
 {
+    [Serializable]
     [ComVisible(false)]
     [EditorBrowsable(EditorBrowsableState.Never)]
     [DebuggerTypeProxy(typeof(ListDebugView ))]

@@ -170,6 +170,12 @@ namespace zzz
         internal void z0jdk(string value, string htmlid = null)
         {
             z0ZzZzxvj checkBox = (z0ZzZzxvj)z0ZzZzzaj.z0zfk(false, z0wdk(), null);
+            // As in the document writer's own use of this description: when the gate gives none,
+            // nothing is written.
+            if (checkBox == null)
+            {
+                return;
+            }
             // An extra style entry is written only when the check box's z0wdk flag is set.
             if (checkBox.z0wdk)
             {

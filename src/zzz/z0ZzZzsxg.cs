@@ -154,6 +154,8 @@ namespace zzz
                     return Find("XTextCheckBoxElementBase");
                 case z0ZzZzmvg.z0bah:
                     return Find("XTextDocument");
+                case z0ZzZzmvg.z0baj:
+                    return Find("XTextDocument");
                 case z0ZzZzmvg.z0kij:
                     return Find("XTextDocument");
                 case z0ZzZzmvg.z0bwj:

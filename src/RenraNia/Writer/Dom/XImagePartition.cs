@@ -8,6 +8,7 @@ namespace RenraNia.Writer.Dom
 	/// One picture region. The region and path objects are not written to XML, and the colour is
 	/// written as text through ColorValue.
 	/// </summary>
+	[System.Serializable]
 	[System.Xml.Serialization.XmlType("XPartition")]
 	[XmlInclude(typeof(System.Drawing.PointF))]
 	public class XImagePartition

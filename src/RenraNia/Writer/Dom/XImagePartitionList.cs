@@ -6,6 +6,7 @@ namespace RenraNia.Writer.Dom
 	/// <summary>
 	/// Entries are addressed by position, so index 0 is the first region.
 	/// </summary>
+	[System.Serializable]
 	[System.Xml.Serialization.XmlType("XPartitionList")]
 	public class XImagePartitionList:List<XImagePartition>
 	{

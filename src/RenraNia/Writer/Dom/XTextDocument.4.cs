@@ -181,8 +181,10 @@ namespace RenraNia.Writer.Dom
         /// The tree over the document's elements that walkers use in place of the element lists
         /// when it is set.
         /// </summary>
+        [NonSerialized]
         internal z0ZzZzfaj z0tbk = null;
 
+        [NonSerialized]
         private CurrentContentStyleInfo _CurrentStyleInfo = null;
 
         /// <summary>
@@ -459,6 +461,7 @@ namespace RenraNia.Writer.Dom
 
         #region undo
 
+        [NonSerialized]
         private XTextDocumentUndoList _UndoList = null;
         private int _UndoLevel = 0;
 
@@ -575,6 +578,7 @@ namespace RenraNia.Writer.Dom
 
         #region host
 
+        [NonSerialized]
         private WriterControl _WriterControl = null;
 
         /// <summary>

@@ -21,6 +21,7 @@ namespace RenraNia.Writer.Dom
     {
         #region renderer
 
+        [NonSerialized]
         private z0ZzZzjwj _Render = null;
 
         /// <summary>
@@ -247,6 +248,7 @@ namespace RenraNia.Writer.Dom
             return engine.Execute(methodName, parameters, control != null);
         }
 
+        [NonSerialized]
         private XTextDocumentExpressionExecuter _ExpressionExecuter = null;
 
         /// <summary>
@@ -318,7 +320,9 @@ namespace RenraNia.Writer.Dom
 
         #region value watcher and highlights
 
+        [NonSerialized]
         private bool _ValueWatcherCreated = false;
+        [NonSerialized]
         private z0ZzZzbqj _ValueWatcher = null;
 
         /// <summary>
@@ -712,6 +716,7 @@ namespace RenraNia.Writer.Dom
 
         #endregion
 
+        [NonSerialized]
         private TextElementFactory _TextElementFactory = null;
 
         /// <summary>

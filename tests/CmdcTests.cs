@@ -1,0 +1,170 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Text;
+using System.Web;
+using Xunit;
+
+namespace RenraNia.Writer.Tests
+{
+    /// <summary>
+    /// The service page jobs of the command layer (W1, W2, W6, W7), each a request to
+    /// site/ServicePage.aspx through the site harness of WebTests.cs (WebSite). Command names and
+    /// parameter keys are the opaque values of the library's hidden strings.
+    /// </summary>
+    public class CmdcTests
+    {
+        private static readonly Assembly Library = typeof(RenraNia.WebServerHost).Assembly;
+
+        /// <summary>
+        /// The value an instance method of a library type gives (a command name computed by the
+        /// command).
+        /// </summary>
+        private static string InstanceString(string typeName, string methodName)
+        {
+            Type type = Library.GetType(typeName, true);
+            object instance = Activator.CreateInstance(type, true);
+            MethodInfo method = type.GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+            return (string)method.Invoke(instance, null);
+        }
+
+        private static Bitmap ImageOf(byte[] bytes)
+        {
+            return new Bitmap(new MemoryStream(bytes));
+        }
+
+        private static int DarkPixels(Bitmap bmp)
+        {
+            int count = 0;
+            for (int y = 0; y < bmp.Height; y++)
+            {
+                for (int x = 0; x < bmp.Width; x++)
+                {
+                    Color c = bmp.GetPixel(x, y);
+                    if (c.A > 128 && c.R < 128 && c.G < 128 && c.B < 128)
+                    {
+                        count++;
+                    }
+                }
+            }
+            return count;
+        }
+
+        private static string DocumentXml(string text)
+        {
+            RenraNia.Writer.Dom.XTextDocument document = new RenraNia.Writer.Dom.XTextDocument();
+            document.Body.Text = text;
+            return document.SaveToString(WebSite.StaticString("zzz.z0ZzZzhzg", "z0wsk"));
+        }
+
+        private static string JsonMember(string key, string value)
+        {
+            return "\"" + HttpUtility.JavaScriptStringEncode(key) + "\":\"" + HttpUtility.JavaScriptStringEncode(value) + "\"";
+        }
+
+        [Fact]
+        public void W1_EmptyRequestAnswersWithTheServerPage()
+        {
+            // The page template is hidden text: the page is its opaque value.
+            WebResponse response = WebSite.Request("", null);
+            Assert.Equal(200, response.Status);
+            Assert.Equal(WebSite.StaticString("zzz.z0ZzZzszg", "z0idk"), response.Body);
+        }
+
+        [Fact]
+        public void W2_FormulaImageDrawsThePostedValues()
+        {
+            // The formula image command is named by its password; the style comes under that key.
+            WebResponse empty = WebSite.Request("sdfosdfsdfunervwer93=FourValues&TBText=&TBWidth=120&TBHeight=60", null);
+            WebResponse drawn = WebSite.Request("sdfosdfsdfunervwer93=FourValues&TBText=1,2,3,4&TBWidth=120&TBHeight=60", null);
+            Assert.Equal(200, drawn.Status);
+            using (Bitmap none = ImageOf(empty.Bytes))
+            using (Bitmap bmp = ImageOf(drawn.Bytes))
+            {
+                Assert.Equal(120, bmp.Width);
+                Assert.Equal(60, bmp.Height);
+                Assert.True(DarkPixels(bmp) > DarkPixels(none) + 20);
+            }
+        }
+
+        [Fact]
+        public void W2_BarcodeImageHasTheBarsOfItsText()
+        {
+            string name = InstanceString("zzz.WebInlineBarcode", "DoGetInnerPassword");
+            string query = HttpUtility.UrlEncode(name) + "=1&TBWidth=200&TBHeight=80&BarcodeStyle=Code128&TBText=";
+            WebResponse shortCode = WebSite.Request(query + "12", null);
+            WebResponse longCode = WebSite.Request(query + "ABCDEFGHIJ", null);
+            Assert.Equal(200, longCode.Status);
+            // The image comes as base64 text; a longer text gives more bars across the same width.
+            using (Bitmap few = ImageOf(Convert.FromBase64String(shortCode.Body)))
+            using (Bitmap many = ImageOf(Convert.FromBase64String(longCode.Body)))
+            {
+                Assert.Equal(200, many.Width);
+                Assert.True(BarCount(many) > BarCount(few));
+                Assert.True(BarCount(few) > 5);
+            }
+        }
+
+        private static int BarCount(Bitmap bmp)
+        {
+            int bars = 0;
+            bool dark = false;
+            int y = bmp.Height / 4;
+            for (int x = 0; x < bmp.Width; x++)
+            {
+                Color c = bmp.GetPixel(x, y);
+                bool now = c.A > 128 && c.R < 128;
+                if (now && !dark)
+                {
+                    bars++;
+                }
+                dark = now;
+            }
+            return bars;
+        }
+
+        [Fact]
+        public void W6_MergeOfTwoPostedDocumentsSucceeds()
+        {
+            string json = "{"
+                + "\"" + WebSite.StaticString("zzz.z0ZzZzaek", "z0jdk") + "\":false,"
+                + JsonMember(WebSite.StaticString("zzz.z0ZzZzaek", "z0nek"), WebSite.StaticString("zzz.StringTable", "XmlFormatName")) + ","
+                + JsonMember(WebSite.StaticString("zzz.z0ZzZzaek", "z0mik"), DocumentXml("old text")) + ","
+                + JsonMember(WebSite.StaticString("zzz.z0ZzZzaek", "z0etk"), DocumentXml("old text and new text")) + ","
+                + JsonMember(WebSite.StaticString("zzz.z0ZzZzaek", "z0nck"), "u1") + ","
+                + JsonMember(WebSite.StaticString("zzz.z0ZzZzaek", "z0xbk_jiejie20250110151206"), "u2")
+                + "}";
+            string name = WebSite.StaticString("zzz.StringTable", "MergeDocumentCommandName");
+            WebResponse response = WebSite.Request(HttpUtility.UrlEncode(name) + "=1", json);
+            Assert.Equal(200, response.Status);
+            Assert.StartsWith("true" + WebSite.StaticString("zzz.StringTable", "ResultSeparator"), response.Body);
+        }
+
+        [Fact]
+        public void W6_MergeOfTextThatIsNotJsonFails()
+        {
+            string name = WebSite.StaticString("zzz.StringTable", "MergeDocumentCommandName");
+            WebResponse response = WebSite.Request(HttpUtility.UrlEncode(name) + "=1", "<not json/>");
+            Assert.StartsWith("false" + WebSite.StaticString("zzz.StringTable", "ResultSeparator"), response.Body);
+        }
+
+        [Fact]
+        public void W6_SetGlobalTextAnswersByItsInput()
+        {
+            string name = InstanceString("zzz.SetGlobalTextCommand", "GetCommandName");
+            string query = HttpUtility.UrlEncode(name) + "=1";
+            Assert.Equal(WebSite.StaticString("zzz.StringTable", "SucceededResult"), WebSite.Request(query, "global text").Body);
+            Assert.Equal(WebSite.StaticString("zzz.StringTable", "FailedResult"), WebSite.Request(query, "").Body);
+        }
+
+        [Fact]
+        public void W7_ResetCommandResetsTheServerState()
+        {
+            string name = InstanceString("zzz.WesTestCmdForReset", "GetCommandName");
+            WebResponse response = WebSite.Request(HttpUtility.UrlEncode(name) + "=1", null);
+            Assert.Equal(200, response.Status);
+            Assert.Equal(WebSite.StaticString("zzz._CommandResource", "ResetMessage"), response.Body);
+        }
+    }
+}
