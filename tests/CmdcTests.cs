@@ -159,6 +159,29 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void W7_SettingsPageListsTheTempFiles()
+        {
+            // The temp directory (a static property of the library) is the default of both domains.
+            string tempDirectory = (string)Library.GetType("zzz.z0ZzZzhdj", true)
+                .GetProperty("z0jdk", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(null, null);
+            Directory.CreateDirectory(tempDirectory);
+            string fileName = "cmdc-" + Guid.NewGuid().ToString("N") + ".dat";
+            string path = Path.Combine(tempDirectory, fileName);
+            File.WriteAllText(path, "abc");
+            try
+            {
+                string name = WebSite.StaticString("zzz.z0ZzZzwkf", "z0udk");
+                WebResponse response = WebSite.Request(HttpUtility.UrlEncode(name) + "=1", null);
+                Assert.Equal(200, response.Status);
+                Assert.Contains(fileName, HttpUtility.HtmlDecode(response.Body));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
         public void W7_ResetCommandResetsTheServerState()
         {
             string name = InstanceString("zzz.WesTestCmdForReset", "GetCommandName");
