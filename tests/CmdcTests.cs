@@ -73,6 +73,22 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void W2_ControlHtmlComesHexEncodedInBase64()
+        {
+            string name = WebSite.StaticString("zzz.StringTable", "GetControlHtmlCommandName");
+            WebResponse response = WebSite.Request(HttpUtility.UrlEncode(name) + "=1", "");
+            Assert.Equal(200, response.Status);
+            string hex = Encoding.UTF8.GetString(Convert.FromBase64String(response.Body));
+            // The page starts with the header, HTML-encoded and hex-encoded by the command's own
+            // encoder, and names the default control.
+            Type type = Library.GetType("zzz.GetControlHtmlCommand", true);
+            object command = Activator.CreateInstance(type, true);
+            Func<string, string> encode = text => (string)type.GetMethod("EncodeHexString").Invoke(command, new object[] { HttpUtility.HtmlEncode(text) });
+            Assert.StartsWith(encode(WebSite.StaticString("zzz.StringTable", "ControlHtmlHeader")), hex);
+            Assert.Contains(encode(WebSite.StaticString("zzz.StringTable", "DefaultControlName")), hex);
+        }
+
+        [Fact]
         public void W2_FormulaImageDrawsThePostedValues()
         {
             // The formula image command is named by its password; the style comes under that key.
