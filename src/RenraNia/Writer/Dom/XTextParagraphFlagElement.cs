@@ -26,6 +26,14 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// A paragraph ends with a line break in the text (a content leaves out its last one).
+        /// </summary>
+        public override void z0jt(z0qvk writer)
+        {
+            writer.z0zfk(Environment.NewLine);
+        }
+
+        /// <summary>
         /// Kind of the element
         /// </summary>
         public override ElementType _ElementType
