@@ -41,6 +41,17 @@ namespace RenraNia.Writer.Tests
             public DialogResult ShowDialog(Form dialog) => dialog.ShowDialog();
         }
 
+        /// <summary>The property grid's drop-down service: runs the user's pick on the dropped-down control.</summary>
+        private sealed class DropDownService : IServiceProvider, System.Windows.Forms.Design.IWindowsFormsEditorService
+        {
+            private readonly Action<Control> pick;
+            public DropDownService(Action<Control> pick) { this.pick = pick; }
+            public object GetService(Type serviceType) => serviceType == typeof(System.Windows.Forms.Design.IWindowsFormsEditorService) ? this : null;
+            public void CloseDropDown() { }
+            public void DropDownControl(Control control) { this.pick(control); }
+            public DialogResult ShowDialog(Form dialog) => DialogResult.Cancel;
+        }
+
         public class Column
         {
             public string Name { get; set; }
@@ -100,6 +111,34 @@ namespace RenraNia.Writer.Tests
             finally { timer.Dispose(); }
             if (failure != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
             return result;
+        }
+
+        // ---------- F1: the editor control in a form ----------
+
+        [Fact]
+        public void F1_ControlInAFormLoadsATextFileOfTheChosenTypeAndSavesItBack()
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "wf-f1-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(dir);
+            string source = System.IO.Path.Combine(dir, "note.txt");
+            string saved = System.IO.Path.Combine(dir, "saved.txt");
+            System.IO.File.WriteAllText(source, "Progress note");
+            using (Form form = new Form())
+            {
+                RenraNia.Writer.Controls.WriterControl control = new RenraNia.Writer.Controls.WriterControl();
+                control.Dock = DockStyle.Fill;
+                form.Controls.Add(control);
+                form.Show();
+                // The plain-text handler of the control's format list, as the open dialog's file type
+                // gives it (format names are hidden values).
+                GC.KeepAlive(control.AppHost);
+                string format = zzz.z0ZzZzssj.z0ldk().Find(handler => handler.GetType().Name == "z0ZzZzasj").Name;
+                Assert.True(control.LoadDocumentFromFile(source, format));
+                Assert.Equal("Progress note", control.Text);
+                Assert.True(control.SaveDocumentToFile(saved, format));
+            }
+            Assert.Equal("Progress note", System.IO.File.ReadAllText(saved));
+            System.IO.Directory.Delete(dir, true);
         }
 
         // ---------- F2: each dialog opens from its editor and returns what was chosen ----------
@@ -330,6 +369,25 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("Numeric", shownStyle);
             Assert.Equal(RenraNia.Data.ValueFormatStyle.Numeric, formater.Style);
             Assert.Equal("0.0", formater.Format);
+        }
+
+        [Fact]
+        public void F2_FontNameEditorDropsDownTheInstalledFontsAndReturnsThePickedName()
+        {
+            var installed = new System.Collections.Generic.List<string>();
+            using (var fonts = new System.Drawing.Text.InstalledFontCollection())
+            {
+                foreach (System.Drawing.FontFamily family in fonts.Families) installed.Add(family.Name);
+            }
+            var shown = new System.Collections.Generic.List<string>();
+            object result = new RenraNia.WinForms.Design.FontNameEditor().EditValue(null, new DropDownService(control =>
+            {
+                ListBox list = (ListBox)control;
+                foreach (object item in list.Items) shown.Add((string)item);
+                list.SelectedItem = "DejaVu Sans";
+            }), "none");
+            Assert.Equal(installed, shown);
+            Assert.Equal("DejaVu Sans", result);
         }
     }
 }
