@@ -140,6 +140,36 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(doc.Text.Replace("\r\n", "\n"), read.Text.Replace("\r\n", "\n"));
         }
 
+        [Fact]
+        public void PlainTextWritesOneLinePerParagraph()
+        {
+            XTextDocument doc = new XTextDocument();
+            doc.Body.Text = "first\r\nsecond";
+            z0ZzZzfsj handler = Handler("z0ZzZzasj");
+            string text = handler.z0ldk().GetString(Save(doc, handler)).TrimStart('\uFEFF');
+            Assert.Equal(new[] { "first", "second" }, text.Replace("\r\n", "\n").Split('\n'));
+        }
+
+        [Fact]
+        public void XmlSerializerKeepsTheStyleOfEachRunOfCharacters()
+        {
+            XTextDocument doc = new XTextDocument();
+            doc.Body.Text = "plainbold";
+            RenraNia.Writer.Dom.DocumentContentStyle bold = new RenraNia.Writer.Dom.DocumentContentStyle();
+            bold.Bold = true;
+            int boldIndex = doc.ContentStyles.GetStyleIndex(bold);
+            for (int i = 5; i < 9; i++)
+            {
+                doc.Body.Elements[i].StyleIndex = boldIndex;
+            }
+            z0ZzZzfsj handler = Handler("z0ZzZzesj");
+            XTextDocument read = Load(Save(doc, handler), handler);
+            Assert.Equal("plainbold", read.Body.Text);
+            int[] styles = read.Body.Elements.Cast<XTextElement>().Take(9).Select(e => e.StyleIndex).ToArray();
+            Assert.Equal(Enumerable.Repeat(doc.Body.Elements[0].StyleIndex, 5), styles.Take(5));
+            Assert.Equal(Enumerable.Repeat(boldIndex, 4), styles.Skip(5));
+        }
+
         [Fact(Skip = "The RTF writer comes from the host handler z0ZzZzrmk, which is not in the build yet (its exporter z0ZzZzenk and start-up types are missing); its control words are pool values, so the checks below must then name them by those values")]
         public void RtfOutputReadsAsRtfAndLoadsBack()
         {
