@@ -30,7 +30,7 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public override void z0jt(z0qvk writer)
         {
-            writer.z0zfk(Environment.NewLine);
+            writer.z0zfk("\r\n");
         }
 
         /// <summary>
