@@ -407,7 +407,7 @@ namespace RenraNia.Writer.Dom
         /// <summary>
         /// Refreshes the document for the editor view showing it: the DOM state is fixed, the
         /// layout is marked out of date when sizes are to be refreshed, the pages are laid out
-        /// again when layout is to be executed, and the view repaints.
+        /// again when layout is to be executed (and the view places them), and the view repaints.
         /// </summary>
         /// <param name="refreshSize">Whether element sizes are worked out again.</param>
         /// <param name="executeLayout">Whether the document is laid out and paged again.</param>
@@ -423,6 +423,11 @@ namespace RenraNia.Writer.Dom
             if (executeLayout)
             {
                 this.RefreshPages();
+                if (view != null)
+                {
+                    // The view places the new pages.
+                    view.RefreshLayout(0);
+                }
             }
             if (view != null)
             {

@@ -42,7 +42,9 @@ namespace RenraNia.Writer.Dom
                 pageTop += pageHeight;
             }
             pages.Add(new PrintPage(this, settings, this.z0lwk(), pageTop, Math.Max(bodyHeight - pageTop, pageHeight)));
-            this.Pages = pages;
+            // Into the document's own page list: the editor view holds that list.
+            this.Pages.Clear();
+            this.Pages.AddRange(pages);
         }
 
         /// <summary>
