@@ -44,6 +44,30 @@ namespace zzz
 		}
 
 		/// <summary>
+		/// The page drawn.
+		/// </summary>
+		public PrintPage Page
+		{
+			get { return this.page; }
+		}
+
+		/// <summary>
+		/// The part of the page drawn.
+		/// </summary>
+		public PageContentPartyStyle ContentStyle
+		{
+			get { return this.contentStyle; }
+		}
+
+		/// <summary>
+		/// The part's bounds in document units (set by z0zfk(RectangleF)).
+		/// </summary>
+		public RectangleF PageClipBounds
+		{
+			get { return this.pageClipBounds; }
+		}
+
+		/// <summary>
 		/// The drawing surface.
 		/// </summary>
 		public DCGraphics z0ldk()

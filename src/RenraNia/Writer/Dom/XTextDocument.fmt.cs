@@ -75,11 +75,11 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// A part of a page drawn by a printer or view: the document paints nothing of its own
-        /// here (the PDF writer paints the content parts itself).
+        /// A part of a page drawn by a printer or view (DrawPagePart).
         /// </summary>
         void zzz.z0ZzZzzxj.z0zfk(zzz.z0ZzZzcxj args)
         {
+            this.DrawPagePart(args);
         }
 
         /// <summary>

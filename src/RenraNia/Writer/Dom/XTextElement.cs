@@ -2068,10 +2068,11 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Measures the element; subclasses set Width and Height.
+        /// Measures the element: its layout data (InnerCalculateLayoutInfo sets Width and Height).
         /// </summary>
         public virtual void RefreshSize(DocumentPaintEventArgs args)
         {
+            this.InnerCalculateLayoutInfo(args);
             SizeInvalid = false;
         }
 
