@@ -367,8 +367,9 @@ namespace zzz
 			}
 			HighlightInfo highlight = null;
 			DocumentStates states = document.z0qwk();
-			// No highlight is looked up while the document is generating a bitmap or long bitmap.
-			if( states.GenerateBmp == false && states.GenerateLongBmp == false )
+			// No highlight is looked up while the document is generating a bitmap or long bitmap,
+			// nor without a highlight manager.
+			if( states.GenerateBmp == false && states.GenerateLongBmp == false && context.z0tqk != null )
 			{
 				highlight = context.z0tqk.z0ldk( element );
 			}

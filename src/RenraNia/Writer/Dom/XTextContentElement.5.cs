@@ -19,6 +19,15 @@ namespace RenraNia.Writer.Dom
     public abstract partial class XTextContentElement
         : XTextContainerElement
     {
+        /// <summary>
+        /// Paints the content with the render state given: its lines and their elements
+        /// (PaintElement).
+        /// </summary>
+        public override void z0rt(zzz.z0ZzZzbaj args)
+        {
+            this.PaintElement(args);
+        }
+
         [DevLog("2023-6-7", "王晓明", "DORRITRA-4121", "修改背景文字打印")]
         internal void PaintElement(object state)
         {

@@ -361,18 +361,23 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// 重新排版：each content part lays out its lines again; the document then counts as laid
-        /// out (States.Layouted).
+        /// 重新排版：each content part measures its elements and lays out its lines again; the
+        /// document then counts as laid out (States.Layouted).
         /// </summary>
         public void ExecuteLayout()
         {
-            foreach (XTextElement element in this.Elements)
+            using (DCGraphics g = this.CreateGraphics())
             {
-                XTextDocumentContentElement part = element as XTextDocumentContentElement;
-                if (part != null)
+                DocumentPaintEventArgs args = this.CreateRenderContext(g, DocumentRenderMode.Paint);
+                foreach (XTextElement element in this.Elements)
                 {
-                    part.RefreshContentLayout();
-                    part.UpdateWholeContent(true);
+                    XTextDocumentContentElement part = element as XTextDocumentContentElement;
+                    if (part != null)
+                    {
+                        part.RefreshContentLayout();
+                        part.ExecuteContentLayout(args);
+                        part.UpdateWholeContent(true);
+                    }
                 }
             }
             this._LayoutVersion++;

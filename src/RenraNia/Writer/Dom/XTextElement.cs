@@ -658,11 +658,14 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Set on the last child of a container when the flattened content list did not end
-        /// with a paragraph flag and the child was appended to it.
+        /// Whether the element is shown now (RuntimeVisible under the name the content list and
+        /// the paint loop use).
         /// </summary>
-        [NonSerialized]
-        internal bool z0rsk = false;
+        internal bool z0rsk
+        {
+            get { return RuntimeVisible; }
+            set { RuntimeVisible = value; }
+        }
 
         /// <summary>
         /// Lays out nothing by itself; containers clear the layout state of their content
@@ -1601,16 +1604,24 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Measured width of text-like elements before spacing is added; 0 when not measured.
+        /// Measured width before spacing is added (the width field under the name the paint
+        /// loop and the measuring code use); 0 when not measured.
         /// </summary>
-        [NonSerialized]
-        internal float z0wak = 0f;
+        internal float z0wak
+        {
+            get { return _Width; }
+            set { _Width = value; }
+        }
 
         /// <summary>
-        /// Measured height of text-like elements; 0 when not measured.
+        /// Measured height (the height field under the name the measuring code uses); 0 when
+        /// not measured.
         /// </summary>
-        [NonSerialized]
-        internal float z0bsk = 0f;
+        internal float z0bsk
+        {
+            get { return _Height; }
+            set { _Height = value; }
+        }
 
         /// <summary>
         /// Width the element takes on its line.
@@ -2139,25 +2150,53 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Paints the element with the render state given.
+        /// Measures the element with the render state given (RefreshSize).
         /// </summary>
         public virtual void z0dt(z0ZzZzbaj args)
         {
+            RefreshSize(args.CreatePaintEventArgs());
         }
 
         /// <summary>
-        /// Lays out the element with the render state given.
+        /// Paints the element with the render state given: its content (DrawContent) in the
+        /// bounds the state holds for it (the layout bounds, or its own bounds when none are set).
         /// </summary>
         public virtual void z0rt(z0ZzZzbaj args)
         {
+            DocumentPaintEventArgs e = args.CreatePaintEventArgs();
+            RectangleF bounds = args.z0swk;
+            if (bounds.IsEmpty)
+            {
+                bounds = GetAbsBounds();
+            }
+            e.Element = this;
+            e.ViewBounds = bounds;
+            e.ClientViewBounds = args.GetContentBounds().IsEmpty ? bounds : args.GetContentBounds();
+            e.Bounds = e.ClientViewBounds;
+            switch (args.z0tsk)
+            {
+                case z0ZzZznaj.Print:
+                    e.RenderMode = ContentRenderMode.Print;
+                    break;
+                case z0ZzZznaj.PrintPreview:
+                    e.RenderMode = ContentRenderMode.PrintPreview;
+                    break;
+                case z0ZzZznaj.PDF:
+                    e.RenderMode = ContentRenderMode.Export;
+                    break;
+                default:
+                    e.RenderMode = ContentRenderMode.Paint;
+                    break;
+            }
+            DrawContent(e);
         }
 
         /// <summary>
-        /// Paints the element as a floating object with the render state given.
+        /// Paints the element in its line with the render state given (z0rt).
         /// </summary>
         public virtual void z0ft(z0ZzZzbaj args)
         {
-            z0dt(args);
+            z0rt(args);
         }
 
         /// <summary>

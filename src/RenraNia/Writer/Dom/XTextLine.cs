@@ -1002,7 +1002,9 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Work out the line's size after its elements changed
+        /// Work out the line's size after its elements changed and place its elements: one after
+        /// another from the left (shifted by the line's alignment when they leave room), each
+        /// standing on the bottom of the line's content.
         /// </summary>
         public void z0vdk_caldavel20250110151206()
         {
@@ -1012,6 +1014,30 @@ namespace RenraNia.Writer.Dom
                 this._Height = h;
             }
             this.z0fsk();
+            float x = 0;
+            foreach (XTextElement e in this)
+            {
+                x += e.Width + e.z0hak;
+            }
+            float left = 0;
+            float room = this._DesignWidth - x;
+            if (room > 0)
+            {
+                if (this._Align == DocumentContentAlignment.Center)
+                {
+                    left = room / 2;
+                }
+                else if (this._Align == DocumentContentAlignment.Right)
+                {
+                    left = room;
+                }
+            }
+            foreach (XTextElement e in this)
+            {
+                e.Left = left;
+                e.Top = this._SpacingBeforeForParagraph + this._Height - e.Height;
+                left += e.Width + e.z0hak;
+            }
             this._LayoutInvalidate = false;
         }
 
