@@ -1053,6 +1053,53 @@ namespace RenraNia.Writer.Dom
         #region 计算域边框宽度
 
         /// <summary>
+        /// Measures the border element through its item bounds (CalculateItemBounds) on the
+        /// canvas of the paint arguments.
+        /// </summary>
+        public override void InnerCalculateLayoutInfo(DocumentPaintEventArgs args)
+        {
+            this.CalculateItemBounds(CreateDrawArgs(args));
+        }
+
+        /// <summary>
+        /// Paints the border element (its mark, texts and button) through __LDraw in the
+        /// element's bounds of the paint arguments.
+        /// </summary>
+        public override void DrawContent(DocumentPaintEventArgs args)
+        {
+            this.__LDraw(CreateDrawArgs(args));
+        }
+
+        /// <summary>
+        /// The layout-mode drawing arguments over the canvas, bounds and options of the paint
+        /// arguments.
+        /// </summary>
+        private static XDrawDocumentEventArgs CreateDrawArgs(DocumentPaintEventArgs args)
+        {
+            XDrawDocumentEventArgs e = new XDrawDocumentEventArgs();
+            e.Document = args.Document;
+            e.Graphics = args.Graphics;
+            e.ViewBounds = args.ViewBounds;
+            e.ViewOptions = args.ViewOptions;
+            e.UnitsPerPixel = RenraNia.Drawing.GraphicsUnitConvert.Convert(1F, GraphicsUnit.Pixel, args.GraphicsUnit);
+            e.DrawStringFormat = args.Context.stringFormat;
+            switch (args.RenderMode)
+            {
+                case ContentRenderMode.Print:
+                case ContentRenderMode.PrintPreview:
+                    e.RenderMode = DocumentRenderMode.Print;
+                    break;
+                case ContentRenderMode.Export:
+                    e.RenderMode = DocumentRenderMode.PDF;
+                    break;
+                default:
+                    e.RenderMode = DocumentRenderMode.Paint;
+                    break;
+            }
+            return e;
+        }
+
+        /// <summary>
         /// 计算域边框宽度
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]

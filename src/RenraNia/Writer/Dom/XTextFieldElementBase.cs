@@ -41,6 +41,22 @@ namespace RenraNia.Writer.Dom
             return field;
         }
 
+        /// <summary>
+        /// Collects the field's content elements between its start and end border elements.
+        /// </summary>
+        public override void z0at(z0vbk args)
+        {
+            if (this._StartElement != null)
+            {
+                args.z0ldk.Add(this._StartElement);
+            }
+            base.z0at(args);
+            if (this._EndElement != null)
+            {
+                args.z0ldk.Add(this._EndElement);
+            }
+        }
+
         [NonSerialized]
         private XTextFieldBorderElement _StartElement = null;
         /// <summary>

@@ -671,10 +671,12 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Draw the object on a paint context. The base draws nothing.
+        /// Draw the object on a paint context: its content (DrawContent) in the bounds the
+        /// context holds for it.
         /// </summary>
-        public virtual void z0rt(zzz.z0ZzZzbaj p0)
+        public override void z0rt(zzz.z0ZzZzbaj p0)
         {
+            base.z0rt(p0);
         }
 
         /// <summary>
