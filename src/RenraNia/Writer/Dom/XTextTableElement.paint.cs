@@ -15,6 +15,17 @@ namespace RenraNia.Writer.Dom
             {
                 tableBounds = this.GetAbsBounds();
             }
+            // The line's clip ends at the table's edges: widen it a little, within the area being
+            // drawn, so that the borders drawn on the edges show whole.
+            RectangleF clip = tableBounds;
+            clip.Inflate(4, 4);
+            RectangleF view = args.z0gdk_jiejie20250110151206();
+            if (!view.IsEmpty)
+            {
+                view.Inflate(4, 4);
+                clip = RectangleF.Intersect(clip, view);
+            }
+            args.z0yqk.z0zfk(clip, System.Drawing.Drawing2D.CombineMode.Replace);
             foreach (XTextTableRowElement row in this.Rows)
             {
                 if (row.Visible == false)
