@@ -175,6 +175,22 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void W7_ServerInfoJsonCarriesMemoryAndDisks()
+        {
+            // The server info command is named by z0ZzZznjf.z0ddk; this value asks for JSON.
+            string query = HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZznjf", "z0ddk")) + "="
+                + HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzchf", "z0msk"));
+            WebResponse response = WebSite.Request(query, null);
+            Assert.Equal(200, response.Status);
+            Assert.StartsWith("{", response.Body);
+            // Total memory in GB, then each fixed drive by name ("/" is always one here).
+            string memoryKey = "\"" + WebSite.StaticString("zzz.z0ZzZzbgf", "z0wdk") + "\":\"";
+            Assert.Contains(memoryKey, response.Body);
+            Assert.True(char.IsDigit(response.Body[response.Body.IndexOf(memoryKey) + memoryKey.Length]));
+            Assert.Contains("\"" + WebSite.StaticString("zzz.z0ZzZzrgf", "z0vsk") + "\":\"/", response.Body);
+        }
+
+        [Fact]
         public void W7_SettingsPageListsTheTempFiles()
         {
             // The temp directory (a static property of the library) is the default of both domains.

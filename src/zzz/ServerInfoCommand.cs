@@ -206,9 +206,18 @@ namespace zzz
             m = m / 1024f / 1024f;
             m = (float)Math.Round((double)m, 2);
             e = m.ToString() + z0ZzZzqhf.z0tdk;
-            o = new StringBuilder(p0);
-            o.Replace(z0ZzZzxgf.z0ndk, z0ZzZzphf.z0kdk, p0.IndexOf(z0ZzZzxgf.z0ndk), 5);
-            p = (z0ZzZzuwk)z0ZzZzodk.z0jdk(o.ToString());
+            // An unregistered copy has no licence engine, and the engine's info text is then
+            // null: the status values go into an object of their own.
+            if (p0 == null)
+            {
+                p = new z0ZzZzuwk();
+            }
+            else
+            {
+                o = new StringBuilder(p0);
+                o.Replace(z0ZzZzxgf.z0ndk, z0ZzZzphf.z0kdk, p0.IndexOf(z0ZzZzxgf.z0ndk), 5);
+                p = (z0ZzZzuwk)z0ZzZzodk.z0jdk(o.ToString());
+            }
             p[z0ZzZzbgf.z0wdk] = z0ZzZznwk.z0udk(a);
             p[z0ZzZzrgf.z0vsk] = z0ZzZznwk.z0udk(b);
             p[z0ZzZzkzg.z0nsk] = z0ZzZznwk.z0udk(c);
