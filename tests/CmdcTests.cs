@@ -166,6 +166,34 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void W6_CombinedDocumentsComeBackAsOnePageDocument()
+        {
+            // The load-documents command (named by z0ZzZzbkf.z0lak) appends the posted contents
+            // into one document; in page mode each page carries that document as gzipped binary.
+            string options = "{\"" + WebSite.StaticString("zzz.z0ZzZzxhf", "z0ddk") + "\":\""
+                + HttpUtility.JavaScriptStringEncode(WebSite.StaticString("zzz.z0ZzZzjjf", "z0vsk")) + "\",\""
+                + WebSite.StaticString("zzz.z0ZzZzggf", "z0lak") + "\":[\""
+                + HttpUtility.JavaScriptStringEncode(DocumentXml("first part")) + "\",\""
+                + HttpUtility.JavaScriptStringEncode(DocumentXml("second part")) + "\"]}";
+            string json = "{" + JsonMember(WebSite.StaticString("zzz.z0ZzZzplf", "z0fak"), "ctl") + ",\""
+                + WebSite.StaticString("zzz.z0ZzZzwff", "z0cak") + "\":" + options + "}";
+            string name = WebSite.StaticString("zzz.z0ZzZzbkf", "z0lak");
+            WebResponse response = WebSite.Request(HttpUtility.UrlEncode(name) + "=1", HttpUtility.UrlEncode(json));
+            Assert.Equal(200, response.Status);
+            Assert.EndsWith("\"succeed\":true}", response.Body);
+            string html = HttpUtility.HtmlDecode(response.Body);
+            string key = WebSite.StaticString("zzz.z0ZzZzwkf", "z0eak");
+            System.Text.RegularExpressions.Match data = System.Text.RegularExpressions.Regex.Match(html, System.Text.RegularExpressions.Regex.Escape(key) + "=\\\\?\"([A-Za-z0-9+/=]+)");
+            Assert.True(data.Success);
+            MethodInfo read = Library.GetType("zzz.z0ZzZzwbj", true).GetMethod("z0ldk", new Type[] { typeof(byte[]) });
+            RenraNia.Writer.Dom.XTextDocument combined = (RenraNia.Writer.Dom.XTextDocument)read.Invoke(null, new object[] { Convert.FromBase64String(data.Groups[1].Value) });
+            string text = combined.Body.Text;
+            Assert.Contains("first part", text);
+            Assert.Contains("second part", text);
+            Assert.True(text.IndexOf("first part") < text.IndexOf("second part"));
+        }
+
+        [Fact]
         public void W6_SetGlobalTextAnswersByItsInput()
         {
             string name = InstanceString("zzz.SetGlobalTextCommand", "GetCommandName");

@@ -28,7 +28,7 @@ namespace zzz
 				XTextDocument xTextDocument = p0[num];
 				z0msk.SetPageIndex(num);
 				DocumentViewOptions documentViewOptions = xTextDocument.z0ji();
-				foreach (DocumentComment documentComment in xTextDocument.z0utk())
+				foreach (DocumentComment documentComment in xTextDocument.Comments)
 				{
 					z0msk.z0rdk(z0ZzZzigf.z0jqk);
 					z0msk.z0hdk(z0ZzZzcxg.z0ask, z0msk.z0kdk(documentComment));

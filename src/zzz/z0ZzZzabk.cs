@@ -293,7 +293,7 @@ namespace zzz
                 // Parameters with empty names are skipped. Names are trimmed and lowercased before
                 // being appended to the prefix, so "Name " and "name" yield the same attribute
                 // name.
-                foreach (global::RenraNia.Writer.Data.DocumentParameter parameter in document.z0ddk())
+                foreach (global::RenraNia.Writer.Data.DocumentParameter parameter in document.DocumentParameters)
                 {
                     if (string.IsNullOrEmpty(parameter.z0jdk()))
                     {
