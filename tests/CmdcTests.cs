@@ -155,6 +155,23 @@ namespace RenraNia.Writer.Tests
             WebResponse response = WebSite.Request(HttpUtility.UrlEncode(name) + "=1", json);
             Assert.Equal(200, response.Status);
             Assert.StartsWith("true" + WebSite.StaticString("zzz.StringTable", "ResultSeparator"), response.Body);
+            // The merged document rides in the page HTML; it holds the new version's text.
+            string text = EmbeddedDocument(response.Body).Body.Text;
+            Assert.Contains("old text and new text", text);
+        }
+
+        /// <summary>
+        /// The document a page of page HTML carries (gzipped binary under z0ZzZzwkf.z0eak), read
+        /// back through the library's reader.
+        /// </summary>
+        private static RenraNia.Writer.Dom.XTextDocument EmbeddedDocument(string body)
+        {
+            string html = HttpUtility.HtmlDecode(body);
+            string key = WebSite.StaticString("zzz.z0ZzZzwkf", "z0eak");
+            System.Text.RegularExpressions.Match data = System.Text.RegularExpressions.Regex.Match(html, System.Text.RegularExpressions.Regex.Escape(key) + "=\\\\?\"([A-Za-z0-9+/=]+)");
+            Assert.True(data.Success);
+            MethodInfo read = Library.GetType("zzz.z0ZzZzwbj", true).GetMethod("z0ldk", new Type[] { typeof(byte[]) });
+            return (RenraNia.Writer.Dom.XTextDocument)read.Invoke(null, new object[] { Convert.FromBase64String(data.Groups[1].Value) });
         }
 
         [Fact]
@@ -181,13 +198,7 @@ namespace RenraNia.Writer.Tests
             WebResponse response = WebSite.Request(HttpUtility.UrlEncode(name) + "=1", HttpUtility.UrlEncode(json));
             Assert.Equal(200, response.Status);
             Assert.EndsWith("\"succeed\":true}", response.Body);
-            string html = HttpUtility.HtmlDecode(response.Body);
-            string key = WebSite.StaticString("zzz.z0ZzZzwkf", "z0eak");
-            System.Text.RegularExpressions.Match data = System.Text.RegularExpressions.Regex.Match(html, System.Text.RegularExpressions.Regex.Escape(key) + "=\\\\?\"([A-Za-z0-9+/=]+)");
-            Assert.True(data.Success);
-            MethodInfo read = Library.GetType("zzz.z0ZzZzwbj", true).GetMethod("z0ldk", new Type[] { typeof(byte[]) });
-            RenraNia.Writer.Dom.XTextDocument combined = (RenraNia.Writer.Dom.XTextDocument)read.Invoke(null, new object[] { Convert.FromBase64String(data.Groups[1].Value) });
-            string text = combined.Body.Text;
+            string text = EmbeddedDocument(response.Body).Body.Text;
             Assert.Contains("first part", text);
             Assert.Contains("second part", text);
             Assert.True(text.IndexOf("first part") < text.IndexOf("second part"));
