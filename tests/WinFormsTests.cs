@@ -389,5 +389,37 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(installed, shown);
             Assert.Equal("DejaVu Sans", result);
         }
+
+        [Fact]
+        public void F2_BrushStyleEditorDropsDownTheStylesWithPreviewsAndReturnsThePickedOne()
+        {
+            Array values = Enum.GetValues(typeof(RenraNia.Drawing.XBrushStyleConst));
+            object picked = RenraNia.Drawing.XBrushStyleConst.Cross;
+            var shown = new System.Collections.Generic.List<object>();
+            var editor = new RenraNia.WinForms.Design.XBrushStyleConstEditor();
+            object result = editor.EditValue(null, new DropDownService(control =>
+            {
+                ListBox list = (ListBox)control;
+                foreach (object item in list.Items) shown.Add(item);
+                list.SelectedItem = picked;
+            }), values.GetValue(0));
+            Assert.Equal(System.Linq.Enumerable.Cast<object>(values), shown);
+            Assert.Equal(picked, result);
+            // The property grid's preview box: the pattern in black on white.
+            Assert.True(editor.GetPaintValueSupported(null));
+            int dark = 0;
+            using (var bitmap = new System.Drawing.Bitmap(25, 20))
+            {
+                using (var g = System.Drawing.Graphics.FromImage(bitmap))
+                {
+                    g.Clear(System.Drawing.Color.White);
+                    editor.PaintValue(new System.Drawing.Design.PaintValueEventArgs(null, picked, g, new System.Drawing.Rectangle(0, 0, 25, 20)));
+                }
+                for (int x = 0; x < 25; x++)
+                    for (int y = 0; y < 20; y++)
+                        if (bitmap.GetPixel(x, y).GetBrightness() < 0.5f) dark++;
+            }
+            Assert.True(dark > 0);
+        }
     }
 }

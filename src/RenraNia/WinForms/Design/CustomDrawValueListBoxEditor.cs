@@ -393,6 +393,15 @@ namespace RenraNia.WinForms.Design
         protected ListItemProvider _converter = null;
 
         /// <summary>
+        /// The provider of the list items under the name the list-box editors use (_converter).
+        /// </summary>
+        protected ListItemProvider myListBox
+        {
+            get { return this._converter; }
+            set { this._converter = value; }
+        }
+
+        /// <summary>
         /// 返回自定义绘制项目使用的矩形框大小，如果返回Size.Empty则表示不进行自定义绘图
         /// Returns the size of the rectangular box used by the custom drawing project, 
         /// and if Size.Empty is returned, it means that no custom drawing is performed
