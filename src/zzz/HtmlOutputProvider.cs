@@ -169,7 +169,9 @@ namespace zzz
         /// </summary>
         internal void z0jdk(string value, string htmlid = null)
         {
-            z0ZzZzxvj checkBox = (z0ZzZzxvj)z0ZzZzzaj.z0zfk(false, z0wdk(), null);
+            // Without a description from the licence gate the mark has no extra style (as the
+            // view's page watermark, XTextDocument.z0ddk).
+            z0ZzZzxvj checkBox = (z0ZzZzxvj)z0ZzZzzaj.z0zfk(false, z0wdk(), null) ?? new z0ZzZzxvj();
             // An extra style entry is written only when the check box's z0wdk flag is set.
             if (checkBox.z0wdk)
             {

@@ -126,14 +126,19 @@ namespace zzz
                 builder.AppendLine();
             }
             List<TrackVisibleConfig> configs = new List<TrackVisibleConfig>();
-            // Rules are always written for levels 0, 1 and 2. The loop index goes into the
-            // selector, so the list order must match the level numbers.
+            // Rules are written for levels 0, 1 and 2 that have a display style (a level has none
+            // until one is set). The loop index goes into the selector, so the list order must
+            // match the level numbers.
             configs.Add(securityOptions.GetTrackVisibleConfig(0));
             configs.Add(securityOptions.GetTrackVisibleConfig(1));
             configs.Add(securityOptions.GetTrackVisibleConfig(2));
             for (int index = 0; index < configs.Count; index++)
             {
                 TrackVisibleConfig config = configs[index];
+                if (config == null)
+                {
+                    continue;
+                }
                 builder.Append(z0ZzZzxhf.z0qdk + z0usk + index.ToString() + z0ZzZzbzg.z0yak);
                 builder.Append(z0ZzZzmhf.z0aak);
                 builder.Append(z0ZzZzikf.z0aak);

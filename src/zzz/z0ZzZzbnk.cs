@@ -165,6 +165,12 @@ namespace zzz
 				this.controlOptions = new RenraNia.Writer.Controls.WebWriterControlOptions();
 			}
 			RenraNia.Writer.Dom.XTextDocument document = this.z0fdk();
+			// The page renderer starts the writer (z0ib) before it gives the document; the unit and
+			// view options are read when the document is set (z0hdk_jiejie20250110151206).
+			if (document == null)
+			{
+				return;
+			}
 			// Later pixel conversions use this unit.
 			this.documentGraphicsUnit = document.z0lwk();
 			this.viewOptions = document.z0ji();

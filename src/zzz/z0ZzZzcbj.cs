@@ -13,12 +13,22 @@ namespace zzz
     internal static partial class z0ZzZzcbj
     {
         /// <summary>
-        /// The text escaped for XML content and attribute values (&amp; &lt; &gt; &quot;
-        /// &apos;). Null gives null.
+        /// The text an XML writer wrote, its declaration naming UTF-8: a writer over a StringWriter
+        /// declares utf-16, and the text goes out as UTF-8 (a response, a page). Text without a
+        /// declaration comes back as it is; null gives null.
         /// </summary>
         public static string z0zfk(string text)
         {
-            return System.Security.SecurityElement.Escape(text);
+            if (text == null || text.StartsWith("<?xml", StringComparison.Ordinal) == false)
+            {
+                return text;
+            }
+            int end = text.IndexOf("?>", StringComparison.Ordinal);
+            if (end < 0)
+            {
+                return text;
+            }
+            return text.Substring(0, end).Replace("encoding=\"utf-16\"", "encoding=\"utf-8\"") + text.Substring(end);
         }
 
         /// <summary>

@@ -155,6 +155,9 @@ namespace zzz
                     return Find("XTextDocument");
                 case z0ZzZzmvg.z0kij:
                     return Find("XTextDocument");
+                case z0ZzZzmvg.z0baj:
+                    // the page renderer marks each document's content with the document's type
+                    return Find("XTextDocument");
                 case z0ZzZzmvg.z0bwj:
                     return Find("XTextElement");
                 case z0ZzZzmvg.z0izj:

@@ -181,8 +181,10 @@ namespace RenraNia.Writer.Dom
         /// The tree over the document's elements that walkers use in place of the element lists
         /// when it is set.
         /// </summary>
+        [NonSerialized]
         internal z0ZzZzfaj z0tbk = null;
 
+        [NonSerialized]
         private CurrentContentStyleInfo _CurrentStyleInfo = null;
 
         /// <summary>
@@ -354,6 +356,7 @@ namespace RenraNia.Writer.Dom
                 this.EventBeforeRefreshPages(this, EventArgs.Empty);
             }
             this.ExecuteLayout();
+            this.SplitPages();
             this._PagesLayoutVersion = this._ContentVersion;
         }
 
