@@ -284,6 +284,7 @@ namespace RenraNia.Writer.Dom
             return new Size((int)PixelToDocumentUnit((float)value.Width), (int)PixelToDocumentUnit((float)value.Height));
         }
 
+        [NonSerialized]
         private readonly zzz.ContentProtectedInfoList _ContentProtectedInfos = new zzz.ContentProtectedInfoList();
 
         /// <summary>
@@ -454,12 +455,14 @@ namespace RenraNia.Writer.Dom
         }
 
         [System.Xml.Serialization.XmlIgnore]
+        [NonSerialized]
         public WriterBeforeRefreshPagesEventHandler EventBeforeRefreshPages;
 
         #endregion
 
         #region undo
 
+        [NonSerialized]
         private XTextDocumentUndoList _UndoList = null;
         private int _UndoLevel = 0;
 
@@ -576,6 +579,7 @@ namespace RenraNia.Writer.Dom
 
         #region host
 
+        [NonSerialized]
         private WriterControl _WriterControl = null;
 
         /// <summary>
@@ -603,6 +607,7 @@ namespace RenraNia.Writer.Dom
         [XmlIgnore, Browsable(false)]
         public WriterControl OwnerControl2 { get { return this._WriterControl; } }
 
+        [NonSerialized]
         private IDocumentControler _DocumentControler = null;
 
         /// <summary>
@@ -654,6 +659,7 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        [field: NonSerialized]
         public event EventHandler DocumentContentChanged;
 
         public void RaiseDocumentModified()
@@ -671,6 +677,7 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        [field: NonSerialized]
         public event EventHandler SelectionChanged;
 
         #endregion

@@ -692,6 +692,7 @@ namespace RenraNia.Writer.Dom
 
         #region run-time states
 
+        [NonSerialized]
         private DocumentStates _States = null;
 
         /// <summary>

@@ -21,6 +21,7 @@ namespace RenraNia.Writer.Dom
     {
         #region renderer
 
+        [NonSerialized]
         private z0ZzZzjwj _Render = null;
 
         /// <summary>
@@ -183,6 +184,7 @@ namespace RenraNia.Writer.Dom
 
         #region script engine and expressions
 
+        [NonSerialized]
         private IDocumentScriptEngine _ScriptEngine = null;
 
         /// <summary>
@@ -247,6 +249,7 @@ namespace RenraNia.Writer.Dom
             return engine.Execute(methodName, parameters, control != null);
         }
 
+        [NonSerialized]
         private XTextDocumentExpressionExecuter _ExpressionExecuter = null;
 
         /// <summary>
@@ -319,6 +322,7 @@ namespace RenraNia.Writer.Dom
         #region value watcher and highlights
 
         private bool _ValueWatcherCreated = false;
+        [NonSerialized]
         private z0ZzZzbqj _ValueWatcher = null;
 
         /// <summary>
@@ -413,6 +417,7 @@ namespace RenraNia.Writer.Dom
         }
 
         private bool _CommentManagerCreated = false;
+        [NonSerialized]
         private IDocumentCommentManager _CommentManager = null;
 
         /// <summary>
@@ -712,6 +717,7 @@ namespace RenraNia.Writer.Dom
 
         #endregion
 
+        [NonSerialized]
         private TextElementFactory _TextElementFactory = null;
 
         /// <summary>

@@ -45,6 +45,7 @@ namespace RenraNia.Writer.Dom
             return this.ScriptEngine;
         }
 
+        [NonSerialized]
         private DCStdImageList _StdImages = null;
 
         /// <summary>
