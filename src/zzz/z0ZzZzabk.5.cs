@@ -126,9 +126,9 @@ namespace zzz
                 builder.AppendLine();
             }
             List<TrackVisibleConfig> configs = new List<TrackVisibleConfig>();
-            // Rules are written for levels 0, 1 and 2 that have a display style (a level has none
-            // until one is set). The loop index goes into the selector, so the list order must
-            // match the level numbers.
+            // Rules are written for each of the levels 0, 1 and 2 that has a config (a level
+            // whose config is not set writes none). The loop index goes into the selector, so
+            // the list order must match the level numbers.
             configs.Add(securityOptions.GetTrackVisibleConfig(0));
             configs.Add(securityOptions.GetTrackVisibleConfig(1));
             configs.Add(securityOptions.GetTrackVisibleConfig(2));

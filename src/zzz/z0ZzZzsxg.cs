@@ -7,8 +7,9 @@ namespace zzz
     /// <summary>
     /// Turns a type token from <see cref="z0ZzZzmvg"/> into the type its callers need. Types of
     /// this library are looked up by name in this assembly, so a token resolves once its class
-    /// is built in. Tokens with no recorded type, the entries of the assembly type table, give
-    /// <see cref="object"/>.
+    /// is built in. Tokens with no recorded type give <see cref="object"/>: the entries of the
+    /// assembly type table, but for the one the licence code looks up there (its entry class
+    /// z0ZzZzbmg).
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisible(false)]
@@ -153,10 +154,9 @@ namespace zzz
                     return Find("XTextCheckBoxElementBase");
                 case z0ZzZzmvg.z0bah:
                     return Find("XTextDocument");
-                case z0ZzZzmvg.z0kij:
-                    return Find("XTextDocument");
                 case z0ZzZzmvg.z0baj:
-                    // the page renderer marks each document's content with the document's type
+                    return Find("XTextDocument");
+                case z0ZzZzmvg.z0kij:
                     return Find("XTextDocument");
                 case z0ZzZzmvg.z0bwj:
                     return Find("XTextElement");
@@ -188,6 +188,8 @@ namespace zzz
                     return Find("z0ZzZzlph");
                 case z0ZzZzmvg.z0swj:
                     return Find("z0ZzZznmg");
+                case z0ZzZzmvg.z0yoj:
+                    return Find("z0ZzZzbmg");
                 case z0ZzZzmvg.z0atj:
                     return Find("z0ZzZzvek");
                 case z0ZzZzmvg.z0fsh:
@@ -263,7 +265,7 @@ namespace zzz
                 case z0ZzZzmvg.z0awh:
                     return typeof(System.Collections.IList);
                 case z0ZzZzmvg.z0fik:
-                    return typeof(System.ComponentModel.BrowsableAttribute);
+                    return typeof(System.ObsoleteAttribute);
                 case z0ZzZzmvg.z0kuk:
                     return typeof(System.ComponentModel.Component);
                 case z0ZzZzmvg.z0wjj:
@@ -345,7 +347,7 @@ namespace zzz
                 case z0ZzZzmvg.z0psh:
                     return typeof(ulong);
                 case z0ZzZzmvg.z0poj:
-                    return typeof(ushort);
+                    return typeof(int);
                 case z0ZzZzmvg.z0jfh:
                     return typeof(void);
                 case z0ZzZzmvg.z0abk:
@@ -355,7 +357,7 @@ namespace zzz
                 case z0ZzZzmvg.z0dek:
                     return typeof(z0ZzZzsxg);
                 case z0ZzZzmvg.z0drk:
-                    return typeof(z0ZzZzsxg);
+                    return typeof(z0ZzZzeaj);
                 case z0ZzZzmvg.z0frk:
                     return typeof(z0ZzZzsxg);
                 case z0ZzZzmvg.z0hbk_jiejie20250110151206:

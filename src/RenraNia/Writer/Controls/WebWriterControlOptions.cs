@@ -4065,6 +4065,8 @@ namespace RenraNia.Writer.Controls
         internal void z0zfk(bool value) { this._z0psk = value; }
         internal void z0zfk(DocumentOptions value) { this.SetDocumentOptions(value); }
         internal DocumentOptions z0wdk() { return this.GetDocumentOptions(); }
+        /// <summary>The options as the hex text the client keeps and posts back (GetCookieString); the document-load command returns it.</summary>
+        internal string z0qdk() { return this.GetCookieString(); }
         // Read under short names by the page renderer (z0ZzZzabk) and the HTML writer, paired by
         // what their callers do with them: the options writer of DCWritter.ForAspNet.Internal1
         // writes EnablePermission under z0hdk (the entry hash z0ZzZzhek's writer gives
@@ -4175,6 +4177,18 @@ namespace RenraNia.Writer.Controls
         /// </summary>
         [DefaultValue( false )]
         public bool ReturnDocumentSummary { get; set; }
+
+        /// <summary>
+        /// 表格网格线的输出方式：0 不输出，1 按视图显示，2 按打印输出（打印预览按文档的视图选项设置）
+        /// </summary>
+        [DefaultValue( 0 )]
+        public int GridLineMode { get; set; }
+
+        /// <summary>
+        /// 是否输出文档的全部页面（打印预览设置）
+        /// </summary>
+        [DefaultValue( false )]
+        public bool RenderAllPages { get; set; }
 
         /// <summary>
         /// 呈现文档内容的环境名称

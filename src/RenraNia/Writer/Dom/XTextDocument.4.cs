@@ -357,7 +357,7 @@ namespace RenraNia.Writer.Dom
                 this.EventBeforeRefreshPages(this, EventArgs.Empty);
             }
             this.ExecuteLayout();
-            this.SplitPages();
+            this.DividePages();
             this._PagesLayoutVersion = this._ContentVersion;
         }
 
@@ -410,7 +410,7 @@ namespace RenraNia.Writer.Dom
         /// <summary>
         /// Refreshes the document for the editor view showing it: the DOM state is fixed, the
         /// layout is marked out of date when sizes are to be refreshed, the pages are laid out
-        /// again when layout is to be executed, and the view repaints.
+        /// again when layout is to be executed (and the view places them), and the view repaints.
         /// </summary>
         /// <param name="refreshSize">Whether element sizes are worked out again.</param>
         /// <param name="executeLayout">Whether the document is laid out and paged again.</param>
@@ -426,6 +426,11 @@ namespace RenraNia.Writer.Dom
             if (executeLayout)
             {
                 this.RefreshPages();
+                if (view != null)
+                {
+                    // The view places the new pages.
+                    view.RefreshLayout(0);
+                }
             }
             if (view != null)
             {
@@ -438,6 +443,7 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public void RefreshInnerView(bool fastMode)
         {
+            this.RefreshPages();
             WriterControl control = this.WriterControl;
             if (control != null)
             {

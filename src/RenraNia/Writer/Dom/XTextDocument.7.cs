@@ -321,6 +321,7 @@ namespace RenraNia.Writer.Dom
 
         #region value watcher and highlights
 
+        [NonSerialized]
         private bool _ValueWatcherCreated = false;
         [NonSerialized]
         private z0ZzZzbqj _ValueWatcher = null;
