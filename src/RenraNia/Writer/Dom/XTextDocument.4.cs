@@ -284,6 +284,7 @@ namespace RenraNia.Writer.Dom
             return new Size((int)PixelToDocumentUnit((float)value.Width), (int)PixelToDocumentUnit((float)value.Height));
         }
 
+        [NonSerialized]
         private readonly zzz.ContentProtectedInfoList _ContentProtectedInfos = new zzz.ContentProtectedInfoList();
 
         /// <summary>
@@ -460,6 +461,7 @@ namespace RenraNia.Writer.Dom
         }
 
         [System.Xml.Serialization.XmlIgnore]
+        [NonSerialized]
         public WriterBeforeRefreshPagesEventHandler EventBeforeRefreshPages;
 
         #endregion
@@ -611,6 +613,7 @@ namespace RenraNia.Writer.Dom
         [XmlIgnore, Browsable(false)]
         public WriterControl OwnerControl2 { get { return this._WriterControl; } }
 
+        [NonSerialized]
         private IDocumentControler _DocumentControler = null;
 
         /// <summary>
@@ -662,6 +665,7 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        [field: NonSerialized]
         public event EventHandler DocumentContentChanged;
 
         public void RaiseDocumentModified()
@@ -679,6 +683,7 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        [field: NonSerialized]
         public event EventHandler SelectionChanged;
 
         #endregion
