@@ -421,5 +421,16 @@ namespace RenraNia.Writer.Tests
             }
             Assert.True(dark > 0);
         }
+
+        [Fact]
+        public void F2_ColourValueTextGoesThroughItsPropertyGridConverterAndShowsMasked()
+        {
+            TypeConverter converter = TypeDescriptor.GetConverter(typeof(RenraNia.WinForms.Controls.XmlColorValue));
+            var value = (RenraNia.WinForms.Controls.XmlColorValue)converter.ConvertFromString("#FF8000");
+            Assert.Equal("#FF8000", converter.ConvertToString(value));
+            Assert.Equal("******", value.ToString());
+            Assert.True(value == RenraNia.WinForms.Controls.XmlColorValue.Create("#FF8000"));
+            Assert.Equal(7, value.Length);
+        }
     }
 }

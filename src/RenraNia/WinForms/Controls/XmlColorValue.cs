@@ -275,6 +275,34 @@ namespace RenraNia.WinForms.Controls
         private XmlColorValue()
         {
         }
+        /// <summary>
+        /// 由字符串创建对象：the text is kept as its UTF-8 bytes, each XORed with a fresh mask plus
+        /// its index (as DataToString reads it back); with recordInBuffer the masked bytes go into
+        /// the shared buffer and the value keeps their offset. A null text gives a value whose text
+        /// is null.
+        /// </summary>
+        /// <param name="text">文本</param>
+        /// <param name="recordInBuffer">是否保存在共享缓冲区中</param>
+        public XmlColorValue(string text, bool recordInBuffer)
+        {
+            if (text == null)
+            {
+                return;
+            }
+            byte[] bytes = _Utf8.GetBytes(text);
+            _Mask = _RandomValue++;
+            _Data = new byte[bytes.Length];
+            for (int iCount = 0; iCount < bytes.Length; iCount++)
+            {
+                _Data[iCount] = (byte)(bytes[iCount] ^ (_Mask + iCount));
+            }
+            _DataLength = bytes.Length;
+            _CachedLength = text.Length;
+            if (recordInBuffer)
+            {
+                _Index = RecordString();
+            }
+        }
 
         /// <summary>
         /// 字符串长度
