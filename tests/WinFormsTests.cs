@@ -432,5 +432,21 @@ namespace RenraNia.Writer.Tests
             Assert.True(value == RenraNia.WinForms.Controls.XmlColorValue.Create("#FF8000"));
             Assert.Equal(7, value.Length);
         }
+
+        [Fact]
+        public void F2_DashStyleEditorDropsDownFiveStylesAndReturnsThePickedOne()
+        {
+            var shown = new System.Collections.Generic.List<object>();
+            var editor = new RenraNia.WinForms.Design.DashStyleEditor();
+            object result = editor.EditValue(null, new DropDownService(control =>
+            {
+                ListBox list = (ListBox)control;
+                foreach (object item in list.Items) shown.Add(item);
+                list.SelectedItem = System.Drawing.Drawing2D.DashStyle.Dot;
+            }), System.Drawing.Drawing2D.DashStyle.Solid);
+            Assert.Equal(5, shown.Count);
+            Assert.DoesNotContain(System.Drawing.Drawing2D.DashStyle.Custom, shown);
+            Assert.Equal(System.Drawing.Drawing2D.DashStyle.Dot, result);
+        }
     }
 }
