@@ -42,11 +42,13 @@ namespace RenraNia.Writer.Tests
         [Fact]
         public void W4_PostedDocumentIsExportedAsAPdfDownload()
         {
-            WebResponse response = WebSite.Request("ServicePage.aspx", PdfCommand(), PdfRequestBody(""), null);
+            WebResponse response = WebSite.Request(PdfCommand(), PdfRequestBody(""));
             Assert.Equal(200, response.Status);
             Assert.Equal("application/pdf", response.ContentType);
             Assert.StartsWith("%PDF-", response.Body);
             Assert.Contains("%%EOF", response.Body);
+            // The one short document is one page.
+            Assert.Matches(@"/Type /Pages /Kids \[[^\]]*\] /Count 1\b", response.Body);
         }
 
         [Fact]
@@ -54,7 +56,7 @@ namespace RenraNia.Writer.Tests
         {
             string responseType = ",\"DCStringsPDF.JPKey_ResponseType\":\""
                 + WebSite.StaticString("RenraNia.Writer.Controls.Web.DCStringsPDF", "Direct404_ResponseType") + "\"";
-            WebResponse response = WebSite.Request("ServicePage.aspx", PdfCommand(), PdfRequestBody(responseType), null);
+            WebResponse response = WebSite.Request(PdfCommand(), PdfRequestBody(responseType));
             Assert.Equal(200, response.Status);
             byte[] pdf = Convert.FromBase64String(response.Body);
             Assert.StartsWith("%PDF-", Encoding.ASCII.GetString(pdf));
@@ -63,7 +65,7 @@ namespace RenraNia.Writer.Tests
         [Fact]
         public void W4_PdfRequestThatIsNotJsonAnswersWithTheParseError()
         {
-            WebResponse response = WebSite.Request("ServicePage.aspx", PdfCommand(), "not json", null);
+            WebResponse response = WebSite.Request(PdfCommand(), "not json");
             Assert.Equal(200, response.Status);
             Assert.StartsWith(WebSite.StaticString("RenraNia.Writer.Controls.Web.DCKernel", "TextOperation_Error_MessageBegin"), response.Body);
             Assert.DoesNotContain("%PDF-", response.Body);
@@ -112,7 +114,7 @@ namespace RenraNia.Writer.Tests
         public void ChartFileOnTheServerIsExportedAsOnePngAPage()
         {
             string file = SaveChartFile();
-            WebResponse response = WebSite.Request("ServicePage.aspx", ExportQuery(WebSite.StaticString("RenraNia.Writer.Controls.Web.WebCommandStrings", "AllPages")), FileNameBody(file), null);
+            WebResponse response = WebSite.Request(ExportQuery(WebSite.StaticString("RenraNia.Writer.Controls.Web.WebCommandStrings", "AllPages")), FileNameBody(file));
             Assert.Equal(200, response.Status);
             // Each page is a data URL between two quote marks (an opaque pool value).
             string quote = Regex.Escape(WebSite.StaticString("RenraNia.Writer.Controls.Web.WebCommandStrings", "Quote"));
@@ -130,10 +132,82 @@ namespace RenraNia.Writer.Tests
         {
             string file = SaveChartFile();
             // "2-5": pages 3 to 5 do not exist, so only the second page is drawn.
-            WebResponse response = WebSite.Request("ServicePage.aspx", ExportQuery("2-5"), FileNameBody(file), null);
+            WebResponse response = WebSite.Request(ExportQuery("2-5"), FileNameBody(file));
             Assert.Equal(1, Regex.Matches(response.Body, "data:image/png;base64,").Count);
-            WebResponse missing = WebSite.Request("ServicePage.aspx", ExportQuery("1"), FileNameBody(file + ".none"), null);
+            WebResponse missing = WebSite.Request(ExportQuery("1"), FileNameBody(file + ".none"));
             Assert.Contains(WebSite.StaticString("RenraNia.Writer.Controls.Web.WebCommandStrings", "FileNotFound"), missing.Body);
+        }
+        /// <summary>
+        /// A document as the editor posts it: a node marked as document content (the marker's
+        /// attribute and value are opaque pool values).
+        /// </summary>
+        private static string PostedDocument(string text)
+        {
+            return "<div " + WebSite.StaticString("zzz.z0ZzZzbzg", "z0sak") + "=\"" + WebSite.StaticString("zzz.z0ZzZzclf", "z0usk") + "\"><p>" + text + "</p></div>";
+        }
+
+        private static string Constant(string name)
+        {
+            return WebSite.StaticString("RenraNia.Writer.Controls.Web.CommandConstants", name);
+        }
+
+        /// <summary>
+        /// The save command with the given format and further query items.
+        /// </summary>
+        private static string SaveQuery(string format, string extra)
+        {
+            return HttpUtility.UrlEncode(WebSite.StaticString("RenraNia.Writer.Controls.Web.WebServerCommandNames", "SaveAsXML"))
+                + "=" + HttpUtility.UrlEncode(format) + extra;
+        }
+
+        /// <summary>The plain-text format's name (an opaque pool value).</summary>
+        private static string TextFormat()
+        {
+            return WebSite.StaticString("zzz.z0ZzZzsgf", "z0csk");
+        }
+
+        /// <summary>
+        /// The parts of the save command's status line: success, error type, summary, content.
+        /// </summary>
+        private static string[] SaveResult(WebResponse response)
+        {
+            Assert.Equal(200, response.Status);
+            return response.Body.Split(new[] { Constant("C_Spliter_Error"), Constant("C_Spliter_Summary"), Constant("C_Spliter_Content") }, StringSplitOptions.None);
+        }
+
+        [Fact]
+        public void W4_PostedDocumentIsSavedInTheRequestedFormat()
+        {
+            string[] result = SaveResult(WebSite.Request(SaveQuery(TextFormat(), ""), PostedDocument("Hello save")));
+            Assert.Equal(new[] { "true", "", "" }, new[] { result[0], result[1], result[2] });
+            Assert.Equal("Hello save", result[3].TrimEnd());
+        }
+
+        [Fact]
+        public void W4_SavedContentComesBackAsBase64OfItsUtf8Text()
+        {
+            string query = SaveQuery(TextFormat(), "&" + HttpUtility.UrlEncode(Constant("C_Command_UseBase64")) + "=" + HttpUtility.UrlEncode(Constant("C_Command_True")));
+            string[] result = SaveResult(WebSite.Request(query, PostedDocument("B\u00e4se")));
+            Assert.Equal("true", result[0]);
+            Assert.Equal("B\u00e4se", Encoding.UTF8.GetString(Convert.FromBase64String(result[3])).TrimEnd());
+        }
+
+        [Fact]
+        public void SavingOnlyTheHeaderEmptiesTheBodyAndFlagsTheDocumentEmpty()
+        {
+            // The content part is compared lower-cased.
+            string query = SaveQuery(TextFormat(), "&" + HttpUtility.UrlEncode(Constant("C_Command_ContentPart")) + "=" + HttpUtility.UrlEncode(Constant("C_Part_Header").ToUpperInvariant()));
+            string[] result = SaveResult(WebSite.Request(query, PostedDocument("Hello save")));
+            Assert.Equal("true", result[0]);
+            Assert.Equal(Constant("C_EmptyDocumentErrorType"), result[1]);
+            Assert.DoesNotContain("Hello save", result[3]);
+        }
+
+        [Fact]
+        public void SaveWithoutAPostedDocumentFails()
+        {
+            string[] result = SaveResult(WebSite.Request(SaveQuery(TextFormat(), ""), null));
+            Assert.Equal(new[] { "false", "", "", "" }, result);
         }
     }
 }
