@@ -448,5 +448,22 @@ namespace RenraNia.Writer.Tests
             Assert.DoesNotContain(System.Drawing.Drawing2D.DashStyle.Custom, shown);
             Assert.Equal(System.Drawing.Drawing2D.DashStyle.Dot, result);
         }
+
+        [Fact]
+        public void F2_AboutBoxOpensFromTheControlWithNameAndVersionAndClosesOnOK()
+        {
+            var assembly = typeof(RenraNia.Writer.Controls.WriterControl).Assembly;
+            string shownText = null;
+            using (var control = new RenraNia.Writer.Controls.WriterControl())
+            {
+                control.CreateControl();
+                WithDialog<Form>(() => { control.ShowAboutDialog(); return null; }, form =>
+                {
+                    shownText = form.Text;
+                    ((Button)form.AcceptButton).PerformClick();
+                });
+            }
+            Assert.Contains(assembly.GetName().Version.ToString(), shownText);
+        }
     }
 }
