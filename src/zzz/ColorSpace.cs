@@ -6,7 +6,7 @@ namespace zzz
     {
         internal abstract int GetComponentCount();
 
-        protected internal abstract object CreateNameObject(z0ZzZzmeh document);
+        protected internal abstract object CreateNameObject(ObjectReferenceTable document);
 
         protected ColorSpace()
         {
@@ -118,7 +118,7 @@ namespace zzz
             return null;
         }
 
-        internal static ColorSpace Create(z0ZzZzmeh document, object value)
+        internal static ColorSpace Create(ObjectReferenceTable document, object value)
         {
             // Always throws.
             throw new NotSupportedException();

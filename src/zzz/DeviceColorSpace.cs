@@ -196,7 +196,7 @@ namespace zzz
         /// <summary>
         /// Each name written here is one that FromName maps back to the same kind.
         /// </summary>
-        protected internal override object CreateNameObject(z0ZzZzmeh document)
+        protected internal override object CreateNameObject(ObjectReferenceTable document)
         {
             if (kind == z0ZzZzlhh.z0zfk)
             {
@@ -211,7 +211,7 @@ namespace zzz
             return new z0ZzZzofh(z0ZzZzqlf.z0lsk);
         }
 
-        protected internal override object Serialize(z0ZzZzmeh document)
+        protected internal override object Serialize(ObjectReferenceTable document)
         {
             return CreateNameObject(document);
         }

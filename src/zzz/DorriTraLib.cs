@@ -47,7 +47,7 @@ namespace zzz
 			return new z0ZzZzgfh[1] { new z0ZzZzgfh(0.0, (1 << bitsPerComponent) - 1) };
 		}
 
-		protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh writer)
+		protected internal override object Serialize(ObjectReferenceTable writer)
 		{
 			return new object[4]
 			{
@@ -98,7 +98,7 @@ namespace zzz
 			baseColorSpace = baseSpace;
 		}
 
-		protected internal override object z0aa(z0ZzZzmeh writer)
+		protected internal override object z0aa(ObjectReferenceTable writer)
 		{
 			z0ZzZzkhh obj = baseColorSpace as z0ZzZzkhh;
 			// When the base is the default z0ZzZzkhh, only the name is written instead of the
@@ -106,7 +106,7 @@ namespace zzz
 			return (obj != null && obj.z0zfk() == z0ZzZzlhh.z0ldk) ? new z0ZzZzofh(z0ZzZznxg.z0vsk) : base.z0aa(writer);
 		}
 
-		protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh writer)
+		protected internal override object Serialize(ObjectReferenceTable writer)
 		{
 			z0ZzZzofh child = new z0ZzZzofh(z0ZzZznxg.z0vsk);
 			return new object[2]
@@ -125,7 +125,7 @@ namespace zzz
 	{
 		private sealed class ContentStreamWriter
 		{
-			public z0ZzZzmeh Context;
+			public ObjectReferenceTable Context;
 
 			internal object WriteStream(z0ZzZzaqh stream)
 			{
@@ -204,17 +204,17 @@ namespace zzz
 			return trimBox ?? base.z0kdk();
 		}
 
-		private z0ZzZzmwh<z0ZzZzaqh> CreateContentsArray(z0ZzZzmeh writer)
+		private z0ZzZzmwh<z0ZzZzaqh> CreateContentsArray(ObjectReferenceTable writer)
 		{
 			ContentStreamWriter streamWriter = new ContentStreamWriter();
 			streamWriter.Context = writer;
 			return new z0ZzZzmwh<z0ZzZzaqh>(contentStreams, streamWriter.WriteStream);
 		}
 
-		protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh writer)
+		protected internal override object Serialize(ObjectReferenceTable writer)
 		{
 			PrepareContentStreams();
-			object result = base.z0rg_caldavel20250110151206(writer);
+			object result = base.Serialize(writer);
 			z0ZzZzueh dictionary = result as z0ZzZzueh;
 			if (dictionary != null)
 			{
@@ -256,7 +256,7 @@ namespace zzz
 			InsertContentStream(data, 0);
 		}
 
-		internal override void z0ja(z0ZzZzmeh writer)
+		internal override void z0ja(ObjectReferenceTable writer)
 		{
 			base.z0ja(writer);
 			// This must run at most once, because contentStreams is set to null at the end and a
@@ -266,13 +266,13 @@ namespace zzz
 			{
 				// For more than one stream, an object number is reserved and the array is written
 				// as its own object so that the page can refer to it.
-				int objectNumber = writer.z0gdk();
-				writer.z0hdk((z0ZzZzywh)new z0ZzZzxeh(objectNumber, 0, (object)CreateContentsArray(writer)), false);
+				int objectNumber = writer.NextId();
+				writer.SetEntry((z0ZzZzywh)new ValueEntry(objectNumber, 0, (object)CreateContentsArray(writer)), false);
 				contentsReference = new z0ZzZzzeh(objectNumber);
 			}
 			else if (count == 1)
 			{
-				contentsReference = writer.z0hdk((z0ZzZzjrh)contentStreams[0].z0zfk(new z0ZzZzueh(writer)));
+				contentsReference = writer.Add((z0ZzZzjrh)contentStreams[0].z0zfk(new z0ZzZzueh(writer)));
 			}
 			// With the streams dropped, serialization takes the else branch and writes
 			// contentsReference. With zero streams, contentsReference stays unset.
@@ -301,7 +301,7 @@ namespace zzz
 			bleedBox = box;
 		}
 	}
-	internal abstract class z0ZzZzifh : z0ZzZzceh
+	internal abstract class z0ZzZzifh : ResourceObject
 	{
 		private readonly z0ZzZzneh document;
 
@@ -380,14 +380,14 @@ namespace zzz
 			}
 		}
 
-		protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh writer)
+		protected internal override object Serialize(ObjectReferenceTable writer)
 		{
 			z0ZzZzueh dictionary = new z0ZzZzueh(writer);
 			if (parentNode != null)
 			{
 				// The parent's media box, crop box and rotation are passed with each entry so that
 				// values matching the parent can rely on page-tree inheritance.
-				z0ZzZzkrh parent = writer.z0fdk().z0hdk().z0zfk(writer, false);
+				z0ZzZzkrh parent = writer.Counter.z0hdk().z0zfk(writer, false);
 				dictionary.Add(z0ZzZzohf.z0gdk, (object)new z0ZzZzzeh(((z0ZzZzywh)parent).z0ldk()));
 				dictionary.z0jdk(z0ZzZzvgf.z0fqk, mediaBox, parent.mediaBox);
 				dictionary.z0jdk(z0ZzZzyhf.z0osk, z0kdk(), parent.z0kdk());
@@ -401,7 +401,7 @@ namespace zzz
 			}
 			if (resourcesReference == null)
 			{
-				dictionary.z0jdk(z0ZzZzakf.z0lqk, (z0ZzZzceh)resources);
+				dictionary.z0jdk(z0ZzZzakf.z0lqk, (ResourceObject)resources);
 			}
 			else
 			{
@@ -416,12 +416,12 @@ namespace zzz
 			return rotation;
 		}
 
-		internal virtual void z0ja(z0ZzZzmeh writer)
+		internal virtual void z0ja(ObjectReferenceTable writer)
 		{
 			// Resources are written once and kept only as a reference. After this, a new
 			// dictionary returned by z0jdk is not serialized, because the reference is used
 			// instead.
-			resourcesReference = writer.z0fdk((z0ZzZzceh)resources);
+			resourcesReference = writer.AddReference((ResourceObject)resources);
 			resources = null;
 		}
 
@@ -632,7 +632,7 @@ namespace zzz
 			columns = 1;
 		}
 
-		protected internal override z0ZzZzueh z0xs(z0ZzZzmeh writer)
+		protected internal override z0ZzZzueh z0xs(ObjectReferenceTable writer)
 		{
 			z0ZzZzueh dictionary = new z0ZzZzueh(writer);
 			dictionary.z0jdk(z0ZzZzclf.z0bak, (object)(int)predictor, (object)1);
@@ -670,7 +670,7 @@ namespace zzz
 			return new z0ZzZzudh(z0ZzZzssh.z0zfk(z0cs(data), image, index));
 		}
 
-		protected internal virtual z0ZzZzueh z0xs(z0ZzZzmeh writer)
+		protected internal virtual z0ZzZzueh z0xs(ObjectReferenceTable writer)
 		{
 			return null;
 		}
@@ -702,7 +702,7 @@ namespace zzz
 			return array;
 		}
 
-		protected internal override z0ZzZzueh z0xs(z0ZzZzmeh writer)
+		protected internal override z0ZzZzueh z0xs(ObjectReferenceTable writer)
 		{
 			if (!writesParameters)
 			{

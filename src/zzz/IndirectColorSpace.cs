@@ -9,9 +9,9 @@ namespace zzz
         /// <summary>
         /// The name object comes from the document rather than a fixed name.
         /// </summary>
-        protected internal override object CreateNameObject(z0ZzZzmeh document)
+        protected internal override object CreateNameObject(ObjectReferenceTable document)
         {
-            return document.z0fdk(this);
+            return document.AddReference(this);
         }
     }
 }

@@ -6,9 +6,9 @@ namespace zzz
     internal partial class ObjectReferenceTable
     {
         private z0ZzZzneh counter;
-        private readonly z0ZzZzdlh<z0ZzZzceh> registered;
-        private readonly z0ZzZzdlh<z0ZzZzceh> unkeyedCopies;
-        private readonly Dictionary<z0ZzZzcah, z0ZzZzceh> copiesByKey;
+        private readonly z0ZzZzdlh<ResourceObject> registered;
+        private readonly z0ZzZzdlh<ResourceObject> unkeyedCopies;
+        private readonly Dictionary<z0ZzZzcah, ResourceObject> copiesByKey;
         private readonly z0ZzZzdlh<z0ZzZzcah> visitedKeys;
         private readonly IDictionary<int, z0ZzZzywh> entries;
         private RenraNia.DCFunc<ValueEntry, z0ZzZziwh> entryHandler;
@@ -93,7 +93,7 @@ namespace zzz
         /// already has an entry. Otherwise it gets the next id. Example: the item has id 5, there
         /// is no entry 5, and the current id is 9, so the item becomes 10.
         /// </summary>
-        internal int Register(z0ZzZzceh item, bool force)
+        internal int Register(ResourceObject item, bool force)
         {
             if (item == null)
                 return 0;
@@ -124,7 +124,7 @@ namespace zzz
             return id;
         }
 
-        internal int Register(z0ZzZzceh item)
+        internal int Register(ResourceObject item)
         {
             return Register(item, false);
         }
@@ -199,7 +199,7 @@ namespace zzz
         /// The lookup uses the target scope when one is set. An unknown id adds a reference to a
         /// newly created object.
         /// </summary>
-        internal z0ZzZzzeh GetReference(int id, RenraNia.DCFunc<z0ZzZzceh> create)
+        internal z0ZzZzzeh GetReference(int id, RenraNia.DCFunc<ResourceObject> create)
         {
             Guid currentScope = HasTargetScope ? targetScope : scope;
             int knownId = FindId(new z0ZzZzwah(currentScope, id));
@@ -213,7 +213,7 @@ namespace zzz
         /// from being collected between the check and the return. A dead reference is dropped and
         /// the object is created again under the same id.
         /// </summary>
-        internal T GetObject<T>(int id, RenraNia.DCFunc<T> create) where T : z0ZzZzceh
+        internal T GetObject<T>(int id, RenraNia.DCFunc<T> create) where T : ResourceObject
         {
             WeakReference reference;
             if (liveObjects.TryGetValue(id, out reference))
@@ -262,12 +262,12 @@ namespace zzz
             entryHandler = null;
         }
 
-        private void TrackNewKey(z0ZzZzceh item, int id)
+        private void TrackNewKey(ResourceObject item, int id)
         {
             AddNewKey(new z0ZzZzqah(item));
         }
 
-        private void CacheObject(int id, z0ZzZzceh item)
+        private void CacheObject(int id, ResourceObject item)
         {
             liveObjects.Add(id, new WeakReference(item));
         }
@@ -284,9 +284,9 @@ namespace zzz
             }
         }
 
-        internal bool WriteEntry(z0ZzZzceh item, int id)
+        internal bool WriteEntry(ResourceObject item, int id)
         {
-            object value = item.z0rg_jiejie20250110151206(this);
+            object value = item.Serialize(this);
             if (value == null)
                 return false;
             ValueEntry entry = new ValueEntry(id, 0, value);
@@ -306,9 +306,9 @@ namespace zzz
             flushing = true;
             try
             {
-                foreach (z0ZzZzceh item in copiesByKey.Values)
+                foreach (ResourceObject item in copiesByKey.Values)
                     WriteEntry(item, item.z0ldk());
-                foreach (z0ZzZzceh item in unkeyedCopies)
+                foreach (ResourceObject item in unkeyedCopies)
                     WriteEntry(item, item.z0ldk());
                 // After a flush the keys, copies and handler are gone, so later entries go
                 // straight into the table.
@@ -323,7 +323,7 @@ namespace zzz
             }
         }
 
-        private int GetOrAssignId(z0ZzZzceh item)
+        private int GetOrAssignId(ResourceObject item)
         {
             z0ZzZzcah key = MakeKey(item, scope);
             int id;
@@ -379,13 +379,13 @@ namespace zzz
         /// Items without an id are copied every time. Items with an id get one copy for each scope
         /// and id.
         /// </summary>
-        private z0ZzZzceh GetCopy(z0ZzZzceh item, Guid copyScope)
+        private ResourceObject GetCopy(ResourceObject item, Guid copyScope)
         {
             bool inTarget = HasTargetScope;
-            z0ZzZzceh copy;
+            ResourceObject copy;
             if (item.z0ldk() == -1)
             {
-                copy = item.z0mf(this, inTarget);
+                copy = item.Resolve(this, inTarget);
                 unkeyedCopies.Add(copy);
                 CacheObject(copy.z0ldk(), copy);
             }
@@ -394,7 +394,7 @@ namespace zzz
                 z0ZzZzwah key = new z0ZzZzwah(copyScope, item.z0ldk());
                 if (!copiesByKey.TryGetValue(key, out copy))
                 {
-                    copy = item.z0mf(this, inTarget);
+                    copy = item.Resolve(this, inTarget);
                     int copyId = copy.z0ldk();
                     copiesByKey.Add(key, copy);
                     // Add throws on a duplicate id, so outside the target scope a copy is cached
@@ -404,7 +404,7 @@ namespace zzz
                 }
                 else if (inTarget)
                 {
-                    item.z0nf(copy);
+                    item.Merge(copy);
                 }
             }
             // Makes sure the copy has a key, so the next lookup finds its id.
@@ -416,7 +416,7 @@ namespace zzz
         /// An item without an id (-1) is keyed by the object itself. Otherwise it is keyed by scope
         /// and id, so the same id in two scopes stays apart.
         /// </summary>
-        private static z0ZzZzcah MakeKey(z0ZzZzceh item, Guid keyScope)
+        private static z0ZzZzcah MakeKey(ResourceObject item, Guid keyScope)
         {
             if (item == null)
                 return null;
@@ -444,7 +444,7 @@ namespace zzz
         /// Null gives default(T). A reference resolves to the live object for its id, or one is
         /// built with the converter. Any other value is converted directly.
         /// </summary>
-        internal T ConvertValue<T>(object value, RenraNia.DCFunc<object, T> converter) where T : z0ZzZzceh
+        internal T ConvertValue<T>(object value, RenraNia.DCFunc<object, T> converter) where T : ResourceObject
         {
             if (value == null)
                 return default(T);
@@ -460,7 +460,7 @@ namespace zzz
             return converter(value);
         }
 
-        internal z0ZzZzzeh AddReference(z0ZzZzceh item)
+        internal z0ZzZzzeh AddReference(ResourceObject item)
         {
             return item == null ? null : AddReference(HasTargetScope ? targetScope : scope, item);
         }
@@ -504,9 +504,9 @@ namespace zzz
 
         /// <summary>
         /// An item already keyed in this scope reuses its id. Otherwise, outside a flush, an item
-        /// for which z0pf is true is replaced by a copy and the copy's id is used.
+        /// for which TestOption is true is replaced by a copy and the copy's id is used.
         /// </summary>
-        private z0ZzZzzeh AddReference(Guid copyScope, z0ZzZzceh item)
+        private z0ZzZzzeh AddReference(Guid copyScope, ResourceObject item)
         {
             int itemId = item.z0ldk();
             z0ZzZzcah key = MakeKey(item, copyScope);
@@ -514,7 +514,7 @@ namespace zzz
             if (!idsByKey.TryGetValue(key, out id))
             {
                 bool inTarget = HasTargetScope;
-                if (!flushing && item.z0pf(inTarget))
+                if (!flushing && item.TestOption(inTarget))
                 {
                     id = GetCopy(item, copyScope).z0ldk();
                 }

@@ -25,7 +25,7 @@ internal class PdfBinaryStreamObject : z0ZzZzjfh
 
 	protected internal override void z0bd(z0ZzZzueh dictionary)
 	{
-		z0ZzZzmeh writer = dictionary.z0jdk();
+		ObjectReferenceTable writer = dictionary.z0jdk();
 		// Preset data takes priority. Alternate data is used only when data is null, written as
 		// its own stream with one entry. Otherwise data is written as it is.
 		if (presetData != null)
@@ -36,7 +36,7 @@ internal class PdfBinaryStreamObject : z0ZzZzjfh
 		{
 			z0ZzZzueh streamDictionary = new z0ZzZzueh(writer);
 			streamDictionary.Add(z0ZzZzwhf.z0zak, new z0ZzZzofh(z0ZzZzvhf.z0esk));
-			dictionary.Add(z0ZzZzojf.z0ysk, writer.z0hdk(streamDictionary, alternateData));
+			dictionary.Add(z0ZzZzojf.z0ysk, writer.Add(streamDictionary, alternateData));
 		}
 		else
 		{
@@ -44,7 +44,7 @@ internal class PdfBinaryStreamObject : z0ZzZzjfh
 		}
 	}
 
-	protected override z0ZzZzueh z0hs(z0ZzZzmeh writer)
+	protected override z0ZzZzueh z0hs(ObjectReferenceTable writer)
 	{
 		z0ZzZzueh dictionary = base.z0hs(writer);
 		// This entry is added only when z0kdk returns null.

@@ -67,17 +67,17 @@ internal abstract partial class PdfBoundedFunction : PdfFunction
 		return result;
 	}
 
-	protected internal override object GetReference(z0ZzZzmeh writer)
+	protected internal override object GetReference(ObjectReferenceTable writer)
 	{
-		return writer.z0fdk(this);
+		return writer.AddReference(this);
 	}
 
-	protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh writer)
+	protected internal override object Serialize(ObjectReferenceTable writer)
 	{
 		return CreateDictionary(writer);
 	}
 
-	protected virtual z0ZzZzueh CreateDictionary(z0ZzZzmeh writer)
+	protected virtual z0ZzZzueh CreateDictionary(ObjectReferenceTable writer)
 	{
 		z0ZzZzueh dictionary = new z0ZzZzueh(writer);
 		dictionary.Add(z0ZzZzqkf.z0nak, FunctionType());

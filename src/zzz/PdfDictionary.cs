@@ -18,13 +18,13 @@ namespace zzz
             }
         }
 
-        private readonly z0ZzZzmeh writer;
-        internal z0ZzZzmeh GetWriter()
+        private readonly ObjectReferenceTable writer;
+        internal ObjectReferenceTable GetWriter()
         {
             return this.writer;
         }
 
-        internal PdfDictionary(z0ZzZzmeh writer)
+        internal PdfDictionary(ObjectReferenceTable writer)
         {
             this.writer = writer;
         }
@@ -89,7 +89,7 @@ namespace zzz
             // Skipped both for a null value and when no writer is set.
             if (value != null && this.writer != null)
             {
-                this.Add(key, this.writer.z0hdk(value));
+                this.Add(key, this.writer.Add(value));
             }
         }
         internal void SetReference(string key, z0ZzZzqqh value)
@@ -122,17 +122,17 @@ namespace zzz
             }
         }
 
-        internal void SetObject(string key, z0ZzZzceh value)
+        internal void SetObject(string key, ResourceObject value)
         {
             this.SetObject(key, value, null);
         }
-        internal void SetObject(string key, z0ZzZzceh value, z0ZzZzceh defaultValue)
+        internal void SetObject(string key, ResourceObject value, ResourceObject defaultValue)
         {
             // With a null default, any non-null value is written. The writer must be set whenever
             // a value is given.
             if (value != null && !value.Equals(defaultValue))
             {
-                this.Add(key, this.writer.z0fdk(value));
+                this.Add(key, this.writer.AddReference(value));
             }
         }
 
@@ -151,7 +151,7 @@ namespace zzz
             }
         }
 
-        internal z0ZzZzmeh Writer
+        internal ObjectReferenceTable Writer
         {
             get
             {

@@ -6,7 +6,7 @@ namespace zzz
  internal abstract class PdfDirectObjectSource : PdfObjectSource
  {
   internal abstract bool IsEmpty { get; }
-  protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh p0)
+  protected internal override object Serialize(ObjectReferenceTable p0)
   {
    return this.CreatePdfObject ( p0 ) ;
   }

@@ -89,7 +89,7 @@ internal class PdfExponentialFunction : PdfBoundedFunction
 		return input;
 	}
 
-	protected override z0ZzZzueh CreateDictionary(z0ZzZzmeh writer)
+	protected override z0ZzZzueh CreateDictionary(ObjectReferenceTable writer)
 	{
 		z0ZzZzueh dictionary = base.CreateDictionary(writer);
 		// Written only when it is not the single value 0, the PDF default for this entry; end

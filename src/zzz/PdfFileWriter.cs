@@ -8,7 +8,7 @@ namespace zzz
     internal class PdfFileWriter : PdfWriterBase
     {
         private readonly z0ZzZznfh document;
-        private readonly z0ZzZzmeh objects;
+        private readonly ObjectReferenceTable objects;
         /// <summary>
         /// Kept sorted by object number so the cross-reference table can group consecutive numbers
         /// into sections.
@@ -28,10 +28,10 @@ namespace zzz
         /// table reads their offsets. The table's own offset is returned so it can be written after
         /// the trailer.
         /// </summary>
-        internal z0ZzZzmeh Close()
+        internal ObjectReferenceTable Close()
         {
             z0ZzZzzeh[] references = document.z0ldk(objects);
-            objects.z0adk();
+            objects.Flush();
             WritePendingObjects();
             long crossReferenceOffset = WriteCrossReferenceTable();
             WriteTrailer(references[0], references[1]);
@@ -48,9 +48,9 @@ namespace zzz
         internal PdfFileWriter(z0ZzZzwlh stream, z0ZzZznfh document, z0ZzZzbfh version) : base(stream)
         {
             this.document = document;
-            objects = new z0ZzZzmeh(GetOutput(), WriteObject);
-            objects.z0hdk(document.z0gdk());
-            objects.z0hdk(0, 65535);
+            objects = new ObjectReferenceTable(GetOutput(), WriteObject);
+            objects.Attach(document.z0gdk());
+            objects.AddPlaceholder(0, 65535);
             GetOutput().z0zfk(GetVersionHeader(version) + z0ZzZzvxg.z0csk);
             GetOutput().z0zfk(header);
         }
@@ -112,14 +112,14 @@ namespace zzz
             GetOutput().z0zfk(trailer, -1);
         }
 
-        internal z0ZzZzmeh Objects()
+        internal ObjectReferenceTable Objects()
         {
             return objects;
         }
 
         private void WritePendingObjects()
         {
-            System.Collections.Generic.IEnumerator<z0ZzZzxeh> pending = objects.z0hdk();
+            System.Collections.Generic.IEnumerator<ValueEntry> pending = objects.ValueEntries;
             try
             {
                 while (pending.MoveNext()) WriteObject(pending.Current);
@@ -169,12 +169,12 @@ namespace zzz
             return offset;
         }
 
-        internal override z0ZzZziwh WriteObject(z0ZzZzxeh value)
+        internal override z0ZzZziwh WriteObject(ValueEntry value)
         {
             // SortedDictionary.Add throws if the same object number is written twice.
             z0ZzZziwh entry = base.WriteObject(value);
             offsets.Add(entry.z0ldk(), entry.z0zfk());
-            objects.z0hdk(entry, true);
+            objects.SetEntry(entry, true);
             return entry;
         }
 

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Text;
 namespace zzz
 {
- internal class PdfFontDescriptor : z0ZzZzceh
+ internal class PdfFontDescriptor : ResourceObject
  {
   private readonly z0ZzZzkgh flags;
   private readonly double capHeight;
@@ -45,7 +45,7 @@ namespace zzz
    // kept.
    if ( string.IsNullOrEmpty ( this.fontName ) ) this.fontName = p0.z0jdk ( ) ;
   }
-  protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh p0)
+  protected internal override object Serialize(ObjectReferenceTable p0)
   {
    return this.CreateDescriptor ( p0 ) ;
   }
@@ -53,7 +53,7 @@ namespace zzz
   /// SetFontProgram must run first, because fontProgram is used below without a null check and
   /// receives the finished dictionary last.
   /// </summary>
-  protected virtual z0ZzZzueh CreateDescriptor(z0ZzZzmeh p0)
+  protected virtual z0ZzZzueh CreateDescriptor(ObjectReferenceTable p0)
   {
    z0ZzZzueh a = new z0ZzZzueh ( p0 ) ;
    a.z0hdk ( z0ZzZzelf.z0uak , z0ZzZzpzg.z0hdk ) ;

@@ -7,7 +7,7 @@ namespace zzz
     /// <summary>
     /// Resource tables, with lookups falling back to the parent resources
     /// </summary>
-    internal partial class PdfResources : z0ZzZzceh
+    internal partial class PdfResources : ResourceObject
     {
         private readonly z0ZzZzneh owner;
         /// <summary>
@@ -32,7 +32,7 @@ namespace zzz
             z0ZzZzxjh result = this.FindResource<z0ZzZzxjh>(name,
                 delegate ( PdfResources resources ) { return resources.colorSpaces ; },
                 z0ZzZzdzg.z0ask ,
-                delegate(z0ZzZzmeh writer, object source)
+                delegate(ObjectReferenceTable writer, object source)
                 {
                     // A null source gives null, so the fallback above can apply.
                     return source == null ? null : z0ZzZzxjh.z0zfk(writer , source);
@@ -60,7 +60,7 @@ namespace zzz
             z0ZzZzzgh result = this.FindResource<z0ZzZzzgh>(name,
                 delegate(PdfResources resources) { return resources.shadings; },
                 z0ZzZzpkf.z0zsk,
-                delegate(z0ZzZzmeh writer, object source)
+                delegate(ObjectReferenceTable writer, object source)
                 {
                     // If the table calls this factory, the lookup throws NotSupportedException
                     // instead of returning null.
@@ -75,7 +75,7 @@ namespace zzz
             z0ZzZzffh result = this.FindResource<z0ZzZzffh>(name,
                 delegate ( PdfResources resources ) { return resources.fonts ; },
                 z0ZzZzjgf.z0tak,
-                delegate(z0ZzZzmeh writer, object source)
+                delegate(ObjectReferenceTable writer, object source)
                 {
                     // If the table calls this factory, the lookup throws NotSupportedException
                     // instead of returning null.
@@ -90,9 +90,9 @@ namespace zzz
         /// <summary>
         /// Patterns are created with these resources passed as their context.
         /// </summary>
-        private z0ZzZzvhh CreatePattern(z0ZzZzmeh writer, object source)
+        private z0ZzZzvhh CreatePattern(ObjectReferenceTable writer, object source)
         {
-            return writer.z0hdk(source, this, null);
+            return writer.ConvertReference(source, this, null);
         }
         internal string RegisterColorSpace(z0ZzZzxjh colorSpace)
         {
@@ -107,7 +107,7 @@ namespace zzz
             return this.FindResource<z0ZzZzyhh >(name,
                 delegate(PdfResources resources) { return resources.graphicsStates; },
                 z0ZzZznxg.z0vsk,
-                delegate(z0ZzZzmeh writer, object source)
+                delegate(ObjectReferenceTable writer, object source)
                 {
                     return z0ZzZzyhh.z0zfk(source);
                 }
@@ -118,7 +118,7 @@ namespace zzz
         /// This level's table is added first, then the parent's, but only when
         /// includeParentResources is set.
         /// </summary>
-        private void CollectResources<T>( PdfDictionary target , RenraNia.DCFunc<PdfResources, z0ZzZzxah > selector , RenraNia.DCFunc<string, T > factory ) where T : z0ZzZzceh
+        private void CollectResources<T>( PdfDictionary target , RenraNia.DCFunc<PdfResources, z0ZzZzxah > selector , RenraNia.DCFunc<string, T > factory ) where T : ResourceObject
         {
             z0ZzZzxah table = selector( this ) ;
             if (table != null)
@@ -176,9 +176,9 @@ namespace zzz
             return this.FindResource<z0ZzZznhh>(name,
                 delegate ( PdfResources resources ) { return resources.xObjects ; },
                 z0ZzZzdhf.z0lsk,
-                delegate(z0ZzZzmeh writer, object source)
+                delegate(ObjectReferenceTable writer, object source)
                 {
-                    return writer.z0hdk(source);
+                    return writer.ConvertReference(source);
                 }
             );
         }
@@ -215,7 +215,7 @@ namespace zzz
         /// Searches this level, then the parents. A result found higher up is also stored here
         /// under the same name, so later lookups end at this level.
         /// </summary>
-        private T FindResource<T>( string name , RenraNia.DCFunc<PdfResources , z0ZzZzxah > selector , string category , RenraNia.DCFunc < z0ZzZzmeh , object , T > factory ) where T : z0ZzZzceh 
+        private T FindResource<T>( string name , RenraNia.DCFunc<PdfResources , z0ZzZzxah > selector , string category , RenraNia.DCFunc < ObjectReferenceTable , object , T > factory ) where T : ResourceObject 
         {
             z0ZzZzxah table = selector( this ) ;
             T result = table.z0ldk<T>(name, factory);
@@ -246,7 +246,7 @@ namespace zzz
         /// <summary>
         /// A null item has no name and gives null.
         /// </summary>
-        private z0ZzZzofh GetResourceName<T>(T item, z0ZzZzxah table, string category) where T : z0ZzZzceh
+        private z0ZzZzofh GetResourceName<T>(T item, z0ZzZzxah table, string category) where T : ResourceObject
         {
             if (item == null)
             {
@@ -272,7 +272,7 @@ namespace zzz
             return new z0ZzZzofh(name);
         }
 
-        private PdfDictionary CreateResourceDictionary<T>( z0ZzZzmeh writer , RenraNia.DCFunc<PdfResources , z0ZzZzxah > selector , RenraNia.DCFunc<string, T > factory ) where T : z0ZzZzceh
+        private PdfDictionary CreateResourceDictionary<T>( ObjectReferenceTable writer , RenraNia.DCFunc<PdfResources , z0ZzZzxah > selector , RenraNia.DCFunc<string, T > factory ) where T : ResourceObject
         {
             PdfDictionary result = new PdfDictionary(writer);
             this.CollectResources<T>(result, selector, factory);
@@ -285,13 +285,13 @@ namespace zzz
             return this.FindResource<z0ZzZzvhh>(name,
                 delegate ( PdfResources resources ) { return resources.patterns ; },
                 z0ZzZztkf.z0pdk,
-                new RenraNia.DCFunc<z0ZzZzmeh, object, z0ZzZzvhh>(this.CreatePattern));
+                new RenraNia.DCFunc<ObjectReferenceTable, object, z0ZzZzvhh>(this.CreatePattern));
         }
 
         /// <summary>
         /// Each category gets an entry only when it or an included parent holds something.
         /// </summary>
-        protected internal override object z0rg_jiejie20250110151206(z0ZzZzmeh writer)
+        protected internal override object Serialize(ObjectReferenceTable writer)
         {
             this.RegisterFactories();
             PdfDictionary result = new PdfDictionary(writer);

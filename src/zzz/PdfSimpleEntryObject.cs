@@ -4,7 +4,7 @@ namespace zzz;
 /// Holds two strings and a number and builds a new three-entry dictionary from them each time it is
 /// written.
 /// </summary>
-internal class PdfSimpleEntryObject : z0ZzZzceh
+internal class PdfSimpleEntryObject : ResourceObject
 {
 	private readonly string firstText;
 
@@ -12,7 +12,7 @@ internal class PdfSimpleEntryObject : z0ZzZzceh
 
 	private readonly int number;
 
-	protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh writer)
+	protected internal override object Serialize(ObjectReferenceTable writer)
 	{
 		z0ZzZzueh dictionary = new z0ZzZzueh(writer);
 		dictionary.z0jdk(z0ZzZzekf.z0ldk, firstText);

@@ -68,7 +68,7 @@ internal class PdfStitchingFunction : PdfBoundedFunction
 		return function.Evaluate(new double[1] { Interpolate(x, lower, upper, encode) });
 	}
 
-	protected override z0ZzZzueh CreateDictionary(z0ZzZzmeh writer)
+	protected override z0ZzZzueh CreateDictionary(ObjectReferenceTable writer)
 	{
 		z0ZzZzueh dictionary = base.CreateDictionary(writer);
 		dictionary.z0jdk(z0ZzZznkf.z0msk, functions);

@@ -14,7 +14,7 @@ namespace zzz
         /// </summary>
         internal void AddFilterEntries(z0ZzZzueh dictionary)
         {
-            z0ZzZzmeh objects = dictionary.z0jdk();
+            ObjectReferenceTable objects = dictionary.z0jdk();
             int count = filters.Count;
             switch (count)
             {

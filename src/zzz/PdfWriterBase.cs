@@ -18,7 +18,7 @@ namespace zzz
         /// <summary>
         /// Virtual so the file writer can record each object's offset after writing it.
         /// </summary>
-        internal virtual z0ZzZziwh WriteObject(z0ZzZzxeh value)
+        internal virtual z0ZzZziwh WriteObject(ValueEntry value)
         {
             return output.z0zfk(value);
         }

@@ -238,7 +238,7 @@ namespace zzz
             }
         }
     }
-    internal class ElementList<T> : z0ZzZzceh, System.Collections.Generic.IList<T>, System.Collections.Generic.ICollection<T>, System.Collections.Generic.IEnumerable<T>, System.Collections.IEnumerable where T : z0ZzZzceh
+    internal class ElementList<T> : ResourceObject, System.Collections.Generic.IList<T>, System.Collections.Generic.ICollection<T>, System.Collections.Generic.IEnumerable<T>, System.Collections.IEnumerable where T : ResourceObject
     {
         private readonly System.Collections.Generic.List<T> items;
         public int Count
@@ -298,7 +298,7 @@ namespace zzz
         {
             items.Clear();
         }
-        internal ElementList(z0ZzZzmeh context)
+        internal ElementList(ObjectReferenceTable context)
         {
             items = new System.Collections.Generic.List<T>();
         }
@@ -306,7 +306,7 @@ namespace zzz
         /// Each call builds a fresh sequence from the current items; elements added afterwards need
         /// a new call.
         /// </summary>
-        protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh context)
+        protected internal override object Serialize(ObjectReferenceTable context)
         {
             return new ElementSequence(items, context);
         }
@@ -319,7 +319,7 @@ namespace zzz
             items.Insert(index, item);
         }
     }
-    internal abstract class LazyList<T> : System.Collections.Generic.IList<T>, System.Collections.Generic.ICollection<T>, System.Collections.Generic.IEnumerable<T>, System.Collections.IEnumerable where T : z0ZzZzceh
+    internal abstract class LazyList<T> : System.Collections.Generic.IList<T>, System.Collections.Generic.ICollection<T>, System.Collections.Generic.IEnumerable<T>, System.Collections.IEnumerable where T : ResourceObject
     {
         private int pending;
         private System.Collections.Generic.IEnumerator<object> source;
@@ -506,7 +506,7 @@ namespace zzz
         {
             RemoveAtPosition(index + 1);
         }
-        internal z0ZzZzkrh CreateObject(z0ZzZzmeh context, bool includeChildren)
+        internal z0ZzZzkrh CreateObject(ObjectReferenceTable context, bool includeChildren)
         {
             System.Collections.Generic.IEnumerable<z0ZzZzghh> children;
             // Without children the new object gets an empty array; otherwise it shares this live
@@ -589,7 +589,7 @@ namespace zzz
             }
             return child;
         }
-        private int GetObjectNumber(z0ZzZzmeh context)
+        private int GetObjectNumber(ObjectReferenceTable context)
         {
             // The number is taken from the context once and cached; -1 means none yet, and later
             // calls reuse it without moving the counter.
@@ -597,8 +597,8 @@ namespace zzz
             {
                 // The context counter is read, raised by one and stored back, so the next object
                 // numbered through this context gets a higher value.
-                int number = context.z0sdk() + 1;
-                context.z0hdk(number);
+                int number = context.CurrentId() + 1;
+                context.LastId = number;
                 objectNumber = number;
             }
             return objectNumber;
@@ -673,12 +673,12 @@ namespace zzz
             return result;
         }
     }
-    internal class ElementSequence : ProjectedSequence<z0ZzZzceh>
+    internal class ElementSequence : ProjectedSequence<ResourceObject>
     {
         /// <summary>
         /// Every element is mapped through context.z0fdk at construction time.
         /// </summary>
-        internal ElementSequence(System.Collections.Generic.IEnumerable<z0ZzZzceh> elements, z0ZzZzmeh context) : base(elements, element => context.z0fdk(element))
+        internal ElementSequence(System.Collections.Generic.IEnumerable<ResourceObject> elements, ObjectReferenceTable context) : base(elements, element => context.AddReference(element))
         {
         }
     }

@@ -17,7 +17,7 @@ namespace zzz
             return false;
         }
 
-        protected internal virtual ResourceObject Resolve(z0ZzZzmeh document, bool create)
+        protected internal virtual ResourceObject Resolve(ObjectReferenceTable document, bool create)
         {
             return null;
         }
@@ -26,7 +26,7 @@ namespace zzz
         {
         }
 
-        protected internal abstract object Serialize(z0ZzZzmeh document);
+        protected internal abstract object Serialize(ObjectReferenceTable document);
 
         protected ResourceObject(int id) : base(id, 0)
         {

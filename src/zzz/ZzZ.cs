@@ -25,12 +25,12 @@ namespace zzz
     /// Subclasses add their own keys after base.z0ns.
     /// </summary>
     internal abstract class z0ZzZzyhh
-        : z0ZzZzceh
+        : ResourceObject
     {
         private readonly z0ZzZztfh source;
         [System.Runtime.CompilerServices.SpecialName]
         protected abstract int z0ms();
-        protected virtual z0ZzZzueh z0ns(z0ZzZzmeh context)
+        protected virtual z0ZzZzueh z0ns(ObjectReferenceTable context)
         {
             z0ZzZzueh result = new z0ZzZzueh(context);
             // The subclass type code is written first: 1 for the range rule and 2 for the
@@ -63,15 +63,15 @@ namespace zzz
     {
         private readonly z0ZzZzffh expression;
         private readonly z0ZzZznhh condition;
-        protected internal override object z0rg_jiejie20250110151206(z0ZzZzmeh context)
+        protected internal override object Serialize(ObjectReferenceTable context)
         {
             return z0ns(context);
         }
-        protected override z0ZzZzueh z0ns(z0ZzZzmeh context)
+        protected override z0ZzZzueh z0ns(ObjectReferenceTable context)
         {
             z0ZzZzueh result = base.z0ns(context);
-            result.z0jdk(z0ZzZzjgf.z0tak, (z0ZzZzceh)expression);
-            result.z0jdk(z0ZzZzdhf.z0lsk, (z0ZzZzceh)condition);
+            result.z0jdk(z0ZzZzjgf.z0tak, (ResourceObject)expression);
+            result.z0jdk(z0ZzZzdhf.z0lsk, (ResourceObject)condition);
             return result;
         }
         internal z0ZzZzuhh(z0ZzZznhh condition, z0ZzZztfh source)
@@ -103,7 +103,7 @@ namespace zzz
         private readonly z0ZzZzieh bound;
         private readonly z0ZzZzrfh operation;
         private readonly bool primaryFlag;
-        protected internal override object z0rg_jiejie20250110151206(z0ZzZzmeh context)
+        protected internal override object Serialize(ObjectReferenceTable context)
         {
             // rawData stays null until z0zfk(byte[]) is called, and it is passed on as is.
             return z0ZzZzqqh.z0zfk(z0ns(context), rawData);
@@ -153,7 +153,7 @@ namespace zzz
         {
             return 1;
         }
-        protected override z0ZzZzueh z0ns(z0ZzZzmeh context)
+        protected override z0ZzZzueh z0ns(ObjectReferenceTable context)
         {
             z0ZzZzueh result = base.z0ns(context);
             // primaryFlag is written as 1 when true and 2 when false, never as a bool.
@@ -175,7 +175,7 @@ namespace zzz
             result.Add(z0ZzZzejf.z0ssk, operation.z0kdk());
             result.Add(z0ZzZzkdf.z0qsk, firstValue);
             result.Add(z0ZzZzaxg.z0tdk, secondValue);
-            result.z0jdk(z0ZzZzakf.z0lqk, (z0ZzZzceh)bound);
+            result.z0jdk(z0ZzZzakf.z0lqk, (ResourceObject)bound);
             return result;
         }
         [System.Runtime.CompilerServices.SpecialName]
@@ -199,7 +199,7 @@ namespace zzz
             // first.
             return 2;
         }
-        protected override z0ZzZzueh z0os(z0ZzZzmeh context)
+        protected override z0ZzZzueh z0os(ObjectReferenceTable context)
         {
             // The array order is first condition then second, each as z0zfk() followed by z0ldk().
             // Readers of this key depend on the positions.
@@ -230,7 +230,7 @@ namespace zzz
         private readonly z0ZzZzgfh criticalRange;
         private readonly bool firstValueRequired;
         private readonly bool secondValueRequired;
-        protected override z0ZzZzueh z0os(z0ZzZzmeh context)
+        protected override z0ZzZzueh z0os(ObjectReferenceTable context)
         {
             z0ZzZzueh result = base.z0os(context);
             // The range is written only when it differs from the default 0..1 set in the
@@ -265,7 +265,7 @@ namespace zzz
     /// operation, error flag and user fields.
     /// </summary>
     internal abstract class z0ZzZznhh
-        : z0ZzZzceh
+        : ResourceObject
     {
         private readonly z0ZzZzuwh<z0ZzZzagh> userFields;
         private readonly z0ZzZzcjh identifier;
@@ -274,11 +274,11 @@ namespace zzz
         private readonly bool errorCondition;
         [System.Runtime.CompilerServices.SpecialName]
         protected abstract int z0ps();
-        protected internal override object z0rg_jiejie20250110151206(z0ZzZzmeh context)
+        protected internal override object Serialize(ObjectReferenceTable context)
         {
             return z0os(context);
         }
-        protected virtual z0ZzZzueh z0os(z0ZzZzmeh context)
+        protected virtual z0ZzZzueh z0os(ObjectReferenceTable context)
         {
             z0ZzZzueh result = new z0ZzZzueh(context);
             result.Add(z0ZzZzdjf.z0edk, z0ps());
@@ -391,7 +391,7 @@ namespace zzz
             return (targetRow == row && targetColumn == column) ? expression : 
             z0ZzZzxdh.z0zfk(expression, targetRow, targetColumn, row, column, target.z0kdk());
         }
-        protected override z0ZzZzueh z0is(z0ZzZzmeh context)
+        protected override z0ZzZzueh z0is(ObjectReferenceTable context)
         {
             z0ZzZzueh result = base.z0is(context);
             result.z0hdk(z0ZzZzwhf.z0zak, z0ZzZzbxg.z0adk);
@@ -416,7 +416,7 @@ namespace zzz
                 // so at most one of them is written.
                 if (linkedValidator != null)
                 {
-                    result.z0jdk(z0ZzZzmlf.z0fsk, (z0ZzZzceh)linkedValidator);
+                    result.z0jdk(z0ZzZzmlf.z0fsk, (ResourceObject)linkedValidator);
                 }
                 else if (linkedRanges != null)
                 {
@@ -445,7 +445,7 @@ namespace zzz
             }
             result.Add(z0ZzZzlkf.z0dak, z0ZzZzgfh.z0zfk(ranges));
             result.Add(z0ZzZzsff.z0uak, option);
-            result.z0jdk(z0ZzZzllf.z0wak, (z0ZzZzceh)nextValidator);
+            result.z0jdk(z0ZzZzllf.z0wak, (ResourceObject)nextValidator);
             result.z0kdk(z0ZzZzuxg.z0vdk, values);
             return result;
         }
@@ -454,7 +454,7 @@ namespace zzz
         {
             linkedRanges = value;
         }
-        protected override z0ZzZzjrh z0us(z0ZzZzmeh context)
+        protected override z0ZzZzjrh z0us(ObjectReferenceTable context)
         {
             return factory.z0zfk(z0is(context));
         }
@@ -504,20 +504,20 @@ namespace zzz
 {
     using System.Collections.Generic;
     internal abstract class z0ZzZzvhh
-        : z0ZzZzceh
+        : ResourceObject
     {
         private readonly z0ZzZzufh source;
         private readonly int? order;
-        protected abstract z0ZzZzjrh z0us(z0ZzZzmeh context);
-        protected virtual z0ZzZzueh z0is(z0ZzZzmeh context)
+        protected abstract z0ZzZzjrh z0us(ObjectReferenceTable context);
+        protected virtual z0ZzZzueh z0is(ObjectReferenceTable context)
         {
             z0ZzZzueh result = new z0ZzZzueh(context);
             result.z0hdk(z0ZzZzelf.z0uak, z0ZzZztkf.z0pdk);
-            result.z0jdk(z0ZzZzuff.z0yak, (z0ZzZzceh)source);
+            result.z0jdk(z0ZzZzuff.z0yak, (ResourceObject)source);
             result.z0ldk<int>(z0ZzZzgjf.z0isk, order);
             return result;
         }
-        protected internal override object z0rg_jiejie20250110151206(z0ZzZzmeh context)
+        protected internal override object Serialize(ObjectReferenceTable context)
         {
             return z0us(context);
         }
@@ -546,7 +546,7 @@ namespace zzz
         private readonly CultureInfo culture;
         private readonly IDictionary<string, z0ZzZzjgh> userFields;
         private readonly z0ZzZzngh serializer;
-        protected override z0ZzZzueh z0ys(z0ZzZzmeh context)
+        protected override z0ZzZzueh z0ys(ObjectReferenceTable context)
         {
             z0ZzZzueh result = base.z0ys(context);
             // The condition block is skipped only when the value is 0 and the serializer's z0qdk()
@@ -589,7 +589,7 @@ namespace zzz
                 z0ZzZzueh fields = new z0ZzZzueh(context);
                 foreach (KeyValuePair<string, z0ZzZzjgh> entry in userFields)
                 {
-                    fields.z0jdk(entry.Key, (z0ZzZzceh)entry.Value);
+                    fields.z0jdk(entry.Key, (ResourceObject)entry.Value);
                 }
                 result.Add(z0ZzZzplf.z0lsk, fields);
             }

@@ -2,11 +2,11 @@ namespace zzz {
 /// <summary>
 /// Holds the metadata XML as a stream.
 /// </summary>
-internal class PdfMetadataStream : z0ZzZzceh
+internal class PdfMetadataStream : ResourceObject
 {
 	private readonly string xml;
 
-	protected internal override object z0rg_jiejie20250110151206(z0ZzZzmeh writer)
+	protected internal override object Serialize(ObjectReferenceTable writer)
 	{
 		z0ZzZzueh dictionary = new z0ZzZzueh(writer);
 		dictionary.Add(z0ZzZzelf.z0uak, new PdfName(z0ZzZzuff.z0yak));

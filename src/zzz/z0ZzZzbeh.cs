@@ -5,7 +5,7 @@ namespace zzz
 	/// <summary>
 	/// 描述文档的一些属性。
 	/// </summary>
-	internal class z0ZzZzbeh : z0ZzZzceh
+	internal class z0ZzZzbeh : ResourceObject
 	{
 
 		[global::System.Runtime.CompilerServices.SpecialName]
@@ -213,7 +213,7 @@ namespace zzz
 		/// <summary>
 		/// Null is passed for each text value. The kind is written only for z0hdk and z0jdk.
 		/// </summary>
-		protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh p0)
+		protected internal override object Serialize(ObjectReferenceTable p0)
 		{
 			var values = new z0ZzZzueh(
 			     p0 ) ;

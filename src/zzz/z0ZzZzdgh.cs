@@ -1153,7 +1153,7 @@ namespace zzz
 		/// A new object is built on every call and nothing is cached, so repeated writes produce
 		/// separate objects with equal content.
 		/// </summary>
-		protected internal override object z0rs(z0ZzZzmeh context)
+		protected internal override object z0rs(ObjectReferenceTable context)
 		{
 			string baseName;
 			// Only z0ai and z0cy produce a base name. Every other value of baseEncoding leaves it
@@ -1224,7 +1224,7 @@ namespace zzz
 		/// <summary>
 		/// This gives the same result as z0rs, built afresh rather than shared.
 		/// </summary>
-		protected internal override object z0rg_jiejie20250110151206(z0ZzZzmeh context)
+		protected internal override object Serialize(ObjectReferenceTable context)
 		{
 			return z0rs(context);
 		}

@@ -8,7 +8,7 @@ namespace zzz
     /// Graphics state dictionary. Settings checked with HasValue or against null are left out when
     /// unset.
     /// </summary>
-    internal class z0ZzZzffh : z0ZzZzceh
+    internal class z0ZzZzffh : ResourceObject
     {
         private double? lineWidth;
 
@@ -30,7 +30,7 @@ namespace zzz
         private double? fillAlpha;
         private bool? overprintStroke;
 
-        protected internal override object z0rg(z0ZzZzmeh context)
+        protected internal override object Serialize(ObjectReferenceTable context)
         {
             z0ZzZzueh dict = new z0ZzZzueh(context);
             dict.Add(z0ZzZzelf.z0uak, (object)new z0ZzZzofh(z0ZzZzjgf.z0tak));
@@ -77,7 +77,7 @@ namespace zzz
             {
                 dict.Add(z0ZzZzpkf.z0zsk, (object)new List<object>()
                                 {
-                                    context.z0fdk(font),
+                                    context.AddReference(font),
                                     fontSize.Value
                                 });
             }

@@ -166,7 +166,7 @@ namespace zzz
         /// Length of the output after the start offset.
         /// </summary>
         internal Int32 z0fdk( ) =>  this.output.z0ddk( ) - this.startOffset;
-        internal z0ZzZziwh z0zfk( z0ZzZzxeh item )
+        internal z0ZzZziwh z0zfk( ValueEntry item )
         {
             z0ZzZziwh reference = null;
             if( item != null )
@@ -183,7 +183,7 @@ namespace zzz
                     throw new NotSupportedException( );
                 }
                 reference = new z0ZzZzlrh( number , 0 , offset );
-                this.z0zfk( item.z0zfk( ) , number );
+                this.z0zfk( item.Value , number );
                 this.z0zfk( z0ZzZzajf.z0wdk );
             }
             // A null item writes nothing and returns null.

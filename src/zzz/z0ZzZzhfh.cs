@@ -9,7 +9,7 @@ namespace zzz
 
         protected internal override void z0bd(z0ZzZzueh descriptorDict)
         {
-            z0ZzZzmeh ctx;
+            ObjectReferenceTable ctx;
             z0ZzZzueh streamDict;
             // Primary data is tried first. The fallback is embedded under a different subtype only
             // when the primary is null. When both are null, nothing is embedded.
@@ -19,7 +19,7 @@ namespace zzz
                     ctx = descriptorDict.z0jdk();
                     streamDict = new z0ZzZzueh(ctx);
                     streamDict.z0hdk(z0ZzZzwhf.z0zak, z0ZzZzvhf.z0esk);
-                    descriptorDict.Add(z0ZzZzlff.z0jdk, (object)ctx.z0hdk(streamDict, fallbackFontData));
+                    descriptorDict.Add(z0ZzZzlff.z0jdk, (object)ctx.Add(streamDict, fallbackFontData));
                 }
         }
 

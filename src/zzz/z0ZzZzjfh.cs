@@ -34,7 +34,7 @@ namespace zzz
         [System.Runtime.CompilerServices.SpecialName]
         protected abstract string z0js();
 
-        protected virtual z0ZzZzueh z0hs(z0ZzZzmeh context)
+        protected virtual z0ZzZzueh z0hs(ObjectReferenceTable context)
         {
             z0ZzZzueh dict;
             List<object> ranges;
@@ -48,8 +48,8 @@ namespace zzz
             dict.z0hdk(z0ZzZzelf.z0uak, z0ZzZzpkf.z0zsk);
             dict.z0hdk(z0ZzZzwhf.z0zak, z0js());
             dict.Add(z0ZzZzghf.z0csk, (object)new z0ZzZzofh(baseFontName));
-            dict.z0jdk(z0ZzZzpzg.z0hdk, (z0ZzZzceh)z0ls());
-            dict.z0jdk(z0ZzZzszg.z0zsk, (z0ZzZzceh)cidSystemInfo);
+            dict.z0jdk(z0ZzZzpzg.z0hdk, (ResourceObject)z0ls());
+            dict.z0jdk(z0ZzZzszg.z0zsk, (ResourceObject)cidSystemInfo);
             dict.Add(z0ZzZzgzg.z0csk, (object)defaultWidth);
             // Widths become runs: a start code followed by a list of widths for consecutive codes.
             // Example: {1:500, 2:600, 5:700} gives [1, [500, 600], 5, [700]]. No entry is written
@@ -97,7 +97,7 @@ namespace zzz
                     bytes[offset] = (byte)(gid >> 8);
                     bytes[offset + 1] = (byte)(gid % 256);
                 }
-                dict.Add(z0ZzZzixg.z0qsk, (object)context.z0hdk(bytes));
+                dict.Add(z0ZzZzixg.z0qsk, (object)context.Add(bytes));
             }
             return dict;
         }
@@ -151,12 +151,12 @@ namespace zzz
             return z0ZzZzhdf.z0rqk;
         }
 
-        protected override z0ZzZzueh z0vd(z0ZzZzmeh context)
+        protected override z0ZzZzueh z0vd(ObjectReferenceTable context)
         {
             // The descendant dictionary goes through the context and is stored in a one-element
             // array.
             z0ZzZzueh dict = base.z0vd(context);
-            dict.Add(z0ZzZzbzg.z0osk, (object)new object[] { context.z0hdk((z0ZzZzpeh)z0hs(context)) });
+            dict.Add(z0ZzZzbzg.z0osk, (object)new object[] { context.Add((z0ZzZzpeh)z0hs(context)) });
             return dict;
         }
     }

@@ -18,10 +18,10 @@ namespace zzz
         /// </summary>
         internal static void z0zfk(z0ZzZzueh descriptorDict, byte[] fontData)
         {
-            z0ZzZzmeh ctx = descriptorDict.z0jdk();
+            ObjectReferenceTable ctx = descriptorDict.z0jdk();
             z0ZzZzueh streamDict = new z0ZzZzueh(ctx);
             streamDict.Add(z0ZzZzmxg.z0hdk, (object)fontData.Length);
-            descriptorDict.Add(z0ZzZzojf.z0ysk, (object)ctx.z0hdk(streamDict, fontData));
+            descriptorDict.Add(z0ZzZzojf.z0ysk, (object)ctx.Add(streamDict, fontData));
         }
 
         protected internal override void z0bd(z0ZzZzueh descriptorDict)
@@ -38,7 +38,7 @@ namespace zzz
                 base.z0zfk(descriptorDict, compactFontData);
             }
             // Set whether or not any font data was embedded.
-            descriptorDict.z0jdk(z0ZzZzuff.z0yak, (z0ZzZzceh)descriptorEntry);
+            descriptorDict.z0jdk(z0ZzZzuff.z0yak, (ResourceObject)descriptorEntry);
         }
 
         [System.Runtime.CompilerServices.SpecialName]

@@ -35,9 +35,9 @@ namespace zzz
 			}
 		}
 
-		protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh p0)
+		protected internal override object Serialize(ObjectReferenceTable p0)
 		{
-			var result = base.z0rg_caldavel20250110151206( p0);
+			var result = base.Serialize( p0);
 			var values = result as z0ZzZzueh;
 			if ( values!=null )
 			{

@@ -84,7 +84,7 @@ namespace zzz
             return encoding;
         }
 
-        protected override z0ZzZzueh z0vd(z0ZzZzmeh context)
+        protected override z0ZzZzueh z0vd(ObjectReferenceTable context)
         {
             z0ZzZzueh dict;
             dict = base.z0vd(context);
@@ -92,7 +92,7 @@ namespace zzz
             dict.z0ldk<int>(z0ZzZzhzg.z0qsk, lastChar);
             // Writes only the explicit widths, never the ones computed from metrics.
             dict.z0kdk(z0ZzZznff.z0msk, explicitWidths);
-            dict.z0jdk(z0ZzZzpzg.z0hdk, (object)context.z0fdk((z0ZzZzceh)base.z0kdk()));
+            dict.z0jdk(z0ZzZzpzg.z0hdk, (object)context.AddReference((ResourceObject)base.z0kdk()));
             return dict;
         }
 

@@ -8,7 +8,7 @@ namespace zzz
 	/// <summary>
 	/// 描述一个文档
 	/// </summary>
-	internal class z0ZzZzneh : z0ZzZzceh
+	internal class z0ZzZzneh : ResourceObject
 	{
 
 		/// <summary>
@@ -21,7 +21,7 @@ namespace zzz
 			this.featureLevel = System.Math.Max( this.featureLevel , p0 );
 		}
 
-		internal z0ZzZzmeh z0zfk()
+		internal ObjectReferenceTable z0zfk()
 		{
 			return this.context;
 		}
@@ -55,8 +55,8 @@ namespace zzz
 			z0ZzZzghh item = created;
 			// The new item takes the next absolute position. If the context reports 7, the item
 			// gets 8 and the context now holds 8, so the next item gets 9.
-			var position = this.context.z0sdk() + 1;
-			this.context.z0hdk( position );
+			var position = this.context.CurrentId() + 1;
+			this.context.LastId = position;
 			((z0ZzZzywh)item).z0zfk( position );
 			// The item is numbered before it is added to the body.
 			return items.z0hdk(created);
@@ -113,8 +113,8 @@ namespace zzz
 				z0ZzZzghh item = created;
 				// Insertion in the middle still takes the next absolute number, so numbers follow
 				// creation order, not body order.
-				var position = this.context.z0sdk() + 1;
-				this.context.z0hdk( position );
+				var position = this.context.CurrentId() + 1;
+				this.context.LastId = position;
 				((z0ZzZzywh)item).z0zfk( position );
 				return items.z0zfk(
 				     index,
@@ -128,7 +128,7 @@ namespace zzz
 			return this.linkedObject;
 		}
 
-		protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh p0)
+		protected internal override object Serialize(ObjectReferenceTable p0)
 		{
 			var values = new z0ZzZzueh(
 			     p0);
@@ -138,7 +138,7 @@ namespace zzz
 			          z0ZzZzvgf.z0mak));
 			values.z0jdk(
 			     z0ZzZzthf.z0wdk,
-			     (z0ZzZzceh)this.body.z0zfk(
+			     (ResourceObject)this.body.z0zfk(
 			          p0 ,
 			          true ));
 			// Kind z0ldk writes nothing. Every other listed kind writes one value under the same
@@ -207,7 +207,7 @@ namespace zzz
 			}
 			values.z0jdk(
 			     z0ZzZzuff.z0yak,
-			     (z0ZzZzceh)this.info
+			     (ResourceObject)this.info
 			     );
 			values.z0jdk(
 			     this.culture );
@@ -239,7 +239,7 @@ namespace zzz
 		/// 用于维护元素的绝对位置
 		/// </summary>
 		[global::System.Runtime.CompilerServices.SpecialName]
-		internal z0ZzZzmeh z0gdk()
+		internal ObjectReferenceTable z0gdk()
 		{
 			return this.context;
 		}
@@ -254,7 +254,7 @@ namespace zzz
 
 		private z0ZzZzufh info;
 
-		private z0ZzZzmeh context;
+		private ObjectReferenceTable context;
 
 		private readonly z0ZzZzpfh documentKind;
 		private readonly z0ZzZzujh linkedObject;

@@ -107,8 +107,8 @@ namespace zzz
             for( ; usedNames.Contains( name ) ; name = this.NextCandidate( ) ) ;
             return name;
         }
-        internal T z0ldk<T>( String name , DCFunc<z0ZzZzmeh , Object , T> factory )
-            where T : z0ZzZzceh
+        internal T z0ldk<T>( String name , DCFunc<ObjectReferenceTable , Object , T> factory )
+            where T : ResourceObject
         {
             var registry = this.owner.z0hdk( ).z0zfk( );
             // Only names registered in this map can be resolved. Any other name throws
@@ -125,11 +125,11 @@ namespace zzz
             this.names[ name ] = id;
         }
         internal void z0kdk<T>( String name , DCFunc<String , T> factory )
-            where T : z0ZzZzceh
+            where T : ResourceObject
         {
         }
         internal String z0jdk<T>( T item , Boolean flag )
-            where T : z0ZzZzceh
+            where T : ResourceObject
         {
             var name = this.z0fdk( item.z0ldk( ) );
             if( !String.IsNullOrEmpty( name ) )
@@ -142,7 +142,7 @@ namespace zzz
             return name;
         }
         internal void z0hdk<T>( z0ZzZzueh target , DCFunc<String , T> factory )
-            where T : z0ZzZzceh
+            where T : ResourceObject
         {
             var registry = target.z0jdk( );
             foreach( var entry in this.names )

@@ -35,7 +35,7 @@ namespace zzz
             return isVertical;
         }
 
-        protected internal override object z0rs(z0ZzZzmeh context)
+        protected internal override object z0rs(ObjectReferenceTable context)
         {
             // Reference comparison is enough because the constructor is private.
             return new z0ZzZzofh(this == z0ldk() ? z0ZzZzkzg.z0dak : z0ZzZzyzg.z0xsk);

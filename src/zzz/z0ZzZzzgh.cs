@@ -4,7 +4,7 @@ using RenraNia;
 
 namespace zzz
 {
-    internal abstract partial class z0ZzZzzgh : z0ZzZzceh
+    internal abstract partial class z0ZzZzzgh : ResourceObject
     {
         private z0ZzZzggh z0gdk;
         private readonly string z0fdk;
@@ -76,16 +76,16 @@ namespace zzz
             {
                 return false;
             }
-            z0ZzZzmeh ctx = descriptorDict.z0jdk();
+            ObjectReferenceTable ctx = descriptorDict.z0jdk();
             // The stream is created in the same context as the descriptor dictionary it is
             // attached to.
             z0ZzZzueh streamDict = new z0ZzZzueh(ctx);
             streamDict.z0hdk(z0ZzZzwhf.z0zak, z0ZzZzyjf.z0esk);
-            descriptorDict.Add(z0ZzZzlff.z0jdk, (object)ctx.z0hdk(streamDict, fontData));
+            descriptorDict.Add(z0ZzZzlff.z0jdk, (object)ctx.Add(streamDict, fontData));
             return true;
         }
 
-        protected virtual z0ZzZzueh z0vd(z0ZzZzmeh context)
+        protected virtual z0ZzZzueh z0vd(ObjectReferenceTable context)
         {
             z0ZzZzueh dict = new z0ZzZzueh(context);
             dict.z0hdk(z0ZzZzelf.z0uak, z0ZzZzpkf.z0zsk);
@@ -106,7 +106,7 @@ namespace zzz
             return dict;
         }
 
-        protected internal override object z0rg(z0ZzZzmeh context)
+        protected internal override object Serialize(ObjectReferenceTable context)
         {
             return z0vd(context);
         }

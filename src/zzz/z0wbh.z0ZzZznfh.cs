@@ -76,7 +76,7 @@ public class PdfDocumentProperties
 		return info.z0adk();
 	}
 
-	internal void Attach(z0ZzZzmeh writer)
+	internal void Attach(ObjectReferenceTable writer)
 	{
 	}
 
@@ -92,7 +92,7 @@ public class PdfDocumentProperties
 		UpdateMetadata();
 	}
 
-	internal z0ZzZzzeh[] WriteObjects(z0ZzZzmeh writer)
+	internal z0ZzZzzeh[] WriteObjects(ObjectReferenceTable writer)
 	{
 		// Both calls receive the same timestamp. The metadata is refreshed before writing so the
 		// written objects carry it. The result holds info first, then catalog.
@@ -102,8 +102,8 @@ public class PdfDocumentProperties
 		UpdateMetadata();
 		return new z0ZzZzzeh[2]
 		{
-			writer.z0fdk(info),
-			writer.z0fdk(catalog)
+			writer.AddReference(info),
+			writer.AddReference(catalog)
 		};
 	}
 

@@ -966,15 +966,15 @@ namespace zzz
 
 	internal class z0ZzZzzsh : z0ZzZzvgh
 	{
-		protected internal override void z0nf(z0ZzZzceh source)
+		protected internal override void Merge(ResourceObject source)
 		{
-			base.z0nf(source);
+			base.Merge(source);
 			// The cast yields null for other source types, and the helper returns early in that
 			// case.
 			z0zfk(source as z0ZzZzzsh);
 		}
 
-		protected internal override z0ZzZzceh z0mf(z0ZzZzmeh context, bool clone)
+		protected internal override ResourceObject Resolve(ObjectReferenceTable context, bool clone)
 		{
 			// Without clone the same instance is returned and shared, and no object number is used
 			// up.
@@ -986,8 +986,8 @@ namespace zzz
 			// Takes the next object number from the context and writes it back, so every copy gets
 			// a distinct number. For example, if the context holds 41, the copy gets 42 and the
 			// context then holds 42.
-			int number = context.z0sdk() + 1;
-			context.z0hdk(number);
+			int number = context.CurrentId() + 1;
+			context.LastId = number;
 			((z0ZzZzywh)copy).z0zfk(number);
 			z0zfk(copy);
 			return copy;
@@ -1018,7 +1018,7 @@ namespace zzz
 		{
 		}
 
-		protected internal override bool z0pf(bool value)
+		protected internal override bool TestOption(bool value)
 		{
 			return true;
 		}
@@ -1026,9 +1026,9 @@ namespace zzz
 
 	internal class z0ZzZzlah : z0ZzZzkfh
 	{
-		protected internal override void z0nf(z0ZzZzceh source)
+		protected internal override void Merge(ResourceObject source)
 		{
-			base.z0nf(source);
+			base.Merge(source);
 			// Only a source of this exact family carries widths to copy. Other sources get just
 			// the base behaviour.
 			z0ZzZzlah font = source as z0ZzZzlah;
@@ -1038,7 +1038,7 @@ namespace zzz
 			}
 		}
 
-		protected internal override z0ZzZzceh z0mf(z0ZzZzmeh context, bool clone)
+		protected internal override ResourceObject Resolve(ObjectReferenceTable context, bool clone)
 		{
 			if (!clone)
 			{
@@ -1047,8 +1047,8 @@ namespace zzz
 			// Same numbering scheme as the other font copy: the object number is taken from the
 			// context and then incremented there.
 			z0ZzZzlah copy = new z0ZzZzlah(((z0ZzZzzgh)this).z0jdk(), z0zfk(), z0ls());
-			int number = context.z0sdk() + 1;
-			context.z0hdk(number);
+			int number = context.CurrentId() + 1;
+			context.LastId = number;
 			copy.z0zfk(number);
 			z0zfk(copy);
 			return copy;
@@ -1068,7 +1068,7 @@ namespace zzz
 		{
 		}
 
-		protected internal override bool z0pf(bool value)
+		protected internal override bool TestOption(bool value)
 		{
 			return true;
 		}
