@@ -41,7 +41,7 @@ namespace zzz
                 subtable = new z0ZzZzdrh( platformId, encodingId, stream );
                 break;
             case z0ZzZzqrh.Format6:
-                subtable = new z0ZzZzarh( platformId, encodingId, stream );
+                subtable = new TrimmedCmapSubtable( platformId, encodingId, stream );
                 break;
             case z0ZzZzqrh.Format8:
                 subtable = new MixedCoverageCmapSubtable( platformId, encodingId, stream );

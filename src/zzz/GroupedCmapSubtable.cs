@@ -19,7 +19,9 @@ namespace zzz
                     CmapGroup group = groupArray[i];
                     if ( group.StartCode <= character && character <= group.EndCode )
                     {
-                        glyph = group.GlyphId;
+                        // Format 12 groups map consecutive codes to consecutive glyphs; format 13
+                        // groups map every code to the one glyph.
+                        glyph = this.Format == z0ZzZzqrh.Format12 ? group.GlyphId + character - group.StartCode : group.GlyphId;
                         return glyph;
                     }
                 }

@@ -19,6 +19,28 @@ namespace zzz
 			return 518 + 8 * this.segments.Length + this.glyphs.Length * 2;
 		}
 
+		/// <summary>
+		/// Reads the 256 subheader keys, the subheaders they point at and the glyph array that
+		/// fills the rest of the subtable.
+		/// </summary>
+		internal z0ZzZzfrh(z0ZzZztrh p0, z0ZzZzwrh p1, z0ZzZzjth p2) : base(p0, p1, p2)
+		{
+			this.segmentKeys = p2.z0fdk(256);
+			int count = 0;
+			foreach (short key in this.segmentKeys)
+			{
+				count = global::System.Math.Max(count, (ushort)key / 8 + 1);
+			}
+			// The glyph array starts right after the subheaders.
+			int glyphStart = (int)p2.z0fdk() + count * 8;
+			this.segments = new z0ZzZzeeh[count];
+			for (int index = 0; index < count; index++)
+			{
+				this.segments[index] = this.ReadSegment(p2, glyphStart);
+			}
+			this.glyphs = p2.z0fdk(global::System.Math.Max(0, (this.z0zfk() - 512 - count * 8) / 2));
+		}
+
 		private z0ZzZzeeh ReadSegment(
 			z0ZzZzjth p0,
 			int p1)

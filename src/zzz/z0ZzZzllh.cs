@@ -178,7 +178,7 @@ private static List<z0rgj> z0kdk(string FamilyName,FontStyle Style,ref z0ZzZzkth
  z0ZzZzsrh table=file.z0udk(); short[] widths=null; file.z0hdk(0); table=file.z0udk(); widths=file.z0ydk().z0zfk(); if(table==null||widths==null) { return null; }
  // Each cmap segment is scanned code by code. Consecutive codes of equal width share one range.
  // Code 65535 is skipped, and glyph 0 ends the current run, so unmapped codes split ranges.
- List<z0rgj> o=new List<z0rgj>(); foreach(z0ZzZzgrh HID in table.z0zfk()) { if(HID is z0ZzZzdrh) { z0ZzZzdrh sub=(z0ZzZzdrh)HID; int len=sub.z0zfk().Length; for(int ii=0;ii<len;ii++) { int s=(ushort)sub.z0zfk()[ii]; int e=(ushort)sub.z0ldk()[ii]; z0rgj last=null; for(int c=s;c<=e;c++) { if(c>=0&&c!=65535) { int g=sub.z0zfk(c,ii); if(g>0) { if(last==null||last.z0zfk!=widths[g]) { last=new z0rgj(); last.z0kdk=c; last.z0zfk=widths[g]; o.Add(last); }
+ List<z0rgj> o=new List<z0rgj>(); foreach(CmapSubtable HID in table.z0zfk()) { if(HID is z0ZzZzdrh) { z0ZzZzdrh sub=(z0ZzZzdrh)HID; int len=sub.z0zfk().Length; for(int ii=0;ii<len;ii++) { int s=(ushort)sub.z0zfk()[ii]; int e=(ushort)sub.z0ldk()[ii]; z0rgj last=null; for(int c=s;c<=e;c++) { if(c>=0&&c!=65535) { int g=sub.z0zfk(c,ii); if(g>0) { if(last==null||last.z0zfk!=widths[g]) { last=new z0rgj(); last.z0kdk=c; last.z0zfk=widths[g]; o.Add(last); }
  last.z0ldk=c; }
  else last=null; }
  }

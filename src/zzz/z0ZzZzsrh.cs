@@ -4,12 +4,12 @@ using TrueTypeFonts;
 namespace zzz
 {
     /// <summary>
-    /// The character-to-glyph (cmap) table read into its subtables: a format 4 subtable (segment
-    /// mapping, z0ZzZzdrh) is read in full, any other format is kept as a plain z0ZzZzgrh.
+    /// The character-to-glyph (cmap) table read into its subtables (CmapSubtable.Create picks the
+    /// class of each format; a format it does not know is left out).
     /// </summary>
     internal class z0ZzZzsrh : CmapTable
     {
-        private z0ZzZzgrh[] subtables;
+        private CmapSubtable[] subtables;
 
         internal z0ZzZzsrh(FontDataStream data)
             : base(data)
@@ -19,7 +19,7 @@ namespace zzz
         /// <summary>
         /// The subtables in the order of the table's encoding records.
         /// </summary>
-        internal z0ZzZzgrh[] z0zfk()
+        internal CmapSubtable[] z0zfk()
         {
             if (this.subtables == null)
             {
@@ -28,10 +28,10 @@ namespace zzz
             return this.subtables;
         }
 
-        private z0ZzZzgrh[] ReadSubtables()
+        private CmapSubtable[] ReadSubtables()
         {
-            List<z0ZzZzgrh> list = new List<z0ZzZzgrh>();
-            FontDataStream stream = this.GetStream();
+            List<CmapSubtable> list = new List<CmapSubtable>();
+            z0ZzZzjth stream = new z0ZzZzjth(this.GetStream().ToArray());
             long length = stream.GetLength();
             if (length < 4)
             {
@@ -50,14 +50,11 @@ namespace zzz
                     continue;
                 }
                 stream.Seek(offset);
-                int format = stream.ReadUInt16();
-                if (format == 4)
+                z0ZzZzqrh format = (z0ZzZzqrh)stream.ReadUInt16();
+                CmapSubtable subtable = CmapSubtable.Create((z0ZzZztrh)platform, (z0ZzZzwrh)encoding, format, stream);
+                if (subtable != null)
                 {
-                    list.Add(new z0ZzZzdrh(platform, encoding, stream));
-                }
-                else
-                {
-                    list.Add(new z0ZzZzgrh(platform, encoding, format));
+                    list.Add(subtable);
                 }
             }
             return list.ToArray();
@@ -65,93 +62,46 @@ namespace zzz
     }
 
     /// <summary>
-    /// One subtable of the cmap table: its platform, encoding and format.
-    /// </summary>
-    internal class z0ZzZzgrh
-    {
-        private readonly int platform;
-        private readonly int encoding;
-        private readonly int format;
-
-        internal z0ZzZzgrh(int platform, int encoding, int format)
-        {
-            this.platform = platform;
-            this.encoding = encoding;
-            this.format = format;
-        }
-
-        public override string ToString()
-        {
-            return this.platform + "," + this.encoding + " format " + this.format;
-        }
-    }
-
-    /// <summary>
     /// A format 4 cmap subtable: segments of character codes, each mapped by a delta or through the
     /// glyph index array.
     /// </summary>
-    internal class z0ZzZzdrh : z0ZzZzgrh
+    internal class z0ZzZzdrh : z0ZzZzreh
     {
+        private readonly short searchRange;
+        private readonly short entrySelector;
+        private readonly short rangeShift;
         private readonly short[] endCodes;
         private readonly short[] startCodes;
         private readonly short[] idDeltas;
-        private readonly ushort[] idRangeOffsets;
-        private readonly ushort[] glyphIds;
+        private readonly short[] idRangeOffsets;
+        private readonly short[] glyphIds;
 
         /// <summary>
         /// Reads the subtable from the stream positioned just after its format field.
         /// </summary>
-        internal z0ZzZzdrh(int platform, int encoding, FontDataStream stream)
-            : base(platform, encoding, 4)
+        internal z0ZzZzdrh(z0ZzZztrh platform, z0ZzZzwrh encoding, z0ZzZzjth stream)
+            : base(platform, encoding, stream)
         {
-            long start = stream.GetPosition() - 2;
-            int length = stream.ReadUInt16();
-            stream.ReadUInt16();
-            int segCount = stream.ReadUInt16() / 2;
-            // searchRange, entrySelector, rangeShift
-            stream.ReadUInt16();
-            stream.ReadUInt16();
-            stream.ReadUInt16();
-            this.endCodes = new short[segCount];
-            for (int i = 0; i < segCount; i++)
-            {
-                this.endCodes[i] = stream.ReadInt16();
-            }
+            int segCount = stream.z0adk() / 2;
+            this.searchRange = stream.z0sdk();
+            this.entrySelector = stream.z0sdk();
+            this.rangeShift = stream.z0sdk();
+            this.endCodes = stream.z0fdk(segCount);
             // reservedPad
-            stream.ReadUInt16();
-            this.startCodes = new short[segCount];
-            for (int i = 0; i < segCount; i++)
-            {
-                this.startCodes[i] = stream.ReadInt16();
-            }
-            this.idDeltas = new short[segCount];
-            for (int i = 0; i < segCount; i++)
-            {
-                this.idDeltas[i] = stream.ReadInt16();
-            }
-            this.idRangeOffsets = new ushort[segCount];
-            for (int i = 0; i < segCount; i++)
-            {
-                this.idRangeOffsets[i] = stream.ReadUInt16();
-            }
+            stream.z0sdk();
+            this.startCodes = stream.z0fdk(segCount);
+            this.idDeltas = stream.z0fdk(segCount);
+            this.idRangeOffsets = stream.z0fdk(segCount);
             // The glyph index array fills the rest of the subtable.
-            long end = start + length;
-            if (end > stream.GetLength())
-            {
-                end = stream.GetLength();
-            }
-            int glyphCount = (int)((end - stream.GetPosition()) / 2);
-            this.glyphIds = new ushort[glyphCount > 0 ? glyphCount : 0];
-            for (int i = 0; i < this.glyphIds.Length; i++)
-            {
-                this.glyphIds[i] = stream.ReadUInt16();
-            }
+            int glyphCount = (base.z0zfk() - 10 - segCount * 8) / 2;
+            long left = (stream.GetLength() - stream.GetPosition()) / 2;
+            this.glyphIds = stream.z0fdk((int)System.Math.Max(0, System.Math.Min(glyphCount, left)));
         }
 
         /// <summary>
         /// The first character code of each segment.
         /// </summary>
-        internal short[] z0zfk()
+        internal new short[] z0zfk()
         {
             return this.startCodes;
         }
@@ -170,7 +120,7 @@ namespace zzz
         /// </summary>
         internal int z0zfk(int c, int segment)
         {
-            int rangeOffset = this.idRangeOffsets[segment];
+            int rangeOffset = (ushort)this.idRangeOffsets[segment];
             if (rangeOffset == 0)
             {
                 return (c + this.idDeltas[segment]) & 0xFFFF;
@@ -182,12 +132,49 @@ namespace zzz
             {
                 return 0;
             }
-            int glyph = this.glyphIds[index];
+            int glyph = (ushort)this.glyphIds[index];
             if (glyph == 0)
             {
                 return 0;
             }
             return (glyph + this.idDeltas[segment]) & 0xFFFF;
+        }
+
+        internal override int z0qg(char p0)
+        {
+            for (int segment = 0; segment < this.endCodes.Length; segment++)
+            {
+                if (p0 <= (ushort)this.endCodes[segment])
+                {
+                    return p0 >= (ushort)this.startCodes[segment] ? this.z0zfk(p0, segment) : 0;
+                }
+            }
+            return 0;
+        }
+
+        internal override void z0eg(z0ZzZzjth p0)
+        {
+            base.z0eg(p0);
+            p0.z0zfk((short)(this.endCodes.Length * 2));
+            p0.z0zfk(this.searchRange);
+            p0.z0zfk(this.entrySelector);
+            p0.z0zfk(this.rangeShift);
+            p0.z0zfk(this.endCodes);
+            p0.z0zfk((short)0);
+            p0.z0zfk(this.startCodes);
+            p0.z0zfk(this.idDeltas);
+            p0.z0zfk(this.idRangeOffsets);
+            p0.z0zfk(this.glyphIds);
+        }
+
+        internal override int z0wg()
+        {
+            return 16 + this.endCodes.Length * 8 + this.glyphIds.Length * 2;
+        }
+
+        protected override z0ZzZzqrh z0ag()
+        {
+            return z0ZzZzqrh.Format4;
         }
     }
 }
