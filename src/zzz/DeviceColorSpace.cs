@@ -200,15 +200,15 @@ namespace zzz
         {
             if (kind == z0ZzZzlhh.z0zfk)
             {
-                return new z0ZzZzofh(z0ZzZzqzg.z0qak);
+                return new PdfName(z0ZzZzqzg.z0qak);
             }
 
             if (kind == z0ZzZzlhh.z0ldk)
             {
-                return new z0ZzZzofh(z0ZzZzjjf.z0lsk);
+                return new PdfName(z0ZzZzjjf.z0lsk);
             }
 
-            return new z0ZzZzofh(z0ZzZzqlf.z0lsk);
+            return new PdfName(z0ZzZzqlf.z0lsk);
         }
 
         protected internal override object Serialize(ObjectReferenceTable document)

@@ -51,7 +51,7 @@ namespace zzz
 		{
 			return new object[4]
 			{
-				new z0ZzZzofh(z0ZzZzzhf.z0vdk),
+				new PdfName(z0ZzZzzhf.z0vdk),
 				baseColorSpace.z0aa(writer),
 				highValue,
 				lookupTable
@@ -103,12 +103,12 @@ namespace zzz
 			z0ZzZzkhh obj = baseColorSpace as z0ZzZzkhh;
 			// When the base is the default z0ZzZzkhh, only the name is written instead of the
 			// two-element array. The parameterless constructor uses that same base.
-			return (obj != null && obj.z0zfk() == z0ZzZzlhh.z0ldk) ? new z0ZzZzofh(z0ZzZznxg.z0vsk) : base.z0aa(writer);
+			return (obj != null && obj.z0zfk() == z0ZzZzlhh.z0ldk) ? new PdfName(z0ZzZznxg.z0vsk) : base.z0aa(writer);
 		}
 
 		protected internal override object Serialize(ObjectReferenceTable writer)
 		{
-			z0ZzZzofh child = new z0ZzZzofh(z0ZzZznxg.z0vsk);
+			PdfName child = new PdfName(z0ZzZznxg.z0vsk);
 			return new object[2]
 			{
 				child,
@@ -127,9 +127,9 @@ namespace zzz
 		{
 			public ObjectReferenceTable Context;
 
-			internal object WriteStream(z0ZzZzaqh stream)
+			internal object WriteStream(FlateStreamEncoder stream)
 			{
-				return Context.z0hdk((z0ZzZzjrh)stream.z0zfk(new z0ZzZzueh(Context)));
+				return Context.Add((PdfBinaryObject)stream.Create(new PdfDictionary(Context)));
 			}
 
 			public ContentStreamWriter()
@@ -145,7 +145,7 @@ namespace zzz
 
 		private z0ZzZzrfh trimBox;
 
-		private IList<z0ZzZzaqh> contentStreams;
+		private IList<FlateStreamEncoder> contentStreams;
 
 		private z0ZzZzrfh artBox;
 
@@ -204,21 +204,21 @@ namespace zzz
 			return trimBox ?? base.z0kdk();
 		}
 
-		private z0ZzZzmwh<z0ZzZzaqh> CreateContentsArray(ObjectReferenceTable writer)
+		private ProjectedSequence<FlateStreamEncoder> CreateContentsArray(ObjectReferenceTable writer)
 		{
 			ContentStreamWriter streamWriter = new ContentStreamWriter();
 			streamWriter.Context = writer;
-			return new z0ZzZzmwh<z0ZzZzaqh>(contentStreams, streamWriter.WriteStream);
+			return new ProjectedSequence<FlateStreamEncoder>(contentStreams, streamWriter.WriteStream);
 		}
 
 		protected internal override object Serialize(ObjectReferenceTable writer)
 		{
 			PrepareContentStreams();
 			object result = base.Serialize(writer);
-			z0ZzZzueh dictionary = result as z0ZzZzueh;
+			PdfDictionary dictionary = result as PdfDictionary;
 			if (dictionary != null)
 			{
-				dictionary.Add(z0ZzZzelf.z0uak, (object)new z0ZzZzofh(z0ZzZzckf.z0vsk));
+				dictionary.Add(z0ZzZzelf.z0uak, (object)new PdfName(z0ZzZzckf.z0vsk));
 				z0ZzZzrfh defaultBox = base.z0kdk();
 				dictionary.z0jdk(z0ZzZzwkf.z0isk, z0zfk(), defaultBox);
 				dictionary.z0jdk(z0ZzZzvhf.z0jsk, z0kdk(), defaultBox);
@@ -235,7 +235,7 @@ namespace zzz
 					}
 					else if (count == 1)
 					{
-						dictionary.z0jdk(z0ZzZztjf.z0gdk, contentStreams[0].z0zfk(new z0ZzZzueh(writer)));
+						dictionary.z0jdk(z0ZzZztjf.z0gdk, contentStreams[0].z0zfk(new PdfDictionary(writer)));
 					}
 				}
 				else
@@ -272,7 +272,7 @@ namespace zzz
 			}
 			else if (count == 1)
 			{
-				contentsReference = writer.Add((z0ZzZzjrh)contentStreams[0].z0zfk(new z0ZzZzueh(writer)));
+				contentsReference = writer.Add((PdfBinaryObject)contentStreams[0].Create(new PdfDictionary(writer)));
 			}
 			// With the streams dropped, serialization takes the else branch and writes
 			// contentsReference. With zero streams, contentsReference stays unset.
@@ -287,7 +287,7 @@ namespace zzz
 
 		private void InsertContentStream(byte[] data, int index)
 		{
-			contentStreams.Insert(index, new z0ZzZzaqh(data));
+			contentStreams.Insert(index, new FlateStreamEncoder(data));
 		}
 
 		private void PrepareContentStreams()
@@ -313,7 +313,7 @@ namespace zzz
 
 		private z0ZzZzrfh mediaBox;
 
-		private z0ZzZzieh resources;
+		private PdfResources resources;
 
 		private z0ZzZzrfh cropBox;
 
@@ -382,7 +382,7 @@ namespace zzz
 
 		protected internal override object Serialize(ObjectReferenceTable writer)
 		{
-			z0ZzZzueh dictionary = new z0ZzZzueh(writer);
+			PdfDictionary dictionary = new PdfDictionary(writer);
 			if (parentNode != null)
 			{
 				// The parent's media box, crop box and rotation are passed with each entry so that
@@ -431,11 +431,11 @@ namespace zzz
 		}
 
 		[SpecialName]
-		internal z0ZzZzieh z0jdk()
+		internal PdfResources z0jdk()
 		{
 			if (resources == null)
 			{
-				resources = new z0ZzZzieh(document, false);
+				resources = new PdfResources(document, false);
 			}
 			return resources;
 		}
@@ -449,7 +449,7 @@ namespace zzz
 			// Either failure throws ArgumentOutOfRangeException.
 			z0kdk(angle);
 			z0zfk(crop, z0ZzZzqzg.z0mdk);
-			resources = new z0ZzZzieh(owner, true);
+			resources = new PdfResources(owner, true);
 		}
 
 		[SpecialName]
@@ -572,7 +572,7 @@ namespace zzz
 			{
 				source = new z0ZzZzhdh(this, source);
 			}
-			return new z0ZzZzudh((z0ZzZzgsh)new z0ZzZzxfh(source, z0ZzZzqsh.z0zfk(image, index)));
+			return new z0ZzZzudh((z0ZzZzgsh)new BlockDecoder(source, z0ZzZzqsh.z0zfk(image, index)));
 		}
 
 		[SpecialName]
@@ -632,9 +632,9 @@ namespace zzz
 			columns = 1;
 		}
 
-		protected internal override z0ZzZzueh z0xs(ObjectReferenceTable writer)
+		protected internal override PdfDictionary z0xs(ObjectReferenceTable writer)
 		{
-			z0ZzZzueh dictionary = new z0ZzZzueh(writer);
+			PdfDictionary dictionary = new PdfDictionary(writer);
 			dictionary.z0jdk(z0ZzZzclf.z0bak, (object)(int)predictor, (object)1);
 			dictionary.z0jdk(z0ZzZzajf.z0wsk, (object)colors, (object)1);
 			dictionary.z0jdk(z0ZzZzvjf.z0nsk, (object)bitsPerComponent, (object)8);
@@ -670,7 +670,7 @@ namespace zzz
 			return new z0ZzZzudh(z0ZzZzssh.z0zfk(z0cs(data), image, index));
 		}
 
-		protected internal virtual z0ZzZzueh z0xs(ObjectReferenceTable writer)
+		protected internal virtual PdfDictionary z0xs(ObjectReferenceTable writer)
 		{
 			return null;
 		}
@@ -702,13 +702,13 @@ namespace zzz
 			return array;
 		}
 
-		protected internal override z0ZzZzueh z0xs(ObjectReferenceTable writer)
+		protected internal override PdfDictionary z0xs(ObjectReferenceTable writer)
 		{
 			if (!writesParameters)
 			{
 				return null;
 			}
-			z0ZzZzueh dictionary = new z0ZzZzueh(writer);
+			PdfDictionary dictionary = new PdfDictionary(writer);
 			dictionary.Add(z0ZzZzrgf.z0osk, (object)1);
 			return dictionary;
 		}

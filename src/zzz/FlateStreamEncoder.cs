@@ -6,7 +6,7 @@ namespace zzz
         /// <summary>
         /// Adds the filter entries to the caller's dictionary, which is changed in place.
         /// </summary>
-        internal PdfStreamObject Create(z0ZzZzueh dictionary)
+        internal PdfStreamObject Create(PdfDictionary dictionary)
         {
             base.AddFilterEntries(dictionary);
             return new PdfStreamObject(dictionary, data);
@@ -20,7 +20,7 @@ namespace zzz
         {
         }
 
-        internal override z0ZzZzwwh CreateStream(z0ZzZzueh dictionary)
+        internal override z0ZzZzwwh CreateStream(PdfDictionary dictionary)
         {
             return Create(dictionary);
         }

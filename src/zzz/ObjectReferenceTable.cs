@@ -6,10 +6,10 @@ namespace zzz
     internal partial class ObjectReferenceTable
     {
         private z0ZzZzneh counter;
-        private readonly z0ZzZzdlh<ResourceObject> registered;
-        private readonly z0ZzZzdlh<ResourceObject> unkeyedCopies;
+        private readonly HashSet<ResourceObject> registered;
+        private readonly HashSet<ResourceObject> unkeyedCopies;
         private readonly Dictionary<z0ZzZzcah, ResourceObject> copiesByKey;
-        private readonly z0ZzZzdlh<z0ZzZzcah> visitedKeys;
+        private readonly HashSet<z0ZzZzcah> visitedKeys;
         private readonly IDictionary<int, z0ZzZzywh> entries;
         private RenraNia.DCFunc<ValueEntry, z0ZzZziwh> entryHandler;
         private readonly Dictionary<z0ZzZzcah, int> idsByKey;
@@ -20,8 +20,27 @@ namespace zzz
         private readonly Dictionary<string, string> reverseStringTable;
         private z0ZzZzgqh context;
         private readonly Dictionary<int, WeakReference> liveObjects;
-        private readonly z0ZzZzdlh<z0ZzZzcah> newKeys;
+        private readonly HashSet<z0ZzZzcah> newKeys;
         private readonly Guid scope;
+
+        /// <summary>
+        /// An empty table in a scope of its own, with no target scope and no entry handler.
+        /// </summary>
+        internal ObjectReferenceTable(z0ZzZzgqh context)
+        {
+            this.context = context;
+            scope = Guid.NewGuid();
+            registered = new HashSet<ResourceObject>();
+            unkeyedCopies = new HashSet<ResourceObject>();
+            copiesByKey = new Dictionary<z0ZzZzcah, ResourceObject>();
+            visitedKeys = new HashSet<z0ZzZzcah>();
+            entries = new SortedDictionary<int, z0ZzZzywh>();
+            idsByKey = new Dictionary<z0ZzZzcah, int>();
+            stringTable = new Dictionary<string, string>();
+            reverseStringTable = new Dictionary<string, string>();
+            liveObjects = new Dictionary<int, WeakReference>();
+            newKeys = new HashSet<z0ZzZzcah>();
+        }
 
         internal ObjectReferenceTable(z0ZzZzgqh context, RenraNia.DCFunc<ValueEntry, z0ZzZziwh> entryHandler) : this(context)
         {
@@ -155,27 +174,27 @@ namespace zzz
             }
         }
 
-        internal z0ZzZzzeh Add(z0ZzZzjrh value)
+        internal z0ZzZzzeh Add(PdfBinaryObject value)
         {
             return AddValue(value);
         }
 
-        internal z0ZzZzzeh Add(z0ZzZzpeh value)
+        internal z0ZzZzzeh Add(PdfDictionary value)
         {
             return AddValue(value);
         }
 
-        internal z0ZzZzzeh Add(z0ZzZzueh reader, byte[] data)
+        internal z0ZzZzzeh Add(PdfDictionary reader, byte[] data)
         {
-            return Add((z0ZzZzjrh)new z0ZzZzaqh(data).z0zfk(reader));
+            return Add((PdfBinaryObject)new FlateStreamEncoder(data).Create(reader));
         }
 
         internal z0ZzZzzeh Add(byte[] data)
         {
-            return Add(new z0ZzZzueh(this), data);
+            return Add(new PdfDictionary(this), data);
         }
 
-        internal z0ZzZzvhh ConvertReference(object value, z0ZzZzieh kind, string name)
+        internal z0ZzZzvhh ConvertReference(object value, PdfResources kind, string name)
         {
             return ConvertValue<z0ZzZzvhh>(value, v => z0ZzZzvhh.z0zfk(v, kind, name));
         }
@@ -185,12 +204,12 @@ namespace zzz
             return ConvertValue<z0ZzZznhh>(value, v => { throw new NotSupportedException(); });
         }
 
-        private z0ZzZzaah LoadLinked(z0ZzZzlrh linked)
+        private ValueEntry LoadLinked(z0ZzZzlrh linked)
         {
             return LoadLinkedCore(linked);
         }
 
-        private z0ZzZzaah LoadLinkedCore(z0ZzZzlrh linked)
+        private ValueEntry LoadLinkedCore(z0ZzZzlrh linked)
         {
             throw new NotSupportedException();
         }
@@ -471,7 +490,7 @@ namespace zzz
                 newKeys.Add(key);
         }
 
-        private z0ZzZzywh ResolveLinked(z0ZzZzlrh linked, RenraNia.DCFunc<z0ZzZzlrh, z0ZzZzaah> load)
+        private z0ZzZzywh ResolveLinked(z0ZzZzlrh linked, RenraNia.DCFunc<z0ZzZzlrh, ValueEntry> load)
         {
             if (linked != null)
             {

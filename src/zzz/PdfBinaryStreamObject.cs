@@ -23,7 +23,7 @@ internal class PdfBinaryStreamObject : z0ZzZzjfh
 		presetData = value;
 	}
 
-	protected internal override void z0bd(z0ZzZzueh dictionary)
+	protected internal override void z0bd(PdfDictionary dictionary)
 	{
 		ObjectReferenceTable writer = dictionary.z0jdk();
 		// Preset data takes priority. Alternate data is used only when data is null, written as
@@ -34,8 +34,8 @@ internal class PdfBinaryStreamObject : z0ZzZzjfh
 		}
 		else if (data == null && alternateData != null)
 		{
-			z0ZzZzueh streamDictionary = new z0ZzZzueh(writer);
-			streamDictionary.Add(z0ZzZzwhf.z0zak, new z0ZzZzofh(z0ZzZzvhf.z0esk));
+			PdfDictionary streamDictionary = new PdfDictionary(writer);
+			streamDictionary.Add(z0ZzZzwhf.z0zak, new PdfName(z0ZzZzvhf.z0esk));
 			dictionary.Add(z0ZzZzojf.z0ysk, writer.Add(streamDictionary, alternateData));
 		}
 		else
@@ -44,13 +44,13 @@ internal class PdfBinaryStreamObject : z0ZzZzjfh
 		}
 	}
 
-	protected override z0ZzZzueh z0hs(ObjectReferenceTable writer)
+	protected override PdfDictionary z0hs(ObjectReferenceTable writer)
 	{
-		z0ZzZzueh dictionary = base.z0hs(writer);
+		PdfDictionary dictionary = base.z0hs(writer);
 		// This entry is added only when z0kdk returns null.
 		if (z0kdk() == null)
 		{
-			dictionary.Add(z0ZzZzixg.z0qsk, new z0ZzZzofh(z0ZzZzkdf.z0gsk));
+			dictionary.Add(z0ZzZzixg.z0qsk, new PdfName(z0ZzZzkdf.z0gsk));
 		}
 		return dictionary;
 	}

@@ -77,9 +77,9 @@ internal abstract partial class PdfBoundedFunction : PdfFunction
 		return CreateDictionary(writer);
 	}
 
-	protected virtual z0ZzZzueh CreateDictionary(ObjectReferenceTable writer)
+	protected virtual PdfDictionary CreateDictionary(ObjectReferenceTable writer)
 	{
-		z0ZzZzueh dictionary = new z0ZzZzueh(writer);
+		PdfDictionary dictionary = new PdfDictionary(writer);
 		dictionary.Add(z0ZzZzqkf.z0nak, FunctionType());
 		dictionary.Add(z0ZzZzszg.z0wak, ToObjectList(domain));
 		if (range != null)

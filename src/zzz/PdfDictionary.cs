@@ -34,7 +34,7 @@ namespace zzz
             // A null or empty list adds no entry, so an empty array is never written.
             if (items != null && items.Count > 0)
             {
-                this.Add(key, new z0ZzZzmwh<T>(items , converter));
+                this.Add(key, new ProjectedSequence<T>(items , converter));
             }
         }
         /// <summary>
@@ -55,11 +55,11 @@ namespace zzz
             {
                 // Values of this type must be turned into entries before writing. One stored
                 // directly makes writing throw.
-                if (entry.Value is z0ZzZzjrh)
+                if (entry.Value is PdfBinaryObject)
                 {
                     throw new InvalidOperationException();
                 }
-                ((z0ZzZzwwh)new z0ZzZzofh(entry.Key)).z0mg(output, level);
+                ((z0ZzZzwwh)new PdfName(entry.Key)).z0mg(output, level);
                 output.z0ddk();
                 output.z0zfk(entry.Value, level);
                 output.z0ddk();
@@ -84,7 +84,7 @@ namespace zzz
             }
         }
 
-        private void SetReference(string key, z0ZzZzjrh value)
+        private void SetReference(string key, PdfBinaryObject value)
         {
             // Skipped both for a null value and when no writer is set.
             if (value != null && this.writer != null)
@@ -92,9 +92,9 @@ namespace zzz
                 this.Add(key, this.writer.Add(value));
             }
         }
-        internal void SetReference(string key, z0ZzZzqqh value)
+        internal void SetReference(string key, PdfStreamObject value)
         {
-            this.SetReference(key, (z0ZzZzjrh)value );
+            this.SetReference(key, (PdfBinaryObject)value );
         }
 
         internal void SetIfChanged(string key, object value, object defaultValue)
@@ -111,14 +111,14 @@ namespace zzz
             // Empty names are skipped as well as null ones.
             if (string.IsNullOrEmpty(name) == false)
             {
-                this.Add(key, new z0ZzZzofh(name));
+                this.Add(key, new PdfName(name));
             }
         }
         internal void SetNumbers(string key, IEnumerable<double> values)
         {
             if (values != null)
             {
-                this.Add(key, new z0ZzZztwh(values));
+                this.Add(key, new DoubleSequence(values));
             }
         }
 

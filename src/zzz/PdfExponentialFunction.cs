@@ -89,9 +89,9 @@ internal class PdfExponentialFunction : PdfBoundedFunction
 		return input;
 	}
 
-	protected override z0ZzZzueh CreateDictionary(ObjectReferenceTable writer)
+	protected override PdfDictionary CreateDictionary(ObjectReferenceTable writer)
 	{
-		z0ZzZzueh dictionary = base.CreateDictionary(writer);
+		PdfDictionary dictionary = base.CreateDictionary(writer);
 		// Written only when it is not the single value 0, the PDF default for this entry; end
 		// values are left out likewise when they are the single value 1.
 		if (startValues.Count != 1 || startValues[0] != 0.0)

@@ -7,7 +7,7 @@ namespace zzz
     /// </summary>
     internal class PdfFileWriter : PdfWriterBase
     {
-        private readonly z0ZzZznfh document;
+        private readonly PdfDocumentProperties document;
         private readonly ObjectReferenceTable objects;
         /// <summary>
         /// Kept sorted by object number so the cross-reference table can group consecutive numbers
@@ -45,7 +45,7 @@ namespace zzz
         /// <summary>
         /// The version line is written first, then the fixed header bytes, both before any object.
         /// </summary>
-        internal PdfFileWriter(z0ZzZzwlh stream, z0ZzZznfh document, z0ZzZzbfh version) : base(stream)
+        internal PdfFileWriter(z0ZzZzwlh stream, PdfDocumentProperties document, z0ZzZzbfh version) : base(stream)
         {
             this.document = document;
             objects = new ObjectReferenceTable(GetOutput(), WriteObject);
@@ -104,7 +104,7 @@ namespace zzz
         private void WriteTrailer(z0ZzZzzeh info, z0ZzZzzeh root)
         {
             GetOutput().z0zfk(z0ZzZzvgf.z0rsk);
-            z0ZzZzueh trailer = new z0ZzZzueh(null);
+            PdfDictionary trailer = new PdfDictionary(null);
             trailer.Add(z0ZzZzzhf.z0esk, offsets.Count);
             if (info != null) trailer.Add(z0ZzZzihf.z0adk, info);
             trailer.Add(z0ZzZzngf.z0gdk, document.z0ddk());

@@ -53,9 +53,9 @@ namespace zzz
   /// SetFontProgram must run first, because fontProgram is used below without a null check and
   /// receives the finished dictionary last.
   /// </summary>
-  protected virtual z0ZzZzueh CreateDescriptor(ObjectReferenceTable p0)
+  protected virtual PdfDictionary CreateDescriptor(ObjectReferenceTable p0)
   {
-   z0ZzZzueh a = new z0ZzZzueh ( p0 ) ;
+   PdfDictionary a = new PdfDictionary ( p0 ) ;
    a.z0hdk ( z0ZzZzelf.z0uak , z0ZzZzpzg.z0hdk ) ;
    a.z0hdk ( z0ZzZzglf.z0zak , this.fontName ) ;
    a.z0jdk ( z0ZzZzokf.z0ydk , ( object ) this.fontFamily , ( object ) null ) ;

@@ -20,7 +20,7 @@ namespace zzz
 
         private readonly z0ZzZzxah graphicsStates;
         private readonly z0ZzZzxah patterns;
-        internal z0ZzZzofh GetFontName(z0ZzZzffh font)
+        internal PdfName GetFontName(z0ZzZzffh font)
         {
             return this.GetResourceName<z0ZzZzffh>(font, this.fonts, z0ZzZzjgf.z0tak);
         }
@@ -246,7 +246,7 @@ namespace zzz
         /// <summary>
         /// A null item has no name and gives null.
         /// </summary>
-        private z0ZzZzofh GetResourceName<T>(T item, z0ZzZzxah table, string category) where T : ResourceObject
+        private PdfName GetResourceName<T>(T item, z0ZzZzxah table, string category) where T : ResourceObject
         {
             if (item == null)
             {
@@ -266,10 +266,10 @@ namespace zzz
                 string alias;
                 if (aliases.TryGetValue(name, out alias) && !string.IsNullOrEmpty(alias))
                 {
-                    return new z0ZzZzofh(alias);
+                    return new PdfName(alias);
                 }
             }
-            return new z0ZzZzofh(name);
+            return new PdfName(name);
         }
 
         private PdfDictionary CreateResourceDictionary<T>( ObjectReferenceTable writer , RenraNia.DCFunc<PdfResources , z0ZzZzxah > selector , RenraNia.DCFunc<string, T > factory ) where T : ResourceObject
@@ -324,13 +324,13 @@ namespace zzz
             // Added after the empty check, so this array alone never makes the dictionary count as
             // non-empty.
             result.Add(z0ZzZzzhf.z0ksk,
-                new z0ZzZzrwh(new object[]
+                new ObjectSequence(new object[]
 				{
-					new z0ZzZzofh(z0ZzZzzjf.z0ydk),
-					new z0ZzZzofh(z0ZzZzthf.z0zsk),
-					new z0ZzZzofh(z0ZzZzgff.z0cdk),
-					new z0ZzZzofh(z0ZzZzvxg.z0jdk),
-					new z0ZzZzofh(z0ZzZzthf.z0rsk)
+					new PdfName(z0ZzZzzjf.z0ydk),
+					new PdfName(z0ZzZzthf.z0zsk),
+					new PdfName(z0ZzZzgff.z0cdk),
+					new PdfName(z0ZzZzvxg.z0jdk),
+					new PdfName(z0ZzZzthf.z0rsk)
 				}));
             return result;
         }

@@ -14,7 +14,7 @@ internal class PdfSimpleEntryObject : ResourceObject
 
 	protected internal override object Serialize(ObjectReferenceTable writer)
 	{
-		z0ZzZzueh dictionary = new z0ZzZzueh(writer);
+		PdfDictionary dictionary = new PdfDictionary(writer);
 		dictionary.z0jdk(z0ZzZzekf.z0ldk, firstText);
 		dictionary.z0jdk(z0ZzZzskf.z0mak, secondText);
 		dictionary.Add(z0ZzZzbkf.z0wsk, number);

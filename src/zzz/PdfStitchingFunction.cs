@@ -68,9 +68,9 @@ internal class PdfStitchingFunction : PdfBoundedFunction
 		return function.Evaluate(new double[1] { Interpolate(x, lower, upper, encode) });
 	}
 
-	protected override z0ZzZzueh CreateDictionary(ObjectReferenceTable writer)
+	protected override PdfDictionary CreateDictionary(ObjectReferenceTable writer)
 	{
-		z0ZzZzueh dictionary = base.CreateDictionary(writer);
+		PdfDictionary dictionary = base.CreateDictionary(writer);
 		dictionary.z0jdk(z0ZzZznkf.z0msk, functions);
 		dictionary.z0kdk(z0ZzZzozg.z0qdk, bounds);
 		dictionary.Add(z0ZzZzwhf.z0kak, z0ZzZzgfh.z0zfk(encodes));

@@ -3,7 +3,7 @@ namespace zzz
     internal abstract class PdfStreamEncoderBase
     {
         private readonly System.Collections.Generic.IList<z0ZzZzqhh> filters;
-        internal abstract z0ZzZzwwh CreateStream(z0ZzZzueh dictionary);
+        internal abstract z0ZzZzwwh CreateStream(PdfDictionary dictionary);
 
         internal abstract byte[] Data();
 
@@ -12,7 +12,7 @@ namespace zzz
         /// name plus its parameters. Several filters are written as two arrays in list order, so
         /// parameters[i] belongs to names[i].
         /// </summary>
-        internal void AddFilterEntries(z0ZzZzueh dictionary)
+        internal void AddFilterEntries(PdfDictionary dictionary)
         {
             ObjectReferenceTable objects = dictionary.z0jdk();
             int count = filters.Count;
@@ -22,7 +22,7 @@ namespace zzz
                     return;
                 case 1:
                     z0ZzZzqhh filter = filters[0];
-                    dictionary.Add(z0ZzZzvhf.z0jdk, new z0ZzZzofh(filter.z0zs()));
+                    dictionary.Add(z0ZzZzvhf.z0jdk, new PdfName(filter.z0zs()));
                     dictionary.z0jdk(z0ZzZzkjf.z0ksk, filter.z0xs(objects));
                     return;
             }
@@ -31,11 +31,11 @@ namespace zzz
             for (int index = 0; index < count; index++)
             {
                 z0ZzZzqhh filter = filters[index];
-                names[index] = new z0ZzZzofh(filter.z0zs());
+                names[index] = new PdfName(filter.z0zs());
                 parameters[index] = filter.z0xs(objects);
             }
-            dictionary.Add(z0ZzZzvhf.z0jdk, new z0ZzZzrwh(names));
-            dictionary.Add(z0ZzZzkjf.z0ksk, new z0ZzZzrwh(parameters));
+            dictionary.Add(z0ZzZzvhf.z0jdk, new ObjectSequence(names));
+            dictionary.Add(z0ZzZzkjf.z0ksk, new ObjectSequence(parameters));
         }
 
         protected PdfStreamEncoderBase(System.Collections.Generic.IList<z0ZzZzqhh> filters)

@@ -2,11 +2,11 @@ namespace zzz
 {
     internal class PdfStreamObject : PdfBinaryObject, z0ZzZzwwh
     {
-        private readonly z0ZzZzueh dictionary;
+        private readonly PdfDictionary dictionary;
         /// <summary>
         /// The given dictionary gains filter entries and, when written, a length entry.
         /// </summary>
-        internal static PdfStreamObject Compress(z0ZzZzueh dictionary, byte[] data)
+        internal static PdfStreamObject Compress(PdfDictionary dictionary, byte[] data)
         {
             return new FlateStreamEncoder(data).Create(dictionary);
         }
@@ -23,7 +23,7 @@ namespace zzz
             output.z0zfk(z0ZzZzbkf.z0udk);
         }
 
-        internal PdfStreamObject(z0ZzZzueh dictionary, byte[] data) : base(data)
+        internal PdfStreamObject(PdfDictionary dictionary, byte[] data) : base(data)
         {
             this.dictionary = dictionary;
         }

@@ -101,7 +101,7 @@ namespace zzz
         /// </summary>
         public void z0mg(z0ZzZzgqh writer, int option)
         {
-            writer.z0kdk_caldavel20250110151206();
+            writer.z0kdk_jiejie20250110151206();
             System.Collections.Generic.IEnumerator<T> enumerator = items.GetEnumerator();
             try
             {
@@ -197,45 +197,6 @@ namespace zzz
         /// </summary>
         internal DoubleSequence(double[] values) : this((System.Collections.Generic.IEnumerable<double>)values)
         {
-        }
-    }
-    /// <summary>
-    /// The number can be reassigned after construction, while the generation is fixed.
-    /// </summary>
-    internal abstract class NumberedObject
-    {
-        private int number;
-        private readonly int generation;
-        protected NumberedObject(int number, int generation)
-        {
-            this.number = number;
-            this.generation = generation;
-        }
-        protected internal int Generation
-        {
-            get
-            {
-                return generation;
-            }
-        }
-        internal void AssignNumber(int value)
-        {
-            number = value;
-        }
-        internal int GetNumber()
-        {
-            return number;
-        }
-        internal int Number
-        {
-            get
-            {
-                return number;
-            }
-            set
-            {
-                number = value;
-            }
         }
     }
     internal class ElementList<T> : ResourceObject, System.Collections.Generic.IList<T>, System.Collections.Generic.ICollection<T>, System.Collections.Generic.IEnumerable<T>, System.Collections.IEnumerable where T : ResourceObject
@@ -520,7 +481,7 @@ namespace zzz
                 children = items;
             }
             z0ZzZzkrh result = new z0ZzZzkrh(owner, null, null, 0, children);
-            ((NumberedObject)result).AssignNumber(GetObjectNumber(context));
+            ((z0ZzZzywh)result).z0zfk(GetObjectNumber(context));
             return result;
         }
         public int Count

@@ -30,9 +30,9 @@ namespace zzz
         private readonly z0ZzZztfh source;
         [System.Runtime.CompilerServices.SpecialName]
         protected abstract int z0ms();
-        protected virtual z0ZzZzueh z0ns(ObjectReferenceTable context)
+        protected virtual PdfDictionary z0ns(ObjectReferenceTable context)
         {
-            z0ZzZzueh result = new z0ZzZzueh(context);
+            PdfDictionary result = new PdfDictionary(context);
             // The subclass type code is written first: 1 for the range rule and 2 for the
             // expression rule.
             result.Add(z0ZzZzgff.z0xak, z0ms());
@@ -67,9 +67,9 @@ namespace zzz
         {
             return z0ns(context);
         }
-        protected override z0ZzZzueh z0ns(ObjectReferenceTable context)
+        protected override PdfDictionary z0ns(ObjectReferenceTable context)
         {
-            z0ZzZzueh result = base.z0ns(context);
+            PdfDictionary result = base.z0ns(context);
             result.z0jdk(z0ZzZzjgf.z0tak, (ResourceObject)expression);
             result.z0jdk(z0ZzZzdhf.z0lsk, (ResourceObject)condition);
             return result;
@@ -100,13 +100,13 @@ namespace zzz
         private readonly z0ZzZzihh rangeKind;
         private readonly double firstValue;
         private readonly double secondValue;
-        private readonly z0ZzZzieh bound;
+        private readonly PdfResources bound;
         private readonly z0ZzZzrfh operation;
         private readonly bool primaryFlag;
         protected internal override object Serialize(ObjectReferenceTable context)
         {
             // rawData stays null until z0zfk(byte[]) is called, and it is passed on as is.
-            return z0ZzZzqqh.z0zfk(z0ns(context), rawData);
+            return PdfStreamObject.Compress(z0ns(context), rawData);
         }
         [System.Runtime.CompilerServices.SpecialName]
         internal bool z0zfk()
@@ -142,7 +142,7 @@ namespace zzz
             // Both constructors end here, so rangeKind is always z0hm and is written as 2.
             rangeKind = z0ZzZzihh.z0hm;
             // The bound is built from boundSource with true as its second argument.
-            bound = new z0ZzZzieh(boundSource, true);
+            bound = new PdfResources(boundSource, true);
         }
         internal void z0zfk(byte[] data)
         {
@@ -153,9 +153,9 @@ namespace zzz
         {
             return 1;
         }
-        protected override z0ZzZzueh z0ns(ObjectReferenceTable context)
+        protected override PdfDictionary z0ns(ObjectReferenceTable context)
         {
-            z0ZzZzueh result = base.z0ns(context);
+            PdfDictionary result = base.z0ns(context);
             // primaryFlag is written as 1 when true and 2 when false, never as a bool.
             result.Add(z0ZzZzjlf.z0msk, primaryFlag ? 1 : 2);
             // The mapping is z0gm to 1, z0hm to 2 and z0fm to 3. Any other value writes no entry
@@ -179,7 +179,7 @@ namespace zzz
             return result;
         }
         [System.Runtime.CompilerServices.SpecialName]
-        internal z0ZzZzieh z0ldk()
+        internal PdfResources z0ldk()
         {
             return bound;
         }
@@ -199,7 +199,7 @@ namespace zzz
             // first.
             return 2;
         }
-        protected override z0ZzZzueh z0os(ObjectReferenceTable context)
+        protected override PdfDictionary z0os(ObjectReferenceTable context)
         {
             // The array order is first condition then second, each as z0zfk() followed by z0ldk().
             // Readers of this key depend on the positions.
@@ -230,9 +230,9 @@ namespace zzz
         private readonly z0ZzZzgfh criticalRange;
         private readonly bool firstValueRequired;
         private readonly bool secondValueRequired;
-        protected override z0ZzZzueh z0os(ObjectReferenceTable context)
+        protected override PdfDictionary z0os(ObjectReferenceTable context)
         {
-            z0ZzZzueh result = base.z0os(context);
+            PdfDictionary result = base.z0os(context);
             // The range is written only when it differs from the default 0..1 set in the
             // constructor. Exact comparison is fine because the default is stored as those exact
             // doubles.
@@ -278,9 +278,9 @@ namespace zzz
         {
             return z0os(context);
         }
-        protected virtual z0ZzZzueh z0os(ObjectReferenceTable context)
+        protected virtual PdfDictionary z0os(ObjectReferenceTable context)
         {
-            z0ZzZzueh result = new z0ZzZzueh(context);
+            PdfDictionary result = new PdfDictionary(context);
             result.Add(z0ZzZzdjf.z0edk, z0ps());
             result.Add(z0ZzZzdzg.z0ask, messageData.z0aa(context));
             // The identifier is optional and is written only when present.
@@ -331,7 +331,7 @@ namespace zzz
         private static readonly string thirdStyleName;
         private readonly z0ZzZzbhh linkedValidator;
         private readonly IList<z0ZzZzgfh> ranges;
-        private readonly z0ZzZzaqh factory;
+        private readonly FlateStreamEncoder factory;
         private readonly z0ZzZzxjh messageData;
         private static readonly string firstStyleName;
         private readonly int index;
@@ -374,7 +374,7 @@ namespace zzz
             z0ZzZzxjh messageData,
             int index,
             IList<z0ZzZzgfh> ranges,
-            z0ZzZzaqh factory,
+            FlateStreamEncoder factory,
             z0ZzZzbhh nextValidator)
             :
             this(row, column, messageData, index, factory)
@@ -391,9 +391,9 @@ namespace zzz
             return (targetRow == row && targetColumn == column) ? expression : 
             z0ZzZzxdh.z0zfk(expression, targetRow, targetColumn, row, column, target.z0kdk());
         }
-        protected override z0ZzZzueh z0is(ObjectReferenceTable context)
+        protected override PdfDictionary z0is(ObjectReferenceTable context)
         {
-            z0ZzZzueh result = base.z0is(context);
+            PdfDictionary result = base.z0is(context);
             result.z0hdk(z0ZzZzwhf.z0zak, z0ZzZzbxg.z0adk);
             result.Add(z0ZzZzrlf.z0edk, row);
             result.Add(z0ZzZzfhf.z0odk, column);
@@ -454,7 +454,7 @@ namespace zzz
         {
             linkedRanges = value;
         }
-        protected override z0ZzZzjrh z0us(ObjectReferenceTable context)
+        protected override PdfBinaryObject z0us(ObjectReferenceTable context)
         {
             return factory.z0zfk(z0is(context));
         }
@@ -485,7 +485,7 @@ namespace zzz
             int column,
             z0ZzZzxjh messageData,
             int index,
-            z0ZzZzaqh factory)
+            FlateStreamEncoder factory)
         {
             this.row = row;
             this.column = column;
@@ -506,12 +506,12 @@ namespace zzz
     internal abstract class z0ZzZzvhh
         : ResourceObject
     {
-        private readonly z0ZzZzufh source;
+        private readonly PdfMetadataStream source;
         private readonly int? order;
-        protected abstract z0ZzZzjrh z0us(ObjectReferenceTable context);
-        protected virtual z0ZzZzueh z0is(ObjectReferenceTable context)
+        protected abstract PdfBinaryObject z0us(ObjectReferenceTable context);
+        protected virtual PdfDictionary z0is(ObjectReferenceTable context)
         {
-            z0ZzZzueh result = new z0ZzZzueh(context);
+            PdfDictionary result = new PdfDictionary(context);
             result.z0hdk(z0ZzZzelf.z0uak, z0ZzZztkf.z0pdk);
             result.z0jdk(z0ZzZzuff.z0yak, (ResourceObject)source);
             result.z0ldk<int>(z0ZzZzgjf.z0isk, order);
@@ -522,7 +522,7 @@ namespace zzz
             return z0us(context);
         }
         internal static z0ZzZzvhh z0zfk(object value , 
-        z0ZzZzieh bound , string name)
+        PdfResources bound , string name)
         {
             throw new NotSupportedException();
         }
@@ -546,9 +546,9 @@ namespace zzz
         private readonly CultureInfo culture;
         private readonly IDictionary<string, z0ZzZzjgh> userFields;
         private readonly z0ZzZzngh serializer;
-        protected override z0ZzZzueh z0ys(ObjectReferenceTable context)
+        protected override PdfDictionary z0ys(ObjectReferenceTable context)
         {
-            z0ZzZzueh result = base.z0ys(context);
+            PdfDictionary result = base.z0ys(context);
             // The condition block is skipped only when the value is 0 and the serializer's z0qdk()
             // reports true. Any other value, or a false report, writes the block.
             if (!(conditionValue == 0 && serializer.z0qdk()))
@@ -562,7 +562,7 @@ namespace zzz
                     // follows, and z0gdk() returns the bytes in that order.
                     writer.z0zfk((short)conditionValue);
                     serializer.z0zfk(writer);
-                    z0ZzZzueh condition = new z0ZzZzueh(context);
+                    PdfDictionary condition = new PdfDictionary(context);
                     condition.Add(z0ZzZzqgf.z0msk, writer.z0gdk());
                     result.Add(z0ZzZzizg.z0vdk, condition);
                 }
@@ -586,7 +586,7 @@ namespace zzz
             bool hasUserFields = userFields != null;
             if (hasUserFields)
             {
-                z0ZzZzueh fields = new z0ZzZzueh(context);
+                PdfDictionary fields = new PdfDictionary(context);
                 foreach (KeyValuePair<string, z0ZzZzjgh> entry in userFields)
                 {
                     fields.z0jdk(entry.Key, (ResourceObject)entry.Value);

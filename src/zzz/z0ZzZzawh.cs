@@ -47,7 +47,7 @@ internal class z0ZzZzawh : z0ZzZzhth
 	private static readonly byte[] OpRectangle;
 	private static readonly Encoding TextEncoding;
 	private static readonly byte[] OpStrokeGray;
-	private readonly z0ZzZzieh resources;
+	private readonly PdfResources resources;
 	private static readonly byte[] OpShowText;
 	private static readonly byte[] OpLineTo;
 	private static readonly byte[] OpConcatMatrix;
@@ -134,7 +134,7 @@ internal class z0ZzZzawh : z0ZzZzhth
 		z0sdk();
 	}
 
-	internal z0ZzZzawh(z0ZzZzieh resources)
+	internal z0ZzZzawh(PdfResources resources)
 	{
 		this.resources = resources;
 	}

@@ -80,7 +80,7 @@ namespace zzz
 			this.created = p0;
 		}
 
-		internal z0ZzZzufh z0kdk(z0ZzZzchh p0)
+		internal PdfMetadataStream z0kdk(z0ZzZzchh p0)
 		{
 			// This builds the info block from the properties. Only the three listed values of p0
 			// write a number (1, 2 or 3); any other value writes none.
@@ -160,7 +160,7 @@ namespace zzz
 				writer.z0zfk();
 			}
 			// The description goes into the final writer call that produces the block.
-			var result = new z0ZzZzufh(
+			var result = new PdfMetadataStream(
 			     writer.z0ldk(this.description));
 			return result;
 		}
@@ -215,7 +215,7 @@ namespace zzz
 		/// </summary>
 		protected internal override object Serialize(ObjectReferenceTable p0)
 		{
-			var values = new z0ZzZzueh(
+			var values = new PdfDictionary(
 			     p0 ) ;
 			values.z0jdk(
 			     z0ZzZzjgf.z0udk ,
@@ -252,13 +252,13 @@ namespace zzz
 				case z0ZzZzqjh.z0hdk :
 					values.Add(
 					     z0ZzZzzgf.z0bsk,
-					     new z0ZzZzofh(
+					     new PdfName(
 					          z0ZzZzdlf.z0ksk));
 					break;
 				case z0ZzZzqjh.z0jdk:
 					values.Add(
 					     z0ZzZzzgf.z0bsk,
-					     new z0ZzZzofh(
+					     new PdfName(
 					          z0ZzZzslf.z0qak));
 					break;
 			}

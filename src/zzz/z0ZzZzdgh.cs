@@ -1114,7 +1114,7 @@ namespace zzz
 
 		/// <summary>
 		/// This builds an instance from a stored value. Null is accepted and yields an empty base
-		/// name. Any value that is not a z0ZzZzofh throws NotSupportedException rather than being
+		/// name. Any value that is not a PdfName throws NotSupportedException rather than being
 		/// ignored. The third constructor argument is null on both paths.
 		/// </summary>
 		internal static z0ZzZzdgh z0zfk(string name, object value)
@@ -1123,7 +1123,7 @@ namespace zzz
 			{
 				return new z0ZzZzdgh(name, string.Empty, null);
 			}
-			z0ZzZzofh baseName = value as z0ZzZzofh;
+			PdfName baseName = value as PdfName;
 			if (baseName == null)
 			{
 				throw new System.NotSupportedException();
@@ -1175,14 +1175,14 @@ namespace zzz
 			// name object, or a dictionary.
 			if (differences.Count == 0)
 			{
-				return string.IsNullOrEmpty(baseName) ? null : new z0ZzZzofh(baseName);
+				return string.IsNullOrEmpty(baseName) ? null : new PdfName(baseName);
 			}
-			z0ZzZzueh dictionary = new z0ZzZzueh(context);
+			PdfDictionary dictionary = new PdfDictionary(context);
 			// For a base encoding without a name this entry is left out, not written empty. The
 			// override array is still written.
 			if (!string.IsNullOrEmpty(baseName))
 			{
-				dictionary.Add(z0ZzZzdkf.z0kdk_jiejie20250110151206, new z0ZzZzofh(baseName));
+				dictionary.Add(z0ZzZzdkf.z0kdk_jiejie20250110151206, new PdfName(baseName));
 			}
 			List<object> items = new List<object>();
 			// This starts far below any byte code, so the first entry always writes its own code.
@@ -1201,12 +1201,12 @@ namespace zzz
 				lastCode = lastCode + 1;
 				if (entry.Key != lastCode)
 				{
-					// The code goes in boxed as an int and names go in as z0ZzZzofh objects.
+					// The code goes in boxed as an int and names go in as PdfName objects.
 					// Readers of the list must expect both kinds, in exactly this order.
 					items.Add(entry.Key);
 					lastCode = entry.Key;
 				}
-				items.Add(new z0ZzZzofh(entry.Value));
+				items.Add(new PdfName(entry.Value));
 			}
 			// This point is only reached with at least one override, so the array added here is
 			// never empty.

@@ -32,8 +32,8 @@ namespace zzz
 
         protected internal override object Serialize(ObjectReferenceTable context)
         {
-            z0ZzZzueh dict = new z0ZzZzueh(context);
-            dict.Add(z0ZzZzelf.z0uak, (object)new z0ZzZzofh(z0ZzZzjgf.z0tak));
+            PdfDictionary dict = new PdfDictionary(context);
+            dict.Add(z0ZzZzelf.z0uak, (object)new PdfName(z0ZzZzjgf.z0tak));
             dict.z0ldk<double>(z0ZzZzbxg.z0hsk, lineWidth);
 
             bool hasLineCap = lineCap.HasValue;

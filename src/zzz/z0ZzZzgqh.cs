@@ -37,16 +37,13 @@ using RenraNia.Writer.DCSPD;
 using RenraNia.Writer.think18_0;
 using RenraNia.Writer.WordprocessingWriter.Uitl.Virtual;
 using RenraNia.Writer.Controls.Designer;
-using zyyy;
 using zzz;
 using RenraNia.Writer.WordprocessingML;
 using RenraNia.Writer.Security;
 using RenraNia.Writer.Metas;
 using RenraNia.Writer.Script;
 using RenraNia.Writer.Dom.VersionInfos;
-using HWPFLib.HWPFUtil;
 using RenraNia.Writer.WordprocessingMLBaseVisitors;
-using zevv;
 using RenraNia.Writer.Dom.Processing;
 using RenraNia.WebServer.AST;
 using RenraNia.Writer.EMailConverter;
@@ -303,7 +300,7 @@ namespace zzz
             var items = value as IEnumerable;
             if( items != null )
             {
-                new z0ZzZzrwh( items ).z0mg( this , id );
+                new ObjectSequence( items ).z0mg( this , id );
                 return;
             }
             if( value is DateTimeOffset )

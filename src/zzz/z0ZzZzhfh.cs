@@ -7,17 +7,17 @@ namespace zzz
         private readonly byte[] fallbackFontData;
         private readonly byte[] primaryFontData;
 
-        protected internal override void z0bd(z0ZzZzueh descriptorDict)
+        protected internal override void z0bd(PdfDictionary descriptorDict)
         {
             ObjectReferenceTable ctx;
-            z0ZzZzueh streamDict;
+            PdfDictionary streamDict;
             // Primary data is tried first. The fallback is embedded under a different subtype only
             // when the primary is null. When both are null, nothing is embedded.
             if (!z0zfk(descriptorDict, primaryFontData))
                 if (fallbackFontData != null)
                 {
                     ctx = descriptorDict.z0jdk();
-                    streamDict = new z0ZzZzueh(ctx);
+                    streamDict = new PdfDictionary(ctx);
                     streamDict.z0hdk(z0ZzZzwhf.z0zak, z0ZzZzvhf.z0esk);
                     descriptorDict.Add(z0ZzZzlff.z0jdk, (object)ctx.Add(streamDict, fallbackFontData));
                 }

@@ -34,9 +34,9 @@ namespace zzz
         [System.Runtime.CompilerServices.SpecialName]
         protected abstract string z0js();
 
-        protected virtual z0ZzZzueh z0hs(ObjectReferenceTable context)
+        protected virtual PdfDictionary z0hs(ObjectReferenceTable context)
         {
-            z0ZzZzueh dict;
+            PdfDictionary dict;
             List<object> ranges;
             int count;
             byte[] bytes;
@@ -44,10 +44,10 @@ namespace zzz
             int offset;
             short gid;
 
-            dict = new z0ZzZzueh(context);
+            dict = new PdfDictionary(context);
             dict.z0hdk(z0ZzZzelf.z0uak, z0ZzZzpkf.z0zsk);
             dict.z0hdk(z0ZzZzwhf.z0zak, z0js());
-            dict.Add(z0ZzZzghf.z0csk, (object)new z0ZzZzofh(baseFontName));
+            dict.Add(z0ZzZzghf.z0csk, (object)new PdfName(baseFontName));
             dict.z0jdk(z0ZzZzpzg.z0hdk, (ResourceObject)z0ls());
             dict.z0jdk(z0ZzZzszg.z0zsk, (ResourceObject)cidSystemInfo);
             dict.Add(z0ZzZzgzg.z0csk, (object)defaultWidth);
@@ -151,12 +151,12 @@ namespace zzz
             return z0ZzZzhdf.z0rqk;
         }
 
-        protected override z0ZzZzueh z0vd(ObjectReferenceTable context)
+        protected override PdfDictionary z0vd(ObjectReferenceTable context)
         {
             // The descendant dictionary goes through the context and is stored in a one-element
             // array.
-            z0ZzZzueh dict = base.z0vd(context);
-            dict.Add(z0ZzZzbzg.z0osk, (object)new object[] { context.Add((z0ZzZzpeh)z0hs(context)) });
+            PdfDictionary dict = base.z0vd(context);
+            dict.Add(z0ZzZzbzg.z0osk, (object)new object[] { context.Add((PdfDictionary)z0hs(context)) });
             return dict;
         }
     }

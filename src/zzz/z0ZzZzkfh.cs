@@ -6,7 +6,7 @@ namespace zzz
     {
         private readonly byte[] trueTypeData;
         private readonly byte[] compactFontData;
-        private readonly z0ZzZzufh descriptorEntry;
+        private readonly PdfMetadataStream descriptorEntry;
 
         internal z0ZzZzkfh(string name, z0ZzZzdgh fontEncoding, z0ZzZzjgh descriptor, int first, double[] charWidths)
             : base(name, fontEncoding, descriptor, first, charWidths)
@@ -16,15 +16,15 @@ namespace zzz
         /// <summary>
         /// fontData must be non-null, since its length is written into the stream dictionary.
         /// </summary>
-        internal static void z0zfk(z0ZzZzueh descriptorDict, byte[] fontData)
+        internal static void z0zfk(PdfDictionary descriptorDict, byte[] fontData)
         {
             ObjectReferenceTable ctx = descriptorDict.z0jdk();
-            z0ZzZzueh streamDict = new z0ZzZzueh(ctx);
+            PdfDictionary streamDict = new PdfDictionary(ctx);
             streamDict.Add(z0ZzZzmxg.z0hdk, (object)fontData.Length);
             descriptorDict.Add(z0ZzZzojf.z0ysk, (object)ctx.Add(streamDict, fontData));
         }
 
-        protected internal override void z0bd(z0ZzZzueh descriptorDict)
+        protected internal override void z0bd(PdfDictionary descriptorDict)
         {
             base.z0bd(descriptorDict);
             // TrueType data takes precedence. Otherwise the compact data goes through the base

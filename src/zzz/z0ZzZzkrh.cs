@@ -38,7 +38,7 @@ namespace zzz
 		protected internal override object Serialize(ObjectReferenceTable p0)
 		{
 			var result = base.Serialize( p0);
-			var values = result as z0ZzZzueh;
+			var values = result as PdfDictionary;
 			if ( values!=null )
 			{
 				values.z0hdk( z0ZzZzelf.z0uak , z0ZzZzthf.z0wdk );

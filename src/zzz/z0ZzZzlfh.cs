@@ -84,9 +84,9 @@ namespace zzz
             return encoding;
         }
 
-        protected override z0ZzZzueh z0vd(ObjectReferenceTable context)
+        protected override PdfDictionary z0vd(ObjectReferenceTable context)
         {
-            z0ZzZzueh dict;
+            PdfDictionary dict;
             dict = base.z0vd(context);
             dict.z0ldk<int>(z0ZzZzezg.z0odk, firstChar);
             dict.z0ldk<int>(z0ZzZzhzg.z0qsk, lastChar);

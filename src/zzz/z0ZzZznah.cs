@@ -33,16 +33,13 @@ using RenraNia.Writer.DCSPD;
 using RenraNia.Writer.think18_0;
 using RenraNia.Writer.WordprocessingWriter.Uitl.Virtual;
 using RenraNia.Writer.Controls.Designer;
-using zyyy;
 using zzz;
 using RenraNia.Writer.WordprocessingML;
 using RenraNia.Writer.Security;
 using RenraNia.Writer.Metas;
 using RenraNia.Writer.Script;
 using RenraNia.Writer.Dom.VersionInfos;
-using HWPFLib.HWPFUtil;
 using RenraNia.Writer.WordprocessingMLBaseVisitors;
-using zevv;
 using RenraNia.Writer.Dom.Processing;
 using RenraNia.WebServer.AST;
 using RenraNia.Writer.EMailConverter;
@@ -74,7 +71,7 @@ namespace zzz
         {
             var fontName = source.z0ef( );
             // Name and descriptor are taken from source once, at construction.
-            this.fontEntry = new z0ZzZzlah( fontName , z0ZzZzdgh.z0zfk( fontName , new z0ZzZzofh( z0ZzZzgzg.z0ddk ) ) , new z0ZzZzjgh( source.z0wf( ) ) );
+            this.fontEntry = new z0ZzZzlah( fontName , z0ZzZzdgh.z0zfk( fontName , new PdfName( z0ZzZzgzg.z0ddk ) ) , new z0ZzZzjgh( source.z0wf( ) ) );
         }
         /// <summary>
         /// The names argument is ignored. This font's names come only through z0zfk.

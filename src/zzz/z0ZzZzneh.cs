@@ -130,11 +130,11 @@ namespace zzz
 
 		protected internal override object Serialize(ObjectReferenceTable p0)
 		{
-			var values = new z0ZzZzueh(
+			var values = new PdfDictionary(
 			     p0);
 			values.Add(
 			     z0ZzZzelf.z0uak,
-			     new z0ZzZzofh(
+			     new PdfName(
 			          z0ZzZzvgf.z0mak));
 			values.z0jdk(
 			     z0ZzZzthf.z0wdk,
@@ -215,13 +215,13 @@ namespace zzz
 		}
 
 		[global::System.Runtime.CompilerServices.SpecialName]
-		internal void z0zfk(z0ZzZzufh p0)
+		internal void z0zfk(PdfMetadataStream p0)
 		{
 			this.info = p0;
 		}
 
 		[global::System.Runtime.CompilerServices.SpecialName]
-		internal z0ZzZzufh z0jdk()
+		internal PdfMetadataStream z0jdk()
 		{
 			return this.info;
 		}
@@ -252,7 +252,7 @@ namespace zzz
 
 		private int featureLevel;
 
-		private z0ZzZzufh info;
+		private PdfMetadataStream info;
 
 		private ObjectReferenceTable context;
 

@@ -34,16 +34,13 @@ using RenraNia.Writer.DCSPD;
 using RenraNia.Writer.think18_0;
 using RenraNia.Writer.WordprocessingWriter.Uitl.Virtual;
 using RenraNia.Writer.Controls.Designer;
-using zyyy;
 using zzz;
 using RenraNia.Writer.WordprocessingML;
 using RenraNia.Writer.Security;
 using RenraNia.Writer.Metas;
 using RenraNia.Writer.Script;
 using RenraNia.Writer.Dom.VersionInfos;
-using HWPFLib.HWPFUtil;
 using RenraNia.Writer.WordprocessingMLBaseVisitors;
-using zevv;
 using RenraNia.Writer.Dom.Processing;
 using RenraNia.WebServer.AST;
 using RenraNia.Writer.EMailConverter;
@@ -62,7 +59,7 @@ namespace zzz
         private readonly String namePrefix = default(String);
         private readonly String scope = default(String);
         private Int32 counter = default(Int32);
-        private readonly z0ZzZzieh owner = default(z0ZzZzieh);
+        private readonly PdfResources owner = default(PdfResources);
         private readonly Dictionary<String,Int32> names = new Dictionary<String,Int32>( );
         /// <summary>
         /// Get name string of the object.
@@ -94,7 +91,7 @@ namespace zzz
             }
             return null;
         }
-        internal z0ZzZzxah( z0ZzZzieh owner , String scope , String namePrefix )
+        internal z0ZzZzxah( PdfResources owner , String scope , String namePrefix )
         {
             this.owner = owner;
             this.scope = scope;
@@ -110,14 +107,14 @@ namespace zzz
         internal T z0ldk<T>( String name , DCFunc<ObjectReferenceTable , Object , T> factory )
             where T : ResourceObject
         {
-            var registry = this.owner.z0hdk( ).z0zfk( );
+            var registry = this.owner.GetOwner( ).z0zfk( );
             // Only names registered in this map can be resolved. Any other name throws
             // NotSupportedException.
             if( !this.names.TryGetValue( name , out Int32 id ) )
             {
                 throw new NotSupportedException( );
             }
-            return registry.z0ldk( id , ( ) => factory( registry , registry.z0gdk( id ) ) );
+            return registry.GetObject<T>( id , ( ) => factory( registry , registry.GetValue( id ) ) );
         }
         internal void z0gdk( String name , Int32 id )
         {
@@ -137,14 +134,14 @@ namespace zzz
                 return name;
             }
             name = this.NewName( );
-            // The stored id is the one the registry's z0hdk returns for item.
-            this.names.Add( name , this.owner.z0hdk( ).z0zfk( ).z0hdk( item , flag ) );
+            // The stored id is the one the registry's Register returns for item.
+            this.names.Add( name , this.owner.GetOwner( ).z0zfk( ).Register( item , flag ) );
             return name;
         }
-        internal void z0hdk<T>( z0ZzZzueh target , DCFunc<String , T> factory )
+        internal void z0hdk<T>( PdfDictionary target , DCFunc<String , T> factory )
             where T : ResourceObject
         {
-            var registry = target.z0jdk( );
+            var registry = target.Writer;
             foreach( var entry in this.names )
             {
                 // Names already in target are left as they are, and only missing ones are added.
@@ -155,7 +152,7 @@ namespace zzz
                 // Copied into a local so each lambda captures its own key rather than the shared
                 // loop variable.
                 var key = entry.Key;
-                target.Add( key , registry.z0zfk( entry.Value , ( ) => factory( key ) ) );
+                target.Add( key , registry.GetReference( entry.Value , ( ) => factory( key ) ) );
             }
         }
         private String NewName( )
@@ -172,11 +169,11 @@ namespace zzz
         {
             // Used names are this map's keys plus the parent's names in the same scope. With no
             // parent, only the local keys count.
-            var usedNames = new z0ZzZzdlh<String>( this.names.Keys );
-            var parent = this.owner.z0gdk( );
+            var usedNames = new HashSet<String>( this.names.Keys );
+            var parent = this.owner.GetParent( );
             if( parent != null )
             {
-                usedNames.z0zfk( parent.z0sdk( this.scope ) );
+                usedNames.UnionWith( parent.GetResourceNames( this.scope ) );
             }
             return usedNames;
         }

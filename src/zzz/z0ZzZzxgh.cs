@@ -38,7 +38,7 @@ namespace zzz
         protected internal override object z0rs(ObjectReferenceTable context)
         {
             // Reference comparison is enough because the constructor is private.
-            return new z0ZzZzofh(this == z0ldk() ? z0ZzZzkzg.z0dak : z0ZzZzyzg.z0xsk);
+            return new PdfName(this == z0ldk() ? z0ZzZzkzg.z0dak : z0ZzZzyzg.z0xsk);
         }
         static z0ZzZzxgh()
         {

@@ -70,7 +70,7 @@ namespace zzz
         /// Returns false without touching the dictionary when there is no data. This lets a
         /// subclass embed something else instead.
         /// </summary>
-        protected bool z0zfk(z0ZzZzueh descriptorDict, byte[] fontData)
+        protected bool z0zfk(PdfDictionary descriptorDict, byte[] fontData)
         {
             if (fontData == null)
             {
@@ -79,22 +79,22 @@ namespace zzz
             ObjectReferenceTable ctx = descriptorDict.z0jdk();
             // The stream is created in the same context as the descriptor dictionary it is
             // attached to.
-            z0ZzZzueh streamDict = new z0ZzZzueh(ctx);
+            PdfDictionary streamDict = new PdfDictionary(ctx);
             streamDict.z0hdk(z0ZzZzwhf.z0zak, z0ZzZzyjf.z0esk);
             descriptorDict.Add(z0ZzZzlff.z0jdk, (object)ctx.Add(streamDict, fontData));
             return true;
         }
 
-        protected virtual z0ZzZzueh z0vd(ObjectReferenceTable context)
+        protected virtual PdfDictionary z0vd(ObjectReferenceTable context)
         {
-            z0ZzZzueh dict = new z0ZzZzueh(context);
+            PdfDictionary dict = new PdfDictionary(context);
             dict.z0hdk(z0ZzZzelf.z0uak, z0ZzZzpkf.z0zsk);
-            dict.Add(z0ZzZzwhf.z0zak, (object)new z0ZzZzofh(z0nd()));
+            dict.Add(z0ZzZzwhf.z0zak, (object)new PdfName(z0nd()));
             // The base name is written only when it is set. A null encoding result leaves the
             // encoding entry out.
             if (z0fdk != null)
             {
-                dict.Add(z0ZzZzghf.z0csk, (object)new z0ZzZzofh(z0fdk));
+                dict.Add(z0ZzZzghf.z0csk, (object)new PdfName(z0fdk));
             }
             object encodingValue = z0xd().z0rs(context);
             if (encodingValue != null) dict.Add(z0ZzZzvlf.z0rak, (object)encodingValue);
@@ -115,7 +115,7 @@ namespace zzz
         /// Hook for subclasses to add embedded font data to the descriptor. It does nothing by
         /// default.
         /// </summary>
-        protected internal virtual void z0bd(z0ZzZzueh descriptorDict)
+        protected internal virtual void z0bd(PdfDictionary descriptorDict)
         {
         }
         internal abstract double z0cd(int code);
