@@ -181,8 +181,10 @@ namespace RenraNia.Writer.Dom
         /// The tree over the document's elements that walkers use in place of the element lists
         /// when it is set.
         /// </summary>
+        [NonSerialized]
         internal z0ZzZzfaj z0tbk = null;
 
+        [NonSerialized]
         private CurrentContentStyleInfo _CurrentStyleInfo = null;
 
         /// <summary>
@@ -282,6 +284,7 @@ namespace RenraNia.Writer.Dom
             return new Size((int)PixelToDocumentUnit((float)value.Width), (int)PixelToDocumentUnit((float)value.Height));
         }
 
+        [NonSerialized]
         private readonly zzz.ContentProtectedInfoList _ContentProtectedInfos = new zzz.ContentProtectedInfoList();
 
         /// <summary>
@@ -407,7 +410,7 @@ namespace RenraNia.Writer.Dom
         /// <summary>
         /// Refreshes the document for the editor view showing it: the DOM state is fixed, the
         /// layout is marked out of date when sizes are to be refreshed, the pages are laid out
-        /// again when layout is to be executed, and the view repaints.
+        /// again when layout is to be executed (and the view places them), and the view repaints.
         /// </summary>
         /// <param name="refreshSize">Whether element sizes are worked out again.</param>
         /// <param name="executeLayout">Whether the document is laid out and paged again.</param>
@@ -423,6 +426,11 @@ namespace RenraNia.Writer.Dom
             if (executeLayout)
             {
                 this.RefreshPages();
+                if (view != null)
+                {
+                    // The view places the new pages.
+                    view.RefreshLayout(0);
+                }
             }
             if (view != null)
             {
@@ -453,12 +461,14 @@ namespace RenraNia.Writer.Dom
         }
 
         [System.Xml.Serialization.XmlIgnore]
+        [NonSerialized]
         public WriterBeforeRefreshPagesEventHandler EventBeforeRefreshPages;
 
         #endregion
 
         #region undo
 
+        [NonSerialized]
         private XTextDocumentUndoList _UndoList = null;
         private int _UndoLevel = 0;
 
@@ -575,6 +585,7 @@ namespace RenraNia.Writer.Dom
 
         #region host
 
+        [NonSerialized]
         private WriterControl _WriterControl = null;
 
         /// <summary>
@@ -602,6 +613,7 @@ namespace RenraNia.Writer.Dom
         [XmlIgnore, Browsable(false)]
         public WriterControl OwnerControl2 { get { return this._WriterControl; } }
 
+        [NonSerialized]
         private IDocumentControler _DocumentControler = null;
 
         /// <summary>
@@ -653,6 +665,7 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        [field: NonSerialized]
         public event EventHandler DocumentContentChanged;
 
         public void RaiseDocumentModified()
@@ -670,6 +683,7 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        [field: NonSerialized]
         public event EventHandler SelectionChanged;
 
         #endregion

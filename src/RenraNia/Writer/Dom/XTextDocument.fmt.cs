@@ -42,7 +42,9 @@ namespace RenraNia.Writer.Dom
                 pageTop += pageHeight;
             }
             pages.Add(new PrintPage(this, settings, this.z0lwk(), pageTop, Math.Max(bodyHeight - pageTop, pageHeight)));
-            this.Pages = pages;
+            // Into the document's own page list: the editor view holds that list.
+            this.Pages.Clear();
+            this.Pages.AddRange(pages);
         }
 
         /// <summary>
@@ -73,11 +75,11 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// A part of a page drawn by a printer or view: the document paints nothing of its own
-        /// here (the PDF writer paints the content parts itself).
+        /// A part of a page drawn by a printer or view (DrawPagePart).
         /// </summary>
         void zzz.z0ZzZzzxj.z0zfk(zzz.z0ZzZzcxj args)
         {
+            this.DrawPagePart(args);
         }
 
         /// <summary>
