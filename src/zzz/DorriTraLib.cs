@@ -9,16 +9,16 @@ using System.Runtime.CompilerServices;
 
 namespace zzz
 {
-	internal class z0ZzZzjhh : z0ZzZzzjh
+	internal class z0ZzZzjhh : IndirectColorSpace
 	{
 		private readonly byte[] lookupTable;
 
 		private readonly int highValue;
 
-		private readonly z0ZzZzxjh baseColorSpace;
+		private readonly ColorSpace baseColorSpace;
 
 		[SpecialName]
-		internal override int z0sa()
+		internal override int GetComponentCount()
 		{
 			return 1;
 		}
@@ -28,12 +28,12 @@ namespace zzz
 			// First the raw index samples are read, then they are expanded through the lookup
 			// table into base components, and only then are they converted by the base space.
 			z0ZzZzgsh samples = z0zfk(source, image, image.z0gdk());
-			samples = z0ZzZzxdh.z0zfk(samples, image.z0gdk(), image.z0fdk(), image.z0jdk(), lookupTable, baseColorSpace.z0sa());
+			samples = z0ZzZzxdh.z0zfk(samples, image.z0gdk(), image.z0fdk(), image.z0jdk(), lookupTable, baseColorSpace.GetComponentCount());
 			samples = image.z0ldk(samples, target);
-			return baseColorSpace.z0qa(samples, target.z0zfk());
+			return baseColorSpace.CreateResult(samples, target.z0zfk());
 		}
 
-		internal z0ZzZzjhh(z0ZzZzkhh baseSpace, int hival, byte[] lookup)
+		internal z0ZzZzjhh(DeviceColorSpace baseSpace, int hival, byte[] lookup)
 		{
 			baseColorSpace = baseSpace;
 			highValue = hival;
@@ -52,13 +52,13 @@ namespace zzz
 			return new object[4]
 			{
 				new PdfName(z0ZzZzzhf.z0vdk),
-				baseColorSpace.z0aa(writer),
+				baseColorSpace.CreateNameObject(writer),
 				highValue,
 				lookupTable
 			};
 		}
 
-		protected internal override z0ZzZzcjh z0ga(z0ZzZzcjh color)
+		protected internal override ColorValue ConvertColor(ColorValue color)
 		{
 			double[] components = color.z0kdk();
 			// A colour that does not have exactly one component is passed back unchanged.
@@ -66,7 +66,7 @@ namespace zzz
 			{
 				return color;
 			}
-			int count = baseColorSpace.z0sa();
+			int count = baseColorSpace.GetComponentCount();
 			double[] values = new double[count];
 			// The index picks a run of base-space bytes in the lookup table. For example, index 3
 			// with a three-component base reads bytes 9, 10 and 11, each divided by 255.
@@ -75,35 +75,35 @@ namespace zzz
 			{
 				values[i] = lookupTable[offset] / 255.0;
 			}
-			return baseColorSpace.z0ga(new z0ZzZzcjh(color.z0zfk(), values));
+			return baseColorSpace.ConvertColor(new ColorValue(color.GetPattern(), values));
 		}
 	}
-	internal class z0ZzZzhhh : z0ZzZzzjh
+	internal class z0ZzZzhhh : IndirectColorSpace
 	{
-		private readonly z0ZzZzxjh baseColorSpace;
+		private readonly ColorSpace baseColorSpace;
 
 		[SpecialName]
-		internal override int z0sa()
+		internal override int GetComponentCount()
 		{
-			return baseColorSpace.z0sa();
+			return baseColorSpace.GetComponentCount();
 		}
 
-		protected internal override z0ZzZzcjh z0ga(z0ZzZzcjh color)
+		protected internal override ColorValue ConvertColor(ColorValue color)
 		{
-			return baseColorSpace.z0ga(color);
+			return baseColorSpace.ConvertColor(color);
 		}
 
-		internal z0ZzZzhhh(z0ZzZzxjh baseSpace)
+		internal z0ZzZzhhh(ColorSpace baseSpace)
 		{
 			baseColorSpace = baseSpace;
 		}
 
-		protected internal override object z0aa(ObjectReferenceTable writer)
+		protected internal override object CreateNameObject(ObjectReferenceTable writer)
 		{
-			z0ZzZzkhh obj = baseColorSpace as z0ZzZzkhh;
-			// When the base is the default z0ZzZzkhh, only the name is written instead of the
+			DeviceColorSpace obj = baseColorSpace as DeviceColorSpace;
+			// When the base is the default DeviceColorSpace, only the name is written instead of the
 			// two-element array. The parameterless constructor uses that same base.
-			return (obj != null && obj.z0zfk() == z0ZzZzlhh.z0ldk) ? new PdfName(z0ZzZznxg.z0vsk) : base.z0aa(writer);
+			return (obj != null && obj.GetKind() == z0ZzZzlhh.z0ldk) ? new PdfName(z0ZzZznxg.z0vsk) : base.CreateNameObject(writer);
 		}
 
 		protected internal override object Serialize(ObjectReferenceTable writer)
@@ -112,12 +112,12 @@ namespace zzz
 			return new object[2]
 			{
 				child,
-				baseColorSpace.z0aa(writer)
+				baseColorSpace.CreateNameObject(writer)
 			};
 		}
 
 		internal z0ZzZzhhh()
-			: this(new z0ZzZzkhh(z0ZzZzlhh.z0ldk))
+			: this(new DeviceColorSpace(z0ZzZzlhh.z0ldk))
 		{
 		}
 	}

@@ -27,21 +27,21 @@ namespace zzz
 
         private readonly z0ZzZzxah xObjects;
         private readonly bool includeParentResources;
-        internal z0ZzZzxjh GetColorSpace(string name)
+        internal ColorSpace GetColorSpace(string name)
         {
-            z0ZzZzxjh result = this.FindResource<z0ZzZzxjh>(name,
+            ColorSpace result = this.FindResource<ColorSpace>(name,
                 delegate ( PdfResources resources ) { return resources.colorSpaces ; },
                 z0ZzZzdzg.z0ask ,
                 delegate(ObjectReferenceTable writer, object source)
                 {
                     // A null source gives null, so the fallback above can apply.
-                    return source == null ? null : z0ZzZzxjh.z0zfk(writer , source);
+                    return source == null ? null : ColorSpace.Create(writer , source);
                 }
                 );
             // A name that no level holds still yields a color space built from the name itself.
             if (result == null)
             {
-                result = z0ZzZzxjh.z0zfk(name);
+                result = ColorSpace.FromName(name);
             }
             return result;
         }
@@ -94,9 +94,9 @@ namespace zzz
         {
             return writer.ConvertReference(source, this, null);
         }
-        internal string RegisterColorSpace(z0ZzZzxjh colorSpace)
+        internal string RegisterColorSpace(ColorSpace colorSpace)
         {
-            return this.colorSpaces.z0jdk<z0ZzZzxjh>(colorSpace, false);
+            return this.colorSpaces.z0jdk<ColorSpace>(colorSpace, false);
         }
 
         private readonly z0ZzZzxah colorSpaces;
@@ -195,8 +195,8 @@ namespace zzz
         {
             this.fonts.z0kdk<z0ZzZzffh >(z0ZzZzjgf.z0tak, 
                 new RenraNia.DCFunc<string, z0ZzZzffh >(this.GetFont ));
-            this.colorSpaces.z0kdk<z0ZzZzxjh>(z0ZzZzdzg.z0ask, 
-                new RenraNia.DCFunc<string, z0ZzZzxjh>(this.GetColorSpace));
+            this.colorSpaces.z0kdk<ColorSpace>(z0ZzZzdzg.z0ask, 
+                new RenraNia.DCFunc<string, ColorSpace>(this.GetColorSpace));
             this.graphicsStates.z0kdk<z0ZzZzyhh>(z0ZzZznxg.z0vsk, 
                 new RenraNia.DCFunc<string, z0ZzZzyhh>(this.GetGraphicsState ));
             this.xObjects.z0kdk<z0ZzZznhh>(z0ZzZzdhf.z0lsk , 
@@ -299,9 +299,9 @@ namespace zzz
                 this.CreateResourceDictionary<z0ZzZzffh>(writer, delegate ( PdfResources resources ) { return resources.fonts ;} ,
                 new RenraNia.DCFunc<string,z0ZzZzffh >( this.GetFont ))  , null );
 
-            result.SetIfChanged(z0ZzZzdzg.z0ask , this.CreateResourceDictionary<z0ZzZzxjh>(writer,
+            result.SetIfChanged(z0ZzZzdzg.z0ask , this.CreateResourceDictionary<ColorSpace>(writer,
                 delegate ( PdfResources resources ) { return resources.colorSpaces ;} ,
-                new RenraNia.DCFunc<string,z0ZzZzxjh >( this.GetColorSpace ))  , null );
+                new RenraNia.DCFunc<string,ColorSpace >( this.GetColorSpace ))  , null );
             result.SetIfChanged(z0ZzZznxg.z0vsk , this.CreateResourceDictionary<z0ZzZzyhh>(writer ,
                 delegate ( PdfResources resources ){ return resources.graphicsStates ;} ,
                 new RenraNia.DCFunc<string,z0ZzZzyhh >( this.GetGraphicsState ))  , null );

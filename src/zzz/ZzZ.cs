@@ -268,9 +268,9 @@ namespace zzz
         : ResourceObject
     {
         private readonly z0ZzZzuwh<z0ZzZzagh> userFields;
-        private readonly z0ZzZzcjh identifier;
+        private readonly ColorValue identifier;
         private readonly z0ZzZzrfh logicalOperation;
-        private readonly z0ZzZzxjh messageData;
+        private readonly ColorSpace messageData;
         private readonly bool errorCondition;
         [System.Runtime.CompilerServices.SpecialName]
         protected abstract int z0ps();
@@ -282,7 +282,7 @@ namespace zzz
         {
             PdfDictionary result = new PdfDictionary(context);
             result.Add(z0ZzZzdjf.z0edk, z0ps());
-            result.Add(z0ZzZzdzg.z0ask, messageData.z0aa(context));
+            result.Add(z0ZzZzdzg.z0ask, messageData.CreateNameObject(context));
             // The identifier is optional and is written only when present.
             if (identifier != null)
             {
@@ -312,7 +312,7 @@ namespace zzz
             this.userFields = userFields;
             // messageData is always created here, so z0os can call z0aa on it without a null
             // check.
-            messageData = new z0ZzZzkhh(z0ZzZzlhh.z0hm);
+            messageData = new DeviceColorSpace(z0ZzZzlhh.z0hm);
         }
     }
 }
@@ -332,7 +332,7 @@ namespace zzz
         private readonly z0ZzZzbhh linkedValidator;
         private readonly IList<z0ZzZzgfh> ranges;
         private readonly FlateStreamEncoder factory;
-        private readonly z0ZzZzxjh messageData;
+        private readonly ColorSpace messageData;
         private static readonly string firstStyleName;
         private readonly int index;
         private readonly int row;
@@ -350,7 +350,7 @@ namespace zzz
             return linkedRanges;
         }
         [System.Runtime.CompilerServices.SpecialName]
-        internal z0ZzZzxjh z0kdk()
+        internal ColorSpace z0kdk()
         {
             return messageData;
         }
@@ -371,7 +371,7 @@ namespace zzz
         internal z0ZzZzbhh(
             int row,
             int column,
-            z0ZzZzxjh messageData,
+            ColorSpace messageData,
             int index,
             IList<z0ZzZzgfh> ranges,
             FlateStreamEncoder factory,
@@ -409,7 +409,7 @@ namespace zzz
                 // z0ZzZznhh, which always creates its own.
                 if (messageData != null)
                 {
-                    result.Add(z0ZzZzdzg.z0ask, messageData.z0aa(context));
+                    result.Add(z0ZzZzdzg.z0ask, messageData.CreateNameObject(context));
                 }
                 result.z0jdk(z0ZzZzvjf.z0nsk, (object)index, (object)0);
                 // A linked validator takes precedence over linked ranges. Both use the same key,
@@ -483,7 +483,7 @@ namespace zzz
         private z0ZzZzbhh(
             int row,
             int column,
-            z0ZzZzxjh messageData,
+            ColorSpace messageData,
             int index,
             FlateStreamEncoder factory)
         {

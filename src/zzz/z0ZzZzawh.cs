@@ -92,7 +92,7 @@ internal class z0ZzZzawh : z0ZzZzhth
 		WriteClip(true);
 	}
 
-	internal void z0ldk(z0ZzZzcjh color)
+	internal void z0ldk(ColorValue color)
 	{
 		if (color == null)
 		{
@@ -296,7 +296,7 @@ internal class z0ZzZzawh : z0ZzZzhth
 	/// resources and selected by name. Either way, the colour's components come next, then the
 	/// pattern's resource name, then the operator that sets the colour.
 	/// </summary>
-	private void WritePatternColor(z0ZzZzcjh color, byte[] colorSpaceOperator, byte[] patternSpace, byte[] colorOperator)
+	private void WritePatternColor(ColorValue color, byte[] colorSpaceOperator, byte[] patternSpace, byte[] colorOperator)
 	{
 		z0ZzZzohh pattern = color.z0zfk() as z0ZzZzohh;
 		if (pattern == null || pattern.z0zfk())
@@ -305,7 +305,7 @@ internal class z0ZzZzawh : z0ZzZzhth
 		}
 		else
 		{
-			z0ZzZzxjh baseSpace = new z0ZzZzhhh(new z0ZzZzkhh(z0ZzZzlhh.z0jhj));
+			ColorSpace baseSpace = new z0ZzZzhhh(new DeviceColorSpace(z0ZzZzlhh.z0jhj));
 			buffer.z0zfk(47);
 			WriteText(resources.z0hdk(baseSpace));
 			buffer.z0ldk(colorSpaceOperator, 0, colorSpaceOperator.Length);
@@ -400,7 +400,7 @@ internal class z0ZzZzawh : z0ZzZzhth
 		z0ldk();
 	}
 
-	internal void z0kdk(z0ZzZzcjh color)
+	internal void z0kdk(ColorValue color)
 	{
 		if (color == null)
 		{
