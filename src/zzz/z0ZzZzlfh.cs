@@ -84,15 +84,15 @@ namespace zzz
             return encoding;
         }
 
-        protected override z0ZzZzueh z0vd(z0ZzZzmeh context)
+        protected override PdfDictionary z0vd(ObjectReferenceTable context)
         {
-            z0ZzZzueh dict;
+            PdfDictionary dict;
             dict = base.z0vd(context);
             dict.z0ldk<int>(z0ZzZzezg.z0odk, firstChar);
             dict.z0ldk<int>(z0ZzZzhzg.z0qsk, lastChar);
             // Writes only the explicit widths, never the ones computed from metrics.
             dict.z0kdk(z0ZzZznff.z0msk, explicitWidths);
-            dict.z0jdk(z0ZzZzpzg.z0hdk, (object)context.z0fdk((z0ZzZzceh)base.z0kdk()));
+            dict.z0jdk(z0ZzZzpzg.z0hdk, (object)context.AddReference((ResourceObject)base.z0kdk()));
             return dict;
         }
 
