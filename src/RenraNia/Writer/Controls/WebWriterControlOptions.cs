@@ -131,7 +131,7 @@ namespace RenraNia.Writer.Controls
         private bool _commentPrintVisible;
         private FormViewMode _formView;
         private bool _positiveSpecifyWidthFieldAsInputElement;
-        private DCOptionMode _isMobileDevice;
+        private DCOptionMode _isMobileDevice = DCOptionMode.AutoDetect;
         private bool _allowSmallPiecesWhenMergeDocument;
         private string _printSpecifyPageIndexsString;
         private int _printCopies;
@@ -165,11 +165,11 @@ namespace RenraNia.Writer.Controls
         private string _customizeSpanInputElementBorderCssStyle;
         private bool _autoFixElementNameWhenPaste;
         /// <summary>
-        /// Because of [NonSerialized], this cache holds the enum's zero value after binary
+        /// Because of [NonSerialized], this cache holds the enum's zero value (True) after binary
         /// deserialization instead of the result detected before.
         /// </summary>
         [NonSerialized]
-        private DCOptionMode _runtimeMobileDevice;
+        private DCOptionMode _runtimeMobileDevice = DCOptionMode.AutoDetect;
         private string _workspaceBackgroundImage;
         private bool _debugMode;
         private Color _workspaceBackColor;
