@@ -389,5 +389,81 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(installed, shown);
             Assert.Equal("DejaVu Sans", result);
         }
+
+        [Fact]
+        public void F2_BrushStyleEditorDropsDownTheStylesWithPreviewsAndReturnsThePickedOne()
+        {
+            Array values = Enum.GetValues(typeof(RenraNia.Drawing.XBrushStyleConst));
+            object picked = RenraNia.Drawing.XBrushStyleConst.Cross;
+            var shown = new System.Collections.Generic.List<object>();
+            var editor = new RenraNia.WinForms.Design.XBrushStyleConstEditor();
+            object result = editor.EditValue(null, new DropDownService(control =>
+            {
+                ListBox list = (ListBox)control;
+                foreach (object item in list.Items) shown.Add(item);
+                list.SelectedItem = picked;
+            }), values.GetValue(0));
+            Assert.Equal(System.Linq.Enumerable.Cast<object>(values), shown);
+            Assert.Equal(picked, result);
+            // The property grid's preview box: the pattern in black on white.
+            Assert.True(editor.GetPaintValueSupported(null));
+            int dark = 0;
+            using (var bitmap = new System.Drawing.Bitmap(25, 20))
+            {
+                using (var g = System.Drawing.Graphics.FromImage(bitmap))
+                {
+                    g.Clear(System.Drawing.Color.White);
+                    editor.PaintValue(new System.Drawing.Design.PaintValueEventArgs(null, picked, g, new System.Drawing.Rectangle(0, 0, 25, 20)));
+                }
+                for (int x = 0; x < 25; x++)
+                    for (int y = 0; y < 20; y++)
+                        if (bitmap.GetPixel(x, y).GetBrightness() < 0.5f) dark++;
+            }
+            Assert.True(dark > 0);
+        }
+
+        [Fact]
+        public void F2_ColourValueTextGoesThroughItsPropertyGridConverterAndShowsMasked()
+        {
+            TypeConverter converter = TypeDescriptor.GetConverter(typeof(RenraNia.WinForms.Controls.XmlColorValue));
+            var value = (RenraNia.WinForms.Controls.XmlColorValue)converter.ConvertFromString("#FF8000");
+            Assert.Equal("#FF8000", converter.ConvertToString(value));
+            Assert.Equal("******", value.ToString());
+            Assert.True(value == RenraNia.WinForms.Controls.XmlColorValue.Create("#FF8000"));
+            Assert.Equal(7, value.Length);
+        }
+
+        [Fact]
+        public void F2_DashStyleEditorDropsDownFiveStylesAndReturnsThePickedOne()
+        {
+            var shown = new System.Collections.Generic.List<object>();
+            var editor = new RenraNia.WinForms.Design.DashStyleEditor();
+            object result = editor.EditValue(null, new DropDownService(control =>
+            {
+                ListBox list = (ListBox)control;
+                foreach (object item in list.Items) shown.Add(item);
+                list.SelectedItem = System.Drawing.Drawing2D.DashStyle.Dot;
+            }), System.Drawing.Drawing2D.DashStyle.Solid);
+            Assert.Equal(5, shown.Count);
+            Assert.DoesNotContain(System.Drawing.Drawing2D.DashStyle.Custom, shown);
+            Assert.Equal(System.Drawing.Drawing2D.DashStyle.Dot, result);
+        }
+
+        [Fact]
+        public void F2_AboutBoxOpensFromTheControlWithNameAndVersionAndClosesOnOK()
+        {
+            var assembly = typeof(RenraNia.Writer.Controls.WriterControl).Assembly;
+            string shownText = null;
+            using (var control = new RenraNia.Writer.Controls.WriterControl())
+            {
+                control.CreateControl();
+                WithDialog<Form>(() => { control.ShowAboutDialog(); return null; }, form =>
+                {
+                    shownText = form.Text;
+                    ((Button)form.AcceptButton).PerformClick();
+                });
+            }
+            Assert.Contains(assembly.GetName().Version.ToString(), shownText);
+        }
     }
 }

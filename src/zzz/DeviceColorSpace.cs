@@ -196,22 +196,22 @@ namespace zzz
         /// <summary>
         /// Each name written here is one that FromName maps back to the same kind.
         /// </summary>
-        protected internal override object CreateNameObject(z0ZzZzmeh document)
+        protected internal override object CreateNameObject(ObjectReferenceTable document)
         {
             if (kind == z0ZzZzlhh.z0zfk)
             {
-                return new z0ZzZzofh(z0ZzZzqzg.z0qak);
+                return new PdfName(z0ZzZzqzg.z0qak);
             }
 
             if (kind == z0ZzZzlhh.z0ldk)
             {
-                return new z0ZzZzofh(z0ZzZzjjf.z0lsk);
+                return new PdfName(z0ZzZzjjf.z0lsk);
             }
 
-            return new z0ZzZzofh(z0ZzZzqlf.z0lsk);
+            return new PdfName(z0ZzZzqlf.z0lsk);
         }
 
-        protected internal override object Serialize(z0ZzZzmeh document)
+        protected internal override object Serialize(ObjectReferenceTable document)
         {
             return CreateNameObject(document);
         }

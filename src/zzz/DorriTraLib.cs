@@ -9,16 +9,16 @@ using System.Runtime.CompilerServices;
 
 namespace zzz
 {
-	internal class z0ZzZzjhh : z0ZzZzzjh
+	internal class z0ZzZzjhh : IndirectColorSpace
 	{
 		private readonly byte[] lookupTable;
 
 		private readonly int highValue;
 
-		private readonly z0ZzZzxjh baseColorSpace;
+		private readonly ColorSpace baseColorSpace;
 
 		[SpecialName]
-		internal override int z0sa()
+		internal override int GetComponentCount()
 		{
 			return 1;
 		}
@@ -28,12 +28,12 @@ namespace zzz
 			// First the raw index samples are read, then they are expanded through the lookup
 			// table into base components, and only then are they converted by the base space.
 			z0ZzZzgsh samples = z0zfk(source, image, image.z0gdk());
-			samples = z0ZzZzxdh.z0zfk(samples, image.z0gdk(), image.z0fdk(), image.z0jdk(), lookupTable, baseColorSpace.z0sa());
+			samples = z0ZzZzxdh.z0zfk(samples, image.z0gdk(), image.z0fdk(), image.z0jdk(), lookupTable, baseColorSpace.GetComponentCount());
 			samples = image.z0ldk(samples, target);
-			return baseColorSpace.z0qa(samples, target.z0zfk());
+			return baseColorSpace.CreateResult(samples, target.z0zfk());
 		}
 
-		internal z0ZzZzjhh(z0ZzZzkhh baseSpace, int hival, byte[] lookup)
+		internal z0ZzZzjhh(DeviceColorSpace baseSpace, int hival, byte[] lookup)
 		{
 			baseColorSpace = baseSpace;
 			highValue = hival;
@@ -47,18 +47,18 @@ namespace zzz
 			return new z0ZzZzgfh[1] { new z0ZzZzgfh(0.0, (1 << bitsPerComponent) - 1) };
 		}
 
-		protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh writer)
+		protected internal override object Serialize(ObjectReferenceTable writer)
 		{
 			return new object[4]
 			{
-				new z0ZzZzofh(z0ZzZzzhf.z0vdk),
-				baseColorSpace.z0aa(writer),
+				new PdfName(z0ZzZzzhf.z0vdk),
+				baseColorSpace.CreateNameObject(writer),
 				highValue,
 				lookupTable
 			};
 		}
 
-		protected internal override z0ZzZzcjh z0ga(z0ZzZzcjh color)
+		protected internal override ColorValue ConvertColor(ColorValue color)
 		{
 			double[] components = color.z0kdk();
 			// A colour that does not have exactly one component is passed back unchanged.
@@ -66,7 +66,7 @@ namespace zzz
 			{
 				return color;
 			}
-			int count = baseColorSpace.z0sa();
+			int count = baseColorSpace.GetComponentCount();
 			double[] values = new double[count];
 			// The index picks a run of base-space bytes in the lookup table. For example, index 3
 			// with a three-component base reads bytes 9, 10 and 11, each divided by 255.
@@ -75,49 +75,49 @@ namespace zzz
 			{
 				values[i] = lookupTable[offset] / 255.0;
 			}
-			return baseColorSpace.z0ga(new z0ZzZzcjh(color.z0zfk(), values));
+			return baseColorSpace.ConvertColor(new ColorValue(color.GetPattern(), values));
 		}
 	}
-	internal class z0ZzZzhhh : z0ZzZzzjh
+	internal class z0ZzZzhhh : IndirectColorSpace
 	{
-		private readonly z0ZzZzxjh baseColorSpace;
+		private readonly ColorSpace baseColorSpace;
 
 		[SpecialName]
-		internal override int z0sa()
+		internal override int GetComponentCount()
 		{
-			return baseColorSpace.z0sa();
+			return baseColorSpace.GetComponentCount();
 		}
 
-		protected internal override z0ZzZzcjh z0ga(z0ZzZzcjh color)
+		protected internal override ColorValue ConvertColor(ColorValue color)
 		{
-			return baseColorSpace.z0ga(color);
+			return baseColorSpace.ConvertColor(color);
 		}
 
-		internal z0ZzZzhhh(z0ZzZzxjh baseSpace)
+		internal z0ZzZzhhh(ColorSpace baseSpace)
 		{
 			baseColorSpace = baseSpace;
 		}
 
-		protected internal override object z0aa(z0ZzZzmeh writer)
+		protected internal override object CreateNameObject(ObjectReferenceTable writer)
 		{
-			z0ZzZzkhh obj = baseColorSpace as z0ZzZzkhh;
-			// When the base is the default z0ZzZzkhh, only the name is written instead of the
+			DeviceColorSpace obj = baseColorSpace as DeviceColorSpace;
+			// When the base is the default DeviceColorSpace, only the name is written instead of the
 			// two-element array. The parameterless constructor uses that same base.
-			return (obj != null && obj.z0zfk() == z0ZzZzlhh.z0ldk) ? new z0ZzZzofh(z0ZzZznxg.z0vsk) : base.z0aa(writer);
+			return (obj != null && obj.GetKind() == z0ZzZzlhh.z0ldk) ? new PdfName(z0ZzZznxg.z0vsk) : base.CreateNameObject(writer);
 		}
 
-		protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh writer)
+		protected internal override object Serialize(ObjectReferenceTable writer)
 		{
-			z0ZzZzofh child = new z0ZzZzofh(z0ZzZznxg.z0vsk);
+			PdfName child = new PdfName(z0ZzZznxg.z0vsk);
 			return new object[2]
 			{
 				child,
-				baseColorSpace.z0aa(writer)
+				baseColorSpace.CreateNameObject(writer)
 			};
 		}
 
 		internal z0ZzZzhhh()
-			: this(new z0ZzZzkhh(z0ZzZzlhh.z0ldk))
+			: this(new DeviceColorSpace(z0ZzZzlhh.z0ldk))
 		{
 		}
 	}
@@ -125,11 +125,11 @@ namespace zzz
 	{
 		private sealed class ContentStreamWriter
 		{
-			public z0ZzZzmeh Context;
+			public ObjectReferenceTable Context;
 
-			internal object WriteStream(z0ZzZzaqh stream)
+			internal object WriteStream(FlateStreamEncoder stream)
 			{
-				return Context.z0hdk((z0ZzZzjrh)stream.z0zfk(new z0ZzZzueh(Context)));
+				return Context.Add((PdfBinaryObject)stream.Create(new PdfDictionary(Context)));
 			}
 
 			public ContentStreamWriter()
@@ -145,7 +145,7 @@ namespace zzz
 
 		private z0ZzZzrfh trimBox;
 
-		private IList<z0ZzZzaqh> contentStreams;
+		private IList<FlateStreamEncoder> contentStreams;
 
 		private z0ZzZzrfh artBox;
 
@@ -204,21 +204,21 @@ namespace zzz
 			return trimBox ?? base.z0kdk();
 		}
 
-		private z0ZzZzmwh<z0ZzZzaqh> CreateContentsArray(z0ZzZzmeh writer)
+		private ProjectedSequence<FlateStreamEncoder> CreateContentsArray(ObjectReferenceTable writer)
 		{
 			ContentStreamWriter streamWriter = new ContentStreamWriter();
 			streamWriter.Context = writer;
-			return new z0ZzZzmwh<z0ZzZzaqh>(contentStreams, streamWriter.WriteStream);
+			return new ProjectedSequence<FlateStreamEncoder>(contentStreams, streamWriter.WriteStream);
 		}
 
-		protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh writer)
+		protected internal override object Serialize(ObjectReferenceTable writer)
 		{
 			PrepareContentStreams();
-			object result = base.z0rg_caldavel20250110151206(writer);
-			z0ZzZzueh dictionary = result as z0ZzZzueh;
+			object result = base.Serialize(writer);
+			PdfDictionary dictionary = result as PdfDictionary;
 			if (dictionary != null)
 			{
-				dictionary.Add(z0ZzZzelf.z0uak, (object)new z0ZzZzofh(z0ZzZzckf.z0vsk));
+				dictionary.Add(z0ZzZzelf.z0uak, (object)new PdfName(z0ZzZzckf.z0vsk));
 				z0ZzZzrfh defaultBox = base.z0kdk();
 				dictionary.z0jdk(z0ZzZzwkf.z0isk, z0zfk(), defaultBox);
 				dictionary.z0jdk(z0ZzZzvhf.z0jsk, z0kdk(), defaultBox);
@@ -235,7 +235,7 @@ namespace zzz
 					}
 					else if (count == 1)
 					{
-						dictionary.z0jdk(z0ZzZztjf.z0gdk, contentStreams[0].z0zfk(new z0ZzZzueh(writer)));
+						dictionary.z0jdk(z0ZzZztjf.z0gdk, contentStreams[0].z0zfk(new PdfDictionary(writer)));
 					}
 				}
 				else
@@ -256,7 +256,7 @@ namespace zzz
 			InsertContentStream(data, 0);
 		}
 
-		internal override void z0ja(z0ZzZzmeh writer)
+		internal override void z0ja(ObjectReferenceTable writer)
 		{
 			base.z0ja(writer);
 			// This must run at most once, because contentStreams is set to null at the end and a
@@ -266,13 +266,13 @@ namespace zzz
 			{
 				// For more than one stream, an object number is reserved and the array is written
 				// as its own object so that the page can refer to it.
-				int objectNumber = writer.z0gdk();
-				writer.z0hdk((z0ZzZzywh)new z0ZzZzxeh(objectNumber, 0, (object)CreateContentsArray(writer)), false);
+				int objectNumber = writer.NextId();
+				writer.SetEntry((z0ZzZzywh)new ValueEntry(objectNumber, 0, (object)CreateContentsArray(writer)), false);
 				contentsReference = new z0ZzZzzeh(objectNumber);
 			}
 			else if (count == 1)
 			{
-				contentsReference = writer.z0hdk((z0ZzZzjrh)contentStreams[0].z0zfk(new z0ZzZzueh(writer)));
+				contentsReference = writer.Add((PdfBinaryObject)contentStreams[0].Create(new PdfDictionary(writer)));
 			}
 			// With the streams dropped, serialization takes the else branch and writes
 			// contentsReference. With zero streams, contentsReference stays unset.
@@ -287,7 +287,7 @@ namespace zzz
 
 		private void InsertContentStream(byte[] data, int index)
 		{
-			contentStreams.Insert(index, new z0ZzZzaqh(data));
+			contentStreams.Insert(index, new FlateStreamEncoder(data));
 		}
 
 		private void PrepareContentStreams()
@@ -301,7 +301,7 @@ namespace zzz
 			bleedBox = box;
 		}
 	}
-	internal abstract class z0ZzZzifh : z0ZzZzceh
+	internal abstract class z0ZzZzifh : ResourceObject
 	{
 		private readonly z0ZzZzneh document;
 
@@ -313,7 +313,7 @@ namespace zzz
 
 		private z0ZzZzrfh mediaBox;
 
-		private z0ZzZzieh resources;
+		private PdfResources resources;
 
 		private z0ZzZzrfh cropBox;
 
@@ -380,14 +380,14 @@ namespace zzz
 			}
 		}
 
-		protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh writer)
+		protected internal override object Serialize(ObjectReferenceTable writer)
 		{
-			z0ZzZzueh dictionary = new z0ZzZzueh(writer);
+			PdfDictionary dictionary = new PdfDictionary(writer);
 			if (parentNode != null)
 			{
 				// The parent's media box, crop box and rotation are passed with each entry so that
 				// values matching the parent can rely on page-tree inheritance.
-				z0ZzZzkrh parent = writer.z0fdk().z0hdk().z0zfk(writer, false);
+				z0ZzZzkrh parent = writer.Counter.z0hdk().z0zfk(writer, false);
 				dictionary.Add(z0ZzZzohf.z0gdk, (object)new z0ZzZzzeh(((z0ZzZzywh)parent).z0ldk()));
 				dictionary.z0jdk(z0ZzZzvgf.z0fqk, mediaBox, parent.mediaBox);
 				dictionary.z0jdk(z0ZzZzyhf.z0osk, z0kdk(), parent.z0kdk());
@@ -401,7 +401,7 @@ namespace zzz
 			}
 			if (resourcesReference == null)
 			{
-				dictionary.z0jdk(z0ZzZzakf.z0lqk, (z0ZzZzceh)resources);
+				dictionary.z0jdk(z0ZzZzakf.z0lqk, (ResourceObject)resources);
 			}
 			else
 			{
@@ -416,12 +416,12 @@ namespace zzz
 			return rotation;
 		}
 
-		internal virtual void z0ja(z0ZzZzmeh writer)
+		internal virtual void z0ja(ObjectReferenceTable writer)
 		{
 			// Resources are written once and kept only as a reference. After this, a new
 			// dictionary returned by z0jdk is not serialized, because the reference is used
 			// instead.
-			resourcesReference = writer.z0fdk((z0ZzZzceh)resources);
+			resourcesReference = writer.AddReference((ResourceObject)resources);
 			resources = null;
 		}
 
@@ -431,11 +431,11 @@ namespace zzz
 		}
 
 		[SpecialName]
-		internal z0ZzZzieh z0jdk()
+		internal PdfResources z0jdk()
 		{
 			if (resources == null)
 			{
-				resources = new z0ZzZzieh(document, false);
+				resources = new PdfResources(document, false);
 			}
 			return resources;
 		}
@@ -449,7 +449,7 @@ namespace zzz
 			// Either failure throws ArgumentOutOfRangeException.
 			z0kdk(angle);
 			z0zfk(crop, z0ZzZzqzg.z0mdk);
-			resources = new z0ZzZzieh(owner, true);
+			resources = new PdfResources(owner, true);
 		}
 
 		[SpecialName]
@@ -572,7 +572,7 @@ namespace zzz
 			{
 				source = new z0ZzZzhdh(this, source);
 			}
-			return new z0ZzZzudh((z0ZzZzgsh)new z0ZzZzxfh(source, z0ZzZzqsh.z0zfk(image, index)));
+			return new z0ZzZzudh((z0ZzZzgsh)new BlockDecoder(source, z0ZzZzqsh.z0zfk(image, index)));
 		}
 
 		[SpecialName]
@@ -632,9 +632,9 @@ namespace zzz
 			columns = 1;
 		}
 
-		protected internal override z0ZzZzueh z0xs(z0ZzZzmeh writer)
+		protected internal override PdfDictionary z0xs(ObjectReferenceTable writer)
 		{
-			z0ZzZzueh dictionary = new z0ZzZzueh(writer);
+			PdfDictionary dictionary = new PdfDictionary(writer);
 			dictionary.z0jdk(z0ZzZzclf.z0bak, (object)(int)predictor, (object)1);
 			dictionary.z0jdk(z0ZzZzajf.z0wsk, (object)colors, (object)1);
 			dictionary.z0jdk(z0ZzZzvjf.z0nsk, (object)bitsPerComponent, (object)8);
@@ -670,7 +670,7 @@ namespace zzz
 			return new z0ZzZzudh(z0ZzZzssh.z0zfk(z0cs(data), image, index));
 		}
 
-		protected internal virtual z0ZzZzueh z0xs(z0ZzZzmeh writer)
+		protected internal virtual PdfDictionary z0xs(ObjectReferenceTable writer)
 		{
 			return null;
 		}
@@ -702,13 +702,13 @@ namespace zzz
 			return array;
 		}
 
-		protected internal override z0ZzZzueh z0xs(z0ZzZzmeh writer)
+		protected internal override PdfDictionary z0xs(ObjectReferenceTable writer)
 		{
 			if (!writesParameters)
 			{
 				return null;
 			}
-			z0ZzZzueh dictionary = new z0ZzZzueh(writer);
+			PdfDictionary dictionary = new PdfDictionary(writer);
 			dictionary.Add(z0ZzZzrgf.z0osk, (object)1);
 			return dictionary;
 		}

@@ -7,7 +7,7 @@ namespace zzz
     /// <summary>
     /// Resource tables, with lookups falling back to the parent resources
     /// </summary>
-    internal partial class PdfResources : z0ZzZzceh
+    internal partial class PdfResources : ResourceObject
     {
         private readonly z0ZzZzneh owner;
         /// <summary>
@@ -20,28 +20,28 @@ namespace zzz
 
         private readonly z0ZzZzxah graphicsStates;
         private readonly z0ZzZzxah patterns;
-        internal z0ZzZzofh GetFontName(z0ZzZzffh font)
+        internal PdfName GetFontName(z0ZzZzffh font)
         {
             return this.GetResourceName<z0ZzZzffh>(font, this.fonts, z0ZzZzjgf.z0tak);
         }
 
         private readonly z0ZzZzxah xObjects;
         private readonly bool includeParentResources;
-        internal z0ZzZzxjh GetColorSpace(string name)
+        internal ColorSpace GetColorSpace(string name)
         {
-            z0ZzZzxjh result = this.FindResource<z0ZzZzxjh>(name,
+            ColorSpace result = this.FindResource<ColorSpace>(name,
                 delegate ( PdfResources resources ) { return resources.colorSpaces ; },
                 z0ZzZzdzg.z0ask ,
-                delegate(z0ZzZzmeh writer, object source)
+                delegate(ObjectReferenceTable writer, object source)
                 {
                     // A null source gives null, so the fallback above can apply.
-                    return source == null ? null : z0ZzZzxjh.z0zfk(writer , source);
+                    return source == null ? null : ColorSpace.Create(writer , source);
                 }
                 );
             // A name that no level holds still yields a color space built from the name itself.
             if (result == null)
             {
-                result = z0ZzZzxjh.z0zfk(name);
+                result = ColorSpace.FromName(name);
             }
             return result;
         }
@@ -60,7 +60,7 @@ namespace zzz
             z0ZzZzzgh result = this.FindResource<z0ZzZzzgh>(name,
                 delegate(PdfResources resources) { return resources.shadings; },
                 z0ZzZzpkf.z0zsk,
-                delegate(z0ZzZzmeh writer, object source)
+                delegate(ObjectReferenceTable writer, object source)
                 {
                     // If the table calls this factory, the lookup throws NotSupportedException
                     // instead of returning null.
@@ -75,7 +75,7 @@ namespace zzz
             z0ZzZzffh result = this.FindResource<z0ZzZzffh>(name,
                 delegate ( PdfResources resources ) { return resources.fonts ; },
                 z0ZzZzjgf.z0tak,
-                delegate(z0ZzZzmeh writer, object source)
+                delegate(ObjectReferenceTable writer, object source)
                 {
                     // If the table calls this factory, the lookup throws NotSupportedException
                     // instead of returning null.
@@ -90,13 +90,13 @@ namespace zzz
         /// <summary>
         /// Patterns are created with these resources passed as their context.
         /// </summary>
-        private z0ZzZzvhh CreatePattern(z0ZzZzmeh writer, object source)
+        private z0ZzZzvhh CreatePattern(ObjectReferenceTable writer, object source)
         {
-            return writer.z0hdk(source, this, null);
+            return writer.ConvertReference(source, this, null);
         }
-        internal string RegisterColorSpace(z0ZzZzxjh colorSpace)
+        internal string RegisterColorSpace(ColorSpace colorSpace)
         {
-            return this.colorSpaces.z0jdk<z0ZzZzxjh>(colorSpace, false);
+            return this.colorSpaces.z0jdk<ColorSpace>(colorSpace, false);
         }
 
         private readonly z0ZzZzxah colorSpaces;
@@ -107,7 +107,7 @@ namespace zzz
             return this.FindResource<z0ZzZzyhh >(name,
                 delegate(PdfResources resources) { return resources.graphicsStates; },
                 z0ZzZznxg.z0vsk,
-                delegate(z0ZzZzmeh writer, object source)
+                delegate(ObjectReferenceTable writer, object source)
                 {
                     return z0ZzZzyhh.z0zfk(source);
                 }
@@ -118,7 +118,7 @@ namespace zzz
         /// This level's table is added first, then the parent's, but only when
         /// includeParentResources is set.
         /// </summary>
-        private void CollectResources<T>( PdfDictionary target , RenraNia.DCFunc<PdfResources, z0ZzZzxah > selector , RenraNia.DCFunc<string, T > factory ) where T : z0ZzZzceh
+        private void CollectResources<T>( PdfDictionary target , RenraNia.DCFunc<PdfResources, z0ZzZzxah > selector , RenraNia.DCFunc<string, T > factory ) where T : ResourceObject
         {
             z0ZzZzxah table = selector( this ) ;
             if (table != null)
@@ -176,9 +176,9 @@ namespace zzz
             return this.FindResource<z0ZzZznhh>(name,
                 delegate ( PdfResources resources ) { return resources.xObjects ; },
                 z0ZzZzdhf.z0lsk,
-                delegate(z0ZzZzmeh writer, object source)
+                delegate(ObjectReferenceTable writer, object source)
                 {
-                    return writer.z0hdk(source);
+                    return writer.ConvertReference(source);
                 }
             );
         }
@@ -195,8 +195,8 @@ namespace zzz
         {
             this.fonts.z0kdk<z0ZzZzffh >(z0ZzZzjgf.z0tak, 
                 new RenraNia.DCFunc<string, z0ZzZzffh >(this.GetFont ));
-            this.colorSpaces.z0kdk<z0ZzZzxjh>(z0ZzZzdzg.z0ask, 
-                new RenraNia.DCFunc<string, z0ZzZzxjh>(this.GetColorSpace));
+            this.colorSpaces.z0kdk<ColorSpace>(z0ZzZzdzg.z0ask, 
+                new RenraNia.DCFunc<string, ColorSpace>(this.GetColorSpace));
             this.graphicsStates.z0kdk<z0ZzZzyhh>(z0ZzZznxg.z0vsk, 
                 new RenraNia.DCFunc<string, z0ZzZzyhh>(this.GetGraphicsState ));
             this.xObjects.z0kdk<z0ZzZznhh>(z0ZzZzdhf.z0lsk , 
@@ -215,7 +215,7 @@ namespace zzz
         /// Searches this level, then the parents. A result found higher up is also stored here
         /// under the same name, so later lookups end at this level.
         /// </summary>
-        private T FindResource<T>( string name , RenraNia.DCFunc<PdfResources , z0ZzZzxah > selector , string category , RenraNia.DCFunc < z0ZzZzmeh , object , T > factory ) where T : z0ZzZzceh 
+        private T FindResource<T>( string name , RenraNia.DCFunc<PdfResources , z0ZzZzxah > selector , string category , RenraNia.DCFunc < ObjectReferenceTable , object , T > factory ) where T : ResourceObject 
         {
             z0ZzZzxah table = selector( this ) ;
             T result = table.z0ldk<T>(name, factory);
@@ -246,7 +246,7 @@ namespace zzz
         /// <summary>
         /// A null item has no name and gives null.
         /// </summary>
-        private z0ZzZzofh GetResourceName<T>(T item, z0ZzZzxah table, string category) where T : z0ZzZzceh
+        private PdfName GetResourceName<T>(T item, z0ZzZzxah table, string category) where T : ResourceObject
         {
             if (item == null)
             {
@@ -266,13 +266,13 @@ namespace zzz
                 string alias;
                 if (aliases.TryGetValue(name, out alias) && !string.IsNullOrEmpty(alias))
                 {
-                    return new z0ZzZzofh(alias);
+                    return new PdfName(alias);
                 }
             }
-            return new z0ZzZzofh(name);
+            return new PdfName(name);
         }
 
-        private PdfDictionary CreateResourceDictionary<T>( z0ZzZzmeh writer , RenraNia.DCFunc<PdfResources , z0ZzZzxah > selector , RenraNia.DCFunc<string, T > factory ) where T : z0ZzZzceh
+        private PdfDictionary CreateResourceDictionary<T>( ObjectReferenceTable writer , RenraNia.DCFunc<PdfResources , z0ZzZzxah > selector , RenraNia.DCFunc<string, T > factory ) where T : ResourceObject
         {
             PdfDictionary result = new PdfDictionary(writer);
             this.CollectResources<T>(result, selector, factory);
@@ -285,13 +285,13 @@ namespace zzz
             return this.FindResource<z0ZzZzvhh>(name,
                 delegate ( PdfResources resources ) { return resources.patterns ; },
                 z0ZzZztkf.z0pdk,
-                new RenraNia.DCFunc<z0ZzZzmeh, object, z0ZzZzvhh>(this.CreatePattern));
+                new RenraNia.DCFunc<ObjectReferenceTable, object, z0ZzZzvhh>(this.CreatePattern));
         }
 
         /// <summary>
         /// Each category gets an entry only when it or an included parent holds something.
         /// </summary>
-        protected internal override object z0rg_jiejie20250110151206(z0ZzZzmeh writer)
+        protected internal override object Serialize(ObjectReferenceTable writer)
         {
             this.RegisterFactories();
             PdfDictionary result = new PdfDictionary(writer);
@@ -299,9 +299,9 @@ namespace zzz
                 this.CreateResourceDictionary<z0ZzZzffh>(writer, delegate ( PdfResources resources ) { return resources.fonts ;} ,
                 new RenraNia.DCFunc<string,z0ZzZzffh >( this.GetFont ))  , null );
 
-            result.SetIfChanged(z0ZzZzdzg.z0ask , this.CreateResourceDictionary<z0ZzZzxjh>(writer,
+            result.SetIfChanged(z0ZzZzdzg.z0ask , this.CreateResourceDictionary<ColorSpace>(writer,
                 delegate ( PdfResources resources ) { return resources.colorSpaces ;} ,
-                new RenraNia.DCFunc<string,z0ZzZzxjh >( this.GetColorSpace ))  , null );
+                new RenraNia.DCFunc<string,ColorSpace >( this.GetColorSpace ))  , null );
             result.SetIfChanged(z0ZzZznxg.z0vsk , this.CreateResourceDictionary<z0ZzZzyhh>(writer ,
                 delegate ( PdfResources resources ){ return resources.graphicsStates ;} ,
                 new RenraNia.DCFunc<string,z0ZzZzyhh >( this.GetGraphicsState ))  , null );
@@ -324,13 +324,13 @@ namespace zzz
             // Added after the empty check, so this array alone never makes the dictionary count as
             // non-empty.
             result.Add(z0ZzZzzhf.z0ksk,
-                new z0ZzZzrwh(new object[]
+                new ObjectSequence(new object[]
 				{
-					new z0ZzZzofh(z0ZzZzzjf.z0ydk),
-					new z0ZzZzofh(z0ZzZzthf.z0zsk),
-					new z0ZzZzofh(z0ZzZzgff.z0cdk),
-					new z0ZzZzofh(z0ZzZzvxg.z0jdk),
-					new z0ZzZzofh(z0ZzZzthf.z0rsk)
+					new PdfName(z0ZzZzzjf.z0ydk),
+					new PdfName(z0ZzZzthf.z0zsk),
+					new PdfName(z0ZzZzgff.z0cdk),
+					new PdfName(z0ZzZzvxg.z0jdk),
+					new PdfName(z0ZzZzthf.z0rsk)
 				}));
             return result;
         }

@@ -101,7 +101,7 @@ namespace zzz
         /// </summary>
         public void z0mg(z0ZzZzgqh writer, int option)
         {
-            writer.z0kdk_caldavel20250110151206();
+            writer.z0kdk_jiejie20250110151206();
             System.Collections.Generic.IEnumerator<T> enumerator = items.GetEnumerator();
             try
             {
@@ -199,46 +199,7 @@ namespace zzz
         {
         }
     }
-    /// <summary>
-    /// The number can be reassigned after construction, while the generation is fixed.
-    /// </summary>
-    internal abstract class NumberedObject
-    {
-        private int number;
-        private readonly int generation;
-        protected NumberedObject(int number, int generation)
-        {
-            this.number = number;
-            this.generation = generation;
-        }
-        protected internal int Generation
-        {
-            get
-            {
-                return generation;
-            }
-        }
-        internal void AssignNumber(int value)
-        {
-            number = value;
-        }
-        internal int GetNumber()
-        {
-            return number;
-        }
-        internal int Number
-        {
-            get
-            {
-                return number;
-            }
-            set
-            {
-                number = value;
-            }
-        }
-    }
-    internal class ElementList<T> : z0ZzZzceh, System.Collections.Generic.IList<T>, System.Collections.Generic.ICollection<T>, System.Collections.Generic.IEnumerable<T>, System.Collections.IEnumerable where T : z0ZzZzceh
+    internal class ElementList<T> : ResourceObject, System.Collections.Generic.IList<T>, System.Collections.Generic.ICollection<T>, System.Collections.Generic.IEnumerable<T>, System.Collections.IEnumerable where T : ResourceObject
     {
         private readonly System.Collections.Generic.List<T> items;
         public int Count
@@ -298,7 +259,7 @@ namespace zzz
         {
             items.Clear();
         }
-        internal ElementList(z0ZzZzmeh context)
+        internal ElementList(ObjectReferenceTable context)
         {
             items = new System.Collections.Generic.List<T>();
         }
@@ -306,7 +267,7 @@ namespace zzz
         /// Each call builds a fresh sequence from the current items; elements added afterwards need
         /// a new call.
         /// </summary>
-        protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh context)
+        protected internal override object Serialize(ObjectReferenceTable context)
         {
             return new ElementSequence(items, context);
         }
@@ -319,7 +280,7 @@ namespace zzz
             items.Insert(index, item);
         }
     }
-    internal abstract class LazyList<T> : System.Collections.Generic.IList<T>, System.Collections.Generic.ICollection<T>, System.Collections.Generic.IEnumerable<T>, System.Collections.IEnumerable where T : z0ZzZzceh
+    internal abstract class LazyList<T> : System.Collections.Generic.IList<T>, System.Collections.Generic.ICollection<T>, System.Collections.Generic.IEnumerable<T>, System.Collections.IEnumerable where T : ResourceObject
     {
         private int pending;
         private System.Collections.Generic.IEnumerator<object> source;
@@ -506,7 +467,7 @@ namespace zzz
         {
             RemoveAtPosition(index + 1);
         }
-        internal z0ZzZzkrh CreateObject(z0ZzZzmeh context, bool includeChildren)
+        internal z0ZzZzkrh CreateObject(ObjectReferenceTable context, bool includeChildren)
         {
             System.Collections.Generic.IEnumerable<z0ZzZzghh> children;
             // Without children the new object gets an empty array; otherwise it shares this live
@@ -520,7 +481,7 @@ namespace zzz
                 children = items;
             }
             z0ZzZzkrh result = new z0ZzZzkrh(owner, null, null, 0, children);
-            ((NumberedObject)result).AssignNumber(GetObjectNumber(context));
+            ((z0ZzZzywh)result).z0zfk(GetObjectNumber(context));
             return result;
         }
         public int Count
@@ -589,7 +550,7 @@ namespace zzz
             }
             return child;
         }
-        private int GetObjectNumber(z0ZzZzmeh context)
+        private int GetObjectNumber(ObjectReferenceTable context)
         {
             // The number is taken from the context once and cached; -1 means none yet, and later
             // calls reuse it without moving the counter.
@@ -597,8 +558,8 @@ namespace zzz
             {
                 // The context counter is read, raised by one and stored back, so the next object
                 // numbered through this context gets a higher value.
-                int number = context.z0sdk() + 1;
-                context.z0hdk(number);
+                int number = context.CurrentId() + 1;
+                context.LastId = number;
                 objectNumber = number;
             }
             return objectNumber;
@@ -673,12 +634,12 @@ namespace zzz
             return result;
         }
     }
-    internal class ElementSequence : ProjectedSequence<z0ZzZzceh>
+    internal class ElementSequence : ProjectedSequence<ResourceObject>
     {
         /// <summary>
         /// Every element is mapped through context.z0fdk at construction time.
         /// </summary>
-        internal ElementSequence(System.Collections.Generic.IEnumerable<z0ZzZzceh> elements, z0ZzZzmeh context) : base(elements, element => context.z0fdk(element))
+        internal ElementSequence(System.Collections.Generic.IEnumerable<ResourceObject> elements, ObjectReferenceTable context) : base(elements, element => context.AddReference(element))
         {
         }
     }

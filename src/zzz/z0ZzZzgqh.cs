@@ -37,16 +37,13 @@ using RenraNia.Writer.DCSPD;
 using RenraNia.Writer.think18_0;
 using RenraNia.Writer.WordprocessingWriter.Uitl.Virtual;
 using RenraNia.Writer.Controls.Designer;
-using zyyy;
 using zzz;
 using RenraNia.Writer.WordprocessingML;
 using RenraNia.Writer.Security;
 using RenraNia.Writer.Metas;
 using RenraNia.Writer.Script;
 using RenraNia.Writer.Dom.VersionInfos;
-using HWPFLib.HWPFUtil;
 using RenraNia.Writer.WordprocessingMLBaseVisitors;
-using zevv;
 using RenraNia.Writer.Dom.Processing;
 using RenraNia.WebServer.AST;
 using RenraNia.Writer.EMailConverter;
@@ -166,7 +163,7 @@ namespace zzz
         /// Length of the output after the start offset.
         /// </summary>
         internal Int32 z0fdk( ) =>  this.output.z0ddk( ) - this.startOffset;
-        internal z0ZzZziwh z0zfk( z0ZzZzxeh item )
+        internal z0ZzZziwh z0zfk( ValueEntry item )
         {
             z0ZzZziwh reference = null;
             if( item != null )
@@ -183,7 +180,7 @@ namespace zzz
                     throw new NotSupportedException( );
                 }
                 reference = new z0ZzZzlrh( number , 0 , offset );
-                this.z0zfk( item.z0zfk( ) , number );
+                this.z0zfk( item.Value , number );
                 this.z0zfk( z0ZzZzajf.z0wdk );
             }
             // A null item writes nothing and returns null.
@@ -303,7 +300,7 @@ namespace zzz
             var items = value as IEnumerable;
             if( items != null )
             {
-                new z0ZzZzrwh( items ).z0mg( this , id );
+                new ObjectSequence( items ).z0mg( this , id );
                 return;
             }
             if( value is DateTimeOffset )
