@@ -868,7 +868,7 @@ namespace zzz
         private z0ZzZzagh CreateFunction(z0ZzZzneh p0)
         {
             z0ZzZzagh function;
-            z0ZzZzuwh<z0ZzZzagh> segments = this.CreateSegmentFunctions(p0);
+            ElementList<z0ZzZzagh> segments = this.CreateSegmentFunctions(p0);
             if (segments.Count == 1)
             {
                 // A single segment is used as it is, with no wrapping and no bounds.
@@ -900,13 +900,13 @@ namespace zzz
             double num = p1.z0jdk() + p1.z0ldk() / 2.0;
             z0ZzZzqfh p2 = new z0ZzZzqfh(p1.z0zfk(), num);
             z0ZzZzqfh p3 = new z0ZzZzqfh(p1.z0ddk(), num);
-            return new z0ZzZzphh(p2, p3, new z0ZzZzuwh<z0ZzZzagh>(p0.z0zfk())
+            return new z0ZzZzphh(p2, p3, new ElementList<z0ZzZzagh>(p0.z0zfk())
             {
                 function
             });
         }
 
-        protected abstract z0ZzZzuwh<z0ZzZzagh> CreateSegmentFunctions(z0ZzZzneh p0);
+        protected abstract ElementList<z0ZzZzagh> CreateSegmentFunctions(z0ZzZzneh p0);
 
         protected abstract z0ZzZzgfh[] GetRanges();
 

@@ -220,9 +220,9 @@ namespace zzz
 			{
 				dictionary.Add(z0ZzZzelf.z0uak, (object)new PdfName(z0ZzZzckf.z0vsk));
 				z0ZzZzrfh defaultBox = base.z0kdk();
-				dictionary.z0jdk(z0ZzZzwkf.z0isk, z0zfk(), defaultBox);
-				dictionary.z0jdk(z0ZzZzvhf.z0jsk, z0kdk(), defaultBox);
-				dictionary.z0jdk(z0ZzZzfjf.z0tsk, z0ldk(), defaultBox);
+				dictionary.SetEntry(z0ZzZzwkf.z0isk, z0zfk(), defaultBox);
+				dictionary.SetEntry(z0ZzZzvhf.z0jsk, z0kdk(), defaultBox);
+				dictionary.SetEntry(z0ZzZzfjf.z0tsk, z0ldk(), defaultBox);
 				// When contentStreams is still present, a single stream is written directly
 				// instead of being wrapped in an array, and an empty list writes no contents
 				// entry.
@@ -235,15 +235,15 @@ namespace zzz
 					}
 					else if (count == 1)
 					{
-						dictionary.z0jdk(z0ZzZztjf.z0gdk, contentStreams[0].z0zfk(new PdfDictionary(writer)));
+						dictionary.SetReference(z0ZzZztjf.z0gdk, contentStreams[0].Create(new PdfDictionary(writer)));
 					}
 				}
 				else
 				{
 					dictionary.Add(z0ZzZztjf.z0gdk, (object)contentsReference);
 				}
-				dictionary.z0jdk(z0ZzZznjf.z0eak, (object)duration, (object)(-1.0));
-				dictionary.z0jdk(z0ZzZztff.z0rsk, (object)userUnit, (object)1.0);
+				dictionary.SetIfChanged(z0ZzZznjf.z0eak, (object)duration, (object)(-1.0));
+				dictionary.SetIfChanged(z0ZzZztff.z0rsk, (object)userUnit, (object)1.0);
 			}
 			return result;
 		}
@@ -389,19 +389,19 @@ namespace zzz
 				// values matching the parent can rely on page-tree inheritance.
 				z0ZzZzkrh parent = writer.Counter.z0hdk().z0zfk(writer, false);
 				dictionary.Add(z0ZzZzohf.z0gdk, (object)new z0ZzZzzeh(((z0ZzZzywh)parent).z0ldk()));
-				dictionary.z0jdk(z0ZzZzvgf.z0fqk, mediaBox, parent.mediaBox);
-				dictionary.z0jdk(z0ZzZzyhf.z0osk, z0kdk(), parent.z0kdk());
-				dictionary.z0jdk(z0ZzZzeff.z0rak, (object)rotation, (object)((z0ZzZzifh)parent).z0ldk());
+				dictionary.SetEntry(z0ZzZzvgf.z0fqk, mediaBox, parent.mediaBox);
+				dictionary.SetEntry(z0ZzZzyhf.z0osk, z0kdk(), parent.z0kdk());
+				dictionary.SetIfChanged(z0ZzZzeff.z0rak, (object)rotation, (object)((z0ZzZzifh)parent).z0ldk());
 			}
 			else
 			{
-				dictionary.z0jdk(z0ZzZzvgf.z0fqk, mediaBox);
-				dictionary.z0jdk(z0ZzZzyhf.z0osk, cropBox, mediaBox);
-				dictionary.z0jdk(z0ZzZzeff.z0rak, (object)rotation, (object)0);
+				dictionary.SetEntry(z0ZzZzvgf.z0fqk, mediaBox);
+				dictionary.SetEntry(z0ZzZzyhf.z0osk, cropBox, mediaBox);
+				dictionary.SetIfChanged(z0ZzZzeff.z0rak, (object)rotation, (object)0);
 			}
 			if (resourcesReference == null)
 			{
-				dictionary.z0jdk(z0ZzZzakf.z0lqk, (ResourceObject)resources);
+				dictionary.SetObject(z0ZzZzakf.z0lqk, (ResourceObject)resources);
 			}
 			else
 			{
@@ -635,10 +635,10 @@ namespace zzz
 		protected internal override PdfDictionary z0xs(ObjectReferenceTable writer)
 		{
 			PdfDictionary dictionary = new PdfDictionary(writer);
-			dictionary.z0jdk(z0ZzZzclf.z0bak, (object)(int)predictor, (object)1);
-			dictionary.z0jdk(z0ZzZzajf.z0wsk, (object)colors, (object)1);
-			dictionary.z0jdk(z0ZzZzvjf.z0nsk, (object)bitsPerComponent, (object)8);
-			dictionary.z0jdk(z0ZzZznlf.z0bak, (object)columns, (object)1);
+			dictionary.SetIfChanged(z0ZzZzclf.z0bak, (object)(int)predictor, (object)1);
+			dictionary.SetIfChanged(z0ZzZzajf.z0wsk, (object)colors, (object)1);
+			dictionary.SetIfChanged(z0ZzZzvjf.z0nsk, (object)bitsPerComponent, (object)8);
+			dictionary.SetIfChanged(z0ZzZznlf.z0bak, (object)columns, (object)1);
 			// When no entry was added, null is returned so that no parameters dictionary is
 			// written.
 			return (dictionary.Count == 0) ? null : dictionary;

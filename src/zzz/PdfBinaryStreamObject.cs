@@ -25,7 +25,7 @@ internal class PdfBinaryStreamObject : z0ZzZzjfh
 
 	protected internal override void z0bd(PdfDictionary dictionary)
 	{
-		ObjectReferenceTable writer = dictionary.z0jdk();
+		ObjectReferenceTable writer = dictionary.Writer;
 		// Preset data takes priority. Alternate data is used only when data is null, written as
 		// its own stream with one entry. Otherwise data is written as it is.
 		if (presetData != null)

@@ -15,8 +15,8 @@ internal class PdfSimpleEntryObject : ResourceObject
 	protected internal override object Serialize(ObjectReferenceTable writer)
 	{
 		PdfDictionary dictionary = new PdfDictionary(writer);
-		dictionary.z0jdk(z0ZzZzekf.z0ldk, firstText);
-		dictionary.z0jdk(z0ZzZzskf.z0mak, secondText);
+		dictionary.Set(z0ZzZzekf.z0ldk, firstText);
+		dictionary.Set(z0ZzZzskf.z0mak, secondText);
 		dictionary.Add(z0ZzZzbkf.z0wsk, number);
 		return dictionary;
 	}

@@ -8,14 +8,14 @@ internal class PdfStitchingFunction : PdfBoundedFunction
 
 	private readonly IList<z0ZzZzgfh> encodes;
 
-	private readonly z0ZzZzuwh<PdfBoundedFunction> functions;
+	private readonly ElementList<PdfBoundedFunction> functions;
 
 	protected override int FunctionType()
 	{
 		return 3;
 	}
 
-	internal PdfStitchingFunction(IList<double> bounds, IList<z0ZzZzgfh> encodes, z0ZzZzuwh<PdfBoundedFunction> functions, IList<z0ZzZzgfh> domainIntervals, IList<z0ZzZzgfh> rangeIntervals)
+	internal PdfStitchingFunction(IList<double> bounds, IList<z0ZzZzgfh> encodes, ElementList<PdfBoundedFunction> functions, IList<z0ZzZzgfh> domainIntervals, IList<z0ZzZzgfh> rangeIntervals)
 		: base(domainIntervals, rangeIntervals)
 	{
 		this.bounds = bounds;
@@ -71,8 +71,8 @@ internal class PdfStitchingFunction : PdfBoundedFunction
 	protected override PdfDictionary CreateDictionary(ObjectReferenceTable writer)
 	{
 		PdfDictionary dictionary = base.CreateDictionary(writer);
-		dictionary.z0jdk(z0ZzZznkf.z0msk, functions);
-		dictionary.z0kdk(z0ZzZzozg.z0qdk, bounds);
+		dictionary.SetObject(z0ZzZznkf.z0msk, functions);
+		dictionary.SetNumbers(z0ZzZzozg.z0qdk, bounds);
 		dictionary.Add(z0ZzZzwhf.z0kak, z0ZzZzgfh.z0zfk(encodes));
 		return dictionary;
 	}

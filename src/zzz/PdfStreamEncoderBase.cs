@@ -14,7 +14,7 @@ namespace zzz
         /// </summary>
         internal void AddFilterEntries(PdfDictionary dictionary)
         {
-            ObjectReferenceTable objects = dictionary.z0jdk();
+            ObjectReferenceTable objects = dictionary.Writer;
             int count = filters.Count;
             switch (count)
             {
@@ -23,7 +23,7 @@ namespace zzz
                 case 1:
                     z0ZzZzqhh filter = filters[0];
                     dictionary.Add(z0ZzZzvhf.z0jdk, new PdfName(filter.z0zs()));
-                    dictionary.z0jdk(z0ZzZzkjf.z0ksk, filter.z0xs(objects));
+                    dictionary.Set(z0ZzZzkjf.z0ksk, filter.z0xs(objects));
                     return;
             }
             object[] names = new object[count];

@@ -70,8 +70,8 @@ namespace zzz
         protected override PdfDictionary z0ns(ObjectReferenceTable context)
         {
             PdfDictionary result = base.z0ns(context);
-            result.z0jdk(z0ZzZzjgf.z0tak, (ResourceObject)expression);
-            result.z0jdk(z0ZzZzdhf.z0lsk, (ResourceObject)condition);
+            result.SetObject(z0ZzZzjgf.z0tak, (ResourceObject)expression);
+            result.SetObject(z0ZzZzdhf.z0lsk, (ResourceObject)condition);
             return result;
         }
         internal z0ZzZzuhh(z0ZzZznhh condition, z0ZzZztfh source)
@@ -175,7 +175,7 @@ namespace zzz
             result.Add(z0ZzZzejf.z0ssk, operation.z0kdk());
             result.Add(z0ZzZzkdf.z0qsk, firstValue);
             result.Add(z0ZzZzaxg.z0tdk, secondValue);
-            result.z0jdk(z0ZzZzakf.z0lqk, (ResourceObject)bound);
+            result.SetObject(z0ZzZzakf.z0lqk, (ResourceObject)bound);
             return result;
         }
         [System.Runtime.CompilerServices.SpecialName]
@@ -209,7 +209,7 @@ namespace zzz
         }
         internal z0ZzZzphh(z0ZzZzqfh firstCondition,
             z0ZzZzqfh secondCondition, 
-            z0ZzZzuwh<z0ZzZzagh> userFields)
+            ElementList<z0ZzZzagh> userFields)
             :
             base(userFields)
         {
@@ -248,7 +248,7 @@ namespace zzz
             }
             return result;
         }
-        protected z0ZzZzmhh(z0ZzZzuwh<z0ZzZzagh> userFields)
+        protected z0ZzZzmhh(ElementList<z0ZzZzagh> userFields)
             :
             base(userFields)
         {
@@ -267,7 +267,7 @@ namespace zzz
     internal abstract class z0ZzZznhh
         : ResourceObject
     {
-        private readonly z0ZzZzuwh<z0ZzZzagh> userFields;
+        private readonly ElementList<z0ZzZzagh> userFields;
         private readonly ColorValue identifier;
         private readonly z0ZzZzrfh logicalOperation;
         private readonly ColorSpace messageData;
@@ -288,8 +288,8 @@ namespace zzz
             {
                 result.Add(z0ZzZzsff.z0cdk, identifier.z0ldk());
             }
-            result.z0jdk(z0ZzZzejf.z0ssk, logicalOperation);
-            result.z0jdk(z0ZzZzfff.z0xdk, (object)errorCondition, (object)false);
+            result.SetEntry(z0ZzZzejf.z0ssk, logicalOperation);
+            result.SetIfChanged(z0ZzZzfff.z0xdk, (object)errorCondition, (object)false);
             // A null user field list omits the key.
             bool hasUserFields = userFields != null;
             if (hasUserFields)
@@ -298,16 +298,16 @@ namespace zzz
                 // 0, writes the whole list.
                 if (userFields.Count != 1)
                 {
-                    result.z0jdk(z0ZzZzjzg.z0xsk, userFields);
+                    result.SetObject(z0ZzZzjzg.z0xsk, userFields);
                 }
                 else
                 {
-                    result.z0jdk(z0ZzZzjzg.z0xsk, userFields[0]);
+                    result.SetObject(z0ZzZzjzg.z0xsk, userFields[0]);
                 }
             }
             return result;
         }
-        protected z0ZzZznhh(z0ZzZzuwh<z0ZzZzagh> userFields)
+        protected z0ZzZznhh(ElementList<z0ZzZzagh> userFields)
         {
             this.userFields = userFields;
             // messageData is always created here, so z0os can call z0aa on it without a null
@@ -394,7 +394,7 @@ namespace zzz
         protected override PdfDictionary z0is(ObjectReferenceTable context)
         {
             PdfDictionary result = base.z0is(context);
-            result.z0hdk(z0ZzZzwhf.z0zak, z0ZzZzbxg.z0adk);
+            result.SetName(z0ZzZzwhf.z0zak, z0ZzZzbxg.z0adk);
             result.Add(z0ZzZzrlf.z0edk, row);
             result.Add(z0ZzZzfhf.z0odk, column);
             // With flag set, the message, index and linked rule or ranges are never written. Row,
@@ -411,12 +411,12 @@ namespace zzz
                 {
                     result.Add(z0ZzZzdzg.z0ask, messageData.CreateNameObject(context));
                 }
-                result.z0jdk(z0ZzZzvjf.z0nsk, (object)index, (object)0);
+                result.SetIfChanged(z0ZzZzvjf.z0nsk, (object)index, (object)0);
                 // A linked validator takes precedence over linked ranges. Both use the same key,
                 // so at most one of them is written.
                 if (linkedValidator != null)
                 {
-                    result.z0jdk(z0ZzZzmlf.z0fsk, (ResourceObject)linkedValidator);
+                    result.SetObject(z0ZzZzmlf.z0fsk, (ResourceObject)linkedValidator);
                 }
                 else if (linkedRanges != null)
                 {
@@ -430,23 +430,23 @@ namespace zzz
                 switch (style.Value)
                 {
                     case z0ZzZzwfh.z0dm:
-                        result.z0hdk(z0ZzZzgdf.z0idk, fourthStyleName);
+                        result.SetName(z0ZzZzgdf.z0idk, fourthStyleName);
                         break;
                     case z0ZzZzwfh.z0hm:
-                        result.z0hdk(z0ZzZzgdf.z0idk, secondStyleName);
+                        result.SetName(z0ZzZzgdf.z0idk, secondStyleName);
                         break;
                     case z0ZzZzwfh.z0fm:
-                        result.z0hdk(z0ZzZzgdf.z0idk, thirdStyleName);
+                        result.SetName(z0ZzZzgdf.z0idk, thirdStyleName);
                         break;
                     case z0ZzZzwfh.z0gm:
-                        result.z0hdk(z0ZzZzgdf.z0idk, firstStyleName);
+                        result.SetName(z0ZzZzgdf.z0idk, firstStyleName);
                         break;
                 }
             }
             result.Add(z0ZzZzlkf.z0dak, z0ZzZzgfh.z0zfk(ranges));
             result.Add(z0ZzZzsff.z0uak, option);
-            result.z0jdk(z0ZzZzllf.z0wak, (ResourceObject)nextValidator);
-            result.z0kdk(z0ZzZzuxg.z0vdk, values);
+            result.SetObject(z0ZzZzllf.z0wak, (ResourceObject)nextValidator);
+            result.SetNumbers(z0ZzZzuxg.z0vdk, values);
             return result;
         }
         [System.Runtime.CompilerServices.SpecialName]
@@ -512,9 +512,9 @@ namespace zzz
         protected virtual PdfDictionary z0is(ObjectReferenceTable context)
         {
             PdfDictionary result = new PdfDictionary(context);
-            result.z0hdk(z0ZzZzelf.z0uak, z0ZzZztkf.z0pdk);
-            result.z0jdk(z0ZzZzuff.z0yak, (ResourceObject)source);
-            result.z0ldk<int>(z0ZzZzgjf.z0isk, order);
+            result.SetName(z0ZzZzelf.z0uak, z0ZzZztkf.z0pdk);
+            result.SetObject(z0ZzZzuff.z0yak, (ResourceObject)source);
+            result.SetNullable<int>(z0ZzZzgjf.z0isk, order);
             return result;
         }
         protected internal override object Serialize(ObjectReferenceTable context)
@@ -579,7 +579,7 @@ namespace zzz
             // from the invariant one.
             if (!((object) culture == CultureInfo.InvariantCulture))
             {
-                result.z0hdk(z0ZzZzgff.z0oak , culture.Name);
+                result.SetName(z0ZzZzgff.z0oak , culture.Name);
             }
             // A null dictionary omits the key entirely. A non-null empty one still writes an empty
             // nested set.

@@ -34,7 +34,7 @@ namespace zzz
         {
             PdfDictionary dict = new PdfDictionary(context);
             dict.Add(z0ZzZzelf.z0uak, (object)new PdfName(z0ZzZzjgf.z0tak));
-            dict.z0ldk<double>(z0ZzZzbxg.z0hsk, lineWidth);
+            dict.SetNullable<double>(z0ZzZzbxg.z0hsk, lineWidth);
 
             bool hasLineCap = lineCap.HasValue;
 
@@ -43,7 +43,7 @@ namespace zzz
                 dict.Add(z0ZzZzwhf.z0csk, (object)(int)lineCap.Value);
             if (lineJoin.HasValue)
                 dict.Add(z0ZzZzfkf.z0psk, (object)(int)lineJoin.Value);
-            dict.z0ldk<double>(z0ZzZzvkf.z0sdk, miterLimit);
+            dict.SetNullable<double>(z0ZzZzvkf.z0sdk, miterLimit);
             if (dashPattern != null)
                 dict.Add(z0ZzZzwxg.z0uak, (object)dashPattern.z0kdk());
 
@@ -55,21 +55,21 @@ namespace zzz
                 switch (renderingIntent.Value)
                 {
                     case z0ZzZzwfh.z0tak:
-                        dict.z0hdk(z0ZzZzelf.z0mak, z0ZzZzrxg.z0ldk_jiejie20250110151206);
+                        dict.SetName(z0ZzZzelf.z0mak, z0ZzZzrxg.z0ldk_jiejie20250110151206);
                         break;
                     case z0ZzZzwfh.z0pak:
-                        dict.z0hdk(z0ZzZzelf.z0mak, z0ZzZznjf.z0isk);
+                        dict.SetName(z0ZzZzelf.z0mak, z0ZzZznjf.z0isk);
                         break;
                     case z0ZzZzwfh.z0qak:
-                        dict.z0hdk(z0ZzZzelf.z0mak, z0ZzZzmkf.z0csk);
+                        dict.SetName(z0ZzZzelf.z0mak, z0ZzZzmkf.z0csk);
                         break;
                     case z0ZzZzwfh.z0rak:
-                        dict.z0hdk(z0ZzZzelf.z0mak, z0ZzZzmff.z0cdk);
+                        dict.SetName(z0ZzZzelf.z0mak, z0ZzZzmff.z0cdk);
                         break;
                 }
             }
-            dict.z0ldk<bool>(z0ZzZzcff.z0mdk, overprintStroke);
-            dict.z0ldk<bool>(z0ZzZzsjf.z0qsk, overprintFill);
+            dict.SetNullable<bool>(z0ZzZzcff.z0mdk, overprintStroke);
+            dict.SetNullable<bool>(z0ZzZzsjf.z0qsk, overprintFill);
 
             // Written as a two-element array of font and size. fontSize must be set whenever font
             // is, or Value throws InvalidOperationException.
@@ -101,12 +101,12 @@ namespace zzz
                     dict.z0zfk<z0ZzZzyfh>(z0ZzZzlff.z0jsk, transferFunctions, (DCFunc<z0ZzZzyfh, object>)
                         delegate(z0ZzZzyfh function) { return function.z0ws(context); });
             }
-            dict.z0ldk<double>(z0ZzZzelf.z0zak, flatness);
-            dict.z0ldk<double>(z0ZzZzgff.z0rdk, smoothness);
-            dict.z0ldk<bool>(z0ZzZzoxg.z0lak, strokeAdjustment);
+            dict.SetNullable<double>(z0ZzZzelf.z0zak, flatness);
+            dict.SetNullable<double>(z0ZzZzgff.z0rdk, smoothness);
+            dict.SetNullable<bool>(z0ZzZzoxg.z0lak, strokeAdjustment);
             // The two alpha values are changed only through the setters below.
-            dict.z0ldk<double>(z0ZzZzvff.z0ask, strokeAlpha);
-            dict.z0ldk<double>(z0ZzZzixg.z0xsk, fillAlpha);
+            dict.SetNullable<double>(z0ZzZzvff.z0ask, strokeAlpha);
+            dict.SetNullable<double>(z0ZzZzixg.z0xsk, fillAlpha);
             return dict;
         }
 

@@ -16,9 +16,9 @@ namespace zzz
             if (!z0zfk(descriptorDict, primaryFontData))
                 if (fallbackFontData != null)
                 {
-                    ctx = descriptorDict.z0jdk();
+                    ctx = descriptorDict.Writer;
                     streamDict = new PdfDictionary(ctx);
-                    streamDict.z0hdk(z0ZzZzwhf.z0zak, z0ZzZzvhf.z0esk);
+                    streamDict.SetName(z0ZzZzwhf.z0zak, z0ZzZzvhf.z0esk);
                     descriptorDict.Add(z0ZzZzlff.z0jdk, (object)ctx.Add(streamDict, fallbackFontData));
                 }
         }

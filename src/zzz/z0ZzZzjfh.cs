@@ -45,11 +45,11 @@ namespace zzz
             short gid;
 
             dict = new PdfDictionary(context);
-            dict.z0hdk(z0ZzZzelf.z0uak, z0ZzZzpkf.z0zsk);
-            dict.z0hdk(z0ZzZzwhf.z0zak, z0js());
+            dict.SetName(z0ZzZzelf.z0uak, z0ZzZzpkf.z0zsk);
+            dict.SetName(z0ZzZzwhf.z0zak, z0js());
             dict.Add(z0ZzZzghf.z0csk, (object)new PdfName(baseFontName));
-            dict.z0jdk(z0ZzZzpzg.z0hdk, (ResourceObject)z0ls());
-            dict.z0jdk(z0ZzZzszg.z0zsk, (ResourceObject)cidSystemInfo);
+            dict.SetObject(z0ZzZzpzg.z0hdk, (ResourceObject)z0ls());
+            dict.SetObject(z0ZzZzszg.z0zsk, (ResourceObject)cidSystemInfo);
             dict.Add(z0ZzZzgzg.z0csk, (object)defaultWidth);
             // Widths become runs: a start code followed by a list of widths for consecutive codes.
             // Example: {1:500, 2:600, 5:700} gives [1, [500, 600], 5, [700]]. No entry is written

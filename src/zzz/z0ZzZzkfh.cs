@@ -18,7 +18,7 @@ namespace zzz
         /// </summary>
         internal static void z0zfk(PdfDictionary descriptorDict, byte[] fontData)
         {
-            ObjectReferenceTable ctx = descriptorDict.z0jdk();
+            ObjectReferenceTable ctx = descriptorDict.Writer;
             PdfDictionary streamDict = new PdfDictionary(ctx);
             streamDict.Add(z0ZzZzmxg.z0hdk, (object)fontData.Length);
             descriptorDict.Add(z0ZzZzojf.z0ysk, (object)ctx.Add(streamDict, fontData));
@@ -38,7 +38,7 @@ namespace zzz
                 base.z0zfk(descriptorDict, compactFontData);
             }
             // Set whether or not any font data was embedded.
-            descriptorDict.z0jdk(z0ZzZzuff.z0yak, (ResourceObject)descriptorEntry);
+            descriptorDict.SetObject(z0ZzZzuff.z0yak, (ResourceObject)descriptorEntry);
         }
 
         [System.Runtime.CompilerServices.SpecialName]

@@ -41,7 +41,7 @@ namespace zzz
 			var values = result as PdfDictionary;
 			if ( values!=null )
 			{
-				values.z0hdk( z0ZzZzelf.z0uak , z0ZzZzthf.z0wdk );
+				values.SetName( z0ZzZzelf.z0uak , z0ZzZzthf.z0wdk );
 				// This counts direct items, with a nested group counting as one. Two items plus a
 				// group of three gives 3, while enumeration yields 5.
 				values.Add(z0ZzZzklf.z0gdk,(this.items.Count));

@@ -88,11 +88,11 @@ namespace zzz
         {
             PdfDictionary dict;
             dict = base.z0vd(context);
-            dict.z0ldk<int>(z0ZzZzezg.z0odk, firstChar);
-            dict.z0ldk<int>(z0ZzZzhzg.z0qsk, lastChar);
+            dict.SetNullable<int>(z0ZzZzezg.z0odk, firstChar);
+            dict.SetNullable<int>(z0ZzZzhzg.z0qsk, lastChar);
             // Writes only the explicit widths, never the ones computed from metrics.
-            dict.z0kdk(z0ZzZznff.z0msk, explicitWidths);
-            dict.z0jdk(z0ZzZzpzg.z0hdk, (object)context.AddReference((ResourceObject)base.z0kdk()));
+            dict.SetNumbers(z0ZzZznff.z0msk, explicitWidths);
+            dict.Set(z0ZzZzpzg.z0hdk, (object)context.AddReference((ResourceObject)base.z0kdk()));
             return dict;
         }
 

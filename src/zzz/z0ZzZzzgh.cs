@@ -76,11 +76,11 @@ namespace zzz
             {
                 return false;
             }
-            ObjectReferenceTable ctx = descriptorDict.z0jdk();
+            ObjectReferenceTable ctx = descriptorDict.Writer;
             // The stream is created in the same context as the descriptor dictionary it is
             // attached to.
             PdfDictionary streamDict = new PdfDictionary(ctx);
-            streamDict.z0hdk(z0ZzZzwhf.z0zak, z0ZzZzyjf.z0esk);
+            streamDict.SetName(z0ZzZzwhf.z0zak, z0ZzZzyjf.z0esk);
             descriptorDict.Add(z0ZzZzlff.z0jdk, (object)ctx.Add(streamDict, fontData));
             return true;
         }
@@ -88,7 +88,7 @@ namespace zzz
         protected virtual PdfDictionary z0vd(ObjectReferenceTable context)
         {
             PdfDictionary dict = new PdfDictionary(context);
-            dict.z0hdk(z0ZzZzelf.z0uak, z0ZzZzpkf.z0zsk);
+            dict.SetName(z0ZzZzelf.z0uak, z0ZzZzpkf.z0zsk);
             dict.Add(z0ZzZzwhf.z0zak, (object)new PdfName(z0nd()));
             // The base name is written only when it is set. A null encoding result leaves the
             // encoding entry out.
