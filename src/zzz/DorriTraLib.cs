@@ -387,7 +387,7 @@ namespace zzz
 			{
 				// The parent's media box, crop box and rotation are passed with each entry so that
 				// values matching the parent can rely on page-tree inheritance.
-				z0ZzZzkrh parent = writer.Counter.z0hdk().z0zfk(writer, false);
+				z0ZzZzkrh parent = writer.Counter.z0hdk().CreateObject(writer, false);
 				dictionary.Add(z0ZzZzohf.z0gdk, (object)new z0ZzZzzeh(((z0ZzZzywh)parent).z0ldk()));
 				dictionary.SetEntry(z0ZzZzvgf.z0fqk, mediaBox, parent.mediaBox);
 				dictionary.SetEntry(z0ZzZzyhf.z0osk, z0kdk(), parent.z0kdk());

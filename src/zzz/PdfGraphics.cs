@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using RenraNia;
-using PdfMatrix = zzz.z0ZzZztfh;
-using PdfPoint = zzz.z0ZzZzqfh;
-using PdfRectangle = zzz.z0ZzZzrfh;
+using z0ZzZztfh = zzz.z0ZzZztfh;
+using z0ZzZzqfh = zzz.z0ZzZzqfh;
+using z0ZzZzrfh = zzz.z0ZzZzrfh;
 
 namespace zzz
 {
@@ -16,21 +16,21 @@ namespace zzz
     private readonly GraphicsStateStack stateStack;
     private readonly PdfContentWriter writer;
     private readonly IList<PdfBrush> brushes;
-    private PdfMatrix pageTransform;
-    private PdfMatrix inversePageTransform;
+    private z0ZzZztfh pageTransform;
+    private z0ZzZztfh inversePageTransform;
     private readonly PdfConformance conformance;
     private float dpiX;
-    private readonly PdfRectangle pageBounds;
+    private readonly z0ZzZzrfh pageBounds;
     private float dpiY;
     private readonly PdfResources resources;
 
     internal PdfFontResources Fonts => this.resources.GetFonts();
 
-    internal PdfRectangle PageBounds => this.pageBounds;
+    internal z0ZzZzrfh PageBounds => this.pageBounds;
 
     internal void FillEllipse(RectangleF rect)
     {
-      PdfRectangle bounds = this.ToPdfRectangle(rect);
+      z0ZzZzrfh bounds = this.ToPdfRectangle(rect);
       if (this.TryDrawWithPaint(new PdfEllipseOperation(rect, bounds)))
         return;
       this.writer.FillEllipse(bounds);
@@ -52,14 +52,14 @@ namespace zzz
     /// (1) or Bezier (3), and bit 128 closes the current figure. A Line or Bezier before any Start
     /// stops parsing and returns only the figures already built. Other type values add no segment.
     /// </summary>
-    private IList<PdfFigure> BuildFigures(PointF[] points, byte[] types, DCFunc<PointF, PdfPoint> convert)
+    private IList<PdfFigure> BuildFigures(PointF[] points, byte[] types, DCFunc<PointF, z0ZzZzqfh> convert)
     {
       List<PdfFigure> figures = new List<PdfFigure>();
       PdfFigure figure = null;
       int index = 0;
       while (index < points.Length)
       {
-        PdfPoint point = convert(points[index]);
+        z0ZzZzqfh point = convert(points[index]);
         switch (types[index] & 7)
         {
           case 0:
@@ -76,8 +76,8 @@ namespace zzz
               return figures;
             // A Bezier uses this point and the next two. The index therefore ends on the segment's
             // last point, and that point's close flag is the one tested below.
-            PdfPoint control = convert(points[++index]);
-            PdfPoint end = convert(points[++index]);
+            z0ZzZzqfh control = convert(points[++index]);
+            z0ZzZzqfh end = convert(points[++index]);
             figure.AddBezier(point, control, end);
             break;
         }
@@ -116,13 +116,13 @@ namespace zzz
       });
     }
 
-    internal PdfRectangle ToPdfRectangle(RectangleF rect)
+    internal z0ZzZzrfh ToPdfRectangle(RectangleF rect)
     {
       // Taking min x with max y, and then the reverse, keeps the corners ordered even when width
       // or height is negative. Because y is flipped, the device bottom becomes the lower PDF y.
-      PdfPoint first = this.ToPdfPoint(new PointF(Math.Min(rect.Left, rect.Right), Math.Max(rect.Top, rect.Bottom)));
-      PdfPoint second = this.ToPdfPoint(new PointF(Math.Max(rect.Left, rect.Right), Math.Min(rect.Top, rect.Bottom)));
-      return new PdfRectangle(first.GetX(), first.GetY(), second.GetX(), second.GetY());
+      z0ZzZzqfh first = this.ToPdfPoint(new PointF(Math.Min(rect.Left, rect.Right), Math.Max(rect.Top, rect.Bottom)));
+      z0ZzZzqfh second = this.ToPdfPoint(new PointF(Math.Max(rect.Left, rect.Right), Math.Min(rect.Top, rect.Bottom)));
+      return new z0ZzZzrfh(first.GetX(), first.GetY(), second.GetX(), second.GetY());
     }
 
     internal void SetStrokeAlpha(double alpha)
@@ -182,7 +182,7 @@ namespace zzz
       this.brushes.Clear();
     }
 
-    internal PdfMatrix CurrentTransform => PdfMatrix.Multiply(this.pageTransform, this.writer.GetTransform());
+    internal z0ZzZztfh CurrentTransform => z0ZzZztfh.Multiply(this.pageTransform, this.writer.GetTransform());
 
     internal void SetFillColor(PdfColor color)
     {
@@ -215,14 +215,14 @@ namespace zzz
       if (!PdfGraphics.HasDistinctPoints(points))
         return;
       this.ApplyLineWidth(false);
-      PdfPoint[] pdfPoints = this.ToPdfPoints(points);
+      z0ZzZzqfh[] pdfPoints = this.ToPdfPoints(points);
       GraphicsState state = this.stateStack.Current;
       PdfLineCapDecoration startCap = state.GetStartCap();
       bool hasStartCap = startCap != null;
       if (hasStartCap)
       {
-        PdfPoint start = pdfPoints[0];
-        PdfPoint next = pdfPoints[1];
+        z0ZzZzqfh start = pdfPoints[0];
+        z0ZzZzqfh next = pdfPoints[1];
         // The line end is pulled back so the stroke does not run into the cap decoration, which is
         // drawn at the original point.
         pdfPoints[0] = startCap.Shorten(start, next);
@@ -232,8 +232,8 @@ namespace zzz
       if (endCap != null)
       {
         int index = pdfPoints.Length - 1;
-        PdfPoint end = pdfPoints[index];
-        PdfPoint previous = pdfPoints[index - 1];
+        z0ZzZzqfh end = pdfPoints[index];
+        z0ZzZzqfh previous = pdfPoints[index - 1];
         pdfPoints[index] = endCap.Shorten(end, previous);
         endCap.Draw(this.writer, end, previous);
       }
@@ -365,11 +365,11 @@ namespace zzz
     {
       // Converts device pixels to points and flips the y axis, with the origin at the page's
       // top-left. At 96 dpi the scale is 0.75, so pixel (96, 96) becomes (left + 72, top - 72).
-      this.pageTransform = new PdfMatrix((double) (72f / this.dpiX), 0.0, 0.0, (double) (-72f / this.dpiY), this.pageBounds.GetLeft(), this.pageBounds.GetTop());
-      this.inversePageTransform = PdfMatrix.Invert(this.pageTransform);
+      this.pageTransform = new z0ZzZztfh((double) (72f / this.dpiX), 0.0, 0.0, (double) (-72f / this.dpiY), this.pageBounds.GetLeft(), this.pageBounds.GetTop());
+      this.inversePageTransform = z0ZzZztfh.Invert(this.pageTransform);
     }
 
-    private PdfPoint ToPdfPoint(PointF point) => this.pageTransform.Transform((double) point.X, (double) point.Y);
+    private z0ZzZzqfh ToPdfPoint(PointF point) => this.pageTransform.Transform((double) point.X, (double) point.Y);
 
     private void ApplyLineWidth(bool doubleForInset)
     {
@@ -394,7 +394,7 @@ namespace zzz
     internal void DrawRectangle(RectangleF rect)
     {
       this.ApplyLineWidth(true);
-      PdfRectangle bounds = this.ToPdfRectangle(rect);
+      z0ZzZzrfh bounds = this.ToPdfRectangle(rect);
       // The clip removes the outer half of the doubled stroke. A pen of width 2 draws a 4-wide
       // line, of which 2 show inside the shape. These q/Q operators bypass the state stack, which
       // holds only because no cached value changes between them.
@@ -425,7 +425,7 @@ namespace zzz
     internal void DrawEllipse(RectangleF rect)
     {
       this.ApplyLineWidth(true);
-      PdfRectangle bounds = this.ToPdfRectangle(rect);
+      z0ZzZzrfh bounds = this.ToPdfRectangle(rect);
       // Same inset clipping as in DrawRectangle.
       if (this.stateStack.Current.IsInset())
       {
@@ -454,26 +454,26 @@ namespace zzz
 
     internal void IntersectClip(RectangleF rect)
     {
-      PdfMatrix transform = this.PointTransform;
+      z0ZzZztfh transform = this.PointTransform;
       // The clip stays an axis-aligned rectangle when the transform has no shear or rotation (b
       // and c zero) or is a quarter turn (a and d zero). Any other transform needs all four
       // corners as a closed figure.
       bool rectilinear = !(transform.GetB() != 0.0 || transform.GetC() != 0.0) || transform.GetA() == 0.0 && transform.GetD() == 0.0;
       if (rectilinear)
       {
-        this.writer.ClipRectangle(new PdfRectangle(transform.Transform((double) rect.Left, (double) rect.Top), transform.Transform((double) rect.Right, (double) rect.Bottom)));
+        this.writer.ClipRectangle(new z0ZzZzrfh(transform.Transform((double) rect.Left, (double) rect.Top), transform.Transform((double) rect.Right, (double) rect.Bottom)));
         return;
       }
       double left = rect.Left;
       double bottom = rect.Bottom;
       double top = rect.Top;
       double right = rect.Right;
-      PdfPoint[] points = transform.TransformPoints(new PdfPoint[4]
+      z0ZzZzqfh[] points = transform.TransformPoints(new z0ZzZzqfh[4]
       {
-        new PdfPoint(left, top),
-        new PdfPoint(left, bottom),
-        new PdfPoint(right, bottom),
-        new PdfPoint(right, top)
+        new z0ZzZzqfh(left, top),
+        new z0ZzZzqfh(left, bottom),
+        new z0ZzZzqfh(right, bottom),
+        new z0ZzZzqfh(right, top)
       });
       PdfFigure figure = new PdfFigure(points[0]);
       for (int index = 1; index < 4; ++index)
@@ -488,12 +488,12 @@ namespace zzz
     /// Maps device coordinates through the page transform and the inverse of the current content
     /// transform, so that points land in the current user space.
     /// </summary>
-    private PdfMatrix PointTransform
+    private z0ZzZztfh PointTransform
     {
       get
       {
-        PdfMatrix inverse = PdfMatrix.Invert(this.writer.GetTransform());
-        PdfMatrix transform = PdfMatrix.Multiply(this.pageTransform, inverse);
+        z0ZzZztfh inverse = z0ZzZztfh.Invert(this.writer.GetTransform());
+        z0ZzZztfh transform = z0ZzZztfh.Multiply(this.pageTransform, inverse);
         return transform;
       }
     }
@@ -505,10 +505,10 @@ namespace zzz
       this.UpdatePageTransform();
     }
 
-    private PdfPoint[] ToPdfPoints(PointF[] points)
+    private z0ZzZzqfh[] ToPdfPoints(PointF[] points)
     {
       int length = points.Length;
-      PdfPoint[] pdfPoints = new PdfPoint[length];
+      z0ZzZzqfh[] pdfPoints = new z0ZzZzqfh[length];
       for (int index = 0; index < length; ++index)
         pdfPoints[index] = this.ToPdfPoint(points[index]);
       return pdfPoints;
@@ -531,7 +531,7 @@ namespace zzz
 
     internal void FillRectangle(RectangleF rect)
     {
-      PdfRectangle bounds = this.ToPdfRectangle(rect);
+      z0ZzZzrfh bounds = this.ToPdfRectangle(rect);
       if (this.TryDrawWithPaint(new PdfRectangleOperation(rect, bounds)))
         return;
       this.writer.FillRectangle(bounds);
@@ -564,11 +564,11 @@ namespace zzz
     /// Wraps a device-space matrix between the inverse page transform and the page transform so
     /// that it acts on PDF coordinates.
     /// </summary>
-    internal void SetTransform(PdfMatrix matrix) => this.writer.WriteTransform(PdfMatrix.Multiply(PdfMatrix.Multiply(this.inversePageTransform, matrix), this.pageTransform));
+    internal void SetTransform(z0ZzZztfh matrix) => this.writer.WriteTransform(z0ZzZztfh.Multiply(z0ZzZztfh.Multiply(this.inversePageTransform, matrix), this.pageTransform));
 
     internal void DrawPath(PointF[] points, byte[] types, bool fill)
     {
-      PdfMatrix transform = this.PointTransform;
+      z0ZzZztfh transform = this.PointTransform;
       this.writer.WritePath(this.BuildFigures(points, types, point => transform.Transform((double) point.X, (double) point.Y)), fill);
     }
   }

@@ -59,7 +59,7 @@ namespace zzz
 			this.context.LastId = position;
 			((z0ZzZzywh)item).z0zfk( position );
 			// The item is numbered before it is added to the body.
-			return items.z0hdk(created);
+			return items.AddChild(created);
 		}
 
 		/// <summary>
@@ -116,7 +116,7 @@ namespace zzz
 				var position = this.context.CurrentId() + 1;
 				this.context.LastId = position;
 				((z0ZzZzywh)item).z0zfk( position );
-				return items.z0zfk(
+				return items.InsertChild(
 				     index,
 				     created);
 			}
@@ -138,7 +138,7 @@ namespace zzz
 			          z0ZzZzvgf.z0mak));
 			values.z0jdk(
 			     z0ZzZzthf.z0wdk,
-			     (ResourceObject)this.body.z0zfk(
+			     (ResourceObject)this.body.CreateObject(
 			          p0 ,
 			          true ));
 			// Kind z0ldk writes nothing. Every other listed kind writes one value under the same
@@ -230,7 +230,7 @@ namespace zzz
 		/// 文档的正文
 		/// </summary>
 		[global::System.Runtime.CompilerServices.SpecialName]
-		internal z0ZzZzpwh z0hdk()
+		internal ChildCollection z0hdk()
 		{
 			return this.body;
 		}
@@ -258,6 +258,6 @@ namespace zzz
 
 		private readonly z0ZzZzpfh documentKind;
 		private readonly z0ZzZzujh linkedObject;
-		private readonly z0ZzZzpwh body;
+		private readonly ChildCollection body;
 	}
 }

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
-using PdfRectangle = zzz.z0ZzZzrfh;
+using z0ZzZzrfh = zzz.z0ZzZzrfh;
 
 namespace zzz { 
 /// <summary>
@@ -122,7 +122,7 @@ public class PdfDocumentProperties
 		}
 	}
 
-	internal z0ZzZzghh AddAnnotation(int pageIndex, PdfRectangle bounds, PdfRectangle clip, int flags)
+	internal z0ZzZzghh AddAnnotation(int pageIndex, z0ZzZzrfh bounds, z0ZzZzrfh clip, int flags)
 	{
 		return catalog.z0zfk(pageIndex, bounds, clip, flags);
 	}
@@ -142,7 +142,7 @@ public class PdfDocumentProperties
 		return catalog;
 	}
 
-	internal z0ZzZzghh AddAnnotation(int pageIndex, PdfRectangle bounds)
+	internal z0ZzZzghh AddAnnotation(int pageIndex, z0ZzZzrfh bounds)
 	{
 		// Uses no clip and zero flags.
 		return AddAnnotation(pageIndex, bounds, null, 0);
