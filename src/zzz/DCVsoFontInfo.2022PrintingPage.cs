@@ -146,7 +146,7 @@ namespace zzz
         {
             if (metricsInfo == null)
             {
-                metricsInfo = new z0ZzZzllh(Name, Style, Unit, false);
+                metricsInfo = new z0ZzZzllh(Name, Style, Unit, true);
                 if (metricsInfo.z0pdk == null)
                 {
                     throw new NotSupportedException(z0ZzZzzjf.z0edk + Name + z0ZzZzcjf.z0vdk + Style.ToString() + z0ZzZzcjf.z0vdk + Unit.ToString());

@@ -11,6 +11,8 @@ namespace zzz
     {
         private z0ZzZzsrh cmap;
 
+        private FontFileMetrics metrics;
+
         /// <summary>
         /// Reads a font file from its bytes.
         /// </summary>
@@ -84,6 +86,21 @@ namespace zzz
         internal HmtxTable z0ydk()
         {
             return this.Hmtx;
+        }
+
+        /// <summary>
+        /// The font's vertical metrics (head and hhea), read once.
+        /// </summary>
+        internal FontFileMetrics z0zdk
+        {
+            get
+            {
+                if (this.metrics == null)
+                {
+                    this.metrics = new FontFileMetrics(this);
+                }
+                return this.metrics;
+            }
         }
 
         /// <summary>
