@@ -24,6 +24,34 @@ namespace zzz
   private string fontName;
   private IDictionary<short, short> cidMap;
   private readonly double leading;
+  /// <summary>
+  /// Takes the metrics, flags, name and box of the font; stretch stays Normal and the optional
+  /// widths, leading, character set and CID set stay unset.
+  /// </summary>
+  internal PdfFontDescriptor(z0ZzZzoah metrics)
+  {
+   this.flags = metrics.z0ldk ( ) ;
+   this.capHeight = metrics.z0jdk ( ) ;
+   this.descent = metrics.z0zfk ( ) ;
+   this.italicAngle = metrics.z0hdk ( ) ;
+   this.boundingBox = metrics.z0gdk ( ) ;
+   this.fontName = metrics.z0ddk ( ) ;
+   this.weight = metrics.z0sdk ( ) ;
+   this.stemV = metrics.z0adk ( ) ;
+   this.stemH = metrics.z0kdk ( ) ;
+   this.ascent = metrics.z0qdk ( ) ;
+   this.xHeight = metrics.z0wdk ( ) ;
+  }
+  /// <summary>
+  /// The average glyph width, the width callers fall back on for a code with none of its own.
+  /// </summary>
+  internal double AverageWidth
+  {
+   get
+   {
+    return this.averageWidth;
+   }
+  }
   internal double XHeight
   {
    get
@@ -56,52 +84,52 @@ namespace zzz
   protected virtual PdfDictionary CreateDescriptor(ObjectReferenceTable p0)
   {
    PdfDictionary a = new PdfDictionary ( p0 ) ;
-   a.z0hdk ( z0ZzZzelf.z0uak , z0ZzZzpzg.z0hdk ) ;
-   a.z0hdk ( z0ZzZzglf.z0zak , this.fontName ) ;
-   a.z0jdk ( z0ZzZzokf.z0ydk , ( object ) this.fontFamily , ( object ) null ) ;
+   a.SetName ( z0ZzZzelf.z0uak , z0ZzZzpzg.z0hdk ) ;
+   a.SetName ( z0ZzZzglf.z0zak , this.fontName ) ;
+   a.SetIfChanged ( z0ZzZzokf.z0ydk , ( object ) this.fontFamily , ( object ) null ) ;
    // Normal, and any value not listed here, adds no stretch entry.
    switch ( this.stretch )
    {
     case z0ZzZzlgh.UltraExpanded:
-     a.z0hdk ( z0ZzZztff.z0hdk , z0ZzZzuxg.z0bdk ) ;
+     a.SetName ( z0ZzZztff.z0hdk , z0ZzZzuxg.z0bdk ) ;
      break;
     case z0ZzZzlgh.Condensed:
-     a.z0hdk ( z0ZzZztff.z0hdk , z0ZzZzyxg.z0zdk ) ;
+     a.SetName ( z0ZzZztff.z0hdk , z0ZzZzyxg.z0zdk ) ;
      break;
     case z0ZzZzlgh.Expanded:
-     a.z0hdk ( z0ZzZztff.z0hdk , z0ZzZzwhf.z0esk ) ;
+     a.SetName ( z0ZzZztff.z0hdk , z0ZzZzwhf.z0esk ) ;
      break;
     case z0ZzZzlgh.ExtraCondensed:
-     a.z0hdk ( z0ZzZztff.z0hdk , z0ZzZzakf.z0vsk ) ;
+     a.SetName ( z0ZzZztff.z0hdk , z0ZzZzakf.z0vsk ) ;
      break;
     case z0ZzZzlgh.ExtraExpanded:
-     a.z0hdk ( z0ZzZztff.z0hdk , z0ZzZzclf.z0kak ) ;
+     a.SetName ( z0ZzZztff.z0hdk , z0ZzZzclf.z0kak ) ;
      break;
     case z0ZzZzlgh.Normal:
      break;
     case z0ZzZzlgh.SemiCondensed:
-     a.z0hdk ( z0ZzZztff.z0hdk , z0ZzZzmkf.z0isk ) ;
+     a.SetName ( z0ZzZztff.z0hdk , z0ZzZzmkf.z0isk ) ;
      break;
     case z0ZzZzlgh.SemiExpanded:
-     a.z0hdk ( z0ZzZztff.z0hdk , z0ZzZzzzg.z0mak ) ;
+     a.SetName ( z0ZzZztff.z0hdk , z0ZzZzzzg.z0mak ) ;
      break;
     case z0ZzZzlgh.UltraCondensed:
-     a.z0hdk ( z0ZzZztff.z0hdk , z0ZzZzilf.z0mdk ) ;
+     a.SetName ( z0ZzZztff.z0hdk , z0ZzZzilf.z0mdk ) ;
      break;
    }
-   a.z0jdk ( z0ZzZzulf.z0hsk , ( object ) this.weight , ( object ) 400 ) ;
+   a.SetIfChanged ( z0ZzZzulf.z0hsk , ( object ) this.weight , ( object ) 400 ) ;
    a.Add ( z0ZzZznzg.z0vsk , ( object ) ( int ) this.flags ) ;
-   a.z0jdk ( z0ZzZzqgf.z0ksk , ( object ) this.xHeight , ( object ) 0d ) ;
-   a.z0jdk ( z0ZzZznhf.z0jsk , ( object ) this.stemH , ( object ) 0d ) ;
-   a.z0jdk ( z0ZzZztff.z0zdk , ( object ) this.capHeight , ( object ) 0d ) ;
+   a.SetIfChanged ( z0ZzZzqgf.z0ksk , ( object ) this.xHeight , ( object ) 0d ) ;
+   a.SetIfChanged ( z0ZzZznhf.z0jsk , ( object ) this.stemH , ( object ) 0d ) ;
+   a.SetIfChanged ( z0ZzZztff.z0zdk , ( object ) this.capHeight , ( object ) 0d ) ;
    if ( this.fontProgram.z0zfk ( ) )
    {
-    a.z0jdk ( z0ZzZzsff.z0fqk , this.boundingBox ) ;
+    a.SetEntry ( z0ZzZzsff.z0fqk , this.boundingBox ) ;
     a.Add ( z0ZzZzxhf.z0rak , ( object ) this.italicAngle ) ;
     a.Add ( z0ZzZzplf.z0isk , ( object ) this.ascent ) ;
     a.Add ( z0ZzZzczg.z0ldk , ( object ) this.descent ) ;
-    a.z0jdk ( z0ZzZzeff.z0usk , ( object ) this.leading , ( object ) 0d ) ;
-    a.z0jdk ( z0ZzZzlkf.z0wak , ( object ) this.maxWidth , ( object ) 0d ) ;
+    a.SetIfChanged ( z0ZzZzeff.z0usk , ( object ) this.leading , ( object ) 0d ) ;
+    a.SetIfChanged ( z0ZzZzlkf.z0wak , ( object ) this.maxWidth , ( object ) 0d ) ;
     a.Add ( z0ZzZzoff.z0ysk , ( object ) this.stemV ) ;
     a.Add ( z0ZzZzrgf.z0wdk , ( object ) this.averageWidth ) ;
    }
@@ -139,13 +167,13 @@ namespace zzz
     }
     else
     {
-     a.z0jdk ( z0ZzZzkgf.z0jsk , charSet ) ;
+     a.Set ( z0ZzZzkgf.z0jsk , charSet ) ;
     }
    }
    // A null cidSet leaves this entry out.
    if ( this.cidSet != null )
    {
-    a.Add ( z0ZzZzxff.z0tsk , ( object ) p0.z0hdk ( this.cidSet ) ) ;
+    a.Add ( z0ZzZzxff.z0tsk , ( object ) p0.Add ( this.cidSet ) ) ;
    }
    this.fontProgram.z0bd ( a ) ;
    return a;

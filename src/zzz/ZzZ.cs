@@ -540,15 +540,15 @@ namespace zzz
     /// on top of the base property set.
     /// </summary>
     internal class z0ZzZzxhh
-        : z0ZzZzjgh
+        : PdfFontDescriptor
     {
         private readonly z0ZzZzhgh conditionValue;
         private readonly CultureInfo culture;
-        private readonly IDictionary<string, z0ZzZzjgh> userFields;
+        private readonly IDictionary<string, PdfFontDescriptor> userFields;
         private readonly z0ZzZzngh serializer;
-        protected override PdfDictionary z0ys(ObjectReferenceTable context)
+        protected override PdfDictionary CreateDescriptor(ObjectReferenceTable context)
         {
-            PdfDictionary result = base.z0ys(context);
+            PdfDictionary result = base.CreateDescriptor(context);
             // The condition block is skipped only when the value is 0 and the serializer's z0qdk()
             // reports true. Any other value, or a false report, writes the block.
             if (!(conditionValue == 0 && serializer.z0qdk()))
@@ -587,9 +587,9 @@ namespace zzz
             if (hasUserFields)
             {
                 PdfDictionary fields = new PdfDictionary(context);
-                foreach (KeyValuePair<string, z0ZzZzjgh> entry in userFields)
+                foreach (KeyValuePair<string, PdfFontDescriptor> entry in userFields)
                 {
-                    fields.z0jdk(entry.Key, (ResourceObject)entry.Value);
+                    fields.SetObject(entry.Key, (ResourceObject)entry.Value);
                 }
                 result.Add(z0ZzZzplf.z0lsk, fields);
             }

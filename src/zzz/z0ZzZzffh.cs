@@ -98,7 +98,7 @@ namespace zzz
                     dict.Add(z0ZzZzlff.z0jsk, transferFunctions[0].z0ws(context));
                 }
                 else
-                    dict.z0zfk<z0ZzZzyfh>(z0ZzZzlff.z0jsk, transferFunctions, (DCFunc<z0ZzZzyfh, object>)
+                    dict.SetArray<z0ZzZzyfh>(z0ZzZzlff.z0jsk, transferFunctions, (DCFunc<z0ZzZzyfh, object>)
                         delegate(z0ZzZzyfh function) { return function.z0ws(context); });
             }
             dict.SetNullable<double>(z0ZzZzelf.z0zak, flatness);

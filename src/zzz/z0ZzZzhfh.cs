@@ -23,7 +23,7 @@ namespace zzz
                 }
         }
 
-        internal z0ZzZzhfh(string name, z0ZzZzdgh fontEncoding, z0ZzZzjgh descriptor, int first, double[] charWidths)
+        internal z0ZzZzhfh(string name, z0ZzZzdgh fontEncoding, PdfFontDescriptor descriptor, int first, double[] charWidths)
             : base(name, fontEncoding, descriptor, first, charWidths)
         {
         }

@@ -132,7 +132,7 @@ namespace zzz
             fallback = defaultWidth;
             // The descriptor value is consulted only when the default width is zero.
             if (fallback == default(double) && z0ls() != null)
-                fallback = z0ls().z0zfk();
+                fallback = z0ls().AverageWidth;
             double width;
             if (!widths.TryGetValue(code, out width))
                 return fallback;

@@ -8,7 +8,7 @@ namespace zzz
         private readonly byte[] compactFontData;
         private readonly PdfMetadataStream descriptorEntry;
 
-        internal z0ZzZzkfh(string name, z0ZzZzdgh fontEncoding, z0ZzZzjgh descriptor, int first, double[] charWidths)
+        internal z0ZzZzkfh(string name, z0ZzZzdgh fontEncoding, PdfFontDescriptor descriptor, int first, double[] charWidths)
             : base(name, fontEncoding, descriptor, first, charWidths)
         {
         }

@@ -13,11 +13,11 @@ namespace zzz
         private readonly int? firstChar;
         private readonly int? lastChar;
         private readonly double[] explicitWidths;
-        private readonly z0ZzZzjgh descriptorOverride;
+        private readonly PdfFontDescriptor descriptorOverride;
         private readonly z0ZzZzdgh encoding;
         private double[] widthsCache;
 
-        protected z0ZzZzlfh(string name, z0ZzZzdgh fontEncoding, z0ZzZzjgh descriptor, int first, double[] charWidths)
+        protected z0ZzZzlfh(string name, z0ZzZzdgh fontEncoding, PdfFontDescriptor descriptor, int first, double[] charWidths)
             : base(name, descriptor)
         {
             encoding = fontEncoding;
@@ -40,7 +40,7 @@ namespace zzz
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        internal override z0ZzZzjgh z0ls()
+        internal override PdfFontDescriptor z0ls()
         {
             return descriptorOverride ?? base.z0ls();
         }
@@ -59,7 +59,7 @@ namespace zzz
             int index = code - (firstChar.HasValue ? firstChar.Value : 0);
             double[] charWidths = z0jdk();
             return (charWidths != null && index >= 0 && index < charWidths.Length) ?
-                charWidths[index] : ((z0ls() == null) ? 0 : z0ls().z0ldk());
+                charWidths[index] : ((z0ls() == null) ? 0 : z0ls().AverageWidth);
         }
 
         [System.Runtime.CompilerServices.SpecialName]

@@ -71,7 +71,7 @@ namespace zzz
         {
             var fontName = source.z0ef( );
             // Name and descriptor are taken from source once, at construction.
-            this.fontEntry = new z0ZzZzlah( fontName , z0ZzZzdgh.z0zfk( fontName , new PdfName( z0ZzZzgzg.z0ddk ) ) , new z0ZzZzjgh( source.z0wf( ) ) );
+            this.fontEntry = new z0ZzZzlah( fontName , z0ZzZzdgh.z0zfk( fontName , new PdfName( z0ZzZzgzg.z0ddk ) ) , new PdfFontDescriptor( source.z0wf( ) ) );
         }
         /// <summary>
         /// The names argument is ignored. This font's names come only through z0zfk.

@@ -136,7 +136,7 @@ namespace zzz
 			     z0ZzZzelf.z0uak,
 			     new PdfName(
 			          z0ZzZzvgf.z0mak));
-			values.z0jdk(
+			values.SetObject(
 			     z0ZzZzthf.z0wdk,
 			     (ResourceObject)this.body.CreateObject(
 			          p0 ,
@@ -148,27 +148,27 @@ namespace zzz
 				case z0ZzZzpfh.z0ldk:
 					break;
 				case z0ZzZzpfh.z0kdk:
-					values.z0hdk(
+					values.SetName(
 					     z0ZzZzfkf.z0gdk,
 					     z0ZzZzrjf.z0qdk);
 					break;
 				case z0ZzZzpfh.z0hdk:
-					values.z0hdk(
+					values.SetName(
 					     z0ZzZzfkf.z0gdk,
 					     z0ZzZzhgf.z0mdk);
 					break;
 				case z0ZzZzpfh.z0gdk:
-					values.z0hdk(
+					values.SetName(
 					     z0ZzZzfkf.z0gdk,
 					     z0ZzZzqlf.z0lqk);
 					break;
 				case z0ZzZzpfh.z0fdk:
-					values.z0hdk(
+					values.SetName(
 					     z0ZzZzfkf.z0gdk,
 					     z0ZzZzxjf.z0dsk);
 					break;
 				case z0ZzZzpfh.z0ddk:
-					values.z0hdk(
+					values.SetName(
 					     z0ZzZzfkf.z0gdk,
 					     z0ZzZzrhf.z0idk);
 					break;
@@ -205,7 +205,7 @@ namespace zzz
 					     );
 					break;
 			}
-			values.z0jdk(
+			values.SetObject(
 			     z0ZzZzuff.z0yak,
 			     (ResourceObject)this.info
 			     );

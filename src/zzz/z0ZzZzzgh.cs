@@ -9,7 +9,7 @@ namespace zzz
         private z0ZzZzggh z0gdk;
         private readonly string z0fdk;
         private readonly string z0adk;
-        private readonly z0ZzZzjgh z0qdk;
+        private readonly PdfFontDescriptor z0qdk;
         private readonly string z0edk;
         private readonly string z0ydk;
 
@@ -17,15 +17,15 @@ namespace zzz
         /// Registers this font with its descriptor, so the descriptor can reach the font that owns
         /// it.
         /// </summary>
-        protected z0ZzZzzgh(string name, z0ZzZzjgh descriptor)
+        protected z0ZzZzzgh(string name, PdfFontDescriptor descriptor)
             : this(-1, name)
         {
             z0qdk = descriptor;
-            descriptor.z0zfk(this);
+            descriptor.SetFontProgram(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        protected z0ZzZzjgh z0kdk()
+        protected PdfFontDescriptor z0kdk()
         {
             return z0qdk;
         }
@@ -34,7 +34,7 @@ namespace zzz
         protected internal abstract z0ZzZzcgh z0xd();
 
         [System.Runtime.CompilerServices.SpecialName]
-        internal virtual z0ZzZzjgh z0ls()
+        internal virtual PdfFontDescriptor z0ls()
         {
             return z0qdk;
         }

@@ -1063,7 +1063,7 @@ namespace zzz
 			Array.Copy(widths, target.z0jdk(), widths.Length);
 		}
 
-		internal z0ZzZzlah(string name, z0ZzZzdgh encoding, z0ZzZzjgh descriptor)
+		internal z0ZzZzlah(string name, z0ZzZzdgh encoding, PdfFontDescriptor descriptor)
 			: base(name, encoding, descriptor, 0, new double[256])
 		{
 		}
