@@ -42,7 +42,7 @@ namespace zzz
             return source;
         }
 
-        protected internal virtual z0ZzZzudh Convert(z0ZzZzbhh image, z0ZzZzgsh source, z0ZzZzydh target)
+        protected internal virtual ErrorHandler Convert(z0ZzZzbhh image, z0ZzZzgsh source, z0ZzZzydh target)
         {
             // When both target values exceed the image's, conversion runs at the image's precision
             // and the result is passed through image.z0ldk afterwards. Otherwise source goes
@@ -50,7 +50,7 @@ namespace zzz
             if (target.z0zfk() > image.z0gdk() && target.z0ldk() > image.z0fdk())
             {
                 var converted = CreateResult(ApplyRanges(source, image, image.z0gdk()), image.z0gdk());
-                return new z0ZzZzudh(image.z0ldk(converted.z0ldk(), target), converted.z0zfk());
+                return new ErrorHandler(image.z0ldk(converted.GetConverter(), target), converted.GetFallback());
             }
 
             return CreateResult(ApplyRanges(image.z0ldk(source, target), image, target.z0zfk()), target.z0zfk());
@@ -108,7 +108,7 @@ namespace zzz
             return ranges;
         }
 
-        protected internal virtual z0ZzZzudh CreateResult(z0ZzZzgsh source, int precision)
+        protected internal virtual ErrorHandler CreateResult(z0ZzZzgsh source, int precision)
         {
             return null;
         }

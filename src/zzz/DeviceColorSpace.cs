@@ -178,16 +178,16 @@ namespace zzz
         /// <summary>
         /// Only kind z0zfk uses the precision. An unhandled kind returns null.
         /// </summary>
-        protected internal override z0ZzZzudh CreateResult(z0ZzZzgsh source, int precision)
+        protected internal override ErrorHandler CreateResult(z0ZzZzgsh source, int precision)
         {
             switch (kind)
             {
                 case z0ZzZzlhh.z0ldk:
-                    return new z0ZzZzudh(source, z0ZzZzteh.z0wa);
+                    return new ErrorHandler(source, z0ZzZzteh.z0wa);
                 case z0ZzZzlhh.z0kdk:
-                    return new z0ZzZzudh(source, z0ZzZzteh.z0kdk);
+                    return new ErrorHandler(source, z0ZzZzteh.z0kdk);
                 case z0ZzZzlhh.z0zfk:
-                    return new z0ZzZzudh(new z0ZzZzdsh(source, precision), z0ZzZzteh.z0kdk);
+                    return new ErrorHandler(new z0ZzZzdsh(source, precision), z0ZzZzteh.z0kdk);
                 default:
                     return null;
             }

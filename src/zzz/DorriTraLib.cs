@@ -23,7 +23,7 @@ namespace zzz
 			return 1;
 		}
 
-		protected internal override z0ZzZzudh z0da(z0ZzZzbhh image, z0ZzZzgsh source, z0ZzZzydh target)
+		protected internal override ErrorHandler Convert(z0ZzZzbhh image, z0ZzZzgsh source, z0ZzZzydh target)
 		{
 			// First the raw index samples are read, then they are expanded through the lookup
 			// table into base components, and only then are they converted by the base space.
@@ -40,7 +40,7 @@ namespace zzz
 			lookupTable = lookup;
 		}
 
-		protected internal override z0ZzZzgfh[] z0fa(int bitsPerComponent)
+		protected internal override z0ZzZzgfh[] GetDefaultRanges(int bitsPerComponent)
 		{
 			// An index can take any value that fits in the sample bits. For example, 8 bits give
 			// the range 0 to 255.
@@ -560,7 +560,7 @@ namespace zzz
 		{
 		}
 
-		protected internal override z0ZzZzudh z0la(z0ZzZzbhh image, int index, byte[] data)
+		protected internal override ErrorHandler z0la(z0ZzZzbhh image, int index, byte[] data)
 		{
 			z0ZzZzvfh source = new z0ZzZzcfh(data);
 			z0ZzZzdhh predictor = z0kdk();
@@ -572,7 +572,7 @@ namespace zzz
 			{
 				source = new z0ZzZzhdh(this, source);
 			}
-			return new z0ZzZzudh((z0ZzZzgsh)new BlockDecoder(source, z0ZzZzqsh.z0zfk(image, index)));
+			return new ErrorHandler((z0ZzZzgsh)new BlockDecoder(source, z0ZzZzqsh.z0zfk(image, index)));
 		}
 
 		[SpecialName]
@@ -665,9 +665,9 @@ namespace zzz
 		[SpecialName]
 		protected internal abstract string z0zs();
 
-		protected internal virtual z0ZzZzudh z0la(z0ZzZzbhh image, int index, byte[] data)
+		protected internal virtual ErrorHandler z0la(z0ZzZzbhh image, int index, byte[] data)
 		{
-			return new z0ZzZzudh(z0ZzZzssh.z0zfk(z0cs(data), image, index));
+			return new ErrorHandler(z0ZzZzssh.z0zfk(z0cs(data), image, index));
 		}
 
 		protected internal virtual PdfDictionary z0xs(ObjectReferenceTable writer)
@@ -719,9 +719,9 @@ namespace zzz
 			return z0ZzZzhff.z0uak;
 		}
 
-		protected internal override z0ZzZzudh z0la(z0ZzZzbhh image, int index, byte[] data)
+		protected internal override ErrorHandler z0la(z0ZzZzbhh image, int index, byte[] data)
 		{
-			return new z0ZzZzudh(z0ZzZzgah.z0zfk(TrimLeadingWhitespace(data), image, index));
+			return new ErrorHandler(z0ZzZzgah.z0zfk(TrimLeadingWhitespace(data), image, index));
 		}
 
 		protected internal override byte[] z0cs(byte[] data)

@@ -57,7 +57,7 @@ namespace zzz
         {
             // Passes paletteSize - 1 as the highest index. For example, 256 entries give 255.
             z0ZzZzjhh indexedColorSpace = new z0ZzZzjhh(new DeviceColorSpace(this.colorSpace), this.paletteSize - 1, this.palette);
-            z0ZzZzbhh image = new z0ZzZzbhh(this.z0ldk(), this.z0kdk(), indexedColorSpace, this.bitsPerComponent, indexedColorSpace.z0fa(this.bitsPerComponent), new FlateStreamEncoder(new z0ZzZzqhh[]
+            z0ZzZzbhh image = new z0ZzZzbhh(this.z0ldk(), this.z0kdk(), indexedColorSpace, this.bitsPerComponent, indexedColorSpace.GetDefaultRanges(this.bitsPerComponent), new FlateStreamEncoder(new z0ZzZzqhh[]
                 {
                     new z0ZzZzfhh(null)
                 }, this.data), null);
