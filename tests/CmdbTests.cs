@@ -70,6 +70,8 @@ namespace RenraNia.Writer.Tests
         {
             string html = Result(Render("Ward round note 17", "NormalHtmlEditable"));
             Assert.Contains("=\"NormalHtmlEditable\"", html);
+            // the body text stands in the page itself, not only in its embedded copy
+            Assert.Contains("Ward round note 17", html);
             XTextDocument[] documents = Snapshots(html);
             Assert.Single(documents);
             Assert.Contains("Ward round note 17", documents[0].Body.Text);

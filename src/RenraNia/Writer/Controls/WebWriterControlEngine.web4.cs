@@ -139,7 +139,7 @@ namespace RenraNia.Writer.Controls
         /// <param name="documents">文档列表</param>
         internal string GetContentAsHTML(XTextDocumentList documents)
         {
-            return this.RenderEngine.GetContentHtml(documents, false);
+            return this.RenderEngine.GetContentHtml(documents);
         }
 
         /// <summary>

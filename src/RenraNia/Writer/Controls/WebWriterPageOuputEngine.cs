@@ -188,6 +188,22 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
+        /// 按当前呈现模式获得文档列表的HTML内容：分页预览模式逐页输出，其他模式输出可编辑的HTML
+        /// </summary>
+        /// <param name="documents">文档列表</param>
+        public string GetContentHtml(XTextDocumentList documents)
+        {
+            LoadOptions();
+            WebWriterControlRenderMode mode = this._ContentRenderMode.HasValue ? this._ContentRenderMode.Value
+                : (this.Options == null ? WebWriterControlRenderMode.NormalHtml : this.Options.ContentRenderMode);
+            if (mode == WebWriterControlRenderMode.PagePreviewHtml)
+            {
+                return this._Renderer.z0ldk(documents, false);
+            }
+            return this._Renderer.z0kdk(documents);
+        }
+
+        /// <summary>
         /// 容器之后输出的脚本：页面渲染器把脚本写在内容之中，容器之后没有脚本，为空字符串
         /// </summary>
         public string GetEndContainerScriptString()
