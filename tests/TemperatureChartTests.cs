@@ -222,7 +222,7 @@ namespace RenraNia.Writer.Tests
         {
             // site/TemperatureChart.aspx fills the control from code; the rendering stores the
             // document in the session and maps the linked point's area.
-            ChartSiteResponse page = ChartSite.Request("TemperatureChart.aspx", "");
+            WebResponse page = WebSite.Request("TemperatureChart.aspx", "", null, true);
             Assert.Equal(200, page.Status);
             Assert.Contains("chart1", page.Body);
             Assert.Contains(HttpUtility.HtmlAttributeEncode("http://host/point"), page.Body);
@@ -233,7 +233,7 @@ namespace RenraNia.Writer.Tests
                 + "&" + Q("zzz.z0ZzZzegf", "z0rsk") + "=" + Q("zzz.z0ZzZzbgf", "z0jak")
                 + "&" + Q("zzz.z0ZzZzjzg", "z0gsk") + "=chart1"
                 + "&" + Q("zzz.z0ZzZzwhf", "z0pdk") + "=0";
-            ChartSiteResponse image = ChartSite.Request("TemperatureChart.aspx", query);
+            WebResponse image = WebSite.Request("TemperatureChart.aspx", query, null, true);
             Assert.Equal(200, image.Status);
             using (Bitmap bmp = new Bitmap(new MemoryStream(image.Bytes)))
             {
@@ -254,163 +254,13 @@ namespace RenraNia.Writer.Tests
             }
 
             // Without the document in the session the image request ends with no image.
-            ChartSiteResponse none = ChartSite.Request("TemperatureChart.aspx", query.Replace("=chart1", "=other"), false);
+            WebResponse none = WebSite.Request("TemperatureChart.aspx", query.Replace("=chart1", "=other"), null, false);
             Assert.Empty(none.Bytes);
         }
 
         private static string Q(string typeName, string fieldName)
         {
             return HttpUtility.UrlEncode(LibraryString(typeName, fieldName));
-        }
-    }
-}
-
-namespace RenraNia.Writer.Tests
-{
-    /// <summary>
-    /// Status and body of a response of the chart site.
-    /// </summary>
-    [Serializable]
-    public class ChartSiteResponse
-    {
-        public int Status;
-        public string Body;
-        public byte[] Bytes;
-    }
-
-    /// <summary>
-    /// A copy of site/ with the library in its bin/, hosted in its own application domain; the
-    /// session cookie of one request is sent with the next.
-    /// </summary>
-    internal static class ChartSite
-    {
-        private static ChartSiteRunner _Runner;
-
-        public static ChartSiteResponse Request(string page, string query, bool keepSession = true)
-        {
-            if (_Runner == null)
-            {
-                _Runner = (ChartSiteRunner)ApplicationHost.CreateApplicationHost(typeof(ChartSiteRunner), "/", CopySite());
-            }
-            return _Runner.Process(page, query, keepSession);
-        }
-
-        private static string CopySite()
-        {
-            DirectoryInfo dir = new DirectoryInfo(Path.GetDirectoryName(typeof(ChartSite).Assembly.Location));
-            while (dir != null && File.Exists(Path.Combine(dir.FullName, "site", "TemperatureChart.aspx")) == false)
-            {
-                dir = dir.Parent;
-            }
-            Assert.NotNull(dir);
-            string site = Path.Combine(dir.FullName, "site");
-            string copy = Path.Combine(Path.GetTempPath(), "renrania-charttests-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(copy, "bin"));
-            foreach (string file in Directory.GetFiles(site))
-            {
-                File.Copy(file, Path.Combine(copy, Path.GetFileName(file)));
-            }
-            File.Copy(typeof(TemperatureDocument).Assembly.Location, Path.Combine(copy, "bin", "RenraNia.Writer.dll"));
-            File.Copy(typeof(ChartSiteRunner).Assembly.Location, Path.Combine(copy, "bin", Path.GetFileName(typeof(ChartSiteRunner).Assembly.Location)));
-            return copy;
-        }
-    }
-
-    /// <summary>
-    /// Runs requests inside the hosted application domain, keeping the session cookie.
-    /// </summary>
-    public class ChartSiteRunner : MarshalByRefObject
-    {
-        private string _Cookie;
-
-        public ChartSiteResponse Process(string page, string query, bool keepSession)
-        {
-            CookieWorkerRequest request = new CookieWorkerRequest(page, query, keepSession ? _Cookie : null);
-            HttpRuntime.ProcessRequest(request);
-            request.Finished.WaitOne(60000);
-            if (keepSession && request.SetCookie != null)
-            {
-                _Cookie = request.SetCookie.Split(';')[0];
-            }
-            ChartSiteResponse response = new ChartSiteResponse();
-            response.Status = request.Status;
-            response.Bytes = request.Output.ToArray();
-            response.Body = Encoding.UTF8.GetString(response.Bytes);
-            return response;
-        }
-
-        public override object InitializeLifetimeService()
-        {
-            return null;
-        }
-    }
-
-    /// <summary>
-    /// A GET worker request that sends a cookie and keeps the status, the cookie set and the body.
-    /// </summary>
-    internal class CookieWorkerRequest : SimpleWorkerRequest
-    {
-        private readonly string _Cookie;
-        public readonly System.Threading.ManualResetEvent Finished = new System.Threading.ManualResetEvent(false);
-        public int Status = 200;
-        public string SetCookie;
-        public readonly MemoryStream Output = new MemoryStream();
-
-        public CookieWorkerRequest(string page, string query, string cookie)
-            : base(page, query, new StringWriter())
-        {
-            _Cookie = cookie;
-        }
-
-        public override string GetKnownRequestHeader(int index)
-        {
-            if (index == HeaderCookie && _Cookie != null)
-            {
-                return _Cookie;
-            }
-            return base.GetKnownRequestHeader(index);
-        }
-
-        public override void SendStatus(int statusCode, string statusDescription)
-        {
-            Status = statusCode;
-            base.SendStatus(statusCode, statusDescription);
-        }
-
-        public override void SendKnownResponseHeader(int index, string value)
-        {
-            if (index == HeaderSetCookie)
-            {
-                SetCookie = value;
-            }
-            base.SendKnownResponseHeader(index, value);
-        }
-
-        public override void SendUnknownResponseHeader(string name, string value)
-        {
-            if (string.Equals(name, "Set-Cookie", StringComparison.OrdinalIgnoreCase))
-            {
-                SetCookie = value;
-            }
-            base.SendUnknownResponseHeader(name, value);
-        }
-
-        public override void SendResponseFromMemory(byte[] data, int length)
-        {
-            Output.Write(data, 0, length);
-        }
-
-        public override void SendResponseFromMemory(IntPtr data, int length)
-        {
-            byte[] bytes = new byte[length];
-            System.Runtime.InteropServices.Marshal.Copy(data, bytes, 0, length);
-            Output.Write(bytes, 0, length);
-        }
-
-        public override void EndOfRequest()
-        {
-            base.EndOfRequest();
-            Finished.Set();
         }
     }
 }

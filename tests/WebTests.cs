@@ -50,11 +50,19 @@ namespace RenraNia.Writer.Tests
 
         public static WebResponse Request(string query, string body)
         {
+            return Request("ServicePage.aspx", query, body, true);
+        }
+
+        /// <summary>
+        /// A request to a page of the site; without keepSession it goes without the session cookie.
+        /// </summary>
+        public static WebResponse Request(string page, string query, string body, bool keepSession)
+        {
             if (_Runner == null)
             {
                 _Runner = (WebRunner)ApplicationHost.CreateApplicationHost(typeof(WebRunner), "/", CopySite());
             }
-            return _Runner.Process("ServicePage.aspx", query, body == null ? null : Encoding.UTF8.GetBytes(body));
+            return _Runner.Process(page, query, body == null ? null : Encoding.UTF8.GetBytes(body), keepSession);
         }
 
         public static string StaticString(string typeName, string fieldName)
@@ -93,12 +101,12 @@ namespace RenraNia.Writer.Tests
     {
         private string _Cookie;
 
-        public WebResponse Process(string page, string query, byte[] body)
+        public WebResponse Process(string page, string query, byte[] body, bool keepSession)
         {
-            WebWorkerRequest request = new WebWorkerRequest(page, query, body, _Cookie);
+            WebWorkerRequest request = new WebWorkerRequest(page, query, body, keepSession ? _Cookie : null);
             HttpRuntime.ProcessRequest(request);
             request.Finished.WaitOne(120000);
-            if (request.SetCookie != null)
+            if (keepSession && request.SetCookie != null)
             {
                 _Cookie = request.SetCookie.Split(';')[0];
             }
