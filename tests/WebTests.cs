@@ -26,6 +26,21 @@ namespace RenraNia.Writer.Tests
                 Assert.Equal(System.Drawing.Color.FromArgb(255, 0, 0).ToArgb(), bmp.GetPixel(1, 1).ToArgb());
             }
         }
+
+        [Fact]
+        public void W8_EnginePageLoadsThePostedDocumentAndSavesItBack()
+        {
+            RenraNia.Writer.Dom.XTextDocument document = new RenraNia.Writer.Dom.XTextDocument();
+            document.Body.Text = "Engine page note 42";
+            string form = "doc=" + HttpUtility.UrlEncode(document.SaveToString(null));
+            WebResponse saved = WebSite.Request("Engine.aspx", "save=1", form, false);
+            Assert.Equal(200, saved.Status);
+            RenraNia.Writer.Dom.XTextDocument back = new RenraNia.Writer.Dom.XTextDocument();
+            back.LoadFromString(saved.Body.Substring(saved.Body.IndexOf('<')), null);
+            Assert.Equal("Engine page note 42", back.Body.Text.Trim());
+            // the control's HTML carries the control name the page gave the engine
+            Assert.Contains("\"writer1\"", WebSite.Request("Engine.aspx", "", form, false).Body);
+        }
     }
 
     /// <summary>

@@ -746,7 +746,7 @@ namespace RenraNia.Writer.Dom
         [XmlIgnore, Browsable(false)]
         public DocumentComment CurrentComment { get; set; }
 
-        internal DocumentCommentList z0utk() { return this._Comments; }
+        internal DocumentCommentList z0utk() { return this.Comments; }
         internal DocumentCommentList z0isk() { return this._Comments; }
         internal DocumentCommentList z0mdk() { return this.Comments; }
         internal void z0ddk(DocumentCommentList comments) { this._Comments = comments; }
