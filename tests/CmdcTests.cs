@@ -155,6 +155,23 @@ namespace RenraNia.Writer.Tests
             WebResponse response = WebSite.Request(HttpUtility.UrlEncode(name) + "=1", json);
             Assert.Equal(200, response.Status);
             Assert.StartsWith("true" + WebSite.StaticString("zzz.StringTable", "ResultSeparator"), response.Body);
+            // The merged document rides in the page HTML; it holds the new version's text.
+            string text = EmbeddedDocument(response.Body).Body.Text;
+            Assert.Contains("old text and new text", text);
+        }
+
+        /// <summary>
+        /// The document a page of page HTML carries (gzipped binary under z0ZzZzwkf.z0eak), read
+        /// back through the library's reader.
+        /// </summary>
+        private static RenraNia.Writer.Dom.XTextDocument EmbeddedDocument(string body)
+        {
+            string html = HttpUtility.HtmlDecode(body);
+            string key = WebSite.StaticString("zzz.z0ZzZzwkf", "z0eak");
+            System.Text.RegularExpressions.Match data = System.Text.RegularExpressions.Regex.Match(html, System.Text.RegularExpressions.Regex.Escape(key) + "=\\\\?\"([A-Za-z0-9+/=]+)");
+            Assert.True(data.Success);
+            MethodInfo read = Library.GetType("zzz.z0ZzZzwbj", true).GetMethod("z0ldk", new Type[] { typeof(byte[]) });
+            return (RenraNia.Writer.Dom.XTextDocument)read.Invoke(null, new object[] { Convert.FromBase64String(data.Groups[1].Value) });
         }
 
         [Fact]
@@ -166,12 +183,50 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void W6_CombinedDocumentsComeBackAsOnePageDocument()
+        {
+            // The load-documents command (named by z0ZzZzbkf.z0lak) appends the posted contents
+            // into one document; in page mode each page carries that document as gzipped binary.
+            string options = "{\"" + WebSite.StaticString("zzz.z0ZzZzxhf", "z0ddk") + "\":\""
+                + HttpUtility.JavaScriptStringEncode(WebSite.StaticString("zzz.z0ZzZzjjf", "z0vsk")) + "\",\""
+                + WebSite.StaticString("zzz.z0ZzZzggf", "z0lak") + "\":[\""
+                + HttpUtility.JavaScriptStringEncode(DocumentXml("first part")) + "\",\""
+                + HttpUtility.JavaScriptStringEncode(DocumentXml("second part")) + "\"]}";
+            string json = "{" + JsonMember(WebSite.StaticString("zzz.z0ZzZzplf", "z0fak"), "ctl") + ",\""
+                + WebSite.StaticString("zzz.z0ZzZzwff", "z0cak") + "\":" + options + "}";
+            string name = WebSite.StaticString("zzz.z0ZzZzbkf", "z0lak");
+            WebResponse response = WebSite.Request(HttpUtility.UrlEncode(name) + "=1", HttpUtility.UrlEncode(json));
+            Assert.Equal(200, response.Status);
+            Assert.EndsWith("\"succeed\":true}", response.Body);
+            string text = EmbeddedDocument(response.Body).Body.Text;
+            Assert.Contains("first part", text);
+            Assert.Contains("second part", text);
+            Assert.True(text.IndexOf("first part") < text.IndexOf("second part"));
+        }
+
+        [Fact]
         public void W6_SetGlobalTextAnswersByItsInput()
         {
             string name = InstanceString("zzz.SetGlobalTextCommand", "GetCommandName");
             string query = HttpUtility.UrlEncode(name) + "=1";
             Assert.Equal(WebSite.StaticString("zzz.StringTable", "SucceededResult"), WebSite.Request(query, "global text").Body);
             Assert.Equal(WebSite.StaticString("zzz.StringTable", "FailedResult"), WebSite.Request(query, "").Body);
+        }
+
+        [Fact]
+        public void W7_ServerInfoJsonCarriesMemoryAndDisks()
+        {
+            // The server info command is named by z0ZzZznjf.z0ddk; this value asks for JSON.
+            string query = HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZznjf", "z0ddk")) + "="
+                + HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzchf", "z0msk"));
+            WebResponse response = WebSite.Request(query, null);
+            Assert.Equal(200, response.Status);
+            Assert.StartsWith("{", response.Body);
+            // Total memory in GB, then each fixed drive by name ("/" is always one here).
+            string memoryKey = "\"" + WebSite.StaticString("zzz.z0ZzZzbgf", "z0wdk") + "\":\"";
+            Assert.Contains(memoryKey, response.Body);
+            Assert.True(char.IsDigit(response.Body[response.Body.IndexOf(memoryKey) + memoryKey.Length]));
+            Assert.Contains("\"" + WebSite.StaticString("zzz.z0ZzZzrgf", "z0vsk") + "\":\"/", response.Body);
         }
 
         [Fact]

@@ -101,7 +101,7 @@ namespace zzz
         /// </summary>
         public void z0mg(z0ZzZzgqh writer, int option)
         {
-            writer.z0kdk_caldavel20250110151206();
+            writer.z0kdk_jiejie20250110151206();
             System.Collections.Generic.IEnumerator<T> enumerator = items.GetEnumerator();
             try
             {
@@ -199,46 +199,7 @@ namespace zzz
         {
         }
     }
-    /// <summary>
-    /// The number can be reassigned after construction, while the generation is fixed.
-    /// </summary>
-    internal abstract class NumberedObject
-    {
-        private int number;
-        private readonly int generation;
-        protected NumberedObject(int number, int generation)
-        {
-            this.number = number;
-            this.generation = generation;
-        }
-        protected internal int Generation
-        {
-            get
-            {
-                return generation;
-            }
-        }
-        internal void AssignNumber(int value)
-        {
-            number = value;
-        }
-        internal int GetNumber()
-        {
-            return number;
-        }
-        internal int Number
-        {
-            get
-            {
-                return number;
-            }
-            set
-            {
-                number = value;
-            }
-        }
-    }
-    internal class ElementList<T> : z0ZzZzceh, System.Collections.Generic.IList<T>, System.Collections.Generic.ICollection<T>, System.Collections.Generic.IEnumerable<T>, System.Collections.IEnumerable where T : z0ZzZzceh
+    internal class ElementList<T> : ResourceObject, System.Collections.Generic.IList<T>, System.Collections.Generic.ICollection<T>, System.Collections.Generic.IEnumerable<T>, System.Collections.IEnumerable where T : ResourceObject
     {
         private readonly System.Collections.Generic.List<T> items;
         public int Count
@@ -298,7 +259,7 @@ namespace zzz
         {
             items.Clear();
         }
-        internal ElementList(z0ZzZzmeh context)
+        internal ElementList(ObjectReferenceTable context)
         {
             items = new System.Collections.Generic.List<T>();
         }
@@ -306,7 +267,7 @@ namespace zzz
         /// Each call builds a fresh sequence from the current items; elements added afterwards need
         /// a new call.
         /// </summary>
-        protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh context)
+        protected internal override object Serialize(ObjectReferenceTable context)
         {
             return new ElementSequence(items, context);
         }
@@ -319,7 +280,7 @@ namespace zzz
             items.Insert(index, item);
         }
     }
-    internal abstract class LazyList<T> : System.Collections.Generic.IList<T>, System.Collections.Generic.ICollection<T>, System.Collections.Generic.IEnumerable<T>, System.Collections.IEnumerable where T : z0ZzZzceh
+    internal abstract class LazyList<T> : System.Collections.Generic.IList<T>, System.Collections.Generic.ICollection<T>, System.Collections.Generic.IEnumerable<T>, System.Collections.IEnumerable where T : ResourceObject
     {
         private int pending;
         private System.Collections.Generic.IEnumerator<object> source;
@@ -506,7 +467,7 @@ namespace zzz
         {
             RemoveAtPosition(index + 1);
         }
-        internal z0ZzZzkrh CreateObject(z0ZzZzmeh context, bool includeChildren)
+        internal z0ZzZzkrh CreateObject(ObjectReferenceTable context, bool includeChildren)
         {
             System.Collections.Generic.IEnumerable<z0ZzZzghh> children;
             // Without children the new object gets an empty array; otherwise it shares this live
@@ -520,7 +481,7 @@ namespace zzz
                 children = items;
             }
             z0ZzZzkrh result = new z0ZzZzkrh(owner, null, null, 0, children);
-            ((NumberedObject)result).AssignNumber(GetObjectNumber(context));
+            ((z0ZzZzywh)result).z0zfk(GetObjectNumber(context));
             return result;
         }
         public int Count
@@ -589,7 +550,7 @@ namespace zzz
             }
             return child;
         }
-        private int GetObjectNumber(z0ZzZzmeh context)
+        private int GetObjectNumber(ObjectReferenceTable context)
         {
             // The number is taken from the context once and cached; -1 means none yet, and later
             // calls reuse it without moving the counter.
@@ -597,8 +558,8 @@ namespace zzz
             {
                 // The context counter is read, raised by one and stored back, so the next object
                 // numbered through this context gets a higher value.
-                int number = context.z0sdk() + 1;
-                context.z0hdk(number);
+                int number = context.CurrentId() + 1;
+                context.LastId = number;
                 objectNumber = number;
             }
             return objectNumber;
@@ -673,187 +634,13 @@ namespace zzz
             return result;
         }
     }
-    internal class ElementSequence : ProjectedSequence<z0ZzZzceh>
+    internal class ElementSequence : ProjectedSequence<ResourceObject>
     {
         /// <summary>
         /// Every element is mapped through context.z0fdk at construction time.
         /// </summary>
-        internal ElementSequence(System.Collections.Generic.IEnumerable<z0ZzZzceh> elements, z0ZzZzmeh context) : base(elements, element => context.z0fdk(element))
+        internal ElementSequence(System.Collections.Generic.IEnumerable<ResourceObject> elements, ObjectReferenceTable context) : base(elements, element => context.AddReference(element))
         {
-        }
-    }
-    /// <summary>
-    /// Holds the glyph run and the character map by reference.
-    /// </summary>
-    internal struct EncodedText
-    {
-        private readonly z0ZzZzleh glyphs;
-        private readonly System.Collections.Generic.IDictionary<int, string> characterMap;
-        internal z0ZzZzleh Glyphs
-        {
-            get
-            {
-                return glyphs;
-            }
-        }
-        internal System.Collections.Generic.IDictionary<int, string> CharacterMap
-        {
-            get
-            {
-                return characterMap;
-            }
-        }
-        internal EncodedText(z0ZzZzleh glyphs, System.Collections.Generic.IDictionary<int, string> characterMap)
-        {
-            this.glyphs = glyphs;
-            this.characterMap = characterMap;
-        }
-    }
-    internal class SingleByteEncoder : z0ZzZzbwh
-    {
-        private readonly z0ZzZzeah encoding;
-        protected override z0ZzZzleh z0if(System.Collections.Generic.IList<GlyphInfo> glyphs)
-        {
-            return new SingleByteGlyphRun(glyphs);
-        }
-        protected override GlyphInfo z0uf(int index, char character, double width, double adjustment)
-        {
-            return new GlyphInfo(encoding.z0ff(character, width), width, adjustment);
-        }
-        internal override z0ZzZzleh z0yg()
-        {
-            return new SingleByteGlyphRun();
-        }
-        internal SingleByteEncoder(z0ZzZzkth font, z0ZzZzeah encoding, z0ZzZzrah options) : base(font, options)
-        {
-            this.encoding = encoding;
-        }
-        internal override EncodedText z0tg(string text, z0ZzZzzah style, z0ZzZzlqh source)
-        {
-            return this.z0zfk(source.z0hdk(), style);
-        }
-    }
-    internal class SingleByteGlyphRun : z0ZzZzleh
-    {
-        internal SingleByteGlyphRun(System.Collections.Generic.IList<GlyphInfo> glyphs) : base(glyphs)
-        {
-        }
-        internal SingleByteGlyphRun()
-        {
-        }
-        internal override byte[] z0kf()
-        {
-            System.Collections.Generic.IList<GlyphInfo> glyphs = z0kdk();
-            int count = glyphs.Count;
-            byte[] codes = new byte[count];
-            // In an unchecked context the cast keeps only the low 8 bits, so a code of 0x141 is
-            // written as 0x41.
-            for (int index = 0; index < count; index++) codes[index] = (byte)glyphs[index].Code;
-            return codes;
-        }
-        protected override int z0lf()
-        {
-            return 1;
-        }
-    }
-    internal class GlyphInfo
-    {
-        private readonly int code;
-        private readonly double adjustment;
-        private readonly double width;
-        /// <summary>
-        /// Width less the adjustment: a width of 500 with an adjustment of 20 gives 480.
-        /// </summary>
-        internal double AdjustedWidth
-        {
-            get
-            {
-                return width - adjustment;
-            }
-        }
-        internal double Adjustment
-        {
-            get
-            {
-                return adjustment;
-            }
-        }
-        internal GlyphInfo(int code, double width, double adjustment)
-        {
-            this.code = code;
-            this.width = width;
-            this.adjustment = adjustment;
-        }
-        internal int Code
-        {
-            get
-            {
-                return code;
-            }
-        }
-        internal double Width
-        {
-            get
-            {
-                return width;
-            }
-        }
-    }
-    internal static class TextNormalizer
-    {
-        private static readonly string specialCharacters;
-        private static readonly System.Text.RegularExpressions.Regex thirdPattern;
-        private static readonly System.Text.RegularExpressions.Regex secondPattern;
-        private static readonly System.Text.RegularExpressions.Regex firstPattern;
-        /// <summary>
-        /// The patterns and the character string are built once when the type is first used.
-        /// </summary>
-        static TextNormalizer()
-        {
-            firstPattern = new System.Text.RegularExpressions.Regex(z0ZzZzsjf.z0rsk);
-            secondPattern = new System.Text.RegularExpressions.Regex(z0ZzZzxzg.z0aqk);
-            thirdPattern = new System.Text.RegularExpressions.Regex(z0ZzZzgdf.z0edk);
-            char[] characters = new char[3];
-            z0ZzZzpvg.z0zfk(characters, z0ZzZznvg.z0zfk(z0ZzZzmvg.z0ksj), z0ZzZzmvg.z0vwj);
-            specialCharacters = new string(characters);
-        }
-        /// <summary>
-        /// Compatibility decomposition turns forms like the "ﬁ" ligature into "fi"; a null text
-        /// throws NullReferenceException.
-        /// </summary>
-        internal static string NormalizeCompatibility(string text)
-        {
-            return text.Normalize(System.Text.NormalizationForm.FormKD);
-        }
-    }
-    internal abstract class ValueRecord : z0ZzZzgrh
-    {
-        private readonly int value;
-        internal int Value
-        {
-            get
-            {
-                return value;
-            }
-        }
-        internal override void z0eg(z0ZzZzjth writer)
-        {
-            base.z0eg(writer);
-            // A zero short and z0wg() go ahead of Value; keep this order in step with the
-            // constructor's reads.
-            writer.z0zfk((short)0);
-            writer.z0kdk(z0wg());
-            writer.z0kdk(Value);
-        }
-        /// <summary>
-        /// The first two reads are discarded and Value comes from the third, so this read order has
-        /// to match the order z0eg writes in.
-        /// </summary>
-        protected ValueRecord(z0ZzZztrh header, z0ZzZzwrh parent, z0ZzZzjth reader) : base(header, parent)
-        {
-            reader.z0sdk();
-            reader.z0kdk();
-            value = reader.z0kdk();
         }
     }
 }

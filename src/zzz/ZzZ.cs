@@ -25,14 +25,14 @@ namespace zzz
     /// Subclasses add their own keys after base.z0ns.
     /// </summary>
     internal abstract class z0ZzZzyhh
-        : z0ZzZzceh
+        : ResourceObject
     {
         private readonly z0ZzZztfh source;
         [System.Runtime.CompilerServices.SpecialName]
         protected abstract int z0ms();
-        protected virtual z0ZzZzueh z0ns(z0ZzZzmeh context)
+        protected virtual PdfDictionary z0ns(ObjectReferenceTable context)
         {
-            z0ZzZzueh result = new z0ZzZzueh(context);
+            PdfDictionary result = new PdfDictionary(context);
             // The subclass type code is written first: 1 for the range rule and 2 for the
             // expression rule.
             result.Add(z0ZzZzgff.z0xak, z0ms());
@@ -63,15 +63,15 @@ namespace zzz
     {
         private readonly z0ZzZzffh expression;
         private readonly z0ZzZznhh condition;
-        protected internal override object z0rg_jiejie20250110151206(z0ZzZzmeh context)
+        protected internal override object Serialize(ObjectReferenceTable context)
         {
             return z0ns(context);
         }
-        protected override z0ZzZzueh z0ns(z0ZzZzmeh context)
+        protected override PdfDictionary z0ns(ObjectReferenceTable context)
         {
-            z0ZzZzueh result = base.z0ns(context);
-            result.z0jdk(z0ZzZzjgf.z0tak, (z0ZzZzceh)expression);
-            result.z0jdk(z0ZzZzdhf.z0lsk, (z0ZzZzceh)condition);
+            PdfDictionary result = base.z0ns(context);
+            result.SetObject(z0ZzZzjgf.z0tak, (ResourceObject)expression);
+            result.SetObject(z0ZzZzdhf.z0lsk, (ResourceObject)condition);
             return result;
         }
         internal z0ZzZzuhh(z0ZzZznhh condition, z0ZzZztfh source)
@@ -100,13 +100,13 @@ namespace zzz
         private readonly z0ZzZzihh rangeKind;
         private readonly double firstValue;
         private readonly double secondValue;
-        private readonly z0ZzZzieh bound;
+        private readonly PdfResources bound;
         private readonly z0ZzZzrfh operation;
         private readonly bool primaryFlag;
-        protected internal override object z0rg_jiejie20250110151206(z0ZzZzmeh context)
+        protected internal override object Serialize(ObjectReferenceTable context)
         {
             // rawData stays null until z0zfk(byte[]) is called, and it is passed on as is.
-            return z0ZzZzqqh.z0zfk(z0ns(context), rawData);
+            return PdfStreamObject.Compress(z0ns(context), rawData);
         }
         [System.Runtime.CompilerServices.SpecialName]
         internal bool z0zfk()
@@ -142,7 +142,7 @@ namespace zzz
             // Both constructors end here, so rangeKind is always z0hm and is written as 2.
             rangeKind = z0ZzZzihh.z0hm;
             // The bound is built from boundSource with true as its second argument.
-            bound = new z0ZzZzieh(boundSource, true);
+            bound = new PdfResources(boundSource, true);
         }
         internal void z0zfk(byte[] data)
         {
@@ -153,9 +153,9 @@ namespace zzz
         {
             return 1;
         }
-        protected override z0ZzZzueh z0ns(z0ZzZzmeh context)
+        protected override PdfDictionary z0ns(ObjectReferenceTable context)
         {
-            z0ZzZzueh result = base.z0ns(context);
+            PdfDictionary result = base.z0ns(context);
             // primaryFlag is written as 1 when true and 2 when false, never as a bool.
             result.Add(z0ZzZzjlf.z0msk, primaryFlag ? 1 : 2);
             // The mapping is z0gm to 1, z0hm to 2 and z0fm to 3. Any other value writes no entry
@@ -175,11 +175,11 @@ namespace zzz
             result.Add(z0ZzZzejf.z0ssk, operation.z0kdk());
             result.Add(z0ZzZzkdf.z0qsk, firstValue);
             result.Add(z0ZzZzaxg.z0tdk, secondValue);
-            result.z0jdk(z0ZzZzakf.z0lqk, (z0ZzZzceh)bound);
+            result.SetObject(z0ZzZzakf.z0lqk, (ResourceObject)bound);
             return result;
         }
         [System.Runtime.CompilerServices.SpecialName]
-        internal z0ZzZzieh z0ldk()
+        internal PdfResources z0ldk()
         {
             return bound;
         }
@@ -199,7 +199,7 @@ namespace zzz
             // first.
             return 2;
         }
-        protected override z0ZzZzueh z0os(z0ZzZzmeh context)
+        protected override PdfDictionary z0os(ObjectReferenceTable context)
         {
             // The array order is first condition then second, each as z0zfk() followed by z0ldk().
             // Readers of this key depend on the positions.
@@ -209,7 +209,7 @@ namespace zzz
         }
         internal z0ZzZzphh(z0ZzZzqfh firstCondition,
             z0ZzZzqfh secondCondition, 
-            z0ZzZzuwh<z0ZzZzagh> userFields)
+            ElementList<z0ZzZzagh> userFields)
             :
             base(userFields)
         {
@@ -230,9 +230,9 @@ namespace zzz
         private readonly z0ZzZzgfh criticalRange;
         private readonly bool firstValueRequired;
         private readonly bool secondValueRequired;
-        protected override z0ZzZzueh z0os(z0ZzZzmeh context)
+        protected override PdfDictionary z0os(ObjectReferenceTable context)
         {
-            z0ZzZzueh result = base.z0os(context);
+            PdfDictionary result = base.z0os(context);
             // The range is written only when it differs from the default 0..1 set in the
             // constructor. Exact comparison is fine because the default is stored as those exact
             // doubles.
@@ -248,7 +248,7 @@ namespace zzz
             }
             return result;
         }
-        protected z0ZzZzmhh(z0ZzZzuwh<z0ZzZzagh> userFields)
+        protected z0ZzZzmhh(ElementList<z0ZzZzagh> userFields)
             :
             base(userFields)
         {
@@ -265,31 +265,31 @@ namespace zzz
     /// operation, error flag and user fields.
     /// </summary>
     internal abstract class z0ZzZznhh
-        : z0ZzZzceh
+        : ResourceObject
     {
-        private readonly z0ZzZzuwh<z0ZzZzagh> userFields;
-        private readonly z0ZzZzcjh identifier;
+        private readonly ElementList<z0ZzZzagh> userFields;
+        private readonly ColorValue identifier;
         private readonly z0ZzZzrfh logicalOperation;
-        private readonly z0ZzZzxjh messageData;
+        private readonly ColorSpace messageData;
         private readonly bool errorCondition;
         [System.Runtime.CompilerServices.SpecialName]
         protected abstract int z0ps();
-        protected internal override object z0rg_jiejie20250110151206(z0ZzZzmeh context)
+        protected internal override object Serialize(ObjectReferenceTable context)
         {
             return z0os(context);
         }
-        protected virtual z0ZzZzueh z0os(z0ZzZzmeh context)
+        protected virtual PdfDictionary z0os(ObjectReferenceTable context)
         {
-            z0ZzZzueh result = new z0ZzZzueh(context);
+            PdfDictionary result = new PdfDictionary(context);
             result.Add(z0ZzZzdjf.z0edk, z0ps());
-            result.Add(z0ZzZzdzg.z0ask, messageData.z0aa(context));
+            result.Add(z0ZzZzdzg.z0ask, messageData.CreateNameObject(context));
             // The identifier is optional and is written only when present.
             if (identifier != null)
             {
                 result.Add(z0ZzZzsff.z0cdk, identifier.z0ldk());
             }
-            result.z0jdk(z0ZzZzejf.z0ssk, logicalOperation);
-            result.z0jdk(z0ZzZzfff.z0xdk, (object)errorCondition, (object)false);
+            result.SetEntry(z0ZzZzejf.z0ssk, logicalOperation);
+            result.SetIfChanged(z0ZzZzfff.z0xdk, (object)errorCondition, (object)false);
             // A null user field list omits the key.
             bool hasUserFields = userFields != null;
             if (hasUserFields)
@@ -298,21 +298,21 @@ namespace zzz
                 // 0, writes the whole list.
                 if (userFields.Count != 1)
                 {
-                    result.z0jdk(z0ZzZzjzg.z0xsk, userFields);
+                    result.SetObject(z0ZzZzjzg.z0xsk, userFields);
                 }
                 else
                 {
-                    result.z0jdk(z0ZzZzjzg.z0xsk, userFields[0]);
+                    result.SetObject(z0ZzZzjzg.z0xsk, userFields[0]);
                 }
             }
             return result;
         }
-        protected z0ZzZznhh(z0ZzZzuwh<z0ZzZzagh> userFields)
+        protected z0ZzZznhh(ElementList<z0ZzZzagh> userFields)
         {
             this.userFields = userFields;
             // messageData is always created here, so z0os can call z0aa on it without a null
             // check.
-            messageData = new z0ZzZzkhh(z0ZzZzlhh.z0hm);
+            messageData = new DeviceColorSpace(z0ZzZzlhh.z0hm);
         }
     }
 }
@@ -331,8 +331,8 @@ namespace zzz
         private static readonly string thirdStyleName;
         private readonly z0ZzZzbhh linkedValidator;
         private readonly IList<z0ZzZzgfh> ranges;
-        private readonly z0ZzZzaqh factory;
-        private readonly z0ZzZzxjh messageData;
+        private readonly FlateStreamEncoder factory;
+        private readonly ColorSpace messageData;
         private static readonly string firstStyleName;
         private readonly int index;
         private readonly int row;
@@ -350,7 +350,7 @@ namespace zzz
             return linkedRanges;
         }
         [System.Runtime.CompilerServices.SpecialName]
-        internal z0ZzZzxjh z0kdk()
+        internal ColorSpace z0kdk()
         {
             return messageData;
         }
@@ -371,10 +371,10 @@ namespace zzz
         internal z0ZzZzbhh(
             int row,
             int column,
-            z0ZzZzxjh messageData,
+            ColorSpace messageData,
             int index,
             IList<z0ZzZzgfh> ranges,
-            z0ZzZzaqh factory,
+            FlateStreamEncoder factory,
             z0ZzZzbhh nextValidator)
             :
             this(row, column, messageData, index, factory)
@@ -391,10 +391,10 @@ namespace zzz
             return (targetRow == row && targetColumn == column) ? expression : 
             z0ZzZzxdh.z0zfk(expression, targetRow, targetColumn, row, column, target.z0kdk());
         }
-        protected override z0ZzZzueh z0is(z0ZzZzmeh context)
+        protected override PdfDictionary z0is(ObjectReferenceTable context)
         {
-            z0ZzZzueh result = base.z0is(context);
-            result.z0hdk(z0ZzZzwhf.z0zak, z0ZzZzbxg.z0adk);
+            PdfDictionary result = base.z0is(context);
+            result.SetName(z0ZzZzwhf.z0zak, z0ZzZzbxg.z0adk);
             result.Add(z0ZzZzrlf.z0edk, row);
             result.Add(z0ZzZzfhf.z0odk, column);
             // With flag set, the message, index and linked rule or ranges are never written. Row,
@@ -409,14 +409,14 @@ namespace zzz
                 // z0ZzZznhh, which always creates its own.
                 if (messageData != null)
                 {
-                    result.Add(z0ZzZzdzg.z0ask, messageData.z0aa(context));
+                    result.Add(z0ZzZzdzg.z0ask, messageData.CreateNameObject(context));
                 }
-                result.z0jdk(z0ZzZzvjf.z0nsk, (object)index, (object)0);
+                result.SetIfChanged(z0ZzZzvjf.z0nsk, (object)index, (object)0);
                 // A linked validator takes precedence over linked ranges. Both use the same key,
                 // so at most one of them is written.
                 if (linkedValidator != null)
                 {
-                    result.z0jdk(z0ZzZzmlf.z0fsk, (z0ZzZzceh)linkedValidator);
+                    result.SetObject(z0ZzZzmlf.z0fsk, (ResourceObject)linkedValidator);
                 }
                 else if (linkedRanges != null)
                 {
@@ -430,23 +430,23 @@ namespace zzz
                 switch (style.Value)
                 {
                     case z0ZzZzwfh.z0dm:
-                        result.z0hdk(z0ZzZzgdf.z0idk, fourthStyleName);
+                        result.SetName(z0ZzZzgdf.z0idk, fourthStyleName);
                         break;
                     case z0ZzZzwfh.z0hm:
-                        result.z0hdk(z0ZzZzgdf.z0idk, secondStyleName);
+                        result.SetName(z0ZzZzgdf.z0idk, secondStyleName);
                         break;
                     case z0ZzZzwfh.z0fm:
-                        result.z0hdk(z0ZzZzgdf.z0idk, thirdStyleName);
+                        result.SetName(z0ZzZzgdf.z0idk, thirdStyleName);
                         break;
                     case z0ZzZzwfh.z0gm:
-                        result.z0hdk(z0ZzZzgdf.z0idk, firstStyleName);
+                        result.SetName(z0ZzZzgdf.z0idk, firstStyleName);
                         break;
                 }
             }
             result.Add(z0ZzZzlkf.z0dak, z0ZzZzgfh.z0zfk(ranges));
             result.Add(z0ZzZzsff.z0uak, option);
-            result.z0jdk(z0ZzZzllf.z0wak, (z0ZzZzceh)nextValidator);
-            result.z0kdk(z0ZzZzuxg.z0vdk, values);
+            result.SetObject(z0ZzZzllf.z0wak, (ResourceObject)nextValidator);
+            result.SetNumbers(z0ZzZzuxg.z0vdk, values);
             return result;
         }
         [System.Runtime.CompilerServices.SpecialName]
@@ -454,7 +454,7 @@ namespace zzz
         {
             linkedRanges = value;
         }
-        protected override z0ZzZzjrh z0us(z0ZzZzmeh context)
+        protected override PdfBinaryObject z0us(ObjectReferenceTable context)
         {
             return factory.z0zfk(z0is(context));
         }
@@ -483,9 +483,9 @@ namespace zzz
         private z0ZzZzbhh(
             int row,
             int column,
-            z0ZzZzxjh messageData,
+            ColorSpace messageData,
             int index,
-            z0ZzZzaqh factory)
+            FlateStreamEncoder factory)
         {
             this.row = row;
             this.column = column;
@@ -504,25 +504,25 @@ namespace zzz
 {
     using System.Collections.Generic;
     internal abstract class z0ZzZzvhh
-        : z0ZzZzceh
+        : ResourceObject
     {
-        private readonly z0ZzZzufh source;
+        private readonly PdfMetadataStream source;
         private readonly int? order;
-        protected abstract z0ZzZzjrh z0us(z0ZzZzmeh context);
-        protected virtual z0ZzZzueh z0is(z0ZzZzmeh context)
+        protected abstract PdfBinaryObject z0us(ObjectReferenceTable context);
+        protected virtual PdfDictionary z0is(ObjectReferenceTable context)
         {
-            z0ZzZzueh result = new z0ZzZzueh(context);
-            result.z0hdk(z0ZzZzelf.z0uak, z0ZzZztkf.z0pdk);
-            result.z0jdk(z0ZzZzuff.z0yak, (z0ZzZzceh)source);
-            result.z0ldk<int>(z0ZzZzgjf.z0isk, order);
+            PdfDictionary result = new PdfDictionary(context);
+            result.SetName(z0ZzZzelf.z0uak, z0ZzZztkf.z0pdk);
+            result.SetObject(z0ZzZzuff.z0yak, (ResourceObject)source);
+            result.SetNullable<int>(z0ZzZzgjf.z0isk, order);
             return result;
         }
-        protected internal override object z0rg_jiejie20250110151206(z0ZzZzmeh context)
+        protected internal override object Serialize(ObjectReferenceTable context)
         {
             return z0us(context);
         }
         internal static z0ZzZzvhh z0zfk(object value , 
-        z0ZzZzieh bound , string name)
+        PdfResources bound , string name)
         {
             throw new NotSupportedException();
         }
@@ -540,15 +540,15 @@ namespace zzz
     /// on top of the base property set.
     /// </summary>
     internal class z0ZzZzxhh
-        : z0ZzZzjgh
+        : PdfFontDescriptor
     {
         private readonly z0ZzZzhgh conditionValue;
         private readonly CultureInfo culture;
-        private readonly IDictionary<string, z0ZzZzjgh> userFields;
+        private readonly IDictionary<string, PdfFontDescriptor> userFields;
         private readonly z0ZzZzngh serializer;
-        protected override z0ZzZzueh z0ys(z0ZzZzmeh context)
+        protected override PdfDictionary CreateDescriptor(ObjectReferenceTable context)
         {
-            z0ZzZzueh result = base.z0ys(context);
+            PdfDictionary result = base.CreateDescriptor(context);
             // The condition block is skipped only when the value is 0 and the serializer's z0qdk()
             // reports true. Any other value, or a false report, writes the block.
             if (!(conditionValue == 0 && serializer.z0qdk()))
@@ -562,7 +562,7 @@ namespace zzz
                     // follows, and z0gdk() returns the bytes in that order.
                     writer.z0zfk((short)conditionValue);
                     serializer.z0zfk(writer);
-                    z0ZzZzueh condition = new z0ZzZzueh(context);
+                    PdfDictionary condition = new PdfDictionary(context);
                     condition.Add(z0ZzZzqgf.z0msk, writer.z0gdk());
                     result.Add(z0ZzZzizg.z0vdk, condition);
                 }
@@ -579,17 +579,17 @@ namespace zzz
             // from the invariant one.
             if (!((object) culture == CultureInfo.InvariantCulture))
             {
-                result.z0hdk(z0ZzZzgff.z0oak , culture.Name);
+                result.SetName(z0ZzZzgff.z0oak , culture.Name);
             }
             // A null dictionary omits the key entirely. A non-null empty one still writes an empty
             // nested set.
             bool hasUserFields = userFields != null;
             if (hasUserFields)
             {
-                z0ZzZzueh fields = new z0ZzZzueh(context);
-                foreach (KeyValuePair<string, z0ZzZzjgh> entry in userFields)
+                PdfDictionary fields = new PdfDictionary(context);
+                foreach (KeyValuePair<string, PdfFontDescriptor> entry in userFields)
                 {
-                    fields.z0jdk(entry.Key, (z0ZzZzceh)entry.Value);
+                    fields.SetObject(entry.Key, (ResourceObject)entry.Value);
                 }
                 result.Add(z0ZzZzplf.z0lsk, fields);
             }

@@ -7,23 +7,23 @@ namespace zzz
         private readonly byte[] fallbackFontData;
         private readonly byte[] primaryFontData;
 
-        protected internal override void z0bd(z0ZzZzueh descriptorDict)
+        protected internal override void z0bd(PdfDictionary descriptorDict)
         {
-            z0ZzZzmeh ctx;
-            z0ZzZzueh streamDict;
+            ObjectReferenceTable ctx;
+            PdfDictionary streamDict;
             // Primary data is tried first. The fallback is embedded under a different subtype only
             // when the primary is null. When both are null, nothing is embedded.
             if (!z0zfk(descriptorDict, primaryFontData))
                 if (fallbackFontData != null)
                 {
-                    ctx = descriptorDict.z0jdk();
-                    streamDict = new z0ZzZzueh(ctx);
-                    streamDict.z0hdk(z0ZzZzwhf.z0zak, z0ZzZzvhf.z0esk);
-                    descriptorDict.Add(z0ZzZzlff.z0jdk, (object)ctx.z0hdk(streamDict, fallbackFontData));
+                    ctx = descriptorDict.Writer;
+                    streamDict = new PdfDictionary(ctx);
+                    streamDict.SetName(z0ZzZzwhf.z0zak, z0ZzZzvhf.z0esk);
+                    descriptorDict.Add(z0ZzZzlff.z0jdk, (object)ctx.Add(streamDict, fallbackFontData));
                 }
         }
 
-        internal z0ZzZzhfh(string name, z0ZzZzdgh fontEncoding, z0ZzZzjgh descriptor, int first, double[] charWidths)
+        internal z0ZzZzhfh(string name, z0ZzZzdgh fontEncoding, PdfFontDescriptor descriptor, int first, double[] charWidths)
             : base(name, fontEncoding, descriptor, first, charWidths)
         {
         }

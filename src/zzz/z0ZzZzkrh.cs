@@ -35,13 +35,13 @@ namespace zzz
 			}
 		}
 
-		protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh p0)
+		protected internal override object Serialize(ObjectReferenceTable p0)
 		{
-			var result = base.z0rg_caldavel20250110151206( p0);
-			var values = result as z0ZzZzueh;
+			var result = base.Serialize( p0);
+			var values = result as PdfDictionary;
 			if ( values!=null )
 			{
-				values.z0hdk( z0ZzZzelf.z0uak , z0ZzZzthf.z0wdk );
+				values.SetName( z0ZzZzelf.z0uak , z0ZzZzthf.z0wdk );
 				// This counts direct items, with a nested group counting as one. Two items plus a
 				// group of three gives 3, while enumeration yields 5.
 				values.Add(z0ZzZzklf.z0gdk,(this.items.Count));

@@ -8,7 +8,7 @@ namespace zzz
 	/// <summary>
 	/// 描述一个文档
 	/// </summary>
-	internal class z0ZzZzneh : z0ZzZzceh
+	internal class z0ZzZzneh : ResourceObject
 	{
 
 		/// <summary>
@@ -21,7 +21,7 @@ namespace zzz
 			this.featureLevel = System.Math.Max( this.featureLevel , p0 );
 		}
 
-		internal z0ZzZzmeh z0zfk()
+		internal ObjectReferenceTable z0zfk()
 		{
 			return this.context;
 		}
@@ -55,11 +55,11 @@ namespace zzz
 			z0ZzZzghh item = created;
 			// The new item takes the next absolute position. If the context reports 7, the item
 			// gets 8 and the context now holds 8, so the next item gets 9.
-			var position = this.context.z0sdk() + 1;
-			this.context.z0hdk( position );
+			var position = this.context.CurrentId() + 1;
+			this.context.LastId = position;
 			((z0ZzZzywh)item).z0zfk( position );
 			// The item is numbered before it is added to the body.
-			return items.z0hdk(created);
+			return items.AddChild(created);
 		}
 
 		/// <summary>
@@ -113,10 +113,10 @@ namespace zzz
 				z0ZzZzghh item = created;
 				// Insertion in the middle still takes the next absolute number, so numbers follow
 				// creation order, not body order.
-				var position = this.context.z0sdk() + 1;
-				this.context.z0hdk( position );
+				var position = this.context.CurrentId() + 1;
+				this.context.LastId = position;
 				((z0ZzZzywh)item).z0zfk( position );
-				return items.z0zfk(
+				return items.InsertChild(
 				     index,
 				     created);
 			}
@@ -128,17 +128,17 @@ namespace zzz
 			return this.linkedObject;
 		}
 
-		protected internal override object z0rg_caldavel20250110151206(z0ZzZzmeh p0)
+		protected internal override object Serialize(ObjectReferenceTable p0)
 		{
-			var values = new z0ZzZzueh(
+			var values = new PdfDictionary(
 			     p0);
 			values.Add(
 			     z0ZzZzelf.z0uak,
-			     new z0ZzZzofh(
+			     new PdfName(
 			          z0ZzZzvgf.z0mak));
-			values.z0jdk(
+			values.SetObject(
 			     z0ZzZzthf.z0wdk,
-			     (z0ZzZzceh)this.body.z0zfk(
+			     (ResourceObject)this.body.CreateObject(
 			          p0 ,
 			          true ));
 			// Kind z0ldk writes nothing. Every other listed kind writes one value under the same
@@ -148,27 +148,27 @@ namespace zzz
 				case z0ZzZzpfh.z0ldk:
 					break;
 				case z0ZzZzpfh.z0kdk:
-					values.z0hdk(
+					values.SetName(
 					     z0ZzZzfkf.z0gdk,
 					     z0ZzZzrjf.z0qdk);
 					break;
 				case z0ZzZzpfh.z0hdk:
-					values.z0hdk(
+					values.SetName(
 					     z0ZzZzfkf.z0gdk,
 					     z0ZzZzhgf.z0mdk);
 					break;
 				case z0ZzZzpfh.z0gdk:
-					values.z0hdk(
+					values.SetName(
 					     z0ZzZzfkf.z0gdk,
 					     z0ZzZzqlf.z0lqk);
 					break;
 				case z0ZzZzpfh.z0fdk:
-					values.z0hdk(
+					values.SetName(
 					     z0ZzZzfkf.z0gdk,
 					     z0ZzZzxjf.z0dsk);
 					break;
 				case z0ZzZzpfh.z0ddk:
-					values.z0hdk(
+					values.SetName(
 					     z0ZzZzfkf.z0gdk,
 					     z0ZzZzrhf.z0idk);
 					break;
@@ -205,9 +205,9 @@ namespace zzz
 					     );
 					break;
 			}
-			values.z0jdk(
+			values.SetObject(
 			     z0ZzZzuff.z0yak,
-			     (z0ZzZzceh)this.info
+			     (ResourceObject)this.info
 			     );
 			values.z0jdk(
 			     this.culture );
@@ -215,13 +215,13 @@ namespace zzz
 		}
 
 		[global::System.Runtime.CompilerServices.SpecialName]
-		internal void z0zfk(z0ZzZzufh p0)
+		internal void z0zfk(PdfMetadataStream p0)
 		{
 			this.info = p0;
 		}
 
 		[global::System.Runtime.CompilerServices.SpecialName]
-		internal z0ZzZzufh z0jdk()
+		internal PdfMetadataStream z0jdk()
 		{
 			return this.info;
 		}
@@ -230,7 +230,7 @@ namespace zzz
 		/// 文档的正文
 		/// </summary>
 		[global::System.Runtime.CompilerServices.SpecialName]
-		internal z0ZzZzpwh z0hdk()
+		internal ChildCollection z0hdk()
 		{
 			return this.body;
 		}
@@ -239,7 +239,7 @@ namespace zzz
 		/// 用于维护元素的绝对位置
 		/// </summary>
 		[global::System.Runtime.CompilerServices.SpecialName]
-		internal z0ZzZzmeh z0gdk()
+		internal ObjectReferenceTable z0gdk()
 		{
 			return this.context;
 		}
@@ -252,12 +252,12 @@ namespace zzz
 
 		private int featureLevel;
 
-		private z0ZzZzufh info;
+		private PdfMetadataStream info;
 
-		private z0ZzZzmeh context;
+		private ObjectReferenceTable context;
 
 		private readonly z0ZzZzpfh documentKind;
 		private readonly z0ZzZzujh linkedObject;
-		private readonly z0ZzZzpwh body;
+		private readonly ChildCollection body;
 	}
 }

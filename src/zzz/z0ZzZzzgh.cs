@@ -4,12 +4,12 @@ using RenraNia;
 
 namespace zzz
 {
-    internal abstract partial class z0ZzZzzgh : z0ZzZzceh
+    internal abstract partial class z0ZzZzzgh : ResourceObject
     {
         private z0ZzZzggh z0gdk;
         private readonly string z0fdk;
         private readonly string z0adk;
-        private readonly z0ZzZzjgh z0qdk;
+        private readonly PdfFontDescriptor z0qdk;
         private readonly string z0edk;
         private readonly string z0ydk;
 
@@ -17,15 +17,15 @@ namespace zzz
         /// Registers this font with its descriptor, so the descriptor can reach the font that owns
         /// it.
         /// </summary>
-        protected z0ZzZzzgh(string name, z0ZzZzjgh descriptor)
+        protected z0ZzZzzgh(string name, PdfFontDescriptor descriptor)
             : this(-1, name)
         {
             z0qdk = descriptor;
-            descriptor.z0zfk(this);
+            descriptor.SetFontProgram(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        protected z0ZzZzjgh z0kdk()
+        protected PdfFontDescriptor z0kdk()
         {
             return z0qdk;
         }
@@ -34,7 +34,7 @@ namespace zzz
         protected internal abstract z0ZzZzcgh z0xd();
 
         [System.Runtime.CompilerServices.SpecialName]
-        internal virtual z0ZzZzjgh z0ls()
+        internal virtual PdfFontDescriptor z0ls()
         {
             return z0qdk;
         }
@@ -70,31 +70,31 @@ namespace zzz
         /// Returns false without touching the dictionary when there is no data. This lets a
         /// subclass embed something else instead.
         /// </summary>
-        protected bool z0zfk(z0ZzZzueh descriptorDict, byte[] fontData)
+        protected bool z0zfk(PdfDictionary descriptorDict, byte[] fontData)
         {
             if (fontData == null)
             {
                 return false;
             }
-            z0ZzZzmeh ctx = descriptorDict.z0jdk();
+            ObjectReferenceTable ctx = descriptorDict.Writer;
             // The stream is created in the same context as the descriptor dictionary it is
             // attached to.
-            z0ZzZzueh streamDict = new z0ZzZzueh(ctx);
-            streamDict.z0hdk(z0ZzZzwhf.z0zak, z0ZzZzyjf.z0esk);
-            descriptorDict.Add(z0ZzZzlff.z0jdk, (object)ctx.z0hdk(streamDict, fontData));
+            PdfDictionary streamDict = new PdfDictionary(ctx);
+            streamDict.SetName(z0ZzZzwhf.z0zak, z0ZzZzyjf.z0esk);
+            descriptorDict.Add(z0ZzZzlff.z0jdk, (object)ctx.Add(streamDict, fontData));
             return true;
         }
 
-        protected virtual z0ZzZzueh z0vd(z0ZzZzmeh context)
+        protected virtual PdfDictionary z0vd(ObjectReferenceTable context)
         {
-            z0ZzZzueh dict = new z0ZzZzueh(context);
-            dict.z0hdk(z0ZzZzelf.z0uak, z0ZzZzpkf.z0zsk);
-            dict.Add(z0ZzZzwhf.z0zak, (object)new z0ZzZzofh(z0nd()));
+            PdfDictionary dict = new PdfDictionary(context);
+            dict.SetName(z0ZzZzelf.z0uak, z0ZzZzpkf.z0zsk);
+            dict.Add(z0ZzZzwhf.z0zak, (object)new PdfName(z0nd()));
             // The base name is written only when it is set. A null encoding result leaves the
             // encoding entry out.
             if (z0fdk != null)
             {
-                dict.Add(z0ZzZzghf.z0csk, (object)new z0ZzZzofh(z0fdk));
+                dict.Add(z0ZzZzghf.z0csk, (object)new PdfName(z0fdk));
             }
             object encodingValue = z0xd().z0rs(context);
             if (encodingValue != null) dict.Add(z0ZzZzvlf.z0rak, (object)encodingValue);
@@ -106,7 +106,7 @@ namespace zzz
             return dict;
         }
 
-        protected internal override object z0rg(z0ZzZzmeh context)
+        protected internal override object Serialize(ObjectReferenceTable context)
         {
             return z0vd(context);
         }
@@ -115,7 +115,7 @@ namespace zzz
         /// Hook for subclasses to add embedded font data to the descriptor. It does nothing by
         /// default.
         /// </summary>
-        protected internal virtual void z0bd(z0ZzZzueh descriptorDict)
+        protected internal virtual void z0bd(PdfDictionary descriptorDict)
         {
         }
         internal abstract double z0cd(int code);

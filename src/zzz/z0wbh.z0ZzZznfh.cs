@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
-using PdfRectangle = zzz.z0ZzZzrfh;
+using z0ZzZzrfh = zzz.z0ZzZzrfh;
 
 namespace zzz { 
 /// <summary>
@@ -76,7 +76,7 @@ public class PdfDocumentProperties
 		return info.z0adk();
 	}
 
-	internal void Attach(z0ZzZzmeh writer)
+	internal void Attach(ObjectReferenceTable writer)
 	{
 	}
 
@@ -92,7 +92,7 @@ public class PdfDocumentProperties
 		UpdateMetadata();
 	}
 
-	internal z0ZzZzzeh[] WriteObjects(z0ZzZzmeh writer)
+	internal z0ZzZzzeh[] WriteObjects(ObjectReferenceTable writer)
 	{
 		// Both calls receive the same timestamp. The metadata is refreshed before writing so the
 		// written objects carry it. The result holds info first, then catalog.
@@ -102,8 +102,8 @@ public class PdfDocumentProperties
 		UpdateMetadata();
 		return new z0ZzZzzeh[2]
 		{
-			writer.z0fdk(info),
-			writer.z0fdk(catalog)
+			writer.AddReference(info),
+			writer.AddReference(catalog)
 		};
 	}
 
@@ -122,7 +122,7 @@ public class PdfDocumentProperties
 		}
 	}
 
-	internal z0ZzZzghh AddAnnotation(int pageIndex, PdfRectangle bounds, PdfRectangle clip, int flags)
+	internal z0ZzZzghh AddAnnotation(int pageIndex, z0ZzZzrfh bounds, z0ZzZzrfh clip, int flags)
 	{
 		return catalog.z0zfk(pageIndex, bounds, clip, flags);
 	}
@@ -142,7 +142,7 @@ public class PdfDocumentProperties
 		return catalog;
 	}
 
-	internal z0ZzZzghh AddAnnotation(int pageIndex, PdfRectangle bounds)
+	internal z0ZzZzghh AddAnnotation(int pageIndex, z0ZzZzrfh bounds)
 	{
 		// Uses no clip and zero flags.
 		return AddAnnotation(pageIndex, bounds, null, 0);

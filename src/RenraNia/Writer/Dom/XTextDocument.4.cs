@@ -284,6 +284,7 @@ namespace RenraNia.Writer.Dom
             return new Size((int)PixelToDocumentUnit((float)value.Width), (int)PixelToDocumentUnit((float)value.Height));
         }
 
+        [NonSerialized]
         private readonly zzz.ContentProtectedInfoList _ContentProtectedInfos = new zzz.ContentProtectedInfoList();
 
         /// <summary>
@@ -465,6 +466,7 @@ namespace RenraNia.Writer.Dom
         }
 
         [System.Xml.Serialization.XmlIgnore]
+        [NonSerialized]
         public WriterBeforeRefreshPagesEventHandler EventBeforeRefreshPages;
 
         #endregion
@@ -616,6 +618,7 @@ namespace RenraNia.Writer.Dom
         [XmlIgnore, Browsable(false)]
         public WriterControl OwnerControl2 { get { return this._WriterControl; } }
 
+        [NonSerialized]
         private IDocumentControler _DocumentControler = null;
 
         /// <summary>
@@ -667,6 +670,7 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        [field: NonSerialized]
         public event EventHandler DocumentContentChanged;
 
         public void RaiseDocumentModified()
@@ -684,6 +688,7 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        [field: NonSerialized]
         public event EventHandler SelectionChanged;
 
         #endregion
@@ -741,7 +746,7 @@ namespace RenraNia.Writer.Dom
         [XmlIgnore, Browsable(false)]
         public DocumentComment CurrentComment { get; set; }
 
-        internal DocumentCommentList z0utk() { return this._Comments; }
+        internal DocumentCommentList z0utk() { return this.Comments; }
         internal DocumentCommentList z0isk() { return this._Comments; }
         internal DocumentCommentList z0mdk() { return this.Comments; }
         internal void z0ddk(DocumentCommentList comments) { this._Comments = comments; }

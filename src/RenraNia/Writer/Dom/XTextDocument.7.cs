@@ -184,6 +184,7 @@ namespace RenraNia.Writer.Dom
 
         #region script engine and expressions
 
+        [NonSerialized]
         private IDocumentScriptEngine _ScriptEngine = null;
 
         /// <summary>
@@ -417,6 +418,7 @@ namespace RenraNia.Writer.Dom
         }
 
         private bool _CommentManagerCreated = false;
+        [NonSerialized]
         private IDocumentCommentManager _CommentManager = null;
 
         /// <summary>
