@@ -21,10 +21,12 @@ namespace RenraNia.Writer.Dom
     {
         /// <summary>
         /// Paints the content with the render state given: its lines and their elements
-        /// (PaintElement).
+        /// (PaintElement), from the element's own absolute bounds (the state's element bounds,
+        /// which the painting of each child overwrites).
         /// </summary>
         public override void z0rt(zzz.z0ZzZzbaj args)
         {
+            args.z0swk = ((XTextElement)this).z0cdk();
             this.PaintElement(args);
         }
 

@@ -367,6 +367,12 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public void ExecuteLayout()
         {
+            // In page view the document is as wide as the pages' client area (the painters take
+            // the parts' width from it); in AutoLine view its width is given.
+            if (this.PageViewMode != PageViewMode.AutoLine)
+            {
+                this.Width = this.PageSettings.ViewClientWidth;
+            }
             using (DCGraphics g = this.CreateGraphics())
             {
                 DocumentPaintEventArgs args = this.CreateRenderContext(g, DocumentRenderMode.Paint);
