@@ -1054,15 +1054,15 @@ namespace RenraNia.Writer.Dom
 
         /// <summary>
         /// Measures the border element through its item bounds (CalculateItemBounds) on the
-        /// canvas of the paint arguments, from the height of a line in its style (which a border
-        /// without text or prompt keeps).
+        /// canvas of the paint arguments, from the height of a character in its style (which a
+        /// border without text or prompt keeps).
         /// </summary>
         public override void InnerCalculateLayoutInfo(DocumentPaintEventArgs args)
         {
             RuntimeDocumentContentStyle style = this.RuntimeStyle;
             if (style != null)
             {
-                this.Height = args.GetFontHeight(style);
+                this.Height = args.ViewContext.GetCharSize(' ', args.MeasureGraphics, args.GraphicsUnit, style, 1f).Height;
             }
             this.CalculateItemBounds(CreateDrawArgs(args));
         }

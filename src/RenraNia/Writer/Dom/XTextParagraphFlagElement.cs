@@ -26,6 +26,19 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Measures the flag: as wide as the paragraph mark image of the pass and as high as a
+        /// character of its style (so that an empty paragraph keeps a line of text's height).
+        /// </summary>
+        public override void InnerCalculateLayoutInfo(DocumentPaintEventArgs args)
+        {
+            this.Width = args.Context.flagImageSize.Width;
+            RuntimeDocumentContentStyle style = this.RuntimeStyle;
+            this.Height = style == null
+                ? args.Context.flagImageSize.Height
+                : args.ViewContext.GetCharSize(' ', args.MeasureGraphics, args.GraphicsUnit, style, 1f).Height;
+        }
+
+        /// <summary>
         /// A paragraph ends with a line break in the text (a content leaves out its last one).
         /// </summary>
         public override void z0jt(z0qvk writer)
