@@ -28,6 +28,19 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void W7_BackupCommandSavesThePostedRequestAsADraft()
+        {
+            string directory = (string)typeof(RenraNia.Writer.Controls.WebWriterControlServicePageExecuter)
+                .GetProperty("z0rdk", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+            int before = Directory.Exists(directory) ? Directory.GetFiles(directory, "MyBackup*").Length : 0;
+            WebResponse response = WebSite.Request("WebClientCommand.Backup_CommandName=1", "note=backup+me");
+            Assert.Equal("WebServerMessages.BackupFinished", response.Body);
+            string[] files = Directory.GetFiles(directory, "MyBackup*");
+            Assert.Equal(before + 1, files.Length);
+            Assert.Contains(files, f => File.ReadAllText(f).Contains("backup+me"));
+        }
+
+        [Fact]
         public void W8_EnginePageLoadsThePostedDocumentAndSavesItBack()
         {
             RenraNia.Writer.Dom.XTextDocument document = new RenraNia.Writer.Dom.XTextDocument();
