@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace zzz
 {
-	internal class z0ZzZzash : z0ZzZzwsh
+	internal class z0ZzZzash : WrappedDecoder
 	{
 		private readonly IList<z0ZzZzgfh> decodeRanges;
 
@@ -12,10 +12,10 @@ namespace zzz
 		/// </summary>
 		public override void z0dd(byte[] p0)
 		{
-			z0ldk().z0dd(p0);
+			GetParent().z0dd(p0);
 			int componentCount = decodeRanges.Count;
-			int pixelCount = z0zfk();
-			int padding = z0ldk().z0sd() - componentCount;
+			int pixelCount = GetAdditionalCount();
+			int padding = GetParent().z0sd() - componentCount;
 			int offset = 0;
 			for (int pixel = 0; pixel < pixelCount; pixel++)
 			{

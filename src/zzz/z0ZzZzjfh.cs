@@ -15,7 +15,7 @@ namespace zzz
         /// order.
         /// </summary>
         private IDictionary<int, double> widths = new SortedDictionary<int, double>();
-        private readonly z0ZzZzsgh cidSystemInfo;
+        private readonly PdfSimpleEntryObject cidSystemInfo;
         private readonly int defaultWidth;
         private readonly short[] cidToGidMap;
         private readonly string baseFontName;
@@ -26,7 +26,7 @@ namespace zzz
         {
             encoding = z0ZzZzxgh.z0zfk();
             baseFontName = name;
-            cidSystemInfo = new z0ZzZzsgh(z0ZzZzkhf.z0iak, z0ZzZzkdf.z0gsk, 0);
+            cidSystemInfo = new PdfSimpleEntryObject(z0ZzZzkhf.z0iak, z0ZzZzkdf.z0gsk, 0);
             // Width returned for any code that has no entry of its own.
             defaultWidth = 1000;
         }
