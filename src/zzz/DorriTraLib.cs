@@ -562,7 +562,7 @@ namespace zzz
 
 		protected internal override ErrorHandler z0la(z0ZzZzbhh image, int index, byte[] data)
 		{
-			z0ZzZzvfh source = new z0ZzZzcfh(data);
+			z0ZzZzvfh source = new DeflateBlockSource(data);
 			z0ZzZzdhh predictor = z0kdk();
 			if (predictor == z0ZzZzdhh.z0zfk)
 			{
