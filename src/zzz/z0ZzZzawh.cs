@@ -80,7 +80,7 @@ internal class z0ZzZzawh : z0ZzZzhth
 
 	internal void z0ldk(z0ZzZzsfh lineCap)
 	{
-		buffer.z0zfk(32);
+		buffer.z0zfk((byte)32);
 		WriteText(((int)lineCap).ToString(NumberCulture));
 		buffer.z0ldk(OpLineCap, 0, 2);
 	}
@@ -165,13 +165,13 @@ internal class z0ZzZzawh : z0ZzZzhth
 	private void WriteHexString(byte[] data)
 	{
 		int length = data.Length;
-		buffer.z0zfk(60);
+		buffer.z0zfk((byte)60);
 		int i = 0;
 		while (true)
 		{
 			if (i >= length)
 			{
-				buffer.z0zfk(62);
+				buffer.z0zfk((byte)62);
 				break;
 			}
 			byte value = data[i];
@@ -185,17 +185,17 @@ internal class z0ZzZzawh : z0ZzZzhth
 
 	internal void z0ldk(z0ZzZzafh lineJoin)
 	{
-		buffer.z0zfk(32);
+		buffer.z0zfk((byte)32);
 		switch (lineJoin)
 		{
 		case z0ZzZzafh.z0oqj:
-			buffer.z0zfk(48);
+			buffer.z0zfk((byte)48);
 			break;
 		case z0ZzZzafh.z0pqj:
-			buffer.z0zfk(49);
+			buffer.z0zfk((byte)49);
 			break;
 		case z0ZzZzafh.z0hqj:
-			buffer.z0zfk(50);
+			buffer.z0zfk((byte)50);
 			break;
 		}
 		buffer.z0ldk(OpLineJoin, 0, 2);
@@ -203,7 +203,7 @@ internal class z0ZzZzawh : z0ZzZzhth
 
 	internal void z0ldk(z0ZzZzefh renderingMode)
 	{
-		buffer.z0zfk(32);
+		buffer.z0zfk((byte)32);
 		WriteText(((int)renderingMode).ToString(NumberCulture));
 		buffer.z0ldk(OpTextRenderingMode, 0, 3);
 	}
@@ -306,14 +306,14 @@ internal class z0ZzZzawh : z0ZzZzhth
 		else
 		{
 			ColorSpace baseSpace = new z0ZzZzhhh(new DeviceColorSpace(z0ZzZzlhh.z0jhj));
-			buffer.z0zfk(47);
+			buffer.z0zfk((byte)47);
 			WriteText(resources.z0hdk(baseSpace));
 			buffer.z0ldk(colorSpaceOperator, 0, colorSpaceOperator.Length);
 		}
 		WriteNumbers(color.z0kdk());
-		buffer.z0zfk(32);
+		buffer.z0zfk((byte)32);
 		string patternName = resources.z0hdk(color.z0zfk());
-		buffer.z0zfk(47);
+		buffer.z0zfk((byte)47);
 		WriteText(patternName);
 		buffer.z0ldk(colorOperator, 0, colorOperator.Length);
 	}
@@ -451,7 +451,7 @@ internal class z0ZzZzawh : z0ZzZzhth
 		buffer.z0ldk(OpFill, 0, 2);
 		if (!nonZero)
 		{
-			buffer.z0zfk(42);
+			buffer.z0zfk((byte)42);
 		}
 	}
 
@@ -557,7 +557,7 @@ internal class z0ZzZzawh : z0ZzZzhth
 		buffer.z0ldk(OpClip, 0, OpClip.Length);
 		if (!nonZero)
 		{
-			buffer.z0zfk(42);
+			buffer.z0zfk((byte)42);
 		}
 		buffer.z0ldk(OpEndPath, 0, OpEndPath.Length);
 	}
@@ -568,8 +568,8 @@ internal class z0ZzZzawh : z0ZzZzhth
 	/// </summary>
 	internal void z0ldk(z0ZzZzdfh dash)
 	{
-		buffer.z0zfk(32);
-		buffer.z0zfk(91);
+		buffer.z0zfk((byte)32);
+		buffer.z0zfk((byte)91);
 		if (dash.z0ldk() != null)
 		{
 			double[] array = dash.z0ldk();
@@ -579,7 +579,7 @@ internal class z0ZzZzawh : z0ZzZzhth
 				WriteNumber(value);
 			}
 		}
-		buffer.z0zfk(93);
+		buffer.z0zfk((byte)93);
 		WriteNumber(dash.z0jdk());
 		buffer.z0ldk(OpDash, 0, 2);
 	}
@@ -644,14 +644,14 @@ internal class z0ZzZzawh : z0ZzZzhth
 		{
 			return;
 		}
-		buffer.z0zfk(32);
+		buffer.z0zfk((byte)32);
 		if (adjustments == null)
 		{
 			WriteHexString(text);
 			buffer.z0ldk(OpShowText, 0, 3);
 			return;
 		}
-		buffer.z0zfk(91);
+		buffer.z0zfk((byte)91);
 		int count = text.Length;
 		int index = 0;
 		while (index < count)
@@ -659,10 +659,10 @@ internal class z0ZzZzawh : z0ZzZzhth
 			double adjustment = adjustments[index];
 			if (adjustment != 0.0)
 			{
-				buffer.z0zfk(32);
+				buffer.z0zfk((byte)32);
 				WriteNumber(adjustment);
 			}
-			buffer.z0zfk(32);
+			buffer.z0zfk((byte)32);
 			List<byte> list = new List<byte> { text[index] };
 			index++;
 			while (index < count && adjustments[index] == 0.0)
@@ -677,10 +677,10 @@ internal class z0ZzZzawh : z0ZzZzhth
 		double last = adjustments[adjustments.Length - 1];
 		if (last != 0.0)
 		{
-			buffer.z0zfk(32);
+			buffer.z0zfk((byte)32);
 			WriteNumber(last);
 		}
-		buffer.z0zfk(93);
+		buffer.z0zfk((byte)93);
 		buffer.z0ldk(OpShowTextArray, 0, 3);
 	}
 
