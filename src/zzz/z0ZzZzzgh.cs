@@ -101,7 +101,7 @@ namespace zzz
             if (z0gdk != null)
             {
                 // Passed through the context rather than added inline.
-                dict.Add(z0ZzZzhlf.z0gsk, (object)context.z0hdk(z0gdk.z0ldk()));
+                dict.Add(z0ZzZzhlf.z0gsk, (object)context.Add(z0gdk.z0ldk()));
             }
             return dict;
         }
