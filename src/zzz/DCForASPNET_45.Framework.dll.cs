@@ -865,10 +865,10 @@ namespace zzz
             this.positions = p0;
         }
 
-        private z0ZzZzagh CreateFunction(z0ZzZzneh p0)
+        private PdfBoundedFunction CreateFunction(z0ZzZzneh p0)
         {
-            z0ZzZzagh function;
-            ElementList<z0ZzZzagh> segments = this.CreateSegmentFunctions(p0);
+            PdfBoundedFunction function;
+            ElementList<PdfBoundedFunction> segments = this.CreateSegmentFunctions(p0);
             if (segments.Count == 1)
             {
                 // A single segment is used as it is, with no wrapping and no bounds.
@@ -894,19 +894,19 @@ namespace zzz
 
         internal z0ZzZzphh CreateShading(z0ZzZzneh p0, z0ZzZzrfh p1)
         {
-            z0ZzZzagh function = this.CreateFunction(p0);
+            PdfBoundedFunction function = this.CreateFunction(p0);
             // Both end points get num as their second coordinate, so the axis between them runs
             // along the first coordinate only. With z0jdk() = 10 and z0ldk() = 20, num is 20.
             double num = p1.z0jdk() + p1.z0ldk() / 2.0;
             z0ZzZzqfh p2 = new z0ZzZzqfh(p1.z0zfk(), num);
             z0ZzZzqfh p3 = new z0ZzZzqfh(p1.z0ddk(), num);
-            return new z0ZzZzphh(p2, p3, new ElementList<z0ZzZzagh>(p0.z0zfk())
+            return new z0ZzZzphh(p2, p3, new ElementList<PdfBoundedFunction>(p0.z0zfk())
             {
                 function
             });
         }
 
-        protected abstract ElementList<z0ZzZzagh> CreateSegmentFunctions(z0ZzZzneh p0);
+        protected abstract ElementList<PdfBoundedFunction> CreateSegmentFunctions(z0ZzZzneh p0);
 
         protected abstract z0ZzZzgfh[] GetRanges();
 

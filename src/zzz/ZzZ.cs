@@ -209,7 +209,7 @@ namespace zzz
         }
         internal z0ZzZzphh(z0ZzZzqfh firstCondition,
             z0ZzZzqfh secondCondition, 
-            ElementList<z0ZzZzagh> userFields)
+            ElementList<PdfBoundedFunction> userFields)
             :
             base(userFields)
         {
@@ -248,7 +248,7 @@ namespace zzz
             }
             return result;
         }
-        protected z0ZzZzmhh(ElementList<z0ZzZzagh> userFields)
+        protected z0ZzZzmhh(ElementList<PdfBoundedFunction> userFields)
             :
             base(userFields)
         {
@@ -267,7 +267,7 @@ namespace zzz
     internal abstract class z0ZzZznhh
         : ResourceObject
     {
-        private readonly ElementList<z0ZzZzagh> userFields;
+        private readonly ElementList<PdfBoundedFunction> userFields;
         private readonly ColorValue identifier;
         private readonly z0ZzZzrfh logicalOperation;
         private readonly ColorSpace messageData;
@@ -307,7 +307,7 @@ namespace zzz
             }
             return result;
         }
-        protected z0ZzZznhh(ElementList<z0ZzZzagh> userFields)
+        protected z0ZzZznhh(ElementList<PdfBoundedFunction> userFields)
         {
             this.userFields = userFields;
             // messageData is always created here, so z0os can call z0aa on it without a null
@@ -545,7 +545,7 @@ namespace zzz
         private readonly z0ZzZzhgh conditionValue;
         private readonly CultureInfo culture;
         private readonly IDictionary<string, PdfFontDescriptor> userFields;
-        private readonly z0ZzZzngh serializer;
+        private readonly FontPanose serializer;
         protected override PdfDictionary CreateDescriptor(ObjectReferenceTable context)
         {
             PdfDictionary result = base.CreateDescriptor(context);

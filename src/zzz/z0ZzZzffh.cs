@@ -12,14 +12,14 @@ namespace zzz
     {
         private double? lineWidth;
 
-        private z0ZzZzyfh undercolorRemoval;
+        private PdfFunction undercolorRemoval;
         private z0ZzZzzgh font;
         private z0ZzZzafh? lineJoin;
         private double? smoothness;
         private double? miterLimit;
         private double? strokeAlpha;
-        private z0ZzZzyfh blackGeneration;
-        private z0ZzZzyfh[] transferFunctions;
+        private PdfFunction blackGeneration;
+        private PdfFunction[] transferFunctions;
         private z0ZzZzsfh? lineCap;
         private double? fontSize;
         private bool? overprintFill;
@@ -98,8 +98,8 @@ namespace zzz
                     dict.Add(z0ZzZzlff.z0jsk, transferFunctions[0].z0ws(context));
                 }
                 else
-                    dict.SetArray<z0ZzZzyfh>(z0ZzZzlff.z0jsk, transferFunctions, (DCFunc<z0ZzZzyfh, object>)
-                        delegate(z0ZzZzyfh function) { return function.z0ws(context); });
+                    dict.SetArray<PdfFunction>(z0ZzZzlff.z0jsk, transferFunctions, (DCFunc<PdfFunction, object>)
+                        delegate(PdfFunction function) { return function.GetReference(context); });
             }
             dict.SetNullable<double>(z0ZzZzelf.z0zak, flatness);
             dict.SetNullable<double>(z0ZzZzgff.z0rdk, smoothness);

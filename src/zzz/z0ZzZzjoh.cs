@@ -22,7 +22,7 @@ namespace zzz
             z0ZzZzphh shading;
             if (!this.shadings.TryGetValue(key, out shading))
             {
-                ElementList<z0ZzZzagh> functions = new ElementList<z0ZzZzagh>(this.resources.z0zfk());
+                ElementList<PdfBoundedFunction> functions = new ElementList<PdfBoundedFunction>(this.resources.z0zfk());
                 functions.Add(new z0ZzZzbgh(z0ZzZzddf.z0eek(startColor).z0kdk(), z0ZzZzddf.z0eek(endColor).z0kdk(), 1.0, new z0ZzZzgfh[] { unitRange }, new z0ZzZzgfh[] { unitRange, unitRange, unitRange }));
                 // The axis runs from (0,0) to (1,0), with one function over a 0-1 domain and three
                 // 0-1 output ranges.
