@@ -1,0 +1,25 @@
+namespace zzz
+{
+    /// <summary>
+    /// The PDF/A part a document conforms to; the first value claims none.
+    /// </summary>
+    internal enum z0ZzZzchh
+    {
+        /// <summary>
+        /// No PDF/A conformance.
+        /// </summary>
+        z0zfk,
+        /// <summary>
+        /// Part 1.
+        /// </summary>
+        z0hdk,
+        /// <summary>
+        /// Part 2.
+        /// </summary>
+        z0jdk,
+        /// <summary>
+        /// Part 3.
+        /// </summary>
+        z0gdk
+    }
+}
