@@ -105,9 +105,12 @@ namespace zzz
 		{
 			return false;
 		}
+		/// <summary>
+		/// The edit engine of a document or view; the base service gives the plain controller.
+		/// </summary>
 		public virtual global::RenraNia.Writer.Dom.IDocumentControler z0cc()
 		{
-			return null;
+			return new global::RenraNia.Writer.Dom.DocumentControler();
 		}
 		public virtual z0ZzZzjrj z0kdk(global::RenraNia.Writer.Controls.WriterControl control)
 		{

@@ -532,7 +532,7 @@ namespace RenraNia.Writer.Controls
         /// </summary>
         internal bool ShowLogo
         {
-            get { return XTextDocument.z0xrk(); }
+            get { return !XTextDocument.z0ntk(); }
         }
 
         /// <summary>

@@ -16,10 +16,9 @@ namespace RenraNia.Writer.Dom
     public class CurrentContentStyleInfo : ICurrentContentStyleInfo
     {
         /// <summary>
-        /// Paragraph is rebuilt on every call, but the cell and text styles are only recomputed
-        /// when there is a current table cell. Outside a cell, Content and ContentStyleForNewString
-        /// keep whatever they held before. Content is only rebuilt when it is null, so a second
-        /// call inside a cell reuses the earlier Content. All four snapshots end with IsModified
+        /// Paragraph is rebuilt on every call, the cell style when there is a current table cell.
+        /// Content is only rebuilt when it is null, so a second call reuses the earlier Content;
+        /// ContentStyleForNewString is made from it. All four snapshots end with IsModified
         /// false.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -44,6 +43,7 @@ namespace RenraNia.Writer.Dom
                 Cell.ContentProtectType = ContentProtectType.None;
                 Cell.CreatorIndex = -1;
                 Cell.DeleterIndex = -1;
+            }
 
                 // 设置新字符串样式
                 if (this.Content == null)
@@ -127,8 +127,10 @@ namespace RenraNia.Writer.Dom
                     }
                 }
                 Content.Visible = true;
-                Cell.IsModified = true;
-            }
+                if (Cell != null)
+                {
+                    Cell.IsModified = true;
+                }
             // Final pass that leaves every snapshot unmodified, whatever flags were set above.
             if (Cell != null)
             {

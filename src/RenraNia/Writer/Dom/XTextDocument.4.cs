@@ -188,7 +188,7 @@ namespace RenraNia.Writer.Dom
         private CurrentContentStyleInfo _CurrentStyleInfo = null;
 
         /// <summary>
-        /// 当前插入点处的样式信息
+        /// 当前插入点处的样式信息, read from the insertion point when first asked after a reset.
         /// </summary>
         [XmlIgnore, Browsable(false)]
         public CurrentContentStyleInfo CurrentStyleInfo
@@ -198,6 +198,7 @@ namespace RenraNia.Writer.Dom
                 if (this._CurrentStyleInfo == null)
                 {
                     this._CurrentStyleInfo = new CurrentContentStyleInfo();
+                    this._CurrentStyleInfo.GetCurrentElementState(this);
                 }
                 return this._CurrentStyleInfo;
             }

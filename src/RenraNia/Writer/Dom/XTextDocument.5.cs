@@ -118,11 +118,17 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// True while the copy runs unregistered: the editor then shows its notices.
+        /// The global read-only switch: while true every document view refuses editing.
+        /// Nothing in the library sets it.
+        /// </summary>
+        private static bool s_GlobalReadonly = false;
+
+        /// <summary>
+        /// True while the global read-only switch is on (see s_GlobalReadonly).
         /// </summary>
         internal static bool z0xrk()
         {
-            return s_RegisterInfo == null;
+            return s_GlobalReadonly;
         }
 
         internal static bool z0uwk()

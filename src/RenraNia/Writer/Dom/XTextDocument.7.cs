@@ -585,7 +585,7 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         internal bool z0edk(bool forPrint)
         {
-            return z0xrk();
+            return !z0ntk();
         }
 
         /// <summary>
