@@ -9,38 +9,38 @@ using System.Runtime.CompilerServices;
 
 namespace zzz
 {
-	internal class z0ZzZzjhh : z0ZzZzzjh
+	internal class z0ZzZzjhh : IndirectColorSpace
 	{
 		private readonly byte[] lookupTable;
 
 		private readonly int highValue;
 
-		private readonly z0ZzZzxjh baseColorSpace;
+		private readonly ColorSpace baseColorSpace;
 
 		[SpecialName]
-		internal override int z0sa()
+		internal override int GetComponentCount()
 		{
 			return 1;
 		}
 
-		protected internal override z0ZzZzudh z0da(z0ZzZzbhh image, z0ZzZzgsh source, z0ZzZzydh target)
+		protected internal override ErrorHandler Convert(z0ZzZzbhh image, z0ZzZzgsh source, z0ZzZzydh target)
 		{
 			// First the raw index samples are read, then they are expanded through the lookup
 			// table into base components, and only then are they converted by the base space.
 			z0ZzZzgsh samples = z0zfk(source, image, image.z0gdk());
-			samples = z0ZzZzxdh.z0zfk(samples, image.z0gdk(), image.z0fdk(), image.z0jdk(), lookupTable, baseColorSpace.z0sa());
+			samples = z0ZzZzxdh.z0zfk(samples, image.z0gdk(), image.z0fdk(), image.z0jdk(), lookupTable, baseColorSpace.GetComponentCount());
 			samples = image.z0ldk(samples, target);
-			return baseColorSpace.z0qa(samples, target.z0zfk());
+			return baseColorSpace.CreateResult(samples, target.z0zfk());
 		}
 
-		internal z0ZzZzjhh(z0ZzZzkhh baseSpace, int hival, byte[] lookup)
+		internal z0ZzZzjhh(DeviceColorSpace baseSpace, int hival, byte[] lookup)
 		{
 			baseColorSpace = baseSpace;
 			highValue = hival;
 			lookupTable = lookup;
 		}
 
-		protected internal override z0ZzZzgfh[] z0fa(int bitsPerComponent)
+		protected internal override z0ZzZzgfh[] GetDefaultRanges(int bitsPerComponent)
 		{
 			// An index can take any value that fits in the sample bits. For example, 8 bits give
 			// the range 0 to 255.
@@ -52,13 +52,13 @@ namespace zzz
 			return new object[4]
 			{
 				new PdfName(z0ZzZzzhf.z0vdk),
-				baseColorSpace.z0aa(writer),
+				baseColorSpace.CreateNameObject(writer),
 				highValue,
 				lookupTable
 			};
 		}
 
-		protected internal override z0ZzZzcjh z0ga(z0ZzZzcjh color)
+		protected internal override ColorValue ConvertColor(ColorValue color)
 		{
 			double[] components = color.z0kdk();
 			// A colour that does not have exactly one component is passed back unchanged.
@@ -66,7 +66,7 @@ namespace zzz
 			{
 				return color;
 			}
-			int count = baseColorSpace.z0sa();
+			int count = baseColorSpace.GetComponentCount();
 			double[] values = new double[count];
 			// The index picks a run of base-space bytes in the lookup table. For example, index 3
 			// with a three-component base reads bytes 9, 10 and 11, each divided by 255.
@@ -75,35 +75,35 @@ namespace zzz
 			{
 				values[i] = lookupTable[offset] / 255.0;
 			}
-			return baseColorSpace.z0ga(new z0ZzZzcjh(color.z0zfk(), values));
+			return baseColorSpace.ConvertColor(new ColorValue(color.GetPattern(), values));
 		}
 	}
-	internal class z0ZzZzhhh : z0ZzZzzjh
+	internal class z0ZzZzhhh : IndirectColorSpace
 	{
-		private readonly z0ZzZzxjh baseColorSpace;
+		private readonly ColorSpace baseColorSpace;
 
 		[SpecialName]
-		internal override int z0sa()
+		internal override int GetComponentCount()
 		{
-			return baseColorSpace.z0sa();
+			return baseColorSpace.GetComponentCount();
 		}
 
-		protected internal override z0ZzZzcjh z0ga(z0ZzZzcjh color)
+		protected internal override ColorValue ConvertColor(ColorValue color)
 		{
-			return baseColorSpace.z0ga(color);
+			return baseColorSpace.ConvertColor(color);
 		}
 
-		internal z0ZzZzhhh(z0ZzZzxjh baseSpace)
+		internal z0ZzZzhhh(ColorSpace baseSpace)
 		{
 			baseColorSpace = baseSpace;
 		}
 
-		protected internal override object z0aa(ObjectReferenceTable writer)
+		protected internal override object CreateNameObject(ObjectReferenceTable writer)
 		{
-			z0ZzZzkhh obj = baseColorSpace as z0ZzZzkhh;
-			// When the base is the default z0ZzZzkhh, only the name is written instead of the
+			DeviceColorSpace obj = baseColorSpace as DeviceColorSpace;
+			// When the base is the default DeviceColorSpace, only the name is written instead of the
 			// two-element array. The parameterless constructor uses that same base.
-			return (obj != null && obj.z0zfk() == z0ZzZzlhh.z0ldk) ? new PdfName(z0ZzZznxg.z0vsk) : base.z0aa(writer);
+			return (obj != null && obj.GetKind() == z0ZzZzlhh.z0ldk) ? new PdfName(z0ZzZznxg.z0vsk) : base.CreateNameObject(writer);
 		}
 
 		protected internal override object Serialize(ObjectReferenceTable writer)
@@ -112,12 +112,12 @@ namespace zzz
 			return new object[2]
 			{
 				child,
-				baseColorSpace.z0aa(writer)
+				baseColorSpace.CreateNameObject(writer)
 			};
 		}
 
 		internal z0ZzZzhhh()
-			: this(new z0ZzZzkhh(z0ZzZzlhh.z0ldk))
+			: this(new DeviceColorSpace(z0ZzZzlhh.z0ldk))
 		{
 		}
 	}
@@ -220,9 +220,9 @@ namespace zzz
 			{
 				dictionary.Add(z0ZzZzelf.z0uak, (object)new PdfName(z0ZzZzckf.z0vsk));
 				z0ZzZzrfh defaultBox = base.z0kdk();
-				dictionary.z0jdk(z0ZzZzwkf.z0isk, z0zfk(), defaultBox);
-				dictionary.z0jdk(z0ZzZzvhf.z0jsk, z0kdk(), defaultBox);
-				dictionary.z0jdk(z0ZzZzfjf.z0tsk, z0ldk(), defaultBox);
+				dictionary.SetEntry(z0ZzZzwkf.z0isk, z0zfk(), defaultBox);
+				dictionary.SetEntry(z0ZzZzvhf.z0jsk, z0kdk(), defaultBox);
+				dictionary.SetEntry(z0ZzZzfjf.z0tsk, z0ldk(), defaultBox);
 				// When contentStreams is still present, a single stream is written directly
 				// instead of being wrapped in an array, and an empty list writes no contents
 				// entry.
@@ -235,15 +235,15 @@ namespace zzz
 					}
 					else if (count == 1)
 					{
-						dictionary.z0jdk(z0ZzZztjf.z0gdk, contentStreams[0].z0zfk(new PdfDictionary(writer)));
+						dictionary.SetReference(z0ZzZztjf.z0gdk, contentStreams[0].Create(new PdfDictionary(writer)));
 					}
 				}
 				else
 				{
 					dictionary.Add(z0ZzZztjf.z0gdk, (object)contentsReference);
 				}
-				dictionary.z0jdk(z0ZzZznjf.z0eak, (object)duration, (object)(-1.0));
-				dictionary.z0jdk(z0ZzZztff.z0rsk, (object)userUnit, (object)1.0);
+				dictionary.SetIfChanged(z0ZzZznjf.z0eak, (object)duration, (object)(-1.0));
+				dictionary.SetIfChanged(z0ZzZztff.z0rsk, (object)userUnit, (object)1.0);
 			}
 			return result;
 		}
@@ -387,21 +387,21 @@ namespace zzz
 			{
 				// The parent's media box, crop box and rotation are passed with each entry so that
 				// values matching the parent can rely on page-tree inheritance.
-				z0ZzZzkrh parent = writer.Counter.z0hdk().z0zfk(writer, false);
+				z0ZzZzkrh parent = writer.Counter.z0hdk().CreateObject(writer, false);
 				dictionary.Add(z0ZzZzohf.z0gdk, (object)new z0ZzZzzeh(((z0ZzZzywh)parent).z0ldk()));
-				dictionary.z0jdk(z0ZzZzvgf.z0fqk, mediaBox, parent.mediaBox);
-				dictionary.z0jdk(z0ZzZzyhf.z0osk, z0kdk(), parent.z0kdk());
-				dictionary.z0jdk(z0ZzZzeff.z0rak, (object)rotation, (object)((z0ZzZzifh)parent).z0ldk());
+				dictionary.SetEntry(z0ZzZzvgf.z0fqk, mediaBox, parent.mediaBox);
+				dictionary.SetEntry(z0ZzZzyhf.z0osk, z0kdk(), parent.z0kdk());
+				dictionary.SetIfChanged(z0ZzZzeff.z0rak, (object)rotation, (object)((z0ZzZzifh)parent).z0ldk());
 			}
 			else
 			{
-				dictionary.z0jdk(z0ZzZzvgf.z0fqk, mediaBox);
-				dictionary.z0jdk(z0ZzZzyhf.z0osk, cropBox, mediaBox);
-				dictionary.z0jdk(z0ZzZzeff.z0rak, (object)rotation, (object)0);
+				dictionary.SetEntry(z0ZzZzvgf.z0fqk, mediaBox);
+				dictionary.SetEntry(z0ZzZzyhf.z0osk, cropBox, mediaBox);
+				dictionary.SetIfChanged(z0ZzZzeff.z0rak, (object)rotation, (object)0);
 			}
 			if (resourcesReference == null)
 			{
-				dictionary.z0jdk(z0ZzZzakf.z0lqk, (ResourceObject)resources);
+				dictionary.SetObject(z0ZzZzakf.z0lqk, (ResourceObject)resources);
 			}
 			else
 			{
@@ -560,7 +560,7 @@ namespace zzz
 		{
 		}
 
-		protected internal override z0ZzZzudh z0la(z0ZzZzbhh image, int index, byte[] data)
+		protected internal override ErrorHandler z0la(z0ZzZzbhh image, int index, byte[] data)
 		{
 			z0ZzZzvfh source = new z0ZzZzcfh(data);
 			z0ZzZzdhh predictor = z0kdk();
@@ -572,7 +572,7 @@ namespace zzz
 			{
 				source = new z0ZzZzhdh(this, source);
 			}
-			return new z0ZzZzudh((z0ZzZzgsh)new BlockDecoder(source, z0ZzZzqsh.z0zfk(image, index)));
+			return new ErrorHandler((z0ZzZzgsh)new BlockDecoder(source, z0ZzZzqsh.z0zfk(image, index)));
 		}
 
 		[SpecialName]
@@ -635,10 +635,10 @@ namespace zzz
 		protected internal override PdfDictionary z0xs(ObjectReferenceTable writer)
 		{
 			PdfDictionary dictionary = new PdfDictionary(writer);
-			dictionary.z0jdk(z0ZzZzclf.z0bak, (object)(int)predictor, (object)1);
-			dictionary.z0jdk(z0ZzZzajf.z0wsk, (object)colors, (object)1);
-			dictionary.z0jdk(z0ZzZzvjf.z0nsk, (object)bitsPerComponent, (object)8);
-			dictionary.z0jdk(z0ZzZznlf.z0bak, (object)columns, (object)1);
+			dictionary.SetIfChanged(z0ZzZzclf.z0bak, (object)(int)predictor, (object)1);
+			dictionary.SetIfChanged(z0ZzZzajf.z0wsk, (object)colors, (object)1);
+			dictionary.SetIfChanged(z0ZzZzvjf.z0nsk, (object)bitsPerComponent, (object)8);
+			dictionary.SetIfChanged(z0ZzZznlf.z0bak, (object)columns, (object)1);
 			// When no entry was added, null is returned so that no parameters dictionary is
 			// written.
 			return (dictionary.Count == 0) ? null : dictionary;
@@ -665,9 +665,9 @@ namespace zzz
 		[SpecialName]
 		protected internal abstract string z0zs();
 
-		protected internal virtual z0ZzZzudh z0la(z0ZzZzbhh image, int index, byte[] data)
+		protected internal virtual ErrorHandler z0la(z0ZzZzbhh image, int index, byte[] data)
 		{
-			return new z0ZzZzudh(z0ZzZzssh.z0zfk(z0cs(data), image, index));
+			return new ErrorHandler(z0ZzZzssh.z0zfk(z0cs(data), image, index));
 		}
 
 		protected internal virtual PdfDictionary z0xs(ObjectReferenceTable writer)
@@ -719,9 +719,9 @@ namespace zzz
 			return z0ZzZzhff.z0uak;
 		}
 
-		protected internal override z0ZzZzudh z0la(z0ZzZzbhh image, int index, byte[] data)
+		protected internal override ErrorHandler z0la(z0ZzZzbhh image, int index, byte[] data)
 		{
-			return new z0ZzZzudh(z0ZzZzgah.z0zfk(TrimLeadingWhitespace(data), image, index));
+			return new ErrorHandler(z0ZzZzgah.z0zfk(TrimLeadingWhitespace(data), image, index));
 		}
 
 		protected internal override byte[] z0cs(byte[] data)

@@ -70,8 +70,8 @@ namespace zzz
         protected override PdfDictionary z0ns(ObjectReferenceTable context)
         {
             PdfDictionary result = base.z0ns(context);
-            result.z0jdk(z0ZzZzjgf.z0tak, (ResourceObject)expression);
-            result.z0jdk(z0ZzZzdhf.z0lsk, (ResourceObject)condition);
+            result.SetObject(z0ZzZzjgf.z0tak, (ResourceObject)expression);
+            result.SetObject(z0ZzZzdhf.z0lsk, (ResourceObject)condition);
             return result;
         }
         internal z0ZzZzuhh(z0ZzZznhh condition, z0ZzZztfh source)
@@ -175,7 +175,7 @@ namespace zzz
             result.Add(z0ZzZzejf.z0ssk, operation.z0kdk());
             result.Add(z0ZzZzkdf.z0qsk, firstValue);
             result.Add(z0ZzZzaxg.z0tdk, secondValue);
-            result.z0jdk(z0ZzZzakf.z0lqk, (ResourceObject)bound);
+            result.SetObject(z0ZzZzakf.z0lqk, (ResourceObject)bound);
             return result;
         }
         [System.Runtime.CompilerServices.SpecialName]
@@ -209,7 +209,7 @@ namespace zzz
         }
         internal z0ZzZzphh(z0ZzZzqfh firstCondition,
             z0ZzZzqfh secondCondition, 
-            z0ZzZzuwh<z0ZzZzagh> userFields)
+            ElementList<z0ZzZzagh> userFields)
             :
             base(userFields)
         {
@@ -248,7 +248,7 @@ namespace zzz
             }
             return result;
         }
-        protected z0ZzZzmhh(z0ZzZzuwh<z0ZzZzagh> userFields)
+        protected z0ZzZzmhh(ElementList<z0ZzZzagh> userFields)
             :
             base(userFields)
         {
@@ -267,10 +267,10 @@ namespace zzz
     internal abstract class z0ZzZznhh
         : ResourceObject
     {
-        private readonly z0ZzZzuwh<z0ZzZzagh> userFields;
-        private readonly z0ZzZzcjh identifier;
+        private readonly ElementList<z0ZzZzagh> userFields;
+        private readonly ColorValue identifier;
         private readonly z0ZzZzrfh logicalOperation;
-        private readonly z0ZzZzxjh messageData;
+        private readonly ColorSpace messageData;
         private readonly bool errorCondition;
         [System.Runtime.CompilerServices.SpecialName]
         protected abstract int z0ps();
@@ -282,14 +282,14 @@ namespace zzz
         {
             PdfDictionary result = new PdfDictionary(context);
             result.Add(z0ZzZzdjf.z0edk, z0ps());
-            result.Add(z0ZzZzdzg.z0ask, messageData.z0aa(context));
+            result.Add(z0ZzZzdzg.z0ask, messageData.CreateNameObject(context));
             // The identifier is optional and is written only when present.
             if (identifier != null)
             {
                 result.Add(z0ZzZzsff.z0cdk, identifier.z0ldk());
             }
-            result.z0jdk(z0ZzZzejf.z0ssk, logicalOperation);
-            result.z0jdk(z0ZzZzfff.z0xdk, (object)errorCondition, (object)false);
+            result.SetEntry(z0ZzZzejf.z0ssk, logicalOperation);
+            result.SetIfChanged(z0ZzZzfff.z0xdk, (object)errorCondition, (object)false);
             // A null user field list omits the key.
             bool hasUserFields = userFields != null;
             if (hasUserFields)
@@ -298,21 +298,21 @@ namespace zzz
                 // 0, writes the whole list.
                 if (userFields.Count != 1)
                 {
-                    result.z0jdk(z0ZzZzjzg.z0xsk, userFields);
+                    result.SetObject(z0ZzZzjzg.z0xsk, userFields);
                 }
                 else
                 {
-                    result.z0jdk(z0ZzZzjzg.z0xsk, userFields[0]);
+                    result.SetObject(z0ZzZzjzg.z0xsk, userFields[0]);
                 }
             }
             return result;
         }
-        protected z0ZzZznhh(z0ZzZzuwh<z0ZzZzagh> userFields)
+        protected z0ZzZznhh(ElementList<z0ZzZzagh> userFields)
         {
             this.userFields = userFields;
             // messageData is always created here, so z0os can call z0aa on it without a null
             // check.
-            messageData = new z0ZzZzkhh(z0ZzZzlhh.z0hm);
+            messageData = new DeviceColorSpace(z0ZzZzlhh.z0hm);
         }
     }
 }
@@ -332,7 +332,7 @@ namespace zzz
         private readonly z0ZzZzbhh linkedValidator;
         private readonly IList<z0ZzZzgfh> ranges;
         private readonly FlateStreamEncoder factory;
-        private readonly z0ZzZzxjh messageData;
+        private readonly ColorSpace messageData;
         private static readonly string firstStyleName;
         private readonly int index;
         private readonly int row;
@@ -350,7 +350,7 @@ namespace zzz
             return linkedRanges;
         }
         [System.Runtime.CompilerServices.SpecialName]
-        internal z0ZzZzxjh z0kdk()
+        internal ColorSpace z0kdk()
         {
             return messageData;
         }
@@ -371,7 +371,7 @@ namespace zzz
         internal z0ZzZzbhh(
             int row,
             int column,
-            z0ZzZzxjh messageData,
+            ColorSpace messageData,
             int index,
             IList<z0ZzZzgfh> ranges,
             FlateStreamEncoder factory,
@@ -394,7 +394,7 @@ namespace zzz
         protected override PdfDictionary z0is(ObjectReferenceTable context)
         {
             PdfDictionary result = base.z0is(context);
-            result.z0hdk(z0ZzZzwhf.z0zak, z0ZzZzbxg.z0adk);
+            result.SetName(z0ZzZzwhf.z0zak, z0ZzZzbxg.z0adk);
             result.Add(z0ZzZzrlf.z0edk, row);
             result.Add(z0ZzZzfhf.z0odk, column);
             // With flag set, the message, index and linked rule or ranges are never written. Row,
@@ -409,14 +409,14 @@ namespace zzz
                 // z0ZzZznhh, which always creates its own.
                 if (messageData != null)
                 {
-                    result.Add(z0ZzZzdzg.z0ask, messageData.z0aa(context));
+                    result.Add(z0ZzZzdzg.z0ask, messageData.CreateNameObject(context));
                 }
-                result.z0jdk(z0ZzZzvjf.z0nsk, (object)index, (object)0);
+                result.SetIfChanged(z0ZzZzvjf.z0nsk, (object)index, (object)0);
                 // A linked validator takes precedence over linked ranges. Both use the same key,
                 // so at most one of them is written.
                 if (linkedValidator != null)
                 {
-                    result.z0jdk(z0ZzZzmlf.z0fsk, (ResourceObject)linkedValidator);
+                    result.SetObject(z0ZzZzmlf.z0fsk, (ResourceObject)linkedValidator);
                 }
                 else if (linkedRanges != null)
                 {
@@ -430,23 +430,23 @@ namespace zzz
                 switch (style.Value)
                 {
                     case z0ZzZzwfh.z0dm:
-                        result.z0hdk(z0ZzZzgdf.z0idk, fourthStyleName);
+                        result.SetName(z0ZzZzgdf.z0idk, fourthStyleName);
                         break;
                     case z0ZzZzwfh.z0hm:
-                        result.z0hdk(z0ZzZzgdf.z0idk, secondStyleName);
+                        result.SetName(z0ZzZzgdf.z0idk, secondStyleName);
                         break;
                     case z0ZzZzwfh.z0fm:
-                        result.z0hdk(z0ZzZzgdf.z0idk, thirdStyleName);
+                        result.SetName(z0ZzZzgdf.z0idk, thirdStyleName);
                         break;
                     case z0ZzZzwfh.z0gm:
-                        result.z0hdk(z0ZzZzgdf.z0idk, firstStyleName);
+                        result.SetName(z0ZzZzgdf.z0idk, firstStyleName);
                         break;
                 }
             }
             result.Add(z0ZzZzlkf.z0dak, z0ZzZzgfh.z0zfk(ranges));
             result.Add(z0ZzZzsff.z0uak, option);
-            result.z0jdk(z0ZzZzllf.z0wak, (ResourceObject)nextValidator);
-            result.z0kdk(z0ZzZzuxg.z0vdk, values);
+            result.SetObject(z0ZzZzllf.z0wak, (ResourceObject)nextValidator);
+            result.SetNumbers(z0ZzZzuxg.z0vdk, values);
             return result;
         }
         [System.Runtime.CompilerServices.SpecialName]
@@ -483,7 +483,7 @@ namespace zzz
         private z0ZzZzbhh(
             int row,
             int column,
-            z0ZzZzxjh messageData,
+            ColorSpace messageData,
             int index,
             FlateStreamEncoder factory)
         {
@@ -512,9 +512,9 @@ namespace zzz
         protected virtual PdfDictionary z0is(ObjectReferenceTable context)
         {
             PdfDictionary result = new PdfDictionary(context);
-            result.z0hdk(z0ZzZzelf.z0uak, z0ZzZztkf.z0pdk);
-            result.z0jdk(z0ZzZzuff.z0yak, (ResourceObject)source);
-            result.z0ldk<int>(z0ZzZzgjf.z0isk, order);
+            result.SetName(z0ZzZzelf.z0uak, z0ZzZztkf.z0pdk);
+            result.SetObject(z0ZzZzuff.z0yak, (ResourceObject)source);
+            result.SetNullable<int>(z0ZzZzgjf.z0isk, order);
             return result;
         }
         protected internal override object Serialize(ObjectReferenceTable context)
@@ -540,15 +540,15 @@ namespace zzz
     /// on top of the base property set.
     /// </summary>
     internal class z0ZzZzxhh
-        : z0ZzZzjgh
+        : PdfFontDescriptor
     {
         private readonly z0ZzZzhgh conditionValue;
         private readonly CultureInfo culture;
-        private readonly IDictionary<string, z0ZzZzjgh> userFields;
+        private readonly IDictionary<string, PdfFontDescriptor> userFields;
         private readonly z0ZzZzngh serializer;
-        protected override PdfDictionary z0ys(ObjectReferenceTable context)
+        protected override PdfDictionary CreateDescriptor(ObjectReferenceTable context)
         {
-            PdfDictionary result = base.z0ys(context);
+            PdfDictionary result = base.CreateDescriptor(context);
             // The condition block is skipped only when the value is 0 and the serializer's z0qdk()
             // reports true. Any other value, or a false report, writes the block.
             if (!(conditionValue == 0 && serializer.z0qdk()))
@@ -579,7 +579,7 @@ namespace zzz
             // from the invariant one.
             if (!((object) culture == CultureInfo.InvariantCulture))
             {
-                result.z0hdk(z0ZzZzgff.z0oak , culture.Name);
+                result.SetName(z0ZzZzgff.z0oak , culture.Name);
             }
             // A null dictionary omits the key entirely. A non-null empty one still writes an empty
             // nested set.
@@ -587,9 +587,9 @@ namespace zzz
             if (hasUserFields)
             {
                 PdfDictionary fields = new PdfDictionary(context);
-                foreach (KeyValuePair<string, z0ZzZzjgh> entry in userFields)
+                foreach (KeyValuePair<string, PdfFontDescriptor> entry in userFields)
                 {
-                    fields.z0jdk(entry.Key, (ResourceObject)entry.Value);
+                    fields.SetObject(entry.Key, (ResourceObject)entry.Value);
                 }
                 result.Add(z0ZzZzplf.z0lsk, fields);
             }

@@ -9,7 +9,7 @@ namespace zzz
         private z0ZzZzggh z0gdk;
         private readonly string z0fdk;
         private readonly string z0adk;
-        private readonly z0ZzZzjgh z0qdk;
+        private readonly PdfFontDescriptor z0qdk;
         private readonly string z0edk;
         private readonly string z0ydk;
 
@@ -17,15 +17,15 @@ namespace zzz
         /// Registers this font with its descriptor, so the descriptor can reach the font that owns
         /// it.
         /// </summary>
-        protected z0ZzZzzgh(string name, z0ZzZzjgh descriptor)
+        protected z0ZzZzzgh(string name, PdfFontDescriptor descriptor)
             : this(-1, name)
         {
             z0qdk = descriptor;
-            descriptor.z0zfk(this);
+            descriptor.SetFontProgram(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        protected z0ZzZzjgh z0kdk()
+        protected PdfFontDescriptor z0kdk()
         {
             return z0qdk;
         }
@@ -34,7 +34,7 @@ namespace zzz
         protected internal abstract z0ZzZzcgh z0xd();
 
         [System.Runtime.CompilerServices.SpecialName]
-        internal virtual z0ZzZzjgh z0ls()
+        internal virtual PdfFontDescriptor z0ls()
         {
             return z0qdk;
         }
@@ -76,11 +76,11 @@ namespace zzz
             {
                 return false;
             }
-            ObjectReferenceTable ctx = descriptorDict.z0jdk();
+            ObjectReferenceTable ctx = descriptorDict.Writer;
             // The stream is created in the same context as the descriptor dictionary it is
             // attached to.
             PdfDictionary streamDict = new PdfDictionary(ctx);
-            streamDict.z0hdk(z0ZzZzwhf.z0zak, z0ZzZzyjf.z0esk);
+            streamDict.SetName(z0ZzZzwhf.z0zak, z0ZzZzyjf.z0esk);
             descriptorDict.Add(z0ZzZzlff.z0jdk, (object)ctx.Add(streamDict, fontData));
             return true;
         }
@@ -88,7 +88,7 @@ namespace zzz
         protected virtual PdfDictionary z0vd(ObjectReferenceTable context)
         {
             PdfDictionary dict = new PdfDictionary(context);
-            dict.z0hdk(z0ZzZzelf.z0uak, z0ZzZzpkf.z0zsk);
+            dict.SetName(z0ZzZzelf.z0uak, z0ZzZzpkf.z0zsk);
             dict.Add(z0ZzZzwhf.z0zak, (object)new PdfName(z0nd()));
             // The base name is written only when it is set. A null encoding result leaves the
             // encoding entry out.
