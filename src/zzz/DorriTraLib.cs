@@ -151,6 +151,18 @@ namespace zzz
 
 		private double duration;
 
+		/// <summary>
+		/// A page of the document with its media and crop boxes and rotation; no content yet,
+		/// a user unit of 1 and no display duration (-1).
+		/// </summary>
+		internal z0ZzZzghh(z0ZzZzneh owner, z0ZzZzrfh mediaBox, z0ZzZzrfh cropBox, int rotation)
+			: base(owner, mediaBox, cropBox, rotation)
+		{
+			contentStreams = new List<FlateStreamEncoder>();
+			userUnit = 1.0;
+			duration = -1.0;
+		}
+
 		[SpecialName]
 		internal void z0zfk(z0ZzZzrfh box)
 		{

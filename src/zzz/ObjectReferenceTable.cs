@@ -169,7 +169,7 @@ namespace zzz
                 // With no counter attached yet, lastId is first raised to the source's value, and
                 // the Counter setter then pushes the larger value into the source. Example: lastId
                 // 12 and source 8 give 12.
-                LastId = source.z0zfk().z0sdk();
+                LastId = source.z0zfk().CurrentId();
                 Counter = source;
             }
         }

@@ -30,7 +30,7 @@ namespace zzz
         /// </summary>
         internal ObjectReferenceTable Close()
         {
-            z0ZzZzzeh[] references = document.z0ldk(objects);
+            z0ZzZzzeh[] references = document.WriteObjects(objects);
             objects.Flush();
             WritePendingObjects();
             long crossReferenceOffset = WriteCrossReferenceTable();
@@ -49,7 +49,7 @@ namespace zzz
         {
             this.document = document;
             objects = new ObjectReferenceTable(GetOutput(), WriteObject);
-            objects.Attach(document.z0gdk());
+            objects.Attach(document.GetCatalog());
             objects.AddPlaceholder(0, 65535);
             GetOutput().z0zfk(GetVersionHeader(version) + z0ZzZzvxg.z0csk);
             GetOutput().z0zfk(header);
@@ -107,7 +107,7 @@ namespace zzz
             PdfDictionary trailer = new PdfDictionary(null);
             trailer.Add(z0ZzZzzhf.z0esk, offsets.Count);
             if (info != null) trailer.Add(z0ZzZzihf.z0adk, info);
-            trailer.Add(z0ZzZzngf.z0gdk, document.z0ddk());
+            trailer.Add(z0ZzZzngf.z0gdk, document.GetFileId());
             trailer.Add(z0ZzZzbkf.z0qsk, root);
             GetOutput().z0zfk(trailer, -1);
         }

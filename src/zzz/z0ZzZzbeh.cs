@@ -217,34 +217,34 @@ namespace zzz
 		{
 			var values = new PdfDictionary(
 			     p0 ) ;
-			values.z0jdk(
+			values.SetIfChanged(
 			     z0ZzZzjgf.z0udk ,
 			     this.author  ,
 			     null ) ;
-			values.z0jdk(
+			values.SetIfChanged(
 			     z0ZzZzuxg.z0jdk,
 			     this.comments  ,
 			     null ) ;
-			values.z0jdk(
+			values.SetIfChanged(
 			       z0ZzZzshf.z0xdk  ,
 			       this.subject  ,
 			       null ) ;
-			values.z0jdk(
+			values.SetIfChanged(
 			           z0ZzZzuff.z0esk ,
 			           this.keywords  ,
 			           null ) ;
-			values.z0jdk(
+			values.SetIfChanged(
 			     z0ZzZzpzg.z0ldk ,
 			     this.category ,
 			     null ) ;
-			values.z0jdk(
+			values.SetIfChanged(
 			     z0ZzZzmlf.z0xdk ,
 			     this.location ,
 			     null ) ;
-			values.z0ldk(
+			values.SetNullable(
 			   z0ZzZzszg.z0fqk   ,
 			    this.created );
-			values.z0ldk(
+			values.SetNullable(
 			    z0ZzZzrlf.z0aak ,
 			    this.lastModified );
 			switch (this.kind)

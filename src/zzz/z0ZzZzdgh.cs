@@ -1113,6 +1113,30 @@ namespace zzz
 		}
 
 		/// <summary>
+		/// An encoding starting from the named base encoding (empty: the font's built-in one,
+		/// read through the standard table) with the given differences (null: none).
+		/// </summary>
+		private z0ZzZzdgh(string fontName, string baseName, IDictionary<int, string> differences)
+		{
+			if (baseName == z0ZzZzgzg.z0ddk)
+			{
+				baseEncoding = z0ZzZzfgh.z0cy;
+				baseTable = winAnsiEncoding;
+			}
+			else if (baseName == z0ZzZzkhf.z0tdk)
+			{
+				baseEncoding = z0ZzZzfgh.z0ai;
+				baseTable = z0ldk_jiejie20250110151206;
+			}
+			else
+			{
+				baseEncoding = z0ZzZzfgh.z0kj;
+				baseTable = z0ldk_jiejie20250110151206;
+			}
+			this.differences = differences ?? new Dictionary<int, string>();
+		}
+
+		/// <summary>
 		/// This builds an instance from a stored value. Null is accepted and yields an empty base
 		/// name. Any value that is not a PdfName throws NotSupportedException rather than being
 		/// ignored. The third constructor argument is null on both paths.
@@ -1128,7 +1152,7 @@ namespace zzz
 			{
 				throw new System.NotSupportedException();
 			}
-			return new z0ZzZzdgh(name, baseName.z0zfk(), null);
+			return new z0ZzZzdgh(name, baseName.GetName(), null);
 		}
 
 		/// <summary>

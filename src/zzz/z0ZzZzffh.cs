@@ -82,11 +82,11 @@ namespace zzz
                                 });
             }
             if (blackGeneration != null)
-                dict.Add(z0ZzZznff.z0xsk, blackGeneration.z0ws(context));
+                dict.Add(z0ZzZznff.z0xsk, blackGeneration.GetReference(context));
 
             if (undercolorRemoval != null)
             {
-                dict.Add(z0ZzZzwjf.z0jdk, undercolorRemoval.z0ws(context));
+                dict.Add(z0ZzZzwjf.z0jdk, undercolorRemoval.GetReference(context));
             }
             if (transferFunctions != null)
             {
@@ -95,7 +95,7 @@ namespace zzz
                 bool single = transferFunctions.Length == 1;
                 if (single)
                 {
-                    dict.Add(z0ZzZzlff.z0jsk, transferFunctions[0].z0ws(context));
+                    dict.Add(z0ZzZzlff.z0jsk, transferFunctions[0].GetReference(context));
                 }
                 else
                     dict.SetArray<PdfFunction>(z0ZzZzlff.z0jsk, transferFunctions, (DCFunc<PdfFunction, object>)

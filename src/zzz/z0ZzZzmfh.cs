@@ -9,6 +9,7 @@ namespace zzz
         z0jdk,
         z0hdk,
         z0ldk,
-        z0cdk
+        z0cdk,
+        z0fdk
     }
 }

@@ -209,7 +209,7 @@ namespace zzz
 			     z0ZzZzuff.z0yak,
 			     (ResourceObject)this.info
 			     );
-			values.z0jdk(
+			values.SetLanguage(
 			     this.culture );
 			return values;
 		}

@@ -8,6 +8,10 @@ namespace zzz
         z0dm,
         z0hm,
         z0fm,
-        z0gm
+        z0gm,
+        z0tak = z0gm,
+        z0pak = z0dm,
+        z0qak = z0hm,
+        z0rak = z0fm
     }
 }

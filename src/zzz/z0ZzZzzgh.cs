@@ -24,6 +24,15 @@ namespace zzz
             descriptor.SetFontProgram(this);
         }
 
+        /// <summary>
+        /// A font with the given object number (-1: none yet) and base font name.
+        /// </summary>
+        protected z0ZzZzzgh(int id, string name)
+            : base(id)
+        {
+            z0fdk = name;
+        }
+
         [System.Runtime.CompilerServices.SpecialName]
         protected PdfFontDescriptor z0kdk()
         {
