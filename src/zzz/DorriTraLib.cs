@@ -27,8 +27,8 @@ namespace zzz
 		{
 			// First the raw index samples are read, then they are expanded through the lookup
 			// table into base components, and only then are they converted by the base space.
-			z0ZzZzgsh samples = z0zfk(source, image, image.z0gdk());
-			samples = z0ZzZzxdh.z0zfk(samples, image.z0gdk(), image.z0fdk(), image.z0jdk(), lookupTable, baseColorSpace.GetComponentCount());
+			z0ZzZzgsh samples = ApplyRanges(source, image, image.z0gdk());
+			samples = new IndexedDecoder(samples, image.z0gdk(), image.z0jdk(), lookupTable, baseColorSpace.GetComponentCount());
 			samples = image.z0ldk(samples, target);
 			return baseColorSpace.CreateResult(samples, target.z0zfk());
 		}
@@ -60,7 +60,7 @@ namespace zzz
 
 		protected internal override ColorValue ConvertColor(ColorValue color)
 		{
-			double[] components = color.z0kdk();
+			double[] components = color.GetComponents();
 			// A colour that does not have exactly one component is passed back unchanged.
 			if (components.Length != 1)
 			{
@@ -70,7 +70,7 @@ namespace zzz
 			double[] values = new double[count];
 			// The index picks a run of base-space bytes in the lookup table. For example, index 3
 			// with a three-component base reads bytes 9, 10 and 11, each divided by 255.
-			int offset = z0ZzZzqwh.z0ldk(components[0]) * count;
+			int offset = MathHelper.RoundToInt(components[0]) * count;
 			for (int i = 0; i < count; i++, offset++)
 			{
 				values[i] = lookupTable[offset] / 255.0;

@@ -203,9 +203,10 @@ namespace zzz
         {
             // The array order is first condition then second, each as z0zfk() followed by z0ldk().
             // Readers of this key depend on the positions.
-            return
-                base.z0os(context).Add(z0ZzZzhzg.z0ysk , new object[]{firstCondition.z0zfk() , 
+            PdfDictionary result = base.z0os(context);
+            result.Add(z0ZzZzhzg.z0ysk , new object[]{firstCondition.z0zfk() , 
                 firstCondition.z0ldk() , secondCondition.z0zfk() , secondCondition.z0ldk()});
+            return result;
         }
         internal z0ZzZzphh(z0ZzZzqfh firstCondition,
             z0ZzZzqfh secondCondition, 
@@ -286,7 +287,7 @@ namespace zzz
             // The identifier is optional and is written only when present.
             if (identifier != null)
             {
-                result.Add(z0ZzZzsff.z0cdk, identifier.z0ldk());
+                result.Add(z0ZzZzsff.z0cdk, identifier.CreateArray());
             }
             result.SetEntry(z0ZzZzejf.z0ssk, logicalOperation);
             result.SetIfChanged(z0ZzZzfff.z0xdk, (object)errorCondition, (object)false);
@@ -456,7 +457,7 @@ namespace zzz
         }
         protected override PdfBinaryObject z0us(ObjectReferenceTable context)
         {
-            return factory.z0zfk(z0is(context));
+            return factory.Create(z0is(context));
         }
         /// <summary>
         /// This returns the same row as z0ddk.

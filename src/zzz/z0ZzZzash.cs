@@ -27,7 +27,7 @@ namespace zzz
 					// Maps a byte onto its range and back to 0–255. For example, range 0..0.5 and
 					// byte 200 give about 0.392, which becomes 100.
 					double value = min + p0[offset] * (max - min) / 255.0;
-					p0[offset] = z0ZzZzqwh.z0kdk(value * 255.0);
+					p0[offset] = MathHelper.RoundToByte(value * 255.0);
 					offset++;
 				}
 				offset += padding;

@@ -98,14 +98,14 @@ internal class z0ZzZzawh : z0ZzZzhth
 		{
 			return;
 		}
-		if (color.z0zfk() != null)
+		if (color.GetPattern() != null)
 		{
 			WritePatternColor(color, OpStrokeColorSpace, StrokePatternSpace, OpStrokeColorN);
 			return;
 		}
 		// One component is written as gray and four as CMYK. Any other count writes only the first
 		// three as RGB, so such arrays need at least three entries.
-		double[] array = color.z0kdk();
+		double[] array = color.GetComponents();
 		switch (array.Length)
 		{
 		case 1:
@@ -271,7 +271,7 @@ internal class z0ZzZzawh : z0ZzZzhth
 	internal void z0ldk(z0ZzZznhh shading)
 	{
 		buffer.z0ldk(OpName, 0, OpName.Length);
-		WriteText(resources.z0hdk(shading));
+		WriteText(resources.RegisterXObject(shading));
 		buffer.z0ldk(OpShading, 0, OpShading.Length);
 	}
 
@@ -298,7 +298,7 @@ internal class z0ZzZzawh : z0ZzZzhth
 	/// </summary>
 	private void WritePatternColor(ColorValue color, byte[] colorSpaceOperator, byte[] patternSpace, byte[] colorOperator)
 	{
-		z0ZzZzohh pattern = color.z0zfk() as z0ZzZzohh;
+		z0ZzZzohh pattern = color.GetPattern() as z0ZzZzohh;
 		if (pattern == null || pattern.z0zfk())
 		{
 			buffer.z0ldk(patternSpace, 0, patternSpace.Length);
@@ -307,12 +307,12 @@ internal class z0ZzZzawh : z0ZzZzhth
 		{
 			ColorSpace baseSpace = new z0ZzZzhhh(new DeviceColorSpace(z0ZzZzlhh.z0jhj));
 			buffer.z0zfk((byte)47);
-			WriteText(resources.z0hdk(baseSpace));
+			WriteText(resources.RegisterColorSpace(baseSpace));
 			buffer.z0ldk(colorSpaceOperator, 0, colorSpaceOperator.Length);
 		}
-		WriteNumbers(color.z0kdk());
+		WriteNumbers(color.GetComponents());
 		buffer.z0zfk((byte)32);
-		string patternName = resources.z0hdk(color.z0zfk());
+		string patternName = resources.RegisterGraphicsState(color.GetPattern());
 		buffer.z0zfk((byte)47);
 		WriteText(patternName);
 		buffer.z0ldk(colorOperator, 0, colorOperator.Length);
@@ -395,7 +395,7 @@ internal class z0ZzZzawh : z0ZzZzhth
 		z0adk();
 		z0ldk(transform);
 		buffer.z0ldk(OpName, 0, 2);
-		WriteText(resources.z0hdk(imageIndex));
+		WriteText(resources.GetPatternName(imageIndex));
 		buffer.z0ldk(OpDrawXObject, 0, 3);
 		z0ldk();
 	}
@@ -406,12 +406,12 @@ internal class z0ZzZzawh : z0ZzZzhth
 		{
 			return;
 		}
-		if (color.z0zfk() != null)
+		if (color.GetPattern() != null)
 		{
 			WritePatternColor(color, OpFillColorSpace, FillPatternSpace, OpFillColorN);
 			return;
 		}
-		double[] array = color.z0kdk();
+		double[] array = color.GetComponents();
 		switch (array.Length)
 		{
 		case 1:
@@ -605,9 +605,9 @@ internal class z0ZzZzawh : z0ZzZzhth
 	/// </summary>
 	internal void z0ldk(z0ZzZzffh graphicsState)
 	{
-		resources.z0gdk(graphicsState);
+		resources.RegisterFont(graphicsState);
 		buffer.z0ldk(OpName, 0, 2);
-		WriteText(resources.z0hdk(graphicsState).z0zfk());
+		WriteText(resources.GetFontName(graphicsState).GetName());
 		buffer.z0ldk(OpGraphicsState, 0, 3);
 	}
 
@@ -795,7 +795,7 @@ internal class z0ZzZzawh : z0ZzZzhth
 
 	internal void z0ldk(z0ZzZzzgh font, double fontSize)
 	{
-		z0ldk(resources.z0hdk(font), fontSize);
+		z0ldk(resources.RegisterShading(font), fontSize);
 	}
 
 	/// <summary>
