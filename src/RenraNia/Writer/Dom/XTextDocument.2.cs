@@ -204,7 +204,8 @@ namespace RenraNia.Writer.Dom
         private XTextDocumentContentElement _CurrentContentElement = null;
 
         /// <summary>
-        /// 当前编辑的文档内容部分。Starts as the body.
+        /// 当前编辑的文档内容部分。Starts as the body, and is the body again when the part is no
+        /// longer among the document's elements (a load replaced them).
         /// </summary>
         [XmlIgnore]
         [Browsable(false)]
@@ -213,7 +214,8 @@ namespace RenraNia.Writer.Dom
             get
             {
                 if (this._CurrentContentElement == null
-                    || !object.ReferenceEquals(this._CurrentContentElement.Parent, this))
+                    || !object.ReferenceEquals(this._CurrentContentElement.Parent, this)
+                    || !this.Elements.Contains(this._CurrentContentElement))
                 {
                     this._CurrentContentElement = this.Body;
                 }
