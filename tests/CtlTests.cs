@@ -37,6 +37,21 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void TypingGoesIntoADocumentLoadedIntoTheControl()
+        {
+            WriterControl control;
+            using (ShowEditor("abc", out control))
+            {
+                string xml = control.SaveDocumentToString(null);
+                control.Text = "zzz";
+                Assert.True(control.LoadDocumentFromString(xml, null));
+                control.ExecuteHotkey('X');
+                Assert.Equal("Xabc", control.Document.Text);
+                Assert.Contains("Xabc", control.SaveDocumentToString(null));
+            }
+        }
+
+        [Fact]
         public void NamedCommandConvertsSimplifiedToTraditional()
         {
             WriterCommandModule.AddGlobalModuleType(typeof(zzz.WriterCommandModuleSimplifiedTraditional));
