@@ -203,13 +203,14 @@ namespace zzz
         {
             // The array order is first condition then second, each as z0zfk() followed by z0ldk().
             // Readers of this key depend on the positions.
-            return
-                base.z0os(context).Add(z0ZzZzhzg.z0ysk , new object[]{firstCondition.z0zfk() , 
+            PdfDictionary result = base.z0os(context);
+            result.Add(z0ZzZzhzg.z0ysk , new object[]{firstCondition.z0zfk() , 
                 firstCondition.z0ldk() , secondCondition.z0zfk() , secondCondition.z0ldk()});
+            return result;
         }
         internal z0ZzZzphh(z0ZzZzqfh firstCondition,
             z0ZzZzqfh secondCondition, 
-            ElementList<z0ZzZzagh> userFields)
+            ElementList<PdfBoundedFunction> userFields)
             :
             base(userFields)
         {
@@ -248,7 +249,7 @@ namespace zzz
             }
             return result;
         }
-        protected z0ZzZzmhh(ElementList<z0ZzZzagh> userFields)
+        protected z0ZzZzmhh(ElementList<PdfBoundedFunction> userFields)
             :
             base(userFields)
         {
@@ -267,7 +268,7 @@ namespace zzz
     internal abstract class z0ZzZznhh
         : ResourceObject
     {
-        private readonly ElementList<z0ZzZzagh> userFields;
+        private readonly ElementList<PdfBoundedFunction> userFields;
         private readonly ColorValue identifier;
         private readonly z0ZzZzrfh logicalOperation;
         private readonly ColorSpace messageData;
@@ -286,7 +287,7 @@ namespace zzz
             // The identifier is optional and is written only when present.
             if (identifier != null)
             {
-                result.Add(z0ZzZzsff.z0cdk, identifier.z0ldk());
+                result.Add(z0ZzZzsff.z0cdk, identifier.CreateArray());
             }
             result.SetEntry(z0ZzZzejf.z0ssk, logicalOperation);
             result.SetIfChanged(z0ZzZzfff.z0xdk, (object)errorCondition, (object)false);
@@ -307,7 +308,7 @@ namespace zzz
             }
             return result;
         }
-        protected z0ZzZznhh(ElementList<z0ZzZzagh> userFields)
+        protected z0ZzZznhh(ElementList<PdfBoundedFunction> userFields)
         {
             this.userFields = userFields;
             // messageData is always created here, so z0os can call z0aa on it without a null
@@ -456,7 +457,7 @@ namespace zzz
         }
         protected override PdfBinaryObject z0us(ObjectReferenceTable context)
         {
-            return factory.z0zfk(z0is(context));
+            return factory.Create(z0is(context));
         }
         /// <summary>
         /// This returns the same row as z0ddk.
@@ -545,7 +546,7 @@ namespace zzz
         private readonly z0ZzZzhgh conditionValue;
         private readonly CultureInfo culture;
         private readonly IDictionary<string, PdfFontDescriptor> userFields;
-        private readonly z0ZzZzngh serializer;
+        private readonly FontPanose serializer;
         protected override PdfDictionary CreateDescriptor(ObjectReferenceTable context)
         {
             PdfDictionary result = base.CreateDescriptor(context);

@@ -12,14 +12,14 @@ namespace zzz
     {
         private double? lineWidth;
 
-        private z0ZzZzyfh undercolorRemoval;
+        private PdfFunction undercolorRemoval;
         private z0ZzZzzgh font;
         private z0ZzZzafh? lineJoin;
         private double? smoothness;
         private double? miterLimit;
         private double? strokeAlpha;
-        private z0ZzZzyfh blackGeneration;
-        private z0ZzZzyfh[] transferFunctions;
+        private PdfFunction blackGeneration;
+        private PdfFunction[] transferFunctions;
         private z0ZzZzsfh? lineCap;
         private double? fontSize;
         private bool? overprintFill;
@@ -82,11 +82,11 @@ namespace zzz
                                 });
             }
             if (blackGeneration != null)
-                dict.Add(z0ZzZznff.z0xsk, blackGeneration.z0ws(context));
+                dict.Add(z0ZzZznff.z0xsk, blackGeneration.GetReference(context));
 
             if (undercolorRemoval != null)
             {
-                dict.Add(z0ZzZzwjf.z0jdk, undercolorRemoval.z0ws(context));
+                dict.Add(z0ZzZzwjf.z0jdk, undercolorRemoval.GetReference(context));
             }
             if (transferFunctions != null)
             {
@@ -95,11 +95,11 @@ namespace zzz
                 bool single = transferFunctions.Length == 1;
                 if (single)
                 {
-                    dict.Add(z0ZzZzlff.z0jsk, transferFunctions[0].z0ws(context));
+                    dict.Add(z0ZzZzlff.z0jsk, transferFunctions[0].GetReference(context));
                 }
                 else
-                    dict.SetArray<z0ZzZzyfh>(z0ZzZzlff.z0jsk, transferFunctions, (DCFunc<z0ZzZzyfh, object>)
-                        delegate(z0ZzZzyfh function) { return function.z0ws(context); });
+                    dict.SetArray<PdfFunction>(z0ZzZzlff.z0jsk, transferFunctions, (DCFunc<PdfFunction, object>)
+                        delegate(PdfFunction function) { return function.GetReference(context); });
             }
             dict.SetNullable<double>(z0ZzZzelf.z0zak, flatness);
             dict.SetNullable<double>(z0ZzZzgff.z0rdk, smoothness);

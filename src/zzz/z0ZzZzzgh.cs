@@ -24,6 +24,15 @@ namespace zzz
             descriptor.SetFontProgram(this);
         }
 
+        /// <summary>
+        /// A font with the given object number (-1: none yet) and base font name.
+        /// </summary>
+        protected z0ZzZzzgh(int id, string name)
+            : base(id)
+        {
+            z0fdk = name;
+        }
+
         [System.Runtime.CompilerServices.SpecialName]
         protected PdfFontDescriptor z0kdk()
         {
@@ -101,7 +110,7 @@ namespace zzz
             if (z0gdk != null)
             {
                 // Passed through the context rather than added inline.
-                dict.Add(z0ZzZzhlf.z0gsk, (object)context.z0hdk(z0gdk.z0ldk()));
+                dict.Add(z0ZzZzhlf.z0gsk, (object)context.Add(z0gdk.z0ldk()));
             }
             return dict;
         }
