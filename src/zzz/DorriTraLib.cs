@@ -699,7 +699,7 @@ namespace zzz
 		{
 			int length = data.Length;
 			int start = 0;
-			while (start < length && z0ZzZzalh.z0kdk(data[start]))
+			while (start < length && char.IsWhiteSpace((char)data[start]))
 			{
 				start++;
 			}

@@ -11,6 +11,15 @@ internal abstract partial class PdfBoundedFunction : PdfFunction
 
 	private double[] inputBuffer;
 
+	/// <summary>
+	/// A function over the given input domain, its outputs clipped to range (null: unclipped).
+	/// </summary>
+	protected PdfBoundedFunction(IList<z0ZzZzgfh> domain, IList<z0ZzZzgfh> range)
+	{
+		this.domain = domain;
+		this.range = range;
+	}
+
 	protected abstract int FunctionType();
 
 	protected abstract double[] Compute(double[] input);

@@ -142,8 +142,12 @@ namespace zzz
         internal ICollection<string> GetResourceNames(string category)
         {
             ICollection<string> result;
-            // Case labels must be compile-time constants, so these fields are constants. Unknown
-            // categories read otherResources and do not throw.
+            // The colour space category is a pool value read at run time, not a constant, so it is
+            // tested before the switch. Unknown categories read otherResources and do not throw.
+            if (category == z0ZzZzdzg.z0ask)
+            {
+                return this.colorSpaces.z0ddk();
+            }
             switch (category)
             {
                 case z0ZzZzjgf.z0tak :
@@ -151,9 +155,6 @@ namespace zzz
                     break;
                 case z0ZzZzdhf.z0lsk:
                     result = this.xObjects.z0ddk();
-                    break;
-                case z0ZzZzdzg.z0ask :
-                    result = this.colorSpaces.z0ddk();
                     break;
                 case z0ZzZznxg.z0vsk :
                     result = this.graphicsStates.z0ddk();
@@ -236,6 +237,26 @@ namespace zzz
         internal PdfResources(z0ZzZzneh owner, bool alwaysWrite)
             : this(owner, null, false, alwaysWrite)
         {
+        }
+
+        /// <summary>
+        /// Resources of owner under parent; each category's table names its entries from the
+        /// category key and a counter.
+        /// </summary>
+        internal PdfResources(z0ZzZzneh owner, PdfResources parent, bool includeParentResources, bool alwaysWrite)
+            : base(-1)
+        {
+            this.owner = owner;
+            this.parent = parent;
+            this.includeParentResources = includeParentResources;
+            this.alwaysWrite = alwaysWrite;
+            this.fonts = new z0ZzZzxah(this, z0ZzZzjgf.z0tak, z0ZzZzjgf.z0tak);
+            this.colorSpaces = new z0ZzZzxah(this, z0ZzZzdzg.z0ask, z0ZzZzdzg.z0ask);
+            this.graphicsStates = new z0ZzZzxah(this, z0ZzZznxg.z0vsk, z0ZzZznxg.z0vsk);
+            this.xObjects = new z0ZzZzxah(this, z0ZzZzdhf.z0lsk, z0ZzZzdhf.z0lsk);
+            this.patterns = new z0ZzZzxah(this, z0ZzZztkf.z0pdk, z0ZzZztkf.z0pdk);
+            this.shadings = new z0ZzZzxah(this, z0ZzZzpkf.z0zsk, z0ZzZzpkf.z0zsk);
+            this.otherResources = new z0ZzZzxah(this, string.Empty, string.Empty);
         }
 
         internal string RegisterXObject(z0ZzZznhh xObject)
