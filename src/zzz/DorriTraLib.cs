@@ -578,11 +578,11 @@ namespace zzz
 			z0ZzZzdhh predictor = z0kdk();
 			if (predictor == z0ZzZzdhh.z0zfk)
 			{
-				source = new z0ZzZzfdh(this, source);
+				source = new HorizontalPredictorRowReader(this, source);
 			}
 			else if ((int)predictor >= 10 && (int)predictor <= 15)
 			{
-				source = new z0ZzZzhdh(this, source);
+				source = new PngPredictorRowReader(this, source);
 			}
 			return new ErrorHandler((z0ZzZzgsh)new BlockDecoder(source, z0ZzZzqsh.z0zfk(image, index)));
 		}
@@ -661,7 +661,7 @@ namespace zzz
 			byte[] decoded = z0ka(data);
 			// The predictor is undone only after decompression. When the predictor is
 			// z0ZzZzdhh.z0ldk, the decompressed bytes are returned as they are.
-			return (predictor == z0ZzZzdhh.z0ldk) ? decoded : z0ZzZzzfh.z0zfk(decoded, this);
+			return (predictor == z0ZzZzdhh.z0ldk) ? decoded : PredictorDecoder.Decode(decoded, this);
 		}
 
 		[SpecialName]

@@ -232,7 +232,7 @@ namespace zzz
         }
     }
 
-    internal class HorizontalPredictorDecoder : z0ZzZzzfh
+    internal class HorizontalPredictorDecoder : PredictorDecoder
     {
         // Fields
         private readonly int componentCount;
@@ -281,7 +281,7 @@ namespace zzz
             return result;
         }
 
-        protected override byte[] z0od(byte[] data)
+        protected override byte[] DecodeRows(byte[] data)
         {
             if (this.bitsPerComponent == 0x10)
             {
@@ -314,7 +314,7 @@ namespace zzz
             return result;
         }
 
-        protected override int z0pd()
+        protected override int GetUnitSize()
         {
             return this.z0zfk();
         }
@@ -428,20 +428,20 @@ namespace zzz
         }
     }
 
-    internal class PngPredictorDecoder : z0ZzZzzfh
+    internal class PngPredictorDecoder : PredictorDecoder
     {
         // Methods
         internal PngPredictorDecoder(z0ZzZzshh settings) : base(settings)
         {
         }
 
-        protected override int z0pd()
+        protected override int GetUnitSize()
         {
             // Adds one byte per row for the leading filter-type byte that z0od consumes.
             return (this.z0zfk() + 1);
         }
 
-        protected override byte[] z0od(byte[] data)
+        protected override byte[] DecodeRows(byte[] data)
         {
             int pixelLength = this.z0ldk();
             int rowLength = this.z0zfk();

@@ -45,7 +45,7 @@ namespace zzz
 				// This counts direct items, with a nested group counting as one. Two items plus a
 				// group of three gives 3, while enumeration yields 5.
 				values.Add(z0ZzZzklf.z0gdk,(this.items.Count));
-				values.Add(z0ZzZzrff.z0kak,new z0ZzZznwh(this.items,p0));
+				values.Add(z0ZzZzrff.z0kak,new ElementSequence(this.items,p0));
 			}
 			return result;
 		}

@@ -19,11 +19,11 @@ internal abstract class PredictorDecoder
 		z0ZzZzdhh predictor = parameters.z0kdk();
 		if (predictor == z0ZzZzdhh.Tiff)
 		{
-			decoder = new z0ZzZzgdh(parameters);
+			decoder = new HorizontalPredictorDecoder(parameters);
 		}
 		else if (predictor >= z0ZzZzdhh.PngNone && predictor <= z0ZzZzdhh.PngOptimum)
 		{
-			decoder = new z0ZzZzjdh(parameters);
+			decoder = new PngPredictorDecoder(parameters);
 		}
 		else
 		{
