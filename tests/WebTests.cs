@@ -26,6 +26,34 @@ namespace RenraNia.Writer.Tests
                 Assert.Equal(System.Drawing.Color.FromArgb(255, 0, 0).ToArgb(), bmp.GetPixel(1, 1).ToArgb());
             }
         }
+
+        [Fact]
+        public void W7_BackupCommandSavesThePostedRequestAsADraft()
+        {
+            string directory = (string)typeof(RenraNia.Writer.Controls.WebWriterControlServicePageExecuter)
+                .GetProperty("z0rdk", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+            int before = Directory.Exists(directory) ? Directory.GetFiles(directory, "MyBackup*").Length : 0;
+            WebResponse response = WebSite.Request("WebClientCommand.Backup_CommandName=1", "note=backup+me");
+            Assert.Equal("WebServerMessages.BackupFinished", response.Body);
+            string[] files = Directory.GetFiles(directory, "MyBackup*");
+            Assert.Equal(before + 1, files.Length);
+            Assert.Contains(files, f => File.ReadAllText(f).Contains("backup+me"));
+        }
+
+        [Fact]
+        public void W8_EnginePageLoadsThePostedDocumentAndSavesItBack()
+        {
+            RenraNia.Writer.Dom.XTextDocument document = new RenraNia.Writer.Dom.XTextDocument();
+            document.Body.Text = "Engine page note 42";
+            string form = "doc=" + HttpUtility.UrlEncode(document.SaveToString(null));
+            WebResponse saved = WebSite.Request("Engine.aspx", "save=1", form, false);
+            Assert.Equal(200, saved.Status);
+            RenraNia.Writer.Dom.XTextDocument back = new RenraNia.Writer.Dom.XTextDocument();
+            back.LoadFromString(saved.Body.Substring(saved.Body.IndexOf('<')), null);
+            Assert.Equal("Engine page note 42", back.Body.Text.Trim());
+            // the control's HTML carries the control name the page gave the engine
+            Assert.Contains("\"writer1\"", WebSite.Request("Engine.aspx", "", form, false).Body);
+        }
     }
 
     /// <summary>
@@ -50,11 +78,19 @@ namespace RenraNia.Writer.Tests
 
         public static WebResponse Request(string query, string body)
         {
+            return Request("ServicePage.aspx", query, body, true);
+        }
+
+        /// <summary>
+        /// A request to a page of the site; without keepSession it goes without the session cookie.
+        /// </summary>
+        public static WebResponse Request(string page, string query, string body, bool keepSession)
+        {
             if (_Runner == null)
             {
                 _Runner = (WebRunner)ApplicationHost.CreateApplicationHost(typeof(WebRunner), "/", CopySite());
             }
-            return _Runner.Process("ServicePage.aspx", query, body == null ? null : Encoding.UTF8.GetBytes(body));
+            return _Runner.Process(page, query, body == null ? null : Encoding.UTF8.GetBytes(body), keepSession);
         }
 
         public static string StaticString(string typeName, string fieldName)
@@ -93,12 +129,12 @@ namespace RenraNia.Writer.Tests
     {
         private string _Cookie;
 
-        public WebResponse Process(string page, string query, byte[] body)
+        public WebResponse Process(string page, string query, byte[] body, bool keepSession)
         {
-            WebWorkerRequest request = new WebWorkerRequest(page, query, body, _Cookie);
+            WebWorkerRequest request = new WebWorkerRequest(page, query, body, keepSession ? _Cookie : null);
             HttpRuntime.ProcessRequest(request);
             request.Finished.WaitOne(120000);
-            if (request.SetCookie != null)
+            if (keepSession && request.SetCookie != null)
             {
                 _Cookie = request.SetCookie.Split(';')[0];
             }

@@ -188,7 +188,7 @@ namespace RenraNia.Writer.Dom
         private CurrentContentStyleInfo _CurrentStyleInfo = null;
 
         /// <summary>
-        /// 当前插入点处的样式信息
+        /// 当前插入点处的样式信息, read from the insertion point when first asked after a reset.
         /// </summary>
         [XmlIgnore, Browsable(false)]
         public CurrentContentStyleInfo CurrentStyleInfo
@@ -198,6 +198,7 @@ namespace RenraNia.Writer.Dom
                 if (this._CurrentStyleInfo == null)
                 {
                     this._CurrentStyleInfo = new CurrentContentStyleInfo();
+                    this._CurrentStyleInfo.GetCurrentElementState(this);
                 }
                 return this._CurrentStyleInfo;
             }
@@ -362,18 +363,29 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// 重新排版：each content part lays out its lines again; the document then counts as laid
-        /// out (States.Layouted).
+        /// 重新排版：each content part measures its elements and lays out its lines again; the
+        /// document then counts as laid out (States.Layouted).
         /// </summary>
         public void ExecuteLayout()
         {
-            foreach (XTextElement element in this.Elements)
+            // In page view the document is as wide as the pages' client area (the painters take
+            // the parts' width from it); in AutoLine view its width is given.
+            if (this.PageViewMode != PageViewMode.AutoLine)
             {
-                XTextDocumentContentElement part = element as XTextDocumentContentElement;
-                if (part != null)
+                this.Width = this.PageSettings.ViewClientWidth;
+            }
+            using (DCGraphics g = this.CreateGraphics())
+            {
+                DocumentPaintEventArgs args = this.CreateRenderContext(g, DocumentRenderMode.Paint);
+                foreach (XTextElement element in this.Elements)
                 {
-                    part.RefreshContentLayout();
-                    part.UpdateWholeContent(true);
+                    XTextDocumentContentElement part = element as XTextDocumentContentElement;
+                    if (part != null)
+                    {
+                        part.RefreshContentLayout();
+                        part.ExecuteContentLayout(args);
+                        part.UpdateWholeContent(true);
+                    }
                 }
             }
             this._LayoutVersion++;
@@ -741,7 +753,7 @@ namespace RenraNia.Writer.Dom
         [XmlIgnore, Browsable(false)]
         public DocumentComment CurrentComment { get; set; }
 
-        internal DocumentCommentList z0utk() { return this._Comments; }
+        internal DocumentCommentList z0utk() { return this.Comments; }
         internal DocumentCommentList z0isk() { return this._Comments; }
         internal DocumentCommentList z0mdk() { return this.Comments; }
         internal void z0ddk(DocumentCommentList comments) { this._Comments = comments; }
