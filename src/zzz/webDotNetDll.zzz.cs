@@ -49,6 +49,22 @@ namespace zzz
         private readonly int bytesPerPixel;
 
         // Methods
+        /// <summary>
+        /// Reads rows of columns pixels of colors components at the settings' bits per component,
+        /// each row led by filterByteCount filter bytes.
+        /// </summary>
+        protected PredictorRowReader(z0ZzZzshh settings, z0ZzZzvfh source, int filterByteCount)
+        {
+            this.source = source;
+            this.filterByteCount = filterByteCount;
+            this.bitsPerComponent = settings.z0zfk();
+            int bitsPerPixel = settings.z0jdk() * this.bitsPerComponent;
+            this.bytesPerPixel = Math.Max(1, bitsPerPixel / 8);
+            this.rowDataLength = (settings.z0ldk() * bitsPerPixel + 7) / 8;
+            this.leftPixel = new byte[this.bytesPerPixel];
+            this.rowBuffer = new byte[this.rowDataLength + filterByteCount];
+        }
+
         protected abstract void DecodeRow();
 
         protected virtual void ReadNextRow()
@@ -247,9 +263,9 @@ namespace zzz
 
         private byte[] DecodeSixteenBit(byte[] data)
         {
-            int samplesPerRow = this.z0zfk() / 2;
+            int samplesPerRow = this.GetRowLength() / 2;
             int length = data.Length;
-            int rowCount = base.z0zfk(length);
+            int rowCount = base.GetUnitCount(length);
             byte[] result = new byte[length];
             int[] previous = new int[this.componentCount];
             int inputIndex = 0;
@@ -287,10 +303,10 @@ namespace zzz
             {
                 return this.DecodeSixteenBit(data);
             }
-            int pixelLength = this.z0ldk();
-            int rowLength = this.z0zfk();
+            int pixelLength = this.GetPixelLength();
+            int rowLength = this.GetRowLength();
             int length = data.Length;
-            int rowCount = base.z0zfk(length);
+            int rowCount = base.GetUnitCount(length);
             byte[] result = new byte[length];
             // Holds one running value per byte of a pixel and is cleared for each row.
             byte[] previous = new byte[pixelLength];
@@ -316,7 +332,7 @@ namespace zzz
 
         protected override int GetUnitSize()
         {
-            return this.z0zfk();
+            return this.GetRowLength();
         }
     }
 
@@ -437,16 +453,16 @@ namespace zzz
 
         protected override int GetUnitSize()
         {
-            // Adds one byte per row for the leading filter-type byte that z0od consumes.
-            return (this.z0zfk() + 1);
+            // Adds one byte per row for the leading filter-type byte that DecodeRows consumes.
+            return (this.GetRowLength() + 1);
         }
 
         protected override byte[] DecodeRows(byte[] data)
         {
-            int pixelLength = this.z0ldk();
-            int rowLength = this.z0zfk();
+            int pixelLength = this.GetPixelLength();
+            int rowLength = this.GetRowLength();
             int length = data.Length;
-            int rowCount = this.z0zfk(length);
+            int rowCount = this.GetUnitCount(length);
             // Filter bytes are not copied, so the output is smaller than the input. A truncated
             // final row leaves zeros at the end.
             byte[] result = new byte[rowLength * rowCount];

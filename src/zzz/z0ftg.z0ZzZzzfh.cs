@@ -1,3 +1,4 @@
+using System;
 namespace zzz { 
 internal abstract class PredictorDecoder
 {
@@ -31,6 +32,34 @@ internal abstract class PredictorDecoder
 			return data;
 		}
 		return decoder.DecodeRows(data);
+	}
+
+	private readonly int bitsPerComponent;
+
+	/// <summary>
+	/// Takes colours, columns and bits per component from the stream's decode parameters.
+	/// </summary>
+	protected PredictorDecoder(z0ZzZzshh parameters)
+	{
+		colors = parameters.z0jdk();
+		columns = parameters.z0ldk();
+		bitsPerComponent = parameters.z0zfk();
+	}
+
+	/// <summary>
+	/// Bytes in one row of samples.
+	/// </summary>
+	protected int GetRowLength()
+	{
+		return (columns * colors * bitsPerComponent + 7) / 8;
+	}
+
+	/// <summary>
+	/// Bytes in one pixel, at least 1.
+	/// </summary>
+	protected int GetPixelLength()
+	{
+		return Math.Max(1, colors * bitsPerComponent / 8);
 	}
 
 	protected int GetColors()
