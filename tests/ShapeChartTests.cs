@@ -249,6 +249,72 @@ namespace RenraNia.Writer.Tests
             Assert.True(Math.Abs(expected - actual) <= 8f, "expected " + expected + ", got " + actual);
         }
 
+        /// <summary>A document with a rectangle, an ellipse, a line and a polygon.</summary>
+        internal static ShapeDocument FourShapes()
+        {
+            ShapeDocument document = NewDocument();
+            ShapeRectangleElement rectangle = new ShapeRectangleElement();
+            rectangle.z0zk(new RectangleF(100, 90, 300, 200));
+            ShapeEllipseElement ellipse = new ShapeEllipseElement();
+            ellipse.z0zk(new RectangleF(600, 100, 250, 150));
+            ShapeLineElement line = new ShapeLineElement();
+            line.z0zk(new RectangleF(100, 600, 400, 180));
+            ShapePolygonElement polygon = new ShapePolygonElement();
+            polygon.z0zfk(new[] { new PointF(1000, 600), new PointF(1300, 600), new PointF(1150, 850) });
+            document.Elements.Add(rectangle);
+            document.Elements.Add(ellipse);
+            document.Elements.Add(line);
+            document.Elements.Add(polygon);
+            return document;
+        }
+
+        internal static void AssertSameShapes(ShapeDocument expected, ShapeDocument actual)
+        {
+            Assert.Equal(string.Join(" ", expected.Elements.ConvertAll(e => e.GetType().Name)),
+                string.Join(" ", actual.Elements.ConvertAll(e => e.GetType().Name)));
+            for (int i = 0; i < expected.Elements.Count; i++)
+            {
+                Assert.Equal(expected.Elements[i].z0xk(), actual.Elements[i].z0xk());
+            }
+            Assert.Equal(((ShapePolygonElement) expected.Elements[3]).z0ldk(), ((ShapePolygonElement) actual.Elements[3]).z0ldk());
+        }
+
+        [Fact]
+        public void ShapeDocumentSavedAsXmlAndJsonLoadsBackTheSameShapes()
+        {
+            ShapeDocument document = FourShapes();
+
+            // XML through ShapeDocumentSerializer.
+            ShapeDocumentSerializer serializer = new ShapeDocumentSerializer();
+            StringWriter xml = new StringWriter();
+            serializer.Serialize(xml, document);
+            ShapeDocument fromXml;
+            using (System.Xml.XmlReader reader = System.Xml.XmlReader.Create(new StringReader(xml.ToString())))
+            {
+                Assert.True(serializer.CanDeserialize(reader));
+                fromXml = (ShapeDocument) serializer.Deserialize(reader);
+            }
+            AssertSameShapes(document, fromXml);
+
+            // JSON through the document JSON serializer's shape part.
+            System.Text.StringBuilder json = new System.Text.StringBuilder();
+            z0ZzZzbmk writer = new z0ZzZzbmk(json, false);
+            writer.z0hdk(JsonNames.ShapeDocument);
+            z0ZzZzpmk.z0qdk(writer, document);
+            writer.z0adk();
+            ShapeDocument fromJson = new ShapeDocument();
+            z0ZzZznmk jsonReader = new z0ZzZznmk(new StringReader(json.ToString()));
+            while (jsonReader.z0cfk())
+            {
+                if (((z0ZzZzcdk) jsonReader).z0idk() == z0ZzZzfsk.StartObject)
+                {
+                    z0ZzZzpmk.z0qdk(jsonReader, fromJson);
+                    break;
+                }
+            }
+            AssertSameShapes(document, fromJson);
+        }
+
         [Fact]
         public void ToolsDrawShapesAndTheSelectionMovesAndDeletesThem()
         {

@@ -339,67 +339,67 @@ namespace zzz
 				// its own fields and kind are lost.
 				if( item is RenraNia.ShapeEditor.Dom.ShapeDocument )
 				{
-					writer.z0hdk( JsonNames.ShapeDocument );
+					writer.z0hdk( z0ZzZzvmk.z0dpj );
 					z0qdk( writer , (RenraNia.ShapeEditor.Dom.ShapeDocument)item );
 					writer.z0adk();
 				}
 				else if( item is RenraNia.ShapeEditor.Dom.ShapeDocumentImagePage )
 				{
-					writer.z0hdk( JsonNames.ShapeDocumentImagePage );
+					writer.z0hdk( z0ZzZzvmk.z0ouk );
 					z0qdk( writer , (RenraNia.ShapeEditor.Dom.ShapeDocumentImagePage)item );
 					writer.z0adk();
 				}
 				else if( item is RenraNia.ShapeEditor.Dom.ShapeDocumentPage )
 				{
-					writer.z0hdk( JsonNames.ShapeDocumentPage );
+					writer.z0hdk( z0ZzZzvmk.z0pqj );
 					z0qdk( writer , (RenraNia.ShapeEditor.Dom.ShapeDocumentPage)item );
 					writer.z0adk();
 				}
 				else if( item is RenraNia.ShapeEditor.Dom.ShapeContainerElement )
 				{
-					writer.z0hdk( JsonNames.ShapeContainerElement );
+					writer.z0hdk( z0ZzZzvmk.z0irj );
 					z0qdk( writer , (RenraNia.ShapeEditor.Dom.ShapeContainerElement)item );
 					writer.z0adk();
 				}
 				else if( item is RenraNia.ShapeEditor.Dom.ShapeEllipseElement )
 				{
-					writer.z0hdk( JsonNames.ShapeEllipseElement );
+					writer.z0hdk( z0ZzZzvmk.z0vnk );
 					z0qdk( writer , (RenraNia.ShapeEditor.Dom.ShapeEllipseElement)item );
 					writer.z0adk();
 				}
 				else if( item is RenraNia.ShapeEditor.Dom.ShapePolygonElement )
 				{
-					writer.z0hdk( JsonNames.ShapePolygonElement );
+					writer.z0hdk( z0ZzZzvmk.z0hrj );
 					z0qdk( writer , (RenraNia.ShapeEditor.Dom.ShapePolygonElement)item );
 					writer.z0adk();
 				}
 				else if( item is RenraNia.ShapeEditor.Dom.ShapeRectangleElement )
 				{
-					writer.z0hdk( JsonNames.ShapeRectangleElement );
+					writer.z0hdk( z0ZzZzvmk.z0xhj );
 					z0qdk( writer , (RenraNia.ShapeEditor.Dom.ShapeRectangleElement)item );
 					writer.z0adk();
 				}
 				else if( item is RenraNia.ShapeEditor.Dom.ShapeLinesElement )
 				{
-					writer.z0hdk( JsonNames.ShapeLinesElement );
+					writer.z0hdk( z0ZzZzvmk.z0rpj );
 					z0qdk( writer , (RenraNia.ShapeEditor.Dom.ShapeLinesElement)item );
 					writer.z0adk();
 				}
 				else if( item is RenraNia.ShapeEditor.Dom.ShapeWireLabelElement )
 				{
-					writer.z0hdk( JsonNames.ShapeWireLabelElement );
+					writer.z0hdk( z0ZzZzvmk.z0bwk );
 					z0qdk( writer , (RenraNia.ShapeEditor.Dom.ShapeWireLabelElement)item );
 					writer.z0adk();
 				}
 				else if( item is RenraNia.ShapeEditor.Dom.ShapeLineElement )
 				{
-					writer.z0hdk( JsonNames.ShapeLineElement );
+					writer.z0hdk( z0ZzZzvmk.z0nrk );
 					z0qdk( writer , (RenraNia.ShapeEditor.Dom.ShapeLineElement)item );
 					writer.z0adk();
 				}
 				else if( item is RenraNia.ShapeEditor.Dom.ShapeZoomInElement )
 				{
-					writer.z0hdk( JsonNames.ShapeZoomInElement );
+					writer.z0hdk( z0ZzZzvmk.z0naj );
 					z0qdk( writer , (RenraNia.ShapeEditor.Dom.ShapeZoomInElement)item );
 					writer.z0adk();
 				}
@@ -408,12 +408,22 @@ namespace zzz
 					// This is the catch-all for any other shape element, written under the general
 					// tag. Null items match no branch and are skipped, so the array can hold fewer
 					// entries than the list.
-					writer.z0hdk( JsonNames.ShapeElement );
+					writer.z0hdk( z0ZzZzvmk.z0yok );
 					z0qdk( writer , item );
 					writer.z0adk();
 				}
 			}
 			writer.z0ddk();
+		}
+
+		/// <summary>
+		/// Writes a polygon: the values of its rectangle, then its points (PointsString, always
+		/// written), as the polygon reader reads them.
+		/// </summary>
+		internal static void z0qdk( z0ZzZzbmk writer , RenraNia.ShapeEditor.Dom.ShapePolygonElement polygon )
+		{
+			z0qdk( writer , (RenraNia.ShapeEditor.Dom.ShapeRectangleElement)polygon );
+			writer.z0ldk( z0ZzZzvmk.z0ftj , polygon.PointsString );
 		}
 
 		/// <summary>
