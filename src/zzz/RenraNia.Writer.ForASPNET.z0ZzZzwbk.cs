@@ -718,7 +718,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 		}
 		if (keywords.Count > 0 && z0ZzZzzaj.z0zfk(148))
 		{
-			z0ZzZzuhj searcher = new z0ZzZzuhj();
+			ContentSearchReplacer searcher = new ContentSearchReplacer();
 			searcher.Document = p0;
 			XTextElementList contentElements = p0.z0vqk().ContentElements;
 			SearchReplaceCommandArgs args = new SearchReplaceCommandArgs();
