@@ -154,9 +154,9 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 		if (num > 0)
 		{
 			p0.z0xsk();
-			if (p0.z0eqk_caldavel20250110151206() != null)
+			if (p0.z0eqk_jiejie20250110151206() != null)
 			{
-				p0.z0eqk_caldavel20250110151206().z0ldk();
+				p0.z0eqk_jiejie20250110151206().z0ldk();
 			}
 			if (p0.z0ai().EnableCopySource)
 			{
@@ -316,14 +316,14 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 				object value = reader.z0zfk(5);
 				if (value is double)
 				{
-					item.z0zfk((double)value);
+					item.SetValue((double)value);
 				}
 				else
 				{
 					double num2 = 0.0;
 					if (double.TryParse(Convert.ToString(value), out num2))
 					{
-						item.z0zfk(num2);
+						item.SetValue(num2);
 					}
 				}
 			}
@@ -374,7 +374,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 		if (p0 is XTextCheckBoxElementBase)
 		{
 			XTextCheckBoxElementBase checkBox = (XTextCheckBoxElementBase)p0;
-			if (!checkBox.z0lsk())
+			if (checkBox.ValueBinding == null || checkBox.ValueBinding.IsEmptyBinding)
 			{
 				return null;
 			}
@@ -389,7 +389,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 		// the XTextContainerElement case.
 		if (p0 is XTextInputFieldElementBase)
 		{
-			return z0ldk((XTextInputFieldElementBase)p0, p1);
+			return BindContainer((XTextContainerElement)p0, p1);
 		}
 		if (p0 is XTextTableElement)
 		{
@@ -506,14 +506,14 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 		bool hadResult = p0.z0qdk() != null;
 		if (options.z0gdk().z0gdk())
 		{
-			document.z0ddk((object)this, z0ZzZzvdj.z0xwk, (object)null, false);
+			document.z0hi(z0ZzZzvdj.z0xwk, null, false);
 			ElementValidatingEventArgs args = new ElementValidatingEventArgs(p0);
 			args.ResultState = ElementValidatingState.Pass;
 			document.z0ddk(args);
 			// A handler that set z0kdk() decides the outcome. Success clears any result and
 			// returns null. Fail builds a result from the handler's level and message. Pass falls
 			// through to the normal rules.
-			if (args.z0kdk())
+			if (args.Handled)
 			{
 				switch (args.ResultState)
 				{
@@ -769,7 +769,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 					string name = ((XTextObjectElement)checkBox).z0pdk();
 					// Each checkbox group name is checked once, and only for visible boxes with
 					// z0qsk(). A group with none checked gives one result.
-					if (!(checkBox.z0qsk() && !string.IsNullOrEmpty(name) && !handledNames.Contains(name) && checkBox.Visible))
+					if (!(checkBox.Requried && !string.IsNullOrEmpty(name) && !handledNames.Contains(name) && checkBox.Visible))
 					{
 						continue;
 					}

@@ -13,7 +13,7 @@ namespace RenraNia.Writer.Dom
 	/// and draws itself, on the page or into an image, through the pie drawing engine.
 	/// </summary>
 	[Serializable]
-	public class XTextPieElement : XTextObjectElement
+	public partial class XTextPieElement : XTextObjectElement
 	{
 		private string _DataFieldNameForTipText = null;
 		private string _DataFieldNameForValue = null;
