@@ -1599,7 +1599,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 				DateTime max = p0.z0sdk().Date;
 				if (date > max)
 				{
-					p0.z0zfk(customMessage ?? string.Format(z0ZzZzemk.z0dqk(), z0ZzZzcmj.z0zfk(max)));
+					p0.z0zfk(customMessage ?? string.Format(z0ZzZzemk.z0dqk(), z0ZzZzeoj.z0zfk(max)));
 					return false;
 				}
 			}
@@ -1608,7 +1608,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 				DateTime min = p0.z0qdk().Date;
 				if (date < min)
 				{
-					p0.z0zfk(customMessage ?? string.Format(z0ZzZzemk.z0xsk(), z0ZzZzcmj.z0zfk(min)));
+					p0.z0zfk(customMessage ?? string.Format(z0ZzZzemk.z0xsk(), z0ZzZzeoj.z0zfk(min)));
 					return false;
 				}
 			}
@@ -1954,7 +1954,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 						while (cellEnumerator.MoveNext())
 						{
 							XTextTableCellElement cell = (XTextTableCellElement)cellEnumerator.Current;
-							XTextElementList checkBoxes = cell.GetElementsBySpecifyType<XTextCheckBoxElementBase>();
+							XTextElementList checkBoxes = cell.GetElementsByType(typeof(XTextCheckBoxElementBase));
 							using (var checkBoxEnumerator = checkBoxes.z0vsk())
 							{
 								while (checkBoxEnumerator.MoveNext())

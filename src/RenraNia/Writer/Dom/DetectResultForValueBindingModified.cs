@@ -10,7 +10,7 @@ namespace RenraNia.Writer.Dom
     /// Valued binding changes detection results Description
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), DCPublishAPI, Guid("52097494-3A6F-46AB-8DA0-A4CE0FBBB88F"), ComDefaultInterface(typeof(IDetectResultForValueBindingModified)), ComVisible(true), ComClass("52097494-3A6F-46AB-8DA0-A4CE0FBBB88F", "04099AAE-3E03-4F64-88EA-E9F22FED98E1")]
-    public class DetectResultForValueBindingModified : IDetectResultForValueBindingModified
+    public partial class DetectResultForValueBindingModified : IDetectResultForValueBindingModified
     {
         /// <summary>
         /// All four values are read-only to callers, so a detection result cannot be altered once

@@ -10,5 +10,13 @@ namespace RenraNia.Writer.Dom
             zzz.DocumentEditorAPIExt ext = GetEditorAPIExt();
             return ext == null ? null : ext.CreateFieldHandler(this);
         }
+
+        /// <summary>
+        /// Whether a binding takes part in data binding: it is enabled and not empty.
+        /// </summary>
+        internal bool z0ddk(RenraNia.Writer.Data.XDataBinding binding)
+        {
+            return binding != null && binding.Enabled && binding.IsEmptyBinding == false;
+        }
     }
 }
