@@ -13,38 +13,8 @@ namespace zzz
         /// </summary>
         public static void z0zfk(z0ZzZzhsk reader, RenraNia.Writer.DocumentBehaviorOptions options)
         {
-            if (reader == null)
+            ReadOptionObject(reader, options, delegate(string name, object value)
             {
-                throw new ArgumentNullException(z0ZzZzrhf.z0dak);
-            }
-            if (options == null)
-            {
-                throw new ArgumentNullException(z0ZzZzzzg.z0edk);
-            }
-            if (reader.z0idk() != z0ZzZzfsk.StartObject)
-            {
-                return;
-            }
-            while (reader.z0cfk())
-            {
-                if (reader.z0idk() == z0ZzZzfsk.EndObject)
-                {
-                    return;
-                }
-                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
-                {
-                    continue;
-                }
-                string name = (string)reader.z0cdk();
-                if (reader.z0cfk() == false)
-                {
-                    return;
-                }
-                if (SkipNestedValue(reader))
-                {
-                    continue;
-                }
-                object value = reader.z0cdk();
                 if (name == z0ZzZzaek.z0tck)
                 {
                     options.ActiveCheckInstallWindowsMediaPlayer = ReadOptionValue(value, options.ActiveCheckInstallWindowsMediaPlayer);
@@ -513,7 +483,7 @@ namespace zzz
                 {
                     options.WordBreak = ReadOptionValue(value, options.WordBreak);
                 }
-            }
+            });
         }
 
         /// <summary>
@@ -522,38 +492,8 @@ namespace zzz
         /// </summary>
         public static void z0zfk(z0ZzZzhsk reader, RenraNia.Writer.DocumentViewOptions options)
         {
-            if (reader == null)
+            ReadOptionObject(reader, options, delegate(string name, object value)
             {
-                throw new ArgumentNullException(z0ZzZzrhf.z0dak);
-            }
-            if (options == null)
-            {
-                throw new ArgumentNullException(z0ZzZzzzg.z0edk);
-            }
-            if (reader.z0idk() != z0ZzZzfsk.StartObject)
-            {
-                return;
-            }
-            while (reader.z0cfk())
-            {
-                if (reader.z0idk() == z0ZzZzfsk.EndObject)
-                {
-                    return;
-                }
-                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
-                {
-                    continue;
-                }
-                string name = (string)reader.z0cdk();
-                if (reader.z0cfk() == false)
-                {
-                    return;
-                }
-                if (SkipNestedValue(reader))
-                {
-                    continue;
-                }
-                object value = reader.z0cdk();
                 if (name == z0ZzZzaek.z0ask)
                 {
                     options.AutoZoomDropdownListFontSize = ReadOptionValue(value, options.AutoZoomDropdownListFontSize);
@@ -802,7 +742,7 @@ namespace zzz
                 {
                     options.UnEditableFieldBorderColorValue = ReadOptionValue(value, options.UnEditableFieldBorderColorValue);
                 }
-            }
+            });
         }
 
         /// <summary>
@@ -811,6 +751,22 @@ namespace zzz
         /// name; other keys are passed over.
         /// </summary>
         public static void z0zfk(z0ZzZzhsk reader, WebWriterControlOptions options)
+        {
+            ReadOptionObject(reader, options, delegate(string name, object value)
+            {
+                PropertyInfo property = typeof(WebWriterControlOptions).GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
+                if (property != null && property.CanWrite && IsSimpleOptionType(property.PropertyType))
+                {
+                    property.SetValue(options, ReadOptionValue(value, property.PropertyType, property.GetValue(options, null)), null);
+                }
+            });
+        }
+
+        /// <summary>
+        /// Reads the object at the reader's current token: apply gets each property name with its
+        /// plain value; nested objects and arrays are passed over.
+        /// </summary>
+        private static void ReadOptionObject(z0ZzZzhsk reader, object options, Action<string, object> apply)
         {
             if (reader == null)
             {
@@ -843,11 +799,7 @@ namespace zzz
                 {
                     continue;
                 }
-                PropertyInfo property = typeof(WebWriterControlOptions).GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
-                if (property != null && property.CanWrite && IsSimpleOptionType(property.PropertyType))
-                {
-                    property.SetValue(options, ReadOptionValue(reader.z0cdk(), property.PropertyType, property.GetValue(options, null)), null);
-                }
+                apply(name, reader.z0cdk());
             }
         }
 
