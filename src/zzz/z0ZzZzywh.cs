@@ -1,17 +1,14 @@
 namespace zzz
 {
     /// <summary>
-    /// An entry of the PDF object table: the object number and its generation.
+    /// An entry of the PDF object table (NumberedObject under the names the PDF code uses): the
+    /// object number and its generation.
     /// </summary>
-    internal abstract class z0ZzZzywh
+    internal abstract class z0ZzZzywh : NumberedObject
     {
-        private int number;
-        private readonly int generation;
-
         protected z0ZzZzywh(int number, int generation)
+            : base(number, generation)
         {
-            this.number = number;
-            this.generation = generation;
         }
 
         /// <summary>
@@ -19,7 +16,7 @@ namespace zzz
         /// </summary>
         internal int z0ldk()
         {
-            return number;
+            return GetNumber();
         }
 
         /// <summary>
@@ -27,7 +24,7 @@ namespace zzz
         /// </summary>
         internal void z0zfk(int value)
         {
-            number = value;
+            AssignNumber(value);
         }
 
         /// <summary>
@@ -35,7 +32,7 @@ namespace zzz
         /// </summary>
         internal int z0zfk()
         {
-            return generation;
+            return Generation;
         }
     }
 }
