@@ -1054,13 +1054,13 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 		}
 		p1.z0zfk((XTextElement)p0);
 		ContentChangedEventArgs args = new ContentChangedEventArgs(p0.OwnerDocument, (XTextElement)p0, ContentChangedEventSource.DataBinding);
-		p0.z0mi(null, args);
+		p0.Parent?.RaiseBubbleOnContentChanged(args);
 		return 1;
 	}
 
 	private int BindContainer(XTextContainerElement p0, z0ZzZzcaj p1)
 	{
-		p0.z0qdk(false);
+		p0.DataBoundNodeValueUsed = false;
 		if (p1 == null)
 		{
 			throw new ArgumentNullException(z0ZzZzhdf.z0sqk);
@@ -1151,7 +1151,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 					p0.DataFeedback.z0zfk(p0.ContentVersion);
 				}
 				result = 1;
-				p0.z0qdk(true);
+				p0.DataBoundNodeValueUsed = true;
 			}
 			p1.z0zfk((XTextElement)p0);
 		}
