@@ -2088,7 +2088,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 			}
 			else if (p3 || p0.Parent == null)
 			{
-				XTextElementList newElements = p0.z0mu(text, null, false);
+				p0.SetInnerTextFast(text); XTextElementList newElements = p0.Elements;
 				if (newElements != null && newElements.z0isk() > 0)
 				{
 					using (var enumerator = newElements.z0vsk())
@@ -2137,7 +2137,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 			{
 				// The fast path is used when forced or when the element has no parent. Its new
 				// elements drop the two style indexes set to -1 and share one style.
-				XTextElementList newElements = p0.SetInnerTextFast(p1);
+				p0.SetInnerTextFast(p1); XTextElementList newElements = p0.Elements;
 				if (newElements != null && newElements.z0isk() > 0)
 				{
 					DocumentContentStyle style = newElements[0].RuntimeStyle.z0fdk();
@@ -2580,7 +2580,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 		}
 		else if (p2 || p0.Parent == null)
 		{
-			XTextElementList newElements = p0.z0mu(p1, null, false);
+			p0.SetInnerTextFast(p1); XTextElementList newElements = p0.Elements;
 			if (newElements != null && newElements.z0isk() > 0)
 			{
 				using (var enumerator = newElements.z0vsk())
