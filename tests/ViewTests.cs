@@ -107,5 +107,65 @@ namespace RenraNia.Writer.Tests
                 Assert.Equal(Color.Blue.ToArgb(), bmp.GetPixel(40, 40).ToArgb());
             }
         }
-    }
+    
+        /// <summary>Dark pixels of the view as the screen shows it now.</summary>
+        private static int InkOnScreen(Control view)
+        {
+            for (int i = 0; i < 20; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            Rectangle bounds = view.RectangleToScreen(view.ClientRectangle);
+            int ink = 0;
+            using (Bitmap bmp = new Bitmap(bounds.Width, bounds.Height))
+            {
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.CopyFromScreen(bounds.Location, Point.Empty, bounds.Size);
+                }
+                for (int y = 0; y < bmp.Height; y++)
+                {
+                    for (int x = 0; x < bmp.Width; x++)
+                    {
+                        if (bmp.GetPixel(x, y).GetBrightness() < 0.3f)
+                        {
+                            ink++;
+                        }
+                    }
+                }
+            }
+            return ink;
+        }
+
+        /// <summary>
+        /// F1: keys typed into the editor view of a WriterControl shown in a form go into the
+        /// document and the view repaints them: the screen shows more ink after typing.
+        /// </summary>
+        [Fact]
+        public void TypedTextIsRepaintedOnTheView()
+        {
+            // The command module a host adds before its first control (as the example host does).
+            RenraNia.Writer.Commands.WriterCommandModule.AddGlobalModuleType(typeof(WriterCommandModuleSimplifiedTraditional));
+            using (Form form = new Form())
+            {
+                form.Size = new Size(700, 500);
+                RenraNia.Writer.Controls.WriterControl control = new RenraNia.Writer.Controls.WriterControl();
+                control.Dock = DockStyle.Fill;
+                form.Controls.Add(control);
+                form.Show();
+                control.ExecuteCommand("FileNew", false, null);
+                z0ZzZzarj view = control.GetInnerViewControl();
+                view.Focus();
+                int before = InkOnScreen(view);
+                foreach (char c in "WWWWWWWWWWWWWWWW")
+                {
+                    view.z0zfk(c);
+                }
+                Assert.Contains("WWWWWWWWWWWWWWWW", control.Text);
+                int after = InkOnScreen(view);
+                Assert.True(after > before + 200, "ink before " + before + ", after " + after);
+            }
+        }
+}
 }

@@ -96,7 +96,9 @@ namespace WinFormsHost
                 }, Keys.Control | Keys.F2));
                 file.DropDownItems.Add(new ToolStripMenuItem("&Command...", null, delegate
                 {
-                    string name = RenraNia.WinForms.DCUIHelper.InputBox(form, "Command name", null);
+                    // DCUIHelper answers without a dialog when the process is not user-interactive
+                    // (Mono always reports so), so the host asks its default provider directly.
+                    string name = new RenraNia.WinForms.DCUIHelperProvider().InputBox(form, "Command name", null);
                     if (!string.IsNullOrEmpty(name))
                     {
                         Console.WriteLine(name + ": " + writer.ExecuteCommand(name, true, null));

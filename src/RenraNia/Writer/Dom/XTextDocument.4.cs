@@ -463,12 +463,21 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        /// <summary>
+        /// Repaints the editor showing the element; when the content changed since the pages
+        /// were laid out, the document is laid out and paged again first and the view places
+        /// the new pages.
+        /// </summary>
         public void InvalidateElement(XTextElement element)
         {
             WriterControl control = this.WriterControl;
             if (control != null && element != null)
             {
-                control.Invalidate();
+                if (this.z0qtk())
+                {
+                    this.z0ddk(false, true, control.GetInnerViewControl());
+                }
+                control.Invalidate(true);
             }
         }
 
