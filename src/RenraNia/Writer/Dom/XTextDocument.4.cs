@@ -463,6 +463,9 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        [NonSerialized]
+        private bool _LayingOutForView = false;
+
         /// <summary>
         /// Repaints the editor showing the element; when the content changed since the pages
         /// were laid out, the document is laid out and paged again first and the view places
@@ -473,9 +476,18 @@ namespace RenraNia.Writer.Dom
             WriterControl control = this.WriterControl;
             if (control != null && element != null)
             {
-                if (this.z0qtk())
+                // Elements repainted while that layout runs do not start another one.
+                if (this.z0qtk() && !this._LayingOutForView)
                 {
-                    this.z0ddk(false, true, control.GetInnerViewControl());
+                    this._LayingOutForView = true;
+                    try
+                    {
+                        this.z0ddk(false, true, control.GetInnerViewControl());
+                    }
+                    finally
+                    {
+                        this._LayingOutForView = false;
+                    }
                 }
                 control.Invalidate(true);
             }
