@@ -463,12 +463,33 @@ namespace RenraNia.Writer.Dom
             }
         }
 
+        [NonSerialized]
+        private bool _LayingOutForView = false;
+
+        /// <summary>
+        /// Repaints the editor showing the element; when the content changed since the pages
+        /// were laid out, the document is laid out and paged again first and the view places
+        /// the new pages.
+        /// </summary>
         public void InvalidateElement(XTextElement element)
         {
             WriterControl control = this.WriterControl;
             if (control != null && element != null)
             {
-                control.Invalidate();
+                // Elements repainted while that layout runs do not start another one.
+                if (this.z0qtk() && !this._LayingOutForView)
+                {
+                    this._LayingOutForView = true;
+                    try
+                    {
+                        this.z0ddk(false, true, control.GetInnerViewControl());
+                    }
+                    finally
+                    {
+                        this._LayingOutForView = false;
+                    }
+                }
+                control.Invalidate(true);
             }
         }
 
