@@ -145,8 +145,6 @@ namespace RenraNia.Writer.Tests
         [Fact]
         public void TypedTextIsRepaintedOnTheView()
         {
-            // The command module a host adds before its first control (as the example host does).
-            RenraNia.Writer.Commands.WriterCommandModule.AddGlobalModuleType(typeof(WriterCommandModuleSimplifiedTraditional));
             using (Form form = new Form())
             {
                 form.Size = new Size(700, 500);

@@ -11,7 +11,7 @@ namespace RenraNia.Writer.Commands
     {
         private static WriterActionModuleList _Default = null;
         /// <summary>
-        /// 全局模块列表，首次使用时补入以 WriterCommandModule.AddGlobalModuleType 登记的模块
+        /// 全局模块列表，每次使用时补入以 WriterCommandModule.AddGlobalModuleType 登记而尚未包含的模块
         /// </summary>
         public static WriterActionModuleList Default
         {
@@ -20,8 +20,8 @@ namespace RenraNia.Writer.Commands
                 if (_Default == null)
                 {
                     _Default = new WriterActionModuleList();
-                    WriterCommandModule.AddGlobalModules(_Default);
                 }
+                WriterCommandModule.AddGlobalModules(_Default);
                 return _Default;
             }
         }
