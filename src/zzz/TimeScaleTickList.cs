@@ -416,20 +416,20 @@ namespace zzz
                     return;
                 }
                 ticks = new TickInfoList();
-                ticks.CreateAutoTicks(zone.GetAutoTickStep(), 86400f, zone.AutoTickFormatString);
+                ticks.AddInfo(zone.GetAutoTickStep(), 86400f, zone.AutoTickFormatString);
                 if (ticks.Count == 0)
                 {
                     return;
                 }
             }
             // Generation starts at the tick info matching startTime, on startTime's day.
-            int tickIndex = ticks.GetTickIndex(startTime);
+            int tickIndex = ticks.FindIndex(startTime);
             DateTime day = startTime.Date;
             int loopCount = 0;
             // If the first tick info sits at hour 0, each tick runs from its own hour to the next
             // one's. Otherwise each tick runs between the midpoints to its neighbours: with hours
             // 2, 6 and 10, the tick at 6 covers 04:00 to 07:59:59.999.
-            bool byHours = ticks[0].GetHours() == 0f;
+            bool byHours = ticks[0].GetValue() == 0f;
             DateTime time = startTime;
             while (true)
             {
@@ -454,11 +454,11 @@ namespace zzz
                 }
                 else if (byHours)
                 {
-                    tick.StartTime = day.AddHours(ticks[tickIndex].GetHours());
+                    tick.StartTime = day.AddHours(ticks[tickIndex].GetValue());
                 }
                 else
                 {
-                    tick.StartTime = day.AddHours((ticks[tickIndex - 1].GetHours() + info.GetHours()) / 2f);
+                    tick.StartTime = day.AddHours((ticks[tickIndex - 1].GetValue() + info.GetValue()) / 2f);
                 }
                 if (tickIndex == ticks.Count - 1)
                 {
@@ -468,11 +468,11 @@ namespace zzz
                 else if (byHours)
                 {
                     // One millisecond is taken off so that adjacent ticks never share an instant.
-                    tick.EndTime = day.AddHours(ticks[tickIndex + 1].GetHours()).AddMilliseconds(-1);
+                    tick.EndTime = day.AddHours(ticks[tickIndex + 1].GetValue()).AddMilliseconds(-1);
                 }
                 else
                 {
-                    tick.EndTime = day.AddHours((info.GetHours() + ticks[tickIndex + 1].GetHours()) / 2f).AddMilliseconds(-1);
+                    tick.EndTime = day.AddHours((info.GetValue() + ticks[tickIndex + 1].GetValue()) / 2f).AddMilliseconds(-1);
                 }
                 time = tick.EndTime;
                 // An endTime exactly at midnight is exclusive, so a tick starting at or after it

@@ -29,6 +29,21 @@ namespace zzz
 			base.z0kdk = p0;
 		}
 
+		/// <summary>
+		/// Whether the text holds only the digits 0 to 9 (the dashes are taken out before the check).
+		/// </summary>
+		private bool z0zfk(string text)
+		{
+			foreach (char c in text)
+			{
+				if (c < '0' || c > '9')
+				{
+					return false;
+				}
+			}
+			return true;
+		}
+
 		private string Encode()
 		{
 			base.z0ldk = null;
