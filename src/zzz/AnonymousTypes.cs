@@ -126,6 +126,20 @@ namespace zzz
 			return this.Transform(point.X, point.Y);
 		}
 
+		/// <summary>
+		/// A matrix of the given elements, in the order of System.Drawing.Drawing2D.Matrix: m11, m12,
+		/// m21, m22, dx, dy.
+		/// </summary>
+		public TransformMatrix(float m11, float m12, float m21, float m22, float dx, float dy)
+		{
+			this.m11 = m11;
+			this.m12 = m12;
+			this.m21 = m21;
+			this.m22 = m22;
+			this.dx = dx;
+			this.dy = dy;
+		}
+
 		public TransformMatrix() : this(1f, 0f, 0f, 1f, 0f, 0f)
 		{
 		}

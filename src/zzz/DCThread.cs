@@ -60,6 +60,25 @@ namespace zzz
         private static readonly System.Collections.Generic.List<DCThread> s_Threads = new System.Collections.Generic.List<DCThread>();
 
         /// <summary>
+        /// 初始化对象
+        /// </summary>
+        /// <param name="start">线程方法</param>
+        public DCThread(ThreadStart start)
+        {
+            this.m_ThreadStart = start;
+        }
+        /// <summary>
+        /// 初始化对象
+        /// </summary>
+        /// <param name="start">线程方法</param>
+        /// <param name="parameter">线程参数</param>
+        public DCThread(ParameterizedThreadStart start, object parameter)
+        {
+            this.m_ParameterizedThreadStart = start;
+            this.m_Parameter = parameter;
+        }
+
+        /// <summary>
         /// 终止线程
         /// </summary>
         /// <remarks>

@@ -15,6 +15,19 @@ namespace zzz
 		}
 		
 		/// <summary>
+		/// A hash of the run's characters: equal runs at any offset hash alike.
+		/// </summary>
+		protected override int GetHash(int start, int length)
+		{
+			int hash = length;
+			for (int index = start; index < start + length; index++)
+			{
+				hash = unchecked(hash * 31 + content[index]);
+			}
+			return hash;
+		}
+
+		/// <summary>
 		/// Substring copies the text out, so the cached value does not share storage with content.
 		/// </summary>
 		protected override string CreateSubContent(int start, int length)

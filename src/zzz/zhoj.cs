@@ -48,6 +48,23 @@ namespace zzz
         }
 
         /// <summary>
+        /// 字节数组内容的哈希值，内容相等的数组哈希值相等；null 为 0
+        /// </summary>
+        /// <param name="obj">字节数组</param>
+        /// <returns>哈希值</returns>
+        public int GetHashCode(byte[] obj)
+        {
+            if (obj == null)
+                return 0;
+            int hash = 17;
+            for (int i = 0; i < obj.Length; i++)
+            {
+                hash = unchecked(hash * 31 + obj[i]);
+            }
+            return hash;
+        }
+
+        /// <summary>
         /// 控制是否区分大小写的参数
         /// </summary>
         private bool m_RejectCase = false;

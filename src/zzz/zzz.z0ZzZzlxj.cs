@@ -29,6 +29,18 @@ namespace zzz
 			}
 		}
 		/// <summary>
+		/// Font information of the given name, size, style and unit; the hash code is computed
+		/// from the same four values Equals compares.
+		/// </summary>
+		public FontInfo( string name , float size , System.Drawing.FontStyle style , System.Drawing.GraphicsUnit unit )
+		{
+			this.Name = name;
+			this.Size = size;
+			this.Style = style;
+			this.Unit = unit;
+			this.hashCode = ( name == null ? 0 : name.GetHashCode() ) ^ size.GetHashCode() ^ ( ( int ) style << 8 ) ^ ( ( int ) unit << 16 );
+		}
+		/// <summary>
 		/// Keeps only the name, size, style and unit, not the Font object.
 		/// </summary>
 		public FontInfo( System.Drawing.Font font ) : this( font.Name , font.Size , font.Style , font.Unit )

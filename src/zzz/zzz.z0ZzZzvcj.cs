@@ -219,13 +219,13 @@ namespace zzz
 			}
 			RenraNia.Drawing.XBrushStyle brushStyle = new RenraNia.Drawing.XBrushStyle(this.BrushColor);
 			brushStyle.Color2 = this.BrushColor2;
-			brushStyle.z0zfk(item.GetIntValue());
+			brushStyle.Style = (RenraNia.Drawing.XBrushStyleConst)item.GetIntValue();
 			// The swatch is the fixed 25x20 slot inset by 2 px and centred vertically. For a 30 px
 			// row the top is rect.Top + 2 + (30 - 20) / 2 = rect.Top + 7, and the size is 21x16.
 			System.Drawing.Rectangle rectangle = new System.Drawing.Rectangle(rect.Left + 2, rect.Top + 2 + ((rect.Height - this.GetItemSize().Height) / 2), this.GetItemSize().Width - 4, this.GetItemSize().Height - 4);
 			// This brush is built from the whole row bounds. A null brush leaves the swatch
 			// unfilled but still outlined.
-			System.Drawing.Brush brush = brushStyle.z0zfk(rect);
+			System.Drawing.Brush brush = brushStyle.GetBrush(rect);
 			if (brush != null)
 			{
 				graphics.FillRectangle(brush, rectangle);

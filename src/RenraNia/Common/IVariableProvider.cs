@@ -1,0 +1,37 @@
+using System.Runtime.InteropServices;
+
+namespace RenraNia.Common
+{
+    /// <summary>
+    /// 变量名称值提供器
+    /// </summary>
+    [ComVisible(false)]
+    public interface IVariableProvider
+    {
+        /// <summary>
+        /// 设置变量值
+        /// </summary>
+        /// <param name="Name">变量名称</param>
+        /// <param name="Value">变量值</param>
+        void Set(string Name, string Value);
+
+        /// <summary>
+        /// 获得变量的值
+        /// </summary>
+        /// <param name="Name">变量名称</param>
+        /// <returns>变量值</returns>
+        string Get(string Name);
+
+        /// <summary>
+        /// 所有的变量名字
+        /// </summary>
+        string[] AllNames { get; }
+
+        /// <summary>
+        /// 判断变量是否存在
+        /// </summary>
+        /// <param name="Name">名称</param>
+        /// <returns>是否存在</returns>
+        bool Exists(string Name);
+    }
+}
