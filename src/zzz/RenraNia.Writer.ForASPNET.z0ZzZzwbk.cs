@@ -134,7 +134,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 			z0ZzZzkej handler = z0ZzZzzdj.z0kdk().z0xc();
 			if (handler != null)
 			{
-				handler.z0qn(p0, null);
+				handler.z0qn(p0, (string)null);
 				handler.Dispose();
 			}
 		}
@@ -1811,7 +1811,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 								XTextTableRowElement newRow = (XTextTableRowElement)templateRow.Clone(true);
 								// The original template row is flagged only for nodes after the
 								// first. The value passed is !first.
-								templateRow.z0ldk(!first);
+								templateRow.SetDataBindingCreated(!first);
 								newRow.Parent = p0;
 								newRow.OwnerDocument = document;
 								newRow.FixDomState();
@@ -1846,7 +1846,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 									foreach (XTextTableRowElement templateRow in templateRows)
 									{
 										XTextTableRowElement newRow = (XTextTableRowElement)templateRow.Clone(true);
-										templateRow.z0ldk(true);
+										templateRow.SetDataBindingCreated(true);
 										newRow.Parent = p0;
 										newRow.OwnerDocument = document;
 										newRow.FixDomState();
@@ -1864,7 +1864,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 						rowContext.z0zfk(p1.z0jdk());
 						foreach (XTextTableRowElement templateRow in templateRows)
 						{
-							templateRow.z0ldk(false);
+							templateRow.SetDataBindingCreated(false);
 							int count = z0xn(templateRow, rowContext);
 							if (count > 0)
 							{
@@ -2160,7 +2160,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 			}
 			p0.z0kdk(p2);
 		}
-		p0.z0yr(true);
+		p0.UpdateContentVersion(true);
 		p0.DataBindingContentVersion = p0.ContentVersion;
 		if (document != null && !document.z0cek() && document.z0ytk() != null)
 		{

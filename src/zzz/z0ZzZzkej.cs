@@ -15,6 +15,11 @@ namespace zzz
         public abstract void z0qn(RenraNia.Writer.Dom.XTextDocument document, string typeName);
 
         /// <summary>
+        /// Runs the step on the document for the given elements only.
+        /// </summary>
+        public abstract void z0qn(RenraNia.Writer.Dom.XTextDocument document, RenraNia.Writer.Dom.XTextElementList elements);
+
+        /// <summary>
         /// Releases what the step holds; the base holds nothing.
         /// </summary>
         public virtual void Dispose()
