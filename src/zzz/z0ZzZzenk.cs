@@ -29,7 +29,7 @@ namespace zzz {
         /// </summary>
         private void WriteContent(XTextContentElement p0)
         {
-            z0ZzZzebj<XTextParagraphFlagElement, List<XTextElementList>> lines = p0.z0ldk(this.z0xb(), this.z0av(), Rectangle.Empty, false);
+            z0ZzZzebj<XTextParagraphFlagElement, List<XTextElementList>> lines = p0.GetTitleElements(this.z0xb(), this.z0av(), Rectangle.Empty, false);
             XTextTableCellElement ownerCell = p0.OwnerCell;
             if (p0 is XTextTableCellElement)
             {
@@ -119,7 +119,7 @@ namespace zzz {
             if ((p0.OwnerCell != null) && (p0.OwnerCell.z0idk() != 0))
             {
                 float num2 = ((XTextContentElement) p0.OwnerCell).z0fdk();
-                num = ((XTextElement) p0).z0ldk(num2).z0tdk();
+                num = p0.RuntimeStyle.GetScaledFont(num2).z0tdk();
             }
             string outputText = p0.GetOutputText(this.z0xb());
             if (p0.z0jdk())
@@ -127,7 +127,7 @@ namespace zzz {
                 XTextInputFieldElement parent = (XTextInputFieldElement) p0.Parent;
                 // The field colour goes into z0tdk, which the run writer prefers over the other
                 // text colours. It is reset to Empty after writing so the style does not keep it.
-                runtimeStyle.z0tdk = ((XTextFieldElementBase) parent).z0sdk();
+                runtimeStyle.z0tdk = ((XTextFieldElementBase) parent).GetBackgroundTextColor(p0.OwnerDocument?.Options.z0fdk());
                 this.z0ldk(outputText, runtimeStyle, num);
                 this.z0adk();
                 runtimeStyle.z0tdk = Color.Empty;
@@ -352,7 +352,7 @@ namespace zzz {
             // not disposed here. With a shape, a rendered image is created and always disposed.
             if (p0.AdditionShape == null)
             {
-                XImageValue value2 = p0.z0adk();
+                XImageValue value2 = p0.Image;
                 if ((value2 != null) && value2.HasContent)
                 {
                     this.z0ldk(value2, (int) empty.Width, (int) empty.Height, p0.Image.ImageData, p0.RuntimeStyle);
@@ -554,7 +554,7 @@ namespace zzz {
             this.z0sdk();
             // z0ldk() values 0 and 2 select one instruction text; every other value selects the
             // other.
-            bool isIndexValue = p0.z0ldk() == 0 || p0.z0ldk() == 2;
+            bool isIndexValue = (int) p0.ValueType == 0 || (int) p0.ValueType == 2;
             if (isIndexValue)
             {
                 this.z0ddk().z0kdk(z0ZzZzpgf.z0kak);
@@ -812,7 +812,7 @@ namespace zzz {
         private void WriteCheckBox(XTextCheckBoxElementBase p0)
         {
             string str = string.Empty;
-            switch (p0.z0qdk())
+            switch (p0.VisualStyle)
             {
                 case CheckBoxVisualStyle.CheckBox:
                 case CheckBoxVisualStyle.SystemCheckBox:
@@ -855,7 +855,7 @@ namespace zzz {
 
         public int z0ldk(float p0)
         {
-            return GraphicsUnitConvert.ToTwips(p0, base.z0ldk().z0lwk());
+            return (int) GraphicsUnitConvert.ToTwips(p0, base.z0ldk().z0lwk());
         }
 
         /// <summary>
@@ -879,7 +879,7 @@ namespace zzz {
                 this.z0ddk().z0odk().z0zfk(Color.White);
                 this.z0ddk().z0odk().z0zfk(((ContentStyle) current.z0psk()).z0ksk());
                 this.z0ddk().z0odk().z0zfk(options.z0fdk().BackgroundTextColor);
-                using (DCList<ContentStyle>.z0rkj enumerator2 = current.ContentStyles.Styles.z0vsk())
+                using (List<ContentStyle>.Enumerator enumerator2 = current.ContentStyles.Styles.GetEnumerator())
                 {
                     while (enumerator2.MoveNext())
                     {
@@ -894,7 +894,7 @@ namespace zzz {
                         this.z0ddk().z0odk().z0zfk(current2.z0isk());
                         this.z0ddk().z0odk().z0zfk(current2.z0xdk_jiejie20250110151206());
                         this.z0ddk().z0odk().z0zfk(((ContentStyle) current2).z0jdk());
-                        this.z0ddk().z0odk().z0zfk(current2.z0xdk());
+                        this.z0ddk().z0odk().z0zfk(current2.PrintColor);
                     }
                 }
                 DCList<XTextElement>.z0rkj j = current.Elements.z0vsk();
@@ -1103,7 +1103,7 @@ namespace zzz {
             }
             // The flag's own outline level wins, and a negative value falls back to the style's
             // level.
-            int outlineLevel = p1.z0hdk();
+            int outlineLevel = p1.OutlineLevel;
             if (outlineLevel < 0)
             {
                 outlineLevel = p0.ParagraphOutlineLevel;
@@ -1276,7 +1276,7 @@ namespace zzz {
 
         private void ApplyListFormat(z0ZzZzpuk p0, RuntimeDocumentContentStyle p1, int p2)
         {
-            p0.z0kdk(z0ZzZzwcj.z0jdk(p1.ParagraphListStyle));
+            p0.z0kdk(ParagraphListHelper.GetBulletText(p1.ParagraphListStyle));
             p0.z0zfk(1);
             // Bulleted lists return here, so the level text and number style below are set only
             // for numbered lists.
@@ -1395,11 +1395,11 @@ namespace zzz {
                         XTextParagraphElement element2 = (XTextParagraphElement) current;
                         if (p0 is XTextTableCellElement)
                         {
-                            element2.z0kdk = (XTextTableCellElement) p0;
+                            element2.CachedOwnerCell = (XTextTableCellElement) p0;
                         }
-                        else if ((element2.z0zfk() != null) && (element2.z0zfk().OwnerCell != null))
+                        else if ((element2.GetParagraphFlag() != null) && (element2.GetParagraphFlag().OwnerCell != null))
                         {
-                            element2.z0kdk = element2.z0zfk().OwnerCell;
+                            element2.CachedOwnerCell = element2.GetParagraphFlag().OwnerCell;
                         }
                     }
                     this.z0dv(current);
@@ -1592,7 +1592,7 @@ namespace zzz {
             // The opening paragraph stays marked true until a flag closes it. A trailing paragraph
             // with no flag keeps the mark, and WriteParagraph then writes neither its formatting
             // nor its closing call.
-            item.z0ldk_jiejie20250110151206(true);
+            item.SetSpecialFlag(true);
             item.OwnerDocument = ownerDocument;
             list2.Add(item);
             DCList<XTextElement>.z0rkj enumerator2 = source.z0vsk();
@@ -1604,7 +1604,7 @@ namespace zzz {
                     XTextParagraphElement element3 = (XTextParagraphElement) list2[list2.z0isk() - 1];
                     if (element2 is XTextParagraphFlagElement)
                     {
-                        element3.z0ldk_jiejie20250110151206(false);
+                        element3.SetSpecialFlag(false);
                         element3.StyleIndex = element2.StyleIndex;
                         element3.Elements.z0lsk(element2);
                         XTextParagraphElement paragraph = new XTextParagraphElement();
@@ -1720,13 +1720,13 @@ namespace zzz {
         {
             // Paragraphs still marked true by the regrouping, or with no z0zfk(), write no
             // formatting and skip the closing call.
-            if (!p0.z0ldk_jiejie20250110151206() && (p0.z0zfk() != null))
+            if (!p0.z0ldk_jiejie20250110151206() && (p0.GetParagraphFlag() != null))
             {
-                this.z0ldk(p0.RuntimeStyle, p0.z0zfk());
-                if (p0.z0kdk != null)
+                this.z0ldk(p0.RuntimeStyle, p0.GetParagraphFlag());
+                if (p0.CachedOwnerCell != null)
                 {
                     this.z0ldk(z0ZzZzegf.z0qsk);
-                    int num = p0.z0kdk.OwnerTable.NeastLevel;
+                    int num = p0.CachedOwnerCell.OwnerTable.NeastLevel;
                     if (num > 1)
                     {
                         this.z0ldk(z0ZzZzxhf.z0aak + num.ToString());
@@ -1764,16 +1764,16 @@ namespace zzz {
 
         private void WriteChar(XTextCharElement p0)
         {
-            if (p0.z0gdk() && (p0.OwnerDocument != null) && !p0.z0ai().z0qdk())
+            if (p0.IsBackgroundText && (p0.OwnerDocument != null) && !p0.z0ai().z0qdk())
             {
                 return;
             }
             RuntimeDocumentContentStyle runtimeStyle = p0.RuntimeStyle;
-            string outerText = p0.OuterText;
-            if (p0.z0gdk())
+            string outerText = p0.Text;
+            if (p0.IsBackgroundText)
             {
                 XTextInputFieldElement parent = (XTextInputFieldElement) p0.Parent;
-                runtimeStyle.z0tdk = ((XTextFieldElementBase) parent).z0sdk();
+                runtimeStyle.z0tdk = ((XTextFieldElementBase) parent).GetBackgroundTextColor(p0.OwnerDocument?.Options.z0fdk());
                 this.z0ldk(outerText, runtimeStyle, -1f);
                 this.z0adk();
                 runtimeStyle.z0tdk = Color.Empty;

@@ -13,7 +13,7 @@ namespace RenraNia.Writer.Dom
     /// (a font scaled down to fit, a colour of the view).
     /// </summary>
     [ComVisible(false)]
-    public class RuntimeDocumentContentStyle
+    public partial class RuntimeDocumentContentStyle
     {
         private readonly DocumentContentStyle _Style;
         private readonly string _FontName;

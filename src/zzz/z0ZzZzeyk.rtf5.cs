@@ -1,0 +1,38 @@
+namespace zzz
+{
+    using System.Drawing.Drawing2D;
+
+    internal partial class z0ZzZzeyk
+    {
+        /// <summary>
+        /// Opens the first-page header group (RTF headerf); z0wdk() closes it as it closes a
+        /// header.
+        /// </summary>
+        public void z0adk()
+        {
+            if (this.collectionInfo)
+            {
+                return;
+            }
+            this.writer.z0qdk();
+            this.writer.z0ldk("headerf");
+        }
+
+        /// <summary>
+        /// Opens the first-page footer group (RTF footerf); z0ydk() closes it as it closes a
+        /// footer.
+        /// </summary>
+        public void z0qdk()
+        {
+            if (this.collectionInfo)
+            {
+                return;
+            }
+            this.writer.z0qdk();
+            this.writer.z0ldk("footerf");
+        }
+
+        /// <summary>Writes the border line style (WriteBorderStyle).</summary>
+        public void z0zfk(DashStyle style) { this.WriteBorderStyle(style); }
+    }
+}
