@@ -20,9 +20,9 @@ namespace zzz
         }
 
 
-        internal override int z0gh
+        internal override int z0gh()
         {
-            get { return imageData.Length ; }
+            return imageData.Length ;
         }
             
         protected override byte[] ImageData
@@ -41,7 +41,7 @@ namespace zzz
         {
             var width = bitmap.Width ; 
             var height = bitmap.Height ; 
-            using ( var reader = z0ZzZzwih.z0zfk(bitmap , BytesPerPixel) ) imageData = z0ZzZzwqh.z0zfk(EncodePixels(width , height , reader)) ; 
+            using ( var reader = z0ZzZzwih.z0zfk(bitmap , BytesPerPixel) ) imageData = ZlibCompressor.Compress(EncodePixels(width , height , reader)) ; 
         }
 
 

@@ -679,7 +679,7 @@ namespace zzz
 
 		protected internal virtual ErrorHandler z0la(z0ZzZzbhh image, int index, byte[] data)
 		{
-			return new ErrorHandler(z0ZzZzssh.z0zfk(z0cs(data), image, index));
+			return new ErrorHandler(UnpackedRowSource.Create(z0cs(data), image, index));
 		}
 
 		protected internal virtual PdfDictionary z0xs(ObjectReferenceTable writer)

@@ -53,7 +53,7 @@ namespace zzz
             {
                 // The mask becomes an 8-bit DeviceGray image with a one-color, width-column
                 // filter, matching the mask rows.
-                softMask = new z0ZzZzbhh(width , height , new DeviceColorSpace(z0ZzZzlhh.DeviceGray) , 8 , GrayDecode , new FlateStreamEncoder(new z0ZzZzqhh[] { new z0ZzZzfhh(z0ZzZzdhh.FlateDecode , 1 , 8 , width) } , z0ZzZzwqh.z0zfk(mask)) , null) ; 
+                softMask = new z0ZzZzbhh(width , height , new DeviceColorSpace(z0ZzZzlhh.DeviceGray) , 8 , GrayDecode , new FlateStreamEncoder(new z0ZzZzqhh[] { new z0ZzZzfhh(z0ZzZzdhh.FlateDecode , 1 , 8 , width) } , ZlibCompressor.Compress(mask)) , null) ; 
             }
 
             // softMask stays null when there is no mask data.

@@ -387,10 +387,10 @@ namespace zzz
         {
             int targetRow = target.z0zfk();
             int targetColumn = target.z0ldk();
-            // When the target is the rule's own cell, the expression is returned unchanged and
-            // z0ZzZzxdh.z0zfk is not called. Any other cell passes both positions to that call.
+            // When the target size is the image's own, the rows are returned unchanged; any other
+            // size goes through the scaler with both sizes.
             return (targetRow == row && targetColumn == column) ? expression : 
-            z0ZzZzxdh.z0zfk(expression, targetRow, targetColumn, row, column, target.z0kdk());
+            RowSourceFactories.CreateScaler(expression, targetRow, targetColumn, row, column, target.z0kdk());
         }
         protected override PdfDictionary z0is(ObjectReferenceTable context)
         {

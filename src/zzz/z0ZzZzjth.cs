@@ -6,7 +6,7 @@ namespace zzz
     /// Big-endian reader over a font file's bytes (TrueTypeFonts.FontDataStream under the names the
     /// zzz font code uses).
     /// </summary>
-    internal class z0ZzZzjth : FontDataStream
+    internal partial class z0ZzZzjth : FontDataStream
     {
         internal z0ZzZzjth(byte[] data)
             : base(data)

@@ -8,10 +8,10 @@ namespace zzz
         private readonly byte[] sourceRow;
         private readonly int targetWidth;
 
-        public override void ReadRow(byte[] row)
+        public override void z0dd(byte[] row)
         {
-            Source.ReadRow(sourceRow);
-            var components = base.Components;
+            GetParent().z0dd(sourceRow);
+            var components = base.z0sd();
             var spans = base.Contributors;
             var targetIndex = 0;
             var outputIndex = 0;
@@ -37,16 +37,16 @@ namespace zzz
             }
         }
 
-        internal HorizontalUpsampler(IPixelRowSource source, int targetWidth, int sourceWidth) : base(source, sourceWidth, targetWidth, sourceWidth)
+        internal HorizontalUpsampler(z0ZzZzgsh source, int targetWidth, int sourceWidth) : base(source, sourceWidth, targetWidth, sourceWidth)
         {
             this.targetWidth = targetWidth;
-            // This buffer holds one full source row. The output row passed to ReadRow must hold
+            // This buffer holds one full source row. The output row passed to z0dd must hold
             // targetWidth * Components bytes.
-            sourceRow = new byte[sourceWidth * base.Components];
+            sourceRow = new byte[sourceWidth * base.z0sd()];
         }
     }
 
-    abstract partial class UpsamplingFilter : PixelRowFilter
+    abstract partial class UpsamplingFilter : WrappedDecoder
     {
         private readonly UpsampleSpan[] contributors;
         /// <summary>
@@ -71,17 +71,17 @@ namespace zzz
         private readonly int sourceHeight;
         private int loadedRow = -1;
 
-        internal VerticalUpsampler(IPixelRowSource source, int width, int targetHeight, int sourceHeight)
+        internal VerticalUpsampler(z0ZzZzgsh source, int width, int targetHeight, int sourceHeight)
             : base(source, width, targetHeight, sourceHeight)
         {
             this.sourceHeight = sourceHeight;
             rows = new byte[2][];
-            // This preloads source row 0. Because loadedRow starts at -1, the first ReadRow shifts
+            // This preloads source row 0. Because loadedRow starts at -1, the first z0dd shifts
             // it into rows[0] and reads row 1.
             rows[1] = ReadSourceRow();
         }
 
-        public override void ReadRow(byte[] row)
+        public override void z0dd(byte[] row)
         {
             var span = base.Contributors[targetRow];
             var start = span.Start;
@@ -95,8 +95,8 @@ namespace zzz
                 rows[1] = ReadSourceRow();
             }
             var weights = span.Weights;
-            var width = base.Width;
-            var components = base.Components;
+            var width = base.GetAdditionalCount();
+            var components = base.z0sd();
             // This is 0 or 1, and a span must not reach past rows[1]. Example: a span starting at
             // the loaded row with two weights reads rows[0] and rows[1].
             var firstRow = span.Start - loadedRow;
@@ -124,8 +124,8 @@ namespace zzz
         }
         private byte[] ReadSourceRow()
         {
-            var buffer = new byte[base.Width * base.Components];
-            Source.ReadRow(buffer);
+            var buffer = new byte[base.GetAdditionalCount() * base.z0sd()];
+            GetParent().z0dd(buffer);
             return buffer;
         }
     }
@@ -147,7 +147,7 @@ namespace zzz
 
     class ImageScalerFactory : IRowSourceFactory
     {
-        public IPixelRowSource CreateScaler(IPixelRowSource source, int targetWidth, int targetHeight, int sourceWidth, int sourceHeight, bool flag)
+        public z0ZzZzgsh CreateScaler(z0ZzZzgsh source, int targetWidth, int targetHeight, int sourceWidth, int sourceHeight, bool flag)
         {
             var widthRatio = (double)targetWidth / (double)sourceWidth;
             var heightRatio = (double)targetHeight / (double)sourceHeight;
@@ -175,9 +175,9 @@ namespace zzz
             return source;
         }
 
-        public IPixelRowSource CreateIndexedSource(IPixelRowSource source, int width, int height, int bitsPerComponent, byte[] lookup, int lookupComponents)
+        public z0ZzZzgsh CreateIndexedSource(z0ZzZzgsh source, int width, int height, int bitsPerComponent, byte[] lookup, int lookupComponents)
         {
-            return new IndexedRowSource(source, width, bitsPerComponent, lookup, lookupComponents);
+            return new IndexedDecoder(source, width, bitsPerComponent, lookup, lookupComponents);
         }
     }
 
@@ -198,10 +198,10 @@ namespace zzz
 
             return factory;
         }
-        internal static IPixelRowSource CreateIndexedSource(IPixelRowSource source, int width, int height, int bitsPerComponent, byte[] lookup, int lookupComponents)
+        internal static z0ZzZzgsh CreateIndexedSource(z0ZzZzgsh source, int width, int height, int bitsPerComponent, byte[] lookup, int lookupComponents)
             => GetFactory().CreateIndexedSource(source, width, height, bitsPerComponent, lookup, lookupComponents);
 
-        internal static IPixelRowSource CreateScaler(IPixelRowSource source, int targetWidth, int targetHeight, int sourceWidth, int sourceHeight, bool flag)
+        internal static z0ZzZzgsh CreateScaler(z0ZzZzgsh source, int targetWidth, int targetHeight, int sourceWidth, int sourceHeight, bool flag)
             => GetFactory().CreateScaler(source, targetWidth, targetHeight, sourceWidth, sourceHeight, flag);
     }
     struct FixedPoint
@@ -279,15 +279,15 @@ namespace zzz
         private readonly int targetWidth;
         private readonly byte[] sourceRow;
 
-        public override void ReadRow(byte[] row)
+        public override void z0dd(byte[] row)
         {
-            Source.ReadRow(sourceRow);
+            GetParent().z0dd(sourceRow);
             var lists = Contributions;
             var targetIndex = 0;
             var outputIndex = 0;
             while (targetIndex < targetWidth)
             {
-                var components = Components;
+                var components = z0sd();
                 var sums = new FixedPoint[components];
                 var contributions = lists[targetIndex].Contributions;
                 var index = 0;
@@ -310,28 +310,28 @@ namespace zzz
             }
         }
 
-        internal HorizontalDownsampler(IPixelRowSource source, int targetWidth, int sourceWidth) : base(source, targetWidth, sourceWidth)
+        internal HorizontalDownsampler(z0ZzZzgsh source, int targetWidth, int sourceWidth) : base(source, targetWidth, sourceWidth)
         {
             this.targetWidth = targetWidth;
-            // This buffer holds one full source row. The output row passed to ReadRow must hold
+            // This buffer holds one full source row. The output row passed to z0dd must hold
             // targetWidth * Components bytes.
-            this.sourceRow = new byte[sourceWidth * Components];
+            this.sourceRow = new byte[sourceWidth * z0sd()];
         }
     }
 
-    abstract partial class DownsamplingFilter : IPixelRowSource, IDisposable
+    abstract partial class DownsamplingFilter : z0ZzZzgsh, IDisposable
     {
-        private readonly IPixelRowSource source;
+        private readonly z0ZzZzgsh source;
         private readonly ContributionList[] contributions;
         private readonly int outputLength;
 
-        public abstract void ReadRow(byte[] row);
+        public abstract void z0dd(byte[] row);
 
-        protected IPixelRowSource Source => source;
+        protected z0ZzZzgsh GetParent() => source;
 
-        public bool HasAlpha => source.HasAlpha;
+        public bool z0fd() => source.z0fd();
 
-        public int Components => source.Components;
+        public int z0sd() => source.z0sd();
 
         protected ContributionList[] Contributions => contributions;
 
@@ -353,14 +353,14 @@ namespace zzz
         private readonly int width;
         private readonly byte[][] rows;
 
-        public override void ReadRow(byte[] row)
+        public override void z0dd(byte[] row)
         {
             var lists = Contributions;
             var list = lists[targetRow];
             LoadRows(list);
             var first = list.First;
             var contributions = list.Contributions;
-            var components = Components;
+            var components = z0sd();
             var pixel = 0;
             var offset = 0;
             while (pixel < this.width)
@@ -401,17 +401,17 @@ namespace zzz
             {
                 var slot = this.lastSlot;
                 this.rows[0] = this.rows[slot];
-                this.rows[slot] = new byte[this.width * Components];
+                this.rows[slot] = new byte[this.width * z0sd()];
             }
             // Remembering the last row and its slot lets the next call detect a one-row overlap.
             // Lists overlapping by more than one row would not be handled.
             this.lastLoadedRow = last;
             var count = last - first + 1;
-            var source = Source;
+            var source = GetParent();
             this.lastSlot = count - 1;
             for (var slot = reuseLast ? 1 : 0; slot < count; slot++)
             {
-                source.ReadRow(this.rows[slot]);
+                source.z0dd(this.rows[slot]);
             }
         }
     }
@@ -442,7 +442,7 @@ namespace zzz
                     var sample = data[offset];
                     // A pixel counts as masked only if every component falls inside its own
                     // colour-key range.
-                    masked &= hasMask && ranges[component].Contains((int)sample);
+                    masked &= hasMask && ranges[component].z0ldk((int)sample);
                     target[outputIndex++] = sample;
                     // For 16-bit data this steps two bytes per sample and keeps only the first
                     // byte of each.
@@ -460,7 +460,7 @@ namespace zzz
             }
         }
 
-        internal ByteSampleUnpacker(ImageSampleInfo info, int components, int bytesPerSample) : base(info, components)
+        internal ByteSampleUnpacker(z0ZzZzbhh info, int components, int bytesPerSample) : base(info, components)
         {
             this.bytesPerSample = bytesPerSample;
         }
@@ -471,13 +471,13 @@ namespace zzz
         private readonly int components;
         private readonly int width;
         private readonly bool hasColorKeyMask;
-        private readonly IList<ColorKeyRange> colorKeyRanges;
+        private readonly IList<z0ZzZzgfh> colorKeyRanges;
         internal abstract void UnpackRow(byte[] target, byte[] data, int offset);
         internal abstract int RowByteCount { get; }
-        internal static SampleUnpacker Create(ImageSampleInfo info, int components)
+        internal static SampleUnpacker Create(z0ZzZzbhh info, int components)
         {
             // Depths other than 1, 2, 4 and 16 are read as one byte per sample.
-            switch (info.BitsPerComponent)
+            switch (info.z0jdk())
             {
                 case 1:
                 case 2:
@@ -492,27 +492,27 @@ namespace zzz
         internal int Components => this.components;
         internal bool HasColorKeyMask => this.hasColorKeyMask;
         protected int Width => this.width;
-        protected SampleUnpacker(ImageSampleInfo info, int components)
+        protected SampleUnpacker(z0ZzZzbhh info, int components)
         {
             this.components = components;
-            this.width = info.Width;
-            this.colorKeyRanges = info.ColorKeyRanges;
+            this.width = info.z0gdk();
+            this.colorKeyRanges = info.z0ldk();
             // Colour keying is on whenever ranges are supplied, and it adds an alpha component
             // downstream.
             this.hasColorKeyMask = this.colorKeyRanges != null;
         }
 
-        protected IList<ColorKeyRange> ColorKeyRanges => this.colorKeyRanges;
+        protected IList<z0ZzZzgfh> ColorKeyRanges => this.colorKeyRanges;
     }
 
-    class CmykToRgbConverter : PixelRowFilter
+    class CmykToRgbConverter : WrappedDecoder
     {
         private readonly byte[] sourceRow;
         private readonly int width;
 
-        public override void ReadRow(byte[] row)
+        public override void z0dd(byte[] row)
         {
-            Source.ReadRow(this.sourceRow);
+            GetParent().z0dd(this.sourceRow);
             var pixel = 0;
             var inputIndex = 0;
             var outputIndex = 0;
@@ -525,24 +525,24 @@ namespace zzz
                     this.sourceRow[inputIndex++],
                     row,
                     outputIndex);
-                if (this.HasAlpha)
+                if (this.z0fd())
                     row[outputIndex + 3] = this.sourceRow[inputIndex++];
                 pixel++;
-                outputIndex += Components;
+                outputIndex += z0sd();
             }
         }
 
-        internal CmykToRgbConverter(IPixelRowSource source, int width) : base(source, width)
+        internal CmykToRgbConverter(z0ZzZzgsh source, int width) : base(source, width)
         {
             this.width = width;
-            this.sourceRow = new byte[width * source.Components];
+            this.sourceRow = new byte[width * source.z0sd()];
         }
 
         /// <summary>
         /// Four CMYK samples become three RGB samples, while any alpha sample is carried over. That
         /// makes one component fewer than the source.
         /// </summary>
-        public override int Components => base.Components - 1;
+        public override int z0sd() => base.z0sd() - 1;
 
         private static void ConvertCmykToRgb(byte cyan, byte magenta, byte yellow, byte black,
             byte[] output, int offset)
@@ -613,12 +613,12 @@ namespace zzz
         }
     }
 
-    class UnpackedRowSource : IPixelRowSource, IDisposable
+    class UnpackedRowSource : z0ZzZzgsh, IDisposable
     {
         private readonly byte[] data;
         private int offset;
         private readonly SampleUnpacker unpacker;
-        internal static IPixelRowSource Create(byte[] data, ImageSampleInfo info, int components)
+        internal static z0ZzZzgsh Create(byte[] data, z0ZzZzbhh info, int components)
         {
             return new UnpackedRowSource(data, SampleUnpacker.Create(info, components));
         }
@@ -632,19 +632,19 @@ namespace zzz
         /// The extra component matches the alpha byte the unpacker appends when a colour key is
         /// present.
         /// </summary>
-        public int Components => this.unpacker.Components + (this.HasAlpha ? 1 : 0);
+        public int z0sd() => this.unpacker.Components + (this.z0fd() ? 1 : 0);
 
         public void Dispose()
         {
         }
 
-        public void ReadRow(byte[] row)
+        public void z0dd(byte[] row)
         {
             this.unpacker.UnpackRow(row, this.data, this.offset);
             // Rows can only be read forward, once each. The offset advances by one row per call
             // and is never reset.
             this.offset += this.unpacker.RowByteCount;
         }
-        public bool HasAlpha => this.unpacker.HasColorKeyMask;
+        public bool z0fd() => this.unpacker.HasColorKeyMask;
     }
 }
