@@ -298,6 +298,73 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
+        /// 根据设置生成颜色项目和布局尺寸：默认颜色项、不填充项（各占一行），10列7行的色板
+        /// （_Colors的一行为一列），最后是“其他颜色”项
+        /// </summary>
+        private void BuildLayout()
+        {
+            GenerateColors();
+            // A sample width that was never set falls back to 12 pixels.
+            int size = GetSampleSize() > 0 ? GetSampleSize() : 12;
+            const int gap = 4;
+            int columns = _Colors.GetLength(0);
+            int rows = _Colors.GetLength(1);
+            int width = gap + columns * (size + gap);
+            int lineHeight = Math.Max(size, this.Font.Height) + 8;
+            List<ColorItem> items = new List<ColorItem>();
+            int top = gap;
+            if (ShowDefaultColor)
+            {
+                ColorItem item = new ColorItem();
+                item.Text = "Default";
+                item.Color = DefaultColor;
+                item.X = gap;
+                item.Y = top;
+                item.Width = width - gap * 2;
+                item.Height = lineHeight;
+                items.Add(item);
+                top += lineHeight + gap;
+            }
+            if (HasNoFill)
+            {
+                ColorItem item = new ColorItem();
+                item.Text = "No fill";
+                item.Color = Color.Empty;
+                item.X = gap;
+                item.Y = top;
+                item.Width = width - gap * 2;
+                item.Height = lineHeight;
+                items.Add(item);
+                top += lineHeight + gap;
+            }
+            for (int row = 0; row < rows; row++)
+            {
+                for (int col = 0; col < columns; col++)
+                {
+                    ColorItem item = new ColorItem();
+                    item.Color = _Colors[col, row];
+                    item.X = gap + col * (size + gap);
+                    item.Y = top + row * (size + gap);
+                    item.Width = size;
+                    item.Height = size;
+                    items.Add(item);
+                }
+            }
+            top += rows * (size + gap);
+            ColorItem more = new ColorItem();
+            more.Text = "More colors...";
+            more.IsMore = true;
+            more.X = gap;
+            more.Y = top;
+            more.Width = width - gap * 2;
+            more.Height = lineHeight;
+            items.Add(more);
+            top += lineHeight + gap;
+            ColorItems = items;
+            _LayoutSize = new Size(width, top);
+        }
+
+        /// <summary>
         /// 颜色项目对象
         /// </summary>
         private class ColorItem
