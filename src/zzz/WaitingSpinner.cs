@@ -390,7 +390,7 @@ namespace zzz
                         }
                         else
                         {
-                            p0.z0ldk().z0zfk(this.backgroundImage, 0f, 0f, (float)this.screenBounds.Width, (float)this.screenBounds.Height);
+                            p0.z0ldk().DrawImage(this.backgroundImage, 0f, 0f, (float)this.screenBounds.Width, (float)this.screenBounds.Height);
                         }
                         // Gray at alpha 100 of 255, about 39%, gives the dimming.
                         using (SolidBrush brush = new SolidBrush(Color.FromArgb(100, Color.Gray)))
@@ -417,7 +417,7 @@ namespace zzz
                     Rectangle rectangle4 = Rectangle.Intersect(p0.z0zfk(), rectangle2);
                     if (rectangle4.IsEmpty == false)
                     {
-                        p0.z0ldk().z0zfk(spinnerImage, (float)rectangle4.Left, (float)rectangle4.Top, (byte[])null);
+                        p0.z0ldk().DrawImage(spinnerImage, (float)rectangle4.Left, (float)rectangle4.Top, (byte[])null);
                         // The text box starts 130 px right and 10 px below the spinner. For a
                         // spinner at (73,75) that gives (203,85,300,60).
                         RectangleF displayRectangle = new RectangleF(rectangle2.Left + 130, rectangle2.Top + 10, 300, 60);
@@ -464,7 +464,7 @@ namespace zzz
             {
                 if (taskBarProgress != null)
                 {
-                    taskBarProgress.z0ddk();
+                    taskBarProgress.iIndeterminate();
                 }
                 this.DrawOnControl();
             }
@@ -534,7 +534,7 @@ namespace zzz
             }
             else if (taskBarProgress != null)
             {
-                taskBarProgress.z0ddk();
+                taskBarProgress.iIndeterminate();
             }
         }
 

@@ -626,7 +626,7 @@ namespace zzz
         {
             // A null result from the lookup adds nothing and returns null, the same as a
             // duplicate.
-            string fullFileName = DotNetAssemblyInfo.z0kdk(p0);
+            string fullFileName = DotNetAssemblyInfo.GetAssemblyFileName(p0);
             if (fullFileName != null)
             {
                 if (!this._ReferencedAssemblies.Contains(fullFileName))

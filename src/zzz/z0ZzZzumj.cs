@@ -119,7 +119,7 @@ namespace zzz
             // This does nothing unless the form has loaded with a WorkHandler set.
             if (_taskBarProgress != null)
             {
-                _taskBarProgress.z0kdk();
+                _taskBarProgress.iClear();
             }
         }
 
@@ -137,7 +137,7 @@ namespace zzz
             _workThread.IsBackground = true;
             _workThread.Start();
             _taskBarProgress = new WinTaskBarProgressInfo(this, true);
-            _taskBarProgress.z0ddk();
+            _taskBarProgress.iIndeterminate();
         }
 
         #region Windows 窗体设计器生成的代码

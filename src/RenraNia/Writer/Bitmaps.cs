@@ -11,7 +11,7 @@ namespace RenraNia.Writer
             get
             {
                 // Text is read from the shared resource buffer on every access and is not cached.
-                return Strings.getString(byNs, 858, 8, 230470968);
+                return zzz.z0ZzZzpvg.z0ldk(byNs, 858, 8, 230470968);
             }
         }
 
@@ -24,7 +24,7 @@ namespace RenraNia.Writer
         {
             get
             {
-                return Strings.getString(byNs, 822, 8, 1803038057);
+                return zzz.z0ZzZzpvg.z0ldk(byNs, 822, 8, 1803038057);
             }
         }
 
@@ -32,7 +32,7 @@ namespace RenraNia.Writer
         {
             get
             {
-                return Strings.getString(byNs, 850, 8, 432500153);
+                return zzz.z0ZzZzpvg.z0ldk(byNs, 850, 8, 432500153);
             }
         }
 
@@ -40,7 +40,7 @@ namespace RenraNia.Writer
         {
             get
             {
-                return Strings.getString(byNs, 830, 6, 633935902);
+                return zzz.z0ZzZzpvg.z0ldk(byNs, 830, 6, 633935902);
             }
         }
 
@@ -52,7 +52,7 @@ namespace RenraNia.Writer
                 // same instance.
                 if (_NoFill == null)
                 {
-                    _NoFill = Strings.getRBitmap(byNs, 0, 822, 1909187736);
+                    _NoFill = zzz.z0ZzZzpvg.z0zfk(byNs, 0, 822, 1909187736);
                 }
                 return _NoFill;
             }
@@ -62,7 +62,7 @@ namespace RenraNia.Writer
         {
             get
             {
-                return Strings.getString(byNs, 836, 14, 1643482082);
+                return zzz.z0ZzZzpvg.z0ldk(byNs, 836, 14, 1643482082);
             }
         }
     }
