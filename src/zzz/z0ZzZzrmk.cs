@@ -293,7 +293,7 @@ namespace zzz
 
 		public override RenraNia.Writer.Commands.IContentSearchReplacer z0qc()
 		{
-			return new z0ZzZzuhj();
+			return new ContentSearchReplacer();
 		}
 		/// <summary>
 		/// Builds the path that z0pc reads back. Each parent's index of the child is put in front,

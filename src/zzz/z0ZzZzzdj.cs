@@ -84,8 +84,9 @@ namespace zzz
 			return null;
 		}
 		/// <summary>
-		/// A plain base instance is created on the first call if none was set through
-		/// z0ldk(z0ZzZzzdj). A later set replaces the instance for all callers.
+		/// The program's host handler z0ZzZzrmk is installed on the first call if none was set
+		/// through z0ldk(z0ZzZzzdj); its start-up registers the data service and the KB provider.
+		/// A later set replaces the instance for all callers.
 		/// </summary>
 		public static z0ZzZzzdj z0kdk()
 		{
@@ -93,7 +94,7 @@ namespace zzz
 			if (flag
 			)
 			{
-				zzz.z0ZzZzzdj.instance = new z0ZzZzzdj();
+				zzz.z0ZzZzzdj.instance = new z0ZzZzrmk();
 			}
 			return zzz.z0ZzZzzdj.instance;
 		}

@@ -59,26 +59,26 @@ namespace RenraNia.Writer.Data
 			{
 				// Value, single-select and multi-select entries all become a drop-down list field.
 				// Only MultiSelectEntry turns on multiple selection.
-				if (args.Entry.EntryType == KBEntryType.ValueEntry
-					|| args.Entry.EntryType == KBEntryType.SingleSelectEntry
-					|| args.Entry.EntryType == KBEntryType.MultiSelectEntry)
+				if (args.Entry.Style == KBEntryStyle.List
+					|| args.Entry.Style == KBEntryStyle.ListSQL
+					|| args.Entry.Style == KBEntryStyle.MultiList)
 				{
 					//  创建输入域
 					RenraNia.Writer.Dom.XTextInputFieldElement field = new RenraNia.Writer.Dom.XTextInputFieldElement();
 					field.Text = args.Entry.Text;
 					field.ID = args.Entry.ID;
 					field.ToolTip = args.Entry.Text;
-					if (args.Entry.ValueBindingPath != null && args.Entry.ValueBindingDataSource != null)
+					if (args.Entry.BindingPath != null && args.Entry.DataSource != null)
 					{
 						field.ValueBinding = new XDataBinding();
-						field.ValueBinding.BindingPath = args.Entry.ValueBindingPath;
-						field.ValueBinding.DataSource = args.Entry.ValueBindingDataSource;
+						field.ValueBinding.BindingPath = args.Entry.BindingPath;
+						field.ValueBinding.DataSource = args.Entry.DataSource;
 					}
 					// The field name falls back from the entry's FieldName, to its ID, to its
 					// Text.
-					if (!string.IsNullOrEmpty(args.Entry.FieldName))
+					if (!string.IsNullOrEmpty(args.Entry.Name))
 					{
-						field.FieldName = args.Entry.FieldName;
+						field.FieldName = args.Entry.Name;
 					}
 					else if (!string.IsNullOrEmpty(field.ID))
 					{
@@ -90,8 +90,8 @@ namespace RenraNia.Writer.Data
 					}
 					field.FieldSettings = new RenraNia.Writer.Dom.InputFieldSettings();
 					field.FieldSettings.ListSource = new ListSourceInfo();
-					field.FieldSettings.EditStyle = InputFieldEditStyle.DropdownList;
-					bool multiChoice = args.Entry.EntryType == KBEntryType.MultiSelectEntry;
+					field.FieldSettings.EditStyle = RenraNia.Writer.Dom.InputFieldEditStyle.DropdownList;
+					bool multiChoice = args.Entry.Style == KBEntryStyle.MultiList;
 					if (multiChoice)
 					{
 						field.FieldSettings.MultiSelect = true;
@@ -119,7 +119,7 @@ namespace RenraNia.Writer.Data
 					}
 					// The field and its label text share one style, taken from the current style
 					// and registered to get its index.
-					RenraNia.Writer.Dom.DocumentContentStyle ds = args.Document.CurrentStyleInfo.Clone();
+					RenraNia.Writer.Dom.DocumentContentStyle ds = args.Document.CurrentStyleInfo.Content.Clone();
 					field.StyleIndex = args.Document.ContentStyles.GetStyleIndex(ds);
 					// The label is skipped when any list item's text contains the entry text as a
 					// substring. For example, entry "Pain" with item "Chest Pain" adds no label.
@@ -142,24 +142,24 @@ namespace RenraNia.Writer.Data
 						if (addText)
 						{
 							// 添加文本
-							eles.AddRange(args.Document.CreateTextElements(args.Entry.Text, null, ds));
+							eles.AddRange(args.Document.CreateTextElements(args.Entry.Text, field.StyleIndex));
 						}
 					}
 					// The field is added last, so any label text comes before it.
 					eles.Add(field);
 				}
-				else if (args.Entry.EntryType == KBEntryType.CheckBoxEntry
-					|| args.Entry.EntryType == KBEntryType.RadioBoxEntry)
+				else if (args.Entry.Style == KBEntryStyle.CheckBoxList
+					|| args.Entry.Style == KBEntryStyle.RadioList)
 				{
 					if (args.Entry.ListItems != null && args.Entry.ListItems.Count > 0)
 					{
-						RenraNia.Writer.Dom.DocumentContentStyle ds = args.Document.CurrentStyleInfo.Clone();
+						RenraNia.Writer.Dom.DocumentContentStyle ds = args.Document.CurrentStyleInfo.Content.Clone();
 						int styleIndex = args.Document.ContentStyles.GetStyleIndex(ds);
 						// The index starts at -1 so that the first item is numbered 0.
 						int itemIndex = -1;
 						// Every box in the list gets the same Name, taken from FieldName or else
 						// ID.
-						string elementName = args.Entry.FieldName;
+						string elementName = args.Entry.Name;
 						if (string.IsNullOrEmpty(elementName))
 						{
 							elementName = args.Entry.ID;
@@ -182,16 +182,16 @@ namespace RenraNia.Writer.Data
 							{
 								showText = toolTipText;
 							}
-							if (args.Entry.EntryType == KBEntryType.CheckBoxEntry)
+							if (args.Entry.Style == KBEntryStyle.CheckBoxList)
 							{
 								RenraNia.Writer.Dom.XTextCheckBoxElement chk = args.Document.CreateElementByType(typeof(RenraNia.Writer.Dom.XTextCheckBoxElement)) as RenraNia.Writer.Dom.XTextCheckBoxElement;
 								chk.Name = elementName;
 								chk.CheckValue = toolTipText;
 								chk.Text = showText;
 								chk.StyleIndex = styleIndex;
-								// The third item gets an ID of ElementType followed by "_rb2".
+								// The third item gets an ID of the element type followed by "_rb2".
 								// Numbering restarts at 0 on each call.
-								chk.ID = chk.ElementType + "_rb" + itemIndex.ToString();
+								chk.ID = chk.GetElementType() + "_rb" + itemIndex.ToString();
 								eles.Add(chk);
 							}
 							else
@@ -201,29 +201,29 @@ namespace RenraNia.Writer.Data
 								rb.CheckValue = toolTipText;
 								rb.Text = showText;
 								rb.StyleIndex = styleIndex;
-								rb.ID = rb.ElementType + "_rb" + itemIndex.ToString();
+								rb.ID = rb.GetElementType() + "_rb" + itemIndex.ToString();
 								eles.Add(rb);
 							}
 						}
 					}
 				}
-				else if (args.Entry.EntryType == KBEntryType.TextEntry
-					|| args.Entry.EntryType == KBEntryType.DateTimeEntry
-					|| args.Entry.EntryType == KBEntryType.NumericEntry)
+				else if (args.Entry.Style == KBEntryStyle.InputField
+					|| args.Entry.Style == KBEntryStyle.DateTimeField
+					|| args.Entry.Style == KBEntryStyle.NumberField)
 				{
 					//  创建输入域
 					RenraNia.Writer.Dom.XTextInputFieldElement field = new RenraNia.Writer.Dom.XTextInputFieldElement();
 					field.Text = args.Entry.Text;
 					field.ID = args.Entry.ID;
-					if (args.Entry.ValueBindingPath != null && args.Entry.ValueBindingDataSource != null)
+					if (args.Entry.BindingPath != null && args.Entry.DataSource != null)
 					{
 						field.ValueBinding = new XDataBinding();
-						field.ValueBinding.BindingPath = args.Entry.ValueBindingPath;
-						field.ValueBinding.DataSource = args.Entry.ValueBindingDataSource;
+						field.ValueBinding.BindingPath = args.Entry.BindingPath;
+						field.ValueBinding.DataSource = args.Entry.DataSource;
 					}
-					if (!string.IsNullOrEmpty(args.Entry.FieldName))
+					if (!string.IsNullOrEmpty(args.Entry.Name))
 					{
-						field.FieldName = args.Entry.FieldName;
+						field.FieldName = args.Entry.Name;
 					}
 					else if (!string.IsNullOrEmpty(field.ID))
 					{
@@ -235,15 +235,15 @@ namespace RenraNia.Writer.Data
 					}
 					field.FieldSettings = new RenraNia.Writer.Dom.InputFieldSettings();
 					// TextEntry keeps the default edit style of a new InputFieldSettings.
-					if (args.Entry.EntryType == KBEntryType.DateTimeEntry)
+					if (args.Entry.Style == KBEntryStyle.DateTimeField)
 					{
-						field.FieldSettings.EditStyle = InputFieldEditStyle.DateTime;
+						field.FieldSettings.EditStyle = RenraNia.Writer.Dom.InputFieldEditStyle.DateTime;
 					}
-					else if (args.Entry.EntryType == KBEntryType.NumericEntry)
+					else if (args.Entry.Style == KBEntryStyle.NumberField)
 					{
-						field.FieldSettings.EditStyle = InputFieldEditStyle.Numeric;
+						field.FieldSettings.EditStyle = RenraNia.Writer.Dom.InputFieldEditStyle.Numeric;
 					}
-					RenraNia.Writer.Dom.DocumentContentStyle ds = args.Document.CurrentStyleInfo.Clone();
+					RenraNia.Writer.Dom.DocumentContentStyle ds = args.Document.CurrentStyleInfo.Content.Clone();
 					field.StyleIndex = args.Document.ContentStyles.GetStyleIndex(ds);
 					// A non-empty Value sets both the visible text and the inner value.
 					if (!string.IsNullOrEmpty(args.Entry.Value))
@@ -254,11 +254,11 @@ namespace RenraNia.Writer.Data
 					// 添加文本
 					if (!string.IsNullOrEmpty(args.Entry.Text))
 					{
-						eles.AddRange(args.Document.CreateTextElements(args.Entry.Text, null, ds));
+						eles.AddRange(args.Document.CreateTextElements(args.Entry.Text, field.StyleIndex));
 					}
 					eles.Add(field);
 				}
-				else if (args.Entry.EntryType == KBEntryType.TemplateEntry)
+				else if (args.Entry.Style == KBEntryStyle.Template)
 				{
 					// 加载模板文档内容
 					try
@@ -285,13 +285,13 @@ namespace RenraNia.Writer.Data
 						{
 							if (format == null)
 							{
-								format = RenraNia.Writer.Serialization.ContentSerializerManager.GetInstance().GetDefaultSerializer().Name;
+								format = zzz.z0ZzZzhzg.z0wsk;
 							}
 							// The template is loaded into a clone of the target document, not into
 							// the target itself.
 							RenraNia.Writer.Dom.XTextDocument doc = args.Document.Clone(false) as RenraNia.Writer.Dom.XTextDocument;
 							System.IO.MemoryStream ms = new System.IO.MemoryStream(bs);
-							doc.Load(ms, format, false);
+							doc.Load(ms, format);
 							if (args.Host.Debuger != null)
 							{
 								// The length is read before Close, because MemoryStream.Length
@@ -303,16 +303,15 @@ namespace RenraNia.Writer.Data
 							// on the loaded styles.
 							RenraNia.Common.XDependencyObject.CopyValues(
 								args.Document.ContentStyles.Default,
-								doc.ContentStyles.Default,
-								true);
-							doc.ContentStyles.HandleAfterLoad();
+								doc.ContentStyles.Default);
+							doc.ContentStyles.ResetCache();
 							doc.CommitUserTrace();
 							// A body of a single element adds nothing.
 							if (doc.Body.Elements.Count > 1)
 							{
 								RenraNia.Writer.Dom.XTextElementList list = new RenraNia.Writer.Dom.XTextElementList();
 								list.AddRange(doc.Body.Elements);
-								RenraNia.Writer.Dom.WriterUtils.FixElementsForImport(list);
+								RenraNia.Writer.WriterUtils.FixElementsForImport(list);
 								// The trailing paragraph flag is dropped so the inserted content
 								// does not end in an extra paragraph break.
 								if (list.LastElement is RenraNia.Writer.Dom.XTextParagraphFlagElement)
