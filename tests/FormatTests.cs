@@ -191,14 +191,20 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("R1C1", ((XTextTableElement)read.GetElementsByType(typeof(XTextTableElement))[0]).GetCell(1, 1, true).Text);
         }
 
-        [Fact(Skip = "The HTML handler comes from the host handler z0ZzZzrmk, which is not in the build yet; the writer's tag names are pool values, so the checks below must then name them by those values")]
+        [Fact]
         public void HtmlOutputReadsAsHtml()
         {
+            // The service another test may have put in is dropped, so the program installs its
+            // own host handler (z0ZzZzrmk), which gives the HTML handler.
+            z0ZzZzzdj.z0ldk(null);
             XTextDocument doc = BuildDocument();
             string html = doc.GetHtmlText();
-            Assert.Matches(new Regex("<html", RegexOptions.IgnoreCase), html);
-            Assert.Equal(1, Regex.Matches(html, "<table", RegexOptions.IgnoreCase).Count);
-            Assert.Equal(4, Regex.Matches(html, "<td", RegexOptions.IgnoreCase).Count);
+            // Tag names are pool values (each its own name): html, table, tr, td.
+            Assert.Equal(1, Regex.Matches(html, "<z0ZzZzwlf.z0tak[ >]").Count);
+            Assert.Equal(1, Regex.Matches(html, "<z0ZzZzhdf.z0wsk[ >]").Count);
+            Assert.Equal(2, Regex.Matches(html, "<z0ZzZzggf.z0gsk[ >]").Count);
+            Assert.Equal(4, Regex.Matches(html, "<z0ZzZzbxg.z0csk[ >]").Count);
+            Assert.Matches(new Regex(">R1C1<"), html);
             Assert.Contains("Discharge summary", html);
             Assert.Contains("Ann Lee", html);
         }

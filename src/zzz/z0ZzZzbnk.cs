@@ -117,7 +117,7 @@ namespace zzz
 		private System.Drawing.GraphicsUnit documentGraphicsUnit;
 
 		/// <summary>
-		/// Creates the writer with its per-instance lists empty and the border flag buffer set
+		/// Creates the writer with its per-instance lists (the documents to write among them) empty and the border flag buffer set
 		/// to "|0000|" (the border writer fills the four flags in between).
 		/// </summary>
 		public z0ZzZzbnk()
@@ -127,6 +127,7 @@ namespace zzz
 			this.styleEntries = new System.Collections.Generic.List<z0qyk>();
 			this.elementClassNames = new System.Collections.Generic.Dictionary<RenraNia.Writer.Dom.XTextElement, System.Collections.Generic.List<string>>();
 			this.pendingElements = new System.Collections.Generic.List<RenraNia.Writer.Dom.XTextElement>();
+			this.documents = new RenraNia.Writer.Dom.XTextDocumentList();
 		}
 
 		/// <summary>

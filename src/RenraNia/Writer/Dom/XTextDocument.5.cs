@@ -339,10 +339,18 @@ namespace RenraNia.Writer.Dom
 
         #region data binding and form values
 
+        /// <summary>
+        /// The registered data service. The host handler's start-up (z0ZzZzrmk's type
+        /// initialiser) registers it; it is run here when nothing has registered one yet.
+        /// </summary>
         private static z0ZzZzgej DataService
         {
             get
             {
+                if (s_DataService == null)
+                {
+                    System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(z0ZzZzrmk).TypeHandle);
+                }
                 if (s_DataService == null)
                 {
                     throw new InvalidOperationException(typeof(z0ZzZzgej).Name);
