@@ -131,6 +131,25 @@ namespace zzz
 			// after the state is set to Loaded.
 			document.ReadyState = RenraNia.Writer.Dom.DomReadyStates.Loading;
 			ConvertElements( rtfDocument , document , document.Elements , new RtfFormatInfo() );
+			// The headers and footers stand as parts of the document; the rest is the body's content.
+			RenraNia.Writer.Dom.XTextElementList content = new RenraNia.Writer.Dom.XTextElementList();
+			foreach ( RenraNia.Writer.Dom.XTextElement element in document.Elements )
+			{
+				if ( !( element is RenraNia.Writer.Dom.XTextDocumentContentElement ) )
+				{
+					content.Add( element );
+				}
+			}
+			foreach ( RenraNia.Writer.Dom.XTextElement element in content )
+			{
+				document.Elements.Remove( element );
+			}
+			document.z0wdk();
+			document.Body.Elements.Clear();
+			foreach ( RenraNia.Writer.Dom.XTextElement element in content )
+			{
+				document.Body.Elements.Add( element );
+			}
 			document.ReadyState = RenraNia.Writer.Dom.DomReadyStates.Loaded;
 			document.AfterLoad( new RenraNia.Writer.ElementLoadEventArgs( document , WriterConstants.RtfFormat ) );
 		}
