@@ -207,7 +207,7 @@ namespace zzz
 
         #region 控件相关
 
-        public virtual void OnQueryKBEntries(RenraNia.Writer.Controls.QueryKBEntriesEventArgs e)
+        public virtual void OnQueryKBEntries(RenraNia.Writer.QueryKBEntriesEventArgs e)
         {
 
         }

@@ -146,6 +146,10 @@ namespace RenraNia.Writer
         {
             _CancelBubble = value;
         }
+        /// <summary>Handled, under the name the element event handler reads it.</summary>
+        internal bool z0kdk() { return _Handled; }
+        /// <summary>CancelBubble, under the name the element event handler reads it.</summary>
+        internal bool z0jdk() { return _CancelBubble; }
         internal void SetElement(XTextElement value)
         {
             _Element = value;

@@ -6,7 +6,7 @@ namespace RenraNia.ShapeEditor.Dom
     using System.Xml.Serialization;
 
     [Serializable, ComVisible(false)]
-    public class ShapeContentStyleContainer : ContentStyleContainer
+    public partial class ShapeContentStyleContainer : ContentStyleContainer
     {
         public ShapeContentStyleContainer()
         {

@@ -9,7 +9,6 @@ using RenraNia.Drawing;
 
 namespace RenraNia.ShapeEditor.Dom
 {
-    [Serializable]
     public partial class ShapeContentStyleContainer
     {
     }

@@ -437,9 +437,10 @@ namespace RenraNia.Writer.Dom
                     }
                 }
             }
-            // Fallback for points that hit no line: each sub-element's box is offset by its own
-            // line's position.
-            if ( retLine == null && this.HasContentElement)
+            // Fallback for points that hit no line: each object element the content keeps apart
+            // (z0mdk(), null when it has none) is tried with its box offset by its own line's
+            // position.
+            if ( retLine == null && this.z0mdk() != null)
             {
                 XTextElement[] subElements = this.z0mdk();
                 for ( int iCount = 0 ; iCount < subElements.Length ; iCount ++ )

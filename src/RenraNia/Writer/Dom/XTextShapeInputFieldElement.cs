@@ -15,7 +15,7 @@ namespace RenraNia.Writer.Dom
     [DCPublishAPI]
     [Serializable]
     [ComVisible(false)]
-    public class XTextShapeInputFieldElement : XTextInputFieldElementBase
+    public partial class XTextShapeInputFieldElement : XTextInputFieldElementBase
     {
         /// <summary>
         /// Initialize object
