@@ -39,7 +39,7 @@ namespace RenraNia.Writer.Tests
         /// <summary>
         /// The {result, error, succeed} answer's result; fails with the error when it did not succeed.
         /// </summary>
-        private static string Result(WebResponse response)
+        internal static string Result(WebResponse response)
         {
             Assert.Equal(200, response.Status);
             Match answer = Regex.Match(response.Body, "^\\{\"result\":\"((?:[^\"\\\\]|\\\\.)*)\",\"error\":\"((?:[^\"\\\\]|\\\\.)*)\",\"succeed\":(true|false)\\}$");
@@ -51,7 +51,7 @@ namespace RenraNia.Writer.Tests
         /// <summary>
         /// The documents the page HTML carries as binary snapshots (base64 in an attribute).
         /// </summary>
-        private static XTextDocument[] Snapshots(string html)
+        internal static XTextDocument[] Snapshots(string html)
         {
             string attribute = WebSite.StaticString("zzz.z0ZzZzwkf", "z0eak");
             MatchCollection matches = Regex.Matches(html, Regex.Escape(attribute) + "=\"([^\"]+)\"");

@@ -34,7 +34,8 @@ namespace zzz
 		public const string z0qdk = "z0ZzZzbzg.z0qdk";
 		public const string z0qsk = "z0ZzZzbzg.z0qsk";
 		public const string z0rsk = "z0ZzZzbzg.z0rsk";
-		public const string z0sak = "z0ZzZzbzg.z0sak";
+		/// <summary>An attribute name the HTML reader compares lower-cased, so its opaque key is lower case.</summary>
+		public const string z0sak = "z0zzzzbzg.z0sak";
 		public const string z0sdk = "z0ZzZzbzg.z0sdk";
 		public const string z0uak = "z0ZzZzbzg.z0uak";
 		public const string z0udk = "z0ZzZzbzg.z0udk";

@@ -7,7 +7,8 @@ namespace zzz
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 	internal static class z0ZzZzcxg
 	{
-		public const string z0ask = "z0ZzZzcxg.z0ask";
+		/// <summary>An attribute name the HTML reader compares lower-cased, so its opaque key is lower case.</summary>
+		public const string z0ask = "z0zzzzcxg.z0ask";
 		public const string z0cdk = "z0ZzZzcxg.z0cdk";
 		public const string z0csk = "z0ZzZzcxg.z0csk";
 		public const string z0esk = "z0ZzZzcxg.z0esk";

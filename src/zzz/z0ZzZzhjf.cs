@@ -50,6 +50,7 @@ namespace zzz
 		public const string z0xdk = "z0ZzZzhjf.z0xdk";
 		public const string z0xsk = "z0ZzZzhjf.z0xsk";
 		public const string z0ydk = "z0ZzZzhjf.z0ydk";
-		public const string z0ysk = "z0ZzZzhjf.z0ysk";
+		/// <summary>An attribute name the HTML reader compares lower-cased, so its opaque key is lower case.</summary>
+		public const string z0ysk = "z0zzzzhjf.z0ysk";
 	}
 }

@@ -191,7 +191,7 @@ namespace zzz
                     // 设置输出文件的安全性
                     renderer.z0zfk(z0ZzZztmk.z0kdk(securitySetting));
                 }
-                renderer.z0km(fileset);
+                renderer.RunCommand(fileset);
                 return;
             }
 

@@ -14,7 +14,8 @@ namespace zzz
     /// properties with a getter, not marked XmlIgnore, settable or a collection) into a binary
     /// stream, child objects and list items included. The signature and merge helpers hash and
     /// compare these bytes, so the same content always gives the same bytes: properties go in
-    /// name order and values in invariant-culture text.
+    /// name order and values in invariant-culture text. Sign images in lists are left out: a
+    /// signature is no part of the content it signs (its own values have its self-check data).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     internal sealed class z0ZzZzsgj
@@ -122,6 +123,10 @@ namespace zzz
                 _Writer.Write((byte)3);
                 foreach (object item in (IEnumerable)value)
                 {
+                    if (item is XTextSignImageElement)
+                    {
+                        continue;
+                    }
                     if (item == null)
                     {
                         _Writer.Write((byte)4);

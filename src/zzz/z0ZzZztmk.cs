@@ -15,7 +15,7 @@ namespace zzz
     /// code base no longer has.)
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    internal static class z0ZzZztmk
+    internal static partial class z0ZzZztmk
     {
         /// <summary>
         /// 更新文档中的数据（执行数值表达式），在生成HTML之前调用

@@ -14,7 +14,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XSignImage")]
-    public class XTextSignImageElement : XTextImageElement
+    public partial class XTextSignImageElement : XTextImageElement
     {
         /// <summary>
         /// Initialize object

@@ -15,7 +15,7 @@ namespace RenraNia.Writer.Controls.Web
     /// <summary>
     /// 生成文档的打印预览HTML
     /// </summary>
-    internal class WebServerCommand_获取打印预览HTML : WebServerCommand
+    internal partial class WebServerCommand_获取打印预览HTML : WebServerCommand
     {
         public override bool NeedLoadDocuments
         {

@@ -1,0 +1,89 @@
+using System;
+using System.Reflection;
+using System.Web;
+using RenraNia.Writer.Controls;
+using RenraNia.Writer.Dom;
+using RenraNia.Writer.Security;
+using Xunit;
+
+namespace RenraNia.Writer.Tests
+{
+    /// <summary>
+    /// Issue 9 leftovers of the service page: signing an element (W6) through site/ServicePage.aspx
+    /// (the site harness of WebTests.cs). Command names, keys and markers are opaque pool values.
+    /// </summary>
+    public class Web5Tests
+    {
+        /// <summary>
+        /// A document as the editor posts it: its control options (hex of the options' binary
+        /// form between the options markers), then the content node with a sign image in it.
+        /// </summary>
+        private static string PostedSignDocument(string text, string signId)
+        {
+            object bytes = typeof(WebWriterControlOptions).Assembly.GetType("zzz.z0ZzZzhek", true)
+                .GetMethod("z0zfk", new[] { typeof(WebWriterControlOptions) }).Invoke(null, new object[] { new WebWriterControlOptions() });
+            string type = WebSite.StaticString("zzz.z0ZzZzbzg", "z0sak");
+            return WebSite.StaticString("zzz.z0ZzZzojf", "z0nsk") + BitConverter.ToString((byte[])bytes).Replace("-", "")
+                + WebSite.StaticString("zzz.z0ZzZzljf", "z0gak")
+                + "<div " + type + "=\"" + WebSite.StaticString("zzz.z0ZzZzclf", "z0usk") + "\"><p>" + text
+                + "<span " + type + "=\"" + WebSite.StaticString("zzz.z0ZzZzagf", "z0usk") + "\" "
+                + WebSite.StaticString("zzz.z0ZzZzcxg", "z0ask") + "=\"" + signId + "\" "
+                + WebSite.StaticString("zzz.z0ZzZzhjf", "z0ysk") + "=\"Software\"></span></p></div>";
+        }
+
+        private static WebResponse Sign(string signId, string body)
+        {
+            string query = HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzqkf", "z0hqk_caldavel20250110151206")) + "=1&"
+                + HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzggf", "z0hdk")) + "=" + signId + "&"
+                + HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzkdf", "z0odk")) + "=NormalHtmlEditable";
+            return WebSite.Request(query, body);
+        }
+
+        /// <summary>Checks a sign image's signature the way the host does (z0ZzZzagj) and gives its state.</summary>
+        private static DCSignValidateState Verify(XTextSignImageElement sign)
+        {
+            typeof(XTextDocument).Assembly.GetType("zzz.z0ZzZzagj", true)
+                .GetMethod("z0zfk", BindingFlags.Static | BindingFlags.Public, null, new[] { typeof(XTextElement) }, null)
+                .Invoke(null, new object[] { sign });
+            return sign.SignState;
+        }
+
+        [Fact]
+        public void W6_SignRequestSignsThePostedElement()
+        {
+            string html = CmdbTests.Result(Sign("sign1", PostedSignDocument("Consent given", "sign1")));
+            XTextDocument signed = CmdbTests.Snapshots(html)[0];
+            signed.FixDomState();
+            XTextSignImageElement sign = (XTextSignImageElement)signed.GetElementById("sign1");
+            Assert.Equal("Software", sign.SignProviderName);
+            Assert.Equal(DCSignValidateState.ValidateBySoftOnly, sign.SignState);
+            Assert.NotNull(sign.LastVerifyResult);
+            Assert.Equal(DCSignValidateState.ValidateBySoftOnly, Verify(sign));
+        }
+
+        [Fact]
+        public void EditingTheSignedContentInvalidatesTheSignature()
+        {
+            XTextDocument signed = CmdbTests.Snapshots(CmdbTests.Result(Sign("sign2", PostedSignDocument("Dose 5 mg", "sign2"))))[0];
+            signed.FixDomState();
+            XTextSignImageElement sign = (XTextSignImageElement)signed.GetElementById("sign2");
+            foreach (XTextElement element in sign.GetSignContainerElement().Elements)
+            {
+                if (element is XTextCharElement && ((XTextCharElement)element).CharValue == '5')
+                {
+                    ((XTextCharElement)element).CharValue = '6';
+                }
+            }
+            Assert.Equal(DCSignValidateState.Invalidate, Verify(sign));
+        }
+
+        [Fact]
+        public void ScriptEntryCommandAnswersWithTheShortenedScript()
+        {
+            string script = "// entry\nfunction add(a, b) {\n    /* sum */\n    return a + b;\n}\nvar s = \"a  //  b\";\nvar t = add(1, 2)\n++t\n";
+            WebResponse response = WebSite.Request(HttpUtility.UrlEncode(WebSite.StaticString("RenraNia.Writer.Controls.Web.WebServerCommandNames", "EntryJS")), script);
+            // comments and needless spaces go; the string stays and so does the line break that ends "add(1, 2)"
+            Assert.Equal("function add(a,b){return a+b;}\nvar s=\"a  //  b\";var t=add(1,2)\n++t", response.Body);
+        }
+    }
+}
