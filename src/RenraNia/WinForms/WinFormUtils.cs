@@ -180,7 +180,12 @@ namespace RenraNia.WinForms
                         || s.EndsWith(".png", StringComparison.CurrentCultureIgnoreCase)
                         || s.EndsWith(".jpg", StringComparison.CurrentCultureIgnoreCase)
                         || s.EndsWith(".jpeg", StringComparison.CurrentCultureIgnoreCase))
-                        return new XImageValue(s);
+                    {
+                        // s is a file name: the image is loaded from that file.
+                        XImageValue fileImage = new XImageValue();
+                        fileImage.Load(s);
+                        return fileImage;
+                    }
                 }
             }
             return null;
@@ -394,7 +399,7 @@ namespace RenraNia.WinForms
         /// <returns>鼠标拖放操作是否发生</returns>
         public static bool DragDetect(IntPtr hwnd)
         {
-            return NativeMethods.DragDetect(hwnd);
+            return zzz.MouseCapturer.DetectDrag(hwnd);
         }
 
         /// <summary>
@@ -642,7 +647,7 @@ namespace RenraNia.WinForms
                 {
                     // A non-bool result falls through, the walk continues, and the method ends
                     // with false.
-                    object objV = ReflectionUtils.GetPropertyValue(field , "Checked" , false );
+                    object objV = ReflectionUtils.GetPropertyValue(field , "Checked" , null , false );
                     if (objV is bool)
                     {
                         return (bool)objV;
@@ -704,7 +709,7 @@ namespace RenraNia.WinForms
                 else if (type.FullName == "System.Windows.Forms.Design.ListControlStringCollectionEditor")
                 {
                     return RenraNia.Reflection.ReflectionUtils.GetPropertyValue(
-                        field , "Value" , false );
+                        field , "Value" , null , false );
                 }
 
                 type = type.BaseType;
@@ -813,7 +818,7 @@ namespace RenraNia.WinForms
             {
                 // Exceptions, including reflection failures, are logged and give false. A null obj
                 // throws instead, unlike most helpers here.
-                DebugLog.GetInstance().WriteLine( ext.Message );
+                zzz.z0ZzZzbij.z0wdk().z0ldk( ext.Message );
             }
             return false;
         }
@@ -852,17 +857,17 @@ namespace RenraNia.WinForms
                 // native parents, which can reach hosts outside the .NET control tree.
                 if (owner != null && owner.IsHandleCreated)
                 {
-                    Win32Window win = new Win32Window( owner.Handle );
+                    zzz.Win32Window win = new zzz.Win32Window( owner.Handle );
                     while (win != null)
                     {
-                        string strClass = win.GetClassName();
+                        string strClass = win.GetWindowClassName();
                         // Case-insensitive substring match on the window class name, checked from
                         // the owner's own window up through every native parent.
                         if (strClass != null && strClass.IndexOf( "wystvxcvx" , StringComparison.CurrentCultureIgnoreCase ) >= 0)
                         {
                             return ControlHostType.NativeHost;
                         }
-                        win = win.GetParent();
+                        win = win.GetParentWindow();
                     }
                 }
                 // For example, a parentless TextBox visits 1 control and gives Standalone. A
