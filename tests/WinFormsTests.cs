@@ -465,5 +465,118 @@ namespace RenraNia.Writer.Tests
             }
             Assert.Contains(assembly.GetName().Version.ToString(), shownText);
         }
+    
+        [Fact]
+        public void F2_ValueListEditorReturnsTheTypedLinesAsTextForAStringPropertyAndKeepsTheValueOnCancel()
+        {
+            var editor = new RenraNia.WinForms.Design.ValueListTypeEditor();
+            var context = new PropertyContext(typeof(Holder), nameof(Holder.TypesText));
+            string[] shown = null;
+            object result = WithDialog<RenraNia.WinForms.Design.ValueListEditDialog>(
+                () => editor.EditValue(context, null, "a, b"),
+                form =>
+                {
+                    var box = Field<TextBox>(form, "txtValues");
+                    shown = box.Lines;
+                    box.Text = "a\r\nb\r\n\r\n c ";
+                    Field<Button>(form, "btnOK").PerformClick();
+                });
+            Assert.Equal(new[] { "a", "b" }, shown);   // the dialog shows the incoming text one value a line
+            Assert.Equal("a,b,c", result);
+            object cancelled = WithDialog<RenraNia.WinForms.Design.ValueListEditDialog>(
+                () => editor.EditValue(context, null, "x"),
+                form =>
+                {
+                    Field<TextBox>(form, "txtValues").Text = "y";
+                    Field<Button>(form, "btnCancel").PerformClick();
+                });
+            Assert.Equal("x", cancelled);
+        }
+
+        [Fact]
+        public void F2_ColorPickerTakesAPaletteColourAndTheMoreItemAsksItsHandlerForACustomOne()
+        {
+            using (var picker = new RenraNia.Writer.Controls.ColorPicker())
+            {
+                MethodInfo click = typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                int changed = 0;
+                picker.ColorChanged += delegate { changed++; };
+                System.Drawing.Color offered = System.Drawing.Color.Empty;
+                bool cancel = false;
+                picker.GetCustomColor += (sender, e) => { offered = e.Color; e.Color = System.Drawing.Color.Teal; e.Cancel = cancel; };
+                // the seventh swatch of the first palette row
+                click.Invoke(picker, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 4 + 6 * 16 + 5, 9, 0) });
+                Assert.Equal(System.Drawing.Color.FromArgb(150, 182, 86), picker.CurrentColor);
+                var more = new MouseEventArgs(MouseButtons.Left, 1, 20, picker.LayoutSize.Height - 10, 0);
+                click.Invoke(picker, new object[] { more });
+                Assert.Equal(System.Drawing.Color.Teal, picker.CurrentColor);
+                Assert.Equal(2, changed);
+                cancel = true;
+                click.Invoke(picker, new object[] { more });
+                Assert.Equal(System.Drawing.Color.Teal, offered);      // the request starts from the last custom pick
+                Assert.Equal(System.Drawing.Color.Teal, picker.CurrentColor);
+                Assert.Equal(2, changed);                             // a cancelled request changes nothing
+            }
+        }
+
+        [Fact]
+        public void F2_AboutFormTakesATypedRegistrationCodeAndStillShowsAnUnregisteredCopy()
+        {
+            WithDialog<zzz.AboutForm>(() => { using (var f = new zzz.AboutForm()) return f.ShowDialog(); }, form =>
+            {
+                Field<TextBox>(form, "txtRegisterCode").Text = "ABCD-1234";
+                ((Button)form.AcceptButton).PerformClick();
+            });
+            string serial = null, licence = null;
+            System.Drawing.Color licenceColor = System.Drawing.Color.Empty;
+            object r = WithDialog<zzz.AboutForm>(() => { using (var f = new zzz.AboutForm()) return f.ShowDialog(); }, form =>
+            {
+                serial = Field<TextBox>(form, "txtSerialNumber").Text;
+                licence = Field<TextBox>(form, "txtLicenseInfo").Text;
+                licenceColor = Field<TextBox>(form, "txtLicenseInfo").ForeColor;
+                ((Button)form.AcceptButton).PerformClick();
+            });
+            Assert.Equal(DialogResult.Cancel, r);
+            Assert.Equal("", serial);
+            Assert.NotEqual("", licence);
+            Assert.Equal(System.Drawing.Color.Red, licenceColor);   // the unregistered notice
+        }
+
+        [Fact]
+        public void F2_SelectWindowHandleListsTheOpenFormsControlsAndReturnsThePickedHandle()
+        {
+            using (var owner = new Form())
+            {
+                var button = new Button();
+                owner.Controls.Add(button);
+                owner.Show();
+                object picked = WithDialog<RenraNia.WinForms.dlgBrowseWindowHandle>(() => WinFormUtils.SelectWindowHandle(owner), form =>
+                {
+                    var tree = Field<TreeView>(form, "tvwWindows");
+                    TreeNode ownerNode = null;
+                    foreach (TreeNode n in tree.Nodes) if ((IntPtr)n.Tag == owner.Handle) ownerNode = n;
+                    tree.SelectedNode = ownerNode.Nodes[0];
+                    Field<Button>(form, "btnOK").PerformClick();
+                });
+                Assert.Equal(button.Handle, picked);
+            }
+        }
+
+        [Fact]
+        public void F2_WaitingFormRunsItsWorkOffTheUIThreadAndClosesItselfWhenDone()
+        {
+            int uiThread = System.Threading.Thread.CurrentThread.ManagedThreadId, workThread = uiThread;
+            var form = new zzz.WaitingForm();
+            form.WorkHandler = delegate { System.Threading.Thread.Sleep(200); workThread = System.Threading.Thread.CurrentThread.ManagedThreadId; };
+            var guard = new Timer { Interval = 10000 };
+            bool guardFired = false;
+            guard.Tick += delegate { guardFired = true; guard.Stop(); form.Close(); };
+            guard.Start();
+            form.ShowDialog();
+            guard.Dispose();
+            form.Dispose();
+            Assert.False(guardFired);
+            Assert.NotEqual(uiThread, workThread);
+        }
     }
 }

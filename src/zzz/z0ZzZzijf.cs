@@ -34,7 +34,7 @@ namespace zzz
 		public const string z0vsk = "z0ZzZzijf.z0vsk";
 		public const string z0wsk = "z0ZzZzijf.z0wsk";
 		public const string z0xdk = "z0ZzZzijf.z0xdk";
-		public const string z0xsk = "z0ZzZzijf.z0xsk";
+		public const string z0xsk = "ejBaelp6aWpmLnoweHNrLnowWnpaemlqZi56MHhzay56MFp6WnppamYuejB4c2s="; // read as base64 (41 bytes at least): its name in base64
 		public const string z0ydk = "z0ZzZzijf.z0ydk";
 		public const string z0ysk = "z0ZzZzijf.z0ysk";
 	}
