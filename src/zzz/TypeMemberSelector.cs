@@ -210,7 +210,7 @@ namespace zzz
                 item.ItemType = TypeMemberSelectorItemType.Collection;
                 selector.Items.Add(item);
             }
-            else if (typeof(RenraNia.Writer.Data.ListSource).IsAssignableFrom(type))
+            else if (typeof(RenraNia.Writer.Data.ListSourceInfo).IsAssignableFrom(type))
             {
                 TypeMemberSelectorItem item = new TypeMemberSelectorItem();
                 item.Expression = attribute;
