@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using RenraNia.WinForms;
@@ -577,6 +578,43 @@ namespace RenraNia.Writer.Tests
             form.Dispose();
             Assert.False(guardFired);
             Assert.NotEqual(uiThread, workThread);
+        }
+
+        [Fact]
+        public void TreeViewContentReadFromXmlTakesAttributesPropertyElementsAndNestedNodes()
+        {
+            string xml = "<TreeView ShowLines='false'><Indent>30</Indent><Nodes><Node Text='a'><Nodes><Node Text='b'/></Nodes></Node><Node Text='c'/></Nodes></TreeView>";
+            using (var tree = new TreeView())
+            using (var reader = System.Xml.XmlReader.Create(new System.IO.StringReader(xml)))
+            {
+                reader.MoveToContent();
+                WinFormUtils.ReadTreeViewContentFromXml(tree, reader);
+                Assert.False(tree.ShowLines);
+                Assert.Equal(30, tree.Indent);
+                Assert.Equal(2, tree.Nodes.Count);
+                Assert.Equal("a", tree.Nodes[0].Text);
+                Assert.Equal("b", Assert.Single(tree.Nodes[0].Nodes.Cast<TreeNode>()).Text);
+                Assert.Equal("c", tree.Nodes[1].Text);
+                Assert.True(reader.EOF);
+            }
+        }
+
+        public class PathHolder
+        {
+            public Column Column { get; set; }
+            public string Fixed { get { return "f"; } }
+        }
+
+        [Fact]
+        public void TypeMemberSelectorResolvesAPathCaseInsensitivelyAndRemembersAFailedOne()
+        {
+            var selector = zzz.TypeMemberSelector.Create(typeof(PathHolder), "column.name", true);
+            Assert.False(selector.ReadOnly);                                  // Column.Name can be set
+            Assert.Same(selector, zzz.TypeMemberSelector.Create(typeof(PathHolder), "column.name", true));
+            Assert.True(zzz.TypeMemberSelector.Create(typeof(PathHolder), "Fixed", true).ReadOnly);
+            Assert.Throws<NotSupportedException>(() => zzz.TypeMemberSelector.Create(typeof(PathHolder), "Column.Nope", true));
+            Assert.Null(zzz.TypeMemberSelector.Create(typeof(PathHolder), "Nope", false));
+            Assert.Throws<ArgumentOutOfRangeException>(() => zzz.TypeMemberSelector.Create(typeof(PathHolder), "Nope", true));
         }
     }
 }
