@@ -313,29 +313,27 @@ namespace RenraNia.Writer.Controls
             int lineHeight = Math.Max(size, this.Font.Height) + 8;
             List<ColorItem> items = new List<ColorItem>();
             int top = gap;
+            // A text item takes a whole line across the palette.
+            Func<string, Color, ColorItem> addLine = delegate (string text, Color color)
+            {
+                ColorItem line = new ColorItem();
+                line.Text = text;
+                line.Color = color;
+                line.X = gap;
+                line.Y = top;
+                line.Width = width - gap * 2;
+                line.Height = lineHeight;
+                items.Add(line);
+                top += lineHeight + gap;
+                return line;
+            };
             if (ShowDefaultColor)
             {
-                ColorItem item = new ColorItem();
-                item.Text = "Default";
-                item.Color = DefaultColor;
-                item.X = gap;
-                item.Y = top;
-                item.Width = width - gap * 2;
-                item.Height = lineHeight;
-                items.Add(item);
-                top += lineHeight + gap;
+                addLine("Default", DefaultColor);
             }
             if (HasNoFill)
             {
-                ColorItem item = new ColorItem();
-                item.Text = "No fill";
-                item.Color = Color.Empty;
-                item.X = gap;
-                item.Y = top;
-                item.Width = width - gap * 2;
-                item.Height = lineHeight;
-                items.Add(item);
-                top += lineHeight + gap;
+                addLine("No fill", Color.Empty);
             }
             for (int row = 0; row < rows; row++)
             {
@@ -351,15 +349,7 @@ namespace RenraNia.Writer.Controls
                 }
             }
             top += rows * (size + gap);
-            ColorItem more = new ColorItem();
-            more.Text = "More colors...";
-            more.IsMore = true;
-            more.X = gap;
-            more.Y = top;
-            more.Width = width - gap * 2;
-            more.Height = lineHeight;
-            items.Add(more);
-            top += lineHeight + gap;
+            addLine("More colors...", Color.Empty).IsMore = true;
             ColorItems = items;
             _LayoutSize = new Size(width, top);
         }
