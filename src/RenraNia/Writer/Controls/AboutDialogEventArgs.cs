@@ -24,6 +24,22 @@ namespace RenraNia.Writer.Controls
         /// 颜色：开始时为原来的颜色，处理后为选中的颜色
         /// </summary>
         public Color Color { get; set; }
+
+        /// <summary>
+        /// 写回选中的颜色（Color）
+        /// </summary>
+        internal void z0zfk(Color color)
+        {
+            this.Color = color;
+        }
+
+        /// <summary>
+        /// 设置是否取消（Cancel）
+        /// </summary>
+        internal void z0zfk(bool cancel)
+        {
+            this.Cancel = cancel;
+        }
     }
 
     /// <summary>

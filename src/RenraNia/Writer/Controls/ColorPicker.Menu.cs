@@ -1,0 +1,67 @@
+using System;
+using System.Drawing;
+
+namespace RenraNia.Writer.Controls
+{
+    /// <summary>
+    /// 颜色选择器：颜色菜单窗体（zzz.z0ZzZzvnh）调用的成员
+    /// </summary>
+    public partial class ColorPicker
+    {
+        /// <summary>
+        /// 设置当前选中的颜色（CurrentColor）
+        /// </summary>
+        internal void z0zfk(Color color)
+        {
+            this.CurrentColor = color;
+        }
+
+        /// <summary>
+        /// 当前选中的颜色（CurrentColor）
+        /// </summary>
+        internal Color z0kdk()
+        {
+            return this.CurrentColor;
+        }
+
+        /// <summary>
+        /// 添加颜色改变事件（ColorChanged）的处理者
+        /// </summary>
+        internal void z0ldk(EventHandler handler)
+        {
+            this.ColorChanged += handler;
+        }
+
+        /// <summary>
+        /// 添加获取自定义颜色事件（GetCustomColor）的处理者
+        /// </summary>
+        internal void z0ldk(GetCustomColorHandler handler)
+        {
+            this.GetCustomColor += handler;
+        }
+
+        /// <summary>
+        /// 按当前设置重新生成布局
+        /// </summary>
+        internal void z0ldk()
+        {
+            BuildLayout();
+        }
+
+        /// <summary>
+        /// 布局尺寸（LayoutSize）
+        /// </summary>
+        internal Size z0qdk()
+        {
+            return this.LayoutSize;
+        }
+
+        /// <summary>
+        /// 是否正在获取自定义颜色（IsActived）
+        /// </summary>
+        internal bool z0ddk()
+        {
+            return this.IsActived;
+        }
+    }
+}
