@@ -616,5 +616,31 @@ namespace RenraNia.Writer.Tests
             Assert.Null(zzz.TypeMemberSelector.Create(typeof(PathHolder), "Nope", false));
             Assert.Throws<ArgumentOutOfRangeException>(() => zzz.TypeMemberSelector.Create(typeof(PathHolder), "Nope", true));
         }
+
+        public class Viewed
+        {
+            public int Count;
+            [NonSerialized] public string Cache;
+            public RenraNia.WinForms.DictionaryItem<string, int> Pair;
+        }
+
+        [Fact]
+        public void F2_TypeInfoViewerExpandsATypeIntoItsFieldsAndShowsADictionaryItemAsAKeyValuePair()
+        {
+            var lines = new System.Collections.Generic.List<string>();
+            WithDialog<zzz.TypeInfoViewForm>(() =>
+            {
+                using (var f = new zzz.TypeInfoViewForm { Types = new[] { typeof(Viewed) } }) return f.ShowDialog();
+            }, form =>
+            {
+                Field<ToolStripButton>(form, "m_btnShowNonSerializedInfo").Checked = false;
+                var tree = Field<TreeView>(form, "m_ObjectTreeView");
+                tree.Nodes[0].Expand();
+                foreach (TreeNode n in tree.Nodes[0].Nodes)
+                    lines.Add(n.Text + (n.Nodes.Count > 0 ? "(" + string.Join(" ", n.Nodes.Cast<TreeNode>().Select(c => c.Text)) + ")" : ""));
+                Field<ToolStripButton>(form, "m_btnClose").PerformClick();
+            });
+            Assert.Equal(new[] { "Count.Int32[]", "Pair.KeyValuePair[](Key.String[] Value.Int32[])" }, lines);
+        }
     }
 }
