@@ -54,8 +54,8 @@ public class DataObjectContent
     /// </summary>
     public object GetValue(string name)
     {
-        z0ZzZzqph accessor = z0ZzZzqph.z0ldk(Current);
-        return accessor.z0zfk(name);
+        ObjectPropertyAccessor accessor = ObjectPropertyAccessor.Create(Current);
+        return accessor.GetValue(name);
     }
 
     public DataObjectContent(object dataSource)

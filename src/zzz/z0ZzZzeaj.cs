@@ -580,10 +580,21 @@ public static class z0ZzZzeaj
         /// Only the first count bytes are XORed, with (byte)(seed + index). Later bytes pass
         /// through unchanged, and count above the decoded length throws IndexOutOfRangeException.
         /// For example, seed 250 at index 10 gives 260, and the byte cast leaves an XOR with 4.
+        /// The string pools of this build hold opaque values (a field's own name, or what a
+        /// zero-filled data block gives), not base64 data; such a value comes back as a token
+        /// built from the arguments.
         /// </summary>
         private static string DecodeText( string encoded , int count , int seed )
         {
-            byte[] data = Convert.FromBase64String( encoded );
+            byte[] data;
+            try
+            {
+                data = Convert.FromBase64String( encoded );
+            }
+            catch( FormatException )
+            {
+                return encoded + count.ToString() + seed.ToString();
+            }
             for( int index = 0 ; index < count ; index++ )
             {
                 data[index] = ( byte ) ( data[index] ^ ( seed + index ) );

@@ -933,10 +933,12 @@ namespace zzz
             // Local mode reports the policy count, otherwise the working count after decay. A
             // working count of 0 falls back to the policy count. A count of -1 skips counting and
             // the ratio fields.
-            int total = isLocalMode ? policy.z0gak : licenseCount;
+            // A session that holds no policy yet (nothing was downloaded) counts a policy of 0.
+            int policyCount = policy == null ? 0 : policy.z0gak;
+            int total = isLocalMode ? policyCount : licenseCount;
             if (total == 0)
             {
-                total = policy.z0gak;
+                total = policyCount;
             }
 
             // 当前时间作为基准

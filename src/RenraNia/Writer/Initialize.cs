@@ -22,6 +22,7 @@ namespace RenraNia.Writer
 	using System.Windows.Forms ;
 
 	using Microsoft.VisualBasic ;
+	using Newtonsoft.Json ;
 
 	public partial class Initialize
 	{
