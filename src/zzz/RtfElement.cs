@@ -7,12 +7,12 @@ namespace zzz
     /// RTF文档结构元素基类
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    internal abstract class RtfElement
+    internal abstract partial class z0ZzZzyyk
     {
         /// <summary>
         /// 父元素
         /// </summary>
-        private RtfElement parent = null;
+        private z0ZzZzyyk parent = null;
         
         /// <summary>
         /// 是否已锁定，锁定后不能再添加子元素
@@ -40,7 +40,7 @@ namespace zzz
         /// </summary>
         private z0ZzZztyk ownerDocument = null;
         
-        protected RtfElement()
+        protected z0ZzZzyyk()
         {
         }
         
@@ -69,7 +69,7 @@ namespace zzz
                 ownerDocument = value;
                 // Setting the owner walks the whole subtree, so every descendant always gets the
                 // same document, null included.
-                foreach (RtfElement node in GetNodes())
+                foreach (z0ZzZzyyk node in GetNodes())
                 {
                     node.OwnerDocument = value;
                 }
@@ -96,7 +96,15 @@ namespace zzz
             z0ZzZzbij.z0wdk().z0ldk(ToDumpString());
         }
         
-        public virtual string ToDumpString()
+        public string ToDumpString()
+        {
+            return this.z0bz();
+        }
+
+        /// <summary>
+        /// The element and its subtree as readable text, one element a line (ToDumpString).
+        /// </summary>
+        public virtual string z0bz()
         {
             StringBuilder builder = new StringBuilder();
             builder.Append(this.ToString());
@@ -108,7 +116,7 @@ namespace zzz
 
         protected void DumpNodes(z0ZzZziyk nodeList, StringBuilder builder, int level)
         {
-            foreach (RtfElement node in nodeList)
+            foreach (z0ZzZzyyk node in nodeList)
             {
                 builder.Append(Environment.NewLine);
                 builder.Append(new string(' ', level * 4));
@@ -130,28 +138,36 @@ namespace zzz
         /// <summary>
         /// 元素包含的文本
         /// </summary>
-        public virtual string Text
+        public string Text
         {
             get
             {
-                System.Text.StringBuilder builder = new System.Text.StringBuilder();
-                if (nodes != null)
-                {
-                    // The text is built from children in depth-first order; this base
-                    // implementation adds no text of its own.
-                    foreach (RtfElement node in nodes)
-                    {
-                        builder.Append(node.Text);
-                    }
-                }
-                return builder.ToString();
+                return this.z0nz();
             }
+        }
+
+        /// <summary>
+        /// The text of the element: its children's text in depth-first order (Text).
+        /// </summary>
+        public virtual string z0nz()
+        {
+            System.Text.StringBuilder builder = new System.Text.StringBuilder();
+            if (nodes != null)
+            {
+                // The text is built from children in depth-first order; this base
+                // implementation adds no text of its own.
+                foreach (z0ZzZzyyk node in nodes)
+                {
+                    builder.Append(node.z0nz());
+                }
+            }
+            return builder.ToString();
         }
         
         /// <summary>
         /// 添加一个子元素
         /// </summary>
-        public int AppendChild(RtfElement node)
+        public int AppendChild(z0ZzZzyyk node)
         {
             // The lock check runs first, so a rejected node keeps its old parent and owner.
             CheckLocked();
@@ -193,7 +209,7 @@ namespace zzz
         /// <summary>
         /// 父元素
         /// </summary>
-        public RtfElement Parent
+        public z0ZzZzyyk Parent
         {
             get
             {
@@ -201,7 +217,7 @@ namespace zzz
             }
         }
         
-        internal RtfElement GetParent()
+        internal z0ZzZzyyk GetParent()
         {
             return parent;
         }

@@ -7,7 +7,7 @@ namespace zzz
     /// </summary>
     [Serializable]
     [System.Runtime.InteropServices.ComVisible(false)]
-    internal class RtfTextElement : RtfElement
+    internal class RtfTextElement : z0ZzZzyyk
     {
         
         /// <summary>

@@ -2,10 +2,9 @@ namespace zzz
 {
     /// <summary>
     /// The state of RTF output or input at a point: the RTF writer keeps its current one and
-    /// resets it when a document starts.
+    /// resets it when a document starts. Its fields stand in zz.cs.
     /// </summary>
-    [System.Runtime.InteropServices.ComVisible(false)]
-    internal class z0ZzZzxtk
+    internal partial class z0ZzZzxtk
     {
     }
 }

@@ -12,7 +12,7 @@ namespace zzz
     /// </summary>
     [Serializable]
     [ComVisible(false)]
-    internal class DocumentFormatInfo
+    internal partial class z0ZzZzxtk
     {
         public int Level = 0;
 
@@ -31,7 +31,7 @@ namespace zzz
         private bool _visible;
         private z0ZzZzfyk _align;
         private bool _wordWrap;
-        private DocumentFormatInfo _parent;
+        private z0ZzZzxtk _parent;
         private int _styleIndex;
         private int _leftIndent;
         private bool _subscript;
@@ -330,7 +330,7 @@ namespace zzz
             set { this._backColor = value; }
         }
 
-        public DocumentFormatInfo Parent
+        public z0ZzZzxtk Parent
         {
             get { return this._parent; }
         }
@@ -388,7 +388,7 @@ namespace zzz
         /// compare equal. Initialized is compared, so a never-reset instance differs from a reset
         /// one.
         /// </summary>
-        public bool EqualsValue(DocumentFormatInfo other)
+        public bool EqualsValue(z0ZzZzxtk other)
         {
             if (other == this)
             {
@@ -530,9 +530,9 @@ namespace zzz
         /// <summary>
         /// Shallow copy: both copies refer to the same Parent object.
         /// </summary>
-        public DocumentFormatInfo Clone()
+        public z0ZzZzxtk Clone()
         {
-            return (DocumentFormatInfo) base.MemberwiseClone();
+            return (z0ZzZzxtk) base.MemberwiseClone();
         }
 
         internal void SetRightBorder(bool value)
@@ -552,7 +552,7 @@ namespace zzz
     /// read, then are decoded in one call, so a character whose bytes came in separate tokens is
     /// decoded whole.
     /// </summary>
-    internal class TextContainer
+    internal partial class z0ZzZzlyk
     {
         private int _level = 0;
         private StringBuilder _text = new StringBuilder();
@@ -695,7 +695,7 @@ namespace zzz
         /// <summary>
         /// The reader supplies the encoding used to decode buffered bytes.
         /// </summary>
-        public TextContainer(z0ZzZztyk reader)
+        public z0ZzZzlyk(z0ZzZztyk reader)
         {
             this._reader = reader;
         }
