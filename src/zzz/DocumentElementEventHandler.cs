@@ -573,11 +573,11 @@ namespace zzz
             {
                 if (field.z0hdk() && !field.z0jdk() && field.z0ldk())
                 {
-                    z0ZzZzcph handles = field.z0gdk();
-                    z0ZzZzxph handle = handles.z0zfk(args.z0adk(), args.z0fdk());
+                    SelectionFrame handles = field.z0gdk();
+                    z0ZzZzxph handle = handles.HitTest((int) args.z0adk(), (int) args.z0fdk());
                     if (((int) handle) >= 0)
                     {
-                        args.z0zfk(z0ZzZzcph.z0zfk(handle));
+                        args.z0zfk(SelectionFrame.GetCursor(handle));
                         HandleInputFieldBaseEvent(field, args);
                     }
                 }
@@ -794,7 +794,7 @@ namespace zzz
             Rectangle rect = Rectangle.Ceiling(element.z0cdk());
             Point startPoint = args.z0ldk_jiejie20250110151206();
             Point endPoint = args.z0jdk();
-            Point point = z0ZzZzcph.z0zfk(rect, handle);
+            Point point = SelectionFrame.GetHandlePoint(rect, handle);
             z0ZzZzocj cameraInfo = element.WriterControl.z0kdk((float) point.X, (float) point.Y);
             // Without camera info nothing is drawn, and z0rsk keeps its previous value.
             if (cameraInfo == null)
@@ -803,7 +803,7 @@ namespace zzz
             }
             startPoint = ((z0ZzZzmcj) cameraInfo).z0zfk(startPoint);
             endPoint = ((z0ZzZzmcj) cameraInfo).z0zfk(endPoint);
-            rect = z0ZzZzcph.z0zfk(endPoint.X - startPoint.X, endPoint.Y - startPoint.Y, handle, Rectangle.Ceiling(element.z0cdk()));
+            rect = SelectionFrame.ResizeRectangle(endPoint.X - startPoint.X, endPoint.Y - startPoint.Y, handle, Rectangle.Ceiling(element.z0cdk()));
             // Width is capped at the document width.
             if (rect.Width > (int) element.OwnerDocument.Width)
             {
@@ -1135,11 +1135,11 @@ namespace zzz
                 }
                 if (element.z0idk())
                 {
-                    z0ZzZzcph handles = element.z0hdk();
-                    z0ZzZzxph hoverHandle = handles.z0zfk(args.z0adk(), args.z0fdk());
+                    SelectionFrame handles = element.z0hdk();
+                    z0ZzZzxph hoverHandle = handles.HitTest((int) args.z0adk(), (int) args.z0fdk());
                     if (((int) hoverHandle) >= 0)
                     {
-                        args.z0zfk(z0ZzZzcph.z0zfk(hoverHandle));
+                        args.z0zfk(SelectionFrame.GetCursor(hoverHandle));
                         RaiseElementEvent(element, args);
                         return;
                     }
