@@ -175,7 +175,7 @@ namespace zzz
 
         private static void ResizeRow(XTextTableCellElement cell, XTextTableRowElement row, DocumentEventArgs args)
         {
-            if (cell.WriterControl.UIStartEditContentSpecifyElement(cell) && row.z0pdk())
+            if (cell.WriterControl.UIStartEditContentSpecifyElement(cell) && row.OwnerTable.AllowUserToResizeRows)
             {
                 WriterControl control = cell.WriterControl;
                 // Set to the cell only while the tracker runs, and reset to null right after,
@@ -218,7 +218,7 @@ namespace zzz
             {
                 return;
             }
-            ((z0ZzZzgzj) ((XTextElement) cell).z0rdk()).z0vdk().z0zfk(true);
+            ((z0ZzZzgzj) ((XTextElement) cell).z0rdk()).GetAreas().z0zfk(true);
             Point[] points = ((XTextElement) cell).z0rdk().z0zfk(new z0ZzZzomh(DrawColumnResizeLine), (z0ZzZzvph.z0haj) null, Rectangle.Empty, cell);
             if (points == null)
             {
@@ -304,7 +304,7 @@ namespace zzz
         {
             if (args.z0kdk() == 4)
             {
-                z0ZzZzerj info = host.z0fdk();
+                z0ZzZzerj info = host.WriterControl == null ? null : host.WriterControl.z0tsk();
                 if (info != null)
                 {
                     // On code 4, a delay-loaded control is created only if it does not exist yet
@@ -314,7 +314,7 @@ namespace zzz
                     if (flag && !host.z0ai().z0fdk())
                     {
                         info.ReloadControl(host, false, true);
-                        info.z0zfk();
+                        info.UpdateHostWindowsControlPosition();
                     }
                 }
             }
@@ -328,14 +328,14 @@ namespace zzz
                 args.z0zfk(Cursors.Arrow);
             }
             // Code 1 with the left button selects the whole section when z0ldk() is true. Code 5
-            // expands it when z0fdk() and z0wdk() both hold. Everything else goes to the container
-            // handler.
+            // expands it when it can collapse (EnableCollapse) and is collapsed (z0wdk()).
+            // Everything else goes to the container handler.
             if ((args.z0kdk() == 1) && (args.z0zfk() == MouseButtons.Left) && section.z0ldk())
             {
                 section.Select();
                 args.z0ldk(true);
             }
-            else if ((args.z0kdk() == 5) && (args.z0zfk() == MouseButtons.Left) && section.z0fdk() && section.z0wdk())
+            else if ((args.z0kdk() == 5) && (args.z0zfk() == MouseButtons.Left) && section.EnableCollapse && section.z0wdk())
             {
                 args.z0ldk(true);
                 section.Expand();
@@ -461,9 +461,9 @@ namespace zzz
             }
             else if (Math.Abs(args.z0fdk()) <= num)
             {
-                // A top-border drag resizes the row above, which must itself pass z0pdk().
+                // A top-border drag resizes the row above, whose table lets the user resize rows.
                 XTextTableRowElement row = cell.LastOwnerRow.PreviousElement as XTextTableRowElement;
-                if ((row != null) && row.z0pdk() && controler.CanModify(cell, normal))
+                if ((row != null) && row.OwnerTable.AllowUserToResizeRows && controler.CanModify(cell, normal))
                 {
                     args.z0zfk(WriterControl.z0ask());
                     if ((args.z0kdk() == 1) && args.z0gdk())
@@ -477,7 +477,7 @@ namespace zzz
             {
                 // The bottom border uses LastOwnerRow, so a cell spanning several rows resizes its
                 // last row.
-                if (cell.LastOwnerRow.z0pdk() && controler.CanModify(cell, normal))
+                if (cell.LastOwnerRow.OwnerTable.AllowUserToResizeRows && controler.CanModify(cell, normal))
                 {
                     args.z0zfk(WriterControl.z0ask());
                     if ((args.z0kdk() == 1) && args.z0gdk())
