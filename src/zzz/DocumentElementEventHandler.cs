@@ -113,7 +113,7 @@ namespace zzz
             {
                 return;
             }
-            if ((field.FieldSettings == null) || !((XTextInputFieldElementBase) field).z0rdk())
+            if ((field.FieldSettings == null) || !field.EnableValueEditor)
             {
                 return;
             }
@@ -356,16 +356,11 @@ namespace zzz
             DocumentStates states = field.OwnerDocument.z0qwk();
             if ((args.z0kdk() == 9) && !states.ExecutingRedo && !states.ExecutingUndo && field.Modified)
             {
-                string text = field.z0zfk(field.Text);
+                // The typed text in the field's display format, set as it is (not formatted again).
+                string text = field.DisplayFormat == null ? field.Text : field.DisplayFormat.Execute(field.Text);
                 if (text != field.Text)
                 {
-                    SetContainerTextArgs textArgs = new SetContainerTextArgs {
-                        IgnoreDisplayFormat = true
-                    };
-                    textArgs.z0zfk(text);
-                    textArgs.DisablePermission = false;
-                    textArgs.AccessFlags = DomAccessFlags.None;
-                    field.SetEditorText(textArgs);
+                    field.SetEditorTextExt(text, DomAccessFlags.None, true, true);
                     editorTextUpdated = true;
                 }
             }
@@ -615,14 +610,14 @@ namespace zzz
                 // 100 plus PixelToDocumentUnit(12) for a 12-pixel move. Undo is logged before the
                 // position changes, so the entry holds both the old and the new point.
                 float left = element.z0zfk() + element.OwnerDocument.PixelToDocumentUnit(offset.Width);
-                float top = element.z0mdk() + element.OwnerDocument.PixelToDocumentUnit(offset.Height);
+                float top = element.OffsetY + element.OwnerDocument.PixelToDocumentUnit(offset.Height);
                 if (element.OwnerDocument.BeginLogUndo())
                 {
-                    element.OwnerDocument.z0kek().AddProperty(z0ZzZzwkf.z0jdk, new PointF(element.z0zfk(), element.z0mdk()), new PointF(left, top), element);
+                    element.OwnerDocument.z0kek().AddProperty(z0ZzZzwkf.z0jdk, new PointF(element.z0zfk(), element.OffsetY), new PointF(left, top), element);
                     element.OwnerDocument.EndLogUndo();
                 }
                 element.z0ldk(left);
-                element.z0zfk(top);
+                element.OffsetY = top;
                 element.InvalidateView();
                 element.UpdateContentVersion();
                 element.OwnerDocument.Modified = true;
@@ -730,10 +725,10 @@ namespace zzz
                         bool canModify = (ruler.OwnerDocument != null) && ruler.OwnerDocument.DocumentControler.CanModify(ruler);
                         if (canModify)
                         {
-                            // An allowed click with the option off records ViewX in z0pdk, sets
-                            // z0idk, and returns without marking args handled.
-                            ruler.z0idk = true;
-                            ruler.z0pdk = args.ViewX;
+                            // An allowed click with the option off records ViewX as the mouse position,
+                            // starts the drag state, and returns without marking args handled.
+                            ruler.MouseDragging = true;
+                            ruler.MousePositionX = args.ViewX;
                             ruler.EditorRefreshView();
                             return;
                         }

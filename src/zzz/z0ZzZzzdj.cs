@@ -265,8 +265,12 @@ namespace zzz
 		{
 			return null;
 		}
+		/// <summary>
+		/// A document event of an element goes to the element event handler.
+		/// </summary>
 		public virtual void z0ldk(global::RenraNia.Writer.Dom.XTextElement element, global::RenraNia.Writer.Dom.DocumentEventArgs args)
 		{
+			global::zzz.DocumentElementEventHandler.HandleEvent(element, args);
 		}
 		/// <summary>
 		/// By default the host is passed to z0ZzZzmdj's static handler.

@@ -2384,10 +2384,12 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Handles a document event (mouse, keyboard ...) sent to the element.
+        /// Handles a document event (mouse, keyboard ...) sent to the element: the application
+        /// service passes it to the element event handler.
         /// </summary>
         public virtual void HandleDocumentEvent(DocumentEventArgs args)
         {
+            zzz.z0ZzZzzdj.z0kdk().z0ldk(this, args);
         }
 
         /// <summary>

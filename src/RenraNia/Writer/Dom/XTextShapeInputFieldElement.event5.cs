@@ -10,10 +10,10 @@ using RenraNia.ShapeEditor.Dom;
 
 namespace RenraNia.Writer.Dom
 {
-    // The shape field's editor: a double click on the field (the second press of a double click,
-    // as DocumentElementEventHandler.HandleShapeInputFieldEvent reads it) opens the shape edit
-    // control zzz.z0ZzZzwvg in a dialog on a copy of the field's shapes; OK gives the field the
-    // shapes drawn.
+    // The shape field's editor and frame: a double click on the field (the second press of a
+    // double click, as DocumentElementEventHandler.HandleShapeInputFieldEvent reads it) opens the
+    // shape edit control zzz.z0ZzZzwvg in a dialog on a copy of the field's shapes (z0jb); OK
+    // gives the field the shapes drawn.
     public partial class XTextShapeInputFieldElement
     {
         [NonSerialized]
@@ -28,21 +28,6 @@ namespace RenraNia.Writer.Dom
         {
             get { return this._ShapeDocument; }
             set { this._ShapeDocument = value; }
-        }
-
-        /// <summary>
-        /// The second press of a left double click on a field that takes the mouse (z0hdk()) and
-        /// draws its content (z0jdk() false) in an editable control opens the editor (z0jb).
-        /// </summary>
-        public override void HandleDocumentEvent(DocumentEventArgs args)
-        {
-            if (args.Style == DocumentEventStyles.MouseDown && args.MouseClicks == 2 && args.Button == MouseButtons.Left
-                && this.z0hdk() && !this.z0jdk() && (this.WriterControl == null || !this.WriterControl.Readonly))
-            {
-                this.z0jb(args);
-                return;
-            }
-            base.HandleDocumentEvent(args);
         }
 
         /// <summary>
@@ -105,6 +90,65 @@ namespace RenraNia.Writer.Dom
             {
                 this.OwnerDocument.Modified = true;
             }
+        }
+
+        /// <summary>
+        /// Whether the field shows its selection frame: it is the one element selected.
+        /// </summary>
+        internal new bool z0ldk()
+        {
+            return this.OwnerDocument != null && this.OwnerDocument.SingleSelectedElement == this;
+        }
+
+        /// <summary>
+        /// The selection frame of the field in its own coordinates (document units); a drag
+        /// of its left or right handles sets the field's width (SpecifyWidth).
+        /// </summary>
+        internal zzz.SelectionFrame z0gdk()
+        {
+            zzz.SelectionFrame frame = new zzz.SelectionFrame();
+            frame.HandlesInside = true;
+            frame.ResizeMode = RenraNia.WinForms.ResizeableType.Width;
+            frame.Bounds = new Rectangle(0, 0, (int) this.Width, (int) this.Height);
+            return frame;
+        }
+
+        /// <summary>
+        /// The handle of the selection frame at a point relative to the field.
+        /// </summary>
+        internal zzz.z0ZzZzxph z0zfk(float x, float y)
+        {
+            return this.z0gdk().HitTest((int) x, (int) y);
+        }
+
+        /// <summary>
+        /// Drags a handle of the selection frame with the mouse (the view's tracker); the width
+        /// it gives becomes the field's SpecifyWidth.
+        /// </summary>
+        internal void z0zfk(zzz.z0ZzZzxph handle)
+        {
+            zzz.z0ZzZzarj view = ((XTextElement) this).z0rdk();
+            if (view == null || this.OwnerDocument == null)
+            {
+                return;
+            }
+            zzz.z0ZzZzmmh tracker = new zzz.z0ZzZzmmh(view);
+            tracker.z0ldk((object) handle);
+            tracker.z0zfk((object) this);
+            if (!tracker.z0tdk())
+            {
+                return;
+            }
+            Size offset = tracker.z0ddk();
+            float dx = this.OwnerDocument.PixelToDocumentUnit(offset.Width);
+            Rectangle bounds = zzz.SelectionFrame.ResizeRectangle((int) dx, 0, handle, new Rectangle(0, 0, (int) this.Width, (int) this.Height));
+            if (bounds.Width <= 0 || bounds.Width == (int) this.Width)
+            {
+                return;
+            }
+            this.SpecifyWidth = bounds.Width;
+            this.OwnerDocument.Modified = true;
+            this.EditorRefreshView();
         }
 
         /// <summary>
