@@ -13,7 +13,6 @@ using RenraNia.Printing;
 using RenraNia.Writer.Data;
 using RenraNia.Writer.Extension;
 using RenraNia.Writer.Dom.Filters;
-using Scripting;
 
 
 namespace RenraNia.Writer.Script
