@@ -20,6 +20,11 @@ namespace RenraNia.Writer.Tests
         /// </summary>
         private static string PostedSignDocument(string text, string signId)
         {
+            return PostedSignDocument(text, signId, "Software");
+        }
+
+        private static string PostedSignDocument(string text, string signId, string signType)
+        {
             object bytes = typeof(WebWriterControlOptions).Assembly.GetType("zzz.z0ZzZzhek", true)
                 .GetMethod("z0zfk", new[] { typeof(WebWriterControlOptions) }).Invoke(null, new object[] { new WebWriterControlOptions() });
             string type = WebSite.StaticString("zzz.z0ZzZzbzg", "z0sak");
@@ -28,14 +33,19 @@ namespace RenraNia.Writer.Tests
                 + "<div " + type + "=\"" + WebSite.StaticString("zzz.z0ZzZzclf", "z0usk") + "\"><p>" + text
                 + "<span " + type + "=\"" + WebSite.StaticString("zzz.z0ZzZzagf", "z0usk") + "\" "
                 + WebSite.StaticString("zzz.z0ZzZzcxg", "z0ask") + "=\"" + signId + "\" "
-                + WebSite.StaticString("zzz.z0ZzZzhjf", "z0ysk") + "=\"Software\"></span></p></div>";
+                + WebSite.StaticString("zzz.z0ZzZzhjf", "z0ysk") + "=\"" + signType + "\"></span></p></div>";
         }
 
         private static WebResponse Sign(string signId, string body)
         {
+            return Sign(signId, body, "");
+        }
+
+        private static WebResponse Sign(string signId, string body, string extra)
+        {
             string query = HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzqkf", "z0hqk_caldavel20250110151206")) + "=1&"
                 + HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzggf", "z0hdk")) + "=" + signId + "&"
-                + HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzkdf", "z0odk")) + "=NormalHtmlEditable";
+                + HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzkdf", "z0odk")) + "=NormalHtmlEditable" + extra;
             return WebSite.Request(query, body);
         }
 
@@ -75,6 +85,16 @@ namespace RenraNia.Writer.Tests
                 }
             }
             Assert.Equal(DCSignValidateState.Invalidate, Verify(sign));
+        }
+
+        [Fact]
+        public void DeviceSignatureFailsWhileNoSigningDeviceIsPresent()
+        {
+            // a device signature goes to the device's provider (not the inner one), and the device
+            // stand-in signs nothing
+            string mode = "&" + HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzggf", "z0fak")) + "=z0sgk";
+            WebResponse response = Sign("sign3", PostedSignDocument("Consent given", "sign3", "galmeza"), mode);
+            Assert.EndsWith("\"succeed\":false}", response.Body);
         }
 
         [Fact]

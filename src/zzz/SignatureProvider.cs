@@ -28,6 +28,8 @@ namespace zzz
         {
             s_defaultProvider = null;
             s_providers = new System.Collections.Generic.List<SignatureProvider>();
+            // the signing device's provider, which the sign command names for device signatures
+            Register(new CSignatureLibProvider());
         }
 
         /// <summary>
