@@ -9,8 +9,9 @@ using Xunit;
 namespace RenraNia.Writer.Tests
 {
     /// <summary>
-    /// Issue 9 leftovers of the service page: signing an element (W6) through site/ServicePage.aspx
-    /// (the site harness of WebTests.cs). Command names, keys and markers are opaque pool values.
+    /// Issue 9 leftovers of the service page: signing an element (W6) and the script entry command,
+    /// each through site/ServicePage.aspx (the site harness of WebTests.cs). Command names, keys and
+    /// markers are opaque pool values.
     /// </summary>
     public class Web5Tests
     {
