@@ -17,17 +17,17 @@ namespace zzz
     /// Fills a tile from a list of cells on an 8 by 8 grid. The list is held by reference, and each
     /// subclass passes one static array that all its instances share.
     /// </summary>
-    internal class CellHatchPattern : z0ZzZzbth
+    internal class CellHatchPattern : HatchPattern
     {
         private readonly IEnumerable<HatchCell> cells;
 
-        protected override void z0gg(z0ZzZzawh p0)
+        protected override void Draw(z0ZzZzawh p0)
         {
-            base.z0gg(p0);
-            // Cell coordinates are in eighths of z0hg(). With z0hg() = 16, d is 2, and the cell
+            base.Draw(p0);
+            // Cell coordinates are in eighths of Size. With Size = 16, d is 2, and the cell
             // (2, 0, 2, 2) becomes the rectangle (4, 0, 8, 4).
-            double d = this.z0hg() / 8.0;
-            // cells must not be null. An empty sequence draws only what base.z0gg drew. The
+            double d = this.Size / 8.0;
+            // cells must not be null. An empty sequence draws only what base.Draw drew. The
             // enumerator is disposed in finally even when z0hdk throws.
             IEnumerator<HatchCell> enumerator = this.cells.GetEnumerator();
             try
@@ -54,45 +54,51 @@ namespace zzz
     }
     internal class DottedRotatedLineHatchPattern : RotatedLineHatchPattern
     {
-        protected override z0ZzZzsfh z0fg_caldavel20250110151206()
+        protected override z0ZzZzsfh LineCap
         {
-            return default(z0ZzZzsfh);
+            get
+            {
+                return default(z0ZzZzsfh);
+            }
         }
 
-        protected override void z0gg(z0ZzZzawh p0)
+        protected override void Draw(z0ZzZzawh p0)
         {
             p0.z0ldk(z0ZzZzdfh.z0zfk(new double[]
             {
-                this.z0jg()
+                this.LineWidth
             }, 0.0));
-            base.z0gg(p0);
+            base.Draw(p0);
         }
 
         internal DottedRotatedLineHatchPattern(z0ZzZzljh p0) : base(p0)
         {
         }
     }
-    internal class RotatedLineHatchPattern : z0ZzZzdth
+    internal class RotatedLineHatchPattern : CrossHatch
     {
         internal RotatedLineHatchPattern(z0ZzZzljh p0) : base(p0)
         {
-            this.z0zfk(45f);
+            this.Rotate(45f);
         }
     }
-    internal class DottedLineHatchPattern : z0ZzZzdth
+    internal class DottedLineHatchPattern : CrossHatch
     {
-        protected override z0ZzZzsfh z0fg_caldavel20250110151206()
+        protected override z0ZzZzsfh LineCap
         {
-            return default(z0ZzZzsfh);
+            get
+            {
+                return default(z0ZzZzsfh);
+            }
         }
 
-        protected override void z0gg(z0ZzZzawh p0)
+        protected override void Draw(z0ZzZzawh p0)
         {
             p0.z0ldk(z0ZzZzdfh.z0zfk(new double[]
             {
-                this.z0jg()
+                this.LineWidth
             }, 0.0));
-            base.z0gg(p0);
+            base.Draw(p0);
         }
 
         internal DottedLineHatchPattern(z0ZzZzljh p0) : base(p0)
@@ -167,67 +173,85 @@ namespace zzz
         {
         }
     }
-    internal class HalfSizeLineHatchPatternA : z0ZzZznth
+    internal class HalfSizeLineHatchPatternA : ForwardDiagonalHatch
     {
-        protected override double z0hg()
+        protected override double Size
         {
-            // Only z0hg() is halved, so 8 becomes 4. z0jg() is left as the base returns it.
-            return base.z0hg() / 2.0;
+            get
+            {
+                // Only Size is halved, so 6 becomes 3. LineWidth is left as the base returns it.
+                return base.Size / 2.0;
+            }
         }
 
         internal HalfSizeLineHatchPatternA(z0ZzZzljh p0) : base(p0)
         {
         }
     }
-    internal class HalfSizeLineHatchPatternB : z0ZzZzxth
+    internal class HalfSizeLineHatchPatternB : HorizontalHatch
     {
-        protected override double z0hg()
+        protected override double Size
         {
-            return base.z0hg() / 2.0;
+            get
+            {
+                return base.Size / 2.0;
+            }
         }
 
         internal HalfSizeLineHatchPatternB(z0ZzZzljh p0) : base(p0)
         {
         }
     }
-    internal class HalfSizeLineHatchPatternC : z0ZzZzgth
+    internal class HalfSizeLineHatchPatternC : BackwardDiagonalHatch
     {
-        protected override double z0hg()
+        protected override double Size
         {
-            return base.z0hg() / 2.0;
+            get
+            {
+                return base.Size / 2.0;
+            }
         }
 
         internal HalfSizeLineHatchPatternC(z0ZzZzljh p0) : base(p0)
         {
         }
     }
-    internal class HalfSizeLineHatchPatternD : z0ZzZzhuh
+    internal class HalfSizeLineHatchPatternD : VerticalHatch
     {
-        protected override double z0hg()
+        protected override double Size
         {
-            return base.z0hg() / 2.0;
+            get
+            {
+                return base.Size / 2.0;
+            }
         }
 
         internal HalfSizeLineHatchPatternD(z0ZzZzljh p0) : base(p0)
         {
         }
     }
-    internal class QuarterSizeLineHatchPatternB : z0ZzZzxth
+    internal class QuarterSizeLineHatchPatternB : HorizontalHatch
     {
-        protected override double z0hg()
+        protected override double Size
         {
-            return base.z0hg() / 4.0;
+            get
+            {
+                return base.Size / 4.0;
+            }
         }
 
         internal QuarterSizeLineHatchPatternB(z0ZzZzljh p0) : base(p0)
         {
         }
     }
-    internal class QuarterSizeLineHatchPatternD : z0ZzZzhuh
+    internal class QuarterSizeLineHatchPatternD : VerticalHatch
     {
-        protected override double z0hg()
+        protected override double Size
         {
-            return base.z0hg() / 4.0;
+            get
+            {
+                return base.Size / 4.0;
+            }
         }
 
         internal QuarterSizeLineHatchPatternD(z0ZzZzljh p0) : base(p0)
@@ -237,9 +261,9 @@ namespace zzz
     /// <summary>
     /// Draws square dots one cell wide, column by column. counts gives how many dots fall in each
     /// column, and offsets gives how many cells each column is pushed down. A cell is one eighth of
-    /// z0hg().
+    /// Size.
     /// </summary>
-    internal class DotColumnHatchPattern : z0ZzZzbth
+    internal class DotColumnHatchPattern : HatchPattern
     {
         private readonly int[] offsets;
 
@@ -247,26 +271,26 @@ namespace zzz
 
         protected double CellSize()
         {
-            return this.z0hg() / 8.0;
+            return this.Size / 8.0;
         }
 
-        protected override void z0gg(z0ZzZzawh p0)
+        protected override void Draw(z0ZzZzawh p0)
         {
-            base.z0gg(p0);
+            base.Draw(p0);
             double cellSize = this.CellSize();
             for (int column = 0; column < this.counts.Length; column++)
             {
                 int count = this.counts[column];
                 // The multiply happens before the divide, all in double, so nothing is truncated.
-                // With z0hg() = 8 and two columns, column 1 starts at x = 4.
-                double x = column * this.z0hg() / this.counts.Length;
+                // With Size = 8 and two columns, column 1 starts at x = 4.
+                double x = column * this.Size / this.counts.Length;
                 for (int row = 0; row < count; row++)
                 {
-                    // Rows split z0hg() evenly and are then pushed down by whole cells. With
-                    // z0hg() = 8, SparseDot puts its dots at (0, 0) and (4, 4), and DoubleDot puts
+                    // Rows split Size evenly and are then pushed down by whole cells. With
+                    // Size = 8, SparseDot puts its dots at (0, 0) and (4, 4), and DoubleDot puts
                     // them at (0, 0), (0, 4), (4, 2) and (4, 6). A count of zero draws nothing in
                     // that column and never divides by zero.
-                    double y = row * this.z0hg() / count + this.offsets[column] * cellSize;
+                    double y = row * this.Size / count + this.offsets[column] * cellSize;
                     p0.z0hdk(new z0ZzZzrfh(x, y, x + cellSize, y + cellSize));
                 }
             }
@@ -418,9 +442,9 @@ namespace zzz
             EightColumnDotWithBarsHatchPattern.offsets = offsetValues;
         }
 
-        protected override void z0gg(z0ZzZzawh p0)
+        protected override void Draw(z0ZzZzawh p0)
         {
-            base.z0gg(p0);
+            base.Draw(p0);
             double cellSize = this.CellSize();
             // row takes 1, 3 and 5. Each pass adds a dot in column 1 at that row, and a second dot
             // in column 5 four rows lower.
@@ -428,7 +452,7 @@ namespace zzz
             {
                 p0.z0hdk(new z0ZzZzrfh(cellSize, row * cellSize, cellSize * 2.0, (row + 1) * cellSize));
                 // This equals 5 * CellSize(), the left edge of column 5.
-                double x = 5.0 * this.z0hg() / 8.0;
+                double x = 5.0 * this.Size / 8.0;
                 // The modulo wraps row 9 back to 1, so the column 5 dots land on rows 5, 7 and 1
                 // and stay inside the tile.
                 double y = (row + 4) % 8 * cellSize;
@@ -460,9 +484,9 @@ namespace zzz
     {
         internal ShiftedEightColumnDotHatchPattern(z0ZzZzljh p0) : base(p0)
         {
-            // CellSize() runs inside the constructor, so it calls the most derived z0hg() before
+            // CellSize() runs inside the constructor, so it calls the most derived Size before
             // any subclass constructor body has run.
-            this.z0zfk(new z0ZzZztfh(1.0, 0.0, 0.0, 1.0, 0.0, -this.CellSize()));
+            this.Transform(new z0ZzZztfh(1.0, 0.0, 0.0, 1.0, 0.0, -this.CellSize()));
         }
     }
     internal class AlternateFourColumnOffsetDotHatchPattern : FourColumnOffsetDotHatchPattern
@@ -481,15 +505,15 @@ namespace zzz
     {
         internal MirroredDoubleDotHatchPattern(z0ZzZzljh p0) : base(p0)
         {
-            this.z0zfk(new z0ZzZztfh(-1.0, 0.0, 0.0, -1.0, 0.0, this.CellSize()));
+            this.Transform(new z0ZzZztfh(-1.0, 0.0, 0.0, -1.0, 0.0, this.CellSize()));
         }
     }
     internal class RotatedSparseDotHatchPattern : SparseDotHatchPattern
     {
         internal RotatedSparseDotHatchPattern(z0ZzZzljh p0) : base(p0)
         {
-            this.z0zfk(180f);
-            this.z0zfk(new z0ZzZztfh(-1.0, 0.0, 0.0, -1.0, 0.0, 0.0));
+            this.Rotate(180f);
+            this.Transform(new z0ZzZztfh(-1.0, 0.0, 0.0, -1.0, 0.0, 0.0));
         }
     }
     internal class CheckerWithBlockHatchPattern : CellHatchPattern
@@ -544,11 +568,14 @@ namespace zzz
             StepCellHatchPattern.cells[index] = new HatchCell(7, 6, 1, 2);
         }
     }
-    internal class HalfSizeLineHatchPatternE : z0ZzZzfth
+    internal class HalfSizeLineHatchPatternE : LargeCheckerBoardHatch
     {
-        protected override double z0hg()
+        protected override double Size
         {
-            return base.z0hg() / 2.0;
+            get
+            {
+                return base.Size / 2.0;
+            }
         }
 
         internal HalfSizeLineHatchPatternE(z0ZzZzljh p0) : base(p0)
@@ -573,22 +600,25 @@ namespace zzz
         {
         }
     }
-    internal class HalfSizeDiagonalHatchPattern : z0ZzZzdth
+    internal class HalfSizeDiagonalHatchPattern : CrossHatch
     {
-        protected override double z0hg()
+        protected override double Size
         {
-            return base.z0hg() / 2.0;
+            get
+            {
+                return base.Size / 2.0;
+            }
         }
 
         internal HalfSizeDiagonalHatchPattern(z0ZzZzljh p0) : base(p0)
         {
         }
     }
-    internal class ReverseRotatedLineHatchPattern : z0ZzZzfth
+    internal class ReverseRotatedLineHatchPattern : LargeCheckerBoardHatch
     {
         internal ReverseRotatedLineHatchPattern(z0ZzZzljh p0) : base(p0)
         {
-            this.z0zfk(-45f);
+            this.Rotate(-45f);
         }
     }
     internal class WeaveHatchPattern : CellHatchPattern
@@ -649,9 +679,12 @@ namespace zzz
         {
         }
 
-        protected override z0ZzZzsfh z0fg_caldavel20250110151206()
+        protected override z0ZzZzsfh LineCap
         {
-            return default(z0ZzZzsfh);
+            get
+            {
+                return default(z0ZzZzsfh);
+            }
         }
     }
     internal class DashRowCellHatchPattern : CellHatchPattern
@@ -710,38 +743,44 @@ namespace zzz
             DiagonalStepCellHatchPattern.cells[index] = new HatchCell(3, 7);
         }
     }
-    internal class TripleWidthLineHatchPatternA : z0ZzZznth
+    internal class TripleWidthLineHatchPatternA : ForwardDiagonalHatch
     {
-        protected override double z0jg()
+        protected override double LineWidth
         {
-            // Only z0jg() is tripled, so 1 becomes 3. z0hg() stays as the base returns it.
-            return base.z0jg() * 3.0;
+            get
+            {
+                // Only LineWidth is tripled, so 1 becomes 3. Size stays as the base returns it.
+                return base.LineWidth * 3.0;
+            }
         }
 
         internal TripleWidthLineHatchPatternA(z0ZzZzljh p0) : base(p0)
         {
         }
     }
-    internal class TripleWidthLineHatchPatternC : z0ZzZzgth
+    internal class TripleWidthLineHatchPatternC : BackwardDiagonalHatch
     {
-        protected override double z0jg()
+        protected override double LineWidth
         {
-            return base.z0jg() * 3.0;
+            get
+            {
+                return base.LineWidth * 3.0;
+            }
         }
 
         internal TripleWidthLineHatchPatternC(z0ZzZzljh p0) : base(p0)
         {
         }
     }
-    internal class ZigZagHatchPattern : z0ZzZzbth
+    internal class ZigZagHatchPattern : HatchPattern
     {
-        protected override void z0gg(z0ZzZzawh p0)
+        protected override void Draw(z0ZzZzawh p0)
         {
-            base.z0gg(p0);
-            double num = this.z0jg() / 2.0;
-            double num2 = this.z0hg() / 2.0;
-            // Draws two polylines half a tile apart, each bent at the middle. With z0hg() = 8 and
-            // z0jg() = 2, the first runs (0, 1), (4, 3), (8, 1) and the second runs (0, 5), (4,
+            base.Draw(p0);
+            double num = this.LineWidth / 2.0;
+            double num2 = this.Size / 2.0;
+            // Draws two polylines half a tile apart, each bent at the middle. With Size = 8 and
+            // LineWidth = 2, the first runs (0, 1), (4, 3), (8, 1) and the second runs (0, 5), (4,
             // 7), (8, 5). Both ends of a line sit at the same height, so it joins the copy in the
             // next tile.
             for (int num3 = 0; num3 < 2; num3++)
@@ -751,177 +790,13 @@ namespace zzz
                 {
                     new z0ZzZzqfh(0.0, y),
                     new z0ZzZzqfh(num2, num2 * (num3 + 1) - num),
-                    new z0ZzZzqfh(this.z0hg(), y)
+                    new z0ZzZzqfh(this.Size, y)
                 });
             }
         }
 
         internal ZigZagHatchPattern(z0ZzZzljh p0) : base(p0)
         {
-        }
-    }
-    /// <summary>
-    /// Builds a pattern from a brush's color function and, when one exists, its transparency
-    /// function. The brush and transform are set once at construction and never replaced.
-    /// </summary>
-    internal abstract class GradientShadingBuilder
-    {
-        private readonly z0ZzZztfh transform;
-
-        private readonly z0ZzZzkjh brush;
-
-        protected abstract ShadingFunctionBuilder GetAlphaFunctionBuilder();
-
-        internal static GradientShadingBuilder Create(z0ZzZzkjh p0, z0ZzZzrfh p1, z0ZzZztfh p2)
-        {
-            GradientShadingBuilder result;
-            if (p0.z0ldk() == null)
-            {
-                result = new z0ZzZztuh(p0, p2);
-            }
-            else
-            {
-                result = new z0ZzZzeuh(p0, p2);
-            }
-            return result;
-        }
-
-        protected GradientShadingBuilder(z0ZzZzkjh p0, z0ZzZztfh p1)
-        {
-            this.brush = p0;
-            this.transform = p1;
-        }
-
-        internal virtual z0ZzZzyhh CreatePattern(z0ZzZzioh p0)
-        {
-            z0ZzZzneh document = p0.z0ldk();
-            // The same bounds feed both shadings, so the color and transparency axes line up.
-            z0ZzZzrfh bounds = z0ZzZzddf.z0wek(this.brush.z0jdk());
-            z0ZzZzphh colorShading = this.GetColorFunctionBuilder().CreateShading(document, bounds);
-            ShadingFunctionBuilder alphaBuilder = this.GetAlphaFunctionBuilder();
-            z0ZzZzphh alphaShading;
-            // GetAlphaFunctionBuilder may return null, and then no transparency shading is passed
-            // on. GetColorFunctionBuilder has no such check and must return a builder.
-            if (alphaBuilder != null)
-            {
-                alphaShading = alphaBuilder.CreateShading(document, bounds);
-            }
-            else
-            {
-                alphaShading = null;
-            }
-            return z0ZzZzpuh.z0zfk(((z0ZzZzfjh)this.brush).z0ldk(), this.transform, bounds, (z0ZzZznhh)colorShading, (z0ZzZznhh)alphaShading, document, new z0ZzZztfh());
-        }
-
-        protected z0ZzZztfh Transform()
-        {
-            return this.transform;
-        }
-
-        protected z0ZzZzkjh GetBrush()
-        {
-            return this.brush;
-        }
-
-        protected abstract ShadingFunctionBuilder GetColorFunctionBuilder();
-
-        protected z0ZzZzkjh Brush()
-        {
-            return this.brush;
-        }
-
-        internal abstract byte ShadingKind();
-    }
-    /// <summary>
-    /// Turns a list of positions and per-segment functions into one shading function. colorRanges
-    /// holds three ranges of 0 to 1, and singleRange holds one.
-    /// </summary>
-    internal abstract class ShadingFunctionBuilder
-    {
-        private readonly double[] positions;
-
-        private static readonly z0ZzZzgfh[] colorRanges = new z0ZzZzgfh[]
-        {
-            new z0ZzZzgfh(0.0, 1.0),
-            new z0ZzZzgfh(0.0, 1.0),
-            new z0ZzZzgfh(0.0, 1.0)
-        };
-
-        private static readonly z0ZzZzgfh[] singleRange = new z0ZzZzgfh[]
-        {
-            new z0ZzZzgfh(0.0, 1.0)
-        };
-
-        /// <summary>
-        /// Returns the stored array itself, not a copy.
-        /// </summary>
-        protected double[] Positions()
-        {
-            return this.positions;
-        }
-
-        protected ShadingFunctionBuilder(double[] p0)
-        {
-            this.positions = p0;
-        }
-
-        private PdfBoundedFunction CreateFunction(z0ZzZzneh p0)
-        {
-            PdfBoundedFunction function;
-            ElementList<PdfBoundedFunction> segments = this.CreateSegmentFunctions(p0);
-            if (segments.Count == 1)
-            {
-                // A single segment is used as it is, with no wrapping and no bounds.
-                function = segments[0];
-            }
-            else
-            {
-                // Any segment count other than one, zero included, comes here. The bounds copy
-                // every position except the last, so {0, 0.4, 1} gives {0, 0.4}. Positions() must
-                // hold at least one value, or the array length goes negative and the allocation
-                // throws.
-                double[] array = new double[this.Positions().Length - 1];
-                int num = 0;
-                while (num < array.Length)
-                {
-                    array[num] = this.Positions()[num];
-                    num++;
-                }
-                function = new z0ZzZzqgh(array, this.GetRanges(), segments, ShadingFunctionBuilder.singleRange, ShadingFunctionBuilder.colorRanges);
-            }
-            return function;
-        }
-
-        internal z0ZzZzphh CreateShading(z0ZzZzneh p0, z0ZzZzrfh p1)
-        {
-            PdfBoundedFunction function = this.CreateFunction(p0);
-            // Both end points get num as their second coordinate, so the axis between them runs
-            // along the first coordinate only. With z0jdk() = 10 and z0ldk() = 20, num is 20.
-            double num = p1.z0jdk() + p1.z0ldk() / 2.0;
-            z0ZzZzqfh p2 = new z0ZzZzqfh(p1.z0zfk(), num);
-            z0ZzZzqfh p3 = new z0ZzZzqfh(p1.z0ddk(), num);
-            return new z0ZzZzphh(p2, p3, new ElementList<PdfBoundedFunction>(p0.z0zfk())
-            {
-                function
-            });
-        }
-
-        protected abstract ElementList<PdfBoundedFunction> CreateSegmentFunctions(z0ZzZzneh p0);
-
-        protected abstract z0ZzZzgfh[] GetRanges();
-
-        /// <summary>
-        /// The arrays returned here and by SingleRange() are static and shared by every instance,
-        /// so callers must not write into them.
-        /// </summary>
-        protected static z0ZzZzgfh[] ColorRanges()
-        {
-            return ShadingFunctionBuilder.colorRanges;
-        }
-
-        protected static z0ZzZzgfh[] SingleRange()
-        {
-            return ShadingFunctionBuilder.singleRange;
         }
     }
 }

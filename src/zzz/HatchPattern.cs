@@ -45,9 +45,9 @@ namespace zzz
             switch (brush.z0ldk())
             {
                 case System.Drawing.Drawing2D.HatchStyle.WideDownwardDiagonal:
-                    return new z0ZzZzduh(brush);
+                    return new TripleWidthLineHatchPatternA(brush);
                 case System.Drawing.Drawing2D.HatchStyle.SolidDiamond:
-                    return new z0ZzZzluh(brush);
+                    return new ReverseRotatedLineHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.DiagonalCross:
                     return new DiagonalCrossHatch(brush);
                 case System.Drawing.Drawing2D.HatchStyle.DashedHorizontal:
@@ -59,43 +59,43 @@ namespace zzz
                 case System.Drawing.Drawing2D.HatchStyle.DashedUpwardDiagonal:
                     return new DashedUpwardDiagonalHatch(brush);
                 case System.Drawing.Drawing2D.HatchStyle.OutlinedDiamond:
-                    return new z0ZzZzdyh(brush);
+                    return new RotatedLineHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.DarkHorizontal:
                     return new DarkHorizontalHatch(brush);
                 case System.Drawing.Drawing2D.HatchStyle.SmallGrid:
-                    return new z0ZzZzzyh(brush);
+                    return new HalfSizeDiagonalHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.LightHorizontal:
-                    return new z0ZzZzkyh(brush);
+                    return new HalfSizeLineHatchPatternB(brush);
                 case System.Drawing.Drawing2D.HatchStyle.NarrowHorizontal:
-                    return new z0ZzZzgyh(brush);
+                    return new QuarterSizeLineHatchPatternB(brush);
                 case System.Drawing.Drawing2D.HatchStyle.DarkUpwardDiagonal:
                     return new DarkUpwardDiagonalHatch(brush);
                 case System.Drawing.Drawing2D.HatchStyle.LightUpwardDiagonal:
-                    return new z0ZzZzjyh(brush);
+                    return new HalfSizeLineHatchPatternC(brush);
                 case System.Drawing.Drawing2D.HatchStyle.WideUpwardDiagonal:
-                    return new z0ZzZzsuh(brush);
+                    return new TripleWidthLineHatchPatternC(brush);
                 case System.Drawing.Drawing2D.HatchStyle.Vertical:
                     return new VerticalHatch(brush);
                 case System.Drawing.Drawing2D.HatchStyle.DottedDiamond:
-                    return new z0ZzZzpth(brush);
+                    return new DottedRotatedLineHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.Plaid:
-                    return new z0ZzZznyh(brush);
+                    return new CheckerWithBlockHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.Divot:
                     return new DivotHatch(brush);
                 case System.Drawing.Drawing2D.HatchStyle.Sphere:
-                    return new z0ZzZzkuh(brush);
+                    return new DiagonalStepCellHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.Wave:
-                    return new z0ZzZzguh(brush);
+                    return new DashRowCellHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.Trellis:
-                    return new z0ZzZzjuh(brush);
+                    return new BrickHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.LargeConfetti:
-                    return new z0ZzZzzth(brush);
+                    return new ConfettiHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.DarkVertical:
                     return new DarkVerticalHatch(brush);
                 case System.Drawing.Drawing2D.HatchStyle.LightVertical:
-                    return new z0ZzZzhyh(brush);
+                    return new HalfSizeLineHatchPatternD(brush);
                 case System.Drawing.Drawing2D.HatchStyle.NarrowVertical:
-                    return new z0ZzZzfyh(brush);
+                    return new QuarterSizeLineHatchPatternD(brush);
                 case System.Drawing.Drawing2D.HatchStyle.DiagonalBrick:
                     return new DiagonalBrickHatch(brush);
                 case System.Drawing.Drawing2D.HatchStyle.ForwardDiagonal:
@@ -103,27 +103,27 @@ namespace zzz
                 case System.Drawing.Drawing2D.HatchStyle.DarkDownwardDiagonal:
                     return new DarkDownwardDiagonalHatch(brush);
                 case System.Drawing.Drawing2D.HatchStyle.LightDownwardDiagonal:
-                    return new z0ZzZzlyh(brush);
+                    return new HalfSizeLineHatchPatternA(brush);
                 case System.Drawing.Drawing2D.HatchStyle.ZigZag:
-                    return new z0ZzZzauh(brush);
+                    return new ZigZagHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.SmallCheckerBoard:
-                    return new z0ZzZzcyh(brush);
+                    return new HalfSizeLineHatchPatternE(brush);
                 case System.Drawing.Drawing2D.HatchStyle.Percent05:
-                    return new z0ZzZzayh(brush);
+                    return new SparseDotHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.Percent10:
-                    return new z0ZzZzqyh(brush);
+                    return new DoubleDotHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.Percent20:
-                    return new z0ZzZzwyh(brush);
+                    return new FourColumnDotHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.Percent25:
-                    return new z0ZzZzeyh(brush);
+                    return new FourColumnOffsetDotHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.Percent30:
-                    return new z0ZzZzryh(brush);
+                    return new EightColumnDotHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.SmallConfetti:
-                    return new z0ZzZzxyh(brush);
+                    return new ScatteredCellHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.Weave:
-                    return new z0ZzZzfuh(brush);
+                    return new WeaveHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.Shingle:
-                    return new z0ZzZzvyh(brush);
+                    return new StepCellHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.BackwardDiagonal:
                     return new BackwardDiagonalHatch(brush);
                 case System.Drawing.Drawing2D.HatchStyle.Cross:
@@ -135,21 +135,21 @@ namespace zzz
                 case System.Drawing.Drawing2D.HatchStyle.HorizontalBrick:
                     return new HorizontalBrickHatch(brush);
                 case System.Drawing.Drawing2D.HatchStyle.Percent40:
-                    return new z0ZzZztyh(brush);
+                    return new EightColumnDotWithBarsHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.Percent50:
-                    return new z0ZzZzyyh(brush);
+                    return new EightColumnAlternateDotHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.Percent60:
-                    return new z0ZzZzuyh(brush);
+                    return new ShiftedEightColumnDotHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.Percent70:
-                    return new z0ZzZziyh(brush);
+                    return new AlternateFourColumnOffsetDotHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.Percent75:
-                    return new z0ZzZzoyh(brush);
+                    return new AlternateFourColumnDotHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.Percent80:
-                    return new z0ZzZzpyh(brush);
+                    return new MirroredDoubleDotHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.Percent90:
-                    return new z0ZzZzmyh(brush);
+                    return new RotatedSparseDotHatchPattern(brush);
                 case System.Drawing.Drawing2D.HatchStyle.DottedGrid:
-                    return new z0ZzZzmth(brush);
+                    return new DottedLineHatchPattern(brush);
             }
             return null;
         }
