@@ -298,6 +298,63 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
+        /// 根据设置生成颜色项目和布局尺寸：默认颜色项、不填充项（各占一行），10列7行的色板
+        /// （_Colors的一行为一列），最后是“其他颜色”项
+        /// </summary>
+        private void BuildLayout()
+        {
+            GenerateColors();
+            // A sample width that was never set falls back to 12 pixels.
+            int size = GetSampleSize() > 0 ? GetSampleSize() : 12;
+            const int gap = 4;
+            int columns = _Colors.GetLength(0);
+            int rows = _Colors.GetLength(1);
+            int width = gap + columns * (size + gap);
+            int lineHeight = Math.Max(size, this.Font.Height) + 8;
+            List<ColorItem> items = new List<ColorItem>();
+            int top = gap;
+            // A text item takes a whole line across the palette.
+            Func<string, Color, ColorItem> addLine = delegate (string text, Color color)
+            {
+                ColorItem line = new ColorItem();
+                line.Text = text;
+                line.Color = color;
+                line.X = gap;
+                line.Y = top;
+                line.Width = width - gap * 2;
+                line.Height = lineHeight;
+                items.Add(line);
+                top += lineHeight + gap;
+                return line;
+            };
+            if (ShowDefaultColor)
+            {
+                addLine("Default", DefaultColor);
+            }
+            if (HasNoFill)
+            {
+                addLine("No fill", Color.Empty);
+            }
+            for (int row = 0; row < rows; row++)
+            {
+                for (int col = 0; col < columns; col++)
+                {
+                    ColorItem item = new ColorItem();
+                    item.Color = _Colors[col, row];
+                    item.X = gap + col * (size + gap);
+                    item.Y = top + row * (size + gap);
+                    item.Width = size;
+                    item.Height = size;
+                    items.Add(item);
+                }
+            }
+            top += rows * (size + gap);
+            addLine("More colors...", Color.Empty).IsMore = true;
+            ColorItems = items;
+            _LayoutSize = new Size(width, top);
+        }
+
+        /// <summary>
         /// 颜色项目对象
         /// </summary>
         private class ColorItem
