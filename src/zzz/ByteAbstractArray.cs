@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using zzZzffv;
 
 namespace zzz
 {
@@ -32,10 +31,10 @@ namespace zzz
             return this.metrics;
         }
         internal abstract void ApplyClip();
-        internal abstract double GetLineX(z0ZzZzleh text );
+        internal abstract double GetLineX(GlyphSequence text );
         internal abstract double GetTopY(int lineCount);
 
-        internal virtual void DrawText(z0ZzZzleh text , bool withSpacing )
+        internal virtual void DrawText(GlyphSequence text , bool withSpacing )
         {
             string content = text.z0kf();
             // Spacing is passed only when requested; otherwise the writer gets null.
@@ -78,7 +77,7 @@ namespace zzz
         /// width 100 and text 40 give 40. Right alignment ends the text Margin before box.z0ddk();
         /// the default adds OffsetX to the left edge.
         /// </summary>
-        internal override double GetLineX(z0ZzZzleh src) {
+        internal override double GetLineX(GlyphSequence src) {
             var result = 0d;
             switch (this.Metrics().Format().z0fdk()) {
                 case z0ZzZzmjh.z0jdk: 
@@ -112,7 +111,7 @@ namespace zzz
 		/// <summary>
 		/// A null or empty list returns before BeginDraw, so nothing at all is written.
 		/// </summary>
-		private void DrawLines(IList<z0ZzZzleh> list, z0ZzZzhqh settings, TextLineLayout layout, bool withSpacing, LineRangeCalculator rangeCalculator)
+		private void DrawLines(IList<GlyphSequence> list, z0ZzZzhqh settings, TextLineLayout layout, bool withSpacing, LineRangeCalculator rangeCalculator)
 		{
 			var count = (list == null ? 0 : list.Count);
 			if (count <= 0)
@@ -207,7 +206,7 @@ namespace zzz
 		}
 #pragma warning disable
 		internal void DrawText(
-            IList<z0ZzZzleh> textContents ,
+            IList<GlyphSequence> textContents ,
 			z0ZzZzhqh settings, z0ZzZzrfh box , 
             z0ZzZznjh format , 
             bool withSpacing, LineRangeCalculator rangeCalculator)

@@ -38,7 +38,7 @@ internal struct FontPanose
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private z0ZzZzmgh xHeight;
 
-	internal z0ZzZzwgh FamilyType()
+	internal z0ZzZzwgh z0zfk()
 	{
 		return familyType;
 	}
@@ -48,7 +48,7 @@ internal struct FontPanose
 		familyType = value;
 	}
 
-	internal z0ZzZzegh SerifStyle()
+	internal z0ZzZzegh z0ldk()
 	{
 		return serifStyle;
 	}
@@ -68,7 +68,7 @@ internal struct FontPanose
 		weight = value;
 	}
 
-	internal z0ZzZztgh Proportion()
+	internal z0ZzZztgh z0jdk()
 	{
 		return proportion;
 	}
@@ -141,9 +141,9 @@ internal struct FontPanose
 	/// <summary>
 	/// True only when all ten values are zero.
 	/// </summary>
-	internal bool IsEmpty()
+	internal bool z0qdk()
 	{
-		return FamilyType() == 0 && SerifStyle() == 0 && Weight() == 0 && Proportion() == 0 && Contrast() == 0 && StrokeVariation() == 0 && ArmStyle() == 0 && LetterForm() == 0 && Midline() == 0 && XHeight() == 0;
+		return z0zfk() == 0 && z0ldk() == 0 && Weight() == 0 && z0jdk() == 0 && Contrast() == 0 && StrokeVariation() == 0 && ArmStyle() == 0 && LetterForm() == 0 && Midline() == 0 && XHeight() == 0;
 	}
 
 	internal FontPanose(z0ZzZzjth stream)
@@ -165,15 +165,15 @@ internal struct FontPanose
 		SetXHeight((z0ZzZzmgh)values[9]);
 	}
 
-	internal void Write(z0ZzZzjth stream)
+	internal void z0zfk(z0ZzZzjth stream)
 	{
 		// Each value is written as one byte, in the same order the constructor reads them.
 		byte[] values = new byte[10]
 		{
-			(byte)FamilyType(),
-			(byte)SerifStyle(),
+			(byte)z0zfk(),
+			(byte)z0ldk(),
 			(byte)Weight(),
-			(byte)Proportion(),
+			(byte)z0jdk(),
 			(byte)Contrast(),
 			(byte)StrokeVariation(),
 			(byte)ArmStyle(),
@@ -181,6 +181,6 @@ internal struct FontPanose
 			(byte)Midline(),
 			(byte)XHeight()
 		};
-		stream.z0zfk(values);
+		stream.WriteBytes(values);
 	}
 }

@@ -9,7 +9,7 @@ namespace zzz
             : this(settings, format, new z0ZzZztsh(settings.z0kdk().z0jdk()))
         {
         }
-        internal virtual double GetTextWidth(z0ZzZzleh text)
+        internal virtual double GetTextWidth(GlyphSequence text)
         {
             return text.z0zfk() * this.widthScale;
         }

@@ -1,11 +1,11 @@
 namespace zzz
 {
-    internal class z0ZzZzcih : z0ZzZzkih
+    internal class z0ZzZzcih : CircleArrowHead
     {
         /// <summary>
         /// For example, size 3 yields the values -3, -3, 3, 3.
         /// </summary>
-        protected override z0ZzZzrfh z0lh(double size)
+        protected override z0ZzZzrfh GetBounds(double size)
         {
             double start = -size;
             return new z0ZzZzrfh(start, start, start + 2.0 * size, start + 2.0 * size);

@@ -1,12 +1,12 @@
 namespace zzz
 {
-    internal class z0ZzZzmih : z0ZzZzvih
+    internal class z0ZzZzmih : PolygonArrowHead
     {
         /// <summary>
         /// Diamond with its vertices on the axes, each at distance size from the origin. For
         /// example, size 2 gives a width and height of 4.
         /// </summary>
-        protected override z0ZzZzqfh[] z0zj(double size)
+        protected override z0ZzZzqfh[] CreatePolygon(double size)
         {
             z0ZzZzqfh[] points = new z0ZzZzqfh[]
                 {

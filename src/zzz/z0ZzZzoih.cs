@@ -1,13 +1,13 @@
 namespace zzz
 {
-    internal class z0ZzZzoih : z0ZzZzvih
+    internal class z0ZzZzoih : PolygonArrowHead
     {
         private readonly double length;
-        protected override double z0hh()
+        protected override double LineInset
         {
-            return this.length;
+            get { return this.length; }
         }
-        protected override z0ZzZzqfh[] z0zj(double size)
+        protected override z0ZzZzqfh[] CreatePolygon(double size)
         {
             // Triangle with its apex at the origin. For example, size 2 gives (0,0), (3.4,2) and
             // (3.4,-2), with a length of 3.2.

@@ -91,7 +91,7 @@ namespace zzz
             z0ZzZzirh styleTable = this.fontProgram.z0tdk( );
             // A missing style table leaves the default panose value, and the checks below still
             // read it.
-            z0ZzZzngh panose = styleTable == null || ignoreStyle ? default( z0ZzZzngh ) : styleTable.z0kdk( );
+            FontPanose panose = styleTable == null || ignoreStyle ? default( FontPanose ) : styleTable.z0kdk( );
             if( panose.z0jdk( ) == z0ZzZztgh.Monospaced && !ignoreStyle )
             {
                 flags |= z0ZzZzkgh.FixedPitch;

@@ -1,6 +1,6 @@
 namespace zzz
 {
-    internal class z0ZzZzpih : z0ZzZznih
+    internal class z0ZzZzpih : ArrowHead
     {
         private readonly bool filled;
         private readonly double lineWidth;
@@ -10,7 +10,7 @@ namespace zzz
         /// A filled shape is drawn in one call. An outline is drawn with z0adk before and z0ldk()
         /// after, around the width and path calls.
         /// </summary>
-        protected override void z0jh(z0ZzZzawh canvas, z0ZzZztfh transform)
+        protected override void DrawShape(z0ZzZzawh canvas, z0ZzZztfh transform)
         {
             z0ZzZzqfh[] transformed = transform.z0zfk(this.points);
             if (this.filled)
@@ -28,13 +28,13 @@ namespace zzz
         /// <summary>
         /// Reports true only when points are set. Without points, nothing is drawable.
         /// </summary>
-        protected override bool z0kh()
+        protected override bool CanDraw
         {
-            return this.points != null;
+            get { return this.points != null; }
         }
-        protected override double z0hh()
+        protected override double LineInset
         {
-            return this.length;
+            get { return this.length; }
         }
     }
 }

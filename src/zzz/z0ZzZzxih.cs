@@ -1,8 +1,8 @@
 namespace zzz
 {
-    internal class z0ZzZzxih : z0ZzZzvih
+    internal class z0ZzZzxih : PolygonArrowHead
     {
-        protected override z0ZzZzqfh[] z0zj(double size)
+        protected override z0ZzZzqfh[] CreatePolygon(double size)
         {
             // Square with its corners at plus or minus 0.7*size. For example, size 10 gives
             // corners at plus or minus 7.

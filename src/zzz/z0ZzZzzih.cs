@@ -1,8 +1,8 @@
 namespace zzz
 {
-    internal class z0ZzZzzih : z0ZzZzvih
+    internal class z0ZzZzzih : PolygonArrowHead
     {
-        protected override z0ZzZzqfh[] z0zj(double size)
+        protected override z0ZzZzqfh[] CreatePolygon(double size)
         {
             // Five-point shape. For example, size 4 gives half 2 and offset 0.4: (0.4,2),
             // (0.4,-2), (0,-2), (-2,0), (0,2).

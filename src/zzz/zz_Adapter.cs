@@ -474,7 +474,7 @@ namespace zzz
             return new z0ZzZzvwh(new z0ZzZzxwh(list), dictionary);
         }
 
-        internal override z0ZzZzleh z0yg()
+        internal override GlyphSequence z0yg()
         {
             return new z0ZzZzxwh();
         }
