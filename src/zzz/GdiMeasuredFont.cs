@@ -17,17 +17,20 @@ namespace zzz
         private readonly System.Drawing.StringFormat stringFormat;
 
 
+        internal override bool z0df()
+        {
+            return false;
+        }
         private static z0ZzZzpqh GetMetrics(z0ZzZzxzj source)
         {
-            return source.z0hdk() ;
+            return GetMetrics(source.z0gdk()) ;
         }
 
-
-
-        internal override bool z0df
+        internal override string z0ef()
         {
-            get { return false; }
+            return font.Name;
         }
+
         private static z0ZzZzpqh GetMetrics(System.Drawing.Font source)
         {
             System.Drawing.FontFamily fontFamily = source.FontFamily ; 
@@ -67,10 +70,28 @@ namespace zzz
 
 
 
-        internal override bool z0af
+        internal override bool z0af()
         {
-            get { return false; }
+            return false;
         }
+
+        /// <summary>
+        /// Measures the family and style of font at an em of 100 pixels, so widths scale by 10 to
+        /// 1000ths of the em. A font of the symbol character set is symbolic.
+        /// </summary>
+        internal GdiMeasuredFont(System.Drawing.Font font)
+            : base(GetMetrics(font), (z0ZzZzijh)font.Style, font.GdiCharSet == SymbolCharSet)
+        {
+            this.font = new System.Drawing.Font(font.FontFamily, MeasureEm, font.Style, GraphicsUnit.Pixel);
+            this.graphics = Graphics.FromImage(new Bitmap(1, 1));
+            this.graphics.PageUnit = GraphicsUnit.Pixel;
+            this.stringFormat = (System.Drawing.StringFormat)System.Drawing.StringFormat.GenericTypographic.Clone();
+            this.scale = 1000.0 / MeasureEm;
+        }
+
+        private const float MeasureEm = 100f;
+
+        private const byte SymbolCharSet = 2;
 
         protected override void z0ij(bool disposing)
         {

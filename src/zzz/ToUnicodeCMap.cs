@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 namespace zzz
 {
- internal class ToUnicodeCMap
+ internal class ToUnicodeCMap : z0ZzZzggh
  {
   private static readonly string footer;
   private static readonly string beginCharSection;
@@ -42,6 +42,7 @@ namespace zzz
   /// codeTree starting at offset 0.
   /// </summary>
   internal ToUnicodeCMap(byte[] p0, IDictionary<byte[] , string> p1)
+   : base(p0)
   {
    this.data = p0;
    foreach ( KeyValuePair<byte[] , string> entry in p1 )

@@ -53,7 +53,7 @@ namespace zzz
     /// Font with a single-byte encoding whose glyph names and widths are added per code as
     /// characters are met.
     /// </summary>
-    internal class z0ZzZznah : z0ZzZzmah
+    internal class z0ZzZznah : FontResourceBase
     {
         private readonly z0ZzZzkfh fontEntry = default(z0ZzZzkfh);
         /// <summary>

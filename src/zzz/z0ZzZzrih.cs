@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace zzz
 {
-    internal class z0ZzZzrih : z0ZzZzqih
+    internal class z0ZzZzrih : PdfImageConverter
     {
         private readonly byte[] alphaData;
         private readonly byte[] jpegData;
@@ -112,9 +112,9 @@ namespace zzz
                     new z0ZzZzgfh(1.0, 0.0)
                 });
         }
-        protected override byte[] z0qh()
+        protected override byte[] MaskData
         {
-            return this.alphaData;
+            get { return this.alphaData; }
         }
         /// <summary>
         /// The size counts only the JPEG bytes, not the alpha mask, so the factory compares forms
@@ -127,21 +127,21 @@ namespace zzz
         internal z0ZzZzrih(byte[] data, int width, int height) : this(width, height, data, null)
         {
         }
-        internal z0ZzZzrih(int width, int height, byte[] data, byte[] alpha) : this(width, height, data, alpha, (z0ZzZzlhh)1, z0ZzZzqih.z0zfk())
+        internal z0ZzZzrih(int width, int height, byte[] data, byte[] alpha) : this(width, height, data, alpha, (z0ZzZzlhh)1, RgbDecode)
         {
         }
-        protected override z0ZzZzqhh z0ah()
+        protected override z0ZzZzqhh Filter
         {
-            return new z0ZzZzahh(null);
+            get { return new z0ZzZzahh(null); }
         }
         private z0ZzZzrih(int width, int height, byte[] data, byte[] alpha, z0ZzZzlhh colorSpace, IList<z0ZzZzgfh> decode) : base(width, height, colorSpace, decode)
         {
             this.jpegData = data;
             this.alphaData = alpha;
         }
-        protected override byte[] z0sh()
+        protected override byte[] ImageData
         {
-            return this.jpegData;
+            get { return this.jpegData; }
         }
     }
 }

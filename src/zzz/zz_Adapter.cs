@@ -10,12 +10,13 @@ namespace zzz
     using System.Drawing.Text;
     using System.Runtime.InteropServices;
     using System.Security;
+    using RenraNia.Common;
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public static partial class z0ZzZzpoh
     {
 
-        internal static z0ZzZztqh z0zfk(z0ZzZzadh document, z0ZzZzxzj font, z0ZzZzkah mode)
+        internal static PdfFont z0zfk(z0ZzZzadh document, z0ZzZzxzj font, z0ZzZzkah mode)
         {
             bool restricted = (((byte) z0ZzZzmvg.z0gsk) != 0);
             bool trusted = z0ZzZztjh.z0zfk();
@@ -28,33 +29,33 @@ namespace zzz
             }
             if (fontData == null && !restricted)
             {
-                z0ZzZzfih metrics = new z0ZzZzfih(font.z0gdk());
+                GdiMeasuredFont metrics = new GdiMeasuredFont(font.z0gdk());
                 // Without font data, mode z0hdk or metrics.z0gdk() selects the composite z0ZzZzcsh
                 // encoding. Every other case uses the simple z0ZzZznah encoding.
                 if ((mode == z0ZzZzkah.z0hdk) || metrics.z0gdk())
                 {
-                    z0ZzZzrqh gid1 = new z0ZzZzxoh(metrics, new z0ZzZzkqh());
+                    TextShaper gid1 = new z0ZzZzxoh(metrics, new z0ZzZzkqh());
                     z0ZzZzvsh gid2 = new z0ZzZzcsh(metrics, gid1);
-                    return new z0ZzZztqh(gid2, metrics, gid1);
+                    return new PdfFont(gid2, metrics, gid1);
                 }
                 z0ZzZznah simple1 = new z0ZzZznah(metrics);
-                return new z0ZzZztqh(simple1, metrics, new z0ZzZzxoh(metrics, new z0ZzZzjqh(simple1)));
+                return new PdfFont(simple1, metrics, new z0ZzZzxoh(metrics, new z0ZzZzjqh(simple1)));
             }
             z0ZzZziah embedded = new z0ZzZzpah(font.z0edk, (z0ZzZzijh) font.z0tdk, fontData, z0zfk(font, fontData));
             // Mode z0fdk with data wraps the font in z0ZzZzuah tied to the document. The flag
             // passed is the negation of fontData.z0adk().
             if ((mode == z0ZzZzkah.z0fdk) && !restricted)
             {
-                return new z0ZzZztqh(new z0ZzZzuah(document, embedded, !fontData.z0adk()), embedded, new z0ZzZztah(fontData, new z0ZzZzwoh(font)));
+                return new PdfFont(new EmbeddedFontResource(document, embedded, !fontData.z0adk()), embedded, new z0ZzZztah(fontData, new z0ZzZzwoh(font)));
             }
             if (((mode == z0ZzZzkah.z0hdk) || embedded.z0gdk()) && !restricted)
             {
-                z0ZzZzrqh gid6 = new z0ZzZzcwh(fontData, new z0ZzZzkqh(), new z0ZzZzwoh(font));
+                TextShaper gid6 = new z0ZzZzcwh(fontData, new z0ZzZzkqh(), new z0ZzZzwoh(font));
                 z0ZzZzvsh ets7 = new z0ZzZzcsh(embedded, gid6);
-                return new z0ZzZztqh(ets7, embedded, gid6);
+                return new PdfFont(ets7, embedded, gid6);
             }
             z0ZzZznah simple2 = new z0ZzZznah(embedded);
-            return new z0ZzZztqh(simple2, embedded, new z0ZzZzcwh(fontData, new z0ZzZzjqh(simple2), new z0ZzZzwoh(font)));
+            return new PdfFont(simple2, embedded, new z0ZzZzcwh(fontData, new z0ZzZzjqh(simple2), new z0ZzZzwoh(font)));
         }
 
 
@@ -115,7 +116,7 @@ namespace zzz
             return false;
         }
 
-        internal static z0ZzZztqh z0zfk(z0ZzZzadh document, Font font, z0ZzZzkah mode)
+        internal static PdfFont z0zfk(z0ZzZzadh document, Font font, z0ZzZzkah mode)
         {
             bool restricted = (((byte) z0ZzZzmvg.z0vwj) == 0);
             bool trusted = z0ZzZztjh.z0zfk();
@@ -126,30 +127,30 @@ namespace zzz
             }
             if (fontData == null && !restricted)
             {
-                z0ZzZzfih metrics = new z0ZzZzfih(font);
+                GdiMeasuredFont metrics = new GdiMeasuredFont(font);
                 if ((mode == z0ZzZzkah.z0hdk) || metrics.z0gdk())
                 {
-                    z0ZzZzrqh gid10 = new z0ZzZzxoh(metrics, new z0ZzZzkqh());
+                    TextShaper gid10 = new z0ZzZzxoh(metrics, new z0ZzZzkqh());
                     z0ZzZzvsh gidv10 = new z0ZzZzcsh(metrics, gid10);
-                    return new z0ZzZztqh(gidv10, metrics, gid10);
+                    return new PdfFont(gidv10, metrics, gid10);
                 }
                 z0ZzZznah simple1 = new z0ZzZznah(metrics);
-                return new z0ZzZztqh(simple1, metrics, new z0ZzZzxoh(metrics, new z0ZzZzjqh(simple1)));
+                return new PdfFont(simple1, metrics, new z0ZzZzxoh(metrics, new z0ZzZzjqh(simple1)));
             }
             FontFamily family = font.FontFamily;
             z0ZzZziah embedded = new z0ZzZzpah(family.Name, (z0ZzZzijh) font.Style, fontData, z0zfk(font, fontData));
             if ((mode == z0ZzZzkah.z0fdk) && !restricted)
             {
-                return new z0ZzZztqh(new z0ZzZzuah(document, embedded, !fontData.z0adk()), embedded, new z0ZzZztah(fontData, new z0ZzZzwoh(font)));
+                return new PdfFont(new EmbeddedFontResource(document, embedded, !fontData.z0adk()), embedded, new z0ZzZztah(fontData, new z0ZzZzwoh(font)));
             }
             if (((mode == z0ZzZzkah.z0hdk) || embedded.z0gdk()) && !restricted)
             {
-                z0ZzZzrqh gid12 = new z0ZzZzcwh(fontData, new z0ZzZzkqh(), new z0ZzZzwoh(font));
+                TextShaper gid12 = new z0ZzZzcwh(fontData, new z0ZzZzkqh(), new z0ZzZzwoh(font));
                 z0ZzZzvsh gidv12 = new z0ZzZzcsh(embedded, gid12);
-                return new z0ZzZztqh(gidv12, embedded, gid12);
+                return new PdfFont(gidv12, embedded, gid12);
             }
             z0ZzZznah simple2 = new z0ZzZznah(embedded);
-            return new z0ZzZztqh(simple2, embedded, new z0ZzZzcwh(fontData, new z0ZzZzjqh(simple2), new z0ZzZzwoh(font)));
+            return new PdfFont(simple2, embedded, new z0ZzZzcwh(fontData, new z0ZzZzjqh(simple2), new z0ZzZzwoh(font)));
         }
 
         private static readonly Dictionary<string, bool> z0jdk;
@@ -417,7 +418,7 @@ namespace zzz
         private Stack<z0ZzZzboh> z0gdk;
     }
 
-    class z0ZzZzcoh : z0ZzZzcjh
+    class z0ZzZzcoh : ColorValue
     {
         private readonly double z0ldk;
 
@@ -437,20 +438,20 @@ namespace zzz
         }
     }
 
-    class z0ZzZzxoh : z0ZzZzrqh
+    class z0ZzZzxoh : TextShaper
     {
         private readonly z0ZzZzeah z0zfk;
         private readonly z0ZzZziah z0ldk;
 
         /// <summary>
-        /// p2 is ignored, so this gives the same result as z0ig.
+        /// p2 is ignored, so this gives the same result as Shape(p0, p1).
         /// </summary>
-        internal override z0ZzZzvwh z0tg(string p0, z0ZzZzzah p1, z0ZzZzlqh p2)
+        internal override z0ZzZzvwh Shape(string p0, z0ZzZzzah p1, z0ZzZzlqh p2)
         {
-            return this.z0ig(p0, p1);
+            return this.Shape(p0, p1);
         }
 
-        internal override z0ZzZzvwh z0ig(string p0, z0ZzZzzah p1)
+        internal override z0ZzZzvwh Shape(string p0, z0ZzZzzah p1)
         {
             IList<z0ZzZzzwh> list = new List<z0ZzZzzwh>();
             IDictionary<int, string> dictionary = new Dictionary<int, string>();
@@ -474,7 +475,7 @@ namespace zzz
             return new z0ZzZzvwh(new z0ZzZzxwh(list), dictionary);
         }
 
-        internal override GlyphSequence z0yg()
+        internal override GlyphSequence CreateGlyphSequence()
         {
             return new z0ZzZzxwh();
         }
@@ -485,7 +486,7 @@ namespace zzz
             z0zfk = p1;
         }
 
-        internal override int z0ug(char p0)
+        internal override int GetGlyphIndex(char p0)
         {
             return p0;
         }

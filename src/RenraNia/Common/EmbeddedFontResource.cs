@@ -1,61 +1,56 @@
 using System.Collections.Generic;
+using zzz;
 
 namespace RenraNia.Common
 {
     internal class EmbeddedFontResource : FontResourceBase
     {
-        private readonly ResourceCollector m_Collector;
+        private readonly z0ZzZzadh m_Collector;
         private readonly bool m_Embedded;
-        private readonly CompositeFontObject m_FontObject;
-        private readonly FontSource m_Source;
+        private readonly z0ZzZzzsh m_FontObject;
+        private readonly z0ZzZziah m_Source;
 
         /// <summary>
         /// The subset holds only the used codes, and the SortedDictionary keeps their widths in
         /// ascending code order.
         /// </summary>
-        protected override void WriteFontData(IDictionary<int, string> characters)
+        protected override void z0yf(IDictionary<int, string> characters)
         {
-            m_FontObject.SetFontFile(m_Source.CreateSubset(characters));
+            m_FontObject.z0zfk(m_Source.z0qf(characters));
             SortedDictionary<int, double> widths = new SortedDictionary<int, double>();
             foreach (int code in characters.Keys)
             {
-                widths.Add(code, m_Source.GetWidth(code));
+                widths.Add(code, m_Source.z0sf(code));
             }
-            ((IWidthsObject)m_FontObject).SetWidths(widths);
+            ((z0ZzZzjfh)m_FontObject).z0zfk(widths);
             // The collector is optional; without one the font object is updated but not registered
             // anywhere.
             if (m_Collector != null)
             {
-                m_Collector.Add(m_FontObject);
+                m_Collector.z0zfk(m_FontObject);
             }
         }
 
-        internal EmbeddedFontResource(ResourceCollector collector, FontSource source, bool embedded)
+        internal EmbeddedFontResource(z0ZzZzadh collector, z0ZzZziah source, bool embedded)
             : base(true)
         {
             m_Collector = collector;
             m_Source = source;
             m_Embedded = embedded;
-            string name = source.Name;
+            string name = source.z0ef();
             // The descriptor is built once from the full font data; later flushes only replace the
             // subset and the widths.
-            m_FontObject = new CompositeFontObject(name, new FontDescriptor(source.GetFontData()));
+            m_FontObject = new z0ZzZzzsh(name, new z0ZzZzxhh(source.z0wf()));
         }
 
-        public override bool Embedded
+        public override bool z0tf()
         {
-            get
-            {
-                return m_Embedded;
-            }
+            return m_Embedded;
         }
 
-        public override IFontObject FontObject
+        public override z0ZzZzzgh z0rf()
         {
-            get
-            {
-                return m_FontObject;
-            }
+            return m_FontObject;
         }
     }
 }

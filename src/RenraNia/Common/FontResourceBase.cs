@@ -1,19 +1,20 @@
 using System;
 using System.Collections.Generic;
+using zzz;
 
 namespace RenraNia.Common
 {
-    internal abstract class FontResourceBase : FontResource
+    internal abstract class FontResourceBase : z0ZzZzvsh
     {
         private readonly bool m_CompactCMap;
 
-        public abstract IFontObject FontObject { get; }
+        public abstract z0ZzZzzgh z0rf();
 
-        public abstract bool Embedded { get; }
+        public abstract bool z0tf();
 
-        protected abstract void WriteFontData(IDictionary<int, string> characters);
+        protected abstract void z0yf(IDictionary<int, string> characters);
 
-        private CharacterUsage m_Usage = new CharacterUsage();
+        private z0ZzZzxsh m_Usage = new z0ZzZzxsh();
 
         protected FontResourceBase(bool compactCMap)
         {
@@ -42,22 +43,22 @@ namespace RenraNia.Common
         /// <summary>
         /// Only records character usage; nothing is written until Flush.
         /// </summary>
-        public void AddCharacters(IDictionary<int, string> characters)
+        public void z0bf(IDictionary<int, string> characters)
         {
-            m_Usage.Add(characters);
+            m_Usage.z0zfk(characters);
         }
 
         /// <summary>
         /// Rewrites the ToUnicode map and the font data only when characters were added since the
         /// last flush, then clears the changed flag.
         /// </summary>
-        public void Flush()
+        public void z0vf()
         {
-            if (m_Usage.Changed)
+            if (m_Usage.z0kdk())
             {
-                FontObject.SetToUnicode(CreateToUnicodeCMap(m_Usage.Characters));
-                WriteFontData(m_Usage.Characters);
-                m_Usage.SetChanged(false);
+                z0rf().z0zfk(CreateToUnicodeCMap(m_Usage.z0ldk()));
+                z0yf(m_Usage.z0ldk());
+                m_Usage.z0ldk(false);
             }
         }
     }
