@@ -200,8 +200,8 @@ namespace RenraNia.Writer.Tests
             XTextDocument doc = BuildDocument();
             string html = doc.GetHtmlText();
             // Tag names are pool values (each its own name): html, table, tr, td.
-            Assert.Equal(1, Regex.Matches(html, "<z0ZzZzwlf.z0tak[ >]").Count);
-            Assert.Equal(1, Regex.Matches(html, "<z0ZzZzhdf.z0wsk[ >]").Count);
+            Assert.Single(Regex.Matches(html, "<z0ZzZzwlf.z0tak[ >]"));
+            Assert.Single(Regex.Matches(html, "<z0ZzZzhdf.z0wsk[ >]"));
             Assert.Equal(2, Regex.Matches(html, "<z0ZzZzggf.z0gsk[ >]").Count);
             Assert.Equal(4, Regex.Matches(html, "<z0ZzZzbxg.z0csk[ >]").Count);
             Assert.Matches(new Regex(">R1C1<"), html);

@@ -353,10 +353,17 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 		byte[] bytes = Convert.FromBase64String(content);
 		XTextDocument contentDocument = new XTextDocument();
 		contentDocument.LoadFromCompressBinary(bytes, null);
+		// The template rows come from the snapshot's table.
+		XTextElementList savedTables = contentDocument.GetElementsByType(typeof(XTextTableElement));
+		if (savedTables.Count == 0)
+		{
+			return;
+		}
+		XTextElementList savedRows = ((XTextTableElement)savedTables[0]).z0fdk();
 		p0.FixDomState();
 		p0.z0fdk().Clear();
-		document.ImportElementsSpceifyImportPermssion(p0.z0fdk(), false);
-		((DCList<XTextElement>)p0.z0fdk()).AddRange(p0.z0fdk());
+		document.ImportElementsSpceifyImportPermssion(savedRows, false);
+		((DCList<XTextElement>)p0.z0fdk()).AddRange(savedRows);
 		p0.FixDomState();
 	}
 

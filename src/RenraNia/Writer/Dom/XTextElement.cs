@@ -2833,24 +2833,26 @@ namespace RenraNia.Writer.Dom
             set { }
         }
 
+        private string _DefaultValueForValueBinding = null;
         /// <summary>
         /// 数据绑定时的默认值
         /// </summary>
         [DefaultValue(null)]
         public virtual string DefaultValueForValueBinding
         {
-            get { return null; }
-            set { }
+            get { return _DefaultValueForValueBinding; }
+            set { _DefaultValueForValueBinding = value; }
         }
 
+        private XDataBinding _ValueBinding = null;
         /// <summary>
         /// 数据源绑定信息
         /// </summary>
         [DefaultValue(null)]
         public virtual XDataBinding ValueBinding
         {
-            get { return null; }
-            set { }
+            get { return _ValueBinding; }
+            set { _ValueBinding = value; }
         }
 
         /// <summary>
@@ -3000,15 +3002,15 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Creates a document holding a copy of the element (includeThis) or copies of its
-        /// children.
+        /// Creates a document whose body holds a copy of the element (includeThis) or copies of
+        /// its children, with the owner document's styles and page settings.
         /// </summary>
         public virtual XTextDocument CreateContentDocument(bool includeThis)
         {
             XTextElementList elements = new XTextElementList();
             if (includeThis)
             {
-                elements.Add(Clone(true));
+                elements.Add(this);
             }
             else if (Elements != null)
             {
@@ -3016,13 +3018,12 @@ namespace RenraNia.Writer.Dom
                 {
                     if (element != null)
                     {
-                        elements.Add(element.Clone(true));
+                        elements.Add(element);
                     }
                 }
             }
-            XTextDocument result = new XTextDocument();
-            result.ImportElements(elements);
-            return result;
+            XTextDocument owner = this.OwnerDocument ?? new XTextDocument();
+            return owner.CreateContentDocument(elements, true);
         }
 
         /// <summary>
