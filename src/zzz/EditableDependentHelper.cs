@@ -1,4 +1,5 @@
 using RenraNia.Common;
+using RenraNia.Writer;
 using RenraNia.Writer.Dom;
 using System;
 using System.Collections;
@@ -133,7 +134,7 @@ namespace zzz
             if (needBuild)
             {
                 dependentElements = new List<XTextContainerElement>();
-                DCList<XTextElement>.z0rkj items = document.GetElementsByType(z0ZzZzsxg.z0zfk(typeof(XTextContainerElement))).z0vsk();
+                DCList<XTextElement>.z0rkj items = document.GetElementsByType(typeof(XTextContainerElement)).z0vsk();
                 try
                 {
                     while (items.MoveNext())
@@ -192,7 +193,7 @@ namespace zzz
                 return 0;
             }
             int count = 0;
-            DCList<XTextElement>.z0rkj items = document.GetElementsByType(z0ZzZzsxg.z0zfk(typeof(XTextContainerElement))).z0vsk();
+            DCList<XTextElement>.z0rkj items = document.GetElementsByType(typeof(XTextContainerElement)).z0vsk();
             try
             {
                 while (items.MoveNext())

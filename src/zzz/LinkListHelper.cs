@@ -20,7 +20,7 @@ namespace zzz
         /// </summary>
         private RenraNia.Writer.Dom.XTextElementList GetLinkElements(RenraNia.Writer.Dom.XTextInputFieldElement element)
         {
-            if (element == null || element.z0jdk() == null || string.IsNullOrEmpty(element.z0jdk().z0ldk()))
+            if (element == null || element.LinkListBinding == null || string.IsNullOrEmpty(element.LinkListBinding.z0ldk()))
             {
                 return null;
             }
@@ -32,7 +32,7 @@ namespace zzz
             {
                 // Only input fields whose binding has the same z0ldk value as the element's can
                 // belong to the chain.
-                if (item.z0jdk() != null && item.z0jdk().z0ldk() == element.z0jdk().z0ldk())
+                if (item.LinkListBinding != null && item.LinkListBinding.z0ldk() == element.LinkListBinding.z0ldk())
                 {
                     bindingElements.Add(item);
                 }
@@ -45,7 +45,7 @@ namespace zzz
             }
             XTextInputFieldElement current = element;
             // 向前查找联动序列的起始元素
-            while (current.z0jdk().z0kdk() == false)
+            while (current.LinkListBinding.z0kdk() == false)
             {
                 // Each field that is found is removed from bindingElements, so the walk never
                 // picks the same field twice. The walk stops when a binding has z0kdk true or no
@@ -55,8 +55,8 @@ namespace zzz
                 {
                     // When z0zfk is 1, a predecessor is the field whose NextTargetID equals the
                     // current field's z0mdk.
-                    if (item.z0jdk().z0zfk() == 1
-                        && item.z0jdk().NextTargetID == ((RenraNia.Writer.Dom.XTextElement)current).z0mdk())
+                    if (item.LinkListBinding.z0zfk() == 1
+                        && item.LinkListBinding.NextTargetID == ((RenraNia.Writer.Dom.XTextElement)current).z0mdk())
                     {
                         effectElements.Insert(0, item);
                         current = item;
@@ -68,7 +68,7 @@ namespace zzz
                     }
                     // When z0zfk is 0, a predecessor is the field just before the current one in
                     // bindingElements.
-                    if (item.z0jdk().z0zfk() == 0
+                    if (item.LinkListBinding.z0zfk() == 0
                         && bindingElements.IndexOf(item) == bindingElements.IndexOf(current) - 1)
                     {
                         effectElements.Insert(0, item);
@@ -88,9 +88,9 @@ namespace zzz
             effectElements.Add(element);
             current = element;
             // 向后查找联动目标元素
-            while (current.z0jdk().z0zfk() != 2)
+            while (current.LinkListBinding.z0zfk() != 2)
             {
-                if (current.z0jdk().z0zfk() == 0)
+                if (current.LinkListBinding.z0zfk() == 0)
                 {
                     // When z0zfk is 0, the next field is taken by position in bindingElements.
                     XTextInputFieldElement next = (XTextInputFieldElement)bindingElements.GetNextElement(current);
@@ -101,12 +101,12 @@ namespace zzz
                     current = next;
                     effectElements.Add(current);
                 }
-                else if (current.z0jdk().z0zfk() == 1)
+                else if (current.LinkListBinding.z0zfk() == 1)
                 {
                     bool found = false;
                     foreach (XTextInputFieldElement item in bindingElements)
                     {
-                        if (((RenraNia.Writer.Dom.XTextElement)item).z0mdk() == current.z0jdk().NextTargetID)
+                        if (((RenraNia.Writer.Dom.XTextElement)item).z0mdk() == current.LinkListBinding.NextTargetID)
                         {
                             current = item;
                             effectElements.Add(current);
@@ -131,7 +131,7 @@ namespace zzz
             // unchanged.
             if (doc.z0srk_jiejie20250110151206() != null)
             {
-                doc.z0srk_jiejie20250110151206().z0kdk(args);
+                doc.z0srk_jiejie20250110151206().OnEventGetLinkListItems(args);
                 if (args.Cancel)
                 {
                     return;
@@ -163,7 +163,7 @@ namespace zzz
             // assigned.
             if (target.FieldSettings == null)
             {
-                target.z0zfk(new RenraNia.Writer.Dom.InputFieldSettings());
+                target.FieldSettings = new RenraNia.Writer.Dom.InputFieldSettings();
             }
             bool isNewField = target.FieldSettings.ListSource == null;
             if (isNewField)
@@ -218,7 +218,7 @@ namespace zzz
             {
                 return;
             }
-            if (element.z0jdk() == null)
+            if (element.LinkListBinding == null)
             {
                 return;
             }
@@ -246,11 +246,11 @@ namespace zzz
                 // 有服务器端触发XTextDocument.ServerGetLinkListItems事件获取候选项
                 RenraNia.Writer.Data.GetLinkListItemsEventArgs args = new RenraNia.Writer.Data.GetLinkListItemsEventArgs();
                 args.EffectElements = effectElements;
-                args.ParentBinding = element.z0jdk();
+                args.ParentBinding = element.LinkListBinding;
                 args.ParentElement = element;
                 args.ParentValue = ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0hdk();
                 args.CurrentElement = element;
-                args.CurrentBinding = element.z0jdk();
+                args.CurrentBinding = element.LinkListBinding;
                 CoreHandleGetLinkListItems(element, element, args);
                 return;
             }
@@ -262,11 +262,11 @@ namespace zzz
                 // 更新链接目标内容控件
                 RenraNia.Writer.Data.GetLinkListItemsEventArgs args2 = new RenraNia.Writer.Data.GetLinkListItemsEventArgs();
                 args2.EffectElements = effectElements;
-                args2.ParentBinding = element.z0jdk();
+                args2.ParentBinding = element.LinkListBinding;
                 args2.ParentElement = element;
                 args2.ParentValue = ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0hdk();
                 args2.CurrentElement = target;
-                args2.CurrentBinding = target.z0jdk();
+                args2.CurrentBinding = target.LinkListBinding;
                 CoreHandleGetLinkListItems(element, target, args2);
             }
         }
@@ -281,13 +281,13 @@ namespace zzz
             {
                 return;
             }
-            if (element.z0jdk() == null)
+            if (element.LinkListBinding == null)
             {
                 return;
             }
             // Only bindings with z0kdk true are handled. This is the same flag that ends the
             // backward walk in GetLinkElements.
-            if (element.z0jdk().z0kdk() == false)
+            if (element.LinkListBinding.z0kdk() == false)
             {
                 return;
             }

@@ -63,9 +63,12 @@ namespace RenraNia.Writer.Data
             set { _NextTarget = value; }
         }
 
-        internal EventExpressionTarget z0zfk()
+        /// <summary>
+        /// NextTarget as its number (0 next element, 1 by NextTargetID, 2 none).
+        /// </summary>
+        internal int z0zfk()
         {
-            return _NextTarget;
+            return (int)_NextTarget;
         }
 
         private string _NextTargetID = null;
