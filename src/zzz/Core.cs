@@ -46,7 +46,7 @@ namespace zzz
         /// <summary>
         /// 自动写入异常日志事件
         /// </summary>
-        public z0ZzZzzuj OnAutoWriteExceptionLog;
+        public ScreenScaleEventHandler OnAutoWriteExceptionLog;
         /// <summary>
         /// 写入一条日志事件
         /// </summary>
