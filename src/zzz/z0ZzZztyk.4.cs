@@ -108,7 +108,7 @@ namespace zzz
 
         public string z0wdk()
         {
-            return z0csk_caldavel20250110151206;
+            return z0csk_jiejie20250110151206;
         }
 
         public void z0gdk(int value)
@@ -219,7 +219,7 @@ namespace zzz
                             case z0ZzZzmgf.z0esk:
                                 sb . Append(z0ZzZzkzg.z0kak);
                                 break;
-                            case z0ZzZzrxg.z0zdk:
+                            case string key when key == z0ZzZzrxg.z0zdk:
                                 sb . Append(z0ZzZzoxg.z0edk);
                                 break;
                             case z0ZzZzxzg.z0gdk:
@@ -228,10 +228,10 @@ namespace zzz
                             case z0ZzZzbzg.z0nsk:
                                 sb .Append(z0ZzZzvxg.z0isk);
                                 break;
-                            case z0ZzZzvkf.z0tsk:
+                            case string key when key == z0ZzZzvkf.z0tsk:
                                 sb .Append(z0ZzZznlf.z0lsk);
                                 break;
-                            case z0ZzZzljf.z0wqk:
+                            case string key when key == z0ZzZzljf.z0wqk:
                                 sb .Append(z0ZzZznlf.z0xdk);
                                 break;
                             case z0ZzZzihf.z0jdk:
@@ -435,7 +435,7 @@ namespace zzz
                     // in this list.
                     switch (reader.z0tdk_caldavel20250110151206().z0jdk())
                     {
-                        case z0ZzZzvkf.z0wsk:
+                        case string key when key == z0ZzZzvkf.z0wsk:
                             level = new z0ZzZzpuk();
                             list.z0ldk().Add(level);
                             break;
@@ -454,7 +454,7 @@ namespace zzz
                                 level.z0kdk(text);
                             }
                             break;
-                        case z0ZzZzygf.z0cdk:
+                        case string key when key == z0ZzZzygf.z0cdk:
                             if (string.IsNullOrEmpty(level.z0gdk()))
                             {
                                 string text = z0ldk(reader, true);
@@ -468,7 +468,7 @@ namespace zzz
                         case z0ZzZzphf.z0idk_caldavel20250110151206:
                             // Applied only while z0fdk() returns -10; whichever of the two
                             // keywords comes first sets it.
-                            if (level.z0fdk() == -10)
+                            if ((int)level.z0fdk() == -10)
                             {
                                 level.z0jdk(reader.z0tdk_caldavel20250110151206().z0zfk());
                             }

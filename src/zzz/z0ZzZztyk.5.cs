@@ -158,7 +158,7 @@ namespace zzz
                     case z0ZzZzzjf.z0bsk:
                         paragraph.z0jdk(1);
                         break;
-                    case z0ZzZzkjf.z0edk:
+                    case string key when key == z0ZzZzkjf.z0edk:
                         paragraph.z0gdk(p0.z0jdk());
                         break;
                     case z0ZzZzylf.z0isk:
@@ -206,16 +206,16 @@ namespace zzz
                 {
                     // An item with no styles of its own borrows the previous item's styles, but
                     // only if that list has exactly one entry per cell of this item.
-                    if (previous != null && previous.z0wdk_jiejie20250110151206().Count == item.z0hdk().Count)
+                    if (previous != null && previous.z0wdk_jiejie20250110151206().Count == ((z0ZzZzyyk)item).z0hdk().Count)
                     {
                         styles = previous.z0wdk_jiejie20250110151206();
                     }
                 }
-                if (styles.Count == item.z0hdk().Count)
+                if (styles.Count == ((z0ZzZzyyk)item).z0hdk().Count)
                 {
-                    for (int index = 0; index < item.z0hdk().Count; index++)
+                    for (int index = 0; index < ((z0ZzZzyyk)item).z0hdk().Count; index++)
                     {
-                        item.z0hdk().z0zfk(index).z0zfk((z0ZzZzsyk)styles[index]);
+                        ((z0ZzZzyyk)item).z0hdk().z0zfk(index).z0zfk((z0ZzZzsyk)styles[index]);
                     }
                 }
                 // A group closes on the item's own flag, on the last child, or when the next child
@@ -247,19 +247,19 @@ namespace zzz
                     {
                         // An explicit level minus an optional offset, for example 3 - 1 = 2.
                         // Without an explicit level, the deepest cell level is used.
-                        level = item.z0ldk().z0kdk(z0ZzZzdkf.z0sqk);
+                        level = ((z0ZzZzyyk)item).z0ldk().z0kdk(z0ZzZzdkf.z0sqk);
                         if (item.z0zfk(z0ZzZzilf.z0osk))
                         {
-                            level -= item.z0ldk().z0kdk(z0ZzZzilf.z0osk);
+                            level -= ((z0ZzZzyyk)item).z0ldk().z0kdk(z0ZzZzilf.z0osk);
                         }
                     }
                     else
                     {
-                        foreach (z0ZzZzduk cell in item.z0hdk())
+                        foreach (z0ZzZzduk cell in ((z0ZzZzyyk)item).z0hdk())
                         {
                             if (cell.z0zfk(z0ZzZzshf.z0wdk))
                             {
-                                level = Math.Max(level, cell.z0ldk().z0kdk(z0ZzZzshf.z0wdk));
+                                level = Math.Max(level, ((z0ZzZzyyk)cell).z0ldk().z0kdk(z0ZzZzshf.z0wdk));
                             }
                         }
                     }
@@ -425,7 +425,7 @@ namespace zzz
             string text = p0.z0hdk();
             p0.z0jdk();
             z0ZzZzvyk element = (z0ZzZzvyk)this.z0ldk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0fsh));
-            bool useElement = element != null && !element.z0jdk();
+            bool useElement = element != null && !((z0ZzZzyyk)element).z0jdk();
             if (useElement)
             {
                 element.z0zfk(this.z0kdk(text));
@@ -464,7 +464,7 @@ namespace zzz
         }
         public z0ZzZzwuk z0idk()
         {
-            return this.z0usk_jiejie20250110151206;
+            return this.z0usk_caldavel20250110151206;
         }
         public int z0odk()
         {

@@ -33,6 +33,9 @@ namespace zzz
         /// <summary>The attribute's value, or the default when it is missing (GetAttributeValue).</summary>
         public int z0zfk(string name, int defaultValue) { return this.GetAttributeValue(name, defaultValue); }
 
+        /// <summary>Writes the elements of the list, one a line indented by level (DumpNodes).</summary>
+        protected void z0zfk(z0ZzZziyk nodeList, System.Text.StringBuilder builder, int level) { this.DumpNodes(nodeList, builder, level); }
+
         /// <summary>
         /// The group depth at which the reader opened the element.
         /// </summary>
