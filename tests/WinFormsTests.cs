@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using RenraNia.WinForms;
@@ -464,6 +465,182 @@ namespace RenraNia.Writer.Tests
                 });
             }
             Assert.Contains(assembly.GetName().Version.ToString(), shownText);
+        }
+    
+        [Fact]
+        public void F2_ValueListEditorReturnsTheTypedLinesAsTextForAStringPropertyAndKeepsTheValueOnCancel()
+        {
+            var editor = new RenraNia.WinForms.Design.ValueListTypeEditor();
+            var context = new PropertyContext(typeof(Holder), nameof(Holder.TypesText));
+            string[] shown = null;
+            object result = WithDialog<RenraNia.WinForms.Design.ValueListEditDialog>(
+                () => editor.EditValue(context, null, "a, b"),
+                form =>
+                {
+                    var box = Field<TextBox>(form, "txtValues");
+                    shown = box.Lines;
+                    box.Text = "a\r\nb\r\n\r\n c ";
+                    Field<Button>(form, "btnOK").PerformClick();
+                });
+            Assert.Equal(new[] { "a", "b" }, shown);   // the dialog shows the incoming text one value a line
+            Assert.Equal("a,b,c", result);
+            object cancelled = WithDialog<RenraNia.WinForms.Design.ValueListEditDialog>(
+                () => editor.EditValue(context, null, "x"),
+                form =>
+                {
+                    Field<TextBox>(form, "txtValues").Text = "y";
+                    Field<Button>(form, "btnCancel").PerformClick();
+                });
+            Assert.Equal("x", cancelled);
+        }
+
+        [Fact]
+        public void F2_ColorPickerTakesAPaletteColourAndTheMoreItemAsksItsHandlerForACustomOne()
+        {
+            using (var picker = new RenraNia.Writer.Controls.ColorPicker())
+            {
+                MethodInfo click = typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                int changed = 0;
+                picker.ColorChanged += delegate { changed++; };
+                System.Drawing.Color offered = System.Drawing.Color.Empty;
+                bool cancel = false;
+                picker.GetCustomColor += (sender, e) => { offered = e.Color; e.Color = System.Drawing.Color.Teal; e.Cancel = cancel; };
+                // the seventh swatch of the first palette row
+                click.Invoke(picker, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 4 + 6 * 16 + 5, 9, 0) });
+                Assert.Equal(System.Drawing.Color.FromArgb(150, 182, 86), picker.CurrentColor);
+                var more = new MouseEventArgs(MouseButtons.Left, 1, 20, picker.LayoutSize.Height - 10, 0);
+                click.Invoke(picker, new object[] { more });
+                Assert.Equal(System.Drawing.Color.Teal, picker.CurrentColor);
+                Assert.Equal(2, changed);
+                cancel = true;
+                click.Invoke(picker, new object[] { more });
+                Assert.Equal(System.Drawing.Color.Teal, offered);      // the request starts from the last custom pick
+                Assert.Equal(System.Drawing.Color.Teal, picker.CurrentColor);
+                Assert.Equal(2, changed);                             // a cancelled request changes nothing
+            }
+        }
+
+        [Fact]
+        public void F2_AboutFormTakesATypedRegistrationCodeAndStillShowsAnUnregisteredCopy()
+        {
+            WithDialog<zzz.AboutForm>(() => { using (var f = new zzz.AboutForm()) return f.ShowDialog(); }, form =>
+            {
+                Field<TextBox>(form, "txtRegisterCode").Text = "ABCD-1234";
+                ((Button)form.AcceptButton).PerformClick();
+            });
+            string serial = null, licence = null;
+            System.Drawing.Color licenceColor = System.Drawing.Color.Empty;
+            object r = WithDialog<zzz.AboutForm>(() => { using (var f = new zzz.AboutForm()) return f.ShowDialog(); }, form =>
+            {
+                serial = Field<TextBox>(form, "txtSerialNumber").Text;
+                licence = Field<TextBox>(form, "txtLicenseInfo").Text;
+                licenceColor = Field<TextBox>(form, "txtLicenseInfo").ForeColor;
+                ((Button)form.AcceptButton).PerformClick();
+            });
+            Assert.Equal(DialogResult.Cancel, r);
+            Assert.Equal("", serial);
+            Assert.NotEqual("", licence);
+            Assert.Equal(System.Drawing.Color.Red, licenceColor);   // the unregistered notice
+        }
+
+        [Fact]
+        public void F2_SelectWindowHandleListsTheOpenFormsControlsAndReturnsThePickedHandle()
+        {
+            using (var owner = new Form())
+            {
+                var button = new Button();
+                owner.Controls.Add(button);
+                owner.Show();
+                object picked = WithDialog<RenraNia.WinForms.dlgBrowseWindowHandle>(() => WinFormUtils.SelectWindowHandle(owner), form =>
+                {
+                    var tree = Field<TreeView>(form, "tvwWindows");
+                    TreeNode ownerNode = null;
+                    foreach (TreeNode n in tree.Nodes) if ((IntPtr)n.Tag == owner.Handle) ownerNode = n;
+                    tree.SelectedNode = ownerNode.Nodes[0];
+                    Field<Button>(form, "btnOK").PerformClick();
+                });
+                Assert.Equal(button.Handle, picked);
+            }
+        }
+
+        [Fact]
+        public void F2_WaitingFormRunsItsWorkOffTheUIThreadAndClosesItselfWhenDone()
+        {
+            int uiThread = System.Threading.Thread.CurrentThread.ManagedThreadId, workThread = uiThread;
+            var form = new zzz.WaitingForm();
+            form.WorkHandler = delegate { System.Threading.Thread.Sleep(200); workThread = System.Threading.Thread.CurrentThread.ManagedThreadId; };
+            var guard = new Timer { Interval = 10000 };
+            bool guardFired = false;
+            guard.Tick += delegate { guardFired = true; guard.Stop(); form.Close(); };
+            guard.Start();
+            form.ShowDialog();
+            guard.Dispose();
+            form.Dispose();
+            Assert.False(guardFired);
+            Assert.NotEqual(uiThread, workThread);
+        }
+
+        [Fact]
+        public void TreeViewContentReadFromXmlTakesAttributesPropertyElementsAndNestedNodes()
+        {
+            string xml = "<TreeView ShowLines='false'><Indent>30</Indent><Nodes><Node Text='a'><Nodes><Node Text='b'/></Nodes></Node><Node Text='c'/></Nodes></TreeView>";
+            using (var tree = new TreeView())
+            using (var reader = System.Xml.XmlReader.Create(new System.IO.StringReader(xml)))
+            {
+                reader.MoveToContent();
+                WinFormUtils.ReadTreeViewContentFromXml(tree, reader);
+                Assert.False(tree.ShowLines);
+                Assert.Equal(30, tree.Indent);
+                Assert.Equal(2, tree.Nodes.Count);
+                Assert.Equal("a", tree.Nodes[0].Text);
+                Assert.Equal("b", Assert.Single(tree.Nodes[0].Nodes.Cast<TreeNode>()).Text);
+                Assert.Equal("c", tree.Nodes[1].Text);
+                Assert.True(reader.EOF);
+            }
+        }
+
+        public class PathHolder
+        {
+            public Column Column { get; set; }
+            public string Fixed { get { return "f"; } }
+        }
+
+        [Fact]
+        public void TypeMemberSelectorResolvesAPathCaseInsensitivelyAndRemembersAFailedOne()
+        {
+            var selector = zzz.TypeMemberSelector.Create(typeof(PathHolder), "column.name", true);
+            Assert.False(selector.ReadOnly);                                  // Column.Name can be set
+            Assert.Same(selector, zzz.TypeMemberSelector.Create(typeof(PathHolder), "column.name", true));
+            Assert.True(zzz.TypeMemberSelector.Create(typeof(PathHolder), "Fixed", true).ReadOnly);
+            Assert.Throws<NotSupportedException>(() => zzz.TypeMemberSelector.Create(typeof(PathHolder), "Column.Nope", true));
+            Assert.Null(zzz.TypeMemberSelector.Create(typeof(PathHolder), "Nope", false));
+            Assert.Throws<ArgumentOutOfRangeException>(() => zzz.TypeMemberSelector.Create(typeof(PathHolder), "Nope", true));
+        }
+
+        public class Viewed
+        {
+            public int Count;
+            [NonSerialized] public string Cache;
+            public RenraNia.WinForms.DictionaryItem<string, int> Pair;
+        }
+
+        [Fact]
+        public void F2_TypeInfoViewerExpandsATypeIntoItsFieldsAndShowsADictionaryItemAsAKeyValuePair()
+        {
+            var lines = new System.Collections.Generic.List<string>();
+            WithDialog<zzz.TypeInfoViewForm>(() =>
+            {
+                using (var f = new zzz.TypeInfoViewForm { Types = new[] { typeof(Viewed) } }) return f.ShowDialog();
+            }, form =>
+            {
+                Field<ToolStripButton>(form, "m_btnShowNonSerializedInfo").Checked = false;
+                var tree = Field<TreeView>(form, "m_ObjectTreeView");
+                tree.Nodes[0].Expand();
+                foreach (TreeNode n in tree.Nodes[0].Nodes)
+                    lines.Add(n.Text + (n.Nodes.Count > 0 ? "(" + string.Join(" ", n.Nodes.Cast<TreeNode>().Select(c => c.Text)) + ")" : ""));
+                Field<ToolStripButton>(form, "m_btnClose").PerformClick();
+            });
+            Assert.Equal(new[] { "Count.Int32[]", "Pair.KeyValuePair[](Key.String[] Value.Int32[])" }, lines);
         }
     }
 }
