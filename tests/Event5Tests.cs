@@ -189,5 +189,29 @@ namespace RenraNia.Writer.Tests
                 Assert.True(field.OwnerDocument.Modified);
             });
         }
+
+        /// <summary>
+        /// The element's default method (event code 16) reaches the shape field as a double click
+        /// does and opens its editor; Cancel leaves the field without shapes.
+        /// </summary>
+        [Fact]
+        public void DefaultMethodOpensTheShapeEditorAndCancelKeepsTheField()
+        {
+            WithShapeField((user, field, target) =>
+            {
+                WriterControl control = field.WriterControl;
+                control.BeginInvoke((Action) (() => control.ExecuteElementDefaultMethod(field)));
+                z0ZzZzwvg editor;
+                Form dialog = WaitForEditor(out editor);
+                Assert.NotNull(dialog);
+                dialog.Invoke((Action) (() => dialog.Close()));
+                for (int i = 0; i < 30 && !dialog.IsDisposed; i++)
+                {
+                    Thread.Sleep(100);
+                }
+                Assert.True(dialog.IsDisposed);
+                Assert.Null(field.ShapeDocument);
+            });
+        }
     }
 }

@@ -1185,7 +1185,7 @@ namespace zzz
         public const int z0xgj = 596;
         public const int z0xih = 1602;
         public const int z0xij = 33554732;
-        public const int z0xik = 64;
+        public const int z0xik = 16;
         public const int z0xjh = 987;
         public const int z0xjj = 558;
         public const int z0xkh = 961;

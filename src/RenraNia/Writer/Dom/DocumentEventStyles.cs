@@ -9,7 +9,8 @@ namespace RenraNia.Writer.Dom
     /// the element handler list (z0ZzZziaj) compare: 1 a button pressed (drag trackers start
     /// there; the second press of a double click has MouseClicks 2), 2 a move (hover cursors),
     /// 4 a click (links), 5 a double click (a section expands), 6 a key down (Return), 9 the
-    /// focus leaving (a field reformats its date), 11 the focus coming (copy source).
+    /// focus leaving (a field reformats its date), 11 the focus coming (copy source); 16 is the
+    /// element's default method (WriterControl.ExecuteElementDefaultMethod: a field's editor).
     /// </summary>
     [ComVisible(true)]
     public enum DocumentEventStyles
