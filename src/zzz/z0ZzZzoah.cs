@@ -6,7 +6,7 @@ namespace zzz
 	/// Mutable font metrics for one style. Overloads share names and differ only in parameter type,
 	/// so z0zfk(double) sets xHeight while z0zfk() returns descent.
 	/// </summary>
-	internal class z0ZzZzoah
+	internal partial class z0ZzZzoah
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private double descent;

@@ -75,6 +75,42 @@ namespace zzz
         }
         internal override string z0ef( ) =>  this.fontName;
         /// <summary>
+        /// A TrueType font of a family and style read from its file. boldSimulated: the bold style
+        /// was asked for but the file is the family's regular one. The font is symbolic when its
+        /// file has no Unicode character map (only a symbol one). Metrics come from head and hhea.
+        /// </summary>
+        internal z0ZzZzpah( string fontName , z0ZzZzijh style , z0ZzZzkth fontProgram , bool boldSimulated )
+            : base( GetMetrics( fontProgram ) , style , IsSymbolFont( fontProgram ) )
+        {
+            this.fontName = fontName;
+            this.fontProgram = fontProgram;
+            this.embedFlag = IsSymbolFont( fontProgram );
+            this.styleFlag = boldSimulated;
+        }
+        private static z0ZzZzpqh GetMetrics( z0ZzZzkth fontProgram )
+        {
+            return fontProgram.z0zdk.z0kdk( );
+        }
+        /// <summary>
+        /// A font whose character map holds a Windows symbol subtable (platform 3, encoding 0).
+        /// </summary>
+        private static bool IsSymbolFont( z0ZzZzkth fontProgram )
+        {
+            z0ZzZzsrh cmap = fontProgram.z0udk( );
+            if( cmap == null )
+            {
+                return false;
+            }
+            foreach( CmapSubtable subtable in cmap.z0zfk( ) )
+            {
+                if( subtable.PlatformId == z0ZzZztrh.Microsoft && subtable.EncodingId == z0ZzZzwrh.Symbol )
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+        /// <summary>
         /// Builds the font descriptor from the font program: bounds, style flags, slant, z0hdk and
         /// the last glyph index.
         /// </summary>
@@ -83,12 +119,12 @@ namespace zzz
             // When this switch is set, style probing is skipped. Flags stay Symbolic alone, panose
             // is the default value, slant is 0, and the last index comes from z0idk.
             var ignoreStyle = ( byte )z0ZzZzmvg.z0vwj != 0;
-            z0ZzZzdwh metrics = this.fontProgram.z0rdk( );
+            TrueTypeFonts.PostTable metrics = this.fontProgram.z0rdk( );
             z0ZzZzpqh bounds = this.z0jdk( );
             // Symbolic and Nonsymbolic are exclusive. The other flags are OR-ed on top of this
             // one.
             var flags = this.z0gdk( ) || ignoreStyle ? z0ZzZzkgh.Symbolic : z0ZzZzkgh.Nonsymbolic;
-            z0ZzZzirh styleTable = this.fontProgram.z0tdk( );
+            TrueTypeFonts.Os2Table styleTable = this.fontProgram.z0tdk( );
             // A missing style table leaves the default panose value, and the checks below still
             // read it.
             FontPanose panose = styleTable == null || ignoreStyle ? default( FontPanose ) : styleTable.z0kdk( );
@@ -113,14 +149,14 @@ namespace zzz
             }
             int lastIndex;
             // The profile's value wins, and the table length is only a fallback.
-            z0ZzZzvrh profile = this.fontProgram.z0qdk( );
+            TrueTypeFonts.MaxpTable profile = this.fontProgram.z0qdk( );
             if( profile != null && !ignoreStyle )
             {
                 lastIndex = profile.z0zfk( );
             }
             else
             {
-                z0ZzZzlth table = this.fontProgram.z0idk( );
+                TrueTypeFonts.HmtxTable table = this.fontProgram.z0idk( );
                 // The last index is the table length minus one, floored at 0. 256 entries give
                 // 255, and an empty table gives 0.
                 lastIndex = table != null || ignoreStyle ? Math.Max( 0, table.z0zfk( ).Length - 1 ) : 0;
