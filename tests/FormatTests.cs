@@ -173,14 +173,15 @@ namespace RenraNia.Writer.Tests
         [Fact]
         public void RtfOutputReadsAsRtfAndLoadsBack()
         {
-            // The host handler z0ZzZzrmk (not in the build yet) gives the RTF writer and reader.
-            Rtf5Tests.RtfService.Install();
+            // The program installs its own host handler (z0ZzZzrmk), which gives the RTF writer
+            // z0ZzZzenk and reader z0ZzZzwnk.
+            z0ZzZzzdj.z0ldk(null);
             XTextDocument doc = BuildDocument();
             doc.RefreshDocument();
             z0ZzZzfsj handler = Handler("z0ZzZzysj");
             byte[] data = Save(doc, handler);
             string rtf = handler.z0ldk().GetString(data);
-            // Control words are pool values: the table's are named here by those values.
+            // Control words are pool values (each its own name): row end and cell end below.
             Assert.StartsWith("{\\", rtf);
             int depth = 0;
             RtfReader reader = new RtfReader(new StringReader(rtf));
@@ -190,8 +191,8 @@ namespace RenraNia.Writer.Tests
                 Assert.True(depth >= 0);
             }
             Assert.Equal(0, depth);
-            Assert.Equal(2, Regex.Matches(rtf, Regex.Escape("\\" + Rtf5Tests.Pool("z0ZzZzsff", "z0cak"))).Count);
-            Assert.Equal(4, Regex.Matches(rtf, Regex.Escape("\\" + Rtf5Tests.Pool("z0ZzZzhjf", "z0wqk"))).Count);
+            Assert.Equal(2, Regex.Matches(rtf, Regex.Escape("\\z0ZzZzsff.z0cak")).Count);
+            Assert.Equal(4, Regex.Matches(rtf, Regex.Escape("\\z0ZzZzhjf.z0wqk")).Count);
             XTextDocument read = Load(data, handler);
             Assert.Contains("Discharge summary", read.Body.Text);
             Assert.Contains("Ann Lee", read.Body.Text);
