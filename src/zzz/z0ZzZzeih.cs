@@ -1,3 +1,5 @@
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 
 namespace zzz
@@ -7,6 +9,17 @@ namespace zzz
         private int rowStride;
         private int position;
         private MemoryStream stream;
+        /// <summary>
+        /// Saves the bitmap as a BMP, whose rows stand bottom-up, each padded to 4 bytes; reading
+        /// starts at the last row of the stream, the top row of the image.
+        /// </summary>
+        internal z0ZzZzeih(Bitmap bitmap, int bytesPerPixel)
+        {
+            this.stream = new MemoryStream();
+            bitmap.Save(this.stream, ImageFormat.Bmp);
+            this.rowStride = (bitmap.Width * bytesPerPixel + 3) / 4 * 4;
+            this.position = (int)this.stream.Length - this.rowStride;
+        }
         /// <summary>
         /// The stream is released only on explicit disposal, not on the finaliser path.
         /// </summary>

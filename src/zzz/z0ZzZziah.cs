@@ -29,6 +29,9 @@ namespace zzz
         /// </summary>
         internal abstract byte[] z0qf(IDictionary<int, string> characters);
 
+        /// <summary>
+        /// True when the font program may be embedded.
+        /// </summary>
         internal abstract bool z0af();
 
         /// <summary>
@@ -36,6 +39,9 @@ namespace zzz
         /// </summary>
         internal abstract double z0sf(int code);
 
+        /// <summary>
+        /// True when bold is drawn by stroking the glyphs (the font file is the regular face).
+        /// </summary>
         internal abstract bool z0df();
 
         protected z0ZzZziah(z0ZzZzpqh metrics, z0ZzZzijh style, bool symbolic)

@@ -121,7 +121,7 @@ namespace zzz
 		/// Returns null when the name matches no family. The style comes only from the name's style
 		/// part.
 		/// </summary>
-		public static z0ZzZzpsh z0zfk_caldavel20250110151206(string p0)
+		public static z0ZzZzpsh z0zfk(string p0)
 		{
 			z0ZzZzosh family = FindFamily(p0);
 			if (family != null)

@@ -77,19 +77,30 @@ namespace zzz
         /// <summary>
         /// A TrueType font of a family and style read from its file. boldSimulated: the bold style
         /// was asked for but the file is the family's regular one. The font is symbolic when its
-        /// file has no Unicode character map (only a symbol one). Metrics come from head and hhea.
+        /// character map holds a symbol subtable; it may be embedded unless its OS/2 fsType says
+        /// restricted-licence embedding (bit 1). Metrics come from head and hhea.
         /// </summary>
         internal z0ZzZzpah( string fontName , z0ZzZzijh style , z0ZzZzkth fontProgram , bool boldSimulated )
             : base( GetMetrics( fontProgram ) , style , IsSymbolFont( fontProgram ) )
         {
             this.fontName = fontName;
             this.fontProgram = fontProgram;
-            this.embedFlag = IsSymbolFont( fontProgram );
+            this.embedFlag = IsEmbeddable( fontProgram );
             this.styleFlag = boldSimulated;
         }
         private static z0ZzZzpqh GetMetrics( z0ZzZzkth fontProgram )
         {
             return fontProgram.z0zdk.z0kdk( );
+        }
+        private static bool IsEmbeddable( z0ZzZzkth fontProgram )
+        {
+            TrueTypeFonts.Os2Table os2 = fontProgram.z0tdk( );
+            if( os2 == null )
+            {
+                return true;
+            }
+            byte[] data = os2.GetBytes( );
+            return ( data[ 9 ] & 0x02 ) == 0;
         }
         /// <summary>
         /// A font whose character map holds a Windows symbol subtable (platform 3, encoding 0).
