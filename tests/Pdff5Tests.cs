@@ -40,6 +40,40 @@ namespace RenraNia.Writer.Tests
             Assert.NotEqual(z0ZzZzegh.PerpendicularSans, serif);
         }
 
+        /// <summary>
+        /// The TrueType font source of the PDF fonts (z0ZzZzpah, as the font lookup z0ZzZzpoh makes
+        /// it) over DejaVu Sans asked for in bold on its regular file: ascent 1901 and the width
+        /// of 'A' (glyph 36, 1401 units) over 2048 units per em, bold drawn by stroking, no symbol
+        /// font, embeddable while the OS/2 fsType allows it and not once fsType says
+        /// restricted-licence embedding (2).
+        /// </summary>
+        [Fact]
+        public void TrueTypeFontSourceTakesMetricsWidthsAndEmbeddingFromItsFile()
+        {
+            byte[] data = File.ReadAllBytes(Dir + "DejaVuSans.ttf");
+            using (z0ZzZzpah source = new z0ZzZzpah("DejaVu Sans", z0ZzZzijh.Bold, new z0ZzZzkth(data), true))
+            {
+                Assert.Equal(1901 * 1000.0 / 2048, source.z0jdk().AscentPerThousand(), 3);
+                Assert.Equal(1401 * 1000.0 / 2048, source.z0sf(36), 2);
+                Assert.True(source.z0kdk() && source.z0df());
+                Assert.False(source.z0zfk() || source.z0gdk());
+                Assert.True(source.z0af());
+            }
+            int tables = (data[4] << 8) | data[5];
+            for (int entry = 12; entry < 12 + 16 * tables; entry += 16)
+            {
+                if (data[entry] == 'O' && data[entry + 1] == 'S' && data[entry + 2] == '/' && data[entry + 3] == '2')
+                {
+                    int offset = (data[entry + 8] << 24) | (data[entry + 9] << 16) | (data[entry + 10] << 8) | data[entry + 11];
+                    data[offset + 9] = 2;
+                }
+            }
+            using (z0ZzZzpah source = new z0ZzZzpah("DejaVu Sans", 0, new z0ZzZzkth(data), false))
+            {
+                Assert.False(source.z0af());
+            }
+        }
+
         private static FontPanose ReadPanose(string file, out byte[] os2)
         {
             using (z0ZzZzkth font = new z0ZzZzkth(File.ReadAllBytes(Dir + file)))
