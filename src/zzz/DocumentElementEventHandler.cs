@@ -113,7 +113,7 @@ namespace zzz
             {
                 return;
             }
-            if ((field.FieldSettings == null) || !((XTextInputFieldElementBase) field).z0rdk())
+            if ((field.FieldSettings == null) || !field.EnableValueEditor)
             {
                 return;
             }
@@ -175,7 +175,7 @@ namespace zzz
 
         private static void ResizeRow(XTextTableCellElement cell, XTextTableRowElement row, DocumentEventArgs args)
         {
-            if (cell.WriterControl.UIStartEditContentSpecifyElement(cell) && row.z0pdk())
+            if (cell.WriterControl.UIStartEditContentSpecifyElement(cell) && row.OwnerTable.AllowUserToResizeRows)
             {
                 WriterControl control = cell.WriterControl;
                 // Set to the cell only while the tracker runs, and reset to null right after,
@@ -218,7 +218,7 @@ namespace zzz
             {
                 return;
             }
-            ((z0ZzZzgzj) ((XTextElement) cell).z0rdk()).z0vdk().z0zfk(true);
+            ((z0ZzZzgzj) ((XTextElement) cell).z0rdk()).GetAreas().z0zfk(true);
             Point[] points = ((XTextElement) cell).z0rdk().z0zfk(new z0ZzZzomh(DrawColumnResizeLine), (z0ZzZzvph.z0haj) null, Rectangle.Empty, cell);
             if (points == null)
             {
@@ -304,7 +304,7 @@ namespace zzz
         {
             if (args.z0kdk() == 4)
             {
-                z0ZzZzerj info = host.z0fdk();
+                z0ZzZzerj info = host.WriterControl == null ? null : host.WriterControl.z0tsk();
                 if (info != null)
                 {
                     // On code 4, a delay-loaded control is created only if it does not exist yet
@@ -314,7 +314,7 @@ namespace zzz
                     if (flag && !host.z0ai().z0fdk())
                     {
                         info.ReloadControl(host, false, true);
-                        info.z0zfk();
+                        info.UpdateHostWindowsControlPosition();
                     }
                 }
             }
@@ -328,14 +328,14 @@ namespace zzz
                 args.z0zfk(Cursors.Arrow);
             }
             // Code 1 with the left button selects the whole section when z0ldk() is true. Code 5
-            // expands it when z0fdk() and z0wdk() both hold. Everything else goes to the container
-            // handler.
+            // expands it when it can collapse (EnableCollapse) and is collapsed (z0wdk()).
+            // Everything else goes to the container handler.
             if ((args.z0kdk() == 1) && (args.z0zfk() == MouseButtons.Left) && section.z0ldk())
             {
                 section.Select();
                 args.z0ldk(true);
             }
-            else if ((args.z0kdk() == 5) && (args.z0zfk() == MouseButtons.Left) && section.z0fdk() && section.z0wdk())
+            else if ((args.z0kdk() == 5) && (args.z0zfk() == MouseButtons.Left) && section.EnableCollapse && section.z0wdk())
             {
                 args.z0ldk(true);
                 section.Expand();
@@ -356,16 +356,11 @@ namespace zzz
             DocumentStates states = field.OwnerDocument.z0qwk();
             if ((args.z0kdk() == 9) && !states.ExecutingRedo && !states.ExecutingUndo && field.Modified)
             {
-                string text = field.z0zfk(field.Text);
+                // The typed text in the field's display format, set as it is (not formatted again).
+                string text = field.DisplayFormat == null ? field.Text : field.DisplayFormat.Execute(field.Text);
                 if (text != field.Text)
                 {
-                    SetContainerTextArgs textArgs = new SetContainerTextArgs {
-                        IgnoreDisplayFormat = true
-                    };
-                    textArgs.z0zfk(text);
-                    textArgs.DisablePermission = false;
-                    textArgs.AccessFlags = DomAccessFlags.None;
-                    field.SetEditorText(textArgs);
+                    field.SetEditorTextExt(text, DomAccessFlags.None, true, true);
                     editorTextUpdated = true;
                 }
             }
@@ -461,9 +456,9 @@ namespace zzz
             }
             else if (Math.Abs(args.z0fdk()) <= num)
             {
-                // A top-border drag resizes the row above, which must itself pass z0pdk().
+                // A top-border drag resizes the row above, whose table lets the user resize rows.
                 XTextTableRowElement row = cell.LastOwnerRow.PreviousElement as XTextTableRowElement;
-                if ((row != null) && row.z0pdk() && controler.CanModify(cell, normal))
+                if ((row != null) && row.OwnerTable.AllowUserToResizeRows && controler.CanModify(cell, normal))
                 {
                     args.z0zfk(WriterControl.z0ask());
                     if ((args.z0kdk() == 1) && args.z0gdk())
@@ -477,7 +472,7 @@ namespace zzz
             {
                 // The bottom border uses LastOwnerRow, so a cell spanning several rows resizes its
                 // last row.
-                if (cell.LastOwnerRow.z0pdk() && controler.CanModify(cell, normal))
+                if (cell.LastOwnerRow.OwnerTable.AllowUserToResizeRows && controler.CanModify(cell, normal))
                 {
                     args.z0zfk(WriterControl.z0ask());
                     if ((args.z0kdk() == 1) && args.z0gdk())
@@ -573,11 +568,11 @@ namespace zzz
             {
                 if (field.z0hdk() && !field.z0jdk() && field.z0ldk())
                 {
-                    z0ZzZzcph handles = field.z0gdk();
-                    z0ZzZzxph handle = handles.z0zfk(args.z0adk(), args.z0fdk());
+                    SelectionFrame handles = field.z0gdk();
+                    z0ZzZzxph handle = handles.HitTest((int) args.z0adk(), (int) args.z0fdk());
                     if (((int) handle) >= 0)
                     {
-                        args.z0zfk(z0ZzZzcph.z0zfk(handle));
+                        args.z0zfk(SelectionFrame.GetCursor(handle));
                         HandleInputFieldBaseEvent(field, args);
                     }
                 }
@@ -615,14 +610,14 @@ namespace zzz
                 // 100 plus PixelToDocumentUnit(12) for a 12-pixel move. Undo is logged before the
                 // position changes, so the entry holds both the old and the new point.
                 float left = element.z0zfk() + element.OwnerDocument.PixelToDocumentUnit(offset.Width);
-                float top = element.z0mdk() + element.OwnerDocument.PixelToDocumentUnit(offset.Height);
+                float top = element.OffsetY + element.OwnerDocument.PixelToDocumentUnit(offset.Height);
                 if (element.OwnerDocument.BeginLogUndo())
                 {
-                    element.OwnerDocument.z0kek().AddProperty(z0ZzZzwkf.z0jdk, new PointF(element.z0zfk(), element.z0mdk()), new PointF(left, top), element);
+                    element.OwnerDocument.z0kek().AddProperty(z0ZzZzwkf.z0jdk, new PointF(element.z0zfk(), element.OffsetY), new PointF(left, top), element);
                     element.OwnerDocument.EndLogUndo();
                 }
                 element.z0ldk(left);
-                element.z0zfk(top);
+                element.OffsetY = top;
                 element.InvalidateView();
                 element.UpdateContentVersion();
                 element.OwnerDocument.Modified = true;
@@ -730,10 +725,10 @@ namespace zzz
                         bool canModify = (ruler.OwnerDocument != null) && ruler.OwnerDocument.DocumentControler.CanModify(ruler);
                         if (canModify)
                         {
-                            // An allowed click with the option off records ViewX in z0pdk, sets
-                            // z0idk, and returns without marking args handled.
-                            ruler.z0idk = true;
-                            ruler.z0pdk = args.ViewX;
+                            // An allowed click with the option off records ViewX as the mouse position,
+                            // starts the drag state, and returns without marking args handled.
+                            ruler.MouseDragging = true;
+                            ruler.MousePositionX = args.ViewX;
                             ruler.EditorRefreshView();
                             return;
                         }
@@ -794,7 +789,7 @@ namespace zzz
             Rectangle rect = Rectangle.Ceiling(element.z0cdk());
             Point startPoint = args.z0ldk_jiejie20250110151206();
             Point endPoint = args.z0jdk();
-            Point point = z0ZzZzcph.z0zfk(rect, handle);
+            Point point = SelectionFrame.GetHandlePoint(rect, handle);
             z0ZzZzocj cameraInfo = element.WriterControl.z0kdk((float) point.X, (float) point.Y);
             // Without camera info nothing is drawn, and z0rsk keeps its previous value.
             if (cameraInfo == null)
@@ -803,7 +798,7 @@ namespace zzz
             }
             startPoint = ((z0ZzZzmcj) cameraInfo).z0zfk(startPoint);
             endPoint = ((z0ZzZzmcj) cameraInfo).z0zfk(endPoint);
-            rect = z0ZzZzcph.z0zfk(endPoint.X - startPoint.X, endPoint.Y - startPoint.Y, handle, Rectangle.Ceiling(element.z0cdk()));
+            rect = SelectionFrame.ResizeRectangle(endPoint.X - startPoint.X, endPoint.Y - startPoint.Y, handle, Rectangle.Ceiling(element.z0cdk()));
             // Width is capped at the document width.
             if (rect.Width > (int) element.OwnerDocument.Width)
             {
@@ -1135,11 +1130,11 @@ namespace zzz
                 }
                 if (element.z0idk())
                 {
-                    z0ZzZzcph handles = element.z0hdk();
-                    z0ZzZzxph hoverHandle = handles.z0zfk(args.z0adk(), args.z0fdk());
+                    SelectionFrame handles = element.z0hdk();
+                    z0ZzZzxph hoverHandle = handles.HitTest((int) args.z0adk(), (int) args.z0fdk());
                     if (((int) hoverHandle) >= 0)
                     {
-                        args.z0zfk(z0ZzZzcph.z0zfk(hoverHandle));
+                        args.z0zfk(SelectionFrame.GetCursor(hoverHandle));
                         RaiseElementEvent(element, args);
                         return;
                     }
