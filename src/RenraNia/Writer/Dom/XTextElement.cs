@@ -2923,9 +2923,11 @@ namespace RenraNia.Writer.Dom
         [DefaultValue(null)]
         public virtual DataFeedbackInfo DataFeedback
         {
-            get { return null; }
-            set { }
+            get { return _DataFeedback; }
+            set { _DataFeedback = value; }
         }
+
+        private DataFeedbackInfo _DataFeedback = null;
 
         /// <summary>
         /// 允许输入的字符
@@ -2943,9 +2945,11 @@ namespace RenraNia.Writer.Dom
         [DefaultValue(null)]
         public virtual DCEmitDataSource EmitDataSource
         {
-            get { return null; }
-            set { }
+            get { return _EmitDataSource; }
+            set { _EmitDataSource = value; }
         }
+
+        private DCEmitDataSource _EmitDataSource = null;
 
         /// <summary>
         /// 输出数据字段名
