@@ -14,7 +14,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XHorizontalLine")]
-    public class XTextHorizontalLineElement : XTextObjectElement
+    public partial class XTextHorizontalLineElement : XTextObjectElement
     {
         /// <summary>
         /// Initialize object
