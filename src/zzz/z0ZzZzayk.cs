@@ -8,6 +8,9 @@ namespace zzz
     /// </summary>
     internal partial class z0ZzZzayk
     {
+        /// <summary>Whether a colour already in the table is not added again (NoDuplicate).</summary>
+        public void z0zfk(bool noDuplicate) { this.NoDuplicate = noDuplicate; }
+
         /// <summary>Empties the table.</summary>
         public void z0zfk() { this.Clear(); }
 

@@ -49,6 +49,12 @@ namespace zzz
             this.simple = value;
         }
 
+        /// <summary>Sets whether the list has one level only (the RTF reader's name).</summary>
+        public void z0ldk(bool value)
+        {
+            this.simple = value;
+        }
+
         /// <summary>The levels.</summary>
         public List<z0ZzZzpuk> z0ldk()
         {

@@ -19,6 +19,8 @@ namespace zzz
 
         private string levelNumbers;
 
+        private string fontName;
+
         /// <summary>The number format.</summary>
         public z0ZzZzztk z0fdk()
         {
@@ -74,6 +76,24 @@ namespace zzz
         public void z0ldk(string value)
         {
             this.levelNumbers = value;
+        }
+
+        /// <summary>Sets what follows the number: 0 a tab, 1 a space, 2 nothing.</summary>
+        public void z0ldk(int value)
+        {
+            this.follow = value;
+        }
+
+        /// <summary>Sets the number's alignment: 0 left, 1 centre, 2 right.</summary>
+        public void z0kdk(int value)
+        {
+            this.justification = value;
+        }
+
+        /// <summary>Sets the name of the font the level's number or bullet is in.</summary>
+        public void z0zfk(string value)
+        {
+            this.fontName = value;
         }
 
         public override string ToString()

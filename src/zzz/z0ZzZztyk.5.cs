@@ -201,14 +201,14 @@ namespace zzz
                     continue;
                 }
                 item.z0zfk(false);
-                ArrayList styles = item.z0wdk_jiejie20250110151206();
+                ArrayList styles = item.z0wdk_caldavel20250110151206();
                 if (styles.Count == 0)
                 {
                     // An item with no styles of its own borrows the previous item's styles, but
                     // only if that list has exactly one entry per cell of this item.
-                    if (previous != null && previous.z0wdk_jiejie20250110151206().Count == ((z0ZzZzyyk)item).z0hdk().Count)
+                    if (previous != null && previous.z0wdk_caldavel20250110151206().Count == ((z0ZzZzyyk)item).z0hdk().Count)
                     {
-                        styles = previous.z0wdk_jiejie20250110151206();
+                        styles = previous.z0wdk_caldavel20250110151206();
                     }
                 }
                 if (styles.Count == ((z0ZzZzyyk)item).z0hdk().Count)

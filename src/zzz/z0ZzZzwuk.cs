@@ -50,6 +50,21 @@ namespace zzz
             return -1;
         }
 
+        /// <summary>
+        /// The name of the font of the number (the RTF \f index); null when the table has none.
+        /// </summary>
+        public string z0ldk(int number)
+        {
+            foreach (z0ZzZzeuk font in this)
+            {
+                if (font.z0gdk() == number)
+                {
+                    return font.z0jdk();
+                }
+            }
+            return null;
+        }
+
         /// <summary>Adds a font of the name under the next number and returns it.</summary>
         public z0ZzZzeuk z0ldk(string name)
         {
