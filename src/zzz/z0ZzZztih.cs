@@ -68,7 +68,7 @@ namespace zzz
                     {
                         if (format == PixelFormat.Format24bppRgb)
                         {
-                            image = new z0ZzZzdih(bitmap);
+                            image = new RgbImageConverter(bitmap);
                         }
                         else
                         {
@@ -78,14 +78,14 @@ namespace zzz
                             {
                                 using (Bitmap rgbBitmap = bitmap.Clone(new Rectangle(0, 0, bitmap.Width, bitmap.Height), (PixelFormat)z0ZzZzmvg.z0geh))
                                 {
-                                    image = new z0ZzZzdih(rgbBitmap);
+                                    image = new RgbImageConverter(rgbBitmap);
                                 }
                             }
                             else
                             {
                                 using (Bitmap argbBitmap = bitmap.Clone(new Rectangle(0, 0, bitmap.Width, bitmap.Height), (PixelFormat)z0ZzZzmvg.z0heh))
                                 {
-                                    image = new z0ZzZzsih(argbBitmap, keepAlpha);
+                                    image = new ArgbImageConverter(argbBitmap, keepAlpha);
                                 }
                             }
                         }

@@ -42,7 +42,7 @@ namespace zzz
                     offset += rowBytes;
                     position -= stride;
                 }
-                byte[] result = z0ZzZzwqh.z0zfk(pixels);
+                byte[] result = ZlibCompressor.Compress(pixels);
                 return result;
             }
         }
@@ -52,6 +52,31 @@ namespace zzz
                 {
                     new z0ZzZzgfh(value, value)
                 };
+        }
+        /// <summary>
+        /// An indexed bitmap with its palette as RGB bytes; a palette entry with alpha 0 is the
+        /// transparent colour, masked by its index.
+        /// </summary>
+        internal z0ZzZzyih(Bitmap bitmap) : base(bitmap)
+        {
+            this.bitsPerComponent = Image.GetPixelFormatSize(bitmap.PixelFormat);
+            this.colorSpace = z0ZzZzlhh.DeviceRGB;
+            Color[] entries = bitmap.Palette.Entries;
+            this.paletteSize = entries.Length;
+            this.palette = new byte[entries.Length * 3];
+            int transparent = -1;
+            for (int i = 0; i < entries.Length; i++)
+            {
+                this.palette[i * 3] = entries[i].R;
+                this.palette[i * 3 + 1] = entries[i].G;
+                this.palette[i * 3 + 2] = entries[i].B;
+                if (transparent < 0 && entries[i].A == 0)
+                {
+                    transparent = i;
+                }
+            }
+            this.decode = transparent < 0 ? null : CreateDecode(transparent);
+            this.data = ReadPixels(bitmap);
         }
         internal override z0ZzZzvhh z0dh()
         {
