@@ -6,7 +6,7 @@ namespace zzz
     /// <summary>
     /// The GDI calls that read an installed font's file.
     /// </summary>
-    internal static class z0ZzZzkph
+    internal static partial class z0ZzZzkph
     {
         [DllImport("gdi32.dll")]
         internal static extern IntPtr SelectObject(IntPtr hdc, IntPtr obj);
