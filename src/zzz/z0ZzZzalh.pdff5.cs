@@ -21,5 +21,13 @@ namespace zzz
             }
             return true;
         }
+
+        /// <summary>
+        /// The pointer moved on by offset bytes.
+        /// </summary>
+        internal static System.IntPtr z0kdk(System.IntPtr pointer, int offset)
+        {
+            return new System.IntPtr(pointer.ToInt64() + offset);
+        }
     }
 }

@@ -23,7 +23,7 @@ namespace zzz
             if (!this.shadings.TryGetValue(key, out shading))
             {
                 ElementList<PdfBoundedFunction> functions = new ElementList<PdfBoundedFunction>(this.resources.z0zfk());
-                functions.Add(new z0ZzZzbgh(z0ZzZzddf.z0eek(startColor).GetComponents(), z0ZzZzddf.z0eek(endColor).GetComponents(), 1.0, new z0ZzZzgfh[] { unitRange }, new z0ZzZzgfh[] { unitRange, unitRange, unitRange }));
+                functions.Add(new PdfExponentialFunction(z0ZzZzddf.z0eek(startColor).GetComponents(), z0ZzZzddf.z0eek(endColor).GetComponents(), 1.0, new z0ZzZzgfh[] { unitRange }, new z0ZzZzgfh[] { unitRange, unitRange, unitRange }));
                 // The axis runs from (0,0) to (1,0), with one function over a 0-1 domain and three
                 // 0-1 output ranges.
                 shading = new z0ZzZzphh(new z0ZzZzqfh(0.0, 0.0), new z0ZzZzqfh(1.0, 0.0), functions);

@@ -50,6 +50,16 @@ namespace zzz
         }
 
         /// <summary>
+        /// True when the font's licence restricts embedding: OS/2 fsType bit 1 (restricted-licence
+        /// embedding).
+        /// </summary>
+        internal static bool z0adk(this z0ZzZzkth font)
+        {
+            Os2Table os2 = font.Os2;
+            return os2 != null && (os2.GetBytes()[9] & 0x02) != 0;
+        }
+
+        /// <summary>
         /// The italic angle in degrees: the post table's 16.16 fixed value at byte 4.
         /// </summary>
         internal static float z0zfk(this PostTable table)

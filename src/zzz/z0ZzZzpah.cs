@@ -85,22 +85,12 @@ namespace zzz
         {
             this.fontName = fontName;
             this.fontProgram = fontProgram;
-            this.embedFlag = IsEmbeddable( fontProgram );
+            this.embedFlag = !fontProgram.z0adk( );
             this.styleFlag = boldSimulated;
         }
         private static z0ZzZzpqh GetMetrics( z0ZzZzkth fontProgram )
         {
             return fontProgram.z0zdk.z0kdk( );
-        }
-        private static bool IsEmbeddable( z0ZzZzkth fontProgram )
-        {
-            TrueTypeFonts.Os2Table os2 = fontProgram.z0tdk( );
-            if( os2 == null )
-            {
-                return true;
-            }
-            byte[] data = os2.GetBytes( );
-            return ( data[ 9 ] & 0x02 ) == 0;
         }
         /// <summary>
         /// A font whose character map holds a Windows symbol subtable (platform 3, encoding 0).

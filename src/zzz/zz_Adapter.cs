@@ -46,16 +46,16 @@ namespace zzz
             // passed is the negation of fontData.z0adk().
             if ((mode == z0ZzZzkah.z0fdk) && !restricted)
             {
-                return new PdfFont(new EmbeddedFontResource(document, embedded, !fontData.z0adk()), embedded, new z0ZzZztah(fontData, new z0ZzZzwoh(font)));
+                return new PdfFont(new EmbeddedFontResource(document, embedded, !fontData.z0adk()), embedded, new z0ZzZztah(fontData, new z0ZzZzwoh(font.z0gdk())));
             }
             if (((mode == z0ZzZzkah.z0hdk) || embedded.z0gdk()) && !restricted)
             {
-                TextShaper gid6 = new z0ZzZzcwh(fontData, new z0ZzZzkqh(), new z0ZzZzwoh(font));
+                TextShaper gid6 = new z0ZzZzcwh(fontData, new z0ZzZzkqh(), new z0ZzZzwoh(font.z0gdk()));
                 z0ZzZzvsh ets7 = new z0ZzZzcsh(embedded, gid6);
                 return new PdfFont(ets7, embedded, gid6);
             }
             z0ZzZznah simple2 = new z0ZzZznah(embedded);
-            return new PdfFont(simple2, embedded, new z0ZzZzcwh(fontData, new z0ZzZzjqh(simple2), new z0ZzZzwoh(font)));
+            return new PdfFont(simple2, embedded, new z0ZzZzcwh(fontData, new z0ZzZzjqh(simple2), new z0ZzZzwoh(font.z0gdk())));
         }
 
 
@@ -283,6 +283,27 @@ namespace zzz
         private double z0hsk = -1;
         internal z0ZzZzboh()
         {
+        }
+        /// <summary>
+        /// A copy of a saved state: every value, the arrays and line ends by reference.
+        /// </summary>
+        internal z0ZzZzboh(z0ZzZzboh source)
+        {
+            this.z0pdk = source.z0pdk;
+            this.z0mdk = source.z0mdk;
+            this.z0ndk = source.z0ndk;
+            this.z0odk = source.z0odk;
+            this.z0bdk = source.z0bdk;
+            this.z0vdk = source.z0vdk;
+            this.z0cdk = source.z0cdk;
+            this.z0xdk = source.z0xdk;
+            this.z0zdk = source.z0zdk;
+            this.z0lsk = source.z0lsk;
+            this.z0jsk = source.z0jsk;
+            this.z0gsk = source.z0gsk;
+            this.z0fsk = source.z0fsk;
+            this.z0ksk = source.z0ksk;
+            this.z0hsk = source.z0hsk;
         }
 
         internal void z0ddk(double value)
