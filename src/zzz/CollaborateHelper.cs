@@ -47,7 +47,7 @@ namespace zzz
 		{
 			// The licence and option checks come before the null check, so a null element returns
 			// 0 instead of throwing when the feature is off.
-			if (WriterLicenseHelper.IsFunctionEnabled(183) == false)
+			if (z0ZzZzzaj.z0zfk(183) == false)
 			{
 				return 0;
 			}
