@@ -1,8 +1,8 @@
 namespace zzz
 {
     /// <summary>
-    /// The line end a pen draws at the start or end of an open figure; ArrowHead is the kind that
-    /// draws a shape there.
+    /// The shape a PDF pen draws at the start or end of a line (see ArrowHead); the line cap
+    /// lookup returns it and the pen keeps one for each end.
     /// </summary>
     internal abstract class z0ZzZziih
     {
