@@ -15,7 +15,7 @@ namespace RenraNia.Common
 	/// </summary>
 	[System.Runtime.InteropServices.ComVisible ( false )]
 	[Serializable]
-	public abstract class XDependencyObject
+	public abstract partial class XDependencyObject
 	{
         /// <summary>
         /// 禁用默认值标记 

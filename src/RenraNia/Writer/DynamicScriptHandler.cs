@@ -176,7 +176,7 @@ namespace RenraNia.Writer
 					}
 					if( matched == false )
 					{
-						object defaultValue = TypeHelper.GetDefaultValue( handleParameter.ParameterType );
+						object defaultValue = RenraNia.Writer.Data.ValueConvertHelper.GetDefaultValue( handleParameter.ParameterType );
 						rvalue.Append( DesignUtils.GetCSharpValueCode( defaultValue ) );
 					}
 				}
