@@ -36,7 +36,7 @@ namespace zzz
                 catch (Exception ex)
                 {
                     // The two content events report args.Element. The other events report
-                    // args.z0zfk().
+                    // args.GetInnerElement().
                     _control.z0xak().z0ddk(args.Element, ex, z0ZzZzskf.z0hqk);
                 }
             }
@@ -67,7 +67,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzygf.z0hsk);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzygf.z0hsk);
                 }
             }
             else
@@ -90,7 +90,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzilf.z0adk);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzilf.z0adk);
                 }
             }
             else
@@ -128,7 +128,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzuff.z0psk);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzuff.z0psk);
                 }
             }
             else
@@ -162,7 +162,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzsff.z0kak);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzsff.z0kak);
                 }
             }
             else
@@ -185,7 +185,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzzkf.z0dsk);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzzkf.z0dsk);
                 }
             }
             else
@@ -210,7 +210,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzyzg.z0kdk);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzyzg.z0kdk);
                 }
             }
             else
@@ -238,7 +238,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzogf.z0ask);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzogf.z0ask);
                 }
             }
             else
@@ -265,7 +265,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzxxg.z0odk);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzxxg.z0odk);
                 }
             }
             else
@@ -350,7 +350,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzcgf.z0aak);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzcgf.z0aak);
                 }
             }
             else
@@ -373,7 +373,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzfgf.z0iak);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzfgf.z0iak);
                 }
             }
             else
@@ -396,7 +396,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzakf.z0wqk);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzakf.z0wqk);
                 }
             }
             else
@@ -427,7 +427,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzrlf.z0jdk);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzrlf.z0jdk);
                 }
             }
             else
@@ -497,7 +497,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzvzg.z0fdk);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzvzg.z0fdk);
                 }
             }
             else

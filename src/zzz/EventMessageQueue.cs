@@ -6,7 +6,7 @@ using RenraNia.Writer.Controls;
 namespace zzz
 {
     [global::System.Runtime.InteropServices.ComVisible(false)]
-    internal class EventMessageQueue
+    internal partial class EventMessageQueue
     {
         public WriterControlEventMessage LastEventMessage
         {

@@ -275,7 +275,7 @@ namespace zzz
         /// </example> 
         protected void AddMessage(WriterControlEventMessage message)
         {
-            _writerControl.z0kdk(message);
+            _writerControl.PublishEvent(message);
         }
 
         protected void AddMessage(string text, object arg1 = null, object arg2 = null, object arg3 = null, object arg4 = null)
@@ -292,7 +292,7 @@ namespace zzz
 
         protected void OutputText(string text)
         {
-            _writerControl.z0gdk(text);
+            _writerControl.DebugWriteLine(text);
         }
 
         #endregion
@@ -380,13 +380,13 @@ namespace zzz
         {
             // Each call asks the control again, so the result follows the control's current
             // settings.
-            return _writerControl.z0qdk(name);
+            return _writerControl.IsCommandEnabled(name);
         }
 
         protected bool IsWebMethodEnabled(WriterControlWebMethodTypes methodType)
         {
             // Each call asks the control again; nothing is cached per method type.
-            return _writerControl.z0kdk(methodType);
+            return _writerControl.isWebMethodSupport(methodType);
         }
 
         #endregion
@@ -661,7 +661,7 @@ namespace zzz
             get
             {
                 // Asked of the control on every access; nothing is stored in the handler.
-                return _writerControl.z0kqk();
+                return _writerControl.GetIWriterControlWebServiceProtocol();
             }
         }
 

@@ -1,0 +1,42 @@
+namespace RenraNia.Writer.Controls
+{
+    using RenraNia.Writer.Dom;
+
+    public partial class WriterControl
+    {
+        /// <summary>
+        /// Whether the control is ready for calls: not disposed, its window created and its
+        /// document loaded (ReadyState Complete).
+        /// </summary>
+        internal bool z0fak()
+        {
+            if (this.IsControlDisposed() || !this.IsHandleCreated)
+            {
+                return false;
+            }
+            XTextDocument document = this.z0xak();
+            return document != null && document.ReadyState == DomReadyStates.Complete;
+        }
+
+        /// <summary>
+        /// Whether the control is busy: its document is being loaded.
+        /// </summary>
+        internal bool z0zsk()
+        {
+            XTextDocument document = this.z0xak();
+            return document != null && document.IsLoadingDocument();
+        }
+
+        /// <summary>
+        /// Puts a message at the head of the event message queue, so that GetEventMessage hands it
+        /// out next; dropped, as PublishEvent drops messages, until the window handle exists.
+        /// </summary>
+        internal void z0jdk(WriterControlEventMessage message)
+        {
+            if (this.IsHandleCreated && this.eventMessages != null)
+            {
+                this.eventMessages.Insert(message);
+            }
+        }
+    }
+}
