@@ -1,7 +1,5 @@
-using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using RenraNia.Writer.Dom;
 using Xunit;
@@ -17,7 +15,10 @@ namespace RenraNia.Writer.Tests
         [Fact]
         public void RtfTextAndTableLoadIntoTheBody()
         {
-            RtfService.Install();
+            // The program's own host handler (z0ZzZzrmk) gives the RTF reader.
+            z0ZzZzzdj.z0ldk(null);
+            // The format handlers register in z0ZzZzmdj's type initializer.
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(z0ZzZzmdj).TypeHandle);
             z0ZzZzfsj handler = z0ZzZzssj.z0ldk().First(h => h.GetType().Name == "z0ZzZzysj");
             string rtf = "{\\rtf1\\ansi Before\\par\\trowd\\cellx1000\\cellx2000 A\\cell B\\cell\\row}";
             XTextDocument doc = new XTextDocument();
@@ -28,37 +29,20 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("B", table.GetCell(0, 1, true).Text);
         }
 
-        /// <summary>
-        /// The value of a string-pool constant of the library.
-        /// </summary>
-        internal static string Pool(string type, string field)
+        [Fact]
+        public void HorizontalLineSavesAsPicture()
         {
-            return (string)typeof(z0ZzZzfsj).Assembly.GetType("zzz." + type, true)
-                .GetField(field, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-        }
-
-        /// <summary>
-        /// The host service as the host handler z0ZzZzrmk gives it: the RTF exporter z0ZzZzenk
-        /// as writer (z0fc) and z0ZzZzwnk as reader (z0wc).
-        /// </summary>
-        internal class RtfService : z0ZzZzzdj
-        {
-            public static void Install()
+            z0ZzZzzdj.z0ldk(null);
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(z0ZzZzmdj).TypeHandle);
+            z0ZzZzfsj handler = z0ZzZzssj.z0ldk().First(h => h.GetType().Name == "z0ZzZzysj");
+            XTextDocument doc = new XTextDocument();
+            doc.Body.AppendChildElement(new XTextHorizontalLineElement());
+            doc.RefreshDocument();
+            using (MemoryStream stream = new MemoryStream())
             {
-                if (!(z0ZzZzzdj.z0kdk() is RtfService))
-                {
-                    z0ZzZzzdj.z0ldk(new RtfService());
-                }
-            }
-
-            public override z0ZzZztsj z0fc()
-            {
-                return (z0ZzZztsj)Activator.CreateInstance(typeof(z0ZzZzzdj).Assembly.GetType("zzz.z0ZzZzenk", true), true);
-            }
-
-            public override z0ZzZzrsj z0wc()
-            {
-                return (z0ZzZzrsj)Activator.CreateInstance(typeof(z0ZzZzzdj).Assembly.GetType("zzz.z0ZzZzwnk", true), true);
+                Assert.True(handler.z0ko(stream, doc, new RenraNia.Writer.Serialization.ContentSerializeOptions()));
+                // The line goes out as a PNG picture, its bytes as hex.
+                Assert.Contains("89504e47", Encoding.ASCII.GetString(stream.ToArray()));
             }
         }
     }
