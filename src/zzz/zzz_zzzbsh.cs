@@ -889,6 +889,16 @@ namespace zzz
 	{
 		private readonly z0ZzZzlfh _fontFile;
 
+		/// <summary>
+		/// The font object takes the program's name and descriptor once, as the single-byte font
+		/// z0ZzZznah does; the shaper is not kept.
+		/// </summary>
+		internal z0ZzZzcsh(z0ZzZziah source, TextShaper shaper)
+		{
+			string fontName = source.z0ef();
+			_fontFile = new z0ZzZzlah(fontName, z0ZzZzdgh.z0zfk(fontName, new PdfName(z0ZzZzgzg.z0ddk)), new PdfFontDescriptor(source.z0wf()));
+		}
+
 		public void z0vf()
 		{
 		}
