@@ -14,7 +14,7 @@ namespace zzz
     /// Times, Courier with their bold and italic faces) stands for it, written with
     /// WinAnsiEncoding and measured with the GDI+ font.
     /// </summary>
-    internal class z0ZzZztqh : IDisposable
+    internal partial class z0ZzZztqh : IDisposable
     {
         private static readonly Dictionary<string, FoundFont> fontFiles = new Dictionary<string, FoundFont>();
         private static readonly Dictionary<string, List<string>> fallbackLists = new Dictionary<string, List<string>>();

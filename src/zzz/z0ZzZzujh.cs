@@ -6,7 +6,7 @@ namespace zzz
     /// Conformance options of a document: the PDF/A part it claims, a flag and a list of names
     /// that a PDF/A document cannot carry.
     /// </summary>
-    internal class z0ZzZzujh
+    internal partial class z0ZzZzujh
     {
         private z0ZzZzchh conformance;
         private bool flag;
