@@ -91,12 +91,15 @@ FormatComparer());
         }
 
         /// <summary>
-        /// This single list is shared by every caller, and GetFormatIndex adds to it.
+        /// This single list is shared by every caller, and GetFormatIndex adds to it. The format
+        /// handlers register in the plug-in host's type initialiser (z0ZzZzmdj), which is run on
+        /// first use when nothing has run it yet.
         /// </summary>
         private static readonly z0ZzZzssj _instance = new z0ZzZzssj();
         [System.Runtime.CompilerServices.SpecialName]
         public static z0ZzZzssj z0ldk()
         {
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(z0ZzZzmdj).TypeHandle);
             return _instance;
         }
 
