@@ -149,9 +149,9 @@ namespace zzz
             return new double[2] { slope, offset };
         }
 
-        internal static z0ZzZzcjh z0eek(Color color)
+        internal static ColorValue z0eek(Color color)
         {
-            return new z0ZzZzcjh(z0rek(color));
+            return new ColorValue(z0rek(color));
         }
 
         public static bool z0zak(Type type)
@@ -1446,15 +1446,15 @@ namespace zzz
         /// <returns>超出范围返回true</returns>
         public static bool z0frk(float value, float upperLimit, float lowerLimit)
         {
-            if (TemperatureDocument.z0kdk(value))
+            if (TemperatureDocument.IsNullValue(value))
             {
                 return false;
             }
-            if (!TemperatureDocument.z0kdk(lowerLimit) && value < lowerLimit)
+            if (!TemperatureDocument.IsNullValue(lowerLimit) && value < lowerLimit)
             {
                 return true;
             }
-            if (TemperatureDocument.z0kdk(upperLimit))
+            if (TemperatureDocument.IsNullValue(upperLimit))
             {
                 return false;
             }
