@@ -50,7 +50,7 @@ namespace zzz
 				{
 					host.EndEditValue();
 					WriterAfterFieldContentEditEventArgs writerAfterFieldContentEditEventArgs = new WriterAfterFieldContentEditEventArgs(aClsXTextInputFieldElement, null, null, obj.GetType().FullName, text, text2);
-					host.EditControl.OnAfterFieldContentEdit(writerAfterFieldContentEditEventArgs);
+					host.EditControl.z0kdk(writerAfterFieldContentEditEventArgs);
 					if (aClsXTextInputFieldElement.OwnerDocument.GetFieldValueListener() != null)
 					{
 						aClsXTextInputFieldElement.OwnerDocument.GetFieldValueListener().OnFieldValueChanged(aClsXTextInputFieldElement);

@@ -38,6 +38,38 @@ namespace RenraNia.Writer
     DCPublishAPI()]
     public class WriterAfterFieldContentEditEventArgs : IWriterAfterFieldContentEditEventArgs
     {
+        /// <summary>
+        /// 初始化对象
+        /// </summary>
+        public WriterAfterFieldContentEditEventArgs()
+        {
+        }
+
+        /// <summary>
+        /// 初始化对象: the field edited, its new text and value (null: read them from the field),
+        /// the type name of the editor used and the field's text and value before the edit.
+        /// </summary>
+        public WriterAfterFieldContentEditEventArgs(
+            XTextInputFieldElement element,
+            string newText,
+            string newValue,
+            string editorTypeName,
+            string oldText,
+            string oldValue)
+        {
+            this._Element = element;
+            this._NewText = newText;
+            this._NewValue = newValue;
+            this._EditorTypeName = editorTypeName;
+            this._OldText = oldText;
+            this._OldValue = oldValue;
+            if (element != null)
+            {
+                this._ElementID = element.ID;
+                this._ElementName = element.Name;
+            }
+        }
+
         #region 属性
 
         /// <summary>

@@ -1114,6 +1114,22 @@ namespace RenraNia.Writer.Controls
         private readonly RenraNia.Writer.Dom.XTextInputFieldElement _Element;
 
         /// <summary>
+        /// 初始化对象; the editor host is the control's.
+        /// </summary>
+        public InputFieldElementEditorEventArgs(
+            WriterControl writerControl,
+            RenraNia.Writer.Dom.XTextDocument document,
+            RenraNia.Writer.Dom.XTextInputFieldElement element,
+            ElementValueEditContext context)
+        {
+            this._WriterControl = writerControl;
+            this._EditorHost = writerControl == null ? null : writerControl.EditorHost();
+            this._Document = document;
+            this._Element = element;
+            this._Context = context;
+        }
+
+        /// <summary>
         /// 返回的处理结果
         /// </summary>
         public ElementValueEditResult Result

@@ -38,5 +38,14 @@ namespace RenraNia.Writer.Controls
                 this.eventMessages.Insert(message);
             }
         }
+
+        /// <summary>
+        /// A control of the control's own to edit the field's value in a drop-down, asked before
+        /// one is built from the field's editor type name; the base control has none (null).
+        /// </summary>
+        public virtual object GetInputFieldEditorControl(XTextInputFieldElement element, string editorControlTypeName)
+        {
+            return null;
+        }
     }
 }

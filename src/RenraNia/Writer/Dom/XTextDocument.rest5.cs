@@ -42,5 +42,19 @@ namespace RenraNia.Writer.Dom
                 System.Diagnostics.Debug.WriteLine(message + Environment.NewLine + ex);
             }
         }
+
+        /// <summary>
+        /// The listener told of field values the user changed through a value editor: the
+        /// IFieldValueListener service of the application host; null when it has none.
+        /// </summary>
+        internal IFieldValueListener GetFieldValueListener()
+        {
+            WriterAppHost host = this.AppHost;
+            if (host == null || host.GetService() == null)
+            {
+                return null;
+            }
+            return host.GetService().GetService(typeof(IFieldValueListener)) as IFieldValueListener;
+        }
     }
 }
