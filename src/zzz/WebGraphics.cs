@@ -68,14 +68,14 @@ namespace zzz
 		                        paintSize.Width = Math.Max( paintSize.Width , measureTextSize.Height );
 		                }
 		            }
-		            if ( z0gdk() == null )
+		            if ( GetTransformInternal() == null )
 		                size = paintSize;
 		            else
 		            {
 		                RectangleF rectf = new RectangleF( 0 , 0 , paintSize.Width , paintSize.Height );
 		                // The stacked box goes through z0gdk(), and the size of the returned
 		                // rectangle is what gets reported.
-		                RectangleF newrectf = z0gdk().z0zfk( rectf );
+		                RectangleF newrectf = GetTransformInternal().TransformRect( rectf );
 		                size = new SizeF( newrectf.Width , newrectf.Height );
 		            }
 		        }
@@ -169,13 +169,13 @@ namespace zzz
                                 lineHeight = font.GetHeight(this.z0edk());
                                 sizef = this.z0edk().MeasureString(line, font.Value, (int) rect.Width, sf.z0wdk());
                                 lineRect.Height = sizef.Height;
-                                if (this.z0gdk() == null)
+                                if (this.GetTransformInternal() == null)
                                 {
                                     this.z0edk().DrawString(line, font.Value, z0ZzZzgcj.z0ldk(color), lineRect, sf.z0wdk());
                                 }
                                 else
                                 {
-                                    rectangle = this.z0gdk().z0zfk(lineRect);
+                                    rectangle = this.GetTransformInternal().TransformRect(lineRect);
                                     this.z0edk().DrawString(line, font.Value, z0ZzZzgcj.z0ldk(color), rectangle, sf.z0wdk());
                                 }
                                 // Lines advance by font height, not by the measured height stored
@@ -185,21 +185,21 @@ namespace zzz
                             }
                         }
                     }
-                    else if (this.z0gdk() == null)
+                    else if (this.GetTransformInternal() == null)
                     {
                         this.z0edk().DrawString(str, font.Value, z0ZzZzgcj.z0ldk(color), rect, format.z0wdk());
                     }
                     else
                     {
-                        RectangleF rectangleF2 = this.z0gdk().z0zfk(rect);
+                        RectangleF rectangleF2 = this.GetTransformInternal().TransformRect(rect);
                         this.z0edk().DrawString(str, font.Value, z0ZzZzgcj.z0ldk(color), rectangleF2, format.z0wdk());
                     }
                 }
             }
             // Runs after the lock is released, and also when there is no underlying graphics.
-            if (this.z0jdk() == 1)
+            if (this.GetLogTypeCode() == 1)
             {
-                base.z0zfk(str);
+                base.WriteLog(str);
             }
         }
 
@@ -318,7 +318,7 @@ namespace zzz
 		{
 			// Outside vertical script mode, drawing goes entirely to the base implementation.
 			if ( VerticalScriptMode == false ) 
-				base.z0zfk(str, font , color , rect , format );
+				base.DrawString(str, font , color , rect , format );
 			else
 			{
                 Type lockObject = z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0pbj);
@@ -353,13 +353,13 @@ namespace zzz
 
                                 lineRect.Height = fontHeight;
                                 RectangleF drawrect;
-                                if (this.z0gdk() == null)
+                                if (this.GetTransformInternal() == null)
                                 {
                                     drawrect = lineRect;
                                 }
                                 else
                                 {
-                                    drawrect = this.z0gdk().z0zfk(lineRect);
+                                    drawrect = this.GetTransformInternal().TransformRect(lineRect);
                                 }
                                 this.DrawString(line, font.Value, brush, drawrect, sformat.z0wdk());
                                 lineRect.Y += lineRect.Height;
@@ -398,12 +398,12 @@ namespace zzz
                     }
                     else
                     {
-                        info = base.z0zfk(str, font, width, format);
+                        info = base.MeasureString(str, font, width, format);
                     }
                 }
                 else
                 {
-                    info = base.z0zfk(str, font, width, format);
+                    info = base.MeasureString(str, font, width, format);
                 }
             }
             return info;
