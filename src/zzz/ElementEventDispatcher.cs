@@ -15,6 +15,33 @@ namespace zzz
     internal class ElementEventDispatcher
     {
         /// <summary>
+        /// A dispatcher for the control's element events, with no handler stored yet.
+        /// </summary>
+        internal ElementEventDispatcher(WriterControl control)
+        {
+            _control = control;
+            _contentChangingHandlers = new Dictionary<string, ContentChangingEventHandler>();
+            _mouseHandlersA = new Dictionary<string, ElementMouseEventHandler>();
+            _keyHandlersA = new Dictionary<string, ElementKeyEventHandler>();
+            _contentChangedHandlers = new Dictionary<string, ContentChangedEventHandler>();
+            _mouseHandlersB = new Dictionary<string, ElementMouseEventHandler>();
+            _elementHandlersA = new Dictionary<string, ElementEventHandler>();
+            _cancelHandlers = new Dictionary<string, ElementCancelEventHandler>();
+            _elementHandlersB = new Dictionary<string, ElementEventHandler>();
+            _keyHandlersB = new Dictionary<string, ElementKeyEventHandler>();
+            _keyHandlersC = new Dictionary<string, ElementKeyEventHandler>();
+            _mouseHandlersC = new Dictionary<string, ElementMouseEventHandler>();
+            _validatingHandlers = new Dictionary<string, ElementValidatingEventHandler>();
+            _loadHandlers = new Dictionary<string, ElementLoadEventHandler>();
+            _mouseHandlersD = new Dictionary<string, ElementMouseEventHandler>();
+            _elementHandlersC = new Dictionary<string, ElementEventHandler>();
+            _expressionHandlers = new Dictionary<string, ElementExpressionEventHandler>();
+            _elementHandlersD = new Dictionary<string, ElementEventHandler>();
+            _elementHandlersE = new Dictionary<string, ElementEventHandler>();
+            _mouseHandlersE = new Dictionary<string, ElementMouseEventHandler>();
+        }
+
+        /// <summary>
         /// When z0xak().z0eak() is true, an exception from the handler is caught and passed to
         /// z0ddk with the element and this event's constant, and the caller carries on. Otherwise
         /// the exception reaches the caller. The other On methods follow the same pattern, each
