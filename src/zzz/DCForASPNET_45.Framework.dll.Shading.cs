@@ -140,7 +140,7 @@ namespace zzz
                     array[num] = this.Positions()[num];
                     num++;
                 }
-                function = new z0ZzZzqgh(array, this.GetRanges(), segments, ShadingFunctionBuilder.singleRange, ShadingFunctionBuilder.colorRanges);
+                function = new PdfStitchingFunction(array, this.GetRanges(), segments, ShadingFunctionBuilder.singleRange, ShadingFunctionBuilder.colorRanges);
             }
             return function;
         }
