@@ -5,7 +5,7 @@ namespace TrueTypeFonts
 	/// <summary>
 	/// The naming table: family, full and PostScript names of the font.
 	/// </summary>
-	internal class NameTable : FontTable
+	internal partial class NameTable : FontTable
 	{
 		internal static readonly string TagName = NameTag.Value;
 
