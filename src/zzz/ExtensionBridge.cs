@@ -10,7 +10,7 @@ namespace zzz
     public static class ExtensionBridge
     {
         [z0ZzZzwbh]
-        internal static z0ZzZzxaj handler;
+        internal static CommandHandler handler;
 
         internal static string Invoke13()
         {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Runtime.InteropServices;
-using static zzz.z0ZzZzcof;
 
 namespace zzz
 {

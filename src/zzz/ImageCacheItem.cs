@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using RenraNia.Writer.Dom;
 using System.Runtime.InteropServices;
-using static zzz.z0ZzZzcof;
 
 namespace zzz
 {

@@ -7,7 +7,7 @@ namespace zzz
 {
     [ComVisible(false)]
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class z0ZzZztwj : z0ZzZzmwj
+    internal class z0ZzZztwj : z0ZzZzmwj
     {
         private XFontValue newFont = null;
         private Color oldColor;

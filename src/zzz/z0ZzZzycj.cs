@@ -11,7 +11,7 @@ namespace zzz
     [Serializable]
     [ComVisible(false)]
     [EditorBrowsable( EditorBrowsableState.Never )]
-    [TypeConverter( typeof( zzz.z0ZzZzicj ) )]
+    [TypeConverter( typeof( RenraNia.Common.TypeConverterSupportProperties ) )]
     public class z0ZzZzycj
     {
         private RenraNia.Drawing.ShapeTypes style;
