@@ -8,7 +8,7 @@ namespace zzz
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisible(false)]
-    internal static class z0ZzZzibj
+    internal static partial class z0ZzZzibj
     {
         /// <summary>
         /// Reads the instance property (public or not) of that exact, case-sensitive name. Returns

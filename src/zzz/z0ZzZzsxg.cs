@@ -13,7 +13,7 @@ namespace zzz
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisible(false)]
-    public static class z0ZzZzsxg
+    public static partial class z0ZzZzsxg
     {
         private static Dictionary<string, Type> typesByName;
 

@@ -16,7 +16,7 @@ namespace RenraNia.Drawing
 	/// </remarks>
 	[Serializable]
 	[ComVisible(false)]
-	public class XBrushStyle : ICloneable
+	public partial class XBrushStyle : ICloneable
 	{
 		public XBrushStyle()
 		{
