@@ -1,4 +1,5 @@
 using System;
+using RenraNia.Drawing;
 
 namespace zzz
 {
