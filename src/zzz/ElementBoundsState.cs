@@ -41,7 +41,7 @@ internal class ElementBoundsState
 		Element.Top = Top;
 		Element.Width = Width;
 		Element.Height = Height;
-		Element.z0kdk(this.LayoutValue);
+		Element.z0kdk((int)this.LayoutValue);
 		Element.Visible = this.Visible;
 	}
 }
