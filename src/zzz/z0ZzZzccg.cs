@@ -1,28 +1,19 @@
-using System.ComponentModel;
-
 namespace zzz
 {
     /// <summary>
-    /// z0ZzZzkmh 的资源管理器：读取并应用窗体的资源
+    /// The designer resources of z0ZzZzkmh (its toolbar and button settings). They are not in the
+    /// code base (no .resx stands beside the form), so there is nothing to apply.
     /// </summary>
-    internal sealed class z0ZzZzccg : ComponentResourceManager
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    internal class z0ZzZzccg
     {
         /// <summary>
-        /// 建立 z0ZzZzkmh 的资源管理器
+        /// Applies the resources stored under objectName to value; none being stored, value keeps
+        /// the settings InitializeComponent gives it.
         /// </summary>
-        public z0ZzZzccg()
-            : base(typeof(z0ZzZzkmh))
-        {
-        }
-
-        /// <summary>
-        /// 将资源中以 objectName 开头的值应用到对象的属性上
-        /// </summary>
-        /// <param name="value">要设置的对象</param>
-        /// <param name="objectName">资源名称前缀</param>
         internal void z0zfk(object value, string objectName)
         {
-            this.ApplyResources(value, objectName);
         }
     }
 }

@@ -26,6 +26,13 @@ namespace zzz
             private ToolStripButton okButton;
             private ToolStrip toolStrip;
             private ToolStripButton resetButton;
+            /// <summary>
+            /// Builds the form and its toolbar.
+            /// </summary>
+            public z0ZzZzkmh()
+            {
+                this.InitializeComponent();
+            }
             protected override void OnMouseClick(MouseEventArgs e)
             {
                 base.OnMouseClick(e);
