@@ -395,7 +395,7 @@ public class ObjectPropertyAccessor
             object firstItem = array.GetValue(0);
             return SetValue(firstItem , name , value);
         }
-        return z0ZzZzibj.z0zfk(instance , name , value , false , false);
+        return z0ZzZzibj.z0ldk(instance , name , value , false);
     }
     private object _instance = null;
     #endregion
