@@ -1,33 +1,21 @@
 using System.Collections.Generic;
-using System.Globalization;
 
 namespace zzz
 {
 	internal static partial class z0ZzZzyeh
 	{
-		private static Dictionary<ushort, string> _Names;
+		private static readonly Dictionary<ushort, string> _Names = new Dictionary<ushort, string>();
 
 		/// <summary>
-		/// Windows language codes (LCID) and their culture names, as the framework's culture table
-		/// gives them; built on the first call.
+		/// The names by code that GetLanguageName reads. Its only other user (the PDF font encoder
+		/// z0ZzZzjqh) asks it for the glyph name of a character, and the fallback
+		/// z0ZzZzghf.z0wsk is the name the font tables give an unmapped code: the names are the
+		/// library's hidden pool values, whose table is not in the code base, so the table is
+		/// empty and every code reads as the fallback.
 		/// </summary>
 		internal static Dictionary<ushort, string> z0zfk()
 		{
-			Dictionary<ushort, string> names = _Names;
-			if (names == null)
-			{
-				names = new Dictionary<ushort, string>();
-				foreach (CultureInfo culture in CultureInfo.GetCultures(CultureTypes.AllCultures))
-				{
-					int code = culture.LCID;
-					if (code > 0 && code <= ushort.MaxValue && culture.Name.Length > 0 && !names.ContainsKey((ushort)code))
-					{
-						names.Add((ushort)code, culture.Name);
-					}
-				}
-				_Names = names;
-			}
-			return names;
+			return _Names;
 		}
 	}
 }
