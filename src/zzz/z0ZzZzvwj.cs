@@ -6,7 +6,7 @@ using RenraNia.Common;
 namespace zzz
 {
     [ComVisible(false), EditorBrowsable(EditorBrowsableState.Never)]
-    public partial class z0ZzZzvwj : z0ZzZzmwj
+    internal partial class z0ZzZzvwj : z0ZzZzmwj
     {
         [SpecialName]
         public void z0zfk(bool p0)
