@@ -45,12 +45,12 @@ namespace zzz
         {
             if (base.IsHandleCreated)
             {
-                z0ZzZzfnh window = new z0ZzZzfnh(this.z0ldk());
-                if (window.z0vdk())
+                Win32Window window = new Win32Window(this.z0ldk());
+                if (window.IsAlive())
                 {
-                    window.z0hdk(this.Handle);
-                    window.z0kdk(true);
-                    window.z0zfk_caldavel20250110151206(new Rectangle(0, 0, this.ClientSize.Width, this.ClientSize.Height));
+                    window.SetParentHandle(this.Handle);
+                    window.SetVisible(true);
+                    window.SetBounds(new Rectangle(0, 0, this.ClientSize.Width, this.ClientSize.Height));
                 }
             }
         }
@@ -61,12 +61,12 @@ namespace zzz
         {
             base.OnResize(e);
             this.z0zfk();
-            z0ZzZzfnh window = new z0ZzZzfnh(this.z0ldk());
-            if (!window.z0vdk())
+            Win32Window window = new Win32Window(this.z0ldk());
+            if (!window.IsAlive())
             {
                 return;
             }
-            window.z0zfk_caldavel20250110151206(new Rectangle(0, 0, ClientSize.Width, ClientSize.Height));
+            window.SetBounds(new Rectangle(0, 0, ClientSize.Width, ClientSize.Height));
         }
         public void z0zfk(IntPtr p0)
         {
@@ -87,18 +87,18 @@ namespace zzz
         /// </summary>
         protected override void OnHandleDestroyed(EventArgs e)
         {
-            z0ZzZzfnh window;
+            Win32Window window;
             base.OnHandleDestroyed(e);
             if (!this.z0kdk())
             {
                 return;
             }
 
-            window = new z0ZzZzfnh(this.z0ldk());
-            if (window.z0vdk())
+            window = new Win32Window(this.z0ldk());
+            if (window.IsAlive())
             {
-                window.z0idk();
-                window.z0xdk();
+                window.SendClose();
+                window.Destroy();
             }
         }
     }

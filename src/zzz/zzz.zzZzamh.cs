@@ -37,24 +37,24 @@ namespace zzz
         }
         public bool z0jdk()
         {
-            z0ZzZzfnh child = new z0ZzZzfnh(this.z0ldk());
-            z0ZzZzfnh parent = new z0ZzZzfnh(this.z0zfk());
-            // Returns false, moving nothing, when either wrapper's z0vdk check fails.
-            if (!child.z0vdk() || !parent.z0vdk())
+            Win32Window child = new Win32Window(this.z0ldk());
+            Win32Window parent = new Win32Window(this.z0zfk());
+            // Returns false, moving nothing, when either window is not alive.
+            if (!child.IsAlive() || !parent.IsAlive())
             {
                 return false;
             }
-            // Calls z0fdk only when the child's z0pdk differs from the parent's z0gsk; if z0fdk
+            // Reparents the child only when its parent is another window; if that
             // fails the method returns false.
-            if (child.z0pdk() != parent.z0gsk())
+            if (child.GetParentHandle() != parent.Handle)
             {
-                if (!child.z0fdk(parent.z0gsk()))
+                if (!child.ChangeParent(parent.Handle))
                 {
                     return false;
                 }
             }
-            Rectangle parentRect = parent.z0odk();
-            Rectangle childRect = child.z0tdk();
+            Rectangle parentRect = parent.GetClientBounds();
+            Rectangle childRect = child.GetBounds();
             Rectangle newBounds = childRect;
             // Any other dock value, None included, leaves newBounds equal to childRect, so the
             // child is not moved.
@@ -84,7 +84,7 @@ namespace zzz
             // Skips the native call when the bounds already match, and still returns true.
             if (newBounds != childRect)
             {
-                child.z0zfk_caldavel20250110151206(newBounds);
+                child.SetBounds(newBounds);
             }
             return true;
         }
