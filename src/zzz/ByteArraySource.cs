@@ -9,7 +9,7 @@ namespace zzz
     /// </summary>
     [ComVisible(false)]
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class ByteArraySource : z0ZzZzmnj<byte[], byte[]>
+    public class ByteArraySource : SubContentCache<byte[], byte[]>
     {
         /// <summary>
         /// 构造函数
@@ -23,15 +23,15 @@ namespace zzz
             {
                 throw new ArgumentNullException(z0ZzZzngf.z0mdk);
             }
-            z0jdk = data;
+            content = data;
         }
 
         /// <summary>
         /// 判断两段数据是否相同
         /// </summary>
-        protected override bool z0mq(int index1, int index2, int length)
+        protected override bool ContentEquals(int index1, int index2, int length)
         {
-            byte[] data = z0jdk;
+            byte[] data = content;
             // There is no bounds check, so a segment running past the end raises
             // IndexOutOfRangeException. Overlapping segments are allowed.
             for (int iCount = 0; iCount < length; iCount++)
@@ -47,9 +47,9 @@ namespace zzz
         /// <summary>
         /// 计算数据的散列值
         /// </summary>
-        protected override int z0nq(int index, int length)
+        protected override int GetHash(int index, int length)
         {
-            byte[] data = z0jdk;
+            byte[] data = content;
             int factor = 314;
             int step = 159;
             int hash = 0;
@@ -66,12 +66,12 @@ namespace zzz
         /// <summary>
         /// 获取一段数据的副本
         /// </summary>
-        protected override byte[] z0pq(int index, int length)
+        protected override byte[] CreateSubContent(int index, int length)
         {
             // The result is a separate array. BlockCopy throws if index plus length exceeds the
             // source.
             byte[] result = new byte[length];
-            Buffer.BlockCopy(z0jdk, index, result, 0, length);
+            Buffer.BlockCopy(content, index, result, 0, length);
             return result;
         }
     }
