@@ -46,7 +46,9 @@ namespace zzz
             int startLevel = p0.z0hdk();
             int baseCount = this.stack.Count;
             bool top = startLevel == 0;
-            z0ZzZzxtk state = p1;
+            // A call for a group its caller opened (a field's instruction or result) keeps the
+            // group's format changes to the group.
+            z0ZzZzxtk state = top ? p1 : p1.z0tsk();
             if (top)
             {
                 if (!state.Initialized)
