@@ -439,7 +439,7 @@ namespace zzz
 
         /// <summary>
         /// Writes one attribute per readable, writable, non-indexed public property for which
-        /// z0ZzZzxbj.z0zfk is false, in name order. A null object writes nothing, and a null writer
+        /// XmlSerializeHelper.IsPropertyMarked is false, in name order. A null object writes nothing, and a null writer
         /// throws.
         /// </summary>
         public static void ToHtmlAttributeString(object p_thisObject, bool p_IgonreDefaultValue, z0ZzZzkoj p_Writer)
@@ -479,7 +479,7 @@ namespace zzz
                             {
                                 list.RemoveAt(i);
                             }
-                            else if (z0ZzZzxbj.z0zfk(p))
+                            else if (XmlSerializeHelper.IsPropertyMarked(p))
                             {
                                 list.RemoveAt(i);
                             }
