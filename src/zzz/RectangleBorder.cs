@@ -270,7 +270,7 @@ namespace zzz
 						|| visibleRectangle.IsEmpty
 						|| rec.IntersectsWith(visibleRectangle))
 					{
-						g.z0zfk(borderPen, path);
+						g.DrawPath(borderPen, path);
 					}
 				}
 			}
@@ -377,7 +377,7 @@ namespace zzz
 				// Every array from GetLinePoints has an even length, so iCount + 1 stays in range.
 				for (int iCount = 0; iCount < points.Length; iCount += 2)
 				{
-					g.z0zfk(spen, points[iCount], points[iCount + 1]);
+					g.DrawLine(spen, points[iCount], points[iCount + 1]);
 				}
             }
 		}
@@ -403,7 +403,7 @@ namespace zzz
 				{
 					for (int iCount = 0; iCount < points.Length; iCount += 2)
 					{
-						g.z0zfk(pen, points[iCount], points[iCount + 1]);
+						g.DrawLine(pen, points[iCount], points[iCount + 1]);
 					}
 				}
 			}
