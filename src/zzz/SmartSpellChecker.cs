@@ -1,3 +1,4 @@
+using RenraNia.Common;
 using RenraNia.Writer;
 using RenraNia.Writer.Dom;
 using System;
@@ -155,7 +156,7 @@ namespace zzz
 			{
 				throw new ArgumentNullException("containerElement");
 			}
-			if (WriterAppHost.z0ldk())
+			if (z0ZzZzrbj.z0ldk())
 			{
 				return;
 			}
