@@ -208,7 +208,7 @@ namespace zzz
                 catch (Exception ex)
                 {
                     string message = z0ZzZzzff.z0ysk + filePath + Environment.NewLine + ex.Message;
-                    z0ZzZzxoj.z0zfk().z0fdk(message);
+                    z0ZzZzbij.z0wdk().z0kdk(message);
                     int n;
                     if( ! _errorCounts.TryGetValue(fileName, out n ))
                     {
@@ -220,7 +220,7 @@ namespace zzz
                         _errorCounts[fileName] = n;
                         if( n > 10 )
                         {
-                            z0ZzZzxoj.z0zfk().z0fdk(z0ZzZzyzg.z0jsk+ filePath + z0ZzZzikf.z0sak);
+                            z0ZzZzbij.z0wdk().z0kdk(z0ZzZzyzg.z0jsk+ filePath + z0ZzZzikf.z0sak);
                         }
                     }
                 }
@@ -291,7 +291,7 @@ namespace zzz
             catch (Exception ex)
             {
                 string text = z0ZzZzdzg.z0tdk + filepath + Environment.NewLine + ex.Message;
-                z0ZzZzxoj.z0zfk().z0fdk(text);
+                z0ZzZzbij.z0wdk().z0kdk(text);
                 if( throwOnError)
                 {
                     throw new Exception( text );
