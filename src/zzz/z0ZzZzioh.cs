@@ -12,7 +12,7 @@ namespace zzz
     /// growing downward; the page starts with a flip to PDF's upward y, and every drawing step
     /// (z0hdk ... z0wdk) scales the unit to points.
     /// </summary>
-    internal class z0ZzZzioh : IDisposable
+    internal partial class z0ZzZzioh : IDisposable
     {
         /// <summary>
         /// Control-point distance of a quarter ellipse drawn as one Bezier curve.

@@ -23,15 +23,15 @@ namespace zzz
         }
 
         /// <summary>
-        /// Narrows the clip only when a clip already exists, NoClip is not set and the z0ZzZzilh
-        /// check passes. The previous clip is always returned so the caller can restore it in its
+        /// Narrows the clip only when a clip already exists, NoClip is not set and the ClipGeometry
+        /// axis check passes. The previous clip is always returned so the caller can restore it in its
         /// finally, even when nothing changed.
         /// </summary>
-        private z0ZzZzilh SetTextClip(global::System.Drawing.RectangleF rect, global::System.Drawing.StringFormat format)
+        private ClipGeometry SetTextClip(global::System.Drawing.RectangleF rect, global::System.Drawing.StringFormat format)
         {
-            z0ZzZzilh previousClip = z0ddk();
-            if (previousClip != null && (format.FormatFlags & global::System.Drawing.StringFormatFlags.NoClip) == 0 && z0ZzZzilh.z0zfk(this.z0ldk()))
-                this.z0zfk(previousClip.z0xa(z0ZzZzilh.z0zfk(rect, this.z0ldk())));
+            ClipGeometry previousClip = z0ddk();
+            if (previousClip != null && (format.FormatFlags & global::System.Drawing.StringFormatFlags.NoClip) == 0 && ClipGeometry.IsAxisAligned(this.z0ldk()))
+                this.z0zfk(previousClip.Intersect(ClipGeometry.Create(rect, this.z0ldk())));
             return previousClip;
         }
 
@@ -189,7 +189,7 @@ namespace zzz
                 }
 
                 var flags = format.FormatFlags;
-                z0ZzZzilh previousClip = SetTextClip(p3, format);
+                ClipGeometry previousClip = SetTextClip(p3, format);
                 try
                 {
                     string lineText = RemoveChar(p0, '\r');
@@ -343,7 +343,7 @@ namespace zzz
                 }
 
                 var flags = format.FormatFlags;
-                z0ZzZzilh previousClip = SetTextClip(p3, format);
+                ClipGeometry previousClip = SetTextClip(p3, format);
                 try
                 {
                     string lineText = RemoveChar(p0, '\r');

@@ -7,7 +7,7 @@ namespace zzz
     /// Clip region base on point array
     /// <para>基于顶点的剪裁区域</para>
     /// </summary>
-    class z0ZzZzplh : z0ZzZzilh
+    class z0ZzZzplh : ClipGeometry
     {
         /// <summary>
         /// Polygon clip; the text bytes and the read-only flag are passed to the renderer along
@@ -30,33 +30,33 @@ namespace zzz
         /// <summary>
         /// Apply clip region to renderer
         /// </summary>
-        internal override void z0za(z0ZzZzioh g)
+        internal override void Apply(z0ZzZzioh g)
         {
             g.z0ldk(points, texts, readOnly);
         }
-        internal override z0ZzZzilh z0lq()
+        internal override ClipGeometry Clone()
         {
             // Points are copied; the text bytes are shared with the original.
             z0ZzZzplh v = new z0ZzZzplh(points.Clone() as PointF[], texts, readOnly);
             return v;
         }
-        internal override z0ZzZzilh z0xa(z0ZzZzilh value)
+        internal override ClipGeometry Intersect(ClipGeometry value)
         {
-            return new z0ZzZzylh(this, value);
+            return new CompositeClipGeometry(this, value);
         }
-        internal override z0ZzZzilh z0ca(Matrix matrix)
+        internal override ClipGeometry Transform(Matrix matrix)
         {
             // Returns a new clip; this instance keeps its own points.
             var pts = points.Clone() as PointF[];
             matrix.TransformPoints(pts);
             return new z0ZzZzplh(pts, texts, readOnly);
         }
-        internal override RectangleF z0va(Matrix matrix)
+        internal override RectangleF GetLocalBounds(Matrix matrix)
         {
             RectangleF ret;
             if (matrix.IsIdentity)
             {
-                ret = z0zfk(points);
+                ret = GetBoundingRectangle(points);
             }
             else
             {
@@ -73,7 +73,7 @@ namespace zzz
                 {
                     if (m2 != null) m2.Dispose();
                 }
-                ret = z0zfk(pts);
+                ret = GetBoundingRectangle(pts);
             }
             return ret;
         }

@@ -133,17 +133,17 @@ namespace zzz
             }
         }
 
-        private z0ZzZzilh clip = null;
+        private ClipGeometry clip = null;
         /// <summary>
         /// Clip region
         /// <para>裁剪区域</para>
         /// </summary>
-        internal z0ZzZzilh z0ddk()
+        internal ClipGeometry z0ddk()
         {
             return clip;
         }
 
-        internal void z0zfk(z0ZzZzilh value)
+        internal void z0zfk(ClipGeometry value)
         {
             clip = value;
         }
@@ -388,7 +388,7 @@ namespace zzz
         private sealed class GraphicsState
         {
             private System.Drawing.Color color;
-            private z0ZzZzilh clip;
+            private ClipGeometry clip;
             private System.Drawing.Drawing2D.Matrix transform;
             private System.Drawing.GraphicsUnit unit;
 
@@ -413,7 +413,7 @@ namespace zzz
                 if (graphics.transform != null)
                     transform = graphics.transform.Clone();
                 if (graphics.clip != null)
-                    clip = graphics.clip.z0lq();
+                    clip = graphics.clip.Clone();
                 color = graphics.currentColor;
             }
         }
@@ -455,7 +455,7 @@ namespace zzz
                     t2.Multiply(t1, MatrixOrder.Prepend);
                     t1.Invert();
                     t2.Multiply(t1, MatrixOrder.Append);
-                    clip.z0ca(t2);
+                    clip.Transform(t2);
                 }
             }
         }
@@ -468,7 +468,7 @@ namespace zzz
         {
             // The bounds are in untransformed coordinates; with no clip the result is
             // RectangleF.Empty.
-            return clip != null ? clip.z0va(transform) : System.Drawing.RectangleF.Empty;
+            return clip != null ? clip.GetLocalBounds(transform) : System.Drawing.RectangleF.Empty;
         }
 
         /// <summary>
@@ -492,9 +492,9 @@ namespace zzz
             {
                 clip = null;
             }
-            else if (!(clip is z0ZzZztlh) || ((z0ZzZztlh)clip).z0zfk != value)
+            else if (!(clip is RectangleClipGeometry) || ((RectangleClipGeometry)clip).Rect != value)
             {
-                clip = z0ZzZzilh.z0zfk(value, transform);
+                clip = ClipGeometry.Create(value, transform);
             }
         }
 
@@ -507,7 +507,7 @@ namespace zzz
             // Every action runs between z0hdk and z0wdk, with the clip and then the transform
             // applied; an identity transform is not sent.
             renderer.z0hdk();
-            if (clip != null) clip.z0za(renderer);
+            if (clip != null) clip.Apply(renderer);
             bool transformed = transform.IsIdentity == false;
             if (transformed)
             {
