@@ -150,5 +150,18 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(15, function.Evaluate(new double[] { 0.75 })[0], 9);
             Assert.Equal(10, function.Evaluate(new double[] { 7 })[0], 9);
         }
+
+        /// <summary>
+        /// The standard families initialize together (every registered name normalizes to its own
+        /// key) and the fifth one measures with the Helvetica AFM widths.
+        /// </summary>
+        [Fact]
+        public void StandardFamilyMeasuresHelveticaWidths()
+        {
+            zzz.z0ZzZzpsh widths = zzz.z0ZzZzosh.z0zfk(zzz.z0ZzZztlf.z0wsk);
+            Assert.Equal(667, widths.z0hd("A"));
+            Assert.Equal(278, widths.z0hd("space"));
+            Assert.Equal(0, widths.z0hd("no-such-glyph"));
+        }
     }
 }

@@ -40,6 +40,7 @@ namespace zzz
             this.scaleX = 72f / unitsPerInch;
             this.scaleY = this.scaleX;
             Append("1 0 0 -1 0 ").Number(pageSize.Height).Line(" cm");
+            Concat(new z0ZzZztfh(1.0, 0.0, 0.0, -1.0, 0.0, pageSize.Height));
         }
 
         /// <summary>
@@ -91,6 +92,8 @@ namespace zzz
         {
             Line("q");
             Number(scaleX).Append(" 0 0 ").Number(scaleY).Line(" 0 0 cm");
+            SaveTransform();
+            Concat(new z0ZzZztfh(scaleX, 0.0, 0.0, scaleY, 0.0, 0.0));
         }
 
         /// <summary>
@@ -99,6 +102,7 @@ namespace zzz
         internal void z0wdk()
         {
             Line("Q");
+            RestoreTransform();
         }
 
         /// <summary>
@@ -109,6 +113,7 @@ namespace zzz
             Number(matrix.GetM11()).Append(' ').Number(matrix.GetM12()).Append(' ')
                 .Number(matrix.GetM21()).Append(' ').Number(matrix.GetM22()).Append(' ')
                 .Number(matrix.GetOffsetX()).Append(' ').Number(matrix.GetOffsetY()).Line(" cm");
+            Concat(matrix);
         }
 
         /// <summary>
