@@ -12,7 +12,7 @@ namespace zzz
 		internal override z0ZzZzcoh z0oj(z0ZzZzioh context)
 		{
 			// Texture fills are fully opaque and carry no extra components.
-			return new z0ZzZzcoh(byte.MaxValue, context.z0gdk().z0fdk().z0zfk(this.brush, context.z0kdk()), new double[0]);
+			return new z0ZzZzcoh(byte.MaxValue, context.z0gdk().z0fdk().GetPattern(this.brush, context.z0kdk()), new double[0]);
 		}
 	}
 }

@@ -6,7 +6,7 @@ namespace zzz
     /// </summary>
     internal class z0ZzZzuih : z0ZzZzhth, z0ZzZzadh
     {
-        private readonly z0ZzZzvuh target;
+        private readonly RenraNia.Writer.Pdf.HatchPatternCache target;
         private readonly z0ZzZzzuh output;
         private readonly z0ZzZzkoh opacityStates;
         private readonly bool ownsOutput;
@@ -47,7 +47,7 @@ namespace zzz
         {
             return this.shadings;
         }
-        internal z0ZzZzvuh z0fdk()
+        internal RenraNia.Writer.Pdf.HatchPatternCache z0fdk()
         {
             return this.target;
         }
