@@ -11,9 +11,10 @@ namespace zzz
     internal static partial class z0ZzZzibj
     {
         /// <summary>
-        /// Reads the instance property (public or not) of that exact, case-sensitive name. Returns
-        /// null for a null instance or an empty name, and, when throwOnError is false, for a name
-        /// the instance's type has no readable property of.
+        /// Reads the instance property (public or not) of that exact, case-sensitive name; a
+        /// record that describes its own fields (a DataRowView: its row's columns) is read through
+        /// its field of that name. Returns null for a null instance or an empty name, and, when
+        /// throwOnError is false, for a name the instance has no readable property or field of.
         /// </summary>
         public static object z0zfk(object instance, string name, bool throwOnError)
         {
@@ -24,6 +25,14 @@ namespace zzz
             PropertyInfo property = instance.GetType().GetProperty(
                 name,
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            if (property == null && instance is System.ComponentModel.ICustomTypeDescriptor)
+            {
+                System.ComponentModel.PropertyDescriptor field = System.ComponentModel.TypeDescriptor.GetProperties(instance)[name];
+                if (field != null)
+                {
+                    return field.GetValue(instance);
+                }
+            }
             if (property == null || property.CanRead == false || property.GetIndexParameters().Length > 0)
             {
                 if (throwOnError)

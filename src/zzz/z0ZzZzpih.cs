@@ -1,6 +1,6 @@
 namespace zzz
 {
-    internal class z0ZzZzpih : ArrowHead
+    internal partial class z0ZzZzpih : ArrowHead
     {
         private readonly bool filled;
         private readonly double lineWidth;
