@@ -12,7 +12,7 @@ namespace zzz
         private z0ZzZzghh currentPage;
         private bool renderFlag;
         private readonly z0ZzZzuih context;
-        private z0ZzZznfh view;
+        private PdfDocumentProperties view;
 
         internal z0ZzZzioh CreatePageGraphics(
             SizeF size,
@@ -30,9 +30,9 @@ namespace zzz
                 roundToInt ? (int)Math.Round( height, MidpointRounding.AwayFromZero ) : height );
             // An index above the page count is clamped to the count; negative values pass through.
             // The call below receives the index plus one.
-            if( pageIndex > this.view.z0fdk().Count )
-                pageIndex = view.z0fdk().Count;
-            currentPage = view.z0zfk( pageIndex + 1, rect );
+            if( pageIndex > this.view.GetAnnotations().Count )
+                pageIndex = view.GetAnnotations().Count;
+            currentPage = view.AddAnnotation( pageIndex + 1, rect );
             return new z0ZzZzioh(
                 rect,
                 currentPage.z0jdk(),
@@ -108,7 +108,7 @@ namespace zzz
        {
            // Does nothing until a page has been created.
            if( this.currentPage != null )
-               this.currentPage.z0ja( this.GetView().z0gdk().z0zfk() );
+               this.currentPage.z0ja( this.GetView().GetCatalog().z0zfk() );
        }
 
         /// <summary>
@@ -122,14 +122,14 @@ namespace zzz
             if( p0 )
             {
                 this.context.z0kdk().Dispose();
-                this.view.z0zfk( true );
+                this.view.Complete( true );
                 this.currentPage = null;
             }
             else
             {
                 this.context.z0kdk().z0jdk();
-                z0ZzZzneh root = this.view.z0gdk();
-                this.view.z0zfk( p0 );
+                z0ZzZzneh root = this.view.GetCatalog();
+                this.view.Complete( p0 );
             }
             this.view = null;
         }
@@ -157,13 +157,13 @@ namespace zzz
         {
             return this.context.z0ddk().z0ldk( p0,p1, this.imageOption, p2 );
         }
-        internal z0ZzZznfh GetView()
+        internal PdfDocumentProperties GetView()
         {
             return this.view;
         }
 
         [Browsable(false)]
-        public z0ZzZznfh View
+        public PdfDocumentProperties View
         {
             get { return this.view; }
         }
