@@ -15,6 +15,33 @@ namespace zzz
     internal class ElementEventDispatcher
     {
         /// <summary>
+        /// A dispatcher for the control's element events, with no handler stored yet.
+        /// </summary>
+        internal ElementEventDispatcher(WriterControl control)
+        {
+            _control = control;
+            _contentChangingHandlers = new Dictionary<string, ContentChangingEventHandler>();
+            _mouseHandlersA = new Dictionary<string, ElementMouseEventHandler>();
+            _keyHandlersA = new Dictionary<string, ElementKeyEventHandler>();
+            _contentChangedHandlers = new Dictionary<string, ContentChangedEventHandler>();
+            _mouseHandlersB = new Dictionary<string, ElementMouseEventHandler>();
+            _elementHandlersA = new Dictionary<string, ElementEventHandler>();
+            _cancelHandlers = new Dictionary<string, ElementCancelEventHandler>();
+            _elementHandlersB = new Dictionary<string, ElementEventHandler>();
+            _keyHandlersB = new Dictionary<string, ElementKeyEventHandler>();
+            _keyHandlersC = new Dictionary<string, ElementKeyEventHandler>();
+            _mouseHandlersC = new Dictionary<string, ElementMouseEventHandler>();
+            _validatingHandlers = new Dictionary<string, ElementValidatingEventHandler>();
+            _loadHandlers = new Dictionary<string, ElementLoadEventHandler>();
+            _mouseHandlersD = new Dictionary<string, ElementMouseEventHandler>();
+            _elementHandlersC = new Dictionary<string, ElementEventHandler>();
+            _expressionHandlers = new Dictionary<string, ElementExpressionEventHandler>();
+            _elementHandlersD = new Dictionary<string, ElementEventHandler>();
+            _elementHandlersE = new Dictionary<string, ElementEventHandler>();
+            _mouseHandlersE = new Dictionary<string, ElementMouseEventHandler>();
+        }
+
+        /// <summary>
         /// When z0xak().z0eak() is true, an exception from the handler is caught and passed to
         /// z0ddk with the element and this event's constant, and the caller carries on. Otherwise
         /// the exception reaches the caller. The other On methods follow the same pattern, each
@@ -36,7 +63,7 @@ namespace zzz
                 catch (Exception ex)
                 {
                     // The two content events report args.Element. The other events report
-                    // args.z0zfk().
+                    // args.GetInnerElement().
                     _control.z0xak().z0ddk(args.Element, ex, z0ZzZzskf.z0hqk);
                 }
             }
@@ -67,7 +94,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzygf.z0hsk);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzygf.z0hsk);
                 }
             }
             else
@@ -90,7 +117,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzilf.z0adk);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzilf.z0adk);
                 }
             }
             else
@@ -128,7 +155,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzuff.z0psk);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzuff.z0psk);
                 }
             }
             else
@@ -162,7 +189,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzsff.z0kak);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzsff.z0kak);
                 }
             }
             else
@@ -185,7 +212,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzzkf.z0dsk);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzzkf.z0dsk);
                 }
             }
             else
@@ -210,7 +237,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzyzg.z0kdk);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzyzg.z0kdk);
                 }
             }
             else
@@ -238,7 +265,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzogf.z0ask);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzogf.z0ask);
                 }
             }
             else
@@ -265,7 +292,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzxxg.z0odk);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzxxg.z0odk);
                 }
             }
             else
@@ -350,7 +377,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzcgf.z0aak);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzcgf.z0aak);
                 }
             }
             else
@@ -373,7 +400,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzfgf.z0iak);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzfgf.z0iak);
                 }
             }
             else
@@ -396,7 +423,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzakf.z0wqk);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzakf.z0wqk);
                 }
             }
             else
@@ -427,7 +454,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzrlf.z0jdk);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzrlf.z0jdk);
                 }
             }
             else
@@ -497,7 +524,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.z0zfk(), ex, z0ZzZzvzg.z0fdk);
+                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzvzg.z0fdk);
                 }
             }
             else

@@ -11,15 +11,11 @@ namespace RenraNia.Common
         /// <summary>
         /// 设置变量值
         /// </summary>
-        /// <param name="Name">变量名称</param>
-        /// <param name="Value">变量值</param>
         void Set(string Name, string Value);
 
         /// <summary>
         /// 获得变量的值
         /// </summary>
-        /// <param name="Name">变量名称</param>
-        /// <returns>变量值</returns>
         string Get(string Name);
 
         /// <summary>
@@ -30,8 +26,6 @@ namespace RenraNia.Common
         /// <summary>
         /// 判断变量是否存在
         /// </summary>
-        /// <param name="Name">名称</param>
-        /// <returns>是否存在</returns>
         bool Exists(string Name);
     }
 }

@@ -7,8 +7,8 @@ namespace zzz
     internal static partial class z0ZzZzibj
     {
         /// <summary>
-        /// The default value of a property: the value of its DefaultValueAttribute, or the default
-        /// of its type (z0zfk(Type)) when it has none.
+        /// The default value of a property: its DefaultValueAttribute's value when it has one, else
+        /// the default value of its type (z0zfk(Type)).
         /// </summary>
         public static object z0zfk(PropertyInfo property)
         {

@@ -5,7 +5,7 @@ namespace zzz
     public static partial class z0ZzZzsxg
     {
         /// <summary>
-        /// Returns the type for a call site that names its type itself (typeof in place of a token).
+        /// The type a caller names directly: the lookup of a type already in hand is that type.
         /// </summary>
         public static Type z0zfk(Type type)
         {
