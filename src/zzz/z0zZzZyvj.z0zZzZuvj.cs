@@ -24,13 +24,13 @@ namespace zzz
 			case FormButtonStyle.DateTimePicker:
 			{
 				Bitmap bitmap = FormButtonPainter.GetButtonImage(FormButtonStyle.DateTimePicker, highlight);
-				z0ZzZzmvj.z0zfk_jiejie20250110151206(graphics, bitmap, bounds);
+				z0ZzZzmvj.z0zfk_caldavel20250110151206(graphics, bitmap, bounds, ContentAlignment.MiddleCenter);
 				return;
 			}
 			case FormButtonStyle.FloatButton:
 			{
 				Bitmap bitmap = FormButtonPainter.GetButtonImage(FormButtonStyle.FloatButton, highlight);
-				z0ZzZzmvj.z0zfk_jiejie20250110151206(graphics, bitmap, bounds);
+				z0ZzZzmvj.z0zfk_caldavel20250110151206(graphics, bitmap, bounds, ContentAlignment.MiddleCenter);
 				return;
 			}
 			case FormButtonStyle.ComboBoxButton:
@@ -63,15 +63,15 @@ namespace zzz
 				// The previous smoothing mode is handed back after the arrow, so anti-aliasing
 				// does not carry over to later drawing.
 				SmoothingMode smoothingMode = graphics.z0qdk();
-				graphics.z0zfk(SmoothingMode.AntiAlias);
-				graphics.z0zfk(Brushes.Black, array);
-				graphics.z0zfk(smoothingMode);
+				graphics.SetSmoothingMode(SmoothingMode.AntiAlias);
+				graphics.FillPolygon(Brushes.Black, array);
+				graphics.SetSmoothingMode(smoothingMode);
 				return;
 			}
 			case FormButtonStyle.Button:
 			{
 				Bitmap bitmap = FormButtonPainter.GetButtonImage(FormButtonStyle.Button, highlight);
-				z0ZzZzmvj.z0zfk_jiejie20250110151206(graphics, bitmap, bounds);
+				z0ZzZzmvj.z0zfk_caldavel20250110151206(graphics, bitmap, bounds, ContentAlignment.MiddleCenter);
 				return;
 			}
 			}
