@@ -15,7 +15,7 @@ namespace zzz
     [EditorBrowsable( EditorBrowsableState.Never )]
     public class z0ZzZzvnh : Form
     {
-        private z0ZzZznnh colorPicker = null;
+        private RenraNia.Writer.Controls.ColorPicker colorPicker = null;
 
         private System.ComponentModel.IContainer components = null;
 
@@ -31,7 +31,7 @@ namespace zzz
 
         private void InitializeComponent()
         {
-            this.colorPicker = new z0ZzZznnh();
+            this.colorPicker = new RenraNia.Writer.Controls.ColorPicker();
             this.SuspendLayout();
             // 
             // colorPicker
@@ -41,7 +41,7 @@ namespace zzz
             this.colorPicker.Size = new System.Drawing.Size( 190, 215 );
             this.colorPicker.TabIndex = 0;
             this.colorPicker.z0ldk( new EventHandler( OnColorSelected ) );
-            this.colorPicker.z0ldk( new z0ZzZzonh( OnMoreColors ) );
+            this.colorPicker.z0ldk( new RenraNia.Writer.Controls.GetCustomColorHandler( OnMoreColors ) );
             // 
             // ColorPicker
             // 
@@ -283,7 +283,7 @@ namespace zzz
         /// </summary>
         /// <param name="sender">事件源</param>
         /// <param name="e">事件参数</param>
-        void OnMoreColors( object sender , z0ZzZzpnh e )
+        void OnMoreColors( object sender , RenraNia.Writer.Controls.AboutDialogEventArgs e )
         {
             using ( ColorDialog dlg = new ColorDialog() )
             {
@@ -329,12 +329,12 @@ namespace zzz
             }
         }
 
-        internal z0ZzZznnh z0hdk()
+        internal RenraNia.Writer.Controls.ColorPicker z0hdk()
         {
             return colorPicker;
         }
 
-        public z0ZzZznnh z0gdk()
+        public RenraNia.Writer.Controls.ColorPicker z0gdk()
         {
             return colorPicker;
         }
