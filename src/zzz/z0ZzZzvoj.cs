@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 namespace zzz
 {
 	[EditorBrowsable(EditorBrowsableState.Never), ComVisible(false)]
-	public sealed class z0ZzZzvoj
+	public sealed partial class z0ZzZzvoj
 	{
         private byte[] data;
 
