@@ -3,6 +3,7 @@ using System;
 using System.Runtime.InteropServices;
 
 using System.Drawing;
+using System.Drawing.Drawing2D;
 
 
 using System.ComponentModel;
@@ -18,7 +19,7 @@ namespace zzz
     public class RegionUtil : IDisposable
     {
         public static readonly RegionUtil Empty;
-        private zzzGraphicsPath path = new zzzGraphicsPath();
+        private GraphicsPath path = new GraphicsPath();
         public RegionUtil(PointF p1, PointF p2, PointF p3, PointF p4, bool closeFigure)
         {
             this.path = zzzCalculateCircleIntersectionArea(p1, p2, p3, p4, closeFigure);
@@ -54,19 +55,19 @@ namespace zzz
             }
             return flag;
         }
-        public static zzzGraphicsPath zzzCalculateCircleIntersectionArea(PointF p1, PointF p2, float dx, float dy)
+        public static GraphicsPath zzzCalculateCircleIntersectionArea(PointF p1, PointF p2, float dx, float dy)
         {
             // Builds a parallelogram by shifting segment p1-p2 by (dx, dy). For example, (0,0),
             // (10,0) with dy 5 gives (0,0), (10,0), (10,5), (0,5).
             return zzzCalculateCircleIntersectionArea(p1, p2, new PointF(p2.X + dx, p2.Y + dy), new PointF(p1.X + dx, p1.Y + dy), true);
         }
-        public static zzzGraphicsPath zzzCalculateCircleIntersectionArea(float x1, float y1, float x2, float y2, float dx, float dy)
+        public static GraphicsPath zzzCalculateCircleIntersectionArea(float x1, float y1, float x2, float y2, float dx, float dy)
         {
             return zzzCalculateCircleIntersectionArea(new PointF(x1, y1), new PointF(x2, y2), new PointF(x2 + dx, y2 + dy), new PointF(x1 + dx, y1 + dy), true);
         }
-        public static zzzGraphicsPath zzzCalculateCircleIntersectionArea(PointF p1, PointF p2, PointF p3, PointF p4, bool closeFigure)
+        public static GraphicsPath zzzCalculateCircleIntersectionArea(PointF p1, PointF p2, PointF p3, PointF p4, bool closeFigure)
         {
-            zzzGraphicsPath region = new zzzGraphicsPath();
+            GraphicsPath region = new GraphicsPath();
             region.AddLine(p1, p2);
             region.AddLine(p2, p3);
             region.AddLine(p3, p4);
