@@ -327,7 +327,7 @@ namespace zzz
                 builder.Append('\"');
             }
 
-            private static readonly z0ZzZzhoj _comparer = new z0ZzZzhoj();
+            private static readonly ByteArrayComparer _comparer = new ByteArrayComparer();
 
             public override bool Equals(
                 byte[] item1, 

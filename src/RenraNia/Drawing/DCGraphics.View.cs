@@ -25,10 +25,10 @@ namespace RenraNia.Drawing
 		public float z0rdk() { return this.GetDpiX(); }
 
 		/// <summary>Line height of the font in the page unit.</summary>
-		public float z0ey(XFontValue font) { return this.GetFontHeight(font); }
+		public virtual float z0ey(XFontValue font) { return this.GetFontHeight(font); }
 
 		/// <summary>Fills a rectangle.</summary>
-		public void z0ry(Brush brush, float x, float y, float width, float height) { this.FillRectangle(brush, x, y, width, height); }
+		public virtual void z0ry(Brush brush, float x, float y, float width, float height) { this.FillRectangle(brush, x, y, width, height); }
 
 		/// <summary>Fills a rectangle with a colour.</summary>
 		public void z0ldk_jiejie20250110151206(Color color, float x, float y, float width, float height) { this.FillRectangle(color, x, y, width, height); }
