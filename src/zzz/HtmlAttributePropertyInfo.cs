@@ -169,7 +169,7 @@ namespace zzz
 			}
 			if ( value is System.Drawing.Color ) 
 			{
-				return ColorConvertHelper.ColorToString ( ( System.Drawing.Color ) value ) ;
+				return z0ZzZzxbj.z0zfk ( ( System.Drawing.Color ) value ) ;
 			}
 			else if ( value is System.DateTime ) 
 			{
@@ -183,14 +183,14 @@ namespace zzz
 			{
 				return System.Convert.ToBase64String ( ( byte [ ] ) value ) ;
 			}
-			else if ( value is IStringValueSerializable ) 
+			else if ( value is RenraNia.Common.IVirtualObjectSerialize ) 
 			{
-				string s12 = ( ( IStringValueSerializable ) value ) .DCWriteString();
+				string s12 = ( ( RenraNia.Common.IVirtualObjectSerialize ) value ) .DCWriteString();
 				return s12 ;
 			}
 			else if ( IsComplexValue ) 
 			{
-				string s20 = ObjectStringSerializer.Serialize ( value , true ) ;
+				string s20 = z0ZzZzibj.z0zfk ( value , true ) ;
 				return s20 ;
 			}
 			else
@@ -224,7 +224,7 @@ namespace zzz
 			object value = null ;
 			if ( _PropertyType.Equals ( typeof ( System.Drawing.Color ) ) ) 
 			{
-				System.Drawing.Color v81 = ColorConvertHelper.StringToColor ( text , System.Drawing.Color.Black ) ;
+				System.Drawing.Color v81 = z0ZzZzxbj.z0zfk ( text , System.Drawing.Color.Black ) ;
 				_Property.SetValue ( host , v81 , null ) ;
 				return true ;
 			}
@@ -234,9 +234,9 @@ namespace zzz
 				_Property.SetValue ( host , v2 , null ) ;
 				return true ;
 			}
-			else if ( typeof ( IStringValueSerializable ).IsAssignableFrom ( _PropertyType ) ) 
+			else if ( typeof ( RenraNia.Common.IVirtualObjectSerialize ).IsAssignableFrom ( _PropertyType ) ) 
 			{
-				IStringValueSerializable v10 = ( IStringValueSerializable ) System.Activator.CreateInstance ( _PropertyType ) ;
+				RenraNia.Common.IVirtualObjectSerialize v10 = ( RenraNia.Common.IVirtualObjectSerialize ) System.Activator.CreateInstance ( _PropertyType ) ;
 				v10.DCReadString ( text );
 				_Property.SetValue ( host , v10 , null ) ;
 				return true ;
@@ -253,7 +253,7 @@ namespace zzz
 			else if ( IsComplexValue ) 
 			{
 				value = System.Activator.CreateInstance ( _PropertyType ) ;
-				ObjectStringSerializer.Deserialize ( value , text ) ;
+				z0ZzZzibj.z0zfk ( value , text ) ;
 			}
 			else
 			{
