@@ -456,23 +456,19 @@ namespace zzz
                     while (enumerator.MoveNext())
                     {
                         XTextElement oo = (XTextElement)enumerator.Current;
-                        DCEmitDataSource dcsource = null;
-                        if (oo is IPropertyDCEmitDataSource)
+                        DCEmitDataSource dcsource = oo.EmitDataSource;
+                        // With AutoClean the element's data source is detached before the query
+                        // runs, so the binding happens once. The local dcsource still serves this
+                        // pass.
+                        bool tempBinding = dcsource != null && dcsource.AutoClean;
+                        if (tempBinding)
                         {
-                            dcsource = ((IPropertyDCEmitDataSource)oo).EmitDataSource;
-                            // With AutoClean the element's data source is detached before the
-                            // query runs, so the binding happens once. The local dcsource still
-                            // serves this pass.
-                            bool tempBinding = dcsource != null && dcsource.AutoClean;
-                            if (tempBinding)
-                            {
-                                ((IPropertyDCEmitDataSource)oo).EmitDataSource = null;
-                            }
+                            oo.EmitDataSource = null;
                         }
                         bool enabled = dcsource != null
-                            && dcsource.IsEnabled()
-                            && dcsource.Content != null
-                            && dcsource.Content.Length > 0;
+                            && dcsource.Enabled
+                            && dcsource.CommandText != null
+                            && dcsource.CommandText.Length > 0;
                         if (enabled == false)
                         {
                             continue;
@@ -499,7 +495,7 @@ namespace zzz
                             enumerable.CancelChild();
                             ParameterStyle style = this.GetParameterStyle( conn );
                             CommandExecuter.InitCommand(
-                                cmd , dcsource.Content , CommandType.Text , null , style , ownerDocument.GetParameterValue );
+                                cmd , dcsource.CommandText , CommandType.Text , null , style , ownerDocument.GetParameterValue );
                             if( oo is XTextSectionElement )
                             {
                                 XTextSectionElement templeteSection = (XTextSectionElement)oo;
