@@ -20,6 +20,10 @@ namespace zzz
         /// <summary>
         /// Part 3.
         /// </summary>
-        z0gdk
+        z0gdk,
+        /// <summary>
+        /// A conformance under which images keep no transparency (z0ZzZzdoh); it claims no part.
+        /// </summary>
+        z0ldk
     }
 }
