@@ -7,7 +7,7 @@ namespace zzz
     internal class z0ZzZzuih : z0ZzZzhth, z0ZzZzadh
     {
         private readonly RenraNia.Writer.Pdf.HatchPatternCache target;
-        private readonly z0ZzZzulh output;
+        private readonly z0ZzZzzuh output;
         private readonly z0ZzZzkoh opacityStates;
         private readonly bool ownsOutput;
         private readonly z0ZzZzloh alphaStates;
@@ -28,7 +28,7 @@ namespace zzz
         {
             return this.opacityStates;
         }
-        internal z0ZzZzulh z0kdk()
+        internal z0ZzZzzuh z0kdk()
         {
             return this.output;
         }
@@ -52,8 +52,7 @@ namespace zzz
             return this.target;
         }
         /// <summary>
-        /// The output is touched only when this instance owns it: the document is finished (its file
-        /// written) before it is disposed.
+        /// The output is touched only when this instance owns it, and z0jdk runs before Dispose.
         /// The content is always disposed.
         /// </summary>
         protected override void z0ij(bool disposing)
@@ -64,7 +63,7 @@ namespace zzz
             }
             if (this.ownsOutput)
             {
-                this.output.z0zfk(false);
+                this.output.z0jdk();
                 this.output.Dispose();
             }
             this.content.Dispose();
