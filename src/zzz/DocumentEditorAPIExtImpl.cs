@@ -27,7 +27,7 @@ namespace zzz
                 // demand, so the AddByTextValue call below never runs on a null.
                 if (element.FieldSettings == null)
                 {
-                    element.z0zfk(new RenraNia.Writer.Dom.InputFieldSettings());
+                    element.FieldSettings = new RenraNia.Writer.Dom.InputFieldSettings();
                 }
                 element.FieldSettings.z0zfk(1);
                 if (element.FieldSettings.ListSource == null)
@@ -131,7 +131,7 @@ namespace zzz
         /// </summary>
         public override z0ZzZzyaj CreateContentHandler(RenraNia.Writer.Dom.XTextDocument doc)
         {
-            return new z0ZzZztbk(doc);
+            return new EditableDependentHelper(doc);
         }
         
 

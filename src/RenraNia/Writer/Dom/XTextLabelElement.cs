@@ -15,7 +15,7 @@ namespace RenraNia.Writer.Dom
     [Serializable]
     [ComVisible(false)]
     [XmlType("XLabel")]
-    public class XTextLabelElement : XTextLabelElementBase
+    public partial class XTextLabelElement : XTextLabelElementBase
     {
         /// <summary>
         /// Initialize object
