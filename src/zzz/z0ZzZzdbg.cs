@@ -553,7 +553,7 @@ namespace zzz
 				}
 			}
 
-			types.Sort(new z0ZzZzxng());
+			types.Sort(new TypeNameComparer());
 			Type[] result = types.ToArray();
 			derivedTypeCache[baseType] = result;
 			return result;
