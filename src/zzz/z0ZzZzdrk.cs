@@ -6,7 +6,7 @@ namespace zzz
 {
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisible(false)]
-    public class z0ZzZzdrk : IComparable<z0ZzZzdrk>
+    public partial class z0ZzZzdrk : IComparable<z0ZzZzdrk>
     {
         private readonly string aliasName;
 
@@ -110,7 +110,7 @@ namespace zzz
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisible(false)]
-    public class z0ZzZzark : IComparable<z0ZzZzark>
+    public partial class z0ZzZzark : IComparable<z0ZzZzark>
     {
         private List<z0ZzZzdrk> members = null;
 
