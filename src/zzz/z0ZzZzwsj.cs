@@ -51,6 +51,10 @@ namespace zzz
             extraTypes.Add(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0vcj));
             extraTypes.Add(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0vyk));
             extraTypes.Add(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0jzj));
+            // The shape field and the barcode field that derives from it are element kinds of
+            // the document too.
+            extraTypes.Add(typeof(RenraNia.Writer.Dom.XTextShapeInputFieldElement));
+            extraTypes.Add(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0rjh));
         }
         private static Dictionary<Type, ReplacementInfo> replacements;
         private static readonly Dictionary<Type, System.Xml.Serialization.XmlSerializer> plainSerializers;
