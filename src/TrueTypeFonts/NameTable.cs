@@ -1,5 +1,3 @@
-using System.Text;
-
 namespace TrueTypeFonts
 {
 	/// <summary>
@@ -25,36 +23,11 @@ namespace TrueTypeFonts
 		/// </summary>
 		internal string GetName(int nameId)
 		{
-			FontDataStream stream = base.GetStream();
-			if (base.GetLength() < 6)
+			foreach (zzz.z0ZzZzyrh record in z0qdk)
 			{
-				return null;
-			}
-			stream.Seek(2L);
-			int count = stream.ReadUInt16();
-			int stringOffset = stream.ReadUInt16();
-			for (int i = 0; i < count; i++)
-			{
-				stream.Seek(6L + i * 12L);
-				int platform = stream.ReadUInt16();
-				int encoding = stream.ReadUInt16();
-				stream.ReadUInt16();
-				int id = stream.ReadUInt16();
-				int length = stream.ReadUInt16();
-				int offset = stream.ReadUInt16();
-				if (id != nameId)
+				if (record.z0hdk() == nameId && record.z0jdk() != null)
 				{
-					continue;
-				}
-				stream.Seek(stringOffset + offset);
-				byte[] bytes = stream.ReadBytes(length);
-				if (platform == 3 || platform == 0)
-				{
-					return Encoding.BigEndianUnicode.GetString(bytes);
-				}
-				if (platform == 1 && encoding == 0)
-				{
-					return Encoding.GetEncoding(28591).GetString(bytes);
+					return record.z0jdk();
 				}
 			}
 			return null;

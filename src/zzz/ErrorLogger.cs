@@ -1,18 +1,16 @@
-using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 
 namespace zzz
 {
     /// <summary>
-    /// 错误日志：一行一条，带时间，写到标准错误
+    /// 错误日志：写到共用的日志 z0ZzZzbij
     /// </summary>
     [ComVisible(false)]
     [EditorBrowsable(EditorBrowsableState.Never)]
     internal sealed class ErrorLogger
     {
         private static readonly ErrorLogger _Instance = new ErrorLogger();
-        private readonly object _Lock = new object();
 
         private ErrorLogger()
         {
@@ -31,10 +29,7 @@ namespace zzz
         /// </summary>
         public void Write(string message)
         {
-            lock (_Lock)
-            {
-                Console.Error.WriteLine(RenraNia.Writer.Controls.TimeFormatter.GetNowString() + message);
-            }
+            z0ZzZzbij.z0wdk().z0kdk(message);
         }
     }
 }

@@ -1,11 +1,10 @@
-using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 
 namespace zzz
 {
     /// <summary>
-    /// 运行日志：一行一条，带时间，错误写到标准错误
+    /// 运行日志：错误写到共用的日志 z0ZzZzbij
     /// </summary>
     [ComVisible(false)]
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -15,7 +14,6 @@ namespace zzz
         /// 默认的日志对象
         /// </summary>
         public static readonly NLogLogger DefaultLogger = new NLogLogger();
-        private readonly object _Lock = new object();
 
         private NLogLogger()
         {
@@ -26,10 +24,7 @@ namespace zzz
         /// </summary>
         public void Error(string message)
         {
-            lock (_Lock)
-            {
-                Console.Error.WriteLine(RenraNia.Writer.Controls.TimeFormatter.GetNowString() + message);
-            }
+            z0ZzZzbij.z0wdk().z0kdk(message);
         }
     }
 }
