@@ -55,6 +55,19 @@ namespace zzz
             // the document too.
             extraTypes.Add(typeof(RenraNia.Writer.Dom.XTextShapeInputFieldElement));
             extraTypes.Add(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0rjh));
+            // The other element kinds the generated document writer z0ZzZzjnk writes.
+            extraTypes.Add(typeof(RenraNia.Writer.Dom.XTextAccountingNumberElement));
+            extraTypes.Add(typeof(RenraNia.Writer.Extension.Medical.XTextMedicalExpressionFieldElement));
+            extraTypes.Add(typeof(RenraNia.Writer.Dom.XTextBeanFieldElement));
+            extraTypes.Add(typeof(RenraNia.Writer.Dom.XTextDirectoryFieldElement));
+            extraTypes.Add(typeof(RenraNia.Writer.Dom.XTextContentLinkFieldElement));
+            extraTypes.Add(typeof(RenraNia.Writer.Dom.XTextPartitionImageElement));
+            extraTypes.Add(typeof(RenraNia.Writer.Dom.XTextCustomShapeElement));
+            extraTypes.Add(typeof(RenraNia.Writer.Dom.XTextPieElement));
+            extraTypes.Add(typeof(RenraNia.Writer.Dom.XTextTemperatureChartElement));
+            extraTypes.Add(typeof(RenraNia.Writer.Dom.XTextFileBlockElement));
+            extraTypes.Add(typeof(RenraNia.Writer.Dom.XTextSignElement));
+            extraTypes.Add(typeof(RenraNia.Writer.Dom.XTextBookmark));
         }
         private static Dictionary<Type, ReplacementInfo> replacements;
         private static readonly Dictionary<Type, System.Xml.Serialization.XmlSerializer> plainSerializers;

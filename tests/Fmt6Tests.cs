@@ -1,0 +1,46 @@
+using System;
+using System.IO;
+using RenraNia.Writer.Dom;
+using Xunit;
+
+namespace RenraNia.Writer.Tests
+{
+    /// <summary>
+    /// Element kinds of the document save through the XML formats and load back as the same kinds.
+    /// </summary>
+    public class Fmt6Tests
+    {
+        [Fact]
+        public void FieldAndObjectKindsSaveAndLoadBackInTheDefaultFormat()
+        {
+            Type[] kinds =
+            {
+                typeof(XTextAccountingNumberElement), typeof(RenraNia.Writer.Extension.Medical.XTextMedicalExpressionFieldElement),
+                typeof(XTextBeanFieldElement), typeof(XTextDirectoryFieldElement), typeof(XTextContentLinkFieldElement),
+                typeof(XTextPartitionImageElement), typeof(XTextCustomShapeElement), typeof(XTextPieElement),
+                typeof(XTextTemperatureChartElement), typeof(XTextFileBlockElement), typeof(XTextSignElement), typeof(XTextBookmark)
+            };
+            XTextDocument doc = new XTextDocument();
+            doc.Body.Text = "before";
+            foreach (Type kind in kinds)
+            {
+                XTextElement element = (XTextElement)Activator.CreateInstance(kind);
+                element.ID = kind.Name;
+                doc.Body.AppendChildElement(element);
+            }
+            XTextDocument read = new XTextDocument();
+            using (MemoryStream stream = new MemoryStream())
+            {
+                doc.Save(stream, null);
+                stream.Position = 0;
+                Assert.True(read.Load(stream, null));
+            }
+            foreach (Type kind in kinds)
+            {
+                XTextElement back = read.GetElementById(kind.Name);
+                Assert.NotNull(back);
+                Assert.Equal(kind, back.GetType());
+            }
+        }
+    }
+}
