@@ -42,5 +42,26 @@ namespace RenraNia.Writer.Tests
                 Assert.Equal(kind, back.GetType());
             }
         }
+    
+        [Fact]
+        public void MedicalExpressionKeepsItsDeclaredDefaultStyleThroughTheDefaultFormat()
+        {
+            XTextDocument doc = new XTextDocument();
+            XTextNewMedicalExpressionElement expression = new XTextNewMedicalExpressionElement();
+            expression.ID = "exp1";
+            expression.ExpressionStyle = RenraNia.Writer.MedicalExpression.DCMedicalExpressionStyle.FourValues;
+            expression.VAlign = RenraNia.Drawing.VerticalAlignStyle.Middle;
+            doc.Body.AppendChildElement(expression);
+            XTextDocument read = new XTextDocument();
+            using (MemoryStream stream = new MemoryStream())
+            {
+                doc.Save(stream, null);
+                stream.Position = 0;
+                Assert.True(read.Load(stream, null));
+            }
+            XTextNewMedicalExpressionElement back = (XTextNewMedicalExpressionElement)read.GetElementById("exp1");
+            Assert.Equal(RenraNia.Writer.MedicalExpression.DCMedicalExpressionStyle.FourValues, back.ExpressionStyle);
+            Assert.Equal(RenraNia.Drawing.VerticalAlignStyle.Middle, back.VAlign);
+        }
     }
 }

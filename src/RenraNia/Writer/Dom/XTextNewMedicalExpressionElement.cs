@@ -39,9 +39,9 @@ namespace RenraNia.Writer.Dom
         [NonSerialized]
         private zzz.z0ZzZzpnk currPainter;
         private bool m_SynchroDataMode;
-        private DCMedicalExpressionStyle m_ExpressionStyle;
+        private DCMedicalExpressionStyle m_ExpressionStyle = DCMedicalExpressionStyle.FourValues;
         private RenraNia.Writer.MedicalExpression.MedicalExpressionValueList m_Values;
-        private RenraNia.Drawing.VerticalAlignStyle m_VAlign;
+        private RenraNia.Drawing.VerticalAlignStyle m_VAlign = RenraNia.Drawing.VerticalAlignStyle.Middle;
         private bool m_Modified;
         private bool m_SmartChartMode;
 
