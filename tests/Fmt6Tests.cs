@@ -63,5 +63,34 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(RenraNia.Writer.MedicalExpression.DCMedicalExpressionStyle.FourValues, back.ExpressionStyle);
             Assert.Equal(RenraNia.Drawing.VerticalAlignStyle.Middle, back.VAlign);
         }
+    
+        [Theory]
+        [InlineData("z0ZzZzlnk")]
+        [InlineData("z0ZzZzmmk")]
+        public void ImageAndMediaKindsKeepTheirKindThroughTheOtherXmlFormats(string handlerType)
+        {
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(zzz.z0ZzZzmdj).TypeHandle);
+            string format = System.Linq.Enumerable.First(zzz.z0ZzZzssj.z0ldk(), h => h.GetType().Name == handlerType).Name;
+            Type[] kinds = { typeof(XTextSignImageElement), typeof(XTextPartitionImageElement), typeof(XTextMediaElement) };
+            XTextDocument doc = new XTextDocument();
+            doc.Body.Text = "before";
+            foreach (Type kind in kinds)
+            {
+                XTextElement element = (XTextElement)Activator.CreateInstance(kind);
+                element.ID = kind.Name;
+                doc.Body.AppendChildElement(element);
+            }
+            XTextDocument read = new XTextDocument();
+            using (MemoryStream stream = new MemoryStream())
+            {
+                Assert.True(doc.Save(stream, format));
+                stream.Position = 0;
+                Assert.True(read.Load(stream, format));
+            }
+            foreach (Type kind in kinds)
+            {
+                Assert.Equal(kind, read.GetElementById(kind.Name).GetType());
+            }
+        }
     }
 }

@@ -214,7 +214,7 @@ namespace zzz
                 if (
                     ele is
                     RenraNia.Writer.Dom
-                    .XTextImageElement)
+                    .XTextImageElement && !(ele is RenraNia.Writer.Dom.XTextSignImageElement) && !(ele is RenraNia.Writer.Dom.XTextPartitionImageElement))
                 {
                     xwh.z0hdk(
                         z0ZzZzvmk.z0rdk);
@@ -610,7 +610,7 @@ namespace zzz
                 if (
                     ele is
                     RenraNia.Writer.Dom
-                    .XTextControlHostElement)
+                    .XTextControlHostElement && !(ele is RenraNia.Writer.Dom.XTextMediaElement))
                 {
                     xwh.z0hdk(
                         z0ZzZzvmk.z0dqk);

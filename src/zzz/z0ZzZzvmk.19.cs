@@ -118,7 +118,7 @@ namespace zzz
 					xout.z0gdk();
 					continue ;
 				}
-                if (element is XTextImageElement image)
+                if (element is XTextImageElement image && !(element is XTextSignImageElement) && !(element is XTextPartitionImageElement))
                 {
                     xout.z0kdk(z0rdk);
                     z0qdk(xout, image);
