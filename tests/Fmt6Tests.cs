@@ -67,11 +67,15 @@ namespace RenraNia.Writer.Tests
         [Theory]
         [InlineData("z0ZzZzlnk")]
         [InlineData("z0ZzZzmmk")]
-        public void ImageAndMediaKindsKeepTheirKindThroughTheOtherXmlFormats(string handlerType)
+        public void ElementKindsSaveAndLoadBackThroughTheOtherXmlFormats(string handlerType)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(zzz.z0ZzZzmdj).TypeHandle);
             string format = System.Linq.Enumerable.First(zzz.z0ZzZzssj.z0ldk(), h => h.GetType().Name == handlerType).Name;
-            Type[] kinds = { typeof(XTextSignImageElement), typeof(XTextPartitionImageElement), typeof(XTextMediaElement) };
+            Type[] kinds =
+            {
+                typeof(XTextSignImageElement), typeof(XTextPartitionImageElement), typeof(XTextMediaElement), typeof(XTextRemarkElement),
+                typeof(XTextRadioBoxElement), typeof(XTextSubDocumentElement), typeof(XTextContentLinkFieldElement)
+            };
             XTextDocument doc = new XTextDocument();
             doc.Body.Text = "before";
             foreach (Type kind in kinds)
@@ -79,6 +83,7 @@ namespace RenraNia.Writer.Tests
                 XTextElement element = (XTextElement)Activator.CreateInstance(kind);
                 element.ID = kind.Name;
                 doc.Body.AppendChildElement(element);
+                (element as XTextContainerElement)?.SetInnerText(kind.Name + " text");
             }
             XTextDocument read = new XTextDocument();
             using (MemoryStream stream = new MemoryStream())
@@ -91,6 +96,7 @@ namespace RenraNia.Writer.Tests
             {
                 Assert.Equal(kind, read.GetElementById(kind.Name).GetType());
             }
+            Assert.Equal(doc.Text, read.Text);
         }
     }
 }

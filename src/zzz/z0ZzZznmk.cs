@@ -86,16 +86,12 @@ namespace zzz
         }
 
         /// <summary>
-        /// Runs only when positioned on a property name. It moves once onto the value, so a scalar
-        /// value is consumed by that single step.
+        /// Skips the value of a property: from its name (it moves once onto the value, so a scalar
+        /// value is consumed by that single step) or from the value when the caller is already on it.
         /// </summary>
         public void z0kdk(object owner, string tagName)
         {
-            if (base.z0idk() != z0ZzZzfsk.PropertyName)
-            {
-                return;
-            }
-            if (!base.z0cfk())
+            if (base.z0idk() == z0ZzZzfsk.PropertyName && !base.z0cfk())
             {
                 return;
             }

@@ -270,7 +270,7 @@ namespace zzz{
                             subDocElement.DataFeedback = z0qdk(reader, new DataFeedbackInfo());
                         }
                     }
-                    else if (name == "Elements") {
+                    else if (name == z0ZzZzvmk.z0ysk) {
                         if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray) {
                             subDocElement.Elements = z0qdk(reader, new XTextElementList());
                         }

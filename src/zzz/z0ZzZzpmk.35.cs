@@ -313,7 +313,7 @@ namespace zzz
                 string text = (string)reader.z0cdk();
                 if (!reader.z0cfk())
                     continue;
-                if (text == z0ZzZzvmk.z0cgj)
+                if (text == z0ZzZzvmk.z0uuk)
                 {
                     if (reader.z0idk() == z0ZzZzfsk.z0pfk)
                         element.Attributes = z0qdk(reader, new XAttributeList());
@@ -322,7 +322,7 @@ namespace zzz
                 {
                     ((XTextElement)element).z0kdk(reader.z0gdk());
                 }
-                else if (text == z0ZzZzvmk.z0uuk)
+                else if (text == z0ZzZzvmk.z0cgj)
                 {
                     ((XTextElement)element).z0hdk(reader.z0wdk());
                 }

@@ -59,6 +59,50 @@ namespace zzz
 				{
 					element.Name = reader.z0wdk();
 				}
+				else if( name == z0ZzZzvmk.z0cgj )
+				{
+					((RenraNia.Writer.Dom.XTextElement)element).z0hdk( reader.z0wdk() );
+				}
+				else if( name == z0ZzZzvmk.z0ptk )
+				{
+					((RenraNia.Writer.Dom.XTextElement)element).z0kdk( reader.z0gdk() );
+				}
+				else if( name == z0ZzZzvmk.z0yuj )
+				{
+					((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk( reader.z0edk() );
+				}
+				else if( name == z0ZzZzvmk.z0unj )
+				{
+					((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk( reader.z0edk() );
+				}
+				else if( name == z0ZzZzvmk.z0hyj )
+				{
+					((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk( reader.z0wdk() );
+				}
+				else if( name == z0ZzZzvmk.z0qmk )
+				{
+					((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk( reader.z0wdk() );
+				}
+				else if( name == z0ZzZzvmk.z0tzk )
+				{
+					((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk( reader.z0wdk() );
+				}
+				else if( name == z0ZzZzvmk.z0sdj )
+				{
+					((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk( reader.z0qdk() );
+				}
+				else if( name == z0ZzZzvmk.z0iak )
+				{
+					element.OffsetY = reader.z0qdk();
+				}
+				else if( name == z0ZzZzvmk.z0dvk )
+				{
+					((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk( reader.z0gdk() );
+				}
+				else if( name == z0ZzZzvmk.z0mqk )
+				{
+					element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)reader.z0kdk( z0ZzZzvmk.z0vek );
+				}
 				else if( name == z0ZzZzvmk.z0uuk )
 				{
 					// Only an array replaces the attribute list. A value of any other kind leaves
@@ -267,7 +311,7 @@ namespace zzz
 				{
 					element.Requried = reader.z0edk();
 				}
-				else if( name == z0ZzZzvmk.z0nej_caldavel20250110151206 )
+				else if( name == z0ZzZzvmk.z0nej_jiejie20250110151206 )
 				{
 					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray )
 					{

@@ -246,15 +246,15 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0unk, field.VisibleExpression);
             if (field.Elements != null)
             {
-                writer.z0jdk(z0ZzZzvmk.z0ysk);
+                writer.z0kdk(z0ZzZzvmk.z0ysk);
                 z0qdk(writer, field.Elements);
-                writer.z0hdk();
+                writer.z0fdk();
             }
             if (field.Attributes != null)
             {
-                writer.z0jdk(z0ZzZzvmk.z0uuk);
+                writer.z0kdk(z0ZzZzvmk.z0uuk);
                 z0qdk(writer, field.Attributes);
-                writer.z0hdk();
+                writer.z0fdk();
             }
             if (field.ContentSource != null)
             {
@@ -282,15 +282,15 @@ namespace zzz
             }
             if (field.Expressions != null)
             {
-                writer.z0jdk(z0ZzZzvmk.z0dvj);
+                writer.z0kdk(z0ZzZzvmk.z0dvj);
                 z0qdk(writer, field.Expressions);
-                writer.z0hdk();
+                writer.z0fdk();
             }
             if (field.PropertyExpressions != null)
             {
-                writer.z0jdk(z0ZzZzvmk.z0mnj);
+                writer.z0kdk(z0ZzZzvmk.z0mnj);
                 z0qdk(writer, field.PropertyExpressions);
-                writer.z0hdk();
+                writer.z0fdk();
             }
             if (field.ScriptItems != null && field.ScriptItems.Count > 0)
             {

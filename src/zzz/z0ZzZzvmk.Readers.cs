@@ -1424,6 +1424,10 @@ namespace zzz
                             subDocElement.z0ddk(z0qdk(source, new DCContentLockInfo()));
                         }
                     }
+                    else if ((object)name == (object)z0ysk && !reader.IsEmptyElement)
+                    {
+                        subDocElement.Elements = z0qdk(source, new RenraNia.Writer.Dom.XTextElementList());
+                    }
                     else
                     {
                         source.z0zfk((object)subDocElement, name);
