@@ -50,12 +50,13 @@ namespace RenraNia.Writer.Tests
             return WebSite.Request(query, body);
         }
 
-        /// <summary>Checks a sign image's signature the way the host does (z0ZzZzagj) and gives its state.</summary>
-        private static DCSignValidateState Verify(XTextSignImageElement sign)
+        /// <summary>Checks the signature of an element (the sign image or its container) the way the host
+        /// does (z0ZzZzagj) and gives the sign image's state.</summary>
+        private static DCSignValidateState Verify(XTextElement element, XTextSignImageElement sign)
         {
             typeof(XTextDocument).Assembly.GetType("zzz.z0ZzZzagj", true)
                 .GetMethod("z0zfk", BindingFlags.Static | BindingFlags.Public, null, new[] { typeof(XTextElement) }, null)
-                .Invoke(null, new object[] { sign });
+                .Invoke(null, new object[] { element });
             return sign.SignState;
         }
 
@@ -69,7 +70,7 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("Software", sign.SignProviderName);
             Assert.Equal(DCSignValidateState.ValidateBySoftOnly, sign.SignState);
             Assert.NotNull(sign.LastVerifyResult);
-            Assert.Equal(DCSignValidateState.ValidateBySoftOnly, Verify(sign));
+            Assert.Equal(DCSignValidateState.ValidateBySoftOnly, Verify(sign, sign));
         }
 
         [Fact]
@@ -85,7 +86,7 @@ namespace RenraNia.Writer.Tests
                     ((XTextCharElement)element).CharValue = '6';
                 }
             }
-            Assert.Equal(DCSignValidateState.Invalidate, Verify(sign));
+            Assert.Equal(DCSignValidateState.Invalidate, Verify(sign.GetSignContainerElement(), sign));
         }
 
         [Fact]

@@ -74,19 +74,9 @@ namespace zzz
                 }
             }
             z0ZzZzkth file = null;
-            List<z0rgj> ranges = z0kdk(familyName, style, ref file);
-            if (ranges == null || ranges.Count == 0)
+            if (!ReadRanges(familyName, style, ref file, out this.z0tdk, out this.z0ydk, out this.z0mdk))
             {
                 return;
-            }
-            HeadTableUnits(file, out this.z0tdk);
-            this.z0ydk = new int[ranges.Count * 2];
-            this.z0mdk = new short[ranges.Count];
-            for (int i = 0; i < ranges.Count; i++)
-            {
-                this.z0ydk[i * 2] = ranges[i].z0kdk;
-                this.z0ydk[i * 2 + 1] = ranges[i].z0ldk;
-                this.z0mdk[i] = (short)ranges[i].z0zfk;
             }
             using (FontFamily family = new FontFamily(familyName))
             {
@@ -107,10 +97,32 @@ namespace zzz
             }
         }
 
-        private static void HeadTableUnits(z0ZzZzkth file, out float unitsPerEm)
+        /// <summary>
+        /// Reads the character ranges (first and last code of each) and their widths of a family and
+        /// style from the font file (cmap and hmtx) and the units per em from its head table; false
+        /// when the file has none.
+        /// </summary>
+        private static bool ReadRanges(string familyName, FontStyle style, ref z0ZzZzkth file, out float unitsPerEm, out int[] codes, out short[] widths)
         {
+            unitsPerEm = 0;
+            codes = null;
+            widths = null;
+            List<z0rgj> ranges = z0kdk(familyName, style, ref file);
+            if (ranges == null || ranges.Count == 0)
+            {
+                return false;
+            }
             TrueTypeFonts.HeadTable head = file.Head;
             unitsPerEm = head == null ? 1000f : head.GetUnitsPerEm();
+            codes = new int[ranges.Count * 2];
+            widths = new short[ranges.Count];
+            for (int i = 0; i < ranges.Count; i++)
+            {
+                codes[i * 2] = ranges[i].z0kdk;
+                codes[i * 2 + 1] = ranges[i].z0ldk;
+                widths[i] = (short)ranges[i].z0zfk;
+            }
+            return true;
         }
     }
 }

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Drawing;
 
 namespace zzz
@@ -33,19 +32,9 @@ namespace zzz
             this.z0rdk = GraphicsUnit.Point;
             this.z0qdk = this.z0sdk();
             z0ZzZzkth file = font;
-            List<z0rgj> ranges = z0kdk(this.z0zdk, this.z0cdk, ref file);
-            if (ranges == null || ranges.Count == 0)
+            if (!ReadRanges(this.z0zdk, this.z0cdk, ref file, out this.z0tdk, out this.z0ydk, out this.z0mdk))
             {
                 return;
-            }
-            HeadTableUnits(file, out this.z0tdk);
-            this.z0ydk = new int[ranges.Count * 2];
-            this.z0mdk = new short[ranges.Count];
-            for (int i = 0; i < ranges.Count; i++)
-            {
-                this.z0ydk[i * 2] = ranges[i].z0kdk;
-                this.z0ydk[i * 2 + 1] = ranges[i].z0ldk;
-                this.z0mdk[i] = (short)ranges[i].z0zfk;
             }
             FontFileMetrics metrics = file.z0zdk;
             this.z0xdk = (float)metrics.z0ldk(1.0);

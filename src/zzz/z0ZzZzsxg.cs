@@ -165,7 +165,7 @@ namespace zzz
                 case z0ZzZzmvg.z0lbj:
                     return Find("XTextElement");
                 case z0ZzZzmvg.z0cvj:
-                    return Find("XTextInputFieldElement");
+                    return Find("XTextSignImageElement");
                 case z0ZzZzmvg.z0pnj:
                     return Find("XTextInputFieldElement");
                 case z0ZzZzmvg.z0qmj:
