@@ -46,24 +46,24 @@ namespace zzz
             z0ZzZzujh range1 = new z0ZzZzujh();
             switch( p0.z0ldk() )
             {
-                case z0ZzZzlkh.LineBreak:
+                case z0ZzZzlkh.z0hdk:
                     {
-                        range1.z0ldk( z0ZzZzchh.BreakLine );
+                        range1.z0ldk( z0ZzZzchh.z0hdk );
                         break;
                     }
-                case z0ZzZzlkh.PageBreak:
+                case z0ZzZzlkh.z0jdk:
                     {
-                        range1.z0ldk( z0ZzZzchh.PageBreak );
+                        range1.z0ldk( z0ZzZzchh.z0jdk );
                         break;
                     }
-                case z0ZzZzlkh.SectionBreak:
+                case z0ZzZzlkh.z0gdk:
                     {
-                        range1.z0ldk( z0ZzZzchh.SectionBreak );
+                        range1.z0ldk( z0ZzZzchh.z0gdk );
                         break;
                     }
                 default:
                     {
-                        range1.z0ldk( z0ZzZzchh.ControlText );
+                        range1.z0ldk( z0ZzZzchh.z0zfk );
                         break;
                     }
 

@@ -6,7 +6,7 @@ namespace zzz
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisible(false)]
-    public class z0ZzZzjkh
+    public partial class z0ZzZzjkh
     {
         private string title;
         private string author;

@@ -45,7 +45,7 @@ namespace zzz
             // inside it.
             if (wrapMode == WrapMode.Clamp)
             {
-                z0ZzZzrfh mapped = z0ZzZztfh.z0ldk(transform).z0ldk(bounds);
+                z0ZzZzrfh mapped = z0ZzZztfh.z0ldk(transform).z0zfk(bounds);
                 stepX = mapped.z0qdk();
                 stepY = mapped.z0ldk();
             }
@@ -62,7 +62,7 @@ namespace zzz
             {
                 if (wrapMode == WrapMode.Clamp)
                 {
-                    this.DrawImageTile(graphics, imageObject, new z0ZzZzrfh(0d, 0d, width, height), z0ZzZztfh.z0ldk());
+                    this.DrawImageTile(graphics, imageObject, new z0ZzZzrfh(0d, 0d, width, height), new z0ZzZztfh());
                 }
                 else
                 {
@@ -76,7 +76,7 @@ namespace zzz
                     // unmirrored.
                     z0ZzZztfh flipXYMatrix = z0ZzZztfh.z0ldk(flipXMatrix, flipYMatrix);
 
-                    this.DrawImageTile(graphics, imageObject, new z0ZzZzrfh(0d, 0d, width, height), z0ZzZztfh.z0ldk());
+                    this.DrawImageTile(graphics, imageObject, new z0ZzZzrfh(0d, 0d, width, height), new z0ZzZztfh());
                     this.DrawImageTile(graphics, imageObject, new z0ZzZzrfh(width, 0d, patternBounds.z0qdk(), height), flipXMatrix);
                     this.DrawImageTile(graphics, imageObject, new z0ZzZzrfh(0d, height, width, patternBounds.z0ldk()), flipYMatrix);
                     this.DrawImageTile(graphics, imageObject, new z0ZzZzrfh(width, height, patternBounds.z0qdk(), patternBounds.z0ldk()), flipXYMatrix);
