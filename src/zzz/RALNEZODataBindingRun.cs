@@ -281,7 +281,7 @@ namespace zzz
                 }
                 else
                 {
-                    conn = WriterAppHost.ConnectionStringManager.CreateConnection( null );
+                    conn = WriterAppHost.ConnectionStringManager.CreateConnection( connStr );
                     if( conn == null )
                     {
                         conn = dbconn;

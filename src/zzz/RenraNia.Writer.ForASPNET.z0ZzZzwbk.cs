@@ -134,7 +134,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 			z0ZzZzkej handler = z0ZzZzzdj.z0kdk().z0xc();
 			if (handler != null)
 			{
-				handler.z0qn(p0, (string)null);
+				handler.z0qn(p0, null);
 				handler.Dispose();
 			}
 		}

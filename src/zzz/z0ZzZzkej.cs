@@ -10,12 +10,7 @@ namespace zzz
     public abstract class z0ZzZzkej : IDisposable
     {
         /// <summary>
-        /// Runs the step on the document; the text is the type name the caller was given, or null.
-        /// </summary>
-        public abstract void z0qn(RenraNia.Writer.Dom.XTextDocument document, string typeName);
-
-        /// <summary>
-        /// Runs the step on the document for the given elements only.
+        /// Runs the step on the document for the given elements only; null runs it on the whole document.
         /// </summary>
         public abstract void z0qn(RenraNia.Writer.Dom.XTextDocument document, RenraNia.Writer.Dom.XTextElementList elements);
 

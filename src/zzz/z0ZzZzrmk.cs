@@ -16,7 +16,7 @@ namespace zzz
 		}
 		public override z0ZzZzkej z0xc()
 		{
-			return new z0ZzZzebk();
+			return new RALNEZODataBindingRun();
 		}
 		public override RenraNia.Writer.Dom.IDocumentControler z0cc()
 		{

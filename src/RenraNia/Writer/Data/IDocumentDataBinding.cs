@@ -4,10 +4,11 @@ using RenraNia.Writer.Dom;
 namespace RenraNia.Writer.Data
 {
     /// <summary>
-    /// 为文档元素执行数据绑定的对象：从数据源读取数值填入绑定了数据的元素
+    /// 为文档元素执行数据绑定的对象：从数据源读取数值填入绑定了数据的元素。It is the step
+    /// z0ZzZzkej the data service runs before it writes data into a document.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    public abstract class IDocumentDataBinding : IDisposable
+    public abstract class IDocumentDataBinding : zzz.z0ZzZzkej
     {
         /// <summary>
         /// 执行数据绑定
@@ -18,10 +19,11 @@ namespace RenraNia.Writer.Data
         public abstract int PerformDataBinding(XTextDocument ownerDocument, XTextElementList targetElements);
 
         /// <summary>
-        /// 释放资源
+        /// Runs the data binding on the given elements, or on the whole document when null.
         /// </summary>
-        public virtual void Dispose()
+        public override void z0qn(XTextDocument document, XTextElementList elements)
         {
+            PerformDataBinding(document, elements);
         }
     }
 }
