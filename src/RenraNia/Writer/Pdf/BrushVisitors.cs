@@ -1,3 +1,16 @@
+using HatchBrushInfo = zzz.z0ZzZzljh;
+using HatchPaintSource = zzz.z0ZzZzroh;
+using IBrushVisitor = zzz.z0ZzZzsjh;
+using LinearGradientBrushInfo = zzz.z0ZzZzkjh;
+using LinearGradientPaintSource = zzz.z0ZzZztoh;
+using PaintSource = zzz.z0ZzZzeoh;
+using PdfCanvas = zzz.z0ZzZzioh;
+using ResolvedPaint = zzz.z0ZzZzcoh;
+using SolidBrushInfo = zzz.z0ZzZzhjh;
+using SolidPaintSource = zzz.z0ZzZzyoh;
+using TextureBrushInfo = zzz.z0ZzZzgjh;
+using TexturePaintSource = zzz.z0ZzZzuoh;
+
 namespace RenraNia.Writer.Pdf
 {
     /// <summary>
@@ -10,17 +23,17 @@ namespace RenraNia.Writer.Pdf
         /// <summary>
         /// Unlike the stroke visitor, this visitor hands fill sources to the canvas unresolved.
         /// </summary>
-        public void VisitSolidBrush(SolidBrushInfo brush)
+        void IBrushVisitor.z0ih(SolidBrushInfo brush)
         {
             canvas.SetFill(new SolidPaintSource(brush));
         }
 
-        public void VisitHatchBrush(HatchBrushInfo brush)
+        void IBrushVisitor.z0ph(HatchBrushInfo brush)
         {
             canvas.SetFill(new HatchPaintSource(brush));
         }
 
-        public void VisitLinearGradientBrush(LinearGradientBrushInfo brush)
+        void IBrushVisitor.z0oh(LinearGradientBrushInfo brush)
         {
             canvas.SetFill(new LinearGradientPaintSource(brush));
         }
@@ -30,7 +43,7 @@ namespace RenraNia.Writer.Pdf
             this.canvas = canvas;
         }
 
-        public void VisitTextureBrush(TextureBrushInfo brush)
+        void IBrushVisitor.z0mh(TextureBrushInfo brush)
         {
             canvas.SetFill(new TexturePaintSource(brush));
         }
@@ -54,17 +67,17 @@ namespace RenraNia.Writer.Pdf
             this.alsoFill = alsoFill;
         }
 
-        public void VisitSolidBrush(SolidBrushInfo brush)
+        void IBrushVisitor.z0ih(SolidBrushInfo brush)
         {
             Apply(new SolidPaintSource(brush));
         }
 
-        public void VisitTextureBrush(TextureBrushInfo brush)
+        void IBrushVisitor.z0mh(TextureBrushInfo brush)
         {
             Apply(new TexturePaintSource(brush));
         }
 
-        public void VisitLinearGradientBrush(LinearGradientBrushInfo brush)
+        void IBrushVisitor.z0oh(LinearGradientBrushInfo brush)
         {
             Apply(new LinearGradientPaintSource(brush));
         }
@@ -73,7 +86,7 @@ namespace RenraNia.Writer.Pdf
         {
             // The source is resolved once so fill and stroke share one paint; the fill is applied
             // before the stroke.
-            ResolvedPaint paint = source.Resolve(canvas);
+            ResolvedPaint paint = source.z0oj(canvas);
             if (alsoFill)
             {
                 canvas.ApplyFill(paint);
@@ -81,7 +94,7 @@ namespace RenraNia.Writer.Pdf
             canvas.ApplyStroke(paint);
         }
 
-        public void VisitHatchBrush(HatchBrushInfo brush)
+        void IBrushVisitor.z0ph(HatchBrushInfo brush)
         {
             Apply(new HatchPaintSource(brush));
         }
