@@ -72,8 +72,8 @@ namespace zzz
 		
 		internal override z0ZzZzcoh z0oj(z0ZzZzioh context)
 		{
-			z0ZzZzquh shading = z0ZzZzquh.z0zfk(this.brush, context.z0kdk(), z0ZzZzeoh.z0zfk(context, this.brush));
-			return new z0ZzZzcoh(shading.z0zh(), shading.z0vh(context), new double[0]);
+			GradientShadingBuilder shading = GradientShadingBuilder.Create(this.brush, context.z0kdk(), z0ZzZzeoh.z0zfk(context, this.brush));
+			return new z0ZzZzcoh(shading.ShadingKind(), shading.CreatePattern(context), new double[0]);
 		}
 	}
 }
