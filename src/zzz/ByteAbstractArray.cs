@@ -36,9 +36,9 @@ namespace zzz
 
         internal virtual void DrawText(GlyphSequence text , bool withSpacing )
         {
-            string content = text.z0kf();
+            byte[] content = text.GetBytes();
             // Spacing is passed only when requested; otherwise the writer gets null.
-            double? spacing = withSpacing == true ? (double?)text.z0jdk() : null;
+            double[] spacing = withSpacing == true ? text.GetAdjustments() : null;
             this.writer.z0ldk(content, spacing); 
         }
     }
@@ -167,7 +167,7 @@ namespace zzz
 				}
 				offsetY = -lineHeight;
 				// Blank lines still advance the position but draw neither text nor decoration.
-				if (!text.z0ldk())
+				if (!text.IsEmpty())
 				{
 					layout.DrawText(text, withSpacing);
 					if (decorated)

@@ -11,7 +11,7 @@ namespace zzz
         }
         internal virtual double GetTextWidth(GlyphSequence text)
         {
-            return text.z0zfk() * this.widthScale;
+            return text.Width() * this.widthScale;
         }
 #pragma warning disable
         /// <summary>

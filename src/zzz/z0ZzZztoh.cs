@@ -61,12 +61,12 @@ namespace zzz
 				context.z0kdk(alpha / 255d);
 			}
 			z0ZzZzawh writer = context.z0fdk();
-			context.z0hdk();
+			writer.z0adk();
 			area.z0nj(writer);
 			// Maps the unit square onto the tile, then applies the brush and context transforms.
 			writer.z0ldk(z0ZzZztfh.z0ldk(new z0ZzZztfh(tileWidth, 0d, 0d, tileHeight, x, y), z0ZzZzeoh.z0zfk(context, this.brush)));
 			writer.z0ldk((z0ZzZznhh)context.z0qdk().z0zfk(color, color2));
-			context.z0wdk();
+			writer.z0ldk();
 			return true;
 		}
 		
