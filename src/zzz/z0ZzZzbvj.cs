@@ -24,13 +24,17 @@ namespace zzz
             this.textHelper = new z0ZzZzwkh();
         }
         /// <summary>
-        /// Records into a PDF written to the stream when this object is disposed. opaqueImages
-        /// writes images without their transparency.
+        /// Records into a PDF written to the stream when this object is disposed. With
+        /// embedSourceDocument the PDF is written through a device, which also takes the document
+        /// information and the source documents the exporter hands it.
         /// </summary>
-        public z0ZzZzbvj(System.IO.Stream stream, bool opaqueImages)
+        public z0ZzZzbvj(System.IO.Stream stream, bool embedSourceDocument)
+            : this(embedSourceDocument ? new PdfGraphicsDevice(stream) : null)
         {
-            this.innerGraphics = new z0ZzZzmlh(stream, new z0ZzZzjkh(), opaqueImages);
-            this.textHelper = new z0ZzZzwkh();
+            if (!embedSourceDocument)
+            {
+                this.innerGraphics = new z0ZzZzmlh(stream, new z0ZzZzjkh(), false);
+            }
         }
         private bool forceBlackText = false;
         /// <summary>

@@ -34,8 +34,8 @@ namespace zzz
             }
             else
             {
-                // This z0ldk(true) call is the only setup step that distinguishes HTML output from
-                // the merged-text handler, which uses the same writer class.
+                // z0ldk(true) is the one step that sets this format apart from the plain PDF
+                // handler, which uses the same writer: the document is embedded in the PDF.
                 save.z0ldk(true );
                 save.z0hdk().Add(document);
                 save.z0ep(stream);

@@ -31,6 +31,8 @@ namespace zzz
         private readonly Dictionary<string, string> fontNames = new Dictionary<string, string>();
         private readonly Dictionary<Image, PdfImage> imageCache = new Dictionary<Image, PdfImage>();
         private readonly Dictionary<string, int> pixelObjects = new Dictionary<string, int>();
+        private readonly SortedDictionary<string, byte[]> embeddedFiles = new SortedDictionary<string, byte[]>(StringComparer.Ordinal);
+        private readonly Dictionary<string, string> information = new Dictionary<string, string>();
         private Graphics measureGraphics;
         private bool written;
 
@@ -60,6 +62,34 @@ namespace zzz
         public z0ZzZzjkh z0jdk()
         {
             return options;
+        }
+
+        /// <summary>
+        /// Adds a file the PDF carries as an embedded file under name (a later one of the same name
+        /// takes its place).
+        /// </summary>
+        internal void AddEmbeddedFile(string name, byte[] data)
+        {
+            embeddedFiles[name] = data;
+        }
+
+        /// <summary>
+        /// Document information besides title and author (which the options hold): subject,
+        /// keywords, creation and modification time, and custom entries.
+        /// </summary>
+        internal void SetInformation(string subject, string keywords, DateTime creationTime, DateTime modificationTime, Dictionary<string, string> properties)
+        {
+            information["Subject"] = subject;
+            information["Keywords"] = keywords;
+            information["CreationDate"] = "D:" + creationTime.ToString("yyyyMMddHHmmss", CultureInfo.InvariantCulture);
+            information["ModDate"] = "D:" + modificationTime.ToString("yyyyMMddHHmmss", CultureInfo.InvariantCulture);
+            if (properties != null)
+            {
+                foreach (KeyValuePair<string, string> property in properties)
+                {
+                    information[property.Key] = property.Value;
+                }
+            }
         }
 
         /// <summary>
@@ -671,6 +701,20 @@ namespace zzz
             return result.Append('>').ToString();
         }
 
+        /// <summary>
+        /// A key as a PDF name: characters other than regular ASCII ones are written #xx (UTF-8).
+        /// </summary>
+        private static string NameText(string key)
+        {
+            StringBuilder result = new StringBuilder();
+            foreach (byte b in Encoding.UTF8.GetBytes(key))
+            {
+                if (b > 32 && b < 127 && "#()<>[]{}/%".IndexOf((char)b) < 0) result.Append((char)b);
+                else result.Append('#').Append(b.ToString("X2"));
+            }
+            return result.ToString();
+        }
+
         private void WriteFile(Stream output)
         {
             foreach (KeyValuePair<int, z0ZzZztqh> font in embeddedFonts)
@@ -682,12 +726,31 @@ namespace zzz
             {
                 kids.Append(Reference(number)).Append(' ');
             }
-            objects[CatalogNumber - 1] = Encoding.ASCII.GetBytes("<< /Type /Catalog /Pages " + Reference(PagesNumber) + " >>");
+            // Embedded files: one file specification and EmbeddedFile stream each, listed by name
+            // in the catalog's EmbeddedFiles name tree.
+            string names = string.Empty;
+            if (embeddedFiles.Count > 0)
+            {
+                StringBuilder tree = new StringBuilder("<< /Names [");
+                foreach (KeyValuePair<string, byte[]> file in embeddedFiles)
+                {
+                    int data = AddStream(new StringBuilder("<< /Type /EmbeddedFile /Params << /Size ").Append(file.Value.Length).Append(" >>"), file.Value, true);
+                    int specification = AddObject("<< /Type /Filespec /F " + TextString(file.Key) + " /UF " + TextString(file.Key) + " /EF << /F " + Reference(data) + " >> >>");
+                    tree.Append(' ').Append(TextString(file.Key)).Append(' ').Append(Reference(specification));
+                }
+                names = " /Names << /EmbeddedFiles " + Reference(AddObject(tree.Append(" ] >>").ToString())) + " >>";
+            }
+            objects[CatalogNumber - 1] = Encoding.ASCII.GetBytes("<< /Type /Catalog /Pages " + Reference(PagesNumber) + names + " >>");
             objects[PagesNumber - 1] = Encoding.ASCII.GetBytes("<< /Type /Pages /Kids [" + kids.ToString().TrimEnd() + "] /Count " + pageNumbers.Count + " >>");
             StringBuilder info = new StringBuilder("<<");
             if (!string.IsNullOrEmpty(options.z0zfk())) info.Append(" /Title ").Append(TextString(options.z0zfk()));
             if (!string.IsNullOrEmpty(options.z0jdk())) info.Append(" /Author ").Append(TextString(options.z0jdk()));
-            info.Append(" /CreationDate (D:").Append(DateTime.Now.ToString("yyyyMMddHHmmss", CultureInfo.InvariantCulture)).Append(") >>");
+            if (!information.ContainsKey("CreationDate")) information["CreationDate"] = "D:" + DateTime.Now.ToString("yyyyMMddHHmmss", CultureInfo.InvariantCulture);
+            foreach (KeyValuePair<string, string> entry in information)
+            {
+                if (!string.IsNullOrEmpty(entry.Value)) info.Append(" /").Append(NameText(entry.Key)).Append(' ').Append(TextString(entry.Value));
+            }
+            info.Append(" >>");
             int infoNumber = AddObject(info.ToString());
 
             long position = 0;
