@@ -61,19 +61,19 @@ namespace zzz
 				context.z0kdk(alpha / 255d);
 			}
 			z0ZzZzawh writer = context.z0fdk();
-			context.z0hdk();
+			writer.z0adk();
 			area.z0nj(writer);
 			// Maps the unit square onto the tile, then applies the brush and context transforms.
 			writer.z0ldk(z0ZzZztfh.z0ldk(new z0ZzZztfh(tileWidth, 0d, 0d, tileHeight, x, y), z0ZzZzeoh.z0zfk(context, this.brush)));
 			writer.z0ldk((z0ZzZznhh)context.z0qdk().z0zfk(color, color2));
-			context.z0wdk();
+			writer.z0ldk();
 			return true;
 		}
 		
 		internal override z0ZzZzcoh z0oj(z0ZzZzioh context)
 		{
-			z0ZzZzquh shading = z0ZzZzquh.z0zfk(this.brush, context.z0kdk(), z0ZzZzeoh.z0zfk(context, this.brush));
-			return new z0ZzZzcoh(shading.z0zh(), shading.z0vh(context), new double[0]);
+			GradientShadingBuilder shading = GradientShadingBuilder.Create(this.brush, context.z0kdk(), z0ZzZzeoh.z0zfk(context, this.brush));
+			return new z0ZzZzcoh(shading.ShadingKind(), shading.CreatePattern(context), new double[0]);
 		}
 	}
 }
