@@ -98,5 +98,36 @@ namespace RenraNia.Writer.Tests
             }
             Assert.Equal(doc.Text, read.Text);
         }
+    
+        [Theory]
+        [InlineData("z0ZzZzlnk")]
+        [InlineData("z0ZzZzmmk")]
+        public void ObjectSettingsComeBackThroughTheOtherXmlFormats(string handlerType)
+        {
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(zzz.z0ZzZzmdj).TypeHandle);
+            string format = System.Linq.Enumerable.First(zzz.z0ZzZzssj.z0ldk(), h => h.GetType().Name == handlerType).Name;
+            XTextDocument doc = new XTextDocument();
+            XTextCheckBoxElement check = new XTextCheckBoxElement { ID = "check", OffsetY = 5 };
+            XTextRadioBoxElement radio = new XTextRadioBoxElement { ID = "radio", PrintVisibilityWhenUnchecked = PrintVisibilityModeWhenUnchecked.HiddenCheckBoxOnly };
+            XTextNewMedicalExpressionElement expression = new XTextNewMedicalExpressionElement { ID = "expression", OffsetY = 4 };
+            XTextButtonElement button = new XTextButtonElement { ID = "button", ScriptTextForClick = "run", AutoSize = true };
+            foreach (XTextElement element in new XTextElement[] { check, radio, expression, button })
+            {
+                doc.Body.AppendChildElement(element);
+            }
+            XTextDocument read = new XTextDocument();
+            using (MemoryStream stream = new MemoryStream())
+            {
+                Assert.True(doc.Save(stream, format));
+                stream.Position = 0;
+                Assert.True(read.Load(stream, format));
+            }
+            Assert.Equal(5, ((XTextCheckBoxElement)read.GetElementById("check")).OffsetY);
+            Assert.Equal(PrintVisibilityModeWhenUnchecked.HiddenCheckBoxOnly, ((XTextRadioBoxElement)read.GetElementById("radio")).PrintVisibilityWhenUnchecked);
+            Assert.Equal(4, ((XTextNewMedicalExpressionElement)read.GetElementById("expression")).OffsetY);
+            XTextButtonElement buttonBack = (XTextButtonElement)read.GetElementById("button");
+            Assert.Equal("run", buttonBack.ScriptTextForClick);
+            Assert.True(buttonBack.AutoSize);
+        }
     }
 }

@@ -83,7 +83,7 @@ namespace zzz
             }
             if (element.OffsetY != 0f)
             {
-                writer.z0ldk(z0ZzZzvmk.z0iak, element.z0mdk());
+                writer.z0ldk(z0ZzZzvmk.z0iak, element.OffsetY);
             }
             if (element.PrintVisibility != default(RenraNia.Writer.ElementVisibility))
             {

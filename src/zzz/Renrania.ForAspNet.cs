@@ -327,7 +327,7 @@ namespace zzz
             }
             if (p1.OffsetY != 0)
             {
-                p0.z0ldk(z0ZzZzvmk.z0iak, ((XTextObjectElement)p1).z0mdk());
+                p0.z0ldk(z0ZzZzvmk.z0iak, p1.OffsetY);
             }
             p0.z0ldk(z0ZzZzvmk.z0jvk, p1.z0ydk());
             // Attributes are written only when z0isk() is positive. A null or empty attribute list

@@ -83,7 +83,7 @@ namespace zzz
             }
             if (p1.OffsetY != 0f)
             {
-                p0.z0ldk(z0iak, p1.z0mdk());
+                p0.z0ldk(z0iak, p1.OffsetY);
             }
             p0.z0ldk(z0nyj, p1.Precision);
             flag4 = p1.PrintVisibility != 0;

@@ -118,7 +118,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0krk)
                 {
-                    element.ScriptTextForClick = reader.z0wdk();
+                    element.AutoSize = reader.z0edk();
                 }
                 else if (name == z0ZzZzvmk.z0idj)
                 {
@@ -235,7 +235,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0nbk)
                 {
-                    element.AutoSize = reader.z0edk();
+                    element.ScriptTextForClick = reader.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0hyj)
                 {

@@ -293,7 +293,7 @@ namespace zzz
 				}
 				else if( name == z0ZzZzvmk.z0dwj )
 				{
-					element.SetElementEnumOption( reader.z0adk() );
+					element.z0zfk( reader.z0kdk( z0ZzZzvmk.z0sij ) );
 				}
 				else if( name == z0ZzZzvmk.z0jek )
 				{
@@ -311,7 +311,7 @@ namespace zzz
 				{
 					element.Requried = reader.z0edk();
 				}
-				else if( name == z0ZzZzvmk.z0nej_jiejie20250110151206 )
+				else if( name == z0ZzZzvmk.z0nej_caldavel20250110151206 )
 				{
 					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray )
 					{

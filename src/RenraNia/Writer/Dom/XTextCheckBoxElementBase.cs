@@ -1086,6 +1086,16 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Set PrintVisibilityWhenUnchecked (the serializers read it under this name; an object
+        /// element's own z0zfk(int) sets UserFlags)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new void z0zfk(int value)
+        {
+            this.PrintVisibilityWhenUnchecked = (PrintVisibilityModeWhenUnchecked)value;
+        }
+
+        /// <summary>
         /// The mark a check box (isCheckBox) or a radio box shows in text for its state: the glyphs
         /// the RTF writer writes for the two kinds
         /// </summary>
