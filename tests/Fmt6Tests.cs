@@ -111,7 +111,8 @@ namespace RenraNia.Writer.Tests
             XTextRadioBoxElement radio = new XTextRadioBoxElement { ID = "radio", PrintVisibilityWhenUnchecked = PrintVisibilityModeWhenUnchecked.HiddenCheckBoxOnly };
             XTextNewMedicalExpressionElement expression = new XTextNewMedicalExpressionElement { ID = "expression", OffsetY = 4 };
             XTextButtonElement button = new XTextButtonElement { ID = "button", ScriptTextForClick = "run", AutoSize = true };
-            foreach (XTextElement element in new XTextElement[] { check, radio, expression, button })
+            XTextContentLinkFieldElement link = new XTextContentLinkFieldElement { ID = "link", Readonly = true };
+            foreach (XTextElement element in new XTextElement[] { check, radio, expression, button, link })
             {
                 doc.Body.AppendChildElement(element);
             }
@@ -128,6 +129,7 @@ namespace RenraNia.Writer.Tests
             XTextButtonElement buttonBack = (XTextButtonElement)read.GetElementById("button");
             Assert.Equal("run", buttonBack.ScriptTextForClick);
             Assert.True(buttonBack.AutoSize);
+            Assert.True(((XTextContentLinkFieldElement)read.GetElementById("link")).Readonly);
         }
     }
 }

@@ -244,13 +244,13 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0kyj, field.ValueExpression);
             writer.z0ldk(z0ZzZzvmk.z0nck, field.Visible);
             writer.z0ldk(z0ZzZzvmk.z0unk, field.VisibleExpression);
-            if (field.Elements != null)
+            if (field.Elements != null && field.Elements.Count > 0)
             {
                 writer.z0kdk(z0ZzZzvmk.z0ysk);
                 z0qdk(writer, field.Elements);
                 writer.z0fdk();
             }
-            if (field.Attributes != null)
+            if (field.Attributes != null && field.Attributes.Count > 0)
             {
                 writer.z0kdk(z0ZzZzvmk.z0uuk);
                 z0qdk(writer, field.Attributes);
@@ -280,13 +280,13 @@ namespace zzz
                 z0qdk(writer, field.EmitDataSource);
                 writer.z0hdk();
             }
-            if (field.Expressions != null)
+            if (field.Expressions != null && field.Expressions.Count > 0)
             {
                 writer.z0kdk(z0ZzZzvmk.z0dvj);
                 z0qdk(writer, field.Expressions);
                 writer.z0fdk();
             }
-            if (field.PropertyExpressions != null)
+            if (field.PropertyExpressions != null && field.PropertyExpressions.Count > 0)
             {
                 writer.z0kdk(z0ZzZzvmk.z0mnj);
                 z0qdk(writer, field.PropertyExpressions);
