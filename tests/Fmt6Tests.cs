@@ -112,7 +112,8 @@ namespace RenraNia.Writer.Tests
             XTextNewMedicalExpressionElement expression = new XTextNewMedicalExpressionElement { ID = "expression", OffsetY = 4 };
             XTextButtonElement button = new XTextButtonElement { ID = "button", ScriptTextForClick = "run", AutoSize = true };
             XTextContentLinkFieldElement link = new XTextContentLinkFieldElement { ID = "link", Readonly = true };
-            foreach (XTextElement element in new XTextElement[] { check, radio, expression, button, link })
+            XTextImageElement image = new XTextImageElement { ID = "image", ZOrderStyle = ElementZOrderStyle.UnderText };
+            foreach (XTextElement element in new XTextElement[] { check, radio, expression, button, link, image })
             {
                 doc.Body.AppendChildElement(element);
             }
@@ -130,6 +131,7 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("run", buttonBack.ScriptTextForClick);
             Assert.True(buttonBack.AutoSize);
             Assert.True(((XTextContentLinkFieldElement)read.GetElementById("link")).Readonly);
+            Assert.Equal(ElementZOrderStyle.UnderText, ((XTextImageElement)read.GetElementById("image")).ZOrderStyle);
         }
     }
 }

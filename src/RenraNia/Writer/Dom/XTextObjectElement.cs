@@ -717,6 +717,15 @@ namespace RenraNia.Writer.Dom
             this._z0sdj = value;
         }
 
+        /// <summary>
+        /// Set ZOrderStyle (the serializers read it under this name)
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void z0ldk(int value)
+        {
+            this.ZOrderStyle = (ElementZOrderStyle)value;
+        }
+
         private bool _z0unj = true;
         /// <summary>
         /// True/false value the serializers keep under the attribute key z0unj, true by default
