@@ -113,7 +113,8 @@ namespace RenraNia.Writer.Tests
             XTextButtonElement button = new XTextButtonElement { ID = "button", ScriptTextForClick = "run", AutoSize = true };
             XTextContentLinkFieldElement link = new XTextContentLinkFieldElement { ID = "link", Readonly = true };
             XTextImageElement image = new XTextImageElement { ID = "image", ZOrderStyle = ElementZOrderStyle.UnderText };
-            foreach (XTextElement element in new XTextElement[] { check, radio, expression, button, link, image })
+            XTextSubDocumentElement part = new XTextSubDocumentElement { ID = "part", Name = "history", EnableCollapse = true };
+            foreach (XTextElement element in new XTextElement[] { check, radio, expression, button, link, image, part })
             {
                 doc.Body.AppendChildElement(element);
             }
@@ -132,6 +133,9 @@ namespace RenraNia.Writer.Tests
             Assert.True(buttonBack.AutoSize);
             Assert.True(((XTextContentLinkFieldElement)read.GetElementById("link")).Readonly);
             Assert.Equal(ElementZOrderStyle.UnderText, ((XTextImageElement)read.GetElementById("image")).ZOrderStyle);
+            XTextSubDocumentElement partBack = (XTextSubDocumentElement)read.GetElementById("part");
+            Assert.Equal("history", partBack.Name);
+            Assert.True(partBack.EnableCollapse);
         }
     }
 }

@@ -34,7 +34,7 @@ namespace zzz{
                     else if (name == "UserFlags") {
                         subDocElement.UserFlags = reader.z0gdk();
                     }
-                    else if (name == "Name") {
+                    else if (name == z0ZzZzvmk.z0ock) {
                         subDocElement.Name = reader.z0wdk();
                     }
                     else if (name == "FileName") {
@@ -43,19 +43,22 @@ namespace zzz{
                     else if (name == "FileFormat") {
                         subDocElement.FileFormat = reader.z0wdk();
                     }
-                    else if (name == "ElementIDForEditableDependent") {
+                    else if (name == z0ZzZzvmk.z0uck) {
                         subDocElement.ElementIDForEditableDependent = reader.z0wdk();
                     }
-                    else if (name == "SpecifyHeight") {
+                    else if (name == z0ZzZzvmk.z0zpj) {
+                        subDocElement.DefaultValueForValueBinding = reader.z0wdk();
+                    }
+                    else if (name == z0ZzZzvmk.z0fqk) {
                         subDocElement.SpecifyHeight = reader.z0qdk();
                     }
                     else if (name == "DelayLoadWhenExpand") {
                         subDocElement.DelayLoadWhenExpand = reader.z0edk();
                     }
-                    else if (name == "EnableCollapse") {
+                    else if (name == z0ZzZzvmk.z0jak) {
                         subDocElement.EnableCollapse = reader.z0edk();
                     }
-                    else if (name == "Visible") {
+                    else if (name == z0ZzZzvmk.z0nck) {
                         subDocElement.Visible = reader.z0edk();
                     }
                     else if (name == "VisibleExpression") {
@@ -96,7 +99,7 @@ namespace zzz{
                     else if (name == nameof(XTextSubDocumentElement.ForeColorForCollapsed)) {
                         subDocElement.ForeColorForCollapsed = reader.z0kdk(z0rdk);
                     }
-                    else if (name == "StyleIndex") {
+                    else if (name == z0ZzZzvmk.z0agj) {
                         subDocElement.StyleIndex = reader.z0gdk();
                     }
                     else if (name == z0ZzZzvmk.z0ptk) {
@@ -109,7 +112,7 @@ namespace zzz{
                         subDocElement.Deleteable = reader.z0edk();
                     }
 
-                    else if (name == nameof(XTextSubDocumentElement.EnabledTransprentEncrypt)) {
+                    else if (name == z0ZzZzvmk.z0jfj) {
                         subDocElement.EnabledTransprentEncrypt = reader.z0edk();
                     }
                     else if (name == nameof(XTextSubDocumentElement.TransparentEncryptMode)) {
@@ -136,7 +139,7 @@ namespace zzz{
                     else if (name == nameof(XTextSubDocumentElement.HiddenPrintWhenEmpty)) {
                         subDocElement.HiddenPrintWhenEmpty = reader.z0edk();
                     }
-                    else if (name == nameof(XTextSubDocumentElement.CompressOwnerLineSpacing)) {
+                    else if (name == z0ZzZzvmk.z0hmk) {
                         subDocElement.CompressOwnerLineSpacing = reader.z0edk();
                     }
                     else if (name == nameof(XTextSubDocumentElement.AcceptTab)) {

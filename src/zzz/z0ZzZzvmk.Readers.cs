@@ -1398,6 +1398,42 @@ namespace zzz
                 {
                     subDocElement.ExpendForDataBinding = XmlConvert.ToBoolean(reader.Value);
                 }
+                else if ((object)name == (object)z0ock)
+                {
+                    subDocElement.Name = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0agj)
+                {
+                    subDocElement.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
+                }
+                else if ((object)name == (object)z0nck)
+                {
+                    subDocElement.Visible = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0hmk)
+                {
+                    subDocElement.CompressOwnerLineSpacing = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0jak)
+                {
+                    subDocElement.EnableCollapse = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0jfj)
+                {
+                    subDocElement.EnabledTransprentEncrypt = XmlConvert.ToBoolean(reader.Value);
+                }
+                else if ((object)name == (object)z0fqk)
+                {
+                    subDocElement.SpecifyHeight = z0ZzZzcmk.z0ldk(reader.Value);
+                }
+                else if ((object)name == (object)z0uck)
+                {
+                    subDocElement.ElementIDForEditableDependent = source.z0zfk(reader.Value);
+                }
+                else if ((object)name == (object)z0zpj)
+                {
+                    subDocElement.DefaultValueForValueBinding = source.z0zfk(reader.Value);
+                }
             }
             reader.MoveToElement();
             if (reader.IsEmptyElement)
