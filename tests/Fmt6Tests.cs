@@ -137,5 +137,35 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("history", partBack.Name);
             Assert.True(partBack.EnableCollapse);
         }
+    
+        [Theory]
+        [InlineData("z0ZzZzesj")]
+        [InlineData("z0ZzZzmmk")]
+        public void PicturesOfImageKindsAndButtonsComeBack(string handlerType)
+        {
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(zzz.z0ZzZzmdj).TypeHandle);
+            string format = System.Linq.Enumerable.First(zzz.z0ZzZzssj.z0ldk(), h => h.GetType().Name == handlerType).Name;
+            byte[] png;
+            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(4, 3))
+            using (MemoryStream stream = new MemoryStream())
+            {
+                bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                png = stream.ToArray();
+            }
+            XTextDocument doc = new XTextDocument();
+            doc.Body.AppendChildElement(new XTextSignImageElement { ID = "sign", Image = new RenraNia.Drawing.XImageValue(png) });
+            doc.Body.AppendChildElement(new XTextPartitionImageElement { ID = "partition", Image = new RenraNia.Drawing.XImageValue(png) });
+            doc.Body.AppendChildElement(new XTextButtonElement { ID = "button", Image = new RenraNia.Drawing.XImageValue(png) });
+            XTextDocument read = new XTextDocument();
+            using (MemoryStream stream = new MemoryStream())
+            {
+                Assert.True(doc.Save(stream, format));
+                stream.Position = 0;
+                Assert.True(read.Load(stream, format));
+            }
+            Assert.Equal(png, ((XTextImageElement)read.GetElementById("sign")).Image.ImageData);
+            Assert.Equal(png, ((XTextImageElement)read.GetElementById("partition")).Image.ImageData);
+            Assert.Equal(png, ((XTextButtonElement)read.GetElementById("button")).Image.ImageData);
+        }
     }
 }

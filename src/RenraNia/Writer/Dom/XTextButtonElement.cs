@@ -38,7 +38,6 @@ namespace RenraNia.Writer.Dom
         /// <summary>
         /// Image shown on the button
         /// </summary>
-        [XmlIgnore]
         public RenraNia.Drawing.XImageValue Image
         {
             get
