@@ -1,5 +1,12 @@
 using System.Drawing;
+using ColorBlendInfo = zzz.z0ZzZzxkh;
+using LinearGradientBrushInfo = zzz.z0ZzZzkjh;
+using LinearGradientPainter = zzz.GradientShadingBuilder;
+using PdfCanvas = zzz.z0ZzZzioh;
 using PdfMatrix = zzz.z0ZzZztfh;
+using PdfPaint = zzz.z0ZzZzyhh;
+using PdfRect = zzz.z0ZzZzrfh;
+using ShadingBuilder = zzz.ShadingFunctionBuilder;
 
 namespace RenraNia.Writer.Pdf
 {
@@ -11,9 +18,9 @@ namespace RenraNia.Writer.Pdf
         /// <summary>
         /// Colours and positions are taken straight from the brush's InterpolationColors.
         /// </summary>
-        protected override ShadingBuilder CreateColorShading()
+        protected override ShadingBuilder GetColorFunctionBuilder()
         {
-            return new ColorBlendShadingBuilder(Brush.InterpolationColors);
+            return new ColorBlendShadingBuilder(Brush().z0ldk());
         }
 
         internal InterpolationGradientPainter(LinearGradientBrushInfo brush, PdfMatrix transform)
@@ -24,11 +31,11 @@ namespace RenraNia.Writer.Pdf
         /// <summary>
         /// 创建透明度渐变，透明度一致时返回空引用
         /// </summary>
-        protected override ShadingBuilder CreateAlphaShading()
+        protected override ShadingBuilder GetAlphaFunctionBuilder()
         {
-            ColorBlendInfo blend = Brush.InterpolationColors;
-            Color[] colors = blend.Colors;
-            // Uniform alpha needs no alpha shading; ConstantAlpha then carries the shared value.
+            ColorBlendInfo blend = Brush().z0ldk();
+            Color[] colors = blend.z0zfk();
+            // Uniform alpha needs no alpha shading; ShadingKind() then carries the shared value.
             if (!HasVaryingAlpha)
             {
                 return null;
@@ -43,8 +50,8 @@ namespace RenraNia.Writer.Pdf
                 alphaColors[index] = Color.FromArgb(alpha, alpha, alpha);
             }
             ColorBlendInfo alphaBlend = new ColorBlendInfo();
-            alphaBlend.Colors = alphaColors;
-            alphaBlend.Positions = blend.Positions;
+            alphaBlend.z0zfk(alphaColors);
+            alphaBlend.z0zfk(blend.z0ldk());
             return new ColorBlendShadingBuilder(alphaBlend);
         }
 
@@ -55,7 +62,7 @@ namespace RenraNia.Writer.Pdf
         {
             get
             {
-                Color[] colors = Brush.InterpolationColors.Colors;
+                Color[] colors = Brush().z0ldk().z0zfk();
                 // At least one colour is needed. A single colour counts as uniform.
                 byte firstAlpha = colors[0].A;
                 bool varying = false;
@@ -71,12 +78,9 @@ namespace RenraNia.Writer.Pdf
         /// This is 255 when alpha varies, because transparency then comes from the alpha shading
         /// instead.
         /// </summary>
-        internal override byte ConstantAlpha
+        internal override byte ShadingKind()
         {
-            get
-            {
-                return !HasVaryingAlpha ? Brush.InterpolationColors.Colors[0].A : (byte)255;
-            }
+            return !HasVaryingAlpha ? Brush().z0ldk().z0zfk()[0].A : (byte)255;
         }
     }
 
@@ -92,54 +96,51 @@ namespace RenraNia.Writer.Pdf
         {
             get
             {
-                Color[] colors = Brush.LinearColors;
+                Color[] colors = Brush().z0kdk();
                 return colors[0].A != colors[1].A;
             }
         }
 
-        internal override PdfPaint CreatePaint(PdfCanvas canvas)
+        internal override PdfPaint CreatePattern(PdfCanvas canvas)
         {
-            LinearGradientBrushInfo brush = Brush;
+            LinearGradientBrushInfo brush = Brush();
             // Fast path: uniform alpha and no multi-point blend fit one axial shading with no
             // alpha shading.
-            if (!HasVaryingAlpha && brush.Blend.Positions.Length <= 1)
+            if (!HasVaryingAlpha && brush.z0zfk().z0zfk().Length <= 1)
             {
-                Color[] colors = brush.LinearColors;
-                PdfRect bounds = PdfConvert.ToPdfRect(brush.Rectangle);
+                Color[] colors = brush.z0kdk();
+                PdfRect bounds = zzz.z0ZzZzddf.z0wek(brush.z0jdk());
                 // The shading matrix stretches the unit axis across the rectangle and leaves y
                 // unscaled. With left 10 and width 20, t=0 maps to x=10 and t=1 to x=30.
                 return PatternBuilder.Create(
-                    brush.WrapMode,
-                    Transform,
+                    ((zzz.z0ZzZzfjh)brush).z0ldk(),
+                    Transform(),
                     bounds,
-                    canvas.Shadings.CreateAxialShading(colors[0], colors[1]),
+                    canvas.z0qdk().z0zfk(colors[0], colors[1]),
                     null,
-                    canvas.Context,
-                    new PdfMatrix(bounds.Width, 0d, 0d, 1d, bounds.Left, bounds.Top));
+                    canvas.z0ldk(),
+                    new PdfMatrix(bounds.GetWidth(), 0d, 0d, 1d, bounds.GetLeft(), bounds.GetBottom()));
             }
-            return base.CreatePaint(canvas);
+            return base.CreatePattern(canvas);
         }
 
-        internal override byte ConstantAlpha
+        internal override byte ShadingKind()
         {
-            get
-            {
-                return !HasVaryingAlpha ? Brush.LinearColors[0].A : (byte)255;
-            }
+            return !HasVaryingAlpha ? Brush().z0kdk()[0].A : (byte)255;
         }
 
-        protected override ShadingBuilder CreateColorShading()
+        protected override ShadingBuilder GetColorFunctionBuilder()
         {
             // Blend factors reshape the two-colour ramp through the encode ranges.
-            return new BlendShadingBuilder(Brush.LinearColors, Brush.Blend);
+            return new BlendShadingBuilder(Brush().z0kdk(), Brush().z0zfk());
         }
 
         /// <summary>
         /// 创建透明度渐变，透明度一致时返回空引用
         /// </summary>
-        protected override ShadingBuilder CreateAlphaShading()
+        protected override ShadingBuilder GetAlphaFunctionBuilder()
         {
-            Color[] colors = Brush.LinearColors;
+            Color[] colors = Brush().z0kdk();
             if (!HasVaryingAlpha)
             {
                 return null;
@@ -150,7 +151,7 @@ namespace RenraNia.Writer.Pdf
                 byte alpha = colors[index].A;
                 alphaColors[index] = Color.FromArgb(alpha, alpha, alpha);
             }
-            return new BlendShadingBuilder(alphaColors, Brush.Blend);
+            return new BlendShadingBuilder(alphaColors, Brush().z0zfk());
         }
 
         internal TwoColorGradientPainter(LinearGradientBrushInfo brush, PdfMatrix transform)

@@ -1,10 +1,17 @@
 using System.Drawing.Drawing2D;
+using PdfContentWriter = zzz.z0ZzZzawh;
 using PdfMatrix = zzz.z0ZzZztfh;
+using PdfPaint = zzz.z0ZzZzyhh;
+using PdfRect = zzz.z0ZzZzrfh;
+using PdfResourceContext = zzz.z0ZzZzneh;
+using PdfShading = zzz.z0ZzZznhh;
+using PdfShadingPattern = zzz.z0ZzZzuhh;
+using PdfTilingPattern = zzz.z0ZzZzohh;
 
 namespace RenraNia.Writer.Pdf
 {
     /// <summary>
-    /// 根据渐变平铺方式创建图案
+    /// 根据渐变平铺方式创建图案 (rectangles are PdfRect = z0ZzZzrfh: bottom is the smaller y)
     /// </summary>
     internal abstract class PatternBuilder
     {
@@ -116,10 +123,10 @@ namespace RenraNia.Writer.Pdf
         protected void DrawTile(PdfContentWriter writer, PdfRect tile, PdfMatrix tileMatrix)
         {
             // Save and restore keep each tile's matrix from compounding onto the next tile.
-            writer.SaveState();
-            writer.Concat(PdfMatrix.Multiply(ShadingMatrix, tileMatrix));
-            writer.PaintShading(Shading);
-            writer.RestoreState();
+            writer.z0adk();
+            writer.z0ldk(PdfMatrix.Multiply(ShadingMatrix, tileMatrix));
+            writer.z0ldk(Shading);
+            writer.z0ldk();
         }
 
         protected PdfRect PatternBounds
@@ -134,14 +141,14 @@ namespace RenraNia.Writer.Pdf
         {
             PdfRect bounds = PatternBounds;
             // The step equals the pattern bounds size, so copies abut with no gap or overlap.
-            PdfTilingPattern pattern = new PdfTilingPattern(PatternMatrix, bounds, bounds.Width, bounds.Height, context);
+            PdfTilingPattern pattern = new PdfTilingPattern(PatternMatrix, bounds, bounds.GetWidth(), bounds.GetHeight(), context);
             // The writer targets the pattern's resources, so the shading drawn in the tiles is
             // registered on the pattern itself.
-            using (PdfContentWriter writer = new PdfContentWriter(pattern.Resources))
+            using (PdfContentWriter writer = new PdfContentWriter(pattern.z0ldk()))
             {
                 DrawTiles(writer);
                 // The content is taken before the writer is disposed.
-                pattern.SetContent(writer.ToArray());
+                pattern.z0zfk(writer.z0hdk());
             }
             return pattern;
         }
@@ -171,15 +178,15 @@ namespace RenraNia.Writer.Pdf
             PdfRect bounds = TileBounds;
             // flipX maps x to 2*Right - x, mirroring about the tile's right edge. With Left 10 and
             // Right 30, x=10 lands at 50 and x=30 stays at 30.
-            PdfMatrix flipX = new PdfMatrix(-1d, 0d, 0d, 1d, bounds.Right * 2d, 0d);
-            // flipY likewise mirrors about the bottom edge: y becomes 2*Bottom - y.
-            PdfMatrix flipY = new PdfMatrix(1d, 0d, 0d, -1d, 0d, bounds.Bottom * 2d);
+            PdfMatrix flipX = new PdfMatrix(-1d, 0d, 0d, 1d, bounds.GetRight() * 2d, 0d);
+            // flipY likewise mirrors about the top edge (the larger y): y becomes 2*top - y.
+            PdfMatrix flipY = new PdfMatrix(1d, 0d, 0d, -1d, 0d, bounds.GetTop() * 2d);
             PdfRect patternBounds = PatternBounds;
-            DrawTile(writer, new PdfRect(bounds.Left, bounds.Top, bounds.Right, bounds.Bottom), new PdfMatrix());
-            DrawTile(writer, new PdfRect(bounds.Right, bounds.Top, patternBounds.Right, bounds.Bottom), flipX);
-            DrawTile(writer, new PdfRect(bounds.Left, bounds.Bottom, bounds.Right, patternBounds.Bottom), flipY);
+            DrawTile(writer, new PdfRect(bounds.GetLeft(), bounds.GetBottom(), bounds.GetRight(), bounds.GetTop()), new PdfMatrix());
+            DrawTile(writer, new PdfRect(bounds.GetRight(), bounds.GetBottom(), patternBounds.GetRight(), bounds.GetTop()), flipX);
+            DrawTile(writer, new PdfRect(bounds.GetLeft(), bounds.GetTop(), bounds.GetRight(), patternBounds.GetTop()), flipY);
             // The corner tile mirrors both ways by combining the two flips.
-            DrawTile(writer, new PdfRect(bounds.Right, bounds.Bottom, patternBounds.Right, patternBounds.Bottom), PdfMatrix.Multiply(flipY, flipX));
+            DrawTile(writer, new PdfRect(bounds.GetRight(), bounds.GetTop(), patternBounds.GetRight(), patternBounds.GetTop()), PdfMatrix.Multiply(flipY, flipX));
         }
     }
 
@@ -191,9 +198,9 @@ namespace RenraNia.Writer.Pdf
         protected override void DrawTiles(PdfContentWriter writer)
         {
             PdfRect bounds = TileBounds;
-            PdfMatrix flipX = new PdfMatrix(-1d, 0d, 0d, 1d, bounds.Right * 2d, 0d);
-            DrawTile(writer, new PdfRect(bounds.Left, bounds.Top, bounds.Right, bounds.Bottom), new PdfMatrix());
-            DrawTile(writer, new PdfRect(bounds.Right, bounds.Top, PatternBounds.Right, bounds.Bottom), flipX);
+            PdfMatrix flipX = new PdfMatrix(-1d, 0d, 0d, 1d, bounds.GetRight() * 2d, 0d);
+            DrawTile(writer, new PdfRect(bounds.GetLeft(), bounds.GetBottom(), bounds.GetRight(), bounds.GetTop()), new PdfMatrix());
+            DrawTile(writer, new PdfRect(bounds.GetRight(), bounds.GetBottom(), PatternBounds.GetRight(), bounds.GetTop()), flipX);
         }
 
         /// <summary>
@@ -201,7 +208,7 @@ namespace RenraNia.Writer.Pdf
         /// right edge becomes Right + Width, e.g. 30 + 20 = 50.
         /// </summary>
         internal TileFlipXPatternBuilder(PdfRect bounds, PdfShading shading, PdfShading alphaShading, PdfMatrix patternMatrix, PdfMatrix shadingMatrix)
-            : base(bounds, shading, alphaShading, patternMatrix, new PdfRect(bounds.Left, bounds.Top, bounds.Width + bounds.Right, bounds.Bottom), shadingMatrix)
+            : base(bounds, shading, alphaShading, patternMatrix, new PdfRect(bounds.GetLeft(), bounds.GetBottom(), bounds.GetWidth() + bounds.GetRight(), bounds.GetTop()), shadingMatrix)
         {
         }
     }
@@ -234,17 +241,17 @@ namespace RenraNia.Writer.Pdf
         protected override void DrawTiles(PdfContentWriter writer)
         {
             PdfRect bounds = TileBounds;
-            PdfMatrix flipY = new PdfMatrix(1d, 0d, 0d, -1d, 0d, bounds.Bottom * 2d);
-            DrawTile(writer, new PdfRect(bounds.Left, bounds.Top, bounds.Right, bounds.Bottom), new PdfMatrix());
-            DrawTile(writer, new PdfRect(bounds.Left, bounds.Bottom, bounds.Right, PatternBounds.Bottom), flipY);
+            PdfMatrix flipY = new PdfMatrix(1d, 0d, 0d, -1d, 0d, bounds.GetTop() * 2d);
+            DrawTile(writer, new PdfRect(bounds.GetLeft(), bounds.GetBottom(), bounds.GetRight(), bounds.GetTop()), new PdfMatrix());
+            DrawTile(writer, new PdfRect(bounds.GetLeft(), bounds.GetTop(), bounds.GetRight(), PatternBounds.GetTop()), flipY);
         }
 
         /// <summary>
-        /// The pattern bounds double the height, with the bottom becoming Bottom + Height, to hold
+        /// The pattern bounds double the height, with the top becoming top + height, to hold
         /// the tile and its vertical mirror.
         /// </summary>
         internal TileFlipYPatternBuilder(PdfRect bounds, PdfShading shading, PdfShading alphaShading, PdfMatrix patternMatrix, PdfMatrix shadingMatrix)
-            : base(bounds, shading, alphaShading, patternMatrix, new PdfRect(bounds.Left, bounds.Top, bounds.Right, bounds.Bottom + bounds.Height), shadingMatrix)
+            : base(bounds, shading, alphaShading, patternMatrix, new PdfRect(bounds.GetLeft(), bounds.GetBottom(), bounds.GetRight(), bounds.GetTop() + bounds.GetHeight()), shadingMatrix)
         {
         }
     }

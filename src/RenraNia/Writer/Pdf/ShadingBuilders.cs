@@ -1,4 +1,10 @@
 using System.Drawing;
+using zzz;
+using BlendInfo = zzz.z0ZzZzvkh;
+using ColorBlendInfo = zzz.z0ZzZzxkh;
+using PdfRange = zzz.z0ZzZzgfh;
+using PdfResourceContext = zzz.z0ZzZzneh;
+using ShadingBuilder = zzz.ShadingFunctionBuilder;
 
 namespace RenraNia.Writer.Pdf
 {
@@ -10,7 +16,7 @@ namespace RenraNia.Writer.Pdf
         private readonly ColorBlendInfo blend;
 
         internal ColorBlendShadingBuilder(ColorBlendInfo blend)
-            : base(blend.Positions)
+            : base(blend.z0ldk())
         {
             this.blend = blend;
         }
@@ -19,9 +25,9 @@ namespace RenraNia.Writer.Pdf
         /// Every segment encodes the full 0..1 input, so each function runs from its start colour
         /// to its end colour within its own interval.
         /// </summary>
-        protected override PdfRange[] CreateEncode()
+        protected override PdfRange[] GetRanges()
         {
-            double[] positions = blend.Positions;
+            double[] positions = blend.z0ldk();
             PdfRange[] encode = new PdfRange[positions.Length];
             for (int index = 0; index < positions.Length; index++)
             {
@@ -30,18 +36,18 @@ namespace RenraNia.Writer.Pdf
             return encode;
         }
 
-        protected override PdfObjectList<PdfFunction> CreateFunctions(PdfResourceContext context)
+        protected override ElementList<PdfBoundedFunction> CreateSegmentFunctions(PdfResourceContext context)
         {
-            Color[] colors = blend.Colors;
+            Color[] colors = blend.z0zfk();
             // Seeding with colors[0] makes the first function start and end at that colour. Each
             // later function runs from the previous stop to the current one.
-            double[] previous = PdfConvert.ToComponents(colors[0]);
-            PdfObjectList<PdfFunction> functions = new PdfObjectList<PdfFunction>(context.Document);
-            PdfRange[] domain = ShadingBuilder.DefaultDomain();
-            PdfRange[] range = ShadingBuilder.DefaultRange();
+            double[] previous = z0ZzZzddf.z0eek(colors[0]).GetComponents();
+            ElementList<PdfBoundedFunction> functions = new ElementList<PdfBoundedFunction>(context.z0zfk());
+            PdfRange[] domain = SingleRange();
+            PdfRange[] range = ColorRanges();
             for (int index = 0; index < colors.Length; index++)
             {
-                double[] current = PdfConvert.ToComponents(colors[index]);
+                double[] current = z0ZzZzddf.z0eek(colors[index]).GetComponents();
                 functions.Add(new PdfExponentialFunction(previous, current, 1d, domain, range));
                 previous = current;
             }
@@ -59,17 +65,17 @@ namespace RenraNia.Writer.Pdf
         private readonly Color[] colors;
 
         internal BlendShadingBuilder(Color[] colors, BlendInfo blend)
-            : base(blend.Positions)
+            : base(blend.z0zfk())
         {
             this.colors = colors;
             this.blend = blend;
         }
 
-        protected override PdfRange[] CreateEncode()
+        protected override PdfRange[] GetRanges()
         {
             // Each entry spans from the previous factor to the current one, so one shared ramp is
             // sampled piecewise. Factors {0, 0.5, 1} give [0,0], [0,0.5] and [0.5,1].
-            double[] factors = blend.Factors;
+            double[] factors = blend.z0ldk();
             PdfRange[] encode = new PdfRange[factors.Length];
             double previous = 0d;
             for (int index = 0; index < factors.Length; index++)
@@ -80,14 +86,14 @@ namespace RenraNia.Writer.Pdf
             return encode;
         }
 
-        protected override PdfObjectList<PdfFunction> CreateFunctions(PdfResourceContext context)
+        protected override ElementList<PdfBoundedFunction> CreateSegmentFunctions(PdfResourceContext context)
         {
-            double[] start = PdfConvert.ToComponents(colors[0]);
-            double[] end = PdfConvert.ToComponents(colors[1]);
+            double[] start = z0ZzZzddf.z0eek(colors[0]).GetComponents();
+            double[] end = z0ZzZzddf.z0eek(colors[1]).GetComponents();
             // One function object is shared by all segments; only the encode ranges differ.
-            PdfFunction function = new PdfExponentialFunction(start, end, 1d, ShadingBuilder.DefaultDomain(), ShadingBuilder.DefaultRange());
-            double[] positions = blend.Positions;
-            PdfObjectList<PdfFunction> functions = new PdfObjectList<PdfFunction>(context.Document);
+            PdfBoundedFunction function = new PdfExponentialFunction(start, end, 1d, SingleRange(), ColorRanges());
+            double[] positions = blend.z0zfk();
+            ElementList<PdfBoundedFunction> functions = new ElementList<PdfBoundedFunction>(context.z0zfk());
             for (int index = 0; index < positions.Length; index++)
             {
                 functions.Add(function);
