@@ -25,7 +25,15 @@ namespace zzz
             {
                 throw new ArgumentNullException("stream");
             }
-            this._Archive = new ZipArchive(stream, ZipArchiveMode.Read, true);
+            try
+            {
+                this._Archive = new ZipArchive(stream, ZipArchiveMode.Read, true);
+            }
+            catch (InvalidDataException)
+            {
+                // A stream that is not a zip archive holds no entries.
+                return;
+            }
             this._Entries = this._Archive.Entries.GetEnumerator();
         }
 
