@@ -117,7 +117,7 @@ namespace zzz
         /// libgdiplus (Mono) measures in pixels whatever PageUnit says, where GDI+ on Windows
         /// honours it. Found once by measuring the same text in two units.
         /// </summary>
-        private static readonly bool measuresInPixels = MeasuresInPixels();
+        internal static readonly bool measuresInPixels = MeasuresInPixels();
 
         private static bool MeasuresInPixels()
         {

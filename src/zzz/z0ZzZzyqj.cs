@@ -217,7 +217,19 @@ namespace zzz
 					return GetMeasureGraphics().MeasureString(text, font, width, stringFormat);
 				}
 			}
-			return graphics.MeasureString(text, font, width, stringFormat);
+			// Measured in pixels (libgdiplus measures in pixels whatever the page unit) and given
+			// back in the graphics' unit, as layout reads it.
+			GraphicsUnit unit = graphics.PageUnit;
+			graphics.PageUnit = GraphicsUnit.Pixel;
+			try
+			{
+				SizeF size = graphics.MeasureString(text, font, (int)Math.Min(int.MaxValue, GraphicsUnitConvert.ToPixel(width, unit, graphics.DpiX)), stringFormat);
+				return new SizeF((float)GraphicsUnitConvert.FromPixel(size.Width, unit, graphics.DpiX), (float)GraphicsUnitConvert.FromPixel(size.Height, unit, graphics.DpiY));
+			}
+			finally
+			{
+				graphics.PageUnit = unit;
+			}
 		}
 
 		private static Graphics GetMeasureGraphics()

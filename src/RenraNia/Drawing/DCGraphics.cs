@@ -91,7 +91,7 @@ namespace RenraNia.Drawing
 				}
 				if (this.graphics != null)
 				{
-					this.graphics.DrawString(text, font.Value, textBrush, bounds, format);
+					this.GdiDrawString(text, font.Value, textBrush, bounds, format);
 				}
 				if (this.GetLogTypeCode() == 1)
 				{
@@ -142,12 +142,12 @@ namespace RenraNia.Drawing
 								partBounds.Height = size.Height;
 								if (this.transform == null)
 								{
-									this.graphics.DrawString(part, font.Value, zzz.z0ZzZzgcj.z0ldk(color), partBounds, partFormat.z0wdk());
+									this.GdiDrawString(part, font.Value, zzz.z0ZzZzgcj.z0ldk(color), partBounds, partFormat.z0wdk());
 								}
 								else
 								{
 									RectangleF transformed = this.transform.TransformRect(partBounds);
-									this.graphics.DrawString(part, font.Value, zzz.z0ZzZzgcj.z0ldk(color), transformed, partFormat.z0wdk());
+									this.GdiDrawString(part, font.Value, zzz.z0ZzZzgcj.z0ldk(color), transformed, partFormat.z0wdk());
 								}
 								// The next part starts right under this one. For example, starting
 								// at Y = 100 with measured heights 12 and 14, the parts are drawn
@@ -160,11 +160,11 @@ namespace RenraNia.Drawing
 					else if (this.transform != null)
 					{
 						RectangleF layoutRectangle = this.transform.TransformRect(bounds);
-						this.graphics.DrawString(text, font.Value, zzz.z0ZzZzgcj.z0ldk(color), layoutRectangle, format.z0wdk());
+						this.GdiDrawString(text, font.Value, zzz.z0ZzZzgcj.z0ldk(color), layoutRectangle, format.z0wdk());
 					}
 					else
 					{
-						this.graphics.DrawString(text, font.Value, zzz.z0ZzZzgcj.z0ldk(color), bounds, format.z0wdk());
+						this.GdiDrawString(text, font.Value, zzz.z0ZzZzgcj.z0ldk(color), bounds, format.z0wdk());
 					}
 				}
 			}
@@ -733,7 +733,7 @@ namespace RenraNia.Drawing
 					{
 						this.transform.TransformPoint(ref x, ref y);
 					}
-					this.graphics.DrawString(text, font.Value, zzz.z0ZzZzgcj.z0ldk(color), x, y, (format == null) ? null : format.z0wdk());
+					this.GdiDrawString(text, font.Value, zzz.z0ZzZzgcj.z0ldk(color), x, y, (format == null) ? null : format.z0wdk());
 				}
 			}
 			finally
@@ -1096,7 +1096,7 @@ namespace RenraNia.Drawing
 					{
 						this.transform.TransformPoint(ref x, ref y);
 					}
-					this.graphics.DrawString(text, font.Value, zzz.z0ZzZzgcj.z0ldk(color), x, y, (format == null) ? null : format.z0jdk());
+					this.GdiDrawString(text, font.Value, zzz.z0ZzZzgcj.z0ldk(color), x, y, (format == null) ? null : format.z0jdk());
 				}
 			}
 			finally
@@ -1604,7 +1604,7 @@ namespace RenraNia.Drawing
 			{
 				bounds = this.transform.TransformRect(bounds);
 			}
-			this.graphics.DrawString(text, font.Value, zzz.z0ZzZzgcj.z0ldk(color), bounds, format.z0jdk());
+			this.GdiDrawString(text, font.Value, zzz.z0ZzZzgcj.z0ldk(color), bounds, format.z0jdk());
 		}
 
 		public SizeF MeasureString(string text, XFontValue font, int width, zzz.z0ZzZzyvj format)
@@ -1784,7 +1784,7 @@ namespace RenraNia.Drawing
 				{
 					this.transform.TransformPoint(ref x, ref y);
 				}
-				this.graphics.DrawString(text, font, brush, x, y, format);
+				this.GdiDrawString(text, font, brush, x, y, format);
 			}
 			if (this.GetLogTypeCode() == 1)
 			{
@@ -1909,7 +1909,7 @@ namespace RenraNia.Drawing
 				{
 					layoutRectangle = this.transform.TransformRect(layoutRectangle);
 				}
-				this.graphics.DrawString(s, font, brush, layoutRectangle, format);
+				this.GdiDrawString(s, font, brush, layoutRectangle, format);
 			}
 			if (this.logType == DCGraphicsLogType.Content)
 			{
@@ -1948,7 +1948,7 @@ namespace RenraNia.Drawing
 				{
 					this.transform.TransformPoint(ref x, ref y);
 				}
-				this.graphics.DrawString(text, font, brush, x, y);
+				this.GdiDrawString(text, font, brush, x, y);
 			}
 			if (this.GetLogTypeCode() == 1)
 			{
