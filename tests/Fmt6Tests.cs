@@ -107,7 +107,7 @@ namespace RenraNia.Writer.Tests
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(zzz.z0ZzZzmdj).TypeHandle);
             string format = System.Linq.Enumerable.First(zzz.z0ZzZzssj.z0ldk(), h => h.GetType().Name == handlerType).Name;
             XTextDocument doc = new XTextDocument();
-            XTextCheckBoxElement check = new XTextCheckBoxElement { ID = "check", OffsetY = 5 };
+            XTextCheckBoxElement check = new XTextCheckBoxElement { ID = "check", OffsetY = 5, Caption = "smoker", CheckValue = "yes" };
             XTextRadioBoxElement radio = new XTextRadioBoxElement { ID = "radio", PrintVisibilityWhenUnchecked = PrintVisibilityModeWhenUnchecked.HiddenCheckBoxOnly };
             XTextNewMedicalExpressionElement expression = new XTextNewMedicalExpressionElement { ID = "expression", OffsetY = 4 };
             XTextButtonElement button = new XTextButtonElement { ID = "button", ScriptTextForClick = "run", AutoSize = true };
@@ -125,7 +125,10 @@ namespace RenraNia.Writer.Tests
                 stream.Position = 0;
                 Assert.True(read.Load(stream, format));
             }
-            Assert.Equal(5, ((XTextCheckBoxElement)read.GetElementById("check")).OffsetY);
+            XTextCheckBoxElement checkBack = (XTextCheckBoxElement)read.GetElementById("check");
+            Assert.Equal(5, checkBack.OffsetY);
+            Assert.Equal("smoker", checkBack.Caption);
+            Assert.Equal("yes", checkBack.CheckValue);
             Assert.Equal(PrintVisibilityModeWhenUnchecked.HiddenCheckBoxOnly, ((XTextRadioBoxElement)read.GetElementById("radio")).PrintVisibilityWhenUnchecked);
             Assert.Equal(4, ((XTextNewMedicalExpressionElement)read.GetElementById("expression")).OffsetY);
             XTextButtonElement buttonBack = (XTextButtonElement)read.GetElementById("button");

@@ -199,7 +199,7 @@ namespace zzz
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk writer, XTextCheckBoxElement obj)
         {
-            // Values its reader sets through setters whose getters are not known here (z0ftk, z0ctj, z0lhj, z0ztk, z0vej, z0dwj, z0xxk) are not written yet.
+            // Values its reader sets through setters whose getters are not known here (z0ztk, z0vej, z0xxk) are not written yet.
             writer.z0ldk(z0cgj, ((RenraNia.Writer.Dom.XTextElement)obj).z0mdk());
             writer.z0ldk(z0ptk, ((RenraNia.Writer.Dom.XTextElement)obj).z0kdk());
             writer.z0ldk(z0agj, obj.StyleIndex);
@@ -213,6 +213,16 @@ namespace zzz
             writer.z0ldk(z0txk, obj.CanBeReferenced);
             writer.z0ldk(z0vaj, z0qdk(obj.CaptionAlign));
             writer.z0ldk(z0qtj, obj.CheckBoxVisible);
+            writer.z0ldk(z0ctj, obj.Caption);
+            writer.z0ldk(z0ftk, obj.CheckValue);
+            if (obj.VisualStyle != 0)
+            {
+                writer.z0ldk(z0lhj, z0qdk(obj.VisualStyle));
+            }
+            if (obj.PrintVisibilityWhenUnchecked != 0)
+            {
+                writer.z0ldk(z0dwj, z0qdk(obj.PrintVisibilityWhenUnchecked));
+            }
             writer.z0ldk(z0epk, z0ZzZzgpj<RenraNia.Drawing.RenderVisibility>.z0ldk((RenraNia.Drawing.RenderVisibility)obj.CheckboxVisibility));
             writer.z0ldk(z0rzk, z0qdk(obj.ContentReadonly));
             writer.z0ldk(z0cvk, z0qdk(obj.ControlStyle));
