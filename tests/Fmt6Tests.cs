@@ -107,7 +107,7 @@ namespace RenraNia.Writer.Tests
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(zzz.z0ZzZzmdj).TypeHandle);
             string format = System.Linq.Enumerable.First(zzz.z0ZzZzssj.z0ldk(), h => h.GetType().Name == handlerType).Name;
             XTextDocument doc = new XTextDocument();
-            XTextCheckBoxElement check = new XTextCheckBoxElement { ID = "check", OffsetY = 5, Caption = "smoker", CheckValue = "yes" };
+            XTextCheckBoxElement check = new XTextCheckBoxElement { ID = "check", OffsetY = 5, Caption = "smoker", CheckValue = "yes", CaptionAlign = System.Drawing.StringAlignment.Center };
             XTextRadioBoxElement radio = new XTextRadioBoxElement { ID = "radio", PrintVisibilityWhenUnchecked = PrintVisibilityModeWhenUnchecked.HiddenCheckBoxOnly };
             XTextNewMedicalExpressionElement expression = new XTextNewMedicalExpressionElement { ID = "expression", OffsetY = 4 };
             XTextButtonElement button = new XTextButtonElement { ID = "button", ScriptTextForClick = "run", AutoSize = true };
@@ -129,6 +129,7 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(5, checkBack.OffsetY);
             Assert.Equal("smoker", checkBack.Caption);
             Assert.Equal("yes", checkBack.CheckValue);
+            Assert.Equal(System.Drawing.StringAlignment.Center, checkBack.CaptionAlign);
             Assert.Equal(PrintVisibilityModeWhenUnchecked.HiddenCheckBoxOnly, ((XTextRadioBoxElement)read.GetElementById("radio")).PrintVisibilityWhenUnchecked);
             Assert.Equal(4, ((XTextNewMedicalExpressionElement)read.GetElementById("expression")).OffsetY);
             XTextButtonElement buttonBack = (XTextButtonElement)read.GetElementById("button");

@@ -128,11 +128,11 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        private System.Drawing.StringAlignment _CaptionAlign = System.Drawing.StringAlignment.Near;
+        private System.Drawing.StringAlignment _CaptionAlign = System.Drawing.StringAlignment.Center;
         /// <summary>
         /// Alignment of the caption
         /// </summary>
-        [DefaultValue(System.Drawing.StringAlignment.Near)]
+        [DefaultValue(System.Drawing.StringAlignment.Center)]
         public System.Drawing.StringAlignment CaptionAlign
         {
             get
