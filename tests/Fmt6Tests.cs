@@ -114,7 +114,8 @@ namespace RenraNia.Writer.Tests
             XTextContentLinkFieldElement link = new XTextContentLinkFieldElement { ID = "link", Readonly = true };
             XTextImageElement image = new XTextImageElement { ID = "image", ZOrderStyle = ElementZOrderStyle.UnderText };
             XTextSubDocumentElement part = new XTextSubDocumentElement { ID = "part", Name = "history", EnableCollapse = true };
-            foreach (XTextElement element in new XTextElement[] { check, radio, expression, button, link, image, part })
+            XTextLabelElement label = new XTextLabelElement { ID = "label", TitleStyleIndex = 2 };
+            foreach (XTextElement element in new XTextElement[] { check, radio, expression, button, link, image, part, label })
             {
                 doc.Body.AppendChildElement(element);
             }
@@ -140,6 +141,7 @@ namespace RenraNia.Writer.Tests
             XTextSubDocumentElement partBack = (XTextSubDocumentElement)read.GetElementById("part");
             Assert.Equal("history", partBack.Name);
             Assert.True(partBack.EnableCollapse);
+            Assert.Equal(2, ((XTextLabelElement)read.GetElementById("label")).TitleStyleIndex);
         }
     
         [Theory]

@@ -686,12 +686,12 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Set StyleIndex (the serializers write it under this name)
+        /// Set TitleStyleIndex (the XML readers read it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void z0zfk(int value)
         {
-            this.StyleIndex = value;
+            this.TitleStyleIndex = value;
         }
         #endregion accessors the serializers use
 
