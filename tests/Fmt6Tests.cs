@@ -115,7 +115,8 @@ namespace RenraNia.Writer.Tests
             XTextImageElement image = new XTextImageElement { ID = "image", ZOrderStyle = ElementZOrderStyle.UnderText };
             XTextSubDocumentElement part = new XTextSubDocumentElement { ID = "part", Name = "history", EnableCollapse = true };
             XTextLabelElement label = new XTextLabelElement { ID = "label", TitleStyleIndex = 2 };
-            foreach (XTextElement element in new XTextElement[] { check, radio, expression, button, link, image, part, label })
+            XTextPageInfoElement pageInfo = new XTextPageInfoElement { ID = "pageInfo", ContentReadonly = ContentReadonlyState.True, DisplayFormat = RenraNia.Drawing.ParagraphListStyle.None };
+            foreach (XTextElement element in new XTextElement[] { check, radio, expression, button, link, image, part, label, pageInfo })
             {
                 doc.Body.AppendChildElement(element);
             }
@@ -142,6 +143,9 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("history", partBack.Name);
             Assert.True(partBack.EnableCollapse);
             Assert.Equal(2, ((XTextLabelElement)read.GetElementById("label")).TitleStyleIndex);
+            XTextPageInfoElement pageInfoBack = (XTextPageInfoElement)read.GetElementById("pageInfo");
+            Assert.Equal(ContentReadonlyState.True, pageInfoBack.ContentReadonly);
+            Assert.Equal(RenraNia.Drawing.ParagraphListStyle.None, pageInfoBack.DisplayFormat);
         }
     
         [Theory]

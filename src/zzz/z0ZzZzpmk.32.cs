@@ -63,7 +63,7 @@ namespace zzz
                 {
                     element.ChangePageIndexMidway = reader.z0edk();
                 }
-                else if (propertyName == z0ZzZzvmk.z0rzk)
+                else if (propertyName == z0ZzZzvmk.z0ppk)
                 {
                     if (reader.z0idk() == z0ZzZzfsk.StartObject)
                         element.z0zfk(z0qdk(reader, new DCEmitDataSource()));
@@ -72,7 +72,7 @@ namespace zzz
                 {
                     ((XTextObjectElement)element).z0zfk(reader.z0edk());
                 }
-                else if (propertyName == z0ZzZzvmk.z0wgj)
+                else if (propertyName == z0ZzZzvmk.z0rzk)
                 {
                     element.ContentReadonly = (ContentReadonlyState)reader.z0kdk(z0ZzZzvmk.z0gpj);
                 }
@@ -80,7 +80,7 @@ namespace zzz
                 {
                     element.z0gdk(reader.z0wdk());
                 }
-                else if (propertyName == z0ZzZzvmk.z0ppk)
+                else if (propertyName == z0ZzZzvmk.z0wgj)
                 {
                     element.DisplayFormat = z0ZzZzgpj<ParagraphListStyle>.z0zfk(reader.z0adk());
                 }
