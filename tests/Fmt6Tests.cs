@@ -116,7 +116,9 @@ namespace RenraNia.Writer.Tests
             XTextSubDocumentElement part = new XTextSubDocumentElement { ID = "part", Name = "history", EnableCollapse = true };
             XTextLabelElement label = new XTextLabelElement { ID = "label", TitleStyleIndex = 2 };
             XTextPageInfoElement pageInfo = new XTextPageInfoElement { ID = "pageInfo", ContentReadonly = ContentReadonlyState.True, DisplayFormat = RenraNia.Drawing.ParagraphListStyle.None };
-            foreach (XTextElement element in new XTextElement[] { check, radio, expression, button, link, image, part, label, pageInfo })
+            XTextAccountingNumberElement amount = new XTextAccountingNumberElement { ID = "amount", Alignment = System.Drawing.StringAlignment.Center };
+            XTextDirectoryFieldElement directory = new XTextDirectoryFieldElement { ID = "directory", Alignment = System.Drawing.StringAlignment.Far };
+            foreach (XTextElement element in new XTextElement[] { check, radio, expression, button, link, image, part, label, pageInfo, amount, directory })
             {
                 doc.Body.AppendChildElement(element);
             }
@@ -146,6 +148,8 @@ namespace RenraNia.Writer.Tests
             XTextPageInfoElement pageInfoBack = (XTextPageInfoElement)read.GetElementById("pageInfo");
             Assert.Equal(ContentReadonlyState.True, pageInfoBack.ContentReadonly);
             Assert.Equal(RenraNia.Drawing.ParagraphListStyle.None, pageInfoBack.DisplayFormat);
+            Assert.Equal(System.Drawing.StringAlignment.Center, ((XTextAccountingNumberElement)read.GetElementById("amount")).Alignment);
+            Assert.Equal(System.Drawing.StringAlignment.Far, ((XTextDirectoryFieldElement)read.GetElementById("directory")).Alignment);
         }
     
         [Theory]

@@ -691,11 +691,12 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Set TextAlignment of an input field (the serializers write it under this name)
+        /// Set Alignment, and the TextAlignment of an input field (the serializers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void z0zfk(System.Drawing.StringAlignment value)
         {
+            this.Alignment = value;
             XTextInputFieldElement field = this as XTextInputFieldElement;
             if (field != null)
             {
