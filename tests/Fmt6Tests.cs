@@ -118,7 +118,8 @@ namespace RenraNia.Writer.Tests
             XTextPageInfoElement pageInfo = new XTextPageInfoElement { ID = "pageInfo", ContentReadonly = ContentReadonlyState.True, DisplayFormat = RenraNia.Drawing.ParagraphListStyle.None };
             XTextAccountingNumberElement amount = new XTextAccountingNumberElement { ID = "amount", Alignment = System.Drawing.StringAlignment.Center };
             XTextDirectoryFieldElement directory = new XTextDirectoryFieldElement { ID = "directory", Alignment = System.Drawing.StringAlignment.Far };
-            foreach (XTextElement element in new XTextElement[] { check, radio, expression, button, link, image, part, label, pageInfo, amount, directory })
+            XTextControlHostElement host = new XTextControlHostElement { ID = "host", EnableViewState = false };
+            foreach (XTextElement element in new XTextElement[] { check, radio, expression, button, link, image, part, label, pageInfo, amount, directory, host })
             {
                 doc.Body.AppendChildElement(element);
             }
@@ -150,6 +151,7 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(RenraNia.Drawing.ParagraphListStyle.None, pageInfoBack.DisplayFormat);
             Assert.Equal(System.Drawing.StringAlignment.Center, ((XTextAccountingNumberElement)read.GetElementById("amount")).Alignment);
             Assert.Equal(System.Drawing.StringAlignment.Far, ((XTextDirectoryFieldElement)read.GetElementById("directory")).Alignment);
+            Assert.False(((XTextControlHostElement)read.GetElementById("host")).EnableViewState);
         }
     
         [Theory]

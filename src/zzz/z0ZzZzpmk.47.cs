@@ -49,7 +49,7 @@ namespace zzz
                     element.ControlType = (RenraNia.Writer.Dom.HostedControlType)reader.z0kdk(z0ZzZzvmk.z0azk);
                 else if (name == z0ZzZzvmk.z0ehj)
                     element.DelayLoadControl = reader.z0edk();
-                else if (name == z0ZzZzvmk.z0yuj)
+                else if (name == z0ZzZzvmk.z0bdj)
                     element.EnableViewState = reader.z0edk();
                 else if (name == z0ZzZzvmk.z0cik)
                     element.z0gdk(reader.z0wdk());
@@ -63,7 +63,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0unj)
                     element.z0ldk(reader.z0edk());
-                else if (name == z0ZzZzvmk.z0bdj)
+                else if (name == z0ZzZzvmk.z0yuj)
                     ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(reader.z0edk());
                 else if (name == z0ZzZzvmk.z0gbk)
                     element.z0hdk(reader.z0wdk());

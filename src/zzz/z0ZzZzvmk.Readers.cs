@@ -723,7 +723,7 @@ namespace zzz
                 {
                     element.DelayLoadControl = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0yuj)
+                else if ((object)name == (object)z0bdj)
                 {
                     element.EnableViewState = XmlConvert.ToBoolean(reader.Value);
                 }
@@ -735,7 +735,7 @@ namespace zzz
                 {
                     element.z0ldk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0bdj)
+                else if ((object)name == (object)z0yuj)
                 {
                     ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(XmlConvert.ToBoolean(reader.Value));
                 }
