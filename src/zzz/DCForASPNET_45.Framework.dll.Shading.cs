@@ -30,11 +30,11 @@ namespace zzz
             GradientShadingBuilder result;
             if (p0.z0ldk() == null)
             {
-                result = new z0ZzZztuh(p0, p2);
+                result = new RenraNia.Writer.Pdf.TwoColorGradientPainter(p0, p2);
             }
             else
             {
-                result = new z0ZzZzeuh(p0, p2);
+                result = new RenraNia.Writer.Pdf.InterpolationGradientPainter(p0, p2);
             }
             return result;
         }
@@ -63,7 +63,7 @@ namespace zzz
             {
                 alphaShading = null;
             }
-            return z0ZzZzpuh.z0zfk(((z0ZzZzfjh)this.brush).z0ldk(), this.transform, bounds, (z0ZzZznhh)colorShading, (z0ZzZznhh)alphaShading, document, new z0ZzZztfh());
+            return RenraNia.Writer.Pdf.PatternBuilder.Create(((z0ZzZzfjh)this.brush).z0ldk(), this.transform, bounds, (z0ZzZznhh)colorShading, (z0ZzZznhh)alphaShading, document, new z0ZzZztfh());
         }
 
         protected z0ZzZztfh Transform()

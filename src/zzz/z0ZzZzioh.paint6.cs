@@ -89,5 +89,31 @@ namespace zzz
         {
             return writer.z0hdk();
         }
+
+        /// <summary>
+        /// Sets a brush's paint source as the fill, resolved for this page.
+        /// </summary>
+        internal void SetFill(z0ZzZzeoh source)
+        {
+            ApplyFill(source.z0oj(this));
+        }
+
+        /// <summary>
+        /// Sets a resolved paint as the fill: its alpha, then its colour or pattern.
+        /// </summary>
+        internal void ApplyFill(z0ZzZzcoh paint)
+        {
+            z0kdk(paint.z0zfk());
+            writer.z0kdk(paint);
+        }
+
+        /// <summary>
+        /// Sets a resolved paint as the stroke: its colour or pattern, then its alpha.
+        /// </summary>
+        internal void ApplyStroke(z0ZzZzcoh paint)
+        {
+            writer.z0ldk(paint);
+            writer.z0ldk(output.z0ldk().z0zfk(paint.z0zfk()));
+        }
     }
 }
