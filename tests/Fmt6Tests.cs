@@ -107,7 +107,7 @@ namespace RenraNia.Writer.Tests
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(zzz.z0ZzZzmdj).TypeHandle);
             string format = System.Linq.Enumerable.First(zzz.z0ZzZzssj.z0ldk(), h => h.GetType().Name == handlerType).Name;
             XTextDocument doc = new XTextDocument();
-            XTextCheckBoxElement check = new XTextCheckBoxElement { ID = "check", OffsetY = 5 };
+            XTextCheckBoxElement check = new XTextCheckBoxElement { ID = "check", OffsetY = 5, Caption = "smoker", CheckValue = "yes", CaptionAlign = System.Drawing.StringAlignment.Center };
             XTextRadioBoxElement radio = new XTextRadioBoxElement { ID = "radio", PrintVisibilityWhenUnchecked = PrintVisibilityModeWhenUnchecked.HiddenCheckBoxOnly };
             XTextNewMedicalExpressionElement expression = new XTextNewMedicalExpressionElement { ID = "expression", OffsetY = 4 };
             XTextButtonElement button = new XTextButtonElement { ID = "button", ScriptTextForClick = "run", AutoSize = true };
@@ -125,7 +125,11 @@ namespace RenraNia.Writer.Tests
                 stream.Position = 0;
                 Assert.True(read.Load(stream, format));
             }
-            Assert.Equal(5, ((XTextCheckBoxElement)read.GetElementById("check")).OffsetY);
+            XTextCheckBoxElement checkBack = (XTextCheckBoxElement)read.GetElementById("check");
+            Assert.Equal(5, checkBack.OffsetY);
+            Assert.Equal("smoker", checkBack.Caption);
+            Assert.Equal("yes", checkBack.CheckValue);
+            Assert.Equal(System.Drawing.StringAlignment.Center, checkBack.CaptionAlign);
             Assert.Equal(PrintVisibilityModeWhenUnchecked.HiddenCheckBoxOnly, ((XTextRadioBoxElement)read.GetElementById("radio")).PrintVisibilityWhenUnchecked);
             Assert.Equal(4, ((XTextNewMedicalExpressionElement)read.GetElementById("expression")).OffsetY);
             XTextButtonElement buttonBack = (XTextButtonElement)read.GetElementById("button");
@@ -136,6 +140,36 @@ namespace RenraNia.Writer.Tests
             XTextSubDocumentElement partBack = (XTextSubDocumentElement)read.GetElementById("part");
             Assert.Equal("history", partBack.Name);
             Assert.True(partBack.EnableCollapse);
+        }
+    
+        [Theory]
+        [InlineData("z0ZzZzesj")]
+        [InlineData("z0ZzZzmmk")]
+        public void PicturesOfImageKindsAndButtonsComeBack(string handlerType)
+        {
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(zzz.z0ZzZzmdj).TypeHandle);
+            string format = System.Linq.Enumerable.First(zzz.z0ZzZzssj.z0ldk(), h => h.GetType().Name == handlerType).Name;
+            byte[] png;
+            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(4, 3))
+            using (MemoryStream stream = new MemoryStream())
+            {
+                bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                png = stream.ToArray();
+            }
+            XTextDocument doc = new XTextDocument();
+            doc.Body.AppendChildElement(new XTextSignImageElement { ID = "sign", Image = new RenraNia.Drawing.XImageValue(png) });
+            doc.Body.AppendChildElement(new XTextPartitionImageElement { ID = "partition", Image = new RenraNia.Drawing.XImageValue(png) });
+            doc.Body.AppendChildElement(new XTextButtonElement { ID = "button", Image = new RenraNia.Drawing.XImageValue(png) });
+            XTextDocument read = new XTextDocument();
+            using (MemoryStream stream = new MemoryStream())
+            {
+                Assert.True(doc.Save(stream, format));
+                stream.Position = 0;
+                Assert.True(read.Load(stream, format));
+            }
+            Assert.Equal(png, ((XTextImageElement)read.GetElementById("sign")).Image.ImageData);
+            Assert.Equal(png, ((XTextImageElement)read.GetElementById("partition")).Image.ImageData);
+            Assert.Equal(png, ((XTextButtonElement)read.GetElementById("button")).Image.ImageData);
         }
     }
 }
