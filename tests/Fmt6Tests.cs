@@ -6,10 +6,30 @@ using Xunit;
 namespace RenraNia.Writer.Tests
 {
     /// <summary>
-    /// Element kinds of the document save through the XML formats and load back as the same kinds.
+    /// Element kinds of the document save through the XML formats (the default XmlSerializer one,
+    /// the hand-written z0ZzZzlnk and the internal z0ZzZzmmk) and load back as the same kinds with
+    /// their settings.
     /// </summary>
     public class Fmt6Tests
     {
+        /// <summary>
+        /// Saves the document in the registered format of the handler class named and loads it back,
+        /// as XTextDocument.Save/Load do for a host (null: the default format).
+        /// </summary>
+        private static XTextDocument RoundTrip(XTextDocument doc, string handlerType)
+        {
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(zzz.z0ZzZzmdj).TypeHandle);
+            string format = handlerType == null ? null : System.Linq.Enumerable.First(zzz.z0ZzZzssj.z0ldk(), h => h.GetType().Name == handlerType).Name;
+            XTextDocument read = new XTextDocument();
+            using (MemoryStream stream = new MemoryStream())
+            {
+                Assert.True(doc.Save(stream, format));
+                stream.Position = 0;
+                Assert.True(read.Load(stream, format));
+            }
+            return read;
+        }
+
         [Fact]
         public void FieldAndObjectKindsSaveAndLoadBackInTheDefaultFormat()
         {
@@ -28,13 +48,7 @@ namespace RenraNia.Writer.Tests
                 element.ID = kind.Name;
                 doc.Body.AppendChildElement(element);
             }
-            XTextDocument read = new XTextDocument();
-            using (MemoryStream stream = new MemoryStream())
-            {
-                doc.Save(stream, null);
-                stream.Position = 0;
-                Assert.True(read.Load(stream, null));
-            }
+            XTextDocument read = RoundTrip(doc, null);
             foreach (Type kind in kinds)
             {
                 XTextElement back = read.GetElementById(kind.Name);
@@ -42,7 +56,7 @@ namespace RenraNia.Writer.Tests
                 Assert.Equal(kind, back.GetType());
             }
         }
-    
+
         [Fact]
         public void MedicalExpressionKeepsItsDeclaredDefaultStyleThroughTheDefaultFormat()
         {
@@ -52,25 +66,17 @@ namespace RenraNia.Writer.Tests
             expression.ExpressionStyle = RenraNia.Writer.MedicalExpression.DCMedicalExpressionStyle.FourValues;
             expression.VAlign = RenraNia.Drawing.VerticalAlignStyle.Middle;
             doc.Body.AppendChildElement(expression);
-            XTextDocument read = new XTextDocument();
-            using (MemoryStream stream = new MemoryStream())
-            {
-                doc.Save(stream, null);
-                stream.Position = 0;
-                Assert.True(read.Load(stream, null));
-            }
+            XTextDocument read = RoundTrip(doc, null);
             XTextNewMedicalExpressionElement back = (XTextNewMedicalExpressionElement)read.GetElementById("exp1");
             Assert.Equal(RenraNia.Writer.MedicalExpression.DCMedicalExpressionStyle.FourValues, back.ExpressionStyle);
             Assert.Equal(RenraNia.Drawing.VerticalAlignStyle.Middle, back.VAlign);
         }
-    
+
         [Theory]
         [InlineData("z0ZzZzlnk")]
         [InlineData("z0ZzZzmmk")]
         public void ElementKindsSaveAndLoadBackThroughTheOtherXmlFormats(string handlerType)
         {
-            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(zzz.z0ZzZzmdj).TypeHandle);
-            string format = System.Linq.Enumerable.First(zzz.z0ZzZzssj.z0ldk(), h => h.GetType().Name == handlerType).Name;
             Type[] kinds =
             {
                 typeof(XTextSignImageElement), typeof(XTextPartitionImageElement), typeof(XTextMediaElement), typeof(XTextRemarkElement),
@@ -85,27 +91,19 @@ namespace RenraNia.Writer.Tests
                 doc.Body.AppendChildElement(element);
                 (element as XTextContainerElement)?.SetInnerText(kind.Name + " text");
             }
-            XTextDocument read = new XTextDocument();
-            using (MemoryStream stream = new MemoryStream())
-            {
-                Assert.True(doc.Save(stream, format));
-                stream.Position = 0;
-                Assert.True(read.Load(stream, format));
-            }
+            XTextDocument read = RoundTrip(doc, handlerType);
             foreach (Type kind in kinds)
             {
                 Assert.Equal(kind, read.GetElementById(kind.Name).GetType());
             }
             Assert.Equal(doc.Text, read.Text);
         }
-    
+
         [Theory]
         [InlineData("z0ZzZzlnk")]
         [InlineData("z0ZzZzmmk")]
         public void ObjectSettingsComeBackThroughTheOtherXmlFormats(string handlerType)
         {
-            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(zzz.z0ZzZzmdj).TypeHandle);
-            string format = System.Linq.Enumerable.First(zzz.z0ZzZzssj.z0ldk(), h => h.GetType().Name == handlerType).Name;
             XTextDocument doc = new XTextDocument();
             XTextCheckBoxElement check = new XTextCheckBoxElement { ID = "check", OffsetY = 5, Caption = "smoker", CheckValue = "yes", CaptionAlign = System.Drawing.StringAlignment.Center };
             XTextRadioBoxElement radio = new XTextRadioBoxElement { ID = "radio", PrintVisibilityWhenUnchecked = PrintVisibilityModeWhenUnchecked.HiddenCheckBoxOnly };
@@ -123,13 +121,7 @@ namespace RenraNia.Writer.Tests
             {
                 doc.Body.AppendChildElement(element);
             }
-            XTextDocument read = new XTextDocument();
-            using (MemoryStream stream = new MemoryStream())
-            {
-                Assert.True(doc.Save(stream, format));
-                stream.Position = 0;
-                Assert.True(read.Load(stream, format));
-            }
+            XTextDocument read = RoundTrip(doc, handlerType);
             XTextCheckBoxElement checkBack = (XTextCheckBoxElement)read.GetElementById("check");
             Assert.Equal(5, checkBack.OffsetY);
             Assert.Equal("smoker", checkBack.Caption);
@@ -153,14 +145,12 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(System.Drawing.StringAlignment.Far, ((XTextDirectoryFieldElement)read.GetElementById("directory")).Alignment);
             Assert.False(((XTextControlHostElement)read.GetElementById("host")).EnableViewState);
         }
-    
+
         [Theory]
         [InlineData("z0ZzZzesj")]
         [InlineData("z0ZzZzmmk")]
         public void PicturesOfImageKindsAndButtonsComeBack(string handlerType)
         {
-            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(zzz.z0ZzZzmdj).TypeHandle);
-            string format = System.Linq.Enumerable.First(zzz.z0ZzZzssj.z0ldk(), h => h.GetType().Name == handlerType).Name;
             byte[] png;
             using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(4, 3))
             using (MemoryStream stream = new MemoryStream())
@@ -172,13 +162,7 @@ namespace RenraNia.Writer.Tests
             doc.Body.AppendChildElement(new XTextSignImageElement { ID = "sign", Image = new RenraNia.Drawing.XImageValue(png) });
             doc.Body.AppendChildElement(new XTextPartitionImageElement { ID = "partition", Image = new RenraNia.Drawing.XImageValue(png) });
             doc.Body.AppendChildElement(new XTextButtonElement { ID = "button", Image = new RenraNia.Drawing.XImageValue(png) });
-            XTextDocument read = new XTextDocument();
-            using (MemoryStream stream = new MemoryStream())
-            {
-                Assert.True(doc.Save(stream, format));
-                stream.Position = 0;
-                Assert.True(read.Load(stream, format));
-            }
+            XTextDocument read = RoundTrip(doc, handlerType);
             Assert.Equal(png, ((XTextImageElement)read.GetElementById("sign")).Image.ImageData);
             Assert.Equal(png, ((XTextImageElement)read.GetElementById("partition")).Image.ImageData);
             Assert.Equal(png, ((XTextButtonElement)read.GetElementById("button")).Image.ImageData);
