@@ -323,12 +323,13 @@ namespace zzz
             if (measureGraphics == null)
             {
                 measureGraphics = Graphics.FromImage(new Bitmap(1, 1));
-                measureGraphics.PageUnit = GraphicsUnit.Point;
             }
             using (StringFormat format = (StringFormat)StringFormat.GenericTypographic.Clone())
             {
                 format.FormatFlags |= StringFormatFlags.MeasureTrailingSpaces;
-                return measureGraphics.MeasureString(text, font, new SizeF(1e6f, 1e6f), format).Width;
+                // Measured in pixels (libgdiplus measures in pixels whatever the page unit) and
+                // given in points.
+                return measureGraphics.MeasureString(text, font, new SizeF(1e6f, 1e6f), format).Width * 72f / measureGraphics.DpiX;
             }
         }
 
