@@ -10,11 +10,11 @@ namespace RenraNia.Writer.Tests
 {
     public partial class FormatTests
     {
-        private static string ExportPdf(string handlerType, string tool, string arguments)
+        private static string ExportPdf(string handlerType, string tool, string arguments, XTextDocument doc = null)
         {
             string dir = Path.Combine(Path.GetTempPath(), "formats-pdfl-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
-            File.WriteAllBytes(Path.Combine(dir, "doc.pdf"), Save(BuildDocument(), Handler(handlerType)));
+            File.WriteAllBytes(Path.Combine(dir, "doc.pdf"), Save(doc ?? BuildDocument(), Handler(handlerType)));
             ProcessStartInfo start = new ProcessStartInfo(tool, arguments);
             start.WorkingDirectory = dir;
             start.UseShellExecute = false;
@@ -38,6 +38,22 @@ namespace RenraNia.Writer.Tests
             string text = ExportPdf("z0ZzZzpsj", "pdftotext", "-layout doc.pdf -");
             Assert.Contains("Discharge summary", text);
             Assert.Matches(new Regex(@"R0C0 +R0C1\s*\n\s*R1C0 +R1C1"), text);
+        }
+
+        /// <summary>
+        /// Each page of the plain PDF paints its own part of the body: page 2 of a 90-line document
+        /// shows the last line and not the first.
+        /// </summary>
+        [Fact]
+        public void PdfSecondPageHoldsTheLaterLines()
+        {
+            string lines = "";
+            for (int i = 1; i <= 90; i++) lines += "Line " + i + " of 90.\r\n";
+            XTextDocument doc = new XTextDocument();
+            doc.Body.Text = lines;
+            string text = ExportPdf("z0ZzZzpsj", "pdftotext", "-f 2 -l 2 doc.pdf -", doc);
+            Assert.Contains("Line 90 of 90.", text);
+            Assert.DoesNotContain("Line 1 of 90.", text);
         }
 
         /// <summary>

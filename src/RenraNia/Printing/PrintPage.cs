@@ -115,6 +115,12 @@ namespace RenraNia.Printing
 			return this.intPageIndex;
 		}
 
+		/// <summary>Sets the page index (PageIndex); the float overload sets the top.</summary>
+		public void z0kdk(int value)
+		{
+			this.intPageIndex = value;
+		}
+
 		private int intGlobalIndex = 0;
 
 		/// <summary>
