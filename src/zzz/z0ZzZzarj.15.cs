@@ -14,8 +14,9 @@ namespace zzz
     {
         /// <summary>
         /// Sends a mouse event of the view to the document: the pointer becomes the position in
-        /// the view (z0ldk), the document raises the event on its elements (z0st), and on a move
-        /// the cursor and the tooltip the handlers chose are shown.
+        /// the view (z0ldk), the document raises the event on its elements (z0st), a left press
+        /// no element handled moves the caret there, and on a move the cursor and the tooltip
+        /// the handlers chose are shown.
         /// </summary>
         private void z0zfk(MouseEventArgs e, DocumentEventStyles style)
         {
@@ -31,6 +32,11 @@ namespace zzz
             args.ViewX = point.X;
             args.ViewY = point.Y;
             z0ttk.z0st(args);
+            // A left press no element took places the caret at the pointer (z0ldk(int, int)).
+            if (style == DocumentEventStyles.MouseDown && e.Button == MouseButtons.Left && !args.Handled)
+            {
+                this.z0ldk(e.X, e.Y);
+            }
             if (style == DocumentEventStyles.MouseMove)
             {
                 this.Cursor = args.Cursor != null ? args.Cursor : Cursors.Default;
