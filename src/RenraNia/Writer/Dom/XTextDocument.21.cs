@@ -7,7 +7,7 @@ namespace RenraNia.Writer.Dom
 {
     public partial class XTextDocument
     {
-        // The page images come from CreatePageBmp / CreateLongBmp (XTextDocument.lw1.cs), which
+        // The page images come from CreatePageBmp / CreateLongBmp (XTextDocument.19.cs), which
         // draw the pages through the print document.
 
         /// <summary>
