@@ -4,7 +4,7 @@ using Xunit;
 
 namespace RenraNia.Writer.Tests
 {
-    public class DocumentTests
+    public partial class DocumentTests
     {
         [Fact]
         public void NewDocumentTakesAParagraphOfTextAndGivesItBack()

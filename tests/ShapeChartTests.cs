@@ -17,7 +17,7 @@ namespace RenraNia.Writer.Tests
     /// display, real mouse presses, drags and releases sent through the XTest extension while
     /// the form runs its message loop. Without a DISPLAY the tests start their own Xvfb.
     /// </summary>
-    public class ShapeChartTests
+    public partial class ShapeChartTests
     {
         private static readonly object DisplayLock = new object();
         private static Process xvfb;

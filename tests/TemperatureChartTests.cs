@@ -9,7 +9,7 @@ using Xunit;
 
 namespace RenraNia.Writer.Tests
 {
-    public class TemperatureChartTests
+    public partial class TemperatureChartTests
     {
         private static readonly DateTime Day1 = new DateTime(2024, 3, 4);
 

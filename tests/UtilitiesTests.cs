@@ -22,7 +22,7 @@ using S = RenraNia.Expression.ExpressionStrings;
 
 namespace RenraNia.Writer.Tests
 {
-    public class UtilitiesTests
+    public partial class UtilitiesTests
     {
         // ---------- U1: CSV text, DataTableHelper, ValueFormater ----------
 

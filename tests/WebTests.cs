@@ -11,7 +11,7 @@ namespace RenraNia.Writer.Tests
     /// The service page jobs, each run in process through the site harness below (WebSite): a copy
     /// of site/ is hosted by ApplicationHost and each request goes to site/ServicePage.aspx.
     /// </summary>
-    public class WebTests
+    public partial class WebTests
     {
         [Fact]
         public void W2_ColourSwatchIsAPngOfThatColour()

@@ -15,7 +15,7 @@ namespace RenraNia.Writer.Tests
     /// WinForms dialogs and property editors (job F2). These open real forms, so they need a display:
     /// run the tests under xvfb-run.
     /// </summary>
-    public class WinFormsTests
+    public partial class WinFormsTests
     {
         /// <summary>A property grid's view of one property, as the editors read it.</summary>
         private sealed class PropertyContext : ITypeDescriptorContext
