@@ -664,7 +664,7 @@ namespace zzz
 
         public override void ResponseWriteBinary(byte[] bs)
         {
-            if (bs == null)
+            if (bs == null || bs.Length == 0)
             {
                 return;
             }
