@@ -108,7 +108,7 @@ namespace RenraNia.TemperatureChart
 		}
 		private 
 		
-		string valueText ;
+		string valueText = "" ;
 		
 		/// <summary>
 		/// 数值文本
@@ -301,7 +301,7 @@ namespace RenraNia.TemperatureChart
 		
 		private
 		
-		char seperatorChar ;
+		char seperatorChar = ':' ;
 		/// <summary>
 		/// 标题值分割符
 		/// </summary>
