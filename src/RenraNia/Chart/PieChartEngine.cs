@@ -134,7 +134,7 @@ namespace RenraNia.Chart
 				{
 					continue;
 				}
-				SizeF textSize = g.MeasureString(pieItem.GetText(), this.GetStyleInternal().GetLabelStyle().GetFont(), 10000);
+				SizeF textSize = z0ZzZzyqj.z0ldk(g, pieItem.GetText(), this.GetStyleInternal().GetLabelStyle().GetFont(), 10000, null);
 				// Example: a 40x10 text gives a 45x12 label box.
 				float labelWidth = textSize.Width + 5f;
 				float labelHeight = textSize.Height * 1.2f;
@@ -630,7 +630,7 @@ namespace RenraNia.Chart
 			}
 			if (this.GetStyleInternal().GetLabelStyle().GetVisible() && this.GetStyleInternal().GetLabelStyle().GetLabelTypeValue() != 0)
 			{
-				global::System.Drawing.SizeF sampleSize = g.MeasureString(SampleTexts.MeasureText, this.GetStyleInternal().GetLabelStyle().GetFont());
+				global::System.Drawing.SizeF sampleSize = z0ZzZzyqj.z0ldk(g, SampleTexts.MeasureText, this.GetStyleInternal().GetLabelStyle().GetFont(), 100000, null);
 				int margin = (int)(sampleSize.Height * 1.5f) + this.GetStyleInternal().GetLabelStyle().GetDownleadLength();
 				rectangleF.Offset(70f, (float)margin);
 				rectangleF.Width -= 140f;

@@ -29,7 +29,7 @@ namespace RenraNia.Chart
         /// 饼区域的高度
         /// </summary>
         private int _PieHeight = 0;
-        private PieLabelStyle _LabelStyle = null;
+        private PieLabelStyle _LabelStyle = new PieLabelStyle();
         protected DrawingStyle _DrawingStyle = DrawingStyle.Default;
         /// <summary>
         /// 显示饼块的时候是否带有阴影
