@@ -732,12 +732,13 @@ namespace RenraNia.Writer.Controls
             /// </summary>
             private void OnTimerTick(object sender, EventArgs e)
             {
-                // This checks whether the control or its view has been disposed, so the timer is
-                // not left drawing into a disposed window.
+                // This checks whether the control or its view has been disposed: the timer is then
+                // released and the tick ends, so nothing draws into a disposed window.
                 if (_control.IsDisposed || _control._ViewControl == null || _control._ViewControl.IsDisposed)
                 {
                     _timer.Dispose();
                     _timer = null;
+                    return;
                 }
                 _blinkCount--;
                 if (_blinkCount < 0)
