@@ -107,6 +107,8 @@ namespace zzz
             {
                 return false;
             }
+            // The writer walks the layout lines, so the document is laid out first.
+            document.CheckPageRefreshed();
             Encoding enc = null;
             try
             {

@@ -34,6 +34,23 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
+        /// Width of the column, written to XML as the generated writer does (the base hides it
+        /// from the XML serializer).
+        /// </summary>
+        [XmlElement]
+        public override float Width
+        {
+            get
+            {
+                return base.Width;
+            }
+            set
+            {
+                base.Width = value;
+            }
+        }
+
+        /// <summary>
         /// Table holding the column
         /// </summary>
         [XmlIgnore]
