@@ -41,5 +41,12 @@ namespace RenraNia.Writer.Tests
                 File.Delete(file);
             }
         }
+
+        [Fact]
+        public void LoadingThroughTheDefaultFormatNamesItAsTheFileFormat()
+        {
+            XTextDocument doc = LoadedDocument();
+            Assert.Equal(Handler("z0ZzZzesj").Name, doc.FileFormat);
+        }
     }
 }

@@ -280,7 +280,6 @@ namespace RenraNia.Writer.Dom
                 this._Comments = source._Comments;
                 this._UserHistories = source._UserHistories;
                 this.Attributes = source.Attributes;
-                this.FileFormat = source.FileFormat;
                 this.EditorVersionString = source.EditorVersionString;
             }
             this.z0wdk();
