@@ -104,6 +104,14 @@ namespace RenraNia.Writer.Data
                     return false;
                 }
                 object host = this._Parent == null ? null : this._Parent._DataBoundItem;
+                if (host is DataSet)
+                {
+                    host = ((DataSet)host).Tables.Count > 0 ? ((DataSet)host).Tables[0] : null;
+                }
+                if (host is DataTable)
+                {
+                    host = ((DataTable)host).Rows.Count > 0 ? ((DataTable)host).Rows[0] : null;
+                }
                 if (host is DataRowView)
                 {
                     host = ((DataRowView)host).Row;
