@@ -129,12 +129,13 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 				z0nn(table);
 			}
 		}
+		int bound = 0;
 		if (z0ZzZzzaj.z0zfk(180))
 		{
 			z0ZzZzkej handler = z0ZzZzzdj.z0kdk().z0xc();
 			if (handler != null)
 			{
-				handler.z0qn(p0, null);
+				bound = handler.z0qn(p0, null);
 				handler.Dispose();
 			}
 		}
@@ -148,7 +149,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 		// Resets the node stored on the document before binding. z0ldk stores the data source tree
 		// through the same member.
 		p0.z0ddk((object)null);
-		int num = z0xn(p0, context);
+		int num = bound + z0xn(p0, context);
 		// Document state is only fixed up when something changed. A return of 0 leaves the DOM
 		// untouched.
 		if (num > 0)
@@ -1377,12 +1378,13 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 				z0nn(table);
 			}
 		}
+		int bound = 0;
 		if (z0ZzZzzaj.z0zfk(180))
 		{
 			z0ZzZzkej handler = z0ZzZzzdj.z0kdk().z0xc();
 			if (handler != null)
 			{
-				handler.z0qn(p0, p1);
+				bound = handler.z0qn(p0, p1);
 				handler.Dispose();
 			}
 		}
@@ -1390,7 +1392,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 		context.z0zfk(p1);
 		context.z0zfk(true);
 		p0.z0ddk((object)null);
-		int result = z0xn(p0, context);
+		int result = bound + z0xn(p0, context);
 		if (result > 0)
 		{
 			p0.FixDomState();

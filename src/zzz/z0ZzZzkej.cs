@@ -10,9 +10,10 @@ namespace zzz
     public abstract class z0ZzZzkej : IDisposable
     {
         /// <summary>
-        /// Runs the step on the document for the given elements only; null runs it on the whole document.
+        /// Runs the step on the document for the given elements only; null runs it on the whole
+        /// document. Answers the number of elements given a value.
         /// </summary>
-        public abstract void z0qn(RenraNia.Writer.Dom.XTextDocument document, RenraNia.Writer.Dom.XTextElementList elements);
+        public abstract int z0qn(RenraNia.Writer.Dom.XTextDocument document, RenraNia.Writer.Dom.XTextElementList elements);
 
         /// <summary>
         /// Releases what the step holds; the base holds nothing.

@@ -19,11 +19,12 @@ namespace RenraNia.Writer.Data
         public abstract int PerformDataBinding(XTextDocument ownerDocument, XTextElementList targetElements);
 
         /// <summary>
-        /// Runs the data binding on the given elements, or on the whole document when null.
+        /// Runs the data binding on the given elements, or on the whole document when null, and
+        /// answers the number of elements given a value.
         /// </summary>
-        public override void z0qn(XTextDocument document, XTextElementList elements)
+        public override int z0qn(XTextDocument document, XTextElementList elements)
         {
-            PerformDataBinding(document, elements);
+            return PerformDataBinding(document, elements);
         }
     }
 }
