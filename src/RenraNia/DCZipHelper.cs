@@ -74,7 +74,7 @@ namespace RenraNia
         public static void ExtractZip(Stream inputStream, string targetDirectory, string fileFilter)
         {
             z0ZzZzetj zip = new z0ZzZzetj();
-            zip.z0zfk(inputStream, targetDirectory, z0ZzZzetj.z0nzk.z0kdk, (z0ZzZzetj.z0bzk)null, (string)null, (string)null, false, false);
+            zip.z0zfk(inputStream, targetDirectory, z0ZzZzetj.z0nzk.z0kdk, (z0ZzZzetj.z0bzk)null, fileFilter, (string)null, false, false);
         }
 
         public static void ExtractZip(string zipFileName, string targetDirectory, string fileFilter)

@@ -1,0 +1,28 @@
+using System;
+using System.IO;
+using System.Linq;
+using RenraNia;
+using RenraNia.Script;
+using Xunit;
+
+namespace RenraNia.Writer.Tests
+{
+    public partial class UtilitiesTests
+    {
+        [Fact]
+        public void ExtractFromAStreamTakesOnlyFilteredNames()
+        {
+            string dir = TempDir();
+            try
+            {
+                DCZipHelper.ExtractZip(new MemoryStream(MakeZip("a.txt", "alpha", "sub/b.bin", "beta")), dir, @"\.txt$");
+                Assert.True(File.Exists(Path.Combine(dir, "a.txt")));
+                Assert.False(File.Exists(Path.Combine(dir, "sub", "b.bin")));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+    }
+}
