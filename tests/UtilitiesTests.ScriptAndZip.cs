@@ -24,5 +24,16 @@ namespace RenraNia.Writer.Tests
                 Directory.Delete(dir, true);
             }
         }
+
+        [Fact]
+        public void AClonedGlobalObjectListKeepsItsOwnLookups()
+        {
+            XVBAScriptGlobalObjectList source = new XVBAScriptGlobalObjectList();
+            source.Add("Title", "Final", typeof(string));
+            XVBAScriptGlobalObjectList copy = source.Clone();
+            copy["Title"] = "Draft";
+            Assert.Equal("Draft", copy["Title"]);
+            Assert.Equal("Final", source["Title"]);
+        }
     }
 }

@@ -42,7 +42,7 @@ namespace RenraNia.Script
 		/// Keyed by the exact string asked for, so "Abc" and "abc" get separate entries, each
 		/// holding a value rather than a variable.
 		/// </summary>
-		private readonly Dictionary<string, object> _HashBuffer;
+		private Dictionary<string, object> _HashBuffer;
 
 		/// <summary>
 		/// 将当前对象中的所有成员复制到目标对象中
@@ -181,7 +181,7 @@ namespace RenraNia.Script
 		{
 			XVBAScriptGlobalObjectList v =
 				(XVBAScriptGlobalObjectList)this.MemberwiseClone();
-			v.ClearSearchBuffer();
+			v._HashBuffer = new Dictionary<string, object>();
 			if ( this._InnerList != null )
 			{
 				v._InnerList = new System.Collections.ArrayList();
