@@ -35,5 +35,15 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("Draft", copy["Title"]);
             Assert.Equal("Final", source["Title"]);
         }
+
+        [Fact]
+        public void UserAssemblyListHoldsTheFoldersAssembliesWithTheirRuntimeVersion()
+        {
+            DotNetAssemblyInfoList list = DotNetAssemblyInfoList.GetUserAssemblyList();
+            foreach (string name in new[] { "RenraNia.Writer", "Newtonsoft.Json" })
+            {
+                Assert.Equal(new Version(4, 0, 30319), list.Single(a => a.Name == name).RuntimeVersion);
+            }
+        }
     }
 }

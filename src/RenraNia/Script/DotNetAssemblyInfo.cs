@@ -83,7 +83,23 @@ namespace RenraNia.Script
         {
             StringBuilder buffer = new StringBuilder(1024);
             int length;
-            int hr = GetFileVersion(filePath, buffer, buffer.Capacity, out length);
+            int hr;
+            try
+            {
+                hr = GetFileVersion(filePath, buffer, buffer.Capacity, out length);
+            }
+            catch (DllNotFoundException)
+            {
+                // No mscoree.dll (Mono): the runtime version the file's metadata names.
+                try
+                {
+                    return Assembly.ReflectionOnlyLoadFrom(filePath).ImageRuntimeVersion;
+                }
+                catch (BadImageFormatException)
+                {
+                    return string.Empty;
+                }
+            }
             if (hr == -2147024885)
             {
                 // 文件格式错误
