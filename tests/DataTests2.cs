@@ -127,25 +127,5 @@ namespace RenraNia.Writer.Tests
                 Assert.Equal("E", Read(conn, "2", "Ward"));
             }
         }
-
-        /// <summary>
-        /// The signature provider with the built-in signing the base class gives.
-        /// </summary>
-        private class BuiltInSignature : zzz.SignatureProvider
-        {
-        }
-
-        [Fact]
-        public void SignedContentVerifiesAndChangedContentDoesNot()
-        {
-            RenraNia.Common.DCNameValueList attributes = new RenraNia.Common.DCNameValueList();
-            byte[] content = System.Text.Encoding.UTF8.GetBytes("<Patient>Ann</Patient>");
-            BuiltInSignature provider = new BuiltInSignature();
-            Assert.True(provider.Sign(new zzz.z0ZzZzuoj(content, null, attributes)));
-            Assert.Single(attributes);
-            Assert.True(provider.Verify(new zzz.z0ZzZzuoj(content, null, attributes)));
-            byte[] changed = System.Text.Encoding.UTF8.GetBytes("<Patient>Eve</Patient>");
-            Assert.False(provider.Verify(new zzz.z0ZzZzuoj(changed, null, attributes)));
-        }
     }
 }

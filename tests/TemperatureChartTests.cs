@@ -9,6 +9,11 @@ using Xunit;
 
 namespace RenraNia.Writer.Tests
 {
+    /// <summary>
+    /// The temperature chart: filled from code, saved, loaded and exported as PDF (T2), and the
+    /// web control in a page of the site (T1). Its web commands (T3) stand in
+    /// TemperatureChartTests.WebCommands.cs.
+    /// </summary>
     public partial class TemperatureChartTests
     {
         private static readonly DateTime Day1 = new DateTime(2024, 3, 4);

@@ -8,38 +8,15 @@ using Xunit;
 namespace RenraNia.Writer.Tests
 {
     /// <summary>
-    /// The service page jobs, each run in process through the site harness below (WebSite): a copy
-    /// of site/ is hosted by ApplicationHost and each request goes to site/ServicePage.aspx.
+    /// The service page jobs (W1-W8), each run in process through the site harness below (WebSite):
+    /// a copy of site/ is hosted by ApplicationHost and each request goes to site/ServicePage.aspx
+    /// (or another page of the site). This file holds the engine page (W8); the other jobs stand in
+    /// the pieces WebTests.StartUp.cs (W1, W2), WebTests.Rendering.cs (W3, W5), WebTests.Saving.cs
+    /// (W4), WebTests.Merging.cs and WebTests.Signing.cs (W6), WebTests.Diagnostics.cs (W7) and
+    /// WebTests.ClientData.cs (the data forms the client and the service exchange).
     /// </summary>
     public partial class WebTests
     {
-        [Fact]
-        public void W2_ColourSwatchIsAPngOfThatColour()
-        {
-            // The colour swatch command (z0ZzZzehj) is named by the value of z0ZzZzabk.z0rsk.
-            string name = WebSite.StaticString("zzz.z0ZzZzabk", "z0rsk");
-            WebResponse response = WebSite.Request(HttpUtility.UrlEncode(name) + "=%23FF0000", null);
-            Assert.Equal(200, response.Status);
-            using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(new MemoryStream(response.Bytes)))
-            {
-                Assert.Equal(3, bmp.Width);
-                Assert.Equal(System.Drawing.Color.FromArgb(255, 0, 0).ToArgb(), bmp.GetPixel(1, 1).ToArgb());
-            }
-        }
-
-        [Fact]
-        public void W7_BackupCommandSavesThePostedRequestAsADraft()
-        {
-            string directory = (string)typeof(RenraNia.Writer.Controls.WebWriterControlServicePageExecuter)
-                .GetProperty("z0rdk", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
-            int before = Directory.Exists(directory) ? Directory.GetFiles(directory, "MyBackup*").Length : 0;
-            WebResponse response = WebSite.Request("WebClientCommand.Backup_CommandName=1", "note=backup+me");
-            Assert.Equal("WebServerMessages.BackupFinished", response.Body);
-            string[] files = Directory.GetFiles(directory, "MyBackup*");
-            Assert.Equal(before + 1, files.Length);
-            Assert.Contains(files, f => File.ReadAllText(f).Contains("backup+me"));
-        }
-
         [Fact]
         public void W8_EnginePageLoadsThePostedDocumentAndSavesItBack()
         {

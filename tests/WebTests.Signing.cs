@@ -9,11 +9,11 @@ using Xunit;
 namespace RenraNia.Writer.Tests
 {
     /// <summary>
-    /// Issue 9 leftovers of the service page: signing an element (W6) and the script entry command,
-    /// each through site/ServicePage.aspx (the site harness of WebTests.cs). Command names, keys and
-    /// markers are opaque pool values.
+    /// Signing an element of a posted document (W6) through site/ServicePage.aspx (the site harness
+    /// of WebTests.cs), and the built-in signing the sign command's software provider does. Command
+    /// names, keys and markers are opaque pool values.
     /// </summary>
-    public class Web5Tests
+    public partial class WebTests
     {
         /// <summary>
         /// A document as the editor posts it: its control options (hex of the options' binary
@@ -63,8 +63,8 @@ namespace RenraNia.Writer.Tests
         [Fact]
         public void W6_SignRequestSignsThePostedElement()
         {
-            string html = CmdbTests.Result(Sign("sign1", PostedSignDocument("Consent given", "sign1")));
-            XTextDocument signed = CmdbTests.Snapshots(html)[0];
+            string html = Result(Sign("sign1", PostedSignDocument("Consent given", "sign1")));
+            XTextDocument signed = Snapshots(html)[0];
             signed.FixDomState();
             XTextSignImageElement sign = (XTextSignImageElement)signed.GetElementById("sign1");
             Assert.Equal("Software", sign.SignProviderName);
@@ -76,7 +76,7 @@ namespace RenraNia.Writer.Tests
         [Fact]
         public void EditingTheSignedContentInvalidatesTheSignature()
         {
-            XTextDocument signed = CmdbTests.Snapshots(CmdbTests.Result(Sign("sign2", PostedSignDocument("Dose 5 mg", "sign2"))))[0];
+            XTextDocument signed = Snapshots(Result(Sign("sign2", PostedSignDocument("Dose 5 mg", "sign2"))))[0];
             signed.FixDomState();
             XTextSignImageElement sign = (XTextSignImageElement)signed.GetElementById("sign2");
             foreach (XTextElement element in sign.GetSignContainerElement().Elements)
@@ -99,13 +99,24 @@ namespace RenraNia.Writer.Tests
             Assert.EndsWith("\"succeed\":false}", response.Body);
         }
 
-        [Fact]
-        public void ScriptEntryCommandAnswersWithTheShortenedScript()
+        /// <summary>
+        /// The signature provider with the built-in signing the base class gives.
+        /// </summary>
+        private class BuiltInSignature : zzz.SignatureProvider
         {
-            string script = "// entry\nfunction add(a, b) {\n    /* sum */\n    return a + b;\n}\nvar s = \"a  //  b\";\nvar t = add(1, 2)\n++t\n";
-            WebResponse response = WebSite.Request(HttpUtility.UrlEncode(WebSite.StaticString("RenraNia.Writer.Controls.Web.WebServerCommandNames", "EntryJS")), script);
-            // comments and needless spaces go; the string stays and so does the line break that ends "add(1, 2)"
-            Assert.Equal("function add(a,b){return a+b;}\nvar s=\"a  //  b\";var t=add(1,2)\n++t", response.Body);
+        }
+
+        [Fact]
+        public void SignedContentVerifiesAndChangedContentDoesNot()
+        {
+            RenraNia.Common.DCNameValueList attributes = new RenraNia.Common.DCNameValueList();
+            byte[] content = System.Text.Encoding.UTF8.GetBytes("<Patient>Ann</Patient>");
+            BuiltInSignature provider = new BuiltInSignature();
+            Assert.True(provider.Sign(new zzz.z0ZzZzuoj(content, null, attributes)));
+            Assert.Single(attributes);
+            Assert.True(provider.Verify(new zzz.z0ZzZzuoj(content, null, attributes)));
+            byte[] changed = System.Text.Encoding.UTF8.GetBytes("<Patient>Eve</Patient>");
+            Assert.False(provider.Verify(new zzz.z0ZzZzuoj(changed, null, attributes)));
         }
     }
 }

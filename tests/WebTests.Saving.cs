@@ -1,10 +1,6 @@
 using System;
-using System.Drawing;
-using System.IO;
 using System.Text;
-using System.Text.RegularExpressions;
 using System.Web;
-using RenraNia.TemperatureChart;
 using Xunit;
 
 namespace RenraNia.Writer.Tests
@@ -14,10 +10,10 @@ namespace RenraNia.Writer.Tests
     /// site/ServicePage.aspx in process (WebSite), names its command by the command's (opaque) name
     /// and posts the document the way the client does.
     /// </summary>
-    public class CmdaTests
+    public partial class WebTests
     {
         /// <summary>A document in the XML format: a body with one text run.</summary>
-        private const string DocumentXml =
+        private const string HelloPdfXml =
             "<XTextDocument xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\"><ElementsForSerialize>"
             + "<Element xsi:type=\"XTextDocumentBodyElement\"><ElementsForSerialize>"
             + "<Element xsi:type=\"XTextStringElement\"><Text>Hello PDF</Text></Element>"
@@ -29,7 +25,7 @@ namespace RenraNia.Writer.Tests
         private static string PdfRequestBody(string extra)
         {
             string json = "{\"DCStringsPDF.JPKey_PdfParameter\":{\"DCStringsPDF.Direct407\":["
-                + HttpUtility.JavaScriptStringEncode(DocumentXml, true)
+                + HttpUtility.JavaScriptStringEncode(HelloPdfXml, true)
                 + "],\"DCStringsPDF.FileType\":\"xml\",\"DCStringsPDF.JPKey_DownFileName\":\"report\"" + extra + "}}";
             return HttpUtility.UrlEncode(json);
         }
@@ -71,72 +67,6 @@ namespace RenraNia.Writer.Tests
             Assert.DoesNotContain("%PDF-", response.Body);
         }
 
-        /// <summary>
-        /// The query that names the chart page export for a server file, with the given pages.
-        /// </summary>
-        private static string ExportQuery(string pages)
-        {
-            Func<string, string> s = name => HttpUtility.UrlEncode(WebSite.StaticString("RenraNia.Writer.Controls.Web.WebCommandStrings", name));
-            return s("ExportAllPagePngCommand") + "=1&" + s("SessionKeyParameter") + "=k&"
-                + s("PageIndexesParameter") + "=" + pages + "&"
-                + s("FileModeParameter") + "=" + s("FileModeValue");
-        }
-
-        private static string SaveChartFile()
-        {
-            DateTime day1 = new DateTime(2024, 3, 4);
-            TemperatureDocument doc = new TemperatureDocument();
-            doc.Config.NumOfDaysInOnePage = 7;
-            doc.Config.SpecifyStartDate = day1.ToString("yyyy-MM-dd");
-            YAxisInfo temp = new YAxisInfo();
-            temp.Name = "temp";
-            temp.MinValue = 34;
-            temp.MaxValue = 42;
-            temp.SymbolColor = Color.Blue;
-            doc.Config.YAxisInfos.Add(temp);
-            doc.AddPointByTimeValue("temp", day1.AddHours(6), 37.5f);
-            // A point in the second week gives the chart a second page.
-            doc.AddPointByTimeValue("temp", day1.AddDays(8), 38f);
-            string file = Path.Combine(Path.GetTempPath(), "renrania-cmda-" + Guid.NewGuid().ToString("N") + ".xml");
-            using (FileStream stream = File.Create(file))
-            {
-                doc.Save(stream);
-            }
-            return file;
-        }
-
-        private static string FileNameBody(string file)
-        {
-            return WebSite.StaticString("RenraNia.Writer.Controls.Web.WebCommandStrings", "FileNameParameter") + "=" + HttpUtility.UrlEncode(file);
-        }
-
-        [Fact]
-        public void ChartFileOnTheServerIsExportedAsOnePngAPage()
-        {
-            string file = SaveChartFile();
-            WebResponse response = WebSite.Request(ExportQuery(WebSite.StaticString("RenraNia.Writer.Controls.Web.WebCommandStrings", "AllPages")), FileNameBody(file));
-            Assert.Equal(200, response.Status);
-            // Each page is a data URL between two quote marks (an opaque pool value).
-            string quote = Regex.Escape(WebSite.StaticString("RenraNia.Writer.Controls.Web.WebCommandStrings", "Quote"));
-            MatchCollection images = Regex.Matches(response.Body, "data:image/png;base64,([A-Za-z0-9+/=]+?)" + quote);
-            Assert.Equal(2, images.Count);
-            using (Bitmap page = new Bitmap(new MemoryStream(Convert.FromBase64String(images[0].Groups[1].Value))))
-            {
-                Assert.True(page.Width > 100 && page.Height > 100);
-            }
-            Assert.Contains("\"true\"", response.Body);
-        }
-
-        [Fact]
-        public void ChartExportKeepsOnlyTheAskedPagesThatExist()
-        {
-            string file = SaveChartFile();
-            // "2-5": pages 3 to 5 do not exist, so only the second page is drawn.
-            WebResponse response = WebSite.Request(ExportQuery("2-5"), FileNameBody(file));
-            Assert.Equal(1, Regex.Matches(response.Body, "data:image/png;base64,").Count);
-            WebResponse missing = WebSite.Request(ExportQuery("1"), FileNameBody(file + ".none"));
-            Assert.Contains(WebSite.StaticString("RenraNia.Writer.Controls.Web.WebCommandStrings", "FileNotFound"), missing.Body);
-        }
         /// <summary>
         /// A document as the editor posts it: a node marked as document content (the marker's
         /// attribute and value are opaque pool values).

@@ -11,10 +11,10 @@ namespace RenraNia.Writer.Tests
     /// <summary>
     /// The render jobs of the command layer (W3 a posted document rendered as editable HTML, W5 its
     /// page preview), each a request to site/ServicePage.aspx through the site harness of
-    /// WebTests.cs (WebSite). Command names, parameter keys and the markup's names are the opaque
-    /// values of the library's hidden strings.
+    /// WebTests.cs (WebSite), and the font measuring the rendered page asks for. Command names,
+    /// parameter keys and the markup's names are the opaque values of the library's hidden strings.
     /// </summary>
-    public class CmdbTests
+    public partial class WebTests
     {
         private const string ControlType = "RenraNia.Writer.Controls.WebWriterControl";
 

@@ -8,7 +8,12 @@ using zzz;
 
 namespace RenraNia.Writer.Tests
 {
-    public class Kweb2Tests
+    /// <summary>
+    /// The data forms the editor client and the service exchange: the keyed binary record of the
+    /// control options (z0ZzZznij written, z0ZzZzmij read) and the JSON of list items and attribute
+    /// lists (DCJsonHelper).
+    /// </summary>
+    public partial class WebTests
     {
         [Fact]
         public void KeyedRecordReadsBackItsEntriesAndSkipsDefaults()
