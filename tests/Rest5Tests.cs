@@ -43,48 +43,5 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(style.DCWriteString(), read.DCWriteString());
             Assert.True(read.Required);
         }
-
-        /// <summary>
-        /// A handler's exception is reported when the control catches exceptions, and reaches the
-        /// caller when it does not.
-        /// </summary>
-        [Fact]
-        public void DispatcherCatchesHandlerErrorsAsTheControlSays()
-        {
-            using (WriterControl control = new WriterControl())
-            {
-                control.ExecuteCommand("FileNew", false, null);
-                XTextInputFieldElement field = new XTextInputFieldElement();
-                field.ID = "f1";
-                control.Document.EditorControl = control;
-                ElementEventDispatcher dispatcher = new ElementEventDispatcher(control);
-                dispatcher.AddElementHandlerA(" f1 ,", (sender, e) => { throw new InvalidOperationException("handler"); });
-
-                control.CatchExceptions = true;
-                dispatcher.OnElementEventA(field, new ElementEventArgs(field));
-                control.CatchExceptions = false;
-                Assert.Throws<InvalidOperationException>(() => dispatcher.OnElementEventA(field, new ElementEventArgs(field)));
-            }
-        }
-
-        /// <summary>
-        /// Applying a style to a list of shapes gives each shape the style's settings (as a
-        /// shared style of the document) and tells that something changed.
-        /// </summary>
-        [Fact]
-        public void ShapeListTakesTheAppliedStyle()
-        {
-            ShapeDocument document = new ShapeDocument();
-            ShapeRectangleElement shape = new ShapeRectangleElement();
-            document.Elements.Add(shape);
-            shape.OwnerDocument = document;
-            StyledShapeElementList list = new StyledShapeElementList();
-            list.Add(shape);
-            ContentStyle style = new ContentStyle();
-            style.BackgroundColor = Color.Red;
-
-            Assert.True(list.ApplyStyle(style));
-            Assert.Equal(Color.Red.ToArgb(), ((ShapeElement)shape).z0hdk().BackgroundColor.ToArgb());
-        }
     }
 }

@@ -5,6 +5,7 @@ using System.IO;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
+using RenraNia.Drawing;
 using RenraNia.ShapeEditor;
 using RenraNia.ShapeEditor.Dom;
 using Xunit;
@@ -13,9 +14,11 @@ using zzz;
 namespace RenraNia.Writer.Tests
 {
     /// <summary>
-    /// The shape editor as a user works it: the edit control z0ZzZzwvg in a form on an X
+    /// The shape editor (S1) as a user works it: the edit control z0ZzZzwvg in a form on an X
     /// display, real mouse presses, drags and releases sent through the XTest extension while
-    /// the form runs its message loop. Without a DISPLAY the tests start their own Xvfb.
+    /// the form runs its message loop. Without a DISPLAY the tests start their own Xvfb. The shape
+    /// field of a document stands in ShapeChartTests.ShapeFieldEvents.cs, the charts (C1) in
+    /// ShapeChartTests.Charts.cs.
     /// </summary>
     public partial class ShapeChartTests
     {
@@ -382,6 +385,56 @@ namespace RenraNia.Writer.Tests
             });
             Assert.Equal(4, document.Elements.Count);
             Assert.DoesNotContain(rectangle, document.Elements);
+        }
+
+        /// <summary>
+        /// Applying a style to a list of shapes gives each shape the style's settings (as a
+        /// shared style of the document) and tells that something changed.
+        /// </summary>
+        [Fact]
+        public void ShapeListTakesTheAppliedStyle()
+        {
+            ShapeDocument document = new ShapeDocument();
+            ShapeRectangleElement shape = new ShapeRectangleElement();
+            document.Elements.Add(shape);
+            shape.OwnerDocument = document;
+            StyledShapeElementList list = new StyledShapeElementList();
+            list.Add(shape);
+            ContentStyle style = new ContentStyle();
+            style.BackgroundColor = Color.Red;
+
+            Assert.True(list.ApplyStyle(style));
+            Assert.Equal(Color.Red.ToArgb(), ((ShapeElement)shape).z0hdk().BackgroundColor.ToArgb());
+        }
+
+        [Fact]
+        public void S1_WireLabelToolDrawsALabelFromThePressToTheReleasePoint()
+        {
+            ShapeDocument document = NewDocument();
+            WithEditor(document, (user, control, screen, onUi) =>
+            {
+                onUi(() => control.z0zfk(new zzz.z0ZzZzbbg { ElementType = typeof(ShapeWireLabelElement) }));
+                // From (300,200) up and to the left to (200,120).
+                user.Drag(screen(new System.Drawing.Point(300, 200)), screen(new System.Drawing.Point(200, 120)));
+                onUi(() => control.z0zfk((RenraNia.ShapeEditor.ShapeEditTool) null));
+                onUi(() => control.Refresh());
+            });
+            ShapeWireLabelElement label = Assert.IsType<ShapeWireLabelElement>(Assert.Single(document.Elements));
+            AssertNear(Units(300), label.X1);
+            AssertNear(Units(200), label.Y1);
+            AssertNear(Units(200), label.X2);
+            AssertNear(Units(120), label.Y2);
+            // The label sits at the end point, away from the line: left of it and under its leader.
+            Assert.True(label.LabelAtLeft);
+            Assert.False(label.LabelAtUp);
+            Assert.Equal("z0ZzZzebg.z0kdk", label.Text);
+            // Painted: the bounds take in the label left of the end point, and its handle (the
+            // third) sits at the corner of the measured text, not of the 100-unit box it has
+            // before its first paint.
+            Assert.True(label.z0xk().Left < label.X2 - 1);
+            var handles = label.z0ck();
+            Assert.Equal(3, handles.Count);
+            Assert.True(handles[2].z0ldk() < 100f, "label not measured: " + handles[2].z0ldk());
         }
     }
 }

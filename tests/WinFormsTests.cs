@@ -12,8 +12,10 @@ using Xunit;
 namespace RenraNia.Writer.Tests
 {
     /// <summary>
-    /// WinForms dialogs and property editors (job F2). These open real forms, so they need a display:
-    /// run the tests under xvfb-run.
+    /// WinForms dialogs and property editors (job F2), with the helpers the WinForms tests share.
+    /// The editor control in a form (F1) stands in WinFormsTests.WriterControl.cs and
+    /// WinFormsTests.EditorView.cs, more dialogs in WinFormsTests.Dialogs.cs. These open real forms,
+    /// so they need a display: run the tests under xvfb-run.
     /// </summary>
     public partial class WinFormsTests
     {
@@ -79,11 +81,13 @@ namespace RenraNia.Writer.Tests
 
         /// <summary>
         /// Runs <paramref name="user"/> on the first open form of type T once the modal dialog is up,
-        /// the way a user would act on it, while <paramref name="open"/> blocks in ShowDialog.
+        /// the way a user would act on it, while <paramref name="open"/> blocks in ShowDialog; fails
+        /// when no such dialog was shown.
         /// </summary>
         private static object WithDialog<T>(Func<object> open, Action<T> user) where T : Form
         {
             Exception failure = null;
+            bool shown = false;
             Timer timer = new Timer();
             timer.Interval = 50;
             int ticks = 0;
@@ -95,6 +99,7 @@ namespace RenraNia.Writer.Tests
                     if (f is T && f.Visible)
                     {
                         timer.Stop();
+                        shown = true;
                         try { user((T)f); }
                         catch (Exception e) { failure = e; f.Close(); }
                         return;
@@ -111,35 +116,8 @@ namespace RenraNia.Writer.Tests
             try { result = open(); }
             finally { timer.Dispose(); }
             if (failure != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
+            Assert.True(shown, "dialog " + typeof(T).Name + " was not shown");
             return result;
-        }
-
-        // ---------- F1: the editor control in a form ----------
-
-        [Fact]
-        public void F1_ControlInAFormLoadsATextFileOfTheChosenTypeAndSavesItBack()
-        {
-            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "wf-f1-" + Guid.NewGuid().ToString("N"));
-            System.IO.Directory.CreateDirectory(dir);
-            string source = System.IO.Path.Combine(dir, "note.txt");
-            string saved = System.IO.Path.Combine(dir, "saved.txt");
-            System.IO.File.WriteAllText(source, "Progress note");
-            using (Form form = new Form())
-            {
-                RenraNia.Writer.Controls.WriterControl control = new RenraNia.Writer.Controls.WriterControl();
-                control.Dock = DockStyle.Fill;
-                form.Controls.Add(control);
-                form.Show();
-                // The plain-text handler of the control's format list, as the open dialog's file type
-                // gives it (format names are hidden values).
-                GC.KeepAlive(control.AppHost);
-                string format = zzz.z0ZzZzssj.z0ldk().Find(handler => handler.GetType().Name == "z0ZzZzasj").Name;
-                Assert.True(control.LoadDocumentFromFile(source, format));
-                Assert.Equal("Progress note", control.Text);
-                Assert.True(control.SaveDocumentToFile(saved, format));
-            }
-            Assert.Equal("Progress note", System.IO.File.ReadAllText(saved));
-            System.IO.Directory.Delete(dir, true);
         }
 
         // ---------- F2: each dialog opens from its editor and returns what was chosen ----------

@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Reflection;
+using System.Web;
 using RenraNia.Chart;
 using RenraNia.Drawing;
 using Xunit;
@@ -9,12 +12,14 @@ using Xunit;
 namespace RenraNia.Writer.Tests
 {
     /// <summary>
-    /// The bar and line chart (zzz.z0ZzZzphj): rows bound through zzz.ChartDataBinder, laid out
-    /// and drawn onto a bitmap.
+    /// Charts (C1): the chart engines draw a chart from data onto a bitmap (the pie engine; the bar
+    /// and line chart zzz.z0ZzZzphj with rows bound through zzz.ChartDataBinder), the binders take
+    /// their items from data rows, and the render-chart web command draws posted bars and a pie as
+    /// PNG (through the site harness of WebTests.cs).
     /// </summary>
-    public class KchartTests
+    public partial class ShapeChartTests
     {
-        private static readonly Assembly Library = typeof(ChartDocumentStyle).Assembly;
+        private static readonly Assembly Library = typeof(PieDocumentStyle).Assembly;
 
         private static object Call(object target, string name, params object[] args)
         {
@@ -41,7 +46,128 @@ namespace RenraNia.Writer.Tests
             throw new MissingMethodException(target.GetType().Name, name);
         }
 
+        private static object Create(string typeName)
+        {
+            return Activator.CreateInstance(Library.GetType(typeName, true), true);
+        }
+
+        private static int CountPixels(Bitmap bmp, Color color)
+        {
+            int count = 0;
+            for (int y = 0; y < bmp.Height; y++)
+            {
+                for (int x = 0; x < bmp.Width; x++)
+                {
+                    if (bmp.GetPixel(x, y).ToArgb() == color.ToArgb())
+                    {
+                        count++;
+                    }
+                }
+            }
+            return count;
+        }
+
+        [Fact]
+        public void PieEngineDrawsSlicesInProportionToTheBoundData()
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add("Name", typeof(string));
+            table.Columns.Add("Amount", typeof(double));
+            table.Rows.Add("A", 1d);
+            table.Rows.Add("B", 3d);
+
+            PieDocumentStyle style = new PieDocumentStyle();
+            style.Thickness = 0;
+            style.LabelStyle = new PieLabelStyle();
+            style.LabelStyle.Visible = false;
+            style.LegendStyle = new ChartLegendStyle();
+            style.LegendStyle.Visible = false;
+            // The built-in palettes are hidden strings (opaque here), so the chart is given its
+            // own colours.
+            ColorTheme theme = new ColorTheme();
+            theme.ColorStringList = "#CC2020;#2040CC";
+            style.ColorTheme = ColorThemeType.Custom;
+            style.CustomColorTheme = theme;
+
+            object engine = Create("RenraNia.Chart.PieChartEngine");
+            Call(engine, "SetLegend", Create("RenraNia.Chart.ChartLegend"));
+            Call(engine, "SetStyle", style);
+            Call(engine, "SetDataSource", table);
+            Call(engine, "SetTextMember", "Name");
+            Call(engine, "SetValueMember", "Amount");
+            Call(engine, "BindData");
+            Call(engine, "SetLeft", 0f);
+            Call(engine, "SetTop", 0f);
+            Call(engine, "SetWidth", 200f);
+            Call(engine, "SetHeight", 200f);
+
+            using (Bitmap bmp = new Bitmap(200, 200))
+            {
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(Color.White);
+                    DCGraphics dc = new DCGraphics(g);
+                    Call(engine, "Layout", dc);
+                    Call(engine, "Draw", dc, RectangleF.Empty);
+                }
+                int a = CountPixels(bmp, theme.GetColor(0));
+                int b = CountPixels(bmp, theme.GetColor(1));
+                Assert.True(a > 500, "slice A: " + a);
+                // B holds three times A's value, so three times A's area.
+                double rate = (double)b / a;
+                Assert.InRange(rate, 2.7, 3.3);
+            }
+        }
+            private static void Set(object target, string name, object value)
+        {
+            target.GetType().GetProperty(name).SetValue(target, value, null);
+        }
+
+        [Fact]
+        public void PieDataBinderMakesOneSliceARecordAndKeepsNoNegativeOrEmptyValue()
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add("Name", typeof(string));
+            table.Columns.Add("Amount", typeof(double));
+            table.Columns.Add("Url", typeof(string));
+            table.Rows.Add("A", 2.5d, "a.htm");
+            table.Rows.Add("B", -4d, "b.htm");
+            table.Rows.Add("C", DBNull.Value, DBNull.Value);
+
+            object binder = Create("zzz.PieDataBinder");
+            Set(binder, "ValueField", "Amount");
+            Set(binder, "TextField", "Amount");
+            Set(binder, "TextFormat", "0.00");
+            Set(binder, "LinkField", "Url");
+            Call(binder, "Bind", table.DefaultView);
+
+            object engine = binder.GetType().GetProperty("Document").GetValue(binder, null);
+            PieItemCollection items = (PieItemCollection)Call(engine, "GetItems");
+            Assert.Equal(3, items.Count);
+            Assert.Equal(2.5d, items[0].GetValue());
+            Assert.Equal(0d, items[1].GetValue());
+            Assert.Equal(0d, items[2].GetValue());
+            Assert.Equal((2.5d).ToString("0.00"), items[0].GetText());
+            Assert.Equal("b.htm", items[1].Link);
+            Assert.Null(items[2].Link);
+        }
+            [Fact]
+        public void ColorThemeGivesEachColourThenItsShadesThenWrapsAround()
+        {
+            ColorTheme theme = new ColorTheme();
+            theme.ColorStringList = "#404040;#800000";
+            theme.ShadeCount = 2;
+            theme.LightCorrectionFactor = 0.5f;
+            Assert.Equal(Color.FromArgb(0x40, 0x40, 0x40).ToArgb(), theme.GetColor(0).ToArgb());
+            Assert.Equal(Color.FromArgb(0x80, 0, 0).ToArgb(), theme.GetColor(1).ToArgb());
+            // The second shade of each colour is the colour lightened halfway to white.
+            Assert.Equal(Color.FromArgb(0x9F, 0x9F, 0x9F).ToArgb(), theme.GetColor(2).ToArgb());
+            Assert.Equal(Color.FromArgb(0xBF, 0x7F, 0x7F).ToArgb(), theme.GetColor(3).ToArgb());
+            Assert.Equal(theme.GetColor(1).ToArgb(), theme.GetColor(5).ToArgb());
+        }
+
         private static readonly Color ColorA = ColorTranslator.FromHtml("#CC2020");
+
         private static readonly Color ColorB = ColorTranslator.FromHtml("#2040CC");
 
         /// <summary>
@@ -257,6 +383,92 @@ namespace RenraNia.Writer.Tests
                     }
                 }
                 Assert.True(lime > 300, "label pixels above the point: " + lime);
+            }
+        }
+
+        [Fact]
+        public void ChartBinderTakesSeriesAxisTextsAndValuesFromDataViewRows()
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add("Series", typeof(string));
+            table.Columns.Add("Quarter", typeof(string));
+            table.Columns.Add("Amount", typeof(double));
+            table.Rows.Add("A", "Q1", 10d);
+            table.Rows.Add("A", "Q2", 20d);
+            table.Rows.Add("B", "Q2", 5d);
+
+            zzz.ChartDataBinder binder = (zzz.ChartDataBinder)System.Activator.CreateInstance(typeof(zzz.ChartDataBinder), true);
+            binder.SetItemExpression("Series");
+            binder.SetAxisTextExpression("Quarter");
+            binder.SetValueExpression("Amount");
+            binder.Bind(table.DefaultView);
+
+            ChartItemCollection items = binder.GetItems().z0fdk();
+            Assert.Equal(2, items.Count);
+            // Every series gets one value per axis text; B never had a Q1 row, so Q1 stays 0.
+            Assert.Equal(new[] { "Q1", "Q2" }, new[] { items["A"].z0ldk()[0].AxisText, items["A"].z0ldk()[1].AxisText });
+            Assert.Equal(new[] { 10d, 20d }, new[] { items["A"].z0ldk()[0].z0fdk(), items["A"].z0ldk()[1].z0fdk() });
+            Assert.Equal(new[] { 0d, 5d }, new[] { items["B"].z0ldk()[0].z0fdk(), items["B"].z0ldk()[1].z0fdk() });
+        }
+
+        [Fact]
+        public void C1_RenderChartDrawsThePostedBarsAndPieAsPng()
+        {
+            string query = "WebServerCommandNames.RenderChart&WebServerParameterNames.Width=300&WebServerParameterNames.Height=200&WebServerParameterNames.ChartType=";
+            string bars = "{\"GridYSplitNum\":4,\"LegendVisible\":false,\"YAxises\":[{\"Name\":\"y\",\"Visible\":true,\"LeftSide\":true,\"MinValue\":0,\"MaxValue\":100,\"GridStep\":25}],"
+                + "\"Values\":[{\"SeriesName\":\"s\",\"GroupName\":\"a\",\"Value\":20},{\"SeriesName\":\"s\",\"GroupName\":\"b\",\"Value\":80}]}";
+            WebResponse response = WebSite.Request(query + "XTextChartElement.C_ChartType", HttpUtility.UrlEncode(bars));
+            Assert.Equal("image/png", response.ContentType);
+            using (Bitmap bmp = new Bitmap(new MemoryStream(Convert.FromBase64String(response.Body))))
+            {
+                Assert.Equal(300, bmp.Width);
+                // Each bar is a filled column: the one of 80 rises about four times as high as 20.
+                int[] tops = new int[2];
+                int found = 0;
+                Color last = Color.Empty;
+                for (int x = 0; x < bmp.Width && found < 2; x++)
+                {
+                    Color c = bmp.GetPixel(x, bmp.Height - 5);
+                    if (c.A == 255 && c.R > 60 && c.G < 100 && last.ToArgb() != c.ToArgb())
+                    {
+                        int y = bmp.Height - 5;
+                        while (y > 0 && bmp.GetPixel(x + 3, y - 1).ToArgb() == c.ToArgb())
+                        {
+                            y--;
+                        }
+                        tops[found++] = bmp.Height - y;
+                        x += 20;
+                    }
+                    last = c;
+                }
+                Assert.Equal(2, found);
+                Assert.InRange((double)tops[1] / tops[0], 3.5, 4.5);
+            }
+
+            string caption = WebSite.StaticString("zzz.z0ZzZzthf", "z0zsk");
+            string value = WebSite.StaticString("zzz.z0ZzZzvjf", "z0gak");
+            string pie = "[{\"" + caption + "\":\"A\",\"" + value + "\":\"60\"},{\"" + caption + "\":\"B\",\"" + value + "\":\"40\"}]";
+            response = WebSite.Request(query + "WebServerParameterValues.PieChart", HttpUtility.UrlEncode(pie));
+            using (Bitmap bmp = new Bitmap(new MemoryStream(Convert.FromBase64String(response.Body))))
+            {
+                // The two slices meet on the horizontal through the centre: 60% then 40% from 0 degrees.
+                Dictionary<int, int> counts = new Dictionary<int, int>();
+                for (int y = 0; y < bmp.Height; y++)
+                {
+                    for (int x = 0; x < bmp.Width; x++)
+                    {
+                        int argb = bmp.GetPixel(x, y).ToArgb();
+                        if (bmp.GetPixel(x, y).A == 255)
+                        {
+                            counts[argb] = counts.ContainsKey(argb) ? counts[argb] + 1 : 1;
+                        }
+                    }
+                }
+                List<int> sizes = new List<int>(counts.Values);
+                sizes.Sort();
+                sizes.Reverse();
+                Assert.True(sizes.Count >= 2);
+                Assert.InRange((double)sizes[1] / sizes[0], 0.4, 0.9);
             }
         }
     }

@@ -12,17 +12,17 @@ using zzz;
 namespace RenraNia.Writer.Tests
 {
     /// <summary>
-    /// Element events of the WriterControl (issue 11 S1, the shape field): real mouse input on
-    /// the X display (ShapeChartTests.XUser) reaching the element under the pointer.
+    /// The shape field of a document in the WriterControl (S1): real mouse input on the X display
+    /// (XUser) reaching the element under the pointer opens the shape editor.
     /// </summary>
-    public class Event5Tests
+    public partial class ShapeChartTests
     {
         /// <summary>
         /// A form with a WriterControl whose document holds a shape field with some text; the
         /// script runs on another thread (the user) while this one pumps messages, modal dialogs
         /// included. The script gets the field and the screen point of its middle.
         /// </summary>
-        private static void WithShapeField(Action<ShapeChartTests.XUser, XTextShapeInputFieldElement, Point> script)
+        private static void WithShapeField(Action<XUser, XTextShapeInputFieldElement, Point> script)
         {
             Assert.False(string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")), "run under xvfb-run");
             using (Form form = new Form())
@@ -70,7 +70,7 @@ namespace RenraNia.Writer.Tests
                 {
                     try
                     {
-                        using (ShapeChartTests.XUser x = new ShapeChartTests.XUser())
+                        using (XUser x = new XUser())
                         {
                             script(x, field, target);
                         }
@@ -129,7 +129,7 @@ namespace RenraNia.Writer.Tests
             return null;
         }
 
-        private static void DoubleClick(ShapeChartTests.XUser user, Point p)
+        private static void DoubleClick(XUser user, Point p)
         {
             user.Move(p);
             Thread.Sleep(100);

@@ -1,61 +1,217 @@
 using System;
 using System.Reflection;
 using System.Windows.Forms;
+using RenraNia.Common;
+using RenraNia.Data;
 using RenraNia.Writer.Data;
+using RenraNia.Writer.Dom;
 using Xunit;
 
 namespace RenraNia.Writer.Tests
 {
     /// <summary>
-    /// Dialogs of job F2 opened from their callers (property editors, static Show methods), set the
-    /// way a user sets them and closed with OK. They show real forms: tests/run.sh runs them under
-    /// xvfb-run.
+    /// Dialogs of job F2 opened from their callers (property editors, static Show methods, the
+    /// controls that hold them), set the way a user sets them and closed with OK, through the
+    /// helpers of WinFormsTests.cs. These show real forms, so they need a display: tests/run.sh runs
+    /// them under xvfb-run.
     /// </summary>
-    public class Dialogs2Tests
+    public partial class WinFormsTests
     {
-        private static T Field<T>(object obj, string name)
+        [Fact]
+        public void F2_ValueFormatEditorReturnsChosenStyleAndFormatOnACopy()
         {
-            return (T)obj.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(obj);
+            var original = new ValueFormater(ValueFormatStyle.None, null);
+            var editor = new RenraNia.Data.WinForms.ValueFormaterEditor();
+            object result = WithDialog<RenraNia.Data.WinForms.dlgFormatDesigner>(
+                () => editor.EditValue(null, null, original),
+                form =>
+                {
+                    Field<ListBox>(form, "_FormatList").SelectedItem = ValueFormatStyle.Numeric.ToString();
+                    Field<ComboBox>(form, "_InputFormat").Text = "0.0";
+                    Field<Button>(form, "cmdOK").PerformClick();
+                });
+            var chosen = Assert.IsType<ValueFormater>(result);
+            Assert.NotSame(original, chosen);
+            Assert.Equal(ValueFormatStyle.Numeric, chosen.Style);
+            Assert.Equal("3.1", chosen.Execute(3.14159));
+            Assert.Equal(ValueFormatStyle.None, original.Style);
         }
 
-        /// <summary>
-        /// Runs <paramref name="user"/> on the open form of type T once the modal dialog is up,
-        /// while <paramref name="open"/> blocks in ShowDialog.
-        /// </summary>
-        private static object WithDialog<T>(Func<object> open, Action<T> user) where T : Form
+        [Fact]
+        public void F2_NameValueListEditorReturnsCopyWithTypedRow()
         {
-            Exception failure = null;
-            bool shown = false;
-            Timer timer = new Timer();
-            timer.Interval = 50;
-            int ticks = 0;
-            timer.Tick += delegate
+            var list = new DCNameValueList();
+            list.AddItem("a", "1");
+            var editor = new zzz.NameValueListEditor();
+            object result = WithDialog<zzz.NameValueListEditorDialog>(
+                () => editor.EditValue(null, new EditorService(), list),
+                form =>
+                {
+                    var grid = Field<DataGridView>(form, "dgvValues");
+                    grid.Rows.Add("b", "2");
+                    Field<Button>(form, "btnOK").PerformClick();
+                });
+            var edited = Assert.IsType<DCNameValueList>(result);
+            Assert.NotSame(list, edited);
+            Assert.Equal(2, edited.FindAll(item => item.Name != "").Count);
+            Assert.Equal("1", edited.GetValue("a"));
+            Assert.Equal("2", edited.GetValue("b"));
+        }
+
+        [Fact]
+        public void F2_AttributeListEditorReturnsNamesAndValuesAsTyped()
+        {
+            var list = new XAttributeList();
+            list.Add(new XAttribute("id", "7"));
+            var editor = new RenraNia.Writer.Dom.Design.XAttributeListEditor();
+            object result = WithDialog<zzz.z0ZzZzcwj>(
+                () => editor.EditValue(null, null, list),
+                form =>
+                {
+                    var grid = Field<DataGridView>(form, "dgvAttributes");
+                    Assert.Equal("id", grid.Rows[0].Cells[0].Value);
+                    Assert.Equal("7", grid.Rows[0].Cells[1].Value);
+                    grid.Rows[0].Cells[1].Value = "8";
+                    grid.Rows.Add(" title ", "x");
+                    grid.Rows.Add("  ", "dropped");
+                    Field<Button>(form, "btnOK").PerformClick();
+                });
+            var edited = Assert.IsType<XAttributeList>(result);
+            Assert.NotSame(list, edited);
+            Assert.Equal(2, edited.Count);
+            Assert.Equal("id", edited[0].Name);
+            Assert.Equal("8", edited[0].Value);
+            Assert.Equal("title", edited[1].Name);
+            Assert.Equal("7", list[0].Value);
+        }
+
+        [Fact]
+        public void F2_GridLineEditorShowsInfoAndReturnsEditedCopy()
+        {
+            var info = new RenraNia.Printing.DCGridLineInfo();
+            info.Enable = true;
+            info.GridSpanInCM = 1;
+            info.LineStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+            var editor = new zzz.GridLineInfoUIEditor();
+            bool shownEnabled = false;
+            object result = WithDialog<zzz.GridLineInfoDialog>(
+                () => editor.EditValue(null, null, info),
+                form =>
+                {
+                    shownEnabled = Field<CheckBox>(form, "chkEnabled").Checked;
+                    Field<NumericUpDown>(form, "txtGridSpan").Value = 2;
+                    Field<ComboBox>(form, "cboLineStyle").SelectedItem = System.Drawing.Drawing2D.DashStyle.Dash;
+                    Field<CheckBox>(form, "chkPrintGridLine").Checked = true;
+                    Field<Button>(form, "btnOK").PerformClick();
+                });
+            Assert.True(shownEnabled);
+            var edited = Assert.IsType<RenraNia.Printing.DCGridLineInfo>(result);
+            Assert.Equal(2f, edited.GridSpanInCM);
+            Assert.Equal(System.Drawing.Drawing2D.DashStyle.Dash, edited.LineStyle);
+            Assert.True(edited.Printable);
+            Assert.True(edited.Enable);
+        }
+
+        [Fact]
+        public void F2_ContentStyleDialogShowsTheStyleColour()
+        {
+            var style = new RenraNia.Drawing.ContentStyle();
+            style.Color = System.Drawing.Color.Red;
+            using (var dialog = new zzz.ContentStyleDialog())
             {
-                ticks++;
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (f is T && f.Visible)
+                dialog.ContentStyle = style;
+                object shown = null;
+                WithDialog<zzz.ContentStyleDialog>(
+                    () => dialog.ShowDialog(),
+                    form =>
                     {
-                        timer.Stop();
-                        shown = true;
-                        try { user((T)f); }
-                        catch (Exception e) { failure = e; f.Close(); }
-                        return;
-                    }
-                }
-                if (ticks > 200)
-                {
-                    timer.Stop();
-                    failure = new TimeoutException("dialog " + typeof(T).Name + " did not open");
-                }
-            };
-            timer.Start();
-            object result;
-            try { result = open(); }
-            finally { timer.Dispose(); }
-            if (failure != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
-            Assert.True(shown, "dialog " + typeof(T).Name + " was not shown");
-            return result;
+                        object selector = Field<object>(form, "colorSelector1");
+                        shown = selector.GetType().GetMethod("z0kdk", BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null).Invoke(selector, null);
+                        form.Close();
+                    });
+                Assert.Equal(System.Drawing.Color.Red.ToArgb(), ((System.Drawing.Color)shown).ToArgb());
+            }
+        }
+
+        private static TreeNode FindTagged(TreeNodeCollection nodes, object tag)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                if (Equals(node.Tag, tag)) return node;
+                node.Expand();
+                TreeNode found = FindTagged(node.Nodes, tag);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        [Fact]
+        public void F2_SelectTypeDialogReturnsTheTypePickedInTheAssemblyTree()
+        {
+            using (var dialog = new zzz.SelectTypeDialog())
+            {
+                dialog.SearchAssemblies.Add(typeof(WinFormsTests).Assembly);
+                dialog.ListAssemblyTypes = true;
+                object result = WithDialog<zzz.SelectTypeDialog>(
+                    () => dialog.ShowDialog(),
+                    form =>
+                    {
+                        var tree = Field<TreeView>(form, "m_tree");
+                        tree.SelectedNode = FindTagged(tree.Nodes, typeof(WinFormsTests));
+                        Field<Button>(form, "m_btnOK").PerformClick();
+                    });
+                Assert.Equal(DialogResult.OK, result);
+                Assert.Equal(typeof(WinFormsTests), dialog.SelectedType);
+            }
+        }
+
+        [Fact]
+        public void F2_ParagraphStyleDialogWritesIndentAndListStylePickedInListStyleForm()
+        {
+            var style = new RenraNia.Drawing.ContentStyle();
+            using (var dialog = new zzz.ParagraphStyleDialog())
+            {
+                dialog.ContentStyle = style;
+                dialog.GraphicsUnit = System.Drawing.GraphicsUnit.Millimeter;
+                bool listFormShowedCurrent = false;
+                object result = WithDialog<zzz.ParagraphStyleDialog>(
+                    () => dialog.ShowDialog(),
+                    form =>
+                    {
+                        Field<NumericUpDown>(form, "numLeftIndent").Value = 2;
+                        WithDialog<zzz.ListStyleForm>(
+                            () => { Field<Button>(form, "btnListStyle").PerformClick(); return null; },
+                            listForm =>
+                            {
+                                var list = Field<ListBox>(listForm, "lstStyle");
+                                listFormShowedCurrent = Equals(list.SelectedItem, RenraNia.Drawing.ParagraphListStyle.None);
+                                list.SelectedItem = RenraNia.Drawing.ParagraphListStyle.ListNumberStyleArabic1;
+                                Field<Button>(listForm, "btnOK").PerformClick();
+                            });
+                        Field<Button>(form, "btnOK").PerformClick();
+                    });
+                Assert.Equal(DialogResult.OK, result);
+                Assert.True(listFormShowedCurrent);
+                Assert.Equal(20f, style.LeftIndent, 3);
+                Assert.Equal(RenraNia.Drawing.ParagraphListStyle.ListNumberStyleArabic1, style.ParagraphListStyle);
+            }
+        }
+
+        [Fact]
+        public void F2_PasswordPromptReturnsTypedTextWithOKThoughItsButtonSaysCancel()
+        {
+            using (var dialog = new RenraNia.WinForms.Dialogs.FrmPasswordVerifySimple())
+            {
+                object result = WithDialog<RenraNia.WinForms.Dialogs.FrmPasswordVerifySimple>(
+                    () => dialog.ShowDialog(),
+                    form =>
+                    {
+                        Field<TextBox>(form, "txtInput").Text = "secret";
+                        Field<Button>(form, "button1").PerformClick();
+                    });
+                Assert.Equal(DialogResult.OK, result);
+                Assert.Equal("secret", dialog.InputValue);
+            }
         }
 
         [Fact]
@@ -81,6 +237,7 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("Red", edited.Items[0].DisplayValue);
             Assert.Equal("old", info.ExpressionText);
         }
+
         [Fact]
         public void F2_WatermarkEditorOpensOnANewWatermarkAndReturnsTheTypedText()
         {
@@ -101,6 +258,7 @@ namespace RenraNia.Writer.Tests
             Assert.True(info.Repeat);
             Assert.Equal(0.5f, info.DensityForRepeat);
         }
+
         [Fact]
         public void F2_PageSetupEditorReturnsEditedCopyWithTerminalTextAndWatermarkFromItsSubDialogs()
         {
@@ -147,6 +305,7 @@ namespace RenraNia.Writer.Tests
             Assert.False(settings.Landscape);
             Assert.Equal(100, settings.LeftMargin);
         }
+
         [Fact]
         public void F2_LogViewerShowsTheLogAndItsClearButtonEmptiesIt()
         {
@@ -166,6 +325,7 @@ namespace RenraNia.Writer.Tests
             Assert.Contains("first message", shown);
             Assert.True(log.IsEmpty);
         }
+
         [Fact]
         public void F2_EventExpressionDialogShowsTheListAndWritesTheEditedRowsBackIntoIt()
         {
@@ -199,6 +359,7 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("field2", list[0].CustomTargetName);
             Assert.Equal("ContentChanged", list[0].EventName);
         }
+
         [Fact]
         public void F2_TitleListExpandsAGroupOnAHeaderClickAndRunsTheClickedItemsHandler()
         {
@@ -233,6 +394,7 @@ namespace RenraNia.Writer.Tests
                 Assert.False(group.IsExpended);
             }
         }
+
         [Fact]
         public void F2_DataSourceSelectorPastesTabSeparatedClipboardRowsAsListItems()
         {
@@ -253,6 +415,7 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("x", edited.Items[1].DefaultValue);
             Assert.Equal("0.0", edited.Items[1].Format);
         }
+
         [Fact]
         public void F2_PageSetupRefusesSideMarginsWiderThanThePortraitPaperButTakesThemInLandscape()
         {
@@ -292,48 +455,6 @@ namespace RenraNia.Writer.Tests
             Assert.True(edited.Landscape);
             Assert.Equal(472, edited.LeftMargin);
             Assert.Equal(472, edited.RightMargin);
-        }
-    }
-}
-
-namespace RenraNia.Writer.Tests
-{
-    using RenraNia.ShapeEditor.Dom;
-
-    /// <summary>
-    /// The wire-label tool of the shape editor (job S1), worked with real mouse input through the
-    /// shape editor tests' harness.
-    /// </summary>
-    public class WireLabelToolTests
-    {
-        [Fact]
-        public void S1_WireLabelToolDrawsALabelFromThePressToTheReleasePoint()
-        {
-            ShapeDocument document = ShapeChartTests.NewDocument();
-            ShapeChartTests.WithEditor(document, (user, control, screen, onUi) =>
-            {
-                onUi(() => control.z0zfk(new zzz.z0ZzZzbbg { ElementType = typeof(ShapeWireLabelElement) }));
-                // From (300,200) up and to the left to (200,120).
-                user.Drag(screen(new System.Drawing.Point(300, 200)), screen(new System.Drawing.Point(200, 120)));
-                onUi(() => control.z0zfk((RenraNia.ShapeEditor.ShapeEditTool) null));
-                onUi(() => control.Refresh());
-            });
-            ShapeWireLabelElement label = Assert.IsType<ShapeWireLabelElement>(Assert.Single(document.Elements));
-            ShapeChartTests.AssertNear(ShapeChartTests.Units(300), label.X1);
-            ShapeChartTests.AssertNear(ShapeChartTests.Units(200), label.Y1);
-            ShapeChartTests.AssertNear(ShapeChartTests.Units(200), label.X2);
-            ShapeChartTests.AssertNear(ShapeChartTests.Units(120), label.Y2);
-            // The label sits at the end point, away from the line: left of it and under its leader.
-            Assert.True(label.LabelAtLeft);
-            Assert.False(label.LabelAtUp);
-            Assert.Equal("z0ZzZzebg.z0kdk", label.Text);
-            // Painted: the bounds take in the label left of the end point, and its handle (the
-            // third) sits at the corner of the measured text, not of the 100-unit box it has
-            // before its first paint.
-            Assert.True(label.z0xk().Left < label.X2 - 1);
-            var handles = label.z0ck();
-            Assert.Equal(3, handles.Count);
-            Assert.True(handles[2].z0ldk() < 100f, "label not measured: " + handles[2].z0ldk());
         }
     }
 }

@@ -1,17 +1,21 @@
 using System;
 using System.Drawing;
+using System.Threading;
 using System.Windows.Forms;
 using RenraNia.Drawing;
+using RenraNia.Writer.Controls;
+using RenraNia.Writer.Dom;
 using Xunit;
 using zzz;
 
 namespace RenraNia.Writer.Tests
 {
     /// <summary>
-    /// The editor view's page areas (view pixels to document units and back), the page frame it
-    /// draws, and its wait state.
+    /// The editor view of a WriterControl (F1): its page areas (view pixels to document units and
+    /// back), the page frame it draws, typed text repainted, and a click under real X input placing
+    /// the caret.
     /// </summary>
-    public class ViewTests
+    public partial class WinFormsTests
     {
         /// <summary>An area showing document bounds doc at view bounds view.</summary>
         private static z0ZzZzocj Area(RectangleF view, RectangleF doc, int pageIndex)
@@ -163,6 +167,67 @@ namespace RenraNia.Writer.Tests
                 Assert.Contains("WWWWWWWWWWWWWWWW", control.Text);
                 int after = InkOnScreen(view);
                 Assert.True(after > before + 200, "ink before " + before + ", after " + after);
+            }
+        }
+
+        /// <summary>
+        /// F1: a left click on the text places the caret at the character under the pointer.
+        /// </summary>
+        [Fact]
+        public void ClickOnTheTextMovesTheCaretThere()
+        {
+            Assert.False(string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")), "run under xvfb-run");
+            using (Form form = new Form())
+            {
+                form.StartPosition = FormStartPosition.Manual;
+                form.Location = new Point(0, 0);
+                form.Size = new Size(800, 600);
+                WriterControl control = new WriterControl();
+                control.Dock = DockStyle.Fill;
+                form.Controls.Add(control);
+                form.Show();
+                control.ExecuteCommand("FileNew", false, null);
+                ((DocumentControler) control.Document.DocumentControler).InsertString("abcdefghij");
+                control.RefreshDocument();
+                for (int i = 0; i < 20; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(10);
+                }
+                // The left part of the character 'e' on the screen, by the view's own hit test.
+                z0ZzZzarj view = control.GetInnerViewControl();
+                Point target = Point.Empty;
+                for (int y = 0; y < view.ClientSize.Height && target.IsEmpty; y++)
+                {
+                    for (int x = 0; x < view.ClientSize.Width; x++)
+                    {
+                        XTextElement hit = view.z0zfk(x, y);
+                        if (hit is XTextCharElement && hit.ToString() == "e")
+                        {
+                            target = view.PointToScreen(new Point(x + 1, y + 4));
+                            break;
+                        }
+                    }
+                }
+                Assert.False(target.IsEmpty, "the text is not on the view");
+                bool done = false;
+                Thread user = new Thread(() =>
+                {
+                    using (ShapeChartTests.XUser x = new ShapeChartTests.XUser())
+                    {
+                        x.Click(target, 1);
+                    }
+                    done = true;
+                });
+                user.Start();
+                for (int i = 0; i < 1000 && !done; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(5);
+                }
+                Application.DoEvents();
+                Assert.True(done, "the click did not finish");
+                Assert.Equal(4, control.Selection.AbsStartIndex);
             }
         }
 }
