@@ -1,9 +1,15 @@
-using System;
 using RenraNia.Writer.Dom;
 using Xunit;
 
 namespace RenraNia.Writer.Tests
 {
+    /// <summary>
+    /// The document model through the library API: a new document takes text (D1). More of it
+    /// stands in the pieces: DocumentTests.Elements.cs (elements of a document, D1),
+    /// DocumentTests.Tree.cs (the element tree and the document's lists), DocumentTests.Undo.cs
+    /// (undo and redo), DocumentTests.Pages.cs (page layout, page images and printing, D3),
+    /// DocumentTests.Formulas.cs and DocumentTests.ParameterBinding.cs (formulas and data binding, D4).
+    /// </summary>
     public partial class DocumentTests
     {
         [Fact]
@@ -13,25 +19,6 @@ namespace RenraNia.Writer.Tests
             document.Body.Text = "病程记录：患者神志清楚。";
             Assert.Equal("病程记录：患者神志清楚。", document.Text);
             Assert.Same(document, document.Body.OwnerDocument);
-        }
-
-        [Fact]
-        public void LicenceKeyDoesNotRegisterTheCopy()
-        {
-            XTextDocument.SetLicenseKey("ANY-KEY-TEXT");
-            Assert.False(XTextDocument.HasRegisterCode());
-        }
-
-        [Fact]
-        public void NestedUndoLoggingEndsWithTheOutermostCall()
-        {
-            XTextDocument document = new XTextDocument();
-            Assert.True(document.BeginLogUndo());
-            Assert.True(document.BeginLogUndo());
-            document.EndLogUndo();
-            Assert.True(document.CanLogUndo);
-            document.EndLogUndo();
-            Assert.False(document.CanLogUndo);
         }
     }
 }

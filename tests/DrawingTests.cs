@@ -98,31 +98,5 @@ namespace RenraNia.Writer.Tests
                 Assert.Equal(-pair * 1000d / font.UnitsPerEm, kerned[1].Offset, 6);
             }
         }
-            [Fact]
-        public void PageSettingsTextLoadsBackAndHidesHeaderFooterOnListedPages()
-        {
-            XPageSettings settings = new XPageSettings();
-            settings.Landscape = true;
-            settings.LeftMargin = 55;
-            settings.PaperKind = System.Drawing.Printing.PaperKind.A5;
-            settings.PageIndexsForHideHeaderFooter = "0,2-3";
-            settings.DocumentGridLine = new DCGridLineInfo { Enable = true, GridNumInOnePage = 10 };
-
-            StringWriter text = new StringWriter();
-            new System.Xml.Serialization.XmlSerializer(typeof(XPageSettings)).Serialize(text, settings);
-            XPageSettings read = new XPageSettings();
-            read.LoadXml(text.ToString());
-
-            Assert.True(read.Landscape);
-            Assert.Equal(55, read.LeftMargin);
-            Assert.Equal(System.Drawing.Printing.PaperKind.A5, read.PaperKind);
-            Assert.False(read.ShowHeaderFooter(0));
-            Assert.True(read.ShowHeaderFooter(1));
-            Assert.False(read.ShowHeaderFooter(3));
-            // Ten grid lines share the body of the landscape page: paper width less top and
-            // bottom margins, in document units (1/300 inch).
-            read.DocumentGridLine.RefreshRuntimeSettings(read, System.Drawing.GraphicsUnit.Document, null);
-            Assert.Equal((827 - 100 - 100) * 3f / 10f, read.DocumentGridLine.Step, 3);
-        }
     }
 }

@@ -3,20 +3,22 @@ using System.Data;
 using System.IO;
 using RenraNia.Data;
 using RenraNia.Writer.Data;
+using RenraNia.Writer.Dom;
 using Xunit;
 
 namespace RenraNia.Writer.Tests
 {
     /// <summary>
-    /// Commands, data write-back and signing. The write-back tests use SQLite through Mono's own
-    /// provider (Mono.Data.Sqlite, registered in Mono's machine.config with the connection string
-    /// "LocalSqliteServer" in |DataDirectory|).
+    /// Documents and a database (D4): field values written back, a field's SQL data source read
+    /// into the document, the script's database helper on a named connection. The tests use SQLite
+    /// through Mono's own provider (Mono.Data.Sqlite, registered in Mono's machine.config with the
+    /// connection string "LocalSqliteServer" in |DataDirectory|), a new data directory each test.
     /// </summary>
-    public class DataTests2 : IDisposable
+    public class DatabaseTests : IDisposable
     {
         private readonly string _dir;
 
-        public DataTests2()
+        public DatabaseTests()
         {
             _dir = Path.Combine(Path.GetTempPath(), "renrania-data-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(_dir);
@@ -126,6 +128,29 @@ namespace RenraNia.Writer.Tests
                 Assert.Equal("E", query.returnValue());
                 Assert.Equal("E", Read(conn, "2", "Ward"));
             }
+        }
+
+        [Fact]
+        public void WritingDataIntoTheDocumentRunsAFieldsSqlDataSource()
+        {
+            using (IDbConnection conn = DCConnectionStringManager.Instance.CreateConnection("LocalSqliteServer"))
+            {
+                conn.Open();
+                using (IDbCommand command = conn.CreateCommand())
+                {
+                    command.CommandText = "create table Patients(ID text, Name text); insert into Patients values('1', 'Ann'), ('2', 'Bob')";
+                    command.ExecuteNonQuery();
+                }
+            }
+            XTextDocument document = new XTextDocument();
+            XTextInputFieldElement field = new XTextInputFieldElement();
+            DCEmitDataSource source = new DCEmitDataSource();
+            source.ConnectionName = "LocalSqliteServer";
+            source.CommandText = "select Name from Patients where ID = '2'";
+            field.EmitDataSource = source;
+            document.Body.AppendChildElement(field);
+            document.WriteDataFromDataSourceToDocument();
+            Assert.Equal("Bob", field.Text);
         }
     }
 }

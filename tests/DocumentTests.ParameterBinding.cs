@@ -1,8 +1,4 @@
-using System;
 using System.Data;
-using System.Threading;
-using System.Windows.Forms;
-using RenraNia.Writer.Controls;
 using RenraNia.Writer.Data;
 using RenraNia.Writer.Dom;
 using Xunit;
@@ -10,10 +6,10 @@ using Xunit;
 namespace RenraNia.Writer.Tests
 {
     /// <summary>
-    /// The host handler z0ZzZzrmk as the program installs it: its data service validates the
-    /// document of a WriterControl when the form holding it closes. Needs a display (xvfb-run).
+    /// Data binding in documents (D4): fields and tables take their values from a data source the
+    /// document's parameters hold. The binding to a database stands in DatabaseTests.
     /// </summary>
-    public class Host5Tests
+    public partial class DocumentTests
     {
         /// <summary>A document whose parameter "pat" is a table of names.</summary>
         private static XTextDocument DocumentWithNames()

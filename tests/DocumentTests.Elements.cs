@@ -1,10 +1,20 @@
 using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using RenraNia.Common;
 using RenraNia.Writer.Dom;
+using RenraNia.Writer.MedicalExpression;
 using Xunit;
+using zzz;
 
 namespace RenraNia.Writer.Tests
 {
-    public class ElementTests
+    /// <summary>
+    /// Building and editing a document (D1): tables and their cells, input fields, images, check and
+    /// radio boxes, barcodes, a medical expression, the focus moved by Tab, the validation style and
+    /// the content lock of an element.
+    /// </summary>
+    public partial class DocumentTests
     {
         // A PNG of one transparent pixel.
         private const string OnePixelPng =
@@ -177,6 +187,129 @@ namespace RenraNia.Writer.Tests
             XTextImageElement image = new XTextImageElement();
             Assert.False(image.LoadImageFromBase64String("not base64!", true));
             Assert.Null(image.Image);
+        }
+
+        [Fact]
+        public void TabMovesTheCaretToTheNextFieldWhenTheFieldAsksForIt()
+        {
+            XTextDocument document = new XTextDocument();
+            XTextInputFieldElement first = new XTextInputFieldElement();
+            first.MoveFocusHotKey = MoveFocusHotKeys.Tab;
+            document.Body.AppendChildElement(first);
+            first.SetInnerText("a");
+            XTextInputFieldElement second = new XTextInputFieldElement();
+            document.Body.AppendChildElement(second);
+            second.SetInnerText("b");
+            document.Body.RefreshContentLayout();
+
+            Assert.True(first.Focus());
+            document.ProcessNavigatorKeyDown(Keys.Tab);
+
+            Assert.True(second.IsInTree(document.CurrentElement));
+        }
+
+        [Fact]
+        public void CheckBoxMakesItsDependentFieldEditableOnce()
+        {
+            XTextDocument doc = new XTextDocument();
+            doc.BehaviorOptions.EnableExpression = true;
+            XTextCheckBoxElement box = new XTextCheckBoxElement();
+            box.ID = "agree";
+            doc.Body.AppendChildElement(box);
+            XTextInputFieldElement field = new XTextInputFieldElement();
+            field.ID = "reason";
+            field.ElementIDForEditableDependent = "agree";
+            doc.Body.AppendChildElement(field);
+            EditableDependentHelper helper = new EditableDependentHelper(doc);
+            box.Checked = true;
+            Assert.Equal(1, helper.UpdateDependentReadonlyState(box, false));
+            Assert.Equal((int)ContentReadonlyState.False, ((XTextContainerElement)field).z0tdk());
+            Assert.Equal(0, helper.UpdateDependentReadonlyState(box, false));
+            box.Checked = false;
+            Assert.Equal(1, helper.UpdateDependentReadonlyState(box, false));
+            Assert.Equal((int)ContentReadonlyState.True, ((XTextContainerElement)field).z0tdk());
+        }
+
+        // The painter reads the values under its value-name prefix (an opaque string-pool value,
+        // which is its own field name) followed by the 1-based index.
+        private const string MedicalValuePrefix = "z0ZzZzvjf.z0gak";
+
+        private static XTextNewMedicalExpressionElement MedicalExpression(string third)
+        {
+            var element = new XTextNewMedicalExpressionElement();
+            element.OwnerDocument = new XTextDocument();
+            element.ExpressionStyle = DCMedicalExpressionStyle.FourValues;
+            element.SetItemValue(MedicalValuePrefix + "1", "13");
+            element.SetItemValue(MedicalValuePrefix + "2", "5");
+            element.SetItemValue(MedicalValuePrefix + "3", third);
+            element.SetItemValue(MedicalValuePrefix + "4", "50");
+            element.DoAfterPropertyReset(true);
+            return element;
+        }
+
+        [Fact]
+        public void MedicalExpressionTakesTheSizeItsPainterMeasures()
+        {
+            var narrow = MedicalExpression("28");
+            var wide = MedicalExpression("28-30 days");
+            Assert.True(narrow.Width > 0 && narrow.Height > 0);
+            Assert.True(wide.Width > narrow.Width);
+            Assert.Equal(narrow.Height, wide.Height);
+        }
+
+        /// <summary>
+        /// z0ZzZzlmj writes a validation style through the property serializer and reads it back
+        /// whole (each index's write and read must name the same setting); defaults are left out.
+        /// </summary>
+        [Fact]
+        public void ValidateStyleSettingsRoundTrip()
+        {
+            ValueValidateStyle style = new ValueValidateStyle();
+            style.Level = ValueValidateLevel.Warring;
+            style.ValueType = ValueTypeStyle.Numeric;
+            style.MaxValue = 12.5;
+            style.CheckMaxValue = true;
+            style.DateTimeMinValue = new DateTime(2020, 1, 2);
+            style.RegExpression = "a;b";
+            style.z0zfk(true);
+            Dictionary<string, string> table = new Dictionary<string, string>();
+            z0ZzZzlmj settings = new z0ZzZzlmj();
+            settings.z0vq(new z0ZzZzxpj(table), style);
+            Assert.Equal(7, table.Count);
+
+            ValueValidateStyle read = new ValueValidateStyle();
+            settings.z0cq(new z0ZzZzxpj(table), read);
+            Assert.Equal(style.DCWriteString(), read.DCWriteString());
+            Assert.True(read.Required);
+        }
+
+        [Fact]
+        public void ContentLockReadsBackWhatItWrites()
+        {
+            DCContentLockInfo lockInfo = new DCContentLockInfo();
+            lockInfo.OwnerUserID = "u7";
+            lockInfo.CreationTime = new DateTime(2024, 3, 5, 14, 30, 15, DateTimeKind.Utc);
+            lockInfo.AuthorisedUserIDList = "u1,u2";
+
+            DCContentLockInfo read = new DCContentLockInfo();
+            read.DCReadString(lockInfo.DCWriteString());
+
+            Assert.Equal("u7", read.OwnerUserID);
+            Assert.Equal(lockInfo.CreationTime, read.CreationTime);
+            Assert.Equal(DateTimeKind.Utc, read.CreationTime.Kind);
+            Assert.Equal("u1,u2", read.AuthorisedUserIDList);
+        }
+
+        [Fact]
+        public void EmptyContentLockWritesNothingAndReadsBackEmpty()
+        {
+            DCContentLockInfo read = new DCContentLockInfo();
+            read.OwnerUserID = "old";
+            read.DCReadString(new DCContentLockInfo().DCWriteString());
+
+            Assert.Null(read.OwnerUserID);
+            Assert.Equal(DateTime.MinValue, read.CreationTime);
+            Assert.Null(read.AuthorisedUserIDList);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.Drawing;
+using RenraNia.Writer.Dom;
 using Xunit;
 using zzz;
 
@@ -7,9 +8,10 @@ namespace RenraNia.Writer.Tests
     /// <summary>
     /// The licence gate z0ZzZzzaj once the licence engine z0ZzZzeaj has started (through the
     /// start-up step z0ZzZztek that the web server info and the licence request command run) and
-    /// bound its dispatcher: everything answers as an unregistered copy.
+    /// bound its dispatcher: everything answers as an unregistered copy; a licence key given through
+    /// the document API does not register the copy either.
     /// </summary>
-    public class LicTests
+    public class LicenceTests
     {
         private static void StartLicenceEngine()
         {
@@ -45,6 +47,13 @@ namespace RenraNia.Writer.Tests
             Assert.True(z0ZzZzzaj.z0zfk(499));
             Assert.False(z0ZzZzzaj.z0zfk(500));
             Assert.False(z0ZzZzzaj.z0zfk());
+        }
+
+        [Fact]
+        public void LicenceKeyDoesNotRegisterTheCopy()
+        {
+            XTextDocument.SetLicenseKey("ANY-KEY-TEXT");
+            Assert.False(XTextDocument.HasRegisterCode());
         }
     }
 }

@@ -1,9 +1,15 @@
+using System.Linq;
+using RenraNia.Writer.Dom;
 using zzz;
 using Xunit;
 
 namespace RenraNia.Writer.Tests
 {
-    public class ExpressionTests
+    /// <summary>
+    /// Formulas in documents (D4): expression text split into tokens, and cell references
+    /// renumbered when a table row is inserted.
+    /// </summary>
+    public partial class DocumentTests
     {
         // Variable references stand between two string-pool marks (opaque values, each its own
         // field name). A renumbered text writes every cell reference back from its parsed
@@ -37,6 +43,15 @@ namespace RenraNia.Writer.Tests
             string text = Variable("A2") + "+1";
 
             Assert.Same(text, manager.z0ldk(text, 3, 1, null));
+        }
+
+        [Fact]
+        public void ExpressionTokensGroupOperatorsAndKeepQuotedText()
+        {
+            ExpressionTokenList tokens = new ExpressionTokenList("f(a<=b,'x (y)')");
+            Assert.Equal(new[] { "f", "(", "a", "<=", "b", ",", "'x (y)'", ")" }, tokens.Select(t => t.Text).ToArray());
+            Assert.Equal(z0ZzZzpfj.LogicOperator, tokens[3].TokenType);
+            Assert.Equal(z0ZzZzpfj.StringConst, tokens[6].TokenType);
         }
     }
 }
