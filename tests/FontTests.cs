@@ -8,9 +8,11 @@ namespace RenraNia.Writer.Tests
 {
     /// <summary>
     /// Reading and subsetting TrueType fonts (job U4) through the font file z0ZzZzkth, on a font
-    /// from Debian's fonts-dejavu-core.
+    /// from Debian's fonts-dejavu-core. Subsetting and glyph encoding stand in
+    /// FontTests.Subsetting.cs, the PDF libraries' font side in FontTests.PdfFonts.cs, the font
+    /// package of installed fonts' metrics in FontTests.FontPackage.cs.
     /// </summary>
-    public class FontTests
+    public partial class FontTests
     {
         private const string DejaVuSans = "/usr/share/fonts/truetype/dejavu/DejaVuSans.ttf";
 

@@ -1,10 +1,17 @@
 using System.IO;
 using System.Linq;
+using System.Text;
 using RenraNia.RTF;
+using RenraNia.Writer.Dom;
 using Xunit;
+using zzz;
 
 namespace RenraNia.Writer.Tests
 {
+    /// <summary>
+    /// The RTF format: the reader's rules (RtfDomDocument), RTF loaded into a document and saved from
+    /// one, and the RTF writer's text read back.
+    /// </summary>
     public partial class FormatTests
     {
         private static RtfDomDocument ReadRtf(string rtf)
@@ -58,6 +65,64 @@ namespace RenraNia.Writer.Tests
             RtfDomText result = (RtfDomText)field.Result.Elements[0];
             Assert.Equal("here", result.Text);
             Assert.Equal("http://example.org/a", result.Format.Link);
+        }
+
+        [Fact]
+        public void RtfTextAndTableLoadIntoTheBody()
+        {
+            // The program's own host handler (z0ZzZzrmk) gives the RTF reader.
+            z0ZzZzzdj.z0ldk(null);
+            // The format handlers register in z0ZzZzmdj's type initializer.
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(z0ZzZzmdj).TypeHandle);
+            z0ZzZzfsj handler = z0ZzZzssj.z0ldk().First(h => h.GetType().Name == "z0ZzZzysj");
+            string rtf = "{\\rtf1\\ansi Before\\par\\trowd\\cellx1000\\cellx2000 A\\cell B\\cell\\row}";
+            XTextDocument doc = new XTextDocument();
+            Assert.True(doc.Load(new MemoryStream(Encoding.ASCII.GetBytes(rtf)), handler.Name));
+            Assert.Contains("Before", doc.Body.Text);
+            XTextTableElement table = (XTextTableElement)doc.GetElementsByType(typeof(XTextTableElement))[0];
+            Assert.Same(doc.Body, table.Parent);
+            Assert.Equal("B", table.GetCell(0, 1, true).Text);
+        }
+
+        [Fact]
+        public void HorizontalLineSavesAsPicture()
+        {
+            z0ZzZzzdj.z0ldk(null);
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(z0ZzZzmdj).TypeHandle);
+            z0ZzZzfsj handler = z0ZzZzssj.z0ldk().First(h => h.GetType().Name == "z0ZzZzysj");
+            XTextDocument doc = new XTextDocument();
+            doc.Body.AppendChildElement(new XTextHorizontalLineElement());
+            doc.RefreshDocument();
+            using (MemoryStream stream = new MemoryStream())
+            {
+                Assert.True(handler.z0ko(stream, doc, new RenraNia.Writer.Serialization.ContentSerializeOptions()));
+                // The line goes out as a PNG picture, its bytes as hex.
+                Assert.Contains("89504e47", Encoding.ASCII.GetString(stream.ToArray()));
+            }
+        }
+
+        [Fact]
+        public void RtfTextWrittenByTheRtfWriterReadsBackAsTheSameText()
+        {
+            StringWriter output = new StringWriter();
+            z0ZzZzjik writer = new z0ZzZzjik(output);
+            writer.z0zfk(Encoding.GetEncoding(1252));
+            writer.z0qdk();
+            writer.z0ldk("rtf1");
+            writer.z0ldk("ansi");
+            writer.z0ldk("ansicpg1252");
+            // Braces and backslash, a letter right after a control word, a character of the code
+            // page and one outside it.
+            writer.z0fdk_caldavel20250110151206("a{b}\\c \u00e9 \u4e2d");
+            writer.z0ldk("par");
+            writer.z0ddk();
+            Assert.Equal(0, writer.z0zfk());
+
+            RtfDomDocument document = new RtfDomDocument();
+            document.Load(new StringReader(output.ToString()));
+            document.FixElements(document);
+            RtfDomText text = (RtfDomText)document.Elements[0].Elements[0];
+            Assert.Equal("a{b}\\c \u00e9 \u4e2d", text.Text);
         }
     }
 }

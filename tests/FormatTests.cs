@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -14,8 +13,10 @@ using zzz;
 namespace RenraNia.Writer.Tests
 {
     /// <summary>
-    /// Each format saves a document with a paragraph, a table and an input field, and loads it
-    /// back through the format registry, as XTextDocument.Save/Load do for a host.
+    /// Load and save (D2): each format saves a document with a paragraph, a table and an input
+    /// field, and loads it back through the format registry, as XTextDocument.Save/Load do for a
+    /// host. More of the XML formats stand in FormatTests.Xml.cs, of RTF in FormatTests.Rtf.cs, of
+    /// HTML in FormatTests.Html.cs and of the PDF kinds in FormatTests.Pdf.cs.
     /// </summary>
     public partial class FormatTests
     {
@@ -214,28 +215,6 @@ namespace RenraNia.Writer.Tests
             Assert.Matches(new Regex(">R1C1<"), html);
             Assert.Contains("Discharge summary", html);
             Assert.Contains("Ann Lee", html);
-        }
-
-        [Fact]
-        public void PdfRendersWithPdftoppm()
-        {
-            XTextDocument doc = BuildDocument();
-            byte[] pdf = Save(doc, Handler("z0ZzZzpsj"));
-            Assert.Equal("%PDF-", Encoding.ASCII.GetString(pdf, 0, 5));
-            string dir = Path.Combine(Path.GetTempPath(), "formats-pdf-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            string file = Path.Combine(dir, "doc.pdf");
-            File.WriteAllBytes(file, pdf);
-            ProcessStartInfo start = new ProcessStartInfo("pdftoppm", "-png -r 50 \"" + file + "\" \"" + Path.Combine(dir, "page") + "\"");
-            start.UseShellExecute = false;
-            start.RedirectStandardError = true;
-            using (Process process = Process.Start(start))
-            {
-                string errors = process.StandardError.ReadToEnd();
-                process.WaitForExit();
-                Assert.True(process.ExitCode == 0, errors);
-            }
-            Assert.NotEmpty(Directory.GetFiles(dir, "page*.png"));
         }
 
         /// <summary>

@@ -6,7 +6,12 @@ using Xunit;
 
 namespace RenraNia.Writer.Tests
 {
-    public class PdfTests
+    /// <summary>
+    /// The PDF library: pages drawn through DCGraphics into the PDF recorder, read back by qpdf and
+    /// poppler (pdftoppm). Rules of its object core stand in PdfTests.ObjectCore.cs, its fonts in
+    /// FontTests.PdfFonts.cs.
+    /// </summary>
+    public partial class PdfTests
     {
         private static string NewDirectory()
         {

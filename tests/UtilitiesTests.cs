@@ -38,6 +38,44 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("say \"hi\"", table.Rows[2][0]);  // a doubled quote gives one quote
         }
 
+        private static DataTable NamesAndAges()
+        {
+            var t = new DataTable();
+            t.Columns.Add("Name", typeof(string));
+            t.Columns.Add("Age", typeof(int));
+            t.Rows.Add("Ann", 31);
+            t.Rows.Add(null, 40);
+            t.Rows.Add("Bob", 25);
+            return t;
+        }
+
+        [Fact]
+        public void CreateDataTableCopiesColumnsRowsAndNulls()
+        {
+            var table = DataTableHelper.CreateDataTable(NamesAndAges().CreateDataReader(), 0);
+            Assert.Equal(new[] { "Name", "Age" }, new[] { table.Columns[0].ColumnName, table.Columns[1].ColumnName });
+            Assert.Equal(typeof(int), table.Columns[1].DataType);
+            Assert.Equal(3, table.Rows.Count);
+            Assert.Equal(System.DBNull.Value, table.Rows[1][0]);
+            Assert.Equal(25, table.Rows[2]["Age"]);
+        }
+
+        [Fact]
+        public void CreateDataTableStopsAtRowLimitWithoutPassingIt()
+        {
+            var reader = NamesAndAges().CreateDataReader();
+            var table = DataTableHelper.CreateDataTable(reader, 2);
+            Assert.Equal(2, table.Rows.Count);
+            Assert.True(reader.Read());
+            Assert.Equal("Bob", reader.GetString(0));
+        }
+
+        [Fact]
+        public void CreateDataTableRejectsNullReader()
+        {
+            Assert.Throws<System.ArgumentNullException>(() => DataTableHelper.CreateDataTable(null, 0));
+        }
+
         [Fact]
         public void TabTextSplitsItsFirstRowOnTabs()
         {
@@ -747,6 +785,40 @@ namespace RenraNia.Writer.Tests
             finally
             {
                 Directory.Delete(dir, true);
+            }
+        }
+
+        // ---------- U9: the request log of the web server ----------
+
+        [Fact]
+        public void U9_RequestLogWrittenReadBackAndAnalysedAsHtml()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "utils-log-" + Guid.NewGuid().ToString("N") + ".dat");
+            try
+            {
+                DCWebServerLog.StartSpecifyFileName(file);
+                Assert.True(DCWebServerLog.EnabledLog);
+                object request1 = new object();
+                object request2 = new object();
+                DCWebServerLog.BeginRequest(request1, "/pages/edit.aspx?id=1", 120);
+                DCWebServerLog.BeginRequest(request2, "/pages/view.aspx", 0);
+                DCWebServerLog.SetErrorMessage(request2, "boom");
+                DCWebServerLog.EndRequest(request2, 300);
+                DCWebServerLog.EndRequest(request1, 4096);
+                DCWebServerLog.Save();
+                Assert.True(File.Exists(file));
+
+                var html = new StringWriter();
+                Assert.True(DCWebServerLog.Analyse(file, html));
+                string text = html.ToString();
+                Assert.Contains("/pages/edit.aspx", text);
+                Assert.Contains("/pages/view.aspx", text);
+                Assert.Contains("boom", text);
+            }
+            finally
+            {
+                DCWebServerLog.StartSpecifyFileName(null);
+                File.Delete(file);
             }
         }
     }

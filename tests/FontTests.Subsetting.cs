@@ -2,13 +2,17 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using RenraNia.Common;
-using RenraNia.Printing;
 using TrueTypeFonts;
 using Xunit;
 
 namespace RenraNia.Writer.Tests
 {
-    public class DrawingTests
+    /// <summary>
+    /// TrueType subsets (job U4): glyphs kept and emptied, composite glyphs with their components,
+    /// and text encoded into glyphs for the PDF (kerning included) subsetting to a font holding
+    /// them.
+    /// </summary>
+    public partial class FontTests
     {
         private const string FontPath = "/usr/share/fonts/truetype/dejavu/DejaVuSans.ttf";
 

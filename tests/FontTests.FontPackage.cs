@@ -11,18 +11,19 @@ using zzz;
 namespace RenraNia.Writer.Tests
 {
     /// <summary>
-    /// The font dialog InstallFontDialog (job F2, fonts): ticks installed fonts and saves their
-    /// metrics as a font-package file, read from the fonts' TrueType files. It shows real forms,
-    /// so it needs a display: tests/run.sh runs it under xvfb-run.
+    /// The font package of installed fonts' metrics (z0ZzZzllh), read from the fonts' TrueType
+    /// files: saved from the font dialog InstallFontDialog (job F2, fonts), which ticks installed
+    /// fonts and saves their metrics as a font-package file, and measured from a font's cmap. The
+    /// dialog shows real forms, so it needs a display: tests/run.sh runs it under xvfb-run.
     /// </summary>
-    public class KfontTests
+    public partial class FontTests
     {
         private const string Family = "DejaVu Sans";
 
         /// <summary>
         /// The file of an installed font, as fontconfig matches family and style.
         /// </summary>
-        private static string FontFile(string family, FontStyle style)
+        private static string InstalledFontFile(string family, FontStyle style)
         {
             string pattern = family;
             if ((style & FontStyle.Bold) != 0) pattern += ":bold";
@@ -108,14 +109,14 @@ namespace RenraNia.Writer.Tests
         /// </summary>
         private static void SupplyFontFiles()
         {
-            z0ZzZzalh.z0hdk = font => File.ReadAllBytes(FontFile(font.Name, font.Style));
+            z0ZzZzalh.z0hdk = font => File.ReadAllBytes(InstalledFontFile(font.Name, font.Style));
         }
 
         [Fact]
         public void SaveWritesTickedFontsMetricsFromTheirFontFiles()
         {
             SupplyFontFiles();
-            string path = Path.Combine(Path.GetTempPath(), "kfont-" + Guid.NewGuid().ToString("N") + ".dat");
+            string path = Path.Combine(Path.GetTempPath(), "font-package-" + Guid.NewGuid().ToString("N") + ".dat");
             List<Exception> failures = new List<Exception>();
             try
             {

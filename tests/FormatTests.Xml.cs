@@ -1,16 +1,24 @@
 using System;
+using System.ComponentModel;
 using System.IO;
+using System.Reflection;
+using System.Xml;
+using System.Xml.Serialization;
 using RenraNia.Writer.Dom;
+using RenraNia.Writer.Dom.Undo;
 using Xunit;
+using zzz;
 
 namespace RenraNia.Writer.Tests
 {
     /// <summary>
-    /// Element kinds of the document save through the XML formats (the default XmlSerializer one,
-    /// the hand-written z0ZzZzlnk and the internal z0ZzZzmmk) and load back as the same kinds with
-    /// their settings.
+    /// The XML formats: element kinds of the document save through them (the default XmlSerializer
+    /// one, the hand-written z0ZzZzlnk and the internal z0ZzZzmmk) and load back as the same kinds
+    /// with their settings; the transparent encryption of document parts (z0ZzZzqaj) the formats
+    /// run on a document's XML before saving it and after loading it; a value package in the
+    /// XmlSerializer's form; the C# serializer code generator (Dom.Undo.CSharpCodeProvider).
     /// </summary>
-    public class Fmt6Tests
+    public partial class FormatTests
     {
         /// <summary>
         /// Saves the document in the registered format of the handler class named and loads it back,
@@ -166,6 +174,141 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(png, ((XTextImageElement)read.GetElementById("sign")).Image.ImageData);
             Assert.Equal(png, ((XTextImageElement)read.GetElementById("partition")).Image.ImageData);
             Assert.Equal(png, ((XTextButtonElement)read.GetElementById("button")).Image.ImageData);
+        }
+
+        [Fact]
+        public void ShapeAndBarcodeFieldsSaveAndLoadBackInTheDefaultFormat()
+        {
+            XTextDocument doc = new XTextDocument();
+            doc.Body.Text = "before";
+            XTextShapeInputFieldElement field = new XTextShapeInputFieldElement();
+            field.ID = "shape1";
+            doc.Body.AppendChildElement(field);
+            field.SetInnerText("drawn");
+            XTextBarcodeFieldElement barcode = new XTextBarcodeFieldElement();
+            barcode.ID = "code1";
+            doc.Body.AppendChildElement(barcode);
+            XTextDocument read = new XTextDocument();
+            using (MemoryStream stream = new MemoryStream())
+            {
+                doc.Save(stream, null);
+                stream.Position = 0;
+                Assert.True(read.Load(stream, null));
+            }
+            XTextShapeInputFieldElement back = (XTextShapeInputFieldElement)read.GetElementsByType(typeof(XTextShapeInputFieldElement))[0];
+            Assert.Equal("shape1", back.ID);
+            Assert.Equal("drawn", back.Text);
+            Assert.Equal("code1", Assert.Single(read.GetElementsByType(typeof(XTextBarcodeFieldElement))).ID);
+        }
+
+        private static XmlDocument Source()
+        {
+            XmlDocument document = new XmlDocument();
+            XmlElement root = document.CreateElement("doc");
+            document.AppendChild(root);
+            XmlElement part = document.CreateElement(z0ZzZzjdf.z0rak);
+            part.SetAttribute(z0ZzZznff.z0wdk, XmlConvert.ToString(true));
+            part.SetAttribute("kind", "note");
+            XmlElement text = document.CreateElement("text");
+            text.InnerText = "secret value";
+            part.AppendChild(text);
+            root.AppendChild(part);
+            XmlElement open = document.CreateElement("open");
+            open.InnerText = "plain value";
+            root.AppendChild(open);
+            return document;
+        }
+
+        [Fact]
+        public void MarkedPartIsStoredAsCipherAndReadBack()
+        {
+            XmlDocument document = Source();
+            string original = document.DocumentElement.OuterXml;
+
+            Assert.Equal(1, z0ZzZzqaj.z0kdk(document));
+            string saved = document.OuterXml;
+            Assert.True(z0ZzZzqaj.z0zfk(saved));
+            Assert.DoesNotContain("secret value", saved);
+            Assert.Contains("plain value", saved);
+
+            XmlDocument loaded = new XmlDocument();
+            loaded.LoadXml(saved);
+            Assert.Equal(1, z0ZzZzqaj.z0ldk(loaded));
+            XmlElement part = (XmlElement)loaded.DocumentElement.FirstChild;
+            Assert.Equal("secret value", part.InnerText);
+            Assert.Equal("note", part.GetAttribute("kind"));
+            Assert.Equal(XmlConvert.ToString(true), part.GetAttribute(z0ZzZznff.z0wdk));
+        }
+
+        [Fact]
+        public void DocumentWithoutMarkedPartsStaysPlain()
+        {
+            XmlDocument document = Source();
+            ((XmlElement)document.DocumentElement.FirstChild).RemoveAttribute(z0ZzZznff.z0wdk);
+            Assert.Equal(0, z0ZzZzqaj.z0kdk(document));
+            Assert.False(z0ZzZzqaj.z0zfk(document.OuterXml));
+            Assert.Equal(0, z0ZzZzqaj.z0ldk(document));
+            Assert.Contains("secret value", document.OuterXml);
+        }
+
+        [Fact]
+        public void DamagedCipherLeavesThePartEncrypted()
+        {
+            XmlDocument document = Source();
+            z0ZzZzqaj.z0kdk(document);
+            XmlElement part = (XmlElement)document.DocumentElement.FirstChild;
+            XmlElement cipher = (XmlElement)part.GetElementsByTagName(z0ZzZzexg.z0hak)[0];
+            cipher.InnerText = System.Convert.ToBase64String(new byte[] { 1, 2, 3 });
+            Assert.Equal(1, z0ZzZzqaj.z0ldk(document));
+            // A block that is not a cipher block leaves the part as it was (the cipher stays).
+            Assert.DoesNotContain("secret value", document.OuterXml);
+        }
+
+        public class Holder
+        {
+            public DCXmlSerializablePackage Value { get; set; }
+            public string After { get; set; }
+        }
+
+        private static Holder RoundTrip(Holder holder)
+        {
+            var serializer = new XmlSerializer(typeof(Holder));
+            var writer = new StringWriter();
+            serializer.Serialize(writer, holder);
+            return (Holder)serializer.Deserialize(new StringReader(writer.ToString()));
+        }
+
+        [Fact]
+        public void PackageCarriesValueOfItsTypeAndLeavesReaderAfterIt()
+        {
+            var back = RoundTrip(new Holder { Value = new DCXmlSerializablePackage(42), After = "x" });
+            Assert.Equal(42, back.Value.GetValue());
+            Assert.Equal(typeof(int).FullName, back.Value.ValueTypeName);
+            Assert.Equal("x", back.After);
+        }
+
+        [Fact]
+        public void EmptyPackageReadsAsNullAndNextElementStillRead()
+        {
+            var back = RoundTrip(new Holder { Value = new DCXmlSerializablePackage(), After = "y" });
+            Assert.Null(back.Value.GetValue());
+            Assert.Equal("y", back.After);
+        }
+
+        [Flags] public enum ItemFlags { None = 0, A = 1, B = 2 }
+
+        public class ItemWithFlags { [DefaultValue(ItemFlags.A | ItemFlags.B)] public ItemFlags Flags; }
+
+        [Fact]
+        public void FlagsDefaultIsWrittenAsItsNumberCastToTheEnumBaseType()
+        {
+            CSharpCodeProvider provider = new CSharpCodeProvider();
+            provider.Types.Add(typeof(ItemWithFlags));
+            string code = (string)typeof(CSharpCodeProvider).GetMethod("GenerateCode",
+                BindingFlags.Instance | BindingFlags.NonPublic).Invoke(provider, null);
+            Assert.Contains("namespace " + typeof(ItemWithFlags).Namespace, code);
+            Assert.Contains(Util.CSharp_WRITE_DEFAULT_SEPARATOR + Util.CSharp_LEFT_BRACKET + Util.CSharp_ENUM_BASE_INT32
+                + Util.CSharp_CAST_END + "3" + Util.CSharp_STATEMENT_END, code);
         }
     }
 }

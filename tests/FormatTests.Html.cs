@@ -9,7 +9,7 @@ namespace RenraNia.Writer.Tests
     /// Pieces of the HTML writer's output path: the image format of a resource file name and the
     /// single-file (multipart) archive the writer saves a page with its resources in.
     /// </summary>
-    public class KhtmlTests
+    public partial class FormatTests
     {
         [Fact]
         public void ImageFormatIsFoundFromAFileName()

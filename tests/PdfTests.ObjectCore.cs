@@ -10,7 +10,7 @@ namespace RenraNia.Writer.Tests
     /// Rules of the PDF library's object core (left-out library of src/zzz) that can be checked
     /// against a standard reader.
     /// </summary>
-    public class Pdf5Tests
+    public partial class PdfTests
     {
         /// <summary>
         /// The XMP packet is well-formed RDF: a list property carries its item in the named

@@ -1,0 +1,125 @@
+using System.Xml;
+using Xunit;
+using zzz;
+
+namespace RenraNia.Writer.Tests
+{
+    /// <summary>
+    /// Common helpers of the library: the binary form of XML elements (XmlHelper.ToBinary /
+    /// FromBinary, written by the binary writer z0ZzZzyoj and read back by z0ZzZztoj, plain and
+    /// scrambled), the data codecs, the property accessors (by path and emitted) and the sub-content
+    /// cache.
+    /// </summary>
+    public partial class UtilitiesTests
+    {
+        private static XmlElement Source()
+        {
+            XmlDocument document = new XmlDocument();
+            XmlElement root = document.CreateElement("settings");
+            document.AppendChild(root);
+            root.SetAttribute("version", "3");
+            root.SetAttribute("empty", "");
+            XmlElement item = document.CreateElement("item");
+            item.SetAttribute("name", "margin");
+            item.InnerText = new string('x', 300) + " \u4e2d\u6587";
+            root.AppendChild(item);
+            root.AppendChild(document.CreateComment("note"));
+            XmlElement other = document.CreateElement("p", "other", "urn:test");
+            XmlAttribute attribute = document.CreateAttribute("p", "k", "urn:test");
+            attribute.Value = "v";
+            other.Attributes.Append(attribute);
+            root.AppendChild(other);
+            return root;
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void BinaryRoundTripKeepsTheElement(bool scrambled)
+        {
+            XmlElement source = Source();
+            byte[] data = XmlHelper.ToBinary(source, scrambled);
+
+            XmlDocument target = new XmlDocument();
+            XmlElement root = target.CreateElement("settings");
+            target.AppendChild(root);
+            Assert.True(XmlHelper.FromBinary(root, data));
+            Assert.Equal(source.OuterXml, root.OuterXml);
+        }
+
+        [Fact]
+        public void ScrambledDataDoesNotShowItsText()
+        {
+            byte[] data = XmlHelper.ToBinary(Source(), true);
+            string text = System.Text.Encoding.UTF8.GetString(data);
+            Assert.DoesNotContain("margin", text);
+        }
+
+        [Fact]
+        public void WrongMarkerIsRefused()
+        {
+            XmlDocument target = new XmlDocument();
+            XmlElement root = target.CreateElement("settings");
+            target.AppendChild(root);
+            Assert.False(XmlHelper.FromBinary(root, new byte[] { 0, 1, 2, 3, 4 }));
+            Assert.Equal(0, root.ChildNodes.Count);
+        }
+
+        public class Sample
+        {
+            public int Count { get; set; }
+            public string Name { get; set; }
+        }
+
+        /// <summary>
+        /// The accessor sets and reads properties through its emitted IL, value types boxed and
+        /// unboxed, and an unknown name is refused.
+        /// </summary>
+        [Fact]
+        public void PropertyAccessorSetsAndReads()
+        {
+            z0ZzZzjmj accessor = z0ZzZzjmj.z0zfk(typeof(Sample));
+            object instance = accessor.z0hdk();
+            accessor.z0zfk("Count", instance, 7);
+            accessor.z0zfk("Name", instance, "x");
+            Assert.Equal(7, ((Sample)instance).Count);
+            Assert.Equal("x", accessor.z0zfk("Name", instance));
+            Assert.Equal(new[] { "Count", "Name" }, accessor.z0jdk());
+            Assert.Throws<System.NotSupportedException>(() => accessor.z0zfk("Missing", instance));
+        }
+
+        /// <summary>
+        /// Equal runs at different offsets give back the one object first created.
+        /// </summary>
+        [Fact]
+        public void SubContentCacheSharesEqualRuns()
+        {
+            StringSubContentCache cache = new StringSubContentCache("abcXabc");
+            string first = cache.GetSubContent(0, 3);
+            Assert.Same(first, cache.GetSubContent(4, 3));
+            Assert.Equal("bcX", cache.GetSubContent(1, 3));
+            Assert.Equal(2, cache.Count);
+        }
+
+        [Fact]
+        public void RandomXorCodecDecodesWhatItEncoded()
+        {
+            DataCodec.Register("xor", new RandomXorCodec());
+            byte[] data = { 1, 2, 3, 250, 0, 77 };
+            byte[] encoded = DataCodec.EncodeBytes(data, "xor");
+            Assert.True(DataCodec.IsEncoded(encoded));
+            Assert.Equal(data, DataCodec.DecodeBytes(encoded));
+        }
+
+        [Fact]
+        public void SettingAMissingXmlAttributeMakesIt()
+        {
+            XmlDocument document = new XmlDocument();
+            document.LoadXml("<row><name>a</name></row>");
+            Assert.True(ObjectPropertyAccessor.SetValue(document.DocumentElement, "@id", 12));
+            Assert.Equal("12", ObjectPropertyAccessor.GetValue(document.DocumentElement, "@id"));
+            Assert.True(ObjectPropertyAccessor.SetValue(document.DocumentElement, "name", null));
+            Assert.Equal("<row id=\"12\"><name></name></row>", document.OuterXml);
+        }
+    }
+}
