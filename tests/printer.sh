@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Printing tests (KprintTests) print through System.Drawing's PrintDocument, which on Mono reads the
+# The printing tests (DocumentTests.Pages.cs) print through System.Drawing's PrintDocument, which on Mono reads the
 # paper size from an installed printer (a CUPS queue) before it asks the PrintController for a page;
 # their pages go to bitmaps or to the print preview, never to the queue. This starts the CUPS
 # scheduler when it is installed and not running, and adds a queue when there is none. The queue
