@@ -151,5 +151,14 @@ namespace RenraNia.Writer.Tests
             // comments and needless spaces go; the string stays and so does the line break that ends "add(1, 2)"
             Assert.Equal("function add(a,b){return a+b;}\nvar s=\"a  //  b\";var t=add(1,2)\n++t", response.Body);
         }
+
+        [Fact]
+        public void W2_AResourceWhoseDataIsEmptyAnswersAnEmptyDownload()
+        {
+            // The resource command writes the tail bytes alone for this resource name; an empty block is an empty answer, not an error.
+            WebResponse response = WebSite.Request("z0ZzZzyjf.z0jak=z0ZzZzchf.z0msk", null);
+            Assert.Equal(200, response.Status);
+            Assert.Empty(response.Bytes);
+        }
     }
 }
