@@ -2372,6 +2372,9 @@ namespace RenraNia.Writer.Dom
 
         #region Events
 
+        [NonSerialized]
+        private ElementEventTemplateList _Events = null;
+
         /// <summary>
         /// 元素事件模板
         /// </summary>
@@ -2379,8 +2382,8 @@ namespace RenraNia.Writer.Dom
         [Browsable(false)]
         public virtual ElementEventTemplateList Events
         {
-            get { return null; }
-            set { }
+            get { return _Events; }
+            set { _Events = value; }
         }
 
         /// <summary>
@@ -2605,6 +2608,8 @@ namespace RenraNia.Writer.Dom
 
         #region Properties written by the serializers
 
+        private XAttributeList _Attributes = null;
+
         /// <summary>
         /// 扩展属性列表
         /// </summary>
@@ -2612,9 +2617,11 @@ namespace RenraNia.Writer.Dom
         [XmlArrayItem("Attribute", typeof(XAttribute))]
         public virtual XAttributeList Attributes
         {
-            get { return null; }
-            set { }
+            get { return _Attributes; }
+            set { _Attributes = value; }
         }
+
+        private PropertyExpressionInfoList _PropertyExpressions = null;
 
         /// <summary>
         /// 属性表达式
@@ -2623,8 +2630,8 @@ namespace RenraNia.Writer.Dom
         [XmlArrayItem("Item", typeof(PropertyExpressionInfo))]
         public virtual PropertyExpressionInfoList PropertyExpressions
         {
-            get { return null; }
-            set { }
+            get { return _PropertyExpressions; }
+            set { _PropertyExpressions = value; }
         }
 
         /// <summary>
@@ -2635,15 +2642,19 @@ namespace RenraNia.Writer.Dom
             return PropertyExpressions;
         }
 
+        private ElementVisibility _PrintVisibility = ElementVisibility.Visible;
+
         /// <summary>
         /// 打印时的可见性
         /// </summary>
         [DefaultValue(ElementVisibility.Visible)]
         public virtual ElementVisibility PrintVisibility
         {
-            get { return ElementVisibility.Visible; }
-            set { }
+            get { return _PrintVisibility; }
+            set { _PrintVisibility = value; }
         }
+
+        private bool _Deleteable = true;
 
         /// <summary>
         /// 是否允许被删除
@@ -2651,9 +2662,11 @@ namespace RenraNia.Writer.Dom
         [DefaultValue(true)]
         public virtual bool Deleteable
         {
-            get { return true; }
-            set { }
+            get { return _Deleteable; }
+            set { _Deleteable = value; }
         }
+
+        private int _UserFlags = 0;
 
         /// <summary>
         /// 用户标记
@@ -2661,12 +2674,13 @@ namespace RenraNia.Writer.Dom
         [DefaultValue(0)]
         public virtual int UserFlags
         {
-            get { return 0; }
-            set { }
+            get { return _UserFlags; }
+            set { _UserFlags = value; }
         }
 
         /// <summary>
         /// 是否启用权限控制
+        /// Containers keep it (XTextContainerElement); other elements have none.
         /// </summary>
         [DefaultValue(DCBooleanValue.Inherit)]
         public virtual DCBooleanValue EnablePermission
@@ -2677,6 +2691,7 @@ namespace RenraNia.Writer.Dom
 
         /// <summary>
         /// 自动隐藏模式
+        /// Containers keep it (XTextContainerElement); other elements have none.
         /// </summary>
         [DefaultValue(ContainerAutoHideMode.None)]
         public virtual ContainerAutoHideMode AutoHideMode
@@ -2687,6 +2702,7 @@ namespace RenraNia.Writer.Dom
 
         /// <summary>
         /// 是否启用数据校验
+        /// Containers keep it (XTextContainerElement); other elements have none.
         /// </summary>
         [DefaultValue(false)]
         public virtual bool EnableValueValidate
@@ -2697,6 +2713,7 @@ namespace RenraNia.Writer.Dom
 
         /// <summary>
         /// 是否接收Tab键
+        /// Containers keep it (XTextContainerElement); other elements have none.
         /// </summary>
         [DefaultValue(false)]
         public virtual bool AcceptTab
@@ -2705,15 +2722,19 @@ namespace RenraNia.Writer.Dom
             set { }
         }
 
+        private bool _BringoutToSave = false;
+
         /// <summary>
         /// 是否保存到文件
         /// </summary>
         [DefaultValue(false)]
         public virtual bool BringoutToSave
         {
-            get { return false; }
-            set { }
+            get { return _BringoutToSave; }
+            set { _BringoutToSave = value; }
         }
+
+        private bool _CanBeReferenced = false;
 
         /// <summary>
         /// 是否可被引用
@@ -2721,12 +2742,13 @@ namespace RenraNia.Writer.Dom
         [DefaultValue(false)]
         public virtual bool CanBeReferenced
         {
-            get { return false; }
-            set { }
+            get { return _CanBeReferenced; }
+            set { _CanBeReferenced = value; }
         }
 
         /// <summary>
         /// 最大输入长度
+        /// Containers keep it (XTextContainerElement); other elements have none.
         /// </summary>
         [DefaultValue(0)]
         public virtual int MaxInputLength
@@ -2737,6 +2759,7 @@ namespace RenraNia.Writer.Dom
 
         /// <summary>
         /// 内容为空时不打印
+        /// Containers keep it (XTextContainerElement); other elements have none.
         /// </summary>
         [DefaultValue(false)]
         public virtual bool HiddenPrintWhenEmpty
@@ -2747,6 +2770,7 @@ namespace RenraNia.Writer.Dom
 
         /// <summary>
         /// 自动修正文本模式
+        /// Containers keep it (XTextContainerElement); other elements have none.
         /// </summary>
         [DefaultValue(DCAutoFixTextMode.None)]
         public virtual DCAutoFixTextMode AutoFixTextMode
@@ -2755,18 +2779,21 @@ namespace RenraNia.Writer.Dom
             set { }
         }
 
+        private DCEncryptMode _TransparentEncryptMode = DCEncryptMode.None;
+
         /// <summary>
         /// 透明加密模式
         /// </summary>
         [DefaultValue(DCEncryptMode.None)]
         public virtual DCEncryptMode TransparentEncryptMode
         {
-            get { return DCEncryptMode.None; }
-            set { }
+            get { return _TransparentEncryptMode; }
+            set { _TransparentEncryptMode = value; }
         }
 
         /// <summary>
         /// 接受的子元素类型
+        /// Containers keep it (XTextContainerElement); other elements have none.
         /// </summary>
         [DefaultValue(ElementType.All)]
         public virtual ElementType AcceptChildElementTypes2
@@ -2777,6 +2804,7 @@ namespace RenraNia.Writer.Dom
 
         /// <summary>
         /// 跳转打印时是否打印两边边框
+        /// Tables keep it (XTextTableElement); other elements have none.
         /// </summary>
         [DefaultValue(false)]
         public virtual bool PrintBothBorderWhenJumpPrint
@@ -2785,18 +2813,21 @@ namespace RenraNia.Writer.Dom
             set { }
         }
 
+        private string _ValueExpression = null;
+
         /// <summary>
         /// 数值表达式
         /// </summary>
         [DefaultValue(null)]
         public virtual string ValueExpression
         {
-            get { return null; }
-            set { }
+            get { return _ValueExpression; }
+            set { _ValueExpression = value; }
         }
 
         /// <summary>
         /// 打印可见性表达式
+        /// Containers keep it (XTextContainerElement); other elements have none.
         /// </summary>
         [DefaultValue(null)]
         public virtual string PrintVisibilityExpression
@@ -2807,6 +2838,7 @@ namespace RenraNia.Writer.Dom
 
         /// <summary>
         /// 可见性表达式
+        /// Containers keep it (XTextContainerElement); other elements have none.
         /// </summary>
         [DefaultValue(null)]
         public virtual string VisibleExpression
@@ -2817,6 +2849,7 @@ namespace RenraNia.Writer.Dom
 
         /// <summary>
         /// 内容只读表达式
+        /// Containers keep it (XTextContainerElement); other elements have none.
         /// </summary>
         [DefaultValue(null)]
         public virtual string ContentReadonlyExpression
@@ -2827,6 +2860,7 @@ namespace RenraNia.Writer.Dom
 
         /// <summary>
         /// 可编辑依赖的元素编号
+        /// Containers keep it (XTextContainerElement); other elements have none.
         /// </summary>
         [DefaultValue(null)]
         public virtual string ElementIDForEditableDependent
@@ -2859,6 +2893,7 @@ namespace RenraNia.Writer.Dom
 
         /// <summary>
         /// 数据校验样式
+        /// Containers keep it (XTextContainerElement); other elements have none.
         /// </summary>
         [DefaultValue(null)]
         public virtual ValueValidateStyle ValidateStyle
@@ -2867,15 +2902,19 @@ namespace RenraNia.Writer.Dom
             set { }
         }
 
+        private string _JavaScriptForDoubleClick = null;
+
         /// <summary>
         /// 双击时执行的脚本
         /// </summary>
         [DefaultValue(null)]
         public virtual string JavaScriptForDoubleClick
         {
-            get { return null; }
-            set { }
+            get { return _JavaScriptForDoubleClick; }
+            set { _JavaScriptForDoubleClick = value; }
         }
+
+        private string _JavaScriptForClick = null;
 
         /// <summary>
         /// 单击时执行的脚本
@@ -2883,9 +2922,11 @@ namespace RenraNia.Writer.Dom
         [DefaultValue(null)]
         public virtual string JavaScriptForClick
         {
-            get { return null; }
-            set { }
+            get { return _JavaScriptForClick; }
+            set { _JavaScriptForClick = value; }
         }
+
+        private string _ToolTip = null;
 
         /// <summary>
         /// 提示文本
@@ -2893,9 +2934,11 @@ namespace RenraNia.Writer.Dom
         [DefaultValue(null)]
         public virtual string ToolTip
         {
-            get { return null; }
-            set { }
+            get { return _ToolTip; }
+            set { _ToolTip = value; }
         }
+
+        private string _ReferencedDataName = null;
 
         /// <summary>
         /// 引用的数据名称
@@ -2903,9 +2946,11 @@ namespace RenraNia.Writer.Dom
         [DefaultValue(null)]
         public virtual string ReferencedDataName
         {
-            get { return null; }
-            set { }
+            get { return _ReferencedDataName; }
+            set { _ReferencedDataName = value; }
         }
+
+        private string _DataName = null;
 
         /// <summary>
         /// 数据名称
@@ -2913,8 +2958,8 @@ namespace RenraNia.Writer.Dom
         [DefaultValue(null)]
         public virtual string DataName
         {
-            get { return null; }
-            set { }
+            get { return _DataName; }
+            set { _DataName = value; }
         }
 
         /// <summary>
@@ -2931,6 +2976,7 @@ namespace RenraNia.Writer.Dom
 
         /// <summary>
         /// 允许输入的字符
+        /// Containers keep it (XTextContainerElement); other elements have none.
         /// </summary>
         [DefaultValue(null)]
         public virtual string LimitedInputChars
@@ -2951,15 +2997,19 @@ namespace RenraNia.Writer.Dom
 
         private DCEmitDataSource _EmitDataSource = null;
 
+        private string _EmitDataFieldName = null;
+
         /// <summary>
         /// 输出数据字段名
         /// </summary>
         [DefaultValue(null)]
         public virtual string EmitDataFieldName
         {
-            get { return null; }
-            set { }
+            get { return _EmitDataFieldName; }
+            set { _EmitDataFieldName = value; }
         }
+
+        private CopySourceInfo _CopySource = null;
 
         /// <summary>
         /// 内容来源信息
@@ -2967,8 +3017,8 @@ namespace RenraNia.Writer.Dom
         [DefaultValue(null)]
         public virtual CopySourceInfo CopySource
         {
-            get { return null; }
-            set { }
+            get { return _CopySource; }
+            set { _CopySource = value; }
         }
 
         /// <summary>
