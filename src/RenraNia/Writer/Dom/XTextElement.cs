@@ -123,11 +123,12 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Sets the parent.
+        /// Sets the parent and takes its owner document.
         /// </summary>
         public void z0ldk(XTextContainerElement parent)
         {
             Parent = parent;
+            OwnerDocument = parent.OwnerDocument;
         }
 
         /// <summary>
@@ -1026,7 +1027,7 @@ namespace RenraNia.Writer.Dom
         /// <summary>
         /// 样式
         /// The element's style in the document. Setting it stores the style in the document's
-        /// list and keeps its index.
+        /// list and keeps its index. An element without a document has a style of its own.
         /// </summary>
         [XmlIgnore]
         [Browsable(false)]
@@ -1037,7 +1038,11 @@ namespace RenraNia.Writer.Dom
                 XTextDocument document = OwnerDocument;
                 if (document == null || document.ContentStyles == null)
                 {
-                    return null;
+                    if (m_DocumentContentStyle == null)
+                    {
+                        m_DocumentContentStyle = new DocumentContentStyle();
+                    }
+                    return m_DocumentContentStyle;
                 }
                 DocumentContentStyleContainer styles = document.ContentStyles;
                 if (StyleIndex >= 0 && StyleIndex < styles.Styles.Count)
@@ -1056,6 +1061,10 @@ namespace RenraNia.Writer.Dom
                 else if (document != null && document.ContentStyles != null)
                 {
                     StyleIndex = document.ContentStyles.GetStyleIndex(value);
+                }
+                else
+                {
+                    m_DocumentContentStyle = value;
                 }
             }
         }
