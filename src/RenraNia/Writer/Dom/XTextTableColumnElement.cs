@@ -78,22 +78,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Width of the column; the serializers write it (a table read back takes its column
-        /// widths from it)
-        /// </summary>
-        public override float Width
-        {
-            get
-            {
-                return base.Width;
-            }
-            set
-            {
-                base.Width = value;
-            }
-        }
-
-        /// <summary>
         /// Set the column's width
         /// </summary>
         /// <param name="width">New width</param>
