@@ -205,8 +205,8 @@ namespace zzz
 
 		/// <summary>
 		/// 生成文档列表的可编辑HTML：第一个文档是主文档，它的设置决定输出对象和根元素，
-		/// 根元素中依次为样式块、各个文档的内容和批注区域。输出对象在返回后保留，
-		/// z0ydk() 可读取它的样式文本，z0adk() 释放它。
+		/// 根元素中依次为样式块、各个文档的内容和批注区域。各个文档先排版（其内容按排版的行输出）。
+		/// 输出对象在返回后保留，z0ydk() 可读取它的样式文本，z0adk() 释放它。
 		/// </summary>
 		/// <param name="p0">文档列表</param>
 		/// <returns>HTML文本，列表为空时为空字符串</returns>
@@ -215,6 +215,10 @@ namespace zzz
 			if (p0 == null || p0.Count == 0)
 			{
 				return string.Empty;
+			}
+			for (int index = 0; index < p0.Count; index++)
+			{
+				p0[index].CheckPageRefreshed();
 			}
 			XTextDocument mainDocument = p0[0];
 			z0msk = this.z0kdk(mainDocument);

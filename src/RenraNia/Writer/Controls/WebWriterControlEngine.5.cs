@@ -119,6 +119,7 @@ namespace RenraNia.Writer.Controls
                     zzz.z0ZzZzabk container = z0zfk(z0vsk);
                     if (container != null)
                     {
+                        writer.WriteRaw(container.z0kdk(this.Documents));
                         container.z0adk();
                     }
                 }

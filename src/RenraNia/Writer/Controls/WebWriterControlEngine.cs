@@ -541,6 +541,13 @@ namespace RenraNia.Writer.Controls
             // start afresh.
             CallbackIdManager.Reset();
             this.WriteHeaderElements(tw);
+            if (z0adk() == false)
+            {
+                // The documents' HTML, written by the client container as in RenderControlContent.
+                zzz.z0ZzZzabk container = z0zfk(z0vsk);
+                tw.WriteRaw(container.z0kdk(this.Documents));
+                container.z0adk();
+            }
             OutputCompleted = true;
             tw.WriteString(this.EndScriptString);
             // 写入输出文本
