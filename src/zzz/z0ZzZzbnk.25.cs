@@ -550,13 +550,17 @@ namespace zzz
         /// <summary>
         /// Starts the output for a document: takes the document and its render state, creates
         /// the output writer (which reads that state), then opens the output (the web result
-        /// writes into it from here on).
+        /// writes into it from here on). z0ub() opens its writer as an XML document, which holds
+        /// one root element; the web result is an HTML fragment (one document's body gives
+        /// several top-level elements, z0ZzZzabk.z0adk(XTextDocument)), so a fresh writer takes
+        /// its place.
         /// </summary>
         public void z0hdk_caldavel20250110151206(RenraNia.Writer.Dom.XTextDocument p0)
         {
             this.z0hdk_jiejie20250110151206(p0);
             z0ib();
             z0ub();
+            z0ib();
         }
 
         /// <summary>
