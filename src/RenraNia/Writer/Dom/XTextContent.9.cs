@@ -183,18 +183,13 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Plain text as HTML: the characters HTML reserves are escaped and each line break
-        /// becomes a &lt;br /&gt;.
+        /// The text of an HTML page as the response gives it: the log pages (the log analysis
+        /// report and the list of log files) are written as HTML already, so their markup and
+        /// script are given back as they are.
         /// </summary>
         public static string DocumentTextToHtml(string text)
         {
-            if (string.IsNullOrEmpty(text))
-            {
-                return text;
-            }
-            string html = System.Web.HttpUtility.HtmlEncode(text);
-            html = html.Replace("\r\n", "\n").Replace("\r", "\n");
-            return html.Replace("\n", "<br />");
+            return text;
         }
 
         /// <summary>
