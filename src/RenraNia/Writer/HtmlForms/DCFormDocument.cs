@@ -239,6 +239,11 @@ namespace RenraNia.Writer.HtmlForms
                     DCFormImageElement image = CreateImage( ( XTextImageElement )abstractTrdElement );
                     list.Add( image );
                 }
+                else if( abstractTrdElement is XTextInputFieldElement )
+                {
+                    DCFormInputElement input = this.CreateInput( ( XTextInputFieldElement )abstractTrdElement );
+                    list.Add( input );
+                }
             }
             // The table id list is reset before tables are added, so duplicate ids are only
             // suppressed within this container.
@@ -255,11 +260,6 @@ namespace RenraNia.Writer.HtmlForms
                         list.Add( t );
                         this.outputTableIds.Add( t.z0hdk() );
                     }
-                }
-                else if( element2 is XTextInputFieldElement )
-                {
-                    DCFormInputElement input = this.CreateInput( ( XTextInputFieldElement )element2 );
-                    list.Add( input );
                 }
             }
         }

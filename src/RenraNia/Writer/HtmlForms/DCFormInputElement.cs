@@ -151,6 +151,17 @@ namespace RenraNia.Writer.HtmlForms
         }
 
         /// <summary>
+        /// Writes the values every form element writes, then the input's text (the value a form
+        /// posts for it), so a list of the form's fields holds each field's value.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override void WriteXml(zzz.z0ZzZzvij writer, bool includeOuterXml = false)
+        {
+            base.WriteXml(writer, includeOuterXml);
+            writer.z0ldk(RenraNia.Writer.Serialization.WriterConstants.TAG_Text, this.Text);
+        }
+
+        /// <summary>
         /// Writes a posted value into the document's field (found by inner id when this model was
         /// read back without its element). Returns 1 when the field's text changed, else 0.
         /// </summary>
