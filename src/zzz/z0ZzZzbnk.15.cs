@@ -699,7 +699,7 @@ namespace zzz
                         // written at the current offset.
                         if (availableHeight == cellContext.z0ldk.ClientHeight && heightOffset == 0 && base.z0idk() == 0)
                         {
-                            z0hdk_jiejie20250110151206((XTextContentElement)cellContext.z0ldk);
+                            this.z0jdk((XTextContentElement)cellContext.z0ldk);
                         }
                         else
                         {
@@ -712,7 +712,7 @@ namespace zzz
 
                             this.z0hdk(z0ZzZzchf.z0vsk,
                                 z0ZzZzelf.z0wdk + this.z0hdk(i4));
-                            z0hdk_jiejie20250110151206((XTextContentElement)cellContext.z0ldk);
+                            this.z0jdk((XTextContentElement)cellContext.z0ldk);
                             ((z0ZzZzxnk)this).z0mdk();
                         }
                     }
