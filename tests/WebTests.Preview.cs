@@ -1,12 +1,15 @@
+using System.Text.RegularExpressions;
 using System.Web;
+using Newtonsoft.Json.Linq;
 using RenraNia.Writer.Dom;
 using Xunit;
 
 namespace RenraNia.Writer.Tests
 {
     /// <summary>
-    /// W5 page previews through site/ServicePage.aspx (the WebSite harness). Command names and keys
-    /// are opaque pool values.
+    /// W5 page previews through site/ServicePage.aspx (the WebSite harness): the preview command's
+    /// cells and the several-previews command's entries. Command names and keys are opaque pool
+    /// values.
     /// </summary>
     public partial class WebTests
     {
@@ -64,6 +67,23 @@ namespace RenraNia.Writer.Tests
             {
                 Assert.Contains(text, html);
             }
+        }
+
+        [Fact]
+        public void W5_SeveralPreviewsAnswerOneHtmlPerEntry()
+        {
+            // the several-previews command takes its record as JSON text
+            string record = "{" + PreviewKey("zzz.z0ZzZzpgf", "z0tdk") + ":["
+                + HttpUtility.JavaScriptStringEncode(PreviewDocumentXml("Alphaword one", "Bravoword two", "Ann"), true) + ","
+                + HttpUtility.JavaScriptStringEncode(PreviewDocumentXml("Charlieword three", "Deltaword four", "Bob"), true) + "]}";
+            string result = CmdbTests.Result(WebSite.Request(HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzkgf", "z0zsk")),
+                HttpUtility.UrlEncode("{" + PreviewKey("zzz.z0ZzZznlf", "z0sdk") + ":" + HttpUtility.JavaScriptStringEncode(record, true) + "}")));
+            JArray htmls = JArray.Parse(result);
+            Assert.Equal(2, htmls.Count);
+            Assert.Single(Regex.Matches((string)htmls[0], "Alphaword one"));
+            Assert.DoesNotContain("Charlieword", (string)htmls[0]);
+            Assert.Single(Regex.Matches((string)htmls[1], "Charlieword three"));
+            Assert.DoesNotContain("Alphaword", (string)htmls[1]);
         }
     }
 }

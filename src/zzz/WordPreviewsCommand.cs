@@ -132,6 +132,7 @@ namespace zzz
                                 args.z0ldk().z0zfk(document);
                                 z0ZzZztmk.z0kdk(document, false, null);
                                 document.CheckPageRefreshed();
+                                documents.Clear();
                                 documents.Add(document);
                                 htmls[index] = writer.z0ldk(documents, false);
                             }
