@@ -49,6 +49,7 @@ namespace RenraNia.Writer.Dom
             return this.mvarOwner;
         }
 
+        [NonSerialized]
         private Dictionary<DocumentContentStyle, int> mvarStyleCache = null;
 
         /// <summary>
