@@ -39,7 +39,7 @@ namespace zzz
 		public const string z0uak = "z0ZzZzaff.z0uak";
 		public const string z0udk = "z0ZzZzaff.z0udk";
 		public const string z0vsk = "z0ZzZzaff.z0vsk";
-		public const string z0wak = "z0ZzZzaff.z0wak";
+		public const string z0wak = "z0zzzzaff.z0wak";
 		public const string z0wsk = "z0ZzZzaff.z0wsk";
 		public const string z0zak = "z0ZzZzaff.z0zak";
 		public const string z0zdk = "z0ZzZzaff.z0zdk";

@@ -19,7 +19,7 @@ namespace zzz
 		public const string z0hak = "z0ZzZzahf.z0hak";
 		public const string z0hsk = "z0ZzZzahf.z0hsk";
 		public const string z0iak = "z0ZzZzahf.z0iak";
-		public const string z0idk = "z0ZzZzahf.z0idk";
+		public const string z0idk = "z0zzzzahf.z0idk";
 		public const string z0isk = "z0ZzZzahf.z0isk";
 		public const string z0jsk = "z0ZzZzahf.z0jsk";
 		public const string z0kak = "z0ZzZzahf.z0kak";

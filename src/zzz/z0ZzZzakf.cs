@@ -29,7 +29,7 @@ namespace zzz
 		public const string z0ldk = "ejBaelp6YWtmLnowbGRr"; // read as base64: its name in base64
 		public const string z0lqk = "z0ZzZzakf.z0lqk";
 		public const string z0lsk = "z0ZzZzakf.z0lsk";
-		public const string z0mak = "z0ZzZzakf.z0mak";
+		public const string z0mak = "z0zzzzakf.z0mak";
 		public const string z0mdk = "z0ZzZzakf.z0mdk";
 		public const string z0msk = "z0ZzZzakf.z0msk";
 		public const string z0nsk = "z0ZzZzakf.z0nsk";

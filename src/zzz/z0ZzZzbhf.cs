@@ -18,7 +18,7 @@ namespace zzz
 		public const string z0fsk = "z0ZzZzbhf.z0fsk";
 		public const string z0hak = "z0ZzZzbhf.z0hak";
 		public const string z0jdk = "z0ZzZzbhf.z0jdk";
-		public const string z0jsk = "z0ZzZzbhf.z0jsk";
+		public const string z0jsk = "z0zzzzbhf.z0jsk";
 		public const string z0kak_jiejie20250110151206 = "z0ZzZzbhf.z0kak_jiejie20250110151206";
 		public const string z0kdk = "z0ZzZzbhf.z0kdk";
 		public const string z0ldk = "z0ZzZzbhf.z0ldk";

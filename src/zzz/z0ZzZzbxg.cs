@@ -11,7 +11,7 @@ namespace zzz
 		public const string z0adk = "z0ZzZzbxg.z0adk";
 		public const string z0bdk = "z0ZzZzbxg.z0bdk";
 		public const string z0bsk = "z0ZzZzbxg.z0bsk";
-		public const string z0csk = "z0ZzZzbxg.z0csk";
+		public const string z0csk = "z0zzzzbxg.z0csk";
 		public const string z0eak = "z0ZzZzbxg.z0eak";
 		public const string z0esk = "z0ZzZzbxg.z0esk";
 		public const string z0fsk = "z0ZzZzbxg.z0fsk";

@@ -42,7 +42,7 @@ namespace zzz
 		public const string z0usk = "z0ZzZzbzg.z0usk";
 		public const string z0xsk = "ejBaelp6YnpnLnoweHNrLnowWnpaemJ6Zy56MHhzaw=="; // read as base64: its name in base64
 		public const string z0yak = "z0ZzZzbzg.z0yak";
-		public const string z0ydk = "z0ZzZzbzg.z0ydk";
+		public const string z0ydk = "z0zzzzbzg.z0ydk";
 		public const string z0zdk = "z0ZzZzbzg.z0zdk";
 		public const string z0zsk = "z0ZzZzbzg.z0zsk";
 	}

@@ -27,7 +27,7 @@ namespace zzz
 		public const string z0qsk = "z0ZzZzcgf.z0qsk";
 		public const string z0rdk = "z0ZzZzcgf.z0rdk";
 		public const string z0rsk = "z0ZzZzcgf.z0rsk";
-		public const string z0tsk = "z0ZzZzcgf.z0tsk";
+		public const string z0tsk = "z0zzzzcgf.z0tsk";
 		public const string z0wdk = "z0ZzZzcgf.z0wdk";
 		public const string z0wsk = "z0ZzZzcgf.z0wsk";
 		public const string z0xsk = "z0ZzZzcgf.z0xsk";

@@ -34,7 +34,7 @@ namespace zzz
 		public const string z0tsk = "z0ZzZzchf.z0tsk";
 		public const string z0usk = "z0ZzZzchf.z0usk";
 		public const string z0vdk = "z0ZzZzchf.z0vdk";
-		public const string z0vsk = "z0ZzZzchf.z0vsk";
+		public const string z0vsk = "z0zzzzchf.z0vsk";
 		public const string z0wdk = "z0ZzZzchf.z0wdk";
 		public const string z0ydk = "z0ZzZzchf.z0ydk";
 		public const string z0ysk = "z0ZzZzchf.z0ysk";

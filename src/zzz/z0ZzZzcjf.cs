@@ -22,7 +22,7 @@ namespace zzz
 		public const string z0jdk = "z0ZzZzcjf.z0jdk";
 		public const string z0kak = "z0ZzZzcjf.z0kak";
 		public const string z0kdk = "z0ZzZzcjf.z0kdk";
-		public const string z0lak = "z0ZzZzcjf.z0lak";
+		public const string z0lak = "z0zzzzcjf.z0lak";
 		public const string z0msk = "z0ZzZzcjf.z0msk";
 		public const string z0odk = "z0ZzZzcjf.z0odk";
 		public const string z0osk = "z0ZzZzcjf.z0osk";

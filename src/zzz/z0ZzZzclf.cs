@@ -23,8 +23,8 @@ namespace zzz
 		public const string z0gdk = "z0ZzZzclf.z0gdk";
 		public const string z0gsk = "z0ZzZzclf.z0gsk";
 		public const string z0hdk = "z0ZzZzclf.z0hdk";
-		public const string z0hsk = "z0ZzZzclf.z0hsk";
-		public const string z0idk = "z0ZzZzclf.z0idk";
+		public const string z0hsk = "z0zzzzclf.z0hsk";
+		public const string z0idk = "z0zzzzclf.z0idk";
 		public const string z0isk = "z0ZzZzclf.z0isk";
 		public const string z0jdk = "z0ZzZzclf.z0jdk";
 		public const string z0kak = "z0ZzZzclf.z0kak";

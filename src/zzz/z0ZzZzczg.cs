@@ -49,7 +49,7 @@ namespace zzz
 		public const string z0wak = "z0ZzZzczg.z0wak";
 		public const string z0wdk = "z0ZzZzczg.z0wdk";
 		public const string z0wqk = "z0ZzZzczg.z0wqk";
-		public const string z0wsk = "z0ZzZzczg.z0wsk";
+		public const string z0wsk = "z0zzzzczg.z0wsk";
 		public const string z0xdk = "z0ZzZzczg.z0xdk";
 		public const string z0xsk = "z0ZzZzczg.z0xsk";
 		public const string z0yak = "z0ZzZzczg.z0yak";

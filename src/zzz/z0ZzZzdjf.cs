@@ -37,7 +37,7 @@ namespace zzz
 		public const string z0msk = "z0ZzZzdjf.z0msk";
 		public const string z0ndk = "z0ZzZzdjf.z0ndk";
 		public const string z0oak = "z0ZzZzdjf.z0oak";
-		public const string z0oqk = "z0ZzZzdjf.z0oqk";
+		public const string z0oqk = "z0zzzzdjf.z0oqk";
 		public const string z0osk = "z0ZzZzdjf.z0osk";
 		public const string z0pdk = "z0ZzZzdjf.z0pdk";
 		public const string z0qdk = "z0ZzZzdjf.z0qdk";

@@ -14,7 +14,7 @@ namespace zzz
 		public const string z0ddk = "z0ZzZzeff.z0ddk";
 		public const string z0edk = "z0ZzZzeff.z0edk";
 		public const string z0fak = "z0ZzZzeff.z0fak";
-		public const string z0fdk = "z0ZzZzeff.z0fdk";
+		public const string z0fdk = "z0zzzzeff.z0fdk";
 		public const string z0fsk = "z0ZzZzeff.z0fsk";
 		public const string z0gsk = "z0ZzZzeff.z0gsk";
 		public const string z0hak = "z0ZzZzeff.z0hak";

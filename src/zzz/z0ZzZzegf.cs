@@ -16,14 +16,14 @@ namespace zzz
 		public const string z0edk = "z0ZzZzegf.z0edk";
 		public const string z0esk = "z0ZzZzegf.z0esk";
 		public const string z0fdk = "z0ZzZzegf.z0fdk";
-		public const string z0fsk = "z0ZzZzegf.z0fsk";
+		public const string z0fsk = "z0zzzzegf.z0fsk";
 		// Read as a ';'-separated colour list (ColorTheme): the colours are the bytes of its own name.
 		public const string z0gsk = "#7A305A;#7A5A7A;#656766;#2E7A30;#67736B";
 		public const string z0hdk = "z0ZzZzegf.z0hdk";
 		public const string z0hsk = "z0ZzZzegf.z0hsk";
 		public const string z0idk = "z0ZzZzegf.z0idk";
 		public const string z0mdk = "z0ZzZzegf.z0mdk";
-		public const string z0msk = "z0ZzZzegf.z0msk";
+		public const string z0msk = "z0zzzzegf.z0msk";
 		public const string z0ndk = "z0ZzZzegf.z0ndk";
 		public const string z0odk = "z0ZzZzegf.z0odk";
 		public const string z0osk = "z0ZzZzegf.z0osk";

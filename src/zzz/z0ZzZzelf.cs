@@ -13,7 +13,7 @@ namespace zzz
 		public const string z0bsk = "z0ZzZzelf.z0bsk";
 		public const string z0dak = "z0ZzZzelf.z0dak";
 		public const string z0dsk = "z0ZzZzelf.z0dsk";
-		public const string z0eak = "z0ZzZzelf.z0eak";
+		public const string z0eak = "z0zzzzelf.z0eak";
 		public const string z0edk_jiejie20250110151206 = "z0ZzZzelf.z0edk_jiejie20250110151206";
 		public const string z0esk = "z0ZzZzelf.z0esk";
 		public const string z0fak = "z0ZzZzelf.z0fak";

@@ -19,7 +19,7 @@ namespace zzz
 		public const string z0fqk = "z0ZzZzezg.z0fqk";
 		public const string z0gak = "z0ZzZzezg.z0gak";
 		public const string z0hak = "z0ZzZzezg.z0hak";
-		public const string z0iak = "z0ZzZzezg.z0iak";
+		public const string z0iak = "z0zzzzezg.z0iak";
 		public const string z0isk = "z0ZzZzezg.z0isk";
 		public const string z0jak = "z0ZzZzezg.z0jak";
 		public const string z0jdk = "z0ZzZzezg.z0jdk";
@@ -34,7 +34,7 @@ namespace zzz
 		public const string z0pdk = "z0ZzZzezg.z0pdk";
 		public const string z0psk = "z0ZzZzezg.z0psk";
 		public const string z0qak = "z0ZzZzezg.z0qak";
-		public const string z0qqk = "z0ZzZzezg.z0qqk";
+		public const string z0qqk = "z0zzzzezg.z0qqk";
 		public const string z0rak = "z0ZzZzezg.z0rak";
 		public const string z0sak = "z0ZzZzezg.z0sak";
 		public const string z0sdk = "z0ZzZzezg.z0sdk";

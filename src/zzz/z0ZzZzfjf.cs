@@ -35,7 +35,7 @@ namespace zzz
 		public const string z0vdk = "z0ZzZzfjf.z0vdk";
 		public const string z0vsk = "z0ZzZzfjf.z0vsk";
 		public const string z0wdk = "z0ZzZzfjf.z0wdk";
-		public const string z0ydk = "z0ZzZzfjf.z0ydk";
+		public const string z0ydk = "z0zzzzfjf.z0ydk";
 		public const string z0ysk = "z0ZzZzfjf.z0ysk";
 		public const string z0zsk = "z0ZzZzfjf.z0zsk";
 	}

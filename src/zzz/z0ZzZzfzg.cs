@@ -31,7 +31,7 @@ namespace zzz
 		public const string z0psk = "z0ZzZzfzg.z0psk";
 		public const string z0qdk = "z0ZzZzfzg.z0qdk";
 		public const string z0rdk_caldavel20250110151206 = "z0ZzZzfzg.z0rdk_caldavel20250110151206";
-		public const string z0rsk = "z0ZzZzfzg.z0rsk";
+		public const string z0rsk = "z0zzzzfzg.z0rsk";
 		public const string z0usk = "z0ZzZzfzg.z0usk";
 		public const string z0vdk = "z0ZzZzfzg.z0vdk";
 		public const string z0vsk = "z0ZzZzfzg.z0vsk";

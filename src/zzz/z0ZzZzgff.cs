@@ -31,7 +31,7 @@ namespace zzz
 		public const string z0ldk = "z0ZzZzgff.z0ldk";
 		public const string z0lqk = "z0ZzZzgff.z0lqk";
 		public const string z0mdk = "z0ZzZzgff.z0mdk";
-		public const string z0msk = "z0ZzZzgff.z0msk";
+		public const string z0msk = "z0zzzzgff.z0msk";
 		public const string z0nak = "z0ZzZzgff.z0nak";
 		public const string z0oak = "z0ZzZzgff.z0oak";
 		public const string z0odk = "z0ZzZzgff.z0odk";

@@ -14,7 +14,7 @@ namespace zzz
 		public const string z0cak = "z0ZzZzggf.z0cak";
 		public const string z0fak = "z0ZzZzggf.z0fak";
 		public const string z0fdk = "z0ZzZzggf.z0fdk";
-		public const string z0gsk = "z0ZzZzggf.z0gsk";
+		public const string z0gsk = "z0zzzzggf.z0gsk";
 		public const string z0hdk = "z0ZzZzggf.z0hdk";
 		public const string z0isk = "z0ZzZzggf.z0isk";
 		public const string z0kdk = "z0ZzZzggf.z0kdk";

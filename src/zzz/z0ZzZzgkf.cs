@@ -10,7 +10,7 @@ namespace zzz
 		public const string z0aak = "z0ZzZzgkf.z0aak";
 		public const string z0adk = "z0ZzZzgkf.z0adk";
 		public const string z0bdk = "z0ZzZzgkf.z0bdk";
-		public const string z0bsk = "z0ZzZzgkf.z0bsk";
+		public const string z0bsk = "z0zzzzgkf.z0bsk";
 		public const string z0csk = "z0ZzZzgkf.z0csk";
 		public const string z0dak = "z0ZzZzgkf.z0dak";
 		public const string z0ddk = "z0ZzZzgkf.z0ddk";

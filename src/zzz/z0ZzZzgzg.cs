@@ -24,7 +24,7 @@ namespace zzz
 		public const string z0ksk = "z0ZzZzgzg.z0ksk";
 		public const string z0lak = "z0ZzZzgzg.z0lak";
 		public const string z0ldk = "z0ZzZzgzg.z0ldk";
-		public const string z0mdk = "z0ZzZzgzg.z0mdk";
+		public const string z0mdk = "z0zzzzgzg.z0mdk";
 		public const string z0odk = "z0ZzZzgzg.z0odk";
 		public const string z0qak = "z0ZzZzgzg.z0qak";
 		public const string z0qsk = "z0ZzZzgzg.z0qsk";

@@ -22,7 +22,7 @@ namespace zzz
 		public const string z0gqk = "z0ZzZzhdf.z0gqk";
 		public const string z0gsk = "z0ZzZzhdf.z0gsk";
 		public const string z0hsk = "z0ZzZzhdf.z0hsk";
-		public const string z0iak = "z0ZzZzhdf.z0iak";
+		public const string z0iak = "z0zzzzhdf.z0iak";
 		public const string z0idk = "z0ZzZzhdf.z0idk";
 		public const string z0isk = "z0ZzZzhdf.z0isk";
 		public const string z0jak = "z0ZzZzhdf.z0jak";
@@ -43,7 +43,7 @@ namespace zzz
 		public const string z0tak = "z0ZzZzhdf.z0tak";
 		public const string z0usk = "z0ZzZzhdf.z0usk";
 		public const string z0vdk = "z0ZzZzhdf.z0vdk";
-		public const string z0wsk = "z0ZzZzhdf.z0wsk";
+		public const string z0wsk = "z0zzzzhdf.z0wsk";
 		public const string z0xak = "z0ZzZzhdf.z0xak";
 		public const string z0yak = "z0ZzZzhdf.z0yak";
 		public const string z0ydk = "z0ZzZzhdf.z0ydk";

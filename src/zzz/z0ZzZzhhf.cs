@@ -11,7 +11,7 @@ namespace zzz
 		public const string z0hdk = "z0ZzZzhhf.z0hdk";
 		public const string z0jsk = "z0ZzZzhhf.z0jsk";
 		public const string z0odk = "z0ZzZzhhf.z0odk";
-		public const string z0pdk = "z0ZzZzhhf.z0pdk";
+		public const string z0pdk = "z0zzzzhhf.z0pdk";
 		public const string z0psk = "z0ZzZzhhf.z0psk";
 		public const string z0qdk = "z0ZzZzhhf.z0qdk";
 		public const string z0rdk = "z0ZzZzhhf.z0rdk";

@@ -33,9 +33,9 @@ namespace zzz
 		public const string z0rdk = "z0ZzZzhkf.z0rdk";
 		public const string z0rsk = "z0ZzZzhkf.z0rsk";
 		public const string z0sak = "z0ZzZzhkf.z0sak";
-		public const string z0sdk = "z0ZzZzhkf.z0sdk";
+		public const string z0sdk = "z0zzzzhkf.z0sdk";
 		public const string z0tak = "z0ZzZzhkf.z0tak";
-		public const string z0tsk = "z0ZzZzhkf.z0tsk";
+		public const string z0tsk = "z0zzzzhkf.z0tsk";
 		public const string z0usk = "z0ZzZzhkf.z0usk";
 		public const string z0wdk = "z0ZzZzhkf.z0wdk";
 		public const string z0xdk = "z0ZzZzhkf.z0xdk";

@@ -40,7 +40,7 @@ namespace zzz
 		public const string z0ssk = "z0ZzZzhzg.z0ssk";
 		public const string z0tsk = "z0ZzZzhzg.z0tsk";
 		public const string z0usk = "z0ZzZzhzg.z0usk";
-		public const string z0wsk = "z0ZzZzhzg.z0wsk";
+		public const string z0wsk = "z0zzzzhzg.z0wsk";
 		public const string z0ysk = "z0ZzZzhzg.z0ysk";
 		public const string z0zdk = "z0ZzZzhzg.z0zdk";
 		public const string z0zsk = "z0ZzZzhzg.z0zsk";

@@ -22,12 +22,12 @@ namespace zzz
 		public const string z0hqk = "z0ZzZzigf.z0hqk";
 		public const string z0hsk = "z0ZzZzigf.z0hsk";
 		public const string z0jdk = "z0ZzZzigf.z0jdk";
-		public const string z0jqk = "z0ZzZzigf.z0jqk";
+		public const string z0jqk = "z0zzzzigf.z0jqk";
 		public const string z0jsk = "z0ZzZzigf.z0jsk";
 		public const string z0kak = "z0ZzZzigf.z0kak";
 		public const string z0kdk = "z0ZzZzigf.z0kdk";
 		public const string z0kqk = "z0ZzZzigf.z0kqk";
-		public const string z0lak = "z0ZzZzigf.z0lak";
+		public const string z0lak = "z0zzzzigf.z0lak";
 		public const string z0mak = "z0ZzZzigf.z0mak";
 		public const string z0mdk = "z0ZzZzigf.z0mdk";
 		public const string z0nak = "z0ZzZzigf.z0nak";

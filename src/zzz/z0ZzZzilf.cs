@@ -10,7 +10,7 @@ namespace zzz
 		public const string z0aak = "z0ZzZzilf.z0aak";
 		public const string z0adk = "z0ZzZzilf.z0adk";
 		public const string z0bsk = "z0ZzZzilf.z0bsk";
-		public const string z0cdk = "z0ZzZzilf.z0cdk";
+		public const string z0cdk = "z0zzzzilf.z0cdk";
 		public const string z0csk = "z0ZzZzilf.z0csk";
 		public const string z0eak = "z0ZzZzilf.z0eak";
 		public const string z0edk = "z0ZzZzilf.z0edk";
@@ -31,7 +31,7 @@ namespace zzz
 		public const string z0ndk = "z0ZzZzilf.z0ndk";
 		public const string z0oak = "z0ZzZzilf.z0oak";
 		public const string z0osk = "z0ZzZzilf.z0osk";
-		public const string z0pdk = "z0ZzZzilf.z0pdk";
+		public const string z0pdk = "z0zzzzilf.z0pdk";
 		public const string z0psk = "z0ZzZzilf.z0psk";
 		public const string z0qak = "z0ZzZzilf.z0qak";
 		public const string z0rqk = "z0ZzZzilf.z0rqk";

@@ -36,7 +36,7 @@ namespace zzz
 		public const string z0pak = "z0ZzZzixg.z0pak";
 		public const string z0psk = "z0ZzZzixg.z0psk";
 		public const string z0qsk = "z0ZzZzixg.z0qsk";
-		public const string z0sqk = "z0ZzZzixg.z0sqk";
+		public const string z0sqk = "z0zzzzixg.z0sqk";
 		public const string z0tdk = "z0ZzZzixg.z0tdk";
 		public const string z0tqk = "z0ZzZzixg.z0tqk";
 		public const string z0tsk = "z0ZzZzixg.z0tsk";

@@ -22,7 +22,7 @@ namespace zzz
 		public const string z0jdk = "z0ZzZzjgf.z0jdk";
 		public const string z0jsk = "z0ZzZzjgf.z0jsk";
 		public const string z0kdk = "z0ZzZzjgf.z0kdk";
-		public const string z0ksk = "z0ZzZzjgf.z0ksk";
+		public const string z0ksk = "z0zzzzjgf.z0ksk";
 		public const string z0lsk = "z0ZzZzjgf.z0lsk";
 		public const string z0msk = "z0ZzZzjgf.z0msk";
 		public const string z0nsk = "z0ZzZzjgf.z0nsk";

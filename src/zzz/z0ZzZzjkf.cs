@@ -21,7 +21,7 @@ namespace zzz
 		public const string z0mdk = "z0ZzZzjkf.z0mdk";
 		public const string z0ndk = "z0ZzZzjkf.z0ndk";
 		public const string z0pdk = "z0ZzZzjkf.z0pdk";
-		public const string z0sdk = "z0ZzZzjkf.z0sdk";
+		public const string z0sdk = "z0zzzzjkf.z0sdk";
 		public const string z0usk = "z0ZzZzjkf.z0usk";
 		public const string z0wdk = "z0ZzZzjkf.z0wdk";
 		public const string z0wsk = "z0ZzZzjkf.z0wsk";

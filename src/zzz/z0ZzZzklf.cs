@@ -43,6 +43,6 @@ namespace zzz
 		public const string z0usk = "z0ZzZzklf.z0usk";
 		public const string z0vdk = "z0ZzZzklf.z0vdk";
 		public const string z0xdk = "z0ZzZzklf.z0xdk";
-		public const string z0zsk = "z0ZzZzklf.z0zsk";
+		public const string z0zsk = "z0zzzzklf.z0zsk";
 	}
 }

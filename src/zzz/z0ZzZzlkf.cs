@@ -8,7 +8,7 @@ namespace zzz
 	internal static class z0ZzZzlkf
 	{
 		public const string z0adk = "z0ZzZzlkf.z0adk";
-		public const string z0ask = "z0ZzZzlkf.z0ask";
+		public const string z0ask = "z0zzzzlkf.z0ask";
 		public const string z0bak = "z0ZzZzlkf.z0bak";
 		public const string z0bsk = "z0ZzZzlkf.z0bsk";
 		public const string z0cak = "z0ZzZzlkf.z0cak";

@@ -22,7 +22,7 @@ namespace zzz
 		public const string z0gdk = "z0ZzZzmff.z0gdk";
 		public const string z0hak = "z0ZzZzmff.z0hak";
 		public const string z0hdk = "z0ZzZzmff.z0hdk";
-		public const string z0hqk = "z0ZzZzmff.z0hqk";
+		public const string z0hqk = "z0zzzzmff.z0hqk";
 		public const string z0hsk = "z0ZzZzmff.z0hsk";
 		public const string z0idk_jiejie20250110151206 = "z0ZzZzmff.z0idk_jiejie20250110151206";
 		public const string z0jdk = "z0ZzZzmff.z0jdk";

@@ -24,7 +24,7 @@ namespace zzz
 		public const string z0jdk = "z0ZzZzmhf.z0jdk";
 		public const string z0lqk = "z0ZzZzmhf.z0lqk";
 		public const string z0lsk = "z0ZzZzmhf.z0lsk";
-		public const string z0mak = "z0ZzZzmhf.z0mak";
+		public const string z0mak = "z0zzzzmhf.z0mak";
 		public const string z0mdk = "z0ZzZzmhf.z0mdk";
 		public const string z0msk = "z0ZzZzmhf.z0msk";
 		public const string z0nak = "z0ZzZzmhf.z0nak";

@@ -22,7 +22,7 @@ namespace zzz
 		public const string z0ndk = "z0ZzZzngf.z0ndk";
 		public const string z0nsk = "z0ZzZzngf.z0nsk";
 		public const string z0odk = "z0ZzZzngf.z0odk";
-		public const string z0psk = "z0ZzZzngf.z0psk";
+		public const string z0psk = "z0zzzzngf.z0psk";
 		public const string z0rsk = "z0ZzZzngf.z0rsk";
 		public const string z0sdk = "z0ZzZzngf.z0sdk";
 		public const string z0xsk = "z0ZzZzngf.z0xsk";

@@ -34,7 +34,7 @@ namespace zzz
 		public const string z0psk = "z0ZzZznlf.z0psk";
 		public const string z0qdk = "z0ZzZznlf.z0qdk";
 		public const string z0qsk = "z0ZzZznlf.z0qsk";
-		public const string z0sdk = "z0ZzZznlf.z0sdk";
+		public const string z0sdk = "z0zzzznlf.z0sdk";
 		public const string z0udk = "z0ZzZznlf.z0udk";
 		public const string z0usk = "z0ZzZznlf.z0usk";
 		public const string z0vsk = "z0ZzZznlf.z0vsk";

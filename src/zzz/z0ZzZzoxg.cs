@@ -9,12 +9,12 @@ namespace zzz
 	{
 		public const string z0aak = "z0ZzZzoxg.z0aak";
 		public const string z0adk = "z0ZzZzoxg.z0adk";
-		public const string z0aqk = "z0ZzZzoxg.z0aqk";
+		public const string z0aqk = "z0zzzzoxg.z0aqk";
 		public const string z0ask = "z0ZzZzoxg.z0ask";
 		public const string z0bak = "z0ZzZzoxg.z0bak";
 		public const string z0bdk = "z0ZzZzoxg.z0bdk";
 		public const string z0cak = "z0ZzZzoxg.z0cak";
-		public const string z0dak = "z0ZzZzoxg.z0dak";
+		public const string z0dak = "z0zzzzoxg.z0dak";
 		public const string z0ddk = "z0ZzZzoxg.z0ddk";
 		public const string z0dsk = "z0ZzZzoxg.z0dsk";
 		public const string z0edk = "z0ZzZzoxg.z0edk";
@@ -41,8 +41,8 @@ namespace zzz
 		public const string z0pak = "z0ZzZzoxg.z0pak";
 		public const string z0pdk = "z0ZzZzoxg.z0pdk";
 		public const string z0psk = "z0ZzZzoxg.z0psk";
-		public const string z0qak_caldavel20250110151206 = "z0ZzZzoxg.z0qak_caldavel20250110151206";
-		public const string z0qak_jiejie20250110151206 = "z0ZzZzoxg.z0qak_jiejie20250110151206";
+		public const string z0qak_caldavel20250110151206 = "z0zzzzoxg.z0qak_caldavel20250110151206";
+		public const string z0qak_jiejie20250110151206 = "z0zzzzoxg.z0qak_jiejie20250110151206";
 		public const string z0qdk = "z0ZzZzoxg.z0qdk";
 		public const string z0qqk = "z0ZzZzoxg.z0qqk";
 		public const string z0qsk = "z0ZzZzoxg.z0qsk";

@@ -17,7 +17,7 @@ namespace zzz
 		public const string z0fak = "z0ZzZzplf.z0fak";
 		public const string z0fdk = "z0ZzZzplf.z0fdk";
 		public const string z0fsk = "z0ZzZzplf.z0fsk";
-		public const string z0gdk = "z0ZzZzplf.z0gdk";
+		public const string z0gdk = "z0zzzzplf.z0gdk";
 		public const string z0isk = "z0ZzZzplf.z0isk";
 		public const string z0kak = "z0ZzZzplf.z0kak";
 		public const string z0kdk = "z0ZzZzplf.z0kdk";

@@ -16,9 +16,9 @@ namespace zzz
 		public const string z0iak = "z0ZzZzqff.z0iak";
 		public const string z0isk = "z0ZzZzqff.z0isk";
 		public const string z0jsk = "z0ZzZzqff.z0jsk";
-		public const string z0kdk = "z0ZzZzqff.z0kdk";
+		public const string z0kdk = "z0zzzzqff.z0kdk";
 		public const string z0lak = "z0ZzZzqff.z0lak";
-		public const string z0ldk = "z0ZzZzqff.z0ldk";
+		public const string z0ldk = "z0zzzzqff.z0ldk";
 		public const string z0mak = "z0ZzZzqff.z0mak";
 		public const string z0mdk = "z0ZzZzqff.z0mdk";
 		public const string z0nsk = "z0ZzZzqff.z0nsk";
@@ -30,7 +30,7 @@ namespace zzz
 		public const string z0qdk = "z0ZzZzqff.z0qdk";
 		public const string z0rak = "z0ZzZzqff.z0rak";
 		public const string z0rdk = "z0ZzZzqff.z0rdk";
-		public const string z0rsk = "z0ZzZzqff.z0rsk";
+		public const string z0rsk = "z0zzzzqff.z0rsk";
 		public const string z0sak = "z0ZzZzqff.z0sak";
 		public const string z0sdk = "z0ZzZzqff.z0sdk";
 		public const string z0tak = "z0ZzZzqff.z0tak";

@@ -13,7 +13,7 @@ namespace zzz
 		public const string z0jsk = "z0ZzZzqjf.z0jsk";
 		public const string z0kak = "z0ZzZzqjf.z0kak";
 		public const string z0ksk = "z0ZzZzqjf.z0ksk";
-		public const string z0lsk = "z0ZzZzqjf.z0lsk";
+		public const string z0lsk = "z0zzzzqjf.z0lsk";
 		public const string z0mdk = "z0ZzZzqjf.z0mdk";
 		public const string z0msk = "z0ZzZzqjf.z0msk";
 		public const string z0ndk = "z0ZzZzqjf.z0ndk";

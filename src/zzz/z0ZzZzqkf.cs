@@ -43,8 +43,8 @@ namespace zzz
 		public const string z0qak = "z0ZzZzqkf.z0qak";
 		public const string z0rqk = "z0ZzZzqkf.z0rqk";
 		public const string z0sak = "z0ZzZzqkf.z0sak";
-		public const string z0tak = "z0ZzZzqkf.z0tak";
-		public const string z0tdk = "z0ZzZzqkf.z0tdk";
+		public const string z0tak = "z0zzzzqkf.z0tak";
+		public const string z0tdk = "z0zzzzqkf.z0tdk";
 		public const string z0uak = "z0ZzZzqkf.z0uak";
 		public const string z0vak = "z0ZzZzqkf.z0vak";
 		public const string z0xak = "z0ZzZzqkf.z0xak";

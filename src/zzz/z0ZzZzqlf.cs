@@ -19,7 +19,7 @@ namespace zzz
 		public const string z0gqk = "z0ZzZzqlf.z0gqk";
 		public const string z0hdk = "z0ZzZzqlf.z0hdk";
 		public const string z0hqk = "z0ZzZzqlf.z0hqk";
-		public const string z0idk = "z0ZzZzqlf.z0idk";
+		public const string z0idk = "z0zzzzqlf.z0idk";
 		public const string z0jsk = "z0ZzZzqlf.z0jsk";
 		public const string z0kdk = "z0ZzZzqlf.z0kdk";
 		public const string z0kqk = "z0ZzZzqlf.z0kqk";

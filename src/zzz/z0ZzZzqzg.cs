@@ -25,7 +25,7 @@ namespace zzz
 		public const string z0jsk = "z0ZzZzqzg.z0jsk";
 		public const string z0kdk = "z0ZzZzqzg.z0kdk";
 		public const string z0kqk = "z0ZzZzqzg.z0kqk";
-		public const string z0ksk = "z0ZzZzqzg.z0ksk";
+		public const string z0ksk = "z0zzzzqzg.z0ksk";
 		public const string z0ldk = "z0ZzZzqzg.z0ldk";
 		public const string z0lqk = "z0ZzZzqzg.z0lqk";
 		public const string z0lsk = "z0ZzZzqzg.z0lsk";

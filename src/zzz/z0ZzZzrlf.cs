@@ -29,7 +29,7 @@ namespace zzz
 		public const string z0kdk = "z0ZzZzrlf.z0kdk";
 		public const string z0kqk_jiejie20250110151206 = "z0ZzZzrlf.z0kqk_jiejie20250110151206";
 		public const string z0ksk = "z0ZzZzrlf.z0ksk";
-		public const string z0lqk = "z0ZzZzrlf.z0lqk";
+		public const string z0lqk = "z0zzzzrlf.z0lqk";
 		public const string z0mak = "z0ZzZzrlf.z0mak";
 		public const string z0msk = "z0ZzZzrlf.z0msk";
 		public const string z0nak = "z0ZzZzrlf.z0nak";

@@ -24,7 +24,7 @@ namespace zzz
 		public const string z0jdk_jiejie20250110151206 = "z0ZzZzthf.z0jdk_jiejie20250110151206";
 		public const string z0jsk = "z0ZzZzthf.z0jsk";
 		public const string z0ksk = "z0ZzZzthf.z0ksk";
-		public const string z0ldk = "z0ZzZzthf.z0ldk";
+		public const string z0ldk = "z0zzzzthf.z0ldk";
 		public const string z0msk = "z0ZzZzthf.z0msk";
 		public const string z0pdk = "z0ZzZzthf.z0pdk";
 		public const string z0qak = "z0ZzZzthf.z0qak";

@@ -7,7 +7,7 @@ namespace zzz
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 	internal static class z0ZzZztkf
 	{
-		public const string z0aak = "z0ZzZztkf.z0aak";
+		public const string z0aak = "z0zzzztkf.z0aak";
 		public const string z0bsk = "z0ZzZztkf.z0bsk";
 		public const string z0cak = "z0ZzZztkf.z0cak";
 		public const string z0dqk = "z0ZzZztkf.z0dqk";
@@ -24,7 +24,7 @@ namespace zzz
 		public const string z0mak = "z0ZzZztkf.z0mak";
 		public const string z0msk = "z0ZzZztkf.z0msk";
 		public const string z0oak = "z0ZzZztkf.z0oak";
-		public const string z0pak = "z0ZzZztkf.z0pak";
+		public const string z0pak = "z0zzzztkf.z0pak";
 		public const string z0pdk = "z0ZzZztkf.z0pdk";
 		public const string z0qak = "z0ZzZztkf.z0qak";
 		public const string z0qdk = "z0ZzZztkf.z0qdk";

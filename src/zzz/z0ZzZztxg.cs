@@ -32,7 +32,7 @@ namespace zzz
 		public const string z0wdk = "z0ZzZztxg.z0wdk";
 		public const string z0xdk = "z0ZzZztxg.z0xdk";
 		public const string z0xsk = "z0ZzZztxg.z0xsk";
-		public const string z0ydk = "z0ZzZztxg.z0ydk";
+		public const string z0ydk = "z0zzzztxg.z0ydk";
 		public const string z0ysk = "z0ZzZztxg.z0ysk";
 		public const string z0zsk = "z0ZzZztxg.z0zsk";
 	}

@@ -43,7 +43,7 @@ namespace zzz
 		public const string z0sak = "z0ZzZzvlf.z0sak";
 		public const string z0sdk = "z0ZzZzvlf.z0sdk";
 		public const string z0ssk = "z0ZzZzvlf.z0ssk";
-		public const string z0tak = "z0ZzZzvlf.z0tak";
+		public const string z0tak = "z0zzzzvlf.z0tak";
 		public const string z0tdk = "z0ZzZzvlf.z0tdk";
 		public const string z0uak = "z0ZzZzvlf.z0uak";
 		public const string z0udk = "z0ZzZzvlf.z0udk";

@@ -44,7 +44,7 @@ namespace zzz
 		public const string z0udk = "z0ZzZzvxg.z0udk";
 		public const string z0vak = "z0ZzZzvxg.z0vak";
 		public const string z0vsk = "z0ZzZzvxg.z0vsk";
-		public const string z0wak = "z0ZzZzvxg.z0wak";
+		public const string z0wak = "z0zzzzvxg.z0wak";
 		public const string z0wdk = "z0ZzZzvxg.z0wdk";
 		public const string z0ysk = "z0ZzZzvxg.z0ysk";
 		public const string z0zdk = "z0ZzZzvxg.z0zdk";

@@ -30,7 +30,7 @@ namespace zzz
 		public const string z0kdk = "z0ZzZzvzg.z0kdk";
 		public const string z0lak = "z0ZzZzvzg.z0lak";
 		public const string z0lqk = "z0ZzZzvzg.z0lqk";
-		public const string z0mdk = "z0ZzZzvzg.z0mdk";
+		public const string z0mdk = "z0zzzzvzg.z0mdk";
 		public const string z0msk = "z0ZzZzvzg.z0msk";
 		public const string z0ndk = "z0ZzZzvzg.z0ndk";
 		public const string z0nsk = "z0ZzZzvzg.z0nsk";

@@ -16,7 +16,7 @@ namespace zzz
 		public const string z0edk = "z0ZzZzwkf.z0edk";
 		public const string z0fdk = "z0ZzZzwkf.z0fdk";
 		public const string z0fsk = "z0ZzZzwkf.z0fsk";
-		public const string z0gak = "z0ZzZzwkf.z0gak";
+		public const string z0gak = "z0zzzzwkf.z0gak";
 		public const string z0hak = "z0ZzZzwkf.z0hak";
 		public const string z0hsk = "z0ZzZzwkf.z0hsk";
 		public const string z0idk = "z0ZzZzwkf.z0idk";
@@ -40,8 +40,8 @@ namespace zzz
 		public const string z0sak = "z0ZzZzwkf.z0sak";
 		public const string z0sdk = "z0ZzZzwkf.z0sdk";
 		public const string z0tak = "z0ZzZzwkf.z0tak";
-		public const string z0tsk_caldavel20250110151206 = "z0ZzZzwkf.z0tsk_caldavel20250110151206";
-		public const string z0tsk_jiejie20250110151206 = "z0ZzZzwkf.z0tsk_jiejie20250110151206";
+		public const string z0tsk_caldavel20250110151206 = "z0zzzzwkf.z0tsk_caldavel20250110151206";
+		public const string z0tsk_jiejie20250110151206 = "z0zzzzwkf.z0tsk_jiejie20250110151206";
 		public const string z0uak = "z0ZzZzwkf.z0uak";
 		public const string z0udk = "z0ZzZzwkf.z0udk";
 		public const string z0usk = "z0ZzZzwkf.z0usk";

@@ -41,7 +41,7 @@ namespace zzz
 		public const string z0rdk = "z0ZzZzwlf.z0rdk";
 		public const string z0rsk = "z0ZzZzwlf.z0rsk";
 		public const string z0ssk = "z0ZzZzwlf.z0ssk";
-		public const string z0tak = "z0ZzZzwlf.z0tak";
+		public const string z0tak = "z0zzzzwlf.z0tak";
 		public const string z0tdk = "z0ZzZzwlf.z0tdk";
 		public const string z0tsk = "z0ZzZzwlf.z0tsk";
 		public const string z0udk_caldavel20250110151206 = "z0ZzZzwlf.z0udk_caldavel20250110151206";

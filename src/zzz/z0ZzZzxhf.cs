@@ -16,7 +16,7 @@ namespace zzz
 		public const string z0ddk = "z0ZzZzxhf.z0ddk";
 		public const string z0dsk = "z0ZzZzxhf.z0dsk";
 		public const string z0esk = "z0ZzZzxhf.z0esk";
-		public const string z0fdk = "z0ZzZzxhf.z0fdk";
+		public const string z0fdk = "z0zzzzxhf.z0fdk";
 		public const string z0gqk = "ejBaelp6eGhmLnowZ3Fr"; // read as base64: its name in base64
 		public const string z0gsk = "z0ZzZzxhf.z0gsk";
 		public const string z0hak = "z0ZzZzxhf.z0hak";

@@ -20,7 +20,7 @@ namespace zzz
 		public const string z0hdk = "z0ZzZzxkf.z0hdk";
 		public const string z0iak = "z0ZzZzxkf.z0iak";
 		public const string z0isk = "z0ZzZzxkf.z0isk";
-		public const string z0jak = "z0ZzZzxkf.z0jak";
+		public const string z0jak = "z0zzzzxkf.z0jak";
 		public const string z0jdk = "z0ZzZzxkf.z0jdk";
 		public const string z0kdk = "z0ZzZzxkf.z0kdk";
 		public const string z0ldk = "z0ZzZzxkf.z0ldk";

@@ -14,7 +14,7 @@ namespace zzz
 		public const string z0ddk = "z0ZzZzxzg.z0ddk";
 		public const string z0dsk = "z0ZzZzxzg.z0dsk";
 		public const string z0eak = "z0ZzZzxzg.z0eak";
-		public const string z0eqk = "z0ZzZzxzg.z0eqk";
+		public const string z0eqk = "z0zzzzxzg.z0eqk";
 		public const string z0fak = "z0ZzZzxzg.z0fak";
 		public const string z0fdk = "z0ZzZzxzg.z0fdk";
 		public const string z0fqk = "z0ZzZzxzg.z0fqk";

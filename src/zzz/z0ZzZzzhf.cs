@@ -43,7 +43,7 @@ namespace zzz
 		public const string z0usk = "z0ZzZzzhf.z0usk";
 		public const string z0vak = "z0ZzZzzhf.z0vak";
 		public const string z0vdk = "z0ZzZzzhf.z0vdk";
-		public const string z0vsk = "z0ZzZzzhf.z0vsk";
+		public const string z0vsk = "z0zzzzzhf.z0vsk";
 		public const string z0wak = "z0ZzZzzhf.z0wak";
 		public const string z0wdk = "z0ZzZzzhf.z0wdk";
 		public const string z0wsk = "z0ZzZzzhf.z0wsk";

@@ -15,7 +15,7 @@ namespace zzz
 		public const string z0dsk = "z0ZzZzzkf.z0dsk";
 		public const string z0esk = "z0ZzZzzkf.z0esk";
 		public const string z0fak = "z0ZzZzzkf.z0fak";
-		public const string z0fdk = "z0ZzZzzkf.z0fdk";
+		public const string z0fdk = "z0zzzzzkf.z0fdk";
 		public const string z0fqk = "z0ZzZzzkf.z0fqk";
 		public const string z0gak = "z0ZzZzzkf.z0gak";
 		public const string z0gqk = "z0ZzZzzkf.z0gqk";
@@ -44,7 +44,7 @@ namespace zzz
 		public const string z0ssk = "z0ZzZzzkf.z0ssk";
 		public const string z0tdk_caldavel20250110151206 = "z0ZzZzzkf.z0tdk_caldavel20250110151206";
 		public const string z0tdk_jiejie20250110151206 = "z0ZzZzzkf.z0tdk_jiejie20250110151206";
-		public const string z0usk = "z0ZzZzzkf.z0usk";
+		public const string z0usk = "z0zzzzzkf.z0usk";
 		public const string z0wak = "z0ZzZzzkf.z0wak";
 		public const string z0wdk = "z0ZzZzzkf.z0wdk";
 		public const string z0wsk = "z0ZzZzzkf.z0wsk";

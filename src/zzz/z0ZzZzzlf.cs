@@ -25,7 +25,7 @@ namespace zzz
 		public const string z0tsk = "z0ZzZzzlf.z0tsk";
 		public const string z0udk = "z0ZzZzzlf.z0udk";
 		public const string z0vsk = "z0ZzZzzlf.z0vsk";
-		public const string z0wdk = "z0ZzZzzlf.z0wdk";
+		public const string z0wdk = "z0zzzzzlf.z0wdk";
 		public const string z0wsk = "z0ZzZzzlf.z0wsk";
 		public const string z0xsk = "z0ZzZzzlf.z0xsk";
 		public const string z0ydk = "z0ZzZzzlf.z0ydk";

@@ -9,7 +9,7 @@ namespace RenraNia.Writer.Controls.Web
     {
         internal const string WatermarkSeparator = "WebConstants.WatermarkSeparator";
         internal const string NoDocumentMessage = "WebConstants.NoDocumentMessage";
-        internal const string TrueValue = "WebConstants.TrueValue";
+        internal const string TrueValue = "webconstants.truevalue";
         internal const string PageCountPrefix = "WebConstants.PageCountPrefix";
         internal const string KeyValueSeparator = "WebConstants.KeyValueSeparator";
         internal const string ResultSeparator = "WebConstants.ResultSeparator";
