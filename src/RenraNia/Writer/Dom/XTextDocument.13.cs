@@ -8,7 +8,7 @@ namespace RenraNia.Writer.Dom
         /// <summary>
         /// Splits the laid-out body into pages of the page settings' client height (paper height
         /// without the top and bottom margins), breaking between lines; a line taller than a page
-        /// runs over. An empty body still gives one page.
+        /// runs over. An empty body still gives one page. The pages are numbered from 0.
         /// </summary>
         private void DividePages()
         {
@@ -45,6 +45,10 @@ namespace RenraNia.Writer.Dom
             // Into the document's own page list: the editor view holds that list.
             this.Pages.Clear();
             this.Pages.AddRange(pages);
+            for (int index = 0; index < pages.Count; index++)
+            {
+                pages[index].PageIndex = index;
+            }
         }
 
         /// <summary>

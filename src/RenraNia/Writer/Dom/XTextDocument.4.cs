@@ -359,6 +359,12 @@ namespace RenraNia.Writer.Dom
             }
             this.ExecuteLayout();
             this.DividePages();
+            // Each line of the body and of the content elements in it takes the page it lies on.
+            this.Body.Render();
+            foreach (XTextElement element in this.Body.GetElementsByType(typeof(XTextContentElement)))
+            {
+                ((XTextContentElement)element).Render();
+            }
             this._PagesLayoutVersion = this._ContentVersion;
         }
 
