@@ -207,11 +207,11 @@ namespace RenraNia.Writer.Tests
             z0ZzZzzdj.z0ldk(null);
             XTextDocument doc = BuildDocument();
             string html = doc.GetHtmlText();
-            // Tag names are pool values (each its own name): html, table, tr, td.
-            Assert.Single(Regex.Matches(html, "<z0ZzZzwlf.z0tak[ >]"));
-            Assert.Single(Regex.Matches(html, "<z0ZzZzhdf.z0wsk[ >]"));
-            Assert.Equal(2, Regex.Matches(html, "<z0ZzZzggf.z0gsk[ >]").Count);
-            Assert.Equal(4, Regex.Matches(html, "<z0ZzZzbxg.z0csk[ >]").Count);
+            // Tag names are pool values (each its own name, in lower case as the HTML reader compares them): html, table, tr, td.
+            Assert.Single(Regex.Matches(html, "<z0zzzzwlf.z0tak[ >]"));
+            Assert.Single(Regex.Matches(html, "<z0zzzzhdf.z0wsk[ >]"));
+            Assert.Equal(2, Regex.Matches(html, "<z0zzzzggf.z0gsk[ >]").Count);
+            Assert.Equal(4, Regex.Matches(html, "<z0zzzzbxg.z0csk[ >]").Count);
             Assert.Matches(new Regex(">R1C1<"), html);
             Assert.Contains("Discharge summary", html);
             Assert.Contains("Ann Lee", html);

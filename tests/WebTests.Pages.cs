@@ -25,7 +25,7 @@ namespace RenraNia.Writer.Tests
                 text.Append("Line " + line + " of the ward note\r\n");
             }
             posted.Append("Last words</div>");
-            string count = CmdbTests.Result(WebSite.Request(
+            string count = Result(WebSite.Request(
                 HttpUtility.UrlEncode(WebSite.StaticString("RenraNia.Writer.Controls.Web.WebServerCommandNames", "RenderPageHTML")), posted.ToString()));
             Assert.True(int.Parse(count) > 1, count);
             string info = WebSite.Request(HttpUtility.UrlEncode(WebSite.StaticString("RenraNia.Writer.Controls.Web.ServerCommandNames", "PrintPreviewHtml"))
@@ -43,11 +43,11 @@ namespace RenraNia.Writer.Tests
             doc.Body.AppendChildElement(field);
             field.SetInnerText("Last words");
             string xml = doc.SaveToString(null);
-            string preview = CmdbTests.Result(WebSite.Request(HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzshf", "z0wsk")),
+            string preview = Result(WebSite.Request(HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzshf", "z0wsk")),
                 HttpUtility.UrlEncode("{" + PreviewKey("zzz.z0ZzZznlf", "z0sdk") + ":{" + PreviewKey("zzz.z0ZzZzpgf", "z0tdk") + ":["
                 + HttpUtility.JavaScriptStringEncode(xml, true) + "]}}")));
             int pages = Regex.Matches(preview, "=\"" + Regex.Escape(WebSite.StaticString("zzz.z0ZzZzmjf", "z0rdk")) + "\\d+\"").Count;
-            string positions = CmdbTests.Result(WebSite.Request(HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzilf", "z0rqk"))
+            string positions = Result(WebSite.Request(HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzilf", "z0rqk"))
                 + "&" + HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzxkf", "z0mdk")) + "=" + HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzlgf", "z0xdk"))
                 + "&" + HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzvxg", "z0zdk")) + "=" + HttpUtility.UrlEncode("[\"last1\"]"), xml));
             Assert.True(pages > 1, preview.Length.ToString());

@@ -21,7 +21,7 @@ namespace RenraNia.Writer.Tests
                 + "Alphaword one<" + tag("z0ZzZzclf", "z0hsk") + "/>Bravoword two<" + tag("z0ZzZzclf", "z0hsk") + "/>"
                 + "<" + tag("z0ZzZzhdf", "z0wsk") + "><" + tag("z0ZzZzggf", "z0gsk") + "><" + tag("z0ZzZzbxg", "z0csk") + ">Cell one"
                 + "</" + tag("z0ZzZzbxg", "z0csk") + "></" + tag("z0ZzZzggf", "z0gsk") + "></" + tag("z0ZzZzhdf", "z0wsk") + "></div>";
-            string result = CmdbTests.Result(WebSite.Request(HttpUtility.UrlEncode(tag("z0ZzZznzg", "z0bsk")) + "="
+            string result = Result(WebSite.Request(HttpUtility.UrlEncode(tag("z0ZzZznzg", "z0bsk")) + "="
                 + HttpUtility.UrlEncode(tag("z0ZzZzhzg", "z0wsk")), posted));
             XTextDocument saved = new XTextDocument();
             saved.LoadFromString(Encoding.UTF8.GetString(Convert.FromBase64String(result)), null);

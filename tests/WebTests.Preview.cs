@@ -74,7 +74,7 @@ namespace RenraNia.Writer.Tests
         {
             string record = "{" + PreviewKey("zzz.z0ZzZzpgf", "z0tdk") + ":["
                 + HttpUtility.JavaScriptStringEncode(PreviewDocumentXml("Alphaword one", "Bravoword two", "Cell"), true) + "]}";
-            string html = CmdbTests.Result(WebSite.Request(HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzshf", "z0wsk")),
+            string html = Result(WebSite.Request(HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzshf", "z0wsk")),
                 HttpUtility.UrlEncode("{" + PreviewKey("zzz.z0ZzZznlf", "z0sdk") + ":" + record + "}")));
             foreach (string text in new[] { "Alphaword one", "Bravoword two", "Cell00", "Cell01", "Cell10", "Cell11", "CellField" })
             {
@@ -89,7 +89,7 @@ namespace RenraNia.Writer.Tests
             string record = "{" + PreviewKey("zzz.z0ZzZzpgf", "z0tdk") + ":["
                 + HttpUtility.JavaScriptStringEncode(PreviewDocumentXml("Alphaword one", "Bravoword two", "Ann"), true) + ","
                 + HttpUtility.JavaScriptStringEncode(PreviewDocumentXml("Charlieword three", "Deltaword four", "Bob"), true) + "]}";
-            string result = CmdbTests.Result(WebSite.Request(HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzkgf", "z0zsk")),
+            string result = Result(WebSite.Request(HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzkgf", "z0zsk")),
                 HttpUtility.UrlEncode("{" + PreviewKey("zzz.z0ZzZznlf", "z0sdk") + ":" + HttpUtility.JavaScriptStringEncode(record, true) + "}")));
             JArray htmls = JArray.Parse(result);
             Assert.Equal(2, htmls.Count);
@@ -110,13 +110,13 @@ namespace RenraNia.Writer.Tests
                 + "<span " + type + "=\"" + WebSite.StaticString("zzz.z0ZzZzagf", "z0usk") + "\" " + id + "=\"sign1\" "
                 + WebSite.StaticString("zzz.z0ZzZzhjf", "z0ysk") + "=\"Software\"></span></p></div>";
             string mode = HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzkdf", "z0odk"));
-            string preview = CmdbTests.Result(WebSite.Request(HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzxjf", "z0rdk"))
+            string preview = Result(WebSite.Request(HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzxjf", "z0rdk"))
                 + "&" + mode + "=PagePreviewHtml", posted));
             Assert.Contains("Ann Lee", preview);
-            string signed = CmdbTests.Result(WebSite.Request(HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzqkf", "z0hqk_caldavel20250110151206"))
+            string signed = Result(WebSite.Request(HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzqkf", "z0hqk_caldavel20250110151206"))
                 + "=1&" + HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzggf", "z0hdk")) + "=sign1&" + mode + "=NormalHtmlEditable",
                 PostedOptionsHeader() + posted));
-            Assert.Contains("Ann Lee", CmdbTests.Snapshots(signed)[0].Body.Text);
+            Assert.Contains("Ann Lee", Snapshots(signed)[0].Body.Text);
         }
     }
 }
