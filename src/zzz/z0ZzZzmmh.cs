@@ -318,7 +318,6 @@ namespace zzz
 			this.control.MouseMove += this.OnMouseMove;
 			this.control.MouseUp += this.OnMouseUp;
 			this.control.KeyDown += this.OnKeyDown;
-			bool oldCapture = this.control.Capture;
 			this.control.Capture = true;
 			try
 			{
@@ -343,7 +342,8 @@ namespace zzz
 				this.control.MouseMove -= this.OnMouseMove;
 				this.control.MouseUp -= this.OnMouseUp;
 				this.control.KeyDown -= this.OnKeyDown;
-				this.control.Capture = oldCapture;
+				// The drag ends with the button up: the capture the press took is released too.
+				this.control.Capture = false;
 				this.Erase();
 			}
 			if (this.cancelled)
