@@ -55,6 +55,9 @@ namespace RenraNia.Writer.Dom
                 AddTool(tools, editor, "Rectangle", typeof(ShapeRectangleElement));
                 AddTool(tools, editor, "Ellipse", typeof(ShapeEllipseElement));
                 AddTool(tools, editor, "Line", typeof(ShapeLineElement));
+                AddTool(tools, editor, "Polygon", typeof(ShapePolygonElement));
+                AddTool(tools, editor, "Polyline", typeof(ShapeLinesElement));
+                AddTool(tools, editor, "Wire label", typeof(ShapeWireLabelElement));
                 FlowLayoutPanel buttons = new FlowLayoutPanel();
                 buttons.Dock = DockStyle.Bottom;
                 buttons.FlowDirection = FlowDirection.RightToLeft;
@@ -162,6 +165,18 @@ namespace RenraNia.Writer.Dom
                 if (elementType == typeof(ShapeLineElement))
                 {
                     tool = new LineShapeTool();
+                }
+                else if (elementType == typeof(ShapePolygonElement))
+                {
+                    tool = new zzz.PolygonCreationTool();
+                }
+                else if (elementType == typeof(ShapeLinesElement))
+                {
+                    tool = new zzz.z0ZzZzobg();
+                }
+                else if (elementType == typeof(ShapeWireLabelElement))
+                {
+                    tool = new zzz.z0ZzZzbbg();
                 }
                 else if (elementType == typeof(ShapeEllipseElement))
                 {
