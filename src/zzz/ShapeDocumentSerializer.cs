@@ -84,7 +84,10 @@ namespace zzz
                     string localName = Reader.LocalName;
                     if (localName == ShapeDocumentSerializer.RootElementName)
                     {
-                        result = z0dwk(true, true);
+                        RenraNia.ShapeEditor.Dom.ShapeDocument document = z0dwk(true, true);
+                        // The hook after reading gives every element its parent and document.
+                        document.z0yk(RenraNia.ShapeEditor.Dom.ShapeFileFormat.Xml);
+                        result = document;
                     }
                     else
                     {
