@@ -68,6 +68,16 @@ namespace zzz
             extraTypes.Add(typeof(RenraNia.Writer.Dom.XTextFileBlockElement));
             extraTypes.Add(typeof(RenraNia.Writer.Dom.XTextSignElement));
             extraTypes.Add(typeof(RenraNia.Writer.Dom.XTextBookmark));
+            // The shape kinds the generated writer z0ZzZzjnk writes in a shape document's element
+            // list (a shape field's or an image's shapes); the rectangle, container and page
+            // kinds come in as the shape document's bases.
+            extraTypes.Add(typeof(RenraNia.ShapeEditor.Dom.ShapeEllipseElement));
+            extraTypes.Add(typeof(RenraNia.ShapeEditor.Dom.ShapeLineElement));
+            extraTypes.Add(typeof(RenraNia.ShapeEditor.Dom.ShapeLinesElement));
+            extraTypes.Add(typeof(RenraNia.ShapeEditor.Dom.ShapePolygonElement));
+            extraTypes.Add(typeof(RenraNia.ShapeEditor.Dom.ShapeWireLabelElement));
+            extraTypes.Add(typeof(RenraNia.ShapeEditor.Dom.ShapeZoomInElement));
+            extraTypes.Add(typeof(RenraNia.ShapeEditor.Dom.ShapeDocumentImagePage));
         }
         private static Dictionary<Type, ReplacementInfo> replacements;
         private static readonly Dictionary<Type, System.Xml.Serialization.XmlSerializer> plainSerializers;

@@ -107,6 +107,7 @@ namespace RenraNia.ShapeEditor.Dom
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
+        [System.Xml.Serialization.XmlIgnore]
         public ShapeElement CurrentElement
         {
             get
@@ -135,6 +136,7 @@ namespace RenraNia.ShapeEditor.Dom
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
+        [System.Xml.Serialization.XmlIgnore]
         public zzz.z0ZzZznbg SelectedElements
         {
             get

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml;
-using System.Xml.Serialization;
 using RenraNia.ShapeEditor;
 using RenraNia.ShapeEditor.Dom;
 
@@ -16,18 +15,26 @@ namespace RenraNia.Writer.Dom
     // gives the field the shapes drawn.
     public partial class XTextShapeInputFieldElement
     {
-        [NonSerialized]
         private ShapeDocument _ShapeDocument = null;
 
         /// <summary>
-        /// The shapes of the field, as its editor left them; null before the first edit.
+        /// The shapes of the field, as its editor left them; null before the first edit. The
+        /// document's XML keeps them; the shapes set (read with the document) get their parent
+        /// and document through the hook after reading.
         /// </summary>
-        [XmlIgnore]
+        [DefaultValue(null)]
         [Browsable(false)]
         public ShapeDocument ShapeDocument
         {
             get { return this._ShapeDocument; }
-            set { this._ShapeDocument = value; }
+            set
+            {
+                this._ShapeDocument = value;
+                if (value != null)
+                {
+                    value.z0yk(ShapeFileFormat.Xml);
+                }
+            }
         }
 
         /// <summary>
