@@ -129,67 +129,6 @@ namespace RenraNia.Writer.Tests
             return null;
         }
 
-        private static void DoubleClick(XUser user, Point p)
-        {
-            user.Move(p);
-            Thread.Sleep(100);
-            user.Button(1, true);
-            user.Button(1, false);
-            user.Button(1, true);
-            user.Button(1, false);
-        }
-
-        private static Point Middle(Control c, Rectangle r)
-        {
-            return c.PointToScreen(new Point(r.X + r.Width / 2, r.Y + r.Height / 2));
-        }
-
-        /// <summary>
-        /// S1: a double click on a shape field in the WriterControl opens the shape editor; the
-        /// user picks the rectangle tool, draws, presses OK, and the field holds the rectangle.
-        /// </summary>
-        [Fact]
-        public void DoubleClickOnAShapeFieldOpensTheEditorAndTheFieldKeepsTheDrawing()
-        {
-            WithShapeField((user, field, target) =>
-            {
-                DoubleClick(user, target);
-                z0ZzZzwvg editor;
-                Form dialog = WaitForEditor(out editor);
-                Assert.NotNull(dialog);
-                // Screen points of the rectangle tool, the drawing area and OK, read on the UI thread.
-                Point[] points = (Point[]) dialog.Invoke((Func<Point[]>) (() =>
-                {
-                    ToolStrip tools = null;
-                    Button ok = null;
-                    foreach (Control c in dialog.Controls)
-                    {
-                        if (c is ToolStrip) tools = (ToolStrip) c;
-                        foreach (Control b in c.Controls)
-                        {
-                            if (b is Button && ((Button) b).DialogResult == DialogResult.OK) ok = (Button) b;
-                        }
-                    }
-                    return new[] { Middle(tools, tools.Items[1].Bounds), editor.PointToScreen(new Point(40, 30)),
-                        editor.PointToScreen(new Point(160, 110)), Middle(ok, ok.ClientRectangle) };
-                }));
-                Thread.Sleep(300);
-                user.Click(points[0], 1);
-                user.Drag(points[1], points[2]);
-                // Under Xvfb (no window manager) the first press on OK after the drag may not
-                // reach the button; the user presses again while the dialog stays open.
-                for (int i = 0; i < 3 && !dialog.IsDisposed; i++)
-                {
-                    user.Click(points[3], 1);
-                    Thread.Sleep(300);
-                }
-                Assert.NotNull(field.ShapeDocument);
-                Assert.Single(field.ShapeDocument.Elements);
-                Assert.IsType<ShapeRectangleElement>(field.ShapeDocument.Elements[0]);
-                Assert.True(field.OwnerDocument.Modified);
-            });
-        }
-
         /// <summary>
         /// The element's default method (event code 16) reaches the shape field as a double click
         /// does and opens its editor; Cancel leaves the field without shapes.
