@@ -1,4 +1,7 @@
 using System.ComponentModel;
+using System;
+using System.Drawing;
+using zzz;
 
 namespace RenraNia.Writer
 {
@@ -9,5 +12,51 @@ namespace RenraNia.Writer
         /// </summary>
         [DefaultValue(false)]
         public bool ContentOnly { get; set; }
+
+        /// <summary>
+        /// The ARGB value of a colour that is not set (Color.Empty): the HTML writer writes a field
+        /// border colour only when its ARGB differs from this.
+        /// </summary>
+        internal const int z0uqk = 0;
+
+        /// <summary>
+        /// The colour kept as text in NoneBorderColorValue; Color.Empty when that is not set.
+        /// </summary>
+        [Browsable(false)]
+        public Color NoneBorderColor
+        {
+            get { return XmlSerializeHelper.StringToColor(this.NoneBorderColorValue, Color.Empty); }
+            set { this.NoneBorderColorValue = value.IsEmpty ? null : XmlSerializeHelper.ColorToString(value); }
+        }
+
+        /// <summary>
+        /// The colour kept as text in SelectionHightlightMaskColorValue; Color.Empty when that is not set.
+        /// </summary>
+        [Browsable(false)]
+        public Color SelectionHightlightMaskColor
+        {
+            get { return XmlSerializeHelper.StringToColor(this.SelectionHightlightMaskColorValue, Color.Empty); }
+            set { this.SelectionHightlightMaskColorValue = value.IsEmpty ? null : XmlSerializeHelper.ColorToString(value); }
+        }
+
+        /// <summary>
+        /// The colour kept as text in MaskColorForJumpPrintValue; Color.Empty when that is not set.
+        /// </summary>
+        [Browsable(false)]
+        public Color MaskColorForJumpPrint
+        {
+            get { return XmlSerializeHelper.StringToColor(this.MaskColorForJumpPrintValue, Color.Empty); }
+            set { this.MaskColorForJumpPrintValue = value.IsEmpty ? null : XmlSerializeHelper.ColorToString(value); }
+        }
+
+        /// <summary>
+        /// The colour kept as text in AdornTextBackColorValue; Color.Empty when that is not set.
+        /// </summary>
+        [Browsable(false)]
+        public Color AdornTextBackColor
+        {
+            get { return XmlSerializeHelper.StringToColor(this.AdornTextBackColorValue, Color.Empty); }
+            set { this.AdornTextBackColorValue = value.IsEmpty ? null : XmlSerializeHelper.ColorToString(value); }
+        }
     }
 }

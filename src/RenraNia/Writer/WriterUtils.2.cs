@@ -1,5 +1,7 @@
 using RenraNia.Drawing;
 using RenraNia.Writer.Dom;
+using System;
+using System.Reflection;
 
 namespace RenraNia.Writer
 {
@@ -22,6 +24,32 @@ namespace RenraNia.Writer
             {
                 document.PageSettings.Watermark = watermark;
             }
+        }
+
+        /// <summary>
+        /// Elements taken out of a loaded document to be imported into another: each is loosed
+        /// from its old parent, so the container it is inserted into becomes its parent.
+        /// </summary>
+        public static void FixElementsForImport(XTextElementList elements)
+        {
+            if (elements == null)
+            {
+                return;
+            }
+            foreach (XTextElement element in elements)
+            {
+                element.Parent = null;
+            }
+        }
+
+        /// <summary>
+        /// Wraps a static method taking (object, EventArgs) as an event handler.
+        /// </summary>
+        /// <param name="method">The static method</param>
+        /// <returns>The handler that calls it</returns>
+        public static EventHandler CreateEventHandler(MethodInfo method)
+        {
+            return (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), method);
         }
     }
 }

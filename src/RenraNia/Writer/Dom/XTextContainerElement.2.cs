@@ -1,3 +1,5 @@
+using System.ComponentModel;
+
 namespace RenraNia.Writer.Dom
 {
     public abstract partial class XTextContainerElement
@@ -28,6 +30,23 @@ namespace RenraNia.Writer.Dom
                 result.Add(element);
             }
             return result;
+        }
+
+        private string _Name = null;
+        /// <summary>
+        /// Name of the container (the XML serializers write and read it under z0ZzZzexg.z0hak, after ID)
+        /// </summary>
+        [DefaultValue(null)]
+        public string Name
+        {
+            get
+            {
+                return this._Name;
+            }
+            set
+            {
+                this._Name = value;
+            }
         }
     }
 }

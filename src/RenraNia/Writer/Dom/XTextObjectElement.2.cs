@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.ComponentModel;
 
 namespace RenraNia.Writer.Dom
 {
@@ -65,6 +66,41 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         internal virtual void z0wi()
         {
+        }
+
+        private ElementZOrderStyle _ZOrderStyle = ElementZOrderStyle.Normal;
+        /// <summary>
+        /// Whether the object is drawn above or below the text (both storage formats write and read it for every object element)
+        /// </summary>
+        [DefaultValue(ElementZOrderStyle.Normal)]
+        public ElementZOrderStyle ZOrderStyle
+        {
+            get
+            {
+                return this._ZOrderStyle;
+            }
+            set
+            {
+                this._ZOrderStyle = value;
+            }
+        }
+
+        private float _Angle = 0f;
+        /// <summary>
+        /// Angle of the object (the XML serializers write it under z0ZzZzklf.z0ssk, "Angle" in the
+        /// readable writer, when it is not 0, and read it back)
+        /// </summary>
+        [DefaultValue(0f)]
+        public float Angle
+        {
+            get
+            {
+                return this._Angle;
+            }
+            set
+            {
+                this._Angle = value;
+            }
         }
     }
 }
