@@ -149,7 +149,7 @@ namespace RenraNia.Writer.Tests
             source.CommandText = "select Name from Patients where ID = '2'";
             field.EmitDataSource = source;
             document.Body.AppendChildElement(field);
-            document.WriteDataFromDataSourceToDocument();
+            Assert.Equal(1, document.WriteDataFromDataSourceToDocument());
             Assert.Equal("Bob", field.Text);
         }
     }

@@ -28,8 +28,17 @@ namespace RenraNia.Writer.Tests
 
         private static XTextDocument BuildDocument()
         {
+            return BuildDocument("Discharge summary", (r, c) => "R" + r + "C" + c, "patientName", "Ann Lee");
+        }
+
+        /// <summary>
+        /// A document of the given text, a 2x2 table of 300-wide columns whose cells hold
+        /// cellText(row, column), and an input field holding a value.
+        /// </summary>
+        internal static XTextDocument BuildDocument(string text, Func<int, int, string> cellText, string fieldId, string fieldValue)
+        {
             XTextDocument doc = new XTextDocument();
-            doc.Body.Text = "Discharge summary";
+            doc.Body.Text = text;
             XTextTableElement table = new XTextTableElement();
             table.OwnerDocument = doc;
             for (int c = 0; c < 2; c++)
@@ -47,15 +56,15 @@ namespace RenraNia.Writer.Tests
                     XTextTableCellElement cell = table.CreateCellInstance();
                     cell.Parent = row;
                     row.Cells.Add(cell);
-                    cell.SetInnerText("R" + r + "C" + c);
+                    cell.SetInnerText(cellText(r, c));
                 }
             }
             doc.Body.AppendChildElement(table);
             XTextInputFieldElement field = new XTextInputFieldElement();
-            field.ID = "patientName";
+            field.ID = fieldId;
             field.FieldSettings = new InputFieldSettings();
             doc.Body.AppendChildElement(field);
-            field.SetInnerText("Ann Lee");
+            field.SetInnerText(fieldValue);
             return doc;
         }
 

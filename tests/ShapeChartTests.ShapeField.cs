@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -24,91 +23,44 @@ namespace RenraNia.Writer.Tests
         [Fact]
         public void ShapeFieldDialogDrawsMovesDeletesAndTheSavedFieldKeepsAndPaintsTheShapes()
         {
-            EnsureDisplay();
             Exception uiFailure = null;
             ThreadExceptionEventHandler onUiFailure = (sender, e) => { if (uiFailure == null) uiFailure = e.Exception; };
             Application.ThreadException += onUiFailure;
-            XTextShapeInputFieldElement field = new XTextShapeInputFieldElement();
-            Exception failure = null;
+            XTextShapeInputFieldElement field = null;
             MemoryStream saved = new MemoryStream();
             try
             {
-                using (Form form = new Form())
+                WithShapeField((x, shapeField, target) =>
                 {
-                    form.StartPosition = FormStartPosition.Manual;
-                    form.Location = new Point(0, 0);
-                    form.Size = new Size(900, 700);
-                    WriterControl control = new WriterControl();
-                    control.Dock = DockStyle.Fill;
-                    form.Controls.Add(control);
-                    form.Show();
-                    control.ExecuteCommand("FileNew", false, null);
-                    DocumentControler controler = (DocumentControler) control.Document.DocumentControler;
-                    controler.InsertString("ab");
-                    field.SetInnerTextFast("shape field");
-                    Assert.True(controler.InsertElement(field));
-                    control.RefreshDocument();
-                    bool done = false;
-                    Thread user = new Thread(() =>
-                    {
-                        try
-                        {
-                            using (XUser x = new XUser())
-                            {
-                                // Draw: polygon by three presses and a right press, rectangle by a drag.
-                                Form dialog = OpenShapeDialog(x, control, field);
-                                x.Click(ToolOf(dialog, "Polygon"), 1);
-                                x.Click(EditorPoint(dialog, 40, 30), 1);
-                                x.Click(EditorPoint(dialog, 160, 30), 1);
-                                x.Click(EditorPoint(dialog, 100, 110), 1);
-                                x.Click(EditorPoint(dialog, 100, 110), 3);
-                                x.Click(ToolOf(dialog, "Rectangle"), 1);
-                                x.Drag(EditorPoint(dialog, 220, 40), EditorPoint(dialog, 320, 120));
-                                PressOkOnce(x, dialog);
-                                Assert.Equal("ShapePolygonElement ShapeRectangleElement",
-                                    string.Join(" ", field.ShapeDocument.Elements.ConvertAll(e => e.GetType().Name)));
-                                // Reopened: the polygon moves 40 pixels right, the rectangle is deleted.
-                                dialog = OpenShapeDialog(x, control, field);
-                                x.Click(ToolOf(dialog, "Select"), 1);
-                                x.Drag(EditorPoint(dialog, 100, 60), EditorPoint(dialog, 140, 60));
-                                x.Click(EditorPoint(dialog, 270, 80), 1);
-                                x.Key(0xffff);
-                                PressOkOnce(x, dialog);
-                            }
-                        }
-                        catch (Exception e)
-                        {
-                            failure = e;
-                            form.BeginInvoke((Action) (() =>
-                            {
-                                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-                                {
-                                    if (open != form) open.Close();
-                                }
-                            }));
-                        }
-                        finally
-                        {
-                            done = true;
-                        }
-                    });
-                    user.Start();
-                    Stopwatch watch = Stopwatch.StartNew();
-                    while (!done && watch.ElapsedMilliseconds < 90000)
-                    {
-                        Application.DoEvents();
-                        Thread.Sleep(5);
-                    }
-                    Assert.True(done, "the user script did not finish");
-                    control.Document.Save(saved, null);
-                }
+                    field = shapeField;
+                    WriterControl control = field.WriterControl;
+                    // Draw: polygon by three presses and a right press, rectangle by a drag.
+                    Form dialog = OpenShapeDialog(x, control, field);
+                    x.Click(ToolOf(dialog, "Polygon"), 1);
+                    x.Click(EditorPoint(dialog, 40, 30), 1);
+                    x.Click(EditorPoint(dialog, 160, 30), 1);
+                    x.Click(EditorPoint(dialog, 100, 110), 1);
+                    x.Click(EditorPoint(dialog, 100, 110), 3);
+                    x.Click(ToolOf(dialog, "Rectangle"), 1);
+                    x.Drag(EditorPoint(dialog, 220, 40), EditorPoint(dialog, 320, 120));
+                    PressOkOnce(x, dialog);
+                    Assert.Equal("ShapePolygonElement ShapeRectangleElement",
+                        string.Join(" ", field.ShapeDocument.Elements.ConvertAll(e => e.GetType().Name)));
+                    // Reopened: the polygon moves 40 pixels right, the rectangle is deleted.
+                    dialog = OpenShapeDialog(x, control, field);
+                    x.Click(ToolOf(dialog, "Select"), 1);
+                    x.Drag(EditorPoint(dialog, 100, 60), EditorPoint(dialog, 140, 60));
+                    x.Click(EditorPoint(dialog, 270, 80), 1);
+                    x.Key(0xffff);
+                    PressOkOnce(x, dialog);
+                    control.Invoke((Action) (() => control.Document.Save(saved, null)));
+                });
             }
             finally
             {
                 Application.ThreadException -= onUiFailure;
             }
             Assert.Null(uiFailure);
-            Assert.Null(failure);
             ShapeElement moved = Assert.IsType<ShapePolygonElement>(Assert.Single(field.ShapeDocument.Elements));
             AssertNear(Units(80), moved.z0xk().X);
 
@@ -173,19 +125,11 @@ namespace RenraNia.Writer.Tests
             {
                 user.Button(1, i % 2 == 0);
             }
-            for (int i = 0; i < 100; i++)
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (form.Controls.OfType<z0ZzZzwvg>().Any())
-                    {
-                        Thread.Sleep(300);
-                        return form;
-                    }
-                }
-                Thread.Sleep(100);
-            }
-            throw new Exception("no shape dialog");
+            z0ZzZzwvg editor;
+            Form dialog = WaitForEditor(out editor);
+            Assert.NotNull(dialog);
+            Thread.Sleep(300);
+            return dialog;
         }
 
         private static Point ToolOf(Form dialog, string text)

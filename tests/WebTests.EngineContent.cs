@@ -12,35 +12,7 @@ namespace RenraNia.Writer.Tests
         /// </summary>
         internal static string WordsTableFieldXml(string words, string fieldId, string fieldValue)
         {
-            XTextDocument document = new XTextDocument();
-            document.Body.Text = words;
-            XTextTableElement table = new XTextTableElement();
-            table.OwnerDocument = document;
-            for (int index = 0; index < 2; index++)
-            {
-                XTextTableColumnElement column = table.CreateColumnInstance();
-                column.Width = 300;
-                table.Columns.Add(column);
-            }
-            for (int r = 0; r < 2; r++)
-            {
-                XTextTableRowElement row = table.CreateRowInstance();
-                table.Rows.Add(row);
-                for (int c = 0; c < 2; c++)
-                {
-                    XTextTableCellElement cell = table.CreateCellInstance();
-                    cell.Parent = row;
-                    row.Cells.Add(cell);
-                    cell.SetInnerText("R" + r + "C" + c);
-                }
-            }
-            document.Body.AppendChildElement(table);
-            XTextInputFieldElement field = new XTextInputFieldElement();
-            field.ID = fieldId;
-            field.FieldSettings = new InputFieldSettings();
-            document.Body.AppendChildElement(field);
-            field.SetInnerText(fieldValue);
-            return document.SaveToString(null);
+            return FormatTests.BuildDocument(words, (r, c) => "R" + r + "C" + c, fieldId, fieldValue).SaveToString(null);
         }
 
         [Fact]

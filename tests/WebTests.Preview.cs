@@ -19,35 +19,7 @@ namespace RenraNia.Writer.Tests
         /// </summary>
         private static string PreviewDocumentXml(string first, string second, string cellPrefix)
         {
-            XTextDocument doc = new XTextDocument();
-            doc.Body.Text = first + "\r\n" + second;
-            XTextTableElement table = new XTextTableElement();
-            table.OwnerDocument = doc;
-            for (int c = 0; c < 2; c++)
-            {
-                XTextTableColumnElement column = table.CreateColumnInstance();
-                column.Width = 300;
-                table.Columns.Add(column);
-            }
-            for (int r = 0; r < 2; r++)
-            {
-                XTextTableRowElement row = table.CreateRowInstance();
-                table.Rows.Add(row);
-                for (int c = 0; c < 2; c++)
-                {
-                    XTextTableCellElement cell = table.CreateCellInstance();
-                    cell.Parent = row;
-                    row.Cells.Add(cell);
-                    cell.SetInnerText(cellPrefix + r + c);
-                }
-            }
-            doc.Body.AppendChildElement(table);
-            XTextInputFieldElement field = new XTextInputFieldElement();
-            field.ID = "field1";
-            field.FieldSettings = new InputFieldSettings();
-            doc.Body.AppendChildElement(field);
-            field.SetInnerText(cellPrefix + "Field");
-            return doc.SaveToString(null);
+            return FormatTests.BuildDocument(first + "\r\n" + second, (r, c) => cellPrefix + r + c, "field1", cellPrefix + "Field").SaveToString(null);
         }
 
         /// <summary>The JSON key that is the value of a pool field, quoted.</summary>

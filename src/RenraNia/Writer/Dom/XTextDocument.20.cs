@@ -18,48 +18,7 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public bool RejectUserTrace()
         {
-            bool changed = this.RemoveLogicCreated(this);
-            foreach (ContentStyle item in this.ContentStyles.Styles)
-            {
-                DocumentContentStyle style = item as DocumentContentStyle;
-                if (style != null && (style.CreatorIndex >= 0 || style.DeleterIndex >= 0))
-                {
-                    style.CreatorIndex = -1;
-                    style.DeleterIndex = -1;
-                    changed = true;
-                }
-            }
-            if (changed)
-            {
-                this.ContentStyles.ResetCache();
-                this.FixDomState();
-                this.Modified = true;
-                this.UpdateContentVersion();
-            }
-            return changed;
-        }
-
-        private bool RemoveLogicCreated(XTextContainerElement container)
-        {
-            bool removed = false;
-            XTextElementList elements = container.Elements;
-            for (int index = elements.Count - 1; index >= 0; index--)
-            {
-                XTextElement element = elements[index];
-                DocumentContentStyle style = element.Style;
-                if (style != null && style.CreatorIndex >= 0)
-                {
-                    elements.RemoveAt(index);
-                    removed = true;
-                    continue;
-                }
-                XTextContainerElement child = element as XTextContainerElement;
-                if (child != null && this.RemoveLogicCreated(child))
-                {
-                    removed = true;
-                }
-            }
-            return removed;
+            return this.EndUserTrace(this.RemoveLogicMarked(this, true));
         }
 
         #endregion

@@ -731,7 +731,16 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public bool CommitUserTrace()
         {
-            bool changed = this.RemoveLogicDeleted(this);
+            this.EndUserTrace(this.RemoveLogicMarked(this, false));
+            return true;
+        }
+
+        /// <summary>
+        /// Clears every creator and deleter mark; when that or the removal before it (changed)
+        /// changed anything, the document is refreshed. Returns true when anything changed.
+        /// </summary>
+        private bool EndUserTrace(bool changed)
+        {
             foreach (ContentStyle item in this.ContentStyles.Styles)
             {
                 DocumentContentStyle style = item as DocumentContentStyle;
@@ -749,10 +758,13 @@ namespace RenraNia.Writer.Dom
                 this.Modified = true;
                 this.UpdateContentVersion();
             }
-            return true;
+            return changed;
         }
 
-        private bool RemoveLogicDeleted(XTextContainerElement container)
+        /// <summary>
+        /// Removes the content a tracked user created (created is true) or marked as deleted.
+        /// </summary>
+        private bool RemoveLogicMarked(XTextContainerElement container, bool created)
         {
             bool removed = false;
             XTextElementList elements = container.Elements;
@@ -760,14 +772,14 @@ namespace RenraNia.Writer.Dom
             {
                 XTextElement element = elements[index];
                 DocumentContentStyle style = element.Style;
-                if (style != null && style.DeleterIndex >= 0)
+                if (style != null && (created ? style.CreatorIndex : style.DeleterIndex) >= 0)
                 {
                     elements.RemoveAt(index);
                     removed = true;
                     continue;
                 }
                 XTextContainerElement child = element as XTextContainerElement;
-                if (child != null && this.RemoveLogicDeleted(child))
+                if (child != null && this.RemoveLogicMarked(child, created))
                 {
                     removed = true;
                 }
