@@ -72,7 +72,7 @@ namespace RenraNia.Writer.Tests
         /// The registered handler of a class, found by its type name (the handler classes are
         /// internal to the library).
         /// </summary>
-        private static z0ZzZzfsj Handler(string typeName)
+        internal static z0ZzZzfsj Handler(string typeName)
         {
             z0ZzZzfsj handler = z0ZzZzssj.z0ldk().FirstOrDefault(h => h.GetType().Name == typeName);
             if (handler == null)

@@ -1,5 +1,7 @@
 using System;
+using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Web;
 using RenraNia.Writer.Dom;
 using Xunit;
@@ -8,27 +10,43 @@ namespace RenraNia.Writer.Tests
 {
     /// <summary>
     /// W4 posted editor HTML through site/ServicePage.aspx: the HTML reader lower-cases tag names,
-    /// and the tags named by pool values are recognised, so the document saved as XML keeps its
-    /// paragraph breaks and a table holding the cell's text.
+    /// and the tags named by pool values are recognised, so the document keeps its paragraph
+    /// breaks, its field and a table read as rows and cells, in the XML, JSON and RTF formats.
     /// </summary>
     public partial class WebTests
     {
         [Fact]
-        public void W4_PostedHtmlKeepsItsParagraphsAndTableWhenSavedAsXml()
+        public void W4_PostedHtmlWithATableSavesItsRowsCellsAndWordsAsXmlJsonAndRtf()
         {
             Func<string, string, string> tag = (typeName, fieldName) => WebSite.StaticString("zzz." + typeName, fieldName);
+            string row = tag("z0ZzZzggf", "z0gsk"), cell = tag("z0ZzZzbxg", "z0csk");
+            string rows = "";
+            for (int r = 0; r < 2; r++)
+            {
+                rows += "<" + row + "><" + cell + ">Cell" + r + "0word</" + cell + "><" + cell + ">Cell" + r + "1word</" + cell + "></" + row + ">";
+            }
             string posted = "<div " + tag("z0ZzZzbzg", "z0sak") + "=\"" + tag("z0ZzZzclf", "z0usk") + "\">"
                 + "Alphaword one<" + tag("z0ZzZzclf", "z0hsk") + "/>Bravoword two<" + tag("z0ZzZzclf", "z0hsk") + "/>"
-                + "<" + tag("z0ZzZzhdf", "z0wsk") + "><" + tag("z0ZzZzggf", "z0gsk") + "><" + tag("z0ZzZzbxg", "z0csk") + ">Cell one"
-                + "</" + tag("z0ZzZzbxg", "z0csk") + "></" + tag("z0ZzZzggf", "z0gsk") + "></" + tag("z0ZzZzhdf", "z0wsk") + "></div>";
-            string result = Result(WebSite.Request(HttpUtility.UrlEncode(tag("z0ZzZznzg", "z0bsk")) + "="
-                + HttpUtility.UrlEncode(tag("z0ZzZzhzg", "z0wsk")), posted));
+                + "<" + tag("z0ZzZzhdf", "z0wsk") + ">" + rows + "</" + tag("z0ZzZzhdf", "z0wsk") + ">"
+                + "<span " + tag("z0ZzZzbzg", "z0sak") + "=\"" + tag("z0ZzZzqff", "z0odk") + "\">Fieldword</span></div>";
+            Func<string, string> save = format => Encoding.UTF8.GetString(Convert.FromBase64String(Result(WebSite.Request(
+                HttpUtility.UrlEncode(tag("z0ZzZznzg", "z0bsk")) + "=" + HttpUtility.UrlEncode(format), posted))));
+            string[] words = { "Alphaword", "Bravoword", "Cell00word", "Cell01word", "Cell10word", "Cell11word", "Fieldword" };
+
             XTextDocument saved = new XTextDocument();
-            saved.LoadFromString(Encoding.UTF8.GetString(Convert.FromBase64String(result)), null);
-            XTextElementList tables = saved.GetElementsByType(typeof(XTextTableElement));
-            Assert.Single(tables);
-            Assert.Contains("Cell one", tables[0].Text);
+            saved.LoadFromString(save(tag("z0ZzZzhzg", "z0wsk")), null);
             Assert.StartsWith("Alphaword one\nBravoword two\n", saved.Body.Text);
+            XTextTableElement table = (XTextTableElement)Assert.Single(saved.GetElementsByType(typeof(XTextTableElement)));
+            Assert.NotEmpty(table.Rows);
+            Assert.All(table.Elements.Cast<XTextElement>(), e => Assert.IsType<XTextTableRowElement>(e));
+            Assert.All(table.Rows.Cast<XTextTableRowElement>(), r => Assert.All(r.Elements.Cast<XTextElement>(), c => Assert.IsType<XTextTableCellElement>(c)));
+            Assert.All(words, w => Assert.Contains(w, saved.Body.Text));
+
+            string json = save(FormatTests.Handler("z0ZzZzmmk").Name);
+            Assert.All(words, w => Assert.Contains(w, json));
+            // RTF writes a cell's text in runs: its words stand whole once the control words go
+            string rtf = Regex.Replace(save(FormatTests.Handler("z0ZzZzysj").Name), @"\\[^\s\\{}]+ ?|[{}]", "");
+            Assert.All(words, w => Assert.Contains(w, rtf));
         }
     }
 }

@@ -14,6 +14,51 @@ namespace zzz
     partial class z0ZzZzmnk: IDisposable
     {
         /// <summary>
+        /// Reads a table node: a row for each row node, under the table or under one of its body
+        /// nodes, and a cell for each cell node of a row, read by the cell importer with the
+        /// table's border width and style and the rule, spacing and extra style the writer lifts
+        /// onto the row. The rows are then filled to one width and the columns sized.
+        /// </summary>
+        private void z0jdk(XTextTableElement table, z0ZzZzfbk context)
+        {
+            XTextDocument document = table.OwnerDocument;
+            float borderWidth = z0gdk(context.z0ldk(z0ZzZzgzg.z0adk), 0f);
+            List<z0ZzZzbik> rowNodes = new List<z0ZzZzbik>();
+            if (context.z0fdk() != null)
+            {
+                foreach (z0ZzZzbik node in context.z0fdk().z0xsk())
+                {
+                    if (node.z0ex() == z0ZzZzggf.z0gsk)
+                    {
+                        rowNodes.Add(node);
+                    }
+                    else if (node.z0dz() != null)
+                    {
+                        rowNodes.AddRange(node.z0dz().z0xsk().Where(child => child.z0ex() == z0ZzZzggf.z0gsk));
+                    }
+                }
+            }
+            foreach (z0ZzZzbik rowNode in rowNodes)
+            {
+                XTextTableRowElement row = table.CreateRowInstance();
+                row.z0ldk(document, table);
+                table.z0fdk().Add(row);
+                foreach (z0ZzZzbik cellNode in rowNode.z0dz().z0xsk())
+                {
+                    if (cellNode.z0ex() == z0ZzZzbxg.z0csk)
+                    {
+                        XTextTableCellElement cell = table.CreateCellInstance();
+                        cell.z0ldk(document, row);
+                        row.z0ddk().Add(cell);
+                        this.z0jdk(cell, cellNode, context, borderWidth, context.z0hdk(), rowNode.z0ddk(z0ZzZzmjf.z0wdk), rowNode.z0ddk(z0ZzZzqlf.z0nak), rowNode.z0ddk(z0ZzZzagf.z0vsk));
+                    }
+                }
+            }
+            this.z0jdk(table);
+            this.z0hdk(table, context);
+        }
+
+        /// <summary>
         /// Rebuilds every row to exactly lclm cells, filling span-covered and missing positions
         /// with new cells, then adds columns and widens them to fit.
         /// </summary>
