@@ -23,7 +23,9 @@ namespace RenraNia.Writer.Tests
             string rows = "";
             for (int r = 0; r < 2; r++)
             {
-                rows += "<" + row + "><" + cell + ">Cell" + r + "0word</" + cell + "><" + cell + ">Cell" + r + "1word</" + cell + "></" + row + ">";
+                // the first cell spans two columns (its attribute name, like all, is read in lower case)
+                string span = r == 0 ? " " + tag("z0ZzZzfzg", "z0bdk") + "=\"2\"" : "";
+                rows += "<" + row + "><" + cell + span + ">Cell" + r + "0word</" + cell + "><" + cell + ">Cell" + r + "1word</" + cell + "></" + row + ">";
             }
             string posted = "<div " + tag("z0ZzZzbzg", "z0sak") + "=\"" + tag("z0ZzZzclf", "z0usk") + "\">"
                 + "Alphaword one<" + tag("z0ZzZzclf", "z0hsk") + "/>Bravoword two<" + tag("z0ZzZzclf", "z0hsk") + "/>"
@@ -41,6 +43,7 @@ namespace RenraNia.Writer.Tests
             Assert.All(table.Elements.Cast<XTextElement>(), e => Assert.IsType<XTextTableRowElement>(e));
             Assert.All(table.Rows.Cast<XTextTableRowElement>(), r => Assert.All(r.Elements.Cast<XTextElement>(), c => Assert.IsType<XTextTableCellElement>(c)));
             Assert.All(words, w => Assert.Contains(w, saved.Body.Text));
+            Assert.Equal(2, ((XTextTableCellElement)table.Rows[0].Elements[0]).ColSpan);
 
             string json = save(FormatTests.Handler("z0ZzZzmmk").Name);
             Assert.All(words, w => Assert.Contains(w, json));

@@ -9,7 +9,7 @@ namespace zzz
 	{
 		public const string z0aak = "z0ZzZzagf.z0aak";
 		public const string z0edk = "z0ZzZzagf.z0edk";
-		public const string z0gdk = "z0ZzZzagf.z0gdk";
+		public const string z0gdk = "z0zzzzagf.z0gdk";
 		public const string z0gsk = "z0ZzZzagf.z0gsk";
 		public const string z0hak = "z0ZzZzagf.z0hak";
 		public const string z0hsk = "z0ZzZzagf.z0hsk";

@@ -28,7 +28,7 @@ namespace zzz
 		public const string z0sdk = "z0ZzZzalf.z0sdk";
 		public const string z0tdk = "z0ZzZzalf.z0tdk";
 		public const string z0tsk = "z0ZzZzalf.z0tsk";
-		public const string z0udk = "z0ZzZzalf.z0udk";
+		public const string z0udk = "z0zzzzalf.z0udk";
 		public const string z0usk = "z0ZzZzalf.z0usk";
 		public const string z0vdk = "z0ZzZzalf.z0vdk";
 		public const string z0vsk = "z0ZzZzalf.z0vsk|*.*";

@@ -10,7 +10,7 @@ namespace zzz
 		public const string z0adk = "z0ZzZzbff.z0adk";
 		public const string z0ask = "z0ZzZzbff.z0ask";
 		public const string z0bsk = "z0ZzZzbff.z0bsk";
-		public const string z0ddk = "z0ZzZzbff.z0ddk";
+		public const string z0ddk = "z0zzzzbff.z0ddk";
 		public const string z0edk = "z0ZzZzbff.z0edk";
 		public const string z0esk = "z0ZzZzbff.z0esk";
 		public const string z0fdk = "z0ZzZzbff.z0fdk";

@@ -21,7 +21,7 @@ namespace zzz
 		public const string z0jsk = "z0zzzzbhf.z0jsk";
 		public const string z0kak_jiejie20250110151206 = "z0ZzZzbhf.z0kak_jiejie20250110151206";
 		public const string z0kdk = "z0ZzZzbhf.z0kdk";
-		public const string z0ldk = "z0ZzZzbhf.z0ldk";
+		public const string z0ldk = "z0zzzzbhf.z0ldk";
 		public const string z0mdk = "z0ZzZzbhf.z0mdk";
 		public const string z0msk = "z0ZzZzbhf.z0msk";
 		public const string z0ndk = "z0ZzZzbhf.z0ndk";

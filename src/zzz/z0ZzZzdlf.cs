@@ -27,7 +27,7 @@ namespace zzz
 		public const string z0ksk = "z0ZzZzdlf.z0ksk";
 		public const string z0lak = "z0ZzZzdlf.z0lak";
 		public const string z0lsk = "z0ZzZzdlf.z0lsk";
-		public const string z0nak = "z0ZzZzdlf.z0nak";
+		public const string z0nak = "z0zzzzdlf.z0nak";
 		public const string z0oak = "z0ZzZzdlf.z0oak";
 		public const string z0odk = "z0ZzZzdlf.z0odk";
 		public const string z0osk = "z0ZzZzdlf.z0osk";

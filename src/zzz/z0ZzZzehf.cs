@@ -28,7 +28,7 @@ namespace zzz
 		public const string z0ldk = "z0ZzZzehf.z0ldk";
 		public const string z0mak = "z0ZzZzehf.z0mak";
 		public const string z0mdk = "z0ZzZzehf.z0mdk";
-		public const string z0nak = "z0ZzZzehf.z0nak";
+		public const string z0nak = "z0zzzzehf.z0nak";
 		public const string z0ndk = "z0ZzZzehf.z0ndk";
 		public const string z0nsk = "z0ZzZzehf.z0nsk";
 		public const string z0oak = "z0ZzZzehf.z0oak";

@@ -25,7 +25,7 @@ namespace zzz
 		public const string z0mdk = "z0ZzZzekf.z0mdk";
 		public const string z0msk = "z0ZzZzekf.z0msk";
 		public const string z0odk = "z0ZzZzekf.z0odk";
-		public const string z0osk = "z0ZzZzekf.z0osk";
+		public const string z0osk = "z0zzzzekf.z0osk";
 		public const string z0sak = "z0ZzZzekf.z0sak";
 		public const string z0tsk = "z0ZzZzekf.z0tsk";
 		public const string z0vdk = "z0ZzZzekf.z0vdk";

@@ -44,7 +44,7 @@ namespace zzz
 		public const string z0tsk = "z0ZzZzezg.z0tsk";
 		public const string z0uak = "z0ZzZzezg.z0uak";
 		public const string z0udk = "z0ZzZzezg.z0udk";
-		public const string z0vak = "z0ZzZzezg.z0vak";
+		public const string z0vak = "z0zzzzezg.z0vak";
 		public const string z0vdk = "z0ZzZzezg.z0vdk";
 		public const string z0vsk = "z0ZzZzezg.z0vsk";
 		public const string z0wdk = "z0ZzZzezg.z0wdk";

@@ -28,7 +28,7 @@ namespace zzz
 		public const string z0jsk = "z0ZzZzfgf.z0jsk";
 		public const string z0kak = "z0ZzZzfgf.z0kak";
 		public const string z0kqk = "z0ZzZzfgf.z0kqk";
-		public const string z0ksk = "z0ZzZzfgf.z0ksk";
+		public const string z0ksk = "z0zzzzfgf.z0ksk";
 		public const string z0lak = "z0ZzZzfgf.z0lak";
 		public const string z0lqk = "z0ZzZzfgf.z0lqk";
 		public const string z0lsk = "z0ZzZzfgf.z0lsk";

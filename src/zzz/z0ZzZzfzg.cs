@@ -7,8 +7,8 @@ namespace zzz
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 	internal static class z0ZzZzfzg
 	{
-		public const string z0adk = "z0ZzZzfzg.z0adk";
-		public const string z0bdk = "z0ZzZzfzg.z0bdk";
+		public const string z0adk = "z0zzzzfzg.z0adk";
+		public const string z0bdk = "z0zzzzfzg.z0bdk";
 		public const string z0ddk = "z0ZzZzfzg.z0ddk";
 		public const string z0dsk = "z0ZzZzfzg.z0dsk";
 		public const string z0esk = "z0ZzZzfzg.z0esk";

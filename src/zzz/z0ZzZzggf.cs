@@ -27,7 +27,7 @@ namespace zzz
 		public const string z0nsk = "z0ZzZzggf.z0nsk";
 		public const string z0osk = "z0ZzZzggf.z0osk";
 		public const string z0pak = "z0ZzZzggf.z0pak";
-		public const string z0pdk = "z0ZzZzggf.z0pdk";
+		public const string z0pdk = "z0zzzzggf.z0pdk";
 		public const string z0psk = "z0ZzZzggf.z0psk";
 		public const string z0rak = "ejBaelp6Z2dmLnowcmFr"; // read as base64: its name in base64
 		public const string z0rdk = "z0ZzZzggf.z0rdk";

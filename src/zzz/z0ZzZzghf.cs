@@ -10,7 +10,7 @@ namespace zzz
 		public const string z0adk = "z0ZzZzghf.z0adk";
 		public const string z0csk = "z0ZzZzghf.z0csk";
 		public const string z0dak = "z0ZzZzghf.z0dak";
-		public const string z0fdk = "z0ZzZzghf.z0fdk";
+		public const string z0fdk = "z0zzzzghf.z0fdk";
 		public const string z0fsk = "z0ZzZzghf.z0fsk";
 		public const string z0gak = "z0ZzZzghf.z0gak";
 		public const string z0gsk = "z0ZzZzghf.z0gsk";

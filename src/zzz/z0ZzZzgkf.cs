@@ -12,7 +12,7 @@ namespace zzz
 		public const string z0bdk = "z0ZzZzgkf.z0bdk";
 		public const string z0bsk = "z0zzzzgkf.z0bsk";
 		public const string z0csk = "z0ZzZzgkf.z0csk";
-		public const string z0dak = "z0ZzZzgkf.z0dak";
+		public const string z0dak = "z0zzzzgkf.z0dak";
 		public const string z0ddk = "z0ZzZzgkf.z0ddk";
 		public const string z0edk = "z0ZzZzgkf.z0edk";
 		public const string z0esk = "z0ZzZzgkf.z0esk";

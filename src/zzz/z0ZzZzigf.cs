@@ -51,7 +51,7 @@ namespace zzz
 		public const string z0xsk = "z0ZzZzigf.z0xsk";
 		public const string z0ydk = "z0ZzZzigf.z0ydk";
 		public const string z0yqk = "z0ZzZzigf.z0yqk";
-		public const string z0zdk = "z0ZzZzigf.z0zdk";
+		public const string z0zdk = "z0zzzzigf.z0zdk";
 		public const string z0zsk = "z0ZzZzigf.z0zsk";
 	}
 }

@@ -12,7 +12,7 @@ namespace zzz
 		public const string z0cdk = "z0ZzZzizg.z0cdk";
 		public const string z0ddk = "z0ZzZzizg.z0ddk";
 		public const string z0dsk = "z0ZzZzizg.z0dsk";
-		public const string z0edk = "z0ZzZzizg.z0edk";
+		public const string z0edk = "z0zzzzizg.z0edk";
 		public const string z0esk = "z0ZzZzizg.z0esk";
 		public const string z0fdk_jiejie20250110151206 = "z0ZzZzizg.z0fdk_jiejie20250110151206";
 		public const string z0gdk = "z0ZzZzizg.z0gdk";

@@ -43,7 +43,7 @@ namespace zzz
 		public const string z0wdk = "z0ZzZzjlf.z0wdk";
 		public const string z0xdk = "z0ZzZzjlf.z0xdk";
 		public const string z0ydk = "z0ZzZzjlf.z0ydk";
-		public const string z0ysk = "z0ZzZzjlf.z0ysk";
+		public const string z0ysk = "z0zzzzjlf.z0ysk";
 		public const string z0zdk = "z0ZzZzjlf.z0zdk";
 	}
 }

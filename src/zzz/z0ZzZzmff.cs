@@ -48,7 +48,7 @@ namespace zzz
 		public const string z0tak = "z0ZzZzmff.z0tak";
 		public const string z0tqk = "z0ZzZzmff.z0tqk";
 		public const string z0uak = "z0ZzZzmff.z0uak";
-		public const string z0vak = "z0ZzZzmff.z0vak";
+		public const string z0vak = "z0zzzzmff.z0vak";
 		public const string z0vdk = "z0ZzZzmff.z0vdk";
 		public const string z0wak = "z0ZzZzmff.z0wak";
 		public const string z0xdk = "z0ZzZzmff.z0xdk";

@@ -22,7 +22,7 @@ namespace zzz
         private void z0jdk(XTextTableElement table, z0ZzZzfbk context)
         {
             XTextDocument document = table.OwnerDocument;
-            float borderWidth = z0gdk(context.z0ldk(z0ZzZzgzg.z0adk), 0f);
+            float borderWidth = z0jdk(context.z0ldk(z0ZzZzglf.z0odk), 0);
             List<z0ZzZzbik> rowNodes = new List<z0ZzZzbik>();
             if (context.z0fdk() != null)
             {

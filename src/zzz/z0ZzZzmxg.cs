@@ -32,7 +32,7 @@ namespace zzz
 		public const string z0lsk = "z0ZzZzmxg.z0lsk";
 		public const string z0mdk = "z0ZzZzmxg.z0mdk";
 		public const string z0ndk = "z0ZzZzmxg.z0ndk";
-		public const string z0odk = "z0ZzZzmxg.z0odk";
+		public const string z0odk = "z0zzzzmxg.z0odk";
 		public const string z0qak = "z0ZzZzmxg.z0qak";
 		public const string z0qdk = "z0ZzZzmxg.z0qdk";
 		public const string z0qsk = "z0ZzZzmxg.z0qsk";

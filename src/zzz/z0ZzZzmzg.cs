@@ -16,7 +16,7 @@ namespace zzz
 		public const string z0fsk = "z0ZzZzmzg.z0fsk";
 		public const string z0gdk = "z0ZzZzmzg.z0gdk";
 		public const string z0hdk = "z0ZzZzmzg.z0hdk";
-		public const string z0jdk = "z0ZzZzmzg.z0jdk";
+		public const string z0jdk = "z0zzzzmzg.z0jdk";
 		public const string z0mdk = "z0ZzZzmzg.z0mdk";
 		public const string z0nsk = "z0ZzZzmzg.z0nsk";
 		public const string z0osk = "z0ZzZzmzg.z0osk";
@@ -35,6 +35,6 @@ namespace zzz
 		public const string z0wsk = "z0ZzZzmzg.z0wsk";
 		public const string z0xdk = "z0ZzZzmzg.z0xdk";
 		public const string z0ydk = "z0ZzZzmzg.z0ydk";
-		public const string z0zdk = "z0ZzZzmzg.z0zdk";
+		public const string z0zdk = "z0zzzzmzg.z0zdk";
 	}
 }

@@ -16,7 +16,7 @@ namespace zzz
 		public const string z0gsk = "z0ZzZznjf.z0gsk";
 		public const string z0hak = "z0ZzZznjf.z0hak";
 		public const string z0hsk = "z0ZzZznjf.z0hsk";
-		public const string z0iak = "z0ZzZznjf.z0iak";
+		public const string z0iak = "z0zzzznjf.z0iak";
 		public const string z0idk = "z0ZzZznjf.z0idk";
 		public const string z0isk = "z0ZzZznjf.z0isk";
 		public const string z0kdk = "z0ZzZznjf.z0kdk";

@@ -9,7 +9,7 @@ namespace zzz
 	{
 		public const string z0bsk = "z0ZzZzolf.z0bsk";
 		public const string z0csk = "z0ZzZzolf.z0csk";
-		public const string z0dak = "z0ZzZzolf.z0dak";
+		public const string z0dak = "z0zzzzolf.z0dak";
 		public const string z0dsk = "z0ZzZzolf.z0dsk";
 		public const string z0edk = "z0ZzZzolf.z0edk";
 		public const string z0gdk = "z0ZzZzolf.z0gdk";
@@ -32,7 +32,7 @@ namespace zzz
 		public const string z0vsk = "z0ZzZzolf.z0vsk";
 		public const string z0wdk = "z0ZzZzolf.z0wdk";
 		public const string z0xsk = "z0ZzZzolf.z0xsk";
-		public const string z0ydk = "z0ZzZzolf.z0ydk";
+		public const string z0ydk = "z0zzzzolf.z0ydk";
 		public const string z0ysk_caldavel20250110151206 = "z0ZzZzolf.z0ysk_caldavel20250110151206";
 		public const string z0zsk = "z0ZzZzolf.z0zsk";
 	}

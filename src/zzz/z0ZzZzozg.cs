@@ -38,7 +38,7 @@ namespace zzz
 		public const string z0udk = "z0ZzZzozg.z0udk";
 		public const string z0vdk = "z0ZzZzozg.z0vdk";
 		public const string z0wsk = "z0ZzZzozg.z0wsk";
-		public const string z0xdk = "z0ZzZzozg.z0xdk";
+		public const string z0xdk = "z0zzzzozg.z0xdk";
 		public const string z0ydk = "z0ZzZzozg.z0ydk";
 		public const string z0zsk = "z0ZzZzozg.z0zsk";
 	}

@@ -38,7 +38,7 @@ namespace zzz
 		public const string z0rdk = "z0ZzZzpjf.z0rdk";
 		public const string z0rqk = "z0ZzZzpjf.z0rqk";
 		public const string z0sak = "z0ZzZzpjf.z0sak";
-		public const string z0sdk = "z0ZzZzpjf.z0sdk";
+		public const string z0sdk = "z0zzzzpjf.z0sdk";
 		public const string z0tak = "z0ZzZzpjf.z0tak";
 		public const string z0tqk = "z0ZzZzpjf.z0tqk";
 		public const string z0tsk = "z0ZzZzpjf.z0tsk";

@@ -8,7 +8,7 @@ namespace zzz
 	internal static class z0ZzZzplf
 	{
 		public const string z0adk = "z0ZzZzplf.z0adk";
-		public const string z0bdk = "z0ZzZzplf.z0bdk";
+		public const string z0bdk = "z0zzzzplf.z0bdk";
 		public const string z0bsk = "z0ZzZzplf.z0bsk";
 		public const string z0cdk = "z0ZzZzplf.z0cdk";
 		public const string z0csk = "z0ZzZzplf.z0csk";
@@ -36,7 +36,7 @@ namespace zzz
 		public const string z0usk = "z0ZzZzplf.z0usk";
 		public const string z0vsk = "z0ZzZzplf.z0vsk";
 		public const string z0xdk = "z0ZzZzplf.z0xdk";
-		public const string z0ysk = "z0ZzZzplf.z0ysk";
+		public const string z0ysk = "z0zzzzplf.z0ysk";
 		public const string z0zdk = "z0ZzZzplf.z0zdk";
 	}
 }

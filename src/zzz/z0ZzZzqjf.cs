@@ -24,7 +24,7 @@ namespace zzz
 		public const string z0qsk = "z0ZzZzqjf.z0qsk";
 		public const string z0ssk = "z0ZzZzqjf.z0ssk";
 		public const string z0tdk = "z0ZzZzqjf.z0tdk";
-		public const string z0udk_caldavel20250110151206 = "z0ZzZzqjf.z0udk_caldavel20250110151206";
+		public const string z0udk_caldavel20250110151206 = "z0zzzzqjf.z0udk_caldavel20250110151206";
 		public const string z0udk_jiejie20250110151206 = "z0ZzZzqjf.z0udk_jiejie20250110151206";
 		public const string z0usk_jiejie20250110151206 = "z0ZzZzqjf.z0usk_jiejie20250110151206";
 		public const string z0ydk = "z0ZzZzqjf.z0ydk";

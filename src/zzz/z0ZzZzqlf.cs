@@ -16,7 +16,7 @@ namespace zzz
 		public const string z0esk = "z0ZzZzqlf.z0esk";
 		public const string z0fqk = "z0ZzZzqlf.z0fqk";
 		public const string z0fsk = "z0ZzZzqlf.z0fsk";
-		public const string z0gqk = "z0ZzZzqlf.z0gqk";
+		public const string z0gqk = "z0zzzzqlf.z0gqk";
 		public const string z0hdk = "z0ZzZzqlf.z0hdk";
 		public const string z0hqk = "z0ZzZzqlf.z0hqk";
 		public const string z0idk = "z0zzzzqlf.z0idk";

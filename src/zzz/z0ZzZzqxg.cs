@@ -35,7 +35,7 @@ namespace zzz
 		public const string z0wak = "z0ZzZzqxg.z0wak";
 		public const string z0wsk = "z0ZzZzqxg.z0wsk";
 		public const string z0xdk = "z0ZzZzqxg.z0xdk";
-		public const string z0yak = "z0ZzZzqxg.z0yak";
+		public const string z0yak = "z0zzzzqxg.z0yak";
 		public const string z0ydk = "z0ZzZzqxg.z0ydk";
 		public const string z0ysk = "z0ZzZzqxg.z0ysk";
 		public const string z0zsk = "z0ZzZzqxg.z0zsk";

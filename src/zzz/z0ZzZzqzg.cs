@@ -41,7 +41,7 @@ namespace zzz
 		public const string z0qdk = "z0ZzZzqzg.z0qdk";
 		public const string z0qqk = "z0ZzZzqzg.z0qqk";
 		public const string z0rqk = "z0ZzZzqzg.z0rqk";
-		public const string z0rsk = "z0ZzZzqzg.z0rsk";
+		public const string z0rsk = "z0zzzzqzg.z0rsk";
 		// Read as a ';'-separated colour list (ColorTheme): the colours are the bytes of its own name.
 		public const string z0sdk = "#7A305A;#7A5A7A;#717A67;#2E7A30;#73646B";
 		public const string z0ssk = "z0ZzZzqzg.z0ssk";

@@ -47,7 +47,7 @@ namespace zzz
 		public const string z0vak = "z0ZzZzrhf.z0vak";
 		public const string z0vdk = "z0ZzZzrhf.z0vdk";
 		public const string z0wdk = "z0ZzZzrhf.z0wdk";
-		public const string z0wqk_caldavel20250110151206 = "z0ZzZzrhf.z0wqk_caldavel20250110151206";
+		public const string z0wqk_caldavel20250110151206 = "z0zzzzrhf.z0wqk_caldavel20250110151206";
 		public const string z0wqk_jiejie20250110151206 = "z0ZzZzrhf.z0wqk_jiejie20250110151206";
 		public const string z0yak = "z0ZzZzrhf.z0yak";
 		public const string z0zak = "z0ZzZzrhf.z0zak";

@@ -16,7 +16,7 @@ namespace zzz
 		public const string z0fsk = "z0ZzZztgf.z0fsk";
 		public const string z0gsk = "z0ZzZztgf.z0gsk";
 		public const string z0hak = "z0ZzZztgf.z0hak";
-		public const string z0hdk = "z0ZzZztgf.z0hdk";
+		public const string z0hdk = "z0zzzztgf.z0hdk";
 		public const string z0idk = "z0ZzZztgf.z0idk";
 		public const string z0isk = "z0ZzZztgf.z0isk";
 		public const string z0kak = "z0ZzZztgf.z0kak";
@@ -26,7 +26,7 @@ namespace zzz
 		public const string z0ndk_jiejie20250110151206 = "z0ZzZztgf.z0ndk_jiejie20250110151206";
 		public const string z0nsk = "z0ZzZztgf.z0nsk";
 		public const string z0psk = "z0ZzZztgf.z0psk";
-		public const string z0qdk = "z0ZzZztgf.z0qdk";
+		public const string z0qdk = "z0zzzztgf.z0qdk";
 		public const string z0qsk = "z0ZzZztgf.z0qsk";
 		public const string z0rdk = "z0ZzZztgf.z0rdk";
 		public const string z0sak = "z0ZzZztgf.z0sak";

@@ -27,7 +27,7 @@ namespace zzz
 		public const string z0ldk = "z0zzzzthf.z0ldk";
 		public const string z0msk = "z0ZzZzthf.z0msk";
 		public const string z0pdk = "z0ZzZzthf.z0pdk";
-		public const string z0qak = "z0ZzZzthf.z0qak";
+		public const string z0qak = "z0zzzzthf.z0qak";
 		public const string z0qdk = "z0ZzZzthf.z0qdk";
 		public const string z0qsk = "z0ZzZzthf.z0qsk";
 		public const string z0rak = "z0ZzZzthf.z0rak";

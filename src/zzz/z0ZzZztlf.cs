@@ -24,7 +24,7 @@ namespace zzz
 		public const string z0kdk = "z0ZzZztlf.z0kdk";
 		public const string z0lak = "z0ZzZztlf.z0lak";
 		public const string z0ldk = "z0ZzZztlf.z0ldk";
-		public const string z0lqk = "z0ZzZztlf.z0lqk";
+		public const string z0lqk = "z0zzzztlf.z0lqk";
 		public const string z0mak = "z0ZzZztlf.z0mak";
 		public const string z0msk = "z0ZzZztlf.z0msk";
 		public const string z0nsk = "z0ZzZztlf.z0nsk";

@@ -33,7 +33,7 @@ namespace zzz
 		public const string z0nak = "z0ZzZzulf.z0nak";
 		public const string z0oak = "z0ZzZzulf.z0oak";
 		public const string z0osk = "z0ZzZzulf.z0osk";
-		public const string z0psk = "z0ZzZzulf.z0psk";
+		public const string z0psk = "z0zzzzulf.z0psk";
 		public const string z0rak = "z0ZzZzulf.z0rak";
 		public const string z0rsk = "z0ZzZzulf.z0rsk";
 		public const string z0sdk = "z0ZzZzulf.z0sdk";

@@ -34,7 +34,7 @@ namespace zzz
 		public const string z0lak = "z0ZzZzvgf.z0lak";
 		public const string z0mak = "z0ZzZzvgf.z0mak";
 		public const string z0mdk = "z0ZzZzvgf.z0mdk";
-		public const string z0oak = "z0ZzZzvgf.z0oak";
+		public const string z0oak = "z0zzzzvgf.z0oak";
 		public const string z0pak = "z0ZzZzvgf.z0pak";
 		public const string z0pdk = "z0ZzZzvgf.z0pdk";
 		public const string z0psk = "z0ZzZzvgf.z0psk";

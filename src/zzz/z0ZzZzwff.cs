@@ -20,7 +20,7 @@ namespace zzz
 		public const string z0ldk = "z0ZzZzwff.z0ldk";
 		public const string z0lsk = "z0ZzZzwff.z0lsk";
 		public const string z0nak = "z0ZzZzwff.z0nak";
-		public const string z0nsk = "z0ZzZzwff.z0nsk";
+		public const string z0nsk = "z0zzzzwff.z0nsk";
 		public const string z0osk = "z0ZzZzwff.z0osk";
 		public const string z0pdk = "z0ZzZzwff.z0pdk";
 		public const string z0qak = "z0ZzZzwff.z0qak";

@@ -45,7 +45,7 @@ namespace zzz
 		public const string z0uak = "z0ZzZzwkf.z0uak";
 		public const string z0udk = "z0ZzZzwkf.z0udk";
 		public const string z0usk = "z0ZzZzwkf.z0usk";
-		public const string z0vdk = "z0ZzZzwkf.z0vdk";
+		public const string z0vdk = "z0zzzzwkf.z0vdk";
 		public const string z0wak = "z0ZzZzwkf.z0wak";
 		public const string z0xsk = "z0ZzZzwkf.z0xsk";
 		public const string z0zsk = "z0ZzZzwkf.z0zsk";

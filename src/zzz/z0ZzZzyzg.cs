@@ -37,7 +37,7 @@ namespace zzz
 		public const string z0uak = "z0ZzZzyzg.z0uak";
 		public const string z0usk = "z0ZzZzyzg.z0usk";
 		public const string z0vak = "z0ZzZzyzg.z0vak";
-		public const string z0vdk = "z0ZzZzyzg.z0vdk";
+		public const string z0vdk = "z0zzzzyzg.z0vdk";
 		public const string z0vsk = "z0ZzZzyzg.z0vsk";
 		public const string z0wak = "z0ZzZzyzg.z0wak";
 		public const string z0wsk = "z0ZzZzyzg.z0wsk";

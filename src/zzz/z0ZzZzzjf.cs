@@ -33,7 +33,7 @@ namespace zzz
 		public const string z0vsk = "z0ZzZzzjf.z0vsk";
 		public const string z0wak = "z0ZzZzzjf.z0wak";
 		public const string z0xdk = "z0ZzZzzjf.z0xdk";
-		public const string z0xsk = "z0ZzZzzjf.z0xsk";
+		public const string z0xsk = "z0zzzzzjf.z0xsk";
 		public const string z0ydk = "z0ZzZzzjf.z0ydk";
 		public const string z0zsk = "z0ZzZzzjf.z0zsk";
 	}

@@ -45,7 +45,7 @@ namespace zzz
 		public const string z0rsk = "z0ZzZzzxg.z0rsk";
 		public const string z0sdk = "z0ZzZzzxg.z0sdk";
 		public const string z0ssk = "z0ZzZzzxg.z0ssk";
-		public const string z0tqk = "z0ZzZzzxg.z0tqk";
+		public const string z0tqk = "z0zzzzzxg.z0tqk";
 		public const string z0udk = "z0ZzZzzxg.z0udk";
 		public const string z0wdk = "z0ZzZzzxg.z0wdk";
 		public const string z0xak = "z0ZzZzzxg.z0xak";

@@ -45,7 +45,7 @@ namespace zzz
 		public const string z0tdk = "z0ZzZzzzg.z0tdk";
 		public const string z0uak = "z0ZzZzzzg.z0uak";
 		public const string z0udk = "z0ZzZzzzg.z0udk";
-		public const string z0usk = "z0ZzZzzzg.z0usk";
+		public const string z0usk = "z0zzzzzzg.z0usk";
 		public const string z0vak = "z0ZzZzzzg.z0vak";
 		public const string z0vsk = "z0ZzZzzzg.z0vsk";
 		public const string z0wdk = "z0ZzZzzzg.z0wdk";
