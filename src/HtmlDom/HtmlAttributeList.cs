@@ -87,6 +87,7 @@ namespace HtmlDom
         /// </summary>
         public void SetValue(string name, string value)
         {
+            this.lastFound = null;
             int index = this.IndexOfName(name);
             if (index >= 0)
             {
