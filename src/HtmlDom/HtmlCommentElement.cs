@@ -38,7 +38,7 @@ namespace HtmlDom
         {
             // The delimiter is replaced and the prefix added before the text reaches WriteComment.
             string str = this.text;
-            if (str.IndexOf(CommentStrings.Delimiter) >= 0)
+            if ((str != null) && (str.IndexOf(CommentStrings.Delimiter) >= 0))
             {
                 str = CommentStrings.EscapedPrefix + str.Replace(CommentStrings.Delimiter, CommentStrings.Replacement);
             }
