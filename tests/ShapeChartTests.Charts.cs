@@ -68,6 +68,17 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void CaptionStylesWithoutAFontCloneAsTheirOwnCopies()
+        {
+            ChartCaptionStyleList list = new ChartCaptionStyleList();
+            list.Add(new ChartCaptionStyle { Name = "y1", Text = "Amount" });
+            ChartCaptionStyleList copy = list.Clone();
+            Assert.NotSame(list[0], copy[0]);
+            Assert.Equal("Amount", copy[0].Text);
+            Assert.Null(copy[0].Font);
+        }
+
+        [Fact]
         public void PieEngineDrawsSlicesInProportionToTheBoundData()
         {
             DataTable table = new DataTable();

@@ -112,7 +112,7 @@ namespace RenraNia.Chart
             newItem.Height = this.Height;
             newItem.Alignment = this.Alignment;
             newItem.Color = this.Color;
-            newItem.Font = this.Font.Clone();
+            newItem.Font = this.Font == null ? null : this.Font.Clone();
             newItem.Text = this.Text;
             newItem.GridStep = this.GridStep;
             newItem.LeftSide = this.LeftSide;
