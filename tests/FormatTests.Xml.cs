@@ -177,6 +177,17 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void APieDrawnAsAnEllipseStaysOneInTheDefaultFormat()
+        {
+            XTextDocument doc = new XTextDocument();
+            XTextPieElement pie = new XTextPieElement { ID = "pie" };
+            pie.PieDocumentStyle.EllipseStyle = true;
+            doc.Body.AppendChildElement(pie);
+            XTextDocument read = RoundTrip(doc, null);
+            Assert.True(((XTextPieElement)read.GetElementById("pie")).PieDocumentStyle.EllipseStyle);
+        }
+
+        [Fact]
         public void ShapeAndBarcodeFieldsSaveAndLoadBackInTheDefaultFormat()
         {
             XTextDocument doc = new XTextDocument();

@@ -312,7 +312,7 @@ namespace zzz {
         }
         
         /// <summary>
-        /// Defaults for this style are 30, an EllipseStyle of true, 0, 0.78, an InitialAngle of 0f
+        /// Defaults for this style are 30, an EllipseStyle of false, 0, 0.78, an InitialAngle of 0f
         /// and zero enums.
         /// </summary>
         protected internal void z0zfk(string name, string ns, RenraNia.Chart.PieDocumentStyle value, bool isNullable, bool needType) {
@@ -339,8 +339,8 @@ namespace zzz {
                 z0ldk(@z0ZzZzblf.z0ddk, System.Xml.XmlConvert.ToString(value.Thickness));
             }
             z0zfk(@z0ZzZzzxg.z0ldk, "", value.ItemBorderStyle, false, false);
-            // EllipseStyle defaults to true, so only false is written.
-            if ((value.EllipseStyle != true)) {
+            // EllipseStyle defaults to false, so only true is written.
+            if ((value.EllipseStyle != false)) {
                 z0ldk(@z0ZzZzpgf.z0rak, System.Xml.XmlConvert.ToString(value.EllipseStyle));
             }
             z0zfk(@z0ZzZzxjf.z0nak, "", value.LegendStyle, false, false);

@@ -49,7 +49,7 @@ namespace zzz
             {
                 p0.z0ldk( z0ZzZzvmk.z0efj , z0ZzZzvmk.z0qdk( p1.DrawingStyle ) , z0ZzZzvij.z0ylj.z0kdk );
             }
-            if ( p1.EllipseStyle != true )
+            if ( p1.EllipseStyle != false )
             {
                 p0.z0ldk( z0ZzZzvmk.z0suj , p1.EllipseStyle );
             }

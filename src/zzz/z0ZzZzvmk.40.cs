@@ -412,7 +412,7 @@ namespace zzz
 		internal static void z0qdk(z0ZzZzzmk p0, PieDocumentStyle p1)
 		{
 			// Each setting is written only when it differs from the value tested here.
-			// EllipseStyle is written only when false, PieOpacity only when not exactly 0.78, and
+			// EllipseStyle is written only when true, PieOpacity only when not exactly 0.78, and
 			// z0jdk only when not 30.
 			if (p1.ColorTheme != 0)
 			{
@@ -422,7 +422,7 @@ namespace zzz
 			{
 				p0.z0ldk(z0efj, z0qdk(p1.DrawingStyle));
 			}
-			if (!p1.EllipseStyle)
+			if (p1.EllipseStyle)
 			{
 				p0.z0kdk(z0suj, p1.EllipseStyle);
 			}

@@ -79,7 +79,7 @@ namespace RenraNia.Chart
         /// <summary>
         /// 显示饼块的时候是否带有阴影
         /// </summary>
-        [DefaultValue(true)]
+        [DefaultValue(false)]
         [Category("Appearance")]
         public bool EllipseStyle
         {
