@@ -256,10 +256,18 @@ namespace RenraNia.Common
 						}
 					}
 					// Pause and Clear request cancellation, and this stops the loop before the
-					// task executes.
+					// task executes. After a pause, even one already followed by Run, the task goes
+					// back to the front of the queue; Clear drops the worker and so the task.
 					bool cancelled = _worker != null && _worker.CancellationPending;
 					if (cancelled)
 					{
+						lock (this)
+						{
+							if (_worker != null && _currentTask == task)
+							{
+								_tasks.Insert(0, task);
+							}
+						}
 						return;
 					}
 					if (_currentTask == task)
@@ -475,9 +483,9 @@ namespace RenraNia.Common
 		{
 			lock (this)
 			{
-				// Restarts the worker when tasks remain after it exits, for example after
-				// cancellation. Run re-enters the same lock.
-				if (_tasks.Count > 0)
+				// Restarts the worker when tasks remain after it exits, except after a pause,
+				// which lasts until Run is called. Run re-enters the same lock.
+				if (_tasks.Count > 0 && _paused == false)
 				{
 					Run();
 				}
