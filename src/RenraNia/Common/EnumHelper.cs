@@ -76,15 +76,21 @@ namespace RenraNia.Common
 			}
 			// This lookup is case-sensitive and holds declared names plus names cached by Parse
 			// and GetName.
-			if (_nameMap.TryGetValue(name, out ET enume))
+			lock( _nameMap )
 			{
-				return enume;
+				if (_nameMap.TryGetValue(name, out ET enume))
+				{
+					return enume;
+				}
 			}
 			// The fallback ignores case, accepts numeric and comma-separated text, and throws
 			// ArgumentException for unknown names. The result is cached under the name as given,
 			// so "red" hits the cache next time.
 			ET rs = (ET)System.Enum.Parse( _enumType , name , true );
-			_nameMap[name] = rs;
+			lock( _nameMap )
+			{
+				_nameMap[name] = rs;
+			}
 			return rs;
 		}
         static readonly Dictionary<string, ET> _nameMap;
@@ -126,8 +132,11 @@ namespace RenraNia.Common
                         // flags A=1 and B=2, value 3 gets "A, B", which is cached here and in
                         // _nameMap so Parse finds it.
                         string rs = value.ToString();
-                        _itemsByValue[lvalue] = new EnumHelper<ET>.EnumItem(lvalue, value, rs);
-                        _nameMap[rs] = value;
+                        lock (_nameMap)
+                        {
+                            _itemsByValue[lvalue] = new EnumHelper<ET>.EnumItem(lvalue, value, rs);
+                            _nameMap[rs] = value;
+                        }
                         return rs;
                     }
                 }
