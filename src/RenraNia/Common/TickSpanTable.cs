@@ -115,13 +115,24 @@ namespace RenraNia.Common
                 // reports null.
                 return string.Empty;
             }
-            if (this._Items.Count == 0)
+            List<TickSpanItem> list;
+            List<string> names;
+            Monitor.Enter(this._Items);
+            try
             {
-                return null;
+                if (this._Items.Count == 0)
+                {
+                    return null;
+                }
+                // The values are copied so that sorting and formatting work on a snapshot. Every sort
+                // order is ascending.
+                list = new List<TickSpanItem>(this._Items.Values);
+                names = new List<string>(this._Items.Keys);
             }
-            // The values are copied so that sorting and formatting work on a snapshot. Every sort
-            // order is ascending.
-            List<TickSpanItem> list = new List<TickSpanItem>(this._Items.Values);
+            finally
+            {
+                Monitor.Exit(this._Items);
+            }
             if (sortType == 0)
             {
                 list.Sort((x, y) => string.Compare(x.Name, y.Name));
@@ -153,7 +164,7 @@ namespace RenraNia.Common
             }
             // nameWidth is two more than the widest name. Each row pads its name by the
             // difference, so that the figures after the names line up.
-            int nameWidth = z0ZzZzkbj.z0hdk((IEnumerable) this._Items.Keys) + 2;
+            int nameWidth = z0ZzZzkbj.z0hdk((IEnumerable) names) + 2;
             StringBuilder builder = new StringBuilder();
             builder.AppendLine(z0ZzZzfhf.z0osk + this.TotalStartCount.ToString() + z0ZzZzzhf.z0wsk + this.TotalMillisenconds.ToString());
             foreach (TickSpanItem current in list)
