@@ -210,6 +210,8 @@ namespace RenraNia.Common
 					// 回到默认值
 					p0.GetProperties()[pv] = pv.GetDefaultValue();
 				}
+                p0._Hash = 0;
+                p0.IsStringValueChanged = true;
                 p0.DoValueChanged(pv);
 			}
 		}
@@ -303,7 +305,12 @@ namespace RenraNia.Common
                     }
                     bool back = p1.disableDefaultValue;
                     p1.disableDefaultValue = p0.disableDefaultValue;
-                    p1.GetProperties()[key] = p0.GetProperties()[key];
+                    object v0 = p0.GetProperties()[key];
+                    if (v0 is ICloneable)
+                    {
+                        v0 = ((ICloneable)v0).Clone();
+                    }
+                    p1.GetProperties()[key] = v0;
                     p1.IsStringValueChanged = true;
                     p1.disableDefaultValue = back;
                     p1.DoValueChanged(key);
