@@ -145,39 +145,47 @@ public class DCConnectionStringManager
     /// </summary>
     private void LoadList()
     {
-        if (_list != null)
+        if (global::System.Threading.Volatile.Read(ref _list) != null)
         {
             return;
         }
-        _list = new List<ConnectionItem>();
-        foreach (zzz.z0ZzZzqoj.z0vlj item in zzz.z0ZzZzqoj.z0ldk())
+        lock (_listLock)
         {
-            ConnectionItem newItem = new ConnectionItem();
-            newItem.Key = item.z0zfk();
-            newItem.ProviderName = item.z0kdk();
-            newItem.ConnectString = item.z0ldk();
-            _list.Add(newItem);
-        }
-
-        // The default name is matched case-sensitively here, whereas NewConnection matches names
-        // ignoring case.
-        string text = zzz.z0ZzZzqoj.z0zfk("@_cds_DefaultConnectionName");
-        if (text != null && text.Length > 0)
-        {
-            foreach (ConnectionItem item2 in _list)
+            if (_list != null)
             {
-                if (item2.Key == text)
+                return;
+            }
+            List<ConnectionItem> list = new List<ConnectionItem>();
+            foreach (zzz.z0ZzZzqoj.z0vlj item in zzz.z0ZzZzqoj.z0ldk())
+            {
+                ConnectionItem newItem = new ConnectionItem();
+                newItem.Key = item.z0zfk();
+                newItem.ProviderName = item.z0kdk();
+                newItem.ConnectString = item.z0ldk();
+                list.Add(newItem);
+            }
+
+            // The default name is matched case-sensitively here, whereas NewConnection matches names
+            // ignoring case.
+            string text = zzz.z0ZzZzqoj.z0zfk("@_cds_DefaultConnectionName");
+            if (text != null && text.Length > 0)
+            {
+                foreach (ConnectionItem item2 in list)
                 {
-                    _defaultItem = item2;
-                    break;
+                    if (item2.Key == text)
+                    {
+                        _defaultItem = item2;
+                        break;
+                    }
                 }
             }
-        }
-        // With no configured default, or one naming no entry, the first loaded entry becomes the
-        // default. With no entries at all it stays null.
-        if (_defaultItem == null && _list.Count > 0)
-        {
-            _defaultItem = _list[0];
+            // With no configured default, or one naming no entry, the first loaded entry becomes the
+            // default. With no entries at all it stays null.
+            if (_defaultItem == null && list.Count > 0)
+            {
+                _defaultItem = list[0];
+            }
+            global::System.Threading.Volatile.Write(ref _list, list);
         }
     }
 
@@ -230,6 +238,7 @@ public class DCConnectionStringManager
     }
 
     private static ConnectionItem _defaultItem = null;
+    private static readonly object _listLock = new object();
     /// <summary>
     /// 记录了所有的数据库连接对象
     /// </summary>
