@@ -859,12 +859,18 @@ namespace RenraNia.Drawing
 			{
 				return;
 			}
-			// The rotation is applied to the graphics transform. In manual mode, transform is then
-			// overwritten with that graphics transform.
-			this.graphics.RotateTransform(angle);
+			// The rotation is applied to the graphics transform. In manual mode it goes only into
+			// transform, and the graphics stays at identity.
 			if (this.transform != null)
 			{
-				this.transform.SetMatrix(this.graphics.Transform);
+				Matrix matrix = this.transform.ToMatrix();
+				matrix.Rotate(angle);
+				this.transform.SetMatrix(matrix);
+				matrix.Dispose();
+			}
+			else
+			{
+				this.graphics.RotateTransform(angle);
 			}
 		}
 
@@ -1821,12 +1827,18 @@ namespace RenraNia.Drawing
 			{
 				return;
 			}
-			// The MatrixOrder overload always goes through the graphics. The result is copied into
-			// transform when one is active.
-			this.graphics.TranslateTransform(dx, dy, order);
+			// The MatrixOrder overload goes through the graphics. In manual mode it goes only into
+			// transform, and the graphics stays at identity.
 			if (this.transform != null)
 			{
-				this.transform.SetMatrix(this.graphics.Transform);
+				Matrix matrix = this.transform.ToMatrix();
+				matrix.Translate(dx, dy, order);
+				this.transform.SetMatrix(matrix);
+				matrix.Dispose();
+			}
+			else
+			{
+				this.graphics.TranslateTransform(dx, dy, order);
 			}
 		}
 
@@ -1839,6 +1851,7 @@ namespace RenraNia.Drawing
 			if (this.recorder != null)
 			{
 				this.DrawImage(image, (float)x, (float)y, (byte[])null);
+				return;
 			}
 			if (this.graphics != null)
 			{
