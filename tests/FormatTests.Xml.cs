@@ -188,6 +188,16 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void APageBorderForNoRangeComesBackInTheDefaultFormat()
+        {
+            XTextDocument doc = new XTextDocument();
+            doc.PageSettings.PageBorderBackground = new RenraNia.Drawing.PageBorderBackgroundStyle();
+            doc.PageSettings.PageBorderBackground.BorderRange = RenraNia.Drawing.PageBorderRangeTypes.None;
+            XTextDocument read = RoundTrip(doc, null);
+            Assert.Equal(RenraNia.Drawing.PageBorderRangeTypes.None, read.PageSettings.PageBorderBackground.BorderRange);
+        }
+
+        [Fact]
         public void ShapeAndBarcodeFieldsSaveAndLoadBackInTheDefaultFormat()
         {
             XTextDocument doc = new XTextDocument();

@@ -70,7 +70,7 @@ namespace zzz
             {
                 writer.z0ldk( z0ZzZzvmk.z0hek, style.z0zak() );
             }
-            if( style.z0zfk() != 0 )
+            if( style.z0zfk() != RenraNia.Drawing.PageBorderRangeTypes.Body )
             {
                 writer.z0ldk( z0ZzZzvmk.z0avj, z0ZzZzvmk.z0qdk( (RenraNia.Drawing.PageBorderRangeTypes) style.z0zfk() ), z0ZzZzvij.z0ylj.z0kdk );
             }

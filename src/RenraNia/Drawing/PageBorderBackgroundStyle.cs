@@ -48,7 +48,7 @@ public class PageBorderBackgroundStyle : ContentStyle, IPageBorderBackgroundStyl
 		return pen;
 	}
 
-	[DefaultValue(PageBorderRangeTypes.None)]
+	[DefaultValue(PageBorderRangeTypes.Body)]
 	public PageBorderRangeTypes BorderRange
 	{
 		get
