@@ -317,6 +317,7 @@ namespace RenraNia.Drawing
                 {
                     return null;
                 }
+                image4.Dispose();
             }
 
             // An unrotated repeat needs only one tile image. A rotated or single watermark is
@@ -346,6 +347,7 @@ namespace RenraNia.Drawing
                     {
                         imageWidth = (int)(image5.Width * zoomRate);
                         imageHeight = (int)((image5.Height * 3) * zoomRate);
+                        image5.Dispose();
                     }
                 }
                 System.Drawing.Bitmap image = new System.Drawing.Bitmap(Math.Min(width, imageWidth), Math.Min(height, imageHeight));
