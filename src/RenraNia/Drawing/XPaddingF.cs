@@ -7,6 +7,7 @@ using System.Drawing.Design;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
+using System.Globalization;
 using System.Xml.Serialization;
 using Microsoft.VisualBasic;
 using RenraNia.Writer.Json;
@@ -98,14 +99,14 @@ namespace RenraNia.Drawing
                 && this.Top == Right
                 && this.Right == Bottom)
             {
-                return this.Left.ToString();
+                return this.Left.ToString(CultureInfo.InvariantCulture);
             }
             else
             {
-                return this.Left + ","
-                    + this.Top + ","
-                    + this.Right + ","
-                    + this.Bottom;
+                return this.Left.ToString(CultureInfo.InvariantCulture) + ","
+                    + this.Top.ToString(CultureInfo.InvariantCulture) + ","
+                    + this.Right.ToString(CultureInfo.InvariantCulture) + ","
+                    + this.Bottom.ToString(CultureInfo.InvariantCulture);
             }
         }
 
@@ -138,7 +139,7 @@ namespace RenraNia.Drawing
                 for (int iLop = 0; iLop < texts.Length;iLop ++)
                 {
                     float v = 0;
-                    if (float.TryParse(texts[iLop] , out v))
+                    if (float.TryParse(texts[iLop] , NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out v))
                     {
                         values.Add(v);
                     }
@@ -349,14 +350,15 @@ namespace RenraNia.Drawing
         {
             get
             {
-                // The key holds color, dash cap, width, dash style, both caps, miter limit and
-                // alignment. Two styles that differ only in LineJoin share one cached Pen.
+                // The key holds color, dash cap, width, dash style, both caps, miter limit,
+                // alignment and line join.
                 String key = color.ToArgb().ToString() + dashCap.ToString() 
                     + width.ToString() + dashStyle.ToString() 
                     + startCap.ToString()
                     + endCap.ToString()
                     + miterLimit.ToString()
-                    + alignment;
+                    + alignment
+                    + "," + lineJoin.ToString();
                 if (this.pen == null)
                 {
                     Object @lock = _PensCache;
@@ -367,13 +369,10 @@ namespace RenraNia.Drawing
                         if (_PensCache.TryGetValue(key, out this.pen) == false)
                         {
                             // The check runs before each add, so the cache holds at most 101 pens
-                            // before it is emptied. Emptying it disposes every Pen it held.
+                            // before it is emptied. Emptying it leaves its pens to the garbage
+                            // collector, because other styles may still hold them.
                             if (_PensCache.Count > 100)
                             {
-                                foreach (Pen cachedPen in _PensCache.Values)
-                                {
-                                    cachedPen.Dispose();
-                                }
                                 _PensCache.Clear();
                             }
                             Pen newPen = CreateGdiObject();
