@@ -267,6 +267,14 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void MinusAfterAGroupSubtracts()
+        {
+            var ctx = new Context();
+            ctx.Values["a"] = 4;
+            Assert.Equal(5.0, new DCExpression(T("(a", S.OperatorAdd, "2)", S.OperatorSubtract, "1")).Eval(ctx));
+        }
+
+        [Fact]
         public void DivisionByZeroGivesNoNumber()
         {
             object r = new DCExpression(T("1", S.OperatorDivide, "0")).Eval(new Context());

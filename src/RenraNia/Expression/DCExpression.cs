@@ -74,7 +74,7 @@ namespace RenraNia.Expression
                             }
                             else if (preNode is DCExpressionRootNode)
                             {
-                                isNegative = true;
+                                isNegative = false;
                             }
                         }
                         if (isNegative)
