@@ -268,7 +268,7 @@ namespace RenraNia.Printing
             {
                 if (this.Count > 0)
                 {
-                    return this[0];
+                    return this[this.Count - 1];
                 }
                 else
                 {
