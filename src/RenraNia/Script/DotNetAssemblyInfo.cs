@@ -255,7 +255,8 @@ namespace RenraNia.Script
                 ushort SizeOfOptionalHeader = myReader.ReadUInt16();
                 ushort Characteristics = myReader.ReadUInt16();
 
-                ushort peOptHdrMagic = Convert.ToUInt16(Convert.ToUInt16(strm.Position) + 96);
+                ushort optHdrMagicValue = myReader.ReadUInt16();
+                ushort peOptHdrMagic = Convert.ToUInt16(Convert.ToUInt16(strm.Position - 2) + (optHdrMagicValue == 0x20b ? 112 : 96));
                 strm.Position = peOptHdrMagic;
 
                 uint nOffset;
@@ -398,7 +399,12 @@ namespace RenraNia.Script
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static bool Exist(string AssemblyName)
         {
-            string fileName = GetFileRuntimeVersion(AssemblyName);
+            string filePath = File.Exists(AssemblyName) ? AssemblyName : GetAssemblyFileName(AssemblyName);
+            if (filePath == null)
+            {
+                return false;
+            }
+            string fileName = GetFileRuntimeVersion(filePath);
             return fileName != null && fileName.Trim().Length > 0;
         }
 
