@@ -72,7 +72,7 @@ namespace RenraNia.ShapeEditor.Dom
                     // "1.5,2,3,4" gives (1.5,2) and (3,4).
                     string[] strArray = value.Split(new char[] { ',' });
                     List<PointF> list = new List<PointF>();
-                    for (int i = 0; i < strArray.Length; i += 2)
+                    for (int i = 0; i + 1 < strArray.Length; i += 2)
                     {
                         float x = 0f;
                         float y = 0f;
@@ -192,6 +192,10 @@ namespace RenraNia.ShapeEditor.Dom
         [EditorBrowsable(EditorBrowsableState.Never)]
         public override void z0ik(z0ZzZzzbg args)
         {
+            if (this.RawPoints() == null)
+            {
+                return;
+            }
             float x = this.GetLeft();
             float y = this.GetTop();
             // Starts at 1 because each pass tests segment i-1 to i, so a single point can never be

@@ -63,9 +63,8 @@ namespace RenraNia.ShapeEditor.Dom
 						','
 					});
 					list = new List<PointF> ();
-					// Values are read in x,y pairs. An odd count makes values[i + 1] throw, and
-					// the points stay cleared.
-					for (i = 0; i < values.Length; i += 2)
+					// Values are read in x,y pairs. An odd count leaves the last value unread.
+					for (i = 0; i + 1 < values.Length; i += 2)
 					{
 						num = 0f;
 						// Unparsable numbers become NaN rather than rejecting the whole string.
