@@ -101,10 +101,10 @@ namespace RenraNia.TemperatureChart
         [ EditorBrowsable(EditorBrowsableState.Never)]
         public void SortByIndexAndValue()
         {
-            // Leaves the list not in date order, yet clears the flag, so FixNeedSort will not
+            // Leaves the list not in date order, so the flag is set and FixNeedSort will
             // restore date order afterwards.
             this.Sort(new IndexValueComparer());
-            this._NeedSort = false;
+            this._NeedSort = true;
         }
 
         /// <summary>
@@ -256,8 +256,7 @@ namespace RenraNia.TemperatureChart
         /// </remarks>
         internal int IndexOf(DateTime date )
         {
-            // This overload sorts first; the overload with a tolerance does not, and assumes date
-            // order.
+            // This overload sorts first, as the overload with a tolerance also does.
             this.FixNeedSort();
             if (this.Count == 0)
             {
@@ -337,6 +336,7 @@ namespace RenraNia.TemperatureChart
         /// <returns>下标索引值</returns>
         internal int IndexOf( DateTime date , float offsetSecond )
         {
+            this.FixNeedSort();
             if (this.Count == 0)
             {
                 return -1;
@@ -560,6 +560,7 @@ namespace RenraNia.TemperatureChart
             // Cleared first, so any missing argument leaves the list empty rather than holding old
             // points.
             this.Clear();
+            this._NeedSort = true;
             if (dataSource == null)
             {
                 return;
