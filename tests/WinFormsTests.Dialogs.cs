@@ -396,6 +396,20 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void F2_TitleListWithoutAControlLaysOutItsItems()
+        {
+            var document = new RenraNia.WinForms.Controls.DCTitleListDocument();
+            document.Width = 200;
+            document.Items = new RenraNia.WinForms.Controls.DCTitleListItemList();
+            document.Items.Add(new RenraNia.WinForms.Controls.DCTitleListItem { Text = "First" });
+            document.Items.Add(new RenraNia.WinForms.Controls.DCTitleListItem { Text = "Second" });
+            document.ExecuteLayout();
+            Assert.True(document.Items[0].Height > 0);
+            Assert.True(document.Items[1].Top >= document.Items[0].Top + document.Items[0].Height);
+            Assert.True(document.Height >= document.Items[1].Top + document.Items[1].Height);
+        }
+
+        [Fact]
         public void F2_DataSourceSelectorPastesTabSeparatedClipboardRowsAsListItems()
         {
             Clipboard.SetText("1\tOne\t\t0\r\n2\tTwo\tx\t0.0");

@@ -748,12 +748,17 @@ namespace RenraNia.WinForms.Controls
                 Height = 0;
                 return;
             }
-            // A graphics object is borrowed from the owner control only when the caller passed
-            // none. It is disposed below only in that case.
+            // When the caller passed no graphics object, one is borrowed from the owner control, or
+            // made on a bitmap when there is none. It is disposed below only in that case.
             bool idleGraphics = false;
             if (g == null && this.OwnerControl != null)
             {
                 g = new RenraNia.Drawing.DCGraphics(this.OwnerControl.CreateGraphics());
+                idleGraphics = true;
+            }
+            else if (g == null)
+            {
+                g = this.CreateDCGraphics();
                 idleGraphics = true;
             }
             if (this.ShowGroup && this.Groups != null && this.Groups.Count > 0)
