@@ -115,9 +115,9 @@ namespace RenraNia.WinForms.Design
                 // Prepare a list of items in the drop-down box
                 if( this._converter == null )
                 {
-                    // The 20 px minimum row applies only when a subclass without a provider
-                    // reports a non-zero box height.
-                    if( this.BoxSize( ).Height > 0 )
+                    // The 20 px minimum row applies whenever a subclass without a provider
+                    // fills the list, including when it reports an empty box size.
+                    if( this.BoxSize( ).Height >= 0 )
                     {
                         if( flag1 )
                             ctl.ItemHeight = 20;
