@@ -90,6 +90,11 @@ namespace RenraNia.WinForms.Design
 				}
 			}
 
+			if( elementType == null && collectionType.IsArray )
+			{
+				elementType = collectionType.GetElementType();
+			}
+
 			object output = Value;
 
 			//重新编辑集合对象
