@@ -540,7 +540,10 @@ namespace RenraNia.WinForms
         {
             // The reader must be on the Nodes start tag. This method consumes that tag and its
             // matching end tag, recursing for nested Nodes.
+            bool isEmpty = reader.IsEmptyElement;
             reader.ReadStartElement();
+            if (isEmpty)
+                return;
             while (reader.NodeType != XmlNodeType.EndElement)
             {
                 if (reader.NodeType == XmlNodeType.Element)
