@@ -67,6 +67,7 @@ namespace RenraNia.WinForms
 			// 
 			resources.ApplyResources(this.buttonOK, "buttonOK");
 			this.buttonOK.UseVisualStyleBackColor = true;
+			this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
 			// 
 			// labelInfo
 			// 
@@ -77,12 +78,15 @@ namespace RenraNia.WinForms
 			// 
 			resources.ApplyResources(this.buttonCancel, "buttonCancel");
 			this.buttonCancel.UseVisualStyleBackColor = true;
+			this.buttonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 
 			// 
 			// dlgDataImage
 			// 
 			resources.ApplyResources(this, "$this");
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.AcceptButton = this.buttonOK;
+			this.CancelButton = this.buttonCancel;
 			this.Controls.Add(this.buttonCancel);
 			this.Controls.Add(this.buttonOK);
 			this.Controls.Add(this.labelInfo);
