@@ -264,7 +264,7 @@ namespace RenraNia.Writer
                     }
                 case InputFieldAdornTextType.ToolTip:
                     {
-                        if (element is XTextContainerElement)
+                        if (element is XTextInputFieldElement)
                         {
                             return ((XTextInputFieldElement)element).ToolTip;
                         }
