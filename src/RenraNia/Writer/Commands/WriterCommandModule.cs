@@ -366,7 +366,7 @@ namespace RenraNia.Writer.Commands
 				content.z0ldk(true);
 				content.z0ldk(updateContents[content]);
 			}
-			if (eargs.ContentEffect == ContentEffects.Layout)
+			if (eargs.ContentEffect == ContentEffects.Layout && updatedElements != null)
 			{
 				updatedElements.EditorInvalidateContent();
 			}
