@@ -169,5 +169,23 @@ namespace RenraNia.Writer.Tests
             // A run whose end marker never comes makes no range.
             Assert.Null(provider.GetRange(CharAt(document, 'c')));
         }
+
+        [Fact]
+        public void ChangingPreviewPutsAnInsertionAtOrPastTheEndAfterTheLastElement()
+        {
+            XTextInputFieldElement field = new XTextInputFieldElement();
+            foreach (char c in "abc")
+            {
+                field.AppendChildElement(Char(c));
+            }
+            ContentChangingEventArgs args = new ContentChangingEventArgs();
+            args.Element = field;
+            args.InsertingElements = new XTextElementList();
+            args.InsertingElements.Add(Char('d'));
+            args.ElementIndex = 3;
+            Assert.Equal("abcd", args.GetContainerNewText());
+            args.ElementIndex = 5;
+            Assert.Equal("abcd", args.GetContainerNewText());
+        }
     }
 }

@@ -132,14 +132,14 @@ namespace RenraNia.Writer
                 {
                     insertIndex = 0;
                 }
-                // An index at or past the end is clamped to Count - 1, which places the new
-                // elements before the last remaining one. For example, with 3 remaining elements
-                // and ElementIndex 5, insertion starts at index 2.
+                // An index at or past the end is clamped to Count, which places the new
+                // elements after the last remaining one. For example, with 3 remaining elements
+                // and ElementIndex 5, insertion starts at index 3.
                 if (lst.Count > 0)
                 {
                     if (insertIndex >= lst.Count)
                     {
-                        insertIndex = lst.Count - 1;
+                        insertIndex = lst.Count;
                     }
                 }
                 else
