@@ -152,7 +152,12 @@ namespace RenraNia.Writer.Controls
                 }
             }
             Console.WriteLine("工作目录:" + _WorkDirectory);
-            string fileFullName = Path.Combine(_WorkDirectory, fileName);
+            string fileFullName = Path.GetFullPath(Path.Combine(_WorkDirectory, fileName));
+            string workRoot = Path.GetFullPath(_WorkDirectory).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
+            if (fileFullName.StartsWith(workRoot, StringComparison.OrdinalIgnoreCase) == false)
+            {
+                return false;
+            }
             if (File.Exists(fileFullName) == false)
             {
                 Console.WriteLine("没有找到文件:" + fileName);
