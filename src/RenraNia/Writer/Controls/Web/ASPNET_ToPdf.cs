@@ -448,21 +448,25 @@ DCStringsPDF.Direct412 : downFileName;
             if (BmpCheckBoxChecked != null)
             {
                 BmpCheckBoxChecked.Dispose();
+                BmpCheckBoxChecked = null;
             }
 
             if (BmpCheckBoxUnchecked != null)
             {
                 BmpCheckBoxUnchecked.Dispose();
+                BmpCheckBoxUnchecked = null;
             }
 
             if (BmpRadioBoxChecked != null)
             {
                 BmpRadioBoxChecked.Dispose();
+                BmpRadioBoxChecked = null;
             }
 
             if (BmpRadioBoxUnchecked != null)
             {
                 BmpRadioBoxUnchecked.Dispose();
+                BmpRadioBoxUnchecked = null;
             }
         }
 
