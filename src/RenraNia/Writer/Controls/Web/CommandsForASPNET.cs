@@ -313,6 +313,10 @@ namespace RenraNia.Writer.Controls.Web
             {
                 string logDirectory = DCWebServerLog.Saver.LogDirectory;
                 string logName = string.Concat(timeText, WebServerConstants.LogFileNameSeparator, errorText);
+                foreach (char invalidChar in Path.GetInvalidFileNameChars())
+                {
+                    logName = logName.Replace(invalidChar, '_');
+                }
                 string queryFileName = Path.Combine(logDirectory, string.Concat(logName, WebServerConstants.QueryStringLogExtension));
                 WriteLogFile(queryFileName, WebWriterControlEngine.LastRequestQueryString);
                 string inputFileName = Path.Combine(logDirectory, string.Concat(logName, WebServerConstants.InputLogExtension));
@@ -483,6 +487,11 @@ namespace RenraNia.Writer.Controls.Web
                 if (documents != null && documents.Count > 0)
                 {
                     document = documents[0];
+                }
+                if (document == null)
+                {
+                    context.Request.ResponseWrite(string.Empty);
+                    return;
                 }
                 if (includeHeaderFooter == DorriTraBooleanString.FALSE)
                 {
