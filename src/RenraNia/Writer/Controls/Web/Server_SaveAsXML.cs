@@ -96,10 +96,21 @@ namespace RenraNia.Writer.Controls.Web
             {
                 // Image.FromStream can return a non-Bitmap image, and the cast then throws
                 // InvalidCastException.
-                Bitmap bmp = (Bitmap)Image.FromStream( ms );
+                Bitmap source = (Bitmap)Image.FromStream( ms );
+                Bitmap bmp = new Bitmap( source );
+                source.Dispose();
                 ms.Close();
                 return bmp;
             }
+        }
+
+        private static string ToSafeFileName( string name )
+        {
+            foreach( char c in System.IO.Path.GetInvalidFileNameChars() )
+            {
+                name = name.Replace( c , '_' );
+            }
+            return name;
         }
 
         public override void Execute( WebServerContext context )
@@ -458,7 +469,7 @@ namespace RenraNia.Writer.Controls.Web
             if( isErrorMessage && DCWebServerLog.Saver != null && Directory.Exists( DCWebServerLog.Saver.LogDirectory ) )
             {
                 string folderName = DCWebServerLog.Saver.LogDirectory;
-                string filenameBase = now + CommandConstants.C_Spliter + errorMessageDetail;
+                string filenameBase = ToSafeFileName( now + CommandConstants.C_Spliter + errorMessageDetail );
                 string requestFilename = System.IO.Path.Combine( folderName , filenameBase + CommandConstants.C_RequestFilenameExt );
                 SaveAsFile( requestFilename , WebWriterControlEngine.LastRequestText );
                 string xmlFilename = System.IO.Path.Combine( folderName , filenameBase + CommandConstants.C_XmlFilenameExt );
