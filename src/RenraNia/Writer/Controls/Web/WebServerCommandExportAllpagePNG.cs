@@ -59,6 +59,10 @@ namespace RenraNia.Writer.Controls.Web
                                 {
                                     pageIndexes.Add(begin);
                                 }
+                                if (begin == end)
+                                {
+                                    break;
+                                }
                                 begin += step;
                             }
                         }
