@@ -85,6 +85,7 @@ namespace RenraNia.Writer.Controls.Web
                     {
                         so.EnablePermission = false;
                     }
+                    doc.Options.SecurityOptions = so;
 
                     // 设置文档浏览选项
                     RenraNia.Writer.Controls.WebWriterControlEngine.ApplyDocumentWebOptions  (doc, webControlOptions, true);
