@@ -176,7 +176,7 @@ internal class SaveFileContentCommand : global::RenraNia.Writer.Controls.Web.Web
                     result = false;
                     message = GetExceptionMessage(ex);
                     writeLog = true;
-                    logTitle = ex.Message.Replace(LogFileNames.InvalidText, string.Empty);
+                    logTitle = new string(ex.Message.Replace(LogFileNames.InvalidText, string.Empty).Where(c => global::System.Array.IndexOf(global::System.IO.Path.GetInvalidFileNameChars(), c) < 0).ToArray());
                 }
                 foreach (global::RenraNia.Writer.Dom.XTextDocument item in documents)
                 {
