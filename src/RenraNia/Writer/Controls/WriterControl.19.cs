@@ -240,10 +240,10 @@ namespace RenraNia.Writer.Controls
 				int index = 0;
 				foreach (var info in zzz.z0ZzZzssj.z0ldk())
 				{
-					// Only formats that have every bit of SupportWrite are listed, and index
+					// Only formats that have every bit of SupportRead are listed, and index
 					// counts only those formats. Skipped formats therefore leave no gaps in
 					// formatNames.
-					if ((info.Flags & zzz.z0ZzZzdsj.SupportWrite) != zzz.z0ZzZzdsj.SupportWrite)
+					if ((info.Flags & zzz.z0ZzZzdsj.SupportRead) != zzz.z0ZzZzdsj.SupportRead)
 					{
 						continue;
 					}
@@ -262,7 +262,7 @@ namespace RenraNia.Writer.Controls
 					}
 					filterBuilder.Append(info.FileFilter);
 				}
-				// When no format can be written, the dialog is never shown and the result is null.
+				// When no format can be read, the dialog is never shown and the result is null.
 				if (formatNames.Count == 0)
 				{
 					return null;
