@@ -569,7 +569,7 @@ namespace RenraNia.Writer.Controls
 				for (int rnums = 0; rnums < 10000; rnums++)
 				{
 					float drawingy = this._TopPanelBounds.Top + gapWidth * rnums;
-					if (drawingy >= this._RuleRectangle.Bottom * scale)
+					if (drawingy >= this._RuleRectangle.Bottom)
 					{
 						break;
 					}
