@@ -18,7 +18,7 @@ namespace RenraNia.Writer.Data
         private string format;
         private long length;
         private string fullPath;
-        private bool exists;
+        private bool exists = true;
         private DateTime creationTime;
         private bool isReadonly;
         private DateTime accessTime;
@@ -63,8 +63,8 @@ namespace RenraNia.Writer.Data
         }
 
         /// <summary>
-        /// DefaultValue only informs designers and serializers. A new instance still reports false
-        /// here until Exists is set.
+        /// DefaultValue only informs designers and serializers. A new instance reports true here,
+        /// matching that default, until Exists is set.
         /// </summary>
         [DefaultValue(true)]
         public bool Exists
