@@ -80,6 +80,19 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(RenraNia.Drawing.VerticalAlignStyle.Middle, back.VAlign);
         }
 
+        [Fact]
+        public void ChartDataItemKeepsItsDefaultSymbolSizeThroughTheDefaultFormat()
+        {
+            XTextDocument doc = new XTextDocument();
+            XTextChartElement chart = new XTextChartElement();
+            chart.ID = "chart1";
+            chart.DataItems = new DCChartDataItemList();
+            chart.DataItems.Add(new DCChartDataItem { Text = "a", Value = 2, SymbolSize = 10 });
+            doc.Body.AppendChildElement(chart);
+            XTextChartElement back = (XTextChartElement)RoundTrip(doc, null).GetElementById("chart1");
+            Assert.Equal(10, back.DataItems[0].SymbolSize);
+        }
+
         [Theory]
         [InlineData("z0ZzZzlnk")]
         [InlineData("z0ZzZzmmk")]

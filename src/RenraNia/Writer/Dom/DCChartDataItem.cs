@@ -25,7 +25,7 @@ namespace RenraNia.Writer.Dom
         private ShapeTypes _symbolType;
         private string _text;
         private string _tipText;
-        private int _symbolSize;
+        private int _symbolSize = 10;
         private Color _color;
 
         [ComVisible(true), XmlAttribute, DefaultValue((string) null)]
@@ -68,8 +68,8 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// DefaultValue only tells the serializer and designer which value to omit. The field has
-        /// no initializer, so a new item starts with SymbolSize 0, not 10.
+        /// DefaultValue only tells the serializer and designer which value to omit. The field is
+        /// initialized to the same value, so a new item starts with SymbolSize 10.
         /// </summary>
         [ComVisible(true), DefaultValue(10), XmlAttribute]
         public int SymbolSize
