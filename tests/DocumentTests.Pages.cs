@@ -288,5 +288,16 @@ namespace RenraNia.Writer.Tests
             Assert.Null(labels.COM_GetPageLabel(5, true));
             Assert.Equal("three", labels.COM_GetPageLabel(3, true));
         }
+
+        [Fact]
+        public void CommentReportsThePageItsAnchorIsLaidOutOn()
+        {
+            XTextDocument doc = new XTextDocument();
+            doc.Body.Text = "Commented text";
+            doc.RefreshPages();
+            DocumentComment comment = new DocumentComment();
+            comment.AnchorElement = doc.Body.Elements[0];
+            Assert.Same(doc.Pages[0], comment.OwnerPage);
+        }
     }
 }

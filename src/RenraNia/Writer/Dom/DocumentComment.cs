@@ -1321,7 +1321,7 @@ namespace RenraNia.Writer.Dom
         {
             get
             {
-                if (this.fAnchorElement != null && this.IsTracked())
+                if (this.fAnchorElement != null && this.IsTracked() == false)
                 {
                     if (this.fAnchorElement.OwnerLine != null)
                     {
