@@ -198,13 +198,13 @@ namespace RenraNia.Writer.Dom
         public void BeginWrite()
         {
             // Writing resumes at index 1 and leaves byte 0 as it is. With encryption on, the key
-            // is stored unscrambled at index 1, so the buffer must already hold at least two
-            // bytes.
+            // is stored unscrambled at index 1, and the buffer grows first if it is too small.
             _Length = 1;
             if (!_Encrypt)
                 return;
             // Casting to byte keeps the low eight bits, so 300 becomes 44.
             _Key = (byte)new Random().Next(0, 1000);
+            EnsureCapacity(1);
             _Buffer[_Length++] = _Key;
         }
 
