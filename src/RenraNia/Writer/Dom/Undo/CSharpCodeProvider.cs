@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using RenraNia.Design;
 
 namespace RenraNia.Writer.Dom.Undo
@@ -232,7 +233,7 @@ namespace RenraNia.Writer.Dom.Undo
                     Type itemType = itemTypes[0];
                     if (IsKnowType(itemType))
                     {
-                        writer.BeginIf(Util.CSharp_CONDITION_IS_TYPE + GetTypeVarName(itemType));
+                        writer.BeginIf(Util.CSharp_CONDITION_IS_TYPE + GetVarName(itemType.Name));
                         writer.WriteLine(Util.CSharp_ADD_ITEM_PREFIX + GetTypeString(info.ItemType) + Util.CSharp_STATEMENT_END);
                         writer.EndBlock();
                     }
@@ -346,7 +347,7 @@ namespace RenraNia.Writer.Dom.Undo
                 writer.WriteReturn(Util.CSharp_NULL);
                 writer.EndBlock();
                 writer.WriteLine(Util.CSharp_CREATE_WRITER_PREFIX + _WriterName + Util.CSharp_CREATE_WRITER_SUFFIX);
-                writer.WriteLine(Util.CSharp_CALL_WRITE + info.ObjectType.Name + Util.CSharp_WRITE_ROOT_CALL_END);
+                writer.WriteLine(Util.CSharp_CALL_WRITE + GetTypeName(info.ObjectType) + Util.CSharp_WRITE_ROOT_CALL_END);
                 writer.WriteReturn(Util.CSharp_WRITER_RESULT);
                 writer.EndBlock();
             }
@@ -501,15 +502,15 @@ namespace RenraNia.Writer.Dom.Undo
                                 }
                                 else if (member.ValueType == typeof(double))
                                 {
-                                    defaultValue = Util.CSharp_DOUBLE_PREFIX + member.DefaultValue.ToString();
+                                    defaultValue = Util.CSharp_DOUBLE_PREFIX + Convert.ToString(member.DefaultValue, CultureInfo.InvariantCulture);
                                 }
                                 else if (member.ValueType == typeof(decimal))
                                 {
-                                    defaultValue = Util.CSharp_DECIMAL_PREFIX + member.DefaultValue.ToString();
+                                    defaultValue = Util.CSharp_DECIMAL_PREFIX + Convert.ToString(member.DefaultValue, CultureInfo.InvariantCulture);
                                 }
                                 else if (member.ValueType == typeof(float))
                                 {
-                                    defaultValue = Util.CSharp_SINGLE_PREFIX + member.DefaultValue.ToString();
+                                    defaultValue = Util.CSharp_SINGLE_PREFIX + Convert.ToString(member.DefaultValue, CultureInfo.InvariantCulture);
                                 }
                                 else if (member.ValueType == typeof(char))
                                 {
