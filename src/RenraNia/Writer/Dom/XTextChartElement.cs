@@ -223,6 +223,7 @@ namespace RenraNia.Writer.Dom
 			set
 			{
 				this._DataItems = value;
+				this._StateInvalidate = true;
 			}
 		}
 		string _DataSourceName;
