@@ -546,7 +546,7 @@ namespace RenraNia.Writer.Dom
                             }
                         }
                     }
-                    return content.z0ldk(x, y, ElementZOrderStyle.UnderText);
+                    return content.z0ldk(x + line.AbsLeft, y, ElementZOrderStyle.UnderText);
                 }
                 // A point left of the line maps to the line's z0hdk element.
                 if (x < 0f)
@@ -599,7 +599,7 @@ namespace RenraNia.Writer.Dom
                             }
                         }
                     }
-                    return content.z0ldk(x, y, ElementZOrderStyle.UnderText);
+                    return content.z0ldk(x + line.AbsLeft, y, ElementZOrderStyle.UnderText);
                 }
                 if (x < 0f)
                 {
