@@ -127,7 +127,7 @@ namespace RenraNia.Writer.Dom
                     charIndex++;
                     position++;
                 }
-                if( foundFlag == false)
+                if( foundFlag == false || charIndex < len)
                 {
                     continue;
                 }
@@ -136,7 +136,7 @@ namespace RenraNia.Writer.Dom
                 if (query.IgnoreCase)
                 {
                     StringBuilder text = new StringBuilder();
-                    for (int i = 0; i < len; i++)
+                    for (int i = 0; i < elementCount; i++)
                     {
                         text.Append(this[iCurrentPosition + i].Text);
                     }
