@@ -299,6 +299,11 @@ namespace RenraNia.Writer.Dom
                                 firstElement = lastElement;
                                 lastCreatorIndex = creatorIndex;
                             }
+                            else if (preElement != lastElement)
+                            {
+                                firstElement = lastElement;
+                                lastCreatorIndex = creatorIndex;
+                            }
                             else
                             {
                                 firstElement = null;
