@@ -301,7 +301,7 @@ namespace RenraNia.Writer.Dom
 					y += span;
 					if (positions.Count > 0)
 					{
-						y = positions[positions.Count - 1];
+						y = positions[positions.Count - 1] + span;
 					}
 					while (y < maxY)
 					{
@@ -356,8 +356,8 @@ namespace RenraNia.Writer.Dom
 			using (Pen pen = new Pen(lineColor, 1f))
 			{
 				pen.DashStyle = LineType;
-				float topLimit = g.z0sdk().z0kdk();
-				float bottomLimit = g.z0sdk().z0xdk();
+				float topLimit = g.z0sdk() != null ? g.z0sdk().z0kdk() : float.MinValue;
+				float bottomLimit = g.z0sdk() != null ? g.z0sdk().z0xdk() : float.MaxValue;
 				for (int i = 0; i < positions.Count; i++)
 				{
 					float y = positions[i];
