@@ -523,12 +523,13 @@ namespace RenraNia.Writer.Dom
                     zzz.z0ZzZzlsj.z0gdk(this, floatElement, vs);
                     if (raiseEvents)
                     {
-                        vs.z0jak.z0zfk(floatElement, vs, true, eventFlag);
+                        vs.z0jak.z0zfk(floatElement, vs, false, eventFlag);
                     }
                     bool isNormalMode = (int)vs.z0tsk == 0;
                     if (isNormalMode)
                     {
-                        if (vs.z0dwk && contentParent.IsSelected(floatElement))
+                        if (vs.z0dwk && contentParent.IsSelected(floatElement)
+                            && doc.z0srk_jiejie20250110151206() != null)
                         {
                             doc.z0srk_jiejie20250110151206().AddSelectionAreaRectangle(Rectangle.Ceiling(floatBounds));
                         }
@@ -675,7 +676,7 @@ namespace RenraNia.Writer.Dom
             }
             set
             {
-                this.Height = value - this.z0ysk - this.z0dsk;
+                this.Height = value + this.z0ysk + this.z0dsk;
             }
         }
 
