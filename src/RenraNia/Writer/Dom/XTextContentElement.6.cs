@@ -533,7 +533,7 @@ namespace RenraNia.Writer.Dom
                                 if (cutted != null)
                                 {
                                     enumer.TakeOver(cutted);
-                                    elementCutter.Add(cutted);
+                                    if (elementCutter != null) elementCutter.Add(cutted);
                                 }
                             }
                             else
@@ -557,7 +557,7 @@ namespace RenraNia.Writer.Dom
                                     if (cutted != null)
                                     {
                                         enumer.TakeOver(cutted);
-                                        elementCutter.Add(cutted);
+                                        if (elementCutter != null) elementCutter.Add(cutted);
                                         if (LayoutHelper.IsCharElement(cutted) == false
                                             && currentLine.Count > 2)
                                         {
@@ -565,7 +565,7 @@ namespace RenraNia.Writer.Dom
                                             if (cutted != null)
                                             {
                                                 enumer.TakeOver(cutted);
-                                                elementCutter.Add(cutted);
+                                                if (elementCutter != null) elementCutter.Add(cutted);
                                             }
                                         }
                                     }
@@ -693,7 +693,7 @@ namespace RenraNia.Writer.Dom
                                             XTextElement removedEle = currentLine[index];
                                             currentLine.RemoveAt(index);
                                             enumer.TakeOver(removedEle);
-                                            elementCutter.Add(removedEle);
+                                            if (elementCutter != null) elementCutter.Add(removedEle);
                                         }
                                     }
                                 }
