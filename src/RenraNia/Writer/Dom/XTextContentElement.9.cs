@@ -598,7 +598,7 @@ namespace RenraNia.Writer.Dom
         {
             if (this.cz == null || this.cz.z0isk() == 0)
             {
-                return 0;
+                return index;
             }
             XTextLineList lines = this.cz;
             int count = lines.z0isk();
