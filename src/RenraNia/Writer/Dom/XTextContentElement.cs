@@ -228,6 +228,12 @@ namespace RenraNia.Writer.Dom
             }
             if ( args.z0tsk == z0ZzZznaj.Print && args.z0jdk() )
             {
+                z0ZzZztqj filteredLayouts = new z0ZzZztqj();
+                foreach ( z0ZzZzrqj item in aTableLayouts )
+                {
+                    filteredLayouts.Add( item );
+                }
+                aTableLayouts = filteredLayouts;
                 // This loop runs backwards so RemoveAt does not skip the entry after a removed
                 // one. In this mode, an area is kept only if at least one of its elements passes
                 // the check.
