@@ -149,6 +149,28 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void DirectoryKeepsItsLeaderDotsWhenItsPageNumbersAreRefreshed()
+        {
+            XTextDocument doc = new XTextDocument();
+            XTextDirectoryFieldElement directory = new XTextDirectoryFieldElement();
+            doc.Body.AppendChildElement(directory);
+            doc.Body.AppendChildElement(new XTextParagraphFlagElement());
+            doc.Body.AppendChildElement(new XTextCharElement('H'));
+            XTextParagraphFlagElement heading = new XTextParagraphFlagElement();
+            DocumentContentStyle style = new DocumentContentStyle();
+            style.ParagraphOutlineLevel = 0;
+            heading.StyleIndex = doc.ContentStyles.GetStyleIndex(style);
+            doc.Body.AppendChildElement(heading);
+            doc.RefreshPages();
+
+            directory.RefreshView(true);
+            string text = directory.Elements[0].Text;
+            directory.RefreshView();
+            Assert.Equal(text, directory.Elements[0].Text);
+            Assert.EndsWith(".1", text);
+        }
+
+        [Fact]
         public void CheckingRadioBoxUnchecksItsGroup()
         {
             XTextDocument doc = new XTextDocument();

@@ -45,7 +45,7 @@ namespace RenraNia.Writer.Dom
             XTextDirectoryFieldElement rs = (XTextDirectoryFieldElement)base.Clone(Deeply);
             // The copy must not share the original's item list, whose items point at the
             // original's labels. The list is rebuilt in BeforeLoad or RefreshView(bool).
-            rs._Items = null;
+            rs._Items = new List<DirectoryItem>();
             return rs; 
         }
 
@@ -375,9 +375,9 @@ namespace RenraNia.Writer.Dom
                     // Everything after the last dot is taken as the old page number and replaced.
                     // OwnerPageIndex is zero-based, so an index of 4 is shown as "5".
                     int dotIndex = text.LastIndexOf('.');
-                    if (dotIndex > 0)
+                    if (dotIndex >= 0)
                     {
-                        text = text.Substring(0, dotIndex);
+                        text = text.Substring(0, dotIndex + 1);
                     }
                     text += Convert.ToString(item.getParagraphFlag().OwnerPageIndex + 1);
                     label.Text = text;
@@ -495,12 +495,12 @@ namespace RenraNia.Writer.Dom
                         SizeF textSize = g.MeasureString(addzi, font, 10000, true);
                         // Number of leader units that fill the space left after indent, heading
                         // and page number. For example, a width of 400, a text width of 250 and a
-                        // unit width of 5 give 30 dots. A negative result means the text already
-                        // overflows and is clamped to 0.
+                        // unit width of 5 give 30 dots. A result below 1 is raised to 1, so a dot
+                        // always precedes the page number.
                         int dotCount = (int)Math.Floor((double)((labelWidth - textSize.Width) / spaceSize.Width));
-                        if (dotCount < 0)
+                        if (dotCount < 1)
                         {
-                            dotCount = 0;
+                            dotCount = 1;
                         }
                         addzi = indent + text + new string('.', dotCount) + pages.ToString();
                         label.Text = addzi;
