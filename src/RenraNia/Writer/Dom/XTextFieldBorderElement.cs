@@ -214,7 +214,7 @@ namespace RenraNia.Writer.Dom
             {
                 if (BelongToDocumentRuntimeDom == null)
                 {
-                    return 0;
+                    return this.Left;
                 }
                 else
                 {
