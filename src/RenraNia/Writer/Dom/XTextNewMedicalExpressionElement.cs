@@ -354,11 +354,11 @@ namespace RenraNia.Writer.Dom
         [EditorBrowsable(EditorBrowsableState.Never)]
         public override void LoadHtml(ElementLoadEventArgs e )
         {
+            base.LoadHtml( e );
             // Forces the reset below to remeasure, since it only measures while SizeInvalid is
             // true.
             SizeInvalid = true;
             DoAfterPropertyReset( true );
-            base.LoadHtml( e );
         }
 
         /// <summary>
@@ -582,6 +582,7 @@ namespace RenraNia.Writer.Dom
             set
             {
                 m_SmartChartMode = value;
+                this.currPainter = null;
             }
         }
 
