@@ -353,7 +353,7 @@ namespace RenraNia.Writer.Dom
 
                 if (parents.z0isk() == 0)
                 {
-                    return null;
+                    goto OwnerlessLookup;
                 }
 
                 for (int index = this.Count - 1; index >= 0; index--)
@@ -375,6 +375,7 @@ namespace RenraNia.Writer.Dom
                     }
                 }
 
+                OwnerlessLookup:
                 // Last resort: entries without an owner match by range alone.
                 for (int index = this.Count - 1; index >= 0; index--)
                 {
