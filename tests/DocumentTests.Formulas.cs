@@ -46,6 +46,13 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void ConversionWithAFallbackKeepsANumberGiven()
+        {
+            Assert.Equal(2.5, RenraNia.Writer.Expression.NewDCExpressionExt.ToDoubleOrDefault(2.5, 7));
+            Assert.Equal(12, RenraNia.Writer.Expression.NewDCExpressionExt.ToInt32OrDefault(12.0, 7));
+        }
+
+        [Fact]
         public void ExpressionTokensGroupOperatorsAndKeepQuotedText()
         {
             ExpressionTokenList tokens = new ExpressionTokenList("f(a<=b,'x (y)')");

@@ -1103,7 +1103,8 @@ namespace RenraNia.Writer.Expression
             }
             if (!(p0 is string))
             {
-                return 0;
+                double number = ToNumber(p0);
+                return zzz.z0ZzZzxij.z0zfk(number) ? System.Convert.ToDouble(p1) : number;
             }
             string lname = (string)p0;
             if (string.IsNullOrEmpty(lname))
@@ -1967,7 +1968,8 @@ namespace RenraNia.Writer.Expression
             }
             if (!(p0 is string))
             {
-                return 0;
+                double number = ToNumber(p0);
+                return zzz.z0ZzZzxij.z0zfk(number) ? System.Convert.ToInt32(p1) : (int)number;
             }
             string text = (string)p0;
             if (string.IsNullOrEmpty(text))
