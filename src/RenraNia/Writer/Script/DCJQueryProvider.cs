@@ -452,13 +452,13 @@ namespace RenraNia.Writer.Script
                     {
                         if( emStr.Contains( "+" ))
                         {
-                            // The piece before '+' is the id lookup key, with leading '#' removed.
+                            // The piece before '+' is the id lookup key, with leading '.' or '#' removed.
                             // The piece after '+' is a short selector name such as "Inp", mapped
                             // by SelectorNameToTypeName. Pieces after a second '+' are ignored.
                             string[] names = emStr.Split( new char[] { '+' }) ;
                             if( names != null && names.Length > 1 )
                             {
-                                string id = names[0].TrimStart( new char[] { '#' } );
+                                string id = names[0].TrimStart( new char[] { '.' , '#' } );
                                 string typeName = SelectorNameToTypeName( names[1] );
                                 XTextElement ele = GetElementById( doc , id , typeName );
                                 if( ele != null )
