@@ -72,7 +72,7 @@ namespace RenraNia.Writer.Serializer
             {
                 return null;
             }
-            p_Value = p_Value.Substring(4);
+            p_Value = p_Value.Substring(index + 5);
             index = p_Value.IndexOf(')');
             // Without a closing parenthesis the rest of the value is returned as is, untrimmed.
             if (index >= 0)
