@@ -127,7 +127,7 @@ namespace RenraNia.Writer
                 // The text is read from the elements once and cached, so later changes to Elements
                 // or their content do not refresh it. Comment records skip this and always return
                 // CommentText.
-                if (this.t_Text == null)
+                if (this.t_Text == null && this.t_Elements != null)
                 {
                     this.t_Text = this.t_Elements.GetInnerText();
                 }
