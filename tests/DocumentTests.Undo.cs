@@ -40,6 +40,32 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void UndoAfterARedoWithNothingToRedoAndAfterALoweredStepLimitRevertsTheRightStep()
+        {
+            DocumentContentStyle style = new DocumentContentStyle();
+            XUndoList list = new XUndoList();
+            list.BeginTransaction();
+            list.Add(ChangeOf(style, "TitleLevel", -1, 2));
+            style.TitleLevel = 2;
+            list.EndTransaction();
+            list.BeginTransaction();
+            list.Add(ChangeOf(style, "TitleLevel", 2, 3));
+            style.TitleLevel = 3;
+            list.EndTransaction();
+
+            Assert.False(list.Redo(new XUndoEventArgs()));
+            Assert.True(list.Undo(new XUndoEventArgs()));
+            Assert.Equal(2, style.TitleLevel);
+            // The limit drops the applied first step; the undone second one stays to redo.
+            list.SetMaxStepCount(1);
+            list.BeginTransaction();
+            list.EndTransaction();
+            Assert.False(list.Undo(new XUndoEventArgs()));
+            Assert.True(list.Redo(new XUndoEventArgs()));
+            Assert.Equal(3, style.TitleLevel);
+        }
+
+        [Fact]
         public void StylesWithTheSameSettingsAreEqualInValue()
         {
             DocumentContentStyle a = new DocumentContentStyle();

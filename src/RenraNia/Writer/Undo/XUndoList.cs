@@ -159,7 +159,7 @@ namespace RenraNia.Writer.Undo
                 {
                     result = true;
                     this.items.RemoveAt(0);
-                    this.currentIndex = this.GetItemCount() - 1;
+                    this.currentIndex = Math.Max(-1, this.currentIndex - 1);
                 }
             }
             if (result)
@@ -257,7 +257,7 @@ namespace RenraNia.Writer.Undo
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public bool Redo(zzz.XUndoEventArgs p0)
         {
-            if (!(this.currentIndex < this.GetItemCount()))
+            if (!this.CanRedo())
             {
                 return false;
             }
