@@ -68,7 +68,7 @@ namespace RenraNia.Writer
 					XmlDocument doc = new XmlDocument();
 					string xml = System.IO.File.ReadAllText( tf );
 					doc.LoadXml( xml );
-					foreach ( XmlNode node in doc.FirstChild.ChildNodes )
+					foreach ( XmlNode node in doc.DocumentElement.ChildNodes )
 					{
 						DataRow dr = Table.NewRow();
 						foreach ( XmlNode node1 in node.ChildNodes )
@@ -520,7 +520,7 @@ namespace RenraNia.Writer
 					XmlDocument doc = new XmlDocument();
 					string xml = System.IO.File.ReadAllText( tf );
 					doc.LoadXml( xml );
-					foreach ( XmlNode node in doc.FirstChild.ChildNodes )
+					foreach ( XmlNode node in doc.DocumentElement.ChildNodes )
 					{
 						DataRow dr = Table.NewRow();
 						foreach ( XmlNode node1 in node.ChildNodes )
@@ -584,7 +584,7 @@ namespace RenraNia.Writer
 			bool isFile )
 		{
 			DorriTraControlHTMLConvertor convertor = new DorriTraControlHTMLConvertor();
-			convertor.LoadHTMLProc( html , false );
+			convertor.LoadHTMLProc( html , isFile );
 			return convertor.HTMLDocument;
 		}
 
@@ -1452,7 +1452,7 @@ namespace RenraNia.Writer
 				{
 					//插入图象数据
 					wi.Image = new XImageValue();
-					wi.ImportElement.ImageDataBase64String = sTempImageData;
+					wi.Image.ImageDataBase64String = sTempImageData;
 				}
 				return wi;
 			}
