@@ -25,6 +25,7 @@ namespace RenraNia.Writer
         {
             // Neither argument is checked; null values are stored as given.
             this._Exception = e;
+            this._Message = e != null ? e.Message : null;
             this._WriterControl = writerControl;
         }
         
