@@ -53,6 +53,8 @@ namespace RenraNia.Writer
             // The wrapped print event must not be null, since HasMorePages, Cancel, PageSettings
             // and Graphics all read or write through it.
             this.m_PrintPageEventArgs = e;
+            this.m_marginBounds = e.MarginBounds;
+            this.m_pageBounds = e.PageBounds;
             if ( this.m_writerPrintDocument != null )
             {
                 // A snapshot of the page being printed when these arguments are built. It does not
