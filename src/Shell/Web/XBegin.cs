@@ -474,6 +474,10 @@ namespace Shell.Web
                         break;
                     }
                 }
+                else
+                {
+                    reader.Skip();
+                }
                 reader.MoveToContent();
                 nodeType = reader.NodeType;
             }
