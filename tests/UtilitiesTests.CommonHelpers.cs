@@ -121,5 +121,26 @@ namespace RenraNia.Writer.Tests
             Assert.True(ObjectPropertyAccessor.SetValue(document.DocumentElement, "name", null));
             Assert.Equal("<row id=\"12\"><name></name></row>", document.OuterXml);
         }
+
+        [Fact]
+        public void AnEnumPropertyWrittenAsXmlReadsBack()
+        {
+            System.Drawing.StringFormat source = new System.Drawing.StringFormat();
+            source.Alignment = System.Drawing.StringAlignment.Center;
+            System.Text.StringBuilder text = new System.Text.StringBuilder();
+            using (XmlWriter writer = XmlWriter.Create(text))
+            {
+                writer.WriteStartElement("format");
+                Assert.True(XmlSerializeHelper.WritePropertyAttribute(writer, source, "Alignment"));
+                writer.WriteEndElement();
+            }
+            System.Drawing.StringFormat target = new System.Drawing.StringFormat();
+            using (XmlReader reader = XmlReader.Create(new System.IO.StringReader(text.ToString())))
+            {
+                reader.MoveToContent();
+                Assert.Equal(1, XmlSerializeHelper.ReadProperties(reader, target));
+            }
+            Assert.Equal(System.Drawing.StringAlignment.Center, target.Alignment);
+        }
     }
 }

@@ -96,7 +96,7 @@ namespace zzz
             else
             {
                 // Any conversion failure goes to the caller as an exception.
-                value = Convert.ChangeType(text, property.PropertyType);
+                value = property.PropertyType.IsEnum ? Enum.Parse(property.PropertyType, text) : Convert.ChangeType(text, property.PropertyType);
             }
             // 写入属性
             property.SetValue(instance, value, null);
