@@ -80,8 +80,8 @@ namespace zzz
                     {
                         // First pass: items that do not parse as integers are skipped. For example
                         // "10,x,30" gives count 2, so the result is (10, 30, 255). Missing green
-                        // and blue become 255. Four numbers, or none, fall through to the next
-                        // pass.
+                        // and blue become 255. Four numbers, three followed by a fraction, or none,
+                        // fall through to the next pass.
                         if (text.IndexOf(',') > 0)
                         {
                             string[] items = text.Split(',');
@@ -107,7 +107,8 @@ namespace zzz
                             {
                                 return Color.FromArgb(values[0], values[1], 255);
                             }
-                            if (count == 3)
+                            float fraction;
+                            if (count == 3 && !(items.Length == 4 && float.TryParse(items[3], out fraction)))
                             {
                                 return Color.FromArgb(values[0], values[1], values[2]);
                             }
