@@ -199,7 +199,7 @@ namespace zzz
 				x -= this.OffsetX;
 				y -= this.OffsetY;
 				x /= this.M11;
-				y /= this.M11;
+				y /= this.M22;
 				points[i].X = x;
 				points[i].Y = y;
 			}
@@ -214,7 +214,7 @@ namespace zzz
 			x = x - this.OffsetX;
 			y = y - this.OffsetY;
 			x = x / this.M11;
-			y = y / this.M11;
+			y = y / this.M22;
 		}
 
 		public void Transform(System.Drawing.PointF[] points)
