@@ -107,6 +107,7 @@ public class AssemblyCache
 		item.Key = ComputeKey(GetKeyPrefix() + name);
 		item.LoadedAssembly = assembly;
 		item.RawData = rawData;
+		item.ByteSize = rawData != null ? rawData.Length : 0;
 		item.VisitCount = 1;
 		_items.Add(item);
 		CheckBufferSize();
