@@ -71,9 +71,12 @@ namespace zzz
                 // The remaining bytes are capped at count. A negative offset reads nothing and
                 // returns 0.
                 len = (int)(_Length - _Position);
+                if (len < 0)
+                    len = 0;
                 if (len > count)
                     len = count;
-                Array.Copy(_Data, _Position, buffer, offset, len);
+                if (len > 0)
+                    Array.Copy(_Data, _Position, buffer, offset, len);
                 _Position += len;
             }
             else
