@@ -57,7 +57,7 @@ namespace zzz
             // 49926, 7938234, and so on.
             for (int iCount = 0; iCount < length; iCount++)
             {
-                hash = hash * factor + data[iCount];
+                hash = hash * factor + data[iCount + index];
                 factor *= step;
             }
             return hash;
