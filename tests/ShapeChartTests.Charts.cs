@@ -423,6 +423,15 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void ChartBinderTakesAnEmptyTableCellAsZero()
+        {
+            ChartItemCollection items = ((zzz.z0ZzZzphj)BindRows(
+                new string[] { "", "Q1", "Q2" },
+                new string[] { "A", "10", null })).z0fdk();
+            Assert.Equal(new[] { 10d, 0d }, new[] { items["A"].z0ldk()[0].z0fdk(), items["A"].z0ldk()[1].z0fdk() });
+        }
+
+        [Fact]
         public void C1_RenderChartDrawsThePostedBarsAndPieAsPng()
         {
             string query = "WebServerCommandNames.RenderChart&WebServerParameterNames.Width=300&WebServerParameterNames.Height=200&WebServerParameterNames.ChartType=";

@@ -124,7 +124,7 @@ namespace zzz
                 for (int j = 1; j < p0.Columns.Count; j++)
                 {
                     RenraNia.Chart.ChartItemValue value2 = new RenraNia.Chart.ChartItemValue();
-                    value2.z0zfk(System.Convert.ToDouble(row[j]));
+                    value2.z0zfk(System.DBNull.Value.Equals(row[j]) ? 0.0 : System.Convert.ToDouble(row[j]));
                     value2.z0zfk(item.Text + zzz.z0ZzZzmxg.z0lak + System.Convert.ToString(row[j]));
                     value2.AxisText = System.Convert.ToString(p0.Rows[0][j]);
                     item.z0ldk().Add(value2);
