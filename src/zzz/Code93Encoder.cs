@@ -78,13 +78,13 @@ namespace zzz
                 AppendPattern(Patterns[index], result);
             }
             checksum = 0;
-            // The first check weights characters from Length down to 1. For example, indices 10
-            // and 11 give (10*2 + 11*1) % 47 = 31.
+            // The first check weights characters from 1 at the right end, wrapping back to 1
+            // after 20. For example, indices 10 and 11 give (10*2 + 11*1) % 47 = 31.
             weight = text.Length;
             for (position = 0; position < text.Length; position++)
             {
                 symbol = text[position];
-                checksum = checksum + Characters.IndexOf(symbol) * weight;
+                checksum = checksum + Characters.IndexOf(symbol) * ((weight - 1) % 20 + 1);
                 weight--;
             }
             // The modulo keeps the index within 0..46, so it never reaches the start or stop
@@ -97,7 +97,7 @@ namespace zzz
             for (position = 0; position < text.Length; position++)
             {
                 symbol = text[position];
-                checksum = checksum + Characters.IndexOf(symbol) * weight;
+                checksum = checksum + Characters.IndexOf(symbol) * ((weight - 1) % 15 + 1);
                 weight--;
             }
             checksum = checksum % 47;
