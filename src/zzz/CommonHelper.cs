@@ -187,7 +187,10 @@ namespace zzz
 			{
 				return true;
 			}
-			return !fontCache.ContainsValue(font);
+			lock (fontCache)
+			{
+				return !fontCache.ContainsValue(font);
+			}
 		}
 
 		internal static z0ZzZzkth GetFromCache(string fontName, FontStyle style)
