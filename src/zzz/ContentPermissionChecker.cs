@@ -66,7 +66,7 @@ namespace zzz
 				bool restrictSameLevel = !options.z0ddk();
 				if(restrictSameLevel)
 				{
-					if(document.z0nek().CurrentUserID != document.z0nek().GetID(creatorIndex))
+					if(document.z0nek().CurrentUserID != document.z0nek().GetID(deleterIndex))
 					{
 						SetMessage(z0ZzZzxdj.z0vak());
 						return false;
