@@ -667,8 +667,8 @@ namespace zzz
                 BrickHatchPattern.cells[index++] = new HatchCell(0, row * 2, 8, 1);
                 for (int column = 0; column < 4; column++)
                 {
-                    int x = column * 4;
-                    int y = row * 4;
+                    int x = column * 2;
+                    int y = row * 2;
                     BrickHatchPattern.cells[index++] = new HatchCell(x + 1, y + 1, 2, 1);
                     BrickHatchPattern.cells[index++] = new HatchCell(x - 1, y + 3, 2, 1);
                 }
