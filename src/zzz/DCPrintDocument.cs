@@ -559,6 +559,8 @@ namespace zzz
             }
             if (range.IsEmpty == false)
             {
+                g.ResetTransform();
+                g.ResetClip();
                 g.ScaleTransform(scaleX, scaleY);
                 // Moves body content up by BodyTop and down past the header and header rows. With
                 // marginTop 100, BodyTop 1000, HeaderHeight 200, header rows 50 high and clipY 0,
