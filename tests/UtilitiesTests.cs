@@ -711,6 +711,30 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("y", items[0]["x"]);
         }
 
+        [Fact]
+        public void U8_EveryWaiterOfAThreadIsReleasedWhenItEnds()
+        {
+            using (var gate = new ManualResetEvent(false))
+            {
+                zzz.DCThread worker = zzz.DCThread.Execute("waited", () => gate.WaitOne());
+                int[] waited = new int[2];
+                Thread[] waiters = new Thread[2];
+                for (int i = 0; i < 2; i++)
+                {
+                    int k = i;
+                    waiters[k] = new Thread(() => waited[k] = worker.WaitFor(5000));
+                    waiters[k].Start();
+                }
+                Thread.Sleep(300);
+                gate.Set();
+                foreach (Thread waiter in waiters)
+                {
+                    waiter.Join();
+                }
+                Assert.True(waited[0] < 4000 && waited[1] < 4000, waited[0] + " " + waited[1]);
+            }
+        }
+
         // ---------- U5: zip ----------
 
         private static byte[] MakeZip(params string[] namesAndTexts)

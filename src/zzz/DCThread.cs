@@ -146,9 +146,10 @@ namespace zzz
             this.m_Name = name;
             if (this.m_Thread != null)
             {
-                // Only a non-empty name is copied to a thread that already exists. Null or empty
-                // changes only m_Name.
-                if (name != null && name.Length > 0)
+                // Only a non-empty name is copied to a thread that already exists, and only while
+                // that thread has no name, since a thread name can be set once. Otherwise only
+                // m_Name changes.
+                if (name != null && name.Length > 0 && this.m_Thread.Name == null)
                 {
                     this.m_Thread.Name = name;
                 }
@@ -259,7 +260,10 @@ namespace zzz
                 int iSecond = System.Environment.TickCount;
                 try
                 {
-                    waitERE.WaitOne(timeout);
+                    if (waitERE.WaitOne(timeout))
+                    {
+                        waitERE.Set();
+                    }
                 }
                 catch (System.Exception ext)
                 {
