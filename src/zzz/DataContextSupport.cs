@@ -44,13 +44,19 @@ namespace zzz
                 DateTime newValue = DateTime.Now ;
                 // A null provider means the current culture is used, and AllowWhiteSpaces lets
                 // surrounding and inner spaces through.
-                DateTime.TryParseExact(
+                if (DateTime.TryParseExact(
                     Convert.ToString (dataValue) , 
                     binding.DateTimeFormat , 
                     null, 
                     DateTimeStyles.AllowWhiteSpaces , 
-                    out newValue );
-                result = newValue ;
+                    out newValue ))
+                {
+                    result = newValue ;
+                }
+                else
+                {
+                    result = dataValue;
+                }
             }
             else
             {
@@ -394,6 +400,7 @@ namespace zzz
                 PropertyInfo[] properites = type.GetProperties(
                 BindingFlags.Public
                 | BindingFlags.Static
+                | BindingFlags.Instance
                 | BindingFlags.GetProperty
                 | BindingFlags.IgnoreCase
                 );
@@ -638,7 +645,20 @@ namespace zzz
                 IDataRecord rec = (IDataRecord)data;
                 // A negative ordinal yields the default, or IndexOutOfRangeException when
                 // throwError is set.
-                int iOrder = rec.GetOrdinal(binding.XPath);
+                int iOrder = -1;
+                try
+                {
+                    iOrder = rec.GetOrdinal(binding.XPath);
+                }
+                catch (IndexOutOfRangeException)
+                {
+                    iOrder = -1;
+                }
+                catch (ArgumentException)
+                {
+                    // DataTableReader reports an unknown name this way.
+                    iOrder = -1;
+                }//end try
                 if (iOrder < 0)
                 {
                     if (throwError)
@@ -830,10 +850,12 @@ namespace zzz
             {
                 return false;
             }//end if
-            // The value is converted only when the last step is backed by a typed property.
-            // Otherwise it is stored as given.
+            // The value is converted only when the last step is backed by a typed property and
+            // the value is not null and not already of that type. Otherwise it is stored as given.
             XPathInfo lastItem = xb.Items[xb.Items.Count - 1];
-            if (lastItem.Property != null && lastItem.Property.PropertyType != null)
+            if (lastItem.Property != null && lastItem.Property.PropertyType != null
+                && dataValue != null
+                && lastItem.Property.PropertyType.IsInstanceOfType(dataValue) == false)
             {
                 dataValue = ConvertDataType(binding, dataValue, lastItem.Property.PropertyType);
             }//end if
