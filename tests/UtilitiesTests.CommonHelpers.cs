@@ -142,5 +142,20 @@ namespace RenraNia.Writer.Tests
             }
             Assert.Equal(System.Drawing.StringAlignment.Center, target.Alignment);
         }
+
+        [Fact]
+        public void ReaderContentIgnoresANameTheReaderLacks()
+        {
+            System.Data.DataTable table = new System.Data.DataTable();
+            table.Columns.Add("name");
+            table.Rows.Add("a");
+            DataObjectContent content = new DataObjectContent(table.CreateDataReader());
+            content.Columns.Add("name");
+            content.Columns.Add("missing");
+            content.RefreshContent();
+            Assert.True(content.MoveNext());
+            Assert.Null(content.GetValue(1));
+            Assert.Equal("a", content.GetValue(0));
+        }
     }
 }

@@ -143,6 +143,27 @@ public class DataObjectContent
         return _columns;
     }
 
+    private static int GetReaderOrdinal(global::System.Data.IDataReader dr, string? name)
+    {
+        if (string.IsNullOrEmpty(name))
+        {
+            return -1;
+        }
+        try
+        {
+            return dr.GetOrdinal(name);
+        }
+        catch (global::System.IndexOutOfRangeException)
+        {
+            return -1;
+        }
+        catch (global::System.ArgumentException)
+        {
+            // DataTableReader reports an unknown name this way.
+            return -1;
+        }
+    }
+
     /// <summary>
     /// source of data
     /// </summary>
@@ -201,7 +222,7 @@ public class DataObjectContent
             _contentType = DataObjectContent.DataContentType.Reader;
             foreach (DataObjectMappingItem item in GetColumns())
             {
-                item.FieldIndex = dr.GetOrdinal(item.GetName());
+                item.FieldIndex = GetReaderOrdinal(dr, item.GetName());
                 if (item.FieldIndex < 0)
                 {
                     item.IgnoreFlag = true;

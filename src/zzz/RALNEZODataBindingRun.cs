@@ -165,7 +165,19 @@ namespace zzz
             else
             {
                 // 按照字段名称来获得索引属性
-                index = reader.GetOrdinal( fieldName );
+                // An unknown name throws in most readers; it yields null, as a bad ordinal does.
+                try
+                {
+                    index = reader.GetOrdinal( fieldName );
+                }
+                catch( IndexOutOfRangeException )
+                {
+                    index = -1;
+                }
+                catch( ArgumentException )
+                {
+                    index = -1;
+                }
                 if( index >= 0 )
                 {
                     rv = reader.GetValue( index );
