@@ -36,7 +36,7 @@ namespace zzz
             public int Size;
             public int DeviceType;
             public short Reserved;
-            public int Padding;
+            public short Padding;
             public Guid ClassGuid;
         }
 
@@ -45,14 +45,14 @@ namespace zzz
         {
             public int Size;
             public int DeviceType;
+            public int Reserved;
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst=16, ArraySubType=UnmanagedType.U1)]
+            public byte[] ClassGuid;
             /// <summary>
             /// Only 128 UTF-16 characters are marshaled.
             /// </summary>
             [MarshalAs(UnmanagedType.ByValArray, SizeConst=128)]
             public char[] Name;
-            public int Reserved;
-            [MarshalAs(UnmanagedType.ByValArray, SizeConst=16, ArraySubType=UnmanagedType.U1)]
-            public byte[] ClassGuid;
         }
     }
 }
