@@ -252,6 +252,21 @@ namespace RenraNia.Writer.Tests
             Assert.Equal((int)ContentReadonlyState.True, ((XTextContainerElement)field).z0tdk());
         }
 
+        [Fact]
+        public void CheckedElementsTextJoinsOnlyTheCheckedIDs()
+        {
+            XTextDocument doc = new XTextDocument();
+            foreach (string id in new[] { "a", "b", "c" })
+            {
+                XTextCheckBoxElement box = new XTextCheckBoxElement();
+                box.ID = id;
+                box.Checked = id != "b";
+                doc.Body.AppendChildElement(box);
+            }
+            DocumentEditorAPIExtImpl ext = new DocumentEditorAPIExtImpl();
+            Assert.Equal("a,c", ext.GetCheckedElementsText(doc, ",", true, true, true, false));
+        }
+
         // The painter reads the values under its value-name prefix (an opaque string-pool value,
         // which is its own field name) followed by the 1-based index.
         private const string MedicalValuePrefix = "z0ZzZzvjf.z0gak";

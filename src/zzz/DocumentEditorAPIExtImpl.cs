@@ -175,7 +175,7 @@ namespace zzz
                     {
                         textValue.Append(((RenraNia.Writer.Dom.XTextElement)ele).z0mdk());
                     }
-                    if (strValue != null)
+                    if (getValueChecked && getValueUnchecked && strValue != null)
                     {
                         textValue.Append(strValue);
                     }
