@@ -457,7 +457,7 @@ namespace zzz
             else if (Math.Abs(args.z0fdk()) <= num)
             {
                 // A top-border drag resizes the row above, whose table lets the user resize rows.
-                XTextTableRowElement row = cell.LastOwnerRow.PreviousElement as XTextTableRowElement;
+                XTextTableRowElement row = cell.z0kdk().PreviousElement as XTextTableRowElement;
                 if ((row != null) && row.OwnerTable.AllowUserToResizeRows && controler.CanModify(cell, normal))
                 {
                     args.z0zfk(WriterControl.z0ask());
