@@ -35,7 +35,7 @@ namespace zzz
                 if (control is ScrollableControl)
                 {
                     p = ((ScrollableControl)control).AutoScrollPosition;
-                    return p;
+                    return new Point(-p.X, -p.Y);
                 }
                 else if (locationProperty != null)
                 {
