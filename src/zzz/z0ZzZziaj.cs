@@ -90,6 +90,10 @@ internal class z0ZzZziaj
 	{
 		// Refresh may rebuild the element list and reset handlers to null.
 		Refresh();
+		if (elements == null)
+		{
+			return;
+		}
 		using (DCList<XTextElement>.z0rkj enumerator = elements.z0vsk())
 		{
 			while (enumerator.MoveNext())
