@@ -266,7 +266,7 @@ namespace zzz
 			for (int row = high; row >= low; row--)
 			{
 				int column = cCode - decodeTable[row][0] + 1;
-				if (column < 0)
+				if (column < 1)
 				{
 					continue;
 				}
@@ -320,7 +320,7 @@ namespace zzz
 			int result = 0;
 			// A mapped char counts as two bytes. Plain bytes and unmapped chars (written as '?')
 			// count as one.
-			for (int i = chars.Length - 1; i >= 0; i--)
+			for (int i = index + count - 1; i >= index; i--)
 			{
 				if (chars[i] < 127)
 				{
