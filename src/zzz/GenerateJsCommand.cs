@@ -140,8 +140,11 @@ namespace zzz
 				result = result + z0ZzZzuzg.z0psk + pageContent + z0ZzZzuzg.z0psk;
 				result += z0ZzZzcjf.z0vdk;
 			}
-			// Removes one trailing character, the end of what the loop last appended.
-			result = result.Remove(result.Length - 1, 1);
+			// Removes one trailing character, the end of what the loop last appended, if it appended anything.
+			if (result != z0ZzZzoxg.z0eqk)
+			{
+				result = result.Remove(result.Length - 1, 1);
+			}
 			result += z0ZzZzpjf.z0cak;
 			context.z0jdk().SetResponseContentEncoding(Encoding.UTF8);
 			context.z0jdk().SetResponseContentType(z0ZzZzklf.z0mak);
