@@ -311,7 +311,8 @@ namespace zzz {
                     field.z0zfk(result);
                     z0ldk(p0, p1);
                     result.z0zfk(true);
-                    string text = result.z0nz();
+                    z0ZzZzuyk instructionPart = field.z0zfk();
+                    string text = (instructionPart == null) ? null : instructionPart.z0nz();
                     if (text == null) {
                         continue;
                     }
