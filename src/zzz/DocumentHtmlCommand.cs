@@ -73,7 +73,10 @@ namespace zzz
                             RenraNia.Writer.Controls.WebWriterControlOptions r = RenraNia.Writer.Controls.WebWriterControlEngine.z0isk;
                             s = new z0ZzZzabk();
                             s.z0ldk(r);
-                            s.z0ldk(r.z0wdk());
+                            if (r != null)
+                            {
+                                s.z0ldk(r.z0wdk());
+                            }
                             m.CheckPageRefreshed();
                             t = s.z0udk() != null;
                             if (t)

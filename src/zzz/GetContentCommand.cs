@@ -97,23 +97,23 @@ namespace zzz
 
 			// Each non-empty Base64 image replaces the matching check box or radio box bitmap.
 			// Null or empty keeps the current one, and invalid Base64 throws.
-			if (options.z0cdk() != null && options.z0cdk().Length > 0)
+			if (options != null && options.z0cdk() != null && options.z0cdk().Length > 0)
 			{
 				document.z0tqk().BmpCheckBoxChecked = Image.FromStream(new MemoryStream(Convert.FromBase64String(options.z0cdk()))) as Bitmap;
 			}
-			if (options.z0ksk() != null && options.z0ksk().Length > 0)
+			if (options != null && options.z0ksk() != null && options.z0ksk().Length > 0)
 			{
 				document.z0tqk().BmpCheckBoxUnchecked = Image.FromStream(new MemoryStream(Convert.FromBase64String(options.z0ksk()))) as Bitmap;
 			}
-			if (options.z0sdk() != null && options.z0sdk().Length > 0)
+			if (options != null && options.z0sdk() != null && options.z0sdk().Length > 0)
 			{
 				document.z0tqk().BmpRadioBoxChecked = Image.FromStream(new MemoryStream(Convert.FromBase64String(options.z0sdk()))) as Bitmap;
 			}
-			if (options.z0xdk() != null && options.z0xdk().Length > 0)
+			if (options != null && options.z0xdk() != null && options.z0xdk().Length > 0)
 			{
 				document.z0tqk().BmpRadioBoxUnchecked = Image.FromStream(new MemoryStream(Convert.FromBase64String(options.z0xdk()))) as Bitmap;
 			}
-			if (options.z0vsk() == false)
+			if (options != null && options.z0vsk() == false)
 			{
 				var styleEnumerator = document.ContentStyles.Styles.GetEnumerator();
 				try
@@ -136,15 +136,19 @@ namespace zzz
 					styleEnumerator.Dispose();
 				}
 			}
-			bool applyOptions = options.z0lsk();
+			bool applyOptions = options != null && options.z0lsk();
 			if (applyOptions)
 			{
 				WebWriterControlEngine.z0zfk(document, options, true);
 			}
-			document.z0ddk(options.z0wdk());
+			if (options != null)
+			{
+				document.z0ddk(options.z0wdk());
+			}
 
 			// The two flags map as None = false/false, Output = true/true, Whitespace =
 			// false/true. Any other value leaves them unchanged.
+			if (options != null)
 			switch ((DCBackgroundTextOutputMode)options.z0ask())
 			{
 				case DCBackgroundTextOutputMode.None:

@@ -116,7 +116,10 @@ namespace zzz
                             new z0ZzZzabk();
 						sessionValue.z0ldk
                             (WebWriterControlEngine.z0isk);
-						sessionValue.z0ldk(WebWriterControlEngine.z0isk.z0wdk());
+						if (WebWriterControlEngine.z0isk != null)
+						{
+							sessionValue.z0ldk(WebWriterControlEngine.z0isk.z0wdk());
+						}
 					}
 					sessionValue.z0wsk = true;
 					sessionValue.z0odk().z0jdk(true);

@@ -48,7 +48,10 @@ namespace zzz
                     if (renderer != null)
                     {
                         renderer.z0ldk(RenraNia.Writer.Controls.WebWriterControlEngine.z0isk);
-                        renderer.z0ldk(RenraNia.Writer.Controls.WebWriterControlEngine.z0isk.z0wdk());
+                        if (RenraNia.Writer.Controls.WebWriterControlEngine.z0isk != null)
+                        {
+                            renderer.z0ldk(RenraNia.Writer.Controls.WebWriterControlEngine.z0isk.z0wdk());
+                        }
                         renderer.z0wsk = true;
                         renderer.z0odk().z0jdk(true);
                         // Only the first document is rendered; any others in the list are ignored.

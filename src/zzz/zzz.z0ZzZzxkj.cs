@@ -64,7 +64,10 @@ namespace zzz
 				if( documents != null && documents.Count > 0 )
 				{
 					XTextDocument document = documents[ 0 ] ;
-					document.z0ddk( WebWriterControlEngine.z0isk.z0wdk() ) ;
+					if( WebWriterControlEngine.z0isk != null )
+					{
+						document.z0ddk( WebWriterControlEngine.z0isk.z0wdk() ) ;
+					}
 					XTextSignImageElement signImage = document.GetElementById( elementID ) as XTextSignImageElement ;
 					if( signImage != null )
 					{

@@ -60,7 +60,10 @@ namespace RenraNia.Writer.Controls.Web
                 {
                     env = new zzz.z0ZzZzabk();
                     env.z0ldk(WebWriterControlEngine.z0isk);
-                    env.z0kdk(WebWriterControlEngine.z0isk.DefaultDocumentOptions);
+                    if (WebWriterControlEngine.z0isk != null)
+                    {
+                        env.z0kdk(WebWriterControlEngine.z0isk.DefaultDocumentOptions);
+                    }
                 }
                 env.z0wsk = true;
                 env.z0odk().z0jdk(true);
