@@ -92,13 +92,12 @@ namespace zzz
                     }
                     int length = end - start;
                     // Anything shorter than the 10-byte glyph header (contour count plus bounding
-                    // box) cannot be a glyph, so a non-zero stub is dropped by collapsing its
-                    // range to empty.
+                    // box) cannot be a glyph, so a non-zero stub is dropped; the next range still
+                    // starts at its end.
                     if (length < 10)
                     {
                         if (length != 0)
                         {
-                            end = start;
                             this.modified = true;
                         }
                     }
