@@ -97,10 +97,17 @@ namespace zzz
 					// length. Entries with no data are skipped, and scanning continues.
 					if ( entry.z0ldk() == formatName && entry.z0fdk() && entry.z0cdk() && reader.Length > 0L )
 					{
-						// The whole entry is requested in a single Read call into a buffer of
-						// reader.Length bytes.
+						// The whole entry is read, over as many Read calls as needed, into a
+						// buffer of reader.Length bytes.
 						byte[] data = new byte[reader.Length];
-						reader.Read( data , 0 , data.Length );
+						int offset = 0;
+						while ( offset < data.Length )
+						{
+							int count = reader.Read( data , offset , data.Length - offset );
+							if ( count <= 0 )
+								break;
+							offset += count;
+						}
 						reader.Close();
 						return data;
 					}
