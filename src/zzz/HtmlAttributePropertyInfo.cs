@@ -244,10 +244,11 @@ namespace zzz
 			else if ( this.AttributeValueType == RenraNia.Writer.HtmlAttributeValueType.Binary ) 
 			{
 				byte [ ] bs = System.Convert.FromBase64String ( text ) ;
-				System.IO.MemoryStream stream = new System.IO.MemoryStream ( bs ) ;
-				System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter ( ) ;
-				object obj = formatter.Deserialize ( stream ) ;
-				_Property.SetValue ( host , obj , null ) ;
+				if ( _PropertyType.IsAssignableFrom ( typeof ( byte [ ] ) ) == false ) 
+				{
+					return false ;
+				}
+				_Property.SetValue ( host , bs , null ) ;
 				return true ;
 			}
 			else if ( IsComplexValue ) 
