@@ -17,19 +17,19 @@ namespace zzz
     public abstract class ListItemProvider
     {
         /// <summary>
-        /// Only ListBox and ComboBox are handled. With any other control, the item is null and is
-        /// drawn as empty text.
+        /// Only ListBox and ComboBox are handled. With any other control, or an index of -1 (no
+        /// item), the item is null and is drawn as empty text without a box.
         /// </summary>
         protected virtual void ListDrawItem( object sender , DrawItemEventArgs e )
         {
             object obj1;
             if( ( this.ListControl is ListBox ) )
             {
-                obj1 = ( (ListBox)this.ListControl ).Items[ e.Index ];
+                obj1 = e.Index >= 0 ? ( (ListBox)this.ListControl ).Items[ e.Index ] : null;
             }
             else if( this.ListControl is ComboBox )
             {
-                obj1 = ( (ComboBox)this.ListControl ).Items[ e.Index ];
+                obj1 = e.Index >= 0 ? ( (ComboBox)this.ListControl ).Items[ e.Index ] : null;
             }
             else
                 obj1 =null;
@@ -38,7 +38,7 @@ namespace zzz
             // With no box, this zero-width rectangle at the row's left edge places the text 3 px
             // from the left.
             Rectangle regin1 = new Rectangle( e.Bounds.Left , e.Bounds.Top , 0 , e.Bounds.Height );
-            if( size2.Width > 0 && size2.Height > 0 )
+            if( size2.Width > 0 && size2.Height > 0 && obj1 != null )
             {
                 regin1 = new Rectangle( e.Bounds.Left + 2 , e.Bounds.Top + ( e.Bounds.Height - this.BoxSize( ).Height ) / 2 , size2.Width , size2.Height );
                 // The box is stretched to 1 px above the row bottom. For a 30 px row and a 25 px
