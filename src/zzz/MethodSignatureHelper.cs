@@ -45,7 +45,7 @@ namespace zzz
                 {
                     return false;
                 }
-                if (!requestor.ReturnType.IsAssignableFrom(provider.ReturnType))
+                if (!provider.ReturnType.IsAssignableFrom(requestor.ReturnType))
                 {
                     return false;
                 }
