@@ -37,5 +37,18 @@ namespace RenraNia.Writer.Tests
             Assert.Contains("AQID", text);
             Assert.True(part.Written);
         }
+
+        [Fact]
+        public void ArchiveEscapesAnAccentedLetterAsTheBytesOfItsCharset()
+        {
+            StringWriter output = new StringWriter();
+            MhtDocumentWriter archive = new MhtDocumentWriter(output);
+            archive.Encoding = System.Text.Encoding.UTF8;
+            archive.HtmlText = "<p>caf\u00e9</p>";
+            archive.Write();
+            // U+00E9 is C3 A9 in UTF-8; each byte is escaped with the quoted-printable mark.
+            string mark = z0ZzZzwxg.z0ysk;
+            Assert.Contains("caf" + mark + "C3" + mark + "A9", output.ToString());
+        }
     }
 }

@@ -190,7 +190,7 @@ namespace zzz
 
 		/// <summary>
 		/// Escapes '=' and characters above 126 as the prefix from z0ZzZzwxg.z0ysk followed by hex.
-		/// Characters above 255 go through textEncoding, one escape per byte, 3 counted characters
+		/// Characters above 126 go through textEncoding, one escape per byte, 3 counted characters
 		/// each. For example '=' (61) becomes the prefix plus "3D". Null or empty text returns an
 		/// empty string.
 		/// </summary>
@@ -214,7 +214,7 @@ namespace zzz
 				charCode = Convert.ToInt32(c);
 				if (charCode == 61 || charCode > 126)
 				{
-					if (charCode > 255)
+					if (charCode > 126)
 					{
 						byte[] bytes = textEncoding.GetBytes(c.ToString());
 						foreach (byte b in bytes)
