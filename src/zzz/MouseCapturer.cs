@@ -279,7 +279,7 @@ namespace zzz
             }
             var capturer = new MouseCapturer(control);
             capturer.SetShapeStyle(ReversibleShapeStyle.Rectangle);
-            capturer.SetStartPosition(new Point(x, y));
+            capturer.SetFixedStartPosition(new Point(x, y));
             Rectangle result;
             if (capturer.CaptureMouseMove())
             {
