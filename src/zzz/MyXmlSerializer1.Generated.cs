@@ -330,6 +330,10 @@ namespace zzz
                         serializer.z0zfk((object)element, elementName);
                     }
                 }
+                else
+                {
+                    reader.Skip();
+                }
                 reader.MoveToContent();
                 nodeType = reader.NodeType;
             }
