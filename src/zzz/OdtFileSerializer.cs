@@ -38,13 +38,13 @@ namespace zzz
                     {
                         continue;
                     }
-                    // Example: z0rtk's left 50, image left 120 and tag left 30 give 50 - 120 + 30
-                    // = -40. Image top 200, z0rtk's top 80 and tag top 10 give 200 - 80 + 10 =
-                    // 130. The two axes subtract in opposite orders.
+                    // Example: z0rtk's left 50, image left 120 and tag left 30 give 120 - 50 + 30
+                    // = 100. Image top 200, z0rtk's top 80 and tag top 10 give 200 - 80 + 10 =
+                    // 130. The two axes subtract in the same order.
                     float left = z0ZzZzrdk.z0kdk(strArray[0]);
                     float top = z0ZzZzrdk.z0kdk(strArray[1]);
                     ((XTextObjectElement) current).z0ldk(2);
-                    ((XTextObjectElement) current).z0ldk(document.z0rtk().LeftInOwnerPage - current.LeftInOwnerPage + left);
+                    ((XTextObjectElement) current).z0ldk(current.LeftInOwnerPage - document.z0rtk().LeftInOwnerPage + left);
                     ((XTextObjectElement) current).OffsetY = current.TopInOwnerPage - document.z0rtk().TopInOwnerPage + top;
                     current.EditorRefreshView();
                 }
