@@ -333,7 +333,7 @@ namespace zzz
                 hasValue1 = !string.IsNullOrEmpty((string)value1);
             }
             bool hasValue2 = value2 != null && !DBNull.Value.Equals(value2);
-            if (hasValue1 && value2 is string)
+            if (hasValue2 && value2 is string)
             {
                 hasValue2 = !string.IsNullOrEmpty((string)value2);
             }
