@@ -311,6 +311,10 @@ namespace zzz
 
         private void LineSpacingStyle_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (sender == cboLevel)
+            {
+                return;
+            }
             LineSpacingStyle style = (LineSpacingStyle)cboLineSpacingStyle.SelectedIndex;
             switch (style)
             {
