@@ -105,7 +105,7 @@ namespace zzz
         {
             GetOutput().z0zfk(z0ZzZzvgf.z0rsk);
             PdfDictionary trailer = new PdfDictionary(null);
-            trailer.Add(z0ZzZzzhf.z0esk, offsets.Count);
+            trailer.Add(z0ZzZzzhf.z0esk, offsets.Count + 1);
             if (info != null) trailer.Add(z0ZzZzihf.z0adk, info);
             trailer.Add(z0ZzZzngf.z0gdk, document.GetFileId());
             trailer.Add(z0ZzZzbkf.z0qsk, root);
