@@ -139,7 +139,6 @@ namespace zzz
     internal void SetStrokeColor(PdfColor color)
     {
       GraphicsState state = this.stateStack.Current;
-      state.SetPaint(null);
       if (color.GetColorSpace() != null)
       {
         state.SetStrokeColor(null);
@@ -187,6 +186,7 @@ namespace zzz
     internal void SetFillColor(PdfColor color)
     {
       GraphicsState state = this.stateStack.Current;
+      state.SetPaint(null);
       // Fill alpha is set through an ExtGState before the color, and it is skipped under PDF/A-1
       // as for stroke.
       if (color.GetAlpha() != state.GetFillAlpha() && this.conformance != PdfConformance.PdfA1)
@@ -450,7 +450,7 @@ namespace zzz
     /// <summary>
     /// Only the horizontal scale is used, so lengths follow dpiX.
     /// </summary>
-    internal double ToPdfLength(double length) => this.pageTransform.Transform(length, 0.0).GetX();
+    internal double ToPdfLength(double length) => length * this.pageTransform.GetA();
 
     internal void IntersectClip(RectangleF rect)
     {
