@@ -470,7 +470,11 @@ namespace zzz
 			}
 			ar = System.BitConverter.ToInt32(headerBuffer, 0);
 			am = p0.BaseStream != null && p0.BaseStream.Position < p0.BaseStream.Length;
-			this.time = new DateTime(p0.ReadInt64());
+			if (am)
+			{
+				this.time = new DateTime(p0.ReadInt64());
+				am = p0.BaseStream != null && p0.BaseStream.Position < p0.BaseStream.Length;
+			}
 			if (((ar & 1) == 1) && am)
 			{
 				this.Kind = (PerformanceRecord.RecordKind)(p0.ReadByte());
