@@ -237,7 +237,7 @@ namespace zzz
             {
                 case PrintRange.Selection:
                     {
-                        for (int i = GetStartIndex() ; i < sourcePages.Count; i++)
+                        for (int i = Math.Max(0, GetStartIndex()) ; i < sourcePages.Count; i++)
                         {
                             if (IsPagePrintable(i))
                             {
@@ -339,7 +339,7 @@ namespace zzz
                             else if (ManualDuplexState == 2)
                             {
                                 // insert a blank page when the count of pages is odd.
-                                int countOfPages = sourcePages.Count - GetStartIndex();
+                                int countOfPages = sourcePages.Count - Math.Max(0, GetStartIndex());
                                 // An odd count from StartIndex puts one blank page first. With
                                 // StartIndex 0 and 5 pages the result is the blank page, then
                                 // indices 3 and 1, which are pages 4 and 2.
@@ -381,7 +381,7 @@ namespace zzz
                             if (tempList.Count == 0)
                             {
                                 // play all pages
-                                for (j = GetStartIndex(); j < sourcePages.Count; j++)
+                                for (j = Math.Max(0, GetStartIndex()); j < sourcePages.Count; j++)
                                 {
                                     if (IsPagePrintable(j))
                                     {
