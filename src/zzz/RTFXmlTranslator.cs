@@ -188,6 +188,7 @@ namespace zzz
                     }
                     else if (rs.DeleterIndex >= 0)
                     {
+                        if (isObject) base.z0mdk();
                         return;
                     }
                     if (Options != null && Options.z0edk())
@@ -239,6 +240,7 @@ namespace zzz
             if( ( id2 == null || id2.Length == 0 )
                 && ( id == null || id.Length == 0 ) )
             {
+                if (isObject) base.z0mdk();
                 return;
             }
             this.z0rdk( z0ZzZzlkf.z0ask );
