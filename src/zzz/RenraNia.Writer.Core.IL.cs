@@ -342,6 +342,7 @@ namespace zzz
         public void Clear()
         {
             items.Clear();
+            pending = 0;
             if (source != null)
             {
                 z0ZzZzpvg.z0zfk(source);
