@@ -310,7 +310,7 @@ namespace zzz
             {
                 if (_FlushingField != null)
                 {
-                    bool flag = (bool)_FlushingField.GetValue(this.HttpResponse.Cache);
+                    bool flag = (bool)_FlushingField.GetValue(this.HttpResponse);
                     if (flag)
                     {
                         return;
