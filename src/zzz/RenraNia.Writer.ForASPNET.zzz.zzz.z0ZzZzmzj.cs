@@ -999,12 +999,12 @@ namespace zzz
                     }
                     item1.Top = num1;
                     num4 = Math.Max(num4, item1.Height);
-                    // With several columns, the row advances only after the page in column 1 is
-                    // placed. With one column, it advances after every page. For example, with
+                    // With several columns, the row advances only after the page in the last
+                    // column is placed. With one column, it advances after every page. For example, with
                     // spacing 20 and heights 800, the tops are 20, 840 and 1660.
                     if (num10 > 1)
                     {
-                        if (num5 > 0 && num6 == 1)
+                        if (num5 > 0 && num6 == num10 - 1)
                         {
                             num1 = num1 + num4 + this.GetPageSpacingCore();
                             num4 = 0;
