@@ -85,6 +85,19 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void RtfLineSpacingInTwipsReachesTheParagraphStyle()
+        {
+            z0ZzZzzdj.z0ldk(null);
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(z0ZzZzmdj).TypeHandle);
+            z0ZzZzfsj handler = z0ZzZzssj.z0ldk().First(h => h.GetType().Name == "z0ZzZzysj");
+            XTextDocument doc = new XTextDocument();
+            Assert.True(doc.Load(new MemoryStream(Encoding.ASCII.GetBytes("{\\rtf1\\ansi\\pard\\sl360 Line\\par}")), handler.Name));
+            XTextElement flag = doc.GetElementsByType(typeof(XTextParagraphFlagElement)).Cast<XTextElement>().First(e => e.Parent == doc.Body);
+            Assert.Equal(RenraNia.Drawing.LineSpacingStyle.SpaceExactly, flag.RuntimeStyle.LineSpacingStyle);
+            Assert.Equal((float)RenraNia.Drawing.GraphicsUnitConvert.FromTwips(360d, doc.DocumentGraphicsUnit), flag.RuntimeStyle.LineSpacing);
+        }
+
+        [Fact]
         public void HorizontalLineSavesAsPicture()
         {
             z0ZzZzzdj.z0ldk(null);

@@ -714,6 +714,7 @@ namespace zzz
 			else
 			{
 				style.LineSpacingStyle = LineSpacingStyle.SpaceExactly;
+				style.LineSpacing = (float)RenraNia.Drawing.GraphicsUnitConvert.FromTwips( format.LineSpacing , unit );
 			}
 			#endregion
 
