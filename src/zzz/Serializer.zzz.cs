@@ -117,6 +117,10 @@ namespace zzz
 						break;
 					}
 				}
+				else if (nodeType == XmlNodeType.Element)
+				{
+					serializer.z0zfk((object)style, reader.LocalName);
+				}
 				reader.MoveToContent();
 				nodeType = reader.NodeType;
 			}
@@ -209,6 +213,10 @@ namespace zzz
 						((RenraNia.ShapeEditor.Dom.ShapeElement)elements).z0zfk(z0qdk(serializer, new RenraNia.Drawing.ContentStyle()));
 						break;
 					}
+				}
+				else if (nodeType == XmlNodeType.Element)
+				{
+					serializer.z0zfk((object)elements, reader.LocalName);
 				}
 				reader.MoveToContent();
 				nodeType = reader.NodeType;
