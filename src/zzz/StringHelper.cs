@@ -289,14 +289,16 @@ namespace zzz
 					if ( isWhiteSpace )
 					{
 						string firstWord = text.Substring ( 0 , index ) ;
+						string rest = string.Empty ;
 						for ( int position = index ; position < text.Length ; position ++ )
 						{
 							if ( ! char.IsWhiteSpace ( text [ position ] ) )
 							{
-								text = text.Substring ( position ) ;
+								rest = text.Substring ( position ) ;
 								break ;
 							}
 						}
+						text = rest ;
 						return firstWord ;
 					}
 				}
