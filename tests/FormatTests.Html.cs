@@ -21,6 +21,18 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void ImageEncodedAsStringDecodesBack()
+        {
+            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(3, 2))
+            using (MemoryStream png = new MemoryStream())
+            {
+                bitmap.Save(png, ImageFormat.Png);
+                Assert.Equal(3, ImageHelper.StringToImage(ImageHelper.ImageDataToString(png.ToArray())).Width);
+                Assert.Equal(2, ImageHelper.StringToImage(ImageHelper.ImageToString(bitmap)).Height);
+            }
+        }
+
+        [Fact]
         public void ArchiveHoldsThePageAndItsBinaryParts()
         {
             StringWriter output = new StringWriter();

@@ -180,8 +180,8 @@ namespace zzz
             for( int iCount = 0 ; iCount < m_Items.Count ; iCount ++ )
             {
                 // String.Compare's third argument is ignoreCase, so CaseSensociate = true (the
-                // default) makes this match case-insensitively.
-                bool dbCh = String.Compare( m_Items[ iCount ] , Item , this.CaseSensociate ) == 0;
+                // default) makes this match case-sensitively.
+                bool dbCh = String.Compare( m_Items[ iCount ] , Item , !this.CaseSensociate ) == 0;
                 if( dbCh == true )
                 {
                     return iCount;
@@ -324,8 +324,7 @@ namespace zzz
             {
                 return null;
             }
-            // StringToImage expects plain Base64, so this "$base64$" prefix has to be removed
-            // before decoding.
+            // StringToImage removes this "$base64$" prefix before decoding.
             string rs = "$base64$" + System.Convert.ToBase64String( data );
             return rs;
         }
@@ -476,7 +475,12 @@ namespace zzz
         {
             if( memoryString == null || memoryString.Length == 0 )
                 return null;
-            // The input must be plain Base64; other text throws FormatException.
+            // A leading "$base64$" marker is removed; the rest must be Base64, otherwise
+            // FormatException is thrown.
+            if( memoryString.StartsWith( "$base64$" , StringComparison.Ordinal ) )
+            {
+                memoryString = memoryString.Substring( "$base64$".Length );
+            }
             byte[] btArr = Convert.FromBase64String( memoryString );
 
             // The lookup compares contents byte by byte, so its cost grows with cache size times
