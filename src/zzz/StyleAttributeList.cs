@@ -27,8 +27,8 @@ namespace zzz
 		public static readonly z0ZzZzgpk Empty;
 
 		/// <summary>
-		/// Cache for HasKnownName: -1 not yet computed, 0 no known name, 1 at least one. Once set,
-		/// it is only copied by Clone and never recomputed.
+		/// Cache for HasKnownName: -1 not yet computed, 0 no known name, 1 at least one. Once set
+		/// to 1, it is only copied by Clone and never recomputed; otherwise it is recomputed.
 		/// </summary>
 		private int knownNameState = -1;
 
@@ -744,11 +744,11 @@ namespace zzz
 		}
 
 		/// <summary>
-		/// Scans linearly despite the sorted array. The result is cached in knownNameState.
+		/// Scans linearly despite the sorted array. A true result is cached in knownNameState.
 		/// </summary>
 		public bool HasKnownName()
 		{
-			if (this.knownNameState == -1)
+			if (this.knownNameState != 1)
 			{
 				this.knownNameState = 0;
 				for (int i = this.items.z0isk() - 1; i >= 0; i--)
