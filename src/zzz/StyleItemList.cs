@@ -108,6 +108,10 @@ namespace zzz
                             {
                                 text = text.Substring(1);
                             }
+                            else if (text.Length > 0 && text[0] == ';')
+                            {
+                                text = text.Substring(1);
+                            }
                         }
                     }
                     else if (text.StartsWith(z0ZzZzuzg.z0psk))
