@@ -206,7 +206,11 @@ namespace zzz
 
         public static void LoadItemText(ToolStripItem item)
         {
-            item.Text = TempValueStore.GetValue(TempValueStore.GetItemPath(item));
+            string text = TempValueStore.GetValue(TempValueStore.GetItemPath(item));
+            if (text != null)
+            {
+                item.Text = text;
+            }
         }
 
         private class ValueEntry
