@@ -50,7 +50,10 @@ FormatComparer());
             {
                 // Accepts a full file name or a path as well as an extension; for "report.txt"
                 // this yields ".txt".
-                extName = System.IO.Path.GetExtension(extName);
+                if (System.IO.Path.HasExtension(extName))
+                {
+                    extName = System.IO.Path.GetExtension(extName);
+                }
                 if (!extName.StartsWith(z0ZzZzxhf.z0qdk))
                 {
                     extName = z0ZzZzxhf.z0qdk +  extName;
