@@ -650,7 +650,7 @@ namespace zzz
                             else
                             {
                                 //若此时已经是时间起点
-                                result = this[index].Left;
+                                result = bounds.Left + this[index].Left;
                             }
                             break;
                         }
@@ -729,7 +729,7 @@ namespace zzz
             else
             {
                 tick = this[index];
-                return this[index].Left;
+                return bounds.Left + this[index].Left;
             }
         }
 
