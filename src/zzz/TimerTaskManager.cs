@@ -145,6 +145,7 @@ public class TimerTaskManager : IDisposable
 				_timer.Interval = GetTimerInterval();
 				_timer.Tick += OnTimerTick;
 			}
+			_timer.Interval = GetTimerInterval();
 			_timer.Start();
 		}
 		else if (_timer != null)
