@@ -151,7 +151,7 @@ namespace zzz
                 {
                     // A second pass used only when nearest is set. Only a strictly smaller
                     // distance replaces the best, so on a tie the earlier element wins.
-                    float num = 0.0f;
+                    float num = float.MaxValue;
                     int num2 = 0;
                     int count = items.Count;
                     int i = 0;
@@ -215,7 +215,7 @@ namespace zzz
                 }
                 else if (mode == z0ZzZzacj.OnCurrentPage)
                 {
-                    float nearestDistance = 0f;
+                    float nearestDistance = float.MaxValue;
                     int nearestIndex = 0;
                     int index = 0;
                     while (index < items.Count)
