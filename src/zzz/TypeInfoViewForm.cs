@@ -106,7 +106,7 @@ namespace zzz
                 node = new TreeNode( title + "." + vartype.Name + "[]" );
                 return node;
             }
-            if( typeof( List<> ).IsAssignableFrom( vartype ) )
+            if( vartype.IsGenericType && vartype.GetGenericTypeDefinition() == typeof( List<> ) )
             {
                 node = new TreeNode( title + "." + vartype.Name + "[]" );
                 node.ForeColor = System.Drawing.Color.Blue;
