@@ -293,7 +293,7 @@ namespace zzz
                 taskBarProgress.Dispose();
                 taskBarProgress = null;
             }
-            if (instances.ContainsKey(this.control))
+            if (this.control != null && instances.ContainsKey(this.control))
             {
                 Dictionary<Control, WaitingSpinner> dictionary = instances;
                 lock (dictionary)
