@@ -56,7 +56,7 @@ namespace zzz
 		            {
 		                for ( int i = 0 ; i < lines.Length ; i++ )
 		                {
-		                    SizeF measureTextSize = z0edk().MeasureString( text , font.Value , width , format );
+		                    SizeF measureTextSize = z0edk().MeasureString( lines[i] , font.Value , width , format );
 		                    // Height grows by tempSpace per line, so the total height is lines ×
 		                    // tempSpace.
 		                    paintSize.Height += tempSpace;
