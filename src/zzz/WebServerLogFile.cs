@@ -321,11 +321,11 @@ namespace zzz
                         z0ZzZziek record = new z0ZzZziek();
                         // Without a date column, the time of day is added to DateTime.MinValue.
                         DateTime time = DateTime.MinValue;
-                        if (dateIndex >= 0)
+                        if (dateIndex >= 0 && dateIndex < values.Length)
                         {
                             time = z0ZzZzeoj.z0ldk(values[dateIndex], DateTime.MinValue);
                         }
-                        if (timeIndex >= 0)
+                        if (timeIndex >= 0 && timeIndex < values.Length)
                         {
                             TimeSpan span = TimeSpan.Zero;
                             // An unparsable time leaves the date part as it is.
@@ -335,15 +335,15 @@ namespace zzz
                             }
                         }
                         record.z0zfk(time);
-                        if (textIndex >= 0)
+                        if (textIndex >= 0 && textIndex < values.Length)
                         {
                             record.z0zfk(values[textIndex], (string)null);
                         }
-                        if (hostIndex >= 0)
+                        if (hostIndex >= 0 && hostIndex < values.Length)
                         {
                             record.z0hsk = values[hostIndex];
                         }
-                        if (timeTakenIndex >= 0)
+                        if (timeTakenIndex >= 0 && timeTakenIndex < values.Length)
                         {
                             int timeTaken = 0;
                             // An unparsable time-taken value leaves the record's default.
@@ -461,6 +461,10 @@ namespace zzz
                         records.RemoveAt(index);
                     }
                 }
+            }
+            if (records.Count == 0)
+            {
+                return null;
             }
             // This reading and the one at the end give AnalysisTime.
             int startTick = RenraNia.DCWebServerLog.z0zfk();
