@@ -66,6 +66,9 @@ namespace RenraNia.Writer.Tests
                 object result = control.ExecuteCommand("SimplifiedToTraditional", false, null);
                 Assert.Equal(3, result);
                 Assert.Equal("國語書", control.Document.Text);
+                // Nothing left to convert: no change, and the undo logging the command opened is closed.
+                Assert.Equal(0, control.ExecuteCommand("SimplifiedToTraditional", false, null));
+                Assert.False(control.Document.CanLogUndo);
             }
         }
 

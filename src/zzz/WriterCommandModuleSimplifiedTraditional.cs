@@ -303,6 +303,10 @@ namespace zzz
 					= UIStateRefreshLevel.All;
 				args.EditorControl.Invalidate();
 			}//if
+			else if( logUndo != null )
+			{
+				args.Document.EndLogUndo();
+			}
 			
 			// 设置返回值
 			args.Result = v_result ;
