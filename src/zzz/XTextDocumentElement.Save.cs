@@ -403,6 +403,10 @@ namespace zzz
                         p0.z0zfk((object)p1, elementName);
                     }
                 }
+                else
+                {
+                    reader.Skip();
+                }
                 // Skips whitespace, comments and processing instructions between children.
                 reader.MoveToContent();
                 nodeType = reader.NodeType;
