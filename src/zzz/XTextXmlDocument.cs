@@ -157,8 +157,8 @@ namespace zzz
         {
             base.Clear();
 
-            // Clear leaves _Children null, which is why HasChildNodes and WriteContentTo test for
-            // null.
+            // Clear leaves _Children as a new empty collection, so the document can be loaded or
+            // appended to again.
             if (this._Children != null)
             {
                 foreach (XTextXmlContent item in this._Children.z0xsk())
@@ -166,7 +166,7 @@ namespace zzz
                     item.Clear();
                 }
                 this._Children .Clear();
-                this._Children = null;
+                this._Children = new z0ZzZzkrk();
             }
             if (this._DocumentElement != null)
             {
