@@ -48,6 +48,34 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void BinaryFormKeepsTheNodesAfterAProcessingInstruction()
+        {
+            XmlDocument document = new XmlDocument();
+            XmlElement root = document.CreateElement("settings");
+            document.AppendChild(root);
+            root.AppendChild(document.CreateProcessingInstruction("pi", "data"));
+            XmlElement item = document.CreateElement("item");
+            item.InnerText = "kept";
+            root.AppendChild(item);
+            root.AppendChild(document.CreateComment("note"));
+            byte[] data = XmlHelper.ToBinary(root, false);
+
+            XmlDocument target = new XmlDocument();
+            XmlElement read = target.CreateElement("settings");
+            target.AppendChild(read);
+            Assert.True(XmlHelper.FromBinary(read, data));
+            // The instruction is not stored; the nodes after it come back unchanged.
+            Assert.Equal("<settings><item>kept</item><!--note--></settings>", read.OuterXml);
+        }
+
+        [Fact]
+        public void PrimitiveValuesComeBackFromTheirXml()
+        {
+            Assert.Equal("ward 5", XmlHelper.DeserializeFromString(typeof(string), XmlHelper.SerializeToIndentedXml("ward 5")));
+            Assert.Equal(42, XmlHelper.DeserializeFromString(typeof(int), XmlHelper.SerializeToIndentedXml(42)));
+        }
+
+        [Fact]
         public void ScrambledDataDoesNotShowItsText()
         {
             byte[] data = XmlHelper.ToBinary(Source(), true);

@@ -247,7 +247,7 @@ namespace zzz
                                 {
                                     foreach (XmlNode node in element.ChildNodes)
                                     {
-                                        if (node.Name == newElement.Name || node.Prefix == newElement.Prefix)
+                                        if (node.Name == newElement.Name && node.Prefix == newElement.Prefix)
                                         {
                                             oldElement = (XmlElement)node;
                                             break;
@@ -434,8 +434,17 @@ namespace zzz
             }
             else
             {
-                // Convert.ToInt16 throws OverflowException for more than 32767 child nodes.
-                writer.z0zfk(Convert.ToInt16(parent.ChildNodes.Count));
+                // Only the child nodes written below are counted. Convert.ToInt16 throws
+                // OverflowException for more than 32767 of them.
+                int writtenCount = 0;
+                for (XmlNode child = parent.FirstChild; child != null; child = child.NextSibling)
+                {
+                    if (child is XmlElement || child is XmlCharacterData)
+                    {
+                        writtenCount++;
+                    }
+                }
+                writer.z0zfk(Convert.ToInt16(writtenCount));
                 XmlNode node = parent.FirstChild;
                 do
                 {
@@ -795,7 +804,7 @@ namespace zzz
             reader.Normalization = false;
             if (type.IsPrimitive || type.Equals(typeof(string)) || type.Equals(typeof(decimal)))
             {
-                reader.ReadStartElement();
+                reader.MoveToContent();
                 string text = reader.ReadElementString();
                 return Convert.ChangeType(text, type);
             }
@@ -1030,7 +1039,7 @@ namespace zzz
                             foreach (Attribute attribute in entry.ArrayItems)
                             {
                                 XmlArrayItemAttribute itemAttribute = (XmlArrayItemAttribute)attribute;
-                                if (itemAttribute.Type.IsInstanceOfType(item))
+                                if (itemAttribute.Type == null || itemAttribute.Type.IsInstanceOfType(item))
                                 {
                                     string elementName = itemAttribute.ElementName;
                                     if (string.IsNullOrEmpty(elementName))
