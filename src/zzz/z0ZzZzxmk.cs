@@ -58,6 +58,8 @@ return string.Empty;
 else
 {
 string result=text ;
+if( stringTable == null)
+stringTable = new Dictionary<string,string>() ;
 if( ! stringTable.TryGetValue( text ,out result ))
 {
 stringTable[ text ]=text ;
