@@ -248,6 +248,10 @@ namespace zzz
 						p0.z0zfk((object)p1, elementName);
 					}
 				}
+				else
+				{
+					xmlReader.Skip();
+				}
 				// Each branch above leaves the reader past its child. This skips whitespace and
 				// comments before the next node is tested.
 				xmlReader.MoveToContent();
@@ -279,6 +283,10 @@ namespace zzz
 					{
 						p0.z0zfk((object)p1, xmlReader.LocalName);
 					}
+				}
+				else
+				{
+					xmlReader.Skip();
 				}
 				xmlReader.MoveToContent();
 			}
@@ -378,6 +386,10 @@ namespace zzz
 					{
 						p0.z0zfk((object)p1, elementName);
 					}
+				}
+				else
+				{
+					xmlReader.Skip();
 				}
 				xmlReader.MoveToContent();
 			}
