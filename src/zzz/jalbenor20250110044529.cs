@@ -206,7 +206,7 @@ namespace zzz
                     charsetEncodings[180] = z0ZzZzkbj.z0gdk(864);
                     charsetEncodings[181] = z0ZzZzkbj.z0gdk(864);
                     charsetEncodings[186] = z0ZzZzkbj.z0gdk(775);
-                    charsetEncodings[204] = z0ZzZzkbj.z0gdk(866);
+                    charsetEncodings[204] = z0ZzZzkbj.z0gdk(1251);
                     charsetEncodings[222] = z0ZzZzkbj.z0gdk(874);
                     charsetEncodings[255] = z0ZzZzkbj.z0gdk(437);
                 }
