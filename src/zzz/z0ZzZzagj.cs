@@ -482,6 +482,7 @@ namespace zzz
                 if (element is XTextSignImageElement)
                 {
                     sign = (XTextSignImageElement) element;
+                    container = sign.GetSignContainerElement();
                 }
             }
             if (sign == null)
@@ -495,7 +496,7 @@ namespace zzz
             }
             SetSignRange(container, sign);
             string hashBefore = ComputeContentHash(sign.GetSignContainerElement(), 2);
-            if (!SignContainer(container, sign, info.z0zfk()))
+            if (!SignContainer(container, sign, info != null ? info.z0zfk() : null))
             {
                 bool remove = (sign != null) & created;
                 if (remove)
@@ -512,7 +513,7 @@ namespace zzz
             string hashAfter = ComputeContentHash(sign.GetSignContainerElement(), 2);
             if (hashAfter != hashBefore)
             {
-                SignContainer(container, sign, info.z0zfk());
+                SignContainer(container, sign, info != null ? info.z0zfk() : null);
             }
             ContentChangedEventArgs eventArgs = new ContentChangedEventArgs();
             eventArgs.z0zfk(container.OwnerDocument);
