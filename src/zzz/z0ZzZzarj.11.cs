@@ -524,7 +524,7 @@ namespace zzz
             bool flag6 = this.z0mak().z0lsk() == false && this.z0wek() != null;
             if (flag6 && this.z0pe() != null)
             {
-                if (this.z0vwk().z0kdk() == false || this.z0vwk().z0ldk() < 0)
+                if (this.z0vwk() == null || this.z0vwk().z0kdk() == false || this.z0vwk().z0ldk() < 0)
                 {
                     if (this.IsHandleCreated)
                     {
