@@ -104,6 +104,7 @@ namespace zzz
                     Rectangle bounds = z0ZzZzmmh.z0zfk(this, e.X, e.Y);
                     if (!bounds.IsEmpty)
                     {
+                        bool cleared = false;
                         foreach (z0ZzZzocj part in z0vdk())
                         {
                             if (z0ZzZzmvj.z0zfk_caldavel20250110151206(
@@ -129,7 +130,11 @@ namespace zzz
                             }
                             else
                             {
-                                z0xrk().Clear();
+                                if (!cleared)
+                                {
+                                    z0xrk().Clear();
+                                    cleared = true;
+                                }
                                 z0xrk().AddItem(part.z0idk(), rectf);
 
                                 Invalidate();
