@@ -287,7 +287,7 @@ namespace zzz
                     // Document metadata is written whenever a page's document differs from the
                     // previous page's. A filter that revisits a document after another one writes
                     // it again.
-                    if(!object.ReferenceEquals(document, lastDocument) && (pdf.z0jdk() != null))
+                    if(!object.ReferenceEquals(document, lastDocument) && (pdf != null) && (pdf.z0jdk() != null))
                     {
                         lastDocument = document;
                         pdf.z0jdk().z0zfk(((RenraNia.Writer.Dom.XTextElement)document).z0mdk(), document.z0wsk().z0rdk(), z0ZzZzhlf.z0ask + RenraNia.Writer.Dom.XTextDocument.CurrentEditorVersionString, document.RuntimeTitle, document.z0wsk().z0mdk(), document.z0wsk().LastModifiedTime, null);
@@ -653,7 +653,10 @@ namespace zzz
                 {
                     foreach(System.Drawing.Image image in watermarkImages.Values)
                     {
-                        image.Dispose();
+                        if(image != null)
+                        {
+                            image.Dispose();
+                        }
                     }
                     watermarkImages.Clear();
                 }
@@ -908,7 +911,7 @@ namespace zzz
                         // Backgrounds are drawn only on PDF output. Print output gets none.
                         if((cachedBackground != null) && (pdfGraphics != null))
                         {
-                            pdfGraphics.z0ro(pageBackground, new System.Drawing.RectangleF(0f, 0f, pageInfo.z0kdk(), pageInfo.z0jdk()));
+                            pdfGraphics.z0ro(cachedBackground, new System.Drawing.RectangleF(0f, 0f, pageInfo.z0kdk(), pageInfo.z0jdk()));
                         }
                     }
                     graphics.z0vo(document.z0lwk());
