@@ -400,6 +400,10 @@ namespace zzz
         /// </summary>
         public void z0zfk(string name, string value)
         {
+            if (bg == null)
+            {
+                bg = new z0ZzZzqik();
+            }
             if (value == null || value.Trim().Length == 0)
             {
                 bg.z0jdk(name);
