@@ -279,8 +279,8 @@ namespace zzz
                         {
                             this.z0kdk(comment.z0ldk());
                         }
-                        string backColorText = comment.z0ldk().GetValue(z0ZzZzvgf.z0psk);
-                        string foreColorText = comment.z0ldk().GetValue(z0ZzZzilf.z0usk_caldavel20250110151206);
+                        string backColorText = comment.z0ldk() == null ? null : comment.z0ldk().GetValue(z0ZzZzvgf.z0psk);
+                        string foreColorText = comment.z0ldk() == null ? null : comment.z0ldk().GetValue(z0ZzZzilf.z0usk_caldavel20250110151206);
                         defaultBorderColor = comment.z0ydk();
                         System.Drawing.Color foreColor = z0ZzZztmk.z0kdk(comment.z0ydk());
                         // Attribute colours override comment.z0ydk(). FromHtml throws on text it
