@@ -242,7 +242,8 @@ namespace zzz
 			this.z0hdk(zzz.z0ZzZzbzg.z0sak, element.GetType().Name);
 			// Computed once, because it is written again as a second attribute when z0fak() is
 			// false.
-			string expressionText = element.z0kdk().DCWriteString();
+			var headerExpression = element.z0kdk();
+			string expressionText = headerExpression == null ? string.Empty : headerExpression.DCWriteString();
 			this.z0hdk(zzz.z0ZzZztkf.z0xak, expressionText);
 			// The numeric style code is written as its DCMedicalExpressionStyle name.
 			this.z0hdk(zzz.z0ZzZzszg.z0kqk, ((RenraNia.Writer.MedicalExpression.DCMedicalExpressionStyle)element.z0jdk()).ToString());
@@ -299,9 +300,9 @@ namespace zzz
 
 		private static string ValueOrPlaceholder<T>(T expression, Func<T, string> getValue) where T : class
 		{
-			// The getter runs twice for a non-empty value, once for the length test and once for
+			// The getter runs twice for a non-empty value, once for the emptiness test and once for
 			// encoding, so it must return the same string each time.
-			return (expression == null || getValue(expression).Length <= 0) ? zzz.z0ZzZzmgf.z0idk : HttpUtility.HtmlEncode(getValue(expression));
+			return (expression == null || string.IsNullOrEmpty(getValue(expression))) ? zzz.z0ZzZzmgf.z0idk : HttpUtility.HtmlEncode(getValue(expression));
 		}
 	}
 }
