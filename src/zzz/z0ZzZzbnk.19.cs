@@ -152,7 +152,7 @@ namespace zzz
                                 XTextInputFieldElement item = sameNameFields[ index ] as XTextInputFieldElement;
                                 if ( item != null )
                                 {
-                                    this.z0ddk( this.z0kdk( (XTextElement)field ) );
+                                    this.z0ddk( this.z0kdk( (XTextElement)item ) );
                                     this.z0gdk( (XTextElement)item );
                                     ( (z0ZzZzxnk)this ).z0mdk();
                                 }
@@ -254,7 +254,9 @@ namespace zzz
                                         else if ( siblings[ next ] is XTextStringElement
                                             || siblings[ next ] is XTextLabelElement )
                                         {
-                                            caption.Append( ( (XTextStringElement)siblings[ next ] ).ToString() );
+                                            caption.Append( siblings[ next ] is XTextLabelElement
+                                                ? ( (XTextLabelElement)siblings[ next ] ).Text
+                                                : ( (XTextStringElement)siblings[ next ] ).ToString() );
                                         }
                                         else
                                         {
