@@ -473,9 +473,9 @@ namespace zzz
 			ownerDocument = p0.OwnerDocument;
 			if (ownerDocument != null && ownerDocument.z0qsk())
 			{
-				lastPageIndex = ownerDocument.z0rrk_jiejie20250110151206().Count - 1;
-				// z0wdk() is made one-based. The other placeholder receives the page list count
-				// minus one, so 5 entries with z0wdk() at 2 give 3 and 4.
+				lastPageIndex = ownerDocument.z0rrk_jiejie20250110151206().Count;
+				// z0wdk() is made one-based. The other placeholder receives the page list count,
+				// so 5 entries with z0wdk() at 2 give 3 and 5.
 				int pageNumber = z0wdk() + 1;
 				// A non-empty format string overrides any text chosen above.
 				if (p0.z0zfk() != null && p0.z0zfk().Length > 0)
