@@ -1022,6 +1022,7 @@ namespace zzz
                 {
                     base.z0jdk(z0ZzZzoxg.z0dsk, element.Text);
                 }
+                bool onlySpecialChar = false;
                 if (outputMode == z0eyk.z0zfk)
                 {
                     if (element.z0hsk() && element.ElementsCount == 1)
@@ -1031,11 +1032,10 @@ namespace zzz
                             && RenraNia.Writer.Dom.XTextCharElement.z0jdk(firstChar.z0jsk))
                         {
                             this.z0hdk(z0ZzZzkff.z0ssk, z0ZzZzvff.z0hsk);
-                            // Rendering changes the document here: the field's only character is
-                            // removed from element.Elements. HasElements() is then false below,
-                            // and the empty-field branch writes its placeholder content instead of
-                            // that character.
-                            element.Elements.Clear();
+                            // The field's only character is not written: the field is treated as
+                            // empty below, and the empty-field branch writes its placeholder
+                            // content instead of that character.
+                            onlySpecialChar = true;
                         }
                     }
                 }
@@ -1064,7 +1064,7 @@ namespace zzz
                 }
                 if (outputMode == z0eyk.z0zfk)
                 {
-                    if (element.HasElements() == false)
+                    if (element.HasElements() == false || onlySpecialChar)
                     {
                         // An empty default-mode field whose start or end tag was dropped gets
                         // z0ZzZzmxg.z0lak and z0ZzZzexg.z0ssk as content instead of children.
