@@ -407,7 +407,7 @@ namespace zzz
 
         public static void z0hwk(ref float value, byte[] buffer, int offset)
         {
-            value = (float)System.BitConverter.ToDouble(buffer, offset);
+            value = System.BitConverter.ToSingle(buffer, offset);
         }
 
         public static PointF[] z0btk(PointF center, RectangleF rect, double angle)
@@ -1635,7 +1635,7 @@ namespace zzz
                 x -= elements[4];
                 y -= elements[5];
                 x /= elements[0];
-                y /= elements[0];
+                y /= elements[3];
                 points[l].X = x;
                 points[l].Y = y;
             }
