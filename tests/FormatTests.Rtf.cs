@@ -115,6 +115,28 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void MultipleLineSpacingSavesAsWholeTwips()
+        {
+            z0ZzZzzdj.z0ldk(null);
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(z0ZzZzmdj).TypeHandle);
+            z0ZzZzfsj handler = z0ZzZzssj.z0ldk().First(h => h.GetType().Name == "z0ZzZzysj");
+            XTextDocument doc = new XTextDocument();
+            doc.Body.Text = "spaced";
+            RenraNia.Writer.Dom.DocumentContentStyle style = new RenraNia.Writer.Dom.DocumentContentStyle();
+            style.LineSpacingStyle = RenraNia.Drawing.LineSpacingStyle.SpaceMultiple;
+            style.LineSpacing = 1.33f;
+            doc.Body.Elements.OfType<XTextParagraphFlagElement>().Last().Style = style;
+            doc.RefreshDocument();
+            using (MemoryStream stream = new MemoryStream())
+            {
+                Assert.True(handler.z0ko(stream, doc, new RenraNia.Writer.Serialization.ContentSerializeOptions()));
+                // 1.33 times 240 twips is written as the whole number 319, not as 319.2.
+                string rtf = Encoding.ASCII.GetString(stream.ToArray());
+                Assert.Matches(System.Text.RegularExpressions.Regex.Escape(z0ZzZzsjf.z0bdk_jiejie20250110151206) + "319(?![0-9.,])", rtf);
+            }
+        }
+
+        [Fact]
         public void RtfTextWrittenByTheRtfWriterReadsBackAsTheSameText()
         {
             StringWriter output = new StringWriter();

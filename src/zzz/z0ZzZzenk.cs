@@ -1186,7 +1186,7 @@ namespace zzz {
                 // Space1pt5, and 2 gives 480, as for SpaceDouble.
                 case LineSpacingStyle.SpaceMultiple:
                     float multiple = 240f * p0.LineSpacing;
-                    this.z0ldk(z0ZzZzsjf.z0bdk_jiejie20250110151206 + multiple.ToString());
+                    this.z0ldk(z0ZzZzsjf.z0bdk_jiejie20250110151206 + Convert.ToInt32(multiple).ToString());
                     this.z0ldk(z0ZzZznxg.z0mdk);
                     break;
             }
