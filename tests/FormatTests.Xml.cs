@@ -94,6 +94,19 @@ namespace RenraNia.Writer.Tests
         }
 
         [Theory]
+        [InlineData(null)]
+        [InlineData("z0ZzZzmmk")]
+        public void SavingKeepsTheDocumentsAutoCreateOption(string handlerType)
+        {
+            XTextDocument doc = new XTextDocument();
+            doc.Body.Text = "text";
+            doc.Options.z0gdk().AutoCreateInstanceInProperty = true;
+            RoundTrip(doc, handlerType);
+            // Turned off only while the document is written.
+            Assert.True(doc.Options.z0gdk().AutoCreateInstanceInProperty);
+        }
+
+        [Theory]
         [InlineData("z0ZzZzlnk")]
         [InlineData("z0ZzZzmmk")]
         public void ElementKindsSaveAndLoadBackThroughTheOtherXmlFormats(string handlerType)

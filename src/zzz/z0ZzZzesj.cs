@@ -555,8 +555,8 @@ namespace zzz
 					xmlWriter.Formatting = Formatting.None;
 				}
 			}
-			bool autoCreateInstance = false;
-			document.Options.z0gdk().AutoCreateInstanceInProperty = autoCreateInstance;
+			bool autoCreateInstance = document.Options.z0gdk().AutoCreateInstanceInProperty;
+			document.Options.z0gdk().AutoCreateInstanceInProperty = false;
 			XTextDocument.z0bbk = true;
 			if (DocumentBehaviorOptions.GlobalSpecifyDebugMode)
 			{

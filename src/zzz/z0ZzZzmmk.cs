@@ -90,10 +90,10 @@ namespace zzz
                 return false;
             }
 
-            bool bool_0 = false;
+            bool bool_0 = p1.Options.z0gdk( ).AutoCreateInstanceInProperty;
             // Property auto-creation is off while the document is written, and the finally block
-            // sets it off again even if writing throws.
-            p1.Options.z0gdk( ).AutoCreateInstanceInProperty = bool_0;
+            // restores it even if writing throws.
+            p1.Options.z0gdk( ).AutoCreateInstanceInProperty = false;
             try
             {
                 // In global debug mode the exception text is logged before it is rethrown, so a
