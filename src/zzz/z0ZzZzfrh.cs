@@ -106,7 +106,7 @@ namespace zzz
 			int glyph = (ushort)this.glyphs[index];
 			// Glyph 0 stays 0. Otherwise the segment's z0ldk() value is added modulo 65536, so
 			// 65530 plus 10 gives 4.
-			return glyph == 0 ? glyph : (glyph + segment.z0ldk()) % 65536;
+			return glyph == 0 ? glyph : (glyph + segment.z0ldk()) & 65535;
 		}
 	}
 }
