@@ -23,7 +23,7 @@ namespace zzz {
                 else if ((object)(typeName) == (object)(this.z0jxk)) { return z0bak(isNullable, false); }
                 else if ((object)(typeName) == (object)(this.z0kik)) { return z0nsk(isNullable, false); }
                 else if ((object)(typeName) == (object)(this.z0xlj)) { return z0wdk(isNullable, false); }
-                else { return null; }
+                else { throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType); }
             }
             RenraNia.Writer.Dom.XTextShapeInputFieldElement element;
             {try { element = (RenraNia.Writer.Dom.XTextShapeInputFieldElement)System.Activator.CreateInstance(typeof(RenraNia.Writer.Dom.XTextShapeInputFieldElement), System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.CreateInstance, null, new object[0] { }, null); }
