@@ -44,9 +44,8 @@ namespace zzz
                     {
                         return z0pwk(p0, false);
                     }
-                    // An unrecognized xsi:type gives null and leaves the reader on the element's
-                    // start tag, unread.
-                    return null;
+                    // An unrecognized xsi:type raises an unknown-type error.
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
                 }
             }
             if (returnNull) return null;
