@@ -110,9 +110,8 @@ namespace zzz {
             if (p1) {
                 string tt = (t == null ? null : t.Name);
                 // With no xsi:type, or with the base name z0qlj, control falls through to return
-                // null. Type names not listed below also return null. On these paths nothing past
-                // the attribute lookup is read, so the element is still under the reader when
-                // control returns to the caller.
+                // null. Type names not listed below also return null. On these paths the element
+                // is skipped before control returns to the caller.
                 if (((object)tt == null) || ((object)tt == (object)z0qlj)) {
                 }
                 else if ((object)tt == (object)z0hik) {
@@ -282,6 +281,7 @@ namespace zzz {
                 else if ((object)tt == (object)z0swj) {
                     return this.z0gdk(p0, false);
                 }
+                this.Reader.Skip();
             }
             return null;
         }
