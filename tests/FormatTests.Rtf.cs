@@ -89,7 +89,7 @@ namespace RenraNia.Writer.Tests
         {
             z0ZzZzzdj.z0ldk(null);
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(z0ZzZzmdj).TypeHandle);
-            z0ZzZzfsj handler = z0ZzZzssj.z0ldk().First(h => h.GetType().Name == "z0ZzZzysj");
+            z0ZzZzfsj handler = Handler("z0ZzZzysj");
             XTextDocument doc = new XTextDocument();
             Assert.True(doc.Load(new MemoryStream(Encoding.ASCII.GetBytes("{\\rtf1\\ansi\\pard\\sl360 Line\\par}")), handler.Name));
             XTextElement flag = doc.GetElementsByType(typeof(XTextParagraphFlagElement)).Cast<XTextElement>().First(e => e.Parent == doc.Body);
@@ -119,7 +119,7 @@ namespace RenraNia.Writer.Tests
         {
             z0ZzZzzdj.z0ldk(null);
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(z0ZzZzmdj).TypeHandle);
-            z0ZzZzfsj handler = z0ZzZzssj.z0ldk().First(h => h.GetType().Name == "z0ZzZzysj");
+            z0ZzZzfsj handler = Handler("z0ZzZzysj");
             XTextDocument doc = new XTextDocument();
             doc.Body.Text = "spaced";
             RenraNia.Writer.Dom.DocumentContentStyle style = new RenraNia.Writer.Dom.DocumentContentStyle();
