@@ -197,7 +197,7 @@ internal class z0ZzZziwj : z0ZzZzmwj
                         // first line to its last goes to content.z0kdk.
                         if (firstElement == lastElement)
                         {
-                            if (firstElement.z0jdk() != null)
+                            if (firstElement != null && firstElement.z0jdk() != null)
                             {
                                 firstElement.z0jdk().z0ldk(true);
                             }
