@@ -50,7 +50,7 @@ namespace zzz
 				ClickInfo click = new ClickInfo();
 				click.X = p0;
 				click.Y = p1;
-				click.Time = Environment.TickCount;
+				click.Time = p2;
 				if (this.clicks.Count == 0)
 				{
 					this.clicks.Add(click);
