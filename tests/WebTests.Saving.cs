@@ -67,6 +67,32 @@ namespace RenraNia.Writer.Tests
             Assert.DoesNotContain("%PDF-", response.Body);
         }
 
+        [Fact]
+        public void W4_ConvertRequestWithoutAnOptionsBlockExportsThePdf()
+        {
+            // The convert command (z0ZzZzfff.z0rdk = z0ZzZzilf.z0gak) reads two bytes of options
+            // length (here 0), then the gzipped document; the whole body is XORed with 139.
+            System.IO.MemoryStream gzipped = new System.IO.MemoryStream();
+            using (System.IO.Compression.GZipStream zip = new System.IO.Compression.GZipStream(gzipped, System.IO.Compression.CompressionMode.Compress))
+            {
+                byte[] xml = Encoding.UTF8.GetBytes(HelloPdfXml);
+                zip.Write(xml, 0, xml.Length);
+            }
+            byte[] body = new byte[2 + gzipped.ToArray().Length];
+            Array.Copy(gzipped.ToArray(), 0, body, 2, body.Length - 2);
+            for (int i = 0; i < body.Length; i++)
+            {
+                body[i] ^= 139;
+            }
+            string query = HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzfff", "z0rdk")) + "=" + HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzilf", "z0gak"))
+                + "&" + HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzukf", "z0ysk")) + "=" + HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzzkf", "z0usk"));
+            WebSite.Request("", null);
+            WebRunner runner = (WebRunner)typeof(WebSite).GetField("_Runner", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+            WebResponse response = runner.Process("ServicePage.aspx", query, body, true);
+            Assert.Equal(200, response.Status);
+            Assert.StartsWith("%PDF-", response.Body);
+        }
+
         /// <summary>
         /// A document as the editor posts it: a node marked as document content (the marker's
         /// attribute and value are opaque pool values).

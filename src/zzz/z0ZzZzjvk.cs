@@ -388,6 +388,10 @@ namespace zzz
                     context.z0jdk().SetResponseContentType(z0ZzZzqkf.z0dsk);
                     fileName += z0ZzZzfgf.z0oak;
                     RenraNia.Writer.Controls.WebWriterControlOptions controlOptions = new RenraNia.Writer.Controls.WebWriterControlOptions();
+                    if (documentOptions == null)
+                    {
+                        documentOptions = document.Options;
+                    }
                     controlOptions.z0zfk(documentOptions);
                     if (!documentOptions.z0fdk().z0gdk())
                     {
