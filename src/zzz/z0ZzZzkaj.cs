@@ -732,7 +732,7 @@ namespace zzz
 				{
 					table = document.GetElementById(range.z0hdk()) as global::RenraNia.Writer.Dom.XTextTableElement;
 				}
-				if (ownerTable != null)
+				if (table != null)
 				{
 					if (range.z0kdk())
 					{
