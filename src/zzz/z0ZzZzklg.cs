@@ -16,6 +16,7 @@ namespace zzz
         /// is rescanned on every call.
         /// </summary>
         static Dictionary<System.Object, System.Object> fieldCache;
+        static readonly System.Object fieldCacheLock = new System.Object();
 
         [System.Diagnostics.DebuggerHidden()]
         public static void z0zfk(System.Object p0, System.Object p1)
@@ -35,9 +36,12 @@ namespace zzz
         public static System.Object z0zfk(System.Object p0)
         {
             System.Int32 ME = 83551;
-            if (fieldCache == null)
+            lock (fieldCacheLock)
             {
-                fieldCache = new Dictionary<System.Object, System.Object>();
+                if (fieldCache == null)
+                {
+                    fieldCache = new Dictionary<System.Object, System.Object>();
+                }
             }
             if (!(p0 is Type))
             {
@@ -45,9 +49,12 @@ namespace zzz
                 p0 = p0.GetType();
             }
             System.Int32 ME0 = 35578;
-            if (fieldCache.ContainsKey(p0))
+            lock (fieldCacheLock)
             {
-                return fieldCache[p0];
+                if (fieldCache.ContainsKey(p0))
+                {
+                    return fieldCache[p0];
+                }
             }
             // Key sought: (83551 - 35578) / 3 = 15991. ME's later arithmetic never affects what is
             // returned.
@@ -76,7 +83,10 @@ namespace zzz
                             {
                                 // The first match wins. With several marked fields, the order from
                                 // GetFields decides which one.
-                                fieldCache[p0] = FI;
+                                lock (fieldCacheLock)
+                                {
+                                    fieldCache[p0] = FI;
+                                }
                                 return FI;
                             }
                         }
