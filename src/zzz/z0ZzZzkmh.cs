@@ -98,6 +98,7 @@ namespace zzz
                         toolStrip.Visible = true;
                     }
                 }
+                this.startPoint = null;
                 base.OnMouseUp(e);
             }
             private void OnCloseClick(object p0, EventArgs p1)
