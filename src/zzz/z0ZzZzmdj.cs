@@ -321,6 +321,7 @@ public class z0ZzZzmdj
                     {
                         plugin.z0kx();
                         plugin.z0lx(p1);
+                        z0fdk.Add(plugin);
                     }
                 }
             }
