@@ -16,6 +16,41 @@ namespace RenraNia.Writer.Tests
     public partial class WebTests
     {
         [Fact]
+        public void W4_LineWrittenAsHtmlUnderACommaCultureReadsBackAtItsLength()
+        {
+            Func<string, string, string> tag = (typeName, fieldName) => WebSite.StaticString("zzz." + typeName, fieldName);
+            XTextDocument doc = new XTextDocument();
+            XTextHorizontalLineElement line = new XTextHorizontalLineElement();
+            // 5 cm is a fractional pixel length (188.9764)
+            line.LineLengthInCM = 5f;
+            doc.Body.AppendChildElement(line);
+            zzz.z0ZzZzbnk writer = new zzz.z0ZzZzbnk();
+            writer.z0adk().Add(doc);
+            // the writer names the element's type
+            writer.Options.z0zfk(true);
+            System.IO.StringWriter html = new System.IO.StringWriter();
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            XTextDocument read;
+            try
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                writer.z0ib();
+                writer.z0gdk((XTextElement)line);
+                writer.z0ab(html);
+                // the line's tag posted in a body; the reader finds the type by its full name
+                string posted = "<div " + tag("z0ZzZzbzg", "z0sak") + "=\"" + tag("z0ZzZzclf", "z0usk") + "\">"
+                    + Regex.Match(html.ToString(), "<" + tag("z0ZzZzqjf", "z0lsk") + " [^>]*>").Value.Replace("\"" + line.GetType().Name + "\"", "\"" + line.GetType().FullName + "\"")
+                    + "</div>";
+                read = RenraNia.Writer.Controls.WebWriterControlEngine.z0zfk(posted, null, false)[0];
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal(5f, ((XTextHorizontalLineElement)Assert.Single(read.GetElementsByType(typeof(XTextHorizontalLineElement)))).LineLengthInCM);
+        }
+
+        [Fact]
         public void W4_PostedHtmlWithATableSavesItsRowsCellsAndWordsAsXmlJsonAndRtf()
         {
             Func<string, string, string> tag = (typeName, fieldName) => WebSite.StaticString("zzz." + typeName, fieldName);

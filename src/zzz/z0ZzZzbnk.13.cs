@@ -255,8 +255,8 @@ namespace zzz
 				this.z0hdk(zzz.z0ZzZzhdf.z0tak, barcodeEditHandler);
 				if (sizeFirst)
 				{
-					this.z0hdk(zzz.z0ZzZzjgf.z0dsk, element.Width.ToString());
-					this.z0hdk(zzz.z0ZzZzdkf.z0vak, element.Height.ToString());
+					this.z0hdk(zzz.z0ZzZzjgf.z0dsk, element.Width.ToString(System.Globalization.CultureInfo.InvariantCulture));
+					this.z0hdk(zzz.z0ZzZzdkf.z0vak, element.Height.ToString(System.Globalization.CultureInfo.InvariantCulture));
 					this.z0hdk(zzz.z0ZzZzggf.z0vdk, element.RuntimeStyle.FontSize.ToString());
 					this.z0hdk(zzz.z0ZzZzhdf.z0odk, zzz.z0ZzZzuxg.z0pdk);
 				}
@@ -266,8 +266,8 @@ namespace zzz
 					this.z0hdk(zzz.z0ZzZzhdf.z0odk, zzz.z0ZzZzuxg.z0pdk);
 					// Written in lower case, whatever casing ToString returns.
 					this.z0hdk(zzz.z0ZzZzgjf.z0dqk, element.z0ldk().ToString().ToLower());
-					this.z0hdk(zzz.z0ZzZzjgf.z0dsk, element.Width.ToString());
-					this.z0hdk(zzz.z0ZzZzdkf.z0vak, element.Height.ToString());
+					this.z0hdk(zzz.z0ZzZzjgf.z0dsk, element.Width.ToString(System.Globalization.CultureInfo.InvariantCulture));
+					this.z0hdk(zzz.z0ZzZzdkf.z0vak, element.Height.ToString(System.Globalization.CultureInfo.InvariantCulture));
 				}
 				this.z0hdk(zzz.z0ZzZzlkf.z0bak, zzz.z0ZzZzpzg.z0sak);
 			}
@@ -279,7 +279,7 @@ namespace zzz
 			}
 			this.z0gdk_jiejie20250110151206(zzz.z0ZzZzmff.z0aqk, element.Style.z0nsk());
 			// The suffix is appended directly to the number, with no separator.
-			this.z0gdk_jiejie20250110151206(zzz.z0ZzZzzjf.z0esk, ((RenraNia.Drawing.ContentStyle)element.Style).z0qdk().ToString() + zzz.z0ZzZzyff.z0gsk);
+			this.z0gdk_jiejie20250110151206(zzz.z0ZzZzzjf.z0esk, ((RenraNia.Drawing.ContentStyle)element.Style).z0qdk().ToString(System.Globalization.CultureInfo.InvariantCulture) + zzz.z0ZzZzyff.z0gsk);
 			this.z0gdk_jiejie20250110151206(zzz.z0ZzZzklf.z0cdk, verticalAlign);
 			this.z0pb();
 		}

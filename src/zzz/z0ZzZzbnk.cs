@@ -348,7 +348,7 @@ namespace zzz
 				// becomes 50 mm before it is converted to pixels.
 				float lineLength = element.z0ldk() * 10f;
 				float pixelLength = RenraNia.Drawing.GraphicsUnitConvert.Convert(lineLength, System.Drawing.GraphicsUnit.Millimeter, System.Drawing.GraphicsUnit.Pixel);
-				this.z0hdk(z0ZzZztgf.z0qdk, pixelLength.ToString() + z0ZzZzvhf.z0mak);
+				this.z0hdk(z0ZzZztgf.z0qdk, pixelLength.ToString(System.Globalization.CultureInfo.InvariantCulture) + z0ZzZzvhf.z0mak);
 			}
 			else
 			{

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 using RenraNia.Drawing;
 using RenraNia.Writer;
 using RenraNia.Writer.Dom;
@@ -44,10 +45,12 @@ namespace zzz
 					z0ZzZzaik item = source.z0kdk()[index];
 					this.z0jdk( owner , style , item.z0hdk_caldavel20250110151206()  , item.z0gdk () , element ) ;
 				}
+				style = (DocumentContentStyle) style.Clone();
 			}
 			else
 			{
 				// Cached styles are cloned so the changes below leave the cached copy untouched.
+				// A newly built style is cloned the same way once it is cached.
 				style =(DocumentContentStyle) style.Clone() ;
 			}
 			if( style.Color.ToArgb() == z0tsk )
@@ -195,8 +198,14 @@ namespace zzz
 		internal static float z0edk(string text)
 		{
 			float result = 0;
-			// Parsing follows the current culture; null or unparsable text gives 0.
-			if (float.TryParse(text, out result))
+			// Parsing uses the invariant culture and stops at the unit; null or unparsable text gives 0.
+			if (text == null)
+				return 0;
+			text = text.Trim();
+			int len = 0;
+			while (len < text.Length && (char.IsDigit(text[len]) || text[len] == '.' || text[len] == '-' || text[len] == '+'))
+				len++;
+			if (float.TryParse(text.Substring(0, len), NumberStyles.Float, CultureInfo.InvariantCulture, out result))
 			{
 				return result;
 			}

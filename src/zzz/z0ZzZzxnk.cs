@@ -1083,7 +1083,7 @@ namespace zzz
                 {
                     if (this.floatSizeCache.TryGetValue(val, out string result) == false)
                     {
-                        result = val.ToString() + z0ZzZzvhf.z0mak;
+                        result = val.ToString(System.Globalization.CultureInfo.InvariantCulture) + z0ZzZzvhf.z0mak;
                         this.floatSizeCache[val] = result;
                     }
                     return result;
@@ -1326,7 +1326,7 @@ namespace zzz
         /// <param name="val">属性值</param>
         public void z0jdk(string name, float val)
         {
-            this.bj.WriteAttributeString(name, val.ToString());
+            this.bj.WriteAttributeString(name, val.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
         /// <summary>
         /// 写出浮点数属性值
@@ -1415,7 +1415,7 @@ namespace zzz
                 z0gdk_jiejie20250110151206(z0ZzZzzff.z0bdk, font.z0zfk());
             }
 
-            z0gdk_jiejie20250110151206(z0ZzZzzjf.z0esk, font.z0tdk().ToString() + z0ZzZzyff.z0gsk);
+            z0gdk_jiejie20250110151206(z0ZzZzzjf.z0esk, font.z0tdk().ToString(System.Globalization.CultureInfo.InvariantCulture) + z0ZzZzyff.z0gsk);
             bool bold = font.z0ydk() && !ignoreStyle;
             if (bold)
             {
