@@ -140,9 +140,9 @@ namespace zzz
         internal static float z0jdk(string v, float defaultLen)
         {
             float len = 0;
-            // The overload without a culture uses the current thread culture. Text that fails
-            // under it yields defaultLen.
-            if (float.TryParse(v, out len))
+            // Parsing uses the invariant culture. Text that fails under it yields defaultLen.
+            if (float.TryParse(v, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands,
+                System.Globalization.CultureInfo.InvariantCulture, out len))
                 return len;
             else
                 return defaultLen;
