@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 using RenraNia.Printing;
 using RenraNia.Writer.Dom;
 using RenraNia.Common;
@@ -341,8 +342,8 @@ namespace zzz
 				foreach( string item in spacingText.Split( new char[]{ '|' } ) )
 				{
 					float number = 0f;
-					// float.TryParse uses the current culture's number format.
-					if( float.TryParse( item ,  out number ) )
+					// float.TryParse uses the invariant culture's number format.
+					if( float.TryParse( item ,  NumberStyles.Float | NumberStyles.AllowThousands ,  CultureInfo.InvariantCulture ,  out number ) )
 					{
 						list.Add( number );
 					}
