@@ -16,6 +16,21 @@ namespace RenraNia.Writer.Tests
     public partial class WebTests
     {
         [Fact]
+        public void W4_PostedHtmlWithAPieWidthInCentimetresStillSavesTheDocument()
+        {
+            Func<string, string, string> tag = (typeName, fieldName) => WebSite.StaticString("zzz." + typeName, fieldName);
+            // a pie element (its type is a pool value) whose width carries a unit other than pixels
+            string posted = "<div " + tag("z0ZzZzbzg", "z0sak") + "=\"" + tag("z0ZzZzclf", "z0usk") + "\">Alphaword one"
+                + "<span " + tag("z0ZzZzbzg", "z0sak") + "=\"" + tag("z0ZzZzhhf", "z0ydk") + "\" " + tag("z0ZzZztgf", "z0qdk") + "=\"2cm\"></span></div>";
+            string xml = Encoding.UTF8.GetString(Convert.FromBase64String(Result(WebSite.Request(
+                HttpUtility.UrlEncode(tag("z0ZzZznzg", "z0bsk")) + "=" + HttpUtility.UrlEncode(tag("z0ZzZzhzg", "z0wsk")), posted))));
+            XTextDocument saved = new XTextDocument();
+            saved.LoadFromString(xml, null);
+            Assert.StartsWith("Alphaword one", saved.Body.Text);
+            Assert.Single(saved.GetElementsByType(typeof(XTextPieElement)));
+        }
+
+        [Fact]
         public void W4_LineWrittenAsHtmlUnderACommaCultureReadsBackAtItsLength()
         {
             Func<string, string, string> tag = (typeName, fieldName) => WebSite.StaticString("zzz." + typeName, fieldName);

@@ -196,8 +196,8 @@ namespace zzz
                 // The unit text is removed, and the number is read as pixels and then converted to
                 // document units.
                 string heightText = p1.z0ldk(z0ZzZznlf.z0lak).Replace(z0ZzZzvhf.z0mak, string.Empty);
-                float height = float.Parse(heightText);
-                if (!(height == float.NaN))
+                float height;
+                if (float.TryParse(heightText, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out height) && !(height == float.NaN))
                 {
                     p0.Height = RenraNia.Drawing.GraphicsUnitConvert.Convert(height, System.Drawing.GraphicsUnit.Pixel, System.Drawing.GraphicsUnit.Document);
                 }
@@ -205,8 +205,8 @@ namespace zzz
             if (p1.z0jdk(z0ZzZztgf.z0qdk))
             {
                 string widthText = p1.z0ldk(z0ZzZztgf.z0qdk).Replace(z0ZzZzvhf.z0mak, string.Empty);
-                float width = float.Parse(widthText);
-                if (!(width == float.NaN))
+                float width;
+                if (float.TryParse(widthText, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out width) && !(width == float.NaN))
                 {
                     p0.Width = RenraNia.Drawing.GraphicsUnitConvert.Convert(width, System.Drawing.GraphicsUnit.Pixel, System.Drawing.GraphicsUnit.Document);
                 }
