@@ -150,7 +150,7 @@ internal partial class z0ZzZzmnk : IDisposable
                     {
                         widthText = widthText.Replace( z0ZzZzvhf.z0mak , string.Empty );
                         float pixels = float.NaN;
-                        if( float.TryParse( widthText , out pixels ) )
+                        if( float.TryParse( widthText , System.Globalization.NumberStyles.Float , System.Globalization.CultureInfo.InvariantCulture , out pixels ) )
                         {
                             lengthInMillimeter = RenraNia.Drawing.GraphicsUnitConvert.Convert( pixels , GraphicsUnit.Pixel , GraphicsUnit.Millimeter );
                             p0.LineLengthInCM = ( float ) Math.Round( lengthInMillimeter / 10f , 2 );

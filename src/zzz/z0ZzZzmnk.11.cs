@@ -202,7 +202,7 @@ namespace zzz
                         // Removes the z0ZzZzvhf.z0mak text before parsing. If parsing fails, the
                         // current height is kept.
                         heightText = heightText.Replace(z0ZzZzvhf.z0mak, string.Empty);
-                        if (float.TryParse(heightText, out height))
+                        if (float.TryParse(heightText, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out height))
                         {
                             element.Height = height;
                         }
@@ -218,7 +218,7 @@ namespace zzz
                         // The same rule applies to width: if parsing fails, the current width is
                         // kept.
                         widthText = widthText.Replace(z0ZzZzvhf.z0mak, string.Empty);
-                        if (float.TryParse(widthText, out width))
+                        if (float.TryParse(widthText, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out width))
                         {
                             element.Width = width;
                         }

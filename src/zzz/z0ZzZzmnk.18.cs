@@ -1,6 +1,7 @@
 #nullable enable
 
 using System;
+using System.Globalization;
 using RenraNia.Common;
 using RenraNia.Drawing;
 using RenraNia.Writer;
@@ -87,11 +88,10 @@ internal partial class z0ZzZzmnk : IDisposable
                                     var value = attribute.z0gdk();
                                     if (value != null && value.Length > 0)
                                     {
-                                        // float.Parse throws FormatException on text that is not a
-                                        // number, and it follows the current culture. A NaN result
-                                        // is skipped, but infinity is passed on to the conversion.
-                                        var height = float.Parse(value);
-                                        if (!float.IsNaN(height))
+                                        // The text is parsed with the invariant culture. Text that is
+                                        // not a number, or a NaN result, is skipped, but infinity is
+                                        // passed on to the conversion.
+                                        if (float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out var height) && !float.IsNaN(height))
                                         {
                                             // Sizes are stored in pixels and converted to document
                                             // units before they are assigned.
@@ -574,9 +574,8 @@ internal partial class z0ZzZzmnk : IDisposable
                             if (value != null && value.Length > 0)
                             {
                                 // Same parsing rules as the height attribute: non-numeric text
-                                // throws, NaN is skipped and infinity is converted.
-                                var width = float.Parse(value);
-                                if (!float.IsNaN(width))
+                                // and NaN are skipped and infinity is converted.
+                                if (float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out var width) && !float.IsNaN(width))
                                 {
                                     element.Width = GraphicsUnitConvert.Convert(width, System.Drawing.GraphicsUnit.Pixel, System.Drawing.GraphicsUnit.Document);
                                 }

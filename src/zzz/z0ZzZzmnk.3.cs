@@ -209,11 +209,10 @@ namespace zzz
                             float heightValue;
                             heightValue = float.NaN;
                             // The text matching z0ZzZzvhf.z0mak is removed before parsing.
-                            // float.TryParse uses the current culture, so the decimal separator
-                            // depends on the server's culture. If parsing fails, Height keeps its
-                            // previous value.
+                            // The number is read with the invariant culture. If parsing fails,
+                            // Height keeps its previous value.
                             pixelHeight = pixelHeight.Replace(z0ZzZzvhf.z0mak, string.Empty);
-                            if (float.TryParse(pixelHeight, out heightValue))
+                            if (float.TryParse(pixelHeight, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out heightValue))
                             {
                                 // Pixels become document units, which are 1/300 inch. At 96 pixels
                                 // per inch, 96 becomes 300.
@@ -234,7 +233,7 @@ namespace zzz
                             // Same stripping and culture rules as the pixel height. Text that does
                             // not parse leaves Width unchanged.
                             widthText = widthText.Replace(z0ZzZzvhf.z0mak, string.Empty);
-                            if (float.TryParse(widthText, out widthValue))
+                            if (float.TryParse(widthText, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out widthValue))
                             {
                                 element.Width = RenraNia.Drawing.GraphicsUnitConvert.Convert(
                                     widthValue,
