@@ -589,7 +589,7 @@ namespace zzz
                             }
                             // The field is appended first, then filled with the node's children
                             // using the merged style.
-                            field.z0ldk(document, container);
+                            field.z0ldk(document, target);
                             target.Elements.Add(field);
                             this.z0jdk((RenraNia.Writer.Dom.XTextContainerElement)field, new z0ZzZzfbk(context, node, document, style));
                         }
