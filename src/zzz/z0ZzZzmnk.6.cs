@@ -441,7 +441,6 @@ namespace zzz
                         {
                             if (group != null)
                             {
-                                result.Add(group);
                                 group = null;
                             }
                             else
@@ -462,7 +461,6 @@ namespace zzz
                     {
                         if (group != null)
                         {
-                            result.Add(group);
                             group = null;
                         }
                         else
