@@ -129,6 +129,40 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(2, cache.Count);
         }
 
+        /// <summary>
+        /// A differ whose key mapping is given, and which keeps every range however fragmented.
+        /// </summary>
+        private class KeyedCharDiffer : z0ZzZznoj<char>
+        {
+            public int[] Keys;
+
+            protected override int[] z0fy(System.Collections.Generic.IList<char> oldList, System.Collections.Generic.IList<char> newList)
+            {
+                return Keys;
+            }
+
+            protected override bool z0ky(System.Collections.Generic.IList<char> oldList, System.Collections.Generic.IList<char> newList)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// With a key mapping, keys in the same order give one unchanged range, and an item moved
+        /// earlier gives ranges that do not cross.
+        /// </summary>
+        [Fact]
+        public void KeyedDiffKeepsMatchingRuns()
+        {
+            KeyedCharDiffer same = new KeyedCharDiffer { Keys = new[] { 0, 1, 2 } };
+            same.Compare("abc".ToCharArray(), "abc".ToCharArray());
+            Assert.True(Assert.Single(same).z0zfk());
+
+            KeyedCharDiffer moved = new KeyedCharDiffer { Keys = new[] { 2, 0, 1, 3 } };
+            moved.Compare("abcd".ToCharArray(), "bcad".ToCharArray());
+            Assert.Equal(new[] { z0ZzZzpoj.z0sdk, z0ZzZzpoj.z0odk, z0ZzZzpoj.z0idk, z0ZzZzpoj.z0odk }, moved.ConvertAll(part => part.z0gdk).ToArray());
+        }
+
         [Fact]
         public void RandomXorCodecDecodesWhatItEncoded()
         {

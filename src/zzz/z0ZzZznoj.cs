@@ -586,9 +586,10 @@ namespace zzz
 						{
 							index++;
 						}
-						if (index < oldCount)
+						if (index > start)
 						{
 							Segments.z0zfk(start, key, index - start, oldList, newList);
+							lastKey = key + index - start;
 						}
 					}
 					index++;
@@ -958,7 +959,7 @@ namespace zzz
 									int len4 = (de2.z0ddk + de2.z0sdk) - de1.z0ddk;
 									if (len4 < limit)
 									{
-										de2.z0hdk(de1.z0sdk - len4);
+										de2.z0hdk(de2.z0sdk - len4);
 										flag15 = false;
 									}
 								}
@@ -984,7 +985,7 @@ namespace zzz
 									int len4 = (de2.z0udk + de2.z0sdk) - de1.z0udk;
 									if (len4 < limit)
 									{
-										de2.z0hdk(de1.z0sdk - len4);
+										de2.z0hdk(de2.z0sdk - len4);
 										flag15 = false;
 									}
 								}
