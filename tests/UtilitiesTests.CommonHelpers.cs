@@ -163,6 +163,17 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(new[] { z0ZzZzpoj.z0sdk, z0ZzZzpoj.z0odk, z0ZzZzpoj.z0idk, z0ZzZzpoj.z0odk }, moved.ConvertAll(part => part.z0gdk).ToArray());
         }
 
+        /// <summary>
+        /// The CRC-32 reads as an unsigned 32-bit value, never negative.
+        /// </summary>
+        [Fact]
+        public void Crc32ReadsAsUnsigned()
+        {
+            z0ZzZzoij crc = new z0ZzZzoij();
+            crc.z0aw(System.Text.Encoding.ASCII.GetBytes("123456789"));
+            Assert.InRange(crc.z0dw, 0L, 0xFFFFFFFFL);
+        }
+
         [Fact]
         public void RandomXorCodecDecodesWhatItEncoded()
         {

@@ -25,9 +25,9 @@ namespace zzz
 		{
 			get
 			{
-				// The complement is an int widened to long, so the result can be negative. A
-				// register of 0 returns -1, not 4294967295.
-				return ( ~ this.crcValue );
+				// The complement is masked to its low 32 bits, so the result is never negative. A
+				// register of 0 returns 4294967295.
+				return ( ( ~ this.crcValue ) & 0xFFFFFFFFL );
 			}
 		}
         /// <summary>
