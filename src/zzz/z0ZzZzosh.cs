@@ -113,7 +113,7 @@ namespace zzz
 			families.Add(z0ZzZzysh.z0jdk(z0ZzZzvhf.z0mdk), courierFamily);
 			families.Add(z0ZzZzysh.z0jdk(z0ZzZzgkf.z0usk), courierFamily);
 			families.Add(z0ZzZzysh.z0jdk(z0ZzZztlf.z0wsk), otherFamily);
-			families.Add(z0ZzZzbkf.z0aak, otherFamily);
+			families.Add(z0ZzZzysh.z0jdk(z0ZzZzbkf.z0aak), otherFamily);
 			families.Add(z0ZzZzysh.z0jdk(z0ZzZzszg.z0tqk), otherFamily);
 		}
 
