@@ -160,7 +160,7 @@ namespace zzz
                 TrueTypeFonts.HmtxTable table = this.fontProgram.z0idk( );
                 // The last index is the table length minus one, floored at 0. 256 entries give
                 // 255, and an empty table gives 0.
-                lastIndex = table != null || ignoreStyle ? Math.Max( 0, table.z0zfk( ).Length - 1 ) : 0;
+                lastIndex = table != null ? Math.Max( 0, table.z0zfk( ).Length - 1 ) : 0;
             }
             // Missing metrics give an upright slant of 0.
             var angle = metrics == null || ignoreStyle ? 0.0f : metrics.z0zfk( );
