@@ -328,12 +328,16 @@ namespace zzz
                                 if (lastOutput == lam.Isolated && current == letterMap[97])
                                 {
                                     chars[count - 1] = lamAlefIsolated;
+                                    lastOutput = lamAlefIsolated;
+                                    lastSource = current;
                                     mode = JoinType.None;
                                     continue;
                                 }
                                 if (lastOutput == lam.Final && current == letterMap[97])
                                 {
                                     chars[count - 1] = lamAlefFinal;
+                                    lastOutput = lamAlefFinal;
+                                    lastSource = current;
                                     mode = JoinType.None;
                                     continue;
                                 }
@@ -360,7 +364,7 @@ namespace zzz
                         // The z0fxk character has no table entry; it is written unchanged, pulls
                         // the previous letter into its joining form and sets mode to Dual, so the
                         // next letter takes its Final form.
-                        if (lastSource >= firstLetter)
+                        if (lastSource >= firstLetter && lastSource < lastLetter)
                         {
                             ShapeForms previous = formTable[lastSource - firstLetter];
                             if (previous != null)
@@ -410,7 +414,7 @@ namespace zzz
             {
                 return false;
             }
-            // This is the only pair of plain constants for which this returns true.
+            // Plain lam followed by plain alef is a pair.
             if (p0 == 1604 && p1 == z0ZzZzmvg.z0eik)
             {
                 return true;
@@ -420,7 +424,7 @@ namespace zzz
                 || p0 == z0ZzZzmvg.z0lwk
                 || p0 == z0ZzZzmvg.z0msk)
             {
-                if (p0 == z0ZzZzmvg.z0twk || p0 == z0ZzZzmvg.z0zuk)
+                if (p1 == z0ZzZzmvg.z0twk || p1 == z0ZzZzmvg.z0zuk)
                 {
                     return true;
                 }
