@@ -50,17 +50,18 @@ namespace zzz
                 // returned.
                 items.Clear();
             }
-            // This check runs outside the lock, so two threads may both fetch the names; both
-            // write the same list.
-            if (!ResourceNamesCache.ContainsKey(assembly))
+            // The check, fetch and read all run under the lock, so the names are fetched once
+            // per assembly.
+            string[] names;
+            lock (ResourceNamesCache)
             {
-                lock (ResourceNamesCache)
+                if (!ResourceNamesCache.TryGetValue(assembly, out names))
                 {
-                    ResourceNamesCache[assembly] = assembly.GetManifestResourceNames();
+                    names = assembly.GetManifestResourceNames();
+                    ResourceNamesCache[assembly] = names;
                 }
             }
             resourceName = null;
-            string[] names = ResourceNamesCache[assembly];
             if ( names != null )
             {
                 for ( index = 0 ; index <= names.Length - 1 ; index ++ )
@@ -318,15 +319,16 @@ namespace zzz
             string shortName;
             bool isMatch;
             SortedDictionary<string , string> result = new SortedDictionary<string , string>();
-            if (!ResourceNamesCache.ContainsKey(assembly))
+            string[] names;
+            lock (ResourceNamesCache)
             {
-                lock (ResourceNamesCache)
+                if (!ResourceNamesCache.TryGetValue(assembly, out names))
                 {
-                    ResourceNamesCache[assembly] = assembly.GetManifestResourceNames();
+                    names = assembly.GetManifestResourceNames();
+                    ResourceNamesCache[assembly] = names;
                 }
             }
             foundName = null;
-            string[] names = ResourceNamesCache[assembly];
             if ( names != null )
             {
                 fileNames = names;
