@@ -294,6 +294,23 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(narrow.Height, wide.Height);
         }
 
+        [Fact]
+        public void MedicalExpressionMeasuresALeadingLetterOfARun()
+        {
+            float[] widths = new float[2];
+            string[] values = { "AB", "B" };
+            for (int index = 0; index < values.Length; index++)
+            {
+                var element = new XTextNewMedicalExpressionElement();
+                element.OwnerDocument = new XTextDocument();
+                element.ExpressionStyle = DCMedicalExpressionStyle.PDTeech;
+                element.SetItemValue(MedicalValuePrefix + "1", values[index]);
+                element.DoAfterPropertyReset(true);
+                widths[index] = element.Width;
+            }
+            Assert.True(widths[0] > widths[1]);
+        }
+
         /// <summary>
         /// z0ZzZzlmj writes a validation style through the property serializer and reads it back
         /// whole (each index's write and read must name the same setting); defaults are left out.

@@ -164,8 +164,8 @@ namespace zzz
                     if (!string.IsNullOrEmpty(current))
                     {
                         parts.Add(current);
-                        current = c.ToString();
                     }
+                    current = c.ToString();
                 }
                 lastCode = code;
             }
@@ -377,10 +377,11 @@ namespace zzz
                     // names, if that name is stored.
                     if (values.Contains(key) == false)
                     {
-                        // Here the first character must be a digit from 0 to 5, because it is
-                        // parsed and then used as an index into names. Anything else throws.
+                        // Here the first character must be a digit, because it is parsed and then
+                        // used as an index into names; digits past its end keep their key. Anything
+                        // else throws.
                         int nameIndex = int.Parse(key);
-                        string name = names[nameIndex];
+                        string name = nameIndex < names.Length ? names[nameIndex] : key;
                         if (values.Contains(name) == true)
                         {
                             key = name;
