@@ -703,6 +703,8 @@ namespace zzz
                 }
                 if (string.Compare(text, found + 7, z0ZzZzijf.z0ysk, 0, skipLength, StringComparison.Ordinal) == 0)
                 {
+                    final.Append(text, copied, found - copied + markerLength);
+                    copied = found + markerLength;
                     continue;
                 }
                 final.Append(text, copied, found - copied);
@@ -720,7 +722,7 @@ namespace zzz
                     copied = found + 7;
                 }
             }
-            if (copied > 0 && copied < text.Length)
+            if (copied < text.Length)
             {
                 final.Append(text, copied, text.Length - copied);
             }
