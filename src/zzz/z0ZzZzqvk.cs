@@ -194,7 +194,8 @@ namespace zzz
 			writer.WriteStartElement(z0ZzZzggf.z0gsk);
 			writer.WriteElementString(z0ZzZzbxg.z0csk, z0ZzZzpkf.z0msk);
 			writer.WriteElementString(z0ZzZzbxg.z0csk, z0ZzZzglf.z0idk);
-			writer.WriteStartElement(z0ZzZzbxg.z0csk, z0ZzZzulf.z0xdk);
+			writer.WriteStartElement(z0ZzZzbxg.z0csk);
+			writer.WriteString(z0ZzZzulf.z0xdk);
 			writer.WriteEndElement();
 			writer.WriteEndElement();
 			writer.WriteEndElement();
