@@ -90,7 +90,12 @@ namespace zzz
                     // The encoder leaves the stream at its end, so it is rewound before
                     // Image.FromStream reads it.
                     stream.Position = 0L;
-                    result = Image.FromStream(stream);
+                    using (var image = Image.FromStream(stream))
+                    {
+                        var copy = new Bitmap(image);
+                        copy.SetResolution(image.HorizontalResolution, image.VerticalResolution);
+                        result = copy;
+                    }
                 }
             }
 
