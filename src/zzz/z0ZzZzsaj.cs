@@ -110,7 +110,7 @@ namespace zzz
                 builder.Append(
                     ColorTranslator.ToHtml(value.Color));
                 builder.Append("\",");
-                builder.Append(value.Width.ToString());
+                builder.Append(value.Width.ToString(System.Globalization.CultureInfo.InvariantCulture));
                 builder.Append(',');
                 builder.Append(((int)value.DashStyle).ToString());
             }
@@ -523,7 +523,7 @@ namespace zzz
             }
             else
             {
-                _output.Append(value.ToString());
+                _output.Append(value.ToString(System.Globalization.CultureInfo.InvariantCulture));
             }
         }
 
@@ -549,15 +549,14 @@ namespace zzz
         private void WriteRectangle(
             System.Drawing.RectangleF rect)
         {
-            // Rectangles are written with plain ToString, not WriteNumber.
-            _output.Append(rect.Left.ToString());
+            _output.Append(rect.Left.ToString(System.Globalization.CultureInfo.InvariantCulture));
             _output.Append(',');
-            _output.Append(rect.Top.ToString());
+            _output.Append(rect.Top.ToString(System.Globalization.CultureInfo.InvariantCulture));
 
             _output.Append(',');
-            _output.Append(rect.Width.ToString());
+            _output.Append(rect.Width.ToString(System.Globalization.CultureInfo.InvariantCulture));
             _output.Append(',');
-            _output.Append(rect.Height.ToString());
+            _output.Append(rect.Height.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
         private BrushColorTable _brushColors;
@@ -610,6 +609,8 @@ namespace zzz
             _output.Append(this._pens.GetIndex(p0));
             _output.Append(',');
             WriteRectangle(new RectangleF(p1, p2, p3, p4));
+            _output.Append(',');
+            this.WriteNumber(p5);
         }
 
         public override void z0kp(
@@ -941,11 +942,11 @@ namespace zzz
 
             // Page sizes are given in the current page unit and written as pixels, so z0vo must be
             // called before this to get the right conversion.
-            _output.Append(
+            this.WriteNumber(
                 GraphicsUnitConvert.Convert(
                     p0, this._pageUnit, GraphicsUnit.Pixel));
             _output.Append(',');
-            _output.Append(
+            this.WriteNumber(
                 GraphicsUnitConvert.Convert(
                     p1, this._pageUnit, GraphicsUnit.Pixel));
         }
