@@ -564,7 +564,7 @@ namespace zzz
                 int k = 0;
                 while (k < 4)
                 {
-                    p = p * 10;
+                    p = (double)((decimal)p * 10);
                     // p is multiplied without removing its whole part, so % 10 picks the newest
                     // digit; 0.25 steps through 2.5, 25, 250 and 2500.
                     sb.Append(s1[(int)System.Math.Truncate(p) % 10]);
