@@ -33,6 +33,13 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void MarkerSplitKeepsTextBeforeAStrayClosingMarker()
+        {
+            // Outside text sits at even places and marked text at odd ones.
+            Assert.Equal(new string[] { null, "x", "bc]d" }, z0ZzZztpk.z0zfk("[x]bc]d", "[", "]"));
+        }
+
+        [Fact]
         public void ArchiveHoldsThePageAndItsBinaryParts()
         {
             StringWriter output = new StringWriter();

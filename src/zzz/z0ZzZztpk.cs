@@ -444,7 +444,7 @@ internal class z0ZzZztpk : System.IDisposable {
             }
             if (lngEnd == 0)
             {
-                lngEnd = source.Length - 1;
+                lngEnd = lngTagEnd;
             }
             strResult = sourceBuffer.z0zfk(lngStart, lngEnd - lngStart);
             sourceIndex = lngEnd;
@@ -514,8 +514,8 @@ internal class z0ZzZztpk : System.IDisposable {
                 list1.Add(null);
             }
             list1.Add(ch);
-            start = endIndex + p2.Length;
-            lastEnd = start;
+            lastEnd = endIndex + p2.Length;
+            start = p0.IndexOf(p1, lastEnd);
             if (!(start >= 0 && start < p0.Length))
             {
                 break;
