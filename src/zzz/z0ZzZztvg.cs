@@ -493,7 +493,7 @@ namespace zzz
         /// </summary>
         public string z0qdk()
         {
-            // A null source makes StringReader throw. The ArrayList below also throws while
+            // A null source makes StringReader throw. The ArrayList below starts empty while
             // _Errors is still null, and only the compile sets it.
             StringReader text = new StringReader(this._SourceCode);
             string lineString = text.ReadLine();
@@ -509,7 +509,7 @@ namespace zzz
             StringBuilder sb = new StringBuilder();
             // This is set after the first line, so a newline goes only between lines.
             bool first = false;
-            ArrayList items = new ArrayList(this._Errors);
+            ArrayList items = this._Errors != null ? new ArrayList(this._Errors) : new ArrayList();
             int maxIndex = lineArray.Count;
             for (int index = 1; index <= maxIndex; ++index)
             {
