@@ -374,6 +374,9 @@ namespace zzz
                             if (index >= 0)
                             {
                                 this.z0ldk(index, name, charset, isDefault);
+                                name = null;
+                                charset = 1;
+                                isDefault = false;
                             }
                             index = p0.z0jdk();
                             continue;
