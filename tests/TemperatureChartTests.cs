@@ -198,6 +198,27 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void PointValueIsWrittenToJsonWithADotUnderACommaCulture()
+        {
+            ValuePoint p = NewDocument().AddPointByTimeValue("temp", Day1.AddHours(6), 37.5f);
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            zzz.z0ZzZzvij writer = new zzz.z0ZzZzvij();
+            try
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                writer.z0lw(null);
+                p.z0zfk(writer);
+                writer.z0kw();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Contains(":37.5", writer.ToString());
+            Assert.DoesNotContain("37,5", writer.ToString());
+        }
+
+        [Fact]
         public void PdfHoldsOnePageImagePerChartPage()
         {
             TemperatureDocument doc = NewDocument();

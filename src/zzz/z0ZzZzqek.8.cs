@@ -32,15 +32,14 @@ namespace zzz
 			if (p2 == false || p1.z0ddk() != null)
 				p0.z0ldk(z0ZzZzaek.z0exk, p1.z0ddk());
 			// Floats are compared exactly, so 10.0001 is written because it is not exactly 10.
-			// ToString() follows the current culture, so 10.5 may come out as "10,5".
 			if (p2 == false || p1.CommentFontSize != 10f)
-				p0.z0zfk(z0ZzZzaek.z0qvk, p1.CommentFontSize.ToString());
+				p0.z0zfk(z0ZzZzaek.z0qvk, p1.CommentFontSize.ToString(System.Globalization.CultureInfo.InvariantCulture));
 			if (p2 == false || p1.DropdownListFontName != null)
 				p0.z0ldk(z0ZzZzaek.z0jvk, p1.DropdownListFontName);
 			if (p2 == false || p1.DropdownListFontSize != 0f)
-				p0.z0zfk(z0ZzZzaek.z0nxk, p1.DropdownListFontSize.ToString());
+				p0.z0zfk(z0ZzZzaek.z0nxk, p1.DropdownListFontSize.ToString(System.Globalization.CultureInfo.InvariantCulture));
 			if (p2 == false || p1.z0qdk() != 10f)
-				p0.z0zfk(z0ZzZzaek.z0xpk, p1.z0qdk().ToString());
+				p0.z0zfk(z0ZzZzaek.z0xpk, p1.z0qdk().ToString(System.Globalization.CultureInfo.InvariantCulture));
 			if (p2 == false || p1.EnableEncryptView != true)
 				p0.z0zfk(z0ZzZzaek.z0ctk, p1.EnableEncryptView);
 			if (p2 == false || p1.EnableFieldTextColor != false)
@@ -50,9 +49,9 @@ namespace zzz
 			if (p2 == false || p1.ExtInfoPixelWidth != 600)
 				p0.z0zfk(z0ZzZzaek.z0fsk_jiejie20250110151206, p1.ExtInfoPixelWidth.ToString());
 			if (p2 == false || p1.z0adk() != 1f)
-				p0.z0zfk(z0ZzZzaek.z0ldk, p1.z0adk().ToString());
+				p0.z0zfk(z0ZzZzaek.z0ldk, p1.z0adk().ToString(System.Globalization.CultureInfo.InvariantCulture));
 			if (p2 == false || p1.z0odk() != 1f)
-				p0.z0zfk(z0ZzZzaek.z0hpk, p1.z0odk().ToString());
+				p0.z0zfk(z0ZzZzaek.z0hpk, p1.z0odk().ToString(System.Globalization.CultureInfo.InvariantCulture));
 			if (p2 == false || p1.HiddenFieldBorderWhenLostFocus != false)
 				p0.z0zfk(z0ZzZzaek.z0lqk, p1.HiddenFieldBorderWhenLostFocus);
 			if (p2 == false || p1.HiddenTableBorderJumpPrintPage != false)
@@ -62,7 +61,7 @@ namespace zzz
 			if (p2 == false || p1.z0tdk() != false)
 				p0.z0zfk(z0ZzZzaek.z0uek, p1.z0tdk());
 			if (p2 == false || p1.z0zfk() != 50f)
-				p0.z0zfk(z0ZzZzaek.z0qxk, p1.z0zfk().ToString());
+				p0.z0zfk(z0ZzZzaek.z0qxk, p1.z0zfk().ToString(System.Globalization.CultureInfo.InvariantCulture));
 			// For these string-valued colours, null means unset. With p2 false they are passed to
 			// z0ldk even when null.
 			if (p2 == false || p1.NewInputContentUnderlineColorValue != null)
@@ -110,7 +109,7 @@ namespace zzz
 			if (p2 == false || p1.ShowRedErrorMessageForPaint != true)
 				p0.z0zfk(z0ZzZzaek.z0sdk, p1.ShowRedErrorMessageForPaint);
 			if (p2 == false || p1.SpecifyExtenGridLineStep != 0f)
-				p0.z0zfk(z0ZzZzaek.z0pwk, p1.SpecifyExtenGridLineStep.ToString());
+				p0.z0zfk(z0ZzZzaek.z0pwk, p1.SpecifyExtenGridLineStep.ToString(System.Globalization.CultureInfo.InvariantCulture));
 			if (p2 == false || p1.SupportUG != false)
 				p0.z0zfk(z0ZzZzaek.z0myk, p1.SupportUG);
 			if (p2 == false || p1.UseLanguage2 != false)

@@ -56,7 +56,7 @@ namespace zzz
         }
         public void z0zfk(string p0, float p1)
         {
-            WriteItem(p0, p1.ToString(), z0ylj.z0ldk);
+            WriteItem(p0, p1.ToString(System.Globalization.CultureInfo.InvariantCulture), z0ylj.z0ldk);
         }
         public void z0zfk(string p0, string p1)
         {
@@ -454,7 +454,7 @@ namespace zzz
         }
         public void z0zfk(string p0, double p1)
         {
-            WriteItem(p0, p1.ToString(), z0ylj.z0ldk);
+            WriteItem(p0, p1.ToString(System.Globalization.CultureInfo.InvariantCulture), z0ylj.z0ldk);
         }
 
         public void z0kdk(string p0, bool p1)
