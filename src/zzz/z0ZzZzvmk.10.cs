@@ -391,6 +391,10 @@ namespace zzz
 									reader.z0zfk((object)colors, xmlReader.LocalName);
 								}
 							}
+							else
+							{
+								xmlReader.Skip();
+							}
 							// MoveToContent skips whitespace and comments between entries. Each
 							// entry reader is expected to leave the reader past its own element.
 							xmlReader.MoveToContent();
@@ -401,6 +405,10 @@ namespace zzz
 						// the next read is the end tag of the theme element.
 						break;
 					}
+				}
+				else
+				{
+					xmlReader.Skip();
 				}
 				xmlReader.MoveToContent();
 				nodeType = xmlReader.NodeType;
