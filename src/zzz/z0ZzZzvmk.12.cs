@@ -332,6 +332,10 @@ namespace zzz
                        break;
                    }
                }
+               else
+               {
+                   r.Skip();
+               }
                r.MoveToContent();
                nt = r.NodeType;
            }
