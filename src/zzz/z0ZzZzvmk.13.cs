@@ -351,8 +351,17 @@ namespace zzz
 					}
 					xmlReader.Skip();
 				}
+				else
+				{
+					xmlReader.Skip();
+				}
 				xmlReader.MoveToContent();
 				xmlNodeType = xmlReader.NodeType;
+			}
+			// Any nodes after the loaded image are passed over so the reader reaches the end tag.
+			while (xmlReader.NodeType != XmlNodeType.EndElement && xmlReader.NodeType != XmlNodeType.None)
+			{
+				xmlReader.Skip();
 			}
 			// Consumes this element's closing tag. It expects the reader to be on that end tag at
 			// this point.
