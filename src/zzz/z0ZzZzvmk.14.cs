@@ -214,6 +214,10 @@ namespace zzz
                         reader.z0zfk((object)element, elementName);
                     }
                 }
+                else
+                {
+                    xml.Skip();
+                }
                 xml.MoveToContent();
                 nodeType = xml.NodeType;
             }
