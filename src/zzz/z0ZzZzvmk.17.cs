@@ -260,6 +260,10 @@ namespace zzz
                         reader.z0zfk(list, xmlReader.LocalName);
                     }
                 }
+                else
+                {
+                    xmlReader.Skip();
+                }
                 xmlReader.MoveToContent();
                 nodeType = xmlReader.NodeType;
             }

@@ -436,6 +436,10 @@ namespace zzz
 										p0.z0zfk( ( object ) images , reader.LocalName );
 									}
 								}
+								else
+								{
+									reader.Skip();
+								}
 								reader.MoveToContent();
 								childType = reader.NodeType;
 							}
