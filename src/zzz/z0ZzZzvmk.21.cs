@@ -439,6 +439,12 @@ namespace zzz
         internal static global::RenraNia.TemperatureChart.ValuePointList z0qdk(global::zzz.z0ZzZzxmk reader, global::RenraNia.TemperatureChart.ValuePointList value)
         {
             global::System.Xml.XmlReader xmlReader = reader.z0jdk();
+            xmlReader.MoveToContent();
+            if (xmlReader.IsEmptyElement)
+            {
+                xmlReader.Skip();
+                return value;
+            }
             // This consumes the list's start tag, so the loop sees its children first.
             xmlReader.ReadStartElement();
             xmlReader.MoveToContent();
