@@ -248,6 +248,32 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("code1", Assert.Single(read.GetElementsByType(typeof(XTextBarcodeFieldElement))).ID);
         }
 
+        [Fact]
+        public void TextInsideAParagraphFlagIsPassedOverWhenLoading()
+        {
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(zzz.z0ZzZzmdj).TypeHandle);
+            string format = System.Linq.Enumerable.First(zzz.z0ZzZzssj.z0ldk(), h => h.GetType().Name == "z0ZzZzlnk").Name;
+            XTextDocument doc = new XTextDocument();
+            doc.Body.Text = "ab\ncd";
+            string xml;
+            using (MemoryStream stream = new MemoryStream())
+            {
+                Assert.True(doc.Save(stream, format));
+                xml = System.Text.Encoding.UTF8.GetString(stream.ToArray());
+            }
+            // The flag ending "ab" gets a text child, as a hand-edited file may have.
+            string flag = "<" + z0ZzZzvmk.z0ozk + " />";
+            int at = xml.IndexOf(flag, StringComparison.Ordinal);
+            Assert.True(at > 0);
+            xml = xml.Substring(0, at) + "<" + z0ZzZzvmk.z0ozk + ">x</" + z0ZzZzvmk.z0ozk + ">" + xml.Substring(at + flag.Length);
+            XTextDocument read = new XTextDocument();
+            System.Threading.Tasks.Task<bool> load = System.Threading.Tasks.Task.Run(
+                () => read.Load(new MemoryStream(System.Text.Encoding.UTF8.GetBytes(xml)), format));
+            Assert.True(load.Wait(TimeSpan.FromSeconds(20)), "the load does not end");
+            Assert.True(load.Result);
+            Assert.Equal(doc.Body.Text, read.Body.Text);
+        }
+
         private static XmlDocument Source()
         {
             XmlDocument document = new XmlDocument();

@@ -380,6 +380,10 @@ namespace zzz
                         break;
                     }
                 }
+                else
+                {
+                    reader.Skip();
+                }
                 reader.MoveToContent();
                 type = reader.NodeType;
             }
@@ -435,6 +439,10 @@ namespace zzz
                         // ReadEndElement below to succeed.
                         break;
                     }
+                }
+                else
+                {
+                    reader.Skip();
                 }
                 reader.MoveToContent();
                 type = reader.NodeType;
