@@ -102,6 +102,10 @@ namespace zzz
                         p1.Font = z0qdk(p0, new RenraNia.Drawing.XFontValue());
                     }
                 }
+                else if (nodeType == System.Xml.XmlNodeType.Element)
+                {
+                    p0.z0zfk((object)p1, reader.LocalName);
+                }
                 reader.MoveToContent();
                 nodeType = reader.NodeType;
             }
