@@ -180,6 +180,51 @@ namespace RenraNia.Writer.Tests
             Assert.False(((XTextControlHostElement)read.GetElementById("host")).EnableViewState);
         }
 
+        /// <summary>
+        /// Saves the document in the hand-written XML format (z0ZzZzlnk), lets edit change that XML and
+        /// loads the result; fails when the load does not end within ten seconds.
+        /// </summary>
+        private static XTextDocument LoadEditedHandWritten(XTextDocument doc, Action<XmlDocument> edit)
+        {
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(zzz.z0ZzZzmdj).TypeHandle);
+            string format = System.Linq.Enumerable.First(zzz.z0ZzZzssj.z0ldk(), h => h.GetType().Name == "z0ZzZzlnk").Name;
+            XmlDocument xml = new XmlDocument();
+            using (MemoryStream stream = new MemoryStream())
+            {
+                Assert.True(doc.Save(stream, format));
+                stream.Position = 0;
+                xml.Load(stream);
+            }
+            edit(xml);
+            XTextDocument read = new XTextDocument();
+            System.Threading.Tasks.Task<bool> load = System.Threading.Tasks.Task.Run(
+                () => read.Load(new MemoryStream(System.Text.Encoding.UTF8.GetBytes(xml.OuterXml)), format));
+            Assert.True(load.Wait(10000), "the load did not end");
+            Assert.True(load.Result);
+            return read;
+        }
+
+        [Fact]
+        public void AStyleWithMoreAfterItsBackgroundImageLoadsInTheHandWrittenFormat()
+        {
+            byte[] png;
+            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(4, 3))
+            using (MemoryStream stream = new MemoryStream())
+            {
+                bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                png = stream.ToArray();
+            }
+            XTextDocument doc = new XTextDocument();
+            doc.Body.Style.BackgroundImage = new RenraNia.Drawing.XImageValue(png);
+            XTextDocument read = LoadEditedHandWritten(doc, xml =>
+            {
+                // A child the reader does not know, after the image inside the style.
+                XmlNode image = xml.SelectSingleNode("//*[*[text()='" + Convert.ToBase64String(png) + "']]");
+                image.ParentNode.AppendChild(xml.CreateElement("later"));
+            });
+            Assert.Equal(png, read.Body.Style.BackgroundImage.ImageData);
+        }
+
         [Theory]
         [InlineData("z0ZzZzesj")]
         [InlineData("z0ZzZzmmk")]

@@ -211,6 +211,12 @@ namespace zzz
 					else
 					{
 						((RenraNia.ShapeEditor.Dom.ShapeElement)elements).z0zfk(z0qdk(serializer, new RenraNia.Drawing.ContentStyle()));
+						reader.MoveToContent();
+						while (reader.NodeType != XmlNodeType.EndElement && reader.NodeType != XmlNodeType.None)
+						{
+							reader.Skip();
+							reader.MoveToContent();
+						}
 						break;
 					}
 				}

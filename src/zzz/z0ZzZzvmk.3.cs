@@ -89,6 +89,12 @@ namespace zzz
 						instance.z0zfk( z0qdk( reader , new global::RenraNia.Drawing.ContentStyle() ) );
 						// Only the first matching child with content is read. An empty child with
 						// no attributes is skipped above and leaves the value unchanged.
+						xml.MoveToContent();
+						while ( xml.NodeType != System.Xml.XmlNodeType.EndElement && xml.NodeType != System.Xml.XmlNodeType.None )
+						{
+							xml.Skip();
+							xml.MoveToContent();
+						}
 						break;
 					}
 				}

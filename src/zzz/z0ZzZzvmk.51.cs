@@ -346,8 +346,14 @@ namespace zzz
                     {
                         // The nested element is read into a new XImageValue, and the loop stops
                         // after the first such element that has content. Any later children are
-                        // not visited.
+                        // skipped, so the reader reaches this element's end tag.
                         style.z0zfk(z0qdk(context, new RenraNia.Drawing.XImageValue()));
+                        reader.MoveToContent();
+                        while (reader.NodeType != System.Xml.XmlNodeType.EndElement && reader.NodeType != System.Xml.XmlNodeType.None)
+                        {
+                            reader.Skip();
+                            reader.MoveToContent();
+                        }
                         break;
                     }
                 }
