@@ -267,9 +267,13 @@ namespace zzz
                                         context.z0zfk((object)parameters, reader.LocalName);
                                     }
                                 }
+                                else
+                                {
+                                    reader.Skip();
+                                }
                                 // MoveToContent skips whitespace, comments and processing
                                 // instructions between entries, so the next check sees the next
-                                // element or the closing tag.
+                                // element, text or the closing tag.
                                 reader.MoveToContent();
                                 parameterNodeType = reader.NodeType;
                             }
@@ -356,6 +360,10 @@ namespace zzz
                                         context.z0zfk((object)bag, reader.LocalName);
                                     }
                                 }
+                                else
+                                {
+                                    reader.Skip();
+                                }
                                 reader.MoveToContent();
                                 bagNodeType = reader.NodeType;
                             }
@@ -368,6 +376,10 @@ namespace zzz
                         // fallback together with the element itself.
                         context.z0zfk((object)element, elementName);
                     }
+                }
+                else
+                {
+                    reader.Skip();
                 }
                 // Every branch above leaves the reader just past the child it handled. This step
                 // moves to the next child or to the closing tag.
