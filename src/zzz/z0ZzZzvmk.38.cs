@@ -318,6 +318,10 @@ namespace zzz
 						serializer.z0zfk((object)element, elementName);
 					}
 				}
+				else
+				{
+					reader.Skip();
+				}
 				// Moves past whitespace and comments between children before testing the next node
 				// type.
 				reader.MoveToContent();

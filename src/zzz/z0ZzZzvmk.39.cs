@@ -501,6 +501,10 @@ namespace zzz
 						serializer.z0zfk( ( object )element, name );
 					}
 				}
+				else
+				{
+					xmlReader.Skip();
+				}
 				xmlReader.MoveToContent();
 				xmlNodeType = xmlReader.NodeType;
 			}

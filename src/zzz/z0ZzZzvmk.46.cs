@@ -313,9 +313,13 @@ namespace zzz
 						serializer.z0zfk( (object)element , name );
 					}
 				}
+				else
+				{
+					reader.Skip();
+				}
 				// Every branch must leave the reader past the child it handled. MoveToContent then
-				// steps over whitespace and comments, so the next type check sees an element or
-				// the end tag.
+				// steps over whitespace and comments, so the next type check sees an element, text
+				// or the end tag.
 				reader.MoveToContent();
 				nodeType = reader.NodeType;
 			}
