@@ -225,6 +225,19 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(png, read.Body.Style.BackgroundImage.ImageData);
         }
 
+        [Fact]
+        public void TextAmongAnElementsChildrenIsPassedOverInTheHandWrittenFormat()
+        {
+            XTextDocument doc = new XTextDocument();
+            doc.Body.AppendChildElement(new XTextRadioBoxElement { ID = "radio", Caption = "yes" });
+            XTextDocument read = LoadEditedHandWritten(doc, xml =>
+            {
+                XmlNode radio = xml.SelectSingleNode("//*[@*='radio']");
+                radio.PrependChild(xml.CreateTextNode("stray"));
+            });
+            Assert.Equal("yes", ((XTextRadioBoxElement)read.GetElementById("radio")).Caption);
+        }
+
         [Theory]
         [InlineData("z0ZzZzesj")]
         [InlineData("z0ZzZzmmk")]

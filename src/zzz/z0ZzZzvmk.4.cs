@@ -280,6 +280,10 @@ namespace zzz
                                         p0.z0zfk((object)histories, reader.LocalName);
                                     }
                                 }
+                                else
+                                {
+                                    reader.Skip();
+                                }
                                 reader.MoveToContent();
                                 itemType = reader.NodeType;
                             }
@@ -373,6 +377,10 @@ namespace zzz
                     {
                         p0.z0zfk((object)p1, elementName);
                     }
+                }
+                else
+                {
+                    reader.Skip();
                 }
                 // Every branch leaves the reader past the child it handled. MoveToContent steps
                 // over whitespace before the next test.
