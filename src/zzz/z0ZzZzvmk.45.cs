@@ -209,6 +209,10 @@ namespace zzz
                                         context.z0zfk((object)dataItems, reader.LocalName);
                                     }
                                 }
+                                else
+                                {
+                                    reader.Skip();
+                                }
                                 reader.MoveToContent();
                                 itemNodeType = reader.NodeType;
                             }
@@ -281,6 +285,10 @@ namespace zzz
                         // every branch here, this must leave the reader after the child's end.
                         context.z0zfk((object)element, elementName);
                     }
+                }
+                else
+                {
+                    reader.Skip();
                 }
                 // MoveToContent skips whitespace, comments and processing instructions between
                 // children.
