@@ -383,9 +383,13 @@ namespace zzz
                         p0.z0zfk((object)p1, name);
                     }
                 }
+                else
+                {
+                    reader.Skip();
+                }
 
                 // Skips whitespace, comments and processing instructions between children, so only
-                // elements and the closing tag reach the loop test.
+                // elements, text and the closing tag reach the loop test.
                 reader.MoveToContent();
                 nodeType = reader.NodeType;
             }
