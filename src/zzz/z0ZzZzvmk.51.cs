@@ -357,6 +357,10 @@ namespace zzz
                         break;
                     }
                 }
+                else
+                {
+                    reader.Skip();
+                }
                 reader.MoveToContent();
                 nodeType = reader.NodeType;
             }
