@@ -312,6 +312,10 @@ namespace zzz
 						reader.z0zfk((object)element, elementName);
 					}
 				}
+				else
+				{
+					xml.Skip();
+				}
 				// Each branch above must consume its whole child element. Otherwise the same node
 				// is seen again.
 				xml.MoveToContent();
@@ -343,6 +347,10 @@ namespace zzz
 					{
 						reader.z0zfk((object)list, xml.LocalName);
 					}
+				}
+				else
+				{
+					xml.Skip();
 				}
 				xml.MoveToContent();
 				nodeType = xml.NodeType;
