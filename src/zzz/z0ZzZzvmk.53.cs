@@ -332,6 +332,10 @@ namespace zzz
                         serializer . z0zfk ( ( object ) element , localName ) ;
                     }
                 }
+                else
+                {
+                    xmlReader . Skip ( ) ;
+                }
                 // Moves past whitespace and comments that follow a child, so the next pass sees
                 // the next child or the closing tag.
                 xmlReader . MoveToContent ( ) ;
