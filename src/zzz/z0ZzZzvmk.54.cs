@@ -521,6 +521,10 @@ namespace zzz
                         serializer.z0zfk((object)element, localName);
                     }
                 }
+                else
+                {
+                    reader.Skip();
+                }
                 // Advances past whitespace and comments between children so the type test sees the
                 // next child or this element's end tag.
                 reader.MoveToContent();
