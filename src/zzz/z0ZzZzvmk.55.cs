@@ -191,6 +191,8 @@ public static partial class z0ZzZzvmk
 					else
 						context.z0zfk( element , fieldName );
 				}
+				else
+					reader.Read();
 
 				// MoveToContent skips whitespace, comments and processing instructions between
 				// children.
@@ -260,6 +262,8 @@ public static partial class z0ZzZzvmk
 					}else
 						context.z0zfk( items , reader.LocalName );
 				}
+				else
+					reader.Read();
 				reader.MoveToContent();
 				nodeType = reader.NodeType;
 			}
