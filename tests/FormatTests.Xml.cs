@@ -134,6 +134,35 @@ namespace RenraNia.Writer.Tests
         }
 
         [Theory]
+        [InlineData(typeof(XTextPartitionImageElement))]
+        public void TextWrittenStraightIntoAnElementIsPassedOverInTheHandWrittenXmlFormat(Type kind)
+        {
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(zzz.z0ZzZzmdj).TypeHandle);
+            string format = System.Linq.Enumerable.First(zzz.z0ZzZzssj.z0ldk(), h => h.GetType().Name == "z0ZzZzlnk").Name;
+            XTextDocument doc = new XTextDocument();
+            XTextElement element = (XTextElement)Activator.CreateInstance(kind);
+            element.ID = "part";
+            doc.Body.AppendChildElement(element);
+            string xml;
+            using (MemoryStream stream = new MemoryStream())
+            {
+                Assert.True(doc.Save(stream, format));
+                xml = System.Text.Encoding.UTF8.GetString(stream.ToArray());
+            }
+            // a note typed straight into the element's tag, as in a file edited by hand
+            System.Text.RegularExpressions.Match tag = System.Text.RegularExpressions.Regex.Match(xml, "<([^ >]+) [^>]*\"part\"[^>]*?(/?)>");
+            Assert.True(tag.Success, xml);
+            xml = xml.Replace(tag.Value, tag.Groups[2].Value == "/"
+                ? tag.Value.Substring(0, tag.Value.Length - 2) + ">note</" + tag.Groups[1].Value + ">"
+                : tag.Value + "note");
+            XTextDocument read = new XTextDocument();
+            System.Threading.Thread load = new System.Threading.Thread(() => read.Load(new MemoryStream(System.Text.Encoding.UTF8.GetBytes(xml)), format)) { IsBackground = true };
+            load.Start();
+            Assert.True(load.Join(30000), "the load did not end");
+            Assert.Equal(kind, read.GetElementById("part").GetType());
+        }
+
+        [Theory]
         [InlineData("z0ZzZzlnk")]
         [InlineData("z0ZzZzmmk")]
         public void ObjectSettingsComeBackThroughTheOtherXmlFormats(string handlerType)

@@ -228,6 +228,10 @@ namespace zzz
 										reader.z0zfk((object)partitions, xmlReader.LocalName);
 									}
 								}
+								else
+								{
+									xmlReader.Skip();
+								}
 								// Skips whitespace and comments between children.
 								xmlReader.MoveToContent();
 								partitionNodeType = xmlReader.NodeType;
@@ -276,6 +280,10 @@ namespace zzz
 						// the loop will not advance.
 						reader.z0zfk((object)element, elementName);
 					}
+				}
+				else
+				{
+					xmlReader.Skip();
 				}
 				xmlReader.MoveToContent();
 				nodeType = xmlReader.NodeType;
