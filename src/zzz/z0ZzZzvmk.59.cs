@@ -308,6 +308,10 @@ namespace zzz
                         source.z0zfk((object)style, name);
                     }
                 }
+                else
+                {
+                    xmlReader.Skip();
+                }
 
                 // Skips whitespace, comments and processing instructions between children.
                 xmlReader.MoveToContent();
@@ -456,6 +460,10 @@ namespace zzz
                         // element, or the loop repeats on it.
                         source.z0zfk((object)document, name);
                     }
+                }
+                else
+                {
+                    xmlReader.Skip();
                 }
 
                 xmlReader.MoveToContent();
