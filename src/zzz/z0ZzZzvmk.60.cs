@@ -215,6 +215,10 @@ namespace zzz
                         p1.RatioToPointFsList = z0adk( p0 , new List<PointF>() );
                     }
                 }
+                else
+                {
+                    lxmk.Skip();
+                }
                 lxmk.MoveToContent();
                 lnodeType = lxmk.NodeType;
             }
@@ -273,6 +277,10 @@ namespace zzz
                         // ReadEndElement closes the sign element.
                         break;
                     }
+                }
+                else
+                {
+                    lreader.Skip();
                 }
                 lreader.MoveToContent();
                 lnodeType = lreader.NodeType;
