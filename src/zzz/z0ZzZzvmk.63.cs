@@ -537,6 +537,10 @@ namespace zzz
                     }
                     xmlReader.Skip();
                 }
+                else
+                {
+                    xmlReader.Skip();
+                }
                 xmlReader.MoveToContent();
                 nodeType = xmlReader.NodeType;
             }
