@@ -172,6 +172,10 @@ namespace zzz
                         break;
                     }
                 }
+                else if (nodeType == global::System.Xml.XmlNodeType.Element)
+                {
+                    p0.z0zfk((object)p1, reader.LocalName);
+                }
                 reader.MoveToContent();
                 nodeType = reader.NodeType;
             }
