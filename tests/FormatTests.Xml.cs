@@ -135,6 +135,7 @@ namespace RenraNia.Writer.Tests
 
         [Theory]
         [InlineData(typeof(XTextPartitionImageElement))]
+        [InlineData(typeof(XTextInputFieldElement))]
         public void TextWrittenStraightIntoAnElementIsPassedOverInTheHandWrittenXmlFormat(Type kind)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(zzz.z0ZzZzmdj).TypeHandle);

@@ -553,6 +553,10 @@ namespace zzz
 						context.z0zfk((object)element, localName);
 					}
 				}
+				else
+				{
+					reader.Skip();
+				}
 				reader.MoveToContent();
 				nodeType = reader.NodeType;
 			}
