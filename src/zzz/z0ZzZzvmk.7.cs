@@ -84,10 +84,20 @@ public static partial class z0ZzZzvmk
 						fieldNodeType = reader.NodeType;
 					}
 					reader.ReadEndElement();
-					// Only the first non-empty field list is read. The loop stops here, and the
-					// parent's end tag is read next.
+					// Only the first non-empty field list is read. Any remaining children are
+					// skipped, the loop stops here, and the parent's end tag is read next.
+					reader.MoveToContent();
+					while(reader.NodeType != System.Xml.XmlNodeType.EndElement && reader.NodeType != System.Xml.XmlNodeType.None)
+					{
+						reader.Skip();
+						reader.MoveToContent();
+					}
 					break;
 				}
+			}
+			else
+			{
+				reader.Skip();
 			}
 			reader.MoveToContent();
 			nodeType = reader.NodeType;
