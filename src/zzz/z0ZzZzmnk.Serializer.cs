@@ -203,6 +203,7 @@ using RenraNia.Drawing;
             z0bsk = null;
             z0qsk = false;
             z0vsk = new BinaryFormatter();
+            z0vsk.Binder = new z0ZzZzwbj.RestrictedBinder();
             z0csk = z0ZzZzhzg.z0csk;
             z0bdk = new string[] { z0ZzZzxff.z0wdk, z0ZzZzvhf.z0usk, z0ZzZzwjf.z0vsk, z0ZzZzxkf.z0fak, z0ZzZzrlf.z0wak, z0ZzZzbgf.z0dsk, z0ZzZzqhf.z0xsk, z0ZzZztkf.z0esk, z0ZzZzdjf.z0wsk };
             z0ask = new string[] { z0ZzZzqlf.z0uqk };

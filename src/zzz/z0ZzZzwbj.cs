@@ -154,6 +154,7 @@ namespace zzz
             _fileCodeCache = new Dictionary<string, string>();
             //序列化器
             _formatter = new BinaryFormatter();
+            _formatter.Binder = new RestrictedBinder();
         }
 
         // 
@@ -1150,5 +1151,37 @@ namespace zzz
         private static System.Collections.Generic.Dictionary<System.String, System.String> _fileCodeCache;
         private static readonly System.Runtime.Serialization.Formatters.Binary.BinaryFormatter _formatter;
         private static System.Version _version;
+
+        // 限制还原对象时可以加载的类型
+        internal sealed class RestrictedBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName, false);
+                if (type == null || !IsAllowed(type))
+                    throw new System.Runtime.Serialization.SerializationException(typeName);
+                return type;
+            }
+
+            private static bool IsAllowed(Type type)
+            {
+                if (type.IsArray)
+                    return IsAllowed(type.GetElementType());
+                if (type.IsGenericType)
+                {
+                    foreach (Type argument in type.GetGenericArguments())
+                        if (!IsAllowed(argument))
+                            return false;
+                    type = type.GetGenericTypeDefinition();
+                }
+                if (type.IsEnum || type.Assembly == typeof(z0ZzZzwbj).Assembly || type.Assembly == typeof(System.Drawing.Color).Assembly)
+                    return true;
+                if (type.Assembly != typeof(object).Assembly)
+                    return false;
+                return type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal)
+                    || type == typeof(DateTime) || type == typeof(TimeSpan) || type == typeof(Guid)
+                    || type.Namespace == "System.Collections.Generic" || type.Namespace == "System.Collections";
+            }
+        }
     }
 }
