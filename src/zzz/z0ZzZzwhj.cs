@@ -37,13 +37,16 @@ namespace zzz
         {
             // An unknown key yields a fixed fallback string, never null.
             string result = null;
-            if (z0ldk.ContainsKey(p0))
+            lock (z0ldk)
             {
-                result = z0ldk[p0];
-            }
-            else
-            {
-                result = z0ZzZzelf.z0bsk;
+                if (z0ldk.ContainsKey(p0))
+                {
+                    result = z0ldk[p0];
+                }
+                else
+                {
+                    result = z0ZzZzelf.z0bsk;
+                }
             }
             return result;
         }
@@ -75,9 +78,12 @@ namespace zzz
             }
             // Earlier info for this key is dropped here. If the document-loading path returns, the
             // key stays absent.
-            if (!string.IsNullOrEmpty(sessionKey) && z0ldk.ContainsKey(sessionKey))
+            lock (z0ldk)
             {
-                z0ldk.Remove(sessionKey);
+                if (!string.IsNullOrEmpty(sessionKey) && z0ldk.ContainsKey(sessionKey))
+                {
+                    z0ldk.Remove(sessionKey);
+                }
             }
             string imageMode = p0.z0jdk().RequestQueryString(z0ZzZzwlf.z0lqk);
             // Only these two modes collect picture data. In any other mode result stays null, and
@@ -250,7 +256,10 @@ namespace zzz
                         }
                         // With several files every one writes to the same key, so only the last
                         // file's info remains.
-                        z0ldk[sessionKey] = imageInfo;
+                        lock (z0ldk)
+                        {
+                            z0ldk[sessionKey] = imageInfo;
+                        }
                     }
                 }// foreach
             }// If
