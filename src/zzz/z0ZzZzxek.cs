@@ -63,10 +63,6 @@ namespace zzz
 			{
 				throw new ArgumentOutOfRangeException(z0ZzZzvxg.z0mdk + ((int)lowChar).ToString() + z0ZzZzxhf.z0cak_jiejie20250110151206 + ((int)highChar).ToString());
 			}
-			// Subtraction binds tighter than the shift, so this is ((high - 0xD800) << 10) + (low
-			// - 0xDC00) + 0x10000. For example, high 0xD83D and low 0xDE00 give 61 << 10 = 62464,
-			// plus 512, plus 65536, which is 128512 (0x1F600).
-			int num = (highChar - '\uD800' << 10) + lowChar - 56320 + 65536;
 			this.CheckOpen();
 
 			if (this.stack.Peek() is AttributeInfo)
@@ -77,7 +73,7 @@ namespace zzz
 				attribute.Append(new string(new char[]{ highChar, lowChar }));
 				return;
 			}
-			this.WriteText(System.Convert.ToString((char)num), z0ZzZzqrk.z0bck);
+			this.WriteText(new string(new char[]{ highChar, lowChar }), z0ZzZzqrk.z0bck);
 		}
 
 		public override void WriteChars(char[] buffer, int index, int count)
@@ -441,7 +437,7 @@ namespace zzz
             {
                 WriteState result;
                 // An empty stack, which includes the state after Close, is reported as Closed.
-                if (this.stack.Count <= 0)
+                if (this.stack == null || this.stack.Count <= 0)
                 {
                     result = WriteState.Closed;
                     return result;
