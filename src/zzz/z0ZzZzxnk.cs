@@ -1546,7 +1546,7 @@ namespace zzz
                         {
                             strSub = item.Replace(System.Environment.NewLine, z0ZzZzcjf.z0qsk);
                         }
-                        this.bj.WriteString(strSub);
+                        this.bj.WriteRaw(strSub);
                     }
                 }
             }
@@ -1781,7 +1781,6 @@ namespace zzz
                 System.IO.MemoryStream ms = new System.IO.MemoryStream();
                 image.Save( ms, imageFormat );
                 ms.Close();
-                resource = new z0ZzZzjbk();
                 if ( fileName == null || fileName.Length == 0 )
                     fileName = z0ZzZzdlf.z0gsk + this.z0qsk().Count.ToString() + z0ZzZzxhf.z0qdk + ImageHelper.GetExtension( imageFormat );
                 resource.z0zfk( fileName );
