@@ -1420,14 +1420,14 @@ namespace zzz
         /// </summary>
         public void z0ldk(RenraNia.Writer.Dom.XTextElement element, RenraNia.Writer.ElementLoadEventArgs args = null)
         {
-            foreach (z0ZzZzkaj item in z0hdk())
+            z0ZzZzlaj current = z0hdk();
+            for (int index = current.Count - 1; index >= 0; index--)
             {
-                // The loop stops right after Remove, so enumeration does not continue over a
-                // changed collection.
-                if (item.z0jdk() == element)
+                // The loop walks backwards by index, so every item of the element is removed
+                // without enumerating over a changed collection.
+                if (current[index].z0jdk() == element)
                 {
-                    z0hdk().Remove(item);
-                    break;
+                    current.RemoveAt(index);
                 }
             }
             if (items == null)
