@@ -11,7 +11,7 @@ namespace zzz
 	public class FormButtonPainter
 	{
 		private static Dictionary<FormButtonStyle, Bitmap> _highlightImages;
-		private static Dictionary<FormButtonStyle, Bitmap> _normalImages;
+		private static volatile Dictionary<FormButtonStyle, Bitmap> _normalImages;
         public FormButtonPainter() { }
 
 		/// <summary>
@@ -89,18 +89,23 @@ namespace zzz
 			{
 				lock (typeof(FormButtonPainter))
 				{
-					FormButtonPainter._normalImages = new Dictionary<FormButtonStyle, Bitmap>();
-					Bitmap bitmap = RenraNia.Drawing.XImageValue.z0zfk(z0ZzZzrvj.z0idk());
-					FormButtonPainter._normalImages[FormButtonStyle.Button] = bitmap;
-					bitmap = RenraNia.Drawing.XImageValue.z0zfk(z0ZzZzrvj.z0edk());
-					FormButtonPainter._normalImages[FormButtonStyle.FloatButton] = bitmap;
-					bitmap = RenraNia.Drawing.XImageValue.z0zfk(z0ZzZzrvj.z0hdk());
-					FormButtonPainter._normalImages[FormButtonStyle.DateTimePicker] = bitmap;
-					bitmap = RenraNia.Drawing.XImageValue.z0zfk(z0ZzZzrvj.z0tdk());
-					FormButtonPainter._normalImages[FormButtonStyle.ComboBoxButton] = bitmap;
-					FormButtonPainter._highlightImages = new Dictionary<FormButtonStyle, Bitmap>();
-					bitmap = RenraNia.Drawing.XImageValue.z0zfk(z0ZzZzrvj.z0kdk());
-					FormButtonPainter._highlightImages[FormButtonStyle.ComboBoxButton] = bitmap;
+					if (FormButtonPainter._normalImages == null)
+					{
+						Dictionary<FormButtonStyle, Bitmap> normalImages = new Dictionary<FormButtonStyle, Bitmap>();
+						Bitmap bitmap = RenraNia.Drawing.XImageValue.z0zfk(z0ZzZzrvj.z0idk());
+						normalImages[FormButtonStyle.Button] = bitmap;
+						bitmap = RenraNia.Drawing.XImageValue.z0zfk(z0ZzZzrvj.z0edk());
+						normalImages[FormButtonStyle.FloatButton] = bitmap;
+						bitmap = RenraNia.Drawing.XImageValue.z0zfk(z0ZzZzrvj.z0hdk());
+						normalImages[FormButtonStyle.DateTimePicker] = bitmap;
+						bitmap = RenraNia.Drawing.XImageValue.z0zfk(z0ZzZzrvj.z0tdk());
+						normalImages[FormButtonStyle.ComboBoxButton] = bitmap;
+						Dictionary<FormButtonStyle, Bitmap> highlightImages = new Dictionary<FormButtonStyle, Bitmap>();
+						bitmap = RenraNia.Drawing.XImageValue.z0zfk(z0ZzZzrvj.z0kdk());
+						highlightImages[FormButtonStyle.ComboBoxButton] = bitmap;
+						FormButtonPainter._highlightImages = highlightImages;
+						FormButtonPainter._normalImages = normalImages;
+					}
 				}
 			}
 			// Only ComboBoxButton has a highlight image. Other styles fall back to their normal
