@@ -198,6 +198,24 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void F2_ListStyleFormWithNoRowSelectedKeepsItsStyleOnOK()
+        {
+            using (var dialog = new zzz.ListStyleForm())
+            {
+                dialog.ListStyle = RenraNia.Drawing.ParagraphListStyle.ListNumberStyleArabic1;
+                object result = WithDialog<zzz.ListStyleForm>(
+                    () => dialog.ShowDialog(),
+                    form =>
+                    {
+                        Field<ListBox>(form, "lstStyle").SelectedIndex = -1;
+                        Field<Button>(form, "btnOK").PerformClick();
+                    });
+                Assert.Equal(DialogResult.OK, result);
+                Assert.Equal(RenraNia.Drawing.ParagraphListStyle.ListNumberStyleArabic1, dialog.ListStyle);
+            }
+        }
+
+        [Fact]
         public void F2_PasswordPromptReturnsTypedTextWithOKThoughItsButtonSaysCancel()
         {
             using (var dialog = new RenraNia.WinForms.Dialogs.FrmPasswordVerifySimple())

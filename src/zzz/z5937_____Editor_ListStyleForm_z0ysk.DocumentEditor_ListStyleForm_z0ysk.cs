@@ -146,7 +146,10 @@ namespace zzz
 		}
 		private void btnOK_Click(object sender, EventArgs e)
 		{
-			this.ListStyle = (RenraNia.Drawing.ParagraphListStyle)this.lstStyle.SelectedItem;
+			if (this.lstStyle.SelectedItem != null)
+			{
+				this.ListStyle = (RenraNia.Drawing.ParagraphListStyle)this.lstStyle.SelectedItem;
+			}
 			base.DialogResult = System.Windows.Forms.DialogResult.OK;
 			base.Close();
 		}
