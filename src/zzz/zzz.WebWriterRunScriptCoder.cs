@@ -152,7 +152,7 @@ namespace zzz
 			string titleTag = System.Text.Encoding.UTF8.GetString( titleBytes );
 			z0msk.z0rdk( titleTag );
 			// The title comes from the first document in the list.
-			z0msk.z0gdk_caldavel20250110151206( doc.RuntimeTitle );
+			z0msk.z0gdk_caldavel20250110151206( doc == null ? string.Empty : doc.RuntimeTitle );
 			( ( z0ZzZzxnk ) z0msk ).z0mdk();
 			z0fdk( doc );
 			WriteResourceScripts( doc );
