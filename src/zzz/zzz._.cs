@@ -342,7 +342,7 @@ namespace zzz
                 {
                     xValue = (x.z0kdk() + 90f) % 360f;
                 }
-                bool yOnLeft = y.z0idk() >= 90f && x.z0idk() + x.z0fdk() < 270f;
+                bool yOnLeft = y.z0idk() > 90f && y.z0idk() + y.z0fdk() < 270f;
                 if (yOnLeft)
                 {
                     yValue = 270f - y.z0idk();
