@@ -91,7 +91,13 @@ namespace zzz
                         return null;
                 }
             }
-            // A run that reaches the end of text also yields null, and position is left unchanged.
+            // A run that reaches the end of text is returned as well, and position moves to the end.
+            if (index > position)
+            {
+                System.String result = text.Substring(position, index - position);
+                position = index;
+                return result;
+            }
             return null;
         }
 
