@@ -57,6 +57,10 @@ namespace zzz
 		public static RenraNia.Drawing.XBrushStyleConst GetSelectedStyle( System.Windows.Forms.ListBox lst )
 		{
 			BrushStyleItem item = lst.SelectedItem as BrushStyleItem;
+			if( item == null )
+			{
+				return default( RenraNia.Drawing.XBrushStyleConst );
+			}
 			return ( RenraNia.Drawing.XBrushStyleConst )item.GetIntValue( );
 		}
 		public override string ToString()
