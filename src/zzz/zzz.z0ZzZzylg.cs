@@ -75,7 +75,7 @@ namespace zzz
 				return null;
 			}
 			// The stop character is located by the trimmed length, so trailing whitespace is
-			// skipped here, while the loop below still encodes the whole string.
+			// skipped here, while the loop below still checks the whole string.
 			guard = base.z0kdk[base.z0kdk.Trim().Length - 1];
 			string stopChar = guard.ToString().ToUpper().Trim();
 			if (!(stopChar == z0ZzZzuhf.z0jqk
@@ -92,8 +92,13 @@ namespace zzz
 			for (int index = 0; index < text.Length; index++)
 			{
 				char c = text[index];
-				// Every character must be a table key. A missing key gives null, and ToString then
-				// throws.
+				// Every character must be a table key. A missing key gives null, which sets the
+				// error state.
+				if (patternTable[c] == null)
+				{
+					base.z0ldk = z0ZzZzegj.z0zdk();
+					return null;
+				}
 				stringBuilder.Append(patternTable[c].ToString());
 				stringBuilder.Append(z0ZzZzsgf.z0sdk);
 			}
