@@ -231,6 +231,20 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void SearchTowardTheStartFindsTheMatchEndingAtTheCaret()
+        {
+            XTextDocument document = new XTextDocument();
+            document.Body.Text = "ab-xab";
+            document.Body.RefreshContentLayout();
+            Assert.True(document.Content.MoveToPosition(6));
+            ContentSearchReplacer searcher = new ContentSearchReplacer();
+            searcher.Document = document;
+            RenraNia.Writer.Commands.SearchReplaceCommandArgs args = new RenraNia.Writer.Commands.SearchReplaceCommandArgs();
+            args.SearchString = "ab";
+            Assert.Equal(4, searcher.Search(args, false, -1));
+        }
+
+        [Fact]
         public void CheckBoxMakesItsDependentFieldEditableOnce()
         {
             XTextDocument doc = new XTextDocument();

@@ -403,10 +403,10 @@ namespace zzz
                 if (startIndex < 0)
                 {
                     // Default start for the downward scan. With AbsStartIndex 20 and a 3-character
-                    // search text it is 17, so the first candidate ends at 17 and starts at 15.
+                    // search text it is 19, so the first candidate ends at 19 and starts at 17.
                     // Below 0 the loop does not run, and only the wrap-around pass can find a
                     // match.
-                    startIndex = content.z0adk_caldavel20250110151206().AbsStartIndex - slen;
+                    startIndex = content.z0adk_caldavel20250110151206().AbsStartIndex - 1;
                 }
                 if( this.GetDocument( ).z0uqk() < 0 )
                 {
