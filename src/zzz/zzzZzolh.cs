@@ -120,10 +120,10 @@ namespace zzz
         /// </summary>
         public void z0zfk(System.Drawing.GraphicsUnit value)
         {
-            // The unit is stored before the clip is adjusted, so TransformClipForUnit sees the new
-            // unit as pageUnit.
+            // The clip is adjusted before the unit is stored, so TransformClipForUnit still sees
+            // the old unit as pageUnit.
+            TransformClipForUnit(value);
             pageUnit = value;
-            TransformClipForUnit(pageUnit);
             if (renderer != null)
             {
                 // The same factor goes to both axes, so a unit change never scales x and y
@@ -711,11 +711,10 @@ namespace zzz
                     using (MemoryStream stream = new MemoryStream())
                     {
                         tmp.Save(stream, ImageFormat.Jpeg);
-                        // The position goes back to 0 so Image.FromStream reads from the start of
-                        // the encoded data.
-                        stream.Position = 0;
+                        // The image decodes its own copy of the encoded data: it reads its stream
+                        // for as long as it lives, and this stream is closed below.
                         tmp.Dispose();
-                        Image image = Image.FromStream(stream);
+                        Image image = Image.FromStream(new MemoryStream(stream.ToArray()));
                         // The decoded image is not disposed here; ClearTempImages releases it
                         // later.
                         if (tempImages == null)
