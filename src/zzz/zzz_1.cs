@@ -300,9 +300,9 @@ namespace zzz
             {
                 // For a read-only buffer the bound is limit, inherited from the parent, not this
                 // slice's own length.
-                if (origin + count > limit)
+                if (origin + position + count > limit)
                 {
-                    throw new ArgumentOutOfRangeException(z0ZzZzsff.z0bak + Convert.ToString(origin + count));
+                    throw new ArgumentOutOfRangeException(z0ZzZzsff.z0bak + Convert.ToString(origin + position + count));
                 }
             }
             else if (position + count > length)
@@ -349,6 +349,14 @@ namespace zzz
             Buffer.BlockCopy(buffer, 0, array2, 0, capacity);
             buffer = array2;
             capacity = newCapacity;
+            lock (this)
+            {
+                if (reader != null)
+                {
+                    reader.Dispose();
+                    reader = null;
+                }
+            }
         }
 
         /// <summary>
