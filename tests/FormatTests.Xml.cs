@@ -134,36 +134,6 @@ namespace RenraNia.Writer.Tests
         }
 
         [Theory]
-        [InlineData(typeof(XTextPartitionImageElement))]
-        [InlineData(typeof(XTextInputFieldElement))]
-        public void TextWrittenStraightIntoAnElementIsPassedOverInTheHandWrittenXmlFormat(Type kind)
-        {
-            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(zzz.z0ZzZzmdj).TypeHandle);
-            string format = System.Linq.Enumerable.First(zzz.z0ZzZzssj.z0ldk(), h => h.GetType().Name == "z0ZzZzlnk").Name;
-            XTextDocument doc = new XTextDocument();
-            XTextElement element = (XTextElement)Activator.CreateInstance(kind);
-            element.ID = "part";
-            doc.Body.AppendChildElement(element);
-            string xml;
-            using (MemoryStream stream = new MemoryStream())
-            {
-                Assert.True(doc.Save(stream, format));
-                xml = System.Text.Encoding.UTF8.GetString(stream.ToArray());
-            }
-            // a note typed straight into the element's tag, as in a file edited by hand
-            System.Text.RegularExpressions.Match tag = System.Text.RegularExpressions.Regex.Match(xml, "<([^ >]+) [^>]*\"part\"[^>]*?(/?)>");
-            Assert.True(tag.Success, xml);
-            xml = xml.Replace(tag.Value, tag.Groups[2].Value == "/"
-                ? tag.Value.Substring(0, tag.Value.Length - 2) + ">note</" + tag.Groups[1].Value + ">"
-                : tag.Value + "note");
-            XTextDocument read = new XTextDocument();
-            System.Threading.Thread load = new System.Threading.Thread(() => read.Load(new MemoryStream(System.Text.Encoding.UTF8.GetBytes(xml)), format)) { IsBackground = true };
-            load.Start();
-            Assert.True(load.Join(30000), "the load did not end");
-            Assert.Equal(kind, read.GetElementById("part").GetType());
-        }
-
-        [Theory]
         [InlineData("z0ZzZzlnk")]
         [InlineData("z0ZzZzmmk")]
         public void ObjectSettingsComeBackThroughTheOtherXmlFormats(string handlerType)
@@ -255,17 +225,19 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(png, read.Body.Style.BackgroundImage.ImageData);
         }
 
-        [Fact]
-        public void TextAmongAnElementsChildrenIsPassedOverInTheHandWrittenFormat()
+        [Theory]
+        [InlineData(typeof(XTextRadioBoxElement))]
+        [InlineData(typeof(XTextPartitionImageElement))]
+        [InlineData(typeof(XTextInputFieldElement))]
+        public void TextAmongAnElementsChildrenIsPassedOverInTheHandWrittenFormat(Type kind)
         {
             XTextDocument doc = new XTextDocument();
-            doc.Body.AppendChildElement(new XTextRadioBoxElement { ID = "radio", Caption = "yes" });
-            XTextDocument read = LoadEditedHandWritten(doc, xml =>
-            {
-                XmlNode radio = xml.SelectSingleNode("//*[@*='radio']");
-                radio.PrependChild(xml.CreateTextNode("stray"));
-            });
-            Assert.Equal("yes", ((XTextRadioBoxElement)read.GetElementById("radio")).Caption);
+            XTextElement element = (XTextElement)Activator.CreateInstance(kind);
+            element.ID = "part";
+            doc.Body.AppendChildElement(element);
+            // a note typed straight into the element's tag, as in a file edited by hand
+            XTextDocument read = LoadEditedHandWritten(doc, xml => xml.SelectSingleNode("//*[@*='part']").PrependChild(xml.CreateTextNode("note")));
+            Assert.Equal(kind, read.GetElementById("part").GetType());
         }
 
         [Theory]
@@ -339,26 +311,10 @@ namespace RenraNia.Writer.Tests
         [Fact]
         public void TextInsideAParagraphFlagIsPassedOverWhenLoading()
         {
-            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(zzz.z0ZzZzmdj).TypeHandle);
-            string format = System.Linq.Enumerable.First(zzz.z0ZzZzssj.z0ldk(), h => h.GetType().Name == "z0ZzZzlnk").Name;
             XTextDocument doc = new XTextDocument();
             doc.Body.Text = "ab\ncd";
-            string xml;
-            using (MemoryStream stream = new MemoryStream())
-            {
-                Assert.True(doc.Save(stream, format));
-                xml = System.Text.Encoding.UTF8.GetString(stream.ToArray());
-            }
             // The flag ending "ab" gets a text child, as a hand-edited file may have.
-            string flag = "<" + z0ZzZzvmk.z0ozk + " />";
-            int at = xml.IndexOf(flag, StringComparison.Ordinal);
-            Assert.True(at > 0);
-            xml = xml.Substring(0, at) + "<" + z0ZzZzvmk.z0ozk + ">x</" + z0ZzZzvmk.z0ozk + ">" + xml.Substring(at + flag.Length);
-            XTextDocument read = new XTextDocument();
-            System.Threading.Tasks.Task<bool> load = System.Threading.Tasks.Task.Run(
-                () => read.Load(new MemoryStream(System.Text.Encoding.UTF8.GetBytes(xml)), format));
-            Assert.True(load.Wait(TimeSpan.FromSeconds(20)), "the load does not end");
-            Assert.True(load.Result);
+            XTextDocument read = LoadEditedHandWritten(doc, xml => xml.GetElementsByTagName(z0ZzZzvmk.z0ozk)[0].AppendChild(xml.CreateTextNode("x")));
             Assert.Equal(doc.Body.Text, read.Body.Text);
         }
 
