@@ -86,9 +86,7 @@ namespace RenraNia.Writer.Tests
             }
             string query = HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzfff", "z0rdk")) + "=" + HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzilf", "z0gak"))
                 + "&" + HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzukf", "z0ysk")) + "=" + HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzzkf", "z0usk"));
-            WebSite.Request("", null);
-            WebRunner runner = (WebRunner)typeof(WebSite).GetField("_Runner", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
-            WebResponse response = runner.Process("ServicePage.aspx", query, body, true);
+            WebResponse response = WebSite.Upload("ServicePage.aspx", query, body, true);
             Assert.Equal(200, response.Status);
             Assert.StartsWith("%PDF-", response.Body);
         }

@@ -63,11 +63,19 @@ namespace RenraNia.Writer.Tests
         /// </summary>
         public static WebResponse Request(string page, string query, string body, bool keepSession)
         {
+            return Upload(page, query, body == null ? null : Encoding.UTF8.GetBytes(body), keepSession);
+        }
+
+        /// <summary>
+        /// A request whose body is given as bytes (a binary upload).
+        /// </summary>
+        public static WebResponse Upload(string page, string query, byte[] body, bool keepSession)
+        {
             if (_Runner == null)
             {
                 _Runner = (WebRunner)ApplicationHost.CreateApplicationHost(typeof(WebRunner), "/", CopySite());
             }
-            return _Runner.Process(page, query, body == null ? null : Encoding.UTF8.GetBytes(body), keepSession);
+            return _Runner.Process(page, query, body, keepSession);
         }
 
         public static string StaticString(string typeName, string fieldName)
