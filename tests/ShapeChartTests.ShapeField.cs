@@ -15,7 +15,7 @@ namespace RenraNia.Writer.Tests
     public partial class ShapeChartTests
     {
         /// <summary>
-        /// S1 (issue 26): a shape field in a WriterControl, worked by real mouse input. Its
+        /// S1: a shape field in a WriterControl, worked by real mouse input. Its
         /// dialog draws a polygon and a rectangle and closes with one press on OK; reopened, the
         /// polygon moves and the rectangle is deleted; the document saved and loaded in its
         /// default format still holds the polygon, and its page image paints it.
