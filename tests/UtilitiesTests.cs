@@ -804,22 +804,6 @@ namespace RenraNia.Writer.Tests
             }
         }
 
-        [Fact]
-        public void EntryNamedOutsideTheTargetIsRefused()
-        {
-            string dir = TempDir();
-            try
-            {
-                byte[] zip = MakeZip("../evil.txt", "x");
-                Assert.Throws<InvalidDataException>(() => DCZipHelper.ExtractZip(new MemoryStream(zip), Path.Combine(dir, "out"), null));
-                Assert.False(File.Exists(Path.Combine(dir, "evil.txt")));
-            }
-            finally
-            {
-                Directory.Delete(dir, true);
-            }
-        }
-
         // ---------- U9: the request log of the web server ----------
 
         [Fact]

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using ICSharpCode.SharpZipLib.Zip;
 using RenraNia.Common;
 using zzz;
 
@@ -21,20 +22,20 @@ namespace RenraNia
         {
             // Duplicate entry names keep the last entry read, because the indexer overwrites.
             Dictionary<string, byte[]> result = new Dictionary<string, byte[]>();
-            z0ZzZzqyj zipFile = new z0ZzZzqyj(stream);
-            foreach (z0ZzZzntj entry in zipFile)
+            ZipFile zipFile = new ZipFile(stream);
+            foreach (ZipEntry entry in zipFile)
             {
-                if (entry.z0cdk())
+                if (entry.IsFile)
                 {
-                    using (Stream entryStream = zipFile.z0hdk(entry))
+                    using (Stream entryStream = zipFile.GetInputStream(entry))
                     {
                         byte[] bs = null;
                         // With a known size the buffer is allocated once. Read may return fewer
                         // bytes than asked, so this loops until the buffer is full or Read returns
                         // 0. Any unread tail stays zero.
-                        if (entry.z0hdk() > 0L)
+                        if (entry.Size > 0L)
                         {
-                            bs = new byte[entry.z0hdk()];
+                            bs = new byte[entry.Size];
                             int count = 0;
                             while (count < bs.Length)
                             {
@@ -52,7 +53,7 @@ namespace RenraNia
                             // stream instead.
                             bs = z0ZzZzwbj.z0ldk(entryStream);
                         }
-                        result[entry.z0ldk()] = bs;
+                        result[entry.Name] = bs;
                     }
                 }
             }
@@ -73,14 +74,14 @@ namespace RenraNia
 
         public static void ExtractZip(Stream inputStream, string targetDirectory, string fileFilter)
         {
-            z0ZzZzetj zip = new z0ZzZzetj();
-            zip.z0zfk(inputStream, targetDirectory, z0ZzZzetj.z0nzk.z0kdk, (z0ZzZzetj.z0bzk)null, fileFilter, (string)null, false, false);
+            FastZip zip = new FastZip();
+            zip.ExtractZip(inputStream, targetDirectory, FastZip.Overwrite.Always, (FastZip.ConfirmOverwriteDelegate)null, fileFilter, (string)null, false, false);
         }
 
         public static void ExtractZip(string zipFileName, string targetDirectory, string fileFilter)
         {
-            z0ZzZzetj zip = new z0ZzZzetj();
-            zip.z0zfk(zipFileName, targetDirectory, fileFilter);
+            FastZip zip = new FastZip();
+            zip.ExtractZip(zipFileName, targetDirectory, fileFilter);
         }
     }
 }

@@ -84,18 +84,18 @@ namespace zzz
 		/// <returns>数据或null</returns>
 		public static byte[] ReadData( System.IO.Stream stream , string formatName )
 		{
-			using ( z0ZzZzbyj reader = new z0ZzZzbyj( stream ) )
+			using ( ICSharpCode.SharpZipLib.Zip.ZipInputStream reader = new ICSharpCode.SharpZipLib.Zip.ZipInputStream( stream ) )
 			{
 				while ( true )
 				{
-					z0ZzZzntj entry = reader.z0zfk();
+					ICSharpCode.SharpZipLib.Zip.ZipEntry entry = reader.GetNextEntry();
 					if ( entry == null )
 						return null;
 					// Entries are scanned in order, and a null entry ends the scan with a null
 					// result. The first entry whose name equals formatName exactly (ordinal,
 					// case-sensitive) wins, but only if it passes both checks and has a nonzero
 					// length. Entries with no data are skipped, and scanning continues.
-					if ( entry.z0ldk() == formatName && entry.z0fdk() && entry.z0cdk() && reader.Length > 0L )
+					if ( entry.Name == formatName && entry.CanDecompress && entry.IsFile && reader.Length > 0L )
 					{
 						// The whole entry is read, over as many Read calls as needed, into a
 						// buffer of reader.Length bytes.
