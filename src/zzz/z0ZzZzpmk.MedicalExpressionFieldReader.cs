@@ -15,7 +15,7 @@ namespace zzz
 	{
 		/// <summary>
 		/// Fills a medical expression field from the current object with the names its writer
-		/// (z0ZzZzpmk.8.cs) writes, as the other format's reader of this field does. Other names go to
+		/// (z0ZzZzpmk.MedicalExpressionFieldWriter.cs) writes, as the other format's reader of this field does. Other names go to
 		/// reader.z0kdk.
 		/// </summary>
 		internal static XTextMedicalExpressionFieldElement z0qdk(z0ZzZznmk reader, XTextMedicalExpressionFieldElement element)

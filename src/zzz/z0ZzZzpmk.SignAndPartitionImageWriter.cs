@@ -8,9 +8,9 @@ namespace zzz
     public static partial class z0ZzZzpmk
     {
         /// <summary>
-        /// Writes a sign image under the names its reader (z0ZzZzpmk.14.cs) takes: the image data as
+        /// Writes a sign image under the names its reader (z0ZzZzpmk.SignImageReader.cs) takes: the image data as
         /// bytes and the signature's values, with the same defaults left out as the hand-written
-        /// format's writer of it (z0ZzZzvmk.30.cs).
+        /// format's writer of it (z0ZzZzvmk.ValuePointReader.cs).
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk writer, XTextSignImageElement element)
         {
@@ -132,9 +132,9 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes a partition image under the names its reader (z0ZzZzpmk.31.cs) takes: its
+        /// Writes a partition image under the names its reader (z0ZzZzpmk.PartitionImageReader.cs) takes: its
         /// partitions as an array of objects and its picture as an object, with the same defaults
-        /// left out as the hand-written format's writer of it (z0ZzZzvmk.29.cs).
+        /// left out as the hand-written format's writer of it (z0ZzZzvmk.RemarkReader.cs).
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk writer, XTextPartitionImageElement element)
         {
