@@ -1,8 +1,0 @@
-using System;
-
-namespace zzz
-{
-    internal partial class z0ZzZzmnk : IDisposable
-    {
-    }
-}

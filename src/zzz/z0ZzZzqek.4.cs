@@ -1,6 +1,0 @@
-namespace zzz
-{
-	public partial class z0ZzZzqek
-	{
-	}
-}
