@@ -95,7 +95,7 @@ namespace RenraNia.Writer.Dom
 
         #region page images
 
-        // The page images come from CreatePageBmp / CreateLongBmp (XTextDocument.19.cs), which
+        // The page images come from CreatePageBmp / CreateLongBmp (XTextDocument.FieldValuesCommentsAndPageImages.cs), which
         // draw the pages through the print document, so they are print-mode images already.
 
         /// <summary>

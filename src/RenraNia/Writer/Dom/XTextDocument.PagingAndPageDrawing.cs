@@ -170,7 +170,7 @@ namespace RenraNia.Writer.Dom
             this._BoundsSelectionPrintInfo = info;
         }
 
-        // The page images come from CreatePageBmp / CreateLongBmp (XTextDocument.19.cs), which
+        // The page images come from CreatePageBmp / CreateLongBmp (XTextDocument.FieldValuesCommentsAndPageImages.cs), which
         // draw the pages through the print document.
 
         /// <summary>
