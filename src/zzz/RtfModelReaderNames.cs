@@ -3,7 +3,7 @@ namespace zzz
     using System.Drawing;
 
     /// <summary>
-    /// The RTF model's format state (zz.cs) under the names the RTF model reader z0ZzZztyk and its
+    /// The RTF model's format state (z0ZzZzxtk.CharAndParagraphFormat.cs) under the names the RTF model reader z0ZzZztyk and its
     /// element kinds call.
     /// </summary>
     internal partial class z0ZzZzxtk
@@ -64,7 +64,7 @@ namespace zzz
     }
 
     /// <summary>
-    /// The RTF model's text gatherer (zz.cs) under the names the RTF model reader calls.
+    /// The RTF model's text gatherer (z0ZzZzxtk.CharAndParagraphFormat.cs) under the names the RTF model reader calls.
     /// </summary>
     internal partial class z0ZzZzlyk
     {

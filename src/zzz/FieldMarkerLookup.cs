@@ -6,7 +6,7 @@ using System.Reflection;
 namespace zzz
 {
     /// <summary>
-    /// The field lookups of the licence code (z0ZzZzeaj, z0ZzZzemg): like those of zzz.3.cs each
+    /// The field lookups of the licence code (z0ZzZzeaj, z0ZzZzemg): like those of MarkedFieldLookups.cs each
     /// finds the first field of a type that carries a marker attribute (type name z0ZzZz...) whose
     /// ToString() equals the lookup's key, caches the match per type, and reads or sets it (static
     /// when given a Type). Here the key of each lookup is its own class name. No field of this
