@@ -304,7 +304,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// Adds the shared list names of the editor that holds Element (DataSourceSelectorForm.2.cs,
+        /// Adds the shared list names of the editor that holds Element (DataSourceSelectorForm.EditedElement.cs,
         /// built with the document model).
         /// </summary>
         partial void AddEditorSourceNames();

@@ -87,7 +87,7 @@ namespace zzz
 
 
         /// <summary>
-        /// Pushes the state to the target drawn on the control (LogDocument.2.cs, built with the
+        /// Pushes the state to the target drawn on the control (LogDocument.TargetState.cs, built with the
         /// editor view).
         /// </summary>
         partial void ShowStateOnTarget();

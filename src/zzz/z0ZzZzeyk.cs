@@ -5,7 +5,7 @@ namespace zzz
     using System.Text;
 
     /// <summary>
-    /// The RTF writer (src/zzz/RtfDocumentWriter.cs) under the names the RTF exporter z0ZzZzenk
+    /// The RTF writer (src/zzz/z0ZzZzeyk.KeywordsAndGroups.cs) under the names the RTF exporter z0ZzZzenk
     /// calls; each member is the readable member of the same work.
     /// </summary>
     internal partial class z0ZzZzeyk

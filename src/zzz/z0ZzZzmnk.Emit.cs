@@ -32,7 +32,7 @@ namespace zzz
 
         /// <summary>
         /// The attribute list as the text the writer puts in its attribute-list key: compact
-        /// "name:value" pairs, or an array of name/value objects. (Stood in z0ZzZzmnk.19.cs, which
+        /// "name:value" pairs, or an array of name/value objects. (Stood in z0ZzZzmnk.StyleComparersAndTableColumns.cs, which
         /// is left out with the HTML reader.)
         /// </summary>
         internal static string z0jdk(XAttributeList attributes, bool compact)

@@ -5,7 +5,7 @@ namespace zzz
     public static partial class z0ZzZzpmk
     {
         /// <summary>
-        /// Writes TitleLineInfo under the names its reader (z0ZzZzpmk.2.cs) looks for.
+        /// Writes TitleLineInfo under the names its reader (z0ZzZzpmk.TitleLineInfoReader.cs) looks for.
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk writer, RenraNia.TemperatureChart.TitleLineInfo p1)
         {
@@ -86,7 +86,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes HeaderLabelInfo under the names its reader (z0ZzZzpmk.2.cs) looks for.
+        /// Writes HeaderLabelInfo under the names its reader (z0ZzZzpmk.TitleLineInfoReader.cs) looks for.
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk writer, RenraNia.TemperatureChart.HeaderLabelInfo p1)
         {
@@ -99,7 +99,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes TemperatureDocumentConfig under the names its reader (z0ZzZzpmk.34.cs) looks for.
+        /// Writes TemperatureDocumentConfig under the names its reader (z0ZzZzpmk.TemperatureDocumentConfigReader.cs) looks for.
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk writer, TemperatureDocumentConfig config)
         {
@@ -280,7 +280,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes GridYSplitInfo under the names its reader (z0ZzZzpmk.58.cs) looks for.
+        /// Writes GridYSplitInfo under the names its reader (z0ZzZzpmk.RadioBoxWriter.cs) looks for.
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk writer, GridYSplitInfo info)
         {

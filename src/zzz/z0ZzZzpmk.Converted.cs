@@ -19,7 +19,7 @@ namespace zzz
     public static partial class z0ZzZzpmk
     {
         /// <summary>
-        /// Writes under the names the hand-written XML's writer (z0ZzZzvmk.21.cs) uses; converted from that writer.
+        /// Writes under the names the hand-written XML's writer (z0ZzZzvmk.ValuePointWriter.cs) uses; converted from that writer.
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk writer, global::RenraNia.Writer.Script.DomExpression value)
         {
@@ -33,7 +33,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes under the names the hand-written XML's writer (z0ZzZzvmk.27.cs) uses; converted from that writer.
+        /// Writes under the names the hand-written XML's writer (z0ZzZzvmk.DocumentXmlOutput.cs) uses; converted from that writer.
         /// </summary>
         internal static void z0qdk( z0ZzZzbmk writer, RenraNia.Writer.Dom.InputFieldSettings settings)
         {
@@ -91,7 +91,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes under the names the hand-written XML's writer (z0ZzZzvmk.41.cs) uses; converted from that writer.
+        /// Writes under the names the hand-written XML's writer (z0ZzZzvmk.YAxisInfoWriter.cs) uses; converted from that writer.
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk p0, RenraNia.TemperatureChart.YAxisInfo p1)
         {
@@ -339,7 +339,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes under the names the hand-written XML's writer (z0ZzZzvmk.10.cs) uses; converted from that writer.
+        /// Writes under the names the hand-written XML's writer (z0ZzZzvmk.BarcodeFieldWriter.cs) uses; converted from that writer.
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk writer, RenraNia.Writer.Dom.XTextBarcodeFieldElement element)
 		{

@@ -6,7 +6,7 @@ namespace zzz
     public static partial class z0ZzZzpmk
     {
         /// <summary>
-        /// Writes XTextTemperatureChartElement under the names its reader (z0ZzZzpmk.57.cs) looks for.
+        /// Writes XTextTemperatureChartElement under the names its reader (z0ZzZzpmk.SectionReader.cs) looks for.
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk writer, RenraNia.Writer.Dom.XTextTemperatureChartElement p1)
         {
@@ -71,7 +71,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes XTextDirectoryFieldElement under the names its reader (z0ZzZzpmk.16.cs) looks for.
+        /// Writes XTextDirectoryFieldElement under the names its reader (z0ZzZzpmk.DirectoryFieldReader.cs) looks for.
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk writer, XTextDirectoryFieldElement element)
         {

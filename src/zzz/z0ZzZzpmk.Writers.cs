@@ -764,7 +764,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes an object parameter under the names its reader (z0ZzZzpmk.37.cs) uses.
+        /// Writes an object parameter under the names its reader (z0ZzZzpmk.LabelReader.cs) uses.
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk writer, RenraNia.Writer.Dom.ObjectParameter parameter)
         {
@@ -774,7 +774,7 @@ namespace zzz
 
         /// <summary>
         /// Reads an event expression's properties until the matching EndObject, under the names
-        /// its writer (z0ZzZzpmk.32.cs) uses; the target is read through the same name table as
+        /// its writer (z0ZzZzpmk.PageInfoReader.cs) uses; the target is read through the same name table as
         /// the hand-written XML's reader. Other names go to the reader's fallback handler.
         /// </summary>
         internal static RenraNia.Writer.Expression.EventExpressionInfo z0qdk(z0ZzZznmk reader, RenraNia.Writer.Expression.EventExpressionInfo info)

@@ -5,7 +5,7 @@ namespace zzz
     using System.Security;
 
     /// <summary>
-    /// The font-file lookups of z0ZzZzpoh (the rest of the class stands in zz_Adapter.cs).
+    /// The font-file lookups of z0ZzZzpoh (the rest of the class stands in PdfRenderingAdapters.cs).
     /// </summary>
     public static partial class z0ZzZzpoh
     {

@@ -1,7 +1,7 @@
 namespace zzz
 {
     /// <summary>
-    /// The font lookups of the PDF output (the rest stands in zz_Adapter.cs).
+    /// The font lookups of the PDF output (the rest stands in PdfRenderingAdapters.cs).
     /// </summary>
     public static partial class z0ZzZzpoh
     {

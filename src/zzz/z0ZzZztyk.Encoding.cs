@@ -5,7 +5,7 @@ namespace zzz
     internal partial class z0ZzZztyk
     {
         /// <summary>
-        /// The default encoding of RTF text; the static constructor (z0ZzZztyk.2.cs) sets it.
+        /// The default encoding of RTF text; the static constructor (z0ZzZztyk.LoadAndFontTable.cs) sets it.
         /// </summary>
         internal static Encoding z0rak;
     }

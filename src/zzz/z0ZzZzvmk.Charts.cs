@@ -5,8 +5,8 @@ namespace zzz
     public static partial class z0ZzZzvmk
     {
         /// <summary>
-        /// Writes a pie chart's label style under the names its reader (Serializer.zzz.cs) looks
-        /// for; converted from the internal format's writer (z0ZzZzpmk.25.cs), with the single
+        /// Writes a pie chart's label style under the names its reader (z0ZzZzvmk.BarcodeElementReader.cs) looks
+        /// for; converted from the internal format's writer (z0ZzZzpmk.PageBorderBackgroundStyleWriter.cs), with the single
         /// values as attributes before the font.
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Chart.PieLabelStyle style)
@@ -49,7 +49,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes AbNormalRangeSettings under the names its reader (z0ZzZzvmk.26.cs) looks for: the single
+        /// Writes AbNormalRangeSettings under the names its reader (z0ZzZzvmk.ControlHostWriter.cs) looks for: the single
         /// values as attributes, then the nested parts.
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk writer, RenraNia.TemperatureChart.AbNormalRangeSettings settings)
@@ -73,7 +73,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes TitleLineInfo under the names its reader (z0ZzZzvmk.28.cs) looks for: the single
+        /// Writes TitleLineInfo under the names its reader (z0ZzZzvmk.TitleLineInfoReader.cs) looks for: the single
         /// values as attributes, then the nested parts.
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk writer, RenraNia.TemperatureChart.TitleLineInfo p1)
@@ -153,7 +153,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes ValuePointDataSourceInfo under the names its reader (z0ZzZzvmk.28.cs) looks for: the single
+        /// Writes ValuePointDataSourceInfo under the names its reader (z0ZzZzvmk.TitleLineInfoReader.cs) looks for: the single
         /// values as attributes, then the nested parts.
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk writer, RenraNia.TemperatureChart.ValuePointDataSourceInfo p1)

@@ -605,7 +605,7 @@ namespace zzz
 
         /// <summary>
         /// Reads the document's parameters, each in its own element, as their writer
-        /// (z0ZzZzvmk.48.cs) writes them.
+        /// (z0ZzZzvmk.DocumentParameterCollectionWriter.cs) writes them.
         /// </summary>
         internal static RenraNia.Writer.Data.DocumentParameterCollection z0qdk(z0ZzZzxmk serializer, RenraNia.Writer.Data.DocumentParameterCollection parameters)
         {
@@ -639,8 +639,8 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes page settings under the names their reader (z0ZzZzvmk.66.cs) looks for;
-        /// converted from the internal format's writer (z0ZzZzpmk.29.cs): the single values as
+        /// Writes page settings under the names their reader (z0ZzZzvmk.PageSettingsAndTemperatureChartReaders.cs) looks for;
+        /// converted from the internal format's writer (z0ZzZzpmk.PageSettingsWriter.cs): the single values as
         /// attributes first, the nested parts after.
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Printing.XPageSettings settings)
@@ -818,7 +818,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes a watermark under the names its reader (z0ZzZzvmk.50.cs) looks for: the single
+        /// Writes a watermark under the names its reader (z0ZzZzvmk.WatermarkReader.cs) looks for: the single
         /// values as attributes, then the font and the image.
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Drawing.WatermarkInfo item)

@@ -7,7 +7,7 @@ namespace zzz
     public static partial class z0ZzZzvmk
     {
         /// <summary>
-        /// Writes XTextTemperatureChartElement under the names its reader (z0ZzZzvmk.66.cs) looks for: the single
+        /// Writes XTextTemperatureChartElement under the names its reader (z0ZzZzvmk.PageSettingsAndTemperatureChartReaders.cs) looks for: the single
         /// values as attributes, then the nested parts.
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Writer.Dom.XTextTemperatureChartElement element)
@@ -73,7 +73,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes XTextContentLinkFieldElement under the names its reader (z0ZzZzvmk.47.cs) looks for: the single
+        /// Writes XTextContentLinkFieldElement under the names its reader (z0ZzZzvmk.ContentLinkFieldReader.cs) looks for: the single
         /// values as attributes, then the nested parts.
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Writer.Dom.XTextContentLinkFieldElement p1)
@@ -300,7 +300,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes XTextDirectoryFieldElement under the names its reader (ZZZ.Writer.CommonXTextClasses.z0padok2045.cs) looks for: the single
+        /// Writes XTextDirectoryFieldElement under the names its reader (z0ZzZzvmk.DirectoryFieldReader.cs) looks for: the single
         /// values as attributes, then the nested parts.
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk writer, XTextDirectoryFieldElement element)

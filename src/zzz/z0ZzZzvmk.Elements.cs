@@ -10,8 +10,8 @@ namespace zzz
     public static partial class z0ZzZzvmk
     {
         /// <summary>
-        /// Writes a XTextLabelElement as the internal format's writer (z0ZzZzpmk.22.cs) does, under the same names:
-        /// values as attributes first, then nested parts, where its reader (z0ZzZzvmk.52.cs) looks for them.
+        /// Writes a XTextLabelElement as the internal format's writer (z0ZzZzpmk.LabelWriter.cs) does, under the same names:
+        /// values as attributes first, then nested parts, where its reader (z0ZzZzvmk.LabelReader.cs) looks for them.
         /// </summary>
         internal static void z0qdk( z0ZzZzzmk writer , XTextLabelElement label )
         {
@@ -167,8 +167,8 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes a XTextRemarkElement as the internal format's writer (z0ZzZzpmk.24.cs) does, under the same names:
-        /// values as attributes first, then nested parts, where its reader (z0ZzZzvmk.29.cs) looks for them.
+        /// Writes a XTextRemarkElement as the internal format's writer (z0ZzZzpmk.HorizontalLine.cs) does, under the same names:
+        /// values as attributes first, then nested parts, where its reader (z0ZzZzvmk.RemarkReader.cs) looks for them.
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk writer, XTextRemarkElement element)
         {
@@ -269,8 +269,8 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes a XTextSignElement as the internal format's writer (z0ZzZzpmk.39.cs) does, under the same names:
-        /// values as attributes first, then nested parts, where its reader (z0ZzZzvmk.60.cs) looks for them.
+        /// Writes a XTextSignElement as the internal format's writer (z0ZzZzpmk.ValueValidateStyleWriter.cs) does, under the same names:
+        /// values as attributes first, then nested parts, where its reader (z0ZzZzvmk.TemperatureDocumentWriter.cs) looks for them.
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk writer, XTextSignElement element)
         {
@@ -295,8 +295,8 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes a XTextMedicalExpressionFieldElement as the internal format's writer (z0ZzZzpmk.8.cs) does, under the same names:
-        /// values as attributes first, then nested parts, where its reader (z0ZzZzvmk.54.cs) looks for them.
+        /// Writes a XTextMedicalExpressionFieldElement as the internal format's writer (z0ZzZzpmk.MedicalExpressionFieldWriter.cs) does, under the same names:
+        /// values as attributes first, then nested parts, where its reader (z0ZzZzvmk.MedicalExpressionFieldReader.cs) looks for them.
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk p0, XTextMedicalExpressionFieldElement p1)
         {
@@ -607,8 +607,8 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes a XTextBookmark as the internal format's writer (z0ZzZzpmk.32.cs) does, under the same names:
-        /// values as attributes first, then nested parts, where its reader (z0ZzZzvmk.42.cs) looks for them.
+        /// Writes a XTextBookmark as the internal format's writer (z0ZzZzpmk.PageInfoReader.cs) does, under the same names:
+        /// values as attributes first, then nested parts, where its reader (z0ZzZzvmk.ShapePolygonReader.cs) looks for them.
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk target, XTextBookmark bookmark)
         {
@@ -633,9 +633,9 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes a XTextMediaElement as the internal format's writer (z0ZzZzpmk.50.cs) does, under the same names:
+        /// Writes a XTextMediaElement as the internal format's writer (z0ZzZzpmk.PieReader.cs) does, under the same names:
         /// values as attributes first, then nested parts (the preview image as a base64 element),
-        /// where its reader (z0ZzZzvmk.33.cs) looks for them.
+        /// where its reader (z0ZzZzvmk.MediaReader.cs) looks for them.
         /// </summary>
         internal static void z0qdk( z0ZzZzzmk writer , RenraNia.Writer.Dom.XTextMediaElement mediaElement )
         {

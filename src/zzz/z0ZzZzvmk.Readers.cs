@@ -22,7 +22,7 @@ namespace zzz
 
         /// <summary>
         /// Reads a XTextBeanFieldElement written under the names the internal format's reader of it
-        /// (z0ZzZzpmk.61.cs) uses: single values from the attributes, nested parts and lists from the
+        /// (z0ZzZzpmk.BeanFieldReader.cs) uses: single values from the attributes, nested parts and lists from the
         /// child elements of those names. Other children go to the reader with the element.
         /// </summary>
         internal static RenraNia.Writer.Dom.XTextBeanFieldElement z0qdk(z0ZzZzxmk source, RenraNia.Writer.Dom.XTextBeanFieldElement element)
@@ -357,7 +357,7 @@ namespace zzz
 
         /// <summary>
         /// Reads a XTextCheckBoxElement written under the names the internal format's reader of it
-        /// (z0ZzZzpmk.44.cs) uses: single values from the attributes, nested parts and lists from the
+        /// (z0ZzZzpmk.CheckBoxReader.cs) uses: single values from the attributes, nested parts and lists from the
         /// child elements of those names. Other children go to the reader with the element.
         /// </summary>
         internal static XTextCheckBoxElement z0qdk(z0ZzZzxmk source, XTextCheckBoxElement obj)
@@ -690,7 +690,7 @@ namespace zzz
 
         /// <summary>
         /// Reads a XTextControlHostElement written under the names the internal format's reader of it
-        /// (z0ZzZzpmk.47.cs) uses: single values from the attributes, nested parts and lists from the
+        /// (z0ZzZzpmk.ControlHostReader.cs) uses: single values from the attributes, nested parts and lists from the
         /// child elements of those names. Other children go to the reader with the element.
         /// </summary>
         internal static RenraNia.Writer.Dom.XTextControlHostElement z0qdk(z0ZzZzxmk source, RenraNia.Writer.Dom.XTextControlHostElement element)
@@ -908,7 +908,7 @@ namespace zzz
                     else if ((object)name == (object)z0pvk)
                     {
                         // Each parameter stands in its own z0kej element, as the writer
-                        // (z0ZzZzvmk.26.cs) writes them.
+                        // (z0ZzZzvmk.ControlHostWriter.cs) writes them.
                         if (reader.IsEmptyElement)
                         {
                             reader.Skip();
@@ -971,7 +971,7 @@ namespace zzz
 
         /// <summary>
         /// Reads a XTextSectionElement written under the names the internal format's reader of it
-        /// (z0ZzZzpmk.57.cs) uses: single values from the attributes, nested parts and lists from the
+        /// (z0ZzZzpmk.SectionReader.cs) uses: single values from the attributes, nested parts and lists from the
         /// child elements of those names. Other children go to the reader with the element.
         /// </summary>
         internal static RenraNia.Writer.Dom.XTextSectionElement z0qdk(z0ZzZzxmk source, RenraNia.Writer.Dom.XTextSectionElement p1)
@@ -1333,7 +1333,7 @@ namespace zzz
 
         /// <summary>
         /// Reads a XTextSubDocumentElement written under the names the internal format's reader of it
-        /// (z0ZzZzpmk.17.cs) uses: single values from the attributes, nested parts and lists from the
+        /// (z0ZzZzpmk.SubDocumentReader.cs) uses: single values from the attributes, nested parts and lists from the
         /// child elements of those names. Other children go to the reader with the element.
         /// </summary>
         internal static XTextSubDocumentElement z0qdk(z0ZzZzxmk source, XTextSubDocumentElement subDocElement)
@@ -1482,7 +1482,7 @@ namespace zzz
 
         /// <summary>
         /// Reads a YAxisInfo written under the names the internal format's reader of it
-        /// (z0ZzZzpmk.38.cs) uses: single values from the attributes, nested parts and lists from the
+        /// (z0ZzZzpmk.YAxisInfoReader.cs) uses: single values from the attributes, nested parts and lists from the
         /// child elements of those names. Other children go to the reader with the object.
         /// </summary>
         internal static global::RenraNia.TemperatureChart.YAxisInfo z0qdk(z0ZzZzxmk source, global::RenraNia.TemperatureChart.YAxisInfo info)
@@ -1819,7 +1819,7 @@ namespace zzz
 
         /// <summary>
         /// Reads a TimeLineZoneInfo written under the names the internal format's reader of it
-        /// (z0ZzZzpmk.5.cs) uses: single values from the attributes, nested parts and lists from the
+        /// (z0ZzZzpmk.BarcodeElementWriter.cs) uses: single values from the attributes, nested parts and lists from the
         /// child elements of those names. Other children go to the reader with the object.
         /// </summary>
         internal static RenraNia.TemperatureChart.TimeLineZoneInfo z0qdk(z0ZzZzxmk source, RenraNia.TemperatureChart.TimeLineZoneInfo zone)

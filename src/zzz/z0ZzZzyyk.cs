@@ -1,7 +1,7 @@
 namespace zzz
 {
     /// <summary>
-    /// The RTF model's element base (RtfElement.cs) under the names the RTF reader z0ZzZztyk and
+    /// The RTF model's element base (z0ZzZzyyk.NodeTree.cs) under the names the RTF reader z0ZzZztyk and
     /// its element kinds call.
     /// </summary>
     internal abstract partial class z0ZzZzyyk
