@@ -303,7 +303,7 @@ namespace RenraNia.Writer.Tests
             System.Text.StringBuilder json = new System.Text.StringBuilder();
             z0ZzZzbmk writer = new z0ZzZzbmk(json, false);
             writer.z0hdk(JsonNames.ShapeDocument);
-            z0ZzZzpmk.z0qdk(writer, document);
+            DocumentJsonSerializer.z0qdk(writer, document);
             writer.z0adk();
             ShapeDocument fromJson = new ShapeDocument();
             z0ZzZznmk jsonReader = new z0ZzZznmk(new StringReader(json.ToString()));
@@ -311,7 +311,7 @@ namespace RenraNia.Writer.Tests
             {
                 if (((z0ZzZzcdk) jsonReader).z0idk() == z0ZzZzfsk.StartObject)
                 {
-                    z0ZzZzpmk.z0qdk(jsonReader, fromJson);
+                    DocumentJsonSerializer.z0qdk(jsonReader, fromJson);
                     break;
                 }
             }

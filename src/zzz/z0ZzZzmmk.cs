@@ -102,7 +102,7 @@ namespace zzz
                 {
                     try
                     {
-                        z0ZzZzpmk.z0qdk(p0, p1);
+                        DocumentJsonSerializer.z0qdk(p0, p1);
                     }
                     catch ( Exception ext )
                     {
@@ -112,7 +112,7 @@ namespace zzz
                 }
                 else
                 {
-                    z0ZzZzpmk.z0qdk(p0, p1);
+                    DocumentJsonSerializer.z0qdk(p0, p1);
                 }
             }
             finally
@@ -177,7 +177,7 @@ namespace zzz
                     // The list flag is on only for the read, and the finally block turns it off
                     // even when reading throws.
                     XTextElementList.z0fdk( true );
-                    z0ZzZzpmk.z0qdk( p0 , p1 );
+                    DocumentJsonSerializer.z0qdk( p0 , p1 );
                 }
                 catch ( Exception ext )
                 {
@@ -194,7 +194,7 @@ namespace zzz
                 try
                 {
                     XTextElementList.z0fdk( true );
-                    z0ZzZzpmk.z0qdk( p0 , p1 );
+                    DocumentJsonSerializer.z0qdk( p0 , p1 );
                 }
                 finally
                 {

@@ -6,7 +6,7 @@ namespace zzz
     {
         /// <summary>
         /// Writes a pie chart's label style under the names its reader (z0ZzZzvmk.BarcodeElementReader.cs) looks
-        /// for; converted from the internal format's writer (z0ZzZzpmk.PageBorderBackgroundStyleWriter.cs), with the single
+        /// for; converted from the internal format's writer (DocumentJsonSerializer.PageBorderBackgroundStyleWriter.cs), with the single
         /// values as attributes before the font.
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Chart.PieLabelStyle style)

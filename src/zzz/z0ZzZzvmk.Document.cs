@@ -640,7 +640,7 @@ namespace zzz
 
         /// <summary>
         /// Writes page settings under the names their reader (z0ZzZzvmk.PageSettingsAndTemperatureChartReaders.cs) looks for;
-        /// converted from the internal format's writer (z0ZzZzpmk.PageSettingsWriter.cs): the single values as
+        /// converted from the internal format's writer (DocumentJsonSerializer.PageSettingsWriter.cs): the single values as
         /// attributes first, the nested parts after.
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Printing.XPageSettings settings)

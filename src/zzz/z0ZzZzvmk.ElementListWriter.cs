@@ -542,7 +542,7 @@ namespace zzz
 		}
 		/// <summary>
 		/// Collects the characters of one run so they can be written as a single element, as
-		/// z0ZzZzpmk's run buffer does for the other format.
+		/// DocumentJsonSerializer's run buffer does for the other format.
 		/// </summary>
 		private class z0qqk : DCList<char>
 		{

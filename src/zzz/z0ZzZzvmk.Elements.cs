@@ -10,7 +10,7 @@ namespace zzz
     public static partial class z0ZzZzvmk
     {
         /// <summary>
-        /// Writes a XTextLabelElement as the internal format's writer (z0ZzZzpmk.LabelWriter.cs) does, under the same names:
+        /// Writes a XTextLabelElement as the internal format's writer (DocumentJsonSerializer.LabelWriter.cs) does, under the same names:
         /// values as attributes first, then nested parts, where its reader (z0ZzZzvmk.LabelReader.cs) looks for them.
         /// </summary>
         internal static void z0qdk( z0ZzZzzmk writer , XTextLabelElement label )
@@ -167,7 +167,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes a XTextRemarkElement as the internal format's writer (z0ZzZzpmk.HorizontalLine.cs) does, under the same names:
+        /// Writes a XTextRemarkElement as the internal format's writer (DocumentJsonSerializer.HorizontalLine.cs) does, under the same names:
         /// values as attributes first, then nested parts, where its reader (z0ZzZzvmk.RemarkReader.cs) looks for them.
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk writer, XTextRemarkElement element)
@@ -269,7 +269,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes a XTextSignElement as the internal format's writer (z0ZzZzpmk.ValueValidateStyleWriter.cs) does, under the same names:
+        /// Writes a XTextSignElement as the internal format's writer (DocumentJsonSerializer.ValueValidateStyleWriter.cs) does, under the same names:
         /// values as attributes first, then nested parts, where its reader (z0ZzZzvmk.TemperatureDocumentWriter.cs) looks for them.
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk writer, XTextSignElement element)
@@ -295,7 +295,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes a XTextMedicalExpressionFieldElement as the internal format's writer (z0ZzZzpmk.MedicalExpressionFieldWriter.cs) does, under the same names:
+        /// Writes a XTextMedicalExpressionFieldElement as the internal format's writer (DocumentJsonSerializer.MedicalExpressionFieldWriter.cs) does, under the same names:
         /// values as attributes first, then nested parts, where its reader (z0ZzZzvmk.MedicalExpressionFieldReader.cs) looks for them.
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk p0, XTextMedicalExpressionFieldElement p1)
@@ -607,7 +607,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes a XTextBookmark as the internal format's writer (z0ZzZzpmk.PageInfoReader.cs) does, under the same names:
+        /// Writes a XTextBookmark as the internal format's writer (DocumentJsonSerializer.PageInfoReader.cs) does, under the same names:
         /// values as attributes first, then nested parts, where its reader (z0ZzZzvmk.ShapePolygonReader.cs) looks for them.
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk target, XTextBookmark bookmark)
@@ -633,7 +633,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes a XTextMediaElement as the internal format's writer (z0ZzZzpmk.PieReader.cs) does, under the same names:
+        /// Writes a XTextMediaElement as the internal format's writer (DocumentJsonSerializer.PieReader.cs) does, under the same names:
         /// values as attributes first, then nested parts (the preview image as a base64 element),
         /// where its reader (z0ZzZzvmk.MediaReader.cs) looks for them.
         /// </summary>

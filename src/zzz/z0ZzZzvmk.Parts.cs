@@ -650,7 +650,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes a scale property as the internal format's writer (z0ZzZzpmk.FirstPageFooterWriter.cs) does, under the same names.
+        /// Writes a scale property as the internal format's writer (DocumentJsonSerializer.FirstPageFooterWriter.cs) does, under the same names.
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Writer.Dom.ScaleProperty scale)
         {

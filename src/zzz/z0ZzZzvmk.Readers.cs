@@ -22,7 +22,7 @@ namespace zzz
 
         /// <summary>
         /// Reads a XTextBeanFieldElement written under the names the internal format's reader of it
-        /// (z0ZzZzpmk.BeanFieldReader.cs) uses: single values from the attributes, nested parts and lists from the
+        /// (DocumentJsonSerializer.BeanFieldReader.cs) uses: single values from the attributes, nested parts and lists from the
         /// child elements of those names. Other children go to the reader with the element.
         /// </summary>
         internal static RenraNia.Writer.Dom.XTextBeanFieldElement z0qdk(z0ZzZzxmk source, RenraNia.Writer.Dom.XTextBeanFieldElement element)
@@ -57,7 +57,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0kvk)
                 {
-                    element.BackgroundTextColor = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0tdk);
+                    element.BackgroundTextColor = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0tdk);
                 }
                 else if ((object)name == (object)z0eok)
                 {
@@ -65,7 +65,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0tmk_jiejie20250110151206)
                 {
-                    element.BorderColor = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0lsk);
+                    element.BorderColor = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0lsk);
                 }
                 else if ((object)name == (object)z0ayk)
                 {
@@ -177,7 +177,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0waj)
                 {
-                    element.TextColor = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0tdk);
+                    element.TextColor = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0tdk);
                 }
                 else if ((object)name == (object)z0xoj)
                 {
@@ -357,7 +357,7 @@ namespace zzz
 
         /// <summary>
         /// Reads a XTextCheckBoxElement written under the names the internal format's reader of it
-        /// (z0ZzZzpmk.CheckBoxReader.cs) uses: single values from the attributes, nested parts and lists from the
+        /// (DocumentJsonSerializer.CheckBoxReader.cs) uses: single values from the attributes, nested parts and lists from the
         /// child elements of those names. Other children go to the reader with the element.
         /// </summary>
         internal static XTextCheckBoxElement z0qdk(z0ZzZzxmk source, XTextCheckBoxElement obj)
@@ -690,7 +690,7 @@ namespace zzz
 
         /// <summary>
         /// Reads a XTextControlHostElement written under the names the internal format's reader of it
-        /// (z0ZzZzpmk.ControlHostReader.cs) uses: single values from the attributes, nested parts and lists from the
+        /// (DocumentJsonSerializer.ControlHostReader.cs) uses: single values from the attributes, nested parts and lists from the
         /// child elements of those names. Other children go to the reader with the element.
         /// </summary>
         internal static RenraNia.Writer.Dom.XTextControlHostElement z0qdk(z0ZzZzxmk source, RenraNia.Writer.Dom.XTextControlHostElement element)
@@ -971,7 +971,7 @@ namespace zzz
 
         /// <summary>
         /// Reads a XTextSectionElement written under the names the internal format's reader of it
-        /// (z0ZzZzpmk.SectionReader.cs) uses: single values from the attributes, nested parts and lists from the
+        /// (DocumentJsonSerializer.SectionReader.cs) uses: single values from the attributes, nested parts and lists from the
         /// child elements of those names. Other children go to the reader with the element.
         /// </summary>
         internal static RenraNia.Writer.Dom.XTextSectionElement z0qdk(z0ZzZzxmk source, RenraNia.Writer.Dom.XTextSectionElement p1)
@@ -1082,7 +1082,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0baj)
                 {
-                    p1.ForeColorForCollapsed = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0rdk);
+                    p1.ForeColorForCollapsed = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0rdk);
                 }
                 else if ((object)name == (object)z0lwj)
                 {
@@ -1333,7 +1333,7 @@ namespace zzz
 
         /// <summary>
         /// Reads a XTextSubDocumentElement written under the names the internal format's reader of it
-        /// (z0ZzZzpmk.SubDocumentReader.cs) uses: single values from the attributes, nested parts and lists from the
+        /// (DocumentJsonSerializer.SubDocumentReader.cs) uses: single values from the attributes, nested parts and lists from the
         /// child elements of those names. Other children go to the reader with the element.
         /// </summary>
         internal static XTextSubDocumentElement z0qdk(z0ZzZzxmk source, XTextSubDocumentElement subDocElement)
@@ -1482,7 +1482,7 @@ namespace zzz
 
         /// <summary>
         /// Reads a YAxisInfo written under the names the internal format's reader of it
-        /// (z0ZzZzpmk.YAxisInfoReader.cs) uses: single values from the attributes, nested parts and lists from the
+        /// (DocumentJsonSerializer.YAxisInfoReader.cs) uses: single values from the attributes, nested parts and lists from the
         /// child elements of those names. Other children go to the reader with the object.
         /// </summary>
         internal static global::RenraNia.TemperatureChart.YAxisInfo z0qdk(z0ZzZzxmk source, global::RenraNia.TemperatureChart.YAxisInfo info)
@@ -1493,7 +1493,7 @@ namespace zzz
                 string name = reader.LocalName;
                 if ((object)name == (object)z0pbj_jiejie20250110151206)
                 {
-                    info.AlertLineColor = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0cdk);
+                    info.AlertLineColor = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0cdk);
                 }
                 else if ((object)name == (object)z0ock)
                 {
@@ -1549,15 +1549,15 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0xtk)
                 {
-                    info.ColorForDownValue = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0lsk);
+                    info.ColorForDownValue = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0lsk);
                 }
                 else if ((object)name == (object)z0ofj)
                 {
-                    info.ColorForPointValue = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0lsk);
+                    info.ColorForPointValue = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0lsk);
                 }
                 else if ((object)name == (object)z0mqj)
                 {
-                    info.ColorForUpValue = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0lsk);
+                    info.ColorForUpValue = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0lsk);
                 }
                 else if ((object)name == (object)z0cqk)
                 {
@@ -1569,7 +1569,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0bxk)
                 {
-                    info.HiddenValueTitleBackColor = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0odk);
+                    info.HiddenValueTitleBackColor = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0odk);
                 }
                 else if ((object)name == (object)z0apj)
                 {
@@ -1661,7 +1661,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0onk)
                 {
-                    info.SymbolColor = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0lsk);
+                    info.SymbolColor = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0lsk);
                 }
                 else if ((object)name == (object)z0hhj)
                 {
@@ -1681,11 +1681,11 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0cyj)
                 {
-                    info.TitleBackColor = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0tdk);
+                    info.TitleBackColor = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0tdk);
                 }
                 else if ((object)name == (object)z0vck)
                 {
-                    info.TitleColor = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0cdk);
+                    info.TitleColor = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0cdk);
                 }
                 else if ((object)name == (object)z0zyj)
                 {
@@ -1709,7 +1709,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0aok)
                 {
-                    info.ValueTextBackColor = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0tdk);
+                    info.ValueTextBackColor = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0tdk);
                 }
                 else if ((object)name == (object)z0erk)
                 {
@@ -1819,7 +1819,7 @@ namespace zzz
 
         /// <summary>
         /// Reads a TimeLineZoneInfo written under the names the internal format's reader of it
-        /// (z0ZzZzpmk.BarcodeElementWriter.cs) uses: single values from the attributes, nested parts and lists from the
+        /// (DocumentJsonSerializer.BarcodeElementWriter.cs) uses: single values from the attributes, nested parts and lists from the
         /// child elements of those names. Other children go to the reader with the object.
         /// </summary>
         internal static RenraNia.TemperatureChart.TimeLineZoneInfo z0qdk(z0ZzZzxmk source, RenraNia.TemperatureChart.TimeLineZoneInfo zone)
@@ -1842,7 +1842,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0bwj)
                 {
-                    zone.BackColor = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0tdk);
+                    zone.BackColor = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0tdk);
                 }
                 else if ((object)name == (object)z0lyk)
                 {
@@ -1850,7 +1850,7 @@ namespace zzz
                 }
                 else if ((object)name == (object)z0vdk)
                 {
-                    zone.GridLineColor = z0ZzZzxbj.z0zfk(reader.Value, z0ZzZzpmk.z0tdk);
+                    zone.GridLineColor = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0tdk);
                 }
                 else if ((object)name == (object)z0wsk)
                 {

@@ -20,7 +20,7 @@ namespace zzz
     {
 
         /// <summary>
-        /// Writes under the names the internal format's writer (z0ZzZzpmk.KBEntryReader.cs) uses, attributes first and then the nested parts; converted from that writer.
+        /// Writes under the names the internal format's writer (DocumentJsonSerializer.KBEntryReader.cs) uses, attributes first and then the nested parts; converted from that writer.
         /// </summary>
         internal static void z0qdk( z0ZzZzzmk writer , RenraNia.Writer.Dom.XTextCustomShapeElement element )
 		{
@@ -128,7 +128,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// Writes under the names the internal format's writer (z0ZzZzpmk.PartitionImageReader.cs) uses, attributes first and then the nested parts; converted from that writer.
+        /// Writes under the names the internal format's writer (DocumentJsonSerializer.PartitionImageReader.cs) uses, attributes first and then the nested parts; converted from that writer.
         /// </summary>
         internal static void z0qdk( z0ZzZzzmk p0,  XTextPieElement p1)
         {

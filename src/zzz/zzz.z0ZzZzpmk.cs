@@ -7,7 +7,7 @@ namespace zzz
 {
     // Role: runtime utility class providing static methods for serialization of document elements
     // Invariants: all methods are static; operate on specific serialization context types
-    public static partial class z0ZzZzpmk
+    public static partial class DocumentJsonSerializer
     {
         // Role: serializes a document footer element's properties to the writer context
         // Invariants: writer is a serialization context (z0ZzZzbmk); element is a footer element

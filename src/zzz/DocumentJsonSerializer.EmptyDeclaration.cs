@@ -1,0 +1,6 @@
+namespace zzz
+{
+	public static partial class DocumentJsonSerializer
+	{
+	}
+}

@@ -1,6 +1,0 @@
-namespace zzz
-{
-	public static partial class z0ZzZzpmk
-	{
-	}
-}
