@@ -18,9 +18,9 @@ namespace zzz
     {
         protected override object Deserialize(XmlSerializationReader reader)
         {
-            // The cast holds because the base class CreateReader returns z0ZzZzhnk; any other
+            // The cast holds because the base class CreateReader returns DocumentXmlSerializationReader; any other
             // reader type throws InvalidCastException.
-            return ((z0ZzZzhnk) reader).z0zfk();
+            return ((DocumentXmlSerializationReader) reader).z0zfk();
         }
 
         public GeneratedSerializer()

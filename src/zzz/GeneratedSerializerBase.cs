@@ -21,11 +21,11 @@ namespace zzz
 
         /// <summary>
         /// XmlSerializer asks for a new reader on every Deserialize call.
-        /// GeneratedSerializer.Deserialize relies on it being z0ZzZzhnk.
+        /// GeneratedSerializer.Deserialize relies on it being DocumentXmlSerializationReader.
         /// </summary>
         protected override XmlSerializationReader CreateReader()
         {
-            return new z0ZzZzhnk();
+            return new DocumentXmlSerializationReader();
         }
 
         protected override XmlSerializationWriter CreateWriter()

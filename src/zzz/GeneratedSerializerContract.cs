@@ -53,7 +53,7 @@ namespace zzz
             {
                 // A new reader is created on every access, so readers are never shared between
                 // calls.
-                return new z0ZzZzhnk();
+                return new DocumentXmlSerializationReader();
             }
         }
 

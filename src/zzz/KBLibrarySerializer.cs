@@ -68,7 +68,7 @@ namespace zzz
             }
         }
 
-        private class KBLibraryReader : z0ZzZzhnk
+        private class KBLibraryReader : DocumentXmlSerializationReader
         {
             public KBLibraryReader()
             {

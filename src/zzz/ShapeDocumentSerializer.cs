@@ -68,7 +68,7 @@ namespace zzz
             }
         }
 
-        private class ShapeDocumentReader : z0ZzZzhnk
+        private class ShapeDocumentReader : DocumentXmlSerializationReader
         {
             public ShapeDocumentReader()
             {

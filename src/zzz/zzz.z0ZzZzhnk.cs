@@ -2,7 +2,7 @@
 #pragma warning disable 1591
 
 namespace zzz {
-    public partial class z0ZzZzhnk : System.Xml.Serialization.XmlSerializationReader {
+    public partial class DocumentXmlSerializationReader : System.Xml.Serialization.XmlSerializationReader {
         
         /// <summary>
         /// Reads a footer element into a new XTextDocumentFooterElement. The reader must be
