@@ -36,7 +36,7 @@ namespace zzz
 
         protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer)
         {
-            ((z0ZzZzjnk) writer).z0zfk(objectToSerialize);
+            ((DocumentXmlSerializationWriter) writer).z0zfk(objectToSerialize);
         }
     }
 }

@@ -30,7 +30,7 @@ namespace zzz
 
         protected override XmlSerializationWriter CreateWriter()
         {
-            return new z0ZzZzjnk();
+            return new DocumentXmlSerializationWriter();
         }
     }
 }

@@ -94,7 +94,7 @@ namespace zzz
         {
             get
             {
-                return new z0ZzZzjnk();
+                return new DocumentXmlSerializationWriter();
             }
         }
 

@@ -46,7 +46,7 @@ namespace zzz
             return new KBLibraryReader();
         }
 
-        private class KBLibraryWriter : z0ZzZzjnk
+        private class KBLibraryWriter : DocumentXmlSerializationWriter
         {
             public KBLibraryWriter()
             {

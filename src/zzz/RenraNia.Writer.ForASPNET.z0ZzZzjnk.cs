@@ -10,7 +10,7 @@ namespace zzz
     using RenraNia.Drawing;
     using RenraNia.Writer;
 
-    public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter {
+    public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.XmlSerializationWriter {
         
         protected internal void z0zfk(string p0, string p1, RenraNia.Writer.Dom.XTextDocumentFooterForFirstPageElement p2, bool p3, bool p4) {
             z0kdk = Writer;

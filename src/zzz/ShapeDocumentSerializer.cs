@@ -46,7 +46,7 @@ namespace zzz
             return new ShapeDocumentReader();
         }
 
-        private class ShapeDocumentWriter : z0ZzZzjnk
+        private class ShapeDocumentWriter : DocumentXmlSerializationWriter
         {
             public ShapeDocumentWriter()
             {

@@ -55,7 +55,7 @@ namespace zzz
             // the document too.
             extraTypes.Add(typeof(RenraNia.Writer.Dom.XTextShapeInputFieldElement));
             extraTypes.Add(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0rjh));
-            // The other element kinds the generated document writer z0ZzZzjnk writes.
+            // The other element kinds the generated document writer DocumentXmlSerializationWriter writes.
             extraTypes.Add(typeof(RenraNia.Writer.Dom.XTextAccountingNumberElement));
             extraTypes.Add(typeof(RenraNia.Writer.Extension.Medical.XTextMedicalExpressionFieldElement));
             extraTypes.Add(typeof(RenraNia.Writer.Dom.XTextBeanFieldElement));
@@ -68,7 +68,7 @@ namespace zzz
             extraTypes.Add(typeof(RenraNia.Writer.Dom.XTextFileBlockElement));
             extraTypes.Add(typeof(RenraNia.Writer.Dom.XTextSignElement));
             extraTypes.Add(typeof(RenraNia.Writer.Dom.XTextBookmark));
-            // The shape kinds the generated writer z0ZzZzjnk writes in a shape document's element
+            // The shape kinds the generated writer DocumentXmlSerializationWriter writes in a shape document's element
             // list (a shape field's or an image's shapes); the rectangle, container and page
             // kinds come in as the shape document's bases.
             extraTypes.Add(typeof(RenraNia.ShapeEditor.Dom.ShapeEllipseElement));

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 namespace RenraNia.Writer.Dom
 {
     /// <summary>
-    /// End-of-content mark. The generated XML writer and reader (zzz.z0ZzZzjnk, zzz.DocumentXmlSerializationReader)
+    /// End-of-content mark. The generated XML writer and reader (zzz.DocumentXmlSerializationWriter, zzz.DocumentXmlSerializationReader)
     /// know it as an element kind of its own: a bare mark writes nothing and reads as null.
     /// </summary>
     [Serializable]

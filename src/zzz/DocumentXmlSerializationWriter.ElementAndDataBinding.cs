@@ -1,6 +1,6 @@
 namespace zzz
 {
-    public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
+    public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.XmlSerializationWriter
     {
         /// <summary>
         /// Maps a MeasureMode to the text stored in the XML. Only the three listed members have a

@@ -1,5 +1,5 @@
 namespace zzz {
-public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter {
+public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.XmlSerializationWriter {
     
     /// <summary>
     /// Maps each UpAndDownTextType member to its fixed element text. Any other value, such as an

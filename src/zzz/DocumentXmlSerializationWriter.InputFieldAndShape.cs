@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using Microsoft.VisualBasic;
 namespace zzz
 {
-	public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
+	public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.XmlSerializationWriter
 	{
 		/// <summary>
 		/// Writes one input field as an XML element. A null field writes nothing, even when

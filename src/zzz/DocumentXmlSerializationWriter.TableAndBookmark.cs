@@ -1,6 +1,6 @@
 namespace zzz {
 
-	public partial class z0ZzZzjnk : global::System.Xml.Serialization.XmlSerializationWriter  {
+	public partial class DocumentXmlSerializationWriter : global::System.Xml.Serialization.XmlSerializationWriter  {
 
 		///<summary>
 		///<para>zh-cn:序列化指定的 System.Object 并将其 XML 文档编写为指定的标记和命名空间</para>

@@ -4,7 +4,7 @@ using System.Xml;
 using System.Xml.Schema;
 namespace zzz
 {
-    public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
+    public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.XmlSerializationWriter
     {
         protected internal void z0zfk(string p0, string p1, RenraNia.TemperatureChart.YAxisInfo p2, bool p3, bool p4)
         {

@@ -13,7 +13,7 @@ using RenraNia.Writer.Script;
 
 namespace zzz;
 
-public partial class z0ZzZzjnk : XmlSerializationWriter
+public partial class DocumentXmlSerializationWriter : XmlSerializationWriter
 {
     /// <summary>
     /// Writes one label element with its XML name and namespace. A value is skipped when it equals

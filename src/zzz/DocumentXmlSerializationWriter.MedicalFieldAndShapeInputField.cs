@@ -1,6 +1,6 @@
 namespace zzz
 {
-	public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter {
+	public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.XmlSerializationWriter {
 
 	    /// <summary>
 	    /// Writes a shape input field as element p0 in namespace p1. A null p2 writes nothing at

@@ -11,7 +11,7 @@ namespace zzz
     using System.Drawing;
     using System.Xml.Serialization;
 
-    public partial class z0ZzZzjnk : XmlSerializationWriter
+    public partial class DocumentXmlSerializationWriter : XmlSerializationWriter
     {
         protected internal void z0zfk(string p0, string p1, XTextNewBarcodeElement p2, bool p3, bool p4)
         {

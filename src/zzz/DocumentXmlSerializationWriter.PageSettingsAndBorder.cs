@@ -5,7 +5,7 @@ using System.Web.UI.WebControls;
 
 namespace zzz
 {
-    public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
+    public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.XmlSerializationWriter
     {
         protected internal void z0zfk(string name, string ns, RenraNia.Printing.XPageSettings o, bool isNullable, bool needType)
         {

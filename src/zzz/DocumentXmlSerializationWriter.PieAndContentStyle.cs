@@ -11,7 +11,7 @@ namespace zzz
 {
     #region XML序列化处理器
 
-    public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
+    public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.XmlSerializationWriter
     {
 
         #region Write methods

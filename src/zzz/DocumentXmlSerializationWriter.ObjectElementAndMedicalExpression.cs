@@ -2,7 +2,7 @@ namespace zzz {
     /// <summary>
 /// XML 序列化写入器
 /// </summary>
-public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter {
+public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.XmlSerializationWriter {
 /// <summary>
 /// Writes a chart header label as one element whose data sits entirely in attributes. A null label
 /// writes nothing at all, not even an empty element.

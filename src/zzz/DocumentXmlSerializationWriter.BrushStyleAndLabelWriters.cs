@@ -3,7 +3,7 @@ namespace zzz {
     
     #pragma warning disable 1591
     
-    public partial class z0ZzZzjnk : global::System.Xml.Serialization.XmlSerializationWriter {
+    public partial class DocumentXmlSerializationWriter : global::System.Xml.Serialization.XmlSerializationWriter {
         
         protected internal void z0zfk(string n, string ns, global::RenraNia.TemperatureChart.DCTimeLineLabel o, bool isNullable, bool needType) {
             // z0kdk is pointed at the current writer before anything is written, so nested writes

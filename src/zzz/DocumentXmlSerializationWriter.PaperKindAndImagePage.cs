@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 
 namespace zzz {
-    public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter {
+    public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.XmlSerializationWriter {
         /// <summary>
         /// Maps a PaperKind to the text written to XML. Every named PaperKind member has its own
         /// case. Any other value, such as an integer cast to the enum, reaches the default and

@@ -1,6 +1,6 @@
 namespace zzz
 {
-    public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
+    public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.XmlSerializationWriter
     {
         /// <summary>
         /// This writes one page-settings element named p0 in namespace p1. Every member equal to

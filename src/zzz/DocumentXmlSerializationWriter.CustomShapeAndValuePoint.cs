@@ -1,6 +1,6 @@
 namespace zzz
 {
-	public partial class z0ZzZzjnk : global::System.Xml.Serialization.XmlSerializationWriter {
+	public partial class DocumentXmlSerializationWriter : global::System.Xml.Serialization.XmlSerializationWriter {
 		
 		protected internal void z0zfk(string name, string ns, global::RenraNia.Writer.Dom.XTextCustomShapeElement item, bool isNullable, bool needType) {
 			this.z0kdk = Writer;

@@ -11,7 +11,7 @@ namespace zzz {
     using System.Drawing;
     
     
-    public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter {
+    public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.XmlSerializationWriter {
         
         /// <summary>
         /// Writes one SubDocumentSettings as an element named by name and ns. A null object writes

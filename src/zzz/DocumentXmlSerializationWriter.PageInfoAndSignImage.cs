@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 using System.Xml;
 
 namespace zzz {
-    public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter {
+    public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.XmlSerializationWriter {
         
         /// <summary>
         /// Writes one page-info element. A null value writes nothing, so a null and an absent value

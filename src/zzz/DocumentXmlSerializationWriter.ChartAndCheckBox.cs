@@ -6,7 +6,7 @@ namespace zzz {
     using System.Xml.XPath;
     
     
-    public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter {
+    public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.XmlSerializationWriter {
         
         protected internal void z0zfk(string name, string ns, RenraNia.Writer.Dom.XTextChartElement value, bool isNullable, bool needType) {
             // The field is set before the null check, so it follows the current Writer even when

@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 namespace zzz {
 
-    public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter {
+    public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.XmlSerializationWriter {
         
         /// <summary>
         /// Writes one section element. Attributes on the start tag come first, then child elements.

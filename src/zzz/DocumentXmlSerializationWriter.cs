@@ -1,7 +1,7 @@
 namespace zzz {
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisible(false)]
-    public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter {
+    public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.XmlSerializationWriter {
         #region z0zfk...
         /// <summary>
         /// Writes one XTextAccountingNumberElement as an element named by name in ns. Properties

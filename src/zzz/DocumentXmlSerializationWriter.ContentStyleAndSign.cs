@@ -10,7 +10,7 @@ using RenraNia.Writer.Expression;
 
 namespace zzz
 {
-	public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
+	public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.XmlSerializationWriter
 	{
 		protected internal void z0zfk(string elementName, string ns, RenraNia.Writer.Dom.XTextLabelElementBase value, bool isNullable, bool needType)
 		{

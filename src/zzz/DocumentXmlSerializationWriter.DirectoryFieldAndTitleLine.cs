@@ -12,7 +12,7 @@ namespace zzz
     using System.Drawing;
     using RenraNia.Writer.Dom;
     using RenraNia.TemperatureChart;
-    public partial class z0ZzZzjnk : XmlSerializationWriter
+    public partial class DocumentXmlSerializationWriter : XmlSerializationWriter
     {
         /// <summary>
         /// Writes an XTextDirectoryField element as XML. Most values are written only when they

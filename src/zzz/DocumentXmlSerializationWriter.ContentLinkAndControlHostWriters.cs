@@ -17,7 +17,7 @@ using System.Xml;
 
 
 namespace zzz {
-    public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter {
+    public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.XmlSerializationWriter {
         
         /// <summary>
         ///序列化类型<see cref="T:RenraNia.Writer.Dom.XTextContentLinkFieldElement" />类的方法

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 
 namespace zzz
 {
-    public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
+    public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.XmlSerializationWriter
     {
         /// <summary>
         /// Dispatches on the runtime type, since a field may be any of several subclasses. Each

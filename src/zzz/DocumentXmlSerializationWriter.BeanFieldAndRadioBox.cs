@@ -7,7 +7,7 @@ namespace zzz
 	/// <summary>
 	/// <para>DOM文档序列化程序</para>
 	/// </summary>
-	public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
+	public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.XmlSerializationWriter
 	{
 
 		/// <summary>

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 namespace zzz
 {
 
-    public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter
+    public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.XmlSerializationWriter
     {
         /// <summary>
         /// Writes one pie item as a single element whose values are all attributes, so it has no

@@ -8,7 +8,7 @@ namespace zzz {
     /// <summary>
     /// 提供了将对象数据写入XML文档的方法
     /// </summary>
-    public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter {
+    public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.XmlSerializationWriter {
         
         /// <summary>
         /// 将条形码样式值转换为字符串

@@ -3,7 +3,7 @@ namespace zzz {
     using System.Xml.Serialization;
     
     
-    public partial class z0ZzZzjnk : System.Xml.Serialization.XmlSerializationWriter {
+    public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.XmlSerializationWriter {
         
         /// <summary>
         /// This writes a subdocument element. Attributes come first, because XmlWriter only accepts
