@@ -39,7 +39,7 @@ namespace RenraNia.Writer.Tests
             // 5 cm is a fractional pixel length (188.9764)
             line.LineLengthInCM = 5f;
             doc.Body.AppendChildElement(line);
-            zzz.z0ZzZzbnk writer = new zzz.z0ZzZzbnk();
+            zzz.HtmlOutputProvider writer = new zzz.HtmlOutputProvider();
             writer.z0adk().Add(doc);
             // the writer names the element's type
             writer.Options.z0zfk(true);

@@ -124,7 +124,7 @@ namespace zzz
 			return webWriterControlOptions;
 		}
 
-		private z0ZzZzbnk z0kdk(XTextDocument p0)
+		private HtmlOutputProvider z0kdk(XTextDocument p0)
 		{
 			WebWriterControlOptions webWriterControlOptions = z0hdk();
 			// A positive z0ldk() delays every writer set-up by that many milliseconds.
@@ -132,7 +132,7 @@ namespace zzz
 			{
 				Thread.Sleep(webWriterControlOptions.z0ldk());
 			}
-			z0msk = new z0ZzZzbnk();
+			z0msk = new HtmlOutputProvider();
 			if (z0fdk() != null && z0fdk().Length > 0)
 			{
 				z0msk.z0qdk(z0fdk());

@@ -32,7 +32,7 @@ namespace zzz
         private int z0isk;
         private static readonly string z0osk;
         private static readonly string z0psk;
-        private z0ZzZzbnk z0msk;
+        private HtmlOutputProvider z0msk;
         private global::RenraNia.Writer.DocumentOptions z0nsk;
         internal static string z0bsk;
         public static readonly string z0vsk;

@@ -49,7 +49,7 @@ namespace zzz
         private Dictionary<string, z0ZzZzgpk> z0esk = new Dictionary<string, z0ZzZzgpk>();
 
         /// <summary>Border and shading settings read from each style text.</summary>
-        private Dictionary<string, z0ZzZzbnk.z0dyk> z0hsk = new Dictionary<string, z0ZzZzbnk.z0dyk>();
+        private Dictionary<string, HtmlOutputProvider.z0dyk> z0hsk = new Dictionary<string, HtmlOutputProvider.z0dyk>();
 
         /// <summary>Lengths parsed from each spacing text.</summary>
         private Dictionary<string, float[]> z0odk = new Dictionary<string, float[]>();

@@ -18,10 +18,10 @@ using RenraNia.Drawing;
             {
                 return ;
             }
-            z0ZzZzbnk.z0dyk config = null ;
+            HtmlOutputProvider.z0dyk config = null ;
             if( z0hsk.TryGetValue( styleText , out config ) == false )
             {
-                config = z0ZzZzbnk.z0dyk.z0zfk(styleText);
+                config = HtmlOutputProvider.z0dyk.z0zfk(styleText);
                 z0hsk.Add( styleText , config );
             }
             if( config != null )

@@ -96,7 +96,7 @@ namespace zzz
 			{
 				return false;
 			}
-			var data = new z0ZzZzbnk();
+			var data = new HtmlOutputProvider();
 			string text = null;
 			// In default-file-name mode the fixed name is used and any folder in the options is
 			// ignored.
@@ -204,7 +204,7 @@ namespace zzz
 		public override bool z0jo(TextWriter writer, XTextDocument document,
 			ContentSerializeOptions options)
 		{
-			z0ZzZzbnk data;
+			HtmlOutputProvider data;
 
 			if (writer == null)
 			{
@@ -218,7 +218,7 @@ namespace zzz
 			{
 				return false;
 			}
-			data = new z0ZzZzbnk();
+			data = new HtmlOutputProvider();
 			data.z0adk().Add(document);
 			data.z0mb(options.IncludeSelectionOnly);
 			data.Options.ViewStyle = WriterHtmlViewStyle.Normal;

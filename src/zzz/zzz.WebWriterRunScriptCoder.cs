@@ -232,7 +232,7 @@ namespace zzz
 		internal string GetFieldStyleCode( RenraNia.Writer.Dom.XTextDocument document )
 		{
 			RenraNia.Writer.Controls.WebWriterControlOptions tmpOption = z0hdk();
-			z0ZzZzbnk coder = new z0ZzZzbnk();
+			HtmlOutputProvider coder = new HtmlOutputProvider();
 			System.Text.StringBuilder builder = new System.Text.StringBuilder();
 			builder.AppendLine();
 			RenraNia.Writer.DocumentViewOptions viewOptions = document.z0ji();

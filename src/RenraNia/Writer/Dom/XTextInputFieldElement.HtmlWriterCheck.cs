@@ -9,7 +9,7 @@ namespace RenraNia.Writer.Dom
         /// no field refuses.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        internal bool z0xu(zzz.z0ZzZzbnk writer)
+        internal bool z0xu(zzz.HtmlOutputProvider writer)
         {
             return true;
         }

@@ -11,7 +11,7 @@ namespace zzz
     /// <summary>
     /// HTML文档编写对象
     /// </summary>
-    internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
+    internal partial class HtmlOutputProvider : z0ZzZzxnk, z0ZzZznsj
     {
         /// <summary>
         /// 输出文本元素

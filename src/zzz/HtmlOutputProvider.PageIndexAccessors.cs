@@ -1,4 +1,4 @@
-namespace zzz{internal partial class z0ZzZzbnk{
+namespace zzz{internal partial class HtmlOutputProvider{
 /// <summary>
 /// Stores the value unchanged; negative and zero values are accepted.
 /// </summary>

@@ -14,7 +14,7 @@ using RenraNia.Drawing;
 
 namespace zzz
 {
-	internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
+	internal partial class HtmlOutputProvider : z0ZzZzxnk , z0ZzZznsj
 	{
 		public int z0jdk ( float p0 )
 		{

@@ -26,7 +26,7 @@ using System.Xml.Serialization;
 
 namespace zzz
 {
-    internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
+    internal partial class HtmlOutputProvider : z0ZzZzxnk, z0ZzZznsj
     {
         [SpecialName]
         public override bool z0ob()

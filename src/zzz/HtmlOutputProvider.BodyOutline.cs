@@ -12,7 +12,7 @@ using RenraNia.Writer;
 using RenraNia.Writer.Dom;
 namespace zzz
 {
-    internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
+    internal partial class HtmlOutputProvider : z0ZzZzxnk, z0ZzZznsj
     {
         /// <summary>
         /// Walks the owner document's visible elements in tree order and writes markup for

@@ -34,7 +34,7 @@ namespace zzz
 
     #endregion
 
-    internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
+    internal partial class HtmlOutputProvider : z0ZzZzxnk, z0ZzZznsj
     {
         private void z0kdk(
             RenraNia.Writer.Extension.Medical.XTextMedicalExpressionFieldElement p0)

@@ -12,7 +12,7 @@ using RenraNia.Writer.Dom;
 
 namespace zzz
 {
-	internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
+	internal partial class HtmlOutputProvider : z0ZzZzxnk, z0ZzZznsj
 	{
 		public void z0jdk(Rectangle p0)
 		{
@@ -32,33 +32,33 @@ namespace zzz
 			/// </summary>
 			internal static void z0zfk()
 			{
-				lock (typeof(z0ZzZzbnk))
+				lock (typeof(HtmlOutputProvider))
 				{
-					if (z0ZzZzbnk.z0gyk.z0kdk == null)
+					if (HtmlOutputProvider.z0gyk.z0kdk == null)
 					{
-						z0ZzZzbnk.z0gyk.z0kdk = new Dictionary<string, ImageFormat>();
-						z0ZzZzbnk.z0gyk.z0kdk["bmp"] = ImageFormat.Bmp;
-						z0ZzZzbnk.z0gyk.z0kdk["emf"] = ImageFormat.Emf;
-						z0ZzZzbnk.z0gyk.z0kdk["exif"] = ImageFormat.Exif;
-						z0ZzZzbnk.z0gyk.z0kdk["gif"] = ImageFormat.Gif;
-						z0ZzZzbnk.z0gyk.z0kdk["icon"] = ImageFormat.Icon;
-						z0ZzZzbnk.z0gyk.z0kdk["png"] = ImageFormat.Png;
-						z0ZzZzbnk.z0gyk.z0kdk["tiff"] = ImageFormat.Tiff;
-						z0ZzZzbnk.z0gyk.z0kdk["wmf"] = ImageFormat.Wmf;
-						z0ZzZzbnk.z0gyk.z0kdk["jpeg"] = ImageFormat.Jpeg;
-						z0ZzZzbnk.z0gyk.z0kdk["jpg"] = ImageFormat.Jpeg;
+						HtmlOutputProvider.z0gyk.z0kdk = new Dictionary<string, ImageFormat>();
+						HtmlOutputProvider.z0gyk.z0kdk["bmp"] = ImageFormat.Bmp;
+						HtmlOutputProvider.z0gyk.z0kdk["emf"] = ImageFormat.Emf;
+						HtmlOutputProvider.z0gyk.z0kdk["exif"] = ImageFormat.Exif;
+						HtmlOutputProvider.z0gyk.z0kdk["gif"] = ImageFormat.Gif;
+						HtmlOutputProvider.z0gyk.z0kdk["icon"] = ImageFormat.Icon;
+						HtmlOutputProvider.z0gyk.z0kdk["png"] = ImageFormat.Png;
+						HtmlOutputProvider.z0gyk.z0kdk["tiff"] = ImageFormat.Tiff;
+						HtmlOutputProvider.z0gyk.z0kdk["wmf"] = ImageFormat.Wmf;
+						HtmlOutputProvider.z0gyk.z0kdk["jpeg"] = ImageFormat.Jpeg;
+						HtmlOutputProvider.z0gyk.z0kdk["jpg"] = ImageFormat.Jpeg;
 						WebServerCommand.z0kdk();
 						// Icons use "icon" in the format map but "ico" here. "tif" has only a MIME
 						// entry.
-						z0ZzZzbnk.z0gyk.z0ldk = new Dictionary<string, string>();
-						z0ZzZzbnk.z0gyk.z0ldk["bmp"] = "image/bmp";
-						z0ZzZzbnk.z0gyk.z0ldk["gif"] = "image/gif";
-						z0ZzZzbnk.z0gyk.z0ldk["jpg"] = "image/jpeg";
-						z0ZzZzbnk.z0gyk.z0ldk["jpeg"] = "image/jpeg";
-						z0ZzZzbnk.z0gyk.z0ldk["tif"] = "image/tif";
-						z0ZzZzbnk.z0gyk.z0ldk["tiff"] = "image/tif";
-						z0ZzZzbnk.z0gyk.z0ldk["ico"] = "image/x-icon";
-						z0ZzZzbnk.z0gyk.z0ldk["png"] = "image/png";
+						HtmlOutputProvider.z0gyk.z0ldk = new Dictionary<string, string>();
+						HtmlOutputProvider.z0gyk.z0ldk["bmp"] = "image/bmp";
+						HtmlOutputProvider.z0gyk.z0ldk["gif"] = "image/gif";
+						HtmlOutputProvider.z0gyk.z0ldk["jpg"] = "image/jpeg";
+						HtmlOutputProvider.z0gyk.z0ldk["jpeg"] = "image/jpeg";
+						HtmlOutputProvider.z0gyk.z0ldk["tif"] = "image/tif";
+						HtmlOutputProvider.z0gyk.z0ldk["tiff"] = "image/tif";
+						HtmlOutputProvider.z0gyk.z0ldk["ico"] = "image/x-icon";
+						HtmlOutputProvider.z0gyk.z0ldk["png"] = "image/png";
 					}
 				}
 			}
@@ -88,21 +88,21 @@ namespace zzz
 			/// Reads "colors|flags|width[|dashstyle]". Null, empty or fewer than three parts give
 			/// null.
 			/// </summary>
-			public static z0ZzZzbnk.z0dyk z0zfk(string p0)
+			public static HtmlOutputProvider.z0dyk z0zfk(string p0)
 			{
 				if (p0 == null || p0.Length == 0)
 				{
 					return null;
 				}
-				z0ZzZzbnk.z0dyk result = null;
-				p0 = z0ZzZzbnk.z0jdk(p0);
+				HtmlOutputProvider.z0dyk result = null;
+				p0 = HtmlOutputProvider.z0jdk(p0);
 				string[] parts = p0.Split(new char[]
 				{
 					'|'
 				});
 				if (parts.Length >= 3)
 				{
-					result = new z0ZzZzbnk.z0dyk();
+					result = new HtmlOutputProvider.z0dyk();
 					string[] colors = parts[0].Split(new char[]
 					{
 						','
@@ -199,7 +199,7 @@ namespace zzz
 
 		private class z0syk : z0ZzZzlrk
 		{
-			public z0syk(z0ZzZzbnk p0, StringWriter p1)
+			public z0syk(HtmlOutputProvider p0, StringWriter p1)
 			{
 				this.z0ldk = p1;
 				this.z0zfk = p0;
@@ -250,7 +250,7 @@ namespace zzz
 				this.z0zfk = null;
 			}
 
-			private z0ZzZzbnk z0zfk = null;
+			private HtmlOutputProvider z0zfk = null;
 
 			private StringWriter z0ldk = null;
 		}
@@ -332,7 +332,7 @@ namespace zzz
 		/// </summary>
 		private class z0wyk
 		{
-			public int z0zfk(z0ZzZzbnk p0, float p1, bool p2, int p3, int p4, bool p5)
+			public int z0zfk(HtmlOutputProvider p0, float p1, bool p2, int p3, int p4, bool p5)
 			{
 				this.z0jdk++;
 				this.z0hdk += p1;
@@ -408,7 +408,7 @@ namespace zzz
 
 		private class z0ryk
 		{
-			public bool z0zfk(z0ZzZzbnk.z0ryk p0)
+			public bool z0zfk(HtmlOutputProvider.z0ryk p0)
 			{
 				// z0jdk and later flags are compared only when z0qdk is true, and z0gdk, z0hdk,
 				// z0sdk and z0ldk only when z0jdk is false. z0rdk, z0tdk, z0ydk and z0udk are
@@ -455,7 +455,7 @@ namespace zzz
 
 			public float z0ldk = 0f;
 
-			public List<z0ZzZzbnk.z0ryk> z0kdk = null;
+			public List<HtmlOutputProvider.z0ryk> z0kdk = null;
 
 			public float z0jdk = 0f;
 
@@ -479,7 +479,7 @@ namespace zzz
 
 			public XTextTableCellElement z0ldk;
 
-			public z0ZzZzbnk z0kdk;
+			public HtmlOutputProvider z0kdk;
 		}
 	}
 }

@@ -8,7 +8,7 @@ using RenraNia.Writer.Data;
 
 namespace zzz
 {
-    internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
+    internal partial class HtmlOutputProvider : z0ZzZzxnk, z0ZzZznsj
     {
         void z0kdk(RenraNia.Writer.Dom.XTextInputFieldElement element)
         {

@@ -12,7 +12,7 @@ using InnerList = System.Collections.Generic.List<object>;
 using StringDictionary = System.Collections.Generic.Dictionary<string, string>;
 namespace zzz
 {
-internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
+internal partial class HtmlOutputProvider : z0ZzZzxnk , z0ZzZznsj
 {
  public void z0gdk ( XTextElement p0 )
  {
@@ -287,7 +287,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
  /// Each attribute is written only when it differs from its default. The client must assume the
  /// same defaults for any attribute that is missing.
  /// </summary>
- public static void z0kdk ( z0ZzZzbnk p0 , XTextNewBarcodeElement p1 )
+ public static void z0kdk ( HtmlOutputProvider p0 , XTextNewBarcodeElement p1 )
  {
   if ( p1.PrintVisibility != 0 )
   {

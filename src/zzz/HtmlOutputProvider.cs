@@ -6,7 +6,7 @@ namespace zzz
 {
 	[Serializable]
 	[ComVisible(false)]
-	internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
+	internal partial class HtmlOutputProvider : z0ZzZzxnk, z0ZzZznsj
 	{
 		public static readonly z0ZzZzgnj Shared;
 
@@ -120,7 +120,7 @@ namespace zzz
 		/// Creates the writer with its per-instance lists (the documents to write among them) empty and the border flag buffer set
 		/// to "|0000|" (the border writer fills the four flags in between).
 		/// </summary>
-		public z0ZzZzbnk()
+		public HtmlOutputProvider()
 		{
 			this.trimChars = new char[] { '|', '0', '0', '0', '0', '|' };
 			this.deferredElements = new RenraNia.Writer.Dom.XTextElementList();
@@ -181,7 +181,7 @@ namespace zzz
 		/// Returns false for any other element type so the caller can write it another way. Each
 		/// cast picks the matching z0kdk overload at compile time.
 		/// </summary>
-		public static bool TryWriteSpecialElement(z0ZzZzbnk writer, object element)
+		public static bool TryWriteSpecialElement(HtmlOutputProvider writer, object element)
 		{
 			if (element is RenraNia.Writer.Dom.XTextImageElement)
 			{

@@ -5,7 +5,7 @@ using RenraNia.Writer.Dom;
 
 namespace zzz 
 {
-	internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
+	internal partial class HtmlOutputProvider : z0ZzZzxnk, z0ZzZznsj
 	{
 		private void z0kdk ( XTextLabelElement p0 )
 		{

@@ -6,14 +6,14 @@ using RenraNia.Writer.Controls;
 using RenraNia.Writer.Dom;
 namespace zzz
 {
-    internal partial class z0ZzZzbnk : z0ZzZzxnk , 
+    internal partial class HtmlOutputProvider : z0ZzZzxnk , 
         z0ZzZznsj
     {
         /// <summary>
         /// Writes each setting of p1 to p0, skipping values at their default; null and empty
         /// strings both count as unset.
         /// </summary>
-        public static void z0kdk(z0ZzZzbnk p0, RenraNia.Writer.Dom.XTextTDBarcodeElement p1)
+        public static void z0kdk(HtmlOutputProvider p0, RenraNia.Writer.Dom.XTextTDBarcodeElement p1)
         {
             if (p1.z0qdk() != null && p1.z0qdk().Length > 0)
             {

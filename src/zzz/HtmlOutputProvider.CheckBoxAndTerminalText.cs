@@ -8,7 +8,7 @@ using RenraNia.Drawing;
 
 namespace zzz
 {
-    internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
+    internal partial class HtmlOutputProvider : z0ZzZzxnk , z0ZzZznsj
     {
         /// <summary>
         /// Fills the height left on the page with the terminal text. It writes only when the page

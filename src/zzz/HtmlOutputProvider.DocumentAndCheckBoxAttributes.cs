@@ -11,7 +11,7 @@ using RenraNia.Common;
  
 namespace zzz
 {
-internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
+internal partial class HtmlOutputProvider : z0ZzZzxnk , z0ZzZznsj
 	{
 		#region 方法
 		
@@ -261,7 +261,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk , z0ZzZznsj
 				}
 			}
 
-			public static void z0kdk( z0ZzZzbnk p0 , XTextCheckBoxElementBase p1 )
+			public static void z0kdk( HtmlOutputProvider p0 , XTextCheckBoxElementBase p1 )
 			{
 				XTextObjectElement objele = p1 ;
 				XTextElement element = p1 ;

@@ -31,7 +31,7 @@ using RenraNia.Writer.WindowsForm;
 using RenraNia.Writer.Commands;
 namespace zzz
 {
-	internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
+	internal partial class HtmlOutputProvider : z0ZzZzxnk, z0ZzZznsj
 	{
 		public override string z0bb()
 		{
@@ -126,7 +126,7 @@ namespace zzz
 						container.z0gkk_jiejie20250110151206(scriptElement);
 					}
 				}
-				container.z0gkk_jiejie20250110151206(new z0ZzZzbnk.z0syk(this, stringWriter));
+				container.z0gkk_jiejie20250110151206(new HtmlOutputProvider.z0syk(this, stringWriter));
 				// When z0jkk() is false nothing is written and the result is the empty writer
 				// text, still passed through z0udk.
 				if (rootElement.z0jkk())

@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace zzz
 {
-	internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
+	internal partial class HtmlOutputProvider : z0ZzZzxnk, z0ZzZznsj
 	{
         #region IMPLEMENT
 

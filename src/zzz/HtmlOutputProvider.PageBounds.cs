@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 namespace zzz
 {
 
-	internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
+	internal partial class HtmlOutputProvider : z0ZzZzxnk, z0ZzZznsj
 	{
 		[SpecialName]
 		public Rectangle z0ydk()

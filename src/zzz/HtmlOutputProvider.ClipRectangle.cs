@@ -5,7 +5,7 @@ using RenraNia.Writer.Dom;
 
 namespace zzz
 {
-    internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
+    internal partial class HtmlOutputProvider : z0ZzZzxnk, z0ZzZznsj
     {
         [SpecialName]
         public RectangleF z0jdk()

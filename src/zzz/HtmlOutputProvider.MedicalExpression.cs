@@ -25,7 +25,7 @@ namespace zzz
 	using RenraNia.Writer.StyleTemplate;
 	using RenraNia.Writer.Data.service;
 
-	internal partial class z0ZzZzbnk : zzz.z0ZzZzxnk, zzz.z0ZzZznsj
+	internal partial class HtmlOutputProvider : zzz.z0ZzZzxnk, zzz.z0ZzZznsj
 	{
 		/// <summary>
 		/// Writes a medical formula element as an HTML element plus formula-specific markup.

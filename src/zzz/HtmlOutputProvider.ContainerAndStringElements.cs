@@ -14,7 +14,7 @@ namespace zzz {
     using RenraNia.Writer.Controls;
     using RenraNia.Writer;
 
-    internal partial class z0ZzZzbnk: z0ZzZzxnk, z0ZzZznsj {
+    internal partial class HtmlOutputProvider: z0ZzZzxnk, z0ZzZznsj {
 
         [System.Runtime.CompilerServices.SpecialName]
         public void z0kdk(System.Drawing.RectangleF value) {
@@ -44,7 +44,7 @@ namespace zzz {
 
         public bool z0kdk(RenraNia.Writer.Dom.XTextElement element, string eventName) {
             System.Text.StringBuilder script = new System.Text.StringBuilder();
-            foreach (z0ZzZzbnk.z0qyk handler in this.styleEntries) {
+            foreach (HtmlOutputProvider.z0qyk handler in this.styleEntries) {
                 // Elements match by reference, not by Equals, and the event name must match
                 // exactly. Every matching handler is appended in list order.
                 if (!(object.ReferenceEquals(handler.z0kdk(), element) && handler.z0jdk() == eventName)) continue;
@@ -97,12 +97,12 @@ namespace zzz {
             }
             // The group list is created on first use.
             if (this.pageEntries == null) {
-                this.pageEntries = new System.Collections.Generic.List<z0ZzZzbnk.z0ayk>();
+                this.pageEntries = new System.Collections.Generic.List<HtmlOutputProvider.z0ayk>();
             }
             bool found = false;
             // An element joins only the first group whose data matches by z0ZzZzgoj.z0zfk. The
             // array is stored by reference, so later changes to it show in the group.
-            foreach (z0ZzZzbnk.z0ayk group in this.pageEntries) {
+            foreach (HtmlOutputProvider.z0ayk group in this.pageEntries) {
                 if (z0ZzZzgoj.z0zfk(group.z0zfk, imageData)) {
                     group.z0ldk.Add(imageElement);
                     found = true;
@@ -110,7 +110,7 @@ namespace zzz {
                 }
             }
             if (!found) {
-                z0ZzZzbnk.z0ayk newGroup = new z0ZzZzbnk.z0ayk();
+                HtmlOutputProvider.z0ayk newGroup = new HtmlOutputProvider.z0ayk();
                 newGroup.z0zfk = imageData;
                 newGroup.z0ldk.Add(imageElement);
                 this.pageEntries.Add(newGroup);
@@ -135,7 +135,7 @@ namespace zzz {
             this.z0qdk((RenraNia.Writer.Dom.XTextElement)element);
         }
 
-        static z0ZzZzbnk() {
+        static HtmlOutputProvider() {
             idCounter = System.Drawing.Color.Black.ToArgb();
             scriptCounter = 0;
             barcodeEditHandler = z0ZzZzbjf.z0lqk;
@@ -164,7 +164,7 @@ namespace zzz {
             tableFormat = new z0ZzZznnj(z0ZzZzwlf.z0adk, false);
             cellFormat = new z0ZzZznnj(z0ZzZztzg.z0vdk, false);
             fieldFormat = new z0ZzZznnj(z0ZzZzezg.z0jdk, false);
-            Shared = new z0ZzZzgnj(z0ZzZzbnk.z0gyk.z0zfk);
+            Shared = new z0ZzZzgnj(HtmlOutputProvider.z0gyk.z0zfk);
         }
 
         private void z0kdk(RenraNia.Writer.Dom.XTextParagraphListItemElement element) {

@@ -10,7 +10,7 @@ namespace zzz
     /// <summary>
     /// CSS风格
     /// </summary>
-    internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
+    internal partial class HtmlOutputProvider : z0ZzZzxnk, z0ZzZznsj
     {
         public void z0kdk(RuntimeDocumentContentStyle style, XTextElement element, bool includeBorder = true, bool ignoreColor = false)
         {

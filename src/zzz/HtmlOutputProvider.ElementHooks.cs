@@ -1,6 +1,6 @@
 namespace zzz
 {
-    internal partial class z0ZzZzbnk
+    internal partial class HtmlOutputProvider
     {
         /// <summary>
         /// Per-object step the writers take after an element's type attribute (horizontal lines,

@@ -11,7 +11,7 @@ namespace zzz
 	/// <summary>
 	/// ASP.NET专用编辑器控件类
 	/// </summary>
-    internal partial class z0ZzZzbnk 
+    internal partial class HtmlOutputProvider 
 			: z0ZzZzxnk
         , z0ZzZznsj
     {
@@ -54,7 +54,7 @@ namespace zzz
 		/// </summary>
 		/// <param name="codeBuilder"></param>
 		/// <param name="ele"></param>
-        public static void z0kdk( z0ZzZzbnk codeBuilder , RenraNia.Writer.Dom.XTextImageElement ele )
+        public static void z0kdk( HtmlOutputProvider codeBuilder , RenraNia.Writer.Dom.XTextImageElement ele )
 		{
 			((z0ZzZzxnk)codeBuilder).z0jdk( z0ZzZzbzg.z0ydk , ele.ToolTip );
             // Transparent means no colour, so nothing is written for it.

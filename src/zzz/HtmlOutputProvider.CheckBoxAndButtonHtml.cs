@@ -3,7 +3,7 @@ namespace zzz
     /// <summary>
     /// Writer的HTML组建输出器，生成HTML代码供Web浏览器显示
     /// </summary>
-    internal partial class z0ZzZzbnk :
+    internal partial class HtmlOutputProvider :
         zzz.z0ZzZzxnk,
         zzz.z0ZzZznsj
     {

@@ -1,7 +1,7 @@
 namespace zzz
 {
 
-internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
+internal partial class HtmlOutputProvider : z0ZzZzxnk, z0ZzZznsj
 {
 	private void z0kdk(RenraNia.Writer.Dom.XTextImageElement image)
 	{
@@ -116,7 +116,7 @@ internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
 		{
 			if (!expression.RuntimeContentReadonly)
 			{
-				attributes[z0ZzZzhdf.z0tak] = z0ZzZzbnk.barcodeEditHandler;
+				attributes[z0ZzZzhdf.z0tak] = HtmlOutputProvider.barcodeEditHandler;
 			}
 			attributes[z0ZzZzggf.z0vdk] = expression.RuntimeStyle.FontSize.ToString();
 		}

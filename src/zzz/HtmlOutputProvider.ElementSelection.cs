@@ -5,7 +5,7 @@ using System.Text;
 
 namespace zzz
 {
-    internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
+    internal partial class HtmlOutputProvider : z0ZzZzxnk, z0ZzZznsj
     {
         /// <summary>
         /// Joins the strings stored in z0aak for this element with commas, in list order. Returns

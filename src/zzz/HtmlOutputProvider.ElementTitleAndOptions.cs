@@ -2,7 +2,7 @@
 
 namespace zzz
 {
-    internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
+    internal partial class HtmlOutputProvider : z0ZzZzxnk, z0ZzZznsj
     {
         [System.Runtime.CompilerServices.SpecialName]
         public void z0mb(bool p0)

@@ -12,7 +12,7 @@ using RenraNia.Writer.Serialization.Html;
 using RenraNia.Writer;
 namespace zzz
 {
-    internal partial class z0ZzZzbnk : z0ZzZzxnk, z0ZzZznsj
+    internal partial class HtmlOutputProvider : z0ZzZzxnk, z0ZzZznsj
     {
         /// <summary>
         /// Writes a table: one table tag with the table's id, type and width in pixels, then one
@@ -29,8 +29,8 @@ namespace zzz
             base.z0qdk();
             this.z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, this.ToPixels(table.Width).ToString() + z0ZzZzvhf.z0mak);
             this.z0pb();
-            z0ZzZzbnk.z0tyk context = new z0ZzZzbnk.z0tyk();
-            context.z0kdk = new System.Collections.Generic.List<z0ZzZzbnk.z0ryk>();
+            HtmlOutputProvider.z0tyk context = new HtmlOutputProvider.z0tyk();
+            context.z0kdk = new System.Collections.Generic.List<HtmlOutputProvider.z0ryk>();
             foreach (XTextElement rowElement in table.Rows)
             {
                 XTextTableRowElement row = rowElement as XTextTableRowElement;
@@ -58,11 +58,11 @@ namespace zzz
         /// earlier cell in p2 matched, then its content. p1 is written only when greater than 1; p2
         /// supplies the print offsets and the list of stored cell infos.
         /// </summary>
-        private void z0kdk(XTextTableCellElement p0 , int p1 , z0ZzZzbnk.z0tyk p2)
+        private void z0kdk(XTextTableCellElement p0 , int p1 , HtmlOutputProvider.z0tyk p2)
         {
-            z0ZzZzbnk.z0yyk cellContext;
+            HtmlOutputProvider.z0yyk cellContext;
             bool forPrint = false;
-            cellContext = new z0ZzZzbnk.z0yyk();
+            cellContext = new HtmlOutputProvider.z0yyk();
             cellContext.z0kdk = this;
             cellContext.z0ldk = p0;
             forPrint = Options.z0fak();
@@ -369,7 +369,7 @@ namespace zzz
                     this.z0jdk(z0ZzZzfzg.z0bdk, cellContext.z0ldk.z0ddk() - hiddenColumnCount);
                 }
             }
-            z0ZzZzbnk.z0ryk cellInfo = new z0ZzZzbnk.z0ryk();
+            HtmlOutputProvider.z0ryk cellInfo = new HtmlOutputProvider.z0ryk();
             cellInfo.z0kdk = (cellContext.z0ldk as XTextElement).z0msk;
             // The opposite case from the hide attribute above: set only in print when both the
             // cell and its column are invisible. It is part of the reuse key.
@@ -509,7 +509,7 @@ namespace zzz
             {
                 for (int infoIndex = p2.z0kdk.Count - 1; infoIndex >= 0; infoIndex--)
                 {
-                    z0ZzZzbnk.z0ryk previousInfo = p2.z0kdk[infoIndex];
+                    HtmlOutputProvider.z0ryk previousInfo = p2.z0kdk[infoIndex];
                     if (previousInfo.z0zfk(cellInfo))
                     {
                         z0adk(previousInfo.z0rdk);
