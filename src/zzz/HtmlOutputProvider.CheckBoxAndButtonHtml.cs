@@ -325,7 +325,7 @@ namespace zzz
                 }
                 if (element.z0wdk() != null)
                 {
-                    this.z0hdk(z0ZzZzqlf.z0gqk, z0ZzZzmnk.z0gdk(element.z0wdk()));
+                    this.z0hdk(z0ZzZzqlf.z0gqk, WebHtmlDocumentReader.z0gdk(element.z0wdk()));
                 }
                 if (!element.z0ydk())
                 {

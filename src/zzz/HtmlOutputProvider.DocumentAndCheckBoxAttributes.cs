@@ -324,7 +324,7 @@ internal partial class HtmlOutputProvider : z0ZzZzxnk , z0ZzZznsj
 				}
 				if( objele.z0wdk() != null )
 				{
-					p0.z0hdk( z0ZzZzqlf.z0gqk , z0ZzZzmnk.z0gdk( objele.z0wdk() ) ) ;
+					p0.z0hdk( z0ZzZzqlf.z0gqk , WebHtmlDocumentReader.z0gdk( objele.z0wdk() ) ) ;
 				}
 				if( objele.z0ydk() == false )
 				{

@@ -317,7 +317,7 @@ internal partial class HtmlOutputProvider : z0ZzZzxnk , z0ZzZznsj
   }
   if ( p1.z0wdk () != null )
   {
-   p0.z0hdk ( z0ZzZzqlf.z0gqk , z0ZzZzmnk.z0gdk(p1.z0wdk()) ); 
+   p0.z0hdk ( z0ZzZzqlf.z0gqk , WebHtmlDocumentReader.z0gdk(p1.z0wdk()) ); 
   }
   if ( ((XTextObjectElement)p1).z0ydk() == false )
   {

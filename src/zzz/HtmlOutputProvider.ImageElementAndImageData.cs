@@ -104,7 +104,7 @@ namespace zzz
             if (((RenraNia.Writer.Dom.XTextObjectElement)ele).z0wdk() != null)
             {
                 codeBuilder.z0hdk( z0ZzZzqlf.z0gqk, 
-                    z0ZzZzmnk.z0gdk(((RenraNia.Writer.Dom.XTextObjectElement)ele).z0wdk()));
+                    WebHtmlDocumentReader.z0gdk(((RenraNia.Writer.Dom.XTextObjectElement)ele).z0wdk()));
             }
 			if( ((RenraNia.Writer.Dom.XTextObjectElement)ele).z0ydk() == false )
 			{

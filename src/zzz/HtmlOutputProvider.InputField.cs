@@ -664,7 +664,7 @@ namespace zzz
                         base.z0jdk(z0ZzZzmhf.z0gdk, element.EditorControlTypeName);
                         base.z0jdk(z0ZzZzvgf.z0oak, element.ElementIDForEditableDependent);
                         base.z0jdk(z0ZzZzqxg.z0yak, element.EmitDataFieldName);
-                        if (element.EmitDataSource != null) { this.z0hdk(z0ZzZzqlf.z0gqk, z0ZzZzmnk.z0gdk((object)element.EmitDataSource)); }
+                        if (element.EmitDataSource != null) { this.z0hdk(z0ZzZzqlf.z0gqk, WebHtmlDocumentReader.z0gdk((object)element.EmitDataSource)); }
                         if (element.z0tdk() != true) this.z0hdk(z0ZzZzojf.z0pdk, element.z0tdk());
                         if (element.EnableHighlight != RenraNia.Writer.EnableState.Enabled) this.z0hdk(z0ZzZzrhf.z0ssk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qrk), (object)element.EnableHighlight));
                         if (element.EnablePermission != RenraNia.Writer.DCBooleanValue.Inherit) this.z0hdk(z0ZzZztgf.z0hdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), (object)element.EnablePermission));

@@ -71,7 +71,7 @@ namespace zzz
 					}
 					if ( p0.z0wdk ( ) != null )
 					{
-						z0hdk ( z0ZzZzqlf.z0gqk , z0ZzZzmnk.z0gdk ( ( object ) p0.z0wdk ( ) ) ) ;
+						z0hdk ( z0ZzZzqlf.z0gqk , WebHtmlDocumentReader.z0gdk ( ( object ) p0.z0wdk ( ) ) ) ;
 					}
 					if ( !( ( XTextObjectElement ) p0 ).z0ydk ( ) )
 					{

@@ -150,7 +150,7 @@ namespace zzz
 					}
 					if (p0.EmitDataSource != null)
 					{
-						this.z0hdk(z0ZzZzqlf.z0gqk, z0ZzZzmnk.z0gdk(p0.EmitDataSource));
+						this.z0hdk(z0ZzZzqlf.z0gqk, WebHtmlDocumentReader.z0gdk(p0.EmitDataSource));
 					}
 					if (p0.z0qdk())
 					{

@@ -55,7 +55,7 @@ namespace zzz
             }
             if (p1.z0wdk() != null)
             {
-                p0.z0hdk(z0ZzZzqlf.z0gqk, z0ZzZzmnk.z0gdk(p1.z0wdk()));
+                p0.z0hdk(z0ZzZzqlf.z0gqk, WebHtmlDocumentReader.z0gdk(p1.z0wdk()));
             }
             if (p1.PrintVisibility != RenraNia.Writer.ElementVisibility.Visible)
             {
@@ -135,13 +135,13 @@ namespace zzz
                 {
                     if (this.controlOptions.z0zdk())
                     {
-                        xml = z0ZzZzmnk.z0jdk(p0, this.controlOptions.TidyHtmlForEdit);
+                        xml = WebHtmlDocumentReader.z0jdk(p0, this.controlOptions.TidyHtmlForEdit);
                         this.z0hdk(z0ZzZzthf.z0qak, xml);
                     }
                 }
                 else if (this.controlOptions.z0gak() == false)
                 {
-                    xml = z0ZzZzmnk.z0jdk(p0, false);
+                    xml = WebHtmlDocumentReader.z0jdk(p0, false);
                     this.z0hdk(z0ZzZzthf.z0qak, xml);
                 }
             }

@@ -224,7 +224,7 @@ namespace zzz
             base.z0jdk(z0ZzZzqxg.z0yak, cellContext.z0ldk.EmitDataFieldName);
             if (cellContext.z0ldk.EmitDataSource != null)
             {
-                this.z0hdk(z0ZzZzqlf.z0gqk, z0ZzZzmnk.z0gdk((object)cellContext.z0ldk.EmitDataSource));
+                this.z0hdk(z0ZzZzqlf.z0gqk, WebHtmlDocumentReader.z0gdk((object)cellContext.z0ldk.EmitDataSource));
             }
             if (cellContext.z0ldk.EnablePermission != RenraNia.Writer.DCBooleanValue.Inherit)
             {

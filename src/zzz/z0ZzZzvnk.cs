@@ -165,7 +165,7 @@ namespace zzz
 		/// </summary>
 		private void LoadDocument(z0ZzZzmik data, XTextDocument document)
 		{
-			z0ZzZzmnk reader;
+			WebHtmlDocumentReader reader;
 			document.z0ddk(DomReadyStates.Loading);
 			document.z0trk();
 			document.z0ydk(data.z0fdk());
@@ -191,7 +191,7 @@ namespace zzz
 			}
 			// This list is cleared only after that scan has run.
 			document.z0vqk().Elements.Clear();
-			reader = new z0ZzZzmnk(document, data, null);
+			reader = new WebHtmlDocumentReader(document, data, null);
 			reader.z0jdk(document, data);
 			reader.Dispose();
 			document.z0ddk(DomReadyStates.Loaded);

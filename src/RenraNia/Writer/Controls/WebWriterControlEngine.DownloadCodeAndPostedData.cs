@@ -381,10 +381,10 @@ namespace RenraNia.Writer.Controls
                 // parsing.
                 text = text.Replace("\u200B", string.Empty);
             }
-            // z0ZzZzmnk.z0qsk is static, so every parse on any thread sees this value. It is set
+            // WebHtmlDocumentReader.z0qsk is static, so every parse on any thread sees this value. It is set
             // to flag again in finally even if parsing throws.
             LastParseText = text;
-            zzz.z0ZzZzmnk.z0qsk = flag;
+            zzz.WebHtmlDocumentReader.z0qsk = flag;
             XTextDocumentList result;
             try
             {
@@ -392,7 +392,7 @@ namespace RenraNia.Writer.Controls
             }
             finally
             {
-                zzz.z0ZzZzmnk.z0qsk = flag;
+                zzz.WebHtmlDocumentReader.z0qsk = flag;
             }
             return result;
         }

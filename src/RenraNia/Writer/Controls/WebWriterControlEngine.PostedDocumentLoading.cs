@@ -202,7 +202,7 @@ namespace RenraNia.Writer.Controls
                             document.z0vqk().Elements.Clear();
                         }
 
-                        z0ZzZzmnk layout = new z0ZzZzmnk(document, loader, z0isk);
+                        WebHtmlDocumentReader layout = new WebHtmlDocumentReader(document, loader, z0isk);
                         Dom.XTextElementList.z0fdk(true);
                         try
                         {
@@ -384,7 +384,7 @@ namespace RenraNia.Writer.Controls
                     else if (loopNode.z0ddk(z0ZzZzbzg.z0sak) == z0ZzZzbhf.z0adk)
                     {
                         RenraNia.Writer.Dom.DocumentComment comment = new RenraNia.Writer.Dom.DocumentComment();
-                        int pageIndex = z0ZzZzmnk.z0jdk(loopNode.z0ddk(z0ZzZzhdf.z0ydk), 0);
+                        int pageIndex = WebHtmlDocumentReader.z0jdk(loopNode.z0ddk(z0ZzZzhdf.z0ydk), 0);
                         if (pageIndex >= 0 && pageIndex < docs.Count)
                         {
                             docs[pageIndex].z0utk().Add(comment);

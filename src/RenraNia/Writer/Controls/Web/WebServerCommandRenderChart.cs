@@ -43,7 +43,7 @@ namespace RenraNia.Writer.Controls.Web
                 RenraNia.Writer.Dom.XTextChartElement chart = new RenraNia.Writer.Dom.XTextChartElement();
                 chart.Width = Drawing.GraphicsUnitConvert.Convert(float.Parse(w), GraphicsUnit.Pixel, GraphicsUnit.Document);
                 chart.Height = Drawing.GraphicsUnitConvert.Convert(float.Parse(h), GraphicsUnit.Pixel, GraphicsUnit.Document);
-                zzz.z0ZzZzmnk.z0jdk(chart, chartString);
+                zzz.WebHtmlDocumentReader.z0jdk(chart, chartString);
                 RenraNia.Drawing.XImageValue xImg = chart.CreateContentImage();
                 using (xImg)
                 {
@@ -64,13 +64,13 @@ namespace RenraNia.Writer.Controls.Web
                 pie.PieDocumentStyle.LabelStyle = new RenraNia.Chart.PieLabelStyle();
                 pie.PieDocumentStyle.LabelStyle.Visible = false;
                 pie.PieDocumentStyle.LegendStyle = new RenraNia.Chart.ChartLegendStyle();
-                pie.PieDocumentStyle.LegendStyle.Visible = zzz.z0ZzZzmnk.z0jdk(showLegend, true);
+                pie.PieDocumentStyle.LegendStyle.Visible = zzz.WebHtmlDocumentReader.z0jdk(showLegend, true);
                 int thi = int.MinValue;
                 if (int.TryParse(seriesThickness, out thi))
                 {
                     pie.PieDocumentStyle.Thickness = thi;
                 }
-                zzz.z0ZzZzmnk.z0jdk(pie, chartString);
+                zzz.WebHtmlDocumentReader.z0jdk(pie, chartString);
                 RenraNia.Drawing.XImageValue pieImage = pie.CreateContentImage();
                 using (pieImage)
                 {

@@ -1,7 +1,7 @@
 using System;
 namespace zzz
 {
-	internal partial class z0ZzZzmnk : IDisposable
+	internal partial class WebHtmlDocumentReader : IDisposable
 	{
 		/// <summary>
 		/// Applies the label settings stored on the reader's current markup element to the given

@@ -19,7 +19,7 @@ using System.Windows.Forms;
 
 namespace zzz
 {
-    internal partial class z0ZzZzmnk : IDisposable
+    internal partial class WebHtmlDocumentReader : IDisposable
 	{
         private class z0kyk : DCList<char>
 		{

@@ -11,7 +11,7 @@ using RenraNia.Writer.Controls;
 using RenraNia.Writer.Dom;
 namespace zzz
 {
-    partial class z0ZzZzmnk: IDisposable
+    partial class WebHtmlDocumentReader: IDisposable
     {
         /// <summary>
         /// Reads a table node: a row for each row node, under the table or under one of its body

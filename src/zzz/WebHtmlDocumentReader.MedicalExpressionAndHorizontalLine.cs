@@ -10,7 +10,7 @@ using RenraNia.Writer.MedicalExpression;
 
 namespace zzz
 {
-internal partial class z0ZzZzmnk : IDisposable
+internal partial class WebHtmlDocumentReader : IDisposable
     {
         /// <summary>
         /// Rebuilds a medical expression element from the markup node p1: size, font size, display

@@ -18,7 +18,7 @@ using RenraNia.Common;
 
 namespace zzz
 {
-    internal partial class z0ZzZzmnk : IDisposable
+    internal partial class WebHtmlDocumentReader : IDisposable
     {
         /// <summary>
         /// 从指定的URL读取图像数据对象

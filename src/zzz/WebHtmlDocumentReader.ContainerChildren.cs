@@ -4,7 +4,7 @@ using System; using System.Collections.Generic; using System.Text;
 namespace zzz
 {
     
-    internal partial class z0ZzZzmnk : System.IDisposable
+    internal partial class WebHtmlDocumentReader : System.IDisposable
     {
         
         /// <summary>

@@ -13,13 +13,13 @@ namespace zzz
     /// The HTML reader's state: the document it fills, the parsed HTML it reads, and the caches its
     /// pieces share while one document is read (Dispose clears them).
     /// </summary>
-    internal partial class z0ZzZzmnk
+    internal partial class WebHtmlDocumentReader
     {
         /// <summary>
         /// Starts a reader that fills document from the parsed HTML loader; options are the
         /// control's options the client sent (null when there are none).
         /// </summary>
-        public z0ZzZzmnk(XTextDocument document, z0ZzZzmik loader, WebWriterControlOptions options)
+        public WebHtmlDocumentReader(XTextDocument document, z0ZzZzmik loader, WebWriterControlOptions options)
         {
             this.z0nsk = document;
             this.z0dsk = loader;

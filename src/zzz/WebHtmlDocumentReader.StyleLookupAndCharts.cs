@@ -6,7 +6,7 @@ using RenraNia.Common;
 
 namespace zzz
 {
-    internal partial class z0ZzZzmnk : IDisposable
+    internal partial class WebHtmlDocumentReader : IDisposable
     {
         private z0ZzZzgpk z0jdk(string p0, string p1)
         {

@@ -8,7 +8,7 @@ using RenraNia.Writer.Dom;
 
 namespace zzz
 {
-	internal partial class z0ZzZzmnk : IDisposable
+	internal partial class WebHtmlDocumentReader : IDisposable
 	{
 		private static string z0wdk(string text)
 		{

@@ -16,7 +16,7 @@ using System.Drawing.Design;
 
 namespace zzz
 {
-    internal partial class z0ZzZzmnk : IDisposable
+    internal partial class WebHtmlDocumentReader : IDisposable
     {
         #region 静态方法 等
 

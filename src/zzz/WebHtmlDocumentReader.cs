@@ -25,7 +25,7 @@ namespace zzz
     /// <summary>
     /// Web版本应用转换器
     /// </summary>
-    internal partial class z0ZzZzmnk:IDisposable
+    internal partial class WebHtmlDocumentReader:IDisposable
     {
         public void z0jdk(
             XTextDocumentContentElement element,

@@ -9,7 +9,7 @@ using RenraNia.Common;
 using zzz;
 namespace zzz
 {
-	internal partial class z0ZzZzmnk :IDisposable
+	internal partial class WebHtmlDocumentReader :IDisposable
 	{
 
 	/// <summary>

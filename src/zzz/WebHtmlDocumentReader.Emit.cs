@@ -11,7 +11,7 @@ namespace zzz
     /// The HTML writer's side of the object values the HTML reader reads back with z0ddk(string):
     /// the object in binary form, written as base64.
     /// </summary>
-    internal partial class z0ZzZzmnk
+    internal partial class WebHtmlDocumentReader
     {
         /// <summary>
         /// The base64 text of the object in binary form, or null for a null object. z0ddk(string)
@@ -32,7 +32,7 @@ namespace zzz
 
         /// <summary>
         /// The attribute list as the text the writer puts in its attribute-list key: compact
-        /// "name:value" pairs, or an array of name/value objects. (Stood in z0ZzZzmnk.StyleComparersAndTableColumns.cs, which
+        /// "name:value" pairs, or an array of name/value objects. (Stood in WebHtmlDocumentReader.StyleComparersAndTableColumns.cs, which
         /// is left out with the HTML reader.)
         /// </summary>
         internal static string z0jdk(XAttributeList attributes, bool compact)

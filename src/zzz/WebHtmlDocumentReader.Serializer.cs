@@ -9,7 +9,7 @@ using System.Drawing.Drawing2D;
 using System.Runtime.Serialization.Formatters.Binary;
 using RenraNia.Drawing;
 
-    partial class z0ZzZzmnk
+    partial class WebHtmlDocumentReader
     {
 
         public void z0jdk( RenraNia.Writer.Dom.DocumentContentStyle style , string styleText )
@@ -193,7 +193,7 @@ using RenraNia.Drawing;
             }
         }
 
-        static z0ZzZzmnk()
+        static WebHtmlDocumentReader()
         {
             z0idk = null;
             z0ssk = null;

@@ -22,7 +22,7 @@ using RenraNia.Writer.Controls;
 
 namespace zzz
 {
-    internal partial class z0ZzZzmnk : IDisposable
+    internal partial class WebHtmlDocumentReader : IDisposable
     {
         /// <summary>
         /// 将XML中的图表数据加载到图表元素当中

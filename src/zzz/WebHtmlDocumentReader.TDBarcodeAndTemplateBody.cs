@@ -7,7 +7,7 @@ using RenraNia.Drawing;
 
 namespace zzz
 {
-    internal partial class z0ZzZzmnk : IDisposable
+    internal partial class WebHtmlDocumentReader : IDisposable
     {
         /// <summary>
         /// Applies each attribute of the context's type to the element, in the order they are

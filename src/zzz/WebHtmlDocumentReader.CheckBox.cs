@@ -10,7 +10,7 @@ using RenraNia.Writer.Dom;
 
 namespace zzz;
 
-internal partial class z0ZzZzmnk : IDisposable
+internal partial class WebHtmlDocumentReader : IDisposable
 {
     private void z0jdk(XTextCheckBoxElementBase element, z0ZzZzfbk context)
     {

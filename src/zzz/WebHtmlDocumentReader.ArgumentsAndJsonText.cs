@@ -1,6 +1,6 @@
 namespace zzz
 {
-    internal partial class z0ZzZzmnk : System.IDisposable
+    internal partial class WebHtmlDocumentReader : System.IDisposable
     {
         private static string[] SplitArguments(string text)
         {
@@ -11,7 +11,7 @@ namespace zzz
             }
 
             System.Collections.Generic.List<string> tokens = new System.Collections.Generic.List<string>();
-            z0ZzZzmnk.z0kyk buffer = new z0ZzZzmnk.z0kyk();
+            WebHtmlDocumentReader.z0kyk buffer = new WebHtmlDocumentReader.z0kyk();
             bool inGroup = false;
             char quote = '\0';
             int length = text.Length;

@@ -13,7 +13,7 @@ namespace zzz
     using System.Text;
     using System.Web;
 
-    internal partial class z0ZzZzmnk : IDisposable
+    internal partial class WebHtmlDocumentReader : IDisposable
     {
         /// <summary>
         /// 读取按钮元素

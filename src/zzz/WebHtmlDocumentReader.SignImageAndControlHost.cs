@@ -12,7 +12,7 @@ using RenraNia.Writer.Serialize;
 using RenraNia.Writer.Security;
 namespace zzz
 {
-    internal partial class z0ZzZzmnk : IDisposable
+    internal partial class WebHtmlDocumentReader : IDisposable
     {
         /// <summary>
         /// 获取元素样式在文档样式列表中的序号

@@ -1,0 +1,9 @@
+namespace zzz
+{
+    using System;
+    
+    
+    internal partial class WebHtmlDocumentReader : System.IDisposable
+    {
+    }
+}

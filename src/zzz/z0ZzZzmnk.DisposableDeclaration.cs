@@ -1,9 +1,0 @@
-namespace zzz
-{
-    using System;
-    
-    
-    internal partial class z0ZzZzmnk : System.IDisposable
-    {
-    }
-}
