@@ -379,7 +379,7 @@ namespace zzz
                 bool ok = ((args.ResultItems != null) && (args.ResultItems.Count > 0));
                 if (ok)
                 {
-                    result = z0ZzZzqek.z0zfk(args.ResultItems, false, true);
+                    result = WebWriterJsonSerializer.z0zfk(args.ResultItems, false, true);
                 }
             }
             e.Request.ResponseWrite(result);

@@ -56,7 +56,7 @@ namespace zzz
                 content = z0ZzZzwbj.z0jdk(content);
                 string requestText = System.Text.Encoding.UTF8.GetString(content);
 
-                z0ZzZzshj mergeInfo = z0ZzZzqek.z0kdk(requestText);
+                z0ZzZzshj mergeInfo = WebWriterJsonSerializer.z0kdk(requestText);
                 if (mergeInfo == null)
                 {
                     context.z0jdk().ResponseWrite(z0ZzZzldf.z0adk);
@@ -155,7 +155,7 @@ namespace zzz
 
                 DocumentOptions documentOptions = null;
                 string optionsText = request[z0ZzZzsgf.z0qsk].ToString();
-                documentOptions = z0ZzZzqek.z0zfk(optionsText);
+                documentOptions = WebWriterJsonSerializer.z0zfk(optionsText);
 
                 z0ZzZzewk documentTexts = request[z0ZzZzkkf.z0tsk] as z0ZzZzewk;
                 if (documentTexts == null || documentTexts.z0zfk() == 0)
@@ -210,7 +210,7 @@ namespace zzz
                 z0ZzZzuwk request = (z0ZzZzuwk)z0ZzZzodk.z0jdk(requestText);
                 DocumentOptions documentOptions = null;
                 string optionsText = request[z0ZzZzsgf.z0qsk].ToString();
-                documentOptions = z0ZzZzqek.z0zfk(optionsText);
+                documentOptions = WebWriterJsonSerializer.z0zfk(optionsText);
 
                 z0ZzZzewk documentTexts = request[z0ZzZzkkf.z0tsk] as z0ZzZzewk;
                 if (documentTexts == null || documentTexts.z0zfk() == 0)
@@ -331,7 +331,7 @@ namespace zzz
                 if (optionsLength > 0)
                 {
                     string optionsText = System.Text.Encoding.UTF8.GetString(data, 2, optionsLength);
-                    documentOptions = z0ZzZzqek.z0zfk(optionsText);
+                    documentOptions = WebWriterJsonSerializer.z0zfk(optionsText);
                 }
                 byte[] body = new byte[data.Length - 2 - optionsLength];
                 Array.Copy(data, 2 + optionsLength, body, 0, body.Length);

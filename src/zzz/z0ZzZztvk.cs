@@ -386,7 +386,7 @@ namespace zzz
                 context.z0jdk().ResponseWrite(z0ZzZzkzg.z0xsk);
                 return;
             }
-            RenraNia.Writer.Controls.WebWriterControlServicePageExecuter.ServicePageOptions executer = z0ZzZzqek.ReadWriterCommands(input);
+            RenraNia.Writer.Controls.WebWriterControlServicePageExecuter.ServicePageOptions executer = WebWriterJsonSerializer.ReadWriterCommands(input);
             executer.GetControlOptions().z0zfk(executer.GetDocumentOptions());
             string executerText = executer.GetControlOptions().z0qdk();
             RenraNia.Writer.Dom.XTextDocument document = new RenraNia.Writer.Dom.XTextDocument();

@@ -9,7 +9,7 @@ namespace zzz
     /// </summary>
     [System.ComponentModel.EditorBrowsable( System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public partial class z0ZzZzqek
+    public partial class WebWriterJsonSerializer
     {
         #region 复制属性到配置文档xml
         /// <summary>

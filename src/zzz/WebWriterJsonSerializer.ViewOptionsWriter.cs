@@ -1,7 +1,7 @@
 namespace zzz
 {
 	#pragma warning disable
-	public partial class z0ZzZzqek
+	public partial class WebWriterJsonSerializer
 	{
 		/// <summary>
 		/// Writes the display options in p1 to p0. When p2 is true (the default), a setting is

@@ -9,7 +9,7 @@ using RenraNia.Writer.Data;
 
 namespace zzz
 {
-    public partial class z0ZzZzqek
+    public partial class WebWriterJsonSerializer
     {
         public static void z0zfk( z0ZzZzvij writer , z0ZzZznkj pageInfo , bool skipNullValues = true )
         {

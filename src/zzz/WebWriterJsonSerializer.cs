@@ -3,7 +3,7 @@ using System.ComponentModel;
 
 namespace zzz
 {
-	public partial class z0ZzZzqek
+	public partial class WebWriterJsonSerializer
 	{
 
 		/// <summary>
@@ -99,7 +99,7 @@ namespace zzz
 					if ( reader.z0idk() == z0ZzZzfsk.StartElement )
 					{
 						RenraNia.Writer.Dom.SubDocumentSettings subdocInfo = new RenraNia.Writer.Dom.SubDocumentSettings() ;
-						z0ZzZzqek.z0zfk( reader , subdocInfo ) ;
+						WebWriterJsonSerializer.z0zfk( reader , subdocInfo ) ;
 						docInfo.SubDocumentSettings = subdocInfo ;
 					}
 				}
@@ -190,7 +190,7 @@ namespace zzz
 			if ( reader.z0cfk() && reader.z0idk() == z0ZzZzfsk.StartElement )
 			{
 				item = new RenraNia.Writer.Security.UserHistoryInfo() ;
-				z0ZzZzqek.z0zfk( reader , item ) ;
+				WebWriterJsonSerializer.z0zfk( reader , item ) ;
 			}
 			else
 				item = null;
@@ -209,7 +209,7 @@ namespace zzz
 			// The flag must be set on the writer before any member is written, or it has no effect
 			// on that output.
 			writer.z0qdk = exceptNoExchangeProperties;
-			z0ZzZzqek.z0zfk( writer , items , writeNullMember );
+			WebWriterJsonSerializer.z0zfk( writer , items , writeNullMember );
 			return writer.ToString() ;
 		}
 
@@ -222,7 +222,7 @@ namespace zzz
 				return null;
 			z0ZzZzvij writer = new z0ZzZzvij();
 			writer.z0qdk = exceptNoExchangeProperties;
-			z0ZzZzqek.z0zfk( writer , items , writeNullMember );
+			WebWriterJsonSerializer.z0zfk( writer , items , writeNullMember );
 			return writer.ToString() ;
 		}
 

@@ -26,7 +26,7 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace zzz
 {
-    public partial class z0ZzZzqek
+    public partial class WebWriterJsonSerializer
     {
 		#region 从 DocumentInfo 到 XML
 		/// <summary>
@@ -301,7 +301,7 @@ namespace zzz
                     if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0fqk )
                     {
                         RenraNia.Writer.TrackVisibleConfig c1 = new RenraNia.Writer.TrackVisibleConfig();
-                        z0ZzZzqek.z0zfk( reader , c1 );
+                        WebWriterJsonSerializer.z0zfk( reader , c1 );
                         options.TrackVisibleLevel0 = c1;
                     }
                 }
@@ -310,7 +310,7 @@ namespace zzz
                     if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0fqk )
                     {
                         RenraNia.Writer.TrackVisibleConfig c1 = new RenraNia.Writer.TrackVisibleConfig();
-                        z0ZzZzqek.z0zfk( reader , c1 );
+                        WebWriterJsonSerializer.z0zfk( reader , c1 );
                         options.TrackVisibleLevel1 = c1;
                     }
                 }
@@ -319,7 +319,7 @@ namespace zzz
                     if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0fqk )
                     {
                         RenraNia.Writer.TrackVisibleConfig c1 = new RenraNia.Writer.TrackVisibleConfig();
-                        z0ZzZzqek.z0zfk( reader , c1 );
+                        WebWriterJsonSerializer.z0zfk( reader , c1 );
                         options.TrackVisibleLevel2 = c1;
                     }
                 }
@@ -328,7 +328,7 @@ namespace zzz
                     if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0fqk )
                     {
                         RenraNia.Writer.TrackVisibleConfig c1 = new RenraNia.Writer.TrackVisibleConfig();
-                        z0ZzZzqek.z0zfk( reader , c1 );
+                        WebWriterJsonSerializer.z0zfk( reader , c1 );
                         options.TrackVisibleLevel3 = c1;
                     }
                 }

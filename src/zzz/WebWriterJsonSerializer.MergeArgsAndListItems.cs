@@ -10,7 +10,7 @@ using RenraNia.Writer;
 using RenraNia.Writer.Data;
 namespace zzz
 {
-    public partial class z0ZzZzqek
+    public partial class WebWriterJsonSerializer
     {
         /// <summary>
         /// Read <see cref="WebWriterControlOptions"/> object from xml reader
@@ -458,7 +458,7 @@ namespace zzz
             }
             return null;
         }
-        public z0ZzZzqek()
+        public WebWriterJsonSerializer()
         {
         }
 

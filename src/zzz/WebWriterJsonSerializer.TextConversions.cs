@@ -25,7 +25,7 @@ namespace zzz
 		
 
 	
-	public partial class z0ZzZzqek
+	public partial class WebWriterJsonSerializer
 	{
 		
 		#region 静态函数

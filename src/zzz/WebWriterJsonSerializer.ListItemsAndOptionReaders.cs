@@ -3,7 +3,7 @@ using System;
 
 namespace zzz
 {
-    public partial class z0ZzZzqek
+    public partial class WebWriterJsonSerializer
     {
         /// <summary>
         /// Empty or null text gives defaultValue. Comma-separated names are added together, so

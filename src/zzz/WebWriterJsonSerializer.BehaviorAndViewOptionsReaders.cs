@@ -5,7 +5,7 @@ namespace zzz
     using System.Reflection;
     using RenraNia.Writer.Controls;
 
-    public partial class z0ZzZzqek
+    public partial class WebWriterJsonSerializer
     {
         /// <summary>
         /// Reads DocumentBehaviorOptions from the object at the reader's current token: each key the writer above

@@ -6,7 +6,7 @@ namespace zzz
     using RenraNia.Writer.Security;
     
     
-    public partial class z0ZzZzqek
+    public partial class WebWriterJsonSerializer
     {
         
         /// <summary>

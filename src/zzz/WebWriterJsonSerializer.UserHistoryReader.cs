@@ -15,7 +15,7 @@ using Microsoft.VisualBasic;
 #endif
 namespace zzz
 {
-	public partial class z0ZzZzqek
+	public partial class WebWriterJsonSerializer
 	{
 		public static void z0zfk(z0ZzZzhsk reader, RenraNia.Writer.Security.UserHistoryInfo info)
 		{

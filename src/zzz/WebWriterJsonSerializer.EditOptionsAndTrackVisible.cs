@@ -13,7 +13,7 @@ using RenraNia.Drawing;
 using RenraNia.RTF;
 namespace zzz
 {
-    public partial class z0ZzZzqek
+    public partial class WebWriterJsonSerializer
     {
         /// <summary>
         /// Writes a track-visibility config. A property is written only when it differs from the
