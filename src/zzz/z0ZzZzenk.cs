@@ -20,7 +20,7 @@ namespace zzz {
         private RuntimeDocumentContentStyle lastParagraphStyle;
         private bool layoutOption;
         private XTextElement lastElement;
-        private z0ZzZzeyk writer;
+        private RtfDocumentWriter writer;
         private bool compatibleMode;
 
         /// <summary>
@@ -175,7 +175,7 @@ namespace zzz {
         /// </summary>
         public virtual bool z0ev(TextWriter p0)
         {
-            this.writer = new z0ZzZzeyk(p0, this.z0sv());
+            this.writer = new RtfDocumentWriter(p0, this.z0sv());
             this.writer.z0zfk(false);
             return true;
         }
@@ -191,7 +191,7 @@ namespace zzz {
             this.z0ddk().z0zfk(z0ZzZzvxg.z0lsk);
             if (p1.z0zfk() != 0f)
             {
-                z0ZzZzeyk ey2 = this.z0ddk();
+                RtfDocumentWriter ey2 = this.z0ddk();
                 string str8 = z0ZzZzbxg.z0rak;
                 // The height is reduced by 12.5 and truncated to a whole unit before conversion,
                 // so a height of 40.7 is converted as 28.
@@ -223,7 +223,7 @@ namespace zzz {
             {
                 leftOffset += p0.z0wdk()[columnIndex].Width;
             }
-            z0ZzZzeyk z = this.z0ddk();
+            RtfDocumentWriter z = this.z0ddk();
             int num9 = this.z0ldk(rowWidth);
             z.z0zfk(z0ZzZzdkf.z0sqk + num9.ToString());
             if (p1.RuntimeHeaderStyle)
@@ -295,7 +295,7 @@ namespace zzz {
                 num6 = this.z0ldk(runtimeStyle.PaddingBottom);
                 this.z0ldk(z0ZzZzhdf.z0aqk + num6.ToString());
                 this.z0ldk(z0ZzZzyzg.z0tdk);
-                z0ZzZzeyk ez2 = this.z0ddk();
+                RtfDocumentWriter ez2 = this.z0ddk();
                 num6 = this.z0ldk(element.Left - leftOffset + element.Width);
                 ez2.z0zfk(z0ZzZzshf.z0wdk + num6.ToString());
                 num6 = this.z0ldk(element.Width);
@@ -339,7 +339,7 @@ namespace zzz {
         }
 
         [SpecialName]
-        public void z0ldk(z0ZzZzeyk p0)
+        public void z0ldk(RtfDocumentWriter p0)
         {
             this.writer = p0;
         }
@@ -1535,7 +1535,7 @@ namespace zzz {
             this.z0ddk().z0gdk();
         }
 
-        internal z0ZzZzeyk z0ddk()
+        internal RtfDocumentWriter z0ddk()
         {
             return this.writer;
         }
@@ -1994,7 +1994,7 @@ namespace zzz {
         }
 
         [SpecialName]
-        public z0ZzZzeyk z0edk()
+        public RtfDocumentWriter z0edk()
         {
             return this.writer;
         }

@@ -6,7 +6,7 @@ namespace zzz
 {
     /// <summary>
     /// Writes RTF syntax to a text writer: groups, control words, escaped text and hex data.
-    /// The RTF writer z0ZzZzeyk writes through it.
+    /// The RTF writer RtfDocumentWriter writes through it.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     internal class z0ZzZzjik

@@ -5,16 +5,16 @@ namespace zzz
     using System.Text;
 
     /// <summary>
-    /// The RTF writer (src/zzz/z0ZzZzeyk.KeywordsAndGroups.cs) under the names the RTF exporter z0ZzZzenk
+    /// The RTF writer (src/zzz/RtfDocumentWriter.KeywordsAndGroups.cs) under the names the RTF exporter z0ZzZzenk
     /// calls; each member is the readable member of the same work.
     /// </summary>
-    internal partial class z0ZzZzeyk
+    internal partial class RtfDocumentWriter
     {
         /// <summary>
         /// A writer with empty font, colour, list and list-override tables, opened on the
         /// text writer with the encoding (the default encoding when it is null).
         /// </summary>
-        public z0ZzZzeyk(TextWriter textWriter, Encoding encoding)
+        public RtfDocumentWriter(TextWriter textWriter, Encoding encoding)
         {
             this.fontTable = new z0ZzZzwuk();
             this.colorTable = new z0ZzZzayk();

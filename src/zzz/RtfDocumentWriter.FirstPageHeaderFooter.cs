@@ -2,7 +2,7 @@ namespace zzz
 {
     using System.Drawing.Drawing2D;
 
-    internal partial class z0ZzZzeyk
+    internal partial class RtfDocumentWriter
     {
         /// <summary>
         /// Opens the first-page header group (RTF headerf); z0wdk() closes it as it closes a

@@ -11,7 +11,7 @@ namespace zzz
     /// RTF文档输出器
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    internal partial class z0ZzZzeyk
+    internal partial class RtfDocumentWriter
     {
         
         /// <summary>
@@ -69,9 +69,9 @@ namespace zzz
         /// </summary>
         public static readonly System.Text.Encoding DefaultEncoding = null;
         
-        static z0ZzZzeyk()
+        static RtfDocumentWriter()
         {
-            z0ZzZzeyk.DefaultEncoding = z0ZzZztyk.z0rak;
+            RtfDocumentWriter.DefaultEncoding = z0ZzZztyk.z0rak;
         }
         
         /// <summary>
@@ -87,7 +87,7 @@ namespace zzz
             // 缺省情况下使用默认编码
             if (encoding == null)
             {
-                writer.z0zfk(z0ZzZzeyk.DefaultEncoding);
+                writer.z0zfk(RtfDocumentWriter.DefaultEncoding);
             }
             else
             {
