@@ -57,7 +57,7 @@ namespace zzz
             {
                 try
                 {
-                    z0ZzZznkj h = z0ZzZznkj.z0zfk_jiejie20250110151206(e);
+                    XMLWebOptions h = XMLWebOptions.z0zfk_jiejie20250110151206(e);
                     RenraNia.Writer.Dom.XTextDocumentList i = RenraNia.Writer.Controls.WebWriterControlEngine
                         .z0zfk(p0.z0jdk(), h.DocumentHtml, false, (EventHandler)null);
                     if (i == null || i.Count == 0)

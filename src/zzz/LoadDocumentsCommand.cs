@@ -30,7 +30,7 @@ z0ZzZzuwk pageSettingsData = root[z0ZzZzujf.z0gsk] as z0ZzZzuwk;
 // Page settings only feed a temporary document to measure view client width; without them the
 // width stays zero.
 if (pageSettingsData != null) {
-z0ZzZznkj reader = z0ZzZznkj.z0zfk_jiejie20250110151206(pageSettingsData);
+XMLWebOptions reader = XMLWebOptions.z0zfk_jiejie20250110151206(pageSettingsData);
 XTextDocument tempDocument = new XTextDocument();
 reader.z0zfk_jiejie20250110151206(tempDocument);
 tempDocument.RefreshInnerView(false);

@@ -156,7 +156,7 @@ namespace zzz
         /// A null obj gives null, not an empty string. writerOption is applied to the writer before
         /// anything is written.
         /// </summary>
-        public static string z0zfk(z0ZzZznkj obj, bool writerOption = true, bool ignoreDefaultValue = true)
+        public static string z0zfk(XMLWebOptions obj, bool writerOption = true, bool ignoreDefaultValue = true)
         {
             if (obj == null)
             {
@@ -217,7 +217,7 @@ namespace zzz
         /// <summary>
         /// Returns null when z0ldk rejects the text, rather than throwing.
         /// </summary>
-        public static z0ZzZznkj z0adk(string xml)
+        public static XMLWebOptions z0adk(string xml)
         {
             if (z0ldk(xml) == false)
             {

@@ -251,7 +251,7 @@ namespace zzz
         
         public static void z0zfk(
                             z0ZzZzhsk reader, 
-                            zzz.z0ZzZznkj info)
+                            zzz.XMLWebOptions info)
         {
             if (reader == null)
             {

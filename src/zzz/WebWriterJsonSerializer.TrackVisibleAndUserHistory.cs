@@ -11,7 +11,7 @@ namespace zzz
 {
     public partial class WebWriterJsonSerializer
     {
-        public static void z0zfk( z0ZzZzvij writer , z0ZzZznkj pageInfo , bool skipNullValues = true )
+        public static void z0zfk( z0ZzZzvij writer , XMLWebOptions pageInfo , bool skipNullValues = true )
         {
             if( pageInfo == null )
                 throw new ArgumentNullException( z0ZzZzzzg.z0edk );

@@ -114,7 +114,7 @@ namespace zzz
 			return writer.ToString();
 		}
 		
-		public static z0ZzZznkj z0gdk(z0ZzZzhsk reader)
+		public static XMLWebOptions z0gdk(z0ZzZzhsk reader)
 		{
 			if (reader == null)
 			{
@@ -126,7 +126,7 @@ namespace zzz
 				return null;
 			}
 
-			z0ZzZznkj result = new z0ZzZznkj();
+			XMLWebOptions result = new XMLWebOptions();
 			z0zfk(reader, result);
 			return result;
 		}

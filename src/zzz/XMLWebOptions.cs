@@ -24,7 +24,7 @@ namespace zzz
      * */
     [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisible( false )]
-    public class z0ZzZznkj
+    public class XMLWebOptions
     {
 
         /// <summary>
@@ -206,7 +206,7 @@ namespace zzz
         /// <summary>
         /// Creates the settings from their JSON text (Create).
         /// </summary>
-        internal static z0ZzZznkj z0zfk_jiejie20250110151206(String text)
+        internal static XMLWebOptions z0zfk_jiejie20250110151206(String text)
         {
             return Create(text);
         }
@@ -214,7 +214,7 @@ namespace zzz
         /// <summary>
         /// Creates the settings from a parsed JSON object (Create).
         /// </summary>
-        internal static z0ZzZznkj z0zfk_jiejie20250110151206(z0ZzZzuwk root)
+        internal static XMLWebOptions z0zfk_jiejie20250110151206(z0ZzZzuwk root)
         {
             return Create(root);
         }
@@ -241,7 +241,7 @@ namespace zzz
         /// Parses the settings text and reads it as an attribute list. A parse result of another
         /// type makes the cast throw; a null result makes this return null.
         /// </summary>
-        internal static z0ZzZznkj Create(String strXml)
+        internal static XMLWebOptions Create(String strXml)
         {
             z0ZzZzuwk root = ( z0ZzZzuwk ) z0ZzZzodk.z0jdk( strXml );
             return Create( root);
@@ -251,9 +251,9 @@ namespace zzz
         /// absent leaves its property null, and InnerSet then skips that setting and leaves the
         /// document's value as it is.
         /// </summary>
-        internal static z0ZzZznkj Create(z0ZzZzuwk root )
+        internal static XMLWebOptions Create(z0ZzZzuwk root )
         {
-            z0ZzZznkj webop = new z0ZzZznkj();
+            XMLWebOptions webop = new XMLWebOptions();
             if( root == null )
             {
                 return null;
