@@ -59,7 +59,7 @@ namespace zzz
             try
             {
                 string input = context.GetHost().ReadAllInputString();
-                z0ZzZzshj args = WebWriterJsonSerializer.z0kdk(input);
+                MergeDocumentFileArgs args = WebWriterJsonSerializer.z0kdk(input);
                 if (args != null)
                 {
                     XTextDocument oldDocument = null;

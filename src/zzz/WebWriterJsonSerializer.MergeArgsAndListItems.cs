@@ -207,7 +207,7 @@ namespace zzz
         /// 读取文档安全信息
         /// </summary>
         /// <param name="p0">XML读取器</param>
-        public static void z0zfk(z0ZzZzhsk p0, z0ZzZzshj p1)
+        public static void z0zfk(z0ZzZzhsk p0, MergeDocumentFileArgs p1)
         {
             if (p0 == null)
             {

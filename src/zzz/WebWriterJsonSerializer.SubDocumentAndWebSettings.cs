@@ -120,7 +120,7 @@ namespace zzz
         /// Returns null without creating a reader when z0ldk rejects the text; otherwise the text
         /// is read through a StringReader.
         /// </summary>
-        public static zzz.z0ZzZzshj z0kdk(string text)
+        public static zzz.MergeDocumentFileArgs z0kdk(string text)
         {
             if (z0ldk(text) == false)
             {

@@ -123,7 +123,7 @@ namespace zzz
 		/// </summary>
 		/// <param name="p0">源XML读取器</param>
 		/// <returns>文档布局对象</returns>
-		public static z0ZzZzshj z0kdk( 
+		public static MergeDocumentFileArgs z0kdk( 
 			z0ZzZzhsk p0 )
 		{
 			if( p0 == null )
@@ -132,7 +132,7 @@ namespace zzz
 			}
 			if( p0.z0cfk() && p0.z0idk() == z0ZzZzfsk.StartObject )
 			{
-				z0ZzZzshj ret = new z0ZzZzshj();
+				MergeDocumentFileArgs ret = new MergeDocumentFileArgs();
 				z0zfk( p0 , ret );
 				return ret ;
 			}

@@ -101,7 +101,7 @@ namespace zzz
 			}
 		}
 		
-		public static string z0zfk(z0ZzZzshj value, bool indented = true, bool includeAll = true)
+		public static string z0zfk(MergeDocumentFileArgs value, bool indented = true, bool includeAll = true)
 		{
 			if (value == null)
 			{

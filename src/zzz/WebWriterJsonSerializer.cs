@@ -230,7 +230,7 @@ namespace zzz
 		/// All members are written between z0lw(null) and z0kw(). New members must stay between
 		/// that pair.
 		/// </summary>
-		public static void z0zfk( z0ZzZzvij writer , z0ZzZzshj obj , bool writeNullMember = true )
+		public static void z0zfk( z0ZzZzvij writer , MergeDocumentFileArgs obj , bool writeNullMember = true )
 		{
 			if ( obj == null)
 				throw new ArgumentNullException( "obj" ) ;

@@ -56,7 +56,7 @@ namespace zzz
                 content = z0ZzZzwbj.z0jdk(content);
                 string requestText = System.Text.Encoding.UTF8.GetString(content);
 
-                z0ZzZzshj mergeInfo = WebWriterJsonSerializer.z0kdk(requestText);
+                MergeDocumentFileArgs mergeInfo = WebWriterJsonSerializer.z0kdk(requestText);
                 if (mergeInfo == null)
                 {
                     context.z0jdk().ResponseWrite(z0ZzZzldf.z0adk);

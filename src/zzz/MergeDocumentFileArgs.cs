@@ -4,7 +4,7 @@ namespace zzz
 
     [System.Runtime.InteropServices.ComVisible(false)]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class z0ZzZzshj : MergeDocumentArgs
+    public class MergeDocumentFileArgs : MergeDocumentArgs
     {
         private string _oldFileContent = null;
         private string _newFileContent = null;
@@ -14,7 +14,7 @@ namespace zzz
         private string _fileFormat = null;
         private string _oldFileName = null;
 
-        public z0ZzZzshj() { }
+        public MergeDocumentFileArgs() { }
 
         public string NewFileContent { get { return _newFileContent; } set { _newFileContent = value; } }
         public string OldFileName { get { return _oldFileName; } set { _oldFileName = value; } }
