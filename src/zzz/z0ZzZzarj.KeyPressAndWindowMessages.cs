@@ -272,7 +272,7 @@ namespace zzz
             // Input has the form "name, flag, expression". An empty name gives null. A missing
             // flag leaves b true, and a flag matching either constant makes it false.
             p0 = p0.Trim();
-            z0ZzZzgbj f = new z0ZzZzgbj(p0);
+            StringTokenizer f = new StringTokenizer(p0);
             string str2 = f.z0zfk(',');
             if (str2 != null)
             {

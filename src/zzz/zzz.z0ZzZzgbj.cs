@@ -7,13 +7,13 @@ namespace zzz
     /// 用于分解字符串的类
     /// </summary>
     [ComVisible(false), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class z0ZzZzgbj
+    public class StringTokenizer
     {
         /// <summary>
         /// 创建解析器实例
         /// </summary>
         /// <param name="text"></param>
-        public z0ZzZzgbj(System.String text)
+        public StringTokenizer(System.String text)
         {
             // A null text leaves endPosition at -1, so z0zfk(char) returns null straight away.
             this.text = text;
