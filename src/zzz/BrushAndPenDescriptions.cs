@@ -679,8 +679,8 @@ namespace zzz
 		{
 			int width = image.Width;
 			int height = image.Height;
-			float horizontalResolution = z0ZzZzclh.z0zfk(image.HorizontalResolution);
-			float verticalResolution = z0ZzZzclh.z0zfk(image.VerticalResolution);
+			float horizontalResolution = DpiHelper.z0zfk(image.HorizontalResolution);
+			float verticalResolution = DpiHelper.z0zfk(image.VerticalResolution);
 			// Only metafiles are resized. Raster images keep their pixel size and resolution.
 			bool flag = z0zfk(image);
 			if (flag)

@@ -2,7 +2,7 @@ using System;
 
 namespace zzz
 {
-    internal static class z0ZzZzclh
+    internal static class DpiHelper
     {
         /// <summary>GetUnitsPerInch(unit).</summary>
         internal static float z0ldk(System.Drawing.GraphicsUnit unit) { return GetUnitsPerInch(unit); }
@@ -11,7 +11,7 @@ namespace zzz
         /// <summary>GetUnitsPerInch(unitsPerInch).</summary>
         internal static float z0zfk(float unitsPerInch) { return GetUnitsPerInch(unitsPerInch); }
         internal static readonly float DeviceDpi;
-        static z0ZzZzclh()
+        static DpiHelper()
         {
             DeviceDpi = 96;
             using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(1, 1))

@@ -21,8 +21,8 @@ namespace zzz
             this.lineSpacing = z0ZzZzddf.z0tqk(font);
             // Source units per inch come from the font's own unit, and target units per inch from
             // the requested unit.
-            this.sourceUnitsPerInch = z0ZzZzclh.GetUnitsPerInch(font.z0ydk);
-            this.targetUnitsPerInch = z0ZzZzclh.GetUnitsPerInch(unit);
+            this.sourceUnitsPerInch = DpiHelper.GetUnitsPerInch(font.z0ydk);
+            this.targetUnitsPerInch = DpiHelper.GetUnitsPerInch(unit);
         }
 
         private float sourceUnitsPerInch;
@@ -43,8 +43,8 @@ namespace zzz
             this.ascent = z0ZzZzddf.z0iqk(font);
             this.descent = z0ZzZzddf.z0pqk(font);
             this.lineSpacing = z0ZzZzddf.z0yqk(font);
-            sourceUnitsPerInch = z0ZzZzclh.GetUnitsPerInch(font.Unit);
-            targetUnitsPerInch = z0ZzZzclh.GetUnitsPerInch(unit);
+            sourceUnitsPerInch = DpiHelper.GetUnitsPerInch(font.Unit);
+            targetUnitsPerInch = DpiHelper.GetUnitsPerInch(unit);
         }
 
         /// <summary>GetHeight(lineCount).</summary>

@@ -450,7 +450,7 @@ namespace zzz
 
             // Compares the rectangle height against the font's line height in the unit derived
             // from p2.
-            var lineTooHigh = hasLineLimit && z0ZzZzhkh.z0kdk.z0zfk(p1.Height, p0.z0zfk(z0ZzZzclh.z0ldk(p2)));
+            var lineTooHigh = hasLineLimit && z0ZzZzhkh.z0kdk.z0zfk(p1.Height, p0.z0zfk(DpiHelper.z0ldk(p2)));
             if (lineTooHigh)
                 p3.FormatFlags &= ~global::System.Drawing.StringFormatFlags.LineLimit;
 
@@ -472,7 +472,7 @@ namespace zzz
         {
             var hasLineLimit = p3 != null && (p3.FormatFlags & global::System.Drawing.StringFormatFlags.LineLimit) > 0;
 
-            var lineTooHigh = hasLineLimit && z0ZzZzhkh.z0kdk.z0zfk(p1.Height, p0.GetHeight(z0ZzZzclh.z0ldk(p2)));
+            var lineTooHigh = hasLineLimit && z0ZzZzhkh.z0kdk.z0zfk(p1.Height, p0.GetHeight(DpiHelper.z0ldk(p2)));
             if (lineTooHigh)
                 p3.FormatFlags &= ~global::System.Drawing.StringFormatFlags.LineLimit;
 

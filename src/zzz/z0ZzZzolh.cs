@@ -128,7 +128,7 @@ namespace zzz
             {
                 // The same factor goes to both axes, so a unit change never scales x and y
                 // differently.
-                float r = z0ZzZzclh.z0ldk(pageUnit);
+                float r = DpiHelper.z0ldk(pageUnit);
                 renderer.z0ldk(r, r);
             }
         }
@@ -188,7 +188,7 @@ namespace zzz
         {
             // The public overload always uses the Document-unit factor as image scale and opens
             // the page read-only.
-            this.z0zfk(size, level, z0ZzZzclh.z0ldk(GraphicsUnit.Document), true);
+            this.z0zfk(size, level, DpiHelper.z0ldk(GraphicsUnit.Document), true);
         }
         /// <summary>
         /// Initialize
@@ -204,7 +204,7 @@ namespace zzz
             }
             // Each side is capped at a limit computed from 14400, the point-unit factor and
             // imageScale; width and height are capped separately, so the aspect ratio can change.
-            float mag = z0ZzZzddf.z0lak(14400f, z0ZzZzclh.z0ldk(GraphicsUnit.Point), imageScale);
+            float mag = z0ZzZzddf.z0lak(14400f, DpiHelper.z0ldk(GraphicsUnit.Point), imageScale);
             size1 = new SizeF(Math.Min(mag, size1.Width), Math.Min(mag, size1.Height));
             renderer = pageContext.z0zfk(size1, level, imageScale, readOnly);
             // The clip is reset to the whole page, built with the current transform, before
@@ -445,7 +445,7 @@ namespace zzz
         private void TransformClipForUnit(GraphicsUnit unit)
         {
             if (clip == null) return;
-            float n1 = z0ZzZzclh.z0zfk(unit) / z0ZzZzclh.z0zfk(pageUnit);
+            float n1 = DpiHelper.z0zfk(unit) / DpiHelper.z0zfk(pageUnit);
             using (Matrix t1 = transform.Clone())
             {
                 using (Matrix t2 = new Matrix(n1, 0, 0, n1, 0, 0))

@@ -145,7 +145,7 @@ namespace zzz
                 graphics.PageUnit = unit;
                 return graphics.MeasureString(text, font, layoutArea, format);
             }
-            float unitsPerPixel = z0ZzZzclh.z0ldk(unit) / graphics.DpiX;
+            float unitsPerPixel = DpiHelper.z0ldk(unit) / graphics.DpiX;
             graphics.PageUnit = GraphicsUnit.Pixel;
             SizeF size = graphics.MeasureString(text, font, new SizeF(layoutArea.Width / unitsPerPixel, layoutArea.Height / unitsPerPixel), format);
             return new SizeF(size.Width * unitsPerPixel, size.Height * unitsPerPixel);
