@@ -331,7 +331,7 @@ namespace zzz
             {
                 if (instance is System.Collections.IEnumerable)
                 {
-                    // The z0ZzZzayk and z0ZzZzwyk branches are reached only when the instance is
+                    // The ColorList and z0ZzZzwyk branches are reached only when the instance is
                     // not enumerable.
                     System.Collections.CollectionBase list = (System.Collections.CollectionBase)instance;
                     object[] items = new object[list.Count];
@@ -343,9 +343,9 @@ namespace zzz
                     }
                     return items;
                 }
-                if (instance is z0ZzZzayk)
+                if (instance is ColorList)
                 {
-                    z0ZzZzayk source = (z0ZzZzayk)instance;
+                    ColorList source = (ColorList)instance;
                     object[] values = new object[source.z0ldk()];
                     for (int index = 0; index < source.z0ldk(); index++)
                     {

@@ -32,7 +32,7 @@ namespace zzz
         /// <summary>
         /// 颜色表
         /// </summary>
-        private readonly z0ZzZzayk colorTable;
+        private readonly ColorList colorTable;
         
         /// <summary>
         /// 是否输出换行以增强可读性
@@ -358,7 +358,7 @@ namespace zzz
             }
         }
         
-        public z0ZzZzayk ColorTable
+        public ColorList ColorTable
         {
             get
             {
@@ -366,7 +366,7 @@ namespace zzz
             }
         }
         
-        internal z0ZzZzayk GetColorTable()
+        internal ColorList GetColorTable()
         {
             return colorTable;
         }

@@ -17,7 +17,7 @@ namespace zzz
         public RtfDocumentWriter(TextWriter textWriter, Encoding encoding)
         {
             this.fontTable = new z0ZzZzwuk();
-            this.colorTable = new z0ZzZzayk();
+            this.colorTable = new ColorList();
             this.listTable = new z0ZzZziuk();
             this.listOverrideTable = new z0ZzZzyuk();
             this.Open(textWriter, encoding);
@@ -72,7 +72,7 @@ namespace zzz
         public Hashtable z0rdk() { return this.GetInfo(); }
 
         /// <summary>The colour table.</summary>
-        public z0ZzZzayk z0odk() { return this.GetColorTable(); }
+        public ColorList z0odk() { return this.GetColorTable(); }
 
         /// <summary>The font table.</summary>
         public z0ZzZzwuk z0jdk() { return this.GetFontTable(); }

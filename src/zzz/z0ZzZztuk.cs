@@ -8,9 +8,9 @@ namespace zzz
     /// </summary>
     internal class z0ZzZztuk
     {
-        private readonly z0ZzZzayk table;
+        private readonly ColorList table;
 
-        public z0ZzZztuk(z0ZzZzayk table)
+        public z0ZzZztuk(ColorList table)
         {
             this.table = table;
         }

@@ -276,7 +276,7 @@ namespace zzz
             this.z0nsk = p0;
         }
 
-        internal z0ZzZzayk z0adk()
+        internal ColorList z0adk()
         {
             return this.z0wak;
         }

@@ -345,7 +345,7 @@ namespace zzz {
             return field;
         }
 
-        public void z0ldk(z0ZzZzayk p0) {
+        public void z0ldk(ColorList p0) {
             this.z0wak = p0;
         }
 
@@ -357,7 +357,7 @@ namespace zzz {
             this.z0rsk = p0;
         }
 
-        public z0ZzZzayk z0ksk() {
+        public ColorList z0ksk() {
             return this.z0wak;
         }
 

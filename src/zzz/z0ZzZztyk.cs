@@ -58,7 +58,7 @@ namespace zzz
         private int z0tsk;
         private z0ZzZzxtk z0aak;
         private int titleIndex;
-        private z0ZzZzayk z0wak = new z0ZzZzayk();
+        private ColorList z0wak = new ColorList();
         private string z0csk_jiejie20250110151206;
 
         /// <summary>

@@ -3,10 +3,10 @@ using System.Drawing;
 namespace zzz
 {
     /// <summary>
-    /// The RTF colour table (src/zzz/z0ZzZzayk.z0zfk.cs) under the names the RTF writer and
+    /// The RTF colour table (src/zzz/ColorList.z0zfk.cs) under the names the RTF writer and
     /// reader call; each member is the readable member of the same work.
     /// </summary>
-    internal partial class z0ZzZzayk
+    internal partial class ColorList
     {
         /// <summary>Whether a colour already in the table is not added again (NoDuplicate).</summary>
         public void z0zfk(bool noDuplicate) { this.NoDuplicate = noDuplicate; }

@@ -8,7 +8,7 @@ namespace zzz
     [System.Diagnostics.DebuggerTypeProxy( typeof( z0ZzZztuk ) )]
     [System.Diagnostics.DebuggerDisplay( "Count={Count}" )]
     [System.Runtime.InteropServices.ComVisible( false )]
-    internal partial class z0ZzZzayk
+    internal partial class ColorList
     {
         /// <summary>
         /// Fully transparent colours, including Color.Empty, are dropped, and any partial alpha is
