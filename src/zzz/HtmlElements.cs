@@ -824,7 +824,7 @@ namespace zzz
 		}
 	}
 	[ComVisible(false)]
-	internal class z0ZzZzmok: z0ZzZzgpk
+	internal class z0ZzZzmok: StyleAttributeList
 	{
 		public override void Dispose()
 		{

@@ -6,7 +6,7 @@ using System.Text;
 namespace zzz
 {
 	[global::System.Runtime.InteropServices.ComVisible(false)]
-	internal class z0ZzZzgpk : global::System.IDisposable
+	internal class StyleAttributeList : global::System.IDisposable
 	{
 		/// <summary>
 		/// Sorted in place by the static constructor, so read order is not declaration order.
@@ -24,7 +24,7 @@ namespace zzz
 		/// <summary>
 		/// Shared instance. Merge recognises it by reference and clones rather than adding to it.
 		/// </summary>
-		public static readonly z0ZzZzgpk Empty;
+		public static readonly StyleAttributeList Empty;
 
 		/// <summary>
 		/// Cache for HasKnownName: -1 not yet computed, 0 no known name, 1 at least one. Once set
@@ -39,7 +39,7 @@ namespace zzz
 		/// <summary>
 		/// Empty is created before the sorts, and the sorts reorder the arrays in place.
 		/// </summary>
-		static z0ZzZzgpk()
+		static StyleAttributeList()
 		{
 			KnownNames = new string[]
 			{
@@ -71,13 +71,13 @@ namespace zzz
 				z0ZzZzbkf.z0gdk
 			};
 			CoreNames = new string[] { z0ZzZzsff.z0ndk, z0ZzZzvgf.z0kqk, z0ZzZzhjf.z0jqk, z0ZzZzbkf.z0gdk };
-			Empty = new z0ZzZzgpk();
+			Empty = new StyleAttributeList();
 			Array.Sort<string>(KnownNames);
 			Array.Sort<string>(ExtendedNames);
 			Array.Sort<string>(CoreNames);
 		}
 
-		public z0ZzZzgpk()
+		public StyleAttributeList()
 		{
 		}
 
@@ -85,7 +85,7 @@ namespace zzz
 		/// handled must hold at least names.Length flags; it is cleared on entry and receives the
 		/// names that were applied.
 		/// </summary>
-		public void MergeFrom(z0ZzZzgpk source, bool overwrite, string[] names, bool[] handled)
+		public void MergeFrom(StyleAttributeList source, bool overwrite, string[] names, bool[] handled)
 		{
 			if (source == null || source == this || source.items == null || source.items.z0isk() == 0)
 			{
@@ -184,7 +184,7 @@ namespace zzz
 		/// <summary>
 		/// If this list is empty, it takes all of the source's items.
 		/// </summary>
-		public void MergeFrom(z0ZzZzgpk source, bool overwrite)
+		public void MergeFrom(StyleAttributeList source, bool overwrite)
 		{
 			if (source == null || source == this || source.items.z0isk() == 0)
 			{
@@ -236,9 +236,9 @@ namespace zzz
 			}
 		}
 
-		public z0ZzZzgpk Clone()
+		public StyleAttributeList Clone()
 		{
-			z0ZzZzgpk list = new z0ZzZzgpk();
+			StyleAttributeList list = new StyleAttributeList();
 			list.items = (z0ZzZzqik)(object)this.items.z0hak();
 			list.owner = this.owner;
 			list.knownNameState = this.knownNameState;
@@ -341,7 +341,7 @@ namespace zzz
 		/// Never changes target. It returns target itself when nothing applies, otherwise a clone.
 		/// target must be non-null once source has entries.
 		/// </summary>
-		public static z0ZzZzgpk Merge(z0ZzZzgpk target, z0ZzZzgpk source, bool overwrite, string[] names, bool[] handled)
+		public static StyleAttributeList Merge(StyleAttributeList target, StyleAttributeList source, bool overwrite, string[] names, bool[] handled)
 		{
 			if (source == null || source == Empty || source.items.z0isk() == 0)
 			{
@@ -357,7 +357,7 @@ namespace zzz
 				{
 					return source.Clone();
 				}
-				z0ZzZzgpk merged = target.Clone();
+				StyleAttributeList merged = target.Clone();
 				int count = merged.items.z0isk();
 				for (int i = source.items.z0isk() - 1; i >= 0; i--)
 				{
@@ -376,7 +376,7 @@ namespace zzz
 			}
 			int oldCount = target.items.z0isk();
 			Array.Clear(handled, 0, names.Length);
-			z0ZzZzgpk result = null;
+			StyleAttributeList result = null;
 			for (int k = source.items.z0isk() - 1; k >= 0; k--)
 			{
 				z0ZzZzaik item = source.items[k];
@@ -483,7 +483,7 @@ namespace zzz
 		/// <summary>
 		/// MergeFrom (the reader merges a parent style under this name)
 		/// </summary>
-		internal void z0zfk(z0ZzZzgpk source, bool overwrite, string[] names, bool[] handled)
+		internal void z0zfk(StyleAttributeList source, bool overwrite, string[] names, bool[] handled)
 		{
 			this.MergeFrom(source, overwrite, names, handled);
 		}
@@ -491,7 +491,7 @@ namespace zzz
 		/// <summary>
 		/// MergeFrom (a named style merged into a style under this name)
 		/// </summary>
-		internal void z0zfk(z0ZzZzgpk source, bool overwrite)
+		internal void z0zfk(StyleAttributeList source, bool overwrite)
 		{
 			this.MergeFrom(source, overwrite);
 		}
@@ -563,7 +563,7 @@ namespace zzz
 		/// <summary>
 		/// Clone
 		/// </summary>
-		internal z0ZzZzgpk z0jdk()
+		internal StyleAttributeList z0jdk()
 		{
 			return this.Clone();
 		}

@@ -37,16 +37,16 @@ namespace zzz
         private WebWriterControlOptions options;
 
         /// <summary>Names applied by the last style merge (MergeFrom's handled flags).</summary>
-        private bool[] z0osk = new bool[z0ZzZzgpk.ExtendedNames.Length + 1];
+        private bool[] z0osk = new bool[StyleAttributeList.ExtendedNames.Length + 1];
 
         /// <summary>Style index of each distinct style, so each is looked up once.</summary>
-        private Dictionary<z0ZzZzgpk, int> z0ndk = new Dictionary<z0ZzZzgpk, int>();
+        private Dictionary<StyleAttributeList, int> z0ndk = new Dictionary<StyleAttributeList, int>();
 
         /// <summary>Content style built from each distinct style.</summary>
-        private Dictionary<z0ZzZzgpk, DocumentContentStyle> z0ksk = new Dictionary<z0ZzZzgpk, DocumentContentStyle>();
+        private Dictionary<StyleAttributeList, DocumentContentStyle> z0ksk = new Dictionary<StyleAttributeList, DocumentContentStyle>();
 
         /// <summary>Style parsed for each style text and class name key.</summary>
-        private Dictionary<string, z0ZzZzgpk> z0esk = new Dictionary<string, z0ZzZzgpk>();
+        private Dictionary<string, StyleAttributeList> z0esk = new Dictionary<string, StyleAttributeList>();
 
         /// <summary>Border and shading settings read from each style text.</summary>
         private Dictionary<string, HtmlOutputProvider.z0dyk> z0hsk = new Dictionary<string, HtmlOutputProvider.z0dyk>();

@@ -327,10 +327,10 @@ namespace zzz
                         // The commented text is imported inline into container. Its style carries
                         // the comment's z0gdk() value under z0ZzZzllf.z0gsk and has
                         // z0ZzZzngf.z0ndk removed.
-                        z0ZzZzgpk commentStyle = this.z0gdk(node);
+                        StyleAttributeList commentStyle = this.z0gdk(node);
                         if (context.z0hdk() != null)
                         {
-                            commentStyle.z0zfk(context.z0hdk(), false, z0ZzZzgpk.z0ydk, z0osk);
+                            commentStyle.z0zfk(context.z0hdk(), false, StyleAttributeList.z0ydk, z0osk);
                         }
                         commentStyle.z0ldk(z0ZzZzllf.z0gsk, comment.z0gdk().ToString());
                         commentStyle.z0ddk(z0ZzZzngf.z0ndk);
@@ -358,7 +358,7 @@ namespace zzz
                     continue;
                 }
 
-                z0ZzZzgpk style = null;
+                StyleAttributeList style = null;
                 // For z0ZzZzzok nodes, style entries are dropped when their name is
                 // z0ZzZzkgf.z0msk and their value equals the removedValue attribute, compared
                 // case-insensitively. If the whole style text is exactly z0ZzZzkhf.z0gdk followed
@@ -429,7 +429,7 @@ namespace zzz
                 {
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     string fieldKind = node.z0ddk(z0ZzZzqjf.z0nsk_jiejie20250110151206);
                     if (!string.IsNullOrEmpty(fieldKind))
@@ -491,7 +491,7 @@ namespace zzz
                             fieldLabel.Text = node.z0px();
                             if (context.z0hdk() != null)
                             {
-                                style.z0zfk(context.z0hdk(), false, z0ZzZzgpk.z0ydk, z0osk);
+                                style.z0zfk(context.z0hdk(), false, StyleAttributeList.z0ydk, z0osk);
                             }
                             // Only this single style entry is transferred to the label's style;
                             // the other entries of style are not applied to the label.
@@ -510,7 +510,7 @@ namespace zzz
                             RenraNia.Writer.Dom.DocumentContentStyle textStyle = new RenraNia.Writer.Dom.DocumentContentStyle();
                             if (context.z0hdk() != null)
                             {
-                                style.z0zfk(context.z0hdk(), false, z0ZzZzgpk.z0ydk, z0osk);
+                                style.z0zfk(context.z0hdk(), false, StyleAttributeList.z0ydk, z0osk);
                             }
                             if (style.z0kdk(z0ZzZzbjf.z0rak) == z0ZzZzrzg.z0lak)
                             {
@@ -539,7 +539,7 @@ namespace zzz
                             field.z0ddk(node.z0px());
                             if (context.z0hdk() != null)
                             {
-                                style.z0zfk(context.z0hdk(), false, z0ZzZzgpk.z0ydk, z0osk);
+                                style.z0zfk(context.z0hdk(), false, StyleAttributeList.z0ydk, z0osk);
                             }
                             string innerText = node.z0px().Trim();
                             // The path mapping applies only to kind z0ZzZzugf.z0esk when the
@@ -598,7 +598,7 @@ namespace zzz
                     {
                         if (context.z0hdk() != null)
                         {
-                            style.z0zfk(context.z0hdk(), false, z0ZzZzgpk.z0ydk, z0osk);
+                            style.z0zfk(context.z0hdk(), false, StyleAttributeList.z0ydk, z0osk);
                             string format = context.z0kdk();
                             // Only a one-character format from the context has effect. Each of the
                             // four recognised characters adds one style entry, and any other
@@ -678,11 +678,11 @@ namespace zzz
                 {
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     if (context.z0hdk() != null)
                     {
-                        style.z0zfk(context.z0hdk(), false, z0ZzZzgpk.z0ydk, z0osk);
+                        style.z0zfk(context.z0hdk(), false, StyleAttributeList.z0ydk, z0osk);
                     }
                     string blockAlign = node.z0ddk(z0ZzZzhdf.z0odk);
                     if (blockAlign != null)
@@ -736,7 +736,7 @@ namespace zzz
                 {
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     // Only children whose tag is z0ZzZzwkf.z0tsk_jiejie20250110151206 become
                     // items; other children of the list are ignored. The same style object is
@@ -752,7 +752,7 @@ namespace zzz
                             }
                             if (context.z0hdk() != null)
                             {
-                                style.z0zfk(context.z0hdk(), false, z0ZzZzgpk.z0ydk, z0osk);
+                                style.z0zfk(context.z0hdk(), false, StyleAttributeList.z0ydk, z0osk);
                             }
                             this.z0jdk(container, new z0ZzZzfbk(context, listItem, document, style));
                             RenraNia.Writer.Dom.XTextParagraphFlagElement itemFlag = new RenraNia.Writer.Dom.XTextParagraphFlagElement();
@@ -782,11 +782,11 @@ namespace zzz
                 {
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     if (context.z0hdk() != null)
                     {
-                        style.z0zfk(context.z0hdk(), false, z0ZzZzgpk.z0ydk, z0osk);
+                        style.z0zfk(context.z0hdk(), false, StyleAttributeList.z0ydk, z0osk);
                     }
                     RenraNia.Writer.Dom.XTextStringElement preText = new RenraNia.Writer.Dom.XTextStringElement();
                     preText.z0ldk(document, container);
@@ -803,7 +803,7 @@ namespace zzz
                 {
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     // An input whose z0ZzZzbzg.z0sak attribute equals z0ZzZzdhf.z0hak becomes a
                     // page break, and nothing else of the node is imported.
@@ -814,7 +814,7 @@ namespace zzz
                     }
                     if (context.z0hdk() != null)
                     {
-                        style.z0zfk(context.z0hdk(), false, z0ZzZzgpk.z0ydk, z0osk);
+                        style.z0zfk(context.z0hdk(), false, StyleAttributeList.z0ydk, z0osk);
                     }
                     // The input type is trimmed and lower-cased before it is compared. A missing
                     // or unrecognised type falls through to a plain text field.
@@ -884,11 +884,11 @@ namespace zzz
                 {
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     if (context.z0hdk() != null)
                     {
-                        style.z0zfk(context.z0hdk(), false, z0ZzZzgpk.z0ydk, z0osk);
+                        style.z0zfk(context.z0hdk(), false, StyleAttributeList.z0ydk, z0osk);
                     }
                     RenraNia.Writer.Dom.XTextInputFieldElement textArea = new RenraNia.Writer.Dom.XTextInputFieldElement();
                     textArea.z0ldk(document, container);
@@ -902,11 +902,11 @@ namespace zzz
                 {
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     if (context.z0hdk() != null)
                     {
-                        style.z0zfk(context.z0hdk(), false, z0ZzZzgpk.z0ydk, z0osk);
+                        style.z0zfk(context.z0hdk(), false, StyleAttributeList.z0ydk, z0osk);
                     }
                     RenraNia.Writer.Dom.XTextInputFieldElement selectField = new RenraNia.Writer.Dom.XTextInputFieldElement();
                     selectField.z0ldk(document, container);
@@ -935,7 +935,7 @@ namespace zzz
                 {
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     // When node.z0hdk() is false the node is skipped, and no paragraph flag is
                     // written for it.
@@ -950,7 +950,7 @@ namespace zzz
                     z0ZzZzdbk paragraph = new z0ZzZzdbk(container);
                     if (context.z0hdk() != null)
                     {
-                        style.z0zfk(context.z0hdk(), false, z0ZzZzgpk.z0ydk, z0osk);
+                        style.z0zfk(context.z0hdk(), false, StyleAttributeList.z0ydk, z0osk);
                     }
                     paragraph.Style = this.z0jdk(context, style, (RenraNia.Writer.Dom.XTextElement)paragraph, node);
                     string align = node.z0ddk(z0ZzZzhdf.z0odk);
@@ -1085,7 +1085,7 @@ namespace zzz
                 {
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     // A break with attribute z0ZzZzcff.z0ksk becomes a paragraph flag; any other
                     // break becomes a line break.
@@ -1097,7 +1097,7 @@ namespace zzz
                             z0ZzZzbik styleSource = z0hdk(node);
                             if (styleSource != null)
                             {
-                                z0ZzZzgpk sourceStyle = this.z0gdk(styleSource);
+                                StyleAttributeList sourceStyle = this.z0gdk(styleSource);
                                 if (sourceStyle != null)
                                 {
                                     style.z0zfk(sourceStyle, false, new string[] { z0ZzZzkgf.z0msk }, z0osk);
@@ -1135,13 +1135,13 @@ namespace zzz
                 {
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     if (context.z0hdk() != null)
                     {
-                        // Tables merge the parent style with z0ZzZzgpk.z0idk, whereas every other
-                        // tag here passes z0ZzZzgpk.z0ydk.
-                        style.z0zfk(context.z0hdk(), false, z0ZzZzgpk.z0idk, z0osk);
+                        // Tables merge the parent style with StyleAttributeList.z0idk, whereas every other
+                        // tag here passes StyleAttributeList.z0ydk.
+                        style.z0zfk(context.z0hdk(), false, StyleAttributeList.z0idk, z0osk);
                     }
                     RenraNia.Writer.Dom.XTextTableElement table = new RenraNia.Writer.Dom.XTextTableElement();
                     string tableAlign = null;
@@ -1181,11 +1181,11 @@ namespace zzz
                     z0vdk = true;
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     if (context.z0hdk() != null)
                     {
-                        style.z0zfk(context.z0hdk(), false, z0ZzZzgpk.z0ydk, z0osk);
+                        style.z0zfk(context.z0hdk(), false, StyleAttributeList.z0ydk, z0osk);
                     }
                     style.z0ldk(z0ZzZzhkf.z0jdk_jiejie20250110151206, z0ZzZzlgf.z0xdk);
                     style.z0ddk(z0ZzZzugf.z0osk);
@@ -1197,11 +1197,11 @@ namespace zzz
                     z0xdk = true;
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     if (context.z0hdk() != null)
                     {
-                        style.z0zfk(context.z0hdk(), false, z0ZzZzgpk.z0ydk, z0osk);
+                        style.z0zfk(context.z0hdk(), false, StyleAttributeList.z0ydk, z0osk);
                     }
                     style.z0ldk(z0ZzZzugf.z0osk, z0ZzZzlgf.z0xdk);
                     style.z0ddk(z0ZzZzhkf.z0jdk_jiejie20250110151206);
@@ -1212,11 +1212,11 @@ namespace zzz
                 {
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     if (context.z0hdk() != null)
                     {
-                        style.z0zfk(context.z0hdk(), false, z0ZzZzgpk.z0ydk, z0osk);
+                        style.z0zfk(context.z0hdk(), false, StyleAttributeList.z0ydk, z0osk);
                     }
                     style.z0ldk(z0ZzZzbkf.z0gdk, z0ZzZzplf.z0gdk);
                     this.z0jdk(container, new z0ZzZzfbk(context, node, document, style));
@@ -1225,11 +1225,11 @@ namespace zzz
                 {
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     if (context.z0hdk() != null)
                     {
-                        style.z0zfk(context.z0hdk(), false, z0ZzZzgpk.z0ydk, z0osk);
+                        style.z0zfk(context.z0hdk(), false, StyleAttributeList.z0ydk, z0osk);
                     }
                     style.z0ldk(z0ZzZzjzg.z0csk, z0ZzZzqlf.z0rsk);
                     this.z0jdk(container, new z0ZzZzfbk(context, node, document, style));
@@ -1238,11 +1238,11 @@ namespace zzz
                 {
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     if (context.z0hdk() != null)
                     {
-                        style.z0zfk(context.z0hdk(), false, z0ZzZzgpk.z0ydk, z0osk);
+                        style.z0zfk(context.z0hdk(), false, StyleAttributeList.z0ydk, z0osk);
                     }
                     style.z0ldk(z0ZzZzbjf.z0rak, z0ZzZzrzg.z0lak);
                     this.z0jdk(container, new z0ZzZzfbk(context, node, document, style));
@@ -1251,11 +1251,11 @@ namespace zzz
                 {
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     if (context.z0hdk() != null)
                     {
-                        style.z0zfk(context.z0hdk(), false, z0ZzZzgpk.z0ydk, z0osk);
+                        style.z0zfk(context.z0hdk(), false, StyleAttributeList.z0ydk, z0osk);
                     }
                     style.z0ldk(z0ZzZzsff.z0ndk, z0ZzZzexg.z0vdk);
                     this.z0jdk(container, new z0ZzZzfbk(context, node, document, style));
@@ -1264,11 +1264,11 @@ namespace zzz
                 {
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     if (context.z0hdk() != null)
                     {
-                        style.z0zfk(context.z0hdk(), false, z0ZzZzgpk.z0ydk, z0osk);
+                        style.z0zfk(context.z0hdk(), false, StyleAttributeList.z0ydk, z0osk);
                     }
                     style.z0ldk(z0ZzZzsff.z0ndk, z0ZzZzrff.z0yak);
                     this.z0jdk(container, new z0ZzZzfbk(context, node, document, style));
@@ -1277,12 +1277,12 @@ namespace zzz
                 {
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     string fontValue = null;
                     if (context.z0hdk() != null)
                     {
-                        style.z0zfk(context.z0hdk(), false, z0ZzZzgpk.z0ydk, z0osk);
+                        style.z0zfk(context.z0hdk(), false, StyleAttributeList.z0ydk, z0osk);
                     }
                     if (node.z0zfk(z0ZzZzklf.z0pdk, out fontValue))
                     {
@@ -1334,7 +1334,7 @@ namespace zzz
                 {
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     // The six heading tags set sizes 24, 18, 13, 12, 10 and 8. Each passes 0 to 5
                     // to z0zfk on its closing flag. Unlike the other tags, they do not merge
@@ -1351,7 +1351,7 @@ namespace zzz
                 {
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     style.z0ldk(z0ZzZzzjf.z0esk, z0ZzZzkbj.z0hdk(18));
                     this.z0jdk(container, new z0ZzZzfbk(context, node, document, style));
@@ -1365,7 +1365,7 @@ namespace zzz
                 {
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     style.z0ldk(z0ZzZzzjf.z0esk, z0ZzZzkbj.z0hdk(13));
                     this.z0jdk(container, new z0ZzZzfbk(context, node, document, style));
@@ -1379,7 +1379,7 @@ namespace zzz
                 {
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     style.z0ldk(z0ZzZzzjf.z0esk, z0ZzZzkbj.z0hdk(12));
                     this.z0jdk(container, new z0ZzZzfbk(context, node, document, style));
@@ -1393,7 +1393,7 @@ namespace zzz
                 {
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     style.z0ldk(z0ZzZzzjf.z0esk, z0ZzZzkbj.z0hdk(10));
                     this.z0jdk(container, new z0ZzZzfbk(context, node, document, style));
@@ -1407,7 +1407,7 @@ namespace zzz
                 {
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     style.z0ldk(z0ZzZzzjf.z0esk, z0ZzZzkbj.z0hdk(8));
                     this.z0jdk(container, new z0ZzZzfbk(context, node, document, style));
@@ -1423,11 +1423,11 @@ namespace zzz
                     // container with the inherited style.
                     if (style == null)
                     {
-                        style = new z0ZzZzgpk();
+                        style = new StyleAttributeList();
                     }
                     if (context.z0hdk() != null)
                     {
-                        style.z0zfk(context.z0hdk(), false, z0ZzZzgpk.z0ydk, z0osk);
+                        style.z0zfk(context.z0hdk(), false, StyleAttributeList.z0ydk, z0osk);
                     }
                     this.z0jdk(container, new z0ZzZzfbk(context, node, document, style));
                 }

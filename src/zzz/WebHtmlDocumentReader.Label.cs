@@ -315,7 +315,7 @@ namespace zzz
 			}
 			// This runs after the attribute loop, so it sees the values applied above.
 			z0jdk(reader.z0ldk(), (RenraNia.Writer.Dom.XTextElement)element);
-			z0ZzZzgpk styleAttributes = this.z0gdk(reader.z0ldk());
+			StyleAttributeList styleAttributes = this.z0gdk(reader.z0ldk());
 			if (styleAttributes != null)
 			{
 				// Style attributes are applied from last to first.

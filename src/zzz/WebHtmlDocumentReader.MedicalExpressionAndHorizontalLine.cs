@@ -158,7 +158,7 @@ internal partial class WebHtmlDocumentReader : IDisposable
                     }
                 }
             }
-            z0ZzZzgpk style = this.z0gdk( p1.z0ldk( ) );
+            StyleAttributeList style = this.z0gdk( p1.z0ldk( ) );
             if( style == null )
             {
                 return;

@@ -20,7 +20,7 @@ namespace zzz
 			return text;
 		}
 
-		private DocumentContentStyle z0jdk(z0ZzZzfbk owner, z0ZzZzgpk source,
+		private DocumentContentStyle z0jdk(z0ZzZzfbk owner, StyleAttributeList source,
 			XTextElement element , z0ZzZzbik node)
 		{
 			DocumentContentStyle style = null;
@@ -212,7 +212,7 @@ namespace zzz
 			return 0;
 		}
 
-		private z0ZzZzgpk z0jdk(z0ZzZzbik node, string name)
+		private StyleAttributeList z0jdk(z0ZzZzbik node, string name)
 		{
 			return this.z0jdk(node.z0ddk(z0ZzZzchf.z0vsk), name);
 		}

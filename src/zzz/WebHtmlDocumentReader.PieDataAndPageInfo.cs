@@ -235,7 +235,7 @@ namespace zzz
                     }
                 }
             }
-            z0ZzZzgpk styleAttributes = z0gdk(reader.z0ldk());
+            StyleAttributeList styleAttributes = z0gdk(reader.z0ldk());
             if (styleAttributes == null)
             {
                 return;

@@ -24,7 +24,7 @@ namespace zzz
         /// <returns>样式序号</returns>
         private int z0hdk(
             z0ZzZzfbk context,
-            z0ZzZzgpk styleKey,
+            StyleAttributeList styleKey,
             RenraNia.Writer.Dom.XTextElement element,
             z0ZzZzbik node)
         {
@@ -163,7 +163,7 @@ namespace zzz
             if (this.z0esk != null)
             {
                 // Only z0esk values are disposed here. The other maps are just cleared.
-                foreach (KeyValuePair<string, z0ZzZzgpk> item in this.z0esk)
+                foreach (KeyValuePair<string, StyleAttributeList> item in this.z0esk)
                 {
                     if (item.Value != null)
                         item.Value.Dispose();
@@ -211,7 +211,7 @@ namespace zzz
         /// </summary>
         /// <param name="node">上下文</param>
         /// <returns>段落格式对象</returns>
-        private z0ZzZzgpk z0gdk(z0ZzZzbik node)
+        private StyleAttributeList z0gdk(z0ZzZzbik node)
         {
             // A null result means no style: passed to z0hdk as the key, it gives index -1.
             if (node is z0ZzZzrpk)

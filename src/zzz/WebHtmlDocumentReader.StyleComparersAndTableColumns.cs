@@ -47,9 +47,9 @@ namespace zzz
 			}
 		}
 
-        private class z0hyk : IEqualityComparer<z0ZzZzgpk>
+        private class z0hyk : IEqualityComparer<StyleAttributeList>
 		{
-            public bool Equals(z0ZzZzgpk x, z0ZzZzgpk y)
+            public bool Equals(StyleAttributeList x, StyleAttributeList y)
 			{
                 z0ZzZzqik items1 = x.z0kdk();
 				z0ZzZzqik items2 = y.z0kdk();
@@ -86,7 +86,7 @@ namespace zzz
             /// The hash sums item hashes, so it ignores order and stays consistent with Equals,
             /// where null lists hash to 0. Overflow wraps in the default unchecked context.
             /// </summary>
-            public int GetHashCode(z0ZzZzgpk obj)
+            public int GetHashCode(StyleAttributeList obj)
 			{
 				int num = 0;
                 if (obj.z0kdk() != null)
@@ -131,14 +131,14 @@ namespace zzz
 		/// </summary>
 		private z0ZzZzfbk z0jdk(z0ZzZzfbk parentContext, z0ZzZzbik node)
 		{
-            z0ZzZzgpk style = this.z0gdk(node);
+            StyleAttributeList style = this.z0gdk(node);
             if(style == null)
             {
                 return new z0ZzZzfbk(parentContext, node, this.z0nsk, parentContext.z0hdk());
             }
             if(parentContext.z0hdk() != null)
             {
-                style.z0zfk(parentContext.z0hdk(), false, z0ZzZzgpk.z0ydk, this.z0osk);
+                style.z0zfk(parentContext.z0hdk(), false, StyleAttributeList.z0ydk, this.z0osk);
             }
             return new z0ZzZzfbk(parentContext, node, this.z0nsk, style);
 		}

@@ -8,7 +8,7 @@ namespace zzz
 {
     internal partial class WebHtmlDocumentReader : IDisposable
     {
-        private z0ZzZzgpk z0jdk(string p0, string p1)
+        private StyleAttributeList z0jdk(string p0, string p1)
         {
             string key;
             if (p0 != null && p0.Length > 0)
@@ -31,10 +31,10 @@ namespace zzz
             else
             {
                 // With neither part given, a fresh empty object is returned and nothing is cached.
-                return new z0ZzZzgpk();
+                return new StyleAttributeList();
             }
 
-            z0ZzZzgpk result = null;
+            StyleAttributeList result = null;
             // Cached results are returned as the same instance, so changes made by one caller show
             // up in later lookups.
             if (z0esk.TryGetValue(key, out result))
@@ -43,7 +43,7 @@ namespace zzz
             }
             if (p0 != null && p0.Length > 0)
             {
-                result = new z0ZzZzgpk();
+                result = new StyleAttributeList();
                 result.z0fdk(p0);
             }
             if (p1 != null && p1.Length > 0)
@@ -55,7 +55,7 @@ namespace zzz
                     {
                         if (result != null)
                         {
-                            result.z0zfk((z0ZzZzgpk)style, false);
+                            result.z0zfk((StyleAttributeList)style, false);
                         }
                         else
                         {
@@ -69,7 +69,7 @@ namespace zzz
                 {
                     if (result == null)
                     {
-                        result = new z0ZzZzgpk();
+                        result = new StyleAttributeList();
                     }
                     // Classes are merged left to right, so a later class is applied on top of
                     // earlier ones.
@@ -99,7 +99,7 @@ namespace zzz
                         z0ZzZzmok itemStyle = null;
                         if (z0dsk.GetItemMap().TryGetValue(z0ZzZzxhf.z0qdk + item, out itemStyle))
                         {
-                            result.z0zfk((z0ZzZzgpk)itemStyle, false);
+                            result.z0zfk((StyleAttributeList)itemStyle, false);
                         }
                     }
                 }

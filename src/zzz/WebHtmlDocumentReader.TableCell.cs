@@ -17,7 +17,7 @@ namespace zzz
 	/// style, and imports its children last. The values of ruleName, spacingText and extraStyle
 	/// passed in by the caller are used unless the matching attribute replaces them.
 	/// </summary>
-	private void z0jdk( XTextTableCellElement cell ,  z0ZzZzbik element ,  z0ZzZzfbk context ,  float borderWidth ,  z0ZzZzgpk parentStyle ,  string ruleName ,  string spacingText ,  string extraStyle )
+	private void z0jdk( XTextTableCellElement cell ,  z0ZzZzbik element ,  z0ZzZzfbk context ,  float borderWidth ,  StyleAttributeList parentStyle ,  string ruleName ,  string spacingText ,  string extraStyle )
 	{
 		XTextDocument document = cell.OwnerDocument;
 		XTextTableRowElement row = cell.z0kdk();
@@ -284,12 +284,12 @@ namespace zzz
 			}
 		}
 
-		z0ZzZzgpk style = this.z0jdk( styleName ,  inlineStyle );
+		StyleAttributeList style = this.z0jdk( styleName ,  inlineStyle );
 		// The parent style is merged in only when a style was resolved and the parent's flag
 		// allows it.
 		if( style != null && parentStyle.z0edk() )
 		{
-			style.z0zfk( parentStyle ,  false ,  z0ZzZzgpk.z0ydk ,  z0osk );
+			style.z0zfk( parentStyle ,  false ,  StyleAttributeList.z0ydk ,  z0osk );
 		}
 		DocumentContentStyle contentStyle = this.z0jdk( context ,  style ,  (XTextElement)cell ,  element );
 		// Any positive width only switches the borders on. The four flags are set with a fixed
@@ -387,8 +387,8 @@ namespace zzz
 		((XTextElement)cell).z0msk = document.ContentStyles.z0zfk( contentStyle );
 		// The child context gets a fresh style copied from this cell's style, so merges made while
 		// importing the content do not change the cell's own style.
-		z0ZzZzgpk childStyle = new z0ZzZzgpk();
-		childStyle.z0zfk( style ,  false ,  z0ZzZzgpk.z0ydk ,  z0osk );
+		StyleAttributeList childStyle = new StyleAttributeList();
+		childStyle.z0zfk( style ,  false ,  StyleAttributeList.z0ydk ,  z0osk );
 		// Content is imported after the cell's style has been registered.
 		this.z0jdk( (XTextContainerElement)cell ,  new z0ZzZzfbk( context ,  element ,  document ,  childStyle ) );
 	}

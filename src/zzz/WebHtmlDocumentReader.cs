@@ -82,7 +82,7 @@ namespace zzz
         {
             // -1 means the size was not given.
             float width = -1 ;
-            z0ZzZzgpk css = this.z0gdk (info);
+            StyleAttributeList css = this.z0gdk (info);
             string text = null;
             // When the CSS has this key, the attribute of the same name is never consulted, even
             // if the CSS value is not positive. In that case the width stays -1.

@@ -36,9 +36,9 @@ namespace zzz
 
         private static readonly string reservedName;
 
-        protected z0ZzZzgpk be;
+        protected StyleAttributeList be;
 
-        private z0ZzZzgpk additionalDefinition = null;
+        private StyleAttributeList additionalDefinition = null;
 
         protected z0ZzZzqik bg = null;
         /// <summary>
@@ -61,7 +61,7 @@ namespace zzz
 
         private static int undecodedValueCount;
 
-        private static readonly z0ZzZzgpk emptyDefinition;
+        private static readonly StyleAttributeList emptyDefinition;
         #endregion
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace zzz
         /// </summary>
         static z0ZzZzbik()
         {
-            emptyDefinition = new z0ZzZzgpk();
+            emptyDefinition = new StyleAttributeList();
             reservedName = z0ZzZzxlf.z0rsk;
             reservedText = z0ZzZzxhf.z0qdk;
             checkedValueCount = 0;
@@ -284,11 +284,11 @@ namespace zzz
         /// Created lazily and seeded from the z0ZzZzchf.z0vsk attribute, the same attribute that
         /// parsing turns into be and that z0yx writes back.
         /// </summary>
-        public virtual z0ZzZzgpk z0ux()
+        public virtual StyleAttributeList z0ux()
         {
             if (be == null)
             {
-                be = new z0ZzZzgpk();
+                be = new StyleAttributeList();
                 be.z0zfk(this);
                 be.z0fdk(z0ddk(z0ZzZzchf.z0vsk));
             }
@@ -543,7 +543,7 @@ namespace zzz
             // discarded.
             if (source != null && source.Length > 0)
             {
-                be = new z0ZzZzgpk();
+                be = new StyleAttributeList();
                 be.z0zfk(source, reader);
                 return;
             }

@@ -11,7 +11,7 @@ namespace zzz
 		private string text;
 		private z0ZzZzmik reader;
 		private bool state;
-		private z0ZzZzgpk dataFile;
+		private StyleAttributeList dataFile;
 		private z0ZzZzbik attributes;
 
 		/// <summary>
@@ -19,7 +19,7 @@ namespace zzz
 		/// the style in effect, and the parsed HTML document the node belongs to (the parent
 		/// context's when the node has none).
 		/// </summary>
-		public z0ZzZzfbk(z0ZzZzfbk parent, z0ZzZzbik node, XTextDocument document, z0ZzZzgpk style)
+		public z0ZzZzfbk(z0ZzZzfbk parent, z0ZzZzbik node, XTextDocument document, StyleAttributeList style)
 		{
 			this.attributes = node;
 			this.document = document;
@@ -100,14 +100,14 @@ namespace zzz
 			return attributes.z0ddk(name);
 		}
 
-		public void z0ldk(z0ZzZzgpk value)
+		public void z0ldk(StyleAttributeList value)
 		{
 			dataFile = value;
 		}
 		/// <summary>
 		/// 读取数据文件时产生的数据
 		/// </summary>
-		internal z0ZzZzgpk z0hdk()
+		internal StyleAttributeList z0hdk()
 		{
 			return dataFile;
 		}
@@ -155,7 +155,7 @@ namespace zzz
 			return attributes;
 		}
 
-		public z0ZzZzgpk z0sdk()
+		public StyleAttributeList z0sdk()
 		{
 			return dataFile;
 		}

@@ -33,7 +33,7 @@ namespace zzz
         internal z0ZzZzbik currentElement;
         private bool primaryOption;
         private bool loading;
-        internal Dictionary<string, z0ZzZzgpk> namedCommands;
+        internal Dictionary<string, StyleAttributeList> namedCommands;
         private z0ZzZzvik specialElements;
         private string fallbackValue;
         /// <summary>

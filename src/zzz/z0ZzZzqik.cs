@@ -5,14 +5,14 @@ namespace zzz
 {
     /// <summary>
     /// The attribute (name/value) list of a node of the HTML reader's tree and of a style
-    /// (z0ZzZzgpk). Names are looked up without regard to case, through each item's lower-case
+    /// (StyleAttributeList). Names are looked up without regard to case, through each item's lower-case
     /// name.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     internal class z0ZzZzqik : DCList<z0ZzZzaik>
     {
         /// <summary>
-        /// Set while a style text is being parsed into a list (z0ZzZzgpk's parse sets it, the web
+        /// Set while a style text is being parsed into a list (StyleAttributeList's parse sets it, the web
         /// engine clears it before it loads posted documents and sets it after).
         /// </summary>
         public static bool z0ddk = false;

@@ -42,7 +42,7 @@ namespace zzz
             return z0ZzZzczg.z0wsk;
         }
 
-        public override z0ZzZzgpk z0ux()
+        public override StyleAttributeList z0ux()
         {
             return null;
         }

@@ -187,7 +187,7 @@ namespace RenraNia.Writer.Controls
                         {
                             document.z0wsk().z0kdk().Readonly = loopNode.z0ddk(z0ZzZzvkf.z0uak) == z0ZzZzlgf.z0xdk;
                         }
-                        z0ZzZzfbk dataReadProvider = new z0ZzZzfbk(null, loopNode, document, new z0ZzZzgpk());
+                        z0ZzZzfbk dataReadProvider = new z0ZzZzfbk(null, loopNode, document, new StyleAttributeList());
 
                         document.z0rik = OnReadFileContent;
 
