@@ -2,19 +2,19 @@ using System.Drawing;
 
 namespace zzz
 {
-    internal class z0ZzZztkh
+    internal class LineMetrics
     {
         /// <summary>
         /// A null font gives an instance whose fields are all zero.
         /// </summary>
-        internal static z0ZzZztkh Create(Font font, GraphicsUnit unit)
+        internal static LineMetrics Create(Font font, GraphicsUnit unit)
         {
             if (font == null)
-                return new z0ZzZztkh();
+                return new LineMetrics();
             else
-                return new z0ZzZztkh(font, unit);
+                return new LineMetrics(font, unit);
         }
-        internal z0ZzZztkh(z0ZzZzxzj font, GraphicsUnit unit)
+        internal LineMetrics(z0ZzZzxzj font, GraphicsUnit unit)
         {
             this.ascent = z0ZzZzddf.z0uqk(font);
             this.descent = z0ZzZzddf.z0oqk(font);
@@ -31,14 +31,14 @@ namespace zzz
         private float ascent;
         private float descent;
 
-        internal static z0ZzZztkh Create(z0ZzZzxzj font, GraphicsUnit unit)
+        internal static LineMetrics Create(z0ZzZzxzj font, GraphicsUnit unit)
         {
             if (font == null)
-                return new z0ZzZztkh();
+                return new LineMetrics();
             else
-                return new z0ZzZztkh(font, unit);
+                return new LineMetrics(font, unit);
         }
-        internal z0ZzZztkh(Font font, GraphicsUnit unit)
+        internal LineMetrics(Font font, GraphicsUnit unit)
         {
             this.ascent = z0ZzZzddf.z0iqk(font);
             this.descent = z0ZzZzddf.z0pqk(font);
@@ -63,7 +63,7 @@ namespace zzz
             return z0ZzZzddf.z0lak(height, sourceUnitsPerInch, targetUnitsPerInch);
         }
 
-        internal z0ZzZztkh()
+        internal LineMetrics()
         {
         }
     }

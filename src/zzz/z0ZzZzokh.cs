@@ -82,13 +82,13 @@ namespace zzz {
 
         internal static float z0zfk(z0ZzZzxzj font, int c, GraphicsUnit gu)
         {
-            z0ZzZztkh item = new z0ZzZztkh(font, gu);
+            LineMetrics item = new LineMetrics(font, gu);
             return item.z0zfk(c);
         }
 
         internal static float z0zfk(Font font, int c, GraphicsUnit gu)
         {
-            z0ZzZztkh item = new z0ZzZztkh(font, gu);
+            LineMetrics item = new LineMetrics(font, gu);
             return item.z0zfk(c);
         }
         /// <summary>

@@ -7,7 +7,7 @@ namespace zzz
 {
   internal partial class z0ZzZzukh : IDisposable
   {
-    private z0ZzZztkh lineHeights;
+    private LineMetrics lineHeights;
     private bool ownsResources;
     private float layoutWidth;
     private z0ZzZzxzj customFont;

@@ -17,7 +17,7 @@ namespace zzz
             : this(width, height, format, unit, measurer, lineOffset, ownsResources)
         {
             this.customFont = font;
-            this.lineHeights = z0ZzZztkh.Create(font, unit);
+            this.lineHeights = LineMetrics.Create(font, unit);
         }
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace zzz
             : this(width, height, format, unit, measurer, lineOffset, ownsResources)
         {
             this.font = font;
-            this.lineHeights = z0ZzZztkh.Create(font, unit);
+            this.lineHeights = LineMetrics.Create(font, unit);
         }
 
         private z0ZzZzukh(float width, float height, StringFormat format, GraphicsUnit unit, z0ZzZzqkh measurer, int lineOffset, bool ownsResources)
