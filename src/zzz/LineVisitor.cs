@@ -5,12 +5,12 @@ namespace zzz
         /// <summary>
         /// The owner is set once here and is visible to every subclass.
         /// </summary>
-        internal LineVisitor(z0ZzZzukh owner)
+        internal LineVisitor(TextLineWrapper owner)
         {
             this.owner = owner;
         }
 
-        protected z0ZzZzukh owner;
+        protected TextLineWrapper owner;
 
         internal abstract void Enter(IndentedText line);
 

@@ -39,7 +39,7 @@ namespace zzz {
             }
 
             // The catcher is disposed on every return path, including the null one.
-            using (z0ZzZzukh gdiplusTextCatcher = new z0ZzZzukh(width, height, font, sf, this._graphicsUnit, this._textFormatter, catchCharCount, false))
+            using (TextLineWrapper gdiplusTextCatcher = new TextLineWrapper(width, height, font, sf, this._graphicsUnit, this._textFormatter, catchCharCount, false))
             {
                 if (gdiplusTextCatcher.z0zfk(splitPairs, catchLineCount))
                 {
@@ -71,7 +71,7 @@ namespace zzz {
             }
 
 
-            using (z0ZzZzukh gdiplusTextCatcher = new z0ZzZzukh(width, height, font, sf, this._graphicsUnit, this._textFormatter, catchCharCount, false))
+            using (TextLineWrapper gdiplusTextCatcher = new TextLineWrapper(width, height, font, sf, this._graphicsUnit, this._textFormatter, catchCharCount, false))
             {
                 if (gdiplusTextCatcher.z0zfk(splitPairs, catchLineCount))
                     return gdiplusTextCatcher.z0qdk();
@@ -145,9 +145,9 @@ namespace zzz {
                                 string firstText = scripted[0];
                                 if (sf.Trimming == StringTrimming.EllipsisCharacter
                                     && scripted.Length > 1
-                                    && !z0ZzZzukh.z0hdk(firstText))
+                                    && !TextLineWrapper.z0hdk(firstText))
                                 {
-                                    firstText = z0ZzZzukh.z0jdk(firstText, this._textFormatter, font, sf, this._graphicsUnit, width);
+                                    firstText = TextLineWrapper.z0jdk(firstText, this._textFormatter, font, sf, this._graphicsUnit, width);
                                 }
                                 // With NoWrap only the first line survives. More than one piece
                                 // means the text was cut, so the ellipsis is applied to that line.
@@ -174,10 +174,10 @@ namespace zzz {
                         if (sf.Trimming == StringTrimming.EllipsisCharacter && catchedTextBlocks.Count > 0)
                         {
                             string lastText = catchedTextBlocks[catchedTextBlocks.Count - 1];
-                            if (z0ZzZzukh.z0hdk(lastText) == false)
+                            if (TextLineWrapper.z0hdk(lastText) == false)
                             {
                                 catchedTextBlocks[catchedTextBlocks.Count - 1] =
-                                  z0ZzZzukh.z0jdk(lastText, this._textFormatter, font, sf, this._graphicsUnit, width);
+                                  TextLineWrapper.z0jdk(lastText, this._textFormatter, font, sf, this._graphicsUnit, width);
                             }
                         }
                         break;
@@ -272,9 +272,9 @@ namespace zzz {
                                 string firstText = scripted[0];
                                 if (sf.Trimming == StringTrimming.EllipsisCharacter
                                     && scripted.Length > 1
-                                    && !z0ZzZzukh.z0hdk(firstText))
+                                    && !TextLineWrapper.z0hdk(firstText))
                                 {
-                                    firstText = z0ZzZzukh.z0jdk(firstText, this._textFormatter, font, sf, this._graphicsUnit, width);
+                                    firstText = TextLineWrapper.z0jdk(firstText, this._textFormatter, font, sf, this._graphicsUnit, width);
                                 }
                                 scripted = new string[] { firstText };
                             }
@@ -293,10 +293,10 @@ namespace zzz {
                         if (sf.Trimming == StringTrimming.EllipsisCharacter && catchedTextBlocks.Count > 0)
                         {
                             string lastText = catchedTextBlocks[catchedTextBlocks.Count - 1];
-                            if (z0ZzZzukh.z0hdk(lastText) == false)
+                            if (TextLineWrapper.z0hdk(lastText) == false)
                             {
                                 catchedTextBlocks[catchedTextBlocks.Count - 1] =
-                                  z0ZzZzukh.z0jdk(lastText, this._textFormatter, font, sf, this._graphicsUnit, width);
+                                  TextLineWrapper.z0jdk(lastText, this._textFormatter, font, sf, this._graphicsUnit, width);
                             }
                         }
                         break;

@@ -8,9 +8,9 @@ namespace zzz
         /// <summary>
         /// The wrapper worked on.
         /// </summary>
-        protected readonly z0ZzZzukh ek;
+        protected readonly TextLineWrapper ek;
 
-        internal z0ZzZzykh(z0ZzZzukh wrapper)
+        internal z0ZzZzykh(TextLineWrapper wrapper)
         {
             this.ek = wrapper;
         }

@@ -5,7 +5,7 @@ using System.Text;
 
 namespace zzz
 {
-  internal partial class z0ZzZzukh : IDisposable
+  internal partial class TextLineWrapper : IDisposable
   {
     private LineMetrics lineHeights;
     private bool ownsResources;
@@ -96,7 +96,7 @@ namespace zzz
 
     private static bool IsLessOrEqual(double first, double second)
     {
-      return z0ZzZzukh.CompareWithTolerance(first, second) <= 0;
+      return TextLineWrapper.CompareWithTolerance(first, second) <= 0;
     }
 
     internal static string TrimWithEllipsis(string text, z0ZzZzqkh textMeasurer, z0ZzZzxzj textFont, StringFormat stringFormat, GraphicsUnit graphicsUnit, float maxWidth)
@@ -116,7 +116,7 @@ namespace zzz
         {
           stringBuilder = new StringBuilder(stringBuilder.ToString().TrimEnd(' '));
           string str2 = stringBuilder.ToString() + z0ZzZzbxg.z0ndk;
-          if (z0ZzZzukh.IsLessOrEqual((double) z0ZzZzukh.MeasureWidth(str2, textMeasurer, textFont, stringFormat, graphicsUnit), (double) maxWidth))
+          if (TextLineWrapper.IsLessOrEqual((double) TextLineWrapper.MeasureWidth(str2, textMeasurer, textFont, stringFormat, graphicsUnit), (double) maxWidth))
           {
             str1 = str2;
             break;
@@ -153,7 +153,7 @@ namespace zzz
         {
           stringBuilder = new StringBuilder(stringBuilder.ToString().TrimEnd(' '));
           string str2 = stringBuilder.ToString() + z0ZzZzbxg.z0ndk;
-          if (z0ZzZzukh.IsLessOrEqual((double) z0ZzZzukh.MeasureWidth(str2, textMeasurer, textFont, stringFormat, graphicsUnit), (double) maxWidth))
+          if (TextLineWrapper.IsLessOrEqual((double) TextLineWrapper.MeasureWidth(str2, textMeasurer, textFont, stringFormat, graphicsUnit), (double) maxWidth))
           {
             str1 = str2;
             break;
@@ -207,9 +207,9 @@ namespace zzz
     {
       float width;
       if (this.font == null)
-        width = z0ZzZzukh.MeasureWidth(text, this.measurer, this.customFont, this.format, this.unit);
+        width = TextLineWrapper.MeasureWidth(text, this.measurer, this.customFont, this.format, this.unit);
       else
-        width = z0ZzZzukh.MeasureWidth(text, this.measurer, this.font, this.format, this.unit);
+        width = TextLineWrapper.MeasureWidth(text, this.measurer, this.font, this.format, this.unit);
       return width;
     }
 
@@ -231,9 +231,9 @@ namespace zzz
     internal virtual z0ZzZzykh CreateStrategy()
     {
       if (this.state != z0ZzZzrkh.z0eik)
-        return (z0ZzZzykh) new z0ZzZzukh.WordWrapStrategy(this);
+        return (z0ZzZzykh) new TextLineWrapper.WordWrapStrategy(this);
       else
-        return (z0ZzZzykh) new z0ZzZzukh.CharacterWrapStrategy(this);
+        return (z0ZzZzykh) new TextLineWrapper.CharacterWrapStrategy(this);
     }
 
     private string AppendFitting(string line, string text)
@@ -301,7 +301,7 @@ namespace zzz
     private string ApplyEllipsis(string line)
     {
       if (this.GetFormat().Trimming == StringTrimming.EllipsisCharacter)
-        return z0ZzZzukh.TrimWithEllipsis(line, this.measurer, this.font, this.format, this.unit, this.layoutWidth);
+        return TextLineWrapper.TrimWithEllipsis(line, this.measurer, this.font, this.format, this.unit, this.layoutWidth);
       else
         return line;
     }
@@ -375,7 +375,7 @@ namespace zzz
 
     protected class WordWrapStrategy : z0ZzZzykh
     {
-      internal WordWrapStrategy(z0ZzZzukh wrapper): base(wrapper)
+      internal WordWrapStrategy(TextLineWrapper wrapper): base(wrapper)
       {
       }
 
@@ -392,7 +392,7 @@ namespace zzz
         // With NoWrap only the width matters. Otherwise a candidate overflows when it measures as
         // more than one line.
         if ((this.ek.GetFormat().FormatFlags & StringFormatFlags.NoWrap) != 0)
-          return !z0ZzZzukh.IsLessOrEqual((double) this.ek.MeasureTextWidth(text), (double) this.ek.layoutWidth);
+          return !TextLineWrapper.IsLessOrEqual((double) this.ek.MeasureTextWidth(text), (double) this.ek.layoutWidth);
         else
           return this.ek.IsMultiLine(text, this.ek.layoutWidth);
       }
@@ -459,7 +459,7 @@ namespace zzz
       private int charIndex = 0;
       private string pending = string.Empty;
 
-      internal CharacterWrapStrategy(z0ZzZzukh wrapper): base(wrapper)
+      internal CharacterWrapStrategy(TextLineWrapper wrapper): base(wrapper)
       {
       }
 
@@ -475,7 +475,7 @@ namespace zzz
         // One character is handled per call. The caller repeats until the whole word has been
         // consumed.
         char ch = word.z0zfk()[this.charIndex];
-        if (z0ZzZzukh.IsLessOrEqual((double) this.ek.MeasureTextWidth(this.pending + ch.ToString()), (double) this.ek.layoutWidth))
+        if (TextLineWrapper.IsLessOrEqual((double) this.ek.MeasureTextWidth(this.pending + ch.ToString()), (double) this.ek.layoutWidth))
         {
           this.Append(ch);
         }

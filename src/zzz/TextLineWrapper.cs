@@ -6,14 +6,14 @@ namespace zzz
     /// <summary>
     /// Constructors of the line wrapper and the names the text layout (z0ZzZzokh) calls.
     /// </summary>
-    internal partial class z0ZzZzukh
+    internal partial class TextLineWrapper
     {
         /// <summary>
         /// Wraps text drawn with a font given by name into a box of width by height. lineOffset
         /// counts lines already used above this text; ownsResources makes Dispose release the font
         /// and format.
         /// </summary>
-        internal z0ZzZzukh(float width, float height, z0ZzZzxzj font, StringFormat format, GraphicsUnit unit, z0ZzZzqkh measurer, int lineOffset, bool ownsResources)
+        internal TextLineWrapper(float width, float height, z0ZzZzxzj font, StringFormat format, GraphicsUnit unit, z0ZzZzqkh measurer, int lineOffset, bool ownsResources)
             : this(width, height, format, unit, measurer, lineOffset, ownsResources)
         {
             this.customFont = font;
@@ -23,14 +23,14 @@ namespace zzz
         /// <summary>
         /// The same for a GDI+ font.
         /// </summary>
-        internal z0ZzZzukh(float width, float height, Font font, StringFormat format, GraphicsUnit unit, z0ZzZzqkh measurer, int lineOffset, bool ownsResources)
+        internal TextLineWrapper(float width, float height, Font font, StringFormat format, GraphicsUnit unit, z0ZzZzqkh measurer, int lineOffset, bool ownsResources)
             : this(width, height, format, unit, measurer, lineOffset, ownsResources)
         {
             this.font = font;
             this.lineHeights = LineMetrics.Create(font, unit);
         }
 
-        private z0ZzZzukh(float width, float height, StringFormat format, GraphicsUnit unit, z0ZzZzqkh measurer, int lineOffset, bool ownsResources)
+        private TextLineWrapper(float width, float height, StringFormat format, GraphicsUnit unit, z0ZzZzqkh measurer, int lineOffset, bool ownsResources)
         {
             this.layoutWidth = width;
             this.layoutHeight = height;
