@@ -703,7 +703,7 @@ namespace zzz
 			this.items.Clear();
 			string[] parts = z0ZzZzkbj.z0hdk(text, ':', ';', false);
 			int length = parts.Length;
-			if (z0ZzZzmik.z0lsk)
+			if (DocumentRoot.z0lsk)
 			{
 				// This branch appends every pair as read, so repeated names stay separate entries.
 				for (int i = 0; i < length; i += 2)

@@ -19,7 +19,7 @@ namespace zzz
         /// Starts a reader that fills document from the parsed HTML loader; options are the
         /// control's options the client sent (null when there are none).
         /// </summary>
-        public WebHtmlDocumentReader(XTextDocument document, z0ZzZzmik loader, WebWriterControlOptions options)
+        public WebHtmlDocumentReader(XTextDocument document, DocumentRoot loader, WebWriterControlOptions options)
         {
             this.z0nsk = document;
             this.z0dsk = loader;
@@ -31,7 +31,7 @@ namespace zzz
         private XTextDocument z0nsk;
 
         /// <summary>The parsed HTML being read; its item map holds the named styles.</summary>
-        private z0ZzZzmik z0dsk;
+        private DocumentRoot z0dsk;
 
         /// <summary>The control's options the client sent (null when there are none).</summary>
         private WebWriterControlOptions options;

@@ -312,7 +312,7 @@ namespace zzz
         }
 
         /// <summary>
-        /// Loads the document body from a template type. A z0ZzZzmik container whose child type
+        /// Loads the document body from a template type. A DocumentRoot container whose child type
         /// passes the check below supplies that child; otherwise typeInfo itself is used.
         /// </summary>
         public void z0jdk(
@@ -321,10 +321,10 @@ namespace zzz
         {
             z0ZzZzbik childType = null;
             bool useChild = false;
-            if (typeInfo is z0ZzZzmik)
+            if (typeInfo is DocumentRoot)
             {
-                z0ZzZzmik containerType;
-                containerType = (z0ZzZzmik)typeInfo;
+                DocumentRoot containerType;
+                containerType = (DocumentRoot)typeInfo;
                 childType = containerType.FindElement(z0ZzZzlkf.z0cak);
                 // The null test must come first, because z0ddk is called on the child. A child
                 // whose value does not match z0ZzZzclf.z0usk falls back to the whole type.

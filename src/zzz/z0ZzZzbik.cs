@@ -55,7 +55,7 @@ namespace zzz
         /// <summary>
         /// 文档数据
         /// </summary>
-        protected z0ZzZzmik z0pdk;
+        protected DocumentRoot z0pdk;
 
         private static int checkedValueCount;
 
@@ -383,7 +383,7 @@ namespace zzz
         /// <summary>
         /// An element whose parent is itself is treated as having no parent by z0sdk() and z0qdk().
         /// </summary>
-        internal void z0zfk(z0ZzZzmik document, z0ZzZzoik parent)
+        internal void z0zfk(DocumentRoot document, z0ZzZzoik parent)
         {
             z0pdk = document;
             bf = parent;
@@ -503,7 +503,7 @@ namespace zzz
                         // z0ZzZzvbk.z0ldk name or the z0ZzZzkjf.z0xsk prefix) stay encoded. The
                         // static counters, shared by all elements, tally checked and skipped
                         // values.
-                        if (!z0ZzZzmik.z0lsk)
+                        if (!DocumentRoot.z0lsk)
                         {
                             value = System.Web.HttpUtility.HtmlDecode(value);
                         }
@@ -529,7 +529,7 @@ namespace zzz
                 }
                 // Without z0lsk, a name that is not a valid XML name is read and then dropped.
                 // Name comparisons here are case-sensitive.
-                if (z0ZzZzmik.z0lsk || System.Xml.XmlReader.IsName(name))
+                if (DocumentRoot.z0lsk || System.Xml.XmlReader.IsName(name))
                 {
                     z0ZzZzaik attribute = reader.z0zfk(name, value);
                     attributes.Add(attribute);
@@ -579,7 +579,7 @@ namespace zzz
         /// <summary>
         /// 文档数据
         /// </summary>
-        public z0ZzZzmik z0ddk()
+        public DocumentRoot z0ddk()
         {
             return z0pdk;
         }

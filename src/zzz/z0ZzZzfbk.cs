@@ -9,7 +9,7 @@ namespace zzz
 	{
 		private XTextDocument document;
 		private string text;
-		private z0ZzZzmik reader;
+		private DocumentRoot reader;
 		private bool state;
 		private StyleAttributeList dataFile;
 		private z0ZzZzbik attributes;
@@ -112,7 +112,7 @@ namespace zzz
 			return dataFile;
 		}
 
-		public z0ZzZzmik z0gdk()
+		public DocumentRoot z0gdk()
 		{
 			return reader;
 		}

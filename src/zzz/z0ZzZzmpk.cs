@@ -14,7 +14,7 @@ namespace zzz
 		public bool z0jdk = false ;
 		public bool z0hdk = false ;
 		#region "属性"
-		protected z0ZzZzmik z0gdk;
+		protected DocumentRoot z0gdk;
 		public string z0fdk = "unknow element";
 		public bool z0ddk = false ;
 		public bool z0sdk= false ;
@@ -67,7 +67,7 @@ namespace zzz
 
 		#region "方法"
 		
-		public z0ZzZzmik z0zfk()
+		public DocumentRoot z0zfk()
 		{
 			return this.z0gdk;
 		}
@@ -99,7 +99,7 @@ namespace zzz
 		/// </summary>
 		/// <param name="p0">拥有当前实例的元素描述工厂</param>
 		
-		public void z0zfk( z0ZzZzmik p0 )
+		public void z0zfk( DocumentRoot p0 )
 		{
 			this.z0gdk = p0;
 		}

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace zzz
 {
     /// <summary>
-    /// The HTML element the document root (z0ZzZzmik) creates for the tag z0ZzZzqff.z0ldk.
+    /// The HTML element the document root (DocumentRoot) creates for the tag z0ZzZzqff.z0ldk.
     /// </summary>
     [ComVisible(false)]
     internal class z0ZzZznok : z0ZzZzoik

@@ -77,9 +77,9 @@ namespace zzz
                     && z0rx(z0ZzZzczg.z0wsk))
                 {
                     // 解析文本
-                    if (z0ZzZzmik.z0lsk)
+                    if (DocumentRoot.z0lsk)
                     {
-                        // While z0ZzZzmik.z0lsk is set, text also has to pass z0ZzZzkbj.z0edk.
+                        // While DocumentRoot.z0lsk is set, text also has to pass z0ZzZzkbj.z0edk.
                         // Otherwise any non-empty text is added.
                         if (z0ZzZzkbj.z0edk(cdataText))
                         {
@@ -174,9 +174,9 @@ namespace zzz
                             {
                                 reader.z0zfk();
                                 // z0pdk.CreateElement may hand back this node itself. If this is a
-                                // z0ZzZzmik, parsing continues into this node instead of making it
+                                // DocumentRoot, parsing continues into this node instead of making it
                                 // its own child.
-                                if (element2 == this && this is z0ZzZzmik)
+                                if (element2 == this && this is DocumentRoot)
                                 {
                                     element2.z0zfk(reader);
                                     element2.z0bx(reader);

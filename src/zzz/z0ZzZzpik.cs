@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace zzz
 {
     /// <summary>
-    /// The HTML element the document root (z0ZzZzmik) creates for the tag z0ZzZzigf.z0jqk.
+    /// The HTML element the document root (DocumentRoot) creates for the tag z0ZzZzigf.z0jqk.
     /// </summary>
     [ComVisible(false)]
     internal class z0ZzZzpik : z0ZzZzoik

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace zzz
 {
     /// <summary>
-    /// The body element of an HTML document (z0ZzZzmik), tag z0ZzZzszg.z0rdk.
+    /// The body element of an HTML document (DocumentRoot), tag z0ZzZzszg.z0rdk.
     /// </summary>
     [ComVisible(false)]
     internal class z0ZzZzrik : z0ZzZzoik

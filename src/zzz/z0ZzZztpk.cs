@@ -32,7 +32,7 @@ internal class z0ZzZztpk : System.IDisposable {
 
     private Dictionary<string, string> nameTable;
 
-    private z0ZzZzmik context;
+    private DocumentRoot context;
 
     private int sourceIndex;
 
@@ -89,7 +89,7 @@ internal class z0ZzZztpk : System.IDisposable {
     /// Reads the text p0 for the document p1: keeps the text and its lower-case copy, and the
     /// tables that let equal names and tag contents share one instance.
     /// </summary>
-    public z0ZzZztpk(string p0, z0ZzZzmik p1)
+    public z0ZzZztpk(string p0, DocumentRoot p1)
     {
         this.source = p0 ?? string.Empty;
         this.sourceLower = this.source.ToLowerInvariant();
@@ -529,7 +529,7 @@ internal class z0ZzZztpk : System.IDisposable {
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public z0ZzZzmik z0adk_caldavel20250110151206()
+    public DocumentRoot z0adk_caldavel20250110151206()
     {
         return context;
     }

@@ -20,14 +20,14 @@ namespace zzz
 
 		public override bool z0ho(TextReader reader, XTextDocument document, ContentSerializeOptions options)
 		{
-			z0ZzZzmik data;
+			DocumentRoot data;
 			// Reading is gated by z0ZzZzzaj.z0zfk with code 2; when it returns false nothing is
 			// read and the document is left untouched.
 			if (!z0ZzZzzaj.z0zfk(document.WriterControl, 2, Name))
 			{
 				return false;
 			}
-			data = new z0ZzZzmik();
+			data = new DocumentRoot();
 			data.z0zfk(options.z0zfk());
 			// If the value taken from the options leaves z0adk empty, the document's own value is
 			// set before the content is read.
@@ -53,12 +53,12 @@ namespace zzz
 		public override bool Deserialize(Stream stream, XTextDocument document,
 			ContentSerializeOptions options)
 		{
-			z0ZzZzmik data;
+			DocumentRoot data;
 			if (!z0ZzZzzaj.z0zfk(document.WriterControl, 2, Name))
 			{
 				return false;
 			}
-			data = new z0ZzZzmik();
+			data = new DocumentRoot();
 			data.z0zfk(options.z0zfk());
 			// Same fallback as the text-reader path, applied before the stream is read.
 			if (String.IsNullOrEmpty(data.z0adk()))
@@ -163,7 +163,7 @@ namespace zzz
 		/// Order matters: mark the document Loading and clear content and element lists before the
 		/// reader fills them, then mark it Loaded before the Fix calls.
 		/// </summary>
-		private void LoadDocument(z0ZzZzmik data, XTextDocument document)
+		private void LoadDocument(DocumentRoot data, XTextDocument document)
 		{
 			WebHtmlDocumentReader reader;
 			document.z0ddk(DomReadyStates.Loading);

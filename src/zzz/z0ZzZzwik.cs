@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace zzz
 {
     /// <summary>
-    /// The HTML element the document root (z0ZzZzmik) creates for the tag z0ZzZzegf.z0msk.
+    /// The HTML element the document root (DocumentRoot) creates for the tag z0ZzZzegf.z0msk.
     /// </summary>
     [ComVisible(false)]
     internal class z0ZzZzwik : z0ZzZzoik

@@ -42,7 +42,7 @@ namespace RenraNia.Writer.Controls
                     content = System.IO.File.ReadAllText(z0csk, System.Text.Encoding.Default);
                 }
             }
-            z0ZzZzmik loader = new z0ZzZzmik();
+            DocumentRoot loader = new DocumentRoot();
             bool hasUserAgent = host != null && host.UserAgent() != null;
             if (hasUserAgent == true)
             {
@@ -54,7 +54,7 @@ namespace RenraNia.Writer.Controls
             }
             loader.SetBaseUrl(baseUrl);
 
-            z0ZzZzmik.z0lsk = host != null;
+            DocumentRoot.z0lsk = host != null;
             loader.LoadXml(content, false);
             content = null;
             if (host != null)

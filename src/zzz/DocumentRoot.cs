@@ -23,7 +23,7 @@ namespace zzz
     /// The HTML document root (DocumentRoot): parses the HTML text into its element tree.
     /// </summary>
     [ComVisible(false)]
-    internal class z0ZzZzmik : z0ZzZzoik
+    internal class DocumentRoot : z0ZzZzoik
     {
         private Dictionary<string, z0ZzZzmok> itemMap;
         private string baseUrl;
@@ -188,9 +188,9 @@ namespace zzz
             }
             else if (name == z0ZzZzxhf.z0fdk)
             {
-                // Header and body tags are honored only directly under a z0ZzZzmik; elsewhere
+                // Header and body tags are honored only directly under a DocumentRoot; elsewhere
                 // element stays null and the method returns null without attaching anything.
-                if (parent is z0ZzZzmik)
+                if (parent is DocumentRoot)
                 {
                     element = this.GetHeader();
                     if (element == null)
@@ -201,7 +201,7 @@ namespace zzz
             }
             else if (name == z0ZzZzszg.z0rdk)
             {
-                if (parent is z0ZzZzmik)
+                if (parent is DocumentRoot)
                 {
                     z0ZzZzrik body = this.GetContentElement();
                     if (body == null)
