@@ -74,7 +74,7 @@ namespace RenraNia.Writer.Tests
             z0ZzZzzdj.z0ldk(null);
             // The format handlers register in z0ZzZzmdj's type initializer.
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(z0ZzZzmdj).TypeHandle);
-            z0ZzZzfsj handler = z0ZzZzssj.z0ldk().First(h => h.GetType().Name == "z0ZzZzysj");
+            z0ZzZzfsj handler = TextFormatList.z0ldk().First(h => h.GetType().Name == "z0ZzZzysj");
             string rtf = "{\\rtf1\\ansi Before\\par\\trowd\\cellx1000\\cellx2000 A\\cell B\\cell\\row}";
             XTextDocument doc = new XTextDocument();
             Assert.True(doc.Load(new MemoryStream(Encoding.ASCII.GetBytes(rtf)), handler.Name));
@@ -102,7 +102,7 @@ namespace RenraNia.Writer.Tests
         {
             z0ZzZzzdj.z0ldk(null);
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(z0ZzZzmdj).TypeHandle);
-            z0ZzZzfsj handler = z0ZzZzssj.z0ldk().First(h => h.GetType().Name == "z0ZzZzysj");
+            z0ZzZzfsj handler = TextFormatList.z0ldk().First(h => h.GetType().Name == "z0ZzZzysj");
             XTextDocument doc = new XTextDocument();
             doc.Body.AppendChildElement(new XTextHorizontalLineElement());
             doc.RefreshDocument();

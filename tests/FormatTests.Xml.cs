@@ -27,7 +27,7 @@ namespace RenraNia.Writer.Tests
         private static XTextDocument RoundTrip(XTextDocument doc, string handlerType)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(zzz.z0ZzZzmdj).TypeHandle);
-            string format = handlerType == null ? null : System.Linq.Enumerable.First(zzz.z0ZzZzssj.z0ldk(), h => h.GetType().Name == handlerType).Name;
+            string format = handlerType == null ? null : System.Linq.Enumerable.First(zzz.TextFormatList.z0ldk(), h => h.GetType().Name == handlerType).Name;
             XTextDocument read = new XTextDocument();
             using (MemoryStream stream = new MemoryStream())
             {
@@ -187,7 +187,7 @@ namespace RenraNia.Writer.Tests
         private static XTextDocument LoadEditedHandWritten(XTextDocument doc, Action<XmlDocument> edit)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(zzz.z0ZzZzmdj).TypeHandle);
-            string format = System.Linq.Enumerable.First(zzz.z0ZzZzssj.z0ldk(), h => h.GetType().Name == "z0ZzZzlnk").Name;
+            string format = System.Linq.Enumerable.First(zzz.TextFormatList.z0ldk(), h => h.GetType().Name == "z0ZzZzlnk").Name;
             XmlDocument xml = new XmlDocument();
             using (MemoryStream stream = new MemoryStream())
             {

@@ -74,7 +74,7 @@ namespace RenraNia.Writer.Tests
         /// </summary>
         internal static z0ZzZzfsj Handler(string typeName)
         {
-            z0ZzZzfsj handler = z0ZzZzssj.z0ldk().FirstOrDefault(h => h.GetType().Name == typeName);
+            z0ZzZzfsj handler = TextFormatList.z0ldk().FirstOrDefault(h => h.GetType().Name == typeName);
             if (handler == null)
             {
                 Type type = typeof(z0ZzZzfsj).Assembly.GetType("zzz." + typeName, true);

@@ -89,7 +89,7 @@ namespace RenraNia.Writer.Tests
                 // The plain-text handler of the control's format list, as the open dialog's file type
                 // gives it (format names are hidden values).
                 GC.KeepAlive(control.AppHost);
-                string format = zzz.z0ZzZzssj.z0ldk().Find(handler => handler.GetType().Name == "z0ZzZzasj").Name;
+                string format = zzz.TextFormatList.z0ldk().Find(handler => handler.GetType().Name == "z0ZzZzasj").Name;
                 Assert.True(control.LoadDocumentFromFile(source, format));
                 Assert.Equal("Progress note", control.Text);
                 Assert.True(control.SaveDocumentToFile(saved, format));

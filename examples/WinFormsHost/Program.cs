@@ -27,7 +27,7 @@ namespace WinFormsHost
             // The control's host registers the format handlers when it is first built.
             GC.KeepAlive(writer.AppHost);
             List<zzz.z0ZzZzfsj> types = new List<zzz.z0ZzZzfsj>();
-            foreach (zzz.z0ZzZzfsj handler in zzz.z0ZzZzssj.z0ldk())
+            foreach (zzz.z0ZzZzfsj handler in zzz.TextFormatList.z0ldk())
             {
                 if ((handler.Flags & zzz.z0ZzZzdsj.SupportWrite) == zzz.z0ZzZzdsj.SupportWrite)
                 {

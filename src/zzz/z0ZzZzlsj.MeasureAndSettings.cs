@@ -75,7 +75,7 @@ namespace zzz
         {
             if (text != null && text.TrimStart().StartsWith("{\\rtf", StringComparison.Ordinal))
             {
-                foreach (z0ZzZzfsj handler in z0ZzZzssj.z0ldk())
+                foreach (z0ZzZzfsj handler in TextFormatList.z0ldk())
                 {
                     if (handler is z0ZzZzysj)
                     {

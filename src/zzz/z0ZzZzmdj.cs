@@ -103,12 +103,12 @@ public class z0ZzZzmdj
 
         string dll_path = z0ZzZzxdj.z0udk();
 
-        z0ZzZzssj.z0ldk().z0zfk(new z0ZzZzesj());
-        z0ZzZzssj.z0ldk().z0zfk(new z0ZzZzysj());
-        z0ZzZzssj.z0ldk().z0zfk(new z0ZzZzasj());
-        z0ZzZzssj.z0ldk().z0zfk(new z0ZzZzmmk());
-        z0ZzZzssj.z0ldk().z0zfk(new z0ZzZzlnk());
-        z0ZzZzssj.z0ldk().z0zfk(new OdtFileSerializer());
+        TextFormatList.z0ldk().z0zfk(new z0ZzZzesj());
+        TextFormatList.z0ldk().z0zfk(new z0ZzZzysj());
+        TextFormatList.z0ldk().z0zfk(new z0ZzZzasj());
+        TextFormatList.z0ldk().z0zfk(new z0ZzZzmmk());
+        TextFormatList.z0ldk().z0zfk(new z0ZzZzlnk());
+        TextFormatList.z0ldk().z0zfk(new OdtFileSerializer());
 
         // 准备好安全性相关定义
         DocumentOptions o = new DocumentOptions();
@@ -124,9 +124,9 @@ public class z0ZzZzmdj
             // Pixels of exactly (128,128,128) become transparent.
             bmp.MakeTransparent(Color.FromArgb(128, 128, 128));
 
-            z0ZzZzssj.z0ldk().z0zfk(new z0ZzZzpsj());
-            z0ZzZzssj.z0ldk().z0zfk(new z0ZzZzosj());
-            z0ZzZzssj.z0ldk().z0zfk(new z0ZzZzusj());
+            TextFormatList.z0ldk().z0zfk(new z0ZzZzpsj());
+            TextFormatList.z0ldk().z0zfk(new z0ZzZzosj());
+            TextFormatList.z0ldk().z0zfk(new z0ZzZzusj());
             DorriTraServierContainer.Default.AddService(typeof(IErrorReporter), new z0ZzZzidj());
             DorriTraServierContainer.Default.AddService(typeof(z0ZzZzodj), new z0ZzZzodj());
             DorriTraServierContainer.Default.AddService(typeof(z0ZzZzbdj), new z0ZzZzbdj());

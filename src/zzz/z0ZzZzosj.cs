@@ -53,7 +53,7 @@ namespace zzz
                 System.IO.MemoryStream ms = new System.IO.MemoryStream( buffer );
                 // Parsing is delegated to the handler registered under z0ZzZzhzg.z0wsk. The cast
                 // throws InvalidCastException if that handler is not a z0ZzZzesj.
-                if (((z0ZzZzesj)z0ZzZzssj.z0ldk().z0ldk(z0ZzZzhzg.z0wsk)).Deserialize(ms, document, options))
+                if (((z0ZzZzesj)TextFormatList.z0ldk().z0ldk(z0ZzZzhzg.z0wsk)).Deserialize(ms, document, options))
                 {
                     return true;
                 }

@@ -1073,7 +1073,7 @@ ComVisible(false),Browsable( false), DCPublishAPI()]
             {
                 extension = text.IndexOf("<html", StringComparison.OrdinalIgnoreCase) >= 0 ? ".html" : ".xml";
             }
-            return zzz.z0ZzZzssj.z0ldk().GetFormatNameByExtension(extension);
+            return zzz.TextFormatList.z0ldk().GetFormatNameByExtension(extension);
         }
 
         /// <summary>

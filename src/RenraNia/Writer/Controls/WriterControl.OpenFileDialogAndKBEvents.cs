@@ -238,7 +238,7 @@ namespace RenraNia.Writer.Controls
 				formatNames = new Dictionary<int, string>();
 				StringBuilder filterBuilder = new StringBuilder();
 				int index = 0;
-				foreach (var info in zzz.z0ZzZzssj.z0ldk())
+				foreach (var info in zzz.TextFormatList.z0ldk())
 				{
 					// Only formats that have every bit of SupportRead are listed, and index
 					// counts only those formats. Skipped formats therefore leave no gaps in
@@ -301,7 +301,7 @@ namespace RenraNia.Writer.Controls
 				// value. It is only derived from the chosen file name when still empty.
 				if (string.IsNullOrEmpty(format))
 				{
-					format = zzz.z0ZzZzssj.z0ldk().GetFormatNameByExtension(dialog.FileName);
+					format = zzz.TextFormatList.z0ldk().GetFormatNameByExtension(dialog.FileName);
 				}
 				return dialog.FileName;
 			}

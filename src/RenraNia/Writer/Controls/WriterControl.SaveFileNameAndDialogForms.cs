@@ -716,7 +716,7 @@ namespace RenraNia.Writer.Controls
                 formatNames = new Dictionary<int, String>();
                 StringBuilder filterText = new StringBuilder();
                 int index = 0;
-                foreach (zzz.z0ZzZzfsj serializer in zzz.z0ZzZzssj.z0ldk())
+                foreach (zzz.z0ZzZzfsj serializer in zzz.TextFormatList.z0ldk())
                 {
                     if ((serializer.Flags & zzz.z0ZzZzdsj.SupportWrite) != zzz.z0ZzZzdsj.SupportWrite)
                     {
@@ -775,7 +775,7 @@ namespace RenraNia.Writer.Controls
                     // is then taken from the chosen file name's extension.
                     if (String.IsNullOrEmpty(format))
                     {
-                        format = zzz.z0ZzZzssj.z0ldk().GetFormatNameByExtension(sfd.FileName);
+                        format = zzz.TextFormatList.z0ldk().GetFormatNameByExtension(sfd.FileName);
                     }
                     return sfd.FileName;
                 }

@@ -10,7 +10,7 @@ namespace RenraNia.Writer.Dom
 {
     /// <summary>
     /// Loading and saving. Every entry point hands the work to the format handler registered
-    /// under the format name (the handler registry z0ZzZzssj); the document only opens and
+    /// under the format name (the handler registry TextFormatList); the document only opens and
     /// closes streams and keeps its state right around the call.
     /// </summary>
     public partial class XTextDocument
@@ -21,7 +21,7 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         private static z0ZzZzfsj GetFormatHandler(string format)
         {
-            z0ZzZzfsj handler = z0ZzZzssj.z0ldk().z0ldk(format);
+            z0ZzZzfsj handler = TextFormatList.z0ldk().z0ldk(format);
             if (handler == null)
             {
                 throw new NotSupportedException(format);
@@ -57,7 +57,7 @@ namespace RenraNia.Writer.Dom
             }
             if (string.IsNullOrEmpty(format))
             {
-                format = z0ZzZzssj.z0ldk().GetFormatNameByExtension(fileName);
+                format = TextFormatList.z0ldk().GetFormatNameByExtension(fileName);
             }
             using (FileStream stream = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read))
             {
@@ -347,7 +347,7 @@ namespace RenraNia.Writer.Dom
             }
             if (string.IsNullOrEmpty(format))
             {
-                format = z0ZzZzssj.z0ldk().GetFormatNameByExtension(fileName);
+                format = TextFormatList.z0ldk().GetFormatNameByExtension(fileName);
             }
             using (FileStream stream = new FileStream(fileName, FileMode.Create, FileAccess.Write))
             {
@@ -484,7 +484,7 @@ namespace RenraNia.Writer.Dom
         {
             get
             {
-                foreach (z0ZzZzfsj handler in z0ZzZzssj.z0ldk())
+                foreach (z0ZzZzfsj handler in TextFormatList.z0ldk())
                 {
                     if (handler is z0ZzZzysj)
                     {

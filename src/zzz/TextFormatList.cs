@@ -7,7 +7,7 @@ namespace zzz
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	[System.Runtime.InteropServices.ComVisible(false)]
-	public sealed class z0ZzZzssj : System.Collections.Generic.List<z0ZzZzfsj>
+	public sealed class TextFormatList : System.Collections.Generic.List<z0ZzZzfsj>
 	{
 		/// <summary>
 		/// 获得格式信息
@@ -98,9 +98,9 @@ FormatComparer());
         /// handlers register in the plug-in host's type initialiser (z0ZzZzmdj), which is run on
         /// first use when nothing has run it yet.
         /// </summary>
-        private static readonly z0ZzZzssj _instance = new z0ZzZzssj();
+        private static readonly TextFormatList _instance = new TextFormatList();
         [System.Runtime.CompilerServices.SpecialName]
-        public static z0ZzZzssj z0ldk()
+        public static TextFormatList z0ldk()
         {
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(z0ZzZzmdj).TypeHandle);
             return _instance;
