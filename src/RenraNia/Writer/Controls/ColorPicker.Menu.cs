@@ -4,7 +4,7 @@ using System.Drawing;
 namespace RenraNia.Writer.Controls
 {
     /// <summary>
-    /// 颜色选择器：颜色菜单窗体（zzz.z0ZzZzvnh）调用的成员
+    /// 颜色选择器：颜色菜单窗体（zzz.ColorPickerForm）调用的成员
     /// </summary>
     public partial class ColorPicker
     {

@@ -13,7 +13,7 @@ namespace zzz
     [ToolboxItem( false )]
     [System.Runtime.InteropServices.ComVisible( false )]
     [EditorBrowsable( EditorBrowsableState.Never )]
-    public class z0ZzZzvnh : Form
+    public class ColorPickerForm : Form
     {
         private RenraNia.Writer.Controls.ColorPicker colorPicker = null;
 
@@ -22,7 +22,7 @@ namespace zzz
         /// <summary>
         /// 初始化对象
         /// </summary>
-        public z0ZzZzvnh()
+        public ColorPickerForm()
             : base()
         {
             RenraNia.WinForms.WinFormUtils.InitializeFormStyle( this );
