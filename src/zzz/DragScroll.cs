@@ -123,7 +123,7 @@ namespace zzz
             if (e.Button == MouseButtons.Left)
             {
                 lastMousePosition = new Point(e.X , e.Y);
-                control.Cursor = z0ZzZzsmh.z0wdk();
+                control.Cursor = EditorCursors.z0wdk();
             }
             else
             {
@@ -140,7 +140,7 @@ namespace zzz
         {
             // Releasing any button ends the drag and restores the cursor.
             lastMousePosition = new Point(-1 , -1);
-            control.Cursor = z0ZzZzsmh.z0zfk();
+            control.Cursor = EditorCursors.z0zfk();
         }
     }
 }

@@ -884,7 +884,7 @@ namespace zzz
             if (e.Button == System.Windows.Forms.MouseButtons.Left)
             {
                 this.lastMousePosition = new Point(e.X, e.Y);
-                this.Cursor = z0ZzZzsmh.z0wdk();
+                this.Cursor = EditorCursors.z0wdk();
             }
             else
             {
@@ -1295,7 +1295,7 @@ namespace zzz
             }
             else
             {
-                this.Cursor = z0ZzZzsmh.z0zfk();
+                this.Cursor = EditorCursors.z0zfk();
             }
         }
 

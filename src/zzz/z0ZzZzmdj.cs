@@ -118,8 +118,8 @@ public class z0ZzZzmdj
         {
             var to = z0ZzZztnh.z0jdk();
             var ts = z0ZzZztnh.z0zfk();
-            Cursor cursor = z0ZzZzsmh.z0qdk();
-            cursor = z0ZzZzsmh.z0rdk();
+            Cursor cursor = EditorCursors.z0qdk();
+            cursor = EditorCursors.z0rdk();
             Bitmap bmp = XImageValue.z0zfk(z0ZzZzydj.z0dsk());
             // Pixels of exactly (128,128,128) become transparent.
             bmp.MakeTransparent(Color.FromArgb(128, 128, 128));

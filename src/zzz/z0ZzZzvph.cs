@@ -586,7 +586,7 @@ namespace zzz
             {
                 if (this.eb)
                 {
-                    this.Cursor = z0ZzZzsmh.z0wdk();
+                    this.Cursor = EditorCursors.z0wdk();
                 }
             }
         }
@@ -1099,7 +1099,7 @@ namespace zzz
                 {
                     if (this.eb)
                     {
-                        this.Cursor = z0ZzZzsmh.z0wdk();
+                        this.Cursor = EditorCursors.z0wdk();
                     }
                     if (!this.ef.IsEmpty)
                     {
@@ -1120,7 +1120,7 @@ namespace zzz
                 {
                     if (this.eb)
                     {
-                        this.Cursor = z0ZzZzsmh.z0zfk();
+                        this.Cursor = EditorCursors.z0zfk();
                     }
                     // Releasing the left button ends the drag, so the next press sets a fresh
                     // anchor.

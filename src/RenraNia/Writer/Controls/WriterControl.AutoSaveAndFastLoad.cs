@@ -982,7 +982,7 @@ namespace RenraNia.Writer.Controls
                 // read try to load it again.
                 if (WriterControl.z0epk == null)
                 {
-                    WriterControl.z0epk = zzz.z0ZzZzsmh.z0wdk();
+                    WriterControl.z0epk = zzz.EditorCursors.z0wdk();
                 }
                 return WriterControl.z0epk;
             }

@@ -223,7 +223,7 @@ namespace RenraNia.Writer.Controls
             // The cursor is loaded on the first call and then shared by every instance.
             if (customCursor == null)
             {
-                customCursor = zzz.z0ZzZzsmh.z0kdk();
+                customCursor = zzz.EditorCursors.z0kdk();
             }
             return customCursor;
         }

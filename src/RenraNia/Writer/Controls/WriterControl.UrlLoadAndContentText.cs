@@ -597,7 +597,7 @@ namespace RenraNia.Writer.Controls
             // static field.
             if (z0ook == null)
             {
-                z0ook = zzz.z0ZzZzsmh.z0kdk();
+                z0ook = zzz.EditorCursors.z0kdk();
             }
             return z0ook;
         }

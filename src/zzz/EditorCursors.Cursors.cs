@@ -14,7 +14,7 @@ namespace zzz
     /// </summary>
     [ComVisible(false)]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public static class z0ZzZzsmh
+    public static class EditorCursors
     {
         /// <summary>
         /// Keyed by resource name, so both variants can sit here together and switching the flag
@@ -64,7 +64,7 @@ namespace zzz
         {
             return LoadResourceCursor(_useAlternateCursors ? z0ZzZzfkf.z0ysk : z0ZzZzgjf.z0csk);
         }
-        static z0ZzZzsmh()
+        static EditorCursors()
         {
             _systemCursors = new Dictionary<int, Cursor>();
             // The variant is picked once here by comparing two values; z0zfk(bool) can override it
