@@ -3,7 +3,7 @@ using System.Drawing;
 namespace zzz
 {
     /// <summary>
-    /// The RTF colour table (src/zzz/ColorList.z0zfk.cs) under the names the RTF writer and
+    /// The RTF colour table (src/zzz/ColorList.Entries.cs) under the names the RTF writer and
     /// reader call; each member is the readable member of the same work.
     /// </summary>
     internal partial class ColorList
