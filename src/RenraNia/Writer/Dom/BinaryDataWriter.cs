@@ -51,7 +51,7 @@ namespace RenraNia.Writer.Dom
                     b = (b + a) % mod;
                 }
             }
-            return (long)((b << 16) | a);
+            return (b << 16) | a;
         }
 
         /// <summary>
@@ -214,7 +214,7 @@ namespace RenraNia.Writer.Dom
             // Write(byte[]).
             if (text == null)
             {
-                Write((byte[])null);
+                Write(null);
                 return;
             }
             if (text.Length == 0)
@@ -433,7 +433,7 @@ namespace RenraNia.Writer.Dom
         {
             if (attributes == null || attributes.Count == 0)
             {
-                Write((byte)0);
+                Write(0);
                 return;
             }
             // The count is a single byte, so 256 attributes would be written as 0.

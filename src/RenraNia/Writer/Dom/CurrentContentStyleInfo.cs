@@ -49,7 +49,7 @@ namespace RenraNia.Writer.Dom
                 if (this.Content == null)
                 {
                     // 设置文本内容样式
-                    this.Content = (DocumentContentStyle)p0.CurrentDefaultStyle.Clone();
+                    this.Content = p0.CurrentDefaultStyle.Clone();
                     this.Content.IsModified = false;
                     // A horizontal line at the cursor forces the text colour to black.
                     Boolean hline = (p0.CurrentElement is XTextHorizontalLineElement);
@@ -89,7 +89,7 @@ namespace RenraNia.Writer.Dom
                         }
                     }
                 }
-                ContentStyleForNewString = (DocumentContentStyle)Content.Clone();
+                ContentStyleForNewString = Content.Clone();
                 // For an object element, the new-string style is made visible, has creator/deleter
                 // cleared, and takes its colours from the document default instead of the object.
                 if (p0.CurrentElement is XTextObjectElement)
@@ -259,23 +259,23 @@ namespace RenraNia.Writer.Dom
             // 单元格标记元素样式
             if (this.Cell != null)
             {
-                result.Cell = (DocumentContentStyle)this.Cell.Clone();
+                result.Cell = this.Cell.Clone();
             }
             // 当前文本样式
             if (this.Content != null)
             {
-                result.Content = (DocumentContentStyle)this.Content.Clone();
+                result.Content = this.Content.Clone();
             }
             // 段落元素标记
             if (this.Paragraph != null)
             {
-                result.Paragraph = (DocumentContentStyle)this.Paragraph.Clone();
+                result.Paragraph = this.Paragraph.Clone();
             }
 
 
             if (this.ContentStyleForNewString != null)
             {
-                result.ContentStyleForNewString = (DocumentContentStyle)this.ContentStyleForNewString.Clone();
+                result.ContentStyleForNewString = this.ContentStyleForNewString.Clone();
             }
 
             return result;

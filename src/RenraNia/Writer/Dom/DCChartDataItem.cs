@@ -28,7 +28,7 @@ namespace RenraNia.Writer.Dom
         private int _symbolSize = 10;
         private Color _color;
 
-        [ComVisible(true), XmlAttribute, DefaultValue((string) null)]
+        [ComVisible(true), XmlAttribute, DefaultValue(null)]
         public string TipText
         {
             get
@@ -41,7 +41,7 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        [DefaultValue((string) null), XmlAttribute, ComVisible(true)]
+        [DefaultValue(null), XmlAttribute, ComVisible(true)]
         public string GroupName
         {
             get
@@ -54,7 +54,7 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        [DefaultValue((string) null), XmlAttribute, ComVisible(false)]
+        [DefaultValue(null), XmlAttribute, ComVisible(false)]
         public string Link
         {
             get
@@ -91,7 +91,7 @@ namespace RenraNia.Writer.Dom
             return (DCChartDataItem) base.MemberwiseClone();
         }
 
-        [ComVisible(true), XmlAttribute, DefaultValue((string) null)]
+        [ComVisible(true), XmlAttribute, DefaultValue(null)]
         public string Text
         {
             get
@@ -125,7 +125,7 @@ namespace RenraNia.Writer.Dom
             return this._value;
         }
 
-        [DefaultValue((string) null), ComVisible(true), XmlAttribute]
+        [DefaultValue(null), ComVisible(true), XmlAttribute]
         public string SeriesName
         {
             get
@@ -156,7 +156,7 @@ namespace RenraNia.Writer.Dom
         /// XML form of Color, which is itself excluded from serialization. Both directions go
         /// through the same helper, with Transparent as the second argument.
         /// </summary>
-        [ComVisible(false), DefaultValue((string) null), XmlAttribute]
+        [ComVisible(false), DefaultValue(null), XmlAttribute]
         public string ColorValue
         {
             get

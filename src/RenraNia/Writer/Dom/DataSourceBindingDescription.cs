@@ -30,7 +30,7 @@ namespace RenraNia.Writer.Dom
         /// <summary>
         /// Format string/格式化字符串
         /// </summary>
-        [DCPublishAPI, DefaultValue((string)null)]
+        [DCPublishAPI, DefaultValue(null)]
         public string FormatString
         {
             get
@@ -66,7 +66,7 @@ namespace RenraNia.Writer.Dom
         /// <summary>
         /// Element ID/元素编号
         /// </summary>
-        [DCPublishAPI, DefaultValue((string)null)]
+        [DCPublishAPI, DefaultValue(null)]
         public string ElementID
         {
             get
@@ -94,7 +94,7 @@ namespace RenraNia.Writer.Dom
         /// <summary>
         /// Element/元素
         /// </summary>
-        [XmlIgnore, DCPublishAPI, DefaultValue((string)null)]
+        [XmlIgnore, DCPublishAPI, DefaultValue(null)]
         public XTextElement Element
         {
             get
@@ -126,7 +126,7 @@ namespace RenraNia.Writer.Dom
         /// <summary>
         /// Data source/数据源
         /// </summary>
-        [DCPublishAPI, DefaultValue((string)null)]
+        [DCPublishAPI, DefaultValue(null)]
         public string DataSource
         {
             get
@@ -142,7 +142,7 @@ namespace RenraNia.Writer.Dom
         /// <summary>
         /// Binding path/绑定路径
         /// </summary>
-        [DCPublishAPI, DefaultValue((string)null)]
+        [DCPublishAPI, DefaultValue(null)]
         public string BindingPath
         {
             get

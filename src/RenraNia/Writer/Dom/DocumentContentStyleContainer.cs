@@ -240,12 +240,12 @@ namespace RenraNia.Writer.Dom
         {
             if( this.Default != null )
             {
-                ((DocumentContentStyle)this.Default).ClearRuntimeStyles( (RuntimeDocumentContentStyle)null );
+                ((DocumentContentStyle)this.Default).ClearRuntimeStyles(null);
             }
             foreach( DocumentContentStyle style in this.Styles.InnerList )
             {
                 style.SetRuntimeStyle( null );
-                style.ClearRuntimeStyles((RuntimeDocumentContentStyle) null );
+                style.ClearRuntimeStyles(null);
             }
         }
         #endregion

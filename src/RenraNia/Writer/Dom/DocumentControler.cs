@@ -838,7 +838,7 @@ namespace RenraNia.Writer.Dom
             {
                 return false;
             }
-            DocumentContentStyle style = (DocumentContentStyle)flag.Style.Clone();
+            DocumentContentStyle style = flag.Style.Clone();
             float step = style.Font.Size * 2;
             float indent = style.FirstLineIndent + (increase ? step : -step);
             if (indent < 0)

@@ -97,7 +97,7 @@ namespace RenraNia.Writer.Dom
             value._PageIndex = this._PageIndex;
             if( this._Image != null )
             {
-                value._Image = (XImageValue)this._Image.Clone();
+                value._Image = this._Image.Clone();
             }
             return value;
         }

@@ -14,11 +14,11 @@ namespace RenraNia.Writer.Dom
         {
             // The List enumerator implements IEnumerator<SearchStringResult>, so this cast always
             // succeeds.
-            return _list.GetEnumerator() as IEnumerator<SearchStringResult>;
+            return _list.GetEnumerator();
         }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
-            return _list.GetEnumerator() as System.Collections.IEnumerator;
+            return _list.GetEnumerator();
         }
         private readonly List<SearchStringResult> _list = new List<SearchStringResult>();
         internal SearchStringResultList()

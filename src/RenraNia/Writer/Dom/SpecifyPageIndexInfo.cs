@@ -47,7 +47,7 @@ namespace RenraNia.Writer.Dom
         /// <summary>
         /// 特殊指定的页码
         /// </summary>
-        [DefaultValue((int)-1)]
+        [DefaultValue(-1)]
         [XmlAttribute]
         public int SpecifyPageIndex
         {

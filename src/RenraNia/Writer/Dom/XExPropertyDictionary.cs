@@ -84,7 +84,7 @@ namespace RenraNia.Writer.Dom
             if ( dict.ContainsKey ( type ) )
             {
                 // Later calls return the same list instance, so all callers share it.
-                return dict [ type ] as XTextElementList;
+                return dict [ type ];
             }
             XTextElementList list = container.GetElementsByType ( type );
             // A null result is not cached, so the next call asks the container again.

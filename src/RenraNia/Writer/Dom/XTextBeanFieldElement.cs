@@ -16,7 +16,7 @@ namespace RenraNia.Writer.Dom
     [ComVisible(false)]
     [DebuggerDisplay("Bean:{ID}:{DataSource}")]
     [ToolboxBitmap(typeof(XTextBeanFieldElement))]
-    [zzz.z0ZzZzgmj((zzz.z0ZzZzfmj)zzz.z0ZzZzgcj.z0animj)]
+    [zzz.z0ZzZzgmj(zzz.z0ZzZzgcj.z0animj)]
     public class XTextBeanFieldElement : XTextFieldElementBase
     {
     }

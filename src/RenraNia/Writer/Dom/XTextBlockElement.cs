@@ -27,7 +27,7 @@ namespace RenraNia.Writer.Dom
 				/// <summary>
 		/// 文本内容
 		/// </summary>
-				[System.ComponentModel.DefaultValue( (string)null )]
+				[System.ComponentModel.DefaultValue(null)]
 		public override string Text
 		{
 						get

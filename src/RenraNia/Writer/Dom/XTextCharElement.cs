@@ -1148,7 +1148,7 @@ namespace RenraNia.Writer.Dom
 
         static XTextCharElement()
         {
-            ZWJ = new string((char)TextConsts.ZeroWidthJoiner, 1);
+            ZWJ = new string(TextConsts.ZeroWidthJoiner, 1);
             _KashidaFormat = null;
             _CompositeCharsState = 0;
         }

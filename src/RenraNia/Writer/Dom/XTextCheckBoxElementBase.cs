@@ -656,7 +656,7 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public void SetElementTextOption(string value)
         {
-            ((XTextObjectElement)this).z0hdk(value);
+            this.z0hdk(value);
         }
 
         /// <summary>
@@ -789,7 +789,7 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public void RaiseDocumentContentChanged(object sender, ContentChangedEventArgs args)
         {
-            XTextContainerElement p = this.Parent as XTextContainerElement;
+            XTextContainerElement p = Parent;
             if (p != null)
             {
                 p.DocumentContentChanged(args);

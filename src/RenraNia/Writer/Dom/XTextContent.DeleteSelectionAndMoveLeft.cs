@@ -297,7 +297,7 @@ namespace RenraNia.Writer.Dom
                         needRefresh = true;
                     }
                 }
-                ((XTextContentElement)DocumentContentElement).DestroyLinesBelow(false);
+                DocumentContentElement.DestroyLinesBelow(false);
                 DocumentContentElement.RefreshContentLayout();
                 // An expression run that reports a change also forces the full refresh.
                 if (document.GetExpressionExecuter() != null && document.GetExpressionExecuter().Execute(true))

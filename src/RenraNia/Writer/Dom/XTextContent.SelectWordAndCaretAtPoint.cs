@@ -423,7 +423,7 @@ namespace RenraNia.Writer.Dom
             this.z0jdk(forward);
             if (lockScroll && wd.z0srk_jiejie20250110151206() != null)
             {
-                ((zzz.z0ZzZzvph)((XTextElement)wd).z0rdk()).z0zfk(true);
+                ((XTextElement)wd).z0rdk().z0zfk(true);
             }
             this.z0kdk(index, step);
             #endregion

@@ -72,7 +72,7 @@ namespace RenraNia.Writer.Dom
             }
             this.z0hdk();
             XTextLine currentLine = this.CurrentLine;
-            if ((currentLine == null) || (((DCList<XTextElement>)currentLine).z0isk() == 0))
+            if ((currentLine == null) || (currentLine.z0isk() == 0))
             {
                 return;
             }
@@ -97,7 +97,7 @@ namespace RenraNia.Writer.Dom
             // so the caret never lands on a bullet.
             if (targetLine.z0edk() == ContentLayoutDirectionStyle.RightToLeft)
             {
-                using (DCList<XTextElement>.z0rkj enumerator = ((DCList<XTextElement>)targetLine).z0vsk())
+                using (DCList<XTextElement>.z0rkj enumerator = targetLine.z0vsk())
                 {
                     while (enumerator.MoveNext())
                     {
@@ -112,7 +112,7 @@ namespace RenraNia.Writer.Dom
             }
             else
             {
-                using (DCList<XTextElement>.z0rkj enumerator = ((DCList<XTextElement>)targetLine).z0vsk())
+                using (DCList<XTextElement>.z0rkj enumerator = targetLine.z0vsk())
                 {
                     while (enumerator.MoveNext())
                     {
@@ -529,7 +529,7 @@ namespace RenraNia.Writer.Dom
                     bool inLine = (x >= 0f) && (x <= line.z0cdk());
                     if (inLine)
                     {
-                        using (DCList<XTextElement>.z0rkj enumerator = ((DCList<XTextElement>)line).z0vsk())
+                        using (DCList<XTextElement>.z0rkj enumerator = line.z0vsk())
                         {
                             while (enumerator.MoveNext())
                             {
@@ -553,7 +553,7 @@ namespace RenraNia.Writer.Dom
                 {
                     return ((XTextElementList)line).z0hdk();
                 }
-                using (DCList<XTextElement>.z0rkj enumerator = ((DCList<XTextElement>)line).z0vsk())
+                using (DCList<XTextElement>.z0rkj enumerator = line.z0vsk())
                 {
                     while (enumerator.MoveNext())
                     {
@@ -582,7 +582,7 @@ namespace RenraNia.Writer.Dom
                     bool inLine = (x >= 0f) && (x <= line.z0cdk());
                     if (inLine)
                     {
-                        using (DCList<XTextElement>.z0rkj enumerator = ((DCList<XTextElement>)line).z0vsk())
+                        using (DCList<XTextElement>.z0rkj enumerator = line.z0vsk())
                         {
                             while (enumerator.MoveNext())
                             {
@@ -605,7 +605,7 @@ namespace RenraNia.Writer.Dom
                 {
                     return ((XTextElementList)line).z0hdk();
                 }
-                using (DCList<XTextElement>.z0rkj enumerator = ((DCList<XTextElement>)line).z0vsk())
+                using (DCList<XTextElement>.z0rkj enumerator = line.z0vsk())
                 {
                     while (enumerator.MoveNext())
                     {

@@ -133,12 +133,12 @@ namespace RenraNia.Writer.Dom
 				if (!extendAbove && this.z0sdk().z0isk() > 0)
 				{
 					XTextLine firstLine = this.z0sdk()[0];
-					top = ((XTextElement)this).z0hsk() + firstLine.z0tdk() + firstLine.z0pdk();
+					top = this.z0hsk() + firstLine.z0tdk() + firstLine.z0pdk();
 				}
 				if (!extendBelow && this.z0sdk().z0isk() > 0)
 				{
 					XTextLine lastLine = this.z0sdk().LastLine;
-					bottom = ((XTextElement)this).z0hsk() + lastLine.z0tdk() + lastLine.z0pdk();
+					bottom = this.z0hsk() + lastLine.z0tdk() + lastLine.z0pdk();
 				}
 				bounds = g.z0cdk();
 				if (!bounds.IsEmpty)
@@ -189,7 +189,7 @@ namespace RenraNia.Writer.Dom
 					while (enumerator.MoveNext())
 					{
 						XTextLine line = enumerator.Current;
-						if (((DCList<XTextElement>)line).z0isk() == 1)
+						if (line.z0isk() == 1)
 						{
 							// A line holding only a page break or a horizontal line gets no row
 							// and resets the measured gap.

@@ -29,7 +29,7 @@ namespace RenraNia.Writer.Dom
         {
             // The last entry of Elements is never removed here; the call returns false and leaves
             // the collection unchanged.
-            if( ( object )element == ( object )this.Elements.LastElement )
+            if(element == Elements.LastElement)
                 return false;
             ( ( XTextElement )this ).z0idk();
             // z0idk runs before the base removal, so it runs even when the base call then returns
@@ -56,7 +56,7 @@ namespace RenraNia.Writer.Dom
             bool hasGridLine = ( gridLine != null && !( this is XTextDocumentBodyElement ) );
             // This is a reference comparison: only the exact instance held in OwnerDocument.z0snk
             // is skipped, not an equal copy.
-            if( hasGridLine && ( object )gridLine == ( object )this.OwnerDocument.z0snk )
+            if( hasGridLine && gridLine == OwnerDocument.z0snk)
             {
                 return;
             }
@@ -94,7 +94,7 @@ namespace RenraNia.Writer.Dom
             // span the element's full width.
             clipBounds.X = bounds.X;
             clipBounds.Width = bounds.Width;
-            float innerY = ( ( XTextElement )this ).z0hsk();
+            float innerY = this.z0hsk();
             float bottom = Math.Max( bounds.Bottom, clipBounds.Bottom );
             float top = Math.Max( bounds.Top, clipBounds.Top + 2f );
             RectangleF pageClipBounds = args.z0cdk();
@@ -408,7 +408,7 @@ namespace RenraNia.Writer.Dom
             }
             if( line == null )
             {
-                line = new XTextLine( this, ( lastLine == null ) ? 0 : ( ( DCList<XTextElement> )lastLine ).z0isk() );
+                line = new XTextLine( this, ( lastLine == null ) ? 0 : lastLine.z0isk() );
             }
             XTextElement element = this.m_rawElements[ 0 ];
             int position = 0;
@@ -448,7 +448,7 @@ namespace RenraNia.Writer.Dom
             // Reuse the cached paragraph flag only if it is still at its recorded index and lies
             // after position. The reference check catches a cache made stale by edits.
             if( context.z0adk != null
-                && ( object )this.m_rawElements.SafeGet( context.z0adk.z0vsk ) == ( object )context.z0adk
+                && this.m_rawElements.SafeGet(context.z0adk.z0vsk) == context.z0adk
                 && context.z0adk.z0vsk > position )
             {
                 line.ParagraphFlagElement = context.z0adk;
@@ -489,7 +489,7 @@ namespace RenraNia.Writer.Dom
             // it, scaled by z0ask.
             if( fixedLineHeight <= 0f )
             {
-                if( lastLine != null && ( object )lastLine.z0ndk() == ( object )line.z0ndk() )
+                if( lastLine != null && lastLine.z0ndk() == line.z0ndk())
                 {
                     line.SpacingBeforeForParagraph = 0f;
                 }
@@ -546,7 +546,7 @@ namespace RenraNia.Writer.Dom
                 }
                 // Spacing after a paragraph is added only when the next line belongs to a
                 // different paragraph.
-                if( ( object )lastLine.z0ndk() != ( object )line.z0ndk() )
+                if(lastLine.z0ndk() != line.z0ndk())
                 {
                     lastLine.SpacingAfterForParagraph = lastLine.z0ndk().RuntimeStyle.SpacingAfterParagraph * this.z0ask;
                 }

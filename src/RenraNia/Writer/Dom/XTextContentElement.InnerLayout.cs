@@ -33,8 +33,8 @@ namespace RenraNia.Writer.Dom
             // Grid line use and paddings are reset from the style on every layout, because the
             // grid line step below may zero the paddings for this layout only.
             this._UseGridLine = false;
-            this.z0ysk = (float)this.RuntimeStyle.PaddingTop;
-            this.z0dsk = (float)this.RuntimeStyle.PaddingBottom;
+            this.z0ysk = RuntimeStyle.PaddingTop;
+            this.z0dsk = RuntimeStyle.PaddingBottom;
             XTextDocument doc = this.OwnerDocument;
             // Without an owning document or a body/header/footer to sit in, while the UI is updating,
             // or while layout is suspended, nothing is laid out and false is returned.
@@ -165,7 +165,7 @@ namespace RenraNia.Writer.Dom
                 int lc = lineList.Count;
                 oldLines = new int[lc * 2];
                 oldLineSizes = new float[lc * 2];
-                XTextLine[] lines = lineList.InnerArray as XTextLine[];
+                XTextLine[] lines = lineList.InnerArray;
                 for (int iCount = 0; iCount < lc; iCount++)
                 {
                     XTextLine line = lines[iCount];

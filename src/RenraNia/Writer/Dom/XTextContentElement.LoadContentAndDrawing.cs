@@ -463,7 +463,7 @@ namespace RenraNia.Writer.Dom
 
             DocumentBehaviorOptions puo = this.GetDocumentBehaviorOptions();
             XTextLine currentLine = null;
-            float blockOffset = ( ( XTextElement ) this ).z0hsk();
+            float blockOffset = this.z0hsk();
             int startIndex = 0;
             if (p0.QuickMode == false)
             {

@@ -90,7 +90,7 @@ namespace RenraNia.Writer.Dom
             for (int lineIndex = 0; lineIndex < lineCount; lineIndex++)
             {
                 XTextLine line = lines[lineIndex];
-                if (((DCList<XTextElement>)line).z0isk() == 0 || !line.z0odk())
+                if (line.z0isk() == 0 || !line.z0odk())
                 {
                     continue;
                 }
@@ -129,14 +129,14 @@ namespace RenraNia.Writer.Dom
                     // When line.z0qdk() holds and the mode is neither 0 nor 2, a line less than
                     // 40% visible is dropped. A 20-unit line needs at least 8 units showing.
                     bool smallPart = line.z0qdk()
-                        && (int)vs.z0tsk != 0
+                        && vs.z0tsk != 0
                         && vs.z0tsk != (zzz.z0ZzZznaj)2
                         && visibleLineBounds.Height < lineHeight * 0.4f;
                     if (smallPart)
                     {
                         needPaintLine = false;
                     }
-                    else if ((int)vs.z0tsk != 0)
+                    else if (vs.z0tsk != 0)
                     {
                         // In any non-zero mode, slivers of 5 units or less are never painted. Mode
                         // 5 needs at least 10 units.
@@ -231,7 +231,7 @@ namespace RenraNia.Writer.Dom
                         {
                             continue;
                         }
-                        if ((int)element.z0rr() != 0)
+                        if (element.z0rr() != 0)
                         {
                             continue;
                         }
@@ -271,7 +271,7 @@ namespace RenraNia.Writer.Dom
                             XTextObjectElement objectElement = (XTextObjectElement)element;
                             // In modes 2 and 3, object elements are painted only when
                             // PrintVisibility is 0.
-                            if ((int)objectElement.PrintVisibility != 0)
+                            if (objectElement.PrintVisibility != 0)
                             {
                                 continue;
                             }
@@ -379,7 +379,7 @@ namespace RenraNia.Writer.Dom
                             }
                             // The new-input underline is drawn only in mode 0, 1 unit above the
                             // line bottom, and spans Left to Right + z0edk().
-                            if ((int)vs.z0tsk == 0 && newInputPen != null && element.IsNewInputContent)
+                            if (vs.z0tsk == 0 && newInputPen != null && element.IsNewInputContent)
                             {
                                 vs.z0yqk.z0dp();
                                 vs.z0yqk.z0bo(
@@ -525,7 +525,7 @@ namespace RenraNia.Writer.Dom
                     {
                         vs.z0jak.z0zfk(floatElement, vs, false, eventFlag);
                     }
-                    bool isNormalMode = (int)vs.z0tsk == 0;
+                    bool isNormalMode = vs.z0tsk == 0;
                     if (isNormalMode)
                     {
                         if (vs.z0dwk && contentParent.IsSelected(floatElement)

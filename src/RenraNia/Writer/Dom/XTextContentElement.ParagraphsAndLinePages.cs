@@ -173,7 +173,7 @@ namespace RenraNia.Writer.Dom
 				= bx.GetRenderPageList();
 			if( pages == null || pages.Count == 0 )
 				return;
-			float topOffset = ( (XTextElement)this ).z0hsk();
+			float topOffset = this.z0hsk();
 			int pageCount = pages.Count;
 			int startIndex = pages.z0zfk( topOffset , 0 );
 			int count = lines.z0isk();
@@ -181,8 +181,8 @@ namespace RenraNia.Writer.Dom
 			{
 				RenraNia.Writer.Dom.XTextLine line = lines.z0hsk( iCount );
 				// Both page references are cleared first, so a line below every page keeps none.
-				line.z0zfk( (RenraNia.Printing.PrintPage)null );
-				line.z0ldk( (RenraNia.Printing.PrintPage)null );
+				line.z0zfk(null);
+				line.z0ldk(null);
 				float lineTop = topOffset + line.z0tdk();
 				float lineBottom = lineTop + line.z0pdk();
 				RenraNia.Printing.PrintPage page = pages[ startIndex ];
@@ -334,7 +334,7 @@ namespace RenraNia.Writer.Dom
                         if (match && styles != null)
                         {
                             match = false;
-                            using (DCList<XTextElement>.z0rkj enumerator1 = ((DCList<XTextElement>)xtextline1).z0vsk())
+                            using (DCList<XTextElement>.z0rkj enumerator1 = xtextline1.z0vsk())
                             {
                                 while (enumerator1.MoveNext())
                                 {
@@ -387,7 +387,7 @@ namespace RenraNia.Writer.Dom
             XTextLine retLine = null;
             // The point is made relative to this element, the frame that line positions use.
             float locX = imageX - ((XTextElement)this).z0wdk();
-            float locY = imageY - ((XTextElement)this).z0hsk();
+            float locY = imageY - this.z0hsk();
             XTextLine[] lines = lineList.z0idk();
             int lineCount = lineList.z0isk();
             if (needFind)
@@ -625,7 +625,7 @@ namespace RenraNia.Writer.Dom
                                 // Visible cells in one row all start from the same index, and the
                                 // row advances to the highest index any cell reached, so
                                 // side-by-side cells share numbers.
-                                int index3 = ((XTextContentElement)cell).SetGlobalIndex(index);
+                                int index3 = cell.SetGlobalIndex(index);
                                 if (tempIndex < index3)
                                 {
                                     tempIndex = index3;

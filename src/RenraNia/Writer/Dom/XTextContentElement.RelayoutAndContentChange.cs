@@ -138,7 +138,7 @@ namespace RenraNia.Writer.Dom
                 }
                 return true;
             }
-            ((XTextContentElement)DocumentContentElement).z0kdk(0);
+            DocumentContentElement.z0kdk(0);
             bool invalidate = !document.z0kak();
             if (this is XTextTableCellElement || this is XTextSectionElement)
             {

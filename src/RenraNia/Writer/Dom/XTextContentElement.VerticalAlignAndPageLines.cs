@@ -259,7 +259,7 @@ namespace RenraNia.Writer.Dom
                     if (line.z0rdk() != bkfhs[i * 2]
                        || line.z0pdk() != bkfhs[i * 2 + 1])
                     {
-                        foreach (XTextElement ele in ((DCList<XTextElement>)line).z0xsk())
+                        foreach (XTextElement ele in line.z0xsk())
                         {
                             ownerDoc.z0rdk(ele);
                         }

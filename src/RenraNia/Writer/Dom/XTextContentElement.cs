@@ -517,7 +517,7 @@ namespace RenraNia.Writer.Dom
                             // type throws InvalidCastException.
                             XTextTableCellElement tableCell = ( XTextTableCellElement ) cell;
                             tableCell.z0osk = true;
-                            z0ldk( ( XTextContentElement ) tableCell );
+                            z0ldk(tableCell);
                         }
                     }
                 }
@@ -525,7 +525,7 @@ namespace RenraNia.Writer.Dom
                 {
                     XTextSectionElement section = ( XTextSectionElement ) child;
                     section.z0osk = true;
-                    z0ldk( ( XTextContentElement ) section );
+                    z0ldk(section);
                 }
             }
         }

@@ -282,7 +282,7 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public Size PixelToDocumentUnit(Size value)
         {
-            return new Size((int)PixelToDocumentUnit((float)value.Width), (int)PixelToDocumentUnit((float)value.Height));
+            return new Size((int)PixelToDocumentUnit(value.Width), (int)PixelToDocumentUnit(value.Height));
         }
 
         [NonSerialized]

@@ -76,7 +76,7 @@ namespace RenraNia.Writer.Dom
                 throw new ArgumentNullException("newSubDoc");
             }
             XTextSubDocumentElement current = this.CurrentSubDocument;
-            XTextContainerElement parent = current == null ? null : current.Parent as XTextContainerElement;
+            XTextContainerElement parent = current == null ? null : current.Parent;
             if (parent == null)
             {
                 zzz.DocumentEditorAPIExt ext = GetEditorAPIExt();

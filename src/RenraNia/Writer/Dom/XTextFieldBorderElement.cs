@@ -450,7 +450,7 @@ namespace RenraNia.Writer.Dom
                 }
                 if (this.Parent is XTextInputFieldElementBase)
                 {
-                    switch ((DCBorderTextPosition)((XTextInputFieldElementBase)this.Parent).BorderTextPosition)
+                    switch (((XTextInputFieldElementBase)Parent).BorderTextPosition)
                     {
                         case DCBorderTextPosition.Bottom:
                             buttonRect.Y = rect.Bottom - buttonRect.Height - 3F;
@@ -504,7 +504,7 @@ namespace RenraNia.Writer.Dom
                     XTextInputFieldElementBase inputField = this.Parent as XTextInputFieldElementBase;
                     if (inputField != null)
                     {
-                        switch ((DCBorderTextPosition)inputField.BorderTextPosition)
+                        switch (inputField.BorderTextPosition)
                         {
                             case DCBorderTextPosition.Top:
                                 format.LineAlignment = StringAlignment.Near;
@@ -841,7 +841,7 @@ namespace RenraNia.Writer.Dom
             else if (ownerField is XTextInputFieldElement)
             {
                 XTextInputFieldElement field = (XTextInputFieldElement)ownerField;
-                if (((XTextInputFieldElementBase)field).UserEditable)
+                if (field.UserEditable)
                 {
                     fieldTagColor = viewOptions.NormalFieldBorderColor;
                 }

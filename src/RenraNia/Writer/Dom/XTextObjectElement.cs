@@ -160,14 +160,14 @@ namespace RenraNia.Writer.Dom
                 {
                     return false;
                 }
-                XTextContainerElement p = this.Parent as XTextContainerElement;
+                XTextContainerElement p = Parent;
                 while (p != null)
                 {
                     if (p is XTextInputFieldElementBase)
                     {
                         return ((XTextInputFieldElementBase)p).RuntimeContentReadonly;
                     }
-                    p = p.Parent as XTextContainerElement;
+                    p = p.Parent;
                 }
                 return false;
             }

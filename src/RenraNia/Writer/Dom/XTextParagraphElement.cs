@@ -126,7 +126,7 @@ namespace RenraNia.Writer.Dom
 			{
 				OwnerDocument.z0bwk().z0fdk(true);
 				OwnerDocument.z0bwk().MoveToElement(this);
-				((z0ZzZzvph)OwnerDocument.z0srk_jiejie20250110151206().z0dak()).z0zfk((int)rectangleF.Left, (int)rectangleF.Top, (int)rectangleF.Width, (int)rectangleF.Height, ScrollToViewStyle.Middle);
+                OwnerDocument.z0srk_jiejie20250110151206().z0dak().z0zfk((int)rectangleF.Left, (int)rectangleF.Top, (int)rectangleF.Width, (int)rectangleF.Height, ScrollToViewStyle.Middle);
 			}
 		}
 	}

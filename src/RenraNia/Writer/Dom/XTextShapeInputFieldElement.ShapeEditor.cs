@@ -137,14 +137,14 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         internal void z0zfk(zzz.z0ZzZzxph handle)
         {
-            zzz.z0ZzZzarj view = ((XTextElement) this).z0rdk();
+            zzz.z0ZzZzarj view = this.z0rdk();
             if (view == null || this.OwnerDocument == null)
             {
                 return;
             }
             zzz.z0ZzZzmmh tracker = new zzz.z0ZzZzmmh(view);
-            tracker.z0ldk((object) handle);
-            tracker.z0zfk((object) this);
+            tracker.z0ldk(handle);
+            tracker.z0zfk(this);
             if (!tracker.z0tdk())
             {
                 return;
