@@ -157,7 +157,7 @@ namespace RenraNia.Writer
         /// <returns>执行结果</returns>
         public static bool SetControlValue(object ctl , string propertyName , string text)
         {
-            return z0ZzZzibj.z0ldk(ctl, propertyName, (object)text, false);
+            return z0ZzZzibj.z0ldk(ctl, propertyName, text, false);
         }
     }
 /// <summary> 

@@ -157,7 +157,7 @@ namespace RenraNia.Writer
             set { this._ShowExpressionFlag = value; }
         }
 
-        private DCAdornTextVisibility _AdornTextVisibility = (DCAdornTextVisibility)0;
+        private DCAdornTextVisibility _AdornTextVisibility = 0;
         [DefaultValue((DCAdornTextVisibility)0)]
         public DCAdornTextVisibility AdornTextVisibility
         {
@@ -439,7 +439,7 @@ namespace RenraNia.Writer
         }
         internal float z0adk() { return this._FieldBorderElementPixelWidth; }
 
-        private DCRenderVisibility _FieldBorderPrintVisibility = (DCRenderVisibility)0;
+        private DCRenderVisibility _FieldBorderPrintVisibility = 0;
         [DefaultValue((DCRenderVisibility)0)]
         public DCRenderVisibility FieldBorderPrintVisibility
         {

@@ -199,12 +199,12 @@ namespace RenraNia.Writer
                 p.DashStyle = (System.Drawing.Drawing2D.DashStyle)lineStyle;
                 // The trailing 0 is passed the same way by GraphicsDrawRectangle(Pen, float...).
                 // Keep the two in step.
-                this._graphics.z0uo(p, (float)left, (float)top, (float)width, (float)height  ,0 );
+                this._graphics.z0uo(p, left, top, width, height, 0 );
             }
             finally
             {
                 // Disposing in finally releases the GDI+ pen even when drawing throws.
-                if (p != null) ((System.IDisposable)p).Dispose();
+                if (p != null) p.Dispose();
             }
         }
         /// <summary>
@@ -243,7 +243,7 @@ namespace RenraNia.Writer
             }
             finally
             {
-                if (pen != null) ((System.IDisposable)pen).Dispose();
+                if (pen != null) pen.Dispose();
             }
         }
 
@@ -265,7 +265,7 @@ namespace RenraNia.Writer
             }
             finally
             {
-                if (brush != null) ((System.IDisposable)brush).Dispose();
+                if (brush != null) brush.Dispose();
             }
         }
 
@@ -322,7 +322,7 @@ namespace RenraNia.Writer
                     sf.z0zfk_jiejie20250110151206(System.Drawing.StringFormatFlags.NoWrap | sf.z0qdk());
                 }
                 this._graphics.DrawString(text, font, brush, 
-                    new System.Drawing.RectangleF((float)left, (float)top, (float)width, (float)height), sf.z0jdk());
+                    new System.Drawing.RectangleF(left, top, width, height), sf.z0jdk());
             }
             finally
             {
@@ -418,7 +418,7 @@ namespace RenraNia.Writer
             {
                 // The font is created here, so it is disposed here. Compare
                 // GraphicsGetFontHeight(Font), where the caller keeps ownership.
-                if (font != null) ((System.IDisposable)font).Dispose();
+                if (font != null) font.Dispose();
             }
         }
 
@@ -446,7 +446,7 @@ namespace RenraNia.Writer
             }
             finally
             {
-                if (pen != null) ((System.IDisposable)pen).Dispose();
+                if (pen != null) pen.Dispose();
             }
         }
 
@@ -469,7 +469,7 @@ namespace RenraNia.Writer
             if (img != null)
             {
                 
-                  this._graphics.DrawImage(img, (float)left, (float)top, (float)width, (float)height);
+                  this._graphics.DrawImage(img, left, top, width, height);
             }
         }
 		#endregion
@@ -525,7 +525,7 @@ namespace RenraNia.Writer
         {
             // Passes no native image data. GraphicsDrawPDFImage is the overload that supplies raw
             // bytes and the auto-dispose choice.
-            this._graphics.DrawImage(img, rect, (byte[])null);
+            this._graphics.DrawImage(img, rect, null);
         }
 
         public void GraphicsDrawPDFImage(Image img, RectangleF rect, bool autoDisposeImage, byte[] nativeImageData)
@@ -547,7 +547,7 @@ namespace RenraNia.Writer
         {
             // The cast to byte[] picks the overload that takes native image data, with none
             // supplied.
-            this._graphics.DrawImage(img, x, y, (byte[])null);
+            this._graphics.DrawImage(img, x, y, null);
         }
 
         public System.Drawing.Text.TextRenderingHint GraphicsTextRenderingHint

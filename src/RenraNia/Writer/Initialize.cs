@@ -213,7 +213,7 @@ namespace RenraNia.Writer
 							ParseEnum( 
 								Convert.ToString( serializer.Value ) ,
 								typeof( RenraNia.Writer.DCAdornTextVisibility ) ,
-								( object )RenraNia.Writer.DCAdornTextVisibility.Hidden );
+                                  DCAdornTextVisibility.Hidden);
 						break;
 					case "BackgroundTextColor" :
 						dvo.BackgroundTextColorValue = Convert.ToString ( serializer.Value );
@@ -223,7 +223,7 @@ namespace RenraNia.Writer
 							ParseEnum( 
 								Convert.ToString( serializer.Value ) ,
 								typeof( RenraNia.Writer.Dom.InputFieldAdornTextType ) 
-								, ( object )RenraNia.Writer.Dom.InputFieldAdornTextType.DataSource );
+								, InputFieldAdornTextType.DataSource);
 						break;
 					case "DefaultInputFieldHighlight" :
 						// The fallback is passed without the explicit object cast used elsewhere.
@@ -249,7 +249,7 @@ namespace RenraNia.Writer
 							ParseEnum( 
 								Convert.ToString( serializer.Value ) ,
 								typeof( RenraNia.Writer.DCRenderVisibility ) ,
-								( object )RenraNia.Writer.DCRenderVisibility.Default );
+                                  DCRenderVisibility.Default);
 						break;
 					case "FieldFocusedBackColor" :
 						dvo.FieldFocusedBackColorValue = Convert.ToString ( serializer.Value );
@@ -283,14 +283,14 @@ namespace RenraNia.Writer
 							ParseEnum( 
 								Convert.ToString( serializer.Value ) ,
 								typeof( System.Drawing.Drawing2D.InterpolationMode ) ,
-								( object )System.Drawing.Drawing2D.InterpolationMode.High ) ;
+                                  InterpolationMode.High) ;
 						break;
 					case "LayoutDirection" :
 						dvo.LayoutDirection = ( RenraNia.Writer.ContentLayoutDirectionStyle )
 							ParseEnum( 
 								Convert.ToString( serializer.Value )
 								, typeof( RenraNia.Writer.ContentLayoutDirectionStyle ) 
-								, ( object )RenraNia.Writer.ContentLayoutDirectionStyle.LeftToRight );
+								, ContentLayoutDirectionStyle.LeftToRight);
 						break;
 					case "MaskColorForJumpPrint" :
 						dvo.MaskColorForJumpPrintValue = Convert.ToString ( serializer.Value );
@@ -323,13 +323,13 @@ namespace RenraNia.Writer
 							ParseEnum( 
 								Convert.ToString( serializer.Value ) ,
 								typeof( RenraNia.Drawing.RenderVisibility ) 
-								, ( object )RenraNia.Drawing.RenderVisibility.All );
+								, RenderVisibility.All);
 						break;
 					case "SelectionHighlight" :
 						dvo.SelectionHighlight = ( SelectionHighlightStyle )ParseEnum( 
 							Convert.ToString ( serializer.Value ) ,
 							typeof( SelectionHighlightStyle ) ,
-							( object )SelectionHighlightStyle.MaskColor );
+                              SelectionHighlightStyle.MaskColor);
 						break;
 					// The key is matched exactly as spelled here, so stored data must use the same
 					// spelling.
@@ -341,7 +341,7 @@ namespace RenraNia.Writer
 							ParseEnum( 
 								Convert.ToString( serializer.Value ) ,
 								typeof( RenraNia.Drawing.RenderVisibility ) ,
-								( object )RenraNia.Drawing.RenderVisibility.All ) ;
+                                  RenderVisibility.All) ;
 						break;
 					case "TagColorForModifiedFieldValue" :
 						dvo.TagColorForModifiedFieldValue = Convert.ToString ( serializer.Value );
@@ -362,7 +362,7 @@ namespace RenraNia.Writer
 							ParseEnum( 
 								Convert.ToString( serializer.Value ), 
 								typeof( System.Drawing.Text.TextRenderingHint ) ,
-								( object )System.Drawing.Text.TextRenderingHint.ClearTypeGridFit );
+                                  TextRenderingHint.ClearTypeGridFit);
 						break;
 					case "UnEditableFieldBorderColor" :
 						dvo.UnEditableFieldBorderColorValue = Convert.ToString ( serializer.Value );

@@ -85,8 +85,8 @@ namespace RenraNia.Writer.Controls
                 Rectangle clip = args.z0zfk();
                 args.z0ldk().z0ldk_caldavel20250110151206().DrawImage(
                     _Snapshot,
-                    (float)clip.Left,
-                    (float)clip.Top,
+                    clip.Left,
+                    clip.Top,
                     new RectangleF(clip.Left, clip.Top, clip.Width, clip.Height),
                     GraphicsUnit.Pixel);
             }

@@ -49,7 +49,7 @@ namespace RenraNia.Writer.Controls
                 }
             }
             DocumentViewOptions dvOptions = doc.z0ji();
-            if((int)option.z0ask() != 0)
+            if(option.z0ask() != 0)
             {
                 dvOptions.z0zfk(true);
                 dvOptions.z0ldk(true);
@@ -62,11 +62,11 @@ namespace RenraNia.Writer.Controls
             doc.Options.z0fdk().FieldBorderPrintVisibility = (DCRenderVisibility)option.z0ysk();
             // Modes 3 and 2 keep field borders in print and mode 1 ignores them. Any other value
             // leaves IgnoreFieldBorderWhenPrint as it was.
-            if((int)option.z0ysk() == 3 || (int)option.z0ysk() == 2)
+            if(option.z0ysk() == 3 || option.z0ysk() == 2)
             {
                 dvOptions.IgnoreFieldBorderWhenPrint = false;
             }
-            else if((int)option.z0ysk() == 1)
+            else if(option.z0ysk() == 1)
             {
                 dvOptions.IgnoreFieldBorderWhenPrint = true;
             }
@@ -80,7 +80,7 @@ namespace RenraNia.Writer.Controls
             XTextElementList paragraphFlagList = new XTextElementList();
             // Fills the three lists in one pass. The loops below only read them, except that
             // paragraph flags lose elements from their parents.
-            CollectElements((XTextContainerElement)doc , containerList , objectList , paragraphFlagList);
+            CollectElements(doc, containerList , objectList , paragraphFlagList);
 
             foreach(XTextElement item in objectList.z0xsk())
             {
@@ -95,9 +95,9 @@ namespace RenraNia.Writer.Controls
                 if(obj.PrintVisibility == ElementVisibility.Hidden)
                 {
                     DocumentContentStyle objStyle = obj.Style;
-                    ((ContentStyle)objStyle).z0jdk(Color.Transparent);
+                    objStyle.z0jdk(Color.Transparent);
                     objStyle.z0ldk(Color.Transparent);
-                    ((ContentStyle)objStyle).z0ddk(Color.Transparent);
+                    objStyle.z0ddk(Color.Transparent);
                     objStyle.PrintColor = Color.Transparent;
                     objStyle.PrintBackColor = Color.Transparent;
                 }
@@ -123,18 +123,18 @@ namespace RenraNia.Writer.Controls
                 if(container.PrintVisibility == ElementVisibility.Hidden)
                 {
                     DocumentContentStyle containerStyle = container.Style;
-                    ((ContentStyle)containerStyle).z0jdk(Color.Transparent);
+                    containerStyle.z0jdk(Color.Transparent);
                     containerStyle.z0ldk(Color.Transparent);
-                    ((ContentStyle)containerStyle).z0ddk(Color.Transparent);
+                    containerStyle.z0ddk(Color.Transparent);
                     containerStyle.PrintColor = Color.Transparent;
                     containerStyle.PrintBackColor = Color.Transparent;
                     XTextInputFieldElement hiddenField = container as XTextInputFieldElement;
                     if(hiddenField != null)
                     {
                         hiddenField.EnableFieldTextColor = true;
-                        ((XTextFieldElementBase)hiddenField).z0ldk(Color.Transparent);
-                        ((XTextFieldElementBase)hiddenField).TextColor = Color.Transparent;
-                        ((XTextFieldElementBase)hiddenField).BorderColor = Color.Transparent;
+                        hiddenField.z0ldk(Color.Transparent);
+                        hiddenField.TextColor = Color.Transparent;
+                        hiddenField.BorderColor = Color.Transparent;
                         // Reset to Visible after its colors are made transparent, so the field
                         // keeps its space and prints with invisible colors.
                         hiddenField.PrintVisibility = ElementVisibility.Visible;
@@ -168,10 +168,10 @@ namespace RenraNia.Writer.Controls
                     if(cell.z0qdk() != 0)
                     {
                         DocumentContentStyle cellStyle = doc.ContentStyles.GetStyle(cell.StyleIndex) as DocumentContentStyle;
-                        ((ContentStyle)cellStyle).z0kdk(Color.Black);
-                        ((ContentStyle)cellStyle).z0hdk(Color.Black);
-                        ((ContentStyle)cellStyle).z0fdk(Color.Black);
-                        ((ContentStyle)cellStyle).z0gdk(Color.Black);
+                        cellStyle.z0kdk(Color.Black);
+                        cellStyle.z0hdk(Color.Black);
+                        cellStyle.z0fdk(Color.Black);
+                        cellStyle.z0gdk(Color.Black);
                     }
                 }
                 // The remaining steps apply only to input fields.
@@ -195,14 +195,14 @@ namespace RenraNia.Writer.Controls
                 }
                 // Mode 1 clears both border strings and mode 2 sets both to an en space. Other
                 // modes leave them unchanged.
-                if((int)option.z0ysk() == 1)
+                if(option.z0ysk() == 1)
                 {
-                    ((XTextFieldElementBase)field).z0zfk(string.Empty);
+                    field.z0zfk(string.Empty);
                     ((XTextFieldElementBase)field).z0ldk(string.Empty);
                 }
-                else if((int)option.z0ysk() == 2)
+                else if(option.z0ysk() == 2)
                 {
-                    ((XTextFieldElementBase)field).z0zfk("\u2002");
+                    field.z0zfk("\u2002");
                     ((XTextFieldElementBase)field).z0ldk("\u2002");
                 }
                 bool hideField = false;
@@ -210,10 +210,10 @@ namespace RenraNia.Writer.Controls
                 // z0vdk() is exactly zero, z0jdk() has text and z0ur() is false.
                 if(checkEmptyFields
                     && field.z0vdk() == 0f
-                    && !string.IsNullOrEmpty(((XTextInputFieldElementBase)field).z0jdk())
+                    && !string.IsNullOrEmpty(field.z0jdk())
                     && !field.z0ur())
                 {
-                    hideField = field.Elements.z0isk() == 0 || (IsAllElementsLogicDeleted((XTextContainerElement)field) && !doc.Options.z0jdk().z0adk());
+                    hideField = field.Elements.z0isk() == 0 || (IsAllElementsLogicDeleted(field) && !doc.Options.z0jdk().z0adk());
                 }
                 if(hideField)
                 {
@@ -226,7 +226,7 @@ namespace RenraNia.Writer.Controls
                     // A space is appended either when z0ask() is 0 and the field is empty with a
                     // nonzero z0vdk() and a nonzero z0ndk(), or when the field is empty, has no
                     // z0jdk() text, and its runtime style has a border on all four sides.
-                    if((int)option.z0ask() == 0
+                    if(option.z0ask() == 0
                         && field.ElementsCount == 0
                         && Math.Abs(field.z0vdk()) > 0f
                         && field.z0ndk() != 0)
@@ -236,7 +236,7 @@ namespace RenraNia.Writer.Controls
                     else
                     {
                         appendSpace = field.ElementsCount == 0
-                            && string.IsNullOrEmpty(((XTextInputFieldElementBase)field).z0jdk())
+                            && string.IsNullOrEmpty(field.z0jdk())
                             && field.RuntimeStyle.HasFullBorder;
                     }
                     if(appendSpace)
@@ -245,25 +245,25 @@ namespace RenraNia.Writer.Controls
                         // nothing is added, and the two color branches below are not tried either.
                         if(fixEmptyInputFieldWhenPrint)
                         {
-                            XTextCharElement space = new XTextCharElement(' ' , (XTextContainerElement)field, doc, field.StyleIndex);
+                            XTextCharElement space = new XTextCharElement(' ' , field, doc, field.StyleIndex);
                             field.Elements.Add(space);
-                            ((XTextInputFieldElementBase)field).z0zfk(true);
+                            field.z0zfk(true);
                         }
                     }
-                    else if((int)option.z0ask() == 3 && string.IsNullOrEmpty(field.Text))
+                    else if(option.z0ask() == 3 && string.IsNullOrEmpty(field.Text))
                     {
-                        ((XTextFieldElementBase)field).z0ldk(Color.FromArgb(254 , 254 , 254));
-                        ((ContentStyle)field.Style).z0kdk(true);
+                        field.z0ldk(Color.FromArgb(254 , 254 , 254));
+                        field.Style.z0kdk(true);
                         field.Style.z0zdk(1f);
                     }
                     else
                     {
-                        bool nearWhiteBorder = (int)option.z0ask() == 1
-                            && (field.Elements.z0isk() == 0 || (IsAllElementsLogicDeleted((XTextContainerElement)field) && !doc.Options.z0jdk().z0adk()));
+                        bool nearWhiteBorder = option.z0ask() == 1
+                            && (field.Elements.z0isk() == 0 || (IsAllElementsLogicDeleted(field) && !doc.Options.z0jdk().z0adk()));
                         if(nearWhiteBorder)
                         {
-                            ((XTextFieldElementBase)field).z0ldk(Color.FromArgb(254 , 254 , 254));
-                            ((XTextFieldElementBase)field).BorderColor = Color.White;
+                            field.z0ldk(Color.FromArgb(254 , 254 , 254));
+                            field.BorderColor = Color.White;
                         }
                     }
                 }
@@ -276,7 +276,7 @@ namespace RenraNia.Writer.Controls
                     && !doc.z0rtk().Elements.Contains(field))
                 {
                     ((XTextFieldElementBase)field).z0ldk("\u2002");
-                    ((XTextFieldElementBase)field).z0zfk("\u2002");
+                    field.z0zfk("\u2002");
                 }
             }
 
@@ -299,7 +299,7 @@ namespace RenraNia.Writer.Controls
                 {
                     XTextParagraphFlagElement flag = (XTextParagraphFlagElement)item;
                     XTextElementList elements = flag.Parent.Elements;
-                    int index = elements.z0sdk((XTextElement)flag);
+                    int index = elements.z0sdk(flag);
                     if(index > 0)
                     {
                         // Walking backwards keeps RemoveAt correct, because removing at index
@@ -379,7 +379,7 @@ namespace RenraNia.Writer.Controls
 
         private static void FixTextAndSpace(XTextDocument doc)
         {
-            DomTreeNodeEnumerable nodes = new DomTreeNodeEnumerable((XTextElement)doc , false);
+            DomTreeNodeEnumerable nodes = new DomTreeNodeEnumerable(doc, false);
             nodes.z0ldk(false);
             System.Collections.IEnumerator enumrator = nodes.GetEnumerator();
             try

@@ -48,7 +48,7 @@ namespace RenraNia.Writer.Controls
                         // that is neither a container nor a character, is left as it is.
                         if (charElement.CharValue == WriterConstValues.ReplaceSourceChar)
                         {
-                            charElement.CharValue = (char)WriterConstValues.ReplaceTargetChar;
+                            charElement.CharValue = WriterConstValues.ReplaceTargetChar;
                         }
                     }
                 }

@@ -486,11 +486,11 @@ namespace RenraNia.Writer.Controls
 			{
 				// Requires z0pek to be non-null and of type z0ZzZzgzj. Otherwise the cast or the
 				// call throws.
-				return ((zzz.z0ZzZzgzj)z0pek).HeaderFooterFlags;
+				return z0pek.HeaderFooterFlags;
 			}
 			set
 			{
-				((zzz.z0ZzZzgzj)z0pek).z0zfk(value);
+                z0pek.z0zfk(value);
 			}
 		}
 

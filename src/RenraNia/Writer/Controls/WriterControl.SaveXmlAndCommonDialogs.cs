@@ -55,11 +55,11 @@ namespace RenraNia.Writer.Controls
 			{
 				// The cast throws if the content panel is not a WriterViewControl; AutoZoom has
 				// the same rule.
-				return ((WriterViewControl)this.ContentPanelControl).GetPageAlignment();
+				return ContentPanelControl.GetPageAlignment();
 			}
 			set
 			{
-				((WriterViewControl)this.ContentPanelControl).SetPageAlignment(value);
+                ContentPanelControl.SetPageAlignment(value);
 			}
 		}
 		internal IAutoSaveManager GetAutoSaveManager()
@@ -226,11 +226,11 @@ namespace RenraNia.Writer.Controls
 		{
 			get
 			{
-				return ((WriterViewControl)this.ContentPanelControl).GetAutoZoom();
+				return ContentPanelControl.GetAutoZoom();
 			}
 			set
 			{
-				((WriterViewControl)this.ContentPanelControl).SetAutoZoom(value);
+                ContentPanelControl.SetAutoZoom(value);
 			}
 		}
 		[global::RenraNia.Common.DCPublishAPI]

@@ -144,7 +144,7 @@ namespace RenraNia.Writer.Controls
         {
             get
             {
-                return ((zzz.z0ZzZzvrj)z0dak()).z0kdk();
+                return z0dak().z0kdk();
             }
             set
             {
@@ -295,7 +295,7 @@ namespace RenraNia.Writer.Controls
             {
                 RefreshDocumentExt(false, true);
                 OnDocumentContentChanged(null);
-                this.z0hdk((EventArgs)null);
+                this.z0hdk(null);
             }
             return result;
         }
@@ -418,7 +418,7 @@ namespace RenraNia.Writer.Controls
             {
                 // The cast and call assume z0pek is set. There is no null fallback as in
                 // DocumentViewOptions.
-                return ((zzz.z0ZzZzgzj)z0pek).GetStartPageIndex();
+                return z0pek.GetStartPageIndex();
             }
             set
             {
@@ -621,7 +621,7 @@ namespace RenraNia.Writer.Controls
             return z0xak().ReflectionGetElementPropertyValue(id, path);
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         [DCPublishAPI]
         [Category("Behavior")]
         public ElementEventTemplate GlobalEventTemplate_Field

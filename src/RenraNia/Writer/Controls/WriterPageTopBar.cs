@@ -307,7 +307,7 @@ namespace RenraNia.Writer.Controls
 			{
 				_EditorControl = editor;
                 _EditorControl.View.Scroll += _EditorViewScrollEventHandler;
-                ((WriterViewControl)_EditorControl.View).AddHScrollBarPropertyChangedEventHandler(
+                _EditorControl.View.AddHScrollBarPropertyChangedEventHandler(
                     _EditorHScrollBarPropertyChangedEventHandler);
             }
 		}
@@ -321,7 +321,7 @@ namespace RenraNia.Writer.Controls
 				if (_EditorControl.View != null)
 				{
                     _EditorControl.View.Scroll -= _EditorViewScrollEventHandler;
-                    ((WriterViewControl)_EditorControl.View).RemoveHScrollBarPropertyChangedEventHandler(
+                    _EditorControl.View.RemoveHScrollBarPropertyChangedEventHandler(
                         _EditorHScrollBarPropertyChangedEventHandler);
 				}
 				_EditorControl = null;
@@ -704,7 +704,7 @@ namespace RenraNia.Writer.Controls
 				if (this._EditorControl != null && this._EditorControl.View != null)
 				{
 					// The view must be a PageViewControl, because the zoom rates are read from it.
-					return ((PageViewControl)this._EditorControl.View).XZoomRate;
+					return _EditorControl.View.XZoomRate;
 				}
 				return 1f;
 			}
@@ -719,7 +719,7 @@ namespace RenraNia.Writer.Controls
 			{
 				if (this._EditorControl != null && this._EditorControl.View != null)
 				{
-					return ((PageViewControl)this._EditorControl.View).YZoomRate;
+					return _EditorControl.View.YZoomRate;
 				}
 				return 1f;
 			}
@@ -1245,7 +1245,7 @@ namespace RenraNia.Writer.Controls
 			}
 			DocumentContentStyle style = this.TargetParagraph.RuntimeStyle.CloneParent();
 			style.DisableDefaultValue = true;
-			if (((ContentStyle)style).LeftIndent != indent)
+			if (style.LeftIndent != indent)
 			{
 				XTextContentElement ce = this.TargetParagraph.ContentElement;
 				RectangleF bounds = ce.AbsClientBounds;
@@ -1253,11 +1253,11 @@ namespace RenraNia.Writer.Controls
 				// larger drops are ignored.
 				if (indent >= 0 && indent < bounds.Width * 0.8)
 				{
-					((ContentStyle)style).LeftIndent = indent;
+                    style.LeftIndent = indent;
 					// Keeps the first line from starting left of the content edge after the left
 					// indent shrinks. Example: left 100 and first-line -150 become first-line
 					// -100.
-					style.FirstLineIndent = Math.Max(((ContentStyle)style).FirstLineIndent, -((ContentStyle)style).LeftIndent);
+					style.FirstLineIndent = Math.Max(style.FirstLineIndent, -style.LeftIndent);
 					ApplyParagraphStyle(document, style);
 				}
 			}
@@ -1278,16 +1278,16 @@ namespace RenraNia.Writer.Controls
 			int indent = (int)(GraphicsUnitConvert.Convert(
 				(p[1].X - this._PaddingRectangle.Left) / this.HorizontalZoomRate,
 				GraphicsUnit.Pixel,
-				document.DocumentGraphicsUnit) - ((ContentStyle)style).LeftIndent);
+				document.DocumentGraphicsUnit) - style.LeftIndent);
 			style.DisableDefaultValue = true;
-			if (((ContentStyle)style).FirstLineIndent != indent)
+			if (style.FirstLineIndent != indent)
 			{
 				XTextContentElement ce = this.TargetParagraph.ContentElement;
 				RectangleF bounds = ce.AbsClientBounds;
 				// The first-line indent is relative to the left indent. It may go down to
 				// -LeftIndent, so the first line is never left of the content edge, and must stay
 				// under 80% of the content width.
-				if (indent >= -((ContentStyle)style).LeftIndent && indent < bounds.Width * 0.8)
+				if (indent >= -style.LeftIndent && indent < bounds.Width * 0.8)
 				{
 					style.FirstLineIndent = indent;
 					ApplyParagraphStyle(document, style);
@@ -1313,7 +1313,7 @@ namespace RenraNia.Writer.Controls
 			{
 				DocumentContentStyle ps = flag.RuntimeStyle.CloneParent();
 				ps.DisableDefaultValue = true;
-				((ContentStyle)ps).LeftIndent = ((ContentStyle)style).LeftIndent;
+                ps.LeftIndent = style.LeftIndent;
 				ps.FirstLineIndent = style.FirstLineIndent;
 				int index = document.ContentStyles.GetStyleIndex(ps);
 				if (index != flag.StyleIndex)
@@ -1369,7 +1369,7 @@ namespace RenraNia.Writer.Controls
 		/// <param name="document"></param>
 		private void AfterMarginChanged(XTextDocument document)
 		{
-			((PageViewControl)this._EditorControl.View).InvokeOnPaint();
+            _EditorControl.View.InvokeOnPaint();
 			// The document layout is refreshed before the change is reported, so listeners see the
 			// new margins.
 			this._EditorControl.RefreshDocumentExt(false, true);
@@ -1412,7 +1412,7 @@ namespace RenraNia.Writer.Controls
 				// when BeginLogUndo returns false.
 				if (document.BeginLogUndo())
 				{
-					document.CurrentUndoGroup.AddProperty("TopMargin", (object)this.PageSettings.TopMargin, (object)margin, (object)this.PageSettings);
+					document.CurrentUndoGroup.AddProperty("TopMargin", PageSettings.TopMargin, margin, PageSettings);
 					document.CurrentUndoGroup.AddMethod(UndoMethodTypes.RefreshLayout);
 					document.EndLogUndo();
 				}
@@ -1447,7 +1447,7 @@ namespace RenraNia.Writer.Controls
 			{
 				if (document.BeginLogUndo())
 				{
-					document.CurrentUndoGroup.AddProperty("BottomMargin", (object)this.PageSettings.BottomMargin, (object)margin, (object)this.PageSettings);
+					document.CurrentUndoGroup.AddProperty("BottomMargin", PageSettings.BottomMargin, margin, PageSettings);
 					document.CurrentUndoGroup.AddMethod(UndoMethodTypes.RefreshLayout);
 					document.EndLogUndo();
 				}
@@ -1482,7 +1482,7 @@ namespace RenraNia.Writer.Controls
 			{
 				if (document.BeginLogUndo())
 				{
-					document.CurrentUndoGroup.AddProperty("LeftMargin", (object)this.PageSettings.LeftMargin, (object)margin, (object)this.PageSettings);
+					document.CurrentUndoGroup.AddProperty("LeftMargin", PageSettings.LeftMargin, margin, PageSettings);
 					document.CurrentUndoGroup.AddMethod(UndoMethodTypes.RefreshLayout);
 					document.EndLogUndo();
 				}
@@ -1517,7 +1517,7 @@ namespace RenraNia.Writer.Controls
 			{
 				if (document.BeginLogUndo())
 				{
-					document.CurrentUndoGroup.AddProperty("RightMargin", (object)this.PageSettings.RightMargin, (object)margin, (object)this.PageSettings);
+					document.CurrentUndoGroup.AddProperty("RightMargin", PageSettings.RightMargin, margin, PageSettings);
 					document.CurrentUndoGroup.AddMethod(UndoMethodTypes.RefreshLayout);
 					document.EndLogUndo();
 				}

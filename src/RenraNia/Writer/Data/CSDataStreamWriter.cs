@@ -160,9 +160,9 @@ namespace RenraNia.Writer.Data
 		{
 			// Writes exactly one byte, 1 or 0. ReadByteBool treats any nonzero byte as true.
 			if(data)
-				this._Stream.WriteByte((byte)1);
+				this._Stream.WriteByte(1);
 			else
-				this._Stream.WriteByte((byte)0);
+				this._Stream.WriteByte(0);
 		}
 	}
 }

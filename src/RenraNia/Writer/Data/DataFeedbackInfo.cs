@@ -93,7 +93,7 @@ namespace RenraNia.Writer.Data
         /// 数据表名称
         /// </summary>
         [ System.Xml.Serialization.XmlAttribute]
-        [System.ComponentModel.DefaultValue( (string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public string TableName
         {
             get { return _TableName; }
@@ -129,7 +129,7 @@ namespace RenraNia.Writer.Data
         /// 数据关键字段名称
         /// </summary>
         [ System.Xml.Serialization.XmlAttribute]
-        [System.ComponentModel.DefaultValue( (string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public string KeyFieldName
         {
             get { return _KeyFieldName; }
@@ -139,7 +139,7 @@ namespace RenraNia.Writer.Data
         /// 数据字段名称
         /// </summary>
         [ System.Xml.Serialization.XmlAttribute]
-        [System.ComponentModel.DefaultValue( (string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public string FieldName
         {
             get { return _FieldName; }
@@ -149,7 +149,7 @@ namespace RenraNia.Writer.Data
         /// 数据关键字段的值
         /// </summary>
         [ System.Xml.Serialization.XmlAttribute]
-        [System.ComponentModel.DefaultValue( (string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public string KeyFieldValue
         {
             get { return _KeyFieldValue; }
@@ -159,7 +159,7 @@ namespace RenraNia.Writer.Data
         /// 关键字段数据源路径
         /// </summary>
         [System.Xml.Serialization.XmlAttribute]
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public string KeyFeildDataSourcePath
         {
             get { return _KeyFeildDataSourcePath; }
@@ -169,7 +169,7 @@ namespace RenraNia.Writer.Data
         /// 信息域数据
         /// </summary>
         [ System.Xml.Serialization.XmlText]
-        [System.ComponentModel.DefaultValue( (string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public string FieldValue
         {
             // XmlText: written as the text of the DataFeedbackSettings element, while the other

@@ -410,7 +410,7 @@ namespace RenraNia.Writer.Data
             {
                 DataRow row = (DataRow)host;
                 DataColumn col = row.Table.Columns[this._Name];
-                row[col] = value == null ? (object)DBNull.Value : System.ComponentModel.TypeDescriptor.GetConverter(col.DataType).ConvertFrom(null, System.Globalization.CultureInfo.InvariantCulture, text);
+                row[col] = value == null ? DBNull.Value : System.ComponentModel.TypeDescriptor.GetConverter(col.DataType).ConvertFrom(null, System.Globalization.CultureInfo.InvariantCulture, text);
                 this._DataBoundItem = row[col];
                 return true;
             }

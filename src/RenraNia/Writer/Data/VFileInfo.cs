@@ -36,7 +36,7 @@ namespace RenraNia.Writer.Data
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public string BasePath
         {
             get
@@ -49,7 +49,7 @@ namespace RenraNia.Writer.Data
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public string Name
         {
             get
@@ -79,7 +79,7 @@ namespace RenraNia.Writer.Data
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public string FullPath
         {
             get
@@ -92,7 +92,7 @@ namespace RenraNia.Writer.Data
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public string Title
         {
             get
@@ -176,7 +176,7 @@ namespace RenraNia.Writer.Data
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public string Format
         {
             get

@@ -41,7 +41,7 @@ namespace RenraNia.Writer.Expression
         /// <summary>
         /// 表达式
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public string Expression
         {
             get
@@ -61,7 +61,7 @@ namespace RenraNia.Writer.Expression
         /// <summary>
         /// 名称
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public string Name
         {
             get

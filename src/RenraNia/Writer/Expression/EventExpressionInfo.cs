@@ -92,7 +92,7 @@ namespace RenraNia.Writer.Expression
         /// <summary>
         /// 表达式
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         [DCPublishAPI]
         public string Expression
         {
@@ -117,7 +117,7 @@ namespace RenraNia.Writer.Expression
         /// 设置为CUSTOM后才会使用的自定义命令名称
         /// </summary>
         [DCPublishAPI]
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public string CustomTargetName
         {
             get

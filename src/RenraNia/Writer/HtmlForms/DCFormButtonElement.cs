@@ -11,7 +11,7 @@ namespace RenraNia.Writer.HtmlForms
         /// 按钮文字
         /// </summary>
         [System.Xml.Serialization.XmlElement()]
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public string Text
         {
             get { return _Text; }
@@ -26,7 +26,7 @@ namespace RenraNia.Writer.HtmlForms
         /// 点击按钮执行的脚本
         /// </summary>
         [System.Xml.Serialization.XmlElement()]
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public string ScriptTextForClick
         {
             get { return _ScriptTextForClick; }
@@ -38,7 +38,7 @@ namespace RenraNia.Writer.HtmlForms
         /// 点击脚本的函数名，按钮没有名称时使用
         /// </summary>
         [System.Xml.Serialization.XmlElement()]
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public string ScriptFunctionName
         {
             get { return _ScriptFunctionName; }

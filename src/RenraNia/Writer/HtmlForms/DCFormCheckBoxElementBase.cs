@@ -247,7 +247,7 @@ namespace RenraNia.Writer.HtmlForms
             }
         }
 
-        [XmlArrayItem("Item", typeof(DCFormCheckBoxItem)), DefaultValue((string) null)]
+        [XmlArrayItem("Item", typeof(DCFormCheckBoxItem)), DefaultValue(null)]
         public DCFormCheckBoxItemList Items
         {
             // The getter creates the list on first access, so it never returns null. The setter
@@ -279,7 +279,7 @@ namespace RenraNia.Writer.HtmlForms
             }
         }
 
-        [XmlElement, DefaultValue((string) null)]
+        [XmlElement, DefaultValue(null)]
         public string Text
         {
             get

@@ -591,7 +591,7 @@ namespace RenraNia.Writer.HtmlForms
             }
             else
             {
-                this.LoadContainerElements( ( XTextContainerElement )document , this.ChildNodes );
+                this.LoadContainerElements(document, this.ChildNodes );
             }
             this.RefreshRuntimeID( this );
             checkBoxGroups = null;

@@ -88,7 +88,7 @@ namespace RenraNia.Writer.HtmlForms
             }
             if (element.Style != null)
             {
-                this.style = (DocumentContentStyle)element.Style.Clone();
+                this.style = element.Style.Clone();
             }
         }
 
@@ -101,7 +101,7 @@ namespace RenraNia.Writer.HtmlForms
             return null;
         }
 
-        [DefaultValue((string) null), XmlElement]
+        [DefaultValue(null), XmlElement]
         public string OwnerContainer
         {
             get
@@ -127,7 +127,7 @@ namespace RenraNia.Writer.HtmlForms
             }
         }
 
-        [XmlElement, DefaultValue((string) null)]
+        [XmlElement, DefaultValue(null)]
         public DocumentContentStyle Style
         {
             get
@@ -289,7 +289,7 @@ namespace RenraNia.Writer.HtmlForms
             }
             if (this.style != null)
             {
-                element.style = (DocumentContentStyle) this.style.Clone();
+                element.style = this.style.Clone();
             }
             return element;
         }
@@ -322,7 +322,7 @@ namespace RenraNia.Writer.HtmlForms
             return this.title;
         }
 
-        [XmlElement, DefaultValue((string) null)]
+        [XmlElement, DefaultValue(null)]
         public string OuterXml
         {
             get
@@ -346,7 +346,7 @@ namespace RenraNia.Writer.HtmlForms
             }
         }
 
-        [DefaultValue((string) null), XmlElement]
+        [DefaultValue(null), XmlElement]
         public string ID
         {
             get
@@ -368,7 +368,7 @@ namespace RenraNia.Writer.HtmlForms
             }
         }
 
-        [XmlElement, DefaultValue((string) null)]
+        [XmlElement, DefaultValue(null)]
         public string Name
         {
             get
@@ -390,7 +390,7 @@ namespace RenraNia.Writer.HtmlForms
             }
         }
 
-        [DefaultValue((string) null), XmlElement]
+        [DefaultValue(null), XmlElement]
         public string Title
         {
             get
@@ -403,7 +403,7 @@ namespace RenraNia.Writer.HtmlForms
             }
         }
 
-        [DefaultValue((string) null), XmlElement]
+        [DefaultValue(null), XmlElement]
         public string DataField
         {
             get
@@ -416,7 +416,7 @@ namespace RenraNia.Writer.HtmlForms
             }
         }
 
-        [DefaultValue((string) null), XmlArrayItem("Attribute", typeof(XAttribute))]
+        [DefaultValue(null), XmlArrayItem("Attribute", typeof(XAttribute))]
         public XAttributeList CustomAttributes
         {
             get
@@ -429,7 +429,7 @@ namespace RenraNia.Writer.HtmlForms
             }
         }
 
-        [DefaultValue((string) null), XmlElement]
+        [DefaultValue(null), XmlElement]
         public string DataSource
         {
             get

@@ -43,7 +43,7 @@ namespace RenraNia.Writer.HtmlForms
         [XmlArrayItem("Checkbox", typeof(DCFormCheckBoxElement))]
         [XmlArrayItem("Radio", typeof(DCFormRadioElement))]
         [XmlArrayItem("Input", typeof(DCFormInputElement))]
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         [XmlArrayItem("Group", typeof(DCFormGroupElement))]
         [XmlArrayItem("Image", typeof(DCFormImageElement))]
         public DCFormElementList ChildNodes

@@ -291,7 +291,7 @@ table.BlankTable td.LastColumn{border-right:0.1em dotted silver}" );
             writer.WriteStartElement( "statusbar" );
             // Only a null Title falls back to FileName; an empty Title still wins and leaves the
             // status line empty.
-            string documentTitle = ( ( DCFormElement )document ).Title;
+            string documentTitle = document.Title;
             if( documentTitle != null )
             {
                 writer.WriteString( documentTitle );

@@ -75,7 +75,7 @@ namespace RenraNia.Writer.HtmlForms
         /// 图片无法显示时的提示文字
         /// </summary>
         [XmlElement()]
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public string Alt
         {
             get { return _Alt; }
@@ -87,7 +87,7 @@ namespace RenraNia.Writer.HtmlForms
         /// 图片来源地址
         /// </summary>
         [XmlElement()]
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public string ImageSource
         {
             get { return _ImageSource; }
@@ -139,7 +139,7 @@ namespace RenraNia.Writer.HtmlForms
         /// <summary>
         /// 图片数据
         /// </summary>
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         [XmlElement()]
         public byte[] ImageData
         {
@@ -166,7 +166,7 @@ namespace RenraNia.Writer.HtmlForms
         /// <summary>
         /// 图象对象实例
         /// </summary>
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         [XmlIgnore()]
         public Image Image
         {

@@ -69,7 +69,7 @@ namespace RenraNia.Writer.HtmlForms
         /// 标签的文本
         /// </summary>
         [XmlElement()]
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public string Text
         {
             get { return this._Text; }

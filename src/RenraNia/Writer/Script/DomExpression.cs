@@ -64,7 +64,7 @@ namespace RenraNia.Writer.Script
         /// <summary>
         /// 关键字名称
         /// </summary>
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public string Name
         {
             get
@@ -85,7 +85,7 @@ namespace RenraNia.Writer.Script
         /// <summary>
         /// 表达式文本
         /// </summary>
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public string Expression
         {
             get

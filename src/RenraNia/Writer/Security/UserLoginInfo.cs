@@ -61,7 +61,7 @@ namespace RenraNia.Writer.Security
         /// 用户名称
         /// </summary>
         [DCPublishAPI]
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public string Name { get; set; } = null;
 
 
@@ -70,7 +70,7 @@ namespace RenraNia.Writer.Security
         /// 用户ID
         /// </summary>
         [DCPublishAPI]
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public string ID { get; set; } = null;
 
 
@@ -78,7 +78,7 @@ namespace RenraNia.Writer.Security
         /// 用户描述
         /// </summary>
         [DCPublishAPI]
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public string Description { get; set; } = null;
 
 
@@ -86,7 +86,7 @@ namespace RenraNia.Writer.Security
         /// 用户备用信息
         /// </summary>
         [DCPublishAPI]
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public string Tag { get; set; } = null;
 
 

@@ -150,7 +150,7 @@ internal class SaveFileContentCommand : global::RenraNia.Writer.Controls.Web.Web
                         }
                         using (global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream())
                         {
-                            document.Save(stream, (string)null);
+                            document.Save(stream, null);
                             document.Modified = modified;
                             content = stream.ToArray();
                             stream.Close();

@@ -101,7 +101,7 @@ internal class SaveSelectionContentCommand : global::RenraNia.Writer.Controls.We
                 if (handler != null)
                 {
                     global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
-                    document.Save(stream, (string)null);
+                    document.Save(stream, null);
                     stream.Close();
                     RenraNia.Writer.WriterSaveFileContentEventArgs eventArgs = new RenraNia.Writer.WriterSaveFileContentEventArgs(null, document, document, fileName, null, stream.ToArray());
                     eventArgs.UserParameter = args.GetWebContext().RequestQueryString(ParameterNames.UserParameter);

@@ -38,7 +38,7 @@ namespace RenraNia.Writer.Controls.Web
                     }
                     else
                     {
-                        RenraNia.TemperatureChart.ValuePoint item = (RenraNia.TemperatureChart.ValuePoint)zzz.XmlHelper.DeserializeFromString(typeof(RenraNia.TemperatureChart.ValuePoint), content, (System.Xml.Serialization.XmlSerializer)null);
+                        RenraNia.TemperatureChart.ValuePoint item = (RenraNia.TemperatureChart.ValuePoint)zzz.XmlHelper.DeserializeFromString(typeof(RenraNia.TemperatureChart.ValuePoint), content, null);
                         if (item == null)
                         {
                             bReturnValue = false;

@@ -27,7 +27,7 @@ namespace RenraNia.Writer.Controls.Web
                 }
                 else
                 {
-                    RenraNia.TemperatureChart.TemperatureDocumentConfig newOption = (RenraNia.TemperatureChart.TemperatureDocumentConfig)zzz.XmlHelper.DeserializeFromString(typeof(RenraNia.TemperatureChart.TemperatureDocumentConfig), content, (System.Xml.Serialization.XmlSerializer)null);
+                    RenraNia.TemperatureChart.TemperatureDocumentConfig newOption = (RenraNia.TemperatureChart.TemperatureDocumentConfig)zzz.XmlHelper.DeserializeFromString(typeof(RenraNia.TemperatureChart.TemperatureDocumentConfig), content, null);
                     if (newOption == null)
                     {
                         bReturnValue = false;

@@ -346,7 +346,7 @@ namespace RenraNia.Writer.Controls.Web
             string processMemory = string.Empty;
 
             Microsoft.VisualBasic.Devices.ComputerInfo computerInfo = new Microsoft.VisualBasic.Devices.ComputerInfo();
-            double totalMemory = (float)computerInfo.TotalPhysicalMemory / 1024f / 1024f / 1024f;
+            double totalMemory = computerInfo.TotalPhysicalMemory / 1024f / 1024f / 1024f;
             double roundedMemory = Math.Round(totalMemory, 2);
             memory = roundedMemory.ToString() + ServerInfoStrings.TotalMemoryUnit;
 

@@ -18,7 +18,7 @@ namespace RenraNia.Writer.Controls.ExpressionRebuilder.Expression
                 {
                     // Compared by reference, so only the same element instance matches; the first
                     // match wins, and null means none.
-                    if ((object)item.Element == (object)e)
+                    if (item.Element == e)
                     {
                         return item;
                     }
