@@ -75,7 +75,7 @@ namespace RenraNia
         public static void ExtractZip(Stream inputStream, string targetDirectory, string fileFilter)
         {
             FastZip zip = new FastZip();
-            zip.ExtractZip(inputStream, targetDirectory, FastZip.Overwrite.Always, (FastZip.ConfirmOverwriteDelegate)null, fileFilter, (string)null, false, false);
+            zip.ExtractZip(inputStream, targetDirectory, FastZip.Overwrite.Always, null, fileFilter, null, false, false);
         }
 
         public static void ExtractZip(string zipFileName, string targetDirectory, string fileFilter)

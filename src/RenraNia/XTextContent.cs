@@ -198,7 +198,7 @@ namespace RenraNia
                 [EditorBrowsable ( EditorBrowsableState . Never ) ]
                 public int z0kdk ( bool p0 , bool p1 , bool p2 )
                 {
-                    return this . DeleteSelection ( p0 , p1 , p2 , ( XTextSelection ) null ) ;
+                    return this . DeleteSelection ( p0 , p1 , p2 , null) ;
                 }
 
                 [EditorBrowsable ( EditorBrowsableState . Never ) ]
@@ -508,7 +508,7 @@ namespace RenraNia
                             {
                                 if ( document . CanLogUndo )
                                 {
-                                    document . z0kek ( ) . z0zfk ( ( XTextElement ) lastParagraph , lastParagraph . StyleIndex , firstParagraph . StyleIndex ) ;
+                                    document . z0kek ( ) . z0zfk (lastParagraph, lastParagraph . StyleIndex , firstParagraph . StyleIndex ) ;
                                 }
                                 lastParagraph . StyleIndex = firstParagraph . StyleIndex ;
                             }
@@ -570,7 +570,7 @@ namespace RenraNia
                     {
                         ContentChangedEventArgs changedArgs = new ContentChangedEventArgs ( ) ;
                         changedArgs . z0zfk ( document ) ;
-                        changedArgs . z0zfk ( ( XTextElement ) container ) ;
+                        changedArgs . z0zfk (container) ;
                         changedArgs . ElementIndex = startIndex ;
                         changedArgs . DeletedElements = deletingElements ;
                         // The changed event is not raised here but appended for the caller to

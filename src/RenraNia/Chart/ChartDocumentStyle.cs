@@ -426,7 +426,7 @@ namespace RenraNia.Chart
 		/// <para>图表数值文本格式</para>
 		/// <para>例如应该为"0.00"</para>
 		/// </summary>
-		[DefaultValue( (string)null)]
+		[DefaultValue(null)]
 		[Category("Appearance")]
 		public string GridValueFormat
 		{
@@ -1014,7 +1014,7 @@ namespace RenraNia.Chart
 			}
 			if (this.gridBackground != null)
 			{
-				result.gridBackground = ( XBrushStyle ) this.gridBackground.Clone();
+				result.gridBackground = this.gridBackground.Clone();
 			}
 			bool hasGridBorderLineStyle = this.gridBorderLineStyle != null;
 			if (hasGridBorderLineStyle)
@@ -1038,7 +1038,7 @@ namespace RenraNia.Chart
 			bool hasLabelStyle = this.labelStyle != null;
 			if (hasLabelStyle)
 			{
-				result.labelStyle = ( ChartLabelStyle ) this.labelStyle.Clone();
+				result.labelStyle = this.labelStyle.Clone();
 			}
 			if (this.legendStyle != null)
 			{

@@ -1024,7 +1024,7 @@ namespace RenraNia.Chart
 
         internal int GetDirectionInt()
         {
-             DirectionStyles result  = (DirectionStyles)_Direction;
+             DirectionStyles result  = _Direction;
              // Returns the numeric value of the DirectionStyles member, as stored.
              return (Int32)result;
         }
@@ -1040,7 +1040,7 @@ namespace RenraNia.Chart
 
         internal DirectionStyles GetPosition()
         {
-            return (DirectionStyles )_Direction;
+            return _Direction;
         }
 
 

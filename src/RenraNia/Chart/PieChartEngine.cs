@@ -231,7 +231,7 @@ namespace RenraNia.Chart
 				}
 				if (!labelRect.Contains(linePoint))
 				{
-					Pen linePen = new Pen(ColorUtils.ChangeBrightness(pieItem.GetColor(), -0.3f), (float)this.GetStyleInternal().GetLabelStyle().GetDownleadWidth());
+					Pen linePen = new Pen(ColorUtils.ChangeBrightness(pieItem.GetColor(), -0.3f), this.GetStyleInternal().GetLabelStyle().GetDownleadWidth());
 					try
 					{
 						g.DrawLine(linePen, linePoint.X, linePoint.Y, (int)lineEnd.X, (int)lineEnd.Y);
@@ -254,7 +254,7 @@ namespace RenraNia.Chart
 		{
 			float num = 1f + this.GetMaxRelativeDisplacement();
 			float num2 = this.GetPieBoundsInternal().Width / num;
-			float num3 = this.GetPieBoundsInternal().Height / num - (float)this.GetStyleInternal().GetThickness();
+			float num3 = this.GetPieBoundsInternal().Height / num - this.GetStyleInternal().GetThickness();
 			return new global::System.Drawing.Size((int)num2, (int)num3);
 		}
 
@@ -312,9 +312,9 @@ namespace RenraNia.Chart
 		{
 			float num = this.GetMaxRelativeDisplacement();
             Size size = this.GetPieSize();
-            float num2 = (float)size.Width * num;
+            float num2 = size.Width * num;
 			size = this.GetPieSize();
-            float num3 = (float)size.Height * num;
+            float num3 = size.Height * num;
 			return new global::System.Drawing.Size((int)num2, (int)num3);
 		}
 
@@ -348,7 +348,7 @@ namespace RenraNia.Chart
 			{
 				this.GetLegendInternal().Draw(g, clipRectangle);
 			}
-			if (this.GetPieBoundsInternal().Width <= 0f || this.GetPieBoundsInternal().Height <= (float)this.GetStyleInternal().GetThickness())
+			if (this.GetPieBoundsInternal().Width <= 0f || this.GetPieBoundsInternal().Height <= this.GetStyleInternal().GetThickness())
 			{
 				return;
 			}
@@ -457,11 +457,11 @@ namespace RenraNia.Chart
 			bool leftSide = angle > 90.0 && angle < 270.0;
 			if (leftSide)
 			{
-				result.X = (float)((double)centerX - global::System.Math.Sqrt(((double)this.GetStyleInternal().GetLabelStyle().GetDownleadLength() + distance) * ((double)this.GetStyleInternal().GetLabelStyle().GetDownleadLength() + distance) / (1.0 + slope * slope)));
+				result.X = (float)((double)centerX - global::System.Math.Sqrt((this.GetStyleInternal().GetLabelStyle().GetDownleadLength() + distance) * (this.GetStyleInternal().GetLabelStyle().GetDownleadLength() + distance) / (1.0 + slope * slope)));
 			}
 			else
 			{
-				result.X = (float)((double)centerX + global::System.Math.Sqrt(((double)this.GetStyleInternal().GetLabelStyle().GetDownleadLength() + distance) * ((double)this.GetStyleInternal().GetLabelStyle().GetDownleadLength() + distance) / (1.0 + slope * slope)));
+				result.X = (float)((double)centerX + global::System.Math.Sqrt((this.GetStyleInternal().GetLabelStyle().GetDownleadLength() + distance) * (this.GetStyleInternal().GetLabelStyle().GetDownleadLength() + distance) / (1.0 + slope * slope)));
 			}
 			result.Y = (float)((double)centerY + slope * (double)(result.X - centerX));
 			return result;
@@ -609,10 +609,10 @@ namespace RenraNia.Chart
 				rectangleF = this.GetStyleInternal().GetFrameStyle().GetClientBounds(rectangleF);
 			}
 			// A fixed pie height only applies when it fits, and it is centred vertically.
-			if (this.GetStyleInternal().GetPieHeight() > 0 && (float)this.GetStyleInternal().GetPieHeight() < rectangleF.Height)
+			if (this.GetStyleInternal().GetPieHeight() > 0 && this.GetStyleInternal().GetPieHeight() < rectangleF.Height)
 			{
-				rectangleF.Y += (rectangleF.Height - (float)this.GetStyleInternal().GetPieHeight()) / 2f;
-				rectangleF.Height = (float)this.GetStyleInternal().GetPieHeight();
+				rectangleF.Y += (rectangleF.Height - this.GetStyleInternal().GetPieHeight()) / 2f;
+				rectangleF.Height = this.GetStyleInternal().GetPieHeight();
 			}
 			// Without ellipse style the area is made square and centred on the longer axis.
 			if (!this.GetStyleInternal().EllipseStyle)
@@ -632,7 +632,7 @@ namespace RenraNia.Chart
 			{
 				global::System.Drawing.SizeF sampleSize = z0ZzZzyqj.z0ldk(g, SampleTexts.MeasureText, this.GetStyleInternal().GetLabelStyle().GetFont(), 100000, null);
 				int margin = (int)(sampleSize.Height * 1.5f) + this.GetStyleInternal().GetLabelStyle().GetDownleadLength();
-				rectangleF.Offset(70f, (float)margin);
+				rectangleF.Offset(70f, margin);
 				rectangleF.Width -= 140f;
 				rectangleF.Height -= margin * 2;
 			}
@@ -640,7 +640,7 @@ namespace RenraNia.Chart
 			global::System.Drawing.RectangleF pieBounds = this.GetPieBoundsInternal();
 			// Same guard as Draw: when the pie is no taller than its thickness, no angles or
 			// visible items are produced.
-			if (pieBounds.Width <= 0f || pieBounds.Height <= (float)this.GetStyleInternal().GetThickness())
+			if (pieBounds.Width <= 0f || pieBounds.Height <= this.GetStyleInternal().GetThickness())
 			{
 				return;
 			}
@@ -711,11 +711,11 @@ namespace RenraNia.Chart
 			bool flag2 = rectangle.Width >= rectangle.Height;
 			if (flag2)
 			{
-				result = item.GetStartAngle() + item.GetSweepAngle() / 2.0 + sign * item.GetSweepAngle() / 2.0 * (1.0 - (double)rectangle.Height / (double)rectangle.Width);
+				result = item.GetStartAngle() + item.GetSweepAngle() / 2.0 + sign * item.GetSweepAngle() / 2.0 * (1.0 - rectangle.Height / (double)rectangle.Width);
 			}
 			else
 			{
-				result = item.GetStartAngle() + item.GetSweepAngle() / 2.0 - sign * item.GetSweepAngle() / 2.0 * (1.0 - (double)rectangle.Width / (double)rectangle.Height);
+				result = item.GetStartAngle() + item.GetSweepAngle() / 2.0 - sign * item.GetSweepAngle() / 2.0 * (1.0 - rectangle.Width / (double)rectangle.Height);
 			}
 			if (result > item.GetStartAngle() + item.GetSweepAngle() * 3f / 4f)
 			{

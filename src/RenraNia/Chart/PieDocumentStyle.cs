@@ -83,7 +83,7 @@ namespace RenraNia.Chart
         [Category("Appearance")]
         public bool EllipseStyle
         {
-            get { return (bool)_EllipseStyle; }
+            get { return _EllipseStyle; }
             set { _EllipseStyle = value; }
         }
 

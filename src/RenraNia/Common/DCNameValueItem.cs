@@ -93,7 +93,7 @@ namespace RenraNia.Common
         /// 名称
         /// </summary>
         [XmlAttribute]
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public string Name
         {
             get
@@ -109,7 +109,7 @@ namespace RenraNia.Common
         /// <summary>
         /// 对应的值
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         [XmlText]
         public string Value
         {

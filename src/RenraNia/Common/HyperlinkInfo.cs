@@ -67,7 +67,7 @@ namespace RenraNia.Common
         /// Null defaults let the designer treat unset fields as default values and skip writing
         /// them.
         /// </summary>
-        [DefaultValue( ( string ) null )]
+        [DefaultValue(null)]
         public string Reference
         {
             get
@@ -80,7 +80,7 @@ namespace RenraNia.Common
             }
         }
 
-        [DefaultValue( ( string ) null )]
+        [DefaultValue(null)]
         public string Title
         {
             get
@@ -94,7 +94,7 @@ namespace RenraNia.Common
         }
 
 
-        [DefaultValue( ( string ) null )]
+        [DefaultValue(null)]
         public string Target
         {
             get

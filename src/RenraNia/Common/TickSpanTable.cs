@@ -145,8 +145,8 @@ namespace RenraNia.Common
             {
                 list.Sort((x, y) =>
                 {
-                    double num = ((double) x.Milliseconds) / ((double) x.Count);
-                    double num2 = ((double) y.Milliseconds) / ((double) y.Count);
+                    double num = x.Milliseconds / ((double) x.Count);
+                    double num2 = y.Milliseconds / ((double) y.Count);
                     if (num > num2)
                     {
                         return 1;
@@ -164,7 +164,7 @@ namespace RenraNia.Common
             }
             // nameWidth is two more than the widest name. Each row pads its name by the
             // difference, so that the figures after the names line up.
-            int nameWidth = z0ZzZzkbj.z0hdk((IEnumerable) names) + 2;
+            int nameWidth = z0ZzZzkbj.z0hdk(names) + 2;
             StringBuilder builder = new StringBuilder();
             builder.AppendLine(z0ZzZzfhf.z0osk + this.TotalStartCount.ToString() + z0ZzZzzhf.z0wsk + this.TotalMillisenconds.ToString());
             foreach (TickSpanItem current in list)
@@ -242,7 +242,7 @@ namespace RenraNia.Common
             {
                 get
                 {
-                    return (((float) this.Watch.ElapsedMilliseconds) / ((float) this.Count));
+                    return (Watch.ElapsedMilliseconds / ((float) this.Count));
                 }
             }
         }

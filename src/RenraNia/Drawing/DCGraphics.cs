@@ -73,7 +73,7 @@ namespace RenraNia.Drawing
 					{
 						if (this.recorder != null)
 						{
-							this.recorder.z0zfk((Brush)backBrush, backBounds);
+							this.recorder.z0zfk(backBrush, backBounds);
 						}
 						if (this.graphics != null)
 						{
@@ -87,7 +87,7 @@ namespace RenraNia.Drawing
 				}
 				if (this.recorder != null)
 				{
-					this.recorder.z0zfk(text, font.Value, (Brush)textBrush, bounds, format);
+					this.recorder.z0zfk(text, font.Value, textBrush, bounds, format);
 				}
 				if (this.graphics != null)
 				{
@@ -473,7 +473,7 @@ namespace RenraNia.Drawing
 		{
 			if (this.recorder != null)
 			{
-				this.recorder.z0zfk(image, destRect, this.GetImageFlagInternal(), (byte[])null);
+				this.recorder.z0zfk(image, destRect, this.GetImageFlagInternal(), null);
 			}
 			if (this.graphics != null)
 			{
@@ -566,7 +566,7 @@ namespace RenraNia.Drawing
 
 		public void FillRectangle(Color color, Rectangle rect)
 		{
-			this.FillRectangle(color, (float)rect.Left, (float)rect.Top, (float)rect.Width, (float)rect.Height);
+			this.FillRectangle(color, rect.Left, rect.Top, rect.Width, rect.Height);
 		}
 
 		public void DrawText(string text, XFontValue font, Rectangle bounds, Color color, int flags)
@@ -1301,7 +1301,7 @@ namespace RenraNia.Drawing
 		{
 			if (this.recorder != null)
 			{
-				this.recorder.z0zfk(image, new RectangleF(x, y, width, height), this.GetImageFlagInternal(), (byte[])null);
+				this.recorder.z0zfk(image, new RectangleF(x, y, width, height), this.GetImageFlagInternal(), null);
 			}
 			if (this.graphics != null)
 			{
@@ -1508,7 +1508,7 @@ namespace RenraNia.Drawing
 
 		public void DrawLine(XPenStyle style, int x1, int y1, int x2, int y2)
 		{
-			this.DrawLine(style, (float)x1, (float)y1, (float)x2, (float)y2);
+			this.DrawLine(style, x1, y1, x2, (float)y2);
 		}
 
 		public void DrawLine(Pen pen, PointF point1, PointF point2)
@@ -1738,7 +1738,7 @@ namespace RenraNia.Drawing
 
 		public void DrawLine(Pen pen, int x1, int y1, int x2, int y2)
 		{
-			this.DrawLine(pen, (float)x1, (float)y1, (float)x2, (float)y2);
+			this.DrawLine(pen, x1, y1, x2, (float)y2);
 		}
 
 		public void DrawPath(XPenStyle style, zzz.z0ZzZzcij shape)
@@ -1850,7 +1850,7 @@ namespace RenraNia.Drawing
 		{
 			if (this.recorder != null)
 			{
-				this.DrawImage(image, (float)x, (float)y, (byte[])null);
+				this.DrawImage(image, x, y, null);
 				return;
 			}
 			if (this.graphics != null)
@@ -2312,8 +2312,8 @@ namespace RenraNia.Drawing
 
 			public Rectangle TransformRect(Rectangle rect)
 			{
-				PointF a = this.TransformPoint((float)rect.Left, (float)rect.Top);
-				PointF b = this.TransformPoint((float)rect.Right, (float)rect.Bottom);
+				PointF a = this.TransformPoint(rect.Left, rect.Top);
+				PointF b = this.TransformPoint(rect.Right, rect.Bottom);
 				// The mapped corners are truncated toward zero, so fractional results lose up to
 				// one unit per coordinate.
 				return new Rectangle((int)a.X, (int)a.Y, (int)(b.X - a.X), (int)(b.Y - a.Y));
@@ -2353,8 +2353,8 @@ namespace RenraNia.Drawing
 			{
 				// The old x is kept because x is overwritten before y is computed from it.
 				int oldX = x;
-				x = (int)((float)oldX * this.m11 + (float)y * this.m21 + this.dx);
-				y = (int)((float)oldX * this.m12 + (float)y * this.m22 + this.dy);
+				x = (int)(oldX * this.m11 + y * this.m21 + this.dx);
+				y = (int)(oldX * this.m12 + y * this.m22 + this.dy);
 			}
 
 			public PointF TransformPoint(float x, float y)

@@ -55,7 +55,7 @@ namespace RenraNia.Drawing {
         /// <summary>
         /// 获取或设置页尾文字。
         /// </summary>
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
 		public string Text { get { return _text; } set { _text = value; } }
 
         /// <summary>
@@ -74,20 +74,20 @@ namespace RenraNia.Drawing {
         /// <summary>
         /// 获取或设置页尾文字的字体
         /// </summary>
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
 		public XFontValue Font { get { return _font; } set { _font = value; } }
 
         /// <summary>
         /// 获取或设置在中间页页脚显示的文字
         /// </summary>
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
 		public string TextInMiddlePage { get { return _textInMiddlePage; } set { _textInMiddlePage = value; } }
 
         /// <summary>
         /// 获取或设置页尾文字的颜色值。
         /// </summary>
         [System.Xml.Serialization.XmlElement]
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
 		public string ColorValue {
 			// Black is passed to the converter as the fallback color for the text form.
 			get {

@@ -254,7 +254,7 @@ namespace RenraNia.Drawing
                 using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(image))
                 {
                     graphics.Clear(this.GetBackColor());
-                    graphics.DrawImage(this.GetImage().Value, new System.Drawing.RectangleF(0f, 0f, (float)image.Width, (float)image.Height));
+                    graphics.DrawImage(this.GetImage().Value, new System.Drawing.RectangleF(0f, 0f, image.Width, image.Height));
                     // The mask is the back colour at alpha 220, so only about 35/255 of the
                     // picture shows through. It must be painted after the picture.
                     using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(this.GetMaskColor()))
@@ -355,7 +355,7 @@ namespace RenraNia.Drawing
                 using (DCGraphics graphics = DCGraphics.FromImage(image))
                 {
                     graphics.GetGraphics().Clear(this.GetBackColor());
-                    System.Drawing.RectangleF rectangle = new System.Drawing.RectangleF(0f, 0f, (float)image.Width, (float)image.Height);
+                    System.Drawing.RectangleF rectangle = new System.Drawing.RectangleF(0f, 0f, image.Width, image.Height);
                     flag = this.DrawRepeat(graphics, rectangle, rectangle);
                 }
                 if (flag)
@@ -372,7 +372,7 @@ namespace RenraNia.Drawing
                 using (DCGraphics graphics = DCGraphics.FromImage(image))
                 {
                     graphics.GetGraphics().Clear(this.GetBackColor());
-                    flag = this.Draw(new System.Drawing.RectangleF(0f, 0f, (float)width, (float)height), graphics, new System.Drawing.RectangleF(0f, 0f, (float)width, (float)height));
+                    flag = this.Draw(new System.Drawing.RectangleF(0f, 0f, width, height), graphics, new System.Drawing.RectangleF(0f, 0f, width, height));
                 }
                 if (flag)
                 {
@@ -439,8 +439,8 @@ namespace RenraNia.Drawing
                             System.Drawing.RectangleF itemRect = new System.Drawing.RectangleF(
                                 left + rect.X + (imageWidth * zoomRate - imageWidth) / 2f,
                                 top + rect.Y + (imageHeight * zoomRate - imageHeight) / 2f,
-                                (float)imageWidth,
-                                (float)imageHeight);
+                                imageWidth,
+                                imageHeight);
                             // Tile corners are transformed to the unrotated space before the
                             // bounds test, so tiles rotated out of view are skipped.
                             System.Drawing.PointF[] points = GeometryHelper.GetCorners(itemRect);
@@ -862,7 +862,7 @@ namespace RenraNia.Drawing
         /// 水印图片
         /// </summary>
         [XmlElement]
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public XImageValue Image
         {
             get
@@ -871,7 +871,7 @@ namespace RenraNia.Drawing
             }
             set
             {
-                if ((object)this._Image != (object)value)
+                if (_Image != value)
                 {
                     this._Image = value;
                     this.ClearCache();
@@ -984,7 +984,7 @@ namespace RenraNia.Drawing
         /// <summary>
         /// 水印文本
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public string Text
         {
             get

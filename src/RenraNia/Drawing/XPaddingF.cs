@@ -662,7 +662,7 @@ namespace RenraNia.Drawing
         [Browsable(false)]
         [WritingTip(WritingSupportLevel.FileFormat2007)]
         [XmlElement("Color")]
-        [DefaultValue((String)null)]
+        [DefaultValue(null)]
         public string ColorString
         {
             // Color is XmlIgnore, so XML carries the color through this text form. Black is the

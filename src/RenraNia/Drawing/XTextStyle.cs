@@ -80,7 +80,7 @@ namespace RenraNia.Drawing
 		/// </summary>
 		public void z0ldk(DCGraphics g, string text, RectangleF bounds)
 		{
-			this.Draw(g, text, bounds, this.vertical ? StringFormatFlags.DirectionVertical : (StringFormatFlags)0);
+			this.Draw(g, text, bounds, this.vertical ? StringFormatFlags.DirectionVertical : 0);
 		}
 
 		private void Draw(DCGraphics g, string text, RectangleF bounds, StringFormatFlags flags)

@@ -814,7 +814,7 @@ namespace RenraNia.Printing
 				this.btnWatermark.Tag = ps.Watermark;
 				this.btnTerminalText.Tag = ps.TerminalText ;
 				this.txtGutterPosition.Text = GetControlText( ps.GutterPosition );
-				switch( (DCGutterStyle)ps.GutterStyle )
+				switch(ps.GutterStyle)
 				{
 					case DCGutterStyle.Top :
 						this.cboGutterStyle.SelectedIndex = 1;

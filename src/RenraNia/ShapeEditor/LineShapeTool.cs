@@ -30,7 +30,7 @@ namespace RenraNia.ShapeEditor
             this.endPoint = this.startPoint;
             using (z0ZzZzvmh capture = base.GetEditControl().z0ldk())
             {
-                z0ZzZzmmh tracker = new z0ZzZzmmh((Control) base.GetEditControl());
+                z0ZzZzmmh tracker = new z0ZzZzmmh(base.GetEditControl());
                 tracker.z0zfk(capture);
                 tracker.z0ldk(new z0ZzZzomh(this.OnTrackerDraw));
                 tracker.z0ldk(args);

@@ -32,7 +32,7 @@ namespace RenraNia.ShapeEditor
             this.endPoint = this.startPoint;
             using (z0ZzZzvmh capture = base.GetEditControl().z0ldk())
             {
-                z0ZzZzmmh tracker = new z0ZzZzmmh((Control) base.GetEditControl());
+                z0ZzZzmmh tracker = new z0ZzZzmmh(base.GetEditControl());
                 tracker.z0ldk(new z0ZzZzomh(this.OnTrackerDraw));
                 tracker.z0zfk(capture);
                 tracker.z0ldk(args);
@@ -63,7 +63,7 @@ namespace RenraNia.ShapeEditor
             element.OwnerDocument = base.GetDocument();
             // The rectangle is normalized to non-negative size: start (50,40) and end (10,90) give
             // (10,40,40,50).
-            RectangleF bounds = new RectangleF((float) Math.Min(this.startPoint.X, this.endPoint.X), (float) Math.Min(this.startPoint.Y, this.endPoint.Y), (float) Math.Abs(this.startPoint.X - this.endPoint.X), (float) Math.Abs(this.startPoint.Y - this.endPoint.Y));
+            RectangleF bounds = new RectangleF(Math.Min(this.startPoint.X, this.endPoint.X), Math.Min(this.startPoint.Y, this.endPoint.Y), Math.Abs(this.startPoint.X - this.endPoint.X), Math.Abs(this.startPoint.Y - this.endPoint.Y));
             PointF absLocation = base.GetContainer().AbsLocation;
             bounds.Offset(-absLocation.X, -absLocation.Y);
             element.z0zk(bounds);

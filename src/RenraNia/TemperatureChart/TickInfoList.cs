@@ -66,7 +66,7 @@ namespace RenraNia.TemperatureChart
                 TickInfo item = new TickInfo();
                 item.Text = str;
                 // Value is in hours, so 5400 seconds becomes 1.5.
-                item.Value = (float)i / (float)3600;
+                item.Value = i / (float)3600;
                 this.Add(item);
             }
         }
@@ -126,9 +126,9 @@ namespace RenraNia.TemperatureChart
             bool zero = this[0].GetValue() == 0;
             // The time of day in hours, so 13:30 becomes 13.5; ticks are expected in ascending
             // order.
-            float v = (float)time.Hour
-                + (float)time.Minute / 60f
-                + (float)time.Second / 3600f;
+            float v = time.Hour
+                + time.Minute / 60f
+                + time.Second / 3600f;
             int i = 0;
             while (true)
             {

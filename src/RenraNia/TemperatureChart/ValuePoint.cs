@@ -234,7 +234,7 @@ namespace RenraNia.TemperatureChart
         [DefaultValue(82)]
         public int IntCharSymbol
         {
-            get { return (int)_CharacterForCharSymbolStyle; }
+            get { return _CharacterForCharSymbolStyle; }
             set { _CharacterForCharSymbolStyle = (char)value; }
         }
 
@@ -256,7 +256,7 @@ namespace RenraNia.TemperatureChart
         [DefaultValue(82)]
         public int IntLanternCharSymbol
         {
-            get { return (int)_CharacterForLanternSymbolStyle; }
+            get { return _CharacterForLanternSymbolStyle; }
             set { _CharacterForLanternSymbolStyle = (char)value; }
         }
 
@@ -585,7 +585,7 @@ namespace RenraNia.TemperatureChart
         [EditorBrowsable(EditorBrowsableState.Never)]
         public int z0wdk()
         {
-            return (int)_CharacterForLanternSymbolStyle;
+            return _CharacterForLanternSymbolStyle;
         }
 
         /// <summary>

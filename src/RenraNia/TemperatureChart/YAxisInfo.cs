@@ -862,7 +862,7 @@ namespace RenraNia.TemperatureChart
         [DefaultValue(82)]
         public int IntCharSymbol
         {
-            get { return (int)_CharacterForCharSymbolStyle; }
+            get { return _CharacterForCharSymbolStyle; }
             set { _CharacterForCharSymbolStyle = (char)value; }
         }
 
@@ -872,7 +872,7 @@ namespace RenraNia.TemperatureChart
         /// </summary>
         public int z0rsk()
         {
-            return (int)_CharacterForLanternSymbolStyle;
+            return _CharacterForLanternSymbolStyle;
         }
 
         /// <summary>

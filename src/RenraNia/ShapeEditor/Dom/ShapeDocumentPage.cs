@@ -170,7 +170,7 @@ namespace RenraNia.ShapeEditor.Dom
             }
             // Ancestors of the current element are outlined up to, but not including, this root.
             ShapeElement rootElement = this;
-            if (((int) args.z0sdk() == 0) && (base.OwnerDocument.z0edk() != null))
+            if ((args.z0sdk() == 0) && (base.OwnerDocument.z0edk() != null))
             {
                 rootElement = base.OwnerDocument.z0edk().z0sdk();
             }

@@ -314,7 +314,7 @@ namespace RenraNia.ShapeEditor.Dom
 			}
 			z0ZzZzsvg context = p0;
 			Rectangle frame = p0.z0ldk().z0zfk(this.AbsBounds);
-			p0.z0kdk().z0ldk((object) p0);
+			p0.z0kdk().z0ldk(p0);
 			p0.z0kdk().z0ldk(new z0ZzZzomh(delegate(object sender, z0ZzZzpmh e)
 			{
 				Rectangle r = frame;

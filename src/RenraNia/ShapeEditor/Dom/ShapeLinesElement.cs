@@ -65,7 +65,7 @@ namespace RenraNia.ShapeEditor.Dom
             set
             {
                 // Cleared first, so a null or empty string leaves the element with no points.
-                this.SetPoints((PointF[]) null);
+                this.SetPoints(null);
                 if (!string.IsNullOrEmpty(value))
                 {
                     // Format is "x1,y1,x2,y2,...", so each vertex takes two entries. For example,

@@ -51,7 +51,7 @@ namespace RenraNia.ShapeEditor.Dom
 				int i;
 				float num;
 				// Cleared first, so null or empty input leaves no points.
-				z0zfk ((PointF[])null);
+				z0zfk (null);
 				if (string.IsNullOrEmpty (value))
 				{
 					return;

@@ -132,7 +132,7 @@ namespace RenraNia.ShapeEditor.Dom
 				{
 					current.z0ldk (this.Resizeable);
 					current.z0zfk_caldavel20250110151206 (this.handles.IndexOf (current));
-					current.z0zfk_caldavel20250110151206 ((object)this);
+					current.z0zfk_caldavel20250110151206 (this);
 				}
 			}
 			return this.handles;

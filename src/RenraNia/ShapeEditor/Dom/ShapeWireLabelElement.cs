@@ -168,7 +168,7 @@ namespace RenraNia.ShapeEditor.Dom
             OwnerDocument.z0ldk(EventArgs.Empty);
         }
         [Category("Appearance")]
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public string Text
         {
             get { return _text; }
@@ -208,7 +208,7 @@ namespace RenraNia.ShapeEditor.Dom
             // stored.
             if (args.z0fdk() == 1 && args.z0hdk() != null && args.z0hdk().z0jdk() == LabelPointIndex)
             {
-                args.z0kdk().z0ldk((object)args);
+                args.z0kdk().z0ldk(args);
                 args.z0kdk().z0ldk(new z0ZzZzomh(this.ZEditPoint));
                 // A cancelled drag leaves the label where it was.
                 if (args.z0kdk().z0kdk(false) == false)

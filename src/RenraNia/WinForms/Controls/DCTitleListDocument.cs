@@ -168,7 +168,7 @@ namespace RenraNia.WinForms.Controls
                             }
                             finally
                             {
-                                ((IDisposable)p).Dispose();
+                                p.Dispose();
                             }
                         }
                     }
@@ -1034,7 +1034,7 @@ namespace RenraNia.WinForms.Controls
                     // group being clicked.
                     foreach (DCTitleListItem item2 in this.Items)
                     {
-                        if (item2.Selected && (object)item2 != (object)item)
+                        if (item2.Selected && item2 != item)
                         {
                             item2.Selected = false;
                             Invalidate(item2);
@@ -1257,7 +1257,7 @@ namespace RenraNia.WinForms.Controls
                                 }
                                 finally
                                 {
-                                    ((IDisposable)pen1).Dispose();
+                                    pen1.Dispose();
                                 }
                             }
                             // The text is shifted past the arrow even when the arrow is not drawn,
@@ -1316,7 +1316,7 @@ namespace RenraNia.WinForms.Controls
                 }
                 finally
                 {
-                    ((IDisposable)tempPen).Dispose();
+                    tempPen.Dispose();
                 }
             }
         }

@@ -62,7 +62,7 @@ namespace RenraNia.WinForms.Controls
         {
             // The object casts compare references, because using == here would call this method
             // again.
-            if ( (object)str1 == (object)str2 )
+            if (str1 == (object)str2 )
                 return true;
 
             if ( (object)str1 == null || (object)str2 == null )
@@ -465,7 +465,7 @@ namespace RenraNia.WinForms.Controls
             // Checked first because NullString has length -1, which the check below would turn
             // into null. This way NullString reads as an empty string, while other negative
             // lengths read as null.
-            if ((object)this == (object)NullString)
+            if (this == (object)NullString)
             {
                 return string.Empty;
             }
